@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Componentes
+{
+    /// <summary>
+    /// Has no members beyond an empty constructor.
+    /// </summary>
+    public class Menu
+    {
+        public Menu() { }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Data.Objects;
+using System.Windows.Forms;
+
+namespace Componentes
+{
+    /// <summary>
+    /// Has no members beyond an empty constructor.
+    /// </summary>
+    public class Telas
+    {
+        public Telas() { }
+    }
+}

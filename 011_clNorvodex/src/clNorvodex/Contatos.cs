@@ -1,0 +1,13 @@
+namespace clNorvodex
+{
+    /// <summary>
+    /// Contact shape with all fields optional strings; null fields serialize as JSON null unless
+    /// serializer settings drop them.
+    /// </summary>
+    public class Contatos
+    {
+        public string Email { get; set; }
+        public string Telefone { get; set; }
+        public string Celular { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Linq;
+
+namespace BancoDados
+{
+	public partial class FaturaTrocaNumerario
+	{
+		/// <summary>
+		/// Each instance opens its own context, so every description lookup queries the database
+		/// apart from any context that loaded this record.
+		/// </summary>
+		private ZalroLixEntities modelo = new ZalroLixEntities();
+		public string dscDespesa
+		{
+			get
+			{
+				// A positive id with no matching row makes FirstOrDefault return null, so reading
+				// descricao throws.
+				if (this.idDespesa > 0) return this.modelo.ReceitaDespesa.Where(c => c.id == this.idDespesa).FirstOrDefault().descricao;
+				else return "";
+			}
+		}
+		public string dscReceita
+		{
+			get
+			{
+				if (this.idReceita > 0) return this.modelo.ReceitaDespesa.Where(c => c.id == this.idReceita).FirstOrDefault().descricao;
+				else return "";
+			}
+		}
+	}
+}

@@ -1,0 +1,610 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Mapping;
+    using System.Data.Metadata.Edm;
+    
+    public sealed partial class ViewsForBaseEntitySets2AD9C8E8F441C4607E620FB9490C56F69F89CF0B3AA5F48EEE0503293C582282 : EntityViewContainer
+    {
+        #region View Helpers View Getters    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.ExtrattaCargaAvulsa'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView312()
+        {
+            // Each method returns one pair: the store set as key, and Entity SQL as value that
+            // rebuilds a row of that table from the conceptual set of the same name. The update
+            // pipeline uses this pair when saving. Here 14 columns pass through one to one, with
+            // no filter or conversion. The model and the table must therefore agree column for
+            // column, and the constructor list must keep the store type's property order.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.ExtrattaCargaAvulsa", @"
+    SELECT VALUE -- Constructing ExtrattaCargaAvulsa
+        [ZalroLixModel.Store.ExtrattaCargaAvulsa](T1.ExtrattaCargaAvulsa_id, T1.ExtrattaCargaAvulsa_idFilial, T1.ExtrattaCargaAvulsa_idUsuario, T1.ExtrattaCargaAvulsa_idMotorista, T1.ExtrattaCargaAvulsa_valor, T1.ExtrattaCargaAvulsa_observacao, T1.ExtrattaCargaAvulsa_idCargaAvulsa, T1.ExtrattaCargaAvulsa_statusProcessamento, T1.ExtrattaCargaAvulsa_mensagemProcessamento, T1.ExtrattaCargaAvulsa_dataHora, T1.ExtrattaCargaAvulsa_idnEstorno, T1.ExtrattaCargaAvulsa_mensagemEstorno, T1.ExtrattaCargaAvulsa_valorEstornado, T1.ExtrattaCargaAvulsa_dataHoraEstorno)
+    FROM (
+        SELECT 
+            T.id AS ExtrattaCargaAvulsa_id, 
+            T.idFilial AS ExtrattaCargaAvulsa_idFilial, 
+            T.idUsuario AS ExtrattaCargaAvulsa_idUsuario, 
+            T.idMotorista AS ExtrattaCargaAvulsa_idMotorista, 
+            T.valor AS ExtrattaCargaAvulsa_valor, 
+            T.observacao AS ExtrattaCargaAvulsa_observacao, 
+            T.idCargaAvulsa AS ExtrattaCargaAvulsa_idCargaAvulsa, 
+            T.statusProcessamento AS ExtrattaCargaAvulsa_statusProcessamento, 
+            T.mensagemProcessamento AS ExtrattaCargaAvulsa_mensagemProcessamento, 
+            T.dataHora AS ExtrattaCargaAvulsa_dataHora, 
+            T.idnEstorno AS ExtrattaCargaAvulsa_idnEstorno, 
+            T.mensagemEstorno AS ExtrattaCargaAvulsa_mensagemEstorno, 
+            T.valorEstornado AS ExtrattaCargaAvulsa_valorEstornado, 
+            T.dataHoraEstorno AS ExtrattaCargaAvulsa_dataHoraEstorno, 
+            True AS _from0
+        FROM ZalroLixEntities.ExtrattaCargaAvulsa AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.ExtrattaCartao'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView313()
+        {
+            // Five columns pass through unchanged. The constructor order must match the inner
+            // aliases: id, idFilial, idParceiro, numeroCartao, dataVinculo.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.ExtrattaCartao", @"
+    SELECT VALUE -- Constructing ExtrattaCartao
+        [ZalroLixModel.Store.ExtrattaCartao](T1.ExtrattaCartao_id, T1.ExtrattaCartao_idFilial, T1.ExtrattaCartao_idParceiro, T1.ExtrattaCartao_numeroCartao, T1.ExtrattaCartao_dataVinculo)
+    FROM (
+        SELECT 
+            T.id AS ExtrattaCartao_id, 
+            T.idFilial AS ExtrattaCartao_idFilial, 
+            T.idParceiro AS ExtrattaCartao_idParceiro, 
+            T.numeroCartao AS ExtrattaCartao_numeroCartao, 
+            T.dataVinculo AS ExtrattaCartao_dataVinculo, 
+            True AS _from0
+        FROM ZalroLixEntities.ExtrattaCartao AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.mdfeCIOTEvento'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView314()
+        {
+            // There are 11 columns, ending with token. A column added to the table needs an alias
+            // in the inner SELECT and an argument in the constructor at the same position.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.mdfeCIOTEvento", @"
+    SELECT VALUE -- Constructing mdfeCIOTEvento
+        [ZalroLixModel.Store.mdfeCIOTEvento](T1.mdfeCIOTEvento_id, T1.mdfeCIOTEvento_idCIOT, T1.mdfeCIOTEvento_idViagemEvento, T1.mdfeCIOTEvento_tipoEvento, T1.mdfeCIOTEvento_valorPagamento, T1.mdfeCIOTEvento_status, T1.mdfeCIOTEvento_dataValidade, T1.mdfeCIOTEvento_habilitarPagamentoCartao, T1.mdfeCIOTEvento_instrucoes, T1.mdfeCIOTEvento_statusOperacaoCartao, T1.mdfeCIOTEvento_token)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOTEvento_id, 
+            T.idCIOT AS mdfeCIOTEvento_idCIOT, 
+            T.idViagemEvento AS mdfeCIOTEvento_idViagemEvento, 
+            T.tipoEvento AS mdfeCIOTEvento_tipoEvento, 
+            T.valorPagamento AS mdfeCIOTEvento_valorPagamento, 
+            T.status AS mdfeCIOTEvento_status, 
+            T.dataValidade AS mdfeCIOTEvento_dataValidade, 
+            T.habilitarPagamentoCartao AS mdfeCIOTEvento_habilitarPagamentoCartao, 
+            T.instrucoes AS mdfeCIOTEvento_instrucoes, 
+            T.statusOperacaoCartao AS mdfeCIOTEvento_statusOperacaoCartao, 
+            T.token AS mdfeCIOTEvento_token, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeCIOTEvento AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.mdfeCIOTEventoDocumento'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView315()
+        {
+            // Seven columns link an mdfeCIOTEvento row (idCIOTEvento) to a trip document
+            // (idViagemDocumento). The constructor reads them in the order the inner query
+            // declares them.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.mdfeCIOTEventoDocumento", @"
+    SELECT VALUE -- Constructing mdfeCIOTEventoDocumento
+        [ZalroLixModel.Store.mdfeCIOTEventoDocumento](T1.mdfeCIOTEventoDocumento_id, T1.mdfeCIOTEventoDocumento_idCIOTEvento, T1.mdfeCIOTEventoDocumento_idViagemDocumento, T1.mdfeCIOTEventoDocumento_descricao, T1.mdfeCIOTEventoDocumento_numero, T1.mdfeCIOTEventoDocumento_tipo, T1.mdfeCIOTEventoDocumento_idnObrigaAnexo)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOTEventoDocumento_id, 
+            T.idCIOTEvento AS mdfeCIOTEventoDocumento_idCIOTEvento, 
+            T.idViagemDocumento AS mdfeCIOTEventoDocumento_idViagemDocumento, 
+            T.descricao AS mdfeCIOTEventoDocumento_descricao, 
+            T.numero AS mdfeCIOTEventoDocumento_numero, 
+            T.tipo AS mdfeCIOTEventoDocumento_tipo, 
+            T.idnObrigaAnexo AS mdfeCIOTEventoDocumento_idnObrigaAnexo, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeCIOTEventoDocumento AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.mdfeCIOTEventoOutros'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView316()
+        {
+            // This view has the same seven-column layout as the document view above, with
+            // idViagemOutros, valor and operacao in place of the document fields. The order still
+            // follows the store type.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.mdfeCIOTEventoOutros", @"
+    SELECT VALUE -- Constructing mdfeCIOTEventoOutros
+        [ZalroLixModel.Store.mdfeCIOTEventoOutros](T1.mdfeCIOTEventoOutros_id, T1.mdfeCIOTEventoOutros_idCIOTEvento, T1.mdfeCIOTEventoOutros_idViagemOutros, T1.mdfeCIOTEventoOutros_numero, T1.mdfeCIOTEventoOutros_descricao, T1.mdfeCIOTEventoOutros_valor, T1.mdfeCIOTEventoOutros_operacao)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOTEventoOutros_id, 
+            T.idCIOTEvento AS mdfeCIOTEventoOutros_idCIOTEvento, 
+            T.idViagemOutros AS mdfeCIOTEventoOutros_idViagemOutros, 
+            T.numero AS mdfeCIOTEventoOutros_numero, 
+            T.descricao AS mdfeCIOTEventoOutros_descricao, 
+            T.valor AS mdfeCIOTEventoOutros_valor, 
+            T.operacao AS mdfeCIOTEventoOutros_operacao, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeCIOTEventoOutros AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.SpedPisCofinsNaturezaReceita'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView317()
+        {
+            // Four columns map one row per idFilial, cstPisCofins and naturezaReceita combination
+            // as stored. No deduplication happens here.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.SpedPisCofinsNaturezaReceita", @"
+    SELECT VALUE -- Constructing SpedPisCofinsNaturezaReceita
+        [ZalroLixModel.Store.SpedPisCofinsNaturezaReceita](T1.SpedPisCofinsNaturezaReceita_id, T1.SpedPisCofinsNaturezaReceita_idFilial, T1.SpedPisCofinsNaturezaReceita_cstPisCofins, T1.SpedPisCofinsNaturezaReceita_naturezaReceita)
+    FROM (
+        SELECT 
+            T.id AS SpedPisCofinsNaturezaReceita_id, 
+            T.idFilial AS SpedPisCofinsNaturezaReceita_idFilial, 
+            T.cstPisCofins AS SpedPisCofinsNaturezaReceita_cstPisCofins, 
+            T.naturezaReceita AS SpedPisCofinsNaturezaReceita_naturezaReceita, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedPisCofinsNaturezaReceita AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.PedidoProdutoImagem'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView318()
+        {
+            // Three columns pass through, with imagem carried as stored. The view does no
+            // conversion of its content.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.PedidoProdutoImagem", @"
+    SELECT VALUE -- Constructing PedidoProdutoImagem
+        [ZalroLixModel.Store.PedidoProdutoImagem](T1.PedidoProdutoImagem_id, T1.PedidoProdutoImagem_idPedidoProduto, T1.PedidoProdutoImagem_imagem)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoImagem_id, 
+            T.idPedidoProduto AS PedidoProdutoImagem_idPedidoProduto, 
+            T.imagem AS PedidoProdutoImagem_imagem, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoProdutoImagem AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.NFProdutoSystax'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView319()
+        {
+            // Nine columns map, including jsonRetorno, which is passed through as stored. The
+            // ufOrigem and ufDestino arguments must keep their relative order, or the two values
+            // would be swapped on save.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.NFProdutoSystax", @"
+    SELECT VALUE -- Constructing NFProdutoSystax
+        [ZalroLixModel.Store.NFProdutoSystax](T1.NFProdutoSystax_id, T1.NFProdutoSystax_idNFProduto, T1.NFProdutoSystax_dataCalculo, T1.NFProdutoSystax_ufOrigem, T1.NFProdutoSystax_ufDestino, T1.NFProdutoSystax_naturezaOperacao, T1.NFProdutoSystax_perfilRemetente, T1.NFProdutoSystax_perfilDestinatario, T1.NFProdutoSystax_jsonRetorno)
+    FROM (
+        SELECT 
+            T.id AS NFProdutoSystax_id, 
+            T.idNFProduto AS NFProdutoSystax_idNFProduto, 
+            T.dataCalculo AS NFProdutoSystax_dataCalculo, 
+            T.ufOrigem AS NFProdutoSystax_ufOrigem, 
+            T.ufDestino AS NFProdutoSystax_ufDestino, 
+            T.naturezaOperacao AS NFProdutoSystax_naturezaOperacao, 
+            T.perfilRemetente AS NFProdutoSystax_perfilRemetente, 
+            T.perfilDestinatario AS NFProdutoSystax_perfilDestinatario, 
+            T.jsonRetorno AS NFProdutoSystax_jsonRetorno, 
+            True AS _from0
+        FROM ZalroLixEntities.NFProdutoSystax AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.Telas'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView320()
+        {
+            // Telas maps 12 columns straight through, including the usage counters qtdVezesAberta
+            // and dataUltimaAbertura. Because every row of the set is projected, a column left out
+            // here would not be written by the update pipeline.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.Telas", @"
+    SELECT VALUE -- Constructing Telas
+        [ZalroLixModel.Store.Telas](T1.Telas_id, T1.Telas_descricao, T1.Telas_controle, T1.Telas_imagem, T1.Telas_teclaAtalho1, T1.Telas_teclaAtalho2, T1.Telas_idnPermiteAbrirVarias, T1.Telas_qtdVezesAberta, T1.Telas_dataUltimaAbertura, T1.Telas_idnRestricaoAcesso, T1.Telas_idnBloquearAcessoPlanoBasico, T1.Telas_parametrosControle)
+    FROM (
+        SELECT 
+            T.id AS Telas_id, 
+            T.descricao AS Telas_descricao, 
+            T.controle AS Telas_controle, 
+            T.imagem AS Telas_imagem, 
+            T.teclaAtalho1 AS Telas_teclaAtalho1, 
+            T.teclaAtalho2 AS Telas_teclaAtalho2, 
+            T.idnPermiteAbrirVarias AS Telas_idnPermiteAbrirVarias, 
+            T.qtdVezesAberta AS Telas_qtdVezesAberta, 
+            T.dataUltimaAbertura AS Telas_dataUltimaAbertura, 
+            T.idnRestricaoAcesso AS Telas_idnRestricaoAcesso, 
+            T.idnBloquearAcessoPlanoBasico AS Telas_idnBloquearAcessoPlanoBasico, 
+            T.parametrosControle AS Telas_parametrosControle, 
+            True AS _from0
+        FROM ZalroLixEntities.Telas AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.CustoComposicao'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView321()
+        {
+            // Three columns map, the last being the idnInativo flag. Rows are not filtered by it
+            // here, so inactive entries are written like any other.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.CustoComposicao", @"
+    SELECT VALUE -- Constructing CustoComposicao
+        [ZalroLixModel.Store.CustoComposicao](T1.CustoComposicao_id, T1.CustoComposicao_descricao, T1.CustoComposicao_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS CustoComposicao_id, 
+            T.descricao AS CustoComposicao_descricao, 
+            T.idnInativo AS CustoComposicao_idnInativo, 
+            True AS _from0
+        FROM ZalroLixEntities.CustoComposicao AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.ProdutoCustoComposicao'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView322()
+        {
+            // Eight columns link a product cost (idProdutoCusto) to a cost component
+            // (idCustoComposicao) and an invoice (idNotaFiscal). All of them are written as given.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.ProdutoCustoComposicao", @"
+    SELECT VALUE -- Constructing ProdutoCustoComposicao
+        [ZalroLixModel.Store.ProdutoCustoComposicao](T1.ProdutoCustoComposicao_id, T1.ProdutoCustoComposicao_idProdutoCusto, T1.ProdutoCustoComposicao_idCustoComposicao, T1.ProdutoCustoComposicao_valor, T1.ProdutoCustoComposicao_idnContabil, T1.ProdutoCustoComposicao_numeroDocto, T1.ProdutoCustoComposicao_historico, T1.ProdutoCustoComposicao_idNotaFiscal)
+    FROM (
+        SELECT 
+            T.id AS ProdutoCustoComposicao_id, 
+            T.idProdutoCusto AS ProdutoCustoComposicao_idProdutoCusto, 
+            T.idCustoComposicao AS ProdutoCustoComposicao_idCustoComposicao, 
+            T.valor AS ProdutoCustoComposicao_valor, 
+            T.idnContabil AS ProdutoCustoComposicao_idnContabil, 
+            T.numeroDocto AS ProdutoCustoComposicao_numeroDocto, 
+            T.historico AS ProdutoCustoComposicao_historico, 
+            T.idNotaFiscal AS ProdutoCustoComposicao_idNotaFiscal, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoCustoComposicao AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.NFEstoqueContas'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView323()
+        {
+            // Five columns pass through, with idnHabilitado written as stored. This view applies
+            // no filter on the flag.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.NFEstoqueContas", @"
+    SELECT VALUE -- Constructing NFEstoqueContas
+        [ZalroLixModel.Store.NFEstoqueContas](T1.NFEstoqueContas_id, T1.NFEstoqueContas_idNotaFiscal, T1.NFEstoqueContas_idContaEstoque, T1.NFEstoqueContas_idnHabilitado, T1.NFEstoqueContas_dataEntradaEstoque)
+    FROM (
+        SELECT 
+            T.id AS NFEstoqueContas_id, 
+            T.idNotaFiscal AS NFEstoqueContas_idNotaFiscal, 
+            T.idContaEstoque AS NFEstoqueContas_idContaEstoque, 
+            T.idnHabilitado AS NFEstoqueContas_idnHabilitado, 
+            T.dataEntradaEstoque AS NFEstoqueContas_dataEntradaEstoque, 
+            True AS _from0
+        FROM ZalroLixEntities.NFEstoqueContas AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.ReportsRestricoes'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView324()
+        {
+            // Four columns map. idOperador and idGrupoOperador are both carried, and the view puts
+            // no rule on which of them is set.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.ReportsRestricoes", @"
+    SELECT VALUE -- Constructing ReportsRestricoes
+        [ZalroLixModel.Store.ReportsRestricoes](T1.ReportsRestricoes_id, T1.ReportsRestricoes_idReports, T1.ReportsRestricoes_idOperador, T1.ReportsRestricoes_idGrupoOperador)
+    FROM (
+        SELECT 
+            T.id AS ReportsRestricoes_id, 
+            T.idReports AS ReportsRestricoes_idReports, 
+            T.idOperador AS ReportsRestricoes_idOperador, 
+            T.idGrupoOperador AS ReportsRestricoes_idGrupoOperador, 
+            True AS _from0
+        FROM ZalroLixEntities.ReportsRestricoes AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.NFAvulsa'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView325()
+        {
+            // NFAvulsa has no id column. idNotaFiscal takes the first constructor position, and
+            // the remaining 12 columns follow it in store property order. Moving idNotaFiscal
+            // would shift every later argument onto the wrong property.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.NFAvulsa", @"
+    SELECT VALUE -- Constructing NFAvulsa
+        [ZalroLixModel.Store.NFAvulsa](T1.NFAvulsa_idNotaFiscal, T1.NFAvulsa_idParceiro, T1.NFAvulsa_cnpj, T1.NFAvulsa_orgao, T1.NFAvulsa_matricula, T1.NFAvulsa_agente, T1.NFAvulsa_fone, T1.NFAvulsa_uf, T1.NFAvulsa_numeroDAR, T1.NFAvulsa_dataEmissaoDAR, T1.NFAvulsa_valorDAR, T1.NFAvulsa_reparticaoFiscal, T1.NFAvulsa_dataPagamentoDAR)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFAvulsa_idNotaFiscal, 
+            T.idParceiro AS NFAvulsa_idParceiro, 
+            T.cnpj AS NFAvulsa_cnpj, 
+            T.orgao AS NFAvulsa_orgao, 
+            T.matricula AS NFAvulsa_matricula, 
+            T.agente AS NFAvulsa_agente, 
+            T.fone AS NFAvulsa_fone, 
+            T.uf AS NFAvulsa_uf, 
+            T.numeroDAR AS NFAvulsa_numeroDAR, 
+            T.dataEmissaoDAR AS NFAvulsa_dataEmissaoDAR, 
+            T.valorDAR AS NFAvulsa_valorDAR, 
+            T.reparticaoFiscal AS NFAvulsa_reparticaoFiscal, 
+            T.dataPagamentoDAR AS NFAvulsa_dataPagamentoDAR, 
+            True AS _from0
+        FROM ZalroLixEntities.NFAvulsa AS T
+    ) AS T1"
+                   );
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.FaturaParcela'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView326()
+        {
+            // This view is built in a StringBuilder rather than passed as a literal, but the
+            // returned pair has the same shape as the literal-based views above. The capacity is a
+            // size hint only.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2559);
+            // The 25 constructor arguments must stay in the property order of the store type
+            // FaturaParcela, ending with rowversion. Each inner alias feeds exactly one argument,
+            // so a new column has to be added to both lists at matching positions.
+            builder.Append(@"
+    SELECT VALUE -- Constructing FaturaParcela
+        [ZalroLixModel.Store.FaturaParcela](T1.FaturaParcela_id, T1.FaturaParcela_idFatura, T1.FaturaParcela_parcela, T1.FaturaParcela_dataVencimento, T1.FaturaParcela_valor, T1.FaturaParcela_saldo, T1.FaturaParcela_idnQuitada, T1.FaturaParcela_saldoJuro, T1.FaturaParcela_valorMulta, T1.FaturaParcela_percentualJuro, T1.FaturaParcela_dataCalculoJuro, T1.FaturaParcela_numeroDuplicata, T1.FaturaParcela_idnBaixado, T1.FaturaParcela_dataBaixa, T1.FaturaParcela_idFaturaAgrupada, T1.FaturaParcela_saldoAnteriorAgrupamento, T1.FaturaParcela_saldoAnteriorBaixa, T1.FaturaParcela_observacao, T1.FaturaParcela_percentualDescontoComissao, T1.FaturaParcela_idnRenegociada, T1.FaturaParcela_parcelaOrigemRenegociacao, T1.FaturaParcela_statusParcela, T1.FaturaParcela_qrCodePix, T1.FaturaParcela_idNotaFiscalFaturamento, T1.FaturaParcela_rowversion)
+    FROM (
+        SELECT 
+            T.id AS FaturaParcela_id, 
+            T.idFatura AS FaturaParcela_idFatura, 
+            T.parcela AS FaturaParcela_parcela, 
+            T.dataVencimento AS FaturaParcela_dataVencimento, 
+            T.valor AS FaturaParcela_valor, 
+            T.saldo AS FaturaParcela_saldo, 
+            T.idnQuitada AS FaturaParcela_idnQuitada, 
+            T.saldoJuro AS FaturaParcela_saldoJuro, 
+            T.valorMulta AS FaturaParcela_valorMulta, 
+            T.percentualJuro AS FaturaParcela_percentualJuro, 
+            T.dataCalculoJuro AS FaturaParcela_dataCalculoJuro, 
+            T.numeroDuplicata AS FaturaParcela_numeroDuplicata, 
+            T.idnBaixado AS FaturaParcela_idnBaixado, 
+            T.dataBaixa AS FaturaParcela_dataBaixa, 
+            T.idFaturaAgrupada AS FaturaParcela_idFaturaAgrupada, 
+            T.saldoAnteriorAgrupamento AS FaturaParcela_saldoAnteriorAgrupamento, 
+            T.saldoAnteriorBaixa AS FaturaParcela_saldoAnteriorBaixa, 
+            T.observacao AS FaturaParcela_observacao, 
+            T.percentualDescontoComissao AS FaturaParcela_percentualDescontoComissao, 
+            T.idnRenegociada AS FaturaParcela_idnRenegociada, 
+            T.parcelaOrigemRenegociacao AS FaturaParcela_parcelaOrigemRenegociacao, 
+            T.statusParcela AS FaturaParcela_statusParcela, 
+            T.qrCodePix AS FaturaParcela_qrCodePix, 
+            T.idNotaFiscalFaturamento AS FaturaParcela_idNotaFiscalFaturamento, 
+            T.rowversion AS FaturaParcela_rowversion, 
+            True AS _from0
+        FROM ZalroLixEntities.FaturaParcela AS T
+    ) AS T1");
+            // The key names the store-side set in ZalroLixModelStoreContainer, not the
+            // ZalroLixEntities set the text reads from. Swapping them would register the view
+            // under the wrong extent.
+            return new KeyValuePair<string, string>(
+                "ZalroLixModelStoreContainer.FaturaParcela", builder.ToString());
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.classificacaotributaria'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView327()
+        {
+            // The capacity is only the builder's starting size. If the text grows past it, the
+            // builder reallocates, so a stale number costs an extra copy and never truncates the
+            // view.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(3095);
+            // Three columns here (CFOP_E, CFOP_I and cfop_EX) get an alias with a dot in it, so
+            // the alias is bracket-quoted both where the inner SELECT defines it and where the
+            // constructor reads it. Changing the spelling or quoting on only one side leaves the
+            // constructor pointing at a name the inner query never produces. The argument order
+            // follows the store type's properties rather than meaning: UFOrigem sits after
+            // idTributacao, far from UFDestino, and must not be regrouped. There are 26 arguments,
+            // one per inner column.
+            builder.Append(@"
+    SELECT VALUE -- Constructing classificacaotributaria
+        [ZalroLixModel.Store.classificacaotributaria](T1.classificacaotributaria_id, T1.classificacaotributaria_idOperacao, T1.classificacaotributaria_idGrupoFiscal, T1.classificacaotributaria_idSeqPesquisa, T1.classificacaotributaria_UFDestino, T1.classificacaotributaria_pessoaFJ, T1.[classificacaotributaria.CFOP_E], T1.[classificacaotributaria.CFOP_I], T1.classificacaotributaria_idTributacao, T1.classificacaotributaria_UFOrigem, T1.[classificacaotributaria.cfop_EX], T1.classificacaotributaria_infAdFisco, T1.classificacaotributaria_infAdContribuinte, T1.classificacaotributaria_idGrupoParceiro, T1.classificacaotributaria_ieST, T1.classificacaotributaria_ufExpedidor, T1.classificacaotributaria_ufRecebedor, T1.classificacaotributaria_ufRemetente, T1.classificacaotributaria_idGrupoProduto, T1.classificacaotributaria_idnConsiderarRemetenteNoInterestadual, T1.classificacaotributaria_tipoServicoCte, T1.classificacaotributaria_idEmitente, T1.classificacaotributaria_ncm, T1.classificacaotributaria_indConsumidorFinal, T1.classificacaotributaria_idConfiguracao, T1.classificacaotributaria_idsServicos)
+    FROM (
+        SELECT 
+            T.id AS classificacaotributaria_id, 
+            T.idOperacao AS classificacaotributaria_idOperacao, 
+            T.idGrupoFiscal AS classificacaotributaria_idGrupoFiscal, 
+            T.idSeqPesquisa AS classificacaotributaria_idSeqPesquisa, 
+            T.UFDestino AS classificacaotributaria_UFDestino, 
+            T.pessoaFJ AS classificacaotributaria_pessoaFJ, 
+            T.CFOP_E AS [classificacaotributaria.CFOP_E], 
+            T.CFOP_I AS [classificacaotributaria.CFOP_I], 
+            T.idTributacao AS classificacaotributaria_idTributacao, 
+            T.UFOrigem AS classificacaotributaria_UFOrigem, 
+            T.cfop_EX AS [classificacaotributaria.cfop_EX], 
+            T.infAdFisco AS classificacaotributaria_infAdFisco, 
+            T.infAdContribuinte AS classificacaotributaria_infAdContribuinte, 
+            T.idGrupoParceiro AS classificacaotributaria_idGrupoParceiro, 
+            T.ieST AS classificacaotributaria_ieST, 
+            T.ufExpedidor AS classificacaotributaria_ufExpedidor, 
+            T.ufRecebedor AS classificacaotributaria_ufRecebedor, 
+            T.ufRemetente AS classificacaotributaria_ufRemetente, 
+            T.idGrupoProduto AS classificacaotributaria_idGrupoProduto, 
+            T.idnConsiderarRemetenteNoInterestadual AS classificacaotributaria_idnConsiderarRemetenteNoInterestadual, 
+            T.tipoServicoCte AS classificacaotributaria_tipoServicoCte, 
+            T.idEmitente AS classificacaotributaria_idEmitente, 
+            T.ncm AS classificacaotributaria_ncm, 
+            T.indConsumidorFinal AS classificacaotributaria_indConsumidorFinal, 
+            T.idConfiguracao AS classificacaotributaria_idConfiguracao, 
+            T.idsServicos AS classificacaotributaria_idsServicos, 
+            True AS _from0
+        FROM ZalroLixEntities.classificacaotributaria AS T
+    ) AS T1");
+            // As with the other views, the key is the store container set and the value is the
+            // text built above. The pair must name the same table on both sides.
+            return new KeyValuePair<string, string>(
+                "ZalroLixModelStoreContainer.classificacaotributaria", builder.ToString());
+        }
+    
+        /// <summary>
+        /// Retrieves the view for the image mapping closure that is associated with the entity set
+        /// 'ZalroLixEntities.ParceiroMotoristaVeiculo'.  
+        /// </summary>
+        /// <returns>
+        /// The <see cref="KeyValuePair`2"/> that contains the required view content together with its partner for the update pipeline.  
+        ///  </returns>
+        private KeyValuePair<string, string> GetView328()
+        {
+            // Seven columns map a partner-to-vehicle link together with the operators who made and
+            // ended it. The vinculacao and desvinculacao pairs must stay in the order shown, or
+            // dates and operators would land on each other's columns.
+            return new KeyValuePair<string, string>
+                   (
+                       "ZalroLixModelStoreContainer.ParceiroMotoristaVeiculo", @"
+    SELECT VALUE -- Constructing ParceiroMotoristaVeiculo
+        [ZalroLixModel.Store.ParceiroMotoristaVeiculo](T1.ParceiroMotoristaVeiculo_id, T1.ParceiroMotoristaVeiculo_idParceiro, T1.ParceiroMotoristaVeiculo_idVeiculo, T1.ParceiroMotoristaVeiculo_dataVinculacao, T1.ParceiroMotoristaVeiculo_dataDesvinculacao, T1.ParceiroMotoristaVeiculo_idOperadorVinculacao, T1.ParceiroMotoristaVeiculo_idOperadorDesvinculacao)
+    FROM (
+        SELECT 
+            T.id AS ParceiroMotoristaVeiculo_id, 
+            T.idParceiro AS ParceiroMotoristaVeiculo_idParceiro, 
+            T.idVeiculo AS ParceiroMotoristaVeiculo_idVeiculo, 
+            T.dataVinculacao AS ParceiroMotoristaVeiculo_dataVinculacao, 
+            T.dataDesvinculacao AS ParceiroMotoristaVeiculo_dataDesvinculacao, 
+            T.idOperadorVinculacao AS ParceiroMotoristaVeiculo_idOperadorVinculacao, 
+            T.idOperadorDesvinculacao AS ParceiroMotoristaVeiculo_idOperadorDesvinculacao, 
+            True AS _from0
+        FROM ZalroLixEntities.ParceiroMotoristaVeiculo AS T
+    ) AS T1"
+                   );
+        }
+        #endregion    
+    }
+}

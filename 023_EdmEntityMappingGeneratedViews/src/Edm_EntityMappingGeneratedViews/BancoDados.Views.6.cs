@@ -1,0 +1,539 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    
+    
+    /// <summary>
+    /// Views containing projections of extents in EntitySet and AssociationSet based on query Defining Expressions.
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySets0E521F0B62123128F6F3D5BA0A1F0A49937C404AB24450EF8AD81D5A6F499AAD : System.Data.Mapping.EntityViewContainer
+    {
+        
+        /// <summary>
+        /// Read-only view for the inventario entity set. Every method below follows the same rule:
+        /// it returns the entity set name paired with an Entity SQL query that builds that set from
+        /// its store table.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView506()
+        {
+            // The key must match the set name in ZalroLixEntities exactly, including case. The
+            // constructor arguments are positional, so their order must follow the property order
+            // of ZalroLixModel.inventario. Reordering them without changing the type would put
+            // values into the wrong properties.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.inventario",@"
+    SELECT VALUE -- Constructing inventario
+        [ZalroLixModel.inventario](T1.inventario_id, T1.inventario_data, T1.inventario_idEmitente, T1.inventario_descricao, T1.inventario_motivoInventario)
+    FROM (
+        SELECT 
+            T.id AS inventario_id, 
+            T.data AS inventario_data, 
+            T.idEmitente AS inventario_idEmitente, 
+            T.descricao AS inventario_descricao, 
+            T.motivoInventario AS inventario_motivoInventario, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.inventario AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for the inventory item rows. Each row points back to its count through
+        /// idInventario.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView507()
+        {
+            // There are fourteen positional arguments, matched in order to
+            // ZalroLixModel.inventarioItens. The inner SELECT renames each column with an
+            // entity-name prefix so the outer constructor can refer to it. The constant _from0
+            // column is produced but never read by the outer projection.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.inventarioItens",@"
+    SELECT VALUE -- Constructing inventarioItens
+        [ZalroLixModel.inventarioItens](T1.inventarioItens_id, T1.inventarioItens_idInventario, T1.inventarioItens_idProduto, T1.inventarioItens_qtd, T1.inventarioItens_preco, T1.inventarioItens_valorTotal, T1.inventarioItens_indPropriedade, T1.inventarioItens_idParceiro, T1.inventarioItens_complemento, T1.inventarioItens_dscProduto, T1.inventarioItens_idProdutoClassificacao, T1.inventarioItens_icmsCST, T1.inventarioItens_icmsBC, T1.inventarioItens_icmsValor)
+    FROM (
+        SELECT 
+            T.id AS inventarioItens_id, 
+            T.idInventario AS inventarioItens_idInventario, 
+            T.idProduto AS inventarioItens_idProduto, 
+            T.qtd AS inventarioItens_qtd, 
+            T.preco AS inventarioItens_preco, 
+            T.valorTotal AS inventarioItens_valorTotal, 
+            T.indPropriedade AS inventarioItens_indPropriedade, 
+            T.idParceiro AS inventarioItens_idParceiro, 
+            T.complemento AS inventarioItens_complemento, 
+            T.dscProduto AS inventarioItens_dscProduto, 
+            T.idProdutoClassificacao AS inventarioItens_idProdutoClassificacao, 
+            T.icmsCST AS inventarioItens_icmsCST, 
+            T.icmsBC AS inventarioItens_icmsBC, 
+            T.icmsValor AS inventarioItens_icmsValor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.inventarioItens AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for the marca entity set: one constructed entity for each row of the store table.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView508()
+        {
+            // The argument order is id, descricao, idnInativo, idnFenvenor. If a column is added
+            // to the marca table, it must appear in both the inner SELECT and this constructor, in
+            // the type's property order.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.marca",@"
+    SELECT VALUE -- Constructing marca
+        [ZalroLixModel.marca](T1.marca_id, T1.marca_descricao, T1.marca_idnInativo, T1.marca_idnFenvenor)
+    FROM (
+        SELECT 
+            T.id AS marca_id, 
+            T.descricao AS marca_descricao, 
+            T.idnInativo AS marca_idnInativo, 
+            T.idnFenvenor AS marca_idnFenvenor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.marca AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for the nfCCE entity set. It links to its invoice through idNotaFiscal and carries
+        /// the request, response and distribution XML as plain columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView509()
+        {
+            // Twelve positional arguments, matching ZalroLixModel.nfCCE in order. The three
+            // XML columns pass through unchanged, so this view applies no size or format limit to
+            // them.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.nfCCE",@"
+    SELECT VALUE -- Constructing nfCCE
+        [ZalroLixModel.nfCCE](T1.nfCCE_id, T1.nfCCE_idNotaFiscal, T1.nfCCE_dscCorrecao, T1.nfCCE_dscCondicaoUso, T1.nfCCE_verAplicativo, T1.nfCCE_cStat, T1.nfCCE_dscMotivo, T1.nfCCE_dataRegEvento, T1.nfCCE_numSeqEvento, T1.nfCCE_xmlEnvio, T1.nfCCE_xmlRetorno, T1.nfCCE_xmlDistribuicao)
+    FROM (
+        SELECT 
+            T.id AS nfCCE_id, 
+            T.idNotaFiscal AS nfCCE_idNotaFiscal, 
+            T.dscCorrecao AS nfCCE_dscCorrecao, 
+            T.dscCondicaoUso AS nfCCE_dscCondicaoUso, 
+            T.verAplicativo AS nfCCE_verAplicativo, 
+            T.cStat AS nfCCE_cStat, 
+            T.dscMotivo AS nfCCE_dscMotivo, 
+            T.dataRegEvento AS nfCCE_dataRegEvento, 
+            T.numSeqEvento AS nfCCE_numSeqEvento, 
+            T.xmlEnvio AS nfCCE_xmlEnvio, 
+            T.xmlRetorno AS nfCCE_xmlRetorno, 
+            T.xmlDistribuicao AS nfCCE_xmlDistribuicao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.nfCCE AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for nfDestinatario. It has no id column of its own: the first projected property is
+        /// idNotaFiscal, followed by idParceiro.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView510()
+        {
+            // Twenty positional arguments in the property order of
+            // ZalroLixModel.nfDestinatario. Column names follow the store's casing, for
+            // example razaosocial and inscricaoestadual, while the entity set key uses
+            // nfDestinatario. Renaming either one breaks this mapping.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.nfDestinatario",@"
+    SELECT VALUE -- Constructing nfDestinatario
+        [ZalroLixModel.nfDestinatario](T1.nfDestinatario_idNotaFiscal, T1.nfDestinatario_idParceiro, T1.nfDestinatario_razaosocial, T1.nfDestinatario_fantasia, T1.nfDestinatario_inscricaoestadual, T1.nfDestinatario_inscricaosuframa, T1.nfDestinatario_isentoicms, T1.nfDestinatario_logradouro, T1.nfDestinatario_numero, T1.nfDestinatario_complemento, T1.nfDestinatario_bairro, T1.nfDestinatario_cep, T1.nfDestinatario_idCidade, T1.nfDestinatario_fone, T1.nfDestinatario_idnExterior, T1.nfDestinatario_idPais, T1.nfDestinatario_email, T1.nfDestinatario_idnNaoIdentificarParceiroNFCe, T1.nfDestinatario_inscricaoMunicipal, T1.nfDestinatario_idEnderecoParceiro)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS nfDestinatario_idNotaFiscal, 
+            T.idParceiro AS nfDestinatario_idParceiro, 
+            T.razaosocial AS nfDestinatario_razaosocial, 
+            T.fantasia AS nfDestinatario_fantasia, 
+            T.inscricaoestadual AS nfDestinatario_inscricaoestadual, 
+            T.inscricaosuframa AS nfDestinatario_inscricaosuframa, 
+            T.isentoicms AS nfDestinatario_isentoicms, 
+            T.logradouro AS nfDestinatario_logradouro, 
+            T.numero AS nfDestinatario_numero, 
+            T.complemento AS nfDestinatario_complemento, 
+            T.bairro AS nfDestinatario_bairro, 
+            T.cep AS nfDestinatario_cep, 
+            T.idCidade AS nfDestinatario_idCidade, 
+            T.fone AS nfDestinatario_fone, 
+            T.idnExterior AS nfDestinatario_idnExterior, 
+            T.idPais AS nfDestinatario_idPais, 
+            T.email AS nfDestinatario_email, 
+            T.idnNaoIdentificarParceiroNFCe AS nfDestinatario_idnNaoIdentificarParceiroNFCe, 
+            T.inscricaoMunicipal AS nfDestinatario_inscricaoMunicipal, 
+            T.idEnderecoParceiro AS nfDestinatario_idEnderecoParceiro, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.nfDestinatario AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for NFEntrega. Like nfDestinatario, it projects idNotaFiscal as its first property
+        /// and has no separate id column.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView511()
+        {
+            // The set name here starts with upper-case NF, unlike nfDestinatario and nfCCE. The
+            // key string must keep exactly this casing to resolve.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFEntrega",@"
+    SELECT VALUE -- Constructing NFEntrega
+        [ZalroLixModel.NFEntrega](T1.NFEntrega_idNotaFiscal, T1.NFEntrega_cpfcnpj, T1.NFEntrega_logradouro, T1.NFEntrega_numero, T1.NFEntrega_complemento, T1.NFEntrega_bairro, T1.NFEntrega_idCidade, T1.NFEntrega_razaosocial, T1.NFEntrega_cep, T1.NFEntrega_fone, T1.NFEntrega_email, T1.NFEntrega_inscricaoEstadual)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFEntrega_idNotaFiscal, 
+            T.cpfcnpj AS NFEntrega_cpfcnpj, 
+            T.logradouro AS NFEntrega_logradouro, 
+            T.numero AS NFEntrega_numero, 
+            T.complemento AS NFEntrega_complemento, 
+            T.bairro AS NFEntrega_bairro, 
+            T.idCidade AS NFEntrega_idCidade, 
+            T.razaosocial AS NFEntrega_razaosocial, 
+            T.cep AS NFEntrega_cep, 
+            T.fone AS NFEntrega_fone, 
+            T.email AS NFEntrega_email, 
+            T.inscricaoEstadual AS NFEntrega_inscricaoEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFEntrega AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for NFFatura. It holds ICMS, PIS and COFINS bases, rates and values alongside cfop
+        /// and the cst codes, all tied to one invoice through idNotaFiscal.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView512()
+        {
+            // Twenty positional arguments. The tax fields are grouped by tax in the property order
+            // of ZalroLixModel.NFFatura, so moving a column inside the inner SELECT alone does
+            // nothing. The constructor order is what binds each value.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFFatura",@"
+    SELECT VALUE -- Constructing NFFatura
+        [ZalroLixModel.NFFatura](T1.NFFatura_idNotaFiscal, T1.NFFatura_valorFatura, T1.NFFatura_baseCalculoICMS, T1.NFFatura_aliqICMS, T1.NFFatura_valorICMS, T1.NFFatura_valorIsento, T1.NFFatura_valorOutros, T1.NFFatura_cfop, T1.NFFatura_cst, T1.NFFatura_valorReducaoBaseIcms, T1.NFFatura_cstPIS, T1.NFFatura_baseCalculoPIS, T1.NFFatura_aliqPIS, T1.NFFatura_valorPIS, T1.NFFatura_cstCOFINS, T1.NFFatura_baseCalculoCOFINS, T1.NFFatura_aliqCOFINS, T1.NFFatura_valorCOFINS, T1.NFFatura_indTipoLigacao, T1.NFFatura_indGrupoTensao)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFFatura_idNotaFiscal, 
+            T.valorFatura AS NFFatura_valorFatura, 
+            T.baseCalculoICMS AS NFFatura_baseCalculoICMS, 
+            T.aliqICMS AS NFFatura_aliqICMS, 
+            T.valorICMS AS NFFatura_valorICMS, 
+            T.valorIsento AS NFFatura_valorIsento, 
+            T.valorOutros AS NFFatura_valorOutros, 
+            T.cfop AS NFFatura_cfop, 
+            T.cst AS NFFatura_cst, 
+            T.valorReducaoBaseIcms AS NFFatura_valorReducaoBaseIcms, 
+            T.cstPIS AS NFFatura_cstPIS, 
+            T.baseCalculoPIS AS NFFatura_baseCalculoPIS, 
+            T.aliqPIS AS NFFatura_aliqPIS, 
+            T.valorPIS AS NFFatura_valorPIS, 
+            T.cstCOFINS AS NFFatura_cstCOFINS, 
+            T.baseCalculoCOFINS AS NFFatura_baseCalculoCOFINS, 
+            T.aliqCOFINS AS NFFatura_aliqCOFINS, 
+            T.valorCOFINS AS NFFatura_valorCOFINS, 
+            T.indTipoLigacao AS NFFatura_indTipoLigacao, 
+            T.indGrupoTensao AS NFFatura_indGrupoTensao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFFatura AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for NFTransporte, the widest set in this group at twenty-seven properties. It also
+        /// links through idNotaFiscal.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView513()
+        {
+            // The argument order mixes carrier data, retained-ICMS fields, vehicle data, volume
+            // fields and delivery fields exactly as ZalroLixModel.NFTransporte declares them.
+            // Both lists have to be edited together.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFTransporte",@"
+    SELECT VALUE -- Constructing NFTransporte
+        [ZalroLixModel.NFTransporte](T1.NFTransporte_idNotaFiscal, T1.NFTransporte_idTransportador, T1.NFTransporte_cnpjcpf, T1.NFTransporte_razaosocial, T1.NFTransporte_inscricaoestadual, T1.NFTransporte_isentoicms, T1.NFTransporte_logradouro, T1.NFTransporte_idCidade, T1.NFTransporte_reticmsbasecalculo, T1.NFTransporte_reticmsaliq, T1.NFTransporte_retvalorservico, T1.NFTransporte_retIdCidade, T1.NFTransporte_cfop, T1.NFTransporte_placaveiculo, T1.NFTransporte_rntc, T1.NFTransporte_uf, T1.NFTransporte_volquantidade, T1.NFTransporte_volespecie, T1.NFTransporte_volmarca, T1.NFTransporte_volnumeracao, T1.NFTransporte_volpesoliqkg, T1.NFTransporte_volpesobrutokg, T1.NFTransporte_modalidadefrete, T1.NFTransporte_retvaloricmsservico, T1.NFTransporte_formaEntrega, T1.NFTransporte_custoEntrega, T1.NFTransporte_observacoesEntrega)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFTransporte_idNotaFiscal, 
+            T.idTransportador AS NFTransporte_idTransportador, 
+            T.cnpjcpf AS NFTransporte_cnpjcpf, 
+            T.razaosocial AS NFTransporte_razaosocial, 
+            T.inscricaoestadual AS NFTransporte_inscricaoestadual, 
+            T.isentoicms AS NFTransporte_isentoicms, 
+            T.logradouro AS NFTransporte_logradouro, 
+            T.idCidade AS NFTransporte_idCidade, 
+            T.reticmsbasecalculo AS NFTransporte_reticmsbasecalculo, 
+            T.reticmsaliq AS NFTransporte_reticmsaliq, 
+            T.retvalorservico AS NFTransporte_retvalorservico, 
+            T.retIdCidade AS NFTransporte_retIdCidade, 
+            T.cfop AS NFTransporte_cfop, 
+            T.placaveiculo AS NFTransporte_placaveiculo, 
+            T.rntc AS NFTransporte_rntc, 
+            T.uf AS NFTransporte_uf, 
+            T.volquantidade AS NFTransporte_volquantidade, 
+            T.volespecie AS NFTransporte_volespecie, 
+            T.volmarca AS NFTransporte_volmarca, 
+            T.volnumeracao AS NFTransporte_volnumeracao, 
+            T.volpesoliqkg AS NFTransporte_volpesoliqkg, 
+            T.volpesobrutokg AS NFTransporte_volpesobrutokg, 
+            T.modalidadefrete AS NFTransporte_modalidadefrete, 
+            T.retvaloricmsservico AS NFTransporte_retvaloricmsservico, 
+            T.formaEntrega AS NFTransporte_formaEntrega, 
+            T.custoEntrega AS NFTransporte_custoEntrega, 
+            T.observacoesEntrega AS NFTransporte_observacoesEntrega, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFTransporte AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for numeracaoNota: one row for each id with idFilial, serie and numeroNota.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView514()
+        {
+            // Four positional arguments in the order id, idFilial, serie, numeroNota. This view
+            // only reads, so it does nothing to assign or advance numbers.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.numeracaoNota",@"
+    SELECT VALUE -- Constructing numeracaoNota
+        [ZalroLixModel.numeracaoNota](T1.numeracaoNota_id, T1.numeracaoNota_idFilial, T1.numeracaoNota_serie, T1.numeracaoNota_numeroNota)
+    FROM (
+        SELECT 
+            T.id AS numeracaoNota_id, 
+            T.idFilial AS numeracaoNota_idFilial, 
+            T.serie AS numeracaoNota_serie, 
+            T.numeroNota AS numeracaoNota_numeroNota, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.numeracaoNota AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for Numerario. The idn flags and the idCartaoProduto and idConta references are
+        /// passed through as stored.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView515()
+        {
+            // Eight positional arguments matching ZalroLixModel.Numerario in order. idnInativo
+            // comes last, after idConta.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Numerario",@"
+    SELECT VALUE -- Constructing Numerario
+        [ZalroLixModel.Numerario](T1.Numerario_id, T1.Numerario_descricao, T1.Numerario_idnBanco, T1.Numerario_idnPermiteEditar, T1.Numerario_idnCartao, T1.Numerario_idCartaoProduto, T1.Numerario_idConta, T1.Numerario_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS Numerario_id, 
+            T.descricao AS Numerario_descricao, 
+            T.idnBanco AS Numerario_idnBanco, 
+            T.idnPermiteEditar AS Numerario_idnPermiteEditar, 
+            T.idnCartao AS Numerario_idnCartao, 
+            T.idCartaoProduto AS Numerario_idCartaoProduto, 
+            T.idConta AS Numerario_idConta, 
+            T.idnInativo AS Numerario_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Numerario AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for NumerarioBloqueado, whose only column is idNumerario.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView516()
+        {
+            // The single argument builds the entity from idNumerario alone, so that column is the
+            // only data the set carries.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NumerarioBloqueado",@"
+    SELECT VALUE -- Constructing NumerarioBloqueado
+        [ZalroLixModel.NumerarioBloqueado](T1.NumerarioBloqueado_idNumerario)
+    FROM (
+        SELECT 
+            T.idNumerario AS NumerarioBloqueado_idNumerario, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NumerarioBloqueado AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for pais: id, descricao and codnacional.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView517()
+        {
+            // Three positional arguments in the property order of ZalroLixModel.pais.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.pais",@"
+    SELECT VALUE -- Constructing pais
+        [ZalroLixModel.pais](T1.pais_id, T1.pais_descricao, T1.pais_codnacional)
+    FROM (
+        SELECT 
+            T.id AS pais_id, 
+            T.descricao AS pais_descricao, 
+            T.codnacional AS pais_codnacional, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.pais AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for parceiroAlteracoes: one row per change to a partner, with the XML data before
+        /// and after the change.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView518()
+        {
+            // Five positional arguments. The xmlDados and xmlDadosAlterados columns are passed
+            // through as text without being parsed here.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.parceiroAlteracoes",@"
+    SELECT VALUE -- Constructing parceiroAlteracoes
+        [ZalroLixModel.parceiroAlteracoes](T1.parceiroAlteracoes_id, T1.parceiroAlteracoes_idParceiro, T1.parceiroAlteracoes_dataAlteracao, T1.parceiroAlteracoes_xmlDados, T1.parceiroAlteracoes_xmlDadosAlterados)
+    FROM (
+        SELECT 
+            T.id AS parceiroAlteracoes_id, 
+            T.idParceiro AS parceiroAlteracoes_idParceiro, 
+            T.dataAlteracao AS parceiroAlteracoes_dataAlteracao, 
+            T.xmlDados AS parceiroAlteracoes_xmlDados, 
+            T.xmlDadosAlterados AS parceiroAlteracoes_xmlDadosAlterados, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.parceiroAlteracoes AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for parceiroGrupo: id, descricao and dataUltimaAlteracao.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView519()
+        {
+            // Three positional arguments in the order id, descricao, dataUltimaAlteracao.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.parceiroGrupo",@"
+    SELECT VALUE -- Constructing parceiroGrupo
+        [ZalroLixModel.parceiroGrupo](T1.parceiroGrupo_id, T1.parceiroGrupo_descricao, T1.parceiroGrupo_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS parceiroGrupo_id, 
+            T.descricao AS parceiroGrupo_descricao, 
+            T.dataUltimaAlteracao AS parceiroGrupo_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.parceiroGrupo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for produtoAlteracoes. Its shape matches parceiroAlteracoes, except that it is
+        /// keyed to idProduto instead of idParceiro.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView520()
+        {
+            // Five positional arguments in the order of ZalroLixModel.produtoAlteracoes.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.produtoAlteracoes",@"
+    SELECT VALUE -- Constructing produtoAlteracoes
+        [ZalroLixModel.produtoAlteracoes](T1.produtoAlteracoes_id, T1.produtoAlteracoes_idProduto, T1.produtoAlteracoes_dataAlteracao, T1.produtoAlteracoes_xmlDados, T1.produtoAlteracoes_xmlDadosAlterados)
+    FROM (
+        SELECT 
+            T.id AS produtoAlteracoes_id, 
+            T.idProduto AS produtoAlteracoes_idProduto, 
+            T.dataAlteracao AS produtoAlteracoes_dataAlteracao, 
+            T.xmlDados AS produtoAlteracoes_xmlDados, 
+            T.xmlDadosAlterados AS produtoAlteracoes_xmlDadosAlterados, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.produtoAlteracoes AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for produtoComponentes, which links an assembled product to each of its components,
+        /// with quantity, value, loss percentage and final-product quantity.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView521()
+        {
+            // Fourteen positional arguments. idProduto and idProdutoComponente are two separate
+            // references, and swapping them in either list would exchange parent and component.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.produtoComponentes",@"
+    SELECT VALUE -- Constructing produtoComponentes
+        [ZalroLixModel.produtoComponentes](T1.produtoComponentes_id, T1.produtoComponentes_idMontagem, T1.produtoComponentes_idProduto, T1.produtoComponentes_idProdutoComponente, T1.produtoComponentes_qtd, T1.produtoComponentes_valor, T1.produtoComponentes_unidademedida, T1.produtoComponentes_idProdutoClassificacao, T1.produtoComponentes_idProdutoClassificacaoComponente, T1.produtoComponentes_idnArredondarQtdProducao, T1.produtoComponentes_idnNaoRealizarProducaoNoPedido, T1.produtoComponentes_percPerda, T1.produtoComponentes_dataAtualizacao, T1.produtoComponentes_qtdProdutoFinal)
+    FROM (
+        SELECT 
+            T.id AS produtoComponentes_id, 
+            T.idMontagem AS produtoComponentes_idMontagem, 
+            T.idProduto AS produtoComponentes_idProduto, 
+            T.idProdutoComponente AS produtoComponentes_idProdutoComponente, 
+            T.qtd AS produtoComponentes_qtd, 
+            T.valor AS produtoComponentes_valor, 
+            T.unidademedida AS produtoComponentes_unidademedida, 
+            T.idProdutoClassificacao AS produtoComponentes_idProdutoClassificacao, 
+            T.idProdutoClassificacaoComponente AS produtoComponentes_idProdutoClassificacaoComponente, 
+            T.idnArredondarQtdProducao AS produtoComponentes_idnArredondarQtdProducao, 
+            T.idnNaoRealizarProducaoNoPedido AS produtoComponentes_idnNaoRealizarProducaoNoPedido, 
+            T.percPerda AS produtoComponentes_percPerda, 
+            T.dataAtualizacao AS produtoComponentes_dataAtualizacao, 
+            T.qtdProdutoFinal AS produtoComponentes_qtdProdutoFinal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.produtoComponentes AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for ProdutoFornecedor, which ties a partner to a product and to the product's own
+        /// idProdutoFornecedor.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView522()
+        {
+            // Five positional arguments in the order id, idParceiro, idProduto,
+            // idProdutoFornecedor, idProdutoClassificacao.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoFornecedor",@"
+    SELECT VALUE -- Constructing ProdutoFornecedor
+        [ZalroLixModel.ProdutoFornecedor](T1.ProdutoFornecedor_id, T1.ProdutoFornecedor_idParceiro, T1.ProdutoFornecedor_idProduto, T1.ProdutoFornecedor_idProdutoFornecedor, T1.ProdutoFornecedor_idProdutoClassificacao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoFornecedor_id, 
+            T.idParceiro AS ProdutoFornecedor_idParceiro, 
+            T.idProduto AS ProdutoFornecedor_idProduto, 
+            T.idProdutoFornecedor AS ProdutoFornecedor_idProdutoFornecedor, 
+            T.idProdutoClassificacao AS ProdutoFornecedor_idProdutoClassificacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoFornecedor AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for produtoUnidade: each row gives a product an alternative unidademedida with its
+        /// fatorConversao.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView523()
+        {
+            // Five positional arguments. fatorConversao is passed through as stored, and this view
+            // neither checks nor applies it.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.produtoUnidade",@"
+    SELECT VALUE -- Constructing produtoUnidade
+        [ZalroLixModel.produtoUnidade](T1.produtoUnidade_id, T1.produtoUnidade_idProduto, T1.produtoUnidade_unidademedida, T1.produtoUnidade_fatorConversao, T1.produtoUnidade_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS produtoUnidade_id, 
+            T.idProduto AS produtoUnidade_idProduto, 
+            T.unidademedida AS produtoUnidade_unidademedida, 
+            T.fatorConversao AS produtoUnidade_fatorConversao, 
+            T.dataUltimaAlteracao AS produtoUnidade_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.produtoUnidade AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// View for ReceitaDespesa. It carries a set of independent idn flags, including the Dre
+        /// classification flags, and they are read as stored.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView524()
+        {
+            // Fifteen positional arguments. The Dre flags are separate columns, so nothing in this
+            // view keeps them mutually exclusive. Their order must still match
+            // ZalroLixModel.ReceitaDespesa exactly.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ReceitaDespesa",@"
+    SELECT VALUE -- Constructing ReceitaDespesa
+        [ZalroLixModel.ReceitaDespesa](T1.ReceitaDespesa_id, T1.ReceitaDespesa_descricao, T1.ReceitaDespesa_idGrupoReceitaDespesa, T1.ReceitaDespesa_idnReceitaDespesa, T1.ReceitaDespesa_idnTransferencia, T1.ReceitaDespesa_idnIgnorarNosRelatorios, T1.ReceitaDespesa_idnDreFixa, T1.ReceitaDespesa_idnDreVariavel, T1.ReceitaDespesa_idnDreExtraOperacional, T1.ReceitaDespesa_idnDreInvestimento, T1.ReceitaDespesa_idnDreNenhum, T1.ReceitaDespesa_idnDreReceitaDespesa, T1.ReceitaDespesa_idnApenasAdministradoresTemAcesso, T1.ReceitaDespesa_idnObrigarInformarPedido, T1.ReceitaDespesa_idnBaixado)
+    FROM (
+        SELECT 
+            T.id AS ReceitaDespesa_id, 
+            T.descricao AS ReceitaDespesa_descricao, 
+            T.idGrupoReceitaDespesa AS ReceitaDespesa_idGrupoReceitaDespesa, 
+            T.idnReceitaDespesa AS ReceitaDespesa_idnReceitaDespesa, 
+            T.idnTransferencia AS ReceitaDespesa_idnTransferencia, 
+            T.idnIgnorarNosRelatorios AS ReceitaDespesa_idnIgnorarNosRelatorios, 
+            T.idnDreFixa AS ReceitaDespesa_idnDreFixa, 
+            T.idnDreVariavel AS ReceitaDespesa_idnDreVariavel, 
+            T.idnDreExtraOperacional AS ReceitaDespesa_idnDreExtraOperacional, 
+            T.idnDreInvestimento AS ReceitaDespesa_idnDreInvestimento, 
+            T.idnDreNenhum AS ReceitaDespesa_idnDreNenhum, 
+            T.idnDreReceitaDespesa AS ReceitaDespesa_idnDreReceitaDespesa, 
+            T.idnApenasAdministradoresTemAcesso AS ReceitaDespesa_idnApenasAdministradoresTemAcesso, 
+            T.idnObrigarInformarPedido AS ReceitaDespesa_idnObrigarInformarPedido, 
+            T.idnBaixado AS ReceitaDespesa_idnBaixado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ReceitaDespesa AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,486 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Entity;
+    using System.Data.Entity.Core.Common;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.Core.Mapping;
+    
+    
+    public sealed partial class ViewsForBaseEntitySets6E0F15E30B8D5997F2FAB8A95EA2684100323DA7D06BB68DC7A9C9CACD281675 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Query view for the AgendaRecursos entity set. It is read straight from the store table,
+        /// with each column mapped one to one to a property of the same name.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1057()
+        {
+            // The key names the entity set this view serves. The constructor in the SELECT VALUE
+            // takes its arguments by position, so their order must follow the declared property
+            // order of ZalroLixModel.AgendaRecursos. Reordering the list, or adding a column
+            // without updating the type, breaks materialisation.
+            return new KeyValuePair<string,string>("ZalroLixEntities.AgendaRecursos", @"
+    SELECT VALUE -- Constructing AgendaRecursos
+        [ZalroLixModel.AgendaRecursos](T1.AgendaRecursos_id, T1.AgendaRecursos_ResourceID, T1.AgendaRecursos_ResourceName, T1.AgendaRecursos_Color, T1.AgendaRecursos_Image, T1.AgendaRecursos_CustomField1)
+    FROM (
+        SELECT 
+            T.id AS AgendaRecursos_id, 
+            T.ResourceID AS AgendaRecursos_ResourceID, 
+            T.ResourceName AS AgendaRecursos_ResourceName, 
+            T.Color AS AgendaRecursos_Color, 
+            T.Image AS AgendaRecursos_Image, 
+            T.CustomField1 AS AgendaRecursos_CustomField1, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaRecursos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for the SpedAtivoImobilizado table. It describes the store rows in terms of
+        /// the conceptual entity set, so inserts, updates and deletes on the entity flow back to
+        /// the table.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1058()
+        {
+            // The constant True aliased as _from0 marks each row as coming from the single mapping
+            // fragment for this set. With one fragment the flag is always true, and the outer
+            // projection never reads it.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.SpedAtivoImobilizado", @"
+    SELECT VALUE -- Constructing SpedAtivoImobilizado
+        [ZalroLixModel.Store.SpedAtivoImobilizado](T1.SpedAtivoImobilizado_id, T1.SpedAtivoImobilizado_codigoIndividualizado, T1.SpedAtivoImobilizado_idnTipoMercadoria, T1.SpedAtivoImobilizado_descricao, T1.SpedAtivoImobilizado_codigoPrincipal, T1.SpedAtivoImobilizado_codigoConta, T1.SpedAtivoImobilizado_totalParcelas, T1.SpedAtivoImobilizado_codigoCentroCusto, T1.SpedAtivoImobilizado_dscFuncao, T1.SpedAtivoImobilizado_vidaUtilMeses)
+    FROM (
+        SELECT 
+            T.id AS SpedAtivoImobilizado_id, 
+            T.codigoIndividualizado AS SpedAtivoImobilizado_codigoIndividualizado, 
+            T.idnTipoMercadoria AS SpedAtivoImobilizado_idnTipoMercadoria, 
+            T.descricao AS SpedAtivoImobilizado_descricao, 
+            T.codigoPrincipal AS SpedAtivoImobilizado_codigoPrincipal, 
+            T.codigoConta AS SpedAtivoImobilizado_codigoConta, 
+            T.totalParcelas AS SpedAtivoImobilizado_totalParcelas, 
+            T.codigoCentroCusto AS SpedAtivoImobilizado_codigoCentroCusto, 
+            T.dscFuncao AS SpedAtivoImobilizado_dscFuncao, 
+            T.vidaUtilMeses AS SpedAtivoImobilizado_vidaUtilMeses, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedAtivoImobilizado AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for SpedAtivoImobilizado. It is the mirror of the update view above, and both
+        /// must list the same ten columns. If a column is added to one side only, reads and writes
+        /// stop round-tripping the same shape.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1059()
+        {
+            // Arguments follow the property order of ZalroLixModel.SpedAtivoImobilizado. Here
+            // that order matches the store type, so the two views read alike.
+            return new KeyValuePair<string,string>("ZalroLixEntities.SpedAtivoImobilizado", @"
+    SELECT VALUE -- Constructing SpedAtivoImobilizado
+        [ZalroLixModel.SpedAtivoImobilizado](T1.SpedAtivoImobilizado_id, T1.SpedAtivoImobilizado_codigoIndividualizado, T1.SpedAtivoImobilizado_idnTipoMercadoria, T1.SpedAtivoImobilizado_descricao, T1.SpedAtivoImobilizado_codigoPrincipal, T1.SpedAtivoImobilizado_codigoConta, T1.SpedAtivoImobilizado_totalParcelas, T1.SpedAtivoImobilizado_codigoCentroCusto, T1.SpedAtivoImobilizado_dscFuncao, T1.SpedAtivoImobilizado_vidaUtilMeses)
+    FROM (
+        SELECT 
+            T.id AS SpedAtivoImobilizado_id, 
+            T.codigoIndividualizado AS SpedAtivoImobilizado_codigoIndividualizado, 
+            T.idnTipoMercadoria AS SpedAtivoImobilizado_idnTipoMercadoria, 
+            T.descricao AS SpedAtivoImobilizado_descricao, 
+            T.codigoPrincipal AS SpedAtivoImobilizado_codigoPrincipal, 
+            T.codigoConta AS SpedAtivoImobilizado_codigoConta, 
+            T.totalParcelas AS SpedAtivoImobilizado_totalParcelas, 
+            T.codigoCentroCusto AS SpedAtivoImobilizado_codigoCentroCusto, 
+            T.dscFuncao AS SpedAtivoImobilizado_dscFuncao, 
+            T.vidaUtilMeses AS SpedAtivoImobilizado_vidaUtilMeses, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedAtivoImobilizado AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for SpedCentroCusto. It maps the four entity properties onto the four table
+        /// columns of the same names.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1060()
+        {
+            // The Store-qualified type is the table row shape. Its constructor arguments follow
+            // the column order declared in the store schema.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.SpedCentroCusto", @"
+    SELECT VALUE -- Constructing SpedCentroCusto
+        [ZalroLixModel.Store.SpedCentroCusto](T1.SpedCentroCusto_id, T1.SpedCentroCusto_dataInclusaoAlteracao, T1.SpedCentroCusto_codigoCentroCusto, T1.SpedCentroCusto_descricao)
+    FROM (
+        SELECT 
+            T.id AS SpedCentroCusto_id, 
+            T.dataInclusaoAlteracao AS SpedCentroCusto_dataInclusaoAlteracao, 
+            T.codigoCentroCusto AS SpedCentroCusto_codigoCentroCusto, 
+            T.descricao AS SpedCentroCusto_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedCentroCusto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for SpedCentroCusto. It pairs with the update view above and carries the same
+        /// four columns.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1061()
+        {
+            return new KeyValuePair<string,string>("ZalroLixEntities.SpedCentroCusto", @"
+    SELECT VALUE -- Constructing SpedCentroCusto
+        [ZalroLixModel.SpedCentroCusto](T1.SpedCentroCusto_id, T1.SpedCentroCusto_dataInclusaoAlteracao, T1.SpedCentroCusto_codigoCentroCusto, T1.SpedCentroCusto_descricao)
+    FROM (
+        SELECT 
+            T.id AS SpedCentroCusto_id, 
+            T.dataInclusaoAlteracao AS SpedCentroCusto_dataInclusaoAlteracao, 
+            T.codigoCentroCusto AS SpedCentroCusto_codigoCentroCusto, 
+            T.descricao AS SpedCentroCusto_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedCentroCusto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for SpedPlanoContas, mapping all eight entity properties to their columns
+        /// one to one.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1062()
+        {
+            // The cfop column is carried through unchanged. No filter or condition applies, so
+            // every entity becomes exactly one row.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.SpedPlanoContas", @"
+    SELECT VALUE -- Constructing SpedPlanoContas
+        [ZalroLixModel.Store.SpedPlanoContas](T1.SpedPlanoContas_id, T1.SpedPlanoContas_dataInclusaoAlteracao, T1.SpedPlanoContas_codNaturezaConta, T1.SpedPlanoContas_indConta, T1.SpedPlanoContas_nivel, T1.SpedPlanoContas_codigoConta, T1.SpedPlanoContas_nomeConta, T1.SpedPlanoContas_cfop)
+    FROM (
+        SELECT 
+            T.id AS SpedPlanoContas_id, 
+            T.dataInclusaoAlteracao AS SpedPlanoContas_dataInclusaoAlteracao, 
+            T.codNaturezaConta AS SpedPlanoContas_codNaturezaConta, 
+            T.indConta AS SpedPlanoContas_indConta, 
+            T.nivel AS SpedPlanoContas_nivel, 
+            T.codigoConta AS SpedPlanoContas_codigoConta, 
+            T.nomeConta AS SpedPlanoContas_nomeConta, 
+            T.cfop AS SpedPlanoContas_cfop, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedPlanoContas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for SpedPlanoContas. There is no WHERE clause, so every table row becomes an
+        /// entity, with no discriminator or filtering.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1063()
+        {
+            return new KeyValuePair<string,string>("ZalroLixEntities.SpedPlanoContas", @"
+    SELECT VALUE -- Constructing SpedPlanoContas
+        [ZalroLixModel.SpedPlanoContas](T1.SpedPlanoContas_id, T1.SpedPlanoContas_dataInclusaoAlteracao, T1.SpedPlanoContas_codNaturezaConta, T1.SpedPlanoContas_indConta, T1.SpedPlanoContas_nivel, T1.SpedPlanoContas_codigoConta, T1.SpedPlanoContas_nomeConta, T1.SpedPlanoContas_cfop)
+    FROM (
+        SELECT 
+            T.id AS SpedPlanoContas_id, 
+            T.dataInclusaoAlteracao AS SpedPlanoContas_dataInclusaoAlteracao, 
+            T.codNaturezaConta AS SpedPlanoContas_codNaturezaConta, 
+            T.indConta AS SpedPlanoContas_indConta, 
+            T.nivel AS SpedPlanoContas_nivel, 
+            T.codigoConta AS SpedPlanoContas_codigoConta, 
+            T.nomeConta AS SpedPlanoContas_nomeConta, 
+            T.cfop AS SpedPlanoContas_cfop, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedPlanoContas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for IcmsAliquotaInterestadual. UFOrigem and UFDestino are separate columns,
+        /// and this view imposes no uniqueness on the pair. Any such rule has to live in the
+        /// database or the calling code.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1064()
+        {
+            // The argument order here follows the store type. It must stay aligned with the column
+            // list in the inner SELECT.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.IcmsAliquotaInterestadual", @"
+    SELECT VALUE -- Constructing IcmsAliquotaInterestadual
+        [ZalroLixModel.Store.IcmsAliquotaInterestadual](T1.IcmsAliquotaInterestadual_id, T1.IcmsAliquotaInterestadual_UFOrigem, T1.IcmsAliquotaInterestadual_UFDestino, T1.IcmsAliquotaInterestadual_aliquotaICMS, T1.IcmsAliquotaInterestadual_idOperadorUltimaMudanca, T1.IcmsAliquotaInterestadual_dataUltimaMudanca)
+    FROM (
+        SELECT 
+            T.id AS IcmsAliquotaInterestadual_id, 
+            T.UFOrigem AS IcmsAliquotaInterestadual_UFOrigem, 
+            T.UFDestino AS IcmsAliquotaInterestadual_UFDestino, 
+            T.aliquotaICMS AS IcmsAliquotaInterestadual_aliquotaICMS, 
+            T.idOperadorUltimaMudanca AS IcmsAliquotaInterestadual_idOperadorUltimaMudanca, 
+            T.dataUltimaMudanca AS IcmsAliquotaInterestadual_dataUltimaMudanca, 
+            True AS _from0
+        FROM ZalroLixEntities.IcmsAliquotaInterestadual AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for IcmsAliquotaInterestadual, the mirror of the update view above.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1065()
+        {
+            return new KeyValuePair<string,string>("ZalroLixEntities.IcmsAliquotaInterestadual", @"
+    SELECT VALUE -- Constructing IcmsAliquotaInterestadual
+        [ZalroLixModel.IcmsAliquotaInterestadual](T1.IcmsAliquotaInterestadual_id, T1.IcmsAliquotaInterestadual_UFOrigem, T1.IcmsAliquotaInterestadual_UFDestino, T1.IcmsAliquotaInterestadual_aliquotaICMS, T1.IcmsAliquotaInterestadual_idOperadorUltimaMudanca, T1.IcmsAliquotaInterestadual_dataUltimaMudanca)
+    FROM (
+        SELECT 
+            T.id AS IcmsAliquotaInterestadual_id, 
+            T.UFOrigem AS IcmsAliquotaInterestadual_UFOrigem, 
+            T.UFDestino AS IcmsAliquotaInterestadual_UFDestino, 
+            T.aliquotaICMS AS IcmsAliquotaInterestadual_aliquotaICMS, 
+            T.idOperadorUltimaMudanca AS IcmsAliquotaInterestadual_idOperadorUltimaMudanca, 
+            T.dataUltimaMudanca AS IcmsAliquotaInterestadual_dataUltimaMudanca, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.IcmsAliquotaInterestadual AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for ProdutoNCM, a straight one-to-one column mapping.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1066()
+        {
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.ProdutoNCM", @"
+    SELECT VALUE -- Constructing ProdutoNCM
+        [ZalroLixModel.Store.ProdutoNCM](T1.ProdutoNCM_id, T1.ProdutoNCM_descricao, T1.ProdutoNCM_NCM, T1.ProdutoNCM_cest, T1.ProdutoNCM_unidadeMedida, T1.ProdutoNCM_anexos)
+    FROM (
+        SELECT 
+            T.id AS ProdutoNCM_id, 
+            T.descricao AS ProdutoNCM_descricao, 
+            T.NCM AS ProdutoNCM_NCM, 
+            T.cest AS ProdutoNCM_cest, 
+            T.unidadeMedida AS ProdutoNCM_unidadeMedida, 
+            T.anexos AS ProdutoNCM_anexos, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoNCM AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for ProdutoNCM. The six properties appear in the same order as in the store
+        /// type.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1067()
+        {
+            return new KeyValuePair<string,string>("ZalroLixEntities.ProdutoNCM", @"
+    SELECT VALUE -- Constructing ProdutoNCM
+        [ZalroLixModel.ProdutoNCM](T1.ProdutoNCM_id, T1.ProdutoNCM_descricao, T1.ProdutoNCM_NCM, T1.ProdutoNCM_cest, T1.ProdutoNCM_unidadeMedida, T1.ProdutoNCM_anexos)
+    FROM (
+        SELECT 
+            T.id AS ProdutoNCM_id, 
+            T.descricao AS ProdutoNCM_descricao, 
+            T.NCM AS ProdutoNCM_NCM, 
+            T.cest AS ProdutoNCM_cest, 
+            T.unidadeMedida AS ProdutoNCM_unidadeMedida, 
+            T.anexos AS ProdutoNCM_anexos, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoNCM AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for EstoquePercentualSaldoMinimo. percInicial and percFinal are mapped
+        /// independently, so nothing here checks that the start is not above the end or that ranges
+        /// do not overlap.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1068()
+        {
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.EstoquePercentualSaldoMinimo", @"
+    SELECT VALUE -- Constructing EstoquePercentualSaldoMinimo
+        [ZalroLixModel.Store.EstoquePercentualSaldoMinimo](T1.EstoquePercentualSaldoMinimo_id, T1.EstoquePercentualSaldoMinimo_percInicial, T1.EstoquePercentualSaldoMinimo_percFinal, T1.EstoquePercentualSaldoMinimo_cor)
+    FROM (
+        SELECT 
+            T.id AS EstoquePercentualSaldoMinimo_id, 
+            T.percInicial AS EstoquePercentualSaldoMinimo_percInicial, 
+            T.percFinal AS EstoquePercentualSaldoMinimo_percFinal, 
+            T.cor AS EstoquePercentualSaldoMinimo_cor, 
+            True AS _from0
+        FROM ZalroLixEntities.EstoquePercentualSaldoMinimo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for EstoquePercentualSaldoMinimo, the mirror of the update view above.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1069()
+        {
+            return new KeyValuePair<string,string>("ZalroLixEntities.EstoquePercentualSaldoMinimo", @"
+    SELECT VALUE -- Constructing EstoquePercentualSaldoMinimo
+        [ZalroLixModel.EstoquePercentualSaldoMinimo](T1.EstoquePercentualSaldoMinimo_id, T1.EstoquePercentualSaldoMinimo_percInicial, T1.EstoquePercentualSaldoMinimo_percFinal, T1.EstoquePercentualSaldoMinimo_cor)
+    FROM (
+        SELECT 
+            T.id AS EstoquePercentualSaldoMinimo_id, 
+            T.percInicial AS EstoquePercentualSaldoMinimo_percInicial, 
+            T.percFinal AS EstoquePercentualSaldoMinimo_percFinal, 
+            T.cor AS EstoquePercentualSaldoMinimo_cor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EstoquePercentualSaldoMinimo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for liberacaoMaquinas, mapping the four entity properties to their columns
+        /// of the same names.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1070()
+        {
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.liberacaoMaquinas", @"
+    SELECT VALUE -- Constructing liberacaoMaquinas
+        [ZalroLixModel.Store.liberacaoMaquinas](T1.liberacaoMaquinas_id, T1.liberacaoMaquinas_serialNumber, T1.liberacaoMaquinas_nomeComputador, T1.liberacaoMaquinas_dataUltimoAcesso)
+    FROM (
+        SELECT 
+            T.id AS liberacaoMaquinas_id, 
+            T.serialNumber AS liberacaoMaquinas_serialNumber, 
+            T.nomeComputador AS liberacaoMaquinas_nomeComputador, 
+            T.dataUltimoAcesso AS liberacaoMaquinas_dataUltimoAcesso, 
+            True AS _from0
+        FROM ZalroLixEntities.liberacaoMaquinas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for liberacaoMaquinas. Rows are returned as stored, with no filter on
+        /// dataUltimoAcesso.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1071()
+        {
+            return new KeyValuePair<string,string>("ZalroLixEntities.liberacaoMaquinas", @"
+    SELECT VALUE -- Constructing liberacaoMaquinas
+        [ZalroLixModel.liberacaoMaquinas](T1.liberacaoMaquinas_id, T1.liberacaoMaquinas_serialNumber, T1.liberacaoMaquinas_nomeComputador, T1.liberacaoMaquinas_dataUltimoAcesso)
+    FROM (
+        SELECT 
+            T.id AS liberacaoMaquinas_id, 
+            T.serialNumber AS liberacaoMaquinas_serialNumber, 
+            T.nomeComputador AS liberacaoMaquinas_nomeComputador, 
+            T.dataUltimoAcesso AS liberacaoMaquinas_dataUltimoAcesso, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.liberacaoMaquinas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for SpedIcmsIdentificacaoItem. Its query view sits further down, in
+        /// GetView1076, rather than next to it, because each view is looked up by its key string
+        /// and not by its position in the file.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1072()
+        {
+            // In this store type, serieDocumento comes right after modeloDocumento. The conceptual
+            // type in GetView1076 declares it later, so the two constructor lists differ in order
+            // even though they carry the same eleven columns.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.SpedIcmsIdentificacaoItem", @"
+    SELECT VALUE -- Constructing SpedIcmsIdentificacaoItem
+        [ZalroLixModel.Store.SpedIcmsIdentificacaoItem](T1.SpedIcmsIdentificacaoItem_id, T1.SpedIcmsIdentificacaoItem_idSpedIcmsMovimentacaoBemComponente, T1.SpedIcmsIdentificacaoItem_indicadorEmitente, T1.SpedIcmsIdentificacaoItem_codigoParticipante, T1.SpedIcmsIdentificacaoItem_modeloDocumento, T1.SpedIcmsIdentificacaoItem_serieDocumento, T1.SpedIcmsIdentificacaoItem_numeroDocumento, T1.SpedIcmsIdentificacaoItem_chaveDocumento, T1.SpedIcmsIdentificacaoItem_dataDocumento, T1.SpedIcmsIdentificacaoItem_numeroSequencialItem, T1.SpedIcmsIdentificacaoItem_numDoctoArrecadacaoEstadual)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsIdentificacaoItem_id, 
+            T.idSpedIcmsMovimentacaoBemComponente AS SpedIcmsIdentificacaoItem_idSpedIcmsMovimentacaoBemComponente, 
+            T.indicadorEmitente AS SpedIcmsIdentificacaoItem_indicadorEmitente, 
+            T.codigoParticipante AS SpedIcmsIdentificacaoItem_codigoParticipante, 
+            T.modeloDocumento AS SpedIcmsIdentificacaoItem_modeloDocumento, 
+            T.serieDocumento AS SpedIcmsIdentificacaoItem_serieDocumento, 
+            T.numeroDocumento AS SpedIcmsIdentificacaoItem_numeroDocumento, 
+            T.chaveDocumento AS SpedIcmsIdentificacaoItem_chaveDocumento, 
+            T.dataDocumento AS SpedIcmsIdentificacaoItem_dataDocumento, 
+            T.numeroSequencialItem AS SpedIcmsIdentificacaoItem_numeroSequencialItem, 
+            T.numDoctoArrecadacaoEstadual AS SpedIcmsIdentificacaoItem_numDoctoArrecadacaoEstadual, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedIcmsIdentificacaoItem AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for SpedIcmsMovimentacaoBemComponente. idSpedIcmsAtivoPermanente is carried
+        /// as a plain scalar column, and no navigation is built in this view.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1073()
+        {
+            // The four ICMS values and the instalment fields (numeroParcela, valorParcela) are
+            // copied column for column, with no calculation in the view.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.SpedIcmsMovimentacaoBemComponente", @"
+    SELECT VALUE -- Constructing SpedIcmsMovimentacaoBemComponente
+        [ZalroLixModel.Store.SpedIcmsMovimentacaoBemComponente](T1.SpedIcmsMovimentacaoBemComponente_id, T1.SpedIcmsMovimentacaoBemComponente_idSpedIcmsAtivoPermanente, T1.SpedIcmsMovimentacaoBemComponente_codigoIndividualizado, T1.SpedIcmsMovimentacaoBemComponente_tipoMovimentacao, T1.SpedIcmsMovimentacaoBemComponente_valorIcms, T1.SpedIcmsMovimentacaoBemComponente_valorIcmsST, T1.SpedIcmsMovimentacaoBemComponente_valorIcmsFrete, T1.SpedIcmsMovimentacaoBemComponente_valorIcmsDiferencialAliquota, T1.SpedIcmsMovimentacaoBemComponente_numeroParcela, T1.SpedIcmsMovimentacaoBemComponente_valorParcela)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsMovimentacaoBemComponente_id, 
+            T.idSpedIcmsAtivoPermanente AS SpedIcmsMovimentacaoBemComponente_idSpedIcmsAtivoPermanente, 
+            T.codigoIndividualizado AS SpedIcmsMovimentacaoBemComponente_codigoIndividualizado, 
+            T.tipoMovimentacao AS SpedIcmsMovimentacaoBemComponente_tipoMovimentacao, 
+            T.valorIcms AS SpedIcmsMovimentacaoBemComponente_valorIcms, 
+            T.valorIcmsST AS SpedIcmsMovimentacaoBemComponente_valorIcmsST, 
+            T.valorIcmsFrete AS SpedIcmsMovimentacaoBemComponente_valorIcmsFrete, 
+            T.valorIcmsDiferencialAliquota AS SpedIcmsMovimentacaoBemComponente_valorIcmsDiferencialAliquota, 
+            T.numeroParcela AS SpedIcmsMovimentacaoBemComponente_numeroParcela, 
+            T.valorParcela AS SpedIcmsMovimentacaoBemComponente_valorParcela, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedIcmsMovimentacaoBemComponente AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for SpedIcmsIdentificacaoItens. It is linked to SpedIcmsIdentificacaoItem
+        /// only through the idSpedIcmsIdentificacaoItem column, which is mapped as an ordinary
+        /// value.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1074()
+        {
+            // Ten columns are mapped by position into the store type, so the order must match its
+            // declared properties.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.SpedIcmsIdentificacaoItens", @"
+    SELECT VALUE -- Constructing SpedIcmsIdentificacaoItens
+        [ZalroLixModel.Store.SpedIcmsIdentificacaoItens](T1.SpedIcmsIdentificacaoItens_id, T1.SpedIcmsIdentificacaoItens_idSpedIcmsIdentificacaoItem, T1.SpedIcmsIdentificacaoItens_numeroSequencialItem, T1.SpedIcmsIdentificacaoItens_codigoItem, T1.SpedIcmsIdentificacaoItens_quantidade, T1.SpedIcmsIdentificacaoItens_unidade, T1.SpedIcmsIdentificacaoItens_valorIcmsOperacao, T1.SpedIcmsIdentificacaoItens_valorIcmsST, T1.SpedIcmsIdentificacaoItens_valorIcmsFrete, T1.SpedIcmsIdentificacaoItens_valorIcmsDifAliquota)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsIdentificacaoItens_id, 
+            T.idSpedIcmsIdentificacaoItem AS SpedIcmsIdentificacaoItens_idSpedIcmsIdentificacaoItem, 
+            T.numeroSequencialItem AS SpedIcmsIdentificacaoItens_numeroSequencialItem, 
+            T.codigoItem AS SpedIcmsIdentificacaoItens_codigoItem, 
+            T.quantidade AS SpedIcmsIdentificacaoItens_quantidade, 
+            T.unidade AS SpedIcmsIdentificacaoItens_unidade, 
+            T.valorIcmsOperacao AS SpedIcmsIdentificacaoItens_valorIcmsOperacao, 
+            T.valorIcmsST AS SpedIcmsIdentificacaoItens_valorIcmsST, 
+            T.valorIcmsFrete AS SpedIcmsIdentificacaoItens_valorIcmsFrete, 
+            T.valorIcmsDifAliquota AS SpedIcmsIdentificacaoItens_valorIcmsDifAliquota, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedIcmsIdentificacaoItens AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Update view for SpedIcmsAtivoPermanente. The period bounds dataInicial and dataFinal and
+        /// the totals are stored as given, and no consistency between them is enforced here.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1075()
+        {
+            // The constructor follows the store type's column order. The inner SELECT must list
+            // the same ten columns.
+            return new KeyValuePair<string,string>("ZalroLixModelStoreContainer.SpedIcmsAtivoPermanente", @"
+    SELECT VALUE -- Constructing SpedIcmsAtivoPermanente
+        [ZalroLixModel.Store.SpedIcmsAtivoPermanente](T1.SpedIcmsAtivoPermanente_id, T1.SpedIcmsAtivoPermanente_dataInicial, T1.SpedIcmsAtivoPermanente_dataFinal, T1.SpedIcmsAtivoPermanente_saldoInicialICMS, T1.SpedIcmsAtivoPermanente_somaParcial, T1.SpedIcmsAtivoPermanente_valorTribExp, T1.SpedIcmsAtivoPermanente_valorTotal, T1.SpedIcmsAtivoPermanente_indPerSaida, T1.SpedIcmsAtivoPermanente_icmsApropriado, T1.SpedIcmsAtivoPermanente_somaIcmsOC)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsAtivoPermanente_id, 
+            T.dataInicial AS SpedIcmsAtivoPermanente_dataInicial, 
+            T.dataFinal AS SpedIcmsAtivoPermanente_dataFinal, 
+            T.saldoInicialICMS AS SpedIcmsAtivoPermanente_saldoInicialICMS, 
+            T.somaParcial AS SpedIcmsAtivoPermanente_somaParcial, 
+            T.valorTribExp AS SpedIcmsAtivoPermanente_valorTribExp, 
+            T.valorTotal AS SpedIcmsAtivoPermanente_valorTotal, 
+            T.indPerSaida AS SpedIcmsAtivoPermanente_indPerSaida, 
+            T.icmsApropriado AS SpedIcmsAtivoPermanente_icmsApropriado, 
+            T.somaIcmsOC AS SpedIcmsAtivoPermanente_somaIcmsOC, 
+            True AS _from0
+        FROM ZalroLixEntities.SpedIcmsAtivoPermanente AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for SpedIcmsIdentificacaoItem, the mirror of GetView1072.
+        /// </summary>
+        private KeyValuePair<string,string> GetView1076()
+        {
+            // Arguments follow the property order of ZalroLixModel.SpedIcmsIdentificacaoItem,
+            // where serieDocumento comes after numeroSequencialItem. If the positions are swapped
+            // to match the store view, the series and number values would land in the wrong
+            // properties, or materialisation fails on a type mismatch.
+            return new KeyValuePair<string,string>("ZalroLixEntities.SpedIcmsIdentificacaoItem", @"
+    SELECT VALUE -- Constructing SpedIcmsIdentificacaoItem
+        [ZalroLixModel.SpedIcmsIdentificacaoItem](T1.SpedIcmsIdentificacaoItem_id, T1.SpedIcmsIdentificacaoItem_idSpedIcmsMovimentacaoBemComponente, T1.SpedIcmsIdentificacaoItem_indicadorEmitente, T1.SpedIcmsIdentificacaoItem_codigoParticipante, T1.SpedIcmsIdentificacaoItem_modeloDocumento, T1.SpedIcmsIdentificacaoItem_numeroDocumento, T1.SpedIcmsIdentificacaoItem_chaveDocumento, T1.SpedIcmsIdentificacaoItem_dataDocumento, T1.SpedIcmsIdentificacaoItem_numeroSequencialItem, T1.SpedIcmsIdentificacaoItem_serieDocumento, T1.SpedIcmsIdentificacaoItem_numDoctoArrecadacaoEstadual)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsIdentificacaoItem_id, 
+            T.idSpedIcmsMovimentacaoBemComponente AS SpedIcmsIdentificacaoItem_idSpedIcmsMovimentacaoBemComponente, 
+            T.indicadorEmitente AS SpedIcmsIdentificacaoItem_indicadorEmitente, 
+            T.codigoParticipante AS SpedIcmsIdentificacaoItem_codigoParticipante, 
+            T.modeloDocumento AS SpedIcmsIdentificacaoItem_modeloDocumento, 
+            T.numeroDocumento AS SpedIcmsIdentificacaoItem_numeroDocumento, 
+            T.chaveDocumento AS SpedIcmsIdentificacaoItem_chaveDocumento, 
+            T.dataDocumento AS SpedIcmsIdentificacaoItem_dataDocumento, 
+            T.numeroSequencialItem AS SpedIcmsIdentificacaoItem_numeroSequencialItem, 
+            T.serieDocumento AS SpedIcmsIdentificacaoItem_serieDocumento, 
+            T.numDoctoArrecadacaoEstadual AS SpedIcmsIdentificacaoItem_numDoctoArrecadacaoEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedIcmsIdentificacaoItem AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,461 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Data.Entity;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySets93ACE6C4C21D7EE69FE1A8B1EE3CCE38670C5F980FB9E6A6E868A2D32E049D34 : EntityViewContainer
+    {
+        /// <summary>
+        /// Each method returns one pre-built view as a pair: the key names the entity set being
+        /// mapped and the value is Entity SQL that constructs its instances from the opposite side
+        /// of the mapping. Entity Framework matches these against the model, so a key or column
+        /// list that drifts from the edmx makes view lookup fail rather than quietly remapping.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1188()
+        {
+            // Conceptual-side view: FreteEnviosServicos entities are built from the store table of
+            // the same name, column for column, with no filter or join.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FreteEnviosServicos", @"
+    SELECT VALUE -- Constructing FreteEnviosServicos
+        [ZalroLixModel.FreteEnviosServicos](T1.FreteEnviosServicos_id, T1.FreteEnviosServicos_codigo, T1.FreteEnviosServicos_descricao, T1.FreteEnviosServicos_codigoSegmento, T1.FreteEnviosServicos_descricaoSegmento)
+    FROM (
+        SELECT 
+            T.id AS FreteEnviosServicos_id, 
+            T.codigo AS FreteEnviosServicos_codigo, 
+            T.descricao AS FreteEnviosServicos_descricao, 
+            T.codigoSegmento AS FreteEnviosServicos_codigoSegmento, 
+            T.descricaoSegmento AS FreteEnviosServicos_descricaoSegmento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FreteEnviosServicos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The constructor arguments must stay in the same order as the entity type's properties; a
+        /// reordered list binds values to the wrong members.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1189()
+        {
+            // Every column maps one to one; the add-on row keeps its idFreteEnviosServico foreign
+            // key as a plain value here.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FreteEnviosServicosAdicionais", @"
+    SELECT VALUE -- Constructing FreteEnviosServicosAdicionais
+        [ZalroLixModel.FreteEnviosServicosAdicionais](T1.FreteEnviosServicosAdicionais_id, T1.FreteEnviosServicosAdicionais_idFreteEnviosServico, T1.FreteEnviosServicosAdicionais_codigo, T1.FreteEnviosServicosAdicionais_descricao, T1.FreteEnviosServicosAdicionais_sigla, T1.FreteEnviosServicosAdicionais_tipo, T1.FreteEnviosServicosAdicionais_codigoIndicador, T1.FreteEnviosServicosAdicionais_descricaoIndicador, T1.FreteEnviosServicosAdicionais_siglaIndicador, T1.FreteEnviosServicosAdicionais_vlrMinDeclarado, T1.FreteEnviosServicosAdicionais_vlrMaxDeclarado, T1.FreteEnviosServicosAdicionais_dataIniVigencia, T1.FreteEnviosServicosAdicionais_dataFimVigencia)
+    FROM (
+        SELECT 
+            T.id AS FreteEnviosServicosAdicionais_id, 
+            T.idFreteEnviosServico AS FreteEnviosServicosAdicionais_idFreteEnviosServico, 
+            T.codigo AS FreteEnviosServicosAdicionais_codigo, 
+            T.descricao AS FreteEnviosServicosAdicionais_descricao, 
+            T.sigla AS FreteEnviosServicosAdicionais_sigla, 
+            T.tipo AS FreteEnviosServicosAdicionais_tipo, 
+            T.codigoIndicador AS FreteEnviosServicosAdicionais_codigoIndicador, 
+            T.descricaoIndicador AS FreteEnviosServicosAdicionais_descricaoIndicador, 
+            T.siglaIndicador AS FreteEnviosServicosAdicionais_siglaIndicador, 
+            T.vlrMinDeclarado AS FreteEnviosServicosAdicionais_vlrMinDeclarado, 
+            T.vlrMaxDeclarado AS FreteEnviosServicosAdicionais_vlrMaxDeclarado, 
+            T.dataIniVigencia AS FreteEnviosServicosAdicionais_dataIniVigencia, 
+            T.dataFimVigencia AS FreteEnviosServicosAdicionais_dataFimVigencia, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FreteEnviosServicosAdicionais AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Views come in pairs per table: a Store-side view that reads from the conceptual set,
+        /// used when writing changes back, and a conceptual view that reads from the store
+        /// container.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1190()
+        {
+            // Store-side view: constructed as ZalroLixModel.Store.OrdemProducaoListaStatus
+            // from the ZalroLixEntities set.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.OrdemProducaoListaStatus", @"
+    SELECT VALUE -- Constructing OrdemProducaoListaStatus
+        [ZalroLixModel.Store.OrdemProducaoListaStatus](T1.OrdemProducaoListaStatus_identificador, T1.OrdemProducaoListaStatus_descricao, T1.OrdemProducaoListaStatus_indOrdem, T1.OrdemProducaoListaStatus_idnExibirMonitoramento, T1.OrdemProducaoListaStatus_idnPermiteMoverManual)
+    FROM (
+        SELECT 
+            T.identificador AS OrdemProducaoListaStatus_identificador, 
+            T.descricao AS OrdemProducaoListaStatus_descricao, 
+            T.indOrdem AS OrdemProducaoListaStatus_indOrdem, 
+            T.idnExibirMonitoramento AS OrdemProducaoListaStatus_idnExibirMonitoramento, 
+            T.idnPermiteMoverManual AS OrdemProducaoListaStatus_idnPermiteMoverManual, 
+            True AS _from0
+        FROM ZalroLixEntities.OrdemProducaoListaStatus AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Conceptual counterpart of the view above; both must list the same five columns or the
+        /// round trip between model and store loses data.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1191()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemProducaoListaStatus", @"
+    SELECT VALUE -- Constructing OrdemProducaoListaStatus
+        [ZalroLixModel.OrdemProducaoListaStatus](T1.OrdemProducaoListaStatus_identificador, T1.OrdemProducaoListaStatus_descricao, T1.OrdemProducaoListaStatus_indOrdem, T1.OrdemProducaoListaStatus_idnExibirMonitoramento, T1.OrdemProducaoListaStatus_idnPermiteMoverManual)
+    FROM (
+        SELECT 
+            T.identificador AS OrdemProducaoListaStatus_identificador, 
+            T.descricao AS OrdemProducaoListaStatus_descricao, 
+            T.indOrdem AS OrdemProducaoListaStatus_indOrdem, 
+            T.idnExibirMonitoramento AS OrdemProducaoListaStatus_idnExibirMonitoramento, 
+            T.idnPermiteMoverManual AS OrdemProducaoListaStatus_idnPermiteMoverManual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoListaStatus AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Mapping for NaturezaNFSeOperacao; this entity is keyed and projected by
+        /// codigoNaturezaNFSe rather than an id column.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1192()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.NaturezaNFSeOperacao", @"
+    SELECT VALUE -- Constructing NaturezaNFSeOperacao
+        [ZalroLixModel.Store.NaturezaNFSeOperacao](T1.NaturezaNFSeOperacao_codigoNaturezaNFSe, T1.NaturezaNFSeOperacao_descricaoNaturezaNFSe, T1.NaturezaNFSeOperacao_padraoNFSe, T1.NaturezaNFSeOperacao_idCidade)
+    FROM (
+        SELECT 
+            T.codigoNaturezaNFSe AS NaturezaNFSeOperacao_codigoNaturezaNFSe, 
+            T.descricaoNaturezaNFSe AS NaturezaNFSeOperacao_descricaoNaturezaNFSe, 
+            T.padraoNFSe AS NaturezaNFSeOperacao_padraoNFSe, 
+            T.idCidade AS NaturezaNFSeOperacao_idCidade, 
+            True AS _from0
+        FROM ZalroLixEntities.NaturezaNFSeOperacao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The True AS _from0 column marks every row as coming from the single mapped source; with
+        /// only one source it is constant and not passed to the constructor.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1193()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.NaturezaNFSeOperacao", @"
+    SELECT VALUE -- Constructing NaturezaNFSeOperacao
+        [ZalroLixModel.NaturezaNFSeOperacao](T1.NaturezaNFSeOperacao_codigoNaturezaNFSe, T1.NaturezaNFSeOperacao_descricaoNaturezaNFSe, T1.NaturezaNFSeOperacao_padraoNFSe, T1.NaturezaNFSeOperacao_idCidade)
+    FROM (
+        SELECT 
+            T.codigoNaturezaNFSe AS NaturezaNFSeOperacao_codigoNaturezaNFSe, 
+            T.descricaoNaturezaNFSe AS NaturezaNFSeOperacao_descricaoNaturezaNFSe, 
+            T.padraoNFSe AS NaturezaNFSeOperacao_padraoNFSe, 
+            T.idCidade AS NaturezaNFSeOperacao_idCidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NaturezaNFSeOperacao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store-side view for EnderecoParceiroTipo, a two-column id and descricao mapping.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1194()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.EnderecoParceiroTipo", @"
+    SELECT VALUE -- Constructing EnderecoParceiroTipo
+        [ZalroLixModel.Store.EnderecoParceiroTipo](T1.EnderecoParceiroTipo_id, T1.EnderecoParceiroTipo_descricao)
+    FROM (
+        SELECT 
+            T.id AS EnderecoParceiroTipo_id, 
+            T.descricao AS EnderecoParceiroTipo_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.EnderecoParceiroTipo AS T
+    ) AS T1");
+        }
+        private KeyValuePair<string, string> GetView1195()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.EnderecoParceiroTipo", @"
+    SELECT VALUE -- Constructing EnderecoParceiroTipo
+        [ZalroLixModel.EnderecoParceiroTipo](T1.EnderecoParceiroTipo_id, T1.EnderecoParceiroTipo_descricao)
+    FROM (
+        SELECT 
+            T.id AS EnderecoParceiroTipo_id, 
+            T.descricao AS EnderecoParceiroTipo_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EnderecoParceiroTipo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store-side view for CamposDominio; all seven columns pass through unchanged.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1196()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.CamposDominio", @"
+    SELECT VALUE -- Constructing CamposDominio
+        [ZalroLixModel.Store.CamposDominio](T1.CamposDominio_id, T1.CamposDominio_nomeCampo, T1.CamposDominio_registro, T1.CamposDominio_campoCondicao, T1.CamposDominio_valorCondicao, T1.CamposDominio_valorCampo, T1.CamposDominio_tipoValor)
+    FROM (
+        SELECT 
+            T.id AS CamposDominio_id, 
+            T.nomeCampo AS CamposDominio_nomeCampo, 
+            T.registro AS CamposDominio_registro, 
+            T.campoCondicao AS CamposDominio_campoCondicao, 
+            T.valorCondicao AS CamposDominio_valorCondicao, 
+            T.valorCampo AS CamposDominio_valorCampo, 
+            T.tipoValor AS CamposDominio_tipoValor, 
+            True AS _from0
+        FROM ZalroLixEntities.CamposDominio AS T
+    ) AS T1");
+        }
+        private KeyValuePair<string, string> GetView1197()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.CamposDominio", @"
+    SELECT VALUE -- Constructing CamposDominio
+        [ZalroLixModel.CamposDominio](T1.CamposDominio_id, T1.CamposDominio_nomeCampo, T1.CamposDominio_registro, T1.CamposDominio_campoCondicao, T1.CamposDominio_valorCondicao, T1.CamposDominio_valorCampo, T1.CamposDominio_tipoValor)
+    FROM (
+        SELECT 
+            T.id AS CamposDominio_id, 
+            T.nomeCampo AS CamposDominio_nomeCampo, 
+            T.registro AS CamposDominio_registro, 
+            T.campoCondicao AS CamposDominio_campoCondicao, 
+            T.valorCondicao AS CamposDominio_valorCondicao, 
+            T.valorCampo AS CamposDominio_valorCampo, 
+            T.tipoValor AS CamposDominio_tipoValor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CamposDominio AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store-side view for CartaoLoteProcessamento; its date and operator columns are copied
+        /// without conversion.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1198()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.CartaoLoteProcessamento", @"
+    SELECT VALUE -- Constructing CartaoLoteProcessamento
+        [ZalroLixModel.Store.CartaoLoteProcessamento](T1.CartaoLoteProcessamento_id, T1.CartaoLoteProcessamento_idnEmProcessamento, T1.CartaoLoteProcessamento_dataInicio, T1.CartaoLoteProcessamento_dataFim, T1.CartaoLoteProcessamento_idOperador)
+    FROM (
+        SELECT 
+            T.id AS CartaoLoteProcessamento_id, 
+            T.idnEmProcessamento AS CartaoLoteProcessamento_idnEmProcessamento, 
+            T.dataInicio AS CartaoLoteProcessamento_dataInicio, 
+            T.dataFim AS CartaoLoteProcessamento_dataFim, 
+            T.idOperador AS CartaoLoteProcessamento_idOperador, 
+            True AS _from0
+        FROM ZalroLixEntities.CartaoLoteProcessamento AS T
+    ) AS T1");
+        }
+        private KeyValuePair<string, string> GetView1199()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoLoteProcessamento", @"
+    SELECT VALUE -- Constructing CartaoLoteProcessamento
+        [ZalroLixModel.CartaoLoteProcessamento](T1.CartaoLoteProcessamento_id, T1.CartaoLoteProcessamento_idnEmProcessamento, T1.CartaoLoteProcessamento_dataInicio, T1.CartaoLoteProcessamento_dataFim, T1.CartaoLoteProcessamento_idOperador)
+    FROM (
+        SELECT 
+            T.id AS CartaoLoteProcessamento_id, 
+            T.idnEmProcessamento AS CartaoLoteProcessamento_idnEmProcessamento, 
+            T.dataInicio AS CartaoLoteProcessamento_dataInicio, 
+            T.dataFim AS CartaoLoteProcessamento_dataFim, 
+            T.idOperador AS CartaoLoteProcessamento_idOperador, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoLoteProcessamento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store-side view for GrauParentesco, including the idnInativo column, which is mapped
+        /// rather than used as a filter, so inactive rows are still returned.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1200()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.GrauParentesco", @"
+    SELECT VALUE -- Constructing GrauParentesco
+        [ZalroLixModel.Store.GrauParentesco](T1.GrauParentesco_id, T1.GrauParentesco_descricao, T1.GrauParentesco_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS GrauParentesco_id, 
+            T.descricao AS GrauParentesco_descricao, 
+            T.idnInativo AS GrauParentesco_idnInativo, 
+            True AS _from0
+        FROM ZalroLixEntities.GrauParentesco AS T
+    ) AS T1");
+        }
+        private KeyValuePair<string, string> GetView1201()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.GrauParentesco", @"
+    SELECT VALUE -- Constructing GrauParentesco
+        [ZalroLixModel.GrauParentesco](T1.GrauParentesco_id, T1.GrauParentesco_descricao, T1.GrauParentesco_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS GrauParentesco_id, 
+            T.descricao AS GrauParentesco_descricao, 
+            T.idnInativo AS GrauParentesco_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.GrauParentesco AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store-side view for TribAliquotaReferencia; the vigencia columns are mapped as values,
+        /// so no date filter applies at this level.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1202()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.TribAliquotaReferencia", @"
+    SELECT VALUE -- Constructing TribAliquotaReferencia
+        [ZalroLixModel.Store.TribAliquotaReferencia](T1.TribAliquotaReferencia_id, T1.TribAliquotaReferencia_idTribTributos, T1.TribAliquotaReferencia_aliquota, T1.TribAliquotaReferencia_vigenciaInicio, T1.TribAliquotaReferencia_vigenciaFim)
+    FROM (
+        SELECT 
+            T.id AS TribAliquotaReferencia_id, 
+            T.idTribTributos AS TribAliquotaReferencia_idTribTributos, 
+            T.aliquota AS TribAliquotaReferencia_aliquota, 
+            T.vigenciaInicio AS TribAliquotaReferencia_vigenciaInicio, 
+            T.vigenciaFim AS TribAliquotaReferencia_vigenciaFim, 
+            True AS _from0
+        FROM ZalroLixEntities.TribAliquotaReferencia AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store-side view for TribTributos; like the rate view it returns every row regardless of
+        /// vigenciaInicio and vigenciaFim.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1203()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.TribTributos", @"
+    SELECT VALUE -- Constructing TribTributos
+        [ZalroLixModel.Store.TribTributos](T1.TribTributos_id, T1.TribTributos_descricao, T1.TribTributos_sigla, T1.TribTributos_enteFederativo, T1.TribTributos_vigenciaInicio, T1.TribTributos_vigenciaFim)
+    FROM (
+        SELECT 
+            T.id AS TribTributos_id, 
+            T.descricao AS TribTributos_descricao, 
+            T.sigla AS TribTributos_sigla, 
+            T.enteFederativo AS TribTributos_enteFederativo, 
+            T.vigenciaInicio AS TribTributos_vigenciaInicio, 
+            T.vigenciaFim AS TribTributos_vigenciaFim, 
+            True AS _from0
+        FROM ZalroLixEntities.TribTributos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Conceptual view for TribAliquotaReferencia; it appears after the TribTributos store
+        /// view, and only the key string decides which set a method serves, not its position.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1204()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.TribAliquotaReferencia", @"
+    SELECT VALUE -- Constructing TribAliquotaReferencia
+        [ZalroLixModel.TribAliquotaReferencia](T1.TribAliquotaReferencia_id, T1.TribAliquotaReferencia_idTribTributos, T1.TribAliquotaReferencia_aliquota, T1.TribAliquotaReferencia_vigenciaInicio, T1.TribAliquotaReferencia_vigenciaFim)
+    FROM (
+        SELECT 
+            T.id AS TribAliquotaReferencia_id, 
+            T.idTribTributos AS TribAliquotaReferencia_idTribTributos, 
+            T.aliquota AS TribAliquotaReferencia_aliquota, 
+            T.vigenciaInicio AS TribAliquotaReferencia_vigenciaInicio, 
+            T.vigenciaFim AS TribAliquotaReferencia_vigenciaFim, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TribAliquotaReferencia AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Conceptual view for TribTributos, the pair of the store view above with the same six
+        /// columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1205()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.TribTributos", @"
+    SELECT VALUE -- Constructing TribTributos
+        [ZalroLixModel.TribTributos](T1.TribTributos_id, T1.TribTributos_descricao, T1.TribTributos_sigla, T1.TribTributos_enteFederativo, T1.TribTributos_vigenciaInicio, T1.TribTributos_vigenciaFim)
+    FROM (
+        SELECT 
+            T.id AS TribTributos_id, 
+            T.descricao AS TribTributos_descricao, 
+            T.sigla AS TribTributos_sigla, 
+            T.enteFederativo AS TribTributos_enteFederativo, 
+            T.vigenciaInicio AS TribTributos_vigenciaInicio, 
+            T.vigenciaFim AS TribTributos_vigenciaFim, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TribTributos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Storage-side view for TribClassificacaoTributaria: rows are read from the conceptual
+        /// ZalroLixEntities set and constructed as ZalroLixModel.Store instances, the
+        /// reverse direction of the paired views.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1206()
+        {
+            // The capacity only presizes the buffer for the one long literal appended next; a
+            // different number changes allocation, never the returned text.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(5487);
+            builder.Append(@"
+    SELECT VALUE -- Constructing TribClassificacaoTributaria
+        [ZalroLixModel.Store.TribClassificacaoTributaria](T1.TribClassificacaoTributaria_id, T1.TribClassificacaoTributaria_idTribSituacaoTributaria, T1.TribClassificacaoTributaria_codigo, T1.TribClassificacaoTributaria_descricao, T1.TribClassificacaoTributaria_tipoAliquota, T1.TribClassificacaoTributaria_nomenclatura, T1.TribClassificacaoTributaria_descricaoTratamentoTributario, T1.TribClassificacaoTributaria_incompativelComSuspensao, T1.TribClassificacaoTributaria_exigeGrupoDesoneracao, T1.TribClassificacaoTributaria_possuiPercentualReducao, T1.TribClassificacaoTributaria_percReducaoIbsUF, T1.TribClassificacaoTributaria_percReducaoIbsMun, T1.TribClassificacaoTributaria_percReducaoCBS, T1.TribClassificacaoTributaria_indApropriacaoCreditoAdquirenteCBS, T1.TribClassificacaoTributaria_indApropriacaoCreditoAdquirenteIBS, T1.TribClassificacaoTributaria_indCreditoPresumidoFornecedor, T1.TribClassificacaoTributaria_indCreditoPresumidoAdquirente, T1.TribClassificacaoTributaria_creditoOperacaoAntecedente, T1.[TribClassificacaoTributaria.ind_RedutorBC], T1.[TribClassificacaoTributaria.ind_gTribRegular], T1.[TribClassificacaoTributaria.ind_CredPres], T1.TribClassificacaoTributaria_indMono, T1.TribClassificacaoTributaria_indMonoReten, T1.TribClassificacaoTributaria_indMonoRet, T1.TribClassificacaoTributaria_indMonoDif, T1.[TribClassificacaoTributaria.ind_gEstornoCred], T1.TribClassificacaoTributaria_indNFeABI, T1.TribClassificacaoTributaria_indNFe, T1.TribClassificacaoTributaria_indNFCe, T1.TribClassificacaoTributaria_indCTe, T1.TribClassificacaoTributaria_indCTeOS, T1.TribClassificacaoTributaria_indBPe, T1.TribClassificacaoTributaria_indBPeTA, T1.TribClassificacaoTributaria_indBPeTM, T1.TribClassificacaoTributaria_indNF3e, T1.TribClassificacaoTributaria_indNFSe, T1.TribClassificacaoTributaria_indNFSeVia, T1.TribClassificacaoTributaria_indNFCom, T1.TribClassificacaoTributaria_indNFAg, T1.TribClassificacaoTributaria_indNFGas, T1.TribClassificacaoTributaria_indDERE, T1.TribClassificacaoTributaria_anexo)
+    FROM (
+        SELECT 
+            T.id AS TribClassificacaoTributaria_id, 
+            T.idTribSituacaoTributaria AS TribClassificacaoTributaria_idTribSituacaoTributaria, 
+            T.codigo AS TribClassificacaoTributaria_codigo, 
+            T.descricao AS TribClassificacaoTributaria_descricao, 
+            T.tipoAliquota AS TribClassificacaoTributaria_tipoAliquota, 
+            T.nomenclatura AS TribClassificacaoTributaria_nomenclatura, 
+            T.descricaoTratamentoTributario AS TribClassificacaoTributaria_descricaoTratamentoTributario, 
+            T.incompativelComSuspensao AS TribClassificacaoTributaria_incompativelComSuspensao, 
+            T.exigeGrupoDesoneracao AS TribClassificacaoTributaria_exigeGrupoDesoneracao, 
+            T.possuiPercentualReducao AS TribClassificacaoTributaria_possuiPercentualReducao, 
+            T.percReducaoIbsUF AS TribClassificacaoTributaria_percReducaoIbsUF, 
+            T.percReducaoIbsMun AS TribClassificacaoTributaria_percReducaoIbsMun, 
+            T.percReducaoCBS AS TribClassificacaoTributaria_percReducaoCBS, 
+            T.indApropriacaoCreditoAdquirenteCBS AS TribClassificacaoTributaria_indApropriacaoCreditoAdquirenteCBS, 
+            T.indApropriacaoCreditoAdquirenteIBS AS TribClassificacaoTributaria_indApropriacaoCreditoAdquirenteIBS, 
+            T.indCreditoPresumidoFornecedor AS TribClassificacaoTributaria_indCreditoPresumidoFornecedor, 
+            T.indCreditoPresumidoAdquirente AS TribClassificacaoTributaria_indCreditoPresumidoAdquirente, 
+            T.creditoOperacaoAntecedente AS TribClassificacaoTributaria_creditoOperacaoAntecedente, 
+            T.ind_RedutorBC AS [TribClassificacaoTributaria.ind_RedutorBC], 
+            T.ind_gTribRegular AS [TribClassificacaoTributaria.ind_gTribRegular], 
+            T.ind_CredPres AS [TribClassificacaoTributaria.ind_CredPres], 
+            T.indMono AS TribClassificacaoTributaria_indMono, 
+            T.indMonoReten AS TribClassificacaoTributaria_indMonoReten, 
+            T.indMonoRet AS TribClassificacaoTributaria_indMonoRet, 
+            T.indMonoDif AS TribClassificacaoTributaria_indMonoDif, 
+            T.ind_gEstornoCred AS [TribClassificacaoTributaria.ind_gEstornoCred], 
+            T.indNFeABI AS TribClassificacaoTributaria_indNFeABI, 
+            T.indNFe AS TribClassificacaoTributaria_indNFe, 
+            T.indNFCe AS TribClassificacaoTributaria_indNFCe, 
+            T.indCTe AS TribClassificacaoTributaria_indCTe, 
+            T.indCTeOS AS TribClassificacaoTributaria_indCTeOS, 
+            T.indBPe AS TribClassificacaoTributaria_indBPe, 
+            T.indBPeTA AS TribClassificacaoTributaria_indBPeTA, 
+            T.indBPeTM AS TribClassificacaoTributaria_indBPeTM, 
+            T.indNF3e AS TribClassificacaoTributaria_indNF3e, 
+            T.indNFSe AS TribClassificacaoTributaria_indNFSe, 
+            T.indNFSeVia AS TribClassificacaoTributaria_indNFSeVia, 
+            T.indNFCom AS TribClassificacaoTributaria_indNFCom, 
+            T.indNFAg AS TribClassificacaoTributaria_indNFAg, 
+            T.indNFGas AS TribClassificacaoTributaria_indNFGas, 
+            T.indDERE AS TribClassificacaoTributaria_indDERE, 
+            T.anexo AS TribClassificacaoTributaria_anexo, 
+            True AS _from0
+        FROM ZalroLixEntities.TribClassificacaoTributaria AS T
+    ) AS T1");
+            // Unlike the other views this one is built through a StringBuilder, but the key/value
+            // shape is the same: the set name it maps, then the Entity SQL that Entity Framework
+            // parses for that set.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.TribClassificacaoTributaria", builder.ToString());
+        }
+        /// <summary>
+        /// Store-side view for TribSituacaoTributaria. Columns named with ind_ are aliased in
+        /// brackets with a dot, as in [TribSituacaoTributaria.ind_gRed], instead of the
+        /// Entity_column pattern; the constructor list must use those exact bracketed names.
+        /// </summary>
+        private KeyValuePair<string, string> GetView1207()
+        {
+            // Only the store direction of TribSituacaoTributaria is built in this method; its
+            // conceptual view is returned by a different method.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.TribSituacaoTributaria", @"
+    SELECT VALUE -- Constructing TribSituacaoTributaria
+        [ZalroLixModel.Store.TribSituacaoTributaria](T1.TribSituacaoTributaria_id, T1.TribSituacaoTributaria_codigo, T1.TribSituacaoTributaria_descricao, T1.TribSituacaoTributaria_idnCBSIBS, T1.TribSituacaoTributaria_idnIS, T1.[TribSituacaoTributaria.ind_gIBSCBS], T1.[TribSituacaoTributaria.ind_gIBSCBSMono], T1.[TribSituacaoTributaria.ind_gRed], T1.[TribSituacaoTributaria.ind_gDif], T1.[TribSituacaoTributaria.ind_gTransfCred], T1.[TribSituacaoTributaria.ind_gCredPresIBSZFM], T1.[TribSituacaoTributaria.ind_gAjusteCompet])
+    FROM (
+        SELECT 
+            T.id AS TribSituacaoTributaria_id, 
+            T.codigo AS TribSituacaoTributaria_codigo, 
+            T.descricao AS TribSituacaoTributaria_descricao, 
+            T.idnCBSIBS AS TribSituacaoTributaria_idnCBSIBS, 
+            T.idnIS AS TribSituacaoTributaria_idnIS, 
+            T.ind_gIBSCBS AS [TribSituacaoTributaria.ind_gIBSCBS], 
+            T.ind_gIBSCBSMono AS [TribSituacaoTributaria.ind_gIBSCBSMono], 
+            T.ind_gRed AS [TribSituacaoTributaria.ind_gRed], 
+            T.ind_gDif AS [TribSituacaoTributaria.ind_gDif], 
+            T.ind_gTransfCred AS [TribSituacaoTributaria.ind_gTransfCred], 
+            T.ind_gCredPresIBSZFM AS [TribSituacaoTributaria.ind_gCredPresIBSZFM], 
+            T.ind_gAjusteCompet AS [TribSituacaoTributaria.ind_gAjusteCompet], 
+            True AS _from0
+        FROM ZalroLixEntities.TribSituacaoTributaria AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,508 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    #region Enitity Mapping
+    /// <summary>
+    /// Mapping between model (Conceptual Model) and store (Store Model), represented by MSL document.
+    /// </summary>
+    sealed public partial class ViewsForBaseEntitySetsF51D8BC17E09382D65C7DE052E506136DFAE5B1D356E07C18C0B066F17A9DB06 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Returns the store-side view for the road-transport part of a cargo manifest, as an
+        /// entity set name paired with its Entity SQL text. The container resolves views by index,
+        /// so this method's number must stay aligned with the index it is served under.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView99()
+        {
+            // The key must match the store entity set name exactly. The type constructor's
+            // arguments are positional and must follow the property order of the store type, not
+            // the order of the inner SELECT. Adding or removing a store column without
+            // regenerating every view leaves the mapping out of step with the model.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeModalRodoviario", @"
+    SELECT VALUE -- Constructing mdfeModalRodoviario
+        [ZalroLixModel.Store.mdfeModalRodoviario](T1.mdfeModalRodoviario_id, T1.mdfeModalRodoviario_idNotaFiscal, T1.mdfeModalRodoviario_rntrc, T1.mdfeModalRodoviario_ciot, T1.mdfeModalRodoviario_cpfCnpjResponsavelGeracaoCIOT, T1.mdfeModalRodoviario_codigoAgendamentoPorto, T1.mdfeModalRodoviario_tipoCarga, T1.mdfeModalRodoviario_produtoPredominante, T1.mdfeModalRodoviario_cEAN, T1.mdfeModalRodoviario_NCM, T1.mdfeModalRodoviario_cepCarrega, T1.mdfeModalRodoviario_cepDescarrega, T1.mdfeModalRodoviario_categoriaCombinacaoVeicular)
+    FROM (
+        SELECT 
+            T.id AS mdfeModalRodoviario_id, 
+            T.idNotaFiscal AS mdfeModalRodoviario_idNotaFiscal, 
+            T.rntrc AS mdfeModalRodoviario_rntrc, 
+            T.ciot AS mdfeModalRodoviario_ciot, 
+            T.cpfCnpjResponsavelGeracaoCIOT AS mdfeModalRodoviario_cpfCnpjResponsavelGeracaoCIOT, 
+            T.codigoAgendamentoPorto AS mdfeModalRodoviario_codigoAgendamentoPorto, 
+            T.tipoCarga AS mdfeModalRodoviario_tipoCarga, 
+            T.produtoPredominante AS mdfeModalRodoviario_produtoPredominante, 
+            T.cEAN AS mdfeModalRodoviario_cEAN, 
+            T.NCM AS mdfeModalRodoviario_NCM, 
+            T.cepCarrega AS mdfeModalRodoviario_cepCarrega, 
+            T.cepDescarrega AS mdfeModalRodoviario_cepDescarrega, 
+            T.categoriaCombinacaoVeicular AS mdfeModalRodoviario_categoriaCombinacaoVeicular, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeModalRodoviario AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Trailer vehicles are linked to the road-transport record through idModalRodoviario
+        /// rather than to the nota fiscal directly.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView100()
+        {
+            // The constant _from0 column in the inner query is never read by the outer
+            // constructor. Every view here carries it, so keep it if editing by hand.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeMrVeiculoReboque", @"
+    SELECT VALUE -- Constructing mdfeMrVeiculoReboque
+        [ZalroLixModel.Store.mdfeMrVeiculoReboque](T1.mdfeMrVeiculoReboque_id, T1.mdfeMrVeiculoReboque_idModalRodoviario, T1.mdfeMrVeiculoReboque_codInterno, T1.mdfeMrVeiculoReboque_placa, T1.mdfeMrVeiculoReboque_taraKG, T1.mdfeMrVeiculoReboque_capacidadeKG, T1.mdfeMrVeiculoReboque_capacidadeM3, T1.mdfeMrVeiculoReboque_tipoPropriedade, T1.mdfeMrVeiculoReboque_tipoCarroceria, T1.mdfeMrVeiculoReboque_ufLicenciamento, T1.mdfeMrVeiculoReboque_propCpfCnpj, T1.mdfeMrVeiculoReboque_propRntrc, T1.mdfeMrVeiculoReboque_propNome, T1.mdfeMrVeiculoReboque_propIE, T1.mdfeMrVeiculoReboque_propUF, T1.mdfeMrVeiculoReboque_propTipo, T1.mdfeMrVeiculoReboque_descricao, T1.mdfeMrVeiculoReboque_renavam)
+    FROM (
+        SELECT 
+            T.id AS mdfeMrVeiculoReboque_id, 
+            T.idModalRodoviario AS mdfeMrVeiculoReboque_idModalRodoviario, 
+            T.codInterno AS mdfeMrVeiculoReboque_codInterno, 
+            T.placa AS mdfeMrVeiculoReboque_placa, 
+            T.taraKG AS mdfeMrVeiculoReboque_taraKG, 
+            T.capacidadeKG AS mdfeMrVeiculoReboque_capacidadeKG, 
+            T.capacidadeM3 AS mdfeMrVeiculoReboque_capacidadeM3, 
+            T.tipoPropriedade AS mdfeMrVeiculoReboque_tipoPropriedade, 
+            T.tipoCarroceria AS mdfeMrVeiculoReboque_tipoCarroceria, 
+            T.ufLicenciamento AS mdfeMrVeiculoReboque_ufLicenciamento, 
+            T.propCpfCnpj AS mdfeMrVeiculoReboque_propCpfCnpj, 
+            T.propRntrc AS mdfeMrVeiculoReboque_propRntrc, 
+            T.propNome AS mdfeMrVeiculoReboque_propNome, 
+            T.propIE AS mdfeMrVeiculoReboque_propIE, 
+            T.propUF AS mdfeMrVeiculoReboque_propUF, 
+            T.propTipo AS mdfeMrVeiculoReboque_propTipo, 
+            T.descricao AS mdfeMrVeiculoReboque_descricao, 
+            T.renavam AS mdfeMrVeiculoReboque_renavam, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeMrVeiculoReboque AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Same column set as the trailer view plus tipoRodado, which is why the text is longer.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView101()
+        {
+            // The capacity is only an initial size hint for the builder. If the appended text
+            // grows beyond it, the builder expands rather than truncating, so a wrong number costs
+            // only a reallocation.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2058);
+            // The whole query is added in one append, so the builder yields exactly this literal.
+            // Splitting it across several appends must keep the pieces in their original order.
+            builder.Append(@"
+    SELECT VALUE -- Constructing mdfeMrVeiculoTracao
+        [ZalroLixModel.Store.mdfeMrVeiculoTracao](T1.mdfeMrVeiculoTracao_id, T1.mdfeMrVeiculoTracao_idModalRodoviario, T1.mdfeMrVeiculoTracao_codInterno, T1.mdfeMrVeiculoTracao_placa, T1.mdfeMrVeiculoTracao_taraKG, T1.mdfeMrVeiculoTracao_capacidadeKG, T1.mdfeMrVeiculoTracao_capacidadeM3, T1.mdfeMrVeiculoTracao_tipoPropriedade, T1.mdfeMrVeiculoTracao_tipoRodado, T1.mdfeMrVeiculoTracao_tipoCarroceria, T1.mdfeMrVeiculoTracao_ufLicenciamento, T1.mdfeMrVeiculoTracao_propCpfCnpj, T1.mdfeMrVeiculoTracao_propRntrc, T1.mdfeMrVeiculoTracao_propNome, T1.mdfeMrVeiculoTracao_propIE, T1.mdfeMrVeiculoTracao_propUF, T1.mdfeMrVeiculoTracao_propTipo, T1.mdfeMrVeiculoTracao_descricao, T1.mdfeMrVeiculoTracao_renavam)
+    FROM (
+        SELECT 
+            T.id AS mdfeMrVeiculoTracao_id, 
+            T.idModalRodoviario AS mdfeMrVeiculoTracao_idModalRodoviario, 
+            T.codInterno AS mdfeMrVeiculoTracao_codInterno, 
+            T.placa AS mdfeMrVeiculoTracao_placa, 
+            T.taraKG AS mdfeMrVeiculoTracao_taraKG, 
+            T.capacidadeKG AS mdfeMrVeiculoTracao_capacidadeKG, 
+            T.capacidadeM3 AS mdfeMrVeiculoTracao_capacidadeM3, 
+            T.tipoPropriedade AS mdfeMrVeiculoTracao_tipoPropriedade, 
+            T.tipoRodado AS mdfeMrVeiculoTracao_tipoRodado, 
+            T.tipoCarroceria AS mdfeMrVeiculoTracao_tipoCarroceria, 
+            T.ufLicenciamento AS mdfeMrVeiculoTracao_ufLicenciamento, 
+            T.propCpfCnpj AS mdfeMrVeiculoTracao_propCpfCnpj, 
+            T.propRntrc AS mdfeMrVeiculoTracao_propRntrc, 
+            T.propNome AS mdfeMrVeiculoTracao_propNome, 
+            T.propIE AS mdfeMrVeiculoTracao_propIE, 
+            T.propUF AS mdfeMrVeiculoTracao_propUF, 
+            T.propTipo AS mdfeMrVeiculoTracao_propTipo, 
+            T.descricao AS mdfeMrVeiculoTracao_descricao, 
+            T.renavam AS mdfeMrVeiculoTracao_renavam, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeMrVeiculoTracao AS T
+    ) AS T1");
+            // The key is supplied after the text is built. It must name the traction-vehicle set,
+            // not the trailer set, even though both have the same shape.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeMrVeiculoTracao", builder.ToString());
+        }
+        /// <summary>
+        /// Each route row holds one state (UF) plus a sequencia value. Any ordering of the route
+        /// depends on sequencia, since this view imposes no order.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView102()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfePercurso", @"
+    SELECT VALUE -- Constructing mdfePercurso
+        [ZalroLixModel.Store.mdfePercurso](T1.mdfePercurso_id, T1.mdfePercurso_idNotaFiscal, T1.mdfePercurso_UF, T1.mdfePercurso_sequencia)
+    FROM (
+        SELECT 
+            T.id AS mdfePercurso_id, 
+            T.idNotaFiscal AS mdfePercurso_idNotaFiscal, 
+            T.UF AS mdfePercurso_UF, 
+            T.sequencia AS mdfePercurso_sequencia, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfePercurso AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Totals for a manifest. There is no id column here; idNotaFiscal comes first and is the
+        /// only identifying column, so at most one totals row per nota fiscal is expected.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView103()
+        {
+            // The count columns differ only by letter case (qtdCTe vs qtdCt, qtdNFe vs qtdNf).
+            // Entity SQL matches names exactly, so these must not be merged or renamed carelessly.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeTotalizadores", @"
+    SELECT VALUE -- Constructing mdfeTotalizadores
+        [ZalroLixModel.Store.mdfeTotalizadores](T1.mdfeTotalizadores_idNotaFiscal, T1.mdfeTotalizadores_qtdCTeRelacionados, T1.mdfeTotalizadores_qtdCtRelacionados, T1.mdfeTotalizadores_qtdNFeRelacionados, T1.mdfeTotalizadores_qtdNfRelacionados, T1.mdfeTotalizadores_qtdMDFeRelacionados, T1.mdfeTotalizadores_valorTotalCarga, T1.mdfeTotalizadores_codUnidadeMedida, T1.mdfeTotalizadores_pesoBrutoTotalCarga)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS mdfeTotalizadores_idNotaFiscal, 
+            T.qtdCTeRelacionados AS mdfeTotalizadores_qtdCTeRelacionados, 
+            T.qtdCtRelacionados AS mdfeTotalizadores_qtdCtRelacionados, 
+            T.qtdNFeRelacionados AS mdfeTotalizadores_qtdNFeRelacionados, 
+            T.qtdNfRelacionados AS mdfeTotalizadores_qtdNfRelacionados, 
+            T.qtdMDFeRelacionados AS mdfeTotalizadores_qtdMDFeRelacionados, 
+            T.valorTotalCarga AS mdfeTotalizadores_valorTotalCarga, 
+            T.codUnidadeMedida AS mdfeTotalizadores_codUnidadeMedida, 
+            T.pesoBrutoTotalCarga AS mdfeTotalizadores_pesoBrutoTotalCarga, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeTotalizadores AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Drivers hang off the road-transport record via idModalRodoviario, like the vehicle views
+        /// above.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView104()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeMrMotoristas", @"
+    SELECT VALUE -- Constructing mdfeMrMotoristas
+        [ZalroLixModel.Store.mdfeMrMotoristas](T1.mdfeMrMotoristas_id, T1.mdfeMrMotoristas_idModalRodoviario, T1.mdfeMrMotoristas_nome, T1.mdfeMrMotoristas_cpf)
+    FROM (
+        SELECT 
+            T.id AS mdfeMrMotoristas_id, 
+            T.idModalRodoviario AS mdfeMrMotoristas_idModalRodoviario, 
+            T.nome AS mdfeMrMotoristas_nome, 
+            T.cpf AS mdfeMrMotoristas_cpf, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeMrMotoristas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Manifest toll vouchers also carry tipoVale. The transport-document voucher view further
+        /// down has no such column and orders its columns differently, so the two views are not
+        /// interchangeable.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView105()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeMrValePedagio", @"
+    SELECT VALUE -- Constructing mdfeMrValePedagio
+        [ZalroLixModel.Store.mdfeMrValePedagio](T1.mdfeMrValePedagio_id, T1.mdfeMrValePedagio_idModalRodoviario, T1.mdfeMrValePedagio_cnpjFornecedorVale, T1.mdfeMrValePedagio_cnpjResponsavelPgtoVale, T1.mdfeMrValePedagio_numeroComprovanteCompra, T1.mdfeMrValePedagio_valorVale, T1.mdfeMrValePedagio_tipoVale)
+    FROM (
+        SELECT 
+            T.id AS mdfeMrValePedagio_id, 
+            T.idModalRodoviario AS mdfeMrValePedagio_idModalRodoviario, 
+            T.cnpjFornecedorVale AS mdfeMrValePedagio_cnpjFornecedorVale, 
+            T.cnpjResponsavelPgtoVale AS mdfeMrValePedagio_cnpjResponsavelPgtoVale, 
+            T.numeroComprovanteCompra AS mdfeMrValePedagio_numeroComprovanteCompra, 
+            T.valorVale AS mdfeMrValePedagio_valorVale, 
+            T.tipoVale AS mdfeMrValePedagio_tipoVale, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeMrValePedagio AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Free-form document information rows keyed to a nota fiscal. Several rows per nota fiscal
+        /// are possible, since each row has its own id.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView106()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeInfDocumentos", @"
+    SELECT VALUE -- Constructing mdfeInfDocumentos
+        [ZalroLixModel.Store.mdfeInfDocumentos](T1.mdfeInfDocumentos_id, T1.mdfeInfDocumentos_idNotaFiscal, T1.mdfeInfDocumentos_informacoes)
+    FROM (
+        SELECT 
+            T.id AS mdfeInfDocumentos_id, 
+            T.idNotaFiscal AS mdfeInfDocumentos_idNotaFiscal, 
+            T.informacoes AS mdfeInfDocumentos_informacoes, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeInfDocumentos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// A driver-inclusion event stores both the driver's name and CPF and an optional link
+        /// (idMotorista). The request and distribution XML are kept alongside the status fields.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView107()
+        {
+            // numSeqEvento and dataRegEvento are mapped as plain columns. Nothing in this view
+            // enforces their uniqueness or sequence.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeInclusaoCondutor", @"
+    SELECT VALUE -- Constructing mdfeInclusaoCondutor
+        [ZalroLixModel.Store.mdfeInclusaoCondutor](T1.mdfeInclusaoCondutor_id, T1.mdfeInclusaoCondutor_idNotaFiscal, T1.mdfeInclusaoCondutor_nomeCondutor, T1.mdfeInclusaoCondutor_cpfCondutor, T1.mdfeInclusaoCondutor_verAplicativo, T1.mdfeInclusaoCondutor_cStat, T1.mdfeInclusaoCondutor_dscMotivo, T1.mdfeInclusaoCondutor_dataRegEvento, T1.mdfeInclusaoCondutor_numSeqEvento, T1.mdfeInclusaoCondutor_xmlEnvio, T1.mdfeInclusaoCondutor_xmlDistribuicao, T1.mdfeInclusaoCondutor_idMotorista)
+    FROM (
+        SELECT 
+            T.id AS mdfeInclusaoCondutor_id, 
+            T.idNotaFiscal AS mdfeInclusaoCondutor_idNotaFiscal, 
+            T.nomeCondutor AS mdfeInclusaoCondutor_nomeCondutor, 
+            T.cpfCondutor AS mdfeInclusaoCondutor_cpfCondutor, 
+            T.verAplicativo AS mdfeInclusaoCondutor_verAplicativo, 
+            T.cStat AS mdfeInclusaoCondutor_cStat, 
+            T.dscMotivo AS mdfeInclusaoCondutor_dscMotivo, 
+            T.dataRegEvento AS mdfeInclusaoCondutor_dataRegEvento, 
+            T.numSeqEvento AS mdfeInclusaoCondutor_numSeqEvento, 
+            T.xmlEnvio AS mdfeInclusaoCondutor_xmlEnvio, 
+            T.xmlDistribuicao AS mdfeInclusaoCondutor_xmlDistribuicao, 
+            T.idMotorista AS mdfeInclusaoCondutor_idMotorista, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeInclusaoCondutor AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Links a manifest to a loading city through idCidade.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView108()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeMunicipioCarrega", @"
+    SELECT VALUE -- Constructing mdfeMunicipioCarrega
+        [ZalroLixModel.Store.mdfeMunicipioCarrega](T1.mdfeMunicipioCarrega_id, T1.mdfeMunicipioCarrega_idNotaFiscal, T1.mdfeMunicipioCarrega_idCidade)
+    FROM (
+        SELECT 
+            T.id AS mdfeMunicipioCarrega_id, 
+            T.idNotaFiscal AS mdfeMunicipioCarrega_idNotaFiscal, 
+            T.idCidade AS mdfeMunicipioCarrega_idCidade, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeMunicipioCarrega AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Installments of a transport document. The number, due date and amount are mapped one to
+        /// one with no computed columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView109()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteDuplicata", @"
+    SELECT VALUE -- Constructing cteDuplicata
+        [ZalroLixModel.Store.cteDuplicata](T1.cteDuplicata_id, T1.cteDuplicata_idNotaFiscal, T1.cteDuplicata_numero, T1.cteDuplicata_dataVencimento, T1.cteDuplicata_valor)
+    FROM (
+        SELECT 
+            T.id AS cteDuplicata_id, 
+            T.idNotaFiscal AS cteDuplicata_idNotaFiscal, 
+            T.numero AS cteDuplicata_numero, 
+            T.dataVencimento AS cteDuplicata_dataVencimento, 
+            T.valor AS cteDuplicata_valor, 
+            True AS _from0
+        FROM ZalroLixEntities.cteDuplicata AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The invoice keeps valorOriginal, valorDesconto and valorLiquido as separate stored
+        /// columns. This view derives none from the others; for example, 100 minus 10 is only
+        /// stored as 90 if the writer stored it.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView110()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteFatura", @"
+    SELECT VALUE -- Constructing cteFatura
+        [ZalroLixModel.Store.cteFatura](T1.cteFatura_id, T1.cteFatura_idNotaFiscal, T1.cteFatura_numero, T1.cteFatura_valorOriginal, T1.cteFatura_valorDesconto, T1.cteFatura_valorLiquido)
+    FROM (
+        SELECT 
+            T.id AS cteFatura_id, 
+            T.idNotaFiscal AS cteFatura_idNotaFiscal, 
+            T.numero AS cteFatura_numero, 
+            T.valorOriginal AS cteFatura_valorOriginal, 
+            T.valorDesconto AS cteFatura_valorDesconto, 
+            T.valorLiquido AS cteFatura_valorLiquido, 
+            True AS _from0
+        FROM ZalroLixEntities.cteFatura AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Seals belong to the road-transport record of a transport document (idModalRodoviario),
+        /// not to the nota fiscal.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView111()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteMrLacres", @"
+    SELECT VALUE -- Constructing cteMrLacres
+        [ZalroLixModel.Store.cteMrLacres](T1.cteMrLacres_id, T1.cteMrLacres_idModalRodoviario, T1.cteMrLacres_numeroLacre)
+    FROM (
+        SELECT 
+            T.id AS cteMrLacres_id, 
+            T.idModalRodoviario AS cteMrLacres_idModalRodoviario, 
+            T.numeroLacre AS cteMrLacres_numeroLacre, 
+            True AS _from0
+        FROM ZalroLixEntities.cteMrLacres AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Unlike the manifest voucher view, the comprovante number comes before the paying CNPJ
+        /// here. The constructor order must follow this store type, not the other one.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView112()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteMrValePedagio", @"
+    SELECT VALUE -- Constructing cteMrValePedagio
+        [ZalroLixModel.Store.cteMrValePedagio](T1.cteMrValePedagio_id, T1.cteMrValePedagio_idModalRodoviario, T1.cteMrValePedagio_cnpjFornecedorVale, T1.cteMrValePedagio_numeroComprovanteCompra, T1.cteMrValePedagio_cnpjResponsavelPgtoVale, T1.cteMrValePedagio_valorVale)
+    FROM (
+        SELECT 
+            T.id AS cteMrValePedagio_id, 
+            T.idModalRodoviario AS cteMrValePedagio_idModalRodoviario, 
+            T.cnpjFornecedorVale AS cteMrValePedagio_cnpjFornecedorVale, 
+            T.numeroComprovanteCompra AS cteMrValePedagio_numeroComprovanteCompra, 
+            T.cnpjResponsavelPgtoVale AS cteMrValePedagio_cnpjResponsavelPgtoVale, 
+            T.valorVale AS cteMrValePedagio_valorVale, 
+            True AS _from0
+        FROM ZalroLixEntities.cteMrValePedagio AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Dangerous-goods rows are keyed to the nota fiscal. qtdTotalProduto and unMedida are
+        /// separate columns, so the quantity is only meaningful together with its unit.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView113()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteProdutosPerigosos", @"
+    SELECT VALUE -- Constructing cteProdutosPerigosos
+        [ZalroLixModel.Store.cteProdutosPerigosos](T1.cteProdutosPerigosos_id, T1.cteProdutosPerigosos_idNotaFiscal, T1.cteProdutosPerigosos_numeroONU, T1.cteProdutosPerigosos_nomeApropriadoProduto, T1.cteProdutosPerigosos_classeRisco, T1.cteProdutosPerigosos_grupoEmbalagem, T1.cteProdutosPerigosos_qtdTotalProduto, T1.cteProdutosPerigosos_qtdTipoVolumes, T1.cteProdutosPerigosos_pontoFulgor, T1.cteProdutosPerigosos_unMedida)
+    FROM (
+        SELECT 
+            T.id AS cteProdutosPerigosos_id, 
+            T.idNotaFiscal AS cteProdutosPerigosos_idNotaFiscal, 
+            T.numeroONU AS cteProdutosPerigosos_numeroONU, 
+            T.nomeApropriadoProduto AS cteProdutosPerigosos_nomeApropriadoProduto, 
+            T.classeRisco AS cteProdutosPerigosos_classeRisco, 
+            T.grupoEmbalagem AS cteProdutosPerigosos_grupoEmbalagem, 
+            T.qtdTotalProduto AS cteProdutosPerigosos_qtdTotalProduto, 
+            T.qtdTipoVolumes AS cteProdutosPerigosos_qtdTipoVolumes, 
+            T.pontoFulgor AS cteProdutosPerigosos_pontoFulgor, 
+            T.unMedida AS cteProdutosPerigosos_unMedida, 
+            True AS _from0
+        FROM ZalroLixEntities.cteProdutosPerigosos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// New-vehicle rows are stored per chassis, with unit vehicle value and unit freight value
+        /// kept apart.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView114()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteVeiculosNovos", @"
+    SELECT VALUE -- Constructing cteVeiculosNovos
+        [ZalroLixModel.Store.cteVeiculosNovos](T1.cteVeiculosNovos_id, T1.cteVeiculosNovos_idNotaFiscal, T1.cteVeiculosNovos_chassi, T1.cteVeiculosNovos_corVeiculo, T1.cteVeiculosNovos_descricaoCor, T1.cteVeiculosNovos_codigoMarcaModelo, T1.cteVeiculosNovos_valorUnitarioVeiculo, T1.cteVeiculosNovos_valorUnitarioFrete)
+    FROM (
+        SELECT 
+            T.id AS cteVeiculosNovos_id, 
+            T.idNotaFiscal AS cteVeiculosNovos_idNotaFiscal, 
+            T.chassi AS cteVeiculosNovos_chassi, 
+            T.corVeiculo AS cteVeiculosNovos_corVeiculo, 
+            T.descricaoCor AS cteVeiculosNovos_descricaoCor, 
+            T.codigoMarcaModelo AS cteVeiculosNovos_codigoMarcaModelo, 
+            T.valorUnitarioVeiculo AS cteVeiculosNovos_valorUnitarioVeiculo, 
+            T.valorUnitarioFrete AS cteVeiculosNovos_valorUnitarioFrete, 
+            True AS _from0
+        FROM ZalroLixEntities.cteVeiculosNovos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Cost centre with a descriptive text and an idnBaixado flag column, mapped as is.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView115()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.CentroCusto", @"
+    SELECT VALUE -- Constructing CentroCusto
+        [ZalroLixModel.Store.CentroCusto](T1.CentroCusto_id, T1.CentroCusto_descricao, T1.CentroCusto_idnBaixado)
+    FROM (
+        SELECT 
+            T.id AS CentroCusto_id, 
+            T.descricao AS CentroCusto_descricao, 
+            T.idnBaixado AS CentroCusto_idnBaixado, 
+            True AS _from0
+        FROM ZalroLixEntities.CentroCusto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Splits an invoice across cost centres. idnPercentualValor sits beside valor in the same
+        /// row, so how valor is read depends on that column; this view does no conversion.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView116()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.FaturaCentroCusto", @"
+    SELECT VALUE -- Constructing FaturaCentroCusto
+        [ZalroLixModel.Store.FaturaCentroCusto](T1.FaturaCentroCusto_id, T1.FaturaCentroCusto_idFatura, T1.FaturaCentroCusto_idCentroCusto, T1.FaturaCentroCusto_idnPercentualValor, T1.FaturaCentroCusto_valor)
+    FROM (
+        SELECT 
+            T.id AS FaturaCentroCusto_id, 
+            T.idFatura AS FaturaCentroCusto_idFatura, 
+            T.idCentroCusto AS FaturaCentroCusto_idCentroCusto, 
+            T.idnPercentualValor AS FaturaCentroCusto_idnPercentualValor, 
+            T.valor AS FaturaCentroCusto_valor, 
+            True AS _from0
+        FROM ZalroLixEntities.FaturaCentroCusto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Taxpayer observations, shaped exactly like the fiscal-authority observations below. The
+        /// two differ only in their entity set, so the key is the only thing that keeps them apart.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView117()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteObservacoesContribuinte", @"
+    SELECT VALUE -- Constructing cteObservacoesContribuinte
+        [ZalroLixModel.Store.cteObservacoesContribuinte](T1.cteObservacoesContribuinte_id, T1.cteObservacoesContribuinte_idNotaFiscal, T1.cteObservacoesContribuinte_identificacaoCampo, T1.cteObservacoesContribuinte_observacao)
+    FROM (
+        SELECT 
+            T.id AS cteObservacoesContribuinte_id, 
+            T.idNotaFiscal AS cteObservacoesContribuinte_idNotaFiscal, 
+            T.identificacaoCampo AS cteObservacoesContribuinte_identificacaoCampo, 
+            T.observacao AS cteObservacoesContribuinte_observacao, 
+            True AS _from0
+        FROM ZalroLixEntities.cteObservacoesContribuinte AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Fiscal-authority observations, with one identificacaoCampo / observacao pair per row.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView118()
+        {
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.cteObservacoesFisco", @"
+    SELECT VALUE -- Constructing cteObservacoesFisco
+        [ZalroLixModel.Store.cteObservacoesFisco](T1.cteObservacoesFisco_id, T1.cteObservacoesFisco_idNotaFiscal, T1.cteObservacoesFisco_identificacaoCampo, T1.cteObservacoesFisco_observacao)
+    FROM (
+        SELECT 
+            T.id AS cteObservacoesFisco_id, 
+            T.idNotaFiscal AS cteObservacoesFisco_idNotaFiscal, 
+            T.identificacaoCampo AS cteObservacoesFisco_identificacaoCampo, 
+            T.observacao AS cteObservacoesFisco_observacao, 
+            True AS _from0
+        FROM ZalroLixEntities.cteObservacoesFisco AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Service invoice data keyed by idNotaFiscal with no separate id, so at most one row per
+        /// nota fiscal is expected.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView119()
+        {
+            // The tax amounts (IR, INSS, social contribution, PIS, Cofins, other withholdings) are
+            // stored values that this view never recomputes. The two idn flags are mapped as plain
+            // columns that sit last in constructor order.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.NFseServico", @"
+    SELECT VALUE -- Constructing NFseServico
+        [ZalroLixModel.Store.NFseServico](T1.NFseServico_idNotaFiscal, T1.NFseServico_numero, T1.NFseServico_situacao, T1.NFseServico_valorTotal, T1.NFseServico_valorDesconto, T1.NFseServico_valorIR, T1.NFseServico_valorINSS, T1.NFseServico_valorContribuicaoSocial, T1.NFseServico_valorRPS, T1.NFseServico_valorPIS, T1.NFseServico_valorCofins, T1.NFseServico_observacao, T1.NFseServico_valorOutrasRetencoes, T1.NFseServico_idnNaoDestacarPisCofins, T1.NFseServico_idnNaoEnviarPisCofinsNoRPS)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFseServico_idNotaFiscal, 
+            T.numero AS NFseServico_numero, 
+            T.situacao AS NFseServico_situacao, 
+            T.valorTotal AS NFseServico_valorTotal, 
+            T.valorDesconto AS NFseServico_valorDesconto, 
+            T.valorIR AS NFseServico_valorIR, 
+            T.valorINSS AS NFseServico_valorINSS, 
+            T.valorContribuicaoSocial AS NFseServico_valorContribuicaoSocial, 
+            T.valorRPS AS NFseServico_valorRPS, 
+            T.valorPIS AS NFseServico_valorPIS, 
+            T.valorCofins AS NFseServico_valorCofins, 
+            T.observacao AS NFseServico_observacao, 
+            T.valorOutrasRetencoes AS NFseServico_valorOutrasRetencoes, 
+            T.idnNaoDestacarPisCofins AS NFseServico_idnNaoDestacarPisCofins, 
+            T.idnNaoEnviarPisCofinsNoRPS AS NFseServico_idnNaoEnviarPisCofinsNoRPS, 
+            True AS _from0
+        FROM ZalroLixEntities.NFseServico AS T
+    ) AS T1");
+        }
+    }
+    #endregion
+}

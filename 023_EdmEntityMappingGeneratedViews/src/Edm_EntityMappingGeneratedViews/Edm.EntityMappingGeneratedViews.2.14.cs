@@ -1,0 +1,549 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Mapping;
+    using System.Collections.Generic;
+    using System.Data.Metadata.Edm;
+    
+    /// <summary>
+    /// Represents the container for the set of entity views generated for the base container named ZalroLixEntities.
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySetsF6D57A7A68D3CB2F3FC00A20A5B73999EEDD032A662EB7A6B934E72D7703FB78 : EntityViewContainer
+    {
+        /// <summary>
+        /// This view maps the link rows between a withdrawal and the cheques that make it up. Only
+        /// id, idSaque and idCheque are projected, so any other table column stays invisible to the
+        /// model.
+        /// </summary>
+        private KeyValuePair<string, string> GetView624()
+
+        {
+
+            // Every view pairs the entity set name in the ZalroLixEntities container with an
+            // Entity SQL query over the store container. The runtime uses this string in place of
+            // generating its own mapping view, so it must stay in step with the model and the
+            // database table.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaSaqueComposicao", @"
+    SELECT VALUE -- Constructing FaturaSaqueComposicao
+        [ZalroLixModel.FaturaSaqueComposicao](T1.FaturaSaqueComposicao_id, T1.FaturaSaqueComposicao_idSaque, T1.FaturaSaqueComposicao_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaSaqueComposicao_id, 
+            T.idSaque AS FaturaSaqueComposicao_idSaque, 
+            T.idCheque AS FaturaSaqueComposicao_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaSaqueComposicao AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps bank transfers between an origin and a destination account. The optional
+        /// revenue, expense and invoice ids come through as stored.
+        /// </summary>
+        private KeyValuePair<string, string> GetView625()
+
+        {
+
+            // The projection copies columns one to one under prefixed aliases such as
+            // BancoTransferencia_valor. Renaming a store column requires changing only the left
+            // side of its AS, but renaming a model property requires regenerating the constructor
+            // list.
+            return new KeyValuePair<string, string>("ZalroLixEntities.BancoTransferencia", @"
+    SELECT VALUE -- Constructing BancoTransferencia
+        [ZalroLixModel.BancoTransferencia](T1.BancoTransferencia_id, T1.BancoTransferencia_data, T1.BancoTransferencia_valor, T1.BancoTransferencia_idContaOrigem, T1.BancoTransferencia_idContaDestino, T1.BancoTransferencia_historico, T1.BancoTransferencia_idReceita, T1.BancoTransferencia_idDespesa, T1.BancoTransferencia_idFaturaReceita, T1.BancoTransferencia_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS BancoTransferencia_id, 
+            T.data AS BancoTransferencia_data, 
+            T.valor AS BancoTransferencia_valor, 
+            T.idContaOrigem AS BancoTransferencia_idContaOrigem, 
+            T.idContaDestino AS BancoTransferencia_idContaDestino, 
+            T.historico AS BancoTransferencia_historico, 
+            T.idReceita AS BancoTransferencia_idReceita, 
+            T.idDespesa AS BancoTransferencia_idDespesa, 
+            T.idFaturaReceita AS BancoTransferencia_idFaturaReceita, 
+            T.idFaturaDespesa AS BancoTransferencia_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.BancoTransferencia AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps card settlement batches. Each row can point to up to three invoices
+        /// (receita, despesa, antecipacao), and each id is passed through unchanged.
+        /// </summary>
+        private KeyValuePair<string, string> GetView626()
+
+        {
+
+            // This view carries fifteen positional arguments. valorBruto, valorTaxa and
+            // valorLiquido are read as stored and are not recomputed here, so any rule linking
+            // them is enforced elsewhere, not by this query.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoLote", @"
+    SELECT VALUE -- Constructing CartaoLote
+        [ZalroLixModel.CartaoLote](T1.CartaoLote_id, T1.CartaoLote_idAdministradora, T1.CartaoLote_idCartaoProduto, T1.CartaoLote_idFilial, T1.CartaoLote_lote, T1.CartaoLote_valorBruto, T1.CartaoLote_valorTaxa, T1.CartaoLote_valorLiquido, T1.CartaoLote_dataLote, T1.CartaoLote_dataVencimento, T1.CartaoLote_idFaturaReceita, T1.CartaoLote_idFaturaDespesa, T1.CartaoLote_idFaturaAntecipacao, T1.CartaoLote_percentualTaxaAntecipacao, T1.CartaoLote_historico)
+    FROM (
+        SELECT 
+            T.id AS CartaoLote_id, 
+            T.idAdministradora AS CartaoLote_idAdministradora, 
+            T.idCartaoProduto AS CartaoLote_idCartaoProduto, 
+            T.idFilial AS CartaoLote_idFilial, 
+            T.lote AS CartaoLote_lote, 
+            T.valorBruto AS CartaoLote_valorBruto, 
+            T.valorTaxa AS CartaoLote_valorTaxa, 
+            T.valorLiquido AS CartaoLote_valorLiquido, 
+            T.dataLote AS CartaoLote_dataLote, 
+            T.dataVencimento AS CartaoLote_dataVencimento, 
+            T.idFaturaReceita AS CartaoLote_idFaturaReceita, 
+            T.idFaturaDespesa AS CartaoLote_idFaturaDespesa, 
+            T.idFaturaAntecipacao AS CartaoLote_idFaturaAntecipacao, 
+            T.percentualTaxaAntecipacao AS CartaoLote_percentualTaxaAntecipacao, 
+            T.historico AS CartaoLote_historico, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoLote AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps card acquirers, including the separate card and PIX acquirer names.
+        /// </summary>
+        private KeyValuePair<string, string> GetView627()
+
+        {
+
+            // This view projects the acquirer's flags idnUtilizaTEF and idnInativo as plain
+            // columns. It does not filter out inactive rows, so inactive acquirers are still
+            // returned by this entity set.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoAdministradora", @"
+    SELECT VALUE -- Constructing CartaoAdministradora
+        [ZalroLixModel.CartaoAdministradora](T1.CartaoAdministradora_id, T1.CartaoAdministradora_descricao, T1.CartaoAdministradora_idContaDeposito, T1.CartaoAdministradora_idDespesaTaxa, T1.CartaoAdministradora_idReceitaTaxa, T1.CartaoAdministradora_cnpjCredenciadora, T1.CartaoAdministradora_codigoIndiceRedeTEF, T1.CartaoAdministradora_idnUtilizaTEF, T1.CartaoAdministradora_idnInativo, T1.CartaoAdministradora_nomeAdquirenteCartao, T1.CartaoAdministradora_nomeAdquirentePIX)
+    FROM (
+        SELECT 
+            T.id AS CartaoAdministradora_id, 
+            T.descricao AS CartaoAdministradora_descricao, 
+            T.idContaDeposito AS CartaoAdministradora_idContaDeposito, 
+            T.idDespesaTaxa AS CartaoAdministradora_idDespesaTaxa, 
+            T.idReceitaTaxa AS CartaoAdministradora_idReceitaTaxa, 
+            T.cnpjCredenciadora AS CartaoAdministradora_cnpjCredenciadora, 
+            T.codigoIndiceRedeTEF AS CartaoAdministradora_codigoIndiceRedeTEF, 
+            T.idnUtilizaTEF AS CartaoAdministradora_idnUtilizaTEF, 
+            T.idnInativo AS CartaoAdministradora_idnInativo, 
+            T.nomeAdquirenteCartao AS CartaoAdministradora_nomeAdquirenteCartao, 
+            T.nomeAdquirentePIX AS CartaoAdministradora_nomeAdquirentePIX, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoAdministradora AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView628()
+
+        {
+
+            // This view maps districts, each tied to a city by idCidade.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Distrito", @"
+    SELECT VALUE -- Constructing Distrito
+        [ZalroLixModel.Distrito](T1.Distrito_id, T1.Distrito_descricao, T1.Distrito_idCidade)
+    FROM (
+        SELECT 
+            T.id AS Distrito_id, 
+            T.descricao AS Distrito_descricao, 
+            T.idCidade AS Distrito_idCidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Distrito AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView629()
+
+        {
+
+            // This view maps advance parameters, such as the monthly interest rate and the
+            // instalment limit.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ParametrosAdiantamento", @"
+    SELECT VALUE -- Constructing ParametrosAdiantamento
+        [ZalroLixModel.ParametrosAdiantamento](T1.ParametrosAdiantamento_id, T1.ParametrosAdiantamento_descricao, T1.ParametrosAdiantamento_idnTipo, T1.ParametrosAdiantamento_percTaxaJurosMensal, T1.ParametrosAdiantamento_limiteParcelas, T1.ParametrosAdiantamento_idReceita, T1.ParametrosAdiantamento_idDespesa)
+    FROM (
+        SELECT 
+            T.id AS ParametrosAdiantamento_id, 
+            T.descricao AS ParametrosAdiantamento_descricao, 
+            T.idnTipo AS ParametrosAdiantamento_idnTipo, 
+            T.percTaxaJurosMensal AS ParametrosAdiantamento_percTaxaJurosMensal, 
+            T.limiteParcelas AS ParametrosAdiantamento_limiteParcelas, 
+            T.idReceita AS ParametrosAdiantamento_idReceita, 
+            T.idDespesa AS ParametrosAdiantamento_idDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParametrosAdiantamento AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView630()
+
+        {
+
+            // This view maps customer contacts. The app flags and dataUltimaAlteracao are
+            // projected as stored and are not set by this view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Contatos", @"
+    SELECT VALUE -- Constructing Contatos
+        [ZalroLixModel.Contatos](T1.Contatos_id, T1.Contatos_mensagem, T1.Contatos_data, T1.Contatos_idParceiro, T1.Contatos_idOperador, T1.Contatos_idnIncluidoApp, T1.Contatos_idVendedorApp, T1.Contatos_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS Contatos_id, 
+            T.mensagem AS Contatos_mensagem, 
+            T.data AS Contatos_data, 
+            T.idParceiro AS Contatos_idParceiro, 
+            T.idOperador AS Contatos_idOperador, 
+            T.idnIncluidoApp AS Contatos_idnIncluidoApp, 
+            T.idVendedorApp AS Contatos_idVendedorApp, 
+            T.dataUltimaAlteracao AS Contatos_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Contatos AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView631()
+
+        {
+
+            // plataforma is projected alongside idProdutoSite, so the same product can map once
+            // per platform if the table allows it.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoPedidoSite", @"
+    SELECT VALUE -- Constructing ProdutoPedidoSite
+        [ZalroLixModel.ProdutoPedidoSite](T1.ProdutoPedidoSite_id, T1.ProdutoPedidoSite_idProduto, T1.ProdutoPedidoSite_idProdutoClassificacao, T1.ProdutoPedidoSite_idProdutoSite, T1.ProdutoPedidoSite_plataforma)
+    FROM (
+        SELECT 
+            T.id AS ProdutoPedidoSite_id, 
+            T.idProduto AS ProdutoPedidoSite_idProduto, 
+            T.idProdutoClassificacao AS ProdutoPedidoSite_idProdutoClassificacao, 
+            T.idProdutoSite AS ProdutoPedidoSite_idProdutoSite, 
+            T.plataforma AS ProdutoPedidoSite_plataforma, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoPedidoSite AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps consignment headers.
+        /// </summary>
+        private KeyValuePair<string, string> GetView632()
+
+        {
+
+            // This view maps the fourteen columns of a consignment header in constructor order.
+            // valorTotal is read as stored and is not summed from ConsignacaoProduto rows by this
+            // view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Consignacao", @"
+    SELECT VALUE -- Constructing Consignacao
+        [ZalroLixModel.Consignacao](T1.Consignacao_id, T1.Consignacao_numeroConsignacao, T1.Consignacao_idEmitente, T1.Consignacao_idParceiro, T1.Consignacao_idParceiroVendedor, T1.Consignacao_data, T1.Consignacao_idCondicao, T1.Consignacao_idForma, T1.Consignacao_idOperacao, T1.Consignacao_tipoEntradaSaida, T1.Consignacao_idOperador, T1.Consignacao_observacao, T1.Consignacao_valorTotal, T1.Consignacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS Consignacao_id, 
+            T.numeroConsignacao AS Consignacao_numeroConsignacao, 
+            T.idEmitente AS Consignacao_idEmitente, 
+            T.idParceiro AS Consignacao_idParceiro, 
+            T.idParceiroVendedor AS Consignacao_idParceiroVendedor, 
+            T.data AS Consignacao_data, 
+            T.idCondicao AS Consignacao_idCondicao, 
+            T.idForma AS Consignacao_idForma, 
+            T.idOperacao AS Consignacao_idOperacao, 
+            T.tipoEntradaSaida AS Consignacao_tipoEntradaSaida, 
+            T.idOperador AS Consignacao_idOperador, 
+            T.observacao AS Consignacao_observacao, 
+            T.valorTotal AS Consignacao_valorTotal, 
+            T.dataUltimaAlteracao AS Consignacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Consignacao AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps consignment items.
+        /// </summary>
+        private KeyValuePair<string, string> GetView633()
+
+        {
+
+            // Because qcom, vuncom, vprod and qtdFaturada are copied verbatim, vprod is not
+            // derived from qcom times vuncom in this query.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ConsignacaoProduto", @"
+    SELECT VALUE -- Constructing ConsignacaoProduto
+        [ZalroLixModel.ConsignacaoProduto](T1.ConsignacaoProduto_id, T1.ConsignacaoProduto_idConsignacao, T1.ConsignacaoProduto_idProduto, T1.ConsignacaoProduto_idProdutoClassificacao, T1.ConsignacaoProduto_ucom, T1.ConsignacaoProduto_qcom, T1.ConsignacaoProduto_vuncom, T1.ConsignacaoProduto_vprod, T1.ConsignacaoProduto_sequenciaClassificacao, T1.ConsignacaoProduto_qtdFaturada)
+    FROM (
+        SELECT 
+            T.id AS ConsignacaoProduto_id, 
+            T.idConsignacao AS ConsignacaoProduto_idConsignacao, 
+            T.idProduto AS ConsignacaoProduto_idProduto, 
+            T.idProdutoClassificacao AS ConsignacaoProduto_idProdutoClassificacao, 
+            T.ucom AS ConsignacaoProduto_ucom, 
+            T.qcom AS ConsignacaoProduto_qcom, 
+            T.vuncom AS ConsignacaoProduto_vuncom, 
+            T.vprod AS ConsignacaoProduto_vprod, 
+            T.sequenciaClassificacao AS ConsignacaoProduto_sequenciaClassificacao, 
+            T.qtdFaturada AS ConsignacaoProduto_qtdFaturada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConsignacaoProduto AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps consignment billing links.
+        /// </summary>
+        private KeyValuePair<string, string> GetView634()
+
+        {
+
+            // This is a link between a consignment item and an invoice item, so one item can
+            // appear in several rows when it is billed in parts.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ConsignacaoProdutoFaturamento", @"
+    SELECT VALUE -- Constructing ConsignacaoProdutoFaturamento
+        [ZalroLixModel.ConsignacaoProdutoFaturamento](T1.ConsignacaoProdutoFaturamento_id, T1.ConsignacaoProdutoFaturamento_idConsignacaoProduto, T1.ConsignacaoProdutoFaturamento_idNFProduto)
+    FROM (
+        SELECT 
+            T.id AS ConsignacaoProdutoFaturamento_id, 
+            T.idConsignacaoProduto AS ConsignacaoProdutoFaturamento_idConsignacaoProduto, 
+            T.idNFProduto AS ConsignacaoProdutoFaturamento_idNFProduto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConsignacaoProdutoFaturamento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps cash exchanges.
+        /// </summary>
+        private KeyValuePair<string, string> GetView635()
+
+        {
+
+            // This view maps cash exchange headers. Each one carries optional revenue, expense and
+            // invoice ids along with dataTroca and valor.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaTrocaNumerario", @"
+    SELECT VALUE -- Constructing FaturaTrocaNumerario
+        [ZalroLixModel.FaturaTrocaNumerario](T1.FaturaTrocaNumerario_id, T1.FaturaTrocaNumerario_idReceita, T1.FaturaTrocaNumerario_idDespesa, T1.FaturaTrocaNumerario_dataTroca, T1.FaturaTrocaNumerario_valor, T1.FaturaTrocaNumerario_historico, T1.FaturaTrocaNumerario_idFaturaReceita, T1.FaturaTrocaNumerario_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS FaturaTrocaNumerario_id, 
+            T.idReceita AS FaturaTrocaNumerario_idReceita, 
+            T.idDespesa AS FaturaTrocaNumerario_idDespesa, 
+            T.dataTroca AS FaturaTrocaNumerario_dataTroca, 
+            T.valor AS FaturaTrocaNumerario_valor, 
+            T.historico AS FaturaTrocaNumerario_historico, 
+            T.idFaturaReceita AS FaturaTrocaNumerario_idFaturaReceita, 
+            T.idFaturaDespesa AS FaturaTrocaNumerario_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTrocaNumerario AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps exchange cheque links.
+        /// </summary>
+        private KeyValuePair<string, string> GetView636()
+
+        {
+
+            // This is the cheque composition of a cash exchange. It is the same shape as
+            // FaturaSaqueComposicao, but keyed by idTrocaNumerario.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaTrocaNumerarioComposicao", @"
+    SELECT VALUE -- Constructing FaturaTrocaNumerarioComposicao
+        [ZalroLixModel.FaturaTrocaNumerarioComposicao](T1.FaturaTrocaNumerarioComposicao_id, T1.FaturaTrocaNumerarioComposicao_idTrocaNumerario, T1.FaturaTrocaNumerarioComposicao_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaTrocaNumerarioComposicao_id, 
+            T.idTrocaNumerario AS FaturaTrocaNumerarioComposicao_idTrocaNumerario, 
+            T.idCheque AS FaturaTrocaNumerarioComposicao_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTrocaNumerarioComposicao AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView637()
+
+        {
+
+            // This view is the species lookup that AnimalRaca refers to through idEspecie.
+            return new KeyValuePair<string, string>("ZalroLixEntities.AnimalEspecie", @"
+    SELECT VALUE -- Constructing AnimalEspecie
+        [ZalroLixModel.AnimalEspecie](T1.AnimalEspecie_id, T1.AnimalEspecie_descricao)
+    FROM (
+        SELECT 
+            T.id AS AnimalEspecie_id, 
+            T.descricao AS AnimalEspecie_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalEspecie AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView638()
+
+        {
+
+            // This view maps breeds, each tied to its species by idEspecie.
+            return new KeyValuePair<string, string>("ZalroLixEntities.AnimalRaca", @"
+    SELECT VALUE -- Constructing AnimalRaca
+        [ZalroLixModel.AnimalRaca](T1.AnimalRaca_id, T1.AnimalRaca_descricao, T1.AnimalRaca_idEspecie)
+    FROM (
+        SELECT 
+            T.id AS AnimalRaca_id, 
+            T.descricao AS AnimalRaca_descricao, 
+            T.idEspecie AS AnimalRaca_idEspecie, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalRaca AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView639()
+
+        {
+
+            // This view holds pet-shop data attached to a service order, such as peso and
+            // observacoes.
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoPetShop", @"
+    SELECT VALUE -- Constructing OrdemServicoPetShop
+        [ZalroLixModel.OrdemServicoPetShop](T1.OrdemServicoPetShop_id, T1.OrdemServicoPetShop_idOrdemServico, T1.OrdemServicoPetShop_idAnimal, T1.OrdemServicoPetShop_peso, T1.OrdemServicoPetShop_observacoes)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoPetShop_id, 
+            T.idOrdemServico AS OrdemServicoPetShop_idOrdemServico, 
+            T.idAnimal AS OrdemServicoPetShop_idAnimal, 
+            T.peso AS OrdemServicoPetShop_peso, 
+            T.observacoes AS OrdemServicoPetShop_observacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoPetShop AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView640()
+
+        {
+
+            // This view maps vaccine records, optionally linked to a product and to a service
+            // order item.
+            return new KeyValuePair<string, string>("ZalroLixEntities.AnimalVacinas", @"
+    SELECT VALUE -- Constructing AnimalVacinas
+        [ZalroLixModel.AnimalVacinas](T1.AnimalVacinas_id, T1.AnimalVacinas_idAnimal, T1.AnimalVacinas_vacina, T1.AnimalVacinas_data, T1.AnimalVacinas_idProduto, T1.AnimalVacinas_idOrdemServicoProduto)
+    FROM (
+        SELECT 
+            T.id AS AnimalVacinas_id, 
+            T.idAnimal AS AnimalVacinas_idAnimal, 
+            T.vacina AS AnimalVacinas_vacina, 
+            T.data AS AnimalVacinas_data, 
+            T.idProduto AS AnimalVacinas_idProduto, 
+            T.idOrdemServicoProduto AS AnimalVacinas_idOrdemServicoProduto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalVacinas AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView641()
+
+        {
+
+            // This view maps a supplier CFOP to a tax group.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CFOPGrupoFiscal", @"
+    SELECT VALUE -- Constructing CFOPGrupoFiscal
+        [ZalroLixModel.CFOPGrupoFiscal](T1.CFOPGrupoFiscal_id, T1.CFOPGrupoFiscal_cfopFornecedor, T1.CFOPGrupoFiscal_idGrupoFiscal)
+    FROM (
+        SELECT 
+            T.id AS CFOPGrupoFiscal_id, 
+            T.cfopFornecedor AS CFOPGrupoFiscal_cfopFornecedor, 
+            T.idGrupoFiscal AS CFOPGrupoFiscal_idGrupoFiscal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CFOPGrupoFiscal AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView642()
+
+        {
+
+            // This view maps the CPF or CNPJ numbers authorized to download XML for an issuer.
+            return new KeyValuePair<string, string>("ZalroLixEntities.AutorizadosDownloadXML", @"
+    SELECT VALUE -- Constructing AutorizadosDownloadXML
+        [ZalroLixModel.AutorizadosDownloadXML](T1.AutorizadosDownloadXML_id, T1.AutorizadosDownloadXML_idEmitente, T1.AutorizadosDownloadXML_cpfCnpjAutorizado)
+    FROM (
+        SELECT 
+            T.id AS AutorizadosDownloadXML_id, 
+            T.idEmitente AS AutorizadosDownloadXML_idEmitente, 
+            T.cpfCnpjAutorizado AS AutorizadosDownloadXML_cpfCnpjAutorizado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AutorizadosDownloadXML AS T
+    ) AS T1");
+        }
+
+        private KeyValuePair<string, string> GetView643()
+
+        {
+
+            // Entity SQL constructors bind by position, not by alias, so the 25 arguments here
+            // must follow the declared property order of AgendaCompromissos in the conceptual
+            // model. Adding a column to the middle of the table means regenerating this view.
+            // Inserting a name by hand in a place that seems natural would silently shift every
+            // later value into the wrong property, or fail on a type mismatch.
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendaCompromissos", @"
+    SELECT VALUE -- Constructing AgendaCompromissos
+        [ZalroLixModel.AgendaCompromissos](T1.AgendaCompromissos_id, T1.AgendaCompromissos_Type, T1.AgendaCompromissos_StartDate, T1.AgendaCompromissos_EndDate, T1.AgendaCompromissos_AllDay, T1.AgendaCompromissos_Subject, T1.AgendaCompromissos_Location, T1.AgendaCompromissos_Description, T1.AgendaCompromissos_Status, T1.AgendaCompromissos_Label, T1.AgendaCompromissos_ResourceID, T1.AgendaCompromissos_ResourceIDs, T1.AgendaCompromissos_ReminderInfo, T1.AgendaCompromissos_RecurrenceInfo, T1.AgendaCompromissos_CustomField1, T1.AgendaCompromissos_idPedido, T1.AgendaCompromissos_idParceiro, T1.AgendaCompromissos_idOperador, T1.AgendaCompromissos_idUsuarioApp, T1.AgendaCompromissos_dataUltimaAlteracao, T1.AgendaCompromissos_idNotaFiscal, T1.AgendaCompromissos_idAgendamentoReservaHorario, T1.AgendaCompromissos_idVeiculo, T1.AgendaCompromissos_idViagemTransporte, T1.AgendaCompromissos_idOrdemServico)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissos_id, 
+            T.Type AS AgendaCompromissos_Type, 
+            T.StartDate AS AgendaCompromissos_StartDate, 
+            T.EndDate AS AgendaCompromissos_EndDate, 
+            T.AllDay AS AgendaCompromissos_AllDay, 
+            T.Subject AS AgendaCompromissos_Subject, 
+            T.Location AS AgendaCompromissos_Location, 
+            T.Description AS AgendaCompromissos_Description, 
+            T.Status AS AgendaCompromissos_Status, 
+            T.Label AS AgendaCompromissos_Label, 
+            T.ResourceID AS AgendaCompromissos_ResourceID, 
+            T.ResourceIDs AS AgendaCompromissos_ResourceIDs, 
+            T.ReminderInfo AS AgendaCompromissos_ReminderInfo, 
+            T.RecurrenceInfo AS AgendaCompromissos_RecurrenceInfo, 
+            T.CustomField1 AS AgendaCompromissos_CustomField1, 
+            T.idPedido AS AgendaCompromissos_idPedido, 
+            T.idParceiro AS AgendaCompromissos_idParceiro, 
+            T.idOperador AS AgendaCompromissos_idOperador, 
+            T.idUsuarioApp AS AgendaCompromissos_idUsuarioApp, 
+            T.dataUltimaAlteracao AS AgendaCompromissos_dataUltimaAlteracao, 
+            T.idNotaFiscal AS AgendaCompromissos_idNotaFiscal, 
+            T.idAgendamentoReservaHorario AS AgendaCompromissos_idAgendamentoReservaHorario, 
+            T.idVeiculo AS AgendaCompromissos_idVeiculo, 
+            T.idViagemTransporte AS AgendaCompromissos_idViagemTransporte, 
+            T.idOrdemServico AS AgendaCompromissos_idOrdemServico, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaCompromissos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps the per-animal part of an appointment. It is a separate entity set, so it
+        /// is loaded through its own view and has no join to AgendaCompromissos.
+        /// </summary>
+        private KeyValuePair<string, string> GetView644()
+
+        {
+
+            // The idn flags and observacoes are passed in the same order as the SELECT list. If
+            // the model gains or reorders a service flag, both the inner projection and the
+            // constructor list must change together, or values land on the wrong flag.
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendaCompromissosAnimal", @"
+    SELECT VALUE -- Constructing AgendaCompromissosAnimal
+        [ZalroLixModel.AgendaCompromissosAnimal](T1.AgendaCompromissosAnimal_id, T1.AgendaCompromissosAnimal_idAgendaCompromissos, T1.AgendaCompromissosAnimal_idAnimal, T1.AgendaCompromissosAnimal_idnBanho, T1.AgendaCompromissosAnimal_idnTosaHigienica, T1.AgendaCompromissosAnimal_idnTosaCompleta, T1.AgendaCompromissosAnimal_idnTosaTesoura, T1.AgendaCompromissosAnimal_idnBanhoTerapeutico, T1.AgendaCompromissosAnimal_idnPet, T1.AgendaCompromissosAnimal_observacoes, T1.AgendaCompromissosAnimal_idnPerfume, T1.AgendaCompromissosAnimal_idnEnfeite, T1.AgendaCompromissosAnimal_idnEscovarDentes)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissosAnimal_id, 
+            T.idAgendaCompromissos AS AgendaCompromissosAnimal_idAgendaCompromissos, 
+            T.idAnimal AS AgendaCompromissosAnimal_idAnimal, 
+            T.idnBanho AS AgendaCompromissosAnimal_idnBanho, 
+            T.idnTosaHigienica AS AgendaCompromissosAnimal_idnTosaHigienica, 
+            T.idnTosaCompleta AS AgendaCompromissosAnimal_idnTosaCompleta, 
+            T.idnTosaTesoura AS AgendaCompromissosAnimal_idnTosaTesoura, 
+            T.idnBanhoTerapeutico AS AgendaCompromissosAnimal_idnBanhoTerapeutico, 
+            T.idnPet AS AgendaCompromissosAnimal_idnPet, 
+            T.observacoes AS AgendaCompromissosAnimal_observacoes, 
+            T.idnPerfume AS AgendaCompromissosAnimal_idnPerfume, 
+            T.idnEnfeite AS AgendaCompromissosAnimal_idnEnfeite, 
+            T.idnEscovarDentes AS AgendaCompromissosAnimal_idnEscovarDentes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaCompromissosAnimal AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,499 @@
+namespace Edm_EntityMappingGeneratedViews {
+    
+    
+    public sealed partial class ViewsForBaseEntitySetsA4B867D1A02C0B732843A74367DA1463E8911C79E8EE5B2A253E111C58F4BD3E : System.Data.Mapping.EntityViewContainer {
+        
+        /// <summary>
+        /// Each GetViewNNN returns a pair: the entity set name as the key and the Entity SQL query
+        /// as the value. The query tells the framework how to build that set's entities from the
+        /// store table. The key must match the entity set name in the ZalroLixEntities container
+        /// exactly, or the view is not linked to that set.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView653() {
+            // The arguments to the type constructor are positional. They must follow the property
+            // order of ZalroLixModel.PedidoProdutoPizzaSaborObservacao in the conceptual model, so
+            // a reordered or added column has to be changed here and in the model together.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoPizzaSaborObservacao", @"
+    SELECT VALUE -- Constructing PedidoProdutoPizzaSaborObservacao
+        [ZalroLixModel.PedidoProdutoPizzaSaborObservacao](T1.PedidoProdutoPizzaSaborObservacao_id, T1.PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, T1.PedidoProdutoPizzaSaborObservacao_descricao)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoPizzaSaborObservacao_id, 
+            T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, 
+            T.idProdutoObservacao AS PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, 
+            T.descricao AS PedidoProdutoPizzaSaborObservacao_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborObservacao AS T
+    ) AS T1");
+        }
+
+        
+        /// <summary>
+        /// This view is built with a StringBuilder rather than a single literal because its text is
+        /// longer than the short views'.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView654() {
+            // 2142 is only the starting capacity. If the appended text is longer, the builder
+            // grows on its own, so the number does not have to be kept exact when columns change.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2142);
+            // Every column is read straight from the table with no filter or join, so one row in
+            // NFArquivos becomes one entity. A column added to the table but not listed here is
+            // never loaded.
+            builder.Append(@"
+    SELECT VALUE -- Constructing NFArquivos
+        [ZalroLixModel.NFArquivos](T1.NFArquivos_id, T1.NFArquivos_idNotaFiscal, T1.NFArquivos_arquivoXML, T1.NFArquivos_arquivoDANFE, T1.NFArquivos_arquivoQrCode, T1.NFArquivos_arquivoBoleto, T1.NFArquivos_idnArquivoXMLEnviadoPlataformaContador, T1.NFArquivos_idnCancelamentoEnviadoPlataformaContador, T1.NFArquivos_idnArquivoXMLEnviadoDominio, T1.NFArquivos_idnCancelamentoEnviadoDominio, T1.NFArquivos_IDEnvioXMLDominio, T1.NFArquivos_IDEnvioXMLCancelamentoDominio, T1.NFArquivos_arquivoXMLCancelamento, T1.NFArquivos_arquivoXMLEnviadoWS, T1.NFArquivos_arquivoXMLNFSeDominio, T1.NFArquivos_idnArquivoXmlEnviadoSieg, T1.NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg)
+    FROM (
+        SELECT 
+            T.id AS NFArquivos_id, 
+            T.idNotaFiscal AS NFArquivos_idNotaFiscal, 
+            T.arquivoXML AS NFArquivos_arquivoXML, 
+            T.arquivoDANFE AS NFArquivos_arquivoDANFE, 
+            T.arquivoQrCode AS NFArquivos_arquivoQrCode, 
+            T.arquivoBoleto AS NFArquivos_arquivoBoleto, 
+            T.idnArquivoXMLEnviadoPlataformaContador AS NFArquivos_idnArquivoXMLEnviadoPlataformaContador, 
+            T.idnCancelamentoEnviadoPlataformaContador AS NFArquivos_idnCancelamentoEnviadoPlataformaContador, 
+            T.idnArquivoXMLEnviadoDominio AS NFArquivos_idnArquivoXMLEnviadoDominio, 
+            T.idnCancelamentoEnviadoDominio AS NFArquivos_idnCancelamentoEnviadoDominio, 
+            T.IDEnvioXMLDominio AS NFArquivos_IDEnvioXMLDominio, 
+            T.IDEnvioXMLCancelamentoDominio AS NFArquivos_IDEnvioXMLCancelamentoDominio, 
+            T.arquivoXMLCancelamento AS NFArquivos_arquivoXMLCancelamento, 
+            T.arquivoXMLEnviadoWS AS NFArquivos_arquivoXMLEnviadoWS, 
+            T.arquivoXMLNFSeDominio AS NFArquivos_arquivoXMLNFSeDominio, 
+            T.idnArquivoXmlEnviadoSieg AS NFArquivos_idnArquivoXmlEnviadoSieg, 
+            T.idnArquivoXmlCancelamentoEnviadoSieg AS NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFArquivos AS T
+    ) AS T1");
+            // The key is added after the text is built because the builder has to be turned into a
+            // string before the pair is made.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFArquivos", builder.ToString());
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView655() {
+            // An NFMotorista row only links a nota fiscal to a partner acting as driver. The view
+            // reads the three columns unchanged.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFMotorista", @"
+    SELECT VALUE -- Constructing NFMotorista
+        [ZalroLixModel.NFMotorista](T1.NFMotorista_id, T1.NFMotorista_idNotaFiscal, T1.NFMotorista_idParceiroMotorista)
+    FROM (
+        SELECT 
+            T.id AS NFMotorista_id, 
+            T.idNotaFiscal AS NFMotorista_idNotaFiscal, 
+            T.idParceiroMotorista AS NFMotorista_idParceiroMotorista, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFMotorista AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView656() {
+            // The idn* columns are passed through without conversion, so their store types must
+            // already match the property types in the model.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Customizacao", @"
+    SELECT VALUE -- Constructing Customizacao
+        [ZalroLixModel.Customizacao](T1.Customizacao_id, T1.Customizacao_descricao, T1.Customizacao_idnMovimento, T1.Customizacao_idnOrdemServico, T1.Customizacao_idnParceiro, T1.Customizacao_idnObservacaoContribuinte, T1.Customizacao_idnOrdemCarga)
+    FROM (
+        SELECT 
+            T.id AS Customizacao_id, 
+            T.descricao AS Customizacao_descricao, 
+            T.idnMovimento AS Customizacao_idnMovimento, 
+            T.idnOrdemServico AS Customizacao_idnOrdemServico, 
+            T.idnParceiro AS Customizacao_idnParceiro, 
+            T.idnObservacaoContribuinte AS Customizacao_idnObservacaoContribuinte, 
+            T.idnOrdemCarga AS Customizacao_idnOrdemCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Customizacao AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView657() {
+            // Each CustomizacaoColunas row points to its Customizacao through idCustomizacao, and
+            // this view keeps that foreign key as a plain scalar property.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CustomizacaoColunas", @"
+    SELECT VALUE -- Constructing CustomizacaoColunas
+        [ZalroLixModel.CustomizacaoColunas](T1.CustomizacaoColunas_id, T1.CustomizacaoColunas_idCustomizacao, T1.CustomizacaoColunas_descricao, T1.CustomizacaoColunas_tipo, T1.CustomizacaoColunas_reValidacao, T1.CustomizacaoColunas_idnBaixa)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoColunas_id, 
+            T.idCustomizacao AS CustomizacaoColunas_idCustomizacao, 
+            T.descricao AS CustomizacaoColunas_descricao, 
+            T.tipo AS CustomizacaoColunas_tipo, 
+            T.reValidacao AS CustomizacaoColunas_reValidacao, 
+            T.idnBaixa AS CustomizacaoColunas_idnBaixa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoColunas AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView658() {
+            // A CustomizacaoValores row can carry idOrdemServico, idParceiro and
+            // idOrdemCargaPedido. The view copies all three as they are stored and does not check
+            // how many of them are set.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CustomizacaoValores", @"
+    SELECT VALUE -- Constructing CustomizacaoValores
+        [ZalroLixModel.CustomizacaoValores](T1.CustomizacaoValores_id, T1.CustomizacaoValores_idCustomizacaoColuna, T1.CustomizacaoValores_valor, T1.CustomizacaoValores_idOrdemServico, T1.CustomizacaoValores_idParceiro, T1.CustomizacaoValores_idOrdemCargaPedido)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoValores_id, 
+            T.idCustomizacaoColuna AS CustomizacaoValores_idCustomizacaoColuna, 
+            T.valor AS CustomizacaoValores_valor, 
+            T.idOrdemServico AS CustomizacaoValores_idOrdemServico, 
+            T.idParceiro AS CustomizacaoValores_idParceiro, 
+            T.idOrdemCargaPedido AS CustomizacaoValores_idOrdemCargaPedido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoValores AS T
+    ) AS T1");
+        }
+
+        
+        /// <summary>
+        /// This view also uses a StringBuilder because of the length of its column list.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView659() {
+            // 2424 is a capacity hint for the text appended below. Text longer than that does not
+            // cause an error.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2424);
+            // There are twenty columns here. The constructor list and the inner SELECT must name
+            // the same columns in the same order, because the outer query reads them from T1 by
+            // alias.
+            builder.Append(@"
+    SELECT VALUE -- Constructing ATMAverbacaoDeclaracao
+        [ZalroLixModel.ATMAverbacaoDeclaracao](T1.ATMAverbacaoDeclaracao_id, T1.ATMAverbacaoDeclaracao_idNotaFiscal, T1.ATMAverbacaoDeclaracao_idFilial, T1.ATMAverbacaoDeclaracao_idnAverbacaoCTe, T1.ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, T1.ATMAverbacaoDeclaracao_acao, T1.ATMAverbacaoDeclaracao_servico, T1.ATMAverbacaoDeclaracao_numero, T1.ATMAverbacaoDeclaracao_serie, T1.ATMAverbacaoDeclaracao_filial, T1.ATMAverbacaoDeclaracao_cnpjCliente, T1.ATMAverbacaoDeclaracao_tipoDocumento, T1.ATMAverbacaoDeclaracao_infAdicional, T1.ATMAverbacaoDeclaracao_dataAverbacaoChancela, T1.ATMAverbacaoDeclaracao_protocolo, T1.ATMAverbacaoDeclaracao_mensagemErro, T1.ATMAverbacaoDeclaracao_dataHoraNovaConsulta, T1.ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, T1.ATMAverbacaoDeclaracao_idnAverbacaoNFe, T1.ATMAverbacaoDeclaracao_idEmitenteSeguradora)
+    FROM (
+        SELECT 
+            T.id AS ATMAverbacaoDeclaracao_id, 
+            T.idNotaFiscal AS ATMAverbacaoDeclaracao_idNotaFiscal, 
+            T.idFilial AS ATMAverbacaoDeclaracao_idFilial, 
+            T.idnAverbacaoCTe AS ATMAverbacaoDeclaracao_idnAverbacaoCTe, 
+            T.idnDeclaracaoMDFe AS ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, 
+            T.acao AS ATMAverbacaoDeclaracao_acao, 
+            T.servico AS ATMAverbacaoDeclaracao_servico, 
+            T.numero AS ATMAverbacaoDeclaracao_numero, 
+            T.serie AS ATMAverbacaoDeclaracao_serie, 
+            T.filial AS ATMAverbacaoDeclaracao_filial, 
+            T.cnpjCliente AS ATMAverbacaoDeclaracao_cnpjCliente, 
+            T.tipoDocumento AS ATMAverbacaoDeclaracao_tipoDocumento, 
+            T.infAdicional AS ATMAverbacaoDeclaracao_infAdicional, 
+            T.dataAverbacaoChancela AS ATMAverbacaoDeclaracao_dataAverbacaoChancela, 
+            T.protocolo AS ATMAverbacaoDeclaracao_protocolo, 
+            T.mensagemErro AS ATMAverbacaoDeclaracao_mensagemErro, 
+            T.dataHoraNovaConsulta AS ATMAverbacaoDeclaracao_dataHoraNovaConsulta, 
+            T.idMDFeInclusaoCondutor AS ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, 
+            T.idnAverbacaoNFe AS ATMAverbacaoDeclaracao_idnAverbacaoNFe, 
+            T.idEmitenteSeguradora AS ATMAverbacaoDeclaracao_idEmitenteSeguradora, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMAverbacaoDeclaracao AS T
+    ) AS T1");
+            // The entity set key matches the type name, just as in the shorter views.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMAverbacaoDeclaracao", builder.ToString());
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView660() {
+            // ATMDadosSeguro rows point to their ATMAverbacaoDeclaracao through
+            // idATMAverbacaoDeclaracao, and the view passes that value through unchanged.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMDadosSeguro", @"
+    SELECT VALUE -- Constructing ATMDadosSeguro
+        [ZalroLixModel.ATMDadosSeguro](T1.ATMDadosSeguro_id, T1.ATMDadosSeguro_idATMAverbacaoDeclaracao, T1.ATMDadosSeguro_numeroAverbacao, T1.ATMDadosSeguro_cnpjSeguradora, T1.ATMDadosSeguro_nomeSeguradora, T1.ATMDadosSeguro_numeroApolice, T1.ATMDadosSeguro_tipoMovimento, T1.ATMDadosSeguro_tipoDDR, T1.ATMDadosSeguro_valorAverbado, T1.ATMDadosSeguro_ramoAverbado)
+    FROM (
+        SELECT 
+            T.id AS ATMDadosSeguro_id, 
+            T.idATMAverbacaoDeclaracao AS ATMDadosSeguro_idATMAverbacaoDeclaracao, 
+            T.numeroAverbacao AS ATMDadosSeguro_numeroAverbacao, 
+            T.cnpjSeguradora AS ATMDadosSeguro_cnpjSeguradora, 
+            T.nomeSeguradora AS ATMDadosSeguro_nomeSeguradora, 
+            T.numeroApolice AS ATMDadosSeguro_numeroApolice, 
+            T.tipoMovimento AS ATMDadosSeguro_tipoMovimento, 
+            T.tipoDDR AS ATMDadosSeguro_tipoDDR, 
+            T.valorAverbado AS ATMDadosSeguro_valorAverbado, 
+            T.ramoAverbado AS ATMDadosSeguro_ramoAverbado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMDadosSeguro AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView661() {
+            // ATMErros rows point to ATMAverbacaoDeclaracao through the same column name as
+            // ATMDadosSeguro and ATMInfComplementar.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMErros", @"
+    SELECT VALUE -- Constructing ATMErros
+        [ZalroLixModel.ATMErros](T1.ATMErros_id, T1.ATMErros_idATMAverbacaoDeclaracao, T1.ATMErros_codigo, T1.ATMErros_descricao, T1.ATMErros_valorEsperado, T1.ATMErros_valorInformado)
+    FROM (
+        SELECT 
+            T.id AS ATMErros_id, 
+            T.idATMAverbacaoDeclaracao AS ATMErros_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMErros_codigo, 
+            T.descricao AS ATMErros_descricao, 
+            T.valorEsperado AS ATMErros_valorEsperado, 
+            T.valorInformado AS ATMErros_valorInformado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMErros AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView662() {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMInfComplementar", @"
+    SELECT VALUE -- Constructing ATMInfComplementar
+        [ZalroLixModel.ATMInfComplementar](T1.ATMInfComplementar_id, T1.ATMInfComplementar_idATMAverbacaoDeclaracao, T1.ATMInfComplementar_codigo, T1.ATMInfComplementar_descricao)
+    FROM (
+        SELECT 
+            T.id AS ATMInfComplementar_id, 
+            T.idATMAverbacaoDeclaracao AS ATMInfComplementar_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMInfComplementar_codigo, 
+            T.descricao AS ATMInfComplementar_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMInfComplementar AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView663() {
+            // The senha column is loaded into the entity as it is stored. This view neither
+            // transforms nor hides it.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EmailConta", @"
+    SELECT VALUE -- Constructing EmailConta
+        [ZalroLixModel.EmailConta](T1.EmailConta_id, T1.EmailConta_idFilial, T1.EmailConta_servidor, T1.EmailConta_porta, T1.EmailConta_utilizaSSL, T1.EmailConta_usuario, T1.EmailConta_senha, T1.EmailConta_idnBaixada)
+    FROM (
+        SELECT 
+            T.id AS EmailConta_id, 
+            T.idFilial AS EmailConta_idFilial, 
+            T.servidor AS EmailConta_servidor, 
+            T.porta AS EmailConta_porta, 
+            T.utilizaSSL AS EmailConta_utilizaSSL, 
+            T.usuario AS EmailConta_usuario, 
+            T.senha AS EmailConta_senha, 
+            T.idnBaixada AS EmailConta_idnBaixada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailConta AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView664() {
+            // The uniqueId column is read as a plain scalar. Nothing in this view makes it unique
+            // or detects duplicates.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EmailMensagem", @"
+    SELECT VALUE -- Constructing EmailMensagem
+        [ZalroLixModel.EmailMensagem](T1.EmailMensagem_id, T1.EmailMensagem_idEmailConta, T1.EmailMensagem_uniqueId, T1.EmailMensagem_enderecoEnvio, T1.EmailMensagem_assunto, T1.EmailMensagem_texto, T1.EmailMensagem_data)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagem_id, 
+            T.idEmailConta AS EmailMensagem_idEmailConta, 
+            T.uniqueId AS EmailMensagem_uniqueId, 
+            T.enderecoEnvio AS EmailMensagem_enderecoEnvio, 
+            T.assunto AS EmailMensagem_assunto, 
+            T.texto AS EmailMensagem_texto, 
+            T.data AS EmailMensagem_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagem AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView665() {
+            // The attachment column is read in full every time the entity is materialized.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EmailMensagemAnexo", @"
+    SELECT VALUE -- Constructing EmailMensagemAnexo
+        [ZalroLixModel.EmailMensagemAnexo](T1.EmailMensagemAnexo_id, T1.EmailMensagemAnexo_idEmailMensagem, T1.EmailMensagemAnexo_arquivoAnexo)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagemAnexo_id, 
+            T.idEmailMensagem AS EmailMensagemAnexo_idEmailMensagem, 
+            T.arquivoAnexo AS EmailMensagemAnexo_arquivoAnexo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagemAnexo AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView666() {
+            // The short column names (nLote, qLote, dFab, dVal, cAgreg) become model properties
+            // under those same names.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFRastreabilidade", @"
+    SELECT VALUE -- Constructing NFRastreabilidade
+        [ZalroLixModel.NFRastreabilidade](T1.NFRastreabilidade_id, T1.NFRastreabilidade_idNFProduto, T1.NFRastreabilidade_nLote, T1.NFRastreabilidade_qLote, T1.NFRastreabilidade_dFab, T1.NFRastreabilidade_dVal, T1.NFRastreabilidade_cAgreg)
+    FROM (
+        SELECT 
+            T.id AS NFRastreabilidade_id, 
+            T.idNFProduto AS NFRastreabilidade_idNFProduto, 
+            T.nLote AS NFRastreabilidade_nLote, 
+            T.qLote AS NFRastreabilidade_qLote, 
+            T.dFab AS NFRastreabilidade_dFab, 
+            T.dVal AS NFRastreabilidade_dVal, 
+            T.cAgreg AS NFRastreabilidade_cAgreg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFRastreabilidade AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView667() {
+            // The mesReferencia value is passed through unchanged. Any rules about its format
+            // belong to the store and the model, not to this view.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.SpedIcmsCredito", @"
+    SELECT VALUE -- Constructing SpedIcmsCredito
+        [ZalroLixModel.SpedIcmsCredito](T1.SpedIcmsCredito_id, T1.SpedIcmsCredito_idFilial, T1.SpedIcmsCredito_mesReferencia, T1.SpedIcmsCredito_valorSaldoCredorTransportar)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsCredito_id, 
+            T.idFilial AS SpedIcmsCredito_idFilial, 
+            T.mesReferencia AS SpedIcmsCredito_mesReferencia, 
+            T.valorSaldoCredorTransportar AS SpedIcmsCredito_valorSaldoCredorTransportar, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedIcmsCredito AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView668() {
+            // The entity set name starts with a lowercase letter here. The key has to keep that
+            // same casing to match the container.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.cteMultimodalReferenciado", @"
+    SELECT VALUE -- Constructing cteMultimodalReferenciado
+        [ZalroLixModel.cteMultimodalReferenciado](T1.cteMultimodalReferenciado_id, T1.cteMultimodalReferenciado_idNotaFiscal, T1.cteMultimodalReferenciado_chave)
+    FROM (
+        SELECT 
+            T.id AS cteMultimodalReferenciado_id, 
+            T.idNotaFiscal AS cteMultimodalReferenciado_idNotaFiscal, 
+            T.chave AS cteMultimodalReferenciado_chave, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMultimodalReferenciado AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView669() {
+            // The ordem column is only loaded here. This view does not sort by it, so any ordering
+            // must be done by the caller.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.MenuLateralGrupos", @"
+    SELECT VALUE -- Constructing MenuLateralGrupos
+        [ZalroLixModel.MenuLateralGrupos](T1.MenuLateralGrupos_id, T1.MenuLateralGrupos_descricaoGrupo, T1.MenuLateralGrupos_ordem, T1.MenuLateralGrupos_telaOrigem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralGrupos_id, 
+            T.descricaoGrupo AS MenuLateralGrupos_descricaoGrupo, 
+            T.ordem AS MenuLateralGrupos_ordem, 
+            T.telaOrigem AS MenuLateralGrupos_telaOrigem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralGrupos AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView670() {
+            // A MenuLateralItens row refers to a group through idMenuLateralGrupo. The view keeps
+            // this as a scalar and does not join to MenuLateralGrupos.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.MenuLateralItens", @"
+    SELECT VALUE -- Constructing MenuLateralItens
+        [ZalroLixModel.MenuLateralItens](T1.MenuLateralItens_id, T1.MenuLateralItens_idMenu, T1.MenuLateralItens_descricao, T1.MenuLateralItens_idTela, T1.MenuLateralItens_idMenuLateralGrupo, T1.MenuLateralItens_imagem, T1.MenuLateralItens_ordem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralItens_id, 
+            T.idMenu AS MenuLateralItens_idMenu, 
+            T.descricao AS MenuLateralItens_descricao, 
+            T.idTela AS MenuLateralItens_idTela, 
+            T.idMenuLateralGrupo AS MenuLateralItens_idMenuLateralGrupo, 
+            T.imagem AS MenuLateralItens_imagem, 
+            T.ordem AS MenuLateralItens_ordem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralItens AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView671() {
+            // This view reads no separate id column. The first constructor argument is
+            // idNotaFiscal, so the model must define NFRetirada with idNotaFiscal first.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFRetirada", @"
+    SELECT VALUE -- Constructing NFRetirada
+        [ZalroLixModel.NFRetirada](T1.NFRetirada_idNotaFiscal, T1.NFRetirada_cpfCnpj, T1.NFRetirada_razaoSocial, T1.NFRetirada_logradouro, T1.NFRetirada_numero, T1.NFRetirada_complemento, T1.NFRetirada_bairro, T1.NFRetirada_idCidade, T1.NFRetirada_cep, T1.NFRetirada_fone, T1.NFRetirada_email, T1.NFRetirada_inscricaoEstadual)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFRetirada_idNotaFiscal, 
+            T.cpfCnpj AS NFRetirada_cpfCnpj, 
+            T.razaoSocial AS NFRetirada_razaoSocial, 
+            T.logradouro AS NFRetirada_logradouro, 
+            T.numero AS NFRetirada_numero, 
+            T.complemento AS NFRetirada_complemento, 
+            T.bairro AS NFRetirada_bairro, 
+            T.idCidade AS NFRetirada_idCidade, 
+            T.cep AS NFRetirada_cep, 
+            T.fone AS NFRetirada_fone, 
+            T.email AS NFRetirada_email, 
+            T.inscricaoEstadual AS NFRetirada_inscricaoEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFRetirada AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView672() {
+            // The view copies the batch quantity and dates as stored. It does not reconcile them
+            // with ProdutoLoteMovimento.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoLote", @"
+    SELECT VALUE -- Constructing ProdutoLote
+        [ZalroLixModel.ProdutoLote](T1.ProdutoLote_id, T1.ProdutoLote_idProduto, T1.ProdutoLote_idProdutoClassificacao, T1.ProdutoLote_numero, T1.ProdutoLote_quantidade, T1.ProdutoLote_dataFabricacao, T1.ProdutoLote_dataValidade, T1.ProdutoLote_idFilial, T1.ProdutoLote_idFornecedorAvulso)
+    FROM (
+        SELECT 
+            T.id AS ProdutoLote_id, 
+            T.idProduto AS ProdutoLote_idProduto, 
+            T.idProdutoClassificacao AS ProdutoLote_idProdutoClassificacao, 
+            T.numero AS ProdutoLote_numero, 
+            T.quantidade AS ProdutoLote_quantidade, 
+            T.dataFabricacao AS ProdutoLote_dataFabricacao, 
+            T.dataValidade AS ProdutoLote_dataValidade, 
+            T.idFilial AS ProdutoLote_idFilial, 
+            T.idFornecedorAvulso AS ProdutoLote_idFornecedorAvulso, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoLote AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView673() {
+            // A movement row carries several optional source references (nota fiscal product,
+            // conditional, return, order, service order and stock adjustment). All of them are
+            // passed through as they are stored.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoLoteMovimento", @"
+    SELECT VALUE -- Constructing ProdutoLoteMovimento
+        [ZalroLixModel.ProdutoLoteMovimento](T1.ProdutoLoteMovimento_id, T1.ProdutoLoteMovimento_idProdutoLote, T1.ProdutoLoteMovimento_quantidade, T1.ProdutoLoteMovimento_idNFProduto, T1.ProdutoLoteMovimento_idCondicionalProduto, T1.ProdutoLoteMovimento_idCondicionalDevolucao, T1.ProdutoLoteMovimento_idPedidoProduto, T1.ProdutoLoteMovimento_idOrdemServicoProduto, T1.ProdutoLoteMovimento_idEstoqueAjustes)
+    FROM (
+        SELECT 
+            T.id AS ProdutoLoteMovimento_id, 
+            T.idProdutoLote AS ProdutoLoteMovimento_idProdutoLote, 
+            T.quantidade AS ProdutoLoteMovimento_quantidade, 
+            T.idNFProduto AS ProdutoLoteMovimento_idNFProduto, 
+            T.idCondicionalProduto AS ProdutoLoteMovimento_idCondicionalProduto, 
+            T.idCondicionalDevolucao AS ProdutoLoteMovimento_idCondicionalDevolucao, 
+            T.idPedidoProduto AS ProdutoLoteMovimento_idPedidoProduto, 
+            T.idOrdemServicoProduto AS ProdutoLoteMovimento_idOrdemServicoProduto, 
+            T.idEstoqueAjustes AS ProdutoLoteMovimento_idEstoqueAjustes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoLoteMovimento AS T
+    ) AS T1");
+        }
+
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView674() {
+            // CustomizacaoColunasValores refers to its column through idCustomizacaoColunas. This
+            // is a different column name from the one CustomizacaoValores uses, which is
+            // idCustomizacaoColuna.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CustomizacaoColunasValores", @"
+    SELECT VALUE -- Constructing CustomizacaoColunasValores
+        [ZalroLixModel.CustomizacaoColunasValores](T1.CustomizacaoColunasValores_id, T1.CustomizacaoColunasValores_idCustomizacaoColunas, T1.CustomizacaoColunasValores_valor)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoColunasValores_id, 
+            T.idCustomizacaoColunas AS CustomizacaoColunasValores_idCustomizacaoColunas, 
+            T.valor AS CustomizacaoColunasValores_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoColunasValores AS T
+    ) AS T1");
+        }
+    }
+}

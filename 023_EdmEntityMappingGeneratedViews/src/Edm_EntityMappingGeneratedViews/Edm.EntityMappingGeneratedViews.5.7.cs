@@ -1,0 +1,625 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Mapping;
+    using System.Collections.Generic;
+    
+    /// <summary>
+    /// The type containing all of the pre-generated views for the
+    ///             BaseEntitySets in EdmMetadata named ZalroLixEntities.
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySets493DE6FB8581AC06F17CE12FCC600CCC6D01A7EA6FD925882E14E1FCDB589677 : EntityViewContainer
+    {
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.Animal.
+        ///             The QueryView is associated with ZalroLixEntities.Animal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView658()
+        {
+            // The key must be the full entity set name, container then set, because the view is
+            // matched to its extent by this string. The Entity SQL type constructor takes its
+            // arguments by position, so these twenty columns must stay in the same order as the
+            // properties declared on Animal in the conceptual model. Adding, removing or
+            // reordering a column in the model without regenerating this text would make the view
+            // disagree with the mapping. The constant _from0 column is produced by view generation
+            // and is never passed to the constructor.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Animal", @"
+    SELECT VALUE -- Constructing Animal
+        [ZalroLixModel.Animal](T1.Animal_id, T1.Animal_idParceiro, T1.Animal_nomeAnimal, T1.Animal_idEspecie, T1.Animal_idRaca, T1.Animal_corPelagem, T1.Animal_dataNascimento, T1.Animal_sexo, T1.Animal_idnMorto, T1.Animal_dataCadastro, T1.Animal_numeroPedigree, T1.Animal_infAdicionais, T1.Animal_idnPerfume, T1.Animal_idnEnfeite, T1.Animal_idnEscovarDentes, T1.Animal_idnBuscar, T1.Animal_horarioBuscar, T1.Animal_idnEntregar, T1.Animal_horarioEntregar, T1.Animal_idnCastrado)
+    FROM (
+        SELECT 
+            T.id AS Animal_id, 
+            T.idParceiro AS Animal_idParceiro, 
+            T.nomeAnimal AS Animal_nomeAnimal, 
+            T.idEspecie AS Animal_idEspecie, 
+            T.idRaca AS Animal_idRaca, 
+            T.corPelagem AS Animal_corPelagem, 
+            T.dataNascimento AS Animal_dataNascimento, 
+            T.sexo AS Animal_sexo, 
+            T.idnMorto AS Animal_idnMorto, 
+            T.dataCadastro AS Animal_dataCadastro, 
+            T.numeroPedigree AS Animal_numeroPedigree, 
+            T.infAdicionais AS Animal_infAdicionais, 
+            T.idnPerfume AS Animal_idnPerfume, 
+            T.idnEnfeite AS Animal_idnEnfeite, 
+            T.idnEscovarDentes AS Animal_idnEscovarDentes, 
+            T.idnBuscar AS Animal_idnBuscar, 
+            T.horarioBuscar AS Animal_horarioBuscar, 
+            T.idnEntregar AS Animal_idnEntregar, 
+            T.horarioEntregar AS Animal_horarioEntregar, 
+            T.idnCastrado AS Animal_idnCastrado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Animal AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ServicoContratoServicosOS.
+        ///             The QueryView is associated with ZalroLixEntities.ServicoContratoServicosOS.
+        /// </summary>
+        private KeyValuePair<string, string> GetView659()
+        {
+            // This is a one-to-one projection of the store table: every row of
+            // ServicoContratoServicosOS becomes one entity, with no filter or join. The four
+            // arguments (id, idServicoContrato, idServico, qtd) are positional, so a renamed store
+            // column must be changed both in the inner SELECT and in its alias.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ServicoContratoServicosOS", @"
+    SELECT VALUE -- Constructing ServicoContratoServicosOS
+        [ZalroLixModel.ServicoContratoServicosOS](T1.ServicoContratoServicosOS_id, T1.ServicoContratoServicosOS_idServicoContrato, T1.ServicoContratoServicosOS_idServico, T1.ServicoContratoServicosOS_qtd)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoServicosOS_id, 
+            T.idServicoContrato AS ServicoContratoServicosOS_idServicoContrato, 
+            T.idServico AS ServicoContratoServicosOS_idServico, 
+            T.qtd AS ServicoContratoServicosOS_qtd, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoServicosOS AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.OrdemServicoAnimalServicos.
+        ///             The QueryView is associated with ZalroLixEntities.OrdemServicoAnimalServicos.
+        /// </summary>
+        private KeyValuePair<string, string> GetView660()
+        {
+            // This holds nine positional arguments, matched to OrdemServicoAnimalServicos
+            // properties in declared order. Nothing here filters rows, so each store row,
+            // including one whose flag columns hold any value, becomes an entity as it stands.
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoAnimalServicos", @"
+    SELECT VALUE -- Constructing OrdemServicoAnimalServicos
+        [ZalroLixModel.OrdemServicoAnimalServicos](T1.OrdemServicoAnimalServicos_id, T1.OrdemServicoAnimalServicos_idAnimal, T1.OrdemServicoAnimalServicos_idServico, T1.OrdemServicoAnimalServicos_servico, T1.OrdemServicoAnimalServicos_qtd, T1.OrdemServicoAnimalServicos_idOrdemServicoServico, T1.OrdemServicoAnimalServicos_idnServicoPacote, T1.OrdemServicoAnimalServicos_idnPacoteQuitado, T1.OrdemServicoAnimalServicos_data)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoAnimalServicos_id, 
+            T.idAnimal AS OrdemServicoAnimalServicos_idAnimal, 
+            T.idServico AS OrdemServicoAnimalServicos_idServico, 
+            T.servico AS OrdemServicoAnimalServicos_servico, 
+            T.qtd AS OrdemServicoAnimalServicos_qtd, 
+            T.idOrdemServicoServico AS OrdemServicoAnimalServicos_idOrdemServicoServico, 
+            T.idnServicoPacote AS OrdemServicoAnimalServicos_idnServicoPacote, 
+            T.idnPacoteQuitado AS OrdemServicoAnimalServicos_idnPacoteQuitado, 
+            T.data AS OrdemServicoAnimalServicos_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoAnimalServicos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ProdutoGrupoImpressora.
+        ///             The QueryView is associated with ZalroLixEntities.ProdutoGrupoImpressora.
+        /// </summary>
+        private KeyValuePair<string, string> GetView661()
+        {
+            // This projects ProdutoGrupoImpressora column for column. The inner alias prefix
+            // (ProdutoGrupoImpressora_) is what the outer constructor refers to, so the two lists
+            // must be edited together.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoGrupoImpressora", @"
+    SELECT VALUE -- Constructing ProdutoGrupoImpressora
+        [ZalroLixModel.ProdutoGrupoImpressora](T1.ProdutoGrupoImpressora_id, T1.ProdutoGrupoImpressora_idProdutoGrupo, T1.ProdutoGrupoImpressora_nomeImpressora, T1.ProdutoGrupoImpressora_idnPreVenda)
+    FROM (
+        SELECT 
+            T.id AS ProdutoGrupoImpressora_id, 
+            T.idProdutoGrupo AS ProdutoGrupoImpressora_idProdutoGrupo, 
+            T.nomeImpressora AS ProdutoGrupoImpressora_nomeImpressora, 
+            T.idnPreVenda AS ProdutoGrupoImpressora_idnPreVenda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoGrupoImpressora AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.NFVeiculo.
+        ///             The QueryView is associated with ZalroLixEntities.NFVeiculo.
+        /// </summary>
+        private KeyValuePair<string, string> GetView662()
+        {
+            // This projects NFVeiculo as id, idNotaFiscal, idVeiculo and quilometragem in that
+            // order. Any value, including null where the store allows it, is carried into the
+            // entity without conversion.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFVeiculo", @"
+    SELECT VALUE -- Constructing NFVeiculo
+        [ZalroLixModel.NFVeiculo](T1.NFVeiculo_id, T1.NFVeiculo_idNotaFiscal, T1.NFVeiculo_idVeiculo, T1.NFVeiculo_quilometragem)
+    FROM (
+        SELECT 
+            T.id AS NFVeiculo_id, 
+            T.idNotaFiscal AS NFVeiculo_idNotaFiscal, 
+            T.idVeiculo AS NFVeiculo_idVeiculo, 
+            T.quilometragem AS NFVeiculo_quilometragem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFVeiculo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.DocumentosFrete.
+        ///             The QueryView is associated with ZalroLixEntities.DocumentosFrete.
+        /// </summary>
+        private KeyValuePair<string, string> GetView663()
+        {
+            // This is the smallest shape in the set, with only id and descricao. Even a two-column
+            // view keeps the _from0 marker, so its absence would not mean a different mapping
+            // kind.
+            return new KeyValuePair<string, string>("ZalroLixEntities.DocumentosFrete", @"
+    SELECT VALUE -- Constructing DocumentosFrete
+        [ZalroLixModel.DocumentosFrete](T1.DocumentosFrete_id, T1.DocumentosFrete_descricao)
+    FROM (
+        SELECT 
+            T.id AS DocumentosFrete_id, 
+            T.descricao AS DocumentosFrete_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.DocumentosFrete AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.FreteDocumentos.
+        ///             The QueryView is associated with ZalroLixEntities.FreteDocumentos.
+        /// </summary>
+        private KeyValuePair<string, string> GetView664()
+        {
+            // This projects FreteDocumentos with six positional arguments. The observacao and
+            // dataEntrega values pass through unchanged, so any null handling belongs to the
+            // entity or the store, not to this view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FreteDocumentos", @"
+    SELECT VALUE -- Constructing FreteDocumentos
+        [ZalroLixModel.FreteDocumentos](T1.FreteDocumentos_id, T1.FreteDocumentos_idFrete, T1.FreteDocumentos_idDocumento, T1.FreteDocumentos_dataEntrega, T1.FreteDocumentos_observacao, T1.FreteDocumentos_idnDocumentoPerdido)
+    FROM (
+        SELECT 
+            T.id AS FreteDocumentos_id, 
+            T.idFrete AS FreteDocumentos_idFrete, 
+            T.idDocumento AS FreteDocumentos_idDocumento, 
+            T.dataEntrega AS FreteDocumentos_dataEntrega, 
+            T.observacao AS FreteDocumentos_observacao, 
+            T.idnDocumentoPerdido AS FreteDocumentos_idnDocumentoPerdido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FreteDocumentos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.mdfeEncerrar.
+        ///             The QueryView is associated with ZalroLixEntities.mdfeEncerrar.
+        /// </summary>
+        private KeyValuePair<string, string> GetView665()
+        {
+            // This carries twelve arguments for mdfeEncerrar, matched by position to the declared
+            // properties. The lower-case set name must be kept exactly as written, because the
+            // container lookup uses this literal string.
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeEncerrar", @"
+    SELECT VALUE -- Constructing mdfeEncerrar
+        [ZalroLixModel.mdfeEncerrar](T1.mdfeEncerrar_id, T1.mdfeEncerrar_idEmitente, T1.mdfeEncerrar_chaveAcesso, T1.mdfeEncerrar_numProtocolo, T1.mdfeEncerrar_tpAmb, T1.mdfeEncerrar_codUfEncerramento, T1.mdfeEncerrar_codMunicEncerramento, T1.mdfeEncerrar_acao, T1.mdfeEncerrar_cStat, T1.mdfeEncerrar_motivo, T1.mdfeEncerrar_numProtocoloEncerramento, T1.mdfeEncerrar_dhRegEvento)
+    FROM (
+        SELECT 
+            T.id AS mdfeEncerrar_id, 
+            T.idEmitente AS mdfeEncerrar_idEmitente, 
+            T.chaveAcesso AS mdfeEncerrar_chaveAcesso, 
+            T.numProtocolo AS mdfeEncerrar_numProtocolo, 
+            T.tpAmb AS mdfeEncerrar_tpAmb, 
+            T.codUfEncerramento AS mdfeEncerrar_codUfEncerramento, 
+            T.codMunicEncerramento AS mdfeEncerrar_codMunicEncerramento, 
+            T.acao AS mdfeEncerrar_acao, 
+            T.cStat AS mdfeEncerrar_cStat, 
+            T.motivo AS mdfeEncerrar_motivo, 
+            T.numProtocoloEncerramento AS mdfeEncerrar_numProtocoloEncerramento, 
+            T.dhRegEvento AS mdfeEncerrar_dhRegEvento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeEncerrar AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.UnidadeMedidaNFse.
+        ///             The QueryView is associated with ZalroLixEntities.UnidadeMedidaNFse.
+        /// </summary>
+        private KeyValuePair<string, string> GetView666()
+        {
+            // This projects UnidadeMedidaNFse as id, descricao and codUnidade. A mismatch between
+            // this column list and the entity's properties is detected only when Entity Framework
+            // loads the views, not at compile time.
+            return new KeyValuePair<string, string>("ZalroLixEntities.UnidadeMedidaNFse", @"
+    SELECT VALUE -- Constructing UnidadeMedidaNFse
+        [ZalroLixModel.UnidadeMedidaNFse](T1.UnidadeMedidaNFse_id, T1.UnidadeMedidaNFse_descricao, T1.UnidadeMedidaNFse_codUnidade)
+    FROM (
+        SELECT 
+            T.id AS UnidadeMedidaNFse_id, 
+            T.descricao AS UnidadeMedidaNFse_descricao, 
+            T.codUnidade AS UnidadeMedidaNFse_codUnidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.UnidadeMedidaNFse AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.Servico.
+        ///             The QueryView is associated with ZalroLixEntities.Servico.
+        /// </summary>
+        private KeyValuePair<string, string> GetView667()
+        {
+            // This is the widest service projection, with seventeen positional arguments. When a
+            // property such as idnHabilitaCampoPrecoAppOSTransporte is added to Servico, it must
+            // be inserted here at the same position as in the model, or every later argument will
+            // bind to the wrong property.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Servico", @"
+    SELECT VALUE -- Constructing Servico
+        [ZalroLixModel.Servico](T1.Servico_id, T1.Servico_descricao, T1.Servico_idGrupoServico, T1.Servico_idGrupoFiscal, T1.Servico_unidadeMedida, T1.Servico_valorAVista, T1.Servico_valorAPrazo, T1.Servico_valorCusto, T1.Servico_dataBaixa, T1.Servico_qtdPadrao, T1.Servico_idServicoNFSe, T1.Servico_descricaoNFSe, T1.Servico_idnCalcularValorPeloTempoServico, T1.Servico_tempoMinimoServico, T1.Servico_dataUltimaAlteracao, T1.Servico_idnUtilizaNoApp, T1.Servico_idnHabilitaCampoPrecoAppOSTransporte)
+    FROM (
+        SELECT 
+            T.id AS Servico_id, 
+            T.descricao AS Servico_descricao, 
+            T.idGrupoServico AS Servico_idGrupoServico, 
+            T.idGrupoFiscal AS Servico_idGrupoFiscal, 
+            T.unidadeMedida AS Servico_unidadeMedida, 
+            T.valorAVista AS Servico_valorAVista, 
+            T.valorAPrazo AS Servico_valorAPrazo, 
+            T.valorCusto AS Servico_valorCusto, 
+            T.dataBaixa AS Servico_dataBaixa, 
+            T.qtdPadrao AS Servico_qtdPadrao, 
+            T.idServicoNFSe AS Servico_idServicoNFSe, 
+            T.descricaoNFSe AS Servico_descricaoNFSe, 
+            T.idnCalcularValorPeloTempoServico AS Servico_idnCalcularValorPeloTempoServico, 
+            T.tempoMinimoServico AS Servico_tempoMinimoServico, 
+            T.dataUltimaAlteracao AS Servico_dataUltimaAlteracao, 
+            T.idnUtilizaNoApp AS Servico_idnUtilizaNoApp, 
+            T.idnHabilitaCampoPrecoAppOSTransporte AS Servico_idnHabilitaCampoPrecoAppOSTransporte, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Servico AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.CondicaoPagamentoEspecifico.
+        ///             The QueryView is associated with ZalroLixEntities.CondicaoPagamentoEspecifico.
+        /// </summary>
+        private KeyValuePair<string, string> GetView668()
+        {
+            // This projects CondicaoPagamentoEspecifico as id, idCondicaoPagamento, ateDia and
+            // venceDia. The rows are read as stored, and no range check on the day values happens
+            // in this view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CondicaoPagamentoEspecifico", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoEspecifico
+        [ZalroLixModel.CondicaoPagamentoEspecifico](T1.CondicaoPagamentoEspecifico_id, T1.CondicaoPagamentoEspecifico_idCondicaoPagamento, T1.CondicaoPagamentoEspecifico_ateDia, T1.CondicaoPagamentoEspecifico_venceDia)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoEspecifico_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoEspecifico_idCondicaoPagamento, 
+            T.ateDia AS CondicaoPagamentoEspecifico_ateDia, 
+            T.venceDia AS CondicaoPagamentoEspecifico_venceDia, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoEspecifico AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.EnderecoParceiro.
+        ///             The QueryView is associated with ZalroLixEntities.EnderecoParceiro.
+        /// </summary>
+        private KeyValuePair<string, string> GetView669()
+        {
+            // This maps EnderecoParceiro with sixteen positional arguments. Delivery-specific
+            // fields such as cpfcnpjEntrega and ieEntrega are plain columns here, and idnPadrao is
+            // copied without any check that only one address per idParceiro carries it.
+            return new KeyValuePair<string, string>("ZalroLixEntities.EnderecoParceiro", @"
+    SELECT VALUE -- Constructing EnderecoParceiro
+        [ZalroLixModel.EnderecoParceiro](T1.EnderecoParceiro_id, T1.EnderecoParceiro_logradouro, T1.EnderecoParceiro_numero, T1.EnderecoParceiro_complemento, T1.EnderecoParceiro_bairro, T1.EnderecoParceiro_cep, T1.EnderecoParceiro_idCidade, T1.EnderecoParceiro_idParceiro, T1.EnderecoParceiro_tipoEndereco, T1.EnderecoParceiro_cpfcnpjEntrega, T1.EnderecoParceiro_tipoPessoaEntrega, T1.EnderecoParceiro_ieEntrega, T1.EnderecoParceiro_razaoSocial, T1.EnderecoParceiro_email, T1.EnderecoParceiro_telefone, T1.EnderecoParceiro_idnPadrao)
+    FROM (
+        SELECT 
+            T.id AS EnderecoParceiro_id, 
+            T.logradouro AS EnderecoParceiro_logradouro, 
+            T.numero AS EnderecoParceiro_numero, 
+            T.complemento AS EnderecoParceiro_complemento, 
+            T.bairro AS EnderecoParceiro_bairro, 
+            T.cep AS EnderecoParceiro_cep, 
+            T.idCidade AS EnderecoParceiro_idCidade, 
+            T.idParceiro AS EnderecoParceiro_idParceiro, 
+            T.tipoEndereco AS EnderecoParceiro_tipoEndereco, 
+            T.cpfcnpjEntrega AS EnderecoParceiro_cpfcnpjEntrega, 
+            T.tipoPessoaEntrega AS EnderecoParceiro_tipoPessoaEntrega, 
+            T.ieEntrega AS EnderecoParceiro_ieEntrega, 
+            T.razaoSocial AS EnderecoParceiro_razaoSocial, 
+            T.email AS EnderecoParceiro_email, 
+            T.telefone AS EnderecoParceiro_telefone, 
+            T.idnPadrao AS EnderecoParceiro_idnPadrao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EnderecoParceiro AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ContratoProduto.
+        ///             The QueryView is associated with ZalroLixEntities.ContratoProduto.
+        /// </summary>
+        private KeyValuePair<string, string> GetView670()
+        {
+            // This projects ContratoProduto with eight arguments. valorTotal is read from its own
+            // column and is not derived from quantidade and valorUnitario in this view, so the
+            // three can disagree if the stored data does.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ContratoProduto", @"
+    SELECT VALUE -- Constructing ContratoProduto
+        [ZalroLixModel.ContratoProduto](T1.ContratoProduto_id, T1.ContratoProduto_idContrato, T1.ContratoProduto_idProduto, T1.ContratoProduto_idProdutoClassificacao, T1.ContratoProduto_quantidade, T1.ContratoProduto_valorUnitario, T1.ContratoProduto_valorTotal, T1.ContratoProduto_valorLocacao)
+    FROM (
+        SELECT 
+            T.id AS ContratoProduto_id, 
+            T.idContrato AS ContratoProduto_idContrato, 
+            T.idProduto AS ContratoProduto_idProduto, 
+            T.idProdutoClassificacao AS ContratoProduto_idProdutoClassificacao, 
+            T.quantidade AS ContratoProduto_quantidade, 
+            T.valorUnitario AS ContratoProduto_valorUnitario, 
+            T.valorTotal AS ContratoProduto_valorTotal, 
+            T.valorLocacao AS ContratoProduto_valorLocacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ContratoProduto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.MaquinaProducaoProduto.
+        ///             The QueryView is associated with ZalroLixEntities.MaquinaProducaoProduto.
+        /// </summary>
+        private KeyValuePair<string, string> GetView671()
+        {
+            // This maps MaquinaProducaoProduto column for column in declared property order: id,
+            // descricao, larguraMaxima, refilePadrao, maximoFolhasPorBatida and refileMaximo.
+            return new KeyValuePair<string, string>("ZalroLixEntities.MaquinaProducaoProduto", @"
+    SELECT VALUE -- Constructing MaquinaProducaoProduto
+        [ZalroLixModel.MaquinaProducaoProduto](T1.MaquinaProducaoProduto_id, T1.MaquinaProducaoProduto_descricao, T1.MaquinaProducaoProduto_larguraMaxima, T1.MaquinaProducaoProduto_refilePadrao, T1.MaquinaProducaoProduto_maximoFolhasPorBatida, T1.MaquinaProducaoProduto_refileMaximo)
+    FROM (
+        SELECT 
+            T.id AS MaquinaProducaoProduto_id, 
+            T.descricao AS MaquinaProducaoProduto_descricao, 
+            T.larguraMaxima AS MaquinaProducaoProduto_larguraMaxima, 
+            T.refilePadrao AS MaquinaProducaoProduto_refilePadrao, 
+            T.maximoFolhasPorBatida AS MaquinaProducaoProduto_maximoFolhasPorBatida, 
+            T.refileMaximo AS MaquinaProducaoProduto_refileMaximo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MaquinaProducaoProduto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.TipoEstruturaCamadas.
+        ///             The QueryView is associated with ZalroLixEntities.TipoEstruturaCamadas.
+        /// </summary>
+        private KeyValuePair<string, string> GetView672()
+        {
+            // This projects TipoEstruturaCamadas with five arguments. sequenciaCamada is copied as
+            // stored, and the view imposes no ordering, so callers that need layer order must sort
+            // on it themselves.
+            return new KeyValuePair<string, string>("ZalroLixEntities.TipoEstruturaCamadas", @"
+    SELECT VALUE -- Constructing TipoEstruturaCamadas
+        [ZalroLixModel.TipoEstruturaCamadas](T1.TipoEstruturaCamadas_id, T1.TipoEstruturaCamadas_idTipoEstruturaPapel, T1.TipoEstruturaCamadas_idTipoCamadaPapel, T1.TipoEstruturaCamadas_gramaturaCamada, T1.TipoEstruturaCamadas_sequenciaCamada)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaCamadas_id, 
+            T.idTipoEstruturaPapel AS TipoEstruturaCamadas_idTipoEstruturaPapel, 
+            T.idTipoCamadaPapel AS TipoEstruturaCamadas_idTipoCamadaPapel, 
+            T.gramaturaCamada AS TipoEstruturaCamadas_gramaturaCamada, 
+            T.sequenciaCamada AS TipoEstruturaCamadas_sequenciaCamada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaCamadas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.TipoEstruturaPapel.
+        ///             The QueryView is associated with ZalroLixEntities.TipoEstruturaPapel.
+        /// </summary>
+        private KeyValuePair<string, string> GetView673()
+        {
+            // This maps TipoEstruturaPapel as id, descricao, idTipoOnda and gramatura. gramatura
+            // is read directly from the row and is not computed from the related layer rows.
+            return new KeyValuePair<string, string>("ZalroLixEntities.TipoEstruturaPapel", @"
+    SELECT VALUE -- Constructing TipoEstruturaPapel
+        [ZalroLixModel.TipoEstruturaPapel](T1.TipoEstruturaPapel_id, T1.TipoEstruturaPapel_descricao, T1.TipoEstruturaPapel_idTipoOnda, T1.TipoEstruturaPapel_gramatura)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaPapel_id, 
+            T.descricao AS TipoEstruturaPapel_descricao, 
+            T.idTipoOnda AS TipoEstruturaPapel_idTipoOnda, 
+            T.gramatura AS TipoEstruturaPapel_gramatura, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.TipoOndaPapel.
+        ///             The QueryView is associated with ZalroLixEntities.TipoOndaPapel.
+        /// </summary>
+        private KeyValuePair<string, string> GetView674()
+        {
+            // This projects TipoOndaPapel with four positional arguments. numeroCamadas is a
+            // stored value, and this view does not reconcile it with any other table.
+            return new KeyValuePair<string, string>("ZalroLixEntities.TipoOndaPapel", @"
+    SELECT VALUE -- Constructing TipoOndaPapel
+        [ZalroLixModel.TipoOndaPapel](T1.TipoOndaPapel_id, T1.TipoOndaPapel_descricao, T1.TipoOndaPapel_numeroCamadas, T1.TipoOndaPapel_tipoOnda)
+    FROM (
+        SELECT 
+            T.id AS TipoOndaPapel_id, 
+            T.descricao AS TipoOndaPapel_descricao, 
+            T.numeroCamadas AS TipoOndaPapel_numeroCamadas, 
+            T.tipoOnda AS TipoOndaPapel_tipoOnda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoOndaPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.TipoPapel.
+        ///             The QueryView is associated with ZalroLixEntities.TipoPapel.
+        /// </summary>
+        private KeyValuePair<string, string> GetView675()
+        {
+            // This maps TipoPapel as only id and descricao. The inner query still aliases each
+            // column with the TipoPapel_ prefix that the constructor expects.
+            return new KeyValuePair<string, string>("ZalroLixEntities.TipoPapel", @"
+    SELECT VALUE -- Constructing TipoPapel
+        [ZalroLixModel.TipoPapel](T1.TipoPapel_id, T1.TipoPapel_descricao)
+    FROM (
+        SELECT 
+            T.id AS TipoPapel_id, 
+            T.descricao AS TipoPapel_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ProdutoEmitente.
+        ///             The QueryView is associated with ZalroLixEntities.ProdutoEmitente.
+        /// </summary>
+        private KeyValuePair<string, string> GetView676()
+        {
+            // This projects ProdutoEmitente with five arguments. The id column and
+            // idProdutoEmitente are separate columns, and their positions must not be swapped,
+            // since both are passed as keys.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoEmitente", @"
+    SELECT VALUE -- Constructing ProdutoEmitente
+        [ZalroLixModel.ProdutoEmitente](T1.ProdutoEmitente_id, T1.ProdutoEmitente_idFilial, T1.ProdutoEmitente_idProduto, T1.ProdutoEmitente_idProdutoClassificacao, T1.ProdutoEmitente_idProdutoEmitente)
+    FROM (
+        SELECT 
+            T.id AS ProdutoEmitente_id, 
+            T.idFilial AS ProdutoEmitente_idFilial, 
+            T.idProduto AS ProdutoEmitente_idProduto, 
+            T.idProdutoClassificacao AS ProdutoEmitente_idProdutoClassificacao, 
+            T.idProdutoEmitente AS ProdutoEmitente_idProdutoEmitente, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoEmitente AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.FaturaDocumento.
+        ///             The QueryView is associated with ZalroLixEntities.FaturaDocumento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView677()
+        {
+            // This maps FaturaDocumento with nine positional arguments, including fileStream. The
+            // whole stored content is therefore loaded with each entity that this view
+            // materializes. hashMD5 is copied as stored and is not recomputed here.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaDocumento", @"
+    SELECT VALUE -- Constructing FaturaDocumento
+        [ZalroLixModel.FaturaDocumento](T1.FaturaDocumento_id, T1.FaturaDocumento_idFatura, T1.FaturaDocumento_tipoDocto, T1.FaturaDocumento_extensao, T1.FaturaDocumento_nomeArquivo, T1.FaturaDocumento_fileGuid, T1.FaturaDocumento_fileStream, T1.FaturaDocumento_dataGravacao, T1.FaturaDocumento_hashMD5)
+    FROM (
+        SELECT 
+            T.id AS FaturaDocumento_id, 
+            T.idFatura AS FaturaDocumento_idFatura, 
+            T.tipoDocto AS FaturaDocumento_tipoDocto, 
+            T.extensao AS FaturaDocumento_extensao, 
+            T.nomeArquivo AS FaturaDocumento_nomeArquivo, 
+            T.fileGuid AS FaturaDocumento_fileGuid, 
+            T.fileStream AS FaturaDocumento_fileStream, 
+            T.dataGravacao AS FaturaDocumento_dataGravacao, 
+            T.hashMD5 AS FaturaDocumento_hashMD5, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaDocumento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ProdutoComplemento.
+        ///             The QueryView is associated with ZalroLixEntities.ProdutoComplemento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView678()
+        {
+            // This projects ProdutoComplemento as id, descricao, valor and dataUltimaAlteracao, in
+            // the declared order of the entity's properties.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoComplemento", @"
+    SELECT VALUE -- Constructing ProdutoComplemento
+        [ZalroLixModel.ProdutoComplemento](T1.ProdutoComplemento_id, T1.ProdutoComplemento_descricao, T1.ProdutoComplemento_valor, T1.ProdutoComplemento_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplemento_id, 
+            T.descricao AS ProdutoComplemento_descricao, 
+            T.valor AS ProdutoComplemento_valor, 
+            T.dataUltimaAlteracao AS ProdutoComplemento_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplemento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ProdutoComplementoGrupo.
+        ///             The QueryView is associated with ZalroLixEntities.ProdutoComplementoGrupo.
+        /// </summary>
+        private KeyValuePair<string, string> GetView679()
+        {
+            // This maps the ProdutoComplementoGrupo link rows. No uniqueness is enforced here, so
+            // duplicate pairs in the store would appear as separate entities with different id
+            // values.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoComplementoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoComplementoGrupo
+        [ZalroLixModel.ProdutoComplementoGrupo](T1.ProdutoComplementoGrupo_id, T1.ProdutoComplementoGrupo_idProdutoComplemento, T1.ProdutoComplementoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplementoGrupo_id, 
+            T.idProdutoComplemento AS ProdutoComplementoGrupo_idProdutoComplemento, 
+            T.idProdutoGrupo AS ProdutoComplementoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplementoGrupo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ProdutoObservacao.
+        ///             The QueryView is associated with ZalroLixEntities.ProdutoObservacao.
+        /// </summary>
+        private KeyValuePair<string, string> GetView680()
+        {
+            // This projects ProdutoObservacao as id, descricao and dataUltimaAlteracao, a
+            // one-to-one copy of the table.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoObservacao", @"
+    SELECT VALUE -- Constructing ProdutoObservacao
+        [ZalroLixModel.ProdutoObservacao](T1.ProdutoObservacao_id, T1.ProdutoObservacao_descricao, T1.ProdutoObservacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacao_id, 
+            T.descricao AS ProdutoObservacao_descricao, 
+            T.dataUltimaAlteracao AS ProdutoObservacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoObservacao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.ProdutoObservacaoGrupo.
+        ///             The QueryView is associated with ZalroLixEntities.ProdutoObservacaoGrupo.
+        /// </summary>
+        private KeyValuePair<string, string> GetView681()
+        {
+            // This maps the ProdutoObservacaoGrupo link rows with the same three-column shape as
+            // ProdutoComplementoGrupo. Each view is keyed by its own set name, so the two must not
+            // share a key.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoObservacaoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoObservacaoGrupo
+        [ZalroLixModel.ProdutoObservacaoGrupo](T1.ProdutoObservacaoGrupo_id, T1.ProdutoObservacaoGrupo_idProdutoObservacao, T1.ProdutoObservacaoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacaoGrupo_id, 
+            T.idProdutoObservacao AS ProdutoObservacaoGrupo_idProdutoObservacao, 
+            T.idProdutoGrupo AS ProdutoObservacaoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoObservacaoGrupo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Gets the view for the extent ZalroLixModelStoreContainer.PedidoProdutoComplemento.
+        ///             The QueryView is associated with ZalroLixEntities.PedidoProdutoComplemento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView682()
+        {
+            // This projects PedidoProdutoComplemento with five arguments. The descricao and valor
+            // here are the row's own stored columns, so they keep whatever was saved with the
+            // order line even if the linked ProdutoComplemento changes later.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoComplemento", @"
+    SELECT VALUE -- Constructing PedidoProdutoComplemento
+        [ZalroLixModel.PedidoProdutoComplemento](T1.PedidoProdutoComplemento_id, T1.PedidoProdutoComplemento_idPedidoProduto, T1.PedidoProdutoComplemento_idProdutoComplemento, T1.PedidoProdutoComplemento_descricao, T1.PedidoProdutoComplemento_valor)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoComplemento_id, 
+            T.idPedidoProduto AS PedidoProdutoComplemento_idPedidoProduto, 
+            T.idProdutoComplemento AS PedidoProdutoComplemento_idProdutoComplemento, 
+            T.descricao AS PedidoProdutoComplemento_descricao, 
+            T.valor AS PedidoProdutoComplemento_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoComplemento AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,515 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+
+    public sealed partial class ViewsForBaseEntitySets3E883BACFD0EF2D4242B63D378C10251AA67B451FDDF96560C372609F32BA389 : EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewNNN method returns one precompiled Entity SQL view. The key names the
+        /// conceptual entity set in the ZalroLixEntities container, and the value is the query
+        /// that builds that entity from the store table of the same name in
+        /// ZalroLixModelStoreContainer. The view must stay in step with the model and mapping.
+        /// If a column is renamed, added or dropped in the model without regenerating these views,
+        /// the mapping check fails when the context loads them.
+        /// </summary>
+        private KeyValuePair<string, string> GetView544()
+        {
+            // The arguments in the constructor call are positional, so their order must match the
+            // property order of mdfeTotalizadores in the conceptual model. Here idNotaFiscal is
+            // the first argument, and this view has no separate id column.
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeTotalizadores", @"
+    SELECT VALUE -- Constructing mdfeTotalizadores
+        [ZalroLixModel.mdfeTotalizadores](T1.mdfeTotalizadores_idNotaFiscal, T1.mdfeTotalizadores_qtdCTeRelacionados, T1.mdfeTotalizadores_qtdCtRelacionados, T1.mdfeTotalizadores_qtdNFeRelacionados, T1.mdfeTotalizadores_qtdNfRelacionados, T1.mdfeTotalizadores_qtdMDFeRelacionados, T1.mdfeTotalizadores_valorTotalCarga, T1.mdfeTotalizadores_codUnidadeMedida, T1.mdfeTotalizadores_pesoBrutoTotalCarga)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS mdfeTotalizadores_idNotaFiscal, 
+            T.qtdCTeRelacionados AS mdfeTotalizadores_qtdCTeRelacionados, 
+            T.qtdCtRelacionados AS mdfeTotalizadores_qtdCtRelacionados, 
+            T.qtdNFeRelacionados AS mdfeTotalizadores_qtdNFeRelacionados, 
+            T.qtdNfRelacionados AS mdfeTotalizadores_qtdNfRelacionados, 
+            T.qtdMDFeRelacionados AS mdfeTotalizadores_qtdMDFeRelacionados, 
+            T.valorTotalCarga AS mdfeTotalizadores_valorTotalCarga, 
+            T.codUnidadeMedida AS mdfeTotalizadores_codUnidadeMedida, 
+            T.pesoBrutoTotalCarga AS mdfeTotalizadores_pesoBrutoTotalCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeTotalizadores AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps the mdfeMrMotoristas table. It follows the same pattern, with four
+        /// positional columns starting from id.
+        /// </summary>
+        private KeyValuePair<string, string> GetView545()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeMrMotoristas", @"
+    SELECT VALUE -- Constructing mdfeMrMotoristas
+        [ZalroLixModel.mdfeMrMotoristas](T1.mdfeMrMotoristas_id, T1.mdfeMrMotoristas_idModalRodoviario, T1.mdfeMrMotoristas_nome, T1.mdfeMrMotoristas_cpf)
+    FROM (
+        SELECT 
+            T.id AS mdfeMrMotoristas_id, 
+            T.idModalRodoviario AS mdfeMrMotoristas_idModalRodoviario, 
+            T.nome AS mdfeMrMotoristas_nome, 
+            T.cpf AS mdfeMrMotoristas_cpf, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeMrMotoristas AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// The arguments for mdfeMrValePedagio come in the order id, idModalRodoviario, the two
+        /// CNPJ columns, numeroComprovanteCompra, valorVale and tipoVale. The cteMrValePedagio view
+        /// further down uses a different order and has no tipoVale column, so the two views cannot
+        /// be swapped for each other.
+        /// </summary>
+        private KeyValuePair<string, string> GetView546()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeMrValePedagio", @"
+    SELECT VALUE -- Constructing mdfeMrValePedagio
+        [ZalroLixModel.mdfeMrValePedagio](T1.mdfeMrValePedagio_id, T1.mdfeMrValePedagio_idModalRodoviario, T1.mdfeMrValePedagio_cnpjFornecedorVale, T1.mdfeMrValePedagio_cnpjResponsavelPgtoVale, T1.mdfeMrValePedagio_numeroComprovanteCompra, T1.mdfeMrValePedagio_valorVale, T1.mdfeMrValePedagio_tipoVale)
+    FROM (
+        SELECT 
+            T.id AS mdfeMrValePedagio_id, 
+            T.idModalRodoviario AS mdfeMrValePedagio_idModalRodoviario, 
+            T.cnpjFornecedorVale AS mdfeMrValePedagio_cnpjFornecedorVale, 
+            T.cnpjResponsavelPgtoVale AS mdfeMrValePedagio_cnpjResponsavelPgtoVale, 
+            T.numeroComprovanteCompra AS mdfeMrValePedagio_numeroComprovanteCompra, 
+            T.valorVale AS mdfeMrValePedagio_valorVale, 
+            T.tipoVale AS mdfeMrValePedagio_tipoVale, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeMrValePedagio AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps mdfeInfDocumentos one to one. Its three columns are id, idNotaFiscal and
+        /// informacoes.
+        /// </summary>
+        private KeyValuePair<string, string> GetView547()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeInfDocumentos", @"
+    SELECT VALUE -- Constructing mdfeInfDocumentos
+        [ZalroLixModel.mdfeInfDocumentos](T1.mdfeInfDocumentos_id, T1.mdfeInfDocumentos_idNotaFiscal, T1.mdfeInfDocumentos_informacoes)
+    FROM (
+        SELECT 
+            T.id AS mdfeInfDocumentos_id, 
+            T.idNotaFiscal AS mdfeInfDocumentos_idNotaFiscal, 
+            T.informacoes AS mdfeInfDocumentos_informacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeInfDocumentos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view for mdfeInclusaoCondutor lists idMotorista last, after the XML columns. The
+        /// constructor order has to follow the model property order and does not have to follow the
+        /// table's column order.
+        /// </summary>
+        private KeyValuePair<string, string> GetView548()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeInclusaoCondutor", @"
+    SELECT VALUE -- Constructing mdfeInclusaoCondutor
+        [ZalroLixModel.mdfeInclusaoCondutor](T1.mdfeInclusaoCondutor_id, T1.mdfeInclusaoCondutor_idNotaFiscal, T1.mdfeInclusaoCondutor_nomeCondutor, T1.mdfeInclusaoCondutor_cpfCondutor, T1.mdfeInclusaoCondutor_verAplicativo, T1.mdfeInclusaoCondutor_cStat, T1.mdfeInclusaoCondutor_dscMotivo, T1.mdfeInclusaoCondutor_dataRegEvento, T1.mdfeInclusaoCondutor_numSeqEvento, T1.mdfeInclusaoCondutor_xmlEnvio, T1.mdfeInclusaoCondutor_xmlDistribuicao, T1.mdfeInclusaoCondutor_idMotorista)
+    FROM (
+        SELECT 
+            T.id AS mdfeInclusaoCondutor_id, 
+            T.idNotaFiscal AS mdfeInclusaoCondutor_idNotaFiscal, 
+            T.nomeCondutor AS mdfeInclusaoCondutor_nomeCondutor, 
+            T.cpfCondutor AS mdfeInclusaoCondutor_cpfCondutor, 
+            T.verAplicativo AS mdfeInclusaoCondutor_verAplicativo, 
+            T.cStat AS mdfeInclusaoCondutor_cStat, 
+            T.dscMotivo AS mdfeInclusaoCondutor_dscMotivo, 
+            T.dataRegEvento AS mdfeInclusaoCondutor_dataRegEvento, 
+            T.numSeqEvento AS mdfeInclusaoCondutor_numSeqEvento, 
+            T.xmlEnvio AS mdfeInclusaoCondutor_xmlEnvio, 
+            T.xmlDistribuicao AS mdfeInclusaoCondutor_xmlDistribuicao, 
+            T.idMotorista AS mdfeInclusaoCondutor_idMotorista, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeInclusaoCondutor AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps mdfeMunicipioCarrega one to one. Its three columns are id, idNotaFiscal
+        /// and idCidade.
+        /// </summary>
+        private KeyValuePair<string, string> GetView549()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeMunicipioCarrega", @"
+    SELECT VALUE -- Constructing mdfeMunicipioCarrega
+        [ZalroLixModel.mdfeMunicipioCarrega](T1.mdfeMunicipioCarrega_id, T1.mdfeMunicipioCarrega_idNotaFiscal, T1.mdfeMunicipioCarrega_idCidade)
+    FROM (
+        SELECT 
+            T.id AS mdfeMunicipioCarrega_id, 
+            T.idNotaFiscal AS mdfeMunicipioCarrega_idNotaFiscal, 
+            T.idCidade AS mdfeMunicipioCarrega_idCidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeMunicipioCarrega AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps cteDuplicata one to one. Its five columns run from id to valor.
+        /// </summary>
+        private KeyValuePair<string, string> GetView550()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteDuplicata", @"
+    SELECT VALUE -- Constructing cteDuplicata
+        [ZalroLixModel.cteDuplicata](T1.cteDuplicata_id, T1.cteDuplicata_idNotaFiscal, T1.cteDuplicata_numero, T1.cteDuplicata_dataVencimento, T1.cteDuplicata_valor)
+    FROM (
+        SELECT 
+            T.id AS cteDuplicata_id, 
+            T.idNotaFiscal AS cteDuplicata_idNotaFiscal, 
+            T.numero AS cteDuplicata_numero, 
+            T.dataVencimento AS cteDuplicata_dataVencimento, 
+            T.valor AS cteDuplicata_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteDuplicata AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps cteFatura one to one. It carries valorOriginal, valorDesconto and
+        /// valorLiquido as three separate stored columns, and the view computes none of them.
+        /// </summary>
+        private KeyValuePair<string, string> GetView551()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteFatura", @"
+    SELECT VALUE -- Constructing cteFatura
+        [ZalroLixModel.cteFatura](T1.cteFatura_id, T1.cteFatura_idNotaFiscal, T1.cteFatura_numero, T1.cteFatura_valorOriginal, T1.cteFatura_valorDesconto, T1.cteFatura_valorLiquido)
+    FROM (
+        SELECT 
+            T.id AS cteFatura_id, 
+            T.idNotaFiscal AS cteFatura_idNotaFiscal, 
+            T.numero AS cteFatura_numero, 
+            T.valorOriginal AS cteFatura_valorOriginal, 
+            T.valorDesconto AS cteFatura_valorDesconto, 
+            T.valorLiquido AS cteFatura_valorLiquido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteFatura AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps cteMrLacres one to one. Its three columns are id, idModalRodoviario and
+        /// numeroLacre.
+        /// </summary>
+        private KeyValuePair<string, string> GetView552()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrLacres", @"
+    SELECT VALUE -- Constructing cteMrLacres
+        [ZalroLixModel.cteMrLacres](T1.cteMrLacres_id, T1.cteMrLacres_idModalRodoviario, T1.cteMrLacres_numeroLacre)
+    FROM (
+        SELECT 
+            T.id AS cteMrLacres_id, 
+            T.idModalRodoviario AS cteMrLacres_idModalRodoviario, 
+            T.numeroLacre AS cteMrLacres_numeroLacre, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrLacres AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// In the cteMrValePedagio view, numeroComprovanteCompra comes before
+        /// cnpjResponsavelPgtoVale, which is the reverse of the mdfe view. The positions must
+        /// follow this entity's own property order.
+        /// </summary>
+        private KeyValuePair<string, string> GetView553()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrValePedagio", @"
+    SELECT VALUE -- Constructing cteMrValePedagio
+        [ZalroLixModel.cteMrValePedagio](T1.cteMrValePedagio_id, T1.cteMrValePedagio_idModalRodoviario, T1.cteMrValePedagio_cnpjFornecedorVale, T1.cteMrValePedagio_numeroComprovanteCompra, T1.cteMrValePedagio_cnpjResponsavelPgtoVale, T1.cteMrValePedagio_valorVale)
+    FROM (
+        SELECT 
+            T.id AS cteMrValePedagio_id, 
+            T.idModalRodoviario AS cteMrValePedagio_idModalRodoviario, 
+            T.cnpjFornecedorVale AS cteMrValePedagio_cnpjFornecedorVale, 
+            T.numeroComprovanteCompra AS cteMrValePedagio_numeroComprovanteCompra, 
+            T.cnpjResponsavelPgtoVale AS cteMrValePedagio_cnpjResponsavelPgtoVale, 
+            T.valorVale AS cteMrValePedagio_valorVale, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrValePedagio AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps cteProdutosPerigosos one to one. Its ten columns run from id to unMedida.
+        /// </summary>
+        private KeyValuePair<string, string> GetView554()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteProdutosPerigosos", @"
+    SELECT VALUE -- Constructing cteProdutosPerigosos
+        [ZalroLixModel.cteProdutosPerigosos](T1.cteProdutosPerigosos_id, T1.cteProdutosPerigosos_idNotaFiscal, T1.cteProdutosPerigosos_numeroONU, T1.cteProdutosPerigosos_nomeApropriadoProduto, T1.cteProdutosPerigosos_classeRisco, T1.cteProdutosPerigosos_grupoEmbalagem, T1.cteProdutosPerigosos_qtdTotalProduto, T1.cteProdutosPerigosos_qtdTipoVolumes, T1.cteProdutosPerigosos_pontoFulgor, T1.cteProdutosPerigosos_unMedida)
+    FROM (
+        SELECT 
+            T.id AS cteProdutosPerigosos_id, 
+            T.idNotaFiscal AS cteProdutosPerigosos_idNotaFiscal, 
+            T.numeroONU AS cteProdutosPerigosos_numeroONU, 
+            T.nomeApropriadoProduto AS cteProdutosPerigosos_nomeApropriadoProduto, 
+            T.classeRisco AS cteProdutosPerigosos_classeRisco, 
+            T.grupoEmbalagem AS cteProdutosPerigosos_grupoEmbalagem, 
+            T.qtdTotalProduto AS cteProdutosPerigosos_qtdTotalProduto, 
+            T.qtdTipoVolumes AS cteProdutosPerigosos_qtdTipoVolumes, 
+            T.pontoFulgor AS cteProdutosPerigosos_pontoFulgor, 
+            T.unMedida AS cteProdutosPerigosos_unMedida, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteProdutosPerigosos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps cteVeiculosNovos one to one. Its eight columns run from id to
+        /// valorUnitarioFrete.
+        /// </summary>
+        private KeyValuePair<string, string> GetView555()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteVeiculosNovos", @"
+    SELECT VALUE -- Constructing cteVeiculosNovos
+        [ZalroLixModel.cteVeiculosNovos](T1.cteVeiculosNovos_id, T1.cteVeiculosNovos_idNotaFiscal, T1.cteVeiculosNovos_chassi, T1.cteVeiculosNovos_corVeiculo, T1.cteVeiculosNovos_descricaoCor, T1.cteVeiculosNovos_codigoMarcaModelo, T1.cteVeiculosNovos_valorUnitarioVeiculo, T1.cteVeiculosNovos_valorUnitarioFrete)
+    FROM (
+        SELECT 
+            T.id AS cteVeiculosNovos_id, 
+            T.idNotaFiscal AS cteVeiculosNovos_idNotaFiscal, 
+            T.chassi AS cteVeiculosNovos_chassi, 
+            T.corVeiculo AS cteVeiculosNovos_corVeiculo, 
+            T.descricaoCor AS cteVeiculosNovos_descricaoCor, 
+            T.codigoMarcaModelo AS cteVeiculosNovos_codigoMarcaModelo, 
+            T.valorUnitarioVeiculo AS cteVeiculosNovos_valorUnitarioVeiculo, 
+            T.valorUnitarioFrete AS cteVeiculosNovos_valorUnitarioFrete, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteVeiculosNovos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps CentroCusto one to one. It has three columns: id, descricao and
+        /// idnBaixado.
+        /// </summary>
+        private KeyValuePair<string, string> GetView556()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.CentroCusto", @"
+    SELECT VALUE -- Constructing CentroCusto
+        [ZalroLixModel.CentroCusto](T1.CentroCusto_id, T1.CentroCusto_descricao, T1.CentroCusto_idnBaixado)
+    FROM (
+        SELECT 
+            T.id AS CentroCusto_id, 
+            T.descricao AS CentroCusto_descricao, 
+            T.idnBaixado AS CentroCusto_idnBaixado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CentroCusto AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps FaturaCentroCusto one to one. It stores both idnPercentualValor and valor
+        /// as table columns, and the view derives neither of them.
+        /// </summary>
+        private KeyValuePair<string, string> GetView557()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaCentroCusto", @"
+    SELECT VALUE -- Constructing FaturaCentroCusto
+        [ZalroLixModel.FaturaCentroCusto](T1.FaturaCentroCusto_id, T1.FaturaCentroCusto_idFatura, T1.FaturaCentroCusto_idCentroCusto, T1.FaturaCentroCusto_idnPercentualValor, T1.FaturaCentroCusto_valor)
+    FROM (
+        SELECT 
+            T.id AS FaturaCentroCusto_id, 
+            T.idFatura AS FaturaCentroCusto_idFatura, 
+            T.idCentroCusto AS FaturaCentroCusto_idCentroCusto, 
+            T.idnPercentualValor AS FaturaCentroCusto_idnPercentualValor, 
+            T.valor AS FaturaCentroCusto_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaCentroCusto AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// The views for cteObservacoesContribuinte and cteObservacoesFisco have identical column
+        /// shapes. They differ only in the entity set and the store table they name.
+        /// </summary>
+        private KeyValuePair<string, string> GetView558()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteObservacoesContribuinte", @"
+    SELECT VALUE -- Constructing cteObservacoesContribuinte
+        [ZalroLixModel.cteObservacoesContribuinte](T1.cteObservacoesContribuinte_id, T1.cteObservacoesContribuinte_idNotaFiscal, T1.cteObservacoesContribuinte_identificacaoCampo, T1.cteObservacoesContribuinte_observacao)
+    FROM (
+        SELECT 
+            T.id AS cteObservacoesContribuinte_id, 
+            T.idNotaFiscal AS cteObservacoesContribuinte_idNotaFiscal, 
+            T.identificacaoCampo AS cteObservacoesContribuinte_identificacaoCampo, 
+            T.observacao AS cteObservacoesContribuinte_observacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteObservacoesContribuinte AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps cteObservacoesFisco one to one. It has the same four columns as the
+        /// contribuinte view.
+        /// </summary>
+        private KeyValuePair<string, string> GetView559()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteObservacoesFisco", @"
+    SELECT VALUE -- Constructing cteObservacoesFisco
+        [ZalroLixModel.cteObservacoesFisco](T1.cteObservacoesFisco_id, T1.cteObservacoesFisco_idNotaFiscal, T1.cteObservacoesFisco_identificacaoCampo, T1.cteObservacoesFisco_observacao)
+    FROM (
+        SELECT 
+            T.id AS cteObservacoesFisco_id, 
+            T.idNotaFiscal AS cteObservacoesFisco_idNotaFiscal, 
+            T.identificacaoCampo AS cteObservacoesFisco_identificacaoCampo, 
+            T.observacao AS cteObservacoesFisco_observacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteObservacoesFisco AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// NFseServico is keyed by idNotaFiscal and has no id column. Its fifteen positional
+        /// arguments must match the model property order.
+        /// </summary>
+        private KeyValuePair<string, string> GetView560()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFseServico", @"
+    SELECT VALUE -- Constructing NFseServico
+        [ZalroLixModel.NFseServico](T1.NFseServico_idNotaFiscal, T1.NFseServico_numero, T1.NFseServico_situacao, T1.NFseServico_valorTotal, T1.NFseServico_valorDesconto, T1.NFseServico_valorIR, T1.NFseServico_valorINSS, T1.NFseServico_valorContribuicaoSocial, T1.NFseServico_valorRPS, T1.NFseServico_valorPIS, T1.NFseServico_valorCofins, T1.NFseServico_observacao, T1.NFseServico_valorOutrasRetencoes, T1.NFseServico_idnNaoDestacarPisCofins, T1.NFseServico_idnNaoEnviarPisCofinsNoRPS)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFseServico_idNotaFiscal, 
+            T.numero AS NFseServico_numero, 
+            T.situacao AS NFseServico_situacao, 
+            T.valorTotal AS NFseServico_valorTotal, 
+            T.valorDesconto AS NFseServico_valorDesconto, 
+            T.valorIR AS NFseServico_valorIR, 
+            T.valorINSS AS NFseServico_valorINSS, 
+            T.valorContribuicaoSocial AS NFseServico_valorContribuicaoSocial, 
+            T.valorRPS AS NFseServico_valorRPS, 
+            T.valorPIS AS NFseServico_valorPIS, 
+            T.valorCofins AS NFseServico_valorCofins, 
+            T.observacao AS NFseServico_observacao, 
+            T.valorOutrasRetencoes AS NFseServico_valorOutrasRetencoes, 
+            T.idnNaoDestacarPisCofins AS NFseServico_idnNaoDestacarPisCofins, 
+            T.idnNaoEnviarPisCofinsNoRPS AS NFseServico_idnNaoEnviarPisCofinsNoRPS, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFseServico AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// The set named NFSeServicos uses a capital S in NFSe, unlike NFseServico and NFseItens.
+        /// Entity Set names here are case sensitive, so the key must be kept exactly as written.
+        /// </summary>
+        private KeyValuePair<string, string> GetView561()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFSeServicos", @"
+    SELECT VALUE -- Constructing NFSeServicos
+        [ZalroLixModel.NFSeServicos](T1.NFSeServicos_id, T1.NFSeServicos_codigoItem, T1.NFSeServicos_descricao, T1.NFSeServicos_codigoItemMunicipio, T1.NFSeServicos_aliquotaServico, T1.NFSeServicos_tributaMunicipioPrestador, T1.NFSeServicos_codigoCNAE, T1.NFSeServicos_idUnidadeMedidaNFse, T1.NFSeServicos_idFilial, T1.NFSeServicos_codSituacaoTributaria, T1.NFSeServicos_idnBaixa, T1.NFSeServicos_descricaoPadraoNFSe)
+    FROM (
+        SELECT 
+            T.id AS NFSeServicos_id, 
+            T.codigoItem AS NFSeServicos_codigoItem, 
+            T.descricao AS NFSeServicos_descricao, 
+            T.codigoItemMunicipio AS NFSeServicos_codigoItemMunicipio, 
+            T.aliquotaServico AS NFSeServicos_aliquotaServico, 
+            T.tributaMunicipioPrestador AS NFSeServicos_tributaMunicipioPrestador, 
+            T.codigoCNAE AS NFSeServicos_codigoCNAE, 
+            T.idUnidadeMedidaNFse AS NFSeServicos_idUnidadeMedidaNFse, 
+            T.idFilial AS NFSeServicos_idFilial, 
+            T.codSituacaoTributaria AS NFSeServicos_codSituacaoTributaria, 
+            T.idnBaixa AS NFSeServicos_idnBaixa, 
+            T.descricaoPadraoNFSe AS NFSeServicos_descricaoPadraoNFSe, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFSeServicos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This view maps NFseGenericos one to one. Its four columns are id, idNotaFiscal, titulo
+        /// and descricao.
+        /// </summary>
+        private KeyValuePair<string, string> GetView562()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFseGenericos", @"
+    SELECT VALUE -- Constructing NFseGenericos
+        [ZalroLixModel.NFseGenericos](T1.NFseGenericos_id, T1.NFseGenericos_idNotaFiscal, T1.NFseGenericos_titulo, T1.NFseGenericos_descricao)
+    FROM (
+        SELECT 
+            T.id AS NFseGenericos_id, 
+            T.idNotaFiscal AS NFseGenericos_idNotaFiscal, 
+            T.titulo AS NFseGenericos_titulo, 
+            T.descricao AS NFseGenericos_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFseGenericos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// The view for NFseItens has 43 columns. It is built with a StringBuilder instead of being
+        /// returned as a single literal like the smaller views.
+        /// </summary>
+        private KeyValuePair<string, string> GetView563()
+        {
+            // StringBuilder capacity is only a starting size; the appended text may exceed 4095
+            // characters and the builder grows as needed.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(4095);
+            // The view is appended as two verbatim literals joined with +, and the split falls
+            // inside the column name pisValorBaseCalc. The pieces must join with no added
+            // characters, because any space or line break at the seam would break the name and the
+            // view would fail to parse.
+            builder.Append(@"
+    SELECT VALUE -- Constructing NFseItens
+        [ZalroLixModel.NFseItens](T1.NFseItens_id, T1.NFseItens_idNotaFiscal, T1.NFseItens_idServico, T1.NFseItens_tributaMunicipioPrestador, T1.NFseItens_codCidadeServicoPrestado, T1.NFseItens_codUnidade, T1.NFseItens_quantidadeUnidade, T1.NFseItens_valorUnitario, T1.NFseItens_codigoItemListaServico, T1.NFseItens_descricao, T1.NFseItens_aliquotaItemListaServico, T1.NFseItens_codSituacaoTributaria, T1.NFseItens_valorTributavel, T1.NFseItens_valorDeducao, T1.NFseItens_valorISSRF, T1.NFseItens_descricaoServico, T1.NFseItens_valorDescontoCondicionado, T1.NFseItens_valorDescontoIncondicionado, T1.NFseItens_valorBaseCalculo, T1.NFseItens_codigoItemMunicipio, T1.NFseItens_codigoCNAE, T1.NFseItens_pisCst, T1.NFseItens_pisValorBaseCalc, T1.NFseItens_pisAliq, T1.NFseItens_pisValor, T1.NFseItens_cofinsCst, T1.NFseItens_cofinsValorBaseCalc, T1.NFseItens_cofinsAliq, T1.NFseItens_cofinsValor, T1.NFseItens_irAliq, T1.NFseItens_irValor, T1.NFseItens_inssAliq, T1.NFseItens_inssValor, T1.NFseItens_csllAliq, T1.NFseItens_csllValor, T1.NFseItens_idOrdemServico, T1.NFseItens_idOrdemServicoServico, T1.NFseItens_justificativaDeducao, T1.NFseItens_tipoBenefMunicipal, T1.NFseItens_idBenefMunicipal, T1.NFseItens_valorRedBCBenefMunicipal, T1.NFseItens_percRedBCBenefMunicipal, T1.NFseItens_percRedBCInss)
+    FROM (
+        SELECT 
+            T.id AS NFseItens_id, 
+            T.idNotaFiscal AS NFseItens_idNotaFiscal, 
+            T.idServico AS NFseItens_idServico, 
+            T.tributaMunicipioPrestador AS NFseItens_tributaMunicipioPrestador, 
+            T.codCidadeServicoPrestado AS NFseItens_codCidadeServicoPrestado, 
+            T.codUnidade AS NFseItens_codUnidade, 
+            T.quantidadeUnidade AS NFseItens_quantidadeUnidade, 
+            T.valorUnitario AS NFseItens_valorUnitario, 
+            T.codigoItemListaServico AS NFseItens_codigoItemListaServico, 
+            T.descricao AS NFseItens_descricao, 
+            T.aliquotaItemListaServico AS NFseItens_aliquotaItemListaServico, 
+            T.codSituacaoTributaria AS NFseItens_codSituacaoTributaria, 
+            T.valorTributavel AS NFseItens_valorTributavel, 
+            T.valorDeducao AS NFseItens_valorDeducao, 
+            T.valorISSRF AS NFseItens_valorISSRF, 
+            T.descricaoServico AS NFseItens_descricaoServico, 
+            T.valorDescontoCondicionado AS NFseItens_valorDescontoCondicionado, 
+            T.valorDescontoIncondicionado AS NFseItens_valorDescontoIncondicionado, 
+            T.valorBaseCalculo AS NFseItens_valorBaseCalculo, 
+            T.codigoItemMunicipio AS NFseItens_codigoItemMunicipio, 
+            T.codigoCNAE AS NFseItens_codigoCNAE, 
+            T.pisCst AS NFseItens_pisCst, 
+            T.pisValorBaseCal" +
+                  @"c AS NFseItens_pisValorBaseCalc, 
+            T.pisAliq AS NFseItens_pisAliq, 
+            T.pisValor AS NFseItens_pisValor, 
+            T.cofinsCst AS NFseItens_cofinsCst, 
+            T.cofinsValorBaseCalc AS NFseItens_cofinsValorBaseCalc, 
+            T.cofinsAliq AS NFseItens_cofinsAliq, 
+            T.cofinsValor AS NFseItens_cofinsValor, 
+            T.irAliq AS NFseItens_irAliq, 
+            T.irValor AS NFseItens_irValor, 
+            T.inssAliq AS NFseItens_inssAliq, 
+            T.inssValor AS NFseItens_inssValor, 
+            T.csllAliq AS NFseItens_csllAliq, 
+            T.csllValor AS NFseItens_csllValor, 
+            T.idOrdemServico AS NFseItens_idOrdemServico, 
+            T.idOrdemServicoServico AS NFseItens_idOrdemServicoServico, 
+            T.justificativaDeducao AS NFseItens_justificativaDeducao, 
+            T.tipoBenefMunicipal AS NFseItens_tipoBenefMunicipal, 
+            T.idBenefMunicipal AS NFseItens_idBenefMunicipal, 
+            T.valorRedBCBenefMunicipal AS NFseItens_valorRedBCBenefMunicipal, 
+            T.percRedBCBenefMunicipal AS NFseItens_percRedBCBenefMunicipal, 
+            T.percRedBCInss AS NFseItens_percRedBCInss, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFseItens AS T
+    ) AS T1");
+            // The key is the entity set name and the value is the assembled view text, which is
+            // the same pair shape every other view method here returns. The builder is read only
+            // after the full text has been appended.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFseItens", builder.ToString());
+        }
+    }
+}

@@ -1,0 +1,414 @@
+using System.Collections.Generic;
+using System.Data.Mapping;
+using System.Data.Metadata.Edm;
+
+namespace Edm_EntityMappingGeneratedViews
+{
+    /// <summary>
+    /// Implementation of view container ViewsForBaseEntitySets93ACE6C4C21D7EE69FE1A8B1EE3CCE38670C5F980FB9E6A6E868A2D32E049D34 as a valid subclass of EntityViewContainer
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySets93ACE6C4C21D7EE69FE1A8B1EE3CCE38670C5F980FB9E6A6E868A2D32E049D34 : EntityViewContainer
+    {
+        /// <summary>
+        /// Returns the query view for the Cliche entity set. The key is the container-qualified set
+        /// name and the value is the Entity SQL that builds each entity from the store table of the
+        /// same name.
+        /// </summary>
+        private KeyValuePair<string, string> GetView849()
+        {
+            // The constructor arguments in the outer SELECT VALUE are positional. They must follow
+            // the property order of the Cliche entity type, so adding, removing or reordering a
+            // column means changing both the inner alias list and this argument list together.
+            return new KeyValuePair< string, string >("ZalroLixEntities.Cliche", @"
+    SELECT VALUE -- Constructing Cliche
+        [ZalroLixModel.Cliche](T1.Cliche_id, T1.Cliche_descricao, T1.Cliche_idParceiro, T1.Cliche_localizacao, T1.Cliche_idnPropriedadeCliente, T1.Cliche_observacao, T1.Cliche_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS Cliche_id, 
+            T.descricao AS Cliche_descricao, 
+            T.idParceiro AS Cliche_idParceiro, 
+            T.localizacao AS Cliche_localizacao, 
+            T.idnPropriedadeCliente AS Cliche_idnPropriedadeCliente, 
+            T.observacao AS Cliche_observacao, 
+            T.idnInativo AS Cliche_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Cliche AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for FormasCartonagem. It is a plain one-to-one projection of the store table
+        /// with no filter, so every row in the table becomes an entity.
+        /// </summary>
+        private KeyValuePair<string, string> GetView850()
+        {
+            // The area and dimension columns pass through exactly as stored. Nothing here derives
+            // areaM2 or areaTotal from the width and length columns, so any consistency between
+            // them depends on whatever writes the table.
+            return new KeyValuePair< string, string >("ZalroLixEntities.FormasCartonagem", @"
+    SELECT VALUE -- Constructing FormasCartonagem
+        [ZalroLixModel.FormasCartonagem](T1.FormasCartonagem_id, T1.FormasCartonagem_descricao, T1.FormasCartonagem_localizacao, T1.FormasCartonagem_larguraArranjo, T1.FormasCartonagem_comprimentoArranjo, T1.FormasCartonagem_quantidadePecas, T1.FormasCartonagem_larguraChapa, T1.FormasCartonagem_comprimentoChapa, T1.FormasCartonagem_areaM2, T1.FormasCartonagem_areaTotal, T1.FormasCartonagem_idTipoOndaPapel, T1.FormasCartonagem_observacao, T1.FormasCartonagem_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS FormasCartonagem_id, 
+            T.descricao AS FormasCartonagem_descricao, 
+            T.localizacao AS FormasCartonagem_localizacao, 
+            T.larguraArranjo AS FormasCartonagem_larguraArranjo, 
+            T.comprimentoArranjo AS FormasCartonagem_comprimentoArranjo, 
+            T.quantidadePecas AS FormasCartonagem_quantidadePecas, 
+            T.larguraChapa AS FormasCartonagem_larguraChapa, 
+            T.comprimentoChapa AS FormasCartonagem_comprimentoChapa, 
+            T.areaM2 AS FormasCartonagem_areaM2, 
+            T.areaTotal AS FormasCartonagem_areaTotal, 
+            T.idTipoOndaPapel AS FormasCartonagem_idTipoOndaPapel, 
+            T.observacao AS FormasCartonagem_observacao, 
+            T.idnInativo AS FormasCartonagem_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FormasCartonagem AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for ParceiroFornecedorPapelao, mapping every column of the store table
+        /// one-to-one with no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView851()
+        {
+            // Both precoM2 and precoKG are carried unchanged. The view does not choose between
+            // them or convert one into the other.
+            return new KeyValuePair< string, string >("ZalroLixEntities.ParceiroFornecedorPapelao", @"
+    SELECT VALUE -- Constructing ParceiroFornecedorPapelao
+        [ZalroLixModel.ParceiroFornecedorPapelao](T1.ParceiroFornecedorPapelao_id, T1.ParceiroFornecedorPapelao_idParceiro, T1.ParceiroFornecedorPapelao_ucom, T1.ParceiroFornecedorPapelao_codigoPapelaoInterno, T1.ParceiroFornecedorPapelao_codigoPapelaoFornecedor, T1.ParceiroFornecedorPapelao_precoM2, T1.ParceiroFornecedorPapelao_precoKG, T1.ParceiroFornecedorPapelao_gramagemFornecedor, T1.ParceiroFornecedorPapelao_compraMinima, T1.ParceiroFornecedorPapelao_idEstruturaPapel)
+    FROM (
+        SELECT 
+            T.id AS ParceiroFornecedorPapelao_id, 
+            T.idParceiro AS ParceiroFornecedorPapelao_idParceiro, 
+            T.ucom AS ParceiroFornecedorPapelao_ucom, 
+            T.codigoPapelaoInterno AS ParceiroFornecedorPapelao_codigoPapelaoInterno, 
+            T.codigoPapelaoFornecedor AS ParceiroFornecedorPapelao_codigoPapelaoFornecedor, 
+            T.precoM2 AS ParceiroFornecedorPapelao_precoM2, 
+            T.precoKG AS ParceiroFornecedorPapelao_precoKG, 
+            T.gramagemFornecedor AS ParceiroFornecedorPapelao_gramagemFornecedor, 
+            T.compraMinima AS ParceiroFornecedorPapelao_compraMinima, 
+            T.idEstruturaPapel AS ParceiroFornecedorPapelao_idEstruturaPapel, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParceiroFornecedorPapelao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for PedidoProgramacaoProducao, mapping all five store columns with no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView852()
+        {
+            // The argument order (id, idFilial, dataHora, observacao, idMaquina) must match the
+            // entity type's property order, or values land in the wrong properties.
+            return new KeyValuePair< string, string >("ZalroLixEntities.PedidoProgramacaoProducao", @"
+    SELECT VALUE -- Constructing PedidoProgramacaoProducao
+        [ZalroLixModel.PedidoProgramacaoProducao](T1.PedidoProgramacaoProducao_id, T1.PedidoProgramacaoProducao_idFilial, T1.PedidoProgramacaoProducao_dataHora, T1.PedidoProgramacaoProducao_observacao, T1.PedidoProgramacaoProducao_idMaquina)
+    FROM (
+        SELECT 
+            T.id AS PedidoProgramacaoProducao_id, 
+            T.idFilial AS PedidoProgramacaoProducao_idFilial, 
+            T.dataHora AS PedidoProgramacaoProducao_dataHora, 
+            T.observacao AS PedidoProgramacaoProducao_observacao, 
+            T.idMaquina AS PedidoProgramacaoProducao_idMaquina, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProgramacaoProducao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for PedidoProgramacaoProducaoOrdens. It exposes the two foreign key columns,
+        /// idPedidoProgramacaoProducao and idPedidoProdutoProducao, as plain scalar properties.
+        /// </summary>
+        private KeyValuePair<string, string> GetView853()
+        {
+            // sequenciaImpressao is mapped as a value only. The view applies no ordering, so
+            // callers that need print sequence must sort on it themselves.
+            return new KeyValuePair< string, string >("ZalroLixEntities.PedidoProgramacaoProducaoOrdens", @"
+    SELECT VALUE -- Constructing PedidoProgramacaoProducaoOrdens
+        [ZalroLixModel.PedidoProgramacaoProducaoOrdens](T1.PedidoProgramacaoProducaoOrdens_id, T1.PedidoProgramacaoProducaoOrdens_idPedidoProgramacaoProducao, T1.PedidoProgramacaoProducaoOrdens_idPedidoProdutoProducao, T1.PedidoProgramacaoProducaoOrdens_larguraBobina, T1.PedidoProgramacaoProducaoOrdens_folhasPorBatida, T1.PedidoProgramacaoProducaoOrdens_comprimentoTotal, T1.PedidoProgramacaoProducaoOrdens_sequenciaImpressao)
+    FROM (
+        SELECT 
+            T.id AS PedidoProgramacaoProducaoOrdens_id, 
+            T.idPedidoProgramacaoProducao AS PedidoProgramacaoProducaoOrdens_idPedidoProgramacaoProducao, 
+            T.idPedidoProdutoProducao AS PedidoProgramacaoProducaoOrdens_idPedidoProdutoProducao, 
+            T.larguraBobina AS PedidoProgramacaoProducaoOrdens_larguraBobina, 
+            T.folhasPorBatida AS PedidoProgramacaoProducaoOrdens_folhasPorBatida, 
+            T.comprimentoTotal AS PedidoProgramacaoProducaoOrdens_comprimentoTotal, 
+            T.sequenciaImpressao AS PedidoProgramacaoProducaoOrdens_sequenciaImpressao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProgramacaoProducaoOrdens AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for ProdutoCaixa, the widest mapping in this container, with 37 properties
+        /// taken from one table and no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView854()
+        {
+            // With this many positional arguments, inserting a column in the middle of the alias
+            // list silently shifts every later value. Keep the SELECT VALUE argument list and the
+            // inner alias list in the same order, column for column.
+            return new KeyValuePair< string, string >("ZalroLixEntities.ProdutoCaixa", @"
+    SELECT VALUE -- Constructing ProdutoCaixa
+        [ZalroLixModel.ProdutoCaixa](T1.ProdutoCaixa_id, T1.ProdutoCaixa_idProduto, T1.ProdutoCaixa_idProdutoClassificacao, T1.ProdutoCaixa_refCliente, T1.ProdutoCaixa_idProdutoModeloCaixa, T1.ProdutoCaixa_idnOndaVirada, T1.ProdutoCaixa_medidaA, T1.ProdutoCaixa_medidaB, T1.ProdutoCaixa_medidaC, T1.ProdutoCaixa_medidaD, T1.ProdutoCaixa_medidaE, T1.ProdutoCaixa_medidaF, T1.ProdutoCaixa_medidaG, T1.ProdutoCaixa_medidaH, T1.ProdutoCaixa_medidaI, T1.ProdutoCaixa_medidaJ, T1.ProdutoCaixa_medidaOrelha, T1.ProdutoCaixa_larguraCaixa, T1.ProdutoCaixa_comprimentoCaixa, T1.ProdutoCaixa_larguraChapa, T1.ProdutoCaixa_comprimentoChapa, T1.ProdutoCaixa_qtdePecas, T1.ProdutoCaixa_observacaoPacote, T1.ProdutoCaixa_unidade, T1.ProdutoCaixa_preco, T1.ProdutoCaixa_precoUnitario, T1.ProdutoCaixa_idForma, T1.ProdutoCaixa_qtdePecasForma, T1.ProdutoCaixa_larguraForma, T1.ProdutoCaixa_comprimentoForma, T1.ProdutoCaixa_idnSemImpressao, T1.ProdutoCaixa_idCliche, T1.ProdutoCaixa_tipoFechamento, T1.ProdutoCaixa_idCores, T1.ProdutoCaixa_areaM2, T1.ProdutoCaixa_pesoKg, T1.ProdutoCaixa_idParceiro)
+    FROM (
+        SELECT 
+            T.id AS ProdutoCaixa_id, 
+            T.idProduto AS ProdutoCaixa_idProduto, 
+            T.idProdutoClassificacao AS ProdutoCaixa_idProdutoClassificacao, 
+            T.refCliente AS ProdutoCaixa_refCliente, 
+            T.idProdutoModeloCaixa AS ProdutoCaixa_idProdutoModeloCaixa, 
+            T.idnOndaVirada AS ProdutoCaixa_idnOndaVirada, 
+            T.medidaA AS ProdutoCaixa_medidaA, 
+            T.medidaB AS ProdutoCaixa_medidaB, 
+            T.medidaC AS ProdutoCaixa_medidaC, 
+            T.medidaD AS ProdutoCaixa_medidaD, 
+            T.medidaE AS ProdutoCaixa_medidaE, 
+            T.medidaF AS ProdutoCaixa_medidaF, 
+            T.medidaG AS ProdutoCaixa_medidaG, 
+            T.medidaH AS ProdutoCaixa_medidaH, 
+            T.medidaI AS ProdutoCaixa_medidaI, 
+            T.medidaJ AS ProdutoCaixa_medidaJ, 
+            T.medidaOrelha AS ProdutoCaixa_medidaOrelha, 
+            T.larguraCaixa AS ProdutoCaixa_larguraCaixa, 
+            T.comprimentoCaixa AS ProdutoCaixa_comprimentoCaixa, 
+            T.larguraChapa AS ProdutoCaixa_larguraChapa, 
+            T.comprimentoChapa AS ProdutoCaixa_comprimentoChapa, 
+            T.qtdePecas AS ProdutoCaixa_qtdePecas, 
+            T.observacaoPacote AS ProdutoCaixa_observacaoPacote, 
+            T.unidade AS ProdutoCaixa_unidade, 
+            T.preco AS ProdutoCaixa_preco, 
+            T.precoUnitario AS ProdutoCaixa_precoUnitario, 
+            T.idForma AS ProdutoCaixa_idForma, 
+            T.qtdePecasForma AS ProdutoCaixa_qtdePecasForma, 
+            T.larguraForma AS ProdutoCaixa_larguraForma, 
+            T.comprimentoForma AS ProdutoCaixa_comprimentoForma, 
+            T.idnSemImpressao AS ProdutoCaixa_idnSemImpressao, 
+            T.idCliche AS ProdutoCaixa_idCliche, 
+            T.tipoFechamento AS ProdutoCaixa_tipoFechamento, 
+            T.idCores AS ProdutoCaixa_idCores, 
+            T.areaM2 AS ProdutoCaixa_areaM2, 
+            T.pesoKg AS ProdutoCaixa_pesoKg, 
+            T.idParceiro AS ProdutoCaixa_idParceiro, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoCaixa AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for ProdutoModeloCaixa. The A–J attribute, label and hint column groups are
+        /// mapped one-to-one from the store table.
+        /// </summary>
+        private KeyValuePair<string, string> GetView855()
+        {
+            // The atributo group has an Orelha member, but the label and dica groups stop at J.
+            // The argument list must keep that exact shape, which has 35 arguments.
+            return new KeyValuePair< string, string >("ZalroLixEntities.ProdutoModeloCaixa", @"
+    SELECT VALUE -- Constructing ProdutoModeloCaixa
+        [ZalroLixModel.ProdutoModeloCaixa](T1.ProdutoModeloCaixa_id, T1.ProdutoModeloCaixa_descricao, T1.ProdutoModeloCaixa_atributoA, T1.ProdutoModeloCaixa_atributoB, T1.ProdutoModeloCaixa_atributoC, T1.ProdutoModeloCaixa_atributoD, T1.ProdutoModeloCaixa_atributoE, T1.ProdutoModeloCaixa_atributoF, T1.ProdutoModeloCaixa_atributoG, T1.ProdutoModeloCaixa_atributoH, T1.ProdutoModeloCaixa_atributoI, T1.ProdutoModeloCaixa_atributoJ, T1.ProdutoModeloCaixa_atributoOrelha, T1.ProdutoModeloCaixa_labelA, T1.ProdutoModeloCaixa_labelB, T1.ProdutoModeloCaixa_labelC, T1.ProdutoModeloCaixa_labelD, T1.ProdutoModeloCaixa_labelE, T1.ProdutoModeloCaixa_labelF, T1.ProdutoModeloCaixa_labelG, T1.ProdutoModeloCaixa_labelH, T1.ProdutoModeloCaixa_labelI, T1.ProdutoModeloCaixa_labelJ, T1.ProdutoModeloCaixa_dicaA, T1.ProdutoModeloCaixa_dicaB, T1.ProdutoModeloCaixa_dicaC, T1.ProdutoModeloCaixa_dicaD, T1.ProdutoModeloCaixa_dicaE, T1.ProdutoModeloCaixa_dicaF, T1.ProdutoModeloCaixa_dicaG, T1.ProdutoModeloCaixa_dicaH, T1.ProdutoModeloCaixa_dicaI, T1.ProdutoModeloCaixa_dicaJ, T1.ProdutoModeloCaixa_desenho, T1.ProdutoModeloCaixa_medidaOrelha)
+    FROM (
+        SELECT 
+            T.id AS ProdutoModeloCaixa_id, 
+            T.descricao AS ProdutoModeloCaixa_descricao, 
+            T.atributoA AS ProdutoModeloCaixa_atributoA, 
+            T.atributoB AS ProdutoModeloCaixa_atributoB, 
+            T.atributoC AS ProdutoModeloCaixa_atributoC, 
+            T.atributoD AS ProdutoModeloCaixa_atributoD, 
+            T.atributoE AS ProdutoModeloCaixa_atributoE, 
+            T.atributoF AS ProdutoModeloCaixa_atributoF, 
+            T.atributoG AS ProdutoModeloCaixa_atributoG, 
+            T.atributoH AS ProdutoModeloCaixa_atributoH, 
+            T.atributoI AS ProdutoModeloCaixa_atributoI, 
+            T.atributoJ AS ProdutoModeloCaixa_atributoJ, 
+            T.atributoOrelha AS ProdutoModeloCaixa_atributoOrelha, 
+            T.labelA AS ProdutoModeloCaixa_labelA, 
+            T.labelB AS ProdutoModeloCaixa_labelB, 
+            T.labelC AS ProdutoModeloCaixa_labelC, 
+            T.labelD AS ProdutoModeloCaixa_labelD, 
+            T.labelE AS ProdutoModeloCaixa_labelE, 
+            T.labelF AS ProdutoModeloCaixa_labelF, 
+            T.labelG AS ProdutoModeloCaixa_labelG, 
+            T.labelH AS ProdutoModeloCaixa_labelH, 
+            T.labelI AS ProdutoModeloCaixa_labelI, 
+            T.labelJ AS ProdutoModeloCaixa_labelJ, 
+            T.dicaA AS ProdutoModeloCaixa_dicaA, 
+            T.dicaB AS ProdutoModeloCaixa_dicaB, 
+            T.dicaC AS ProdutoModeloCaixa_dicaC, 
+            T.dicaD AS ProdutoModeloCaixa_dicaD, 
+            T.dicaE AS ProdutoModeloCaixa_dicaE, 
+            T.dicaF AS ProdutoModeloCaixa_dicaF, 
+            T.dicaG AS ProdutoModeloCaixa_dicaG, 
+            T.dicaH AS ProdutoModeloCaixa_dicaH, 
+            T.dicaI AS ProdutoModeloCaixa_dicaI, 
+            T.dicaJ AS ProdutoModeloCaixa_dicaJ, 
+            T.desenho AS ProdutoModeloCaixa_desenho, 
+            T.medidaOrelha AS ProdutoModeloCaixa_medidaOrelha, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoModeloCaixa AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for ProdutoModeloCaixaVariavel. The formula text and the compensacao columns
+        /// are passed through as stored, and nothing is evaluated here.
+        /// </summary>
+        private KeyValuePair<string, string> GetView856()
+        {
+            // The compensacao arguments run in the order B, C, E, BC, BB, BE, A, D, AC, DC, DB
+            // rather than alphabetically. That order follows the entity type's properties and must
+            // not be sorted.
+            return new KeyValuePair< string, string >("ZalroLixEntities.ProdutoModeloCaixaVariavel", @"
+    SELECT VALUE -- Constructing ProdutoModeloCaixaVariavel
+        [ZalroLixModel.ProdutoModeloCaixaVariavel](T1.ProdutoModeloCaixaVariavel_id, T1.ProdutoModeloCaixaVariavel_idProdutoModeloCaixa, T1.ProdutoModeloCaixaVariavel_tipoLC, T1.ProdutoModeloCaixaVariavel_sequencia, T1.ProdutoModeloCaixaVariavel_variavel, T1.ProdutoModeloCaixaVariavel_formula, T1.ProdutoModeloCaixaVariavel_compensacaoB, T1.ProdutoModeloCaixaVariavel_compensacaoC, T1.ProdutoModeloCaixaVariavel_compensacaoE, T1.ProdutoModeloCaixaVariavel_compensacaoBC, T1.ProdutoModeloCaixaVariavel_compensacaoBB, T1.ProdutoModeloCaixaVariavel_compensacaoBE, T1.ProdutoModeloCaixaVariavel_compensacaoA, T1.ProdutoModeloCaixaVariavel_compensacaoD, T1.ProdutoModeloCaixaVariavel_compensacaoAC, T1.ProdutoModeloCaixaVariavel_compensacaoDC, T1.ProdutoModeloCaixaVariavel_compensacaoDB)
+    FROM (
+        SELECT 
+            T.id AS ProdutoModeloCaixaVariavel_id, 
+            T.idProdutoModeloCaixa AS ProdutoModeloCaixaVariavel_idProdutoModeloCaixa, 
+            T.tipoLC AS ProdutoModeloCaixaVariavel_tipoLC, 
+            T.sequencia AS ProdutoModeloCaixaVariavel_sequencia, 
+            T.variavel AS ProdutoModeloCaixaVariavel_variavel, 
+            T.formula AS ProdutoModeloCaixaVariavel_formula, 
+            T.compensacaoB AS ProdutoModeloCaixaVariavel_compensacaoB, 
+            T.compensacaoC AS ProdutoModeloCaixaVariavel_compensacaoC, 
+            T.compensacaoE AS ProdutoModeloCaixaVariavel_compensacaoE, 
+            T.compensacaoBC AS ProdutoModeloCaixaVariavel_compensacaoBC, 
+            T.compensacaoBB AS ProdutoModeloCaixaVariavel_compensacaoBB, 
+            T.compensacaoBE AS ProdutoModeloCaixaVariavel_compensacaoBE, 
+            T.compensacaoA AS ProdutoModeloCaixaVariavel_compensacaoA, 
+            T.compensacaoD AS ProdutoModeloCaixaVariavel_compensacaoD, 
+            T.compensacaoAC AS ProdutoModeloCaixaVariavel_compensacaoAC, 
+            T.compensacaoDC AS ProdutoModeloCaixaVariavel_compensacaoDC, 
+            T.compensacaoDB AS ProdutoModeloCaixaVariavel_compensacaoDB, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoModeloCaixaVariavel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for PedidoParcela, mapping order instalments one-to-one with no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView857()
+        {
+            // The view does not check that the parcela numbers are unique or contiguous for each
+            // idPedido, or that their valor amounts add up to any order total.
+            return new KeyValuePair< string, string >("ZalroLixEntities.PedidoParcela", @"
+    SELECT VALUE -- Constructing PedidoParcela
+        [ZalroLixModel.PedidoParcela](T1.PedidoParcela_id, T1.PedidoParcela_idPedido, T1.PedidoParcela_parcela, T1.PedidoParcela_dataVencimento, T1.PedidoParcela_valor)
+    FROM (
+        SELECT 
+            T.id AS PedidoParcela_id, 
+            T.idPedido AS PedidoParcela_idPedido, 
+            T.parcela AS PedidoParcela_parcela, 
+            T.dataVencimento AS PedidoParcela_dataVencimento, 
+            T.valor AS PedidoParcela_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoParcela AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for GNREItem, mapping all 26 store columns with no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView858()
+        {
+            // refPeriodo, refMes, refAno and refParcela are separate stored columns, and no date
+            // is built from them here. Note that documentoOrigemDescricao and receitaDescricao
+            // come after valorExigido in this argument order.
+            return new KeyValuePair< string, string >("ZalroLixEntities.GNREItem", @"
+    SELECT VALUE -- Constructing GNREItem
+        [ZalroLixModel.GNREItem](T1.GNREItem_id, T1.GNREItem_idGNREDados, T1.GNREItem_receita, T1.GNREItem_detalhamentoCodigo, T1.GNREItem_detalhamentoDescricao, T1.GNREItem_documentoOrigemTipo, T1.GNREItem_documentoOrigemNumero, T1.GNREItem_produtoCodigo, T1.GNREItem_produtoDescricao, T1.GNREItem_refPeriodo, T1.GNREItem_refMes, T1.GNREItem_refAno, T1.GNREItem_refParcela, T1.GNREItem_dataVencimento, T1.GNREItem_convenio, T1.GNREItem_idDestinatario, T1.GNREItem_destinatarioCpfCnpj, T1.GNREItem_destinatarioIE, T1.GNREItem_destinatarioRazaoSocial, T1.GNREItem_idDestinatarioCidade, T1.GNREItem_numeroControle, T1.GNREItem_numeroControleFecp, T1.GNREItem_valorExigido, T1.GNREItem_documentoOrigemDescricao, T1.GNREItem_receitaDescricao, T1.GNREItem_idNotaFiscal)
+    FROM (
+        SELECT 
+            T.id AS GNREItem_id, 
+            T.idGNREDados AS GNREItem_idGNREDados, 
+            T.receita AS GNREItem_receita, 
+            T.detalhamentoCodigo AS GNREItem_detalhamentoCodigo, 
+            T.detalhamentoDescricao AS GNREItem_detalhamentoDescricao, 
+            T.documentoOrigemTipo AS GNREItem_documentoOrigemTipo, 
+            T.documentoOrigemNumero AS GNREItem_documentoOrigemNumero, 
+            T.produtoCodigo AS GNREItem_produtoCodigo, 
+            T.produtoDescricao AS GNREItem_produtoDescricao, 
+            T.refPeriodo AS GNREItem_refPeriodo, 
+            T.refMes AS GNREItem_refMes, 
+            T.refAno AS GNREItem_refAno, 
+            T.refParcela AS GNREItem_refParcela, 
+            T.dataVencimento AS GNREItem_dataVencimento, 
+            T.convenio AS GNREItem_convenio, 
+            T.idDestinatario AS GNREItem_idDestinatario, 
+            T.destinatarioCpfCnpj AS GNREItem_destinatarioCpfCnpj, 
+            T.destinatarioIE AS GNREItem_destinatarioIE, 
+            T.destinatarioRazaoSocial AS GNREItem_destinatarioRazaoSocial, 
+            T.idDestinatarioCidade AS GNREItem_idDestinatarioCidade, 
+            T.numeroControle AS GNREItem_numeroControle, 
+            T.numeroControleFecp AS GNREItem_numeroControleFecp, 
+            T.valorExigido AS GNREItem_valorExigido, 
+            T.documentoOrigemDescricao AS GNREItem_documentoOrigemDescricao, 
+            T.receitaDescricao AS GNREItem_receitaDescricao, 
+            T.idNotaFiscal AS GNREItem_idNotaFiscal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.GNREItem AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for GNREItemCampoAdicional, the extra fields that belong to a GNREItem
+        /// through idGNREItem.
+        /// </summary>
+        private KeyValuePair<string, string> GetView859()
+        {
+            // idnObrigatorio is mapped as a stored value only. Nothing in this view enforces that
+            // a required field has a non-null valor.
+            return new KeyValuePair< string, string >("ZalroLixEntities.GNREItemCampoAdicional", @"
+    SELECT VALUE -- Constructing GNREItemCampoAdicional
+        [ZalroLixModel.GNREItemCampoAdicional](T1.GNREItemCampoAdicional_id, T1.GNREItemCampoAdicional_idGNREItem, T1.GNREItemCampoAdicional_idnObrigatorio, T1.GNREItemCampoAdicional_codigo, T1.GNREItemCampoAdicional_valor, T1.GNREItemCampoAdicional_tipoCampo, T1.GNREItemCampoAdicional_titulo)
+    FROM (
+        SELECT 
+            T.id AS GNREItemCampoAdicional_id, 
+            T.idGNREItem AS GNREItemCampoAdicional_idGNREItem, 
+            T.idnObrigatorio AS GNREItemCampoAdicional_idnObrigatorio, 
+            T.codigo AS GNREItemCampoAdicional_codigo, 
+            T.valor AS GNREItemCampoAdicional_valor, 
+            T.tipoCampo AS GNREItemCampoAdicional_tipoCampo, 
+            T.titulo AS GNREItemCampoAdicional_titulo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.GNREItemCampoAdicional AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for GNREItemValor, which stores typed amounts for each GNREItem as tipo/valor
+        /// pairs. More than one row per item is allowed by this mapping.
+        /// </summary>
+        private KeyValuePair<string, string> GetView860()
+        {
+            // The view does not restrict duplicate tipo values for the same idGNREItem, so readers
+            // must decide how to handle them.
+            return new KeyValuePair< string, string >("ZalroLixEntities.GNREItemValor", @"
+    SELECT VALUE -- Constructing GNREItemValor
+        [ZalroLixModel.GNREItemValor](T1.GNREItemValor_id, T1.GNREItemValor_idGNREItem, T1.GNREItemValor_tipo, T1.GNREItemValor_valor)
+    FROM (
+        SELECT 
+            T.id AS GNREItemValor_id, 
+            T.idGNREItem AS GNREItemValor_idGNREItem, 
+            T.tipo AS GNREItemValor_tipo, 
+            T.valor AS GNREItemValor_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.GNREItemValor AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Query view for GNREStatus, holding status entries linked to GNREDados by idGNREDados.
+        /// </summary>
+        private KeyValuePair<string, string> GetView861()
+        {
+            // No ordering is applied to the rows. Finding the latest status for a GNREDados
+            // requires sorting on dataHora in the consuming query.
+            return new KeyValuePair< string, string >("ZalroLixEntities.GNREStatus", @"
+    SELECT VALUE -- Constructing GNREStatus
+        [ZalroLixModel.GNREStatus](T1.GNREStatus_id, T1.GNREStatus_idGNREDados, T1.GNREStatus_servico, T1.GNREStatus_descricao, T1.GNREStatus_dataHora)
+    FROM (
+        SELECT 
+            T.id AS GNREStatus_id, 
+            T.idGNREDados AS GNREStatus_idGNREDados, 
+            T.servico AS GNREStatus_servico, 
+            T.descricao AS GNREStatus_descricao, 
+            T.dataHora AS GNREStatus_dataHora, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.GNREStatus AS T
+    ) AS T1");
+        }
+    }
+}

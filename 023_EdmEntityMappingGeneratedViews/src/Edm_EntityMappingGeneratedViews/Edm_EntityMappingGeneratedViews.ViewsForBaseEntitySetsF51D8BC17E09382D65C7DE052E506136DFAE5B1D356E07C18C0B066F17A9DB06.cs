@@ -1,0 +1,324 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+
+    public sealed partial class ViewsForBaseEntitySetsF51D8BC17E09382D65C7DE052E506136DFAE5B1D356E07C18C0B066F17A9DB06 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetView method returns a pair of entity set name and Entity SQL text. The key must
+        /// match the entity set name in the conceptual model exactly, and the query must produce
+        /// the entity type with its constructor arguments in the declared property order. If a
+        /// property is added, removed or reordered in the model, the view no longer matches and
+        /// mapping validation fails when the views are loaded.
+        /// </summary>
+        private KeyValuePair<string, string> GetView801()
+        {
+            // A plain one-to-one projection of the store table. The constant True AS _from0 column
+            // is never read by the outer SELECT VALUE; it only marks that each row comes from this
+            // single table, so nothing is filtered or merged.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ParceiroMotoristaVeiculo", @"
+    SELECT VALUE -- Constructing ParceiroMotoristaVeiculo
+        [ZalroLixModel.ParceiroMotoristaVeiculo](T1.ParceiroMotoristaVeiculo_id, T1.ParceiroMotoristaVeiculo_idParceiro, T1.ParceiroMotoristaVeiculo_idVeiculo, T1.ParceiroMotoristaVeiculo_dataVinculacao, T1.ParceiroMotoristaVeiculo_dataDesvinculacao, T1.ParceiroMotoristaVeiculo_idOperadorVinculacao, T1.ParceiroMotoristaVeiculo_idOperadorDesvinculacao)
+    FROM (
+        SELECT 
+            T.id AS ParceiroMotoristaVeiculo_id, 
+            T.idParceiro AS ParceiroMotoristaVeiculo_idParceiro, 
+            T.idVeiculo AS ParceiroMotoristaVeiculo_idVeiculo, 
+            T.dataVinculacao AS ParceiroMotoristaVeiculo_dataVinculacao, 
+            T.dataDesvinculacao AS ParceiroMotoristaVeiculo_dataDesvinculacao, 
+            T.idOperadorVinculacao AS ParceiroMotoristaVeiculo_idOperadorVinculacao, 
+            T.idOperadorDesvinculacao AS ParceiroMotoristaVeiculo_idOperadorDesvinculacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParceiroMotoristaVeiculo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Built with a StringBuilder rather than a single literal return. The query text is the
+        /// same either way; only the way the string is assembled differs.
+        /// </summary>
+        private KeyValuePair<string, string> GetView802()
+        {
+            // 2406 is only an initial capacity hint. If the appended text is longer, the builder
+            // grows, so a wrong figure costs a reallocation but never truncates the query.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2406);
+            // The constructor argument list in the SELECT VALUE line and the aliased columns in
+            // the inner SELECT must stay in step. Each T1.X reference needs a matching AS X alias,
+            // or the query fails to compile when the view is parsed.
+            builder.Append(@"
+    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada
+        [ZalroLixModel.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1.ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraPadrao, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoPadrao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraTermica, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoTermica, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraEtiqueta, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoEtiqueta, T1.ConfiguracoesSessaoDetalhada_nomeDocumento, T1.ConfiguracoesSessaoDetalhada_caminhoSalvarImpressaoPadrao, T1.ConfiguracoesSessaoDetalhada_caminhoSalvarImpressaoTermica, T1.ConfiguracoesSessaoDetalhada_caminhoSalvarImpressaoEtiqueta, T1.ConfiguracoesSessaoDetalhada_qtdeImpressoesRepetidas, T1.ConfiguracoesSessaoDetalhada_idnNaoRealizarImpressao)
+    FROM (
+        SELECT 
+            T.id AS ConfiguracoesSessaoDetalhada_id, 
+            T.idConfiguracaoSessao AS ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, 
+            T.nomeImpressoraPadrao AS ConfiguracoesSessaoDetalhada_nomeImpressoraPadrao, 
+            T.idnImprimirAutomaticoPadrao AS ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoPadrao, 
+            T.nomeImpressoraTermica AS ConfiguracoesSessaoDetalhada_nomeImpressoraTermica, 
+            T.idnImprimirAutomaticoTermica AS ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoTermica, 
+            T.nomeImpressoraEtiqueta AS ConfiguracoesSessaoDetalhada_nomeImpressoraEtiqueta, 
+            T.idnImprimirAutomaticoEtiqueta AS ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoEtiqueta, 
+            T.nomeDocumento AS ConfiguracoesSessaoDetalhada_nomeDocumento, 
+            T.caminhoSalvarImpressaoPadrao AS ConfiguracoesSessaoDetalhada_caminhoSalvarImpressaoPadrao, 
+            T.caminhoSalvarImpressaoTermica AS ConfiguracoesSessaoDetalhada_caminhoSalvarImpressaoTermica, 
+            T.caminhoSalvarImpressaoEtiqueta AS ConfiguracoesSessaoDetalhada_caminhoSalvarImpressaoEtiqueta, 
+            T.qtdeImpressoesRepetidas AS ConfiguracoesSessaoDetalhada_qtdeImpressoesRepetidas, 
+            T.idnNaoRealizarImpressao AS ConfiguracoesSessaoDetalhada_idnNaoRealizarImpressao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConfiguracoesSessaoDetalhada AS T
+    ) AS T1");
+            // The key is the entity set name, not the type name. The same text can appear in both
+            // parts of the pair, but only the key decides which set this view serves.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ConfiguracoesSessaoDetalhada", builder.ToString());
+        }
+        /// <summary>
+        /// Same pattern as the session detail view, with 25 mapped columns. The initial capacity of
+        /// 3644 is again only a sizing hint.
+        /// </summary>
+        private KeyValuePair<string, string> GetView803()
+        {
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(3644);
+            // Every column here passes straight through with no conversion. Any type change in a
+            // store column must therefore be matched by the same change in the conceptual
+            // property, or the mapping no longer validates.
+            builder.Append(@"
+    SELECT VALUE -- Constructing ConfiguracoesSessao
+        [ZalroLixModel.ConfiguracoesSessao](T1.ConfiguracoesSessao_id, T1.ConfiguracoesSessao_descricao, T1.ConfiguracoesSessao_idOperador, T1.ConfiguracoesSessao_nomeImpressora, T1.ConfiguracoesSessao_idnImprimirAutomaticamente, T1.ConfiguracoesSessao_nomeImpressoraTermica, T1.ConfiguracoesSessao_idnImprimirAutomaticamenteTermica, T1.ConfiguracoesSessao_nomeImpressoraEtiqueta, T1.ConfiguracoesSessao_idnImprimirAutomaticamenteEtiqueta, T1.ConfiguracoesSessao_caminhoSalvarImpressaoPadrao, T1.ConfiguracoesSessao_caminhoSalvarImpressaoTermica, T1.ConfiguracoesSessao_caminhoSalvarImpressaoEtiqueta, T1.ConfiguracoesSessao_codigoTerminalSiTef, T1.ConfiguracoesSessao_caminhoACBrLib, T1.ConfiguracoesSessao_caminhoACBrLibArquivoRemessa, T1.ConfiguracoesSessao_indModeloImpressaoBoleto, T1.ConfiguracoesSessao_indModeloImpressaoDuplicata, T1.ConfiguracoesSessao_indModeloImpressaoRecibo, T1.ConfiguracoesSessao_indModeloImpressaoNFCe, T1.ConfiguracoesSessao_nomeImpressoraGaveta, T1.ConfiguracoesSessao_marcaImpressoraGaveta, T1.ConfiguracoesSessao_portaImpressoraGaveta, T1.ConfiguracoesSessao_indModeloImpressaoPedido, T1.ConfiguracoesSessao_caminhoSalvarDocumentosFiscaisRede, T1.ConfiguracoesSessao_idnSalvarDocumentosFiscaisRedeSubpastas)
+    FROM (
+        SELECT 
+            T.id AS ConfiguracoesSessao_id, 
+            T.descricao AS ConfiguracoesSessao_descricao, 
+            T.idOperador AS ConfiguracoesSessao_idOperador, 
+            T.nomeImpressora AS ConfiguracoesSessao_nomeImpressora, 
+            T.idnImprimirAutomaticamente AS ConfiguracoesSessao_idnImprimirAutomaticamente, 
+            T.nomeImpressoraTermica AS ConfiguracoesSessao_nomeImpressoraTermica, 
+            T.idnImprimirAutomaticamenteTermica AS ConfiguracoesSessao_idnImprimirAutomaticamenteTermica, 
+            T.nomeImpressoraEtiqueta AS ConfiguracoesSessao_nomeImpressoraEtiqueta, 
+            T.idnImprimirAutomaticamenteEtiqueta AS ConfiguracoesSessao_idnImprimirAutomaticamenteEtiqueta, 
+            T.caminhoSalvarImpressaoPadrao AS ConfiguracoesSessao_caminhoSalvarImpressaoPadrao, 
+            T.caminhoSalvarImpressaoTermica AS ConfiguracoesSessao_caminhoSalvarImpressaoTermica, 
+            T.caminhoSalvarImpressaoEtiqueta AS ConfiguracoesSessao_caminhoSalvarImpressaoEtiqueta, 
+            T.codigoTerminalSiTef AS ConfiguracoesSessao_codigoTerminalSiTef, 
+            T.caminhoACBrLib AS ConfiguracoesSessao_caminhoACBrLib, 
+            T.caminhoACBrLibArquivoRemessa AS ConfiguracoesSessao_caminhoACBrLibArquivoRemessa, 
+            T.indModeloImpressaoBoleto AS ConfiguracoesSessao_indModeloImpressaoBoleto, 
+            T.indModeloImpressaoDuplicata AS ConfiguracoesSessao_indModeloImpressaoDuplicata, 
+            T.indModeloImpressaoRecibo AS ConfiguracoesSessao_indModeloImpressaoRecibo, 
+            T.indModeloImpressaoNFCe AS ConfiguracoesSessao_indModeloImpressaoNFCe, 
+            T.nomeImpressoraGaveta AS ConfiguracoesSessao_nomeImpressoraGaveta, 
+            T.marcaImpressoraGaveta AS ConfiguracoesSessao_marcaImpressoraGaveta, 
+            T.portaImpressoraGaveta AS ConfiguracoesSessao_portaImpressoraGaveta, 
+            T.indModeloImpressaoPedido AS ConfiguracoesSessao_indModeloImpressaoPedido, 
+            T.caminhoSalvarDocumentosFiscaisRede AS ConfiguracoesSessao_caminhoSalvarDocumentosFiscaisRede, 
+            T.idnSalvarDocumentosFiscaisRedeSubpastas AS ConfiguracoesSessao_idnSalvarDocumentosFiscaisRedeSubpastas, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConfiguracoesSessao AS T
+    ) AS T1");
+            // The pair is keyed by the entity set name, which must be unique across all views in
+            // this container. A duplicate key would clash when the views are collected into a
+            // dictionary.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ConfiguracoesSessao", builder.ToString());
+        }
+        /// <summary>
+        /// The fileStream column is projected like any other property, so every query on this set
+        /// reads that column in full.
+        /// </summary>
+        private KeyValuePair<string, string> GetView804()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoArquivos", @"
+    SELECT VALUE -- Constructing ProdutoArquivos
+        [ZalroLixModel.ProdutoArquivos](T1.ProdutoArquivos_id, T1.ProdutoArquivos_idProduto, T1.ProdutoArquivos_idProdutoClassificacao, T1.ProdutoArquivos_descricao, T1.ProdutoArquivos_fileStream, T1.ProdutoArquivos_nomeArquivo, T1.ProdutoArquivos_extensao, T1.ProdutoArquivos_dataInclusao, T1.ProdutoArquivos_sequenciaClassificacao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoArquivos_id, 
+            T.idProduto AS ProdutoArquivos_idProduto, 
+            T.idProdutoClassificacao AS ProdutoArquivos_idProdutoClassificacao, 
+            T.descricao AS ProdutoArquivos_descricao, 
+            T.fileStream AS ProdutoArquivos_fileStream, 
+            T.nomeArquivo AS ProdutoArquivos_nomeArquivo, 
+            T.extensao AS ProdutoArquivos_extensao, 
+            T.dataInclusao AS ProdutoArquivos_dataInclusao, 
+            T.sequenciaClassificacao AS ProdutoArquivos_sequenciaClassificacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoArquivos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// A direct table mapping with no filter: every row of the store table becomes one entity,
+        /// including rows whose nullable columns are empty.
+        /// </summary>
+        private KeyValuePair<string, string> GetView805()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteModalAereo", @"
+    SELECT VALUE -- Constructing cteModalAereo
+        [ZalroLixModel.cteModalAereo](T1.cteModalAereo_id, T1.cteModalAereo_idNotaFiscal, T1.cteModalAereo_numMinuta, T1.cteModalAereo_numOpConhecimentoAereo, T1.cteModalAereo_dataPrevAereo, T1.cteModalAereo_naturezaCargaDimensao, T1.cteModalAereo_naturezaCargaManuseio, T1.cteModalAereo_tarifaClasse, T1.cteModalAereo_tarifaCodigo, T1.cteModalAereo_tarifaValor)
+    FROM (
+        SELECT 
+            T.id AS cteModalAereo_id, 
+            T.idNotaFiscal AS cteModalAereo_idNotaFiscal, 
+            T.numMinuta AS cteModalAereo_numMinuta, 
+            T.numOpConhecimentoAereo AS cteModalAereo_numOpConhecimentoAereo, 
+            T.dataPrevAereo AS cteModalAereo_dataPrevAereo, 
+            T.naturezaCargaDimensao AS cteModalAereo_naturezaCargaDimensao, 
+            T.naturezaCargaManuseio AS cteModalAereo_naturezaCargaManuseio, 
+            T.tarifaClasse AS cteModalAereo_tarifaClasse, 
+            T.tarifaCodigo AS cteModalAereo_tarifaCodigo, 
+            T.tarifaValor AS cteModalAereo_tarifaValor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteModalAereo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The column list in the constructor, the inner projection and the store table have to
+        /// stay aligned one to one. Renaming a column only in the database breaks this view.
+        /// </summary>
+        private KeyValuePair<string, string> GetView806()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.EmitenteSiTef", @"
+    SELECT VALUE -- Constructing EmitenteSiTef
+        [ZalroLixModel.EmitenteSiTef](T1.EmitenteSiTef_id, T1.EmitenteSiTef_idEmitente, T1.EmitenteSiTef_enderecoIP, T1.EmitenteSiTef_numeroLoja, T1.EmitenteSiTef_numeroLogico, T1.EmitenteSiTef_parametrosAdicionaisConfigura, T1.EmitenteSiTef_parametrosAdicionaisIniciaFuncao)
+    FROM (
+        SELECT 
+            T.id AS EmitenteSiTef_id, 
+            T.idEmitente AS EmitenteSiTef_idEmitente, 
+            T.enderecoIP AS EmitenteSiTef_enderecoIP, 
+            T.numeroLoja AS EmitenteSiTef_numeroLoja, 
+            T.numeroLogico AS EmitenteSiTef_numeroLogico, 
+            T.parametrosAdicionaisConfigura AS EmitenteSiTef_parametrosAdicionaisConfigura, 
+            T.parametrosAdicionaisIniciaFuncao AS EmitenteSiTef_parametrosAdicionaisIniciaFuncao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmitenteSiTef AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// A one-to-one mapping of the scheduling setup. None of the time or day columns are
+        /// converted or checked here; they reach the entity exactly as stored.
+        /// </summary>
+        private KeyValuePair<string, string> GetView807()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.Agendamento", @"
+    SELECT VALUE -- Constructing Agendamento
+        [ZalroLixModel.Agendamento](T1.Agendamento_id, T1.Agendamento_descricao, T1.Agendamento_valorReserva, T1.Agendamento_observacoes, T1.Agendamento_idnBaixado, T1.Agendamento_minutosReserva, T1.Agendamento_minutosIntervaloProximaReserva, T1.Agendamento_horaInicioPrimeiraReserva, T1.Agendamento_horaFimUltimaReserva, T1.Agendamento_horaInicioIgnorar, T1.Agendamento_horaFimIgnorar, T1.Agendamento_diasSemanaIgnorar)
+    FROM (
+        SELECT 
+            T.id AS Agendamento_id, 
+            T.descricao AS Agendamento_descricao, 
+            T.valorReserva AS Agendamento_valorReserva, 
+            T.observacoes AS Agendamento_observacoes, 
+            T.idnBaixado AS Agendamento_idnBaixado, 
+            T.minutosReserva AS Agendamento_minutosReserva, 
+            T.minutosIntervaloProximaReserva AS Agendamento_minutosIntervaloProximaReserva, 
+            T.horaInicioPrimeiraReserva AS Agendamento_horaInicioPrimeiraReserva, 
+            T.horaFimUltimaReserva AS Agendamento_horaFimUltimaReserva, 
+            T.horaInicioIgnorar AS Agendamento_horaInicioIgnorar, 
+            T.horaFimIgnorar AS Agendamento_horaFimIgnorar, 
+            T.diasSemanaIgnorar AS Agendamento_diasSemanaIgnorar, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Agendamento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps blocking entries one to one. No filter on validoAte is applied here, so expired
+        /// rows are still returned by queries on this set.
+        /// </summary>
+        private KeyValuePair<string, string> GetView808()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendamentoHorarioBloqueios", @"
+    SELECT VALUE -- Constructing AgendamentoHorarioBloqueios
+        [ZalroLixModel.AgendamentoHorarioBloqueios](T1.AgendamentoHorarioBloqueios_id, T1.AgendamentoHorarioBloqueios_idAgendamentoHorario, T1.AgendamentoHorarioBloqueios_motivoBloqueio, T1.AgendamentoHorarioBloqueios_validoAte)
+    FROM (
+        SELECT 
+            T.id AS AgendamentoHorarioBloqueios_id, 
+            T.idAgendamentoHorario AS AgendamentoHorarioBloqueios_idAgendamentoHorario, 
+            T.motivoBloqueio AS AgendamentoHorarioBloqueios_motivoBloqueio, 
+            T.validoAte AS AgendamentoHorarioBloqueios_validoAte, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendamentoHorarioBloqueios AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// A plain projection of the link table between bookings and slots. Relationships are not
+        /// enforced in this view; it only reads the foreign key columns as scalar values.
+        /// </summary>
+        private KeyValuePair<string, string> GetView809()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendamentoReservaHorarios", @"
+    SELECT VALUE -- Constructing AgendamentoReservaHorarios
+        [ZalroLixModel.AgendamentoReservaHorarios](T1.AgendamentoReservaHorarios_id, T1.AgendamentoReservaHorarios_idAgendamentoReserva, T1.AgendamentoReservaHorarios_idAgendamentoHorario, T1.AgendamentoReservaHorarios_valor)
+    FROM (
+        SELECT 
+            T.id AS AgendamentoReservaHorarios_id, 
+            T.idAgendamentoReserva AS AgendamentoReservaHorarios_idAgendamentoReserva, 
+            T.idAgendamentoHorario AS AgendamentoReservaHorarios_idAgendamentoHorario, 
+            T.valor AS AgendamentoReservaHorarios_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendamentoReservaHorarios AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// No filter on idnDesativado is applied, so deactivated slots are included in queries on
+        /// this set.
+        /// </summary>
+        private KeyValuePair<string, string> GetView810()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendamentoHorario", @"
+    SELECT VALUE -- Constructing AgendamentoHorario
+        [ZalroLixModel.AgendamentoHorario](T1.AgendamentoHorario_id, T1.AgendamentoHorario_idAgendamento, T1.AgendamentoHorario_diaSemana, T1.AgendamentoHorario_horaInicio, T1.AgendamentoHorario_horaFim, T1.AgendamentoHorario_valorReserva, T1.AgendamentoHorario_idnDesativado)
+    FROM (
+        SELECT 
+            T.id AS AgendamentoHorario_id, 
+            T.idAgendamento AS AgendamentoHorario_idAgendamento, 
+            T.diaSemana AS AgendamentoHorario_diaSemana, 
+            T.horaInicio AS AgendamentoHorario_horaInicio, 
+            T.horaFim AS AgendamentoHorario_horaFim, 
+            T.valorReserva AS AgendamentoHorario_valorReserva, 
+            T.idnDesativado AS AgendamentoHorario_idnDesativado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendamentoHorario AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Cancelled bookings are not excluded here; idnCancelado is just a mapped column.
+        /// </summary>
+        private KeyValuePair<string, string> GetView811()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendamentoReserva", @"
+    SELECT VALUE -- Constructing AgendamentoReserva
+        [ZalroLixModel.AgendamentoReserva](T1.AgendamentoReserva_id, T1.AgendamentoReserva_dataHora, T1.AgendamentoReserva_idParceiro, T1.AgendamentoReserva_observacoes, T1.AgendamentoReserva_idnCancelado, T1.AgendamentoReserva_motivoCancelamento, T1.AgendamentoReserva_valorTotal, T1.AgendamentoReserva_reservadoAte)
+    FROM (
+        SELECT 
+            T.id AS AgendamentoReserva_id, 
+            T.dataHora AS AgendamentoReserva_dataHora, 
+            T.idParceiro AS AgendamentoReserva_idParceiro, 
+            T.observacoes AS AgendamentoReserva_observacoes, 
+            T.idnCancelado AS AgendamentoReserva_idnCancelado, 
+            T.motivoCancelamento AS AgendamentoReserva_motivoCancelamento, 
+            T.valorTotal AS AgendamentoReserva_valorTotal, 
+            T.reservadoAte AS AgendamentoReserva_reservadoAte, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendamentoReserva AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The token and key columns are mapped as plain values with no transformation. Whatever
+        /// the table holds is loaded into the entity as is.
+        /// </summary>
+        private KeyValuePair<string, string> GetView812()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.IntegracaoDominio", @"
+    SELECT VALUE -- Constructing IntegracaoDominio
+        [ZalroLixModel.IntegracaoDominio](T1.IntegracaoDominio_id, T1.IntegracaoDominio_idEmitente, T1.IntegracaoDominio_chaveCliente, T1.IntegracaoDominio_accessToken, T1.IntegracaoDominio_accessTokenExpiration, T1.IntegracaoDominio_integrationKey, T1.IntegracaoDominio_idnSincronizacaoDesabilitada)
+    FROM (
+        SELECT 
+            T.id AS IntegracaoDominio_id, 
+            T.idEmitente AS IntegracaoDominio_idEmitente, 
+            T.chaveCliente AS IntegracaoDominio_chaveCliente, 
+            T.accessToken AS IntegracaoDominio_accessToken, 
+            T.accessTokenExpiration AS IntegracaoDominio_accessTokenExpiration, 
+            T.integrationKey AS IntegracaoDominio_integrationKey, 
+            T.idnSincronizacaoDesabilitada AS IntegracaoDominio_idnSincronizacaoDesabilitada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.IntegracaoDominio AS T
+    ) AS T1");
+        }
+    }
+}

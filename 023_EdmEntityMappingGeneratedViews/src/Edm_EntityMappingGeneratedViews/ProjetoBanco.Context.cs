@@ -1,0 +1,396 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    public sealed partial class ViewsForBaseEntitySets6C3F4EDCCC11CBF6CD64E28BB61F29050B21E694ED7AC37933FBF5579BB09899 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Query view for the cteMrSeguroCarga store set. Every GetViewNN here follows the same
+        /// shape. The key is the store extent name the view is registered under. The value is
+        /// Entity SQL that rebuilds store rows from the conceptual entity set of the same name,
+        /// which lets saves on entities be turned into writes against the table.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView66()
+        {
+            // Constructor arguments are positional and must follow the property order of
+            // ZalroLixModel.Store.cteMrSeguroCarga. A new column needs an entry both in the
+            // inner SELECT and in the outer list, in matching position. The inner _from0 column is
+            // never read by the outer constructor, and with a single source set it is always True.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.cteMrSeguroCarga", @"
+    SELECT VALUE -- Constructing cteMrSeguroCarga
+        [ZalroLixModel.Store.cteMrSeguroCarga](T1.cteMrSeguroCarga_id, T1.cteMrSeguroCarga_idModalRodoviario, T1.cteMrSeguroCarga_responsavelSeguro, T1.cteMrSeguroCarga_nomeSeguradora, T1.cteMrSeguroCarga_numeroApolice, T1.cteMrSeguroCarga_numeroAverbacao, T1.cteMrSeguroCarga_valorCargaAverbacao)
+    FROM (
+        SELECT 
+            T.id AS cteMrSeguroCarga_id, 
+            T.idModalRodoviario AS cteMrSeguroCarga_idModalRodoviario, 
+            T.responsavelSeguro AS cteMrSeguroCarga_responsavelSeguro, 
+            T.nomeSeguradora AS cteMrSeguroCarga_nomeSeguradora, 
+            T.numeroApolice AS cteMrSeguroCarga_numeroApolice, 
+            T.numeroAverbacao AS cteMrSeguroCarga_numeroAverbacao, 
+            T.valorCargaAverbacao AS cteMrSeguroCarga_valorCargaAverbacao, 
+            True AS _from0
+        FROM ZalroLixEntities.cteMrSeguroCarga AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store view for Pagamento. valorReceita and valorDespesa are copied across as separate
+        /// values. The view neither nets one against the other nor checks that only one of them is
+        /// set.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView67()
+        {
+            // There is no WHERE clause, so every Pagamento entity yields exactly one store row. A
+            // filter added here would hide rows from updates as well as reads.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.Pagamento", @"
+    SELECT VALUE -- Constructing Pagamento
+        [ZalroLixModel.Store.Pagamento](T1.Pagamento_id, T1.Pagamento_valorReceita, T1.Pagamento_valorDespesa, T1.Pagamento_dataHora, T1.Pagamento_historico, T1.Pagamento_idReceitaDespesa)
+    FROM (
+        SELECT 
+            T.id AS Pagamento_id, 
+            T.valorReceita AS Pagamento_valorReceita, 
+            T.valorDespesa AS Pagamento_valorDespesa, 
+            T.dataHora AS Pagamento_dataHora, 
+            T.historico AS Pagamento_historico, 
+            T.idReceitaDespesa AS Pagamento_idReceitaDespesa, 
+            True AS _from0
+        FROM ZalroLixEntities.Pagamento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Store view for PagamentoComposicao, with twelve positional arguments that must line up
+        /// with its twelve store properties. Link columns such as idChequeMovimento,
+        /// idBancoMovimento and idCartaoMovimento are copied as they stand. The view does not
+        /// require exactly one of them to be filled.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView68()
+        {
+            // idPagamento and idPagamentoOrigemComplemento are carried as plain values. This view
+            // does not check that the referenced Pagamento rows exist.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.PagamentoComposicao", @"
+    SELECT VALUE -- Constructing PagamentoComposicao
+        [ZalroLixModel.Store.PagamentoComposicao](T1.PagamentoComposicao_id, T1.PagamentoComposicao_idPagamento, T1.PagamentoComposicao_idNumerario, T1.PagamentoComposicao_valor, T1.PagamentoComposicao_idChequeMovimento, T1.PagamentoComposicao_idnReceitaDespesa, T1.PagamentoComposicao_idnTroco, T1.PagamentoComposicao_idnAbatimento, T1.PagamentoComposicao_idBancoMovimento, T1.PagamentoComposicao_idCartaoMovimento, T1.PagamentoComposicao_idnComplementoCheque, T1.PagamentoComposicao_idPagamentoOrigemComplemento)
+    FROM (
+        SELECT 
+            T.id AS PagamentoComposicao_id, 
+            T.idPagamento AS PagamentoComposicao_idPagamento, 
+            T.idNumerario AS PagamentoComposicao_idNumerario, 
+            T.valor AS PagamentoComposicao_valor, 
+            T.idChequeMovimento AS PagamentoComposicao_idChequeMovimento, 
+            T.idnReceitaDespesa AS PagamentoComposicao_idnReceitaDespesa, 
+            T.idnTroco AS PagamentoComposicao_idnTroco, 
+            T.idnAbatimento AS PagamentoComposicao_idnAbatimento, 
+            T.idBancoMovimento AS PagamentoComposicao_idBancoMovimento, 
+            T.idCartaoMovimento AS PagamentoComposicao_idCartaoMovimento, 
+            T.idnComplementoCheque AS PagamentoComposicao_idnComplementoCheque, 
+            T.idPagamentoOrigemComplemento AS PagamentoComposicao_idPagamentoOrigemComplemento, 
+            True AS _from0
+        FROM ZalroLixEntities.PagamentoComposicao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// NFTotal is the only view in this group whose first argument is idNotaFiscal, and it has
+        /// no separate id column. Every total is read as stored and none is recomputed. For
+        /// example, icmstotalnota is not rebuilt from icmsprodutosservicos, icmsfrete and the other
+        /// parts.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView69()
+        {
+            // Names must match the store model exactly, including spellings such as
+            // valorretirocofins next to valorretidopis. Renaming one on only one side stops the
+            // view from resolving. With 61 arguments, dropping or moving one shifts every later
+            // value into the wrong property, and when neighbouring types agree no error is raised.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFTotal", @"
+    SELECT VALUE -- Constructing NFTotal
+        [ZalroLixModel.Store.NFTotal](T1.NFTotal_idNotaFiscal, T1.NFTotal_icmsbasecalculo, T1.NFTotal_icmstotal, T1.NFTotal_icmsbasecalculost, T1.NFTotal_icmssttotal, T1.NFTotal_icmsprodutosservicos, T1.NFTotal_icmsfrete, T1.NFTotal_icmsseguro, T1.NFTotal_icmsdesconto, T1.NFTotal_icmsii, T1.NFTotal_icmsipi, T1.NFTotal_icmspis, T1.NFTotal_icmscofins, T1.NFTotal_icmsoutrasdespesasacessorias, T1.NFTotal_icmstotalnota, T1.NFTotal_issqntotal, T1.NFTotal_issqnbasecalculo, T1.NFTotal_issqnpis, T1.NFTotal_issqncofins, T1.NFTotal_issqntotalnaotribicms, T1.NFTotal_valorretidopis, T1.NFTotal_valorretirocofins, T1.NFTotal_valorretidocsll, T1.NFTotal_basecalculoirrf, T1.NFTotal_valorretidoirrf, T1.NFTotal_valoricmsdiferimento, T1.NFTotal_icmsstbasecalculoret, T1.NFTotal_icmsstvalorret, T1.NFTotal_icmsvalorcreditosn, T1.NFTotal_icmstotaliss, T1.NFTotal_descontofinalizacao, T1.NFTotal_acrescimofinalizacao, T1.NFTotal_vTotTribNFe, T1.NFTotal_icmsDesonerado, T1.NFTotal_issqnValorDeducao, T1.NFTotal_issqnValorOutros, T1.NFTotal_issqnDescontoCondicionado, T1.NFTotal_issqnDescontoIncondicionado, T1.NFTotal_issqnValorRetencaoISS, T1.NFTotal_totalImpostoNacional, T1.NFTotal_totalImpostoImportacao, T1.NFTotal_totalImpostoEstadual, T1.NFTotal_totalImpostoMunicipal, T1.NFTotal_valorDespesaAdicional, T1.NFTotal_icmsBaseCalculoInf, T1.NFTotal_icmsTotalInf, T1.NFTotal_precoCustoTotal, T1.NFTotal_icmsTotalFCP, T1.NFTotal_icmsTotalUFDest, T1.NFTotal_icmsTotalUFRem, T1.NFTotal_icmsTotalFECOP, T1.NFTotal_icmsTotalFcpOrig, T1.NFTotal_icmsTotalFcpST, T1.NFTotal_icmsTotalFcpSTRetido, T1.NFTotal_icmsIpiDevolvido, T1.NFTotal_icmsQBCMono, T1.NFTotal_icmsValorIcmsMono, T1.NFTotal_icmsQBCMonoReten, T1.NFTotal_icmsValorMonoReten, T1.NFTotal_icmsQBCMonoRetido, T1.NFTotal_icmsValorMonoRetido)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFTotal_idNotaFiscal, 
+            T.icmsbasecalculo AS NFTotal_icmsbasecalculo, 
+            T.icmstotal AS NFTotal_icmstotal, 
+            T.icmsbasecalculost AS NFTotal_icmsbasecalculost, 
+            T.icmssttotal AS NFTotal_icmssttotal, 
+            T.icmsprodutosservicos AS NFTotal_icmsprodutosservicos, 
+            T.icmsfrete AS NFTotal_icmsfrete, 
+            T.icmsseguro AS NFTotal_icmsseguro, 
+            T.icmsdesconto AS NFTotal_icmsdesconto, 
+            T.icmsii AS NFTotal_icmsii, 
+            T.icmsipi AS NFTotal_icmsipi, 
+            T.icmspis AS NFTotal_icmspis, 
+            T.icmscofins AS NFTotal_icmscofins, 
+            T.icmsoutrasdespesasacessorias AS NFTotal_icmsoutrasdespesasacessorias, 
+            T.icmstotalnota AS NFTotal_icmstotalnota, 
+            T.issqntotal AS NFTotal_issqntotal, 
+            T.issqnbasecalculo AS NFTotal_issqnbasecalculo, 
+            T.issqnpis AS NFTotal_issqnpis, 
+            T.issqncofins AS NFTotal_issqncofins, 
+            T.issqntotalnaotribicms AS NFTotal_issqntotalnaotribicms, 
+            T.valorretidopis AS NFTotal_valorretidopis, 
+            T.valorretirocofins AS NFTotal_valorretirocofins, 
+            T.valorretidocsll AS NFTotal_valorretidocsll, 
+            T.basecalculoirrf AS NFTotal_basecalculoirrf, 
+            T.valorretidoirrf AS NFTotal_valorretidoirrf, 
+            T.valoricmsdiferimento AS NFTotal_valoricmsdiferimento, 
+            T.icmsstbasecalculoret AS NFTotal_icmsstbasecalculoret, 
+            T.icmsstvalorret AS NFTotal_icmsstvalorret, 
+            T.icmsvalorcreditosn AS NFTotal_icmsvalorcreditosn, 
+            T.icmstotaliss AS NFTotal_icmstotaliss, 
+            T.descontofinalizacao AS NFTotal_descontofinalizacao, 
+            T.acrescimofinalizacao AS NFTotal_acrescimofinalizacao, 
+            T.vTotTribNFe AS NFTotal_vTotTribNFe, 
+            T.icmsDesonerado AS NFTotal_icmsDesonerado, 
+            T.issqnValorDeducao AS NFTotal_issqnValorDeducao, 
+            T.issqnValorOutros AS NFTotal_issqnValorOutros, 
+            T.issqnDescontoCondicionado AS NFTotal_issqnDescontoCondicionado, 
+            T.issqnDescontoIncondicionado AS NFTotal_issqnDescontoIncondicionado, 
+            T.issqnValorRetencaoISS AS NFTotal_issqnValorRetencaoISS, 
+            T.totalImpostoNacional AS NFTotal_totalImpostoNacional, 
+            T.totalImpostoImportacao AS NFTotal_totalImpostoImportacao, 
+            T.totalImpostoEstadual AS NFTotal_totalImpostoEstadual, 
+            T.totalImpostoMunicipal AS NFTotal_totalImpostoMunicipal, 
+            T.valorDespesaAdicional AS NFTotal_valorDespesaAdicional, 
+            T.icmsBaseCalculoInf AS NFTotal_icmsBaseCalculoInf, 
+            T.icmsTotalInf AS NFTotal_icmsTotalInf, 
+            T.precoCustoTotal AS NFTotal_precoCustoTotal, 
+            T.icmsTotalFCP AS NFTotal_icmsTotalFCP, 
+            T.icmsTotalUFDest AS NFTotal_icmsTotalUFDest, 
+            T.icmsTotalUFRem AS NFTotal_icmsTotalUFRem, 
+            T.icmsTotalFECOP AS NFTotal_icmsTotalFECOP, 
+            T.icmsTotalFcpOrig AS NFTotal_icmsTotalFcpOrig, 
+            T.icmsTotalFcpST AS NFTotal_icmsTotalFcpST, 
+            T.icmsTotalFcpSTRetido AS NFTotal_icmsTotalFcpSTRetido, 
+            T.icmsIpiDevolvido AS NFTotal_icmsIpiDevolvido, 
+            T.icmsQBCMono AS NFTotal_icmsQBCMono, 
+            T.icmsValorIcmsMono AS NFTotal_icmsValorIcmsMono, 
+            T.icmsQBCMonoReten AS NFTotal_icmsQBCMonoReten, 
+            T.icmsValorMonoReten AS NFTotal_icmsValorMonoReten, 
+            T.icmsQBCMonoRetido AS NFTotal_icmsQBCMonoRetido, 
+            T.icmsValorMonoRetido AS NFTotal_icmsValorMonoRetido, 
+            True AS _from0
+        FROM ZalroLixEntities.NFTotal AS T
+    ) AS T1");
+        }
+        
+    
+        /// <summary>
+        /// Store view for Menu, four columns copied one to one. idnPadrao is copied unchanged, so
+        /// nothing here limits how many menus carry it.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView70()
+        {
+            // Argument order must stay id, descricao, idnPadrao, idnUtilizaNavBar, as declared on
+            // the store type.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.Menu", @"
+    SELECT VALUE -- Constructing Menu
+        [ZalroLixModel.Store.Menu](T1.Menu_id, T1.Menu_descricao, T1.Menu_idnPadrao, T1.Menu_idnUtilizaNavBar)
+    FROM (
+        SELECT 
+            T.id AS Menu_id, 
+            T.descricao AS Menu_descricao, 
+            T.idnPadrao AS Menu_idnPadrao, 
+            T.idnUtilizaNavBar AS Menu_idnUtilizaNavBar, 
+            True AS _from0
+        FROM ZalroLixEntities.Menu AS T
+    ) AS T1");
+        }
+        
+    
+        /// <summary>
+        /// Store view for MenuItens. idMenuItemPai and ordem are copied unchanged. The view does
+        /// not check that the parent item exists, that the tree has no cycles, or that ordem is
+        /// unique within a menu.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView71()
+        {
+            // md5 and imagem are passed through as stored. The view never compares one against the
+            // other.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.MenuItens", @"
+    SELECT VALUE -- Constructing MenuItens
+        [ZalroLixModel.Store.MenuItens](T1.MenuItens_id, T1.MenuItens_idMenu, T1.MenuItens_descricao, T1.MenuItens_idTela, T1.MenuItens_idMenuItemPai, T1.MenuItens_ordem, T1.MenuItens_idnVisivel, T1.MenuItens_md5, T1.MenuItens_imagem)
+    FROM (
+        SELECT 
+            T.id AS MenuItens_id, 
+            T.idMenu AS MenuItens_idMenu, 
+            T.descricao AS MenuItens_descricao, 
+            T.idTela AS MenuItens_idTela, 
+            T.idMenuItemPai AS MenuItens_idMenuItemPai, 
+            T.ordem AS MenuItens_ordem, 
+            T.idnVisivel AS MenuItens_idnVisivel, 
+            T.md5 AS MenuItens_md5, 
+            T.imagem AS MenuItens_imagem, 
+            True AS _from0
+        FROM ZalroLixEntities.MenuItens AS T
+    ) AS T1");
+        }
+        
+    
+        /// <summary>
+        /// Store view for ParceiroMotores, with 44 positional arguments. Many neighbours have
+        /// closely related names (Cv1/Cv2, AuxPeso/PrincPeso, DiamExt/DiamInt), so a swap in order
+        /// may pass every type check and still store each value in the other column.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView72()
+        {
+            // idParceiro and idTipoEquipamento sit near the end of the list. A column added to the
+            // table must go into the position the store type declares, not simply at the end.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParceiroMotores", @"
+    SELECT VALUE -- Constructing ParceiroMotores
+        [ZalroLixModel.Store.ParceiroMotores](T1.ParceiroMotores_id, T1.ParceiroMotores_NumeroFicha, T1.ParceiroMotores_Cv1, T1.ParceiroMotores_Cv2, T1.ParceiroMotores_Tipo, T1.ParceiroMotores_Volts, T1.ParceiroMotores_Hz, T1.ParceiroMotores_Rolamento, T1.ParceiroMotores_Ranhuras, T1.ParceiroMotores_AuxPeso, T1.ParceiroMotores_AuxPasso, T1.ParceiroMotores_AuxEspiras, T1.ParceiroMotores_AuxFio, T1.ParceiroMotores_PrincPeso, T1.ParceiroMotores_PrincPasso, T1.ParceiroMotores_PrincEspiras, T1.ParceiroMotores_PrincFio, T1.ParceiroMotores_Partes, T1.ParceiroMotores_Polos, T1.ParceiroMotores_Modelo, T1.ParceiroMotores_Amp, T1.ParceiroMotores_Aplicacao, T1.ParceiroMotores_CondensadorP, T1.ParceiroMotores_Condensadores, T1.ParceiroMotores_DiamExt, T1.ParceiroMotores_DiamInt, T1.ParceiroMotores_AltCoroa, T1.ParceiroMotores_ComprPacote, T1.ParceiroMotores_ConsVazio, T1.ParceiroMotores_Ligacao, T1.ParceiroMotores_FiosSaida, T1.ParceiroMotores_Camada, T1.ParceiroMotores_Sistema, T1.ParceiroMotores_Serie, T1.ParceiroMotores_Isolamento, T1.ParceiroMotores_RegistroServico, T1.ParceiroMotores_fatorServico, T1.ParceiroMotores_Categoria, T1.ParceiroMotores_IpIn, T1.ParceiroMotores_Esquema, T1.ParceiroMotores_idParceiro, T1.ParceiroMotores_Protecao, T1.ParceiroMotores_Marca, T1.ParceiroMotores_idTipoEquipamento)
+    FROM (
+        SELECT 
+            T.id AS ParceiroMotores_id, 
+            T.NumeroFicha AS ParceiroMotores_NumeroFicha, 
+            T.Cv1 AS ParceiroMotores_Cv1, 
+            T.Cv2 AS ParceiroMotores_Cv2, 
+            T.Tipo AS ParceiroMotores_Tipo, 
+            T.Volts AS ParceiroMotores_Volts, 
+            T.Hz AS ParceiroMotores_Hz, 
+            T.Rolamento AS ParceiroMotores_Rolamento, 
+            T.Ranhuras AS ParceiroMotores_Ranhuras, 
+            T.AuxPeso AS ParceiroMotores_AuxPeso, 
+            T.AuxPasso AS ParceiroMotores_AuxPasso, 
+            T.AuxEspiras AS ParceiroMotores_AuxEspiras, 
+            T.AuxFio AS ParceiroMotores_AuxFio, 
+            T.PrincPeso AS ParceiroMotores_PrincPeso, 
+            T.PrincPasso AS ParceiroMotores_PrincPasso, 
+            T.PrincEspiras AS ParceiroMotores_PrincEspiras, 
+            T.PrincFio AS ParceiroMotores_PrincFio, 
+            T.Partes AS ParceiroMotores_Partes, 
+            T.Polos AS ParceiroMotores_Polos, 
+            T.Modelo AS ParceiroMotores_Modelo, 
+            T.Amp AS ParceiroMotores_Amp, 
+            T.Aplicacao AS ParceiroMotores_Aplicacao, 
+            T.CondensadorP AS ParceiroMotores_CondensadorP, 
+            T.Condensadores AS ParceiroMotores_Condensadores, 
+            T.DiamExt AS ParceiroMotores_DiamExt, 
+            T.DiamInt AS ParceiroMotores_DiamInt, 
+            T.AltCoroa AS ParceiroMotores_AltCoroa, 
+            T.ComprPacote AS ParceiroMotores_ComprPacote, 
+            T.ConsVazio AS ParceiroMotores_ConsVazio, 
+            T.Ligacao AS ParceiroMotores_Ligacao, 
+            T.FiosSaida AS ParceiroMotores_FiosSaida, 
+            T.Camada AS ParceiroMotores_Camada, 
+            T.Sistema AS ParceiroMotores_Sistema, 
+            T.Serie AS ParceiroMotores_Serie, 
+            T.Isolamento AS ParceiroMotores_Isolamento, 
+            T.RegistroServico AS ParceiroMotores_RegistroServico, 
+            T.fatorServico AS ParceiroMotores_fatorServico, 
+            T.Categoria AS ParceiroMotores_Categoria, 
+            T.IpIn AS ParceiroMotores_IpIn, 
+            T.Esquema AS ParceiroMotores_Esquema, 
+            T.idParceiro AS ParceiroMotores_idParceiro, 
+            T.Protecao AS ParceiroMotores_Protecao, 
+            T.Marca AS ParceiroMotores_Marca, 
+            T.idTipoEquipamento AS ParceiroMotores_idTipoEquipamento, 
+            True AS _from0
+        FROM ZalroLixEntities.ParceiroMotores AS T
+    ) AS T1");
+        }
+        
+    
+        /// <summary>
+        /// Store view for OrdemServico, with 54 positional arguments. The totals are stored values,
+        /// not derived ones. totalGeralLiquido is read as saved and not calculated from valorTotal
+        /// and descontoTotal, so a mismatch between them passes through unchanged.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView73()
+        {
+            // Flags such as idnConcluida and idnCancelada are copied independently. The view does
+            // not stop both from being set at once, and it does not filter cancelled orders out.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OrdemServico", @"
+    SELECT VALUE -- Constructing OrdemServico
+        [ZalroLixModel.Store.OrdemServico](T1.OrdemServico_id, T1.OrdemServico_idEmitente, T1.OrdemServico_idOperador, T1.OrdemServico_idOperacao, T1.OrdemServico_idParceiro, T1.OrdemServico_dataHora, T1.OrdemServico_valorProdutos, T1.OrdemServico_valorServicos, T1.OrdemServico_descontoProdutos, T1.OrdemServico_descontoServicos, T1.OrdemServico_totalProdutos, T1.OrdemServico_totalServicos, T1.OrdemServico_valorTotal, T1.OrdemServico_descontoTotal, T1.OrdemServico_totalGeralLiquido, T1.OrdemServico_status, T1.OrdemServico_tipoOS, T1.OrdemServico_observacao, T1.OrdemServico_nomeParceiro, T1.OrdemServico_telefone, T1.OrdemServico_logradouro, T1.OrdemServico_numero, T1.OrdemServico_cpfcnpj, T1.OrdemServico_tipoPessoa, T1.OrdemServico_idRepresentante, T1.OrdemServico_valorAdiantamento, T1.OrdemServico_idnConcluida, T1.OrdemServico_numeroOS, T1.OrdemServico_serieOS, T1.OrdemServico_nomeContato, T1.OrdemServico_idnCancelada, T1.OrdemServico_dataUltimaAlteracao, T1.OrdemServico_valorAcrescimo, T1.OrdemServico_idPedido, T1.OrdemServico_idnGeradoCreditoRefAdiantamentoMaiorQueValorOS, T1.OrdemServico_numeroProjeto, T1.OrdemServico_idVendedor, T1.OrdemServico_idParceiroTransporteOrigem, T1.OrdemServico_quilometragemPercurso, T1.OrdemServico_codigoApp, T1.OrdemServico_idSituacao, T1.OrdemServico_imagemTicket, T1.OrdemServico_idFormaPagamento, T1.OrdemServico_idCondicaoPagamento, T1.OrdemServico_idVeiculo, T1.OrdemServico_icmsstProdutos, T1.OrdemServico_ipiProdutos, T1.OrdemServico_idTabelaPreco, T1.OrdemServico_valorIrServico, T1.OrdemServico_valorInssServico, T1.OrdemServico_valorCsllServico, T1.OrdemServico_valorPisServico, T1.OrdemServico_valorCofinsServico, T1.OrdemServico_valorISSRetidoServico)
+    FROM (
+        SELECT 
+            T.id AS OrdemServico_id, 
+            T.idEmitente AS OrdemServico_idEmitente, 
+            T.idOperador AS OrdemServico_idOperador, 
+            T.idOperacao AS OrdemServico_idOperacao, 
+            T.idParceiro AS OrdemServico_idParceiro, 
+            T.dataHora AS OrdemServico_dataHora, 
+            T.valorProdutos AS OrdemServico_valorProdutos, 
+            T.valorServicos AS OrdemServico_valorServicos, 
+            T.descontoProdutos AS OrdemServico_descontoProdutos, 
+            T.descontoServicos AS OrdemServico_descontoServicos, 
+            T.totalProdutos AS OrdemServico_totalProdutos, 
+            T.totalServicos AS OrdemServico_totalServicos, 
+            T.valorTotal AS OrdemServico_valorTotal, 
+            T.descontoTotal AS OrdemServico_descontoTotal, 
+            T.totalGeralLiquido AS OrdemServico_totalGeralLiquido, 
+            T.status AS OrdemServico_status, 
+            T.tipoOS AS OrdemServico_tipoOS, 
+            T.observacao AS OrdemServico_observacao, 
+            T.nomeParceiro AS OrdemServico_nomeParceiro, 
+            T.telefone AS OrdemServico_telefone, 
+            T.logradouro AS OrdemServico_logradouro, 
+            T.numero AS OrdemServico_numero, 
+            T.cpfcnpj AS OrdemServico_cpfcnpj, 
+            T.tipoPessoa AS OrdemServico_tipoPessoa, 
+            T.idRepresentante AS OrdemServico_idRepresentante, 
+            T.valorAdiantamento AS OrdemServico_valorAdiantamento, 
+            T.idnConcluida AS OrdemServico_idnConcluida, 
+            T.numeroOS AS OrdemServico_numeroOS, 
+            T.serieOS AS OrdemServico_serieOS, 
+            T.nomeContato AS OrdemServico_nomeContato, 
+            T.idnCancelada AS OrdemServico_idnCancelada, 
+            T.dataUltimaAlteracao AS OrdemServico_dataUltimaAlteracao, 
+            T.valorAcrescimo AS OrdemServico_valorAcrescimo, 
+            T.idPedido AS OrdemServico_idPedido, 
+            T.idnGeradoCreditoRefAdiantamentoMaiorQueValorOS AS OrdemServico_idnGeradoCreditoRefAdiantamentoMaiorQueValorOS, 
+            T.numeroProjeto AS OrdemServico_numeroProjeto, 
+            T.idVendedor AS OrdemServico_idVendedor, 
+            T.idParceiroTransporteOrigem AS OrdemServico_idParceiroTransporteOrigem, 
+            T.quilometragemPercurso AS OrdemServico_quilometragemPercurso, 
+            T.codigoApp AS OrdemServico_codigoApp, 
+            T.idSituacao AS OrdemServico_idSituacao, 
+            T.imagemTicket AS OrdemServico_imagemTicket, 
+            T.idFormaPagamento AS OrdemServico_idFormaPagamento, 
+            T.idCondicaoPagamento AS OrdemServico_idCondicaoPagamento, 
+            T.idVeiculo AS OrdemServico_idVeiculo, 
+            T.icmsstProdutos AS OrdemServico_icmsstProdutos, 
+            T.ipiProdutos AS OrdemServico_ipiProdutos, 
+            T.idTabelaPreco AS OrdemServico_idTabelaPreco, 
+            T.valorIrServico AS OrdemServico_valorIrServico, 
+            T.valorInssServico AS OrdemServico_valorInssServico, 
+            T.valorCsllServico AS OrdemServico_valorCsllServico, 
+            T.valorPisServico AS OrdemServico_valorPisServico, 
+            T.valorCofinsServico AS OrdemServico_valorCofinsServico, 
+            T.valorISSRetidoServico AS OrdemServico_valorISSRetidoServico, 
+            True AS _from0
+        FROM ZalroLixEntities.OrdemServico AS T
+    ) AS T1");
+        }
+        
+    
+        /// <summary>
+        /// Store view for ECF, fifteen columns copied one to one. cnpjEmitente is stored next to
+        /// idEmitente and is not checked against it here.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView74()
+        {
+            // Argument order must follow the store type's declared properties, from id through
+            // cnpjEmitente. Text fields such as numeroSerie and versaoFirmware are copied
+            // unchanged, and no format is checked.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ECF", @"
+    SELECT VALUE -- Constructing ECF
+        [ZalroLixModel.Store.ECF](T1.ECF_id, T1.ECF_idEmitente, T1.ECF_numeroSerie, T1.ECF_marcaECF, T1.ECF_codigoMarca, T1.ECF_modeloECF, T1.ECF_codigoModelo, T1.ECF_tipoECF, T1.ECF_versaoFirmware, T1.ECF_codigoVersao, T1.ECF_numeroSubstituicoesProprietario, T1.ECF_MFAdicional, T1.ECF_numeroCaixa, T1.ECF_dataHoraGravacaoSWBasico, T1.ECF_cnpjEmitente)
+    FROM (
+        SELECT 
+            T.id AS ECF_id, 
+            T.idEmitente AS ECF_idEmitente, 
+            T.numeroSerie AS ECF_numeroSerie, 
+            T.marcaECF AS ECF_marcaECF, 
+            T.codigoMarca AS ECF_codigoMarca, 
+            T.modeloECF AS ECF_modeloECF, 
+            T.codigoModelo AS ECF_codigoModelo, 
+            T.tipoECF AS ECF_tipoECF, 
+            T.versaoFirmware AS ECF_versaoFirmware, 
+            T.codigoVersao AS ECF_codigoVersao, 
+            T.numeroSubstituicoesProprietario AS ECF_numeroSubstituicoesProprietario, 
+            T.MFAdicional AS ECF_MFAdicional, 
+            T.numeroCaixa AS ECF_numeroCaixa, 
+            T.dataHoraGravacaoSWBasico AS ECF_dataHoraGravacaoSWBasico, 
+            T.cnpjEmitente AS ECF_cnpjEmitente, 
+            True AS _from0
+        FROM ZalroLixEntities.ECF AS T
+    ) AS T1");
+        }
+    }
+}

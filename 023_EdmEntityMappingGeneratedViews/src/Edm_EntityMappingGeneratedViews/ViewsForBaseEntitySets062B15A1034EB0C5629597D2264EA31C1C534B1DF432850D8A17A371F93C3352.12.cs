@@ -1,0 +1,509 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+    
+    /// <summary>
+    /// Represents a mapping between model and storage.
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySets062B15A1034EB0C5629597D2264EA31C1C534B1DF432850D8A17A371F93C3352 : EntityViewContainer
+    {
+        /// <summary>
+        /// This and every other GetViewNNN method return a pair of an extent name and the Entity
+        /// SQL view text for it. A key naming ZalroLixModelStoreContainer gives the view that
+        /// fills a table from the conceptual entity set. A key naming ZalroLixEntities gives
+        /// the view that reads entities back from the table. The two views of a pair must stay
+        /// mirror images, or saved and loaded data will differ.
+        /// </summary>
+        private KeyValuePair<string, string> GetView770()
+        {
+            // The arguments of the bracketed constructor are matched by position, not by name.
+            // Their order must follow the property order of the store type RenreTiaECF.
+            // Swapping two entries of the same type would silently write one column's value into
+            // the other.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.RenreTiaECF", @"
+    SELECT VALUE -- Constructing RenreTiaECF
+        [ZalroLixModel.Store.RenreTiaECF](T1.RenreTiaECF_id, T1.RenreTiaECF_idEmitente, T1.RenreTiaECF_numeroSerie, T1.RenreTiaECF_marcaECF, T1.RenreTiaECF_codigoMarca, T1.RenreTiaECF_modeloECF, T1.RenreTiaECF_codigoModelo, T1.RenreTiaECF_tipoECF, T1.RenreTiaECF_versaoFirmware, T1.RenreTiaECF_codigoVersao, T1.RenreTiaECF_numeroSubstituicoesProprietario, T1.RenreTiaECF_MFAdicional, T1.RenreTiaECF_numeroCaixa, T1.RenreTiaECF_dataHoraGravacaoSWBasico, T1.RenreTiaECF_hashValue, T1.RenreTiaECF_cnpjEmitente)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaECF_id, 
+            T.idEmitente AS RenreTiaECF_idEmitente, 
+            T.numeroSerie AS RenreTiaECF_numeroSerie, 
+            T.marcaECF AS RenreTiaECF_marcaECF, 
+            T.codigoMarca AS RenreTiaECF_codigoMarca, 
+            T.modeloECF AS RenreTiaECF_modeloECF, 
+            T.codigoModelo AS RenreTiaECF_codigoModelo, 
+            T.tipoECF AS RenreTiaECF_tipoECF, 
+            T.versaoFirmware AS RenreTiaECF_versaoFirmware, 
+            T.codigoVersao AS RenreTiaECF_codigoVersao, 
+            T.numeroSubstituicoesProprietario AS RenreTiaECF_numeroSubstituicoesProprietario, 
+            T.MFAdicional AS RenreTiaECF_MFAdicional, 
+            T.numeroCaixa AS RenreTiaECF_numeroCaixa, 
+            T.dataHoraGravacaoSWBasico AS RenreTiaECF_dataHoraGravacaoSWBasico, 
+            T.hashValue AS RenreTiaECF_hashValue, 
+            T.cnpjEmitente AS RenreTiaECF_cnpjEmitente, 
+            True AS _from0
+        FROM ZalroLixEntities.RenreTiaECF AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the query side of GetView770. It uses the same sixteen columns in the same
+        /// order, so adding, removing or renaming a column means editing both methods.
+        /// </summary>
+        private KeyValuePair<string, string> GetView771()
+        {
+            // The constant _from0 column marks that each row comes from the single source extent.
+            // Nothing in the projection reads it, but it belongs to the fixed shape of these
+            // views.
+            return new KeyValuePair<string, string>("ZalroLixEntities.RenreTiaECF", @"
+    SELECT VALUE -- Constructing RenreTiaECF
+        [ZalroLixModel.RenreTiaECF](T1.RenreTiaECF_id, T1.RenreTiaECF_idEmitente, T1.RenreTiaECF_numeroSerie, T1.RenreTiaECF_marcaECF, T1.RenreTiaECF_codigoMarca, T1.RenreTiaECF_modeloECF, T1.RenreTiaECF_codigoModelo, T1.RenreTiaECF_tipoECF, T1.RenreTiaECF_versaoFirmware, T1.RenreTiaECF_codigoVersao, T1.RenreTiaECF_numeroSubstituicoesProprietario, T1.RenreTiaECF_MFAdicional, T1.RenreTiaECF_numeroCaixa, T1.RenreTiaECF_dataHoraGravacaoSWBasico, T1.RenreTiaECF_hashValue, T1.RenreTiaECF_cnpjEmitente)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaECF_id, 
+            T.idEmitente AS RenreTiaECF_idEmitente, 
+            T.numeroSerie AS RenreTiaECF_numeroSerie, 
+            T.marcaECF AS RenreTiaECF_marcaECF, 
+            T.codigoMarca AS RenreTiaECF_codigoMarca, 
+            T.modeloECF AS RenreTiaECF_modeloECF, 
+            T.codigoModelo AS RenreTiaECF_codigoModelo, 
+            T.tipoECF AS RenreTiaECF_tipoECF, 
+            T.versaoFirmware AS RenreTiaECF_versaoFirmware, 
+            T.codigoVersao AS RenreTiaECF_codigoVersao, 
+            T.numeroSubstituicoesProprietario AS RenreTiaECF_numeroSubstituicoesProprietario, 
+            T.MFAdicional AS RenreTiaECF_MFAdicional, 
+            T.numeroCaixa AS RenreTiaECF_numeroCaixa, 
+            T.dataHoraGravacaoSWBasico AS RenreTiaECF_dataHoraGravacaoSWBasico, 
+            T.hashValue AS RenreTiaECF_hashValue, 
+            T.cnpjEmitente AS RenreTiaECF_cnpjEmitente, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.RenreTiaECF AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Six columns run from id to hashValue. The positional order below must match the store
+        /// type RenreTiaCFDataEstoque exactly.
+        /// </summary>
+        private KeyValuePair<string, string> GetView772()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.RenreTiaCFDataEstoque", @"
+    SELECT VALUE -- Constructing RenreTiaCFDataEstoque
+        [ZalroLixModel.Store.RenreTiaCFDataEstoque](T1.RenreTiaCFDataEstoque_id, T1.RenreTiaCFDataEstoque_dataMovimento, T1.RenreTiaCFDataEstoque_dataAtualizacaoEstoque, T1.RenreTiaCFDataEstoque_numeroSerieECF, T1.RenreTiaCFDataEstoque_idECF, T1.RenreTiaCFDataEstoque_hashValue)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaCFDataEstoque_id, 
+            T.dataMovimento AS RenreTiaCFDataEstoque_dataMovimento, 
+            T.dataAtualizacaoEstoque AS RenreTiaCFDataEstoque_dataAtualizacaoEstoque, 
+            T.numeroSerieECF AS RenreTiaCFDataEstoque_numeroSerieECF, 
+            T.idECF AS RenreTiaCFDataEstoque_idECF, 
+            T.hashValue AS RenreTiaCFDataEstoque_hashValue, 
+            True AS _from0
+        FROM ZalroLixEntities.RenreTiaCFDataEstoque AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This mirrors GetView772 for reads. Keep its column list identical to the store-side
+        /// view.
+        /// </summary>
+        private KeyValuePair<string, string> GetView773()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.RenreTiaCFDataEstoque", @"
+    SELECT VALUE -- Constructing RenreTiaCFDataEstoque
+        [ZalroLixModel.RenreTiaCFDataEstoque](T1.RenreTiaCFDataEstoque_id, T1.RenreTiaCFDataEstoque_dataMovimento, T1.RenreTiaCFDataEstoque_dataAtualizacaoEstoque, T1.RenreTiaCFDataEstoque_numeroSerieECF, T1.RenreTiaCFDataEstoque_idECF, T1.RenreTiaCFDataEstoque_hashValue)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaCFDataEstoque_id, 
+            T.dataMovimento AS RenreTiaCFDataEstoque_dataMovimento, 
+            T.dataAtualizacaoEstoque AS RenreTiaCFDataEstoque_dataAtualizacaoEstoque, 
+            T.numeroSerieECF AS RenreTiaCFDataEstoque_numeroSerieECF, 
+            T.idECF AS RenreTiaCFDataEstoque_idECF, 
+            T.hashValue AS RenreTiaCFDataEstoque_hashValue, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.RenreTiaCFDataEstoque AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The aliquota and valor columns are copied through unchanged. No conversion or rounding
+        /// happens here, so their precision is whatever the model and the table declare.
+        /// </summary>
+        private KeyValuePair<string, string> GetView774()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.RenreTiaCFDadosRelatorioAliquotas", @"
+    SELECT VALUE -- Constructing RenreTiaCFDadosRelatorioAliquotas
+        [ZalroLixModel.Store.RenreTiaCFDadosRelatorioAliquotas](T1.RenreTiaCFDadosRelatorioAliquotas_id, T1.RenreTiaCFDadosRelatorioAliquotas_idCFDadosRelatorio, T1.RenreTiaCFDadosRelatorioAliquotas_aliquota, T1.RenreTiaCFDadosRelatorioAliquotas_valor, T1.RenreTiaCFDadosRelatorioAliquotas_hashValue)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaCFDadosRelatorioAliquotas_id, 
+            T.idCFDadosRelatorio AS RenreTiaCFDadosRelatorioAliquotas_idCFDadosRelatorio, 
+            T.aliquota AS RenreTiaCFDadosRelatorioAliquotas_aliquota, 
+            T.valor AS RenreTiaCFDadosRelatorioAliquotas_valor, 
+            T.hashValue AS RenreTiaCFDadosRelatorioAliquotas_hashValue, 
+            True AS _from0
+        FROM ZalroLixEntities.RenreTiaCFDadosRelatorioAliquotas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the query view for RenreTiaCFDadosRelatorioAliquotas. Its five arguments
+        /// must stay in the same order as in GetView774.
+        /// </summary>
+        private KeyValuePair<string, string> GetView775()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.RenreTiaCFDadosRelatorioAliquotas", @"
+    SELECT VALUE -- Constructing RenreTiaCFDadosRelatorioAliquotas
+        [ZalroLixModel.RenreTiaCFDadosRelatorioAliquotas](T1.RenreTiaCFDadosRelatorioAliquotas_id, T1.RenreTiaCFDadosRelatorioAliquotas_idCFDadosRelatorio, T1.RenreTiaCFDadosRelatorioAliquotas_aliquota, T1.RenreTiaCFDadosRelatorioAliquotas_valor, T1.RenreTiaCFDadosRelatorioAliquotas_hashValue)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaCFDadosRelatorioAliquotas_id, 
+            T.idCFDadosRelatorio AS RenreTiaCFDadosRelatorioAliquotas_idCFDadosRelatorio, 
+            T.aliquota AS RenreTiaCFDadosRelatorioAliquotas_aliquota, 
+            T.valor AS RenreTiaCFDadosRelatorioAliquotas_valor, 
+            T.hashValue AS RenreTiaCFDadosRelatorioAliquotas_hashValue, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.RenreTiaCFDadosRelatorioAliquotas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Nine columns are passed, including dataEmissao and idnComprovanteNaoFiscal after
+        /// hashValue. The order follows the store type, not any grouping by meaning, so new columns
+        /// must go where the type declares them.
+        /// </summary>
+        private KeyValuePair<string, string> GetView776()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.RenreTiaCFFormaPagamento", @"
+    SELECT VALUE -- Constructing RenreTiaCFFormaPagamento
+        [ZalroLixModel.Store.RenreTiaCFFormaPagamento](T1.RenreTiaCFFormaPagamento_id, T1.RenreTiaCFFormaPagamento_idNotaFiscal, T1.RenreTiaCFFormaPagamento_idFormaPagamento, T1.RenreTiaCFFormaPagamento_idCondicaoPagamento, T1.RenreTiaCFFormaPagamento_valor, T1.RenreTiaCFFormaPagamento_tipoTransacao, T1.RenreTiaCFFormaPagamento_hashValue, T1.RenreTiaCFFormaPagamento_dataEmissao, T1.RenreTiaCFFormaPagamento_idnComprovanteNaoFiscal)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaCFFormaPagamento_id, 
+            T.idNotaFiscal AS RenreTiaCFFormaPagamento_idNotaFiscal, 
+            T.idFormaPagamento AS RenreTiaCFFormaPagamento_idFormaPagamento, 
+            T.idCondicaoPagamento AS RenreTiaCFFormaPagamento_idCondicaoPagamento, 
+            T.valor AS RenreTiaCFFormaPagamento_valor, 
+            T.tipoTransacao AS RenreTiaCFFormaPagamento_tipoTransacao, 
+            T.hashValue AS RenreTiaCFFormaPagamento_hashValue, 
+            T.dataEmissao AS RenreTiaCFFormaPagamento_dataEmissao, 
+            T.idnComprovanteNaoFiscal AS RenreTiaCFFormaPagamento_idnComprovanteNaoFiscal, 
+            True AS _from0
+        FROM ZalroLixEntities.RenreTiaCFFormaPagamento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the read-side twin of GetView776. A column added to the table must appear here
+        /// and there at the same position.
+        /// </summary>
+        private KeyValuePair<string, string> GetView777()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.RenreTiaCFFormaPagamento", @"
+    SELECT VALUE -- Constructing RenreTiaCFFormaPagamento
+        [ZalroLixModel.RenreTiaCFFormaPagamento](T1.RenreTiaCFFormaPagamento_id, T1.RenreTiaCFFormaPagamento_idNotaFiscal, T1.RenreTiaCFFormaPagamento_idFormaPagamento, T1.RenreTiaCFFormaPagamento_idCondicaoPagamento, T1.RenreTiaCFFormaPagamento_valor, T1.RenreTiaCFFormaPagamento_tipoTransacao, T1.RenreTiaCFFormaPagamento_hashValue, T1.RenreTiaCFFormaPagamento_dataEmissao, T1.RenreTiaCFFormaPagamento_idnComprovanteNaoFiscal)
+    FROM (
+        SELECT 
+            T.id AS RenreTiaCFFormaPagamento_id, 
+            T.idNotaFiscal AS RenreTiaCFFormaPagamento_idNotaFiscal, 
+            T.idFormaPagamento AS RenreTiaCFFormaPagamento_idFormaPagamento, 
+            T.idCondicaoPagamento AS RenreTiaCFFormaPagamento_idCondicaoPagamento, 
+            T.valor AS RenreTiaCFFormaPagamento_valor, 
+            T.tipoTransacao AS RenreTiaCFFormaPagamento_tipoTransacao, 
+            T.hashValue AS RenreTiaCFFormaPagamento_hashValue, 
+            T.dataEmissao AS RenreTiaCFFormaPagamento_dataEmissao, 
+            T.idnComprovanteNaoFiscal AS RenreTiaCFFormaPagamento_idnComprovanteNaoFiscal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.RenreTiaCFFormaPagamento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The dataInicio, dataFim, UF and the four idnContingencia flags are mapped one to one.
+        /// Any rule about which contingency is active lives outside this view.
+        /// </summary>
+        private KeyValuePair<string, string> GetView778()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ContingenciaNFe", @"
+    SELECT VALUE -- Constructing ContingenciaNFe
+        [ZalroLixModel.Store.ContingenciaNFe](T1.ContingenciaNFe_id, T1.ContingenciaNFe_dataInicio, T1.ContingenciaNFe_dataFim, T1.ContingenciaNFe_habilitarScan, T1.ContingenciaNFe_UF, T1.ContingenciaNFe_idnContingenciaNFe, T1.ContingenciaNFe_idnContingenciaCTe, T1.ContingenciaNFe_idnContingenciaNFCe, T1.ContingenciaNFe_idnContingenciaMDFe)
+    FROM (
+        SELECT 
+            T.id AS ContingenciaNFe_id, 
+            T.dataInicio AS ContingenciaNFe_dataInicio, 
+            T.dataFim AS ContingenciaNFe_dataFim, 
+            T.habilitarScan AS ContingenciaNFe_habilitarScan, 
+            T.UF AS ContingenciaNFe_UF, 
+            T.idnContingenciaNFe AS ContingenciaNFe_idnContingenciaNFe, 
+            T.idnContingenciaCTe AS ContingenciaNFe_idnContingenciaCTe, 
+            T.idnContingenciaNFCe AS ContingenciaNFe_idnContingenciaNFCe, 
+            T.idnContingenciaMDFe AS ContingenciaNFe_idnContingenciaMDFe, 
+            True AS _from0
+        FROM ZalroLixEntities.ContingenciaNFe AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the query view for ContingenciaNFe. Keep its nine-argument order in step with
+        /// GetView778.
+        /// </summary>
+        private KeyValuePair<string, string> GetView779()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ContingenciaNFe", @"
+    SELECT VALUE -- Constructing ContingenciaNFe
+        [ZalroLixModel.ContingenciaNFe](T1.ContingenciaNFe_id, T1.ContingenciaNFe_dataInicio, T1.ContingenciaNFe_dataFim, T1.ContingenciaNFe_habilitarScan, T1.ContingenciaNFe_UF, T1.ContingenciaNFe_idnContingenciaNFe, T1.ContingenciaNFe_idnContingenciaCTe, T1.ContingenciaNFe_idnContingenciaNFCe, T1.ContingenciaNFe_idnContingenciaMDFe)
+    FROM (
+        SELECT 
+            T.id AS ContingenciaNFe_id, 
+            T.dataInicio AS ContingenciaNFe_dataInicio, 
+            T.dataFim AS ContingenciaNFe_dataFim, 
+            T.habilitarScan AS ContingenciaNFe_habilitarScan, 
+            T.UF AS ContingenciaNFe_UF, 
+            T.idnContingenciaNFe AS ContingenciaNFe_idnContingenciaNFe, 
+            T.idnContingenciaCTe AS ContingenciaNFe_idnContingenciaCTe, 
+            T.idnContingenciaNFCe AS ContingenciaNFe_idnContingenciaNFCe, 
+            T.idnContingenciaMDFe AS ContingenciaNFe_idnContingenciaMDFe, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ContingenciaNFe AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the only pair in this file where names differ between the sides. The entity
+        /// property cfop1 is written to the table column cfop, because a C# member cannot share its
+        /// enclosing type's name cfop. The alias stays cfop_cfop.
+        /// </summary>
+        private KeyValuePair<string, string> GetView780()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.cfop", @"
+    SELECT VALUE -- Constructing cfop
+        [ZalroLixModel.Store.cfop](T1.cfop_id, T1.cfop_cfop, T1.cfop_descricao, T1.cfop_idnES, T1.cfop_idnOrigem)
+    FROM (
+        SELECT 
+            T.id AS cfop_id, 
+            T.cfop1 AS cfop_cfop, 
+            T.descricao AS cfop_descricao, 
+            T.idnES AS cfop_idnES, 
+            T.idnOrigem AS cfop_idnOrigem, 
+            True AS _from0
+        FROM ZalroLixEntities.cfop AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// In the reverse direction, the table column cfop is read into the entity property cfop1
+        /// under the alias cfop_cfop1. Renaming either the property or the column requires changing
+        /// both this view and GetView780.
+        /// </summary>
+        private KeyValuePair<string, string> GetView781()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.cfop", @"
+    SELECT VALUE -- Constructing cfop
+        [ZalroLixModel.cfop](T1.cfop_id, T1.cfop_cfop1, T1.cfop_descricao, T1.cfop_idnES, T1.cfop_idnOrigem)
+    FROM (
+        SELECT 
+            T.id AS cfop_id, 
+            T.cfop AS cfop_cfop1, 
+            T.descricao AS cfop_descricao, 
+            T.idnES AS cfop_idnES, 
+            T.idnOrigem AS cfop_idnOrigem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cfop AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The tipoNota column travels with idOrdemServico and idNotaFiscal. The view itself adds
+        /// no uniqueness rule, so nothing here stops the same order and invoice pair from appearing
+        /// twice.
+        /// </summary>
+        private KeyValuePair<string, string> GetView782()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.OrdemServicoFaturada", @"
+    SELECT VALUE -- Constructing OrdemServicoFaturada
+        [ZalroLixModel.Store.OrdemServicoFaturada](T1.OrdemServicoFaturada_id, T1.OrdemServicoFaturada_idOrdemServico, T1.OrdemServicoFaturada_idNotaFiscal, T1.OrdemServicoFaturada_tipoNota)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoFaturada_id, 
+            T.idOrdemServico AS OrdemServicoFaturada_idOrdemServico, 
+            T.idNotaFiscal AS OrdemServicoFaturada_idNotaFiscal, 
+            T.tipoNota AS OrdemServicoFaturada_tipoNota, 
+            True AS _from0
+        FROM ZalroLixEntities.OrdemServicoFaturada AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the read side of OrdemServicoFaturada. It uses the same four columns in the same
+        /// order as GetView782.
+        /// </summary>
+        private KeyValuePair<string, string> GetView783()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoFaturada", @"
+    SELECT VALUE -- Constructing OrdemServicoFaturada
+        [ZalroLixModel.OrdemServicoFaturada](T1.OrdemServicoFaturada_id, T1.OrdemServicoFaturada_idOrdemServico, T1.OrdemServicoFaturada_idNotaFiscal, T1.OrdemServicoFaturada_tipoNota)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoFaturada_id, 
+            T.idOrdemServico AS OrdemServicoFaturada_idOrdemServico, 
+            T.idNotaFiscal AS OrdemServicoFaturada_idNotaFiscal, 
+            T.tipoNota AS OrdemServicoFaturada_tipoNota, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoFaturada AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The view holds three columns, id, letra and numero, mapped directly with no
+        /// transformation.
+        /// </summary>
+        private KeyValuePair<string, string> GetView784()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.CustoLetra", @"
+    SELECT VALUE -- Constructing CustoLetra
+        [ZalroLixModel.Store.CustoLetra](T1.CustoLetra_id, T1.CustoLetra_letra, T1.CustoLetra_numero)
+    FROM (
+        SELECT 
+            T.id AS CustoLetra_id, 
+            T.letra AS CustoLetra_letra, 
+            T.numero AS CustoLetra_numero, 
+            True AS _from0
+        FROM ZalroLixEntities.CustoLetra AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the query view for CustoLetra. It mirrors GetView784.
+        /// </summary>
+        private KeyValuePair<string, string> GetView785()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.CustoLetra", @"
+    SELECT VALUE -- Constructing CustoLetra
+        [ZalroLixModel.CustoLetra](T1.CustoLetra_id, T1.CustoLetra_letra, T1.CustoLetra_numero)
+    FROM (
+        SELECT 
+            T.id AS CustoLetra_id, 
+            T.letra AS CustoLetra_letra, 
+            T.numero AS CustoLetra_numero, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustoLetra AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// There are eleven columns here, and several are numeric ids or idn flags of the same type
+        /// next to each other. A misordering would not fail at load; it would only swap values, so
+        /// check positions carefully when editing.
+        /// </summary>
+        private KeyValuePair<string, string> GetView786()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrizacaoReceitaDespesa", @"
+    SELECT VALUE -- Constructing ParametrizacaoReceitaDespesa
+        [ZalroLixModel.Store.ParametrizacaoReceitaDespesa](T1.ParametrizacaoReceitaDespesa_id, T1.ParametrizacaoReceitaDespesa_idReceitaDespesaParametrizar, T1.ParametrizacaoReceitaDespesa_idReceitaDespesaParametro, T1.ParametrizacaoReceitaDespesa_idNumerario, T1.ParametrizacaoReceitaDespesa_idConta, T1.ParametrizacaoReceitaDespesa_multiplicador, T1.ParametrizacaoReceitaDespesa_idnPercentualValor, T1.ParametrizacaoReceitaDespesa_idnLancamentoTotal, T1.ParametrizacaoReceitaDespesa_valorOperacao, T1.ParametrizacaoReceitaDespesa_idnMetodoCalculoAritmetico, T1.ParametrizacaoReceitaDespesa_idnUtilizarContaLiquidacaoQuandoPossivel)
+    FROM (
+        SELECT 
+            T.id AS ParametrizacaoReceitaDespesa_id, 
+            T.idReceitaDespesaParametrizar AS ParametrizacaoReceitaDespesa_idReceitaDespesaParametrizar, 
+            T.idReceitaDespesaParametro AS ParametrizacaoReceitaDespesa_idReceitaDespesaParametro, 
+            T.idNumerario AS ParametrizacaoReceitaDespesa_idNumerario, 
+            T.idConta AS ParametrizacaoReceitaDespesa_idConta, 
+            T.multiplicador AS ParametrizacaoReceitaDespesa_multiplicador, 
+            T.idnPercentualValor AS ParametrizacaoReceitaDespesa_idnPercentualValor, 
+            T.idnLancamentoTotal AS ParametrizacaoReceitaDespesa_idnLancamentoTotal, 
+            T.valorOperacao AS ParametrizacaoReceitaDespesa_valorOperacao, 
+            T.idnMetodoCalculoAritmetico AS ParametrizacaoReceitaDespesa_idnMetodoCalculoAritmetico, 
+            T.idnUtilizarContaLiquidacaoQuandoPossivel AS ParametrizacaoReceitaDespesa_idnUtilizarContaLiquidacaoQuandoPossivel, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrizacaoReceitaDespesa AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the read-side twin of GetView786. Its argument order must match exactly, for the
+        /// same reason given there.
+        /// </summary>
+        private KeyValuePair<string, string> GetView787()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ParametrizacaoReceitaDespesa", @"
+    SELECT VALUE -- Constructing ParametrizacaoReceitaDespesa
+        [ZalroLixModel.ParametrizacaoReceitaDespesa](T1.ParametrizacaoReceitaDespesa_id, T1.ParametrizacaoReceitaDespesa_idReceitaDespesaParametrizar, T1.ParametrizacaoReceitaDespesa_idReceitaDespesaParametro, T1.ParametrizacaoReceitaDespesa_idNumerario, T1.ParametrizacaoReceitaDespesa_idConta, T1.ParametrizacaoReceitaDespesa_multiplicador, T1.ParametrizacaoReceitaDespesa_idnPercentualValor, T1.ParametrizacaoReceitaDespesa_idnLancamentoTotal, T1.ParametrizacaoReceitaDespesa_valorOperacao, T1.ParametrizacaoReceitaDespesa_idnMetodoCalculoAritmetico, T1.ParametrizacaoReceitaDespesa_idnUtilizarContaLiquidacaoQuandoPossivel)
+    FROM (
+        SELECT 
+            T.id AS ParametrizacaoReceitaDespesa_id, 
+            T.idReceitaDespesaParametrizar AS ParametrizacaoReceitaDespesa_idReceitaDespesaParametrizar, 
+            T.idReceitaDespesaParametro AS ParametrizacaoReceitaDespesa_idReceitaDespesaParametro, 
+            T.idNumerario AS ParametrizacaoReceitaDespesa_idNumerario, 
+            T.idConta AS ParametrizacaoReceitaDespesa_idConta, 
+            T.multiplicador AS ParametrizacaoReceitaDespesa_multiplicador, 
+            T.idnPercentualValor AS ParametrizacaoReceitaDespesa_idnPercentualValor, 
+            T.idnLancamentoTotal AS ParametrizacaoReceitaDespesa_idnLancamentoTotal, 
+            T.valorOperacao AS ParametrizacaoReceitaDespesa_valorOperacao, 
+            T.idnMetodoCalculoAritmetico AS ParametrizacaoReceitaDespesa_idnMetodoCalculoAritmetico, 
+            T.idnUtilizarContaLiquidacaoQuandoPossivel AS ParametrizacaoReceitaDespesa_idnUtilizarContaLiquidacaoQuandoPossivel, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParametrizacaoReceitaDespesa AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The valorInicial and valorFinal columns are passed through as stored. Any check that a
+        /// range is ordered or that ranges do not overlap is not enforced by this mapping.
+        /// </summary>
+        private KeyValuePair<string, string> GetView788()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.DescontoVendas", @"
+    SELECT VALUE -- Constructing DescontoVendas
+        [ZalroLixModel.Store.DescontoVendas](T1.DescontoVendas_id, T1.DescontoVendas_percDesconto, T1.DescontoVendas_valorInicial, T1.DescontoVendas_valorFinal)
+    FROM (
+        SELECT 
+            T.id AS DescontoVendas_id, 
+            T.percDesconto AS DescontoVendas_percDesconto, 
+            T.valorInicial AS DescontoVendas_valorInicial, 
+            T.valorFinal AS DescontoVendas_valorFinal, 
+            True AS _from0
+        FROM ZalroLixEntities.DescontoVendas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the query view for DescontoVendas. It mirrors the four columns of GetView788.
+        /// </summary>
+        private KeyValuePair<string, string> GetView789()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.DescontoVendas", @"
+    SELECT VALUE -- Constructing DescontoVendas
+        [ZalroLixModel.DescontoVendas](T1.DescontoVendas_id, T1.DescontoVendas_percDesconto, T1.DescontoVendas_valorInicial, T1.DescontoVendas_valorFinal)
+    FROM (
+        SELECT 
+            T.id AS DescontoVendas_id, 
+            T.percDesconto AS DescontoVendas_percDesconto, 
+            T.valorInicial AS DescontoVendas_valorInicial, 
+            T.valorFinal AS DescontoVendas_valorFinal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.DescontoVendas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the store-side view for CCeCadastro. It fills the table from the entity set with
+        /// five columns, running from id to dscCampo.
+        /// </summary>
+        private KeyValuePair<string, string> GetView790()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.CCeCadastro", @"
+    SELECT VALUE -- Constructing CCeCadastro
+        [ZalroLixModel.Store.CCeCadastro](T1.CCeCadastro_id, T1.CCeCadastro_descricao, T1.CCeCadastro_idnCte, T1.CCeCadastro_dscGrupo, T1.CCeCadastro_dscCampo)
+    FROM (
+        SELECT 
+            T.id AS CCeCadastro_id, 
+            T.descricao AS CCeCadastro_descricao, 
+            T.idnCte AS CCeCadastro_idnCte, 
+            T.dscGrupo AS CCeCadastro_dscGrupo, 
+            T.dscCampo AS CCeCadastro_dscCampo, 
+            True AS _from0
+        FROM ZalroLixEntities.CCeCadastro AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,554 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySets062B15A1034EB0C5629597D2264EA31C1C534B1DF432850D8A17A371F93C3352 : EntityViewContainer
+    {
+        /// <summary>
+        /// Returns the query view for CartaoAdministradora. It reads every row of the store table
+        /// one to one, with no WHERE filter and no type discriminator, so this set has no
+        /// inheritance or conditional mapping.
+        /// </summary>
+        private KeyValuePair<string, string> GetView522()
+        {
+            // The key must match the entity set name in the ZalroLixEntities container
+            // exactly, and the value is the Entity SQL view for that set. The arguments to the
+            // constructor are positional. Their order must follow the order of the properties
+            // declared on the ZalroLixModel.CartaoAdministradora type, which here is 9
+            // values. Swapping two columns of the same type would not fail. It would silently fill
+            // the wrong properties.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoAdministradora", @"
+    SELECT VALUE -- Constructing CartaoAdministradora
+        [ZalroLixModel.CartaoAdministradora](T1.CartaoAdministradora_id, T1.CartaoAdministradora_descricao, T1.CartaoAdministradora_idContaDeposito, T1.CartaoAdministradora_idDespesaTaxa, T1.CartaoAdministradora_idReceitaTaxa, T1.CartaoAdministradora_cnpjCredenciadora, T1.CartaoAdministradora_codigoIndiceRedeTEF, T1.CartaoAdministradora_idnUtilizaTEF, T1.CartaoAdministradora_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS CartaoAdministradora_id, 
+            T.descricao AS CartaoAdministradora_descricao, 
+            T.idContaDeposito AS CartaoAdministradora_idContaDeposito, 
+            T.idDespesaTaxa AS CartaoAdministradora_idDespesaTaxa, 
+            T.idReceitaTaxa AS CartaoAdministradora_idReceitaTaxa, 
+            T.cnpjCredenciadora AS CartaoAdministradora_cnpjCredenciadora, 
+            T.codigoIndiceRedeTEF AS CartaoAdministradora_codigoIndiceRedeTEF, 
+            T.idnUtilizaTEF AS CartaoAdministradora_idnUtilizaTEF, 
+            T.idnInativo AS CartaoAdministradora_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoAdministradora AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for Distrito, which has 3 positional values: id, descricao and
+        /// idCidade. A column added to the table reaches the entity only if it is added both to the
+        /// inner SELECT and, in property order, to the constructor.
+        /// </summary>
+        private KeyValuePair<string, string> GetView523()
+        {
+            // This key must name the entity set, not the store table. The table name appears only
+            // after ZalroLixModelStoreContainer in the FROM clause.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Distrito", @"
+    SELECT VALUE -- Constructing Distrito
+        [ZalroLixModel.Distrito](T1.Distrito_id, T1.Distrito_descricao, T1.Distrito_idCidade)
+    FROM (
+        SELECT 
+            T.id AS Distrito_id, 
+            T.descricao AS Distrito_descricao, 
+            T.idCidade AS Distrito_idCidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Distrito AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for ParametrosAdiantamento, which has 7 values. percTaxaJurosMensal and
+        /// limiteParcelas are copied as stored, and no range is enforced here.
+        /// </summary>
+        private KeyValuePair<string, string> GetView524()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ParametrosAdiantamento", @"
+    SELECT VALUE -- Constructing ParametrosAdiantamento
+        [ZalroLixModel.ParametrosAdiantamento](T1.ParametrosAdiantamento_id, T1.ParametrosAdiantamento_descricao, T1.ParametrosAdiantamento_idnTipo, T1.ParametrosAdiantamento_percTaxaJurosMensal, T1.ParametrosAdiantamento_limiteParcelas, T1.ParametrosAdiantamento_idReceita, T1.ParametrosAdiantamento_idDespesa)
+    FROM (
+        SELECT 
+            T.id AS ParametrosAdiantamento_id, 
+            T.descricao AS ParametrosAdiantamento_descricao, 
+            T.idnTipo AS ParametrosAdiantamento_idnTipo, 
+            T.percTaxaJurosMensal AS ParametrosAdiantamento_percTaxaJurosMensal, 
+            T.limiteParcelas AS ParametrosAdiantamento_limiteParcelas, 
+            T.idReceita AS ParametrosAdiantamento_idReceita, 
+            T.idDespesa AS ParametrosAdiantamento_idDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParametrosAdiantamento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for BancoMovimento. Every stored movement row becomes one entity, and
+        /// tipoDC, the id links and the idn flags pass through unchanged, with no conversion in the
+        /// view.
+        /// </summary>
+        private KeyValuePair<string, string> GetView525()
+        {
+            // There are 17 positional values. This is the largest view in this part after
+            // AgendaCompromissos and Animal, so check the property order carefully after any model
+            // change, because neighbouring date and id columns share types.
+            return new KeyValuePair<string, string>("ZalroLixEntities.BancoMovimento", @"
+    SELECT VALUE -- Constructing BancoMovimento
+        [ZalroLixModel.BancoMovimento](T1.BancoMovimento_id, T1.BancoMovimento_idCaixaMovimento, T1.BancoMovimento_data, T1.BancoMovimento_dataProvComp, T1.BancoMovimento_idConta, T1.BancoMovimento_historico, T1.BancoMovimento_valor, T1.BancoMovimento_tipoDC, T1.BancoMovimento_idnDeposito, T1.BancoMovimento_idnDepositoNaoIdentificado, T1.BancoMovimento_nomeArquivoRetorno, T1.BancoMovimento_numDocto, T1.BancoMovimento_portador, T1.BancoMovimento_dataConciliacao, T1.BancoMovimento_idnCheque, T1.BancoMovimento_idCartaoLote, T1.BancoMovimento_idChequeEmitido)
+    FROM (
+        SELECT 
+            T.id AS BancoMovimento_id, 
+            T.idCaixaMovimento AS BancoMovimento_idCaixaMovimento, 
+            T.data AS BancoMovimento_data, 
+            T.dataProvComp AS BancoMovimento_dataProvComp, 
+            T.idConta AS BancoMovimento_idConta, 
+            T.historico AS BancoMovimento_historico, 
+            T.valor AS BancoMovimento_valor, 
+            T.tipoDC AS BancoMovimento_tipoDC, 
+            T.idnDeposito AS BancoMovimento_idnDeposito, 
+            T.idnDepositoNaoIdentificado AS BancoMovimento_idnDepositoNaoIdentificado, 
+            T.nomeArquivoRetorno AS BancoMovimento_nomeArquivoRetorno, 
+            T.numDocto AS BancoMovimento_numDocto, 
+            T.portador AS BancoMovimento_portador, 
+            T.dataConciliacao AS BancoMovimento_dataConciliacao, 
+            T.idnCheque AS BancoMovimento_idnCheque, 
+            T.idCartaoLote AS BancoMovimento_idCartaoLote, 
+            T.idChequeEmitido AS BancoMovimento_idChequeEmitido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.BancoMovimento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for Contatos, which has 8 values. Nullability of columns such as
+        /// idVendedorApp is decided by the model types, not by this query.
+        /// </summary>
+        private KeyValuePair<string, string> GetView526()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.Contatos", @"
+    SELECT VALUE -- Constructing Contatos
+        [ZalroLixModel.Contatos](T1.Contatos_id, T1.Contatos_mensagem, T1.Contatos_data, T1.Contatos_idParceiro, T1.Contatos_idOperador, T1.Contatos_idnIncluidoApp, T1.Contatos_idVendedorApp, T1.Contatos_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS Contatos_id, 
+            T.mensagem AS Contatos_mensagem, 
+            T.data AS Contatos_data, 
+            T.idParceiro AS Contatos_idParceiro, 
+            T.idOperador AS Contatos_idOperador, 
+            T.idnIncluidoApp AS Contatos_idnIncluidoApp, 
+            T.idVendedorApp AS Contatos_idVendedorApp, 
+            T.dataUltimaAlteracao AS Contatos_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Contatos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for ProdutoPedidoSite, which has 5 values, including plataforma as
+        /// stored.
+        /// </summary>
+        private KeyValuePair<string, string> GetView527()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoPedidoSite", @"
+    SELECT VALUE -- Constructing ProdutoPedidoSite
+        [ZalroLixModel.ProdutoPedidoSite](T1.ProdutoPedidoSite_id, T1.ProdutoPedidoSite_idProduto, T1.ProdutoPedidoSite_idProdutoClassificacao, T1.ProdutoPedidoSite_idProdutoSite, T1.ProdutoPedidoSite_plataforma)
+    FROM (
+        SELECT 
+            T.id AS ProdutoPedidoSite_id, 
+            T.idProduto AS ProdutoPedidoSite_idProduto, 
+            T.idProdutoClassificacao AS ProdutoPedidoSite_idProdutoClassificacao, 
+            T.idProdutoSite AS ProdutoPedidoSite_idProdutoSite, 
+            T.plataforma AS ProdutoPedidoSite_plataforma, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoPedidoSite AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for Consignacao, which has 14 values. valorTotal is read as stored, and
+        /// the view does not derive it from ConsignacaoProduto rows.
+        /// </summary>
+        private KeyValuePair<string, string> GetView528()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.Consignacao", @"
+    SELECT VALUE -- Constructing Consignacao
+        [ZalroLixModel.Consignacao](T1.Consignacao_id, T1.Consignacao_numeroConsignacao, T1.Consignacao_idEmitente, T1.Consignacao_idParceiro, T1.Consignacao_idParceiroVendedor, T1.Consignacao_data, T1.Consignacao_idCondicao, T1.Consignacao_idForma, T1.Consignacao_idOperacao, T1.Consignacao_tipoEntradaSaida, T1.Consignacao_idOperador, T1.Consignacao_observacao, T1.Consignacao_valorTotal, T1.Consignacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS Consignacao_id, 
+            T.numeroConsignacao AS Consignacao_numeroConsignacao, 
+            T.idEmitente AS Consignacao_idEmitente, 
+            T.idParceiro AS Consignacao_idParceiro, 
+            T.idParceiroVendedor AS Consignacao_idParceiroVendedor, 
+            T.data AS Consignacao_data, 
+            T.idCondicao AS Consignacao_idCondicao, 
+            T.idForma AS Consignacao_idForma, 
+            T.idOperacao AS Consignacao_idOperacao, 
+            T.tipoEntradaSaida AS Consignacao_tipoEntradaSaida, 
+            T.idOperador AS Consignacao_idOperador, 
+            T.observacao AS Consignacao_observacao, 
+            T.valorTotal AS Consignacao_valorTotal, 
+            T.dataUltimaAlteracao AS Consignacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Consignacao AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for ConsignacaoProduto, which has 10 values. vprod and qtdFaturada are
+        /// plain columns, so the view does not recompute any product of qcom and vuncom.
+        /// </summary>
+        private KeyValuePair<string, string> GetView529()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ConsignacaoProduto", @"
+    SELECT VALUE -- Constructing ConsignacaoProduto
+        [ZalroLixModel.ConsignacaoProduto](T1.ConsignacaoProduto_id, T1.ConsignacaoProduto_idConsignacao, T1.ConsignacaoProduto_idProduto, T1.ConsignacaoProduto_idProdutoClassificacao, T1.ConsignacaoProduto_ucom, T1.ConsignacaoProduto_qcom, T1.ConsignacaoProduto_vuncom, T1.ConsignacaoProduto_vprod, T1.ConsignacaoProduto_sequenciaClassificacao, T1.ConsignacaoProduto_qtdFaturada)
+    FROM (
+        SELECT 
+            T.id AS ConsignacaoProduto_id, 
+            T.idConsignacao AS ConsignacaoProduto_idConsignacao, 
+            T.idProduto AS ConsignacaoProduto_idProduto, 
+            T.idProdutoClassificacao AS ConsignacaoProduto_idProdutoClassificacao, 
+            T.ucom AS ConsignacaoProduto_ucom, 
+            T.qcom AS ConsignacaoProduto_qcom, 
+            T.vuncom AS ConsignacaoProduto_vuncom, 
+            T.vprod AS ConsignacaoProduto_vprod, 
+            T.sequenciaClassificacao AS ConsignacaoProduto_sequenciaClassificacao, 
+            T.qtdFaturada AS ConsignacaoProduto_qtdFaturada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConsignacaoProduto AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for ConsignacaoProdutoFaturamento, which has 3 values: id and the two
+        /// link ids.
+        /// </summary>
+        private KeyValuePair<string, string> GetView530()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ConsignacaoProdutoFaturamento", @"
+    SELECT VALUE -- Constructing ConsignacaoProdutoFaturamento
+        [ZalroLixModel.ConsignacaoProdutoFaturamento](T1.ConsignacaoProdutoFaturamento_id, T1.ConsignacaoProdutoFaturamento_idConsignacaoProduto, T1.ConsignacaoProdutoFaturamento_idNFProduto)
+    FROM (
+        SELECT 
+            T.id AS ConsignacaoProdutoFaturamento_id, 
+            T.idConsignacaoProduto AS ConsignacaoProdutoFaturamento_idConsignacaoProduto, 
+            T.idNFProduto AS ConsignacaoProdutoFaturamento_idNFProduto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConsignacaoProdutoFaturamento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for FaturaTrocaNumerario, which has 8 values. The receita and despesa
+        /// ids and the fatura ids are separate columns, each mapped on its own.
+        /// </summary>
+        private KeyValuePair<string, string> GetView531()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaTrocaNumerario", @"
+    SELECT VALUE -- Constructing FaturaTrocaNumerario
+        [ZalroLixModel.FaturaTrocaNumerario](T1.FaturaTrocaNumerario_id, T1.FaturaTrocaNumerario_idReceita, T1.FaturaTrocaNumerario_idDespesa, T1.FaturaTrocaNumerario_dataTroca, T1.FaturaTrocaNumerario_valor, T1.FaturaTrocaNumerario_historico, T1.FaturaTrocaNumerario_idFaturaReceita, T1.FaturaTrocaNumerario_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS FaturaTrocaNumerario_id, 
+            T.idReceita AS FaturaTrocaNumerario_idReceita, 
+            T.idDespesa AS FaturaTrocaNumerario_idDespesa, 
+            T.dataTroca AS FaturaTrocaNumerario_dataTroca, 
+            T.valor AS FaturaTrocaNumerario_valor, 
+            T.historico AS FaturaTrocaNumerario_historico, 
+            T.idFaturaReceita AS FaturaTrocaNumerario_idFaturaReceita, 
+            T.idFaturaDespesa AS FaturaTrocaNumerario_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTrocaNumerario AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for FaturaTrocaNumerarioComposicao, which has 3 values linking a swap
+        /// to a cheque.
+        /// </summary>
+        private KeyValuePair<string, string> GetView532()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaTrocaNumerarioComposicao", @"
+    SELECT VALUE -- Constructing FaturaTrocaNumerarioComposicao
+        [ZalroLixModel.FaturaTrocaNumerarioComposicao](T1.FaturaTrocaNumerarioComposicao_id, T1.FaturaTrocaNumerarioComposicao_idTrocaNumerario, T1.FaturaTrocaNumerarioComposicao_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaTrocaNumerarioComposicao_id, 
+            T.idTrocaNumerario AS FaturaTrocaNumerarioComposicao_idTrocaNumerario, 
+            T.idCheque AS FaturaTrocaNumerarioComposicao_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTrocaNumerarioComposicao AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for AnimalEspecie, which has only 2 values: id and descricao.
+        /// </summary>
+        private KeyValuePair<string, string> GetView533()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AnimalEspecie", @"
+    SELECT VALUE -- Constructing AnimalEspecie
+        [ZalroLixModel.AnimalEspecie](T1.AnimalEspecie_id, T1.AnimalEspecie_descricao)
+    FROM (
+        SELECT 
+            T.id AS AnimalEspecie_id, 
+            T.descricao AS AnimalEspecie_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalEspecie AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for AnimalRaca, which has 3 values. idEspecie is carried as a scalar
+        /// column.
+        /// </summary>
+        private KeyValuePair<string, string> GetView534()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AnimalRaca", @"
+    SELECT VALUE -- Constructing AnimalRaca
+        [ZalroLixModel.AnimalRaca](T1.AnimalRaca_id, T1.AnimalRaca_descricao, T1.AnimalRaca_idEspecie)
+    FROM (
+        SELECT 
+            T.id AS AnimalRaca_id, 
+            T.descricao AS AnimalRaca_descricao, 
+            T.idEspecie AS AnimalRaca_idEspecie, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalRaca AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for OrdemServicoPetShop, which has 5 values, with peso copied as
+        /// stored.
+        /// </summary>
+        private KeyValuePair<string, string> GetView535()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoPetShop", @"
+    SELECT VALUE -- Constructing OrdemServicoPetShop
+        [ZalroLixModel.OrdemServicoPetShop](T1.OrdemServicoPetShop_id, T1.OrdemServicoPetShop_idOrdemServico, T1.OrdemServicoPetShop_idAnimal, T1.OrdemServicoPetShop_peso, T1.OrdemServicoPetShop_observacoes)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoPetShop_id, 
+            T.idOrdemServico AS OrdemServicoPetShop_idOrdemServico, 
+            T.idAnimal AS OrdemServicoPetShop_idAnimal, 
+            T.peso AS OrdemServicoPetShop_peso, 
+            T.observacoes AS OrdemServicoPetShop_observacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoPetShop AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for AnimalVacinas, which has 6 values. vacina is text held alongside
+        /// the optional idProduto link.
+        /// </summary>
+        private KeyValuePair<string, string> GetView536()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AnimalVacinas", @"
+    SELECT VALUE -- Constructing AnimalVacinas
+        [ZalroLixModel.AnimalVacinas](T1.AnimalVacinas_id, T1.AnimalVacinas_idAnimal, T1.AnimalVacinas_vacina, T1.AnimalVacinas_data, T1.AnimalVacinas_idProduto, T1.AnimalVacinas_idOrdemServicoProduto)
+    FROM (
+        SELECT 
+            T.id AS AnimalVacinas_id, 
+            T.idAnimal AS AnimalVacinas_idAnimal, 
+            T.vacina AS AnimalVacinas_vacina, 
+            T.data AS AnimalVacinas_data, 
+            T.idProduto AS AnimalVacinas_idProduto, 
+            T.idOrdemServicoProduto AS AnimalVacinas_idOrdemServicoProduto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalVacinas AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for CFOPGrupoFiscal, which has 3 values.
+        /// </summary>
+        private KeyValuePair<string, string> GetView537()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.CFOPGrupoFiscal", @"
+    SELECT VALUE -- Constructing CFOPGrupoFiscal
+        [ZalroLixModel.CFOPGrupoFiscal](T1.CFOPGrupoFiscal_id, T1.CFOPGrupoFiscal_cfopFornecedor, T1.CFOPGrupoFiscal_idGrupoFiscal)
+    FROM (
+        SELECT 
+            T.id AS CFOPGrupoFiscal_id, 
+            T.cfopFornecedor AS CFOPGrupoFiscal_cfopFornecedor, 
+            T.idGrupoFiscal AS CFOPGrupoFiscal_idGrupoFiscal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CFOPGrupoFiscal AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for AutorizadosDownloadXML, which has 3 values. cpfCnpjAutorizado is
+        /// passed through without formatting.
+        /// </summary>
+        private KeyValuePair<string, string> GetView538()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AutorizadosDownloadXML", @"
+    SELECT VALUE -- Constructing AutorizadosDownloadXML
+        [ZalroLixModel.AutorizadosDownloadXML](T1.AutorizadosDownloadXML_id, T1.AutorizadosDownloadXML_idEmitente, T1.AutorizadosDownloadXML_cpfCnpjAutorizado)
+    FROM (
+        SELECT 
+            T.id AS AutorizadosDownloadXML_id, 
+            T.idEmitente AS AutorizadosDownloadXML_idEmitente, 
+            T.cpfCnpjAutorizado AS AutorizadosDownloadXML_cpfCnpjAutorizado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AutorizadosDownloadXML AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for AgendaCompromissos. Store column names are used exactly as written,
+        /// so the mixed-case scheduler columns must not be normalised here.
+        /// </summary>
+        private KeyValuePair<string, string> GetView539()
+        {
+            // There are 22 positional values, the widest view in this part. Type, Status, Label,
+            // ResourceID, ReminderInfo and RecurrenceInfo keep the exact casing of the store
+            // columns. Renaming either side breaks the match.
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendaCompromissos", @"
+    SELECT VALUE -- Constructing AgendaCompromissos
+        [ZalroLixModel.AgendaCompromissos](T1.AgendaCompromissos_id, T1.AgendaCompromissos_Type, T1.AgendaCompromissos_StartDate, T1.AgendaCompromissos_EndDate, T1.AgendaCompromissos_AllDay, T1.AgendaCompromissos_Subject, T1.AgendaCompromissos_Location, T1.AgendaCompromissos_Description, T1.AgendaCompromissos_Status, T1.AgendaCompromissos_Label, T1.AgendaCompromissos_ResourceID, T1.AgendaCompromissos_ResourceIDs, T1.AgendaCompromissos_ReminderInfo, T1.AgendaCompromissos_RecurrenceInfo, T1.AgendaCompromissos_CustomField1, T1.AgendaCompromissos_idPedido, T1.AgendaCompromissos_idParceiro, T1.AgendaCompromissos_idOperador, T1.AgendaCompromissos_idUsuarioApp, T1.AgendaCompromissos_dataUltimaAlteracao, T1.AgendaCompromissos_idNotaFiscal, T1.AgendaCompromissos_idAgendamentoReservaHorario)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissos_id, 
+            T.Type AS AgendaCompromissos_Type, 
+            T.StartDate AS AgendaCompromissos_StartDate, 
+            T.EndDate AS AgendaCompromissos_EndDate, 
+            T.AllDay AS AgendaCompromissos_AllDay, 
+            T.Subject AS AgendaCompromissos_Subject, 
+            T.Location AS AgendaCompromissos_Location, 
+            T.Description AS AgendaCompromissos_Description, 
+            T.Status AS AgendaCompromissos_Status, 
+            T.Label AS AgendaCompromissos_Label, 
+            T.ResourceID AS AgendaCompromissos_ResourceID, 
+            T.ResourceIDs AS AgendaCompromissos_ResourceIDs, 
+            T.ReminderInfo AS AgendaCompromissos_ReminderInfo, 
+            T.RecurrenceInfo AS AgendaCompromissos_RecurrenceInfo, 
+            T.CustomField1 AS AgendaCompromissos_CustomField1, 
+            T.idPedido AS AgendaCompromissos_idPedido, 
+            T.idParceiro AS AgendaCompromissos_idParceiro, 
+            T.idOperador AS AgendaCompromissos_idOperador, 
+            T.idUsuarioApp AS AgendaCompromissos_idUsuarioApp, 
+            T.dataUltimaAlteracao AS AgendaCompromissos_dataUltimaAlteracao, 
+            T.idNotaFiscal AS AgendaCompromissos_idNotaFiscal, 
+            T.idAgendamentoReservaHorario AS AgendaCompromissos_idAgendamentoReservaHorario, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaCompromissos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for AgendaCompromissosAnimal, which has 13 values. The many idn service
+        /// flags sit next to each other, so a reorder would fill the wrong flag without any error.
+        /// </summary>
+        private KeyValuePair<string, string> GetView540()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.AgendaCompromissosAnimal", @"
+    SELECT VALUE -- Constructing AgendaCompromissosAnimal
+        [ZalroLixModel.AgendaCompromissosAnimal](T1.AgendaCompromissosAnimal_id, T1.AgendaCompromissosAnimal_idAgendaCompromissos, T1.AgendaCompromissosAnimal_idAnimal, T1.AgendaCompromissosAnimal_idnBanho, T1.AgendaCompromissosAnimal_idnTosaHigienica, T1.AgendaCompromissosAnimal_idnTosaCompleta, T1.AgendaCompromissosAnimal_idnTosaTesoura, T1.AgendaCompromissosAnimal_idnBanhoTerapeutico, T1.AgendaCompromissosAnimal_idnPet, T1.AgendaCompromissosAnimal_observacoes, T1.AgendaCompromissosAnimal_idnPerfume, T1.AgendaCompromissosAnimal_idnEnfeite, T1.AgendaCompromissosAnimal_idnEscovarDentes)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissosAnimal_id, 
+            T.idAgendaCompromissos AS AgendaCompromissosAnimal_idAgendaCompromissos, 
+            T.idAnimal AS AgendaCompromissosAnimal_idAnimal, 
+            T.idnBanho AS AgendaCompromissosAnimal_idnBanho, 
+            T.idnTosaHigienica AS AgendaCompromissosAnimal_idnTosaHigienica, 
+            T.idnTosaCompleta AS AgendaCompromissosAnimal_idnTosaCompleta, 
+            T.idnTosaTesoura AS AgendaCompromissosAnimal_idnTosaTesoura, 
+            T.idnBanhoTerapeutico AS AgendaCompromissosAnimal_idnBanhoTerapeutico, 
+            T.idnPet AS AgendaCompromissosAnimal_idnPet, 
+            T.observacoes AS AgendaCompromissosAnimal_observacoes, 
+            T.idnPerfume AS AgendaCompromissosAnimal_idnPerfume, 
+            T.idnEnfeite AS AgendaCompromissosAnimal_idnEnfeite, 
+            T.idnEscovarDentes AS AgendaCompromissosAnimal_idnEscovarDentes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaCompromissosAnimal AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for Animal. Every stored row maps, including rows with idnMorto set,
+        /// because the view applies no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView541()
+        {
+            // There are 20 positional values. The idnBuscar and horarioBuscar pair, and the
+            // idnEntregar and horarioEntregar pair, must stay in step with the entity properties.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Animal", @"
+    SELECT VALUE -- Constructing Animal
+        [ZalroLixModel.Animal](T1.Animal_id, T1.Animal_idParceiro, T1.Animal_nomeAnimal, T1.Animal_idEspecie, T1.Animal_idRaca, T1.Animal_corPelagem, T1.Animal_dataNascimento, T1.Animal_sexo, T1.Animal_idnMorto, T1.Animal_dataCadastro, T1.Animal_numeroPedigree, T1.Animal_infAdicionais, T1.Animal_idnPerfume, T1.Animal_idnEnfeite, T1.Animal_idnEscovarDentes, T1.Animal_idnBuscar, T1.Animal_horarioBuscar, T1.Animal_idnEntregar, T1.Animal_horarioEntregar, T1.Animal_idnCastrado)
+    FROM (
+        SELECT 
+            T.id AS Animal_id, 
+            T.idParceiro AS Animal_idParceiro, 
+            T.nomeAnimal AS Animal_nomeAnimal, 
+            T.idEspecie AS Animal_idEspecie, 
+            T.idRaca AS Animal_idRaca, 
+            T.corPelagem AS Animal_corPelagem, 
+            T.dataNascimento AS Animal_dataNascimento, 
+            T.sexo AS Animal_sexo, 
+            T.idnMorto AS Animal_idnMorto, 
+            T.dataCadastro AS Animal_dataCadastro, 
+            T.numeroPedigree AS Animal_numeroPedigree, 
+            T.infAdicionais AS Animal_infAdicionais, 
+            T.idnPerfume AS Animal_idnPerfume, 
+            T.idnEnfeite AS Animal_idnEnfeite, 
+            T.idnEscovarDentes AS Animal_idnEscovarDentes, 
+            T.idnBuscar AS Animal_idnBuscar, 
+            T.horarioBuscar AS Animal_horarioBuscar, 
+            T.idnEntregar AS Animal_idnEntregar, 
+            T.horarioEntregar AS Animal_horarioEntregar, 
+            T.idnCastrado AS Animal_idnCastrado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Animal AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for ServicoContratoServicosOS, which has 4 values, with qtd as stored.
+        /// </summary>
+        private KeyValuePair<string, string> GetView542()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.ServicoContratoServicosOS", @"
+    SELECT VALUE -- Constructing ServicoContratoServicosOS
+        [ZalroLixModel.ServicoContratoServicosOS](T1.ServicoContratoServicosOS_id, T1.ServicoContratoServicosOS_idServicoContrato, T1.ServicoContratoServicosOS_idServico, T1.ServicoContratoServicosOS_qtd)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoServicosOS_id, 
+            T.idServicoContrato AS ServicoContratoServicosOS_idServicoContrato, 
+            T.idServico AS ServicoContratoServicosOS_idServico, 
+            T.qtd AS ServicoContratoServicosOS_qtd, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoServicosOS AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Returns the view for OrdemServicoAnimalServicos, which has 9 values. servico is text
+        /// held beside idServico, and the package flags come straight from the columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView543()
+        {
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoAnimalServicos", @"
+    SELECT VALUE -- Constructing OrdemServicoAnimalServicos
+        [ZalroLixModel.OrdemServicoAnimalServicos](T1.OrdemServicoAnimalServicos_id, T1.OrdemServicoAnimalServicos_idAnimal, T1.OrdemServicoAnimalServicos_idServico, T1.OrdemServicoAnimalServicos_servico, T1.OrdemServicoAnimalServicos_qtd, T1.OrdemServicoAnimalServicos_idOrdemServicoServico, T1.OrdemServicoAnimalServicos_idnServicoPacote, T1.OrdemServicoAnimalServicos_idnPacoteQuitado, T1.OrdemServicoAnimalServicos_data)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoAnimalServicos_id, 
+            T.idAnimal AS OrdemServicoAnimalServicos_idAnimal, 
+            T.idServico AS OrdemServicoAnimalServicos_idServico, 
+            T.servico AS OrdemServicoAnimalServicos_servico, 
+            T.qtd AS OrdemServicoAnimalServicos_qtd, 
+            T.idOrdemServicoServico AS OrdemServicoAnimalServicos_idOrdemServicoServico, 
+            T.idnServicoPacote AS OrdemServicoAnimalServicos_idnServicoPacote, 
+            T.idnPacoteQuitado AS OrdemServicoAnimalServicos_idnPacoteQuitado, 
+            T.data AS OrdemServicoAnimalServicos_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoAnimalServicos AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,190 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+public sealed partial class ViewsForBaseEntitySets0E521F0B62123128F6F3D5BA0A1F0A49937C404AB24450EF8AD81D5A6F499AAD : System.Data.Mapping.EntityViewContainer
+{
+    /// <summary>
+    /// Each method returns one pair: the key names an entity set in
+    /// ZalroLixModelStoreContainer, and the value is the Entity SQL text that builds that set's
+    /// rows from the matching set in ZalroLixEntities. The strings must match the current model
+    /// and mapping exactly. A column that is renamed, added or dropped in the model but not here
+    /// leaves the view out of step with the mapping.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView25()
+    {
+        // Arguments to the store type constructor are positional, so their order must follow the
+        // property order of ZalroLixModel.Store.FaturaParcelaPagamento. Swapping two money
+        // columns such as valorJuro and valorMulta would still parse, but it would write each
+        // value into the other column.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.FaturaParcelaPagamento", "\r\n    SELECT VALUE -- Constructing FaturaParcelaPagamento\r\n        [ZalroLixModel.Store.FaturaParcelaPagamento](T1.FaturaParcelaPagamento_id, T1.FaturaParcelaPagamento_idFaturaParcela, T1.FaturaParcelaPagamento_idPagamento, T1.FaturaParcelaPagamento_valor, T1.FaturaParcelaPagamento_saldoCapitalAnterior, T1.FaturaParcelaPagamento_saldoJuroAnterior, T1.FaturaParcelaPagamento_valorCapital, T1.FaturaParcelaPagamento_valorJuro, T1.FaturaParcelaPagamento_valorMulta, T1.FaturaParcelaPagamento_valorDesconto, T1.FaturaParcelaPagamento_valorDescontoAdiantamento, T1.FaturaParcelaPagamento_valorOutros)\r\n    FROM (\r\n        SELECT \r\n            T.id AS FaturaParcelaPagamento_id, \r\n            T.idFaturaParcela AS FaturaParcelaPagamento_idFaturaParcela, \r\n            T.idPagamento AS FaturaParcelaPagamento_idPagamento, \r\n            T.valor AS FaturaParcelaPagamento_valor, \r\n            T.saldoCapitalAnterior AS FaturaParcelaPagamento_saldoCapitalAnterior, \r\n            T.saldoJuroAnterior AS FaturaParcelaPagamento_saldoJuroAnterior, \r\n            T.valorCapital AS FaturaParcelaPagamento_valorCapital, \r\n            T.valorJuro AS FaturaParcelaPagamento_valorJuro, \r\n            T.valorMulta AS FaturaParcelaPagamento_valorMulta, \r\n            T.valorDesconto AS FaturaParcelaPagamento_valorDesconto, \r\n            T.valorDescontoAdiantamento AS FaturaParcelaPagamento_valorDescontoAdiantamento, \r\n            T.valorOutros AS FaturaParcelaPagamento_valorOutros, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.FaturaParcelaPagamento AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// Methods in this part follow one pattern: an inner SELECT renames each column to
+    /// "&lt;set&gt;_&lt;column&gt;", and the outer SELECT VALUE passes those names to the store
+    /// type in declaration order.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView26()
+    {
+        // This is the smallest complete case. A conceptual row with id 3 and descricao "A" comes
+        // out as grupofiscal(3, "A"). _from0 is the constant True on every row, because there is
+        // only one source set and nothing is joined or unioned.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.grupofiscal", "\r\n    SELECT VALUE -- Constructing grupofiscal\r\n        [ZalroLixModel.Store.grupofiscal](T1.grupofiscal_id, T1.grupofiscal_descricao)\r\n    FROM (\r\n        SELECT \r\n            T.id AS grupofiscal_id, \r\n            T.descricao AS grupofiscal_descricao, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.grupofiscal AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// idGrupoPai is copied as it stands. The view neither follows it nor checks it, so the
+    /// parent-child structure of the groups is not visible at this level.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView27()
+    {
+        // idnIgnorarNosRelatorios is carried through like any other column. Any filtering on it
+        // happens outside this view.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.GrupoReceitaDespesa", "\r\n    SELECT VALUE -- Constructing GrupoReceitaDespesa\r\n        [ZalroLixModel.Store.GrupoReceitaDespesa](T1.GrupoReceitaDespesa_id, T1.GrupoReceitaDespesa_descricao, T1.GrupoReceitaDespesa_idGrupoPai, T1.GrupoReceitaDespesa_codigoGrupo, T1.GrupoReceitaDespesa_codigoAgrupamento, T1.GrupoReceitaDespesa_dscAgrupamento, T1.GrupoReceitaDespesa_nivel, T1.GrupoReceitaDespesa_idnIgnorarNosRelatorios)\r\n    FROM (\r\n        SELECT \r\n            T.id AS GrupoReceitaDespesa_id, \r\n            T.descricao AS GrupoReceitaDespesa_descricao, \r\n            T.idGrupoPai AS GrupoReceitaDespesa_idGrupoPai, \r\n            T.codigoGrupo AS GrupoReceitaDespesa_codigoGrupo, \r\n            T.codigoAgrupamento AS GrupoReceitaDespesa_codigoAgrupamento, \r\n            T.dscAgrupamento AS GrupoReceitaDespesa_dscAgrupamento, \r\n            T.nivel AS GrupoReceitaDespesa_nivel, \r\n            T.idnIgnorarNosRelatorios AS GrupoReceitaDespesa_idnIgnorarNosRelatorios, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.GrupoReceitaDespesa AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// This view has twenty-two columns. Every one must appear both in the inner SELECT and in the
+    /// constructor list, in the same position, or the view no longer lines up with the store type.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView28()
+    {
+        // numNFIni and numNFFin are copied independently. The view does not enforce any ordering
+        // between them.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.inutilizacao", "\r\n    SELECT VALUE -- Constructing inutilizacao\r\n        [ZalroLixModel.Store.inutilizacao](T1.inutilizacao_id, T1.inutilizacao_chave, T1.inutilizacao_tpAmb, T1.inutilizacao_ano, T1.inutilizacao_cnpj, T1.inutilizacao_serie, T1.inutilizacao_numNFIni, T1.inutilizacao_numNFFin, T1.inutilizacao_xJust, T1.inutilizacao_cStat, T1.inutilizacao_nProt, T1.inutilizacao_xMotivo, T1.inutilizacao_cUF, T1.inutilizacao_idEmitente, T1.inutilizacao_modelo, T1.inutilizacao_idnEmiteNF, T1.inutilizacao_idnEmiteCTe, T1.inutilizacao_idnEmiteNFCe, T1.inutilizacao_dataInutilizacao, T1.inutilizacao_idnEmiteCTeOS, T1.inutilizacao_idnEnviadoPlataformaContador, T1.inutilizacao_arquivoDistribuicao)\r\n    FROM (\r\n        SELECT \r\n            T.id AS inutilizacao_id, \r\n            T.chave AS inutilizacao_chave, \r\n            T.tpAmb AS inutilizacao_tpAmb, \r\n            T.ano AS inutilizacao_ano, \r\n            T.cnpj AS inutilizacao_cnpj, \r\n            T.serie AS inutilizacao_serie, \r\n            T.numNFIni AS inutilizacao_numNFIni, \r\n            T.numNFFin AS inutilizacao_numNFFin, \r\n            T.xJust AS inutilizacao_xJust, \r\n            T.cStat AS inutilizacao_cStat, \r\n            T.nProt AS inutilizacao_nProt, \r\n            T.xMotivo AS inutilizacao_xMotivo, \r\n            T.cUF AS inutilizacao_cUF, \r\n            T.idEmitente AS inutilizacao_idEmitente, \r\n            T.modelo AS inutilizacao_modelo, \r\n            T.idnEmiteNF AS inutilizacao_idnEmiteNF, \r\n            T.idnEmiteCTe AS inutilizacao_idnEmiteCTe, \r\n            T.idnEmiteNFCe AS inutilizacao_idnEmiteNFCe, \r\n            T.dataInutilizacao AS inutilizacao_dataInutilizacao, \r\n            T.idnEmiteCTeOS AS inutilizacao_idnEmiteCTeOS, \r\n            T.idnEnviadoPlataformaContador AS inutilizacao_idnEnviadoPlataformaContador, \r\n            T.arquivoDistribuicao AS inutilizacao_arquivoDistribuicao, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.inutilizacao AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// The header rows for inventario live here. Their item rows come from inventarioItens in the
+    /// next view.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView29()
+    {
+        // idInventario links each item row to its inventario header. Both views map one set to one
+        // set, so deleting in one does not touch the other at this level.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.inventario", "\r\n    SELECT VALUE -- Constructing inventario\r\n        [ZalroLixModel.Store.inventario](T1.inventario_id, T1.inventario_data, T1.inventario_idEmitente, T1.inventario_descricao, T1.inventario_motivoInventario)\r\n    FROM (\r\n        SELECT \r\n            T.id AS inventario_id, \r\n            T.data AS inventario_data, \r\n            T.idEmitente AS inventario_idEmitente, \r\n            T.descricao AS inventario_descricao, \r\n            T.motivoInventario AS inventario_motivoInventario, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.inventario AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// qtd, preco and valorTotal are mapped as three separate columns. Nothing here derives
+    /// valorTotal from the other two, so all three are stored exactly as given.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView30()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.inventarioItens", "\r\n    SELECT VALUE -- Constructing inventarioItens\r\n        [ZalroLixModel.Store.inventarioItens](T1.inventarioItens_id, T1.inventarioItens_idInventario, T1.inventarioItens_idProduto, T1.inventarioItens_qtd, T1.inventarioItens_preco, T1.inventarioItens_valorTotal, T1.inventarioItens_indPropriedade, T1.inventarioItens_idParceiro, T1.inventarioItens_complemento, T1.inventarioItens_dscProduto, T1.inventarioItens_idProdutoClassificacao, T1.inventarioItens_icmsCST, T1.inventarioItens_icmsBC, T1.inventarioItens_icmsValor)\r\n    FROM (\r\n        SELECT \r\n            T.id AS inventarioItens_id, \r\n            T.idInventario AS inventarioItens_idInventario, \r\n            T.idProduto AS inventarioItens_idProduto, \r\n            T.qtd AS inventarioItens_qtd, \r\n            T.preco AS inventarioItens_preco, \r\n            T.valorTotal AS inventarioItens_valorTotal, \r\n            T.indPropriedade AS inventarioItens_indPropriedade, \r\n            T.idParceiro AS inventarioItens_idParceiro, \r\n            T.complemento AS inventarioItens_complemento, \r\n            T.dscProduto AS inventarioItens_dscProduto, \r\n            T.idProdutoClassificacao AS inventarioItens_idProdutoClassificacao, \r\n            T.icmsCST AS inventarioItens_icmsCST, \r\n            T.icmsBC AS inventarioItens_icmsBC, \r\n            T.icmsValor AS inventarioItens_icmsValor, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.inventarioItens AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// The view does not relate idnInativo to anything else. Inactive brands still pass through,
+    /// and only the flag's value tells them apart.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView31()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.marca", "\r\n    SELECT VALUE -- Constructing marca\r\n        [ZalroLixModel.Store.marca](T1.marca_id, T1.marca_descricao, T1.marca_idnInativo, T1.marca_idnFenvenor)\r\n    FROM (\r\n        SELECT \r\n            T.id AS marca_id, \r\n            T.descricao AS marca_descricao, \r\n            T.idnInativo AS marca_idnInativo, \r\n            T.idnFenvenor AS marca_idnFenvenor, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.marca AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// Each correction event is its own row, tied to a nota fiscal through idNotaFiscal.
+    /// numSeqEvento is copied, not generated, so the view does not stop duplicates.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView32()
+    {
+        // The xmlEnvio, xmlRetorno and xmlDistribuicao columns are passed through as opaque
+        // values. The view does not parse them or check them.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.nfCCE", "\r\n    SELECT VALUE -- Constructing nfCCE\r\n        [ZalroLixModel.Store.nfCCE](T1.nfCCE_id, T1.nfCCE_idNotaFiscal, T1.nfCCE_dscCorrecao, T1.nfCCE_dscCondicaoUso, T1.nfCCE_verAplicativo, T1.nfCCE_cStat, T1.nfCCE_dscMotivo, T1.nfCCE_dataRegEvento, T1.nfCCE_numSeqEvento, T1.nfCCE_xmlEnvio, T1.nfCCE_xmlRetorno, T1.nfCCE_xmlDistribuicao)\r\n    FROM (\r\n        SELECT \r\n            T.id AS nfCCE_id, \r\n            T.idNotaFiscal AS nfCCE_idNotaFiscal, \r\n            T.dscCorrecao AS nfCCE_dscCorrecao, \r\n            T.dscCondicaoUso AS nfCCE_dscCondicaoUso, \r\n            T.verAplicativo AS nfCCE_verAplicativo, \r\n            T.cStat AS nfCCE_cStat, \r\n            T.dscMotivo AS nfCCE_dscMotivo, \r\n            T.dataRegEvento AS nfCCE_dataRegEvento, \r\n            T.numSeqEvento AS nfCCE_numSeqEvento, \r\n            T.xmlEnvio AS nfCCE_xmlEnvio, \r\n            T.xmlRetorno AS nfCCE_xmlRetorno, \r\n            T.xmlDistribuicao AS nfCCE_xmlDistribuicao, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.nfCCE AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// Unlike the sets above, this set has no id column. Its first column is idNotaFiscal, and the
+    /// same holds for NFEntrega, NFFatura and NFTransporte below.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView33()
+    {
+        // idParceiro and the copied name and address fields are mapped side by side. The view
+        // keeps no link between them, so the stored address can differ from the partner's current
+        // one.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.nfDestinatario", "\r\n    SELECT VALUE -- Constructing nfDestinatario\r\n        [ZalroLixModel.Store.nfDestinatario](T1.nfDestinatario_idNotaFiscal, T1.nfDestinatario_idParceiro, T1.nfDestinatario_razaosocial, T1.nfDestinatario_fantasia, T1.nfDestinatario_inscricaoestadual, T1.nfDestinatario_inscricaosuframa, T1.nfDestinatario_isentoicms, T1.nfDestinatario_logradouro, T1.nfDestinatario_numero, T1.nfDestinatario_complemento, T1.nfDestinatario_bairro, T1.nfDestinatario_cep, T1.nfDestinatario_idCidade, T1.nfDestinatario_fone, T1.nfDestinatario_idnExterior, T1.nfDestinatario_idPais, T1.nfDestinatario_email, T1.nfDestinatario_idnNaoIdentificarParceiroNFCe, T1.nfDestinatario_inscricaoMunicipal, T1.nfDestinatario_idEnderecoParceiro)\r\n    FROM (\r\n        SELECT \r\n            T.idNotaFiscal AS nfDestinatario_idNotaFiscal, \r\n            T.idParceiro AS nfDestinatario_idParceiro, \r\n            T.razaosocial AS nfDestinatario_razaosocial, \r\n            T.fantasia AS nfDestinatario_fantasia, \r\n            T.inscricaoestadual AS nfDestinatario_inscricaoestadual, \r\n            T.inscricaosuframa AS nfDestinatario_inscricaosuframa, \r\n            T.isentoicms AS nfDestinatario_isentoicms, \r\n            T.logradouro AS nfDestinatario_logradouro, \r\n            T.numero AS nfDestinatario_numero, \r\n            T.complemento AS nfDestinatario_complemento, \r\n            T.bairro AS nfDestinatario_bairro, \r\n            T.cep AS nfDestinatario_cep, \r\n            T.idCidade AS nfDestinatario_idCidade, \r\n            T.fone AS nfDestinatario_fone, \r\n            T.idnExterior AS nfDestinatario_idnExterior, \r\n            T.idPais AS nfDestinatario_idPais, \r\n            T.email AS nfDestinatario_email, \r\n            T.idnNaoIdentificarParceiroNFCe AS nfDestinatario_idnNaoIdentificarParceiroNFCe, \r\n            T.inscricaoMunicipal AS nfDestinatario_inscricaoMunicipal, \r\n            T.idEnderecoParceiro AS nfDestinatario_idEnderecoParceiro, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.nfDestinatario AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// The delivery address fields mirror those of nfDestinatario but are stored separately. A
+    /// change to one does not flow to the other through these views.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView34()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFEntrega", "\r\n    SELECT VALUE -- Constructing NFEntrega\r\n        [ZalroLixModel.Store.NFEntrega](T1.NFEntrega_idNotaFiscal, T1.NFEntrega_cpfcnpj, T1.NFEntrega_logradouro, T1.NFEntrega_numero, T1.NFEntrega_complemento, T1.NFEntrega_bairro, T1.NFEntrega_idCidade, T1.NFEntrega_razaosocial, T1.NFEntrega_cep, T1.NFEntrega_fone, T1.NFEntrega_email, T1.NFEntrega_inscricaoEstadual)\r\n    FROM (\r\n        SELECT \r\n            T.idNotaFiscal AS NFEntrega_idNotaFiscal, \r\n            T.cpfcnpj AS NFEntrega_cpfcnpj, \r\n            T.logradouro AS NFEntrega_logradouro, \r\n            T.numero AS NFEntrega_numero, \r\n            T.complemento AS NFEntrega_complemento, \r\n            T.bairro AS NFEntrega_bairro, \r\n            T.idCidade AS NFEntrega_idCidade, \r\n            T.razaosocial AS NFEntrega_razaosocial, \r\n            T.cep AS NFEntrega_cep, \r\n            T.fone AS NFEntrega_fone, \r\n            T.email AS NFEntrega_email, \r\n            T.inscricaoEstadual AS NFEntrega_inscricaoEstadual, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NFEntrega AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// The ICMS, PIS and COFINS base, rate and amount columns are stored as three separate values
+    /// each. None of them is computed from the others in this view.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView35()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFFatura", "\r\n    SELECT VALUE -- Constructing NFFatura\r\n        [ZalroLixModel.Store.NFFatura](T1.NFFatura_idNotaFiscal, T1.NFFatura_valorFatura, T1.NFFatura_baseCalculoICMS, T1.NFFatura_aliqICMS, T1.NFFatura_valorICMS, T1.NFFatura_valorIsento, T1.NFFatura_valorOutros, T1.NFFatura_cfop, T1.NFFatura_cst, T1.NFFatura_valorReducaoBaseIcms, T1.NFFatura_cstPIS, T1.NFFatura_baseCalculoPIS, T1.NFFatura_aliqPIS, T1.NFFatura_valorPIS, T1.NFFatura_cstCOFINS, T1.NFFatura_baseCalculoCOFINS, T1.NFFatura_aliqCOFINS, T1.NFFatura_valorCOFINS, T1.NFFatura_indTipoLigacao, T1.NFFatura_indGrupoTensao)\r\n    FROM (\r\n        SELECT \r\n            T.idNotaFiscal AS NFFatura_idNotaFiscal, \r\n            T.valorFatura AS NFFatura_valorFatura, \r\n            T.baseCalculoICMS AS NFFatura_baseCalculoICMS, \r\n            T.aliqICMS AS NFFatura_aliqICMS, \r\n            T.valorICMS AS NFFatura_valorICMS, \r\n            T.valorIsento AS NFFatura_valorIsento, \r\n            T.valorOutros AS NFFatura_valorOutros, \r\n            T.cfop AS NFFatura_cfop, \r\n            T.cst AS NFFatura_cst, \r\n            T.valorReducaoBaseIcms AS NFFatura_valorReducaoBaseIcms, \r\n            T.cstPIS AS NFFatura_cstPIS, \r\n            T.baseCalculoPIS AS NFFatura_baseCalculoPIS, \r\n            T.aliqPIS AS NFFatura_aliqPIS, \r\n            T.valorPIS AS NFFatura_valorPIS, \r\n            T.cstCOFINS AS NFFatura_cstCOFINS, \r\n            T.baseCalculoCOFINS AS NFFatura_baseCalculoCOFINS, \r\n            T.aliqCOFINS AS NFFatura_aliqCOFINS, \r\n            T.valorCOFINS AS NFFatura_valorCOFINS, \r\n            T.indTipoLigacao AS NFFatura_indTipoLigacao, \r\n            T.indGrupoTensao AS NFFatura_indGrupoTensao, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NFFatura AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// This view is built with a StringBuilder instead of a plain literal return. The output is the
+    /// same: there is a single Append, so ToString() returns exactly that text.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView36()
+    {
+        // 2585 is only the initial capacity. A longer text makes the builder grow and changes
+        // nothing else.
+        System.Text.StringBuilder builder = new System.Text.StringBuilder(2585);
+        // The leading "\r\n" and the indentation are part of the stored text but do not affect how
+        // the Entity SQL is read. The column list and its order are what must match NFTransporte.
+        builder.Append("\r\n    SELECT VALUE -- Constructing NFTransporte\r\n        [ZalroLixModel.Store.NFTransporte](T1.NFTransporte_idNotaFiscal, T1.NFTransporte_idTransportador, T1.NFTransporte_cnpjcpf, T1.NFTransporte_razaosocial, T1.NFTransporte_inscricaoestadual, T1.NFTransporte_isentoicms, T1.NFTransporte_logradouro, T1.NFTransporte_idCidade, T1.NFTransporte_reticmsbasecalculo, T1.NFTransporte_reticmsaliq, T1.NFTransporte_retvalorservico, T1.NFTransporte_retIdCidade, T1.NFTransporte_cfop, T1.NFTransporte_placaveiculo, T1.NFTransporte_rntc, T1.NFTransporte_uf, T1.NFTransporte_volquantidade, T1.NFTransporte_volespecie, T1.NFTransporte_volmarca, T1.NFTransporte_volnumeracao, T1.NFTransporte_volpesoliqkg, T1.NFTransporte_volpesobrutokg, T1.NFTransporte_modalidadefrete, T1.NFTransporte_retvaloricmsservico, T1.NFTransporte_formaEntrega, T1.NFTransporte_custoEntrega, T1.NFTransporte_observacoesEntrega)\r\n    FROM (\r\n        SELECT \r\n            T.idNotaFiscal AS NFTransporte_idNotaFiscal, \r\n            T.idTransportador AS NFTransporte_idTransportador, \r\n            T.cnpjcpf AS NFTransporte_cnpjcpf, \r\n            T.razaosocial AS NFTransporte_razaosocial, \r\n            T.inscricaoestadual AS NFTransporte_inscricaoestadual, \r\n            T.isentoicms AS NFTransporte_isentoicms, \r\n            T.logradouro AS NFTransporte_logradouro, \r\n            T.idCidade AS NFTransporte_idCidade, \r\n            T.reticmsbasecalculo AS NFTransporte_reticmsbasecalculo, \r\n            T.reticmsaliq AS NFTransporte_reticmsaliq, \r\n            T.retvalorservico AS NFTransporte_retvalorservico, \r\n            T.retIdCidade AS NFTransporte_retIdCidade, \r\n            T.cfop AS NFTransporte_cfop, \r\n            T.placaveiculo AS NFTransporte_placaveiculo, \r\n            T.rntc AS NFTransporte_rntc, \r\n            T.uf AS NFTransporte_uf, \r\n            T.volquantidade AS NFTransporte_volquantidade, \r\n            T.volespecie AS NFTransporte_volespecie, \r\n            T.volmarca AS NFTransporte_volmarca, \r\n            T.volnumeracao AS NFTransporte_volnumeracao, \r\n            T.volpesoliqkg AS NFTransporte_volpesoliqkg, \r\n            T.volpesobrutokg AS NFTransporte_volpesobrutokg, \r\n            T.modalidadefrete AS NFTransporte_modalidadefrete, \r\n            T.retvaloricmsservico AS NFTransporte_retvaloricmsservico, \r\n            T.formaEntrega AS NFTransporte_formaEntrega, \r\n            T.custoEntrega AS NFTransporte_custoEntrega, \r\n            T.observacoesEntrega AS NFTransporte_observacoesEntrega, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NFTransporte AS T\r\n    ) AS T1");
+        // The key is paired after the text is built. It must name the same set as the
+        // "Constructing NFTransporte" type, or the view gets registered under the wrong set.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFTransporte", builder.ToString());
+    }
+    private System.Collections.Generic.KeyValuePair<string, string> GetView37()
+    {
+        // numeroNota is copied as stored. This view does not reserve, increment or lock numbers,
+        // so two writers taking the next number must coordinate outside it.
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.numeracaoNota", "\r\n    SELECT VALUE -- Constructing numeracaoNota\r\n        [ZalroLixModel.Store.numeracaoNota](T1.numeracaoNota_id, T1.numeracaoNota_idFilial, T1.numeracaoNota_serie, T1.numeracaoNota_numeroNota)\r\n    FROM (\r\n        SELECT \r\n            T.id AS numeracaoNota_id, \r\n            T.idFilial AS numeracaoNota_idFilial, \r\n            T.serie AS numeracaoNota_serie, \r\n            T.numeroNota AS numeracaoNota_numeroNota, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.numeracaoNota AS T\r\n    ) AS T1");
+    }
+    private System.Collections.Generic.KeyValuePair<string, string> GetView38()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.Numerario", "\r\n    SELECT VALUE -- Constructing Numerario\r\n        [ZalroLixModel.Store.Numerario](T1.Numerario_id, T1.Numerario_descricao, T1.Numerario_idnBanco, T1.Numerario_idnPermiteEditar, T1.Numerario_idnCartao, T1.Numerario_idCartaoProduto, T1.Numerario_idConta, T1.Numerario_idnInativo)\r\n    FROM (\r\n        SELECT \r\n            T.id AS Numerario_id, \r\n            T.descricao AS Numerario_descricao, \r\n            T.idnBanco AS Numerario_idnBanco, \r\n            T.idnPermiteEditar AS Numerario_idnPermiteEditar, \r\n            T.idnCartao AS Numerario_idnCartao, \r\n            T.idCartaoProduto AS Numerario_idCartaoProduto, \r\n            T.idConta AS Numerario_idConta, \r\n            T.idnInativo AS Numerario_idnInativo, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.Numerario AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// NumerarioBloqueado has a single column, idNumerario. A row's presence is all the view
+    /// carries.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView39()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NumerarioBloqueado", "\r\n    SELECT VALUE -- Constructing NumerarioBloqueado\r\n        [ZalroLixModel.Store.NumerarioBloqueado](T1.NumerarioBloqueado_idNumerario)\r\n    FROM (\r\n        SELECT \r\n            T.idNumerario AS NumerarioBloqueado_idNumerario, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NumerarioBloqueado AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// codnacional is passed through unchanged. No format or length is checked here.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView40()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.pais", "\r\n    SELECT VALUE -- Constructing pais\r\n        [ZalroLixModel.Store.pais](T1.pais_id, T1.pais_descricao, T1.pais_codnacional)\r\n    FROM (\r\n        SELECT \r\n            T.id AS pais_id, \r\n            T.descricao AS pais_descricao, \r\n            T.codnacional AS pais_codnacional, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.pais AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// xmlDados and xmlDadosAlterados are stored side by side as text. The view does not compare
+    /// them, so it cannot derive the change they describe.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView41()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.parceiroAlteracoes", "\r\n    SELECT VALUE -- Constructing parceiroAlteracoes\r\n        [ZalroLixModel.Store.parceiroAlteracoes](T1.parceiroAlteracoes_id, T1.parceiroAlteracoes_idParceiro, T1.parceiroAlteracoes_dataAlteracao, T1.parceiroAlteracoes_xmlDados, T1.parceiroAlteracoes_xmlDadosAlterados)\r\n    FROM (\r\n        SELECT \r\n            T.id AS parceiroAlteracoes_id, \r\n            T.idParceiro AS parceiroAlteracoes_idParceiro, \r\n            T.dataAlteracao AS parceiroAlteracoes_dataAlteracao, \r\n            T.xmlDados AS parceiroAlteracoes_xmlDados, \r\n            T.xmlDadosAlterados AS parceiroAlteracoes_xmlDadosAlterados, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.parceiroAlteracoes AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// dataUltimaAlteracao is mapped like any other column. It is not set automatically by this
+    /// view.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView42()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.parceiroGrupo", "\r\n    SELECT VALUE -- Constructing parceiroGrupo\r\n        [ZalroLixModel.Store.parceiroGrupo](T1.parceiroGrupo_id, T1.parceiroGrupo_descricao, T1.parceiroGrupo_dataUltimaAlteracao)\r\n    FROM (\r\n        SELECT \r\n            T.id AS parceiroGrupo_id, \r\n            T.descricao AS parceiroGrupo_descricao, \r\n            T.dataUltimaAlteracao AS parceiroGrupo_dataUltimaAlteracao, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.parceiroGrupo AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// This has the same shape as parceiroAlteracoes, keyed to idProduto instead of idParceiro.
+    /// Changes to one of these views do not carry over to the other.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView43()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.produtoAlteracoes", "\r\n    SELECT VALUE -- Constructing produtoAlteracoes\r\n        [ZalroLixModel.Store.produtoAlteracoes](T1.produtoAlteracoes_id, T1.produtoAlteracoes_idProduto, T1.produtoAlteracoes_dataAlteracao, T1.produtoAlteracoes_xmlDados, T1.produtoAlteracoes_xmlDadosAlterados)\r\n    FROM (\r\n        SELECT \r\n            T.id AS produtoAlteracoes_id, \r\n            T.idProduto AS produtoAlteracoes_idProduto, \r\n            T.dataAlteracao AS produtoAlteracoes_dataAlteracao, \r\n            T.xmlDados AS produtoAlteracoes_xmlDados, \r\n            T.xmlDadosAlterados AS produtoAlteracoes_xmlDadosAlterados, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.produtoAlteracoes AS T\r\n    ) AS T1");
+    }
+    /// <summary>
+    /// idProduto and idProdutoComponente both refer to products, and this view does not prevent a
+    /// product from listing itself as a component. percPerda, qtd and qtdProdutoFinal are each
+    /// stored as given, with no arithmetic between them here.
+    /// </summary>
+    private System.Collections.Generic.KeyValuePair<string, string> GetView44()
+    {
+        return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.produtoComponentes", "\r\n    SELECT VALUE -- Constructing produtoComponentes\r\n        [ZalroLixModel.Store.produtoComponentes](T1.produtoComponentes_id, T1.produtoComponentes_idMontagem, T1.produtoComponentes_idProduto, T1.produtoComponentes_idProdutoComponente, T1.produtoComponentes_qtd, T1.produtoComponentes_valor, T1.produtoComponentes_unidademedida, T1.produtoComponentes_idProdutoClassificacao, T1.produtoComponentes_idProdutoClassificacaoComponente, T1.produtoComponentes_idnArredondarQtdProducao, T1.produtoComponentes_idnNaoRealizarProducaoNoPedido, T1.produtoComponentes_percPerda, T1.produtoComponentes_dataAtualizacao, T1.produtoComponentes_qtdProdutoFinal)\r\n    FROM (\r\n        SELECT \r\n            T.id AS produtoComponentes_id, \r\n            T.idMontagem AS produtoComponentes_idMontagem, \r\n            T.idProduto AS produtoComponentes_idProduto, \r\n            T.idProdutoComponente AS produtoComponentes_idProdutoComponente, \r\n            T.qtd AS produtoComponentes_qtd, \r\n            T.valor AS produtoComponentes_valor, \r\n            T.unidademedida AS produtoComponentes_unidademedida, \r\n            T.idProdutoClassificacao AS produtoComponentes_idProdutoClassificacao, \r\n            T.idProdutoClassificacaoComponente AS produtoComponentes_idProdutoClassificacaoComponente, \r\n            T.idnArredondarQtdProducao AS produtoComponentes_idnArredondarQtdProducao, \r\n            T.idnNaoRealizarProducaoNoPedido AS produtoComponentes_idnNaoRealizarProducaoNoPedido, \r\n            T.percPerda AS produtoComponentes_percPerda, \r\n            T.dataAtualizacao AS produtoComponentes_dataAtualizacao, \r\n            T.qtdProdutoFinal AS produtoComponentes_qtdProdutoFinal, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.produtoComponentes AS T\r\n    ) AS T1");
+    }
+}
+}

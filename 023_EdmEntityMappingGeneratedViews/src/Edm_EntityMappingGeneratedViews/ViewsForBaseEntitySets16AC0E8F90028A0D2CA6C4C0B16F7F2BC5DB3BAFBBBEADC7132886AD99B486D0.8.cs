@@ -1,0 +1,569 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Mapping;
+    using System.Collections.Generic;
+    
+    public sealed partial class ViewsForBaseEntitySets16AC0E8F90028A0D2CA6C4C0B16F7F2BC5DB3BAFBBBEADC7132886AD99B486D0 : EntityViewContainer
+    {
+        /// <summary>
+        /// Returns the query view for the ParametrosComissoes entity set. The key must exactly
+        /// match the container-qualified entity set name, because the framework looks views up by
+        /// that name. The value is an Entity SQL query that the framework parses in place of
+        /// deriving the mapping at run time. Like every view in this class, it reads the whole
+        /// store table with no WHERE clause, so each stored row becomes exactly one entity. No
+        /// discriminator is applied, so the set holds only the single ParametrosComissoes type.
+        /// </summary>
+        private KeyValuePair<string, string> GetView571()
+        {
+            // The builder is created with enough room for the whole query text, so the single
+            // Append below fits without the buffer being reallocated.
+            System.Text.StringBuilder sqlBuilder = new System.Text.StringBuilder(2477);
+
+            // The type constructor in the outer SELECT VALUE takes its arguments by position, not
+            // by name. Its nineteen arguments must follow the property order of
+            // ParametrosComissoes in the conceptual model. If two same-typed columns are swapped,
+            // for example percDescontoInicial and percDescontoFinal, nothing fails, but each value
+            // lands in the other property. The inner SELECT aliases every store column with the
+            // entity name as a prefix, which keeps the names unique inside T1.
+            sqlBuilder.Append(@"
+    SELECT VALUE -- Constructing ParametrosComissoes
+        [ZalroLixModel.ParametrosComissoes](T1.ParametrosComissoes_id, T1.ParametrosComissoes_idVendedor, T1.ParametrosComissoes_idnRecebimento, T1.ParametrosComissoes_idnGeracao, T1.ParametrosComissoes_percComissaoRecebimento, T1.ParametrosComissoes_idnComissaoDescontoVendas, T1.ParametrosComissoes_idnComDesconto, T1.ParametrosComissoes_percDescontoInicial, T1.ParametrosComissoes_percDescontoFinal, T1.ParametrosComissoes_percComissaoGeracao, T1.ParametrosComissoes_idGrupoProduto, T1.ParametrosComissoes_idnComissaoFaturas, T1.ParametrosComissoes_idnComissaoMargemLucro, T1.ParametrosComissoes_percMargemLucroInicial, T1.ParametrosComissoes_percMargemLucroFinal, T1.ParametrosComissoes_idnComissaoRepresentante, T1.ParametrosComissoes_valorMetaMinima, T1.ParametrosComissoes_valorMetaMaxima, T1.ParametrosComissoes_valorComissaoFixa)
+    FROM (
+        SELECT 
+            T.id AS ParametrosComissoes_id, 
+            T.idVendedor AS ParametrosComissoes_idVendedor, 
+            T.idnRecebimento AS ParametrosComissoes_idnRecebimento, 
+            T.idnGeracao AS ParametrosComissoes_idnGeracao, 
+            T.percComissaoRecebimento AS ParametrosComissoes_percComissaoRecebimento, 
+            T.idnComissaoDescontoVendas AS ParametrosComissoes_idnComissaoDescontoVendas, 
+            T.idnComDesconto AS ParametrosComissoes_idnComDesconto, 
+            T.percDescontoInicial AS ParametrosComissoes_percDescontoInicial, 
+            T.percDescontoFinal AS ParametrosComissoes_percDescontoFinal, 
+            T.percComissaoGeracao AS ParametrosComissoes_percComissaoGeracao, 
+            T.idGrupoProduto AS ParametrosComissoes_idGrupoProduto, 
+            T.idnComissaoFaturas AS ParametrosComissoes_idnComissaoFaturas, 
+            T.idnComissaoMargemLucro AS ParametrosComissoes_idnComissaoMargemLucro, 
+            T.percMargemLucroInicial AS ParametrosComissoes_percMargemLucroInicial, 
+            T.percMargemLucroFinal AS ParametrosComissoes_percMargemLucroFinal, 
+            T.idnComissaoRepresentante AS ParametrosComissoes_idnComissaoRepresentante, 
+            T.valorMetaMinima AS ParametrosComissoes_valorMetaMinima, 
+            T.valorMetaMaxima AS ParametrosComissoes_valorMetaMaxima, 
+            T.valorComissaoFixa AS ParametrosComissoes_valorComissaoFixa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParametrosComissoes AS T
+    ) AS T1");
+
+            // The key must stay in step with the entity set name in the model. If the model or
+            // mapping changes, this view and the others have to be regenerated together, because a
+            // hand-edited view can drift from the mapping without any error.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ParametrosComissoes", sqlBuilder.ToString());
+        }
+        
+        /// <summary>
+        /// Returns the view for FaturaTransferencia. It reads one row per transfer between the
+        /// origin and destination operators and invoices. All eight columns are passed by position,
+        /// so idOperadorOrigem/idOperadorDestino and idFaturaOrigem/idFaturaDestino must keep their
+        /// relative order, or the two sides of each transfer are swapped.
+        /// </summary>
+        private KeyValuePair<string, string> GetView572()
+        {
+
+            // The @ verbatim literal keeps the line breaks and the "--" comment inside the Entity
+            // SQL text. The framework parses that comment as part of the query, so it has to stay
+            // at the end of its own line.
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaTransferencia", @"
+    SELECT VALUE -- Constructing FaturaTransferencia
+        [ZalroLixModel.FaturaTransferencia](T1.FaturaTransferencia_id, T1.FaturaTransferencia_idOperadorOrigem, T1.FaturaTransferencia_idOperadorDestino, T1.FaturaTransferencia_dataTransferencia, T1.FaturaTransferencia_valor, T1.FaturaTransferencia_historico, T1.FaturaTransferencia_idFaturaOrigem, T1.FaturaTransferencia_idFaturaDestino)
+    FROM (
+        SELECT 
+            T.id AS FaturaTransferencia_id, 
+            T.idOperadorOrigem AS FaturaTransferencia_idOperadorOrigem, 
+            T.idOperadorDestino AS FaturaTransferencia_idOperadorDestino, 
+            T.dataTransferencia AS FaturaTransferencia_dataTransferencia, 
+            T.valor AS FaturaTransferencia_valor, 
+            T.historico AS FaturaTransferencia_historico, 
+            T.idFaturaOrigem AS FaturaTransferencia_idFaturaOrigem, 
+            T.idFaturaDestino AS FaturaTransferencia_idFaturaDestino, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTransferencia AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for FaturaTransferenciaNumerario, a link table with its own id. The
+        /// same transfer can appear once for each idCheque, so one transfer may load as several
+        /// entities.
+        /// </summary>
+        private KeyValuePair<string, string> GetView573()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaTransferenciaNumerario", @"
+    SELECT VALUE -- Constructing FaturaTransferenciaNumerario
+        [ZalroLixModel.FaturaTransferenciaNumerario](T1.FaturaTransferenciaNumerario_id, T1.FaturaTransferenciaNumerario_idTransferencia, T1.FaturaTransferenciaNumerario_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaTransferenciaNumerario_id, 
+            T.idTransferencia AS FaturaTransferenciaNumerario_idTransferencia, 
+            T.idCheque AS FaturaTransferenciaNumerario_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTransferenciaNumerario AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for PrecoCustoCalculado. precoCusto and precoVenda are both passed by
+        /// position, so reordering them would silently exchange cost and sale price on load.
+        /// </summary>
+        private KeyValuePair<string, string> GetView574()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.PrecoCustoCalculado", @"
+    SELECT VALUE -- Constructing PrecoCustoCalculado
+        [ZalroLixModel.PrecoCustoCalculado](T1.PrecoCustoCalculado_id, T1.PrecoCustoCalculado_idProduto, T1.PrecoCustoCalculado_idProdutoClassificacao, T1.PrecoCustoCalculado_precoCusto, T1.PrecoCustoCalculado_precoVenda, T1.PrecoCustoCalculado_dataCalculo, T1.PrecoCustoCalculado_idFilial)
+    FROM (
+        SELECT 
+            T.id AS PrecoCustoCalculado_id, 
+            T.idProduto AS PrecoCustoCalculado_idProduto, 
+            T.idProdutoClassificacao AS PrecoCustoCalculado_idProdutoClassificacao, 
+            T.precoCusto AS PrecoCustoCalculado_precoCusto, 
+            T.precoVenda AS PrecoCustoCalculado_precoVenda, 
+            T.dataCalculo AS PrecoCustoCalculado_dataCalculo, 
+            T.idFilial AS PrecoCustoCalculado_idFilial, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PrecoCustoCalculado AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for DocumentosRelacionados. It links an origin document to a
+        /// destination nota fiscal, together with the idn flags read straight from the store.
+        /// </summary>
+        private KeyValuePair<string, string> GetView575()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.DocumentosRelacionados", @"
+    SELECT VALUE -- Constructing DocumentosRelacionados
+        [ZalroLixModel.DocumentosRelacionados](T1.DocumentosRelacionados_id, T1.DocumentosRelacionados_idDocumentoOrigem, T1.DocumentosRelacionados_idNotaFiscalDestino, T1.DocumentosRelacionados_descricao, T1.DocumentosRelacionados_dataHora, T1.DocumentosRelacionados_idnDevolucao, T1.DocumentosRelacionados_idnNFCe)
+    FROM (
+        SELECT 
+            T.id AS DocumentosRelacionados_id, 
+            T.idDocumentoOrigem AS DocumentosRelacionados_idDocumentoOrigem, 
+            T.idNotaFiscalDestino AS DocumentosRelacionados_idNotaFiscalDestino, 
+            T.descricao AS DocumentosRelacionados_descricao, 
+            T.dataHora AS DocumentosRelacionados_dataHora, 
+            T.idnDevolucao AS DocumentosRelacionados_idnDevolucao, 
+            T.idnNFCe AS DocumentosRelacionados_idnNFCe, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.DocumentosRelacionados AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for CodigosIBPTNovo. The four aliq columns are positional arguments of
+        /// the same kind, so their order has to match the entity's property order exactly. The
+        /// table is read without any filter by UF or NCM.
+        /// </summary>
+        private KeyValuePair<string, string> GetView576()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.CodigosIBPTNovo", @"
+    SELECT VALUE -- Constructing CodigosIBPTNovo
+        [ZalroLixModel.CodigosIBPTNovo](T1.CodigosIBPTNovo_id, T1.CodigosIBPTNovo_UF, T1.CodigosIBPTNovo_aliqNacional, T1.CodigosIBPTNovo_aliqEstadual, T1.CodigosIBPTNovo_aliqMunicipal, T1.CodigosIBPTNovo_NCM, T1.CodigosIBPTNovo_aliqImportado, T1.CodigosIBPTNovo_descricao)
+    FROM (
+        SELECT 
+            T.id AS CodigosIBPTNovo_id, 
+            T.UF AS CodigosIBPTNovo_UF, 
+            T.aliqNacional AS CodigosIBPTNovo_aliqNacional, 
+            T.aliqEstadual AS CodigosIBPTNovo_aliqEstadual, 
+            T.aliqMunicipal AS CodigosIBPTNovo_aliqMunicipal, 
+            T.NCM AS CodigosIBPTNovo_NCM, 
+            T.aliqImportado AS CodigosIBPTNovo_aliqImportado, 
+            T.descricao AS CodigosIBPTNovo_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CodigosIBPTNovo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for CartaoMovimento. data and dataProvComp are separate date columns,
+        /// and each one maps only to the property in the same position.
+        /// </summary>
+        private KeyValuePair<string, string> GetView577()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoMovimento", @"
+    SELECT VALUE -- Constructing CartaoMovimento
+        [ZalroLixModel.CartaoMovimento](T1.CartaoMovimento_id, T1.CartaoMovimento_data, T1.CartaoMovimento_dataProvComp, T1.CartaoMovimento_idContaDeposito, T1.CartaoMovimento_historico, T1.CartaoMovimento_idCartaoProduto, T1.CartaoMovimento_idCFTEF)
+    FROM (
+        SELECT 
+            T.id AS CartaoMovimento_id, 
+            T.data AS CartaoMovimento_data, 
+            T.dataProvComp AS CartaoMovimento_dataProvComp, 
+            T.idContaDeposito AS CartaoMovimento_idContaDeposito, 
+            T.historico AS CartaoMovimento_historico, 
+            T.idCartaoProduto AS CartaoMovimento_idCartaoProduto, 
+            T.idCFTEF AS CartaoMovimento_idCFTEF, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoMovimento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for CartaoMovimentoComposicao, a link table joining caixa movements to
+        /// card movements. Each pairing is a row with its own id.
+        /// </summary>
+        private KeyValuePair<string, string> GetView578()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoMovimentoComposicao", @"
+    SELECT VALUE -- Constructing CartaoMovimentoComposicao
+        [ZalroLixModel.CartaoMovimentoComposicao](T1.CartaoMovimentoComposicao_id, T1.CartaoMovimentoComposicao_idCaixaMovimento, T1.CartaoMovimentoComposicao_idCartaoMovimento)
+    FROM (
+        SELECT 
+            T.id AS CartaoMovimentoComposicao_id, 
+            T.idCaixaMovimento AS CartaoMovimentoComposicao_idCaixaMovimento, 
+            T.idCartaoMovimento AS CartaoMovimentoComposicao_idCartaoMovimento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoMovimentoComposicao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for CartaoProdutos, the per-filial card product settings.
+        /// percentualTaxa and percentualTaxaAdiantamento are adjacent in meaning but not in
+        /// position. Keep the argument order as it is.
+        /// </summary>
+        private KeyValuePair<string, string> GetView579()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoProdutos", @"
+    SELECT VALUE -- Constructing CartaoProdutos
+        [ZalroLixModel.CartaoProdutos](T1.CartaoProdutos_id, T1.CartaoProdutos_idFilial, T1.CartaoProdutos_idAdministradora, T1.CartaoProdutos_descricao, T1.CartaoProdutos_diasPrazo, T1.CartaoProdutos_percentualTaxa, T1.CartaoProdutos_valorTarifa, T1.CartaoProdutos_limiteParcelas, T1.CartaoProdutos_percentualTaxaAdiantamento, T1.CartaoProdutos_idnTipoCartao, T1.CartaoProdutos_bandeiraOperadora)
+    FROM (
+        SELECT 
+            T.id AS CartaoProdutos_id, 
+            T.idFilial AS CartaoProdutos_idFilial, 
+            T.idAdministradora AS CartaoProdutos_idAdministradora, 
+            T.descricao AS CartaoProdutos_descricao, 
+            T.diasPrazo AS CartaoProdutos_diasPrazo, 
+            T.percentualTaxa AS CartaoProdutos_percentualTaxa, 
+            T.valorTarifa AS CartaoProdutos_valorTarifa, 
+            T.limiteParcelas AS CartaoProdutos_limiteParcelas, 
+            T.percentualTaxaAdiantamento AS CartaoProdutos_percentualTaxaAdiantamento, 
+            T.idnTipoCartao AS CartaoProdutos_idnTipoCartao, 
+            T.bandeiraOperadora AS CartaoProdutos_bandeiraOperadora, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoProdutos AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for MovimentoLocacao. It carries two nota fiscal references and three
+        /// dates, and the dates only stay correct while the argument positions match the entity.
+        /// </summary>
+        private KeyValuePair<string, string> GetView580()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.MovimentoLocacao", @"
+    SELECT VALUE -- Constructing MovimentoLocacao
+        [ZalroLixModel.MovimentoLocacao](T1.MovimentoLocacao_id, T1.MovimentoLocacao_idNotaFiscal, T1.MovimentoLocacao_idNotaFiscalRelacionada, T1.MovimentoLocacao_qtdMeses, T1.MovimentoLocacao_valorMensal, T1.MovimentoLocacao_dataVencimento1Parcela, T1.MovimentoLocacao_dataVencimentoLocacao, T1.MovimentoLocacao_idnLocacaoRenovacao, T1.MovimentoLocacao_idnRetornoLocacao, T1.MovimentoLocacao_dataOcorrencia)
+    FROM (
+        SELECT 
+            T.id AS MovimentoLocacao_id, 
+            T.idNotaFiscal AS MovimentoLocacao_idNotaFiscal, 
+            T.idNotaFiscalRelacionada AS MovimentoLocacao_idNotaFiscalRelacionada, 
+            T.qtdMeses AS MovimentoLocacao_qtdMeses, 
+            T.valorMensal AS MovimentoLocacao_valorMensal, 
+            T.dataVencimento1Parcela AS MovimentoLocacao_dataVencimento1Parcela, 
+            T.dataVencimentoLocacao AS MovimentoLocacao_dataVencimentoLocacao, 
+            T.idnLocacaoRenovacao AS MovimentoLocacao_idnLocacaoRenovacao, 
+            T.idnRetornoLocacao AS MovimentoLocacao_idnRetornoLocacao, 
+            T.dataOcorrencia AS MovimentoLocacao_dataOcorrencia, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MovimentoLocacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for produtoGrupo, named in lower camel case exactly as in the model.
+        /// The key and the type name are case sensitive. idGrupoPai refers to another row of the
+        /// same table, and this view loads that id as a plain value.
+        /// </summary>
+        private KeyValuePair<string, string> GetView581()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.produtoGrupo", @"
+    SELECT VALUE -- Constructing produtoGrupo
+        [ZalroLixModel.produtoGrupo](T1.produtoGrupo_id, T1.produtoGrupo_descricao, T1.produtoGrupo_unidademedida, T1.produtoGrupo_cor, T1.produtoGrupo_idGrupoPai, T1.produtoGrupo_codigoGrupo, T1.produtoGrupo_codigoAgrupamento, T1.produtoGrupo_dscAgrupamento, T1.produtoGrupo_nivel, T1.produtoGrupo_dataUltimaAlteracao, T1.produtoGrupo_idnSolicitarVendedorAppComandas, T1.produtoGrupo_idnExigirCodigoBarraProducaoOrdemCarga)
+    FROM (
+        SELECT 
+            T.id AS produtoGrupo_id, 
+            T.descricao AS produtoGrupo_descricao, 
+            T.unidademedida AS produtoGrupo_unidademedida, 
+            T.cor AS produtoGrupo_cor, 
+            T.idGrupoPai AS produtoGrupo_idGrupoPai, 
+            T.codigoGrupo AS produtoGrupo_codigoGrupo, 
+            T.codigoAgrupamento AS produtoGrupo_codigoAgrupamento, 
+            T.dscAgrupamento AS produtoGrupo_dscAgrupamento, 
+            T.nivel AS produtoGrupo_nivel, 
+            T.dataUltimaAlteracao AS produtoGrupo_dataUltimaAlteracao, 
+            T.idnSolicitarVendedorAppComandas AS produtoGrupo_idnSolicitarVendedorAppComandas, 
+            T.idnExigirCodigoBarraProducaoOrdemCarga AS produtoGrupo_idnExigirCodigoBarraProducaoOrdemCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.produtoGrupo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for ParceiroRegiao. It is the smallest view here: just the id and the
+        /// descricao.
+        /// </summary>
+        private KeyValuePair<string, string> GetView582()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.ParceiroRegiao", @"
+    SELECT VALUE -- Constructing ParceiroRegiao
+        [ZalroLixModel.ParceiroRegiao](T1.ParceiroRegiao_id, T1.ParceiroRegiao_descricao)
+    FROM (
+        SELECT 
+            T.id AS ParceiroRegiao_id, 
+            T.descricao AS ParceiroRegiao_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParceiroRegiao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for ContratoServico. Its valorTotal is read as stored and is not
+        /// derived here from quantidade and valorUnitario.
+        /// </summary>
+        private KeyValuePair<string, string> GetView583()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.ContratoServico", @"
+    SELECT VALUE -- Constructing ContratoServico
+        [ZalroLixModel.ContratoServico](T1.ContratoServico_id, T1.ContratoServico_idContrato, T1.ContratoServico_idServicoContrato, T1.ContratoServico_quantidade, T1.ContratoServico_valorUnitario, T1.ContratoServico_valorTotal, T1.ContratoServico_dataServico, T1.ContratoServico_observacao, T1.ContratoServico_idGrupoServico, T1.ContratoServico_dataServicoRealizado, T1.ContratoServico_dataServicoCancelado)
+    FROM (
+        SELECT 
+            T.id AS ContratoServico_id, 
+            T.idContrato AS ContratoServico_idContrato, 
+            T.idServicoContrato AS ContratoServico_idServicoContrato, 
+            T.quantidade AS ContratoServico_quantidade, 
+            T.valorUnitario AS ContratoServico_valorUnitario, 
+            T.valorTotal AS ContratoServico_valorTotal, 
+            T.dataServico AS ContratoServico_dataServico, 
+            T.observacao AS ContratoServico_observacao, 
+            T.idGrupoServico AS ContratoServico_idGrupoServico, 
+            T.dataServicoRealizado AS ContratoServico_dataServicoRealizado, 
+            T.dataServicoCancelado AS ContratoServico_dataServicoCancelado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ContratoServico AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for ServicoContrato, the service catalogue that ContratoServico rows
+        /// point to through idServicoContrato.
+        /// </summary>
+        private KeyValuePair<string, string> GetView584()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.ServicoContrato", @"
+    SELECT VALUE -- Constructing ServicoContrato
+        [ZalroLixModel.ServicoContrato](T1.ServicoContrato_id, T1.ServicoContrato_descricao, T1.ServicoContrato_qtdPadrao, T1.ServicoContrato_valor, T1.ServicoContrato_idReceita, T1.ServicoContrato_idCentroCusto)
+    FROM (
+        SELECT 
+            T.id AS ServicoContrato_id, 
+            T.descricao AS ServicoContrato_descricao, 
+            T.qtdPadrao AS ServicoContrato_qtdPadrao, 
+            T.valor AS ServicoContrato_valor, 
+            T.idReceita AS ServicoContrato_idReceita, 
+            T.idCentroCusto AS ServicoContrato_idCentroCusto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContrato AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for CartaoMovimentoParcelas, one row per instalment of a card movement.
+        /// valorBruto, valorTaxa and valorLiquido are all loaded as stored, and none of them is
+        /// computed from the others.
+        /// </summary>
+        private KeyValuePair<string, string> GetView585()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.CartaoMovimentoParcelas", @"
+    SELECT VALUE -- Constructing CartaoMovimentoParcelas
+        [ZalroLixModel.CartaoMovimentoParcelas](T1.CartaoMovimentoParcelas_id, T1.CartaoMovimentoParcelas_idCartaoMovimento, T1.CartaoMovimentoParcelas_parcela, T1.CartaoMovimentoParcelas_dataVencimento, T1.CartaoMovimentoParcelas_valorBruto, T1.CartaoMovimentoParcelas_valorTaxa, T1.CartaoMovimentoParcelas_valorLiquido, T1.CartaoMovimentoParcelas_idnLoteGerado)
+    FROM (
+        SELECT 
+            T.id AS CartaoMovimentoParcelas_id, 
+            T.idCartaoMovimento AS CartaoMovimentoParcelas_idCartaoMovimento, 
+            T.parcela AS CartaoMovimentoParcelas_parcela, 
+            T.dataVencimento AS CartaoMovimentoParcelas_dataVencimento, 
+            T.valorBruto AS CartaoMovimentoParcelas_valorBruto, 
+            T.valorTaxa AS CartaoMovimentoParcelas_valorTaxa, 
+            T.valorLiquido AS CartaoMovimentoParcelas_valorLiquido, 
+            T.idnLoteGerado AS CartaoMovimentoParcelas_idnLoteGerado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoMovimentoParcelas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for ProdutoMontagem. It passes seventeen positional arguments, the most
+        /// in this class. Several of them are ids of the same type, such as
+        /// idOperacaoEntrada/idOperacaoSaida and the three idOrdemProducao columns, so an ordering
+        /// mistake would not raise an error.
+        /// </summary>
+        private KeyValuePair<string, string> GetView586()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoMontagem", @"
+    SELECT VALUE -- Constructing ProdutoMontagem
+        [ZalroLixModel.ProdutoMontagem](T1.ProdutoMontagem_id, T1.ProdutoMontagem_idFilial, T1.ProdutoMontagem_idOperacaoEntrada, T1.ProdutoMontagem_idOperacaoSaida, T1.ProdutoMontagem_dataHora, T1.ProdutoMontagem_idProduto, T1.ProdutoMontagem_quantidade, T1.ProdutoMontagem_valorUnitario, T1.ProdutoMontagem_idProdutoClassificacao, T1.ProdutoMontagem_numeroLote, T1.ProdutoMontagem_dataProducao, T1.ProdutoMontagem_dataValidade, T1.ProdutoMontagem_idMaquinaProducaoProduto, T1.ProdutoMontagem_numeroLoteFornecedor, T1.ProdutoMontagem_idOrdemProducao, T1.ProdutoMontagem_idOrdemProducaoApontamento, T1.ProdutoMontagem_idOrdemProducaoEnvasamento)
+    FROM (
+        SELECT 
+            T.id AS ProdutoMontagem_id, 
+            T.idFilial AS ProdutoMontagem_idFilial, 
+            T.idOperacaoEntrada AS ProdutoMontagem_idOperacaoEntrada, 
+            T.idOperacaoSaida AS ProdutoMontagem_idOperacaoSaida, 
+            T.dataHora AS ProdutoMontagem_dataHora, 
+            T.idProduto AS ProdutoMontagem_idProduto, 
+            T.quantidade AS ProdutoMontagem_quantidade, 
+            T.valorUnitario AS ProdutoMontagem_valorUnitario, 
+            T.idProdutoClassificacao AS ProdutoMontagem_idProdutoClassificacao, 
+            T.numeroLote AS ProdutoMontagem_numeroLote, 
+            T.dataProducao AS ProdutoMontagem_dataProducao, 
+            T.dataValidade AS ProdutoMontagem_dataValidade, 
+            T.idMaquinaProducaoProduto AS ProdutoMontagem_idMaquinaProducaoProduto, 
+            T.numeroLoteFornecedor AS ProdutoMontagem_numeroLoteFornecedor, 
+            T.idOrdemProducao AS ProdutoMontagem_idOrdemProducao, 
+            T.idOrdemProducaoApontamento AS ProdutoMontagem_idOrdemProducaoApontamento, 
+            T.idOrdemProducaoEnvasamento AS ProdutoMontagem_idOrdemProducaoEnvasamento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoMontagem AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for FaturaDeposito. Its column layout is the same as FaturaSaque's, but
+        /// each view must name its own entity and table.
+        /// </summary>
+        private KeyValuePair<string, string> GetView587()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaDeposito", @"
+    SELECT VALUE -- Constructing FaturaDeposito
+        [ZalroLixModel.FaturaDeposito](T1.FaturaDeposito_id, T1.FaturaDeposito_idConta, T1.FaturaDeposito_idReceita, T1.FaturaDeposito_idDespesa, T1.FaturaDeposito_dataDeposito, T1.FaturaDeposito_valor, T1.FaturaDeposito_historico, T1.FaturaDeposito_idFaturaReceita, T1.FaturaDeposito_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS FaturaDeposito_id, 
+            T.idConta AS FaturaDeposito_idConta, 
+            T.idReceita AS FaturaDeposito_idReceita, 
+            T.idDespesa AS FaturaDeposito_idDespesa, 
+            T.dataDeposito AS FaturaDeposito_dataDeposito, 
+            T.valor AS FaturaDeposito_valor, 
+            T.historico AS FaturaDeposito_historico, 
+            T.idFaturaReceita AS FaturaDeposito_idFaturaReceita, 
+            T.idFaturaDespesa AS FaturaDeposito_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaDeposito AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for FaturaDepositoComposicao, which links deposits to cheques one
+        /// pairing per row.
+        /// </summary>
+        private KeyValuePair<string, string> GetView588()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaDepositoComposicao", @"
+    SELECT VALUE -- Constructing FaturaDepositoComposicao
+        [ZalroLixModel.FaturaDepositoComposicao](T1.FaturaDepositoComposicao_id, T1.FaturaDepositoComposicao_idDeposito, T1.FaturaDepositoComposicao_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaDepositoComposicao_id, 
+            T.idDeposito AS FaturaDepositoComposicao_idDeposito, 
+            T.idCheque AS FaturaDepositoComposicao_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaDepositoComposicao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for FaturaSaque. It mirrors FaturaDeposito, using dataSaque where the
+        /// other has dataDeposito.
+        /// </summary>
+        private KeyValuePair<string, string> GetView589()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaSaque", @"
+    SELECT VALUE -- Constructing FaturaSaque
+        [ZalroLixModel.FaturaSaque](T1.FaturaSaque_id, T1.FaturaSaque_idConta, T1.FaturaSaque_idReceita, T1.FaturaSaque_idDespesa, T1.FaturaSaque_dataSaque, T1.FaturaSaque_valor, T1.FaturaSaque_historico, T1.FaturaSaque_idFaturaReceita, T1.FaturaSaque_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS FaturaSaque_id, 
+            T.idConta AS FaturaSaque_idConta, 
+            T.idReceita AS FaturaSaque_idReceita, 
+            T.idDespesa AS FaturaSaque_idDespesa, 
+            T.dataSaque AS FaturaSaque_dataSaque, 
+            T.valor AS FaturaSaque_valor, 
+            T.historico AS FaturaSaque_historico, 
+            T.idFaturaReceita AS FaturaSaque_idFaturaReceita, 
+            T.idFaturaDespesa AS FaturaSaque_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaSaque AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for FaturaSaqueComposicao, which links withdrawals to cheques one
+        /// pairing per row.
+        /// </summary>
+        private KeyValuePair<string, string> GetView590()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.FaturaSaqueComposicao", @"
+    SELECT VALUE -- Constructing FaturaSaqueComposicao
+        [ZalroLixModel.FaturaSaqueComposicao](T1.FaturaSaqueComposicao_id, T1.FaturaSaqueComposicao_idSaque, T1.FaturaSaqueComposicao_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaSaqueComposicao_id, 
+            T.idSaque AS FaturaSaqueComposicao_idSaque, 
+            T.idCheque AS FaturaSaqueComposicao_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaSaqueComposicao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Returns the view for BancoTransferencia. idContaOrigem and idContaDestino are
+        /// positional, so swapping them would reverse the direction of every transfer that is
+        /// loaded.
+        /// </summary>
+        private KeyValuePair<string, string> GetView591()
+        {
+
+            return new KeyValuePair<string, string>("ZalroLixEntities.BancoTransferencia", @"
+    SELECT VALUE -- Constructing BancoTransferencia
+        [ZalroLixModel.BancoTransferencia](T1.BancoTransferencia_id, T1.BancoTransferencia_data, T1.BancoTransferencia_valor, T1.BancoTransferencia_idContaOrigem, T1.BancoTransferencia_idContaDestino, T1.BancoTransferencia_historico, T1.BancoTransferencia_idReceita, T1.BancoTransferencia_idDespesa, T1.BancoTransferencia_idFaturaReceita, T1.BancoTransferencia_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS BancoTransferencia_id, 
+            T.data AS BancoTransferencia_data, 
+            T.valor AS BancoTransferencia_valor, 
+            T.idContaOrigem AS BancoTransferencia_idContaOrigem, 
+            T.idContaDestino AS BancoTransferencia_idContaDestino, 
+            T.historico AS BancoTransferencia_historico, 
+            T.idReceita AS BancoTransferencia_idReceita, 
+            T.idDespesa AS BancoTransferencia_idDespesa, 
+            T.idFaturaReceita AS BancoTransferencia_idFaturaReceita, 
+            T.idFaturaDespesa AS BancoTransferencia_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.BancoTransferencia AS T
+    ) AS T1");
+        }
+    }
+}

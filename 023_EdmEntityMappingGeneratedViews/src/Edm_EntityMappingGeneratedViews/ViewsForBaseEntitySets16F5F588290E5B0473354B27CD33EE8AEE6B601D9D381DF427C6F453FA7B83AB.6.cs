@@ -1,0 +1,594 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    
+    public sealed partial class ViewsForBaseEntitySets16F5F588290E5B0473354B27CD33EE8AEE6B601D9D381DF427C6F453FA7B83AB : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Returns the per EntitySetBase generated views.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView614()
+        {
+            // Each view pairs the entity set name, as the context exposes it, with an Entity SQL
+            // query that builds that set's objects from its store table. The key must match an
+            // entity set in the conceptual model exactly, and the query must agree column for
+            // column with the current mapping. If a table or property is renamed, added or removed
+            // without regenerating these views, Entity Framework can reject the container or read
+            // the wrong data.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ServicoContratoServicosOS", @"
+    SELECT VALUE -- Constructing ServicoContratoServicosOS
+        [ZalroLixModel.ServicoContratoServicosOS](T1.ServicoContratoServicosOS_id, T1.ServicoContratoServicosOS_idServicoContrato, T1.ServicoContratoServicosOS_idServico, T1.ServicoContratoServicosOS_qtd)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoServicosOS_id, 
+            T.idServicoContrato AS ServicoContratoServicosOS_idServicoContrato, 
+            T.idServico AS ServicoContratoServicosOS_idServico, 
+            T.qtd AS ServicoContratoServicosOS_qtd, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoServicosOS AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps all nine columns of OrdemServicoAnimalServicos straight across, with no
+        /// condition and no join. Every row in the table becomes one entity, including rows whose
+        /// idn flags or date are null, provided the entity properties accept nulls.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView615()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoAnimalServicos", @"
+    SELECT VALUE -- Constructing OrdemServicoAnimalServicos
+        [ZalroLixModel.OrdemServicoAnimalServicos](T1.OrdemServicoAnimalServicos_id, T1.OrdemServicoAnimalServicos_idAnimal, T1.OrdemServicoAnimalServicos_idServico, T1.OrdemServicoAnimalServicos_servico, T1.OrdemServicoAnimalServicos_qtd, T1.OrdemServicoAnimalServicos_idOrdemServicoServico, T1.OrdemServicoAnimalServicos_idnServicoPacote, T1.OrdemServicoAnimalServicos_idnPacoteQuitado, T1.OrdemServicoAnimalServicos_data)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoAnimalServicos_id, 
+            T.idAnimal AS OrdemServicoAnimalServicos_idAnimal, 
+            T.idServico AS OrdemServicoAnimalServicos_idServico, 
+            T.servico AS OrdemServicoAnimalServicos_servico, 
+            T.qtd AS OrdemServicoAnimalServicos_qtd, 
+            T.idOrdemServicoServico AS OrdemServicoAnimalServicos_idOrdemServicoServico, 
+            T.idnServicoPacote AS OrdemServicoAnimalServicos_idnServicoPacote, 
+            T.idnPacoteQuitado AS OrdemServicoAnimalServicos_idnPacoteQuitado, 
+            T.data AS OrdemServicoAnimalServicos_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoAnimalServicos AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Rows are read one to one. This view does not check that nomeImpressora is non-empty, and
+        /// it does not check that idProdutoGrupo refers to an existing group.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView616()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoGrupoImpressora", @"
+    SELECT VALUE -- Constructing ProdutoGrupoImpressora
+        [ZalroLixModel.ProdutoGrupoImpressora](T1.ProdutoGrupoImpressora_id, T1.ProdutoGrupoImpressora_idProdutoGrupo, T1.ProdutoGrupoImpressora_nomeImpressora, T1.ProdutoGrupoImpressora_idnPreVenda)
+    FROM (
+        SELECT 
+            T.id AS ProdutoGrupoImpressora_id, 
+            T.idProdutoGrupo AS ProdutoGrupoImpressora_idProdutoGrupo, 
+            T.nomeImpressora AS ProdutoGrupoImpressora_nomeImpressora, 
+            T.idnPreVenda AS ProdutoGrupoImpressora_idnPreVenda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoGrupoImpressora AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// One NFVeiculo entity is built per table row. The quilometragem value is passed through
+        /// unchanged, so any range or unit rule is left to the entity type and the database.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView617()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFVeiculo", @"
+    SELECT VALUE -- Constructing NFVeiculo
+        [ZalroLixModel.NFVeiculo](T1.NFVeiculo_id, T1.NFVeiculo_idNotaFiscal, T1.NFVeiculo_idVeiculo, T1.NFVeiculo_quilometragem)
+    FROM (
+        SELECT 
+            T.id AS NFVeiculo_id, 
+            T.idNotaFiscal AS NFVeiculo_idNotaFiscal, 
+            T.idVeiculo AS NFVeiculo_idVeiculo, 
+            T.quilometragem AS NFVeiculo_quilometragem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFVeiculo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the smallest form of view, with only a key and one value column. The same
+        /// pattern with _from0 still applies, so regenerated views keep the same shape even for
+        /// two-column tables.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView618()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.DocumentosFrete", @"
+    SELECT VALUE -- Constructing DocumentosFrete
+        [ZalroLixModel.DocumentosFrete](T1.DocumentosFrete_id, T1.DocumentosFrete_descricao)
+    FROM (
+        SELECT 
+            T.id AS DocumentosFrete_id, 
+            T.descricao AS DocumentosFrete_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.DocumentosFrete AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The six arguments must stay in the declared order of FreteDocumentos. The
+        /// idnDocumentoPerdido and dataEntrega values are copied as stored, and no default is
+        /// applied here when they are null.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView619()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.FreteDocumentos", @"
+    SELECT VALUE -- Constructing FreteDocumentos
+        [ZalroLixModel.FreteDocumentos](T1.FreteDocumentos_id, T1.FreteDocumentos_idFrete, T1.FreteDocumentos_idDocumento, T1.FreteDocumentos_dataEntrega, T1.FreteDocumentos_observacao, T1.FreteDocumentos_idnDocumentoPerdido)
+    FROM (
+        SELECT 
+            T.id AS FreteDocumentos_id, 
+            T.idFrete AS FreteDocumentos_idFrete, 
+            T.idDocumento AS FreteDocumentos_idDocumento, 
+            T.dataEntrega AS FreteDocumentos_dataEntrega, 
+            T.observacao AS FreteDocumentos_observacao, 
+            T.idnDocumentoPerdido AS FreteDocumentos_idnDocumentoPerdido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FreteDocumentos AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// mdfeEncerrar has twelve mapped columns, which makes it one of the widest views in this
+        /// file. Adding a column to the table changes nothing here until the views are regenerated.
+        /// Adding a property to the entity without regenerating makes this query disagree with the
+        /// model.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView620()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.mdfeEncerrar", @"
+    SELECT VALUE -- Constructing mdfeEncerrar
+        [ZalroLixModel.mdfeEncerrar](T1.mdfeEncerrar_id, T1.mdfeEncerrar_idEmitente, T1.mdfeEncerrar_chaveAcesso, T1.mdfeEncerrar_numProtocolo, T1.mdfeEncerrar_tpAmb, T1.mdfeEncerrar_codUfEncerramento, T1.mdfeEncerrar_codMunicEncerramento, T1.mdfeEncerrar_acao, T1.mdfeEncerrar_cStat, T1.mdfeEncerrar_motivo, T1.mdfeEncerrar_numProtocoloEncerramento, T1.mdfeEncerrar_dhRegEvento)
+    FROM (
+        SELECT 
+            T.id AS mdfeEncerrar_id, 
+            T.idEmitente AS mdfeEncerrar_idEmitente, 
+            T.chaveAcesso AS mdfeEncerrar_chaveAcesso, 
+            T.numProtocolo AS mdfeEncerrar_numProtocolo, 
+            T.tpAmb AS mdfeEncerrar_tpAmb, 
+            T.codUfEncerramento AS mdfeEncerrar_codUfEncerramento, 
+            T.codMunicEncerramento AS mdfeEncerrar_codMunicEncerramento, 
+            T.acao AS mdfeEncerrar_acao, 
+            T.cStat AS mdfeEncerrar_cStat, 
+            T.motivo AS mdfeEncerrar_motivo, 
+            T.numProtocoloEncerramento AS mdfeEncerrar_numProtocoloEncerramento, 
+            T.dhRegEvento AS mdfeEncerrar_dhRegEvento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeEncerrar AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// A straight one to one mapping of UnidadeMedidaNFse. The codUnidade value is passed
+        /// through unchanged.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView621()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.UnidadeMedidaNFse", @"
+    SELECT VALUE -- Constructing UnidadeMedidaNFse
+        [ZalroLixModel.UnidadeMedidaNFse](T1.UnidadeMedidaNFse_id, T1.UnidadeMedidaNFse_descricao, T1.UnidadeMedidaNFse_codUnidade)
+    FROM (
+        SELECT 
+            T.id AS UnidadeMedidaNFse_id, 
+            T.descricao AS UnidadeMedidaNFse_descricao, 
+            T.codUnidade AS UnidadeMedidaNFse_codUnidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.UnidadeMedidaNFse AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Servico maps seventeen columns, the widest view in this file. A mismatch between the
+        /// argument count and the entity's property count is the most likely failure after a model
+        /// change, so regenerate this view rather than editing it by hand.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView622()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Servico", @"
+    SELECT VALUE -- Constructing Servico
+        [ZalroLixModel.Servico](T1.Servico_id, T1.Servico_descricao, T1.Servico_idGrupoServico, T1.Servico_idGrupoFiscal, T1.Servico_unidadeMedida, T1.Servico_valorAVista, T1.Servico_valorAPrazo, T1.Servico_valorCusto, T1.Servico_dataBaixa, T1.Servico_qtdPadrao, T1.Servico_idServicoNFSe, T1.Servico_descricaoNFSe, T1.Servico_idnCalcularValorPeloTempoServico, T1.Servico_tempoMinimoServico, T1.Servico_dataUltimaAlteracao, T1.Servico_idnUtilizaNoApp, T1.Servico_idnHabilitaCampoPrecoAppOSTransporte)
+    FROM (
+        SELECT 
+            T.id AS Servico_id, 
+            T.descricao AS Servico_descricao, 
+            T.idGrupoServico AS Servico_idGrupoServico, 
+            T.idGrupoFiscal AS Servico_idGrupoFiscal, 
+            T.unidadeMedida AS Servico_unidadeMedida, 
+            T.valorAVista AS Servico_valorAVista, 
+            T.valorAPrazo AS Servico_valorAPrazo, 
+            T.valorCusto AS Servico_valorCusto, 
+            T.dataBaixa AS Servico_dataBaixa, 
+            T.qtdPadrao AS Servico_qtdPadrao, 
+            T.idServicoNFSe AS Servico_idServicoNFSe, 
+            T.descricaoNFSe AS Servico_descricaoNFSe, 
+            T.idnCalcularValorPeloTempoServico AS Servico_idnCalcularValorPeloTempoServico, 
+            T.tempoMinimoServico AS Servico_tempoMinimoServico, 
+            T.dataUltimaAlteracao AS Servico_dataUltimaAlteracao, 
+            T.idnUtilizaNoApp AS Servico_idnUtilizaNoApp, 
+            T.idnHabilitaCampoPrecoAppOSTransporte AS Servico_idnHabilitaCampoPrecoAppOSTransporte, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Servico AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The ateDia and venceDia values are copied as stored. This query does not enforce any
+        /// relation between the two values, such as an order or a range.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView623()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CondicaoPagamentoEspecifico", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoEspecifico
+        [ZalroLixModel.CondicaoPagamentoEspecifico](T1.CondicaoPagamentoEspecifico_id, T1.CondicaoPagamentoEspecifico_idCondicaoPagamento, T1.CondicaoPagamentoEspecifico_ateDia, T1.CondicaoPagamentoEspecifico_venceDia)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoEspecifico_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoEspecifico_idCondicaoPagamento, 
+            T.ateDia AS CondicaoPagamentoEspecifico_ateDia, 
+            T.venceDia AS CondicaoPagamentoEspecifico_venceDia, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoEspecifico AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// EnderecoParceiro maps sixteen columns. Its constructor list must match the entity
+        /// exactly, in the same order and with the same count. The flag idnPadrao is copied per
+        /// row, and this view does not enforce a limit on how many addresses per idParceiro carry
+        /// it.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView624()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EnderecoParceiro", @"
+    SELECT VALUE -- Constructing EnderecoParceiro
+        [ZalroLixModel.EnderecoParceiro](T1.EnderecoParceiro_id, T1.EnderecoParceiro_logradouro, T1.EnderecoParceiro_numero, T1.EnderecoParceiro_complemento, T1.EnderecoParceiro_bairro, T1.EnderecoParceiro_cep, T1.EnderecoParceiro_idCidade, T1.EnderecoParceiro_idParceiro, T1.EnderecoParceiro_tipoEndereco, T1.EnderecoParceiro_cpfcnpjEntrega, T1.EnderecoParceiro_tipoPessoaEntrega, T1.EnderecoParceiro_ieEntrega, T1.EnderecoParceiro_razaoSocial, T1.EnderecoParceiro_email, T1.EnderecoParceiro_telefone, T1.EnderecoParceiro_idnPadrao)
+    FROM (
+        SELECT 
+            T.id AS EnderecoParceiro_id, 
+            T.logradouro AS EnderecoParceiro_logradouro, 
+            T.numero AS EnderecoParceiro_numero, 
+            T.complemento AS EnderecoParceiro_complemento, 
+            T.bairro AS EnderecoParceiro_bairro, 
+            T.cep AS EnderecoParceiro_cep, 
+            T.idCidade AS EnderecoParceiro_idCidade, 
+            T.idParceiro AS EnderecoParceiro_idParceiro, 
+            T.tipoEndereco AS EnderecoParceiro_tipoEndereco, 
+            T.cpfcnpjEntrega AS EnderecoParceiro_cpfcnpjEntrega, 
+            T.tipoPessoaEntrega AS EnderecoParceiro_tipoPessoaEntrega, 
+            T.ieEntrega AS EnderecoParceiro_ieEntrega, 
+            T.razaoSocial AS EnderecoParceiro_razaoSocial, 
+            T.email AS EnderecoParceiro_email, 
+            T.telefone AS EnderecoParceiro_telefone, 
+            T.idnPadrao AS EnderecoParceiro_idnPadrao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EnderecoParceiro AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// valorTotal is read as stored, not computed from quantidade times valorUnitario. If the
+        /// stored value does not equal that product, the entity reflects the stored value.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView625()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ContratoProduto", @"
+    SELECT VALUE -- Constructing ContratoProduto
+        [ZalroLixModel.ContratoProduto](T1.ContratoProduto_id, T1.ContratoProduto_idContrato, T1.ContratoProduto_idProduto, T1.ContratoProduto_idProdutoClassificacao, T1.ContratoProduto_quantidade, T1.ContratoProduto_valorUnitario, T1.ContratoProduto_valorTotal, T1.ContratoProduto_valorLocacao)
+    FROM (
+        SELECT 
+            T.id AS ContratoProduto_id, 
+            T.idContrato AS ContratoProduto_idContrato, 
+            T.idProduto AS ContratoProduto_idProduto, 
+            T.idProdutoClassificacao AS ContratoProduto_idProdutoClassificacao, 
+            T.quantidade AS ContratoProduto_quantidade, 
+            T.valorUnitario AS ContratoProduto_valorUnitario, 
+            T.valorTotal AS ContratoProduto_valorTotal, 
+            T.valorLocacao AS ContratoProduto_valorLocacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ContratoProduto AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The dimension and limit columns, larguraMaxima, refilePadrao, refileMaximo and
+        /// maximoFolhasPorBatida, are copied without checks. For example, a row whose refilePadrao
+        /// exceeds refileMaximo is loaded as it is.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView626()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.MaquinaProducaoProduto", @"
+    SELECT VALUE -- Constructing MaquinaProducaoProduto
+        [ZalroLixModel.MaquinaProducaoProduto](T1.MaquinaProducaoProduto_id, T1.MaquinaProducaoProduto_descricao, T1.MaquinaProducaoProduto_larguraMaxima, T1.MaquinaProducaoProduto_refilePadrao, T1.MaquinaProducaoProduto_maximoFolhasPorBatida, T1.MaquinaProducaoProduto_refileMaximo)
+    FROM (
+        SELECT 
+            T.id AS MaquinaProducaoProduto_id, 
+            T.descricao AS MaquinaProducaoProduto_descricao, 
+            T.larguraMaxima AS MaquinaProducaoProduto_larguraMaxima, 
+            T.refilePadrao AS MaquinaProducaoProduto_refilePadrao, 
+            T.maximoFolhasPorBatida AS MaquinaProducaoProduto_maximoFolhasPorBatida, 
+            T.refileMaximo AS MaquinaProducaoProduto_refileMaximo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MaquinaProducaoProduto AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// sequenciaCamada is copied but not used to order rows. Views define set membership only,
+        /// so callers that need layer order must sort by it themselves.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView627()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoEstruturaCamadas", @"
+    SELECT VALUE -- Constructing TipoEstruturaCamadas
+        [ZalroLixModel.TipoEstruturaCamadas](T1.TipoEstruturaCamadas_id, T1.TipoEstruturaCamadas_idTipoEstruturaPapel, T1.TipoEstruturaCamadas_idTipoCamadaPapel, T1.TipoEstruturaCamadas_gramaturaCamada, T1.TipoEstruturaCamadas_sequenciaCamada)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaCamadas_id, 
+            T.idTipoEstruturaPapel AS TipoEstruturaCamadas_idTipoEstruturaPapel, 
+            T.idTipoCamadaPapel AS TipoEstruturaCamadas_idTipoCamadaPapel, 
+            T.gramaturaCamada AS TipoEstruturaCamadas_gramaturaCamada, 
+            T.sequenciaCamada AS TipoEstruturaCamadas_sequenciaCamada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaCamadas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// One entity is built per row. The gramatura value is stored and passed through, not
+        /// derived here from the layers' gramaturaCamada values.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView628()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoEstruturaPapel", @"
+    SELECT VALUE -- Constructing TipoEstruturaPapel
+        [ZalroLixModel.TipoEstruturaPapel](T1.TipoEstruturaPapel_id, T1.TipoEstruturaPapel_descricao, T1.TipoEstruturaPapel_idTipoOnda, T1.TipoEstruturaPapel_gramatura)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaPapel_id, 
+            T.descricao AS TipoEstruturaPapel_descricao, 
+            T.idTipoOnda AS TipoEstruturaPapel_idTipoOnda, 
+            T.gramatura AS TipoEstruturaPapel_gramatura, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaPapel AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// numeroCamadas is taken from the column as stored. This view does not count related layer
+        /// rows.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView629()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoOndaPapel", @"
+    SELECT VALUE -- Constructing TipoOndaPapel
+        [ZalroLixModel.TipoOndaPapel](T1.TipoOndaPapel_id, T1.TipoOndaPapel_descricao, T1.TipoOndaPapel_numeroCamadas, T1.TipoOndaPapel_tipoOnda)
+    FROM (
+        SELECT 
+            T.id AS TipoOndaPapel_id, 
+            T.descricao AS TipoOndaPapel_descricao, 
+            T.numeroCamadas AS TipoOndaPapel_numeroCamadas, 
+            T.tipoOnda AS TipoOndaPapel_tipoOnda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoOndaPapel AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// A two-column lookup table mapped one to one, with the same shape as DocumentosFrete.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView630()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoPapel", @"
+    SELECT VALUE -- Constructing TipoPapel
+        [ZalroLixModel.TipoPapel](T1.TipoPapel_id, T1.TipoPapel_descricao)
+    FROM (
+        SELECT 
+            T.id AS TipoPapel_id, 
+            T.descricao AS TipoPapel_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoPapel AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Each row becomes one ProdutoEmitente. This view does not enforce uniqueness of the
+        /// idFilial and idProduto pair.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView631()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoEmitente", @"
+    SELECT VALUE -- Constructing ProdutoEmitente
+        [ZalroLixModel.ProdutoEmitente](T1.ProdutoEmitente_id, T1.ProdutoEmitente_idFilial, T1.ProdutoEmitente_idProduto, T1.ProdutoEmitente_idProdutoClassificacao, T1.ProdutoEmitente_idProdutoEmitente)
+    FROM (
+        SELECT 
+            T.id AS ProdutoEmitente_id, 
+            T.idFilial AS ProdutoEmitente_idFilial, 
+            T.idProduto AS ProdutoEmitente_idProduto, 
+            T.idProdutoClassificacao AS ProdutoEmitente_idProdutoClassificacao, 
+            T.idProdutoEmitente AS ProdutoEmitente_idProdutoEmitente, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoEmitente AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// fileStream is included in the entity, so materializing FaturaDocumento loads the stored
+        /// file content for every row that is read. hashMD5 is copied as stored and is not
+        /// recomputed or compared with the content here.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView632()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.FaturaDocumento", @"
+    SELECT VALUE -- Constructing FaturaDocumento
+        [ZalroLixModel.FaturaDocumento](T1.FaturaDocumento_id, T1.FaturaDocumento_idFatura, T1.FaturaDocumento_tipoDocto, T1.FaturaDocumento_extensao, T1.FaturaDocumento_nomeArquivo, T1.FaturaDocumento_fileGuid, T1.FaturaDocumento_fileStream, T1.FaturaDocumento_dataGravacao, T1.FaturaDocumento_hashMD5)
+    FROM (
+        SELECT 
+            T.id AS FaturaDocumento_id, 
+            T.idFatura AS FaturaDocumento_idFatura, 
+            T.tipoDocto AS FaturaDocumento_tipoDocto, 
+            T.extensao AS FaturaDocumento_extensao, 
+            T.nomeArquivo AS FaturaDocumento_nomeArquivo, 
+            T.fileGuid AS FaturaDocumento_fileGuid, 
+            T.fileStream AS FaturaDocumento_fileStream, 
+            T.dataGravacao AS FaturaDocumento_dataGravacao, 
+            T.hashMD5 AS FaturaDocumento_hashMD5, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaDocumento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// One entity is built per row. The valor and dataUltimaAlteracao values are passed through
+        /// unchanged.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView633()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoComplemento", @"
+    SELECT VALUE -- Constructing ProdutoComplemento
+        [ZalroLixModel.ProdutoComplemento](T1.ProdutoComplemento_id, T1.ProdutoComplemento_descricao, T1.ProdutoComplemento_valor, T1.ProdutoComplemento_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplemento_id, 
+            T.descricao AS ProdutoComplemento_descricao, 
+            T.valor AS ProdutoComplemento_valor, 
+            T.dataUltimaAlteracao AS ProdutoComplemento_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplemento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is a link table between complements and product groups, read one to one. Duplicate
+        /// pairs, if they are stored, appear as separate entities with distinct ids.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView634()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoComplementoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoComplementoGrupo
+        [ZalroLixModel.ProdutoComplementoGrupo](T1.ProdutoComplementoGrupo_id, T1.ProdutoComplementoGrupo_idProdutoComplemento, T1.ProdutoComplementoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplementoGrupo_id, 
+            T.idProdutoComplemento AS ProdutoComplementoGrupo_idProdutoComplemento, 
+            T.idProdutoGrupo AS ProdutoComplementoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplementoGrupo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// A straight mapping of ProdutoObservacao with three columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView635()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoObservacao", @"
+    SELECT VALUE -- Constructing ProdutoObservacao
+        [ZalroLixModel.ProdutoObservacao](T1.ProdutoObservacao_id, T1.ProdutoObservacao_descricao, T1.ProdutoObservacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacao_id, 
+            T.descricao AS ProdutoObservacao_descricao, 
+            T.dataUltimaAlteracao AS ProdutoObservacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoObservacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is a link table between observations and product groups, mapped like
+        /// ProdutoComplementoGrupo.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView636()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoObservacaoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoObservacaoGrupo
+        [ZalroLixModel.ProdutoObservacaoGrupo](T1.ProdutoObservacaoGrupo_id, T1.ProdutoObservacaoGrupo_idProdutoObservacao, T1.ProdutoObservacaoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacaoGrupo_id, 
+            T.idProdutoObservacao AS ProdutoObservacaoGrupo_idProdutoObservacao, 
+            T.idProdutoGrupo AS ProdutoObservacaoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoObservacaoGrupo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// descricao and valor are stored on the order line itself, so they keep their own values
+        /// even if the referenced ProdutoComplemento changes later.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView637()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoComplemento", @"
+    SELECT VALUE -- Constructing PedidoProdutoComplemento
+        [ZalroLixModel.PedidoProdutoComplemento](T1.PedidoProdutoComplemento_id, T1.PedidoProdutoComplemento_idPedidoProduto, T1.PedidoProdutoComplemento_idProdutoComplemento, T1.PedidoProdutoComplemento_descricao, T1.PedidoProdutoComplemento_valor)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoComplemento_id, 
+            T.idPedidoProduto AS PedidoProdutoComplemento_idPedidoProduto, 
+            T.idProdutoComplemento AS PedidoProdutoComplemento_idProdutoComplemento, 
+            T.descricao AS PedidoProdutoComplemento_descricao, 
+            T.valor AS PedidoProdutoComplemento_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoComplemento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// descricao is stored per order line, so it is read from this table and not from
+        /// ProdutoObservacao.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView638()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoObservacao", @"
+    SELECT VALUE -- Constructing PedidoProdutoObservacao
+        [ZalroLixModel.PedidoProdutoObservacao](T1.PedidoProdutoObservacao_id, T1.PedidoProdutoObservacao_idPedidoProduto, T1.PedidoProdutoObservacao_idProdutoObservacao, T1.PedidoProdutoObservacao_descricao)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoObservacao_id, 
+            T.idPedidoProduto AS PedidoProdutoObservacao_idPedidoProduto, 
+            T.idProdutoObservacao AS PedidoProdutoObservacao_idProdutoObservacao, 
+            T.descricao AS PedidoProdutoObservacao_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoObservacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// xmlNFe holds the full document text, so loading these entities can carry large payloads.
+        /// The synchronization flags and IDEnvioXMLDominio are copied as stored.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView639()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.MDeNotasXML", @"
+    SELECT VALUE -- Constructing MDeNotasXML
+        [ZalroLixModel.MDeNotasXML](T1.MDeNotasXML_id, T1.MDeNotasXML_idMDeDownload, T1.MDeNotasXML_idMDeNotas, T1.MDeNotasXML_chaveNFe, T1.MDeNotasXML_cStat, T1.MDeNotasXML_xMotivo, T1.MDeNotasXML_xmlNFe, T1.MDeNotasXML_NSU, T1.MDeNotasXML_idnSincronizadoDominio, T1.MDeNotasXML_IDEnvioXMLDominio, T1.MDeNotasXML_idnSincronizadoSieg)
+    FROM (
+        SELECT 
+            T.id AS MDeNotasXML_id, 
+            T.idMDeDownload AS MDeNotasXML_idMDeDownload, 
+            T.idMDeNotas AS MDeNotasXML_idMDeNotas, 
+            T.chaveNFe AS MDeNotasXML_chaveNFe, 
+            T.cStat AS MDeNotasXML_cStat, 
+            T.xMotivo AS MDeNotasXML_xMotivo, 
+            T.xmlNFe AS MDeNotasXML_xmlNFe, 
+            T.NSU AS MDeNotasXML_NSU, 
+            T.idnSincronizadoDominio AS MDeNotasXML_idnSincronizadoDominio, 
+            T.IDEnvioXMLDominio AS MDeNotasXML_IDEnvioXMLDominio, 
+            T.idnSincronizadoSieg AS MDeNotasXML_idnSincronizadoSieg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MDeNotasXML AS T
+    ) AS T1");
+        }
+        
+    }
+}

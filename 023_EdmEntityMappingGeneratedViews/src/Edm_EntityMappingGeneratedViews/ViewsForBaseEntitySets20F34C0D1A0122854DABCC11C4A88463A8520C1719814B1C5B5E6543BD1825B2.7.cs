@@ -1,0 +1,422 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+
+    public sealed partial class ViewsForBaseEntitySets20F34C0D1A0122854DABCC11C4A88463A8520C1719814B1C5B5E6543BD1825B2 : EntityViewContainer
+    {
+        /// <summary>
+        /// Supplies the query view for one entity set as a pair of the container-qualified set name
+        /// and the Entity SQL text. The key must equal the set name exactly as the model declares
+        /// it, or the view is never matched to its set.
+        /// </summary>
+        private KeyValuePair<string, string> GetView652()
+        {
+            // The argument list inside the constructor brackets is positional. It must match the
+            // property order of EmailContaEnvio in the conceptual model, not the order of the
+            // inner SELECT. Moving a single name shifts every later value into its neighbour's
+            // property.
+            return new KeyValuePair<string, string>("ZalroLixEntities.EmailContaEnvio", @"
+    SELECT VALUE -- Constructing EmailContaEnvio
+        [ZalroLixModel.EmailContaEnvio](T1.EmailContaEnvio_id, T1.EmailContaEnvio_idFilial, T1.EmailContaEnvio_servidor, T1.EmailContaEnvio_porta, T1.EmailContaEnvio_utilizaSSL, T1.EmailContaEnvio_usuario, T1.EmailContaEnvio_senha, T1.EmailContaEnvio_formaEnvio, T1.EmailContaEnvio_versaoTLS, T1.EmailContaEnvio_idnEnvioOS, T1.EmailContaEnvio_idnEnvioPedido, T1.EmailContaEnvio_idnEnvioMovimento, T1.EmailContaEnvio_idnEnvioBoleto, T1.EmailContaEnvio_idnEnvioArquivosContador, T1.EmailContaEnvio_idnEnvioCobranca, T1.EmailContaEnvio_idnEnvioDocumentosFiscais, T1.EmailContaEnvio_idnEnvioPedidoCompra)
+    FROM (
+        SELECT 
+            T.id AS EmailContaEnvio_id, 
+            T.idFilial AS EmailContaEnvio_idFilial, 
+            T.servidor AS EmailContaEnvio_servidor, 
+            T.porta AS EmailContaEnvio_porta, 
+            T.utilizaSSL AS EmailContaEnvio_utilizaSSL, 
+            T.usuario AS EmailContaEnvio_usuario, 
+            T.senha AS EmailContaEnvio_senha, 
+            T.formaEnvio AS EmailContaEnvio_formaEnvio, 
+            T.versaoTLS AS EmailContaEnvio_versaoTLS, 
+            T.idnEnvioOS AS EmailContaEnvio_idnEnvioOS, 
+            T.idnEnvioPedido AS EmailContaEnvio_idnEnvioPedido, 
+            T.idnEnvioMovimento AS EmailContaEnvio_idnEnvioMovimento, 
+            T.idnEnvioBoleto AS EmailContaEnvio_idnEnvioBoleto, 
+            T.idnEnvioArquivosContador AS EmailContaEnvio_idnEnvioArquivosContador, 
+            T.idnEnvioCobranca AS EmailContaEnvio_idnEnvioCobranca, 
+            T.idnEnvioDocumentosFiscais AS EmailContaEnvio_idnEnvioDocumentosFiscais, 
+            T.idnEnvioPedidoCompra AS EmailContaEnvio_idnEnvioPedidoCompra, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailContaEnvio AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the ParceiroVeiculo table one to one onto its entity type. It reads only the key
+        /// and the two reference ids.
+        /// </summary>
+        private KeyValuePair<string, string> GetView653()
+        {
+            // Every row of the store table becomes an entity, because the inner query has no WHERE
+            // clause. A filter added here would hide rows from every query against this set.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ParceiroVeiculo", @"
+    SELECT VALUE -- Constructing ParceiroVeiculo
+        [ZalroLixModel.ParceiroVeiculo](T1.ParceiroVeiculo_id, T1.ParceiroVeiculo_idParceiro, T1.ParceiroVeiculo_idVeiculo)
+    FROM (
+        SELECT 
+            T.id AS ParceiroVeiculo_id, 
+            T.idParceiro AS ParceiroVeiculo_idParceiro, 
+            T.idVeiculo AS ParceiroVeiculo_idVeiculo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParceiroVeiculo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Reads the freight-payment contract rows. All 66 properties are read, so the SELECT list
+        /// and the constructor list must both grow when the table does.
+        /// </summary>
+        private KeyValuePair<string, string> GetView654()
+        {
+            // This is the largest view in the set, and its constructor argument list has to follow
+            // the declared property order of the mdfeCIOT entity type one to one. Entity SQL type
+            // constructors bind by position, not by alias. If a column is added to the model but
+            // inserted here in a different slot, values land in the wrong properties, or the view
+            // fails to load when the types differ.
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeCIOT", 
+@"
+    SELECT VALUE -- Constructing mdfeCIOT
+        [ZalroLixModel.mdfeCIOT](T1.mdfeCIOT_id, T1.mdfeCIOT_idFilial, T1.mdfeCIOT_codigoIdentificacaoOperacao, T1.mdfeCIOT_tipoOperacao, T1.mdfeCIOT_meioPagamento, T1.mdfeCIOT_idDestinatario, T1.mdfeCIOT_idTomador, T1.mdfeCIOT_idContratado, T1.mdfeCIOT_idMotorista, T1.mdfeCIOT_dataFimContrato, T1.mdfeCIOT_documentoViagem, T1.mdfeCIOT_dataInicioViagem, T1.mdfeCIOT_dataFimViagem, T1.mdfeCIOT_codigoTipoCarga, T1.mdfeCIOT_ncmMercadoria, T1.mdfeCIOT_embalagem, T1.mdfeCIOT_pesoCarga, T1.mdfeCIOT_observacoesCredenciado, T1.mdfeCIOT_qtdSaques, T1.mdfeCIOT_qtdTransferencias, T1.mdfeCIOT_valorIRRF, T1.mdfeCIOT_valorISSQN, T1.mdfeCIOT_valorINSS, T1.mdfeCIOT_valorSestSenat, T1.mdfeCIOT_valorOutrosImpostos, T1.mdfeCIOT_descritivoOutrosImpostos, T1.mdfeCIOT_dataGeracao, T1.mdfeCIOT_estadoCiot, T1.mdfeCIOT_arquivoPDF, T1.mdfeCIOT_protocoloCancelamento, T1.mdfeCIOT_protocoloEncerramento, T1.mdfeCIOT_dataCancelamento, T1.mdfeCIOT_altoDesempenho, T1.mdfeCIOT_destinacaoComercial, T1.mdfeCIOT_freteRetorno, T1.mdfeCIOT_cepRetorno, T1.mdfeCIOT_distanciaRetorno, T1.mdfeCIOT_plataformaIntegracao, T1.mdfeCIOT_idViagem, T1.mdfeCIOT_habilitarDeclaracaoCIOT, T1.mdfeCIOT_forcarCIOTNaoEquiparado, T1.mdfeCIOT_statusCIOT, T1.mdfeCIOT_mensagemCIOT, T1.mdfeCIOT_verificadorCIOT, T1.mdfeCIOT_senhaCIOT, T1.mdfeCIOT_ciotEmContingencia, T1.mdfeCIOT_avisoTransportadorCIOT, T1.mdfeCIOT_statusPedagio, T1.mdfeCIOT_mensagemPedagio, T1.mdfeCIOT_valorPedagio, T1.mdfeCIOT_protocoloRequisicacaoPedagio, T1.mdfeCIOT_protocoloProcessamentoPedagio, T1.mdfeCIOT_protocoloValePedagio, T1.mdfeCIOT_protocoloEnvioValePedagio, T1.mdfeCIOT_fornecedorPedagio, T1.mdfeCIOT_idRota, T1.mdfeCIOT_identificadorRoteirizacao, T1.mdfeCIOT_idRemetente, T1.mdfeCIOT_statusViagem, T1.mdfeCIOT_statusIntegracao, T1.mdfeCIOT_produto, T1.mdfeCIOT_codigoNaturezaCarga, T1.mdfeCIOT_dataEmissaoDocumento, T1.mdfeCIOT_valorPedagioTAG, T1.mdfeCIOT_cnpjFornecedorValePedagio)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOT_id, 
+            T.idFilial AS mdfeCIOT_idFilial, 
+            T.codigoIdentificacaoOperacao AS mdfeCIOT_codigoIdentificacaoOperacao, 
+            T.tipoOperacao AS mdfeCIOT_tipoOperacao, 
+            T.meioPagamento AS mdfeCIOT_meioPagamento, 
+            T.idDestinatario AS mdfeCIOT_idDestinatario, 
+            T.idTomador AS mdfeCIOT_idTomador, 
+            T.idContratado AS mdfeCIOT_idContratado, 
+            T.idMotorista AS mdfeCIOT_idMotorista, 
+            T.dataFimContrato AS mdfeCIOT_dataFimContrato, 
+            T.documentoViagem AS mdfeCIOT_documentoViagem, 
+            T.dataInicioViagem AS mdfeCIOT_dataInicioViagem, 
+            T.dataFimViagem AS mdfeCIOT_dataFimViagem, 
+            T.codigoTipoCarga AS mdfeCIOT_codigoTipoCarga, 
+            T.ncmMercadoria AS mdfeCIOT_ncmMercadoria, 
+            T.embalagem AS mdfeCIOT_embalagem, 
+            T.pesoCarga AS mdfeCIOT_pesoCarga, 
+            T.observacoesCredenciado AS mdfeCIOT_observacoesCredenciado, 
+            T.qtdSaques AS mdfeCIOT_qtdSaques, 
+            T.qtdTransferencias AS mdfeCIOT_qtdTransferencias, 
+            T.valorIRRF AS mdfeCIOT_valorIRRF, 
+            T.valorISSQN AS mdfeCIOT_valorISSQN, 
+            T.valorINSS AS mdfeCIOT_valorINSS, 
+            T.valorSestSenat AS mdfeCIOT_valorSestSenat, 
+            T.valorOutrosImpostos AS mdfeCIOT_valorOutrosImpostos, 
+            T.descritivoOutrosImpostos AS mdfeCIOT_descritivoOutrosImpostos, 
+            T.dataGeracao AS mdfeCIOT_dataGeracao, 
+            T.estadoCiot AS mdfeCIOT_estadoCiot, 
+            T.arquivoPDF AS mdfeCIOT_arquivoPDF, 
+            T.protocoloCancelamento AS mdfeCIOT_protocoloCancelamento, 
+            T.protocoloEncerramento AS mdfeCIOT_protocoloEncerramento, 
+            T.dataCancelamento AS mdfeCIOT_dataCancelamento, 
+            T.altoDesempenho AS mdfeCIOT_altoDesempenho, 
+            T.destinacaoComercial AS mdfeCIOT_destinacaoComercial, 
+            T.freteRetorno AS mdfeCIOT_freteRetorno, 
+            T.cepRetorno AS mdfeCIOT_cepRetorno, 
+            T.distanciaRetorno AS mdfeCIOT_distanciaRetorno, 
+            T.plataformaIntegracao AS mdfeCIOT_plataformaIntegracao, 
+            T.idViagem AS mdfeCIOT_idViagem, 
+            T.habilitarDeclaracaoCIOT AS mdfeCIOT_habilitarDeclaracaoCIOT, 
+            T.forcarCIOTNaoEquiparado AS mdfeCIOT_forcarCIOTNaoEquiparado, 
+            T.statusCIOT AS mdfeCIOT_statusCIOT, 
+            T.mensagemCIOT AS mdfeCIOT_mensagemCIOT, 
+            T.verificadorCIOT AS mdfeCIOT_verificadorCIOT, 
+            T.senhaCIOT AS mdfeCIOT_senhaCIOT, 
+            T.ciotEmContingencia AS mdfeCIOT_ciotEmContingencia, 
+            T.avisoTransportadorCIOT AS mdfeCIOT_avisoTransportadorCIOT, 
+            T.statusPedagio AS mdfeCIOT_statusPedagio, 
+            T.mensagemPedagio AS mdfeCIOT_mensagemPedagio, 
+            T.valorPedagio AS mdfeCIOT_valorPedagio, 
+            T.protocoloRequisicacaoPedagio AS mdfeCIOT_protocoloRequisicacaoPedagio, 
+            T.protocoloProcessamentoPedagio AS mdfeCIOT_protocoloProcessamentoPedagio, 
+            T.protocoloValePedagio AS mdfeCIOT_protocoloValePedagio, 
+            T.protocoloEnvioValePedagio AS mdfeCIOT_protocoloEnvioValePedagio, 
+            T.fornecedorPedagio AS mdfeCIOT_fornecedorPedagio, 
+            T.idRota AS mdfeCIOT_idRota, 
+            T.identificadorRoteirizacao AS mdfeCIOT_identificadorRoteirizacao, 
+            T.idRemetente AS mdfeCIOT_idRemetente, 
+            T.statusViagem AS mdfeCIOT_statusViagem, 
+            T.statusIntegracao AS mdfeCIOT_statusIntegracao, 
+            T.produto AS mdfeCIOT_produto, 
+            T.codigoNaturezaCarga AS mdfeCIOT_codigoNaturezaCarga, 
+            T.dataEmissaoDocumento AS mdfeCIOT_dataEmissaoDocumento, 
+            T.valorPedagioTAG AS mdfeCIOT_valorPedagioTAG, 
+            T.cnpjFornecedorValePedagio AS mdfeCIOT_cnpjFornecedorValePedagio, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeCIOT AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps mdfeCIOTNotaFiscal. It links to a trip through idCIOTViagem, not directly to the
+        /// contract.
+        /// </summary>
+        private KeyValuePair<string, string> GetView655()
+        {
+            // The inner SELECT prefixes each column with the entity name, for example idCIOTViagem
+            // becomes mdfeCIOTNotaFiscal_idCIOTViagem. This keeps the aliases unique when several
+            // tables share column names such as id, valor or pesoCarga.
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeCIOTNotaFiscal", @"
+    SELECT VALUE -- Constructing mdfeCIOTNotaFiscal
+        [ZalroLixModel.mdfeCIOTNotaFiscal](T1.mdfeCIOTNotaFiscal_id, T1.mdfeCIOTNotaFiscal_idCIOTViagem, T1.mdfeCIOTNotaFiscal_numero, T1.mdfeCIOTNotaFiscal_serie, T1.mdfeCIOTNotaFiscal_dataEmissao, T1.mdfeCIOTNotaFiscal_valor, T1.mdfeCIOTNotaFiscal_ncmMercadoria, T1.mdfeCIOTNotaFiscal_descricaoMercadoria, T1.mdfeCIOTNotaFiscal_pesoCarga, T1.mdfeCIOTNotaFiscal_tipoToleranciaPerdaMercadoria, T1.mdfeCIOTNotaFiscal_valorToleranciaPerdaMercadoria, T1.mdfeCIOTNotaFiscal_tipoDiferencaFrete, T1.mdfeCIOTNotaFiscal_valorToleranciaDiferencaFrete, T1.mdfeCIOTNotaFiscal_tipoDocumento, T1.mdfeCIOTNotaFiscal_idViagemDocumento)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOTNotaFiscal_id, 
+            T.idCIOTViagem AS mdfeCIOTNotaFiscal_idCIOTViagem, 
+            T.numero AS mdfeCIOTNotaFiscal_numero, 
+            T.serie AS mdfeCIOTNotaFiscal_serie, 
+            T.dataEmissao AS mdfeCIOTNotaFiscal_dataEmissao, 
+            T.valor AS mdfeCIOTNotaFiscal_valor, 
+            T.ncmMercadoria AS mdfeCIOTNotaFiscal_ncmMercadoria, 
+            T.descricaoMercadoria AS mdfeCIOTNotaFiscal_descricaoMercadoria, 
+            T.pesoCarga AS mdfeCIOTNotaFiscal_pesoCarga, 
+            T.tipoToleranciaPerdaMercadoria AS mdfeCIOTNotaFiscal_tipoToleranciaPerdaMercadoria, 
+            T.valorToleranciaPerdaMercadoria AS mdfeCIOTNotaFiscal_valorToleranciaPerdaMercadoria, 
+            T.tipoDiferencaFrete AS mdfeCIOTNotaFiscal_tipoDiferencaFrete, 
+            T.valorToleranciaDiferencaFrete AS mdfeCIOTNotaFiscal_valorToleranciaDiferencaFrete, 
+            T.tipoDocumento AS mdfeCIOTNotaFiscal_tipoDocumento, 
+            T.idViagemDocumento AS mdfeCIOTNotaFiscal_idViagemDocumento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeCIOTNotaFiscal AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the payment rows of a contract. Each row points to its contract through idCIOT.
+        /// </summary>
+        private KeyValuePair<string, string> GetView656()
+        {
+            // The True AS _from0 column marks that a row came from this single source table. With
+            // only one source it is constant, and it is never passed to the constructor.
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeCIOTPagamento", @"
+    SELECT VALUE -- Constructing mdfeCIOTPagamento
+        [ZalroLixModel.mdfeCIOTPagamento](T1.mdfeCIOTPagamento_id, T1.mdfeCIOTPagamento_idCIOT, T1.mdfeCIOTPagamento_idBanco, T1.mdfeCIOTPagamento_agencia, T1.mdfeCIOTPagamento_contaCorrente, T1.mdfeCIOTPagamento_dataDeposito, T1.mdfeCIOTPagamento_valor, T1.mdfeCIOTPagamento_tipoPagamento, T1.mdfeCIOTPagamento_categoria, T1.mdfeCIOTPagamento_tipoConta)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOTPagamento_id, 
+            T.idCIOT AS mdfeCIOTPagamento_idCIOT, 
+            T.idBanco AS mdfeCIOTPagamento_idBanco, 
+            T.agencia AS mdfeCIOTPagamento_agencia, 
+            T.contaCorrente AS mdfeCIOTPagamento_contaCorrente, 
+            T.dataDeposito AS mdfeCIOTPagamento_dataDeposito, 
+            T.valor AS mdfeCIOTPagamento_valor, 
+            T.tipoPagamento AS mdfeCIOTPagamento_tipoPagamento, 
+            T.categoria AS mdfeCIOTPagamento_categoria, 
+            T.tipoConta AS mdfeCIOTPagamento_tipoConta, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeCIOTPagamento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the link rows between a contract and its vehicles. There is one row per
+        /// contract-vehicle pair.
+        /// </summary>
+        private KeyValuePair<string, string> GetView657()
+        {
+            // Only the key and the two reference ids are projected. The mapping carries no other
+            // columns for this link table.
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeCIOTVeiculo", @"
+    SELECT VALUE -- Constructing mdfeCIOTVeiculo
+        [ZalroLixModel.mdfeCIOTVeiculo](T1.mdfeCIOTVeiculo_id, T1.mdfeCIOTVeiculo_idCIOT, T1.mdfeCIOTVeiculo_idVeiculo)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOTVeiculo_id, 
+            T.idCIOT AS mdfeCIOTVeiculo_idCIOT, 
+            T.idVeiculo AS mdfeCIOTVeiculo_idVeiculo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeCIOTVeiculo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the trip rows of a contract. Each trip points to its contract through idCIOT.
+        /// </summary>
+        private KeyValuePair<string, string> GetView658()
+        {
+            // The nineteen constructor arguments match the nineteen aliased columns one for one.
+            // Adding a column to only one of the two lists breaks the view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.mdfeCIOTViagem", @"
+    SELECT VALUE -- Constructing mdfeCIOTViagem
+        [ZalroLixModel.mdfeCIOTViagem](T1.mdfeCIOTViagem_id, T1.mdfeCIOTViagem_idCIOT, T1.mdfeCIOTViagem_documentoViagem, T1.mdfeCIOTViagem_idCidadeOrigem, T1.mdfeCIOTViagem_idCidadeDestino, T1.mdfeCIOTViagem_cepOrigem, T1.mdfeCIOTViagem_cepDestino, T1.mdfeCIOTViagem_distanciaPercorrida, T1.mdfeCIOTViagem_valorOperacao, T1.mdfeCIOTViagem_valorViagem, T1.mdfeCIOTViagem_valorAdiantamento, T1.mdfeCIOTViagem_valorQuitacao, T1.mdfeCIOTViagem_valorCombustivel, T1.mdfeCIOTViagem_valorPedagio, T1.mdfeCIOTViagem_valorSeguro, T1.mdfeCIOTViagem_valorOutrosCreditos, T1.mdfeCIOTViagem_justificativaOutrosCreditos, T1.mdfeCIOTViagem_valorOutrosDebitos, T1.mdfeCIOTViagem_justificativaOutrosDebitos)
+    FROM (
+        SELECT 
+            T.id AS mdfeCIOTViagem_id, 
+            T.idCIOT AS mdfeCIOTViagem_idCIOT, 
+            T.documentoViagem AS mdfeCIOTViagem_documentoViagem, 
+            T.idCidadeOrigem AS mdfeCIOTViagem_idCidadeOrigem, 
+            T.idCidadeDestino AS mdfeCIOTViagem_idCidadeDestino, 
+            T.cepOrigem AS mdfeCIOTViagem_cepOrigem, 
+            T.cepDestino AS mdfeCIOTViagem_cepDestino, 
+            T.distanciaPercorrida AS mdfeCIOTViagem_distanciaPercorrida, 
+            T.valorOperacao AS mdfeCIOTViagem_valorOperacao, 
+            T.valorViagem AS mdfeCIOTViagem_valorViagem, 
+            T.valorAdiantamento AS mdfeCIOTViagem_valorAdiantamento, 
+            T.valorQuitacao AS mdfeCIOTViagem_valorQuitacao, 
+            T.valorCombustivel AS mdfeCIOTViagem_valorCombustivel, 
+            T.valorPedagio AS mdfeCIOTViagem_valorPedagio, 
+            T.valorSeguro AS mdfeCIOTViagem_valorSeguro, 
+            T.valorOutrosCreditos AS mdfeCIOTViagem_valorOutrosCreditos, 
+            T.justificativaOutrosCreditos AS mdfeCIOTViagem_justificativaOutrosCreditos, 
+            T.valorOutrosDebitos AS mdfeCIOTViagem_valorOutrosDebitos, 
+            T.justificativaOutrosDebitos AS mdfeCIOTViagem_justificativaOutrosDebitos, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeCIOTViagem AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps Dashboard rows, including the stored xml column, which is read as a plain property
+        /// value.
+        /// </summary>
+        private KeyValuePair<string, string> GetView659()
+        {
+            // Reading a Dashboard through this view loads the whole xml column with every entity,
+            // because the view has no column subset.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Dashboard", @"
+    SELECT VALUE -- Constructing Dashboard
+        [ZalroLixModel.Dashboard](T1.Dashboard_id, T1.Dashboard_descricao, T1.Dashboard_idDashboardGrupo, T1.Dashboard_xml)
+    FROM (
+        SELECT 
+            T.id AS Dashboard_id, 
+            T.descricao AS Dashboard_descricao, 
+            T.idDashboardGrupo AS Dashboard_idDashboardGrupo, 
+            T.xml AS Dashboard_xml, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Dashboard AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the dashboard groups. Rows flagged by idnInativo are still returned, since the view
+        /// itself applies no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView660()
+        {
+            // The set name here is the plural DashboardGrupos, matching the entity type name. The
+            // key and the bracketed type name must each match the model as written.
+            return new KeyValuePair<string, string>("ZalroLixEntities.DashboardGrupos", @"
+    SELECT VALUE -- Constructing DashboardGrupos
+        [ZalroLixModel.DashboardGrupos](T1.DashboardGrupos_id, T1.DashboardGrupos_descricao, T1.DashboardGrupos_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS DashboardGrupos_id, 
+            T.descricao AS DashboardGrupos_descricao, 
+            T.idnInativo AS DashboardGrupos_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.DashboardGrupos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the substitution link between two NFSe records. One id names the replaced note and
+        /// the other names the replacing note.
+        /// </summary>
+        private KeyValuePair<string, string> GetView661()
+        {
+            // idNotaSubstituida and idNotaSubstituta are passed in that order. Swapping them in
+            // the constructor list would silently reverse every substitution.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFSeSubstituicao", @"
+    SELECT VALUE -- Constructing NFSeSubstituicao
+        [ZalroLixModel.NFSeSubstituicao](T1.NFSeSubstituicao_id, T1.NFSeSubstituicao_idNotaSubstituida, T1.NFSeSubstituicao_idNotaSubstituta)
+    FROM (
+        SELECT 
+            T.id AS NFSeSubstituicao_id, 
+            T.idNotaSubstituida AS NFSeSubstituicao_idNotaSubstituida, 
+            T.idNotaSubstituta AS NFSeSubstituicao_idNotaSubstituta, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFSeSubstituicao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the certificate install requests together with their status flags and expiry date.
+        /// </summary>
+        private KeyValuePair<string, string> GetView662()
+        {
+            // The password and file columns are read like any other column, so every query on this
+            // set returns them.
+            return new KeyValuePair<string, string>("ZalroLixEntities.InstalacaoCertificadoDigital", @"
+    SELECT VALUE -- Constructing InstalacaoCertificadoDigital
+        [ZalroLixModel.InstalacaoCertificadoDigital](T1.InstalacaoCertificadoDigital_id, T1.InstalacaoCertificadoDigital_idEmitente, T1.InstalacaoCertificadoDigital_dataPedidoInstalacao, T1.InstalacaoCertificadoDigital_senhaCertificado, T1.InstalacaoCertificadoDigital_arquivoCertificado, T1.InstalacaoCertificadoDigital_idnInstalado, T1.InstalacaoCertificadoDigital_idnErroNaInstalacao, T1.InstalacaoCertificadoDigital_mensagemStatusInstalacao, T1.InstalacaoCertificadoDigital_dataVencimentoCertificado)
+    FROM (
+        SELECT 
+            T.id AS InstalacaoCertificadoDigital_id, 
+            T.idEmitente AS InstalacaoCertificadoDigital_idEmitente, 
+            T.dataPedidoInstalacao AS InstalacaoCertificadoDigital_dataPedidoInstalacao, 
+            T.senhaCertificado AS InstalacaoCertificadoDigital_senhaCertificado, 
+            T.arquivoCertificado AS InstalacaoCertificadoDigital_arquivoCertificado, 
+            T.idnInstalado AS InstalacaoCertificadoDigital_idnInstalado, 
+            T.idnErroNaInstalacao AS InstalacaoCertificadoDigital_idnErroNaInstalacao, 
+            T.mensagemStatusInstalacao AS InstalacaoCertificadoDigital_mensagemStatusInstalacao, 
+            T.dataVencimentoCertificado AS InstalacaoCertificadoDigital_dataVencimentoCertificado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.InstalacaoCertificadoDigital AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps saved screen layouts. A layout row carries a menu id, an operator id and an
+        /// operator group id, each read as stored.
+        /// </summary>
+        private KeyValuePair<string, string> GetView663()
+        {
+            // The layout column is passed through as a single value. Its content is not examined
+            // here.
+            return new KeyValuePair<string, string>("ZalroLixEntities.LayoutTelas", @"
+    SELECT VALUE -- Constructing LayoutTelas
+        [ZalroLixModel.LayoutTelas](T1.LayoutTelas_id, T1.LayoutTelas_descricao, T1.LayoutTelas_layout, T1.LayoutTelas_idMenu, T1.LayoutTelas_idOperador, T1.LayoutTelas_idGrupoOperador, T1.LayoutTelas_dataCadastro, T1.LayoutTelas_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS LayoutTelas_id, 
+            T.descricao AS LayoutTelas_descricao, 
+            T.layout AS LayoutTelas_layout, 
+            T.idMenu AS LayoutTelas_idMenu, 
+            T.idOperador AS LayoutTelas_idOperador, 
+            T.idGrupoOperador AS LayoutTelas_idGrupoOperador, 
+            T.dataCadastro AS LayoutTelas_dataCadastro, 
+            T.dataUltimaAlteracao AS LayoutTelas_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.LayoutTelas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps the export details attached to a product line of an invoice through idNFProduto.
+        /// </summary>
+        private KeyValuePair<string, string> GetView664()
+        {
+            // Short names such as nDraw, chNFe and qExport are kept as the store column names. The
+            // alias and the constructor argument must use the same spelling.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFExportacao", @"
+    SELECT VALUE -- Constructing NFExportacao
+        [ZalroLixModel.NFExportacao](T1.NFExportacao_id, T1.NFExportacao_idNFProduto, T1.NFExportacao_nDraw, T1.NFExportacao_numeroRegistroExportacao, T1.NFExportacao_chNFe, T1.NFExportacao_qExport)
+    FROM (
+        SELECT 
+            T.id AS NFExportacao_id, 
+            T.idNFProduto AS NFExportacao_idNFProduto, 
+            T.nDraw AS NFExportacao_nDraw, 
+            T.numeroRegistroExportacao AS NFExportacao_numeroRegistroExportacao, 
+            T.chNFe AS NFExportacao_chNFe, 
+            T.qExport AS NFExportacao_qExport, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFExportacao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps loading orders, with the operator, driver, vehicle and the idnFaturado flag.
+        /// </summary>
+        private KeyValuePair<string, string> GetView665()
+        {
+            // The seven constructor arguments follow the declared property order of
+            // PedidoCarregamento. The last one is idnFaturado.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PedidoCarregamento", @"
+    SELECT VALUE -- Constructing PedidoCarregamento
+        [ZalroLixModel.PedidoCarregamento](T1.PedidoCarregamento_id, T1.PedidoCarregamento_idOperador, T1.PedidoCarregamento_dataCarregamento, T1.PedidoCarregamento_idMotorista, T1.PedidoCarregamento_idVeiculo, T1.PedidoCarregamento_observacao, T1.PedidoCarregamento_idnFaturado)
+    FROM (
+        SELECT 
+            T.id AS PedidoCarregamento_id, 
+            T.idOperador AS PedidoCarregamento_idOperador, 
+            T.dataCarregamento AS PedidoCarregamento_dataCarregamento, 
+            T.idMotorista AS PedidoCarregamento_idMotorista, 
+            T.idVeiculo AS PedidoCarregamento_idVeiculo, 
+            T.observacao AS PedidoCarregamento_observacao, 
+            T.idnFaturado AS PedidoCarregamento_idnFaturado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoCarregamento AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,451 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    public sealed partial class ViewsForBaseEntitySets3E883BACFD0EF2D4242B63D378C10251AA67B451FDDF96560C372609F32BA389 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Each method returns one pair of a conceptual entity set name and the Entity SQL that
+        /// builds that set from store rows. The key must be the container and set name exactly as
+        /// the model declares them, or the view cannot be matched to its set.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView458()
+        {
+            // cteNFeReferenciada and cteNfReferenciada, which follows, differ only in "Fe" against
+            // "f". They are separate entity sets over separate tables with different columns: 10
+            // here and 21 there. This view reads OutrasInformacoes with a capital O, while the
+            // other reads outrasInformacoes, matching each store model as it stands.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.cteNFeReferenciada", 
+               @"
+    SELECT VALUE -- Constructing cteNFeReferenciada
+        [ZalroLixModel.cteNFeReferenciada](T1.cteNFeReferenciada_id, T1.cteNFeReferenciada_idNotaFiscal, T1.cteNFeReferenciada_chave, T1.cteNFeReferenciada_pinSuframa, T1.cteNFeReferenciada_numero, T1.cteNFeReferenciada_serie, T1.cteNFeReferenciada_cnpjEmitente, T1.cteNFeReferenciada_valorNF, T1.cteNFeReferenciada_dataPrevistaEntrega, T1.cteNFeReferenciada_OutrasInformacoes)
+    FROM (
+        SELECT 
+            T.id AS cteNFeReferenciada_id, 
+            T.idNotaFiscal AS cteNFeReferenciada_idNotaFiscal, 
+            T.chave AS cteNFeReferenciada_chave, 
+            T.pinSuframa AS cteNFeReferenciada_pinSuframa, 
+            T.numero AS cteNFeReferenciada_numero, 
+            T.serie AS cteNFeReferenciada_serie, 
+            T.cnpjEmitente AS cteNFeReferenciada_cnpjEmitente, 
+            T.valorNF AS cteNFeReferenciada_valorNF, 
+            T.dataPrevistaEntrega AS cteNFeReferenciada_dataPrevistaEntrega, 
+            T.OutrasInformacoes AS cteNFeReferenciada_OutrasInformacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteNFeReferenciada AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Like every method here, this returns a fixed string. Nothing is read from the database
+        /// until Entity Framework compiles and runs the view.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView459()
+        {
+            // The 21 arguments follow the declared property order, which is why subserie comes
+            // last and not beside serie. Keep that position when the list is touched.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.cteNfReferenciada", 
+               @"
+    SELECT VALUE -- Constructing cteNfReferenciada
+        [ZalroLixModel.cteNfReferenciada](T1.cteNfReferenciada_id, T1.cteNfReferenciada_idNotaFiscal, T1.cteNfReferenciada_numRomaneio, T1.cteNfReferenciada_numPedidoNF, T1.cteNfReferenciada_modelo, T1.cteNfReferenciada_serie, T1.cteNfReferenciada_numero, T1.cteNfReferenciada_dataEmissao, T1.cteNfReferenciada_icmsValorBaseCalculo, T1.cteNfReferenciada_icmsValor, T1.cteNfReferenciada_icmsStValorBaseCalculo, T1.cteNfReferenciada_icmsStValor, T1.cteNfReferenciada_valorProdutos, T1.cteNfReferenciada_valorTotalNF, T1.cteNfReferenciada_cfopPredominante, T1.cteNfReferenciada_pesoKG, T1.cteNfReferenciada_pinSuframa, T1.cteNfReferenciada_cnpjEmitente, T1.cteNfReferenciada_dataPrevistaEntrega, T1.cteNfReferenciada_outrasInformacoes, T1.cteNfReferenciada_subserie)
+    FROM (
+        SELECT 
+            T.id AS cteNfReferenciada_id, 
+            T.idNotaFiscal AS cteNfReferenciada_idNotaFiscal, 
+            T.numRomaneio AS cteNfReferenciada_numRomaneio, 
+            T.numPedidoNF AS cteNfReferenciada_numPedidoNF, 
+            T.modelo AS cteNfReferenciada_modelo, 
+            T.serie AS cteNfReferenciada_serie, 
+            T.numero AS cteNfReferenciada_numero, 
+            T.dataEmissao AS cteNfReferenciada_dataEmissao, 
+            T.icmsValorBaseCalculo AS cteNfReferenciada_icmsValorBaseCalculo, 
+            T.icmsValor AS cteNfReferenciada_icmsValor, 
+            T.icmsStValorBaseCalculo AS cteNfReferenciada_icmsStValorBaseCalculo, 
+            T.icmsStValor AS cteNfReferenciada_icmsStValor, 
+            T.valorProdutos AS cteNfReferenciada_valorProdutos, 
+            T.valorTotalNF AS cteNfReferenciada_valorTotalNF, 
+            T.cfopPredominante AS cteNfReferenciada_cfopPredominante, 
+            T.pesoKG AS cteNfReferenciada_pesoKG, 
+            T.pinSuframa AS cteNfReferenciada_pinSuframa, 
+            T.cnpjEmitente AS cteNfReferenciada_cnpjEmitente, 
+            T.dataPrevistaEntrega AS cteNfReferenciada_dataPrevistaEntrega, 
+            T.outrasInformacoes AS cteNfReferenciada_outrasInformacoes, 
+            T.subserie AS cteNfReferenciada_subserie, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteNfReferenciada AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// After any change to the store table or the entity type, these strings no longer describe
+        /// the mapping. The inner column names, the outer argument order and the argument count
+        /// must all agree with the current models.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView460()
+        {
+            // cteRecebedor and cteRemetente, which follows, project the same 17 columns in the
+            // same order from two different tables. A column added to one table is not picked up
+            // by the other view, so both need to change together when the tables should stay
+            // alike.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.cteRecebedor", 
+               @"
+    SELECT VALUE -- Constructing cteRecebedor
+        [ZalroLixModel.cteRecebedor](T1.cteRecebedor_idNotaFiscal, T1.cteRecebedor_idParceiro, T1.cteRecebedor_razaosocial, T1.cteRecebedor_fantasia, T1.cteRecebedor_inscricaoestadual, T1.cteRecebedor_inscricaosuframa, T1.cteRecebedor_isentoicms, T1.cteRecebedor_logradouro, T1.cteRecebedor_numero, T1.cteRecebedor_complemento, T1.cteRecebedor_bairro, T1.cteRecebedor_cep, T1.cteRecebedor_idCidade, T1.cteRecebedor_fone, T1.cteRecebedor_idnExterior, T1.cteRecebedor_idPais, T1.cteRecebedor_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteRecebedor_idNotaFiscal, 
+            T.idParceiro AS cteRecebedor_idParceiro, 
+            T.razaosocial AS cteRecebedor_razaosocial, 
+            T.fantasia AS cteRecebedor_fantasia, 
+            T.inscricaoestadual AS cteRecebedor_inscricaoestadual, 
+            T.inscricaosuframa AS cteRecebedor_inscricaosuframa, 
+            T.isentoicms AS cteRecebedor_isentoicms, 
+            T.logradouro AS cteRecebedor_logradouro, 
+            T.numero AS cteRecebedor_numero, 
+            T.complemento AS cteRecebedor_complemento, 
+            T.bairro AS cteRecebedor_bairro, 
+            T.cep AS cteRecebedor_cep, 
+            T.idCidade AS cteRecebedor_idCidade, 
+            T.fone AS cteRecebedor_fone, 
+            T.idnExterior AS cteRecebedor_idnExterior, 
+            T.idPais AS cteRecebedor_idPais, 
+            T.email AS cteRecebedor_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteRecebedor AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string, string> GetView461()
+        {
+            // No separate id column is projected. Whatever key the model declares for cteRemetente
+            // has to come from these 17 columns, such as idNotaFiscal.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.cteRemetente", 
+               @"
+    SELECT VALUE -- Constructing cteRemetente
+        [ZalroLixModel.cteRemetente](T1.cteRemetente_idNotaFiscal, T1.cteRemetente_idParceiro, T1.cteRemetente_razaosocial, T1.cteRemetente_fantasia, T1.cteRemetente_inscricaoestadual, T1.cteRemetente_inscricaosuframa, T1.cteRemetente_isentoicms, T1.cteRemetente_logradouro, T1.cteRemetente_numero, T1.cteRemetente_complemento, T1.cteRemetente_bairro, T1.cteRemetente_cep, T1.cteRemetente_idCidade, T1.cteRemetente_fone, T1.cteRemetente_idnExterior, T1.cteRemetente_idPais, T1.cteRemetente_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteRemetente_idNotaFiscal, 
+            T.idParceiro AS cteRemetente_idParceiro, 
+            T.razaosocial AS cteRemetente_razaosocial, 
+            T.fantasia AS cteRemetente_fantasia, 
+            T.inscricaoestadual AS cteRemetente_inscricaoestadual, 
+            T.inscricaosuframa AS cteRemetente_inscricaosuframa, 
+            T.isentoicms AS cteRemetente_isentoicms, 
+            T.logradouro AS cteRemetente_logradouro, 
+            T.numero AS cteRemetente_numero, 
+            T.complemento AS cteRemetente_complemento, 
+            T.bairro AS cteRemetente_bairro, 
+            T.cep AS cteRemetente_cep, 
+            T.idCidade AS cteRemetente_idCidade, 
+            T.fone AS cteRemetente_fone, 
+            T.idnExterior AS cteRemetente_idnExterior, 
+            T.idPais AS cteRemetente_idPais, 
+            T.email AS cteRemetente_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteRemetente AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The T.x names refer to properties of the store-model entity set
+        /// ZalroLixModelStoreContainer.cteValores. A column renamed in the database must be
+        /// renamed there and here for the view to keep resolving.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView462()
+        {
+            // cteValores takes 27 arguments in model order, and most are decimals of the same
+            // type. Inserting a column anywhere except at the end shifts every later value into
+            // the wrong property unless the inner SELECT and the argument list are edited
+            // together.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.cteValores", 
+               @"
+    SELECT VALUE -- Constructing cteValores
+        [ZalroLixModel.cteValores](T1.cteValores_idNotaFiscal, T1.cteValores_valorBrutoServico, T1.cteValores_valorLiquidoServico, T1.cteValores_componentes, T1.cteValores_icmsCst, T1.cteValores_icmsValorBaseCalculo, T1.cteValores_icmsAliquota, T1.cteValores_icmsValor, T1.cteValores_icmsPerReducaoBC, T1.cteValores_icmsStValorBaseCalcRetido, T1.cteValores_icmsStValorRetido, T1.cteValores_icmsStAliqRetido, T1.cteValores_valorCreditoPresumido, T1.cteValores_idnSimplesNacional, T1.cteValores_valorCarga, T1.cteValores_valorPedagio, T1.cteValores_valorTotalTributos, T1.cteValores_idProdutoImposto, T1.cteValores_icmsBaseCalculoUFDestino, T1.cteValores_icmsAliqFCPUFDestino, T1.cteValores_icmsAliqUFDestino, T1.cteValores_icmsAliqInterestadual, T1.cteValores_icmsAliqInterestadualPartilha, T1.cteValores_icmsValorFCPUFDestino, T1.cteValores_icmsValorUFDestino, T1.cteValores_icmsValorUFRemetente, T1.cteValores_valorCargaAverbacao)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteValores_idNotaFiscal, 
+            T.valorBrutoServico AS cteValores_valorBrutoServico, 
+            T.valorLiquidoServico AS cteValores_valorLiquidoServico, 
+            T.componentes AS cteValores_componentes, 
+            T.icmsCst AS cteValores_icmsCst, 
+            T.icmsValorBaseCalculo AS cteValores_icmsValorBaseCalculo, 
+            T.icmsAliquota AS cteValores_icmsAliquota, 
+            T.icmsValor AS cteValores_icmsValor, 
+            T.icmsPerReducaoBC AS cteValores_icmsPerReducaoBC, 
+            T.icmsStValorBaseCalcRetido AS cteValores_icmsStValorBaseCalcRetido, 
+            T.icmsStValorRetido AS cteValores_icmsStValorRetido, 
+            T.icmsStAliqRetido AS cteValores_icmsStAliqRetido, 
+            T.valorCreditoPresumido AS cteValores_valorCreditoPresumido, 
+            T.idnSimplesNacional AS cteValores_idnSimplesNacional, 
+            T.valorCarga AS cteValores_valorCarga, 
+            T.valorPedagio AS cteValores_valorPedagio, 
+            T.valorTotalTributos AS cteValores_valorTotalTributos, 
+            T.idProdutoImposto AS cteValores_idProdutoImposto, 
+            T.icmsBaseCalculoUFDestino AS cteValores_icmsBaseCalculoUFDestino, 
+            T.icmsAliqFCPUFDestino AS cteValores_icmsAliqFCPUFDestino, 
+            T.icmsAliqUFDestino AS cteValores_icmsAliqUFDestino, 
+            T.icmsAliqInterestadual AS cteValores_icmsAliqInterestadual, 
+            T.icmsAliqInterestadualPartilha AS cteValores_icmsAliqInterestadualPartilha, 
+            T.icmsValorFCPUFDestino AS cteValores_icmsValorFCPUFDestino, 
+            T.icmsValorUFDestino AS cteValores_icmsValorUFDestino, 
+            T.icmsValorUFRemetente AS cteValores_icmsValorUFRemetente, 
+            T.valorCargaAverbacao AS cteValores_valorCargaAverbacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteValores AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The view is a straight one-to-one projection of a single table, with no join or WHERE
+        /// clause. Every stored row maps to one entity, and a null column becomes a null property
+        /// only where the model allows it.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView463()
+        {
+            // estado has no id column. Its first two arguments are idPais and UF, and the 17
+            // values follow the model order.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.estado", 
+               @"
+    SELECT VALUE -- Constructing estado
+        [ZalroLixModel.estado](T1.estado_idPais, T1.estado_UF, T1.estado_descricao, T1.estado_codnacional, T1.estado_consultaNFCeHomologacao, T1.estado_consultaNFCeProducao, T1.estado_enderecoConsultaNFCeHomologacao, T1.estado_enderecoConsultaNFCeProducao, T1.estado_aliquotaFCP, T1.estado_consultaQRCodeCTeHomologacao, T1.estado_consultaQRCodeCTeProducao, T1.estado_idnGerarGNREReceita100129, T1.estado_codigoDetalhamentoReceita100129, T1.estado_idCSRTHomologacao, T1.estado_CSRTHomologacao, T1.estado_idCSRTProducao, T1.estado_CSRTProducao)
+    FROM (
+        SELECT 
+            T.idPais AS estado_idPais, 
+            T.UF AS estado_UF, 
+            T.descricao AS estado_descricao, 
+            T.codnacional AS estado_codnacional, 
+            T.consultaNFCeHomologacao AS estado_consultaNFCeHomologacao, 
+            T.consultaNFCeProducao AS estado_consultaNFCeProducao, 
+            T.enderecoConsultaNFCeHomologacao AS estado_enderecoConsultaNFCeHomologacao, 
+            T.enderecoConsultaNFCeProducao AS estado_enderecoConsultaNFCeProducao, 
+            T.aliquotaFCP AS estado_aliquotaFCP, 
+            T.consultaQRCodeCTeHomologacao AS estado_consultaQRCodeCTeHomologacao, 
+            T.consultaQRCodeCTeProducao AS estado_consultaQRCodeCTeProducao, 
+            T.idnGerarGNREReceita100129 AS estado_idnGerarGNREReceita100129, 
+            T.codigoDetalhamentoReceita100129 AS estado_codigoDetalhamentoReceita100129, 
+            T.idCSRTHomologacao AS estado_idCSRTHomologacao, 
+            T.CSRTHomologacao AS estado_CSRTHomologacao, 
+            T.idCSRTProducao AS estado_idCSRTProducao, 
+            T.CSRTProducao AS estado_CSRTProducao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.estado AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The key string must name estoque with the same case as the model's entity set.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView464()
+        {
+            // There is no filter. Every estoque row becomes an entity whatever its status or qtd,
+            // so a zero or negative quantity comes through as stored. An empty table yields an
+            // empty set, not an error.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.estoque", 
+               @"
+    SELECT VALUE -- Constructing estoque
+        [ZalroLixModel.estoque](T1.estoque_id, T1.estoque_idEmitente, T1.estoque_idProduto, T1.estoque_qtd, T1.estoque_status, T1.estoque_dataUltimaAtualizacao, T1.estoque_idProdutoClassificacao, T1.estoque_precoCusto, T1.estoque_precoVenda, T1.estoque_idContaEstoqueConsulta, T1.estoque_idnPrecoOferta, T1.estoque_precoVendaMinimo, T1.estoque_precoCustoLetras)
+    FROM (
+        SELECT 
+            T.id AS estoque_id, 
+            T.idEmitente AS estoque_idEmitente, 
+            T.idProduto AS estoque_idProduto, 
+            T.qtd AS estoque_qtd, 
+            T.status AS estoque_status, 
+            T.dataUltimaAtualizacao AS estoque_dataUltimaAtualizacao, 
+            T.idProdutoClassificacao AS estoque_idProdutoClassificacao, 
+            T.precoCusto AS estoque_precoCusto, 
+            T.precoVenda AS estoque_precoVenda, 
+            T.idContaEstoqueConsulta AS estoque_idContaEstoqueConsulta, 
+            T.idnPrecoOferta AS estoque_idnPrecoOferta, 
+            T.precoVendaMinimo AS estoque_precoVendaMinimo, 
+            T.precoCustoLetras AS estoque_precoCustoLetras, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.estoque AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is the widest view in this set. The inner SELECT and the outer constructor list
+        /// must both hold the same 32 names in the same order.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView465()
+        {
+            // The 32 constructor arguments are positional. Entity SQL fills the properties of
+            // estoqueAjustes in the order the conceptual type declares them, not by the alias
+            // names. If two neighbouring columns of the same type, such as qtdPerda and percPerda,
+            // are swapped here, each value lands in the other property without any error. A
+            // mismatch in count or type makes view validation fail instead.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.estoqueAjustes", 
+               @"
+    SELECT VALUE -- Constructing estoqueAjustes
+        [ZalroLixModel.estoqueAjustes](T1.estoqueAjustes_id, T1.estoqueAjustes_idProduto, T1.estoqueAjustes_data, T1.estoqueAjustes_qtd, T1.estoqueAjustes_unitario, T1.estoqueAjustes_valor, T1.estoqueAjustes_idOperacao, T1.estoqueAjustes_idnES, T1.estoqueAjustes_idEmitente, T1.estoqueAjustes_dscHistorico, T1.estoqueAjustes_unidadeMedida, T1.estoqueAjustes_idProdutoClassificacao, T1.estoqueAjustes_idPedido, T1.estoqueAjustes_idnAjusteAutomatico, T1.estoqueAjustes_idMontagem, T1.estoqueAjustes_idNotaFiscal, T1.estoqueAjustes_idPedidoProdutoProducaoMaquina, T1.estoqueAjustes_idOperador, T1.estoqueAjustes_idnProdutoControlaLote, T1.estoqueAjustes_idParametrizacaoOrdemCargaEstoque, T1.estoqueAjustes_numeroDocumento, T1.estoqueAjustes_idAjusteEstorno, T1.estoqueAjustes_idnEstornoAjusteAutomatico, T1.estoqueAjustes_idPedidoProduto, T1.estoqueAjustes_idTecnico, T1.estoqueAjustes_idOrdemServico, T1.estoqueAjustes_qtdPerda, T1.estoqueAjustes_percPerda, T1.estoqueAjustes_idOrdemProducao, T1.estoqueAjustes_idnBaixaLoteReprocessamento, T1.estoqueAjustes_idAjusteOrigem, T1.estoqueAjustes_idOrdemCargaEmbalagem)
+    FROM (
+        SELECT 
+            T.id AS estoqueAjustes_id, 
+            T.idProduto AS estoqueAjustes_idProduto, 
+            T.data AS estoqueAjustes_data, 
+            T.qtd AS estoqueAjustes_qtd, 
+            T.unitario AS estoqueAjustes_unitario, 
+            T.valor AS estoqueAjustes_valor, 
+            T.idOperacao AS estoqueAjustes_idOperacao, 
+            T.idnES AS estoqueAjustes_idnES, 
+            T.idEmitente AS estoqueAjustes_idEmitente, 
+            T.dscHistorico AS estoqueAjustes_dscHistorico, 
+            T.unidadeMedida AS estoqueAjustes_unidadeMedida, 
+            T.idProdutoClassificacao AS estoqueAjustes_idProdutoClassificacao, 
+            T.idPedido AS estoqueAjustes_idPedido, 
+            T.idnAjusteAutomatico AS estoqueAjustes_idnAjusteAutomatico, 
+            T.idMontagem AS estoqueAjustes_idMontagem, 
+            T.idNotaFiscal AS estoqueAjustes_idNotaFiscal, 
+            T.idPedidoProdutoProducaoMaquina AS estoqueAjustes_idPedidoProdutoProducaoMaquina, 
+            T.idOperador AS estoqueAjustes_idOperador, 
+            T.idnProdutoControlaLote AS estoqueAjustes_idnProdutoControlaLote, 
+            T.idParametrizacaoOrdemCargaEstoque AS estoqueAjustes_idParametrizacaoOrdemCargaEstoque, 
+            T.numeroDocumento AS estoqueAjustes_numeroDocumento, 
+            T.idAjusteEstorno AS estoqueAjustes_idAjusteEstorno, 
+            T.idnEstornoAjusteAutomatico AS estoqueAjustes_idnEstornoAjusteAutomatico, 
+            T.idPedidoProduto AS estoqueAjustes_idPedidoProduto, 
+            T.idTecnico AS estoqueAjustes_idTecnico, 
+            T.idOrdemServico AS estoqueAjustes_idOrdemServico, 
+            T.qtdPerda AS estoqueAjustes_qtdPerda, 
+            T.percPerda AS estoqueAjustes_percPerda, 
+            T.idOrdemProducao AS estoqueAjustes_idOrdemProducao, 
+            T.idnBaixaLoteReprocessamento AS estoqueAjustes_idnBaixaLoteReprocessamento, 
+            T.idAjusteOrigem AS estoqueAjustes_idAjusteOrigem, 
+            T.idOrdemCargaEmbalagem AS estoqueAjustes_idOrdemCargaEmbalagem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.estoqueAjustes AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The key names FaturaParcelaPagamento with a capital F, as the model declares it. The
+        /// other sets here are mostly lowercase, so casing cannot be inferred from its neighbours.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView466()
+        {
+            // The 12 payment amounts are read independently. Nothing here ties valor to the sum of
+            // valorCapital, valorJuro, valorMulta, valorOutros and the discounts, so any such rule
+            // lies outside this mapping.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.FaturaParcelaPagamento", 
+               @"
+    SELECT VALUE -- Constructing FaturaParcelaPagamento
+        [ZalroLixModel.FaturaParcelaPagamento](T1.FaturaParcelaPagamento_id, T1.FaturaParcelaPagamento_idFaturaParcela, T1.FaturaParcelaPagamento_idPagamento, T1.FaturaParcelaPagamento_valor, T1.FaturaParcelaPagamento_saldoCapitalAnterior, T1.FaturaParcelaPagamento_saldoJuroAnterior, T1.FaturaParcelaPagamento_valorCapital, T1.FaturaParcelaPagamento_valorJuro, T1.FaturaParcelaPagamento_valorMulta, T1.FaturaParcelaPagamento_valorDesconto, T1.FaturaParcelaPagamento_valorDescontoAdiantamento, T1.FaturaParcelaPagamento_valorOutros)
+    FROM (
+        SELECT 
+            T.id AS FaturaParcelaPagamento_id, 
+            T.idFaturaParcela AS FaturaParcelaPagamento_idFaturaParcela, 
+            T.idPagamento AS FaturaParcelaPagamento_idPagamento, 
+            T.valor AS FaturaParcelaPagamento_valor, 
+            T.saldoCapitalAnterior AS FaturaParcelaPagamento_saldoCapitalAnterior, 
+            T.saldoJuroAnterior AS FaturaParcelaPagamento_saldoJuroAnterior, 
+            T.valorCapital AS FaturaParcelaPagamento_valorCapital, 
+            T.valorJuro AS FaturaParcelaPagamento_valorJuro, 
+            T.valorMulta AS FaturaParcelaPagamento_valorMulta, 
+            T.valorDesconto AS FaturaParcelaPagamento_valorDesconto, 
+            T.valorDescontoAdiantamento AS FaturaParcelaPagamento_valorDescontoAdiantamento, 
+            T.valorOutros AS FaturaParcelaPagamento_valorOutros, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaParcelaPagamento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// grupofiscal is lowercase in both the entity set and the store table names.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView467()
+        {
+            // grupofiscal takes only id and descricao, giving 2 arguments in model order.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.grupofiscal", 
+               @"
+    SELECT VALUE -- Constructing grupofiscal
+        [ZalroLixModel.grupofiscal](T1.grupofiscal_id, T1.grupofiscal_descricao)
+    FROM (
+        SELECT 
+            T.id AS grupofiscal_id, 
+            T.descricao AS grupofiscal_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.grupofiscal AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// GrupoReceitaDespesa keeps its mixed case in the entity set, type and store names, and
+        /// all three must agree.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView468()
+        {
+            // idGrupoPai is carried as a plain scalar. No join to the parent group happens here,
+            // so a dangling or null parent id still produces an entity. The same applies to nivel,
+            // which is not derived from the parent chain in this view.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.GrupoReceitaDespesa", 
+               @"
+    SELECT VALUE -- Constructing GrupoReceitaDespesa
+        [ZalroLixModel.GrupoReceitaDespesa](T1.GrupoReceitaDespesa_id, T1.GrupoReceitaDespesa_descricao, T1.GrupoReceitaDespesa_idGrupoPai, T1.GrupoReceitaDespesa_codigoGrupo, T1.GrupoReceitaDespesa_codigoAgrupamento, T1.GrupoReceitaDespesa_dscAgrupamento, T1.GrupoReceitaDespesa_nivel, T1.GrupoReceitaDespesa_idnIgnorarNosRelatorios)
+    FROM (
+        SELECT 
+            T.id AS GrupoReceitaDespesa_id, 
+            T.descricao AS GrupoReceitaDespesa_descricao, 
+            T.idGrupoPai AS GrupoReceitaDespesa_idGrupoPai, 
+            T.codigoGrupo AS GrupoReceitaDespesa_codigoGrupo, 
+            T.codigoAgrupamento AS GrupoReceitaDespesa_codigoAgrupamento, 
+            T.dscAgrupamento AS GrupoReceitaDespesa_dscAgrupamento, 
+            T.nivel AS GrupoReceitaDespesa_nivel, 
+            T.idnIgnorarNosRelatorios AS GrupoReceitaDespesa_idnIgnorarNosRelatorios, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.GrupoReceitaDespesa AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// inutilizacao maps 22 columns one to one from the store table of the same name.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView469()
+        {
+            // numNFIni and numNFFin are copied as stored. This view does not check that the start
+            // of a range is at most its end, and it does not check that ranges for the same serie
+            // do not overlap. The 22 arguments follow the model order.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.inutilizacao", 
+               @"
+    SELECT VALUE -- Constructing inutilizacao
+        [ZalroLixModel.inutilizacao](T1.inutilizacao_id, T1.inutilizacao_chave, T1.inutilizacao_tpAmb, T1.inutilizacao_ano, T1.inutilizacao_cnpj, T1.inutilizacao_serie, T1.inutilizacao_numNFIni, T1.inutilizacao_numNFFin, T1.inutilizacao_xJust, T1.inutilizacao_cStat, T1.inutilizacao_nProt, T1.inutilizacao_xMotivo, T1.inutilizacao_cUF, T1.inutilizacao_idEmitente, T1.inutilizacao_modelo, T1.inutilizacao_idnEmiteNF, T1.inutilizacao_idnEmiteCTe, T1.inutilizacao_idnEmiteNFCe, T1.inutilizacao_dataInutilizacao, T1.inutilizacao_idnEmiteCTeOS, T1.inutilizacao_idnEnviadoPlataformaContador, T1.inutilizacao_arquivoDistribuicao)
+    FROM (
+        SELECT 
+            T.id AS inutilizacao_id, 
+            T.chave AS inutilizacao_chave, 
+            T.tpAmb AS inutilizacao_tpAmb, 
+            T.ano AS inutilizacao_ano, 
+            T.cnpj AS inutilizacao_cnpj, 
+            T.serie AS inutilizacao_serie, 
+            T.numNFIni AS inutilizacao_numNFIni, 
+            T.numNFFin AS inutilizacao_numNFFin, 
+            T.xJust AS inutilizacao_xJust, 
+            T.cStat AS inutilizacao_cStat, 
+            T.nProt AS inutilizacao_nProt, 
+            T.xMotivo AS inutilizacao_xMotivo, 
+            T.cUF AS inutilizacao_cUF, 
+            T.idEmitente AS inutilizacao_idEmitente, 
+            T.modelo AS inutilizacao_modelo, 
+            T.idnEmiteNF AS inutilizacao_idnEmiteNF, 
+            T.idnEmiteCTe AS inutilizacao_idnEmiteCTe, 
+            T.idnEmiteNFCe AS inutilizacao_idnEmiteNFCe, 
+            T.dataInutilizacao AS inutilizacao_dataInutilizacao, 
+            T.idnEmiteCTeOS AS inutilizacao_idnEmiteCTeOS, 
+            T.idnEnviadoPlataformaContador AS inutilizacao_idnEnviadoPlataformaContador, 
+            T.arquivoDistribuicao AS inutilizacao_arquivoDistribuicao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.inutilizacao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// inventario keeps the same name for its entity set, its type and its store table.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView470()
+        {
+            // inventario projects 5 columns, from id to motivoInventario, with no filter. Every
+            // row maps one to one.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.inventario", 
+               @"
+    SELECT VALUE -- Constructing inventario
+        [ZalroLixModel.inventario](T1.inventario_id, T1.inventario_data, T1.inventario_idEmitente, T1.inventario_descricao, T1.inventario_motivoInventario)
+    FROM (
+        SELECT 
+            T.id AS inventario_id, 
+            T.data AS inventario_data, 
+            T.idEmitente AS inventario_idEmitente, 
+            T.descricao AS inventario_descricao, 
+            T.motivoInventario AS inventario_motivoInventario, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.inventario AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,528 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySets4636D4F28722F794761C7384993BD4D2D1F349F87B8601DFD9A4E938D8662E88 : EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewNNN method returns one mapping view as a pair. The key is the entity set
+        /// name in the ZalroLixEntities container, and the value is an Entity SQL query that
+        /// builds that set's entities from the store table of the same name. The key must match the
+        /// entity set name exactly, or the view is never tied to its set.
+        /// </summary>
+        private KeyValuePair<string, string> GetView706()
+        {
+            // The arguments to the type constructor are positional and must follow the declared
+            // property order of ZalroLixModel.ParceiroDependentes. Swapping two columns of the
+            // same type would load values into the wrong properties without any error. The inner
+            // SELECT has no WHERE clause, so every row of the table becomes one entity, and an
+            // empty table gives an empty set.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ParceiroDependentes", @"
+    SELECT VALUE -- Constructing ParceiroDependentes
+        [ZalroLixModel.ParceiroDependentes](T1.ParceiroDependentes_id, T1.ParceiroDependentes_idParceiro, T1.ParceiroDependentes_nomeDependente, T1.ParceiroDependentes_cpfDependente, T1.ParceiroDependentes_dataNascimento, T1.ParceiroDependentes_telefone, T1.ParceiroDependentes_grauParentesco, T1.ParceiroDependentes_observacoes)
+    FROM (
+        SELECT 
+            T.id AS ParceiroDependentes_id, 
+            T.idParceiro AS ParceiroDependentes_idParceiro, 
+            T.nomeDependente AS ParceiroDependentes_nomeDependente, 
+            T.cpfDependente AS ParceiroDependentes_cpfDependente, 
+            T.dataNascimento AS ParceiroDependentes_dataNascimento, 
+            T.telefone AS ParceiroDependentes_telefone, 
+            T.grauParentesco AS ParceiroDependentes_grauParentesco, 
+            T.observacoes AS ParceiroDependentes_observacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParceiroDependentes AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the ProdutoKit table one to one with no filter.
+        /// </summary>
+        private KeyValuePair<string, string> GetView707()
+        {
+            // The columns idProduto, idProdutoKit and idProdutoClassificacaoKit are three distinct
+            // keys, each copied into its own property. Keep them in this order in both the inner
+            // SELECT and the constructor call. The constant _from0 column is projected but never
+            // read by the outer SELECT.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ProdutoKit", @"
+    SELECT VALUE -- Constructing ProdutoKit
+        [ZalroLixModel.ProdutoKit](T1.ProdutoKit_id, T1.ProdutoKit_idProduto, T1.ProdutoKit_idProdutoKit, T1.ProdutoKit_idProdutoClassificacaoKit, T1.ProdutoKit_quantidade, T1.ProdutoKit_vuncom)
+    FROM (
+        SELECT 
+            T.id AS ProdutoKit_id, 
+            T.idProduto AS ProdutoKit_idProduto, 
+            T.idProdutoKit AS ProdutoKit_idProdutoKit, 
+            T.idProdutoClassificacaoKit AS ProdutoKit_idProdutoClassificacaoKit, 
+            T.quantidade AS ProdutoKit_quantidade, 
+            T.vuncom AS ProdutoKit_vuncom, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoKit AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps each row of PedidoProdutoPizzaSaborComplemento to one entity of the same
+        /// name.
+        /// </summary>
+        private KeyValuePair<string, string> GetView708()
+        {
+            // The store column aliases use an "EntityName_column" prefix so that the outer query
+            // can refer to them without clashing. If a store column is renamed, both the inner
+            // alias and the outer reference must change together.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.PedidoProdutoPizzaSaborComplemento", @"
+    SELECT VALUE -- Constructing PedidoProdutoPizzaSaborComplemento
+        [ZalroLixModel.PedidoProdutoPizzaSaborComplemento](T1.PedidoProdutoPizzaSaborComplemento_id, T1.PedidoProdutoPizzaSaborComplemento_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborComplemento_idProdutoComplemento, T1.PedidoProdutoPizzaSaborComplemento_descricao, T1.PedidoProdutoPizzaSaborComplemento_valor)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoPizzaSaborComplemento_id, 
+            T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborComplemento_idPedidoProdutoPizzaSabor, 
+            T.idProdutoComplemento AS PedidoProdutoPizzaSaborComplemento_idProdutoComplemento, 
+            T.descricao AS PedidoProdutoPizzaSaborComplemento_descricao, 
+            T.valor AS PedidoProdutoPizzaSaborComplemento_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborComplemento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the PedidoProdutoPizzaSaborObservacao table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView709()
+        {
+            // It has the same shape as the complement view above, but uses idProdutoObservacao and
+            // has no valor column. With four constructor arguments, the entity type must declare
+            // exactly four mapped properties in this order.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.PedidoProdutoPizzaSaborObservacao", @"
+    SELECT VALUE -- Constructing PedidoProdutoPizzaSaborObservacao
+        [ZalroLixModel.PedidoProdutoPizzaSaborObservacao](T1.PedidoProdutoPizzaSaborObservacao_id, T1.PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, T1.PedidoProdutoPizzaSaborObservacao_descricao)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoPizzaSaborObservacao_id, 
+            T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, 
+            T.idProdutoObservacao AS PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, 
+            T.descricao AS PedidoProdutoPizzaSaborObservacao_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborObservacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps NFArquivos, the widest view in this group.
+        /// </summary>
+        private KeyValuePair<string, string> GetView710()
+        {
+            // The constructor takes seventeen positional arguments. Any property added to or
+            // removed from the NFArquivos entity type needs the same change in both the inner
+            // column list and this constructor call, at the matching position. Note that idn* and
+            // IDEnvio* are separate columns, so keep their casing as it stands.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.NFArquivos", @"
+    SELECT VALUE -- Constructing NFArquivos
+        [ZalroLixModel.NFArquivos](T1.NFArquivos_id, T1.NFArquivos_idNotaFiscal, T1.NFArquivos_arquivoXML, T1.NFArquivos_arquivoDANFE, T1.NFArquivos_arquivoQrCode, T1.NFArquivos_arquivoBoleto, T1.NFArquivos_idnArquivoXMLEnviadoPlataformaContador, T1.NFArquivos_idnCancelamentoEnviadoPlataformaContador, T1.NFArquivos_idnArquivoXMLEnviadoDominio, T1.NFArquivos_idnCancelamentoEnviadoDominio, T1.NFArquivos_IDEnvioXMLDominio, T1.NFArquivos_IDEnvioXMLCancelamentoDominio, T1.NFArquivos_arquivoXMLCancelamento, T1.NFArquivos_arquivoXMLEnviadoWS, T1.NFArquivos_arquivoXMLNFSeDominio, T1.NFArquivos_idnArquivoXmlEnviadoSieg, T1.NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg)
+    FROM (
+        SELECT 
+            T.id AS NFArquivos_id, 
+            T.idNotaFiscal AS NFArquivos_idNotaFiscal, 
+            T.arquivoXML AS NFArquivos_arquivoXML, 
+            T.arquivoDANFE AS NFArquivos_arquivoDANFE, 
+            T.arquivoQrCode AS NFArquivos_arquivoQrCode, 
+            T.arquivoBoleto AS NFArquivos_arquivoBoleto, 
+            T.idnArquivoXMLEnviadoPlataformaContador AS NFArquivos_idnArquivoXMLEnviadoPlataformaContador, 
+            T.idnCancelamentoEnviadoPlataformaContador AS NFArquivos_idnCancelamentoEnviadoPlataformaContador, 
+            T.idnArquivoXMLEnviadoDominio AS NFArquivos_idnArquivoXMLEnviadoDominio, 
+            T.idnCancelamentoEnviadoDominio AS NFArquivos_idnCancelamentoEnviadoDominio, 
+            T.IDEnvioXMLDominio AS NFArquivos_IDEnvioXMLDominio, 
+            T.IDEnvioXMLCancelamentoDominio AS NFArquivos_IDEnvioXMLCancelamentoDominio, 
+            T.arquivoXMLCancelamento AS NFArquivos_arquivoXMLCancelamento, 
+            T.arquivoXMLEnviadoWS AS NFArquivos_arquivoXMLEnviadoWS, 
+            T.arquivoXMLNFSeDominio AS NFArquivos_arquivoXMLNFSeDominio, 
+            T.idnArquivoXmlEnviadoSieg AS NFArquivos_idnArquivoXmlEnviadoSieg, 
+            T.idnArquivoXmlCancelamentoEnviadoSieg AS NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFArquivos AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps NFMotorista, which has only an id and two key columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView711()
+        {
+            // Every row of the NFMotorista table becomes one entity, with no filtering.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.NFMotorista", @"
+    SELECT VALUE -- Constructing NFMotorista
+        [ZalroLixModel.NFMotorista](T1.NFMotorista_id, T1.NFMotorista_idNotaFiscal, T1.NFMotorista_idParceiroMotorista)
+    FROM (
+        SELECT 
+            T.id AS NFMotorista_id, 
+            T.idNotaFiscal AS NFMotorista_idNotaFiscal, 
+            T.idParceiroMotorista AS NFMotorista_idParceiroMotorista, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFMotorista AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the Customizacao table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView712()
+        {
+            // The five idn* columns are each copied straight through in this fixed order, with no
+            // conversion inside the view.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.Customizacao", @"
+    SELECT VALUE -- Constructing Customizacao
+        [ZalroLixModel.Customizacao](T1.Customizacao_id, T1.Customizacao_descricao, T1.Customizacao_idnMovimento, T1.Customizacao_idnOrdemServico, T1.Customizacao_idnParceiro, T1.Customizacao_idnObservacaoContribuinte, T1.Customizacao_idnOrdemCarga)
+    FROM (
+        SELECT 
+            T.id AS Customizacao_id, 
+            T.descricao AS Customizacao_descricao, 
+            T.idnMovimento AS Customizacao_idnMovimento, 
+            T.idnOrdemServico AS Customizacao_idnOrdemServico, 
+            T.idnParceiro AS Customizacao_idnParceiro, 
+            T.idnObservacaoContribuinte AS Customizacao_idnObservacaoContribuinte, 
+            T.idnOrdemCarga AS Customizacao_idnOrdemCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Customizacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the CustomizacaoColunas table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView713()
+        {
+            // The columns tipo, reValidacao and idnBaixa are copied as stored, with no conversion
+            // inside the view.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.CustomizacaoColunas", @"
+    SELECT VALUE -- Constructing CustomizacaoColunas
+        [ZalroLixModel.CustomizacaoColunas](T1.CustomizacaoColunas_id, T1.CustomizacaoColunas_idCustomizacao, T1.CustomizacaoColunas_descricao, T1.CustomizacaoColunas_tipo, T1.CustomizacaoColunas_reValidacao, T1.CustomizacaoColunas_idnBaixa)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoColunas_id, 
+            T.idCustomizacao AS CustomizacaoColunas_idCustomizacao, 
+            T.descricao AS CustomizacaoColunas_descricao, 
+            T.tipo AS CustomizacaoColunas_tipo, 
+            T.reValidacao AS CustomizacaoColunas_reValidacao, 
+            T.idnBaixa AS CustomizacaoColunas_idnBaixa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoColunas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the CustomizacaoValores table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView714()
+        {
+            // Each value row has its own idOrdemServico, idParceiro and idOrdemCargaPedido
+            // columns, and the view loads all three as they are, with no filtering.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.CustomizacaoValores", @"
+    SELECT VALUE -- Constructing CustomizacaoValores
+        [ZalroLixModel.CustomizacaoValores](T1.CustomizacaoValores_id, T1.CustomizacaoValores_idCustomizacaoColuna, T1.CustomizacaoValores_valor, T1.CustomizacaoValores_idOrdemServico, T1.CustomizacaoValores_idParceiro, T1.CustomizacaoValores_idOrdemCargaPedido)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoValores_id, 
+            T.idCustomizacaoColuna AS CustomizacaoValores_idCustomizacaoColuna, 
+            T.valor AS CustomizacaoValores_valor, 
+            T.idOrdemServico AS CustomizacaoValores_idOrdemServico, 
+            T.idParceiro AS CustomizacaoValores_idParceiro, 
+            T.idOrdemCargaPedido AS CustomizacaoValores_idOrdemCargaPedido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoValores AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps ATMAverbacaoDeclaracao, with twenty properties in a fixed order.
+        /// </summary>
+        private KeyValuePair<string, string> GetView715()
+        {
+            // The columns idFilial and filial are separate columns, and both are loaded. The same
+            // holds for idnAverbacaoCTe, idnDeclaracaoMDFe and idnAverbacaoNFe. Reordering any of
+            // these breaks the positional mapping.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ATMAverbacaoDeclaracao", @"
+    SELECT VALUE -- Constructing ATMAverbacaoDeclaracao
+        [ZalroLixModel.ATMAverbacaoDeclaracao](T1.ATMAverbacaoDeclaracao_id, T1.ATMAverbacaoDeclaracao_idNotaFiscal, T1.ATMAverbacaoDeclaracao_idFilial, T1.ATMAverbacaoDeclaracao_idnAverbacaoCTe, T1.ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, T1.ATMAverbacaoDeclaracao_acao, T1.ATMAverbacaoDeclaracao_servico, T1.ATMAverbacaoDeclaracao_numero, T1.ATMAverbacaoDeclaracao_serie, T1.ATMAverbacaoDeclaracao_filial, T1.ATMAverbacaoDeclaracao_cnpjCliente, T1.ATMAverbacaoDeclaracao_tipoDocumento, T1.ATMAverbacaoDeclaracao_infAdicional, T1.ATMAverbacaoDeclaracao_dataAverbacaoChancela, T1.ATMAverbacaoDeclaracao_protocolo, T1.ATMAverbacaoDeclaracao_mensagemErro, T1.ATMAverbacaoDeclaracao_dataHoraNovaConsulta, T1.ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, T1.ATMAverbacaoDeclaracao_idnAverbacaoNFe, T1.ATMAverbacaoDeclaracao_idEmitenteSeguradora)
+    FROM (
+        SELECT 
+            T.id AS ATMAverbacaoDeclaracao_id, 
+            T.idNotaFiscal AS ATMAverbacaoDeclaracao_idNotaFiscal, 
+            T.idFilial AS ATMAverbacaoDeclaracao_idFilial, 
+            T.idnAverbacaoCTe AS ATMAverbacaoDeclaracao_idnAverbacaoCTe, 
+            T.idnDeclaracaoMDFe AS ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, 
+            T.acao AS ATMAverbacaoDeclaracao_acao, 
+            T.servico AS ATMAverbacaoDeclaracao_servico, 
+            T.numero AS ATMAverbacaoDeclaracao_numero, 
+            T.serie AS ATMAverbacaoDeclaracao_serie, 
+            T.filial AS ATMAverbacaoDeclaracao_filial, 
+            T.cnpjCliente AS ATMAverbacaoDeclaracao_cnpjCliente, 
+            T.tipoDocumento AS ATMAverbacaoDeclaracao_tipoDocumento, 
+            T.infAdicional AS ATMAverbacaoDeclaracao_infAdicional, 
+            T.dataAverbacaoChancela AS ATMAverbacaoDeclaracao_dataAverbacaoChancela, 
+            T.protocolo AS ATMAverbacaoDeclaracao_protocolo, 
+            T.mensagemErro AS ATMAverbacaoDeclaracao_mensagemErro, 
+            T.dataHoraNovaConsulta AS ATMAverbacaoDeclaracao_dataHoraNovaConsulta, 
+            T.idMDFeInclusaoCondutor AS ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, 
+            T.idnAverbacaoNFe AS ATMAverbacaoDeclaracao_idnAverbacaoNFe, 
+            T.idEmitenteSeguradora AS ATMAverbacaoDeclaracao_idEmitenteSeguradora, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMAverbacaoDeclaracao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the ATMDadosSeguro table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView716()
+        {
+            // idATMAverbacaoDeclaracao is copied as a plain column, and this view does not join
+            // the declaration table.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ATMDadosSeguro", @"
+    SELECT VALUE -- Constructing ATMDadosSeguro
+        [ZalroLixModel.ATMDadosSeguro](T1.ATMDadosSeguro_id, T1.ATMDadosSeguro_idATMAverbacaoDeclaracao, T1.ATMDadosSeguro_numeroAverbacao, T1.ATMDadosSeguro_cnpjSeguradora, T1.ATMDadosSeguro_nomeSeguradora, T1.ATMDadosSeguro_numeroApolice, T1.ATMDadosSeguro_tipoMovimento, T1.ATMDadosSeguro_tipoDDR, T1.ATMDadosSeguro_valorAverbado, T1.ATMDadosSeguro_ramoAverbado)
+    FROM (
+        SELECT 
+            T.id AS ATMDadosSeguro_id, 
+            T.idATMAverbacaoDeclaracao AS ATMDadosSeguro_idATMAverbacaoDeclaracao, 
+            T.numeroAverbacao AS ATMDadosSeguro_numeroAverbacao, 
+            T.cnpjSeguradora AS ATMDadosSeguro_cnpjSeguradora, 
+            T.nomeSeguradora AS ATMDadosSeguro_nomeSeguradora, 
+            T.numeroApolice AS ATMDadosSeguro_numeroApolice, 
+            T.tipoMovimento AS ATMDadosSeguro_tipoMovimento, 
+            T.tipoDDR AS ATMDadosSeguro_tipoDDR, 
+            T.valorAverbado AS ATMDadosSeguro_valorAverbado, 
+            T.ramoAverbado AS ATMDadosSeguro_ramoAverbado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMDadosSeguro AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the ATMErros table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView717()
+        {
+            // valorEsperado and valorInformado are kept as two separate properties, in this order.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ATMErros", @"
+    SELECT VALUE -- Constructing ATMErros
+        [ZalroLixModel.ATMErros](T1.ATMErros_id, T1.ATMErros_idATMAverbacaoDeclaracao, T1.ATMErros_codigo, T1.ATMErros_descricao, T1.ATMErros_valorEsperado, T1.ATMErros_valorInformado)
+    FROM (
+        SELECT 
+            T.id AS ATMErros_id, 
+            T.idATMAverbacaoDeclaracao AS ATMErros_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMErros_codigo, 
+            T.descricao AS ATMErros_descricao, 
+            T.valorEsperado AS ATMErros_valorEsperado, 
+            T.valorInformado AS ATMErros_valorInformado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMErros AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the ATMInfComplementar table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView718()
+        {
+            // This view has four positional arguments and no filter, the same as every other view
+            // in this class.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ATMInfComplementar", @"
+    SELECT VALUE -- Constructing ATMInfComplementar
+        [ZalroLixModel.ATMInfComplementar](T1.ATMInfComplementar_id, T1.ATMInfComplementar_idATMAverbacaoDeclaracao, T1.ATMInfComplementar_codigo, T1.ATMInfComplementar_descricao)
+    FROM (
+        SELECT 
+            T.id AS ATMInfComplementar_id, 
+            T.idATMAverbacaoDeclaracao AS ATMInfComplementar_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMInfComplementar_codigo, 
+            T.descricao AS ATMInfComplementar_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMInfComplementar AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps EmailConta, with fifteen properties.
+        /// </summary>
+        private KeyValuePair<string, string> GetView719()
+        {
+            // All columns, including senha, clientSecret and both token columns, are loaded into
+            // every EmailConta entity that this set returns.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.EmailConta", @"
+    SELECT VALUE -- Constructing EmailConta
+        [ZalroLixModel.EmailConta](T1.EmailConta_id, T1.EmailConta_idFilial, T1.EmailConta_servidor, T1.EmailConta_porta, T1.EmailConta_utilizaSSL, T1.EmailConta_usuario, T1.EmailConta_senha, T1.EmailConta_idnBaixada, T1.EmailConta_clientId, T1.EmailConta_clientSecret, T1.EmailConta_tokenAcess, T1.EmailConta_tokenRefresh, T1.EmailConta_expiresInSeconds, T1.EmailConta_expiresTokenDateTime, T1.EmailConta_geracaoDateTime)
+    FROM (
+        SELECT 
+            T.id AS EmailConta_id, 
+            T.idFilial AS EmailConta_idFilial, 
+            T.servidor AS EmailConta_servidor, 
+            T.porta AS EmailConta_porta, 
+            T.utilizaSSL AS EmailConta_utilizaSSL, 
+            T.usuario AS EmailConta_usuario, 
+            T.senha AS EmailConta_senha, 
+            T.idnBaixada AS EmailConta_idnBaixada, 
+            T.clientId AS EmailConta_clientId, 
+            T.clientSecret AS EmailConta_clientSecret, 
+            T.tokenAcess AS EmailConta_tokenAcess, 
+            T.tokenRefresh AS EmailConta_tokenRefresh, 
+            T.expiresInSeconds AS EmailConta_expiresInSeconds, 
+            T.expiresTokenDateTime AS EmailConta_expiresTokenDateTime, 
+            T.geracaoDateTime AS EmailConta_geracaoDateTime, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailConta AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the EmailMensagem table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView720()
+        {
+            // uniqueId is loaded as stored, and the view does not check that it is unique.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.EmailMensagem", @"
+    SELECT VALUE -- Constructing EmailMensagem
+        [ZalroLixModel.EmailMensagem](T1.EmailMensagem_id, T1.EmailMensagem_idEmailConta, T1.EmailMensagem_uniqueId, T1.EmailMensagem_enderecoEnvio, T1.EmailMensagem_assunto, T1.EmailMensagem_texto, T1.EmailMensagem_data)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagem_id, 
+            T.idEmailConta AS EmailMensagem_idEmailConta, 
+            T.uniqueId AS EmailMensagem_uniqueId, 
+            T.enderecoEnvio AS EmailMensagem_enderecoEnvio, 
+            T.assunto AS EmailMensagem_assunto, 
+            T.texto AS EmailMensagem_texto, 
+            T.data AS EmailMensagem_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagem AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps EmailMensagemAnexo, with three properties.
+        /// </summary>
+        private KeyValuePair<string, string> GetView721()
+        {
+            // The arquivoAnexo column is loaded with every entity, because the view has no column
+            // selection or filter.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.EmailMensagemAnexo", @"
+    SELECT VALUE -- Constructing EmailMensagemAnexo
+        [ZalroLixModel.EmailMensagemAnexo](T1.EmailMensagemAnexo_id, T1.EmailMensagemAnexo_idEmailMensagem, T1.EmailMensagemAnexo_arquivoAnexo)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagemAnexo_id, 
+            T.idEmailMensagem AS EmailMensagemAnexo_idEmailMensagem, 
+            T.arquivoAnexo AS EmailMensagemAnexo_arquivoAnexo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagemAnexo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps NFRastreabilidade, with one entity per table row.
+        /// </summary>
+        private KeyValuePair<string, string> GetView722()
+        {
+            // The column names nLote, qLote, dFab, dVal and cAgreg are used as they stand, and the
+            // property names must match them.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.NFRastreabilidade", @"
+    SELECT VALUE -- Constructing NFRastreabilidade
+        [ZalroLixModel.NFRastreabilidade](T1.NFRastreabilidade_id, T1.NFRastreabilidade_idNFProduto, T1.NFRastreabilidade_nLote, T1.NFRastreabilidade_qLote, T1.NFRastreabilidade_dFab, T1.NFRastreabilidade_dVal, T1.NFRastreabilidade_cAgreg)
+    FROM (
+        SELECT 
+            T.id AS NFRastreabilidade_id, 
+            T.idNFProduto AS NFRastreabilidade_idNFProduto, 
+            T.nLote AS NFRastreabilidade_nLote, 
+            T.qLote AS NFRastreabilidade_qLote, 
+            T.dFab AS NFRastreabilidade_dFab, 
+            T.dVal AS NFRastreabilidade_dVal, 
+            T.cAgreg AS NFRastreabilidade_cAgreg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFRastreabilidade AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the SpedIcmsCredito table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView723()
+        {
+            // mesReferencia and valorSaldoCredorTransportar are copied straight through, with no
+            // grouping by month inside the view.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.SpedIcmsCredito", @"
+    SELECT VALUE -- Constructing SpedIcmsCredito
+        [ZalroLixModel.SpedIcmsCredito](T1.SpedIcmsCredito_id, T1.SpedIcmsCredito_idFilial, T1.SpedIcmsCredito_mesReferencia, T1.SpedIcmsCredito_valorSaldoCredorTransportar)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsCredito_id, 
+            T.idFilial AS SpedIcmsCredito_idFilial, 
+            T.mesReferencia AS SpedIcmsCredito_mesReferencia, 
+            T.valorSaldoCredorTransportar AS SpedIcmsCredito_valorSaldoCredorTransportar, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedIcmsCredito AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the cteMultimodalReferenciado table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView724()
+        {
+            // The entity set and type names start with a lowercase letter here. The key string and
+            // type name must keep that exact casing to match the model.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.cteMultimodalReferenciado", @"
+    SELECT VALUE -- Constructing cteMultimodalReferenciado
+        [ZalroLixModel.cteMultimodalReferenciado](T1.cteMultimodalReferenciado_id, T1.cteMultimodalReferenciado_idNotaFiscal, T1.cteMultimodalReferenciado_chave)
+    FROM (
+        SELECT 
+            T.id AS cteMultimodalReferenciado_id, 
+            T.idNotaFiscal AS cteMultimodalReferenciado_idNotaFiscal, 
+            T.chave AS cteMultimodalReferenciado_chave, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMultimodalReferenciado AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the MenuLateralGrupos table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView725()
+        {
+            // The ordem column is loaded as a value only. The view does not sort rows, so any
+            // ordering must be applied by the caller.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.MenuLateralGrupos", @"
+    SELECT VALUE -- Constructing MenuLateralGrupos
+        [ZalroLixModel.MenuLateralGrupos](T1.MenuLateralGrupos_id, T1.MenuLateralGrupos_descricaoGrupo, T1.MenuLateralGrupos_ordem, T1.MenuLateralGrupos_telaOrigem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralGrupos_id, 
+            T.descricaoGrupo AS MenuLateralGrupos_descricaoGrupo, 
+            T.ordem AS MenuLateralGrupos_ordem, 
+            T.telaOrigem AS MenuLateralGrupos_telaOrigem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralGrupos AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This view maps the MenuLateralItens table one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView726()
+        {
+            // idMenuLateralGrupo is loaded as a plain column. As with the groups view, ordem does
+            // not sort the rows returned by the view.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.MenuLateralItens", @"
+    SELECT VALUE -- Constructing MenuLateralItens
+        [ZalroLixModel.MenuLateralItens](T1.MenuLateralItens_id, T1.MenuLateralItens_idMenu, T1.MenuLateralItens_descricao, T1.MenuLateralItens_idTela, T1.MenuLateralItens_idMenuLateralGrupo, T1.MenuLateralItens_imagem, T1.MenuLateralItens_ordem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralItens_id, 
+            T.idMenu AS MenuLateralItens_idMenu, 
+            T.descricao AS MenuLateralItens_descricao, 
+            T.idTela AS MenuLateralItens_idTela, 
+            T.idMenuLateralGrupo AS MenuLateralItens_idMenuLateralGrupo, 
+            T.imagem AS MenuLateralItens_imagem, 
+            T.ordem AS MenuLateralItens_ordem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralItens AS T
+    ) AS T1");
+        }
+    }
+}

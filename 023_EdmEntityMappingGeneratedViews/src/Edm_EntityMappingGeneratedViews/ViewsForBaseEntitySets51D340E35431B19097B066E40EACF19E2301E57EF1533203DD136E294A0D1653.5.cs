@@ -1,0 +1,929 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    
+    /// <summary>
+    /// The type representing the set of all views of the conceptual model requiring code generation.
+    /// Holds the set of view constructors containing embedded ESQL query, keyed on target name.
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySets51D340E35431B19097B066E40EACF19E2301E57EF1533203DD136E294A0D1653 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 678 is:
+        ///     
+        ///     SELECT VALUE -- Constructing ProdutoKit
+        ///         [ZalroLixModel.ProdutoKit](T1.ProdutoKit_id, T1.ProdutoKit_idProduto, T1.ProdutoKit_idProdutoKit, T1.ProdutoKit_idProdutoClassificacaoKit, T1.ProdutoKit_quantidade, T1.ProdutoKit_vuncom)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS ProdutoKit_id, 
+        ///             T.idProduto AS ProdutoKit_idProduto, 
+        ///             T.idProdutoKit AS ProdutoKit_idProdutoKit, 
+        ///             T.idProdutoClassificacaoKit AS ProdutoKit_idProdutoClassificacaoKit, 
+        ///             T.quantidade AS ProdutoKit_quantidade, 
+        ///             T.vuncom AS ProdutoKit_vuncom, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.ProdutoKit AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView678()
+        {
+            // Returns the entity set name paired with its ESQL view; the "True AS _from0" column
+            // is a constant flag that every row satisfies, so each row of the store table yields
+            // exactly one ProdutoKit.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoKit", @"
+    SELECT VALUE -- Constructing ProdutoKit
+        [ZalroLixModel.ProdutoKit](T1.ProdutoKit_id, T1.ProdutoKit_idProduto, T1.ProdutoKit_idProdutoKit, T1.ProdutoKit_idProdutoClassificacaoKit, T1.ProdutoKit_quantidade, T1.ProdutoKit_vuncom)
+    FROM (
+        SELECT 
+            T.id AS ProdutoKit_id, 
+            T.idProduto AS ProdutoKit_idProduto, 
+            T.idProdutoKit AS ProdutoKit_idProdutoKit, 
+            T.idProdutoClassificacaoKit AS ProdutoKit_idProdutoClassificacaoKit, 
+            T.quantidade AS ProdutoKit_quantidade, 
+            T.vuncom AS ProdutoKit_vuncom, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoKit AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 679 is:
+        ///     
+        ///     SELECT VALUE -- Constructing PedidoProdutoPizzaSaborComplemento
+        ///         [ZalroLixModel.PedidoProdutoPizzaSaborComplemento](T1.PedidoProdutoPizzaSaborComplemento_id, T1.PedidoProdutoPizzaSaborComplemento_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborComplemento_idProdutoComplemento, T1.PedidoProdutoPizzaSaborComplemento_descricao, T1.PedidoProdutoPizzaSaborComplemento_valor)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS PedidoProdutoPizzaSaborComplemento_id, 
+        ///             T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborComplemento_idPedidoProdutoPizzaSabor, 
+        ///             T.idProdutoComplemento AS PedidoProdutoPizzaSaborComplemento_idProdutoComplemento, 
+        ///             T.descricao AS PedidoProdutoPizzaSaborComplemento_descricao, 
+        ///             T.valor AS PedidoProdutoPizzaSaborComplemento_valor, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborComplemento AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView679()
+        {
+            // Each store column is aliased with the entity name as prefix so the outer constructor
+            // can take them by position; the constructor's argument order has to match the
+            // property order of PedidoProdutoPizzaSaborComplemento in the model.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoPizzaSaborComplemento", @"
+    SELECT VALUE -- Constructing PedidoProdutoPizzaSaborComplemento
+        [ZalroLixModel.PedidoProdutoPizzaSaborComplemento](T1.PedidoProdutoPizzaSaborComplemento_id, T1.PedidoProdutoPizzaSaborComplemento_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborComplemento_idProdutoComplemento, T1.PedidoProdutoPizzaSaborComplemento_descricao, T1.PedidoProdutoPizzaSaborComplemento_valor)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoPizzaSaborComplemento_id, 
+            T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborComplemento_idPedidoProdutoPizzaSabor, 
+            T.idProdutoComplemento AS PedidoProdutoPizzaSaborComplemento_idProdutoComplemento, 
+            T.descricao AS PedidoProdutoPizzaSaborComplemento_descricao, 
+            T.valor AS PedidoProdutoPizzaSaborComplemento_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborComplemento AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 680 is:
+        ///     
+        ///     SELECT VALUE -- Constructing PedidoProdutoPizzaSaborObservacao
+        ///         [ZalroLixModel.PedidoProdutoPizzaSaborObservacao](T1.PedidoProdutoPizzaSaborObservacao_id, T1.PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, T1.PedidoProdutoPizzaSaborObservacao_descricao)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS PedidoProdutoPizzaSaborObservacao_id, 
+        ///             T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, 
+        ///             T.idProdutoObservacao AS PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, 
+        ///             T.descricao AS PedidoProdutoPizzaSaborObservacao_descricao, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborObservacao AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView680()
+        {
+            // A straight one-to-one projection of the store table: no filter, so every stored row,
+            // including ones with null foreign keys, becomes an entity.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoPizzaSaborObservacao", @"
+    SELECT VALUE -- Constructing PedidoProdutoPizzaSaborObservacao
+        [ZalroLixModel.PedidoProdutoPizzaSaborObservacao](T1.PedidoProdutoPizzaSaborObservacao_id, T1.PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, T1.PedidoProdutoPizzaSaborObservacao_descricao)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoPizzaSaborObservacao_id, 
+            T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, 
+            T.idProdutoObservacao AS PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, 
+            T.descricao AS PedidoProdutoPizzaSaborObservacao_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborObservacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 681 is:
+        ///     
+        ///     SELECT VALUE -- Constructing NFArquivos
+        ///         [ZalroLixModel.NFArquivos](T1.NFArquivos_id, T1.NFArquivos_idNotaFiscal, T1.NFArquivos_arquivoXML, T1.NFArquivos_arquivoDANFE, T1.NFArquivos_arquivoQrCode, T1.NFArquivos_arquivoBoleto, T1.NFArquivos_idnArquivoXMLEnviadoPlataformaContador, T1.NFArquivos_idnCancelamentoEnviadoPlataformaContador, T1.NFArquivos_idnArquivoXMLEnviadoDominio, T1.NFArquivos_idnCancelamentoEnviadoDominio, T1.NFArquivos_IDEnvioXMLDominio, T1.NFArquivos_IDEnvioXMLCancelamentoDominio, T1.NFArquivos_arquivoXMLCancelamento, T1.NFArquivos_arquivoXMLEnviadoWS, T1.NFArquivos_arquivoXMLNFSeDominio, T1.NFArquivos_idnArquivoXmlEnviadoSieg, T1.NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS NFArquivos_id, 
+        ///             T.idNotaFiscal AS NFArquivos_idNotaFiscal, 
+        ///             T.arquivoXML AS NFArquivos_arquivoXML, 
+        ///             T.arquivoDANFE AS NFArquivos_arquivoDANFE, 
+        ///             T.arquivoQrCode AS NFArquivos_arquivoQrCode, 
+        ///             T.arquivoBoleto AS NFArquivos_arquivoBoleto, 
+        ///             T.idnArquivoXMLEnviadoPlataformaContador AS NFArquivos_idnArquivoXMLEnviadoPlataformaContador, 
+        ///             T.idnCancelamentoEnviadoPlataformaContador AS NFArquivos_idnCancelamentoEnviadoPlataformaContador, 
+        ///             T.idnArquivoXMLEnviadoDominio AS NFArquivos_idnArquivoXMLEnviadoDominio, 
+        ///             T.idnCancelamentoEnviadoDominio AS NFArquivos_idnCancelamentoEnviadoDominio, 
+        ///             T.IDEnvioXMLDominio AS NFArquivos_IDEnvioXMLDominio, 
+        ///             T.IDEnvioXMLCancelamentoDominio AS NFArquivos_IDEnvioXMLCancelamentoDominio, 
+        ///             T.arquivoXMLCancelamento AS NFArquivos_arquivoXMLCancelamento, 
+        ///             T.arquivoXMLEnviadoWS AS NFArquivos_arquivoXMLEnviadoWS, 
+        ///             T.arquivoXMLNFSeDominio AS NFArquivos_arquivoXMLNFSeDominio, 
+        ///             T.idnArquivoXmlEnviadoSieg AS NFArquivos_idnArquivoXmlEnviadoSieg, 
+        ///             T.idnArquivoXmlCancelamentoEnviadoSieg AS NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.NFArquivos AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView681()
+        {
+            // The capacity 2142 only presizes the buffer for the single Append below; if the query
+            // text grows past it the builder expands, so a wrong figure costs an allocation, not
+            // correctness.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2142);
+            builder.Append(@"
+    SELECT VALUE -- Constructing NFArquivos
+        [ZalroLixModel.NFArquivos](T1.NFArquivos_id, T1.NFArquivos_idNotaFiscal, T1.NFArquivos_arquivoXML, T1.NFArquivos_arquivoDANFE, T1.NFArquivos_arquivoQrCode, T1.NFArquivos_arquivoBoleto, T1.NFArquivos_idnArquivoXMLEnviadoPlataformaContador, T1.NFArquivos_idnCancelamentoEnviadoPlataformaContador, T1.NFArquivos_idnArquivoXMLEnviadoDominio, T1.NFArquivos_idnCancelamentoEnviadoDominio, T1.NFArquivos_IDEnvioXMLDominio, T1.NFArquivos_IDEnvioXMLCancelamentoDominio, T1.NFArquivos_arquivoXMLCancelamento, T1.NFArquivos_arquivoXMLEnviadoWS, T1.NFArquivos_arquivoXMLNFSeDominio, T1.NFArquivos_idnArquivoXmlEnviadoSieg, T1.NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg)
+    FROM (
+        SELECT 
+            T.id AS NFArquivos_id, 
+            T.idNotaFiscal AS NFArquivos_idNotaFiscal, 
+            T.arquivoXML AS NFArquivos_arquivoXML, 
+            T.arquivoDANFE AS NFArquivos_arquivoDANFE, 
+            T.arquivoQrCode AS NFArquivos_arquivoQrCode, 
+            T.arquivoBoleto AS NFArquivos_arquivoBoleto, 
+            T.idnArquivoXMLEnviadoPlataformaContador AS NFArquivos_idnArquivoXMLEnviadoPlataformaContador, 
+            T.idnCancelamentoEnviadoPlataformaContador AS NFArquivos_idnCancelamentoEnviadoPlataformaContador, 
+            T.idnArquivoXMLEnviadoDominio AS NFArquivos_idnArquivoXMLEnviadoDominio, 
+            T.idnCancelamentoEnviadoDominio AS NFArquivos_idnCancelamentoEnviadoDominio, 
+            T.IDEnvioXMLDominio AS NFArquivos_IDEnvioXMLDominio, 
+            T.IDEnvioXMLCancelamentoDominio AS NFArquivos_IDEnvioXMLCancelamentoDominio, 
+            T.arquivoXMLCancelamento AS NFArquivos_arquivoXMLCancelamento, 
+            T.arquivoXMLEnviadoWS AS NFArquivos_arquivoXMLEnviadoWS, 
+            T.arquivoXMLNFSeDominio AS NFArquivos_arquivoXMLNFSeDominio, 
+            T.idnArquivoXmlEnviadoSieg AS NFArquivos_idnArquivoXmlEnviadoSieg, 
+            T.idnArquivoXmlCancelamentoEnviadoSieg AS NFArquivos_idnArquivoXmlCancelamentoEnviadoSieg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFArquivos AS T
+    ) AS T1");
+            // The key "ZalroLixEntities.NFArquivos" names the entity set this view answers
+            // for; it and the constructor argument order must match the conceptual model exactly,
+            // or the view is rejected when the model is loaded.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFArquivos", builder.ToString());
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 682 is:
+        ///     
+        ///     SELECT VALUE -- Constructing NFMotorista
+        ///         [ZalroLixModel.NFMotorista](T1.NFMotorista_id, T1.NFMotorista_idNotaFiscal, T1.NFMotorista_idParceiroMotorista)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS NFMotorista_id, 
+        ///             T.idNotaFiscal AS NFMotorista_idNotaFiscal, 
+        ///             T.idParceiroMotorista AS NFMotorista_idParceiroMotorista, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.NFMotorista AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView682()
+        {
+            // The three columns map positionally onto NFMotorista; renaming a store column
+            // requires changing both the alias and the reference in the constructor line.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFMotorista", @"
+    SELECT VALUE -- Constructing NFMotorista
+        [ZalroLixModel.NFMotorista](T1.NFMotorista_id, T1.NFMotorista_idNotaFiscal, T1.NFMotorista_idParceiroMotorista)
+    FROM (
+        SELECT 
+            T.id AS NFMotorista_id, 
+            T.idNotaFiscal AS NFMotorista_idNotaFiscal, 
+            T.idParceiroMotorista AS NFMotorista_idParceiroMotorista, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFMotorista AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 683 is:
+        ///     
+        ///     SELECT VALUE -- Constructing Customizacao
+        ///         [ZalroLixModel.Customizacao](T1.Customizacao_id, T1.Customizacao_descricao, T1.Customizacao_idnMovimento, T1.Customizacao_idnOrdemServico, T1.Customizacao_idnParceiro, T1.Customizacao_idnObservacaoContribuinte, T1.Customizacao_idnOrdemCarga)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS Customizacao_id, 
+        ///             T.descricao AS Customizacao_descricao, 
+        ///             T.idnMovimento AS Customizacao_idnMovimento, 
+        ///             T.idnOrdemServico AS Customizacao_idnOrdemServico, 
+        ///             T.idnParceiro AS Customizacao_idnParceiro, 
+        ///             T.idnObservacaoContribuinte AS Customizacao_idnObservacaoContribuinte, 
+        ///             T.idnOrdemCarga AS Customizacao_idnOrdemCarga, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.Customizacao AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView683()
+        {
+            // The key must be the container-qualified entity set name; the framework matches views
+            // to sets by this string, so a typo leaves the set without a precompiled view.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Customizacao", @"
+    SELECT VALUE -- Constructing Customizacao
+        [ZalroLixModel.Customizacao](T1.Customizacao_id, T1.Customizacao_descricao, T1.Customizacao_idnMovimento, T1.Customizacao_idnOrdemServico, T1.Customizacao_idnParceiro, T1.Customizacao_idnObservacaoContribuinte, T1.Customizacao_idnOrdemCarga)
+    FROM (
+        SELECT 
+            T.id AS Customizacao_id, 
+            T.descricao AS Customizacao_descricao, 
+            T.idnMovimento AS Customizacao_idnMovimento, 
+            T.idnOrdemServico AS Customizacao_idnOrdemServico, 
+            T.idnParceiro AS Customizacao_idnParceiro, 
+            T.idnObservacaoContribuinte AS Customizacao_idnObservacaoContribuinte, 
+            T.idnOrdemCarga AS Customizacao_idnOrdemCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Customizacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 684 is:
+        ///     
+        ///     SELECT VALUE -- Constructing CustomizacaoColunas
+        ///         [ZalroLixModel.CustomizacaoColunas](T1.CustomizacaoColunas_id, T1.CustomizacaoColunas_idCustomizacao, T1.CustomizacaoColunas_descricao, T1.CustomizacaoColunas_tipo, T1.CustomizacaoColunas_reValidacao, T1.CustomizacaoColunas_idnBaixa)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS CustomizacaoColunas_id, 
+        ///             T.idCustomizacao AS CustomizacaoColunas_idCustomizacao, 
+        ///             T.descricao AS CustomizacaoColunas_descricao, 
+        ///             T.tipo AS CustomizacaoColunas_tipo, 
+        ///             T.reValidacao AS CustomizacaoColunas_reValidacao, 
+        ///             T.idnBaixa AS CustomizacaoColunas_idnBaixa, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.CustomizacaoColunas AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView684()
+        {
+            // Maps every CustomizacaoColunas row unfiltered; the six constructor arguments follow
+            // the model's property order.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CustomizacaoColunas", @"
+    SELECT VALUE -- Constructing CustomizacaoColunas
+        [ZalroLixModel.CustomizacaoColunas](T1.CustomizacaoColunas_id, T1.CustomizacaoColunas_idCustomizacao, T1.CustomizacaoColunas_descricao, T1.CustomizacaoColunas_tipo, T1.CustomizacaoColunas_reValidacao, T1.CustomizacaoColunas_idnBaixa)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoColunas_id, 
+            T.idCustomizacao AS CustomizacaoColunas_idCustomizacao, 
+            T.descricao AS CustomizacaoColunas_descricao, 
+            T.tipo AS CustomizacaoColunas_tipo, 
+            T.reValidacao AS CustomizacaoColunas_reValidacao, 
+            T.idnBaixa AS CustomizacaoColunas_idnBaixa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoColunas AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 685 is:
+        ///     
+        ///     SELECT VALUE -- Constructing CustomizacaoValores
+        ///         [ZalroLixModel.CustomizacaoValores](T1.CustomizacaoValores_id, T1.CustomizacaoValores_idCustomizacaoColuna, T1.CustomizacaoValores_valor, T1.CustomizacaoValores_idOrdemServico, T1.CustomizacaoValores_idParceiro, T1.CustomizacaoValores_idOrdemCargaPedido)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS CustomizacaoValores_id, 
+        ///             T.idCustomizacaoColuna AS CustomizacaoValores_idCustomizacaoColuna, 
+        ///             T.valor AS CustomizacaoValores_valor, 
+        ///             T.idOrdemServico AS CustomizacaoValores_idOrdemServico, 
+        ///             T.idParceiro AS CustomizacaoValores_idParceiro, 
+        ///             T.idOrdemCargaPedido AS CustomizacaoValores_idOrdemCargaPedido, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.CustomizacaoValores AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView685()
+        {
+            // The view reads the whole CustomizacaoValores table with no condition, so any
+            // row-level filtering has to happen in the queries built on top of it.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CustomizacaoValores", @"
+    SELECT VALUE -- Constructing CustomizacaoValores
+        [ZalroLixModel.CustomizacaoValores](T1.CustomizacaoValores_id, T1.CustomizacaoValores_idCustomizacaoColuna, T1.CustomizacaoValores_valor, T1.CustomizacaoValores_idOrdemServico, T1.CustomizacaoValores_idParceiro, T1.CustomizacaoValores_idOrdemCargaPedido)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoValores_id, 
+            T.idCustomizacaoColuna AS CustomizacaoValores_idCustomizacaoColuna, 
+            T.valor AS CustomizacaoValores_valor, 
+            T.idOrdemServico AS CustomizacaoValores_idOrdemServico, 
+            T.idParceiro AS CustomizacaoValores_idParceiro, 
+            T.idOrdemCargaPedido AS CustomizacaoValores_idOrdemCargaPedido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoValores AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 686 is:
+        ///     
+        ///     SELECT VALUE -- Constructing ATMAverbacaoDeclaracao
+        ///         [ZalroLixModel.ATMAverbacaoDeclaracao](T1.ATMAverbacaoDeclaracao_id, T1.ATMAverbacaoDeclaracao_idNotaFiscal, T1.ATMAverbacaoDeclaracao_idFilial, T1.ATMAverbacaoDeclaracao_idnAverbacaoCTe, T1.ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, T1.ATMAverbacaoDeclaracao_acao, T1.ATMAverbacaoDeclaracao_servico, T1.ATMAverbacaoDeclaracao_numero, T1.ATMAverbacaoDeclaracao_serie, T1.ATMAverbacaoDeclaracao_filial, T1.ATMAverbacaoDeclaracao_cnpjCliente, T1.ATMAverbacaoDeclaracao_tipoDocumento, T1.ATMAverbacaoDeclaracao_infAdicional, T1.ATMAverbacaoDeclaracao_dataAverbacaoChancela, T1.ATMAverbacaoDeclaracao_protocolo, T1.ATMAverbacaoDeclaracao_mensagemErro, T1.ATMAverbacaoDeclaracao_dataHoraNovaConsulta, T1.ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, T1.ATMAverbacaoDeclaracao_idnAverbacaoNFe, T1.ATMAverbacaoDeclaracao_idEmitenteSeguradora)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS ATMAverbacaoDeclaracao_id, 
+        ///             T.idNotaFiscal AS ATMAverbacaoDeclaracao_idNotaFiscal, 
+        ///             T.idFilial AS ATMAverbacaoDeclaracao_idFilial, 
+        ///             T.idnAverbacaoCTe AS ATMAverbacaoDeclaracao_idnAverbacaoCTe, 
+        ///             T.idnDeclaracaoMDFe AS ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, 
+        ///             T.acao AS ATMAverbacaoDeclaracao_acao, 
+        ///             T.servico AS ATMAverbacaoDeclaracao_servico, 
+        ///             T.numero AS ATMAverbacaoDeclaracao_numero, 
+        ///             T.serie AS ATMAverbacaoDeclaracao_serie, 
+        ///             T.filial AS ATMAverbacaoDeclaracao_filial, 
+        ///             T.cnpjCliente AS ATMAverbacaoDeclaracao_cnpjCliente, 
+        ///             T.tipoDocumento AS ATMAverbacaoDeclaracao_tipoDocumento, 
+        ///             T.infAdicional AS ATMAverbacaoDeclaracao_infAdicional, 
+        ///             T.dataAverbacaoChancela AS ATMAverbacaoDeclaracao_dataAverbacaoChancela, 
+        ///             T.protocolo AS ATMAverbacaoDeclaracao_protocolo, 
+        ///             T.mensagemErro AS ATMAverbacaoDeclaracao_mensagemErro, 
+        ///             T.dataHoraNovaConsulta AS ATMAverbacaoDeclaracao_dataHoraNovaConsulta, 
+        ///             T.idMDFeInclusaoCondutor AS ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, 
+        ///             T.idnAverbacaoNFe AS ATMAverbacaoDeclaracao_idnAverbacaoNFe, 
+        ///             T.idEmitenteSeguradora AS ATMAverbacaoDeclaracao_idEmitenteSeguradora, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.ATMAverbacaoDeclaracao AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView686()
+        {
+            // The capacity 2424 presizes the buffer for the one Append that follows; a longer
+            // query still works because StringBuilder grows, only with an extra copy.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2424);
+            builder.Append(@"
+    SELECT VALUE -- Constructing ATMAverbacaoDeclaracao
+        [ZalroLixModel.ATMAverbacaoDeclaracao](T1.ATMAverbacaoDeclaracao_id, T1.ATMAverbacaoDeclaracao_idNotaFiscal, T1.ATMAverbacaoDeclaracao_idFilial, T1.ATMAverbacaoDeclaracao_idnAverbacaoCTe, T1.ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, T1.ATMAverbacaoDeclaracao_acao, T1.ATMAverbacaoDeclaracao_servico, T1.ATMAverbacaoDeclaracao_numero, T1.ATMAverbacaoDeclaracao_serie, T1.ATMAverbacaoDeclaracao_filial, T1.ATMAverbacaoDeclaracao_cnpjCliente, T1.ATMAverbacaoDeclaracao_tipoDocumento, T1.ATMAverbacaoDeclaracao_infAdicional, T1.ATMAverbacaoDeclaracao_dataAverbacaoChancela, T1.ATMAverbacaoDeclaracao_protocolo, T1.ATMAverbacaoDeclaracao_mensagemErro, T1.ATMAverbacaoDeclaracao_dataHoraNovaConsulta, T1.ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, T1.ATMAverbacaoDeclaracao_idnAverbacaoNFe, T1.ATMAverbacaoDeclaracao_idEmitenteSeguradora)
+    FROM (
+        SELECT 
+            T.id AS ATMAverbacaoDeclaracao_id, 
+            T.idNotaFiscal AS ATMAverbacaoDeclaracao_idNotaFiscal, 
+            T.idFilial AS ATMAverbacaoDeclaracao_idFilial, 
+            T.idnAverbacaoCTe AS ATMAverbacaoDeclaracao_idnAverbacaoCTe, 
+            T.idnDeclaracaoMDFe AS ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, 
+            T.acao AS ATMAverbacaoDeclaracao_acao, 
+            T.servico AS ATMAverbacaoDeclaracao_servico, 
+            T.numero AS ATMAverbacaoDeclaracao_numero, 
+            T.serie AS ATMAverbacaoDeclaracao_serie, 
+            T.filial AS ATMAverbacaoDeclaracao_filial, 
+            T.cnpjCliente AS ATMAverbacaoDeclaracao_cnpjCliente, 
+            T.tipoDocumento AS ATMAverbacaoDeclaracao_tipoDocumento, 
+            T.infAdicional AS ATMAverbacaoDeclaracao_infAdicional, 
+            T.dataAverbacaoChancela AS ATMAverbacaoDeclaracao_dataAverbacaoChancela, 
+            T.protocolo AS ATMAverbacaoDeclaracao_protocolo, 
+            T.mensagemErro AS ATMAverbacaoDeclaracao_mensagemErro, 
+            T.dataHoraNovaConsulta AS ATMAverbacaoDeclaracao_dataHoraNovaConsulta, 
+            T.idMDFeInclusaoCondutor AS ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, 
+            T.idnAverbacaoNFe AS ATMAverbacaoDeclaracao_idnAverbacaoNFe, 
+            T.idEmitenteSeguradora AS ATMAverbacaoDeclaracao_idEmitenteSeguradora, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMAverbacaoDeclaracao AS T
+    ) AS T1");
+            // The returned pair keys the query by "ZalroLixEntities.ATMAverbacaoDeclaracao";
+            // the twenty arguments of the type constructor are positional, so reordering the inner
+            // SELECT aliases without reordering them assigns columns to the wrong properties.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMAverbacaoDeclaracao", builder.ToString());
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 687 is:
+        ///     
+        ///     SELECT VALUE -- Constructing ATMDadosSeguro
+        ///         [ZalroLixModel.ATMDadosSeguro](T1.ATMDadosSeguro_id, T1.ATMDadosSeguro_idATMAverbacaoDeclaracao, T1.ATMDadosSeguro_numeroAverbacao, T1.ATMDadosSeguro_cnpjSeguradora, T1.ATMDadosSeguro_nomeSeguradora, T1.ATMDadosSeguro_numeroApolice, T1.ATMDadosSeguro_tipoMovimento, T1.ATMDadosSeguro_tipoDDR, T1.ATMDadosSeguro_valorAverbado, T1.ATMDadosSeguro_ramoAverbado)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS ATMDadosSeguro_id, 
+        ///             T.idATMAverbacaoDeclaracao AS ATMDadosSeguro_idATMAverbacaoDeclaracao, 
+        ///             T.numeroAverbacao AS ATMDadosSeguro_numeroAverbacao, 
+        ///             T.cnpjSeguradora AS ATMDadosSeguro_cnpjSeguradora, 
+        ///             T.nomeSeguradora AS ATMDadosSeguro_nomeSeguradora, 
+        ///             T.numeroApolice AS ATMDadosSeguro_numeroApolice, 
+        ///             T.tipoMovimento AS ATMDadosSeguro_tipoMovimento, 
+        ///             T.tipoDDR AS ATMDadosSeguro_tipoDDR, 
+        ///             T.valorAverbado AS ATMDadosSeguro_valorAverbado, 
+        ///             T.ramoAverbado AS ATMDadosSeguro_ramoAverbado, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.ATMDadosSeguro AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView687()
+        {
+            // The ten arguments of ATMDadosSeguro are taken by position from the aliased inner
+            // columns; the inner SELECT order itself does not matter, only the constructor list
+            // does.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMDadosSeguro", @"
+    SELECT VALUE -- Constructing ATMDadosSeguro
+        [ZalroLixModel.ATMDadosSeguro](T1.ATMDadosSeguro_id, T1.ATMDadosSeguro_idATMAverbacaoDeclaracao, T1.ATMDadosSeguro_numeroAverbacao, T1.ATMDadosSeguro_cnpjSeguradora, T1.ATMDadosSeguro_nomeSeguradora, T1.ATMDadosSeguro_numeroApolice, T1.ATMDadosSeguro_tipoMovimento, T1.ATMDadosSeguro_tipoDDR, T1.ATMDadosSeguro_valorAverbado, T1.ATMDadosSeguro_ramoAverbado)
+    FROM (
+        SELECT 
+            T.id AS ATMDadosSeguro_id, 
+            T.idATMAverbacaoDeclaracao AS ATMDadosSeguro_idATMAverbacaoDeclaracao, 
+            T.numeroAverbacao AS ATMDadosSeguro_numeroAverbacao, 
+            T.cnpjSeguradora AS ATMDadosSeguro_cnpjSeguradora, 
+            T.nomeSeguradora AS ATMDadosSeguro_nomeSeguradora, 
+            T.numeroApolice AS ATMDadosSeguro_numeroApolice, 
+            T.tipoMovimento AS ATMDadosSeguro_tipoMovimento, 
+            T.tipoDDR AS ATMDadosSeguro_tipoDDR, 
+            T.valorAverbado AS ATMDadosSeguro_valorAverbado, 
+            T.ramoAverbado AS ATMDadosSeguro_ramoAverbado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMDadosSeguro AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 688 is:
+        ///     
+        ///     SELECT VALUE -- Constructing ATMErros
+        ///         [ZalroLixModel.ATMErros](T1.ATMErros_id, T1.ATMErros_idATMAverbacaoDeclaracao, T1.ATMErros_codigo, T1.ATMErros_descricao, T1.ATMErros_valorEsperado, T1.ATMErros_valorInformado)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS ATMErros_id, 
+        ///             T.idATMAverbacaoDeclaracao AS ATMErros_idATMAverbacaoDeclaracao, 
+        ///             T.codigo AS ATMErros_codigo, 
+        ///             T.descricao AS ATMErros_descricao, 
+        ///             T.valorEsperado AS ATMErros_valorEsperado, 
+        ///             T.valorInformado AS ATMErros_valorInformado, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.ATMErros AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView688()
+        {
+            // One row of ATMErros becomes one entity; the constant _from0 column is never read by
+            // the constructor and is part of the framework's view shape.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMErros", @"
+    SELECT VALUE -- Constructing ATMErros
+        [ZalroLixModel.ATMErros](T1.ATMErros_id, T1.ATMErros_idATMAverbacaoDeclaracao, T1.ATMErros_codigo, T1.ATMErros_descricao, T1.ATMErros_valorEsperado, T1.ATMErros_valorInformado)
+    FROM (
+        SELECT 
+            T.id AS ATMErros_id, 
+            T.idATMAverbacaoDeclaracao AS ATMErros_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMErros_codigo, 
+            T.descricao AS ATMErros_descricao, 
+            T.valorEsperado AS ATMErros_valorEsperado, 
+            T.valorInformado AS ATMErros_valorInformado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMErros AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 689 is:
+        ///     
+        ///     SELECT VALUE -- Constructing ATMInfComplementar
+        ///         [ZalroLixModel.ATMInfComplementar](T1.ATMInfComplementar_id, T1.ATMInfComplementar_idATMAverbacaoDeclaracao, T1.ATMInfComplementar_codigo, T1.ATMInfComplementar_descricao)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS ATMInfComplementar_id, 
+        ///             T.idATMAverbacaoDeclaracao AS ATMInfComplementar_idATMAverbacaoDeclaracao, 
+        ///             T.codigo AS ATMInfComplementar_codigo, 
+        ///             T.descricao AS ATMInfComplementar_descricao, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.ATMInfComplementar AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView689()
+        {
+            // Same positional mapping as the other views; adding a property to ATMInfComplementar
+            // in the model requires regenerating this string or loading fails with a view
+            // mismatch.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ATMInfComplementar", @"
+    SELECT VALUE -- Constructing ATMInfComplementar
+        [ZalroLixModel.ATMInfComplementar](T1.ATMInfComplementar_id, T1.ATMInfComplementar_idATMAverbacaoDeclaracao, T1.ATMInfComplementar_codigo, T1.ATMInfComplementar_descricao)
+    FROM (
+        SELECT 
+            T.id AS ATMInfComplementar_id, 
+            T.idATMAverbacaoDeclaracao AS ATMInfComplementar_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMInfComplementar_codigo, 
+            T.descricao AS ATMInfComplementar_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMInfComplementar AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 690 is:
+        ///     
+        ///     SELECT VALUE -- Constructing EmailConta
+        ///         [ZalroLixModel.EmailConta](T1.EmailConta_id, T1.EmailConta_idFilial, T1.EmailConta_servidor, T1.EmailConta_porta, T1.EmailConta_utilizaSSL, T1.EmailConta_usuario, T1.EmailConta_senha, T1.EmailConta_idnBaixada, T1.EmailConta_clientId, T1.EmailConta_clientSecret, T1.EmailConta_tokenAcess, T1.EmailConta_tokenRefresh, T1.EmailConta_expiresInSeconds, T1.EmailConta_expiresTokenDateTime, T1.EmailConta_geracaoDateTime)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS EmailConta_id, 
+        ///             T.idFilial AS EmailConta_idFilial, 
+        ///             T.servidor AS EmailConta_servidor, 
+        ///             T.porta AS EmailConta_porta, 
+        ///             T.utilizaSSL AS EmailConta_utilizaSSL, 
+        ///             T.usuario AS EmailConta_usuario, 
+        ///             T.senha AS EmailConta_senha, 
+        ///             T.idnBaixada AS EmailConta_idnBaixada, 
+        ///             T.clientId AS EmailConta_clientId, 
+        ///             T.clientSecret AS EmailConta_clientSecret, 
+        ///             T.tokenAcess AS EmailConta_tokenAcess, 
+        ///             T.tokenRefresh AS EmailConta_tokenRefresh, 
+        ///             T.expiresInSeconds AS EmailConta_expiresInSeconds, 
+        ///             T.expiresTokenDateTime AS EmailConta_expiresTokenDateTime, 
+        ///             T.geracaoDateTime AS EmailConta_geracaoDateTime, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.EmailConta AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView690()
+        {
+            // Every column of EmailConta, including the stored credential and token columns, is
+            // materialized into the entity by this view; removing one here without removing it
+            // from the model breaks view validation.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EmailConta", @"
+    SELECT VALUE -- Constructing EmailConta
+        [ZalroLixModel.EmailConta](T1.EmailConta_id, T1.EmailConta_idFilial, T1.EmailConta_servidor, T1.EmailConta_porta, T1.EmailConta_utilizaSSL, T1.EmailConta_usuario, T1.EmailConta_senha, T1.EmailConta_idnBaixada, T1.EmailConta_clientId, T1.EmailConta_clientSecret, T1.EmailConta_tokenAcess, T1.EmailConta_tokenRefresh, T1.EmailConta_expiresInSeconds, T1.EmailConta_expiresTokenDateTime, T1.EmailConta_geracaoDateTime)
+    FROM (
+        SELECT 
+            T.id AS EmailConta_id, 
+            T.idFilial AS EmailConta_idFilial, 
+            T.servidor AS EmailConta_servidor, 
+            T.porta AS EmailConta_porta, 
+            T.utilizaSSL AS EmailConta_utilizaSSL, 
+            T.usuario AS EmailConta_usuario, 
+            T.senha AS EmailConta_senha, 
+            T.idnBaixada AS EmailConta_idnBaixada, 
+            T.clientId AS EmailConta_clientId, 
+            T.clientSecret AS EmailConta_clientSecret, 
+            T.tokenAcess AS EmailConta_tokenAcess, 
+            T.tokenRefresh AS EmailConta_tokenRefresh, 
+            T.expiresInSeconds AS EmailConta_expiresInSeconds, 
+            T.expiresTokenDateTime AS EmailConta_expiresTokenDateTime, 
+            T.geracaoDateTime AS EmailConta_geracaoDateTime, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailConta AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 691 is:
+        ///     
+        ///     SELECT VALUE -- Constructing EmailMensagem
+        ///         [ZalroLixModel.EmailMensagem](T1.EmailMensagem_id, T1.EmailMensagem_idEmailConta, T1.EmailMensagem_uniqueId, T1.EmailMensagem_enderecoEnvio, T1.EmailMensagem_assunto, T1.EmailMensagem_texto, T1.EmailMensagem_data)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS EmailMensagem_id, 
+        ///             T.idEmailConta AS EmailMensagem_idEmailConta, 
+        ///             T.uniqueId AS EmailMensagem_uniqueId, 
+        ///             T.enderecoEnvio AS EmailMensagem_enderecoEnvio, 
+        ///             T.assunto AS EmailMensagem_assunto, 
+        ///             T.texto AS EmailMensagem_texto, 
+        ///             T.data AS EmailMensagem_data, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.EmailMensagem AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView691()
+        {
+            // Projects EmailMensagem one-to-one from the store table; the seven constructor
+            // arguments are positional.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EmailMensagem", @"
+    SELECT VALUE -- Constructing EmailMensagem
+        [ZalroLixModel.EmailMensagem](T1.EmailMensagem_id, T1.EmailMensagem_idEmailConta, T1.EmailMensagem_uniqueId, T1.EmailMensagem_enderecoEnvio, T1.EmailMensagem_assunto, T1.EmailMensagem_texto, T1.EmailMensagem_data)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagem_id, 
+            T.idEmailConta AS EmailMensagem_idEmailConta, 
+            T.uniqueId AS EmailMensagem_uniqueId, 
+            T.enderecoEnvio AS EmailMensagem_enderecoEnvio, 
+            T.assunto AS EmailMensagem_assunto, 
+            T.texto AS EmailMensagem_texto, 
+            T.data AS EmailMensagem_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagem AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 692 is:
+        ///     
+        ///     SELECT VALUE -- Constructing EmailMensagemAnexo
+        ///         [ZalroLixModel.EmailMensagemAnexo](T1.EmailMensagemAnexo_id, T1.EmailMensagemAnexo_idEmailMensagem, T1.EmailMensagemAnexo_arquivoAnexo)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS EmailMensagemAnexo_id, 
+        ///             T.idEmailMensagem AS EmailMensagemAnexo_idEmailMensagem, 
+        ///             T.arquivoAnexo AS EmailMensagemAnexo_arquivoAnexo, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.EmailMensagemAnexo AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView692()
+        {
+            // The key string ties this query to the EmailMensagemAnexo set; it has to agree with
+            // the set name declared in the entity container.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EmailMensagemAnexo", @"
+    SELECT VALUE -- Constructing EmailMensagemAnexo
+        [ZalroLixModel.EmailMensagemAnexo](T1.EmailMensagemAnexo_id, T1.EmailMensagemAnexo_idEmailMensagem, T1.EmailMensagemAnexo_arquivoAnexo)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagemAnexo_id, 
+            T.idEmailMensagem AS EmailMensagemAnexo_idEmailMensagem, 
+            T.arquivoAnexo AS EmailMensagemAnexo_arquivoAnexo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagemAnexo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 693 is:
+        ///     
+        ///     SELECT VALUE -- Constructing NFRastreabilidade
+        ///         [ZalroLixModel.NFRastreabilidade](T1.NFRastreabilidade_id, T1.NFRastreabilidade_idNFProduto, T1.NFRastreabilidade_nLote, T1.NFRastreabilidade_qLote, T1.NFRastreabilidade_dFab, T1.NFRastreabilidade_dVal, T1.NFRastreabilidade_cAgreg)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS NFRastreabilidade_id, 
+        ///             T.idNFProduto AS NFRastreabilidade_idNFProduto, 
+        ///             T.nLote AS NFRastreabilidade_nLote, 
+        ///             T.qLote AS NFRastreabilidade_qLote, 
+        ///             T.dFab AS NFRastreabilidade_dFab, 
+        ///             T.dVal AS NFRastreabilidade_dVal, 
+        ///             T.cAgreg AS NFRastreabilidade_cAgreg, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.NFRastreabilidade AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView693()
+        {
+            // NFRastreabilidade is read unfiltered; the seven aliased columns feed the constructor
+            // in the order the model declares them.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFRastreabilidade", @"
+    SELECT VALUE -- Constructing NFRastreabilidade
+        [ZalroLixModel.NFRastreabilidade](T1.NFRastreabilidade_id, T1.NFRastreabilidade_idNFProduto, T1.NFRastreabilidade_nLote, T1.NFRastreabilidade_qLote, T1.NFRastreabilidade_dFab, T1.NFRastreabilidade_dVal, T1.NFRastreabilidade_cAgreg)
+    FROM (
+        SELECT 
+            T.id AS NFRastreabilidade_id, 
+            T.idNFProduto AS NFRastreabilidade_idNFProduto, 
+            T.nLote AS NFRastreabilidade_nLote, 
+            T.qLote AS NFRastreabilidade_qLote, 
+            T.dFab AS NFRastreabilidade_dFab, 
+            T.dVal AS NFRastreabilidade_dVal, 
+            T.cAgreg AS NFRastreabilidade_cAgreg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFRastreabilidade AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 694 is:
+        ///     
+        ///     SELECT VALUE -- Constructing SpedIcmsCredito
+        ///         [ZalroLixModel.SpedIcmsCredito](T1.SpedIcmsCredito_id, T1.SpedIcmsCredito_idFilial, T1.SpedIcmsCredito_mesReferencia, T1.SpedIcmsCredito_valorSaldoCredorTransportar)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS SpedIcmsCredito_id, 
+        ///             T.idFilial AS SpedIcmsCredito_idFilial, 
+        ///             T.mesReferencia AS SpedIcmsCredito_mesReferencia, 
+        ///             T.valorSaldoCredorTransportar AS SpedIcmsCredito_valorSaldoCredorTransportar, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.SpedIcmsCredito AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView694()
+        {
+            // Four columns map positionally onto SpedIcmsCredito; each row of the table yields one
+            // entity with no filter applied.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.SpedIcmsCredito", @"
+    SELECT VALUE -- Constructing SpedIcmsCredito
+        [ZalroLixModel.SpedIcmsCredito](T1.SpedIcmsCredito_id, T1.SpedIcmsCredito_idFilial, T1.SpedIcmsCredito_mesReferencia, T1.SpedIcmsCredito_valorSaldoCredorTransportar)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsCredito_id, 
+            T.idFilial AS SpedIcmsCredito_idFilial, 
+            T.mesReferencia AS SpedIcmsCredito_mesReferencia, 
+            T.valorSaldoCredorTransportar AS SpedIcmsCredito_valorSaldoCredorTransportar, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedIcmsCredito AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 695 is:
+        ///     
+        ///     SELECT VALUE -- Constructing cteMultimodalReferenciado
+        ///         [ZalroLixModel.cteMultimodalReferenciado](T1.cteMultimodalReferenciado_id, T1.cteMultimodalReferenciado_idNotaFiscal, T1.cteMultimodalReferenciado_chave)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS cteMultimodalReferenciado_id, 
+        ///             T.idNotaFiscal AS cteMultimodalReferenciado_idNotaFiscal, 
+        ///             T.chave AS cteMultimodalReferenciado_chave, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.cteMultimodalReferenciado AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView695()
+        {
+            // The entity name here starts in lower case, and the key and constructor use it
+            // exactly as written; entity names are matched as given, so the casing must stay as
+            // declared in the model.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.cteMultimodalReferenciado", @"
+    SELECT VALUE -- Constructing cteMultimodalReferenciado
+        [ZalroLixModel.cteMultimodalReferenciado](T1.cteMultimodalReferenciado_id, T1.cteMultimodalReferenciado_idNotaFiscal, T1.cteMultimodalReferenciado_chave)
+    FROM (
+        SELECT 
+            T.id AS cteMultimodalReferenciado_id, 
+            T.idNotaFiscal AS cteMultimodalReferenciado_idNotaFiscal, 
+            T.chave AS cteMultimodalReferenciado_chave, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMultimodalReferenciado AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 696 is:
+        ///     
+        ///     SELECT VALUE -- Constructing MenuLateralGrupos
+        ///         [ZalroLixModel.MenuLateralGrupos](T1.MenuLateralGrupos_id, T1.MenuLateralGrupos_descricaoGrupo, T1.MenuLateralGrupos_ordem, T1.MenuLateralGrupos_telaOrigem)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS MenuLateralGrupos_id, 
+        ///             T.descricaoGrupo AS MenuLateralGrupos_descricaoGrupo, 
+        ///             T.ordem AS MenuLateralGrupos_ordem, 
+        ///             T.telaOrigem AS MenuLateralGrupos_telaOrigem, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.MenuLateralGrupos AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView696()
+        {
+            // MenuLateralGrupos is read without ordering; any use of the ordem column for sorting
+            // happens in queries over this view, not here.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.MenuLateralGrupos", @"
+    SELECT VALUE -- Constructing MenuLateralGrupos
+        [ZalroLixModel.MenuLateralGrupos](T1.MenuLateralGrupos_id, T1.MenuLateralGrupos_descricaoGrupo, T1.MenuLateralGrupos_ordem, T1.MenuLateralGrupos_telaOrigem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralGrupos_id, 
+            T.descricaoGrupo AS MenuLateralGrupos_descricaoGrupo, 
+            T.ordem AS MenuLateralGrupos_ordem, 
+            T.telaOrigem AS MenuLateralGrupos_telaOrigem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralGrupos AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 697 is:
+        ///     
+        ///     SELECT VALUE -- Constructing MenuLateralItens
+        ///         [ZalroLixModel.MenuLateralItens](T1.MenuLateralItens_id, T1.MenuLateralItens_idMenu, T1.MenuLateralItens_descricao, T1.MenuLateralItens_idTela, T1.MenuLateralItens_idMenuLateralGrupo, T1.MenuLateralItens_imagem, T1.MenuLateralItens_ordem)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.id AS MenuLateralItens_id, 
+        ///             T.idMenu AS MenuLateralItens_idMenu, 
+        ///             T.descricao AS MenuLateralItens_descricao, 
+        ///             T.idTela AS MenuLateralItens_idTela, 
+        ///             T.idMenuLateralGrupo AS MenuLateralItens_idMenuLateralGrupo, 
+        ///             T.imagem AS MenuLateralItens_imagem, 
+        ///             T.ordem AS MenuLateralItens_ordem, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.MenuLateralItens AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView697()
+        {
+            // Seven columns map positionally onto MenuLateralItens; the view imposes no order and
+            // no filter on the rows it returns.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.MenuLateralItens", @"
+    SELECT VALUE -- Constructing MenuLateralItens
+        [ZalroLixModel.MenuLateralItens](T1.MenuLateralItens_id, T1.MenuLateralItens_idMenu, T1.MenuLateralItens_descricao, T1.MenuLateralItens_idTela, T1.MenuLateralItens_idMenuLateralGrupo, T1.MenuLateralItens_imagem, T1.MenuLateralItens_ordem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralItens_id, 
+            T.idMenu AS MenuLateralItens_idMenu, 
+            T.descricao AS MenuLateralItens_descricao, 
+            T.idTela AS MenuLateralItens_idTela, 
+            T.idMenuLateralGrupo AS MenuLateralItens_idMenuLateralGrupo, 
+            T.imagem AS MenuLateralItens_imagem, 
+            T.ordem AS MenuLateralItens_ordem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralItens AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Retrieves a mapping closure resource at the given index.
+        /// </summary>
+        /// <remarks>
+        /// Mapping closure resource string 698 is:
+        ///     
+        ///     SELECT VALUE -- Constructing NFRetirada
+        ///         [ZalroLixModel.NFRetirada](T1.NFRetirada_idNotaFiscal, T1.NFRetirada_cpfCnpj, T1.NFRetirada_razaoSocial, T1.NFRetirada_logradouro, T1.NFRetirada_numero, T1.NFRetirada_complemento, T1.NFRetirada_bairro, T1.NFRetirada_idCidade, T1.NFRetirada_cep, T1.NFRetirada_fone, T1.NFRetirada_email, T1.NFRetirada_inscricaoEstadual)
+        ///     FROM (
+        ///         SELECT 
+        ///             T.idNotaFiscal AS NFRetirada_idNotaFiscal, 
+        ///             T.cpfCnpj AS NFRetirada_cpfCnpj, 
+        ///             T.razaoSocial AS NFRetirada_razaoSocial, 
+        ///             T.logradouro AS NFRetirada_logradouro, 
+        ///             T.numero AS NFRetirada_numero, 
+        ///             T.complemento AS NFRetirada_complemento, 
+        ///             T.bairro AS NFRetirada_bairro, 
+        ///             T.idCidade AS NFRetirada_idCidade, 
+        ///             T.cep AS NFRetirada_cep, 
+        ///             T.fone AS NFRetirada_fone, 
+        ///             T.email AS NFRetirada_email, 
+        ///             T.inscricaoEstadual AS NFRetirada_inscricaoEstadual, 
+        ///             True AS _from0
+        ///         FROM ZalroLixModelStoreContainer.NFRetirada AS T
+        ///     ) AS T1
+        /// </remarks>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView698()
+        {
+            // NFRetirada is built without an id column and starts with idNotaFiscal; the
+            // positional constructor arguments here must follow the same order as the entity's
+            // properties in the model, so adding a column means editing both the inner SELECT and
+            // this argument list together.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFRetirada", @"
+    SELECT VALUE -- Constructing NFRetirada
+        [ZalroLixModel.NFRetirada](T1.NFRetirada_idNotaFiscal, T1.NFRetirada_cpfCnpj, T1.NFRetirada_razaoSocial, T1.NFRetirada_logradouro, T1.NFRetirada_numero, T1.NFRetirada_complemento, T1.NFRetirada_bairro, T1.NFRetirada_idCidade, T1.NFRetirada_cep, T1.NFRetirada_fone, T1.NFRetirada_email, T1.NFRetirada_inscricaoEstadual)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFRetirada_idNotaFiscal, 
+            T.cpfCnpj AS NFRetirada_cpfCnpj, 
+            T.razaoSocial AS NFRetirada_razaoSocial, 
+            T.logradouro AS NFRetirada_logradouro, 
+            T.numero AS NFRetirada_numero, 
+            T.complemento AS NFRetirada_complemento, 
+            T.bairro AS NFRetirada_bairro, 
+            T.idCidade AS NFRetirada_idCidade, 
+            T.cep AS NFRetirada_cep, 
+            T.fone AS NFRetirada_fone, 
+            T.email AS NFRetirada_email, 
+            T.inscricaoEstadual AS NFRetirada_inscricaoEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFRetirada AS T
+    ) AS T1");
+        }
+    }
+}

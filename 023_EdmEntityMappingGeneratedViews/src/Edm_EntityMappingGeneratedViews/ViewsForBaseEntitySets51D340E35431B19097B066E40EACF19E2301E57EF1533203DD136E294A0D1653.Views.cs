@@ -1,0 +1,551 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System;
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Entity.Core.Objects;
+    using System.Linq;
+    
+    public sealed partial class ViewsForBaseEntitySets51D340E35431B19097B066E40EACF19E2301E57EF1533203DD136E294A0D1653 : System.Data.Mapping.EntityViewContainer
+		{
+	        /// <summary>
+	        /// Each GetViewNNN method returns one pre-built query view, paired with the entity set
+	        /// name it serves. The key names the set as it appears in the conceptual container,
+	        /// ZalroLixEntities, and the value is the Entity SQL that shapes rows of the
+	        /// matching store set into that entity type. The number in the method name orders the
+	        /// views inside the container. Renumbering or skipping one makes the container's lookup
+	        /// by index disagree with what the methods hold.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView613()
+            {
+			    // The arguments of the type constructor are positional. They must follow the
+			    // property order of FaturaSaqueComposicao in the conceptual model, not the column
+			    // order in the store, or values land in the wrong properties, or the view fails to
+			    // compile when a type does not match.
+			    return new System.Collections.Generic.KeyValuePair<string, string>(@"ZalroLixEntities.FaturaSaqueComposicao", @"
+    SELECT VALUE -- Constructing FaturaSaqueComposicao
+        [ZalroLixModel.FaturaSaqueComposicao](T1.FaturaSaqueComposicao_id, T1.FaturaSaqueComposicao_idSaque, T1.FaturaSaqueComposicao_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaSaqueComposicao_id, 
+            T.idSaque AS FaturaSaqueComposicao_idSaque, 
+            T.idCheque AS FaturaSaqueComposicao_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaSaqueComposicao AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps every column of the store table straight onto the entity, with no
+	        /// filter or join. Every stored row becomes exactly one BancoTransferencia, including
+	        /// rows whose optional links such as idReceita or idFaturaDespesa are null.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView614()
+            {
+			    // Each inner alias is named Entity_property so the outer constructor can refer to
+			    // it without ambiguity. Renaming a property in the model means changing both the
+			    // alias and its use in the constructor list.
+			    return new System.Collections.Generic.KeyValuePair<string, string>(@"ZalroLixEntities.BancoTransferencia", @"
+    SELECT VALUE -- Constructing BancoTransferencia
+        [ZalroLixModel.BancoTransferencia](T1.BancoTransferencia_id, T1.BancoTransferencia_data, T1.BancoTransferencia_valor, T1.BancoTransferencia_idContaOrigem, T1.BancoTransferencia_idContaDestino, T1.BancoTransferencia_historico, T1.BancoTransferencia_idReceita, T1.BancoTransferencia_idDespesa, T1.BancoTransferencia_idFaturaReceita, T1.BancoTransferencia_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS BancoTransferencia_id, 
+            T.data AS BancoTransferencia_data, 
+            T.valor AS BancoTransferencia_valor, 
+            T.idContaOrigem AS BancoTransferencia_idContaOrigem, 
+            T.idContaDestino AS BancoTransferencia_idContaDestino, 
+            T.historico AS BancoTransferencia_historico, 
+            T.idReceita AS BancoTransferencia_idReceita, 
+            T.idDespesa AS BancoTransferencia_idDespesa, 
+            T.idFaturaReceita AS BancoTransferencia_idFaturaReceita, 
+            T.idFaturaDespesa AS BancoTransferencia_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.BancoTransferencia AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This is a straight one-to-one projection of the CartaoLote table. Its fifteen
+	        /// columns must stay in the same count and order as the entity's properties.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView615()
+            {
+			    // If a column is added to the table and to the entity, it has to appear both in
+			    // the inner SELECT and at the right position in the constructor. Adding it to only
+			    // one of them breaks the view when the mapping is loaded.
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CartaoLote", @"
+    SELECT VALUE -- Constructing CartaoLote
+        [ZalroLixModel.CartaoLote](T1.CartaoLote_id, T1.CartaoLote_idAdministradora, T1.CartaoLote_idCartaoProduto, T1.CartaoLote_idFilial, T1.CartaoLote_lote, T1.CartaoLote_valorBruto, T1.CartaoLote_valorTaxa, T1.CartaoLote_valorLiquido, T1.CartaoLote_dataLote, T1.CartaoLote_dataVencimento, T1.CartaoLote_idFaturaReceita, T1.CartaoLote_idFaturaDespesa, T1.CartaoLote_idFaturaAntecipacao, T1.CartaoLote_percentualTaxaAntecipacao, T1.CartaoLote_historico)
+    FROM (
+        SELECT 
+            T.id AS CartaoLote_id, 
+            T.idAdministradora AS CartaoLote_idAdministradora, 
+            T.idCartaoProduto AS CartaoLote_idCartaoProduto, 
+            T.idFilial AS CartaoLote_idFilial, 
+            T.lote AS CartaoLote_lote, 
+            T.valorBruto AS CartaoLote_valorBruto, 
+            T.valorTaxa AS CartaoLote_valorTaxa, 
+            T.valorLiquido AS CartaoLote_valorLiquido, 
+            T.dataLote AS CartaoLote_dataLote, 
+            T.dataVencimento AS CartaoLote_dataVencimento, 
+            T.idFaturaReceita AS CartaoLote_idFaturaReceita, 
+            T.idFaturaDespesa AS CartaoLote_idFaturaDespesa, 
+            T.idFaturaAntecipacao AS CartaoLote_idFaturaAntecipacao, 
+            T.percentualTaxaAntecipacao AS CartaoLote_percentualTaxaAntecipacao, 
+            T.historico AS CartaoLote_historico, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoLote AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps CartaoAdministradora one-to-one from its table. Flag columns such as
+	        /// idnUtilizaTEF and idnInativo are passed through unchanged, and no rows are filtered
+	        /// out here, inactive ones included.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView616()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CartaoAdministradora", @"
+    SELECT VALUE -- Constructing CartaoAdministradora
+        [ZalroLixModel.CartaoAdministradora](T1.CartaoAdministradora_id, T1.CartaoAdministradora_descricao, T1.CartaoAdministradora_idContaDeposito, T1.CartaoAdministradora_idDespesaTaxa, T1.CartaoAdministradora_idReceitaTaxa, T1.CartaoAdministradora_cnpjCredenciadora, T1.CartaoAdministradora_codigoIndiceRedeTEF, T1.CartaoAdministradora_idnUtilizaTEF, T1.CartaoAdministradora_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS CartaoAdministradora_id, 
+            T.descricao AS CartaoAdministradora_descricao, 
+            T.idContaDeposito AS CartaoAdministradora_idContaDeposito, 
+            T.idDespesaTaxa AS CartaoAdministradora_idDespesaTaxa, 
+            T.idReceitaTaxa AS CartaoAdministradora_idReceitaTaxa, 
+            T.cnpjCredenciadora AS CartaoAdministradora_cnpjCredenciadora, 
+            T.codigoIndiceRedeTEF AS CartaoAdministradora_codigoIndiceRedeTEF, 
+            T.idnUtilizaTEF AS CartaoAdministradora_idnUtilizaTEF, 
+            T.idnInativo AS CartaoAdministradora_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CartaoAdministradora AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps Distrito one-to-one from its table. The idCidade value is carried as
+	        /// a plain scalar, with no join to the city set.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView617()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Distrito", @"
+    SELECT VALUE -- Constructing Distrito
+        [ZalroLixModel.Distrito](T1.Distrito_id, T1.Distrito_descricao, T1.Distrito_idCidade)
+    FROM (
+        SELECT 
+            T.id AS Distrito_id, 
+            T.descricao AS Distrito_descricao, 
+            T.idCidade AS Distrito_idCidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Distrito AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps ParametrosAdiantamento one-to-one from its table. Numeric fields such
+	        /// as percTaxaJurosMensal and limiteParcelas arrive exactly as stored, with no
+	        /// conversion or range check applied in the view.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView618()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ParametrosAdiantamento", @"
+    SELECT VALUE -- Constructing ParametrosAdiantamento
+        [ZalroLixModel.ParametrosAdiantamento](T1.ParametrosAdiantamento_id, T1.ParametrosAdiantamento_descricao, T1.ParametrosAdiantamento_idnTipo, T1.ParametrosAdiantamento_percTaxaJurosMensal, T1.ParametrosAdiantamento_limiteParcelas, T1.ParametrosAdiantamento_idReceita, T1.ParametrosAdiantamento_idDespesa)
+    FROM (
+        SELECT 
+            T.id AS ParametrosAdiantamento_id, 
+            T.descricao AS ParametrosAdiantamento_descricao, 
+            T.idnTipo AS ParametrosAdiantamento_idnTipo, 
+            T.percTaxaJurosMensal AS ParametrosAdiantamento_percTaxaJurosMensal, 
+            T.limiteParcelas AS ParametrosAdiantamento_limiteParcelas, 
+            T.idReceita AS ParametrosAdiantamento_idReceita, 
+            T.idDespesa AS ParametrosAdiantamento_idDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParametrosAdiantamento AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps BancoMovimento one-to-one from its table. At eighteen columns it is
+	        /// one of the wider views here, so its constructor list is the place where an ordering
+	        /// slip is most likely.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView619()
+            {
+			    // The links idCartaoLote, idChequeEmitido and idLinkPagamento are read as plain
+			    // values. The view does not check that the rows they point to exist.
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.BancoMovimento", @"
+    SELECT VALUE -- Constructing BancoMovimento
+        [ZalroLixModel.BancoMovimento](T1.BancoMovimento_id, T1.BancoMovimento_idCaixaMovimento, T1.BancoMovimento_data, T1.BancoMovimento_dataProvComp, T1.BancoMovimento_idConta, T1.BancoMovimento_historico, T1.BancoMovimento_valor, T1.BancoMovimento_tipoDC, T1.BancoMovimento_idnDeposito, T1.BancoMovimento_idnDepositoNaoIdentificado, T1.BancoMovimento_nomeArquivoRetorno, T1.BancoMovimento_numDocto, T1.BancoMovimento_portador, T1.BancoMovimento_dataConciliacao, T1.BancoMovimento_idnCheque, T1.BancoMovimento_idCartaoLote, T1.BancoMovimento_idChequeEmitido, T1.BancoMovimento_idLinkPagamento)
+    FROM (
+        SELECT 
+            T.id AS BancoMovimento_id, 
+            T.idCaixaMovimento AS BancoMovimento_idCaixaMovimento, 
+            T.data AS BancoMovimento_data, 
+            T.dataProvComp AS BancoMovimento_dataProvComp, 
+            T.idConta AS BancoMovimento_idConta, 
+            T.historico AS BancoMovimento_historico, 
+            T.valor AS BancoMovimento_valor, 
+            T.tipoDC AS BancoMovimento_tipoDC, 
+            T.idnDeposito AS BancoMovimento_idnDeposito, 
+            T.idnDepositoNaoIdentificado AS BancoMovimento_idnDepositoNaoIdentificado, 
+            T.nomeArquivoRetorno AS BancoMovimento_nomeArquivoRetorno, 
+            T.numDocto AS BancoMovimento_numDocto, 
+            T.portador AS BancoMovimento_portador, 
+            T.dataConciliacao AS BancoMovimento_dataConciliacao, 
+            T.idnCheque AS BancoMovimento_idnCheque, 
+            T.idCartaoLote AS BancoMovimento_idCartaoLote, 
+            T.idChequeEmitido AS BancoMovimento_idChequeEmitido, 
+            T.idLinkPagamento AS BancoMovimento_idLinkPagamento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.BancoMovimento AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps Contatos one-to-one from its table. dataUltimaAlteracao is read as
+	        /// stored, and nothing in this view updates it.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView620()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Contatos", @"
+    SELECT VALUE -- Constructing Contatos
+        [ZalroLixModel.Contatos](T1.Contatos_id, T1.Contatos_mensagem, T1.Contatos_data, T1.Contatos_idParceiro, T1.Contatos_idOperador, T1.Contatos_idnIncluidoApp, T1.Contatos_idVendedorApp, T1.Contatos_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS Contatos_id, 
+            T.mensagem AS Contatos_mensagem, 
+            T.data AS Contatos_data, 
+            T.idParceiro AS Contatos_idParceiro, 
+            T.idOperador AS Contatos_idOperador, 
+            T.idnIncluidoApp AS Contatos_idnIncluidoApp, 
+            T.idVendedorApp AS Contatos_idVendedorApp, 
+            T.dataUltimaAlteracao AS Contatos_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Contatos AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps ProdutoPedidoSite one-to-one from its table. Every row is returned no
+	        /// matter what its plataforma value is.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView621()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoPedidoSite", @"
+    SELECT VALUE -- Constructing ProdutoPedidoSite
+        [ZalroLixModel.ProdutoPedidoSite](T1.ProdutoPedidoSite_id, T1.ProdutoPedidoSite_idProduto, T1.ProdutoPedidoSite_idProdutoClassificacao, T1.ProdutoPedidoSite_idProdutoSite, T1.ProdutoPedidoSite_plataforma)
+    FROM (
+        SELECT 
+            T.id AS ProdutoPedidoSite_id, 
+            T.idProduto AS ProdutoPedidoSite_idProduto, 
+            T.idProdutoClassificacao AS ProdutoPedidoSite_idProdutoClassificacao, 
+            T.idProdutoSite AS ProdutoPedidoSite_idProdutoSite, 
+            T.plataforma AS ProdutoPedidoSite_plataforma, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoPedidoSite AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps Consignacao one-to-one from its table. valorTotal is read as stored
+	        /// rather than summed from ConsignacaoProduto rows.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView622()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Consignacao", @"
+    SELECT VALUE -- Constructing Consignacao
+        [ZalroLixModel.Consignacao](T1.Consignacao_id, T1.Consignacao_numeroConsignacao, T1.Consignacao_idEmitente, T1.Consignacao_idParceiro, T1.Consignacao_idParceiroVendedor, T1.Consignacao_data, T1.Consignacao_idCondicao, T1.Consignacao_idForma, T1.Consignacao_idOperacao, T1.Consignacao_tipoEntradaSaida, T1.Consignacao_idOperador, T1.Consignacao_observacao, T1.Consignacao_valorTotal, T1.Consignacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS Consignacao_id, 
+            T.numeroConsignacao AS Consignacao_numeroConsignacao, 
+            T.idEmitente AS Consignacao_idEmitente, 
+            T.idParceiro AS Consignacao_idParceiro, 
+            T.idParceiroVendedor AS Consignacao_idParceiroVendedor, 
+            T.data AS Consignacao_data, 
+            T.idCondicao AS Consignacao_idCondicao, 
+            T.idForma AS Consignacao_idForma, 
+            T.idOperacao AS Consignacao_idOperacao, 
+            T.tipoEntradaSaida AS Consignacao_tipoEntradaSaida, 
+            T.idOperador AS Consignacao_idOperador, 
+            T.observacao AS Consignacao_observacao, 
+            T.valorTotal AS Consignacao_valorTotal, 
+            T.dataUltimaAlteracao AS Consignacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Consignacao AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps ConsignacaoProduto one-to-one from its table. Quantity and value
+	        /// columns such as qcom, vprod and qtdFaturada pass through unchanged, with no derived
+	        /// value computed here.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView623()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ConsignacaoProduto", @"
+    SELECT VALUE -- Constructing ConsignacaoProduto
+        [ZalroLixModel.ConsignacaoProduto](T1.ConsignacaoProduto_id, T1.ConsignacaoProduto_idConsignacao, T1.ConsignacaoProduto_idProduto, T1.ConsignacaoProduto_idProdutoClassificacao, T1.ConsignacaoProduto_ucom, T1.ConsignacaoProduto_qcom, T1.ConsignacaoProduto_vuncom, T1.ConsignacaoProduto_vprod, T1.ConsignacaoProduto_sequenciaClassificacao, T1.ConsignacaoProduto_qtdFaturada)
+    FROM (
+        SELECT 
+            T.id AS ConsignacaoProduto_id, 
+            T.idConsignacao AS ConsignacaoProduto_idConsignacao, 
+            T.idProduto AS ConsignacaoProduto_idProduto, 
+            T.idProdutoClassificacao AS ConsignacaoProduto_idProdutoClassificacao, 
+            T.ucom AS ConsignacaoProduto_ucom, 
+            T.qcom AS ConsignacaoProduto_qcom, 
+            T.vuncom AS ConsignacaoProduto_vuncom, 
+            T.vprod AS ConsignacaoProduto_vprod, 
+            T.sequenciaClassificacao AS ConsignacaoProduto_sequenciaClassificacao, 
+            T.qtdFaturada AS ConsignacaoProduto_qtdFaturada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConsignacaoProduto AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps the link rows between a consignment item and an invoice item
+	        /// one-to-one. Each link row keeps its own id, so repeated pairs of the same two ids
+	        /// still come back as separate entities.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView624()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ConsignacaoProdutoFaturamento", @"
+    SELECT VALUE -- Constructing ConsignacaoProdutoFaturamento
+        [ZalroLixModel.ConsignacaoProdutoFaturamento](T1.ConsignacaoProdutoFaturamento_id, T1.ConsignacaoProdutoFaturamento_idConsignacaoProduto, T1.ConsignacaoProdutoFaturamento_idNFProduto)
+    FROM (
+        SELECT 
+            T.id AS ConsignacaoProdutoFaturamento_id, 
+            T.idConsignacaoProduto AS ConsignacaoProdutoFaturamento_idConsignacaoProduto, 
+            T.idNFProduto AS ConsignacaoProdutoFaturamento_idNFProduto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ConsignacaoProdutoFaturamento AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps FaturaTrocaNumerario one-to-one from its table, with no filter on the
+	        /// receita or despesa links.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView625()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.FaturaTrocaNumerario", @"
+    SELECT VALUE -- Constructing FaturaTrocaNumerario
+        [ZalroLixModel.FaturaTrocaNumerario](T1.FaturaTrocaNumerario_id, T1.FaturaTrocaNumerario_idReceita, T1.FaturaTrocaNumerario_idDespesa, T1.FaturaTrocaNumerario_dataTroca, T1.FaturaTrocaNumerario_valor, T1.FaturaTrocaNumerario_historico, T1.FaturaTrocaNumerario_idFaturaReceita, T1.FaturaTrocaNumerario_idFaturaDespesa)
+    FROM (
+        SELECT 
+            T.id AS FaturaTrocaNumerario_id, 
+            T.idReceita AS FaturaTrocaNumerario_idReceita, 
+            T.idDespesa AS FaturaTrocaNumerario_idDespesa, 
+            T.dataTroca AS FaturaTrocaNumerario_dataTroca, 
+            T.valor AS FaturaTrocaNumerario_valor, 
+            T.historico AS FaturaTrocaNumerario_historico, 
+            T.idFaturaReceita AS FaturaTrocaNumerario_idFaturaReceita, 
+            T.idFaturaDespesa AS FaturaTrocaNumerario_idFaturaDespesa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTrocaNumerario AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps FaturaTrocaNumerarioComposicao one-to-one from its table. Each row
+	        /// pairs an exchange with a cheque through their ids only.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView626()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.FaturaTrocaNumerarioComposicao", @"
+    SELECT VALUE -- Constructing FaturaTrocaNumerarioComposicao
+        [ZalroLixModel.FaturaTrocaNumerarioComposicao](T1.FaturaTrocaNumerarioComposicao_id, T1.FaturaTrocaNumerarioComposicao_idTrocaNumerario, T1.FaturaTrocaNumerarioComposicao_idCheque)
+    FROM (
+        SELECT 
+            T.id AS FaturaTrocaNumerarioComposicao_id, 
+            T.idTrocaNumerario AS FaturaTrocaNumerarioComposicao_idTrocaNumerario, 
+            T.idCheque AS FaturaTrocaNumerarioComposicao_idCheque, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaTrocaNumerarioComposicao AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This is the smallest view in the file, with two columns. The same pattern applies:
+	        /// the id and descricao must match the entity's property order.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView627()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.AnimalEspecie", @"
+    SELECT VALUE -- Constructing AnimalEspecie
+        [ZalroLixModel.AnimalEspecie](T1.AnimalEspecie_id, T1.AnimalEspecie_descricao)
+    FROM (
+        SELECT 
+            T.id AS AnimalEspecie_id, 
+            T.descricao AS AnimalEspecie_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalEspecie AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps AnimalRaca one-to-one from its table. idEspecie is a plain scalar
+	        /// here, with no join to AnimalEspecie.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView628()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.AnimalRaca", @"
+    SELECT VALUE -- Constructing AnimalRaca
+        [ZalroLixModel.AnimalRaca](T1.AnimalRaca_id, T1.AnimalRaca_descricao, T1.AnimalRaca_idEspecie)
+    FROM (
+        SELECT 
+            T.id AS AnimalRaca_id, 
+            T.descricao AS AnimalRaca_descricao, 
+            T.idEspecie AS AnimalRaca_idEspecie, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalRaca AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps OrdemServicoPetShop one-to-one from its table. peso is passed through
+	        /// as stored.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView629()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoPetShop", @"
+    SELECT VALUE -- Constructing OrdemServicoPetShop
+        [ZalroLixModel.OrdemServicoPetShop](T1.OrdemServicoPetShop_id, T1.OrdemServicoPetShop_idOrdemServico, T1.OrdemServicoPetShop_idAnimal, T1.OrdemServicoPetShop_peso, T1.OrdemServicoPetShop_observacoes)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoPetShop_id, 
+            T.idOrdemServico AS OrdemServicoPetShop_idOrdemServico, 
+            T.idAnimal AS OrdemServicoPetShop_idAnimal, 
+            T.peso AS OrdemServicoPetShop_peso, 
+            T.observacoes AS OrdemServicoPetShop_observacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoPetShop AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps AnimalVacinas one-to-one from its table. Rows with or without product
+	        /// links are all returned.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView630()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.AnimalVacinas", @"
+    SELECT VALUE -- Constructing AnimalVacinas
+        [ZalroLixModel.AnimalVacinas](T1.AnimalVacinas_id, T1.AnimalVacinas_idAnimal, T1.AnimalVacinas_vacina, T1.AnimalVacinas_data, T1.AnimalVacinas_idProduto, T1.AnimalVacinas_idOrdemServicoProduto)
+    FROM (
+        SELECT 
+            T.id AS AnimalVacinas_id, 
+            T.idAnimal AS AnimalVacinas_idAnimal, 
+            T.vacina AS AnimalVacinas_vacina, 
+            T.data AS AnimalVacinas_data, 
+            T.idProduto AS AnimalVacinas_idProduto, 
+            T.idOrdemServicoProduto AS AnimalVacinas_idOrdemServicoProduto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AnimalVacinas AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps CFOPGrupoFiscal one-to-one from its table. cfopFornecedor is read as
+	        /// stored, and any lookup by it happens outside this view.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView631()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CFOPGrupoFiscal", @"
+    SELECT VALUE -- Constructing CFOPGrupoFiscal
+        [ZalroLixModel.CFOPGrupoFiscal](T1.CFOPGrupoFiscal_id, T1.CFOPGrupoFiscal_cfopFornecedor, T1.CFOPGrupoFiscal_idGrupoFiscal)
+    FROM (
+        SELECT 
+            T.id AS CFOPGrupoFiscal_id, 
+            T.cfopFornecedor AS CFOPGrupoFiscal_cfopFornecedor, 
+            T.idGrupoFiscal AS CFOPGrupoFiscal_idGrupoFiscal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CFOPGrupoFiscal AS T
+    ) AS T1");
+	        }
+	        /// <summary>
+	        /// This view maps AutorizadosDownloadXML one-to-one from its table. cpfCnpjAutorizado
+	        /// passes through without any formatting.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView632()
+            {
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.AutorizadosDownloadXML", @"
+    SELECT VALUE -- Constructing AutorizadosDownloadXML
+        [ZalroLixModel.AutorizadosDownloadXML](T1.AutorizadosDownloadXML_id, T1.AutorizadosDownloadXML_idEmitente, T1.AutorizadosDownloadXML_cpfCnpjAutorizado)
+    FROM (
+        SELECT 
+            T.id AS AutorizadosDownloadXML_id, 
+            T.idEmitente AS AutorizadosDownloadXML_idEmitente, 
+            T.cpfCnpjAutorizado AS AutorizadosDownloadXML_cpfCnpjAutorizado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AutorizadosDownloadXML AS T
+    ) AS T1");
+	        }
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView633()
+            {
+                 // The capacity is only the starting buffer size, so the builder still grows if
+                 // the view text below becomes longer. It does not need to match the text length
+                 // exactly, but keeping it close avoids reallocation while this largest view in
+                 // the file is assembled.
+                 System.Text.StringBuilder builder = new System.Text.StringBuilder(2548);
+			    // This view is built through a builder instead of a single literal like the
+			    // others. The text is the same kind of Entity SQL query, and the result is only
+			    // read once the whole query has been appended.
+			    builder.Append(@"
+    SELECT VALUE -- Constructing AgendaCompromissos
+        [ZalroLixModel.AgendaCompromissos](T1.AgendaCompromissos_id, T1.AgendaCompromissos_Type, T1.AgendaCompromissos_StartDate, T1.AgendaCompromissos_EndDate, T1.AgendaCompromissos_AllDay, T1.AgendaCompromissos_Subject, T1.AgendaCompromissos_Location, T1.AgendaCompromissos_Description, T1.AgendaCompromissos_Status, T1.AgendaCompromissos_Label, T1.AgendaCompromissos_ResourceID, T1.AgendaCompromissos_ResourceIDs, T1.AgendaCompromissos_ReminderInfo, T1.AgendaCompromissos_RecurrenceInfo, T1.AgendaCompromissos_CustomField1, T1.AgendaCompromissos_idPedido, T1.AgendaCompromissos_idParceiro, T1.AgendaCompromissos_idOperador, T1.AgendaCompromissos_idUsuarioApp, T1.AgendaCompromissos_dataUltimaAlteracao, T1.AgendaCompromissos_idNotaFiscal, T1.AgendaCompromissos_idAgendamentoReservaHorario, T1.AgendaCompromissos_idVeiculo, T1.AgendaCompromissos_idViagemTransporte)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissos_id, 
+            T.Type AS AgendaCompromissos_Type, 
+            T.StartDate AS AgendaCompromissos_StartDate, 
+            T.EndDate AS AgendaCompromissos_EndDate, 
+            T.AllDay AS AgendaCompromissos_AllDay, 
+            T.Subject AS AgendaCompromissos_Subject, 
+            T.Location AS AgendaCompromissos_Location, 
+            T.Description AS AgendaCompromissos_Description, 
+            T.Status AS AgendaCompromissos_Status, 
+            T.Label AS AgendaCompromissos_Label, 
+            T.ResourceID AS AgendaCompromissos_ResourceID, 
+            T.ResourceIDs AS AgendaCompromissos_ResourceIDs, 
+            T.ReminderInfo AS AgendaCompromissos_ReminderInfo, 
+            T.RecurrenceInfo AS AgendaCompromissos_RecurrenceInfo, 
+            T.CustomField1 AS AgendaCompromissos_CustomField1, 
+            T.idPedido AS AgendaCompromissos_idPedido, 
+            T.idParceiro AS AgendaCompromissos_idParceiro, 
+            T.idOperador AS AgendaCompromissos_idOperador, 
+            T.idUsuarioApp AS AgendaCompromissos_idUsuarioApp, 
+            T.dataUltimaAlteracao AS AgendaCompromissos_dataUltimaAlteracao, 
+            T.idNotaFiscal AS AgendaCompromissos_idNotaFiscal, 
+            T.idAgendamentoReservaHorario AS AgendaCompromissos_idAgendamentoReservaHorario, 
+            T.idVeiculo AS AgendaCompromissos_idVeiculo, 
+            T.idViagemTransporte AS AgendaCompromissos_idViagemTransporte, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaCompromissos AS T
+    ) AS T1");
+			    // The key is added after the text is built, so the returned pair has the same
+			    // shape as every other method here: the entity set name first, then the query. The
+			    // verbatim prefix on the key changes nothing, because the name contains no escape
+			    // characters.
+			    return new System.Collections.Generic.KeyValuePair<string, string>(@"ZalroLixEntities.AgendaCompromissos", builder.ToString());
+	        }
+	        /// <summary>
+	        /// This view maps AgendaCompromissosAnimal one-to-one from its table. The flag columns
+	        /// for each service are passed through unchanged and in their model order.
+	        /// </summary>
+	        private System.Collections.Generic.KeyValuePair<string, string> GetView634()
+            {
+			    // Thirteen arguments go to the constructor. Inserting a new service flag means
+			    // adding it at the matching position in both lists.
+			    return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.AgendaCompromissosAnimal", @"
+    SELECT VALUE -- Constructing AgendaCompromissosAnimal
+        [ZalroLixModel.AgendaCompromissosAnimal](T1.AgendaCompromissosAnimal_id, T1.AgendaCompromissosAnimal_idAgendaCompromissos, T1.AgendaCompromissosAnimal_idAnimal, T1.AgendaCompromissosAnimal_idnBanho, T1.AgendaCompromissosAnimal_idnTosaHigienica, T1.AgendaCompromissosAnimal_idnTosaCompleta, T1.AgendaCompromissosAnimal_idnTosaTesoura, T1.AgendaCompromissosAnimal_idnBanhoTerapeutico, T1.AgendaCompromissosAnimal_idnPet, T1.AgendaCompromissosAnimal_observacoes, T1.AgendaCompromissosAnimal_idnPerfume, T1.AgendaCompromissosAnimal_idnEnfeite, T1.AgendaCompromissosAnimal_idnEscovarDentes)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissosAnimal_id, 
+            T.idAgendaCompromissos AS AgendaCompromissosAnimal_idAgendaCompromissos, 
+            T.idAnimal AS AgendaCompromissosAnimal_idAnimal, 
+            T.idnBanho AS AgendaCompromissosAnimal_idnBanho, 
+            T.idnTosaHigienica AS AgendaCompromissosAnimal_idnTosaHigienica, 
+            T.idnTosaCompleta AS AgendaCompromissosAnimal_idnTosaCompleta, 
+            T.idnTosaTesoura AS AgendaCompromissosAnimal_idnTosaTesoura, 
+            T.idnBanhoTerapeutico AS AgendaCompromissosAnimal_idnBanhoTerapeutico, 
+            T.idnPet AS AgendaCompromissosAnimal_idnPet, 
+            T.observacoes AS AgendaCompromissosAnimal_observacoes, 
+            T.idnPerfume AS AgendaCompromissosAnimal_idnPerfume, 
+            T.idnEnfeite AS AgendaCompromissosAnimal_idnEnfeite, 
+            T.idnEscovarDentes AS AgendaCompromissosAnimal_idnEscovarDentes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaCompromissosAnimal AS T
+    ) AS T1");
+	        }
+	    }
+}

@@ -1,0 +1,82 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    #region Entity Views
+    public sealed partial class ViewsForBaseEntitySets60444F5043AB9B77CD48B7D1C7493895E5B2DDBAD3EF7D458DCBFAD246FB9496 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Each view is a key/value pair: the key names the store entity set in the storage
+        /// container, and the value is the Entity SQL that rebuilds that set's rows from the
+        /// conceptual entity set of the same name. The key must match the store container and set
+        /// names in the model exactly, or the framework cannot pair this view with its set.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView120()
+        {
+            // The outer constructor lists its arguments by position, so their order must follow
+            // the column order of the store type ZalroLixModel.Store.NFSeServicos. A column
+            // added to the table needs a matching alias in the inner SELECT and an argument in the
+            // same position here.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFSeServicos", "\r\n    SELECT VALUE -- Constructing NFSeServicos\r\n        [ZalroLixModel.Store.NFSeServicos](T1.NFSeServicos_id, T1.NFSeServicos_codigoItem, T1.NFSeServicos_descricao, T1.NFSeServicos_codigoItemMunicipio, T1.NFSeServicos_aliquotaServico, T1.NFSeServicos_tributaMunicipioPrestador, T1.NFSeServicos_codigoCNAE, T1.NFSeServicos_idUnidadeMedidaNFse, T1.NFSeServicos_idFilial, T1.NFSeServicos_codSituacaoTributaria, T1.NFSeServicos_idnBaixa, T1.NFSeServicos_descricaoPadraoNFSe)\r\n    FROM (\r\n        SELECT \r\n            T.id AS NFSeServicos_id, \r\n            T.codigoItem AS NFSeServicos_codigoItem, \r\n            T.descricao AS NFSeServicos_descricao, \r\n            T.codigoItemMunicipio AS NFSeServicos_codigoItemMunicipio, \r\n            T.aliquotaServico AS NFSeServicos_aliquotaServico, \r\n            T.tributaMunicipioPrestador AS NFSeServicos_tributaMunicipioPrestador, \r\n            T.codigoCNAE AS NFSeServicos_codigoCNAE, \r\n            T.idUnidadeMedidaNFse AS NFSeServicos_idUnidadeMedidaNFse, \r\n            T.idFilial AS NFSeServicos_idFilial, \r\n            T.codSituacaoTributaria AS NFSeServicos_codSituacaoTributaria, \r\n            T.idnBaixa AS NFSeServicos_idnBaixa, \r\n            T.descricaoPadraoNFSe AS NFSeServicos_descricaoPadraoNFSe, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NFSeServicos AS T\r\n    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView121()
+        {
+            // Each inner SELECT renames every property with the set name as a prefix (T.titulo
+            // becomes NFseGenericos_titulo), so the outer constructor refers to its inputs only
+            // through these aliases. Renaming a property in the model means changing both the
+            // alias and the constructor argument.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFseGenericos", "\r\n    SELECT VALUE -- Constructing NFseGenericos\r\n        [ZalroLixModel.Store.NFseGenericos](T1.NFseGenericos_id, T1.NFseGenericos_idNotaFiscal, T1.NFseGenericos_titulo, T1.NFseGenericos_descricao)\r\n    FROM (\r\n        SELECT \r\n            T.id AS NFseGenericos_id, \r\n            T.idNotaFiscal AS NFseGenericos_idNotaFiscal, \r\n            T.titulo AS NFseGenericos_titulo, \r\n            T.descricao AS NFseGenericos_descricao, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NFseGenericos AS T\r\n    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView122()
+        {
+            // This view carries the widest row in the group, 44 columns. A single missing or
+            // misplaced alias shifts every argument after it into the wrong store column, and the
+            // framework rejects views whose arguments do not line up with the store type.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFseItens", "\r\n    SELECT VALUE -- Constructing NFseItens\r\n        [ZalroLixModel.Store.NFseItens](T1.NFseItens_id, T1.NFseItens_idNotaFiscal, T1.NFseItens_idServico, T1.NFseItens_tributaMunicipioPrestador, T1.NFseItens_codCidadeServicoPrestado, T1.NFseItens_codUnidade, T1.NFseItens_quantidadeUnidade, T1.NFseItens_valorUnitario, T1.NFseItens_codigoItemListaServico, T1.NFseItens_descricao, T1.NFseItens_aliquotaItemListaServico, T1.NFseItens_codSituacaoTributaria, T1.NFseItens_valorTributavel, T1.NFseItens_valorDeducao, T1.NFseItens_valorISSRF, T1.NFseItens_descricaoServico, T1.NFseItens_valorDescontoCondicionado, T1.NFseItens_valorDescontoIncondicionado, T1.NFseItens_valorBaseCalculo, T1.NFseItens_codigoItemMunicipio, T1.NFseItens_codigoCNAE, T1.NFseItens_pisCst, T1.NFseItens_pisValorBaseCalc, T1.NFseItens_pisAliq, T1.NFseItens_pisValor, T1.NFseItens_cofinsCst, T1.NFseItens_cofinsValorBaseCalc, T1.NFseItens_cofinsAliq, T1.NFseItens_cofinsValor, T1.NFseItens_irAliq, T1.NFseItens_irValor, T1.NFseItens_inssAliq, T1.NFseItens_inssValor, T1.NFseItens_csllAliq, T1.NFseItens_csllValor, T1.NFseItens_idOrdemServico, T1.NFseItens_idOrdemServicoServico, T1.NFseItens_justificativaDeducao, T1.NFseItens_tipoBenefMunicipal, T1.NFseItens_idBenefMunicipal, T1.NFseItens_valorRedBCBenefMunicipal, T1.NFseItens_percRedBCBenefMunicipal, T1.NFseItens_percRedBCInss, T1.NFseItens_valorISSQN)\r\n    FROM (\r\n        SELECT \r\n            T.id AS NFseItens_id, \r\n            T.idNotaFiscal AS NFseItens_idNotaFiscal, \r\n            T.idServico AS NFseItens_idServico, \r\n            T.tributaMunicipioPrestador AS NFseItens_tributaMunicipioPrestador, \r\n            T.codCidadeServicoPrestado AS NFseItens_codCidadeServicoPrestado, \r\n            T.codUnidade AS NFseItens_codUnidade, \r\n            T.quantidadeUnidade AS NFseItens_quantidadeUnidade, \r\n            T.valorUnitario AS NFseItens_valorUnitario, \r\n            T.codigoItemListaServico AS NFseItens_codigoItemListaServico, \r\n            T.descricao AS NFseItens_descricao, \r\n            T.aliquotaItemListaServico AS NFseItens_aliquotaItemListaServico, \r\n            T.codSituacaoTributaria AS NFseItens_codSituacaoTributaria, \r\n            T.valorTributavel AS NFseItens_valorTributavel, \r\n            T.valorDeducao AS NFseItens_valorDeducao, \r\n            T.valorISSRF AS NFseItens_valorISSRF, \r\n            T.descricaoServico AS NFseItens_descricaoServico, \r\n            T.valorDescontoCondicionado AS NFseItens_valorDescontoCondicionado, \r\n            T.valorDescontoIncondicionado AS NFseItens_valorDescontoIncondicionado, \r\n            T.valorBaseCalculo AS NFseItens_valorBaseCalculo, \r\n            T.codigoItemMunicipio AS NFseItens_codigoItemMunicipio, \r\n            T.codigoCNAE AS NFseItens_codigoCNAE, \r\n            T.pisCst AS NFseItens_pisCst, \r\n            T.pisValorBaseCalc AS NFseItens_pisValorBaseCalc, \r\n            T.pisAliq AS NFseItens_pisAliq, \r\n            T.pisValor AS NFseItens_pisValor, \r\n            T.cofinsCst AS NFseItens_cofinsCst, \r\n            T.cofinsValorBaseCalc AS NFseItens_cofinsValorBaseCalc, \r\n            T.cofinsAliq AS NFseItens_cofinsAliq, \r\n            T.cofinsValor AS NFseItens_cofinsValor, \r\n            T.irAliq AS NFseItens_irAliq, \r\n            T.irValor AS NFseItens_irValor, \r\n            T.inssAliq AS NFseItens_inssAliq, \r\n            T.inssValor AS NFseItens_inssValor, \r\n            T.csllAliq AS NFseItens_csllAliq, \r\n            T.csllValor AS NFseItens_csllValor, \r\n            T.idOrdemServico AS NFseItens_idOrdemServico, \r\n            T.idOrdemServicoServico AS NFseItens_idOrdemServicoServico, \r\n            T.justificativaDeducao AS NFseItens_justificativaDeducao, \r\n            T.tipoBenefMunicipal AS NFseItens_tipoBenefMunicipal, \r\n            T.idBenefMunicipal AS NFseItens_idBenefMunicipal, \r\n            T.valorRedBCBenefMunicipal AS NFseItens_valorRedBCBenefMunicipal, \r\n            T.percRedBCBenefMunicipal AS NFseItens_percRedBCBenefMunicipal, \r\n            T.percRedBCInss AS NFseItens_percRedBCInss, \r\n            T.valorISSQN AS NFseItens_valorISSQN, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NFseItens AS T\r\n    ) AS T1");
+        }
+
+        /// <summary>
+        /// The True AS _from0 column appears in every inner SELECT and none of the constructors
+        /// reads it. It is part of the standard shape of these views, so a hand edit should keep it
+        /// in place.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView123()
+        {
+            // The electronic and paper previous transport document tables share the same first six
+            // columns, from id through uf. They differ only in what follows: chaveCTe here, and
+            // the tipoDocumento, serie, subserie, numero and dataEmissao group in the next view.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.cteDocumentoTranspAnteriorElet", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorElet\r\n        [ZalroLixModel.Store.cteDocumentoTranspAnteriorElet](T1.cteDocumentoTranspAnteriorElet_id, T1.cteDocumentoTranspAnteriorElet_idNotaFiscal, T1.cteDocumentoTranspAnteriorElet_idParceiro, T1.cteDocumentoTranspAnteriorElet_razaoSocial, T1.cteDocumentoTranspAnteriorElet_inscricaoEstadual, T1.cteDocumentoTranspAnteriorElet_uf, T1.cteDocumentoTranspAnteriorElet_chaveCTe)\r\n    FROM (\r\n        SELECT \r\n            T.id AS cteDocumentoTranspAnteriorElet_id, \r\n            T.idNotaFiscal AS cteDocumentoTranspAnteriorElet_idNotaFiscal, \r\n            T.idParceiro AS cteDocumentoTranspAnteriorElet_idParceiro, \r\n            T.razaoSocial AS cteDocumentoTranspAnteriorElet_razaoSocial, \r\n            T.inscricaoEstadual AS cteDocumentoTranspAnteriorElet_inscricaoEstadual, \r\n            T.uf AS cteDocumentoTranspAnteriorElet_uf, \r\n            T.chaveCTe AS cteDocumentoTranspAnteriorElet_chaveCTe, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.cteDocumentoTranspAnteriorElet AS T\r\n    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView124()
+        {
+            // Each table maps one to one onto its own conceptual set, so the view has no join,
+            // filter or type test. Every row of the conceptual set yields exactly one store row,
+            // and an empty conceptual set yields an empty store set.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.cteDocumentoTranspAnteriorPapel", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorPapel\r\n        [ZalroLixModel.Store.cteDocumentoTranspAnteriorPapel](T1.cteDocumentoTranspAnteriorPapel_id, T1.cteDocumentoTranspAnteriorPapel_idNotaFiscal, T1.cteDocumentoTranspAnteriorPapel_idParceiro, T1.cteDocumentoTranspAnteriorPapel_razaoSocial, T1.cteDocumentoTranspAnteriorPapel_inscricaoEstadual, T1.cteDocumentoTranspAnteriorPapel_uf, T1.cteDocumentoTranspAnteriorPapel_tipoDocumento, T1.cteDocumentoTranspAnteriorPapel_serie, T1.cteDocumentoTranspAnteriorPapel_subserie, T1.cteDocumentoTranspAnteriorPapel_numero, T1.cteDocumentoTranspAnteriorPapel_dataEmissao)\r\n    FROM (\r\n        SELECT \r\n            T.id AS cteDocumentoTranspAnteriorPapel_id, \r\n            T.idNotaFiscal AS cteDocumentoTranspAnteriorPapel_idNotaFiscal, \r\n            T.idParceiro AS cteDocumentoTranspAnteriorPapel_idParceiro, \r\n            T.razaoSocial AS cteDocumentoTranspAnteriorPapel_razaoSocial, \r\n            T.inscricaoEstadual AS cteDocumentoTranspAnteriorPapel_inscricaoEstadual, \r\n            T.uf AS cteDocumentoTranspAnteriorPapel_uf, \r\n            T.tipoDocumento AS cteDocumentoTranspAnteriorPapel_tipoDocumento, \r\n            T.serie AS cteDocumentoTranspAnteriorPapel_serie, \r\n            T.subserie AS cteDocumentoTranspAnteriorPapel_subserie, \r\n            T.numero AS cteDocumentoTranspAnteriorPapel_numero, \r\n            T.dataEmissao AS cteDocumentoTranspAnteriorPapel_dataEmissao, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.cteDocumentoTranspAnteriorPapel AS T\r\n    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView125()
+        {
+            // The views are built into this class and not generated at startup, so the mapping
+            // text must stay in step with the model. Any change to these sets, such as a column
+            // added to BoletoRemessa, requires regenerating this file rather than editing only the
+            // model.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.BoletoRemessa", "\r\n    SELECT VALUE -- Constructing BoletoRemessa\r\n        [ZalroLixModel.Store.BoletoRemessa](T1.BoletoRemessa_id, T1.BoletoRemessa_nomeArquivoRemessa, T1.BoletoRemessa_sequenciaDia, T1.BoletoRemessa_dataGeracao, T1.BoletoRemessa_idConta)\r\n    FROM (\r\n        SELECT \r\n            T.id AS BoletoRemessa_id, \r\n            T.nomeArquivoRemessa AS BoletoRemessa_nomeArquivoRemessa, \r\n            T.sequenciaDia AS BoletoRemessa_sequenciaDia, \r\n            T.dataGeracao AS BoletoRemessa_dataGeracao, \r\n            T.idConta AS BoletoRemessa_idConta, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.BoletoRemessa AS T\r\n    ) AS T1");
+        }
+
+        /// <summary>
+        /// The numeric suffixes 120 to 126 continue a sequence spread across this partial class.
+        /// The suffix has to stay unique within the class, and it has to agree with the index used
+        /// by whatever looks these methods up by number.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView126()
+        {
+            // The constructor takes 15 arguments, and their order must match the column order of
+            // the NFCeFormaPagamento store type. The troco and valorInformado values are passed
+            // through as stored, with nothing derived from valorPagamento inside this view.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFCeFormaPagamento", "\r\n    SELECT VALUE -- Constructing NFCeFormaPagamento\r\n        [ZalroLixModel.Store.NFCeFormaPagamento](T1.NFCeFormaPagamento_id, T1.NFCeFormaPagamento_idNotaFiscal, T1.NFCeFormaPagamento_formaPagamento, T1.NFCeFormaPagamento_valorPagamento, T1.NFCeFormaPagamento_cnpjCredenciadora, T1.NFCeFormaPagamento_bandeiraOperadora, T1.NFCeFormaPagamento_numeroAutorizacao, T1.NFCeFormaPagamento_idFormaPagamento, T1.NFCeFormaPagamento_idCondicaoPagamento, T1.NFCeFormaPagamento_valorInformado, T1.NFCeFormaPagamento_troco, T1.NFCeFormaPagamento_indPag, T1.NFCeFormaPagamento_tipoIntegracao, T1.NFCeFormaPagamento_idCFTEF, T1.NFCeFormaPagamento_descricaoFormaPagamento)\r\n    FROM (\r\n        SELECT \r\n            T.id AS NFCeFormaPagamento_id, \r\n            T.idNotaFiscal AS NFCeFormaPagamento_idNotaFiscal, \r\n            T.formaPagamento AS NFCeFormaPagamento_formaPagamento, \r\n            T.valorPagamento AS NFCeFormaPagamento_valorPagamento, \r\n            T.cnpjCredenciadora AS NFCeFormaPagamento_cnpjCredenciadora, \r\n            T.bandeiraOperadora AS NFCeFormaPagamento_bandeiraOperadora, \r\n            T.numeroAutorizacao AS NFCeFormaPagamento_numeroAutorizacao, \r\n            T.idFormaPagamento AS NFCeFormaPagamento_idFormaPagamento, \r\n            T.idCondicaoPagamento AS NFCeFormaPagamento_idCondicaoPagamento, \r\n            T.valorInformado AS NFCeFormaPagamento_valorInformado, \r\n            T.troco AS NFCeFormaPagamento_troco, \r\n            T.indPag AS NFCeFormaPagamento_indPag, \r\n            T.tipoIntegracao AS NFCeFormaPagamento_tipoIntegracao, \r\n            T.idCFTEF AS NFCeFormaPagamento_idCFTEF, \r\n            T.descricaoFormaPagamento AS NFCeFormaPagamento_descricaoFormaPagamento, \r\n            True AS _from0\r\n        FROM ZalroLixEntities.NFCeFormaPagamento AS T\r\n    ) AS T1");
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,368 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySets63BEDB98B88CF44622755B1BD50B79CDFDE4678AAD2388097339C3E9C6D5C367 : EntityViewContainer
+    {
+        /// <summary>
+        /// Maps the store-side AgendamentoHorario set onto the conceptual AgendamentoHorario set
+        /// column for column. The query has no WHERE clause, so every conceptual row becomes
+        /// exactly one table row. Rows with idnDesativado set are included, and any filtering of
+        /// deactivated slots has to happen in the queries that read this set, not here.
+        /// </summary>
+        private KeyValuePair<string, string> GetView337()
+        {
+            // The key must be the store container name followed by the store entity set name,
+            // because Entity Framework finds a set's view by this string. If a set is renamed in
+            // the storage model and this key is not, the framework cannot use this view for that
+            // set.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.AgendamentoHorario", @"
+    SELECT VALUE -- Constructing AgendamentoHorario
+        [ZalroLixModel.Store.AgendamentoHorario](T1.AgendamentoHorario_id, T1.AgendamentoHorario_idAgendamento, T1.AgendamentoHorario_diaSemana, T1.AgendamentoHorario_horaInicio, T1.AgendamentoHorario_horaFim, T1.AgendamentoHorario_valorReserva, T1.AgendamentoHorario_idnDesativado)
+    FROM (
+        SELECT 
+            T.id AS AgendamentoHorario_id, 
+            T.idAgendamento AS AgendamentoHorario_idAgendamento, 
+            T.diaSemana AS AgendamentoHorario_diaSemana, 
+            T.horaInicio AS AgendamentoHorario_horaInicio, 
+            T.horaFim AS AgendamentoHorario_horaFim, 
+            T.valorReserva AS AgendamentoHorario_valorReserva, 
+            T.idnDesativado AS AgendamentoHorario_idnDesativado, 
+            True AS _from0
+        FROM ZalroLixEntities.AgendamentoHorario AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Same one-to-one shape as the other views. Cancelled reservations (idnCancelado) and
+        /// their motivoCancelamento are read like any other row. valorTotal and reservadoAte come
+        /// back exactly as stored, with no arithmetic or date logic applied.
+        /// </summary>
+        private KeyValuePair<string, string> GetView338()
+        {
+            // The values inside the constructor brackets are positional. They must follow the
+            // property order of the store entity type, not the order of the aliases below. If two
+            // columns of the same type were swapped, each would silently load into the other's
+            // property, and no error would be raised.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.AgendamentoReserva", @"
+    SELECT VALUE -- Constructing AgendamentoReserva
+        [ZalroLixModel.Store.AgendamentoReserva](T1.AgendamentoReserva_id, T1.AgendamentoReserva_dataHora, T1.AgendamentoReserva_idParceiro, T1.AgendamentoReserva_observacoes, T1.AgendamentoReserva_idnCancelado, T1.AgendamentoReserva_motivoCancelamento, T1.AgendamentoReserva_valorTotal, T1.AgendamentoReserva_reservadoAte)
+    FROM (
+        SELECT 
+            T.id AS AgendamentoReserva_id, 
+            T.dataHora AS AgendamentoReserva_dataHora, 
+            T.idParceiro AS AgendamentoReserva_idParceiro, 
+            T.observacoes AS AgendamentoReserva_observacoes, 
+            T.idnCancelado AS AgendamentoReserva_idnCancelado, 
+            T.motivoCancelamento AS AgendamentoReserva_motivoCancelamento, 
+            T.valorTotal AS AgendamentoReserva_valorTotal, 
+            T.reservadoAte AS AgendamentoReserva_reservadoAte, 
+            True AS _from0
+        FROM ZalroLixEntities.AgendamentoReserva AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// accessToken, accessTokenExpiration and integrationKey pass through unchanged. Nothing
+        /// here checks whether a token has expired; that comparison belongs to the callers that
+        /// read these rows.
+        /// </summary>
+        private KeyValuePair<string, string> GetView339()
+        {
+            // The inner SELECT renames each column as Set_column so that the outer constructor
+            // reads from unambiguous names. Adding a column to the table takes two edits, one
+            // alias line and one constructor argument, kept in the same relative position.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.IntegracaoDominio", @"
+    SELECT VALUE -- Constructing IntegracaoDominio
+        [ZalroLixModel.Store.IntegracaoDominio](T1.IntegracaoDominio_id, T1.IntegracaoDominio_idEmitente, T1.IntegracaoDominio_chaveCliente, T1.IntegracaoDominio_accessToken, T1.IntegracaoDominio_accessTokenExpiration, T1.IntegracaoDominio_integrationKey, T1.IntegracaoDominio_idnSincronizacaoDesabilitada)
+    FROM (
+        SELECT 
+            T.id AS IntegracaoDominio_id, 
+            T.idEmitente AS IntegracaoDominio_idEmitente, 
+            T.chaveCliente AS IntegracaoDominio_chaveCliente, 
+            T.accessToken AS IntegracaoDominio_accessToken, 
+            T.accessTokenExpiration AS IntegracaoDominio_accessTokenExpiration, 
+            T.integrationKey AS IntegracaoDominio_integrationKey, 
+            T.idnSincronizacaoDesabilitada AS IntegracaoDominio_idnSincronizacaoDesabilitada, 
+            True AS _from0
+        FROM ZalroLixEntities.IntegracaoDominio AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// This is the widest view in the container. The constructor lists every Boleto property,
+        /// and one omitted or extra argument makes the view invalid for the whole set. valor,
+        /// valorEmCentavos, valorCobrado and the charged fee, fine and interest columns are all
+        /// read independently. None of them is derived from another in this query, so keeping them
+        /// consistent is up to whoever writes the rows.
+        /// </summary>
+        private KeyValuePair<string, string> GetView340()
+        {
+            // Both the cancellation fields and the write-off fields (idnBaixado, dataBaixa) are
+            // mapped, but no row is excluded because of them. A query over this set returns
+            // cancelled and written-off slips unless it filters on these flags itself.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.Boleto", @"
+    SELECT VALUE -- Constructing Boleto
+        [ZalroLixModel.Store.Boleto](T1.Boleto_id, T1.Boleto_idConta, T1.Boleto_idParceiro, T1.Boleto_dataEmissao, T1.Boleto_dataVencimento, T1.Boleto_valor, T1.Boleto_nossoNumero, T1.Boleto_especieDocumento, T1.Boleto_carteira, T1.Boleto_valorTarifa, T1.Boleto_percMulta, T1.Boleto_moraDiaria, T1.Boleto_idnRegistrado, T1.Boleto_lote, T1.Boleto_instrucoes, T1.Boleto_numeroDocumento, T1.Boleto_dataProcessamento, T1.Boleto_valorTarifaCobrada, T1.Boleto_valorMultaCobrada, T1.Boleto_valorJuroCobrado, T1.Boleto_valorCobrado, T1.Boleto_valorDescontoConcedido, T1.Boleto_instrucao1, T1.Boleto_instrucao2, T1.Boleto_dataProtesto, T1.Boleto_diasProtesto, T1.Boleto_idBoletoRemessa, T1.Boleto_parcela, T1.Boleto_dataCredito, T1.Boleto_idOperadorGeracao, T1.Boleto_idnBaixado, T1.Boleto_dataBaixa, T1.Boleto_layoutImpressao, T1.Boleto_urlImpressaoBoleto, T1.Boleto_resultadoEnvioBoleto, T1.Boleto_mensagemStatusEnvio, T1.Boleto_codigoTransacao, T1.Boleto_dataGeracaoOnline, T1.Boleto_valorEmCentavos, T1.Boleto_statusBoleto, T1.Boleto_codigoInternoSistema, T1.Boleto_linhaDigitavel, T1.Boleto_urlImpressaoBoletoPDF, T1.Boleto_codigoHttpRetorno, T1.Boleto_AdministradoraBoletoOnline, T1.Boleto_dataNegativar, T1.Boleto_idParceiroAvalista, T1.Boleto_idnProtestado, T1.Boleto_idnNegativado, T1.Boleto_dataProtestadoOuNegativado, T1.Boleto_valorDescontoOrdemBanco, T1.Boleto_valorJurosOrdemBanco, T1.Boleto_dataVencimentoFaturaParcela, T1.Boleto_nossoNumeroCompleto, T1.Boleto_dataLimiteDescontoConcedido, T1.Boleto_idnAplicarDescontoConcedido, T1.Boleto_idnRegistradoRemessaApiWS, T1.Boleto_indBoletoMetodoOrigem, T1.Boleto_qrCodeEMV, T1.Boleto_urlPix, T1.Boleto_nossoNumeroCorrespondente, T1.Boleto_indTipoProtestoNegativacao, T1.Boleto_idFaturaTarifa, T1.Boleto_idnRegistrarBoletoAoGerar, T1.Boleto_idnCancelado, T1.Boleto_dataCancelamento, T1.Boleto_idOperadorCancelamento, T1.Boleto_motivoCancelamento)
+    FROM (
+        SELECT 
+            T.id AS Boleto_id, 
+            T.idConta AS Boleto_idConta, 
+            T.idParceiro AS Boleto_idParceiro, 
+            T.dataEmissao AS Boleto_dataEmissao, 
+            T.dataVencimento AS Boleto_dataVencimento, 
+            T.valor AS Boleto_valor, 
+            T.nossoNumero AS Boleto_nossoNumero, 
+            T.especieDocumento AS Boleto_especieDocumento, 
+            T.carteira AS Boleto_carteira, 
+            T.valorTarifa AS Boleto_valorTarifa, 
+            T.percMulta AS Boleto_percMulta, 
+            T.moraDiaria AS Boleto_moraDiaria, 
+            T.idnRegistrado AS Boleto_idnRegistrado, 
+            T.lote AS Boleto_lote, 
+            T.instrucoes AS Boleto_instrucoes, 
+            T.numeroDocumento AS Boleto_numeroDocumento, 
+            T.dataProcessamento AS Boleto_dataProcessamento, 
+            T.valorTarifaCobrada AS Boleto_valorTarifaCobrada, 
+            T.valorMultaCobrada AS Boleto_valorMultaCobrada, 
+            T.valorJuroCobrado AS Boleto_valorJuroCobrado, 
+            T.valorCobrado AS Boleto_valorCobrado, 
+            T.valorDescontoConcedido AS Boleto_valorDescontoConcedido, 
+            T.instrucao1 AS Boleto_instrucao1, 
+            T.instrucao2 AS Boleto_instrucao2, 
+            T.dataProtesto AS Boleto_dataProtesto, 
+            T.diasProtesto AS Boleto_diasProtesto, 
+            T.idBoletoRemessa AS Boleto_idBoletoRemessa, 
+            T.parcela AS Boleto_parcela, 
+            T.dataCredito AS Boleto_dataCredito, 
+            T.idOperadorGeracao AS Boleto_idOperadorGeracao, 
+            T.idnBaixado AS Boleto_idnBaixado, 
+            T.dataBaixa AS Boleto_dataBaixa, 
+            T.layoutImpressao AS Boleto_layoutImpressao, 
+            T.urlImpressaoBoleto AS Boleto_urlImpressaoBoleto, 
+            T.resultadoEnvioBoleto AS Boleto_resultadoEnvioBoleto, 
+            T.mensagemStatusEnvio AS Boleto_mensagemStatusEnvio, 
+            T.codigoTransacao AS Boleto_codigoTransacao, 
+            T.dataGeracaoOnline AS Boleto_dataGeracaoOnline, 
+            T.valorEmCentavos AS Boleto_valorEmCentavos, 
+            T.statusBoleto AS Boleto_statusBoleto, 
+            T.codigoInternoSistema AS Boleto_codigoInternoSistema, 
+            T.linhaDigitavel AS Boleto_linhaDigitavel, 
+            T.urlImpressaoBoletoPDF AS Boleto_urlImpressaoBoletoPDF, 
+            T.codigoHttpRetorno AS Boleto_codigoHttpRetorno, 
+            T.AdministradoraBoletoOnline AS Boleto_AdministradoraBoletoOnline, 
+            T.dataNegativar AS Boleto_dataNegativar, 
+            T.idParceiroAvalista AS Boleto_idParceiroAvalista, 
+            T.idnProtestado AS Boleto_idnProtestado, 
+            T.idnNegativado AS Boleto_idnNegativado, 
+            T.dataProtestadoOuNegativado AS Boleto_dataProtestadoOuNegativado, 
+            T.valorDescontoOrdemBanco AS Boleto_valorDescontoOrdemBanco, 
+            T.valorJurosOrdemBanco AS Boleto_valorJurosOrdemBanco, 
+            T.dataVencimentoFaturaParcela AS Boleto_dataVencimentoFaturaParcela, 
+            T.nossoNumeroCompleto AS Boleto_nossoNumeroCompleto, 
+            T.dataLimiteDescontoConcedido AS Boleto_dataLimiteDescontoConcedido, 
+            T.idnAplicarDescontoConcedido AS Boleto_idnAplicarDescontoConcedido, 
+            T.idnRegistradoRemessaApiWS AS Boleto_idnRegistradoRemessaApiWS, 
+            T.indBoletoMetodoOrigem AS Boleto_indBoletoMetodoOrigem, 
+            T.qrCodeEMV AS Boleto_qrCodeEMV, 
+            T.urlPix AS Boleto_urlPix, 
+            T.nossoNumeroCorrespondente AS Boleto_nossoNumeroCorrespondente, 
+            T.indTipoProtestoNegativacao AS Boleto_indTipoProtestoNegativacao, 
+            T.idFaturaTarifa AS Boleto_idFaturaTarifa, 
+            T.idnRegistrarBoletoAoGerar AS Boleto_idnRegistrarBoletoAoGerar, 
+            T.idnCancelado AS Boleto_idnCancelado, 
+            T.dataCancelamento AS Boleto_dataCancelamento, 
+            T.idOperadorCancelamento AS Boleto_idOperadorCancelamento, 
+            T.motivoCancelamento AS Boleto_motivoCancelamento, 
+            True AS _from0
+        FROM ZalroLixEntities.Boleto AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Conta carries bank, remittance and online-integration settings in one row. clientID,
+        /// clientSecret, keyUser, scope and tokenIntegracaoBoletoOnline are mapped as plain
+        /// columns, with no transformation applied by the view. The Remessa variants of agencia,
+        /// numeroConta and codigoCedente are separate columns, not computed from the main ones, so
+        /// a change to one does not carry over to the other.
+        /// </summary>
+        private KeyValuePair<string, string> GetView341()
+        {
+            // The constructor argument count and order must match the store type Conta exactly.
+            // With this many properties, a misplaced line is easy to miss. Compare the list
+            // against the storage model in order rather than by eye.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.Conta", @"
+    SELECT VALUE -- Constructing Conta
+        [ZalroLixModel.Store.Conta](T1.Conta_id, T1.Conta_numeroConta, T1.Conta_agencia, T1.Conta_idBanco, T1.Conta_nomeCedente, T1.Conta_cpfCnpjCedente, T1.Conta_descricao, T1.Conta_codigoCedente, T1.Conta_codigoCedenteDV, T1.Conta_numeroContaDV, T1.Conta_agenciaDV, T1.Conta_aceite, T1.Conta_numeroConvenio, T1.Conta_logradouroCedente, T1.Conta_numeroLogradouroCedente, T1.Conta_idCidadeCedente, T1.Conta_complementoCedente, T1.Conta_bairroCedente, T1.Conta_cepCedente, T1.Conta_diasProtesto, T1.Conta_diasCarenciaMulta, T1.Conta_percTaxaMulta, T1.Conta_percJurosMensais, T1.Conta_tarifaBoleto, T1.Conta_carteira, T1.Conta_especieDocumento, T1.Conta_sequenciaRemessa, T1.Conta_modalidade, T1.Conta_instrucoesBoleto, T1.Conta_layoutBoleto, T1.Conta_cnab, T1.Conta_codigoTransmissao, T1.Conta_instrucao1, T1.Conta_instrucao2, T1.Conta_idnCorrespondenteSicoob, T1.Conta_nomeSacadorAvalista, T1.Conta_numeroContaRemessa, T1.Conta_numeroContaDVRemessa, T1.Conta_agenciaRemessa, T1.Conta_agenciaDVRemessa, T1.Conta_codigoCedenteRemessa, T1.Conta_codigoCedenteDVRemessa, T1.Conta_idnRegistrado, T1.Conta_idnUtilizarPadraoSicobCaixa, T1.Conta_idnProtestarApenasPrimeiroBoleto, T1.Conta_AdministradoraBoletoOnline, T1.Conta_chaveIntegracaoBoletoOnline, T1.Conta_maximoDiasPagamentoPermitidoAposVencimento, T1.Conta_percentualDescontoAntecipado, T1.Conta_exibirFrasePreConfiguradaPainel, T1.Conta_tokenIntegracaoBoletoOnline, T1.Conta_nossoNumero, T1.Conta_idnUtilizarACBrLibGeracaoRemessa, T1.Conta_indProtestarNegativar, T1.Conta_idnInativo, T1.Conta_numeroCorrespondente, T1.Conta_localPagamento, T1.Conta_idnNaoLancarTarifasLeituraRetorno, T1.Conta_idParceiroBanco, T1.Conta_qtdeDiasPrazoLimiteAntesVencimentoDescontoAntecipacao, T1.Conta_usabilidade, T1.Conta_ambiente, T1.Conta_clientID, T1.Conta_clientSecret, T1.Conta_keyUser, T1.Conta_scope, T1.Conta_tipoCobranca, T1.Conta_tipoCarteira, T1.Conta_caracteristicaTitulo, T1.Conta_chavePix, T1.Conta_numeroContratoOperacao, T1.Conta_diasBaixa, T1.Conta_idnExibirBoletoAoGravar, T1.Conta_idCartaoProdutoLinkPagamento, T1.Conta_tipoCobrancaAPI, T1.Conta_idEmitente, T1.Conta_idnRegistrarBoletoAoGerar, T1.Conta_idnUtilizarControleNossoNumero)
+    FROM (
+        SELECT 
+            T.id AS Conta_id, 
+            T.numeroConta AS Conta_numeroConta, 
+            T.agencia AS Conta_agencia, 
+            T.idBanco AS Conta_idBanco, 
+            T.nomeCedente AS Conta_nomeCedente, 
+            T.cpfCnpjCedente AS Conta_cpfCnpjCedente, 
+            T.descricao AS Conta_descricao, 
+            T.codigoCedente AS Conta_codigoCedente, 
+            T.codigoCedenteDV AS Conta_codigoCedenteDV, 
+            T.numeroContaDV AS Conta_numeroContaDV, 
+            T.agenciaDV AS Conta_agenciaDV, 
+            T.aceite AS Conta_aceite, 
+            T.numeroConvenio AS Conta_numeroConvenio, 
+            T.logradouroCedente AS Conta_logradouroCedente, 
+            T.numeroLogradouroCedente AS Conta_numeroLogradouroCedente, 
+            T.idCidadeCedente AS Conta_idCidadeCedente, 
+            T.complementoCedente AS Conta_complementoCedente, 
+            T.bairroCedente AS Conta_bairroCedente, 
+            T.cepCedente AS Conta_cepCedente, 
+            T.diasProtesto AS Conta_diasProtesto, 
+            T.diasCarenciaMulta AS Conta_diasCarenciaMulta, 
+            T.percTaxaMulta AS Conta_percTaxaMulta, 
+            T.percJurosMensais AS Conta_percJurosMensais, 
+            T.tarifaBoleto AS Conta_tarifaBoleto, 
+            T.carteira AS Conta_carteira, 
+            T.especieDocumento AS Conta_especieDocumento, 
+            T.sequenciaRemessa AS Conta_sequenciaRemessa, 
+            T.modalidade AS Conta_modalidade, 
+            T.instrucoesBoleto AS Conta_instrucoesBoleto, 
+            T.layoutBoleto AS Conta_layoutBoleto, 
+            T.cnab AS Conta_cnab, 
+            T.codigoTransmissao AS Conta_codigoTransmissao, 
+            T.instrucao1 AS Conta_instrucao1, 
+            T.instrucao2 AS Conta_instrucao2, 
+            T.idnCorrespondenteSicoob AS Conta_idnCorrespondenteSicoob, 
+            T.nomeSacadorAvalista AS Conta_nomeSacadorAvalista, 
+            T.numeroContaRemessa AS Conta_numeroContaRemessa, 
+            T.numeroContaDVRemessa AS Conta_numeroContaDVRemessa, 
+            T.agenciaRemessa AS Conta_agenciaRemessa, 
+            T.agenciaDVRemessa AS Conta_agenciaDVRemessa, 
+            T.codigoCedenteRemessa AS Conta_codigoCedenteRemessa, 
+            T.codigoCedenteDVRemessa AS Conta_codigoCedenteDVRemessa, 
+            T.idnRegistrado AS Conta_idnRegistrado, 
+            T.idnUtilizarPadraoSicobCaixa AS Conta_idnUtilizarPadraoSicobCaixa, 
+            T.idnProtestarApenasPrimeiroBoleto AS Conta_idnProtestarApenasPrimeiroBoleto, 
+            T.AdministradoraBoletoOnline AS Conta_AdministradoraBoletoOnline, 
+            T.chaveIntegracaoBoletoOnline AS Conta_chaveIntegracaoBoletoOnline, 
+            T.maximoDiasPagamentoPermitidoAposVencimento AS Conta_maximoDiasPagamentoPermitidoAposVencimento, 
+            T.percentualDescontoAntecipado AS Conta_percentualDescontoAntecipado, 
+            T.exibirFrasePreConfiguradaPainel AS Conta_exibirFrasePreConfiguradaPainel, 
+            T.tokenIntegracaoBoletoOnline AS Conta_tokenIntegracaoBoletoOnline, 
+            T.nossoNumero AS Conta_nossoNumero, 
+            T.idnUtilizarACBrLibGeracaoRemessa AS Conta_idnUtilizarACBrLibGeracaoRemessa, 
+            T.indProtestarNegativar AS Conta_indProtestarNegativar, 
+            T.idnInativo AS Conta_idnInativo, 
+            T.numeroCorrespondente AS Conta_numeroCorrespondente, 
+            T.localPagamento AS Conta_localPagamento, 
+            T.idnNaoLancarTarifasLeituraRetorno AS Conta_idnNaoLancarTarifasLeituraRetorno, 
+            T.idParceiroBanco AS Conta_idParceiroBanco, 
+            T.qtdeDiasPrazoLimiteAntesVencimentoDescontoAntecipacao AS Conta_qtdeDiasPrazoLimiteAntesVencimentoDescontoAntecipacao, 
+            T.usabilidade AS Conta_usabilidade, 
+            T.ambiente AS Conta_ambiente, 
+            T.clientID AS Conta_clientID, 
+            T.clientSecret AS Conta_clientSecret, 
+            T.keyUser AS Conta_keyUser, 
+            T.scope AS Conta_scope, 
+            T.tipoCobranca AS Conta_tipoCobranca, 
+            T.tipoCarteira AS Conta_tipoCarteira, 
+            T.caracteristicaTitulo AS Conta_caracteristicaTitulo, 
+            T.chavePix AS Conta_chavePix, 
+            T.numeroContratoOperacao AS Conta_numeroContratoOperacao, 
+            T.diasBaixa AS Conta_diasBaixa, 
+            T.idnExibirBoletoAoGravar AS Conta_idnExibirBoletoAoGravar, 
+            T.idCartaoProdutoLinkPagamento AS Conta_idCartaoProdutoLinkPagamento, 
+            T.tipoCobrancaAPI AS Conta_tipoCobrancaAPI, 
+            T.idEmitente AS Conta_idEmitente, 
+            T.idnRegistrarBoletoAoGerar AS Conta_idnRegistrarBoletoAoGerar, 
+            T.idnUtilizarControleNossoNumero AS Conta_idnUtilizarControleNossoNumero, 
+            True AS _from0
+        FROM ZalroLixEntities.Conta AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// MovimentoContaFlex is the header of a discount-allowance movement. idnAjuste and
+        /// idnCancelado are ordinary columns here. Adjusted and cancelled movements are read
+        /// together with normal ones, and valorFlex is taken as stored rather than summed from the
+        /// items.
+        /// </summary>
+        private KeyValuePair<string, string> GetView342()
+        {
+            // The literal True AS _from0 marks that a row came from this single source set. It is
+            // not passed to the constructor, so it never reaches the entity. Removing it leaves
+            // the projected values unchanged.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.MovimentoContaFlex", @"
+    SELECT VALUE -- Constructing MovimentoContaFlex
+        [ZalroLixModel.Store.MovimentoContaFlex](T1.MovimentoContaFlex_id, T1.MovimentoContaFlex_idFilial, T1.MovimentoContaFlex_idVendedor, T1.MovimentoContaFlex_idPedido, T1.MovimentoContaFlex_valorFlex, T1.MovimentoContaFlex_idnCancelado, T1.MovimentoContaFlex_motivoCancelamento, T1.MovimentoContaFlex_dataHora, T1.MovimentoContaFlex_idnAjuste, T1.MovimentoContaFlex_idOperadorAjuste, T1.MovimentoContaFlex_idNotaFiscal, T1.MovimentoContaFlex_motivoAjuste)
+    FROM (
+        SELECT 
+            T.id AS MovimentoContaFlex_id, 
+            T.idFilial AS MovimentoContaFlex_idFilial, 
+            T.idVendedor AS MovimentoContaFlex_idVendedor, 
+            T.idPedido AS MovimentoContaFlex_idPedido, 
+            T.valorFlex AS MovimentoContaFlex_valorFlex, 
+            T.idnCancelado AS MovimentoContaFlex_idnCancelado, 
+            T.motivoCancelamento AS MovimentoContaFlex_motivoCancelamento, 
+            T.dataHora AS MovimentoContaFlex_dataHora, 
+            T.idnAjuste AS MovimentoContaFlex_idnAjuste, 
+            T.idOperadorAjuste AS MovimentoContaFlex_idOperadorAjuste, 
+            T.idNotaFiscal AS MovimentoContaFlex_idNotaFiscal, 
+            T.motivoAjuste AS MovimentoContaFlex_motivoAjuste, 
+            True AS _from0
+        FROM ZalroLixEntities.MovimentoContaFlex AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The items are mapped separately from their header, and the only link between them is the
+        /// idMovimentoContaFlex column. The view does not join to the header. No rule here ties
+        /// valorFlexTotal to valorFlex times quantidade, or valorFlex to the difference between
+        /// valorTabelado and valorAplicado; all three are loaded as stored.
+        /// </summary>
+        private KeyValuePair<string, string> GetView343()
+        {
+            // Like the other keys, this one must match the store entity set name exactly,
+            // including the plural Itens. The constructor must use the same type name that the
+            // storage model declares.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.MovimentoContaFlexItens", @"
+    SELECT VALUE -- Constructing MovimentoContaFlexItens
+        [ZalroLixModel.Store.MovimentoContaFlexItens](T1.MovimentoContaFlexItens_id, T1.MovimentoContaFlexItens_idMovimentoContaFlex, T1.MovimentoContaFlexItens_idPedidoProduto, T1.MovimentoContaFlexItens_valorTabelado, T1.MovimentoContaFlexItens_valorAplicado, T1.MovimentoContaFlexItens_valorFlex, T1.MovimentoContaFlexItens_quantidade, T1.MovimentoContaFlexItens_valorFlexTotal)
+    FROM (
+        SELECT 
+            T.id AS MovimentoContaFlexItens_id, 
+            T.idMovimentoContaFlex AS MovimentoContaFlexItens_idMovimentoContaFlex, 
+            T.idPedidoProduto AS MovimentoContaFlexItens_idPedidoProduto, 
+            T.valorTabelado AS MovimentoContaFlexItens_valorTabelado, 
+            T.valorAplicado AS MovimentoContaFlexItens_valorAplicado, 
+            T.valorFlex AS MovimentoContaFlexItens_valorFlex, 
+            T.quantidade AS MovimentoContaFlexItens_quantidade, 
+            T.valorFlexTotal AS MovimentoContaFlexItens_valorFlexTotal, 
+            True AS _from0
+        FROM ZalroLixEntities.MovimentoContaFlexItens AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// A session row has only four columns. dataLogout is mapped like dataLogin, with no
+        /// condition on it, so open and closed sessions are returned alike.
+        /// </summary>
+        private KeyValuePair<string, string> GetView344()
+        {
+            // If a property is added to OperadorSessao in the storage model, this view must list
+            // it too, both in the inner SELECT and in the constructor. Otherwise the view no
+            // longer matches the mapping and cannot be used.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.OperadorSessao", @"
+    SELECT VALUE -- Constructing OperadorSessao
+        [ZalroLixModel.Store.OperadorSessao](T1.OperadorSessao_id, T1.OperadorSessao_idOperador, T1.OperadorSessao_dataLogin, T1.OperadorSessao_dataLogout)
+    FROM (
+        SELECT 
+            T.id AS OperadorSessao_id, 
+            T.idOperador AS OperadorSessao_idOperador, 
+            T.dataLogin AS OperadorSessao_dataLogin, 
+            T.dataLogout AS OperadorSessao_dataLogout, 
+            True AS _from0
+        FROM ZalroLixEntities.OperadorSessao AS T
+    ) AS T1");
+        }
+    }
+}

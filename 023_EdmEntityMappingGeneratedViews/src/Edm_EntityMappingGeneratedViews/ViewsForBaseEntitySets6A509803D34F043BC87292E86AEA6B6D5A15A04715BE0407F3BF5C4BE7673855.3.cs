@@ -1,0 +1,426 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.Core.Metadata.Edm;
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySets6A509803D34F043BC87292E86AEA6B6D5A15A04715BE0407F3BF5C4BE7673855 : EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewNNN returns one pair: the entity set name as key, and an Entity SQL query
+        /// view as value. Entity Framework builds that set's rows from the store table with this
+        /// query instead of generating the view at run time.
+        /// </summary>
+        private KeyValuePair<string, string> GetView461()
+        {
+            // Arguments to the type constructor are positional and must follow the property order
+            // of CondicaoPagamentoPrazo in the conceptual model: id, idCondicaoPagamento, dias.
+            // Reordering the SELECT aliases alone does not change which property receives which
+            // value.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CondicaoPagamentoPrazo", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoPrazo
+        [ZalroLixModel.CondicaoPagamentoPrazo](T1.CondicaoPagamentoPrazo_id, T1.CondicaoPagamentoPrazo_idCondicaoPagamento, T1.CondicaoPagamentoPrazo_dias)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoPrazo_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoPrazo_idCondicaoPagamento, 
+            T.dias AS CondicaoPagamentoPrazo_dias, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoPrazo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Maps cteCarga one column to one property, with no filter and no join, so every table row
+        /// becomes one entity.
+        /// </summary>
+        private KeyValuePair<string, string> GetView462()
+        {
+            // There are five constructor arguments, and qCarga is the fifth. Adding a property to
+            // the model without adding a matching argument in the same position makes the view
+            // fail to match the type.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteCarga", @"
+    SELECT VALUE -- Constructing cteCarga
+        [ZalroLixModel.cteCarga](T1.cteCarga_id, T1.cteCarga_idNotaFiscal, T1.cteCarga_codUnidadeMedida, T1.cteCarga_tipoMedida, T1.cteCarga_qCarga)
+    FROM (
+        SELECT 
+            T.id AS cteCarga_id, 
+            T.idNotaFiscal AS cteCarga_idNotaFiscal, 
+            T.codUnidadeMedida AS cteCarga_codUnidadeMedida, 
+            T.tipoMedida AS cteCarga_tipoMedida, 
+            T.qCarga AS cteCarga_qCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteCarga AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The view has no id column. idNotaFiscal is the first argument and the only identifier
+        /// column selected.
+        /// </summary>
+        private KeyValuePair<string, string> GetView463()
+        {
+            // This view has 18 positional arguments. The inner SELECT lists the same columns in
+            // the same order, so any edit must change both lists together.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteComplemento", @"
+    SELECT VALUE -- Constructing cteComplemento
+        [ZalroLixModel.cteComplemento](T1.cteComplemento_idNotaFiscal, T1.cteComplemento_dscCaracAdicional, T1.cteComplemento_dscCaracServico, T1.cteComplemento_funcionarioEmissor, T1.cteComplemento_fluxoOrigem, T1.cteComplemento_fluxoDestino, T1.cteComplemento_fluxoRota, T1.cteComplemento_entregaTipoPeriodo, T1.cteComplemento_entregaDataProgramada, T1.cteComplemento_entregaPerDataInicial, T1.cteComplemento_entregaPerDataFinal, T1.cteComplemento_tipoHora, T1.cteComplemento_horaProgramada, T1.cteComplemento_horaInicial, T1.cteComplemento_horaFinal, T1.cteComplemento_observacoes, T1.cteComplemento_municipioOrigem, T1.cteComplemento_municipioDestino)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteComplemento_idNotaFiscal, 
+            T.dscCaracAdicional AS cteComplemento_dscCaracAdicional, 
+            T.dscCaracServico AS cteComplemento_dscCaracServico, 
+            T.funcionarioEmissor AS cteComplemento_funcionarioEmissor, 
+            T.fluxoOrigem AS cteComplemento_fluxoOrigem, 
+            T.fluxoDestino AS cteComplemento_fluxoDestino, 
+            T.fluxoRota AS cteComplemento_fluxoRota, 
+            T.entregaTipoPeriodo AS cteComplemento_entregaTipoPeriodo, 
+            T.entregaDataProgramada AS cteComplemento_entregaDataProgramada, 
+            T.entregaPerDataInicial AS cteComplemento_entregaPerDataInicial, 
+            T.entregaPerDataFinal AS cteComplemento_entregaPerDataFinal, 
+            T.tipoHora AS cteComplemento_tipoHora, 
+            T.horaProgramada AS cteComplemento_horaProgramada, 
+            T.horaInicial AS cteComplemento_horaInicial, 
+            T.horaFinal AS cteComplemento_horaFinal, 
+            T.observacoes AS cteComplemento_observacoes, 
+            T.municipioOrigem AS cteComplemento_municipioOrigem, 
+            T.municipioDestino AS cteComplemento_municipioDestino, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteComplemento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// cteComponentes has its own id and refers to a document through idNotaFiscal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView464()
+        {
+            // The order here is id, idNotaFiscal, descricao, valor. The true flag _from0 in the
+            // inner query is never passed to the constructor.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteComponentes", @"
+    SELECT VALUE -- Constructing cteComponentes
+        [ZalroLixModel.cteComponentes](T1.cteComponentes_id, T1.cteComponentes_idNotaFiscal, T1.cteComponentes_descricao, T1.cteComponentes_valor)
+    FROM (
+        SELECT 
+            T.id AS cteComponentes_id, 
+            T.idNotaFiscal AS cteComponentes_idNotaFiscal, 
+            T.descricao AS cteComponentes_descricao, 
+            T.valor AS cteComponentes_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteComponentes AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// cteDestinatario, cteExpedidor, cteRecebedor and cteRemetente share the same 17-column
+        /// layout. A column change to one of these tables usually has to be repeated in the other
+        /// three views.
+        /// </summary>
+        private KeyValuePair<string, string> GetView465()
+        {
+            // Like cteComplemento, this view has no id column. idNotaFiscal comes first and
+            // idParceiro second.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteDestinatario", @"
+    SELECT VALUE -- Constructing cteDestinatario
+        [ZalroLixModel.cteDestinatario](T1.cteDestinatario_idNotaFiscal, T1.cteDestinatario_idParceiro, T1.cteDestinatario_razaosocial, T1.cteDestinatario_fantasia, T1.cteDestinatario_inscricaoestadual, T1.cteDestinatario_inscricaosuframa, T1.cteDestinatario_isentoicms, T1.cteDestinatario_logradouro, T1.cteDestinatario_numero, T1.cteDestinatario_complemento, T1.cteDestinatario_bairro, T1.cteDestinatario_cep, T1.cteDestinatario_idCidade, T1.cteDestinatario_fone, T1.cteDestinatario_idnExterior, T1.cteDestinatario_idPais, T1.cteDestinatario_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteDestinatario_idNotaFiscal, 
+            T.idParceiro AS cteDestinatario_idParceiro, 
+            T.razaosocial AS cteDestinatario_razaosocial, 
+            T.fantasia AS cteDestinatario_fantasia, 
+            T.inscricaoestadual AS cteDestinatario_inscricaoestadual, 
+            T.inscricaosuframa AS cteDestinatario_inscricaosuframa, 
+            T.isentoicms AS cteDestinatario_isentoicms, 
+            T.logradouro AS cteDestinatario_logradouro, 
+            T.numero AS cteDestinatario_numero, 
+            T.complemento AS cteDestinatario_complemento, 
+            T.bairro AS cteDestinatario_bairro, 
+            T.cep AS cteDestinatario_cep, 
+            T.idCidade AS cteDestinatario_idCidade, 
+            T.fone AS cteDestinatario_fone, 
+            T.idnExterior AS cteDestinatario_idnExterior, 
+            T.idPais AS cteDestinatario_idPais, 
+            T.email AS cteDestinatario_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteDestinatario AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is the same layout as cteDestinatario, read from the cteExpedidor table.
+        /// </summary>
+        private KeyValuePair<string, string> GetView466()
+        {
+            // The argument order must match the cteExpedidor type exactly. Copying the list from a
+            // sibling view also needs every cteDestinatario_ prefix renamed, because the outer
+            // query refers to T1 columns by alias.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteExpedidor", @"
+    SELECT VALUE -- Constructing cteExpedidor
+        [ZalroLixModel.cteExpedidor](T1.cteExpedidor_idNotaFiscal, T1.cteExpedidor_idParceiro, T1.cteExpedidor_razaosocial, T1.cteExpedidor_fantasia, T1.cteExpedidor_inscricaoestadual, T1.cteExpedidor_inscricaosuframa, T1.cteExpedidor_isentoicms, T1.cteExpedidor_logradouro, T1.cteExpedidor_numero, T1.cteExpedidor_complemento, T1.cteExpedidor_bairro, T1.cteExpedidor_cep, T1.cteExpedidor_idCidade, T1.cteExpedidor_fone, T1.cteExpedidor_idnExterior, T1.cteExpedidor_idPais, T1.cteExpedidor_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteExpedidor_idNotaFiscal, 
+            T.idParceiro AS cteExpedidor_idParceiro, 
+            T.razaosocial AS cteExpedidor_razaosocial, 
+            T.fantasia AS cteExpedidor_fantasia, 
+            T.inscricaoestadual AS cteExpedidor_inscricaoestadual, 
+            T.inscricaosuframa AS cteExpedidor_inscricaosuframa, 
+            T.isentoicms AS cteExpedidor_isentoicms, 
+            T.logradouro AS cteExpedidor_logradouro, 
+            T.numero AS cteExpedidor_numero, 
+            T.complemento AS cteExpedidor_complemento, 
+            T.bairro AS cteExpedidor_bairro, 
+            T.cep AS cteExpedidor_cep, 
+            T.idCidade AS cteExpedidor_idCidade, 
+            T.fone AS cteExpedidor_fone, 
+            T.idnExterior AS cteExpedidor_idnExterior, 
+            T.idPais AS cteExpedidor_idPais, 
+            T.email AS cteExpedidor_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteExpedidor AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// cteModalRodoviario is the parent row that cteMrMotoristas, cteMrOrdensColeta and
+        /// cteMrVeiculos point to through idModalRodoviario.
+        /// </summary>
+        private KeyValuePair<string, string> GetView467()
+        {
+            // There are ten arguments, from id through dataHoraViagem. TAF keeps its upper-case
+            // spelling, both as the column name and in the alias.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteModalRodoviario", @"
+    SELECT VALUE -- Constructing cteModalRodoviario
+        [ZalroLixModel.cteModalRodoviario](T1.cteModalRodoviario_id, T1.cteModalRodoviario_idNotaFiscal, T1.cteModalRodoviario_rntrc, T1.cteModalRodoviario_dataPrevista, T1.cteModalRodoviario_lotacao, T1.cteModalRodoviario_ciot, T1.cteModalRodoviario_TAF, T1.cteModalRodoviario_numeroRegistroEstadual, T1.cteModalRodoviario_tipoFretamento, T1.cteModalRodoviario_dataHoraViagem)
+    FROM (
+        SELECT 
+            T.id AS cteModalRodoviario_id, 
+            T.idNotaFiscal AS cteModalRodoviario_idNotaFiscal, 
+            T.rntrc AS cteModalRodoviario_rntrc, 
+            T.dataPrevista AS cteModalRodoviario_dataPrevista, 
+            T.lotacao AS cteModalRodoviario_lotacao, 
+            T.ciot AS cteModalRodoviario_ciot, 
+            T.TAF AS cteModalRodoviario_TAF, 
+            T.numeroRegistroEstadual AS cteModalRodoviario_numeroRegistroEstadual, 
+            T.tipoFretamento AS cteModalRodoviario_tipoFretamento, 
+            T.dataHoraViagem AS cteModalRodoviario_dataHoraViagem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteModalRodoviario AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Each driver row links to a road-transport row through idModalRodoviario, not through
+        /// idNotaFiscal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView468()
+        {
+            // The order is id, idModalRodoviario, nome, cpf.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrMotoristas", @"
+    SELECT VALUE -- Constructing cteMrMotoristas
+        [ZalroLixModel.cteMrMotoristas](T1.cteMrMotoristas_id, T1.cteMrMotoristas_idModalRodoviario, T1.cteMrMotoristas_nome, T1.cteMrMotoristas_cpf)
+    FROM (
+        SELECT 
+            T.id AS cteMrMotoristas_id, 
+            T.idModalRodoviario AS cteMrMotoristas_idModalRodoviario, 
+            T.nome AS cteMrMotoristas_nome, 
+            T.cpf AS cteMrMotoristas_cpf, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrMotoristas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Each pickup-order row also links through idModalRodoviario.
+        /// </summary>
+        private KeyValuePair<string, string> GetView469()
+        {
+            // There are ten arguments in total. The issuer fields run from cnpjEmissor to
+            // foneEmissor, in the same order as the inner SELECT.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrOrdensColeta", @"
+    SELECT VALUE -- Constructing cteMrOrdensColeta
+        [ZalroLixModel.cteMrOrdensColeta](T1.cteMrOrdensColeta_id, T1.cteMrOrdensColeta_idModalRodoviario, T1.cteMrOrdensColeta_serie, T1.cteMrOrdensColeta_numOrdemColeta, T1.cteMrOrdensColeta_dataEmissao, T1.cteMrOrdensColeta_cnpjEmissor, T1.cteMrOrdensColeta_codigoInternoEmissor, T1.cteMrOrdensColeta_ieEmissor, T1.cteMrOrdensColeta_ufEmissor, T1.cteMrOrdensColeta_foneEmissor)
+    FROM (
+        SELECT 
+            T.id AS cteMrOrdensColeta_id, 
+            T.idModalRodoviario AS cteMrOrdensColeta_idModalRodoviario, 
+            T.serie AS cteMrOrdensColeta_serie, 
+            T.numOrdemColeta AS cteMrOrdensColeta_numOrdemColeta, 
+            T.dataEmissao AS cteMrOrdensColeta_dataEmissao, 
+            T.cnpjEmissor AS cteMrOrdensColeta_cnpjEmissor, 
+            T.codigoInternoEmissor AS cteMrOrdensColeta_codigoInternoEmissor, 
+            T.ieEmissor AS cteMrOrdensColeta_ieEmissor, 
+            T.ufEmissor AS cteMrOrdensColeta_ufEmissor, 
+            T.foneEmissor AS cteMrOrdensColeta_foneEmissor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrOrdensColeta AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Each vehicle row links through idModalRodoviario. The prop* columns come after the
+        /// vehicle's own fields.
+        /// </summary>
+        private KeyValuePair<string, string> GetView470()
+        {
+            // This is the widest constructor in the cte views, with 22 positional arguments.
+            // propTAF and propNumeroRegistroEstadual are the last two even though they are related
+            // to other prop* fields, so new columns must go where the model puts them.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrVeiculos", @"
+    SELECT VALUE -- Constructing cteMrVeiculos
+        [ZalroLixModel.cteMrVeiculos](T1.cteMrVeiculos_id, T1.cteMrVeiculos_idModalRodoviario, T1.cteMrVeiculos_codInterno, T1.cteMrVeiculos_renavam, T1.cteMrVeiculos_placa, T1.cteMrVeiculos_taraKG, T1.cteMrVeiculos_capacidadeKG, T1.cteMrVeiculos_capacidadeM3, T1.cteMrVeiculos_tipoPropriedade, T1.cteMrVeiculos_tipoVeiculo, T1.cteMrVeiculos_tipoRodado, T1.cteMrVeiculos_tipoCarroceria, T1.cteMrVeiculos_ufLicenciamento, T1.cteMrVeiculos_propCpfCnpj, T1.cteMrVeiculos_propRntrc, T1.cteMrVeiculos_propNome, T1.cteMrVeiculos_propIE, T1.cteMrVeiculos_propUF, T1.cteMrVeiculos_propTipo, T1.cteMrVeiculos_descricao, T1.cteMrVeiculos_propTAF, T1.cteMrVeiculos_propNumeroRegistroEstadual)
+    FROM (
+        SELECT 
+            T.id AS cteMrVeiculos_id, 
+            T.idModalRodoviario AS cteMrVeiculos_idModalRodoviario, 
+            T.codInterno AS cteMrVeiculos_codInterno, 
+            T.renavam AS cteMrVeiculos_renavam, 
+            T.placa AS cteMrVeiculos_placa, 
+            T.taraKG AS cteMrVeiculos_taraKG, 
+            T.capacidadeKG AS cteMrVeiculos_capacidadeKG, 
+            T.capacidadeM3 AS cteMrVeiculos_capacidadeM3, 
+            T.tipoPropriedade AS cteMrVeiculos_tipoPropriedade, 
+            T.tipoVeiculo AS cteMrVeiculos_tipoVeiculo, 
+            T.tipoRodado AS cteMrVeiculos_tipoRodado, 
+            T.tipoCarroceria AS cteMrVeiculos_tipoCarroceria, 
+            T.ufLicenciamento AS cteMrVeiculos_ufLicenciamento, 
+            T.propCpfCnpj AS cteMrVeiculos_propCpfCnpj, 
+            T.propRntrc AS cteMrVeiculos_propRntrc, 
+            T.propNome AS cteMrVeiculos_propNome, 
+            T.propIE AS cteMrVeiculos_propIE, 
+            T.propUF AS cteMrVeiculos_propUF, 
+            T.propTipo AS cteMrVeiculos_propTipo, 
+            T.descricao AS cteMrVeiculos_descricao, 
+            T.propTAF AS cteMrVeiculos_propTAF, 
+            T.propNumeroRegistroEstadual AS cteMrVeiculos_propNumeroRegistroEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrVeiculos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// cteNFeReferenciada and cteNfReferenciada are separate entity sets and tables whose names
+        /// differ only by letter case. They must not be merged or confused when editing.
+        /// </summary>
+        private KeyValuePair<string, string> GetView471()
+        {
+            // In this view the column is OutrasInformacoes with a capital O. The cteNfReferenciada
+            // view uses outrasInformacoes. Each alias must keep the spelling of its own table.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteNFeReferenciada", @"
+    SELECT VALUE -- Constructing cteNFeReferenciada
+        [ZalroLixModel.cteNFeReferenciada](T1.cteNFeReferenciada_id, T1.cteNFeReferenciada_idNotaFiscal, T1.cteNFeReferenciada_chave, T1.cteNFeReferenciada_pinSuframa, T1.cteNFeReferenciada_numero, T1.cteNFeReferenciada_serie, T1.cteNFeReferenciada_cnpjEmitente, T1.cteNFeReferenciada_valorNF, T1.cteNFeReferenciada_dataPrevistaEntrega, T1.cteNFeReferenciada_OutrasInformacoes)
+    FROM (
+        SELECT 
+            T.id AS cteNFeReferenciada_id, 
+            T.idNotaFiscal AS cteNFeReferenciada_idNotaFiscal, 
+            T.chave AS cteNFeReferenciada_chave, 
+            T.pinSuframa AS cteNFeReferenciada_pinSuframa, 
+            T.numero AS cteNFeReferenciada_numero, 
+            T.serie AS cteNFeReferenciada_serie, 
+            T.cnpjEmitente AS cteNFeReferenciada_cnpjEmitente, 
+            T.valorNF AS cteNFeReferenciada_valorNF, 
+            T.dataPrevistaEntrega AS cteNFeReferenciada_dataPrevistaEntrega, 
+            T.OutrasInformacoes AS cteNFeReferenciada_OutrasInformacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteNFeReferenciada AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is the second referenced-invoice set. It holds many more fiscal fields than
+        /// cteNFeReferenciada.
+        /// </summary>
+        private KeyValuePair<string, string> GetView472()
+        {
+            // There are 21 arguments. subserie is last even though serie is sixth, so argument
+            // order follows the model rather than grouping related fields.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteNfReferenciada", @"
+    SELECT VALUE -- Constructing cteNfReferenciada
+        [ZalroLixModel.cteNfReferenciada](T1.cteNfReferenciada_id, T1.cteNfReferenciada_idNotaFiscal, T1.cteNfReferenciada_numRomaneio, T1.cteNfReferenciada_numPedidoNF, T1.cteNfReferenciada_modelo, T1.cteNfReferenciada_serie, T1.cteNfReferenciada_numero, T1.cteNfReferenciada_dataEmissao, T1.cteNfReferenciada_icmsValorBaseCalculo, T1.cteNfReferenciada_icmsValor, T1.cteNfReferenciada_icmsStValorBaseCalculo, T1.cteNfReferenciada_icmsStValor, T1.cteNfReferenciada_valorProdutos, T1.cteNfReferenciada_valorTotalNF, T1.cteNfReferenciada_cfopPredominante, T1.cteNfReferenciada_pesoKG, T1.cteNfReferenciada_pinSuframa, T1.cteNfReferenciada_cnpjEmitente, T1.cteNfReferenciada_dataPrevistaEntrega, T1.cteNfReferenciada_outrasInformacoes, T1.cteNfReferenciada_subserie)
+    FROM (
+        SELECT 
+            T.id AS cteNfReferenciada_id, 
+            T.idNotaFiscal AS cteNfReferenciada_idNotaFiscal, 
+            T.numRomaneio AS cteNfReferenciada_numRomaneio, 
+            T.numPedidoNF AS cteNfReferenciada_numPedidoNF, 
+            T.modelo AS cteNfReferenciada_modelo, 
+            T.serie AS cteNfReferenciada_serie, 
+            T.numero AS cteNfReferenciada_numero, 
+            T.dataEmissao AS cteNfReferenciada_dataEmissao, 
+            T.icmsValorBaseCalculo AS cteNfReferenciada_icmsValorBaseCalculo, 
+            T.icmsValor AS cteNfReferenciada_icmsValor, 
+            T.icmsStValorBaseCalculo AS cteNfReferenciada_icmsStValorBaseCalculo, 
+            T.icmsStValor AS cteNfReferenciada_icmsStValor, 
+            T.valorProdutos AS cteNfReferenciada_valorProdutos, 
+            T.valorTotalNF AS cteNfReferenciada_valorTotalNF, 
+            T.cfopPredominante AS cteNfReferenciada_cfopPredominante, 
+            T.pesoKG AS cteNfReferenciada_pesoKG, 
+            T.pinSuframa AS cteNfReferenciada_pinSuframa, 
+            T.cnpjEmitente AS cteNfReferenciada_cnpjEmitente, 
+            T.dataPrevistaEntrega AS cteNfReferenciada_dataPrevistaEntrega, 
+            T.outrasInformacoes AS cteNfReferenciada_outrasInformacoes, 
+            T.subserie AS cteNfReferenciada_subserie, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteNfReferenciada AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is the same 17-column layout as the other party views, read from cteRecebedor.
+        /// </summary>
+        private KeyValuePair<string, string> GetView473()
+        {
+            // idNotaFiscal is first and email is last, matching the cteRecebedor type's property
+            // order.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteRecebedor", @"
+    SELECT VALUE -- Constructing cteRecebedor
+        [ZalroLixModel.cteRecebedor](T1.cteRecebedor_idNotaFiscal, T1.cteRecebedor_idParceiro, T1.cteRecebedor_razaosocial, T1.cteRecebedor_fantasia, T1.cteRecebedor_inscricaoestadual, T1.cteRecebedor_inscricaosuframa, T1.cteRecebedor_isentoicms, T1.cteRecebedor_logradouro, T1.cteRecebedor_numero, T1.cteRecebedor_complemento, T1.cteRecebedor_bairro, T1.cteRecebedor_cep, T1.cteRecebedor_idCidade, T1.cteRecebedor_fone, T1.cteRecebedor_idnExterior, T1.cteRecebedor_idPais, T1.cteRecebedor_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteRecebedor_idNotaFiscal, 
+            T.idParceiro AS cteRecebedor_idParceiro, 
+            T.razaosocial AS cteRecebedor_razaosocial, 
+            T.fantasia AS cteRecebedor_fantasia, 
+            T.inscricaoestadual AS cteRecebedor_inscricaoestadual, 
+            T.inscricaosuframa AS cteRecebedor_inscricaosuframa, 
+            T.isentoicms AS cteRecebedor_isentoicms, 
+            T.logradouro AS cteRecebedor_logradouro, 
+            T.numero AS cteRecebedor_numero, 
+            T.complemento AS cteRecebedor_complemento, 
+            T.bairro AS cteRecebedor_bairro, 
+            T.cep AS cteRecebedor_cep, 
+            T.idCidade AS cteRecebedor_idCidade, 
+            T.fone AS cteRecebedor_fone, 
+            T.idnExterior AS cteRecebedor_idnExterior, 
+            T.idPais AS cteRecebedor_idPais, 
+            T.email AS cteRecebedor_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteRecebedor AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is the same 17-column layout as the other party views, read from cteRemetente.
+        /// </summary>
+        private KeyValuePair<string, string> GetView474()
+        {
+            // The argument order must stay aligned with the cteRemetente type. Any column renamed
+            // in the table needs both the T.column reference and its alias updated.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteRemetente", @"
+    SELECT VALUE -- Constructing cteRemetente
+        [ZalroLixModel.cteRemetente](T1.cteRemetente_idNotaFiscal, T1.cteRemetente_idParceiro, T1.cteRemetente_razaosocial, T1.cteRemetente_fantasia, T1.cteRemetente_inscricaoestadual, T1.cteRemetente_inscricaosuframa, T1.cteRemetente_isentoicms, T1.cteRemetente_logradouro, T1.cteRemetente_numero, T1.cteRemetente_complemento, T1.cteRemetente_bairro, T1.cteRemetente_cep, T1.cteRemetente_idCidade, T1.cteRemetente_fone, T1.cteRemetente_idnExterior, T1.cteRemetente_idPais, T1.cteRemetente_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteRemetente_idNotaFiscal, 
+            T.idParceiro AS cteRemetente_idParceiro, 
+            T.razaosocial AS cteRemetente_razaosocial, 
+            T.fantasia AS cteRemetente_fantasia, 
+            T.inscricaoestadual AS cteRemetente_inscricaoestadual, 
+            T.inscricaosuframa AS cteRemetente_inscricaosuframa, 
+            T.isentoicms AS cteRemetente_isentoicms, 
+            T.logradouro AS cteRemetente_logradouro, 
+            T.numero AS cteRemetente_numero, 
+            T.complemento AS cteRemetente_complemento, 
+            T.bairro AS cteRemetente_bairro, 
+            T.cep AS cteRemetente_cep, 
+            T.idCidade AS cteRemetente_idCidade, 
+            T.fone AS cteRemetente_fone, 
+            T.idnExterior AS cteRemetente_idnExterior, 
+            T.idPais AS cteRemetente_idPais, 
+            T.email AS cteRemetente_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteRemetente AS T
+    ) AS T1");
+        }
+    }
+}

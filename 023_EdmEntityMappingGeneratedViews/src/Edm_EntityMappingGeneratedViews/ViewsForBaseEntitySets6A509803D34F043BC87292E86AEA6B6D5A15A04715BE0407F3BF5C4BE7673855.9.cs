@@ -1,0 +1,435 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySets6A509803D34F043BC87292E86AEA6B6D5A15A04715BE0407F3BF5C4BE7673855 : EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewNNN method returns one pair: the entity set in ZalroLixEntities and the
+        /// Entity SQL query that builds that set from the matching store table. The numeric suffix
+        /// only orders the views inside this container. It carries no meaning about the entity.
+        /// </summary>
+        private KeyValuePair<string, string> GetView861()
+        {
+            // The constructor arguments id, idCondicaoPagamento and dataVencimento are positional.
+            // They must match the declared property order of CondicaoPagamentoMultiplasDatas, or
+            // values land in the wrong properties or the types fail to match.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.CondicaoPagamentoMultiplasDatas", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoMultiplasDatas
+        [ZalroLixModel.CondicaoPagamentoMultiplasDatas](T1.CondicaoPagamentoMultiplasDatas_id, T1.CondicaoPagamentoMultiplasDatas_idCondicaoPagamento, T1.CondicaoPagamentoMultiplasDatas_dataVencimento)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoMultiplasDatas_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoMultiplasDatas_idCondicaoPagamento, 
+            T.dataVencimento AS CondicaoPagamentoMultiplasDatas_dataVencimento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoMultiplasDatas AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView862()
+        {
+            // This set stores a service code together with an additional service code for each
+            // idEmitenteFreteEnvios row. Both come straight from the table with no filtering, so
+            // every stored row appears in the set.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.EmitenteFreteEnviosServicosAdicionais", @"
+    SELECT VALUE -- Constructing EmitenteFreteEnviosServicosAdicionais
+        [ZalroLixModel.EmitenteFreteEnviosServicosAdicionais](T1.EmitenteFreteEnviosServicosAdicionais_id, T1.EmitenteFreteEnviosServicosAdicionais_idEmitenteFreteEnvios, T1.EmitenteFreteEnviosServicosAdicionais_codigoServico, T1.EmitenteFreteEnviosServicosAdicionais_codigoServicoAdicional)
+    FROM (
+        SELECT 
+            T.id AS EmitenteFreteEnviosServicosAdicionais_id, 
+            T.idEmitenteFreteEnvios AS EmitenteFreteEnviosServicosAdicionais_idEmitenteFreteEnvios, 
+            T.codigoServico AS EmitenteFreteEnviosServicosAdicionais_codigoServico, 
+            T.codigoServicoAdicional AS EmitenteFreteEnviosServicosAdicionais_codigoServicoAdicional, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmitenteFreteEnviosServicosAdicionais AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView863()
+        {
+            // quantidade, quantidadeBaseInsumo and percPerda pass through unchanged. Any scaling
+            // between the base quantity and the loss percentage happens outside this view.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoInsumos", @"
+    SELECT VALUE -- Constructing OrdemProducaoInsumos
+        [ZalroLixModel.OrdemProducaoInsumos](T1.OrdemProducaoInsumos_id, T1.OrdemProducaoInsumos_idOrdemProducao, T1.OrdemProducaoInsumos_idProduto, T1.OrdemProducaoInsumos_idProdutoClassificacao, T1.OrdemProducaoInsumos_quantidade, T1.OrdemProducaoInsumos_quantidadeBaseInsumo, T1.OrdemProducaoInsumos_percPerda)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoInsumos_id, 
+            T.idOrdemProducao AS OrdemProducaoInsumos_idOrdemProducao, 
+            T.idProduto AS OrdemProducaoInsumos_idProduto, 
+            T.idProdutoClassificacao AS OrdemProducaoInsumos_idProdutoClassificacao, 
+            T.quantidade AS OrdemProducaoInsumos_quantidade, 
+            T.quantidadeBaseInsumo AS OrdemProducaoInsumos_quantidadeBaseInsumo, 
+            T.percPerda AS OrdemProducaoInsumos_percPerda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoInsumos AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView864()
+        {
+            // Status rows are keyed by their own id, not by idOrdemProducao. One production order
+            // can therefore load many OrdemProducaoStatus entries, each with its own dataHora.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoStatus", @"
+    SELECT VALUE -- Constructing OrdemProducaoStatus
+        [ZalroLixModel.OrdemProducaoStatus](T1.OrdemProducaoStatus_id, T1.OrdemProducaoStatus_idOrdemProducao, T1.OrdemProducaoStatus_dataHora, T1.OrdemProducaoStatus_status, T1.OrdemProducaoStatus_idOperador)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoStatus_id, 
+            T.idOrdemProducao AS OrdemProducaoStatus_idOrdemProducao, 
+            T.dataHora AS OrdemProducaoStatus_dataHora, 
+            T.status AS OrdemProducaoStatus_status, 
+            T.idOperador AS OrdemProducaoStatus_idOperador, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoStatus AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView865()
+        {
+            // identificadorStatus and idOperador are loaded as stored. Nothing here enforces
+            // uniqueness per operator, so duplicate rows in the table surface as separate
+            // entities.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OperadorStatusOrdemProducao", @"
+    SELECT VALUE -- Constructing OperadorStatusOrdemProducao
+        [ZalroLixModel.OperadorStatusOrdemProducao](T1.OperadorStatusOrdemProducao_id, T1.OperadorStatusOrdemProducao_identificadorStatus, T1.OperadorStatusOrdemProducao_idOperador)
+    FROM (
+        SELECT 
+            T.id AS OperadorStatusOrdemProducao_id, 
+            T.identificadorStatus AS OperadorStatusOrdemProducao_identificadorStatus, 
+            T.idOperador AS OperadorStatusOrdemProducao_idOperador, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OperadorStatusOrdemProducao AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView866()
+        {
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoEtiqueta", @"
+    SELECT VALUE -- Constructing OrdemProducaoEtiqueta
+        [ZalroLixModel.OrdemProducaoEtiqueta](T1.OrdemProducaoEtiqueta_id, T1.OrdemProducaoEtiqueta_idOrdemProducao, T1.OrdemProducaoEtiqueta_idEtiquetaCard)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoEtiqueta_id, 
+            T.idOrdemProducao AS OrdemProducaoEtiqueta_idOrdemProducao, 
+            T.idEtiquetaCard AS OrdemProducaoEtiqueta_idEtiquetaCard, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoEtiqueta AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView867()
+        {
+            // This view carries thirteen columns. When a column is added to the table and to the
+            // entity, it must be added both to the constructor list and to the inner SELECT, at
+            // the matching position in the list.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoApontamento", @"
+    SELECT VALUE -- Constructing OrdemProducaoApontamento
+        [ZalroLixModel.OrdemProducaoApontamento](T1.OrdemProducaoApontamento_id, T1.OrdemProducaoApontamento_idOrdemProducao, T1.OrdemProducaoApontamento_dataHoraInicio, T1.OrdemProducaoApontamento_dataHoraTermino, T1.OrdemProducaoApontamento_qtdProduzida, T1.OrdemProducaoApontamento_qtdVolumes, T1.OrdemProducaoApontamento_idParceiroProducao, T1.OrdemProducaoApontamento_idOperador, T1.OrdemProducaoApontamento_dataHoraRegistro, T1.OrdemProducaoApontamento_numeroBatelada, T1.OrdemProducaoApontamento_numeroLote, T1.OrdemProducaoApontamento_dataValidadeLote, T1.OrdemProducaoApontamento_qtdPerda)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoApontamento_id, 
+            T.idOrdemProducao AS OrdemProducaoApontamento_idOrdemProducao, 
+            T.dataHoraInicio AS OrdemProducaoApontamento_dataHoraInicio, 
+            T.dataHoraTermino AS OrdemProducaoApontamento_dataHoraTermino, 
+            T.qtdProduzida AS OrdemProducaoApontamento_qtdProduzida, 
+            T.qtdVolumes AS OrdemProducaoApontamento_qtdVolumes, 
+            T.idParceiroProducao AS OrdemProducaoApontamento_idParceiroProducao, 
+            T.idOperador AS OrdemProducaoApontamento_idOperador, 
+            T.dataHoraRegistro AS OrdemProducaoApontamento_dataHoraRegistro, 
+            T.numeroBatelada AS OrdemProducaoApontamento_numeroBatelada, 
+            T.numeroLote AS OrdemProducaoApontamento_numeroLote, 
+            T.dataValidadeLote AS OrdemProducaoApontamento_dataValidadeLote, 
+            T.qtdPerda AS OrdemProducaoApontamento_qtdPerda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoApontamento AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView868()
+        {
+            // idnInativo is mapped as a plain column. Inactive quality checks are still returned,
+            // and callers that need only active ones have to filter on it themselves.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ControleQualidade", @"
+    SELECT VALUE -- Constructing ControleQualidade
+        [ZalroLixModel.ControleQualidade](T1.ControleQualidade_id, T1.ControleQualidade_descricao, T1.ControleQualidade_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS ControleQualidade_id, 
+            T.descricao AS ControleQualidade_descricao, 
+            T.idnInativo AS ControleQualidade_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ControleQualidade AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView869()
+        {
+            // Parameters load together with their own idnInativo flag, separate from the flag on
+            // the parent ControleQualidade. One can be inactive while the other is not.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ControleQualidadeParametros", @"
+    SELECT VALUE -- Constructing ControleQualidadeParametros
+        [ZalroLixModel.ControleQualidadeParametros](T1.ControleQualidadeParametros_id, T1.ControleQualidadeParametros_idControleQualidade, T1.ControleQualidadeParametros_parametro, T1.ControleQualidadeParametros_valorReferencia, T1.ControleQualidadeParametros_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS ControleQualidadeParametros_id, 
+            T.idControleQualidade AS ControleQualidadeParametros_idControleQualidade, 
+            T.parametro AS ControleQualidadeParametros_parametro, 
+            T.valorReferencia AS ControleQualidadeParametros_valorReferencia, 
+            T.idnInativo AS ControleQualidadeParametros_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ControleQualidadeParametros AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView870()
+        {
+            // idnConferenciaAprovada and motivoReprovacao are independent columns. The view does
+            // not tie a rejection reason to a failed check.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoConferenciaQualidade", @"
+    SELECT VALUE -- Constructing OrdemProducaoConferenciaQualidade
+        [ZalroLixModel.OrdemProducaoConferenciaQualidade](T1.OrdemProducaoConferenciaQualidade_id, T1.OrdemProducaoConferenciaQualidade_idOrdemProducao, T1.OrdemProducaoConferenciaQualidade_idOrdemProducaoApontamento, T1.OrdemProducaoConferenciaQualidade_idControleQualidade, T1.OrdemProducaoConferenciaQualidade_dataHora, T1.OrdemProducaoConferenciaQualidade_idOperador, T1.OrdemProducaoConferenciaQualidade_idParceiroResponsavel, T1.OrdemProducaoConferenciaQualidade_idnConferenciaAprovada, T1.OrdemProducaoConferenciaQualidade_motivoReprovacao)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoConferenciaQualidade_id, 
+            T.idOrdemProducao AS OrdemProducaoConferenciaQualidade_idOrdemProducao, 
+            T.idOrdemProducaoApontamento AS OrdemProducaoConferenciaQualidade_idOrdemProducaoApontamento, 
+            T.idControleQualidade AS OrdemProducaoConferenciaQualidade_idControleQualidade, 
+            T.dataHora AS OrdemProducaoConferenciaQualidade_dataHora, 
+            T.idOperador AS OrdemProducaoConferenciaQualidade_idOperador, 
+            T.idParceiroResponsavel AS OrdemProducaoConferenciaQualidade_idParceiroResponsavel, 
+            T.idnConferenciaAprovada AS OrdemProducaoConferenciaQualidade_idnConferenciaAprovada, 
+            T.motivoReprovacao AS OrdemProducaoConferenciaQualidade_motivoReprovacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoConferenciaQualidade AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView871()
+        {
+            // Each result references both the inspection, idOrdemProducaoConferenciaQualidade, and
+            // the parameter, idControleQualidadeParametro. The view does not check that the
+            // parameter belongs to the same ControleQualidade as the inspection.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoConferenciaQualidadeResultados", @"
+    SELECT VALUE -- Constructing OrdemProducaoConferenciaQualidadeResultados
+        [ZalroLixModel.OrdemProducaoConferenciaQualidadeResultados](T1.OrdemProducaoConferenciaQualidadeResultados_id, T1.OrdemProducaoConferenciaQualidadeResultados_idOrdemProducaoConferenciaQualidade, T1.OrdemProducaoConferenciaQualidadeResultados_idControleQualidadeParametro, T1.OrdemProducaoConferenciaQualidadeResultados_resultado)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoConferenciaQualidadeResultados_id, 
+            T.idOrdemProducaoConferenciaQualidade AS OrdemProducaoConferenciaQualidadeResultados_idOrdemProducaoConferenciaQualidade, 
+            T.idControleQualidadeParametro AS OrdemProducaoConferenciaQualidadeResultados_idControleQualidadeParametro, 
+            T.resultado AS OrdemProducaoConferenciaQualidadeResultados_resultado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoConferenciaQualidadeResultados AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView872()
+        {
+            // The five idOperacao columns are separate foreign values, each passed through as
+            // stored. Their order in the constructor must follow the entity's property order, not
+            // their meaning.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoParametros", @"
+    SELECT VALUE -- Constructing OrdemProducaoParametros
+        [ZalroLixModel.OrdemProducaoParametros](T1.OrdemProducaoParametros_id, T1.OrdemProducaoParametros_idOperacaoAjusteEmpenho, T1.OrdemProducaoParametros_idOperacaoAjusteEstorno, T1.OrdemProducaoParametros_idOperacaoProducaoEntrada, T1.OrdemProducaoParametros_idOperacaoProducaoSaida, T1.OrdemProducaoParametros_idOperacaoAjusteReprocessamento, T1.OrdemProducaoParametros_descricao)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoParametros_id, 
+            T.idOperacaoAjusteEmpenho AS OrdemProducaoParametros_idOperacaoAjusteEmpenho, 
+            T.idOperacaoAjusteEstorno AS OrdemProducaoParametros_idOperacaoAjusteEstorno, 
+            T.idOperacaoProducaoEntrada AS OrdemProducaoParametros_idOperacaoProducaoEntrada, 
+            T.idOperacaoProducaoSaida AS OrdemProducaoParametros_idOperacaoProducaoSaida, 
+            T.idOperacaoAjusteReprocessamento AS OrdemProducaoParametros_idOperacaoAjusteReprocessamento, 
+            T.descricao AS OrdemProducaoParametros_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoParametros AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView873()
+        {
+            // The ncm value is mapped as stored, with no normalisation of length or format.
+            // Lookups must compare it in the same form the table keeps.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.RelacaoNCMGrupoFiscal", @"
+    SELECT VALUE -- Constructing RelacaoNCMGrupoFiscal
+        [ZalroLixModel.RelacaoNCMGrupoFiscal](T1.RelacaoNCMGrupoFiscal_id, T1.RelacaoNCMGrupoFiscal_ncm, T1.RelacaoNCMGrupoFiscal_idGrupoFiscal)
+    FROM (
+        SELECT 
+            T.id AS RelacaoNCMGrupoFiscal_id, 
+            T.ncm AS RelacaoNCMGrupoFiscal_ncm, 
+            T.idGrupoFiscal AS RelacaoNCMGrupoFiscal_idGrupoFiscal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.RelacaoNCMGrupoFiscal AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView874()
+        {
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ServicoContratoGrupo", @"
+    SELECT VALUE -- Constructing ServicoContratoGrupo
+        [ZalroLixModel.ServicoContratoGrupo](T1.ServicoContratoGrupo_id, T1.ServicoContratoGrupo_idServicoContrato, T1.ServicoContratoGrupo_idGrupoServico)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoGrupo_id, 
+            T.idServicoContrato AS ServicoContratoGrupo_idServicoContrato, 
+            T.idGrupoServico AS ServicoContratoGrupo_idGrupoServico, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoGrupo AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView875()
+        {
+            // This is a plain link row between an operator and a kanban board. Each row becomes
+            // one entity, so the same pair can appear twice if the table allows it.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OperadorQuadroPedidoKanban", @"
+    SELECT VALUE -- Constructing OperadorQuadroPedidoKanban
+        [ZalroLixModel.OperadorQuadroPedidoKanban](T1.OperadorQuadroPedidoKanban_id, T1.OperadorQuadroPedidoKanban_idOperador, T1.OperadorQuadroPedidoKanban_idPedidoKanbanQuadro)
+    FROM (
+        SELECT 
+            T.id AS OperadorQuadroPedidoKanban_id, 
+            T.idOperador AS OperadorQuadroPedidoKanban_idOperador, 
+            T.idPedidoKanbanQuadro AS OperadorQuadroPedidoKanban_idPedidoKanbanQuadro, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OperadorQuadroPedidoKanban AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView876()
+        {
+            // qtdTotal is read from its own column, not computed from qtdEmbalagem, qtdEnvasada or
+            // qtdPerda. The view does not keep these values consistent with each other.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducaoEnvasamento", @"
+    SELECT VALUE -- Constructing OrdemProducaoEnvasamento
+        [ZalroLixModel.OrdemProducaoEnvasamento](T1.OrdemProducaoEnvasamento_id, T1.OrdemProducaoEnvasamento_idOrdemProducao, T1.OrdemProducaoEnvasamento_idProduto, T1.OrdemProducaoEnvasamento_idProdutoClassificacao, T1.OrdemProducaoEnvasamento_qtdEmbalagem, T1.OrdemProducaoEnvasamento_qtdEnvasada, T1.OrdemProducaoEnvasamento_qtdPerda, T1.OrdemProducaoEnvasamento_numeroLote, T1.OrdemProducaoEnvasamento_dataValidadeLote, T1.OrdemProducaoEnvasamento_idParceiro, T1.OrdemProducaoEnvasamento_idOperador, T1.OrdemProducaoEnvasamento_dataHoraRegistro, T1.OrdemProducaoEnvasamento_qtdTotal)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducaoEnvasamento_id, 
+            T.idOrdemProducao AS OrdemProducaoEnvasamento_idOrdemProducao, 
+            T.idProduto AS OrdemProducaoEnvasamento_idProduto, 
+            T.idProdutoClassificacao AS OrdemProducaoEnvasamento_idProdutoClassificacao, 
+            T.qtdEmbalagem AS OrdemProducaoEnvasamento_qtdEmbalagem, 
+            T.qtdEnvasada AS OrdemProducaoEnvasamento_qtdEnvasada, 
+            T.qtdPerda AS OrdemProducaoEnvasamento_qtdPerda, 
+            T.numeroLote AS OrdemProducaoEnvasamento_numeroLote, 
+            T.dataValidadeLote AS OrdemProducaoEnvasamento_dataValidadeLote, 
+            T.idParceiro AS OrdemProducaoEnvasamento_idParceiro, 
+            T.idOperador AS OrdemProducaoEnvasamento_idOperador, 
+            T.dataHoraRegistro AS OrdemProducaoEnvasamento_dataHoraRegistro, 
+            T.qtdTotal AS OrdemProducaoEnvasamento_qtdTotal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducaoEnvasamento AS T
+    ) AS T1");
+        }
+        
+        private KeyValuePair<string, string> GetView877()
+        {
+            // dataInicialVigencia, dataFinalVigencia and idnConsiderarAnoVigencia are loaded
+            // unchanged. Any interpretation of the validity period, such as ignoring the year,
+            // belongs to the code that reads these properties.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ServicoContratoRestricao", @"
+    SELECT VALUE -- Constructing ServicoContratoRestricao
+        [ZalroLixModel.ServicoContratoRestricao](T1.ServicoContratoRestricao_id, T1.ServicoContratoRestricao_idServicoContrato, T1.ServicoContratoRestricao_dataInicialVigencia, T1.ServicoContratoRestricao_dataFinalVigencia, T1.ServicoContratoRestricao_idnConsiderarAnoVigencia, T1.ServicoContratoRestricao_idGrupoServico)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoRestricao_id, 
+            T.idServicoContrato AS ServicoContratoRestricao_idServicoContrato, 
+            T.dataInicialVigencia AS ServicoContratoRestricao_dataInicialVigencia, 
+            T.dataFinalVigencia AS ServicoContratoRestricao_dataFinalVigencia, 
+            T.idnConsiderarAnoVigencia AS ServicoContratoRestricao_idnConsiderarAnoVigencia, 
+            T.idGrupoServico AS ServicoContratoRestricao_idGrupoServico, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoRestricao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// OrdemProducao's view text is longer than the others, so it is built in pieces with a
+        /// StringBuilder instead of one literal. The result is the same kind of pair as the
+        /// neighbouring methods: the entity set name and the Entity SQL that fills it.
+        /// </summary>
+        private KeyValuePair<string, string> GetView878()
+        {
+            // 2748 is only the builder's starting capacity. If the text grows past it, the builder
+            // expands, so editing the view cannot truncate it. The value just avoids reallocations
+            // for the current length.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2748);
+            // The pieces are cut at arbitrary character positions, often in the middle of an
+            // identifier, such as "T1.OrdemProducao" followed by "_status". Join them exactly as
+            // written. Adding whitespace or reordering pieces would split a column name and break
+            // parsing of the view.
+            builder.Append(@"
+    SELECT VALUE -- Constructing OrdemProducao
+        [ZalroLixModel.OrdemProducao](T1.OrdemProducao_id, T1.OrdemProducao_dataAbertura, T1.OrdemProducao");
+            // Every piece after the opening one continues the constructor argument list. The
+            // arguments must stay in the same order as the properties of the OrdemProducao entity
+            // type, because the type constructor binds them by position, not by name.
+            builder.Append("_status, T1.OrdemProducao_idOperador, T1.OrdemProducao_sequenciaCard, T1.OrdemPr");
+            builder.Append("oducao_motivoCancelamento, T1.OrdemProducao_idEmitente, T1.OrdemProducao_dataIni");
+            builder.Append("cio, T1.OrdemProducao_dataTermino, T1.OrdemProducao_idPedidoProduto, T1.OrdemPro");
+            builder.Append("ducao_idProduto, T1.OrdemProducao_idProdutoClassificacao, T1.OrdemProducao_quant");
+            builder.Append("idade, T1.OrdemProducao_quantidadeBaseProduto, T1.OrdemProducao_numeroLote, T1.O");
+            builder.Append("rdemProducao_dataValidadeLote, T1.OrdemProducao_dataPrevisaoInicio, T1.OrdemProd");
+            builder.Append("ucao_dataPrevisaoTermino, T1.OrdemProducao_observacoes, T1.OrdemProducao_idnRepr");
+            builder.Append("ocessamento, T1.OrdemProducao_idProdutoLote, T1.OrdemProducao_numeroLoteReproces");
+            builder.Append("sado, T1.OrdemProducao_dataFinalizacaoOP, T1.OrdemProducao_tipoControleLote, T1.");
+            // The closing piece also holds the inner SELECT. Every alias used in the constructor
+            // above must appear here, or the view refers to a column that does not exist.
+            builder.Append(@"OrdemProducao_registroProducao, T1.OrdemProducao_idParametroProducao)
+    FROM (
+        SELECT 
+            T.id AS OrdemProducao_id, 
+            T.dataAbertura AS OrdemProducao_dataAbertura, 
+            T.status AS OrdemProducao_status, 
+            T.idOperador AS OrdemProducao_idOperador, 
+            T.sequenciaCard AS OrdemProducao_sequenciaCard, 
+            T.motivoCancelamento AS OrdemProducao_motivoCancelamento, 
+            T.idEmitente AS OrdemProducao_idEmitente, 
+            T.dataInicio AS OrdemProducao_dataInicio, 
+            T.dataTermino AS OrdemProducao_dataTermino, 
+            T.idPedidoProduto AS OrdemProducao_idPedidoProduto, 
+            T.idProduto AS OrdemProducao_idProduto, 
+            T.idProdutoClassificacao AS OrdemProducao_idProdutoClassificacao, 
+            T.quantidade AS OrdemProducao_quantidade, 
+            T.quantidadeBaseProduto AS OrdemProducao_quantidadeBaseProduto, 
+            T.numeroLote AS OrdemProducao_numeroLote, 
+            T.dataValidadeLote AS OrdemProducao_dataValidadeLote, 
+            T.dataPrevisaoInicio AS OrdemProducao_dataPrevisaoInicio, 
+            T.dataPrevisaoTermino AS OrdemProducao_dataPrevisaoTermino, 
+            T.observacoes AS OrdemProducao_observacoes, 
+            T.idnReprocessamento AS OrdemProducao_idnReprocessamento, 
+            T.idProdutoLote AS OrdemProducao_idProdutoLote, 
+            T.numeroLoteReprocessado AS OrdemProducao_numeroLoteReprocessado, 
+            T.dataFinalizacaoOP AS OrdemProducao_dataFinalizacaoOP, 
+            T.tipoControleLote AS OrdemProducao_tipoControleLote, 
+            T.registroProducao AS OrdemProducao_registroProducao, 
+            T.idParametroProducao AS OrdemProducao_idParametroProducao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemProducao AS T
+    ) AS T1");
+            // The key is the container-qualified entity set name and the value is the assembled
+            // view. Build the view string completely before this call, because the pair receives
+            // whatever text the builder holds at that moment.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.OrdemProducao", builder.ToString());
+        }
+        
+        private KeyValuePair<string, string> GetView879()
+        {
+            // idRestricao here links to ServicoContratoRestricao, which also has its own
+            // idGrupoServico column. Both sources of group links load independently.
+            return new KeyValuePair<string, string>(@"ZalroLixEntities.ServicoContratoRestricaoGrupo", @"
+    SELECT VALUE -- Constructing ServicoContratoRestricaoGrupo
+        [ZalroLixModel.ServicoContratoRestricaoGrupo](T1.ServicoContratoRestricaoGrupo_id, T1.ServicoContratoRestricaoGrupo_idRestricao, T1.ServicoContratoRestricaoGrupo_idGrupoServico)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoRestricaoGrupo_id, 
+            T.idRestricao AS ServicoContratoRestricaoGrupo_idRestricao, 
+            T.idGrupoServico AS ServicoContratoRestricaoGrupo_idGrupoServico, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoRestricaoGrupo AS T
+    ) AS T1");
+        }
+    }
+}

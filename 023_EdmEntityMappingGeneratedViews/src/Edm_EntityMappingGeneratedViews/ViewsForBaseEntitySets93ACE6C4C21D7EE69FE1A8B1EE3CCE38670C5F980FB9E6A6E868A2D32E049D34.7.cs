@@ -1,0 +1,542 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    public sealed partial class ViewsForBaseEntitySets93ACE6C4C21D7EE69FE1A8B1EE3CCE38670C5F980FB9E6A6E868A2D32E049D34 : System.Data.Mapping.EntityViewContainer
+    {
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.AgendaCompromissosAnimal'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView178()
+        {
+            // Returns the pair of store entity set name and Entity SQL view for
+            // AgendaCompromissosAnimal. The key must equal the entity set name in
+            // ZalroLixModelStoreContainer, because the mapper looks views up by that name.
+            // The thirteen constructor arguments must follow the property order of the store type,
+            // id first and idnEscovarDentes last. The inner SELECT renames each column with the
+            // entity name as prefix, and the outer constructor reads those aliases. The constant
+            // column _from0 is part of the mapping's own view shape and is not passed to the
+            // constructor. If a column is added to the table, both the inner SELECT and the
+            // argument list must gain it in matching position.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.AgendaCompromissosAnimal", @"
+    SELECT VALUE -- Constructing AgendaCompromissosAnimal
+        [ZalroLixModel.Store.AgendaCompromissosAnimal](T1.AgendaCompromissosAnimal_id, T1.AgendaCompromissosAnimal_idAgendaCompromissos, T1.AgendaCompromissosAnimal_idAnimal, T1.AgendaCompromissosAnimal_idnBanho, T1.AgendaCompromissosAnimal_idnTosaHigienica, T1.AgendaCompromissosAnimal_idnTosaCompleta, T1.AgendaCompromissosAnimal_idnTosaTesoura, T1.AgendaCompromissosAnimal_idnBanhoTerapeutico, T1.AgendaCompromissosAnimal_idnPet, T1.AgendaCompromissosAnimal_observacoes, T1.AgendaCompromissosAnimal_idnPerfume, T1.AgendaCompromissosAnimal_idnEnfeite, T1.AgendaCompromissosAnimal_idnEscovarDentes)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissosAnimal_id, 
+            T.idAgendaCompromissos AS AgendaCompromissosAnimal_idAgendaCompromissos, 
+            T.idAnimal AS AgendaCompromissosAnimal_idAnimal, 
+            T.idnBanho AS AgendaCompromissosAnimal_idnBanho, 
+            T.idnTosaHigienica AS AgendaCompromissosAnimal_idnTosaHigienica, 
+            T.idnTosaCompleta AS AgendaCompromissosAnimal_idnTosaCompleta, 
+            T.idnTosaTesoura AS AgendaCompromissosAnimal_idnTosaTesoura, 
+            T.idnBanhoTerapeutico AS AgendaCompromissosAnimal_idnBanhoTerapeutico, 
+            T.idnPet AS AgendaCompromissosAnimal_idnPet, 
+            T.observacoes AS AgendaCompromissosAnimal_observacoes, 
+            T.idnPerfume AS AgendaCompromissosAnimal_idnPerfume, 
+            T.idnEnfeite AS AgendaCompromissosAnimal_idnEnfeite, 
+            T.idnEscovarDentes AS AgendaCompromissosAnimal_idnEscovarDentes, 
+            True AS _from0
+        FROM ZalroLixEntities.AgendaCompromissosAnimal AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.Animal'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView179()
+        {
+            // Builds the store-side Animal row from the conceptual set
+            // ZalroLixEntities.Animal. It has twenty arguments, so a single field added or
+            // removed in the model without changing this string leaves the view out of step with
+            // the mapping. The argument order id, idParceiro, nomeAnimal and so on must stay
+            // aligned with the store type's declared properties.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.Animal", @"
+    SELECT VALUE -- Constructing Animal
+        [ZalroLixModel.Store.Animal](T1.Animal_id, T1.Animal_idParceiro, T1.Animal_nomeAnimal, T1.Animal_idEspecie, T1.Animal_idRaca, T1.Animal_corPelagem, T1.Animal_dataNascimento, T1.Animal_sexo, T1.Animal_idnMorto, T1.Animal_dataCadastro, T1.Animal_numeroPedigree, T1.Animal_infAdicionais, T1.Animal_idnPerfume, T1.Animal_idnEnfeite, T1.Animal_idnEscovarDentes, T1.Animal_idnBuscar, T1.Animal_horarioBuscar, T1.Animal_idnEntregar, T1.Animal_horarioEntregar, T1.Animal_idnCastrado)
+    FROM (
+        SELECT 
+            T.id AS Animal_id, 
+            T.idParceiro AS Animal_idParceiro, 
+            T.nomeAnimal AS Animal_nomeAnimal, 
+            T.idEspecie AS Animal_idEspecie, 
+            T.idRaca AS Animal_idRaca, 
+            T.corPelagem AS Animal_corPelagem, 
+            T.dataNascimento AS Animal_dataNascimento, 
+            T.sexo AS Animal_sexo, 
+            T.idnMorto AS Animal_idnMorto, 
+            T.dataCadastro AS Animal_dataCadastro, 
+            T.numeroPedigree AS Animal_numeroPedigree, 
+            T.infAdicionais AS Animal_infAdicionais, 
+            T.idnPerfume AS Animal_idnPerfume, 
+            T.idnEnfeite AS Animal_idnEnfeite, 
+            T.idnEscovarDentes AS Animal_idnEscovarDentes, 
+            T.idnBuscar AS Animal_idnBuscar, 
+            T.horarioBuscar AS Animal_horarioBuscar, 
+            T.idnEntregar AS Animal_idnEntregar, 
+            T.horarioEntregar AS Animal_horarioEntregar, 
+            T.idnCastrado AS Animal_idnCastrado, 
+            True AS _from0
+        FROM ZalroLixEntities.Animal AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.ServicoContratoServicosOS'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView180()
+        {
+            // Maps ServicoContratoServicosOS with four columns, id, idServicoContrato, idServico
+            // and qtd, one to one. No filtering is applied, so every row of the conceptual set
+            // becomes one store row.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.ServicoContratoServicosOS", @"
+    SELECT VALUE -- Constructing ServicoContratoServicosOS
+        [ZalroLixModel.Store.ServicoContratoServicosOS](T1.ServicoContratoServicosOS_id, T1.ServicoContratoServicosOS_idServicoContrato, T1.ServicoContratoServicosOS_idServico, T1.ServicoContratoServicosOS_qtd)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoServicosOS_id, 
+            T.idServicoContrato AS ServicoContratoServicosOS_idServicoContrato, 
+            T.idServico AS ServicoContratoServicosOS_idServico, 
+            T.qtd AS ServicoContratoServicosOS_qtd, 
+            True AS _from0
+        FROM ZalroLixEntities.ServicoContratoServicosOS AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.OrdemServicoAnimalServicos'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView181()
+        {
+            // Maps OrdemServicoAnimalServicos with nine columns. The two flag columns
+            // idnServicoPacote and idnPacoteQuitado and the date column pass through unchanged, so
+            // the view does no conversion between the two sides.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.OrdemServicoAnimalServicos", @"
+    SELECT VALUE -- Constructing OrdemServicoAnimalServicos
+        [ZalroLixModel.Store.OrdemServicoAnimalServicos](T1.OrdemServicoAnimalServicos_id, T1.OrdemServicoAnimalServicos_idAnimal, T1.OrdemServicoAnimalServicos_idServico, T1.OrdemServicoAnimalServicos_servico, T1.OrdemServicoAnimalServicos_qtd, T1.OrdemServicoAnimalServicos_idOrdemServicoServico, T1.OrdemServicoAnimalServicos_idnServicoPacote, T1.OrdemServicoAnimalServicos_idnPacoteQuitado, T1.OrdemServicoAnimalServicos_data)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoAnimalServicos_id, 
+            T.idAnimal AS OrdemServicoAnimalServicos_idAnimal, 
+            T.idServico AS OrdemServicoAnimalServicos_idServico, 
+            T.servico AS OrdemServicoAnimalServicos_servico, 
+            T.qtd AS OrdemServicoAnimalServicos_qtd, 
+            T.idOrdemServicoServico AS OrdemServicoAnimalServicos_idOrdemServicoServico, 
+            T.idnServicoPacote AS OrdemServicoAnimalServicos_idnServicoPacote, 
+            T.idnPacoteQuitado AS OrdemServicoAnimalServicos_idnPacoteQuitado, 
+            T.data AS OrdemServicoAnimalServicos_data, 
+            True AS _from0
+        FROM ZalroLixEntities.OrdemServicoAnimalServicos AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.ProdutoGrupoImpressora'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView182()
+        {
+            // Maps ProdutoGrupoImpressora. The four arguments, ending with idnPreVenda, must match
+            // the store type's order.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.ProdutoGrupoImpressora", @"
+    SELECT VALUE -- Constructing ProdutoGrupoImpressora
+        [ZalroLixModel.Store.ProdutoGrupoImpressora](T1.ProdutoGrupoImpressora_id, T1.ProdutoGrupoImpressora_idProdutoGrupo, T1.ProdutoGrupoImpressora_nomeImpressora, T1.ProdutoGrupoImpressora_idnPreVenda)
+    FROM (
+        SELECT 
+            T.id AS ProdutoGrupoImpressora_id, 
+            T.idProdutoGrupo AS ProdutoGrupoImpressora_idProdutoGrupo, 
+            T.nomeImpressora AS ProdutoGrupoImpressora_nomeImpressora, 
+            T.idnPreVenda AS ProdutoGrupoImpressora_idnPreVenda, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoGrupoImpressora AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.NFVeiculo'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView183()
+        {
+            // Maps NFVeiculo by copying id, idNotaFiscal, idVeiculo and quilometragem straight
+            // through with no conversion.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.NFVeiculo", @"
+    SELECT VALUE -- Constructing NFVeiculo
+        [ZalroLixModel.Store.NFVeiculo](T1.NFVeiculo_id, T1.NFVeiculo_idNotaFiscal, T1.NFVeiculo_idVeiculo, T1.NFVeiculo_quilometragem)
+    FROM (
+        SELECT 
+            T.id AS NFVeiculo_id, 
+            T.idNotaFiscal AS NFVeiculo_idNotaFiscal, 
+            T.idVeiculo AS NFVeiculo_idVeiculo, 
+            T.quilometragem AS NFVeiculo_quilometragem, 
+            True AS _from0
+        FROM ZalroLixEntities.NFVeiculo AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.DocumentosFrete'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView184()
+        {
+            // Maps DocumentosFrete, a two-column table of id and descricao. The view has the same
+            // wrapped shape as the wider tables even here.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.DocumentosFrete", @"
+    SELECT VALUE -- Constructing DocumentosFrete
+        [ZalroLixModel.Store.DocumentosFrete](T1.DocumentosFrete_id, T1.DocumentosFrete_descricao)
+    FROM (
+        SELECT 
+            T.id AS DocumentosFrete_id, 
+            T.descricao AS DocumentosFrete_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.DocumentosFrete AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.FreteDocumentos'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView185()
+        {
+            // Maps FreteDocumentos. The six arguments run from id to idnDocumentoPerdido in store
+            // property order.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.FreteDocumentos", @"
+    SELECT VALUE -- Constructing FreteDocumentos
+        [ZalroLixModel.Store.FreteDocumentos](T1.FreteDocumentos_id, T1.FreteDocumentos_idFrete, T1.FreteDocumentos_idDocumento, T1.FreteDocumentos_dataEntrega, T1.FreteDocumentos_observacao, T1.FreteDocumentos_idnDocumentoPerdido)
+    FROM (
+        SELECT 
+            T.id AS FreteDocumentos_id, 
+            T.idFrete AS FreteDocumentos_idFrete, 
+            T.idDocumento AS FreteDocumentos_idDocumento, 
+            T.dataEntrega AS FreteDocumentos_dataEntrega, 
+            T.observacao AS FreteDocumentos_observacao, 
+            T.idnDocumentoPerdido AS FreteDocumentos_idnDocumentoPerdido, 
+            True AS _from0
+        FROM ZalroLixEntities.FreteDocumentos AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.mdfeEncerrar'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView186()
+        {
+            // The key and the constructor name keep the lowercase spelling mdfeEncerrar, and both
+            // must match the store entity set and store type exactly as named in the model. A name
+            // recased in only one place stops the view from matching its entity set. The twelve
+            // arguments follow the store type's property order from id through dhRegEvento.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.mdfeEncerrar", @"
+    SELECT VALUE -- Constructing mdfeEncerrar
+        [ZalroLixModel.Store.mdfeEncerrar](T1.mdfeEncerrar_id, T1.mdfeEncerrar_idEmitente, T1.mdfeEncerrar_chaveAcesso, T1.mdfeEncerrar_numProtocolo, T1.mdfeEncerrar_tpAmb, T1.mdfeEncerrar_codUfEncerramento, T1.mdfeEncerrar_codMunicEncerramento, T1.mdfeEncerrar_acao, T1.mdfeEncerrar_cStat, T1.mdfeEncerrar_motivo, T1.mdfeEncerrar_numProtocoloEncerramento, T1.mdfeEncerrar_dhRegEvento)
+    FROM (
+        SELECT 
+            T.id AS mdfeEncerrar_id, 
+            T.idEmitente AS mdfeEncerrar_idEmitente, 
+            T.chaveAcesso AS mdfeEncerrar_chaveAcesso, 
+            T.numProtocolo AS mdfeEncerrar_numProtocolo, 
+            T.tpAmb AS mdfeEncerrar_tpAmb, 
+            T.codUfEncerramento AS mdfeEncerrar_codUfEncerramento, 
+            T.codMunicEncerramento AS mdfeEncerrar_codMunicEncerramento, 
+            T.acao AS mdfeEncerrar_acao, 
+            T.cStat AS mdfeEncerrar_cStat, 
+            T.motivo AS mdfeEncerrar_motivo, 
+            T.numProtocoloEncerramento AS mdfeEncerrar_numProtocoloEncerramento, 
+            T.dhRegEvento AS mdfeEncerrar_dhRegEvento, 
+            True AS _from0
+        FROM ZalroLixEntities.mdfeEncerrar AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.UnidadeMedidaNFse'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView187()
+        {
+            // Maps UnidadeMedidaNFse with id, descricao and codUnidade, in that order.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.UnidadeMedidaNFse", @"
+    SELECT VALUE -- Constructing UnidadeMedidaNFse
+        [ZalroLixModel.Store.UnidadeMedidaNFse](T1.UnidadeMedidaNFse_id, T1.UnidadeMedidaNFse_descricao, T1.UnidadeMedidaNFse_codUnidade)
+    FROM (
+        SELECT 
+            T.id AS UnidadeMedidaNFse_id, 
+            T.descricao AS UnidadeMedidaNFse_descricao, 
+            T.codUnidade AS UnidadeMedidaNFse_codUnidade, 
+            True AS _from0
+        FROM ZalroLixEntities.UnidadeMedidaNFse AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.Servico'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView188()
+        {
+            // Maps Servico with seventeen columns, covering prices, dates and flags. Every column
+            // is copied one to one, and the position in the argument list is what ties each alias
+            // to its store property.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.Servico", @"
+    SELECT VALUE -- Constructing Servico
+        [ZalroLixModel.Store.Servico](T1.Servico_id, T1.Servico_descricao, T1.Servico_idGrupoServico, T1.Servico_idGrupoFiscal, T1.Servico_unidadeMedida, T1.Servico_valorAVista, T1.Servico_valorAPrazo, T1.Servico_valorCusto, T1.Servico_dataBaixa, T1.Servico_qtdPadrao, T1.Servico_idServicoNFSe, T1.Servico_descricaoNFSe, T1.Servico_idnCalcularValorPeloTempoServico, T1.Servico_tempoMinimoServico, T1.Servico_dataUltimaAlteracao, T1.Servico_idnUtilizaNoApp, T1.Servico_idnHabilitaCampoPrecoAppOSTransporte)
+    FROM (
+        SELECT 
+            T.id AS Servico_id, 
+            T.descricao AS Servico_descricao, 
+            T.idGrupoServico AS Servico_idGrupoServico, 
+            T.idGrupoFiscal AS Servico_idGrupoFiscal, 
+            T.unidadeMedida AS Servico_unidadeMedida, 
+            T.valorAVista AS Servico_valorAVista, 
+            T.valorAPrazo AS Servico_valorAPrazo, 
+            T.valorCusto AS Servico_valorCusto, 
+            T.dataBaixa AS Servico_dataBaixa, 
+            T.qtdPadrao AS Servico_qtdPadrao, 
+            T.idServicoNFSe AS Servico_idServicoNFSe, 
+            T.descricaoNFSe AS Servico_descricaoNFSe, 
+            T.idnCalcularValorPeloTempoServico AS Servico_idnCalcularValorPeloTempoServico, 
+            T.tempoMinimoServico AS Servico_tempoMinimoServico, 
+            T.dataUltimaAlteracao AS Servico_dataUltimaAlteracao, 
+            T.idnUtilizaNoApp AS Servico_idnUtilizaNoApp, 
+            T.idnHabilitaCampoPrecoAppOSTransporte AS Servico_idnHabilitaCampoPrecoAppOSTransporte, 
+            True AS _from0
+        FROM ZalroLixEntities.Servico AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.CondicaoPagamentoEspecifico'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView189()
+        {
+            // Maps CondicaoPagamentoEspecifico with four columns, id, idCondicaoPagamento, ateDia
+            // and venceDia.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.CondicaoPagamentoEspecifico", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoEspecifico
+        [ZalroLixModel.Store.CondicaoPagamentoEspecifico](T1.CondicaoPagamentoEspecifico_id, T1.CondicaoPagamentoEspecifico_idCondicaoPagamento, T1.CondicaoPagamentoEspecifico_ateDia, T1.CondicaoPagamentoEspecifico_venceDia)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoEspecifico_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoEspecifico_idCondicaoPagamento, 
+            T.ateDia AS CondicaoPagamentoEspecifico_ateDia, 
+            T.venceDia AS CondicaoPagamentoEspecifico_venceDia, 
+            True AS _from0
+        FROM ZalroLixEntities.CondicaoPagamentoEspecifico AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.EnderecoParceiro'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView190()
+        {
+            // Maps EnderecoParceiro with sixteen columns, ending with idnPadrao. Reordering
+            // columns in the table does not matter as long as this argument list keeps the store
+            // type's property order.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.EnderecoParceiro", @"
+    SELECT VALUE -- Constructing EnderecoParceiro
+        [ZalroLixModel.Store.EnderecoParceiro](T1.EnderecoParceiro_id, T1.EnderecoParceiro_logradouro, T1.EnderecoParceiro_numero, T1.EnderecoParceiro_complemento, T1.EnderecoParceiro_bairro, T1.EnderecoParceiro_cep, T1.EnderecoParceiro_idCidade, T1.EnderecoParceiro_idParceiro, T1.EnderecoParceiro_tipoEndereco, T1.EnderecoParceiro_cpfcnpjEntrega, T1.EnderecoParceiro_tipoPessoaEntrega, T1.EnderecoParceiro_ieEntrega, T1.EnderecoParceiro_razaoSocial, T1.EnderecoParceiro_email, T1.EnderecoParceiro_telefone, T1.EnderecoParceiro_idnPadrao)
+    FROM (
+        SELECT 
+            T.id AS EnderecoParceiro_id, 
+            T.logradouro AS EnderecoParceiro_logradouro, 
+            T.numero AS EnderecoParceiro_numero, 
+            T.complemento AS EnderecoParceiro_complemento, 
+            T.bairro AS EnderecoParceiro_bairro, 
+            T.cep AS EnderecoParceiro_cep, 
+            T.idCidade AS EnderecoParceiro_idCidade, 
+            T.idParceiro AS EnderecoParceiro_idParceiro, 
+            T.tipoEndereco AS EnderecoParceiro_tipoEndereco, 
+            T.cpfcnpjEntrega AS EnderecoParceiro_cpfcnpjEntrega, 
+            T.tipoPessoaEntrega AS EnderecoParceiro_tipoPessoaEntrega, 
+            T.ieEntrega AS EnderecoParceiro_ieEntrega, 
+            T.razaoSocial AS EnderecoParceiro_razaoSocial, 
+            T.email AS EnderecoParceiro_email, 
+            T.telefone AS EnderecoParceiro_telefone, 
+            T.idnPadrao AS EnderecoParceiro_idnPadrao, 
+            True AS _from0
+        FROM ZalroLixEntities.EnderecoParceiro AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.ContratoProduto'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView191()
+        {
+            // Maps ContratoProduto. The value columns valorUnitario, valorTotal and valorLocacao
+            // are copied as stored, and the view computes nothing.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.ContratoProduto", @"
+    SELECT VALUE -- Constructing ContratoProduto
+        [ZalroLixModel.Store.ContratoProduto](T1.ContratoProduto_id, T1.ContratoProduto_idContrato, T1.ContratoProduto_idProduto, T1.ContratoProduto_idProdutoClassificacao, T1.ContratoProduto_quantidade, T1.ContratoProduto_valorUnitario, T1.ContratoProduto_valorTotal, T1.ContratoProduto_valorLocacao)
+    FROM (
+        SELECT 
+            T.id AS ContratoProduto_id, 
+            T.idContrato AS ContratoProduto_idContrato, 
+            T.idProduto AS ContratoProduto_idProduto, 
+            T.idProdutoClassificacao AS ContratoProduto_idProdutoClassificacao, 
+            T.quantidade AS ContratoProduto_quantidade, 
+            T.valorUnitario AS ContratoProduto_valorUnitario, 
+            T.valorTotal AS ContratoProduto_valorTotal, 
+            T.valorLocacao AS ContratoProduto_valorLocacao, 
+            True AS _from0
+        FROM ZalroLixEntities.ContratoProduto AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.MaquinaProducaoProduto'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView192()
+        {
+            // Maps MaquinaProducaoProduto with six columns in store property order.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.MaquinaProducaoProduto", @"
+    SELECT VALUE -- Constructing MaquinaProducaoProduto
+        [ZalroLixModel.Store.MaquinaProducaoProduto](T1.MaquinaProducaoProduto_id, T1.MaquinaProducaoProduto_descricao, T1.MaquinaProducaoProduto_larguraMaxima, T1.MaquinaProducaoProduto_refilePadrao, T1.MaquinaProducaoProduto_maximoFolhasPorBatida, T1.MaquinaProducaoProduto_refileMaximo)
+    FROM (
+        SELECT 
+            T.id AS MaquinaProducaoProduto_id, 
+            T.descricao AS MaquinaProducaoProduto_descricao, 
+            T.larguraMaxima AS MaquinaProducaoProduto_larguraMaxima, 
+            T.refilePadrao AS MaquinaProducaoProduto_refilePadrao, 
+            T.maximoFolhasPorBatida AS MaquinaProducaoProduto_maximoFolhasPorBatida, 
+            T.refileMaximo AS MaquinaProducaoProduto_refileMaximo, 
+            True AS _from0
+        FROM ZalroLixEntities.MaquinaProducaoProduto AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.TipoEstruturaCamadas'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView193()
+        {
+            // Maps TipoEstruturaCamadas with five columns, ending with sequenciaCamada.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.TipoEstruturaCamadas", @"
+    SELECT VALUE -- Constructing TipoEstruturaCamadas
+        [ZalroLixModel.Store.TipoEstruturaCamadas](T1.TipoEstruturaCamadas_id, T1.TipoEstruturaCamadas_idTipoEstruturaPapel, T1.TipoEstruturaCamadas_idTipoCamadaPapel, T1.TipoEstruturaCamadas_gramaturaCamada, T1.TipoEstruturaCamadas_sequenciaCamada)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaCamadas_id, 
+            T.idTipoEstruturaPapel AS TipoEstruturaCamadas_idTipoEstruturaPapel, 
+            T.idTipoCamadaPapel AS TipoEstruturaCamadas_idTipoCamadaPapel, 
+            T.gramaturaCamada AS TipoEstruturaCamadas_gramaturaCamada, 
+            T.sequenciaCamada AS TipoEstruturaCamadas_sequenciaCamada, 
+            True AS _from0
+        FROM ZalroLixEntities.TipoEstruturaCamadas AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.TipoEstruturaPapel'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView194()
+        {
+            // Maps TipoEstruturaPapel with id, descricao, idTipoOnda and gramatura.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.TipoEstruturaPapel", @"
+    SELECT VALUE -- Constructing TipoEstruturaPapel
+        [ZalroLixModel.Store.TipoEstruturaPapel](T1.TipoEstruturaPapel_id, T1.TipoEstruturaPapel_descricao, T1.TipoEstruturaPapel_idTipoOnda, T1.TipoEstruturaPapel_gramatura)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaPapel_id, 
+            T.descricao AS TipoEstruturaPapel_descricao, 
+            T.idTipoOnda AS TipoEstruturaPapel_idTipoOnda, 
+            T.gramatura AS TipoEstruturaPapel_gramatura, 
+            True AS _from0
+        FROM ZalroLixEntities.TipoEstruturaPapel AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.TipoOndaPapel'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView195()
+        {
+            // Maps TipoOndaPapel with id, descricao, numeroCamadas and tipoOnda.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.TipoOndaPapel", @"
+    SELECT VALUE -- Constructing TipoOndaPapel
+        [ZalroLixModel.Store.TipoOndaPapel](T1.TipoOndaPapel_id, T1.TipoOndaPapel_descricao, T1.TipoOndaPapel_numeroCamadas, T1.TipoOndaPapel_tipoOnda)
+    FROM (
+        SELECT 
+            T.id AS TipoOndaPapel_id, 
+            T.descricao AS TipoOndaPapel_descricao, 
+            T.numeroCamadas AS TipoOndaPapel_numeroCamadas, 
+            T.tipoOnda AS TipoOndaPapel_tipoOnda, 
+            True AS _from0
+        FROM ZalroLixEntities.TipoOndaPapel AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.TipoPapel'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView196()
+        {
+            // Maps TipoPapel, a two-column table of id and descricao.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.TipoPapel", @"
+    SELECT VALUE -- Constructing TipoPapel
+        [ZalroLixModel.Store.TipoPapel](T1.TipoPapel_id, T1.TipoPapel_descricao)
+    FROM (
+        SELECT 
+            T.id AS TipoPapel_id, 
+            T.descricao AS TipoPapel_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.TipoPapel AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.ProdutoEmitente'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView197()
+        {
+            // Maps ProdutoEmitente with five columns. Here the id and idProdutoEmitente columns
+            // are distinct columns and keep separate positions in the argument list.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.ProdutoEmitente", @"
+    SELECT VALUE -- Constructing ProdutoEmitente
+        [ZalroLixModel.Store.ProdutoEmitente](T1.ProdutoEmitente_id, T1.ProdutoEmitente_idFilial, T1.ProdutoEmitente_idProduto, T1.ProdutoEmitente_idProdutoClassificacao, T1.ProdutoEmitente_idProdutoEmitente)
+    FROM (
+        SELECT 
+            T.id AS ProdutoEmitente_id, 
+            T.idFilial AS ProdutoEmitente_idFilial, 
+            T.idProduto AS ProdutoEmitente_idProduto, 
+            T.idProdutoClassificacao AS ProdutoEmitente_idProdutoClassificacao, 
+            T.idProdutoEmitente AS ProdutoEmitente_idProdutoEmitente, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoEmitente AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.FaturaDocumento'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView198()
+        {
+            // The view passes the file columns fileGuid, fileStream and hashMD5 through one to
+            // one, like every other column, with no conversion here. Changing the type or name of
+            // any of these in the model means changing the view text too. Otherwise the view no
+            // longer matches the mapping it stands in for.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.FaturaDocumento", @"
+    SELECT VALUE -- Constructing FaturaDocumento
+        [ZalroLixModel.Store.FaturaDocumento](T1.FaturaDocumento_id, T1.FaturaDocumento_idFatura, T1.FaturaDocumento_tipoDocto, T1.FaturaDocumento_extensao, T1.FaturaDocumento_nomeArquivo, T1.FaturaDocumento_fileGuid, T1.FaturaDocumento_fileStream, T1.FaturaDocumento_dataGravacao, T1.FaturaDocumento_hashMD5)
+    FROM (
+        SELECT 
+            T.id AS FaturaDocumento_id, 
+            T.idFatura AS FaturaDocumento_idFatura, 
+            T.tipoDocto AS FaturaDocumento_tipoDocto, 
+            T.extensao AS FaturaDocumento_extensao, 
+            T.nomeArquivo AS FaturaDocumento_nomeArquivo, 
+            T.fileGuid AS FaturaDocumento_fileGuid, 
+            T.fileStream AS FaturaDocumento_fileStream, 
+            T.dataGravacao AS FaturaDocumento_dataGravacao, 
+            T.hashMD5 AS FaturaDocumento_hashMD5, 
+            True AS _from0
+        FROM ZalroLixEntities.FaturaDocumento AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.ProdutoComplemento'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView199()
+        {
+            // Maps ProdutoComplemento with four columns, ending with dataUltimaAlteracao.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.ProdutoComplemento", @"
+    SELECT VALUE -- Constructing ProdutoComplemento
+        [ZalroLixModel.Store.ProdutoComplemento](T1.ProdutoComplemento_id, T1.ProdutoComplemento_descricao, T1.ProdutoComplemento_valor, T1.ProdutoComplemento_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplemento_id, 
+            T.descricao AS ProdutoComplemento_descricao, 
+            T.valor AS ProdutoComplemento_valor, 
+            T.dataUltimaAlteracao AS ProdutoComplemento_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoComplemento AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.ProdutoComplementoGrupo'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView200()
+        {
+            // Maps ProdutoComplementoGrupo, which carries only its id and the two key columns
+            // idProdutoComplemento and idProdutoGrupo.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.ProdutoComplementoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoComplementoGrupo
+        [ZalroLixModel.Store.ProdutoComplementoGrupo](T1.ProdutoComplementoGrupo_id, T1.ProdutoComplementoGrupo_idProdutoComplemento, T1.ProdutoComplementoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplementoGrupo_id, 
+            T.idProdutoComplemento AS ProdutoComplementoGrupo_idProdutoComplemento, 
+            T.idProdutoGrupo AS ProdutoComplementoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoComplementoGrupo AS T
+    ) AS T1");
+        }
+    
+        /* Implementation for view for entity 'ZalroLixModelStoreContainer.ProdutoObservacao'*/
+        private global::System.Collections.Generic.KeyValuePair<string, string> GetView201()
+        {
+            // Maps ProdutoObservacao with id, descricao and dataUltimaAlteracao, in that order.
+            return new global::System.Collections.Generic.KeyValuePair<string,string>("ZalroLixModelStoreContainer.ProdutoObservacao", @"
+    SELECT VALUE -- Constructing ProdutoObservacao
+        [ZalroLixModel.Store.ProdutoObservacao](T1.ProdutoObservacao_id, T1.ProdutoObservacao_descricao, T1.ProdutoObservacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacao_id, 
+            T.descricao AS ProdutoObservacao_descricao, 
+            T.dataUltimaAlteracao AS ProdutoObservacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoObservacao AS T
+    ) AS T1");
+        }
+    }
+}

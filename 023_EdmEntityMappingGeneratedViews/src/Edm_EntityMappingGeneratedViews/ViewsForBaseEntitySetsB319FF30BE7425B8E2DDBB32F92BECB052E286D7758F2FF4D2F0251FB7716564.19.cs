@@ -1,0 +1,546 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySetsB319FF30BE7425B8E2DDBB32F92BECB052E286D7758F2FF4D2F0251FB7716564 : EntityViewContainer
+    {
+        /// <summary>
+        /// Returns the store-side view for ParceiroEquipamentoComponentes as a pair. The key is the
+        /// extent name and the value is the Entity SQL that Entity Framework uses in place of
+        /// generating that view itself.
+        /// </summary>
+        private KeyValuePair<string, string> GetView450()
+        {
+            // This is the only view in this group that runs from the entity side to the store
+            // side. The key names the store container table, and the query reads from
+            // ZalroLixEntities. That makes it the view that decides how
+            // ParceiroEquipamentoComponentes entities are written back to their table, not how
+            // they are read.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParceiroEquipamentoComponentes", @"
+    SELECT VALUE -- Constructing ParceiroEquipamentoComponentes
+        [ZalroLixModel.Store.ParceiroEquipamentoComponentes](T1.ParceiroEquipamentoComponentes_id, T1.ParceiroEquipamentoComponentes_idParceiroEquipamento, T1.ParceiroEquipamentoComponentes_idProduto, T1.ParceiroEquipamentoComponentes_idProdutoClassificacao, T1.ParceiroEquipamentoComponentes_quantidade)
+    FROM (
+        SELECT 
+            T.id AS ParceiroEquipamentoComponentes_id, 
+            T.idParceiroEquipamento AS ParceiroEquipamentoComponentes_idParceiroEquipamento, 
+            T.idProduto AS ParceiroEquipamentoComponentes_idProduto, 
+            T.idProdutoClassificacao AS ParceiroEquipamentoComponentes_idProdutoClassificacao, 
+            T.quantidade AS ParceiroEquipamentoComponentes_quantidade, 
+            True AS _from0
+        FROM ZalroLixEntities.ParceiroEquipamentoComponentes AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for Banco. Every later GetView method follows the same pattern: a conceptual
+        /// entity set is built from a straight projection of one store table, with no filter and no
+        /// join.
+        /// </summary>
+        private KeyValuePair<string, string> GetView451()
+        {
+            // The constructor arguments are positional, so their order must match the property
+            // order of ZalroLixModel.Banco. For example, swapping Banco_site and
+            // Banco_codigoDV here would put each value into the other property.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Banco", @"
+    SELECT VALUE -- Constructing Banco
+        [ZalroLixModel.Banco](T1.Banco_id, T1.Banco_descricao, T1.Banco_codigoCompensacao, T1.Banco_site, T1.Banco_codigoDV)
+    FROM (
+        SELECT 
+            T.id AS Banco_id, 
+            T.descricao AS Banco_descricao, 
+            T.codigoCompensacao AS Banco_codigoCompensacao, 
+            T.site AS Banco_site, 
+            T.codigoDV AS Banco_codigoDV, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Banco AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for BoletoParcela. It links one boleto to one fatura parcela through their
+        /// ids and carries no other data.
+        /// </summary>
+        private KeyValuePair<string, string> GetView452()
+        {
+            // The inner SELECT aliases each column as EntityName_column. The outer constructor
+            // reads those aliases, so renaming one side without the other breaks the view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.BoletoParcela", @"
+    SELECT VALUE -- Constructing BoletoParcela
+        [ZalroLixModel.BoletoParcela](T1.BoletoParcela_id, T1.BoletoParcela_idBoleto, T1.BoletoParcela_idFaturaParcela)
+    FROM (
+        SELECT 
+            T.id AS BoletoParcela_id, 
+            T.idBoleto AS BoletoParcela_idBoleto, 
+            T.idFaturaParcela AS BoletoParcela_idFaturaParcela, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.BoletoParcela AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for Caixa, the widest entity in this group, with twenty mapped columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView453()
+        {
+            // Opening values, closing values, counts and the automatic-close flag are all copied
+            // as stored, with no computation. Any relation between the saldo and composicao
+            // columns is not enforced by this view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Caixa", @"
+    SELECT VALUE -- Constructing Caixa
+        [ZalroLixModel.Caixa](T1.Caixa_id, T1.Caixa_idOperador, T1.Caixa_idEmitente, T1.Caixa_data, T1.Caixa_sequencia, T1.Caixa_dataAbertura, T1.Caixa_dataFechamento, T1.Caixa_saldoAbertura, T1.Caixa_composicaoAberturaDinheiro, T1.Caixa_composicaoAberturaCheque, T1.Caixa_saldoFechamento, T1.Caixa_composicaoFechamentoDinheiro, T1.Caixa_composicaoFechamentoCheque, T1.Caixa_saldoFechamentoDebito, T1.Caixa_saldoFechamentoCredito, T1.Caixa_contagemFechamentoDinheiro, T1.Caixa_contagemFechamentoCheque, T1.Caixa_observacao, T1.Caixa_composicaoFechamentoDeposito, T1.Caixa_idnFechadoAutomaticamente)
+    FROM (
+        SELECT 
+            T.id AS Caixa_id, 
+            T.idOperador AS Caixa_idOperador, 
+            T.idEmitente AS Caixa_idEmitente, 
+            T.data AS Caixa_data, 
+            T.sequencia AS Caixa_sequencia, 
+            T.dataAbertura AS Caixa_dataAbertura, 
+            T.dataFechamento AS Caixa_dataFechamento, 
+            T.saldoAbertura AS Caixa_saldoAbertura, 
+            T.composicaoAberturaDinheiro AS Caixa_composicaoAberturaDinheiro, 
+            T.composicaoAberturaCheque AS Caixa_composicaoAberturaCheque, 
+            T.saldoFechamento AS Caixa_saldoFechamento, 
+            T.composicaoFechamentoDinheiro AS Caixa_composicaoFechamentoDinheiro, 
+            T.composicaoFechamentoCheque AS Caixa_composicaoFechamentoCheque, 
+            T.saldoFechamentoDebito AS Caixa_saldoFechamentoDebito, 
+            T.saldoFechamentoCredito AS Caixa_saldoFechamentoCredito, 
+            T.contagemFechamentoDinheiro AS Caixa_contagemFechamentoDinheiro, 
+            T.contagemFechamentoCheque AS Caixa_contagemFechamentoCheque, 
+            T.observacao AS Caixa_observacao, 
+            T.composicaoFechamentoDeposito AS Caixa_composicaoFechamentoDeposito, 
+            T.idnFechadoAutomaticamente AS Caixa_idnFechadoAutomaticamente, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Caixa AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for CaixaMovimento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView454()
+        {
+            // idCaixaMovimentoEstornado, idFaturaParcelaPagamentoOrigem and
+            // idChequeEmitidoMovimento are only passed through here. This view does not check
+            // whether the referenced rows exist.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CaixaMovimento", @"
+    SELECT VALUE -- Constructing CaixaMovimento
+        [ZalroLixModel.CaixaMovimento](T1.CaixaMovimento_id, T1.CaixaMovimento_idCaixa, T1.CaixaMovimento_dataHora, T1.CaixaMovimento_operacaoCaixa, T1.CaixaMovimento_historico, T1.CaixaMovimento_valor, T1.CaixaMovimento_tipoDC, T1.CaixaMovimento_idCaixaMovimentoEstornado, T1.CaixaMovimento_idFaturaParcelaPagamentoOrigem, T1.CaixaMovimento_idChequeEmitidoMovimento, T1.CaixaMovimento_totalDinheiro, T1.CaixaMovimento_totalChequeTerc, T1.CaixaMovimento_totalDeposito, T1.CaixaMovimento_totalRecebimento, T1.CaixaMovimento_totalPagamento, T1.CaixaMovimento_dataHoraCriacao, T1.CaixaMovimento_idOperadorMovimentacao)
+    FROM (
+        SELECT 
+            T.id AS CaixaMovimento_id, 
+            T.idCaixa AS CaixaMovimento_idCaixa, 
+            T.dataHora AS CaixaMovimento_dataHora, 
+            T.operacaoCaixa AS CaixaMovimento_operacaoCaixa, 
+            T.historico AS CaixaMovimento_historico, 
+            T.valor AS CaixaMovimento_valor, 
+            T.tipoDC AS CaixaMovimento_tipoDC, 
+            T.idCaixaMovimentoEstornado AS CaixaMovimento_idCaixaMovimentoEstornado, 
+            T.idFaturaParcelaPagamentoOrigem AS CaixaMovimento_idFaturaParcelaPagamentoOrigem, 
+            T.idChequeEmitidoMovimento AS CaixaMovimento_idChequeEmitidoMovimento, 
+            T.totalDinheiro AS CaixaMovimento_totalDinheiro, 
+            T.totalChequeTerc AS CaixaMovimento_totalChequeTerc, 
+            T.totalDeposito AS CaixaMovimento_totalDeposito, 
+            T.totalRecebimento AS CaixaMovimento_totalRecebimento, 
+            T.totalPagamento AS CaixaMovimento_totalPagamento, 
+            T.dataHoraCriacao AS CaixaMovimento_dataHoraCriacao, 
+            T.idOperadorMovimentacao AS CaixaMovimento_idOperadorMovimentacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CaixaMovimento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for Cheque. It has eleven columns, listed in the same order as the
+        /// constructor arguments.
+        /// </summary>
+        private KeyValuePair<string, string> GetView455()
+        {
+            // The two true literals seen across these views have different roles. "True AS _from0"
+            // marks that the row came from the single source table. It is projected but never
+            // passed to the constructor, so dropping it from the inner SELECT would not change the
+            // entity shape.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Cheque", @"
+    SELECT VALUE -- Constructing Cheque
+        [ZalroLixModel.Cheque](T1.Cheque_id, T1.Cheque_numero, T1.Cheque_valor, T1.Cheque_idBanco, T1.Cheque_agencia, T1.Cheque_numeroConta, T1.Cheque_cpfCnpjEmissor, T1.Cheque_nomeEmissor, T1.Cheque_dataVencimento, T1.Cheque_idConta, T1.Cheque_dataConciliacao)
+    FROM (
+        SELECT 
+            T.id AS Cheque_id, 
+            T.numero AS Cheque_numero, 
+            T.valor AS Cheque_valor, 
+            T.idBanco AS Cheque_idBanco, 
+            T.agencia AS Cheque_agencia, 
+            T.numeroConta AS Cheque_numeroConta, 
+            T.cpfCnpjEmissor AS Cheque_cpfCnpjEmissor, 
+            T.nomeEmissor AS Cheque_nomeEmissor, 
+            T.dataVencimento AS Cheque_dataVencimento, 
+            T.idConta AS Cheque_idConta, 
+            T.dataConciliacao AS Cheque_dataConciliacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Cheque AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for ChequeMovimento: one row per event on a cheque, linked by idCheque.
+        /// </summary>
+        private KeyValuePair<string, string> GetView456()
+        {
+            // tipo and dataHora pass through unchanged. Ordering of movements is not applied here
+            // and is left to whoever queries the set.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ChequeMovimento", @"
+    SELECT VALUE -- Constructing ChequeMovimento
+        [ZalroLixModel.ChequeMovimento](T1.ChequeMovimento_id, T1.ChequeMovimento_idCheque, T1.ChequeMovimento_tipo, T1.ChequeMovimento_dataHora)
+    FROM (
+        SELECT 
+            T.id AS ChequeMovimento_id, 
+            T.idCheque AS ChequeMovimento_idCheque, 
+            T.tipo AS ChequeMovimento_tipo, 
+            T.dataHora AS ChequeMovimento_dataHora, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ChequeMovimento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cidade. The set name is lower case, and the model type name must match it
+        /// exactly, because the lookup key is case-sensitive text.
+        /// </summary>
+        private KeyValuePair<string, string> GetView457()
+        {
+            // logoMunicipio is loaded with every cidade row because this projection selects all
+            // columns. Any query over the set therefore reads that column too.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cidade", @"
+    SELECT VALUE -- Constructing cidade
+        [ZalroLixModel.cidade](T1.cidade_id, T1.cidade_descricao, T1.cidade_cep, T1.cidade_codnacional, T1.cidade_idPais, T1.cidade_uf, T1.cidade_codTom, T1.cidade_logoMunicipio)
+    FROM (
+        SELECT 
+            T.id AS cidade_id, 
+            T.descricao AS cidade_descricao, 
+            T.cep AS cidade_cep, 
+            T.codnacional AS cidade_codnacional, 
+            T.idPais AS cidade_idPais, 
+            T.uf AS cidade_uf, 
+            T.codTom AS cidade_codTom, 
+            T.logoMunicipio AS cidade_logoMunicipio, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cidade AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for CondicaoPagamentoPrazo. Each row holds one day count belonging to a
+        /// CondicaoPagamento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView458()
+        {
+            // dias is copied as stored. A payment condition with several instalments appears as
+            // several rows sharing one idCondicaoPagamento.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CondicaoPagamentoPrazo", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoPrazo
+        [ZalroLixModel.CondicaoPagamentoPrazo](T1.CondicaoPagamentoPrazo_id, T1.CondicaoPagamentoPrazo_idCondicaoPagamento, T1.CondicaoPagamentoPrazo_dias)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoPrazo_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoPrazo_idCondicaoPagamento, 
+            T.dias AS CondicaoPagamentoPrazo_dias, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoPrazo AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteCarga, holding cargo measurements attached to a nota fiscal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView459()
+        {
+            // codUnidadeMedida, tipoMedida and qCarga are kept as separate columns. The view pairs
+            // no unit with its quantity beyond keeping them on the same row.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteCarga", @"
+    SELECT VALUE -- Constructing cteCarga
+        [ZalroLixModel.cteCarga](T1.cteCarga_id, T1.cteCarga_idNotaFiscal, T1.cteCarga_codUnidadeMedida, T1.cteCarga_tipoMedida, T1.cteCarga_qCarga)
+    FROM (
+        SELECT 
+            T.id AS cteCarga_id, 
+            T.idNotaFiscal AS cteCarga_idNotaFiscal, 
+            T.codUnidadeMedida AS cteCarga_codUnidadeMedida, 
+            T.tipoMedida AS cteCarga_tipoMedida, 
+            T.qCarga AS cteCarga_qCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteCarga AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteComplemento. Unlike most views here, it selects no id column.
+        /// </summary>
+        private KeyValuePair<string, string> GetView460()
+        {
+            // The first constructor argument is idNotaFiscal rather than an id. Any change to
+            // which column comes first must be matched in the model type, or values shift one
+            // position along.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteComplemento", @"
+    SELECT VALUE -- Constructing cteComplemento
+        [ZalroLixModel.cteComplemento](T1.cteComplemento_idNotaFiscal, T1.cteComplemento_dscCaracAdicional, T1.cteComplemento_dscCaracServico, T1.cteComplemento_funcionarioEmissor, T1.cteComplemento_fluxoOrigem, T1.cteComplemento_fluxoDestino, T1.cteComplemento_fluxoRota, T1.cteComplemento_entregaTipoPeriodo, T1.cteComplemento_entregaDataProgramada, T1.cteComplemento_entregaPerDataInicial, T1.cteComplemento_entregaPerDataFinal, T1.cteComplemento_tipoHora, T1.cteComplemento_horaProgramada, T1.cteComplemento_horaInicial, T1.cteComplemento_horaFinal, T1.cteComplemento_observacoes, T1.cteComplemento_municipioOrigem, T1.cteComplemento_municipioDestino)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteComplemento_idNotaFiscal, 
+            T.dscCaracAdicional AS cteComplemento_dscCaracAdicional, 
+            T.dscCaracServico AS cteComplemento_dscCaracServico, 
+            T.funcionarioEmissor AS cteComplemento_funcionarioEmissor, 
+            T.fluxoOrigem AS cteComplemento_fluxoOrigem, 
+            T.fluxoDestino AS cteComplemento_fluxoDestino, 
+            T.fluxoRota AS cteComplemento_fluxoRota, 
+            T.entregaTipoPeriodo AS cteComplemento_entregaTipoPeriodo, 
+            T.entregaDataProgramada AS cteComplemento_entregaDataProgramada, 
+            T.entregaPerDataInicial AS cteComplemento_entregaPerDataInicial, 
+            T.entregaPerDataFinal AS cteComplemento_entregaPerDataFinal, 
+            T.tipoHora AS cteComplemento_tipoHora, 
+            T.horaProgramada AS cteComplemento_horaProgramada, 
+            T.horaInicial AS cteComplemento_horaInicial, 
+            T.horaFinal AS cteComplemento_horaFinal, 
+            T.observacoes AS cteComplemento_observacoes, 
+            T.municipioOrigem AS cteComplemento_municipioOrigem, 
+            T.municipioDestino AS cteComplemento_municipioDestino, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteComplemento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteComponentes: named value lines belonging to a nota fiscal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView461()
+        {
+            // descricao and valor pass through unchanged. Summing the components is not done in
+            // this view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteComponentes", @"
+    SELECT VALUE -- Constructing cteComponentes
+        [ZalroLixModel.cteComponentes](T1.cteComponentes_id, T1.cteComponentes_idNotaFiscal, T1.cteComponentes_descricao, T1.cteComponentes_valor)
+    FROM (
+        SELECT 
+            T.id AS cteComponentes_id, 
+            T.idNotaFiscal AS cteComponentes_idNotaFiscal, 
+            T.descricao AS cteComponentes_descricao, 
+            T.valor AS cteComponentes_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteComponentes AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteDestinatario. Like cteComplemento, it has no id column and leads with
+        /// idNotaFiscal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView462()
+        {
+            // This column list is identical to cteExpedidor's, apart from the prefix. A change to
+            // one party table's columns needs the same change in the other view only if that table
+            // changed too; the two are independent.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteDestinatario", @"
+    SELECT VALUE -- Constructing cteDestinatario
+        [ZalroLixModel.cteDestinatario](T1.cteDestinatario_idNotaFiscal, T1.cteDestinatario_idParceiro, T1.cteDestinatario_razaosocial, T1.cteDestinatario_fantasia, T1.cteDestinatario_inscricaoestadual, T1.cteDestinatario_inscricaosuframa, T1.cteDestinatario_isentoicms, T1.cteDestinatario_logradouro, T1.cteDestinatario_numero, T1.cteDestinatario_complemento, T1.cteDestinatario_bairro, T1.cteDestinatario_cep, T1.cteDestinatario_idCidade, T1.cteDestinatario_fone, T1.cteDestinatario_idnExterior, T1.cteDestinatario_idPais, T1.cteDestinatario_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteDestinatario_idNotaFiscal, 
+            T.idParceiro AS cteDestinatario_idParceiro, 
+            T.razaosocial AS cteDestinatario_razaosocial, 
+            T.fantasia AS cteDestinatario_fantasia, 
+            T.inscricaoestadual AS cteDestinatario_inscricaoestadual, 
+            T.inscricaosuframa AS cteDestinatario_inscricaosuframa, 
+            T.isentoicms AS cteDestinatario_isentoicms, 
+            T.logradouro AS cteDestinatario_logradouro, 
+            T.numero AS cteDestinatario_numero, 
+            T.complemento AS cteDestinatario_complemento, 
+            T.bairro AS cteDestinatario_bairro, 
+            T.cep AS cteDestinatario_cep, 
+            T.idCidade AS cteDestinatario_idCidade, 
+            T.fone AS cteDestinatario_fone, 
+            T.idnExterior AS cteDestinatario_idnExterior, 
+            T.idPais AS cteDestinatario_idPais, 
+            T.email AS cteDestinatario_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteDestinatario AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteExpedidor, with the same shape as cteDestinatario.
+        /// </summary>
+        private KeyValuePair<string, string> GetView463()
+        {
+            // The party's name and address columns are copied into this table per document rather
+            // than read from idParceiro. The view keeps both the copy and the idParceiro link.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteExpedidor", @"
+    SELECT VALUE -- Constructing cteExpedidor
+        [ZalroLixModel.cteExpedidor](T1.cteExpedidor_idNotaFiscal, T1.cteExpedidor_idParceiro, T1.cteExpedidor_razaosocial, T1.cteExpedidor_fantasia, T1.cteExpedidor_inscricaoestadual, T1.cteExpedidor_inscricaosuframa, T1.cteExpedidor_isentoicms, T1.cteExpedidor_logradouro, T1.cteExpedidor_numero, T1.cteExpedidor_complemento, T1.cteExpedidor_bairro, T1.cteExpedidor_cep, T1.cteExpedidor_idCidade, T1.cteExpedidor_fone, T1.cteExpedidor_idnExterior, T1.cteExpedidor_idPais, T1.cteExpedidor_email)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS cteExpedidor_idNotaFiscal, 
+            T.idParceiro AS cteExpedidor_idParceiro, 
+            T.razaosocial AS cteExpedidor_razaosocial, 
+            T.fantasia AS cteExpedidor_fantasia, 
+            T.inscricaoestadual AS cteExpedidor_inscricaoestadual, 
+            T.inscricaosuframa AS cteExpedidor_inscricaosuframa, 
+            T.isentoicms AS cteExpedidor_isentoicms, 
+            T.logradouro AS cteExpedidor_logradouro, 
+            T.numero AS cteExpedidor_numero, 
+            T.complemento AS cteExpedidor_complemento, 
+            T.bairro AS cteExpedidor_bairro, 
+            T.cep AS cteExpedidor_cep, 
+            T.idCidade AS cteExpedidor_idCidade, 
+            T.fone AS cteExpedidor_fone, 
+            T.idnExterior AS cteExpedidor_idnExterior, 
+            T.idPais AS cteExpedidor_idPais, 
+            T.email AS cteExpedidor_email, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteExpedidor AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteModalRodoviario. Its id is the parent key used by the cteMrMotoristas,
+        /// cteMrOrdensColeta and cteMrVeiculos views below.
+        /// </summary>
+        private KeyValuePair<string, string> GetView464()
+        {
+            // The column named TAF is upper case and the one named OutrasInformacoes starts with a
+            // capital. The aliases must match the stored names exactly as written.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteModalRodoviario", @"
+    SELECT VALUE -- Constructing cteModalRodoviario
+        [ZalroLixModel.cteModalRodoviario](T1.cteModalRodoviario_id, T1.cteModalRodoviario_idNotaFiscal, T1.cteModalRodoviario_rntrc, T1.cteModalRodoviario_dataPrevista, T1.cteModalRodoviario_lotacao, T1.cteModalRodoviario_ciot, T1.cteModalRodoviario_TAF, T1.cteModalRodoviario_numeroRegistroEstadual, T1.cteModalRodoviario_tipoFretamento, T1.cteModalRodoviario_dataHoraViagem)
+    FROM (
+        SELECT 
+            T.id AS cteModalRodoviario_id, 
+            T.idNotaFiscal AS cteModalRodoviario_idNotaFiscal, 
+            T.rntrc AS cteModalRodoviario_rntrc, 
+            T.dataPrevista AS cteModalRodoviario_dataPrevista, 
+            T.lotacao AS cteModalRodoviario_lotacao, 
+            T.ciot AS cteModalRodoviario_ciot, 
+            T.TAF AS cteModalRodoviario_TAF, 
+            T.numeroRegistroEstadual AS cteModalRodoviario_numeroRegistroEstadual, 
+            T.tipoFretamento AS cteModalRodoviario_tipoFretamento, 
+            T.dataHoraViagem AS cteModalRodoviario_dataHoraViagem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteModalRodoviario AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteMrMotoristas. Drivers hang off idModalRodoviario, not directly off the
+        /// nota fiscal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView465()
+        {
+            // nome and cpf are copied as stored. No format check is applied here.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrMotoristas", @"
+    SELECT VALUE -- Constructing cteMrMotoristas
+        [ZalroLixModel.cteMrMotoristas](T1.cteMrMotoristas_id, T1.cteMrMotoristas_idModalRodoviario, T1.cteMrMotoristas_nome, T1.cteMrMotoristas_cpf)
+    FROM (
+        SELECT 
+            T.id AS cteMrMotoristas_id, 
+            T.idModalRodoviario AS cteMrMotoristas_idModalRodoviario, 
+            T.nome AS cteMrMotoristas_nome, 
+            T.cpf AS cteMrMotoristas_cpf, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrMotoristas AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteMrOrdensColeta, collection orders under a modal rodoviario row.
+        /// </summary>
+        private KeyValuePair<string, string> GetView466()
+        {
+            // The issuer fields (cnpj, ie, uf, fone) are stored per order rather than linked to a
+            // partner row.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrOrdensColeta", @"
+    SELECT VALUE -- Constructing cteMrOrdensColeta
+        [ZalroLixModel.cteMrOrdensColeta](T1.cteMrOrdensColeta_id, T1.cteMrOrdensColeta_idModalRodoviario, T1.cteMrOrdensColeta_serie, T1.cteMrOrdensColeta_numOrdemColeta, T1.cteMrOrdensColeta_dataEmissao, T1.cteMrOrdensColeta_cnpjEmissor, T1.cteMrOrdensColeta_codigoInternoEmissor, T1.cteMrOrdensColeta_ieEmissor, T1.cteMrOrdensColeta_ufEmissor, T1.cteMrOrdensColeta_foneEmissor)
+    FROM (
+        SELECT 
+            T.id AS cteMrOrdensColeta_id, 
+            T.idModalRodoviario AS cteMrOrdensColeta_idModalRodoviario, 
+            T.serie AS cteMrOrdensColeta_serie, 
+            T.numOrdemColeta AS cteMrOrdensColeta_numOrdemColeta, 
+            T.dataEmissao AS cteMrOrdensColeta_dataEmissao, 
+            T.cnpjEmissor AS cteMrOrdensColeta_cnpjEmissor, 
+            T.codigoInternoEmissor AS cteMrOrdensColeta_codigoInternoEmissor, 
+            T.ieEmissor AS cteMrOrdensColeta_ieEmissor, 
+            T.ufEmissor AS cteMrOrdensColeta_ufEmissor, 
+            T.foneEmissor AS cteMrOrdensColeta_foneEmissor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrOrdensColeta AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteMrVeiculos, the longest column list in this file after Caixa.
+        /// </summary>
+        private KeyValuePair<string, string> GetView467()
+        {
+            // The prop-prefixed columns hold the vehicle owner's data copied per vehicle. taraKG,
+            // capacidadeKG and capacidadeM3 are passed through unconverted.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteMrVeiculos", @"
+    SELECT VALUE -- Constructing cteMrVeiculos
+        [ZalroLixModel.cteMrVeiculos](T1.cteMrVeiculos_id, T1.cteMrVeiculos_idModalRodoviario, T1.cteMrVeiculos_codInterno, T1.cteMrVeiculos_renavam, T1.cteMrVeiculos_placa, T1.cteMrVeiculos_taraKG, T1.cteMrVeiculos_capacidadeKG, T1.cteMrVeiculos_capacidadeM3, T1.cteMrVeiculos_tipoPropriedade, T1.cteMrVeiculos_tipoVeiculo, T1.cteMrVeiculos_tipoRodado, T1.cteMrVeiculos_tipoCarroceria, T1.cteMrVeiculos_ufLicenciamento, T1.cteMrVeiculos_propCpfCnpj, T1.cteMrVeiculos_propRntrc, T1.cteMrVeiculos_propNome, T1.cteMrVeiculos_propIE, T1.cteMrVeiculos_propUF, T1.cteMrVeiculos_propTipo, T1.cteMrVeiculos_descricao, T1.cteMrVeiculos_propTAF, T1.cteMrVeiculos_propNumeroRegistroEstadual)
+    FROM (
+        SELECT 
+            T.id AS cteMrVeiculos_id, 
+            T.idModalRodoviario AS cteMrVeiculos_idModalRodoviario, 
+            T.codInterno AS cteMrVeiculos_codInterno, 
+            T.renavam AS cteMrVeiculos_renavam, 
+            T.placa AS cteMrVeiculos_placa, 
+            T.taraKG AS cteMrVeiculos_taraKG, 
+            T.capacidadeKG AS cteMrVeiculos_capacidadeKG, 
+            T.capacidadeM3 AS cteMrVeiculos_capacidadeM3, 
+            T.tipoPropriedade AS cteMrVeiculos_tipoPropriedade, 
+            T.tipoVeiculo AS cteMrVeiculos_tipoVeiculo, 
+            T.tipoRodado AS cteMrVeiculos_tipoRodado, 
+            T.tipoCarroceria AS cteMrVeiculos_tipoCarroceria, 
+            T.ufLicenciamento AS cteMrVeiculos_ufLicenciamento, 
+            T.propCpfCnpj AS cteMrVeiculos_propCpfCnpj, 
+            T.propRntrc AS cteMrVeiculos_propRntrc, 
+            T.propNome AS cteMrVeiculos_propNome, 
+            T.propIE AS cteMrVeiculos_propIE, 
+            T.propUF AS cteMrVeiculos_propUF, 
+            T.propTipo AS cteMrVeiculos_propTipo, 
+            T.descricao AS cteMrVeiculos_descricao, 
+            T.propTAF AS cteMrVeiculos_propTAF, 
+            T.propNumeroRegistroEstadual AS cteMrVeiculos_propNumeroRegistroEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMrVeiculos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Query view for cteNFeReferenciada: invoices referenced by a transport document, linked
+        /// by idNotaFiscal.
+        /// </summary>
+        private KeyValuePair<string, string> GetView468()
+        {
+            // chave, numero, serie and cnpjEmitente are all stored, so one referenced invoice row
+            // may be identified either by its key or by those parts. This view does not check that
+            // they agree.
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteNFeReferenciada", @"
+    SELECT VALUE -- Constructing cteNFeReferenciada
+        [ZalroLixModel.cteNFeReferenciada](T1.cteNFeReferenciada_id, T1.cteNFeReferenciada_idNotaFiscal, T1.cteNFeReferenciada_chave, T1.cteNFeReferenciada_pinSuframa, T1.cteNFeReferenciada_numero, T1.cteNFeReferenciada_serie, T1.cteNFeReferenciada_cnpjEmitente, T1.cteNFeReferenciada_valorNF, T1.cteNFeReferenciada_dataPrevistaEntrega, T1.cteNFeReferenciada_OutrasInformacoes)
+    FROM (
+        SELECT 
+            T.id AS cteNFeReferenciada_id, 
+            T.idNotaFiscal AS cteNFeReferenciada_idNotaFiscal, 
+            T.chave AS cteNFeReferenciada_chave, 
+            T.pinSuframa AS cteNFeReferenciada_pinSuframa, 
+            T.numero AS cteNFeReferenciada_numero, 
+            T.serie AS cteNFeReferenciada_serie, 
+            T.cnpjEmitente AS cteNFeReferenciada_cnpjEmitente, 
+            T.valorNF AS cteNFeReferenciada_valorNF, 
+            T.dataPrevistaEntrega AS cteNFeReferenciada_dataPrevistaEntrega, 
+            T.OutrasInformacoes AS cteNFeReferenciada_OutrasInformacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteNFeReferenciada AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,541 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.Mapping;
+
+namespace Edm_EntityMappingGeneratedViews
+{
+    public sealed partial class ViewsForBaseEntitySetsB319FF30BE7425B8E2DDBB32F92BECB052E286D7758F2FF4D2F0251FB7716564 : EntityViewContainer
+    {
+        /// <summary>
+        /// Each method returns one pair: the key is the entity set name in the conceptual
+        /// container, and the value is the Entity SQL that builds that set from its store table.
+        /// The key must exactly match an entity set of the model, or the view cannot be tied to its
+        /// set. The constructor arguments are positional, so they must stay in the entity type's
+        /// property order. A column added to or removed from the table or entity needs this text
+        /// changed in step with the model.
+        /// </summary>
+        private KeyValuePair<String, String> GetView629()
+        {
+            // There is no WHERE clause, so every row of the store table AgendaCompromissosAnimal
+            // becomes one entity, with each column copied unchanged into the property of the same
+            // name.
+            return new KeyValuePair<String, String>("ZalroLixEntities.AgendaCompromissosAnimal", @"
+    SELECT VALUE -- Constructing AgendaCompromissosAnimal
+        [ZalroLixModel.AgendaCompromissosAnimal](T1.AgendaCompromissosAnimal_id, T1.AgendaCompromissosAnimal_idAgendaCompromissos, T1.AgendaCompromissosAnimal_idAnimal, T1.AgendaCompromissosAnimal_idnBanho, T1.AgendaCompromissosAnimal_idnTosaHigienica, T1.AgendaCompromissosAnimal_idnTosaCompleta, T1.AgendaCompromissosAnimal_idnTosaTesoura, T1.AgendaCompromissosAnimal_idnBanhoTerapeutico, T1.AgendaCompromissosAnimal_idnPet, T1.AgendaCompromissosAnimal_observacoes, T1.AgendaCompromissosAnimal_idnPerfume, T1.AgendaCompromissosAnimal_idnEnfeite, T1.AgendaCompromissosAnimal_idnEscovarDentes)
+    FROM (
+        SELECT 
+            T.id AS AgendaCompromissosAnimal_id, 
+            T.idAgendaCompromissos AS AgendaCompromissosAnimal_idAgendaCompromissos, 
+            T.idAnimal AS AgendaCompromissosAnimal_idAnimal, 
+            T.idnBanho AS AgendaCompromissosAnimal_idnBanho, 
+            T.idnTosaHigienica AS AgendaCompromissosAnimal_idnTosaHigienica, 
+            T.idnTosaCompleta AS AgendaCompromissosAnimal_idnTosaCompleta, 
+            T.idnTosaTesoura AS AgendaCompromissosAnimal_idnTosaTesoura, 
+            T.idnBanhoTerapeutico AS AgendaCompromissosAnimal_idnBanhoTerapeutico, 
+            T.idnPet AS AgendaCompromissosAnimal_idnPet, 
+            T.observacoes AS AgendaCompromissosAnimal_observacoes, 
+            T.idnPerfume AS AgendaCompromissosAnimal_idnPerfume, 
+            T.idnEnfeite AS AgendaCompromissosAnimal_idnEnfeite, 
+            T.idnEscovarDentes AS AgendaCompromissosAnimal_idnEscovarDentes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.AgendaCompromissosAnimal AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Same shape as the views above and below: a plain projection of one table, one property
+        /// per column, and no filter or join.
+        /// </summary>
+        private KeyValuePair<String, String> GetView630()
+        {
+            // The constant _from0 is selected but never read by the outer query, so it has no
+            // effect on which rows become entities.
+            return new KeyValuePair<String, String>("ZalroLixEntities.Animal", @"
+    SELECT VALUE -- Constructing Animal
+        [ZalroLixModel.Animal](T1.Animal_id, T1.Animal_idParceiro, T1.Animal_nomeAnimal, T1.Animal_idEspecie, T1.Animal_idRaca, T1.Animal_corPelagem, T1.Animal_dataNascimento, T1.Animal_sexo, T1.Animal_idnMorto, T1.Animal_dataCadastro, T1.Animal_numeroPedigree, T1.Animal_infAdicionais, T1.Animal_idnPerfume, T1.Animal_idnEnfeite, T1.Animal_idnEscovarDentes, T1.Animal_idnBuscar, T1.Animal_horarioBuscar, T1.Animal_idnEntregar, T1.Animal_horarioEntregar, T1.Animal_idnCastrado)
+    FROM (
+        SELECT 
+            T.id AS Animal_id, 
+            T.idParceiro AS Animal_idParceiro, 
+            T.nomeAnimal AS Animal_nomeAnimal, 
+            T.idEspecie AS Animal_idEspecie, 
+            T.idRaca AS Animal_idRaca, 
+            T.corPelagem AS Animal_corPelagem, 
+            T.dataNascimento AS Animal_dataNascimento, 
+            T.sexo AS Animal_sexo, 
+            T.idnMorto AS Animal_idnMorto, 
+            T.dataCadastro AS Animal_dataCadastro, 
+            T.numeroPedigree AS Animal_numeroPedigree, 
+            T.infAdicionais AS Animal_infAdicionais, 
+            T.idnPerfume AS Animal_idnPerfume, 
+            T.idnEnfeite AS Animal_idnEnfeite, 
+            T.idnEscovarDentes AS Animal_idnEscovarDentes, 
+            T.idnBuscar AS Animal_idnBuscar, 
+            T.horarioBuscar AS Animal_horarioBuscar, 
+            T.idnEntregar AS Animal_idnEntregar, 
+            T.horarioEntregar AS Animal_horarioEntregar, 
+            T.idnCastrado AS Animal_idnCastrado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Animal AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This view is a bare link row holding a contract id, a service id and qtd, with no filter
+        /// applied.
+        /// </summary>
+        private KeyValuePair<String, String> GetView631()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.ServicoContratoServicosOS", @"
+    SELECT VALUE -- Constructing ServicoContratoServicosOS
+        [ZalroLixModel.ServicoContratoServicosOS](T1.ServicoContratoServicosOS_id, T1.ServicoContratoServicosOS_idServicoContrato, T1.ServicoContratoServicosOS_idServico, T1.ServicoContratoServicosOS_qtd)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoServicosOS_id, 
+            T.idServicoContrato AS ServicoContratoServicosOS_idServicoContrato, 
+            T.idServico AS ServicoContratoServicosOS_idServico, 
+            T.qtd AS ServicoContratoServicosOS_qtd, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoServicosOS AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Column servico is copied alongside idServico, so this view does not keep the two
+        /// consistent with each other.
+        /// </summary>
+        private KeyValuePair<String, String> GetView632()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.OrdemServicoAnimalServicos", @"
+    SELECT VALUE -- Constructing OrdemServicoAnimalServicos
+        [ZalroLixModel.OrdemServicoAnimalServicos](T1.OrdemServicoAnimalServicos_id, T1.OrdemServicoAnimalServicos_idAnimal, T1.OrdemServicoAnimalServicos_idServico, T1.OrdemServicoAnimalServicos_servico, T1.OrdemServicoAnimalServicos_qtd, T1.OrdemServicoAnimalServicos_idOrdemServicoServico, T1.OrdemServicoAnimalServicos_idnServicoPacote, T1.OrdemServicoAnimalServicos_idnPacoteQuitado, T1.OrdemServicoAnimalServicos_data)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoAnimalServicos_id, 
+            T.idAnimal AS OrdemServicoAnimalServicos_idAnimal, 
+            T.idServico AS OrdemServicoAnimalServicos_idServico, 
+            T.servico AS OrdemServicoAnimalServicos_servico, 
+            T.qtd AS OrdemServicoAnimalServicos_qtd, 
+            T.idOrdemServicoServico AS OrdemServicoAnimalServicos_idOrdemServicoServico, 
+            T.idnServicoPacote AS OrdemServicoAnimalServicos_idnServicoPacote, 
+            T.idnPacoteQuitado AS OrdemServicoAnimalServicos_idnPacoteQuitado, 
+            T.data AS OrdemServicoAnimalServicos_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoAnimalServicos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The idnPreVenda flag is passed through as stored, and no value is tested here.
+        /// </summary>
+        private KeyValuePair<String, String> GetView633()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.ProdutoGrupoImpressora", @"
+    SELECT VALUE -- Constructing ProdutoGrupoImpressora
+        [ZalroLixModel.ProdutoGrupoImpressora](T1.ProdutoGrupoImpressora_id, T1.ProdutoGrupoImpressora_idProdutoGrupo, T1.ProdutoGrupoImpressora_nomeImpressora, T1.ProdutoGrupoImpressora_idnPreVenda)
+    FROM (
+        SELECT 
+            T.id AS ProdutoGrupoImpressora_id, 
+            T.idProdutoGrupo AS ProdutoGrupoImpressora_idProdutoGrupo, 
+            T.nomeImpressora AS ProdutoGrupoImpressora_nomeImpressora, 
+            T.idnPreVenda AS ProdutoGrupoImpressora_idnPreVenda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoGrupoImpressora AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The quilometragem value is copied as stored, and this view applies no range or sign rule
+        /// to it.
+        /// </summary>
+        private KeyValuePair<String, String> GetView634()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.NFVeiculo", @"
+    SELECT VALUE -- Constructing NFVeiculo
+        [ZalroLixModel.NFVeiculo](T1.NFVeiculo_id, T1.NFVeiculo_idNotaFiscal, T1.NFVeiculo_idVeiculo, T1.NFVeiculo_quilometragem)
+    FROM (
+        SELECT 
+            T.id AS NFVeiculo_id, 
+            T.idNotaFiscal AS NFVeiculo_idNotaFiscal, 
+            T.idVeiculo AS NFVeiculo_idVeiculo, 
+            T.quilometragem AS NFVeiculo_quilometragem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFVeiculo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is the smallest shape, an id and a description; the constructor still expects
+        /// exactly these two arguments in this order.
+        /// </summary>
+        private KeyValuePair<String, String> GetView635()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.DocumentosFrete", @"
+    SELECT VALUE -- Constructing DocumentosFrete
+        [ZalroLixModel.DocumentosFrete](T1.DocumentosFrete_id, T1.DocumentosFrete_descricao)
+    FROM (
+        SELECT 
+            T.id AS DocumentosFrete_id, 
+            T.descricao AS DocumentosFrete_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.DocumentosFrete AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Rows are not filtered on idnDocumentoPerdido, so lost documents are read into the set
+        /// like any others.
+        /// </summary>
+        private KeyValuePair<String, String> GetView636()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.FreteDocumentos", @"
+    SELECT VALUE -- Constructing FreteDocumentos
+        [ZalroLixModel.FreteDocumentos](T1.FreteDocumentos_id, T1.FreteDocumentos_idFrete, T1.FreteDocumentos_idDocumento, T1.FreteDocumentos_dataEntrega, T1.FreteDocumentos_observacao, T1.FreteDocumentos_idnDocumentoPerdido)
+    FROM (
+        SELECT 
+            T.id AS FreteDocumentos_id, 
+            T.idFrete AS FreteDocumentos_idFrete, 
+            T.idDocumento AS FreteDocumentos_idDocumento, 
+            T.dataEntrega AS FreteDocumentos_dataEntrega, 
+            T.observacao AS FreteDocumentos_observacao, 
+            T.idnDocumentoPerdido AS FreteDocumentos_idnDocumentoPerdido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FreteDocumentos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Status columns such as tpAmb, cStat, motivo and the two protocol numbers come straight
+        /// from the table. This view does not interpret them, so any meaning lies with the code
+        /// that reads the entity.
+        /// </summary>
+        private KeyValuePair<String, String> GetView637()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.mdfeEncerrar", @"
+    SELECT VALUE -- Constructing mdfeEncerrar
+        [ZalroLixModel.mdfeEncerrar](T1.mdfeEncerrar_id, T1.mdfeEncerrar_idEmitente, T1.mdfeEncerrar_chaveAcesso, T1.mdfeEncerrar_numProtocolo, T1.mdfeEncerrar_tpAmb, T1.mdfeEncerrar_codUfEncerramento, T1.mdfeEncerrar_codMunicEncerramento, T1.mdfeEncerrar_acao, T1.mdfeEncerrar_cStat, T1.mdfeEncerrar_motivo, T1.mdfeEncerrar_numProtocoloEncerramento, T1.mdfeEncerrar_dhRegEvento)
+    FROM (
+        SELECT 
+            T.id AS mdfeEncerrar_id, 
+            T.idEmitente AS mdfeEncerrar_idEmitente, 
+            T.chaveAcesso AS mdfeEncerrar_chaveAcesso, 
+            T.numProtocolo AS mdfeEncerrar_numProtocolo, 
+            T.tpAmb AS mdfeEncerrar_tpAmb, 
+            T.codUfEncerramento AS mdfeEncerrar_codUfEncerramento, 
+            T.codMunicEncerramento AS mdfeEncerrar_codMunicEncerramento, 
+            T.acao AS mdfeEncerrar_acao, 
+            T.cStat AS mdfeEncerrar_cStat, 
+            T.motivo AS mdfeEncerrar_motivo, 
+            T.numProtocoloEncerramento AS mdfeEncerrar_numProtocoloEncerramento, 
+            T.dhRegEvento AS mdfeEncerrar_dhRegEvento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeEncerrar AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The codUnidade value is copied verbatim, and nothing here checks that it is unique.
+        /// </summary>
+        private KeyValuePair<String, String> GetView638()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.UnidadeMedidaNFse", @"
+    SELECT VALUE -- Constructing UnidadeMedidaNFse
+        [ZalroLixModel.UnidadeMedidaNFse](T1.UnidadeMedidaNFse_id, T1.UnidadeMedidaNFse_descricao, T1.UnidadeMedidaNFse_codUnidade)
+    FROM (
+        SELECT 
+            T.id AS UnidadeMedidaNFse_id, 
+            T.descricao AS UnidadeMedidaNFse_descricao, 
+            T.codUnidade AS UnidadeMedidaNFse_codUnidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.UnidadeMedidaNFse AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Rows with dataBaixa set are still included, because this view does no filtering by date.
+        /// </summary>
+        private KeyValuePair<String, String> GetView639()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.Servico", @"
+    SELECT VALUE -- Constructing Servico
+        [ZalroLixModel.Servico](T1.Servico_id, T1.Servico_descricao, T1.Servico_idGrupoServico, T1.Servico_idGrupoFiscal, T1.Servico_unidadeMedida, T1.Servico_valorAVista, T1.Servico_valorAPrazo, T1.Servico_valorCusto, T1.Servico_dataBaixa, T1.Servico_qtdPadrao, T1.Servico_idServicoNFSe, T1.Servico_descricaoNFSe, T1.Servico_idnCalcularValorPeloTempoServico, T1.Servico_tempoMinimoServico, T1.Servico_dataUltimaAlteracao, T1.Servico_idnUtilizaNoApp, T1.Servico_idnHabilitaCampoPrecoAppOSTransporte)
+    FROM (
+        SELECT 
+            T.id AS Servico_id, 
+            T.descricao AS Servico_descricao, 
+            T.idGrupoServico AS Servico_idGrupoServico, 
+            T.idGrupoFiscal AS Servico_idGrupoFiscal, 
+            T.unidadeMedida AS Servico_unidadeMedida, 
+            T.valorAVista AS Servico_valorAVista, 
+            T.valorAPrazo AS Servico_valorAPrazo, 
+            T.valorCusto AS Servico_valorCusto, 
+            T.dataBaixa AS Servico_dataBaixa, 
+            T.qtdPadrao AS Servico_qtdPadrao, 
+            T.idServicoNFSe AS Servico_idServicoNFSe, 
+            T.descricaoNFSe AS Servico_descricaoNFSe, 
+            T.idnCalcularValorPeloTempoServico AS Servico_idnCalcularValorPeloTempoServico, 
+            T.tempoMinimoServico AS Servico_tempoMinimoServico, 
+            T.dataUltimaAlteracao AS Servico_dataUltimaAlteracao, 
+            T.idnUtilizaNoApp AS Servico_idnUtilizaNoApp, 
+            T.idnHabilitaCampoPrecoAppOSTransporte AS Servico_idnHabilitaCampoPrecoAppOSTransporte, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Servico AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Both ateDia and venceDia are passed through without any check that they form a valid
+        /// day.
+        /// </summary>
+        private KeyValuePair<String, String> GetView640()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.CondicaoPagamentoEspecifico", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoEspecifico
+        [ZalroLixModel.CondicaoPagamentoEspecifico](T1.CondicaoPagamentoEspecifico_id, T1.CondicaoPagamentoEspecifico_idCondicaoPagamento, T1.CondicaoPagamentoEspecifico_ateDia, T1.CondicaoPagamentoEspecifico_venceDia)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoEspecifico_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoEspecifico_idCondicaoPagamento, 
+            T.ateDia AS CondicaoPagamentoEspecifico_ateDia, 
+            T.venceDia AS CondicaoPagamentoEspecifico_venceDia, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoEspecifico AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Every address row is read, whether or not idnPadrao is set. More than one default
+        /// address per partner is not prevented here.
+        /// </summary>
+        private KeyValuePair<String, String> GetView641()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.EnderecoParceiro", @"
+    SELECT VALUE -- Constructing EnderecoParceiro
+        [ZalroLixModel.EnderecoParceiro](T1.EnderecoParceiro_id, T1.EnderecoParceiro_logradouro, T1.EnderecoParceiro_numero, T1.EnderecoParceiro_complemento, T1.EnderecoParceiro_bairro, T1.EnderecoParceiro_cep, T1.EnderecoParceiro_idCidade, T1.EnderecoParceiro_idParceiro, T1.EnderecoParceiro_tipoEndereco, T1.EnderecoParceiro_cpfcnpjEntrega, T1.EnderecoParceiro_tipoPessoaEntrega, T1.EnderecoParceiro_ieEntrega, T1.EnderecoParceiro_razaoSocial, T1.EnderecoParceiro_email, T1.EnderecoParceiro_telefone, T1.EnderecoParceiro_idnPadrao)
+    FROM (
+        SELECT 
+            T.id AS EnderecoParceiro_id, 
+            T.logradouro AS EnderecoParceiro_logradouro, 
+            T.numero AS EnderecoParceiro_numero, 
+            T.complemento AS EnderecoParceiro_complemento, 
+            T.bairro AS EnderecoParceiro_bairro, 
+            T.cep AS EnderecoParceiro_cep, 
+            T.idCidade AS EnderecoParceiro_idCidade, 
+            T.idParceiro AS EnderecoParceiro_idParceiro, 
+            T.tipoEndereco AS EnderecoParceiro_tipoEndereco, 
+            T.cpfcnpjEntrega AS EnderecoParceiro_cpfcnpjEntrega, 
+            T.tipoPessoaEntrega AS EnderecoParceiro_tipoPessoaEntrega, 
+            T.ieEntrega AS EnderecoParceiro_ieEntrega, 
+            T.razaoSocial AS EnderecoParceiro_razaoSocial, 
+            T.email AS EnderecoParceiro_email, 
+            T.telefone AS EnderecoParceiro_telefone, 
+            T.idnPadrao AS EnderecoParceiro_idnPadrao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EnderecoParceiro AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The columns valorTotal, valorUnitario and quantidade are copied independently. No total
+        /// is recomputed, so a stored mismatch reaches the entity as it is.
+        /// </summary>
+        private KeyValuePair<String, String> GetView642()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.ContratoProduto", @"
+    SELECT VALUE -- Constructing ContratoProduto
+        [ZalroLixModel.ContratoProduto](T1.ContratoProduto_id, T1.ContratoProduto_idContrato, T1.ContratoProduto_idProduto, T1.ContratoProduto_idProdutoClassificacao, T1.ContratoProduto_quantidade, T1.ContratoProduto_valorUnitario, T1.ContratoProduto_valorTotal, T1.ContratoProduto_valorLocacao)
+    FROM (
+        SELECT 
+            T.id AS ContratoProduto_id, 
+            T.idContrato AS ContratoProduto_idContrato, 
+            T.idProduto AS ContratoProduto_idProduto, 
+            T.idProdutoClassificacao AS ContratoProduto_idProdutoClassificacao, 
+            T.quantidade AS ContratoProduto_quantidade, 
+            T.valorUnitario AS ContratoProduto_valorUnitario, 
+            T.valorTotal AS ContratoProduto_valorTotal, 
+            T.valorLocacao AS ContratoProduto_valorLocacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ContratoProduto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The width and trim limits (larguraMaxima, refilePadrao, refileMaximo) are read as
+        /// stored, and no ordering between them is enforced.
+        /// </summary>
+        private KeyValuePair<String, String> GetView643()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.MaquinaProducaoProduto", @"
+    SELECT VALUE -- Constructing MaquinaProducaoProduto
+        [ZalroLixModel.MaquinaProducaoProduto](T1.MaquinaProducaoProduto_id, T1.MaquinaProducaoProduto_descricao, T1.MaquinaProducaoProduto_larguraMaxima, T1.MaquinaProducaoProduto_refilePadrao, T1.MaquinaProducaoProduto_maximoFolhasPorBatida, T1.MaquinaProducaoProduto_refileMaximo)
+    FROM (
+        SELECT 
+            T.id AS MaquinaProducaoProduto_id, 
+            T.descricao AS MaquinaProducaoProduto_descricao, 
+            T.larguraMaxima AS MaquinaProducaoProduto_larguraMaxima, 
+            T.refilePadrao AS MaquinaProducaoProduto_refilePadrao, 
+            T.maximoFolhasPorBatida AS MaquinaProducaoProduto_maximoFolhasPorBatida, 
+            T.refileMaximo AS MaquinaProducaoProduto_refileMaximo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MaquinaProducaoProduto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Layers are not sorted by sequenciaCamada here. Callers that need them in layer order
+        /// must order the results themselves.
+        /// </summary>
+        private KeyValuePair<String, String> GetView644()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.TipoEstruturaCamadas", @"
+    SELECT VALUE -- Constructing TipoEstruturaCamadas
+        [ZalroLixModel.TipoEstruturaCamadas](T1.TipoEstruturaCamadas_id, T1.TipoEstruturaCamadas_idTipoEstruturaPapel, T1.TipoEstruturaCamadas_idTipoCamadaPapel, T1.TipoEstruturaCamadas_gramaturaCamada, T1.TipoEstruturaCamadas_sequenciaCamada)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaCamadas_id, 
+            T.idTipoEstruturaPapel AS TipoEstruturaCamadas_idTipoEstruturaPapel, 
+            T.idTipoCamadaPapel AS TipoEstruturaCamadas_idTipoCamadaPapel, 
+            T.gramaturaCamada AS TipoEstruturaCamadas_gramaturaCamada, 
+            T.sequenciaCamada AS TipoEstruturaCamadas_sequenciaCamada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaCamadas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The gramatura value is stored per structure and is not derived from its layers in this
+        /// view.
+        /// </summary>
+        private KeyValuePair<String, String> GetView645()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.TipoEstruturaPapel", @"
+    SELECT VALUE -- Constructing TipoEstruturaPapel
+        [ZalroLixModel.TipoEstruturaPapel](T1.TipoEstruturaPapel_id, T1.TipoEstruturaPapel_descricao, T1.TipoEstruturaPapel_idTipoOnda, T1.TipoEstruturaPapel_gramatura)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaPapel_id, 
+            T.descricao AS TipoEstruturaPapel_descricao, 
+            T.idTipoOnda AS TipoEstruturaPapel_idTipoOnda, 
+            T.gramatura AS TipoEstruturaPapel_gramatura, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The numeroCamadas value is copied as stored, and this view does not compare it against
+        /// any layer rows.
+        /// </summary>
+        private KeyValuePair<String, String> GetView646()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.TipoOndaPapel", @"
+    SELECT VALUE -- Constructing TipoOndaPapel
+        [ZalroLixModel.TipoOndaPapel](T1.TipoOndaPapel_id, T1.TipoOndaPapel_descricao, T1.TipoOndaPapel_numeroCamadas, T1.TipoOndaPapel_tipoOnda)
+    FROM (
+        SELECT 
+            T.id AS TipoOndaPapel_id, 
+            T.descricao AS TipoOndaPapel_descricao, 
+            T.numeroCamadas AS TipoOndaPapel_numeroCamadas, 
+            T.tipoOnda AS TipoOndaPapel_tipoOnda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoOndaPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This view maps only id and descricao.
+        /// </summary>
+        private KeyValuePair<String, String> GetView647()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.TipoPapel", @"
+    SELECT VALUE -- Constructing TipoPapel
+        [ZalroLixModel.TipoPapel](T1.TipoPapel_id, T1.TipoPapel_descricao)
+    FROM (
+        SELECT 
+            T.id AS TipoPapel_id, 
+            T.descricao AS TipoPapel_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The link of product and classification to a branch comes straight from the table, with
+        /// no filter.
+        /// </summary>
+        private KeyValuePair<String, String> GetView648()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.ProdutoEmitente", @"
+    SELECT VALUE -- Constructing ProdutoEmitente
+        [ZalroLixModel.ProdutoEmitente](T1.ProdutoEmitente_id, T1.ProdutoEmitente_idFilial, T1.ProdutoEmitente_idProduto, T1.ProdutoEmitente_idProdutoClassificacao, T1.ProdutoEmitente_idProdutoEmitente)
+    FROM (
+        SELECT 
+            T.id AS ProdutoEmitente_id, 
+            T.idFilial AS ProdutoEmitente_idFilial, 
+            T.idProduto AS ProdutoEmitente_idProduto, 
+            T.idProdutoClassificacao AS ProdutoEmitente_idProdutoClassificacao, 
+            T.idProdutoEmitente AS ProdutoEmitente_idProdutoEmitente, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoEmitente AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Both fileStream and hashMD5 are read as stored, and this view does not compare the hash
+        /// against the content.
+        /// </summary>
+        private KeyValuePair<String, String> GetView649()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.FaturaDocumento", @"
+    SELECT VALUE -- Constructing FaturaDocumento
+        [ZalroLixModel.FaturaDocumento](T1.FaturaDocumento_id, T1.FaturaDocumento_idFatura, T1.FaturaDocumento_tipoDocto, T1.FaturaDocumento_extensao, T1.FaturaDocumento_nomeArquivo, T1.FaturaDocumento_fileGuid, T1.FaturaDocumento_fileStream, T1.FaturaDocumento_dataGravacao, T1.FaturaDocumento_hashMD5)
+    FROM (
+        SELECT 
+            T.id AS FaturaDocumento_id, 
+            T.idFatura AS FaturaDocumento_idFatura, 
+            T.tipoDocto AS FaturaDocumento_tipoDocto, 
+            T.extensao AS FaturaDocumento_extensao, 
+            T.nomeArquivo AS FaturaDocumento_nomeArquivo, 
+            T.fileGuid AS FaturaDocumento_fileGuid, 
+            T.fileStream AS FaturaDocumento_fileStream, 
+            T.dataGravacao AS FaturaDocumento_dataGravacao, 
+            T.hashMD5 AS FaturaDocumento_hashMD5, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaDocumento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// The valor column is copied without conversion.
+        /// </summary>
+        private KeyValuePair<String, String> GetView650()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.ProdutoComplemento", @"
+    SELECT VALUE -- Constructing ProdutoComplemento
+        [ZalroLixModel.ProdutoComplemento](T1.ProdutoComplemento_id, T1.ProdutoComplemento_descricao, T1.ProdutoComplemento_valor, T1.ProdutoComplemento_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplemento_id, 
+            T.descricao AS ProdutoComplemento_descricao, 
+            T.valor AS ProdutoComplemento_valor, 
+            T.dataUltimaAlteracao AS ProdutoComplemento_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplemento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This is a pure link table between a complement and a product group, with no other data.
+        /// </summary>
+        private KeyValuePair<String, String> GetView651()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.ProdutoComplementoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoComplementoGrupo
+        [ZalroLixModel.ProdutoComplementoGrupo](T1.ProdutoComplementoGrupo_id, T1.ProdutoComplementoGrupo_idProdutoComplemento, T1.ProdutoComplementoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplementoGrupo_id, 
+            T.idProdutoComplemento AS ProdutoComplementoGrupo_idProdutoComplemento, 
+            T.idProdutoGrupo AS ProdutoComplementoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplementoGrupo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// This view maps one table to one entity with three properties, in this fixed order.
+        /// </summary>
+        private KeyValuePair<String, String> GetView652()
+        {
+            return new KeyValuePair<String, String>("ZalroLixEntities.ProdutoObservacao", @"
+    SELECT VALUE -- Constructing ProdutoObservacao
+        [ZalroLixModel.ProdutoObservacao](T1.ProdutoObservacao_id, T1.ProdutoObservacao_descricao, T1.ProdutoObservacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacao_id, 
+            T.descricao AS ProdutoObservacao_descricao, 
+            T.dataUltimaAlteracao AS ProdutoObservacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoObservacao AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,271 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+#pragma warning disable 162, 219, 1591
+    public sealed partial class ViewsForBaseEntitySetsDA395231CF9AF6044EC04132705CC54AE735FD126BFE106799F653147CD98581 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewNNN pairs a store entity-set name with the Entity SQL view that rebuilds its
+        /// rows from the conceptual set; the key must match the store container and set name
+        /// exactly, or the framework cannot match the view and falls back to generating views at
+        /// startup.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView298()
+        {
+            // The constructor argument order must follow the property order of the store type
+            // FaturaProvisaoDespesa; reordering the projected columns would bind values to the
+            // wrong properties, not just fail.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.FaturaProvisaoDespesa", @"
+    SELECT VALUE -- Constructing FaturaProvisaoDespesa
+        [ZalroLixModel.Store.FaturaProvisaoDespesa](T1.FaturaProvisaoDespesa_id, T1.FaturaProvisaoDespesa_idEmitente, T1.FaturaProvisaoDespesa_idParceiro, T1.FaturaProvisaoDespesa_idReceitaDespesa, T1.FaturaProvisaoDespesa_idOperador, T1.FaturaProvisaoDespesa_dataCompetencia, T1.FaturaProvisaoDespesa_historico, T1.FaturaProvisaoDespesa_valor)
+    FROM (
+        SELECT 
+            T.id AS FaturaProvisaoDespesa_id, 
+            T.idEmitente AS FaturaProvisaoDespesa_idEmitente, 
+            T.idParceiro AS FaturaProvisaoDespesa_idParceiro, 
+            T.idReceitaDespesa AS FaturaProvisaoDespesa_idReceitaDespesa, 
+            T.idOperador AS FaturaProvisaoDespesa_idOperador, 
+            T.dataCompetencia AS FaturaProvisaoDespesa_dataCompetencia, 
+            T.historico AS FaturaProvisaoDespesa_historico, 
+            T.valor AS FaturaProvisaoDespesa_valor, 
+            True AS _from0
+        FROM ZalroLixEntities.FaturaProvisaoDespesa AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Every view in this class follows the same shape, an inner SELECT renaming columns with
+        /// the entity prefix and an outer SELECT VALUE constructing the store type, so a new or
+        /// changed column needs editing in both places.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView299()
+        {
+            // The view maps every column one to one with no filter, so each row of the conceptual
+            // IntegracaoZalbevia set becomes exactly one store row, including token and the
+            // wsCTe and wsMDFe values.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.IntegracaoZalbevia", @"
+    SELECT VALUE -- Constructing IntegracaoZalbevia
+        [ZalroLixModel.Store.IntegracaoZalbevia](T1.IntegracaoZalbevia_id, T1.IntegracaoZalbevia_idEmitente, T1.IntegracaoZalbevia_descricao, T1.IntegracaoZalbevia_token, T1.IntegracaoZalbevia_wsCTe, T1.IntegracaoZalbevia_wsMDFe, T1.IntegracaoZalbevia_idnMultiembarcador)
+    FROM (
+        SELECT 
+            T.id AS IntegracaoZalbevia_id, 
+            T.idEmitente AS IntegracaoZalbevia_idEmitente, 
+            T.descricao AS IntegracaoZalbevia_descricao, 
+            T.token AS IntegracaoZalbevia_token, 
+            T.wsCTe AS IntegracaoZalbevia_wsCTe, 
+            T.wsMDFe AS IntegracaoZalbevia_wsMDFe, 
+            T.idnMultiembarcador AS IntegracaoZalbevia_idnMultiembarcador, 
+            True AS _from0
+        FROM ZalroLixEntities.IntegracaoZalbevia AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The constant True AS _from0 marks that the row came from the single source set; with
+        /// only one source it is never tested, but it keeps the layout the framework expects for
+        /// views built this way.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView300()
+        {
+            // Eleven columns go in and eleven constructor arguments come out; adding a column to
+            // the table without regenerating this view leaves it out of every query that goes
+            // through the mapping.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidade", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidade
+        [ZalroLixModel.Store.ParametrosProgramaFidelidade](T1.ParametrosProgramaFidelidade_id, T1.ParametrosProgramaFidelidade_prioridade, T1.ParametrosProgramaFidelidade_valorVenda, T1.ParametrosProgramaFidelidade_pontosFidelidade, T1.ParametrosProgramaFidelidade_validadeDias, T1.ParametrosProgramaFidelidade_descricao, T1.ParametrosProgramaFidelidade_idnBaixado, T1.ParametrosProgramaFidelidade_qtdePontosNecessarios, T1.ParametrosProgramaFidelidade_valorDesconto, T1.ParametrosProgramaFidelidade_descontoPercentual, T1.ParametrosProgramaFidelidade_idnPontuacaoUnica)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidade_id, 
+            T.prioridade AS ParametrosProgramaFidelidade_prioridade, 
+            T.valorVenda AS ParametrosProgramaFidelidade_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidade_pontosFidelidade, 
+            T.validadeDias AS ParametrosProgramaFidelidade_validadeDias, 
+            T.descricao AS ParametrosProgramaFidelidade_descricao, 
+            T.idnBaixado AS ParametrosProgramaFidelidade_idnBaixado, 
+            T.qtdePontosNecessarios AS ParametrosProgramaFidelidade_qtdePontosNecessarios, 
+            T.valorDesconto AS ParametrosProgramaFidelidade_valorDesconto, 
+            T.descontoPercentual AS ParametrosProgramaFidelidade_descontoPercentual, 
+            T.idnPontuacaoUnica AS ParametrosProgramaFidelidade_idnPontuacaoUnica, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidade AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// ParametrosProgramaFidelidadeGrupoProdutos, Marca and Produto share the same six-column
+        /// layout and differ only in the second key column, idGrupoProduto, idMarca or idProduto,
+        /// so a schema change to one usually means the same change to all three views.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView301()
+        {
+            // Argument order here is id, idParametroFidelidade, idGrupoProduto, valorVenda,
+            // pontosFidelidade, idnExceto, and must stay aligned with the store type's property
+            // order.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidadeGrupoProdutos", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidadeGrupoProdutos
+        [ZalroLixModel.Store.ParametrosProgramaFidelidadeGrupoProdutos](T1.ParametrosProgramaFidelidadeGrupoProdutos_id, T1.ParametrosProgramaFidelidadeGrupoProdutos_idParametroFidelidade, T1.ParametrosProgramaFidelidadeGrupoProdutos_idGrupoProduto, T1.ParametrosProgramaFidelidadeGrupoProdutos_valorVenda, T1.ParametrosProgramaFidelidadeGrupoProdutos_pontosFidelidade, T1.ParametrosProgramaFidelidadeGrupoProdutos_idnExceto)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidadeGrupoProdutos_id, 
+            T.idParametroFidelidade AS ParametrosProgramaFidelidadeGrupoProdutos_idParametroFidelidade, 
+            T.idGrupoProduto AS ParametrosProgramaFidelidadeGrupoProdutos_idGrupoProduto, 
+            T.valorVenda AS ParametrosProgramaFidelidadeGrupoProdutos_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidadeGrupoProdutos_pontosFidelidade, 
+            T.idnExceto AS ParametrosProgramaFidelidadeGrupoProdutos_idnExceto, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidadeGrupoProdutos AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Same shape as the product-group view above, with idMarca as the second key.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView302()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidadeMarca", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidadeMarca
+        [ZalroLixModel.Store.ParametrosProgramaFidelidadeMarca](T1.ParametrosProgramaFidelidadeMarca_id, T1.ParametrosProgramaFidelidadeMarca_idParametroFidelidade, T1.ParametrosProgramaFidelidadeMarca_idMarca, T1.ParametrosProgramaFidelidadeMarca_valorVenda, T1.ParametrosProgramaFidelidadeMarca_pontosFidelidade, T1.ParametrosProgramaFidelidadeMarca_idnExceto)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidadeMarca_id, 
+            T.idParametroFidelidade AS ParametrosProgramaFidelidadeMarca_idParametroFidelidade, 
+            T.idMarca AS ParametrosProgramaFidelidadeMarca_idMarca, 
+            T.valorVenda AS ParametrosProgramaFidelidadeMarca_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidadeMarca_pontosFidelidade, 
+            T.idnExceto AS ParametrosProgramaFidelidadeMarca_idnExceto, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidadeMarca AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Same shape as the product-group view above, with idProduto as the second key.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView303()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidadeProduto", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidadeProduto
+        [ZalroLixModel.Store.ParametrosProgramaFidelidadeProduto](T1.ParametrosProgramaFidelidadeProduto_id, T1.ParametrosProgramaFidelidadeProduto_idParametroFidelidade, T1.ParametrosProgramaFidelidadeProduto_idProduto, T1.ParametrosProgramaFidelidadeProduto_valorVenda, T1.ParametrosProgramaFidelidadeProduto_pontosFidelidade, T1.ParametrosProgramaFidelidadeProduto_idnExceto)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidadeProduto_id, 
+            T.idParametroFidelidade AS ParametrosProgramaFidelidadeProduto_idParametroFidelidade, 
+            T.idProduto AS ParametrosProgramaFidelidadeProduto_idProduto, 
+            T.valorVenda AS ParametrosProgramaFidelidadeProduto_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidadeProduto_pontosFidelidade, 
+            T.idnExceto AS ParametrosProgramaFidelidadeProduto_idnExceto, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidadeProduto AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// ProgramaFidelidade is the widest view in this class at sixteen columns; a column dropped
+        /// from the constructor list but kept in the inner SELECT, or the other way round, makes
+        /// view validation fail when the container loads.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView304()
+        {
+            // The alias prefix ProgramaFidelidade_ keeps inner column names distinct from the
+            // store type's property names, so the outer projection refers to T1 columns without
+            // ambiguity.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ProgramaFidelidade", @"
+    SELECT VALUE -- Constructing ProgramaFidelidade
+        [ZalroLixModel.Store.ProgramaFidelidade](T1.ProgramaFidelidade_id, T1.ProgramaFidelidade_idnReceitaDespesa, T1.ProgramaFidelidade_pontuacao, T1.ProgramaFidelidade_validade, T1.ProgramaFidelidade_idParceiro, T1.ProgramaFidelidade_dataEmissao, T1.ProgramaFidelidade_dataUltimaAlteracao, T1.ProgramaFidelidade_descricao, T1.ProgramaFidelidade_idNotaFiscal, T1.ProgramaFidelidade_idPedido, T1.ProgramaFidelidade_idOS, T1.ProgramaFidelidade_idnAbatimento, T1.ProgramaFidelidade_idOperacao, T1.ProgramaFidelidade_percDesconto, T1.ProgramaFidelidade_valorDesconto, T1.ProgramaFidelidade_idnCancelado)
+    FROM (
+        SELECT 
+            T.id AS ProgramaFidelidade_id, 
+            T.idnReceitaDespesa AS ProgramaFidelidade_idnReceitaDespesa, 
+            T.pontuacao AS ProgramaFidelidade_pontuacao, 
+            T.validade AS ProgramaFidelidade_validade, 
+            T.idParceiro AS ProgramaFidelidade_idParceiro, 
+            T.dataEmissao AS ProgramaFidelidade_dataEmissao, 
+            T.dataUltimaAlteracao AS ProgramaFidelidade_dataUltimaAlteracao, 
+            T.descricao AS ProgramaFidelidade_descricao, 
+            T.idNotaFiscal AS ProgramaFidelidade_idNotaFiscal, 
+            T.idPedido AS ProgramaFidelidade_idPedido, 
+            T.idOS AS ProgramaFidelidade_idOS, 
+            T.idnAbatimento AS ProgramaFidelidade_idnAbatimento, 
+            T.idOperacao AS ProgramaFidelidade_idOperacao, 
+            T.percDesconto AS ProgramaFidelidade_percDesconto, 
+            T.valorDesconto AS ProgramaFidelidade_valorDesconto, 
+            T.idnCancelado AS ProgramaFidelidade_idnCancelado, 
+            True AS _from0
+        FROM ZalroLixEntities.ProgramaFidelidade AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// GrupoSerializacao and OperadorGrupo both carry only id and descricao; their views are
+        /// identical apart from the set name.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView305()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.GrupoSerializacao", @"
+    SELECT VALUE -- Constructing GrupoSerializacao
+        [ZalroLixModel.Store.GrupoSerializacao](T1.GrupoSerializacao_id, T1.GrupoSerializacao_descricao)
+    FROM (
+        SELECT 
+            T.id AS GrupoSerializacao_id, 
+            T.descricao AS GrupoSerializacao_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.GrupoSerializacao AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The key names the store set OperadorGrupo, which the views for OperadorGrupoProduto and
+        /// OperadorGrupoStatusOperacao reference only through their idGrupoOperador column; no join
+        /// is made here.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView306()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OperadorGrupo", @"
+    SELECT VALUE -- Constructing OperadorGrupo
+        [ZalroLixModel.Store.OperadorGrupo](T1.OperadorGrupo_id, T1.OperadorGrupo_descricao)
+    FROM (
+        SELECT 
+            T.id AS OperadorGrupo_id, 
+            T.descricao AS OperadorGrupo_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.OperadorGrupo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The view maps idGrupoProduto and idGrupoOperador as plain columns, so relationships on
+        /// them are resolved by separate association mappings, not by this query.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView307()
+        {
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OperadorGrupoProduto", @"
+    SELECT VALUE -- Constructing OperadorGrupoProduto
+        [ZalroLixModel.Store.OperadorGrupoProduto](T1.OperadorGrupoProduto_id, T1.OperadorGrupoProduto_idGrupoProduto, T1.OperadorGrupoProduto_idGrupoOperador)
+    FROM (
+        SELECT 
+            T.id AS OperadorGrupoProduto_id, 
+            T.idGrupoProduto AS OperadorGrupoProduto_idGrupoProduto, 
+            T.idGrupoOperador AS OperadorGrupoProduto_idGrupoOperador, 
+            True AS _from0
+        FROM ZalroLixEntities.OperadorGrupoProduto AS T
+    ) AS T1");
+        }
+        
+        private System.Collections.Generic.KeyValuePair<string, string> GetView308()
+        {
+            // identificadorStatus is passed through unchanged, so any value the table holds
+            // reaches the store type as is, with no conversion at this layer.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OperadorGrupoStatusOperacao", @"
+    SELECT VALUE -- Constructing OperadorGrupoStatusOperacao
+        [ZalroLixModel.Store.OperadorGrupoStatusOperacao](T1.OperadorGrupoStatusOperacao_id, T1.OperadorGrupoStatusOperacao_identificadorStatus, T1.OperadorGrupoStatusOperacao_idGrupoOperador)
+    FROM (
+        SELECT 
+            T.id AS OperadorGrupoStatusOperacao_id, 
+            T.identificadorStatus AS OperadorGrupoStatusOperacao_identificadorStatus, 
+            T.idGrupoOperador AS OperadorGrupoStatusOperacao_idGrupoOperador, 
+            True AS _from0
+        FROM ZalroLixEntities.OperadorGrupoStatusOperacao AS T
+    ) AS T1");
+        }
+    }
+#pragma warning restore 162, 219, 1591
+}

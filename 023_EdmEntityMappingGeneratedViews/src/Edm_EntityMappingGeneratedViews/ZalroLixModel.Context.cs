@@ -1,0 +1,591 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    #region Contexts
+    
+    using System.Collections.Generic;
+    
+    public sealed partial class ViewsForBaseEntitySets2AD9C8E8F441C4607E620FB9490C56F69F89CF0B3AA5F48EEE0503293C582282 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Returns the Entity SQL view for the Animal entity set. The key is the entity set name
+        /// qualified by its container, and it must match the conceptual model exactly, or the view
+        /// will not be found for that set.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView682()
+        {
+            // The arguments to the type constructor are positional. They must follow the property
+            // order of ZalroLixModel.Animal, not the column order of the store table. Adding,
+            // removing or reordering a property in the model without regenerating this text breaks
+            // materialization of every Animal query.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Animal", @"
+    SELECT VALUE -- Constructing Animal
+        [ZalroLixModel.Animal](T1.Animal_id, T1.Animal_idParceiro, T1.Animal_nomeAnimal, T1.Animal_idEspecie, T1.Animal_idRaca, T1.Animal_corPelagem, T1.Animal_dataNascimento, T1.Animal_sexo, T1.Animal_idnMorto, T1.Animal_dataCadastro, T1.Animal_numeroPedigree, T1.Animal_infAdicionais, T1.Animal_idnPerfume, T1.Animal_idnEnfeite, T1.Animal_idnEscovarDentes, T1.Animal_idnBuscar, T1.Animal_horarioBuscar, T1.Animal_idnEntregar, T1.Animal_horarioEntregar, T1.Animal_idnCastrado)
+    FROM (
+        SELECT 
+            T.id AS Animal_id, 
+            T.idParceiro AS Animal_idParceiro, 
+            T.nomeAnimal AS Animal_nomeAnimal, 
+            T.idEspecie AS Animal_idEspecie, 
+            T.idRaca AS Animal_idRaca, 
+            T.corPelagem AS Animal_corPelagem, 
+            T.dataNascimento AS Animal_dataNascimento, 
+            T.sexo AS Animal_sexo, 
+            T.idnMorto AS Animal_idnMorto, 
+            T.dataCadastro AS Animal_dataCadastro, 
+            T.numeroPedigree AS Animal_numeroPedigree, 
+            T.infAdicionais AS Animal_infAdicionais, 
+            T.idnPerfume AS Animal_idnPerfume, 
+            T.idnEnfeite AS Animal_idnEnfeite, 
+            T.idnEscovarDentes AS Animal_idnEscovarDentes, 
+            T.idnBuscar AS Animal_idnBuscar, 
+            T.horarioBuscar AS Animal_horarioBuscar, 
+            T.idnEntregar AS Animal_idnEntregar, 
+            T.horarioEntregar AS Animal_horarioEntregar, 
+            T.idnCastrado AS Animal_idnCastrado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Animal AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ServicoContratoServicosOS. It is a straight one-to-one projection of the store
+        /// table, with no filter, so every stored row becomes one entity.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView683()
+        {
+            // The inner SELECT also emits the constant column _from0, which the outer constructor
+            // never reads. It marks that each row comes from this single mapping fragment. Because
+            // the set maps to exactly one table, it is always True, and dropping it from only this
+            // view makes it diverge from the generated form of the others.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ServicoContratoServicosOS", @"
+    SELECT VALUE -- Constructing ServicoContratoServicosOS
+        [ZalroLixModel.ServicoContratoServicosOS](T1.ServicoContratoServicosOS_id, T1.ServicoContratoServicosOS_idServicoContrato, T1.ServicoContratoServicosOS_idServico, T1.ServicoContratoServicosOS_qtd)
+    FROM (
+        SELECT 
+            T.id AS ServicoContratoServicosOS_id, 
+            T.idServicoContrato AS ServicoContratoServicosOS_idServicoContrato, 
+            T.idServico AS ServicoContratoServicosOS_idServico, 
+            T.qtd AS ServicoContratoServicosOS_qtd, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ServicoContratoServicosOS AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for OrdemServicoAnimalServicos. Like the rest of this class, the body is only a
+        /// string, so the compiler catches no mismatch in column or property names. Errors appear
+        /// only when Entity Framework parses the view at run time.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView684()
+        {
+            // The nine constructor arguments must stay in the same count and order as the entity's
+            // properties. A column renamed in the store but not here fails view validation, not
+            // compilation.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.OrdemServicoAnimalServicos", @"
+    SELECT VALUE -- Constructing OrdemServicoAnimalServicos
+        [ZalroLixModel.OrdemServicoAnimalServicos](T1.OrdemServicoAnimalServicos_id, T1.OrdemServicoAnimalServicos_idAnimal, T1.OrdemServicoAnimalServicos_idServico, T1.OrdemServicoAnimalServicos_servico, T1.OrdemServicoAnimalServicos_qtd, T1.OrdemServicoAnimalServicos_idOrdemServicoServico, T1.OrdemServicoAnimalServicos_idnServicoPacote, T1.OrdemServicoAnimalServicos_idnPacoteQuitado, T1.OrdemServicoAnimalServicos_data)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoAnimalServicos_id, 
+            T.idAnimal AS OrdemServicoAnimalServicos_idAnimal, 
+            T.idServico AS OrdemServicoAnimalServicos_idServico, 
+            T.servico AS OrdemServicoAnimalServicos_servico, 
+            T.qtd AS OrdemServicoAnimalServicos_qtd, 
+            T.idOrdemServicoServico AS OrdemServicoAnimalServicos_idOrdemServicoServico, 
+            T.idnServicoPacote AS OrdemServicoAnimalServicos_idnServicoPacote, 
+            T.idnPacoteQuitado AS OrdemServicoAnimalServicos_idnPacoteQuitado, 
+            T.data AS OrdemServicoAnimalServicos_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoAnimalServicos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ProdutoGrupoImpressora, which maps four store columns one to one.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView685()
+        {
+            // The aliases follow the pattern Entity_property. The outer SELECT refers to T1 only
+            // through these aliases, so an alias changed in one place must change in the other.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoGrupoImpressora", @"
+    SELECT VALUE -- Constructing ProdutoGrupoImpressora
+        [ZalroLixModel.ProdutoGrupoImpressora](T1.ProdutoGrupoImpressora_id, T1.ProdutoGrupoImpressora_idProdutoGrupo, T1.ProdutoGrupoImpressora_nomeImpressora, T1.ProdutoGrupoImpressora_idnPreVenda)
+    FROM (
+        SELECT 
+            T.id AS ProdutoGrupoImpressora_id, 
+            T.idProdutoGrupo AS ProdutoGrupoImpressora_idProdutoGrupo, 
+            T.nomeImpressora AS ProdutoGrupoImpressora_nomeImpressora, 
+            T.idnPreVenda AS ProdutoGrupoImpressora_idnPreVenda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoGrupoImpressora AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for NFVeiculo. It is a plain projection; nothing here filters or converts the
+        /// values of the store columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView686()
+        {
+            // The arguments go in the order id, idNotaFiscal, idVeiculo, quilometragem, matching
+            // the model property order.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.NFVeiculo", @"
+    SELECT VALUE -- Constructing NFVeiculo
+        [ZalroLixModel.NFVeiculo](T1.NFVeiculo_id, T1.NFVeiculo_idNotaFiscal, T1.NFVeiculo_idVeiculo, T1.NFVeiculo_quilometragem)
+    FROM (
+        SELECT 
+            T.id AS NFVeiculo_id, 
+            T.idNotaFiscal AS NFVeiculo_idNotaFiscal, 
+            T.idVeiculo AS NFVeiculo_idVeiculo, 
+            T.quilometragem AS NFVeiculo_quilometragem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFVeiculo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for DocumentosFrete, the smallest shape in this class: key plus one column.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView687()
+        {
+            // Even a two-column set keeps the nested FROM (...) AS T1 form and the _from0 marker.
+            // The surrounding container expects every view in this generated shape.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.DocumentosFrete", @"
+    SELECT VALUE -- Constructing DocumentosFrete
+        [ZalroLixModel.DocumentosFrete](T1.DocumentosFrete_id, T1.DocumentosFrete_descricao)
+    FROM (
+        SELECT 
+            T.id AS DocumentosFrete_id, 
+            T.descricao AS DocumentosFrete_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.DocumentosFrete AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for FreteDocumentos. Its six properties are all read straight from the same-named
+        /// store columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView688()
+        {
+            // If the store table gains a column that the model does not map, this view needs no
+            // change. A model property with no column here does need one.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.FreteDocumentos", @"
+    SELECT VALUE -- Constructing FreteDocumentos
+        [ZalroLixModel.FreteDocumentos](T1.FreteDocumentos_id, T1.FreteDocumentos_idFrete, T1.FreteDocumentos_idDocumento, T1.FreteDocumentos_dataEntrega, T1.FreteDocumentos_observacao, T1.FreteDocumentos_idnDocumentoPerdido)
+    FROM (
+        SELECT 
+            T.id AS FreteDocumentos_id, 
+            T.idFrete AS FreteDocumentos_idFrete, 
+            T.idDocumento AS FreteDocumentos_idDocumento, 
+            T.dataEntrega AS FreteDocumentos_dataEntrega, 
+            T.observacao AS FreteDocumentos_observacao, 
+            T.idnDocumentoPerdido AS FreteDocumentos_idnDocumentoPerdido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FreteDocumentos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for mdfeEncerrar. The entity name starts with a lower-case letter, and the key
+        /// string, the constructor type and the store set name must all keep that exact casing.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView689()
+        {
+            // The twelve constructor arguments, from id to dhRegEvento, are bound by position. The
+            // property order in the model is what counts.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.mdfeEncerrar", @"
+    SELECT VALUE -- Constructing mdfeEncerrar
+        [ZalroLixModel.mdfeEncerrar](T1.mdfeEncerrar_id, T1.mdfeEncerrar_idEmitente, T1.mdfeEncerrar_chaveAcesso, T1.mdfeEncerrar_numProtocolo, T1.mdfeEncerrar_tpAmb, T1.mdfeEncerrar_codUfEncerramento, T1.mdfeEncerrar_codMunicEncerramento, T1.mdfeEncerrar_acao, T1.mdfeEncerrar_cStat, T1.mdfeEncerrar_motivo, T1.mdfeEncerrar_numProtocoloEncerramento, T1.mdfeEncerrar_dhRegEvento)
+    FROM (
+        SELECT 
+            T.id AS mdfeEncerrar_id, 
+            T.idEmitente AS mdfeEncerrar_idEmitente, 
+            T.chaveAcesso AS mdfeEncerrar_chaveAcesso, 
+            T.numProtocolo AS mdfeEncerrar_numProtocolo, 
+            T.tpAmb AS mdfeEncerrar_tpAmb, 
+            T.codUfEncerramento AS mdfeEncerrar_codUfEncerramento, 
+            T.codMunicEncerramento AS mdfeEncerrar_codMunicEncerramento, 
+            T.acao AS mdfeEncerrar_acao, 
+            T.cStat AS mdfeEncerrar_cStat, 
+            T.motivo AS mdfeEncerrar_motivo, 
+            T.numProtocoloEncerramento AS mdfeEncerrar_numProtocoloEncerramento, 
+            T.dhRegEvento AS mdfeEncerrar_dhRegEvento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.mdfeEncerrar AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for UnidadeMedidaNFse, which maps three columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView690()
+        {
+            // The key names the entity set ZalroLixEntities.UnidadeMedidaNFse. The constructor
+            // names the type ZalroLixModel.UnidadeMedidaNFse. They differ in prefix, and both
+            // must match the model.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.UnidadeMedidaNFse", @"
+    SELECT VALUE -- Constructing UnidadeMedidaNFse
+        [ZalroLixModel.UnidadeMedidaNFse](T1.UnidadeMedidaNFse_id, T1.UnidadeMedidaNFse_descricao, T1.UnidadeMedidaNFse_codUnidade)
+    FROM (
+        SELECT 
+            T.id AS UnidadeMedidaNFse_id, 
+            T.descricao AS UnidadeMedidaNFse_descricao, 
+            T.codUnidade AS UnidadeMedidaNFse_codUnidade, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.UnidadeMedidaNFse AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for Servico, one of the wider sets here, with seventeen properties.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView691()
+        {
+            // With this many positional arguments, inserting a property in the middle of the model
+            // shifts every later binding. Regenerate the view instead of editing it by hand.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Servico", @"
+    SELECT VALUE -- Constructing Servico
+        [ZalroLixModel.Servico](T1.Servico_id, T1.Servico_descricao, T1.Servico_idGrupoServico, T1.Servico_idGrupoFiscal, T1.Servico_unidadeMedida, T1.Servico_valorAVista, T1.Servico_valorAPrazo, T1.Servico_valorCusto, T1.Servico_dataBaixa, T1.Servico_qtdPadrao, T1.Servico_idServicoNFSe, T1.Servico_descricaoNFSe, T1.Servico_idnCalcularValorPeloTempoServico, T1.Servico_tempoMinimoServico, T1.Servico_dataUltimaAlteracao, T1.Servico_idnUtilizaNoApp, T1.Servico_idnHabilitaCampoPrecoAppOSTransporte)
+    FROM (
+        SELECT 
+            T.id AS Servico_id, 
+            T.descricao AS Servico_descricao, 
+            T.idGrupoServico AS Servico_idGrupoServico, 
+            T.idGrupoFiscal AS Servico_idGrupoFiscal, 
+            T.unidadeMedida AS Servico_unidadeMedida, 
+            T.valorAVista AS Servico_valorAVista, 
+            T.valorAPrazo AS Servico_valorAPrazo, 
+            T.valorCusto AS Servico_valorCusto, 
+            T.dataBaixa AS Servico_dataBaixa, 
+            T.qtdPadrao AS Servico_qtdPadrao, 
+            T.idServicoNFSe AS Servico_idServicoNFSe, 
+            T.descricaoNFSe AS Servico_descricaoNFSe, 
+            T.idnCalcularValorPeloTempoServico AS Servico_idnCalcularValorPeloTempoServico, 
+            T.tempoMinimoServico AS Servico_tempoMinimoServico, 
+            T.dataUltimaAlteracao AS Servico_dataUltimaAlteracao, 
+            T.idnUtilizaNoApp AS Servico_idnUtilizaNoApp, 
+            T.idnHabilitaCampoPrecoAppOSTransporte AS Servico_idnHabilitaCampoPrecoAppOSTransporte, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Servico AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for CondicaoPagamentoEspecifico. It is a direct projection of four columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView692()
+        {
+            // The values of ateDia and venceDia pass through unchanged. This view applies no range
+            // or validity check to them.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CondicaoPagamentoEspecifico", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoEspecifico
+        [ZalroLixModel.CondicaoPagamentoEspecifico](T1.CondicaoPagamentoEspecifico_id, T1.CondicaoPagamentoEspecifico_idCondicaoPagamento, T1.CondicaoPagamentoEspecifico_ateDia, T1.CondicaoPagamentoEspecifico_venceDia)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoEspecifico_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoEspecifico_idCondicaoPagamento, 
+            T.ateDia AS CondicaoPagamentoEspecifico_ateDia, 
+            T.venceDia AS CondicaoPagamentoEspecifico_venceDia, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoEspecifico AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for EnderecoParceiro, with sixteen properties read from same-named columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView693()
+        {
+            // No WHERE clause appears here, so every stored address row is returned, whatever the
+            // value of idnPadrao. Any selection by that flag happens in the query that uses this
+            // set.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.EnderecoParceiro", @"
+    SELECT VALUE -- Constructing EnderecoParceiro
+        [ZalroLixModel.EnderecoParceiro](T1.EnderecoParceiro_id, T1.EnderecoParceiro_logradouro, T1.EnderecoParceiro_numero, T1.EnderecoParceiro_complemento, T1.EnderecoParceiro_bairro, T1.EnderecoParceiro_cep, T1.EnderecoParceiro_idCidade, T1.EnderecoParceiro_idParceiro, T1.EnderecoParceiro_tipoEndereco, T1.EnderecoParceiro_cpfcnpjEntrega, T1.EnderecoParceiro_tipoPessoaEntrega, T1.EnderecoParceiro_ieEntrega, T1.EnderecoParceiro_razaoSocial, T1.EnderecoParceiro_email, T1.EnderecoParceiro_telefone, T1.EnderecoParceiro_idnPadrao)
+    FROM (
+        SELECT 
+            T.id AS EnderecoParceiro_id, 
+            T.logradouro AS EnderecoParceiro_logradouro, 
+            T.numero AS EnderecoParceiro_numero, 
+            T.complemento AS EnderecoParceiro_complemento, 
+            T.bairro AS EnderecoParceiro_bairro, 
+            T.cep AS EnderecoParceiro_cep, 
+            T.idCidade AS EnderecoParceiro_idCidade, 
+            T.idParceiro AS EnderecoParceiro_idParceiro, 
+            T.tipoEndereco AS EnderecoParceiro_tipoEndereco, 
+            T.cpfcnpjEntrega AS EnderecoParceiro_cpfcnpjEntrega, 
+            T.tipoPessoaEntrega AS EnderecoParceiro_tipoPessoaEntrega, 
+            T.ieEntrega AS EnderecoParceiro_ieEntrega, 
+            T.razaoSocial AS EnderecoParceiro_razaoSocial, 
+            T.email AS EnderecoParceiro_email, 
+            T.telefone AS EnderecoParceiro_telefone, 
+            T.idnPadrao AS EnderecoParceiro_idnPadrao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EnderecoParceiro AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ContratoProduto.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView694()
+        {
+            // valorTotal is read as stored. It is not computed from quantidade and valorUnitario
+            // in this view.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ContratoProduto", @"
+    SELECT VALUE -- Constructing ContratoProduto
+        [ZalroLixModel.ContratoProduto](T1.ContratoProduto_id, T1.ContratoProduto_idContrato, T1.ContratoProduto_idProduto, T1.ContratoProduto_idProdutoClassificacao, T1.ContratoProduto_quantidade, T1.ContratoProduto_valorUnitario, T1.ContratoProduto_valorTotal, T1.ContratoProduto_valorLocacao)
+    FROM (
+        SELECT 
+            T.id AS ContratoProduto_id, 
+            T.idContrato AS ContratoProduto_idContrato, 
+            T.idProduto AS ContratoProduto_idProduto, 
+            T.idProdutoClassificacao AS ContratoProduto_idProdutoClassificacao, 
+            T.quantidade AS ContratoProduto_quantidade, 
+            T.valorUnitario AS ContratoProduto_valorUnitario, 
+            T.valorTotal AS ContratoProduto_valorTotal, 
+            T.valorLocacao AS ContratoProduto_valorLocacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ContratoProduto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for MaquinaProducaoProduto, which maps six columns one to one.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView695()
+        {
+            // The limits larguraMaxima, refilePadrao, maximoFolhasPorBatida and refileMaximo pass
+            // through with no check against one another.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.MaquinaProducaoProduto", @"
+    SELECT VALUE -- Constructing MaquinaProducaoProduto
+        [ZalroLixModel.MaquinaProducaoProduto](T1.MaquinaProducaoProduto_id, T1.MaquinaProducaoProduto_descricao, T1.MaquinaProducaoProduto_larguraMaxima, T1.MaquinaProducaoProduto_refilePadrao, T1.MaquinaProducaoProduto_maximoFolhasPorBatida, T1.MaquinaProducaoProduto_refileMaximo)
+    FROM (
+        SELECT 
+            T.id AS MaquinaProducaoProduto_id, 
+            T.descricao AS MaquinaProducaoProduto_descricao, 
+            T.larguraMaxima AS MaquinaProducaoProduto_larguraMaxima, 
+            T.refilePadrao AS MaquinaProducaoProduto_refilePadrao, 
+            T.maximoFolhasPorBatida AS MaquinaProducaoProduto_maximoFolhasPorBatida, 
+            T.refileMaximo AS MaquinaProducaoProduto_refileMaximo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MaquinaProducaoProduto AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for TipoEstruturaCamadas.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView696()
+        {
+            // The query has no ORDER BY, so rows come back in no guaranteed order. Code that needs
+            // the layers in sequence must sort by sequenciaCamada itself.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoEstruturaCamadas", @"
+    SELECT VALUE -- Constructing TipoEstruturaCamadas
+        [ZalroLixModel.TipoEstruturaCamadas](T1.TipoEstruturaCamadas_id, T1.TipoEstruturaCamadas_idTipoEstruturaPapel, T1.TipoEstruturaCamadas_idTipoCamadaPapel, T1.TipoEstruturaCamadas_gramaturaCamada, T1.TipoEstruturaCamadas_sequenciaCamada)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaCamadas_id, 
+            T.idTipoEstruturaPapel AS TipoEstruturaCamadas_idTipoEstruturaPapel, 
+            T.idTipoCamadaPapel AS TipoEstruturaCamadas_idTipoCamadaPapel, 
+            T.gramaturaCamada AS TipoEstruturaCamadas_gramaturaCamada, 
+            T.sequenciaCamada AS TipoEstruturaCamadas_sequenciaCamada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaCamadas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for TipoEstruturaPapel, which maps four columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView697()
+        {
+            // gramatura is read as stored. It is not summed here from the gramaturaCamada values
+            // of the layer rows.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoEstruturaPapel", @"
+    SELECT VALUE -- Constructing TipoEstruturaPapel
+        [ZalroLixModel.TipoEstruturaPapel](T1.TipoEstruturaPapel_id, T1.TipoEstruturaPapel_descricao, T1.TipoEstruturaPapel_idTipoOnda, T1.TipoEstruturaPapel_gramatura)
+    FROM (
+        SELECT 
+            T.id AS TipoEstruturaPapel_id, 
+            T.descricao AS TipoEstruturaPapel_descricao, 
+            T.idTipoOnda AS TipoEstruturaPapel_idTipoOnda, 
+            T.gramatura AS TipoEstruturaPapel_gramatura, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoEstruturaPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for TipoOndaPapel.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView698()
+        {
+            // numeroCamadas is read as stored. This view does not relate it to the number of
+            // TipoEstruturaCamadas rows.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoOndaPapel", @"
+    SELECT VALUE -- Constructing TipoOndaPapel
+        [ZalroLixModel.TipoOndaPapel](T1.TipoOndaPapel_id, T1.TipoOndaPapel_descricao, T1.TipoOndaPapel_numeroCamadas, T1.TipoOndaPapel_tipoOnda)
+    FROM (
+        SELECT 
+            T.id AS TipoOndaPapel_id, 
+            T.descricao AS TipoOndaPapel_descricao, 
+            T.numeroCamadas AS TipoOndaPapel_numeroCamadas, 
+            T.tipoOnda AS TipoOndaPapel_tipoOnda, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoOndaPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for TipoPapel: key plus description only.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView699()
+        {
+            // It keeps the same nested shape and _from0 marker as every other view in this
+            // container.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.TipoPapel", @"
+    SELECT VALUE -- Constructing TipoPapel
+        [ZalroLixModel.TipoPapel](T1.TipoPapel_id, T1.TipoPapel_descricao)
+    FROM (
+        SELECT 
+            T.id AS TipoPapel_id, 
+            T.descricao AS TipoPapel_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.TipoPapel AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ProdutoEmitente, which maps five columns.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView700()
+        {
+            // idProduto and idProdutoEmitente are two separate columns bound in that order.
+            // Swapping their positions in the constructor would swap the values silently, since
+            // both are ids.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoEmitente", @"
+    SELECT VALUE -- Constructing ProdutoEmitente
+        [ZalroLixModel.ProdutoEmitente](T1.ProdutoEmitente_id, T1.ProdutoEmitente_idFilial, T1.ProdutoEmitente_idProduto, T1.ProdutoEmitente_idProdutoClassificacao, T1.ProdutoEmitente_idProdutoEmitente)
+    FROM (
+        SELECT 
+            T.id AS ProdutoEmitente_id, 
+            T.idFilial AS ProdutoEmitente_idFilial, 
+            T.idProduto AS ProdutoEmitente_idProduto, 
+            T.idProdutoClassificacao AS ProdutoEmitente_idProdutoClassificacao, 
+            T.idProdutoEmitente AS ProdutoEmitente_idProdutoEmitente, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoEmitente AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for FaturaDocumento. Every column is selected, including fileStream, so each
+        /// materialized entity carries that column's content.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView701()
+        {
+            // The nine positional arguments must stay aligned with the model. hashMD5 is read as
+            // stored and is not recomputed from fileStream here.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.FaturaDocumento", @"
+    SELECT VALUE -- Constructing FaturaDocumento
+        [ZalroLixModel.FaturaDocumento](T1.FaturaDocumento_id, T1.FaturaDocumento_idFatura, T1.FaturaDocumento_tipoDocto, T1.FaturaDocumento_extensao, T1.FaturaDocumento_nomeArquivo, T1.FaturaDocumento_fileGuid, T1.FaturaDocumento_fileStream, T1.FaturaDocumento_dataGravacao, T1.FaturaDocumento_hashMD5)
+    FROM (
+        SELECT 
+            T.id AS FaturaDocumento_id, 
+            T.idFatura AS FaturaDocumento_idFatura, 
+            T.tipoDocto AS FaturaDocumento_tipoDocto, 
+            T.extensao AS FaturaDocumento_extensao, 
+            T.nomeArquivo AS FaturaDocumento_nomeArquivo, 
+            T.fileGuid AS FaturaDocumento_fileGuid, 
+            T.fileStream AS FaturaDocumento_fileStream, 
+            T.dataGravacao AS FaturaDocumento_dataGravacao, 
+            T.hashMD5 AS FaturaDocumento_hashMD5, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FaturaDocumento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ProdutoComplemento.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView702()
+        {
+            // The four columns map one to one.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoComplemento", @"
+    SELECT VALUE -- Constructing ProdutoComplemento
+        [ZalroLixModel.ProdutoComplemento](T1.ProdutoComplemento_id, T1.ProdutoComplemento_descricao, T1.ProdutoComplemento_valor, T1.ProdutoComplemento_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplemento_id, 
+            T.descricao AS ProdutoComplemento_descricao, 
+            T.valor AS ProdutoComplemento_valor, 
+            T.dataUltimaAlteracao AS ProdutoComplemento_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplemento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ProdutoComplementoGrupo, the link rows between complements and product groups.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView703()
+        {
+            // Nothing here stops duplicate pairs of idProdutoComplemento and idProdutoGrupo. Each
+            // stored row becomes its own entity, keyed by id.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoComplementoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoComplementoGrupo
+        [ZalroLixModel.ProdutoComplementoGrupo](T1.ProdutoComplementoGrupo_id, T1.ProdutoComplementoGrupo_idProdutoComplemento, T1.ProdutoComplementoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoComplementoGrupo_id, 
+            T.idProdutoComplemento AS ProdutoComplementoGrupo_idProdutoComplemento, 
+            T.idProdutoGrupo AS ProdutoComplementoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoComplementoGrupo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ProdutoObservacao.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView704()
+        {
+            // It follows the same shape as ProdutoComplemento without the valor column, so the
+            // constructor takes three arguments.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoObservacao", @"
+    SELECT VALUE -- Constructing ProdutoObservacao
+        [ZalroLixModel.ProdutoObservacao](T1.ProdutoObservacao_id, T1.ProdutoObservacao_descricao, T1.ProdutoObservacao_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacao_id, 
+            T.descricao AS ProdutoObservacao_descricao, 
+            T.dataUltimaAlteracao AS ProdutoObservacao_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoObservacao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for ProdutoObservacaoGrupo, the link rows between notes and product groups.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView705()
+        {
+            // As with the complement links, each row is keyed by id alone, so duplicate pairs come
+            // through as separate entities.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoObservacaoGrupo", @"
+    SELECT VALUE -- Constructing ProdutoObservacaoGrupo
+        [ZalroLixModel.ProdutoObservacaoGrupo](T1.ProdutoObservacaoGrupo_id, T1.ProdutoObservacaoGrupo_idProdutoObservacao, T1.ProdutoObservacaoGrupo_idProdutoGrupo)
+    FROM (
+        SELECT 
+            T.id AS ProdutoObservacaoGrupo_id, 
+            T.idProdutoObservacao AS ProdutoObservacaoGrupo_idProdutoObservacao, 
+            T.idProdutoGrupo AS ProdutoObservacaoGrupo_idProdutoGrupo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoObservacaoGrupo AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// View for PedidoProdutoComplemento.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView706()
+        {
+            // descricao and valor are read from this table's own columns, not from the
+            // ProdutoComplemento row that idProdutoComplemento points to. Later changes to the
+            // complement do not show here.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoComplemento", @"
+    SELECT VALUE -- Constructing PedidoProdutoComplemento
+        [ZalroLixModel.PedidoProdutoComplemento](T1.PedidoProdutoComplemento_id, T1.PedidoProdutoComplemento_idPedidoProduto, T1.PedidoProdutoComplemento_idProdutoComplemento, T1.PedidoProdutoComplemento_descricao, T1.PedidoProdutoComplemento_valor)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoComplemento_id, 
+            T.idPedidoProduto AS PedidoProdutoComplemento_idPedidoProduto, 
+            T.idProdutoComplemento AS PedidoProdutoComplemento_idProdutoComplemento, 
+            T.descricao AS PedidoProdutoComplemento_descricao, 
+            T.valor AS PedidoProdutoComplemento_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoComplemento AS T
+    ) AS T1");
+        }
+    }
+    
+    #endregion
+}

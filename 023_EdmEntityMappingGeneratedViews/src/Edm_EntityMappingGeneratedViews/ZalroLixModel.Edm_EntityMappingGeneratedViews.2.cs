@@ -1,0 +1,512 @@
+namespace Edm_EntityMappingGeneratedViews {
+    
+    
+    /// <summary>
+    /// The type containing the generated views associated with this Entity Framework application.
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySets20F34C0D1A0122854DABCC11C4A88463A8520C1719814B1C5B5E6543BD1825B2 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewNNN method returns one pair: the qualified entity set name as the key, and
+        /// an Entity SQL query as the value. The query builds every entity of that set from one
+        /// store table with the same name. The arguments in the outer constructor call are
+        /// positional, so their order must follow the property order of the target type, not the
+        /// order of the inner SELECT aliases.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string,string> GetView630()
+        {
+            // This view is a straight one-to-one projection of four columns. It has no filter and
+            // no join, so every row of the table becomes one PedidoProdutoPizzaSaborObservacao.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.PedidoProdutoPizzaSaborObservacao", @"
+    SELECT VALUE -- Constructing PedidoProdutoPizzaSaborObservacao
+        [ZalroLixModel.PedidoProdutoPizzaSaborObservacao](T1.PedidoProdutoPizzaSaborObservacao_id, T1.PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, T1.PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, T1.PedidoProdutoPizzaSaborObservacao_descricao)
+    FROM (
+        SELECT 
+            T.id AS PedidoProdutoPizzaSaborObservacao_id, 
+            T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSaborObservacao_idPedidoProdutoPizzaSabor, 
+            T.idProdutoObservacao AS PedidoProdutoPizzaSaborObservacao_idProdutoObservacao, 
+            T.descricao AS PedidoProdutoPizzaSaborObservacao_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoProdutoPizzaSaborObservacao AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView631()
+        {
+            // Thirteen columns are passed to the NFArquivos constructor. Adding a column to the
+            // table has no effect here unless it is added both to the inner SELECT and to the
+            // constructor list at the matching position.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.NFArquivos", @"
+    SELECT VALUE -- Constructing NFArquivos
+        [ZalroLixModel.NFArquivos](T1.NFArquivos_id, T1.NFArquivos_idNotaFiscal, T1.NFArquivos_arquivoXML, T1.NFArquivos_arquivoDANFE, T1.NFArquivos_arquivoQrCode, T1.NFArquivos_arquivoBoleto, T1.NFArquivos_idnArquivoXMLEnviadoPlataformaContador, T1.NFArquivos_idnCancelamentoEnviadoPlataformaContador, T1.NFArquivos_idnArquivoXMLEnviadoDominio, T1.NFArquivos_idnCancelamentoEnviadoDominio, T1.NFArquivos_IDEnvioXMLDominio, T1.NFArquivos_IDEnvioXMLCancelamentoDominio, T1.NFArquivos_arquivoXMLCancelamento)
+    FROM (
+        SELECT 
+            T.id AS NFArquivos_id, 
+            T.idNotaFiscal AS NFArquivos_idNotaFiscal, 
+            T.arquivoXML AS NFArquivos_arquivoXML, 
+            T.arquivoDANFE AS NFArquivos_arquivoDANFE, 
+            T.arquivoQrCode AS NFArquivos_arquivoQrCode, 
+            T.arquivoBoleto AS NFArquivos_arquivoBoleto, 
+            T.idnArquivoXMLEnviadoPlataformaContador AS NFArquivos_idnArquivoXMLEnviadoPlataformaContador, 
+            T.idnCancelamentoEnviadoPlataformaContador AS NFArquivos_idnCancelamentoEnviadoPlataformaContador, 
+            T.idnArquivoXMLEnviadoDominio AS NFArquivos_idnArquivoXMLEnviadoDominio, 
+            T.idnCancelamentoEnviadoDominio AS NFArquivos_idnCancelamentoEnviadoDominio, 
+            T.IDEnvioXMLDominio AS NFArquivos_IDEnvioXMLDominio, 
+            T.IDEnvioXMLCancelamentoDominio AS NFArquivos_IDEnvioXMLCancelamentoDominio, 
+            T.arquivoXMLCancelamento AS NFArquivos_arquivoXMLCancelamento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFArquivos AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView632()
+        {
+            // Only the key and two reference columns are read. A row whose idParceiroMotorista is
+            // null still produces an entity, because no join or filter is applied.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.NFMotorista", @"
+    SELECT VALUE -- Constructing NFMotorista
+        [ZalroLixModel.NFMotorista](T1.NFMotorista_id, T1.NFMotorista_idNotaFiscal, T1.NFMotorista_idParceiroMotorista)
+    FROM (
+        SELECT 
+            T.id AS NFMotorista_id, 
+            T.idNotaFiscal AS NFMotorista_idNotaFiscal, 
+            T.idParceiroMotorista AS NFMotorista_idParceiroMotorista, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFMotorista AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView633()
+        {
+            // The five idn... columns are read as stored and passed through unchanged. No
+            // defaulting happens in this view, so null or empty values reach the entity as they
+            // are.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.Customizacao", @"
+    SELECT VALUE -- Constructing Customizacao
+        [ZalroLixModel.Customizacao](T1.Customizacao_id, T1.Customizacao_descricao, T1.Customizacao_idnMovimento, T1.Customizacao_idnOrdemServico, T1.Customizacao_idnParceiro, T1.Customizacao_idnObservacaoContribuinte, T1.Customizacao_idnOrdemCarga)
+    FROM (
+        SELECT 
+            T.id AS Customizacao_id, 
+            T.descricao AS Customizacao_descricao, 
+            T.idnMovimento AS Customizacao_idnMovimento, 
+            T.idnOrdemServico AS Customizacao_idnOrdemServico, 
+            T.idnParceiro AS Customizacao_idnParceiro, 
+            T.idnObservacaoContribuinte AS Customizacao_idnObservacaoContribuinte, 
+            T.idnOrdemCarga AS Customizacao_idnOrdemCarga, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Customizacao AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView634()
+        {
+            // The tipo and reValidacao columns are copied verbatim. This view does not check
+            // whether a value is a valid type or pattern.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.CustomizacaoColunas", @"
+    SELECT VALUE -- Constructing CustomizacaoColunas
+        [ZalroLixModel.CustomizacaoColunas](T1.CustomizacaoColunas_id, T1.CustomizacaoColunas_idCustomizacao, T1.CustomizacaoColunas_descricao, T1.CustomizacaoColunas_tipo, T1.CustomizacaoColunas_reValidacao, T1.CustomizacaoColunas_idnBaixa)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoColunas_id, 
+            T.idCustomizacao AS CustomizacaoColunas_idCustomizacao, 
+            T.descricao AS CustomizacaoColunas_descricao, 
+            T.tipo AS CustomizacaoColunas_tipo, 
+            T.reValidacao AS CustomizacaoColunas_reValidacao, 
+            T.idnBaixa AS CustomizacaoColunas_idnBaixa, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoColunas AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView635()
+        {
+            // Each value row carries three optional owner columns (idOrdemServico, idParceiro and
+            // idOrdemCargaPedido). The view does not require exactly one of them to be set.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.CustomizacaoValores", @"
+    SELECT VALUE -- Constructing CustomizacaoValores
+        [ZalroLixModel.CustomizacaoValores](T1.CustomizacaoValores_id, T1.CustomizacaoValores_idCustomizacaoColuna, T1.CustomizacaoValores_valor, T1.CustomizacaoValores_idOrdemServico, T1.CustomizacaoValores_idParceiro, T1.CustomizacaoValores_idOrdemCargaPedido)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoValores_id, 
+            T.idCustomizacaoColuna AS CustomizacaoValores_idCustomizacaoColuna, 
+            T.valor AS CustomizacaoValores_valor, 
+            T.idOrdemServico AS CustomizacaoValores_idOrdemServico, 
+            T.idParceiro AS CustomizacaoValores_idParceiro, 
+            T.idOrdemCargaPedido AS CustomizacaoValores_idOrdemCargaPedido, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoValores AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView636()
+        {
+            // The capacity of 2424 is only a starting size. If the text grows past it,
+            // StringBuilder expands, so editing the query below does not require changing this
+            // number. It only avoids regrowth while the pieces are appended.
+            System.Text.StringBuilder builder = new System.Text.StringBuilder(2424);
+            // The pieces below split identifiers and whitespace at arbitrary points, for example
+            // "ATMAverbacaoDecla" + "racao_idNotaFiscal". The query is only valid when every piece
+            // is appended exactly as written and in this order. Removing, reordering or trimming a
+            // piece corrupts column names without any compile-time error.
+            builder.Append(@"
+    SELECT VALUE -- Constructing ATMAverbacaoDeclaracao
+        [ZalroLixModel.ATMAverbacaoDeclaracao](T1.ATMAverbacaoDeclaracao_id, T1.ATMAverbacaoDecla");
+            builder.Append(@"racao_idNotaFiscal, T1.ATMAverbacaoDeclaracao_idFilial, T1.ATMAverbacaoDeclaraca");
+            builder.Append(@"o_idnAverbacaoCTe, T1.ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, T1.ATMAverbacaoD");
+            builder.Append(@"eclaracao_acao, T1.ATMAverbacaoDeclaracao_servico, T1.ATMAverbacaoDeclaracao_num");
+            builder.Append(@"ero, T1.ATMAverbacaoDeclaracao_serie, T1.ATMAverbacaoDeclaracao_filial, T1.ATMAv");
+            builder.Append(@"erbacaoDeclaracao_cnpjCliente, T1.ATMAverbacaoDeclaracao_tipoDocumento, T1.ATMAv");
+            builder.Append(@"erbacaoDeclaracao_infAdicional, T1.ATMAverbacaoDeclaracao_dataAverbacaoChancela,");
+            builder.Append(@" T1.ATMAverbacaoDeclaracao_protocolo, T1.ATMAverbacaoDeclaracao_mensagemErro, T1");
+            builder.Append(@".ATMAverbacaoDeclaracao_dataHoraNovaConsulta, T1.ATMAverbacaoDeclaracao_idMDFeIn");
+            builder.Append(@"clusaoCondutor, T1.ATMAverbacaoDeclaracao_idnAverbacaoNFe, T1.ATMAverbacaoDeclar");
+            // This is the end of the constructor argument list. It must name the same nineteen
+            // columns that the inner SELECT projects, in the order the ATMAverbacaoDeclaracao type
+            // expects its properties.
+            builder.Append(@"acao_idEmitenteSeguradora)
+    FROM (
+        SELECT 
+            T.id AS ATM");
+            builder.Append(@"AverbacaoDeclaracao_id, 
+            T.idNotaFiscal AS ATMAverbacaoDeclaracao_i");
+            builder.Append(@"dNotaFiscal, 
+            T.idFilial AS ATMAverbacaoDeclaracao_idFilial, 
+    ");
+            builder.Append(@"        T.idnAverbacaoCTe AS ATMAverbacaoDeclaracao_idnAverbacaoCTe, 
+         ");
+            builder.Append(@"   T.idnDeclaracaoMDFe AS ATMAverbacaoDeclaracao_idnDeclaracaoMDFe, 
+          ");
+            builder.Append(@"  T.acao AS ATMAverbacaoDeclaracao_acao, 
+            T.servico AS ATMAverbacao");
+            builder.Append(@"Declaracao_servico, 
+            T.numero AS ATMAverbacaoDeclaracao_numero, 
+ ");
+            builder.Append(@"           T.serie AS ATMAverbacaoDeclaracao_serie, 
+            T.filial AS AT");
+            builder.Append(@"MAverbacaoDeclaracao_filial, 
+            T.cnpjCliente AS ATMAverbacaoDeclarac");
+            builder.Append(@"ao_cnpjCliente, 
+            T.tipoDocumento AS ATMAverbacaoDeclaracao_tipoDocu");
+            builder.Append(@"mento, 
+            T.infAdicional AS ATMAverbacaoDeclaracao_infAdicional, 
+  ");
+            builder.Append(@"          T.dataAverbacaoChancela AS ATMAverbacaoDeclaracao_dataAverbacaoChancel");
+            builder.Append(@"a, 
+            T.protocolo AS ATMAverbacaoDeclaracao_protocolo, 
+            ");
+            builder.Append(@"T.mensagemErro AS ATMAverbacaoDeclaracao_mensagemErro, 
+            T.dataHoraN");
+            builder.Append(@"ovaConsulta AS ATMAverbacaoDeclaracao_dataHoraNovaConsulta, 
+            T.idMD");
+            builder.Append(@"FeInclusaoCondutor AS ATMAverbacaoDeclaracao_idMDFeInclusaoCondutor, 
+         ");
+            builder.Append(@"   T.idnAverbacaoNFe AS ATMAverbacaoDeclaracao_idnAverbacaoNFe, 
+            T.");
+            builder.Append(@"idEmitenteSeguradora AS ATMAverbacaoDeclaracao_idEmitenteSeguradora, 
+         ");
+            // The constant _from0 column appears in every view in this class. It is part of the
+            // projected row but is never passed to a constructor, so it does not affect the entity
+            // that is built.
+            builder.Append(@"   True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMAverbacaoDecl");
+            // The closing "AS T" and ") AS T1" must stay in the final piece. The outer SELECT
+            // refers to T1 and the inner columns refer to T.
+            builder.Append(@"aracao AS T
+    ) AS T1");
+            // The key here must match the entity set name the data layer asks for. It follows the
+            // same "ZalroLixEntities.<set>" form as the other views, and a mismatch leaves the
+            // set without this view.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.ATMAverbacaoDeclaracao", builder.ToString());
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView637()
+        {
+            // A declaration can have several ATMDadosSeguro rows linked by
+            // idATMAverbacaoDeclaracao. This view returns all of them flat, with no grouping.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.ATMDadosSeguro", @"
+    SELECT VALUE -- Constructing ATMDadosSeguro
+        [ZalroLixModel.ATMDadosSeguro](T1.ATMDadosSeguro_id, T1.ATMDadosSeguro_idATMAverbacaoDeclaracao, T1.ATMDadosSeguro_numeroAverbacao, T1.ATMDadosSeguro_cnpjSeguradora, T1.ATMDadosSeguro_nomeSeguradora, T1.ATMDadosSeguro_numeroApolice, T1.ATMDadosSeguro_tipoMovimento, T1.ATMDadosSeguro_tipoDDR, T1.ATMDadosSeguro_valorAverbado, T1.ATMDadosSeguro_ramoAverbado)
+    FROM (
+        SELECT 
+            T.id AS ATMDadosSeguro_id, 
+            T.idATMAverbacaoDeclaracao AS ATMDadosSeguro_idATMAverbacaoDeclaracao, 
+            T.numeroAverbacao AS ATMDadosSeguro_numeroAverbacao, 
+            T.cnpjSeguradora AS ATMDadosSeguro_cnpjSeguradora, 
+            T.nomeSeguradora AS ATMDadosSeguro_nomeSeguradora, 
+            T.numeroApolice AS ATMDadosSeguro_numeroApolice, 
+            T.tipoMovimento AS ATMDadosSeguro_tipoMovimento, 
+            T.tipoDDR AS ATMDadosSeguro_tipoDDR, 
+            T.valorAverbado AS ATMDadosSeguro_valorAverbado, 
+            T.ramoAverbado AS ATMDadosSeguro_ramoAverbado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMDadosSeguro AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView638()
+        {
+            // Error rows are linked to a declaration only by idATMAverbacaoDeclaracao. This view
+            // does not join to the parent, so orphaned rows are still returned.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.ATMErros", @"
+    SELECT VALUE -- Constructing ATMErros
+        [ZalroLixModel.ATMErros](T1.ATMErros_id, T1.ATMErros_idATMAverbacaoDeclaracao, T1.ATMErros_codigo, T1.ATMErros_descricao, T1.ATMErros_valorEsperado, T1.ATMErros_valorInformado)
+    FROM (
+        SELECT 
+            T.id AS ATMErros_id, 
+            T.idATMAverbacaoDeclaracao AS ATMErros_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMErros_codigo, 
+            T.descricao AS ATMErros_descricao, 
+            T.valorEsperado AS ATMErros_valorEsperado, 
+            T.valorInformado AS ATMErros_valorInformado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMErros AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView639()
+        {
+            // This view has the same shape as ATMErros minus the expected and informed values. It
+            // uses the same parent link column.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.ATMInfComplementar", @"
+    SELECT VALUE -- Constructing ATMInfComplementar
+        [ZalroLixModel.ATMInfComplementar](T1.ATMInfComplementar_id, T1.ATMInfComplementar_idATMAverbacaoDeclaracao, T1.ATMInfComplementar_codigo, T1.ATMInfComplementar_descricao)
+    FROM (
+        SELECT 
+            T.id AS ATMInfComplementar_id, 
+            T.idATMAverbacaoDeclaracao AS ATMInfComplementar_idATMAverbacaoDeclaracao, 
+            T.codigo AS ATMInfComplementar_codigo, 
+            T.descricao AS ATMInfComplementar_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ATMInfComplementar AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView640()
+        {
+            // All account columns, including usuario and senha, are projected unchanged into the
+            // entity. Whatever the table stores is exactly what callers receive.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.EmailConta", @"
+    SELECT VALUE -- Constructing EmailConta
+        [ZalroLixModel.EmailConta](T1.EmailConta_id, T1.EmailConta_idFilial, T1.EmailConta_servidor, T1.EmailConta_porta, T1.EmailConta_utilizaSSL, T1.EmailConta_usuario, T1.EmailConta_senha, T1.EmailConta_idnBaixada)
+    FROM (
+        SELECT 
+            T.id AS EmailConta_id, 
+            T.idFilial AS EmailConta_idFilial, 
+            T.servidor AS EmailConta_servidor, 
+            T.porta AS EmailConta_porta, 
+            T.utilizaSSL AS EmailConta_utilizaSSL, 
+            T.usuario AS EmailConta_usuario, 
+            T.senha AS EmailConta_senha, 
+            T.idnBaixada AS EmailConta_idnBaixada, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailConta AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView641()
+        {
+            // The uniqueId column is read as is. Any uniqueness across messages of one account
+            // must come from the table, not from this view.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.EmailMensagem", @"
+    SELECT VALUE -- Constructing EmailMensagem
+        [ZalroLixModel.EmailMensagem](T1.EmailMensagem_id, T1.EmailMensagem_idEmailConta, T1.EmailMensagem_uniqueId, T1.EmailMensagem_enderecoEnvio, T1.EmailMensagem_assunto, T1.EmailMensagem_texto, T1.EmailMensagem_data)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagem_id, 
+            T.idEmailConta AS EmailMensagem_idEmailConta, 
+            T.uniqueId AS EmailMensagem_uniqueId, 
+            T.enderecoEnvio AS EmailMensagem_enderecoEnvio, 
+            T.assunto AS EmailMensagem_assunto, 
+            T.texto AS EmailMensagem_texto, 
+            T.data AS EmailMensagem_data, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagem AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView642()
+        {
+            // The attachment content column is loaded with every EmailMensagemAnexo entity.
+            // Because the view does no projection trimming, a query on this set reads the whole
+            // column.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.EmailMensagemAnexo", @"
+    SELECT VALUE -- Constructing EmailMensagemAnexo
+        [ZalroLixModel.EmailMensagemAnexo](T1.EmailMensagemAnexo_id, T1.EmailMensagemAnexo_idEmailMensagem, T1.EmailMensagemAnexo_arquivoAnexo)
+    FROM (
+        SELECT 
+            T.id AS EmailMensagemAnexo_id, 
+            T.idEmailMensagem AS EmailMensagemAnexo_idEmailMensagem, 
+            T.arquivoAnexo AS EmailMensagemAnexo_arquivoAnexo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmailMensagemAnexo AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView643()
+        {
+            // The short names (nLote, qLote, dFab, dVal, cAgreg) are used unchanged as both column
+            // and property suffixes. Renaming either side breaks the match between the alias and
+            // the constructor argument.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.NFRastreabilidade", @"
+    SELECT VALUE -- Constructing NFRastreabilidade
+        [ZalroLixModel.NFRastreabilidade](T1.NFRastreabilidade_id, T1.NFRastreabilidade_idNFProduto, T1.NFRastreabilidade_nLote, T1.NFRastreabilidade_qLote, T1.NFRastreabilidade_dFab, T1.NFRastreabilidade_dVal, T1.NFRastreabilidade_cAgreg)
+    FROM (
+        SELECT 
+            T.id AS NFRastreabilidade_id, 
+            T.idNFProduto AS NFRastreabilidade_idNFProduto, 
+            T.nLote AS NFRastreabilidade_nLote, 
+            T.qLote AS NFRastreabilidade_qLote, 
+            T.dFab AS NFRastreabilidade_dFab, 
+            T.dVal AS NFRastreabilidade_dVal, 
+            T.cAgreg AS NFRastreabilidade_cAgreg, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFRastreabilidade AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView644()
+        {
+            // Each credit row is identified by id alone. This view does not enforce one row per
+            // idFilial and mesReferencia.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.SpedIcmsCredito", @"
+    SELECT VALUE -- Constructing SpedIcmsCredito
+        [ZalroLixModel.SpedIcmsCredito](T1.SpedIcmsCredito_id, T1.SpedIcmsCredito_idFilial, T1.SpedIcmsCredito_mesReferencia, T1.SpedIcmsCredito_valorSaldoCredorTransportar)
+    FROM (
+        SELECT 
+            T.id AS SpedIcmsCredito_id, 
+            T.idFilial AS SpedIcmsCredito_idFilial, 
+            T.mesReferencia AS SpedIcmsCredito_mesReferencia, 
+            T.valorSaldoCredorTransportar AS SpedIcmsCredito_valorSaldoCredorTransportar, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.SpedIcmsCredito AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView645()
+        {
+            // This is a minimal link table with a key, a parent id and the chave text, copied
+            // without change.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.cteMultimodalReferenciado", @"
+    SELECT VALUE -- Constructing cteMultimodalReferenciado
+        [ZalroLixModel.cteMultimodalReferenciado](T1.cteMultimodalReferenciado_id, T1.cteMultimodalReferenciado_idNotaFiscal, T1.cteMultimodalReferenciado_chave)
+    FROM (
+        SELECT 
+            T.id AS cteMultimodalReferenciado_id, 
+            T.idNotaFiscal AS cteMultimodalReferenciado_idNotaFiscal, 
+            T.chave AS cteMultimodalReferenciado_chave, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.cteMultimodalReferenciado AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView646()
+        {
+            // The ordem column is projected but not used for sorting. Views carry no ORDER BY, so
+            // any ordering must be applied by the caller's query.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.MenuLateralGrupos", @"
+    SELECT VALUE -- Constructing MenuLateralGrupos
+        [ZalroLixModel.MenuLateralGrupos](T1.MenuLateralGrupos_id, T1.MenuLateralGrupos_descricaoGrupo, T1.MenuLateralGrupos_ordem, T1.MenuLateralGrupos_telaOrigem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralGrupos_id, 
+            T.descricaoGrupo AS MenuLateralGrupos_descricaoGrupo, 
+            T.ordem AS MenuLateralGrupos_ordem, 
+            T.telaOrigem AS MenuLateralGrupos_telaOrigem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralGrupos AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView647()
+        {
+            // Items link to a group through idMenuLateralGrupo, and like the groups they are
+            // returned unordered despite having an ordem column.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.MenuLateralItens", @"
+    SELECT VALUE -- Constructing MenuLateralItens
+        [ZalroLixModel.MenuLateralItens](T1.MenuLateralItens_id, T1.MenuLateralItens_idMenu, T1.MenuLateralItens_descricao, T1.MenuLateralItens_idTela, T1.MenuLateralItens_idMenuLateralGrupo, T1.MenuLateralItens_imagem, T1.MenuLateralItens_ordem)
+    FROM (
+        SELECT 
+            T.id AS MenuLateralItens_id, 
+            T.idMenu AS MenuLateralItens_idMenu, 
+            T.descricao AS MenuLateralItens_descricao, 
+            T.idTela AS MenuLateralItens_idTela, 
+            T.idMenuLateralGrupo AS MenuLateralItens_idMenuLateralGrupo, 
+            T.imagem AS MenuLateralItens_imagem, 
+            T.ordem AS MenuLateralItens_ordem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.MenuLateralItens AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView648()
+        {
+            // Unlike the other views, this set has no id column. The first constructor argument is
+            // idNotaFiscal, so each entity is keyed by its invoice and there is at most one
+            // NFRetirada per NotaFiscal key value.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.NFRetirada", @"
+    SELECT VALUE -- Constructing NFRetirada
+        [ZalroLixModel.NFRetirada](T1.NFRetirada_idNotaFiscal, T1.NFRetirada_cpfCnpj, T1.NFRetirada_razaoSocial, T1.NFRetirada_logradouro, T1.NFRetirada_numero, T1.NFRetirada_complemento, T1.NFRetirada_bairro, T1.NFRetirada_idCidade, T1.NFRetirada_cep, T1.NFRetirada_fone, T1.NFRetirada_email, T1.NFRetirada_inscricaoEstadual)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFRetirada_idNotaFiscal, 
+            T.cpfCnpj AS NFRetirada_cpfCnpj, 
+            T.razaoSocial AS NFRetirada_razaoSocial, 
+            T.logradouro AS NFRetirada_logradouro, 
+            T.numero AS NFRetirada_numero, 
+            T.complemento AS NFRetirada_complemento, 
+            T.bairro AS NFRetirada_bairro, 
+            T.idCidade AS NFRetirada_idCidade, 
+            T.cep AS NFRetirada_cep, 
+            T.fone AS NFRetirada_fone, 
+            T.email AS NFRetirada_email, 
+            T.inscricaoEstadual AS NFRetirada_inscricaoEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFRetirada AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView649()
+        {
+            // The quantity here is the stored lot quantity as read. This view does not recompute
+            // it from the ProdutoLoteMovimento rows.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.ProdutoLote", @"
+    SELECT VALUE -- Constructing ProdutoLote
+        [ZalroLixModel.ProdutoLote](T1.ProdutoLote_id, T1.ProdutoLote_idProduto, T1.ProdutoLote_idProdutoClassificacao, T1.ProdutoLote_numero, T1.ProdutoLote_quantidade, T1.ProdutoLote_dataFabricacao, T1.ProdutoLote_dataValidade, T1.ProdutoLote_idFilial, T1.ProdutoLote_idFornecedorAvulso)
+    FROM (
+        SELECT 
+            T.id AS ProdutoLote_id, 
+            T.idProduto AS ProdutoLote_idProduto, 
+            T.idProdutoClassificacao AS ProdutoLote_idProdutoClassificacao, 
+            T.numero AS ProdutoLote_numero, 
+            T.quantidade AS ProdutoLote_quantidade, 
+            T.dataFabricacao AS ProdutoLote_dataFabricacao, 
+            T.dataValidade AS ProdutoLote_dataValidade, 
+            T.idFilial AS ProdutoLote_idFilial, 
+            T.idFornecedorAvulso AS ProdutoLote_idFornecedorAvulso, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoLote AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView650()
+        {
+            // A movement row has several optional source references (NF, conditional, conditional
+            // return, order, service order and stock adjustment). The view passes all of them
+            // through, whether none or several are set.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.ProdutoLoteMovimento", @"
+    SELECT VALUE -- Constructing ProdutoLoteMovimento
+        [ZalroLixModel.ProdutoLoteMovimento](T1.ProdutoLoteMovimento_id, T1.ProdutoLoteMovimento_idProdutoLote, T1.ProdutoLoteMovimento_quantidade, T1.ProdutoLoteMovimento_idNFProduto, T1.ProdutoLoteMovimento_idCondicionalProduto, T1.ProdutoLoteMovimento_idCondicionalDevolucao, T1.ProdutoLoteMovimento_idPedidoProduto, T1.ProdutoLoteMovimento_idOrdemServicoProduto, T1.ProdutoLoteMovimento_idEstoqueAjustes)
+    FROM (
+        SELECT 
+            T.id AS ProdutoLoteMovimento_id, 
+            T.idProdutoLote AS ProdutoLoteMovimento_idProdutoLote, 
+            T.quantidade AS ProdutoLoteMovimento_quantidade, 
+            T.idNFProduto AS ProdutoLoteMovimento_idNFProduto, 
+            T.idCondicionalProduto AS ProdutoLoteMovimento_idCondicionalProduto, 
+            T.idCondicionalDevolucao AS ProdutoLoteMovimento_idCondicionalDevolucao, 
+            T.idPedidoProduto AS ProdutoLoteMovimento_idPedidoProduto, 
+            T.idOrdemServicoProduto AS ProdutoLoteMovimento_idOrdemServicoProduto, 
+            T.idEstoqueAjustes AS ProdutoLoteMovimento_idEstoqueAjustes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoLoteMovimento AS T
+    ) AS T1");
+        }
+        private System.Collections.Generic.KeyValuePair<string,string> GetView651()
+        {
+            // The table and the idCustomizacaoColunas column use the plural "Colunas". This
+            // differs from the singular idCustomizacaoColuna in CustomizacaoValores, and each view
+            // must keep its own spelling.
+            return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.CustomizacaoColunasValores", @"
+    SELECT VALUE -- Constructing CustomizacaoColunasValores
+        [ZalroLixModel.CustomizacaoColunasValores](T1.CustomizacaoColunasValores_id, T1.CustomizacaoColunasValores_idCustomizacaoColunas, T1.CustomizacaoColunasValores_valor)
+    FROM (
+        SELECT 
+            T.id AS CustomizacaoColunasValores_id, 
+            T.idCustomizacaoColunas AS CustomizacaoColunasValores_idCustomizacaoColunas, 
+            T.valor AS CustomizacaoColunasValores_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CustomizacaoColunasValores AS T
+    ) AS T1");
+        }
+    }
+}

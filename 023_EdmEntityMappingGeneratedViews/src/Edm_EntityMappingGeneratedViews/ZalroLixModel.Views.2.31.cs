@@ -1,0 +1,450 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Mapping;
+    using System.Collections.Generic;
+    
+    /// <summary>
+    /// Represents a generated view that is part of a mapping specification.
+    /// </summary>
+    
+    public sealed partial class ViewsForBaseEntitySetsC6717B0E312A487B7BEE2A81A92FCDEEC00F2859B27BCD47A15A34711C80885C : EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetView method returns one pair: the key is the entity set named as container dot
+        /// set, and the value is the Entity SQL query that builds that set's entities from the
+        /// store table. The key must match the conceptual model exactly, because the view container
+        /// looks views up by that string.
+        /// </summary>
+        private KeyValuePair<string, string> GetView828()
+        {
+            // The arguments to the type constructor are positional, so their order must follow the
+            // property order of the OrdemCargaComentarios entity type. Renaming or reordering a
+            // property without changing this list either breaks view validation or puts values
+            // into the wrong properties.
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemCargaComentarios", @"
+    SELECT VALUE -- Constructing OrdemCargaComentarios
+        [ZalroLixModel.OrdemCargaComentarios](T1.OrdemCargaComentarios_id, T1.OrdemCargaComentarios_idOrdemCarga, T1.OrdemCargaComentarios_idOperador, T1.OrdemCargaComentarios_dataHora, T1.OrdemCargaComentarios_comentario)
+    FROM (
+        SELECT 
+            T.id AS OrdemCargaComentarios_id, 
+            T.idOrdemCarga AS OrdemCargaComentarios_idOrdemCarga, 
+            T.idOperador AS OrdemCargaComentarios_idOperador, 
+            T.dataHora AS OrdemCargaComentarios_dataHora, 
+            T.comentario AS OrdemCargaComentarios_comentario, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemCargaComentarios AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for OrdemCargaArquivos, which reads the files attached to a load order
+        /// together with their hash and cover flag.
+        /// </summary>
+        private KeyValuePair<string, string> GetView829()
+        {
+            // The inner select aliases each column as entity name, underscore, property name. The
+            // outer constructor reads only those aliases, so an alias typo fails when the view is
+            // parsed, not when it is first used.
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemCargaArquivos", @"
+    SELECT VALUE -- Constructing OrdemCargaArquivos
+        [ZalroLixModel.OrdemCargaArquivos](T1.OrdemCargaArquivos_id, T1.OrdemCargaArquivos_idOrdemCarga, T1.OrdemCargaArquivos_nomeArquivo, T1.OrdemCargaArquivos_mimeType, T1.OrdemCargaArquivos_extensao, T1.OrdemCargaArquivos_arquivo, T1.OrdemCargaArquivos_hashMD5, T1.OrdemCargaArquivos_idnCapa, T1.OrdemCargaArquivos_idOperador, T1.OrdemCargaArquivos_dataHora)
+    FROM (
+        SELECT 
+            T.id AS OrdemCargaArquivos_id, 
+            T.idOrdemCarga AS OrdemCargaArquivos_idOrdemCarga, 
+            T.nomeArquivo AS OrdemCargaArquivos_nomeArquivo, 
+            T.mimeType AS OrdemCargaArquivos_mimeType, 
+            T.extensao AS OrdemCargaArquivos_extensao, 
+            T.arquivo AS OrdemCargaArquivos_arquivo, 
+            T.hashMD5 AS OrdemCargaArquivos_hashMD5, 
+            T.idnCapa AS OrdemCargaArquivos_idnCapa, 
+            T.idOperador AS OrdemCargaArquivos_idOperador, 
+            T.dataHora AS OrdemCargaArquivos_dataHora, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemCargaArquivos AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for OrdemCargaEtiquetas, which links load orders to EtiquetasCard rows.
+        /// </summary>
+        private KeyValuePair<string, string> GetView830()
+        {
+            // The constant True column _from0 marks that the row came from the single source
+            // table. The outer projection never reads it, and it makes no difference to the
+            // result, because there is only one source.
+            return new KeyValuePair<string, string>("ZalroLixEntities.OrdemCargaEtiquetas", @"
+    SELECT VALUE -- Constructing OrdemCargaEtiquetas
+        [ZalroLixModel.OrdemCargaEtiquetas](T1.OrdemCargaEtiquetas_id, T1.OrdemCargaEtiquetas_idOrdemCarga, T1.OrdemCargaEtiquetas_idEtiquetaCard)
+    FROM (
+        SELECT 
+            T.id AS OrdemCargaEtiquetas_id, 
+            T.idOrdemCarga AS OrdemCargaEtiquetas_idOrdemCarga, 
+            T.idEtiquetaCard AS OrdemCargaEtiquetas_idEtiquetaCard, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemCargaEtiquetas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for PedidoKanbanEtiqueta, which links kanban orders to EtiquetasCard
+        /// rows.
+        /// </summary>
+        private KeyValuePair<string, string> GetView831()
+        {
+            // PedidoKanbanEtiqueta has the same three-column shape as OrdemCargaEtiquetas: an id,
+            // an owner id, and an EtiquetasCard id. The two views differ only in entity, table and
+            // owner column names.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PedidoKanbanEtiqueta", @"
+    SELECT VALUE -- Constructing PedidoKanbanEtiqueta
+        [ZalroLixModel.PedidoKanbanEtiqueta](T1.PedidoKanbanEtiqueta_id, T1.PedidoKanbanEtiqueta_idPedido, T1.PedidoKanbanEtiqueta_idEtiquetaCard)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanEtiqueta_id, 
+            T.idPedido AS PedidoKanbanEtiqueta_idPedido, 
+            T.idEtiquetaCard AS PedidoKanbanEtiqueta_idEtiquetaCard, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoKanbanEtiqueta AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for EtiquetasCard, which reads the tag definitions that both tag link
+        /// sets refer to by id.
+        /// </summary>
+        private KeyValuePair<string, string> GetView832()
+        {
+            // EtiquetasCard is read as a flat table, with no condition on idnBaixado or aplicacao.
+            // Any filtering on those columns has to happen in the queries that use this set.
+            return new KeyValuePair<string, string>("ZalroLixEntities.EtiquetasCard", @"
+    SELECT VALUE -- Constructing EtiquetasCard
+        [ZalroLixModel.EtiquetasCard](T1.EtiquetasCard_id, T1.EtiquetasCard_descricao, T1.EtiquetasCard_cor, T1.EtiquetasCard_idnBaixado, T1.EtiquetasCard_aplicacao)
+    FROM (
+        SELECT 
+            T.id AS EtiquetasCard_id, 
+            T.descricao AS EtiquetasCard_descricao, 
+            T.cor AS EtiquetasCard_cor, 
+            T.idnBaixado AS EtiquetasCard_idnBaixado, 
+            T.aplicacao AS EtiquetasCard_aplicacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EtiquetasCard AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for Contrato.
+        /// </summary>
+        private KeyValuePair<string, string> GetView833()
+        {
+            // Contrato passes eighteen values to its constructor, taken one to one from the inner
+            // select. Adding a column to the table means adding it in both places, in the same
+            // position the entity type declares it.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Contrato", @"
+    SELECT VALUE -- Constructing Contrato
+        [ZalroLixModel.Contrato](T1.Contrato_id, T1.Contrato_idFilial, T1.Contrato_idParceiro, T1.Contrato_idReceita, T1.Contrato_dataContrato, T1.Contrato_dataEncerramento, T1.Contrato_periodicidade, T1.Contrato_qtdParcelas, T1.Contrato_dataVencto1Parcela, T1.Contrato_idnGerarBoleto, T1.Contrato_idnAtivo, T1.Contrato_dadosContrato, T1.Contrato_dataLocacao, T1.Contrato_idAnimal, T1.Contrato_idVeiculo, T1.Contrato_quilometragemSaida, T1.Contrato_quilometragemRetorno, T1.Contrato_idVendedor)
+    FROM (
+        SELECT 
+            T.id AS Contrato_id, 
+            T.idFilial AS Contrato_idFilial, 
+            T.idParceiro AS Contrato_idParceiro, 
+            T.idReceita AS Contrato_idReceita, 
+            T.dataContrato AS Contrato_dataContrato, 
+            T.dataEncerramento AS Contrato_dataEncerramento, 
+            T.periodicidade AS Contrato_periodicidade, 
+            T.qtdParcelas AS Contrato_qtdParcelas, 
+            T.dataVencto1Parcela AS Contrato_dataVencto1Parcela, 
+            T.idnGerarBoleto AS Contrato_idnGerarBoleto, 
+            T.idnAtivo AS Contrato_idnAtivo, 
+            T.dadosContrato AS Contrato_dadosContrato, 
+            T.dataLocacao AS Contrato_dataLocacao, 
+            T.idAnimal AS Contrato_idAnimal, 
+            T.idVeiculo AS Contrato_idVeiculo, 
+            T.quilometragemSaida AS Contrato_quilometragemSaida, 
+            T.quilometragemRetorno AS Contrato_quilometragemRetorno, 
+            T.idVendedor AS Contrato_idVendedor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Contrato AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for PedidoKanbanQuadroFaturamento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView834()
+        {
+            // Both the partial and the total billing list ids are mapped as plain scalar
+            // properties of PedidoKanbanQuadroFaturamento. The view itself sets up no relationship
+            // between them.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PedidoKanbanQuadroFaturamento", @"
+    SELECT VALUE -- Constructing PedidoKanbanQuadroFaturamento
+        [ZalroLixModel.PedidoKanbanQuadroFaturamento](T1.PedidoKanbanQuadroFaturamento_id, T1.PedidoKanbanQuadroFaturamento_idPedidoKanbanQuadro, T1.PedidoKanbanQuadroFaturamento_idOperacao, T1.PedidoKanbanQuadroFaturamento_idPedidoKanbanListaFaturarParcial, T1.PedidoKanbanQuadroFaturamento_idPedidoKanbanListaFaturarTotal)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanQuadroFaturamento_id, 
+            T.idPedidoKanbanQuadro AS PedidoKanbanQuadroFaturamento_idPedidoKanbanQuadro, 
+            T.idOperacao AS PedidoKanbanQuadroFaturamento_idOperacao, 
+            T.idPedidoKanbanListaFaturarParcial AS PedidoKanbanQuadroFaturamento_idPedidoKanbanListaFaturarParcial, 
+            T.idPedidoKanbanListaFaturarTotal AS PedidoKanbanQuadroFaturamento_idPedidoKanbanListaFaturarTotal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PedidoKanbanQuadroFaturamento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for EmitenteFreteEnvios, the shipping configuration that postings,
+        /// packages, quotes and additional services point to by idEmitenteFreteEnvios.
+        /// </summary>
+        private KeyValuePair<string, string> GetView835()
+        {
+            // EmitenteFreteEnvios maps all eighteen columns of its table as they are. Credential
+            // and token columns travel like any other property, so any change to how they are
+            // stored also has to change this list and the entity type together.
+            return new KeyValuePair<string, string>("ZalroLixEntities.EmitenteFreteEnvios", @"
+    SELECT VALUE -- Constructing EmitenteFreteEnvios
+        [ZalroLixModel.EmitenteFreteEnvios](T1.EmitenteFreteEnvios_id, T1.EmitenteFreteEnvios_idEmitente, T1.EmitenteFreteEnvios_plataforma, T1.EmitenteFreteEnvios_descricao, T1.EmitenteFreteEnvios_baseURL, T1.EmitenteFreteEnvios_clientID, T1.EmitenteFreteEnvios_clientSecret, T1.EmitenteFreteEnvios_companyID, T1.EmitenteFreteEnvios_token, T1.EmitenteFreteEnvios_expiration, T1.EmitenteFreteEnvios_externalServiceIDs, T1.EmitenteFreteEnvios_idnDropOff, T1.EmitenteFreteEnvios_idnInativo, T1.EmitenteFreteEnvios_layoutEtiqueta, T1.EmitenteFreteEnvios_numeroContrato, T1.EmitenteFreteEnvios_numeroCartaoPostagem, T1.EmitenteFreteEnvios_servicos, T1.EmitenteFreteEnvios_numeroDrContrato)
+    FROM (
+        SELECT 
+            T.id AS EmitenteFreteEnvios_id, 
+            T.idEmitente AS EmitenteFreteEnvios_idEmitente, 
+            T.plataforma AS EmitenteFreteEnvios_plataforma, 
+            T.descricao AS EmitenteFreteEnvios_descricao, 
+            T.baseURL AS EmitenteFreteEnvios_baseURL, 
+            T.clientID AS EmitenteFreteEnvios_clientID, 
+            T.clientSecret AS EmitenteFreteEnvios_clientSecret, 
+            T.companyID AS EmitenteFreteEnvios_companyID, 
+            T.token AS EmitenteFreteEnvios_token, 
+            T.expiration AS EmitenteFreteEnvios_expiration, 
+            T.externalServiceIDs AS EmitenteFreteEnvios_externalServiceIDs, 
+            T.idnDropOff AS EmitenteFreteEnvios_idnDropOff, 
+            T.idnInativo AS EmitenteFreteEnvios_idnInativo, 
+            T.layoutEtiqueta AS EmitenteFreteEnvios_layoutEtiqueta, 
+            T.numeroContrato AS EmitenteFreteEnvios_numeroContrato, 
+            T.numeroCartaoPostagem AS EmitenteFreteEnvios_numeroCartaoPostagem, 
+            T.servicos AS EmitenteFreteEnvios_servicos, 
+            T.numeroDrContrato AS EmitenteFreteEnvios_numeroDrContrato, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmitenteFreteEnvios AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for EmitenteFreteEnviosPostagem.
+        /// </summary>
+        private KeyValuePair<string, string> GetView836()
+        {
+            // EmitenteFreteEnviosPostagem keeps idnInativo as a property, and the view returns
+            // inactive rows as well as active ones.
+            return new KeyValuePair<string, string>("ZalroLixEntities.EmitenteFreteEnviosPostagem", @"
+    SELECT VALUE -- Constructing EmitenteFreteEnviosPostagem
+        [ZalroLixModel.EmitenteFreteEnviosPostagem](T1.EmitenteFreteEnviosPostagem_id, T1.EmitenteFreteEnviosPostagem_idEmitenteFreteEnvios, T1.EmitenteFreteEnviosPostagem_idParceiro, T1.EmitenteFreteEnviosPostagem_idParceiroEndereco, T1.EmitenteFreteEnviosPostagem_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS EmitenteFreteEnviosPostagem_id, 
+            T.idEmitenteFreteEnvios AS EmitenteFreteEnviosPostagem_idEmitenteFreteEnvios, 
+            T.idParceiro AS EmitenteFreteEnviosPostagem_idParceiro, 
+            T.idParceiroEndereco AS EmitenteFreteEnviosPostagem_idParceiroEndereco, 
+            T.idnInativo AS EmitenteFreteEnviosPostagem_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmitenteFreteEnviosPostagem AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for PacoteEnvio. It copies the issuer and partner address columns onto
+        /// each package row rather than reading them through the partner tables.
+        /// </summary>
+        private KeyValuePair<string, string> GetView837()
+        {
+            // PacoteEnvio is the widest view here, with forty-two columns. The inner aliases and
+            // the outer constructor list must line up one for one, so check every position after
+            // any change to this entity, not just the new column.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PacoteEnvio", @"
+    SELECT VALUE -- Constructing PacoteEnvio
+        [ZalroLixModel.PacoteEnvio](T1.PacoteEnvio_id, T1.PacoteEnvio_dataEmissao, T1.PacoteEnvio_idEmitenteFreteEnvios, T1.PacoteEnvio_idEmitente, T1.PacoteEnvio_razaoSocialEmit, T1.PacoteEnvio_cpfCnpjEmit, T1.PacoteEnvio_telefoneEmit, T1.PacoteEnvio_instrucoesEmit, T1.PacoteEnvio_logradouroEmit, T1.PacoteEnvio_numeroEmit, T1.PacoteEnvio_complementoEmit, T1.PacoteEnvio_bairroEmit, T1.PacoteEnvio_cepEmit, T1.PacoteEnvio_idCidadeEmit, T1.PacoteEnvio_idParceiro, T1.PacoteEnvio_razaoSocialParc, T1.PacoteEnvio_cpfCnpjParc, T1.PacoteEnvio_inscricaoEstadualParc, T1.PacoteEnvio_telefoneParc, T1.PacoteEnvio_emailParc, T1.PacoteEnvio_instrucoesParc, T1.PacoteEnvio_logradouroParc, T1.PacoteEnvio_numeroParc, T1.PacoteEnvio_complementoParc, T1.PacoteEnvio_bairroParc, T1.PacoteEnvio_cepParc, T1.PacoteEnvio_idCidadeParc, T1.PacoteEnvio_externalServiceId, T1.PacoteEnvio_status, T1.PacoteEnvio_mensagem, T1.PacoteEnvio_detalhes, T1.PacoteEnvio_idParceiroPostagem, T1.PacoteEnvio_idEnderecoParceiro, T1.PacoteEnvio_urlEtiqueta, T1.PacoteEnvio_celularEmit, T1.PacoteEnvio_emailEmit, T1.PacoteEnvio_celularParc, T1.PacoteEnvio_codigoServico, T1.PacoteEnvio_idCorreios, T1.PacoteEnvio_statusAtual, T1.PacoteEnvio_dataHoraStatusAtual, T1.PacoteEnvio_descricaoStatusAtual)
+    FROM (
+        SELECT 
+            T.id AS PacoteEnvio_id, 
+            T.dataEmissao AS PacoteEnvio_dataEmissao, 
+            T.idEmitenteFreteEnvios AS PacoteEnvio_idEmitenteFreteEnvios, 
+            T.idEmitente AS PacoteEnvio_idEmitente, 
+            T.razaoSocialEmit AS PacoteEnvio_razaoSocialEmit, 
+            T.cpfCnpjEmit AS PacoteEnvio_cpfCnpjEmit, 
+            T.telefoneEmit AS PacoteEnvio_telefoneEmit, 
+            T.instrucoesEmit AS PacoteEnvio_instrucoesEmit, 
+            T.logradouroEmit AS PacoteEnvio_logradouroEmit, 
+            T.numeroEmit AS PacoteEnvio_numeroEmit, 
+            T.complementoEmit AS PacoteEnvio_complementoEmit, 
+            T.bairroEmit AS PacoteEnvio_bairroEmit, 
+            T.cepEmit AS PacoteEnvio_cepEmit, 
+            T.idCidadeEmit AS PacoteEnvio_idCidadeEmit, 
+            T.idParceiro AS PacoteEnvio_idParceiro, 
+            T.razaoSocialParc AS PacoteEnvio_razaoSocialParc, 
+            T.cpfCnpjParc AS PacoteEnvio_cpfCnpjParc, 
+            T.inscricaoEstadualParc AS PacoteEnvio_inscricaoEstadualParc, 
+            T.telefoneParc AS PacoteEnvio_telefoneParc, 
+            T.emailParc AS PacoteEnvio_emailParc, 
+            T.instrucoesParc AS PacoteEnvio_instrucoesParc, 
+            T.logradouroParc AS PacoteEnvio_logradouroParc, 
+            T.numeroParc AS PacoteEnvio_numeroParc, 
+            T.complementoParc AS PacoteEnvio_complementoParc, 
+            T.bairroParc AS PacoteEnvio_bairroParc, 
+            T.cepParc AS PacoteEnvio_cepParc, 
+            T.idCidadeParc AS PacoteEnvio_idCidadeParc, 
+            T.externalServiceId AS PacoteEnvio_externalServiceId, 
+            T.status AS PacoteEnvio_status, 
+            T.mensagem AS PacoteEnvio_mensagem, 
+            T.detalhes AS PacoteEnvio_detalhes, 
+            T.idParceiroPostagem AS PacoteEnvio_idParceiroPostagem, 
+            T.idEnderecoParceiro AS PacoteEnvio_idEnderecoParceiro, 
+            T.urlEtiqueta AS PacoteEnvio_urlEtiqueta, 
+            T.celularEmit AS PacoteEnvio_celularEmit, 
+            T.emailEmit AS PacoteEnvio_emailEmit, 
+            T.celularParc AS PacoteEnvio_celularParc, 
+            T.codigoServico AS PacoteEnvio_codigoServico, 
+            T.idCorreios AS PacoteEnvio_idCorreios, 
+            T.statusAtual AS PacoteEnvio_statusAtual, 
+            T.dataHoraStatusAtual AS PacoteEnvio_dataHoraStatusAtual, 
+            T.descricaoStatusAtual AS PacoteEnvio_descricaoStatusAtual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PacoteEnvio AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for PacoteEnvioDados, the per-package data that hangs off a PacoteEnvio
+        /// through idPacoteEnvio.
+        /// </summary>
+        private KeyValuePair<string, string> GetView838()
+        {
+            // PacoteEnvioDados maps thirty-four columns straight from its table with no filter, so
+            // every row in the table becomes one entity. Because the inner query is a single table
+            // with no join, a row's key is just its id.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PacoteEnvioDados", @"
+    SELECT VALUE -- Constructing PacoteEnvioDados
+        [ZalroLixModel.PacoteEnvioDados](T1.PacoteEnvioDados_id, T1.PacoteEnvioDados_idPacoteEnvio, T1.PacoteEnvioDados_trackingCode, T1.PacoteEnvioDados_barcode, T1.PacoteEnvioDados_tipoFrete, T1.PacoteEnvioDados_peso, T1.PacoteEnvioDados_comprimento, T1.PacoteEnvioDados_largura, T1.PacoteEnvioDados_altura, T1.PacoteEnvioDados_idnEmbalado, T1.PacoteEnvioDados_idnEtiquetado, T1.PacoteEnvioDados_sequencia, T1.PacoteEnvioDados_loggiKey, T1.PacoteEnvioDados_idnEnvioCancelado, T1.PacoteEnvioDados_cancelarCodigo, T1.PacoteEnvioDados_cancelarTipoMensagem, T1.PacoteEnvioDados_cancelarMensagem, T1.PacoteEnvioDados_idnPacoteEntregue, T1.PacoteEnvioDados_idEmbalagem, T1.PacoteEnvioDados_tipoEmbalagem, T1.PacoteEnvioDados_idnCienteObjetoNaoProibido, T1.PacoteEnvioDados_idnSolicitarColeta, T1.PacoteEnvioDados_idnLogisticaReversa, T1.PacoteEnvioDados_precoPrePostagem, T1.PacoteEnvioDados_prazoPostagem, T1.PacoteEnvioDados_numeroPlp, T1.PacoteEnvioDados_dataPostagem, T1.PacoteEnvioDados_valorAtendimento, T1.PacoteEnvioDados_comprimentoObjeto, T1.PacoteEnvioDados_larguraObjeto, T1.PacoteEnvioDados_alturaObjeto, T1.PacoteEnvioDados_pesoTarifadoObjeto, T1.PacoteEnvioDados_observacao, T1.PacoteEnvioDados_valorMinimoDeclaracaoEmbalagem)
+    FROM (
+        SELECT 
+            T.id AS PacoteEnvioDados_id, 
+            T.idPacoteEnvio AS PacoteEnvioDados_idPacoteEnvio, 
+            T.trackingCode AS PacoteEnvioDados_trackingCode, 
+            T.barcode AS PacoteEnvioDados_barcode, 
+            T.tipoFrete AS PacoteEnvioDados_tipoFrete, 
+            T.peso AS PacoteEnvioDados_peso, 
+            T.comprimento AS PacoteEnvioDados_comprimento, 
+            T.largura AS PacoteEnvioDados_largura, 
+            T.altura AS PacoteEnvioDados_altura, 
+            T.idnEmbalado AS PacoteEnvioDados_idnEmbalado, 
+            T.idnEtiquetado AS PacoteEnvioDados_idnEtiquetado, 
+            T.sequencia AS PacoteEnvioDados_sequencia, 
+            T.loggiKey AS PacoteEnvioDados_loggiKey, 
+            T.idnEnvioCancelado AS PacoteEnvioDados_idnEnvioCancelado, 
+            T.cancelarCodigo AS PacoteEnvioDados_cancelarCodigo, 
+            T.cancelarTipoMensagem AS PacoteEnvioDados_cancelarTipoMensagem, 
+            T.cancelarMensagem AS PacoteEnvioDados_cancelarMensagem, 
+            T.idnPacoteEntregue AS PacoteEnvioDados_idnPacoteEntregue, 
+            T.idEmbalagem AS PacoteEnvioDados_idEmbalagem, 
+            T.tipoEmbalagem AS PacoteEnvioDados_tipoEmbalagem, 
+            T.idnCienteObjetoNaoProibido AS PacoteEnvioDados_idnCienteObjetoNaoProibido, 
+            T.idnSolicitarColeta AS PacoteEnvioDados_idnSolicitarColeta, 
+            T.idnLogisticaReversa AS PacoteEnvioDados_idnLogisticaReversa, 
+            T.precoPrePostagem AS PacoteEnvioDados_precoPrePostagem, 
+            T.prazoPostagem AS PacoteEnvioDados_prazoPostagem, 
+            T.numeroPlp AS PacoteEnvioDados_numeroPlp, 
+            T.dataPostagem AS PacoteEnvioDados_dataPostagem, 
+            T.valorAtendimento AS PacoteEnvioDados_valorAtendimento, 
+            T.comprimentoObjeto AS PacoteEnvioDados_comprimentoObjeto, 
+            T.larguraObjeto AS PacoteEnvioDados_larguraObjeto, 
+            T.alturaObjeto AS PacoteEnvioDados_alturaObjeto, 
+            T.pesoTarifadoObjeto AS PacoteEnvioDados_pesoTarifadoObjeto, 
+            T.observacao AS PacoteEnvioDados_observacao, 
+            T.valorMinimoDeclaracaoEmbalagem AS PacoteEnvioDados_valorMinimoDeclaracaoEmbalagem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PacoteEnvioDados AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for PacoteEnvioDocumento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView839()
+        {
+            // PacoteEnvioDocumento links a row of PacoteEnvioDados to a fiscal note through
+            // idPacoteEnvioDados and idNotaFiscal. Both are mapped only as scalar columns here.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PacoteEnvioDocumento", @"
+    SELECT VALUE -- Constructing PacoteEnvioDocumento
+        [ZalroLixModel.PacoteEnvioDocumento](T1.PacoteEnvioDocumento_id, T1.PacoteEnvioDocumento_idPacoteEnvioDados, T1.PacoteEnvioDocumento_idNotaFiscal, T1.PacoteEnvioDocumento_icms)
+    FROM (
+        SELECT 
+            T.id AS PacoteEnvioDocumento_id, 
+            T.idPacoteEnvioDados AS PacoteEnvioDocumento_idPacoteEnvioDados, 
+            T.idNotaFiscal AS PacoteEnvioDocumento_idNotaFiscal, 
+            T.icms AS PacoteEnvioDocumento_icms, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PacoteEnvioDocumento AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for PacoteCotacao.
+        /// </summary>
+        private KeyValuePair<string, string> GetView840()
+        {
+            // PacoteCotacao takes seventeen columns with no condition, so every stored quote,
+            // whatever its source, is returned by this set.
+            return new KeyValuePair<string, string>("ZalroLixEntities.PacoteCotacao", @"
+    SELECT VALUE -- Constructing PacoteCotacao
+        [ZalroLixModel.PacoteCotacao](T1.PacoteCotacao_id, T1.PacoteCotacao_idNotaFiscal, T1.PacoteCotacao_idPedido, T1.PacoteCotacao_dataHora, T1.PacoteCotacao_idEmitenteFreteEnvios, T1.PacoteCotacao_comprimento, T1.PacoteCotacao_largura, T1.PacoteCotacao_altura, T1.PacoteCotacao_pesoG, T1.PacoteCotacao_valorProdutos, T1.PacoteCotacao_tipoEntrega, T1.PacoteCotacao_tipoEntregaDescricao, T1.PacoteCotacao_prazoEntrega, T1.PacoteCotacao_valorFrete, T1.PacoteCotacao_tipoColeta, T1.PacoteCotacao_externalServiceId, T1.PacoteCotacao_idEmbalagem)
+    FROM (
+        SELECT 
+            T.id AS PacoteCotacao_id, 
+            T.idNotaFiscal AS PacoteCotacao_idNotaFiscal, 
+            T.idPedido AS PacoteCotacao_idPedido, 
+            T.dataHora AS PacoteCotacao_dataHora, 
+            T.idEmitenteFreteEnvios AS PacoteCotacao_idEmitenteFreteEnvios, 
+            T.comprimento AS PacoteCotacao_comprimento, 
+            T.largura AS PacoteCotacao_largura, 
+            T.altura AS PacoteCotacao_altura, 
+            T.pesoG AS PacoteCotacao_pesoG, 
+            T.valorProdutos AS PacoteCotacao_valorProdutos, 
+            T.tipoEntrega AS PacoteCotacao_tipoEntrega, 
+            T.tipoEntregaDescricao AS PacoteCotacao_tipoEntregaDescricao, 
+            T.prazoEntrega AS PacoteCotacao_prazoEntrega, 
+            T.valorFrete AS PacoteCotacao_valorFrete, 
+            T.tipoColeta AS PacoteCotacao_tipoColeta, 
+            T.externalServiceId AS PacoteCotacao_externalServiceId, 
+            T.idEmbalagem AS PacoteCotacao_idEmbalagem, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.PacoteCotacao AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for CondicaoPagamentoMultiplasDatas.
+        /// </summary>
+        private KeyValuePair<string, string> GetView841()
+        {
+            // CondicaoPagamentoMultiplasDatas holds one row for each due date of a payment
+            // condition. This view does not sort the rows, so any caller that needs them in date
+            // order must order by dataVencimento itself.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CondicaoPagamentoMultiplasDatas", @"
+    SELECT VALUE -- Constructing CondicaoPagamentoMultiplasDatas
+        [ZalroLixModel.CondicaoPagamentoMultiplasDatas](T1.CondicaoPagamentoMultiplasDatas_id, T1.CondicaoPagamentoMultiplasDatas_idCondicaoPagamento, T1.CondicaoPagamentoMultiplasDatas_dataVencimento)
+    FROM (
+        SELECT 
+            T.id AS CondicaoPagamentoMultiplasDatas_id, 
+            T.idCondicaoPagamento AS CondicaoPagamentoMultiplasDatas_idCondicaoPagamento, 
+            T.dataVencimento AS CondicaoPagamentoMultiplasDatas_dataVencimento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicaoPagamentoMultiplasDatas AS T
+    ) AS T1");
+        }
+        /// <summary>
+        /// Returns the view for EmitenteFreteEnviosServicosAdicionais.
+        /// </summary>
+        private KeyValuePair<string, string> GetView842()
+        {
+            // EmitenteFreteEnviosServicosAdicionais pairs a service code with an additional
+            // service code for one EmitenteFreteEnvios. The view does not enforce that each pair
+            // appears only once.
+            return new KeyValuePair<string, string>("ZalroLixEntities.EmitenteFreteEnviosServicosAdicionais", @"
+    SELECT VALUE -- Constructing EmitenteFreteEnviosServicosAdicionais
+        [ZalroLixModel.EmitenteFreteEnviosServicosAdicionais](T1.EmitenteFreteEnviosServicosAdicionais_id, T1.EmitenteFreteEnviosServicosAdicionais_idEmitenteFreteEnvios, T1.EmitenteFreteEnviosServicosAdicionais_codigoServico, T1.EmitenteFreteEnviosServicosAdicionais_codigoServicoAdicional)
+    FROM (
+        SELECT 
+            T.id AS EmitenteFreteEnviosServicosAdicionais_id, 
+            T.idEmitenteFreteEnvios AS EmitenteFreteEnviosServicosAdicionais_idEmitenteFreteEnvios, 
+            T.codigoServico AS EmitenteFreteEnviosServicosAdicionais_codigoServico, 
+            T.codigoServicoAdicional AS EmitenteFreteEnviosServicosAdicionais_codigoServicoAdicional, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.EmitenteFreteEnviosServicosAdicionais AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,251 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Mapping;
+    
+    public sealed partial class ViewsForBaseEntitySetsB3DDDE9CAABCB892665BA71CD683A3B5BC3818D9D3BE514F80E51E092D7B971A : EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewNNN method returns one pair of store set name and view text. The number in
+        /// the method name is only its slot among the container's views, not an id stored in the
+        /// database.
+        /// </summary>
+        private System.Collections.Generic.KeyValuePair<string, string> GetView297()
+        {
+            // The key names a store entity set, and the value is the Entity SQL that builds its
+            // rows from the conceptual set ZalroLixEntities.FaturaProvisaoDespesa. This is the
+            // store-side direction of the mapping. The arguments to the store type constructor are
+            // positional, so they must stay in the same order as the properties of
+            // ZalroLixModel.Store.FaturaProvisaoDespesa. A column added to the model needs a
+            // matching argument here and in the inner SELECT, or the view no longer fits the store
+            // type. The constant _from0 column is projected but never passed to the constructor,
+            // so the entity set maps to this table with no condition.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.FaturaProvisaoDespesa", @"
+    SELECT VALUE -- Constructing FaturaProvisaoDespesa
+        [ZalroLixModel.Store.FaturaProvisaoDespesa](T1.FaturaProvisaoDespesa_id, T1.FaturaProvisaoDespesa_idEmitente, T1.FaturaProvisaoDespesa_idParceiro, T1.FaturaProvisaoDespesa_idReceitaDespesa, T1.FaturaProvisaoDespesa_idOperador, T1.FaturaProvisaoDespesa_dataCompetencia, T1.FaturaProvisaoDespesa_historico, T1.FaturaProvisaoDespesa_valor)
+    FROM (
+        SELECT 
+            T.id AS FaturaProvisaoDespesa_id, 
+            T.idEmitente AS FaturaProvisaoDespesa_idEmitente, 
+            T.idParceiro AS FaturaProvisaoDespesa_idParceiro, 
+            T.idReceitaDespesa AS FaturaProvisaoDespesa_idReceitaDespesa, 
+            T.idOperador AS FaturaProvisaoDespesa_idOperador, 
+            T.dataCompetencia AS FaturaProvisaoDespesa_dataCompetencia, 
+            T.historico AS FaturaProvisaoDespesa_historico, 
+            T.valor AS FaturaProvisaoDespesa_valor, 
+            True AS _from0
+        FROM ZalroLixEntities.FaturaProvisaoDespesa AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView298()
+        {
+            // This is a straight one-to-one copy of the conceptual IntegracaoZalbevia set.
+            // The token column is carried through like any other text field, with no conversion in
+            // the view. The seven constructor arguments follow the store type's property order,
+            // from id through idnMultiembarcador.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.IntegracaoZalbevia", @"
+    SELECT VALUE -- Constructing IntegracaoZalbevia
+        [ZalroLixModel.Store.IntegracaoZalbevia](T1.IntegracaoZalbevia_id, T1.IntegracaoZalbevia_idEmitente, T1.IntegracaoZalbevia_descricao, T1.IntegracaoZalbevia_token, T1.IntegracaoZalbevia_wsCTe, T1.IntegracaoZalbevia_wsMDFe, T1.IntegracaoZalbevia_idnMultiembarcador)
+    FROM (
+        SELECT 
+            T.id AS IntegracaoZalbevia_id, 
+            T.idEmitente AS IntegracaoZalbevia_idEmitente, 
+            T.descricao AS IntegracaoZalbevia_descricao, 
+            T.token AS IntegracaoZalbevia_token, 
+            T.wsCTe AS IntegracaoZalbevia_wsCTe, 
+            T.wsMDFe AS IntegracaoZalbevia_wsMDFe, 
+            T.idnMultiembarcador AS IntegracaoZalbevia_idnMultiembarcador, 
+            True AS _from0
+        FROM ZalroLixEntities.IntegracaoZalbevia AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView299()
+        {
+            // ParametrosProgramaFidelidade has eleven mapped columns, and the constructor takes
+            // them in exactly that order. Reordering the inner SELECT aliases is harmless, but
+            // reordering the constructor arguments would bind values to the wrong properties
+            // whenever their types happen to be compatible.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidade", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidade
+        [ZalroLixModel.Store.ParametrosProgramaFidelidade](T1.ParametrosProgramaFidelidade_id, T1.ParametrosProgramaFidelidade_prioridade, T1.ParametrosProgramaFidelidade_valorVenda, T1.ParametrosProgramaFidelidade_pontosFidelidade, T1.ParametrosProgramaFidelidade_validadeDias, T1.ParametrosProgramaFidelidade_descricao, T1.ParametrosProgramaFidelidade_idnBaixado, T1.ParametrosProgramaFidelidade_qtdePontosNecessarios, T1.ParametrosProgramaFidelidade_valorDesconto, T1.ParametrosProgramaFidelidade_descontoPercentual, T1.ParametrosProgramaFidelidade_idnPontuacaoUnica)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidade_id, 
+            T.prioridade AS ParametrosProgramaFidelidade_prioridade, 
+            T.valorVenda AS ParametrosProgramaFidelidade_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidade_pontosFidelidade, 
+            T.validadeDias AS ParametrosProgramaFidelidade_validadeDias, 
+            T.descricao AS ParametrosProgramaFidelidade_descricao, 
+            T.idnBaixado AS ParametrosProgramaFidelidade_idnBaixado, 
+            T.qtdePontosNecessarios AS ParametrosProgramaFidelidade_qtdePontosNecessarios, 
+            T.valorDesconto AS ParametrosProgramaFidelidade_valorDesconto, 
+            T.descontoPercentual AS ParametrosProgramaFidelidade_descontoPercentual, 
+            T.idnPontuacaoUnica AS ParametrosProgramaFidelidade_idnPontuacaoUnica, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidade AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView300()
+        {
+            // The GrupoProdutos, Marca and Produto rule sets share the same shape: id,
+            // idParametroFidelidade, a target id, valorVenda, pontosFidelidade and idnExceto. Only
+            // the target id column differs, so a change to one of these mappings usually has to be
+            // repeated in the other two views.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidadeGrupoProdutos", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidadeGrupoProdutos
+        [ZalroLixModel.Store.ParametrosProgramaFidelidadeGrupoProdutos](T1.ParametrosProgramaFidelidadeGrupoProdutos_id, T1.ParametrosProgramaFidelidadeGrupoProdutos_idParametroFidelidade, T1.ParametrosProgramaFidelidadeGrupoProdutos_idGrupoProduto, T1.ParametrosProgramaFidelidadeGrupoProdutos_valorVenda, T1.ParametrosProgramaFidelidadeGrupoProdutos_pontosFidelidade, T1.ParametrosProgramaFidelidadeGrupoProdutos_idnExceto)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidadeGrupoProdutos_id, 
+            T.idParametroFidelidade AS ParametrosProgramaFidelidadeGrupoProdutos_idParametroFidelidade, 
+            T.idGrupoProduto AS ParametrosProgramaFidelidadeGrupoProdutos_idGrupoProduto, 
+            T.valorVenda AS ParametrosProgramaFidelidadeGrupoProdutos_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidadeGrupoProdutos_pontosFidelidade, 
+            T.idnExceto AS ParametrosProgramaFidelidadeGrupoProdutos_idnExceto, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidadeGrupoProdutos AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView301()
+        {
+            // This is the brand variant of the per-target loyalty rule, with idMarca in third
+            // position. No filter is applied, so rows with idnExceto set are returned here as
+            // well.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidadeMarca", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidadeMarca
+        [ZalroLixModel.Store.ParametrosProgramaFidelidadeMarca](T1.ParametrosProgramaFidelidadeMarca_id, T1.ParametrosProgramaFidelidadeMarca_idParametroFidelidade, T1.ParametrosProgramaFidelidadeMarca_idMarca, T1.ParametrosProgramaFidelidadeMarca_valorVenda, T1.ParametrosProgramaFidelidadeMarca_pontosFidelidade, T1.ParametrosProgramaFidelidadeMarca_idnExceto)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidadeMarca_id, 
+            T.idParametroFidelidade AS ParametrosProgramaFidelidadeMarca_idParametroFidelidade, 
+            T.idMarca AS ParametrosProgramaFidelidadeMarca_idMarca, 
+            T.valorVenda AS ParametrosProgramaFidelidadeMarca_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidadeMarca_pontosFidelidade, 
+            T.idnExceto AS ParametrosProgramaFidelidadeMarca_idnExceto, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidadeMarca AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView302()
+        {
+            // This is the product variant of the per-target loyalty rule, with idProduto in third
+            // position. Like the other two, it projects every row of its table unchanged.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ParametrosProgramaFidelidadeProduto", @"
+    SELECT VALUE -- Constructing ParametrosProgramaFidelidadeProduto
+        [ZalroLixModel.Store.ParametrosProgramaFidelidadeProduto](T1.ParametrosProgramaFidelidadeProduto_id, T1.ParametrosProgramaFidelidadeProduto_idParametroFidelidade, T1.ParametrosProgramaFidelidadeProduto_idProduto, T1.ParametrosProgramaFidelidadeProduto_valorVenda, T1.ParametrosProgramaFidelidadeProduto_pontosFidelidade, T1.ParametrosProgramaFidelidadeProduto_idnExceto)
+    FROM (
+        SELECT 
+            T.id AS ParametrosProgramaFidelidadeProduto_id, 
+            T.idParametroFidelidade AS ParametrosProgramaFidelidadeProduto_idParametroFidelidade, 
+            T.idProduto AS ParametrosProgramaFidelidadeProduto_idProduto, 
+            T.valorVenda AS ParametrosProgramaFidelidadeProduto_valorVenda, 
+            T.pontosFidelidade AS ParametrosProgramaFidelidadeProduto_pontosFidelidade, 
+            T.idnExceto AS ParametrosProgramaFidelidadeProduto_idnExceto, 
+            True AS _from0
+        FROM ZalroLixEntities.ParametrosProgramaFidelidadeProduto AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView303()
+        {
+            // ProgramaFidelidade maps sixteen columns. The nullable-looking references
+            // idNotaFiscal, idPedido, idOS and idOperacao are passed through as stored, so the
+            // view puts no constraint on which of them are filled.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.ProgramaFidelidade", @"
+    SELECT VALUE -- Constructing ProgramaFidelidade
+        [ZalroLixModel.Store.ProgramaFidelidade](T1.ProgramaFidelidade_id, T1.ProgramaFidelidade_idnReceitaDespesa, T1.ProgramaFidelidade_pontuacao, T1.ProgramaFidelidade_validade, T1.ProgramaFidelidade_idParceiro, T1.ProgramaFidelidade_dataEmissao, T1.ProgramaFidelidade_dataUltimaAlteracao, T1.ProgramaFidelidade_descricao, T1.ProgramaFidelidade_idNotaFiscal, T1.ProgramaFidelidade_idPedido, T1.ProgramaFidelidade_idOS, T1.ProgramaFidelidade_idnAbatimento, T1.ProgramaFidelidade_idOperacao, T1.ProgramaFidelidade_percDesconto, T1.ProgramaFidelidade_valorDesconto, T1.ProgramaFidelidade_idnCancelado)
+    FROM (
+        SELECT 
+            T.id AS ProgramaFidelidade_id, 
+            T.idnReceitaDespesa AS ProgramaFidelidade_idnReceitaDespesa, 
+            T.pontuacao AS ProgramaFidelidade_pontuacao, 
+            T.validade AS ProgramaFidelidade_validade, 
+            T.idParceiro AS ProgramaFidelidade_idParceiro, 
+            T.dataEmissao AS ProgramaFidelidade_dataEmissao, 
+            T.dataUltimaAlteracao AS ProgramaFidelidade_dataUltimaAlteracao, 
+            T.descricao AS ProgramaFidelidade_descricao, 
+            T.idNotaFiscal AS ProgramaFidelidade_idNotaFiscal, 
+            T.idPedido AS ProgramaFidelidade_idPedido, 
+            T.idOS AS ProgramaFidelidade_idOS, 
+            T.idnAbatimento AS ProgramaFidelidade_idnAbatimento, 
+            T.idOperacao AS ProgramaFidelidade_idOperacao, 
+            T.percDesconto AS ProgramaFidelidade_percDesconto, 
+            T.valorDesconto AS ProgramaFidelidade_valorDesconto, 
+            T.idnCancelado AS ProgramaFidelidade_idnCancelado, 
+            True AS _from0
+        FROM ZalroLixEntities.ProgramaFidelidade AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView304()
+        {
+            // This is a two-column lookup set. The view copies id and descricao and nothing else,
+            // so any new column must be added to both the constructor and the inner SELECT.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.GrupoSerializacao", @"
+    SELECT VALUE -- Constructing GrupoSerializacao
+        [ZalroLixModel.Store.GrupoSerializacao](T1.GrupoSerializacao_id, T1.GrupoSerializacao_descricao)
+    FROM (
+        SELECT 
+            T.id AS GrupoSerializacao_id, 
+            T.descricao AS GrupoSerializacao_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.GrupoSerializacao AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView305()
+        {
+            // This is a two-column mapping of OperadorGrupo. It has the same shape as
+            // GrupoSerializacao but belongs to a separate store type, so the two views must not be
+            // merged.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OperadorGrupo", @"
+    SELECT VALUE -- Constructing OperadorGrupo
+        [ZalroLixModel.Store.OperadorGrupo](T1.OperadorGrupo_id, T1.OperadorGrupo_descricao)
+    FROM (
+        SELECT 
+            T.id AS OperadorGrupo_id, 
+            T.descricao AS OperadorGrupo_descricao, 
+            True AS _from0
+        FROM ZalroLixEntities.OperadorGrupo AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView306()
+        {
+            // This is a link set between a product group and an operator group. The argument order
+            // is idGrupoProduto and then idGrupoOperador, which must match the store type.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OperadorGrupoProduto", @"
+    SELECT VALUE -- Constructing OperadorGrupoProduto
+        [ZalroLixModel.Store.OperadorGrupoProduto](T1.OperadorGrupoProduto_id, T1.OperadorGrupoProduto_idGrupoProduto, T1.OperadorGrupoProduto_idGrupoOperador)
+    FROM (
+        SELECT 
+            T.id AS OperadorGrupoProduto_id, 
+            T.idGrupoProduto AS OperadorGrupoProduto_idGrupoProduto, 
+            T.idGrupoOperador AS OperadorGrupoProduto_idGrupoOperador, 
+            True AS _from0
+        FROM ZalroLixEntities.OperadorGrupoProduto AS T
+    ) AS T1");
+        }
+
+        private System.Collections.Generic.KeyValuePair<string, string> GetView307()
+        {
+            // This links an operator group to identificadorStatus values. The view copies the
+            // column as stored, with no range or value check.
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OperadorGrupoStatusOperacao", @"
+    SELECT VALUE -- Constructing OperadorGrupoStatusOperacao
+        [ZalroLixModel.Store.OperadorGrupoStatusOperacao](T1.OperadorGrupoStatusOperacao_id, T1.OperadorGrupoStatusOperacao_identificadorStatus, T1.OperadorGrupoStatusOperacao_idGrupoOperador)
+    FROM (
+        SELECT 
+            T.id AS OperadorGrupoStatusOperacao_id, 
+            T.identificadorStatus AS OperadorGrupoStatusOperacao_identificadorStatus, 
+            T.idGrupoOperador AS OperadorGrupoStatusOperacao_idGrupoOperador, 
+            True AS _from0
+        FROM ZalroLixEntities.OperadorGrupoStatusOperacao AS T
+    ) AS T1");
+        }
+    }
+}

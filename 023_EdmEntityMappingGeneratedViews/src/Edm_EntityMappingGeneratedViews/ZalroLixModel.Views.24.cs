@@ -1,0 +1,513 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    using System.Data.Mapping;
+
+    /// <summary>
+    /// Views for extent BaseEntitySets
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySetsDA395231CF9AF6044EC04132705CC54AE735FD126BFE106799F653147CD98581 : EntityViewContainer
+    {
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:veiculo,EntityType:veiculo].
+        /// </summary>
+        private KeyValuePair<string, string> GetView518()
+        {
+            // The capacity is a starting size for the builder, not a limit. A longer query simply
+            // grows the buffer, and a shorter one wastes some of the reserved space.
+            var resultBuilder = new global::System.Text.StringBuilder(2118);
+            
+            // The values in the veiculo constructor call are positional. Adding, removing or
+            // reordering a column means changing both the constructor argument list and the inner
+            // SELECT, so that each argument still names an alias that exists.
+            resultBuilder.Append(@"
+    SELECT VALUE -- Constructing veiculo
+        [ZalroLixModel.veiculo](");
+            
+            // The inner query reads every column of the veiculo store table with no WHERE clause,
+            // so every row becomes a veiculo entity. A nullable column such as a foreign key flows
+            // through unchanged.
+            resultBuilder.Append(@"T1.veiculo_id, T1.veiculo_descricao, T1.veiculo_renavam, T1.veiculo_placa, T1.veiculo_tara, T1.veiculo_capKG, T1.veiculo_capM3, T1.veiculo_tpProp, T1.veiculo_tpVeic, T1.veiculo_tpRod, T1.veiculo_tpCar, T1.veiculo_uf, T1.veiculo_idParceiro, T1.veiculo_idEmitente, T1.veiculo_idnCTe, T1.veiculo_idnCTeOS, T1.veiculo_idnMDFe, T1.veiculo_idnEfrete, T1.veiculo_anoFabricacao, T1.veiculo_anoModelo, T1.veiculo_chassi, T1.veiculo_idCidade, T1.veiculo_cor, T1.veiculo_idFabricante, T1.veiculo_modelo, T1.veiculo_numeroEixos, T1.veiculo_idProprietarioANTT, T1.veiculo_idnInativo, T1.veiculo_idAgendaRotulo)
+    FROM (
+        SELECT 
+            T.id AS veiculo_id, 
+            T.descricao AS veiculo_descricao, 
+            T.renavam AS veiculo_renavam, 
+            T.placa AS veiculo_placa, 
+            T.tara AS veiculo_tara, 
+            T.capKG AS veiculo_capKG, 
+            T.capM3 AS veiculo_capM3, 
+            T.tpProp AS veiculo_tpProp, 
+            T.tpVeic AS veiculo_tpVeic, 
+            T.tpRod AS veiculo_tpRod, 
+            T.tpCar AS veiculo_tpCar, 
+            T.uf AS veiculo_uf, 
+            T.idParceiro AS veiculo_idParceiro, 
+            T.idEmitente AS veiculo_idEmitente, 
+            T.idnCTe AS veiculo_idnCTe, 
+            T.idnCTeOS AS veiculo_idnCTeOS, 
+            T.idnMDFe AS veiculo_idnMDFe, 
+            T.idnEfrete AS veiculo_idnEfrete, 
+            T.anoFabricacao AS veiculo_anoFabricacao, 
+            T.anoModelo AS veiculo_anoModelo, 
+            T.chassi AS veiculo_chassi, 
+            T.idCidade AS veiculo_idCidade, 
+            T.cor AS veiculo_cor, 
+            T.idFabricante AS veiculo_idFabricante, 
+            T.modelo AS veiculo_modelo, 
+            T.numeroEixos AS veiculo_numeroEixos, 
+            T.idProprietarioANTT AS veiculo_idProprietarioANTT, 
+            T.idnInativo AS veiculo_idnInativo, 
+            T.idAgendaRotulo AS veiculo_idAgendaRotulo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.veiculo AS T
+    ) AS T1");
+
+            // The first value is the extent name the view answers for, and the second is the
+            // Entity SQL text. A typo in the extent name leaves the veiculo set without a matching
+            // view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.veiculo", resultBuilder.ToString());
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:GrupoServico,EntityType:GrupoServico].
+        /// </summary>
+        private KeyValuePair<string, string> GetView519()
+        {
+            // For GrupoServico, the parent-group column idGrupoPai is projected as a plain value.
+            // Any hierarchy among groups is not resolved here, and rows are returned regardless of
+            // their nivel.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.GrupoServico",
+                @"
+    SELECT VALUE -- Constructing GrupoServico
+        [ZalroLixModel.GrupoServico](T1.GrupoServico_id, T1.GrupoServico_descricao, T1.GrupoServico_cor, T1.GrupoServico_idGrupoPai, T1.GrupoServico_codigoGrupo, T1.GrupoServico_codigoAgrupamento, T1.GrupoServico_dscAgrupamento, T1.GrupoServico_nivel, T1.GrupoServico_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS GrupoServico_id, 
+            T.descricao AS GrupoServico_descricao, 
+            T.cor AS GrupoServico_cor, 
+            T.idGrupoPai AS GrupoServico_idGrupoPai, 
+            T.codigoGrupo AS GrupoServico_codigoGrupo, 
+            T.codigoAgrupamento AS GrupoServico_codigoAgrupamento, 
+            T.dscAgrupamento AS GrupoServico_dscAgrupamento, 
+            T.nivel AS GrupoServico_nivel, 
+            T.dataUltimaAlteracao AS GrupoServico_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.GrupoServico AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:FabricanteVeiculo,EntityType:FabricanteVeiculo].
+        /// </summary>
+        private KeyValuePair<string, string> GetView520()
+        {
+            // FabricanteVeiculo maps only id and descricao. Any other column added to the table is
+            // not read by this view until both the constructor call and the projection list
+            // include it.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.FabricanteVeiculo",
+                @"
+    SELECT VALUE -- Constructing FabricanteVeiculo
+        [ZalroLixModel.FabricanteVeiculo](T1.FabricanteVeiculo_id, T1.FabricanteVeiculo_descricao)
+    FROM (
+        SELECT 
+            T.id AS FabricanteVeiculo_id, 
+            T.descricao AS FabricanteVeiculo_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.FabricanteVeiculo AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:OrdemServicoVeiculo,EntityType:OrdemServicoVeiculo].
+        /// </summary>
+        private KeyValuePair<string, string> GetView521()
+        {
+            // OrdemServicoVeiculo reads every column of its table unfiltered. Its
+            // idFabricanteVeiculo and idCombustivelVeiculo values are projected as plain columns,
+            // with no join against another table.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.OrdemServicoVeiculo",
+                @"
+    SELECT VALUE -- Constructing OrdemServicoVeiculo
+        [ZalroLixModel.OrdemServicoVeiculo](T1.OrdemServicoVeiculo_id, T1.OrdemServicoVeiculo_idOrdemServico, T1.OrdemServicoVeiculo_anoFabricado, T1.OrdemServicoVeiculo_anoModelo, T1.OrdemServicoVeiculo_cor, T1.OrdemServicoVeiculo_idFabricanteVeiculo, T1.OrdemServicoVeiculo_idCombustivelVeiculo, T1.OrdemServicoVeiculo_chassis, T1.OrdemServicoVeiculo_quilometragem, T1.OrdemServicoVeiculo_descricaoNome, T1.OrdemServicoVeiculo_condicaoVeiculo, T1.OrdemServicoVeiculo_instrucaoProblema, T1.OrdemServicoVeiculo_observacoes, T1.OrdemServicoVeiculo_placa, T1.OrdemServicoVeiculo_frota, T1.OrdemServicoVeiculo_nivelCombustivel, T1.OrdemServicoVeiculo_numeroEixos)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoVeiculo_id, 
+            T.idOrdemServico AS OrdemServicoVeiculo_idOrdemServico, 
+            T.anoFabricado AS OrdemServicoVeiculo_anoFabricado, 
+            T.anoModelo AS OrdemServicoVeiculo_anoModelo, 
+            T.cor AS OrdemServicoVeiculo_cor, 
+            T.idFabricanteVeiculo AS OrdemServicoVeiculo_idFabricanteVeiculo, 
+            T.idCombustivelVeiculo AS OrdemServicoVeiculo_idCombustivelVeiculo, 
+            T.chassis AS OrdemServicoVeiculo_chassis, 
+            T.quilometragem AS OrdemServicoVeiculo_quilometragem, 
+            T.descricaoNome AS OrdemServicoVeiculo_descricaoNome, 
+            T.condicaoVeiculo AS OrdemServicoVeiculo_condicaoVeiculo, 
+            T.instrucaoProblema AS OrdemServicoVeiculo_instrucaoProblema, 
+            T.observacoes AS OrdemServicoVeiculo_observacoes, 
+            T.placa AS OrdemServicoVeiculo_placa, 
+            T.frota AS OrdemServicoVeiculo_frota, 
+            T.nivelCombustivel AS OrdemServicoVeiculo_nivelCombustivel, 
+            T.numeroEixos AS OrdemServicoVeiculo_numeroEixos, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoVeiculo AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:OrdemServicoEncerrada,EntityType:OrdemServicoEncerrada].
+        /// </summary>
+        private KeyValuePair<string, string> GetView522()
+        {
+            // OrdemServicoEncerrada maps each money total and payment reference as a stored
+            // column. Nothing here recomputes totalReceber from the product and service parts, so
+            // the view returns whatever the table holds.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.OrdemServicoEncerrada",
+                @"
+    SELECT VALUE -- Constructing OrdemServicoEncerrada
+        [ZalroLixModel.OrdemServicoEncerrada](T1.OrdemServicoEncerrada_id, T1.OrdemServicoEncerrada_idOrdemServico, T1.OrdemServicoEncerrada_dataHora, T1.OrdemServicoEncerrada_idOperador, T1.OrdemServicoEncerrada_valorAcrescimo, T1.OrdemServicoEncerrada_valorDesconto, T1.OrdemServicoEncerrada_totalReceber, T1.OrdemServicoEncerrada_idCondicaoPagamento, T1.OrdemServicoEncerrada_idFormaPagamento, T1.OrdemServicoEncerrada_valorEntrada, T1.OrdemServicoEncerrada_idReceitaProduto, T1.OrdemServicoEncerrada_idReceitaServico, T1.OrdemServicoEncerrada_totalReceberProduto, T1.OrdemServicoEncerrada_totalReceberServico)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoEncerrada_id, 
+            T.idOrdemServico AS OrdemServicoEncerrada_idOrdemServico, 
+            T.dataHora AS OrdemServicoEncerrada_dataHora, 
+            T.idOperador AS OrdemServicoEncerrada_idOperador, 
+            T.valorAcrescimo AS OrdemServicoEncerrada_valorAcrescimo, 
+            T.valorDesconto AS OrdemServicoEncerrada_valorDesconto, 
+            T.totalReceber AS OrdemServicoEncerrada_totalReceber, 
+            T.idCondicaoPagamento AS OrdemServicoEncerrada_idCondicaoPagamento, 
+            T.idFormaPagamento AS OrdemServicoEncerrada_idFormaPagamento, 
+            T.valorEntrada AS OrdemServicoEncerrada_valorEntrada, 
+            T.idReceitaProduto AS OrdemServicoEncerrada_idReceitaProduto, 
+            T.idReceitaServico AS OrdemServicoEncerrada_idReceitaServico, 
+            T.totalReceberProduto AS OrdemServicoEncerrada_totalReceberProduto, 
+            T.totalReceberServico AS OrdemServicoEncerrada_totalReceberServico, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoEncerrada AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:tiposEquipamentos,EntityType:tiposEquipamentos].
+        /// </summary>
+        private KeyValuePair<string, string> GetView523()
+        {
+            // tiposEquipamentos is a two-column mapping of id and descricao, read unfiltered from
+            // its table.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.tiposEquipamentos",
+                @"
+    SELECT VALUE -- Constructing tiposEquipamentos
+        [ZalroLixModel.tiposEquipamentos](T1.tiposEquipamentos_id, T1.tiposEquipamentos_descricao)
+    FROM (
+        SELECT 
+            T.id AS tiposEquipamentos_id, 
+            T.descricao AS tiposEquipamentos_descricao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.tiposEquipamentos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:OrdemServicoMaquinasEquipamentos,EntityType:OrdemServicoMaquinasEquipamentos].
+        /// </summary>
+        private KeyValuePair<string, string> GetView524()
+        {
+            // OrdemServicoMaquinasEquipamentos reads all rows unfiltered. idTipoEquipamento and
+            // idParceiroMotores are projected as stored values, with no lookup.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.OrdemServicoMaquinasEquipamentos",
+                @"
+    SELECT VALUE -- Constructing OrdemServicoMaquinasEquipamentos
+        [ZalroLixModel.OrdemServicoMaquinasEquipamentos](T1.OrdemServicoMaquinasEquipamentos_id, T1.OrdemServicoMaquinasEquipamentos_idOrdemServico, T1.OrdemServicoMaquinasEquipamentos_idTipoEquipamento, T1.OrdemServicoMaquinasEquipamentos_qtd, T1.OrdemServicoMaquinasEquipamentos_hrsTrabalhadas, T1.OrdemServicoMaquinasEquipamentos_voltagem, T1.OrdemServicoMaquinasEquipamentos_marca, T1.OrdemServicoMaquinasEquipamentos_serie, T1.OrdemServicoMaquinasEquipamentos_modelo, T1.OrdemServicoMaquinasEquipamentos_instrucoes, T1.OrdemServicoMaquinasEquipamentos_acessorios, T1.OrdemServicoMaquinasEquipamentos_idParceiroMotores, T1.OrdemServicoMaquinasEquipamentos_observacoes)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoMaquinasEquipamentos_id, 
+            T.idOrdemServico AS OrdemServicoMaquinasEquipamentos_idOrdemServico, 
+            T.idTipoEquipamento AS OrdemServicoMaquinasEquipamentos_idTipoEquipamento, 
+            T.qtd AS OrdemServicoMaquinasEquipamentos_qtd, 
+            T.hrsTrabalhadas AS OrdemServicoMaquinasEquipamentos_hrsTrabalhadas, 
+            T.voltagem AS OrdemServicoMaquinasEquipamentos_voltagem, 
+            T.marca AS OrdemServicoMaquinasEquipamentos_marca, 
+            T.serie AS OrdemServicoMaquinasEquipamentos_serie, 
+            T.modelo AS OrdemServicoMaquinasEquipamentos_modelo, 
+            T.instrucoes AS OrdemServicoMaquinasEquipamentos_instrucoes, 
+            T.acessorios AS OrdemServicoMaquinasEquipamentos_acessorios, 
+            T.idParceiroMotores AS OrdemServicoMaquinasEquipamentos_idParceiroMotores, 
+            T.observacoes AS OrdemServicoMaquinasEquipamentos_observacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.OrdemServicoMaquinasEquipamentos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:CondicionalProduto,EntityType:CondicionalProduto].
+        /// </summary>
+        private KeyValuePair<string, string> GetView525()
+        {
+            // CondicionalProduto keeps qtdDevolucao and qtdFaturada as stored columns beside qcom.
+            // The view does not check or derive them, so any rule relating those quantities is not
+            // enforced here.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.CondicionalProduto",
+                @"
+    SELECT VALUE -- Constructing CondicionalProduto
+        [ZalroLixModel.CondicionalProduto](T1.CondicionalProduto_id, T1.CondicionalProduto_idCondicional, T1.CondicionalProduto_idProduto, T1.CondicionalProduto_ucom, T1.CondicionalProduto_qcom, T1.CondicionalProduto_vuncom, T1.CondicionalProduto_vprod, T1.CondicionalProduto_idProdutoClassificacao, T1.CondicionalProduto_qtdDevolucao, T1.CondicionalProduto_qtdFaturada, T1.CondicionalProduto_observacao, T1.CondicionalProduto_idnProdutoControlaLote, T1.CondicionalProduto_precoVendaMinimo, T1.CondicionalProduto_precoCusto, T1.CondicionalProduto_vdesc)
+    FROM (
+        SELECT 
+            T.id AS CondicionalProduto_id, 
+            T.idCondicional AS CondicionalProduto_idCondicional, 
+            T.idProduto AS CondicionalProduto_idProduto, 
+            T.ucom AS CondicionalProduto_ucom, 
+            T.qcom AS CondicionalProduto_qcom, 
+            T.vuncom AS CondicionalProduto_vuncom, 
+            T.vprod AS CondicionalProduto_vprod, 
+            T.idProdutoClassificacao AS CondicionalProduto_idProdutoClassificacao, 
+            T.qtdDevolucao AS CondicionalProduto_qtdDevolucao, 
+            T.qtdFaturada AS CondicionalProduto_qtdFaturada, 
+            T.observacao AS CondicionalProduto_observacao, 
+            T.idnProdutoControlaLote AS CondicionalProduto_idnProdutoControlaLote, 
+            T.precoVendaMinimo AS CondicionalProduto_precoVendaMinimo, 
+            T.precoCusto AS CondicionalProduto_precoCusto, 
+            T.vdesc AS CondicionalProduto_vdesc, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicionalProduto AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:Condicional,EntityType:Condicional].
+        /// </summary>
+        private KeyValuePair<string, string> GetView526()
+        {
+            // Condicional copies the customer's name, phone, address and tax number from its own
+            // table columns. These values are whatever was stored on the record, not joined from
+            // the partner referenced by idParceiro.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.Condicional",
+                @"
+    SELECT VALUE -- Constructing Condicional
+        [ZalroLixModel.Condicional](T1.Condicional_id, T1.Condicional_numero, T1.Condicional_idParceiro, T1.Condicional_valorTotal, T1.Condicional_dataEmissao, T1.Condicional_idOperacao, T1.Condicional_idVendedor, T1.Condicional_idEmitente, T1.Condicional_idOperador, T1.Condicional_idnFechado, T1.Condicional_nomeParceiro, T1.Condicional_telefone, T1.Condicional_logradouro, T1.Condicional_numeroEndereco, T1.Condicional_cpfcnpj, T1.Condicional_observacao, T1.Condicional_dataUltimaAlteracao, T1.Condicional_valorDesconto)
+    FROM (
+        SELECT 
+            T.id AS Condicional_id, 
+            T.numero AS Condicional_numero, 
+            T.idParceiro AS Condicional_idParceiro, 
+            T.valorTotal AS Condicional_valorTotal, 
+            T.dataEmissao AS Condicional_dataEmissao, 
+            T.idOperacao AS Condicional_idOperacao, 
+            T.idVendedor AS Condicional_idVendedor, 
+            T.idEmitente AS Condicional_idEmitente, 
+            T.idOperador AS Condicional_idOperador, 
+            T.idnFechado AS Condicional_idnFechado, 
+            T.nomeParceiro AS Condicional_nomeParceiro, 
+            T.telefone AS Condicional_telefone, 
+            T.logradouro AS Condicional_logradouro, 
+            T.numeroEndereco AS Condicional_numeroEndereco, 
+            T.cpfcnpj AS Condicional_cpfcnpj, 
+            T.observacao AS Condicional_observacao, 
+            T.dataUltimaAlteracao AS Condicional_dataUltimaAlteracao, 
+            T.valorDesconto AS Condicional_valorDesconto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Condicional AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:CondicionalDevolucao,EntityType:CondicionalDevolucao].
+        /// </summary>
+        private KeyValuePair<string, string> GetView527()
+        {
+            // CondicionalDevolucao maps each returned item with its own quantity, unit price and
+            // discount. The view reads these rows independently of CondicionalProduto and does not
+            // sum them.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.CondicionalDevolucao",
+                @"
+    SELECT VALUE -- Constructing CondicionalDevolucao
+        [ZalroLixModel.CondicionalDevolucao](T1.CondicionalDevolucao_id, T1.CondicionalDevolucao_idCondicional, T1.CondicionalDevolucao_idProduto, T1.CondicionalDevolucao_qcom, T1.CondicionalDevolucao_dataDevolucao, T1.CondicionalDevolucao_ucom, T1.CondicionalDevolucao_idProdutoClassificacao, T1.CondicionalDevolucao_vuncom, T1.CondicionalDevolucao_vdesc)
+    FROM (
+        SELECT 
+            T.id AS CondicionalDevolucao_id, 
+            T.idCondicional AS CondicionalDevolucao_idCondicional, 
+            T.idProduto AS CondicionalDevolucao_idProduto, 
+            T.qcom AS CondicionalDevolucao_qcom, 
+            T.dataDevolucao AS CondicionalDevolucao_dataDevolucao, 
+            T.ucom AS CondicionalDevolucao_ucom, 
+            T.idProdutoClassificacao AS CondicionalDevolucao_idProdutoClassificacao, 
+            T.vuncom AS CondicionalDevolucao_vuncom, 
+            T.vdesc AS CondicionalDevolucao_vdesc, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicionalDevolucao AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:CondicionalFaturado,EntityType:CondicionalFaturado].
+        /// </summary>
+        private KeyValuePair<string, string> GetView528()
+        {
+            // CondicionalFaturado carries both idCondicional and idCondicionalProduto as plain
+            // stored values, and the view does not verify that they agree.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.CondicionalFaturado",
+                @"
+    SELECT VALUE -- Constructing CondicionalFaturado
+        [ZalroLixModel.CondicionalFaturado](T1.CondicionalFaturado_id, T1.CondicionalFaturado_idNotaFiscal, T1.CondicionalFaturado_idCondicional, T1.CondicionalFaturado_idProduto, T1.CondicionalFaturado_ucom, T1.CondicionalFaturado_qcom, T1.CondicionalFaturado_vuncom, T1.CondicionalFaturado_vprod, T1.CondicionalFaturado_idProdutoClassificacao, T1.CondicionalFaturado_idCondicionalProduto)
+    FROM (
+        SELECT 
+            T.id AS CondicionalFaturado_id, 
+            T.idNotaFiscal AS CondicionalFaturado_idNotaFiscal, 
+            T.idCondicional AS CondicionalFaturado_idCondicional, 
+            T.idProduto AS CondicionalFaturado_idProduto, 
+            T.ucom AS CondicionalFaturado_ucom, 
+            T.qcom AS CondicionalFaturado_qcom, 
+            T.vuncom AS CondicionalFaturado_vuncom, 
+            T.vprod AS CondicionalFaturado_vprod, 
+            T.idProdutoClassificacao AS CondicionalFaturado_idProdutoClassificacao, 
+            T.idCondicionalProduto AS CondicionalFaturado_idCondicionalProduto, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CondicionalFaturado AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:ParceiroEquipamento,EntityType:ParceiroEquipamento].
+        /// </summary>
+        private KeyValuePair<string, string> GetView529()
+        {
+            // ParceiroEquipamento maps its columns one to one from its table with no filter.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.ParceiroEquipamento",
+                @"
+    SELECT VALUE -- Constructing ParceiroEquipamento
+        [ZalroLixModel.ParceiroEquipamento](T1.ParceiroEquipamento_id, T1.ParceiroEquipamento_idParceiro, T1.ParceiroEquipamento_idTipoEquipamento, T1.ParceiroEquipamento_qtd, T1.ParceiroEquipamento_voltagem, T1.ParceiroEquipamento_marca, T1.ParceiroEquipamento_serie, T1.ParceiroEquipamento_modelo, T1.ParceiroEquipamento_observacoes)
+    FROM (
+        SELECT 
+            T.id AS ParceiroEquipamento_id, 
+            T.idParceiro AS ParceiroEquipamento_idParceiro, 
+            T.idTipoEquipamento AS ParceiroEquipamento_idTipoEquipamento, 
+            T.qtd AS ParceiroEquipamento_qtd, 
+            T.voltagem AS ParceiroEquipamento_voltagem, 
+            T.marca AS ParceiroEquipamento_marca, 
+            T.serie AS ParceiroEquipamento_serie, 
+            T.modelo AS ParceiroEquipamento_modelo, 
+            T.observacoes AS ParceiroEquipamento_observacoes, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ParceiroEquipamento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:CFDadosRelatorioAliquotas,EntityType:CFDadosRelatorioAliquotas].
+        /// </summary>
+        private KeyValuePair<string, string> GetView530()
+        {
+            // CFDadosRelatorioAliquotas rows are read on their own, with idCFDadosRelatorio
+            // projected as a plain value and no join to CFDadosRelatorio.
+            return new KeyValuePair<string, string>(
+                "ZalroLixEntities.CFDadosRelatorioAliquotas",
+                @"
+    SELECT VALUE -- Constructing CFDadosRelatorioAliquotas
+        [ZalroLixModel.CFDadosRelatorioAliquotas](T1.CFDadosRelatorioAliquotas_id, T1.CFDadosRelatorioAliquotas_idCFDadosRelatorio, T1.CFDadosRelatorioAliquotas_aliquota, T1.CFDadosRelatorioAliquotas_valor)
+    FROM (
+        SELECT 
+            T.id AS CFDadosRelatorioAliquotas_id, 
+            T.idCFDadosRelatorio AS CFDadosRelatorioAliquotas_idCFDadosRelatorio, 
+            T.aliquota AS CFDadosRelatorioAliquotas_aliquota, 
+            T.valor AS CFDadosRelatorioAliquotas_valor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CFDadosRelatorioAliquotas AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:CFDadosRelatorio,EntityType:CFDadosRelatorio].
+        /// </summary>
+        private KeyValuePair<string, string> GetView531()
+        {
+            // The capacity is only a size hint for the builder. If the view text grows past it,
+            // the builder enlarges itself, so editing the query never needs this number changed
+            // for correctness. The figure only saves reallocations when it roughly matches the
+            // final length of the text.
+            var resultBuilder = new global::System.Text.StringBuilder(2115);
+            
+            resultBuilder.Append(@"
+    SELECT VALUE -- Constructing CFDadosRelatorio
+        [ZalroLixModel.CFDadosRelatorio](T1.CFDadosRelatorio_id, T1.CFDadosRelatorio_idECF, T1.CFDadosRelatorio_dataEmissao, T1.CFDadosRelatorio_numeroSerie, T1.CFDadosRelatorio_numeroEquipamento, T1.CFDadosRelatorio_modeloDocumento, T1.CFDadosRelatorio_COOInicial, T1.CFDadosRelatorio_COOFinal, T1.CFDadosRelatorio_contadorReducoes, T1.CFDadosRelatorio_reinicioOperacoes, T1.CFDadosRelatorio_contadorOrdemOperacao, T1.CFDadosRelatorio_vendaBruta, T1.CFDadosRelatorio_totalizadorGeral, T1.CFDadosRelatorio_cancelamentos, T1.CFDadosRelatorio_descontos, T1.CFDadosRelatorio_F, T1.CFDadosRelatorio_I, T1.CFDadosRelatorio_N, T1.CFDadosRelatorio_dataEmissaoReducao, T1.CFDadosRelatorio_horaEmissaoReducao)
+    FROM (
+        SELECT 
+            T.id AS CFDadosRelatorio_id, 
+            T.idECF AS CFDadosRelatorio_idECF, 
+            T.dataEmissao AS CFDadosRelatorio_dataEmissao, 
+            T.numeroSerie AS CFDadosRelatorio_numeroSerie, 
+            T.numeroEquipamento AS CFDadosRelatorio_numeroEquipamento, 
+            T.modeloDocumento AS CFDadosRelatorio_modeloDocumento, 
+            T.COOInicial AS CFDadosRelatorio_COOInicial, 
+            T.COOFinal AS CFDadosRelatorio_COOFinal, 
+            T.contadorReducoes AS CFDadosRelatorio_contadorReducoes, 
+            T.reinicioOperacoes AS CFDadosRelatorio_reinicioOperacoes, 
+            T.contadorOrdemOperacao AS CFDadosRelatorio_contadorOrdemOperacao, 
+            T.vendaBruta AS CFDadosRelatorio_vendaBruta, 
+            T.totalizadorGeral AS CFDadosRelatorio_totalizadorGeral, 
+            T.cancelamentos AS CFDadosRelatorio_cancelamentos, 
+            T.descontos AS CFDadosRelatorio_descontos, 
+            T.F AS CFDadosRelatorio_F, 
+            T.I AS CFDadosRelatorio_I, 
+            T.N AS CFDadosRelatorio_N, 
+            T.dataEmissaoReducao AS CFDadosRelatorio_dataEmissaoReducao, 
+            T.horaEmissaoReducao AS CFDadosRelatorio_horaEmissaoReducao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CFDadosRelatorio AS T
+    ) AS T1");
+
+            // The key names the entity set within the ZalroLixEntities container, not the
+            // table. The string view is only usable if this name matches the set the view was
+            // built for.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CFDadosRelatorio", resultBuilder.ToString());
+        }
+
+        /// <summary>
+        /// Gets the view corresponding to the extent [EntitySet:CFDadosDocumentosEmitidosECF,EntityType:CFDadosDocumentosEmitidosECF].
+        /// </summary>
+        private KeyValuePair<string, string> GetView532()
+        {
+            // The capacity reserves room for the text appended below. Exceeding it grows the
+            // buffer rather than failing.
+            var resultBuilder = new global::System.Text.StringBuilder(2072);
+            
+            // The CFDadosDocumentosEmitidosECF constructor arguments must stay in the entity
+            // type's property order. Each argument must match an alias in the inner SELECT, and
+            // the constant _from0 column is not passed to the constructor.
+            resultBuilder.Append(@"
+    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF
+        [ZalroLixModel.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1.CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosECF_idECF, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmitidosECF_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperacaoNaoFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralRelatorioGerencial, T1.CFDadosDocumentosEmitidosECF_contadorComprovanteCreditoDebito, T1.CFDadosDocumentosEmitidosECF_contadorOrdemOperacao, T1.CFDadosDocumentosEmitidosECF_denominacao, T1.CFDadosDocumentosEmitidosECF_dataUltimoDocumento, T1.CFDadosDocumentosEmitidosECF_horaUltimoDocumento, T1.CFDadosDocumentosEmitidosECF_idCFFormaPagamento)
+    FROM (
+        SELECT 
+            T.id AS CFDadosDocumentosEmitidosECF_id, 
+            T.idNotaFiscal AS CFDadosDocumentosEmitidosECF_idNotaFiscal, 
+            T.idECF AS CFDadosDocumentosEmitidosECF_idECF, 
+            T.numeroUsuario AS CFDadosDocumentosEmitidosECF_numeroUsuario, 
+            T.contadorCupomFiscal AS CFDadosDocumentosEmitidosECF_contadorCupomFiscal, 
+            T.contadorGeralOperacaoNaoFiscal AS CFDadosDocumentosEmitidosECF_contadorGeralOperacaoNaoFiscal, 
+            T.contadorGeralRelatorioGerencial AS CFDadosDocumentosEmitidosECF_contadorGeralRelatorioGerencial, 
+            T.contadorComprovanteCreditoDebito AS CFDadosDocumentosEmitidosECF_contadorComprovanteCreditoDebito, 
+            T.contadorOrdemOperacao AS CFDadosDocumentosEmitidosECF_contadorOrdemOperacao, 
+            T.denominacao AS CFDadosDocumentosEmitidosECF_denominacao, 
+            T.dataUltimoDocumento AS CFDadosDocumentosEmitidosECF_dataUltimoDocumento, 
+            T.horaUltimoDocumento AS CFDadosDocumentosEmitidosECF_horaUltimoDocumento, 
+            T.idCFFormaPagamento AS CFDadosDocumentosEmitidosECF_idCFFormaPagamento, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.CFDadosDocumentosEmitidosECF AS T
+    ) AS T1");
+
+            // The key is the extent name ZalroLixEntities.CFDadosDocumentosEmitidosECF, which
+            // must match the name of the entity set this view serves.
+            return new KeyValuePair<string, string>("ZalroLixEntities.CFDadosDocumentosEmitidosECF", resultBuilder.ToString());
+        }
+    }
+}

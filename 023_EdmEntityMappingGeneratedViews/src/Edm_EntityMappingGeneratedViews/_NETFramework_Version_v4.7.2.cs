@@ -1,0 +1,566 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Data.Mapping;
+    using System.Collections.Generic;
+    
+    
+    /// <summary>
+    /// Данный класс формирует представления для обращения к конкретной модели Entity Framework.
+    /// Данный класс создан программно и не требует редактирования.
+    /// </summary>
+    public sealed partial class ViewsForBaseEntitySets3E883BACFD0EF2D4242B63D378C10251AA67B451FDDF96560C372609F32BA389 : EntityViewContainer
+    {
+        
+        /// <summary>
+        /// Each GetViewNNN pairs an entity set name with the Entity SQL text that builds its
+        /// records from the store table. The number in the method name is the view's slot in this
+        /// container, so renumbering or reusing a number would map a set to the wrong slot.
+        /// </summary>
+        private KeyValuePair<string, string> GetView471()
+        {
+            // The key must match the entity set name in the ZalroLixEntities container
+            // exactly, including case. A set whose name finds no key here gets no precompiled
+            // view.
+            return new KeyValuePair<string, string>("ZalroLixEntities.inventarioItens", @"
+    SELECT VALUE -- Constructing inventarioItens
+        [ZalroLixModel.inventarioItens](T1.inventarioItens_id, T1.inventarioItens_idInventario, T1.inventarioItens_idProduto, T1.inventarioItens_qtd, T1.inventarioItens_preco, T1.inventarioItens_valorTotal, T1.inventarioItens_indPropriedade, T1.inventarioItens_idParceiro, T1.inventarioItens_complemento, T1.inventarioItens_dscProduto, T1.inventarioItens_idProdutoClassificacao, T1.inventarioItens_icmsCST, T1.inventarioItens_icmsBC, T1.inventarioItens_icmsValor)
+    FROM (
+        SELECT 
+            T.id AS inventarioItens_id, 
+            T.idInventario AS inventarioItens_idInventario, 
+            T.idProduto AS inventarioItens_idProduto, 
+            T.qtd AS inventarioItens_qtd, 
+            T.preco AS inventarioItens_preco, 
+            T.valorTotal AS inventarioItens_valorTotal, 
+            T.indPropriedade AS inventarioItens_indPropriedade, 
+            T.idParceiro AS inventarioItens_idParceiro, 
+            T.complemento AS inventarioItens_complemento, 
+            T.dscProduto AS inventarioItens_dscProduto, 
+            T.idProdutoClassificacao AS inventarioItens_idProdutoClassificacao, 
+            T.icmsCST AS inventarioItens_icmsCST, 
+            T.icmsBC AS inventarioItens_icmsBC, 
+            T.icmsValor AS inventarioItens_icmsValor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.inventarioItens AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Brand view. It is a straight one-to-one copy of the marca table with no filter, so
+        /// inactive brands (idnInativo) come back too. Callers must filter them out themselves.
+        /// </summary>
+        private KeyValuePair<string, string> GetView472()
+        {
+            // Inside the constructor call, arguments bind by position, not by name. The order
+            // marca_id, descricao, idnInativo, idnFenvenor must follow the property order of
+            // ZalroLixModel.marca, or the values land in the wrong properties.
+            return new KeyValuePair<string, string>("ZalroLixEntities.marca", @"
+    SELECT VALUE -- Constructing marca
+        [ZalroLixModel.marca](T1.marca_id, T1.marca_descricao, T1.marca_idnInativo, T1.marca_idnFenvenor)
+    FROM (
+        SELECT 
+            T.id AS marca_id, 
+            T.descricao AS marca_descricao, 
+            T.idnInativo AS marca_idnInativo, 
+            T.idnFenvenor AS marca_idnFenvenor, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.marca AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Correction-letter view for an invoice. It carries the request and response XML
+        /// (xmlEnvio, xmlRetorno, xmlDistribuicao) as plain columns, so each materialized row loads
+        /// all three documents.
+        /// </summary>
+        private KeyValuePair<string, string> GetView473()
+        {
+            // The outer SELECT VALUE lists twelve arguments, and the inner SELECT must supply all
+            // twelve aliases. Adding a column to nfCCE means changing both lists and the entity
+            // type together.
+            return new KeyValuePair<string, string>("ZalroLixEntities.nfCCE", @"
+    SELECT VALUE -- Constructing nfCCE
+        [ZalroLixModel.nfCCE](T1.nfCCE_id, T1.nfCCE_idNotaFiscal, T1.nfCCE_dscCorrecao, T1.nfCCE_dscCondicaoUso, T1.nfCCE_verAplicativo, T1.nfCCE_cStat, T1.nfCCE_dscMotivo, T1.nfCCE_dataRegEvento, T1.nfCCE_numSeqEvento, T1.nfCCE_xmlEnvio, T1.nfCCE_xmlRetorno, T1.nfCCE_xmlDistribuicao)
+    FROM (
+        SELECT 
+            T.id AS nfCCE_id, 
+            T.idNotaFiscal AS nfCCE_idNotaFiscal, 
+            T.dscCorrecao AS nfCCE_dscCorrecao, 
+            T.dscCondicaoUso AS nfCCE_dscCondicaoUso, 
+            T.verAplicativo AS nfCCE_verAplicativo, 
+            T.cStat AS nfCCE_cStat, 
+            T.dscMotivo AS nfCCE_dscMotivo, 
+            T.dataRegEvento AS nfCCE_dataRegEvento, 
+            T.numSeqEvento AS nfCCE_numSeqEvento, 
+            T.xmlEnvio AS nfCCE_xmlEnvio, 
+            T.xmlRetorno AS nfCCE_xmlRetorno, 
+            T.xmlDistribuicao AS nfCCE_xmlDistribuicao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.nfCCE AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Invoice recipient view, keyed by idNotaFiscal rather than its own id. It holds a copy of
+        /// the partner's name, registrations and address, so this record is separate from the live
+        /// partner row.
+        /// </summary>
+        private KeyValuePair<string, string> GetView474()
+        {
+            // Twenty columns are projected in the same order as the entity's properties.
+            // idParceiro and idEnderecoParceiro are copied through unchanged, so they may be null
+            // wherever the store allows it.
+            return new KeyValuePair<string, string>("ZalroLixEntities.nfDestinatario", @"
+    SELECT VALUE -- Constructing nfDestinatario
+        [ZalroLixModel.nfDestinatario](T1.nfDestinatario_idNotaFiscal, T1.nfDestinatario_idParceiro, T1.nfDestinatario_razaosocial, T1.nfDestinatario_fantasia, T1.nfDestinatario_inscricaoestadual, T1.nfDestinatario_inscricaosuframa, T1.nfDestinatario_isentoicms, T1.nfDestinatario_logradouro, T1.nfDestinatario_numero, T1.nfDestinatario_complemento, T1.nfDestinatario_bairro, T1.nfDestinatario_cep, T1.nfDestinatario_idCidade, T1.nfDestinatario_fone, T1.nfDestinatario_idnExterior, T1.nfDestinatario_idPais, T1.nfDestinatario_email, T1.nfDestinatario_idnNaoIdentificarParceiroNFCe, T1.nfDestinatario_inscricaoMunicipal, T1.nfDestinatario_idEnderecoParceiro)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS nfDestinatario_idNotaFiscal, 
+            T.idParceiro AS nfDestinatario_idParceiro, 
+            T.razaosocial AS nfDestinatario_razaosocial, 
+            T.fantasia AS nfDestinatario_fantasia, 
+            T.inscricaoestadual AS nfDestinatario_inscricaoestadual, 
+            T.inscricaosuframa AS nfDestinatario_inscricaosuframa, 
+            T.isentoicms AS nfDestinatario_isentoicms, 
+            T.logradouro AS nfDestinatario_logradouro, 
+            T.numero AS nfDestinatario_numero, 
+            T.complemento AS nfDestinatario_complemento, 
+            T.bairro AS nfDestinatario_bairro, 
+            T.cep AS nfDestinatario_cep, 
+            T.idCidade AS nfDestinatario_idCidade, 
+            T.fone AS nfDestinatario_fone, 
+            T.idnExterior AS nfDestinatario_idnExterior, 
+            T.idPais AS nfDestinatario_idPais, 
+            T.email AS nfDestinatario_email, 
+            T.idnNaoIdentificarParceiroNFCe AS nfDestinatario_idnNaoIdentificarParceiroNFCe, 
+            T.inscricaoMunicipal AS nfDestinatario_inscricaoMunicipal, 
+            T.idEnderecoParceiro AS nfDestinatario_idEnderecoParceiro, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.nfDestinatario AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Delivery-address view, also keyed by the invoice id. This gives at most one delivery row
+        /// per invoice for each distinct idNotaFiscal in the store.
+        /// </summary>
+        private KeyValuePair<string, string> GetView475()
+        {
+            // The NFEntrega name is case-sensitive here and differs in casing from the other nf*
+            // sets. The key must keep this exact casing.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFEntrega", @"
+    SELECT VALUE -- Constructing NFEntrega
+        [ZalroLixModel.NFEntrega](T1.NFEntrega_idNotaFiscal, T1.NFEntrega_cpfcnpj, T1.NFEntrega_logradouro, T1.NFEntrega_numero, T1.NFEntrega_complemento, T1.NFEntrega_bairro, T1.NFEntrega_idCidade, T1.NFEntrega_razaosocial, T1.NFEntrega_cep, T1.NFEntrega_fone, T1.NFEntrega_email, T1.NFEntrega_inscricaoEstadual)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFEntrega_idNotaFiscal, 
+            T.cpfcnpj AS NFEntrega_cpfcnpj, 
+            T.logradouro AS NFEntrega_logradouro, 
+            T.numero AS NFEntrega_numero, 
+            T.complemento AS NFEntrega_complemento, 
+            T.bairro AS NFEntrega_bairro, 
+            T.idCidade AS NFEntrega_idCidade, 
+            T.razaosocial AS NFEntrega_razaosocial, 
+            T.cep AS NFEntrega_cep, 
+            T.fone AS NFEntrega_fone, 
+            T.email AS NFEntrega_email, 
+            T.inscricaoEstadual AS NFEntrega_inscricaoEstadual, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFEntrega AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Billing and tax-totals view keyed by invoice. Base, rate and value for ICMS, PIS and
+        /// COFINS are read as stored, and none is recomputed here. For example, if base 100.00 and
+        /// rate 18 are stored next to a value of 17.00, the record shows 17.00.
+        /// </summary>
+        private KeyValuePair<string, string> GetView476()
+        {
+            // All twenty arguments bind by position. Swapping two aliases of the same numeric
+            // type, such as aliqPIS and aliqCOFINS, would compile and run but swap the rates
+            // silently.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFFatura", @"
+    SELECT VALUE -- Constructing NFFatura
+        [ZalroLixModel.NFFatura](T1.NFFatura_idNotaFiscal, T1.NFFatura_valorFatura, T1.NFFatura_baseCalculoICMS, T1.NFFatura_aliqICMS, T1.NFFatura_valorICMS, T1.NFFatura_valorIsento, T1.NFFatura_valorOutros, T1.NFFatura_cfop, T1.NFFatura_cst, T1.NFFatura_valorReducaoBaseIcms, T1.NFFatura_cstPIS, T1.NFFatura_baseCalculoPIS, T1.NFFatura_aliqPIS, T1.NFFatura_valorPIS, T1.NFFatura_cstCOFINS, T1.NFFatura_baseCalculoCOFINS, T1.NFFatura_aliqCOFINS, T1.NFFatura_valorCOFINS, T1.NFFatura_indTipoLigacao, T1.NFFatura_indGrupoTensao)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFFatura_idNotaFiscal, 
+            T.valorFatura AS NFFatura_valorFatura, 
+            T.baseCalculoICMS AS NFFatura_baseCalculoICMS, 
+            T.aliqICMS AS NFFatura_aliqICMS, 
+            T.valorICMS AS NFFatura_valorICMS, 
+            T.valorIsento AS NFFatura_valorIsento, 
+            T.valorOutros AS NFFatura_valorOutros, 
+            T.cfop AS NFFatura_cfop, 
+            T.cst AS NFFatura_cst, 
+            T.valorReducaoBaseIcms AS NFFatura_valorReducaoBaseIcms, 
+            T.cstPIS AS NFFatura_cstPIS, 
+            T.baseCalculoPIS AS NFFatura_baseCalculoPIS, 
+            T.aliqPIS AS NFFatura_aliqPIS, 
+            T.valorPIS AS NFFatura_valorPIS, 
+            T.cstCOFINS AS NFFatura_cstCOFINS, 
+            T.baseCalculoCOFINS AS NFFatura_baseCalculoCOFINS, 
+            T.aliqCOFINS AS NFFatura_aliqCOFINS, 
+            T.valorCOFINS AS NFFatura_valorCOFINS, 
+            T.indTipoLigacao AS NFFatura_indTipoLigacao, 
+            T.indGrupoTensao AS NFFatura_indGrupoTensao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFFatura AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Transport view keyed by invoice. It has the most columns in this file (twenty-seven), so
+        /// the positional match between the inner aliases and the outer argument list is the
+        /// easiest place for a mismatch to slip in.
+        /// </summary>
+        private KeyValuePair<string, string> GetView477()
+        {
+            // The ret* columns and the vol* columns are passed through as separate fields with no
+            // grouping. Each one maps to one flat property of NFTransporte.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NFTransporte", @"
+    SELECT VALUE -- Constructing NFTransporte
+        [ZalroLixModel.NFTransporte](T1.NFTransporte_idNotaFiscal, T1.NFTransporte_idTransportador, T1.NFTransporte_cnpjcpf, T1.NFTransporte_razaosocial, T1.NFTransporte_inscricaoestadual, T1.NFTransporte_isentoicms, T1.NFTransporte_logradouro, T1.NFTransporte_idCidade, T1.NFTransporte_reticmsbasecalculo, T1.NFTransporte_reticmsaliq, T1.NFTransporte_retvalorservico, T1.NFTransporte_retIdCidade, T1.NFTransporte_cfop, T1.NFTransporte_placaveiculo, T1.NFTransporte_rntc, T1.NFTransporte_uf, T1.NFTransporte_volquantidade, T1.NFTransporte_volespecie, T1.NFTransporte_volmarca, T1.NFTransporte_volnumeracao, T1.NFTransporte_volpesoliqkg, T1.NFTransporte_volpesobrutokg, T1.NFTransporte_modalidadefrete, T1.NFTransporte_retvaloricmsservico, T1.NFTransporte_formaEntrega, T1.NFTransporte_custoEntrega, T1.NFTransporte_observacoesEntrega)
+    FROM (
+        SELECT 
+            T.idNotaFiscal AS NFTransporte_idNotaFiscal, 
+            T.idTransportador AS NFTransporte_idTransportador, 
+            T.cnpjcpf AS NFTransporte_cnpjcpf, 
+            T.razaosocial AS NFTransporte_razaosocial, 
+            T.inscricaoestadual AS NFTransporte_inscricaoestadual, 
+            T.isentoicms AS NFTransporte_isentoicms, 
+            T.logradouro AS NFTransporte_logradouro, 
+            T.idCidade AS NFTransporte_idCidade, 
+            T.reticmsbasecalculo AS NFTransporte_reticmsbasecalculo, 
+            T.reticmsaliq AS NFTransporte_reticmsaliq, 
+            T.retvalorservico AS NFTransporte_retvalorservico, 
+            T.retIdCidade AS NFTransporte_retIdCidade, 
+            T.cfop AS NFTransporte_cfop, 
+            T.placaveiculo AS NFTransporte_placaveiculo, 
+            T.rntc AS NFTransporte_rntc, 
+            T.uf AS NFTransporte_uf, 
+            T.volquantidade AS NFTransporte_volquantidade, 
+            T.volespecie AS NFTransporte_volespecie, 
+            T.volmarca AS NFTransporte_volmarca, 
+            T.volnumeracao AS NFTransporte_volnumeracao, 
+            T.volpesoliqkg AS NFTransporte_volpesoliqkg, 
+            T.volpesobrutokg AS NFTransporte_volpesobrutokg, 
+            T.modalidadefrete AS NFTransporte_modalidadefrete, 
+            T.retvaloricmsservico AS NFTransporte_retvaloricmsservico, 
+            T.formaEntrega AS NFTransporte_formaEntrega, 
+            T.custoEntrega AS NFTransporte_custoEntrega, 
+            T.observacoesEntrega AS NFTransporte_observacoesEntrega, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NFTransporte AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Invoice numbering view: one row per id holding idFilial, serie and numeroNota. Reading
+        /// the row through this view does not reserve or advance a number.
+        /// </summary>
+        private KeyValuePair<string, string> GetView478()
+        {
+            // Only four columns are projected. A new column in the numeracaoNota table stays
+            // invisible until it is added to both SELECT lists and to the entity.
+            return new KeyValuePair<string, string>("ZalroLixEntities.numeracaoNota", @"
+    SELECT VALUE -- Constructing numeracaoNota
+        [ZalroLixModel.numeracaoNota](T1.numeracaoNota_id, T1.numeracaoNota_idFilial, T1.numeracaoNota_serie, T1.numeracaoNota_numeroNota)
+    FROM (
+        SELECT 
+            T.id AS numeracaoNota_id, 
+            T.idFilial AS numeracaoNota_idFilial, 
+            T.serie AS numeracaoNota_serie, 
+            T.numeroNota AS numeracaoNota_numeroNota, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.numeracaoNota AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Payment-type view. The idn* columns are mapped straight through as flags, and
+        /// idCartaoProduto and idConta are copied without any join.
+        /// </summary>
+        private KeyValuePair<string, string> GetView479()
+        {
+            // The argument order here (id, descricao, idnBanco, idnPermiteEditar, idnCartao,
+            // idCartaoProduto, idConta, idnInativo) must match the Numerario entity exactly.
+            return new KeyValuePair<string, string>("ZalroLixEntities.Numerario", @"
+    SELECT VALUE -- Constructing Numerario
+        [ZalroLixModel.Numerario](T1.Numerario_id, T1.Numerario_descricao, T1.Numerario_idnBanco, T1.Numerario_idnPermiteEditar, T1.Numerario_idnCartao, T1.Numerario_idCartaoProduto, T1.Numerario_idConta, T1.Numerario_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS Numerario_id, 
+            T.descricao AS Numerario_descricao, 
+            T.idnBanco AS Numerario_idnBanco, 
+            T.idnPermiteEditar AS Numerario_idnPermiteEditar, 
+            T.idnCartao AS Numerario_idnCartao, 
+            T.idCartaoProduto AS Numerario_idCartaoProduto, 
+            T.idConta AS Numerario_idConta, 
+            T.idnInativo AS Numerario_idnInativo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.Numerario AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// The only column in this view is idNumerario, so that column is also the entity key. A
+        /// duplicate idNumerario in the store would give two rows with the same key.
+        /// </summary>
+        private KeyValuePair<string, string> GetView480()
+        {
+            // NumerarioBloqueado has no columns beyond the id it refers to. An empty table simply
+            // yields an empty set.
+            return new KeyValuePair<string, string>("ZalroLixEntities.NumerarioBloqueado", @"
+    SELECT VALUE -- Constructing NumerarioBloqueado
+        [ZalroLixModel.NumerarioBloqueado](T1.NumerarioBloqueado_idNumerario)
+    FROM (
+        SELECT 
+            T.idNumerario AS NumerarioBloqueado_idNumerario, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.NumerarioBloqueado AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Country view with three columns. codnacional is copied as stored, with no conversion.
+        /// </summary>
+        private KeyValuePair<string, string> GetView481()
+        {
+            // The pais entity takes id, descricao, codnacional in that order.
+            return new KeyValuePair<string, string>("ZalroLixEntities.pais", @"
+    SELECT VALUE -- Constructing pais
+        [ZalroLixModel.pais](T1.pais_id, T1.pais_descricao, T1.pais_codnacional)
+    FROM (
+        SELECT 
+            T.id AS pais_id, 
+            T.descricao AS pais_descricao, 
+            T.codnacional AS pais_codnacional, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.pais AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Partner change-log view. xmlDados and xmlDadosAlterados are loaded whole on every query
+        /// against this set.
+        /// </summary>
+        private KeyValuePair<string, string> GetView482()
+        {
+            // Rows are not ordered here. Any order by dataAlteracao must be requested by the
+            // caller.
+            return new KeyValuePair<string, string>("ZalroLixEntities.parceiroAlteracoes", @"
+    SELECT VALUE -- Constructing parceiroAlteracoes
+        [ZalroLixModel.parceiroAlteracoes](T1.parceiroAlteracoes_id, T1.parceiroAlteracoes_idParceiro, T1.parceiroAlteracoes_dataAlteracao, T1.parceiroAlteracoes_xmlDados, T1.parceiroAlteracoes_xmlDadosAlterados)
+    FROM (
+        SELECT 
+            T.id AS parceiroAlteracoes_id, 
+            T.idParceiro AS parceiroAlteracoes_idParceiro, 
+            T.dataAlteracao AS parceiroAlteracoes_dataAlteracao, 
+            T.xmlDados AS parceiroAlteracoes_xmlDados, 
+            T.xmlDadosAlterados AS parceiroAlteracoes_xmlDadosAlterados, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.parceiroAlteracoes AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Partner group view: id, descricao and dataUltimaAlteracao, copied one to one.
+        /// </summary>
+        private KeyValuePair<string, string> GetView483()
+        {
+            // The key string parceiroGrupo must match the entity set name in the container.
+            return new KeyValuePair<string, string>("ZalroLixEntities.parceiroGrupo", @"
+    SELECT VALUE -- Constructing parceiroGrupo
+        [ZalroLixModel.parceiroGrupo](T1.parceiroGrupo_id, T1.parceiroGrupo_descricao, T1.parceiroGrupo_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS parceiroGrupo_id, 
+            T.descricao AS parceiroGrupo_descricao, 
+            T.dataUltimaAlteracao AS parceiroGrupo_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.parceiroGrupo AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Product change-log view with the same layout as the partner log, keyed by idProduto
+        /// instead of idParceiro.
+        /// </summary>
+        private KeyValuePair<string, string> GetView484()
+        {
+            // Both XML columns are loaded whole, the same as in parceiroAlteracoes.
+            return new KeyValuePair<string, string>("ZalroLixEntities.produtoAlteracoes", @"
+    SELECT VALUE -- Constructing produtoAlteracoes
+        [ZalroLixModel.produtoAlteracoes](T1.produtoAlteracoes_id, T1.produtoAlteracoes_idProduto, T1.produtoAlteracoes_dataAlteracao, T1.produtoAlteracoes_xmlDados, T1.produtoAlteracoes_xmlDadosAlterados)
+    FROM (
+        SELECT 
+            T.id AS produtoAlteracoes_id, 
+            T.idProduto AS produtoAlteracoes_idProduto, 
+            T.dataAlteracao AS produtoAlteracoes_dataAlteracao, 
+            T.xmlDados AS produtoAlteracoes_xmlDados, 
+            T.xmlDadosAlterados AS produtoAlteracoes_xmlDadosAlterados, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.produtoAlteracoes AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Product component view. qtd, percPerda and qtdProdutoFinal are read as stored, and no
+        /// waste or yield calculation happens here.
+        /// </summary>
+        private KeyValuePair<string, string> GetView485()
+        {
+            // There are fourteen positional arguments. idProduto and idProdutoComponente share a
+            // type, so swapping them would silently turn the parent-child relation around.
+            return new KeyValuePair<string, string>("ZalroLixEntities.produtoComponentes", @"
+    SELECT VALUE -- Constructing produtoComponentes
+        [ZalroLixModel.produtoComponentes](T1.produtoComponentes_id, T1.produtoComponentes_idMontagem, T1.produtoComponentes_idProduto, T1.produtoComponentes_idProdutoComponente, T1.produtoComponentes_qtd, T1.produtoComponentes_valor, T1.produtoComponentes_unidademedida, T1.produtoComponentes_idProdutoClassificacao, T1.produtoComponentes_idProdutoClassificacaoComponente, T1.produtoComponentes_idnArredondarQtdProducao, T1.produtoComponentes_idnNaoRealizarProducaoNoPedido, T1.produtoComponentes_percPerda, T1.produtoComponentes_dataAtualizacao, T1.produtoComponentes_qtdProdutoFinal)
+    FROM (
+        SELECT 
+            T.id AS produtoComponentes_id, 
+            T.idMontagem AS produtoComponentes_idMontagem, 
+            T.idProduto AS produtoComponentes_idProduto, 
+            T.idProdutoComponente AS produtoComponentes_idProdutoComponente, 
+            T.qtd AS produtoComponentes_qtd, 
+            T.valor AS produtoComponentes_valor, 
+            T.unidademedida AS produtoComponentes_unidademedida, 
+            T.idProdutoClassificacao AS produtoComponentes_idProdutoClassificacao, 
+            T.idProdutoClassificacaoComponente AS produtoComponentes_idProdutoClassificacaoComponente, 
+            T.idnArredondarQtdProducao AS produtoComponentes_idnArredondarQtdProducao, 
+            T.idnNaoRealizarProducaoNoPedido AS produtoComponentes_idnNaoRealizarProducaoNoPedido, 
+            T.percPerda AS produtoComponentes_percPerda, 
+            T.dataAtualizacao AS produtoComponentes_dataAtualizacao, 
+            T.qtdProdutoFinal AS produtoComponentes_qtdProdutoFinal, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.produtoComponentes AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Supplier-product link view. idProdutoFornecedor is a stored column in its own right and
+        /// is separate from id, the row key.
+        /// </summary>
+        private KeyValuePair<string, string> GetView486()
+        {
+            // The argument order id, idParceiro, idProduto, idProdutoFornecedor,
+            // idProdutoClassificacao must follow the entity.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ProdutoFornecedor", @"
+    SELECT VALUE -- Constructing ProdutoFornecedor
+        [ZalroLixModel.ProdutoFornecedor](T1.ProdutoFornecedor_id, T1.ProdutoFornecedor_idParceiro, T1.ProdutoFornecedor_idProduto, T1.ProdutoFornecedor_idProdutoFornecedor, T1.ProdutoFornecedor_idProdutoClassificacao)
+    FROM (
+        SELECT 
+            T.id AS ProdutoFornecedor_id, 
+            T.idParceiro AS ProdutoFornecedor_idParceiro, 
+            T.idProduto AS ProdutoFornecedor_idProduto, 
+            T.idProdutoFornecedor AS ProdutoFornecedor_idProdutoFornecedor, 
+            T.idProdutoClassificacao AS ProdutoFornecedor_idProdutoClassificacao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ProdutoFornecedor AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Unit view. fatorConversao is passed through without being applied. For example, a stored
+        /// factor of 12 stays 12 and no quantity is converted here.
+        /// </summary>
+        private KeyValuePair<string, string> GetView487()
+        {
+            // This set has five arguments, and dataUltimaAlteracao comes last.
+            return new KeyValuePair<string, string>("ZalroLixEntities.produtoUnidade", @"
+    SELECT VALUE -- Constructing produtoUnidade
+        [ZalroLixModel.produtoUnidade](T1.produtoUnidade_id, T1.produtoUnidade_idProduto, T1.produtoUnidade_unidademedida, T1.produtoUnidade_fatorConversao, T1.produtoUnidade_dataUltimaAlteracao)
+    FROM (
+        SELECT 
+            T.id AS produtoUnidade_id, 
+            T.idProduto AS produtoUnidade_idProduto, 
+            T.unidademedida AS produtoUnidade_unidademedida, 
+            T.fatorConversao AS produtoUnidade_fatorConversao, 
+            T.dataUltimaAlteracao AS produtoUnidade_dataUltimaAlteracao, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.produtoUnidade AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Income and expense category view. The idnDre* flags are separate columns, so nothing
+        /// here enforces that only one of them is set.
+        /// </summary>
+        private KeyValuePair<string, string> GetView488()
+        {
+            // All fifteen arguments bind by position, and the many boolean idn* flags make a
+            // swapped pair hard to spot.
+            return new KeyValuePair<string, string>("ZalroLixEntities.ReceitaDespesa", @"
+    SELECT VALUE -- Constructing ReceitaDespesa
+        [ZalroLixModel.ReceitaDespesa](T1.ReceitaDespesa_id, T1.ReceitaDespesa_descricao, T1.ReceitaDespesa_idGrupoReceitaDespesa, T1.ReceitaDespesa_idnReceitaDespesa, T1.ReceitaDespesa_idnTransferencia, T1.ReceitaDespesa_idnIgnorarNosRelatorios, T1.ReceitaDespesa_idnDreFixa, T1.ReceitaDespesa_idnDreVariavel, T1.ReceitaDespesa_idnDreExtraOperacional, T1.ReceitaDespesa_idnDreInvestimento, T1.ReceitaDespesa_idnDreNenhum, T1.ReceitaDespesa_idnDreReceitaDespesa, T1.ReceitaDespesa_idnApenasAdministradoresTemAcesso, T1.ReceitaDespesa_idnObrigarInformarPedido, T1.ReceitaDespesa_idnBaixado)
+    FROM (
+        SELECT 
+            T.id AS ReceitaDespesa_id, 
+            T.descricao AS ReceitaDespesa_descricao, 
+            T.idGrupoReceitaDespesa AS ReceitaDespesa_idGrupoReceitaDespesa, 
+            T.idnReceitaDespesa AS ReceitaDespesa_idnReceitaDespesa, 
+            T.idnTransferencia AS ReceitaDespesa_idnTransferencia, 
+            T.idnIgnorarNosRelatorios AS ReceitaDespesa_idnIgnorarNosRelatorios, 
+            T.idnDreFixa AS ReceitaDespesa_idnDreFixa, 
+            T.idnDreVariavel AS ReceitaDespesa_idnDreVariavel, 
+            T.idnDreExtraOperacional AS ReceitaDespesa_idnDreExtraOperacional, 
+            T.idnDreInvestimento AS ReceitaDespesa_idnDreInvestimento, 
+            T.idnDreNenhum AS ReceitaDespesa_idnDreNenhum, 
+            T.idnDreReceitaDespesa AS ReceitaDespesa_idnDreReceitaDespesa, 
+            T.idnApenasAdministradoresTemAcesso AS ReceitaDespesa_idnApenasAdministradoresTemAcesso, 
+            T.idnObrigarInformarPedido AS ReceitaDespesa_idnObrigarInformarPedido, 
+            T.idnBaixado AS ReceitaDespesa_idnBaixado, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.ReceitaDespesa AS T
+    ) AS T1");
+        }
+        
+        /// <summary>
+        /// Vehicle view, and the widest in this file with twenty-nine columns. tpProp, tpVeic,
+        /// tpRod and tpCar are copied as stored codes, and inactive rows (idnInativo) are included.
+        /// </summary>
+        private KeyValuePair<string, string> GetView489()
+        {
+            // The outer argument list and the inner aliases must stay in the same order as the
+            // veiculo entity's properties.
+            return new KeyValuePair<string, string>("ZalroLixEntities.veiculo", @"
+    SELECT VALUE -- Constructing veiculo
+        [ZalroLixModel.veiculo](T1.veiculo_id, T1.veiculo_descricao, T1.veiculo_renavam, T1.veiculo_placa, T1.veiculo_tara, T1.veiculo_capKG, T1.veiculo_capM3, T1.veiculo_tpProp, T1.veiculo_tpVeic, T1.veiculo_tpRod, T1.veiculo_tpCar, T1.veiculo_uf, T1.veiculo_idParceiro, T1.veiculo_idEmitente, T1.veiculo_idnCTe, T1.veiculo_idnCTeOS, T1.veiculo_idnMDFe, T1.veiculo_idnEfrete, T1.veiculo_anoFabricacao, T1.veiculo_anoModelo, T1.veiculo_chassi, T1.veiculo_idCidade, T1.veiculo_cor, T1.veiculo_idFabricante, T1.veiculo_modelo, T1.veiculo_numeroEixos, T1.veiculo_idProprietarioANTT, T1.veiculo_idnInativo, T1.veiculo_idAgendaRotulo)
+    FROM (
+        SELECT 
+            T.id AS veiculo_id, 
+            T.descricao AS veiculo_descricao, 
+            T.renavam AS veiculo_renavam, 
+            T.placa AS veiculo_placa, 
+            T.tara AS veiculo_tara, 
+            T.capKG AS veiculo_capKG, 
+            T.capM3 AS veiculo_capM3, 
+            T.tpProp AS veiculo_tpProp, 
+            T.tpVeic AS veiculo_tpVeic, 
+            T.tpRod AS veiculo_tpRod, 
+            T.tpCar AS veiculo_tpCar, 
+            T.uf AS veiculo_uf, 
+            T.idParceiro AS veiculo_idParceiro, 
+            T.idEmitente AS veiculo_idEmitente, 
+            T.idnCTe AS veiculo_idnCTe, 
+            T.idnCTeOS AS veiculo_idnCTeOS, 
+            T.idnMDFe AS veiculo_idnMDFe, 
+            T.idnEfrete AS veiculo_idnEfrete, 
+            T.anoFabricacao AS veiculo_anoFabricacao, 
+            T.anoModelo AS veiculo_anoModelo, 
+            T.chassi AS veiculo_chassi, 
+            T.idCidade AS veiculo_idCidade, 
+            T.cor AS veiculo_cor, 
+            T.idFabricante AS veiculo_idFabricante, 
+            T.modelo AS veiculo_modelo, 
+            T.numeroEixos AS veiculo_numeroEixos, 
+            T.idProprietarioANTT AS veiculo_idProprietarioANTT, 
+            T.idnInativo AS veiculo_idnInativo, 
+            T.idAgendaRotulo AS veiculo_idAgendaRotulo, 
+            True AS _from0
+        FROM ZalroLixModelStoreContainer.veiculo AS T
+    ) AS T1");
+        }
+    }
+}

@@ -1,0 +1,488 @@
+namespace Edm_EntityMappingGeneratedViews
+{
+    using System.Collections.Generic;
+    
+    public sealed partial class ViewsForBaseEntitySets3E883BACFD0EF2D4242B63D378C10251AA67B451FDDF96560C372609F32BA389 : System.Data.Mapping.EntityViewContainer
+    {
+        /// <summary>
+        /// Each GetViewN method returns one pair. The key is the store entity set the view serves,
+        /// and the value is the Entity SQL that builds every row of that set from the entity set of
+        /// the same name in ZalroLixEntities. There is no WHERE clause, so each entity gives
+        /// exactly one row, and an empty set gives an empty view. A key that doesn't match an
+        /// entity set in the store container leaves that set without a usable view.
+        /// </summary>
+        private KeyValuePair<string, string> GetView380()
+        {
+            // The inner SELECT renames each property with a ProdutoCombustivelOrigem_ prefix, and
+            // the outer SELECT VALUE feeds those names, in order, to the store type constructor.
+            // For example, an entity with id 7 and idProduto 12 becomes a store row whose first
+            // two arguments are 7 and 12. The constant _from0 column is projected but never passed
+            // to the constructor.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ProdutoCombustivelOrigem", @"
+    SELECT VALUE -- Constructing ProdutoCombustivelOrigem
+        [ZalroLixModel.Store.ProdutoCombustivelOrigem](T1.ProdutoCombustivelOrigem_id, T1.ProdutoCombustivelOrigem_idProduto, T1.ProdutoCombustivelOrigem_indImportacao, T1.ProdutoCombustivelOrigem_codUFOrigem, T1.ProdutoCombustivelOrigem_percOriginarioUF)
+    FROM (
+        SELECT 
+            T.id AS ProdutoCombustivelOrigem_id, 
+            T.idProduto AS ProdutoCombustivelOrigem_idProduto, 
+            T.indImportacao AS ProdutoCombustivelOrigem_indImportacao, 
+            T.codUFOrigem AS ProdutoCombustivelOrigem_codUFOrigem, 
+            T.percOriginarioUF AS ProdutoCombustivelOrigem_percOriginarioUF, 
+            True AS _from0
+        FROM ZalroLixEntities.ProdutoCombustivelOrigem AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps OrdemServicoProdutoComponente one to one, with seven properties from id
+        /// through valorProduto.
+        /// </summary>
+        private KeyValuePair<string, string> GetView381()
+        {
+            // The seven arguments are positional. idOrdemServicoProduto, idProduto,
+            // idProdutoClassificacao and idOrdemServico sit next to each other, so reordering them
+            // would shift foreign key values into the wrong columns without any error.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.OrdemServicoProdutoComponente", @"
+    SELECT VALUE -- Constructing OrdemServicoProdutoComponente
+        [ZalroLixModel.Store.OrdemServicoProdutoComponente](T1.OrdemServicoProdutoComponente_id, T1.OrdemServicoProdutoComponente_idOrdemServicoProduto, T1.OrdemServicoProdutoComponente_idProduto, T1.OrdemServicoProdutoComponente_idProdutoClassificacao, T1.OrdemServicoProdutoComponente_qtde, T1.OrdemServicoProdutoComponente_idOrdemServico, T1.OrdemServicoProdutoComponente_valorProduto)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoProdutoComponente_id, 
+            T.idOrdemServicoProduto AS OrdemServicoProdutoComponente_idOrdemServicoProduto, 
+            T.idProduto AS OrdemServicoProdutoComponente_idProduto, 
+            T.idProdutoClassificacao AS OrdemServicoProdutoComponente_idProdutoClassificacao, 
+            T.qtde AS OrdemServicoProdutoComponente_qtde, 
+            T.idOrdemServico AS OrdemServicoProdutoComponente_idOrdemServico, 
+            T.valorProduto AS OrdemServicoProdutoComponente_valorProduto, 
+            True AS _from0
+        FROM ZalroLixEntities.OrdemServicoProdutoComponente AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps OrdemServicoFaturadaProdutoServico one to one. Nulls in idOSProduto or
+        /// idOSServico pass through unchanged.
+        /// </summary>
+        private KeyValuePair<string, string> GetView382()
+        {
+            // idOSProduto and idOSServico are adjacent arguments. Their order here must match the
+            // order in the store type.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.OrdemServicoFaturadaProdutoServico", @"
+    SELECT VALUE -- Constructing OrdemServicoFaturadaProdutoServico
+        [ZalroLixModel.Store.OrdemServicoFaturadaProdutoServico](T1.OrdemServicoFaturadaProdutoServico_id, T1.OrdemServicoFaturadaProdutoServico_idOSProduto, T1.OrdemServicoFaturadaProdutoServico_idOSServico, T1.OrdemServicoFaturadaProdutoServico_idOrdemServicoFaturada, T1.OrdemServicoFaturadaProdutoServico_quantidadeFaturada, T1.OrdemServicoFaturadaProdutoServico_idnCancelado)
+    FROM (
+        SELECT 
+            T.id AS OrdemServicoFaturadaProdutoServico_id, 
+            T.idOSProduto AS OrdemServicoFaturadaProdutoServico_idOSProduto, 
+            T.idOSServico AS OrdemServicoFaturadaProdutoServico_idOSServico, 
+            T.idOrdemServicoFaturada AS OrdemServicoFaturadaProdutoServico_idOrdemServicoFaturada, 
+            T.quantidadeFaturada AS OrdemServicoFaturadaProdutoServico_quantidadeFaturada, 
+            T.idnCancelado AS OrdemServicoFaturadaProdutoServico_idnCancelado, 
+            True AS _from0
+        FROM ZalroLixEntities.OrdemServicoFaturadaProdutoServico AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps PedidoKanbanComentario with five columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView383()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanComentario", @"
+    SELECT VALUE -- Constructing PedidoKanbanComentario
+        [ZalroLixModel.Store.PedidoKanbanComentario](T1.PedidoKanbanComentario_id, T1.PedidoKanbanComentario_idPedido, T1.PedidoKanbanComentario_idOperador, T1.PedidoKanbanComentario_dataHora, T1.PedidoKanbanComentario_observacao)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanComentario_id, 
+            T.idPedido AS PedidoKanbanComentario_idPedido, 
+            T.idOperador AS PedidoKanbanComentario_idOperador, 
+            T.dataHora AS PedidoKanbanComentario_dataHora, 
+            T.observacao AS PedidoKanbanComentario_observacao, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanComentario AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps PedidoKanbanLayoutEmail with ten columns. Seven of them are idn flags
+        /// in a row.
+        /// </summary>
+        private KeyValuePair<string, string> GetView384()
+        {
+            // The seven adjacent idn arguments are told apart only by position. Any change to the
+            // store type's property order has to be repeated here in the same order.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanLayoutEmail", @"
+    SELECT VALUE -- Constructing PedidoKanbanLayoutEmail
+        [ZalroLixModel.Store.PedidoKanbanLayoutEmail](T1.PedidoKanbanLayoutEmail_id, T1.PedidoKanbanLayoutEmail_descricao, T1.PedidoKanbanLayoutEmail_layout, T1.PedidoKanbanLayoutEmail_idnOperador, T1.PedidoKanbanLayoutEmail_idnParceiro, T1.PedidoKanbanLayoutEmail_idnVendedor, T1.PedidoKanbanLayoutEmail_idnRepresentante, T1.PedidoKanbanLayoutEmail_idnAnexarTicketGrafico, T1.PedidoKanbanLayoutEmail_idnAnexarTicketSemValores, T1.PedidoKanbanLayoutEmail_idnAnexarTicketProducao)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanLayoutEmail_id, 
+            T.descricao AS PedidoKanbanLayoutEmail_descricao, 
+            T.layout AS PedidoKanbanLayoutEmail_layout, 
+            T.idnOperador AS PedidoKanbanLayoutEmail_idnOperador, 
+            T.idnParceiro AS PedidoKanbanLayoutEmail_idnParceiro, 
+            T.idnVendedor AS PedidoKanbanLayoutEmail_idnVendedor, 
+            T.idnRepresentante AS PedidoKanbanLayoutEmail_idnRepresentante, 
+            T.idnAnexarTicketGrafico AS PedidoKanbanLayoutEmail_idnAnexarTicketGrafico, 
+            T.idnAnexarTicketSemValores AS PedidoKanbanLayoutEmail_idnAnexarTicketSemValores, 
+            T.idnAnexarTicketProducao AS PedidoKanbanLayoutEmail_idnAnexarTicketProducao, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanLayoutEmail AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// PedidoKanbanOperador is the smallest view here. It has only id, idPedido and idOperador.
+        /// </summary>
+        private KeyValuePair<string, string> GetView385()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanOperador", @"
+    SELECT VALUE -- Constructing PedidoKanbanOperador
+        [ZalroLixModel.Store.PedidoKanbanOperador](T1.PedidoKanbanOperador_id, T1.PedidoKanbanOperador_idPedido, T1.PedidoKanbanOperador_idOperador)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanOperador_id, 
+            T.idPedido AS PedidoKanbanOperador_idPedido, 
+            T.idOperador AS PedidoKanbanOperador_idOperador, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanOperador AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps PedidoKanbanQuadro with 13 columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView386()
+        {
+            // Five idPedidoKanbanLista... arguments follow one another. Moving one of them would
+            // send the target list id to a different column, and nothing would report it.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanQuadro", @"
+    SELECT VALUE -- Constructing PedidoKanbanQuadro
+        [ZalroLixModel.Store.PedidoKanbanQuadro](T1.PedidoKanbanQuadro_id, T1.PedidoKanbanQuadro_descricao, T1.PedidoKanbanQuadro_idnInativo, T1.PedidoKanbanQuadro_corFundo, T1.PedidoKanbanQuadro_corGrupos, T1.PedidoKanbanQuadro_corCartoes, T1.PedidoKanbanQuadro_idPedidoKanbanListaAlterarAoCancelar, T1.PedidoKanbanQuadro_idPedidoKanbanListaAlterarAoFaturar, T1.PedidoKanbanQuadro_idPedidoKanbanListaAlterarEmProducao, T1.PedidoKanbanQuadro_idPedidoKanbanListaAlterarEmExpedicao, T1.PedidoKanbanQuadro_idPedidoKanbanListaAlterarAoLiquidarParcela, T1.PedidoKanbanQuadro_idnVincularOperadorAberturaPedido, T1.PedidoKanbanQuadro_percentualLiquidacaoMinimaParaAlterarLista)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanQuadro_id, 
+            T.descricao AS PedidoKanbanQuadro_descricao, 
+            T.idnInativo AS PedidoKanbanQuadro_idnInativo, 
+            T.corFundo AS PedidoKanbanQuadro_corFundo, 
+            T.corGrupos AS PedidoKanbanQuadro_corGrupos, 
+            T.corCartoes AS PedidoKanbanQuadro_corCartoes, 
+            T.idPedidoKanbanListaAlterarAoCancelar AS PedidoKanbanQuadro_idPedidoKanbanListaAlterarAoCancelar, 
+            T.idPedidoKanbanListaAlterarAoFaturar AS PedidoKanbanQuadro_idPedidoKanbanListaAlterarAoFaturar, 
+            T.idPedidoKanbanListaAlterarEmProducao AS PedidoKanbanQuadro_idPedidoKanbanListaAlterarEmProducao, 
+            T.idPedidoKanbanListaAlterarEmExpedicao AS PedidoKanbanQuadro_idPedidoKanbanListaAlterarEmExpedicao, 
+            T.idPedidoKanbanListaAlterarAoLiquidarParcela AS PedidoKanbanQuadro_idPedidoKanbanListaAlterarAoLiquidarParcela, 
+            T.idnVincularOperadorAberturaPedido AS PedidoKanbanQuadro_idnVincularOperadorAberturaPedido, 
+            T.percentualLiquidacaoMinimaParaAlterarLista AS PedidoKanbanQuadro_percentualLiquidacaoMinimaParaAlterarLista, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanQuadro AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps PedidoKanbanListaEvento. Note that idEventoEntrada comes before
+        /// idEventoSaida.
+        /// </summary>
+        private KeyValuePair<string, string> GetView387()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanListaEvento", @"
+    SELECT VALUE -- Constructing PedidoKanbanListaEvento
+        [ZalroLixModel.Store.PedidoKanbanListaEvento](T1.PedidoKanbanListaEvento_id, T1.PedidoKanbanListaEvento_idPedidoKanbanLista, T1.PedidoKanbanListaEvento_idEventoEntrada, T1.PedidoKanbanListaEvento_idEventoSaida)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanListaEvento_id, 
+            T.idPedidoKanbanLista AS PedidoKanbanListaEvento_idPedidoKanbanLista, 
+            T.idEventoEntrada AS PedidoKanbanListaEvento_idEventoEntrada, 
+            T.idEventoSaida AS PedidoKanbanListaEvento_idEventoSaida, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanListaEvento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps PedidoKanbanEvento with four columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView388()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanEvento", @"
+    SELECT VALUE -- Constructing PedidoKanbanEvento
+        [ZalroLixModel.Store.PedidoKanbanEvento](T1.PedidoKanbanEvento_id, T1.PedidoKanbanEvento_descricao, T1.PedidoKanbanEvento_idOperacaoAlterar, T1.PedidoKanbanEvento_idLayoutEmailEnviar)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanEvento_id, 
+            T.descricao AS PedidoKanbanEvento_descricao, 
+            T.idOperacaoAlterar AS PedidoKanbanEvento_idOperacaoAlterar, 
+            T.idLayoutEmailEnviar AS PedidoKanbanEvento_idLayoutEmailEnviar, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanEvento AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps PedidoKanbanLista. indOrdem is copied as it is, and no ordering is
+        /// applied in the view.
+        /// </summary>
+        private KeyValuePair<string, string> GetView389()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanLista", @"
+    SELECT VALUE -- Constructing PedidoKanbanLista
+        [ZalroLixModel.Store.PedidoKanbanLista](T1.PedidoKanbanLista_id, T1.PedidoKanbanLista_descricao, T1.PedidoKanbanLista_indOrdem, T1.PedidoKanbanLista_idQuadro, T1.PedidoKanbanLista_idnInativo)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanLista_id, 
+            T.descricao AS PedidoKanbanLista_descricao, 
+            T.indOrdem AS PedidoKanbanLista_indOrdem, 
+            T.idQuadro AS PedidoKanbanLista_idQuadro, 
+            T.idnInativo AS PedidoKanbanLista_idnInativo, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanLista AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps PedidoKanbanStatus with seven columns, from id through
+        /// idnAcaoAutomatica.
+        /// </summary>
+        private KeyValuePair<string, string> GetView390()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanStatus", @"
+    SELECT VALUE -- Constructing PedidoKanbanStatus
+        [ZalroLixModel.Store.PedidoKanbanStatus](T1.PedidoKanbanStatus_id, T1.PedidoKanbanStatus_idPedido, T1.PedidoKanbanStatus_idOperador, T1.PedidoKanbanStatus_dataHora, T1.PedidoKanbanStatus_descricao, T1.PedidoKanbanStatus_idPedidoKanbanLista, T1.PedidoKanbanStatus_idnAcaoAutomatica)
+    FROM (
+        SELECT 
+            T.id AS PedidoKanbanStatus_id, 
+            T.idPedido AS PedidoKanbanStatus_idPedido, 
+            T.idOperador AS PedidoKanbanStatus_idOperador, 
+            T.dataHora AS PedidoKanbanStatus_dataHora, 
+            T.descricao AS PedidoKanbanStatus_descricao, 
+            T.idPedidoKanbanLista AS PedidoKanbanStatus_idPedidoKanbanLista, 
+            T.idnAcaoAutomatica AS PedidoKanbanStatus_idnAcaoAutomatica, 
+            True AS _from0
+        FROM ZalroLixEntities.PedidoKanbanStatus AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps EstruturaVeiculo with five columns, ending with qtdeLugares.
+        /// </summary>
+        private KeyValuePair<string, string> GetView391()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.EstruturaVeiculo", @"
+    SELECT VALUE -- Constructing EstruturaVeiculo
+        [ZalroLixModel.Store.EstruturaVeiculo](T1.EstruturaVeiculo_id, T1.EstruturaVeiculo_idVeiculo, T1.EstruturaVeiculo_descricao, T1.EstruturaVeiculo_idnBaixa, T1.EstruturaVeiculo_qtdeLugares)
+    FROM (
+        SELECT 
+            T.id AS EstruturaVeiculo_id, 
+            T.idVeiculo AS EstruturaVeiculo_idVeiculo, 
+            T.descricao AS EstruturaVeiculo_descricao, 
+            T.idnBaixa AS EstruturaVeiculo_idnBaixa, 
+            T.qtdeLugares AS EstruturaVeiculo_qtdeLugares, 
+            True AS _from0
+        FROM ZalroLixEntities.EstruturaVeiculo AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps EstruturaVeiculoItens with ten columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView392()
+        {
+            // posicaoLinha and posicaoColuna are adjacent and likely share a type. Swapping them
+            // would transpose every stored position.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.EstruturaVeiculoItens", @"
+    SELECT VALUE -- Constructing EstruturaVeiculoItens
+        [ZalroLixModel.Store.EstruturaVeiculoItens](T1.EstruturaVeiculoItens_id, T1.EstruturaVeiculoItens_idEstrutura, T1.EstruturaVeiculoItens_andar, T1.EstruturaVeiculoItens_descricao, T1.EstruturaVeiculoItens_tipoItem, T1.EstruturaVeiculoItens_posicaoLinha, T1.EstruturaVeiculoItens_posicaoColuna, T1.EstruturaVeiculoItens_cor, T1.EstruturaVeiculoItens_genero, T1.EstruturaVeiculoItens_idnExibirTexto)
+    FROM (
+        SELECT 
+            T.id AS EstruturaVeiculoItens_id, 
+            T.idEstrutura AS EstruturaVeiculoItens_idEstrutura, 
+            T.andar AS EstruturaVeiculoItens_andar, 
+            T.descricao AS EstruturaVeiculoItens_descricao, 
+            T.tipoItem AS EstruturaVeiculoItens_tipoItem, 
+            T.posicaoLinha AS EstruturaVeiculoItens_posicaoLinha, 
+            T.posicaoColuna AS EstruturaVeiculoItens_posicaoColuna, 
+            T.cor AS EstruturaVeiculoItens_cor, 
+            T.genero AS EstruturaVeiculoItens_genero, 
+            T.idnExibirTexto AS EstruturaVeiculoItens_idnExibirTexto, 
+            True AS _from0
+        FROM ZalroLixEntities.EstruturaVeiculoItens AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps ViagemTransporteReservas with nine columns. In this query,
+        /// idViagemTransporteVeiculo and idParceiro come last.
+        /// </summary>
+        private KeyValuePair<string, string> GetView393()
+        {
+            // In the store type, the argument order is not the same as the entity's apparent
+            // grouping. For example, idVendedor is third while idParceiro is ninth. Keep this
+            // sequence rather than regrouping it.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ViagemTransporteReservas", @"
+    SELECT VALUE -- Constructing ViagemTransporteReservas
+        [ZalroLixModel.Store.ViagemTransporteReservas](T1.ViagemTransporteReservas_id, T1.ViagemTransporteReservas_assento, T1.ViagemTransporteReservas_idVendedor, T1.ViagemTransporteReservas_valorAssento, T1.ViagemTransporteReservas_observacao, T1.ViagemTransporteReservas_localEmbarque, T1.ViagemTransporteReservas_dataAlteracao, T1.ViagemTransporteReservas_idViagemTransporteVeiculo, T1.ViagemTransporteReservas_idParceiro)
+    FROM (
+        SELECT 
+            T.id AS ViagemTransporteReservas_id, 
+            T.assento AS ViagemTransporteReservas_assento, 
+            T.idVendedor AS ViagemTransporteReservas_idVendedor, 
+            T.valorAssento AS ViagemTransporteReservas_valorAssento, 
+            T.observacao AS ViagemTransporteReservas_observacao, 
+            T.localEmbarque AS ViagemTransporteReservas_localEmbarque, 
+            T.dataAlteracao AS ViagemTransporteReservas_dataAlteracao, 
+            T.idViagemTransporteVeiculo AS ViagemTransporteReservas_idViagemTransporteVeiculo, 
+            T.idParceiro AS ViagemTransporteReservas_idParceiro, 
+            True AS _from0
+        FROM ZalroLixEntities.ViagemTransporteReservas AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps MDeEventoAtorInteressado with 26 columns. It has the same shape as the
+        /// other views.
+        /// </summary>
+        private KeyValuePair<string, string> GetView394()
+        {
+            // This is the only method here that builds its text in a StringBuilder. The 2940
+            // passed in is just the starting capacity in characters; if the appended query is
+            // longer, the builder grows, so the text is never cut short. If you add columns, the
+            // query stays correct without touching this number.
+            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder(2940);
+            // The 26 constructor arguments are positional and must follow the property order of
+            // ZalroLixModel.Store.MDeEventoAtorInteressado, running from id to numeroNFe. If two
+            // same-typed values swap, such as cStat and cStatEvento or xmlEnvio and xmlRetorno,
+            // the view still builds but writes each value into the other column.
+            stringBuilder.Append(@"
+    SELECT VALUE -- Constructing MDeEventoAtorInteressado
+        [ZalroLixModel.Store.MDeEventoAtorInteressado](T1.MDeEventoAtorInteressado_id, T1.MDeEventoAtorInteressado_idEmitente, T1.MDeEventoAtorInteressado_dataEvento, T1.MDeEventoAtorInteressado_tpAmb, T1.MDeEventoAtorInteressado_nfeChave, T1.MDeEventoAtorInteressado_cOrgao, T1.MDeEventoAtorInteressado_cpfCnpjAutor, T1.MDeEventoAtorInteressado_tpEvento, T1.MDeEventoAtorInteressado_nSeqEvento, T1.MDeEventoAtorInteressado_descEvento, T1.MDeEventoAtorInteressado_cOrgaoAutor, T1.MDeEventoAtorInteressado_tpAutor, T1.MDeEventoAtorInteressado_cpfCnpjAutorizado, T1.MDeEventoAtorInteressado_tpAutorizacao, T1.MDeEventoAtorInteressado_xCondUso, T1.MDeEventoAtorInteressado_Acao, T1.MDeEventoAtorInteressado_cStat, T1.MDeEventoAtorInteressado_xMotivo, T1.MDeEventoAtorInteressado_verAplic, T1.MDeEventoAtorInteressado_cStatEvento, T1.MDeEventoAtorInteressado_xMotivoEvento, T1.MDeEventoAtorInteressado_dhRegEvento, T1.MDeEventoAtorInteressado_nProt, T1.MDeEventoAtorInteressado_xmlEnvio, T1.MDeEventoAtorInteressado_xmlRetorno, T1.MDeEventoAtorInteressado_numeroNFe)
+    FROM (
+        SELECT 
+            T.id AS MDeEventoAtorInteressado_id, 
+            T.idEmitente AS MDeEventoAtorInteressado_idEmitente, 
+            T.dataEvento AS MDeEventoAtorInteressado_dataEvento, 
+            T.tpAmb AS MDeEventoAtorInteressado_tpAmb, 
+            T.nfeChave AS MDeEventoAtorInteressado_nfeChave, 
+            T.cOrgao AS MDeEventoAtorInteressado_cOrgao, 
+            T.cpfCnpjAutor AS MDeEventoAtorInteressado_cpfCnpjAutor, 
+            T.tpEvento AS MDeEventoAtorInteressado_tpEvento, 
+            T.nSeqEvento AS MDeEventoAtorInteressado_nSeqEvento, 
+            T.descEvento AS MDeEventoAtorInteressado_descEvento, 
+            T.cOrgaoAutor AS MDeEventoAtorInteressado_cOrgaoAutor, 
+            T.tpAutor AS MDeEventoAtorInteressado_tpAutor, 
+            T.cpfCnpjAutorizado AS MDeEventoAtorInteressado_cpfCnpjAutorizado, 
+            T.tpAutorizacao AS MDeEventoAtorInteressado_tpAutorizacao, 
+            T.xCondUso AS MDeEventoAtorInteressado_xCondUso, 
+            T.Acao AS MDeEventoAtorInteressado_Acao, 
+            T.cStat AS MDeEventoAtorInteressado_cStat, 
+            T.xMotivo AS MDeEventoAtorInteressado_xMotivo, 
+            T.verAplic AS MDeEventoAtorInteressado_verAplic, 
+            T.cStatEvento AS MDeEventoAtorInteressado_cStatEvento, 
+            T.xMotivoEvento AS MDeEventoAtorInteressado_xMotivoEvento, 
+            T.dhRegEvento AS MDeEventoAtorInteressado_dhRegEvento, 
+            T.nProt AS MDeEventoAtorInteressado_nProt, 
+            T.xmlEnvio AS MDeEventoAtorInteressado_xmlEnvio, 
+            T.xmlRetorno AS MDeEventoAtorInteressado_xmlRetorno, 
+            T.numeroNFe AS MDeEventoAtorInteressado_numeroNFe, 
+            True AS _from0
+        FROM ZalroLixEntities.MDeEventoAtorInteressado AS T
+    ) AS T1");
+            // The key is attached only after the full text exists, so the pair holds one finished
+            // query. The key must still name the MDeEventoAtorInteressado set of
+            // ZalroLixModelStoreContainer, just as in the other methods.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.MDeEventoAtorInteressado", stringBuilder.ToString());
+        }
+
+        /// <summary>
+        /// This method maps ViagemTransporte with ten columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView395()
+        {
+            // There are three date arguments, dataViagem, dataAlteracao and dataAberturaViagem,
+            // and each is matched by position. The same applies to idCidadeInicio and
+            // idCidadeDestino.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ViagemTransporte", @"
+    SELECT VALUE -- Constructing ViagemTransporte
+        [ZalroLixModel.Store.ViagemTransporte](T1.ViagemTransporte_id, T1.ViagemTransporte_idCidadeInicio, T1.ViagemTransporte_idCidadeDestino, T1.ViagemTransporte_status, T1.ViagemTransporte_dataViagem, T1.ViagemTransporte_idEmitente, T1.ViagemTransporte_dataAlteracao, T1.ViagemTransporte_idForma, T1.ViagemTransporte_idCondicao, T1.ViagemTransporte_dataAberturaViagem)
+    FROM (
+        SELECT 
+            T.id AS ViagemTransporte_id, 
+            T.idCidadeInicio AS ViagemTransporte_idCidadeInicio, 
+            T.idCidadeDestino AS ViagemTransporte_idCidadeDestino, 
+            T.status AS ViagemTransporte_status, 
+            T.dataViagem AS ViagemTransporte_dataViagem, 
+            T.idEmitente AS ViagemTransporte_idEmitente, 
+            T.dataAlteracao AS ViagemTransporte_dataAlteracao, 
+            T.idForma AS ViagemTransporte_idForma, 
+            T.idCondicao AS ViagemTransporte_idCondicao, 
+            T.dataAberturaViagem AS ViagemTransporte_dataAberturaViagem, 
+            True AS _from0
+        FROM ZalroLixEntities.ViagemTransporte AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps ViagemTransporteVeiculoMotorista. razaoSocial is copied into the row as
+        /// it is, not looked up through idParceiro.
+        /// </summary>
+        private KeyValuePair<string, string> GetView396()
+        {
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ViagemTransporteVeiculoMotorista", @"
+    SELECT VALUE -- Constructing ViagemTransporteVeiculoMotorista
+        [ZalroLixModel.Store.ViagemTransporteVeiculoMotorista](T1.ViagemTransporteVeiculoMotorista_id, T1.ViagemTransporteVeiculoMotorista_idParceiro, T1.ViagemTransporteVeiculoMotorista_razaoSocial, T1.ViagemTransporteVeiculoMotorista_idViagemTransporteVeiculo)
+    FROM (
+        SELECT 
+            T.id AS ViagemTransporteVeiculoMotorista_id, 
+            T.idParceiro AS ViagemTransporteVeiculoMotorista_idParceiro, 
+            T.razaoSocial AS ViagemTransporteVeiculoMotorista_razaoSocial, 
+            T.idViagemTransporteVeiculo AS ViagemTransporteVeiculoMotorista_idViagemTransporteVeiculo, 
+            True AS _from0
+        FROM ZalroLixEntities.ViagemTransporteVeiculoMotorista AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps ViagemTransporteVeiculos with four columns.
+        /// </summary>
+        private KeyValuePair<string, string> GetView397()
+        {
+            // The key and source name use ViagemTransporteVeiculos, in the plural. The name must
+            // match the store set exactly.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.ViagemTransporteVeiculos", @"
+    SELECT VALUE -- Constructing ViagemTransporteVeiculos
+        [ZalroLixModel.Store.ViagemTransporteVeiculos](T1.ViagemTransporteVeiculos_id, T1.ViagemTransporteVeiculos_idEstrutura, T1.ViagemTransporteVeiculos_idViagemTransporte, T1.ViagemTransporteVeiculos_numeroDacte)
+    FROM (
+        SELECT 
+            T.id AS ViagemTransporteVeiculos_id, 
+            T.idEstrutura AS ViagemTransporteVeiculos_idEstrutura, 
+            T.idViagemTransporte AS ViagemTransporteVeiculos_idViagemTransporte, 
+            T.numeroDacte AS ViagemTransporteVeiculos_numeroDacte, 
+            True AS _from0
+        FROM ZalroLixEntities.ViagemTransporteVeiculos AS T
+    ) AS T1");
+        }
+
+        /// <summary>
+        /// This method maps estoqueAtualizacao with six columns. The set name starts with a
+        /// lowercase letter, and the key and type names have to keep that casing.
+        /// </summary>
+        private KeyValuePair<string, string> GetView398()
+        {
+            // dataInicio and dataTermino are copied separately. A null dataTermino stays null in
+            // the row.
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.estoqueAtualizacao", @"
+    SELECT VALUE -- Constructing estoqueAtualizacao
+        [ZalroLixModel.Store.estoqueAtualizacao](T1.estoqueAtualizacao_id, T1.estoqueAtualizacao_idOperador, T1.estoqueAtualizacao_idFilial, T1.estoqueAtualizacao_dataInicio, T1.estoqueAtualizacao_dataTermino, T1.estoqueAtualizacao_nomePC)
+    FROM (
+        SELECT 
+            T.id AS estoqueAtualizacao_id, 
+            T.idOperador AS estoqueAtualizacao_idOperador, 
+            T.idFilial AS estoqueAtualizacao_idFilial, 
+            T.dataInicio AS estoqueAtualizacao_dataInicio, 
+            T.dataTermino AS estoqueAtualizacao_dataTermino, 
+            T.nomePC AS estoqueAtualizacao_nomePC, 
+            True AS _from0
+        FROM ZalroLixEntities.estoqueAtualizacao AS T
+    ) AS T1");
+        }
+    }
+}

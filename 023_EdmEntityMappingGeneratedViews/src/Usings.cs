@@ -1,0 +1,11 @@
+global using BancoDados;
+global using BancoDados.Tabelas;
+global using System;
+global using System.Collections;
+global using System.ComponentModel;
+global using System.Data;
+global using System.Drawing;
+global using System.Runtime.CompilerServices;
+global using System.Threading.Tasks;
+global using System.Windows.Forms;
+global using static System.Windows.Forms.DataFormats;

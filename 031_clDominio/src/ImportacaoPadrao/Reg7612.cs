@@ -1,0 +1,12 @@
+namespace clDominio.ImportacaoPadrao
+{
+    /// <summary>
+    /// An item amount in the same shape as Reg3330.
+    /// </summary>
+    public class Reg7612
+    {
+        public string identificacaoDoRegistro { get; set; }
+        public int codigoDoItem { get; set; }
+        public decimal valor { get; set; }
+    }
+}

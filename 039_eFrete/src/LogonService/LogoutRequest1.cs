@@ -1,0 +1,23 @@
+namespace eFrete.LogonService {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Logout", WrapperNamespace="http://schemas.ipc.adm.br/efrete/logon", IsWrapped=true)]
+    public partial class LogoutRequest1 {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.ipc.adm.br/efrete/logon/objects", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://schemas.ipc.adm.br/efrete/logon/objects")]
+        public eFrete.LogonService.LogoutRequest LogoutRequest;
+        
+        public LogoutRequest1() {
+        }
+        
+        public LogoutRequest1(eFrete.LogonService.LogoutRequest LogoutRequest) {
+            this.LogoutRequest = LogoutRequest;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace eFrete.PefService {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.ipc.adm.br/efrete/pef/objects")]
+    public enum CreditoNoSaldo {
+        
+        /// <remarks/>
+        Sim,
+        
+        /// <remarks/>
+        Nao,
+    }
+}

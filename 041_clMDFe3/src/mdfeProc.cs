@@ -1,0 +1,78 @@
+using System;
+using System.Xml.Serialization;
+using System.IO;
+using System.Data;
+
+namespace clMDFe3
+{
+    [XmlRoot(Namespace = "http://www.portalfiscal.inf.br/mdfe")]
+    public class mdfeProc : ClasseBaseMDFe
+    {
+        [XmlAttribute]
+        public string versao { get; set; }
+
+        [XmlElement(ElementName = "MDFe", Namespace = "http://www.portalfiscal.inf.br/mdfe")]
+        public MDFe mdfeInf { get; set; }
+
+        [XmlElement(ElementName = "protMDFe")]
+        public protMDFe protMdfe { get; set; }
+
+        /// <summary>
+        /// Loads a stored processed manifest from a file path. It returns null when the file is
+        /// missing or cannot be parsed.
+        /// </summary>
+        public mdfeProc carregar(string arquivoXML)
+        {
+            try
+            {
+                // Checked first so a missing path gives null without raising and catching an
+                // exception.
+                if (!File.Exists(arquivoXML)) return null;
+
+                // FileMode.Open opens an existing file for reading and writing, so a file locked
+                // or marked read-only by another process makes the load return null.
+                using (FileStream nfeXML = new FileStream(arquivoXML, FileMode.Open))
+                {
+                    XmlSerializer serializer = new XmlSerializer(typeof(mdfeProc));
+                    Object pResult = serializer.Deserialize(nfeXML);
+                    mdfeProc nfeObj = new mdfeProc();
+                    nfeObj = (mdfeProc)pResult;
+                    nfeXML.Close();
+
+                    return nfeObj;
+                }
+            }
+            catch (Exception ex)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Same as carregar but reads XML text instead of a file. It also returns null on any
+        /// failure.
+        /// </summary>
+        public mdfeProc carregarString(string xml)
+        {
+            try
+            {
+                byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xml);
+                System.IO.MemoryStream stream = new System.IO.MemoryStream(byteArray);
+                stream.Flush();
+                stream.Position = 0;
+
+                XmlSerializer serializer = new XmlSerializer(typeof(mdfeProc));
+                Object pResult = serializer.Deserialize(stream);
+                mdfeProc nfeObj = new mdfeProc();
+                nfeObj = (mdfeProc)pResult;
+
+                return nfeObj;
+            }
+            catch (Exception ex)
+            {
+                return null;
+            }
+        }
+
+    }
+}

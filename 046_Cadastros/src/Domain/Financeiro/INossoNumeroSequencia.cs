@@ -1,0 +1,7 @@
+namespace Cadastros.Domain.Financeiro
+{
+    public interface INossoNumeroSequencia
+    {
+        decimal Proximo(int idConta);
+    }
+}

@@ -1,0 +1,6 @@
+namespace EFD.PISCOFINS
+{
+    public partial class SpedPisCofins
+    {
+    }
+}

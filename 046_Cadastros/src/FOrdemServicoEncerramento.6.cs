@@ -1,0 +1,47 @@
+using BancoDados;
+using BancoDados.TiposConsultas;
+using Cadastros.FuncionarioDetalhes;
+using Cadastros.NFHistorico;
+using Componentes;
+using libCTe;
+using libNFe;
+using libNFSe;
+using XmlDFePadrao;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraWaitForm;
+using System.Windows.Forms;
+using CTeDLL;
+using System.Net.Http;
+using Newtonsoft.Json;
+
+namespace Cadastros
+{
+    public partial class FOrdemServicoEncerramento : UserControl
+    {
+        private class ValoresOriginaisItemOS
+        {
+            public decimal valor { get; set; }
+            public decimal desconto { get; set; }
+            public decimal acrescimo { get; set; }
+            /// <summary>
+            /// Nullable, so an item with no embedded amount stays distinct from one whose embedded
+            /// amount is zero.
+            /// </summary>
+            public decimal? valorEmbutido { get; set; }
+        }
+
+        public FOrdemServicoEncerramento()
+        {
+            InitializeComponent();
+
+            #region Clone
+
+            // Runs after InitializeComponent, which creates lcStatus; Never keeps the status item
+            // hidden on this screen.
+            lcStatus.Visibility = LayoutVisibility.Never;
+
+            #endregion
+        }
+    }
+}

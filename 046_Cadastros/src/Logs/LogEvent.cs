@@ -1,0 +1,13 @@
+namespace Cadastros.Logs
+{
+    /// <summary>
+    /// default(LogEvent) is Info, because it is the zero member.
+    /// </summary>
+    internal enum LogEvent
+    {
+        Info,
+        Success,
+        Warning,
+        Error,
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Cadastros.NFSeNacional
+{
+    public interface INFSeTransmissaoStatusConsulta
+    {
+        List<NFSeTransmissaoStatusDto> Obter(IEnumerable<int> idsNotaFiscal);
+    }
+}

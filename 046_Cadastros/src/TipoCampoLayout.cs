@@ -1,0 +1,11 @@
+namespace Cadastros
+{
+    /// <summary>
+    /// Numerico is 0 and Texto is 1.
+    /// </summary>
+    public enum TipoCampoLayout
+    {
+        Numerico,
+        Texto
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Cadastros
+{
+    public partial class ucBoletoRetorno : UserControl
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+using BancoDados;
+
+namespace Cadastros
+{
+    public partial class ucConsRotasPedagios : uConsulta
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using Componentes;
+using BancoDados;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraScheduler;
+using DevExpress.XtraLayout;
+using Dashboard;
+
+namespace Cadastros
+{
+    public partial class ucDadosOrdemProducao : DevExpress.XtraEditors.XtraForm
+    {
+        
+    }
+}

@@ -1,0 +1,714 @@
+using BancoDados;
+using Componentes.Controles.DevExp;
+using Componentes.Controles.Geral;
+using Componentes.ModuloMensagem;
+using DevExpress.XtraEditors;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+
+namespace Cadastros
+{
+	public partial class ucEmissaoCte: UserControl
+	{
+		/// <summary>
+		/// Fills the entry screen from the saved record with this id, in the order shown. Each row
+		/// is replayed through the same add-button handler a user would click. With cteComplemento
+		/// or cteSubstituicao set, the operation is not copied and the cargo, value, vehicle and
+		/// referenced-document block is skipped. Components, authorized XML entries and the
+		/// complement section load in every mode.
+		/// </summary>
+		public void carregarDadosCTe(int idCTe, bool cteComplemento = false, bool cteSubstituicao = false)
+		{
+			// The local notafiscal is the saved row being read; this.notaFiscal is the record the
+			// screen is editing.
+			var notafiscal = modelo.notafiscal.FirstOrDefault(c => c.id == idCTe);
+
+			var cteModalRodoviario = notafiscal.cteModalRodoviario.FirstOrDefault();
+			var cteModalAereo = notafiscal.cteModalAereo.FirstOrDefault();
+
+			tbFilial.CodigoSelecao = notafiscal.nfEmitente.idEmitente.ToString();
+			tbFilial.retornarSelecao(true);
+			bool flag = tbFilial.Vazio();
+			// If the branch cannot be resolved, nothing else is loaded.
+			if (!flag)
+			{
+				// When complementing or substituting, the operation already on screen is kept and
+				// is the one checked next.
+				if (!cteComplemento && !cteSubstituicao)
+				{
+					tbOperacao.CodigoSelecao = notafiscal.idOperacao.ToString();
+					tbOperacao.retornarSelecao(true);
+				}
+				bool flag2 = tbOperacao.Vazio();
+				if (!flag2)
+				{
+					bool flag4 = notafiscal.cteRemetente != null;
+					if (flag4)
+					{
+						tbRemetente.CodigoSelecao = notafiscal.cteRemetente.idParceiro.ToString();
+						tbRemetente.retornarSelecao(true);
+						// An unresolved party aborts the load midway, so every field filled before
+						// this point stays on screen.
+						bool flag5 = tbRemetente.Vazio();
+						if (flag5)
+						{
+							return;
+						}
+					}
+					bool flag6 = notafiscal.cteDestinatario != null;
+					if (flag6)
+					{
+						tbDestinatario.CodigoSelecao = notafiscal.cteDestinatario.idParceiro.ToString();
+						tbDestinatario.retornarSelecao(true);
+						bool flag7 = tbDestinatario.Vazio();
+						if (flag7)
+						{
+							return;
+						}
+					}
+					bool flag8 = notafiscal.cteRecebedor != null;
+					if (flag8)
+					{
+						tbRecebedor.CodigoSelecao = notafiscal.cteRecebedor.idParceiro.ToString();
+						tbRecebedor.retornarSelecao(true);
+						bool flag9 = tbRecebedor.Vazio();
+						if (flag9)
+						{
+							return;
+						}
+					}
+					bool flag10 = notafiscal.cteExpedidor != null;
+					if (flag10)
+					{
+						tbExpedidor.CodigoSelecao = notafiscal.cteExpedidor.idParceiro.ToString();
+						tbExpedidor.retornarSelecao(true);
+						bool flag11 = tbExpedidor.Vazio();
+						if (flag11)
+						{
+							return;
+						}
+					}
+					bool flag12 = notafiscal.cteRotas != null;
+					if (flag12)
+					{
+						tbRota.CodigoSelecao = notafiscal.cteRotas.idRota.ToString();
+						tbRota.retornarSelecao(true);
+						bool flag13 = tbRota.Vazio();
+						if (flag13)
+						{
+							return;
+						}
+					}
+					bool flag14 = notafiscal.idParceiroTomadorServico != null;
+					if (flag14)
+					{
+						tbTomador.CodigoSelecao = notafiscal.idParceiroTomadorServico.ToString();
+						tbTomador.retornarSelecao(true);
+						bool flag15 = tbTomador.Vazio();
+						if (flag15)
+						{
+							return;
+						}
+					}
+					// Payment fields are read only while the invoice group is visible. The boleto
+					// state is refreshed after both codes are set.
+					bool visible = gbDadosFatura.Visible;
+					if (visible)
+					{
+						bool flag17 = notafiscal.idForma != null;
+						if (flag17)
+						{
+							// Only the code is assigned here, with no retornarSelecao or Vazio
+							// check, so an unknown id does not stop the load.
+							tbFormaPagamento.CodigoSelecao = notafiscal.idForma.ToString();
+						}
+						bool flag18 = notafiscal.idCondicao != null;
+						if (flag18)
+						{
+							tbCondicaoPagamento.CodigoSelecao = notafiscal.idCondicao.ToString();
+						}
+						atualizarEstadoBoleto();
+					}
+					tbMunicipioInicio.CodigoSelecao = notafiscal.cteIdCidadeInicio.ToString();
+					tbMunicipioFim.CodigoSelecao = notafiscal.cteIdCidadeFim.ToString();
+					this.notaFiscal.cteTipoModal = notafiscal.cteTipoModal;
+					this.notaFiscal.cteIdnTomadorServico = notafiscal.cteIdnTomadorServico;
+					this.notaFiscal.ctetiposervico = notafiscal.ctetiposervico;
+					bool flag20 = cteSubstituicao;
+					if (flag20)
+					{
+						// The loaded document's key becomes the one being substituted or
+						// complemented. If both flags are true, both fields get it.
+						tbCteSubstituicao.Text = notafiscal.nfeChave;
+					}
+					if (cteComplemento)
+					{
+						tbCteReferenciada.Text = notafiscal.nfeChave;
+					}
+					else
+					{
+						notaFiscal.cteProdutoPredominante = notafiscal.cteProdutoPredominante;
+						notaFiscal.cteOutrasCaractCarga = notafiscal.cteOutrasCaractCarga; 
+						notaFiscal.cteRecebedorRetira = notafiscal.cteRecebedorRetira;
+						notaFiscal.cteDetalhesRetira = notafiscal.cteDetalhesRetira;
+						// A null value is stored as an empty string.
+						notaFiscal.infadicionaisfisco = notafiscal.infadicionaisfisco != null ? notafiscal.infadicionaisfisco : string.Empty;
+						notaFiscal.cteIndGlobalizado = notafiscal.cteIndGlobalizado;
+						notaFiscal.cteInfAdicionaisGlobalizado = notafiscal.cteInfAdicionaisGlobalizado;
+						obsCTeGlobalizadoCidadesIntermediarias = notaFiscal.cteInfAdicionaisGlobalizado;
+						bool flag21 = notafiscal.cteValores != null;
+						if (flag21)
+						{
+							// Values are copied field by field into the existing cteValores of
+							// this.notaFiscal, so that object must already exist.
+							this.notaFiscal.cteValores.valorCarga = notafiscal.cteValores.valorCarga;
+							this.notaFiscal.cteValores.valorCargaAverbacao = notafiscal.cteValores.valorCargaAverbacao;
+							this.notaFiscal.cteValores.valorBrutoServico = notafiscal.cteValores.valorBrutoServico;
+							this.notaFiscal.cteValores.valorLiquidoServico = notafiscal.cteValores.valorLiquidoServico;
+							this.notaFiscal.cteValores.valorPedagio = notafiscal.cteValores.valorPedagio;
+							this.notaFiscal.cteValores.valorTotalTributos = notafiscal.cteValores.valorTotalTributos;
+						}
+						// ToList iterates a separate copy, so the loop is unaffected if the add
+						// handler changes the underlying collection.
+						foreach (cteCarga cteCarga in notafiscal.cteCarga.ToList<cteCarga>())
+						{
+							cbCodUnMedida.SelectedValue = cteCarga.codUnidadeMedida;
+							cbTipoMedida.SelectedValue = cteCarga.tipoMedida;
+							seQtdCarga.Value = cteCarga.qCarga ?? 0m;
+							button6_Click(button6, null);
+						}
+						bool flag23 = cteModalRodoviario != null;
+						if (flag23)
+						{
+							cbTipoModal.SelectedValue = notafiscal.cteTipoModal;
+							foreach (cteMrVeiculos cteMrVeiculos in cteModalRodoviario.cteMrVeiculos.ToList<cteMrVeiculos>())
+							{
+								tbVeiculo.CodigoSelecao = cteMrVeiculos.codInterno;
+								tbVeiculo.retornarSelecao(true);
+								// Unlike the parties, a vehicle that does not resolve is skipped
+								// and loading continues.
+								bool flag26 = !tbVeiculo.Vazio();
+								if (flag26)
+								{
+									button8_Click(button8, null);
+								}
+							}
+							foreach (cteMrMotoristas cteMrMotoristas in cteModalRodoviario.cteMrMotoristas.ToList<cteMrMotoristas>())
+							{
+								tbNomeMotorista.Text = cteMrMotoristas.nome;
+								tbCPFMotorista.Text = cteMrMotoristas.cpf;
+								button12_Click(simpleButton9, null);
+							}
+							foreach (var cteMrOrdensColeta in cteModalRodoviario.cteMrOrdensColeta.ToList())
+							{
+								tbOCCNumero.Text = cteMrOrdensColeta.numOrdemColeta;
+								// A null date leaves the picker unchanged, so the row gets the
+								// date left by the previous row or the control's current value.
+								if (cteMrOrdensColeta.dataEmissao.HasValue) dtOCCDataEmissao.Value = cteMrOrdensColeta.dataEmissao.Value;
+								tbOCCCnpjEmit.Text = cteMrOrdensColeta.cnpjEmissor;
+								tbOCCIE.Text = cteMrOrdensColeta.ieEmissor;
+								cbOCCUF.SelectedValue = cteMrOrdensColeta.ufEmissor;
+								tbOCCSerie.Text = cteMrOrdensColeta.serie;
+								tbOCCCodInternoTransp.Text = cteMrOrdensColeta.codigoInternoEmissor;
+								tbOCCTelefone.Text = cteMrOrdensColeta.foneEmissor;
+								button26_Click(simpleButton6, null);
+							}
+						}
+						foreach (cteNFeReferenciada cteNFeReferenciada in notafiscal.cteNFeReferenciada.ToList<cteNFeReferenciada>())
+						{
+							tbNfeRef.Text = cteNFeReferenciada.chave;
+							nuNumeroNFe.Value = cteNFeReferenciada.numero.GetValueOrDefault(0);
+							tbSerieNFe.Text = cteNFeReferenciada.serie;
+							seValorNotaNFe.Value = cteNFeReferenciada.valorNF ?? 0m;
+							tbCnpjEmitenteNFe.Text = cteNFeReferenciada.cnpjEmitente;
+							// The count is compared because the add handler may reject the row.
+							// Weight has no input field, so it is set directly on the entry just
+							// appended, and only when one was appended.
+							int count = listaNFeReferenciada.Count;
+							button1_Click(button1, null);
+							if (listaNFeReferenciada.Count > count) listaNFeReferenciada[listaNFeReferenciada.Count - 1].pesoNFe = cteNFeReferenciada.peso ?? 0m;
+						}
+						foreach (cteNfReferenciada cteNfReferenciada in notafiscal.cteNfReferenciada.ToList<cteNfReferenciada>())
+						{
+							tbNfRelNumero.Text = cteNfReferenciada.numero;
+							tbNfRelSerie.Text = cteNfReferenciada.serie;
+							tbNfRelNumRomaneio.Text = cteNfReferenciada.numRomaneio;
+							tbNfRelNumPedido.Text = cteNfReferenciada.numPedidoNF;
+							cbNfRelModelo.SelectedValue = cteNfReferenciada.modelo;
+							if (cteNfReferenciada.dataEmissao.HasValue) dtNfRelEmissao.Value = cteNfReferenciada.dataEmissao.Value;
+							nuNfRelVlrBcIcms.Value = cteNfReferenciada.icmsValorBaseCalculo.GetValueOrDefault(decimal.Zero);
+							nuNfRelVlrIcms.Value = cteNfReferenciada.icmsValor.GetValueOrDefault(decimal.Zero);
+							nuNfRelVlrBcIcmsSt.Value = cteNfReferenciada.icmsStValorBaseCalculo.GetValueOrDefault(decimal.Zero);
+							nuNfRelVlrIcmsSt.Value = cteNfReferenciada.icmsStValor.GetValueOrDefault(decimal.Zero);
+							nuNfRelVlrProdutos.Value = cteNfReferenciada.valorProdutos.GetValueOrDefault(decimal.Zero);
+							nuNfRelVlrNota.Value = cteNfReferenciada.valorTotalNF.GetValueOrDefault(decimal.Zero);
+							tbNfRelCfop.Text = cteNfReferenciada.cfopPredominante;
+							nuNfRelPesoTotal.Value = cteNfReferenciada.pesoKG.GetValueOrDefault(decimal.Zero);
+							tbNfRelPinSuframa.Text = cteNfReferenciada.pinSuframa;
+							if (cteNfReferenciada.dataPrevistaEntrega.HasValue) dtNfRelDataPrevisaoEntrega.Value = cteNfReferenciada.dataPrevistaEntrega.Value;
+							button3_Click(button3, null);
+						}
+						foreach (var cteOutrosReferenciada in notafiscal.cteOutrosReferenciada.ToList())
+						{
+							cbOutrosRelTipoDocumento.SelectedValue = cteOutrosReferenciada.tipoDocumento;
+							tbOutrosRelDescricao.Text = cteOutrosReferenciada.descricaoOutros;
+							tbOutrosRelNumero.Text = cteOutrosReferenciada.numDocumento;
+							if (cteOutrosReferenciada.dataEmissao.HasValue) dtOutrosRelEmissao.Value = cteOutrosReferenciada.dataEmissao.Value;
+							nuOutrosRelValor.Value = cteOutrosReferenciada.valorDocumento.GetValueOrDefault(decimal.Zero);
+							if (cteOutrosReferenciada.dataPrevistaEntrega.HasValue) dtOutrosRelDataPrevisaoEntrega.Value = cteOutrosReferenciada.dataPrevistaEntrega.Value;
+							button18_Click(button18, null);
+						}
+						foreach (cteDocumentoTranspAnteriorPapel cteDocumentoTranspAnteriorPapel in notafiscal.cteDocumentoTranspAnteriorPapel.ToList<cteDocumentoTranspAnteriorPapel>())
+						{
+							// Only the code is set. The add handler receives the partner without a
+							// retornarSelecao call here.
+							tbEmitenteCTeAnt.CodigoSelecao = cteDocumentoTranspAnteriorPapel.idParceiro.ToString();
+							cbDocAntTipoDocumento.SelectedValue = cteDocumentoTranspAnteriorPapel.tipoDocumento;
+							tbDocAntSerie.Text = cteDocumentoTranspAnteriorPapel.serie;
+							tbDocAntSubserie.Text = cteDocumentoTranspAnteriorPapel.subserie;
+							tbDocAntNumero.Text = cteDocumentoTranspAnteriorPapel.numero;
+							if (cteDocumentoTranspAnteriorPapel.dataEmissao.HasValue) dtDocAntDataEmissao.Value = cteDocumentoTranspAnteriorPapel.dataEmissao.Value;
+							btnAdicionarDocAntPapel_Click(simpleButton32, null);
+						}
+						foreach (cteDocumentoTranspAnteriorElet cteDocumentoTranspAnteriorElet in notafiscal.cteDocumentoTranspAnteriorElet.ToList<cteDocumentoTranspAnteriorElet>())
+						{
+							tbEmitenteCTeAnt.CodigoSelecao = cteDocumentoTranspAnteriorElet.idParceiro.ToString();
+							tbDocAntChave.Text = cteDocumentoTranspAnteriorElet.chaveCTe;
+							btnAdicionarDocAntElet_Click(btnAdicionarDocAntElet, null);
+						}
+						foreach (cteMultimodalReferenciado cteMultimodalReferenciado in notafiscal.cteMultimodalReferenciado.ToList<cteMultimodalReferenciado>())
+						{
+							tbChaveCTeMultimodal.Text = cteMultimodalReferenciado.chave;
+							simpleButton48_Click(simpleButton48, null);
+						}
+						foreach (cteObservacoesContribuinte cteObservacoesContribuinte in notafiscal.cteObservacoesContribuinte.ToList<cteObservacoesContribuinte>())
+						{
+							tbCampoContribuinte.Text = cteObservacoesContribuinte.identificacaoCampo;
+							tbObservacaoContribuinte.Text = cteObservacoesContribuinte.observacao;
+							btnAddObsContribuinte_Click(simpleButton35, null);
+						}
+						foreach (cteObservacoesFisco cteObservacoesFisco in notafiscal.cteObservacoesFisco.ToList<cteObservacoesFisco>())
+						{
+							tbCampoFisco.Text = cteObservacoesFisco.identificacaoCampo;
+							tbObservacaoFisco.Text = cteObservacoesFisco.observacao;
+							btnAddObsFisco_Click(simpleButton37, null);
+						}
+						foreach (cteVeiculosNovos cteVeiculosNovos in notafiscal.cteVeiculosNovos.ToList<cteVeiculosNovos>())
+						{
+							tbVeiculoChassi.Text = cteVeiculosNovos.chassi;
+							tbVeiculoCor.Text = cteVeiculosNovos.corVeiculo;
+							tbVeiculoDescricaoCor.Text = cteVeiculosNovos.descricaoCor;
+							tbVeiculoCodMarcaModelo.Text = cteVeiculosNovos.codigoMarcaModelo;
+							nuVeiculoValorUnitario.Value = cteVeiculosNovos.valorUnitarioVeiculo ?? 0m;
+							nuVeiculoFreteUnitario.Value = cteVeiculosNovos.valorUnitarioFrete ?? 0m;
+							button22_Click(simpleButton43, null);
+						}
+					}
+					// Freight components load in every mode, including complement and
+					// substitution.
+					foreach (cteComponentes cteComponentes in notafiscal.cteComponentes.ToList<cteComponentes>())
+					{
+						tbDscComponente.Text = cteComponentes.descricao;
+						nuValorComponente.Value = cteComponentes.valor ?? 0m;
+						button11_Click(simpleButton39, null);
+					}
+					foreach (mdfeAutorizadosDownloadXML mdfeAutorizadosDownloadXML in notafiscal.mdfeAutorizadosDownloadXML.ToList<mdfeAutorizadosDownloadXML>())
+					{
+						// An 11-character document is taken as a natural person ("F"). Any other
+						// length, for example 14, is taken as a legal entity ("J").
+						bool flag33 = mdfeAutorizadosDownloadXML.cpfCnpj.Length == 11;
+						if (flag33)
+						{
+							cbAutXmlTipoPessoa.SelectedValue = "F";
+						}
+						else
+						{
+							cbAutXmlTipoPessoa.SelectedValue = "J";
+						}
+						tbAutXmlCpfCnpj.Text = mdfeAutorizadosDownloadXML.cpfCnpj;
+						btnAdicionarCpfCnpjAutorizado_Click(simpleButton4, null);
+					}
+					bool flag34 = notafiscal.cteComplemento != null;
+					if (flag34)
+					{
+						tbCaracteristicaTransporte.Text = notafiscal.cteComplemento.dscCaracAdicional;
+						tbCaracteristicaServico.Text = notafiscal.cteComplemento.dscCaracServico;
+						tbFuncionarioEmissorCTe.Text = notafiscal.cteComplemento.funcionarioEmissor;
+						bool flag35 = notafiscal.cteComplemento.entregaTipoPeriodo != null;
+						if (flag35)
+						{
+							cbPrevisaoData.SelectedValue = notafiscal.cteComplemento.entregaTipoPeriodo;
+							// Periods 1 to 3 use a single programmed date in the start picker.
+							// Period 4 uses the start and end pickers. Any other value only sets
+							// the combo.
+							switch (notafiscal.cteComplemento.entregaTipoPeriodo.GetValueOrDefault())
+							{
+								case 1:
+								case 2:
+								case 3:
+									bool flag36 = notafiscal.cteComplemento.entregaDataProgramada != null;
+									if (flag36)
+									{
+										dtPrevisaoDataIni.Value = notafiscal.cteComplemento.entregaDataProgramada.Value;
+									}
+									break;
+								case 4:
+									bool flag37 = notafiscal.cteComplemento.entregaPerDataInicial != null;
+									if (flag37)
+									{
+										dtPrevisaoDataIni.Value = notafiscal.cteComplemento.entregaPerDataInicial.Value;
+									}
+									bool flag38 = notafiscal.cteComplemento.entregaPerDataFinal != null;
+									if (flag38)
+									{
+										dtPrevisaoDataFim.Value = notafiscal.cteComplemento.entregaPerDataFinal.Value;
+									}
+									break;
+							}
+						}
+						bool flag39 = notafiscal.cteComplemento.tipoHora != null;
+						if (flag39)
+						{
+							cbPrevisaoHora.SelectedValue = notafiscal.cteComplemento.tipoHora;
+							// Same rule for time: 1 to 3 is a single time, 4 is a start and end
+							// range, and other values only set the combo.
+							switch (notafiscal.cteComplemento.tipoHora.GetValueOrDefault())
+							{
+								case 1:
+								case 2:
+								case 3:
+									bool flag40 = notafiscal.cteComplemento.horaProgramada != null;
+									if (flag40)
+									{
+										dtPrevisaoHoraIni.Value = notafiscal.cteComplemento.horaProgramada.Value;
+									}
+									break;
+								case 4:
+									bool flag41 = notafiscal.cteComplemento.horaInicial != null;
+									if (flag41)
+									{
+										dtPrevisaoHoraIni.Value = notafiscal.cteComplemento.horaInicial.Value;
+									}
+									bool flag42 = notafiscal.cteComplemento.horaFinal != null;
+									if (flag42)
+									{
+										dtPrevisaoHoraFim.Value = notafiscal.cteComplemento.horaFinal.Value;
+									}
+									break;
+							}
+						}
+						tbMunicipioOrigem.Text = notafiscal.cteComplemento.municipioOrigem;
+						tbMunicipioDestino.Text = notafiscal.cteComplemento.municipioDestino;
+						tbObservacoesGerais.Text = notafiscal.cteComplemento.observacoes;
+					}
+				}
+			}
+		}
+
+		private void tmStatusCTe_Tick(object sender, EventArgs e)
+		{
+			// Polls the CTe row with the highest id, whichever it is, not necessarily the one
+			// loaded into this screen. Max throws when no row has idnEmiteCte set.
+			var ultimoNumeroNF = modelo.notafiscal.Where(n => n.idnEmiteCte).Select(n => n.id).Max();
+			var notaFiscal = modelo.notafiscal.FirstOrDefault(n => n.id == ultimoNumeroNF);
+			// StoreWins reloads the row from the database. Without it the context would return its
+			// cached copy and the status written by the sending process would never show.
+			modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, notaFiscal);
+
+			gbStatusNFE.Visible = true;
+			// A draft shows a print link tagged with the record id instead of the status text.
+			if (notaFiscal.idnRascunho ?? false)
+			{
+				hlcImprimirDacteRascunho.Visible = true;
+				hlcImprimirDacteRascunho.Tag = notaFiscal.id;
+				tbStatusNFe.Visible = false;
+			}
+			else
+			{
+				tbStatusNFe.Visible = true;
+				hlcImprimirDacteRascunho.Visible = false;
+
+				// tpEmis 4 reads the Dpec reason field. Any other value except 1 shows the
+				// contingency wait text until a reason arrives.
+				if (notaFiscal.tpEmis == 4)
+					tbStatusNFe.Text = string.IsNullOrEmpty(notaFiscal.nfeMotivoDpec) ? "Enviando CTe em Contingência... aguarde" : notaFiscal.nfeMotivoDpec;
+				else if (notaFiscal.tpEmis != 1)
+					tbStatusNFe.Text = string.IsNullOrEmpty(notaFiscal.nfeMotivo) ? "Enviando CTe em Contingência... aguarde" : notaFiscal.nfeMotivo;
+				else
+					tbStatusNFe.Text = string.IsNullOrEmpty(notaFiscal.nfeMotivo) ? "Enviando CTe... aguarde" : notaFiscal.nfeMotivo;
+
+				// Polling stops and timer1 starts only on these exact status codes. Any other
+				// status keeps the timer ticking and the text refreshing.
+				if ((notaFiscal.nfeCstat ?? 0) == 100 || (notaFiscal.nfeCstatDpec ?? 0) == 136)
+				{
+					tmStatusCTe.Enabled = false;
+					timer1.Start();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Swaps the button's back and fore colors between yellow and red on each tick to make it
+		/// flash. Any starting color other than yellow turns yellow first.
+		/// </summary>
+		private void tmAmbiente_Tick(object sender, EventArgs e)
+		{
+			bool flag = toolStripButton1.BackColor == System.Drawing.Color.Yellow;
+			if (flag)
+			{
+				toolStripButton1.BackColor = System.Drawing.Color.Red;
+			    toolStripButton1.ForeColor = System.Drawing.Color.Yellow;
+
+			}
+			else
+			{
+				toolStripButton1.BackColor = System.Drawing.Color.Yellow;
+				toolStripButton1.ForeColor = System.Drawing.Color.Red;
+
+			}
+		}
+
+		private Timer tmStatusCTe;
+
+		private GroupControl gbStatusNFE;
+
+		private TextBox tbStatusNFe;
+
+		private tbSelecao tbDestinatario;
+
+		private tbSelecao tbRemetente;
+
+		private tbSelecao tbOperacao;
+
+		private tbSelecao tbFilial;
+
+		private tbSelecao tbTomador;
+
+		private tbSelecao tbMunicipioFim;
+
+		private tbSelecao tbMunicipioInicio;
+
+		private tbSelecao tbRecebedor;
+
+		private tbSelecao tbExpedidor;
+
+		private ComboBox cbTipoMedida;
+
+		private ComboBox cbCodUnMedida;
+
+		private tbSelecao tbVeiculo;
+
+		private MaskedTextBox tbCPFMotorista;
+
+		private TextBox tbNomeMotorista;
+
+		private ComboBox cbTipoModal;
+
+		private TextBox tbSerieNFe;
+
+		private tbSelecao tbNfeRef;
+
+		private TextBox tbNfRelCfop;
+
+		private DateTimePicker dtNfRelEmissao;
+
+		private TextBox tbNfRelNumPedido;
+
+		private TextBox tbNfRelNumRomaneio;
+
+		private ComboBox cbNfRelModelo;
+
+		private TextBox tbNfRelSerie;
+
+		private TextBox tbDscComponente;
+
+		private tbSelecao tbCteReferenciada;
+
+		private TryNumericUpDown nuNumeroNFe;
+
+		private TryNumericUpDown nuNfRelPesoTotal;
+
+		private TryNumericUpDown nuNfRelVlrNota;
+
+		private TryNumericUpDown nuNfRelVlrProdutos;
+
+		private TryNumericUpDown nuNfRelVlrIcmsSt;
+
+		private TryNumericUpDown nuNfRelVlrBcIcmsSt;
+
+		private TryNumericUpDown nuNfRelVlrIcms;
+
+		private TryNumericUpDown nuNfRelVlrBcIcms;
+
+		private TryNumericUpDown nuValorComponente;
+
+		private TextBox tbNfRelNumero;
+
+		private ComboBox cbOutrosRelTipoDocumento;
+
+		private TextBox tbOutrosRelDescricao;
+
+		private DateTimePicker dtOutrosRelEmissao;
+
+		private TryNumericUpDown nuOutrosRelValor;
+
+		private DateTimePicker dtOutrosRelDataPrevisaoEntrega;
+
+		private DateTimePicker dtNfRelDataPrevisaoEntrega;
+
+		private TextBox tbNfRelPinSuframa;
+
+		private NumericUpDown nuVeiculoFreteUnitario;
+
+		private NumericUpDown nuVeiculoValorUnitario;
+
+		private TryTextBox tbVeiculoCodMarcaModelo;
+
+		private TryTextBox tbVeiculoCor;
+
+		private TryTextBox tbVeiculoDescricaoCor;
+
+		private TryTextBox tbVeiculoChassi;
+
+		private tbSelecao tbCteSubstituicao;
+
+		private ComboBox cbOCCUF;
+
+		private TryTextBox tbOCCIE;
+
+		private DateTimePicker dtOCCDataEmissao;
+
+		private TryTextBox tbOCCNumero;
+
+		private TryTextBox tbOCCSerie;
+
+		private TryTextBox tbOCCCodInternoTransp;
+
+		private MaskedTextBox tbOCCTelefone;
+
+		private GroupControl gbDadosFatura;
+
+		private tbSelecao tbCondicaoPagamento;
+
+		private tbSelecao tbFormaPagamento;
+
+		private TextBox tbObservacaoContribuinte;
+
+		private TextBox tbCampoContribuinte;
+
+		private TextBox tbObservacaoFisco;
+
+		private TextBox tbCampoFisco;
+
+		private TryTextBox tbFuncionarioEmissorCTe;
+
+		private TryTextBox tbCaracteristicaServico;
+
+		private TryTextBox tbCaracteristicaTransporte;
+
+		private tbSelecao tbMunicipioDestino;
+
+		private tbSelecao tbMunicipioOrigem;
+
+		private ComboBox cbPrevisaoHora;
+
+		private ComboBox cbPrevisaoData;
+
+		private DateTimePicker dtPrevisaoDataFim;
+
+		private DateTimePicker dtPrevisaoDataIni;
+
+		private DateTimePicker dtPrevisaoHoraFim;
+
+		private DateTimePicker dtPrevisaoHoraIni;
+
+		private TextBox tbObservacoesGerais;
+
+		private ComboBox cbAutXmlTipoPessoa;
+
+		private TextBox tbOutrosRelNumero;
+
+		private tbSelecao tbEmitenteCTeAnt;
+
+		private ComboBox cbDocAntTipoDocumento;
+
+		private TryTextBox tbDocAntChave;
+
+		private DateTimePicker dtDocAntDataEmissao;
+
+		private TextBox tbDocAntNumero;
+
+		private TextBox tbDocAntSubserie;
+
+		private TextBox tbDocAntSerie;
+
+		private SimpleButton button6;
+
+		private SimpleButton simpleButton4;
+
+		private SimpleButton button8;
+
+		private SimpleButton simpleButton9;
+
+		private SimpleButton simpleButton6;
+
+		private SimpleButton button1;
+
+		private SimpleButton button18;
+
+		private SimpleButton simpleButton32;
+
+		private SimpleButton btnAdicionarDocAntElet;
+
+		private SimpleButton simpleButton35;
+
+		private SimpleButton simpleButton37;
+
+		private SimpleButton simpleButton39;
+
+		private SimpleButton simpleButton43;
+
+		private SimpleButton button3;
+
+		private Timer timer1;
+
+		private ToolStripButton toolStripButton1;
+
+		private TryTextBox tbChaveCTeMultimodal;
+
+		private SimpleButton simpleButton48;
+
+		private SpinEdit seQtdCarga;
+
+		private SpinEdit seValorNotaNFe;
+
+		private HyperlinkLabelControl hlcImprimirDacteRascunho;
+
+		private tbSelecao tbRota;
+
+		private DevExpress.XtraEditors.TextEdit tbCnpjEmitenteNFe;
+
+		private DevExpress.XtraEditors.TextEdit tbOCCCnpjEmit;
+
+		private DevExpress.XtraEditors.TextEdit tbAutXmlCpfCnpj;
+
+		private ZalroLixEntities modelo;
+
+		/// <summary>
+		/// Filled by button1_Click. The load reads its Count before and after each add to find the
+		/// appended entry.
+		/// </summary>
+		private List<clCTe3.infCTeNorm.infDoc.infNFe> listaNFeReferenciada;
+
+
+		private notafiscal notaFiscal { get; set; }
+
+		/// <summary>
+		/// Holds the globalized-CTe additional information taken from the loaded record.
+		/// </summary>
+		private string obsCTeGlobalizadoCidadesIntermediarias;
+	}
+}

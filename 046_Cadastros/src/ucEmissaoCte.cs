@@ -1,0 +1,2254 @@
+using BancoDados;
+using BancoDados.Conversores;
+using BancoDados.Enumeradores;
+using BancoDados.TabelasTipadas;
+using BoletoNet;
+using CTe.EmissaoCTe.Nacional.Enderecos;
+using CTe.EmissaoCTe.Nacional.Validacao;
+using CTeCompleto;
+using CTeElementosComplementaresCTeCompleto.SerieSubSerieNumeroCTe;
+using CTeElementosComplementaresCTeCompleto.TipoInformacaoUnidadeMedida;
+using CTeElementosComplementaresCTeCompleto.TipoModalCTe;
+using CTeElementosComplementaresCTeCompleto.TipoServicoCTecompleto;
+using CTeElementosComplementaresCTeCompleto.TipoTomadorServico;
+using clBoletoACBr;
+using clBoletosOnline;
+using clDFeOutrosDocumentos;
+using clExtratta;
+using clGNRE;
+using clIntegracaoFrete;
+using clIntegracaoFrete.Cte;
+using clIntegracaoFrete.Nfe;
+using clIntegracaoMarketplace.Enumeradores;
+using clIntegracaoML;
+using clIPTU;
+using clLinkPagamento;
+using clLinkPagamento.Classes;
+using clLinkPagamento.Classes.Request;
+using clNFe;
+using clNotaFiscalEntrada;
+using clNotificacoes;
+using clNotificacoes.DAL;
+using clOutrosDocumentos;
+using clPEF;
+using clSeguroCarga;
+using clServicosDFe;
+using clSMS;
+using clSystax;
+using clSystax.Dtos;
+using clSystax.Dtos.Requests;
+using clSystax.Dtos.Requests.Fatura;
+using clSystax.Dtos.Requests.MDFe;
+using clSystax.Dtos.Responses.Fatura.Multiplo;
+using clSystax.Dtos.Responses.Fatura.Multiplo.ContasPagar;
+using clSystax.Dtos.Responses.MDFe;
+using Componentes.Controles.Geral;
+using Componentes.Controles.Geral.Banco;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Layout;
+using Estoque;
+using FinanceiroCompleto;
+using FinanceiroElementosComplementaresCTe;
+using LayoutsNotasFiscais.CTe.D100.D100;
+using LayoutsNotasFiscais.CTe.D101.D101A;
+using ModeloLaudoTransporte;
+using NFe.Classes;
+using NFe.Classes.Informacoes.Destino;
+using NFe.Classes.Informacoes.Detalhe;
+using NFe.Classes.Informacoes.Detalhe.Tributacao.Estadual;
+using NFe.Classes.Informacoes.Detalhe.Tributacao.IBSCBS;
+using NFe.Classes.Informacoes.Detalhe.Tributacao.Regular;
+using NFe.Classes.Informacoes.Emitente;
+using NFe.Classes.Informacoes.Identificacao;
+using NFe.Classes.Informacoes.Identificacao.Tipos;
+using NFe.Classes.Informacoes.Total;
+using NFe.Classes.Informacoes.Total.ICMSTot;
+using NFSeACBr;
+using OutrosDocumentosCTe;
+using Shared.Forms;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Mail;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using NFe.Classes.Servicos.Tipos;
+using NFe.Classes.Informacoes.Cobranca;
+using System.Collections.Generic;
+using NFe.Classes.Informacoes.Pagamento;
+using CTe.EmissaoCTe.Nacional.Definicoes.SelecionarInformacoesFormulario;
+using CTe.EmissaoCTe.Nacional.Regras;
+using CTe.EmissaoCTe.Nacional.RegrasCTeSimplificado;
+using Geral.Formularios;
+using LayoutsNotasFiscais;
+using LayoutsNotasFiscais.Estrutura;
+using LayoutsNotasFiscais.Estrutura.ParametrosFrete;
+using NFe.Classes.Informacoes.ICMSTot;
+using NFe.Classes.Informacoes.IBSCBS.CalculoIBSCBS;
+using NFe.Classes.Informacoes.IBSCBS;
+using NFe.Classes.Informacoes.Detalhe.Tributacao.Estadual.Tipos;
+using NFe.Classes.Informacoes.Suplemento;
+using Newtonsoft.Json;
+using NFe.Classes.Informacoes.IPIClass;
+using CTeElementosComplementaresCTeCompleto.TipoEmitenteCTe;
+using NfeREFeCTeAnterior;
+
+namespace Cadastros
+{
+    public partial class ucEmissaoCte : UserControl
+    {
+        #region Variváveis
+
+        //conexão ao banco de dados
+        BancoDados.cBanco Banco = null;
+
+        private CTeCompletoEnvio CTes = null;
+
+        //Tipo do CTe a ser gerado
+        //0 - CTe
+        //1 - Complementar
+        //2 - Anulação
+        private int tipo = 0;
+
+        //Módulo que está sendo utilizado no sistema
+        //0 - Notas Fiscais Textuais
+        //1 - Transportes
+        private int modulo = 0;
+
+        //CST's que não devem ser exibidos pelo usuário
+        // 03 - Isento
+        // 30 - ICMS 30
+        // 40 - Não tributado
+        // 41 - Não tributado
+        private string[] cstNaoExibir = new string[] { "03", "30", "40", "41" };
+
+        //Último código do aplicativo digitado no campo
+        private int? ultCodAplicativo = null;
+
+        //Indica se o XML deve ser assinado
+        private bool nfeAssinar = false;
+
+        //Indica se deve ser salvo o xml assinado na pasta de logs
+        private bool nfeSalvarXml = false;
+
+        //Indica se deve ser validado o xml com os schemas da sefaz
+        private bool nfeValidarXml = false;
+
+        //Indica se deve ser exibido ao usuário a DANFE da NFe em formato de visualização
+        private bool exibirDanfe = false;
+
+        //Indica se foram validados os dados do CTe
+        private bool ctValidados = false;
+
+        // Armazenas os ICMS´s de referência obtidos para alíquotas internas
+        // Estado, Cst, icms utilizadas na consulta
+        public DataTable[] dtIcmsRef = new DataTable[27];
+
+        // Índice do ICMS da Bahia no vetor dos ICMS´s de referência
+        private const int indiceIcmsBahia = 4, indiceIcmsSaoPaulo = 25, indiceIcmsRioDeJaneiro = 17, indiceIcmsSantaCatarina = 24, indiceIcmsEspiritoSanto = 7, indiceIcmsOutros = 99, indiceIcmsDistritoFederal = 08;
+
+        // Separa os componentes em vetores específicos por CTe
+        private DataTable[] vComponente;
+
+        // Dados das Unidades de carga em vetores específicos por NFe
+        private DataTable[] vUnidTransNFe;
+        private DataTable[] vUnidCargaNFe;
+
+        // Dados das Unidades de carga em vetores específicos por NF
+        private DataTable[] vUnidTransNf;
+        private DataTable[] vUnidCargaNf;
+
+        // Dados das Unidades de carga em vetores específicos por Outros
+        private DataTable[] vUnidTransOutros;
+        private DataTable[] vUnidCargaOutros;
+
+        //Ano de emissão da NFe refenciada para um CTe de substituição
+        private int nrAnoNfRef = 0;
+
+        //Mês de emissão da NFe refenciada para um CTe de substituição
+        private int nrMesNfRef = 0;
+
+        //Indica se o mes e ano da NFe referenciada para um CTe de substituição é válida
+        private int nrMesAnoNfRefValido = 0;
+
+        // DataTable local com os componentes de frete
+        private DataTable dtComponentesFrete;
+
+        /// <summary>
+        /// DataTable que contém os dados dos veículos do ucEmissaoCTe
+        /// </summary>
+        public DataTable dtVeiculos;
+
+        /// <summary>
+        /// DataTable que contém os dados das ordens de coleta do ucEmissaoCTe
+        /// </summary>
+        public DataTable dtOrdensColeta = new DataTable();
+        private int idOrdemColetaAtual = 0;
+        private int idColetaVinculada1 = 0;
+        private int idColetaVinculada2 = 0;
+        private int idColetaVinculada3 = 0;
+
+        /// <summary>
+        /// DataTable que contém os dados dos motoristas do ucEmissaoCTe
+        /// </summary>
+        public DataTable dtMotoristas;
+
+        /// <summary>
+        /// Property que sinaliza se a tela está sendo chamada da tela de frota (true) ou do contas a pagar (false)
+        /// </summary>
+        public bool fromFrota = false;
+
+        //Indica se o 'Tipo do Documento Original' é NFe
+        private bool isNFe = true;
+
+        // Dados das NFe Referenciadas
+        private DataTable[] vNFeReferencia;
+
+        // Dados das NF Referenciadas
+        private DataTable[] vNfReferencia;
+
+        // Dados dos Outros documentos Referenciados
+        private DataTable[] vOutrosReferencia;
+
+        // Separa o obsContribuinte em vetores específicos por CTe
+        private DataTable[] vObsContribuinte;
+
+        // Separa o obsFisco em vetores específicos por CTe
+        private DataTable[] vObsFisco;
+
+        // Separa as cartas de correção em vetores específicos por CTe
+        private DataTable[] vCartaCorrecoes;
+
+        // Dados dos veiculos em vetores específicos por CTe
+        private DataTable[] vVeiculos;
+
+        // Separa os duplicatas em vetores específicos por CTe
+        private DataTable[] vDuplicatas;
+
+        //Separa os veículos em vetores específicos por CTe
+        private DataTable[] vVeiculosNovos;
+
+        //OBS Conhecimento Globalizado
+        private DataTable[] vDocumentosAnteriores;
+
+        //Separa os autorizados ao download do XML em vetores específicos por CTe
+        private DataTable[] vAutorizaDFe;      
+
+        //Vetor que representa a quantidade de CTes que estão na área de transferência
+        private int qtdCopiados = 0;
+
+        //Vetor que representa o vetor na informação individual dos CTes
+        private int vetorAtual = 0;
+
+        //Indica se o último Tipo Documento foi NFe ou Outros
+        private bool naoEmissaoNFe = false;
+
+        //Indica se o sefaz está funcionando
+        //True - funcionando / False - fora do ar, sem resposta
+        private bool statusSefaz = true;
+        private bool statusSefazCTeAnterior = true;
+
+        //Indica se o CTe originário que esta sendo anulado, recebe os valores do CTe normal
+        //True - CTe Anulado recebe os valores do CTe Normal
+        //False - CTe Anulado Zerado
+        private bool recebeValoresCteNormal = true;
+
+        /// <summary>
+        /// Variável que armazena a última nota fiscal que está sendo importada -- Automatizar NF
+        /// </summary>
+        private NotaFiscalEntrada notaFiscalEntrada;
+
+        public bool bCarregado = false;
+
+        //Indica qual o formulário será modificado para alteração das informações de um CTe está emissão
+        //<FormAberto>
+        //<codEmpresa></codEmpresa>
+        //<nomeEmpresa></nomeEmpresa>
+        //<nroLocal></nroLocal>
+        //<formulario></formulario>
+        //<nroSerieCTe></nroSerieCTe>
+        //<nroITONota></nroITONota>
+        //<versao></versao> ** Não gravada na tabela  
+        //<caminho></caminho> ** Não gravada na tabela
+        //<statusDanfe></statusDanfe> ** Não gravada na tabela                
+        //<acao></acao> ** Não gravada na tabela
+        //<ambiente>1</ambiente>
+        //</FormAberto>
+        public string[] informacoesCte;
+
+        //Indica quais bancos já foram carregados
+        private int carregamento = 0;
+
+        //Armazena o id_local da tabela notas fiscal
+        public int id_local = 0;
+
+        //Indica se deve ser exibido ao usuário a DACTE em modo de rascunho do CTe que ainda não possui chave de autorização
+        private bool exibirDacteRascunho = false;
+        //Usado para configurar schemaversão dentro do cte completo
+        private String schemaVersao = "3.00";
+
+        //Indica a permissão para utilizar opções do sistema
+        private bool mantemOpcoes = true;
+
+        //Caminho das pastas das NFes
+        private String ExportarXML;
+        /// <summary>
+        /// Set by Diretorios to the station tmp folder and its APROVADOS subfolder, both ending in
+        /// a backslash.
+        /// </summary>
+        private String XMLPendente;
+        private String XMLAprovado;
+
+        /// <summary>
+        /// Indica que a emissão foi feita através da tela de remessas
+        /// </summary>
+        public bool viaFrota = false;
+
+        /// <summary>
+        /// Indica que a emissão foi feita através da tela de consulta de externos da Remessas
+        /// </summary>
+        public bool viaExterno = false;
+
+        public int? inicioPrevisto = null;
+        public int? terminoPrevisto = null;
+
+        // Contrução das chaves
+        private int codAgrupador = 0, ctrlAbas = 0, printerManager = 0, indPrinterCTe = 0;
+
+        //Carrega todos os responsáveis pelo seguro cadastrados no banco de dados
+        //Cadastos 13 - Responsáveis pagamento do seguro - CT-e
+        private DataTable dtResponsaveisPagamentoSeguro = null;
+
+        //Corrige o clique no botão Voltar
+        private bool primeiroClick = false;
+        // Responsável por indicar se um PDF está sendo gerado para envio por e-mail
+        private bool statusEnvioEmail = true;
+        private bool cancelarEnvioEmail = false;
+        private bool abortarEnvioEmailAtivo = false;
+        // Utilizado pelo envio do e-mail automático à fabricante
+        // Se estiver true, o sistema gerou o pdf e possui anexos que devem ser adicionados à mensagem
+        private bool enviarEmailFabricante = false;
+        /// <summary>
+        /// Write-only: setting it only checks or unchecks cbMostrarMsgEnvio, so the current state
+        /// has to be read from that checkbox.
+        /// </summary>
+        public bool MostrarMensagemEnvio
+        {
+            set
+            {
+                cbMostrarMsgEnvio.Checked = value;
+            }
+        }
+
+        /// <summary>
+        /// Caso este campo seja preenchido e 'lbInfAdicionais' esteja false, a função
+        /// 'preencherInfCte' não preenche os campos de informações adicionais
+        /// </summary>
+        public string InfAdicionaisCTe = string.Empty;
+
+        /// <summary>
+        /// Método utilizado pela verificação de nota mestra para buscar os dados do grid de 
+        /// notas e inserir somente as informações selecionadas
+        /// </summary>
+        public DataTable dtNotasNFeSelecionadas = new DataTable();
+
+        public string idTag = null;
+        #region Propriedades da operacao
+
+        //Armazena o id do usuário para as opeações do sistema
+        //0 é negado o acesso aos recursos do sistema
+        private int idUsuario = 0;
+
+        //Nome do formulário do registro que está sendo editado
+        //1 - ucEmissaoCteIntegracaoCTe
+        private int idForm = 1;
+
+        //Número da instância do usuário no programa
+        private int estacao = 0;
+
+        //Indica se a operação está ocorrendo através de integração
+        private bool integracao = true;
+
+        //Indica se a operação está ocorrendo através de integração
+        public bool Integracao
+        {
+            get { return integracao; }
+            set { integracao = value; }
+        }
+
+        /// <summary>
+        /// Property que indica se o CTe será uma reentrega ou não.
+        /// Atualmente está sendo utilizado no método btnValidarDados_Click e ValidarAquaviario
+        /// </summary>
+        public bool IsReentrega { get; set; } = false;
+
+        /// <summary>
+        /// Propriedade somente leitura. Retorna o ID da entidade da FATURA
+        /// </summary>
+        public int? IdEntidadeFaturaCalculada => (this.pnIntegracaoLabore.Visible && this.tbResponsavelFatura.TextKey != null) ? Convert.ToInt32(this.tbResponsavelFatura.TextKey) : (int?)null;
+
+        //Indica se o CTe está sendo cancelado
+        private bool cancelando = false;
+
+        /// <summary>
+        /// Retorna se certa alteração (ex: Textos de remetente, destinatário, etc.) está pendente para que seja aplicada novamente para os conhecimentos da empresa
+        /// </summary>
+        private bool alteracaoCTePendente = false;
+
+        // Atributo que controle quando o usuário confirmar o download de XMLs adicionais
+        private bool inserindoXMLCteMultimodal = false;
+
+        //Indica se a aplicação abriu no computador
+        //False - Aplicação Aberta e permanece bloqueada
+        //True - Aplicação Liberada
+        private bool controleIniFim = false;
+
+        /// <summary>
+        /// Propriedade que Retorna a Forma de Pagamento selecionada pelo usuário na tela 'Calculo de Frete'
+        /// Caso nenhuma forma tenha sido selecionada retorna '0'
+        /// </summary>
+        public int FormaPagamentoFrete { get; set; } = 0;
+
+        #endregion
+
+        // Preenche automaticamente a Operação do CTe de Integração
+        string OperacaoFrete = "VT-CTe EMPRESA";
+
+        // Preenche automaticamente a Operação do CTe Global Integração
+        string OperacaoGlobalizadoFrete = "VT-CTe-B2B-DEV";
+
+        private bool emitindoUmUnico = false;
+
+        public byte[] CertificadoPFX;
+        public string SenhaCertificado;
+
+        // Variável para controlar se a quantidade de controles deve aumentar
+        // Está sendo utilizado na impressão do DACTE 
+        // Quando for 0 o DACTE será o 100% preenchido e quando for 1 será para colar o logo no topo
+        int printType = 0;
+        #endregion
+
+        //Dados das notas fiscais ao serem anuladas
+        #region Chaves CTe Anulacao
+
+        //Relação de todos os CTe´s que estão sendo cancelados
+        private DataTable[] dtChavesAnuladas;
+        /// <summary>
+        /// Like dtChavesAnuladas, each of these arrays has one slot, filled in the constructor with
+        /// the layout from retornarNovaDtChavesAnulacao.
+        /// </summary>
+        private DataTable[] dtChavesNaoAnuladas;
+        private DataTable[] dtChavesErroAnuladas;
+
+        #endregion
+
+        private int autoAvancarNumerico = 0;
+
+        // Nome do banco do servidor
+        private string nomeBanco;
+
+        // Utilizada para registrar se o usuário confirmou qual forma de pagamento deseja utilizar
+        //  True = Nos 3 boletos
+        //  False = Baixa na empresa
+        bool confirmouFormaPagamento = false;
+
+        string inf_nItem = "";
+        string inf_nAddItem = "";
+
+        /// <summary>
+        /// Variáveis utilizadas para criação do CT-e automático quando um pedido(conhecimento) de integração de Frete é feito
+        /// </summary>
+        #region Integração de Frete
+
+        private string operacaoCtsIntegracao;
+
+        #endregion
+
+        /// <summary>
+        /// Atributo que armazena um valor. 
+        /// False: exibe os números sem formatação (XXXXXXXXX)
+        /// True: exibe os números formatados com pontos
+        /// </summary>
+        private bool formatarNumeros;
+
+        /// <summary>
+        /// Armazena DataTable do filtro incluir NFe Notificadas
+        /// </summary>
+        public DataTable dtNotificadasIncluir = new DataTable();
+
+        #region Arquivos de texto com os campos no caminho frontend/bin arquivos para preencher focus
+        private string pasprpnt;
+        private string pasprpnt_destinatario;
+        private string pasprpnt_destinatario_cpf;
+        private string pasprpnt_destinatario_inscricaoestadual;
+        private string pasprpnt_destinatario_telefone;
+        private string pasprpnt_destinatario_endereco;
+        private string pasprpnt_destinatario_cep;
+        private string pasprpnt_destinatario_cidade;
+        private string cam;
+        private string cam_destinatario;
+        private string cam_destinatario_cpf;
+        private string cam_destinatario_inscricaoestadual;
+        private string cam_destinatario_telefone;
+        private string cam_destinatario_endereco;
+        private string cam_destinatario_cep;
+        private string cam_destinatario_cidade;
+        private int parada;
+        private string[] vetor;
+        #endregion
+
+        private int mini = 0;
+        /// <summary>
+        /// Armazena linha atual do grid
+        /// </summary>
+        private int linhaGrid = 0;
+
+        /// <summary>
+        /// Armazena o valor do imposto(ICMS ST) de veículos
+        /// </summary>
+        private decimal valorVeiculos = 0;
+
+        /// <summary>
+        /// Armazena o valor total dos veículos
+        /// </summary>
+        private decimal valorTVeiculos = 0;
+
+        /// <summary>
+        /// Armazena a frete valor unitário dos veículos
+        /// </summary>
+        private decimal freteValorNovos = 0;
+
+        private int somavalor = 0;
+        private string sit_idf = "";
+        private string sit_ass = "";
+        private string sit_asc = "";
+        private string sit_ida = "";
+        private string sit_sdr = "";
+        private string sit_fpg = "";
+        private string sit_ftr = "";
+        private string sit_min = "";
+        private string sit_cnt = "";
+
+        #region Trabalho com DataTable temporária dados CT-e Subs
+        /// <summary>
+        /// Created in the constructor and handed out as is by MontaMemtableCTeSubs;
+        /// gravaDataTableCTeSubs and gravarIDSubstitutoCTeSubs add its columns on demand.
+        /// </summary>
+        DBMemDados dbCTeSubs;
+        /// <summary>
+        /// The row the substitute-document methods write to and read from when it is passed to
+        /// them; created detached in the constructor.
+        /// </summary>
+        DataRow drCTeSubs;
+        #endregion Trabalho com DataTable temporária dados CT-e Subs
+
+        /// <summary>
+        /// Construtor
+        /// </summary>
+        public ucEmissaoCte(bool viaFrota)
+        {
+            // Must run first: every line below uses grids, tab pages and selection boxes that the
+            // designer code creates.
+            InitializeComponent();
+
+            this.viaFrota = viaFrota;
+
+            //Define a conexão a ser utilizado no sistema
+            Banco = cBanco.ObterInstancia();
+            // Opened before the table-building and listing calls below run.
+            Banco.AbrirConexao();
+
+            #region Variáveis usadas no layout ao anular
+
+            // Placeholder only: this slot is replaced further down by
+            // retornarNovaDtChavesAnulacao, which gives the three key arrays the same layout.
+            this.dtChavesAnuladas = new DataTable[1]
+            {
+                new DataTable()
+            };
+
+            this.dtChavesNaoAnuladas = new DataTable[1]
+            {
+                new DataTable()
+            };
+
+            this.dtChavesErroAnuladas = new DataTable[1]
+            {
+                new DataTable()
+            };
+
+            #endregion
+
+            // Runs while estacao still holds its initial 0, so the tmp folders are built from the
+            // string "0".
+            Diretorios();
+
+            this.viaFrota = viaFrota;
+
+            #region DataTables usadas na tela de parâmetros do frete
+
+            // Every array here has one slot, index 0. The constructor replaces each empty table
+            // below with the layout from cNFeElementos and binds only that slot.
+            this.vComponente = new DataTable[1] { new DataTable() };
+            this.vObsContribuinte = new DataTable[1] { new DataTable() };
+            this.nfeCabecTabs = new DataTable[1] { new DataTable() };
+            this.vDocAnterior = new DataTable[1] { new DataTable() };
+            this.vOutrosDocAnterior = new DataTable[1] { new DataTable() };
+
+            this.vNFeReferencia = new DataTable[1] { new DataTable() };
+            this.vNfReferencia = new DataTable[1] { new DataTable() };
+            this.vOutrosReferencia = new DataTable[1] { new DataTable() };
+
+            this.vObsContribuinte = new DataTable[1] { new DataTable() };
+
+            this.vObsFisco = new DataTable[1] { new DataTable() };
+
+            this.vCartaCorrecoes = new DataTable[1] { new DataTable() };
+
+            this.vVeiculos = new DataTable[1] { new DataTable() };
+
+            this.vDuplicatas = new DataTable[1] { new DataTable() };
+
+            this.vVeiculosNovos = new DataTable[1] { new DataTable() };
+
+            this.vAutorizaDFe = new DataTable[1] { new DataTable() };
+
+            this.vUnidTransNFe = new DataTable[1] { new DataTable() };
+            this.vUnidCargaNFe = new DataTable[1] { new DataTable() };
+
+            this.vUnidTransNf = new DataTable[1] { new DataTable() };
+            this.vUnidCargaNf = new DataTable[1] { new DataTable() };
+
+            this.vUnidTransOutros = new DataTable[1] { new DataTable() };
+            this.vUnidCargaOutros = new DataTable[1] { new DataTable() };
+
+            this.vDocumentosAnteriores = new DataTable[1] { new DataTable() };
+
+            #endregion
+
+            #region Prepara DataTable de DataTables
+
+            //Trés é a quantidade de grids
+            dtChavesAnuladas[0] = cNFeElementos.retornarNovaDtChavesAnulacao();
+            dtChavesNaoAnuladas[0] = cNFeElementos.retornarNovaDtChavesAnulacao();
+            dtChavesErroAnuladas[0] = cNFeElementos.retornarNovaDtChavesAnulacao();
+
+            // Only slot 0 exists; it receives its TableName inside the binding loop below.
+            logs = new DataTable[1] { new DataTable() };            
+
+            vNFeReferencia[0] = cNFeElementos.retornarNovaDtNFeReferencia();
+            vNfReferencia[0] = cNFeElementos.retornarNovaDtNfReferencia();
+            vOutrosReferencia[0] = cNFeElementos.retornarNovaDtOutrosReferencia();
+
+            vComponente[0] = cNFeElementos.retornarNovaDtVComponente();
+
+            vObsContribuinte[0] = cNFeElementos.retornarNovaDtObservacoes();
+
+            nfeCabecTabs[0] = cNFeElementos.retornarNovaDtNfeCabecTabs();
+
+            vUnidTransNFe[0] = cNFeElementos.retornarNovaDtVUnidTransNFe();
+            vUnidCargaNFe[0] = cNFeElementos.retornarNovaDtVUnidCargaNFe();
+
+            vUnidTransNf[0] = cNFeElementos.retornarNovaDtVUnidTransNf();
+            vUnidCargaNf[0] = cNFeElementos.retornarNovaDtVUnidCargaNf();
+
+            vUnidTransOutros[0] = cNFeElementos.retornarNovaDtVUnidTransOutros();
+            vUnidCargaOutros[0] = cNFeElementos.retornarNovaDtVUnidCargaOutros();
+
+            vObsContribuinte[0] = cNFeElementos.retornarNovaDtObservacoes();
+
+            vObsFisco[0] = cNFeElementos.retornarNovaDtObservacoes();
+
+            vCartaCorrecoes[0] = cNFeElementos.retornarNovaDtCartaCorrecoes();
+
+            vVeiculos[0] = cNFeElementos.retornarNovaDtVeiculos();
+
+            vDuplicatas[0] = cNFeElementos.retornarNovaDtDuplicatas();
+
+            vVeiculosNovos[0] = cNFeElementos.retornarNovaDtVeiculosNovos();
+
+            vDocumentosAnteriores[0] = cNFeElementos.retornarNovaDtDocumentosAnteriores();
+
+            vAutorizaDFe[0] = cNFeElementos.retornarNovaDtAutorizaDFe();
+
+            vDocAnterior[0] = cNFeElementos.retornarNovaDtDocAnterior();
+
+            vOutrosDocAnterior[0] = cNFeElementos.retornarNovaDtOutrosDocAnterior();
+
+            vCteMultiModal[0] = cNFeElementos.retornarNovaDtCteMultiModal();
+
+            #endregion            
+
+            #region DataTables seleção ICMS partilha
+
+            // Armazena os ICMS´s de referência obtidos para alíquotas internas
+            for (int i = 0; i < this.dtIcmsRef.Length; i++)
+            {
+                this.dtIcmsRef[i] = new DataTable();
+                // Each of the 27 slots gets its own listarTabela call with cod_per -1. Valid slots
+                // are 0 to 26; the state constants such as indiceIcmsBahia = 4 and
+                // indiceIcmsSaoPaulo = 25 fall in that range, and indiceIcmsDistritoFederal,
+                // written 08, is plain decimal 8 since C# has no octal literals.
+                this.dtIcmsRef[i] = cTabelaAuxiliar.listarTabela("icms", "cod_per", -1); ;
+            }
+
+            #endregion
+
+            #region Preenche os grids com DataTables vetorizados
+
+            // Runs exactly once with t = 0 and binds every grid to slot 0 of its array. A grid
+            // keeps the table object it was given, so if a slot is later replaced by a new
+            // DataTable the grid must be given the new DataSource.
+            for (int t = 0; t < 1; t++)
+            {
+                this.gcNFeReferencia.DataSource = vNFeReferencia[t];
+                this.gcNfReferencia.DataSource = vNfReferencia[t];
+                this.gcOutrosReferencia.DataSource = vOutrosReferencia[t];
+                this.gcComponentes.DataSource = vComponente[t];
+                this.gcVeiculos.DataSource = vVeiculos[t];
+                this.gcDuplicatas.DataSource = vDuplicatas[t];
+                this.gcVeiculosNovos.DataSource = vVeiculosNovos[t];
+                this.gcDocAnteriorPapel.DataSource = vDocAnterior[t];
+                this.gcDocAnteriorEletronico.DataSource = vOutrosDocAnterior[t];
+                this.gcAutorizDownload.DataSource = vAutorizaDFe[t];
+                this.gcUnidTransporteNFe.DataSource = vUnidTransNFe[t];
+                this.gcUnidCargaNFe.DataSource = vUnidCargaNFe[t];
+                this.gcUnidTransporteNf.DataSource = vUnidTransNf[t];
+                this.gcUnidCargaNf.DataSource = vUnidCargaNf[t];
+                this.gcUnidTransporteOutros.DataSource = vUnidTransOutros[t];
+                this.gcUnidCargaOutros.DataSource = vUnidCargaOutros[t];
+                this.gcCteMultiModalRelacionado.DataSource = vCteMultiModal[t];
+
+                // Refresh only after all DataSource assignments, so each grid rebuilds its rows
+                // from the table it is now bound to.
+                this.gcVeiculosNovos.RefreshDataSource();
+                this.gcVeiculos.RefreshDataSource();
+
+                this.logs[0].TableName = "Tabela_Logs";
+
+                this.gcDuplicatas.RefreshDataSource();
+
+                this.gcNFeReferencia.RefreshDataSource();
+                this.gcNfReferencia.RefreshDataSource();
+                this.gcOutrosReferencia.RefreshDataSource();
+
+                this.gcUnidTransporteNFe.RefreshDataSource();
+                this.gcUnidCargaNFe.RefreshDataSource();
+                this.gcUnidTransporteNf.RefreshDataSource();
+                this.gcUnidCargaNf.RefreshDataSource();
+                this.gcUnidTransporteOutros.RefreshDataSource();
+                this.gcUnidCargaOutros.RefreshDataSource();
+                this.gcDocAnteriorPapel.RefreshDataSource();
+                this.gcDocAnteriorEletronico.RefreshDataSource();
+                this.gcComponentes.RefreshDataSource();
+                this.gcAutorizDownload.RefreshDataSource();
+                this.gcCteMultiModalRelacionado.RefreshDataSource();
+            }
+
+            //Remessas de containers
+            gridColumn34.Visible = cParametros.ParametroPodeExibir(ParametrosForm.ConhecimentosEmissão_Manutencao_RemessasDeContainers, false) == true ? true : false;
+
+            #endregion
+
+            // Verifica qual ambiente a sefaz está procesando
+            verificarAmbienteSefazRemessaNfe();
+            verificarAmbienteSefazManifDestRemessaNfe();
+            verificarAmbienteSefazCTe();
+            verificarAmbienteSefazDownloadNFe();
+            verificarAmbienteSefazDownloadCTe();
+            verificarVersaoSefazCtes();
+            verificarVersaoSefazRemessaNfe();
+
+            // Obtém o ID do usuário logado
+            if (cUsuarios.idLogado != -1)
+            {
+                // A cUsuarios.idLogado of -1 leaves idUsuario at 0, which the field comment treats
+                // as no access to system features.
+                idUsuario = cUsuarios.idLogado;
+            }
+
+            #region Ocultando abas da tela
+
+            // Removing a page only takes it out of the tab strip; the page objects remain fields
+            // of this control.
+            xtraTabControl4.TabPages.Remove(xtraTabPageTpEmitenteNFe);
+            xtraTabControl4.TabPages.Remove(xtraTabPageRegistrarCtrcWeb);                        
+            xtraTabControl4.TabPages.Remove(xtraTabPageColetaTarefaProda);
+            xtraTabControl4.TabPages.Remove(xtraTabPageOCC);
+            xtraTabControl4.TabPages.Remove(xtraTabPageObservacoesGerais);
+            xtraTabControl4.TabPages.Remove(xtraTabPageInformacoesQtdCarga);
+            xtraTabControl4.TabPages.Remove(xtraTabPageCronologia);
+            xtraTabControl4.TabPages.Remove(xtraTabPageHistorico);
+            xtraTabControl4.TabPages.Remove(xtraTabPageIntegracao);
+            xtraTabControl4.TabPages.Remove(xtraTabPageContaPagarAdicional);            
+            xtraTabControl4.TabPages.Remove(xtraTabPageCTeGlobalizado);            
+            xtraTabControl4.TabPages.Remove(xtraTabPageCTeEspeciais);
+            xtraTabControl4.TabPages.Remove(xtraTabPageRateio);
+            xtraTabControl4.TabPages.Remove(xtraTabPageFaturamento);
+            xtraTabControl4.TabPages.Remove(xtraTabPageTransporteMDFe);
+            xtraTabControl4.TabPages.Remove(xtraTabPageTransporteCIOT);                        
+            xtraTabControl4.TabPages.Remove(xtraTabPageDadosPagamento);
+            xtraTabControl4.TabPages.Remove(xtraTabPageFaturaRodoviario);
+            xtraTabControl4.TabPages.Remove(xtraTabPageLaudoTransporte);
+            xtraTabControl4.TabPages.Remove(xtraTabPageOcorrencias);
+            xtraTabControl4.TabPages.Remove(xtraTabPageRoteiroEntrega);
+            xtraTabControl4.TabPages.Remove(xtraTabPageInclusao);
+            xtraTabControl4.TabPages.Remove(xtraTabPageCargaPallet);
+
+            xtraTabControl1.TabPages.Remove(xtraTabPageCTeGlobalizado);
+            xtraTabControl1.TabPages.Remove(xtraTabPageCronologia);
+            xtraTabControl1.TabPages.Remove(xtraTabPageDadosPagamento);
+            xtraTabControl1.TabPages.Remove(xtraTabPageLaudoTransporte);
+            xtraTabControl1.TabPages.Remove(xtraTabPageTransporteCIOT);
+            xtraTabControl1.TabPages.Remove(xtraTabPageTransporteMDFe);
+            xtraTabControl1.TabPages.Remove(xtraTabPageRodoviario);
+            xtraTabControl1.TabPages.Remove(tpAereo);
+            xtraTabControl1.TabPages.Remove(tpCteMultiModal);
+            xtraTabControl1.TabPages.Remove(xtraTabPageCTeEspeciais);
+            xtraTabControl1.TabPages.Remove(xtraTabPageRodoviario);
+            xtraTabControl1.TabPages.Remove(xtraTabPageAutorizados);
+            xtraTabControl1.TabPages.Remove(xtraTabPageProdutosPerigosos);
+            xtraTabControl1.TabPages.Remove(xtraTabPageUnidadeTransporte);
+            xtraTabControl1.TabPages.Remove(xtraTabPageUnidadeCarga);
+            xtraTabControl1.TabPages.Remove(xtraTabPageDadosVeiculoNovo);
+            xtraTabControl1.TabPages.Remove(xtraTabPageDocumentosAnteriores);
+            xtraTabControl1.TabPages.Remove(xtraTabPageComponentes);
+            xtraTabControl1.TabPages.Remove(xtraTabPageFaturamento);
+            xtraTabControl1.TabPages.Remove(xtraTabPageComplementacao);
+            xtraTabControl1.TabPages.Remove(xtraTabPageCchave);
+            
+            pnInfAll.Visible = false;
+
+            // Hides whatever column is currently last in each view, so this depends on column
+            // order: a column added after it would be hidden instead. Each view needs at least one
+            // column, or Count - 1 is -1 and the indexer fails.
+            gvNFeReferencia.Columns[gvNFeReferencia.Columns.Count - 1].Visible = false;
+            gvNfReferencia.Columns[gvNfReferencia.Columns.Count - 1].Visible = false;
+            gvOutrosReferencia.Columns[gvOutrosReferencia.Columns.Count - 1].Visible = false;
+            gvUnidTransporteNFe.Columns[gvUnidTransporteNFe.Columns.Count - 1].Visible = false;
+            gvUnidCargaNFe.Columns[gvUnidCargaNFe.Columns.Count - 1].Visible = false;
+
+            #endregion
+
+            // Bound after the last reassignment of vObsContribuinte[0] above, so the grid shows
+            // the table that stays in the array.
+            gcObsContribuinte.DataSource = vObsContribuinte[0];
+
+            #region CT-e Subs - Trabalho Com DataTable de Texto
+
+            // The table starts here and gains columns on demand as ids and options are stored
+            // through AddNewColumn.
+            dbCTeSubs = new DBMemDados();
+            // NewRow gives a row with the table's current schema but does not add it to
+            // DtDados.Rows; this constructor leaves it detached.
+            drCTeSubs = dbCTeSubs.DtDados.NewRow();
+            #endregion CT-e Subs - Trabalho Com DataTable de Texto
+
+            #region CT-e Com Preenchimento Automático
+
+            // Remetente
+            definirLayoutTextBoxSelecao(tbRemetente, clNotaFiscal.pro_ras).CarregarRegistroPreCadastradoConformeParametro(clNotaFiscal.forn_ras);
+
+            tbRemetente.CampoTextoAutomatico = clNotaFiscal.origem_rne;
+
+            // Destinatario
+            definirLayoutTextBoxSelecao(tbDestinatario, clNotaFiscal.pd_rne).CarregarRegistroPreCadastradoConformeParametro(clNotaFiscal.destin_rne);
+
+            // Recebedor
+            definirLayoutTextBoxSelecao(tbRecebedor, clNotaFiscal.pv_rne).CarregarRegistroPreCadastradoConformeParametro(clNotaFiscal.cob_rne);
+
+            #endregion CT-e Com Preenchimento Automático
+
+            // With AutoValidate disabled, Validating events do not fire when focus moves between
+            // child controls; they run only when Validate or ValidateChildren is called.
+            this.AutoValidate = AutoValidate.Disable;
+
+            // Replaces the empty table created by the field initializer; the grid is bound to the
+            // new instance right after.
+            this.dtOrdensColeta = CriaTabelaOrdemColeta();
+            this.gcOrdensColeta.DataSource = this.dtOrdensColeta;
+            this.gcOrdensColeta.RefreshDataSource();
+
+            dtMotoristas = CriaTabelaMotociclistas();
+            this.gcMotoristas.DataSource = this.dtMotoristas;
+            this.gcMotoristas.RefreshDataSource();
+
+            // gcVeiculos was bound to vVeiculos[0] in the loop above. This later assignment wins,
+            // so the grid shows dtVeiculos, and rows kept in vVeiculos[0] do not appear in it.
+            dtVeiculos = CriaTabelaVeiculos();
+            this.gcVeiculos.DataSource = this.dtVeiculos;
+            this.gcVeiculos.RefreshDataSource();
+
+            #region Campos via configuração
+
+            cDadosCorrigir.verificarSistemaRodaCompletoLimpo();
+
+            #endregion Campos via configuração
+
+            #region Usar o compartilhamento
+
+            // Usar o compartilhamento para baixar informações de CNPJ e CPF caso não aconteça 
+            // de achar no banco de dados local
+            cParametrosGerais.verificarUsaCompartilhamento();
+
+            #endregion Usar o compartilhamento
+        }
+
+        /// <summary>
+        /// Builds the station tmp folders and the XML export folder, creating any that do not
+        /// exist. The tmp paths use whatever value estacao holds when this runs.
+        /// </summary>
+        private void Diretorios()
+        {
+            #region Retorna caminho da pasta do aplicativo para criação das pastas de log           
+
+            // Both paths end in a backslash so a file name can be appended directly; for a base
+            // folder X they are X\tmp\ and X\tmp\APROVADOS\.
+            XMLPendente = cNFeElementos.escolherCaminho("", estacao.ToString()) + "\\tmp\\";
+            XMLAprovado = cNFeElementos.escolherCaminho("", estacao.ToString()) + "\\tmp\\APROVADOS\\";
+
+            #endregion
+            
+            #region Verifica se as pastas backup e Dacte existem, caso não existam, cria as pastas
+
+            // Directory.CreateDirectory creates every missing level of the path and does nothing
+            // when the folder already exists.
+            if (!Directory.Exists(XMLPendente))
+            {
+                Directory.CreateDirectory(XMLPendente);
+            }
+            if (!Directory.Exists(XMLAprovado))
+            {
+                Directory.CreateDirectory(XMLAprovado);
+            }
+
+            #endregion
+            
+            #region Alimenta variáveis com os caminhos das pastas
+
+            // Option 1 names the export subfolder after the company CNPJ, any other value after
+            // the machine name. With option 1 and a blank CNPJ, this method leaves ExportarXML
+            // unassigned.
+            if (Variaveis.iTipoNFeExportarXML == 1) // Salva com cnpj
+            {
+                // Uses the first 12 characters of the trimmed CNPJ as the folder name:
+                // 12345678000190 gives the folder 123456780001. A trimmed value shorter than 12
+                // characters makes Substring throw.
+                if (Variaveis.cnpj.Trim() != string.Empty)
+                    ExportarXML = Variaveis.caminhoExportarXML + Variaveis.cnpj.Trim().Substring(0, 12) + "\\";
+            }
+            else
+            {
+                // caminhoExportarXML is concatenated as it is, so it must end with a path
+                // separator for the machine name to become a subfolder.
+                ExportarXML = Variaveis.caminhoExportarXML + Environment.MachineName + "\\"; // Salva pelo nome da máquina
+            }
+
+            // Cria as pastas caso não existam
+            if (!Directory.Exists(Variaveis.caminhoExportarXML))
+                Directory.CreateDirectory(Variaveis.caminhoExportarXML);
+
+            if (!Directory.Exists(ExportarXML))
+                Directory.CreateDirectory(ExportarXML);
+                       
+            #endregion
+        }
+
+        #region Métodos
+
+        public void AtribuirNFSeNota(XmlDocument xmlNfse)
+        {
+        }
+
+        #region Métodos criados para utilização da gestão de CT-e Substituição
+
+        public DBMemDados MontaMemtableCTeSubs()
+        {
+            // Returns the instance held by this control, not a copy; changes made through the
+            // returned object are seen here and the reverse.
+            return dbCTeSubs;
+        }
+
+        // Pega dados da tabela do banco e grava na datatable da gestão, retorna id do campo gravado
+        private int gravaDataTableCTeSubs(DataRow drCTeSubs, DataTable dtConteudo, string nomeCampo)
+        {
+            // The column is added before the write so the assignment below has a target; the same
+            // name is passed on every call.
+            dbCTeSubs.AddNewColumn(nomeCampo, typeof(int), 0);
+            // Only the first row of dtConteudo is read. An empty table makes Rows[0] throw, and a
+            // DBNull id_nfe_subst makes the Convert.ToInt32 below throw InvalidCastException. The
+            // parameter hides the field of the same name, so the row written is the one the caller
+            // passes.
+            drCTeSubs[nomeCampo] = dtConteudo.Rows[0]["id_nfe_subst"];
+            // Returns the value read back from the row, that is, the id just copied from
+            // dtConteudo.
+            return Convert.ToInt32(drCTeSubs[nomeCampo]);
+        }
+
+        // Grava o id interno do Cte de substituição
+        private void gravarIDSubstitutoCTeSubs(DataRow drCTeSubs, int idCTe)
+        {
+            string nomeCampo = "id_cte_subs";
+
+            // id_cte_subs has to be written through this method before operacaoCteSubstAbas runs
+            // with the same row, since that method reads drCTeSubs["id_cte_subs"] for every
+            // checkbox.
+            dbCTeSubs.AddNewColumn(nomeCampo, typeof(int), 0);
+            drCTeSubs[nomeCampo] = idCTe;
+        }
+
+        // Operação dos CE-Tes de substituição
+        // 1 - Insere, 2 - Altera
+        private void operacaoCteSubstAbas(DataRow drCTeSubs)
+        {
+            // Conhecimento de substituição
+            for (int i = 0; i < tcCTeSubstituicao.TabPages.Count; i++)
+            {
+                // Only the direct children of each page's first control are scanned. Each page
+                // must keep its checkboxes inside one container at Controls[0]; boxes nested
+                // deeper are not visited.
+                for (int j = 0; j < tcCTeSubstituicao.TabPages[i].Controls[0].Controls.Count; j++)
+                {
+                    // Apenas para os check boxes
+                    if (tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j] is CheckBox)
+                    {
+                        // The column name is the control name without its first 6 characters, an
+                        // underscore, then the page name without its first 8 characters: a control
+                        // "abcdefNome" on a page "abcdefghAba" gives "Nome_Aba". A control name
+                        // shorter than 6 or a page name shorter than 8 characters makes Substring
+                        // throw.
+                        string nome = string.Concat(tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j].Name.Substring(6), "_", tcCTeSubstituicao.TabPages[i].Name.Substring(8));
+
+                        // The row must already have a column with the built name and one called
+                        // id_cte_subs, or the indexer throws. The last argument to IncluirAlterar
+                        // is true only when the cell is DBNull, and false for any stored value, 0
+                        // included.
+                        if (drCTeSubs[nome] == DBNull.Value)
+                            cn.IncluirAlterar(tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j].Name.Substring(6), tcCTeSubstituicao.TabPages[i].Name.Substring(8), tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j] is CheckBox ? Convert.ToBoolean(((CheckBox)tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j]).Checked) : Convert.ToBoolean(((RadioButton)tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j]).Checked), drCTeSubs["id_cte_subs"].ToString(), true);
+                        else
+                            cn.IncluirAlterar(tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j].Name.Substring(6), tcCTeSubstituicao.TabPages[i].Name.Substring(8), tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j] is CheckBox ? Convert.ToBoolean(((CheckBox)tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j]).Checked) : Convert.ToBoolean(((RadioButton)tcCTeSubstituicao.TabPages[i].Controls[0].Controls[j]).Checked), drCTeSubs["id_cte_subs"].ToString(), false);
+                    }
+                }
+            }
+        }
+
+        #endregion CT-e de substituição
+
+        #endregion
+
+        /// <summary>
+        /// Only stores the values, with no range check. tipo takes the codes listed at its field, 0
+        /// to 2, and modulo 0 or 1.
+        /// </summary>
+        public void dependenciaMenu(int tipou, int modulou, bool sq, bool apagou)
+        {
+            tipo = tipou;
+            modulo = modulou;
+            somenteQuitacao = sq;
+            ctes_apagados = apagou;
+        }
+
+        /// <summary>
+        /// 0 = Remetente
+        /// 1 = Destinatario
+        /// 2 = Recebedor
+        /// 3 = Expedidor        
+        /// </summary>
+        private void definirDadosAleatorios(int opcao)
+        {
+            // All values start empty. If a MethodsUteis call inside a try throws, the remaining
+            // assignments of that case are skipped and those values stay empty, the cnpj used for
+            // the search included.
+            string nome = string.Empty;
+            string municipio = string.Empty;
+            string cnpj = string.Empty;
+            string ie = string.Empty;
+            string cep = string.Empty;
+            string telefone = string.Empty;
+            string endereco = string.Empty;
+            int numeroEndereco = 0;
+            string bairro = string.Empty;
+            string codmunicipio = string.Empty;
+
+            #region Seleciona dados
+
+            switch (opcao)
+            {
+                case 0: //Remetente
+
+                    try
+                    {
+                        nome = "TRANSPORTADORA EXEMPLO S/A";
+
+                        municipio = "Guarulhos";
+
+                        cnpj = MethodsUteis.GetOnlyNumbers("00000000000191");
+
+                        ie = "000000-00";
+
+                        cep = MethodsUteis.GetOnlyNumbers("00000000");
+
+                        telefone = MethodsUteis.GetOnlyNumbers("01100000000");
+
+                        endereco = "Avenida Exemplo";
+
+                        numeroEndereco = 100;
+
+                        bairro = "Centro";
+
+                        codmunicipio = "7471";
+                    }
+                    catch { }
+
+                    break;
+
+                case 1: //Destinatario
+                    try
+                    {
+                        nome = "CLIENTE EXEMPLO UM";
+
+                        municipio = "Sao Bento do Sul";
+
+                        cnpj = "00000000001";
+
+                        ie = "000.00000-1";
+
+                        cep = MethodsUteis.GetOnlyNumbers("00000001");
+
+                        telefone = MethodsUteis.GetOnlyNumbers("04700000001");
+
+                        endereco = "Rua Exemplo Um";
+
+                        numeroEndereco = 101;
+
+                        bairro = "Bairro Exemplo";
+
+                        codmunicipio = "7275";
+                    }
+                    catch { }
+
+                    break;
+
+                case 2: // Recebedor
+                    try
+                    {
+                        nome = "CLIENTE EXEMPLO DOIS";
+
+                        municipio = "Araquari";
+
+                        cnpj = MethodsUteis.GetOnlyNumbers("00000000002");
+
+                        ie = "000000000-02";
+
+                        cep = MethodsUteis.GetOnlyNumbers("00000002");
+
+                        telefone = MethodsUteis.GetOnlyNumbers("04700000002");
+
+                        endereco = "Rua Exemplo Dois";
+
+                        numeroEndereco = 102;
+
+                        bairro = "Bairro Exemplo";
+
+                        codmunicipio = "1407";
+                    }
+                    catch { }
+
+                    break;
+
+                case 3: //Expedidor
+                    try
+                    {
+                        nome = "CLIENTE EXEMPLO TRES";
+
+                        municipio = "Betim";
+
+                        cnpj = MethodsUteis.GetOnlyNumbers("00000000003");
+
+                        ie = "000000000-03";
+
+                        cep = MethodsUteis.GetOnlyNumbers("00000003");
+
+                        telefone = MethodsUteis.GetOnlyNumbers("03100000003");
+
+                        endereco = "Rua Exemplo Tres";
+
+                        numeroEndereco = 103;
+
+                        bairro = "Bairro Exemplo";
+
+                        codmunicipio = "1429";
+                    }
+                    catch { }
+
+                    break;
+                
+            }
+            
+            #endregion
+
+            // The selection box for the chosen role is searched by rne_cpf with the cnpj set
+            // above. An opcao outside 0 to 3 matches no case and searches nothing.
+            switch (opcao)
+            {
+                case 0:
+                    tbRemetente.AdicionarParametroEPesquisar("rne_cpf", cnpj);
+                    break;
+
+                case 1:
+                    tbDestinatario.AdicionarParametroEPesquisar("rne_cpf", cnpj);
+                    break;
+
+                case 2:
+                    tbRecebedor.AdicionarParametroEPesquisar("rne_cpf", cnpj);
+                    break;
+
+                case 3:
+                    tbExpedidor.AdicionarParametroEPesquisar("rne_cpf", cnpj);
+                    break;
+
+            }
+        }
+
+        /// <summary>
+        /// Fills the withheld ICMS rate as value / base * 100, rounded to 2 places, only when the
+        /// first rate option is selected; with any other option tbAliqICMSRetidoTexto is left as it
+        /// is. Every path that cannot divide sets "0,00".
+        /// </summary>
+        private void calcularAliqIcmsRetidoNovo()
+        {
+            if (cbAliquotaICMS.SelectedIndex == 0)
+            {
+                // A field counts as filled if its text is not blank or its numeric control is
+                // nonzero. A blank text with a nonzero numeric value still reaches
+                // Convert.ToDecimal below, which fails on the blank text; the catch then shows the
+                // error and sets 0,00.
+                if (tbBCIcmsRetidoTexto.Text.Trim() != string.Empty || nuBaseCalcStRetido.Value != 0)
+                {
+                    if (tbValorRetido.Text.Trim() != string.Empty || nuValIcmsStRetido.Value != 0)
+                    {
+                        // The "0,00" comparisons match only that exact text, and Convert.ToDecimal
+                        // parses with the current culture, so both assume the comma as decimal
+                        // separator. A base typed as "0" passes this check, reaches the division
+                        // and ends in the catch the same way.
+                        if (tbBCIcmsRetidoTexto.Text.Trim() != "0,00")
+                        {
+                            if (tbValorRetido.Text.Trim() != "0,00")
+                            {
+                                try
+                                {
+                                    // Example: value 18,00 over base 100,00 gives 18; value 12,34
+                                    // over base 150,00 gives 8,2266..., shown as 8,23.
+                                    decimal aliq = ((Convert.ToDecimal(tbValorRetido.Text.Trim()) / Convert.ToDecimal(tbBCIcmsRetidoTexto.Text.Trim())) * 100);
+
+                                    // Math.Round without a MidpointRounding argument rounds halves
+                                    // to even: 2,345 becomes 2,34 and 2,355 becomes 2,36.
+                                    tbAliqICMSRetidoTexto.Text = Convert.ToString(Math.Round(aliq, 2));
+                                }
+                                catch (Exception erro)
+                                {
+                                    MessageBox.Show("Erro ao calcular o ICMS Retido" + "\r\n" + erro.Message, Variaveis.Mensagens.TituloErro, MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                                    tbAliqICMSRetidoTexto.Text = "0,00";
+                                }
+                            }
+                            else
+                            {
+                                tbAliqICMSRetidoTexto.Text = "0,00";
+                            }
+                        }
+                        else
+                        {
+                            tbAliqICMSRetidoTexto.Text = "0,00";
+                        }
+                    }
+                    else
+                    {
+                        tbAliqICMSRetidoTexto.Text = "0,00";
+                    }
+                }
+                else
+                {
+                    tbAliqICMSRetidoTexto.Text = "0,00";
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes to cPadroes and clNotaFiscal members rather than to fields of this control, so
+        /// the values outlast this call and are seen by any code that reads those members
+        /// afterwards.
+        /// </summary>
+        private void defineValoresPadraoInstaleLocais()
+        {
+            // Seta os valores em memória indicando a substituição total do conhecimento
+            cPadroes.cteSubstitui = 1;
+            cPadroes.cteSubstituicaoParcial = false;
+            
+            // Atualiza as configurações de datagrids, pesos unitarios, etc                                                
+            clNotaFiscal.campoUsarPesoNotaCarga = false;
+            clNotaFiscal.pesoEmbalagemAdicional = false;
+            clNotaFiscal.pesoDiferente = false;
+            // The value is four characters wide, two trailing spaces included; keep the padding as
+            // written.
+            clNotaFiscal.grKG = "05  ";
+        }
+       
+        #region Modélo de configurações
+
+        /// <summary>
+        /// Returns 12 when the trimmed last two characters of nroPedido are "12", and 10 in every
+        /// other case: "4510" gives 10, "4512" gives 12, "4599" gives 10, and "12", having only two
+        /// characters, gives 10. nroPedido must not be null, since Length is read first.
+        /// </summary>
+        private int retornaModeloConfiguracao(string nroPedido)
+        {
+            if (nroPedido.Length > 2)
+            {
+                if (nroPedido.Substring(nroPedido.Length - 2).Trim().ToString() == "10" || nroPedido.Substring(nroPedido.Length - 2).Trim().ToString() == "12")
+                {
+                    if (Convert.ToInt32(nroPedido.Substring(nroPedido.Length - 2).Trim().ToString()) > 9)
+                        return Convert.ToInt32(nroPedido.Substring(nroPedido.Length - 2).Trim().ToString());
+                    else
+                        return 7;
+                }
+                else
+                {
+                    return 10;
+                }
+            }
+            else
+            {
+                return 10;
+            }
+        }
+
+        #endregion Modélo de configurações
+       
+        #region Método de Validaçao dos CTes
+
+        DataTable dt = null;
+        DataTable dtBloqueadoValidar = null;
+        private DataTable dtRepetida;
+        private bool validarDados1 = true;
+        string producao_debug = null;
+        string debugar_1_chaves = null;
+        private string msgInvalFrete = null;
+
+        #endregion
+
+        #region Método para cadastro automático de cliente do remetente e destinatário
+
+        // Classe que cadastra clientes e fornecedores automaticamente
+        // Os parâmtetros representam o fantasia, nome que será exibido
+        // ncad, número do cadastro, ie, ie do cliente/razão social, cpf/cnpj etc.
+        //
+        // A variável gravar em ordem é responsável por identificar se a informação é 
+        // referente a razão social ou nome fantasia do cliente
+        private void cadastroAutomaticoClienteFornecedor(
+            string nomeFantasia,
+            string nomeCliente,
+            string numeroCadastro,
+            string numInscricaoEstadual,
+            string cpfCnpjCliente,
+            int statusCliente,
+            int gravarEmOrdem,
+            DataTable dtMunicipios,
+            string complementoEndereco,
+            string bairro,
+            string telefoneComercial,
+            string telefoneCelular,
+            string fax,
+            string numeroEndereco,
+            string cep,
+            string cp_lograd,
+            string cp_cidade,
+            string cp_email)
+        {
+            // statusCliente 1 adds a client, 2 a supplier, 3 both, client first; any other value
+            // adds nothing. In case 3 an exception from the client insert means the supplier
+            // insert is never reached.
+            switch (statusCliente)
+            {
+                //Cadastrado somente como cliente
+                case 1:
+                    // gravarEmOrdem 1 passes nomeFantasia as the second argument and nomeCliente
+                    // in the later name slot; any other value swaps the two.
+                    if (gravarEmOrdem == 1)
+                    {
+                        cCliente.AdicionarNovoClienteTodos(numeroCadastro, nomeFantasia, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, numeroEndereco, nomeCliente, cep, cp_lograd, cp_cidade, "V", dtMunicipios, cp_email);
+                    }
+                    else
+                    {
+                        cCliente.AdicionarNovoClienteTodos(numeroCadastro, nomeCliente, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, numeroEndereco, nomeFantasia, cep, cp_lograd, cp_cidade, "V", dtMunicipios, cp_email);
+                    }
+                    break;
+                //Cadastrado somente como fornecedor
+                case 2:
+                    if (gravarEmOrdem == 1)
+                    {
+                        // The supplier method takes cp_cidade right after fax and an extra empty
+                        // string before cp_email, while the client method takes cp_cidade after
+                        // cp_lograd. Keep the argument order of each call when editing either one.
+                        cFornecedor.AdicionarNovoFornecedorTodos(numeroCadastro, nomeFantasia, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, cp_cidade, numeroEndereco, nomeCliente, cep, cp_lograd, "V", dtMunicipios, "", cp_email);
+                    }
+                    else
+                    {
+                        cFornecedor.AdicionarNovoFornecedorTodos(numeroCadastro, nomeCliente, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, cp_cidade, numeroEndereco, nomeFantasia, cep, cp_lograd, "V", dtMunicipios, "", cp_email);
+                    }
+                    break;
+                //Cadastrado como cliente e fornecedor
+                case 3:
+                    if (gravarEmOrdem == 1)
+                    {
+                        cCliente.AdicionarNovoClienteTodos(numeroCadastro, nomeFantasia, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, numeroEndereco, nomeCliente, cep, cp_lograd, cp_cidade, "V", dtMunicipios, cp_email);
+                        cFornecedor.AdicionarNovoFornecedorTodos(numeroCadastro, nomeFantasia, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, cp_cidade, numeroEndereco, nomeCliente, cep, cp_lograd, "V", dtMunicipios, "", cp_email);
+                    }
+                    else
+                    {
+                        cCliente.AdicionarNovoClienteTodos(numeroCadastro, nomeCliente, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, numeroEndereco, nomeFantasia, cep, cp_lograd, cp_cidade, "V", dtMunicipios, cp_email);
+                        cFornecedor.AdicionarNovoFornecedorTodos(numeroCadastro, nomeCliente, numInscricaoEstadual, cpfCnpjCliente, complementoEndereco, bairro, telefoneComercial, telefoneCelular, fax, cp_cidade, numeroEndereco, nomeFantasia, cep, cp_lograd, "V", dtMunicipios, "", cp_email);
+                    }
+                    break;
+            }
+        }
+
+        #endregion Método para cadastro automático de cliente do remetente e destinatário        
+
+        #region Componentes da tela
+
+        private System.Windows.Forms.Timer tmStatusCTe;
+        private System.Windows.Forms.Timer tmAmbiente;
+        private DevExpress.XtraEditors.PanelControl pnContainerGeral;
+        private DevExpress.XtraEditors.PanelControl panel2;
+        private DevExpress.XtraEditors.GroupControl gbStatusNFE;
+        private System.Windows.Forms.TextBox tbStatusNFe;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Panel pnTopo;
+        private tbSelecao tbDestinatario;
+        private System.Windows.Forms.Label label8;
+        private tbSelecao tbRemetente;
+        private System.Windows.Forms.Label label7;
+        private tbSelecao tbOperacao;
+        private tbSelecao tbFilial;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private DevExpress.XtraEditors.GroupControl gbTomadorServico;
+        private System.Windows.Forms.ComboBox cbTomadorServico;
+        private tbSelecao tbTomador;
+        private System.Windows.Forms.Label lTomador;
+        private System.Windows.Forms.Label lDetalhesRetira;
+        private System.Windows.Forms.TextBox tbDetalhesRetira;
+        private DevExpress.XtraEditors.CheckEdit cbRecebedorRetira;
+        private tbSelecao tbMunicipioFim;
+        private System.Windows.Forms.Label label6;
+        private tbSelecao tbMunicipioInicio;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox cbTipoServico;
+        private tbSelecao tbRecebedor;
+        private System.Windows.Forms.Label label46;
+        private tbSelecao tbExpedidor;
+        private System.Windows.Forms.Label label45;
+        private DevExpress.XtraEditors.GroupControl gbValores;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private DevExpress.XtraEditors.PanelControl panel8;
+        private DevExpress.XtraEditors.PanelControl pnDadosCTe;
+        private DevExpress.XtraTab.XtraTabControl tcPrincipal;
+        private DevExpress.XtraTab.XtraTabPage tpTributos;
+        private DevExpress.XtraEditors.GroupControl gbInformacoesICMS;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label38;
+        private DevExpress.XtraTab.XtraTabPage tpCarga;
+        private DevExpress.XtraEditors.GroupControl groupBox4;
+        private DevExpress.XtraEditors.PanelControl panel6;
+        private DevExpress.XtraEditors.PanelControl panel7;
+        private DevExpress.XtraEditors.PanelControl panel4;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.ComboBox cbTipoMedida;
+        private System.Windows.Forms.Label lTipoMedida;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.ComboBox cbCodUnMedida;
+        private DevExpress.XtraEditors.GroupControl groupBox3;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.TextBox tbOutrasCaract;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox tbProdPredominante;
+        private System.Windows.Forms.Label label11;
+        private DevExpress.XtraTab.XtraTabPage tpModal;
+        private DevExpress.XtraTab.XtraTabControl tcRodoviario;
+        private DevExpress.XtraTab.XtraTabPage tpRodoviario;
+        private DevExpress.XtraTab.XtraTabControl tcDadosRodoviario;
+        private DevExpress.XtraTab.XtraTabPage tpVeiculos;
+        private DevExpress.XtraEditors.PanelControl panel16;
+        private DevExpress.XtraEditors.PanelControl panel17;
+        private DevExpress.XtraEditors.PanelControl panel15;
+        private tbSelecao tbVeiculo;
+        private System.Windows.Forms.Label label34;
+        private DevExpress.XtraTab.XtraTabPage tpMotoristas;
+        private DevExpress.XtraEditors.PanelControl panel22;
+        private DevExpress.XtraEditors.PanelControl panel21;
+        private System.Windows.Forms.MaskedTextBox tbCPFMotorista;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.TextBox tbNomeMotorista;
+        private System.Windows.Forms.Label label47;
+        private DevExpress.XtraEditors.PanelControl panel5;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.TextBox tbCiot;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private DevExpress.XtraEditors.CheckEdit cbLotacao;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.DateTimePicker dtPrevEntrega;
+        private DevExpress.XtraEditors.GroupControl gbModalRodoviario;
+        private System.Windows.Forms.ComboBox cbTipoModal;
+        private DevExpress.XtraTab.XtraTabPage tpNFReferenciada;
+        private DevExpress.XtraTab.XtraTabControl tcNFReferenciada;
+        private DevExpress.XtraTab.XtraTabPage tpRefNFe;
+        private DevExpress.XtraEditors.PanelControl panel10;
+        private DevExpress.XtraEditors.PanelControl panel11;
+        private DevExpress.XtraEditors.PanelControl panel9;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.TextBox tbSerieNFe;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.TextBox tbPinSuframa;
+        private tbSelecao tbNfeRef;
+        private System.Windows.Forms.Label label73;
+        private DevExpress.XtraTab.XtraTabPage tpRefNF;
+        private DevExpress.XtraEditors.PanelControl panel13;
+        private DevExpress.XtraEditors.PanelControl panel14;
+        private DevExpress.XtraEditors.PanelControl panel12;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.TextBox tbNfRelCfop;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.DateTimePicker dtNfRelEmissao;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.TextBox tbNfRelNumPedido;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.TextBox tbNfRelNumRomaneio;
+        private System.Windows.Forms.ComboBox cbNfRelModelo;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.TextBox tbNfRelSerie;
+        private System.Windows.Forms.Label label20;
+        private DevExpress.XtraTab.XtraTabPage tpInfAdicionais;
+        private DevExpress.XtraTab.XtraTabPage tpComponentes;
+        private DevExpress.XtraEditors.PanelControl panel18;
+        private DevExpress.XtraEditors.PanelControl panel19;
+        private DevExpress.XtraEditors.PanelControl panel20;
+        private System.Windows.Forms.TextBox tbDscComponente;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox tbIcmsCST;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.TextBox tbCFOP;
+        private DevExpress.XtraEditors.CheckEdit cbSimplesNacional;
+        private DevExpress.XtraTab.XtraTabPage tpComplemento;
+        private System.Windows.Forms.Label label53;
+        private tbSelecao tbCteReferenciada;
+        private DevExpress.XtraTab.XtraTabPage tpSeguro;
+        private System.Windows.Forms.DataGridView dgvSeguro;
+        private DevExpress.XtraEditors.PanelControl panel3;
+        private DevExpress.XtraEditors.PanelControl panel1;
+        private System.Windows.Forms.NumericUpDown nuValorCargaAverbacaoSeguro;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.TextBox tbNumeroAverbacao;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.TextBox tbNumeroApolice;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.TextBox tbNomeSeguradora;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.ComboBox cbResponsavelSeguro;
+        private System.Windows.Forms.Label label58;
+        private Componentes.Controles.Geral.TryNumericUpDown nuVlrCredIcmsStRetido;
+        private Componentes.Controles.Geral.TryNumericUpDown nuValorIcmsStRetido;
+        private Componentes.Controles.Geral.TryNumericUpDown nuAliqIcmsStRetido;
+        private Componentes.Controles.Geral.TryNumericUpDown nuBaseCalcStRetido;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNumeroNFe;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNfRelPesoTotal;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNfRelVlrNota;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNfRelVlrProdutos;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNfRelVlrIcmsSt;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNfRelVlrBcIcmsSt;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNfRelVlrIcms;
+        private Componentes.Controles.Geral.TryNumericUpDown nuNfRelVlrBcIcms;
+        private Componentes.Controles.Geral.TryNumericUpDown nuValorComponente;
+        private Componentes.Controles.Geral.TryNumericUpDown nuValorICMS;
+        private Componentes.Controles.Geral.TryNumericUpDown nuAliqICMS;
+        private Componentes.Controles.Geral.TryNumericUpDown nuBaseICMS;
+        private System.Windows.Forms.TextBox tbNfRelNumero;
+        private tbSelecao tbMotorista;
+        private System.Windows.Forms.Label label56;
+        private tbSelecao tbSeguradora;
+        private System.Windows.Forms.Label label64;
+        private DevExpress.XtraEditors.PanelControl pnAvancaRecuaTelas;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private DevExpress.XtraTab.XtraTabPage tpRefOutros;
+        private DevExpress.XtraEditors.PanelControl panel24;
+        private DevExpress.XtraEditors.PanelControl panel25;
+        private DevExpress.XtraEditors.PanelControl panel23;
+        private System.Windows.Forms.ComboBox cbOutrosRelTipoDocumento;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.TextBox tbOutrosRelDescricao;
+        private System.Windows.Forms.Label lDescricaoOutros;
+        private System.Windows.Forms.DateTimePicker dtOutrosRelEmissao;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label70;
+        private Componentes.Controles.Geral.TryNumericUpDown nuOutrosRelValor;
+        private System.Windows.Forms.Label lDataEmissaoDeclaracao;
+        private System.Windows.Forms.DateTimePicker dtDataEmissaoDeclaracao;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.DateTimePicker dtNFeRefDataPrevisaoEntrega;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.DateTimePicker dtOutrosRelDataPrevisaoEntrega;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.DateTimePicker dtNfRelDataPrevisaoEntrega;
+        private System.Windows.Forms.TextBox tbNfRelPinSuframa;
+        private System.Windows.Forms.Label label49;
+        private DevExpress.XtraTab.XtraTabPage tpOrdemColeta;
+        private DevExpress.XtraTab.XtraTabPage tpValePedagio;
+        private DevExpress.XtraTab.XtraTabPage tpLacres;
+        private DevExpress.XtraEditors.PanelControl panel26;
+        private DevExpress.XtraEditors.PanelControl panel27;
+        private DevExpress.XtraEditors.PanelControl panel28;
+        private DevExpress.XtraTab.XtraTabPage tpOutrasInf;
+        private DevExpress.XtraTab.XtraTabControl tcCTeOutros;
+        private DevExpress.XtraTab.XtraTabPage tpCTeCompAnulacao;
+        private DevExpress.XtraTab.XtraTabPage tpCTeSubstituicao;
+        private DevExpress.XtraTab.XtraTabControl tcOutrasInf;
+        private DevExpress.XtraTab.XtraTabPage tpProdutosPerigosos;
+        private DevExpress.XtraTab.XtraTabPage tpVeiculosNovos;
+        private DevExpress.XtraTab.XtraTabPage tpCobranca;
+        private DevExpress.XtraEditors.PanelControl panel35;
+        private System.Windows.Forms.DataGridView dgvProdutosPerigosos;
+        private DevExpress.XtraEditors.PanelControl panel36;
+        private DevExpress.XtraEditors.PanelControl panel34;
+        private Componentes.Controles.Geral.TryTextBox tbPeriQtdTipoVolumes;
+        private System.Windows.Forms.Label label93;
+        private Componentes.Controles.Geral.TryTextBox tbPeriQtdTotalProduto;
+        private Componentes.Controles.Geral.TryTextBox tbPeriNumeroONU;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label88;
+        private DevExpress.XtraEditors.PanelControl panel32;
+        private DevExpress.XtraEditors.PanelControl panel33;
+        private DevExpress.XtraEditors.PanelControl panel31;
+        private System.Windows.Forms.NumericUpDown nuVeiculoFreteUnitario;
+        private System.Windows.Forms.NumericUpDown nuVeiculoValorUnitario;
+        private Componentes.Controles.Geral.TryTextBox tbVeiculoCodMarcaModelo;
+        private Componentes.Controles.Geral.TryTextBox tbVeiculoCor;
+        private Componentes.Controles.Geral.TryTextBox tbVeiculoDescricaoCor;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label82;
+        private Componentes.Controles.Geral.TryTextBox tbVeiculoChassi;
+        private System.Windows.Forms.Label label81;
+        private DevExpress.XtraEditors.GroupControl groupBox5;
+        private DevExpress.XtraEditors.GroupControl groupBox2;
+        private System.Windows.Forms.NumericUpDown nuFaturaValorLiquido;
+        private System.Windows.Forms.NumericUpDown nuFaturaValorDesconto;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.NumericUpDown nuFaturaValorOriginal;
+        private System.Windows.Forms.Label label75;
+        private Componentes.Controles.Geral.TryTextBox tbFaturaNumero;
+        private System.Windows.Forms.Label label74;
+        private DevExpress.XtraEditors.PanelControl panel37;
+        private DevExpress.XtraEditors.GroupControl gbTipoDocumento;
+        private System.Windows.Forms.RadioButton rbNfCt;
+        private System.Windows.Forms.RadioButton rbNFe;
+        private System.Windows.Forms.RadioButton rbCTe;
+        private System.Windows.Forms.Label label94;
+        private tbSelecao tbCteSubstituicao;
+        private DevExpress.XtraEditors.PanelControl panel39;
+        private DevExpress.XtraEditors.PanelControl panel40;
+        private DevExpress.XtraEditors.PanelControl panel38;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.ComboBox cbOCCUF;
+        private Componentes.Controles.Geral.TryTextBox tbOCCIE;
+        private System.Windows.Forms.DateTimePicker dtOCCDataEmissao;
+        private Componentes.Controles.Geral.TryTextBox tbOCCNumero;
+        private Componentes.Controles.Geral.TryTextBox tbOCCSerie;
+        private Componentes.Controles.Geral.TryTextBox tbOCCCodInternoTransp;
+        private System.Windows.Forms.MaskedTextBox tbOCCTelefone;
+        private DevExpress.XtraEditors.PanelControl panel42;
+        private System.Windows.Forms.DataGridView dgvValePedagio;
+        private DevExpress.XtraEditors.PanelControl panel43;
+        private DevExpress.XtraEditors.PanelControl panel41;
+        private System.Windows.Forms.NumericUpDown nuValeValor;
+        private System.Windows.Forms.Label label106;
+        private Componentes.Controles.Geral.TryTextBox tbValeNumComprovante;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.MaskedTextBox tbValeCnpjRespPagto;
+        private System.Windows.Forms.MaskedTextBox tbValeCnpjFornecedor;
+        private DevExpress.XtraEditors.PanelControl panel45;
+        private System.Windows.Forms.DataGridView dgvLacres;
+        private DevExpress.XtraEditors.PanelControl panel46;
+        private DevExpress.XtraEditors.PanelControl panel44;
+        private Componentes.Controles.Geral.TryTextBox tbNumeroLacre;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private DevExpress.XtraEditors.GroupControl gbDadosFatura;
+        private tbSelecao tbCondicaoPagamento;
+        private System.Windows.Forms.Label label110;
+        private tbSelecao tbFormaPagamento;
+        private System.Windows.Forms.Label label109;
+        private DevExpress.XtraEditors.CheckEdit cbBoletos;
+        private DevExpress.XtraEditors.LookUpEdit lueConta;
+        private System.Windows.Forms.Label lbConta;
+        private System.Windows.Forms.Label label111;
+        private DevExpress.XtraEditors.PanelControl pnCTeComplementarAnulacao;
+        private DevExpress.XtraEditors.PanelControl pnCTeSubstituicao;
+        private DevExpress.XtraEditors.PanelControl panel29;
+        private System.Windows.Forms.Label label78;
+        private DevExpress.XtraTab.XtraTabControl tcInfAdicionais;
+        private DevExpress.XtraTab.XtraTabPage tpInfAdicionaisFisco;
+        private System.Windows.Forms.TextBox tbInfAdFisco;
+        private DevExpress.XtraTab.XtraTabPage tpObservacoesContribuinte;
+        private DevExpress.XtraEditors.PanelControl panel47;
+        private DevExpress.XtraEditors.PanelControl panel48;
+        private DevExpress.XtraEditors.PanelControl panel30;
+        private DevExpress.XtraTab.XtraTabPage tpObservacoesFisco;
+        private DevExpress.XtraEditors.PanelControl panel50;
+        private DevExpress.XtraEditors.PanelControl panel49;
+        private DevExpress.XtraEditors.PanelControl panel51;
+        private System.Windows.Forms.TextBox tbObservacaoContribuinte;
+        private System.Windows.Forms.TextBox tbCampoContribuinte;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.TextBox tbObservacaoFisco;
+        private System.Windows.Forms.TextBox tbCampoFisco;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label79;
+        private DevExpress.XtraTab.XtraTabPage tpDadosComplementares;
+        private DevExpress.XtraEditors.PanelControl panel52;
+        private Componentes.Controles.Geral.TryTextBox tbFuncionarioEmissorCTe;
+        private Componentes.Controles.Geral.TryTextBox tbCaracteristicaServico;
+        private Componentes.Controles.Geral.TryTextBox tbCaracteristicaTransporte;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label114;
+        private tbSelecao tbMunicipioDestino;
+        private tbSelecao tbMunicipioOrigem;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label117;
+        private DevExpress.XtraTab.XtraTabControl tabControl4;
+        private DevExpress.XtraTab.XtraTabPage tabPage18;
+        private DevExpress.XtraEditors.GroupControl groupBox10;
+        private System.Windows.Forms.ComboBox cbPrevisaoHora;
+        private System.Windows.Forms.Label label120;
+        private DevExpress.XtraEditors.GroupControl groupBox1;
+        private System.Windows.Forms.ComboBox cbPrevisaoData;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.DateTimePicker dtPrevisaoDataFim;
+        private System.Windows.Forms.Label lbDataFim;
+        private System.Windows.Forms.DateTimePicker dtPrevisaoDataIni;
+        private System.Windows.Forms.Label lbData;
+        private System.Windows.Forms.Label lbHoraFim;
+        private System.Windows.Forms.DateTimePicker dtPrevisaoHoraFim;
+        private System.Windows.Forms.DateTimePicker dtPrevisaoHoraIni;
+        private System.Windows.Forms.Label lbHora;
+        private DevExpress.XtraTab.XtraTabPage tpObservacoesGerais;
+        private System.Windows.Forms.TextBox tbObservacoesGerais;
+        private DevExpress.XtraTab.XtraTabControl tcCTeSubstituicao;
+        private DevExpress.XtraTab.XtraTabPage tpSubCTe;
+        private Componentes.Controles.Geral.TryTextBox tbChaveCTeTomador;
+        private System.Windows.Forms.Label label121;
+        private DevExpress.XtraTab.XtraTabPage tpSubNFe;
+        private Componentes.Controles.Geral.TryTextBox tbChaveNFeTomador;
+        private System.Windows.Forms.Label label122;
+        private DevExpress.XtraTab.XtraTabPage tpSubNfCt;
+        private System.Windows.Forms.ComboBox cbTomadorTipoPessoa;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.MaskedTextBox tbTomadorCpfCnpj;
+        private System.Windows.Forms.Label label124;
+        private DevExpress.XtraEditors.PanelControl pnSubCTe;
+        private DevExpress.XtraEditors.PanelControl pnSubNFe;
+        private DevExpress.XtraEditors.PanelControl pnSubNfCt;
+        private System.Windows.Forms.DateTimePicker dtTomadorEmissao;
+        private System.Windows.Forms.NumericUpDown nuTomadorValorNfCt;
+        private Componentes.Controles.Geral.TryTextBox tbTomadorSubserie;
+        private System.Windows.Forms.NumericUpDown nuTomadorNumero;
+        private Componentes.Controles.Geral.TryTextBox tbTomadorSerie;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.ComboBox cbTomadorModeloDoc;
+        private System.Windows.Forms.Label label131;
+        private Componentes.Controles.Geral.TryTextBox tbChaveCTeAnulacao;
+        private DevExpress.XtraTab.XtraTabPage tpAutorizadosDFe;
+        private DevExpress.XtraEditors.PanelControl panel53;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.ComboBox cbAutXmlTipoPessoa;
+        private DevExpress.XtraEditors.PanelControl panel54;
+        private DevExpress.XtraTab.XtraTabControl tcInfUnidNFe;
+        private DevExpress.XtraTab.XtraTabPage tpUnidTransNFe;
+        private DevExpress.XtraTab.XtraTabPage tpUnidCargaNFe;
+        private DevExpress.XtraEditors.PanelControl panel55;
+        private DevExpress.XtraEditors.PanelControl panel56;
+        private DevExpress.XtraTab.XtraTabControl tcInfUnidNf;
+        private DevExpress.XtraTab.XtraTabPage tpUnidTransNf;
+        private DevExpress.XtraEditors.PanelControl panel57;
+        private DevExpress.XtraTab.XtraTabPage tpUnidCargaNf;
+        private DevExpress.XtraEditors.PanelControl panel58;
+        private DevExpress.XtraTab.XtraTabControl tcInfUnidOutros;
+        private DevExpress.XtraTab.XtraTabPage tpUnidTransOutros;
+        private DevExpress.XtraEditors.PanelControl panel59;
+        private DevExpress.XtraTab.XtraTabPage tpUnidCargaOutros;
+        private DevExpress.XtraEditors.PanelControl panel60;
+        private System.Windows.Forms.TextBox tbOutrosRelNumero;
+        private DevExpress.XtraTab.XtraTabPage tpRefDocumentosAnteriores;
+        private DevExpress.XtraEditors.PanelControl panel61;
+        private DevExpress.XtraTab.XtraTabControl tcDocumentoAnterior;
+        private DevExpress.XtraTab.XtraTabPage tpDocumentoPapel;
+        private DevExpress.XtraTab.XtraTabPage tpDocumentoEletronico;
+        private tbSelecao tbEmitenteCTeAnt;
+        private DevExpress.XtraEditors.PanelControl panel64;
+        private DevExpress.XtraEditors.PanelControl panel65;
+        private DevExpress.XtraEditors.PanelControl panel62;
+        private System.Windows.Forms.ComboBox cbDocAntTipoDocumento;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label135;
+        private DevExpress.XtraEditors.PanelControl panel66;
+        private DevExpress.XtraEditors.PanelControl panel67;
+        private DevExpress.XtraEditors.PanelControl panel63;
+        private System.Windows.Forms.Label label140;
+        private Componentes.Controles.Geral.TryTextBox tbDocAntChave;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.DateTimePicker dtDocAntDataEmissao;
+        private System.Windows.Forms.TextBox tbDocAntNumero;
+        private System.Windows.Forms.TextBox tbDocAntSubserie;
+        private System.Windows.Forms.TextBox tbDocAntSerie;
+        private DevExpress.XtraEditors.SimpleButton btnAlterarInformacoes;
+        private DevExpress.XtraEditors.SimpleButton btnImportarXML;
+        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+        private DevExpress.XtraEditors.SimpleButton btnAvancar;
+        private DevExpress.XtraEditors.SimpleButton btnVoltar;
+        private DevExpress.XtraEditors.SimpleButton button6;
+        private DevExpress.XtraEditors.SimpleButton simpleButton4;
+        private DevExpress.XtraEditors.SimpleButton simpleButton5;
+        private DevExpress.XtraEditors.SimpleButton simpleButton8;
+        private DevExpress.XtraEditors.SimpleButton button8;
+        private DevExpress.XtraEditors.SimpleButton simpleButton7;
+        private DevExpress.XtraEditors.SimpleButton simpleButton10;
+        private DevExpress.XtraEditors.SimpleButton simpleButton9;
+        private DevExpress.XtraEditors.SimpleButton simpleButton11;
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private DevExpress.XtraEditors.SimpleButton simpleButton12;
+        private DevExpress.XtraEditors.SimpleButton simpleButton6;
+        private DevExpress.XtraEditors.SimpleButton simpleButton13;
+        private DevExpress.XtraEditors.SimpleButton simpleButton14;
+        private DevExpress.XtraEditors.SimpleButton simpleButton15;
+        private DevExpress.XtraEditors.SimpleButton simpleButton16;
+        private DevExpress.XtraEditors.SimpleButton button1;
+        private DevExpress.XtraEditors.SimpleButton simpleButton18;
+        private DevExpress.XtraEditors.SimpleButton simpleButton17;
+        private DevExpress.XtraEditors.SimpleButton simpleButton19;
+        private DevExpress.XtraEditors.SimpleButton simpleButton20;
+        private DevExpress.XtraEditors.SimpleButton simpleButton21;
+        private DevExpress.XtraEditors.SimpleButton simpleButton24;
+        private DevExpress.XtraEditors.SimpleButton simpleButton23;
+        private DevExpress.XtraEditors.SimpleButton simpleButton22;
+        private DevExpress.XtraEditors.SimpleButton simpleButton25;
+        private DevExpress.XtraEditors.SimpleButton simpleButton26;
+        private DevExpress.XtraEditors.SimpleButton simpleButton30;
+        private DevExpress.XtraEditors.SimpleButton simpleButton29;
+        private DevExpress.XtraEditors.SimpleButton simpleButton28;
+        private DevExpress.XtraEditors.SimpleButton button18;
+        private DevExpress.XtraEditors.SimpleButton simpleButton31;
+        private DevExpress.XtraEditors.SimpleButton simpleButton27;
+        private DevExpress.XtraEditors.SimpleButton simpleButton33;
+        private DevExpress.XtraEditors.SimpleButton simpleButton32;
+        private DevExpress.XtraEditors.SimpleButton btnAdicionarDocAntElet;
+        private DevExpress.XtraEditors.SimpleButton simpleButton34;
+        private DevExpress.XtraEditors.SimpleButton simpleButton35;
+        private DevExpress.XtraEditors.SimpleButton simpleButton36;
+        private DevExpress.XtraEditors.SimpleButton simpleButton38;
+        private DevExpress.XtraEditors.SimpleButton simpleButton37;
+        private DevExpress.XtraEditors.SimpleButton simpleButton39;
+        private DevExpress.XtraEditors.SimpleButton simpleButton40;
+        private DevExpress.XtraEditors.SimpleButton simpleButton42;
+        private DevExpress.XtraEditors.SimpleButton simpleButton41;
+        private DevExpress.XtraEditors.SimpleButton simpleButton44;
+        private DevExpress.XtraEditors.SimpleButton simpleButton43;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PanelControl panelControl6;
+        private DevExpress.XtraEditors.PanelControl panelControl7;
+        private DevExpress.XtraEditors.PanelControl panelControl8;
+        private DevExpress.XtraEditors.SimpleButton button3;
+        private DevExpress.XtraEditors.PanelControl pnTipoServico;
+        private DevExpress.XtraEditors.PanelControl pnExpedidor;
+        private DevExpress.XtraEditors.PanelControl pnDadosBasicos;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripLabel lAmbiente1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private DevExpress.XtraEditors.SimpleButton simpleButton45;
+        private DevExpress.XtraTab.XtraTabPage tpInfAdicionaisGlobalizado;
+        private System.Windows.Forms.TextBox tbInfAdGlobalizado;
+        private System.Windows.Forms.Label label18;
+        private DevExpress.XtraEditors.PanelControl panelControl9;
+        private DevExpress.XtraEditors.GroupControl groupControl5;
+        private DevExpress.XtraEditors.SpinEdit seValorIcmsUFInicioIcmsPartilha;
+        private DevExpress.XtraEditors.SpinEdit seBaseIcmsPartilha;
+        private DevExpress.XtraEditors.SpinEdit seValorIcmsUFTerminoIcmsPartilha;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.SpinEdit seValorFCPIcmsPartilha;
+        private DevExpress.XtraEditors.LabelControl labelControl17;
+        private DevExpress.XtraEditors.SpinEdit seAliqIcmsPartilha;
+        private DevExpress.XtraEditors.LabelControl labelControl18;
+        private DevExpress.XtraEditors.SpinEdit seAliqInterestadualIcmsPartilha;
+        private DevExpress.XtraEditors.LabelControl labelControl19;
+        private DevExpress.XtraEditors.SpinEdit seAliqUfTerminoIcmsPartilha;
+        private DevExpress.XtraEditors.LabelControl labelControl20;
+        private DevExpress.XtraEditors.SpinEdit seAliqFCPIcmsPartilha;
+        private DevExpress.XtraEditors.LabelControl labelControl21;
+        private DevExpress.XtraEditors.LabelControl labelControl22;
+        private DevExpress.XtraEditors.LabelControl labelControl23;
+        private DevExpress.XtraEditors.SpinEdit seValorEntrada;
+        private System.Windows.Forms.RadioButton rbNenhum;
+        private System.Windows.Forms.RadioButton rbAnulacaoNFe;
+        private System.Windows.Forms.RadioButton rbAnulacaoDesacordo;
+        private Componentes.Controles.Geral.TryDateEdit deDataEmissao;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.TextEdit teEnderecoEmail;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.SimpleButton btnAlterarInformacoes2;
+        private Componentes.Controles.Geral.TryGridControl gcNFeReferencia;
+        private Componentes.Controles.Geral.TryGridView gvNFeReferencia;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumnPesoNFeRef;
+        private Componentes.Controles.Geral.TryGridControl gcNfReferencia;
+        private Componentes.Controles.Geral.TryGridView gvNfReferencia;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private Componentes.Controles.Geral.TryGridControl gcOutrosReferencia;
+        private Componentes.Controles.Geral.TryGridView gvOutrosReferencia;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private Componentes.Controles.Geral.TryGridControl gcQuantidadeCarga;
+        private Componentes.Controles.Geral.TryGridView gvQuantidadeCarga;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
+        private Componentes.Controles.Geral.TryGridControl gcVeiculos;
+        private Componentes.Controles.Geral.TryGridView gvVeiculos;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn22;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn23;
+        private Componentes.Controles.Geral.TryGridControl gcOrdensColeta;
+        private Componentes.Controles.Geral.TryGridView gvOrdensColeta;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn24;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn25;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn26;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn27;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn28;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn31;
+        private Componentes.Controles.Geral.TryGridControl gcMotoristas;
+        private Componentes.Controles.Geral.TryGridView gvMotoristas;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn32;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn33;
+        private Componentes.Controles.Geral.TryGridControl gcObsContribuinte;
+        private Componentes.Controles.Geral.TryGridView gvObsContribuinte;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn34;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn35;
+        private Componentes.Controles.Geral.TryGridControl gcObsFisco;
+        private Componentes.Controles.Geral.TryGridView gvObsFisco;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn36;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn37;
+        private Componentes.Controles.Geral.TryGridControl gcComponentes;
+        private Componentes.Controles.Geral.TryGridView gvComponentes;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn38;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn39;
+        private Componentes.Controles.Geral.TryGridControl gcVeiculosNovos;
+        private Componentes.Controles.Geral.TryGridView gvVeiculosNovos;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn40;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn41;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn42;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn43;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn44;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn45;
+        private Componentes.Controles.Geral.TryGridControl gcDuplicatas;
+        private Componentes.Controles.Geral.TryGridView gvDuplicatas;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn46;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn47;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn48;
+        private Componentes.Controles.Geral.TryGridControl gcAutorizDownload;
+        private Componentes.Controles.Geral.TryGridView gvAutorizDownload;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn49;
+        private Componentes.Controles.Geral.TryGridControl gcUnidTransporteNFe;
+        private Componentes.Controles.Geral.TryGridView gvUnidTransporteNFe;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn50;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn51;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn52;
+        private Componentes.Controles.Geral.TryGridControl gcDocAnteriorPapel;
+        private Componentes.Controles.Geral.TryGridView gvDocAnteriorPapel;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn53;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn54;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn55;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn56;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn57;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn58;
+        private Componentes.Controles.Geral.TryGridControl gcDocAnteriorEletronico;
+        private Componentes.Controles.Geral.TryGridView gvDocAnteriorEletronico;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn59;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn60;
+        private Componentes.Controles.Geral.TryGridControl gcUnidCargaNFe;
+        private Componentes.Controles.Geral.TryGridView gvUnidCargaNFe;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn61;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn62;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn63;
+        private Componentes.Controles.Geral.TryGridControl gcUnidTransporteNf;
+        private Componentes.Controles.Geral.TryGridView gvUnidTransporteNf;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn64;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn65;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn66;
+        private Componentes.Controles.Geral.TryGridControl gcUnidCargaNf;
+        private Componentes.Controles.Geral.TryGridView gvUnidCargaNf;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn67;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn68;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn69;
+        private Componentes.Controles.Geral.TryGridControl gcUnidTransporteOutros;
+        private Componentes.Controles.Geral.TryGridView gvUnidTransporteOutros;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn70;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn71;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn72;
+        private Componentes.Controles.Geral.TryGridControl gcUnidCargaOutros;
+        private Componentes.Controles.Geral.TryGridView gvUnidCargaOutros;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn73;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn74;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn75;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn78;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn76;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn77;
+        private DevExpress.XtraTab.XtraTabPage tpCteMultiModal;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.PanelControl panelControl10;
+        private System.Windows.Forms.Label label141;
+        private Componentes.Controles.Geral.TryTextBox tbChaveCTeMultimodal;
+        private DevExpress.XtraEditors.PanelControl panelControl12;
+        private Componentes.Controles.Geral.TryGridControl gcCteMultiModalRelacionado;
+        private Componentes.Controles.Geral.TryGridView gvCteMultiModalRelacionado;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn79;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.SimpleButton simpleButton47;
+        private DevExpress.XtraEditors.SimpleButton simpleButton48;
+        private DevExpress.XtraEditors.SpinEdit seValorTotalTributos;
+        private DevExpress.XtraEditors.SpinEdit seValorPedagio;
+        private DevExpress.XtraEditors.SpinEdit seTotalReceber;
+        private DevExpress.XtraEditors.SpinEdit seTotalPrestacao;
+        private DevExpress.XtraEditors.SpinEdit seValorCarga;
+        private DevExpress.XtraEditors.SpinEdit seValorCargaAverbacao;
+        private DevExpress.XtraEditors.SpinEdit seQtdCarga;
+        private DevExpress.XtraEditors.SpinEdit seValorNotaNFe;
+        private DevExpress.XtraEditors.CheckEdit ceCTeGlobalizado;
+        private DevExpress.XtraEditors.DropDownButton dropDownButton1;
+        private DevExpress.XtraBars.PopupMenu popupMenu1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private System.Windows.Forms.ToolStripLabel lNumUltimaNota;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.HyperlinkLabelControl hlcImprimirDacteRascunho;
+        private DevExpress.XtraEditors.GroupControl groupControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private Componentes.Controles.Geral.TryLookUpEdit lueTipoContainer;
+        private DevExpress.XtraEditors.TextEdit teNumeroContainer;
+        private DevExpress.XtraEditors.TextEdit teNumeroOS;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.TextEdit teNumeroNF;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private tbSelecao tbRota;
+        private System.Windows.Forms.Label label142;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn80;
+        private System.ComponentModel.BackgroundWorker bwConsultaSituacaoNFe;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn81;
+        private System.ComponentModel.BackgroundWorker bwConsultaSituacaoCTe;
+        private System.ComponentModel.BackgroundWorker bwConsultaSituacaoCTeAnterior;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn82;
+        private DevExpress.XtraEditors.DropDownButton dropDownButton2;
+        private DevExpress.XtraBars.PopupMenu popupMenu2;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+        private DevExpress.XtraEditors.SimpleButton simpleButton46;
+        private DevExpress.XtraEditors.ComboBoxEdit cbUnMedidaPerigosa;
+        private System.Windows.Forms.Label label143;
+        private DevExpress.XtraTab.XtraTabPage tpAereo;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.TextEdit teNumMinutaAereo;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.TextEdit teNumOperacionalConhecimentoAereo;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.DateTimePicker dpDataPrevAereo;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private DevExpress.XtraEditors.TextEdit teDimensaoCargaAereo;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.GroupControl groupControl6;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private DevExpress.XtraEditors.TextEdit teCodigoTarifaAereo;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.SpinEdit seValorTarifaAereo;
+        private Componentes.Controles.Geral.TryLookUpEdit lueClasseTipoTarifaAereo;
+        private DevExpress.XtraEditors.LabelControl labelControl13;
+        private DevExpress.XtraEditors.GroupControl groupControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private Componentes.Controles.Geral.TryLookUpEdit lueInfManuseio;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lueUnidadeMedidaCarga;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lueTipoMedidaCarga;
+        private DevExpress.XtraEditors.TextEdit tbCnpjEmitenteNFe;
+        private DevExpress.XtraEditors.TextEdit tbOCCCnpjEmit;
+        private DevExpress.XtraEditors.TextEdit tbAutXmlCpfCnpj;
+        private DevExpress.XtraEditors.GroupControl gcIbsCbs;
+        private DevExpress.XtraEditors.LookUpEdit lueIbsCbsClassificacao;
+        private DevExpress.XtraEditors.LabelControl labelControl24;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.SpinEdit seIbsCbsBaseCalculo;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFDifPerc;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFAliq;
+        private DevExpress.XtraEditors.LabelControl labelControl34;
+        private DevExpress.XtraEditors.LabelControl labelControl33;
+        private DevExpress.XtraEditors.LabelControl labelControl32;
+        private DevExpress.XtraEditors.LabelControl labelControl31;
+        private DevExpress.XtraEditors.LabelControl labelControl30;
+        private DevExpress.XtraEditors.LabelControl labelControl29;
+        private DevExpress.XtraEditors.LabelControl labelControl28;
+        private DevExpress.XtraEditors.LabelControl labelControl27;
+        private DevExpress.XtraEditors.LabelControl labelControl26;
+        private DevExpress.XtraEditors.LabelControl labelControl25;
+        private DevExpress.XtraEditors.SpinEdit seCbsDifPerc;
+        private DevExpress.XtraEditors.SpinEdit seCbsValor;
+        private DevExpress.XtraEditors.SpinEdit seCbsAliq;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunDifPerc;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunAliq;
+        private DevExpress.XtraEditors.LabelControl labelControl37;
+        private DevExpress.XtraEditors.LabelControl labelControl36;
+        private DevExpress.XtraEditors.LabelControl labelControl35;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFDifValor;
+        private DevExpress.XtraEditors.GroupControl groupControl10;
+        private DevExpress.XtraEditors.GroupControl groupControl9;
+        private DevExpress.XtraEditors.GroupControl groupControl8;
+        private DevExpress.XtraEditors.PanelControl panelControl14;
+        private DevExpress.XtraEditors.GroupControl groupControl12;
+        private DevExpress.XtraEditors.LabelControl labelControl38;
+        private DevExpress.XtraEditors.SpinEdit seCbsAliqEfet;
+        private DevExpress.XtraEditors.SpinEdit seCbsPercRed;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunAliqEfet;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunPercRed;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFAliqEfet;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFPercRed;
+        private DevExpress.XtraEditors.LabelControl labelControl39;
+        private DevExpress.XtraEditors.SpinEdit seCbsCompraGovValor;
+        private DevExpress.XtraEditors.SpinEdit seCbsCompraGovAliq;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunCompraGovValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunCompraGovAliq;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFCompraGovValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFCompraGovAliq;
+        private DevExpress.XtraEditors.SpinEdit seCbsRegValor;
+        private DevExpress.XtraEditors.SpinEdit seCbsRegAliq;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunRegValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunRegAliq;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFRegValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsUFRegAliq;
+        private DevExpress.XtraEditors.SpinEdit seCbsDifValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsMunDifValor;
+        private DevExpress.XtraEditors.LabelControl labelControl40;
+        private DevExpress.XtraEditors.LabelControl labelControl49;
+        private DevExpress.XtraEditors.LabelControl labelControl48;
+        private DevExpress.XtraEditors.LabelControl labelControl47;
+        private DevExpress.XtraEditors.LabelControl labelControl46;
+        private DevExpress.XtraEditors.LabelControl labelControl45;
+        private DevExpress.XtraEditors.LabelControl labelControl44;
+        private DevExpress.XtraEditors.LabelControl labelControl43;
+        private DevExpress.XtraEditors.LabelControl labelControl42;
+        private DevExpress.XtraEditors.LabelControl labelControl41;
+        private DevExpress.XtraEditors.LabelControl labelControl63;
+        private DevExpress.XtraEditors.LabelControl labelControl62;
+        private DevExpress.XtraEditors.LabelControl labelControl61;
+        private DevExpress.XtraEditors.LabelControl labelControl60;
+        private DevExpress.XtraEditors.LabelControl labelControl59;
+        private DevExpress.XtraEditors.LabelControl labelControl58;
+        private DevExpress.XtraEditors.CheckEdit ceDestacarIbsCbs;
+        private DevExpress.XtraEditors.LabelControl labelControl64;
+        private DevExpress.XtraEditors.LabelControl labelControl65;
+        private DevExpress.XtraEditors.LookUpEdit lueIbsCbsRegClassificacao;
+        private DevExpress.XtraEditors.TextEdit teIbsCbsRegCST;
+        private DevExpress.XtraEditors.TextEdit teIbsCbsCST;
+        private DevExpress.XtraEditors.CheckEdit ceDoacaoIbsCbs;
+        private DevExpress.XtraEditors.GroupControl groupControl7;
+        private DevExpress.XtraEditors.LabelControl labelControl50;
+        private DevExpress.XtraEditors.LabelControl labelControl51;
+        private DevExpress.XtraEditors.SpinEdit seCbsEstornoCreditoValor;
+        private DevExpress.XtraEditors.SpinEdit seIbsEstornoCreditoValor;
+        private DevExpress.XtraEditors.SimpleButton btnSelecionarConjunto;
+
+        #endregion
+    }
+}

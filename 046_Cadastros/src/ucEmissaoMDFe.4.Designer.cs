@@ -1,0 +1,724 @@
+#pragma warning disable
+namespace Cadastros {
+    public partial class ucEmissaoMDFe : System.Windows.Forms.UserControl {
+        private void InitializeComponentPart4() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ucEmissaoMDFe));
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(39, 14);
+            this.label14.TabIndex = 2;
+            this.label14.Text = "Nome";
+            this.tbMotorista.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tbMotorista.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
+            this.tbMotorista.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tbMotorista.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbMotorista.codigoProdutoPedido = 0;
+            this.tbMotorista.CodigoSelecao = null;
+            this.tbMotorista.CodigoSelecaoClassificacao = null;
+            this.tbMotorista.ConsideraPesoInvezValorEtiqueta = null;
+            this.tbMotorista.executaDpsSelecaoAoLimpar = false;
+            this.tbMotorista.ExibeBotaoIncluir = true;
+            this.tbMotorista.FiltroSelecao = "(idnMotorista = 1) and (coalesce(idnBaixado, 0) = 0)";
+            this.tbMotorista.IdParceiroCliente = 0;
+            this.tbMotorista.ignorarEnterCodigoBarra = false;
+            this.tbMotorista.Location = new System.Drawing.Point(63, 3);
+            this.tbMotorista.Name = "tbMotorista";
+            this.tbMotorista.NaoExecutarFocoNoProximoControle = false;
+            this.tbMotorista.numeroPalete = 0;
+            this.tbMotorista.ObjetoSelecionado = null;
+            this.tbMotorista.PermiteCampoChaveZero = false;
+            this.tbMotorista.permiteIgnorarClassificacao = false;
+            this.tbMotorista.permiteInformarQuantidade = false;
+            this.tbMotorista.PermiteNulo = false;
+            this.tbMotorista.permiteSelecaoCodigoBarra = false;
+            this.tbMotorista.precoProdutoBalanca = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbMotorista.quantidadeBalanca = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbMotorista.quantidadeInformada = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbMotorista.quantidadePalete = 0;
+            this.tbMotorista.quantidadeVolumesPalete = 0;
+            this.tbMotorista.retornoComCodigo = true;
+            this.tbMotorista.selecaoMultipla = false;
+            this.tbMotorista.selecaoUnicaProdutos = true;
+            this.tbMotorista.Size = new System.Drawing.Size(619, 21);
+            this.tbMotorista.TabelaSelecao = "parceiro";
+            this.tbMotorista.TabIndex = 0;
+            this.tbMotorista.TextoWaterMark = "Pressione enter para selecionar o motorista";
+            this.tbMotorista.UtilizadoCodigoBarra = false;
+            this.tbMotorista.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbMotorista_DepoisSelecao);
+            this.label13.AutoSize = true;
+            this.label13.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label13.Location = new System.Drawing.Point(6, 6);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(51, 14);
+            this.label13.TabIndex = 0;
+            this.label13.Text = "Motorista";
+            this.tabPage14.Controls.Add(this.gcValePedagio);
+            this.tabPage14.Controls.Add(this.panel22);
+            this.tabPage14.Controls.Add(this.panel20);
+            this.tabPage14.Name = "tabPage14";
+            this.tabPage14.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage14.Size = new System.Drawing.Size(915, 238);
+            this.tabPage14.Text = "Vale Pedágio";
+            this.gcValePedagio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcValePedagio.Location = new System.Drawing.Point(3, 97);
+            this.gcValePedagio.MainView = this.gvValePedagio;
+            this.gcValePedagio.Name = "gcValePedagio";
+            this.gcValePedagio.Size = new System.Drawing.Size(864, 138);
+            this.gcValePedagio.TabIndex = 11;
+            this.gcValePedagio.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvValePedagio});
+            this.gvValePedagio.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn13,
+            this.gridColumn14,
+            this.gridColumn15,
+            this.gridColumn16});
+            this.gvValePedagio.GridControl = this.gcValePedagio;
+            this.gvValePedagio.Name = "gvValePedagio";
+            this.gvValePedagio.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gvValePedagio.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gvValePedagio.OptionsBehavior.Editable = false;
+            this.gvValePedagio.OptionsBehavior.ReadOnly = true;
+            this.gvValePedagio.OptionsDetail.EnableMasterViewMode = false;
+            this.gvValePedagio.OptionsView.ColumnAutoWidth = false;
+            this.gvValePedagio.OptionsView.ShowFooter = true;
+            this.gvValePedagio.OptionsView.ShowGroupPanel = false;
+            this.gridColumn13.Caption = "CNPJ Fornecedor";
+            this.gridColumn13.FieldName = "cnpjFornecedorVale";
+            this.gridColumn13.Name = "gridColumn13";
+            this.gridColumn13.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "cnpjFornecedorVale", "{0}")});
+            this.gridColumn13.Visible = true;
+            this.gridColumn13.VisibleIndex = 0;
+            this.gridColumn13.Width = 150;
+            this.gridColumn14.Caption = "CPF/CNPJ Responsável Pagto";
+            this.gridColumn14.FieldName = "cnpjResponsavelPgtoVale";
+            this.gridColumn14.Name = "gridColumn14";
+            this.gridColumn14.Visible = true;
+            this.gridColumn14.VisibleIndex = 1;
+            this.gridColumn14.Width = 180;
+            this.gridColumn15.Caption = "Nº Comprovante";
+            this.gridColumn15.FieldName = "numeroComprovanteCompra";
+            this.gridColumn15.Name = "gridColumn15";
+            this.gridColumn15.Visible = true;
+            this.gridColumn15.VisibleIndex = 2;
+            this.gridColumn15.Width = 150;
+            this.gridColumn16.Caption = "Valor Vale";
+            this.gridColumn16.DisplayFormat.FormatString = "N2";
+            this.gridColumn16.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumn16.FieldName = "valorVale";
+            this.gridColumn16.Name = "gridColumn16";
+            this.gridColumn16.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "valorVale", "{0:N2}")});
+            this.gridColumn16.Visible = true;
+            this.gridColumn16.VisibleIndex = 3;
+            this.gridColumn16.Width = 120;
+            this.panel22.Controls.Add(this.simpleButton17);
+            this.panel22.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel22.Location = new System.Drawing.Point(867, 97);
+            this.panel22.Name = "panel22";
+            this.panel22.Size = new System.Drawing.Size(45, 138);
+            this.panel22.TabIndex = 0;
+            this.simpleButton17.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("simpleButton17.ImageOptions.Image")));
+            this.simpleButton17.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.simpleButton17.Location = new System.Drawing.Point(0, 0);
+            this.simpleButton17.Name = "simpleButton17";
+            this.simpleButton17.Size = new System.Drawing.Size(45, 40);
+            this.simpleButton17.TabIndex = 0;
+            this.simpleButton17.Click += new System.EventHandler(this.btnRemoverVale_Click);
+            this.panel20.Controls.Add(this.tbCpfCnpjResponsavelPgtoVale);
+            this.panel20.Controls.Add(this.tbCnpjFornecedorVale);
+            this.panel20.Controls.Add(this.lueTipoVale);
+            this.panel20.Controls.Add(this.label47);
+            this.panel20.Controls.Add(this.cbTipoPessoaResponsavelPgtoVale);
+            this.panel20.Controls.Add(this.label30);
+            this.panel20.Controls.Add(this.label29);
+            this.panel20.Controls.Add(this.nuValorVale);
+            this.panel20.Controls.Add(this.simpleButton16);
+            this.panel20.Controls.Add(this.tbNumeroComprovanteVale);
+            this.panel20.Controls.Add(this.label18);
+            this.panel20.Controls.Add(this.label17);
+            this.panel20.Controls.Add(this.label16);
+            this.panel20.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel20.Location = new System.Drawing.Point(3, 3);
+            this.panel20.Name = "panel20";
+            this.panel20.Size = new System.Drawing.Size(909, 94);
+            this.panel20.TabIndex = 0;
+            this.tbCpfCnpjResponsavelPgtoVale.Location = new System.Drawing.Point(291, 22);
+            this.tbCpfCnpjResponsavelPgtoVale.Name = "tbCpfCnpjResponsavelPgtoVale";
+            this.tbCpfCnpjResponsavelPgtoVale.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCpfCnpjResponsavelPgtoVale.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
+            this.tbCpfCnpjResponsavelPgtoVale.Properties.MaskSettings.Set("mask", "000.000.000-00");
+            this.tbCpfCnpjResponsavelPgtoVale.Properties.MaskSettings.Set("saveLiterals", false);
+            this.tbCpfCnpjResponsavelPgtoVale.Properties.UseMaskAsDisplayFormat = true;
+            this.tbCpfCnpjResponsavelPgtoVale.Size = new System.Drawing.Size(130, 20);
+            this.tbCpfCnpjResponsavelPgtoVale.TabIndex = 2;
+            this.tbCpfCnpjResponsavelPgtoVale.EditValueChanged += new System.EventHandler(this.tbCpfCnpjResponsavelPgtoVale_EditValueChanged);
+            this.tbCnpjFornecedorVale.Location = new System.Drawing.Point(6, 22);
+            this.tbCnpjFornecedorVale.Name = "tbCnpjFornecedorVale";
+            this.tbCnpjFornecedorVale.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCnpjFornecedorVale.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
+            this.tbCnpjFornecedorVale.Properties.MaskSettings.Set("mask", "AA.AAA.AAA/AAAA-00");
+            this.tbCnpjFornecedorVale.Properties.MaskSettings.Set("saveLiterals", false);
+            this.tbCnpjFornecedorVale.Properties.UseMaskAsDisplayFormat = true;
+            this.tbCnpjFornecedorVale.Size = new System.Drawing.Size(130, 20);
+            this.tbCnpjFornecedorVale.TabIndex = 0;
+            this.tbCnpjFornecedorVale.EditValueChanged += new System.EventHandler(this.tbCnpjFornecedorVale_EditValueChanged);
+            this.lueTipoVale.Location = new System.Drawing.Point(789, 22);
+            this.lueTipoVale.Name = "lueTipoVale";
+            this.lueTipoVale.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lueTipoVale.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("descricao", "Descrição")});
+            this.lueTipoVale.Properties.DisplayMember = "descricao";
+            this.lueTipoVale.Properties.NullText = "";
+            this.lueTipoVale.Properties.ShowHeader = false;
+            this.lueTipoVale.Properties.ValueMember = "idStr";
+            this.lueTipoVale.Size = new System.Drawing.Size(100, 20);
+            this.lueTipoVale.TabIndex = 5;
+            this.label47.AutoSize = true;
+            this.label47.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label47.Location = new System.Drawing.Point(789, 6);
+            this.label47.Name = "label47";
+            this.label47.Size = new System.Drawing.Size(66, 14);
+            this.label47.TabIndex = 13;
+            this.label47.Text = "Tipo do Vale";
+            this.cbTipoPessoaResponsavelPgtoVale.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTipoPessoaResponsavelPgtoVale.FormattingEnabled = true;
+            this.cbTipoPessoaResponsavelPgtoVale.Location = new System.Drawing.Point(152, 22);
+            this.cbTipoPessoaResponsavelPgtoVale.Name = "cbTipoPessoaResponsavelPgtoVale";
+            this.cbTipoPessoaResponsavelPgtoVale.Size = new System.Drawing.Size(121, 21);
+            this.cbTipoPessoaResponsavelPgtoVale.TabIndex = 1;
+            this.cbTipoPessoaResponsavelPgtoVale.SelectedIndexChanged += new System.EventHandler(this.cbTipoPessoaResponsavelPgtoVale_SelectedIndexChanged);
+            this.label30.AutoSize = true;
+            this.label30.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label30.Location = new System.Drawing.Point(152, 6);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(126, 14);
+            this.label30.TabIndex = 12;
+            this.label30.Text = "Responsável Pagamento";
+            this.label29.AutoSize = true;
+            this.label29.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label29.Location = new System.Drawing.Point(674, 6);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(71, 14);
+            this.label29.TabIndex = 11;
+            this.label29.Text = "Valor do Vale";
+            this.nuValorVale.DecimalPlaces = 2;
+            this.nuValorVale.Location = new System.Drawing.Point(674, 22);
+            this.nuValorVale.Maximum = new decimal(new int[] {
+            1316134911,
+            2328,
+            0,
+            0});
+            this.nuValorVale.Name = "nuValorVale";
+            this.nuValorVale.Size = new System.Drawing.Size(100, 21);
+            this.nuValorVale.TabIndex = 4;
+            this.simpleButton16.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
+            this.simpleButton16.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.simpleButton16.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("simpleButton16.ImageOptions.Image")));
+            this.simpleButton16.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+            this.simpleButton16.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.simpleButton16.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("simpleButton16.ImageOptions.SvgImage")));
+            this.simpleButton16.Location = new System.Drawing.Point(2, 52);
+            this.simpleButton16.Name = "simpleButton16";
+            this.simpleButton16.Size = new System.Drawing.Size(905, 40);
+            this.simpleButton16.TabIndex = 6;
+            this.simpleButton16.Text = "Informe os dados do vale pedágio e <b>clique aqui para adicionar ao MDFe</b>";
+            this.simpleButton16.Click += new System.EventHandler(this.btnAdicionarVale_Click);
+            this.tbNumeroComprovanteVale.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tbNumeroComprovanteVale.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbNumeroComprovanteVale.Location = new System.Drawing.Point(434, 22);
+            this.tbNumeroComprovanteVale.MaxLength = 20;
+            this.tbNumeroComprovanteVale.Name = "tbNumeroComprovanteVale";
+            this.tbNumeroComprovanteVale.Size = new System.Drawing.Size(225, 21);
+            this.tbNumeroComprovanteVale.TabIndex = 3;
+            this.tbNumeroComprovanteVale.TextoWaterMark = null;
+            this.label18.AutoSize = true;
+            this.label18.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label18.Location = new System.Drawing.Point(434, 6);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(226, 14);
+            this.label18.TabIndex = 9;
+            this.label18.Text = "Identificador vale pedágio obrigatório (IDVPO)";
+            this.label17.AutoSize = true;
+            this.label17.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label17.Location = new System.Drawing.Point(291, 6);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(120, 14);
+            this.label17.TabIndex = 8;
+            this.label17.Text = "CPF/CNPJ Responsável";
+            this.label16.AutoSize = true;
+            this.label16.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label16.Location = new System.Drawing.Point(6, 6);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(115, 14);
+            this.label16.TabIndex = 0;
+            this.label16.Text = "CNPJ Fornecedor Vale";
+            this.tpContratanteServico.Controls.Add(this.gcContratanteServico);
+            this.tpContratanteServico.Controls.Add(this.panelControl5);
+            this.tpContratanteServico.Controls.Add(this.panelControl4);
+            this.tpContratanteServico.Name = "tpContratanteServico";
+            this.tpContratanteServico.Padding = new System.Windows.Forms.Padding(3);
+            this.tpContratanteServico.Size = new System.Drawing.Size(915, 238);
+            this.tpContratanteServico.Text = "Contratante do Serviço";
+            this.gcContratanteServico.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcContratanteServico.Location = new System.Drawing.Point(3, 53);
+            this.gcContratanteServico.MainView = this.gvContratanteServico;
+            this.gcContratanteServico.Name = "gcContratanteServico";
+            this.gcContratanteServico.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.riNumeroContrato,
+            this.repositoryItemSpinEdit1});
+            this.gcContratanteServico.Size = new System.Drawing.Size(864, 182);
+            this.gcContratanteServico.TabIndex = 11;
+            this.gcContratanteServico.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvContratanteServico});
+            this.gvContratanteServico.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn64,
+            this.gridColumn18,
+            this.gridColumn65,
+            this.gridColumn66});
+            this.gvContratanteServico.GridControl = this.gcContratanteServico;
+            this.gvContratanteServico.Name = "gvContratanteServico";
+            this.gvContratanteServico.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gvContratanteServico.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gvContratanteServico.OptionsDetail.EnableMasterViewMode = false;
+            this.gvContratanteServico.OptionsView.ColumnAutoWidth = false;
+            this.gvContratanteServico.OptionsView.ShowFooter = true;
+            this.gvContratanteServico.OptionsView.ShowGroupPanel = false;
+            this.gridColumn64.Caption = "Nome Contratante";
+            this.gridColumn64.FieldName = "nomeContratanteServico";
+            this.gridColumn64.Name = "gridColumn64";
+            this.gridColumn64.OptionsColumn.AllowEdit = false;
+            this.gridColumn64.OptionsColumn.ReadOnly = true;
+            this.gridColumn64.Visible = true;
+            this.gridColumn64.VisibleIndex = 0;
+            this.gridColumn64.Width = 300;
+            this.gridColumn18.Caption = "CPF/CNPJ";
+            this.gridColumn18.FieldName = "cpfCnpjContratanteServico";
+            this.gridColumn18.Name = "gridColumn18";
+            this.gridColumn18.OptionsColumn.AllowEdit = false;
+            this.gridColumn18.OptionsColumn.ReadOnly = true;
+            this.gridColumn18.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "cpfCnpjContratanteServico", "{0}")});
+            this.gridColumn18.Visible = true;
+            this.gridColumn18.VisibleIndex = 1;
+            this.gridColumn18.Width = 150;
+            this.gridColumn65.Caption = "Número do Contrato";
+            this.gridColumn65.ColumnEdit = this.riNumeroContrato;
+            this.gridColumn65.FieldName = "numeroContrato";
+            this.gridColumn65.Name = "gridColumn65";
+            this.gridColumn65.Visible = true;
+            this.gridColumn65.VisibleIndex = 2;
+            this.gridColumn65.Width = 200;
+            this.riNumeroContrato.AutoHeight = false;
+            this.riNumeroContrato.MaxLength = 20;
+            this.riNumeroContrato.Name = "riNumeroContrato";
+            this.gridColumn66.Caption = "Valor Global";
+            this.gridColumn66.ColumnEdit = this.repositoryItemSpinEdit1;
+            this.gridColumn66.DisplayFormat.FormatString = "N2";
+            this.gridColumn66.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.gridColumn66.FieldName = "valorGlobalContrato";
+            this.gridColumn66.Name = "gridColumn66";
+            this.gridColumn66.Visible = true;
+            this.gridColumn66.VisibleIndex = 3;
+            this.gridColumn66.Width = 80;
+            this.repositoryItemSpinEdit1.AutoHeight = false;
+            this.repositoryItemSpinEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemSpinEdit1.DisplayFormat.FormatString = "N2";
+            this.repositoryItemSpinEdit1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.repositoryItemSpinEdit1.EditFormat.FormatString = "N2";
+            this.repositoryItemSpinEdit1.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.repositoryItemSpinEdit1.Mask.EditMask = "N2";
+            this.repositoryItemSpinEdit1.Name = "repositoryItemSpinEdit1";
+            this.panelControl5.Controls.Add(this.simpleButton20);
+            this.panelControl5.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panelControl5.Location = new System.Drawing.Point(867, 53);
+            this.panelControl5.Name = "panelControl5";
+            this.panelControl5.Size = new System.Drawing.Size(45, 182);
+            this.panelControl5.TabIndex = 1;
+            this.simpleButton20.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("simpleButton20.ImageOptions.Image")));
+            this.simpleButton20.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.simpleButton20.Location = new System.Drawing.Point(0, 0);
+            this.simpleButton20.Name = "simpleButton20";
+            this.simpleButton20.Size = new System.Drawing.Size(45, 40);
+            this.simpleButton20.TabIndex = 0;
+            this.simpleButton20.Click += new System.EventHandler(this.simpleButton20_Click);
+            this.panelControl4.Controls.Add(this.tbCpfCnpjContratanteServico);
+            this.panelControl4.Controls.Add(this.seValorContratoGlobal);
+            this.panelControl4.Controls.Add(this.labelControl13);
+            this.panelControl4.Controls.Add(this.teNumeroContrato);
+            this.panelControl4.Controls.Add(this.labelControl12);
+            this.panelControl4.Controls.Add(this.tbContratante);
+            this.panelControl4.Controls.Add(this.labelControl3);
+            this.panelControl4.Controls.Add(this.label34);
+            this.panelControl4.Controls.Add(this.simpleButton22);
+            this.panelControl4.Controls.Add(this.label32);
+            this.panelControl4.Controls.Add(this.cbTipoPessoaContratanteServico);
+            this.panelControl4.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl4.Location = new System.Drawing.Point(3, 3);
+            this.panelControl4.Name = "panelControl4";
+            this.panelControl4.Size = new System.Drawing.Size(909, 50);
+            this.panelControl4.TabIndex = 0;
+            this.tbCpfCnpjContratanteServico.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.tbCpfCnpjContratanteServico.Location = new System.Drawing.Point(581, 3);
+            this.tbCpfCnpjContratanteServico.Name = "tbCpfCnpjContratanteServico";
+            this.tbCpfCnpjContratanteServico.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCpfCnpjContratanteServico.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
+            this.tbCpfCnpjContratanteServico.Properties.MaskSettings.Set("mask", "000.000.000-00");
+            this.tbCpfCnpjContratanteServico.Properties.MaskSettings.Set("saveLiterals", false);
+            this.tbCpfCnpjContratanteServico.Properties.UseMaskAsDisplayFormat = true;
+            this.tbCpfCnpjContratanteServico.Size = new System.Drawing.Size(125, 20);
+            this.tbCpfCnpjContratanteServico.TabIndex = 2;
+            this.tbCpfCnpjContratanteServico.EditValueChanged += new System.EventHandler(this.tbCpfCnpjContratanteServico_EditValueChanged);
+            this.seValorContratoGlobal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.seValorContratoGlobal.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.seValorContratoGlobal.Location = new System.Drawing.Point(424, 27);
+            this.seValorContratoGlobal.Name = "seValorContratoGlobal";
+            this.seValorContratoGlobal.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.seValorContratoGlobal.Properties.DisplayFormat.FormatString = "N2";
+            this.seValorContratoGlobal.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.seValorContratoGlobal.Properties.EditFormat.FormatString = "N2";
+            this.seValorContratoGlobal.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.seValorContratoGlobal.Properties.Mask.EditMask = "N2";
+            this.seValorContratoGlobal.Properties.MaxValue = new decimal(new int[] {
+            999999999,
+            0,
+            0,
+            0});
+            this.seValorContratoGlobal.Size = new System.Drawing.Size(90, 20);
+            this.seValorContratoGlobal.TabIndex = 4;
+            this.seValorContratoGlobal.ToolTip = "Valor Global do Contrato";
+            this.seValorContratoGlobal.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.seValorContratoGlobal.ToolTipTitle = "Informação";
+            this.labelControl13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelControl13.Location = new System.Drawing.Point(340, 31);
+            this.labelControl13.Name = "labelControl13";
+            this.labelControl13.Size = new System.Drawing.Size(56, 13);
+            this.labelControl13.TabIndex = 21;
+            this.labelControl13.Text = "Valor Global";
+            this.teNumeroContrato.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.teNumeroContrato.Location = new System.Drawing.Point(73, 27);
+            this.teNumeroContrato.Name = "teNumeroContrato";
+            this.teNumeroContrato.Properties.MaxLength = 20;
+            this.teNumeroContrato.Size = new System.Drawing.Size(261, 20);
+            this.teNumeroContrato.TabIndex = 3;
+            this.teNumeroContrato.ToolTip = "Número do Contrato do transportador com o contratante,\r\nquando este existir para" +
+    " prestações continuadas.";
+            this.teNumeroContrato.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.teNumeroContrato.ToolTipTitle = "Informação";
+            this.labelControl12.Location = new System.Drawing.Point(8, 30);
+            this.labelControl12.Name = "labelControl12";
+            this.labelControl12.Size = new System.Drawing.Size(58, 13);
+            this.labelControl12.TabIndex = 19;
+            this.labelControl12.Text = "Nº Contrato";
+            this.tbContratante.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tbContratante.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
+            this.tbContratante.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbContratante.codigoProdutoPedido = 0;
+            this.tbContratante.CodigoSelecao = null;
+            this.tbContratante.CodigoSelecaoClassificacao = null;
+            this.tbContratante.ConsideraPesoInvezValorEtiqueta = null;
+            this.tbContratante.executaDpsSelecaoAoLimpar = false;
+            this.tbContratante.ExibeBotaoIncluir = true;
+            this.tbContratante.FiltroSelecao = null;
+            this.tbContratante.IdParceiroCliente = 0;
+            this.tbContratante.ignorarEnterCodigoBarra = false;
+            this.tbContratante.Location = new System.Drawing.Point(73, 3);
+            this.tbContratante.Name = "tbContratante";
+            this.tbContratante.NaoExecutarFocoNoProximoControle = false;
+            this.tbContratante.numeroPalete = 0;
+            this.tbContratante.ObjetoSelecionado = null;
+            this.tbContratante.PermiteCampoChaveZero = false;
+            this.tbContratante.permiteIgnorarClassificacao = false;
+            this.tbContratante.permiteInformarQuantidade = false;
+            this.tbContratante.PermiteNulo = false;
+            this.tbContratante.permiteSelecaoCodigoBarra = false;
+            this.tbContratante.precoProdutoBalanca = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbContratante.quantidadeBalanca = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbContratante.quantidadeInformada = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbContratante.quantidadePalete = 0;
+            this.tbContratante.quantidadeVolumesPalete = 0;
+            this.tbContratante.retornoComCodigo = false;
+            this.tbContratante.selecaoMultipla = false;
+            this.tbContratante.selecaoUnicaProdutos = true;
+            this.tbContratante.Size = new System.Drawing.Size(261, 21);
+            this.tbContratante.TabelaSelecao = "parceiro";
+            this.tbContratante.TabIndex = 0;
+            this.tbContratante.TextoWaterMark = "Pressione enter para selecionar o parceiro";
+            this.tbContratante.UtilizadoCodigoBarra = false;
+            this.tbContratante.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbContratante_DepoisSelecao);
+            this.labelControl3.Location = new System.Drawing.Point(8, 7);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(59, 13);
+            this.labelControl3.TabIndex = 18;
+            this.labelControl3.Text = "Contratante";
+            this.label34.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label34.AutoSize = true;
+            this.label34.Location = new System.Drawing.Point(521, 7);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(55, 13);
+            this.label34.TabIndex = 17;
+            this.label34.Text = "CPF/CNPJ";
+            this.simpleButton22.Dock = System.Windows.Forms.DockStyle.Right;
+            this.simpleButton22.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("simpleButton22.ImageOptions.Image")));
+            this.simpleButton22.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.simpleButton22.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("simpleButton22.ImageOptions.SvgImage")));
+            this.simpleButton22.Location = new System.Drawing.Point(707, 2);
+            this.simpleButton22.Name = "simpleButton22";
+            this.simpleButton22.Size = new System.Drawing.Size(200, 46);
+            this.simpleButton22.TabIndex = 5;
+            this.simpleButton22.Text = "Adicionar contratante ao MDFe";
+            this.simpleButton22.Click += new System.EventHandler(this.simpleButton22_Click);
+            this.label32.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label32.AutoSize = true;
+            this.label32.Location = new System.Drawing.Point(340, 7);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(79, 13);
+            this.label32.TabIndex = 15;
+            this.label32.Text = "Tipo de Pessoa";
+            this.cbTipoPessoaContratanteServico.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbTipoPessoaContratanteServico.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTipoPessoaContratanteServico.FormattingEnabled = true;
+            this.cbTipoPessoaContratanteServico.Location = new System.Drawing.Point(424, 3);
+            this.cbTipoPessoaContratanteServico.Name = "cbTipoPessoaContratanteServico";
+            this.cbTipoPessoaContratanteServico.Size = new System.Drawing.Size(90, 21);
+            this.cbTipoPessoaContratanteServico.TabIndex = 1;
+            this.cbTipoPessoaContratanteServico.SelectedIndexChanged += new System.EventHandler(this.cbTipoPessoaContratanteServico_SelectedIndexChanged);
+            this.tpProdutoPredominante.Appearance.Header.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.tpProdutoPredominante.Appearance.Header.Options.UseFont = true;
+            this.tpProdutoPredominante.AutoScroll = true;
+            this.tpProdutoPredominante.Controls.Add(this.groupControl2);
+            this.tpProdutoPredominante.Controls.Add(this.panelControl6);
+            this.tpProdutoPredominante.Name = "tpProdutoPredominante";
+            this.tpProdutoPredominante.Size = new System.Drawing.Size(915, 238);
+            this.tpProdutoPredominante.Text = "Produto Predominante";
+            this.groupControl2.AllowHtmlText = true;
+            this.groupControl2.Controls.Add(this.teCepDescarrega);
+            this.groupControl2.Controls.Add(this.teCepCarrega);
+            this.groupControl2.Controls.Add(this.labelControl10);
+            this.groupControl2.Controls.Add(this.labelControl9);
+            this.groupControl2.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupControl2.Location = new System.Drawing.Point(0, 110);
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(915, 70);
+            this.groupControl2.TabIndex = 4;
+            this.groupControl2.Text = "Carga Lotação (Fechada)          <i>(Informar somente quando o MDF-e for de Carga Lot" +
+    "ação)</i>";
+            this.teCepDescarrega.Location = new System.Drawing.Point(154, 45);
+            this.teCepDescarrega.Name = "teCepDescarrega";
+            this.teCepDescarrega.Properties.Mask.EditMask = "00000-000";
+            this.teCepDescarrega.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
+            this.teCepDescarrega.Properties.Mask.SaveLiteral = false;
+            this.teCepDescarrega.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.teCepDescarrega.Size = new System.Drawing.Size(120, 20);
+            this.teCepDescarrega.TabIndex = 1;
+            this.teCepDescarrega.Click += new System.EventHandler(this.teCepDescarrega_Click);
+            this.teCepCarrega.Location = new System.Drawing.Point(12, 45);
+            this.teCepCarrega.Name = "teCepCarrega";
+            this.teCepCarrega.Properties.Mask.EditMask = "00000-000";
+            this.teCepCarrega.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
+            this.teCepCarrega.Properties.Mask.SaveLiteral = false;
+            this.teCepCarrega.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.teCepCarrega.Size = new System.Drawing.Size(120, 20);
+            this.teCepCarrega.TabIndex = 0;
+            this.teCepCarrega.Click += new System.EventHandler(this.teCepCarrega_Click);
+            this.labelControl10.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl10.Appearance.Options.UseFont = true;
+            this.labelControl10.Location = new System.Drawing.Point(154, 29);
+            this.labelControl10.Name = "labelControl10";
+            this.labelControl10.Size = new System.Drawing.Size(141, 13);
+            this.labelControl10.TabIndex = 1;
+            this.labelControl10.Text = "CEP do descarregamento";
+            this.labelControl9.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl9.Appearance.Options.UseFont = true;
+            this.labelControl9.Location = new System.Drawing.Point(12, 29);
+            this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Size = new System.Drawing.Size(121, 13);
+            this.labelControl9.TabIndex = 0;
+            this.labelControl9.Text = "CEP do carregamento";
+            this.panelControl6.Controls.Add(this.teNCM);
+            this.panelControl6.Controls.Add(this.teCodigoBarras);
+            this.panelControl6.Controls.Add(this.teProdutoPredominante);
+            this.panelControl6.Controls.Add(this.labelControl8);
+            this.panelControl6.Controls.Add(this.labelControl7);
+            this.panelControl6.Controls.Add(this.labelControl6);
+            this.panelControl6.Controls.Add(this.lueTipoCarga);
+            this.panelControl6.Controls.Add(this.labelControl5);
+            this.panelControl6.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl6.Location = new System.Drawing.Point(0, 0);
+            this.panelControl6.Name = "panelControl6";
+            this.panelControl6.Size = new System.Drawing.Size(915, 110);
+            this.panelControl6.TabIndex = 0;
+            this.teNCM.Location = new System.Drawing.Point(331, 64);
+            this.teNCM.Name = "teNCM";
+            this.teNCM.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.teNCM.Properties.MaxLength = 8;
+            this.teNCM.Size = new System.Drawing.Size(150, 20);
+            this.teNCM.TabIndex = 3;
+            this.teCodigoBarras.Location = new System.Drawing.Point(129, 63);
+            this.teCodigoBarras.Name = "teCodigoBarras";
+            this.teCodigoBarras.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.teCodigoBarras.Properties.MaxLength = 14;
+            this.teCodigoBarras.Size = new System.Drawing.Size(150, 20);
+            this.teCodigoBarras.TabIndex = 2;
+            this.teProdutoPredominante.Location = new System.Drawing.Point(129, 37);
+            this.teProdutoPredominante.Name = "teProdutoPredominante";
+            this.teProdutoPredominante.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.teProdutoPredominante.Properties.MaxLength = 120;
+            this.teProdutoPredominante.Size = new System.Drawing.Size(352, 20);
+            this.teProdutoPredominante.TabIndex = 1;
+            this.labelControl8.Location = new System.Drawing.Point(302, 68);
+            this.labelControl8.Name = "labelControl8";
+            this.labelControl8.Size = new System.Drawing.Size(22, 13);
+            this.labelControl8.TabIndex = 4;
+            this.labelControl8.Text = "NCM";
+            this.labelControl7.Location = new System.Drawing.Point(12, 67);
+            this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Size = new System.Drawing.Size(82, 13);
+            this.labelControl7.TabIndex = 3;
+            this.labelControl7.Text = "Código de Barras";
+            this.labelControl6.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl6.Appearance.Options.UseFont = true;
+            this.labelControl6.Location = new System.Drawing.Point(12, 41);
+            this.labelControl6.Name = "labelControl6";
+            this.labelControl6.Size = new System.Drawing.Size(112, 13);
+            this.labelControl6.TabIndex = 2;
+            this.labelControl6.Text = "Prod. Predominante";
+            this.lueTipoCarga.Location = new System.Drawing.Point(129, 11);
+            this.lueTipoCarga.Name = "lueTipoCarga";
+            this.lueTipoCarga.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lueTipoCarga.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("descricao", "Tipo da Carga")});
+            this.lueTipoCarga.Properties.DisplayMember = "descricao";
+            this.lueTipoCarga.Properties.NullText = "";
+            this.lueTipoCarga.Properties.ValueMember = "idStr";
+            this.lueTipoCarga.Size = new System.Drawing.Size(352, 20);
+            this.lueTipoCarga.TabIndex = 0;
+            this.labelControl5.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.labelControl5.Appearance.Options.UseFont = true;
+            this.labelControl5.Location = new System.Drawing.Point(12, 14);
+            this.labelControl5.Name = "labelControl5";
+            this.labelControl5.Size = new System.Drawing.Size(77, 13);
+            this.labelControl5.TabIndex = 0;
+            this.labelControl5.Text = "Tipo da Carga";
+            this.tpInfPagtoFrete.Controls.Add(this.panelControl7);
+            this.tpInfPagtoFrete.Name = "tpInfPagtoFrete";
+            this.tpInfPagtoFrete.Size = new System.Drawing.Size(915, 238);
+            this.tpInfPagtoFrete.Text = "Informações do Pagamento do Contrato";
+            this.panelControl7.Controls.Add(this.simpleButton30);
+            this.panelControl7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl7.Location = new System.Drawing.Point(0, 0);
+            this.panelControl7.Name = "panelControl7";
+            this.panelControl7.Size = new System.Drawing.Size(915, 238);
+            this.panelControl7.TabIndex = 0;
+            this.simpleButton30.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("simpleButton30.ImageOptions.SvgImage")));
+            this.simpleButton30.Location = new System.Drawing.Point(22, 20);
+            this.simpleButton30.Name = "simpleButton30";
+            this.simpleButton30.Size = new System.Drawing.Size(180, 45);
+            this.simpleButton30.TabIndex = 0;
+            this.simpleButton30.Text = "Adicionar Informações";
+            this.simpleButton30.Click += new System.EventHandler(this.simpleButton30_Click);
+            this.panel5.Controls.Add(this.tbCpfCnpjResponsavelGeracaoCIOT);
+            this.panel5.Controls.Add(this.labelControl11);
+            this.panel5.Controls.Add(this.lueCategoriaVeicular);
+            this.panel5.Controls.Add(this.simpleButton29);
+            this.panel5.Controls.Add(this.tbCodigoAgendamentoPorto);
+            this.panel5.Controls.Add(this.label46);
+            this.panel5.Controls.Add(this.cbTipoPessoaResponsavelGeracaoCIOT);
+            this.panel5.Controls.Add(this.label45);
+            this.panel5.Controls.Add(this.label28);
+            this.panel5.Controls.Add(this.tbCIOT);
+            this.panel5.Controls.Add(this.label5);
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel5.Location = new System.Drawing.Point(3, 3);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(917, 45);
+            this.panel5.TabIndex = 0;
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Location = new System.Drawing.Point(343, 21);
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Name = "tbCpfCnpjResponsavelGeracaoCIOT";
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Properties.MaskSettings.Set("mask", "000.000.000-00");
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Properties.MaskSettings.Set("saveLiterals", false);
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Properties.UseMaskAsDisplayFormat = true;
+            this.tbCpfCnpjResponsavelGeracaoCIOT.Size = new System.Drawing.Size(130, 20);
+            this.tbCpfCnpjResponsavelGeracaoCIOT.TabIndex = 5;
+            this.tbCpfCnpjResponsavelGeracaoCIOT.EditValueChanged += new System.EventHandler(this.tbCpfCnpjResponsavelGeracaoCIOT_EditValueChanged);
+            this.labelControl11.Appearance.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.labelControl11.Appearance.Options.UseFont = true;
+            this.labelControl11.Location = new System.Drawing.Point(719, 5);
+            this.labelControl11.Name = "labelControl11";
+            this.labelControl11.Size = new System.Drawing.Size(90, 14);
+            this.labelControl11.TabIndex = 9;
+            this.labelControl11.Text = "Categoria Veicular";
+            this.lueCategoriaVeicular.Location = new System.Drawing.Point(719, 21);
+            this.lueCategoriaVeicular.Name = "lueCategoriaVeicular";
+            this.lueCategoriaVeicular.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lueCategoriaVeicular.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("descricao", "Descrição")});
+            this.lueCategoriaVeicular.Properties.DisplayMember = "descricao";
+            this.lueCategoriaVeicular.Properties.NullText = "";
+            this.lueCategoriaVeicular.Properties.ShowHeader = false;
+            this.lueCategoriaVeicular.Properties.ValueMember = "idStr";
+            this.lueCategoriaVeicular.Size = new System.Drawing.Size(180, 20);
+            this.lueCategoriaVeicular.TabIndex = 8;
+            this.lueCategoriaVeicular.ToolTip = "Este campo apenas será enviado no XML, quando for inserido um Vale Pedágio.";
+            this.lueCategoriaVeicular.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Exclamation;
+            this.simpleButton29.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("simpleButton29.ImageOptions.Image")));
+            this.simpleButton29.Location = new System.Drawing.Point(104, 0);
+            this.simpleButton29.Name = "simpleButton29";
+            this.simpleButton29.Size = new System.Drawing.Size(90, 20);
+            this.simpleButton29.TabIndex = 7;
+            this.simpleButton29.Text = "Gerar CIOT";
+            this.simpleButton29.ToolTip = "Clique para gerar o CIOT pelo sistema e-Frete";
+            this.simpleButton29.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
+            this.simpleButton29.ToolTipTitle = "Informação";
+            this.simpleButton29.Click += new System.EventHandler(this.simpleButton29_Click);
+            this.tbCodigoAgendamentoPorto.Location = new System.Drawing.Point(505, 21);
+            this.tbCodigoAgendamentoPorto.MaxLength = 16;
+            this.tbCodigoAgendamentoPorto.Name = "tbCodigoAgendamentoPorto";
+            this.tbCodigoAgendamentoPorto.Size = new System.Drawing.Size(189, 21);
+            this.tbCodigoAgendamentoPorto.TabIndex = 6;
+            this.label46.AutoSize = true;
+            this.label46.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label46.Location = new System.Drawing.Point(343, 4);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(120, 14);
+            this.label46.TabIndex = 4;
+        }
+    }
+}

@@ -1,0 +1,726 @@
+using System.Windows.Forms;
+
+namespace Cadastros
+{
+    partial class ucEmissaoNFSeNacional2
+    {
+        /// <summary>
+        /// Component designer variables.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions3 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ucEmissaoNFSeNacional2));
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject9 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject10 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject11 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject12 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions4 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject13 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject14 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject15 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject16 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions5 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject17 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject18 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject19 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject20 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions6 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject21 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject22 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject23 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject24 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions7 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject25 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject26 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject27 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject28 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions8 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject29 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject30 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject31 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject32 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions9 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject33 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject34 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject35 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject36 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions10 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject37 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject38 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject39 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject40 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions11 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject41 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject42 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject43 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject44 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions12 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject45 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject46 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject47 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject48 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions13 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject49 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject50 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject51 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject52 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions14 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject53 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject54 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject55 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject56 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions15 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject57 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject58 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject59 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject60 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions16 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject61 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject62 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject63 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject64 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject65 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject66 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject67 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject68 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions17 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject69 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject70 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject71 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject72 = new DevExpress.Utils.SerializableAppearanceObject();
+            DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions18 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
+            this.pnlRoot = new System.Windows.Forms.Panel();
+            this.pnlContent = new System.Windows.Forms.Panel();
+            this.pnlIdentificacao = new System.Windows.Forms.Panel();
+            this.htmlIdentificacao = new DevExpress.XtraEditors.HtmlContentControl();
+            this.tbEmitente = new Cadastros.Selecao.tbSelecao2();
+            this.tbOperacao = new Cadastros.Selecao.tbSelecao2();
+            this.tbParceiro = new Cadastros.Selecao.tbSelecao2();
+            this.tbVeiculo = new Cadastros.Selecao.tbSelecao2();
+            this.tbMotorista = new Cadastros.Selecao.tbSelecao2();
+            this.tbVendedor = new Cadastros.Selecao.tbSelecao2();
+            this.lueSitTributariaRPS = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblSitTributariaRPS = new DevExpress.XtraEditors.LabelControl();
+            this.lblCondicaoPagamento = new DevExpress.XtraEditors.LabelControl();
+            this.lblFormaPagamento = new DevExpress.XtraEditors.LabelControl();
+            this.tbCondicaoPagamento = new Cadastros.Selecao.tbSelecao2();
+            this.tbFormaPagamento = new Cadastros.Selecao.tbSelecao2();
+            this.dtEmissao = new DevExpress.XtraEditors.DateEdit();
+            this.pnlDadosServico = new System.Windows.Forms.Panel();
+            this.pnlSubContent = new System.Windows.Forms.Panel();
+            this.pnlSubServicos = new System.Windows.Forms.Panel();
+            this.htmlServico = new DevExpress.XtraEditors.HtmlContentControl();
+            this.tbCidadePrestacao = new Cadastros.Selecao.tbSelecao2();
+            this.tbServico = new Cadastros.Selecao.tbSelecao2();
+            this.seNBS = new Componentes.Controles.Geral.TrySearchLookUpEdit();
+            this.cbCodIndOp = new DevExpress.XtraEditors.LookUpEdit();
+            this.gridViewNBS = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnNBSCodigo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumnNBSDescricao = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.tbDescritivo = new DevExpress.XtraEditors.MemoEdit();
+            this.nuVlrTrib = new DevExpress.XtraEditors.SpinEdit();
+            this.nuVlrDeducao = new DevExpress.XtraEditors.SpinEdit();
+            this.nuVlrDescCondicionado = new DevExpress.XtraEditors.SpinEdit();
+            this.nuVlrDescIncondicionado = new DevExpress.XtraEditors.SpinEdit();
+            this.cbCodUnidade = new DevExpress.XtraEditors.LookUpEdit();
+            this.nuQuantidadeUnidade = new DevExpress.XtraEditors.SpinEdit();
+            this.nuValorUnidade = new DevExpress.XtraEditors.SpinEdit();
+            this.pnlSubConstrucaoCivil = new System.Windows.Forms.Panel();
+            this.lblCodigoObraCC = new System.Windows.Forms.Label();
+            this.teCodigoObraCC = new DevExpress.XtraEditors.TextEdit();
+            this.lblCadastroImobBrasileiroCC = new System.Windows.Forms.Label();
+            this.teCadastroImobBrasileiroCC = new DevExpress.XtraEditors.TextEdit();
+            this.lblInscricaoImobFiscalCC = new System.Windows.Forms.Label();
+            this.teInscricaoImobFiscalCC = new DevExpress.XtraEditors.TextEdit();
+            this.lblCepCC = new System.Windows.Forms.Label();
+            this.tbCepCC = new System.Windows.Forms.MaskedTextBox();
+            this.pictureCepCC = new DevExpress.XtraEditors.PictureEdit();
+            this.lblCidadeCC = new System.Windows.Forms.Label();
+            this.tbCidadeConstrucaoCivil = new Cadastros.Selecao.tbSelecao2();
+            this.lblLogradouroCC = new System.Windows.Forms.Label();
+            this.teLogradouroCC = new DevExpress.XtraEditors.TextEdit();
+            this.lblNumeroCC = new System.Windows.Forms.Label();
+            this.teNumeroCC = new DevExpress.XtraEditors.TextEdit();
+            this.lblComplementoCC = new System.Windows.Forms.Label();
+            this.teComplementoCC = new DevExpress.XtraEditors.TextEdit();
+            this.lblBairroCC = new System.Windows.Forms.Label();
+            this.teBairroCC = new DevExpress.XtraEditors.TextEdit();
+            this.bwLocalizaCepCC = new System.ComponentModel.BackgroundWorker();
+            this.pnlSubAtividadeEvento = new System.Windows.Forms.Panel();
+            this.pnlSubComercioExterior = new System.Windows.Forms.Panel();
+            this.lblPaisPrestacao = new System.Windows.Forms.Label();
+            this.luePaisPrestacao = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblPaisResultado = new System.Windows.Forms.Label();
+            this.luePaisResultado = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblModoPrestacao = new System.Windows.Forms.Label();
+            this.lueModoPrestacao = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblVinculoPartes = new System.Windows.Forms.Label();
+            this.lueVinculoPartes = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblMoeda = new System.Windows.Forms.Label();
+            this.lueMoeda = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblValorServicoMoeda = new System.Windows.Forms.Label();
+            this.nuValorServicoMoeda = new DevExpress.XtraEditors.SpinEdit();
+            this.lblMecApoioPrestador = new System.Windows.Forms.Label();
+            this.lueMecApoioPrestador = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblMecApoioTomador = new System.Windows.Forms.Label();
+            this.lueMecApoioTomador = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblMovTempBens = new System.Windows.Forms.Label();
+            this.lueMovTempBens = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblNumeroDI = new System.Windows.Forms.Label();
+            this.teNumeroDI = new DevExpress.XtraEditors.TextEdit();
+            this.lblNumeroRE = new System.Windows.Forms.Label();
+            this.teNumeroRE = new DevExpress.XtraEditors.TextEdit();
+            this.lblNomeEvento = new System.Windows.Forms.Label();
+            this.teNomeEvento = new DevExpress.XtraEditors.TextEdit();
+            this.lblDataInicioEvento = new System.Windows.Forms.Label();
+            this.deDataInicioEvento = new DevExpress.XtraEditors.DateEdit();
+            this.lblDataFimEvento = new System.Windows.Forms.Label();
+            this.deDataFimEvento = new DevExpress.XtraEditors.DateEdit();
+            this.lblCodigoEvento = new System.Windows.Forms.Label();
+            this.teCodigoEvento = new DevExpress.XtraEditors.TextEdit();
+            this.lblCepEvento = new System.Windows.Forms.Label();
+            this.tbCepEvento = new System.Windows.Forms.MaskedTextBox();
+            this.lblLogradouroEvento = new System.Windows.Forms.Label();
+            this.teLogradouroEvento = new DevExpress.XtraEditors.TextEdit();
+            this.lblNumeroEvento = new System.Windows.Forms.Label();
+            this.teNumeroEvento = new DevExpress.XtraEditors.TextEdit();
+            this.lblComplementoEvento = new System.Windows.Forms.Label();
+            this.teComplementoEvento = new DevExpress.XtraEditors.TextEdit();
+            this.lblBairroEvento = new System.Windows.Forms.Label();
+            this.teBairroEvento = new DevExpress.XtraEditors.TextEdit();
+            this.pnlSubComplemento = new System.Windows.Forms.Panel();
+            this.gcComplemento = new Componentes.Controles.Geral.TryGridControl();
+            this.gvComplemento = new Componentes.Controles.Geral.TryGridView();
+            this.gridColComplTitulo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColComplDescricao = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pnlComplTop = new System.Windows.Forms.Panel();
+            this.tbTitulo = new DevExpress.XtraEditors.TextEdit();
+            this.tbDescricao = new DevExpress.XtraEditors.MemoEdit();
+            this.lblTitulo = new System.Windows.Forms.Label();
+            this.lblDescricao = new System.Windows.Forms.Label();
+            this.pnlSubObservacoes = new System.Windows.Forms.Panel();
+            this.pnlObsTop = new System.Windows.Forms.Panel();
+            this.meObservacoes = new DevExpress.XtraEditors.MemoEdit();
+            this.lblObservacoes = new System.Windows.Forms.Label();
+            this.btnAdicionarCompl = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRemoverCompl = new DevExpress.XtraEditors.SimpleButton();
+            this.pnlSubCobranca = new System.Windows.Forms.Panel();
+            this.gcDuplicatas = new Componentes.Controles.Geral.TryGridControl();
+            this.gvDuplicatas = new Componentes.Controles.Geral.TryGridView();
+            this.gridColDuplicataNumero = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColDuplicataDataVenc = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColDuplicataValor = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColDuplicataAntecipada = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.riAntecipadaNFSe = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.btnRelacionarPedidoNFSe = new DevExpress.XtraEditors.SimpleButton();
+            this.lblPedidoRelacionadoNFSe = new DevExpress.XtraEditors.LabelControl();
+            this.pnlCobrancaTop = new System.Windows.Forms.Panel();
+            this.btnEditarFatura = new DevExpress.XtraEditors.SimpleButton();
+            this.seValorEntrada = new DevExpress.XtraEditors.SpinEdit();
+            this.lblValorEntrada = new System.Windows.Forms.Label();
+            this.pnlSubNotaEntrada = new System.Windows.Forms.Panel();
+            this.lblNumeroNFSe = new System.Windows.Forms.Label();
+            this.teNumeroNFSe = new DevExpress.XtraEditors.TextEdit();
+            this.lblSerieNFSe = new System.Windows.Forms.Label();
+            this.teSerieNFSe = new DevExpress.XtraEditors.TextEdit();
+            this.pnlSubVeiculo = new System.Windows.Forms.Panel();
+            this.htmlVeiculoBg = new DevExpress.XtraEditors.HtmlContentControl();
+            this.pnlImpostosArea = new System.Windows.Forms.Panel();
+            this.htmlImpostosNavTabs = new DevExpress.XtraEditors.HtmlContentControl();
+            this.pnlImpostosContent = new System.Windows.Forms.Panel();
+            this.pnlImpIbsCbs = new System.Windows.Forms.Panel();
+            this.htmlImpIbsCbsBg = new DevExpress.XtraEditors.HtmlContentControl();
+            this.teCstIbsCbs = new DevExpress.XtraEditors.TextEdit();
+            this.teCClassTribIbsCbs = new DevExpress.XtraEditors.TextEdit();
+            this.nuIbsCbsBaseCalc = new DevExpress.XtraEditors.SpinEdit();
+            this.nuIbsUfAliqEfetiva = new DevExpress.XtraEditors.SpinEdit();
+            this.nuIbsUfValor = new DevExpress.XtraEditors.SpinEdit();
+            this.nuIbsMunAliqEfetiva = new DevExpress.XtraEditors.SpinEdit();
+            this.nuIbsMunValor = new DevExpress.XtraEditors.SpinEdit();
+            this.nuIbsValorTotal = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCbsAliqEfetiva = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCbsValor = new DevExpress.XtraEditors.SpinEdit();
+            this.pnlImpISS = new System.Windows.Forms.Panel();
+            this.htmlImpISSBg = new DevExpress.XtraEditors.HtmlContentControl();
+            this.nuAliquotaItem = new DevExpress.XtraEditors.SpinEdit();
+            this.lueCodSitTribItem = new DevExpress.XtraEditors.LookUpEdit();
+            this.lueTipoImunidadeItem = new DevExpress.XtraEditors.LookUpEdit();
+            this.nuValorISSRF = new DevExpress.XtraEditors.SpinEdit();
+            this.nuValorISSQN = new DevExpress.XtraEditors.SpinEdit();
+            this.nuValorBaseCalculo = new DevExpress.XtraEditors.SpinEdit();
+            this.cbReterISS = new DevExpress.XtraEditors.CheckEdit();
+            this.pnlImpPisCofins = new System.Windows.Forms.Panel();
+            this.htmlImpPisCofinsBg = new DevExpress.XtraEditors.HtmlContentControl();
+            this.luePisCst = new DevExpress.XtraEditors.LookUpEdit();
+            this.nuPisValorBaseCalc = new DevExpress.XtraEditors.SpinEdit();
+            this.nuPisAliq = new DevExpress.XtraEditors.SpinEdit();
+            this.nuPisValor = new DevExpress.XtraEditors.SpinEdit();
+            this.cbPisRetido = new DevExpress.XtraEditors.CheckEdit();
+            this.cbCofinsRetido = new DevExpress.XtraEditors.CheckEdit();
+            this.cbIrRetido = new DevExpress.XtraEditors.CheckEdit();
+            this.cbCsllRetido = new DevExpress.XtraEditors.CheckEdit();
+            this.cbInssRetido = new DevExpress.XtraEditors.CheckEdit();
+            this.nuPisValorRetido = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCofinsValorRetido = new DevExpress.XtraEditors.SpinEdit();
+            this.nuIrValorRetido = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCsllValorRetido = new DevExpress.XtraEditors.SpinEdit();
+            this.nuInssValorRetido = new DevExpress.XtraEditors.SpinEdit();
+            this.lueCofinsCst = new DevExpress.XtraEditors.LookUpEdit();
+            this.nuCofinsValorBaseCalc = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCofinsAliq = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCofinsValor = new DevExpress.XtraEditors.SpinEdit();
+            this.pnlImpCsllIrInss = new System.Windows.Forms.Panel();
+            this.htmlImpCsllIrInssBg = new DevExpress.XtraEditors.HtmlContentControl();
+            this.nuIrAliq = new DevExpress.XtraEditors.SpinEdit();
+            this.nuIrValor = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCsllAliq = new DevExpress.XtraEditors.SpinEdit();
+            this.nuCsllValor = new DevExpress.XtraEditors.SpinEdit();
+            this.nuInssAliq = new DevExpress.XtraEditors.SpinEdit();
+            this.nuInssValor = new DevExpress.XtraEditors.SpinEdit();
+            this.nuPercRedBCInss = new DevExpress.XtraEditors.SpinEdit();
+            this.htmlSubNavTabs = new DevExpress.XtraEditors.HtmlContentControl();
+            this.pnlTotalizador = new System.Windows.Forms.Panel();
+            this.htmlTotais = new DevExpress.XtraEditors.HtmlContentControl();
+            this.cbNaoLimpar = new System.Windows.Forms.CheckBox();
+            this.btnCancelar = new DevExpress.XtraEditors.SimpleButton();
+            this.ddbGravar = new DevExpress.XtraEditors.DropDownButton();
+            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.bbiGravar = new DevExpress.XtraBars.BarButtonItem();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.htmlNavTabs = new DevExpress.XtraEditors.HtmlContentControl();
+            this.htmlHeader = new DevExpress.XtraEditors.HtmlContentControl();
+            this.pnlRoot.SuspendLayout();
+            this.pnlContent.SuspendLayout();
+            this.pnlIdentificacao.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlIdentificacao)).BeginInit();
+            this.htmlIdentificacao.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tbEmitente.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbOperacao.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbParceiro.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbVeiculo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbMotorista.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tbVendedor.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueSitTributariaRPS.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.tbCondicaoPagamento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.tbFormaPagamento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtEmissao.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.dtEmissao.Properties).BeginInit();
+            this.pnlDadosServico.SuspendLayout();
+            this.pnlSubContent.SuspendLayout();
+            this.pnlSubServicos.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlServico)).BeginInit();
+            this.htmlServico.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.tbCidadePrestacao.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.tbServico.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.seNBS.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbCodIndOp.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.gridViewNBS).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.tbDescritivo.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuVlrTrib.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuVlrDeducao.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuVlrDescCondicionado.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuVlrDescIncondicionado.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbCodUnidade.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuQuantidadeUnidade.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuValorUnidade.Properties).BeginInit();
+            this.pnlSubConstrucaoCivil.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.teCodigoObraCC.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teNomeEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.luePaisPrestacao.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.luePaisResultado.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueModoPrestacao.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueVinculoPartes.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueMoeda.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuValorServicoMoeda.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueMecApoioPrestador.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueMecApoioTomador.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueMovTempBens.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teNumeroDI.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teNumeroRE.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDataInicioEvento.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.deDataInicioEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.deDataFimEvento.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.deDataFimEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teCodigoEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teLogradouroEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teNumeroEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teComplementoEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teBairroEvento.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teCadastroImobBrasileiroCC.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teInscricaoImobFiscalCC.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureCepCC.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.tbCidadeConstrucaoCivil.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teLogradouroCC.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teNumeroCC.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teComplementoCC.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teBairroCC.Properties).BeginInit();
+            this.pnlSubComplemento.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.gcComplemento).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.gvComplemento).BeginInit();
+            this.pnlComplTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.tbTitulo.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.tbDescricao.Properties).BeginInit();
+            this.pnlSubObservacoes.SuspendLayout();
+            this.pnlObsTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.meObservacoes.Properties).BeginInit();
+            this.pnlSubCobranca.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.gcDuplicatas).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.gvDuplicatas).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.riAntecipadaNFSe).BeginInit();
+            this.pnlCobrancaTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.seValorEntrada.Properties).BeginInit();
+            this.pnlSubNotaEntrada.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.teNumeroNFSe.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teSerieNFSe.Properties).BeginInit();
+            this.pnlSubVeiculo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlVeiculoBg)).BeginInit();
+            this.pnlImpostosArea.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlImpostosNavTabs)).BeginInit();
+            this.pnlImpostosContent.SuspendLayout();
+            this.pnlImpIbsCbs.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlImpIbsCbsBg)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teCstIbsCbs.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.teCClassTribIbsCbs.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIbsCbsBaseCalc.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIbsUfAliqEfetiva.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIbsUfValor.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIbsMunAliqEfetiva.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIbsMunValor.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIbsValorTotal.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCbsAliqEfetiva.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCbsValor.Properties).BeginInit();
+            this.pnlImpISS.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlImpISSBg)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuAliquotaItem.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueCodSitTribItem.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueTipoImunidadeItem.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuValorISSRF.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuValorISSQN.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuValorBaseCalculo.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbReterISS.Properties).BeginInit();
+            this.pnlImpPisCofins.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlImpPisCofinsBg)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.luePisCst.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuPisValorBaseCalc.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuPisAliq.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuPisValor.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbPisRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbCofinsRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbIrRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbCsllRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.cbInssRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuPisValorRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCofinsValorRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIrValorRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCsllValorRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuInssValorRetido.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.lueCofinsCst.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCofinsValorBaseCalc.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCofinsAliq.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCofinsValor.Properties).BeginInit();
+            this.pnlImpCsllIrInss.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlImpCsllIrInssBg)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIrAliq.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuIrValor.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCsllAliq.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuCsllValor.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuInssAliq.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuInssValor.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.nuPercRedBCInss.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlSubNavTabs)).BeginInit();
+            this.pnlTotalizador.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlTotais)).BeginInit();
+            this.htmlTotais.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.popupMenu1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.barManager1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlNavTabs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.htmlHeader)).BeginInit();
+            this.SuspendLayout();
+            //
+            // pnlRoot
+            //
+            this.pnlRoot.Controls.Add(this.pnlContent);
+            this.pnlRoot.Controls.Add(this.htmlNavTabs);
+            this.pnlRoot.Controls.Add(this.htmlHeader);
+            this.pnlRoot.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlRoot.Location = new System.Drawing.Point(0, 0);
+            this.pnlRoot.Name = "pnlRoot";
+            this.pnlRoot.Padding = new System.Windows.Forms.Padding(4);
+            this.pnlRoot.Size = new System.Drawing.Size(920, 800);
+            this.pnlRoot.TabIndex = 0;
+            //
+            // pnlContent
+            //
+            this.pnlContent.Controls.Add(this.pnlIdentificacao);
+            this.pnlContent.Controls.Add(this.pnlDadosServico);
+            this.pnlContent.Controls.Add(this.pnlTotalizador);
+            this.pnlContent.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlContent.Location = new System.Drawing.Point(4, 124);
+            this.pnlContent.Name = "pnlContent";
+            this.pnlContent.Size = new System.Drawing.Size(912, 672);
+            this.pnlContent.TabIndex = 7;
+            //
+            // pnlIdentificacao
+            //
+            this.pnlIdentificacao.Controls.Add(this.htmlIdentificacao);
+            this.pnlIdentificacao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlIdentificacao.Location = new System.Drawing.Point(0, 0);
+            this.pnlIdentificacao.Name = "pnlIdentificacao";
+            this.pnlIdentificacao.Size = new System.Drawing.Size(912, 672);
+            this.pnlIdentificacao.TabIndex = 0;
+            //
+            // htmlIdentificacao
+            //
+            this.htmlIdentificacao.AutoScroll = false;
+            this.pnlIdentificacao.Controls.Add(this.tbEmitente);
+            this.pnlIdentificacao.Controls.Add(this.tbOperacao);
+            this.pnlIdentificacao.Controls.Add(this.tbParceiro);
+            this.pnlIdentificacao.Controls.Add(this.tbVendedor);
+            this.pnlIdentificacao.Controls.Add(this.lueSitTributariaRPS);
+            this.pnlIdentificacao.Controls.Add(this.tbCondicaoPagamento);
+            this.pnlIdentificacao.Controls.Add(this.tbFormaPagamento);
+            this.pnlIdentificacao.Controls.Add(this.lblSitTributariaRPS);
+            this.pnlIdentificacao.Controls.Add(this.lblCondicaoPagamento);
+            this.pnlIdentificacao.Controls.Add(this.lblFormaPagamento);
+            this.pnlIdentificacao.Controls.Add(this.dtEmissao);
+            this.htmlIdentificacao.SendToBack();
+            this.htmlIdentificacao.Cursor = System.Windows.Forms.Cursors.Default;
+            this.htmlIdentificacao.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.htmlIdentificacao.HtmlTemplate.Styles = resources.GetString("htmlIdentificacao.HtmlTemplate.Styles");
+            this.htmlIdentificacao.HtmlTemplate.Template = resources.GetString("htmlIdentificacao.HtmlTemplate.Template");
+            this.htmlIdentificacao.Location = new System.Drawing.Point(0, 0);
+            this.htmlIdentificacao.Name = "htmlIdentificacao";
+            this.htmlIdentificacao.Size = new System.Drawing.Size(912, 672);
+            this.htmlIdentificacao.TabIndex = 3;
+            this.htmlIdentificacao.TabStop = false;
+
+            //
+            // tbEmitente
+            //
+            this.tbEmitente.codigoProdutoPedido = 0;
+            this.tbEmitente.CodigoSelecao = null;
+            this.tbEmitente.CodigoSelecaoClassificacao = null;
+            this.tbEmitente.executaDpsSelecaoAoLimpar = false;
+            this.tbEmitente.ExibeBotaoIncluir = true;
+            this.tbEmitente.FiltroSelecao = null;
+            this.tbEmitente.ignorarEnterCodigoBarra = false;
+            this.tbEmitente.Location = new System.Drawing.Point(0, 40);
+            this.tbEmitente.Name = "tbEmitente";
+            this.tbEmitente.NaoExecutarFocoNoProximoControle = false;
+            this.tbEmitente.numeroPalete = 0;
+            this.tbEmitente.ObjetoSelecionado = null;
+            this.tbEmitente.PermiteCampoChaveZero = false;
+            this.tbEmitente.permiteIgnorarClassificacao = false;
+            this.tbEmitente.permiteInformarQuantidade = false;
+            this.tbEmitente.PermiteNulo = false;
+            this.tbEmitente.permiteSelecaoCodigoBarra = false;
+            this.tbEmitente.precoProdutoBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbEmitente.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
+            this.tbEmitente.Properties.Appearance.Options.UseBackColor = true;
+            editorButtonImageOptions3.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions1.Image");
+            editorButtonImageOptions4.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions2.Image");
+            editorButtonImageOptions5.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions3.Image");
+            editorButtonImageOptions6.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions4.Image");
+            this.tbEmitente.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions3, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject9, serializableAppearanceObject10, serializableAppearanceObject11, serializableAppearanceObject12, "", "btnSelecaoIncluir", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions4, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, "", "btnSelecaoEditar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, true, false, editorButtonImageOptions5, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject17, serializableAppearanceObject18, serializableAppearanceObject19, serializableAppearanceObject20, "", "btnSelecionar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions6, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject21, serializableAppearanceObject22, serializableAppearanceObject23, serializableAppearanceObject24, "", "btnLimpar", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.tbEmitente.quantidadeBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbEmitente.quantidadeInformada = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbEmitente.quantidadePalete = 0;
+            this.tbEmitente.quantidadeVolumesPalete = 0;
+            this.tbEmitente.retornoComCodigo = true;
+            this.tbEmitente.selecaoMultipla = false;
+            this.tbEmitente.selecaoUnicaProdutos = true;
+            this.tbEmitente.SelecionarAoSairDoCampo = false;
+            this.tbEmitente.Size = new System.Drawing.Size(308, 24);
+            this.tbEmitente.TabelaSelecao = "emitente";
+            this.tbEmitente.TabIndex = 1;
+            this.tbEmitente.UtilizadoCodigoBarra = false;
+            this.tbEmitente.DepoisSelecao += new Cadastros.Selecao.tbSelecao2.DepoisSelecaoHandler(this.tbEmitente_DepoisSelecao);
+
+            //
+            // tbOperacao
+            //
+            this.tbOperacao.codigoProdutoPedido = 0;
+            this.tbOperacao.CodigoSelecao = null;
+            this.tbOperacao.CodigoSelecaoClassificacao = null;
+            this.tbOperacao.executaDpsSelecaoAoLimpar = false;
+            this.tbOperacao.ExibeBotaoIncluir = true;
+            this.tbOperacao.FiltroSelecao = "((idnEmiteNFSe = 1) or ((idnES = 0) and (idnServico = 1)))";
+            this.tbOperacao.ignorarEnterCodigoBarra = false;
+            this.tbOperacao.Location = new System.Drawing.Point(313, 40);
+            this.tbOperacao.Name = "tbOperacao";
+            this.tbOperacao.NaoExecutarFocoNoProximoControle = false;
+            this.tbOperacao.numeroPalete = 0;
+            this.tbOperacao.ObjetoSelecionado = null;
+            this.tbOperacao.PermiteCampoChaveZero = false;
+            this.tbOperacao.permiteIgnorarClassificacao = false;
+            this.tbOperacao.permiteInformarQuantidade = false;
+            this.tbOperacao.PermiteNulo = false;
+            this.tbOperacao.permiteSelecaoCodigoBarra = false;
+            this.tbOperacao.precoProdutoBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbOperacao.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
+            this.tbOperacao.Properties.Appearance.Options.UseBackColor = true;
+            editorButtonImageOptions7.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions5.Image");
+            editorButtonImageOptions8.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions6.Image");
+            editorButtonImageOptions9.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions7.Image");
+            editorButtonImageOptions10.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions8.Image");
+            this.tbOperacao.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions7, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject25, serializableAppearanceObject26, serializableAppearanceObject27, serializableAppearanceObject28, "", "btnSelecaoIncluir", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions8, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject29, serializableAppearanceObject30, serializableAppearanceObject31, serializableAppearanceObject32, "", "btnSelecaoEditar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, true, false, editorButtonImageOptions9, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject33, serializableAppearanceObject34, serializableAppearanceObject35, serializableAppearanceObject36, "", "btnSelecionar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions10, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject37, serializableAppearanceObject38, serializableAppearanceObject39, serializableAppearanceObject40, "", "btnLimpar", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.tbOperacao.quantidadeBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbOperacao.quantidadeInformada = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbOperacao.quantidadePalete = 0;
+            this.tbOperacao.quantidadeVolumesPalete = 0;
+            this.tbOperacao.retornoComCodigo = true;
+            this.tbOperacao.selecaoMultipla = false;
+            this.tbOperacao.selecaoUnicaProdutos = true;
+            this.tbOperacao.SelecionarAoSairDoCampo = false;
+            this.tbOperacao.Size = new System.Drawing.Size(318, 24);
+            this.tbOperacao.TabelaSelecao = "operacao";
+            this.tbOperacao.TabIndex = 2;
+            this.tbOperacao.UtilizadoCodigoBarra = false;
+            this.tbOperacao.DepoisSelecao += new Cadastros.Selecao.tbSelecao2.DepoisSelecaoHandler(this.tbOperacao_DepoisSelecao);
+
+            //
+            // tbParceiro
+            //
+            this.tbParceiro.codigoProdutoPedido = 0;
+            this.tbParceiro.CodigoSelecao = null;
+            this.tbParceiro.CodigoSelecaoClassificacao = null;
+            this.tbParceiro.executaDpsSelecaoAoLimpar = false;
+            this.tbParceiro.ExibeBotaoIncluir = true;
+            this.tbParceiro.FiltroSelecao = null;
+            this.tbParceiro.ignorarEnterCodigoBarra = false;
+            this.tbParceiro.Location = new System.Drawing.Point(0, 90);
+            this.tbParceiro.Name = "tbParceiro";
+            this.tbParceiro.NaoExecutarFocoNoProximoControle = false;
+            this.tbParceiro.numeroPalete = 0;
+            this.tbParceiro.ObjetoSelecionado = null;
+            this.tbParceiro.PermiteCampoChaveZero = false;
+            this.tbParceiro.permiteIgnorarClassificacao = false;
+            this.tbParceiro.permiteInformarQuantidade = false;
+            this.tbParceiro.PermiteNulo = false;
+            this.tbParceiro.permiteSelecaoCodigoBarra = false;
+            this.tbParceiro.precoProdutoBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbParceiro.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
+            this.tbParceiro.Properties.Appearance.Options.UseBackColor = true;
+            editorButtonImageOptions11.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions9.Image");
+            editorButtonImageOptions12.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions10.Image");
+            editorButtonImageOptions13.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions11.Image");
+            editorButtonImageOptions14.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions12.Image");
+            this.tbParceiro.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions11, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject41, serializableAppearanceObject42, serializableAppearanceObject43, serializableAppearanceObject44, "", "btnSelecaoIncluir", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions12, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject45, serializableAppearanceObject46, serializableAppearanceObject47, serializableAppearanceObject48, "", "btnSelecaoEditar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, true, false, editorButtonImageOptions13, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject49, serializableAppearanceObject50, serializableAppearanceObject51, serializableAppearanceObject52, "", "btnSelecionar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions14, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject53, serializableAppearanceObject54, serializableAppearanceObject55, serializableAppearanceObject56, "", "btnLimpar", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.tbParceiro.quantidadeBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbParceiro.quantidadeInformada = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbParceiro.quantidadePalete = 0;
+            this.tbParceiro.quantidadeVolumesPalete = 0;
+            this.tbParceiro.retornoComCodigo = true;
+            this.tbParceiro.selecaoMultipla = false;
+            this.tbParceiro.selecaoUnicaProdutos = true;
+            this.tbParceiro.SelecionarAoSairDoCampo = false;
+            this.tbParceiro.Size = new System.Drawing.Size(308, 24);
+            this.tbParceiro.TabelaSelecao = "parceiro";
+            this.tbParceiro.TabIndex = 4;
+            this.tbParceiro.UtilizadoCodigoBarra = false;
+            this.tbParceiro.DepoisSelecao += new Cadastros.Selecao.tbSelecao2.DepoisSelecaoHandler(this.tbParceiro_DepoisSelecao);
+
+            //
+            // tbVeiculo
+            //
+            this.tbVeiculo.codigoProdutoPedido = 0;
+            this.tbVeiculo.CodigoSelecao = null;
+            this.tbVeiculo.CodigoSelecaoClassificacao = null;
+            this.tbVeiculo.executaDpsSelecaoAoLimpar = false;
+            this.tbVeiculo.ExibeBotaoIncluir = true;
+            this.tbVeiculo.FiltroSelecao = null;
+            this.tbVeiculo.ignorarEnterCodigoBarra = false;
+            this.tbVeiculo.Location = new System.Drawing.Point(0, 40);
+            this.tbVeiculo.Name = "tbVeiculo";
+            this.tbVeiculo.NaoExecutarFocoNoProximoControle = false;
+            this.tbVeiculo.numeroPalete = 0;
+            this.tbVeiculo.ObjetoSelecionado = null;
+            this.tbVeiculo.PermiteCampoChaveZero = false;
+            this.tbVeiculo.permiteIgnorarClassificacao = false;
+            this.tbVeiculo.permiteInformarQuantidade = false;
+            this.tbVeiculo.PermiteNulo = false;
+            this.tbVeiculo.permiteSelecaoCodigoBarra = false;
+            this.tbVeiculo.precoProdutoBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbVeiculo.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
+            this.tbVeiculo.Properties.Appearance.Options.UseBackColor = true;
+            editorButtonImageOptions15.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions13.Image");
+            editorButtonImageOptions16.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions14.Image");
+            editorButtonImageOptions17.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions15.Image");
+            editorButtonImageOptions18.Image = (System.Drawing.Image)resources.GetObject("editorButtonImageOptions16.Image");
+            this.tbVeiculo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions15, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject57, serializableAppearanceObject58, serializableAppearanceObject59, serializableAppearanceObject60, "", "btnSelecaoIncluir", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions16, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject61, serializableAppearanceObject62, serializableAppearanceObject63, serializableAppearanceObject64, "", "btnSelecaoEditar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, true, false, editorButtonImageOptions17, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject65, serializableAppearanceObject66, serializableAppearanceObject67, serializableAppearanceObject68, "", "btnSelecionar", null, DevExpress.Utils.ToolTipAnchor.Default),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 30, true, false, false, editorButtonImageOptions18, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject69, serializableAppearanceObject70, serializableAppearanceObject71, serializableAppearanceObject72, "", "btnLimpar", null, DevExpress.Utils.ToolTipAnchor.Default)});
+            this.tbVeiculo.quantidadeBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbVeiculo.quantidadeInformada = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbVeiculo.quantidadePalete = 0;
+            this.tbVeiculo.quantidadeVolumesPalete = 0;
+            this.tbVeiculo.retornoComCodigo = true;
+            this.tbVeiculo.selecaoMultipla = false;
+            this.tbVeiculo.selecaoUnicaProdutos = true;
+            this.tbVeiculo.SelecionarAoSairDoCampo = false;
+            this.tbVeiculo.Size = new System.Drawing.Size(308, 24);
+            this.tbVeiculo.TabelaSelecao = "veiculo";
+            this.tbVeiculo.TabIndex = 1;
+            this.tbVeiculo.UtilizadoCodigoBarra = false;
+            this.tbVeiculo.DepoisSelecao += new Cadastros.Selecao.tbSelecao2.DepoisSelecaoHandler(this.tbVeiculo_DepoisSelecao);
+
+            //
+            // tbMotorista
+            //
+            this.tbMotorista.codigoProdutoPedido = 0;
+            this.tbMotorista.CodigoSelecao = null;
+            this.tbMotorista.CodigoSelecaoClassificacao = null;
+            this.tbMotorista.executaDpsSelecaoAoLimpar = false;
+            this.tbMotorista.ExibeBotaoIncluir = true;
+            this.tbMotorista.FiltroSelecao = null;
+            this.tbMotorista.ignorarEnterCodigoBarra = false;
+            this.tbMotorista.Location = new System.Drawing.Point(313, 40);
+            this.tbMotorista.Name = "tbMotorista";
+            this.tbMotorista.NaoExecutarFocoNoProximoControle = false;
+            this.tbMotorista.numeroPalete = 0;
+            this.tbMotorista.ObjetoSelecionado = null;
+            this.tbMotorista.PermiteCampoChaveZero = false;
+            this.tbMotorista.permiteIgnorarClassificacao = false;
+            this.tbMotorista.permiteInformarQuantidade = false;
+            this.tbMotorista.PermiteNulo = false;
+            this.tbMotorista.permiteSelecaoCodigoBarra = false;
+            this.tbMotorista.precoProdutoBalanca = new decimal(new int[] { 0, 0, 0, 0 });
+            this.tbMotorista.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
+            this.tbMotorista.Properties.Appearance.Options.UseBackColor = true;
+
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+        }
+
+        #endregion
+    }
+}

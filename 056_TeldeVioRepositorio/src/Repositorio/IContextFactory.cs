@@ -1,0 +1,14 @@
+namespace TeldeVio.Repositorio.Repositorio
+{
+    using System.Data.Objects;
+    using System.Data.Entity;
+    using Propriedades;
+
+    /// <summary>
+    /// Returns the context that repositories and transactions operate on.
+    /// </summary>
+    public interface IContextFactory
+    {
+        TeldeVioDbContext GetCurrentContext();
+    }
+}
