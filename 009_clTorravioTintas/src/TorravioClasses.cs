@@ -150,7 +150,7 @@ namespace clTorravioTintas
             return InfsGrupos;
         }
 
-        public List<TorraVioMontadora> carregaEmbalagens(String fileLocation)
+        public List<TorraVioEmbalagem> carregaEmbalagens(String fileLocation)
         {
             Embalagens = new List<TorraVioEmbalagem>();
             foreach (string line in File.ReadLines(fileLocation))
@@ -164,7 +164,7 @@ namespace clTorravioTintas
                     throw new Exception(ex.Message + "\r\nErro ao ler a linha:\r\n" + line);
                 }
             }
-            return Montadoras;
+            return Embalagens;
         }
 
         /// <summary>

@@ -70,9 +70,8 @@ namespace clACBr
     /// </summary>
     public void populaObjeto()
     {
-        // The split uses the platform newline ("\r\n" on Windows). Text that uses bare "\n" stays
-        // a single line and will not parse into sections. Blank lines are dropped.
-        string[] linhas = dadosIniString.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        // Lines end in "\r\n" or "\n", whatever the platform. Blank lines are dropped.
+        string[] linhas = dadosIniString.Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
         Dictionary<string, Dictionary<string, string>> dadosIni = new Dictionary<string, Dictionary<string, string>>();
 
         string currentSection = null;

@@ -1,0 +1,39 @@
+#!/bin/bash
+# Builds every project of Enterprise.sln and runs every test assembly under Mono (and Xvfb when present).
+# The last line is "N passed, N failed"; the exit code is non-zero when the build or a test fails.
+set -u
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+if ! dotnet build Enterprise.sln -c Release -m:4 -nologo -clp:ErrorsOnly; then
+    echo "build failed"
+    echo "0 passed, 1 failed"
+    exit 1
+fi
+for script in stubs/*/build-native.sh; do
+    [ -f "$script" ] && { bash "$script" || { echo "native stand-in build failed: $script"; echo "0 passed, 1 failed"; exit 1; }; }
+done
+pacotes=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+console="$pacotes/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+resultados=$(mktemp -d)
+xvfb=""
+command -v xvfb-run > /dev/null && xvfb="xvfb-run -a -s -screen\ 0\ 1280x1024x24"
+falhou=0
+for dll in tests/*/bin/Release/net48/*.Tests.dll; do
+    nome=$(basename "$dll" .dll)
+    if ! eval $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""; then
+        falhou=1
+    fi
+    [ -f "$resultados/$nome.xml" ] || { echo "$nome: no results"; falhou=1; }
+done
+python3 - "$resultados" "$falhou" <<'PY'
+import glob, sys, xml.etree.ElementTree as ET
+passed = failed = skipped = 0
+for f in glob.glob(sys.argv[1] + "/*.xml"):
+    for a in ET.parse(f).getroot().iter("assembly"):
+        passed += int(a.get("passed", 0)); failed += int(a.get("failed", 0)) + int(a.get("errors", 0) or 0)
+        skipped += int(a.get("skipped", 0))
+if failed == 0 and sys.argv[2] != "0":
+    failed = 1
+print(f"{passed} passed, {failed} failed" + (f", {skipped} skipped" if skipped else ""))
+sys.exit(1 if failed else 0)
+PY
