@@ -1,0 +1,129 @@
+// Stand-in for the SQL Server database server: a command that accepts the parameters the program passes
+// (System.Data.SqlClient.SqlParameter among them), translates its T-SQL and runs it on SQLite.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SQLite;
+using System.Linq;
+
+namespace SqlServerSQLite
+{
+    public sealed class ComandoSqlServerSQLite : DbCommand
+    {
+        private readonly ColecaoParametros parametros = new ColecaoParametros();
+        private ConexaoSqlServerSQLite conexao;
+        private TransacaoSqlServerSQLite transacao;
+        private SQLiteCommand executando;
+
+        public override string CommandText { get; set; }
+        public override int CommandTimeout { get; set; } = 30;
+        public override CommandType CommandType { get; set; } = CommandType.Text;
+        public override bool DesignTimeVisible { get; set; }
+        public override UpdateRowSource UpdatedRowSource { get; set; }
+
+        protected override DbConnection DbConnection
+        {
+            get { return conexao; }
+            set { conexao = (ConexaoSqlServerSQLite)value; }
+        }
+
+        protected override DbTransaction DbTransaction
+        {
+            get { return transacao; }
+            set { transacao = (TransacaoSqlServerSQLite)value; }
+        }
+
+        protected override DbParameterCollection DbParameterCollection => parametros;
+
+        public override void Cancel() => executando?.Cancel();
+        public override void Prepare() { }
+        protected override DbParameter CreateDbParameter() => new SQLiteParameter();
+
+        private SQLiteCommand Preparar()
+        {
+            if (conexao == null)
+                throw new InvalidOperationException("A conexão do comando não foi definida.");
+            var interno = new SQLiteCommand(conexao.Interna) { CommandTimeout = CommandTimeout, Transaction = transacao?.Interna };
+            string texto = CommandType == CommandType.StoredProcedure ? "EXEC " + CommandText : CommandText;
+            interno.CommandText = TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna));
+            foreach (DbParameter p in parametros)
+            {
+                var sqlite = new SQLiteParameter(NomeParametro(p.ParameterName), p.DbType) { Value = p.Value ?? DBNull.Value, Direction = p.Direction };
+                interno.Parameters.Add(sqlite);
+            }
+            executando = interno;
+            return interno;
+        }
+
+        private static string NomeParametro(string nome)
+        {
+            return string.IsNullOrEmpty(nome) || nome[0] == '@' || nome[0] == ':' || nome[0] == '$' ? nome : "@" + nome;
+        }
+
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            return Preparar().ExecuteReader(behavior);
+        }
+
+        public override int ExecuteNonQuery()
+        {
+            using (var interno = Preparar())
+            {
+                if (TraducaoTSql.DevolveLinhas(interno.CommandText))
+                {
+                    // An UPDATE with OUTPUT (RETURNING on SQLite) counts its returned rows.
+                    int linhas = 0;
+                    using (var leitor = interno.ExecuteReader())
+                        while (leitor.Read())
+                            linhas++;
+                    return linhas;
+                }
+                return interno.ExecuteNonQuery();
+            }
+        }
+
+        public override object ExecuteScalar()
+        {
+            using (var interno = Preparar())
+                return interno.ExecuteScalar();
+        }
+
+        private sealed class ColecaoParametros : DbParameterCollection
+        {
+            private readonly List<DbParameter> itens = new List<DbParameter>();
+
+            public override int Count => itens.Count;
+            public override object SyncRoot => itens;
+
+            public override int Add(object value)
+            {
+                itens.Add((DbParameter)value);
+                return itens.Count - 1;
+            }
+
+            public override void AddRange(Array values)
+            {
+                foreach (var v in values)
+                    Add(v);
+            }
+
+            public override void Clear() => itens.Clear();
+            public override bool Contains(object value) => itens.Contains((DbParameter)value);
+            public override bool Contains(string value) => IndexOf(value) >= 0;
+            public override void CopyTo(Array array, int index) => ((ICollection)itens).CopyTo(array, index);
+            public override IEnumerator GetEnumerator() => itens.GetEnumerator();
+            public override int IndexOf(object value) => itens.IndexOf((DbParameter)value);
+            public override int IndexOf(string parameterName) => itens.FindIndex(p => string.Equals(p.ParameterName?.TrimStart('@'), parameterName?.TrimStart('@'), StringComparison.OrdinalIgnoreCase));
+            public override void Insert(int index, object value) => itens.Insert(index, (DbParameter)value);
+            public override void Remove(object value) => itens.Remove((DbParameter)value);
+            public override void RemoveAt(int index) => itens.RemoveAt(index);
+            public override void RemoveAt(string parameterName) => itens.RemoveAt(IndexOf(parameterName));
+            protected override DbParameter GetParameter(int index) => itens[index];
+            protected override DbParameter GetParameter(string parameterName) => itens[IndexOf(parameterName)];
+            protected override void SetParameter(int index, DbParameter value) => itens[index] = value;
+            protected override void SetParameter(string parameterName, DbParameter value) => itens[IndexOf(parameterName)] = value;
+        }
+    }
+}

@@ -1,0 +1,124 @@
+// Stand-in for the SQL Server database server: the T-SQL scalar functions and the Entity Framework canonical
+// date functions that the program's SQL and LINQ queries call, registered on SQLite.
+using System;
+using System.Data.SQLite;
+using System.Globalization;
+
+namespace SqlServerSQLite
+{
+    public static class FuncoesSqlServer
+    {
+        // The text form System.Data.SQLite writes DateTime values in (ISO 8601), so results compare with stored values.
+        public const string FormatoData = "yyyy-MM-dd HH:mm:ss.FFFFFFF";
+        private static bool registradas;
+
+        public static void Registrar()
+        {
+            if (registradas)
+                return;
+            registradas = true;
+            foreach (var tipo in typeof(FuncoesSqlServer).GetNestedTypes())
+                if (tipo.IsSubclassOf(typeof(SQLiteFunction)))
+                    SQLiteFunction.RegisterFunction(tipo);
+        }
+
+        public static DateTime? Data(object valor)
+        {
+            if (valor == null || valor is DBNull)
+                return null;
+            if (valor is DateTime d)
+                return d;
+            if (valor is long || valor is double)
+                return new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(valor));
+            return DateTime.Parse(Convert.ToString(valor, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+        }
+
+        public static object Texto(DateTime? data)
+        {
+            return data.HasValue ? (object)data.Value.ToString(FormatoData, CultureInfo.InvariantCulture) : DBNull.Value;
+        }
+
+        public static DateTime Somar(string parte, double quantidade, DateTime data)
+        {
+            switch (parte.ToLowerInvariant())
+            {
+                case "year": case "yy": case "yyyy": return data.AddYears((int)quantidade);
+                case "quarter": case "qq": case "q": return data.AddMonths(3 * (int)quantidade);
+                case "month": case "mm": case "m": return data.AddMonths((int)quantidade);
+                case "day": case "dd": case "d": case "dayofyear": case "dy": case "y": return data.AddDays(quantidade);
+                case "week": case "wk": case "ww": return data.AddDays(7 * quantidade);
+                case "hour": case "hh": return data.AddHours(quantidade);
+                case "minute": case "mi": case "n": return data.AddMinutes(quantidade);
+                case "second": case "ss": case "s": return data.AddSeconds(quantidade);
+                case "millisecond": case "ms": return data.AddMilliseconds(quantidade);
+                default: throw new ArgumentException("Parte de data não suportada: " + parte);
+            }
+        }
+
+        [SQLiteFunction(Name = "GETDATE", Arguments = 0, FuncType = FunctionType.Scalar)]
+        public sealed class GetDate : SQLiteFunction
+        {
+            public override object Invoke(object[] args) => Texto(DateTime.Now);
+        }
+
+        [SQLiteFunction(Name = "DATEADD", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public sealed class DateAdd : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var data = Data(args[2]);
+                if (!data.HasValue || args[1] == null || args[1] is DBNull)
+                    return DBNull.Value;
+                return Texto(Somar(Convert.ToString(args[0]), Convert.ToDouble(args[1], CultureInfo.InvariantCulture), data.Value));
+            }
+        }
+
+        [SQLiteFunction(Name = "TruncateTime", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public sealed class TruncateTime : SQLiteFunction
+        {
+            public override object Invoke(object[] args) => Texto(Data(args[0])?.Date);
+        }
+
+        public abstract class SomaCanonica : SQLiteFunction
+        {
+            protected abstract string Parte { get; }
+
+            public override object Invoke(object[] args)
+            {
+                var data = Data(args[0]);
+                if (!data.HasValue || args[1] == null || args[1] is DBNull)
+                    return DBNull.Value;
+                return Texto(Somar(Parte, Convert.ToDouble(args[1], CultureInfo.InvariantCulture), data.Value));
+            }
+        }
+
+        [SQLiteFunction(Name = "AddYears", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class AddYears : SomaCanonica { protected override string Parte => "year"; }
+
+        [SQLiteFunction(Name = "AddMonths", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class AddMonths : SomaCanonica { protected override string Parte => "month"; }
+
+        [SQLiteFunction(Name = "AddDays", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class AddDays : SomaCanonica { protected override string Parte => "day"; }
+
+        [SQLiteFunction(Name = "AddHours", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class AddHours : SomaCanonica { protected override string Parte => "hour"; }
+
+        [SQLiteFunction(Name = "AddMinutes", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class AddMinutes : SomaCanonica { protected override string Parte => "minute"; }
+
+        [SQLiteFunction(Name = "AddSeconds", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class AddSeconds : SomaCanonica { protected override string Parte => "second"; }
+
+        [SQLiteFunction(Name = "CHARINDEX", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class CharIndex : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (args[0] is DBNull || args[1] is DBNull)
+                    return DBNull.Value;
+                return Convert.ToString(args[1]).IndexOf(Convert.ToString(args[0]), StringComparison.OrdinalIgnoreCase) + 1;
+            }
+        }
+    }
+}
