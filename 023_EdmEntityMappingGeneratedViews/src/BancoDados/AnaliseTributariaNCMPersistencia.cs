@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using AnaliseTributariaNCMService;
-using BancoDados.ZalroLixDataSetTableAdapters;
+using static BancoDados.AnaliseTributariaNCMService;
 
 namespace BancoDados
 {

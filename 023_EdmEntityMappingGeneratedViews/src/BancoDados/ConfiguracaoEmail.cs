@@ -1,4 +1,3 @@
-using BancoDados.ObjetosDeValor;
 using System;
 using System.Collections.Generic;
 using System.Linq;

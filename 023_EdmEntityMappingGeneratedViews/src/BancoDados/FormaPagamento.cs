@@ -9,7 +9,6 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
 using BancoDados.Interfaces;
 
-[assembly: System.Reflection.AssemblyVersion("1.0.0.0")]
 
 namespace BancoDados
 {

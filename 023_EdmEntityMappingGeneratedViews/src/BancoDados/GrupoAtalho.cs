@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.Entity;
 using System.Data.Entity.ModelConfiguration.Conventions;
 using BancoDados.Interfaces;
-using BancoDados.Utils;
 
 namespace BancoDados
 {

@@ -1,5 +1,4 @@
 using BancoDados.Interfaces;
-using ElementosAuxiliares;
 using System;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
-using BancoDados.Servicos;
-using BancoDados.Helpers;
-using BancoDados.ObjectSet;
 
 namespace BancoDados
 {

@@ -1,4 +1,3 @@
-using DevExpress.Data.Async;
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;

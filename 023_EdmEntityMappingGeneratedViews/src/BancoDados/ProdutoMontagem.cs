@@ -1,5 +1,6 @@
 namespace BancoDados {
     using System;
+    using System.ComponentModel;
     using System.Data.Entity.Core.Objects;
     using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;

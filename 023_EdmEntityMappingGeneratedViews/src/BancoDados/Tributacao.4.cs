@@ -8,7 +8,6 @@ namespace BancoDados
     public partial class Tributacao
     {
 
-        ZalroLixEntities modelo;
 
         public NFProduto localizaTributacaoCF(emitente emit, parceiro destinatario, operacao op, produto prodSelecionado, NFProduto produtoNF)
         {

@@ -7,7 +7,7 @@ namespace BancoDados
 {
     public partial class Tributacao
     {
-        private ZalroLixEntities modelo;
+        private ZalroLixEntities modelo = new ZalroLixEntities();
         public classificacaotributaria classificacaoTributaria { get; set; }
 
         public notafiscal localizaTributacaoCteViaProdutoImposto(notafiscal nf, produtoimposto imposto, parceiro destinatario, emitente emit, string CFOP, string ieST = "")

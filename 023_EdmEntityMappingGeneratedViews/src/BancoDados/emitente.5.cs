@@ -9,7 +9,6 @@ namespace BancoDados
     using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using Assemblies.Explicitos;
 
     public partial class emitente : EntityObject, IValidacao
     {

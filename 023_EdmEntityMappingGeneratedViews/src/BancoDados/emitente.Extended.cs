@@ -8,9 +8,6 @@ using BancoDados.Interfaces;
 
 namespace BancoDados
 {
-    [Serializable]
-    [EdmEntityTypeAttribute(NamespaceName = "ZalroLixModel", Name = "emitente")]
-    [DataContractAttribute(IsReference = true)]
     public partial class emitente : EntityObject, IValidacao
     {
         #region CAMPOS
@@ -71,47 +68,6 @@ namespace BancoDados
         private string _nfceIdnCodigoSegurancaContribuinteHomologacao;
         private string _nfceCodigoSegurancaContribuinteHomologacao;
         private byte[] _logoTipoCTe;
-        private bool? _idnBaixa;
-        private bool? _idnEmitenteBloqueado;
-        private string _emailServidorSMTP;
-        private string _emailEndereco;
-        private string _emailSenha;
-        private bool? _emailUtilizaSSL;
-        private bool? _emailNecessitaAutenticacao;
-        private int? _emailPorta;
-        private string _celular;
-        private bool? _idnNaoCalcularImpostoPartilha;
-        private bool? _idnUtilizarEnvioSincronoNFCe;
-        private bool? _idnSpedGerarRetencaoPisCofins;
-        private string _TAF;
-        private string _numeroRegistroEstadual;
-        private DateTime? _dataVencimentoCertificado;
-        private string _nomeEnviarSMS;
-        private int? _emailVersaoTLS;
-        private string _usuarioATM;
-        private string _senhaATM;
-        private string _codigoATM;
-        private string _emailPadraoEnvio;
-        private string _indTipoLigacao;
-        private string _indGrupoTensao;
-        private bool? _idnGerarSpedIcmsSistemaContabil;
-        private string _usuarioEfrete;
-        private string _senhaEfrete;
-        private string _clasEstabelecIndustrialICMS;
-        private int? _idContaGeracaoBoleto;
-        private bool? _idnRealizarCienciaDownloadXmlAutomaticamente;
-        private bool? _idnSincronizarArquivosPlataformaContador;
-        private string _emailPlataformaContador;
-        private string _senhaPlataformaContador;
-        private decimal? _percMargemLucroLiquidaPadrao;
-        private decimal? _percMargemLucroLiquidaMinima;
-        private decimal? _percDespesasOperacionais;
-        private decimal? _percIrCssl;
-        private decimal? _percCreditoPisRecuperar;
-        private decimal? _percCreditoCofinsRecuperar;
-        private decimal? _percIcmsPadraoSaidas;
-        private string _seltetoUserName;
-        private string _seltetoPassword;
         private string _seltetoFtp;
         private string _seltetoFileName;
         private int? _idContaReceberSelteto;

@@ -104,8 +104,6 @@ namespace BancoDados
         private string _horaTransacao;
         private string _codigoFinalizacao;
         private System.Nullable<decimal> _percentualComissao;
-        private System.Nullable<decimal> _percentualDescontoComissao;
-        private System.Nullable<decimal> _valorBaseComissao;
         private Nullable<Int32> _nfeCstatEvento;
         private Nullable<DateTime> _dataHoraEntradaContingencia;
         private string _cteCSTCofins;
@@ -125,47 +123,6 @@ namespace BancoDados
         private Nullable<DateTime> _mdfedataEncerramento;
         private string _mdfeCodUfEncerram;
         private string _mdfeCodMunicEncerram;
-        private Nullable<Boolean> _idnEncerrado;
-        private string _chaveCTeSubstituido;
-        private string _cteSubsNFeChave;
-        private string _cteSubsCTeChave;
-        private string _cteSubsNfCpfCnpjEmitente;
-        private string _cteSubsNfModelo;
-        private string _cteSubsNfSerie;
-        private string _cteSubsNfSubserie;
-        private Nullable<int> _cteSubsNfNumero;
-        private Nullable<decimal> _cteSubsNfValor;
-        private Nullable<DateTime> _cteSubsNfDataEmissao;
-        private string _cteChaveAnulacao;
-        private Nullable<bool> _idnEmiteNFSe;
-        private string _NFSeLink;
-        private Nullable<bool> _idnEmiteNFCe;
-        private Nullable<int> _nfceIdentificadorDestino;
-        private Nullable<int> _nfceIndConsumidorFinal;
-        private Nullable<int> _nfceIndPresencaComprador;
-        private string _nfceCpfCnpjDestinatario;
-        private string _nfceIdentificacaoEstrangeiro;
-        private string _digestValue;
-        private string _NFSePadrao;
-        private Nullable<int> _NFSeNaturezaOperacao;
-        private string _NFSeNumeroLote;
-        private string _NFSeCodigoVerificacao;
-        private Nullable<int> _NFSeCodigoCancelamento;
-        private string _NFSeUfOrgaoGerador;
-        private Nullable<DateTime> _dataEmissaoNotaFiscal;
-        private string _expLocalDespacho;
-        private Nullable<int> _NFSeIssRetido;
-        private Nullable<Boolean> _idnVendaFinalizada;
-        private Nullable<DateTime> _dataHoraVendaFinalizada;
-        private string _cteChaveContingencia;
-        private Nullable<Boolean> _idnLocacao;
-        private string _NFSeOutrasObservacoes;
-        private Nullable<Int32> _idRepresentante;
-        private string _numeroNFSe;
-        private Nullable<bool> _idnEmailEnviado;
-        private string _NFCeLink;
-        private Nullable<Boolean> _idnImpressaoNoServidor;
-        private string _idnRelatorioImprimir;
         private string _nfceEmailDestinatario;
 
         private Nullable<DateTime> _dataAtualizacaoStatusNota;
@@ -206,57 +163,18 @@ namespace BancoDados
         private Nullable<bool> _idnNotaCopiadaClonada;
         private string _numeroFatura;
         private Nullable<bool> _idnEmailAvulso;
-        private string _enderecoEmailAvulso;
-        private Nullable<decimal> _percentualComissaoRepresentante;
-        private Nullable<bool> _idnEmailErroEnvio;
-        private Nullable<bool> _idnBoletoGerado;
-        private Nullable<bool> _cteIndGlobalizado;
-        private Nullable<bool> _idnObtidoStatusAutomaticamente;
-        private Nullable<bool> _idnNFSeSubstituta;
-        private Nullable<int> _nfeCodigoMensagem;
-        private string _nfeMensagem;
-        private Nullable<bool> _idnRascunho;
-        private Nullable<decimal> _cteINSSPerReducaoBC;
-
-        private Nullable<System.DateTime> _dataPagamentoComissao;
-        private Nullable<bool> _idnArquivoXMLImportado;
-        private Nullable<int> _indIntermediadorMarketplace;
-        private string _cnpjIntermediador;
-        private string _identificadorIntermediador;
-
-        private string _ediNumeroOS;
-        private string _ediNumeroContainer;
-        private string _ediTipoContainer;
-        private string _ediNumeroNFe;
-
-        private Nullable<decimal> _cteValorCusto;
 
 
-        private Nullable<decimal> _mdfeKmTotal;
-        private Nullable<bool> _idnMinutaEletronica;
+
+
+
         
         
-        private Nullable<bool> _idnIgnorarEstoque;
-        private Nullable<int> _versaoCTeCTeOS;
-        private string _NFSeCodigoCancelamentoString;
-        private string _chaveRpsNFSe;
 
-        private Nullable<int> _idPedidoFenvenor;
-        private string _codPromoFenvenor;
-        private string _tpNFeCreditoDebito;
-        private Nullable<System.Int32> _tpEnteGovern;
-        private Nullable<decimal> _percReducaoCompraGovern;
-        private Nullable<System.Int32> _tpOperGovern;
 
-        private Nullable<bool> _idnConsiderarIbsCbsTotalNota;
 
-        private Nullable<System.DateTime> _dataPrevisaoEntrega;
 
-        private string _nfseIndicadorOperacao;
-        private string _nfseNumeroDFSe;
-        private Nullable<int> _nfseAmbienteGerador;
 
-        private Nullable<bool> _idnFaturaLocacaoServicos;
         private Nullable<int> _idNFLoteGeracao;
         private Nullable<bool> _idnEnviadoFenvenor;
 

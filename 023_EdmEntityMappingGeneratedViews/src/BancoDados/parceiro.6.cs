@@ -5,7 +5,6 @@ namespace BancoDados
     using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using BancoDados.Attributes;
     using BancoDados.Interfaces;
     
     public partial class parceiro : EntityObject, IValidacao

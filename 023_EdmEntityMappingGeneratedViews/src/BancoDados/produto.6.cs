@@ -8,19 +8,8 @@ namespace BancoDados
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
-    [EdmEntityTypeAttribute(NamespaceName="ZalroLixModel", Name="produto")]
-    [Serializable()]
-    [DataContractAttribute(IsReference=true)]
     public partial class produto : EntityObject, IValidacao
     {
-        /// <summary>
-        /// This collection is a plain auto-property with no relationship attributes, so the
-        /// relationship manager does not track it, and the context does not load or save its
-        /// contents. The mapped link to a classification is ProdutoClassificacao1, which has a
-        /// different name and is a single reference rather than a collection. Code that fills or
-        /// reads this property only sees what the program put into it.
-        /// </summary>
-        public EntityCollection<ProdutoClassificacao> ProdutoClassificacao { get; set; }
         /// <summary>
         /// The navigation properties are excluded from XML and SOAP serialization but are data
         /// members. Only the data contract serializer carries related records, and only those

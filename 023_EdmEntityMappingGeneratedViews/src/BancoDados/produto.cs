@@ -9,9 +9,6 @@ using System.Text.RegularExpressions;
 
 namespace BancoDados
 {
-    [Serializable()]
-    [EdmEntityTypeAttribute(NamespaceName = "ZalroLixModel", Name = "produto")]
-    [DataContractAttribute(IsReference = true)]
     public partial class produto : EntityObject, IValidacao
     {
         #region Prop. não mapeadas
