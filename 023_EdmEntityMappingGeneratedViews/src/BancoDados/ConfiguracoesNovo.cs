@@ -129,6 +129,11 @@ namespace BancoDados
             return ConverterValor<T>(parametro);
         }
 
+        public static T ValorParametro<T>(TiposConfiguracoesNovo parametro)
+        {
+            return ValorParametro<T>(parametro.ToString());
+        }
+
         /// <summary>
         /// Overload que permite bypassar o cache explicitamente, mesmo para um parâmetro que NÃO
         /// está na lista <see cref="_parametrosVolateis"/>.
