@@ -10,6 +10,21 @@ namespace BancoDados
     /// </summary>
     public partial class ProdutoPreco
     {
+        // Not mapped: filled by the price screens (offer and price maintenance grids) for display and to find edited rows.
+        public string dscProduto { get; set; }
+        public string refFabrica { get; set; }
+        public string dscAgrupamento { get; set; }
+        public string dscMarca { get; set; }
+        public string numeroNF { get; set; }
+        public decimal? aliqICMS { get; set; }
+        public decimal? custo { get; set; }
+        public decimal? precoOriginal { get; set; }
+        public decimal? precoMinimoOriginal { get; set; }
+        public decimal? margemLucro { get; set; }
+        public decimal? markup { get; set; }
+        public decimal? margemPrecoMinimo { get; set; }
+        public decimal? markupPrecoMinimo { get; set; }
+
         /// <summary>
         /// Price rules in force for a branch and date, in search order, with their product lists and the product groups.
         /// </summary>
@@ -22,18 +37,23 @@ namespace BancoDados
 
         /// <summary>
         /// Latest price row of the product in the branch whose dataVigencia is not after the given date (now when null).
-        /// A classification of 0 means the product's own rows (no classification).
+        /// With a classification, its rows are searched (with the parameter idnSempreConsiderPrecoECustoDoProdutoSeMaisAtual,
+        /// together with the product's own rows, the newest winning); without any, the product's own rows
+        /// (no classification) are used.
         /// </summary>
         public static ProdutoPreco obterUltimoPreco(ZalroLixEntities modelo, int idFilial, int idProduto, int idProdutoClassificacao = 0, DateTime? dataCompetencia = null)
         {
             DateTime data = dataCompetencia ?? DateTime.Now;
-            return modelo.ProdutoPreco
-                .Where(c => c.idFilial == idFilial && c.idProduto == idProduto
-                         && (idProdutoClassificacao > 0 ? c.idProdutoClassificacao == idProdutoClassificacao : (c.idProdutoClassificacao == null || c.idProdutoClassificacao == 0))
-                         && c.dataVigencia <= data)
-                .OrderByDescending(c => c.dataVigencia)
-                .ThenByDescending(c => c.id)
-                .FirstOrDefault();
+            var precos = modelo.ProdutoPreco.Where(c => c.idFilial == idFilial && c.idProduto == idProduto && c.dataVigencia <= data);
+            ProdutoPreco preco = null;
+            if (idProdutoClassificacao > 0)
+            {
+                bool incluirProduto = ConfiguracoesNovo.ValorParametro<bool?>("idnSempreConsiderPrecoECustoDoProdutoSeMaisAtual").GetValueOrDefault(false);
+                preco = precos.Where(c => c.idProdutoClassificacao == idProdutoClassificacao || (incluirProduto && c.idProdutoClassificacao == null))
+                    .OrderByDescending(c => c.dataVigencia).ThenByDescending(c => c.id).FirstOrDefault();
+            }
+            return preco ?? precos.Where(c => c.idProdutoClassificacao == null)
+                .OrderByDescending(c => c.dataVigencia).ThenByDescending(c => c.id).FirstOrDefault();
         }
 
         /// <summary>
