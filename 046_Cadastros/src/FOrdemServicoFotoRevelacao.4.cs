@@ -11,7 +11,6 @@ using DevExpress.XtraSplashScreen;
 using DXFunctions;
 using Estoque;
 using Estoque.Produto;
-using Microsoft.Web.WebView2.Core;
 using System;
 using System.Collections.Generic;
 using System.Data;

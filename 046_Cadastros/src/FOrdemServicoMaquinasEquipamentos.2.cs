@@ -7,9 +7,7 @@ using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;
-using Boleto;
 using Diversos;
-using Boleto2Net;
 using DevExpress.CodeParser;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraPdfViewer;
@@ -19,9 +17,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 using Cadastros.Estoque;
 using DevExpress.Utils;
-using BoletoNet;
 using DevExpress.XtraEditors;
-using Microsoft.Web.WebView2.Core;
 
 namespace Cadastros
 {

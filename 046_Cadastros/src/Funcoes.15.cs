@@ -25,8 +25,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.IO.Compression;
-using Microsoft.Web.WebView2.WinForms;
-using iTextSharp.text.pdf.parser;
 using DevExpress.XtraGrid.Views.Layout;
 using BancoDados.Models;
 using DevExpress.Utils.Controls;

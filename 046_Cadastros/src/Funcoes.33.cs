@@ -7,8 +7,6 @@ using FastReport.Code;
 using FastReport.Export.Image;
 using FastReport.Export.Pdf;
 using FastReport.Utils;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using Newtonsoft.Json;
 using Servicos.Seguros;
 using System.Configuration;

@@ -7,7 +7,6 @@ using System.Net.Mail;
 using System.Linq;
 using DevExpress.Pdf.Native;
 using System.Net.Http.Headers;
-using iTextSharp.text.pdf.qrcode;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraSpellChecker.Native;
 using DevExpress.Xpo.DB.Helpers;

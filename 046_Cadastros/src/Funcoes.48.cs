@@ -2,7 +2,6 @@ using BancoDados;
 using Cadastros.NFSeNacional.Infrastructure.Adapters;
 using Cadastros.NFSeNacional.Processamento;
 using clNFSeACBr;
-using scw.Entidade;
 using BoletosOnlineClasses;
 using clBoletosOnline;
 using CalculaVencimento;
@@ -12,14 +11,10 @@ using clNFe4;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using ManualEstoqueLote;
 using Manutencao;
 using Manutencao.Configuracoes;
 using Newtonsoft.Json;
-using scw.Compactacao;
-using scw.Criptografia;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -46,7 +41,6 @@ using static BancoDados.configuracoes.LibConfiguracoes;
 using static BancoDados.configuracoes.NFSe;
 using static BancoDados.configuracoes.NFSeNacional;
 using static BancoDados.ConfiguracaoOperador;
-using static scw.Entidade.RetornoAPIArquivo;
 
 namespace Cadastros
 {

@@ -37,7 +37,6 @@ using clCTe4;
 using DevExpress.XtraRichEdit.Model.History;
 using clBalancaACBr;
 using DevExpress.XtraReports.UI;
-using Microsoft.Web.WebView2.Core;
 using System.Data.Entity.Core.Objects.DataClasses;
 using clIntegracaoFrete.ApiIntegracaoFrete;
 using clIntegracaoFrete;

@@ -10,14 +10,10 @@ using clDFe = clNFe.clDFe;
 using DevExpress.XtraPrinting.Drawing;
 using clCTe;
 using XML;
-using Maxima.Estoque;
-using Maxima.Estoque.Propriedades;
 
 using DevExpress.XtraEditors;
 using clnFSe;
 using Estoque;
-using Maxima.TaxasImposto.Entidades;
-using Maxima.Estoque.Enumeradores;
 
 namespace Cadastros
 {

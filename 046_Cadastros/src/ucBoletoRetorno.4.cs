@@ -1,5 +1,3 @@
-using Boleto.Net;
-using Boleto.Net.Exceptions;
 using BancoDados;
 using Boletos;
 using ClSharp.AcessoBanco;

@@ -20,7 +20,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using static Cadastros.ucCadastro;
 using DevExpress.Utils.Extensions;
-using static iTextSharp.text.pdf.AcroFields;
 using BancoDados.AutoCompletes;
 using DevExpress.Xpo.DB.Helpers;
 using Button = System.Windows.Forms.Button;

@@ -19,7 +19,6 @@ using Contato;
 using System.Web.Script.Serialization;
 using clNotificacoes;
 using clStorage;
-using Belsavel.DotNetFramework.Comum.Funcoes.Classes;
 using clServicosDFe.Classes;
 using DevExpress.XtraScheduler;
 using Unimake.Business.DFe.Utility;

@@ -9,9 +9,6 @@ namespace Cadastros
     using Classes;
     using Componentes;
 using DevExpress.XtraEditors;
-    using TpLib;
-    using TpLib.Componentes;
-using TpLib.Handlers;
 
     public partial class ucCadParametrosComissao : CadastroControl2
     {

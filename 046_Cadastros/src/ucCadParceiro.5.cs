@@ -9,8 +9,6 @@ using System.Collections;
 using DevExpress.XtraEditors;
 using DevExpress.DataProcessing;
 using System.Data.Entity.Core.Objects;
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 using System.Data.Entity;
 using DevExpress.Pdf;
 using System.Data.SqlClient;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using System.Data;
 using Componentes;
 using Componentes.Controles.Geral;
-using EntityFramework.Extensions;
 using Cadastros.Selecao;
 using Componentes.Constantes;
 using Cadastros.Classes;

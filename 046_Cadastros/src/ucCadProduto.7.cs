@@ -19,7 +19,6 @@ using Estoque;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using static DevExpress.Data.Filtering.CriteriaOperator;
-using static iTextSharp.text.pdf.AcroFields;
 
 namespace Cadastros
 {

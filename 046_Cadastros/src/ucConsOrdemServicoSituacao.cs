@@ -4,8 +4,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Web.WebView2.WinForms;
-using Microsoft.Web.WebView2.Core;
 using static Cadastros.Funcoes;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;

@@ -21,7 +21,6 @@ using Cadastros.Email;
 using DevExpress.XtraScheduler;
 using Cadastros.NFSe;
 using DevExpress.XtraEditors;
-using Altetor512;
 
 namespace Cadastros
 {

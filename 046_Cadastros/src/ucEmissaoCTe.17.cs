@@ -39,12 +39,10 @@ using System.Data.Entity.Validation;
 using FastReport.Export.Pdf;
 using clCTe3;
 using clServicosDFe;
-using Microsoft.Web.WebView2.Core;
 using System.Globalization;
 using System.Net.Security;
 using System.Drawing.Imaging;
 using clNFe3;
-using Microsoft.Web.WebView2.WinForms;
 using BancoDados.Tabelas;
 
 namespace Cadastros

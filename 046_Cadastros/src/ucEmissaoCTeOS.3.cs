@@ -10,7 +10,6 @@ using FastReport.Export.PdfSimple;
 using FastReport.Utils;
 using FrameworkProjeto;
 using FrameworkProjeto.Componentes;
-using Microsoft.Web.WebView2.WinForms;
 using pag;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using BancoDados;
 using BancoDados.Conversores;
 using BancoDados.Enumeradores;
 using BancoDados.TabelasTipadas;
-using BoletoNet;
 using CTe.EmissaoCTe.Nacional.Enderecos;
 using CTe.EmissaoCTe.Nacional.Validacao;
 using CTeCompleto;

@@ -13,8 +13,6 @@ using BancoDados;
 
 using DevExpress.XtraReports.UI;
 
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 
 using DevExpress.XtraEditors;
 

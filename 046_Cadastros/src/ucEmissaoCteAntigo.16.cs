@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using BancoDados;
-using Web3Browser;
 using clGNRE;
 using DevExpress.XtraReports.Native.Commands;
 using clNotificacoes;

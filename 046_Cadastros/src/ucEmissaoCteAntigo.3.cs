@@ -21,7 +21,6 @@ using DevExpress.Pdf;
 using clCrypto;
 using clNFSeLocal;
 using clGraficoDashboard;
-using Microsoft.Web.WebView2.WinForms;
 using clNotificacoes;
 using DevExpress.XtraReports.UI;
 using clIntegracaoReportChairman;

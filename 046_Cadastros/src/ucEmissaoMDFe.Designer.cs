@@ -107,7 +107,6 @@ using clStorage.Models.DTOClasses;
 using clStorage.Models.DTOClasses.Processadores;
 using clStorage.Models.Tradutores;
 using clStorage.Models.Util;
-using ENTI114;
 
 namespace Cadastros
 {

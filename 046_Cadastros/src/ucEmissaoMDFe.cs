@@ -26,7 +26,6 @@ using DevExpress.XtraTab;
 using Estoque;
 using Estoque.TableAdapters;
 using FastReport.Export.Email;
-using iTextSharp.text.pdf.parser;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using BancoDados;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using BoletosOnline;
-using Boleto;
 using DevExpress.XtraEditors;
 using clSerializacao;
 using Serializacao;

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using Microsoft.Web.WebView2.Core;
 using RichEditDocumentServer = DevExpress.XtraRichEdit.RichEditDocumentServer;
 
 namespace Cadastros

@@ -39,7 +39,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using Estoque;
 using FastReport;
-using iTextSharp.text.pdf;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

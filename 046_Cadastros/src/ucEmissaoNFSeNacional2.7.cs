@@ -21,8 +21,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout.Utils;
 using Estoque;
 using FastReport;
-using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.WinForms;
 
 namespace Cadastros
 {

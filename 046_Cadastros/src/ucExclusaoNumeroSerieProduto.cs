@@ -5,7 +5,6 @@ using System.Text;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using BancoDados;
-using Microsoft.Web.WebView2.WinForms;
 
 namespace Cadastros
 {

@@ -10,7 +10,6 @@ using System.Xml;
 using System.Data.Entity;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
-using System.Linq.Dynamic;
 using System.Dynamic;
 using System.Data.Entity.Infrastructure;
 using DevExpress.Pdf;

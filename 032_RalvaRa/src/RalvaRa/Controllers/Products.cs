@@ -1,5 +1,4 @@
 using System.Web;
-using System.Web.Mvc;
 
 namespace RalvaRa.Controllers
 {
