@@ -489,7 +489,7 @@ namespace Cadastros
 
                     var inspector = new MimeDetective.ContentInspectorBuilder()
                     {
-                        Definitions = MimeDetective.Definitions.Default.All()
+                        Definitions = MimeDetective.Definitions.DefaultDefinitions.All()
                     }.Build();
 
                     var results = inspector.Inspect(byteArray);

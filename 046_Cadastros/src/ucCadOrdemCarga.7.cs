@@ -197,7 +197,7 @@ namespace Cadastros
 
                     var inspector = new ContentInspectorBuilder()
                     {
-                        Definitions = MimeDetective.Definitions.Default.All()
+                        Definitions = MimeDetective.Definitions.DefaultDefinitions.All()
                     }.Build();
 
                     var results = inspector.Inspect(arquivo);

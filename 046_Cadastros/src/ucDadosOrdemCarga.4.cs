@@ -234,7 +234,7 @@ namespace Cadastros
 
                             var contentInspector = new ContentInspectorBuilder()
                             {
-                                Definitions = MimeDetective.Definitions.Default.All()
+                                Definitions = MimeDetective.Definitions.DefaultDefinitions.All()
                             }.Build();
                             var results = contentInspector.Inspect(arquivoEmBytes);
                             var extensoesReconhecidasPeloArquivo = results.ByMimeType();
