@@ -11,7 +11,6 @@ using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Windows.Forms;
 using Componentes;
-using Bukimedia.PrestaSharp.Logging;
 using Bukimedia.PrestaSharp.Factories;
 using Bukimedia.PrestaSharp.Entities;
 using Bukimedia.PrestaSharp.Entities.AuxEntities;
