@@ -1,0 +1,524 @@
+// Generates, from the compiled BancoDados assembly, what the repository lacks for ZalroLixEntities to run:
+// the model metadata ZalroLixModel.csdl/.ssdl/.msl (store provider System.Data.SQLite.EF6), the
+// [assembly: EdmRelationship] attributes the navigation properties need, and the SQLite schema.
+// Entity set = entity type = table and property = column, as in the pre-generated view files.
+// The foreign-key column of an association is stated nowhere: it is chosen by name (see ChaveEstrangeira),
+// and the choices are written as comments beside each generated attribute.
+//
+// Usage: mono GeradorModelo.exe <BancoDados.dll> <folder of the BancoDados sources> <output folder of the model>
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+
+namespace GeradorModelo
+{
+    internal class Extremidade
+    {
+        public string Papel;
+        public Type Tipo;
+        public RelationshipMultiplicity Multiplicidade;
+    }
+
+    internal class Associacao
+    {
+        public string Nome;
+        public Extremidade Principal;
+        public Extremidade Dependente;
+        public List<PropertyInfo> Chaves = new List<PropertyInfo>();
+        public List<string> ColunasIndependentes = new List<string>();
+        public bool Declarada;
+        public bool MuitosParaMuitos;
+        public string Observacao;
+    }
+
+    internal static class Program
+    {
+        private const string Ns = "ZalroLixModel";
+        private const string NomeArquivoAtributos = "ZalroLixModel.Relacionamentos.cs";
+
+        private static int Main(string[] args)
+        {
+            var assembly = Assembly.LoadFrom(args[0]);
+            string fontes = args[1];
+            string saida = args[2];
+            Directory.CreateDirectory(saida);
+
+            Type[] todos;
+            try { todos = assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { todos = e.Types.Where(t => t != null).ToArray(); }
+
+            var entidades = todos.Where(t => t.GetCustomAttribute<EdmEntityTypeAttribute>(false)?.NamespaceName == Ns)
+                .OrderBy(t => NomeEdm(t), StringComparer.Ordinal).ToList();
+            var complexos = todos.Where(t => t.GetCustomAttribute<EdmComplexTypeAttribute>(false)?.NamespaceName == Ns)
+                .OrderBy(t => NomeEdm(t), StringComparer.Ordinal).ToList();
+
+            var declaradasNaFonte = new HashSet<string>(Directory.GetFiles(fontes, "*.cs", SearchOption.AllDirectories)
+                .Where(f => Path.GetFileName(f) != NomeArquivoAtributos)
+                .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"assembly:\s*(?:global::)?(?:[\w\.]+\.)?EdmRelationship(?:Attribute)?\s*\(\s*""" + Ns + @"""\s*,\s*""(\w+)""").Cast<Match>())
+                .Select(m => m.Groups[1].Value));
+
+            var associacoes = MontarAssociacoes(assembly, entidades, declaradasNaFonte);
+
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.csdl"), Csdl(entidades, complexos, associacoes).ToString());
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.ssdl"), Ssdl(entidades, associacoes).ToString());
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.msl"), Msl(entidades, associacoes).ToString());
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.sql"), Esquema(entidades, associacoes));
+            File.WriteAllText(Path.Combine(fontes, NomeArquivoAtributos), Atributos(associacoes.Where(a => !a.Declarada)));
+            Console.WriteLine($"{entidades.Count} entidades, {complexos.Count} tipos complexos, {associacoes.Count} associações " +
+                $"({associacoes.Count(a => !a.Declarada)} atributos gerados, {associacoes.Count(a => a.ColunasIndependentes.Count > 0)} sem coluna própria)");
+            return 0;
+        }
+
+        private static string NomeEdm(Type t)
+        {
+            return t.GetCustomAttribute<EdmEntityTypeAttribute>(false)?.Name ?? t.GetCustomAttribute<EdmComplexTypeAttribute>(false)?.Name ?? t.Name;
+        }
+
+        private static IEnumerable<PropertyInfo> Escalares(Type t)
+        {
+            return t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>() != null)
+                .OrderBy(p => p.MetadataToken);
+        }
+
+        private static IEnumerable<PropertyInfo> Chave(Type t)
+        {
+            return Escalares(t).Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty);
+        }
+
+        private static Type Base(Type t)
+        {
+            return Nullable.GetUnderlyingType(t) ?? t;
+        }
+
+        private static bool Anulavel(PropertyInfo p)
+        {
+            return p.GetCustomAttribute<EdmScalarPropertyAttribute>()?.IsNullable ?? true;
+        }
+
+        // ---- associations ----
+
+        private static List<Associacao> MontarAssociacoes(Assembly assembly, List<Type> entidades, HashSet<string> declaradasNaFonte)
+        {
+            var porNome = new Dictionary<string, Associacao>();
+            foreach (var atributo in assembly.GetCustomAttributes<EdmRelationshipAttribute>().Where(a => a.RelationshipNamespaceName == Ns))
+            {
+                var a = new Associacao { Nome = atributo.RelationshipName, Declarada = declaradasNaFonte.Contains(atributo.RelationshipName) };
+                var e1 = new Extremidade { Papel = atributo.Role1Name, Tipo = atributo.Role1Type, Multiplicidade = atributo.Role1Multiplicity };
+                var e2 = new Extremidade { Papel = atributo.Role2Name, Tipo = atributo.Role2Type, Multiplicidade = atributo.Role2Multiplicity };
+                Orientar(a, e1, e2);
+                if (a.Declarada)
+                    porNome[a.Nome] = a;
+            }
+
+            // Navigation properties: (type, property, relationship, target role, target type, is collection)
+            var navegacoes = new Dictionary<string, List<(Type origem, PropertyInfo prop, string papelDestino, Type destino, bool colecao)>>();
+            foreach (var t in entidades)
+                foreach (var p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                {
+                    var nav = p.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>();
+                    if (nav == null || nav.RelationshipNamespaceName != Ns)
+                        continue;
+                    bool colecao = p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(EntityCollection<>);
+                    var destino = colecao ? p.PropertyType.GetGenericArguments()[0] : p.PropertyType;
+                    if (!navegacoes.TryGetValue(nav.RelationshipName, out var lista))
+                        navegacoes[nav.RelationshipName] = lista = new List<(Type, PropertyInfo, string, Type, bool)>();
+                    lista.Add((t, p, nav.TargetRoleName, destino, colecao));
+                }
+
+            var tiposDoModelo = new HashSet<Type>(entidades);
+            foreach (var par in navegacoes.OrderBy(n => n.Key, StringComparer.Ordinal))
+            {
+                if (porNome.ContainsKey(par.Key))
+                    continue;
+                var lados = par.Value;
+                if (lados.Any(l => !tiposDoModelo.Contains(l.destino)))
+                {
+                    Console.Error.WriteLine("ignorada (tipo fora do modelo): " + par.Key);
+                    continue;
+                }
+                // End reached by each navigation property: its role, type and multiplicity.
+                var extremidades = new Dictionary<string, Extremidade>();
+                foreach (var l in lados)
+                    extremidades[l.papelDestino] = new Extremidade { Papel = l.papelDestino, Tipo = l.destino, Multiplicidade = l.colecao ? RelationshipMultiplicity.Many : RelationshipMultiplicity.ZeroOrOne };
+                if (extremidades.Count == 1)
+                {
+                    // Only one side has a navigation property: the other end takes its type's name as its role.
+                    var l = lados[0];
+                    string papel = NomeEdm(l.origem) == l.papelDestino ? NomeEdm(l.origem) + "1" : NomeEdm(l.origem);
+                    bool destinoUnico = !l.colecao;
+                    extremidades[papel] = new Extremidade { Papel = papel, Tipo = l.origem, Multiplicidade = destinoUnico ? RelationshipMultiplicity.Many : RelationshipMultiplicity.ZeroOrOne };
+                }
+                if (extremidades.Count != 2)
+                {
+                    Console.Error.WriteLine("ignorada (papéis): " + par.Key);
+                    continue;
+                }
+                var e = extremidades.Values.ToList();
+                var a = new Associacao { Nome = par.Key };
+                Orientar(a, e[0], e[1]);
+                porNome[a.Nome] = a;
+            }
+
+            var associacoes = porNome.Values.OrderBy(a => a.Nome, StringComparer.Ordinal).ToList();
+            foreach (var grupo in associacoes.Where(a => !a.MuitosParaMuitos).GroupBy(a => (a.Dependente.Tipo, a.Principal.Tipo)))
+                ChaveEstrangeira(grupo.OrderBy(a => Sufixo(a.Nome)).ThenBy(a => a.Nome, StringComparer.Ordinal).ToList());
+            return associacoes;
+        }
+
+        private static void Orientar(Associacao a, Extremidade e1, Extremidade e2)
+        {
+            if (e1.Multiplicidade == RelationshipMultiplicity.Many && e2.Multiplicidade == RelationshipMultiplicity.Many)
+            {
+                a.MuitosParaMuitos = true;
+                a.Principal = e1;
+                a.Dependente = e2;
+            }
+            else if (e1.Multiplicidade == RelationshipMultiplicity.Many)
+            {
+                a.Principal = e2;
+                a.Dependente = e1;
+            }
+            else if (e2.Multiplicidade == RelationshipMultiplicity.Many)
+            {
+                a.Principal = e1;
+                a.Dependente = e2;
+            }
+            else
+            {
+                // One to one: the end named first in FK_<dependent>_<principal> holds the key.
+                bool primeiroDepende = a.Nome.StartsWith("FK_" + NomeEdm(e1.Tipo) + "_", StringComparison.OrdinalIgnoreCase);
+                a.Principal = primeiroDepende ? e2 : e1;
+                a.Dependente = primeiroDepende ? e1 : e2;
+            }
+        }
+
+        private static int Sufixo(string nome)
+        {
+            var m = Regex.Match(nome, @"(\d+)$");
+            return m.Success ? int.Parse(m.Groups[1].Value) : 0;
+        }
+
+        /// <summary>
+        /// Picks the dependent's key column of each association between the same two types, by name, level by level:
+        /// the name part after FK_&lt;dependent&gt;_ equal to the column's name after id/idn; the principal's or the role's name
+        /// (idFilial stands for emitente); a common ending of five or more letters; one name inside the other. Within a
+        /// level, the associations go in the order of their names' numeric suffixes.
+        /// </summary>
+        private static void ChaveEstrangeira(List<Associacao> grupo)
+        {
+            var dependente = grupo[0].Dependente.Tipo;
+            var principal = grupo[0].Principal.Tipo;
+            var chavePrincipal = Chave(principal).ToList();
+            var usadas = new HashSet<string>();
+            string nomePrincipal = NomeEdm(principal).ToLowerInvariant();
+            bool umParaUm = grupo.Any(a => a.Dependente.Multiplicidade != RelationshipMultiplicity.Many);
+            var candidatas = Escalares(dependente)
+                .Where(p => chavePrincipal.Count == 1 && Base(p.PropertyType) == Base(chavePrincipal[0].PropertyType))
+                .Where(p => p.Name.StartsWith("id", StringComparison.OrdinalIgnoreCase))
+                .Where(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty || (umParaUm && p.Name.Length > 2 && NomeEdm(dependente) != NomeEdm(principal)))
+                .ToList();
+            if (Environment.GetEnvironmentVariable("DEPURAR") == NomeEdm(dependente))
+                Console.Error.WriteLine(NomeEdm(principal) + ": " + string.Join(" ", candidatas.Select(c => c.Name)));
+            Func<string, string> relacao = nome => Regex.Replace(nome, @"^FK_" + Regex.Escape(NomeEdm(dependente)) + "_", "", RegexOptions.IgnoreCase).ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
+            Func<string, string> papel = a => a.ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
+            var niveis = new Func<Associacao, string, bool>[]
+            {
+                (a, r) => r == relacao(a.Nome),
+                (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
+                (a, r) => FimComum(r, relacao(a.Nome)) >= 5,
+                (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
+                (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
+            };
+            foreach (var nivel in niveis)
+                foreach (var a in grupo.Where(x => x.Chaves.Count == 0))
+                {
+                    var escolhida = candidatas.Where(c => !usadas.Contains(c.Name))
+                        .Where(c => nivel(a, Resto(c.Name)))
+                        .OrderBy(c => Math.Max(0, nomePrincipal.IndexOf(Resto(c.Name), StringComparison.Ordinal)))
+                        .FirstOrDefault();
+                    if (escolhida == null)
+                        continue;
+                    bool chaveDoDependente = escolhida.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty;
+                    if (a.Dependente.Multiplicidade != RelationshipMultiplicity.Many && !chaveDoDependente)
+                        continue;
+                    usadas.Add(escolhida.Name);
+                    a.Chaves.Add(escolhida);
+                    a.Observacao = NomeEdm(dependente) + "." + escolhida.Name + " -> " + NomeEdm(principal) + "." + chavePrincipal[0].Name;
+                    if (a.Principal.Multiplicidade != RelationshipMultiplicity.Many && !Anulavel(escolhida) && !a.Declarada)
+                        a.Principal.Multiplicidade = RelationshipMultiplicity.One;
+                }
+            foreach (var a in grupo.Where(x => x.Chaves.Count == 0))
+            {
+                foreach (var k in chavePrincipal)
+                    a.ColunasIndependentes.Add(a.Nome.Substring(3) + "_" + k.Name);
+                a.Observacao = "sem coluna correspondente em " + NomeEdm(dependente) + ": coluna " + string.Join(", ", a.ColunasIndependentes);
+            }
+        }
+
+        private static int FimComum(string a, string b)
+        {
+            int n = 0;
+            while (n < a.Length && n < b.Length && a[a.Length - 1 - n] == b[b.Length - 1 - n])
+                n++;
+            return n;
+        }
+
+        private static string Resto(string nomePropriedade)
+        {
+            string r = nomePropriedade.ToLowerInvariant();
+            return r.StartsWith("idn") && r.Length > 3 ? r.Substring(3) : r.Substring(2);
+        }
+
+        // ---- CSDL ----
+
+        private static readonly XNamespace Edm = "http://schemas.microsoft.com/ado/2009/11/edm";
+        private static readonly XNamespace Anotacao = "http://schemas.microsoft.com/ado/2009/02/edm/annotation";
+
+        private static string TipoCsdl(Type t)
+        {
+            t = Base(t);
+            if (t == typeof(byte[])) return "Binary";
+            if (t == typeof(TimeSpan)) return "Time";
+            if (t.IsEnum) t = Enum.GetUnderlyingType(t);
+            return t.Name;
+        }
+
+        private static XElement Csdl(List<Type> entidades, List<Type> complexos, List<Associacao> associacoes)
+        {
+            var esquema = new XElement(Edm + "Schema", new XAttribute("Namespace", Ns), new XAttribute("Alias", "Self"),
+                new XAttribute(XNamespace.Xmlns + "annotation", Anotacao));
+            var container = new XElement(Edm + "EntityContainer", new XAttribute("Name", "ZalroLixEntities"),
+                new XAttribute(Anotacao + "LazyLoadingEnabled", "true"));
+            foreach (var t in entidades)
+                container.Add(new XElement(Edm + "EntitySet", new XAttribute("Name", NomeEdm(t)), new XAttribute("EntityType", Ns + "." + NomeEdm(t))));
+            foreach (var a in associacoes)
+                container.Add(new XElement(Edm + "AssociationSet", new XAttribute("Name", a.Nome), new XAttribute("Association", Ns + "." + a.Nome),
+                    new XElement(Edm + "End", new XAttribute("Role", a.Principal.Papel), new XAttribute("EntitySet", NomeEdm(a.Principal.Tipo))),
+                    new XElement(Edm + "End", new XAttribute("Role", a.Dependente.Papel), new XAttribute("EntitySet", NomeEdm(a.Dependente.Tipo)))));
+            esquema.Add(container);
+
+            foreach (var t in entidades)
+            {
+                var tipo = new XElement(Edm + "EntityType", new XAttribute("Name", NomeEdm(t)),
+                    new XElement(Edm + "Key", Chave(t).Select(p => new XElement(Edm + "PropertyRef", new XAttribute("Name", p.Name)))));
+                foreach (var p in Escalares(t))
+                    tipo.Add(PropriedadeCsdl(p));
+                foreach (var a in associacoes)
+                {
+                    foreach (var nav in Navegacoes(t, a))
+                        tipo.Add(nav);
+                }
+                esquema.Add(tipo);
+            }
+            foreach (var t in complexos)
+                esquema.Add(new XElement(Edm + "ComplexType", new XAttribute("Name", NomeEdm(t)), Escalares(t).Select(PropriedadeCsdl)));
+            foreach (var a in associacoes)
+                esquema.Add(AssociacaoXml(Edm, a, Ns, p => p.Name));
+            return esquema;
+        }
+
+        private static XElement PropriedadeCsdl(PropertyInfo p)
+        {
+            var e = new XElement(Edm + "Property", new XAttribute("Name", p.Name), new XAttribute("Type", TipoCsdl(p.PropertyType)),
+                new XAttribute("Nullable", Anulavel(p) ? "true" : "false"));
+            if (Base(p.PropertyType) == typeof(decimal))
+            {
+                e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
+            }
+            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && Base(p.PropertyType) == typeof(int) && p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true) == 1)
+                e.Add(new XAttribute(Anotacao + "StoreGeneratedPattern", "Identity"));
+            return e;
+        }
+
+        private static IEnumerable<XElement> Navegacoes(Type t, Associacao a)
+        {
+            foreach (var p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                var nav = p.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>();
+                if (nav == null || nav.RelationshipNamespaceName != Ns || nav.RelationshipName != a.Nome)
+                    continue;
+                string de = nav.TargetRoleName == a.Principal.Papel ? a.Dependente.Papel : a.Principal.Papel;
+                yield return new XElement(Edm + "NavigationProperty", new XAttribute("Name", p.Name), new XAttribute("Relationship", Ns + "." + a.Nome),
+                    new XAttribute("FromRole", de), new XAttribute("ToRole", nav.TargetRoleName));
+            }
+        }
+
+        private static string Multiplicidade(RelationshipMultiplicity m)
+        {
+            return m == RelationshipMultiplicity.Many ? "*" : m == RelationshipMultiplicity.One ? "1" : "0..1";
+        }
+
+        private static XElement AssociacaoXml(XNamespace x, Associacao a, string ns, Func<PropertyInfo, string> nome)
+        {
+            var e = new XElement(x + "Association", new XAttribute("Name", a.Nome),
+                new XElement(x + "End", new XAttribute("Role", a.Principal.Papel), new XAttribute("Type", ns + "." + NomeEdm(a.Principal.Tipo)), new XAttribute("Multiplicity", Multiplicidade(a.Principal.Multiplicidade))),
+                new XElement(x + "End", new XAttribute("Role", a.Dependente.Papel), new XAttribute("Type", ns + "." + NomeEdm(a.Dependente.Tipo)), new XAttribute("Multiplicity", Multiplicidade(a.Dependente.Multiplicidade))));
+            if (a.Chaves.Count > 0)
+                e.Add(new XElement(x + "ReferentialConstraint",
+                    new XElement(x + "Principal", new XAttribute("Role", a.Principal.Papel), Chave(a.Principal.Tipo).Select(k => new XElement(x + "PropertyRef", new XAttribute("Name", nome(k))))),
+                    new XElement(x + "Dependent", new XAttribute("Role", a.Dependente.Papel), a.Chaves.Select(k => new XElement(x + "PropertyRef", new XAttribute("Name", nome(k)))))));
+            return e;
+        }
+
+        // ---- SSDL ----
+
+        private static readonly XNamespace Ssdl_ = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
+        private static readonly XNamespace Store = "http://schemas.microsoft.com/ado/2007/12/edm/EntityStoreSchemaGenerator";
+
+        private static string TipoSsdl(Type t)
+        {
+            t = Base(t);
+            if (t.IsEnum) t = Enum.GetUnderlyingType(t);
+            if (t == typeof(int)) return "int";
+            if (t == typeof(long)) return "integer";
+            if (t == typeof(short)) return "smallint";
+            if (t == typeof(byte)) return "tinyint";
+            if (t == typeof(bool)) return "bit";
+            if (t == typeof(decimal)) return "decimal";
+            if (t == typeof(double)) return "float";
+            if (t == typeof(float)) return "real";
+            if (t == typeof(DateTime)) return "datetime";
+            if (t == typeof(Guid)) return "uniqueidentifier";
+            if (t == typeof(byte[])) return "blob";
+            if (t == typeof(TimeSpan)) return "time";
+            return "nvarchar";
+        }
+
+        private static XElement Ssdl(List<Type> entidades, List<Associacao> associacoes)
+        {
+            var esquema = new XElement(Ssdl_ + "Schema", new XAttribute("Namespace", Ns + ".Store"), new XAttribute("Alias", "Self"),
+                new XAttribute("Provider", "System.Data.SQLite.EF6"), new XAttribute("ProviderManifestToken", "data source=:memory:"),
+                new XAttribute(XNamespace.Xmlns + "store", Store));
+            var container = new XElement(Ssdl_ + "EntityContainer", new XAttribute("Name", Ns + "StoreContainer"));
+            foreach (var t in entidades)
+                container.Add(new XElement(Ssdl_ + "EntitySet", new XAttribute("Name", NomeEdm(t)), new XAttribute("EntityType", "Self." + NomeEdm(t)), new XAttribute(Store + "Type", "Tables")));
+            foreach (var a in associacoes.Where(a => a.Chaves.Count > 0))
+                container.Add(new XElement(Ssdl_ + "AssociationSet", new XAttribute("Name", a.Nome), new XAttribute("Association", "Self." + a.Nome),
+                    new XElement(Ssdl_ + "End", new XAttribute("Role", a.Principal.Papel), new XAttribute("EntitySet", NomeEdm(a.Principal.Tipo))),
+                    new XElement(Ssdl_ + "End", new XAttribute("Role", a.Dependente.Papel), new XAttribute("EntitySet", NomeEdm(a.Dependente.Tipo)))));
+            esquema.Add(container);
+            foreach (var t in entidades)
+            {
+                var tipo = new XElement(Ssdl_ + "EntityType", new XAttribute("Name", NomeEdm(t)),
+                    new XElement(Ssdl_ + "Key", Chave(t).Select(p => new XElement(Ssdl_ + "PropertyRef", new XAttribute("Name", p.Name)))));
+                foreach (var p in Escalares(t))
+                {
+                    var e = new XElement(Ssdl_ + "Property", new XAttribute("Name", p.Name), new XAttribute("Type", TipoSsdl(p.PropertyType)),
+                        new XAttribute("Nullable", Anulavel(p) ? "true" : "false"));
+                    if (Base(p.PropertyType) == typeof(decimal))
+                        e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
+                    if (PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null)
+                        e.Add(new XAttribute("StoreGeneratedPattern", "Identity"));
+                    tipo.Add(e);
+                }
+                foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
+                    foreach (var c in a.ColunasIndependentes)
+                        tipo.Add(new XElement(Ssdl_ + "Property", new XAttribute("Name", c), new XAttribute("Type", TipoSsdl(Chave(a.Principal.Tipo).First().PropertyType)), new XAttribute("Nullable", "true")));
+                esquema.Add(tipo);
+            }
+            foreach (var a in associacoes.Where(a => a.Chaves.Count > 0))
+            {
+                var copia = new Associacao { Nome = a.Nome, Principal = a.Principal, Dependente = a.Dependente, Chaves = a.Chaves };
+                var e = AssociacaoXml(Ssdl_, copia, Ns + ".Store", p => p.Name);
+                foreach (var fim in e.Elements(Ssdl_ + "End"))
+                    fim.Attribute("Type").Value = "Self." + fim.Attribute("Type").Value.Substring((Ns + ".Store.").Length);
+                esquema.Add(e);
+            }
+            return esquema;
+        }
+
+        // ---- MSL ----
+
+        private static readonly XNamespace Cs = "http://schemas.microsoft.com/ado/2009/11/mapping/cs";
+
+        private static XElement Msl(List<Type> entidades, List<Associacao> associacoes)
+        {
+            var container = new XElement(Cs + "EntityContainerMapping", new XAttribute("StorageEntityContainer", Ns + "StoreContainer"),
+                new XAttribute("CdmEntityContainer", "ZalroLixEntities"));
+            foreach (var t in entidades)
+                container.Add(new XElement(Cs + "EntitySetMapping", new XAttribute("Name", NomeEdm(t)),
+                    new XElement(Cs + "EntityTypeMapping", new XAttribute("TypeName", Ns + "." + NomeEdm(t)),
+                        new XElement(Cs + "MappingFragment", new XAttribute("StoreEntitySet", NomeEdm(t)),
+                            Escalares(t).Select(p => new XElement(Cs + "ScalarProperty", new XAttribute("Name", p.Name), new XAttribute("ColumnName", p.Name)))))));
+            foreach (var a in associacoes.Where(a => a.ColunasIndependentes.Count > 0))
+                container.Add(new XElement(Cs + "AssociationSetMapping", new XAttribute("Name", a.Nome), new XAttribute("TypeName", Ns + "." + a.Nome),
+                    new XAttribute("StoreEntitySet", NomeEdm(a.Dependente.Tipo)),
+                    new XElement(Cs + "EndProperty", new XAttribute("Name", a.Principal.Papel),
+                        Chave(a.Principal.Tipo).Select((k, i) => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", a.ColunasIndependentes[i])))),
+                    new XElement(Cs + "EndProperty", new XAttribute("Name", a.Dependente.Papel),
+                        Chave(a.Dependente.Tipo).Select(k => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", k.Name)))),
+                    a.ColunasIndependentes.Select(c => new XElement(Cs + "Condition", new XAttribute("ColumnName", c), new XAttribute("IsNull", "false")))));
+            return new XElement(Cs + "Mapping", new XAttribute("Space", "C-S"), container);
+        }
+
+        // ---- SQLite schema ----
+
+        private static string TipoSqlite(Type t)
+        {
+            t = Base(t);
+            if (t.IsEnum) t = Enum.GetUnderlyingType(t);
+            if (t == typeof(string)) return "TEXT COLLATE NOCASE";
+            if (t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(byte)) return "INTEGER";
+            if (t == typeof(bool)) return "BIT";
+            if (t == typeof(decimal)) return "NUMERIC";
+            if (t == typeof(double) || t == typeof(float)) return "REAL";
+            if (t == typeof(DateTime)) return "DATETIME";
+            if (t == typeof(byte[])) return "BLOB";
+            return "TEXT";
+        }
+
+        private static string Esquema(List<Type> entidades, List<Associacao> associacoes)
+        {
+            var sql = new StringBuilder();
+            sql.AppendLine("-- SQLite schema of ZalroLixModel, generated by tools/GeradorModelo from the entity classes of BancoDados.");
+            foreach (var t in entidades)
+            {
+                var chave = Chave(t).ToList();
+                var colunas = new List<string>();
+                foreach (var p in Escalares(t))
+                {
+                    bool identidade = PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null;
+                    colunas.Add("    [" + p.Name + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL")));
+                }
+                foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
+                    foreach (var c in a.ColunasIndependentes)
+                        colunas.Add("    [" + c + "] INTEGER");
+                if (!chave.Any(p => PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null) && chave.Count > 0)
+                    colunas.Add("    PRIMARY KEY (" + string.Join(", ", chave.Select(k => "[" + k.Name + "]")) + ")");
+                sql.AppendLine("CREATE TABLE [" + NomeEdm(t) + "] (");
+                sql.AppendLine(string.Join(",\n", colunas));
+                sql.AppendLine(");");
+            }
+            return sql.ToString();
+        }
+
+        // ---- assembly attributes ----
+
+        private static string Atributos(IEnumerable<Associacao> associacoes)
+        {
+            var cs = new StringBuilder();
+            cs.AppendLine("// Generated by tools/GeradorModelo: the EdmRelationship attributes that the navigation properties name and");
+            cs.AppendLine("// that no other file declares. The dependent's key column of each association was chosen by its name;");
+            cs.AppendLine("// each choice is given in the comment above the attribute.");
+            cs.AppendLine("using System.Data.Entity.Core.Metadata.Edm;");
+            cs.AppendLine("using System.Data.Entity.Core.Objects.DataClasses;");
+            cs.AppendLine();
+            foreach (var a in associacoes)
+            {
+                cs.AppendLine("// " + a.Observacao);
+                cs.AppendLine("[assembly: EdmRelationship(\"" + Ns + "\", \"" + a.Nome + "\", \"" + a.Principal.Papel + "\", RelationshipMultiplicity." + a.Principal.Multiplicidade +
+                    ", typeof(" + a.Principal.Tipo.FullName + "), \"" + a.Dependente.Papel + "\", RelationshipMultiplicity." + a.Dependente.Multiplicidade +
+                    ", typeof(" + a.Dependente.Tipo.FullName + ")" + (a.Chaves.Count > 0 ? ", true" : "") + ")]");
+            }
+            return cs.ToString();
+        }
+    }
+}
