@@ -50,7 +50,15 @@ namespace SqlServerSQLite
             interno.CommandText = TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna));
             foreach (DbParameter p in parametros)
             {
-                var sqlite = new SQLiteParameter(NomeParametro(p.ParameterName), p.DbType) { Value = p.Value ?? DBNull.Value, Direction = p.Direction };
+                object valor = p.Value ?? DBNull.Value;
+                var tipo = p.DbType;
+                if (valor is TimeSpan hora)
+                {
+                    // SQL Server "time": kept as text, read back by LeitorSqlServerSQLite.
+                    valor = hora.ToString("c");
+                    tipo = DbType.String;
+                }
+                var sqlite = new SQLiteParameter(NomeParametro(p.ParameterName), tipo) { Value = valor, Direction = p.Direction };
                 interno.Parameters.Add(sqlite);
             }
             executando = interno;
@@ -64,7 +72,7 @@ namespace SqlServerSQLite
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return Preparar().ExecuteReader(behavior);
+            return new LeitorSqlServerSQLite(Preparar().ExecuteReader(behavior));
         }
 
         public override int ExecuteNonQuery()

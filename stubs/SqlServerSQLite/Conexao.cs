@@ -22,6 +22,7 @@ namespace SqlServerSQLite
         public ConexaoSqlServerSQLite(SQLiteConnection interna)
         {
             Interna = interna;
+            Interna.StateChange += (origem, e) => OnStateChange(e);
         }
 
         public SQLiteConnection Interna { get; }
@@ -44,12 +45,6 @@ namespace SqlServerSQLite
         public override void Open()
         {
             Interna.Open();
-            using (var pragma = Interna.CreateCommand())
-            {
-                // SQL Server enforces foreign keys; SQLite only when asked.
-                pragma.CommandText = "PRAGMA foreign_keys = ON";
-                pragma.ExecuteNonQuery();
-            }
         }
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)

@@ -41,12 +41,13 @@ namespace SqlServerSQLite
 
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
         {
-            return Sqlite.GetProviderManifest(manifestToken);
+            return new ManifestoSqlServerSQLite(Sqlite.GetProviderManifest(manifestToken));
         }
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
-            var prototipo = Sqlite.CreateCommandDefinition(providerManifest, commandTree).CreateCommand();
+            var manifesto = providerManifest as ManifestoSqlServerSQLite;
+            var prototipo = Sqlite.CreateCommandDefinition(manifesto != null ? manifesto.Sqlite : providerManifest, commandTree).CreateCommand();
             var comando = new ComandoSqlServerSQLite { CommandText = prototipo.CommandText, CommandType = prototipo.CommandType };
             foreach (DbParameter p in prototipo.Parameters)
                 comando.Parameters.Add(new SQLiteParameter(p.ParameterName, p.DbType) { Direction = p.Direction, IsNullable = p.IsNullable, Size = p.Size });

@@ -237,6 +237,19 @@ namespace GeradorModelo
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
                 (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
             };
+            // A principal whose key is not a single "id": the dependent's columns of the same names.
+            var mesmoNome = chavePrincipal.Select(k => Escalares(dependente).FirstOrDefault(p => p.Name == k.Name && Base(p.PropertyType) == Base(k.PropertyType))).ToList();
+            if (chavePrincipal.Count > 0 && !(chavePrincipal.Count == 1 && chavePrincipal[0].Name == "id") && mesmoNome.All(p => p != null) && NomeEdm(dependente) != NomeEdm(principal))
+            {
+                var a = grupo.First();
+                if (a.Dependente.Multiplicidade == RelationshipMultiplicity.Many || mesmoNome.All(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty))
+                {
+                    a.Chaves.AddRange(mesmoNome);
+                    a.Observacao = NomeEdm(dependente) + "." + string.Join("+", mesmoNome.Select(p => p.Name)) + " -> " + NomeEdm(principal);
+                    if (a.Principal.Multiplicidade != RelationshipMultiplicity.Many && mesmoNome.All(p => !Anulavel(p)) && !a.Declarada)
+                        a.Principal.Multiplicidade = RelationshipMultiplicity.One;
+                }
+            }
             foreach (var nivel in niveis)
                 foreach (var a in grupo.Where(x => x.Chaves.Count == 0))
                 {
@@ -248,6 +261,9 @@ namespace GeradorModelo
                         continue;
                     bool chaveDoDependente = escolhida.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty;
                     if (a.Dependente.Multiplicidade != RelationshipMultiplicity.Many && !chaveDoDependente)
+                        continue;
+                    // A declared attribute fixes the principal end at 0..1: a non-nullable column can't serve it.
+                    if (a.Declarada && a.Principal.Multiplicidade == RelationshipMultiplicity.ZeroOrOne && !Anulavel(escolhida))
                         continue;
                     usadas.Add(escolhida.Name);
                     a.Chaves.Add(escolhida);
@@ -420,8 +436,8 @@ namespace GeradorModelo
                     tipo.Add(e);
                 }
                 foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
-                    foreach (var c in a.ColunasIndependentes)
-                        tipo.Add(new XElement(Ssdl_ + "Property", new XAttribute("Name", c), new XAttribute("Type", TipoSsdl(Chave(a.Principal.Tipo).First().PropertyType)), new XAttribute("Nullable", "true")));
+                    for (int i = 0; i < a.ColunasIndependentes.Count; i++)
+                        tipo.Add(new XElement(Ssdl_ + "Property", new XAttribute("Name", a.ColunasIndependentes[i]), new XAttribute("Type", TipoSsdl(Chave(a.Principal.Tipo).ElementAt(i).PropertyType)), new XAttribute("Nullable", "true")));
                 esquema.Add(tipo);
             }
             foreach (var a in associacoes.Where(a => a.Chaves.Count > 0))
@@ -471,6 +487,7 @@ namespace GeradorModelo
             if (t == typeof(decimal)) return "NUMERIC";
             if (t == typeof(double) || t == typeof(float)) return "REAL";
             if (t == typeof(DateTime)) return "DATETIME";
+            if (t == typeof(TimeSpan)) return "TIMESPAN";
             if (t == typeof(byte[])) return "BLOB";
             return "TEXT";
         }
@@ -489,8 +506,8 @@ namespace GeradorModelo
                     colunas.Add("    [" + p.Name + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL")));
                 }
                 foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
-                    foreach (var c in a.ColunasIndependentes)
-                        colunas.Add("    [" + c + "] INTEGER");
+                    for (int i = 0; i < a.ColunasIndependentes.Count; i++)
+                        colunas.Add("    [" + a.ColunasIndependentes[i] + "] " + TipoSqlite(Chave(a.Principal.Tipo).ElementAt(i).PropertyType));
                 if (!chave.Any(p => PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null) && chave.Count > 0)
                     colunas.Add("    PRIMARY KEY (" + string.Join(", ", chave.Select(k => "[" + k.Name + "]")) + ")");
                 sql.AppendLine("CREATE TABLE [" + NomeEdm(t) + "] (");

@@ -1,0 +1,55 @@
+// Stand-in for the SQL Server database server: the store types of System.Data.SQLite.EF6 plus the "time" type
+// that SQL Server has and the model's TimeSpan columns need (kept in SQLite as text, see LeitorSqlServerSQLite).
+using System.Data.Entity.Core.Common;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace SqlServerSQLite
+{
+    internal sealed class ManifestoSqlServerSQLite : DbXmlEnabledProviderManifest
+    {
+        public ManifestoSqlServerSQLite(DbProviderManifest sqlite)
+            : base(Xml(sqlite))
+        {
+            Sqlite = sqlite;
+        }
+
+        public DbProviderManifest Sqlite { get; }
+
+        private static XmlReader Xml(DbProviderManifest sqlite)
+        {
+            XDocument manifesto;
+            using (var recurso = sqlite.GetType().Assembly.GetManifestResourceStream("System.Data.SQLite.SQLiteProviderServices.ProviderManifest.xml"))
+                manifesto = XDocument.Load(recurso);
+            var tipos = manifesto.Root.Elements().First(e => e.Name.LocalName == "Types");
+            var ns = tipos.Name.Namespace;
+            tipos.Add(new XElement(ns + "Type", new XAttribute("Name", "time"), new XAttribute("PrimitiveTypeKind", "Time"),
+                new XElement(ns + "FacetDescriptions", new XElement(ns + "Precision", new XAttribute("Minimum", "0"), new XAttribute("Maximum", "7"),
+                    new XAttribute("DefaultValue", "7"), new XAttribute("Constant", "false")))));
+            return XmlReader.Create(new StringReader(manifesto.ToString()));
+        }
+
+        public override TypeUsage GetEdmType(TypeUsage storeType)
+        {
+            if (storeType.EdmType.Name == "time")
+                return TypeUsage.CreateTimeTypeUsage(PrimitiveType.GetEdmPrimitiveType(PrimitiveTypeKind.Time), 7);
+            var sqlite = Sqlite.GetStoreTypes().First(t => t.Name == storeType.EdmType.Name);
+            return Sqlite.GetEdmType(TypeUsage.CreateDefaultTypeUsage(sqlite));
+        }
+
+        public override TypeUsage GetStoreType(TypeUsage edmType)
+        {
+            if (((PrimitiveType)edmType.EdmType).PrimitiveTypeKind == PrimitiveTypeKind.Time)
+                return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType["time"]);
+            return Sqlite.GetStoreType(edmType);
+        }
+
+        protected override XmlReader GetDbInformation(string informationType)
+        {
+            return null;
+        }
+    }
+}
