@@ -1,0 +1,30 @@
+// Stand-in for the Unimake DFe library (Unimake.Business.DFe): Unimake.Business.DFe.Utility types the callers use, written from their calls.
+// Properties map to the SEFAZ layout element names through System.Xml.Serialization.
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Unimake.Business.DFe.Utility
+{
+    public enum ExigibilidadeISS
+    {
+        RetidoPeloTomador,
+        NaoRetido,
+    }
+
+    public enum TipoBeneficioMunicipal
+    {
+        Nenhum,
+    }
+
+    public enum TipoRPS
+    {
+        RPS,
+    }
+
+    public enum TipoXMLNFSe
+    {
+        Nacional,
+    }
+
+}

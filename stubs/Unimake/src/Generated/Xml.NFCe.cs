@@ -1,0 +1,14 @@
+// Stand-in for the Unimake DFe library (Unimake.Business.DFe): Unimake.Business.DFe.Xml.NFCe types the callers use, written from their calls.
+// Properties map to the SEFAZ layout element names through System.Xml.Serialization.
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Unimake.Business.DFe.Xml.NFCe
+{
+    [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
+    public partial class Binding : global::Unimake.Business.DFe.Xml.XMLBase
+    {
+    }
+
+}

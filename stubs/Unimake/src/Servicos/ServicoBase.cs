@@ -1,0 +1,182 @@
+// Stand-in for the Unimake DFe library (Unimake.Business.DFe): common part of the web services, written from the callers' use.
+// Executar() signs the document (XML-DSig, enveloped, over the element carrying "Id"), posts it in a SOAP 1.2 envelope with
+// HttpClient to the address App.config gives (see Configuracao) and keeps the reply (RetornoWSString/RetornoWSXML/Result).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Text;
+using System.Xml;
+using Unimake.Business.DFe.Xml;
+
+namespace Unimake.Business.DFe.Servicos
+{
+    public abstract class ServicoBase
+    {
+        protected ServicoBase(XmlDocument conteudoXML, Configuracao configuracao)
+        {
+            Configuracao = configuracao ?? throw new ArgumentNullException(nameof(configuracao));
+            ConteudoXML = conteudoXML;
+        }
+
+        protected ServicoBase(string conteudoXML, Configuracao configuracao)
+            : this(CarregarXml(conteudoXML), configuracao)
+        {
+        }
+
+        public Configuracao Configuracao { get; }
+
+        public XmlDocument ConteudoXML { get; protected set; }
+
+        public XmlDocument ConteudoXMLAssinado { get; protected set; }
+
+        public string RetornoWSRawString { get; protected set; }
+
+        public string RetornoWSString { get; protected set; }
+
+        public XmlDocument RetornoWSXML { get; protected set; }
+
+        public HttpStatusCode HttpStatusCode { get; protected set; }
+
+        /// <summary>Namespace of the SEFAZ layout (nfe, cte, mdfe).</summary>
+        protected virtual string NamespaceLayout => "http://www.portalfiscal.inf.br/nfe";
+
+        /// <summary>Name of the element wrapping the document in the SOAP body (nfeDadosMsg, cteDadosMsg, mdfeDadosMsg).</summary>
+        protected virtual string ElementoDadosMsg => "nfeDadosMsg";
+
+        /// <summary>Name of the web service, used for the SOAP namespace and the App.config key.</summary>
+        protected virtual string NomeServico => GetType().Name;
+
+        /// <summary>Name of the root element of the reply the service reads into Result.</summary>
+        protected virtual string ElementoRetorno => null;
+
+        protected static XmlDocument CarregarXml(string xml)
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml(xml);
+            return doc;
+        }
+
+        public virtual void Executar()
+        {
+            ConteudoXMLAssinado = Assinar(ConteudoXML);
+            var wsdl = NamespaceLayout + "/wsdl/" + NomeServico;
+            var envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" +
+                "<soap12:Envelope xmlns:soap12=\"http://www.w3.org/2003/05/soap-envelope\"><soap12:Body>" +
+                "<" + ElementoDadosMsg + " xmlns=\"" + wsdl + "\">" + ConteudoXMLAssinado.DocumentElement.OuterXml + "</" + ElementoDadosMsg + ">" +
+                "</soap12:Body></soap12:Envelope>";
+            var conteudo = new StringContent(envelope, Encoding.UTF8, "application/soap+xml");
+            Enviar(Configuracao.ObterEnderecoWebService(NomeServico), conteudo);
+        }
+
+        protected void Enviar(string url, HttpContent conteudo)
+        {
+            var handler = new HttpClientHandler();
+            if (Configuracao.CertificadoDigital != null)
+            {
+                handler.ClientCertificates.Add(Configuracao.CertificadoDigital);
+            }
+            using (var client = new HttpClient(handler))
+            {
+                var resposta = conteudo == null ? client.GetAsync(url).Result : client.PostAsync(url, conteudo).Result;
+                HttpStatusCode = resposta.StatusCode;
+                RetornoWSRawString = resposta.Content.ReadAsStringAsync().Result;
+            }
+            LerRetorno();
+        }
+
+        /// <summary>Keeps the reply: the element ElementoRetorno names (or the content of the SOAP body).</summary>
+        protected virtual void LerRetorno()
+        {
+            RetornoWSString = RetornoWSRawString;
+            RetornoWSXML = null;
+            if (string.IsNullOrWhiteSpace(RetornoWSRawString) || !RetornoWSRawString.TrimStart().StartsWith("<"))
+            {
+                return;
+            }
+            var doc = CarregarXml(RetornoWSRawString);
+            XmlElement elemento = doc.DocumentElement;
+            if (ElementoRetorno != null)
+            {
+                elemento = doc.GetElementsByTagName("*").OfType<XmlElement>()
+                    .FirstOrDefault(e => string.Equals(e.LocalName, ElementoRetorno, StringComparison.OrdinalIgnoreCase)) ?? elemento;
+            }
+            else if (elemento.LocalName == "Envelope")
+            {
+                var body = elemento.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "Body");
+                elemento = body?.ChildNodes.OfType<XmlElement>().FirstOrDefault() ?? elemento;
+            }
+            RetornoWSXML = new XmlDocument();
+            RetornoWSXML.AppendChild(RetornoWSXML.ImportNode(elemento, true));
+            RetornoWSString = RetornoWSXML.OuterXml;
+        }
+
+        protected T LerResultado<T>() where T : class
+        {
+            return RetornoWSXML == null ? null : XMLBase.LerXML<T>(RetornoWSXML.DocumentElement);
+        }
+
+        /// <summary>Signs every element carrying an "Id" attribute that sits right under a document element (infNFe, infEvento, …).</summary>
+        protected XmlDocument Assinar(XmlDocument documento)
+        {
+            var doc = new XmlDocument { PreserveWhitespace = true };
+            doc.LoadXml(documento.OuterXml);
+            var certificado = Configuracao.CertificadoDigital;
+            if (certificado == null || !certificado.HasPrivateKey)
+            {
+                return doc;
+            }
+            var alvos = doc.GetElementsByTagName("*").OfType<XmlElement>()
+                .Where(e => e.HasAttribute("Id") && e.ParentNode is XmlElement && e.ParentNode.ChildNodes.OfType<XmlElement>().All(x => x.LocalName != "Signature"))
+                .ToList();
+            foreach (var alvo in alvos)
+            {
+                var signedXml = new SignedXml(doc) { SigningKey = certificado.PrivateKey };
+                signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
+                var reference = new Reference("#" + alvo.GetAttribute("Id")) { DigestMethod = SignedXml.XmlDsigSHA1Url };
+                reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
+                reference.AddTransform(new XmlDsigC14NTransform());
+                signedXml.AddReference(reference);
+                var keyInfo = new KeyInfo();
+                keyInfo.AddClause(new KeyInfoX509Data(certificado));
+                signedXml.KeyInfo = keyInfo;
+                signedXml.ComputeSignature();
+                alvo.ParentNode.AppendChild(doc.ImportNode(signedXml.GetXml(), true));
+            }
+            return doc;
+        }
+
+        /// <summary>Finds, in a reply, the protocol element (protNFe, protCTe, …) whose key element holds the given key.</summary>
+        protected static XmlElement LocalizarProtocolo(XmlNode retorno, string elemento, string chave)
+        {
+            if (retorno == null)
+            {
+                return null;
+            }
+            var doc = retorno as XmlDocument ?? retorno.OwnerDocument;
+            return (retorno is XmlDocument d ? d.DocumentElement : (XmlElement)retorno).GetElementsByTagName("*").OfType<XmlElement>()
+                .Where(e => e.LocalName == elemento)
+                .FirstOrDefault(e => chave == null || e.InnerXml.Contains(chave));
+        }
+
+        protected static string ChaveDoId(XmlElement elemento, string prefixo)
+        {
+            var id = elemento?.GetAttribute("Id") ?? "";
+            return id.StartsWith(prefixo) ? id.Substring(prefixo.Length) : id;
+        }
+
+        protected static void GravarArquivo(string pasta, DocumentoProc proc)
+        {
+            if (proc == null)
+            {
+                return;
+            }
+            Directory.CreateDirectory(pasta);
+            proc.GerarXML().Save(Path.Combine(pasta, proc.NomeArquivoDistribuicao));
+        }
+    }
+}
