@@ -143,7 +143,7 @@ namespace Unimake.Business.DFe.Servicos.NFSe
     public class ConsultarConvenioMunicipal : ServicoParametrosMunicipais
     {
         public ConsultarConvenioMunicipal(int codigoMunicipio, Configuracao configuracao)
-            : base(codigoMunicipio, configuracao) { }
+            : base(codigoMunicipio.ToString(), configuracao) { }
     }
 }
 
