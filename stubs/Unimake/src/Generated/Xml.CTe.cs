@@ -373,11 +373,14 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GDevTrib : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("vDevTrib")] public double VDevTrib { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GDif : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("pDif")] public double PDif { get; set; }
+        [XmlElement("vDif")] public double VDif { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -422,6 +425,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GRed : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("pAliqEfet")] public double PAliqEfet { get; set; }
+        [XmlElement("pRedAliq")] public double PRedAliq { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]

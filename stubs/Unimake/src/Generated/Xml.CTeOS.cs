@@ -398,6 +398,14 @@ namespace Unimake.Business.DFe.Xml.CTeOS
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Prop : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("CNPJ")] public string CNPJ { get; set; }
+        [XmlElement("CPF")] public string CPF { get; set; }
+        [XmlElement("IE")] public string IE { get; set; }
+        [XmlElement("nroRegEstadual")] public string NroRegEstadual { get; set; }
+        [XmlElement("TAF")] public string TAF { get; set; }
+        [XmlElement("tpProp")] public global::Unimake.Business.DFe.Servicos.TipoProprietarioMDFe TpProp { get; set; }
+        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
+        [XmlElement("xNome")] public string XNome { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]

@@ -229,6 +229,9 @@ namespace Unimake.Business.DFe.Xml.MDFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/mdfe")]
     public partial class InfCIOT : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("CIOT")] public string CIOT { get; set; }
+        [XmlElement("CNPJ")] public string CNPJ { get; set; }
+        [XmlElement("CPF")] public string CPF { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/mdfe")]
@@ -598,6 +601,8 @@ namespace Unimake.Business.DFe.Xml.MDFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/mdfe")]
     public partial class ValePed : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("categCombVeic")] public global::Unimake.Business.DFe.Servicos.CategoriaCombinacaoVeicular CategCombVeic { get; set; }
+        [XmlElement("disp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.Disp> Disp { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/mdfe")]

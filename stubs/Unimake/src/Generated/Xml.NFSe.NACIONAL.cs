@@ -189,6 +189,13 @@ namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL
     [XmlType(Namespace = "http://www.sped.fazenda.gov.br/nfse")]
     public partial class PISCOFINS : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("CST")] public string CST { get; set; }
+        [XmlElement("pAliqCofins")] public double PAliqCofins { get; set; }
+        [XmlElement("pAliqPis")] public double PAliqPis { get; set; }
+        [XmlElement("tpRetPisCofins")] public global::Unimake.Business.DFe.Servicos.TipoRetPisCofins? TpRetPisCofins { get; set; }
+        [XmlElement("vBCPisCofins")] public double VBCPisCofins { get; set; }
+        [XmlElement("vCofins")] public double VCofins { get; set; }
+        [XmlElement("vPis")] public double VPis { get; set; }
     }
 
     [XmlRoot("pedRegEvento", Namespace = "http://www.sped.fazenda.gov.br/nfse")]

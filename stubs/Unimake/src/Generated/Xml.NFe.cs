@@ -17,6 +17,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class ConsCad : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("infCons")] public global::Unimake.Business.DFe.Xml.NFe.InfCons InfCons { get; set; }
+        [XmlAttribute("versao")] public string Versao { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -297,6 +299,13 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class Ender : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("CEP")] public string CEP { get; set; }
+        [XmlElement("cMun")] public int CMun { get; set; }
+        [XmlElement("nro")] public string Nro { get; set; }
+        [XmlElement("xBairro")] public string XBairro { get; set; }
+        [XmlElement("xCpl")] public string XCpl { get; set; }
+        [XmlElement("xLgr")] public string XLgr { get; set; }
+        [XmlElement("xMun")] public string XMun { get; set; }
     }
 
     [XmlRoot("envEvento", Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -493,7 +502,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("cSit")] public int CSit { get; set; }
-        [XmlElement("dBaixa")] public global::Unimake.Business.DFe.Xml.NFe.DBaixa DBaixa { get; set; }
+        [XmlElement("dBaixa")] public DateTime DBaixa { get; set; }
         [XmlElement("ender")] public global::Unimake.Business.DFe.Xml.NFe.Ender Ender { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
         [XmlElement("xFant")] public string XFant { get; set; }
@@ -649,16 +658,31 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class RefECF : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("mod")] public string Mod { get; set; }
+        [XmlElement("nCOO")] public int NCOO { get; set; }
+        [XmlElement("nECF")] public int NECF { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class RefNF : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("AAMM")] public string AAMM { get; set; }
+        [XmlElement("CNPJ")] public string CNPJ { get; set; }
+        [XmlElement("mod")] public string Mod { get; set; }
+        [XmlElement("nNF")] public int NNF { get; set; }
+        [XmlElement("serie")] public int Serie { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class RefNFP : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("AAMM")] public string AAMM { get; set; }
+        [XmlElement("CNPJ")] public string CNPJ { get; set; }
+        [XmlElement("CPF")] public string CPF { get; set; }
+        [XmlElement("IE")] public string IE { get; set; }
+        [XmlElement("mod")] public string Mod { get; set; }
+        [XmlElement("nNF")] public int NNF { get; set; }
+        [XmlElement("serie")] public int Serie { get; set; }
     }
 
     [XmlRoot("retConsCad", Namespace = "http://www.portalfiscal.inf.br/nfe")]
