@@ -20,7 +20,8 @@ namespace Unimake.Business.DFe.Xml.CCG
     {
         [XmlElement("CEST")] public System.Collections.Generic.List<string> CEST { get; set; }
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhResp")] public System.DateTimeOffset DhResp { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhResp { get; set; }
+        [XmlElement("dhResp")] public string DhRespField { get => DhResp.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhResp = System.DateTimeOffset.Parse(value); }
         [XmlElement("GTIN")] public string GTIN { get; set; }
         [XmlElement("NCM")] public string NCM { get; set; }
         [XmlElement("xMotivo")] public string XMotivo { get; set; }

@@ -9,7 +9,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Aereo : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dPrevAereo")] public System.DateTime DPrevAereo { get; set; }
+        [XmlIgnore] public System.DateTime DPrevAereo { get; set; }
+        [XmlElement("dPrevAereo")] public string DPrevAereoField { get => DPrevAereo.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrevAereo = System.DateTime.Parse(value); }
         [XmlElement("nMinu")] public string NMinu { get; set; }
         [XmlElement("nOCA")] public string NOCA { get; set; }
         [XmlElement("natCarga")] public global::Unimake.Business.DFe.Xml.CTe.NatCarga NatCarga { get; set; }
@@ -42,14 +43,16 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ComData : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dProg")] public System.DateTime DProg { get; set; }
+        [XmlIgnore] public System.DateTime DProg { get; set; }
+        [XmlElement("dProg")] public string DProgField { get => DProg.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DProg = System.DateTime.Parse(value); }
         [XmlElement("tpPer")] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ComHora : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("hProg")] public System.DateTime HProg { get; set; }
+        [XmlIgnore] public System.DateTime HProg { get; set; }
+        [XmlElement("hProg")] public string HProgField { get => HProg.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => HProg = System.DateTime.Parse(value); }
         [XmlElement("tpHor")] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get; set; }
     }
 
@@ -131,7 +134,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class DetEventoEPEC : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
         [XmlElement("modal")] public global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe Modal { get; set; }
         [XmlElement("toma4")] public global::Unimake.Business.DFe.Xml.CTe.EvEPECCTeToma4 Toma4 { get; set; }
         [XmlElement("tpCTe")] public global::Unimake.Business.DFe.Servicos.TipoCTe TpCTe { get; set; }
@@ -162,7 +166,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Dup : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dVenc")] public System.DateTime DVenc { get; set; }
+        [XmlIgnore] public System.DateTime DVenc { get; set; }
+        [XmlElement("dVenc")] public string DVencField { get => DVenc.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DVenc = System.DateTime.Parse(value); }
         [XmlElement("nDup")] public string NDup { get; set; }
         [XmlElement("vDup")] public double VDup { get; set; }
     }
@@ -566,7 +571,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class IdDocAntPap : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dEmi")] public System.DateTime DEmi { get; set; }
+        [XmlIgnore] public System.DateTime DEmi { get; set; }
+        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
         [XmlElement("nDoc")] public string NDoc { get; set; }
         [XmlElement("serie")] public string Serie { get; set; }
         [XmlElement("subser")] public string Subser { get; set; }
@@ -583,8 +589,10 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlElement("cMunFim")] public string CMunFim { get; set; }
         [XmlElement("cMunIni")] public string CMunIni { get; set; }
         [XmlElement("cUF")] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get; set; }
-        [XmlElement("dhCont")] public System.DateTime DhCont { get; set; }
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlIgnore] public System.DateTime DhCont { get; set; }
+        [XmlElement("dhCont")] public string DhContField { get => DhCont.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhCont = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
         [XmlElement("gCompraGov")] public global::Unimake.Business.DFe.Xml.CTe.GCompraGov GCompraGov { get; set; }
         [XmlElement("indGlobalizado")] public global::Unimake.Business.DFe.Servicos.SimNao IndGlobalizado { get; set; }
         [XmlElement("indIEToma")] public global::Unimake.Business.DFe.Servicos.IndicadorIEDestinatario IndIEToma { get; set; }
@@ -719,8 +727,10 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("cStat")] public int? CStat { get; set; }
         [XmlElement("chCTe")] public string ChCTe { get; set; }
-        [XmlElement("dhEvento")] public System.DateTime DhEvento { get; set; }
-        [XmlElement("dhRegEvento")] public System.DateTimeOffset DhRegEvento { get; set; }
+        [XmlIgnore] public System.DateTime DhEvento { get; set; }
+        [XmlElement("dhEvento")] public string DhEventoField { get => DhEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEvento = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTimeOffset DhRegEvento { get; set; }
+        [XmlElement("dhRegEvento")] public string DhRegEventoField { get => DhRegEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRegEvento = System.DateTimeOffset.Parse(value); }
         [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("nSeqEvento")] public int NSeqEvento { get; set; }
@@ -747,8 +757,10 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfNF : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dEmi")] public System.DateTime DEmi { get; set; }
-        [XmlElement("dPrev")] public System.DateTime DPrev { get; set; }
+        [XmlIgnore] public System.DateTime DEmi { get; set; }
+        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTime DPrev { get; set; }
+        [XmlElement("dPrev")] public string DPrevField { get => DPrev.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrev = System.DateTime.Parse(value); }
         [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
         [XmlElement("infUnidTransp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidTransp> InfUnidTransp { get; set; }
         [XmlElement("mod")] public global::Unimake.Business.DFe.Servicos.ModeloNF Mod { get; set; }
@@ -771,7 +783,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     public partial class InfNFe : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("chave")] public string Chave { get; set; }
-        [XmlElement("dPrev")] public System.DateTime DPrev { get; set; }
+        [XmlIgnore] public System.DateTime DPrev { get; set; }
+        [XmlElement("dPrev")] public string DPrevField { get => DPrev.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrev = System.DateTime.Parse(value); }
         [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
         [XmlElement("infUnidTransp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidTransp> InfUnidTransp { get; set; }
         [XmlElement("pIN")] public string PIN { get; set; }
@@ -780,8 +793,10 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfOutros : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dEmi")] public System.DateTime DEmi { get; set; }
-        [XmlElement("dPrev")] public System.DateTime DPrev { get; set; }
+        [XmlIgnore] public System.DateTime DEmi { get; set; }
+        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTime DPrev { get; set; }
+        [XmlElement("dPrev")] public string DPrevField { get => DPrev.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrev = System.DateTime.Parse(value); }
         [XmlElement("descOutros")] public string DescOutros { get; set; }
         [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
         [XmlElement("infUnidTransp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidTransp> InfUnidTransp { get; set; }
@@ -794,7 +809,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     public partial class InfProt : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("digVal")] public string DigVal { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
@@ -872,16 +888,20 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class NoInter : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("hFim")] public System.DateTime HFim { get; set; }
-        [XmlElement("hIni")] public System.DateTime HIni { get; set; }
+        [XmlIgnore] public System.DateTime HFim { get; set; }
+        [XmlElement("hFim")] public string HFimField { get => HFim.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => HFim = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTime HIni { get; set; }
+        [XmlElement("hIni")] public string HIniField { get => HIni.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => HIni = System.DateTime.Parse(value); }
         [XmlElement("tpHor")] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class NoPeriodo : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dFim")] public System.DateTime DFim { get; set; }
-        [XmlElement("dIni")] public System.DateTime DIni { get; set; }
+        [XmlIgnore] public System.DateTime DFim { get; set; }
+        [XmlElement("dFim")] public string DFimField { get => DFim.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DFim = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTime DIni { get; set; }
+        [XmlElement("dIni")] public string DIniField { get => DIni.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DIni = System.DateTime.Parse(value); }
         [XmlElement("tpPer")] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get; set; }
     }
 
@@ -902,7 +922,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Occ : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dEmi")] public System.DateTime DEmi { get; set; }
+        [XmlIgnore] public System.DateTime DEmi { get; set; }
+        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
         [XmlElement("emiOcc")] public global::Unimake.Business.DFe.Xml.CTe.EmiOcc EmiOcc { get; set; }
         [XmlElement("nOcc")] public int NOcc { get; set; }
         [XmlElement("serie")] public string Serie { get; set; }
@@ -977,7 +998,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     public partial class RetConsStatServCte : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("tMed")] public int TMed { get; set; }
         [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
         [XmlElement("xMotivo")] public string XMotivo { get; set; }

@@ -224,8 +224,10 @@ namespace Unimake.Business.DFe.Xml.CTeOS
         [XmlElement("cMunFim")] public string CMunFim { get; set; }
         [XmlElement("cMunIni")] public string CMunIni { get; set; }
         [XmlElement("cUF")] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get; set; }
-        [XmlElement("dhCont")] public System.DateTime DhCont { get; set; }
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlIgnore] public System.DateTime DhCont { get; set; }
+        [XmlElement("dhCont")] public string DhContField { get => DhCont.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhCont = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
         [XmlElement("gCompraGov")] public global::Unimake.Business.DFe.Xml.CTeOS.GCompraGov GCompraGov { get; set; }
         [XmlElement("indIEToma")] public global::Unimake.Business.DFe.Servicos.IndicadorIEDestinatario IndIEToma { get; set; }
         [XmlElement("infPercurso")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeOS.InfPercurso> InfPercurso { get; set; }
@@ -311,7 +313,8 @@ namespace Unimake.Business.DFe.Xml.CTeOS
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfDocRef : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dEmi")] public System.DateTime DEmi { get; set; }
+        [XmlIgnore] public System.DateTime DEmi { get; set; }
+        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
         [XmlElement("nDoc")] public string NDoc { get; set; }
         [XmlElement("serie")] public string Serie { get; set; }
         [XmlElement("subserie")] public string Subserie { get; set; }
@@ -321,7 +324,8 @@ namespace Unimake.Business.DFe.Xml.CTeOS
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfFretamento : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dhViagem")] public System.DateTime DhViagem { get; set; }
+        [XmlIgnore] public System.DateTime DhViagem { get; set; }
+        [XmlElement("dhViagem")] public string DhViagemField { get => DhViagem.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhViagem = System.DateTime.Parse(value); }
         [XmlElement("tpFretamento")] public global::Unimake.Business.DFe.Servicos.TipoFretamentoCTeOS TpFretamento { get; set; }
     }
 
@@ -342,7 +346,8 @@ namespace Unimake.Business.DFe.Xml.CTeOS
     public partial class InfProt : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("digVal")] public string DigVal { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }

@@ -48,8 +48,10 @@ namespace Unimake.Business.DFe.Xml.CTeSimp
         [XmlElement("CFOP")] public string CFOP { get; set; }
         [XmlElement("cMunEnv")] public string CMunEnv { get; set; }
         [XmlElement("cUF")] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get; set; }
-        [XmlElement("dhCont")] public System.DateTimeOffset DhCont { get; set; }
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhCont { get; set; }
+        [XmlElement("dhCont")] public string DhContField { get => DhCont.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhCont = System.DateTimeOffset.Parse(value); }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
         [XmlElement("gCompraGov")] public global::Unimake.Business.DFe.Xml.CTeSimp.GCompraGov GCompraGov { get; set; }
         [XmlElement("mod")] public global::Unimake.Business.DFe.Servicos.ModeloDFe Mod { get; set; }
         [XmlElement("modal")] public global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe Modal { get; set; }
@@ -128,7 +130,8 @@ namespace Unimake.Business.DFe.Xml.CTeSimp
     public partial class InfNFe : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("chNFe")] public string ChNFe { get; set; }
-        [XmlElement("dPrev")] public System.DateTime DPrev { get; set; }
+        [XmlIgnore] public System.DateTime DPrev { get; set; }
+        [XmlElement("dPrev")] public string DPrevField { get => DPrev.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrev = System.DateTime.Parse(value); }
         [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
         [XmlElement("pIN")] public string PIN { get; set; }
     }

@@ -89,7 +89,8 @@ namespace Unimake.Business.DFe.Xml.MDFe
     {
         [XmlElement("cMun")] public long CMun { get; set; }
         [XmlElement("cUF")] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get; set; }
-        [XmlElement("dtEnc")] public System.DateTime DtEnc { get; set; }
+        [XmlIgnore] public System.DateTime DtEnc { get; set; }
+        [XmlElement("dtEnc")] public string DtEncField { get => DtEnc.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DtEnc = System.DateTime.Parse(value); }
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("versaoEvento")] public string VersaoEvento { get; set; }
     }
@@ -182,8 +183,10 @@ namespace Unimake.Business.DFe.Xml.MDFe
         [XmlElement("cDV")] public int CDV { get; set; }
         [XmlElement("cMDF")] public string CMDF { get; set; }
         [XmlElement("cUF")] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get; set; }
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
-        [XmlElement("dhIniViagem")] public System.DateTime DhIniViagem { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
+        [XmlIgnore] public System.DateTime DhIniViagem { get; set; }
+        [XmlElement("dhIniViagem")] public string DhIniViagemField { get => DhIniViagem.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhIniViagem = System.DateTime.Parse(value); }
         [XmlElement("infMunCarrega")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfMunCarrega> InfMunCarrega { get; set; }
         [XmlElement("infPercurso")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfPercurso> InfPercurso { get; set; }
         [XmlElement("mod")] public global::Unimake.Business.DFe.Servicos.ModeloDFe Mod { get; set; }
@@ -256,8 +259,10 @@ namespace Unimake.Business.DFe.Xml.MDFe
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("cStat")] public int? CStat { get; set; }
         [XmlElement("chMDFe")] public string ChMDFe { get; set; }
-        [XmlElement("dhEvento")] public System.DateTimeOffset DhEvento { get; set; }
-        [XmlElement("dhRegEvento")] public System.DateTimeOffset DhRegEvento { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhEvento { get; set; }
+        [XmlElement("dhEvento")] public string DhEventoField { get => DhEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEvento = System.DateTimeOffset.Parse(value); }
+        [XmlIgnore] public System.DateTimeOffset DhRegEvento { get; set; }
+        [XmlElement("dhRegEvento")] public string DhRegEventoField { get => DhRegEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRegEvento = System.DateTimeOffset.Parse(value); }
         [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("nSeqEvento")] public int NSeqEvento { get; set; }
@@ -377,7 +382,8 @@ namespace Unimake.Business.DFe.Xml.MDFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/mdfe")]
     public partial class InfPrazo : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dVenc")] public System.DateTime DVenc { get; set; }
+        [XmlIgnore] public System.DateTime DVenc { get; set; }
+        [XmlElement("dVenc")] public string DVencField { get => DVenc.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DVenc = System.DateTime.Parse(value); }
         [XmlElement("nParcela")] public string NParcela { get; set; }
         [XmlElement("vParcela")] public double VParcela { get; set; }
     }
@@ -386,7 +392,8 @@ namespace Unimake.Business.DFe.Xml.MDFe
     public partial class InfProt : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("digVal")] public string DigVal { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
@@ -546,7 +553,8 @@ namespace Unimake.Business.DFe.Xml.MDFe
     public partial class RetConsStatServMDFe : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("tMed")] public int TMed { get; set; }
         [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
         [XmlElement("xMotivo")] public string XMotivo { get; set; }

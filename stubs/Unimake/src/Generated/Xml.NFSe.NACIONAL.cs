@@ -136,7 +136,8 @@ namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL
     {
         [XmlElement("cLocEmi")] public int CLocEmi { get; set; }
         public DateTime DCompet { get; set; }
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
         [XmlElement("IBSCBS")] public global::Unimake.Business.DFe.Xml.NFSe.NACIONAL.IBSCBS IBSCBS { get; set; }
         [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("nDPS")] public string NDPS { get; set; }
@@ -157,7 +158,8 @@ namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL
         [XmlElement("cNPJAutor")] public string CNPJAutor { get; set; }
         [XmlElement("cPFAutor")] public string CPFAutor { get; set; }
         [XmlElement("chNFSe")] public string ChNFSe { get; set; }
-        [XmlElement("dhEvento")] public System.DateTime DhEvento { get; set; }
+        [XmlIgnore] public System.DateTime DhEvento { get; set; }
+        [XmlElement("dhEvento")] public string DhEventoField { get => DhEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEvento = System.DateTime.Parse(value); }
         [XmlElement("E101101")] public global::Unimake.Business.DFe.Xml.NFSe.NACIONAL.Eventos.E101101 E101101 { get; set; }
         [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }

@@ -84,7 +84,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     public partial class DetEventoAtualizacaoDataPrevisaoEntrega : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cOrgaoAutor")] public global::Unimake.Business.DFe.Servicos.UFBrasil COrgaoAutor { get; set; }
-        [XmlElement("dPrevEntrega")] public System.DateTime DPrevEntrega { get; set; }
+        [XmlIgnore] public System.DateTime DPrevEntrega { get; set; }
+        [XmlElement("dPrevEntrega")] public string DPrevEntregaField { get => DPrevEntrega.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrevEntrega = System.DateTime.Parse(value); }
         [XmlElement("tpAutor")] public global::Unimake.Business.DFe.Servicos.TipoAutor TpAutor { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
         [XmlAttribute("versao")] public string Versao { get; set; }
@@ -130,7 +131,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     {
         [XmlElement("cOrgaoAutor")] public global::Unimake.Business.DFe.Servicos.UFBrasil COrgaoAutor { get; set; }
         [XmlElement("dest")] public global::Unimake.Business.DFe.Xml.NFe.DetEventoEPECDest Dest { get; set; }
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
         [XmlElement("IE")] public string IE { get; set; }
         [XmlElement("tpAutor")] public global::Unimake.Business.DFe.Servicos.TipoAutor TpAutor { get; set; }
         [XmlElement("tpNF")] public global::Unimake.Business.DFe.Servicos.TipoOperacao TpNF { get; set; }
@@ -483,7 +485,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     {
         [XmlElement("cDV")] public int CDV { get; set; }
         [XmlElement("cMunFG")] public int CMunFG { get; set; }
-        [XmlElement("dhEmi")] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
+        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
         [XmlElement("finNFe")] public global::Unimake.Business.DFe.Servicos.FinalidadeNFe FinNFe { get; set; }
         [XmlElement("indFinal")] public global::Unimake.Business.DFe.Servicos.SimNao IndFinal { get; set; }
         [XmlElement("indPres")] public global::Unimake.Business.DFe.Servicos.IndicadorPresenca IndPres { get; set; }
@@ -502,7 +505,8 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("cSit")] public int CSit { get; set; }
-        [XmlElement("dBaixa")] public DateTime DBaixa { get; set; }
+        [XmlIgnore] public DateTime DBaixa { get; set; }
+        [XmlElement("dBaixa")] public string DBaixaField { get => DBaixa.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DBaixa = DateTime.Parse(value); }
         [XmlElement("ender")] public global::Unimake.Business.DFe.Xml.NFe.Ender Ender { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
         [XmlElement("xFant")] public string XFant { get; set; }
@@ -529,8 +533,10 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("cStat")] public int? CStat { get; set; }
         [XmlElement("chNFe")] public string ChNFe { get; set; }
-        [XmlElement("dhEvento")] public System.DateTime DhEvento { get; set; }
-        [XmlElement("dhRegEvento")] public System.DateTimeOffset DhRegEvento { get; set; }
+        [XmlIgnore] public System.DateTime DhEvento { get; set; }
+        [XmlElement("dhEvento")] public string DhEventoField { get => DhEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEvento = System.DateTime.Parse(value); }
+        [XmlIgnore] public System.DateTimeOffset DhRegEvento { get; set; }
+        [XmlElement("dhRegEvento")] public string DhRegEventoField { get => DhRegEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRegEvento = System.DateTimeOffset.Parse(value); }
         [XmlElement("emailDest")] public string EmailDest { get; set; }
         [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
@@ -546,7 +552,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     public partial class InfInut : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int? CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
     }
@@ -571,7 +578,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     {
         [XmlElement("cMsg")] public string CMsg { get; set; }
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("digVal")] public string DigVal { get; set; }
         [XmlElement("mensagem")] public string Mensagem { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
@@ -716,7 +724,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     public partial class RetConsStatServ : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("dhRecbto")] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
         [XmlElement("tMed")] public int TMed { get; set; }
         [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
@@ -728,7 +737,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     public partial class RetDistDFeInt : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("cStat")] public int? CStat { get; set; }
-        [XmlElement("dhResp")] public System.DateTimeOffset DhResp { get; set; }
+        [XmlIgnore] public System.DateTimeOffset DhResp { get; set; }
+        [XmlElement("dhResp")] public string DhRespField { get => DhResp.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhResp = System.DateTimeOffset.Parse(value); }
         [XmlElement("loteDistDFeInt")] public global::Unimake.Business.DFe.Xml.NFe.LoteDistDFeInt LoteDistDFeInt { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
