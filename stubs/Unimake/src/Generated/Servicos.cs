@@ -198,8 +198,10 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoAmbiente
     {
-        Producao,
-        Homologacao,
+        [XmlEnum("1")]
+        Producao = 1,
+        [XmlEnum("2")]
+        Homologacao = 2,
     }
 
     public enum TipoAutor
@@ -256,11 +258,24 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoEmissao
     {
-        ContingenciaEPEC,
-        Normal,
+        [XmlEnum("4")]
+        ContingenciaEPEC = 4,
+        [XmlEnum("1")]
+        Normal = 1,
         NFCe_Offline,
         MDFe_Offline,
-        ContingenciaFSDA,
+        [XmlEnum("5")]
+        ContingenciaFSDA = 5,
+        [XmlEnum("2")]
+        ContingenciaFSIA = 2,
+        [XmlEnum("6")]
+        ContingenciaSVCAN = 6,
+        [XmlEnum("7")]
+        ContingenciaSVCRS = 7,
+        [XmlEnum("8")]
+        ContingenciaSVCSP = 8,
+        [XmlEnum("9")]
+        ContingenciaOffLine = 9,
     }
 
     public enum TipoEmitenteMDFe
@@ -442,10 +457,68 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum UFBrasil
     {
-        RS,
-        SP,
-        EX,
-        AN,
+        [XmlEnum("43")]
+        RS = 43,
+        [XmlEnum("35")]
+        SP = 35,
+        [XmlEnum("99")]
+        EX = 99,
+        [XmlEnum("91")]
+        AN = 91,
+        [XmlEnum("11")]
+        RO = 11,
+        [XmlEnum("12")]
+        AC = 12,
+        [XmlEnum("13")]
+        AM = 13,
+        [XmlEnum("14")]
+        RR = 14,
+        [XmlEnum("15")]
+        PA = 15,
+        [XmlEnum("16")]
+        AP = 16,
+        [XmlEnum("17")]
+        TO = 17,
+        [XmlEnum("21")]
+        MA = 21,
+        [XmlEnum("22")]
+        PI = 22,
+        [XmlEnum("23")]
+        CE = 23,
+        [XmlEnum("24")]
+        RN = 24,
+        [XmlEnum("25")]
+        PB = 25,
+        [XmlEnum("26")]
+        PE = 26,
+        [XmlEnum("27")]
+        AL = 27,
+        [XmlEnum("28")]
+        SE = 28,
+        [XmlEnum("29")]
+        BA = 29,
+        [XmlEnum("31")]
+        MG = 31,
+        [XmlEnum("32")]
+        ES = 32,
+        [XmlEnum("33")]
+        RJ = 33,
+        [XmlEnum("41")]
+        PR = 41,
+        [XmlEnum("42")]
+        SC = 42,
+        [XmlEnum("50")]
+        MS = 50,
+        [XmlEnum("51")]
+        MT = 51,
+        [XmlEnum("52")]
+        GO = 52,
+        [XmlEnum("53")]
+        DF = 53,
+        [XmlEnum("92")]
+        SVRS = 92,
+        [XmlEnum("93")]
+        SVAN = 93,
     }
 
     public enum UnidadeMedidaArtigoPerigoso
