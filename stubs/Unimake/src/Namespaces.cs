@@ -83,6 +83,12 @@ namespace Unimake.Business.DFe.Servicos.Enums
     {
     }
 }
+namespace Unimake.Business.DFe.Servicos.InutilizacaoNFe
+{
+    internal class NamespaceMarker
+    {
+    }
+}
 namespace Unimake.Business.DFe.Servicos.WebServiceBase
 {
     internal class NamespaceMarker
@@ -240,12 +246,6 @@ namespace Unimake.DFe.Servicos.LoteRps.Validar
     }
 }
 namespace Unimake.DFe.Servicos.LoteRps.Nfe
-{
-    internal class NamespaceMarker
-    {
-    }
-}
-namespace Unimake.Validators
 {
     internal class NamespaceMarker
     {

@@ -20,9 +20,9 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum CodigoJustificativaCancelamento
     {
-        ErroEmissao,
-        ServicoNaoPrestado,
-        Outros,
+        ErroEmissao = 1,
+        ServicoNaoPrestado = 2,
+        Outros = 9,
     }
 
     public enum CodigoUnidadeMedidaCTe
@@ -39,24 +39,20 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum FinalidadeNFe
     {
-        [XmlEnum("1")]
         Normal = 1,
-        [XmlEnum("2")]
         Complementar = 2,
-        [XmlEnum("3")]
         Ajuste = 3,
-        [XmlEnum("4")]
         Devolucao = 4,
     }
 
     public enum FormatoImpressaoDACTE
     {
-        Retrato,
+        Retrato = 1,
     }
 
     public enum IndicadorDesacordoOperacaoCTe
     {
-        Sim,
+        Sim = 1,
     }
 
     public enum IndicadorDestinatarioNFSeRTC
@@ -66,7 +62,7 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum IndicadorDoacao
     {
-        Sim,
+        Sim = 1,
     }
 
     public enum IndicadorFinalNFSeRTC
@@ -75,39 +71,28 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum IndicadorIEDestinatario
     {
-        ContribuinteIsento,
-        ContribuinteICMS,
-        NaoContribuinte,
+        ContribuinteIsento = 2,
+        ContribuinteICMS = 1,
+        NaoContribuinte = 9,
     }
 
     public enum IndicadorPagamento
     {
-        PagamentoPrazo,
+        PagamentoPrazo = 1,
     }
 
     public enum IndicadorPresenca
     {
-        [XmlEnum("0")]
         NaoSeAplica = 0,
-        [XmlEnum("1")]
         OperacaoPresencial = 1,
-        [XmlEnum("2")]
         OperacaoInternet = 2,
-        [XmlEnum("3")]
         OperacaoTeleatendimento = 3,
-        [XmlEnum("4")]
         NFCeEntregaDomicilio = 4,
-        [XmlEnum("5")]
         PresencialForaEstabelecimento = 5,
-        [XmlEnum("9")]
         OperacaoOutros = 9,
     }
 
     public enum InformacaoManuseioCTe
-    {
-    }
-
-    public enum InutilizacaoNFe
     {
     }
 
@@ -121,21 +106,22 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum ModalidadeTransporteCTe
     {
-        Rodoviario,
+        [XmlEnum("01")]
+        Rodoviario = 1,
     }
 
     public enum ModalidadeTransporteMDFe
     {
-        Rodoviario,
+        Rodoviario = 1,
     }
 
     public enum ModeloDFe
     {
-        CTe,
-        CTeOS,
-        MDFe,
-        NFe,
-        NFCe,
+        CTe = 57,
+        CTeOS = 67,
+        MDFe = 58,
+        NFe = 55,
+        NFCe = 65,
     }
 
     public enum ModeloNF
@@ -156,7 +142,7 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum ProcessoEmissao
     {
-        AplicativoContribuinte,
+        AplicativoContribuinte = 0,
     }
 
     public enum RegApTribSN
@@ -186,27 +172,25 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum SimNao
     {
-        Sim,
-        Nao,
+        Sim = 1,
+        Nao = 0,
     }
 
     public enum SimNao01
     {
-        Sim,
-        Nao,
+        Sim = 0,
+        Nao = 1,
     }
 
     public enum TipoAmbiente
     {
-        [XmlEnum("1")]
         Producao = 1,
-        [XmlEnum("2")]
         Homologacao = 2,
     }
 
     public enum TipoAutor
     {
-        EmpresaEmitente,
+        EmpresaEmitente = 1,
     }
 
     public enum TipoAutorGeradorEvento
@@ -258,24 +242,12 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoEmissao
     {
-        [XmlEnum("4")]
         ContingenciaEPEC = 4,
-        [XmlEnum("1")]
         Normal = 1,
-        NFCe_Offline,
-        MDFe_Offline,
-        [XmlEnum("5")]
+        NFCe_Offline = 9,
+        MDFe_Offline = 2,
         ContingenciaFSDA = 5,
-        [XmlEnum("2")]
         ContingenciaFSIA = 2,
-        [XmlEnum("6")]
-        ContingenciaSVCAN = 6,
-        [XmlEnum("7")]
-        ContingenciaSVCRS = 7,
-        [XmlEnum("8")]
-        ContingenciaSVCSP = 8,
-        [XmlEnum("9")]
-        ContingenciaOffLine = 9,
     }
 
     public enum TipoEmitenteMDFe
@@ -297,65 +269,65 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoEventoCTe
     {
-        PrestacaoServicoDesacordo,
-        CancelamentoPrestacaoServicoDesacordo,
-        Epec,
-        Cancelamento,
-        CartaCorrecao,
+        PrestacaoServicoDesacordo = 610110,
+        CancelamentoPrestacaoServicoDesacordo = 610111,
+        Epec = 110113,
+        Cancelamento = 110111,
+        CartaCorrecao = 110110,
     }
 
     public enum TipoEventoMDFe
     {
-        Cancelamento,
-        Encerramento,
-        InclusaoCondutor,
-        PagamentoOperacao,
-        AlteracaoPagamentoServico,
+        Cancelamento = 110111,
+        Encerramento = 110112,
+        InclusaoCondutor = 110114,
+        PagamentoOperacao = 110116,
+        AlteracaoPagamentoServico = 110118,
     }
 
     public enum TipoEventoNFe
     {
-        Cancelamento,
-        CartaCorrecao,
-        EPEC,
-        InformacaoEfetivoPagamentoIntegralLiberarCreditoPresumidoAdquirente,
-        ImportacaoALCZFMNaoConvertidaIsencao,
-        PerecimentoPerdaRouboFurtoDuranteTransporteContratadoFornecedor,
-        FornecimentoNaoRealizadoComPagamentoAntecipado,
-        AtualizacaoDataPrevisaoEntrega,
-        SolicitacaoApropriacaoCredito,
-        DestinacaoItemConsumoPessoal,
-        PerecimentoPerdaRouboFurtoDuranteTransporteContratadoAdquirente,
-        AceiteDebitoApuracaoEmissaoNotaCredito,
-        ImobilizacaoItem,
-        SolicitacaoApropriacaoCreditoCombustivel,
-        SolicitacaoApropriacaoCreditoBensServicosAdquirente,
-        ManifestacaoPedidoTransferenciaCreditoIBSOperacaoSucessao,
-        ManifestacaoPedidoTransferenciaCreditoCBSOperacaoSucessao,
-        SolicitacaoApropriacaoCreditoPresumido,
-        DestinacaoItemParaConsumoPessoal,
-        CancelamentoEvento,
-        ieAjusteIBSCBSOperAcaoClassificacaoTrib112130,
-        ieConclusaoIBSCBSOperAcaoBaseCalculoReducaoAliqCredPresIBS211110,
-        ieConclusaoIBSCBSOperAcaoIBSCredPresQtdade211120,
-        ieConclusaoIBSCBSOperAcaoIBSDifIntegralQtde211130,
-        ieAjusteIBSCBSOperAcaoIBSDifQtde112120,
-        ieAjustelIBBSCBSOperAcaoIBSDeferQtde112140,
-        ieConclusaoIBSCBSOperAcaoIBSTransfCreditoQtade211124,
-        ieConclusaoIBSCBSOperAcaoIBSIncorpAquisicaoQtade211140,
-        ieConclusaoIBSCBSOperAcaoIBSCBSValorPad211150,
-        ieAjusteSeguroPrestamista112150,
-        InformacaoEfetivoPagamentoIntegralCreditoPresumidoAdquirente,
-        ImportacaoAlcZfmNaoConvertidoIsencao,
-        FornecimentoNaoRealizadoPagamentoAntecipado,
-        PerecimentoPerdaRouboFurtoDurantTranspContratadoAdquirente,
-        PerecimentoPerdaRouboFurtoDurantTranspContratadoFornecedor,
-        AtualizarDataPrevisaoEntrega,
-        SolicitacaoApropriacaoCreditoBensServicos,
-        AceiteDebitoApuracaoAssistidaEmissaoNotaCredito,
-        SolicitacaoApropriacaoCreditoQueDependA2TD,
-        ManifestacaoTransfCreditoIBSOperacoesSucessao,
-        ManifestacaoTransfCreditoCBSOperacoesSucessao,
+        Cancelamento = 110111,
+        CartaCorrecao = 110110,
+        EPEC = 110140,
+        InformacaoEfetivoPagamentoIntegralLiberarCreditoPresumidoAdquirente = 112110,
+        ImportacaoALCZFMNaoConvertidaIsencao = 112120,
+        PerecimentoPerdaRouboFurtoDuranteTransporteContratadoFornecedor = 112130,
+        FornecimentoNaoRealizadoComPagamentoAntecipado = 112140,
+        AtualizacaoDataPrevisaoEntrega = 112150,
+        SolicitacaoApropriacaoCredito = 211110,
+        DestinacaoItemConsumoPessoal = 211120,
+        PerecimentoPerdaRouboFurtoDuranteTransporteContratadoAdquirente = 211124,
+        AceiteDebitoApuracaoEmissaoNotaCredito = 211128,
+        ImobilizacaoItem = 211130,
+        SolicitacaoApropriacaoCreditoCombustivel = 211140,
+        SolicitacaoApropriacaoCreditoBensServicosAdquirente = 211150,
+        ManifestacaoPedidoTransferenciaCreditoIBSOperacaoSucessao = 212110,
+        ManifestacaoPedidoTransferenciaCreditoCBSOperacaoSucessao = 212120,
+        SolicitacaoApropriacaoCreditoPresumido = 211110,
+        DestinacaoItemParaConsumoPessoal = 211120,
+        CancelamentoEvento = 110001,
+        ieAjusteIBSCBSOperAcaoClassificacaoTrib112130 = 112130,
+        ieConclusaoIBSCBSOperAcaoBaseCalculoReducaoAliqCredPresIBS211110 = 211110,
+        ieConclusaoIBSCBSOperAcaoIBSCredPresQtdade211120 = 211120,
+        ieConclusaoIBSCBSOperAcaoIBSDifIntegralQtde211130 = 211130,
+        ieAjusteIBSCBSOperAcaoIBSDifQtde112120 = 112120,
+        ieAjustelIBBSCBSOperAcaoIBSDeferQtde112140 = 112140,
+        ieConclusaoIBSCBSOperAcaoIBSTransfCreditoQtade211124 = 211124,
+        ieConclusaoIBSCBSOperAcaoIBSIncorpAquisicaoQtade211140 = 211140,
+        ieConclusaoIBSCBSOperAcaoIBSCBSValorPad211150 = 211150,
+        ieAjusteSeguroPrestamista112150 = 112150,
+        InformacaoEfetivoPagamentoIntegralCreditoPresumidoAdquirente = 112110,
+        ImportacaoAlcZfmNaoConvertidoIsencao = 112120,
+        FornecimentoNaoRealizadoPagamentoAntecipado = 112140,
+        PerecimentoPerdaRouboFurtoDurantTranspContratadoAdquirente = 211124,
+        PerecimentoPerdaRouboFurtoDurantTranspContratadoFornecedor = 112130,
+        AtualizarDataPrevisaoEntrega = 112150,
+        SolicitacaoApropriacaoCreditoBensServicos = 211120,
+        AceiteDebitoApuracaoAssistidaEmissaoNotaCredito = 211128,
+        SolicitacaoApropriacaoCreditoQueDependA2TD = 211150,
+        ManifestacaoTransfCreditoIBSOperacoesSucessao = 212110,
+        ManifestacaoTransfCreditoCBSOperacoesSucessao = 212120,
     }
 
     public enum TipoFretamentoCTeOS
@@ -364,8 +336,8 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoHoraEntregaCTe
     {
-        Sem,
-        NoIntervalo,
+        Sem = 0,
+        NoIntervalo = 4,
     }
 
     public enum TipoImunidadeISSQN
@@ -382,8 +354,8 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoPeriodoEntregaCTe
     {
-        Sem,
-        NoPeriodo,
+        Sem = 0,
+        NoPeriodo = 4,
     }
 
     public enum TipoPermissaoAtencipacaoParcela
@@ -408,8 +380,8 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoRetencaoISSQN
     {
-        ISSQNRetidoPeloTomador,
-        NaoRetido,
+        ISSQNRetidoPeloTomador = 2,
+        NaoRetido = 1,
     }
 
     public enum TipoRodado
@@ -422,7 +394,7 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoServicoCTeOS
     {
-        TransporteValores,
+        TransporteValores = 6,
     }
 
     public enum TipoTransportadorMDFe
@@ -443,81 +415,50 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TomadorServicoCTe
     {
-        Remetente,
-        Expedidor,
-        Recebedor,
-        Destinatario,
-        Outros,
+        Remetente = 0,
+        Expedidor = 1,
+        Recebedor = 2,
+        Destinatario = 3,
+        Outros = 4,
     }
 
     public enum TribISSQN
     {
-        Imunidade,
+        Imunidade = 2,
     }
 
     public enum UFBrasil
     {
-        [XmlEnum("43")]
         RS = 43,
-        [XmlEnum("35")]
         SP = 35,
-        [XmlEnum("99")]
         EX = 99,
-        [XmlEnum("91")]
         AN = 91,
-        [XmlEnum("11")]
         RO = 11,
-        [XmlEnum("12")]
         AC = 12,
-        [XmlEnum("13")]
         AM = 13,
-        [XmlEnum("14")]
         RR = 14,
-        [XmlEnum("15")]
         PA = 15,
-        [XmlEnum("16")]
         AP = 16,
-        [XmlEnum("17")]
         TO = 17,
-        [XmlEnum("21")]
         MA = 21,
-        [XmlEnum("22")]
         PI = 22,
-        [XmlEnum("23")]
         CE = 23,
-        [XmlEnum("24")]
         RN = 24,
-        [XmlEnum("25")]
         PB = 25,
-        [XmlEnum("26")]
         PE = 26,
-        [XmlEnum("27")]
         AL = 27,
-        [XmlEnum("28")]
         SE = 28,
-        [XmlEnum("29")]
         BA = 29,
-        [XmlEnum("31")]
         MG = 31,
-        [XmlEnum("32")]
         ES = 32,
-        [XmlEnum("33")]
         RJ = 33,
-        [XmlEnum("41")]
         PR = 41,
-        [XmlEnum("42")]
         SC = 42,
-        [XmlEnum("50")]
         MS = 50,
-        [XmlEnum("51")]
         MT = 51,
-        [XmlEnum("52")]
         GO = 52,
-        [XmlEnum("53")]
         DF = 53,
-        [XmlEnum("92")]
         SVRS = 92,
-        [XmlEnum("93")]
         SVAN = 93,
     }
 

@@ -10,22 +10,29 @@ namespace Unimake.Business.DFe.Xml.CCG
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class ConsGTIN : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("GTIN")] public string GTIN { get; set; }
         [XmlAttribute("versao")] public string Versao { get; set; }
+        [XmlElement("GTIN")] public string GTIN { get; set; }
     }
 
     [XmlRoot("retConsGTIN", Namespace = "http://www.portalfiscal.inf.br/nfe")]
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class RetConsGTIN : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("CEST")] public System.Collections.Generic.List<string> CEST { get; set; }
-        [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlIgnore] public System.DateTimeOffset DhResp { get; set; }
-        [XmlElement("dhResp")] public string DhRespField { get => DhResp.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhResp = System.DateTimeOffset.Parse(value); }
-        [XmlElement("GTIN")] public string GTIN { get; set; }
-        [XmlElement("NCM")] public string NCM { get; set; }
+        private int _CStat;
+        private bool _CStatDefinido;
+        [XmlIgnore] public int CStat { get => _CStat; set { _CStat = value; _CStatDefinido = true; } }
+        [XmlElement("cStat")] public string CStatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CStat, null, 0, false); set => CStat = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCStatField() => _CStatDefinido;
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
+        [XmlElement("NCM")] public string NCM { get; set; }
         [XmlElement("xProd")] public string XProd { get; set; }
+        [XmlElement("CEST")] public System.Collections.Generic.List<string> CEST { get; set; }
+        [XmlElement("GTIN")] public string GTIN { get; set; }
+        private System.DateTimeOffset _DhResp;
+        private bool _DhRespDefinido;
+        [XmlIgnore] public System.DateTimeOffset DhResp { get => _DhResp; set { _DhResp = value; _DhRespDefinido = true; } }
+        [XmlElement("dhResp")] public string DhRespField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhResp, null, 0, false); set => DhResp = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
+        public bool ShouldSerializeDhRespField() => _DhRespDefinido;
     }
 
 }

@@ -9,13 +9,16 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Aereo : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DPrevAereo { get; set; }
-        [XmlElement("dPrevAereo")] public string DPrevAereoField { get => DPrevAereo.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrevAereo = System.DateTime.Parse(value); }
+        private System.DateTime _DPrevAereo;
+        private bool _DPrevAereoDefinido;
+        [XmlIgnore] public System.DateTime DPrevAereo { get => _DPrevAereo; set { _DPrevAereo = value; _DPrevAereoDefinido = true; } }
+        [XmlElement("dPrevAereo")] public string DPrevAereoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DPrevAereo, "yyyy-MM-dd", 0, false); set => DPrevAereo = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDPrevAereoField() => _DPrevAereoDefinido;
         [XmlElement("nMinu")] public string NMinu { get; set; }
         [XmlElement("nOCA")] public string NOCA { get; set; }
         [XmlElement("natCarga")] public global::Unimake.Business.DFe.Xml.CTe.NatCarga NatCarga { get; set; }
-        [XmlElement("peri")] public List<global::Unimake.Business.DFe.Xml.CTe.Peri> Peri { get; set; }
         [XmlElement("tarifa")] public global::Unimake.Business.DFe.Xml.CTe.Tarifa Tarifa { get; set; }
+        [XmlElement("peri")] public List<global::Unimake.Business.DFe.Xml.CTe.Peri> Peri { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -36,64 +39,94 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Cobr : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("dup")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Dup> Dup { get; set; }
         [XmlElement("fat")] public global::Unimake.Business.DFe.Xml.CTe.Fat Fat { get; set; }
+        [XmlElement("dup")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Dup> Dup { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ComData : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DProg { get; set; }
-        [XmlElement("dProg")] public string DProgField { get => DProg.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DProg = System.DateTime.Parse(value); }
-        [XmlElement("tpPer")] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe _TpPer;
+        private bool _TpPerDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get => _TpPer; set { _TpPer = value; _TpPerDefinido = true; } }
+        [XmlElement("tpPer")] public string TpPerField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpPer, null, 0, false); set => TpPer = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe>(value); }
+        public bool ShouldSerializeTpPerField() => _TpPerDefinido;
+        private System.DateTime _DProg;
+        private bool _DProgDefinido;
+        [XmlIgnore] public System.DateTime DProg { get => _DProg; set { _DProg = value; _DProgDefinido = true; } }
+        [XmlElement("dProg")] public string DProgField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DProg, "yyyy-MM-dd", 0, false); set => DProg = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDProgField() => _DProgDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ComHora : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime HProg { get; set; }
-        [XmlElement("hProg")] public string HProgField { get => HProg.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => HProg = System.DateTime.Parse(value); }
-        [XmlElement("tpHor")] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe _TpHor;
+        private bool _TpHorDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get => _TpHor; set { _TpHor = value; _TpHorDefinido = true; } }
+        [XmlElement("tpHor")] public string TpHorField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpHor, null, 0, false); set => TpHor = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe>(value); }
+        public bool ShouldSerializeTpHorField() => _TpHorDefinido;
+        private System.DateTime _HProg;
+        private bool _HProgDefinido;
+        [XmlIgnore] public System.DateTime HProg { get => _HProg; set { _HProg = value; _HProgDefinido = true; } }
+        [XmlElement("hProg")] public string HProgField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_HProg, null, 0, false); set => HProg = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeHProgField() => _HProgDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Comp : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("vComp")] public double VComp { get; set; }
+        private double _VComp;
+        private bool _VCompDefinido;
+        [XmlIgnore] public double VComp { get => _VComp; set { _VComp = value; _VCompDefinido = true; } }
+        [XmlElement("vComp")] public string VCompField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VComp, "0.00", 0, false); set => VComp = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCompField() => _VCompDefinido;
         [XmlElement("xNome")] public string XNome { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Compl : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("destCalc")] public string DestCalc { get; set; }
-        [XmlElement("entrega")] public global::Unimake.Business.DFe.Xml.CTe.Entrega Entrega { get; set; }
-        [XmlElement("fluxo")] public global::Unimake.Business.DFe.Xml.CTe.Fluxo Fluxo { get; set; }
-        [XmlElement("obsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsCont> ObsCont { get; set; }
-        [XmlElement("obsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsFisco> ObsFisco { get; set; }
-        [XmlElement("origCalc")] public string OrigCalc { get; set; }
         [XmlElement("xCaracAd")] public string XCaracAd { get; set; }
         [XmlElement("xCaracSer")] public string XCaracSer { get; set; }
         [XmlElement("xEmi")] public string XEmi { get; set; }
+        [XmlElement("fluxo")] public global::Unimake.Business.DFe.Xml.CTe.Fluxo Fluxo { get; set; }
+        [XmlElement("entrega")] public global::Unimake.Business.DFe.Xml.CTe.Entrega Entrega { get; set; }
         [XmlElement("xObs")] public string XObs { get; set; }
+        [XmlElement("origCalc")] public string OrigCalc { get; set; }
+        [XmlElement("destCalc")] public string DestCalc { get; set; }
+        [XmlElement("obsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsCont> ObsCont { get; set; }
+        [XmlElement("obsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsFisco> ObsFisco { get; set; }
     }
 
     [XmlRoot("consSitCTe", Namespace = "http://www.portalfiscal.inf.br/cte")]
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ConsSitCTe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("chCTe")] public string ChCTe { get; set; }
-        [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
         [XmlAttribute("versao")] public string Versao { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoAmbiente _TpAmb;
+        private bool _TpAmbDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get => _TpAmb; set { _TpAmb = value; _TpAmbDefinido = true; } }
+        [XmlElement("tpAmb")] public string TpAmbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAmb, null, 0, false); set => TpAmb = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoAmbiente>(value); }
+        public bool ShouldSerializeTpAmbField() => _TpAmbDefinido;
+        [XmlElement("chCTe")] public string ChCTe { get; set; }
     }
 
     [XmlRoot("consStatServCte", Namespace = "http://www.portalfiscal.inf.br/cte")]
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ConsStatServCte : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cUF")] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get; set; }
-        [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
         [XmlAttribute("versao")] public string Versao { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _CUF;
+        private bool _CUFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get => _CUF; set { _CUF = value; _CUFDefinido = true; } }
+        [XmlElement("cUF")] public string CUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CUF, null, 0, false); set => CUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeCUFField() => _CUFDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoAmbiente _TpAmb;
+        private bool _TpAmbDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get => _TpAmb; set { _TpAmb = value; _TpAmbDefinido = true; } }
+        [XmlElement("tpAmb")] public string TpAmbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAmb, null, 0, false); set => TpAmb = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoAmbiente>(value); }
+        public bool ShouldSerializeTpAmbField() => _TpAmbDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -101,59 +134,98 @@ namespace Unimake.Business.DFe.Xml.CTe
     {
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
+        [XmlElement("IE")] public string IE { get; set; }
+        [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("fone")] public string Fone { get; set; }
+        [XmlElement("ISUF")] public string ISUF { get; set; }
         [XmlElement("email")] public string Email { get; set; }
         [XmlElement("enderDest")] public global::Unimake.Business.DFe.Xml.CTe.EnderDest EnderDest { get; set; }
-        [XmlElement("fone")] public string Fone { get; set; }
-        [XmlElement("IE")] public string IE { get; set; }
-        [XmlElement("ISUF")] public string ISUF { get; set; }
-        [XmlElement("xNome")] public string XNome { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
-    public partial class DetEventoCCE : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class DetEventoCCE : global::Unimake.Business.DFe.Xml.EventoDetalhe
     {
+        [XmlAttribute("versaoEvento")] public string VersaoEvento { get; set; }
         [XmlElement("eventoCCeCTe")] public global::Unimake.Business.DFe.Xml.CTe.EventoCCeCTe EventoCCeCTe { get; set; }
-        [XmlElement("versaoEvento")] public string VersaoEvento { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
-    public partial class DetEventoCanc : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class DetEventoCanc : global::Unimake.Business.DFe.Xml.EventoDetalhe
     {
+        [XmlAttribute("versaoEvento")] public string VersaoEvento { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
-        [XmlElement("versaoEvento")] public string VersaoEvento { get; set; }
         [XmlElement("xJust")] public string XJust { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
-    public partial class DetEventoCancelamentoPrestDesacordo : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class DetEventoCancelamentoPrestDesacordo : global::Unimake.Business.DFe.Xml.EventoDetalhe
     {
+        [XmlAttribute("versaoEvento")] public string VersaoEvento { get; set; }
         [XmlElement("nProtEvPrestDes")] public string NProtEvPrestDes { get; set; }
-        [XmlElement("versaoEvento")] public string VersaoEvento { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
-    public partial class DetEventoEPEC : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class DetEventoEPEC : global::Unimake.Business.DFe.Xml.EventoDetalhe
     {
-        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
-        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
-        [XmlElement("modal")] public global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe Modal { get; set; }
-        [XmlElement("toma4")] public global::Unimake.Business.DFe.Xml.CTe.EvEPECCTeToma4 Toma4 { get; set; }
-        [XmlElement("tpCTe")] public global::Unimake.Business.DFe.Servicos.TipoCTe TpCTe { get; set; }
-        [XmlElement("uFFim")] public global::Unimake.Business.DFe.Servicos.UFBrasil UFFim { get; set; }
-        [XmlElement("uFIni")] public global::Unimake.Business.DFe.Servicos.UFBrasil UFIni { get; set; }
-        [XmlElement("vCarga")] public double VCarga { get; set; }
-        [XmlElement("vICMS")] public double VICMS { get; set; }
-        [XmlElement("vICMSST")] public int VICMSST { get; set; }
-        [XmlElement("vTPrest")] public double VTPrest { get; set; }
-        [XmlElement("versaoEvento")] public string VersaoEvento { get; set; }
+        [XmlAttribute("versaoEvento")] public string VersaoEvento { get; set; }
         [XmlElement("xJust")] public string XJust { get; set; }
+        private double _VICMS;
+        private bool _VICMSDefinido;
+        [XmlIgnore] public double VICMS { get => _VICMS; set { _VICMS = value; _VICMSDefinido = true; } }
+        [XmlElement("vICMS")] public string VICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMS, "0.00", 0, false); set => VICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSField() => _VICMSDefinido;
+        private int _VICMSST;
+        private bool _VICMSSTDefinido;
+        [XmlIgnore] public int VICMSST { get => _VICMSST; set { _VICMSST = value; _VICMSSTDefinido = true; } }
+        [XmlElement("vICMSST")] public string VICMSSTField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMSST, null, 0, false); set => VICMSST = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeVICMSSTField() => _VICMSSTDefinido;
+        private double _VTPrest;
+        private bool _VTPrestDefinido;
+        [XmlIgnore] public double VTPrest { get => _VTPrest; set { _VTPrest = value; _VTPrestDefinido = true; } }
+        [XmlElement("vTPrest")] public string VTPrestField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTPrest, "0.00", 0, false); set => VTPrest = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTPrestField() => _VTPrestDefinido;
+        private double _VCarga;
+        private bool _VCargaDefinido;
+        [XmlIgnore] public double VCarga { get => _VCarga; set { _VCarga = value; _VCargaDefinido = true; } }
+        [XmlElement("vCarga")] public string VCargaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VCarga, "0.00", 0, false); set => VCarga = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCargaField() => _VCargaDefinido;
+        [XmlElement("toma4")] public global::Unimake.Business.DFe.Xml.CTe.EvEPECCTeToma4 Toma4 { get; set; }
+        private global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe _Modal;
+        private bool _ModalDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe Modal { get => _Modal; set { _Modal = value; _ModalDefinido = true; } }
+        [XmlElement("modal")] public string ModalField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Modal, null, 2, false); set => Modal = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe>(value); }
+        public bool ShouldSerializeModalField() => _ModalDefinido;
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UFIni;
+        private bool _UFIniDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UFIni { get => _UFIni; set { _UFIni = value; _UFIniDefinido = true; } }
+        [XmlElement("UFIni")] public string UFIniField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UFIni, null, 0, true); set => UFIni = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFIniField() => _UFIniDefinido;
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UFFim;
+        private bool _UFFimDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UFFim { get => _UFFim; set { _UFFim = value; _UFFimDefinido = true; } }
+        [XmlElement("UFFim")] public string UFFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UFFim, null, 0, true); set => UFFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFFimField() => _UFFimDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoCTe _TpCTe;
+        private bool _TpCTeDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoCTe TpCTe { get => _TpCTe; set { _TpCTe = value; _TpCTeDefinido = true; } }
+        [XmlElement("tpCTe")] public string TpCTeField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpCTe, null, 0, false); set => TpCTe = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoCTe>(value); }
+        public bool ShouldSerializeTpCTeField() => _TpCTeDefinido;
+        private System.DateTimeOffset _DhEmi;
+        private bool _DhEmiDefinido;
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get => _DhEmi; set { _DhEmi = value; _DhEmiDefinido = true; } }
+        [XmlElement("dhEmi")] public string DhEmiField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhEmi, null, 0, false); set => DhEmi = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
+        public bool ShouldSerializeDhEmiField() => _DhEmiDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
-    public partial class DetEventoPrestDesacordo : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class DetEventoPrestDesacordo : global::Unimake.Business.DFe.Xml.EventoDetalhe
     {
-        [XmlElement("indDesacordoOper")] public global::Unimake.Business.DFe.Servicos.IndicadorDesacordoOperacaoCTe IndDesacordoOper { get; set; }
-        [XmlElement("versaoEvento")] public string VersaoEvento { get; set; }
+        [XmlAttribute("versaoEvento")] public string VersaoEvento { get; set; }
+        private global::Unimake.Business.DFe.Servicos.IndicadorDesacordoOperacaoCTe _IndDesacordoOper;
+        private bool _IndDesacordoOperDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.IndicadorDesacordoOperacaoCTe IndDesacordoOper { get => _IndDesacordoOper; set { _IndDesacordoOper = value; _IndDesacordoOperDefinido = true; } }
+        [XmlElement("indDesacordoOper")] public string IndDesacordoOperField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndDesacordoOper, null, 0, false); set => IndDesacordoOper = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.IndicadorDesacordoOperacaoCTe>(value); }
+        public bool ShouldSerializeIndDesacordoOperField() => _IndDesacordoOperDefinido;
         [XmlElement("xObs")] public string XObs { get; set; }
     }
 
@@ -166,10 +238,17 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Dup : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DVenc { get; set; }
-        [XmlElement("dVenc")] public string DVencField { get => DVenc.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DVenc = System.DateTime.Parse(value); }
         [XmlElement("nDup")] public string NDup { get; set; }
-        [XmlElement("vDup")] public double VDup { get; set; }
+        private System.DateTime _DVenc;
+        private bool _DVencDefinido;
+        [XmlIgnore] public System.DateTime DVenc { get => _DVenc; set { _DVenc = value; _DVencDefinido = true; } }
+        [XmlElement("dVenc")] public string DVencField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DVenc, "yyyy-MM-dd", 0, false); set => DVenc = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDVencField() => _DVencDefinido;
+        private double _VDup;
+        private bool _VDupDefinido;
+        [XmlIgnore] public double VDup { get => _VDup; set { _VDup = value; _VDupDefinido = true; } }
+        [XmlElement("vDup")] public string VDupField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VDup, "0.00", 0, false); set => VDup = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVDupField() => _VDupDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -178,141 +257,229 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
-        [XmlElement("idDocAnt")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.IdDocAnt> IdDocAnt { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
         [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("idDocAnt")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.IdDocAnt> IdDocAnt { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EmiOcc : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cInt")] public string CInt { get; set; }
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
-        [XmlElement("fone")] public string Fone { get; set; }
+        [XmlElement("cInt")] public string CInt { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
+        [XmlElement("fone")] public string Fone { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Emit : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
-        [XmlElement("CRT")] public global::Unimake.Business.DFe.Servicos.CRT CRT { get; set; }
-        [XmlElement("enderEmit")] public global::Unimake.Business.DFe.Xml.CTe.EnderEmit EnderEmit { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
         [XmlElement("IEST")] public string IEST { get; set; }
-        [XmlElement("xFant")] public string XFant { get; set; }
         [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("xFant")] public string XFant { get; set; }
+        private global::Unimake.Business.DFe.Servicos.CRT _CRT;
+        private bool _CRTDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.CRT CRT { get => _CRT; set { _CRT = value; _CRTDefinido = true; } }
+        [XmlElement("CRT")] public string CRTField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CRT, null, 0, false); set => CRT = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.CRT>(value); }
+        public bool ShouldSerializeCRTField() => _CRTDefinido;
+        [XmlElement("enderEmit")] public global::Unimake.Business.DFe.Xml.CTe.EnderEmit EnderEmit { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EnderDest : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CEP")] public string CEP { get; set; }
-        [XmlElement("cMun")] public int CMun { get; set; }
-        [XmlElement("cPais")] public int CPais { get; set; }
-        [XmlElement("nro")] public string Nro { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
-        [XmlElement("xBairro")] public string XBairro { get; set; }
-        [XmlElement("xCpl")] public string XCpl { get; set; }
-        [XmlElement("xLgr")] public string XLgr { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
+        private int _CMun;
+        private bool _CMunDefinido;
+        [XmlIgnore] public int CMun { get => _CMun; set { _CMun = value; _CMunDefinido = true; } }
+        [XmlElement("cMun")] public string CMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMun, null, 0, false); set => CMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCMunField() => _CMunDefinido;
         [XmlElement("xMun")] public string XMun { get; set; }
+        private int _CPais;
+        private bool _CPaisDefinido;
+        [XmlIgnore] public int CPais { get => _CPais; set { _CPais = value; _CPaisDefinido = true; } }
+        [XmlElement("cPais")] public string CPaisField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CPais, null, 0, false); set => CPais = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCPaisField() => _CPaisDefinido;
         [XmlElement("xPais")] public string XPais { get; set; }
+        [XmlElement("nro")] public string Nro { get; set; }
+        [XmlElement("xLgr")] public string XLgr { get; set; }
+        [XmlElement("xCpl")] public string XCpl { get; set; }
+        [XmlElement("xBairro")] public string XBairro { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EnderEmit : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("CEP")] public string CEP { get; set; }
-        [XmlElement("cMun")] public int CMun { get; set; }
-        [XmlElement("fone")] public string Fone { get; set; }
-        [XmlElement("nro")] public string Nro { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
-        [XmlElement("xBairro")] public string XBairro { get; set; }
-        [XmlElement("xCpl")] public string XCpl { get; set; }
         [XmlElement("xLgr")] public string XLgr { get; set; }
+        [XmlElement("nro")] public string Nro { get; set; }
+        [XmlElement("xCpl")] public string XCpl { get; set; }
+        [XmlElement("xBairro")] public string XBairro { get; set; }
+        private int _CMun;
+        private bool _CMunDefinido;
+        [XmlIgnore] public int CMun { get => _CMun; set { _CMun = value; _CMunDefinido = true; } }
+        [XmlElement("cMun")] public string CMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMun, null, 0, false); set => CMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCMunField() => _CMunDefinido;
         [XmlElement("xMun")] public string XMun { get; set; }
+        [XmlElement("CEP")] public string CEP { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
+        [XmlElement("fone")] public string Fone { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EnderExped : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CEP")] public string CEP { get; set; }
-        [XmlElement("cMun")] public int CMun { get; set; }
-        [XmlElement("cPais")] public int CPais { get; set; }
-        [XmlElement("nro")] public string Nro { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
-        [XmlElement("xBairro")] public string XBairro { get; set; }
-        [XmlElement("xCpl")] public string XCpl { get; set; }
-        [XmlElement("xLgr")] public string XLgr { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
+        private int _CMun;
+        private bool _CMunDefinido;
+        [XmlIgnore] public int CMun { get => _CMun; set { _CMun = value; _CMunDefinido = true; } }
+        [XmlElement("cMun")] public string CMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMun, null, 0, false); set => CMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCMunField() => _CMunDefinido;
         [XmlElement("xMun")] public string XMun { get; set; }
+        private int _CPais;
+        private bool _CPaisDefinido;
+        [XmlIgnore] public int CPais { get => _CPais; set { _CPais = value; _CPaisDefinido = true; } }
+        [XmlElement("cPais")] public string CPaisField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CPais, null, 0, false); set => CPais = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCPaisField() => _CPaisDefinido;
         [XmlElement("xPais")] public string XPais { get; set; }
+        [XmlElement("nro")] public string Nro { get; set; }
+        [XmlElement("xLgr")] public string XLgr { get; set; }
+        [XmlElement("xCpl")] public string XCpl { get; set; }
+        [XmlElement("xBairro")] public string XBairro { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EnderReceb : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CEP")] public string CEP { get; set; }
-        [XmlElement("cMun")] public int CMun { get; set; }
-        [XmlElement("cPais")] public int CPais { get; set; }
-        [XmlElement("nro")] public string Nro { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
-        [XmlElement("xBairro")] public string XBairro { get; set; }
-        [XmlElement("xCpl")] public string XCpl { get; set; }
-        [XmlElement("xLgr")] public string XLgr { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
+        private int _CMun;
+        private bool _CMunDefinido;
+        [XmlIgnore] public int CMun { get => _CMun; set { _CMun = value; _CMunDefinido = true; } }
+        [XmlElement("cMun")] public string CMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMun, null, 0, false); set => CMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCMunField() => _CMunDefinido;
         [XmlElement("xMun")] public string XMun { get; set; }
+        private int _CPais;
+        private bool _CPaisDefinido;
+        [XmlIgnore] public int CPais { get => _CPais; set { _CPais = value; _CPaisDefinido = true; } }
+        [XmlElement("cPais")] public string CPaisField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CPais, null, 0, false); set => CPais = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCPaisField() => _CPaisDefinido;
         [XmlElement("xPais")] public string XPais { get; set; }
+        [XmlElement("nro")] public string Nro { get; set; }
+        [XmlElement("xLgr")] public string XLgr { get; set; }
+        [XmlElement("xCpl")] public string XCpl { get; set; }
+        [XmlElement("xBairro")] public string XBairro { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EnderReme : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("CEP")] public string CEP { get; set; }
-        [XmlElement("cMun")] public int CMun { get; set; }
-        [XmlElement("cPais")] public int CPais { get; set; }
-        [XmlElement("nro")] public string Nro { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
-        [XmlElement("xBairro")] public string XBairro { get; set; }
-        [XmlElement("xCpl")] public string XCpl { get; set; }
         [XmlElement("xLgr")] public string XLgr { get; set; }
+        [XmlElement("nro")] public string Nro { get; set; }
+        [XmlElement("xCpl")] public string XCpl { get; set; }
+        [XmlElement("xBairro")] public string XBairro { get; set; }
+        [XmlElement("CEP")] public string CEP { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
+        private int _CMun;
+        private bool _CMunDefinido;
+        [XmlIgnore] public int CMun { get => _CMun; set { _CMun = value; _CMunDefinido = true; } }
+        [XmlElement("cMun")] public string CMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMun, null, 0, false); set => CMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCMunField() => _CMunDefinido;
         [XmlElement("xMun")] public string XMun { get; set; }
+        private int _CPais;
+        private bool _CPaisDefinido;
+        [XmlIgnore] public int CPais { get => _CPais; set { _CPais = value; _CPaisDefinido = true; } }
+        [XmlElement("cPais")] public string CPaisField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CPais, null, 0, false); set => CPais = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCPaisField() => _CPaisDefinido;
         [XmlElement("xPais")] public string XPais { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EnderToma : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("CEP")] public string CEP { get; set; }
-        [XmlElement("cMun")] public int CMun { get; set; }
-        [XmlElement("cPais")] public int CPais { get; set; }
-        [XmlElement("nro")] public string Nro { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
-        [XmlElement("xBairro")] public string XBairro { get; set; }
-        [XmlElement("xCpl")] public string XCpl { get; set; }
         [XmlElement("xLgr")] public string XLgr { get; set; }
+        [XmlElement("nro")] public string Nro { get; set; }
+        [XmlElement("xCpl")] public string XCpl { get; set; }
+        [XmlElement("xBairro")] public string XBairro { get; set; }
+        [XmlElement("CEP")] public string CEP { get; set; }
+        private int _CMun;
+        private bool _CMunDefinido;
+        [XmlIgnore] public int CMun { get => _CMun; set { _CMun = value; _CMunDefinido = true; } }
+        [XmlElement("cMun")] public string CMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMun, null, 0, false); set => CMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCMunField() => _CMunDefinido;
         [XmlElement("xMun")] public string XMun { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
+        private int _CPais;
+        private bool _CPaisDefinido;
+        [XmlIgnore] public int CPais { get => _CPais; set { _CPais = value; _CPaisDefinido = true; } }
+        [XmlElement("cPais")] public string CPaisField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CPais, null, 0, false); set => CPais = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCPaisField() => _CPaisDefinido;
         [XmlElement("xPais")] public string XPais { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Entrega : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("semData")] public global::Unimake.Business.DFe.Xml.CTe.SemData SemData { get; set; }
         [XmlElement("comData")] public global::Unimake.Business.DFe.Xml.CTe.ComData ComData { get; set; }
+        [XmlElement("noPeriodo")] public global::Unimake.Business.DFe.Xml.CTe.NoPeriodo NoPeriodo { get; set; }
+        [XmlElement("semHora")] public global::Unimake.Business.DFe.Xml.CTe.SemHora SemHora { get; set; }
         [XmlElement("comHora")] public global::Unimake.Business.DFe.Xml.CTe.ComHora ComHora { get; set; }
         [XmlElement("noInter")] public global::Unimake.Business.DFe.Xml.CTe.NoInter NoInter { get; set; }
-        [XmlElement("noPeriodo")] public global::Unimake.Business.DFe.Xml.CTe.NoPeriodo NoPeriodo { get; set; }
-        [XmlElement("semData")] public global::Unimake.Business.DFe.Xml.CTe.SemData SemData { get; set; }
-        [XmlElement("semHora")] public global::Unimake.Business.DFe.Xml.CTe.SemHora SemHora { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class EvEPECCTeToma4 : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        private global::Unimake.Business.DFe.Servicos.TomadorServicoCTe _Toma;
+        private bool _TomaDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TomadorServicoCTe Toma { get => _Toma; set { _Toma = value; _TomaDefinido = true; } }
+        [XmlElement("toma")] public string TomaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Toma, null, 0, false); set => Toma = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TomadorServicoCTe>(value); }
+        public bool ShouldSerializeTomaField() => _TomaDefinido;
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
-        [XmlElement("toma")] public global::Unimake.Business.DFe.Servicos.TomadorServicoCTe Toma { get; set; }
-        [XmlElement("UF")] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UF;
+        private bool _UFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UF { get => _UF; set { _UF = value; _UFDefinido = true; } }
+        [XmlElement("UF")] public string UFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UF, null, 0, true); set => UF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFField() => _UFDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -334,169 +501,329 @@ namespace Unimake.Business.DFe.Xml.CTe
     {
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
-        [XmlElement("email")] public string Email { get; set; }
-        [XmlElement("enderExped")] public global::Unimake.Business.DFe.Xml.CTe.EnderExped EnderExped { get; set; }
-        [XmlElement("fone")] public string Fone { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
         [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("fone")] public string Fone { get; set; }
+        [XmlElement("email")] public string Email { get; set; }
+        [XmlElement("enderExped")] public global::Unimake.Business.DFe.Xml.CTe.EnderExped EnderExped { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Fat : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("nFat")] public string NFat { get; set; }
-        [XmlElement("vDesc")] public double VDesc { get; set; }
-        [XmlElement("vLiq")] public double VLiq { get; set; }
-        [XmlElement("vOrig")] public double VOrig { get; set; }
+        private double _VOrig;
+        private bool _VOrigDefinido;
+        [XmlIgnore] public double VOrig { get => _VOrig; set { _VOrig = value; _VOrigDefinido = true; } }
+        [XmlElement("vOrig")] public string VOrigField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VOrig, "0.00", 0, false); set => VOrig = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVOrigField() => _VOrigDefinido;
+        private double _VDesc;
+        private bool _VDescDefinido;
+        [XmlIgnore] public double VDesc { get => _VDesc; set { _VDesc = value; _VDescDefinido = true; } }
+        [XmlElement("vDesc")] public string VDescField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VDesc, "0.00", 0, false); set => VDesc = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVDescField() => _VDescDefinido;
+        private double _VLiq;
+        private bool _VLiqDefinido;
+        [XmlIgnore] public double VLiq { get => _VLiq; set { _VLiq = value; _VLiqDefinido = true; } }
+        [XmlElement("vLiq")] public string VLiqField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VLiq, "0.00", 0, false); set => VLiq = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVLiqField() => _VLiqDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Fluxo : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("xDest")] public string XDest { get; set; }
         [XmlElement("xOrig")] public string XOrig { get; set; }
+        [XmlElement("xDest")] public string XDest { get; set; }
         [XmlElement("xRota")] public string XRota { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GCBS : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("gDevTrib")] public global::Unimake.Business.DFe.Xml.CTe.GDevTrib GDevTrib { get; set; }
+        private double _PCBS;
+        private bool _PCBSDefinido;
+        [XmlIgnore] public double PCBS { get => _PCBS; set { _PCBS = value; _PCBSDefinido = true; } }
+        [XmlElement("pCBS")] public string PCBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PCBS, "0.00##", 0, false); set => PCBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePCBSField() => _PCBSDefinido;
+        private double _VCBS;
+        private bool _VCBSDefinido;
+        [XmlIgnore] public double VCBS { get => _VCBS; set { _VCBS = value; _VCBSDefinido = true; } }
+        [XmlElement("vCBS")] public string VCBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VCBS, "0.00", 0, false); set => VCBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCBSField() => _VCBSDefinido;
         [XmlElement("gDif")] public global::Unimake.Business.DFe.Xml.CTe.GDif GDif { get; set; }
+        [XmlElement("gDevTrib")] public global::Unimake.Business.DFe.Xml.CTe.GDevTrib GDevTrib { get; set; }
         [XmlElement("gRed")] public global::Unimake.Business.DFe.Xml.CTe.GRed GRed { get; set; }
-        [XmlElement("pCBS")] public double PCBS { get; set; }
-        [XmlElement("vCBS")] public double VCBS { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GCompraGov : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("pRedutor")] public double PRedutor { get; set; }
-        [XmlElement("tpEnteGov")] public global::Unimake.Business.DFe.Servicos.TipoEnteGovernamental TpEnteGov { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoEnteGovernamental _TpEnteGov;
+        private bool _TpEnteGovDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoEnteGovernamental TpEnteGov { get => _TpEnteGov; set { _TpEnteGov = value; _TpEnteGovDefinido = true; } }
+        [XmlElement("tpEnteGov")] public string TpEnteGovField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpEnteGov, null, 0, false); set => TpEnteGov = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoEnteGovernamental>(value); }
+        public bool ShouldSerializeTpEnteGovField() => _TpEnteGovDefinido;
+        private double _PRedutor;
+        private bool _PRedutorDefinido;
+        [XmlIgnore] public double PRedutor { get => _PRedutor; set { _PRedutor = value; _PRedutorDefinido = true; } }
+        [XmlElement("pRedutor")] public string PRedutorField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PRedutor, "0.00##", 0, false); set => PRedutor = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePRedutorField() => _PRedutorDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GDevTrib : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("vDevTrib")] public double VDevTrib { get; set; }
+        private double _VDevTrib;
+        private bool _VDevTribDefinido;
+        [XmlIgnore] public double VDevTrib { get => _VDevTrib; set { _VDevTrib = value; _VDevTribDefinido = true; } }
+        [XmlElement("vDevTrib")] public string VDevTribField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VDevTrib, "0.00", 0, false); set => VDevTrib = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVDevTribField() => _VDevTribDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GDif : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("pDif")] public double PDif { get; set; }
-        [XmlElement("vDif")] public double VDif { get; set; }
+        private double _PDif;
+        private bool _PDifDefinido;
+        [XmlIgnore] public double PDif { get => _PDif; set { _PDif = value; _PDifDefinido = true; } }
+        [XmlElement("pDif")] public string PDifField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PDif, "0.00##", 0, false); set => PDif = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePDifField() => _PDifDefinido;
+        private double _VDif;
+        private bool _VDifDefinido;
+        [XmlIgnore] public double VDif { get => _VDif; set { _VDif = value; _VDifDefinido = true; } }
+        [XmlElement("vDif")] public string VDifField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VDif, "0.00", 0, false); set => VDif = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVDifField() => _VDifDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GEstornoCred : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("vCBSEstCred")] public double VCBSEstCred { get; set; }
-        [XmlElement("vIBSEstCred")] public double VIBSEstCred { get; set; }
+        private double _VIBSEstCred;
+        private bool _VIBSEstCredDefinido;
+        [XmlIgnore] public double VIBSEstCred { get => _VIBSEstCred; set { _VIBSEstCred = value; _VIBSEstCredDefinido = true; } }
+        [XmlElement("vIBSEstCred")] public string VIBSEstCredField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VIBSEstCred, "0.00", 0, false); set => VIBSEstCred = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVIBSEstCredField() => _VIBSEstCredDefinido;
+        private double _VCBSEstCred;
+        private bool _VCBSEstCredDefinido;
+        [XmlIgnore] public double VCBSEstCred { get => _VCBSEstCred; set { _VCBSEstCred = value; _VCBSEstCredDefinido = true; } }
+        [XmlElement("vCBSEstCred")] public string VCBSEstCredField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VCBSEstCred, "0.00", 0, false); set => VCBSEstCred = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCBSEstCredField() => _VCBSEstCredDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GIBSCBS : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("GCBS")] public global::Unimake.Business.DFe.Xml.CTe.GCBS GCBS { get; set; }
-        [XmlElement("gIBSMun")] public global::Unimake.Business.DFe.Xml.CTe.GIBSMun GIBSMun { get; set; }
+        private double _VBC;
+        private bool _VBCDefinido;
+        [XmlIgnore] public double VBC { get => _VBC; set { _VBC = value; _VBCDefinido = true; } }
+        [XmlElement("vBC")] public string VBCField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBC, "0.00", 0, false); set => VBC = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCField() => _VBCDefinido;
+        private double _VIBS;
+        private bool _VIBSDefinido;
+        [XmlIgnore] public double VIBS { get => _VIBS; set { _VIBS = value; _VIBSDefinido = true; } }
+        [XmlElement("vIBS")] public string VIBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VIBS, "0.00", 0, false); set => VIBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVIBSField() => _VIBSDefinido;
         [XmlElement("GIBSUF")] public global::Unimake.Business.DFe.Xml.CTe.GIBSUF GIBSUF { get; set; }
-        [XmlElement("gTribCompraGov")] public global::Unimake.Business.DFe.Xml.CTe.GTribCompraGov GTribCompraGov { get; set; }
+        [XmlElement("gIBSMun")] public global::Unimake.Business.DFe.Xml.CTe.GIBSMun GIBSMun { get; set; }
+        [XmlElement("GCBS")] public global::Unimake.Business.DFe.Xml.CTe.GCBS GCBS { get; set; }
         [XmlElement("gTribRegular")] public global::Unimake.Business.DFe.Xml.CTe.GTribRegular GTribRegular { get; set; }
-        [XmlElement("vBC")] public double VBC { get; set; }
-        [XmlElement("vIBS")] public double VIBS { get; set; }
+        [XmlElement("gTribCompraGov")] public global::Unimake.Business.DFe.Xml.CTe.GTribCompraGov GTribCompraGov { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GIBSMun : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("gDevTrib")] public global::Unimake.Business.DFe.Xml.CTe.GDevTrib GDevTrib { get; set; }
+        private double _PIBSMun;
+        private bool _PIBSMunDefinido;
+        [XmlIgnore] public double PIBSMun { get => _PIBSMun; set { _PIBSMun = value; _PIBSMunDefinido = true; } }
+        [XmlElement("pIBSMun")] public string PIBSMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PIBSMun, "0.00##", 0, false); set => PIBSMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePIBSMunField() => _PIBSMunDefinido;
+        private double _VIBSMun;
+        private bool _VIBSMunDefinido;
+        [XmlIgnore] public double VIBSMun { get => _VIBSMun; set { _VIBSMun = value; _VIBSMunDefinido = true; } }
+        [XmlElement("vIBSMun")] public string VIBSMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VIBSMun, "0.00", 0, false); set => VIBSMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVIBSMunField() => _VIBSMunDefinido;
         [XmlElement("gDif")] public global::Unimake.Business.DFe.Xml.CTe.GDif GDif { get; set; }
+        [XmlElement("gDevTrib")] public global::Unimake.Business.DFe.Xml.CTe.GDevTrib GDevTrib { get; set; }
         [XmlElement("gRed")] public global::Unimake.Business.DFe.Xml.CTe.GRed GRed { get; set; }
-        [XmlElement("pIBSMun")] public double PIBSMun { get; set; }
-        [XmlElement("vIBSMun")] public double VIBSMun { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GIBSUF : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("gDevTrib")] public global::Unimake.Business.DFe.Xml.CTe.GDevTrib GDevTrib { get; set; }
+        private double _PIBSUF;
+        private bool _PIBSUFDefinido;
+        [XmlIgnore] public double PIBSUF { get => _PIBSUF; set { _PIBSUF = value; _PIBSUFDefinido = true; } }
+        [XmlElement("pIBSUF")] public string PIBSUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PIBSUF, "0.00##", 0, false); set => PIBSUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePIBSUFField() => _PIBSUFDefinido;
+        private double _VIBSUF;
+        private bool _VIBSUFDefinido;
+        [XmlIgnore] public double VIBSUF { get => _VIBSUF; set { _VIBSUF = value; _VIBSUFDefinido = true; } }
+        [XmlElement("vIBSUF")] public string VIBSUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VIBSUF, "0.00", 0, false); set => VIBSUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVIBSUFField() => _VIBSUFDefinido;
         [XmlElement("gDif")] public global::Unimake.Business.DFe.Xml.CTe.GDif GDif { get; set; }
+        [XmlElement("gDevTrib")] public global::Unimake.Business.DFe.Xml.CTe.GDevTrib GDevTrib { get; set; }
         [XmlElement("gRed")] public global::Unimake.Business.DFe.Xml.CTe.GRed GRed { get; set; }
-        [XmlElement("pIBSUF")] public double PIBSUF { get; set; }
-        [XmlElement("vIBSUF")] public double VIBSUF { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GRed : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("pAliqEfet")] public double PAliqEfet { get; set; }
-        [XmlElement("pRedAliq")] public double PRedAliq { get; set; }
+        private double _PRedAliq;
+        private bool _PRedAliqDefinido;
+        [XmlIgnore] public double PRedAliq { get => _PRedAliq; set { _PRedAliq = value; _PRedAliqDefinido = true; } }
+        [XmlElement("pRedAliq")] public string PRedAliqField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PRedAliq, "0.00##", 0, false); set => PRedAliq = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePRedAliqField() => _PRedAliqDefinido;
+        private double _PAliqEfet;
+        private bool _PAliqEfetDefinido;
+        [XmlIgnore] public double PAliqEfet { get => _PAliqEfet; set { _PAliqEfet = value; _PAliqEfetDefinido = true; } }
+        [XmlElement("pAliqEfet")] public string PAliqEfetField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PAliqEfet, "0.00##", 0, false); set => PAliqEfet = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePAliqEfetField() => _PAliqEfetDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GTribCompraGov : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("pAliqCBS")] public double PAliqCBS { get; set; }
-        [XmlElement("pAliqIBSMun")] public double PAliqIBSMun { get; set; }
-        [XmlElement("pAliqIBSUF")] public double PAliqIBSUF { get; set; }
-        [XmlElement("vTribCBS")] public double VTribCBS { get; set; }
-        [XmlElement("vTribIBSMun")] public double VTribIBSMun { get; set; }
-        [XmlElement("vTribIBSUF")] public double VTribIBSUF { get; set; }
+        private double _PAliqIBSUF;
+        private bool _PAliqIBSUFDefinido;
+        [XmlIgnore] public double PAliqIBSUF { get => _PAliqIBSUF; set { _PAliqIBSUF = value; _PAliqIBSUFDefinido = true; } }
+        [XmlElement("pAliqIBSUF")] public string PAliqIBSUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PAliqIBSUF, "0.00##", 0, false); set => PAliqIBSUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePAliqIBSUFField() => _PAliqIBSUFDefinido;
+        private double _VTribIBSUF;
+        private bool _VTribIBSUFDefinido;
+        [XmlIgnore] public double VTribIBSUF { get => _VTribIBSUF; set { _VTribIBSUF = value; _VTribIBSUFDefinido = true; } }
+        [XmlElement("vTribIBSUF")] public string VTribIBSUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTribIBSUF, "0.00", 0, false); set => VTribIBSUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTribIBSUFField() => _VTribIBSUFDefinido;
+        private double _PAliqIBSMun;
+        private bool _PAliqIBSMunDefinido;
+        [XmlIgnore] public double PAliqIBSMun { get => _PAliqIBSMun; set { _PAliqIBSMun = value; _PAliqIBSMunDefinido = true; } }
+        [XmlElement("pAliqIBSMun")] public string PAliqIBSMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PAliqIBSMun, "0.00##", 0, false); set => PAliqIBSMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePAliqIBSMunField() => _PAliqIBSMunDefinido;
+        private double _VTribIBSMun;
+        private bool _VTribIBSMunDefinido;
+        [XmlIgnore] public double VTribIBSMun { get => _VTribIBSMun; set { _VTribIBSMun = value; _VTribIBSMunDefinido = true; } }
+        [XmlElement("vTribIBSMun")] public string VTribIBSMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTribIBSMun, "0.00", 0, false); set => VTribIBSMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTribIBSMunField() => _VTribIBSMunDefinido;
+        private double _PAliqCBS;
+        private bool _PAliqCBSDefinido;
+        [XmlIgnore] public double PAliqCBS { get => _PAliqCBS; set { _PAliqCBS = value; _PAliqCBSDefinido = true; } }
+        [XmlElement("pAliqCBS")] public string PAliqCBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PAliqCBS, "0.00##", 0, false); set => PAliqCBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePAliqCBSField() => _PAliqCBSDefinido;
+        private double _VTribCBS;
+        private bool _VTribCBSDefinido;
+        [XmlIgnore] public double VTribCBS { get => _VTribCBS; set { _VTribCBS = value; _VTribCBSDefinido = true; } }
+        [XmlElement("vTribCBS")] public string VTribCBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTribCBS, "0.00", 0, false); set => VTribCBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTribCBSField() => _VTribCBSDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class GTribRegular : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("CSTReg")] public string CSTReg { get; set; }
         [XmlElement("cClassTribReg")] public string CClassTribReg { get; set; }
-        [XmlElement("cSTReg")] public string CSTReg { get; set; }
-        [XmlElement("pAliqEfetRegCBS")] public double PAliqEfetRegCBS { get; set; }
-        [XmlElement("pAliqEfetRegIBSMun")] public double PAliqEfetRegIBSMun { get; set; }
-        [XmlElement("pAliqEfetRegIBSUF")] public double PAliqEfetRegIBSUF { get; set; }
-        [XmlElement("vTribRegCBS")] public double VTribRegCBS { get; set; }
-        [XmlElement("vTribRegIBSMun")] public double VTribRegIBSMun { get; set; }
-        [XmlElement("vTribRegIBSUF")] public double VTribRegIBSUF { get; set; }
+        private double _PAliqEfetRegIBSUF;
+        private bool _PAliqEfetRegIBSUFDefinido;
+        [XmlIgnore] public double PAliqEfetRegIBSUF { get => _PAliqEfetRegIBSUF; set { _PAliqEfetRegIBSUF = value; _PAliqEfetRegIBSUFDefinido = true; } }
+        [XmlElement("pAliqEfetRegIBSUF")] public string PAliqEfetRegIBSUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PAliqEfetRegIBSUF, "0.00##", 0, false); set => PAliqEfetRegIBSUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePAliqEfetRegIBSUFField() => _PAliqEfetRegIBSUFDefinido;
+        private double _VTribRegIBSUF;
+        private bool _VTribRegIBSUFDefinido;
+        [XmlIgnore] public double VTribRegIBSUF { get => _VTribRegIBSUF; set { _VTribRegIBSUF = value; _VTribRegIBSUFDefinido = true; } }
+        [XmlElement("vTribRegIBSUF")] public string VTribRegIBSUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTribRegIBSUF, "0.00", 0, false); set => VTribRegIBSUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTribRegIBSUFField() => _VTribRegIBSUFDefinido;
+        private double _PAliqEfetRegIBSMun;
+        private bool _PAliqEfetRegIBSMunDefinido;
+        [XmlIgnore] public double PAliqEfetRegIBSMun { get => _PAliqEfetRegIBSMun; set { _PAliqEfetRegIBSMun = value; _PAliqEfetRegIBSMunDefinido = true; } }
+        [XmlElement("pAliqEfetRegIBSMun")] public string PAliqEfetRegIBSMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PAliqEfetRegIBSMun, "0.00##", 0, false); set => PAliqEfetRegIBSMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePAliqEfetRegIBSMunField() => _PAliqEfetRegIBSMunDefinido;
+        private double _VTribRegIBSMun;
+        private bool _VTribRegIBSMunDefinido;
+        [XmlIgnore] public double VTribRegIBSMun { get => _VTribRegIBSMun; set { _VTribRegIBSMun = value; _VTribRegIBSMunDefinido = true; } }
+        [XmlElement("vTribRegIBSMun")] public string VTribRegIBSMunField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTribRegIBSMun, "0.00", 0, false); set => VTribRegIBSMun = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTribRegIBSMunField() => _VTribRegIBSMunDefinido;
+        private double _PAliqEfetRegCBS;
+        private bool _PAliqEfetRegCBSDefinido;
+        [XmlIgnore] public double PAliqEfetRegCBS { get => _PAliqEfetRegCBS; set { _PAliqEfetRegCBS = value; _PAliqEfetRegCBSDefinido = true; } }
+        [XmlElement("pAliqEfetRegCBS")] public string PAliqEfetRegCBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PAliqEfetRegCBS, "0.00##", 0, false); set => PAliqEfetRegCBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePAliqEfetRegCBSField() => _PAliqEfetRegCBSDefinido;
+        private double _VTribRegCBS;
+        private bool _VTribRegCBSDefinido;
+        [XmlIgnore] public double VTribRegCBS { get => _VTribRegCBS; set { _VTribRegCBS = value; _VTribRegCBSDefinido = true; } }
+        [XmlElement("vTribRegCBS")] public string VTribRegCBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTribRegCBS, "0.00", 0, false); set => VTribRegCBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTribRegCBSField() => _VTribRegCBSDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class IBSCBS : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cClassTrib")] public string CClassTrib { get; set; }
         [XmlElement("CST")] public string CST { get; set; }
-        [XmlElement("gEstornoCred")] public global::Unimake.Business.DFe.Xml.CTe.GEstornoCred GEstornoCred { get; set; }
+        [XmlElement("cClassTrib")] public string CClassTrib { get; set; }
+        private global::Unimake.Business.DFe.Servicos.IndicadorDoacao _IndDoacao;
+        private bool _IndDoacaoDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.IndicadorDoacao IndDoacao { get => _IndDoacao; set { _IndDoacao = value; _IndDoacaoDefinido = true; } }
+        [XmlElement("indDoacao")] public string IndDoacaoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndDoacao, null, 0, false); set => IndDoacao = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.IndicadorDoacao>(value); }
+        public bool ShouldSerializeIndDoacaoField() => _IndDoacaoDefinido;
         [XmlElement("GIBSCBS")] public global::Unimake.Business.DFe.Xml.CTe.GIBSCBS GIBSCBS { get; set; }
-        [XmlElement("indDoacao")] public global::Unimake.Business.DFe.Servicos.IndicadorDoacao IndDoacao { get; set; }
+        [XmlElement("gEstornoCred")] public global::Unimake.Business.DFe.Xml.CTe.GEstornoCred GEstornoCred { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ICMS : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("ICMSSN")] public global::Unimake.Business.DFe.Xml.CTe.ICMSSN ICMSSN { get; set; }
         [XmlElement("ICMS00")] public global::Unimake.Business.DFe.Xml.CTe.ICMS00 ICMS00 { get; set; }
         [XmlElement("ICMS20")] public global::Unimake.Business.DFe.Xml.CTe.ICMS20 ICMS20 { get; set; }
         [XmlElement("ICMS45")] public global::Unimake.Business.DFe.Xml.CTe.ICMS45 ICMS45 { get; set; }
         [XmlElement("ICMS60")] public global::Unimake.Business.DFe.Xml.CTe.ICMS60 ICMS60 { get; set; }
         [XmlElement("ICMS90")] public global::Unimake.Business.DFe.Xml.CTe.ICMS90 ICMS90 { get; set; }
-        [XmlElement("iCMSOutraUF")] public global::Unimake.Business.DFe.Xml.CTe.ICMSOutraUF ICMSOutraUF { get; set; }
-        [XmlElement("ICMSSN")] public global::Unimake.Business.DFe.Xml.CTe.ICMSSN ICMSSN { get; set; }
+        [XmlElement("ICMSOutraUF")] public global::Unimake.Business.DFe.Xml.CTe.ICMSOutraUF ICMSOutraUF { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ICMS00 : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CST")] public string CST { get; set; }
-        [XmlElement("pICMS")] public double PICMS { get; set; }
-        [XmlElement("vBC")] public double VBC { get; set; }
-        [XmlElement("vICMS")] public double VICMS { get; set; }
+        private double _PICMS;
+        private bool _PICMSDefinido;
+        [XmlIgnore] public double PICMS { get => _PICMS; set { _PICMS = value; _PICMSDefinido = true; } }
+        [XmlElement("pICMS")] public string PICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PICMS, "0.00##", 0, false); set => PICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePICMSField() => _PICMSDefinido;
+        private double _VBC;
+        private bool _VBCDefinido;
+        [XmlIgnore] public double VBC { get => _VBC; set { _VBC = value; _VBCDefinido = true; } }
+        [XmlElement("vBC")] public string VBCField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBC, "0.00", 0, false); set => VBC = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCField() => _VBCDefinido;
+        private double _VICMS;
+        private bool _VICMSDefinido;
+        [XmlIgnore] public double VICMS { get => _VICMS; set { _VICMS = value; _VICMSDefinido = true; } }
+        [XmlElement("vICMS")] public string VICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMS, "0.00", 0, false); set => VICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSField() => _VICMSDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ICMS20 : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CST")] public string CST { get; set; }
-        [XmlElement("pICMS")] public double PICMS { get; set; }
-        [XmlElement("pRedBC")] public double PRedBC { get; set; }
-        [XmlElement("vBC")] public double VBC { get; set; }
-        [XmlElement("vICMS")] public double VICMS { get; set; }
+        private double _PRedBC;
+        private bool _PRedBCDefinido;
+        [XmlIgnore] public double PRedBC { get => _PRedBC; set { _PRedBC = value; _PRedBCDefinido = true; } }
+        [XmlElement("pRedBC")] public string PRedBCField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PRedBC, "0.00##", 0, false); set => PRedBC = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePRedBCField() => _PRedBCDefinido;
+        private double _VBC;
+        private bool _VBCDefinido;
+        [XmlIgnore] public double VBC { get => _VBC; set { _VBC = value; _VBCDefinido = true; } }
+        [XmlElement("vBC")] public string VBCField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBC, "0.00", 0, false); set => VBC = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCField() => _VBCDefinido;
+        private double _PICMS;
+        private bool _PICMSDefinido;
+        [XmlIgnore] public double PICMS { get => _PICMS; set { _PICMS = value; _PICMSDefinido = true; } }
+        [XmlElement("pICMS")] public string PICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PICMS, "0.00##", 0, false); set => PICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePICMSField() => _PICMSDefinido;
+        private double _VICMS;
+        private bool _VICMSDefinido;
+        [XmlIgnore] public double VICMS { get => _VICMS; set { _VICMS = value; _VICMSDefinido = true; } }
+        [XmlElement("vICMS")] public string VICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMS, "0.00", 0, false); set => VICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSField() => _VICMSDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -509,57 +836,141 @@ namespace Unimake.Business.DFe.Xml.CTe
     public partial class ICMS60 : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CST")] public string CST { get; set; }
-        [XmlElement("pICMSSTRet")] public double PICMSSTRet { get; set; }
-        [XmlElement("vBCSTRet")] public double VBCSTRet { get; set; }
-        [XmlElement("vCred")] public double VCred { get; set; }
-        [XmlElement("vICMSSTRet")] public double VICMSSTRet { get; set; }
+        private double _VBCSTRet;
+        private bool _VBCSTRetDefinido;
+        [XmlIgnore] public double VBCSTRet { get => _VBCSTRet; set { _VBCSTRet = value; _VBCSTRetDefinido = true; } }
+        [XmlElement("vBCSTRet")] public string VBCSTRetField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBCSTRet, "0.00", 0, false); set => VBCSTRet = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCSTRetField() => _VBCSTRetDefinido;
+        private double _VICMSSTRet;
+        private bool _VICMSSTRetDefinido;
+        [XmlIgnore] public double VICMSSTRet { get => _VICMSSTRet; set { _VICMSSTRet = value; _VICMSSTRetDefinido = true; } }
+        [XmlElement("vICMSSTRet")] public string VICMSSTRetField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMSSTRet, "0.00", 0, false); set => VICMSSTRet = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSSTRetField() => _VICMSSTRetDefinido;
+        private double _PICMSSTRet;
+        private bool _PICMSSTRetDefinido;
+        [XmlIgnore] public double PICMSSTRet { get => _PICMSSTRet; set { _PICMSSTRet = value; _PICMSSTRetDefinido = true; } }
+        [XmlElement("pICMSSTRet")] public string PICMSSTRetField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PICMSSTRet, "0.00##", 0, false); set => PICMSSTRet = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePICMSSTRetField() => _PICMSSTRetDefinido;
+        private double _VCred;
+        private bool _VCredDefinido;
+        [XmlIgnore] public double VCred { get => _VCred; set { _VCred = value; _VCredDefinido = true; } }
+        [XmlElement("vCred")] public string VCredField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VCred, "0.00", 0, false); set => VCred = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCredField() => _VCredDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ICMS90 : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CST")] public string CST { get; set; }
-        [XmlElement("pICMS")] public double PICMS { get; set; }
-        [XmlElement("pRedBC")] public double PRedBC { get; set; }
-        [XmlElement("vBC")] public double VBC { get; set; }
-        [XmlElement("vCred")] public double VCred { get; set; }
-        [XmlElement("vICMS")] public double VICMS { get; set; }
+        private double _PRedBC;
+        private bool _PRedBCDefinido;
+        [XmlIgnore] public double PRedBC { get => _PRedBC; set { _PRedBC = value; _PRedBCDefinido = true; } }
+        [XmlElement("pRedBC")] public string PRedBCField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PRedBC, "0.00##", 0, false); set => PRedBC = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePRedBCField() => _PRedBCDefinido;
+        private double _VBC;
+        private bool _VBCDefinido;
+        [XmlIgnore] public double VBC { get => _VBC; set { _VBC = value; _VBCDefinido = true; } }
+        [XmlElement("vBC")] public string VBCField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBC, "0.00", 0, false); set => VBC = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCField() => _VBCDefinido;
+        private double _PICMS;
+        private bool _PICMSDefinido;
+        [XmlIgnore] public double PICMS { get => _PICMS; set { _PICMS = value; _PICMSDefinido = true; } }
+        [XmlElement("pICMS")] public string PICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PICMS, "0.00##", 0, false); set => PICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePICMSField() => _PICMSDefinido;
+        private double _VCred;
+        private bool _VCredDefinido;
+        [XmlIgnore] public double VCred { get => _VCred; set { _VCred = value; _VCredDefinido = true; } }
+        [XmlElement("vCred")] public string VCredField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VCred, "0.00", 0, false); set => VCred = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCredField() => _VCredDefinido;
+        private double _VICMS;
+        private bool _VICMSDefinido;
+        [XmlIgnore] public double VICMS { get => _VICMS; set { _VICMS = value; _VICMSDefinido = true; } }
+        [XmlElement("vICMS")] public string VICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMS, "0.00", 0, false); set => VICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSField() => _VICMSDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ICMSOutraUF : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CST")] public string CST { get; set; }
-        [XmlElement("pICMSOutraUF")] public double PICMSOutraUF { get; set; }
-        [XmlElement("pRedBCOutraUF")] public double PRedBCOutraUF { get; set; }
-        [XmlElement("vBCOutraUF")] public double VBCOutraUF { get; set; }
-        [XmlElement("vICMSOutraUF")] public double VICMSOutraUF { get; set; }
+        private double _PRedBCOutraUF;
+        private bool _PRedBCOutraUFDefinido;
+        [XmlIgnore] public double PRedBCOutraUF { get => _PRedBCOutraUF; set { _PRedBCOutraUF = value; _PRedBCOutraUFDefinido = true; } }
+        [XmlElement("pRedBCOutraUF")] public string PRedBCOutraUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PRedBCOutraUF, "0.00##", 0, false); set => PRedBCOutraUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePRedBCOutraUFField() => _PRedBCOutraUFDefinido;
+        private double _VBCOutraUF;
+        private bool _VBCOutraUFDefinido;
+        [XmlIgnore] public double VBCOutraUF { get => _VBCOutraUF; set { _VBCOutraUF = value; _VBCOutraUFDefinido = true; } }
+        [XmlElement("vBCOutraUF")] public string VBCOutraUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBCOutraUF, "0.00", 0, false); set => VBCOutraUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCOutraUFField() => _VBCOutraUFDefinido;
+        private double _PICMSOutraUF;
+        private bool _PICMSOutraUFDefinido;
+        [XmlIgnore] public double PICMSOutraUF { get => _PICMSOutraUF; set { _PICMSOutraUF = value; _PICMSOutraUFDefinido = true; } }
+        [XmlElement("pICMSOutraUF")] public string PICMSOutraUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PICMSOutraUF, "0.00##", 0, false); set => PICMSOutraUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePICMSOutraUFField() => _PICMSOutraUFDefinido;
+        private double _VICMSOutraUF;
+        private bool _VICMSOutraUFDefinido;
+        [XmlIgnore] public double VICMSOutraUF { get => _VICMSOutraUF; set { _VICMSOutraUF = value; _VICMSOutraUFDefinido = true; } }
+        [XmlElement("vICMSOutraUF")] public string VICMSOutraUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMSOutraUF, "0.00", 0, false); set => VICMSOutraUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSOutraUFField() => _VICMSOutraUFDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ICMSSN : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CST")] public string CST { get; set; }
-        [XmlElement("indSN")] public global::Unimake.Business.DFe.Servicos.SimNao IndSN { get; set; }
+        private global::Unimake.Business.DFe.Servicos.SimNao _IndSN;
+        private bool _IndSNDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.SimNao IndSN { get => _IndSN; set { _IndSN = value; _IndSNDefinido = true; } }
+        [XmlElement("indSN")] public string IndSNField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndSN, null, 0, false); set => IndSN = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.SimNao>(value); }
+        public bool ShouldSerializeIndSNField() => _IndSNDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ICMSUFFim : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("pFCPUFFim")] public double PFCPUFFim { get; set; }
-        [XmlElement("pICMSInter")] public double PICMSInter { get; set; }
-        [XmlElement("pICMSUFFim")] public double PICMSUFFim { get; set; }
-        [XmlElement("vBCUFFim")] public double VBCUFFim { get; set; }
-        [XmlElement("vFCPUFFim")] public double VFCPUFFim { get; set; }
-        [XmlElement("vICMSUFFim")] public double VICMSUFFim { get; set; }
-        [XmlElement("vICMSUFIni")] public double VICMSUFIni { get; set; }
+        private double _VBCUFFim;
+        private bool _VBCUFFimDefinido;
+        [XmlIgnore] public double VBCUFFim { get => _VBCUFFim; set { _VBCUFFim = value; _VBCUFFimDefinido = true; } }
+        [XmlElement("vBCUFFim")] public string VBCUFFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBCUFFim, "0.00", 0, false); set => VBCUFFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCUFFimField() => _VBCUFFimDefinido;
+        private double _PICMSUFFim;
+        private bool _PICMSUFFimDefinido;
+        [XmlIgnore] public double PICMSUFFim { get => _PICMSUFFim; set { _PICMSUFFim = value; _PICMSUFFimDefinido = true; } }
+        [XmlElement("pICMSUFFim")] public string PICMSUFFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PICMSUFFim, "0.00##", 0, false); set => PICMSUFFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePICMSUFFimField() => _PICMSUFFimDefinido;
+        private double _VICMSUFFim;
+        private bool _VICMSUFFimDefinido;
+        [XmlIgnore] public double VICMSUFFim { get => _VICMSUFFim; set { _VICMSUFFim = value; _VICMSUFFimDefinido = true; } }
+        [XmlElement("vICMSUFFim")] public string VICMSUFFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMSUFFim, "0.00", 0, false); set => VICMSUFFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSUFFimField() => _VICMSUFFimDefinido;
+        private double _PICMSInter;
+        private bool _PICMSInterDefinido;
+        [XmlIgnore] public double PICMSInter { get => _PICMSInter; set { _PICMSInter = value; _PICMSInterDefinido = true; } }
+        [XmlElement("pICMSInter")] public string PICMSInterField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PICMSInter, "0.00##", 0, false); set => PICMSInter = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePICMSInterField() => _PICMSInterDefinido;
+        private double _VICMSUFIni;
+        private bool _VICMSUFIniDefinido;
+        [XmlIgnore] public double VICMSUFIni { get => _VICMSUFIni; set { _VICMSUFIni = value; _VICMSUFIniDefinido = true; } }
+        [XmlElement("vICMSUFIni")] public string VICMSUFIniField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMSUFIni, "0.00", 0, false); set => VICMSUFIni = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSUFIniField() => _VICMSUFIniDefinido;
+        private double _PFCPUFFim;
+        private bool _PFCPUFFimDefinido;
+        [XmlIgnore] public double PFCPUFFim { get => _PFCPUFFim; set { _PFCPUFFim = value; _PFCPUFFimDefinido = true; } }
+        [XmlElement("pFCPUFFim")] public string PFCPUFFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_PFCPUFFim, "0.00##", 0, false); set => PFCPUFFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializePFCPUFFimField() => _PFCPUFFimDefinido;
+        private double _VFCPUFFim;
+        private bool _VFCPUFFimDefinido;
+        [XmlIgnore] public double VFCPUFFim { get => _VFCPUFFim; set { _VFCPUFFim = value; _VFCPUFFimDefinido = true; } }
+        [XmlElement("vFCPUFFim")] public string VFCPUFFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VFCPUFFim, "0.00", 0, false); set => VFCPUFFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVFCPUFFimField() => _VFCPUFFimDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class IdDocAnt : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("idDocAntEle")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.IdDocAntEle> IdDocAntEle { get; set; }
         [XmlElement("idDocAntPap")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.IdDocAntPap> IdDocAntPap { get; set; }
+        [XmlElement("idDocAntEle")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.IdDocAntEle> IdDocAntEle { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -571,86 +982,179 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class IdDocAntPap : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DEmi { get; set; }
-        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
-        [XmlElement("nDoc")] public string NDoc { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoDocumentoTransporteAnteriorCTe _TpDoc;
+        private bool _TpDocDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoDocumentoTransporteAnteriorCTe TpDoc { get => _TpDoc; set { _TpDoc = value; _TpDocDefinido = true; } }
+        [XmlElement("tpDoc")] public string TpDocField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpDoc, null, 0, false); set => TpDoc = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoDocumentoTransporteAnteriorCTe>(value); }
+        public bool ShouldSerializeTpDocField() => _TpDocDefinido;
         [XmlElement("serie")] public string Serie { get; set; }
         [XmlElement("subser")] public string Subser { get; set; }
-        [XmlElement("tpDoc")] public global::Unimake.Business.DFe.Servicos.TipoDocumentoTransporteAnteriorCTe TpDoc { get; set; }
+        [XmlElement("nDoc")] public string NDoc { get; set; }
+        private System.DateTime _DEmi;
+        private bool _DEmiDefinido;
+        [XmlIgnore] public System.DateTime DEmi { get => _DEmi; set { _DEmi = value; _DEmiDefinido = true; } }
+        [XmlElement("dEmi")] public string DEmiField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DEmi, "yyyy-MM-dd", 0, false); set => DEmi = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDEmiField() => _DEmiDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Ide : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _CUF;
+        private bool _CUFDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get => _CUF; set { _CUF = value; _CUFDefinido = true; } }
+        [XmlElement("cUF")] public string CUFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CUF, null, 0, false); set => CUF = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeCUFField() => _CUFDefinido;
         [XmlElement("cCT")] public string CCT { get; set; }
-        [XmlElement("cDV")] public int CDV { get; set; }
+        private int _CDV;
+        private bool _CDVDefinido;
+        [XmlIgnore] public int CDV { get => _CDV; set { _CDV = value; _CDVDefinido = true; } }
+        [XmlElement("cDV")] public string CDVField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CDV, null, 0, false); set => CDV = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCDVField() => _CDVDefinido;
         [XmlElement("CFOP")] public string CFOP { get; set; }
-        [XmlElement("cMunEnv")] public string CMunEnv { get; set; }
-        [XmlElement("cMunFim")] public string CMunFim { get; set; }
-        [XmlElement("cMunIni")] public string CMunIni { get; set; }
-        [XmlElement("cUF")] public global::Unimake.Business.DFe.Servicos.UFBrasil CUF { get; set; }
-        [XmlIgnore] public System.DateTime DhCont { get; set; }
-        [XmlElement("dhCont")] public string DhContField { get => DhCont.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhCont = System.DateTime.Parse(value); }
-        [XmlIgnore] public System.DateTimeOffset DhEmi { get; set; }
-        [XmlElement("dhEmi")] public string DhEmiField { get => DhEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEmi = System.DateTimeOffset.Parse(value); }
-        [XmlElement("gCompraGov")] public global::Unimake.Business.DFe.Xml.CTe.GCompraGov GCompraGov { get; set; }
-        [XmlElement("indGlobalizado")] public global::Unimake.Business.DFe.Servicos.SimNao IndGlobalizado { get; set; }
-        [XmlElement("indIEToma")] public global::Unimake.Business.DFe.Servicos.IndicadorIEDestinatario IndIEToma { get; set; }
-        [XmlElement("mod")] public global::Unimake.Business.DFe.Servicos.ModeloDFe Mod { get; set; }
-        [XmlElement("modal")] public global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe Modal { get; set; }
-        [XmlElement("nCT")] public int NCT { get; set; }
         [XmlElement("natOp")] public string NatOp { get; set; }
-        [XmlElement("procEmi")] public global::Unimake.Business.DFe.Servicos.ProcessoEmissao ProcEmi { get; set; }
-        [XmlElement("retira")] public global::Unimake.Business.DFe.Servicos.SimNao Retira { get; set; }
-        [XmlElement("serie")] public int Serie { get; set; }
-        [XmlElement("toma3")] public global::Unimake.Business.DFe.Xml.CTe.Toma3 Toma3 { get; set; }
-        [XmlElement("toma4")] public global::Unimake.Business.DFe.Xml.CTe.Toma4 Toma4 { get; set; }
-        [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
-        [XmlElement("tpCTe")] public global::Unimake.Business.DFe.Servicos.TipoCTe TpCTe { get; set; }
-        [XmlElement("tpEmis")] public global::Unimake.Business.DFe.Servicos.TipoEmissao TpEmis { get; set; }
-        [XmlElement("tpImp")] public global::Unimake.Business.DFe.Servicos.FormatoImpressaoDACTE TpImp { get; set; }
-        [XmlElement("tpServ")] public global::Unimake.Business.DFe.Servicos.TipoServicoCTe TpServ { get; set; }
-        [XmlElement("uFEnv")] public global::Unimake.Business.DFe.Servicos.UFBrasil UFEnv { get; set; }
-        [XmlElement("uFFim")] public global::Unimake.Business.DFe.Servicos.UFBrasil UFFim { get; set; }
-        [XmlElement("uFIni")] public global::Unimake.Business.DFe.Servicos.UFBrasil UFIni { get; set; }
+        private global::Unimake.Business.DFe.Servicos.ModeloDFe _Mod;
+        private bool _ModDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.ModeloDFe Mod { get => _Mod; set { _Mod = value; _ModDefinido = true; } }
+        [XmlElement("mod")] public string ModField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Mod, null, 2, false); set => Mod = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.ModeloDFe>(value); }
+        public bool ShouldSerializeModField() => _ModDefinido;
+        private int _Serie;
+        private bool _SerieDefinido;
+        [XmlIgnore] public int Serie { get => _Serie; set { _Serie = value; _SerieDefinido = true; } }
+        [XmlElement("serie")] public string SerieField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Serie, null, 0, false); set => Serie = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeSerieField() => _SerieDefinido;
+        private int _NCT;
+        private bool _NCTDefinido;
+        [XmlIgnore] public int NCT { get => _NCT; set { _NCT = value; _NCTDefinido = true; } }
+        [XmlElement("nCT")] public string NCTField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NCT, null, 0, false); set => NCT = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeNCTField() => _NCTDefinido;
+        private System.DateTimeOffset _DhEmi;
+        private bool _DhEmiDefinido;
+        [XmlIgnore] public System.DateTimeOffset DhEmi { get => _DhEmi; set { _DhEmi = value; _DhEmiDefinido = true; } }
+        [XmlElement("dhEmi")] public string DhEmiField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhEmi, null, 0, false); set => DhEmi = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
+        public bool ShouldSerializeDhEmiField() => _DhEmiDefinido;
+        private global::Unimake.Business.DFe.Servicos.FormatoImpressaoDACTE _TpImp;
+        private bool _TpImpDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.FormatoImpressaoDACTE TpImp { get => _TpImp; set { _TpImp = value; _TpImpDefinido = true; } }
+        [XmlElement("tpImp")] public string TpImpField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpImp, null, 0, false); set => TpImp = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.FormatoImpressaoDACTE>(value); }
+        public bool ShouldSerializeTpImpField() => _TpImpDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoEmissao _TpEmis;
+        private bool _TpEmisDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoEmissao TpEmis { get => _TpEmis; set { _TpEmis = value; _TpEmisDefinido = true; } }
+        [XmlElement("tpEmis")] public string TpEmisField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpEmis, null, 0, false); set => TpEmis = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoEmissao>(value); }
+        public bool ShouldSerializeTpEmisField() => _TpEmisDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoAmbiente _TpAmb;
+        private bool _TpAmbDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get => _TpAmb; set { _TpAmb = value; _TpAmbDefinido = true; } }
+        [XmlElement("tpAmb")] public string TpAmbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAmb, null, 0, false); set => TpAmb = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoAmbiente>(value); }
+        public bool ShouldSerializeTpAmbField() => _TpAmbDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoCTe _TpCTe;
+        private bool _TpCTeDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoCTe TpCTe { get => _TpCTe; set { _TpCTe = value; _TpCTeDefinido = true; } }
+        [XmlElement("tpCTe")] public string TpCTeField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpCTe, null, 0, false); set => TpCTe = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoCTe>(value); }
+        public bool ShouldSerializeTpCTeField() => _TpCTeDefinido;
+        private global::Unimake.Business.DFe.Servicos.ProcessoEmissao _ProcEmi;
+        private bool _ProcEmiDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.ProcessoEmissao ProcEmi { get => _ProcEmi; set { _ProcEmi = value; _ProcEmiDefinido = true; } }
+        [XmlElement("procEmi")] public string ProcEmiField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_ProcEmi, null, 0, false); set => ProcEmi = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.ProcessoEmissao>(value); }
+        public bool ShouldSerializeProcEmiField() => _ProcEmiDefinido;
         [XmlElement("verProc")] public string VerProc { get; set; }
-        [XmlElement("xDetRetira")] public string XDetRetira { get; set; }
-        [XmlElement("xJust")] public string XJust { get; set; }
+        private global::Unimake.Business.DFe.Servicos.SimNao _IndGlobalizado;
+        private bool _IndGlobalizadoDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.SimNao IndGlobalizado { get => _IndGlobalizado; set { _IndGlobalizado = value; _IndGlobalizadoDefinido = true; } }
+        [XmlElement("indGlobalizado")] public string IndGlobalizadoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndGlobalizado, null, 0, false); set => IndGlobalizado = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.SimNao>(value); }
+        public bool ShouldSerializeIndGlobalizadoField() => _IndGlobalizadoDefinido;
+        [XmlElement("cMunEnv")] public string CMunEnv { get; set; }
         [XmlElement("xMunEnv")] public string XMunEnv { get; set; }
-        [XmlElement("xMunFim")] public string XMunFim { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UFEnv;
+        private bool _UFEnvDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UFEnv { get => _UFEnv; set { _UFEnv = value; _UFEnvDefinido = true; } }
+        [XmlElement("UFEnv")] public string UFEnvField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UFEnv, null, 0, true); set => UFEnv = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFEnvField() => _UFEnvDefinido;
+        private global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe _Modal;
+        private bool _ModalDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe Modal { get => _Modal; set { _Modal = value; _ModalDefinido = true; } }
+        [XmlElement("modal")] public string ModalField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Modal, null, 2, false); set => Modal = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.ModalidadeTransporteCTe>(value); }
+        public bool ShouldSerializeModalField() => _ModalDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoServicoCTe _TpServ;
+        private bool _TpServDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoServicoCTe TpServ { get => _TpServ; set { _TpServ = value; _TpServDefinido = true; } }
+        [XmlElement("tpServ")] public string TpServField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpServ, null, 0, false); set => TpServ = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoServicoCTe>(value); }
+        public bool ShouldSerializeTpServField() => _TpServDefinido;
+        [XmlElement("cMunIni")] public string CMunIni { get; set; }
         [XmlElement("xMunIni")] public string XMunIni { get; set; }
+        private System.DateTime _DhCont;
+        private bool _DhContDefinido;
+        [XmlIgnore] public System.DateTime DhCont { get => _DhCont; set { _DhCont = value; _DhContDefinido = true; } }
+        [XmlElement("dhCont")] public string DhContField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhCont, null, 0, false); set => DhCont = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDhContField() => _DhContDefinido;
+        [XmlElement("xJust")] public string XJust { get; set; }
+        [XmlElement("gCompraGov")] public global::Unimake.Business.DFe.Xml.CTe.GCompraGov GCompraGov { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UFIni;
+        private bool _UFIniDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UFIni { get => _UFIni; set { _UFIni = value; _UFIniDefinido = true; } }
+        [XmlElement("UFIni")] public string UFIniField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UFIni, null, 0, true); set => UFIni = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFIniField() => _UFIniDefinido;
+        [XmlElement("cMunFim")] public string CMunFim { get; set; }
+        [XmlElement("xMunFim")] public string XMunFim { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _UFFim;
+        private bool _UFFimDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil UFFim { get => _UFFim; set { _UFFim = value; _UFFimDefinido = true; } }
+        [XmlElement("UFFim")] public string UFFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UFFim, null, 0, true); set => UFFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeUFFimField() => _UFFimDefinido;
+        private global::Unimake.Business.DFe.Servicos.SimNao _Retira;
+        private bool _RetiraDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.SimNao Retira { get => _Retira; set { _Retira = value; _RetiraDefinido = true; } }
+        [XmlElement("retira")] public string RetiraField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Retira, null, 0, false); set => Retira = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.SimNao>(value); }
+        public bool ShouldSerializeRetiraField() => _RetiraDefinido;
+        [XmlElement("xDetRetira")] public string XDetRetira { get; set; }
+        private global::Unimake.Business.DFe.Servicos.IndicadorIEDestinatario _IndIEToma;
+        private bool _IndIETomaDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.IndicadorIEDestinatario IndIEToma { get => _IndIEToma; set { _IndIEToma = value; _IndIETomaDefinido = true; } }
+        [XmlElement("indIEToma")] public string IndIETomaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndIEToma, null, 0, false); set => IndIEToma = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.IndicadorIEDestinatario>(value); }
+        public bool ShouldSerializeIndIETomaField() => _IndIETomaDefinido;
+        [XmlElement("toma4")] public global::Unimake.Business.DFe.Xml.CTe.Toma4 Toma4 { get; set; }
+        [XmlElement("toma3")] public global::Unimake.Business.DFe.Xml.CTe.Toma3 Toma3 { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Imp : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("IBSCBS")] public global::Unimake.Business.DFe.Xml.CTe.IBSCBS IBSCBS { get; set; }
         [XmlElement("ICMS")] public global::Unimake.Business.DFe.Xml.CTe.ICMS ICMS { get; set; }
-        [XmlElement("iCMSUFFim")] public global::Unimake.Business.DFe.Xml.CTe.ICMSUFFim ICMSUFFim { get; set; }
+        [XmlElement("ICMSUFFim")] public global::Unimake.Business.DFe.Xml.CTe.ICMSUFFim ICMSUFFim { get; set; }
+        private double _VTotTrib;
+        private bool _VTotTribDefinido;
+        [XmlIgnore] public double VTotTrib { get => _VTotTrib; set { _VTotTrib = value; _VTotTribDefinido = true; } }
+        [XmlElement("vTotTrib")] public string VTotTribField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTotTrib, "0.00", 0, false); set => VTotTrib = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTotTribField() => _VTotTribDefinido;
         [XmlElement("infAdFisco")] public string InfAdFisco { get; set; }
-        [XmlElement("vTotDFe")] public double VTotDFe { get; set; }
-        [XmlElement("vTotTrib")] public double VTotTrib { get; set; }
+        [XmlElement("IBSCBS")] public global::Unimake.Business.DFe.Xml.CTe.IBSCBS IBSCBS { get; set; }
+        private double _VTotDFe;
+        private bool _VTotDFeDefinido;
+        [XmlIgnore] public double VTotDFe { get => _VTotDFe; set { _VTotDFe = value; _VTotDFeDefinido = true; } }
+        [XmlElement("vTotDFe")] public string VTotDFeField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTotDFe, "0.00", 0, false); set => VTotDFe = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTotDFeField() => _VTotDFeDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfCTe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("autXML")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.AutXML> AutXML { get; set; }
-        [XmlElement("chave")] public string Chave { get; set; }
-        [XmlElement("compl")] public global::Unimake.Business.DFe.Xml.CTe.Compl Compl { get; set; }
-        [XmlElement("dest")] public global::Unimake.Business.DFe.Xml.CTe.Dest Dest { get; set; }
-        [XmlElement("emit")] public global::Unimake.Business.DFe.Xml.CTe.Emit Emit { get; set; }
-        [XmlElement("exped")] public global::Unimake.Business.DFe.Xml.CTe.Exped Exped { get; set; }
         [XmlAttribute("Id")] public string Id { get; set; }
+        [XmlElement("chave")] public string Chave { get; set; }
+        [XmlAttribute("versao")] public string Versao { get; set; }
         [XmlElement("ide")] public global::Unimake.Business.DFe.Xml.CTe.Ide Ide { get; set; }
+        [XmlElement("compl")] public global::Unimake.Business.DFe.Xml.CTe.Compl Compl { get; set; }
+        [XmlElement("emit")] public global::Unimake.Business.DFe.Xml.CTe.Emit Emit { get; set; }
+        [XmlElement("rem")] public global::Unimake.Business.DFe.Xml.CTe.Rem Rem { get; set; }
+        [XmlElement("dest")] public global::Unimake.Business.DFe.Xml.CTe.Dest Dest { get; set; }
+        [XmlElement("exped")] public global::Unimake.Business.DFe.Xml.CTe.Exped Exped { get; set; }
+        [XmlElement("receb")] public global::Unimake.Business.DFe.Xml.CTe.Receb Receb { get; set; }
+        [XmlElement("vPrest")] public global::Unimake.Business.DFe.Xml.CTe.VPrest VPrest { get; set; }
         [XmlElement("imp")] public global::Unimake.Business.DFe.Xml.CTe.Imp Imp { get; set; }
         [XmlElement("infCTeNorm")] public global::Unimake.Business.DFe.Xml.CTe.InfCTeNorm InfCTeNorm { get; set; }
         [XmlElement("infCteComp")] public global::Unimake.Business.DFe.Xml.CTe.InfCteComp InfCteComp { get; set; }
+        [XmlElement("autXML")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.AutXML> AutXML { get; set; }
         [XmlElement("infRespTec")] public global::Unimake.Business.DFe.Xml.CTe.InfRespTec InfRespTec { get; set; }
-        [XmlElement("receb")] public global::Unimake.Business.DFe.Xml.CTe.Receb Receb { get; set; }
-        [XmlElement("rem")] public global::Unimake.Business.DFe.Xml.CTe.Rem Rem { get; set; }
-        [XmlElement("vPrest")] public global::Unimake.Business.DFe.Xml.CTe.VPrest VPrest { get; set; }
-        [XmlAttribute("versao")] public string Versao { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -662,15 +1166,15 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfCTeNorm : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cobr")] public global::Unimake.Business.DFe.Xml.CTe.Cobr Cobr { get; set; }
-        [XmlElement("docAnt")] public global::Unimake.Business.DFe.Xml.CTe.DocAnt DocAnt { get; set; }
         [XmlElement("infCarga")] public global::Unimake.Business.DFe.Xml.CTe.InfCarga InfCarga { get; set; }
-        [XmlElement("infCteSub")] public global::Unimake.Business.DFe.Xml.CTe.InfCteSub InfCteSub { get; set; }
         [XmlElement("infDoc")] public global::Unimake.Business.DFe.Xml.CTe.InfDoc InfDoc { get; set; }
-        [XmlElement("infGlobalizado")] public global::Unimake.Business.DFe.Xml.CTe.InfGlobalizado InfGlobalizado { get; set; }
-        [XmlElement("infModal")] public global::Unimake.Business.DFe.Xml.CTe.InfModal InfModal { get; set; }
+        [XmlElement("docAnt")] public global::Unimake.Business.DFe.Xml.CTe.DocAnt DocAnt { get; set; }
         [XmlElement("infServVinc")] public global::Unimake.Business.DFe.Xml.CTe.InfServVinc InfServVinc { get; set; }
         [XmlElement("veicNovos")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.VeicNovos> VeicNovos { get; set; }
+        [XmlElement("cobr")] public global::Unimake.Business.DFe.Xml.CTe.Cobr Cobr { get; set; }
+        [XmlElement("infModal")] public global::Unimake.Business.DFe.Xml.CTe.InfModal InfModal { get; set; }
+        [XmlElement("infCteSub")] public global::Unimake.Business.DFe.Xml.CTe.InfCteSub InfCteSub { get; set; }
+        [XmlElement("infGlobalizado")] public global::Unimake.Business.DFe.Xml.CTe.InfGlobalizado InfGlobalizado { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -682,11 +1186,19 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfCarga : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("infQ")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfQ> InfQ { get; set; }
+        private double _VCarga;
+        private bool _VCargaDefinido;
+        [XmlIgnore] public double VCarga { get => _VCarga; set { _VCarga = value; _VCargaDefinido = true; } }
+        [XmlElement("vCarga")] public string VCargaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VCarga, "0.00", 0, false); set => VCarga = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCargaField() => _VCargaDefinido;
         [XmlElement("proPred")] public string ProPred { get; set; }
-        [XmlElement("vCarga")] public double VCarga { get; set; }
-        [XmlElement("vCargaAverb")] public double VCargaAverb { get; set; }
         [XmlElement("xOutCat")] public string XOutCat { get; set; }
+        private double _VCargaAverb;
+        private bool _VCargaAverbDefinido;
+        [XmlIgnore] public double VCargaAverb { get => _VCargaAverb; set { _VCargaAverb = value; _VCargaAverbDefinido = true; } }
+        [XmlElement("vCargaAverb")] public string VCargaAverbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VCargaAverb, "0.00", 0, false); set => VCargaAverb = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVCargaAverbField() => _VCargaAverbDefinido;
+        [XmlElement("infQ")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfQ> InfQ { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -694,8 +1206,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     {
         [XmlElement("campoAlterado")] public string CampoAlterado { get; set; }
         [XmlElement("grupoAlterado")] public string GrupoAlterado { get; set; }
-        [XmlElement("nroItemAlterado")] public string NroItemAlterado { get; set; }
         [XmlElement("valorAlterado")] public string ValorAlterado { get; set; }
+        [XmlElement("nroItemAlterado")] public string NroItemAlterado { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -708,7 +1220,11 @@ namespace Unimake.Business.DFe.Xml.CTe
     public partial class InfCteSub : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("chCte")] public string ChCte { get; set; }
-        [XmlElement("indAlteraToma")] public global::Unimake.Business.DFe.Servicos.SimNao IndAlteraToma { get; set; }
+        private global::Unimake.Business.DFe.Servicos.SimNao _IndAlteraToma;
+        private bool _IndAlteraTomaDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.SimNao IndAlteraToma { get => _IndAlteraToma; set { _IndAlteraToma = value; _IndAlteraTomaDefinido = true; } }
+        [XmlElement("indAlteraToma")] public string IndAlteraTomaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndAlteraToma, null, 0, false); set => IndAlteraToma = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.SimNao>(value); }
+        public bool ShouldSerializeIndAlteraTomaField() => _IndAlteraTomaDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -722,22 +1238,48 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfEvento : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("CNPJ")] public string CNPJ { get; set; }
-        [XmlElement("cOrgao")] public global::Unimake.Business.DFe.Servicos.UFBrasil COrgao { get; set; }
-        [XmlElement("CPF")] public string CPF { get; set; }
-        [XmlElement("cStat")] public int? CStat { get; set; }
-        [XmlElement("chCTe")] public string ChCTe { get; set; }
-        [XmlIgnore] public System.DateTime DhEvento { get; set; }
-        [XmlElement("dhEvento")] public string DhEventoField { get => DhEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhEvento = System.DateTime.Parse(value); }
-        [XmlIgnore] public System.DateTimeOffset DhRegEvento { get; set; }
-        [XmlElement("dhRegEvento")] public string DhRegEventoField { get => DhRegEvento.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRegEvento = System.DateTimeOffset.Parse(value); }
-        [XmlAttribute("Id")] public string Id { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoEventoCTe _TpEvento;
+        private bool _TpEventoDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoEventoCTe TpEvento { get => _TpEvento; set { _TpEvento = value; _TpEventoDefinido = true; } }
+        [XmlElement("tpEvento")] public string TpEventoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpEvento, null, 0, false); set => TpEvento = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoEventoCTe>(value); }
+        public bool ShouldSerializeTpEventoField() => _TpEventoDefinido;
+        private int _NSeqEvento;
+        private bool _NSeqEventoDefinido;
+        [XmlIgnore] public int NSeqEvento { get => _NSeqEvento; set { _NSeqEvento = value; _NSeqEventoDefinido = true; } }
+        [XmlElement("nSeqEvento")] public string NSeqEventoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NSeqEvento, null, 0, false); set => NSeqEvento = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeNSeqEventoField() => _NSeqEventoDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoAmbiente _TpAmb;
+        private bool _TpAmbDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get => _TpAmb; set { _TpAmb = value; _TpAmbDefinido = true; } }
+        [XmlElement("tpAmb")] public string TpAmbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAmb, null, 0, false); set => TpAmb = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoAmbiente>(value); }
+        public bool ShouldSerializeTpAmbField() => _TpAmbDefinido;
         [XmlElement("nProt")] public string NProt { get; set; }
-        [XmlElement("nSeqEvento")] public int NSeqEvento { get; set; }
-        [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
-        [XmlElement("tpEvento")] public global::Unimake.Business.DFe.Servicos.TipoEventoCTe TpEvento { get; set; }
+        private System.DateTimeOffset _DhRegEvento;
+        private bool _DhRegEventoDefinido;
+        [XmlIgnore] public System.DateTimeOffset DhRegEvento { get => _DhRegEvento; set { _DhRegEvento = value; _DhRegEventoDefinido = true; } }
+        [XmlElement("dhRegEvento")] public string DhRegEventoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhRegEvento, null, 0, false); set => DhRegEvento = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
+        public bool ShouldSerializeDhRegEventoField() => _DhRegEventoDefinido;
+        [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
+        private int _CStat;
+        private bool _CStatDefinido;
+        [XmlIgnore] public int CStat { get => _CStat; set { _CStat = value; _CStatDefinido = true; } }
+        [XmlElement("cStat")] public string CStatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CStat, null, 0, false); set => CStat = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCStatField() => _CStatDefinido;
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
+        [XmlElement("CPF")] public string CPF { get; set; }
+        [XmlElement("CNPJ")] public string CNPJ { get; set; }
+        private global::Unimake.Business.DFe.Servicos.UFBrasil _COrgao;
+        private bool _COrgaoDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UFBrasil COrgao { get => _COrgao; set { _COrgao = value; _COrgaoDefinido = true; } }
+        [XmlElement("cOrgao")] public string COrgaoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_COrgao, null, 0, false); set => COrgao = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UFBrasil>(value); }
+        public bool ShouldSerializeCOrgaoField() => _COrgaoDefinido;
+        [XmlElement("chCTe")] public string ChCTe { get; set; }
+        private System.DateTime _DhEvento;
+        private bool _DhEventoDefinido;
+        [XmlIgnore] public System.DateTime DhEvento { get => _DhEvento; set { _DhEvento = value; _DhEventoDefinido = true; } }
+        [XmlElement("dhEvento")] public string DhEventoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhEvento, null, 0, false); set => DhEvento = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDhEventoField() => _DhEventoDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -749,79 +1291,149 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfModal : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("aereo")] public global::Unimake.Business.DFe.Xml.CTe.Aereo Aereo { get; set; }
-        [XmlElement("rodo")] public global::Unimake.Business.DFe.Xml.CTe.Rodo Rodo { get; set; }
         [XmlElement("versaoModal")] public string VersaoModal { get; set; }
+        [XmlElement("rodo")] public global::Unimake.Business.DFe.Xml.CTe.Rodo Rodo { get; set; }
+        [XmlElement("aereo")] public global::Unimake.Business.DFe.Xml.CTe.Aereo Aereo { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfNF : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DEmi { get; set; }
-        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
-        [XmlIgnore] public System.DateTime DPrev { get; set; }
-        [XmlElement("dPrev")] public string DPrevField { get => DPrev.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrev = System.DateTime.Parse(value); }
+        [XmlElement("nRoma")] public string NRoma { get; set; }
+        [XmlElement("nPed")] public string NPed { get; set; }
+        private global::Unimake.Business.DFe.Servicos.ModeloNF _Mod;
+        private bool _ModDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.ModeloNF Mod { get => _Mod; set { _Mod = value; _ModDefinido = true; } }
+        [XmlElement("mod")] public string ModField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Mod, null, 2, false); set => Mod = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.ModeloNF>(value); }
+        public bool ShouldSerializeModField() => _ModDefinido;
+        [XmlElement("serie")] public string Serie { get; set; }
+        [XmlElement("nDoc")] public string NDoc { get; set; }
+        private System.DateTime _DEmi;
+        private bool _DEmiDefinido;
+        [XmlIgnore] public System.DateTime DEmi { get => _DEmi; set { _DEmi = value; _DEmiDefinido = true; } }
+        [XmlElement("dEmi")] public string DEmiField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DEmi, "yyyy-MM-dd", 0, false); set => DEmi = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDEmiField() => _DEmiDefinido;
+        private double _VBC;
+        private bool _VBCDefinido;
+        [XmlIgnore] public double VBC { get => _VBC; set { _VBC = value; _VBCDefinido = true; } }
+        [XmlElement("vBC")] public string VBCField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBC, "0.00", 0, false); set => VBC = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCField() => _VBCDefinido;
+        private double _VICMS;
+        private bool _VICMSDefinido;
+        [XmlIgnore] public double VICMS { get => _VICMS; set { _VICMS = value; _VICMSDefinido = true; } }
+        [XmlElement("vICMS")] public string VICMSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VICMS, "0.00", 0, false); set => VICMS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVICMSField() => _VICMSDefinido;
+        private double _VBCST;
+        private bool _VBCSTDefinido;
+        [XmlIgnore] public double VBCST { get => _VBCST; set { _VBCST = value; _VBCSTDefinido = true; } }
+        [XmlElement("vBCST")] public string VBCSTField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VBCST, "0.00", 0, false); set => VBCST = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVBCSTField() => _VBCSTDefinido;
+        private double _VST;
+        private bool _VSTDefinido;
+        [XmlIgnore] public double VST { get => _VST; set { _VST = value; _VSTDefinido = true; } }
+        [XmlElement("vST")] public string VSTField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VST, "0.00", 0, false); set => VST = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVSTField() => _VSTDefinido;
+        private double _VProd;
+        private bool _VProdDefinido;
+        [XmlIgnore] public double VProd { get => _VProd; set { _VProd = value; _VProdDefinido = true; } }
+        [XmlElement("vProd")] public string VProdField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VProd, "0.00", 0, false); set => VProd = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVProdField() => _VProdDefinido;
+        private double _VNF;
+        private bool _VNFDefinido;
+        [XmlIgnore] public double VNF { get => _VNF; set { _VNF = value; _VNFDefinido = true; } }
+        [XmlElement("vNF")] public string VNFField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VNF, "0.00", 0, false); set => VNF = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVNFField() => _VNFDefinido;
+        [XmlElement("nCFOP")] public string NCFOP { get; set; }
+        private double _NPeso;
+        private bool _NPesoDefinido;
+        [XmlIgnore] public double NPeso { get => _NPeso; set { _NPeso = value; _NPesoDefinido = true; } }
+        [XmlElement("nPeso")] public string NPesoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NPeso, "0.##########", 0, false); set => NPeso = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeNPesoField() => _NPesoDefinido;
+        [XmlElement("pIN")] public string PIN { get; set; }
+        private System.DateTime _DPrev;
+        private bool _DPrevDefinido;
+        [XmlIgnore] public System.DateTime DPrev { get => _DPrev; set { _DPrev = value; _DPrevDefinido = true; } }
+        [XmlElement("dPrev")] public string DPrevField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DPrev, "yyyy-MM-dd", 0, false); set => DPrev = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDPrevField() => _DPrevDefinido;
         [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
         [XmlElement("infUnidTransp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidTransp> InfUnidTransp { get; set; }
-        [XmlElement("mod")] public global::Unimake.Business.DFe.Servicos.ModeloNF Mod { get; set; }
-        [XmlElement("nCFOP")] public string NCFOP { get; set; }
-        [XmlElement("nDoc")] public string NDoc { get; set; }
-        [XmlElement("nPed")] public string NPed { get; set; }
-        [XmlElement("nPeso")] public double NPeso { get; set; }
-        [XmlElement("nRoma")] public string NRoma { get; set; }
-        [XmlElement("pIN")] public string PIN { get; set; }
-        [XmlElement("serie")] public string Serie { get; set; }
-        [XmlElement("vBC")] public double VBC { get; set; }
-        [XmlElement("vBCST")] public double VBCST { get; set; }
-        [XmlElement("vICMS")] public double VICMS { get; set; }
-        [XmlElement("vNF")] public double VNF { get; set; }
-        [XmlElement("vProd")] public double VProd { get; set; }
-        [XmlElement("vST")] public double VST { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfNFe : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("chave")] public string Chave { get; set; }
-        [XmlIgnore] public System.DateTime DPrev { get; set; }
-        [XmlElement("dPrev")] public string DPrevField { get => DPrev.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrev = System.DateTime.Parse(value); }
+        [XmlElement("pIN")] public string PIN { get; set; }
+        private System.DateTime _DPrev;
+        private bool _DPrevDefinido;
+        [XmlIgnore] public System.DateTime DPrev { get => _DPrev; set { _DPrev = value; _DPrevDefinido = true; } }
+        [XmlElement("dPrev")] public string DPrevField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DPrev, "yyyy-MM-dd", 0, false); set => DPrev = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDPrevField() => _DPrevDefinido;
         [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
         [XmlElement("infUnidTransp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidTransp> InfUnidTransp { get; set; }
-        [XmlElement("pIN")] public string PIN { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfOutros : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DEmi { get; set; }
-        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
-        [XmlIgnore] public System.DateTime DPrev { get; set; }
-        [XmlElement("dPrev")] public string DPrevField { get => DPrev.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DPrev = System.DateTime.Parse(value); }
+        private global::Unimake.Business.DFe.Servicos.TipoDocumentoOriginarioCTe _TpDoc;
+        private bool _TpDocDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoDocumentoOriginarioCTe TpDoc { get => _TpDoc; set { _TpDoc = value; _TpDocDefinido = true; } }
+        [XmlElement("tpDoc")] public string TpDocField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpDoc, null, 0, false); set => TpDoc = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoDocumentoOriginarioCTe>(value); }
+        public bool ShouldSerializeTpDocField() => _TpDocDefinido;
         [XmlElement("descOutros")] public string DescOutros { get; set; }
+        [XmlElement("nDoc")] public string NDoc { get; set; }
+        private System.DateTime _DEmi;
+        private bool _DEmiDefinido;
+        [XmlIgnore] public System.DateTime DEmi { get => _DEmi; set { _DEmi = value; _DEmiDefinido = true; } }
+        [XmlElement("dEmi")] public string DEmiField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DEmi, "yyyy-MM-dd", 0, false); set => DEmi = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDEmiField() => _DEmiDefinido;
+        private double _VDocFisc;
+        private bool _VDocFiscDefinido;
+        [XmlIgnore] public double VDocFisc { get => _VDocFisc; set { _VDocFisc = value; _VDocFiscDefinido = true; } }
+        [XmlElement("vDocFisc")] public string VDocFiscField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VDocFisc, "0.00", 0, false); set => VDocFisc = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVDocFiscField() => _VDocFiscDefinido;
+        private System.DateTime _DPrev;
+        private bool _DPrevDefinido;
+        [XmlIgnore] public System.DateTime DPrev { get => _DPrev; set { _DPrev = value; _DPrevDefinido = true; } }
+        [XmlElement("dPrev")] public string DPrevField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DPrev, "yyyy-MM-dd", 0, false); set => DPrev = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDPrevField() => _DPrevDefinido;
         [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
         [XmlElement("infUnidTransp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidTransp> InfUnidTransp { get; set; }
-        [XmlElement("nDoc")] public string NDoc { get; set; }
-        [XmlElement("tpDoc")] public global::Unimake.Business.DFe.Servicos.TipoDocumentoOriginarioCTe TpDoc { get; set; }
-        [XmlElement("vDocFisc")] public double VDocFisc { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfProt : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
-        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
-        [XmlElement("digVal")] public string DigVal { get; set; }
-        [XmlElement("nProt")] public string NProt { get; set; }
-        [XmlElement("verAplic")] public string VerAplic { get; set; }
+        private int _CStat;
+        private bool _CStatDefinido;
+        [XmlIgnore] public int CStat { get => _CStat; set { _CStat = value; _CStatDefinido = true; } }
+        [XmlElement("cStat")] public string CStatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CStat, null, 0, false); set => CStat = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCStatField() => _CStatDefinido;
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
+        private System.DateTimeOffset _DhRecbto;
+        private bool _DhRecbtoDefinido;
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get => _DhRecbto; set { _DhRecbto = value; _DhRecbtoDefinido = true; } }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhRecbto, null, 0, false); set => DhRecbto = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
+        public bool ShouldSerializeDhRecbtoField() => _DhRecbtoDefinido;
+        [XmlElement("nProt")] public string NProt { get; set; }
+        [XmlElement("digVal")] public string DigVal { get; set; }
+        [XmlElement("verAplic")] public string VerAplic { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfQ : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cUnid")] public global::Unimake.Business.DFe.Servicos.CodigoUnidadeMedidaCTe CUnid { get; set; }
-        [XmlElement("qCarga")] public double QCarga { get; set; }
+        private global::Unimake.Business.DFe.Servicos.CodigoUnidadeMedidaCTe _CUnid;
+        private bool _CUnidDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.CodigoUnidadeMedidaCTe CUnid { get => _CUnid; set { _CUnid = value; _CUnidDefinido = true; } }
+        [XmlElement("cUnid")] public string CUnidField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CUnid, null, 2, false); set => CUnid = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.CodigoUnidadeMedidaCTe>(value); }
+        public bool ShouldSerializeCUnidField() => _CUnidDefinido;
+        private double _QCarga;
+        private bool _QCargaDefinido;
+        [XmlIgnore] public double QCarga { get => _QCarga; set { _QCarga = value; _QCargaDefinido = true; } }
+        [XmlElement("qCarga")] public string QCargaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_QCarga, "0.0000", 0, false); set => QCarga = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeQCargaField() => _QCargaDefinido;
         [XmlElement("tpMed")] public string TpMed { get; set; }
     }
 
@@ -829,9 +1441,9 @@ namespace Unimake.Business.DFe.Xml.CTe
     public partial class InfRespTec : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
+        [XmlElement("xContato")] public string XContato { get; set; }
         [XmlElement("email")] public string Email { get; set; }
         [XmlElement("fone")] public string Fone { get; set; }
-        [XmlElement("xContato")] public string XContato { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -843,27 +1455,51 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfTotAP : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("qTotProd")] public double QTotProd { get; set; }
-        [XmlElement("uniAP")] public global::Unimake.Business.DFe.Servicos.UnidadeMedidaArtigoPerigoso UniAP { get; set; }
+        private double _QTotProd;
+        private bool _QTotProdDefinido;
+        [XmlIgnore] public double QTotProd { get => _QTotProd; set { _QTotProd = value; _QTotProdDefinido = true; } }
+        [XmlElement("qTotProd")] public string QTotProdField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_QTotProd, "0.0000", 0, false); set => QTotProd = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeQTotProdField() => _QTotProdDefinido;
+        private global::Unimake.Business.DFe.Servicos.UnidadeMedidaArtigoPerigoso _UniAP;
+        private bool _UniAPDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.UnidadeMedidaArtigoPerigoso UniAP { get => _UniAP; set { _UniAP = value; _UniAPDefinido = true; } }
+        [XmlElement("uniAP")] public string UniAPField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_UniAP, null, 0, false); set => UniAP = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.UnidadeMedidaArtigoPerigoso>(value); }
+        public bool ShouldSerializeUniAPField() => _UniAPDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfUnidCarga : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        private global::Unimake.Business.DFe.Servicos.TipoUnidadeCarga _TpUnidCarga;
+        private bool _TpUnidCargaDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoUnidadeCarga TpUnidCarga { get => _TpUnidCarga; set { _TpUnidCarga = value; _TpUnidCargaDefinido = true; } }
+        [XmlElement("tpUnidCarga")] public string TpUnidCargaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpUnidCarga, null, 0, false); set => TpUnidCarga = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoUnidadeCarga>(value); }
+        public bool ShouldSerializeTpUnidCargaField() => _TpUnidCargaDefinido;
         [XmlElement("idUnidCarga")] public string IdUnidCarga { get; set; }
+        private double _QtdRat;
+        private bool _QtdRatDefinido;
+        [XmlIgnore] public double QtdRat { get => _QtdRat; set { _QtdRat = value; _QtdRatDefinido = true; } }
+        [XmlElement("qtdRat")] public string QtdRatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_QtdRat, "0.0000", 0, false); set => QtdRat = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeQtdRatField() => _QtdRatDefinido;
         [XmlElement("lacUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.LacUnidCarga> LacUnidCarga { get; set; }
-        [XmlElement("qtdRat")] public double QtdRat { get; set; }
-        [XmlElement("tpUnidCarga")] public global::Unimake.Business.DFe.Servicos.TipoUnidadeCarga TpUnidCarga { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfUnidTransp : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        private global::Unimake.Business.DFe.Servicos.TipoUnidadeTransporte _TpUnidTransp;
+        private bool _TpUnidTranspDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoUnidadeTransporte TpUnidTransp { get => _TpUnidTransp; set { _TpUnidTransp = value; _TpUnidTranspDefinido = true; } }
+        [XmlElement("tpUnidTransp")] public string TpUnidTranspField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpUnidTransp, null, 0, false); set => TpUnidTransp = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoUnidadeTransporte>(value); }
+        public bool ShouldSerializeTpUnidTranspField() => _TpUnidTranspDefinido;
         [XmlElement("idUnidTransp")] public string IdUnidTransp { get; set; }
-        [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
+        private double _QtdRat;
+        private bool _QtdRatDefinido;
+        [XmlIgnore] public double QtdRat { get => _QtdRat; set { _QtdRat = value; _QtdRatDefinido = true; } }
+        [XmlElement("qtdRat")] public string QtdRatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_QtdRat, "0.0000", 0, false); set => QtdRat = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeQtdRatField() => _QtdRatDefinido;
         [XmlElement("lacUnidTransp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.LacUnidTransp> LacUnidTransp { get; set; }
-        [XmlElement("qtdRat")] public double QtdRat { get; set; }
-        [XmlElement("tpUnidTransp")] public global::Unimake.Business.DFe.Servicos.TipoUnidadeTransporte TpUnidTransp { get; set; }
+        [XmlElement("infUnidCarga")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.InfUnidCarga> InfUnidCarga { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -881,28 +1517,48 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class NatCarga : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cInfManu")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Servicos.InformacaoManuseioCTe> CInfManu { get; set; }
         [XmlElement("xDime")] public string XDime { get; set; }
+        [XmlElement("cInfManu")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Servicos.InformacaoManuseioCTe> CInfManu { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class NoInter : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime HFim { get; set; }
-        [XmlElement("hFim")] public string HFimField { get => HFim.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => HFim = System.DateTime.Parse(value); }
-        [XmlIgnore] public System.DateTime HIni { get; set; }
-        [XmlElement("hIni")] public string HIniField { get => HIni.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => HIni = System.DateTime.Parse(value); }
-        [XmlElement("tpHor")] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe _TpHor;
+        private bool _TpHorDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get => _TpHor; set { _TpHor = value; _TpHorDefinido = true; } }
+        [XmlElement("tpHor")] public string TpHorField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpHor, null, 0, false); set => TpHor = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe>(value); }
+        public bool ShouldSerializeTpHorField() => _TpHorDefinido;
+        private System.DateTime _HIni;
+        private bool _HIniDefinido;
+        [XmlIgnore] public System.DateTime HIni { get => _HIni; set { _HIni = value; _HIniDefinido = true; } }
+        [XmlElement("hIni")] public string HIniField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_HIni, null, 0, false); set => HIni = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeHIniField() => _HIniDefinido;
+        private System.DateTime _HFim;
+        private bool _HFimDefinido;
+        [XmlIgnore] public System.DateTime HFim { get => _HFim; set { _HFim = value; _HFimDefinido = true; } }
+        [XmlElement("hFim")] public string HFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_HFim, null, 0, false); set => HFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeHFimField() => _HFimDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class NoPeriodo : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DFim { get; set; }
-        [XmlElement("dFim")] public string DFimField { get => DFim.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DFim = System.DateTime.Parse(value); }
-        [XmlIgnore] public System.DateTime DIni { get; set; }
-        [XmlElement("dIni")] public string DIniField { get => DIni.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DIni = System.DateTime.Parse(value); }
-        [XmlElement("tpPer")] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe _TpPer;
+        private bool _TpPerDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get => _TpPer; set { _TpPer = value; _TpPerDefinido = true; } }
+        [XmlElement("tpPer")] public string TpPerField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpPer, null, 0, false); set => TpPer = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe>(value); }
+        public bool ShouldSerializeTpPerField() => _TpPerDefinido;
+        private System.DateTime _DIni;
+        private bool _DIniDefinido;
+        [XmlIgnore] public System.DateTime DIni { get => _DIni; set { _DIni = value; _DIniDefinido = true; } }
+        [XmlElement("dIni")] public string DIniField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DIni, "yyyy-MM-dd", 0, false); set => DIni = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDIniField() => _DIniDefinido;
+        private System.DateTime _DFim;
+        private bool _DFimDefinido;
+        [XmlIgnore] public System.DateTime DFim { get => _DFim; set { _DFim = value; _DFimDefinido = true; } }
+        [XmlElement("dFim")] public string DFimField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DFim, "yyyy-MM-dd", 0, false); set => DFim = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDFimField() => _DFimDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -922,19 +1578,26 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Occ : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlIgnore] public System.DateTime DEmi { get; set; }
-        [XmlElement("dEmi")] public string DEmiField { get => DEmi.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DEmi = System.DateTime.Parse(value); }
-        [XmlElement("emiOcc")] public global::Unimake.Business.DFe.Xml.CTe.EmiOcc EmiOcc { get; set; }
-        [XmlElement("nOcc")] public int NOcc { get; set; }
         [XmlElement("serie")] public string Serie { get; set; }
+        private int _NOcc;
+        private bool _NOccDefinido;
+        [XmlIgnore] public int NOcc { get => _NOcc; set { _NOcc = value; _NOccDefinido = true; } }
+        [XmlElement("nOcc")] public string NOccField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NOcc, null, 0, false); set => NOcc = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeNOccField() => _NOccDefinido;
+        private System.DateTime _DEmi;
+        private bool _DEmiDefinido;
+        [XmlIgnore] public System.DateTime DEmi { get => _DEmi; set { _DEmi = value; _DEmiDefinido = true; } }
+        [XmlElement("dEmi")] public string DEmiField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DEmi, "yyyy-MM-dd", 0, false); set => DEmi = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTime>(value); }
+        public bool ShouldSerializeDEmiField() => _DEmiDefinido;
+        [XmlElement("emiOcc")] public global::Unimake.Business.DFe.Xml.CTe.EmiOcc EmiOcc { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Peri : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("infTotAP")] public global::Unimake.Business.DFe.Xml.CTe.InfTotAP InfTotAP { get; set; }
         [XmlElement("nONU")] public string NONU { get; set; }
         [XmlElement("qTotEmb")] public string QTotEmb { get; set; }
+        [XmlElement("infTotAP")] public global::Unimake.Business.DFe.Xml.CTe.InfTotAP InfTotAP { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -954,11 +1617,11 @@ namespace Unimake.Business.DFe.Xml.CTe
     {
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
-        [XmlElement("email")] public string Email { get; set; }
-        [XmlElement("enderReceb")] public global::Unimake.Business.DFe.Xml.CTe.EnderReceb EnderReceb { get; set; }
-        [XmlElement("fone")] public string Fone { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
         [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("fone")] public string Fone { get; set; }
+        [XmlElement("email")] public string Email { get; set; }
+        [XmlElement("enderReceb")] public global::Unimake.Business.DFe.Xml.CTe.EnderReceb EnderReceb { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -966,44 +1629,67 @@ namespace Unimake.Business.DFe.Xml.CTe
     {
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
+        [XmlElement("IE")] public string IE { get; set; }
+        [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("xFant")] public string XFant { get; set; }
+        [XmlElement("fone")] public string Fone { get; set; }
         [XmlElement("email")] public string Email { get; set; }
         [XmlElement("enderReme")] public global::Unimake.Business.DFe.Xml.CTe.EnderReme EnderReme { get; set; }
-        [XmlElement("fone")] public string Fone { get; set; }
-        [XmlElement("IE")] public string IE { get; set; }
-        [XmlElement("xFant")] public string XFant { get; set; }
-        [XmlElement("xNome")] public string XNome { get; set; }
     }
 
     [XmlRoot("retCTe", Namespace = "http://www.portalfiscal.inf.br/cte")]
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class RetCTe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("protCTe")] public global::Unimake.Business.DFe.Xml.CTe.ProtCTe ProtCTe { get; set; }
+        private int _CStat;
+        private bool _CStatDefinido;
+        [XmlIgnore] public int CStat { get => _CStat; set { _CStat = value; _CStatDefinido = true; } }
+        [XmlElement("cStat")] public string CStatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CStat, null, 0, false); set => CStat = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCStatField() => _CStatDefinido;
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
+        [XmlElement("protCTe")] public global::Unimake.Business.DFe.Xml.CTe.ProtCTe ProtCTe { get; set; }
     }
 
     [XmlRoot("retConsSitCTe", Namespace = "http://www.portalfiscal.inf.br/cte")]
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class RetConsSitCTe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlElement("procEventoCTe")] public List<global::Unimake.Business.DFe.Xml.CTe.ProcEventoCTe> ProcEventoCTe { get; set; }
+        private int _CStat;
+        private bool _CStatDefinido;
+        [XmlIgnore] public int CStat { get => _CStat; set { _CStat = value; _CStatDefinido = true; } }
+        [XmlElement("cStat")] public string CStatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CStat, null, 0, false); set => CStat = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCStatField() => _CStatDefinido;
         [XmlElement("protCTe")] public global::Unimake.Business.DFe.Xml.CTe.ProtCTe ProtCTe { get; set; }
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
+        [XmlElement("procEventoCTe")] public List<global::Unimake.Business.DFe.Xml.CTe.ProcEventoCTe> ProcEventoCTe { get; set; }
     }
 
     [XmlRoot("retConsStatServCte", Namespace = "http://www.portalfiscal.inf.br/cte")]
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class RetConsStatServCte : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cStat")] public int CStat { get; set; }
-        [XmlIgnore] public System.DateTimeOffset DhRecbto { get; set; }
-        [XmlElement("dhRecbto")] public string DhRecbtoField { get => DhRecbto.ToString("yyyy-MM-ddTHH:mm:sszzz"); set => DhRecbto = System.DateTimeOffset.Parse(value); }
-        [XmlElement("tMed")] public int TMed { get; set; }
-        [XmlElement("tpAmb")] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get; set; }
+        private int _CStat;
+        private bool _CStatDefinido;
+        [XmlIgnore] public int CStat { get => _CStat; set { _CStat = value; _CStatDefinido = true; } }
+        [XmlElement("cStat")] public string CStatField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CStat, null, 0, false); set => CStat = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCStatField() => _CStatDefinido;
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
         [XmlElement("xObs")] public string XObs { get; set; }
+        private int _TMed;
+        private bool _TMedDefinido;
+        [XmlIgnore] public int TMed { get => _TMed; set { _TMed = value; _TMedDefinido = true; } }
+        [XmlElement("tMed")] public string TMedField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TMed, null, 0, false); set => TMed = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        public bool ShouldSerializeTMedField() => _TMedDefinido;
+        private global::Unimake.Business.DFe.Servicos.TipoAmbiente _TpAmb;
+        private bool _TpAmbDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get => _TpAmb; set { _TpAmb = value; _TpAmbDefinido = true; } }
+        [XmlElement("tpAmb")] public string TpAmbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAmb, null, 0, false); set => TpAmb = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoAmbiente>(value); }
+        public bool ShouldSerializeTpAmbField() => _TpAmbDefinido;
+        private System.DateTimeOffset _DhRecbto;
+        private bool _DhRecbtoDefinido;
+        [XmlIgnore] public System.DateTimeOffset DhRecbto { get => _DhRecbto; set { _DhRecbto = value; _DhRecbtoDefinido = true; } }
+        [XmlElement("dhRecbto")] public string DhRecbtoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhRecbto, null, 0, false); set => DhRecbto = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
+        public bool ShouldSerializeDhRecbtoField() => _DhRecbtoDefinido;
     }
 
     [XmlRoot("retEventoCTe", Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -1016,20 +1702,28 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Rodo : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("occ")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Occ> Occ { get; set; }
         [XmlElement("RNTRC")] public string RNTRC { get; set; }
+        [XmlElement("occ")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Occ> Occ { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class SemData : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("tpPer")] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe _TpPer;
+        private bool _TpPerDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe TpPer { get => _TpPer; set { _TpPer = value; _TpPerDefinido = true; } }
+        [XmlElement("tpPer")] public string TpPerField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpPer, null, 0, false); set => TpPer = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoPeriodoEntregaCTe>(value); }
+        public bool ShouldSerializeTpPerField() => _TpPerDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class SemHora : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("tpHor")] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe _TpHor;
+        private bool _TpHorDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe TpHor { get => _TpHor; set { _TpHor = value; _TpHorDefinido = true; } }
+        [XmlElement("tpHor")] public string TpHorField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpHor, null, 0, false); set => TpHor = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoHoraEntregaCTe>(value); }
+        public bool ShouldSerializeTpHorField() => _TpHorDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -1037,46 +1731,74 @@ namespace Unimake.Business.DFe.Xml.CTe
     {
         [XmlElement("cL")] public string CL { get; set; }
         [XmlElement("cTar")] public string CTar { get; set; }
-        [XmlElement("vTar")] public double VTar { get; set; }
+        private double _VTar;
+        private bool _VTarDefinido;
+        [XmlIgnore] public double VTar { get => _VTar; set { _VTar = value; _VTarDefinido = true; } }
+        [XmlElement("vTar")] public string VTarField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTar, "0.00", 0, false); set => VTar = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTarField() => _VTarDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Toma3 : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("toma")] public global::Unimake.Business.DFe.Servicos.TomadorServicoCTe Toma { get; set; }
+        private global::Unimake.Business.DFe.Servicos.TomadorServicoCTe _Toma;
+        private bool _TomaDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TomadorServicoCTe Toma { get => _Toma; set { _Toma = value; _TomaDefinido = true; } }
+        [XmlElement("toma")] public string TomaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Toma, null, 0, false); set => Toma = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TomadorServicoCTe>(value); }
+        public bool ShouldSerializeTomaField() => _TomaDefinido;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class Toma4 : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        private global::Unimake.Business.DFe.Servicos.TomadorServicoCTe _Toma;
+        private bool _TomaDefinido;
+        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TomadorServicoCTe Toma { get => _Toma; set { _Toma = value; _TomaDefinido = true; } }
+        [XmlElement("toma")] public string TomaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_Toma, null, 0, false); set => Toma = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TomadorServicoCTe>(value); }
+        public bool ShouldSerializeTomaField() => _TomaDefinido;
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
         [XmlElement("CPF")] public string CPF { get; set; }
-        [XmlElement("email")] public string Email { get; set; }
-        [XmlElement("enderToma")] public global::Unimake.Business.DFe.Xml.CTe.EnderToma EnderToma { get; set; }
-        [XmlElement("fone")] public string Fone { get; set; }
         [XmlElement("IE")] public string IE { get; set; }
-        [XmlElement("toma")] public global::Unimake.Business.DFe.Servicos.TomadorServicoCTe Toma { get; set; }
-        [XmlElement("xFant")] public string XFant { get; set; }
         [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("xFant")] public string XFant { get; set; }
+        [XmlElement("fone")] public string Fone { get; set; }
+        [XmlElement("enderToma")] public global::Unimake.Business.DFe.Xml.CTe.EnderToma EnderToma { get; set; }
+        [XmlElement("email")] public string Email { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class VPrest : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        private double _VTPrest;
+        private bool _VTPrestDefinido;
+        [XmlIgnore] public double VTPrest { get => _VTPrest; set { _VTPrest = value; _VTPrestDefinido = true; } }
+        [XmlElement("vTPrest")] public string VTPrestField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VTPrest, "0.00", 0, false); set => VTPrest = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVTPrestField() => _VTPrestDefinido;
+        private double _VRec;
+        private bool _VRecDefinido;
+        [XmlIgnore] public double VRec { get => _VRec; set { _VRec = value; _VRecDefinido = true; } }
+        [XmlElement("vRec")] public string VRecField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VRec, "0.00", 0, false); set => VRec = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVRecField() => _VRecDefinido;
         [XmlElement("comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Comp> Comp { get; set; }
-        [XmlElement("vRec")] public double VRec { get; set; }
-        [XmlElement("vTPrest")] public double VTPrest { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class VeicNovos : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("cCor")] public string CCor { get; set; }
-        [XmlElement("cMod")] public string CMod { get; set; }
         [XmlElement("chassi")] public string Chassi { get; set; }
-        [XmlElement("vFrete")] public double VFrete { get; set; }
-        [XmlElement("vUnit")] public double VUnit { get; set; }
+        [XmlElement("cCor")] public string CCor { get; set; }
         [XmlElement("xCor")] public string XCor { get; set; }
+        [XmlElement("cMod")] public string CMod { get; set; }
+        private double _VUnit;
+        private bool _VUnitDefinido;
+        [XmlIgnore] public double VUnit { get => _VUnit; set { _VUnit = value; _VUnitDefinido = true; } }
+        [XmlElement("vUnit")] public string VUnitField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VUnit, "0.00", 0, false); set => VUnit = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVUnitField() => _VUnitDefinido;
+        private double _VFrete;
+        private bool _VFreteDefinido;
+        [XmlIgnore] public double VFrete { get => _VFrete; set { _VFrete = value; _VFreteDefinido = true; } }
+        [XmlElement("vFrete")] public string VFreteField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VFrete, "0.00", 0, false); set => VFrete = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
+        public bool ShouldSerializeVFreteField() => _VFreteDefinido;
     }
 
 }
