@@ -11,7 +11,7 @@ namespace Unimake.Business.DFe.Xml.CCG
     public partial class ConsGTIN : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlAttribute("versao")] public string Versao { get; set; }
-        [XmlElement("GTIN")] public string GTIN { get; set; }
+        [XmlElement("gTIN")] public string GTIN { get; set; }
     }
 
     [XmlRoot("retConsGTIN", Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -27,7 +27,7 @@ namespace Unimake.Business.DFe.Xml.CCG
         [XmlElement("NCM")] public string NCM { get; set; }
         [XmlElement("xProd")] public string XProd { get; set; }
         [XmlElement("CEST")] public System.Collections.Generic.List<string> CEST { get; set; }
-        [XmlElement("GTIN")] public string GTIN { get; set; }
+        [XmlElement("gTIN")] public string GTIN { get; set; }
         private System.DateTimeOffset _DhResp;
         private bool _DhRespDefinido;
         [XmlIgnore] public System.DateTimeOffset DhResp { get => _DhResp; set { _DhResp = value; _DhRespDefinido = true; } }

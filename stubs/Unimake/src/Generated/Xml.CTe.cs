@@ -32,7 +32,7 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class CTe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("infCTe")] public global::Unimake.Business.DFe.Xml.CTe.InfCTe InfCTe { get; set; }
+        [XmlElement("infCte")] public global::Unimake.Business.DFe.Xml.CTe.InfCTe InfCTe { get; set; }
         [XmlElement("infCTeSupl")] public global::Unimake.Business.DFe.Xml.CTe.InfCTeSupl InfCTeSupl { get; set; }
     }
 
@@ -91,12 +91,12 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlElement("xCaracSer")] public string XCaracSer { get; set; }
         [XmlElement("xEmi")] public string XEmi { get; set; }
         [XmlElement("fluxo")] public global::Unimake.Business.DFe.Xml.CTe.Fluxo Fluxo { get; set; }
-        [XmlElement("entrega")] public global::Unimake.Business.DFe.Xml.CTe.Entrega Entrega { get; set; }
+        [XmlElement("Entrega")] public global::Unimake.Business.DFe.Xml.CTe.Entrega Entrega { get; set; }
         [XmlElement("xObs")] public string XObs { get; set; }
         [XmlElement("origCalc")] public string OrigCalc { get; set; }
         [XmlElement("destCalc")] public string DestCalc { get; set; }
-        [XmlElement("obsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsCont> ObsCont { get; set; }
-        [XmlElement("obsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsFisco> ObsFisco { get; set; }
+        [XmlElement("ObsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsCont> ObsCont { get; set; }
+        [XmlElement("ObsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsFisco> ObsFisco { get; set; }
     }
 
     [XmlRoot("consSitCTe", Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -623,9 +623,9 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlIgnore] public double VIBS { get => _VIBS; set { _VIBS = value; _VIBSDefinido = true; } }
         [XmlElement("vIBS")] public string VIBSField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VIBS, "0.00", 0, false); set => VIBS = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
         public bool ShouldSerializeVIBSField() => _VIBSDefinido;
-        [XmlElement("GIBSUF")] public global::Unimake.Business.DFe.Xml.CTe.GIBSUF GIBSUF { get; set; }
+        [XmlElement("gIBSUF")] public global::Unimake.Business.DFe.Xml.CTe.GIBSUF GIBSUF { get; set; }
         [XmlElement("gIBSMun")] public global::Unimake.Business.DFe.Xml.CTe.GIBSMun GIBSMun { get; set; }
-        [XmlElement("GCBS")] public global::Unimake.Business.DFe.Xml.CTe.GCBS GCBS { get; set; }
+        [XmlElement("gCBS")] public global::Unimake.Business.DFe.Xml.CTe.GCBS GCBS { get; set; }
         [XmlElement("gTribRegular")] public global::Unimake.Business.DFe.Xml.CTe.GTribRegular GTribRegular { get; set; }
         [XmlElement("gTribCompraGov")] public global::Unimake.Business.DFe.Xml.CTe.GTribCompraGov GTribCompraGov { get; set; }
     }
@@ -763,7 +763,7 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlIgnore] public global::Unimake.Business.DFe.Servicos.IndicadorDoacao IndDoacao { get => _IndDoacao; set { _IndDoacao = value; _IndDoacaoDefinido = true; } }
         [XmlElement("indDoacao")] public string IndDoacaoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndDoacao, null, 0, false); set => IndDoacao = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.IndicadorDoacao>(value); }
         public bool ShouldSerializeIndDoacaoField() => _IndDoacaoDefinido;
-        [XmlElement("GIBSCBS")] public global::Unimake.Business.DFe.Xml.CTe.GIBSCBS GIBSCBS { get; set; }
+        [XmlElement("gIBSCBS")] public global::Unimake.Business.DFe.Xml.CTe.GIBSCBS GIBSCBS { get; set; }
         [XmlElement("gEstornoCred")] public global::Unimake.Business.DFe.Xml.CTe.GEstornoCred GEstornoCred { get; set; }
     }
 
@@ -1139,8 +1139,6 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfCTe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlAttribute("Id")] public string Id { get; set; }
-        [XmlElement("chave")] public string Chave { get; set; }
         [XmlAttribute("versao")] public string Versao { get; set; }
         [XmlElement("ide")] public global::Unimake.Business.DFe.Xml.CTe.Ide Ide { get; set; }
         [XmlElement("compl")] public global::Unimake.Business.DFe.Xml.CTe.Compl Compl { get; set; }
@@ -1259,7 +1257,6 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlIgnore] public System.DateTimeOffset DhRegEvento { get => _DhRegEvento; set { _DhRegEvento = value; _DhRegEventoDefinido = true; } }
         [XmlElement("dhRegEvento")] public string DhRegEventoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhRegEvento, null, 0, false); set => DhRegEvento = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
         public bool ShouldSerializeDhRegEventoField() => _DhRegEventoDefinido;
-        [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
         private int _CStat;
         private bool _CStatDefinido;
@@ -1518,7 +1515,8 @@ namespace Unimake.Business.DFe.Xml.CTe
     public partial class NatCarga : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlElement("xDime")] public string XDime { get; set; }
-        [XmlElement("cInfManu")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Servicos.InformacaoManuseioCTe> CInfManu { get; set; }
+        [XmlIgnore] public System.Collections.Generic.List<global::Unimake.Business.DFe.Servicos.InformacaoManuseioCTe> CInfManu { get; set; }
+        [XmlElement("cInfManu")] public string[] CInfManuField { get => CInfManu?.ConvertAll(v => global::Unimake.Business.DFe.Xml.Conversao.Texto(v)).ToArray(); set => CInfManu = value == null ? null : new List<global::Unimake.Business.DFe.Servicos.InformacaoManuseioCTe>(System.Array.ConvertAll(value, global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.InformacaoManuseioCTe>)); }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -1564,14 +1562,14 @@ namespace Unimake.Business.DFe.Xml.CTe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ObsCont : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("xCampo")] public string XCampo { get; set; }
+        [XmlAttribute("xCampo")] public string XCampo { get; set; }
         [XmlElement("xTexto")] public string XTexto { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ObsFisco : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("xCampo")] public string XCampo { get; set; }
+        [XmlAttribute("xCampo")] public string XCampo { get; set; }
         [XmlElement("xTexto")] public string XTexto { get; set; }
     }
 
@@ -1779,7 +1777,7 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlIgnore] public double VRec { get => _VRec; set { _VRec = value; _VRecDefinido = true; } }
         [XmlElement("vRec")] public string VRecField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VRec, "0.00", 0, false); set => VRec = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
         public bool ShouldSerializeVRecField() => _VRecDefinido;
-        [XmlElement("comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Comp> Comp { get; set; }
+        [XmlElement("Comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Comp> Comp { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]

@@ -18,7 +18,7 @@ namespace Unimake.Business.DFe.Xml.CTeOS
     public partial class CTeOS : global::Unimake.Business.DFe.Xml.XMLBase
     {
         [XmlAttribute("versao")] public string Versao { get; set; }
-        [XmlElement("infCTe")] public global::Unimake.Business.DFe.Xml.CTeOS.InfCTe InfCTe { get; set; }
+        [XmlElement("infCte")] public global::Unimake.Business.DFe.Xml.CTeOS.InfCTe InfCTe { get; set; }
         [XmlElement("infCTeSupl")] public global::Unimake.Business.DFe.Xml.CTeOS.InfCTeSupl InfCTeSupl { get; set; }
     }
 
@@ -40,8 +40,8 @@ namespace Unimake.Business.DFe.Xml.CTeOS
         [XmlElement("xCaracSer")] public string XCaracSer { get; set; }
         [XmlElement("xEmi")] public string XEmi { get; set; }
         [XmlElement("xObs")] public string XObs { get; set; }
-        [XmlElement("obsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeOS.ObsCont> ObsCont { get; set; }
-        [XmlElement("obsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeOS.ObsFisco> ObsFisco { get; set; }
+        [XmlElement("ObsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeOS.ObsCont> ObsCont { get; set; }
+        [XmlElement("ObsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeOS.ObsFisco> ObsFisco { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -477,8 +477,6 @@ namespace Unimake.Business.DFe.Xml.CTeOS
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class InfCTe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlAttribute("Id")] public string Id { get; set; }
-        [XmlElement("chave")] public string Chave { get; set; }
         [XmlAttribute("versao")] public string Versao { get; set; }
         [XmlElement("ide")] public global::Unimake.Business.DFe.Xml.CTeOS.Ide Ide { get; set; }
         [XmlElement("compl")] public global::Unimake.Business.DFe.Xml.CTeOS.Compl Compl { get; set; }
@@ -648,14 +646,14 @@ namespace Unimake.Business.DFe.Xml.CTeOS
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ObsCont : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("xCampo")] public string XCampo { get; set; }
+        [XmlAttribute("xCampo")] public string XCampo { get; set; }
         [XmlElement("xTexto")] public string XTexto { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class ObsFisco : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("xCampo")] public string XCampo { get; set; }
+        [XmlAttribute("xCampo")] public string XCampo { get; set; }
         [XmlElement("xTexto")] public string XTexto { get; set; }
     }
 
@@ -746,7 +744,7 @@ namespace Unimake.Business.DFe.Xml.CTeOS
         [XmlIgnore] public double VRec { get => _VRec; set { _VRec = value; _VRecDefinido = true; } }
         [XmlElement("vRec")] public string VRecField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VRec, "0.00", 0, false); set => VRec = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
         public bool ShouldSerializeVRecField() => _VRecDefinido;
-        [XmlElement("comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeOS.Comp> Comp { get; set; }
+        [XmlElement("Comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeOS.Comp> Comp { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]

@@ -10,7 +10,7 @@ namespace Unimake.Business.DFe.Xml.CTeSimp
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
     public partial class CTeSimp : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("infCTe")] public global::Unimake.Business.DFe.Xml.CTeSimp.InfCTe InfCTe { get; set; }
+        [XmlElement("infCte")] public global::Unimake.Business.DFe.Xml.CTeSimp.InfCTe InfCTe { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -20,8 +20,8 @@ namespace Unimake.Business.DFe.Xml.CTeSimp
         [XmlElement("xCaracSer")] public string XCaracSer { get; set; }
         [XmlElement("fluxo")] public global::Unimake.Business.DFe.Xml.CTe.Fluxo Fluxo { get; set; }
         [XmlElement("xObs")] public string XObs { get; set; }
-        [XmlElement("obsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsCont> ObsCont { get; set; }
-        [XmlElement("obsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsFisco> ObsFisco { get; set; }
+        [XmlElement("ObsCont")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsCont> ObsCont { get; set; }
+        [XmlElement("ObsFisco")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.ObsFisco> ObsFisco { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
@@ -37,7 +37,7 @@ namespace Unimake.Business.DFe.Xml.CTeSimp
         [XmlIgnore] public double VRec { get => _VRec; set { _VRec = value; _VRecDefinido = true; } }
         [XmlElement("vRec")] public string VRecField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_VRec, "0.00", 0, false); set => VRec = global::Unimake.Business.DFe.Xml.Conversao.Ler<double>(value); }
         public bool ShouldSerializeVRecField() => _VRecDefinido;
-        [XmlElement("comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Comp> Comp { get; set; }
+        [XmlElement("Comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTe.Comp> Comp { get; set; }
         [XmlElement("infNFe")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.CTeSimp.InfNFe> InfNFe { get; set; }
     }
 

@@ -38,7 +38,7 @@ namespace Unimake.Business.DFe.Xml.MDFe
         [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoPermissaoAtencipacaoParcela TpAntecip { get => _TpAntecip; set { _TpAntecip = value; _TpAntecipDefinido = true; } }
         [XmlElement("tpAntecip")] public string TpAntecipField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAntecip, null, 0, false); set => TpAntecip = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoPermissaoAtencipacaoParcela>(value); }
         public bool ShouldSerializeTpAntecipField() => _TpAntecipDefinido;
-        [XmlElement("comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.Comp> Comp { get; set; }
+        [XmlElement("Comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.Comp> Comp { get; set; }
         [XmlElement("infPrazo")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfPrazo> InfPrazo { get; set; }
         [XmlElement("infBanc")] public global::Unimake.Business.DFe.Xml.MDFe.InfBanc InfBanc { get; set; }
     }
@@ -390,7 +390,6 @@ namespace Unimake.Business.DFe.Xml.MDFe
         [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoAmbiente TpAmb { get => _TpAmb; set { _TpAmb = value; _TpAmbDefinido = true; } }
         [XmlElement("tpAmb")] public string TpAmbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAmb, null, 0, false); set => TpAmb = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoAmbiente>(value); }
         public bool ShouldSerializeTpAmbField() => _TpAmbDefinido;
-        [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("nProt")] public string NProt { get; set; }
         private System.DateTimeOffset _DhRegEvento;
         private bool _DhRegEventoDefinido;
@@ -441,8 +440,6 @@ namespace Unimake.Business.DFe.Xml.MDFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/mdfe")]
     public partial class InfMDFe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlAttribute("Id")] public string Id { get; set; }
-        [XmlElement("chave")] public string Chave { get; set; }
         [XmlAttribute("versao")] public string Versao { get; set; }
         [XmlElement("ide")] public global::Unimake.Business.DFe.Xml.MDFe.Ide Ide { get; set; }
         [XmlElement("emit")] public global::Unimake.Business.DFe.Xml.MDFe.Emit Emit { get; set; }
@@ -490,7 +487,7 @@ namespace Unimake.Business.DFe.Xml.MDFe
         [XmlElement("cMunDescarga")] public string CMunDescargaField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMunDescarga, null, 0, false); set => CMunDescarga = global::Unimake.Business.DFe.Xml.Conversao.Ler<long>(value); }
         public bool ShouldSerializeCMunDescargaField() => _CMunDescargaDefinido;
         [XmlElement("xMunDescarga")] public string XMunDescarga { get; set; }
-        [XmlElement("infCTe")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfMunDescargaInfCTe> InfCTe { get; set; }
+        [XmlElement("infCte")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfMunDescargaInfCTe> InfCTe { get; set; }
         [XmlElement("infNFe")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfMunDescargaInfNFe> InfNFe { get; set; }
     }
 
@@ -547,7 +544,7 @@ namespace Unimake.Business.DFe.Xml.MDFe
         [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoPermissaoAtencipacaoParcela TpAntecip { get => _TpAntecip; set { _TpAntecip = value; _TpAntecipDefinido = true; } }
         [XmlElement("tpAntecip")] public string TpAntecipField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAntecip, null, 0, false); set => TpAntecip = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoPermissaoAtencipacaoParcela>(value); }
         public bool ShouldSerializeTpAntecipField() => _TpAntecipDefinido;
-        [XmlElement("comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.Comp> Comp { get; set; }
+        [XmlElement("Comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.Comp> Comp { get; set; }
         [XmlElement("infPrazo")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfPrazo> InfPrazo { get; set; }
         [XmlElement("infBanc")] public global::Unimake.Business.DFe.Xml.MDFe.InfBanc InfBanc { get; set; }
     }
@@ -725,7 +722,7 @@ namespace Unimake.Business.DFe.Xml.MDFe
         [XmlIgnore] public global::Unimake.Business.DFe.Servicos.TipoPermissaoAtencipacaoParcela TpAntecip { get => _TpAntecip; set { _TpAntecip = value; _TpAntecipDefinido = true; } }
         [XmlElement("tpAntecip")] public string TpAntecipField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAntecip, null, 0, false); set => TpAntecip = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoPermissaoAtencipacaoParcela>(value); }
         public bool ShouldSerializeTpAntecipField() => _TpAntecipDefinido;
-        [XmlElement("comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.Comp> Comp { get; set; }
+        [XmlElement("Comp")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.Comp> Comp { get; set; }
         [XmlElement("infPrazo")] public System.Collections.Generic.List<global::Unimake.Business.DFe.Xml.MDFe.InfPrazo> InfPrazo { get; set; }
         [XmlElement("infBanc")] public global::Unimake.Business.DFe.Xml.MDFe.InfBanc InfBanc { get; set; }
     }

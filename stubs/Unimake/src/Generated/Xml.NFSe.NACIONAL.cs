@@ -204,7 +204,7 @@ namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL
     [XmlType(Namespace = "http://www.sped.fazenda.gov.br/nfse")]
     public partial class IBSCBSValoresTrib : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("GIBSCBS")] public global::Unimake.Business.DFe.Xml.NFSe.NACIONAL.GIBSCBS GIBSCBS { get; set; }
+        [XmlElement("gIBSCBS")] public global::Unimake.Business.DFe.Xml.NFSe.NACIONAL.GIBSCBS GIBSCBS { get; set; }
     }
 
     [XmlType(Namespace = "http://www.sped.fazenda.gov.br/nfse")]

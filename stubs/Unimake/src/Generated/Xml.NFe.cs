@@ -533,7 +533,7 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class EnviNFe : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("nFe")] public List<global::Unimake.Business.DFe.Xml.NFe.NFe> NFe { get; set; }
+        [XmlElement("NFe")] public List<global::Unimake.Business.DFe.Xml.NFe.NFe> NFe { get; set; }
     }
 
     [XmlRoot("evento", Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -565,7 +565,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VIBS;
         private bool _VIBSDefinido;
@@ -586,7 +586,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VIBS;
         private bool _VIBSDefinido;
@@ -607,7 +607,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VIBS;
         private bool _VIBSDefinido;
@@ -715,7 +715,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VBCCredPres;
         private bool _VBCCredPresDefinido;
@@ -733,7 +733,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VCredIBS;
         private bool _VCredIBSDefinido;
@@ -768,7 +768,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VIBS;
         private bool _VIBSDefinido;
@@ -789,7 +789,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VIBS;
         private bool _VIBSDefinido;
@@ -810,7 +810,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VIBS;
         private bool _VIBSDefinido;
@@ -831,7 +831,7 @@ namespace Unimake.Business.DFe.Xml.NFe
         private int _NItem;
         private bool _NItemDefinido;
         [XmlIgnore] public int NItem { get => _NItem; set { _NItem = value; _NItemDefinido = true; } }
-        [XmlElement("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
+        [XmlAttribute("nItem")] public string NItemField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_NItem, null, 0, false); set => NItem = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeNItemField() => _NItemDefinido;
         private double _VIBS;
         private bool _VIBSDefinido;
@@ -849,6 +849,7 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class Ide : global::Unimake.Business.DFe.Xml.XMLBase
     {
+        [XmlElement("cNF")] public string RALDATIA { get; set; }
         private int _CDV;
         private bool _CDVDefinido;
         [XmlIgnore] public int CDV { get => _CDV; set { _CDV = value; _CDVDefinido = true; } }
@@ -900,13 +901,12 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlIgnore] public global::Unimake.Business.DFe.Servicos.IndicadorPresenca IndPres { get => _IndPres; set { _IndPres = value; _IndPresDefinido = true; } }
         [XmlElement("indPres")] public string IndPresField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_IndPres, null, 0, false); set => IndPres = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.IndicadorPresenca>(value); }
         public bool ShouldSerializeIndPresField() => _IndPresDefinido;
-        [XmlElement("nFref")] public List<global::Unimake.Business.DFe.Xml.NFe.NFref> NFref { get; set; }
+        [XmlElement("NFref")] public List<global::Unimake.Business.DFe.Xml.NFe.NFref> NFref { get; set; }
         private int _CMunFG;
         private bool _CMunFGDefinido;
         [XmlIgnore] public int CMunFG { get => _CMunFG; set { _CMunFG = value; _CMunFGDefinido = true; } }
         [XmlElement("cMunFG")] public string CMunFGField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMunFG, null, 0, false); set => CMunFG = global::Unimake.Business.DFe.Xml.Conversao.Ler<int>(value); }
         public bool ShouldSerializeCMunFGField() => _CMunFGDefinido;
-        [XmlElement("cNF")] public string RALDATIA { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -989,7 +989,6 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlIgnore] public System.DateTimeOffset DhRegEvento { get => _DhRegEvento; set { _DhRegEvento = value; _DhRegEventoDefinido = true; } }
         [XmlElement("dhRegEvento")] public string DhRegEventoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_DhRegEvento, null, 0, false); set => DhRegEvento = global::Unimake.Business.DFe.Xml.Conversao.Ler<System.DateTimeOffset>(value); }
         public bool ShouldSerializeDhRegEventoField() => _DhRegEventoDefinido;
-        [XmlAttribute("Id")] public string Id { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
         private int _CStat;
         private bool _CStatDefinido;
@@ -1022,7 +1021,6 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlElement("ide")] public global::Unimake.Business.DFe.Xml.NFe.Ide Ide { get; set; }
         [XmlElement("emit")] public global::Unimake.Business.DFe.Xml.NFe.Emit Emit { get; set; }
         [XmlAttribute("Id")] public string Id { get; set; }
-        [XmlElement("chave")] public string Chave { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -1104,7 +1102,6 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlElement("tpAmb")] public string TpAmbField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_TpAmb, null, 0, false); set => TpAmb = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.TipoAmbiente>(value); }
         public bool ShouldSerializeTpAmbField() => _TpAmbDefinido;
         [XmlElement("xJust")] public string XJust { get; set; }
-        [XmlAttribute("Id")] public string Id { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -1136,7 +1133,7 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class NfeProc : global::Unimake.Business.DFe.Xml.XMLBase
     {
-        [XmlElement("nFe")] public global::Unimake.Business.DFe.Xml.NFe.NFe NFe { get; set; }
+        [XmlElement("NFe")] public global::Unimake.Business.DFe.Xml.NFe.NFe NFe { get; set; }
         [XmlElement("protNFe")] public global::Unimake.Business.DFe.Xml.NFe.ProtNFe ProtNFe { get; set; }
     }
 

@@ -23,6 +23,19 @@ namespace Unimake.Business.DFe.Servicos
 
         protected abstract IEnumerable<XMLBase> Consultas { get; }
 
+        /// <summary>QR code of the CT-e/MDF-e: address?chave=…&amp;tpAmb=… (address from App.config, see EnderecoConsultaQrCode).</summary>
+        protected void IncluirQrCode(XmlDocument documento, string inf, string grupo, string elemento, string parametroChave, string prefixo)
+        {
+            var endereco = EnderecoConsultaQrCode();
+            var elementoInf = documento.GetElementsByTagName("*").OfType<XmlElement>().FirstOrDefault(e => e.LocalName == inf);
+            if (endereco == null || elementoInf == null)
+            {
+                return;
+            }
+            var chave = ChaveDoId(elementoInf, prefixo);
+            IncluirSupl(documento, inf, grupo, new KeyValuePair<string, string>(elemento, endereco + "?" + parametroChave + "=" + chave + "&tpAmb=" + (int)Configuracao.TipoAmbiente));
+        }
+
         protected Dictionary<string, DocumentoProc> MontarProcResults()
         {
             var resultado = new Dictionary<string, DocumentoProc>();
@@ -114,6 +127,11 @@ namespace Unimake.Business.DFe.Servicos.CTe
 
         public Xml.CTe.CTe CTe => XMLBase.LerXML<Xml.CTe.CTe>((ConteudoXMLAssinado ?? ConteudoXML).DocumentElement);
 
+        protected override void Complementar(XmlDocument documento)
+        {
+            IncluirQrCode(documento, "infCte", "infCTeSupl", "qrCodCTe", "chCTe", "CTe");
+        }
+
         public RetCTe Result => LerResultado<RetCTe>();
 
         public List<RetConsSitCTe> RetConsSitCTe { get; } = new List<RetConsSitCTe>();
@@ -189,6 +207,11 @@ namespace Unimake.Business.DFe.Servicos.CTeOS
 
         public Xml.CTeOS.CTeOS CTeOS => XMLBase.LerXML<Xml.CTeOS.CTeOS>((ConteudoXMLAssinado ?? ConteudoXML).DocumentElement);
 
+        protected override void Complementar(XmlDocument documento)
+        {
+            IncluirQrCode(documento, "infCte", "infCTeSupl", "qrCodCTe", "chCTe", "CTe");
+        }
+
         public RetCTeOS Result => LerResultado<RetCTeOS>();
 
         public List<RetConsSitCTe> RetConsSitCTes { get; } = new List<RetConsSitCTe>();
@@ -246,6 +269,11 @@ namespace Unimake.Business.DFe.Servicos.MDFe
         protected override IEnumerable<XMLBase> Consultas => RetConsSitMDFe;
 
         public Xml.MDFe.MDFe MDFe => XMLBase.LerXML<Xml.MDFe.MDFe>((ConteudoXMLAssinado ?? ConteudoXML).DocumentElement);
+
+        protected override void Complementar(XmlDocument documento)
+        {
+            IncluirQrCode(documento, "infMDFe", "infMDFeSupl", "qrCodMDFe", "chMDFe", "MDFe");
+        }
 
         public RetMDFe Result => LerResultado<RetMDFe>();
 

@@ -32,6 +32,58 @@ namespace Unimake.Business.DFe.Servicos.NFe
 
         public EnviNFe EnviNFe => XMLBase.LerXML<EnviNFe>((ConteudoXMLAssinado ?? ConteudoXML).DocumentElement);
 
+        /// <summary>
+        /// NFC-e (mod 65): writes infNFeSupl with the QR code (version 2: chave|2|tpAmb|cIdToken|hash online,
+        /// chave|2|tpAmb|dia|vNF|digVal|cIdToken|hash in contingency 9; hash = SHA-1 of the text + CSC) and urlChave.
+        /// Addresses from App.config ("UnimakeDFe.NFCe.QrCode", "UnimakeDFe.NFCe.UrlChave").
+        /// </summary>
+        protected override void Complementar(XmlDocument documento)
+        {
+            var endereco = EnderecoConsultaQrCode();
+            foreach (var nfe in documento.GetElementsByTagName("*").OfType<XmlElement>().Where(e => e.LocalName == "NFe").ToList())
+            {
+                var infNFe = nfe.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "infNFe");
+                string Valor(XmlElement pai, string nome) => pai?.GetElementsByTagName("*").OfType<XmlElement>().FirstOrDefault(e => e.LocalName == nome)?.InnerText;
+                if (infNFe == null || Valor(infNFe, "mod") != "65" || endereco == null || nfe.ChildNodes.OfType<XmlElement>().Any(e => e.LocalName == "infNFeSupl"))
+                {
+                    continue;
+                }
+                var chave = ChaveDoId(infNFe, "NFe");
+                var versao = Configuracao.VersaoQRCodeNFCe;
+                var token = Configuracao.CSCIDToken.ToString();
+                string parametros;
+                if (versao == 2)
+                {
+                    var texto = chave + "|2|" + (int)Configuracao.TipoAmbiente;
+                    if (Valor(infNFe, "tpEmis") == "9")
+                    {
+                        var dhEmi = Valor(infNFe, "dhEmi") ?? "";
+                        var digVal = Valor(nfe, "DigestValue") ?? "";
+                        texto += "|" + (dhEmi.Length >= 10 ? dhEmi.Substring(8, 2) : "") + "|" + Valor(infNFe, "vNF") + "|" +
+                            string.Concat(System.Text.Encoding.UTF8.GetBytes(digVal).Select(b => b.ToString("x2")));
+                    }
+                    texto += "|" + token;
+                    using (var sha1 = System.Security.Cryptography.SHA1.Create())
+                    {
+                        var hash = sha1.ComputeHash(System.Text.Encoding.UTF8.GetBytes(texto + Configuracao.CSC));
+                        parametros = texto + "|" + string.Concat(hash.Select(b => b.ToString("X2")));
+                    }
+                }
+                else
+                {
+                    parametros = chave + "|" + versao + "|" + (int)Configuracao.TipoAmbiente;
+                }
+                var supl = documento.CreateElement("infNFeSupl", nfe.NamespaceURI);
+                var qrCode = documento.CreateElement("qrCode", nfe.NamespaceURI);
+                qrCode.InnerText = endereco + "?p=" + parametros;
+                supl.AppendChild(qrCode);
+                var urlChave = documento.CreateElement("urlChave", nfe.NamespaceURI);
+                urlChave.InnerText = EnderecoConsultaQrCode("UrlChave") ?? endereco;
+                supl.AppendChild(urlChave);
+                nfe.InsertAfter(supl, infNFe);
+            }
+        }
+
         public RetEnviNFe Result => LerResultado<RetEnviNFe>();
 
         public RetConsReciNFe RetConsReciNFe { get; set; }

@@ -64,6 +64,7 @@ namespace Unimake.Business.DFe.Servicos
         public virtual void Executar()
         {
             ConteudoXMLAssinado = Assinar(ConteudoXML);
+            Complementar(ConteudoXMLAssinado);
             var wsdl = NamespaceLayout + "/wsdl/" + NomeServico;
             var envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" +
                 "<soap12:Envelope xmlns:soap12=\"http://www.w3.org/2003/05/soap-envelope\"><soap12:Body>" +
@@ -71,6 +72,36 @@ namespace Unimake.Business.DFe.Servicos
                 "</soap12:Body></soap12:Envelope>";
             var conteudo = new StringContent(envelope, Encoding.UTF8, "application/soap+xml");
             Enviar(Configuracao.ObterEnderecoWebService(NomeServico), conteudo);
+        }
+
+        /// <summary>Adds what the library writes outside the signed part (the …Supl groups with the QR code).</summary>
+        protected virtual void Complementar(XmlDocument documento)
+        {
+        }
+
+        /// <summary>Adds the group grupo/elemento (e.g. infCTeSupl/qrCodCTe) after the element inf, unless the document has it.</summary>
+        protected static void IncluirSupl(XmlDocument documento, string inf, string grupo, params KeyValuePair<string, string>[] elementos)
+        {
+            var elementoInf = documento.GetElementsByTagName("*").OfType<XmlElement>().FirstOrDefault(e => e.LocalName == inf);
+            if (elementoInf == null || elementoInf.ParentNode.ChildNodes.OfType<XmlElement>().Any(e => e.LocalName == grupo))
+            {
+                return;
+            }
+            var ns = elementoInf.NamespaceURI;
+            var supl = documento.CreateElement(grupo, ns);
+            foreach (var elemento in elementos)
+            {
+                var filho = documento.CreateElement(elemento.Key, ns);
+                filho.InnerText = elemento.Value;
+                supl.AppendChild(filho);
+            }
+            elementoInf.ParentNode.InsertAfter(supl, elementoInf);
+        }
+
+        /// <summary>Address of the QR-code page for the document type, from App.config ("UnimakeDFe.&lt;TipoDFe&gt;.QrCode"); null when not set.</summary>
+        protected string EnderecoConsultaQrCode(string sufixo = "QrCode")
+        {
+            return System.Configuration.ConfigurationManager.AppSettings["UnimakeDFe." + Configuracao.TipoDFe + "." + sufixo];
         }
 
         protected void Enviar(string url, HttpContent conteudo)
@@ -176,7 +207,7 @@ namespace Unimake.Business.DFe.Servicos
                 return;
             }
             Directory.CreateDirectory(pasta);
-            proc.GerarXML().Save(Path.Combine(pasta, proc.NomeArquivoDistribuicao));
+            File.WriteAllText(Path.Combine(pasta, proc.NomeArquivoDistribuicao), proc.GerarXML().OuterXml);
         }
     }
 }
