@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 namespace Unimake.Business.DFe.Xml.NFCe
 {
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
-    public partial class Binding : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class Binding : Xml.XMLBase
     {
     }
 

@@ -8,7 +8,7 @@ namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL.Consulta
 {
     [XmlRoot("ConsultaEventosNFSeChaveAcesso", Namespace = "http://www.sped.fazenda.gov.br/nfse")]
     [XmlType(Namespace = "http://www.sped.fazenda.gov.br/nfse")]
-    public partial class ConsultaEventosNFSeChaveAcesso : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class ConsultaEventosNFSeChaveAcesso : Xml.XMLBase
     {
         [XmlElement("chaveNFSe")] public string ChaveNFSe { get; set; }
     }

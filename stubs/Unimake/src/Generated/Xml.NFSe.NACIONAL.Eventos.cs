@@ -7,13 +7,13 @@ using System.Xml.Serialization;
 namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL.Eventos
 {
     [XmlType(Namespace = "http://www.sped.fazenda.gov.br/nfse")]
-    public partial class E101101 : global::Unimake.Business.DFe.Xml.XMLBase
+    public partial class E101101 : Xml.XMLBase
     {
         [XmlElement("xDesc")] public string XDesc { get; set; }
-        private global::Unimake.Business.DFe.Servicos.CodigoJustificativaCancelamento _CMotivo;
+        private Servicos.CodigoJustificativaCancelamento _CMotivo;
         private bool _CMotivoDefinido;
-        [XmlIgnore] public global::Unimake.Business.DFe.Servicos.CodigoJustificativaCancelamento CMotivo { get => _CMotivo; set { _CMotivo = value; _CMotivoDefinido = true; } }
-        [XmlElement("cMotivo")] public string CMotivoField { get => global::Unimake.Business.DFe.Xml.Conversao.Texto(_CMotivo, null, 0, false); set => CMotivo = global::Unimake.Business.DFe.Xml.Conversao.Ler<global::Unimake.Business.DFe.Servicos.CodigoJustificativaCancelamento>(value); }
+        [XmlIgnore] public Servicos.CodigoJustificativaCancelamento CMotivo { get => _CMotivo; set { _CMotivo = value; _CMotivoDefinido = true; } }
+        [XmlElement("cMotivo")] public string CMotivoField { get => Conversao.Texto(_CMotivo, null, 0, false); set => CMotivo = Conversao.Ler<Servicos.CodigoJustificativaCancelamento>(value); }
         public bool ShouldSerializeCMotivoField() => _CMotivoDefinido;
         [XmlElement("xMotivo")] public string XMotivo { get; set; }
     }

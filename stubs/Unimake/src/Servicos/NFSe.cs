@@ -1,7 +1,7 @@
 // Stand-in for the Unimake DFe library (Unimake.Business.DFe): NFS-e Nacional services, written from the callers' use.
 // The documents go in the request body (XML) to the address App.config gives (see Configuracao); the municipal-parameter
 // queries are GETs of <address>/<IBGE code>[/<service code>]. Replies are kept raw (RetornoWSRawString) and, when XML, also
-// as RetornoWSXML.
+// as RetornoWSXML. Plain stand-in: the documents go as XML, not packed (gzip/Base64) in the JSON body of the national API.
 using System;
 using System.Collections.Generic;
 using System.Linq;

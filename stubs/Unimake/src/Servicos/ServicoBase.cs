@@ -1,6 +1,9 @@
 // Stand-in for the Unimake DFe library (Unimake.Business.DFe): common part of the web services, written from the callers' use.
 // Executar() signs the document (XML-DSig, enveloped, over the element carrying "Id"), posts it in a SOAP 1.2 envelope with
 // HttpClient to the address App.config gives (see Configuracao) and keeps the reply (RetornoWSString/RetornoWSXML/Result).
+// Plain stand-in parts (they would outgrow all the callers): no schema validation before the send, no built-in list of
+// SEFAZ addresses per state and environment, no gzip/Base64 packing of the synchronous CT-e/MDF-e sends, no descEvento
+// filled in by the library.
 using System;
 using System.Collections.Generic;
 using System.IO;
