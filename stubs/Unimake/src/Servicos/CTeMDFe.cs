@@ -44,7 +44,7 @@ namespace Unimake.Business.DFe.Servicos
             var inf = documento.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == ElementoInf);
             var chave = ChaveDoId(inf, ElementoDocumento.ToUpper().StartsWith("MDFE") ? "MDFe" : "CTe");
             var protocolo = LocalizarProtocolo(RetornoWSXML, ElementoProtocolo, chave)
-                ?? Consultas.Select(c => LocalizarProtocolo(c.GerarXML(), ElementoProtocolo, chave)).FirstOrDefault(p => p != null);
+                ?? Consultas.Select(c => LocalizarProtocolo(c.ComoXml(), ElementoProtocolo, chave)).FirstOrDefault(p => p != null);
             if (protocolo != null)
             {
                 resultado[chave] = new DocumentoProc(ElementoProc, NamespaceLayout, inf?.GetAttribute("versao"), documento, protocolo, chave + "-" + ElementoProc.ToLower() + ".xml");

@@ -102,8 +102,8 @@ namespace Unimake.Business.DFe.Servicos.NFe
                     var infNFe = nfe.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "infNFe");
                     var chave = ChaveDoId(infNFe, "NFe");
                     var protocolo = LocalizarProtocolo(RetornoWSXML, "protNFe", chave)
-                        ?? LocalizarProtocolo(RetConsReciNFe?.GerarXML(), "protNFe", chave)
-                        ?? RetConsSitNFes.Select(r => LocalizarProtocolo(r.GerarXML(), "protNFe", chave)).FirstOrDefault(p => p != null);
+                        ?? LocalizarProtocolo(RetConsReciNFe.ComoXml(), "protNFe", chave)
+                        ?? RetConsSitNFes.Select(r => LocalizarProtocolo(r.ComoXml(), "protNFe", chave)).FirstOrDefault(p => p != null);
                     if (protocolo != null)
                     {
                         resultado[chave] = new DocumentoProc("nfeProc", NamespaceLayout, infNFe?.GetAttribute("versao"), nfe, protocolo, chave + "-procnfe.xml");

@@ -128,6 +128,7 @@ namespace Unimake.Business.DFe.Servicos
         {
             RetornoWSString = RetornoWSRawString;
             RetornoWSXML = null;
+            resultado = null;
             if (string.IsNullOrWhiteSpace(RetornoWSRawString) || !RetornoWSRawString.TrimStart().StartsWith("<"))
             {
                 return;
@@ -149,9 +150,16 @@ namespace Unimake.Business.DFe.Servicos
             RetornoWSString = RetornoWSXML.OuterXml;
         }
 
+        private object resultado;
+
+        /// <summary>The reply read into the model (read once per reply).</summary>
         protected T LerResultado<T>() where T : class
         {
-            return RetornoWSXML == null ? null : XMLBase.LerXML<T>(RetornoWSXML.DocumentElement);
+            if (resultado == null && RetornoWSXML != null)
+            {
+                resultado = XMLBase.LerXML<T>(RetornoWSXML.DocumentElement);
+            }
+            return resultado as T;
         }
 
         /// <summary>Signs every element carrying an "Id" attribute that sits right under a document element (infNFe, infEvento, …).</summary>
@@ -191,7 +199,6 @@ namespace Unimake.Business.DFe.Servicos
             {
                 return null;
             }
-            var doc = retorno as XmlDocument ?? retorno.OwnerDocument;
             return (retorno is XmlDocument d ? d.DocumentElement : (XmlElement)retorno).GetElementsByTagName("*").OfType<XmlElement>()
                 .Where(e => e.LocalName == elemento)
                 .FirstOrDefault(e => chave == null || e.InnerXml.Contains(chave));

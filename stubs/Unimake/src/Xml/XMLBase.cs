@@ -10,6 +10,9 @@ namespace Unimake.Business.DFe.Xml
 {
     public abstract class XMLBase
     {
+        /// <summary>The XML this object was read from (replies keep every element, also those the model has no member for).</summary>
+        internal XmlNode XmlOriginal;
+
         public virtual XmlDocument GerarXML()
         {
             var serializer = new XmlSerializer(GetType());
@@ -38,7 +41,12 @@ namespace Unimake.Business.DFe.Xml
             var serializer = new XmlSerializer(typeof(T));
             using (var reader = new XmlNodeReader(node))
             {
-                return (T)serializer.Deserialize(reader);
+                var resultado = (T)serializer.Deserialize(reader);
+                if (resultado is XMLBase xml)
+                {
+                    xml.XmlOriginal = node is XmlDocument d ? d.DocumentElement : node;
+                }
+                return resultado;
             }
         }
 
@@ -47,6 +55,15 @@ namespace Unimake.Business.DFe.Xml
             var doc = new XmlDocument();
             doc.LoadXml(xml);
             return LerXML<T>(doc.DocumentElement);
+        }
+    }
+
+    internal static class XMLBaseExtensoes
+    {
+        /// <summary>The XML the object was read from, or else the XML it serialises to.</summary>
+        public static XmlNode ComoXml(this XMLBase objeto)
+        {
+            return objeto == null ? null : objeto.XmlOriginal ?? objeto.GerarXML().DocumentElement;
         }
     }
 
