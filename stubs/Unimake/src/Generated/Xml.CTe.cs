@@ -69,7 +69,7 @@ namespace Unimake.Business.DFe.Xml.CTe
         private System.DateTime _HProg;
         private bool _HProgDefinido;
         [XmlIgnore] public System.DateTime HProg { get => _HProg; set { _HProg = value; _HProgDefinido = true; } }
-        [XmlElement("hProg")] public string HProgField { get => Conversao.Texto(_HProg, null, 0, false); set => HProg = Conversao.Ler<System.DateTime>(value); }
+        [XmlElement("hProg")] public string HProgField { get => Conversao.Texto(_HProg, "HH:mm:ss", 0, false); set => HProg = Conversao.Ler<System.DateTime>(value); }
         public bool ShouldSerializeHProgField() => _HProgDefinido;
     }
 
@@ -1530,12 +1530,12 @@ namespace Unimake.Business.DFe.Xml.CTe
         private System.DateTime _HIni;
         private bool _HIniDefinido;
         [XmlIgnore] public System.DateTime HIni { get => _HIni; set { _HIni = value; _HIniDefinido = true; } }
-        [XmlElement("hIni")] public string HIniField { get => Conversao.Texto(_HIni, null, 0, false); set => HIni = Conversao.Ler<System.DateTime>(value); }
+        [XmlElement("hIni")] public string HIniField { get => Conversao.Texto(_HIni, "HH:mm:ss", 0, false); set => HIni = Conversao.Ler<System.DateTime>(value); }
         public bool ShouldSerializeHIniField() => _HIniDefinido;
         private System.DateTime _HFim;
         private bool _HFimDefinido;
         [XmlIgnore] public System.DateTime HFim { get => _HFim; set { _HFim = value; _HFimDefinido = true; } }
-        [XmlElement("hFim")] public string HFimField { get => Conversao.Texto(_HFim, null, 0, false); set => HFim = Conversao.Ler<System.DateTime>(value); }
+        [XmlElement("hFim")] public string HFimField { get => Conversao.Texto(_HFim, "HH:mm:ss", 0, false); set => HFim = Conversao.Ler<System.DateTime>(value); }
         public bool ShouldSerializeHFimField() => _HFimDefinido;
     }
 

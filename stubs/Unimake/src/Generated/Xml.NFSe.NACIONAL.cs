@@ -224,7 +224,11 @@ namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL
         [XmlElement("verAplic")] public string VerAplic { get; set; }
         [XmlElement("serie")] public string Serie { get; set; }
         [XmlElement("nDPS")] public string NDPS { get; set; }
-        public DateTime DCompet { get; set; }
+        private DateTime _DCompet;
+        private bool _DCompetDefinido;
+        [XmlIgnore] public DateTime DCompet { get => _DCompet; set { _DCompet = value; _DCompetDefinido = true; } }
+        [XmlElement("dCompet")] public string DCompetField { get => Conversao.Texto(_DCompet, "yyyy-MM-dd", 0, false); set => DCompet = Conversao.Ler<DateTime>(value); }
+        public bool ShouldSerializeDCompetField() => _DCompetDefinido;
         private Servicos.TipoEmitenteNFSe _TpEmit;
         private bool _TpEmitDefinido;
         [XmlIgnore] public Servicos.TipoEmitenteNFSe TpEmit { get => _TpEmit; set { _TpEmit = value; _TpEmitDefinido = true; } }
@@ -259,7 +263,7 @@ namespace Unimake.Business.DFe.Xml.NFSe.NACIONAL
         [XmlElement("dhEvento")] public string DhEventoField { get => Conversao.Texto(_DhEvento, null, 0, false); set => DhEvento = Conversao.Ler<System.DateTime>(value); }
         public bool ShouldSerializeDhEventoField() => _DhEventoDefinido;
         [XmlElement("chNFSe")] public string ChNFSe { get; set; }
-        [XmlElement("E101101")] public Xml.NFSe.NACIONAL.Eventos.E101101 E101101 { get; set; }
+        [XmlElement("e101101")] public Xml.NFSe.NACIONAL.Eventos.E101101 E101101 { get; set; }
         [XmlElement("CNPJAutor")] public string CNPJAutor { get; set; }
         [XmlElement("CPFAutor")] public string CPFAutor { get; set; }
     }

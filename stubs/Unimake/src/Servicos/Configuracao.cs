@@ -1,6 +1,7 @@
 // Stand-in for the Unimake DFe library (Unimake.Business.DFe): service configuration, written from the callers' use.
-// The web-service address is not built in: it comes from App.config (appSettings), key "UnimakeDFe.<TipoDFe>.<Servico>"
-// (e.g. "UnimakeDFe.NFe.Autorizacao"), else "UnimakeDFe.<TipoDFe>", else "UnimakeDFe.Url".
+// The web-service address is not built in: it comes from App.config (appSettings), key
+// "UnimakeDFe.<TipoDFe>.<service>.<TipoAmbiente>" (e.g. "UnimakeDFe.NFe.NFeAutorizacao4.Homologacao"), else
+// "UnimakeDFe.<TipoDFe>.<service>", else "UnimakeDFe.<TipoDFe>", else "UnimakeDFe.Url".
 using System;
 using System.Configuration;
 using System.Security.Cryptography.X509Certificates;
@@ -37,7 +38,8 @@ namespace Unimake.Business.DFe.Servicos
         public string ObterEnderecoWebService(string servico)
         {
             var settings = ConfigurationManager.AppSettings;
-            var url = settings["UnimakeDFe." + TipoDFe + "." + servico] ?? settings["UnimakeDFe." + TipoDFe] ?? settings["UnimakeDFe.Url"];
+            var url = settings["UnimakeDFe." + TipoDFe + "." + servico + "." + TipoAmbiente] ?? settings["UnimakeDFe." + TipoDFe + "." + servico] ??
+                settings["UnimakeDFe." + TipoDFe] ?? settings["UnimakeDFe.Url"];
             if (string.IsNullOrWhiteSpace(url))
             {
                 throw new InvalidOperationException("Endereço do web-service não configurado (appSettings \"UnimakeDFe." + TipoDFe + "." + servico + "\").");
