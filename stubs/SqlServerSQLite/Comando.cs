@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace SqlServerSQLite
 {
-    public sealed class ComandoSqlServerSQLite : DbCommand
+    public sealed class ComandoSqlServerSQLite : DbCommand, ICloneable
     {
         private readonly ColecaoParametros parametros = new ColecaoParametros();
         private ConexaoSqlServerSQLite conexao;
@@ -36,6 +36,14 @@ namespace SqlServerSQLite
         }
 
         protected override DbParameterCollection DbParameterCollection => parametros;
+
+        public object Clone()
+        {
+            var copia = new ComandoSqlServerSQLite { CommandText = CommandText, CommandTimeout = CommandTimeout, CommandType = CommandType, conexao = conexao, transacao = transacao };
+            foreach (DbParameter p in parametros)
+                copia.parametros.Add(p is ICloneable clonavel ? clonavel.Clone() : p);
+            return copia;
+        }
 
         public override void Cancel() => executando?.Cancel();
         public override void Prepare() { }

@@ -50,7 +50,7 @@ namespace SqlServerSQLite
             var prototipo = Sqlite.CreateCommandDefinition(manifesto != null ? manifesto.Sqlite : providerManifest, commandTree).CreateCommand();
             var comando = new ComandoSqlServerSQLite { CommandText = prototipo.CommandText, CommandType = prototipo.CommandType };
             foreach (DbParameter p in prototipo.Parameters)
-                comando.Parameters.Add(new SQLiteParameter(p.ParameterName, p.DbType) { Direction = p.Direction, IsNullable = p.IsNullable, Size = p.Size });
+                comando.Parameters.Add(new SQLiteParameter(p.ParameterName, p.DbType) { Direction = p.Direction, IsNullable = p.IsNullable, Size = p.Size, Value = p.Value });
             return CreateCommandDefinition(comando);
         }
 
