@@ -23,11 +23,15 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        public ItemClickEventArgs(BarItem item, BarItemLink link) : this(item, link, MouseButtons.Left) { }
+        public ItemClickEventArgs(BarItem item, BarItemLink link, MouseButtons button)
         {
             Item = item;
             Link = link;
+            Button = button;
         }
+
+        public MouseButtons Button { get; }
 
         public BarItem Item { get; }
         public BarItemLink Link { get; }
@@ -92,6 +96,7 @@ namespace DevExpress.XtraBars
         public object Tag { get; set; }
         public string Description { get; set; }
         public string Hint { get; set; }
+        public string AccessibleName { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public int ImageIndex { get { return ImageOptions.ImageIndex; } set { ImageOptions.ImageIndex = value; OnChanged(); } }

@@ -410,3 +410,13 @@ namespace DevExpress.XtraBars
         public void EndInit() { }
     }
 }
+
+namespace DevExpress.XtraBars.ToolbarForm
+{
+    internal class NamespaceMarker { }
+}
+
+namespace DevExpress.XtraBars.FluentDesignSystem
+{
+    internal class NamespaceMarker { }
+}
