@@ -189,7 +189,7 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControl()
         {
             Elements = new AccordionControlElementCollection(this, null);
-            filterBox = new DevExpress.XtraEditors.SearchControl();
+            filterBox = new TextBox();
             filterBox.Dock = DockStyle.Fill;
             filterBox.TextChanged += (s, e) => { filterText = filterBox.Text ?? ""; RefreshElements(); };
             filterPanel.Controls.Add(filterBox);
