@@ -58,7 +58,7 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Pages with a button each on the left; the selected page fills the rest.</summary>
-    public class NavigationPane : Control
+    public class NavigationPane : Control, ISupportInitialize
     {
         private readonly ToolStrip buttons = new ToolStrip
         {
@@ -98,6 +98,9 @@ namespace DevExpress.XtraBars.Navigation
         }
 
         public event EventHandler SelectedPageChanged;
+
+        public void BeginInit() { }
+        public void EndInit() { ShowSelected(); }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {

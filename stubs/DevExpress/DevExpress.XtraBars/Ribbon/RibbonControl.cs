@@ -176,14 +176,17 @@ namespace DevExpress.XtraBars.Ribbon
         public int Count { get { return items.Count; } }
         public RibbonPageCategory this[int index] { get { return items[index]; } }
 
+        /// <summary>The category's pages are shown after the ribbon's own pages.</summary>
         public void Add(RibbonPageCategory category)
         {
             items.Add(category);
-            foreach (RibbonPage p in category.Pages)
+            category.Pages.Changed += (s, e) =>
             {
-                p.Category = category;
-                ribbon.Pages.Add(p);
-            }
+                foreach (RibbonPage p in category.Pages)
+                    p.Category = category;
+                ribbon.RebuildPages();
+            };
+            ribbon.RebuildPages();
         }
         public void AddRange(RibbonPageCategory[] list) { foreach (RibbonPageCategory c in list) Add(c); }
 
@@ -313,6 +316,18 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         /// <summary>Rebuilds the tabs from the pages and their groups.</summary>
+        internal void RebuildPages() { Rebuild(); }
+
+        private IEnumerable<RibbonPage> AllPages()
+        {
+            foreach (RibbonPage p in Pages)
+                yield return p;
+            foreach (RibbonPageCategory c in PageCategories)
+                if (c.Visible)
+                    foreach (RibbonPage p in c.Pages)
+                        yield return p;
+        }
+
         private void Rebuild()
         {
             if (initCount > 0) return;
@@ -323,7 +338,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (TabPage tp in tabs.TabPages)
                     tp.Dispose();
                 tabs.TabPages.Clear();
-                foreach (RibbonPage page in Pages)
+                foreach (RibbonPage page in AllPages())
                 {
                     if (!page.Visible) continue;
                     TabPage tp = new TabPage(page.Text ?? "") { Tag = page };

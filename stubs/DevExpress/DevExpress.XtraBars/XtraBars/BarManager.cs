@@ -310,7 +310,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu of item links; ShowPopup shows it at a screen point.</summary>
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         private ContextMenuStrip strip;
 
@@ -334,6 +334,8 @@ namespace DevExpress.XtraBars
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
         public void AddItems(BarItem[] items) { ItemLinks.AddRange(items); }
         public void ClearLinks() { ItemLinks.Clear(); }
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public void ShowPopup(Point screenPoint)
         {
