@@ -82,30 +82,33 @@ namespace DevExpress.XtraSplashScreen
         {
             Form f = form;
             form = null;
-            if (f != null && !f.IsDisposed)
+            if (f == null || f.IsDisposed) return;
+            if (f.InvokeRequired)
+                f.BeginInvoke(new Action(() => { f.Close(); f.Dispose(); }));
+            else
             {
                 f.Close();
                 f.Dispose();
             }
         }
 
-        public void SetWaitFormCaption(string caption)
+        /// <summary>Runs the action on the wait form's thread (calls may come from a worker thread).</summary>
+        private void OnWaitForm(Action<WaitForm> action)
         {
-            if (form is WaitForm wf && !wf.IsDisposed)
+            WaitForm wf = form as WaitForm;
+            if (wf == null || wf.IsDisposed) return;
+            if (wf.InvokeRequired)
+                wf.BeginInvoke(new Action(() => { if (!wf.IsDisposed) { action(wf); wf.Refresh(); } }));
+            else
             {
-                wf.SetCaption(caption);
+                action(wf);
                 wf.Refresh();
             }
         }
 
-        public void SetWaitFormDescription(string description)
-        {
-            if (form is WaitForm wf && !wf.IsDisposed)
-            {
-                wf.SetDescription(description);
-                wf.Refresh();
-            }
-        }
+        public void SetWaitFormCaption(string caption) { OnWaitForm(wf => wf.SetCaption(caption)); }
+
+        public void SetWaitFormDescription(string description) { OnWaitForm(wf => wf.SetDescription(description)); }
 
         public void SendCommand(Enum cmd, object arg)
         {
