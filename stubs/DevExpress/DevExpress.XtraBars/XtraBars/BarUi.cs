@@ -18,6 +18,8 @@ namespace DevExpress.XtraBars
                 if (link.Item == null) continue;
                 if (link.BeginGroup && !first)
                     target.Add(new ToolStripSeparator());
+                if (link.Item is BarEditItem && !string.IsNullOrEmpty(link.Item.Caption) && !inMenu)
+                    target.Add(new ToolStripLabel(link.Item.Caption));
                 target.Add(Create(link, images, inMenu));
                 first = false;
             }
@@ -42,14 +44,7 @@ namespace DevExpress.XtraBars
             else if (item is BarStaticItem || item is BarHeaderItem)
                 ts = new ToolStripLabel();
             else if (item is BarEditItem edit)
-            {
-                ToolStripTextBox box = new ToolStripTextBox();
-                if (edit.EditWidth > 0) box.Width = edit.EditWidth;
-                box.Text = Convert.ToString(edit.EditValue);
-                box.TextChanged += (s, e) => { if (box.Text != Convert.ToString(edit.EditValue)) edit.EditValue = box.Text; };
-                edit.Changed += (s, e) => { if (box.Text != Convert.ToString(edit.EditValue)) box.Text = Convert.ToString(edit.EditValue); };
-                ts = box;
-            }
+                ts = CreateEditor(edit);
             else
             {
                 ToolStripItem button = inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
@@ -59,7 +54,7 @@ namespace DevExpress.XtraBars
             if (item.Alignment == BarItemLinkAlignment.Right)
                 ts.Alignment = ToolStripItemAlignment.Right;
             Image image = item.ImageOptions.Image ?? ImageCollection.GetImageListImage(item.ImageOptions.Images ?? images, item.ImageOptions.ImageIndex);
-            if (image != null && !(ts is ToolStripTextBox))
+            if (image != null && !(ts is ToolStripControlHost))
             {
                 ts.Image = image;
                 ts.DisplayStyle = item.PaintStyle == BarItemPaintStyle.Caption ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
@@ -71,10 +66,24 @@ namespace DevExpress.XtraBars
             return ts;
         }
 
+        /// <summary>Hosts an editor made from the item's repository item (a text box when it has none); values go both ways.</summary>
+        private static ToolStripItem CreateEditor(BarEditItem edit)
+        {
+            DevExpress.XtraEditors.BaseEdit editor = edit.Edit != null ? edit.Edit.CreateEditor() : new DevExpress.XtraEditors.TextEdit();
+            editor.Width = edit.EditWidth > 0 ? edit.EditWidth : 100;
+            editor.EditValue = edit.EditValue;
+            editor.EditValueChanged += (s, e) => { if (!Equals(editor.EditValue, edit.EditValue)) edit.EditValue = editor.EditValue; };
+            EventHandler changed = (s, e) => { if (!Equals(editor.EditValue, edit.EditValue)) editor.EditValue = edit.EditValue; };
+            edit.Changed += changed;
+            ToolStripControlHost host = new ToolStripControlHost(editor) { AutoSize = false, Width = editor.Width };
+            host.Disposed += (s, e) => edit.Changed -= changed;
+            return host;
+        }
+
         private static void Update(ToolStripItem ts, BarItemLink link)
         {
             BarItem item = link.Item;
-            if (!(ts is ToolStripTextBox))
+            if (!(ts is ToolStripControlHost))
                 ts.Text = item.Caption;
             ts.Enabled = item.Enabled;
             ts.Visible = item.IsShown && link.Visible;
