@@ -242,7 +242,9 @@ namespace DevExpress.XtraBars
                 s.Dispose();
             }
             strips.Clear();
-            foreach (Bar bar in Bars)
+            List<Bar> ordered = new List<Bar>(Bars);
+            ordered.Sort((a, b) => a.DockRow != b.DockRow ? a.DockRow.CompareTo(b.DockRow) : a.DockCol.CompareTo(b.DockCol));
+            foreach (Bar bar in ordered)
             {
                 if (!bar.Visible) continue;
                 BarDockControl dock = FindDockControl(bar.DockStyle);
@@ -260,6 +262,7 @@ namespace DevExpress.XtraBars
                 BarUi.Fill(strip.Items, bar.ItemLinks, Images, false);
                 strips.Add(strip);
                 dock.Controls.Add(strip);
+                strip.BringToFront();
                 dock.Arrange();
             }
         }
