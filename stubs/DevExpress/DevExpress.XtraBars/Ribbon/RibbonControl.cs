@@ -349,7 +349,7 @@ namespace DevExpress.XtraBars.Ribbon
                         if (!group.Visible) continue;
                         if (!firstGroup)
                             strip.Items.Add(new ToolStripSeparator());
-                        BarUi.Fill(strip.Items, group.ItemLinks, LargeImages ?? Images, false);
+                        BarUi.Fill(strip.Items, group.ItemLinks, Images, false, LargeImages);
                         firstGroup = false;
                     }
                     tp.Controls.Add(strip);

@@ -10,7 +10,7 @@ namespace DevExpress.XtraBars
     /// <summary>Builds ToolStrip items for item links; a click on one runs the item's click for that link.</summary>
     internal static class BarUi
     {
-        public static void Fill(ToolStripItemCollection target, IEnumerable<BarItemLink> links, object images, bool inMenu)
+        public static void Fill(ToolStripItemCollection target, IEnumerable<BarItemLink> links, object images, bool inMenu, object largeImages = null)
         {
             bool first = true;
             foreach (BarItemLink link in links)
@@ -20,12 +20,12 @@ namespace DevExpress.XtraBars
                     target.Add(new ToolStripSeparator());
                 if (link.Item is BarEditItem && !string.IsNullOrEmpty(link.Item.Caption) && !inMenu)
                     target.Add(new ToolStripLabel(link.Item.Caption));
-                target.Add(Create(link, images, inMenu));
+                target.Add(Create(link, images, inMenu, largeImages));
                 first = false;
             }
         }
 
-        public static ToolStripItem Create(BarItemLink link, object images, bool inMenu)
+        public static ToolStripItem Create(BarItemLink link, object images, bool inMenu, object largeImages = null)
         {
             BarItem item = link.Item;
             ToolStripItem ts;
@@ -53,7 +53,12 @@ namespace DevExpress.XtraBars
             }
             if (item.Alignment == BarItemLinkAlignment.Right)
                 ts.Alignment = ToolStripItemAlignment.Right;
-            Image image = item.ImageOptions.Image ?? ImageCollection.GetImageListImage(item.ImageOptions.Images ?? images, item.ImageOptions.ImageIndex);
+            bool large = largeImages != null && (item.RibbonStyle == DevExpress.XtraBars.Ribbon.RibbonItemStyles.Default || (item.RibbonStyle & DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large) != 0);
+            Image image = large ? item.ImageOptions.LargeImage ?? ImageCollection.GetImageListImage(largeImages, item.ImageOptions.LargeImageIndex) : null;
+            if (image == null)
+                image = item.ImageOptions.Image ?? ImageCollection.GetImageListImage(item.ImageOptions.Images ?? images, item.ImageOptions.ImageIndex);
+            else
+                ts.TextImageRelation = TextImageRelation.ImageAboveText;
             if (image != null && !(ts is ToolStripControlHost))
             {
                 ts.Image = image;
