@@ -189,9 +189,11 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControl()
         {
             Elements = new AccordionControlElementCollection(this, null);
-            filterBox = new TextBox();
+            DevExpress.XtraEditors.SearchControl search = new DevExpress.XtraEditors.SearchControl();
+            filterBox = search;
             filterBox.Dock = DockStyle.Fill;
-            filterBox.TextChanged += (s, e) => { filterText = filterBox.Text ?? ""; RefreshElements(); };
+            search.EditValueChanged += (s, e) => SetFilter(Convert.ToString(search.EditValue));
+            search.TextChanged += (s, e) => SetFilter(search.Text);
             filterPanel.Controls.Add(filterBox);
             Controls.Add(rows);
             Controls.Add(filterPanel);
@@ -230,6 +232,14 @@ namespace DevExpress.XtraBars.Navigation
             if (e.Control is AccordionContentContainer)
                 e.Control.Visible = false;
             base.OnControlAdded(e);
+        }
+
+        private void SetFilter(string text)
+        {
+            text = text ?? "";
+            if (text == filterText) return;
+            filterText = text;
+            RefreshElements();
         }
 
         public AccordionFilterControl GetFilterControl() { return new AccordionFilterControl(filterPanel); }
