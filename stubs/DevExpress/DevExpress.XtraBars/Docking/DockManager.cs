@@ -28,7 +28,7 @@ namespace DevExpress.XtraBars.Docking
 
     /// <summary>The client area of a dock panel.</summary>
     [ToolboxItem(false)]
-    public class ControlContainer : Panel
+    public class ControlContainer : ScrollableControl
     {
         public ControlContainer() { Dock = DockStyle.Fill; }
     }
@@ -38,12 +38,37 @@ namespace DevExpress.XtraBars.Docking
     /// cancel), hides the panel, removes it from the manager and raises ClosedPanel.
     /// </summary>
     [ToolboxItem(false)]
-    public class DockPanel : Panel
+    public class DockPanel : ScrollableControl
     {
         private DockingStyle dock = DockingStyle.Float;
         private DockVisibility visibility = DockVisibility.Visible;
 
-        public DockPanel() { }
+        private readonly Panel caption = new Panel { Dock = DockStyle.Top, Height = 22 };
+        private readonly Label captionText = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
+
+        /// <summary>A caption bar with the panel's text and a close button sits above the panel's controls.</summary>
+        public DockPanel()
+        {
+            Button close = new Button { Text = "×", Dock = DockStyle.Right, Width = 22, FlatStyle = FlatStyle.Flat, TabStop = false };
+            close.FlatAppearance.BorderSize = 0;
+            close.Click += (s, e) => Close();
+            caption.Controls.Add(captionText);
+            caption.Controls.Add(close);
+            Controls.Add(caption);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            captionText.Text = Text;
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control != caption)
+                caption.SendToBack();
+        }
 
         public Guid ID { get; set; } = Guid.NewGuid();
         public DockManager DockManager { get; private set; }
@@ -57,7 +82,17 @@ namespace DevExpress.XtraBars.Docking
         public DockPanelOptions Options { get; } = new DockPanelOptions();
 
         /// <summary>The host form when the panel is shown as a document (DockAsMdiDocument/AddDocument).</summary>
-        internal Form DocumentForm { get; set; }
+        internal Form DocumentForm
+        {
+            get { return documentForm; }
+            set
+            {
+                documentForm = value;
+                caption.Visible = value == null;
+            }
+        }
+
+        private Form documentForm;
 
         public ControlContainer ControlContainer
         {
