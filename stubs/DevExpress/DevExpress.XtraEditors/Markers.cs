@@ -19,7 +19,6 @@ namespace DevExpress.Utils.Gesture { internal class NamespaceMarker { } }
 namespace DevExpress.Utils.Internal { internal class NamespaceMarker { } }
 namespace DevExpress.Utils.Serialization { internal class NamespaceMarker { } }
 namespace DevExpress.Utils.Text { internal class NamespaceMarker { } }
-namespace DevExpress.Utils.Svg.CommonSvgImages { internal class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.ButtonPanel { internal class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.CodedUISupport { internal class NamespaceMarker { } }
 namespace DevExpress.XtraEditors.DataProcessing { internal class NamespaceMarker { } }

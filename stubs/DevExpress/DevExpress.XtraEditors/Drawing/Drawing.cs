@@ -74,3 +74,24 @@ namespace DevExpress.Drawing.Printing
 {
     public enum DXPaperKind { Custom = 0, Letter = 1, Legal = 5, A3 = 8, A4 = 9, A5 = 11, B4 = 12, B5 = 13 }
 }
+
+namespace DevExpress.Drawing.Printing.Internal
+{
+    /// <summary>Paper sizes in hundredths of an inch.</summary>
+    public static class DXPageSizeInfo
+    {
+        public static Size GetPageSize(DXPaperKind kind)
+        {
+            switch (kind)
+            {
+                case DXPaperKind.Letter: return new Size(850, 1100);
+                case DXPaperKind.Legal: return new Size(850, 1400);
+                case DXPaperKind.A3: return new Size(1169, 1654);
+                case DXPaperKind.A5: return new Size(583, 827);
+                case DXPaperKind.B4: return new Size(984, 1390);
+                case DXPaperKind.B5: return new Size(717, 1012);
+                default: return new Size(827, 1169);
+            }
+        }
+    }
+}

@@ -32,7 +32,7 @@ namespace DevExpress.Utils
         public object Images { get; set; }
         public int ImageIndex { get; set; } = -1;
         public ImageUri ImageUri { get; } = new ImageUri();
-        public bool AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
         public bool HasImage { get { return Image != null; } }
     }
 
@@ -69,6 +69,24 @@ namespace DevExpress.Utils
         }
         public void InsertGalleryImage(string key, string uri, Image image, int index) { images.Insert(index, image, key); }
         public void RegisterAssemblies() { }
+        public void RegisterAssemblies(string[] assemblyNames) { if (assemblyNames != null) registered.AddRange(assemblyNames); }
+        private readonly List<string> registered = new List<string>();
+
+        /// <summary>Inserts the image stored as an embedded resource of a registered assembly (null when it isn't there).</summary>
+        public void InsertImage(object image, string key, string resourceName, int index)
+        {
+            Image img = image as Image;
+            if (img == null && !string.IsNullOrEmpty(resourceName))
+            {
+                foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    if (!registered.Contains(a.GetName().Name)) continue;
+                    Stream s = a.GetManifestResourceStream(resourceName);
+                    if (s != null) { img = Image.FromStream(s); break; }
+                }
+            }
+            images.Insert(index, img, key);
+        }
         public static Image GetImageListImage(object images, int index)
         {
             ImageCollection col = images as ImageCollection;
@@ -142,6 +160,11 @@ namespace DevExpress.Utils
 
         public void Add(string key, Svg.SvgImage image) { keys.Add(key); items.Add(image); }
         public void Add(string key, string uri) { keys.Add(key); items.Add(null); }
+        public void Add(string key, string resourceName, Type resourceType)
+        {
+            Stream s = resourceType?.Assembly.GetManifestResourceStream(resourceName) ?? resourceType?.Assembly.GetManifestResourceStream(resourceType.Namespace + "." + resourceName + ".svg");
+            keys.Add(key); items.Add(s == null ? null : Svg.SvgImage.FromStream(s));
+        }
         public void Add(Svg.SvgImage image) { keys.Add(""); items.Add(image); }
         public Image GetImage(int index) { return null; }
         public IEnumerator<Svg.SvgImage> GetEnumerator() { return items.GetEnumerator(); }
@@ -151,6 +174,11 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
+    /// <summary>Names of the built-in SVG images (no image data is shipped).</summary>
+    public static class CommonSvgImages
+    {
+    }
+
     /// <summary>An SVG image: holds the SVG document bytes; it isn't rendered (no image is drawn).</summary>
     public class SvgImage
     {

@@ -42,7 +42,7 @@ namespace DevExpress.Utils
         public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public string Text { get; set; } = "";
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public int LeftIndent { get; set; }
     }
 
@@ -84,7 +84,7 @@ namespace DevExpress.Utils
     public class SuperToolTip
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public int MaxWidth { get; set; }
         public bool IsEmpty { get { return Items.Count == 0; } }
 
@@ -156,7 +156,7 @@ namespace DevExpress.Utils
         public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public bool AllowHtmlText { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
-        public bool CloseOnClick { get; set; }
+        public DefaultBoolean CloseOnClick { get; set; }
         public int AutoPopDelay { get { return toolTip.AutoPopDelay; } set { toolTip.AutoPopDelay = value; } }
         public int InitialDelay { get { return toolTip.InitialDelay; } set { toolTip.InitialDelay = value; } }
         public int ReshowDelay { get { return toolTip.ReshowDelay; } set { toolTip.ReshowDelay = value; } }
@@ -190,6 +190,9 @@ namespace DevExpress.Utils
             toolTip.Show(text, form, form.PointToClient(screenPoint), AutoPopDelay > 0 ? AutoPopDelay : 5000);
         }
         public void ShowHint(string text, string title) { toolTip.ToolTipTitle = title; ShowHint(text); }
+        public void ShowHint(string text, string title, Point screenPoint) { toolTip.ToolTipTitle = title; ShowHint(text, screenPoint); }
+        public void ShowHint(string text, string title, Control control, ToolTipLocation location) { toolTip.ToolTipTitle = title; ShowHint(text, control, location); }
+        public void ShowHint(string text, ToolTipLocation location) { ShowHint(text); }
         public void ShowHint(string text, Control control, ToolTipLocation location)
         {
             if (control == null) { ShowHint(text); return; }
@@ -207,7 +210,7 @@ namespace DevExpress.Utils
             Form form = Form.ActiveForm;
             if (form != null) toolTip.Hide(form);
         }
-        protected virtual void HideHintCore() { HideHint(); }
+        public virtual void HideHintCore() { HideHint(); }
 
         protected void RaiseHyperlinkClick(HyperlinkClickEventArgs e) { HyperlinkClick?.Invoke(this, e); }
         protected void RaiseGetActiveObjectInfo(ToolTipControllerGetActiveObjectInfoEventArgs e) { GetActiveObjectInfo?.Invoke(this, e); }

@@ -249,7 +249,8 @@ namespace DevExpress.XtraEditors
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)base.Properties; } }
 
-        public System.Windows.Forms.BorderStyle BorderStyle { get { return box.BorderStyle; } set { box.BorderStyle = value; } }
+        private BorderStyles borderStyle;
+        public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; box.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
 
         public Image Image
         {
@@ -447,6 +448,8 @@ namespace DevExpress.XtraEditors
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemTokenEdit Properties { get { return (RepositoryItemTokenEdit)base.Properties; } }
+
+        public event TokenEditValidateTokenEventHandler ValidateToken { add { Properties.ValidateToken += value; } remove { Properties.ValidateToken -= value; } }
 
         /// <summary>The tokens of the current text (each validated by ValidateToken handlers in Manual mode).</summary>
         public List<TokenEditToken> SelectedItems

@@ -43,13 +43,24 @@ namespace DevExpress.XtraLayout.Utils
 
 namespace DevExpress.XtraLayout
 {
+    /// <summary>Item padding (left, right, top, bottom); the same as Utils.Padding.</summary>
+    public struct Padding
+    {
+        public Padding(int all) : this(all, all, all, all) { }
+        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public int Bottom { get; set; }
+        public static implicit operator Utils.Padding(Padding p) { return new Utils.Padding(p.Left, p.Right, p.Top, p.Bottom); }
+    }
+
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, UseParentOptionsDefault }
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
     public enum TextAlignMode { AlignInLayoutControl, AlignInGroups, AlignInGroupsRecursive, CustomSize, AutoSize }
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
     public enum MoveFocusDirection { AcrossThenDown, DownThenAcross }
     public enum MoveFocusRightToLeft { Default }
-    public enum SizeType { Absolute, Percent, AutoSize }
     public enum ItemLocation { Default }
 
     public class OptionsTableLayoutItem
@@ -295,6 +306,7 @@ namespace DevExpress.XtraLayout
         public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get { return expanded; } set { expanded = value; Changed(); } }
         public bool PageEnabled { get; set; } = true;
+        public AccessibleRole AccessibleRole { get; set; }
         public LayoutType DefaultLayoutType { get; set; }
         public bool AllowDrawBackground { get; set; } = true;
         public Locations HeaderButtonsLocation { get; set; }
@@ -366,7 +378,7 @@ namespace DevExpress.XtraLayout
     {
         private readonly TabbedGroup owner;
         internal TabbedGroupPageCollection(TabbedGroup owner) { this.owner = owner; }
-        public void AddRange(LayoutControlGroup[] pages) { foreach (LayoutControlGroup p in pages) Add(p); }
+        public void AddRange(BaseLayoutItem[] pages) { foreach (BaseLayoutItem p in pages) Add((LayoutControlGroup)p); }
         public LayoutControlGroup Add() { LayoutControlGroup p = new LayoutControlGroup(); Add(p); return p; }
         public LayoutControlGroup Add(string text) { LayoutControlGroup p = new LayoutControlGroup { Text = text }; Add(p); return p; }
         protected override void InsertItem(int index, LayoutControlGroup item) { item.TabOwner = owner; base.InsertItem(index, item); owner.OnPagesChanged(); }

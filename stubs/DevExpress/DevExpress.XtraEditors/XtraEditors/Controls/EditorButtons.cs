@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum CheckStyles { Standard, Default, Radio, Style1, Style2, Style3, Style4, Style5, Style6, Style7, Style8, Style9, Style10, Style11, Style12, Style13, Style14, Style15, Style16, UserDefined, SvgRadioButton, UseImageOptions }
     public enum StyleIndeterminate { Grayed, Unchecked, Checked, Inactive, InactiveChecked }
     public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum ResizeMode { Default, FrameResize, LiveResize }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
@@ -45,6 +44,28 @@ namespace DevExpress.XtraEditors.Controls
             Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
             if (imageOptions != null) ImageOptions = imageOptions;
             Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip; ToolTipAnchor = toolTipAnchor;
+            if (appearance != null) Appearance.Assign(appearance);
+        }
+        public EditorButton(EditorButtonImageOptions imageOptions, ButtonPredefines kind, SuperToolTip superTip) : this(kind)
+        {
+            if (imageOptions != null) ImageOptions = imageOptions;
+            SuperTip = superTip;
+        }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions)
+            : this(kind, caption, width, enabled, visible, isLeft, imageOptions, KeyShortcut.Empty, "", null)
+        {
+        }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            EditorButtonImageOptions imageOptions, KeyShortcut shortcut, string toolTip, object tag)
+            : this(kind, caption, width, enabled, visible, isLeft, imageOptions, shortcut, null, null, null, null, toolTip, tag, null, ToolTipAnchor.Default)
+        {
+        }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            ImageLocation imageLocation, Image image, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
+            : this(kind)
+        {
+            Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
+            ImageOptions.Location = imageLocation; ImageOptions.Image = image; ToolTip = toolTip; Tag = tag; SuperTip = superTip; ToolTipAnchor = toolTipAnchor;
             if (appearance != null) Appearance.Assign(appearance);
         }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
@@ -210,7 +231,57 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
 
-    public class ListChangedEventArgsEx : EventArgs { }
+    public class BaseContainerValidateEditorEventArgs : EventArgs
+    {
+        public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
+        public object Value { get; set; }
+        public bool Valid { get; set; } = true;
+        public string ErrorText { get; set; } = "";
+    }
+    public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
+
+    /// <summary>Shows a list of images one at a time with previous/next buttons.</summary>
+    public class ImageSlider : System.Windows.Forms.Control, ISupportInitialize
+    {
+        private readonly System.Windows.Forms.PictureBox box = new System.Windows.Forms.PictureBox { Dock = System.Windows.Forms.DockStyle.Fill, SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom };
+        private int current = -1;
+
+        public ImageSlider()
+        {
+            System.Windows.Forms.Button prev = new System.Windows.Forms.Button { Text = "<", Dock = System.Windows.Forms.DockStyle.Left, Width = 24 };
+            System.Windows.Forms.Button next = new System.Windows.Forms.Button { Text = ">", Dock = System.Windows.Forms.DockStyle.Right, Width = 24 };
+            prev.Click += (s, e) => SlidePrev();
+            next.Click += (s, e) => SlideNext();
+            Controls.Add(box);
+            Controls.Add(prev);
+            Controls.Add(next);
+            Images.CollectionChanged += (s, e) => { if (current < 0 && Images.Count > 0) CurrentImageIndex = 0; else if (current >= Images.Count) CurrentImageIndex = Images.Count - 1; };
+        }
+
+        public ImageSliderImageCollection Images { get; } = new ImageSliderImageCollection();
+        public PictureSizeMode LayoutMode { get; set; }
+        public bool AllowLooping { get; set; }
+        public int CurrentImageIndex
+        {
+            get { return current; }
+            set { current = value; box.Image = value >= 0 && value < Images.Count ? Images[value] : null; }
+        }
+        public Image CurrentImage { get { return box.Image; } }
+        public void SlideNext() { if (Images.Count == 0) return; CurrentImageIndex = current + 1 < Images.Count ? current + 1 : AllowLooping ? 0 : current; }
+        public void SlidePrev() { if (Images.Count == 0) return; CurrentImageIndex = current > 0 ? current - 1 : AllowLooping ? Images.Count - 1 : current; }
+        public void SlideFirst() { CurrentImageIndex = Images.Count > 0 ? 0 : -1; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ImageSliderImageCollection : System.Collections.ObjectModel.Collection<Image>
+    {
+        internal event EventHandler CollectionChanged;
+        public void AddRange(Image[] images) { foreach (Image i in images) Add(i); }
+        protected override void InsertItem(int index, Image item) { base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void ClearItems() { base.ClearItems(); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+    }
 
     /// <summary>A column of a lookup editor's drop-down list.</summary>
     public class LookUpColumnInfo
@@ -321,4 +392,5 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
     public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
 }

@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get { return nullText; } set { nullText = value ?? ""; OnPropertiesChanged(); } }
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
-        public bool AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; }
         public bool AllowMouseWheel { get; set; } = true;
         public bool UseReadOnlyAppearance { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
@@ -137,7 +137,7 @@ namespace DevExpress.XtraEditors.Repository
                     if (!t.IsAssignableFrom(item.GetType())) continue;
                     foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     {
-                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site") continue;
+                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site" || p.Name == "Properties" || p.Name == "OwnerEdit") continue;
                         object value = p.GetValue(item, null);
                         if (p.CanWrite && p.GetSetMethod() != null) { p.SetValue(this, value, null); continue; }
                         object target = p.GetValue(this, null);

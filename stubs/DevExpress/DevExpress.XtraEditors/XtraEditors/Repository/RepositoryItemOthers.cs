@@ -131,8 +131,7 @@ namespace DevExpress.XtraEditors.Repository
         private PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnPropertiesChanged(); } }
         public bool ShowMenu { get; set; } = true;
-        public bool ShowCameraMenuItem { get; set; }
-        public CameraMenuItemVisibility ShowCameraMenuItemVisibility { get; set; }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public bool ShowZoomSubMenu { get; set; }
         public bool ShowScrollBars { get; set; }
         public bool ShowEditMenuItem { get; set; }
@@ -186,6 +185,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowValueToolTip { get; set; }
         public TrackBarLabelCollection Labels { get; } = new TrackBarLabelCollection();
         public bool ShowLabels { get; set; }
+        public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
     }
 
     public class TrackBarLabel

@@ -272,6 +272,9 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public void ForceInitialize() { }
+
+        /// <summary>The item itself (code reaches its settings through Properties, as on an editor).</summary>
+        public RepositoryItemLookUpEdit Properties { get { return this; } }
     }
 
     /// <summary>Settings of search/grid lookups. PopupView holds the view the designer assigns (the drop-down lists the DataSource).</summary>
@@ -282,6 +285,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; }
         public bool AutoComplete { get; set; }
         public bool ShowClearButton { get; set; } = true;
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
@@ -477,5 +481,20 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxExpandLines { get; set; }
         public event TokenEditValidateTokenEventHandler ValidateToken;
         internal void RaiseValidateToken(object sender, TokenEditValidateTokenEventArgs e) { ValidateToken?.Invoke(sender, e); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>A button that clears the editor's value.</summary>
+    public class ClearButton : EditorButton
+    {
+        public ClearButton() : base(ButtonPredefines.Clear) { }
+    }
+
+    /// <summary>A button that starts a search.</summary>
+    public class SearchButton : EditorButton
+    {
+        public SearchButton() : base(ButtonPredefines.Search) { }
     }
 }
