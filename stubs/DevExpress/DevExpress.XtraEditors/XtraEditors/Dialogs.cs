@@ -28,14 +28,25 @@ namespace DevExpress.XtraEditors
     public static class XtraMessageBox
     {
         public static bool AllowHtmlText { get; set; }
+
+        /// <summary>The text without its HTML tags when HTML is allowed (a plain message box shows no markup).</summary>
+        private static string Plain(string text, DefaultBoolean allowHtmlText)
+        {
+            if (text == null) return "";
+            if (allowHtmlText != DefaultBoolean.True && !AllowHtmlText) return text;
+            return System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(text.Replace("<br>", "\n"), "<[^>]*>", ""));
+        }
         public static DefaultBoolean SmartTextWrap { get; set; }
 
         public static DialogResult Show(string text) { return MessageBox.Show(text ?? ""); }
         public static DialogResult Show(string text, string caption) { return MessageBox.Show(text ?? "", caption ?? ""); }
+        public static DialogResult Show(string text, DefaultBoolean allowHtmlText) { return MessageBox.Show(Plain(text, allowHtmlText)); }
+        public static DialogResult Show(string text, string caption, DefaultBoolean allowHtmlText) { return MessageBox.Show(Plain(text, allowHtmlText), caption ?? ""); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, DefaultBoolean allowHtmlText) { return MessageBox.Show(Plain(text, allowHtmlText), caption ?? "", buttons); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text ?? "", caption ?? "", buttons); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(text ?? "", caption ?? "", buttons, icon); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(text ?? "", caption ?? "", buttons, icon, defaultButton); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DefaultBoolean allowHtmlText) { return MessageBox.Show(text ?? "", caption ?? "", buttons, icon); }
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, DefaultBoolean allowHtmlText) { return MessageBox.Show(Plain(text, allowHtmlText), caption ?? "", buttons, icon); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, DefaultBoolean allowHtmlText) { return MessageBox.Show(text ?? "", caption ?? "", buttons, icon, defaultButton); }
         public static DialogResult Show(IWin32Window owner, string text) { return MessageBox.Show(owner, text ?? ""); }
         public static DialogResult Show(IWin32Window owner, string text, string caption) { return MessageBox.Show(owner, text ?? "", caption ?? ""); }

@@ -282,9 +282,9 @@ namespace DevExpress.XtraEditors
         public int RowCount { get; set; }
         public Orientation Orientation { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }
-        public TileItemContentAlignment HorizontalContentAlignment { get; set; }
-        public TileItemContentAlignment VerticalContentAlignment { get; set; }
-        public System.Windows.Forms.BorderStyle BorderStyle { get; set; }
+        public HorzAlignment HorizontalContentAlignment { get; set; }
+        public VertAlignment VerticalContentAlignment { get; set; }
+        public BorderStyles BorderStyle { get; set; }
         public TileItem SelectedItem { get; set; }
 
         public event TileItemClickEventHandler ItemClick;

@@ -73,6 +73,7 @@ namespace DevExpress.XtraEditors.Repository
                 if (m.Kind == MaskType.Regular) m.Kind = MaskType.RegEx;
                 m.SaveLiterals = Mask.SaveLiteral;
             }
+            else m.Kind = DefaultMaskType;
             if (m.Kind == MaskType.Numeric && m.Expression.Length == 0) m.Expression = "N";
             if (m.Kind == MaskType.DateTime && m.Expression.Length == 0) m.Expression = "d";
             return m;
