@@ -332,8 +332,8 @@ namespace DevExpress.XtraBars.Navigation
                     rows.Controls.Add(new Label { Height = 1, BorderStyle = BorderStyle.FixedSingle, Tag = level });
                     continue;
                 }
-                rows.Controls.Add(CreateHeader(element, level));
                 bool open = element.Expanded || filtering;
+                rows.Controls.Add(CreateHeader(element, level, open));
                 if (open && element.ContentContainer != null)
                 {
                     element.ContentContainer.Tag = level + 1;
@@ -345,13 +345,13 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
-        private Label CreateHeader(AccordionControlElement element, int level)
+        private Label CreateHeader(AccordionControlElement element, int level, bool open)
         {
             bool group = element.Style == ElementStyle.Group;
             StateAppearances appearance = group ? Appearance.Group : Appearance.Item;
             Label label = new Label
             {
-                Text = (group ? (element.Expanded ? "▾ " : "▸ ") : "") + element.Text,
+                Text = (group ? (open ? "▾ " : "▸ ") : "") + element.Text,
                 AutoSize = false,
                 Height = Math.Max(element.Height, group ? 32 : 26),
                 TextAlign = ContentAlignment.MiddleLeft,
