@@ -121,7 +121,12 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemPress;
         public event ItemClickEventHandler ItemDoubleClick;
 
-        public void PerformClick() { OnClick(null); }
+        /// <summary>Clicks the item as the user would: a disabled item does nothing.</summary>
+        public void PerformClick()
+        {
+            if (enabled)
+                OnClick(null);
+        }
 
         /// <summary>What a click on a link of the item does: raises ItemPress, ItemClick and the owner's ItemClick.</summary>
         internal virtual void OnClick(BarItemLink link)
