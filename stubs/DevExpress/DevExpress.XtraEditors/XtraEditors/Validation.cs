@@ -256,6 +256,24 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 }
 
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A rule whose Method handlers decide (ConditionValidationEventArgs.Valid/ErrorText).</summary>
+    public class DXValidationRule : DevExpress.XtraEditors.DXErrorProvider.ValidationRule
+    {
+        public event DevExpress.XtraEditors.DXValidation.ConditionValidationEventHandler Method;
+
+        public override bool Validate(Control control, object value)
+        {
+            DevExpress.XtraEditors.DXValidation.ConditionValidationEventArgs e = new DevExpress.XtraEditors.DXValidation.ConditionValidationEventArgs(value);
+            Method?.Invoke(control, e);
+            if (!e.Valid) ErrorText = e.ErrorText;
+            return e.Valid;
+        }
+    }
+
+}
+
 namespace DevExpress.XtraEditors.DXValidation
 {
     public class ConditionValidationEventArgs : EventArgs
