@@ -3062,7 +3062,7 @@ CREATE TABLE [NFArquivos] (
     [idnArquivoXmlCancelamentoEnviadoSieg] BIT
 );
 CREATE TABLE [NFAvulsa] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idParceiro] INTEGER NOT NULL,
     [cnpj] TEXT COLLATE NOCASE,
     [orgao] TEXT COLLATE NOCASE,
@@ -3074,7 +3074,8 @@ CREATE TABLE [NFAvulsa] (
     [dataEmissaoDAR] DATETIME,
     [valorDAR] NUMERIC,
     [reparticaoFiscal] TEXT COLLATE NOCASE,
-    [dataPagamentoDAR] DATETIME
+    [dataPagamentoDAR] DATETIME,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NFCartaoDesconto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -3141,7 +3142,7 @@ CREATE TABLE [NFDuplicata] (
     PRIMARY KEY ([id], [idNotaFiscal])
 );
 CREATE TABLE [NFEntrega] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [cpfcnpj] TEXT COLLATE NOCASE NOT NULL,
     [logradouro] TEXT COLLATE NOCASE NOT NULL,
     [numero] TEXT COLLATE NOCASE NOT NULL,
@@ -3153,7 +3154,8 @@ CREATE TABLE [NFEntrega] (
     [fone] TEXT COLLATE NOCASE,
     [email] TEXT COLLATE NOCASE,
     [inscricaoEstadual] TEXT COLLATE NOCASE,
-    [idnDesconsiderarTributacao] BIT
+    [idnDesconsiderarTributacao] BIT,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NFEstoqueContas] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -3218,7 +3220,7 @@ CREATE TABLE [NFExportacao] (
     [qExport] NUMERIC
 );
 CREATE TABLE [NFFatura] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [valorFatura] NUMERIC NOT NULL,
     [baseCalculoICMS] NUMERIC NOT NULL,
     [aliqICMS] NUMERIC NOT NULL,
@@ -3237,7 +3239,8 @@ CREATE TABLE [NFFatura] (
     [aliqCOFINS] NUMERIC,
     [valorCOFINS] NUMERIC,
     [indTipoLigacao] TEXT COLLATE NOCASE,
-    [indGrupoTensao] TEXT COLLATE NOCASE
+    [indGrupoTensao] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NFGuiaTransito] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -3614,7 +3617,7 @@ CREATE TABLE [NFProduto] (
     [NFProduto_cidade_id] INTEGER
 );
 CREATE TABLE [NFProdutoImpostos] (
-    [idNFProduto] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNFProduto] INTEGER NOT NULL,
     [idnDestacarIS] BIT NOT NULL,
     [isCST] TEXT COLLATE NOCASE,
     [isCClassTrib] TEXT COLLATE NOCASE,
@@ -3705,7 +3708,8 @@ CREATE TABLE [NFProdutoImpostos] (
     [ibsCbsEstornoCreditoValorCBS] NUMERIC,
     [ibsCbsCredPresumidoValorBaseCalc] NUMERIC,
     [ibsCbsCredPresumidoCod] INTEGER,
-    [ibsCredPresumidoZFMPeriodo] DATETIME
+    [ibsCredPresumidoZFMPeriodo] DATETIME,
+    PRIMARY KEY ([idNFProduto])
 );
 CREATE TABLE [NFProdutoSystax] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -3736,7 +3740,7 @@ CREATE TABLE [NFRelatorioImpresso] (
     [idOperador] INTEGER
 );
 CREATE TABLE [NFRetirada] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [cpfCnpj] TEXT COLLATE NOCASE,
     [razaoSocial] TEXT COLLATE NOCASE,
     [logradouro] TEXT COLLATE NOCASE,
@@ -3747,7 +3751,8 @@ CREATE TABLE [NFRetirada] (
     [cep] TEXT COLLATE NOCASE,
     [fone] TEXT COLLATE NOCASE,
     [email] TEXT COLLATE NOCASE,
-    [inscricaoEstadual] TEXT COLLATE NOCASE
+    [inscricaoEstadual] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NFSeIndicadorOperacao] (
     [codigo] TEXT COLLATE NOCASE NOT NULL,
@@ -3794,7 +3799,7 @@ CREATE TABLE [NFStatus] (
     [dataHora] DATETIME
 );
 CREATE TABLE [NFTotal] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [icmsbasecalculo] NUMERIC,
     [icmstotal] NUMERIC,
     [icmsbasecalculost] NUMERIC,
@@ -3880,10 +3885,11 @@ CREATE TABLE [NFTotal] (
     [cbsMonoRetido] NUMERIC,
     [icmstotalnotaICMS] NUMERIC,
     [ibsEstornado] NUMERIC,
-    [cbsEstornado] NUMERIC
+    [cbsEstornado] NUMERIC,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NFTransporte] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idTransportador] INTEGER,
     [cnpjcpf] TEXT COLLATE NOCASE,
     [razaosocial] TEXT COLLATE NOCASE,
@@ -3910,7 +3916,8 @@ CREATE TABLE [NFTransporte] (
     [formaEntrega] TEXT COLLATE NOCASE,
     [custoEntrega] NUMERIC,
     [observacoesEntrega] TEXT COLLATE NOCASE,
-    [NFTransporte_parceiro_id] INTEGER
+    [NFTransporte_parceiro_id] INTEGER,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NFTransporteReboque] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -3932,7 +3939,7 @@ CREATE TABLE [NFseGenericos] (
     [descricao] TEXT COLLATE NOCASE
 );
 CREATE TABLE [NFseImovel] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [inscricaoImobiliaria] TEXT COLLATE NOCASE,
     [codigoCadastroImobiliario] TEXT COLLATE NOCASE,
     [logradouro] TEXT COLLATE NOCASE,
@@ -3942,7 +3949,8 @@ CREATE TABLE [NFseImovel] (
     [CEP] TEXT COLLATE NOCASE,
     [codigoPostalExterior] TEXT COLLATE NOCASE,
     [cidadeExterior] TEXT COLLATE NOCASE,
-    [estadoProvinciaRegiaoExterior] TEXT COLLATE NOCASE
+    [estadoProvinciaRegiaoExterior] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NFseItens] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -4055,7 +4063,7 @@ CREATE TABLE [NFseRefNFSe] (
     [chaveNFSe] TEXT COLLATE NOCASE NOT NULL
 );
 CREATE TABLE [NFseServico] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [numero] INTEGER,
     [situacao] TEXT COLLATE NOCASE,
     [valorTotal] NUMERIC,
@@ -4084,7 +4092,8 @@ CREATE TABLE [NFseServico] (
     [valorTotalRetencoes] NUMERIC,
     [valorLiquido] NUMERIC,
     [codigoLocalIncidencia] TEXT COLLATE NOCASE,
-    [descricaoLocalIncidencia] TEXT COLLATE NOCASE
+    [descricaoLocalIncidencia] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [NaturezaNFSeOperacao] (
     [codigoNaturezaNFSe] INTEGER NOT NULL,
@@ -4169,7 +4178,8 @@ CREATE TABLE [Numerario] (
     [idnInativo] BIT
 );
 CREATE TABLE [NumerarioBloqueado] (
-    [idNumerario] INTEGER PRIMARY KEY AUTOINCREMENT
+    [idNumerario] INTEGER NOT NULL,
+    PRIMARY KEY ([idNumerario])
 );
 CREATE TABLE [NumeroLoteProduto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -4728,9 +4738,10 @@ CREATE TABLE [OrdemServicoAnimalServicos] (
     [data] DATETIME NOT NULL
 );
 CREATE TABLE [OrdemServicoEdicao] (
-    [idOrdemServico] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idOrdemServico] INTEGER NOT NULL,
     [idOperador] INTEGER NOT NULL,
-    [dataHoraInicio] DATETIME NOT NULL
+    [dataHoraInicio] DATETIME NOT NULL,
+    PRIMARY KEY ([idOrdemServico])
 );
 CREATE TABLE [OrdemServicoEncerrada] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -5369,9 +5380,10 @@ CREATE TABLE [PedidoCarregamentoProduto] (
     [qtdProduzida] NUMERIC
 );
 CREATE TABLE [PedidoConferenciaEdicao] (
-    [idPedido] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idPedido] INTEGER NOT NULL,
     [idOperador] INTEGER NOT NULL,
-    [dataHoraInicio] DATETIME NOT NULL
+    [dataHoraInicio] DATETIME NOT NULL,
+    PRIMARY KEY ([idPedido])
 );
 CREATE TABLE [PedidoKanbanChecklist] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -7213,7 +7225,7 @@ CREATE TABLE [cteCarga] (
     [qCarga] NUMERIC
 );
 CREATE TABLE [cteComplemento] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [dscCaracAdicional] TEXT COLLATE NOCASE,
     [dscCaracServico] TEXT COLLATE NOCASE,
     [funcionarioEmissor] TEXT COLLATE NOCASE,
@@ -7230,7 +7242,8 @@ CREATE TABLE [cteComplemento] (
     [horaFinal] DATETIME,
     [observacoes] TEXT COLLATE NOCASE,
     [municipioOrigem] TEXT COLLATE NOCASE,
-    [municipioDestino] TEXT COLLATE NOCASE
+    [municipioDestino] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [cteComponentes] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -7239,7 +7252,7 @@ CREATE TABLE [cteComponentes] (
     [valor] NUMERIC
 );
 CREATE TABLE [cteDestinatario] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idParceiro] INTEGER NOT NULL,
     [razaosocial] TEXT COLLATE NOCASE,
     [fantasia] TEXT COLLATE NOCASE,
@@ -7255,7 +7268,8 @@ CREATE TABLE [cteDestinatario] (
     [fone] TEXT COLLATE NOCASE,
     [idnExterior] BIT,
     [idPais] INTEGER,
-    [email] TEXT COLLATE NOCASE
+    [email] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [cteDocumentoTranspAnteriorElet] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -7287,7 +7301,7 @@ CREATE TABLE [cteDuplicata] (
     [valor] NUMERIC
 );
 CREATE TABLE [cteExpedidor] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idParceiro] INTEGER NOT NULL,
     [razaosocial] TEXT COLLATE NOCASE,
     [fantasia] TEXT COLLATE NOCASE,
@@ -7303,7 +7317,8 @@ CREATE TABLE [cteExpedidor] (
     [fone] TEXT COLLATE NOCASE,
     [idnExterior] BIT,
     [idPais] INTEGER,
-    [email] TEXT COLLATE NOCASE
+    [email] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [cteFatura] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -7508,7 +7523,7 @@ CREATE TABLE [cteProdutosPerigosos] (
     [unMedida] INTEGER
 );
 CREATE TABLE [cteRecebedor] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idParceiro] INTEGER NOT NULL,
     [razaosocial] TEXT COLLATE NOCASE,
     [fantasia] TEXT COLLATE NOCASE,
@@ -7524,10 +7539,11 @@ CREATE TABLE [cteRecebedor] (
     [fone] TEXT COLLATE NOCASE,
     [idnExterior] BIT,
     [idPais] INTEGER,
-    [email] TEXT COLLATE NOCASE
+    [email] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [cteRemetente] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idParceiro] INTEGER NOT NULL,
     [razaosocial] TEXT COLLATE NOCASE,
     [fantasia] TEXT COLLATE NOCASE,
@@ -7543,16 +7559,18 @@ CREATE TABLE [cteRemetente] (
     [fone] TEXT COLLATE NOCASE,
     [idnExterior] BIT,
     [idPais] INTEGER,
-    [email] TEXT COLLATE NOCASE
+    [email] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [cteRotas] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idRota] INTEGER NOT NULL,
     [cidadeOrigem] TEXT COLLATE NOCASE,
-    [cidadeDestino] TEXT COLLATE NOCASE
+    [cidadeDestino] TEXT COLLATE NOCASE,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [cteValores] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [valorBrutoServico] NUMERIC,
     [valorLiquidoServico] NUMERIC,
     [componentes] TEXT COLLATE NOCASE,
@@ -7630,7 +7648,8 @@ CREATE TABLE [cteValores] (
     [valorTotalDFe] NUMERIC,
     [ibsCbsIndDoacao] BIT,
     [ibsEstornoCreditoValor] NUMERIC,
-    [cbsEstornoCreditoValor] NUMERIC
+    [cbsEstornoCreditoValor] NUMERIC,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [cteVeiculosNovos] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -8335,7 +8354,7 @@ CREATE TABLE [mdfeSeguroCarga] (
     [numeroAverbacao] TEXT COLLATE NOCASE
 );
 CREATE TABLE [mdfeTotalizadores] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [qtdCTeRelacionados] INTEGER,
     [qtdCtRelacionados] INTEGER,
     [qtdNFeRelacionados] INTEGER,
@@ -8343,7 +8362,8 @@ CREATE TABLE [mdfeTotalizadores] (
     [qtdMDFeRelacionados] INTEGER,
     [valorTotalCarga] NUMERIC,
     [codUnidadeMedida] TEXT COLLATE NOCASE,
-    [pesoBrutoTotalCarga] NUMERIC
+    [pesoBrutoTotalCarga] NUMERIC,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [nfCCE] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -8380,7 +8400,7 @@ CREATE TABLE [nfConferenciaVolumeEdicao] (
     [idConferencia] INTEGER NOT NULL
 );
 CREATE TABLE [nfDestinatario] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idParceiro] INTEGER NOT NULL,
     [razaosocial] TEXT COLLATE NOCASE,
     [fantasia] TEXT COLLATE NOCASE,
@@ -8399,10 +8419,11 @@ CREATE TABLE [nfDestinatario] (
     [email] TEXT COLLATE NOCASE,
     [idnNaoIdentificarParceiroNFCe] BIT,
     [inscricaoMunicipal] TEXT COLLATE NOCASE,
-    [idEnderecoParceiro] INTEGER
+    [idEnderecoParceiro] INTEGER,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [nfEmitente] (
-    [idNotaFiscal] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [idNotaFiscal] INTEGER NOT NULL,
     [idEmitente] INTEGER NOT NULL,
     [cnpj] TEXT COLLATE NOCASE,
     [razaosocial] TEXT COLLATE NOCASE,
@@ -8426,7 +8447,8 @@ CREATE TABLE [nfEmitente] (
     [NFSeOptanteSimplesNacional] INTEGER,
     [NFSeIncentivadorCultural] INTEGER,
     [NFSeIdEntidade] INTEGER,
-    [NFSeRegimeApuracaoTributariaSN] INTEGER
+    [NFSeRegimeApuracaoTributariaSN] INTEGER,
+    PRIMARY KEY ([idNotaFiscal])
 );
 CREATE TABLE [notafiscal] (
     [enderecoEmailAvulso] TEXT COLLATE NOCASE,

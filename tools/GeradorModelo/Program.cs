@@ -65,6 +65,8 @@ namespace GeradorModelo
                 .Select(m => m.Groups[1].Value));
 
             var associacoes = MontarAssociacoes(assembly, entidades, declaradasNaFonte);
+            foreach (var a in associacoes)
+                ChavesEstrangeiras.UnionWith(a.Chaves);
 
             File.WriteAllText(Path.Combine(saida, "ZalroLixModel.csdl"), Csdl(entidades, complexos, associacoes).ToString());
             File.WriteAllText(Path.Combine(saida, "ZalroLixModel.ssdl"), Ssdl(entidades, associacoes).ToString());
@@ -341,6 +343,9 @@ namespace GeradorModelo
             return esquema;
         }
 
+        // Keys that are also a foreign key (one-to-one) take their value from the principal, not from the store.
+        private static readonly HashSet<PropertyInfo> ChavesEstrangeiras = new HashSet<PropertyInfo>();
+
         private static XElement PropriedadeCsdl(PropertyInfo p)
         {
             var e = new XElement(Edm + "Property", new XAttribute("Name", p.Name), new XAttribute("Type", TipoCsdl(p.PropertyType)),
@@ -349,7 +354,7 @@ namespace GeradorModelo
             {
                 e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
             }
-            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && Base(p.PropertyType) == typeof(int) && p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true) == 1)
+            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && Base(p.PropertyType) == typeof(int) && !ChavesEstrangeiras.Contains(p) && p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true) == 1)
                 e.Add(new XAttribute(Anotacao + "StoreGeneratedPattern", "Identity"));
             return e;
         }

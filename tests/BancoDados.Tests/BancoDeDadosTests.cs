@@ -1,0 +1,103 @@
+using System;
+using System.Data.Entity;
+using System.Linq;
+using BancoDados;
+using Xunit;
+
+namespace BancoDados.Tests
+{
+    [Collection("Banco de dados")]
+    public class BancoDeDadosTests
+    {
+        private static emitente NovoEmitente()
+        {
+            return emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+        }
+
+        [Fact]
+        public void GravaLeAtualizaEExcluiPeloContexto()
+        {
+            using (new BancoTeste())
+            {
+                int idParceiro;
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = NovoEmitente();
+                    db.emitente.AddObject(emit);
+                    db.Operador.AddObject(new Operador { nome = "MARIA", emitente = emit });
+                    var cliente = BancoDados.parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                    cliente.dataCadastro = DateTime.Now;
+                    cliente.EnderecoParceiro.Add(EnderecoParceiro.CreateEnderecoParceiro(0, 1, 0));
+                    db.parceiro.AddObject(cliente);
+                    db.SaveChanges();
+                    idParceiro = cliente.id;
+                    Assert.True(emit.id > 0 && idParceiro > 0);
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var hoje = DateTime.Today;
+                    var operador = db.Operador.Single(o => o.emitente.fantasia == "EMPRESA TESTE");
+                    Assert.Equal("MARIA", operador.nome);
+                    Assert.Equal(operador.idEmitente, db.emitente.Single().id);
+
+                    var cadastradosHoje = db.parceiro.Where(p => DbFunctions.TruncateTime(p.dataCadastro) == hoje && p.EnderecoParceiro.Any()).ToList();
+                    Assert.Equal(idParceiro, cadastradosHoje.Single().id);
+                    Assert.Equal(idParceiro, cadastradosHoje[0].EnderecoParceiro.Single().idParceiro);
+
+                    cadastradosHoje[0].fantasia = "CLIENTE RENOMEADO";
+                    db.EnderecoParceiro.DeleteObject(cadastradosHoje[0].EnderecoParceiro.Single());
+                    db.SaveChanges();
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal("CLIENTE RENOMEADO", db.parceiro.Single(p => p.fantasia == "cliente renomeado").fantasia);
+                    Assert.False(db.EnderecoParceiro.Any());
+                }
+            }
+        }
+
+        [Fact]
+        public void ConsultaTSqlDoProgramaRodaSemAlteracao()
+        {
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var emit = NovoEmitente();
+                db.emitente.AddObject(emit);
+                var venda = operacao.Createoperacao(0, "VENDA", false);
+                venda.idnCompraVenda = true;
+                venda.cfop = "5.102";
+                var remessa = operacao.Createoperacao(0, "REMESSA", false);
+                remessa.idnCompraVenda = true;
+                remessa.cfop = "5.910";
+                db.operacao.AddObject(venda);
+                db.operacao.AddObject(remessa);
+                db.SaveChanges();
+                foreach (var (data, op, cstat) in new[] { (new DateTime(2026, 3, 10), venda, 100), (new DateTime(2026, 4, 2), remessa, 100), (new DateTime(2026, 5, 1), venda, 110) })
+                {
+                    var nota = new notafiscal { dataEmissao = data, idOperacao = op.id, nfeCstat = cstat, tipodocumento = 1, idnEmiteNF = true, tpEmis = 1 };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    db.nfEmitente.AddObject(nfEmitente.CreatenfEmitente(nota.id, emit.id));
+                }
+                db.SaveChanges();
+
+                // ISNULL, CAST(... AS varchar(10)), REPLACE and a SqlParameter, as the program sends them to SQL Server.
+                Assert.Equal(new DateTime(2026, 3, 10), AnaliseTributariaNCMService.ObterUltimaVendaAutorizada(db, emit.id));
+            }
+        }
+
+        [Fact]
+        public void BancoInexistenteFalhaNaPrimeiraConsulta()
+        {
+            using (new BancoTeste(criarArquivo: false))
+            using (var db = new ZalroLixEntities())
+            {
+                // 043's Program.Main takes any error of this first query as "database service not started".
+                Assert.ThrowsAny<Exception>(() => db.selecao.Where(c => c.nomeTela != null).Select(c => c.tabela).ToList());
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using BancoDados;
+
+namespace BancoDados.Tests
+{
+    /// <summary>
+    /// A fresh database file made from the schema and seed rows shipped in BancoDados, in a folder of its own that the
+    /// program's connection strings reach through |DataDirectory| (043_VallaRel/App.config).
+    /// </summary>
+    public sealed class BancoTeste : IDisposable
+    {
+        public string Pasta { get; } = Path.Combine(Path.GetTempPath(), "zalrolix-" + Guid.NewGuid().ToString("N"));
+
+        public BancoTeste(bool criarArquivo = true)
+        {
+            Directory.CreateDirectory(Pasta);
+            AppDomain.CurrentDomain.SetData("DataDirectory", Pasta);
+            if (!criarArquivo)
+                return;
+            using (var conexao = new SQLiteConnection("data source=" + Path.Combine(Pasta, "ZalroLix.db")))
+            {
+                conexao.Open();
+                foreach (var recurso in new[] { "ZalroLixModel.sql", "ZalroLixModel.Dados.sql" })
+                    using (var leitor = new StreamReader(typeof(ZalroLixEntities).Assembly.GetManifestResourceStream(recurso)))
+                    using (var comando = new SQLiteCommand(leitor.ReadToEnd(), conexao))
+                        comando.ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose()
+        {
+            SQLiteConnection.ClearAllPools();
+            try { Directory.Delete(Pasta, true); } catch (IOException) { }
+        }
+    }
+}
