@@ -37,8 +37,9 @@ namespace clNFSe
         String forRemove = " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"";
         String forReplace = "xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"";
         // The combined pair is removed first; removing the lone xsd declaration first would leave
-        // the pair unmatched and the xsi declaration behind.
-        retorno = retorno.Replace(forReplace, "").Replace(forRemove, "");
+        // the pair unmatched and the xsi declaration behind. Mono writes the pair even where an
+        // xsi: attribute (schemaLocation) needs its declaration, which then stays.
+        retorno = retorno.Replace(forReplace, retorno.Contains(" xsi:") ? "xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"" : "").Replace(forRemove, "");
 
         retorno = retorno.Replace("<?xml version=\"1.0\" ?>", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
         retorno = retorno.Replace("<?xml version=\"1.0\"?>", "<?xml version=\"1.0\" encoding=\"UTF-8\"?>");

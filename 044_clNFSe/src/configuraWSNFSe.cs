@@ -303,7 +303,7 @@ namespace clNFSe
 
         async Task<string> IPMPostRequest(string nomeCidade, string caminhoArquivo, string extensaoArquivo)
         {
-            var requestUri = new Uri(string.Format(vAmbiente == (int)Utils.Ambiente.Producao ? UrlIPMNovo : UrlIPMHomologacao, nomeCidade));
+            var requestUri = new Uri(Utils.EnderecoWS(string.Format(vAmbiente == (int)Utils.Ambiente.Producao ? UrlIPMNovo : UrlIPMHomologacao, nomeCidade)));
 
             var cookieContainer = new CookieContainer();
 
@@ -609,7 +609,7 @@ namespace clNFSe
             string envelope = Envelopar(xml);
 
             Uri uri = new Uri(url);
-            WebRequest wRequest = System.Net.WebRequest.Create(url);
+            WebRequest wRequest = System.Net.WebRequest.Create(Utils.EnderecoWS(url));
             HttpWebRequest httpRequest = (HttpWebRequest)wRequest;
             httpRequest.ContentType = "text/xml; charset=ISO-8859-1";
             httpRequest.Headers.Add("SOAPAction", uri?.ToString() + metodo);
@@ -2141,7 +2141,7 @@ namespace clNFSe
         private string RequestWSGinfes(string xmlSoap, string url, string metodo)
         {
             Uri uri = new Uri(url);
-            WebRequest wRequest = WebRequest.Create(url);
+            WebRequest wRequest = WebRequest.Create(Utils.EnderecoWS(url));
             HttpWebRequest httpRequest = (HttpWebRequest)wRequest;
             httpRequest.ContentType = "text/xml; charset=UTF-8";
             httpRequest.Headers.Add("SOAPAction", uri?.ToString() + metodo);
@@ -2264,7 +2264,7 @@ namespace clNFSe
         {
             FileInfo fileInfo = new FileInfo(caminhoArquivo);
 
-            string caminhoArquivoRetorno = System.Configuration.ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "\\" + fileInfo.Name.Replace(extEnvio, extRetorno);
+            string caminhoArquivoRetorno = Path.Combine(System.Configuration.ConfigurationManager.AppSettings["pastaSalvarXML"].ToString(), fileInfo.Name.Replace(extEnvio, extRetorno));
 
             StreamWriter sw = new StreamWriter(caminhoArquivoRetorno);
 

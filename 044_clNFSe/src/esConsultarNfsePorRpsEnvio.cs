@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+
+namespace clNFSe
+{
+    /// <summary>
+    /// Equiplano request (esConsultarNfsePorRpsEnvio_v01.xsd): root in the es namespace, children unqualified, signed on
+    /// prestador with the Signature at the root.
+    /// </summary>
+    [XmlRoot(Namespace = "http://www.equiplano.com.br/esnfs")]
+    public class esConsultarNfsePorRpsEnvio : ClasseBaseNFSeEquiplano
+    {
+        public esConsultarNfsePorRpsEnvio() : base()
+        {
+            xmlns.Add("es", "http://www.equiplano.com.br/esnfs");
+            this.Prestador = new prestador();
+            this.Rps = new rps();
+        }
+
+        [XmlNamespaceDeclarations]
+        public XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
+
+        [XmlIgnore]
+        public int tpAmb { get; set; }
+
+        [XmlElement(ElementName = "rps", Namespace = "")]
+        public rps Rps { get; set; }
+
+        [XmlElement(ElementName = "prestador", Namespace = "")]
+        public prestador Prestador { get; set; }
+
+        [XmlElement(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
+        public SignatureType Signature { get; set; }
+
+        public class prestador
+        {
+            public string cnpj { get; set; }
+            public string nrInscricaoMunicipal { get; set; }
+            public string idEntidade { get; set; }
+        }
+
+        public class rps
+        {
+            public string nrRps { get; set; }
+            public string nrEmissorRps { get; set; }
+        }
+    }
+}
