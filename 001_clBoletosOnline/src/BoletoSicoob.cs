@@ -32,8 +32,8 @@ namespace clBoletosOnline
         /// <summary>
         /// Only ambiente 2 selects the sandbox. Any other value uses production.
         /// </summary>
-        private string BaseUrl => _ambiente == 2 ? "https://sandbox.sicoob.com.br/sicoob/sandbox/cobranca-bancaria/v3/" : "https://api.sicoob.com.br/cobranca-bancaria/v3/";
-        private string AuthUrl => "https://auth.sicoob.com.br/auth/realms/cooperado/protocol/openid-connect/token";
+        private string BaseUrl => EnderecoApi.Resolver(_ambiente == 2 ? "https://sandbox.sicoob.com.br/sicoob/sandbox/cobranca-bancaria/v3/" : "https://api.sicoob.com.br/cobranca-bancaria/v3/");
+        private string AuthUrl => EnderecoApi.Resolver("https://auth.sicoob.com.br/auth/realms/cooperado/protocol/openid-connect/token");
 
         public string NomeBanco => "Sicoob";
 

@@ -37,9 +37,9 @@ namespace clBoletosOnline
                 // Any value other than 2 selects production, so an unset or unexpected ambiente
                 // talks to the live API.
                 if (_ambiente == 2) // Sandbox
-                    return "https://api-parceiro.sicredi.com.br/sb/";
+                    return EnderecoApi.Resolver("https://api-parceiro.sicredi.com.br/sb/");
                 else // Produção (ambiente = 1)
-                    return "https://api-parceiro.sicredi.com.br/";
+                    return EnderecoApi.Resolver("https://api-parceiro.sicredi.com.br/");
             }
         }
 

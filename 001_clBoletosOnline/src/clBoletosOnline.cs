@@ -201,7 +201,7 @@ namespace clBoletosOnline
             cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             // The transaction id is appended to the path as given. apiKey is not checked or sent;
             // only the Bearer token authenticates the call.
-            System.Net.Http.HttpResponseMessage resposta = await cliente.GetAsync("https://api.belluno.digital/v2/bankslip/" + transaction_id);
+            System.Net.Http.HttpResponseMessage resposta = await cliente.GetAsync(EnderecoApi.Resolver("https://api.belluno.digital/v2/bankslip/" + transaction_id));
             return resposta;
         }
 
@@ -291,7 +291,7 @@ namespace clBoletosOnline
             }
 
             System.Net.Http.HttpClient cliente = new System.Net.Http.HttpClient();
-            cliente.BaseAddress = new Uri("https://api.belluno.digital/");
+            cliente.BaseAddress = new Uri(EnderecoApi.Resolver("https://api.belluno.digital/"));
             cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
             // The Bearer token comes from dadosGerais.token, which this method does not check for
             // emptiness, unlike the payer fields.
@@ -427,7 +427,7 @@ namespace clBoletosOnline
             cb.transaction_id = transaction_id;
 
             System.Net.Http.HttpClient cliente = new System.Net.Http.HttpClient();
-            cliente.BaseAddress = new Uri("https://api.paghiper.com/");
+            cliente.BaseAddress = new Uri(EnderecoApi.Resolver("https://api.paghiper.com/"));
             cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
 
@@ -457,7 +457,7 @@ namespace clBoletosOnline
             csb.transaction_id = transaction_id;
 
             System.Net.Http.HttpClient cliente = new System.Net.Http.HttpClient();
-            cliente.BaseAddress = new Uri("https://api.paghiper.com/");
+            cliente.BaseAddress = new Uri(EnderecoApi.Resolver("https://api.paghiper.com/"));
             cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
             string json = JsonConvert.SerializeObject(csb);
@@ -565,7 +565,7 @@ namespace clBoletosOnline
             }
 
             System.Net.Http.HttpClient cliente = new System.Net.Http.HttpClient();
-            cliente.BaseAddress = new Uri("https://api.paghiper.com/");
+            cliente.BaseAddress = new Uri(EnderecoApi.Resolver("https://api.paghiper.com/"));
             cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
             string json = JsonConvert.SerializeObject(envioBoletoPagHiper);
@@ -591,7 +591,7 @@ namespace clBoletosOnline
             mbs.transactions = boletosImprimir.codigoTransacao;
 
             System.Net.Http.HttpClient cliente = new System.Net.Http.HttpClient();
-            cliente.BaseAddress = new Uri("https://api.paghiper.com/");
+            cliente.BaseAddress = new Uri(EnderecoApi.Resolver("https://api.paghiper.com/"));
             cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
             string jsonString = JsonConvert.SerializeObject(mbs);
