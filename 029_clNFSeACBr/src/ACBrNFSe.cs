@@ -2304,15 +2304,15 @@ namespace clNFSeACBr
                 try
                 {
                     // The lot and protocol numbers are cut out of the text reply by position. For
-                    // a reply containing "Lote=123\r\nMaxRps", the start is the index of "Lote="
-                    // plus 5 and the length is the index of "\r\nMaxRps" minus that index minus 5,
-                    // which gives "123". The same arithmetic with 10 applies to "Protocolo="
-                    // ending at "\r\nSituacao=".
+                    // a reply containing "Lote=123" + NewLine + "MaxRps", the start is the index of
+                    // "Lote=" plus 5 and the length is the index of NewLine + "MaxRps" minus that
+                    // index minus 5, which gives "123". The same arithmetic with 10
+                    // applies to "Protocolo=" ending at NewLine + "Situacao=".
                     var indexLote = this.xResultado.LastIndexOf("Lote=");
-                    var indexMaxRPS = this.xResultado.IndexOf("\r\nMaxRps");
+                    var indexMaxRPS = this.xResultado.IndexOf(Environment.NewLine + "MaxRps");
                     this.numeroLote = this.xResultado.Substring((indexLote + 5), (indexMaxRPS - indexLote) - 5);
                     var indexProtocolo = this.xResultado.LastIndexOf("Protocolo=");
-                    var indexSituacao = this.xResultado.IndexOf("\r\nSituacao=");
+                    var indexSituacao = this.xResultado.IndexOf(Environment.NewLine + "Situacao=");
                     this.numeroProtocolo = this.xResultado.Substring((indexProtocolo + 10), (indexSituacao - indexProtocolo) - 10);
                 }
                 catch { }

@@ -9,7 +9,7 @@ namespace clNFSeACBr
         {
             expandeLogoMarca = new ExpandeLogoMarca();
             casasDecimais = new CasasDecimais();
-            prestador = new PrestadorDANFSE();
+            prestador = new PrestadorDANFSEACBr();
             tomador = new TomadorDANFSE();
         }
 
@@ -37,7 +37,7 @@ namespace clNFSeACBr
         public string NovaEscala { get; set; }
         public ExpandeLogoMarca expandeLogoMarca { get; set; }
         public CasasDecimais casasDecimais { get; set; }
-        public PrestadorDANFSE prestador { get; set; }
+        public PrestadorDANFSEACBr prestador { get; set; }
         public TomadorDANFSE tomador { get; set; }
         public string Prefeitura { get; set; }
         public decimal TamanhoFonte { get; set; }

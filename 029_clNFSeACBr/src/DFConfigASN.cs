@@ -82,7 +82,7 @@ namespace clNFSeACBr
     {
         public Emitente()
         {
-            dados = new Dados();
+            dados = new DadosACBr();
         }
 
         public string CNPJ { get; set; }
@@ -93,6 +93,6 @@ namespace clNFSeACBr
         public string WSFraseSecr { get; set; }
         public string WSChaveAcesso { get; set; }
         public string WSChaveAutoriz { get; set; }
-        public Dados dados { get; set; }
+        public DadosACBr dados { get; set; }
     }
 }

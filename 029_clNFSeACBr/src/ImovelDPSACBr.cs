@@ -1,0 +1,10 @@
+namespace clNFSeACBr
+{
+    /// <summary>
+    /// Real-estate group of the IBS/CBS data of a DPS. No caller fills it and the INI writer does not
+    /// read it.
+    /// </summary>
+    public class ImovelDPSACBr
+    {
+    }
+}
