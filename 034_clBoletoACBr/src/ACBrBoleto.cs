@@ -7,10 +7,7 @@ using System.Text;
 using System.Threading;
 using System.Reflection;
 
-using DevExpress.Xpo;
 
-using DevExpress.Xpo.DB;
-using DevExpress.Data.Filtering;
 
 namespace clBoletoACBr
 {
