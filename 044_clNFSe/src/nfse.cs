@@ -83,8 +83,13 @@ namespace clNFSe
             public string cep { get; set; }
             public string estado { get; set; }
             public string pais { get; set; }
+            public string ponto_referencia { get; set; }
+            public string ddd_fone_residencial { get; set; }
+            public string fone_residencial { get; set; }
             public string ddd_fone_comercial { get; set; }
             public string fone_comercial { get; set; }
+            public string ddd_fax { get; set; }
+            public string fone_fax { get; set; }
         }
 
         public class itens

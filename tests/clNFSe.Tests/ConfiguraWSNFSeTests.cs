@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text.RegularExpressions;
@@ -117,7 +118,7 @@ namespace clNFSe.Tests
                 string valor = Regex.Match(corpo, "<valor_total>([^<]*)</valor_total>").Groups[1].Value;
                 if (login != "usuario")
                     return "<retorno><mensagem><codigo>00002 - Login inválido</codigo></mensagem></retorno>";
-                return "<retorno><mensagem><codigo>00001 - Sucesso</codigo></mensagem><numero_nfse>" + identificador + "</numero_nfse><valor_total>" + valor + "</valor_total></retorno>";
+                return "<retorno><mensagem><codigo>00001 - Sucesso</codigo></mensagem><numero_nfse>" + identificador + "</numero_nfse><nfse><nf><numero_nfse>" + identificador + "</numero_nfse><valor_total>" + valor + "</valor_total></nf></nfse></retorno>";
             }))
             {
                 configuraWSNFSe ws = new configuraWSNFSe("usuario", "senha", "8291", 55, (int)Utils.Ambiente.Homologacao, null);
@@ -130,7 +131,10 @@ namespace clNFSe.Tests
 
                 string retorno = ws.EnviarNFSeIPM(nota);
 
-                Assert.Equal("<retorno><mensagem><codigo>00001 - Sucesso</codigo></mensagem><numero_nfse>4455</numero_nfse><valor_total>10,50</valor_total></retorno>", retorno);
+                retorno lido = new retorno().carregar(retorno);
+                Assert.Equal("00001 - Sucesso", lido.Mensagem.Single().codigo);
+                Assert.Equal("4455", lido.numero_nfse);
+                Assert.Equal("10,50", lido.nfse.Nf.valor_total);
                 Assert.Contains("filename=\"0000000055-envio-NFSe.xml\"", servidor.UltimaRequisicao);
                 Assert.Equal(retorno, File.ReadAllText(Path.Combine("xmlNFSe", "0000000055-retorno-NFSe.xml")));
             }
