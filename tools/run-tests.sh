@@ -4,14 +4,16 @@
 set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+if ! bash stubs/build-native.sh; then
+    echo "native stand-in build failed"
+    echo "0 passed, 1 failed"
+    exit 1
+fi
 if ! dotnet build Enterprise.sln -c Release -m:4 -nologo -clp:ErrorsOnly; then
     echo "build failed"
     echo "0 passed, 1 failed"
     exit 1
 fi
-for script in stubs/*/build-native.sh; do
-    [ -f "$script" ] && { bash "$script" || { echo "native stand-in build failed: $script"; echo "0 passed, 1 failed"; exit 1; }; }
-done
 pacotes=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 console="$pacotes/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 resultados=$(mktemp -d)
