@@ -1,0 +1,226 @@
+// Stand-in for the FastReport .NET reporting library: a plain report engine. It keeps the layout file name, the
+// parameters and the registered data; "preparing" lays them out as text lines, which the preview shows and the PDF
+// export writes as a one-page PDF. The report layouts (.frx) are not in the repository; a missing one loads empty.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using FastReport.Data;
+using FastReport.Export;
+
+namespace FastReport
+{
+    public enum PageRange
+    {
+        All,
+        Current,
+        PageNumbers
+    }
+
+    public class Base : Component
+    {
+        public string Name { get; set; }
+    }
+
+    public class DataBand : Base
+    {
+        public DataSourceBase DataSource { get; set; }
+    }
+
+    public class ReportEmailSettings
+    {
+        public string Subject { get; set; }
+        public string Message { get; set; }
+    }
+
+    public class Report : Base
+    {
+        private readonly Dictionary<string, object> parametros = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        public Report()
+        {
+            Dictionary = new Data.Dictionary();
+        }
+
+        public string FileName { get; set; }
+        public Data.Dictionary Dictionary { get; }
+        public ReportEmailSettings EmailSettings { get; } = new ReportEmailSettings();
+        public Preview.PreviewControl Preview { get; set; }
+        public List<string> PreparedLines { get; } = new List<string>();
+        public bool IsPrepared { get; private set; }
+
+        public void Load(string fileName)
+        {
+            FileName = fileName;
+            Name = Path.GetFileNameWithoutExtension(fileName);
+            IsPrepared = false;
+        }
+
+        public void Load(Stream stream)
+        {
+            IsPrepared = false;
+        }
+
+        public void SetParameterValue(string complexName, object value) => parametros[complexName] = value;
+
+        public object GetParameterValue(string complexName) => parametros.TryGetValue(complexName, out var v) ? v : null;
+
+        public void RegisterData(DataSet data) => RegisterData(data, data.DataSetName);
+
+        public void RegisterData(DataSet data, string name)
+        {
+            foreach (DataTable tabela in data.Tables)
+                Dictionary.Registrar(tabela.TableName, tabela);
+        }
+
+        public void RegisterData(DataTable data, string name) => Dictionary.Registrar(name, data);
+
+        public void RegisterData(IEnumerable data, string name) => Dictionary.Registrar(name, data);
+
+        public void RegisterData(IEnumerable data, string name, int maxNestingLevel) => Dictionary.Registrar(name, data);
+
+        public DataSourceBase GetDataSource(string alias) => Dictionary.DataSources.FirstOrDefault(d => string.Equals(d.Name, alias, StringComparison.OrdinalIgnoreCase));
+
+        public Base FindObject(string name) => Dictionary.DataSources.FirstOrDefault(d => d.Name == name);
+
+        public bool Prepare() => Prepare(false);
+
+        public bool Prepare(bool append)
+        {
+            if (!append)
+                PreparedLines.Clear();
+            PreparedLines.Add(Name ?? "Relatório");
+            foreach (var p in parametros)
+                PreparedLines.Add(p.Key + ": " + Convert.ToString(p.Value is byte[] ? "(imagem)" : p.Value, CultureInfo.CurrentCulture));
+            foreach (var d in Dictionary.DataSources.Where(d => d.Enabled))
+                PreparedLines.Add(d.Name + ": " + d.RowCount + " registro(s)");
+            IsPrepared = true;
+            return true;
+        }
+
+        public void Export(ExportBase export, string fileName)
+        {
+            using (var arquivo = File.Create(fileName))
+                Export(export, arquivo);
+            if (export.OpenAfterExport)
+                try { System.Diagnostics.Process.Start(fileName); } catch (Exception) { }
+        }
+
+        public void Export(ExportBase export, Stream stream)
+        {
+            if (!IsPrepared)
+                Prepare();
+            export.Exportar(PreparedLines, stream);
+        }
+
+        public void Show() => Show(true);
+
+        public void Show(bool modal)
+        {
+            Prepare();
+            ShowPrepared(modal);
+        }
+
+        public void ShowPrepared() => ShowPrepared(true);
+
+        public void ShowPrepared(bool modal)
+        {
+            var form = new Form { Text = Name ?? "Visualização", WindowState = FormWindowState.Maximized };
+            var preview = Preview ?? new Preview.PreviewControl();
+            preview.Mostrar(PreparedLines);
+            if (preview.Parent == null)
+            {
+                preview.Dock = DockStyle.Fill;
+                form.Controls.Add(preview);
+            }
+            if (modal)
+                form.ShowDialog();
+            else
+                form.Show();
+        }
+
+        public void Print() => PrintPrepared();
+
+        public void PrintPrepared()
+        {
+            // Printing goes to the system's default printer, which this stand-in doesn't drive.
+        }
+    }
+
+    public class EnvironmentSettings : Component
+    {
+        public EmailSettingsAmbiente EmailSettings { get; } = new EmailSettingsAmbiente();
+        public ReportSettingsAmbiente ReportSettings { get; } = new ReportSettingsAmbiente();
+
+        public class EmailSettingsAmbiente
+        {
+            public string Address { get; set; }
+            public string UserName { get; set; }
+            public string Password { get; set; }
+            public string Host { get; set; }
+            public int Port { get; set; }
+            public bool EnableSSL { get; set; }
+            public bool AllowUI { get; set; }
+        }
+
+        public class ReportSettingsAmbiente
+        {
+            public bool ShowProgress { get; set; }
+        }
+    }
+}
+
+namespace FastReport.Data
+{
+    public class DataConnectionBase : Base
+    {
+        public string ConnectionString { get; set; }
+        public int CommandTimeout { get; set; } = 30;
+    }
+
+    public class DataSourceBase : Base
+    {
+        public bool Enabled { get; set; } = true;
+        internal object Dados;
+
+        public int RowCount => Dados is DataTable t ? t.Rows.Count : Dados is IEnumerable e ? e.Cast<object>().Count() : 0;
+    }
+
+    public class Dictionary
+    {
+        public List<DataConnectionBase> Connections { get; } = new List<DataConnectionBase>();
+        public List<DataSourceBase> DataSources { get; } = new List<DataSourceBase>();
+
+        internal void Registrar(string nome, object dados)
+        {
+            DataSources.RemoveAll(d => d.Name == nome);
+            DataSources.Add(new DataSourceBase { Name = nome, Dados = dados });
+        }
+    }
+}
+
+namespace FastReport.Utils
+{
+    public static class Res
+    {
+        public static string LocaleFile { get; private set; }
+
+        public static void LoadLocale(string fileName) => LocaleFile = fileName;
+    }
+
+    public static class Config
+    {
+        public static PreviewSettingsConfig PreviewSettings { get; } = new PreviewSettingsConfig();
+
+        public class PreviewSettingsConfig
+        {
+            public bool ShowInTaskbar { get; set; }
+        }
+    }
+}
