@@ -3,7 +3,6 @@ using System.Xml;
 using System.Configuration;
 using System.Security.Cryptography.X509Certificates;
 using System.Net;
-using clCTe3.NF.Deserializa;
 
 namespace clCTe3
 {
@@ -391,10 +390,10 @@ namespace clCTe3
         }
 
         /// <summary>
-        /// cteAssinada gets an empty CTe first because an out parameter must be assigned before any
-        /// return. On a schema failure the caller gets that empty CTe and the validator's text.
+        /// cteAssinada (by ref, as the callers pass it) gets an empty CTe first. On a schema failure
+        /// the caller gets that empty CTe and the validator's text.
         /// </summary>
-        public String enviarCTe(CTe cte, out CTe cteAssinada)
+        public String enviarCTe(CTe cte, ref CTe cteAssinada)
         {
             if (cte == null) throw new Exception("CTe não carregada, não é possível continuar");
             // This unsigned fixed-name copy is overwritten on every call.
@@ -434,7 +433,7 @@ namespace clCTe3
         /// <summary>
         /// Unlike enviarCTe, no batch wrapper is built: the signed CTeOS document is sent as-is.
         /// </summary>
-        public String enviarCTeOS(CTeOS cte, out CTeOS cteAssinada)
+        public String enviarCTeOS(CTeOS cte, ref CTeOS cteAssinada)
         {
             if (cte == null) throw new Exception("CTe não carregada, não é possível continuar");
             cte.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "testandoXML.xml");

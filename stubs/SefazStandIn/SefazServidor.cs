@@ -1,0 +1,309 @@
+// Stand-in for the SEFAZ web services (NF-e, NFC-e, CT-e, MDF-e, DF-e distribution): a small SOAP server on
+// 127.0.0.1 for tests. It reads each request (plain XML or gzip+Base64 in the *DadosMsg element), checks the
+// signature of signed documents, remembers what it authorised and answers from what it got.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography.Xml;
+using System.Text;
+using System.Threading;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace SefazStandIn
+{
+    public class SefazServidor : IDisposable
+    {
+        private readonly HttpListener listener = new HttpListener();
+        private readonly Dictionary<string, XElement> autorizados = new Dictionary<string, XElement>();
+        private readonly Dictionary<string, List<XElement>> lotes = new Dictionary<string, List<XElement>>();
+        private int sequencia = 1;
+
+        public int Porta { get; private set; }
+        public string Endereco { get { return "http://127.0.0.1:" + Porta + "/"; } }
+        /// <summary>Every document received, in order (root element after unpacking).</summary>
+        public List<XElement> Recebidos { get; } = new List<XElement>();
+        /// <summary>SOAP header element of the last request.</summary>
+        public XElement UltimoCabecalho { get; private set; }
+
+        public SefazServidor()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            Porta = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            listener.Prefixes.Add(Endereco);
+            listener.Start();
+            new Thread(Atender) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            try { listener.Close(); } catch { }
+        }
+
+        private void Atender()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext ctx;
+                try { ctx = listener.GetContext(); } catch { return; }
+                string resposta;
+                int status = 200;
+                try
+                {
+                    string corpo = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                    string acao = ctx.Request.Headers["SOAPAction"];
+                    string tipo = ctx.Request.ContentType ?? "";
+                    int a = tipo.IndexOf("action=", StringComparison.Ordinal);
+                    if (string.IsNullOrEmpty(acao) && a >= 0) acao = tipo.Substring(a + 7).Split(';')[0];
+                    resposta = Processar(corpo, (acao ?? "").Trim('"'), tipo.StartsWith("application/soap+xml"));
+                }
+                catch (Exception ex)
+                {
+                    status = 500;
+                    resposta = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://www.w3.org/2003/05/soap-envelope\"><soap:Body><soap:Fault><soap:Code><soap:Value>soap:Receiver</soap:Value></soap:Code><soap:Reason><soap:Text xml:lang=\"pt\">" + System.Security.SecurityElement.Escape(ex.Message) + "</soap:Text></soap:Reason></soap:Fault></soap:Body></soap:Envelope>";
+                }
+                byte[] bytes = Encoding.UTF8.GetBytes(resposta);
+                ctx.Response.StatusCode = status;
+                ctx.Response.ContentType = "application/soap+xml; charset=utf-8";
+                ctx.Response.ContentLength64 = bytes.Length;
+                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                ctx.Response.Close();
+            }
+        }
+
+        private string Processar(string corpo, string acao, bool soap12)
+        {
+            XDocument env = XDocument.Parse(corpo);
+            XElement header = env.Root.Elements().FirstOrDefault(e => e.Name.LocalName == "Header");
+            UltimoCabecalho = header?.Elements().FirstOrDefault();
+            XElement body = env.Root.Elements().First(e => e.Name.LocalName == "Body");
+            XElement dados = body.Elements().First();
+            XElement doc = dados.Elements().FirstOrDefault();
+            if (doc == null)
+            {
+                // gzip+Base64 (CT-e 4.00 and MDF-e synchronous reception) or a plain XML string.
+                string texto = dados.Value.Trim();
+                doc = texto.StartsWith("<") ? XElement.Parse(texto) : XElement.Parse(Descompactar(texto));
+            }
+            else if (doc.Name.LocalName == dados.Name.LocalName || doc.Name.LocalName.EndsWith("DadosMsg"))
+            {
+                doc = doc.Elements().First();
+            }
+            lock (Recebidos) Recebidos.Add(doc);
+            XElement ret;
+            lock (autorizados) ret = Responder(doc);
+            string operacao = acao.Substring(acao.LastIndexOf('/') + 1);
+            XNamespace nsOp = dados.Name.Namespace;
+            XElement resultado = new XElement(nsOp + (operacao + "Result"), ret);
+            XNamespace soap = soap12 ? "http://www.w3.org/2003/05/soap-envelope" : "http://schemas.xmlsoap.org/soap/envelope/";
+            XDocument saida = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap.NamespaceName), new XElement(soap + "Body", resultado)));
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + saida.ToString(SaveOptions.DisableFormatting);
+        }
+
+        public static string Descompactar(string base64)
+        {
+            using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(base64)))
+            using (GZipStream gz = new GZipStream(ms, CompressionMode.Decompress))
+            using (StreamReader sr = new StreamReader(gz, Encoding.UTF8))
+                return sr.ReadToEnd();
+        }
+
+        public static string Compactar(string xml)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                using (GZipStream gz = new GZipStream(ms, CompressionMode.Compress))
+                {
+                    byte[] b = Encoding.UTF8.GetBytes(xml);
+                    gz.Write(b, 0, b.Length);
+                }
+                return Convert.ToBase64String(ms.ToArray());
+            }
+        }
+
+        private static string Valor(XElement e, string nome)
+        {
+            XElement x = e.Descendants().FirstOrDefault(d => d.Name.LocalName == nome);
+            return x == null ? "" : x.Value;
+        }
+
+        /// <summary>Checks the XML-DSig signature that sits inside the element (enveloped, reference by Id).</summary>
+        public static bool AssinaturaValida(XElement doc)
+        {
+            XmlDocument xd = new XmlDocument();
+            xd.PreserveWhitespace = true;
+            xd.LoadXml(doc.ToString(SaveOptions.DisableFormatting));
+            XmlNodeList sig = xd.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl);
+            if (sig.Count != 1) return false;
+            SignedXml signed = new SignedXml(xd);
+            signed.LoadXml((XmlElement)sig[0]);
+            return signed.CheckSignature();
+        }
+
+        private string Agora { get { return DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz"); } }
+
+        private string Protocolo() { return "1" + DateTime.Now.ToString("yyMMddHHmm") + (sequencia++).ToString("0000"); }
+
+        private XElement Elemento(XNamespace ns, string nome, params object[] conteudo) { return new XElement(ns + nome, conteudo); }
+
+        private XElement Responder(XElement doc)
+        {
+            XNamespace ns = doc.Name.Namespace;
+            string versao = (string)doc.Attribute("versao") ?? "1.00";
+            string tpAmb = Valor(doc, "tpAmb");
+            string nome = doc.Name.LocalName;
+            string sufixo = ns.NamespaceName.EndsWith("cte") ? "CTe" : ns.NamespaceName.EndsWith("mdfe") ? "MDFe" : "NFe";
+            switch (nome)
+            {
+                case "consStatServ":
+                case "consStatServCte":
+                case "consStatServCTe":
+                case "consStatServMDFe":
+                    {
+                        string ret = nome == "consStatServ" ? "retConsStatServ" : nome == "consStatServMDFe" ? "retConsStatServMDFe" : "retConsStatServCte";
+                        return Elemento(ns, ret, new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
+                            Elemento(ns, "cStat", "107"), Elemento(ns, "xMotivo", "Servico em Operacao"), Elemento(ns, "cUF", Valor(doc, "cUF")), Elemento(ns, "dhRecbto", Agora), Elemento(ns, "tMed", "1"));
+                    }
+                case "enviCTe":
+                case "enviNFe":
+                case "enviMDFe":
+                    {
+                        List<XElement> docs = doc.Elements().Where(e => e.Name.LocalName == sufixo).ToList();
+                        XElement retUnico = null;
+                        if (Valor(doc, "indSinc") == "1")
+                        {
+                            retUnico = Autorizar(docs[0], sufixo);
+                            string cStat = retUnico.Element(ns + "infProt").Element(ns + "cStat").Value;
+                            return Elemento(ns, "retEnvi" + sufixo.Replace("CTe", "Cte"), new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
+                                Elemento(ns, "cStat", "104"), Elemento(ns, "xMotivo", "Lote processado"), Elemento(ns, "cUF", Valor(docs[0], "cUF")), Elemento(ns, "dhRecbto", Agora), retUnico);
+                        }
+                        string nRec = docs.Count == 0 ? "" : Valor(docs[0], "cUF") + "0000" + (sequencia++).ToString("000000000");
+                        lotes[nRec] = docs.Select(d => Autorizar(d, sufixo)).ToList();
+                        return Elemento(ns, "retEnvi" + (sufixo == "CTe" ? "Cte" : sufixo), new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
+                            Elemento(ns, "cStat", docs.Count == 0 ? "225" : "103"), Elemento(ns, "xMotivo", docs.Count == 0 ? "Rejeicao: Falha no Schema XML" : "Lote recebido com sucesso"),
+                            Elemento(ns, "cUF", docs.Count == 0 ? "" : Valor(docs[0], "cUF")), Elemento(ns, "infRec", Elemento(ns, "nRec", nRec), Elemento(ns, "dhRecbto", Agora), Elemento(ns, "tMed", "1")));
+                    }
+                case "consReciCTe":
+                case "consReciNFe":
+                case "consReciMDFe":
+                    {
+                        string nRec = Valor(doc, "nRec");
+                        List<XElement> prots;
+                        bool achou = lotes.TryGetValue(nRec, out prots);
+                        XElement ret = Elemento(ns, "retConsReci" + (sufixo == "CTe" ? "CTe" : sufixo), new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
+                            Elemento(ns, "nRec", nRec), Elemento(ns, "cStat", achou ? "104" : "106"), Elemento(ns, "xMotivo", achou ? "Lote processado" : "Lote nao localizado"), Elemento(ns, "cUF", nRec.Length >= 2 ? nRec.Substring(0, 2) : ""));
+                        if (achou) ret.Add(prots);
+                        return ret;
+                    }
+                case "CTe":
+                case "CTeOS":
+                case "MDFe":
+                case "NFe":
+                    {
+                        // Synchronous reception of one document (CT-e 4.00, CT-e OS, MDF-e 3.00).
+                        XElement prot = Autorizar(doc, nome == "CTeOS" ? "CTe" : nome);
+                        return Elemento(ns, "ret" + nome, new XAttribute("versao", versao), Elemento(ns, "tpAmb", Valor(doc, "tpAmb")), Elemento(ns, "cUF", Valor(doc, "cUF")),
+                            Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "cStat", "104"), Elemento(ns, "xMotivo", "Arquivo processado"), prot);
+                    }
+                case "consSitCTe":
+                case "consSitNFe":
+                case "consSitMDFe":
+                    {
+                        string chave = Valor(doc, "ch" + sufixo);
+                        XElement prot;
+                        bool achou = autorizados.TryGetValue(chave, out prot);
+                        XElement ret = Elemento(ns, "retConsSit" + sufixo, new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
+                            Elemento(ns, "cStat", achou ? "100" : "217"), Elemento(ns, "xMotivo", achou ? "Autorizado o uso" : "Rejeicao: documento nao consta na base de dados da SEFAZ"),
+                            Elemento(ns, "cUF", chave.Length >= 2 ? chave.Substring(0, 2) : ""));
+                        if (sufixo == "NFe") ret.Add(Elemento(ns, "dhRecbto", Agora), Elemento(ns, "chNFe", chave));
+                        if (achou) ret.Add(new XElement(prot));
+                        return ret;
+                    }
+                case "eventoCTe":
+                case "eventoMDFe":
+                    return RetornoEvento(doc, ns, "ret" + nome.Substring(0, 1).ToUpper() + nome.Substring(1), sufixo, versao);
+                case "envEvento":
+                    {
+                        List<XElement> rets = doc.Elements(ns + "evento").Select(e => RetornoEvento(e, ns, "retEvento", sufixo, versao)).ToList();
+                        return Elemento(ns, "retEnvEvento", new XAttribute("versao", versao), Elemento(ns, "idLote", Valor(doc, "idLote")), Elemento(ns, "tpAmb", Valor(doc, "tpAmb")),
+                            Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "cOrgao", Valor(doc, "cOrgao")), Elemento(ns, "cStat", "128"), Elemento(ns, "xMotivo", "Lote de evento processado"), rets);
+                    }
+                case "inutCTe":
+                case "inutNFe":
+                    {
+                        bool ok = AssinaturaValida(doc);
+                        XElement inf = doc.Elements().First();
+                        return Elemento(ns, "retInut" + sufixo, new XAttribute("versao", versao), Elemento(ns, "infInut", new XAttribute("Id", "ID" + Protocolo()), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
+                            Elemento(ns, "cStat", ok ? "102" : "297"), Elemento(ns, "xMotivo", ok ? "Inutilizacao de numero homologado" : "Rejeicao: Assinatura difere do calculado"),
+                            Elemento(ns, "cUF", Valor(inf, "cUF")), Elemento(ns, "ano", Valor(inf, "ano")), Elemento(ns, "CNPJ", Valor(inf, "CNPJ")), Elemento(ns, "mod", Valor(inf, "mod")), Elemento(ns, "serie", Valor(inf, "serie")),
+                            sufixo == "CTe" ? Elemento(ns, "nCTIni", Valor(inf, "nCTIni")) : Elemento(ns, "nNFIni", Valor(inf, "nNFIni")),
+                            sufixo == "CTe" ? Elemento(ns, "nCTFin", Valor(inf, "nCTFin")) : Elemento(ns, "nNFFin", Valor(inf, "nNFFin")),
+                            Elemento(ns, "dhRecbto", Agora), ok ? Elemento(ns, "nProt", Protocolo()) : null));
+                    }
+                case "ConsCad":
+                    {
+                        XElement inf = doc.Elements().First();
+                        string doc1 = Valor(inf, "CNPJ") + Valor(inf, "CPF") + Valor(inf, "IE");
+                        return Elemento(ns, "retConsCad", new XAttribute("versao", versao), Elemento(ns, "infCons", Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "cStat", "111"),
+                            Elemento(ns, "xMotivo", "Consulta cadastro com uma ocorrencia"), Elemento(ns, "UF", Valor(inf, "UF")), Elemento(ns, Valor(inf, "CNPJ") != "" ? "CNPJ" : Valor(inf, "CPF") != "" ? "CPF" : "IE", doc1),
+                            Elemento(ns, "dhCons", Agora), Elemento(ns, "cUF", "41"),
+                            Elemento(ns, "infCad", Elemento(ns, "IE", Valor(inf, "IE") != "" ? Valor(inf, "IE") : "9012345678"), Elemento(ns, "CNPJ", Valor(inf, "CNPJ")), Elemento(ns, "UF", Valor(inf, "UF")),
+                                Elemento(ns, "cSit", "1"), Elemento(ns, "indCredNFe", "1"), Elemento(ns, "indCredCTe", "4"), Elemento(ns, "xNome", "CONTRIBUINTE " + doc1))));
+                    }
+                case "distDFeInt":
+                    {
+                        // Answers with a summary (resNFe) of every NF-e this server authorised, as docZip.
+                        List<XElement> docs = new List<XElement>();
+                        int nsu = 0;
+                        foreach (KeyValuePair<string, XElement> p in autorizados.Where(k => k.Key.Length == 44 && k.Key.Substring(20, 2) == "55"))
+                        {
+                            nsu++;
+                            XNamespace nfe = "http://www.portalfiscal.inf.br/nfe";
+                            XElement res = new XElement(nfe + "resNFe", new XAttribute("versao", "1.01"), new XElement(nfe + "chNFe", p.Key), new XElement(nfe + "CNPJ", p.Key.Substring(6, 14)),
+                                new XElement(nfe + "dhRecbto", Agora), new XElement(nfe + "nProt", Valor(p.Value, "nProt")), new XElement(nfe + "cSitNFe", "1"));
+                            docs.Add(Elemento(ns, "docZip", new XAttribute("NSU", nsu.ToString("000000000000000")), new XAttribute("schema", "resNFe_v1.01.xsd"), Compactar(res.ToString(SaveOptions.DisableFormatting))));
+                        }
+                        return Elemento(ns, "retDistDFeInt", new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
+                            Elemento(ns, "cStat", docs.Count > 0 ? "138" : "137"), Elemento(ns, "xMotivo", docs.Count > 0 ? "Documento localizado" : "Nenhum documento localizado"), Elemento(ns, "dhResp", Agora),
+                            Elemento(ns, "ultNSU", nsu.ToString("000000000000000")), Elemento(ns, "maxNSU", nsu.ToString("000000000000000")), docs.Count > 0 ? Elemento(ns, "loteDistDFeInt", docs) : null);
+                    }
+            }
+            throw new Exception("Servico nao reconhecido para o documento " + nome);
+        }
+
+        /// <summary>Authorises one signed document: a protocol for its key, or a rejection (bad signature, duplicate key).</summary>
+        private XElement Autorizar(XElement doc, string sufixo)
+        {
+            XNamespace ns = doc.Name.Namespace;
+            XElement inf = doc.Elements().First();
+            string chave = ((string)inf.Attribute("Id") ?? "").Substring(sufixo.Length);
+            string cStat = "100", xMotivo = "Autorizado o uso do " + sufixo;
+            if (!AssinaturaValida(doc)) { cStat = "297"; xMotivo = "Rejeicao: Assinatura difere do calculado"; }
+            else if (autorizados.ContainsKey(chave)) { cStat = "204"; xMotivo = "Rejeicao: Duplicidade de " + sufixo; }
+            XElement prot = Elemento(ns, "prot" + sufixo, new XAttribute("versao", (string)doc.Attribute("versao") ?? (string)inf.Attribute("versao") ?? "1.00"),
+                Elemento(ns, "infProt", Elemento(ns, "tpAmb", Valor(inf, "tpAmb")), Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "ch" + sufixo, chave), Elemento(ns, "dhRecbto", Agora),
+                    cStat == "100" ? Elemento(ns, "nProt", Protocolo()) : null, Elemento(ns, "digVal", Valor(doc, "DigestValue")), Elemento(ns, "cStat", cStat), Elemento(ns, "xMotivo", xMotivo)));
+            if (cStat == "100") autorizados[chave] = prot;
+            return prot;
+        }
+
+        private XElement RetornoEvento(XElement evento, XNamespace ns, string nomeRet, string sufixo, string versao)
+        {
+            XElement inf = evento.Elements().First();
+            string chave = Valor(inf, "ch" + sufixo);
+            string cStat = "135", xMotivo = "Evento registrado e vinculado";
+            if (!AssinaturaValida(evento)) { cStat = "297"; xMotivo = "Rejeicao: Assinatura difere do calculado"; }
+            else if (!autorizados.ContainsKey(chave) && Valor(inf, "tpEvento") != "110140") { cStat = "217"; xMotivo = "Rejeicao: documento nao consta na base de dados da SEFAZ"; }
+            return Elemento(ns, nomeRet, new XAttribute("versao", versao), Elemento(ns, "infEvento", Elemento(ns, "tpAmb", Valor(inf, "tpAmb")), Elemento(ns, "verAplic", "STANDIN"),
+                Elemento(ns, "cOrgao", Valor(inf, "cOrgao")), Elemento(ns, "cStat", cStat), Elemento(ns, "xMotivo", xMotivo), Elemento(ns, "ch" + sufixo, chave),
+                Elemento(ns, "tpEvento", Valor(inf, "tpEvento")), Elemento(ns, "xEvento", Valor(inf, "descEvento")), Elemento(ns, "nSeqEvento", Valor(inf, "nSeqEvento")),
+                Elemento(ns, "dhRegEvento", Agora), cStat == "135" ? Elemento(ns, "nProt", Protocolo()) : null));
+        }
+    }
+}
