@@ -25,33 +25,100 @@ PARTES = {
     ]),
 }
 
+BASE = """// Base of the part's SOAP clients (web references): posts a SOAP 1.2 envelope with the optional
+// header and the message element, and returns the operation's result element. Built on
+// HttpWebClientProtocol, so Url, Proxy, ClientCertificates and Timeout work as on any web reference.
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Web.Services.Protocols;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace {raiz}
+{{
+    public abstract class ClienteSoap : HttpWebClientProtocol
+    {{
+        private const string SOAP12 = "http://www.w3.org/2003/05/soap-envelope";
+
+        protected XmlNode Invocar(string acao, string ns, object cabecalho, string metodoEnvolvente, string nomeDados, XmlNode dados)
+        {{
+            StringBuilder sb = new StringBuilder();
+            using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings {{ OmitXmlDeclaration = true }}))
+            {{
+                w.WriteStartElement("soap12", "Envelope", SOAP12);
+                if (cabecalho != null)
+                {{
+                    w.WriteStartElement("soap12", "Header", SOAP12);
+                    XmlSerializerNamespaces vazio = new XmlSerializerNamespaces();
+                    vazio.Add("", ns);
+                    new XmlSerializer(cabecalho.GetType()).Serialize(w, cabecalho, vazio);
+                    w.WriteEndElement();
+                }}
+                w.WriteStartElement("soap12", "Body", SOAP12);
+                if (metodoEnvolvente != null)
+                    w.WriteStartElement(metodoEnvolvente, ns);
+                w.WriteStartElement(nomeDados, ns);
+                XmlNode conteudo = dados is XmlDocument ? ((XmlDocument)dados).DocumentElement : dados;
+                if (conteudo != null)
+                    conteudo.WriteTo(w);
+                w.WriteEndElement();
+                if (metodoEnvolvente != null)
+                    w.WriteEndElement();
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }}
+            byte[] corpo = Encoding.UTF8.GetBytes(sb.ToString());
+            HttpWebRequest req = (HttpWebRequest)GetWebRequest(new Uri(this.Url));
+            req.Method = "POST";
+            req.ContentType = "application/soap+xml; charset=utf-8; action=\\"" + acao + "\\"";
+            req.ContentLength = corpo.Length;
+            using (Stream s = req.GetRequestStream())
+                s.Write(corpo, 0, corpo.Length);
+            XmlDocument resposta = new XmlDocument();
+            try
+            {{
+                using (WebResponse resp = req.GetResponse())
+                    resposta.Load(resp.GetResponseStream());
+            }}
+            catch (WebException ex) when (ex.Response != null)
+            {{
+                XmlDocument falha = new XmlDocument();
+                falha.Load(ex.Response.GetResponseStream());
+                XmlNodeList texto = falha.GetElementsByTagName("Text", SOAP12);
+                throw new SoapException(texto.Count > 0 ? texto[0].InnerText : ex.Message, SoapException.ServerFaultCode);
+            }}
+            XmlNamespaceManager nsm = new XmlNamespaceManager(resposta.NameTable);
+            nsm.AddNamespace("s", SOAP12);
+            XmlNode resultado = resposta.SelectSingleNode("/s:Envelope/s:Body/*", nsm);
+            if (resultado != null && resultado.LocalName.EndsWith("Response"))
+                resultado = resultado.SelectSingleNode("*");
+            return resultado;
+        }}
+    }}
+}}
+"""
+
 def gerar(pasta, raiz, servicos):
+    with open(os.path.join(pasta, "src", "ClienteSoap.cs"), "w") as f:
+        f.write(BASE.format(raiz=raiz))
     for (sub, classe, ns, cabec, metodos) in servicos:
         ms = []
         for (metodo, param, estilo) in metodos:
-            if estilo == "wrapped":
-                ms.append(f'''
-        [SoapDocumentMethod("{ns}/{metodo}", RequestNamespace = "{ns}", ResponseNamespace = "{ns}", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+            env = f'"{metodo}"' if estilo == "wrapped" else "null"
+            cab = f"{cabec}Value" if cabec else "null"
+            ms.append(f'''
         public XmlNode {metodo}(XmlNode {param})
         {{
-            return (XmlNode)this.Invoke("{metodo}", new object[] {{ {param} }})[0];
-        }}
-''')
-            else:
-                hdr = f'\n        [SoapHeader("{cabec}Value")]' if cabec else ""
-                ms.append(f'''{hdr}
-        [SoapDocumentMethod("{ns}/{metodo}", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
-        [return: XmlElement(Namespace = "{ns}")]
-        public XmlNode {metodo}([XmlElement(Namespace = "{ns}")] XmlNode {param})
-        {{
-            return (XmlNode)this.Invoke("{metodo}", new object[] {{ {param} }})[0];
+            return this.Invocar("{ns}/{metodo}", "{ns}", {cab}, {env}, "{param}", {param});
         }}
 ''')
         campo = f"\n        public {cabec} {cabec}Value;\n" if cabec else ""
         hcls = f'''
     [XmlType(Namespace = "{ns}")]
     [XmlRoot(Namespace = "{ns}", IsNullable = false)]
-    public class {cabec} : SoapHeader
+    public class {cabec}
     {{
         public string cUF;
         public string versaoDados;
@@ -59,22 +126,13 @@ def gerar(pasta, raiz, servicos):
 ''' if cabec else ""
         texto = f'''// SOAP client of the {classe} service (web reference), with the operations the part calls. The address
 // is set by ConfiguraWS from the webservice settings file.
-using System.Web.Services;
-using System.Web.Services.Description;
-using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
 
 namespace {raiz}.{sub}
 {{
-    [WebServiceBinding(Name = "{classe}Soap12", Namespace = "{ns}")]
-    public class {classe} : SoapHttpClientProtocol
-    {{{campo}
-        public {classe}()
-        {{
-            this.SoapVersion = SoapProtocolVersion.Soap12;
-        }}
-{"".join(ms)}    }}
+    public class {classe} : {raiz}.ClienteSoap
+    {{{campo}{"".join(ms)}    }}
 {hcls}}}
 '''
         d = os.path.join(pasta, "src", sub)

@@ -84,6 +84,10 @@ namespace SefazStandIn
             UltimoCabecalho = header?.Elements().FirstOrDefault();
             XElement body = env.Root.Elements().First(e => e.Name.LocalName == "Body");
             XElement dados = body.Elements().First();
+            // Wrapped style (operation element around the message element) or bare (message element only).
+            string envolvente = dados.Name.LocalName.EndsWith("DadosMsg") ? null : dados.Name.LocalName;
+            if (envolvente != null)
+                dados = dados.Elements().First();
             XElement doc = dados.Elements().FirstOrDefault();
             if (doc == null)
             {
@@ -91,16 +95,14 @@ namespace SefazStandIn
                 string texto = dados.Value.Trim();
                 doc = texto.StartsWith("<") ? XElement.Parse(texto) : XElement.Parse(Descompactar(texto));
             }
-            else if (doc.Name.LocalName == dados.Name.LocalName || doc.Name.LocalName.EndsWith("DadosMsg"))
-            {
-                doc = doc.Elements().First();
-            }
             lock (Recebidos) Recebidos.Add(doc);
             XElement ret;
             lock (autorizados) ret = Responder(doc);
             string operacao = acao.Substring(acao.LastIndexOf('/') + 1);
             XNamespace nsOp = dados.Name.Namespace;
             XElement resultado = new XElement(nsOp + (operacao + "Result"), ret);
+            if (envolvente != null)
+                resultado = new XElement(nsOp + (operacao + "Response"), resultado);
             XNamespace soap = soap12 ? "http://www.w3.org/2003/05/soap-envelope" : "http://schemas.xmlsoap.org/soap/envelope/";
             XDocument saida = new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soap.NamespaceName), new XElement(soap + "Body", resultado)));
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + saida.ToString(SaveOptions.DisableFormatting);

@@ -1,35 +1,23 @@
 // SOAP client of the CteRecepcao service (web reference), with the operations the part calls. The address
 // is set by ConfiguraWS from the webservice settings file.
-using System.Web.Services;
-using System.Web.Services.Description;
-using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
 
 namespace clCTe3.wsCTeRecepcao
 {
-    [WebServiceBinding(Name = "CteRecepcaoSoap12", Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao")]
-    public class CteRecepcao : SoapHttpClientProtocol
+    public class CteRecepcao : clCTe3.ClienteSoap
     {
         public cteCabecMsg cteCabecMsgValue;
 
-        public CteRecepcao()
+        public XmlNode cteRecepcaoLote(XmlNode cteDadosMsg)
         {
-            this.SoapVersion = SoapProtocolVersion.Soap12;
-        }
-
-        [SoapHeader("cteCabecMsgValue")]
-        [SoapDocumentMethod("http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao/cteRecepcaoLote", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
-        [return: XmlElement(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao")]
-        public XmlNode cteRecepcaoLote([XmlElement(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao")] XmlNode cteDadosMsg)
-        {
-            return (XmlNode)this.Invoke("cteRecepcaoLote", new object[] { cteDadosMsg })[0];
+            return this.Invocar("http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao/cteRecepcaoLote", "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao", cteCabecMsgValue, null, "cteDadosMsg", cteDadosMsg);
         }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao")]
     [XmlRoot(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcao", IsNullable = false)]
-    public class cteCabecMsg : SoapHeader
+    public class cteCabecMsg
     {
         public string cUF;
         public string versaoDados;

@@ -1,35 +1,23 @@
 // SOAP client of the CteRecepcaoEvento service (web reference), with the operations the part calls. The address
 // is set by ConfiguraWS from the webservice settings file.
-using System.Web.Services;
-using System.Web.Services.Description;
-using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
 
 namespace clCTe3.wsCTeRecepcaoEvento
 {
-    [WebServiceBinding(Name = "CteRecepcaoEventoSoap12", Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento")]
-    public class CteRecepcaoEvento : SoapHttpClientProtocol
+    public class CteRecepcaoEvento : clCTe3.ClienteSoap
     {
         public cteCabecMsg cteCabecMsgValue;
 
-        public CteRecepcaoEvento()
+        public XmlNode cteRecepcaoEvento(XmlNode cteDadosMsg)
         {
-            this.SoapVersion = SoapProtocolVersion.Soap12;
-        }
-
-        [SoapHeader("cteCabecMsgValue")]
-        [SoapDocumentMethod("http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento/cteRecepcaoEvento", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
-        [return: XmlElement(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento")]
-        public XmlNode cteRecepcaoEvento([XmlElement(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento")] XmlNode cteDadosMsg)
-        {
-            return (XmlNode)this.Invoke("cteRecepcaoEvento", new object[] { cteDadosMsg })[0];
+            return this.Invocar("http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento/cteRecepcaoEvento", "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento", cteCabecMsgValue, null, "cteDadosMsg", cteDadosMsg);
         }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento")]
     [XmlRoot(Namespace = "http://www.portalfiscal.inf.br/cte/wsdl/CteRecepcaoEvento", IsNullable = false)]
-    public class cteCabecMsg : SoapHeader
+    public class cteCabecMsg
     {
         public string cUF;
         public string versaoDados;
