@@ -4,6 +4,28 @@ a SoapHttpClientProtocol with only the called operations and the *CabecMsg heade
 Usage: gerar_proxies.py <part folder> ; the service list is below."""
 import os, sys
 
+# Result of the asynchronous call, named by the Completed delegate kept in the part's Reference.cs.
+EVENTARGS_DFE = """
+    public class nfeDistDFeInteresseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private readonly object[] results;
+
+        internal nfeDistDFeInteresseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public XmlNode Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return (XmlNode)this.results[0];
+            }
+        }
+    }
+"""
+
 # part: list of (namespace suffix, class, wsdl namespace, header class or None, [(method, param, result element or None)])
 CTE = "http://www.portalfiscal.inf.br/cte/wsdl/"
 NFE = "http://www.portalfiscal.inf.br/nfe/wsdl/"
@@ -21,7 +43,7 @@ PARTES = {
         ("wsCTeRecepcaoEvento", "CteRecepcaoEvento", CTE + "CteRecepcaoEvento", "cteCabecMsg", [("cteRecepcaoEvento", "cteDadosMsg", None)]),
     ]),
     "014_clDFe": ("clDFe", [
-        ("wsDFeDistribuicao", "NFeDistribuicaoDFe", NFE + "NFeDistribuicaoDFe", None, [("nfeDistDFeInteresse", "nfeDadosMsg", "wrapped")]),
+        ("wsDFeDistribuicao", "NFeDistribuicaoDFe", NFE + "NFeDistribuicaoDFe", None, [("nfeDistDFeInteresse", "nfeDadosMsg", "wrapped")], EVENTARGS_DFE),
     ]),
 }
 
@@ -103,7 +125,7 @@ namespace {raiz}
 def gerar(pasta, raiz, servicos):
     with open(os.path.join(pasta, "src", "ClienteSoap.cs"), "w") as f:
         f.write(BASE.format(raiz=raiz))
-    for (sub, classe, ns, cabec, metodos) in servicos:
+    for (sub, classe, ns, cabec, metodos, *extra) in servicos:
         ms = []
         for (metodo, param, estilo) in metodos:
             env = f'"{metodo}"' if estilo == "wrapped" else "null"
@@ -133,11 +155,13 @@ namespace {raiz}.{sub}
 {{
     public class {classe} : {raiz}.ClienteSoap
     {{{campo}{"".join(ms)}    }}
-{hcls}}}
+{hcls}{"".join(extra)}}}
 '''
         d = os.path.join(pasta, "src", sub)
         os.makedirs(d, exist_ok=True)
-        with open(os.path.join(d, "Reference.cs"), "w") as f:
+        # A part that kept a piece of its web reference (Reference.cs) gets the client beside it.
+        nome = "Cliente.cs" if extra else "Reference.cs"
+        with open(os.path.join(d, nome), "w") as f:
             f.write(texto)
 
 if __name__ == "__main__":

@@ -108,6 +108,13 @@ namespace SefazStandIn
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + saida.ToString(SaveOptions.DisableFormatting);
         }
 
+        /// <summary>Puts a document authorised elsewhere on file (key and protocol number), as the national environment holds it.</summary>
+        public void Registrar(string chave, string nProt)
+        {
+            XNamespace nfe = "http://www.portalfiscal.inf.br/nfe";
+            lock (autorizados) autorizados[chave] = new XElement(nfe + "protNFe", new XElement(nfe + "infProt", new XElement(nfe + "chNFe", chave), new XElement(nfe + "nProt", nProt), new XElement(nfe + "cStat", "100")));
+        }
+
         public static string Descompactar(string base64)
         {
             using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(base64)))
@@ -263,7 +270,10 @@ namespace SefazStandIn
                         // Answers with a summary (resNFe) of every NF-e this server authorised, as docZip.
                         List<XElement> docs = new List<XElement>();
                         int nsu = 0;
-                        foreach (KeyValuePair<string, XElement> p in autorizados.Where(k => k.Key.Length == 44 && k.Key.Substring(20, 2) == "55"))
+                        // A query by key (consChNFe) gets the summary of that key; a query by NSU those authorised here.
+                        string chPedida = Valor(doc, "chNFe");
+                        List<KeyValuePair<string, XElement>> lista = autorizados.Where(k => k.Key.Length == 44 && k.Key.Substring(20, 2) == "55" && (chPedida == "" || k.Key == chPedida)).ToList();
+                        foreach (KeyValuePair<string, XElement> p in lista)
                         {
                             nsu++;
                             XNamespace nfe = "http://www.portalfiscal.inf.br/nfe";
