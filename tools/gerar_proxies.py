@@ -42,6 +42,14 @@ PARTES = {
         ("wsCTeStatusServico", "CteStatusServico", CTE + "CteStatusServico", "cteCabecMsg", [("cteStatusServicoCT", "cteDadosMsg", None)]),
         ("wsCTeRecepcaoEvento", "CteRecepcaoEvento", CTE + "CteRecepcaoEvento", "cteCabecMsg", [("cteRecepcaoEvento", "cteDadosMsg", None)]),
     ]),
+    "041_clMDFe3": ("clMDFe3", [
+        ("wsMDFeRecepcao", "MDFeRecepcao", MDFE + "MDFeRecepcao", "mdfeCabecMsg", [("mdfeRecepcaoLote", "mdfeDadosMsg", None)]),
+        ("wsMDFeRecepcaoSinc", "MDFeRecepcaoSinc", MDFE + "MDFeRecepcaoSinc", "mdfeCabecMsg", [("mdfeRecepcao", "mdfeDadosMsg", "texto")]),
+        ("wsMDFeRetRecepcao", "MDFeRetRecepcao", MDFE + "MDFeRetRecepcao", "mdfeCabecMsg", [("mdfeRetRecepcao", "mdfeDadosMsg", None)]),
+        ("wsMDFeConsulta", "MDFeConsulta", MDFE + "MDFeConsulta", "mdfeCabecMsg", [("mdfeConsultaMDF", "mdfeDadosMsg", None)]),
+        ("wsMDFeStatusServico", "MDFeStatusServico", MDFE + "MDFeStatusServico", "mdfeCabecMsg", [("mdfeStatusServicoMDF", "mdfeDadosMsg", None)]),
+        ("wsMDFeRecepcaoEvento", "MDFeRecepcaoEvento", MDFE + "MDFeRecepcaoEvento", "mdfeCabecMsg", [("mdfeRecepcaoEvento", "mdfeDadosMsg", None)]),
+    ]),
     "014_clDFe": ("clDFe", [
         ("wsDFeDistribuicao", "NFeDistribuicaoDFe", NFE + "NFeDistribuicaoDFe", None, [("nfeDistDFeInteresse", "nfeDadosMsg", "wrapped")], EVENTARGS_DFE),
     ]),
@@ -64,7 +72,7 @@ namespace {raiz}
     {{
         private const string SOAP12 = "http://www.w3.org/2003/05/soap-envelope";
 
-        protected XmlNode Invocar(string acao, string ns, object cabecalho, string metodoEnvolvente, string nomeDados, XmlNode dados)
+        protected XmlNode Invocar(string acao, string ns, object cabecalho, string metodoEnvolvente, string nomeDados, object dados)
         {{
             StringBuilder sb = new StringBuilder();
             using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings {{ OmitXmlDeclaration = true }}))
@@ -82,9 +90,14 @@ namespace {raiz}
                 if (metodoEnvolvente != null)
                     w.WriteStartElement(metodoEnvolvente, ns);
                 w.WriteStartElement(nomeDados, ns);
-                XmlNode conteudo = dados is XmlDocument ? ((XmlDocument)dados).DocumentElement : dados;
-                if (conteudo != null)
-                    conteudo.WriteTo(w);
+                if (dados is string)
+                    w.WriteString((string)dados);
+                else
+                {{
+                    XmlNode conteudo = dados is XmlDocument ? ((XmlDocument)dados).DocumentElement : (XmlNode)dados;
+                    if (conteudo != null)
+                        conteudo.WriteTo(w);
+                }}
                 w.WriteEndElement();
                 if (metodoEnvolvente != null)
                     w.WriteEndElement();
@@ -131,7 +144,7 @@ def gerar(pasta, raiz, servicos):
             env = f'"{metodo}"' if estilo == "wrapped" else "null"
             cab = f"{cabec}Value" if cabec else "null"
             ms.append(f'''
-        public XmlNode {metodo}(XmlNode {param})
+        public XmlNode {metodo}({"string" if estilo == "texto" else "XmlNode"} {param})
         {{
             return this.Invocar("{ns}/{metodo}", "{ns}", {cab}, {env}, "{param}", {param});
         }}

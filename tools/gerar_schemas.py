@@ -20,6 +20,14 @@ PARTES = {
         "consStatServCte_v3.00.xsd": (CTE, "consStatServCte", "3.00", None, None),
         "eventoCTe_v3.00.xsd": (CTE, "eventoCTe", "3.00", "infEvento", "ID[0-9]{52}"),
     },
+    "041_clMDFe3": {
+        "mdfe_v3.00.xsd": (MDFE, "MDFe", None, "infMDFe", "MDFe[0-9]{44}"),
+        "enviMDFe_v3.00.xsd": (MDFE, "enviMDFe", "3.00", None, None),
+        "eventoMDFe_v3.00.xsd": (MDFE, "eventoMDFe", "3.00", "infEvento", "ID[0-9]{52}"),
+        "consSitMDFe_v3.00.xsd": (MDFE, "consSitMDFe", "3.00", None, None),
+        "consReciMDFe_v3.00.xsd": (MDFE, "consReciMDFe", "3.00", None, None),
+        "consStatServMDFe_v3.00.xsd": (MDFE, "consStatServMDFe", "3.00", None, None),
+    },
     "014_clDFe": {
         "distDFeInt_v1.01.xsd": (NFE, "distDFeInt", "1.01", None, None),
     },

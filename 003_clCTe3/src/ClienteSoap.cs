@@ -15,7 +15,7 @@ namespace clCTe3
     {
         private const string SOAP12 = "http://www.w3.org/2003/05/soap-envelope";
 
-        protected XmlNode Invocar(string acao, string ns, object cabecalho, string metodoEnvolvente, string nomeDados, XmlNode dados)
+        protected XmlNode Invocar(string acao, string ns, object cabecalho, string metodoEnvolvente, string nomeDados, object dados)
         {
             StringBuilder sb = new StringBuilder();
             using (XmlWriter w = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
@@ -33,9 +33,14 @@ namespace clCTe3
                 if (metodoEnvolvente != null)
                     w.WriteStartElement(metodoEnvolvente, ns);
                 w.WriteStartElement(nomeDados, ns);
-                XmlNode conteudo = dados is XmlDocument ? ((XmlDocument)dados).DocumentElement : dados;
-                if (conteudo != null)
-                    conteudo.WriteTo(w);
+                if (dados is string)
+                    w.WriteString((string)dados);
+                else
+                {
+                    XmlNode conteudo = dados is XmlDocument ? ((XmlDocument)dados).DocumentElement : (XmlNode)dados;
+                    if (conteudo != null)
+                        conteudo.WriteTo(w);
+                }
                 w.WriteEndElement();
                 if (metodoEnvolvente != null)
                     w.WriteEndElement();
