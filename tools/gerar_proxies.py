@@ -50,6 +50,44 @@ PARTES = {
         ("wsMDFeStatusServico", "MDFeStatusServico", MDFE + "MDFeStatusServico", "mdfeCabecMsg", [("mdfeStatusServicoMDF", "mdfeDadosMsg", None)]),
         ("wsMDFeRecepcaoEvento", "MDFeRecepcaoEvento", MDFE + "MDFeRecepcaoEvento", "mdfeCabecMsg", [("mdfeRecepcaoEvento", "mdfeDadosMsg", None)]),
     ]),
+    "050_clNFe4": ("clNFe4", [
+        ("wsNFeAutorizacaoMG", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("NFeAutorizacao4Lote", "nfeDadosMsg", None)]),
+        ("wsNFeAutorizacaoMS", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("nfeAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeAutorizacaoPR", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("nfeAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeAutorizacaoSVAN", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("nfeAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeAutorizacaoSVCAN", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("nfeAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaCadastroMG", "CadConsultaCadastro4", NFE + "CadConsultaCadastro4", "nfeCabecMsg", [("consultaCadastro", "nfeDadosMsg", "objeto")]),
+        ("wsNFeConsultaCadastroMS", "CadConsultaCadastro4", NFE + "CadConsultaCadastro4", None, [("consultaCadastro", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaCadastroMT", "CadConsultaCadastro4", NFE + "CadConsultaCadastro4", None, [("consultaCadastro", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaCadastroPR", "CadConsultaCadastro4", NFE + "CadConsultaCadastro4", None, [("consultaCadastro", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaCadastroRS", "CadConsultaCadastro4", NFE + "CadConsultaCadastro4", None, [("consultaCadastro", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaCadastroSVRS", "CadConsultaCadastro4", NFE + "CadConsultaCadastro4", None, [("consultaCadastro", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaProtocoloMG", "NFeConsultaProtocolo4", NFE + "NFeConsultaProtocolo4", None, [("nfeConsultaNF", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaProtocoloMS", "NFeConsultaProtocolo4", NFE + "NFeConsultaProtocolo4", None, [("nfeConsultaNF", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaProtocoloPR", "NFeConsultaProtocolo4", NFE + "NFeConsultaProtocolo4", None, [("nfeConsultaNF", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaProtocoloSVAN", "NFeConsultaProtocolo4", NFE + "NFeConsultaProtocolo4", None, [("nfeConsultaNF", "nfeDadosMsg", None)]),
+        ("wsNFeConsultaProtocoloSVCAN", "NFeConsultaProtocolo4", NFE + "NFeConsultaProtocolo4", None, [("nfeConsultaNF", "nfeDadosMsg", None)]),
+        ("wsNFeInutilizacaoMG", "NFeInutilizacao4", NFE + "NFeInutilizacao4", None, [("nfeInutilizacao4", "nfeDadosMsg", None)]),
+        ("wsNFeInutilizacaoMS", "NFeInutilizacao4", NFE + "NFeInutilizacao4", None, [("nfeInutilizacaoNF", "nfeDadosMsg", None)]),
+        ("wsNFeInutilizacaoPR", "NFeInutilizacao4", NFE + "NFeInutilizacao4", None, [("nfeInutilizacaoNF", "nfeDadosMsg", None)]),
+        ("wsNFeInutilizacaoSVAN", "NFeInutilizacao4", NFE + "NFeInutilizacao4", None, [("nfeInutilizacaoNF", "nfeDadosMsg", None)]),
+        ("wsNFeRecepcaoEventoAN", "NFeRecepcaoEvento4", NFE + "NFeRecepcaoEvento4", None, [("nfeRecepcaoEventoNF", "nfeDadosMsg", None)]),
+        ("wsNFeRecepcaoEventoMG", "NFeRecepcaoEvento4", NFE + "NFeRecepcaoEvento4", None, [("nfeRecepcaoEvento", "nfeDadosMsg", None)]),
+        ("wsNFeRecepcaoEventoMS", "NFeRecepcaoEvento4", NFE + "NFeRecepcaoEvento4", None, [("nfeRecepcaoEvento", "nfeDadosMsg", None)]),
+        ("wsNFeRecepcaoEventoPR", "NFeRecepcaoEvento4", NFE + "NFeRecepcaoEvento4", None, [("nfeRecepcaoEventoNF", "nfeDadosMsg", None)]),
+        ("wsNFeRecepcaoEventoSVAN", "NFeRecepcaoEvento4", NFE + "NFeRecepcaoEvento4", None, [("nfeRecepcaoEvento", "nfeDadosMsg", None)]),
+        ("wsNFeRecepcaoEventoSVCAN", "NFeRecepcaoEvento4", NFE + "NFeRecepcaoEvento4", None, [("nfeRecepcaoEvento", "nfeDadosMsg", None)]),
+        ("wsNFeRetAutorizacaoMG", "NFeRetAutorizacao4", NFE + "NFeRetAutorizacao4", None, [("nfeRetAutorizacao4", "nfeDadosMsg", None)]),
+        ("wsNFeRetAutorizacaoMS", "NFeRetAutorizacao4", NFE + "NFeRetAutorizacao4", None, [("nfeRetAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeRetAutorizacaoPR", "NFeRetAutorizacao4", NFE + "NFeRetAutorizacao4", None, [("nfeRetAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeRetAutorizacaoSVAN", "NFeRetAutorizacao4", NFE + "NFeRetAutorizacao4", None, [("nfeRetAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeRetAutorizacaoSVCAN", "NFeRetAutorizacao4", NFE + "NFeRetAutorizacao4", None, [("nfeRetAutorizacaoLote", "nfeDadosMsg", None)]),
+        ("wsNFeStatusServicoMG", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServico4", "nfeDadosMsg", None)]),
+        ("wsNFeStatusServicoMS", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
+        ("wsNFeStatusServicoPR", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
+        ("wsNFeStatusServicoSVAN", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
+        ("wsNFeStatusServicoSVCAN", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
+    ]),
     "014_clDFe": ("clDFe", [
         ("wsDFeDistribuicao", "NFeDistribuicaoDFe", NFE + "NFeDistribuicaoDFe", None, [("nfeDistDFeInteresse", "nfeDadosMsg", "wrapped")], EVENTARGS_DFE),
     ]),
@@ -144,7 +182,7 @@ def gerar(pasta, raiz, servicos):
             env = f'"{metodo}"' if estilo == "wrapped" else "null"
             cab = f"{cabec}Value" if cabec else "null"
             ms.append(f'''
-        public XmlNode {metodo}({"string" if estilo == "texto" else "XmlNode"} {param})
+        public {"object" if estilo == "objeto" else "XmlNode"} {metodo}({"string" if estilo == "texto" else "XmlNode"} {param})
         {{
             return this.Invocar("{ns}/{metodo}", "{ns}", {cab}, {env}, "{param}", {param});
         }}

@@ -28,6 +28,16 @@ PARTES = {
         "consReciMDFe_v3.00.xsd": (MDFE, "consReciMDFe", "3.00", None, None),
         "consStatServMDFe_v3.00.xsd": (MDFE, "consStatServMDFe", "3.00", None, None),
     },
+    "050_clNFe4": {
+        "nfe_v4.00.xsd": (NFE, "NFe", None, "infNFe", "NFe[0-9]{44}"),
+        "enviNFe_v4.00.xsd": (NFE, "enviNFe", "4.00", None, None),
+        "envEvento_v1.00.xsd": (NFE, "envEvento", "1.00", None, None),
+        "inutNFe_v4.00.xsd": (NFE, "inutNFe", "4.00", "infInut", "ID[0-9]{41}"),
+        "consSitNFe_v4.00.xsd": (NFE, "consSitNFe", "4.00", None, None),
+        "consReciNFe_v4.00.xsd": (NFE, "consReciNFe", "4.00", None, None),
+        "consStatServ_v4.00.xsd": (NFE, "consStatServ", "4.00", None, None),
+        "consCad_v2.00.xsd": (NFE, "ConsCad", "2.00", None, None),
+    },
     "014_clDFe": {
         "distDFeInt_v1.01.xsd": (NFE, "distDFeInt", "1.01", None, None),
     },

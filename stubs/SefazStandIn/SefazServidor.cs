@@ -100,7 +100,9 @@ namespace SefazStandIn
             lock (autorizados) ret = Responder(doc);
             string operacao = acao.Substring(acao.LastIndexOf('/') + 1);
             XNamespace nsOp = dados.Name.Namespace;
-            XElement resultado = new XElement(nsOp + (operacao + "Result"), ret);
+            // The NF-e 4.00 services name their result element nfeResultMsg; the others <operation>Result.
+            string nomeResultado = dados.Name.LocalName == "nfeDadosMsg" && nsOp.NamespaceName.EndsWith("4") ? "nfeResultMsg" : operacao + "Result";
+            XElement resultado = new XElement(nsOp + nomeResultado, ret);
             if (envolvente != null)
                 resultado = new XElement(nsOp + (operacao + "Response"), resultado);
             XNamespace soap = soap12 ? "http://www.w3.org/2003/05/soap-envelope" : "http://schemas.xmlsoap.org/soap/envelope/";

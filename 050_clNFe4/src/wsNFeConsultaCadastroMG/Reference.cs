@@ -1,0 +1,25 @@
+// SOAP client of the CadConsultaCadastro4 service (web reference), with the operations the part calls. The address
+// is set by ConfiguraWS from the webservice settings file.
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace clNFe4.wsNFeConsultaCadastroMG
+{
+    public class CadConsultaCadastro4 : clNFe4.ClienteSoap
+    {
+        public nfeCabecMsg nfeCabecMsgValue;
+
+        public object consultaCadastro(XmlNode nfeDadosMsg)
+        {
+            return this.Invocar("http://www.portalfiscal.inf.br/nfe/wsdl/CadConsultaCadastro4/consultaCadastro", "http://www.portalfiscal.inf.br/nfe/wsdl/CadConsultaCadastro4", nfeCabecMsgValue, null, "nfeDadosMsg", nfeDadosMsg);
+        }
+    }
+
+    [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/CadConsultaCadastro4")]
+    [XmlRoot(Namespace = "http://www.portalfiscal.inf.br/nfe/wsdl/CadConsultaCadastro4", IsNullable = false)]
+    public class nfeCabecMsg
+    {
+        public string cUF;
+        public string versaoDados;
+    }
+}
