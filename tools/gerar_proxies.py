@@ -88,6 +88,21 @@ PARTES = {
         ("wsNFeStatusServicoSVAN", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
         ("wsNFeStatusServicoSVCAN", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
     ]),
+    "053_clCTe4": ("clCTe4", [
+        ("wsCTeRecepcaoSinc", "CTeRecepcaoSincV4", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", None)]),
+        ("wsCTeRecepcaoSincMG", "CTeRecepcaoSincV4", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", "any")]),
+        ("wsCTeRecepcaoSincMS", "CTeRecepcaoSincV4Service", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", "any")]),
+        ("wsCTeRecepcaoSincMT", "CTeRecepcaoSincV4", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", "texto")]),
+        ("wsCTeRecepcaoSincSVRS", "CTeRecepcaoSincV4", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", "texto")]),
+        ("wsCTeRecepcaoOS", "CTeRecepcaoOSV4", CTE + "CTeRecepcaoOSV4", None, [("cteRecepcaoOS", "cteDadosMsg", "texto")]),
+        ("wsCTeRecepcaoOSMG", "CTeRecepcaoOSV4", CTE + "CTeRecepcaoOSV4", None, [("cteRecepcaoOS", "cteDadosMsg", "any")]),
+        ("wsCTeRecepcaoOSMS", "CTeRecepcaoOSV4Service", CTE + "CTeRecepcaoOSV4", None, [("cteRecepcaoOS", "cteDadosMsg", "any")]),
+        ("wsCTeRecepcaoOSMT", "CTeRecepcaoOSV4", CTE + "CTeRecepcaoOSV4", None, []),
+        ("wsCTeRecepcaoOSSVRS", "CTeRecepcaoOSV4", CTE + "CTeRecepcaoOSV4", None, []),
+        ("wsCTeConsulta", "CTeConsultaV4", CTE + "CTeConsultaV4", None, [("cteConsultaCT", "cteDadosMsg", None)]),
+        ("wsCTeStatusServico", "CTeStatusServicoV4", CTE + "CTeStatusServicoV4", None, [("cteStatusServicoCT", "cteDadosMsg", None)]),
+        ("wsCTeRecepcaoEvento", "CTeRecepcaoEventoV4", CTE + "CTeRecepcaoEventoV4", None, [("cteRecepcaoEvento", "cteDadosMsg", None)]),
+    ]),
     "014_clDFe": ("clDFe", [
         ("wsDFeDistribuicao", "NFeDistribuicaoDFe", NFE + "NFeDistribuicaoDFe", None, [("nfeDistDFeInteresse", "nfeDadosMsg", "wrapped")], EVENTARGS_DFE),
     ]),
@@ -180,6 +195,25 @@ def gerar(pasta, raiz, servicos):
         ms = []
         for (metodo, param, estilo) in metodos:
             env = f'"{metodo}"' if estilo == "wrapped" else "null"
+            if estilo == "any":
+                ms.append(f'''
+        public {metodo}Result {metodo}(string {param})
+        {{
+            XmlNode resultado = this.Invocar("{ns}/{metodo}", "{ns}", null, null, "{param}", {param});
+            {metodo}Result retorno = new {metodo}Result();
+            if (resultado != null)
+                retorno.Any = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<XmlElement>(resultado.ChildNodes));
+            return retorno;
+        }}
+    }}
+
+    /// <summary>Result of {metodo}: the reply's elements.</summary>
+    public class {metodo}Result
+    {{
+        [XmlAnyElement]
+        public XmlElement[] Any;
+''')
+                continue
             cab = f"{cabec}Value" if cabec else "null"
             ms.append(f'''
         public {"object" if estilo == "objeto" else "XmlNode"} {metodo}({"string" if estilo == "texto" else "XmlNode"} {param})

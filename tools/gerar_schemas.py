@@ -38,6 +38,13 @@ PARTES = {
         "consStatServ_v4.00.xsd": (NFE, "consStatServ", "4.00", None, None),
         "consCad_v2.00.xsd": (NFE, "ConsCad", "2.00", None, None),
     },
+    "053_clCTe4": {
+        "cte_v4.00.xsd": (CTE, "CTe", None, "infCte", "CTe[0-9]{44}"),
+        "cteOS_v4.00.xsd": (CTE, "CTeOS", "4.00", "infCte", "CTe[0-9]{44}"),
+        "eventoCTe_v4.00.xsd": (CTE, "eventoCTe", "4.00", "infEvento", "ID[0-9]{52}"),
+        "consSitCTe_v4.00.xsd": (CTE, "consSitCTe", "4.00", None, None),
+        "consStatServCTe_v4.00.xsd": (CTE, "consStatServCTe", "4.00", None, None),
+    },
     "014_clDFe": {
         "distDFeInt_v1.01.xsd": (NFE, "distDFeInt", "1.01", None, None),
     },

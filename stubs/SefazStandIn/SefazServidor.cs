@@ -88,12 +88,21 @@ namespace SefazStandIn
             string envolvente = dados.Name.LocalName.EndsWith("DadosMsg") ? null : dados.Name.LocalName;
             if (envolvente != null)
                 dados = dados.Elements().First();
-            XElement doc = dados.Elements().FirstOrDefault();
-            if (doc == null)
+            // The document: the first element in a portalfiscal (non-WSDL) namespace, or the text of the innermost
+            // element, plain XML or gzip+Base64 (CT-e 4.00 and MDF-e synchronous reception).
+            XElement doc = dados;
+            while (true)
             {
-                // gzip+Base64 (CT-e 4.00 and MDF-e synchronous reception) or a plain XML string.
-                string texto = dados.Value.Trim();
-                doc = texto.StartsWith("<") ? XElement.Parse(texto) : XElement.Parse(Descompactar(texto));
+                XElement filho = doc.Elements().FirstOrDefault();
+                if (filho == null)
+                {
+                    string texto = doc.Value.Trim();
+                    doc = texto.StartsWith("<") ? XElement.Parse(texto) : XElement.Parse(Descompactar(texto));
+                    break;
+                }
+                doc = filho;
+                if (doc.Name.NamespaceName.StartsWith("http://www.portalfiscal.inf.br/") && !doc.Name.NamespaceName.Contains("/wsdl/"))
+                    break;
             }
             lock (Recebidos) Recebidos.Add(doc);
             XElement ret;
@@ -166,7 +175,7 @@ namespace SefazStandIn
         private XElement Responder(XElement doc)
         {
             XNamespace ns = doc.Name.Namespace;
-            string versao = (string)doc.Attribute("versao") ?? "1.00";
+            string versao = (string)doc.Attribute("versao") ?? (string)doc.Elements().FirstOrDefault()?.Attribute("versao") ?? "1.00";
             string tpAmb = Valor(doc, "tpAmb");
             string nome = doc.Name.LocalName;
             string sufixo = ns.NamespaceName.EndsWith("cte") ? "CTe" : ns.NamespaceName.EndsWith("mdfe") ? "MDFe" : "NFe";
@@ -177,7 +186,7 @@ namespace SefazStandIn
                 case "consStatServCTe":
                 case "consStatServMDFe":
                     {
-                        string ret = nome == "consStatServ" ? "retConsStatServ" : nome == "consStatServMDFe" ? "retConsStatServMDFe" : "retConsStatServCte";
+                        string ret = nome == "consStatServ" ? "retConsStatServ" : nome == "consStatServMDFe" ? "retConsStatServMDFe" : nome == "consStatServCTe" ? "retConsStatServCTe" : "retConsStatServCte";
                         return Elemento(ns, ret, new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
                             Elemento(ns, "cStat", "107"), Elemento(ns, "xMotivo", "Servico em Operacao"), Elemento(ns, "cUF", Valor(doc, "cUF")), Elemento(ns, "dhRecbto", Agora), Elemento(ns, "tMed", "1"));
                     }
@@ -313,7 +322,7 @@ namespace SefazStandIn
             string chave = Valor(inf, "ch" + sufixo);
             string cStat = "135", xMotivo = "Evento registrado e vinculado";
             if (!AssinaturaValida(evento)) { cStat = "297"; xMotivo = "Rejeicao: Assinatura difere do calculado"; }
-            else if (!autorizados.ContainsKey(chave) && Valor(inf, "tpEvento") != "110140") { cStat = "217"; xMotivo = "Rejeicao: documento nao consta na base de dados da SEFAZ"; }
+            else if (!autorizados.ContainsKey(chave) && Valor(inf, "tpEvento") != "110140" && Valor(inf, "tpEvento") != "110113") { cStat = "217"; xMotivo = "Rejeicao: documento nao consta na base de dados da SEFAZ"; }
             return Elemento(ns, nomeRet, new XAttribute("versao", versao), Elemento(ns, "infEvento", Elemento(ns, "tpAmb", Valor(inf, "tpAmb")), Elemento(ns, "verAplic", "STANDIN"),
                 Elemento(ns, "cOrgao", Valor(inf, "cOrgao")), Elemento(ns, "cStat", cStat), Elemento(ns, "xMotivo", xMotivo), Elemento(ns, "ch" + sufixo, chave),
                 Elemento(ns, "tpEvento", Valor(inf, "tpEvento")), Elemento(ns, "xEvento", Valor(inf, "descEvento")), Elemento(ns, "nSeqEvento", Valor(inf, "nSeqEvento")),

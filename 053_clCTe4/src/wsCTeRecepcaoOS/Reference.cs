@@ -1,0 +1,15 @@
+// SOAP client of the CTeRecepcaoOSV4 service (web reference), with the operations the part calls. The address
+// is set by ConfiguraWS from the webservice settings file.
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace clCTe4.wsCTeRecepcaoOS
+{
+    public class CTeRecepcaoOSV4 : clCTe4.ClienteSoap
+    {
+        public XmlNode cteRecepcaoOS(string cteDadosMsg)
+        {
+            return this.Invocar("http://www.portalfiscal.inf.br/cte/wsdl/CTeRecepcaoOSV4/cteRecepcaoOS", "http://www.portalfiscal.inf.br/cte/wsdl/CTeRecepcaoOSV4", null, null, "cteDadosMsg", cteDadosMsg);
+        }
+    }
+}
