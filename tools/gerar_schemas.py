@@ -45,6 +45,9 @@ PARTES = {
         "consSitCTe_v4.00.xsd": (CTE, "consSitCTe", "4.00", None, None),
         "consStatServCTe_v4.00.xsd": (CTE, "consStatServCTe", "4.00", None, None),
     },
+    "035_clNFe3": {
+        "nfe_v3.10.xsd": (NFE, "NFe", None, "infNFe", "NFe[0-9]{44}"),
+    },
     "014_clDFe": {
         "distDFeInt_v1.01.xsd": (NFE, "distDFeInt", "1.01", None, None),
     },
