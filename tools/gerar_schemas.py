@@ -48,6 +48,9 @@ PARTES = {
     "035_clNFe3": {
         "nfe_v3.10.xsd": (NFE, "NFe", None, "infNFe", "NFe[0-9]{44}"),
     },
+    "052_clNFe": {
+        "nfe_v2.00.xsd": (NFE, "NFe", None, "infNFe", "NFe[0-9]{44}"),
+    },
     "014_clDFe": {
         "distDFeInt_v1.01.xsd": (NFE, "distDFeInt", "1.01", None, None),
     },

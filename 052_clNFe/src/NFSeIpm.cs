@@ -1,4 +1,3 @@
-using FuncoesGenericas;
 using System;
 using System.IO;
 using System.Windows.Forms;
