@@ -129,8 +129,13 @@ namespace clCTe4.Tests
 
             string nProt = Autorizar(chave);
             eventoCTe canc = Evento(chave, "110111", new detEvento { EvCancCTe = new detEvento.evCancCTe { descEvento = "Cancelamento", nProt = nProt, xJust = "ERRO NA EMISSAO DO CONHECIMENTO" } });
-            Assert.Equal("135", CStat(cfg.cancelarCTe(ref canc)));
+            string retorno = cfg.cancelarCTe(ref canc);
+            Assert.Equal("135", CStat(retorno));
             Assert.NotNull(canc.Signature);
+
+            retEventoCTe ret = (retEventoCTe)new System.Xml.Serialization.XmlSerializer(typeof(retEventoCTe)).Deserialize(XElement.Parse(retorno).Elements().Single().CreateReader());
+            procEventoCTe proc = new procEventoCTe().carregar(new procEventoCTe { versao = "4.00", EventoCTe = canc, RetEventoCTe = ret }.obterXML());
+            Assert.Equal(ret.InfEvento.nProt, proc.RetEventoCTe.InfEvento.nProt);
         }
 
         [Fact]

@@ -138,7 +138,12 @@ namespace clMDFe3.Tests
 
             string nProt = Enviar();
             eventoMDFe ev = Evento("110111", new detEvento { EvCancMDFe = new detEvento.evCancMDFe { descEvento = "Cancelamento", nProt = nProt, xJust = "ERRO NA EMISSAO DO MANIFESTO" } });
-            Assert.Equal("135", RetEvento(cfg.cancelarMDFe(ref ev)).Element(ns + "cStat").Value);
+            string retorno = cfg.cancelarMDFe(ref ev);
+            Assert.Equal("135", RetEvento(retorno).Element(ns + "cStat").Value);
+
+            retEventoMDFe ret = (retEventoMDFe)new System.Xml.Serialization.XmlSerializer(typeof(retEventoMDFe)).Deserialize(XElement.Parse(retorno).Elements().Single().CreateReader());
+            string proc = new procEventoMDFe { Versao = "3.00", EventoMDFe = ev, RetEventoMDFe = ret }.obterXML();
+            Assert.Equal(ret.InfEvento.nProt, XElement.Parse(proc).Descendants(ns + "nProt").Last().Value);
         }
     }
 }

@@ -433,6 +433,8 @@ namespace clCTe4
         [XmlElement(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
         public SignatureType Signature { get; set; }
 
+        /// <summary>Named apart from the request's infEvento type, as both sit in procEvento documents.</summary>
+        [XmlType("retInfEvento")]
         public class infEvento
         {
             [XmlAttribute()]
