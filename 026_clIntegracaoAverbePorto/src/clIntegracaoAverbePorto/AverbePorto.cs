@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using RestSharp;
 using System;
+using System.Configuration;
 using System.Net;
 using System.Text;
 
@@ -9,6 +10,7 @@ namespace clIntegracaoAverbePorto
     public class AverbePorto
     {
         private string enderecoAPI => "https://apis.averbeporto.com.br/php/conn.php";
+        private string enderecoConn => ConfigurationManager.AppSettings["clIntegracaoAverbePorto.Url"] ?? "https://api.averbeporto.com.br/websys/php/conn.php";
         private string user { get; set; }
         private string pass { get; set; }
         private RestResponseCookie cookies { get; set; }
@@ -16,7 +18,7 @@ namespace clIntegracaoAverbePorto
         {
             try
             {
-                RestClient client = new RestClient("https://api.averbeporto.com.br/websys/php/conn.php");
+                RestClient client = new RestClient(enderecoConn);
                 
                 client.Timeout = -1;
                 RestRequest request = new RestRequest(Method.POST);
@@ -72,7 +74,7 @@ namespace clIntegracaoAverbePorto
                 // is set.
                 if (_login.Item1)
                 {
-                    RestClient client = new RestClient("https://api.averbeporto.com.br/websys/php/conn.php");
+                    RestClient client = new RestClient(enderecoConn);
                     
                     client.Timeout = -1;
                     RestRequest request = new RestRequest(Method.POST);
@@ -128,7 +130,7 @@ namespace clIntegracaoAverbePorto
         {
             try
             {
-                RestClient client = new RestClient("https://api.averbeporto.com.br/websys/php/conn.php");
+                RestClient client = new RestClient(enderecoConn);
 
                 client.Timeout = -1;
                 RestRequest request = new RestRequest(Method.POST);
