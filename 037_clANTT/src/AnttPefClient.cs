@@ -1,6 +1,7 @@
 using clANTT.Dto;
 using Newtonsoft.Json;
 using System;
+using System.Configuration;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -68,7 +69,9 @@ namespace clANTT
                     "Certificado ICP-Brasil é obrigatório para integração com a ANTT.");
 
             Ambiente = ambiente;
-            UrlBase = ambiente == AmbienteAntt.Producao ? UrlBaseProducao : UrlBaseHomologacao;
+            UrlBase = ambiente == AmbienteAntt.Producao
+                ? ConfigurationManager.AppSettings["clANTT.UrlBaseProducao"] ?? UrlBaseProducao
+                : ConfigurationManager.AppSettings["clANTT.UrlBaseHomologacao"] ?? UrlBaseHomologacao;
 
             // This assignment is process-wide: it replaces the protocol set for every HttpClient
             // and WebRequest in the AppDomain, not just this client, and runs again on every
