@@ -11,10 +11,6 @@ namespace clIntegracaoFrete
 {
     public partial class Loggi
     {
-        private string URL;
-
-        private string CompanyID { get; set; }
-
         public async Task<HttpResponseMessage> CriarEtiqueta(DadosCriarEtiqueta dadosEtiqueta, string Token)
         {
             // An ExpandoObject serializes with exactly the member names set here, so these names

@@ -4,7 +4,7 @@ using System.Net.Http;
 
 namespace clIntegracaoFrete
 {
-    public class Loggi
+    public partial class Loggi
     {
         private string URL;
         private string CompanyID { get; set; }
