@@ -420,6 +420,41 @@ namespace clIntegracaoFenvenor
             }
         }
 
+        /// <summary>
+        /// Sends a batch of NF-e access keys to the distributor (POST {baseUrl}/V1/notas-fiscais/lote, body
+        /// {"chaves":[...]}) and returns its reply with the HTTP status and raw body. A body that is not the
+        /// expected JSON comes back as an unsuccessful reply without data, carrying the status in error.
+        /// </summary>
+        public async Task<RespostaLoteFenvenor> EnviarNotasFenvenor(string baseUrl, string token, List<string> chaves)
+        {
+            using (HttpClient client = new HttpClient())
+            {
+                client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+
+                string url = $"{baseUrl}/V1/notas-fiscais/lote";
+                var content = new StringContent(JsonConvert.SerializeObject(new { chaves }), Encoding.UTF8, "application/json");
+
+                var response = await client.PostAsync(url, content);
+                var jsonresponse = await response.Content.ReadAsStringAsync();
+
+                RespostaLoteFenvenor resposta = null;
+                try
+                {
+                    resposta = JsonConvert.DeserializeObject<RespostaLoteFenvenor>(jsonresponse);
+                }
+                catch (JsonException)
+                {
+                }
+
+                if (resposta == null)
+                    resposta = new RespostaLoteFenvenor { success = false, error = $"Resposta inválida da Fenvenor (HTTP {(int)response.StatusCode})." };
+
+                resposta.httpStatus = (int)response.StatusCode;
+                resposta.corpoBruto = jsonresponse;
+                return resposta;
+            }
+        }
+
         public void ValidarNotaFiscalFenvenor(int idEmitente, int idCondicao, List<produto> produtos)
         {
             using (ZalroLixEntities contexto = new ZalroLixEntities())
