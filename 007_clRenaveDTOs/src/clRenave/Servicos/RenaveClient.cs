@@ -3,6 +3,7 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
@@ -25,7 +26,7 @@ namespace clRenave.Servicos
         /// Only some methods build their URL from this constant; the others hold the same address
         /// written out in full, so changing the host means changing every literal too.
         /// </summary>
-        private const string BaseUrl = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/";
+        private static readonly string BaseUrl = ConfigurationManager.AppSettings["clRenave.UrlBase"] ?? "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/";
 
         /// <summary>
         /// The client is stored as given, with no null check; a null client only fails at the first
@@ -125,7 +126,7 @@ namespace clRenave.Servicos
             request.renavam = validaStringObrigatorio(request.renavam, "Renavam");
 
             // The result is always the latest signature, taken from the "/ultimo" segment.
-            string url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/atpv-assinaturas/" + request.placa + "/" + request.renavam + "/ultimo";
+            string url = BaseUrl + "api/atpv-assinaturas/" + request.placa + "/" + request.renavam + "/ultimo";
 
             HttpResponseMessage resp = await _http.GetAsync(url);
             string body = await resp.Content.ReadAsStringAsync();
@@ -146,7 +147,7 @@ namespace clRenave.Servicos
         {
             // The request is serialized as given; this method checks no fields, so missing values
             // are only rejected by the service.
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/atpv-assinatura-vendedor";
+            var url = BaseUrl + "api/atpv-assinatura-vendedor";
 
             // Property names go out as declared on the DTO, since no naming settings are passed to
             // the serializer.
@@ -171,7 +172,7 @@ namespace clRenave.Servicos
         public async Task<CancelaAutorizacaoTransferenciaResponse> CancelarAutorizacaoTransferenciaClient(CancelaAutorizacaoTransferenciaRequest request, int idProduto)
         {
             // No local validation is done here; an empty request still reaches the service.
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/cancelamentos-autorizacoes-transferencias";
+            var url = BaseUrl + "api/cancelamentos-autorizacoes-transferencias";
 
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -195,7 +196,7 @@ namespace clRenave.Servicos
         {
             // The request object is not used; the query has no filters, so the result is whatever
             // the service returns for the authenticated client.
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/autorizacoes-transferencias";
+            var url = BaseUrl + "api/autorizacoes-transferencias";
 
             HttpResponseMessage resp = await _http.GetAsync(url);
             string body = await resp.Content.ReadAsStringAsync();
@@ -216,7 +217,7 @@ namespace clRenave.Servicos
         {
             // The request object and its type are not used; only the filial id matters, and only
             // for error reporting.
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/cliente-autenticado";
+            var url = BaseUrl + "api/cliente-autenticado";
 
             HttpResponseMessage resp = await _http.GetAsync(url);
             string body = await resp.Content.ReadAsStringAsync();
@@ -241,7 +242,7 @@ namespace clRenave.Servicos
             request.renavam = validaStringObrigatorio(request.renavam, "Renavam");
 
             // A single path segment identifies the vehicle: placa if present, otherwise renavam.
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/crlve";
+            var url = BaseUrl + "api/crlve";
 
             // Adicionar por renavan ou placa para obter o CRLV
             if (!string.IsNullOrWhiteSpace(request.placa))
@@ -292,7 +293,7 @@ namespace clRenave.Servicos
         public async Task<ConsEstoqueResponse> ConsultarEstoqueClient(ConsEstoqueRequest request, int idProduto)
         {
             // Every filter is optional; with none set the service is asked for all stocks.
-            var url = new StringBuilder("https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/estoques");
+            var url = new StringBuilder(BaseUrl + "api/estoques");
 
             var parametros = new List<string>();
 
@@ -344,7 +345,7 @@ namespace clRenave.Servicos
             // The chassi is escaped because it goes into the query string.
             request.chassi = validaStringObrigatorio(request.chassi, "Chassi");
 
-            var url = $"https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/pdf-atpv?chassi=" + request.chassi;
+            var url = BaseUrl + "api/pdf-atpv?chassi=" + request.chassi;
 
             HttpResponseMessage resp = await _http.GetAsync(url);
             string body = await resp.Content.ReadAsStringAsync();
@@ -366,7 +367,7 @@ namespace clRenave.Servicos
             // Placa takes priority over renavam, and only one of them becomes a path segment; with
             // neither set the bare endpoint is called.
             var st = new StringBuilder();
-            st.Append("https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/pdf-atpv");
+            st.Append(BaseUrl + "api/pdf-atpv");
 
             var parametros = new List<string>();
             // These values are appended raw, without trimming or escaping.
@@ -446,7 +447,7 @@ namespace clRenave.Servicos
         {
             // Each filter that is given is added, so a search can combine chassi, placa and
             // renavam; with none the base endpoint is called.
-            var url = new StringBuilder("https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/veiculos");
+            var url = new StringBuilder(BaseUrl + "api/veiculos");
 
             var parametros = new List<string>();
 
@@ -488,7 +489,7 @@ namespace clRenave.Servicos
             // A sale value of zero or less is refused before any request is made.
             validaDecimalObrigatorio(request.valorVenda, "Valor da Venda");
 
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/autorizacoes-transferencias";
+            var url = BaseUrl + "api/autorizacoes-transferencias";
 
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -520,7 +521,7 @@ namespace clRenave.Servicos
             // reporting.
             validaInteiroObrigatorio(request.idEstoque, "Código do Estoque");
 
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/notas-fiscais";
+            var url = BaseUrl + "api/notas-fiscais";
 
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -554,7 +555,7 @@ namespace clRenave.Servicos
             request.veiculo.renavam = validaStringObrigatorio(request.veiculo.renavam, "Renavam");
             request.veiculo.placa = validaStringObrigatorio(request.veiculo.placa, "Placa");
 
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/solicitacoes-cancelamento-estoque";
+            var url = BaseUrl + "api/solicitacoes-cancelamento-estoque";
 
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -581,7 +582,7 @@ namespace clRenave.Servicos
             validaDataObrigatorio(request.dataCancelamentoSaidaEstoque, "Dada do Cancelamento Saída Estoque");
             validaInteiroObrigatorio(request.idEstoque, "Código do Estoque");
 
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/solicitacoes-cancelamento-saida-estoque";
+            var url = BaseUrl + "api/solicitacoes-cancelamento-saida-estoque";
 
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -628,7 +629,7 @@ namespace clRenave.Servicos
             request.veiculo.renavam = validaStringObrigatorio(request.veiculo.renavam, "Renavam");
             request.veiculo.placa = validaStringObrigatorio(request.veiculo.placa, "Placa");
 
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/solicitacoes-saida-estoque";
+            var url = BaseUrl + "api/solicitacoes-saida-estoque";
 
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -673,7 +674,7 @@ namespace clRenave.Servicos
             // other fields are not; it is sent exactly as given.
             validaStringObrigatorio(request.veiculo.documentoProprietarioAtual, "Documento Proprietário");
 
-            var url = "https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/solicitacoes-entrada-estoque";
+            var url = BaseUrl + "api/solicitacoes-entrada-estoque";
 
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
@@ -735,7 +736,7 @@ namespace clRenave.Servicos
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
 
-            var resp = await _http.PostAsync("https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/mocks/veiculo-zero-km", content);
+            var resp = await _http.PostAsync(BaseUrl + "api/mocks/veiculo-zero-km", content);
             string body = await resp.Content.ReadAsStringAsync();
 
             if (!resp.IsSuccessStatusCode)
@@ -754,7 +755,7 @@ namespace clRenave.Servicos
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
 
-            var resp = await _http.PostAsync("https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/veiculos-usados-mock", content);
+            var resp = await _http.PostAsync(BaseUrl + "api/veiculos-usados-mock", content);
             string body = await resp.Content.ReadAsStringAsync();
 
             if (!resp.IsSuccessStatusCode)
@@ -772,7 +773,7 @@ namespace clRenave.Servicos
             var json = JsonConvert.SerializeObject(request);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
 
-            var resp = await _http.PostAsync("https://hom.renave.estaleiro.serpro.gov.br/renave-ws/api/veiculos-usados-mock/transferencia-no-detran", content);
+            var resp = await _http.PostAsync(BaseUrl + "api/veiculos-usados-mock/transferencia-no-detran", content);
             string body = await resp.Content.ReadAsStringAsync();
 
             if (!resp.IsSuccessStatusCode)
