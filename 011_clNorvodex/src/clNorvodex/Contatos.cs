@@ -1,4 +1,4 @@
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Contact shape with all fields optional strings; null fields serialize as JSON null unless

@@ -1,4 +1,4 @@
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Closing request for an aggregated-contract CIOT, identified by owner document and CIOT

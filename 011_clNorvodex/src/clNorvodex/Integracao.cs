@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Toll selection sent with a trip; ValorPedagio is a string, unlike the decimal values in

@@ -1,4 +1,4 @@
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Driver registration request; every field except Foto is a string, so dates such as

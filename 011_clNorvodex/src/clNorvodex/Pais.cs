@@ -1,4 +1,4 @@
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Country shape; Sigla is typed object, so any JSON value (string, number or null)

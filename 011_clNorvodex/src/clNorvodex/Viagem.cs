@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Location given by postal code, IBGE code or coordinates; all are nullable so any subset may

@@ -1,4 +1,4 @@
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Trip closing request; DataEvento is sent as text.

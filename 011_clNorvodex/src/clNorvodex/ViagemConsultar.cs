@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Trip query filter; the date range is passed as strings, and both id lists may be left null.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Not referenced by the cost response, which uses Localizacoes2 for its Localizacoes list.

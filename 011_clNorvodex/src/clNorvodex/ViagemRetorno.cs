@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace clNorvodex
+namespace clExtratta
 {
     /// <summary>
     /// Trip response; untyped members (object, List&lt;object&gt;) accept any JSON and need casting
