@@ -77,7 +77,7 @@ namespace DravaNor
 									consStatServ.tpAmb = "1";
 									consStatServ.cUF = item.codnacional.ToString();
 									consStatServ.xServ = "STATUS";
-									ConfiguraWS configuraWS = new ConfiguraWS(int.Parse(consStatServ.cUF), int.Parse(consStatServ.tpAmb), 0, configuracao.oCertificado, useThread: false);
+									ConfiguraWS configuraWS = new ConfiguraWS(int.Parse(consStatServ.cUF), int.Parse(consStatServ.tpAmb), 0, configuracao.oCertificado);
 									Funcoes.defineProtocoloComunicacao();
 									string xml = configuraWS.consultaStatusServico(consStatServ);
 									retConsStatServ retConsStatServ = new retConsStatServ();
@@ -114,7 +114,7 @@ namespace DravaNor
 											// emission type, just to show its status. Contingency
 											// is never turned on here.
 											int tipoEmissaoNFe = Funcoes.obterTpEmisContingenciaNFe(item.UF);
-											configuraWS = new ConfiguraWS(int.Parse(consStatServ.cUF), int.Parse(consStatServ.tpAmb), tipoEmissaoNFe, configuracao.oCertificado, useThread: false);
+											configuraWS = new ConfiguraWS(int.Parse(consStatServ.cUF), int.Parse(consStatServ.tpAmb), tipoEmissaoNFe, configuracao.oCertificado);
 											Funcoes.defineProtocoloComunicacao();
 											xml = configuraWS.consultaStatusServico(consStatServ);
 											retConsStatServ = new retConsStatServ();
@@ -213,7 +213,7 @@ namespace DravaNor
 									consStatServCTe.tpAmb = "1";
 									consStatServCTe.cUF = item.codnacional.ToString();
 									consStatServCTe.xServ = "STATUS";
-									clCTe4.ConfiguraWS configuraWS2 = new clCTe4.ConfiguraWS(int.Parse(consStatServCTe.cUF), int.Parse(consStatServCTe.tpAmb), 0, configuracao.oCertificado, useThread: false);
+									clCTe4.ConfiguraWS configuraWS2 = new clCTe4.ConfiguraWS(int.Parse(consStatServCTe.cUF), int.Parse(consStatServCTe.tpAmb), 0, configuracao.oCertificado);
 									Funcoes.defineProtocoloComunicacao();
 									string xml = configuraWS2.consultaStatusServico(consStatServCTe);
 									clCTe4.retConsStatServCTe retConsStatServCTe = new clCTe4.retConsStatServCTe();
@@ -239,7 +239,7 @@ namespace DravaNor
 											else
 											{
 												int tpEmisContingenciaCTe = Funcoes.obterTpEmisContingenciaCTe(item.UF);
-												configuraWS2 = new clCTe4.ConfiguraWS(int.Parse(consStatServCTe.cUF), int.Parse(consStatServCTe.tpAmb), tpEmisContingenciaCTe, configuracao.oCertificado, useThread: false);
+												configuraWS2 = new clCTe4.ConfiguraWS(int.Parse(consStatServCTe.cUF), int.Parse(consStatServCTe.tpAmb), tpEmisContingenciaCTe, configuracao.oCertificado);
 												Funcoes.defineProtocoloComunicacao();
 												xml = configuraWS2.consultaStatusServico(consStatServCTe);
 												retConsStatServCTe = new clCTe4.retConsStatServCTe();
@@ -646,7 +646,7 @@ namespace DravaNor
 									ConsCad consCad = comunicacaoBD.obterDadosConsultaCadastro(idParceiro);
 									// An unknown UF leaves estado null. The exception lands in the
 									// catch below and marks the row as failed.
-									ConfiguraWS configuraWS = new ConfiguraWS(estado.codnacional, 1, 1, configuracao.oCertificado, useThread: false);
+									ConfiguraWS configuraWS = new ConfiguraWS(estado.codnacional, 1, 1, configuracao.oCertificado);
 									Funcoes.defineProtocoloComunicacao();
 									string xml = configuraWS.consultaCadastro(consCad);
 									// An empty answer changes nothing on the row, so it stays in
