@@ -37,11 +37,23 @@ namespace FiscalComum
             }
         }
 
+        private static readonly System.Collections.Generic.List<string> gravados = new System.Collections.Generic.List<string>();
+
         /// <summary>Writes a settings file (webservicecte.xml, ...) beside the running program.</summary>
         public static void GravarConfiguracao(string nomeArquivo, string conteudo)
         {
             string pasta = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-            File.WriteAllText(Path.Combine(pasta, nomeArquivo), conteudo);
+            string arquivo = Path.Combine(pasta, nomeArquivo);
+            File.WriteAllText(arquivo, conteudo);
+            gravados.Add(arquivo);
+        }
+
+        /// <summary>Removes the settings files the tests wrote beside the running program.</summary>
+        public static void RemoverConfiguracoes()
+        {
+            foreach (string arquivo in gravados)
+                File.Delete(arquivo);
+            gravados.Clear();
         }
 
         /// <summary>Prepares the folder named by pastaSalvarXML (relative to the test's folder) and the current directory.</summary>

@@ -23,6 +23,7 @@ namespace clCTe3.Tests
         public void Dispose()
         {
             sefaz.Dispose();
+            AmbienteFiscal.RemoverConfiguracoes();
         }
 
         private static CTe NovoCTe(string chave)

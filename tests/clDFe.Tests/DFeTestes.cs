@@ -22,6 +22,7 @@ namespace clDFe.Tests
         public void Dispose()
         {
             sefaz.Dispose();
+            AmbienteFiscal.RemoverConfiguracoes();
         }
 
         private static distDFeInt Consulta(string chave)

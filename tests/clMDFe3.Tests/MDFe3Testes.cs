@@ -26,6 +26,7 @@ namespace clMDFe3.Tests
         public void Dispose()
         {
             sefaz.Dispose();
+            AmbienteFiscal.RemoverConfiguracoes();
         }
 
         private const string Chave = "41261212345678000195580010000000071000012348";

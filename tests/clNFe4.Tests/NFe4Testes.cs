@@ -26,6 +26,7 @@ namespace clNFe4.Tests
         public void Dispose()
         {
             sefaz.Dispose();
+            AmbienteFiscal.RemoverConfiguracoes();
         }
 
         private static string Chave(string mod, string nNF)
