@@ -356,7 +356,8 @@ namespace DevExpress.XtraEditors
                 AutoGenerateColumns = false,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 BackgroundColor = SystemColors.Window,
-                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle
+                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
+                BindingContext = new BindingContext()
             };
             List<Controls.LookUpColumnInfo> cols = columns == null ? new List<Controls.LookUpColumnInfo>() : columns.Where(c => c.Visible).ToList();
             if (cols.Count == 0)
