@@ -75,6 +75,8 @@ namespace DevExpress.XtraLayout
         private const int RootIndent = 10, GroupIndent = 12, TabHeaderHeight = 24;
         private LayoutControlGroup root;
         private int updateCount;
+        private bool arranging;
+        private readonly HashSet<Control> hiddenByLayout = new HashSet<Control>();
         private readonly List<KeyValuePair<Rectangle, LayoutGroup>> tabHeaders = new List<KeyValuePair<Rectangle, LayoutGroup>>();
 
         public LayoutControl()
@@ -163,7 +165,21 @@ namespace DevExpress.XtraLayout
         /// <summary>Lays the whole tree out and places (and shows/hides) each item's control.</summary>
         public void ArrangeItems()
         {
-            if (root == null) return;
+            if (root == null || arranging) return;
+            arranging = true;
+            try
+            {
+                ArrangeItemsCore();
+            }
+            finally
+            {
+                arranging = false;
+            }
+        }
+
+        /// <summary>Hides the controls of hidden items (and shows again those it hid); a control the code hid itself stays hidden.</summary>
+        private void ArrangeItemsCore()
+        {
             tabHeaders.Clear();
             HashSet<Control> shown = new HashSet<Control>();
             Size design = root.SizeSet && !root.Size.IsEmpty ? root.Size : ClientSize;
@@ -175,7 +191,11 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in root.AllItems().Concat(HiddenItems))
             {
                 LayoutControlItem lci = item as LayoutControlItem;
-                if (lci?.Control != null && !shown.Contains(lci.Control)) lci.Control.Visible = false;
+                if (lci?.Control != null && !shown.Contains(lci.Control) && !hiddenByLayout.Contains(lci.Control))
+                {
+                    lci.Control.Visible = false;
+                    hiddenByLayout.Add(lci.Control);
+                }
             }
             Size needed = new Size(root.Bounds.Width, root.Bounds.Height);
             if (AutoScrollMinSize != needed && (needed.Width > ClientSize.Width || needed.Height > ClientSize.Height)) AutoScrollMinSize = needed;
@@ -313,7 +333,7 @@ namespace DevExpress.XtraLayout
             }
             c.Bounds = controlRect;
             if (!lci.Enabled) c.Enabled = false;
-            c.Visible = true;
+            if (hiddenByLayout.Remove(c)) c.Visible = true;
             shown.Add(c);
         }
 
