@@ -327,6 +327,34 @@ namespace DevExpress.XtraEditors
             properties.Raise(RepositoryItem.MouseUpKey, this, e);
         }
 
+        private Control focusTarget;
+
+        /// <summary>
+        /// Makes an inner control take the focus for this editor: the editor passes focus on to it, and the inner control is
+        /// the tab stop (so Tab and Shift+Tab move past the editor as past one control).
+        /// </summary>
+        protected void SetFocusTarget(Control inner)
+        {
+            focusTarget = inner;
+            base.TabStop = false;
+        }
+
+        public new bool TabStop
+        {
+            get { return focusTarget != null ? focusTarget.TabStop : base.TabStop; }
+            set { if (focusTarget != null) focusTarget.TabStop = value; else base.TabStop = value; }
+        }
+
+        public override bool Focused { get { return base.Focused || (focusTarget != null && focusTarget.Focused); } }
+
+        public new bool Focus() { return focusTarget != null ? focusTarget.Focus() : base.Focus(); }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (focusTarget != null && focusTarget.CanFocus) focusTarget.Focus();
+        }
+
         /// <summary>Passes key, mouse and focus events of an inner WinForms control on as this editor's events.</summary>
         protected void ForwardEvents(Control inner)
         {

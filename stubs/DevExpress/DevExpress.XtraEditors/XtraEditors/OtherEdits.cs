@@ -23,8 +23,8 @@ namespace DevExpress.XtraEditors
             box = new CheckBox { Dock = DockStyle.Fill, AutoCheck = false, UseVisualStyleBackColor = true };
             Controls.Add(box);
             ForwardEvents(box);
+            SetFocusTarget(box);
             box.Click += (s, e) => Toggle();
-            box.KeyDown += (s, e) => { if (e.KeyCode == Keys.Space) { } };
             base.EditValue = false;
             Size = new Size(75, 20);
         }
@@ -125,18 +125,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnEnabledChanged(e);
             box.Enabled = Enabled;
-        }
-
-        protected override void OnGotFocus(EventArgs e)
-        {
-            base.OnGotFocus(e);
-            box.Focus();
-        }
-
-        protected override void OnKeyPress(KeyPressEventArgs e)
-        {
-            base.OnKeyPress(e);
-            if (!e.Handled && e.KeyChar == ' ') { Toggle(); e.Handled = true; }
         }
     }
 
