@@ -13,20 +13,29 @@ namespace DevExpress.Utils
 
     public class AppearanceOptions
     {
-        public bool UseFont { get; set; }
-        public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
+        private bool useFont, useBackColor, useForeColor, useTextOptions, useBorderColor, useImage;
+        internal Action Notify;
+
+        public bool UseFont { get { return useFont; } set { useFont = value; Notify?.Invoke(); } }
+        public bool UseBackColor { get { return useBackColor; } set { useBackColor = value; Notify?.Invoke(); } }
+        public bool UseForeColor { get { return useForeColor; } set { useForeColor = value; Notify?.Invoke(); } }
+        public bool UseTextOptions { get { return useTextOptions; } set { useTextOptions = value; Notify?.Invoke(); } }
+        public bool UseBorderColor { get { return useBorderColor; } set { useBorderColor = value; Notify?.Invoke(); } }
+        public bool UseImage { get { return useImage; } set { useImage = value; Notify?.Invoke(); } }
     }
 
     public class TextOptions
     {
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
-        public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
+        private HorzAlignment hAlignment;
+        private VertAlignment vAlignment;
+        private WordWrap wordWrap;
+        private Trimming trimming;
+        internal Action Notify;
+
+        public HorzAlignment HAlignment { get { return hAlignment; } set { hAlignment = value; Notify?.Invoke(); } }
+        public VertAlignment VAlignment { get { return vAlignment; } set { vAlignment = value; Notify?.Invoke(); } }
+        public WordWrap WordWrap { get { return wordWrap; } set { wordWrap = value; Notify?.Invoke(); } }
+        public Trimming Trimming { get { return trimming; } set { trimming = value; Notify?.Invoke(); } }
 
         public ContentAlignment ToContentAlignment()
         {
@@ -44,6 +53,12 @@ namespace DevExpress.Utils
         private Image image;
 
         public event EventHandler Changed;
+
+        public AppearanceObject()
+        {
+            Options.Notify = OnChanged;
+            TextOptions.Notify = OnChanged;
+        }
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();

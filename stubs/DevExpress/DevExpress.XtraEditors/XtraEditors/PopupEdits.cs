@@ -114,6 +114,11 @@ namespace DevExpress.XtraEditors
                 return;
             }
             base.OnKeyDown(e);
+            if (!e.Handled && e.Control && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.D0) && !Properties.ReadOnly && Properties.AllowNullInput != DevExpress.Utils.DefaultBoolean.False)
+            {
+                EditValue = null;
+                e.Handled = true;
+            }
         }
 
         protected override void OnClick(EventArgs e)
@@ -443,8 +448,8 @@ namespace DevExpress.XtraEditors
             IList rows = Properties.GetRows();
             Panel panel = new Panel { Height = 260, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             search = new TextBox { Dock = DockStyle.Top };
-            List<Controls.LookUpColumnInfo> cols = new List<Controls.LookUpColumnInfo>();
-            foreach (PropertyDescriptor pd in Properties.GetItemProperties())
+            List<Controls.LookUpColumnInfo> cols = ViewColumns(Properties.PopupView);
+            if (cols.Count == 0) foreach (PropertyDescriptor pd in Properties.GetItemProperties())
             {
                 if (pd.PropertyType == typeof(string) || (pd.PropertyType.IsValueType && pd.PropertyType != typeof(bool))) cols.Add(new Controls.LookUpColumnInfo(pd.Name, pd.DisplayName));
                 if (cols.Count >= 6) break;
@@ -468,6 +473,26 @@ namespace DevExpress.XtraEditors
             grid.HandleCreated += (s, e) => SelectRow(grid, GetSelectedDataRow());
             panel.HandleCreated += (s, e) => search.Focus();
             return panel;
+        }
+
+        /// <summary>The visible columns (FieldName/Caption) the designer gave the popup view, in their visible order.</summary>
+        private static List<Controls.LookUpColumnInfo> ViewColumns(object view)
+        {
+            List<KeyValuePair<int, Controls.LookUpColumnInfo>> found = new List<KeyValuePair<int, Controls.LookUpColumnInfo>>();
+            IEnumerable columns = view?.GetType().GetProperty("Columns")?.GetValue(view, null) as IEnumerable;
+            if (columns == null) return new List<Controls.LookUpColumnInfo>();
+            foreach (object c in columns)
+            {
+                PropertyDescriptorCollection p = TypeDescriptor.GetProperties(c);
+                string field = p.Find("FieldName", false)?.GetValue(c) as string;
+                if (string.IsNullOrEmpty(field)) continue;
+                object visible = p.Find("Visible", false)?.GetValue(c);
+                if (visible is bool && !(bool)visible) continue;
+                object index = p.Find("VisibleIndex", false)?.GetValue(c);
+                string caption = p.Find("Caption", false)?.GetValue(c) as string;
+                found.Add(new KeyValuePair<int, Controls.LookUpColumnInfo>(index is int ? (int)index : found.Count, new Controls.LookUpColumnInfo(field, string.IsNullOrEmpty(caption) ? field : caption)));
+            }
+            return found.OrderBy(k => k.Key).Select(k => k.Value).ToList();
         }
 
         private static bool RowMatches(object row, string text)
@@ -568,12 +593,6 @@ namespace DevExpress.XtraEditors
             return v is DateTime ? day + ((DateTime)v).TimeOfDay : day;
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.Handled || Properties.ReadOnly) return;
-            if (e.KeyCode == Keys.Delete && e.Control) { EditValue = null; e.Handled = true; }
-        }
     }
 
     /// <summary>A time editor: EditValue is a DateTime whose time is edited ("HH:mm:ss" by default).</summary>

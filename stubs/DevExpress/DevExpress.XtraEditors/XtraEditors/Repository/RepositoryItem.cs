@@ -24,6 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItem()
         {
             DisplayFormat.FormatType = FormatType.None;
+            Appearance.Changed += (s, e) => OnPropertiesChanged();
         }
 
         internal event EventHandler PropertiesChanged;
