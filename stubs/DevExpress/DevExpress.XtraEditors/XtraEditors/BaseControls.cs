@@ -182,8 +182,31 @@ namespace DevExpress.XtraEditors
             {
                 inSetValue = false;
             }
-            OnEditValueChanged(EventArgs.Empty);
+            if (!updateDisplay && properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Buffered) BufferChange();
+            else OnEditValueChanged(EventArgs.Empty);
             return true;
+        }
+
+        private Timer bufferTimer;
+
+        /// <summary>Buffered mode: typing raises EditValueChanged once the user pauses (EditValueChangedDelay ms) or leaves the editor.</summary>
+        private void BufferChange()
+        {
+            if (bufferTimer == null)
+            {
+                bufferTimer = new Timer();
+                bufferTimer.Tick += (s, e) => FlushBufferedChange();
+            }
+            bufferTimer.Stop();
+            bufferTimer.Interval = properties.EditValueChangedDelay > 0 ? properties.EditValueChangedDelay : 500;
+            bufferTimer.Start();
+        }
+
+        private void FlushBufferedChange()
+        {
+            if (bufferTimer == null || !bufferTimer.Enabled) return;
+            bufferTimer.Stop();
+            OnEditValueChanged(EventArgs.Empty);
         }
 
         protected static bool ValuesEqual(object a, object b)
@@ -263,6 +286,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValidating(CancelEventArgs e)
         {
+            FlushBufferedChange();
             base.OnValidating(e);
             properties.Raise(RepositoryItem.ValidatingKey, this, e);
         }
@@ -370,7 +394,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) errorProvider?.Dispose();
+            if (disposing) { errorProvider?.Dispose(); bufferTimer?.Dispose(); }
             base.Dispose(disposing);
         }
     }
