@@ -428,6 +428,7 @@ namespace DevExpress.XtraEditors
     public class RepositoryItemSearchControl : RepositoryItemButtonEdit
     {
         public override string EditorTypeName { get { return "SearchControl"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Clear; } }
         protected override BaseEdit CreateEditorInstance() { return new SearchControl(); }
         public int FindDelay { get; set; } = 1000;
         public bool ShowSearchButton { get; set; } = true;

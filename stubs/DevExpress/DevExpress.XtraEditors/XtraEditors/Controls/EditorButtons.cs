@@ -101,6 +101,7 @@ namespace DevExpress.XtraEditors.Controls
         public SuperToolTip SuperTip { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public int Index { get { return Collection?.IndexOf(this) ?? -1; } }
+        internal bool IsDefaultButton_ { get; set; }
         internal EditorButtonCollection Collection { get; set; }
 
         /// <summary>The text shown on the button for its kind.</summary>
@@ -141,6 +142,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
 
+        /// <summary>True while the owner is being initialized: buttons added then replace the default one.</summary>
+        internal Func<bool> ReplaceDefaults;
+
         public void AddRange(EditorButton[] buttons) { foreach (EditorButton b in buttons) Add(b); }
         public void Assign(EditorButtonCollection source)
         {
@@ -158,7 +162,20 @@ namespace DevExpress.XtraEditors.Controls
         }
         public int VisibleCount { get { int n = 0; foreach (EditorButton b in this) if (b.Visible) n++; return n; } }
 
-        protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); RaiseChanged(); }
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            if (!item.IsDefaultButton_ && ReplaceDefaults != null && ReplaceDefaults())
+            {
+                for (int i = Count - 1; i >= 0; i--)
+                {
+                    if (this[i].IsDefaultButton_) { this[i].Collection = null; base.RemoveItem(i); if (index > i) index--; }
+                }
+                if (index > Count) index = Count;
+            }
+            item.Collection = this;
+            base.InsertItem(index, item);
+            RaiseChanged();
+        }
         protected override void SetItem(int index, EditorButton item) { item.Collection = this; base.SetItem(index, item); RaiseChanged(); }
         protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); RaiseChanged(); }
         protected override void ClearItems() { foreach (EditorButton b in this) b.Collection = null; base.ClearItems(); RaiseChanged(); }

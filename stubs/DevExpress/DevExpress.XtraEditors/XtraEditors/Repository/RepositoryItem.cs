@@ -77,8 +77,10 @@ namespace DevExpress.XtraEditors.Repository
 
         internal void SetOwnerEdit(BaseEdit edit) { ownerEdit = edit; }
 
-        public void BeginInit() { updating = true; }
-        public void EndInit() { updating = false; OnPropertiesChanged(); }
+        internal bool Initializing { get; private set; }
+
+        public void BeginInit() { updating = true; Initializing = true; }
+        public void EndInit() { updating = false; Initializing = false; OnPropertiesChanged(); }
         public void BeginUpdate() { updating = true; }
         public void EndUpdate() { updating = false; OnPropertiesChanged(); }
         public void CancelUpdate() { updating = false; }
@@ -138,7 +140,7 @@ namespace DevExpress.XtraEditors.Repository
                     if (!t.IsAssignableFrom(item.GetType())) continue;
                     foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     {
-                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site" || p.Name == "Properties" || p.Name == "OwnerEdit") continue;
+                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site" || p.Name == "Properties" || p.Name == "OwnerEdit" || p.Name == "CalendarTimeProperties") continue;
                         object value = p.GetValue(item, null);
                         if (p.CanWrite && p.GetSetMethod() != null) { p.SetValue(this, value, null); continue; }
                         object target = p.GetValue(this, null);

@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors.Repository
             QueryCloseUpKey = new object();
 
         public override string EditorTypeName { get { return "PopupBaseEdit"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
         public Size PopupFormMinSize { get; set; }
         public Size PopupFormSize { get; set; }
         public int PopupWidth { get; set; }
@@ -354,6 +355,7 @@ namespace DevExpress.XtraEditors.Repository
             Mask.EditMask = "T";
         }
         public override string EditorTypeName { get { return "TimeEdit"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
         protected override BaseEdit CreateEditorInstance() { return new TimeEdit(); }
         protected override MaskType DefaultMaskType { get { return MaskType.DateTime; } }
         public bool ShowDropDown { get; set; }
@@ -365,6 +367,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTimeSpanEdit : RepositoryItemButtonEdit
     {
         public override string EditorTypeName { get { return "TimeSpanEdit"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
         protected override BaseEdit CreateEditorInstance() { return new TimeSpanEdit(); }
         protected override MaskType DefaultMaskType { get { return MaskType.TimeSpan; } }
         public TimeSpan MinValue { get; set; }

@@ -229,8 +229,14 @@ namespace DevExpress.XtraEditors.Repository
 
         public RepositoryItemButtonEdit()
         {
+            Buttons.ReplaceDefaults = () => Initializing;
+            ButtonPredefines? kind = DefaultButtonKind;
+            if (kind.HasValue) Buttons.Add(new EditorButton(kind.Value) { IsDefaultButton_ = true });
             Buttons.CollectionChanged += (s, e) => OnPropertiesChanged();
         }
+
+        /// <summary>The button a new editor shows until other buttons are given.</summary>
+        protected virtual ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Ellipsis; } }
 
         public override string EditorTypeName { get { return "ButtonEdit"; } }
         protected override BaseEdit CreateEditorInstance() { return new ButtonEdit(); }
@@ -257,6 +263,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         private decimal minValue, maxValue;
+
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
 
         public RepositoryItemSpinEdit()
         {
@@ -310,6 +318,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
         public override string EditorTypeName { get { return "HyperLinkEdit"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return null; } }
         protected override BaseEdit CreateEditorInstance() { return new HyperLinkEdit(); }
         public string Caption { get; set; } = "";
         public bool SingleClick { get; set; }
