@@ -75,7 +75,7 @@ namespace DevExpress.XtraLayout
         private const int RootIndent = 10, GroupIndent = 12, TabHeaderHeight = 24;
         private LayoutControlGroup root;
         private int updateCount;
-        private bool arranging;
+        private bool arranging, relayout;
         private readonly HashSet<Control> hiddenByLayout = new HashSet<Control>();
         private readonly List<KeyValuePair<Rectangle, LayoutGroup>> tabHeaders = new List<KeyValuePair<Rectangle, LayoutGroup>>();
 
@@ -169,7 +169,12 @@ namespace DevExpress.XtraLayout
             arranging = true;
             try
             {
-                ArrangeItemsCore();
+                for (int pass = 0; pass < 3; pass++)
+                {
+                    relayout = false;
+                    ArrangeItemsCore();
+                    if (!relayout) break;
+                }
             }
             finally
             {
@@ -224,6 +229,7 @@ namespace DevExpress.XtraLayout
             Rectangle designContent = ContentOf(g, new Rectangle(0, 0, designSize.Width, designSize.Height), isRoot);
             int dx = content.Width - designContent.Width, dy = content.Height - designContent.Height;
             int nextY = 0;
+            bool placed = false;
             foreach (BaseLayoutItem item in g.Items)
             {
                 if (!item.SizeSet || item.Size.IsEmpty)
@@ -231,8 +237,14 @@ namespace DevExpress.XtraLayout
                     Size auto = AutoSize(item, content.Width);
                     item.Location = new Point(0, nextY);
                     item.Size = auto;
+                    placed = true;
                 }
                 if (item.Visible) nextY = Math.Max(nextY, item.Location.Y + item.Size.Height);
+            }
+            if (placed && nextY > designContent.Height && g.TabOwner == null)
+            {
+                Grow(g, nextY - designContent.Height);
+                relayout = true;
             }
             if (!g.SizeSet && !isRoot)
             {
@@ -247,6 +259,24 @@ namespace DevExpress.XtraLayout
                 if (!item.Visible) continue;
                 LayoutItem(item, r, shown);
             }
+        }
+
+        /// <summary>Makes a group taller (items were added to it at run time) and moves the items below it down, up to the root.</summary>
+        private void Grow(LayoutGroup g, int by)
+        {
+            int oldBottom = g.Location.Y + g.Size.Height;
+            g.Size = new Size(g.Size.Width, g.Size.Height + by);
+            LayoutGroup parent = g.Parent;
+            if (parent == null) return;
+            int bottom = 0;
+            foreach (BaseLayoutItem sibling in parent.Items)
+            {
+                if (sibling != g && sibling.SizeSet && sibling.Location.Y >= oldBottom) sibling.Location = new Point(sibling.Location.X, sibling.Location.Y + by);
+                if (sibling.Visible && sibling.SizeSet) bottom = Math.Max(bottom, sibling.Location.Y + sibling.Size.Height);
+            }
+            bool isRoot = parent == root;
+            Rectangle content = ContentOf(parent, new Rectangle(0, 0, parent.Size.Width, parent.Size.Height), isRoot);
+            if (bottom > content.Height && parent.TabOwner == null && parent.SizeSet) Grow(parent, bottom - content.Height);
         }
 
         private Size AutoSize(BaseLayoutItem item, int width)
