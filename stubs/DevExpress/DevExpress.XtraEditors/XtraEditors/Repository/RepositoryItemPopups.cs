@@ -165,9 +165,20 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (row == null) return null;
             if (string.IsNullOrEmpty(field)) return row;
-            PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(field, true);
+            PropertyDescriptor pd;
+            if (row is ICustomTypeDescriptor) pd = TypeDescriptor.GetProperties(row).Find(field, true);
+            else
+            {
+                Tuple<Type, string> key = Tuple.Create(row.GetType(), field);
+                lock (descriptors)
+                {
+                    if (!descriptors.TryGetValue(key, out pd)) descriptors[key] = pd = TypeDescriptor.GetProperties(row).Find(field, true);
+                }
+            }
             return pd != null ? pd.GetValue(row) : null;
         }
+
+        private static readonly Dictionary<Tuple<Type, string>, PropertyDescriptor> descriptors = new Dictionary<Tuple<Type, string>, PropertyDescriptor>();
 
         public static bool KeysEqual(object a, object b)
         {
