@@ -95,9 +95,11 @@ namespace DevExpress.XtraEditors
 
     public class HtmlTemplate
     {
-        public string Template { get; set; } = "";
+        private string template = "";
+        internal Action Changed;
+        public string Template { get { return template; } set { template = value ?? ""; Changed?.Invoke(); } }
         public string Styles { get; set; } = "";
-        public void Assign(HtmlTemplate source) { Template = source.Template; Styles = source.Styles; }
+        public void Assign(HtmlTemplate source) { Styles = source.Styles; Template = source.Template; }
     }
 
     /// <summary>
@@ -111,8 +113,8 @@ namespace DevExpress.XtraEditors
 
         public HtmlContentControl()
         {
+            HtmlTemplate = new HtmlTemplate { Changed = () => { lastTemplate = null; if (IsHandleCreated) Rebuild(); } };
             Controls.Add(panel);
-            HtmlTemplate = new HtmlTemplateWatcher(this);
         }
 
         public HtmlTemplate HtmlTemplate { get; }
@@ -123,11 +125,6 @@ namespace DevExpress.XtraEditors
         public event DxHtmlElementMouseEventHandler ElementMouseClick;
         public event DxHtmlElementMouseEventHandler ElementMouseUp;
         public event DxHtmlElementMouseEventHandler ElementMouseDown;
-
-        private class HtmlTemplateWatcher : HtmlTemplate
-        {
-            public HtmlTemplateWatcher(HtmlContentControl owner) { }
-        }
 
         public DxHtmlElement FindElementById(string id)
         {
