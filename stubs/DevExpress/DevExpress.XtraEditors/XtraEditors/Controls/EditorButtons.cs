@@ -342,6 +342,7 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfoCollection : System.Collections.ObjectModel.Collection<LookUpColumnInfo>
     {
         public void AddRange(LookUpColumnInfo[] columns) { foreach (LookUpColumnInfo c in columns) Add(c); }
+        public void Assign(LookUpColumnInfoCollection source) { Clear(); foreach (LookUpColumnInfo c in source) Add(c); }
         public LookUpColumnInfo this[string fieldName]
         {
             get { foreach (LookUpColumnInfo c in this) if (c.FieldName == fieldName) return c; return null; }

@@ -200,6 +200,7 @@ namespace DevExpress.XtraEditors.Repository
     public class TrackBarLabelCollection : System.Collections.ObjectModel.Collection<TrackBarLabel>
     {
         public void AddRange(TrackBarLabel[] labels) { foreach (TrackBarLabel l in labels) Add(l); }
+        public void Assign(TrackBarLabelCollection source) { Clear(); foreach (TrackBarLabel l in source) Add(l); }
     }
 
     public class RepositoryItemRichTextEdit : RepositoryItem
