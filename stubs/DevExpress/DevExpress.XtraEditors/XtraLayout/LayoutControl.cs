@@ -68,7 +68,7 @@ namespace DevExpress.XtraLayout
     /// <summary>
     /// Places the controls of its items: each item's rectangle comes from its Location/Size inside its group (items added at
     /// run time without a size are stacked below the others); captions, group borders and tab headers are drawn; items at the
-    /// right/bottom edges stretch with the control.
+    /// right/bottom edges stretch with the control. With OptionsFocus.EnableAutoTabOrder the tab order follows the layout.
     /// </summary>
     public class LayoutControl : ContainerControl, ISupportInitialize, IStyleController
     {
@@ -77,6 +77,7 @@ namespace DevExpress.XtraLayout
         private int updateCount;
         private bool arranging, relayout;
         private readonly HashSet<Control> hiddenByLayout = new HashSet<Control>();
+        private readonly Dictionary<Control, Rectangle> itemRects = new Dictionary<Control, Rectangle>();
         private readonly List<KeyValuePair<Rectangle, LayoutGroup>> tabHeaders = new List<KeyValuePair<Rectangle, LayoutGroup>>();
 
         public LayoutControl()
@@ -186,6 +187,7 @@ namespace DevExpress.XtraLayout
         private void ArrangeItemsCore()
         {
             tabHeaders.Clear();
+            itemRects.Clear();
             HashSet<Control> shown = new HashSet<Control>();
             Size design = root.SizeSet && !root.Size.IsEmpty ? root.Size : ClientSize;
             Size actual = new Size(Math.Max(design.Width, ClientSize.Width), Math.Max(design.Height, ClientSize.Height));
@@ -201,6 +203,14 @@ namespace DevExpress.XtraLayout
                     lci.Control.Visible = false;
                     hiddenByLayout.Add(lci.Control);
                 }
+            }
+            if (OptionsFocus.EnableAutoTabOrder)
+            {
+                List<Control> ordered = shown.Where(c => c.Parent == this && itemRects.ContainsKey(c)).ToList();
+                ordered = OptionsFocus.MoveFocusDirection == MoveFocusDirection.DownThenAcross
+                    ? ordered.OrderBy(c => itemRects[c].Left).ThenBy(c => itemRects[c].Top).ToList()
+                    : ordered.OrderBy(c => itemRects[c].Top).ThenBy(c => itemRects[c].Left).ToList();
+                for (int i = 0; i < ordered.Count; i++) ordered[i].TabIndex = i;
             }
             Size needed = new Size(root.Bounds.Width, root.Bounds.Height);
             if (AutoScrollMinSize != needed && (needed.Width > ClientSize.Width || needed.Height > ClientSize.Height)) AutoScrollMinSize = needed;
@@ -365,6 +375,7 @@ namespace DevExpress.XtraLayout
             if (!lci.Enabled) c.Enabled = false;
             if (hiddenByLayout.Remove(c)) c.Visible = true;
             shown.Add(c);
+            itemRects[c] = r;
         }
 
         private static bool IsSingleLine(Control c)
