@@ -240,6 +240,8 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
 
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
 
@@ -339,11 +341,7 @@ namespace DevExpress.XtraEditors
             return EditValue;
         }
 
-        protected override void UpdateDisplay()
-        {
-            if (ContainsFocus && !IsPopupOpen && MaskBox.Focused && Properties.TextEditStyle == TextEditStyles.Standard && MaskBox.Text.Length > 0 && GetSelectedDataRow() == null) return;
-            base.UpdateDisplay();
-        }
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
 
         /// <summary>A grid of the rows for the drop-down (the given columns, or every simple field); a click or Enter picks the row.</summary>
         protected DataGridView CreateRowGrid(IEnumerable<Controls.LookUpColumnInfo> columns, bool showHeader, int rows)
@@ -419,6 +417,44 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
 
         public string AutoSearchText { get { return MaskBox.Text; } }
+
+        private Keys lastKey;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            lastKey = e.KeyCode;
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>AutoComplete search: typed text picks the first row whose text starts with it and shows the rest selected.</summary>
+        protected override object ConvertParsed(object value)
+        {
+            string text = value as string;
+            if (text == null || text.Length == 0 || !MaskBox.Focused || Properties.SearchMode != SearchMode.AutoComplete || lastKey == Keys.Back || lastKey == Keys.Delete)
+                return base.ConvertParsed(value);
+            string field = Properties.DisplayMember.Length > 0 ? Properties.DisplayMember : Properties.ValueMember;
+            foreach (object row in Properties.GetRows())
+            {
+                string display = Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(row, field));
+                if (!display.StartsWith(text, StringComparison.CurrentCultureIgnoreCase)) continue;
+                if (display.Length > text.Length)
+                {
+                    BeginInvokeIfCreated(() =>
+                    {
+                        if (MaskBox.Text != text) return;
+                        UpdateDisplay();
+                        MaskBox.Select(text.Length, Math.Max(0, MaskBox.Text.Length - text.Length));
+                    });
+                }
+                return RepositoryItemLookUpEditBase.GetFieldValue(row, Properties.ValueMember);
+            }
+            return base.ConvertParsed(value);
+        }
+
+        private void BeginInvokeIfCreated(Action action)
+        {
+            if (IsHandleCreated) BeginInvoke(action);
+        }
 
         protected override Control CreatePopupControl()
         {
@@ -641,6 +677,8 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
 
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
 
@@ -715,6 +753,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorEdit(); }
+
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemColorEdit Properties { get { return (RepositoryItemColorEdit)base.Properties; } }
