@@ -57,18 +57,24 @@ namespace DevExpress.XtraEditors
             ToolStripControlHost host = new ToolStripControlHost(popupControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupControl.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => { if (!closing) ClosePopup(e.CloseReason == ToolStripDropDownCloseReason.Keyboard ? PopupCloseMode.Cancel : PopupCloseMode.Normal, false); };
+            dropDown.Closed += (s, e) =>
+            {
+                if (closing) return;
+                bool keyboard = e.CloseReason == ToolStripDropDownCloseReason.Keyboard;
+                bool elsewhere = e.CloseReason == ToolStripDropDownCloseReason.AppClicked || e.CloseReason == ToolStripDropDownCloseReason.AppFocusChange;
+                ClosePopup(keyboard || elsewhere ? PopupCloseMode.Cancel : PopupCloseMode.Normal, false, keyboard);
+            };
             dropDown.Show(this, new Point(0, Height));
             popupControl.Focus();
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.Raise(RepositoryItemPopupBase.PopupKey, this, EventArgs.Empty);
         }
 
-        public override void ClosePopup() { ClosePopup(PopupCloseMode.Normal, true); }
-        public override void CancelPopup() { ClosePopup(PopupCloseMode.Cancel, true); }
+        public override void ClosePopup() { ClosePopup(PopupCloseMode.Normal, true, true); }
+        public override void CancelPopup() { ClosePopup(PopupCloseMode.Cancel, true, true); }
 
         /// <summary>Closes the drop-down; in Normal mode its value becomes EditValue (CloseUp handlers may change or refuse it).</summary>
-        protected void ClosePopup(PopupCloseMode mode, bool hide)
+        protected void ClosePopup(PopupCloseMode mode, bool hide, bool refocus)
         {
             if (dropDown == null || closing) return;
             closing = true;
@@ -87,7 +93,7 @@ namespace DevExpress.XtraEditors
                 ClosedEventArgs c = new ClosedEventArgs(mode);
                 Closed?.Invoke(this, c);
                 Properties.Raise(RepositoryItemPopupBase.ClosedKey, this, c);
-                MaskBox.Focus();
+                if (refocus) MaskBox.Focus();
             }
             finally
             {
