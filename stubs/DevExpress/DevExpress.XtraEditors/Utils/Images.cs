@@ -32,7 +32,7 @@ namespace DevExpress.Utils
         public object Images { get; set; }
         public int ImageIndex { get; set; } = -1;
         public ImageUri ImageUri { get; } = new ImageUri();
-        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; } = DefaultBoolean.Default;
         public bool HasImage { get { return Image != null; } }
     }
 
@@ -55,7 +55,7 @@ namespace DevExpress.Utils
         public ImageCollectionImages Images { get { return images; } }
         public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
         public ImageCollectionStreamer ImageStream { get; set; }
-        public DefaultBoolean IsDpiAware { get; set; }
+        public DefaultBoolean IsDpiAware { get; set; } = DefaultBoolean.Default;
         public Color TransparentColor { get; set; }
 
         internal List<Image> Items { get; } = new List<Image>();

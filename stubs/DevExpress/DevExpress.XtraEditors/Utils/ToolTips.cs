@@ -42,7 +42,7 @@ namespace DevExpress.Utils
         public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
         public Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public string Text { get; set; } = "";
-        public DefaultBoolean AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
         public int LeftIndent { get; set; }
     }
 
@@ -84,7 +84,7 @@ namespace DevExpress.Utils
     public class SuperToolTip
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
-        public DefaultBoolean AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
         public int MaxWidth { get; set; }
         public bool IsEmpty { get { return Items.Count == 0; } }
 
@@ -156,7 +156,7 @@ namespace DevExpress.Utils
         public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public bool AllowHtmlText { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
-        public DefaultBoolean CloseOnClick { get; set; }
+        public DefaultBoolean CloseOnClick { get; set; } = DefaultBoolean.Default;
         public int AutoPopDelay { get { return toolTip.AutoPopDelay; } set { toolTip.AutoPopDelay = value; } }
         public int InitialDelay { get { return toolTip.InitialDelay; } set { toolTip.InitialDelay = value; } }
         public int ReshowDelay { get { return toolTip.ReshowDelay; } set { toolTip.ReshowDelay = value; } }

@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors
         public ToolTipIconType ToolTipIconType { get; set; }
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; ApplyToolTip(); } }
-        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; } = DefaultBoolean.Default;
         public ToolTipController ToolTipController { get; set; }
         public bool ShowToolTips { get; set; } = true;
         public virtual UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();

@@ -21,7 +21,7 @@ namespace DevExpress.XtraEditors
         public Icon Icon { get; set; }
         public int DefaultButtonIndex { get; set; }
         public int AutoCloseOptions_Delay { get; set; }
-        public DefaultBoolean AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
     }
 
     /// <summary>Shows a WinForms message box and returns the button pressed.</summary>
@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors
             if (allowHtmlText != DefaultBoolean.True && !AllowHtmlText) return text;
             return System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(text.Replace("<br>", "\n"), "<[^>]*>", ""));
         }
-        public static DefaultBoolean SmartTextWrap { get; set; }
+        public static DefaultBoolean SmartTextWrap { get; set; } = DefaultBoolean.Default;
 
         public static DialogResult Show(string text) { return MessageBox.Show(text ?? ""); }
         public static DialogResult Show(string text, string caption) { return MessageBox.Show(text ?? "", caption ?? ""); }

@@ -6,7 +6,7 @@ namespace DevExpress.XtraEditors
 {
     public abstract class FormatConditionRuleBase
     {
-        public DefaultBoolean AllowAnimation { get; set; }
+        public DefaultBoolean AllowAnimation { get; set; } = DefaultBoolean.Default;
     }
 
     public abstract class FormatConditionRuleAppearanceBase : FormatConditionRuleBase

@@ -35,7 +35,7 @@ namespace DevExpress.XtraLayout
 
     public class OptionsSerialization
     {
-        public DefaultBoolean StoreEnabledState { get; set; }
+        public DefaultBoolean StoreEnabledState { get; set; } = DefaultBoolean.Default;
         public bool RestoreLayoutItemText { get; set; } = true;
         public bool RestoreTextToControlDistance { get; set; } = true;
     }

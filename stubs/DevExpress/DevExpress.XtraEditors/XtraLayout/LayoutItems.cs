@@ -114,7 +114,7 @@ namespace DevExpress.XtraLayout
         public string ToolTip { get; set; } = "";
         public string ToolTipTitle { get; set; } = "";
         public ToolTipIconType ToolTipIconType { get; set; }
-        public DefaultBoolean AllowHtmlString { get; set; }
+        public DefaultBoolean AllowHtmlString { get; set; } = DefaultBoolean.Default;
         public string IconToolTip { get; set; } = "";
         public ToolTipIconType IconToolTipIconType { get; set; }
     }
@@ -239,7 +239,7 @@ namespace DevExpress.XtraLayout
         public bool ContentVisible { get { return contentVisible; } set { contentVisible = value; Changed(); } }
         public bool FillControlToClientArea { get; set; } = true;
         public bool TrimClientAreaToControl { get; set; } = true;
-        public DefaultBoolean HighlightFocusedItem { get; set; }
+        public DefaultBoolean HighlightFocusedItem { get; set; } = DefaultBoolean.Default;
     }
 
     /// <summary>Empty space: takes room, shows nothing.</summary>
@@ -297,7 +297,7 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItemCollection Items { get; }
         public override bool IsGroup { get { return true; } }
         public bool GroupBordersVisible { get { return groupBordersVisible; } set { groupBordersVisible = value; Changed(); } }
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public AppearanceObject AppearanceTabPage_Header { get; } = new AppearanceObject();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();

@@ -335,7 +335,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get; set; } = true;
         public HorzAlignment Alignment { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
-        public DefaultBoolean AllowSort { get; set; }
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public FormatInfo FormatInfo { get { return new FormatInfo { FormatType = FormatType, FormatString = FormatString }; } }
     }
 

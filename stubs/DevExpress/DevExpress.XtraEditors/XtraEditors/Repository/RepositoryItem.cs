@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get { return nullText; } set { nullText = value ?? ""; OnPropertiesChanged(); } }
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
-        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; } = DefaultBoolean.Default;
         public bool AllowMouseWheel { get; set; } = true;
         public bool UseReadOnlyAppearance { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }

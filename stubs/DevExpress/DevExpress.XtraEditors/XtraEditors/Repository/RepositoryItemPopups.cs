@@ -337,8 +337,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowToday { get; set; } = true;
         public bool ShowClear { get; set; } = true;
         public bool ShowWeekNumbers { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean VistaEditTime { get; set; } = DefaultBoolean.Default;
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public VistaCalendarInitialViewStyle VistaCalendarInitialViewStyle { get; set; }
         public CalendarView CalendarView { get; set; }

@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool HideSelection { get; set; } = true;
         public bool ValidateOnEnterKey { get; set; }
-        public DefaultBoolean AllowNullInput { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public ImageOptions ContextImageOptions { get; } = new ImageOptions();
         public HorzAlignment TextAlignment { get; set; }
         public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
