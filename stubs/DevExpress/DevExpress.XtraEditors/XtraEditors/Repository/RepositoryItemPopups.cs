@@ -84,10 +84,10 @@ namespace DevExpress.XtraEditors.Repository
     public class ImageComboBoxItemCollection : System.Collections.ObjectModel.Collection<ImageComboBoxItem>
     {
         internal event EventHandler CollectionChanged;
-        public void AddRange(ImageComboBoxItem[] items) { foreach (ImageComboBoxItem i in items) Add(i); }
-        public void Add(object value) { Add(new ImageComboBoxItem(value)); }
-        public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
-        public void Assign(ImageComboBoxItemCollection source) { Clear(); foreach (ImageComboBoxItem i in source) Add(i); }
+        public void AddRange(ImageComboBoxItem[] items) { foreach (ImageComboBoxItem i in items) base.Add(i); }
+        public void Add(object value) { base.Add(value as ImageComboBoxItem ?? new ImageComboBoxItem(value)); }
+        public void Add(string description, object value, int imageIndex) { base.Add(new ImageComboBoxItem(description, value, imageIndex)); }
+        public void Assign(ImageComboBoxItemCollection source) { Clear(); foreach (ImageComboBoxItem i in source) base.Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>The item whose Value equals the given value (numbers compared by value).</summary>
@@ -398,14 +398,14 @@ namespace DevExpress.XtraEditors.Repository
     public class CheckedListBoxItemCollection : System.Collections.ObjectModel.Collection<CheckedListBoxItem>
     {
         internal event EventHandler CollectionChanged;
-        public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
+        public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) base.Add(i); }
         public void AddRange(object[] values) { foreach (object v in values) Add(v); }
-        public CheckedListBoxItem Add(object value) { CheckedListBoxItem i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, bool isChecked) { CheckedListBoxItem i = new CheckedListBoxItem(value, isChecked); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description) { CheckedListBoxItem i = new CheckedListBoxItem(value, description); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { CheckedListBoxItem i = new CheckedListBoxItem(value, description, state, enabled); Add(i); return i; }
+        public CheckedListBoxItem Add(object value) { CheckedListBoxItem i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, bool isChecked) { CheckedListBoxItem i = new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description) { CheckedListBoxItem i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { CheckedListBoxItem i = new CheckedListBoxItem(value, description, state, enabled); base.Add(i); return i; }
         public CheckedListBoxItem this[object value] { get { foreach (CheckedListBoxItem i in this) if (Equals(i.Value, value)) return i; return null; } }
-        public void Assign(CheckedListBoxItemCollection source) { Clear(); foreach (CheckedListBoxItem i in source) Add(i); }
+        public void Assign(CheckedListBoxItemCollection source) { Clear(); foreach (CheckedListBoxItem i in source) base.Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         public List<object> GetCheckedValues() { return this.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList(); }
@@ -444,7 +444,7 @@ namespace DevExpress.XtraEditors.Repository
                 {
                     object v = RepositoryItemLookUpEditBase.GetFieldValue(row, ValueMember);
                     object d = RepositoryItemLookUpEditBase.GetFieldValue(row, DisplayMember.Length > 0 ? DisplayMember : ValueMember);
-                    Items.Add(new CheckedListBoxItem(v, Convert.ToString(d)));
+                    Items.Add(v, Convert.ToString(d));
                 }
             }
         }
