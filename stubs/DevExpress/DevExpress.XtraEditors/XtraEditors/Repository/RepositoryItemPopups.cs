@@ -404,7 +404,6 @@ namespace DevExpress.XtraEditors.Repository
         public CheckedListBoxItem Add(object value, bool isChecked) { CheckedListBoxItem i = new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
         public CheckedListBoxItem Add(object value, string description) { CheckedListBoxItem i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
         public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { CheckedListBoxItem i = new CheckedListBoxItem(value, description, state, enabled); base.Add(i); return i; }
-        public CheckedListBoxItem this[object value] { get { foreach (CheckedListBoxItem i in this) if (Equals(i.Value, value)) return i; return null; } }
         public void Assign(CheckedListBoxItemCollection source) { Clear(); foreach (CheckedListBoxItem i in source) base.Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
