@@ -141,8 +141,8 @@ namespace DevExpress.XtraLayout
         private Size size;
         private Point location;
         internal bool SizeSet;
-        internal Rectangle Bounds;
-        internal Rectangle TextBounds;
+        internal Rectangle Bounds { get; set; }
+        internal Rectangle TextBounds { get; set; }
 
         public BaseLayoutItem()
         {
