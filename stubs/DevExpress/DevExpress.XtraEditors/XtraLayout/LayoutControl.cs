@@ -265,6 +265,11 @@ namespace DevExpress.XtraLayout
                 Rectangle r = new Rectangle(content.X + item.Location.X, content.Y + item.Location.Y, item.Size.Width, item.Size.Height);
                 if (dx != 0 && item.Location.X + item.Size.Width >= designContent.Width - 1) r.Width = Math.Max(0, r.Width + dx);
                 if (dy != 0 && item.Location.Y + item.Size.Height >= designContent.Height - 1) r.Height = Math.Max(0, r.Height + dy);
+                if (item.SizeConstraintsType == SizeConstraintsType.Custom)
+                {
+                    if (item.MaxSize.Width > 0) r.Width = Math.Min(r.Width, Math.Max(item.MaxSize.Width, item.Size.Width));
+                    if (item.MaxSize.Height > 0) r.Height = Math.Min(r.Height, Math.Max(item.MaxSize.Height, item.Size.Height));
+                }
                 item.Bounds = r;
                 if (!item.Visible) continue;
                 LayoutItem(item, r, shown);
