@@ -490,7 +490,7 @@ namespace DevExpress.XtraEditors
             IList rows = Properties.GetRows();
             Panel panel = new Panel { Height = 260, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             search = new TextBox { Dock = DockStyle.Top };
-            List<Controls.LookUpColumnInfo> cols = ViewColumns(Properties.PopupView);
+            List<Controls.LookUpColumnInfo> cols = ViewColumns((object)Properties.PopupView);
             if (cols.Count == 0) foreach (PropertyDescriptor pd in Properties.GetItemProperties())
             {
                 if (pd.PropertyType == typeof(string) || (pd.PropertyType.IsValueType && pd.PropertyType != typeof(bool))) cols.Add(new Controls.LookUpColumnInfo(pd.Name, pd.DisplayName));

@@ -292,8 +292,9 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of search/grid lookups. PopupView holds the view the designer assigns (the drop-down lists the DataSource).</summary>
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
-        public Component PopupView { get; set; }
-        public Component View { get { return PopupView; } set { PopupView = value; } }
+        /// <summary>The grid view the designer gives the drop-down (typed dynamically: the grid's types live in the grid assembly).</summary>
+        public dynamic PopupView { get; set; }
+        public dynamic View { get { return PopupView; } set { PopupView = value; } }
         public bool ShowFooter { get; set; }
         public bool AutoComplete { get; set; }
         public bool ShowClearButton { get; set; } = true;
