@@ -140,7 +140,7 @@ namespace DevExpress.XtraEditors.Repository
                     if (!t.IsAssignableFrom(item.GetType())) continue;
                     foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     {
-                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site" || p.Name == "Properties" || p.Name == "OwnerEdit" || p.Name == "CalendarTimeProperties") continue;
+                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site" || p.Name == "Properties" || p.Name == "OwnerEdit" || p.Name == "CalendarTimeProperties" || p.Name == "View") continue;
                         object value = p.GetValue(item, null);
                         if (p.CanWrite && p.GetSetMethod() != null) { p.SetValue(this, value, null); continue; }
                         object target = p.GetValue(this, null);

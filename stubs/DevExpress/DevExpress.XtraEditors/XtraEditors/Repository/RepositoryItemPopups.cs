@@ -292,8 +292,25 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of search/grid lookups. PopupView holds the view the designer assigns (the drop-down lists the DataSource).</summary>
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
-        /// <summary>The grid view the designer gives the drop-down (typed dynamically: the grid's types live in the grid assembly).</summary>
-        public dynamic PopupView { get; set; }
+        private object popupView;
+
+        /// <summary>
+        /// The grid view of the drop-down (typed dynamically: the grid's types live in the grid assembly). Without one from the
+        /// designer, a GridView of that assembly is made when first asked for, as the editor always has a view.
+        /// </summary>
+        public dynamic PopupView
+        {
+            get
+            {
+                if (popupView == null)
+                {
+                    Type viewType = Type.GetType("DevExpress.XtraGrid.Views.Grid.GridView, DevExpress.XtraGrid", false);
+                    if (viewType != null) popupView = Activator.CreateInstance(viewType);
+                }
+                return popupView;
+            }
+            set { popupView = value; }
+        }
         public dynamic View { get { return PopupView; } set { PopupView = value; } }
         public bool ShowFooter { get; set; }
         public bool AutoComplete { get; set; }
