@@ -57,18 +57,24 @@ namespace DevExpress.XtraEditors
             ToolStripControlHost host = new ToolStripControlHost(popupControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupControl.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => { if (!closing) ClosePopup(e.CloseReason == ToolStripDropDownCloseReason.Keyboard ? PopupCloseMode.Cancel : PopupCloseMode.Normal, false); };
+            dropDown.Closed += (s, e) =>
+            {
+                if (closing) return;
+                bool keyboard = e.CloseReason == ToolStripDropDownCloseReason.Keyboard;
+                bool elsewhere = e.CloseReason == ToolStripDropDownCloseReason.AppClicked || e.CloseReason == ToolStripDropDownCloseReason.AppFocusChange;
+                ClosePopup(keyboard || elsewhere ? PopupCloseMode.Cancel : PopupCloseMode.Normal, false, keyboard);
+            };
             dropDown.Show(this, new Point(0, Height));
             popupControl.Focus();
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.Raise(RepositoryItemPopupBase.PopupKey, this, EventArgs.Empty);
         }
 
-        public override void ClosePopup() { ClosePopup(PopupCloseMode.Normal, true); }
-        public override void CancelPopup() { ClosePopup(PopupCloseMode.Cancel, true); }
+        public override void ClosePopup() { ClosePopup(PopupCloseMode.Normal, true, true); }
+        public override void CancelPopup() { ClosePopup(PopupCloseMode.Cancel, true, true); }
 
         /// <summary>Closes the drop-down; in Normal mode its value becomes EditValue (CloseUp handlers may change or refuse it).</summary>
-        protected void ClosePopup(PopupCloseMode mode, bool hide)
+        protected void ClosePopup(PopupCloseMode mode, bool hide, bool refocus)
         {
             if (dropDown == null || closing) return;
             closing = true;
@@ -87,7 +93,7 @@ namespace DevExpress.XtraEditors
                 ClosedEventArgs c = new ClosedEventArgs(mode);
                 Closed?.Invoke(this, c);
                 Properties.Raise(RepositoryItemPopupBase.ClosedKey, this, c);
-                MaskBox.Focus();
+                if (refocus) MaskBox.Focus();
             }
             finally
             {
@@ -114,6 +120,11 @@ namespace DevExpress.XtraEditors
                 return;
             }
             base.OnKeyDown(e);
+            if (!e.Handled && e.Control && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.D0) && !Properties.ReadOnly && Properties.AllowNullInput != DevExpress.Utils.DefaultBoolean.False)
+            {
+                EditValue = null;
+                e.Handled = true;
+            }
         }
 
         protected override void OnClick(EventArgs e)
@@ -235,6 +246,8 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
 
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
 
@@ -334,11 +347,7 @@ namespace DevExpress.XtraEditors
             return EditValue;
         }
 
-        protected override void UpdateDisplay()
-        {
-            if (ContainsFocus && !IsPopupOpen && MaskBox.Focused && Properties.TextEditStyle == TextEditStyles.Standard && MaskBox.Text.Length > 0 && GetSelectedDataRow() == null) return;
-            base.UpdateDisplay();
-        }
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
 
         /// <summary>A grid of the rows for the drop-down (the given columns, or every simple field); a click or Enter picks the row.</summary>
         protected DataGridView CreateRowGrid(IEnumerable<Controls.LookUpColumnInfo> columns, bool showHeader, int rows)
@@ -356,7 +365,8 @@ namespace DevExpress.XtraEditors
                 AutoGenerateColumns = false,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 BackgroundColor = SystemColors.Window,
-                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle
+                BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
+                BindingContext = new BindingContext()
             };
             List<Controls.LookUpColumnInfo> cols = columns == null ? new List<Controls.LookUpColumnInfo>() : columns.Where(c => c.Visible).ToList();
             if (cols.Count == 0)
@@ -414,6 +424,44 @@ namespace DevExpress.XtraEditors
 
         public string AutoSearchText { get { return MaskBox.Text; } }
 
+        private Keys lastKey;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            lastKey = e.KeyCode;
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>AutoComplete search: typed text picks the first row whose text starts with it and shows the rest selected.</summary>
+        protected override object ConvertParsed(object value)
+        {
+            string text = value as string;
+            if (text == null || text.Length == 0 || !MaskBox.Focused || Properties.SearchMode != SearchMode.AutoComplete || lastKey == Keys.Back || lastKey == Keys.Delete)
+                return base.ConvertParsed(value);
+            string field = Properties.DisplayMember.Length > 0 ? Properties.DisplayMember : Properties.ValueMember;
+            foreach (object row in Properties.GetRows())
+            {
+                string display = Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(row, field));
+                if (!display.StartsWith(text, StringComparison.CurrentCultureIgnoreCase)) continue;
+                if (display.Length > text.Length)
+                {
+                    BeginInvokeIfCreated(() =>
+                    {
+                        if (MaskBox.Text != text) return;
+                        UpdateDisplay();
+                        MaskBox.Select(text.Length, Math.Max(0, MaskBox.Text.Length - text.Length));
+                    });
+                }
+                return RepositoryItemLookUpEditBase.GetFieldValue(row, Properties.ValueMember);
+            }
+            return base.ConvertParsed(value);
+        }
+
+        private void BeginInvokeIfCreated(Action action)
+        {
+            if (IsHandleCreated) BeginInvoke(action);
+        }
+
         protected override Control CreatePopupControl()
         {
             IList rows = Properties.GetRows();
@@ -442,8 +490,8 @@ namespace DevExpress.XtraEditors
             IList rows = Properties.GetRows();
             Panel panel = new Panel { Height = 260, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             search = new TextBox { Dock = DockStyle.Top };
-            List<Controls.LookUpColumnInfo> cols = new List<Controls.LookUpColumnInfo>();
-            foreach (PropertyDescriptor pd in Properties.GetItemProperties())
+            List<Controls.LookUpColumnInfo> cols = ViewColumns((object)Properties.PopupView);
+            if (cols.Count == 0) foreach (PropertyDescriptor pd in Properties.GetItemProperties())
             {
                 if (pd.PropertyType == typeof(string) || (pd.PropertyType.IsValueType && pd.PropertyType != typeof(bool))) cols.Add(new Controls.LookUpColumnInfo(pd.Name, pd.DisplayName));
                 if (cols.Count >= 6) break;
@@ -467,6 +515,26 @@ namespace DevExpress.XtraEditors
             grid.HandleCreated += (s, e) => SelectRow(grid, GetSelectedDataRow());
             panel.HandleCreated += (s, e) => search.Focus();
             return panel;
+        }
+
+        /// <summary>The visible columns (FieldName/Caption) the designer gave the popup view, in their visible order.</summary>
+        private static List<Controls.LookUpColumnInfo> ViewColumns(object view)
+        {
+            List<KeyValuePair<int, Controls.LookUpColumnInfo>> found = new List<KeyValuePair<int, Controls.LookUpColumnInfo>>();
+            IEnumerable columns = view?.GetType().GetProperty("Columns")?.GetValue(view, null) as IEnumerable;
+            if (columns == null) return new List<Controls.LookUpColumnInfo>();
+            foreach (object c in columns)
+            {
+                PropertyDescriptorCollection p = TypeDescriptor.GetProperties(c);
+                string field = p.Find("FieldName", false)?.GetValue(c) as string;
+                if (string.IsNullOrEmpty(field)) continue;
+                object visible = p.Find("Visible", false)?.GetValue(c);
+                if (visible is bool && !(bool)visible) continue;
+                object index = p.Find("VisibleIndex", false)?.GetValue(c);
+                string caption = p.Find("Caption", false)?.GetValue(c) as string;
+                found.Add(new KeyValuePair<int, Controls.LookUpColumnInfo>(index is int ? (int)index : found.Count, new Controls.LookUpColumnInfo(field, string.IsNullOrEmpty(caption) ? field : caption)));
+            }
+            return found.OrderBy(k => k.Key).Select(k => k.Value).ToList();
         }
 
         private static bool RowMatches(object row, string text)
@@ -567,12 +635,6 @@ namespace DevExpress.XtraEditors
             return v is DateTime ? day + ((DateTime)v).TimeOfDay : day;
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.Handled || Properties.ReadOnly) return;
-            if (e.KeyCode == Keys.Delete && e.Control) { EditValue = null; e.Handled = true; }
-        }
     }
 
     /// <summary>A time editor: EditValue is a DateTime whose time is edited ("HH:mm:ss" by default).</summary>
@@ -620,6 +682,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
+
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
@@ -695,6 +759,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorEdit(); }
+
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemColorEdit Properties { get { return (RepositoryItemColorEdit)base.Properties; } }

@@ -24,6 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItem()
         {
             DisplayFormat.FormatType = FormatType.None;
+            Appearance.Changed += (s, e) => OnPropertiesChanged();
         }
 
         internal event EventHandler PropertiesChanged;
@@ -36,7 +37,7 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get { return nullText; } set { nullText = value ?? ""; OnPropertiesChanged(); } }
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
-        public DefaultBoolean AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; } = DefaultBoolean.Default;
         public bool AllowMouseWheel { get; set; } = true;
         public bool UseReadOnlyAppearance { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
@@ -76,8 +77,10 @@ namespace DevExpress.XtraEditors.Repository
 
         internal void SetOwnerEdit(BaseEdit edit) { ownerEdit = edit; }
 
-        public void BeginInit() { updating = true; }
-        public void EndInit() { updating = false; OnPropertiesChanged(); }
+        internal bool Initializing { get; private set; }
+
+        public void BeginInit() { updating = true; Initializing = true; }
+        public void EndInit() { updating = false; Initializing = false; OnPropertiesChanged(); }
         public void BeginUpdate() { updating = true; }
         public void EndUpdate() { updating = false; OnPropertiesChanged(); }
         public void CancelUpdate() { updating = false; }
@@ -137,7 +140,7 @@ namespace DevExpress.XtraEditors.Repository
                     if (!t.IsAssignableFrom(item.GetType())) continue;
                     foreach (PropertyInfo p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     {
-                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site" || p.Name == "Properties" || p.Name == "OwnerEdit") continue;
+                        if (p.GetIndexParameters().Length > 0 || p.Name == "Name" || p.Name == "Site" || p.Name == "Properties" || p.Name == "OwnerEdit" || p.Name == "CalendarTimeProperties" || p.Name == "View") continue;
                         object value = p.GetValue(item, null);
                         if (p.CanWrite && p.GetSetMethod() != null) { p.SetValue(this, value, null); continue; }
                         object target = p.GetValue(this, null);
