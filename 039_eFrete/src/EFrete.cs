@@ -2,6 +2,7 @@ using eFrete.LogonService;
 using eFrete.ProprietariosService;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 
 namespace eFrete
@@ -13,11 +14,12 @@ namespace eFrete
     public class EFrete
     {
         private string hashIntegrador = "00000000-0000-0000-0000-000000000000";
-        private string logonServiceAddress = "https://sistema.efrete.com.br/Services/LogonService.asmx";
-        private string proprietariosServiceAddress = "https://sistema.efrete.com.br/Services/ProprietariosServiceV2.asmx";
-        private string veiculosServiceAddress = "https://sistema.efrete.com.br/Services/VeiculosService.asmx";
-        private string motoristasServiceAddress = "https://sistema.efrete.com.br/Services/MotoristasService.asmx";
-        private string pefServiceAddress = "https://sistema.efrete.com.br/Services/PefServiceV2.asmx";
+        private static string enderecoServicos = ConfigurationManager.AppSettings["eFrete.UrlServicos"] ?? "https://sistema.efrete.com.br/Services/";
+        private string logonServiceAddress = enderecoServicos + "LogonService.asmx";
+        private string proprietariosServiceAddress = enderecoServicos + "ProprietariosServiceV2.asmx";
+        private string veiculosServiceAddress = enderecoServicos + "VeiculosService.asmx";
+        private string motoristasServiceAddress = enderecoServicos + "MotoristasService.asmx";
+        private string pefServiceAddress = enderecoServicos + "PefServiceV2.asmx";
 
         /// <summary>
         /// SecurityProtocol is process-wide and this assignment replaces the whole set rather than
