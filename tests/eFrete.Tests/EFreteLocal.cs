@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using eFrete.PefService;
+using Testes.Compartilhado;
+
+namespace eFrete.Tests
+{
+    /// <summary>
+    /// Stand-in for the e-Frete SOAP services (Logon and PEF V2) on 127.0.0.1: signs in a known user and keeps
+    /// the transport operations it issues; replies are written in the services' message shapes.
+    /// </summary>
+    public sealed class EFreteLocal : IDisposable
+    {
+        private readonly ServidorLocal servidor;
+        private readonly Dictionary<string, string> ciotPorOperacaoCliente = new Dictionary<string, string>();
+        public readonly HashSet<string> Encerrados = new HashSet<string>();
+        public string UltimaAcao;
+        public XElement UltimaRequisicao;
+
+        public EFreteLocal()
+        {
+            // App.config points the e-Frete endpoints and eFrete.UrlServicos to this port.
+            servidor = new ServidorLocal(Atender, 29039);
+        }
+
+        public void Dispose() => servidor.Dispose();
+
+        private static string Valor(XElement req, string nome) => req.Descendants().FirstOrDefault(e => e.Name.LocalName == nome)?.Value;
+
+        private Resposta Atender(Requisicao r)
+        {
+            UltimaAcao = (r.Cabecalhos["SOAPAction"] ?? "").Trim('"');
+            UltimaRequisicao = XDocument.Parse(r.Corpo).Root;
+            string operacao = UltimaAcao.Substring(UltimaAcao.LastIndexOf('/') + 1);
+            if (UltimaAcao.StartsWith("http://schemas.ipc.adm.br/efrete/logon/"))
+            {
+                bool valido = Valor(UltimaRequisicao, "Usuario") == "transportadora" && Valor(UltimaRequisicao, "Senha") == "s3nha";
+                var login = new LogonService.LoginResponse { Versao = 1, Sucesso = valido, Token = valido ? "tk-" + Valor(UltimaRequisicao, "Integrador") : null };
+                if (!valido)
+                    login.Excecao = new LogonService.Excecao { Codigo = "LOG001", Mensagem = "Usuário ou senha inválidos" };
+                return Soap("LoginResponse", "http://schemas.ipc.adm.br/efrete/logon", "LoginResult", "http://schemas.ipc.adm.br/efrete/logon/objects", login);
+            }
+            Response resposta;
+            if (!(Valor(UltimaRequisicao, "Token") ?? "").StartsWith("tk-"))
+                resposta = Falha(NovaResposta(operacao), "TOK001", "Token inválido ou expirado");
+            else if (operacao == "AdicionarOperacaoTransporte")
+            {
+                string ciot = Valor(UltimaRequisicao, "MatrizCNPJ").Substring(0, 8) + (ciotPorOperacaoCliente.Count + 1).ToString("0000");
+                ciotPorOperacaoCliente[Valor(UltimaRequisicao, "IdOperacaoCliente")] = ciot;
+                resposta = new AdicionarOperacaoTransporteResponse { Sucesso = true, CodigoIdentificacaoOperacao = ciot, Protocolo = "P" + ciot };
+            }
+            else if (operacao == "ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoCliente")
+            {
+                ciotPorOperacaoCliente.TryGetValue(Valor(UltimaRequisicao, "IdOperacaoCliente"), out string ciot);
+                resposta = ciot == null
+                    ? Falha(new ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoClienteResponse(), "OPE404", "Operação não encontrada")
+                    : new ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoClienteResponse { Sucesso = true, CodigoIdentificacaoOperacao = ciot, EstadoCiot = Encerrados.Contains(ciot) ? EstadoCiot.Encerrado : EstadoCiot.EmViagem };
+            }
+            else if (operacao == "EncerrarOperacaoTransporte")
+            {
+                string ciot = Valor(UltimaRequisicao, "CodigoIdentificacaoOperacao");
+                resposta = !ciotPorOperacaoCliente.ContainsValue(ciot) || !Encerrados.Add(ciot)
+                    ? Falha(new EncerrarOperacaoTransporteResponse(), "OPE409", "Operação inexistente ou já encerrada")
+                    : new EncerrarOperacaoTransporteResponse { Sucesso = true, Protocolo = "E" + ciot, Data = new DateTime(2026, 12, 14, 10, 0, 0) };
+            }
+            else
+                resposta = Falha(NovaResposta(operacao), "OPE000", "Operação não atendida: " + operacao);
+            // The result element's namespace is the one the operation's reply contract declares.
+            var campo = typeof(Response).Assembly.GetType("eFrete.PefService." + operacao + "Response1").GetField(operacao + "Result");
+            string nsResultado = ((XmlElementAttribute)campo.GetCustomAttributes(typeof(XmlElementAttribute), false)[0]).Namespace;
+            return Soap(operacao + "Response", "http://schemas.ipc.adm.br/efrete/pefV2", operacao + "Result", nsResultado, resposta);
+        }
+
+        private static Response NovaResposta(string operacao) =>
+            (Response)Activator.CreateInstance(typeof(Response).Assembly.GetType("eFrete.PefService." + operacao + "Response"));
+
+        private static Response Falha(Response resposta, string codigo, string mensagem)
+        {
+            resposta.Sucesso = false;
+            resposta.Excecao = new Excecao { Codigo = codigo, Mensagem = mensagem };
+            return resposta;
+        }
+
+        private static Resposta Soap(string elemento, string ns, string resultado, string nsResultado, object valor)
+        {
+            var serializador = new XmlSerializer(valor.GetType(), new XmlRootAttribute(resultado) { Namespace = nsResultado });
+            var texto = new StringBuilder();
+            using (var escritor = XmlWriter.Create(texto, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                serializador.Serialize(escritor, valor);
+            return new Resposta
+            {
+                TipoConteudo = "text/xml; charset=utf-8",
+                Corpo = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><" + elemento + " xmlns=\"" + ns + "\">" + texto + "</" + elemento + "></soap:Body></soap:Envelope>",
+            };
+        }
+    }
+}
