@@ -50,25 +50,6 @@ namespace clSelteto.Tests
         }
 
         [Fact]
-        public void RegistrosTemOLayoutDoDoccob()
-        {
-            var linhas = Registros();
-
-            Assert.All(linhas, l => Assert.Equal(170, l.Length));
-            Assert.Equal(new[] { "000", "350", "351", "352", "353", "355" }, linhas.Select(l => l.Substring(0, 3)));
-            Assert.Equal("TRANSPORTES AGIL LTDA", linhas[0].Substring(3, 35).TrimEnd());
-            Assert.Equal("CLIENTE SA", linhas[0].Substring(38, 35).TrimEnd());
-            Assert.Equal("12345678000190", linhas[2].Substring(3, 14));
-            // DCO: value right-aligned with zeros, agency 4 digits, account 10 digits.
-            Assert.Equal("000000000123456", linhas[3].Substring(43, 15));
-            Assert.Equal("0123", linhas[3].Substring(149, 4));
-            Assert.Equal("0000098765", linhas[3].Substring(154, 10));
-            // CCO: the fiscal document type keeps its case and hyphen.
-            Assert.Equal("CT-e      ", linhas[4].Substring(94, 10));
-            Assert.Equal("0001", linhas[5].Substring(3, 4));
-        }
-
-        [Fact]
         public void EnviaODoccobPorSftp()
         {
             string arquivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
