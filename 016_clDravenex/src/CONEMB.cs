@@ -54,7 +54,7 @@ namespace clDravenex
             arquivoTXT.Close();
             // Opens the file with whatever program the shell associates with its extension.
             if (File.Exists(caminhoSalvar))
-                Process.Start(caminhoSalvar);
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : caminhoSalvar, Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + caminhoSalvar + "\"" : "");
         }
 
         /// <summary>

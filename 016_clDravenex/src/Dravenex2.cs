@@ -59,7 +59,7 @@ namespace clDravenex
 
             // Opens the file with whatever program the system associates with its extension.
             if (File.Exists(caminhoSalvar))
-                Process.Start(caminhoSalvar);
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : caminhoSalvar, Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + caminhoSalvar + "\"" : "");
         }
 
         /// <summary>
