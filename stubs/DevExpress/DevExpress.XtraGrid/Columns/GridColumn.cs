@@ -337,6 +337,27 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnSortOrder SortOrder { get; private set; }
     }
 
+    /// <summary>Sorting by several columns that are shown merged; each column sorts in its own order.</summary>
+    public class GridMergedColumnSortInfo : GridColumnSortInfo
+    {
+        public GridMergedColumnSortInfo(GridColumn[] columns, ColumnSortOrder[] sortOrders)
+            : base(columns.Length > 0 ? columns[0] : null, sortOrders.Length > 0 ? sortOrders[0] : ColumnSortOrder.Ascending)
+        {
+            MergedColumns = columns;
+            MergedSortOrders = sortOrders;
+        }
+
+        public GridColumn[] MergedColumns { get; private set; }
+
+        public ColumnSortOrder[] MergedSortOrders { get; private set; }
+
+        internal IEnumerable<GridColumnSortInfo> Split()
+        {
+            for (int i = 0; i < MergedColumns.Length; i++)
+                yield return new GridColumnSortInfo(MergedColumns[i], i < MergedSortOrders.Length ? MergedSortOrders[i] : ColumnSortOrder.Ascending);
+        }
+    }
+
     /// <summary>The view's sorted columns, in sort priority order.</summary>
     public class GridColumnSortInfoCollection : List<GridColumn>
     {
@@ -360,9 +381,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public void Add(GridColumnSortInfo info)
         {
-            info.Column.SetSortOrderCore(info.SortOrder);
-            AddCore(info.Column);
-            view.RefreshData();
+            AddRange(new[] { info });
         }
 
         public void Add(GridColumn column, ColumnSortOrder sortOrder)
@@ -372,8 +391,10 @@ namespace DevExpress.XtraGrid.Columns
 
         public void AddRange(GridColumnSortInfo[] infos)
         {
-            foreach (GridColumnSortInfo info in infos)
+            foreach (GridColumnSortInfo info in infos.SelectMany(i => i is GridMergedColumnSortInfo merged ? merged.Split() : new[] { i }))
             {
+                if (info.Column == null)
+                    continue;
                 info.Column.SetSortOrderCore(info.SortOrder);
                 AddCore(info.Column);
             }

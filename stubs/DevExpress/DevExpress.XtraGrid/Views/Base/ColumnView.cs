@@ -234,6 +234,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CustomColumnSortEventHandler CustomColumnSort;
         public event CancelEventHandler ShowingEditor;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event RowDeletingEventHandler RowDeleting;
+        public event RowObjectEventHandler RowDeleted;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
         public event ValidateRowEventHandler ValidateRow;
@@ -871,6 +874,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             int listIndex = rows[rowHandle];
             object row = list[listIndex];
+            if (RowDeleting != null)
+            {
+                RowDeletingEventArgs de = new RowDeletingEventArgs(rowHandle, row);
+                RowDeleting(this, de);
+                if (de.Cancel)
+                    return;
+            }
             syncing = true;
             try
             {
@@ -885,6 +895,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             unboundValues.Remove(row);
             RefreshData();
+            RowDeleted?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
         }
 
         public void DeleteSelectedRows()
@@ -1261,6 +1272,7 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             grid.CellBeginEdit += OnCellBeginEdit;
             grid.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
+            grid.CellValidating += OnCellValidating;
             grid.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += (s, e) => { if (!syncing) RaiseSelectionChanged(focusedRowHandle); };
@@ -1375,6 +1387,28 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel)
                 e.Cancel = true;
+        }
+
+        /// <summary>Raises ValidatingEditor with the typed value; an invalid value keeps the editor open with the error text.</summary>
+        private void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        {
+            if (syncing || ValidatingEditor == null || !grid.IsCurrentCellInEditMode || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column))
+                return;
+            object value = e.FormattedValue;
+            try
+            {
+                value = ConvertValue(e.FormattedValue, column.ColumnType);
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is NotSupportedException || ex is ArgumentException)
+            {
+            }
+            DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs ve = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(value);
+            ValidatingEditor(this, ve);
+            grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = ve.Valid ? string.Empty : ve.ErrorText;
+            if (!ve.Valid)
+                e.Cancel = true;
+            else if (!Equals(ve.Value, value) && grid.EditingControl != null)
+                grid.EditingControl.Text = Convert.ToString(ve.Value, CultureInfo.CurrentCulture);
         }
 
         private void OnGridCellValueChanged(object sender, DataGridViewCellEventArgs e)

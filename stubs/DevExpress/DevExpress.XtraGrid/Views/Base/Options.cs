@@ -9,7 +9,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
@@ -20,7 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AutoFocusNewRow { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
         public bool AllowIncrementalSearch { get; set; }
-        public DefaultBoolean AllowDeleteRowsDefault { get; set; } = DefaultBoolean.Default;
     }
 
     public class ColumnViewOptionsSelection

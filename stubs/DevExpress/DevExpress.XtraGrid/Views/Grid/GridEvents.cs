@@ -4,6 +4,7 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Utils.DragDrop;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Menu;
@@ -245,8 +246,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public enum DropInsertType { None, Before, After }
-
+    /// <summary>Drag-over data of a grid view: the row under the drop point and where the dragged rows go.</summary>
     public class DragOverGridEventArgs : EventArgs
     {
         public DragOverGridEventArgs(int dropRowHandle)
@@ -258,17 +258,32 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool Handled { get; set; }
 
-        public Cursor Cursor { get; set; }
+        public Cursor Cursor { get; set; } = Cursors.Default;
 
-        public DragDropEffects Action { get; set; }
+        public DragDropActions Action { get; set; }
 
-        public DropInsertType InsertType { get; set; }
+        public InsertType InsertType { get; set; }
 
-        public object InsertIndicatorLocation { get; set; }
+        public Rectangle InsertIndicatorLocation { get; set; }
 
-        public static DragOverGridEventArgs GetDragOverGridEventArgs(object args)
+        /// <summary>Reads the drag-over arguments of a drag-and-drop behaviour as grid arguments: the target row is the
+        /// one under the cursor in the target view, the rows go after it.</summary>
+        public static DragOverGridEventArgs GetDragOverGridEventArgs(DragOverEventArgs e)
         {
-            return args as DragOverGridEventArgs;
+            int rowHandle = GridControl.InvalidRowHandle;
+            GridView view = e.Target as GridView ?? (e.Target as GridControl)?.MainView as GridView;
+            if (view != null && view.GridControl != null && view.GridControl.IsHandleCreated)
+            {
+                Point point = view.GridControl.PointToClient(Control.MousePosition);
+                rowHandle = view.CalcHitInfo(point).RowHandle;
+            }
+            return new DragOverGridEventArgs(rowHandle)
+            {
+                Action = e.Action == DragDropActions.None ? DragDropActions.Move : e.Action,
+                InsertType = rowHandle >= 0 ? InsertType.After : InsertType.None,
+                Cursor = e.Cursor ?? Cursors.Default,
+                InsertIndicatorLocation = e.InsertIndicatorLocation,
+            };
         }
     }
 }

@@ -16,7 +16,7 @@ namespace DevExpress.XtraGrid.Views.Grid.Handler
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (!e.Handled && e.KeyData == (Keys.Control | Keys.Delete) && View != null && View.OptionsBehavior.AllowDeleteRows && View.OptionsBehavior.Editable)
+            if (!e.Handled && e.KeyData == (Keys.Control | Keys.Delete) && View != null && View.OptionsBehavior.AllowDeleteRows == DevExpress.Utils.DefaultBoolean.True && View.OptionsBehavior.Editable)
             {
                 View.DeleteRow(View.FocusedRowHandle);
                 e.Handled = true;

@@ -121,6 +121,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public string NewItemRowText { get; set; } = string.Empty;
 
+        public GroupFooterShowMode GroupFooterShowMode { get; set; } = GroupFooterShowMode.VisibleIfExpanded;
+
         public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";
 
         public string PreviewFieldName { get; set; } = string.Empty;
