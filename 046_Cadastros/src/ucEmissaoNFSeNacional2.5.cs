@@ -701,7 +701,7 @@ namespace Cadastros
             if (TryParseId(tbFormaPagamento.CodigoSelecao, out int id)) servico.DefinirFormaPagamento(id);
         }
 
-        private void gvDuplicatas_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        private void gvDuplicatas_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             if (suspenderEventos) return;
             if (e.Column != gridColDuplicataValor) return;

@@ -63,7 +63,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
     {
         public bool AutoExpandAllGroups { get; set; }
-        public bool AllowFixedGroups { get; set; }
+        public DefaultBoolean AllowFixedGroups { get; set; } = DefaultBoolean.Default;
         public bool AlignGroupSummaryInGroupRow { get; set; }
         public bool AllowGroupExpandAnimation { get; set; }
         public DefaultBoolean AllowSmoothScrolling { get; set; } = DefaultBoolean.Default;
