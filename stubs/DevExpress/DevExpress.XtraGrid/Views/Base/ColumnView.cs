@@ -275,11 +275,8 @@ namespace DevExpress.XtraGrid.Views.Base
             properties = null;
             if (source != null)
             {
-                object resolved = ListBindingHelper.GetList(source, dataMember);
-                list = resolved as IList;
-                if (list == null && resolved is IEnumerable enumerable)
-                    list = enumerable.Cast<object>().ToList();
-                properties = ListBindingHelper.GetListItemProperties(source, dataMember, null);
+                list = ListHelper.GetList(source, dataMember);
+                properties = ListHelper.GetProperties(list);
                 if ((properties == null || properties.Count == 0) && list != null && list.Count > 0 && list[0] != null)
                     properties = TypeDescriptor.GetProperties(list[0]);
                 observedList = list as IBindingList;
@@ -299,7 +296,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
-                properties = ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
+                properties = ListHelper.GetProperties(list);
             if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0)
             {
                 int handle = GetRowHandle(e.NewIndex);
@@ -363,7 +360,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object previous = dataSource;
             dataSource = source;
-            properties = ListBindingHelper.GetListItemProperties(source);
+            properties = ListHelper.GetProperties(ListHelper.GetList(source, string.Empty));
             PopulateColumns();
             dataSource = previous;
             properties = null;
@@ -551,7 +548,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private object GetRowCore(int rowHandle)
         {
-            if (list == null || rowHandle < 0 || rowHandle >= rows.Count)
+            if (list == null || rowHandle < 0 || rowHandle >= rows.Count || rows[rowHandle] >= list.Count)
                 return null;
             return list[rows[rowHandle]];
         }
@@ -841,7 +838,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 else
                 {
-                    Type itemType = ListBindingHelper.GetListItemType(list);
+                    Type itemType = ListHelper.GetItemType(list);
                     if (itemType != null && itemType != typeof(object) && !itemType.IsAbstract && itemType.GetConstructor(Type.EmptyTypes) != null)
                     {
                         row = Activator.CreateInstance(itemType);
