@@ -1289,28 +1289,29 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (GridControl != null)
                     GridControl.FocusedView = this;
-                RaiseMouseDown(e);
+                RaiseMouseDown(Translate(e));
                 GridControl?.RaiseMouse("down", Translate(e));
             };
             grid.MouseUp += (s, e) =>
             {
-                RaiseMouseUp(e);
+                RaiseMouseUp(Translate(e));
                 GridControl?.RaiseMouse("up", Translate(e));
                 OnGridMouseUp(e);
             };
-            grid.MouseMove += (s, e) => RaiseMouseMove(e);
+            grid.MouseMove += (s, e) => RaiseMouseMove(Translate(e));
             grid.Click += (s, e) =>
             {
-                RaiseClick(e);
                 Point p = grid.PointToClient(Control.MousePosition);
-                GridControl?.RaiseMouse("click", Translate(new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0)));
+                MouseEventArgs me = Translate(new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+                RaiseClick(me);
+                GridControl?.RaiseMouse("click", me);
             };
             grid.DoubleClick += (s, e) =>
             {
                 Point p = grid.PointToClient(Control.MousePosition);
-                MouseEventArgs me = new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0);
+                MouseEventArgs me = Translate(new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0));
                 RaiseDoubleClick(me);
-                GridControl?.RaiseMouse("dblclick", Translate(me));
+                GridControl?.RaiseMouse("dblclick", me);
             };
             grid.KeyDown += (s, e) =>
             {
@@ -1339,6 +1340,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private MouseEventArgs Translate(MouseEventArgs e)
         {
             if (GridControl == null || grid == null)
+                return e;
+            if (!grid.IsHandleCreated || !GridControl.IsHandleCreated)
                 return e;
             Point p = GridControl.PointToClient(grid.PointToScreen(e.Location));
             return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);

@@ -31,6 +31,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly List<BaseView> detailViews = new List<BaseView>();
         private readonly Dictionary<string, GridView> defaultDetailViews = new Dictionary<string, GridView>();
         private int rowHeight = -1;
+        private readonly Dictionary<string, Func<object, bool>> compiledRules = new Dictionary<string, Func<object, bool>>();
 
         public GridView()
         {
@@ -200,7 +201,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridColumn target = rule.ColumnApplyTo ?? rule.Column;
                 if (!rule.ApplyToRow && target != null && target != column)
                     continue;
-                Func<object, bool> condition = CriteriaEvaluator.Compile(expression.Expression, this);
+                if (!compiledRules.TryGetValue(expression.Expression ?? string.Empty, out Func<object, bool> condition))
+                    compiledRules[expression.Expression ?? string.Empty] = condition = CriteriaEvaluator.Compile(expression.Expression, this);
                 if (condition != null && condition(GetRow(rowHandle)))
                 {
                     Apply(appearance, expression.Appearance);
