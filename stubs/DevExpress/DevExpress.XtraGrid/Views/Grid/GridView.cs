@@ -196,16 +196,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             Apply(appearance, column.AppearanceCell);
             foreach (GridFormatRule rule in FormatRules)
             {
-                if (!rule.Enabled || !(rule.Rule is FormatConditionRuleExpression expression))
+                if (!rule.Enabled || !(rule.Rule is FormatConditionRuleAppearanceBase ruleAppearance))
                     continue;
                 GridColumn target = rule.ColumnApplyTo ?? rule.Column;
                 if (!rule.ApplyToRow && target != null && target != column)
                     continue;
-                if (!compiledRules.TryGetValue(expression.Expression ?? string.Empty, out Func<object, bool> condition))
-                    compiledRules[expression.Expression ?? string.Empty] = condition = CriteriaEvaluator.Compile(expression.Expression, this);
-                if (condition != null && condition(GetRow(rowHandle)))
+                if (RuleHolds(rule, rowHandle))
                 {
-                    Apply(appearance, expression.Appearance);
+                    Apply(appearance, ruleAppearance.Appearance);
                     if (rule.StopIfTrue)
                         break;
                 }
@@ -215,6 +213,53 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (RowCellStyle != null)
                 RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column), appearance));
             return appearance;
+        }
+
+        /// <summary>An expression rule holds where its expression is true for the row; a value rule where the rule
+        /// column's value meets the condition against Value1 (and Value2 for ranges).</summary>
+        private bool RuleHolds(GridFormatRule rule, int rowHandle)
+        {
+            string text = (rule.Rule as FormatConditionRuleExpression)?.Expression;
+            FormatConditionRuleValue valueRule = rule.Rule as FormatConditionRuleValue;
+            if (valueRule != null && valueRule.Condition == FormatCondition.Expression)
+                text = valueRule.Expression;
+            if (text != null)
+            {
+                if (!compiledRules.TryGetValue(text, out Func<object, bool> condition))
+                    compiledRules[text] = condition = CriteriaEvaluator.Compile(text, this);
+                return condition != null && condition(GetRow(rowHandle));
+            }
+            if (valueRule == null || rule.Column == null)
+                return false;
+            object value = GetRowCellValue(rowHandle, rule.Column);
+            int c1 = CompareValues(value, ConvertRuleValue(valueRule.Value1, value));
+            int c2 = CompareValues(value, ConvertRuleValue(valueRule.Value2, value));
+            switch (valueRule.Condition)
+            {
+                case FormatCondition.Equal: return c1 == 0;
+                case FormatCondition.NotEqual: return c1 != 0;
+                case FormatCondition.Less: return value != null && c1 < 0;
+                case FormatCondition.LessOrEqual: return value != null && c1 <= 0;
+                case FormatCondition.Greater: return value != null && c1 > 0;
+                case FormatCondition.GreaterOrEqual: return value != null && c1 >= 0;
+                case FormatCondition.Between: return value != null && c1 >= 0 && c2 <= 0;
+                case FormatCondition.NotBetween: return value != null && (c1 < 0 || c2 > 0);
+            }
+            return false;
+        }
+
+        private static object ConvertRuleValue(object ruleValue, object cellValue)
+        {
+            if (ruleValue == null || cellValue == null)
+                return ruleValue;
+            try
+            {
+                return ConvertValue(ruleValue, cellValue.GetType());
+            }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is NotSupportedException)
+            {
+                return ruleValue;
+            }
         }
 
         private static void Apply(AppearanceObject target, AppearanceObject source)
