@@ -23,14 +23,12 @@ namespace DevExpress.XtraGrid
         private bool loaded;
         private int initCount;
         private InfoCollection availableViews;
-        private readonly Panel detailPanel = new Panel { Dock = DockStyle.Bottom, Height = 150, Visible = false };
 
         public GridControl()
         {
             ViewCollection = new ViewRepositoryCollection(this);
             RepositoryItems = new RepositoryItemCollection();
             LevelTree = new GridLevelTree(this);
-            Controls.Add(detailPanel);
         }
 
         [DefaultValue(null)]
@@ -87,11 +85,7 @@ namespace DevExpress.XtraGrid
 
         public bool ShowOnlyPredefinedDetails { get; set; }
 
-        public override string Text { get { return base.Text; } set { base.Text = value; } }
-
         public bool IsLoaded { get { return loaded; } }
-
-        internal Panel DetailPanel { get { return detailPanel; } }
 
         internal bool Initializing { get { return initCount > 0; } }
 

@@ -64,7 +64,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AutoExpandAllGroups { get; set; }
         public DefaultBoolean AllowFixedGroups { get; set; } = DefaultBoolean.Default;
-        public bool AlignGroupSummaryInGroupRow { get; set; }
+        public DefaultBoolean AlignGroupSummaryInGroupRow { get; set; } = DefaultBoolean.Default;
         public bool AllowGroupExpandAnimation { get; set; }
         public DefaultBoolean AllowSmoothScrolling { get; set; } = DefaultBoolean.Default;
         public GridEditingMode EditingMode { get; set; }
