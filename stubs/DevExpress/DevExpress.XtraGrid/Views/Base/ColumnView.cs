@@ -27,6 +27,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private IList list;
         private PropertyDescriptorCollection properties;
         private readonly List<int> rows = new List<int>();
+        private readonly HashSet<object> selection = new HashSet<object>();
+        private static readonly object SelectorTag = new object();
         private readonly Dictionary<object, Dictionary<GridColumn, object>> unboundValues = new Dictionary<object, Dictionary<GridColumn, object>>();
         private int focusedRowHandle = GridControl.InvalidRowHandle;
         private GridColumn focusedColumn;
@@ -345,7 +347,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             foreach (PropertyDescriptor property in properties)
             {
-                if (!property.IsBrowsable)
+                if (!property.IsBrowsable || (typeof(IList).IsAssignableFrom(property.PropertyType) && !property.PropertyType.IsArray))
                     continue;
                 GridColumn column = CreateColumn();
                 column.FieldName = property.Name;
@@ -393,6 +395,11 @@ namespace DevExpress.XtraGrid.Views.Base
                     rows.Add(i);
                 }
                 SortRows();
+            }
+            if (selection.Count > 0)
+            {
+                HashSet<object> visible = new HashSet<object>(rows.Select(i => list[i]));
+                selection.RemoveWhere(r => !visible.Contains(r));
             }
             int newFocused = GridControl.InvalidRowHandle;
             if (rows.Count > 0)
@@ -1035,35 +1042,39 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- selection ----
 
+        /// <summary>With MultiSelect, the rows the user or the code selected; otherwise the focused row.</summary>
         public virtual int[] GetSelectedRows()
         {
-            if (grid != null && grid.RowCount > 0 && OptionsSelection.MultiSelect)
+            if (OptionsSelection.MultiSelect)
             {
-                SortedSet<int> handles = new SortedSet<int>();
-                foreach (DataGridViewRow row in grid.SelectedRows)
-                    handles.Add(row.Index);
-                foreach (DataGridViewCell cell in grid.SelectedCells)
-                    handles.Add(cell.RowIndex);
-                if (handles.Count > 0 || !OptionsSelection.MultiSelect)
-                    return handles.ToArray();
+                List<int> handles = new List<int>();
+                for (int i = 0; i < rows.Count; i++)
+                    if (selection.Contains(GetRowCore(i)))
+                        handles.Add(i);
+                return handles.ToArray();
             }
             return focusedRowHandle >= 0 ? new[] { focusedRowHandle } : new int[0];
         }
 
         public virtual void SelectRow(int rowHandle)
         {
-            if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount)
-                grid.Rows[rowHandle].Selected = true;
+            object row = GetRowCore(rowHandle);
+            if (row == null)
+                return;
+            if (!OptionsSelection.MultiSelect)
+            {
+                FocusedRowHandle = rowHandle;
+                return;
+            }
+            if (selection.Add(row))
+                OnSelectionChangedCore(rowHandle);
         }
 
         public virtual void UnselectRow(int rowHandle)
         {
-            if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount)
-            {
-                grid.Rows[rowHandle].Selected = false;
-                foreach (DataGridViewCell cell in grid.Rows[rowHandle].Cells)
-                    cell.Selected = false;
-            }
+            object row = GetRowCore(rowHandle);
+            if (row != null && selection.Remove(row))
+                OnSelectionChangedCore(rowHandle);
         }
 
         public void SelectRange(int startRowHandle, int endRowHandle)
@@ -1074,13 +1085,64 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void SelectAll()
         {
-            if (grid != null && OptionsSelection.MultiSelect)
-                grid.SelectAll();
+            if (!OptionsSelection.MultiSelect)
+                return;
+            for (int i = 0; i < rows.Count; i++)
+                selection.Add(GetRowCore(i));
+            OnSelectionChangedCore(GridControl.InvalidRowHandle);
         }
 
         public virtual void ClearSelection()
         {
-            grid?.ClearSelection();
+            if (selection.Count == 0)
+                return;
+            selection.Clear();
+            OnSelectionChangedCore(GridControl.InvalidRowHandle);
+        }
+
+        private void OnSelectionChangedCore(int rowHandle)
+        {
+            ShowSelection();
+            RaiseSelectionChanged(rowHandle);
+        }
+
+        /// <summary>Puts the selection into the DataGridView: the selector check boxes, or the selected rows.</summary>
+        private void ShowSelection()
+        {
+            if (grid == null || !OptionsSelection.MultiSelect)
+                return;
+            bool wasSyncing = syncing;
+            syncing = true;
+            try
+            {
+                for (int i = 0; i < grid.RowCount && i < rows.Count; i++)
+                {
+                    bool selected = selection.Contains(GetRowCore(i));
+                    if (CheckBoxSelection)
+                        grid.Rows[i].Cells[0].Value = selected;
+                    else if (grid.Rows[i].Selected != selected)
+                        grid.Rows[i].Selected = selected;
+                }
+            }
+            finally
+            {
+                syncing = wasSyncing;
+            }
+        }
+
+        /// <summary>The user changed the DataGridView's selected rows (row selection mode).</summary>
+        private void OnGridSelectionChanged()
+        {
+            if (syncing || !OptionsSelection.MultiSelect || CheckBoxSelection)
+                return;
+            selection.Clear();
+            foreach (DataGridViewRow row in grid.SelectedRows)
+                if (GetRowCore(row.Index) != null)
+                    selection.Add(GetRowCore(row.Index));
+            foreach (DataGridViewCell cell in grid.SelectedCells)
+                if (GetRowCore(cell.RowIndex) != null)
+                    selection.Add(GetRowCore(cell.RowIndex));
+            RaiseSelectionChanged(focusedRowHandle);
         }
 
         public bool IsRowSelected(int rowHandle)
@@ -1272,7 +1334,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellValidating += OnCellValidating;
             grid.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             grid.CurrentCellChanged += OnCurrentCellChanged;
-            grid.SelectionChanged += (s, e) => { if (!syncing) RaiseSelectionChanged(focusedRowHandle); };
+            grid.SelectionChanged += (s, e) => OnGridSelectionChanged();
             grid.DataError += (s, e) =>
             {
                 e.ThrowException = false;
@@ -1361,6 +1423,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (grid.Columns[e.ColumnIndex].Tag == SelectorTag)
+            {
+                if (GetSelectedRows().Length == rows.Count)
+                    ClearSelection();
+                else
+                    SelectAll();
+                return;
+            }
             if (e.Button != MouseButtons.Left || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column) || !AllowSort(column))
                 return;
             StartSorting?.Invoke(this, EventArgs.Empty);
@@ -1379,7 +1449,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if (syncing)
+            if (syncing || grid.Columns[e.ColumnIndex].Tag == SelectorTag)
                 return;
             if (e.RowIndex != focusedRowHandle)
                 SyncFromGrid();
@@ -1415,6 +1485,14 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (syncing || e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
+            if (grid.Columns[e.ColumnIndex].Tag == SelectorTag)
+            {
+                if (true.Equals(grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value))
+                    SelectRow(e.RowIndex);
+                else
+                    UnselectRow(e.RowIndex);
+                return;
+            }
             if (!(grid.Columns[e.ColumnIndex].Tag is GridColumn column))
                 return;
             object value = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
@@ -1538,6 +1616,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual bool CellSelection { get { return false; } }
 
+        /// <summary>Rows are selected with a check box column (GridView's CheckBoxRowSelect mode).</summary>
+        protected virtual bool CheckBoxSelection { get { return false; } }
+
+        protected virtual int CheckBoxSelectorWidth { get { return 30; } }
+
         protected virtual bool ShowColumnHeaders { get { return true; } }
 
         protected virtual bool ShowRowIndicator { get { return true; } }
@@ -1567,6 +1650,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.SelectionMode = OptionsSelection.MultiSelect && CellSelection ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
                 grid.AutoSizeColumnsMode = ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 grid.ReadOnly = false;
+                if (OptionsSelection.MultiSelect && CheckBoxSelection)
+                {
+                    grid.MultiSelect = false;
+                    grid.Columns.Add(new DataGridViewCheckBoxColumn { Tag = SelectorTag, Name = "CheckBoxSelector", HeaderText = string.Empty, Width = Math.Max(20, CheckBoxSelectorWidth), SortMode = DataGridViewColumnSortMode.NotSortable });
+                }
                 foreach (GridColumn column in Columns.VisibleOrder())
                 {
                     DataGridViewColumn c;
@@ -1632,6 +1720,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.Rows.Add(rows.Count);
                     for (int i = 0; i < rows.Count; i++)
                         FillRow(grid.Rows[i], i);
+                    ShowSelection();
                 }
             }
             finally

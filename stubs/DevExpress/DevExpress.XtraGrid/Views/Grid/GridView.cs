@@ -170,6 +170,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override bool CellSelection { get { return OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect; } }
 
+        protected override bool CheckBoxSelection { get { return OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
+
+        protected override int CheckBoxSelectorWidth { get { return OptionsSelection.CheckBoxSelectorColumnWidth > 0 ? OptionsSelection.CheckBoxSelectorColumnWidth : 30; } }
+
         protected override int RowHeightValue { get { return rowHeight; } }
 
         protected override Font RowFont { get { return Appearance.Row.Options.UseFont ? Appearance.Row.Font : null; } }
