@@ -1345,7 +1345,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!syncing && e.Column.Tag is GridColumn column)
                     column.Width = e.Column.Width;
             };
-            grid.CellMouseClick += (s, e) => OnCellMouseClick(e);
+            grid.CellMouseClick += (s, e) =>
+            {
+                OnCellMouseClick(e);
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.Button == MouseButtons.Left && grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+                    ClickEditorButton(e.RowIndex, (GridColumn)grid.Columns[e.ColumnIndex].Tag, e.X, grid.Columns[e.ColumnIndex].Width);
+            };
             grid.CellMouseDoubleClick += (s, e) => OnCellMouseDoubleClick(e);
             grid.MouseDown += (s, e) =>
             {
@@ -1397,6 +1402,25 @@ namespace DevExpress.XtraGrid.Views.Base
             };
             grid.GotFocus += (s, e) => RaiseGotFocus(e);
             grid.LostFocus += (s, e) => RaiseLostFocus(e);
+        }
+
+        private readonly Dictionary<RepositoryItem, DevExpress.XtraEditors.ButtonEdit> buttonEditors = new Dictionary<RepositoryItem, DevExpress.XtraEditors.ButtonEdit>();
+
+        /// <summary>A click on a button column: the row is focused, then the editor button under the mouse raises the
+        /// repository item's ButtonClick (through an editor made from the item, as the in-place editor does).</summary>
+        private void ClickEditorButton(int rowHandle, GridColumn column, int x, int width)
+        {
+            RepositoryItemButtonEdit item = (RepositoryItemButtonEdit)column.ColumnEdit;
+            List<DevExpress.XtraEditors.Controls.EditorButton> visible = item.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Where(b => b.Visible && b.Enabled).ToList();
+            if (visible.Count == 0)
+                return;
+            FocusedColumn = column;
+            FocusedRowHandle = rowHandle;
+            if (!buttonEditors.TryGetValue(item, out DevExpress.XtraEditors.ButtonEdit editor))
+                buttonEditors[item] = editor = (DevExpress.XtraEditors.ButtonEdit)item.CreateEditor();
+            editor.EditValue = GetRowCellValue(rowHandle, column);
+            int index = Math.Max(0, Math.Min(visible.Count - 1, width <= 0 ? 0 : x * visible.Count / width));
+            editor.PerformClick(visible[index]);
         }
 
         private MouseEventArgs Translate(MouseEventArgs e)
@@ -1660,8 +1684,14 @@ namespace DevExpress.XtraGrid.Views.Base
                     DataGridViewColumn c;
                     Type type = column.ColumnType;
                     Type underlying = Nullable.GetUnderlyingType(type) ?? type;
+                    RepositoryItemButtonEdit buttons = column.ColumnEdit as RepositoryItemButtonEdit;
                     if (underlying == typeof(bool) || column.ColumnEdit is RepositoryItemCheckEdit)
                         c = new DataGridViewCheckBoxColumn { ThreeState = type != typeof(bool) };
+                    else if (buttons != null && buttons.GetType() == typeof(RepositoryItemButtonEdit) && buttons.TextEditStyle == DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor)
+                    {
+                        string text = string.Join(" | ", buttons.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Where(b => b.Visible).Select(b => b.DisplayText));
+                        c = new DataGridViewButtonColumn { Text = text.Length == 0 ? "..." : text, UseColumnTextForButtonValue = true };
+                    }
                     else
                         c = new DataGridViewTextBoxColumn();
                     c.Tag = column;
@@ -1776,7 +1806,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             if (!(grid.Columns[e.ColumnIndex].Tag is GridColumn column))
                 return;
-            if (!(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (!(grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn))
             {
                 object value = GetRowCellValue(e.RowIndex, column);
                 e.Value = GetDisplayText(column, value, rows[e.RowIndex], GetCellEditor(e.RowIndex, column));
