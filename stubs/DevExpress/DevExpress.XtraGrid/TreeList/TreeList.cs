@@ -60,6 +60,15 @@ namespace DevExpress.XtraTreeList
                     SetFocusedNode(visibleNodes[grid.CurrentCell.RowIndex]);
             };
             grid.DataError += (s, e) => e.ThrowException = false;
+            grid.CellFormatting += (s, e) =>
+            {
+                if (e.RowIndex >= 0 && e.RowIndex < visibleNodes.Count && e.ColumnIndex >= 0 && grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)
+                {
+                    TreeListColumn column = (TreeListColumn)grid.Columns[e.ColumnIndex].Tag;
+                    e.Value = DevExpress.XtraGrid.Views.Base.EditorDisplayText.Get(column.ColumnEdit, visibleNodes[e.RowIndex].GetValue(column), column.Format);
+                    e.FormattingApplied = true;
+                }
+            };
             grid.KeyDown += (s, e) => OnKeyDown(e);
             grid.MouseDown += (s, e) => OnMouseDown(e);
             grid.DoubleClick += (s, e) => OnDoubleClick(e);
@@ -314,12 +323,14 @@ namespace DevExpress.XtraTreeList
             grid.Columns.Clear();
             foreach (TreeListColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex))
             {
-                DataGridViewColumn c = column.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                bool readOnly = !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
+                DataGridViewColumn c = column.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
+                    : (!readOnly && column.VisibleIndex > 0 ? DevExpress.XtraGrid.Views.Base.EditorChoices.CreateColumn(column.ColumnEdit, typeof(object)) : null) ?? (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 c.Tag = column;
                 c.Name = string.IsNullOrEmpty(column.Name) ? column.FieldName : column.Name;
                 c.HeaderText = column.GetCaption();
                 c.Width = Math.Max(column.Width, 5);
-                c.ReadOnly = !OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
+                c.ReadOnly = readOnly;
                 c.SortMode = DataGridViewColumnSortMode.NotSortable;
                 grid.Columns.Add(c);
             }
@@ -339,6 +350,11 @@ namespace DevExpress.XtraTreeList
                     object value = node.GetValue(column);
                     if (grid.Columns[i] is DataGridViewCheckBoxColumn)
                         row.Cells[i].Value = value is bool ? value : (object)false;
+                    else if (grid.Columns[i] is DataGridViewComboBoxColumn combo)
+                    {
+                        DevExpress.XtraGrid.Views.Base.EditorChoices.EnsureValue(combo, value, DevExpress.XtraGrid.Views.Base.EditorDisplayText.Get(column.ColumnEdit, value, column.Format));
+                        row.Cells[i].Value = value;
+                    }
                     else if (i == 0)
                         row.Cells[i].Value = new string(' ', node.Level * 4) + (node.HasChildren ? (node.Expanded ? "- " : "+ ") : "  ") + DevExpress.XtraGrid.Views.Base.EditorDisplayText.Get(column.ColumnEdit, value, column.Format);
                     else

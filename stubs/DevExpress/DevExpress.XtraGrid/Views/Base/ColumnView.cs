@@ -1692,6 +1692,8 @@ namespace DevExpress.XtraGrid.Views.Base
                         string text = string.Join(" | ", buttons.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Where(b => b.Visible).Select(b => b.DisplayText));
                         c = new DataGridViewButtonColumn { Text = text.Length == 0 ? "..." : text, UseColumnTextForButtonValue = true };
                     }
+                    else if (!IsColumnReadOnly(column) && column.ColumnEdit != null && EditorChoices.CreateColumn(column.ColumnEdit, type) is DataGridViewComboBoxColumn comboColumn)
+                        c = comboColumn;
                     else
                         c = new DataGridViewTextBoxColumn();
                     c.Tag = column;
@@ -1773,6 +1775,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     object value = GetRowCellValue(rowHandle, column);
                     if (cell is DataGridViewCheckBoxCell)
                         value = value == null ? (object)null : ToBool(value);
+                    else if (cell is DataGridViewComboBoxCell && grid.Columns[cell.ColumnIndex] is DataGridViewComboBoxColumn comboColumn)
+                        EditorChoices.EnsureValue(comboColumn, value, GetDisplayText(column, value, rows[rowHandle], column.ColumnEdit));
                     cell.Value = value;
                 }
             }
