@@ -212,7 +212,18 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        public int GroupIndex { get; set; } = -1;
+        private int groupIndex = -1;
+
+        public int GroupIndex
+        {
+            get { return groupIndex; }
+            set
+            {
+                groupIndex = value;
+                View?.OnColumnLayoutChanged();
+                View?.RefreshData();
+            }
+        }
 
         /// <summary>The type of the column's values: the bound property's type, or the unbound type.</summary>
         public Type ColumnType

@@ -439,7 +439,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void SortRows()
         {
-            List<GridColumn> sorted = SortInfo.Where(c => c.SortOrder != ColumnSortOrder.None).ToList();
+            List<GridColumn> grouped = GroupedColumnsInOrder();
+            List<GridColumn> sorted = grouped.Concat(SortInfo.Where(c => c.SortOrder != ColumnSortOrder.None && !grouped.Contains(c))).ToList();
             if (sorted.Count == 0)
                 return;
             var ordered = rows.Select((listIndex, position) => new { listIndex, position }).ToList();
@@ -470,6 +471,13 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.Clear();
             rows.AddRange(ordered.Select(x => x.listIndex));
             EndSorting?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Grouped columns (GroupIndex 0, 1, ...): their rows are kept together by sorting on them first, and
+        /// the columns are shown leftmost (group rows themselves are not drawn).</summary>
+        internal List<GridColumn> GroupedColumnsInOrder()
+        {
+            return Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList();
         }
 
         internal static int CompareValues(object a, object b)
@@ -1679,7 +1687,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.MultiSelect = false;
                     grid.Columns.Add(new DataGridViewCheckBoxColumn { Tag = SelectorTag, Name = "CheckBoxSelector", HeaderText = string.Empty, Width = Math.Max(20, CheckBoxSelectorWidth), SortMode = DataGridViewColumnSortMode.NotSortable });
                 }
-                foreach (GridColumn column in Columns.VisibleOrder())
+                List<GridColumn> grouped = GroupedColumnsInOrder();
+                foreach (GridColumn column in grouped.Concat(Columns.VisibleOrder().Where(c => !grouped.Contains(c))))
                 {
                     DataGridViewColumn c;
                     Type type = column.ColumnType;
