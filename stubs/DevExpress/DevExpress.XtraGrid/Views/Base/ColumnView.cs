@@ -1560,6 +1560,7 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRowHandle = value;
             if (syncGrid || (grid != null && grid.CurrentCell != null && grid.CurrentCell.RowIndex != value))
                 SyncCurrentCell();
+            SyncCurrency();
             if (previous != value)
             {
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, value));
@@ -1570,6 +1571,69 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void OnFocusedRowChanged(int previous, int current)
         {
+        }
+
+        private CurrencyManager currency;
+        private bool syncingCurrency;
+
+        /// <summary>The main view follows and moves the position of its data source's currency manager (a
+        /// BindingSource's Current, or the form's binding of the same list), as bound editors expect.</summary>
+        private void SyncCurrency()
+        {
+            if (syncingCurrency || dataSource == null || GridControl == null || !ReferenceEquals(GridControl.MainView, this))
+                return;
+            CurrencyManager manager;
+            try
+            {
+                manager = GridControl.BindingContext?[dataSource, dataMember] as CurrencyManager;
+            }
+            catch (ArgumentException)
+            {
+                return;
+            }
+            if (!ReferenceEquals(manager, currency))
+            {
+                if (currency != null)
+                    currency.PositionChanged -= OnCurrencyPositionChanged;
+                currency = manager;
+                if (currency != null)
+                    currency.PositionChanged += OnCurrencyPositionChanged;
+            }
+            if (currency == null || focusedRowHandle < 0 || focusedRowHandle >= rows.Count || rows[focusedRowHandle] >= currency.Count || currency.Position == rows[focusedRowHandle])
+                return;
+            syncingCurrency = true;
+            try
+            {
+                if (!(list is IBindingList))
+                    currency.Refresh();
+                currency.Position = rows[focusedRowHandle];
+            }
+            catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException)
+            {
+            }
+            finally
+            {
+                syncingCurrency = false;
+            }
+        }
+
+        private void OnCurrencyPositionChanged(object sender, EventArgs e)
+        {
+            if (syncingCurrency || currency == null || currency.Position < 0)
+                return;
+            int handle = GetRowHandle(currency.Position);
+            if (handle >= 0 && handle != focusedRowHandle)
+            {
+                syncingCurrency = true;
+                try
+                {
+                    FocusedRowHandle = handle;
+                }
+                finally
+                {
+                    syncingCurrency = false;
+                }
+            }
         }
 
         private void SyncCurrentCell()
