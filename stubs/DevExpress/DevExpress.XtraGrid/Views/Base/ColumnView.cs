@@ -837,8 +837,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void AddNewRow()
         {
-            if (list == null)
+            object row = CreateListItem();
+            RefreshData();
+            if (row == null)
                 return;
+            int handle = IndexOfRow(row);
+            if (handle >= 0)
+            {
+                FocusedRowHandle = handle;
+                OnInitNewRow(handle);
+            }
+        }
+
+        /// <summary>Adds a new item to the list (IBindingList.AddNew, or the item type's constructor).</summary>
+        private object CreateListItem()
+        {
+            if (list == null)
+                return null;
             object row = null;
             syncing = true;
             try
@@ -865,16 +880,23 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 syncing = false;
             }
-            RefreshData();
+            return row;
+        }
+
+        /// <summary>The user started typing in the new item row: the row becomes a new list item at the end.</summary>
+        private void OnUserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            object row = CreateListItem();
             if (row == null)
                 return;
-            int handle = IndexOfRow(row);
-            if (handle >= 0)
-            {
-                FocusedRowHandle = handle;
-                OnInitNewRow(handle);
-            }
+            rows.Add(list.IndexOf(row));
+            int handle = rows.Count - 1;
+            SetFocusedRowCore(handle, false);
+            OnInitNewRow(handle);
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
+
+        protected virtual bool AllowNewItemRow { get { return false; } }
 
         protected virtual void OnInitNewRow(int rowHandle)
         {
@@ -1340,6 +1362,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellBeginEdit += OnCellBeginEdit;
             grid.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             grid.CellValidating += OnCellValidating;
+            grid.UserAddedRow += OnUserAddedRow;
             grid.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += (s, e) => OnGridSelectionChanged();
@@ -1549,8 +1572,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 focusedColumn = column;
                 FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(previous, column));
             }
-            if (cell.RowIndex != focusedRowHandle)
-                SetFocusedRowCore(cell.RowIndex, false);
+            int handle = cell.RowIndex >= rows.Count && grid.AllowUserToAddRows ? GridControl.NewItemRowHandle : cell.RowIndex;
+            if (handle != focusedRowHandle)
+                SetFocusedRowCore(handle, false);
         }
 
         private void SetFocusedRowCore(int value, bool syncGrid)
@@ -1819,6 +1843,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (grid.IsCurrentCellInEditMode)
                     grid.CancelEdit();
+                grid.AllowUserToAddRows = false;
                 grid.Rows.Clear();
                 if (grid.ColumnCount > 0 && rows.Count > 0)
                 {
@@ -1827,6 +1852,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         FillRow(grid.Rows[i], i);
                     ShowSelection();
                 }
+                grid.AllowUserToAddRows = grid.ColumnCount > 0 && AllowNewItemRow && list != null && (list is IBindingList bindingList ? bindingList.AllowNew : !list.IsFixedSize);
             }
             finally
             {

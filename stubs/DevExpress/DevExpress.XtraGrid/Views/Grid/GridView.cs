@@ -180,6 +180,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override bool ShowFooter { get { return OptionsView.ShowFooter; } }
 
+        protected override bool AllowNewItemRow
+        {
+            get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; }
+        }
+
         protected override BaseViewHandler CreateHandler()
         {
             return new GridHandler(this);
