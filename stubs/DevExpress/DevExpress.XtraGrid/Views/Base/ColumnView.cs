@@ -1363,6 +1363,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             grid.CellValidating += OnCellValidating;
             grid.UserAddedRow += OnUserAddedRow;
+            grid.HandleCreated += (s, e) => ApplyPendingLayout();
             grid.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += (s, e) => OnGridSelectionChanged();
@@ -1699,17 +1700,29 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        /// <summary>Column changes are gathered and applied to the DataGridView once, when the window is idle (or
+        /// when its handle is made).</summary>
         internal void OnColumnLayoutChanged()
         {
             if (grid == null)
                 return;
-            if (IsUpdating || (GridControl != null && GridControl.Initializing))
-            {
-                layoutPending = true;
+            layoutPending = true;
+            if (IsUpdating || (GridControl != null && GridControl.Initializing) || layoutScheduled || !grid.IsHandleCreated)
                 return;
-            }
+            layoutScheduled = true;
+            grid.BeginInvoke(new Action(ApplyPendingLayout));
+        }
+
+        private bool layoutScheduled;
+
+        private void ApplyPendingLayout()
+        {
+            layoutScheduled = false;
+            if (!layoutPending || grid == null || IsUpdating)
+                return;
             BuildGridColumns();
             RenderRows();
+            SetFocusedRowCore(focusedRowHandle, false);
         }
 
         internal void BestFitColumn(GridColumn column)
@@ -1844,6 +1857,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (grid.IsCurrentCellInEditMode)
                     grid.CancelEdit();
                 grid.AllowUserToAddRows = false;
+                foreach (DataGridViewColumn c in grid.Columns)
+                {
+                    if (c.Tag is GridColumn column && c.SortMode == DataGridViewColumnSortMode.Programmatic)
+                        c.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : column.SortOrder == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+                }
                 grid.Rows.Clear();
                 if (grid.ColumnCount > 0 && rows.Count > 0)
                 {
