@@ -1089,13 +1089,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void SelectRow(int rowHandle)
         {
             object row = GetRowCore(rowHandle);
-            if (row == null)
+            if (row == null || !OptionsSelection.MultiSelect)
                 return;
-            if (!OptionsSelection.MultiSelect)
-            {
-                FocusedRowHandle = rowHandle;
-                return;
-            }
             if (selection.Add(row))
                 OnSelectionChangedCore(rowHandle);
         }
@@ -1811,6 +1806,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     c.HeaderText = column.OptionsColumn.ShowCaption ? column.GetCaption() : string.Empty;
                     c.ToolTipText = column.ToolTip ?? string.Empty;
                     c.Width = Math.Max(column.Width, 5);
+                    c.FillWeight = Math.Max(1, Math.Min(column.Width, 1000));
                     c.MinimumWidth = Math.Max(2, Math.Min(column.MinWidth, c.Width));
                     c.ReadOnly = IsColumnReadOnly(column);
                     c.SortMode = DataGridViewColumnSortMode.Programmatic;
