@@ -22,6 +22,7 @@ namespace DevExpress.XtraTreeList
         private int updateCount;
         private bool syncing;
         private TreeListNode focusedNode;
+        private DevExpress.XtraGrid.Controls.AutoFilterPanel autoFilter;
 
         public TreeList()
         {
@@ -291,8 +292,9 @@ namespace DevExpress.XtraTreeList
                 if (rebuildColumns)
                     BuildColumns();
                 visibleNodes.Clear();
+                List<KeyValuePair<object, string>> filters = autoFilter != null && autoFilter.Visible ? autoFilter.Filters.ToList() : new List<KeyValuePair<object, string>>();
                 foreach (TreeListNode node in Nodes)
-                    CollectVisible(node);
+                    CollectVisible(node, filters);
                 grid.Rows.Clear();
                 if (grid.ColumnCount > 0 && visibleNodes.Count > 0)
                 {
@@ -308,14 +310,23 @@ namespace DevExpress.XtraTreeList
             SyncCurrentRow();
         }
 
-        private void CollectVisible(TreeListNode node)
+        /// <summary>Adds the node and its expanded children; with a typed filter, the nodes that match or hold a
+        /// match, all expanded.</summary>
+        private void CollectVisible(TreeListNode node, List<KeyValuePair<object, string>> filters)
         {
-            if (!node.Visible)
+            if (!node.Visible || (filters.Count > 0 && !SubtreeMatches(node, filters)))
                 return;
             visibleNodes.Add(node);
-            if (node.Expanded)
+            if (node.Expanded || filters.Count > 0)
                 foreach (TreeListNode child in node.Nodes)
-                    CollectVisible(child);
+                    CollectVisible(child, filters);
+        }
+
+        private static bool SubtreeMatches(TreeListNode node, List<KeyValuePair<object, string>> filters)
+        {
+            if (filters.All(f => node.GetDisplayText(f.Key).IndexOf(f.Value, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                return true;
+            return node.Nodes.Any(child => SubtreeMatches(child, filters));
         }
 
         private void BuildColumns()
@@ -333,6 +344,17 @@ namespace DevExpress.XtraTreeList
                 c.ReadOnly = readOnly;
                 c.SortMode = DataGridViewColumnSortMode.NotSortable;
                 grid.Columns.Add(c);
+            }
+            if (OptionsView.ShowAutoFilterRow && autoFilter == null)
+            {
+                autoFilter = new DevExpress.XtraGrid.Controls.AutoFilterPanel(grid);
+                autoFilter.FilterChanged += (s, e) => RefreshRows(false);
+                Controls.Add(autoFilter);
+            }
+            if (autoFilter != null)
+            {
+                autoFilter.Visible = OptionsView.ShowAutoFilterRow;
+                autoFilter.Rebuild();
             }
         }
 

@@ -41,6 +41,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private Panel host;
         private Label footer;
         private DevExpress.XtraGrid.Controls.FindControl findPanel;
+        private DevExpress.XtraGrid.Controls.AutoFilterPanel autoFilter;
 
         public ColumnView()
         {
@@ -531,16 +532,24 @@ namespace DevExpress.XtraGrid.Views.Base
                         filters.Add(criteria);
                 }
             }
+            if (autoFilter != null && autoFilter.Visible)
+            {
+                foreach (KeyValuePair<object, string> typed in autoFilter.Filters)
+                {
+                    GridColumn col = (GridColumn)typed.Key;
+                    string text = typed.Value;
+                    filters.Add(row => GetDisplayText(col, GetRowValue(row, col), -1).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0);
+                }
+            }
             if (!string.IsNullOrWhiteSpace(findFilterText))
             {
                 string[] words = findFilterText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 List<GridColumn> searched = SearchColumns();
                 filters.Add(row =>
                 {
-                    int listIndex = list.IndexOf(row);
                     foreach (string word in words)
                     {
-                        bool found = searched.Any(c => GetDisplayText(c, GetRowValue(row, c), listIndex).IndexOf(word, StringComparison.CurrentCultureIgnoreCase) >= 0);
+                        bool found = searched.Any(c => GetDisplayText(c, GetRowValue(row, c), -1).IndexOf(word, StringComparison.CurrentCultureIgnoreCase) >= 0);
                         if (!found)
                             return false;
                     }
@@ -1753,6 +1762,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual bool ShowRowIndicator { get { return true; } }
 
+        protected virtual bool ShowAutoFilterRow { get { return false; } }
+
         protected virtual Font RowFont { get { return null; } }
 
         protected virtual int RowHeightValue { get { return -1; } }
@@ -1823,6 +1834,17 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (column.SortOrder != ColumnSortOrder.None)
                         c.HeaderCell.SortGlyphDirection = column.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
                     grid.Columns.Add(c);
+                }
+                if (ShowAutoFilterRow && autoFilter == null)
+                {
+                    autoFilter = new DevExpress.XtraGrid.Controls.AutoFilterPanel(grid);
+                    autoFilter.FilterChanged += (s, e) => RefreshData();
+                    host.Controls.Add(autoFilter);
+                }
+                if (autoFilter != null)
+                {
+                    autoFilter.Visible = ShowAutoFilterRow;
+                    autoFilter.Rebuild();
                 }
                 if (RowFont != null)
                     grid.DefaultCellStyle.Font = RowFont;

@@ -36,7 +36,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get { return showIndicator; } set { showIndicator = value; OnChanged(); } }
         public bool ShowColumnHeaders { get { return showColumnHeaders; } set { showColumnHeaders = value; OnChanged(); } }
         public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
+        private bool showAutoFilterRow;
+
+        public bool ShowAutoFilterRow { get { return showAutoFilterRow; } set { showAutoFilterRow = value; OnChanged(); } }
         public bool ShowDetailButtons { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }

@@ -168,6 +168,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override bool ShowRowIndicator { get { return OptionsView.ShowIndicator; } }
 
+        protected override bool ShowAutoFilterRow { get { return OptionsView.ShowAutoFilterRow; } }
+
         protected override bool CellSelection { get { return OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect; } }
 
         protected override bool CheckBoxSelection { get { return OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
