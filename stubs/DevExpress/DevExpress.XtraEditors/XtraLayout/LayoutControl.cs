@@ -68,13 +68,16 @@ namespace DevExpress.XtraLayout
     /// <summary>
     /// Places the controls of its items: each item's rectangle comes from its Location/Size inside its group (items added at
     /// run time without a size are stacked below the others); captions, group borders and tab headers are drawn; items at the
-    /// right/bottom edges stretch with the control.
+    /// right/bottom edges stretch with the control. With OptionsFocus.EnableAutoTabOrder the tab order follows the layout.
     /// </summary>
     public class LayoutControl : ContainerControl, ISupportInitialize, IStyleController
     {
         private const int RootIndent = 10, GroupIndent = 12, TabHeaderHeight = 24;
         private LayoutControlGroup root;
         private int updateCount;
+        private bool arranging, relayout;
+        private readonly HashSet<Control> hiddenByLayout = new HashSet<Control>();
+        private readonly Dictionary<Control, Rectangle> itemRects = new Dictionary<Control, Rectangle>();
         private readonly List<KeyValuePair<Rectangle, LayoutGroup>> tabHeaders = new List<KeyValuePair<Rectangle, LayoutGroup>>();
 
         public LayoutControl()
@@ -163,8 +166,28 @@ namespace DevExpress.XtraLayout
         /// <summary>Lays the whole tree out and places (and shows/hides) each item's control.</summary>
         public void ArrangeItems()
         {
-            if (root == null) return;
+            if (root == null || arranging) return;
+            arranging = true;
+            try
+            {
+                for (int pass = 0; pass < 3; pass++)
+                {
+                    relayout = false;
+                    ArrangeItemsCore();
+                    if (!relayout) break;
+                }
+            }
+            finally
+            {
+                arranging = false;
+            }
+        }
+
+        /// <summary>Hides the controls of hidden items (and shows again those it hid); a control the code hid itself stays hidden.</summary>
+        private void ArrangeItemsCore()
+        {
             tabHeaders.Clear();
+            itemRects.Clear();
             HashSet<Control> shown = new HashSet<Control>();
             Size design = root.SizeSet && !root.Size.IsEmpty ? root.Size : ClientSize;
             Size actual = new Size(Math.Max(design.Width, ClientSize.Width), Math.Max(design.Height, ClientSize.Height));
@@ -175,7 +198,19 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in root.AllItems().Concat(HiddenItems))
             {
                 LayoutControlItem lci = item as LayoutControlItem;
-                if (lci?.Control != null && !shown.Contains(lci.Control)) lci.Control.Visible = false;
+                if (lci?.Control != null && !shown.Contains(lci.Control) && !hiddenByLayout.Contains(lci.Control))
+                {
+                    lci.Control.Visible = false;
+                    hiddenByLayout.Add(lci.Control);
+                }
+            }
+            if (OptionsFocus.EnableAutoTabOrder)
+            {
+                List<Control> ordered = shown.Where(c => c.Parent == this && itemRects.ContainsKey(c)).ToList();
+                ordered = OptionsFocus.MoveFocusDirection == MoveFocusDirection.DownThenAcross
+                    ? ordered.OrderBy(c => itemRects[c].Left).ThenBy(c => itemRects[c].Top).ToList()
+                    : ordered.OrderBy(c => itemRects[c].Top).ThenBy(c => itemRects[c].Left).ToList();
+                for (int i = 0; i < ordered.Count; i++) ordered[i].TabIndex = i;
             }
             Size needed = new Size(root.Bounds.Width, root.Bounds.Height);
             if (AutoScrollMinSize != needed && (needed.Width > ClientSize.Width || needed.Height > ClientSize.Height)) AutoScrollMinSize = needed;
@@ -204,6 +239,7 @@ namespace DevExpress.XtraLayout
             Rectangle designContent = ContentOf(g, new Rectangle(0, 0, designSize.Width, designSize.Height), isRoot);
             int dx = content.Width - designContent.Width, dy = content.Height - designContent.Height;
             int nextY = 0;
+            bool placed = false;
             foreach (BaseLayoutItem item in g.Items)
             {
                 if (!item.SizeSet || item.Size.IsEmpty)
@@ -211,8 +247,14 @@ namespace DevExpress.XtraLayout
                     Size auto = AutoSize(item, content.Width);
                     item.Location = new Point(0, nextY);
                     item.Size = auto;
+                    placed = true;
                 }
                 if (item.Visible) nextY = Math.Max(nextY, item.Location.Y + item.Size.Height);
+            }
+            if (placed && nextY > designContent.Height && g.TabOwner == null)
+            {
+                Grow(g, nextY - designContent.Height);
+                relayout = true;
             }
             if (!g.SizeSet && !isRoot)
             {
@@ -227,6 +269,24 @@ namespace DevExpress.XtraLayout
                 if (!item.Visible) continue;
                 LayoutItem(item, r, shown);
             }
+        }
+
+        /// <summary>Makes a group taller (items were added to it at run time) and moves the items below it down, up to the root.</summary>
+        private void Grow(LayoutGroup g, int by)
+        {
+            int oldBottom = g.Location.Y + g.Size.Height;
+            g.Size = new Size(g.Size.Width, g.Size.Height + by);
+            LayoutGroup parent = g.Parent;
+            if (parent == null) return;
+            int bottom = 0;
+            foreach (BaseLayoutItem sibling in parent.Items)
+            {
+                if (sibling != g && sibling.SizeSet && sibling.Location.Y >= oldBottom) sibling.Location = new Point(sibling.Location.X, sibling.Location.Y + by);
+                if (sibling.Visible && sibling.SizeSet) bottom = Math.Max(bottom, sibling.Location.Y + sibling.Size.Height);
+            }
+            bool isRoot = parent == root;
+            Rectangle content = ContentOf(parent, new Rectangle(0, 0, parent.Size.Width, parent.Size.Height), isRoot);
+            if (bottom > content.Height && parent.TabOwner == null && parent.SizeSet) Grow(parent, bottom - content.Height);
         }
 
         private Size AutoSize(BaseLayoutItem item, int width)
@@ -313,8 +373,9 @@ namespace DevExpress.XtraLayout
             }
             c.Bounds = controlRect;
             if (!lci.Enabled) c.Enabled = false;
-            c.Visible = true;
+            if (hiddenByLayout.Remove(c)) c.Visible = true;
             shown.Add(c);
+            itemRects[c] = r;
         }
 
         private static bool IsSingleLine(Control c)
@@ -431,6 +492,20 @@ namespace DevExpress.XtraLayout
                     return;
                 }
             }
+        }
+
+        protected override void OnScroll(ScrollEventArgs se)
+        {
+            base.OnScroll(se);
+            ArrangeItems();
+            Invalidate();
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            base.OnMouseWheel(e);
+            ArrangeItems();
+            Invalidate();
         }
 
         protected override void OnFontChanged(EventArgs e)

@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors.Repository
             QueryCloseUpKey = new object();
 
         public override string EditorTypeName { get { return "PopupBaseEdit"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
         public Size PopupFormMinSize { get; set; }
         public Size PopupFormSize { get; set; }
         public int PopupWidth { get; set; }
@@ -164,9 +165,20 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (row == null) return null;
             if (string.IsNullOrEmpty(field)) return row;
-            PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(field, true);
+            PropertyDescriptor pd;
+            if (row is ICustomTypeDescriptor) pd = TypeDescriptor.GetProperties(row).Find(field, true);
+            else
+            {
+                Tuple<Type, string> key = Tuple.Create(row.GetType(), field);
+                lock (descriptors)
+                {
+                    if (!descriptors.TryGetValue(key, out pd)) descriptors[key] = pd = TypeDescriptor.GetProperties(row).Find(field, true);
+                }
+            }
             return pd != null ? pd.GetValue(row) : null;
         }
+
+        private static readonly Dictionary<Tuple<Type, string>, PropertyDescriptor> descriptors = new Dictionary<Tuple<Type, string>, PropertyDescriptor>();
 
         public static bool KeysEqual(object a, object b)
         {
@@ -354,6 +366,7 @@ namespace DevExpress.XtraEditors.Repository
             Mask.EditMask = "T";
         }
         public override string EditorTypeName { get { return "TimeEdit"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
         protected override BaseEdit CreateEditorInstance() { return new TimeEdit(); }
         protected override MaskType DefaultMaskType { get { return MaskType.DateTime; } }
         public bool ShowDropDown { get; set; }
@@ -365,6 +378,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTimeSpanEdit : RepositoryItemButtonEdit
     {
         public override string EditorTypeName { get { return "TimeSpanEdit"; } }
+        protected override ButtonPredefines? DefaultButtonKind { get { return ButtonPredefines.Combo; } }
         protected override BaseEdit CreateEditorInstance() { return new TimeSpanEdit(); }
         protected override MaskType DefaultMaskType { get { return MaskType.TimeSpan; } }
         public TimeSpan MinValue { get; set; }
