@@ -1331,7 +1331,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void CreateHost()
         {
             host = new Panel { Dock = DockStyle.Fill };
-            grid = new DataGridView
+            grid = new DevExpress.XtraGrid.Controls.ViewDataGrid
             {
                 Dock = DockStyle.Fill,
                 AllowUserToAddRows = false,
