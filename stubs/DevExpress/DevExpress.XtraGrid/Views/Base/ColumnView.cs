@@ -1367,7 +1367,11 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             grid.CellValidating += OnCellValidating;
             grid.UserAddedRow += OnUserAddedRow;
-            grid.HandleCreated += (s, e) => ApplyPendingLayout();
+            grid.HandleCreated += (s, e) =>
+            {
+                ApplyPendingLayout();
+                grid.BeginInvoke(new Action(SyncCurrentCell));
+            };
             grid.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += (s, e) => OnGridSelectionChanged();
@@ -1559,11 +1563,16 @@ namespace DevExpress.XtraGrid.Views.Base
             SetRowCellValue(e.RowIndex, column, value);
         }
 
+        /// <summary>The user moved the current cell (the DataGridView has the focus or a mouse button is down); moves
+        /// the DataGridView makes on its own (handle creation, row rebuilds) are put back to the focused row.</summary>
         private void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing)
                 return;
-            SyncFromGrid();
+            if (grid.ContainsFocus || Control.MouseButtons != MouseButtons.None)
+                SyncFromGrid();
+            else if (grid.CurrentCell != null && grid.CurrentCell.RowIndex != focusedRowHandle && focusedRowHandle >= 0)
+                grid.BeginInvoke(new Action(SyncCurrentCell));
         }
 
         private void SyncFromGrid()
