@@ -145,11 +145,61 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool IsEditing { get { return grid != null && grid.IsCurrentCellInEditMode; } }
 
-        public Control ActiveEditor { get { return grid?.EditingControl; } }
+        private readonly Dictionary<GridColumn, DevExpress.XtraEditors.BaseEdit> inplaceEditors = new Dictionary<GridColumn, DevExpress.XtraEditors.BaseEdit>();
+        private object editStartValue;
 
+        /// <summary>While a cell is edited: an editor of the column's kind holding the value being typed (EditValue)
+        /// and the value the cell had when editing began (OldEditValue). The DataGridView's own editing control is
+        /// what the user sees.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor
+        {
+            get
+            {
+                if (grid == null || !grid.IsCurrentCellInEditMode || !(grid.CurrentCell?.OwningColumn?.Tag is GridColumn column))
+                    return null;
+                if (!inplaceEditors.TryGetValue(column, out DevExpress.XtraEditors.BaseEdit editor))
+                    inplaceEditors[column] = editor = column.ColumnEdit != null ? column.ColumnEdit.CreateEditor() : new DevExpress.XtraEditors.TextEdit();
+                SetEditorValues(editor, EditingValue, editStartValue);
+                return editor;
+            }
+        }
+
+        /// <summary>Puts the values into the editor without raising its change events (no user change happened in it).</summary>
+        private static void SetEditorValues(DevExpress.XtraEditors.BaseEdit editor, object value, object oldValue)
+        {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Reflection.FieldInfo valueField = typeof(DevExpress.XtraEditors.BaseEdit).GetField("editValue", flags);
+            System.Reflection.FieldInfo oldField = typeof(DevExpress.XtraEditors.BaseEdit).GetField("oldEditValue", flags);
+            if (valueField == null || oldField == null)
+            {
+                editor.EditValue = value;
+                return;
+            }
+            valueField.SetValue(editor, value);
+            oldField.SetValue(editor, oldValue);
+        }
+
+        /// <summary>The value in the open cell editor, converted to the column's type; else the focused cell's value.</summary>
         public object EditingValue
         {
-            get { return grid?.EditingControl != null ? grid.EditingControl.Text : GetFocusedValue(); }
+            get
+            {
+                if (grid == null || !grid.IsCurrentCellInEditMode || !(grid.CurrentCell?.OwningColumn?.Tag is GridColumn column))
+                    return GetFocusedValue();
+                if (grid.EditingControl is ComboBox combo && combo.SelectedValue != null)
+                    return combo.SelectedValue;
+                object formatted = grid.CurrentCell.EditedFormattedValue;
+                if (grid.CurrentCell is DataGridViewCheckBoxCell)
+                    return formatted;
+                try
+                {
+                    return ConvertValue(formatted, column.ColumnType);
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is NotSupportedException || ex is ArgumentException)
+                {
+                    return formatted;
+                }
+            }
             set
             {
                 if (grid?.EditingControl != null)
@@ -1521,6 +1571,8 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel)
                 e.Cancel = true;
+            else if (grid.Columns[e.ColumnIndex].Tag is GridColumn column)
+                editStartValue = GetRowCellValue(e.RowIndex, column);
         }
 
         /// <summary>Raises ValidatingEditor with the typed value; an invalid value keeps the editor open with the error text.</summary>
