@@ -293,7 +293,7 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumnEditForm
     {
-        public bool Visible { get; set; } = true;
+        public DefaultBoolean Visible { get; set; } = DefaultBoolean.Default;
         public int RowSpan { get; set; } = 1;
         public int ColumnSpan { get; set; } = 1;
         public int VisibleIndex { get; set; }
