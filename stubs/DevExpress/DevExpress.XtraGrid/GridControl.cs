@@ -83,6 +83,26 @@ namespace DevExpress.XtraGrid
 
         public bool UseEmbeddedNavigator { get; set; }
 
+        private DevExpress.XtraEditors.ControlNavigator embeddedNavigator;
+
+        /// <summary>The record navigator of the grid (kept for its settings; rows are moved with the keyboard and mouse).</summary>
+        public DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator
+        {
+            get
+            {
+                if (embeddedNavigator == null)
+                    embeddedNavigator = new DevExpress.XtraEditors.ControlNavigator { NavigatableControl = this };
+                return embeddedNavigator;
+            }
+        }
+
+        public object MenuManager { get; set; }
+
+        /// <summary>Printing is not available in this stand-in.</summary>
+        public bool IsPrintingAvailable { get { return false; } }
+
+        public event KeyEventHandler ProcessGridKey;
+
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public bool IsLoaded { get { return loaded; } }
@@ -179,6 +199,7 @@ namespace DevExpress.XtraGrid
 
         protected virtual bool ProcessGridKeys(KeyEventArgs e, bool onlyEvent)
         {
+            ProcessGridKey?.Invoke(this, e);
             if (FocusedView is ColumnView cv && cv.Handler != null && !onlyEvent)
                 cv.Handler.ProcessKeyDown(e);
             return e.Handled;

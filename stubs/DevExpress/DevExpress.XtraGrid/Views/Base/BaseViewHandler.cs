@@ -17,10 +17,11 @@ namespace DevExpress.XtraGrid.Views.Base.Handler
             OnKeyDown(e);
         }
 
-        /// <summary>Raises the view's KeyDown event.</summary>
+        /// <summary>Raises the view's KeyDown event unless the key was already handled.</summary>
         protected virtual void OnKeyDown(KeyEventArgs e)
         {
-            View?.RaiseKeyDown(e);
+            if (!e.Handled)
+                View?.RaiseKeyDown(e);
         }
     }
 }
