@@ -17,7 +17,7 @@ namespace DevExpress.XtraGrid.Views.Tile
     public delegate void TileViewItemClickEventHandler(object sender, TileViewItemClickEventArgs e);
     public delegate void TileViewItemCustomizeEventHandler(object sender, TileViewItemCustomizeEventArgs e);
 
-    public class TileView : ColumnView
+    public partial class TileView : ColumnView
     {
         public TileView()
         {
@@ -29,6 +29,7 @@ namespace DevExpress.XtraGrid.Views.Tile
             TileSpans = new List<TableSpan>();
             SetAppearance(new TileViewAppearances());
             SetOptionsBehavior(new TileViewOptionsBehavior());
+            CustomRowFilter += FilterKanbanRows;
         }
 
         public new TileViewOptionsBehavior OptionsBehavior { get { return (TileViewOptionsBehavior)base.OptionsBehavior; } }
