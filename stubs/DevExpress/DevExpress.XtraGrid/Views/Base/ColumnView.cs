@@ -1567,6 +1567,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             if (e.RowIndex != focusedRowHandle)
                 SyncFromGrid();
+            if (grid.Columns[e.ColumnIndex].Tag is GridColumn target && IsColumnReadOnly(target))
+            {
+                e.Cancel = true;
+                return;
+            }
             CancelEventArgs ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel)
@@ -1831,7 +1836,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool IsColumnReadOnly(GridColumn column)
         {
-            return !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
+            return !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly
+                || (column.ColumnEdit != null && column.ColumnEdit.ReadOnly);
         }
 
         /// <summary>Recreates the DataGridView columns from the visible GridColumns.</summary>
@@ -1880,7 +1886,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     c.Width = Math.Max(column.Width, 5);
                     c.FillWeight = Math.Max(1, Math.Min(column.Width, 1000));
                     c.MinimumWidth = Math.Max(2, Math.Min(column.MinWidth, c.Width));
-                    c.ReadOnly = IsColumnReadOnly(column);
+                    c.ReadOnly = false;
                     c.SortMode = DataGridViewColumnSortMode.Programmatic;
                     c.Frozen = false;
                     if (ColumnAutoWidth && column.OptionsColumn.FixedWidth)
