@@ -39,7 +39,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private IBindingList observedList;
         private DataGridView grid;
         private Panel host;
-        private Label footer;
+        private DevExpress.XtraGrid.Controls.FooterPanel footer;
         private DevExpress.XtraGrid.Controls.FindControl findPanel;
         private DevExpress.XtraGrid.Controls.AutoFilterPanel autoFilter;
 
@@ -1338,12 +1338,14 @@ namespace DevExpress.XtraGrid.Views.Base
             footer.Visible = ShowFooter;
             if (!ShowFooter)
                 return;
-            List<string> parts = new List<string>();
+            Dictionary<object, string> texts = new Dictionary<object, string>();
             foreach (GridColumn column in Columns.VisibleOrder())
-                foreach (GridColumnSummaryItem item in column.Summary)
-                    if (item.SummaryType != SummaryItemType.None)
-                        parts.Add(column.GetCaption() + ": " + item.GetDisplayText());
-            footer.Text = string.Join("    ", parts);
+            {
+                string text = string.Join(" ", column.Summary.Where(i => i.SummaryType != SummaryItemType.None).Select(i => i.GetDisplayText()));
+                if (text.Length > 0)
+                    texts[column] = text;
+            }
+            footer.SetTexts(texts);
         }
 
         public object GetRowSummaryValue(GridColumn column)
@@ -1395,7 +1397,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 BackgroundColor = SystemColors.Window,
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
-            footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = BorderStyle.FixedSingle };
+            footer = new DevExpress.XtraGrid.Controls.FooterPanel(grid) { Visible = false };
             host.Controls.Add(grid);
             host.Controls.Add(footer);
             if (findPanel != null)
