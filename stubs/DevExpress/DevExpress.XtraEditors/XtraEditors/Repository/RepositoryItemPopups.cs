@@ -84,10 +84,10 @@ namespace DevExpress.XtraEditors.Repository
     public class ImageComboBoxItemCollection : System.Collections.ObjectModel.Collection<ImageComboBoxItem>
     {
         internal event EventHandler CollectionChanged;
-        public void AddRange(ImageComboBoxItem[] items) { foreach (ImageComboBoxItem i in items) Add(i); }
-        public void Add(object value) { Add(new ImageComboBoxItem(value)); }
-        public void Add(string description, object value, int imageIndex) { Add(new ImageComboBoxItem(description, value, imageIndex)); }
-        public void Assign(ImageComboBoxItemCollection source) { Clear(); foreach (ImageComboBoxItem i in source) Add(i); }
+        public void AddRange(ImageComboBoxItem[] items) { foreach (ImageComboBoxItem i in items) base.Add(i); }
+        public void Add(object value) { base.Add(value as ImageComboBoxItem ?? new ImageComboBoxItem(value)); }
+        public void Add(string description, object value, int imageIndex) { base.Add(new ImageComboBoxItem(description, value, imageIndex)); }
+        public void Assign(ImageComboBoxItemCollection source) { Clear(); foreach (ImageComboBoxItem i in source) base.Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>The item whose Value equals the given value (numbers compared by value).</summary>
@@ -292,8 +292,26 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Settings of search/grid lookups. PopupView holds the view the designer assigns (the drop-down lists the DataSource).</summary>
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
-        public Component PopupView { get; set; }
-        public Component View { get { return PopupView; } set { PopupView = value; } }
+        private object popupView;
+
+        /// <summary>
+        /// The grid view of the drop-down (typed dynamically: the grid's types live in the grid assembly). Without one from the
+        /// designer, a GridView of that assembly is made when first asked for, as the editor always has a view.
+        /// </summary>
+        public dynamic PopupView
+        {
+            get
+            {
+                if (popupView == null)
+                {
+                    Type viewType = Type.GetType("DevExpress.XtraGrid.Views.Grid.GridView, DevExpress.XtraGrid", false);
+                    if (viewType != null) popupView = Activator.CreateInstance(viewType);
+                }
+                return popupView;
+            }
+            set { popupView = value; }
+        }
+        public dynamic View { get { return PopupView; } set { PopupView = value; } }
         public bool ShowFooter { get; set; }
         public bool AutoComplete { get; set; }
         public bool ShowClearButton { get; set; } = true;
@@ -337,8 +355,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowToday { get; set; } = true;
         public bool ShowClear { get; set; } = true;
         public bool ShowWeekNumbers { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean VistaEditTime { get; set; } = DefaultBoolean.Default;
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public VistaCalendarInitialViewStyle VistaCalendarInitialViewStyle { get; set; }
         public CalendarView CalendarView { get; set; }
@@ -398,14 +416,13 @@ namespace DevExpress.XtraEditors.Repository
     public class CheckedListBoxItemCollection : System.Collections.ObjectModel.Collection<CheckedListBoxItem>
     {
         internal event EventHandler CollectionChanged;
-        public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
+        public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) base.Add(i); }
         public void AddRange(object[] values) { foreach (object v in values) Add(v); }
-        public CheckedListBoxItem Add(object value) { CheckedListBoxItem i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, bool isChecked) { CheckedListBoxItem i = new CheckedListBoxItem(value, isChecked); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description) { CheckedListBoxItem i = new CheckedListBoxItem(value, description); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { CheckedListBoxItem i = new CheckedListBoxItem(value, description, state, enabled); Add(i); return i; }
-        public CheckedListBoxItem this[object value] { get { foreach (CheckedListBoxItem i in this) if (Equals(i.Value, value)) return i; return null; } }
-        public void Assign(CheckedListBoxItemCollection source) { Clear(); foreach (CheckedListBoxItem i in source) Add(i); }
+        public CheckedListBoxItem Add(object value) { CheckedListBoxItem i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, bool isChecked) { CheckedListBoxItem i = new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description) { CheckedListBoxItem i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { CheckedListBoxItem i = new CheckedListBoxItem(value, description, state, enabled); base.Add(i); return i; }
+        public void Assign(CheckedListBoxItemCollection source) { Clear(); foreach (CheckedListBoxItem i in source) base.Add(i); }
         public void BeginUpdate() { }
         public void EndUpdate() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
         public List<object> GetCheckedValues() { return this.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList(); }
@@ -444,7 +461,7 @@ namespace DevExpress.XtraEditors.Repository
                 {
                     object v = RepositoryItemLookUpEditBase.GetFieldValue(row, ValueMember);
                     object d = RepositoryItemLookUpEditBase.GetFieldValue(row, DisplayMember.Length > 0 ? DisplayMember : ValueMember);
-                    Items.Add(new CheckedListBoxItem(v, Convert.ToString(d)));
+                    Items.Add(v, Convert.ToString(d));
                 }
             }
         }
