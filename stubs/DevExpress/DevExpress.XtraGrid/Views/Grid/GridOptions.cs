@@ -67,7 +67,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AutoExpandAllGroups { get; set; }
         public DefaultBoolean AllowFixedGroups { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AlignGroupSummaryInGroupRow { get; set; } = DefaultBoolean.Default;
-        public bool AllowGroupExpandAnimation { get; set; }
+        public DefaultBoolean AllowGroupExpandAnimation { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowSmoothScrolling { get; set; } = DefaultBoolean.Default;
         public GridEditingMode EditingMode { get; set; }
         public bool AllowPartialGroups { get; set; }
