@@ -5,7 +5,7 @@ using TeldeVio.Repositorio.Config;
 using System.ComponentModel;
 using TeldeVio.Repositorio.Repositorio;
 using System.Data;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using TeldeVio.Repositorio.Excecoes;

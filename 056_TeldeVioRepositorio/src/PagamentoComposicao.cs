@@ -7,8 +7,8 @@ namespace TeldeVio.Repositorio
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="PagamentoComposicao")]
-    public partial class PagamentoComposicao : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="PagamentoComposicao")]
+    public partial class PagamentoComposicao : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -45,7 +45,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int id
         {
             get
@@ -60,7 +60,7 @@ namespace TeldeVio.Repositorio
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -74,7 +74,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int idPagamento
         {
             get
@@ -90,7 +90,7 @@ namespace TeldeVio.Repositorio
                 // This scalar and the pagamento navigation property describe the same
                 // FK_PagamentoComposicao_Pagamento link; when changing the parent, keep the two in
                 // step.
-                _idPagamento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idPagamento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idPagamento");
                 OnidPagamentoChanged();
             }
@@ -103,7 +103,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int idNumerario
         {
             get
@@ -116,7 +116,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("idNumerario");
                 // Scalar side of FK_PagamentoComposicao_Numerario; the numerario navigation
                 // property reflects the same link.
-                _idNumerario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idNumerario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idNumerario");
                 OnidNumerarioChanged();
             }
@@ -129,7 +129,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal valor
         {
             get
@@ -142,7 +142,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("valor");
                 // decimal keeps exact amounts, so composition values can be summed without binary
                 // rounding error.
-                _valor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _valor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("valor");
                 OnvalorChanged();
             }
@@ -155,7 +155,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> idChequeMovimento
         {
             get
@@ -168,7 +168,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("idChequeMovimento");
                 // Null means this composition has no cheque; it is the only nullable column of the
                 // entity, matching the optional ChequeMovimento link.
-                _idChequeMovimento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idChequeMovimento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idChequeMovimento");
                 OnidChequeMovimentoChanged();
             }
@@ -181,7 +181,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string idnReceitaDespesa
         {
             get
@@ -194,7 +194,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("idnReceitaDespesa");
                 // The false argument makes this setter reject null, matching IsNullable=false on
                 // the column.
-                _idnReceitaDespesa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _idnReceitaDespesa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("idnReceitaDespesa");
                 OnidnReceitaDespesaChanged();
             }
@@ -207,7 +207,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool idnTroco
         {
             get
@@ -218,7 +218,7 @@ namespace TeldeVio.Repositorio
             {
                 OnidnTrocoChanging(value);
                 ReportPropertyChanging("idnTroco");
-                _idnTroco = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idnTroco = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idnTroco");
                 OnidnTrocoChanged();
             }
@@ -231,7 +231,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public bool idnAbatimento
         {
             get
@@ -242,7 +242,7 @@ namespace TeldeVio.Repositorio
             {
                 OnidnAbatimentoChanging(value);
                 ReportPropertyChanging("idnAbatimento");
-                _idnAbatimento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idnAbatimento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idnAbatimento");
                 OnidnAbatimentoChanged();
             }
@@ -261,7 +261,7 @@ namespace TeldeVio.Repositorio
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_PagamentoComposicao_Numerario", "Numerario")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_PagamentoComposicao_Numerario", "Numerario")]
         public Numerario numerario
         {
             get
@@ -269,11 +269,11 @@ namespace TeldeVio.Repositorio
                 // Reads only what is already attached or loaded in the context; if
                 // numerarioReference has not been loaded this returns null even when idNumerario
                 // is set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario").Value = value;
             }
         }
         /// <summary>
@@ -281,11 +281,11 @@ namespace TeldeVio.Repositorio
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Numerario> numerarioReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Numerario> numerarioReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario");
             }
             set
             {
@@ -293,7 +293,7 @@ namespace TeldeVio.Repositorio
                 // this property; set numerario to null instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Numerario>("TeldeVioModel.FK_PagamentoComposicao_Numerario", "Numerario", value);
                 }
             }
         }
@@ -304,18 +304,18 @@ namespace TeldeVio.Repositorio
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_PagamentoComposicao_Pagamento", "Pagamento")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_PagamentoComposicao_Pagamento", "Pagamento")]
         public Pagamento pagamento
         {
             get
             {
                 // Returns null until the related Pagamento is loaded or attached, regardless of
                 // idPagamento.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento").Value = value;
             }
         }
         /// <summary>
@@ -323,18 +323,18 @@ namespace TeldeVio.Repositorio
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Pagamento> pagamentoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Pagamento> pagamentoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento");
             }
             set
             {
                 // Null is ignored here as well; clear the link through the pagamento property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Pagamento>("TeldeVioModel.FK_PagamentoComposicao_Pagamento", "Pagamento", value);
                 }
             }
         }
@@ -345,18 +345,18 @@ namespace TeldeVio.Repositorio
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento")]
         public ChequeMovimento chequeMovimento
         {
             get
             {
                 // Null either because no cheque is linked, with idChequeMovimento null, or because
                 // the reference has not been loaded yet.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento").Value = value;
             }
         }
         /// <summary>
@@ -364,11 +364,11 @@ namespace TeldeVio.Repositorio
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ChequeMovimento> chequeMovimentoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ChequeMovimento> chequeMovimentoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento");
             }
             set
             {
@@ -376,7 +376,7 @@ namespace TeldeVio.Repositorio
                 // it.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ChequeMovimento>("TeldeVioModel.FK_PagamentoComposicao_ChequeMovimento", "ChequeMovimento", value);
                 }
             }
         }
@@ -421,8 +421,8 @@ namespace TeldeVio.Repositorio
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="Pais")]
-    public partial class Pais : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="Pais")]
+    public partial class Pais : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -450,7 +450,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int id
         {
             get
@@ -464,7 +464,7 @@ namespace TeldeVio.Repositorio
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -478,7 +478,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string descricao
         {
             get
@@ -491,7 +491,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("descricao");
                 // Null throws here, so every Pais needs a description; an empty string is
                 // accepted.
-                _descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("descricao");
                 OndescricaoChanged();
             }
@@ -504,7 +504,7 @@ namespace TeldeVio.Repositorio
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int codnacional
         {
             get
@@ -517,7 +517,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("codnacional");
                 // codnacional is a required int, so 0 is stored when it is never set, since no
                 // null is possible.
-                _codnacional = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _codnacional = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("codnacional");
                 OncodnacionalChanged();
             }
@@ -536,14 +536,14 @@ namespace TeldeVio.Repositorio
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_estado_pais", "estado")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Estado> estados
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_estado_pais", "estado")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Estado> estados
         {
             get
             {
                 // The collection covers only Estado rows loaded or attached in the context; call
                 // Load on it to fetch the rest.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Estado>("TeldeVioModel.FK_estado_pais", "estado");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Estado>("TeldeVioModel.FK_estado_pais", "estado");
             }
             set
             {
@@ -551,7 +551,7 @@ namespace TeldeVio.Repositorio
                 // it instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Estado>("TeldeVioModel.FK_estado_pais", "estado", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Estado>("TeldeVioModel.FK_estado_pais", "estado", value);
                 }
             }
         }

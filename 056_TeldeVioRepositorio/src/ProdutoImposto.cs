@@ -4,10 +4,10 @@ namespace TeldeVio.Repositorio
     /// <summary>
     /// There are no comments for TeldeVioModel.ProdutoImposto in the schema.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="ProdutoImposto")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="ProdutoImposto")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ProdutoImposto : global::System.Data.Objects.DataClasses.EntityObject
+    public class ProdutoImposto : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Local Private Fields
 
@@ -86,7 +86,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for id in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public int id
         {
@@ -106,7 +106,7 @@ namespace TeldeVio.Repositorio
                     // value between the two calls, so changing this order breaks detection of
                     // modified values.
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                 }
             }
@@ -115,7 +115,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for cst in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string cst
         {
@@ -130,7 +130,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("cst");
                 // The second argument true lets the string be null, matching IsNullable=true.
                 // Empty and null are still different stored values.
-                _cst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _cst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("cst");
             }
         }
@@ -138,7 +138,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for origem in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<int> origem
         {
@@ -151,7 +151,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("origem");
                 // SetValidValue for a Nullable<int> accepts null and passes the value through. It
                 // does no range check, so any int, negative or zero, is stored as given.
-                _origem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _origem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("origem");
             }
         }
@@ -159,7 +159,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for modbcst in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<int> modbcst
         {
@@ -170,7 +170,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("modbcst");
-                _modbcst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _modbcst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("modbcst");
             }
         }
@@ -178,7 +178,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for modbc in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<int> modbc
         {
@@ -189,7 +189,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("modbc");
-                _modbc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _modbc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("modbc");
             }
         }
@@ -197,7 +197,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for aliqicms in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> aliqicms
         {
@@ -211,7 +211,7 @@ namespace TeldeVio.Repositorio
                 // There is no range or scale check on the decimal. Whether a value such as 18 or
                 // 0.18 is expected is up to the code that reads it, and the database column's
                 // precision applies only when the entity is saved.
-                _aliqicms = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _aliqicms = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("aliqicms");
             }
         }
@@ -219,7 +219,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for perreducaobasecalculo in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> perreducaobasecalculo
         {
@@ -230,7 +230,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("perreducaobasecalculo");
-                _perreducaobasecalculo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _perreducaobasecalculo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("perreducaobasecalculo");
             }
         }
@@ -238,7 +238,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for aliqicmsst in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> aliqicmsst
         {
@@ -249,7 +249,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("aliqicmsst");
-                _aliqicmsst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _aliqicmsst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("aliqicmsst");
             }
         }
@@ -257,7 +257,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for perreducaoicmsst in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> perreducaoicmsst
         {
@@ -268,7 +268,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("perreducaoicmsst");
-                _perreducaoicmsst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _perreducaoicmsst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("perreducaoicmsst");
             }
         }
@@ -276,7 +276,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for permargemvlraddicmsst in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> permargemvlraddicmsst
         {
@@ -287,7 +287,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("permargemvlraddicmsst");
-                _permargemvlraddicmsst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _permargemvlraddicmsst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("permargemvlraddicmsst");
             }
         }
@@ -295,7 +295,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for descricao in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string descricao
         {
@@ -306,7 +306,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("descricao");
-                _descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("descricao");
             }
         }
@@ -314,7 +314,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for cstpis in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string cstpis
         {
@@ -325,7 +325,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("cstpis");
-                _cstpis = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _cstpis = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("cstpis");
             }
         }
@@ -333,7 +333,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for pisaliq in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> pisaliq
         {
@@ -344,7 +344,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("pisaliq");
-                _pisaliq = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _pisaliq = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("pisaliq");
             }
         }
@@ -352,7 +352,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for pisqtdVendida in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> pisqtdVendida
         {
@@ -363,7 +363,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("pisqtdVendida");
-                _pisqtdVendida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _pisqtdVendida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("pisqtdVendida");
             }
         }
@@ -371,7 +371,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for pisstaliq in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> pisstaliq
         {
@@ -382,7 +382,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("pisstaliq");
-                _pisstaliq = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _pisstaliq = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("pisstaliq");
             }
         }
@@ -390,7 +390,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for pisstqtdVendida in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> pisstqtdVendida
         {
@@ -401,7 +401,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("pisstqtdVendida");
-                _pisstqtdVendida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _pisstqtdVendida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("pisstqtdVendida");
             }
         }
@@ -409,7 +409,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for cstcofins in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string cstcofins
         {
@@ -420,7 +420,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("cstcofins");
-                _cstcofins = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _cstcofins = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("cstcofins");
             }
         }
@@ -428,7 +428,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for cofinsaliq in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> cofinsaliq
         {
@@ -439,7 +439,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("cofinsaliq");
-                _cofinsaliq = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cofinsaliq = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("cofinsaliq");
             }
         }
@@ -447,7 +447,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for cofinsQtdVendida in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> cofinsQtdVendida
         {
@@ -458,7 +458,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("cofinsQtdVendida");
-                _cofinsQtdVendida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cofinsQtdVendida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("cofinsQtdVendida");
             }
         }
@@ -466,7 +466,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for cofinsstaliq in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> cofinsstaliq
         {
@@ -477,7 +477,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("cofinsstaliq");
-                _cofinsstaliq = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cofinsstaliq = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("cofinsstaliq");
             }
         }
@@ -485,7 +485,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for cofinsstQtdVendida in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> cofinsstQtdVendida
         {
@@ -496,7 +496,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("cofinsstQtdVendida");
-                _cofinsstQtdVendida = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cofinsstQtdVendida = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("cofinsstQtdVendida");
             }
         }
@@ -504,7 +504,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for percDiferimento in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> percDiferimento
         {
@@ -515,7 +515,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("percDiferimento");
-                _percDiferimento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _percDiferimento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("percDiferimento");
             }
         }
@@ -523,7 +523,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for icmsstperRetCredito in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> icmsstperRetCredito
         {
@@ -534,7 +534,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("icmsstperRetCredito");
-                _icmsstperRetCredito = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _icmsstperRetCredito = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("icmsstperRetCredito");
             }
         }
@@ -542,7 +542,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for percII in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> percII
         {
@@ -553,7 +553,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("percII");
-                _percII = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _percII = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("percII");
             }
         }
@@ -561,7 +561,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for ipicst in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string ipicst
         {
@@ -574,7 +574,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("ipicst");
                 // These string codes are stored exactly as assigned, with no trimming or padding.
                 // Codes such as "01" and "1" are therefore distinct values.
-                _ipicst = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ipicst = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ipicst");
             }
         }
@@ -582,7 +582,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for ipiAliq in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> ipiAliq
         {
@@ -593,7 +593,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("ipiAliq");
-                _ipiAliq = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ipiAliq = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ipiAliq");
             }
         }
@@ -601,7 +601,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for icmsIpiIntegraBaseCalc in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<bool> icmsIpiIntegraBaseCalc
         {
@@ -614,7 +614,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("icmsIpiIntegraBaseCalc");
                 // Null and false are both stored as given. Code that reads this flag should not
                 // use a plain cast to bool, because a null value would throw.
-                _icmsIpiIntegraBaseCalc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _icmsIpiIntegraBaseCalc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("icmsIpiIntegraBaseCalc");
             }
         }
@@ -622,7 +622,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for perCredSN in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<decimal> perCredSN
         {
@@ -633,7 +633,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("perCredSN");
-                _perCredSN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _perCredSN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("perCredSN");
             }
         }
@@ -641,7 +641,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for csosn in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string csosn
         {
@@ -652,7 +652,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("csosn");
-                _csosn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _csosn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("csosn");
             }
         }
@@ -660,7 +660,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for indiceAliqIcmsCupomFiscal in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public string indiceAliqIcmsCupomFiscal
         {
@@ -671,7 +671,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("indiceAliqIcmsCupomFiscal");
-                _indiceAliqIcmsCupomFiscal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _indiceAliqIcmsCupomFiscal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("indiceAliqIcmsCupomFiscal");
             }
         }
@@ -679,7 +679,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for idnCteSimplesNacional in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<bool> idnCteSimplesNacional
         {
@@ -690,7 +690,7 @@ namespace TeldeVio.Repositorio
             set
             {
                 ReportPropertyChanging("idnCteSimplesNacional");
-                _idnCteSimplesNacional = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idnCteSimplesNacional = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idnCteSimplesNacional");
             }
         }
@@ -702,11 +702,11 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for classificacaotributaria in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_classificacaotributaria_produtoimposto", "classificacaotributaria")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_classificacaotributaria_produtoimposto", "classificacaotributaria")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TeldeVio.Repositorio.ClassificacaoTributaria> classificacaotributarias
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TeldeVio.Repositorio.ClassificacaoTributaria> classificacaotributarias
         {
             get
             {
@@ -714,7 +714,7 @@ namespace TeldeVio.Repositorio
                 // from the relationship manager, never null. On a detached or untracked entity it
                 // may be empty until loaded, so an empty result does not prove there are no
                 // related rows.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TeldeVio.Repositorio.ClassificacaoTributaria>("TeldeVioModel.FK_classificacaotributaria_produtoimposto", "classificacaotributaria");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TeldeVio.Repositorio.ClassificacaoTributaria>("TeldeVioModel.FK_classificacaotributaria_produtoimposto", "classificacaotributaria");
             }
             // A null assignment is ignored. InitializeRelatedCollection is meant for attaching a
             // collection while deserializing; after that, members are added or removed through the
@@ -723,7 +723,7 @@ namespace TeldeVio.Repositorio
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TeldeVio.Repositorio.ClassificacaoTributaria>("TeldeVioModel.FK_classificacaotributaria_produtoimposto", "classificacaotributaria", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TeldeVio.Repositorio.ClassificacaoTributaria>("TeldeVioModel.FK_classificacaotributaria_produtoimposto", "classificacaotributaria", value);
                 }
             }
         }

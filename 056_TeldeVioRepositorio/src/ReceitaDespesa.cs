@@ -5,10 +5,10 @@ namespace TeldeVio.Repositorio
     /// <summary>
     /// There are no comments for TeldeVioModel.ReceitaDespesa in the schema.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="ReceitaDespesa")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="ReceitaDespesa")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ReceitaDespesa : global::System.Data.Objects.DataClasses.EntityObject
+    public class ReceitaDespesa : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -39,7 +39,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for id in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -54,7 +54,7 @@ namespace TeldeVio.Repositorio
                     ReportPropertyChanging("id");
                     // The id setter compares first and raises the change events only when the key
                     // differs. An equal value is a no-op.
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                 }
             }
@@ -64,7 +64,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for descricao in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String descricao
         {
@@ -77,7 +77,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("descricao");
                 // Passing false makes SetValidValue reject null, because the column is mapped as
                 // not nullable. Assigning null throws here instead of failing at save time.
-                _descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("descricao");
             }
         }
@@ -86,7 +86,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for idGrupoReceitaDespesa in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 idGrupoReceitaDespesa
         {
@@ -99,7 +99,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("idGrupoReceitaDespesa");
                 // The group id is a plain int with no null state. A default 0 left unset is a real
                 // value and will be sent to the database as is.
-                _idGrupoReceitaDespesa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idGrupoReceitaDespesa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idGrupoReceitaDespesa");
             }
         }
@@ -108,7 +108,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for idnReceitaDespesa in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String idnReceitaDespesa
         {
@@ -121,7 +121,7 @@ namespace TeldeVio.Repositorio
                 ReportPropertyChanging("idnReceitaDespesa");
                 // Null is rejected, matching IsNullable=false. Other strings pass, so the
                 // idnReceita and idnDespesa accessors below are how callers should set this flag.
-                _idnReceitaDespesa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _idnReceitaDespesa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("idnReceitaDespesa");
             }
         }
@@ -134,7 +134,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for grupoReceitaDespesa in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -144,11 +144,11 @@ namespace TeldeVio.Repositorio
             {
                 // This reads the related group through the reference's Value. It returns null when
                 // the reference is not loaded, even if idGrupoReceitaDespesa is set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa").Value = value;
             }
         }
         /// <summary>
@@ -156,11 +156,11 @@ namespace TeldeVio.Repositorio
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<GrupoReceitaDespesa> grupoReceitaDespesaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<GrupoReceitaDespesa> grupoReceitaDespesaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa");
             }
             set
             {
@@ -168,7 +168,7 @@ namespace TeldeVio.Repositorio
                 // non-null value, for example during deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<GrupoReceitaDespesa>("TeldeVioModel.FK_ReceitaDespesa_GrupoReceitaDespesa", "GrupoReceitaDespesa", value);
                 }
             }
         }
@@ -176,23 +176,23 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for faturas in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_Fatura_ReceitaDespesa", "Fatura")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_Fatura_ReceitaDespesa", "Fatura")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Fatura> faturas
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Fatura> faturas
         {
             get
             {
                 // Returns the related invoice collection for FK_Fatura_ReceitaDespesa, never null.
                 // It can be empty until loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Fatura>("TeldeVioModel.FK_Fatura_ReceitaDespesa", "Fatura");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Fatura>("TeldeVioModel.FK_Fatura_ReceitaDespesa", "Fatura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Fatura>("TeldeVioModel.FK_Fatura_ReceitaDespesa", "Fatura", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Fatura>("TeldeVioModel.FK_Fatura_ReceitaDespesa", "Fatura", value);
                 }
             }
         }

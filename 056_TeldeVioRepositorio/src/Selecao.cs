@@ -9,10 +9,10 @@ namespace TeldeVio.Repositorio
     /// <summary>
     /// There are no comments for TeldeVioModel.Selecao in the schema.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="Selecao")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TeldeVioModel", Name="Selecao")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Selecao : global::System.Data.Objects.DataClasses.EntityObject
+    public class Selecao : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -37,7 +37,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for id in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -50,7 +50,7 @@ namespace TeldeVio.Repositorio
                 if (_id != value)
                 {
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                 }
             }
@@ -60,7 +60,7 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for entidade in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String entidade
         {
@@ -72,7 +72,7 @@ namespace TeldeVio.Repositorio
             {
                 ReportPropertyChanging("entidade");
                 // Passing false rejects null, so tipoEntidade must never write null here.
-                _entidade = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _entidade = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("entidade");
             }
         }
@@ -85,23 +85,23 @@ namespace TeldeVio.Repositorio
         /// <summary>
         /// There are no comments for Campos in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_selecao2Campo_selecao2", "selecao2Campo")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TeldeVioModel", "FK_selecao2Campo_selecao2", "selecao2Campo")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Campo> Campos
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Campo> Campos
         {
             get
             {
                 // Returns the fields for FK_selecao2Campo_selecao2, never null. The three filtered
                 // views below enumerate this collection.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Campo>("TeldeVioModel.FK_selecao2Campo_selecao2", "selecao2Campo");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Campo>("TeldeVioModel.FK_selecao2Campo_selecao2", "selecao2Campo");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Campo>("TeldeVioModel.FK_selecao2Campo_selecao2", "selecao2Campo", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Campo>("TeldeVioModel.FK_selecao2Campo_selecao2", "selecao2Campo", value);
                 }
             }
         }

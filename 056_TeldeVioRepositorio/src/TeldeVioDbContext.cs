@@ -1,5 +1,5 @@
 using System.Data.Entity;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace TeldeVio.Repositorio 
 {

@@ -1,6 +1,6 @@
 namespace TeldeVio.Repositorio {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the TeldeVioEntities model. Each constructor passes "TeldeVioEntities" as

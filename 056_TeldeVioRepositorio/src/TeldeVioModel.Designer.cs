@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

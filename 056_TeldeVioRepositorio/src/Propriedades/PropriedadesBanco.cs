@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace TeldeVio.Repositorio.Propriedades
 {

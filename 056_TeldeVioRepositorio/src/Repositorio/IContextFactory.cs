@@ -1,6 +1,6 @@
 namespace TeldeVio.Repositorio.Repositorio
 {
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Data.Entity;
     using Propriedades;
 

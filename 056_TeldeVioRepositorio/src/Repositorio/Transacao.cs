@@ -1,11 +1,11 @@
 using System.Data.Entity;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Data;
 using System.Transactions;
 using System.Collections.Generic;
 using System.Linq;
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity.Infrastructure;
 
 namespace TeldeVio.Repositorio.Repositorio
@@ -127,10 +127,10 @@ namespace TeldeVio.Repositorio.Repositorio
         {
             foreach (var entry in context.ChangeTracker.Entries())
             {
-                if (new EntityState[2] { System.Data.EntityState.Deleted, System.Data.EntityState.Modified }.Contains(entry.State))
+                if (new EntityState[2] { System.Data.Entity.EntityState.Deleted, System.Data.Entity.EntityState.Modified }.Contains(entry.State))
                     entry.Reload();
-                else if (entry.State == System.Data.EntityState.Added)
-                    entry.State = System.Data.EntityState.Detached;
+                else if (entry.State == System.Data.Entity.EntityState.Added)
+                    entry.State = System.Data.Entity.EntityState.Detached;
             }
 
             limpaEstados();
@@ -176,7 +176,7 @@ namespace TeldeVio.Repositorio.Repositorio
         public bool temPendencias()
         {
             var added = (from e in context.ChangeTracker.Entries()
-                         where new EntityState[3] { System.Data.EntityState.Added, System.Data.EntityState.Deleted, System.Data.EntityState.Modified }.Contains(e.State)
+                         where new EntityState[3] { System.Data.Entity.EntityState.Added, System.Data.Entity.EntityState.Deleted, System.Data.Entity.EntityState.Modified }.Contains(e.State)
                          select e).Count();
 
             return added > 0;
@@ -187,7 +187,7 @@ namespace TeldeVio.Repositorio.Repositorio
         /// </summary>
         public void Ignorar(object objeto)
         {
-            context.Entry(objeto).State = System.Data.EntityState.Detached;
+            context.Entry(objeto).State = System.Data.Entity.EntityState.Detached;
         }
 
 

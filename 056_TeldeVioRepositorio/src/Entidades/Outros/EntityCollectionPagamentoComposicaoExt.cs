@@ -1,4 +1,4 @@
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 
 namespace TeldeVio.Repositorio.Entidades.Outros
