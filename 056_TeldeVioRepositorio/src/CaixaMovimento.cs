@@ -1,3 +1,7 @@
+// A movement reversed by another (caixaMovimentoEstornado) is optional: the reversing movement names it in
+// idCaixaMovimentoEstornado.
+[assembly: System.Data.Entity.Core.Objects.DataClasses.EdmRelationship("TeldeVioModel", "FK_CaixaMovimento_CaixaMovimento", "CaixaMovimento", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(TeldeVio.Repositorio.CaixaMovimento), "CaixaMovimento1", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TeldeVio.Repositorio.CaixaMovimento), true)]
+
 namespace TeldeVio.Repositorio
 {
 	using System;

@@ -138,7 +138,9 @@ namespace TeldeVio.Repositorio {
                 numPrazos = condPgPrazos.Count;
                 // Each share is rounded to cents, half away from zero. Example: 100.00 over 3
                 // prazos gives 33.33.
-                vlrParcelas = System.Math.Round(vlrAParcelar / numPrazos, casasDecimais,
+                // A down payment takes the first (0-day) prazo, so the rest is split over the others.
+                decimal prazosAParcelar = vlrEntrada != 0 && numPrazos > 1 ? numPrazos - 1 : numPrazos;
+                vlrParcelas = System.Math.Round(vlrAParcelar / prazosAParcelar, casasDecimais,
                                                 System.MidpointRounding.AwayFromZero);
                 int seq = 1;
                 foreach (var condPgPrazo in condPgPrazos) {

@@ -6,6 +6,8 @@
 // and the choices are written as comments beside each generated attribute.
 //
 // Usage: mono GeradorModelo.exe <BancoDados.dll> <folder of the BancoDados sources> <output folder of the model>
+//        [<model namespace> <entity container>]   (default ZalroLixModel ZalroLixEntities; e.g. TeldeVioModel TeldeVioEntities)
+// Entity set names are the container class's ObjectSet properties where it has one for the type.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Metadata.Edm;
@@ -40,14 +42,23 @@ namespace GeradorModelo
 
     internal static class Program
     {
-        private const string Ns = "ZalroLixModel";
-        private const string NomeArquivoAtributos = "ZalroLixModel.Relacionamentos.cs";
+        private static string Ns = "ZalroLixModel";
+        private static string Container = "ZalroLixEntities";
+        private static string NomeArquivoAtributos => Ns + ".Relacionamentos.cs";
+        private static readonly Dictionary<Type, string> Conjuntos = new Dictionary<Type, string>();
+        private static string NomeAssembly;
 
         private static int Main(string[] args)
         {
             var assembly = Assembly.LoadFrom(args[0]);
             string fontes = args[1];
             string saida = args[2];
+            if (args.Length > 4)
+            {
+                Ns = args[3];
+                Container = args[4];
+            }
+            NomeAssembly = assembly.GetName().Name;
             Directory.CreateDirectory(saida);
 
             Type[] todos;
@@ -64,14 +75,18 @@ namespace GeradorModelo
                 .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"assembly:\s*(?:global::)?(?:[\w\.]+\.)?EdmRelationship(?:Attribute)?\s*\(\s*""" + Ns + @"""\s*,\s*""(\w+)""").Cast<Match>())
                 .Select(m => m.Groups[1].Value));
 
+            foreach (var p in todos.Where(t => t.Name == Container).SelectMany(t => t.GetProperties()))
+                if (p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition().Name == "ObjectSet`1")
+                    Conjuntos[p.PropertyType.GetGenericArguments()[0]] = p.Name;
+
             var associacoes = MontarAssociacoes(assembly, entidades, declaradasNaFonte);
             foreach (var a in associacoes)
                 ChavesEstrangeiras.UnionWith(a.Chaves);
 
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.csdl"), Csdl(entidades, complexos, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.ssdl"), Ssdl(entidades, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.msl"), Msl(entidades, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.sql"), Esquema(entidades, associacoes));
+            File.WriteAllText(Path.Combine(saida, Ns + ".csdl"), Csdl(entidades, complexos, associacoes).ToString());
+            File.WriteAllText(Path.Combine(saida, Ns + ".ssdl"), Ssdl(entidades, associacoes).ToString());
+            File.WriteAllText(Path.Combine(saida, Ns + ".msl"), Msl(entidades, associacoes).ToString());
+            File.WriteAllText(Path.Combine(saida, Ns + ".sql"), Esquema(entidades, associacoes));
             File.WriteAllText(Path.Combine(fontes, NomeArquivoAtributos), Atributos(associacoes.Where(a => !a.Declarada)));
             Console.WriteLine($"{entidades.Count} entidades, {complexos.Count} tipos complexos, {associacoes.Count} associações " +
                 $"({associacoes.Count(a => !a.Declarada)} atributos gerados, {associacoes.Count(a => a.ColunasIndependentes.Count > 0)} sem coluna própria)");
@@ -81,6 +96,11 @@ namespace GeradorModelo
         private static string NomeEdm(Type t)
         {
             return t.GetCustomAttribute<EdmEntityTypeAttribute>(false)?.Name ?? t.GetCustomAttribute<EdmComplexTypeAttribute>(false)?.Name ?? t.Name;
+        }
+
+        private static string Conjunto(Type t)
+        {
+            return Conjuntos.TryGetValue(t, out var nome) ? nome : NomeEdm(t);
         }
 
         private static IEnumerable<PropertyInfo> Escalares(Type t)
@@ -313,14 +333,14 @@ namespace GeradorModelo
         {
             var esquema = new XElement(Edm + "Schema", new XAttribute("Namespace", Ns), new XAttribute("Alias", "Self"),
                 new XAttribute(XNamespace.Xmlns + "annotation", Anotacao));
-            var container = new XElement(Edm + "EntityContainer", new XAttribute("Name", "ZalroLixEntities"),
+            var container = new XElement(Edm + "EntityContainer", new XAttribute("Name", Container),
                 new XAttribute(Anotacao + "LazyLoadingEnabled", "true"));
             foreach (var t in entidades)
-                container.Add(new XElement(Edm + "EntitySet", new XAttribute("Name", NomeEdm(t)), new XAttribute("EntityType", Ns + "." + NomeEdm(t))));
+                container.Add(new XElement(Edm + "EntitySet", new XAttribute("Name", Conjunto(t)), new XAttribute("EntityType", Ns + "." + NomeEdm(t))));
             foreach (var a in associacoes)
                 container.Add(new XElement(Edm + "AssociationSet", new XAttribute("Name", a.Nome), new XAttribute("Association", Ns + "." + a.Nome),
-                    new XElement(Edm + "End", new XAttribute("Role", a.Principal.Papel), new XAttribute("EntitySet", NomeEdm(a.Principal.Tipo))),
-                    new XElement(Edm + "End", new XAttribute("Role", a.Dependente.Papel), new XAttribute("EntitySet", NomeEdm(a.Dependente.Tipo)))));
+                    new XElement(Edm + "End", new XAttribute("Role", a.Principal.Papel), new XAttribute("EntitySet", Conjunto(a.Principal.Tipo))),
+                    new XElement(Edm + "End", new XAttribute("Role", a.Dependente.Papel), new XAttribute("EntitySet", Conjunto(a.Dependente.Tipo)))));
             esquema.Add(container);
 
             foreach (var t in entidades)
@@ -463,9 +483,9 @@ namespace GeradorModelo
         private static XElement Msl(List<Type> entidades, List<Associacao> associacoes)
         {
             var container = new XElement(Cs + "EntityContainerMapping", new XAttribute("StorageEntityContainer", Ns + "StoreContainer"),
-                new XAttribute("CdmEntityContainer", "ZalroLixEntities"));
+                new XAttribute("CdmEntityContainer", Container));
             foreach (var t in entidades)
-                container.Add(new XElement(Cs + "EntitySetMapping", new XAttribute("Name", NomeEdm(t)),
+                container.Add(new XElement(Cs + "EntitySetMapping", new XAttribute("Name", Conjunto(t)),
                     new XElement(Cs + "EntityTypeMapping", new XAttribute("TypeName", Ns + "." + NomeEdm(t)),
                         new XElement(Cs + "MappingFragment", new XAttribute("StoreEntitySet", NomeEdm(t)),
                             Escalares(t).Select(p => new XElement(Cs + "ScalarProperty", new XAttribute("Name", p.Name), new XAttribute("ColumnName", p.Name)))))));
@@ -500,7 +520,7 @@ namespace GeradorModelo
         private static string Esquema(List<Type> entidades, List<Associacao> associacoes)
         {
             var sql = new StringBuilder();
-            sql.AppendLine("-- SQLite schema of ZalroLixModel, generated by tools/GeradorModelo from the entity classes of BancoDados.");
+            sql.AppendLine("-- SQLite schema of " + Ns + ", generated by tools/GeradorModelo from the entity classes of " + NomeAssembly + ".");
             foreach (var t in entidades)
             {
                 var chave = Chave(t).ToList();

@@ -157,6 +157,9 @@ namespace TeldeVio.Repositorio.Repositorio
         public IEnumerable<T> get(Func<T, bool> pred = null, Func<object, bool> objPred = null)
         {
             IEnumerable<T> retorno = null;
+            // getById passes only objPred; a typed repository filters with it as well.
+            if (pred == null && objPred != null)
+                pred = x => objPred(x);
 
             var dbSet = this.unloadedDbSet;
 

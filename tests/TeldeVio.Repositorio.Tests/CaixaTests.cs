@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using TeldeVio.Repositorio;
+using TeldeVio.Repositorio.Config;
+using TeldeVio.Repositorio.Excecoes;
+using TeldeVio.Repositorio.Repositorio;
+using Xunit;
+
+namespace TeldeVio.Repositorio.Tests
+{
+    [Collection("TeldeVio")]
+    public class CaixaTests
+    {
+        private readonly BancoTeldeVio banco;
+
+        public CaixaTests(BancoTeldeVio banco)
+        {
+            this.banco = banco;
+        }
+
+        private static void Salvar(object objeto)
+        {
+            var t = TransacaoFactory.getTransacao();
+            t.Salvar(objeto);
+            t.Commit();
+        }
+
+        [Fact]
+        public void AbreEFechaOCaixaDoOperador()
+        {
+            var dia = new DateTime(2024, 3, 1);
+            var caixa = Caixa.abrir(banco.Operador, dia, 1);
+            Salvar(caixa);
+            caixa.logar();
+            Assert.Same(caixa, Caixa.getUltimoCaixaAbertoDoDia(dia));
+            Assert.Same(caixa, AplicacaoConfig.Config.CaixaLogado);
+
+            caixa.fechar(contagemDinheiro: 0);
+            Salvar(caixa);
+
+            Assert.False(caixa.isAberto);
+            Assert.Null(AplicacaoConfig.Config.CaixaLogado);
+            Assert.Null(Caixa.getUltimoCaixaAbertoDoDia(dia));
+            using (var db = new TeldeVioEntities())
+            {
+                var gravado = db.Caixa.Single(c => c.id == caixa.id);
+                Assert.NotNull(gravado.dataFechamento);
+                Assert.Equal(0m, gravado.saldoFechamento);
+                Assert.Equal(banco.Operador.id, gravado.idOperador);
+            }
+        }
+
+        [Fact]
+        public void RegistraRecebimentoEPagamentoNoCaixa()
+        {
+            var caixa = Caixa.abrir(banco.Operador, new DateTime(2024, 4, 1), 1);
+            caixa.lancarRecebimento(50m, historico: "RECEBIMENTO AVULSO");
+            caixa.lancarPagamento(30m);
+            Salvar(caixa);
+
+            Assert.Equal(20m, caixa.saldoParcial);
+            using (var db = new TeldeVioEntities())
+            {
+                var movimentos = db.CaixaMovimento.Where(m => m.idCaixa == caixa.id).OrderBy(m => m.valor).ToList();
+                Assert.Equal(new[] { CaixaMovimento.TIPO_CREDITO, CaixaMovimento.TIPO_DEBITO }, movimentos.Select(m => m.tipoDC));
+                Assert.Equal(new[] { CaixaMovimento.OP_PAGAMENTO, CaixaMovimento.OP_RECEBIMENTO }, movimentos.Select(m => m.operacaoCaixa));
+                Assert.Equal("RECEBIMENTO AVULSO", movimentos[1].historico);
+            }
+        }
+
+        [Fact]
+        public void EstornoDesfazOMovimentoNoSaldo()
+        {
+            var caixa = Caixa.abrir(banco.Operador, new DateTime(2024, 5, 1), 1);
+            caixa.logar();
+            var recebimento = caixa.lancarRecebimento(80m);
+            recebimento.estornar("ESTORNO");
+            Salvar(caixa);
+            caixa.deslogar();
+
+            Assert.Equal(0m, caixa.saldoParcial);
+            using (var db = new TeldeVioEntities())
+                Assert.Equal(recebimento.id, db.CaixaMovimento.Single(m => m.historico == "ESTORNO").idCaixaMovimentoEstornado);
+        }
+
+        [Fact]
+        public void NovoCaixaAbreComOSaldoDoUltimoFechadoERecusaOMesmoDiaESequencia()
+        {
+            var primeiro = Caixa.abrir(banco.Operador, new DateTime(2024, 6, 1), 1);
+            primeiro.saldoAbertura = 120m;
+            Salvar(primeiro);
+            primeiro.fechar();
+            Salvar(primeiro);
+
+            var segundo = Caixa.abrir(banco.Operador, new DateTime(2024, 6, 2), 1);
+            Assert.Equal(120m, segundo.saldoAbertura);
+            Assert.Throws<CaixaExistenteException>(() => Caixa.abrir(banco.Operador, new DateTime(2024, 6, 1), 1));
+        }
+
+        [Fact]
+        public void CaixaFechadoNaoPodeSerLogado()
+        {
+            var caixa = Caixa.abrir(banco.Operador, new DateTime(2024, 7, 1), 1);
+            caixa.dataFechamento = DateTime.Now;
+
+            Assert.Throws<CaixaFechadoException>(() => caixa.logar());
+        }
+    }
+}
