@@ -12,7 +12,6 @@ using System.Reflection;
 using System.Linq;
 using System.Runtime.InteropServices;
 using TeldeVio.Componentes.Tela;
-using TeldeVio.Componentes.Padrao.DataSets;
 
 namespace TeldeVio.Componentes.Controles
 {

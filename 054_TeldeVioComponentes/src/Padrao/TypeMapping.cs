@@ -1,5 +1,4 @@
 using System;
-using TeldeVio.Repositorio.Maps;
 using System.Collections.Generic;
 
 namespace TeldeVio.Componentes.Padrao

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TeldeVio.Componentes.Classes;
 using TeldeVio.Repositorio;
 using TeldeVio.Componentes.Padrao;
 using TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento;

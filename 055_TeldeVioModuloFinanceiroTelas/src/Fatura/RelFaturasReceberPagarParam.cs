@@ -5,6 +5,9 @@ using TeldeVio.Repositorio;
 
 namespace TeldeVio.Modulo.Financeiro.Telas.Fatura
 {
+    using ReceitaDespesa = TeldeVio.Repositorio.ReceitaDespesa;
+    using FormaPagamento = TeldeVio.Repositorio.FormaPagamento;
+
     public partial class RelFaturasReceberPagarParam : ClearControl
     {
         public RelFaturasReceberPagarParam()

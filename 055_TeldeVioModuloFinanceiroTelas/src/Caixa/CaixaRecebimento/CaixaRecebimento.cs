@@ -15,6 +15,9 @@ using TeldeVio.Repositorio.Config;
 
 namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
 {
+    using Numerario = TeldeVio.Repositorio.Numerario;
+    using ReceitaDespesa = TeldeVio.Repositorio.ReceitaDespesa;
+
     public partial class CaixaRecebimento : ClearControl
     {
         private class DadosGrid

@@ -12,6 +12,8 @@ using TeldeVio.Componentes.Padrao;
 namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
 {
     using Cheque = TeldeVio.Repositorio.Cheque;
+    using Numerario = TeldeVio.Repositorio.Numerario;
+    using ReceitaDespesa = TeldeVio.Repositorio.ReceitaDespesa;
 
     public partial class CaixaRecebimentoCheque : ClearControl
     {
@@ -97,7 +99,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
                 Consulta
             }
 
-            public ChequePanel(CaixaRecebimento.CaixaRecebimentoCheque crc, Panel panel)
+            public ChequePanel(CaixaRecebimentoCheque crc, Panel panel)
             {
                 Crc = crc;
                 Panel = panel;
