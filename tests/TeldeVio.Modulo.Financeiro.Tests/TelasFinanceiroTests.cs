@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TeldeVio.Componentes.Controles;
+using TeldeVio.Componentes.Padrao;
+using TeldeVio.Componentes.Tela;
+using TeldeVio.Modulo.Financeiro;
+using TeldeVio.Modulo.Financeiro.Telas.Banco;
+using TeldeVio.Modulo.Financeiro.Telas.Caixa;
+using TeldeVio.Repositorio;
+using TeldeVio.Repositorio.Config;
+using TeldeVio.Repositorio.Repositorio;
+using TeldeVio.Repositorio.Tests;
+using Xunit;
+
+namespace TeldeVio.Modulo.Financeiro.Tests
+{
+    [Collection("TeldeVio")]
+    public class TelasFinanceiroTests
+    {
+        private readonly BancoTeldeVio banco;
+
+        public TelasFinanceiroTests(BancoTeldeVio banco)
+        {
+            this.banco = banco;
+            FinanceiroConfig.getConfig().registraControles();
+            FinanceiroConfig.getConfig().registraTipos();
+        }
+
+        /// <summary>
+        /// Answers the message boxes the screens show (closing them, which is "no" to a question) and keeps their texts.
+        /// </summary>
+        private static List<string> RespondeMensagens(Action acao)
+        {
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        // Mono's message box draws its text itself: it is kept in one of its string fields.
+                        mensagens.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                acao();
+            }
+            return mensagens;
+        }
+
+        [Fact]
+        public void MenuDoModuloAbreOCaixaNaJanelaPrincipal()
+        {
+            using (var principal = new Form { IsMdiContainer = true })
+            {
+                principal.Show();
+                var menu = (ToolStripMenuItem)FinanceiroConfig.getConfig().getMenus(principal)[0];
+                Assert.Equal("Financeiro", menu.Text);
+
+                menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Caixa").PerformClick();
+                Application.DoEvents();
+
+                var dialogo = (TryDialog)principal.MdiChildren.Single();
+                Assert.IsType<CaixaTela>(dialogo.Controle);
+                Assert.Equal("Caixa", dialogo.Text);
+                dialogo.Close();
+            }
+        }
+
+        [Fact]
+        public void RegistroDoModuloLigaCadaTipoASuasTelas()
+        {
+            var banco = TypeMapping.recuperaTipo(typeof(Banco));
+
+            Assert.Equal(typeof(BancoCad), banco.TipoCadastro);
+            Assert.Equal(typeof(BancoCons), banco.TipoConsulta);
+            Assert.Equal("Cadastro de Bancos", banco.MappingCadastro.Descricao);
+            Assert.Equal("Fechamento de Caixa", ControlMapping.recuperaControle(typeof(CaixaFechamento)).Descricao);
+        }
+
+        [Fact]
+        public void AbreEFechaOCaixaPelasTelas()
+        {
+            var abertura = new CaixaAbertura();
+            using (var dialogo = new TryDialog(abertura))
+            {
+                dialogo.Show();
+                abertura.mostrar();
+                var mensagens = RespondeMensagens(() => abertura.chamaOK());
+
+                Assert.True(abertura.isOK);
+                Assert.Contains(mensagens, m => m.Contains("Caixa logado com sucesso"));
+            }
+            var caixa = AplicacaoConfig.Config.CaixaLogado;
+            Assert.NotNull(caixa);
+            Assert.True(caixa.id > 0);
+            Assert.Same(banco.Operador, caixa.operador);
+
+            var fechamento = new CaixaFechamento();
+            using (var dialogo = new TryDialog(fechamento))
+            {
+                dialogo.Show();
+                fechamento.mostrar();
+                var mensagens = RespondeMensagens(() => fechamento.chamaOK());
+
+                Assert.True(fechamento.isOK);
+                Assert.Contains(mensagens, m => m.Contains("Caixa fechado com sucesso"));
+            }
+            Assert.Null(AplicacaoConfig.Config.CaixaLogado);
+            using (var db = new TeldeVioEntities())
+                Assert.NotNull(db.Caixa.Single(c => c.id == caixa.id).dataFechamento);
+        }
+
+        [Fact]
+        public void CadastroDeBancoGravaPelaTelaEExigeADescricao()
+        {
+            var cad = new BancoCad();
+            using (var dialogo = new TryDialog(cad))
+            {
+                dialogo.Show();
+                cad.mostrar();
+                var descricao = (TryTextBoxControl)cad.Controls.Find("tryDescricao", true).Single();
+
+                cad.chamaOK();
+                Assert.False(cad.isOK);
+
+                descricao.Value = "BANCO DO TESTE";
+                cad.chamaOK();
+                Assert.True(cad.isOK);
+            }
+            using (var db = new TeldeVioEntities())
+                Assert.Equal("BANCO DO TESTE", db.Bancoes.Single().descricao);
+        }
+    }
+}
