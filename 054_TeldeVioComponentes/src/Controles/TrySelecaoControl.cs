@@ -12,6 +12,7 @@ namespace TeldeVio.Componentes.Controles
         public TrySelecaoControl() : base(new TrySelecao())
         {
             selecao.DepoisSelecao += (s, e) => { if (DepoisSelecao != null) DepoisSelecao(this, e); };
+            selecao.ObjetoAlterado += (s, e, antigo, atual) => { if (ObjetoAlterado != null) ObjetoAlterado(this, e, antigo, atual); };
         }
 
         private TrySelecao selecao
@@ -46,5 +47,7 @@ namespace TeldeVio.Componentes.Controles
         }
 
         public event TrySelecao.DepoisSelecaoHandler DepoisSelecao;
+
+        public event TrySelecao.ObjetoAlteradoHandler ObjetoAlterado;
     }
 }

@@ -16,6 +16,7 @@ namespace TeldeVio.Componentes.Padrao
         private readonly Type tipo;
         private object objeto;
         private readonly List<Binding> vinculos = new List<Binding>();
+        private readonly List<Action> desligamentos = new List<Action>();
 
         public delegate void DepoisNovoHandler(object sender, EventArgs e, object objeto);
         public delegate void DepoisEditarHandler(object sender, EventArgs e, object objeto);
@@ -99,6 +100,9 @@ namespace TeldeVio.Componentes.Padrao
                 foreach (var b in vinculos)
                     b.Control.DataBindings.Remove(b);
                 vinculos.Clear();
+                foreach (var desliga in desligamentos)
+                    desliga();
+                desligamentos.Clear();
                 if (objeto != null)
                     defineBindings();
             }
@@ -133,20 +137,32 @@ namespace TeldeVio.Componentes.Padrao
 
         /// <summary>
         /// Binds a field to a property of the record: a Try field by its Value, any other control by the property named.
+        /// A lookup field writes the entity it holds straight into the property, as a binding would turn "none" into
+        /// DBNull.
         /// </summary>
         protected void bind(Control controle, string propriedade, string propriedadeControle)
         {
-            var b = new Binding(controle is TryControl ? "Value" : propriedadeControle, objeto, propriedade, true);
+            var selecao = controle as TrySelecaoControl;
+            var b = new Binding(controle is TryControl ? "Value" : propriedadeControle, objeto, propriedade, true,
+                selecao != null ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnValidation);
             b.DataSourceNullValue = null;
             controle.DataBindings.Add(b);
             vinculos.Add(b);
+            if (selecao != null)
+            {
+                object destino = objeto;
+                TrySelecao.ObjetoAlteradoHandler grava = (s, e, antigo, atual) => TypeDescriptor.GetProperties(destino)[propriedade].SetValue(destino, atual);
+                selecao.ObjetoAlterado += grava;
+                desligamentos.Add(() => selecao.ObjetoAlterado -= grava);
+            }
         }
 
         public override void OK()
         {
             base.OK();
             foreach (var b in vinculos)
-                b.WriteValue();
+                if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                    b.WriteValue();
             if (!Falso)
             {
                 ITransacao t = TransacaoFactory.getTransacao();
