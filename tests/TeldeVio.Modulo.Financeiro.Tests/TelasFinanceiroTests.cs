@@ -20,6 +20,14 @@ namespace TeldeVio.Modulo.Financeiro.Tests
     [Collection("TeldeVio")]
     public class TelasFinanceiroTests
     {
+        private class SelecaoComTeclado : TrySelecao
+        {
+            public void Tecla(Keys tecla)
+            {
+                OnKeyDown(new KeyEventArgs(tecla));
+            }
+        }
+
         private readonly BancoTeldeVio banco;
 
         public TelasFinanceiroTests(BancoTeldeVio banco)
@@ -134,7 +142,35 @@ namespace TeldeVio.Modulo.Financeiro.Tests
                 Assert.True(cad.isOK);
             }
             using (var db = new TeldeVioEntities())
-                Assert.Equal("BANCO DO TESTE", db.Bancoes.Single().descricao);
+                Assert.Equal(1, db.Bancoes.Count(b => b.descricao == "BANCO DO TESTE"));
+        }
+    
+        [Fact]
+        public void CampoDeSelecaoEncontraOBancoPeloCodigo()
+        {
+            var t = TransacaoFactory.getTransacao();
+            var itau = new Banco { descricao = "BANCO ITAU" };
+            t.Salvar(itau);
+            t.Commit();
+            var selecao = new SelecaoComTeclado { Entidade = "Banco" };
+            object alterado = null;
+            selecao.ObjetoAlterado += (s, e, antigo, atual) => alterado = atual;
+            using (var form = new Form())
+            {
+                form.Controls.Add(selecao);
+                form.Controls.Add(new TextBox());
+                form.Show();
+                selecao.Text = itau.id.ToString();
+                selecao.Tecla(Keys.Return);
+
+                Assert.Same(itau, selecao.Objeto);
+                Assert.Same(itau, alterado);
+                Assert.Equal("BANCO ITAU", selecao.Text);
+
+                selecao.Tecla(Keys.Escape);
+                Assert.True(selecao.isVazio());
+                Assert.Equal("", selecao.Text);
+            }
         }
     }
 }
