@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using TeldeVio.Repositorio;
 using TeldeVio.Repositorio.Config;
+using TeldeVio.Repositorio.Entidades.Outros;
 using TeldeVio.Repositorio.Excecoes;
 using TeldeVio.Repositorio.Repositorio;
 using Xunit;
@@ -104,6 +105,42 @@ namespace TeldeVio.Repositorio.Tests
             caixa.dataFechamento = DateTime.Now;
 
             Assert.Throws<CaixaFechadoException>(() => caixa.logar());
+        }
+    
+        [Fact]
+        public void LiquidaUmaParcelaEmDinheiroNoCaixaEFechaSemDiferenca()
+        {
+            var dinheiro = new Numerario { descricao = Numerario.DINHEIRO };
+            Salvar(dinheiro);
+            var condicao = new CondicaoPagamento { descricao = "30/60/90" };
+            foreach (var dias in new[] { 30, 60, 90 })
+                condicao.condicaoPagamentoPrazos.Add(new CondicaoPagamentoPrazo { dias = dias });
+            var fatura = Fatura.geraFatura(new Parceiro { razaosocial = "CLIENTE CAIXA" }, banco.Operador.emitente, new DateTime(2024, 8, 1), 100m, 9001,
+                new ReceitaDespesa { descricao = "VENDAS CAIXA", idnReceitaDespesa = ReceitaDespesa.RECEITA, grupoReceitaDespesa = new GrupoReceitaDespesa { descricao = "RECEITAS CAIXA" } }, condicao);
+            Salvar(fatura);
+            var caixa = Caixa.abrir(banco.Operador, new DateTime(2024, 8, 1), 1);
+            Salvar(caixa);
+            caixa.logar();
+            var parcela = fatura.faturaParcelas.OrderBy(p => p.parcela).First();
+
+            var t = TransacaoFactory.getTransacao();
+            var pagamento = Pagamento.criaPagamento();
+            pagamento.pagamentoComposicoes.Add(new PagamentoComposicao { numerario = dinheiro, valor = 33.33m, idnReceitaDespesa = ReceitaDespesa.RECEITA });
+            new FaturaParcelaLiquidarLista(new[] { new FaturaParcelaLiquidar { FaturaParcela = parcela, ValorLiquidar = 33.33m } }).pagar(pagamento, t);
+            t.Salvar(pagamento);
+            t.Commit();
+
+            Assert.True(parcela.idnQuitada);
+            Assert.Equal(66.67m, fatura.saldo);
+            Assert.Equal(33.33m, caixa.saldoParcial);
+            Assert.Equal(33.33m, caixa.composicaoParcialDinheiro);
+
+            caixa.fechar(contagemDinheiro: 33.33m);
+            Salvar(caixa);
+            Assert.Equal(33.33m, caixa.saldoFechamento);
+            Assert.Equal(0m, caixa.diferencaContagemComposicaoTotal);
+            using (var db = new TeldeVioEntities())
+                Assert.Equal(33.33m, db.CaixaMovimento.Single(m => m.idCaixa == caixa.id).valor);
         }
     }
 }
