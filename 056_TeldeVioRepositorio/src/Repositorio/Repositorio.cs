@@ -1,7 +1,7 @@
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System;
 using System.Collections.Generic;
@@ -157,6 +157,9 @@ namespace TeldeVio.Repositorio.Repositorio
         public IEnumerable<T> get(Func<T, bool> pred = null, Func<object, bool> objPred = null)
         {
             IEnumerable<T> retorno = null;
+            // getById passes only objPred; a typed repository filters with it as well.
+            if (pred == null && objPred != null)
+                pred = x => objPred(x);
 
             var dbSet = this.unloadedDbSet;
 
