@@ -5,7 +5,7 @@ using System.Web;
 
 namespace RalvaRa
 {
-    public class Funcoes
+    public partial class Funcoes
     {
         public static decimal obterPrecoVenda(int idFilial, int idProdutoInf, int idProdutoClassificacaoInf = 0, int idTabelaPrecoInf = 0)
         {
