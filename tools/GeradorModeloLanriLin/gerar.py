@@ -23,13 +23,64 @@ COLUNAS_NOVAS = {'ProdutoPreco': [('idParceiro', 'Int32', 'int')] + [(c, 'Decima
                                   ('preco_g1', 'preco_g2', 'preco_g3', 'preco_g4', 'preco_g5', 'preco_i')]}
 # Foreign-key columns of associations that ZalroLixModel leaves without one (independent associations).
 CHAVES = {'FK_parceiro_parceiroGrupo': 'idGrupoParceiro'}
-# Composable database functions: (name, parameters, return type, Entity SQL).
+# Composable database functions: (name, parameters, result class or String, FROM ... clause, {result member: expression}).
+# The stock figures are the program's stock table (estoque: quantity, cost and prices per branch, product and class).
+P_ESTOQUE = {'idProduto': 'e.idProduto', 'idProdutoClassificacao': 'e.idProdutoClassificacao', 'dscProdutoClasse': 'p.descricao',
+             'qtd': 'e.qtd', 'unidadeMedida': 'p.ucom', 'precoCalculado': 'e.precoVenda', 'custoCalculado': 'e.precoCusto',
+             'precoMinimo': 'e.precoVendaMinimo', 'idnPrecoOferta': 'e.idnPrecoOferta', 'custoCalculadoLetras': 'e.precoCustoLetras',
+             'idGrupo': 'p.idGrupo', 'idMarca': 'p.idMarca', 'idConta': 'e.idContaEstoqueConsulta', 'idEmitente': 'e.idEmitente',
+             'refFabrica': 'p.refFabrica', 'precoCadastro': 'p.vuncom', 'precoEntradaCadastro': 'p.precoEntrada'}
+DE_ESTOQUE = ('FROM LanriLinModelContainer.estoque AS e INNER JOIN LanriLinModelContainer.produto AS p ON p.id = e.idProduto '
+              'WHERE e.idEmitente = idEmitenteInf AND (idGrupoInf IS NULL OR idGrupoInf = 0 OR p.idGrupo = idGrupoInf) '
+              'AND (idMarcaInf IS NULL OR idMarcaInf = 0 OR p.idMarca = idMarcaInf)')
+PERIODO = [('idEmitenteInf', 'Int32'), ('idGrupoInf', 'Int32'), ('idMarcaInf', 'Int32'), ('dataInicialInf', 'DateTime'), ('dataFinalInf', 'DateTime')]
 FUNCOES = [
     ('ConfiguracoesValorParametro', [('nomeParametro', 'String')], 'String',
-     'SELECT VALUE c.valor FROM LanriLinModelContainer.configuracaoNovo AS c WHERE c.nomeParametro = nomeParametro'),
+     'FROM LanriLinModelContainer.configuracaoNovo AS c WHERE c.nomeParametro = nomeParametro', 'c.valor'),
+    ('EstoqueProdutos', [('dataInf', 'DateTime'), ('idEmitenteInf', 'Int32'), ('idProdutoInf', 'Int32'), ('idProdutoClassificacaoInf', 'Int32'),
+                         ('idContaInf', 'Int32'), ('idGrupoInf', 'Int32'), ('idnMostrarProdutosBaixadosInf', 'Boolean'),
+                         ('idnMostrarProdutosQtdNegativaInf', 'Boolean'), ('idMarcaInf', 'Int32')], 'EstoqueProdutos_Result',
+     DE_ESTOQUE + ' AND (idProdutoInf IS NULL OR idProdutoInf = 0 OR e.idProduto = idProdutoInf)'
+     ' AND (idProdutoClassificacaoInf IS NULL OR idProdutoClassificacaoInf = 0 OR e.idProdutoClassificacao = idProdutoClassificacaoInf)'
+     ' AND (idContaInf IS NULL OR idContaInf = 0 OR e.idContaEstoqueConsulta IS NULL OR e.idContaEstoqueConsulta = idContaInf)'
+     ' AND (idnMostrarProdutosBaixadosInf = true OR p.idnBaixa IS NULL OR p.idnBaixa = false)'
+     ' AND (idnMostrarProdutosQtdNegativaInf = true OR e.qtd IS NULL OR e.qtd >= 0)', P_ESTOQUE),
+    ('PrecoProdutos', PERIODO, 'PrecoProdutos_Result', DE_ESTOQUE,
+     {'idProduto': 'e.idProduto', 'idProdutoClassificacao': 'e.idProdutoClassificacao', 'preco': 'e.precoVenda',
+      'idnOferta': 'e.idnPrecoOferta', 'precoMinimo': 'e.precoVendaMinimo'}),
+    ('CustoProdutos', PERIODO, 'CustoProdutos_Result', DE_ESTOQUE,
+     {'idProduto': 'e.idProduto', 'idProdutoClassificacao': 'e.idProdutoClassificacao', 'custo': 'e.precoCusto'}),
+    ('PrecoProduto', [('idEmitenteInf', 'Int32'), ('idProdutoInf', 'Int32'), ('idProdutoClassificacaoInf', 'Int32'), ('dataInf', 'DateTime')],
+     'PrecoProduto_Result', 'FROM LanriLinModelContainer.estoque AS e WHERE e.idEmitente = idEmitenteInf AND e.idProduto = idProdutoInf'
+     ' AND (idProdutoClassificacaoInf IS NULL AND e.idProdutoClassificacao IS NULL OR e.idProdutoClassificacao = idProdutoClassificacaoInf)',
+     {'idProduto': 'e.idProduto', 'idProdutoClassificacao': 'e.idProdutoClassificacao', 'valor': 'e.precoVenda'}),
+    ('SaldoContaFlex', [('idFilial', 'Int32'), ('idVendedor', 'Int32'), ('dataHoraCompetencia', 'DateTime')], 'SaldoContaFlex_Result',
+     'FROM LanriLinModelContainer.MovimentoContaFlex AS m WHERE m.idFilial = idFilial AND m.idVendedor = idVendedor'
+     ' AND m.idnCancelado = false AND (dataHoraCompetencia IS NULL OR m.dataHora <= dataHoraCompetencia) GROUP BY m.idVendedor',
+     {'saldoFlex': 'SUM(m.valorFlex)'}),
 ]
-# Entity types the model needs besides the context's sets: the setting table read by the function ConfiguracoesValorParametro.
-EXTRAS = ['configuracaoNovo']
+# Database procedures run with ExecuteFunction: (name, parameters, result class or None, SQLite text).
+PROCEDIMENTOS = [
+    ('OBTER_NUMERO_PEDIDO', [('idFilial', 'Int32', 'int'), ('tipoDocumento', 'Int32', 'int')], 'OBTER_NUMERO_PEDIDO_Result',
+     'SELECT IFNULL(MAX(numeroPedido), 0) + 1 AS numero FROM pedido WHERE idEmitente = @idFilial AND tipoPedido = @tipoDocumento'),
+    ('CONFIGURACOES_ATUALIZAR_VALOR_PARAMETRO', [('nomeParametro', 'String', 'varchar'), ('valor', 'String', 'varchar')], None,
+     'UPDATE configuracaoNovo SET valor = @valor WHERE nomeParametro = @nomeParametro'),
+    # Stock rows of the branch whose product changed since the date, and (unless told to ignore them) whose stock changed.
+    ('ESTOQUE_PRODUTOS_ALTERADOS', [('dataUltimaSincronizacaoInf', 'DateTime', 'datetime'), ('idEmitenteInf', 'Int32', 'int'),
+                                    ('idContaInf', 'Int32', 'int'), ('idnIgnorarAlteracoesEstoqueInf', 'Boolean', 'bit')],
+     'ESTOQUE_PRODUTOS_ALTERADOS_Result',
+     'SELECT e.idProduto, e.idProdutoClassificacao, p.descricao AS dscProdutoClasse, e.qtd, p.ucom AS unidadeMedida, '
+     'p.vuncom AS precoCadastro, p.precoEntrada AS precoEntradaCadastro, p.idGrupo, e.idContaEstoqueConsulta AS idConta, '
+     'e.precoVenda AS precoCalculado, e.precoCusto AS custoCalculado, p.refFabrica, e.precoVendaMinimo AS precoMinimo, '
+     'e.idnPrecoOferta FROM estoque e INNER JOIN produto p ON p.id = e.idProduto WHERE e.idEmitente = @idEmitenteInf '
+     'AND (@idContaInf IS NULL OR e.idContaEstoqueConsulta IS NULL OR e.idContaEstoqueConsulta = @idContaInf) '
+     'AND (p.dataUltimaAlteracao > @dataUltimaSincronizacaoInf '
+     'OR (IFNULL(@idnIgnorarAlteracoesEstoqueInf, 0) = 0 AND e.dataUltimaAtualizacao > @dataUltimaSincronizacaoInf))'),
+]
+RESULTADOS = ['EstoqueProdutos_Result', 'PrecoProdutos_Result', 'CustoProdutos_Result', 'PrecoProduto_Result', 'SaldoContaFlex_Result',
+              'OBTER_NUMERO_PEDIDO_Result', 'ESTOQUE_PRODUTOS_ALTERADOS_Result']
+# Entity types the model needs besides the context's sets: the setting and stock tables that the functions read.
+EXTRAS = ['configuracaoNovo', 'estoque']
 
 
 def ler(caminho):
@@ -81,6 +132,8 @@ for t in tipos:
     chave = {p.get('Name') for p in z.findall('c:Key/c:PropertyRef', NS)}
     if t in existentes:
         nomes = {n for _, n in existentes[t][0]}
+    elif t in EXTRAS:
+        nomes = {p.get('Name') for p in props}
     else:
         nomes = colunas_vistas.get(t, set()) | (nomes_usados & {p.get('Name') for p in props}) | chave | \
             {p.get('Name') for p in props if p.get('Nullable') == 'false'}
@@ -168,6 +221,18 @@ for a in associacoes:
     s = ET.SubElement(cont, C + 'AssociationSet', {'Name': a, 'Association': 'LanriLinModel.' + a})
     for e in assoc_z[a].findall('c:End', NS):
         ET.SubElement(s, C + 'End', {'Role': e.get('Role'), 'EntitySet': e.get('Type').split('.')[-1]})
+for nome, parametros, retorno, _ in PROCEDIMENTOS:
+    fi = ET.SubElement(cont, C + 'FunctionImport', dict({'Name': nome}, **({'ReturnType': 'Collection(LanriLinModel.%s)' % retorno} if retorno else {})))
+    for p, tipo, _ in parametros:
+        ET.SubElement(fi, C + 'Parameter', {'Name': p, 'Mode': 'In', 'Type': tipo})
+EDM = {v: k for k, v in CLR.items()}
+membros_resultado = {}
+for r in RESULTADOS:
+    membros_resultado[r] = re.findall(r'public (?:Nullable<)?([\w\.]+?)>? (\w+) \{ get; set; \}', ler(os.path.join(MODELS, r + '.cs')))
+    ct = ET.SubElement(esquema, C + 'ComplexType', {'Name': r})
+    for tipo, nome in membros_resultado[r]:
+        ET.SubElement(ct, C + 'Property', dict({'Name': nome, 'Type': EDM[tipo], 'Nullable': 'true'},
+                                               **({'Precision': '18', 'Scale': '6'} if tipo == 'decimal' else {})))
 for t in tipos:
     e = ET.SubElement(esquema, C + 'EntityType', {'Name': t})
     e.append(tipos_z[t].find('c:Key', NS))
@@ -184,11 +249,15 @@ escrever(esquema, 'LanriLinModel.csdl')
 
 # The database functions the context names (namespace LanriLinEntities), as Entity SQL over the model's sets.
 funcoes = ET.Element(C + 'Schema', {'Namespace': 'LanriLinEntities', 'Alias': 'Funcoes'})
-for nome, parametros, retorno, expressao in FUNCOES:
-    f = ET.SubElement(funcoes, C + 'Function', {'Name': nome, 'ReturnType': 'Collection(%s)' % retorno})
+for nome, parametros, retorno, de, membros in FUNCOES:
+    f = ET.SubElement(funcoes, C + 'Function', {'Name': nome, 'ReturnType': 'Collection(%s)' % (retorno if retorno == 'String' else 'LanriLinModel.' + retorno)})
     for p, tipo in parametros:
         ET.SubElement(f, C + 'Parameter', {'Name': p, 'Type': tipo})
-    ET.SubElement(f, C + 'DefiningExpression').text = expressao
+    if retorno == 'String':
+        valor = membros
+    else:
+        valor = 'LanriLinModel.%s(%s)' % (retorno, ', '.join(membros.get(n, 'CAST(NULL AS Edm.%s)' % EDM[t]) for t, n in membros_resultado[retorno]))
+    ET.SubElement(f, C + 'DefiningExpression').text = 'SELECT VALUE %s %s' % (valor, de)
 escrever(funcoes, 'LanriLinModel.Funcoes.csdl')
 
 # SSDL: the program's tables, with the mapped columns only.
@@ -210,6 +279,12 @@ for t in tipos:
     for nome, _, tipo in COLUNAS_NOVAS.get(t, []):
         ET.SubElement(e, S + 'Property', dict({'Name': nome, 'Type': tipo, 'Nullable': 'true'},
                                               **({'Precision': '18', 'Scale': '6'} if tipo == 'decimal' else {})))
+for nome, parametros, _, sql in PROCEDIMENTOS:
+    f = ET.SubElement(esquema_s, S + 'Function', {'Name': nome, 'IsComposable': 'false', 'BuiltIn': 'false', 'NiladicFunction': 'false',
+                                                   'Aggregate': 'false', 'ParameterTypeSemantics': 'AllowImplicitConversion'})
+    ET.SubElement(f, S + 'CommandText').text = sql
+    for p, _, tipo in parametros:
+        ET.SubElement(f, S + 'Parameter', {'Name': p, 'Type': tipo, 'Mode': 'In'})
 escrever(esquema_s, 'LanriLinModel.ssdl')
 
 # MSL: set = table, property = column.
@@ -223,6 +298,8 @@ for t in tipos:
     mf = ET.SubElement(etm, M + 'MappingFragment', {'StoreEntitySet': t})
     for p in propriedades[t]:
         ET.SubElement(mf, M + 'ScalarProperty', {'Name': p.get('Name'), 'ColumnName': p.get('Name')})
+for nome, _, _, _ in PROCEDIMENTOS:
+    ET.SubElement(cm, M + 'FunctionImportMapping', {'FunctionImportName': nome, 'FunctionName': 'LanriLinModel.Store.' + nome})
 escrever(mapa, 'LanriLinModel.msl')
 with open(os.path.join(SAIDA, 'LanriLinModel.sql'), 'w', encoding='utf-8', newline='\n') as f:
     f.write('-- Columns of the service\'s tables that the program\'s schema (ZalroLixModel.sql) lacks.\n')

@@ -13,6 +13,7 @@ namespace RalvaRa.Models
             this.PrecoVariacao = new HashSet<PrecoVariacao>();
             this.ProdutoCusto = new HashSet<ProdutoCusto>();
             this.ProdutoPreco = new HashSet<ProdutoPreco>();
+            this.estoque = new HashSet<estoque>();
             this.pedidoProduto = new HashSet<pedidoProduto>();
         }
     
@@ -70,6 +71,7 @@ namespace RalvaRa.Models
         public virtual produto produto { get; set; }
         public virtual ICollection<ProdutoCusto> ProdutoCusto { get; set; }
         public virtual ICollection<ProdutoPreco> ProdutoPreco { get; set; }
+        public virtual ICollection<estoque> estoque { get; set; }
         public virtual ICollection<pedidoProduto> pedidoProduto { get; set; }
     }
 }

@@ -9,6 +9,20 @@ namespace RalvaRa.Models
         public string nomeParametro { get; set; }
         public string descricaoSimplificada { get; set; }
         public string descricaoDetalhada { get; set; }
+        public string tipoValor { get; set; }
         public string valor { get; set; }
+        public string grupo { get; set; }
+        public string subgrupo { get; set; }
+        public string tamanhoValorMaximo { get; set; }
+        public Nullable<bool> idnParametroMultilinhas { get; set; }
+        public Nullable<bool> idnParametroRadio { get; set; }
+        public Nullable<bool> idnParametroSelecaoPasta { get; set; }
+        public Nullable<bool> idnPermiteAlteracaoApenasPorAdmins { get; set; }
+        public Nullable<bool> idnCampoSenha { get; set; }
+        public string tabelaSelecao { get; set; }
+        public string filtroSelecao { get; set; }
+        public string validacaoRegularExpression { get; set; }
+        public Nullable<System.DateTime> dataInclusao { get; set; }
+        public Nullable<bool> idnPermiteSelecaoMultiplaOpcoes { get; set; }
     }
 }

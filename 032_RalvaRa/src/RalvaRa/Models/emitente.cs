@@ -13,6 +13,7 @@ namespace RalvaRa.Models
             this.PrecoVariacao = new HashSet<PrecoVariacao>();
             this.ProdutoCusto = new HashSet<ProdutoCusto>();
             this.ProdutoPreco = new HashSet<ProdutoPreco>();
+            this.estoque = new HashSet<estoque>();
             this.parceiro = new HashSet<parceiro>();
             this.pedido = new HashSet<pedido>();
             this.produto = new HashSet<produto>();
@@ -160,6 +161,7 @@ namespace RalvaRa.Models
         public virtual ICollection<ProdutoCusto> ProdutoCusto { get; set; }
         public virtual ICollection<ProdutoPreco> ProdutoPreco { get; set; }
         public virtual cidade cidade { get; set; }
+        public virtual ICollection<estoque> estoque { get; set; }
         public virtual ICollection<parceiro> parceiro { get; set; }
         public virtual ICollection<pedido> pedido { get; set; }
         public virtual ICollection<produto> produto { get; set; }

@@ -15,6 +15,7 @@ namespace RalvaRa.Models
             this.ProdutoClassificacao = new HashSet<ProdutoClassificacao>();
             this.ProdutoCusto = new HashSet<ProdutoCusto>();
             this.ProdutoPreco = new HashSet<ProdutoPreco>();
+            this.estoque = new HashSet<estoque>();
             this.pedidoProduto = new HashSet<pedidoProduto>();
             this.pedido = new HashSet<pedido>();
             this.produtoUnidade = new HashSet<produtoUnidade>();
@@ -157,6 +158,7 @@ namespace RalvaRa.Models
         public virtual ICollection<ProdutoClassificacao> ProdutoClassificacao { get; set; }
         public virtual ICollection<ProdutoCusto> ProdutoCusto { get; set; }
         public virtual ICollection<ProdutoPreco> ProdutoPreco { get; set; }
+        public virtual ICollection<estoque> estoque { get; set; }
         public virtual ICollection<pedidoProduto> pedidoProduto { get; set; }
         public virtual ICollection<pedido> pedido { get; set; }
         public virtual ICollection<produtoUnidade> produtoUnidade { get; set; }
