@@ -30,6 +30,22 @@ namespace RalvaRa.Tests
             return endereco;
         });
 
+        /// <summary>The database made once from the schema, copied for each test.</summary>
+        private static readonly Lazy<string> Modelo = new Lazy<string>(() =>
+        {
+            string arquivo = Path.Combine(Path.GetTempPath(), "ralvara-modelo-" + Guid.NewGuid().ToString("N") + ".db");
+            using (var conexao = new SQLiteConnection("data source=" + arquivo))
+            {
+                conexao.Open();
+                foreach (var recurso in new[] { "ZalroLixModel.sql", "ZalroLixModel.Dados.sql", "LanriLinModel.sql" })
+                    using (var leitor = new StreamReader((recurso.StartsWith("Lanri") ? typeof(Servidor) : typeof(Servico)).Assembly.GetManifestResourceStream(recurso)))
+                    using (var comando = new SQLiteCommand(leitor.ReadToEnd(), conexao))
+                        comando.ExecuteNonQuery();
+            }
+            SQLiteConnection.ClearAllPools();
+            return arquivo;
+        });
+
         private static readonly HttpClient Cliente = new HttpClient();
         public const string Usuario = "7", Senha = "segredo";
 
@@ -39,13 +55,7 @@ namespace RalvaRa.Tests
         {
             Directory.CreateDirectory(Pasta);
             AppDomain.CurrentDomain.SetData("DataDirectory", Pasta);
-            using (var conexao = Conectar())
-            {
-                foreach (var recurso in new[] { "ZalroLixModel.sql", "ZalroLixModel.Dados.sql", "LanriLinModel.sql" })
-                    using (var leitor = new StreamReader((recurso.StartsWith("Lanri") ? typeof(Servidor) : typeof(Servico)).Assembly.GetManifestResourceStream(recurso)))
-                    using (var comando = new SQLiteCommand(leitor.ReadToEnd(), conexao))
-                        comando.ExecuteNonQuery();
-            }
+            File.Copy(Modelo.Value, Path.Combine(Pasta, "ZalroLix.db"));
             // the app user: a seller with the app flag and password (Funcoes.UsuarioValido), and the branch
             Inserir("cidade", new { id = 1, descricao = "Curitiba", cep = "80000000", codnacional = "4106902", idPais = 1, uf = "PR" });
             Inserir("emitente", new { id = 1, userid = "u", razaosocial = "Filial Um", fantasia = "F1", cnpj = "11222333000181", inscricaoestadual = "ISENTO",
@@ -102,6 +112,14 @@ namespace RalvaRa.Tests
         }
 
         public (HttpStatusCode Status, JToken Corpo) Post(string rota, object corpo) => Enviar(HttpMethod.Post, rota, corpo);
+
+        /// <summary>Posts and expects 200 OK (the body is the failure message otherwise).</summary>
+        public JToken PostOk(string rota, object corpo)
+        {
+            var (status, resposta) = Post(rota, corpo);
+            Assert.True(status == HttpStatusCode.OK, status + " " + resposta);
+            return resposta;
+        }
 
         /// <summary>Body of the app routes: the app user and the last synchronisation.</summary>
         public static object App(DateTime? desde = null) =>
