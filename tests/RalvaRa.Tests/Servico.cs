@@ -58,7 +58,7 @@ namespace RalvaRa.Tests
             File.Copy(Modelo.Value, Path.Combine(Pasta, "ZalroLix.db"));
             // the app user: a seller with the app flag and password (Funcoes.UsuarioValido), and the branch
             Inserir("cidade", new { id = 1, descricao = "Curitiba", cep = "80000000", codnacional = "4106902", idPais = 1, uf = "PR" });
-            Inserir("emitente", new { id = 1, userid = "u", razaosocial = "Filial Um", fantasia = "F1", cnpj = "11222333000181", inscricaoestadual = "ISENTO",
+            Inserir("emitente", new { id = 1, userid = Guid.NewGuid(), razaosocial = "Filial Um", fantasia = "F1", cnpj = "11222333000181", inscricaoestadual = "ISENTO",
                 logradouro = "Rua A", numero = "1", bairro = "Centro", cep = "80000000", idCidade = 1, telefone = "4133334444" });
             Inserir("parceiro", new { id = 7, idnCliente = false, idnTransportadora = false, idnTecnico = false, idnVendedor = true, razaosocial = "Vendedor Sete",
                 fantasia = "V7", tipopessoa = "F", idnUsuarioApp = true, senhaApp = Senha, idnBaixado = false });
