@@ -2,6 +2,9 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.IO;
+using System.IO.Compression;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace RalvaRa.Tests
@@ -20,6 +23,28 @@ namespace RalvaRa.Tests
 
                 Assert.Equal(HttpStatusCode.OK, status);
                 Assert.Equal("Bebidas", (string)corpo.Single()["descricao"]);
+            }
+        }
+
+        [Fact]
+        public void RespostaComprimidaQuandoOClientePedeGzip()
+        {
+            using (var s = new Servico())
+            using (var cliente = new HttpClient())
+            {
+                s.Inserir("produtoGrupo", new { id = 3, descricao = "Bebidas" });
+                var pedido = new HttpRequestMessage(HttpMethod.Post, s.Url + "api/ProductGroups/GetAll")
+                {
+                    Content = new StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(Servico.App()), System.Text.Encoding.UTF8, "application/json")
+                };
+                pedido.Headers.AcceptEncoding.ParseAdd("gzip");
+
+                using (var resposta = cliente.SendAsync(pedido).Result)
+                using (var leitor = new StreamReader(new GZipStream(resposta.Content.ReadAsStreamAsync().Result, CompressionMode.Decompress)))
+                {
+                    Assert.Equal("gzip", resposta.Content.Headers.ContentEncoding.Single());
+                    Assert.Equal("Bebidas", (string)JToken.Parse(leitor.ReadToEnd()).Single()["descricao"]);
+                }
             }
         }
 

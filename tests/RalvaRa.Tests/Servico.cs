@@ -49,6 +49,8 @@ namespace RalvaRa.Tests
         private static readonly HttpClient Cliente = new HttpClient();
         public const string Usuario = "7", Senha = "segredo";
 
+        public string Url => Endereco.Value;
+
         public string Pasta { get; } = Path.Combine(Path.GetTempPath(), "ralvara-" + Guid.NewGuid().ToString("N"));
 
         public Servico()
