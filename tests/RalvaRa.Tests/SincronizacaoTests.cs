@@ -84,5 +84,24 @@ namespace RalvaRa.Tests
                 Assert.Equal(6m, (decimal)corpo["saldoFlex"]);
             }
         }
+    
+        [Fact]
+        public void EstoqueDaContaDaOperacao()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("operacao", new { id = 4, descricao = "Venda", idnGeraAdiantamento = false, idnPedido = true });
+                s.Inserir("EstoqueContaOperacao", new { idOperacao = 4, idConta = 2, idnOperacao = "S" });
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Suco" });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 7m, idContaEstoqueConsulta = 2 });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 99m, idContaEstoqueConsulta = 3 });
+
+                var corpo = s.PostOk("api/Sincronization/GetProductStock", new { UserName = Servico.Usuario, Password = Servico.Senha, IdOperacao = 4 });
+                var (status, _) = s.Post("api/Sincronization/GetProductStock", new { UserName = Servico.Usuario, Password = "outra", IdOperacao = 4 });
+
+                Assert.Equal(7m, (decimal)corpo["ProductsStock"].Single()["qtdEstoque"]);
+                Assert.Equal(HttpStatusCode.Unauthorized, status);
+            }
+        }
     }
 }
