@@ -69,13 +69,16 @@ namespace RalvaRa.Tests
         {
             using (var s = Novo())
             {
+                s.Inserir("pedido", new { id = 1, numeroPedido = 41, idEmitente = 1, tipoPedido = 1 });
+
                 var (_, primeiro) = s.Post("api/Orders/SendOrders", new { palavraChave = Chave, Pedidos = new[] { Pedido4aw("EC-1") } });
                 var (_, repetido) = s.Post("api/Orders/SendOrders", new { palavraChave = Chave, Pedidos = new[] { Pedido4aw("EC-1") } });
 
                 Assert.Equal("true", (string)primeiro);
                 Assert.Equal("erro. Pedido ja gravado", (string)repetido);
+                Assert.Equal(42L, s.Consultar("SELECT numeroPedido FROM pedido WHERE numeroPedidoEcommerce = 'EC-1'"));
                 Assert.Equal(1L, s.Consultar("SELECT COUNT(*) FROM pedido WHERE numeroPedidoEcommerce = 'EC-1'"));
-                Assert.Equal("MARIA", s.Consultar("SELECT p.razaosocial FROM pedido d JOIN parceiro p ON p.id = d.idParceiro"));
+                Assert.Equal("MARIA", s.Consultar("SELECT p.razaosocial FROM pedido d JOIN parceiro p ON p.id = d.idParceiro WHERE d.id > 1"));
             }
         }
 
