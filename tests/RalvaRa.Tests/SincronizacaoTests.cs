@@ -26,6 +26,48 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void ComandaAbertaNoAppEGravadaComOsComplementos()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Lanche", ucom = "UN", idnUtilizaNoApp = true, idGrupo = 3 });
+                s.Inserir("ProdutoComplemento", new { id = 5, descricao = "Bacon", valor = 2.5m });
+
+                var corpo = s.PostOk("api/Sincronization/ComandaGetModifyRegisters", new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { idVendedor = 7, idnPreVenda = true, numeroMesa = "5", dataPedido = DateTime.Today,
+                        orderProducts = new[] { new { idProduto = 20, descricao = "Lanche", qtd = 1m, vlrUnitario = 12m, vlrTotal = 12m,
+                            orderProductComplements = new[] { new { idProdutoComplemento = 5, descricao = "Bacon", valor = 2.5m } } } } } }
+                });
+
+                Assert.Equal("5", s.Consultar("SELECT numeroMesa FROM pedido WHERE idnPreVendaComanda = 1"));
+                Assert.Equal("Bacon", s.Consultar("SELECT c.descricao FROM PedidoProdutoComplemento c JOIN pedidoProduto p ON p.id = c.idPedidoProduto WHERE p.idProduto = 20"));
+                Assert.Contains("\"numeroMesa\": \"5\"", corpo.ToString());
+            }
+        }
+
+        [Fact]
+        public void ClienteDaOrdemDeServicoEnviadoDuasVezesEGravadoUmaVez()
+        {
+            using (var s = new Servico())
+            {
+                var envio = new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Parceiros = new[] { new { id = 1, razaoSocial = "Oficina Boa", fantasia = "Boa", cpfCnpj = "11222333000181", idnCliente = true, idCidade = 1 } }
+                };
+
+                int primeiro = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
+                int segundo = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
+
+                Assert.Equal(primeiro, segundo);
+                Assert.Equal(1L, s.Consultar("SELECT COUNT(*) FROM parceiro WHERE razaosocial = 'Oficina Boa'"));
+                Assert.Equal("J", s.Consultar("SELECT tipopessoa FROM parceiro WHERE razaosocial = 'Oficina Boa'"));
+            }
+        }
+
+        [Fact]
         public void DataDoAparelhoNoFuturoEPedidoInvalido()
         {
             using (var s = new Servico())
