@@ -41,5 +41,27 @@ namespace RalvaRa.Tests
                 Assert.Equal(HttpStatusCode.NotFound, status);
             }
         }
+    
+        [Fact]
+        public void ImagensAlteradasVemReduzidasA500Pontos()
+        {
+            using (var s = new Servico())
+            using (var imagem = new System.Drawing.Bitmap(1000, 600))
+            using (var png = new System.IO.MemoryStream())
+            {
+                imagem.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                s.Configurar("idnAppSincronizarImagemProdutos", "True");
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Suco", idnUtilizaNoApp = true, imagem = png.ToArray(), dataUltimaAlteracao = new DateTime(2026, 6, 1) });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 1m, dataUltimaAtualizacao = new DateTime(2026, 1, 1) });
+
+                var corpo = s.PostOk("api/Products/GetImages", new { usuario = Servico.Usuario, password = Servico.Senha, dataUltimaSincronizacaoImagens = new DateTime(2026, 3, 1) });
+
+                using (var reduzida = System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])corpo["products"].Single()["imagem"])))
+                {
+                    Assert.Equal(500, reduzida.Width);
+                    Assert.Equal(300, reduzida.Height);
+                }
+            }
+        }
     }
 }
