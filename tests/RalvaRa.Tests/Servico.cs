@@ -43,6 +43,7 @@ namespace RalvaRa.Tests
                         comando.ExecuteNonQuery();
             }
             SQLiteConnection.ClearAllPools();
+            AppDomain.CurrentDomain.ProcessExit += (o, e) => File.Delete(arquivo);
             return arquivo;
         });
 
