@@ -43,6 +43,7 @@ namespace RalvaRa.Tests
                         comando.ExecuteNonQuery();
             }
             SQLiteConnection.ClearAllPools();
+            AppDomain.CurrentDomain.DomainUnload += (o, e) => File.Delete(arquivo);
             AppDomain.CurrentDomain.ProcessExit += (o, e) => File.Delete(arquivo);
             return arquivo;
         });
