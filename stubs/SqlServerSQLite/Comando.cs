@@ -55,7 +55,7 @@ namespace SqlServerSQLite
                 throw new InvalidOperationException("A conexão do comando não foi definida.");
             var interno = new SQLiteCommand(conexao.Interna) { CommandTimeout = CommandTimeout, Transaction = transacao?.Interna };
             string texto = CommandType == CommandType.StoredProcedure ? "EXEC " + CommandText : CommandText;
-            interno.CommandText = TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna));
+            interno.CommandText = ModulosSql.Expandir(TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna)), nome => conexao.Modulo(nome, transacao?.Interna));
             foreach (DbParameter p in parametros)
             {
                 object valor = p.Value ?? DBNull.Value;

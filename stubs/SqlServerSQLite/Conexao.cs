@@ -30,7 +30,11 @@ namespace SqlServerSQLite
         public override string ConnectionString
         {
             get { return Interna.ConnectionString; }
-            set { Interna.ConnectionString = value; }
+            set
+            {
+                Interna.ConnectionString = value;
+                modulos = null;
+            }
         }
 
         public override string Database => Interna.Database;
@@ -59,6 +63,27 @@ namespace SqlServerSQLite
             if (disposing)
                 Interna.Dispose();
             base.Dispose(disposing);
+        }
+
+        private System.Collections.Generic.Dictionary<string, ModuloSql> modulos;
+
+        /// <summary>The procedure or function of the database's catalog (sys_sql_modules) with this name, or null.</summary>
+        internal ModuloSql Modulo(string nome, SQLiteTransaction transacao)
+        {
+            if (modulos == null)
+            {
+                modulos = new System.Collections.Generic.Dictionary<string, ModuloSql>(StringComparer.OrdinalIgnoreCase);
+                if (TabelaExiste("sys_sql_modules", transacao))
+                    using (var comando = new SQLiteCommand("SELECT [definition] FROM [sys_sql_modules]", Interna, transacao))
+                    using (var leitor = comando.ExecuteReader())
+                        while (leitor.Read())
+                        {
+                            var modulo = ModuloSql.Ler(leitor.GetString(0));
+                            modulos[modulo.Nome] = modulo;
+                        }
+            }
+            ModuloSql encontrado;
+            return modulos.TryGetValue(nome, out encontrado) ? encontrado : null;
         }
 
         internal bool TabelaExiste(string nome, SQLiteTransaction transacao)

@@ -46,12 +46,33 @@ namespace SqlServerSQLite
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
+            var procedimento = commandTree as DbFunctionCommandTree;
+            if (procedimento != null)
+            {
+                // A stored procedure (function import): SQLite's provider has no command for it; the command runs it
+                // from the database's catalog (see Modulos.cs), its parameters bound by name.
+                var chamada = new ComandoSqlServerSQLite { CommandText = procedimento.EdmFunction.Name, CommandType = System.Data.CommandType.StoredProcedure };
+                foreach (var p in procedimento.Parameters)
+                    chamada.Parameters.Add(new SQLiteParameter(p.Key, TipoDb(((PrimitiveType)p.Value.EdmType).ClrEquivalentType)));
+                return CreateCommandDefinition(chamada);
+            }
             var manifesto = providerManifest as ManifestoSqlServerSQLite;
             var prototipo = Sqlite.CreateCommandDefinition(manifesto != null ? manifesto.Sqlite : providerManifest, commandTree).CreateCommand();
             var comando = new ComandoSqlServerSQLite { CommandText = prototipo.CommandText, CommandType = prototipo.CommandType };
             foreach (DbParameter p in prototipo.Parameters)
                 comando.Parameters.Add(new SQLiteParameter(p.ParameterName, p.DbType) { Direction = p.Direction, IsNullable = p.IsNullable, Size = p.Size, Value = p.Value });
             return CreateCommandDefinition(comando);
+        }
+
+        private static System.Data.DbType TipoDb(Type tipo)
+        {
+            if (tipo == typeof(int)) return System.Data.DbType.Int32;
+            if (tipo == typeof(long)) return System.Data.DbType.Int64;
+            if (tipo == typeof(bool)) return System.Data.DbType.Boolean;
+            if (tipo == typeof(decimal)) return System.Data.DbType.Decimal;
+            if (tipo == typeof(DateTime)) return System.Data.DbType.DateTime;
+            if (tipo == typeof(double)) return System.Data.DbType.Double;
+            return System.Data.DbType.String;
         }
 
         protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)

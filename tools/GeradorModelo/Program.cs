@@ -68,22 +68,27 @@ namespace GeradorModelo
             foreach (var a in associacoes)
                 ChavesEstrangeiras.UnionWith(a.Chaves);
 
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.csdl"), Csdl(entidades, complexos, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.ssdl"), Ssdl(entidades, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.msl"), Msl(entidades, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.sql"), Esquema(entidades, associacoes));
+            var csdl = Csdl(entidades, complexos, associacoes);
+            var ssdl = Ssdl(entidades, associacoes);
+            var msl = Msl(entidades, associacoes);
+            string esquema = Esquema(entidades, associacoes);
+            int funcoes = Funcoes.Acrescentar(todos, fontes, saida, csdl, ssdl, msl, ref esquema);
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.csdl"), csdl.ToString());
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.ssdl"), ssdl.ToString());
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.msl"), msl.ToString());
+            File.WriteAllText(Path.Combine(saida, "ZalroLixModel.sql"), esquema);
             File.WriteAllText(Path.Combine(fontes, NomeArquivoAtributos), Atributos(associacoes.Where(a => !a.Declarada)));
             Console.WriteLine($"{entidades.Count} entidades, {complexos.Count} tipos complexos, {associacoes.Count} associações " +
-                $"({associacoes.Count(a => !a.Declarada)} atributos gerados, {associacoes.Count(a => a.ColunasIndependentes.Count > 0)} sem coluna própria)");
+                $"({associacoes.Count(a => !a.Declarada)} atributos gerados, {associacoes.Count(a => a.ColunasIndependentes.Count > 0)} sem coluna própria), {funcoes} funções");
             return 0;
         }
 
-        private static string NomeEdm(Type t)
+        internal static string NomeEdm(Type t)
         {
             return t.GetCustomAttribute<EdmEntityTypeAttribute>(false)?.Name ?? t.GetCustomAttribute<EdmComplexTypeAttribute>(false)?.Name ?? t.Name;
         }
 
-        private static IEnumerable<PropertyInfo> Escalares(Type t)
+        internal static IEnumerable<PropertyInfo> Escalares(Type t)
         {
             return t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                 .Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>() != null)
@@ -95,12 +100,12 @@ namespace GeradorModelo
             return Escalares(t).Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty);
         }
 
-        private static Type Base(Type t)
+        internal static Type Base(Type t)
         {
             return Nullable.GetUnderlyingType(t) ?? t;
         }
 
-        private static bool Anulavel(PropertyInfo p)
+        internal static bool Anulavel(PropertyInfo p)
         {
             return p.GetCustomAttribute<EdmScalarPropertyAttribute>()?.IsNullable ?? true;
         }
@@ -297,10 +302,10 @@ namespace GeradorModelo
 
         // ---- CSDL ----
 
-        private static readonly XNamespace Edm = "http://schemas.microsoft.com/ado/2009/11/edm";
+        internal static readonly XNamespace Edm = "http://schemas.microsoft.com/ado/2009/11/edm";
         private static readonly XNamespace Anotacao = "http://schemas.microsoft.com/ado/2009/02/edm/annotation";
 
-        private static string TipoCsdl(Type t)
+        internal static string TipoCsdl(Type t)
         {
             t = Base(t);
             if (t == typeof(byte[])) return "Binary";
@@ -391,10 +396,10 @@ namespace GeradorModelo
 
         // ---- SSDL ----
 
-        private static readonly XNamespace Ssdl_ = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
+        internal static readonly XNamespace Ssdl_ = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
         private static readonly XNamespace Store = "http://schemas.microsoft.com/ado/2007/12/edm/EntityStoreSchemaGenerator";
 
-        private static string TipoSsdl(Type t)
+        internal static string TipoSsdl(Type t)
         {
             t = Base(t);
             if (t.IsEnum) t = Enum.GetUnderlyingType(t);
@@ -458,7 +463,7 @@ namespace GeradorModelo
 
         // ---- MSL ----
 
-        private static readonly XNamespace Cs = "http://schemas.microsoft.com/ado/2009/11/mapping/cs";
+        internal static readonly XNamespace Cs = "http://schemas.microsoft.com/ado/2009/11/mapping/cs";
 
         private static XElement Msl(List<Type> entidades, List<Associacao> associacoes)
         {
