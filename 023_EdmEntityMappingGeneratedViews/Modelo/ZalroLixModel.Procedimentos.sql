@@ -33,16 +33,20 @@
 --   EstoqueProdutos            the stock per product, classification and account, with the product's data, price and cost.
 --   EstoqueProdutoLote         the stock per lot (ProdutoLote.quantidade plus ProdutoLoteMovimento) with the product's stock.
 --   PrecoProduto               046 ucGeracaoEtiqueta(.3): price in force at a date, with idnOferta.
+--   PrecoProdutos, PRECO_PRODUTOS (no caller): the prices of the branch that came into force between two dates and are
+--                              still the latest at the end date, filtered by group and brand.
+--   EstoqueProdutosTodasFiliais ProdutoCusto.4 (cost recalculation over all branches): stock summed over the branches
+--                              listed in idFiliais (comma-separated; empty: all), with the latest cost among them.
 --   estoqueProdutosKit         KitEstoqueHelper (raw SQL): a kit's stock = the least, over its components (ProdutoKit),
 --                              of the component's stock divided by the quantity the kit takes.
--- Not written yet (declared in the model; a call fails with "no such table"): ESTOQUE_MOVIMENTO, ESTOQUE_PRODUTOS_ALTERADOS,
--- PRECO_PRODUTOS, PRODUTOS_ALTERADOS_BALANCA, OBTER_NUMERO_BOLINHA, DRAVANOR_VERIFICA_SERVIDOR, EstoqueProdutoConsulta,
--- EstoqueProdutos2, EstoqueProdutosConsulta, EstoqueProdutosTodasFiliais, EstoqueMovimento, EstoqueMovimentoGrupo,
--- EstoqueSerieProduto, PrecoProduto2, PrecoProdutos, SaldoContaFlex, SaldoContasBancarias, FiltroServicosCartao,
+-- Not written yet (declared in the model; a call fails with a SQLite error): ESTOQUE_MOVIMENTO, PRODUTOS_ALTERADOS_BALANCA, OBTER_NUMERO_BOLINHA, DRAVANOR_VERIFICA_SERVIDOR, EstoqueProdutoConsulta,
+-- EstoqueProdutos2, EstoqueProdutosConsulta, EstoqueMovimento, EstoqueMovimentoGrupo,
+-- EstoqueSerieProduto, PrecoProduto2, SaldoContaFlex, SaldoContasBancarias, FiltroServicosCartao,
 -- PontosFidelidade, ListaPrecificacaoProduto, ConsultaProdutoLote, ConsultaMonitoramentoOrdemServico, AgendamentoHorarios.
--- CONFIGURACOES_ATUALIZAR_VALOR_PARAMETRO and DRAVANOR_ATUALIZA_STATUS_SERVIDOR belong to the LanriLin model of 013/032, not
--- to this database. No code calls an emitente update procedure: 043 Program.cs only says the emitente is updated "by
--- stored procedure".
+-- CONFIGURACOES_ATUALIZAR_VALOR_PARAMETRO, DRAVANOR_ATUALIZA_STATUS_SERVIDOR and ESTOQUE_PRODUTOS_ALTERADOS belong to the
+-- LanriLin model of 013/032, not to this database. No code calls an emitente update procedure or relies on a trigger:
+-- 043 Program.cs only says that ucCadEmitente's save reaches the database outside its context, and reloads the emitente
+-- rows (Refresh StoreWins), which works as it is.
 
 CREATE FUNCTION MovimentoEstoque(@idEmitente int, @idConta int, @dataInf datetime) RETURNS TABLE AS RETURN
 SELECT a.idEmitente, a.idProduto, IFNULL(a.idProdutoClassificacao, 0) AS idProdutoClassificacao, c.idConta, a.data,
@@ -141,6 +145,25 @@ WHERE (IFNULL(@idnMostrarApenasProdutosQtdZeradaNegativaInf, 0) = 0 OR e.qtd <= 
 ORDER BY e.rowNumber
 GO
 
+CREATE FUNCTION EstoqueProdutosTodasFiliais(@dataInf datetime, @idFiliais varchar, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @idFornecedorInf int) RETURNS TABLE AS RETURN
+SELECT x.idProduto, x.idProdutoClassificacao, x.sequenciaClassificacao, x.codigoProdutoClasse, x.dscProdutoClasse, x.unidadeMedida, s.qtd,
+       (SELECT pc.precoCusto FROM ProdutoCusto pc
+        WHERE pc.idProduto = x.idProduto AND (pc.idProdutoClassificacao = x.idClassificacao OR pc.idProdutoClassificacao IS NULL)
+          AND pc.dataVigencia <= IFNULL(@dataInf, GETDATE()) AND (IFNULL(@idFiliais, '') = '' OR ',' || @idFiliais || ',' LIKE '%,' || pc.idFilial || ',%')
+        ORDER BY CASE WHEN pc.idProdutoClassificacao IS NULL THEN 1 ELSE 0 END, pc.dataVigencia DESC, pc.id DESC LIMIT 1) AS custo
+FROM ProdutoClasse(@idProdutoInf, @idProdutoClassificacaoInf) x
+JOIN produto pr ON pr.id = x.idProduto
+JOIN (SELECT m.idProduto, m.idProdutoClassificacao, SUM(m.qtd) AS qtd FROM MovimentoEstoque(0, @idContaInf, @dataInf) m
+      WHERE IFNULL(@idFiliais, '') = '' OR ',' || @idFiliais || ',' LIKE '%,' || m.idEmitente || ',%'
+      GROUP BY m.idProduto, m.idProdutoClassificacao) s ON s.idProduto = x.idProduto AND s.idProdutoClassificacao = x.idProdutoClassificacao
+WHERE (IFNULL(@idGrupoInf, 0) = 0 OR pr.idGrupo = @idGrupoInf)
+  AND (IFNULL(@idMarcaInf, 0) = 0 OR pr.idMarca = @idMarcaInf)
+  AND (IFNULL(@idFornecedorInf, 0) = 0 OR pr.idFornecedor = @idFornecedorInf)
+  AND (IFNULL(@idnMostrarProdutosBaixadosInf, 0) = 1 OR IFNULL(x.idnBaixado, 0) = 0)
+  AND (IFNULL(@idnMostrarProdutosQtdNegativaInf, 0) = 1 OR s.qtd >= 0)
+GO
+
 CREATE FUNCTION EstoqueProdutoLote(@idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @idProdutoLoteInf int) RETURNS TABLE AS RETURN
 SELECT l.id AS idLote, l.numero AS numeroLote,
        l.quantidade + IFNULL((SELECT SUM(lm.quantidade) FROM ProdutoLoteMovimento lm WHERE lm.idProdutoLote = l.id), 0) AS qtdLote,
@@ -150,7 +173,7 @@ SELECT l.id AS idLote, l.numero AS numeroLote,
                WHERE m.idProduto = l.idProduto AND m.idProdutoClassificacao = IFNULL(l.idProdutoClassificacao, 0)), 0) AS qtd,
        x.unidadeMedida, x.codigoProdutoClasse AS codigoProduto
 FROM ProdutoLote l
-JOIN ProdutoClasse(l.idProduto, IFNULL(l.idProdutoClassificacao, 0)) x ON x.idProdutoClassificacao = IFNULL(l.idProdutoClassificacao, 0)
+JOIN ProdutoClasse(@idProdutoInf, @idProdutoClassificacaoInf) x ON x.idProduto = l.idProduto AND x.idProdutoClassificacao = IFNULL(l.idProdutoClassificacao, 0)
 WHERE (IFNULL(@idEmitenteInf, 0) = 0 OR l.idFilial = @idEmitenteInf)
   AND (IFNULL(@idProdutoInf, 0) = 0 OR l.idProduto = @idProdutoInf)
   AND (IFNULL(@idProdutoClassificacaoInf, 0) = 0 OR l.idProdutoClassificacao = @idProdutoClassificacaoInf)
@@ -171,6 +194,24 @@ GO
 
 CREATE PROCEDURE PRECO_PRODUTO @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int AS
 SELECT idProduto, idProdutoClassificacao, dscProdutoClasse, valor FROM PrecoProduto(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, NULL)
+GO
+
+CREATE FUNCTION PrecoProdutos(@idEmitenteInf int, @idGrupoInf int, @idMarcaInf int, @dataInicialInf datetime, @dataFinalInf datetime) RETURNS TABLE AS RETURN
+SELECT pp.idProduto, IFNULL(pp.idProdutoClassificacao, 0) AS idProdutoClassificacao, pp.preco, pp.idnOferta
+FROM ProdutoPreco pp
+JOIN produto pr ON pr.id = pp.idProduto
+WHERE pp.idFilial = @idEmitenteInf
+  AND (IFNULL(@idGrupoInf, 0) = 0 OR pr.idGrupo = @idGrupoInf)
+  AND (IFNULL(@idMarcaInf, 0) = 0 OR pr.idMarca = @idMarcaInf)
+  AND pp.dataVigencia >= IFNULL(@dataInicialInf, pp.dataVigencia) AND pp.dataVigencia <= IFNULL(@dataFinalInf, GETDATE())
+  AND NOT EXISTS (SELECT 1 FROM ProdutoPreco mais WHERE mais.idFilial = pp.idFilial AND mais.idProduto = pp.idProduto
+                  AND IFNULL(mais.idProdutoClassificacao, 0) = IFNULL(pp.idProdutoClassificacao, 0)
+                  AND mais.dataVigencia <= IFNULL(@dataFinalInf, GETDATE())
+                  AND (mais.dataVigencia > pp.dataVigencia OR mais.dataVigencia = pp.dataVigencia AND mais.id > pp.id))
+GO
+
+CREATE PROCEDURE PRECO_PRODUTOS @idEmitenteInf int, @idGrupoInf int, @idMarcaInf int, @dataInicialInf datetime, @dataFinalInf datetime AS
+SELECT * FROM PrecoProdutos(@idEmitenteInf, @idGrupoInf, @idMarcaInf, @dataInicialInf, @dataFinalInf)
 GO
 
 CREATE PROCEDURE CUSTO_PRODUTO_DATA @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @dataInf datetime AS

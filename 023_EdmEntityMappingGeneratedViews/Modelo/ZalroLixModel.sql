@@ -9817,6 +9817,23 @@ WHERE (IFNULL(@idnMostrarApenasProdutosQtdZeradaNegativaInf, 0) = 0 OR e.qtd <= 
   AND (IFNULL(@idnMostrarApenasProdutosQtdZeroInf, 0) = 0 OR e.qtd = 0)
   AND (IFNULL(@idnMostrarApenasProdutosQtdNegativaInf, 0) = 0 OR e.qtd < 0)
 ORDER BY e.rowNumber');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutosTodasFiliais', 'CREATE FUNCTION EstoqueProdutosTodasFiliais(@dataInf datetime, @idFiliais varchar, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @idFornecedorInf int) RETURNS TABLE AS RETURN
+SELECT x.idProduto, x.idProdutoClassificacao, x.sequenciaClassificacao, x.codigoProdutoClasse, x.dscProdutoClasse, x.unidadeMedida, s.qtd,
+       (SELECT pc.precoCusto FROM ProdutoCusto pc
+        WHERE pc.idProduto = x.idProduto AND (pc.idProdutoClassificacao = x.idClassificacao OR pc.idProdutoClassificacao IS NULL)
+          AND pc.dataVigencia <= IFNULL(@dataInf, GETDATE()) AND (IFNULL(@idFiliais, '''') = '''' OR '','' || @idFiliais || '','' LIKE ''%,'' || pc.idFilial || '',%'')
+        ORDER BY CASE WHEN pc.idProdutoClassificacao IS NULL THEN 1 ELSE 0 END, pc.dataVigencia DESC, pc.id DESC LIMIT 1) AS custo
+FROM ProdutoClasse(@idProdutoInf, @idProdutoClassificacaoInf) x
+JOIN produto pr ON pr.id = x.idProduto
+JOIN (SELECT m.idProduto, m.idProdutoClassificacao, SUM(m.qtd) AS qtd FROM MovimentoEstoque(0, @idContaInf, @dataInf) m
+      WHERE IFNULL(@idFiliais, '''') = '''' OR '','' || @idFiliais || '','' LIKE ''%,'' || m.idEmitente || '',%''
+      GROUP BY m.idProduto, m.idProdutoClassificacao) s ON s.idProduto = x.idProduto AND s.idProdutoClassificacao = x.idProdutoClassificacao
+WHERE (IFNULL(@idGrupoInf, 0) = 0 OR pr.idGrupo = @idGrupoInf)
+  AND (IFNULL(@idMarcaInf, 0) = 0 OR pr.idMarca = @idMarcaInf)
+  AND (IFNULL(@idFornecedorInf, 0) = 0 OR pr.idFornecedor = @idFornecedorInf)
+  AND (IFNULL(@idnMostrarProdutosBaixadosInf, 0) = 1 OR IFNULL(x.idnBaixado, 0) = 0)
+  AND (IFNULL(@idnMostrarProdutosQtdNegativaInf, 0) = 1 OR s.qtd >= 0)');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutoLote', 'CREATE FUNCTION EstoqueProdutoLote(@idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @idProdutoLoteInf int) RETURNS TABLE AS RETURN
 SELECT l.id AS idLote, l.numero AS numeroLote,
        l.quantidade + IFNULL((SELECT SUM(lm.quantidade) FROM ProdutoLoteMovimento lm WHERE lm.idProdutoLote = l.id), 0) AS qtdLote,
@@ -9826,7 +9843,7 @@ SELECT l.id AS idLote, l.numero AS numeroLote,
                WHERE m.idProduto = l.idProduto AND m.idProdutoClassificacao = IFNULL(l.idProdutoClassificacao, 0)), 0) AS qtd,
        x.unidadeMedida, x.codigoProdutoClasse AS codigoProduto
 FROM ProdutoLote l
-JOIN ProdutoClasse(l.idProduto, IFNULL(l.idProdutoClassificacao, 0)) x ON x.idProdutoClassificacao = IFNULL(l.idProdutoClassificacao, 0)
+JOIN ProdutoClasse(@idProdutoInf, @idProdutoClassificacaoInf) x ON x.idProduto = l.idProduto AND x.idProdutoClassificacao = IFNULL(l.idProdutoClassificacao, 0)
 WHERE (IFNULL(@idEmitenteInf, 0) = 0 OR l.idFilial = @idEmitenteInf)
   AND (IFNULL(@idProdutoInf, 0) = 0 OR l.idProduto = @idProdutoInf)
   AND (IFNULL(@idProdutoClassificacaoInf, 0) = 0 OR l.idProdutoClassificacao = @idProdutoClassificacaoInf)
@@ -9841,6 +9858,20 @@ JOIN PrecoVigente(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @da
 WHERE pr.id = @idProdutoInf');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PRECO_PRODUTO', 'CREATE PROCEDURE PRECO_PRODUTO @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int AS
 SELECT idProduto, idProdutoClassificacao, dscProdutoClasse, valor FROM PrecoProduto(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, NULL)');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PrecoProdutos', 'CREATE FUNCTION PrecoProdutos(@idEmitenteInf int, @idGrupoInf int, @idMarcaInf int, @dataInicialInf datetime, @dataFinalInf datetime) RETURNS TABLE AS RETURN
+SELECT pp.idProduto, IFNULL(pp.idProdutoClassificacao, 0) AS idProdutoClassificacao, pp.preco, pp.idnOferta
+FROM ProdutoPreco pp
+JOIN produto pr ON pr.id = pp.idProduto
+WHERE pp.idFilial = @idEmitenteInf
+  AND (IFNULL(@idGrupoInf, 0) = 0 OR pr.idGrupo = @idGrupoInf)
+  AND (IFNULL(@idMarcaInf, 0) = 0 OR pr.idMarca = @idMarcaInf)
+  AND pp.dataVigencia >= IFNULL(@dataInicialInf, pp.dataVigencia) AND pp.dataVigencia <= IFNULL(@dataFinalInf, GETDATE())
+  AND NOT EXISTS (SELECT 1 FROM ProdutoPreco mais WHERE mais.idFilial = pp.idFilial AND mais.idProduto = pp.idProduto
+                  AND IFNULL(mais.idProdutoClassificacao, 0) = IFNULL(pp.idProdutoClassificacao, 0)
+                  AND mais.dataVigencia <= IFNULL(@dataFinalInf, GETDATE())
+                  AND (mais.dataVigencia > pp.dataVigencia OR mais.dataVigencia = pp.dataVigencia AND mais.id > pp.id))');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PRECO_PRODUTOS', 'CREATE PROCEDURE PRECO_PRODUTOS @idEmitenteInf int, @idGrupoInf int, @idMarcaInf int, @dataInicialInf datetime, @dataFinalInf datetime AS
+SELECT * FROM PrecoProdutos(@idEmitenteInf, @idGrupoInf, @idMarcaInf, @dataInicialInf, @dataFinalInf)');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('CUSTO_PRODUTO_DATA', 'CREATE PROCEDURE CUSTO_PRODUTO_DATA @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @dataInf datetime AS
 SELECT pr.id AS idProduto, IFNULL(pc.id, 0) AS idProdutoClassificacao, pr.descricao || IFNULL('' '' || pc.descricao, '''') AS dscProdutoClasse, v.precoCusto AS valor,
        CASE WHEN v.idNotaFiscal IS NOT NULL THEN ''Nota fiscal'' WHEN v.idAjusteEstoque IS NOT NULL THEN ''Ajuste de estoque'' ELSE ''Cadastro'' END AS origemCusto,

@@ -70,6 +70,9 @@ namespace BancoDados.Tests
                     // estoqueProdutosKit: 7 screws / 2 = 3.5 kits, 20 nuts / 4 = 5; the kit holds the least.
                     Assert.Equal(3.5m, KitEstoqueHelper.ObterEstoqueKit(db, emit.id, kit.id, null, 1));
 
+                    // The cost recalculation's stock over all branches (ProdutoCusto.4): the same balance, the branch list empty.
+                    Assert.Equal(7m, db.EstoqueProdutosTodasFiliais(DateTime.Now, "", parafuso.id, 0, 1, null, false, true, 0, 0).Single().qtd);
+
                     // The composable EstoqueProdutos in a LINQ query, at a date before the exit.
                     var ontem = db.EstoqueProdutos(DateTime.Today.AddDays(-1).AddSeconds(-1), emit.id, 0, 0, 1, 0, false, true, 0)
                         .Where(e => e.qtd > 0).OrderBy(e => e.dscProdutoClasse).Select(e => new { e.idProduto, e.qtd }).ToList();
