@@ -13,14 +13,17 @@
 -- idnNaoCalcularEstoque move nothing. Price and cost in force follow ProdutoPreco.obterUltimoPreco: the branch's
 -- latest row with dataVigencia up to the date, of the classification, else of the product (classification null).
 --
--- Procedures (ExecuteFunction):
+-- Procedures (ExecuteFunction) and their callers:
 --   ESTOQUE_PRODUTOS           ProdutoRelacionado.qtdEstoque, ProdutoCusto.4/.6 (cost recalculation), 046 ucMontaProduto2,
 --                              RelatorioEstoqueGrade, ucGerarRelatorioParcialCF...: EstoqueProdutos plus the filters
 --                              "only zero or negative / only zero / only negative".
---   ESTOQUE_PRODUTO_LOTE       019 DadosEstoqueLote.obterEstoqueLoteProduto: EstoqueProdutoLote.
+--   EstoqueProdutoConsulta     (no caller; returns the rows affected): runs EstoqueProdutosConsulta.
+--   ESTOQUE_MOVIMENTO          (no caller): EstoqueMovimento in date order.
+--   ESTOQUE_PRODUTO_LOTE       019 DadosEstoqueLote.obterEstoqueLoteProduto: EstoqueProdutoLote by validity.
 --   PRECO_PRODUTO              ProdutoRelacionado.precoVenda, 046 ucCadEstoqueAjustes(2): price in force now.
+--   PRECO_PRODUTOS             (no caller): PrecoProdutos.
 --   CUSTO_PRODUTO              ProdutoRelacionado.precoCusto, 046 ucCadEstoqueAjustes, ucEmissaoNFCe(FrenteCaixa): cost in force now.
---   CUSTO_PRODUTO_DATA         ProdutoCusto.4 (removing a cost): cost in force at a date, with its note.
+--   CUSTO_PRODUTO_DATA         ProdutoCusto.4 (removing a cost): cost in force at a date, its origin and note.
 --   CUSTO_MEDIO                046 ucAdicionaProdutoInventario, VALNOTEC/Itens: average cost (custoMedio) in force at a date.
 --   OBTER_NUMERO_PEDIDO        046 Funcoes.7/.70, ucImportarPedidoEcommerce: next order number of the branch and kind
 --                              (NumeracaoPedido; a first call starts at 1).
@@ -28,21 +31,39 @@
 --   OBTER_NUMERO_SERIE         (no caller): next serial number of the branch's product (NumeroSerieProduto).
 --   OBTER_NUMERO_LOTE          (no caller): next lot number of the branch's product (NumeroLoteProduto).
 --   OBTER_NUMERO_FILA_PREVENDA 046 PreVendaRepository: next pre-sale queue number of the emitente (NumeracaoPreVenda.proximoNumero).
+--   OBTER_NUMERO_BOLINHA       046 ucCadOrdemCarga.3: the number after the last order-load "ball" given (1 to 600, then 1).
 --   PRODUTO_GRUPOS_FILHOS      046 Funcoes.18: the group and all groups below it (produtoGrupo.idGrupoPai).
--- Table functions ([EdmFunction] / raw SQL):
---   EstoqueProdutos            the stock per product, classification and account, with the product's data, price and cost.
---   EstoqueProdutoLote         the stock per lot (ProdutoLote.quantidade plus ProdutoLoteMovimento) with the product's stock.
---   PrecoProduto               046 ucGeracaoEtiqueta(.3): price in force at a date, with idnOferta.
---   PrecoProdutos, PRECO_PRODUTOS (no caller): the prices of the branch that came into force between two dates and are
---                              still the latest at the end date, filtered by group and brand.
+--   PRODUTOS_ALTERADOS_BALANCA (no caller): scale products changed, or with a price changed or come into force, since the last
+--                              synchronisation.
+-- Table functions ([EdmFunction], and raw SQL where named) and their callers:
+--   EstoqueProdutos            (through ESTOQUE_PRODUTOS) the stock per product, classification and account, with the product's
+--                              data, price and cost in force.
+--   EstoqueProdutos2           046 ucConsProduto4, Funcoes.15, Cadastros.dll (raw T-SQL of a newer version with a product-list
+--                              table parameter, which this database does not have): EstoqueProdutos' main columns; with
+--                              idnRetornarTodosProdutos 0 only lines with stock. selecaoMultipla names nothing in this model.
+--   EstoqueProdutosConsulta    (no caller): EstoqueProdutos with barcodes, searched by description, code, EAN or reference.
 --   EstoqueProdutosTodasFiliais ProdutoCusto.4 (cost recalculation over all branches): stock summed over the branches
 --                              listed in idFiliais (comma-separated; empty: all), with the latest cost among them.
---   estoqueProdutosKit         KitEstoqueHelper (raw SQL): a kit's stock = the least, over its components (ProdutoKit),
+--   EstoqueMovimento           (no caller): the movements between two dates with operation, document and account.
+--   EstoqueMovimentoGrupo      (no caller): the movements of a group's products with the balances before, after each line
+--                              and at the end.
+--   EstoqueProdutoLote         the stock per lot (ProdutoLote.quantidade plus ProdutoLoteMovimento) with the product's stock.
+--   ConsultaProdutoLote        (no caller): EstoqueProdutoLote with branch, account and date ranges.
+--   EstoqueSerieProduto        046 ucSelecaoNumerosSerieDisponiveis, ucMovimentoSerializacaoProduto: per serial number,
+--                              entries ("+") less exits ("-") not reversed; qtd 1 = in stock.
+--   PrecoProduto               046 ucGeracaoEtiqueta(.3): price in force at a date, with idnOferta.
+--   PrecoProduto2              (no caller): the prices in force of all products of the branch.
+--   PrecoProdutos              (no caller): the branch's prices that came into force between two dates and are still the
+--                              latest at the end date, filtered by group and brand.
+--   SaldoContasBancarias       046 ucFluxoFinanceiroProjetado: bank account balance (credits less debits of BancoMovimento).
+--   SaldoContaFlex             (no caller): the sellers' flex balance (MovimentoContaFlex not cancelled).
+--   PontosFidelidade           046 Funcoes.45, ucConsProgramaFidelidade (raw): loyalty points available, abated, expired.
+--   AgendamentoHorarios        (no caller): the schedule's slots on the date's weekday with block and reservation.
+--   estoqueProdutosKit         KitEstoqueHelper (raw T-SQL): a kit's stock = the least, over its components (ProdutoKit),
 --                              of the component's stock divided by the quantity the kit takes.
--- Not written yet (declared in the model; a call fails with a SQLite error): ESTOQUE_MOVIMENTO, PRODUTOS_ALTERADOS_BALANCA, OBTER_NUMERO_BOLINHA, DRAVANOR_VERIFICA_SERVIDOR, EstoqueProdutoConsulta,
--- EstoqueProdutos2, EstoqueProdutosConsulta, EstoqueMovimento, EstoqueMovimentoGrupo,
--- EstoqueSerieProduto, PrecoProduto2, SaldoContaFlex, SaldoContasBancarias, FiltroServicosCartao,
--- PontosFidelidade, ListaPrecificacaoProduto, ConsultaProdutoLote, ConsultaMonitoramentoOrdemServico, AgendamentoHorarios.
+-- Helpers (not in the model): MovimentoEstoque, PrecoVigente, CustoVigente, ProdutoClasse.
+-- Not written yet (declared in the model; a call fails with a SQLite error): DRAVANOR_VERIFICA_SERVIDOR, FiltroServicosCartao,
+-- ListaPrecificacaoProduto, ConsultaMonitoramentoOrdemServico.
 -- CONFIGURACOES_ATUALIZAR_VALOR_PARAMETRO, DRAVANOR_ATUALIZA_STATUS_SERVIDOR and ESTOQUE_PRODUTOS_ALTERADOS belong to the
 -- LanriLin model of 013/032, not to this database. No code calls an emitente update procedure or relies on a trigger:
 -- 043 Program.cs only says that ucCadEmitente's save reaches the database outside its context, and reloads the emitente
@@ -50,7 +71,9 @@
 
 CREATE FUNCTION MovimentoEstoque(@idEmitente int, @idConta int, @dataInf datetime) RETURNS TABLE AS RETURN
 SELECT a.idEmitente, a.idProduto, IFNULL(a.idProdutoClassificacao, 0) AS idProdutoClassificacao, c.idConta, a.data,
-       CASE c.idnOperacao WHEN '+' THEN a.qtd WHEN '-' THEN -a.qtd ELSE CASE WHEN IFNULL(a.idnES, 0) = 1 THEN -a.qtd ELSE a.qtd END END AS qtd
+       CASE c.idnOperacao WHEN '+' THEN a.qtd WHEN '-' THEN -a.qtd ELSE CASE WHEN IFNULL(a.idnES, 0) = 1 THEN -a.qtd ELSE a.qtd END END AS qtd,
+       a.idOperacao, c.idnOperacao, a.numeroDocumento, NULL AS idNF, a.id AS idAjuste, a.idPedido AS idPedidoAjuste, a.unitario,
+       a.dscHistorico, a.unidadeMedida, 'Ajuste de estoque' AS tipoLancamento, a.idNotaFiscal AS idNFAjuste
 FROM estoqueAjustes a
 JOIN EstoqueContaOperacao c ON c.idOperacao = a.idOperacao
 JOIN operacao o ON o.id = a.idOperacao
@@ -60,7 +83,8 @@ WHERE IFNULL(o.idnNaoCalcularEstoque, 0) = 0
   AND a.data <= IFNULL(@dataInf, GETDATE())
 UNION ALL
 SELECT e.idEmitente, p.idProduto, IFNULL(p.idProdutoClassificacao, 0), c.idConta, COALESCE(k.dataEntradaEstoque, n.dataSaidaEnt, n.dataEmissao),
-       CASE c.idnOperacao WHEN '+' THEN p.qcom WHEN '-' THEN -p.qcom ELSE CASE WHEN IFNULL(o.idnES, 0) = 1 THEN -p.qcom ELSE p.qcom END END
+       CASE c.idnOperacao WHEN '+' THEN p.qcom WHEN '-' THEN -p.qcom ELSE CASE WHEN IFNULL(o.idnES, 0) = 1 THEN -p.qcom ELSE p.qcom END END,
+       o.id, c.idnOperacao, CAST(n.numero AS TEXT), n.id, NULL, NULL, p.vuncom, NULL, p.ucom, 'Nota fiscal', NULL
 FROM NFProduto p
 JOIN notafiscal n ON n.id = p.idNotaFiscal
 JOIN nfEmitente e ON e.idNotaFiscal = n.id
@@ -145,6 +169,98 @@ WHERE (IFNULL(@idnMostrarApenasProdutosQtdZeradaNegativaInf, 0) = 0 OR e.qtd <= 
 ORDER BY e.rowNumber
 GO
 
+CREATE FUNCTION EstoqueProdutos2(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @selecaoMultipla int, @idnRetornarTodosProdutos bit) RETURNS TABLE AS RETURN
+SELECT e.idProduto, e.idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida, e.codigoProdutoClasse, e.precoCadastro,
+       e.precoEntradaCadastro, e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado, e.custoCalculado, e.refFabrica
+FROM EstoqueProdutos(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
+    @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, 0) e
+WHERE IFNULL(@idnRetornarTodosProdutos, 0) = 1 OR e.qtd <> 0
+GO
+
+CREATE FUNCTION EstoqueProdutosConsulta(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @descricaoPesquisa varchar) RETURNS TABLE AS RETURN
+SELECT e.rowNumber, e.idProduto, e.idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida, IFNULL(pc.cean, pr.cean) AS cean,
+       IFNULL(pc.codigoBarras, pr.codigoBarraEtiqueta) AS codigoBarras, e.codigoProdutoClasse, e.precoCadastro, e.precoEntradaCadastro,
+       e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado, e.custoCalculado, e.refFabrica, e.idMarca, e.dscMarca, e.tipoItem,
+       e.qtdMinimaEstoque, e.idFornecedor, e.idEmitente, e.alturaMM, e.comprimentoMM, e.larguraMM, e.peso, e.idnPrecoOferta, e.custoCalculadoLetras
+FROM EstoqueProdutos(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
+    @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, @idMarcaInf) e
+JOIN produto pr ON pr.id = e.idProduto
+LEFT JOIN ProdutoClassificacao pc ON pc.id = e.idProdutoClassificacao
+WHERE IFNULL(@descricaoPesquisa, '') = '' OR e.dscProdutoClasse LIKE '%' || @descricaoPesquisa || '%'
+   OR pc.descricaoPesquisa LIKE '%' || @descricaoPesquisa || '%' OR e.codigoProdutoClasse = @descricaoPesquisa
+   OR IFNULL(pc.cean, pr.cean) = @descricaoPesquisa OR e.refFabrica LIKE '%' || @descricaoPesquisa || '%'
+GO
+
+CREATE PROCEDURE EstoqueProdutoConsulta @dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @descricaoPesquisa varchar AS
+SELECT * FROM EstoqueProdutosConsulta(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
+    @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, @idMarcaInf, @descricaoPesquisa)
+GO
+
+CREATE FUNCTION EstoqueMovimento(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @dataInicial datetime) RETURNS TABLE AS RETURN
+SELECT m.idProduto, m.idProdutoClassificacao, x.dscProdutoClasse AS dscProduto, x.codigoProdutoClasse, m.unitario AS preco,
+       IFNULL(pc.vuncom, pr.vuncom) AS precoCadastro,
+       (SELECT v.precoCusto FROM CustoVigente(m.idEmitente, m.idProduto, m.idProdutoClassificacao, m.data) v) AS custo,
+       x.unidadeMedida, m.unidadeMedida AS unidadeMedidaConvertida, 1 AS fatorConversao, m.qtd, m.idOperacao, m.idnOperacao,
+       m.idConta, ct.descricao AS dscConta, m.numeroDocumento, o.descricao AS dscOperacao, m.data, pr.idGrupo, g.descricao AS dscGrupo,
+       m.idNF, m.idPedidoAjuste, CASE WHEN m.idAjuste IS NOT NULL THEN o.descricao END AS dscOperacaoAjuste, pd.numeroPedido AS numeroPedidoAjuste,
+       na.idOperacao AS idOperacaoNFAjuste, na.numero AS numeroNFAjuste, m.tipoLancamento, m.dscHistorico, m.idEmitente
+FROM MovimentoEstoque(@idEmitenteInf, @idContaInf, @dataInf) m
+JOIN ProdutoClasse(@idProdutoInf, @idProdutoClassificacaoInf) x ON x.idProduto = m.idProduto AND x.idProdutoClassificacao = m.idProdutoClassificacao
+JOIN produto pr ON pr.id = m.idProduto
+LEFT JOIN ProdutoClassificacao pc ON pc.id = x.idClassificacao
+LEFT JOIN produtoGrupo g ON g.id = pr.idGrupo
+LEFT JOIN EstoqueConta ct ON ct.id = m.idConta
+LEFT JOIN operacao o ON o.id = m.idOperacao
+LEFT JOIN pedido pd ON pd.id = m.idPedidoAjuste
+LEFT JOIN notafiscal na ON na.id = m.idNFAjuste
+WHERE m.data >= IFNULL(@dataInicial, m.data)
+GO
+
+CREATE PROCEDURE ESTOQUE_MOVIMENTO @dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @dataInicial datetime AS
+SELECT * FROM EstoqueMovimento(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @dataInicial) ORDER BY data
+GO
+
+-- The movements of a group's products in the period, each with the product's balance before the period (saldoInicial), after the
+-- line (saldoEstoque) and at the end of the period (saldoFinal).
+CREATE FUNCTION EstoqueMovimentoGrupo(@dataInf datetime, @idEmitenteInf int, @idGrupoInf int, @idContaInf int, @dataInicial datetime) RETURNS TABLE AS RETURN
+SELECT t.*, t.saldoInicial + SUM(t.qtd) OVER (PARTITION BY t.idProduto, t.idProdutoClassificacao, t.idConta ORDER BY t.data, t.idNF, t.idPedidoAjuste ROWS UNBOUNDED PRECEDING) AS saldoEstoque,
+       t.saldoInicial + SUM(t.qtd) OVER (PARTITION BY t.idProduto, t.idProdutoClassificacao, t.idConta) AS saldoFinal
+FROM (SELECT e.*, IFNULL((SELECT SUM(a.qtd) FROM MovimentoEstoque(@idEmitenteInf, e.idConta, @dataInicial) a
+                          WHERE a.idProduto = e.idProduto AND a.idProdutoClassificacao = e.idProdutoClassificacao AND a.data < @dataInicial), 0) AS saldoInicial
+      FROM EstoqueMovimento(@dataInf, @idEmitenteInf, 0, 0, @idContaInf, @dataInicial) e
+      WHERE IFNULL(@idGrupoInf, 0) = 0 OR e.idGrupo = @idGrupoInf) t
+GO
+
+CREATE FUNCTION EstoqueSerieProduto(@numeroSerieInf varchar, @idEmitenteInf int, @idGrupoSerializacao int, @idProduto int, @idProdutoClassificacao int) RETURNS TABLE AS RETURN
+SELECT m.numeroserie AS numeroSerie, SUM(CASE m.idnEntradaSaida WHEN '+' THEN 1 WHEN '-' THEN -1 ELSE 0 END) AS qtd,
+       m.idGrupoSerializacao, g.descricao AS dscGrupoSerializacao
+FROM MovimentoSerieProduto m
+LEFT JOIN GrupoSerializacao g ON g.id = m.idGrupoSerializacao
+WHERE m.idnEstorno = 0
+  AND (IFNULL(@numeroSerieInf, '') = '' OR m.numeroserie = @numeroSerieInf)
+  AND (IFNULL(@idEmitenteInf, 0) = 0 OR m.idEmitente = @idEmitenteInf)
+  AND (IFNULL(@idGrupoSerializacao, 0) = 0 OR m.idGrupoSerializacao = @idGrupoSerializacao)
+  AND (IFNULL(@idProduto, 0) = 0 OR m.idProduto = @idProduto)
+  AND (IFNULL(@idProdutoClassificacao, 0) = 0 OR m.idProdutoClassificacao = @idProdutoClassificacao)
+GROUP BY m.numeroserie, m.idGrupoSerializacao, g.descricao
+GO
+
+CREATE FUNCTION ConsultaProdutoLote(@idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @idProdutoLoteInf int,
+    @dataFabricacaoInicial datetime, @dataFabricacaoFinal datetime, @dataValidadeInicial datetime, @dataValidadeFinal datetime) RETURNS TABLE AS RETURN
+SELECT l.*, ct.id AS idConta, ct.descricao AS dscConta, pl.idFilial, em.razaosocial AS razaoSocialEmitente
+FROM EstoqueProdutoLote(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idProdutoLoteInf) l
+JOIN ProdutoLote pl ON pl.id = l.idLote
+LEFT JOIN emitente em ON em.id = pl.idFilial
+LEFT JOIN EstoqueConta ct ON ct.id = @idContaInf
+WHERE (@dataFabricacaoInicial IS NULL OR l.dataFabricacao >= @dataFabricacaoInicial)
+  AND (@dataFabricacaoFinal IS NULL OR l.dataFabricacao <= @dataFabricacaoFinal)
+  AND (@dataValidadeInicial IS NULL OR l.dataValidade >= @dataValidadeInicial)
+  AND (@dataValidadeFinal IS NULL OR l.dataValidade <= @dataValidadeFinal)
+GO
+
 CREATE FUNCTION EstoqueProdutosTodasFiliais(@dataInf datetime, @idFiliais varchar, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
     @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @idFornecedorInf int) RETURNS TABLE AS RETURN
 SELECT x.idProduto, x.idProdutoClassificacao, x.sequenciaClassificacao, x.codigoProdutoClasse, x.dscProdutoClasse, x.unidadeMedida, s.qtd,
@@ -194,6 +310,14 @@ GO
 
 CREATE PROCEDURE PRECO_PRODUTO @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int AS
 SELECT idProduto, idProdutoClassificacao, dscProdutoClasse, valor FROM PrecoProduto(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, NULL)
+GO
+
+CREATE FUNCTION PrecoProduto2(@idEmitenteInf int) RETURNS TABLE AS RETURN
+SELECT t.* FROM (
+    SELECT x.idProduto, x.idProdutoClassificacao, x.dscProdutoClasse,
+           (SELECT v.preco FROM PrecoVigente(@idEmitenteInf, x.idProduto, x.idProdutoClassificacao, NULL) v) AS valor
+    FROM ProdutoClasse(0, 0) x) t
+WHERE t.valor IS NOT NULL
 GO
 
 CREATE FUNCTION PrecoProdutos(@idEmitenteInf int, @idGrupoInf int, @idMarcaInf int, @dataInicialInf datetime, @dataFinalInf datetime) RETURNS TABLE AS RETURN
@@ -282,3 +406,79 @@ CREATE PROCEDURE PRODUTO_GRUPOS_FILHOS @idGrupoInf int AS
 WITH RECURSIVE grupos(id) AS (SELECT @idGrupoInf UNION SELECT g.id FROM produtoGrupo g JOIN grupos ON g.idGrupoPai = grupos.id)
 SELECT id FROM grupos
 GO
+
+-- The start number of the next order-load "ball" numbers (1 to 600, then 1 again): the one after the last given; the caller
+-- numbers its numeroPedidos orders from it.
+CREATE PROCEDURE OBTER_NUMERO_BOLINHA @numeroPedidos int AS
+SELECT IFNULL((SELECT CAST(bolinha AS INTEGER) FROM OrdemCargaPedidos WHERE IFNULL(bolinha, '') <> '' ORDER BY id DESC LIMIT 1), 0) % 600 + 1
+GO
+
+CREATE PROCEDURE PRODUTOS_ALTERADOS_BALANCA @dataUltimaSincronizacaoInf datetime, @idEmitenteInf int, @idContaInf int AS
+SELECT x.idProduto, x.idProdutoClassificacao AS idProdutoClasse
+FROM ProdutoClasse(0, 0) x
+JOIN produto pr ON pr.id = x.idProduto
+LEFT JOIN ProdutoClassificacao pc ON pc.id = x.idClassificacao
+WHERE pr.idnProdutoBalanca = 1
+  AND (@dataUltimaSincronizacaoInf IS NULL
+       OR pr.dataUltimaAlteracao > @dataUltimaSincronizacaoInf OR pc.dataUltimaAlteracao > @dataUltimaSincronizacaoInf
+       OR EXISTS (SELECT 1 FROM ProdutoPreco pp WHERE pp.idProduto = x.idProduto AND (IFNULL(@idEmitenteInf, 0) = 0 OR pp.idFilial = @idEmitenteInf)
+                  AND (pp.dataUltimaAlteracao > @dataUltimaSincronizacaoInf
+                       OR pp.dataVigencia > @dataUltimaSincronizacaoInf AND pp.dataVigencia <= GETDATE())))
+GO
+
+CREATE FUNCTION SaldoContasBancarias(@idContaInf int, @dataInf datetime) RETURNS TABLE AS RETURN
+SELECT c.id AS idConta, c.descricao AS dscConta,
+       IFNULL((SELECT SUM(CASE WHEN m.tipoDC = 'D' THEN -m.valor ELSE m.valor END) FROM BancoMovimento m
+               WHERE m.idConta = c.id AND m.data <= IFNULL(@dataInf, GETDATE())), 0) AS saldo,
+       IFNULL(@dataInf, GETDATE()) AS dataSaldo, c.numeroConta, c.agencia, b.descricao AS banco
+FROM Conta c
+LEFT JOIN Banco b ON b.id = c.idBanco
+WHERE IFNULL(@idContaInf, 0) = 0 OR c.id = @idContaInf
+GO
+
+CREATE FUNCTION SaldoContaFlex(@idFilial int, @idVendedor int, @dataHoraCompetencia datetime) RETURNS TABLE AS RETURN
+SELECT m.idFilial, em.razaosocial AS razaoSocialFilial, m.idVendedor, pa.razaosocial AS razaoSocialVendedor, SUM(m.valorFlex) AS saldoFlex
+FROM MovimentoContaFlex m
+LEFT JOIN emitente em ON em.id = m.idFilial
+LEFT JOIN parceiro pa ON pa.id = m.idVendedor
+WHERE m.idnCancelado = 0 AND m.dataHora <= IFNULL(@dataHoraCompetencia, GETDATE())
+  AND (IFNULL(@idFilial, 0) = 0 OR m.idFilial = @idFilial)
+  AND (IFNULL(@idVendedor, 0) = 0 OR m.idVendedor = @idVendedor)
+GROUP BY m.idFilial, em.razaosocial, m.idVendedor, pa.razaosocial
+GO
+
+-- The partner's points: redemptions ("-") use up the points earned ("+") in order of validity; the used part of an earning
+-- comes back as abated, the rest as available, or as expired once its validity has passed.
+CREATE FUNCTION PontosFidelidade(@idParceiroStr varchar) RETURNS TABLE AS RETURN
+WITH ganhos AS (
+    SELECT pf.id, pf.pontuacao, pf.validade, pf.idParceiro,
+           SUM(pf.pontuacao) OVER (ORDER BY pf.validade, pf.id ROWS UNBOUNDED PRECEDING) - pf.pontuacao AS antes,
+           IFNULL((SELECT SUM(r.pontuacao) FROM ProgramaFidelidade r WHERE r.idParceiro = pf.idParceiro AND r.idnReceitaDespesa = '-'
+                   AND IFNULL(r.idnCancelado, 0) = 0), 0) AS resgatado
+    FROM ProgramaFidelidade pf
+    WHERE pf.idParceiro = CAST(@idParceiroStr AS INTEGER) AND pf.idnReceitaDespesa = '+' AND IFNULL(pf.idnCancelado, 0) = 0),
+partes AS (
+    SELECT g.*, MAX(0, MIN(g.pontuacao, g.resgatado - g.antes)) AS abatido FROM ganhos g)
+SELECT p.id AS idProgramaFidelidade, p.abatido AS pontuacao, 0 AS idnVencido, 1 AS idnAbatido, p.validade, p.idParceiro
+FROM partes p WHERE p.abatido > 0
+UNION ALL
+SELECT p.id, p.pontuacao - p.abatido, CASE WHEN p.validade < GETDATE() THEN 1 ELSE 0 END, 0, p.validade, p.idParceiro
+FROM partes p WHERE p.pontuacao > p.abatido
+GO
+
+-- The schedule's time slots on the weekday of the date (diaSemana 0 = Sunday, as 046 Funcoes writes them), with a block
+-- still in force and the reservation of that day, if any.
+CREATE FUNCTION AgendamentoHorarios(@dataConsulta datetime) RETURNS TABLE AS RETURN
+SELECT h.id AS idAgendamentoHorario, a.descricao AS dscAgendamento, h.diaSemana, h.idAgendamento, h.horaInicio, h.horaFim, h.idnDesativado,
+       IFNULL(h.valorReserva, a.valorReserva) AS valorReserva, b.motivoBloqueio, b.id AS idAgendamentoHorarioBloqueio, b.validoAte AS bloqueioValidoAte,
+       r.id AS idAgendamentoReserva, r.idParceiro, pa.razaosocial
+FROM AgendamentoHorario h
+JOIN Agendamento a ON a.id = h.idAgendamento
+LEFT JOIN AgendamentoHorarioBloqueios b ON b.id = (SELECT MAX(b2.id) FROM AgendamentoHorarioBloqueios b2
+                                                    WHERE b2.idAgendamentoHorario = h.id AND (b2.validoAte IS NULL OR b2.validoAte >= date(@dataConsulta)))
+LEFT JOIN AgendamentoReserva r ON r.id = (SELECT MAX(r2.id) FROM AgendamentoReserva r2 JOIN AgendamentoReservaHorarios rh ON rh.idAgendamentoReserva = r2.id
+                                          WHERE rh.idAgendamentoHorario = h.id AND date(r2.dataHora) = date(@dataConsulta) AND IFNULL(r2.idnCancelado, 0) = 0)
+LEFT JOIN parceiro pa ON pa.id = r.idParceiro
+WHERE h.diaSemana = CAST(strftime('%w', @dataConsulta) AS INTEGER) AND IFNULL(a.idnBaixado, 0) = 0
+GO
+

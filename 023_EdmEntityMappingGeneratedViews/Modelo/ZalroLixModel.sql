@@ -9735,7 +9735,9 @@ CREATE TABLE [versao] (
 CREATE TABLE [sys_sql_modules] ([name] TEXT PRIMARY KEY COLLATE NOCASE, [definition] TEXT NOT NULL);
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('MovimentoEstoque', 'CREATE FUNCTION MovimentoEstoque(@idEmitente int, @idConta int, @dataInf datetime) RETURNS TABLE AS RETURN
 SELECT a.idEmitente, a.idProduto, IFNULL(a.idProdutoClassificacao, 0) AS idProdutoClassificacao, c.idConta, a.data,
-       CASE c.idnOperacao WHEN ''+'' THEN a.qtd WHEN ''-'' THEN -a.qtd ELSE CASE WHEN IFNULL(a.idnES, 0) = 1 THEN -a.qtd ELSE a.qtd END END AS qtd
+       CASE c.idnOperacao WHEN ''+'' THEN a.qtd WHEN ''-'' THEN -a.qtd ELSE CASE WHEN IFNULL(a.idnES, 0) = 1 THEN -a.qtd ELSE a.qtd END END AS qtd,
+       a.idOperacao, c.idnOperacao, a.numeroDocumento, NULL AS idNF, a.id AS idAjuste, a.idPedido AS idPedidoAjuste, a.unitario,
+       a.dscHistorico, a.unidadeMedida, ''Ajuste de estoque'' AS tipoLancamento, a.idNotaFiscal AS idNFAjuste
 FROM estoqueAjustes a
 JOIN EstoqueContaOperacao c ON c.idOperacao = a.idOperacao
 JOIN operacao o ON o.id = a.idOperacao
@@ -9745,7 +9747,8 @@ WHERE IFNULL(o.idnNaoCalcularEstoque, 0) = 0
   AND a.data <= IFNULL(@dataInf, GETDATE())
 UNION ALL
 SELECT e.idEmitente, p.idProduto, IFNULL(p.idProdutoClassificacao, 0), c.idConta, COALESCE(k.dataEntradaEstoque, n.dataSaidaEnt, n.dataEmissao),
-       CASE c.idnOperacao WHEN ''+'' THEN p.qcom WHEN ''-'' THEN -p.qcom ELSE CASE WHEN IFNULL(o.idnES, 0) = 1 THEN -p.qcom ELSE p.qcom END END
+       CASE c.idnOperacao WHEN ''+'' THEN p.qcom WHEN ''-'' THEN -p.qcom ELSE CASE WHEN IFNULL(o.idnES, 0) = 1 THEN -p.qcom ELSE p.qcom END END,
+       o.id, c.idnOperacao, CAST(n.numero AS TEXT), n.id, NULL, NULL, p.vuncom, NULL, p.ucom, ''Nota fiscal'', NULL
 FROM NFProduto p
 JOIN notafiscal n ON n.id = p.idNotaFiscal
 JOIN nfEmitente e ON e.idNotaFiscal = n.id
@@ -9817,6 +9820,80 @@ WHERE (IFNULL(@idnMostrarApenasProdutosQtdZeradaNegativaInf, 0) = 0 OR e.qtd <= 
   AND (IFNULL(@idnMostrarApenasProdutosQtdZeroInf, 0) = 0 OR e.qtd = 0)
   AND (IFNULL(@idnMostrarApenasProdutosQtdNegativaInf, 0) = 0 OR e.qtd < 0)
 ORDER BY e.rowNumber');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutos2', 'CREATE FUNCTION EstoqueProdutos2(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @selecaoMultipla int, @idnRetornarTodosProdutos bit) RETURNS TABLE AS RETURN
+SELECT e.idProduto, e.idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida, e.codigoProdutoClasse, e.precoCadastro,
+       e.precoEntradaCadastro, e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado, e.custoCalculado, e.refFabrica
+FROM EstoqueProdutos(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
+    @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, 0) e
+WHERE IFNULL(@idnRetornarTodosProdutos, 0) = 1 OR e.qtd <> 0');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutosConsulta', 'CREATE FUNCTION EstoqueProdutosConsulta(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @descricaoPesquisa varchar) RETURNS TABLE AS RETURN
+SELECT e.rowNumber, e.idProduto, e.idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida, IFNULL(pc.cean, pr.cean) AS cean,
+       IFNULL(pc.codigoBarras, pr.codigoBarraEtiqueta) AS codigoBarras, e.codigoProdutoClasse, e.precoCadastro, e.precoEntradaCadastro,
+       e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado, e.custoCalculado, e.refFabrica, e.idMarca, e.dscMarca, e.tipoItem,
+       e.qtdMinimaEstoque, e.idFornecedor, e.idEmitente, e.alturaMM, e.comprimentoMM, e.larguraMM, e.peso, e.idnPrecoOferta, e.custoCalculadoLetras
+FROM EstoqueProdutos(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
+    @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, @idMarcaInf) e
+JOIN produto pr ON pr.id = e.idProduto
+LEFT JOIN ProdutoClassificacao pc ON pc.id = e.idProdutoClassificacao
+WHERE IFNULL(@descricaoPesquisa, '''') = '''' OR e.dscProdutoClasse LIKE ''%'' || @descricaoPesquisa || ''%''
+   OR pc.descricaoPesquisa LIKE ''%'' || @descricaoPesquisa || ''%'' OR e.codigoProdutoClasse = @descricaoPesquisa
+   OR IFNULL(pc.cean, pr.cean) = @descricaoPesquisa OR e.refFabrica LIKE ''%'' || @descricaoPesquisa || ''%''');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutoConsulta', 'CREATE PROCEDURE EstoqueProdutoConsulta @dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @descricaoPesquisa varchar AS
+SELECT * FROM EstoqueProdutosConsulta(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
+    @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, @idMarcaInf, @descricaoPesquisa)');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueMovimento', 'CREATE FUNCTION EstoqueMovimento(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @dataInicial datetime) RETURNS TABLE AS RETURN
+SELECT m.idProduto, m.idProdutoClassificacao, x.dscProdutoClasse AS dscProduto, x.codigoProdutoClasse, m.unitario AS preco,
+       IFNULL(pc.vuncom, pr.vuncom) AS precoCadastro,
+       (SELECT v.precoCusto FROM CustoVigente(m.idEmitente, m.idProduto, m.idProdutoClassificacao, m.data) v) AS custo,
+       x.unidadeMedida, m.unidadeMedida AS unidadeMedidaConvertida, 1 AS fatorConversao, m.qtd, m.idOperacao, m.idnOperacao,
+       m.idConta, ct.descricao AS dscConta, m.numeroDocumento, o.descricao AS dscOperacao, m.data, pr.idGrupo, g.descricao AS dscGrupo,
+       m.idNF, m.idPedidoAjuste, CASE WHEN m.idAjuste IS NOT NULL THEN o.descricao END AS dscOperacaoAjuste, pd.numeroPedido AS numeroPedidoAjuste,
+       na.idOperacao AS idOperacaoNFAjuste, na.numero AS numeroNFAjuste, m.tipoLancamento, m.dscHistorico, m.idEmitente
+FROM MovimentoEstoque(@idEmitenteInf, @idContaInf, @dataInf) m
+JOIN ProdutoClasse(@idProdutoInf, @idProdutoClassificacaoInf) x ON x.idProduto = m.idProduto AND x.idProdutoClassificacao = m.idProdutoClassificacao
+JOIN produto pr ON pr.id = m.idProduto
+LEFT JOIN ProdutoClassificacao pc ON pc.id = x.idClassificacao
+LEFT JOIN produtoGrupo g ON g.id = pr.idGrupo
+LEFT JOIN EstoqueConta ct ON ct.id = m.idConta
+LEFT JOIN operacao o ON o.id = m.idOperacao
+LEFT JOIN pedido pd ON pd.id = m.idPedidoAjuste
+LEFT JOIN notafiscal na ON na.id = m.idNFAjuste
+WHERE m.data >= IFNULL(@dataInicial, m.data)');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('ESTOQUE_MOVIMENTO', 'CREATE PROCEDURE ESTOQUE_MOVIMENTO @dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @dataInicial datetime AS
+SELECT * FROM EstoqueMovimento(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @dataInicial) ORDER BY data');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueMovimentoGrupo', 'CREATE FUNCTION EstoqueMovimentoGrupo(@dataInf datetime, @idEmitenteInf int, @idGrupoInf int, @idContaInf int, @dataInicial datetime) RETURNS TABLE AS RETURN
+SELECT t.*, t.saldoInicial + SUM(t.qtd) OVER (PARTITION BY t.idProduto, t.idProdutoClassificacao, t.idConta ORDER BY t.data, t.idNF, t.idPedidoAjuste ROWS UNBOUNDED PRECEDING) AS saldoEstoque,
+       t.saldoInicial + SUM(t.qtd) OVER (PARTITION BY t.idProduto, t.idProdutoClassificacao, t.idConta) AS saldoFinal
+FROM (SELECT e.*, IFNULL((SELECT SUM(a.qtd) FROM MovimentoEstoque(@idEmitenteInf, e.idConta, @dataInicial) a
+                          WHERE a.idProduto = e.idProduto AND a.idProdutoClassificacao = e.idProdutoClassificacao AND a.data < @dataInicial), 0) AS saldoInicial
+      FROM EstoqueMovimento(@dataInf, @idEmitenteInf, 0, 0, @idContaInf, @dataInicial) e
+      WHERE IFNULL(@idGrupoInf, 0) = 0 OR e.idGrupo = @idGrupoInf) t');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueSerieProduto', 'CREATE FUNCTION EstoqueSerieProduto(@numeroSerieInf varchar, @idEmitenteInf int, @idGrupoSerializacao int, @idProduto int, @idProdutoClassificacao int) RETURNS TABLE AS RETURN
+SELECT m.numeroserie AS numeroSerie, SUM(CASE m.idnEntradaSaida WHEN ''+'' THEN 1 WHEN ''-'' THEN -1 ELSE 0 END) AS qtd,
+       m.idGrupoSerializacao, g.descricao AS dscGrupoSerializacao
+FROM MovimentoSerieProduto m
+LEFT JOIN GrupoSerializacao g ON g.id = m.idGrupoSerializacao
+WHERE m.idnEstorno = 0
+  AND (IFNULL(@numeroSerieInf, '''') = '''' OR m.numeroserie = @numeroSerieInf)
+  AND (IFNULL(@idEmitenteInf, 0) = 0 OR m.idEmitente = @idEmitenteInf)
+  AND (IFNULL(@idGrupoSerializacao, 0) = 0 OR m.idGrupoSerializacao = @idGrupoSerializacao)
+  AND (IFNULL(@idProduto, 0) = 0 OR m.idProduto = @idProduto)
+  AND (IFNULL(@idProdutoClassificacao, 0) = 0 OR m.idProdutoClassificacao = @idProdutoClassificacao)
+GROUP BY m.numeroserie, m.idGrupoSerializacao, g.descricao');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('ConsultaProdutoLote', 'CREATE FUNCTION ConsultaProdutoLote(@idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int, @idProdutoLoteInf int,
+    @dataFabricacaoInicial datetime, @dataFabricacaoFinal datetime, @dataValidadeInicial datetime, @dataValidadeFinal datetime) RETURNS TABLE AS RETURN
+SELECT l.*, ct.id AS idConta, ct.descricao AS dscConta, pl.idFilial, em.razaosocial AS razaoSocialEmitente
+FROM EstoqueProdutoLote(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idProdutoLoteInf) l
+JOIN ProdutoLote pl ON pl.id = l.idLote
+LEFT JOIN emitente em ON em.id = pl.idFilial
+LEFT JOIN EstoqueConta ct ON ct.id = @idContaInf
+WHERE (@dataFabricacaoInicial IS NULL OR l.dataFabricacao >= @dataFabricacaoInicial)
+  AND (@dataFabricacaoFinal IS NULL OR l.dataFabricacao <= @dataFabricacaoFinal)
+  AND (@dataValidadeInicial IS NULL OR l.dataValidade >= @dataValidadeInicial)
+  AND (@dataValidadeFinal IS NULL OR l.dataValidade <= @dataValidadeFinal)');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutosTodasFiliais', 'CREATE FUNCTION EstoqueProdutosTodasFiliais(@dataInf datetime, @idFiliais varchar, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
     @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @idFornecedorInf int) RETURNS TABLE AS RETURN
 SELECT x.idProduto, x.idProdutoClassificacao, x.sequenciaClassificacao, x.codigoProdutoClasse, x.dscProdutoClasse, x.unidadeMedida, s.qtd,
@@ -9858,6 +9935,12 @@ JOIN PrecoVigente(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @da
 WHERE pr.id = @idProdutoInf');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PRECO_PRODUTO', 'CREATE PROCEDURE PRECO_PRODUTO @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int AS
 SELECT idProduto, idProdutoClassificacao, dscProdutoClasse, valor FROM PrecoProduto(@idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, NULL)');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PrecoProduto2', 'CREATE FUNCTION PrecoProduto2(@idEmitenteInf int) RETURNS TABLE AS RETURN
+SELECT t.* FROM (
+    SELECT x.idProduto, x.idProdutoClassificacao, x.dscProdutoClasse,
+           (SELECT v.preco FROM PrecoVigente(@idEmitenteInf, x.idProduto, x.idProdutoClassificacao, NULL) v) AS valor
+    FROM ProdutoClasse(0, 0) x) t
+WHERE t.valor IS NOT NULL');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PrecoProdutos', 'CREATE FUNCTION PrecoProdutos(@idEmitenteInf int, @idGrupoInf int, @idMarcaInf int, @dataInicialInf datetime, @dataFinalInf datetime) RETURNS TABLE AS RETURN
 SELECT pp.idProduto, IFNULL(pp.idProdutoClassificacao, 0) AS idProdutoClassificacao, pp.preco, pp.idnOferta
 FROM ProdutoPreco pp
@@ -9921,3 +10004,60 @@ SELECT proximoNumero - 1 FROM NumeracaoPreVenda WHERE idEmitente = @idEmitente')
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PRODUTO_GRUPOS_FILHOS', 'CREATE PROCEDURE PRODUTO_GRUPOS_FILHOS @idGrupoInf int AS
 WITH RECURSIVE grupos(id) AS (SELECT @idGrupoInf UNION SELECT g.id FROM produtoGrupo g JOIN grupos ON g.idGrupoPai = grupos.id)
 SELECT id FROM grupos');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('OBTER_NUMERO_BOLINHA', 'CREATE PROCEDURE OBTER_NUMERO_BOLINHA @numeroPedidos int AS
+SELECT IFNULL((SELECT CAST(bolinha AS INTEGER) FROM OrdemCargaPedidos WHERE IFNULL(bolinha, '''') <> '''' ORDER BY id DESC LIMIT 1), 0) % 600 + 1');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PRODUTOS_ALTERADOS_BALANCA', 'CREATE PROCEDURE PRODUTOS_ALTERADOS_BALANCA @dataUltimaSincronizacaoInf datetime, @idEmitenteInf int, @idContaInf int AS
+SELECT x.idProduto, x.idProdutoClassificacao AS idProdutoClasse
+FROM ProdutoClasse(0, 0) x
+JOIN produto pr ON pr.id = x.idProduto
+LEFT JOIN ProdutoClassificacao pc ON pc.id = x.idClassificacao
+WHERE pr.idnProdutoBalanca = 1
+  AND (@dataUltimaSincronizacaoInf IS NULL
+       OR pr.dataUltimaAlteracao > @dataUltimaSincronizacaoInf OR pc.dataUltimaAlteracao > @dataUltimaSincronizacaoInf
+       OR EXISTS (SELECT 1 FROM ProdutoPreco pp WHERE pp.idProduto = x.idProduto AND (IFNULL(@idEmitenteInf, 0) = 0 OR pp.idFilial = @idEmitenteInf)
+                  AND (pp.dataUltimaAlteracao > @dataUltimaSincronizacaoInf
+                       OR pp.dataVigencia > @dataUltimaSincronizacaoInf AND pp.dataVigencia <= GETDATE())))');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('SaldoContasBancarias', 'CREATE FUNCTION SaldoContasBancarias(@idContaInf int, @dataInf datetime) RETURNS TABLE AS RETURN
+SELECT c.id AS idConta, c.descricao AS dscConta,
+       IFNULL((SELECT SUM(CASE WHEN m.tipoDC = ''D'' THEN -m.valor ELSE m.valor END) FROM BancoMovimento m
+               WHERE m.idConta = c.id AND m.data <= IFNULL(@dataInf, GETDATE())), 0) AS saldo,
+       IFNULL(@dataInf, GETDATE()) AS dataSaldo, c.numeroConta, c.agencia, b.descricao AS banco
+FROM Conta c
+LEFT JOIN Banco b ON b.id = c.idBanco
+WHERE IFNULL(@idContaInf, 0) = 0 OR c.id = @idContaInf');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('SaldoContaFlex', 'CREATE FUNCTION SaldoContaFlex(@idFilial int, @idVendedor int, @dataHoraCompetencia datetime) RETURNS TABLE AS RETURN
+SELECT m.idFilial, em.razaosocial AS razaoSocialFilial, m.idVendedor, pa.razaosocial AS razaoSocialVendedor, SUM(m.valorFlex) AS saldoFlex
+FROM MovimentoContaFlex m
+LEFT JOIN emitente em ON em.id = m.idFilial
+LEFT JOIN parceiro pa ON pa.id = m.idVendedor
+WHERE m.idnCancelado = 0 AND m.dataHora <= IFNULL(@dataHoraCompetencia, GETDATE())
+  AND (IFNULL(@idFilial, 0) = 0 OR m.idFilial = @idFilial)
+  AND (IFNULL(@idVendedor, 0) = 0 OR m.idVendedor = @idVendedor)
+GROUP BY m.idFilial, em.razaosocial, m.idVendedor, pa.razaosocial');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('PontosFidelidade', 'CREATE FUNCTION PontosFidelidade(@idParceiroStr varchar) RETURNS TABLE AS RETURN
+WITH ganhos AS (
+    SELECT pf.id, pf.pontuacao, pf.validade, pf.idParceiro,
+           SUM(pf.pontuacao) OVER (ORDER BY pf.validade, pf.id ROWS UNBOUNDED PRECEDING) - pf.pontuacao AS antes,
+           IFNULL((SELECT SUM(r.pontuacao) FROM ProgramaFidelidade r WHERE r.idParceiro = pf.idParceiro AND r.idnReceitaDespesa = ''-''
+                   AND IFNULL(r.idnCancelado, 0) = 0), 0) AS resgatado
+    FROM ProgramaFidelidade pf
+    WHERE pf.idParceiro = CAST(@idParceiroStr AS INTEGER) AND pf.idnReceitaDespesa = ''+'' AND IFNULL(pf.idnCancelado, 0) = 0),
+partes AS (
+    SELECT g.*, MAX(0, MIN(g.pontuacao, g.resgatado - g.antes)) AS abatido FROM ganhos g)
+SELECT p.id AS idProgramaFidelidade, p.abatido AS pontuacao, 0 AS idnVencido, 1 AS idnAbatido, p.validade, p.idParceiro
+FROM partes p WHERE p.abatido > 0
+UNION ALL
+SELECT p.id, p.pontuacao - p.abatido, CASE WHEN p.validade < GETDATE() THEN 1 ELSE 0 END, 0, p.validade, p.idParceiro
+FROM partes p WHERE p.pontuacao > p.abatido');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('AgendamentoHorarios', 'CREATE FUNCTION AgendamentoHorarios(@dataConsulta datetime) RETURNS TABLE AS RETURN
+SELECT h.id AS idAgendamentoHorario, a.descricao AS dscAgendamento, h.diaSemana, h.idAgendamento, h.horaInicio, h.horaFim, h.idnDesativado,
+       IFNULL(h.valorReserva, a.valorReserva) AS valorReserva, b.motivoBloqueio, b.id AS idAgendamentoHorarioBloqueio, b.validoAte AS bloqueioValidoAte,
+       r.id AS idAgendamentoReserva, r.idParceiro, pa.razaosocial
+FROM AgendamentoHorario h
+JOIN Agendamento a ON a.id = h.idAgendamento
+LEFT JOIN AgendamentoHorarioBloqueios b ON b.id = (SELECT MAX(b2.id) FROM AgendamentoHorarioBloqueios b2
+                                                    WHERE b2.idAgendamentoHorario = h.id AND (b2.validoAte IS NULL OR b2.validoAte >= date(@dataConsulta)))
+LEFT JOIN AgendamentoReserva r ON r.id = (SELECT MAX(r2.id) FROM AgendamentoReserva r2 JOIN AgendamentoReservaHorarios rh ON rh.idAgendamentoReserva = r2.id
+                                          WHERE rh.idAgendamentoHorario = h.id AND date(r2.dataHora) = date(@dataConsulta) AND IFNULL(r2.idnCancelado, 0) = 0)
+LEFT JOIN parceiro pa ON pa.id = r.idParceiro
+WHERE h.diaSemana = CAST(strftime(''%w'', @dataConsulta) AS INTEGER) AND IFNULL(a.idnBaixado, 0) = 0');

@@ -57,6 +57,13 @@ namespace BancoDados.Tests
                     Ajuste(db, emit, parafuso, saida, 3m, DateTime.Today.AddDays(-1));
                     Ajuste(db, emit, parafuso, entrada, 50m, DateTime.Today.AddDays(5));
                     Ajuste(db, emit, porca, entrada, 20m, DateTime.Today.AddDays(-1));
+                    // A sale of 6 nuts by note, its stock account enabled.
+                    var nota = new notafiscal { dataEmissao = DateTime.Today.AddDays(-1), idOperacao = saida.id, tipodocumento = 1, idnEmiteNF = true, tpEmis = 1, numero = 55 };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    db.nfEmitente.AddObject(nfEmitente.CreatenfEmitente(nota.id, emit.id));
+                    db.NFEstoqueContas.AddObject(new NFEstoqueContas { idNotaFiscal = nota.id, idContaEstoque = 1, idnHabilitado = true });
+                    db.NFProduto.AddObject(new NFProduto { idNotaFiscal = nota.id, idProduto = porca.id, descricao = "PORCA", qcom = 6m, vuncom = 1m });
                     db.ProdutoKit.AddObject(new ProdutoKit { idProduto = kit.id, idProdutoKit = parafuso.id, quantidade = 2m });
                     db.ProdutoKit.AddObject(new ProdutoKit { idProduto = kit.id, idProdutoKit = porca.id, quantidade = 4m });
                     db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = "idnConsiderarEstoqueDoKitPelosComponentes", descricaoSimplificada = "kit", descricaoDetalhada = "kit", tipoValor = "bool", valor = "true" });
@@ -67,8 +74,9 @@ namespace BancoDados.Tests
                     // ESTOQUE_PRODUTOS as the related-product grid reads it: 10 in, 3 out; the future entry does not count yet.
                     Assert.Equal(7m, new ProdutoRelacionado { idProdutoRelacionado = parafuso.id }.qtdEstoque);
 
-                    // estoqueProdutosKit: 7 screws / 2 = 3.5 kits, 20 nuts / 4 = 5; the kit holds the least.
+                    // estoqueProdutosKit: 7 screws / 2 = 3.5 kits, 14 nuts / 4 = 3.5; the kit holds the least.
                     Assert.Equal(3.5m, KitEstoqueHelper.ObterEstoqueKit(db, emit.id, kit.id, null, 1));
+                    Assert.Equal(14m, new ProdutoRelacionado { idProdutoRelacionado = porca.id }.qtdEstoque);
 
                     // The cost recalculation's stock over all branches (ProdutoCusto.4): the same balance, the branch list empty.
                     Assert.Equal(7m, db.EstoqueProdutosTodasFiliais(DateTime.Now, "", parafuso.id, 0, 1, null, false, true, 0, 0).Single().qtd);
@@ -100,10 +108,32 @@ namespace BancoDados.Tests
                 db.SaveChanges();
                 ConfiguracaoOperador.EmitenteLogado = emit;
 
+                // The price of the related-products grid (PRECO_PRODUTO) and its cost (CUSTO_PRODUTO): the latest in force today.
                 var relacionado = new ProdutoRelacionado { idProdutoRelacionado = prod.id };
                 Assert.Equal(12.5m, relacionado.precoVenda);
                 Assert.Equal(6.25m.ToString("N4"), relacionado.precoCusto);
                 Assert.Equal(5m, db.CUSTO_PRODUTO_DATA(emit.id, prod.id, 0, DateTime.Today.AddDays(-2)).Single().valor);
+            }
+        }
+
+        [Fact]
+        public void ResgateConsomeOsPontosQueVencemPrimeiro()
+        {
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var cliente = BancoDados.parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                db.parceiro.AddObject(cliente);
+                db.SaveChanges();
+                foreach (var (sinal, quantidade, dias) in new[] { ("+", 10, -1), ("+", 20, 10), ("-", 15, 10) })
+                    db.ProgramaFidelidade.AddObject(new ProgramaFidelidade { idnReceitaDespesa = sinal, pontuacao = quantidade, validade = DateTime.Today.AddDays(dias), idParceiro = cliente.id, dataEmissao = DateTime.Now, dataUltimaAlteracao = DateTime.Now });
+                db.SaveChanges();
+
+                // The 15 redeemed take the 10 expiring first and 5 of the 20; 15 remain available, none expired.
+                var pontos = db.PontosFidelidade(cliente.id.ToString());
+                Assert.Equal(15, pontos.Where(c => c.idnAbatido == true).Sum(c => c.pontuacao));
+                Assert.Equal(15, pontos.Where(c => c.idnAbatido == false && c.idnVencido == false).Sum(c => c.pontuacao));
+                Assert.False(pontos.Any(c => c.idnVencido == true));
             }
         }
 
