@@ -59,11 +59,16 @@
 --   SaldoContaFlex             (no caller): the sellers' flex balance (MovimentoContaFlex not cancelled).
 --   PontosFidelidade           046 Funcoes.45, ucConsProgramaFidelidade (raw): loyalty points available, abated, expired.
 --   AgendamentoHorarios        (no caller): the schedule's slots on the date's weekday with block and reservation.
+--   FiltroServicosCartao       (no caller): the card products and administrators of a payment's card movements.
+--   ListaPrecificacaoProduto   (046 ucCadProdutoPrecoOferta binds a list of its rows; no call): cost, prices, last purchase and
+--                              the branch's pricing percentages per product.
 --   estoqueProdutosKit         KitEstoqueHelper (raw T-SQL): a kit's stock = the least, over its components (ProdutoKit),
 --                              of the component's stock divided by the quantity the kit takes.
 -- Helpers (not in the model): MovimentoEstoque, PrecoVigente, CustoVigente, ProdutoClasse.
--- Not written yet (declared in the model; a call fails with a SQLite error): DRAVANOR_VERIFICA_SERVIDOR, FiltroServicosCartao,
--- ListaPrecificacaoProduto, ConsultaMonitoramentoOrdemServico.
+-- Not written (declared in the model; a call fails with a SQLite error): ConsultaMonitoramentoOrdemServico (no caller; 24
+-- filters over service orders and their vehicle/equipment pieces) and DRAVANOR_VERIFICA_SERVIDOR (046 Funcoes.falhaNoServidor,
+-- which takes any error as "no failure"): it reads the status that the DravaNor server (013, not part of this build) writes
+-- through DRAVANOR_ATUALIZA_STATUS_SERVIDOR, and no table of this model holds it.
 -- CONFIGURACOES_ATUALIZAR_VALOR_PARAMETRO, DRAVANOR_ATUALIZA_STATUS_SERVIDOR and ESTOQUE_PRODUTOS_ALTERADOS belong to the
 -- LanriLin model of 013/032, not to this database. No code calls an emitente update procedure or relies on a trigger:
 -- 043 Program.cs only says that ucCadEmitente's save reaches the database outside its context, and reloads the emitente
@@ -480,5 +485,55 @@ LEFT JOIN AgendamentoReserva r ON r.id = (SELECT MAX(r2.id) FROM AgendamentoRese
                                           WHERE rh.idAgendamentoHorario = h.id AND date(r2.dataHora) = date(@dataConsulta) AND IFNULL(r2.idnCancelado, 0) = 0)
 LEFT JOIN parceiro pa ON pa.id = r.idParceiro
 WHERE h.diaSemana = CAST(strftime('%w', @dataConsulta) AS INTEGER) AND IFNULL(a.idnBaixado, 0) = 0
+GO
+
+-- The card products (and their administrators) of the card movements that settled the payment.
+CREATE FUNCTION FiltroServicosCartao(@idPagamentoInf int) RETURNS TABLE AS RETURN
+SELECT DISTINCT cp.id AS idProdutoServicoCartao, cp.idAdministradora AS idAdministradoraCartao
+FROM PagamentoComposicao pc
+JOIN CartaoMovimento cm ON cm.id = pc.idCartaoMovimento
+JOIN CartaoProdutos cp ON cp.id = cm.idCartaoProduto
+WHERE pc.idPagamento = @idPagamentoInf
+GO
+
+-- Pricing list: per product (and classification), the cost in force (average cost when asked), the sale and minimum price in
+-- force, the last purchase (the latest non-cancelled entry note of the branch with the product: its taxes as read from the
+-- supplier's XML, else as recorded) and the branch's pricing percentages.
+CREATE FUNCTION ListaPrecificacaoProduto(@idEmitenteInf int, @dataVigenciaInf datetime, @idProdutoInf int, @idProdutoClassificacaoInf int,
+    @idnUtilizarCustoMedioNoCustoInf bit, @idMarcaInf int, @idGrupoInf int, @idGrupoFiscalInf int, @ncmInf varchar) RETURNS TABLE AS RETURN
+SELECT x.idProduto, x.idProdutoClassificacao AS idProdutoClasse, x.unidadeMedida AS ucom, x.dscProdutoClasse AS dscProduto,
+       (SELECT CASE WHEN IFNULL(@idnUtilizarCustoMedioNoCustoInf, 0) = 1 THEN v.custoMedio ELSE v.precoCusto END
+        FROM CustoVigente(@idEmitenteInf, x.idProduto, x.idProdutoClassificacao, @dataVigenciaInf) v) AS custo,
+       (SELECT v.preco FROM PrecoVigente(@idEmitenteInf, x.idProduto, x.idProdutoClassificacao, @dataVigenciaInf) v) AS precoVenda,
+       (SELECT v.precoMinimo FROM PrecoVigente(@idEmitenteInf, x.idProduto, x.idProdutoClassificacao, @dataVigenciaInf) v) AS precoMinimo,
+       IFNULL(pc.refFabrica, pr.refFabrica) AS referenciaFabrica, IFNULL(pc.ncm, pr.ncm) AS ncm, pr.idGrupoFiscal, gf.descricao AS dscGrupoFiscal,
+       pr.idGrupo AS idGrupoProduto, g.descricao AS dscGrupoProduto, IFNULL(pc.idMarca, pr.idMarca) AS idMarca, ma.descricao AS dscMarca,
+       uc.idNotaFiscal AS idNotaFiscalUltimaCompra, em.percMargemLucroLiquidaPadrao AS percMargemLucroLiquidaEmitente,
+       em.percMargemLucroLiquidaMinima AS percMargemLucroLiquidaMinimaEmitente, em.percDespesasOperacionais AS percDespesasOperacionaisEmitente,
+       em.percIrCssl AS percIrCsslEmitente, em.percCreditoPisRecuperar AS pisCreditoEmitente, em.percCreditoCofinsRecuperar AS cofinsCreditoEmitente,
+       em.percIcmsPadraoSaidas, em.percAliqIcmsDifalUFDestino, CAST(n.numero AS TEXT) AS numeroNF,
+       IFNULL(uc.icmsAliqXMLEntrada, uc.icmsaliq) AS aliqIcmsUltimaCompra, IFNULL(uc.pisAliqXMLEntrada, uc.pispercentualaliq) AS aliqPisUltimaCompra,
+       IFNULL(uc.cofinsAliqXMLEntrada, uc.cofinspercentualaliq) AS aliqCofinsUltimaCompra, IFNULL(uc.cfopXMLEntrada, uc.cfop) AS cfopUltimaCompra,
+       IFNULL(uc.icmsCstXMLEntrada, uc.icmscst) AS cstIcmsUltimaCompra, IFNULL(uc.icmsOrigemXMLEntrada, uc.icmsorigem) AS origemCstXmlUltimaCompra,
+       em.percPisSaidaPrecificacao AS aliqPisSaidas, em.percCofinsSaidaPrecificacao AS aliqCofinsSaidas,
+       COALESCE(n.dataSaidaEnt, n.dataEmissao) AS dataUltimaCompra
+FROM ProdutoClasse(@idProdutoInf, @idProdutoClassificacaoInf) x
+JOIN produto pr ON pr.id = x.idProduto
+LEFT JOIN ProdutoClassificacao pc ON pc.id = x.idClassificacao
+LEFT JOIN grupofiscal gf ON gf.id = pr.idGrupoFiscal
+LEFT JOIN produtoGrupo g ON g.id = pr.idGrupo
+LEFT JOIN marca ma ON ma.id = IFNULL(pc.idMarca, pr.idMarca)
+LEFT JOIN emitente em ON em.id = @idEmitenteInf
+LEFT JOIN NFProduto uc ON uc.id = (
+    SELECT p.id FROM NFProduto p JOIN notafiscal n2 ON n2.id = p.idNotaFiscal JOIN nfEmitente e ON e.idNotaFiscal = n2.id
+    WHERE p.idProduto = x.idProduto AND IFNULL(p.idProdutoClassificacao, 0) = x.idProdutoClassificacao AND e.idEmitente = @idEmitenteInf
+      AND n2.tipodocumento = 0 AND n2.idnCancelada = 0 AND COALESCE(n2.dataSaidaEnt, n2.dataEmissao) <= IFNULL(@dataVigenciaInf, GETDATE())
+    ORDER BY COALESCE(n2.dataSaidaEnt, n2.dataEmissao) DESC, p.id DESC LIMIT 1)
+LEFT JOIN notafiscal n ON n.id = uc.idNotaFiscal
+WHERE IFNULL(pr.idnBaixa, 0) = 0
+  AND (IFNULL(@idMarcaInf, 0) = 0 OR IFNULL(pc.idMarca, pr.idMarca) = @idMarcaInf)
+  AND (IFNULL(@idGrupoInf, 0) = 0 OR pr.idGrupo = @idGrupoInf)
+  AND (IFNULL(@idGrupoFiscalInf, 0) = 0 OR pr.idGrupoFiscal = @idGrupoFiscalInf)
+  AND (IFNULL(@ncmInf, '') = '' OR IFNULL(pc.ncm, pr.ncm) = @ncmInf)
 GO
 

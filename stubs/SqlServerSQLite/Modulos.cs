@@ -101,7 +101,7 @@ namespace SqlServerSQLite
             throw new FormatException("Parêntese sem fechamento: " + sql);
         }
 
-        /// <summary>The comma-separated arguments of a call or an EXEC, split at the top level (a named "@p = x" keeps x).</summary>
+        /// <summary>The comma-separated arguments of a call or an EXEC, split at the top level.</summary>
         private static List<string> Argumentos(string texto)
         {
             var argumentos = new List<string>();
@@ -129,7 +129,7 @@ namespace SqlServerSQLite
             }
             if (atual.ToString().Trim().Length > 0 || argumentos.Count > 0)
                 argumentos.Add(atual.ToString());
-            return argumentos.Select(a => Regex.Replace(a.Trim(), @"^@\w+\s*=\s*", "")).ToList();
+            return argumentos.Select(a => a.Trim()).ToList();
         }
     }
 }
