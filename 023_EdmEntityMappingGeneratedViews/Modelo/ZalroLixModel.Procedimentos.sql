@@ -62,13 +62,13 @@
 --   FiltroServicosCartao       (no caller): the card products and administrators of a payment's card movements.
 --   ListaPrecificacaoProduto   (046 ucCadProdutoPrecoOferta binds a list of its rows; no call): cost, prices, last purchase and
 --                              the branch's pricing percentages per product.
+--   ConsultaMonitoramentoOrdemServico (no caller): service orders with vehicle, equipment, partner and state, by 24 filters.
 --   estoqueProdutosKit         KitEstoqueHelper (raw T-SQL): a kit's stock = the least, over its components (ProdutoKit),
 --                              of the component's stock divided by the quantity the kit takes.
 -- Helpers (not in the model): MovimentoEstoque, PrecoVigente, CustoVigente, ProdutoClasse.
--- Not written (declared in the model; a call fails with a SQLite error): ConsultaMonitoramentoOrdemServico (no caller; 24
--- filters over service orders and their vehicle/equipment pieces) and DRAVANOR_VERIFICA_SERVIDOR (046 Funcoes.falhaNoServidor,
--- which takes any error as "no failure"): it reads the status that the DravaNor server (013, not part of this build) writes
--- through DRAVANOR_ATUALIZA_STATUS_SERVIDOR, and no table of this model holds it.
+-- Not written (declared in the model; a call fails with a SQLite error): DRAVANOR_VERIFICA_SERVIDOR (046
+-- Funcoes.falhaNoServidor, which takes any error as "no failure"): it reads the status that the DravaNor server (013, not part
+-- of this build) writes through DRAVANOR_ATUALIZA_STATUS_SERVIDOR, and no table of this model holds it.
 -- CONFIGURACOES_ATUALIZAR_VALOR_PARAMETRO, DRAVANOR_ATUALIZA_STATUS_SERVIDOR and ESTOQUE_PRODUTOS_ALTERADOS belong to the
 -- LanriLin model of 013/032, not to this database. No code calls an emitente update procedure or relies on a trigger:
 -- 043 Program.cs only says that ucCadEmitente's save reaches the database outside its context, and reloads the emitente
@@ -535,5 +535,72 @@ WHERE IFNULL(pr.idnBaixa, 0) = 0
   AND (IFNULL(@idGrupoInf, 0) = 0 OR pr.idGrupo = @idGrupoInf)
   AND (IFNULL(@idGrupoFiscalInf, 0) = 0 OR pr.idGrupoFiscal = @idGrupoFiscalInf)
   AND (IFNULL(@ncmInf, '') = '' OR IFNULL(pc.ncm, pr.ncm) = @ncmInf)
+GO
+
+-- Service orders for the monitoring screen: one line per order with its first vehicle and first machine/equipment, the
+-- partner, seller, situation, closing and edit state. Text filters match in part (LIKE), ids match exactly; of the state
+-- flags, idnTodas takes every order, else an order passes if it is in one of the states asked for (open: neither closed,
+-- concluded nor cancelled).
+CREATE FUNCTION ConsultaMonitoramentoOrdemServico(@dataAberturaInicial datetime, @dataAberturaFinal datetime, @placa varchar, @frota varchar,
+    @idParceiro int, @idOperacao int, @idEmitente int, @idRepresentante int, @idOperador int, @idSituacao int, @serie varchar,
+    @nomeAnimal varchar, @idnAbertas bit, @idnCancelada bit, @idnEncerradas bit, @idnConcluidas bit, @idnTodas bit, @numeroOS int,
+    @descricaoProduto varchar, @descricaoServico varchar, @descricaoObservacao varchar, @idTecnico int, @idSupervisor int,
+    @idOrdemServico int) RETURNS TABLE AS RETURN
+SELECT os.id, os.idEmitente, os.idOperador, os.idOperacao, o.descricao AS dscOperacao, os.idParceiro, os.idRepresentante, os.idVendedor,
+       os.dataHora, (SELECT MAX(en.dataHora) FROM OrdemServicoEncerrada en WHERE en.idOrdemServico = os.id) AS dataHoraEncerramento,
+       os.valorProdutos, os.valorServicos, os.descontoProdutos, os.descontoServicos, os.totalProdutos, os.totalServicos, os.valorTotal,
+       os.descontoTotal, os.totalGeralLiquido, os.valorAdiantamento, os.valorAcrescimo, os.status, IFNULL(os.idnConcluida, 0) AS concluida,
+       IFNULL(os.idnCancelada, 0) AS cancelada, os.numeroOS, os.serieOS, os.nomeContato, os.observacao,
+       EXISTS (SELECT 1 FROM OrdemServicoFaturada f JOIN notafiscal nf ON nf.id = f.idNotaFiscal
+               WHERE f.idOrdemServico = os.id AND nf.idnCancelada = 0 AND IFNULL(f.tipoNota, '') <> 'NFSe') AS idnNF,
+       EXISTS (SELECT 1 FROM OrdemServicoFaturada f JOIN notafiscal nf ON nf.id = f.idNotaFiscal
+               WHERE f.idOrdemServico = os.id AND nf.idnCancelada = 0 AND f.tipoNota = 'NFSe') AS idnNFSe, os.numeroProjeto, os.quilometragemPercurso, os.idParceiroTransporteOrigem, pt.razaosocial AS nomeParceiroTransporteOrigem,
+       ve.descricao AS descricaoVeiculoTransporte, ve.placa AS placaVeiculoTransporte, os.idSituacao, si.descricao AS dscSituacao,
+       v.anoFabricado, v.anoModelo, v.cor, fv.descricao AS fabricanteVeiculo, cv.descricao AS combustivelVeiculo, v.chassis, v.quilometragem,
+       v.descricaoNome, v.condicaoVeiculo, v.instrucaoProblema, v.observacoes, v.placa, v.frota, v.numeroEixos,
+       IFNULL(pa.razaosocial, os.nomeParceiro) AS nomeParceiro, IFNULL(pa.telefone, os.telefone) AS telefoneParceiro, ci.descricao AS cidadeParceiro,
+       ci.uf AS ufParceiro, vd.razaosocial AS nomeVendedor, eq.idTipoEquipamento, te.descricao AS dscTipoEquipamento, eq.qtd, eq.hrsTrabalhadas,
+       eq.voltagem, eq.marca, eq.serie, eq.modelo, eq.instrucoes, eq.acessorios, eq.idParceiroMotores, pd.numeroPedido,
+       EXISTS (SELECT 1 FROM OrdemServicoEdicao ed WHERE ed.idOrdemServico = os.id) AS emEdicao
+FROM OrdemServico os
+LEFT JOIN operacao o ON o.id = os.idOperacao
+LEFT JOIN parceiro pa ON pa.id = os.idParceiro
+LEFT JOIN cidade ci ON ci.id = pa.idCidade
+LEFT JOIN parceiro vd ON vd.id = os.idVendedor
+LEFT JOIN parceiro pt ON pt.id = os.idParceiroTransporteOrigem
+LEFT JOIN veiculo ve ON ve.id = os.idVeiculo
+LEFT JOIN OrdemServicoSituacao si ON si.id = os.idSituacao
+LEFT JOIN OrdemServicoVeiculo v ON v.id = (SELECT MIN(v2.id) FROM OrdemServicoVeiculo v2 WHERE v2.idOrdemServico = os.id)
+LEFT JOIN FabricanteVeiculo fv ON fv.id = v.idFabricanteVeiculo
+LEFT JOIN CombustivelVeiculo cv ON cv.id = v.idCombustivelVeiculo
+LEFT JOIN OrdemServicoMaquinasEquipamentos eq ON eq.id = (SELECT MIN(e2.id) FROM OrdemServicoMaquinasEquipamentos e2 WHERE e2.idOrdemServico = os.id)
+LEFT JOIN tiposEquipamentos te ON te.id = eq.idTipoEquipamento
+LEFT JOIN pedido pd ON pd.id = os.idPedido
+WHERE (@dataAberturaInicial IS NULL OR os.dataHora >= @dataAberturaInicial)
+  AND (@dataAberturaFinal IS NULL OR os.dataHora <= @dataAberturaFinal)
+  AND (IFNULL(@placa, '') = '' OR EXISTS (SELECT 1 FROM OrdemServicoVeiculo x WHERE x.idOrdemServico = os.id AND x.placa LIKE '%' || @placa || '%'))
+  AND (IFNULL(@frota, '') = '' OR EXISTS (SELECT 1 FROM OrdemServicoVeiculo x WHERE x.idOrdemServico = os.id AND x.frota LIKE '%' || @frota || '%'))
+  AND (IFNULL(@serie, '') = '' OR EXISTS (SELECT 1 FROM OrdemServicoMaquinasEquipamentos x WHERE x.idOrdemServico = os.id AND x.serie LIKE '%' || @serie || '%'))
+  AND (IFNULL(@nomeAnimal, '') = '' OR EXISTS (SELECT 1 FROM OrdemServicoPetShop x JOIN Animal a ON a.id = x.idAnimal
+                                                WHERE x.idOrdemServico = os.id AND a.nomeAnimal LIKE '%' || @nomeAnimal || '%'))
+  AND (IFNULL(@idParceiro, 0) = 0 OR os.idParceiro = @idParceiro)
+  AND (IFNULL(@idOperacao, 0) = 0 OR os.idOperacao = @idOperacao)
+  AND (IFNULL(@idEmitente, 0) = 0 OR os.idEmitente = @idEmitente)
+  AND (IFNULL(@idRepresentante, 0) = 0 OR os.idRepresentante = @idRepresentante)
+  AND (IFNULL(@idOperador, 0) = 0 OR os.idOperador = @idOperador)
+  AND (IFNULL(@idSituacao, 0) = 0 OR os.idSituacao = @idSituacao)
+  AND (IFNULL(@numeroOS, 0) = 0 OR os.numeroOS = @numeroOS)
+  AND (IFNULL(@idOrdemServico, 0) = 0 OR os.id = @idOrdemServico)
+  AND (IFNULL(@descricaoObservacao, '') = '' OR os.observacao LIKE '%' || @descricaoObservacao || '%')
+  AND (IFNULL(@descricaoProduto, '') = '' OR EXISTS (SELECT 1 FROM OrdemServicoProduto x WHERE x.idOrdemServico = os.id AND x.descricaoProduto LIKE '%' || @descricaoProduto || '%'))
+  AND (IFNULL(@descricaoServico, '') = '' OR EXISTS (SELECT 1 FROM OrdemServicoServico x WHERE x.idOrdemServico = os.id AND x.descricaoServico LIKE '%' || @descricaoServico || '%'))
+  AND (IFNULL(@idTecnico, 0) = 0 OR EXISTS (SELECT 1 FROM OrdemServicoServico x WHERE x.idOrdemServico = os.id AND x.idTecnico = @idTecnico)
+       OR EXISTS (SELECT 1 FROM OrdemServicoProduto x WHERE x.idOrdemServico = os.id AND x.idTecnico = @idTecnico))
+  AND (IFNULL(@idSupervisor, 0) = 0 OR EXISTS (SELECT 1 FROM OrdemServicoServico x WHERE x.idOrdemServico = os.id AND x.idParceiroSupervisor = @idSupervisor))
+  AND (IFNULL(@idnTodas, 0) = 1
+       OR IFNULL(@idnCancelada, 0) = 1 AND IFNULL(os.idnCancelada, 0) = 1
+       OR IFNULL(@idnConcluidas, 0) = 1 AND IFNULL(os.idnConcluida, 0) = 1 AND IFNULL(os.idnCancelada, 0) = 0
+       OR IFNULL(@idnEncerradas, 0) = 1 AND os.status = 'Encerrada' AND IFNULL(os.idnCancelada, 0) = 0
+       OR IFNULL(@idnAbertas, 0) = 1 AND os.status <> 'Encerrada' AND IFNULL(os.idnConcluida, 0) = 0 AND IFNULL(os.idnCancelada, 0) = 0)
 GO
 
