@@ -1,6 +1,7 @@
 // Generates, from the compiled BancoDados assembly, what the repository lacks for ZalroLixEntities to run:
 // the model metadata ZalroLixModel.csdl/.ssdl/.msl (store provider System.Data.SQLite.EF6), the
-// [assembly: EdmRelationship] attributes the navigation properties need, and the SQLite schema.
+// [assembly: EdmRelationship] attributes the navigation properties need, the SQLite schema, and the function imports
+// with the database's procedures and table functions (Funcoes.cs).
 // Entity set = entity type = table and property = column, as in the pre-generated view files.
 // The foreign-key column of an association is stated nowhere: it is chosen by name (see ChaveEstrangeira),
 // and the choices are written as comments beside each generated attribute.
@@ -100,12 +101,12 @@ namespace GeradorModelo
             return Escalares(t).Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty);
         }
 
-        internal static Type Base(Type t)
+        private static Type Base(Type t)
         {
             return Nullable.GetUnderlyingType(t) ?? t;
         }
 
-        internal static bool Anulavel(PropertyInfo p)
+        private static bool Anulavel(PropertyInfo p)
         {
             return p.GetCustomAttribute<EdmScalarPropertyAttribute>()?.IsNullable ?? true;
         }
