@@ -1,6 +1,7 @@
 // Generates, from the compiled BancoDados assembly, what the repository lacks for ZalroLixEntities to run:
 // the model metadata ZalroLixModel.csdl/.ssdl/.msl (store provider System.Data.SQLite.EF6), the
-// [assembly: EdmRelationship] attributes the navigation properties need, and the SQLite schema.
+// [assembly: EdmRelationship] attributes the navigation properties need, the SQLite schema, and the function imports
+// with the database's procedures and table functions (Funcoes.cs).
 // Entity set = entity type = table and property = column, as in the pre-generated view files.
 // The foreign-key column of an association is stated nowhere: it is chosen by name (see ChaveEstrangeira),
 // and the choices are written as comments beside each generated attribute.
@@ -83,17 +84,22 @@ namespace GeradorModelo
             foreach (var a in associacoes)
                 ChavesEstrangeiras.UnionWith(a.Chaves);
 
-            File.WriteAllText(Path.Combine(saida, Ns + ".csdl"), Csdl(entidades, complexos, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, Ns + ".ssdl"), Ssdl(entidades, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, Ns + ".msl"), Msl(entidades, associacoes).ToString());
-            File.WriteAllText(Path.Combine(saida, Ns + ".sql"), Esquema(entidades, associacoes));
+            var csdl = Csdl(entidades, complexos, associacoes);
+            var ssdl = Ssdl(entidades, associacoes);
+            var msl = Msl(entidades, associacoes);
+            string esquema = Esquema(entidades, associacoes);
+            int funcoes = Ns == "ZalroLixModel" ? Funcoes.Acrescentar(todos, fontes, saida, csdl, ssdl, msl, ref esquema) : 0;
+            File.WriteAllText(Path.Combine(saida, Ns + ".csdl"), csdl.ToString());
+            File.WriteAllText(Path.Combine(saida, Ns + ".ssdl"), ssdl.ToString());
+            File.WriteAllText(Path.Combine(saida, Ns + ".msl"), msl.ToString());
+            File.WriteAllText(Path.Combine(saida, Ns + ".sql"), esquema);
             File.WriteAllText(Path.Combine(fontes, NomeArquivoAtributos), Atributos(associacoes.Where(a => !a.Declarada)));
             Console.WriteLine($"{entidades.Count} entidades, {complexos.Count} tipos complexos, {associacoes.Count} associações " +
-                $"({associacoes.Count(a => !a.Declarada)} atributos gerados, {associacoes.Count(a => a.ColunasIndependentes.Count > 0)} sem coluna própria)");
+                $"({associacoes.Count(a => !a.Declarada)} atributos gerados, {associacoes.Count(a => a.ColunasIndependentes.Count > 0)} sem coluna própria), {funcoes} funções");
             return 0;
         }
 
-        private static string NomeEdm(Type t)
+        internal static string NomeEdm(Type t)
         {
             return t.GetCustomAttribute<EdmEntityTypeAttribute>(false)?.Name ?? t.GetCustomAttribute<EdmComplexTypeAttribute>(false)?.Name ?? t.Name;
         }
@@ -103,7 +109,7 @@ namespace GeradorModelo
             return Conjuntos.TryGetValue(t, out var nome) ? nome : NomeEdm(t);
         }
 
-        private static IEnumerable<PropertyInfo> Escalares(Type t)
+        internal static IEnumerable<PropertyInfo> Escalares(Type t)
         {
             return t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                 .Where(p => p.GetCustomAttribute<EdmScalarPropertyAttribute>() != null)
@@ -255,6 +261,7 @@ namespace GeradorModelo
             {
                 (a, r) => r == relacao(a.Nome),
                 (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
+                (a, r) => MesmasPalavras(r, NomeEdm(principal)),
                 (a, r) => FimComum(r, relacao(a.Nome)) >= 5,
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
                 (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
@@ -301,6 +308,21 @@ namespace GeradorModelo
             }
         }
 
+        // idGrupoParceiro for parceiroGrupo: the same words in another order.
+        private static bool MesmasPalavras(string resto, string nome)
+        {
+            var palavras = Regex.Matches(nome, "[A-Z]?[a-z0-9]+").Cast<Match>().Select(m => m.Value.ToLowerInvariant()).OrderBy(x => x).ToList();
+            return palavras.Count > 1 && palavras.Permutations().Any(p => string.Concat(p) == resto);
+        }
+
+        private static IEnumerable<IEnumerable<string>> Permutations(this IEnumerable<string> itens)
+        {
+            var lista = itens.ToList();
+            if (lista.Count <= 1)
+                return new[] { lista };
+            return lista.SelectMany((x, i) => lista.Where((_, j) => j != i).Permutations().Select(r => new[] { x }.Concat(r)));
+        }
+
         private static int FimComum(string a, string b)
         {
             int n = 0;
@@ -317,10 +339,10 @@ namespace GeradorModelo
 
         // ---- CSDL ----
 
-        private static readonly XNamespace Edm = "http://schemas.microsoft.com/ado/2009/11/edm";
+        internal static readonly XNamespace Edm = "http://schemas.microsoft.com/ado/2009/11/edm";
         private static readonly XNamespace Anotacao = "http://schemas.microsoft.com/ado/2009/02/edm/annotation";
 
-        private static string TipoCsdl(Type t)
+        internal static string TipoCsdl(Type t)
         {
             t = Base(t);
             if (t == typeof(byte[])) return "Binary";
@@ -411,10 +433,10 @@ namespace GeradorModelo
 
         // ---- SSDL ----
 
-        private static readonly XNamespace Ssdl_ = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
+        internal static readonly XNamespace Ssdl_ = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
         private static readonly XNamespace Store = "http://schemas.microsoft.com/ado/2007/12/edm/EntityStoreSchemaGenerator";
 
-        private static string TipoSsdl(Type t)
+        internal static string TipoSsdl(Type t)
         {
             t = Base(t);
             if (t.IsEnum) t = Enum.GetUnderlyingType(t);
@@ -478,7 +500,7 @@ namespace GeradorModelo
 
         // ---- MSL ----
 
-        private static readonly XNamespace Cs = "http://schemas.microsoft.com/ado/2009/11/mapping/cs";
+        internal static readonly XNamespace Cs = "http://schemas.microsoft.com/ado/2009/11/mapping/cs";
 
         private static XElement Msl(List<Type> entidades, List<Associacao> associacoes)
         {

@@ -22,7 +22,7 @@ CLR = {'Int32': 'int', 'Int64': 'long', 'Int16': 'short', 'Byte': 'byte', 'Decim
 COLUNAS_NOVAS = {'ProdutoPreco': [('idParceiro', 'Int32', 'int')] + [(c, 'Decimal', 'decimal') for c in
                                   ('preco_g1', 'preco_g2', 'preco_g3', 'preco_g4', 'preco_g5', 'preco_i')]}
 # Foreign-key columns of associations that ZalroLixModel leaves without one (independent associations).
-CHAVES = {'FK_parceiro_parceiroGrupo': 'idGrupoParceiro'}
+CHAVES = {}
 # Composable database functions: (name, parameters, result class or String, FROM ... clause, {result member: expression}).
 # The stock figures are the program's stock table (estoque: quantity, cost and prices per branch, product and class).
 P_ESTOQUE = {'idProduto': 'e.idProduto', 'idProdutoClassificacao': 'e.idProdutoClassificacao', 'dscProdutoClasse': 'p.descricao',

@@ -96,8 +96,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_AtalhoOperador_GrupoAtalho", "GrupoAtalho", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.GrupoAtalho), "AtalhoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.AtalhoOperador), true)]
 // AtalhoOperador.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_AtalhoOperador_Operador", "Operador", RelationshipMultiplicity.One, typeof(BancoDados.Operador), "AtalhoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.AtalhoOperador), true)]
-// AtalhoOperador.idOperador -> OperadorGrupo.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_AtalhoOperador_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.One, typeof(BancoDados.OperadorGrupo), "AtalhoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.AtalhoOperador), true)]
+// AtalhoOperador.idGrupoOperador -> OperadorGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_AtalhoOperador_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "AtalhoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.AtalhoOperador), true)]
 // AtalhoOperador.idTela -> Telas.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_AtalhoOperador_Telas", "Telas", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Telas), "AtalhoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.AtalhoOperador), true)]
 // AutorizacaoSupervisor.idCondicao -> CondicaoPagamento.id
@@ -452,8 +452,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_EmitenteDadosPagamentoMDFe_emitente", "emitente", RelationshipMultiplicity.One, typeof(BancoDados.emitente), "EmitenteDadosBancariosMDFe", RelationshipMultiplicity.Many, typeof(BancoDados.EmitenteDadosBancariosMDFe), true)]
 // EmitenteFreteEnviosPostagem.idEmitenteFreteEnvios -> EmitenteFreteEnvios.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_EmitenteFreteEnviosPostagem_EmitenteFreteEnvios", "EmitenteFreteEnvios", RelationshipMultiplicity.One, typeof(BancoDados.EmitenteFreteEnvios), "EmitenteFreteEnviosPostagem", RelationshipMultiplicity.Many, typeof(BancoDados.EmitenteFreteEnviosPostagem), true)]
-// EmitenteFreteEnviosPostagem.idParceiro -> EnderecoParceiro.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_EmitenteFreteEnviosPostagem_EnderecoParceiro", "EnderecoParceiro", RelationshipMultiplicity.One, typeof(BancoDados.EnderecoParceiro), "EmitenteFreteEnviosPostagem", RelationshipMultiplicity.Many, typeof(BancoDados.EmitenteFreteEnviosPostagem), true)]
+// EmitenteFreteEnviosPostagem.idParceiroEndereco -> EnderecoParceiro.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_EmitenteFreteEnviosPostagem_EnderecoParceiro", "EnderecoParceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EnderecoParceiro), "EmitenteFreteEnviosPostagem", RelationshipMultiplicity.Many, typeof(BancoDados.EmitenteFreteEnviosPostagem), true)]
 // EmitenteFreteEnviosPostagem.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_EmitenteFreteEnviosPostagem_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "EmitenteFreteEnviosPostagem", RelationshipMultiplicity.Many, typeof(BancoDados.EmitenteFreteEnviosPostagem), true)]
 // EmitenteFreteEnviosServicosAdicionais.idEmitenteFreteEnvios -> EmitenteFreteEnvios.id
@@ -680,7 +680,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_LayoutTelas_Menu", "Menu", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Menu), "LayoutTelas", RelationshipMultiplicity.Many, typeof(BancoDados.LayoutTelas), true)]
 // LayoutTelas.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_LayoutTelas_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "LayoutTelas", RelationshipMultiplicity.Many, typeof(BancoDados.LayoutTelas), true)]
-// LayoutTelas.idOperador -> OperadorGrupo.id
+// LayoutTelas.idGrupoOperador -> OperadorGrupo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_LayoutTelas_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "LayoutTelas", RelationshipMultiplicity.Many, typeof(BancoDados.LayoutTelas), true)]
 // LicencaTipoUF.idLicencaTipo -> LicencaTipo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_LicencaTipoUF_LicencaTipo", "LicencaTipo", RelationshipMultiplicity.One, typeof(BancoDados.LicencaTipo), "LicencaTipoUF", RelationshipMultiplicity.Many, typeof(BancoDados.LicencaTipoUF), true)]
@@ -802,8 +802,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFEntrega_cidade", "cidade", RelationshipMultiplicity.One, typeof(BancoDados.cidade), "NFEntrega", RelationshipMultiplicity.Many, typeof(BancoDados.NFEntrega), true)]
 // NFEntrega.idNotaFiscal -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFEntrega_notafiscal", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "NFEntrega", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFEntrega), true)]
-// sem coluna correspondente em NFEstoqueContas: coluna NFEstoqueContas_EstoqueConta_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_NFEstoqueContas_EstoqueConta", "EstoqueConta", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EstoqueConta), "NFEstoqueContas", RelationshipMultiplicity.Many, typeof(BancoDados.NFEstoqueContas))]
+// NFEstoqueContas.idContaEstoque -> EstoqueConta.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_NFEstoqueContas_EstoqueConta", "EstoqueConta", RelationshipMultiplicity.One, typeof(BancoDados.EstoqueConta), "NFEstoqueContas", RelationshipMultiplicity.Many, typeof(BancoDados.NFEstoqueContas), true)]
 // NFEstoqueContas.idNotaFiscal -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFEstoqueContas_notafiscal", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "NFEstoqueContas", RelationshipMultiplicity.Many, typeof(BancoDados.NFEstoqueContas), true)]
 // NFEventoDados.idNFEvento -> NFEvento.id
@@ -904,12 +904,12 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_Numerario_Conta", "Conta", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Conta), "Numerario", RelationshipMultiplicity.Many, typeof(BancoDados.Numerario), true)]
 // OperadorConfiguracoes.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorConfiguracoes_Operador", "Operador", RelationshipMultiplicity.One, typeof(BancoDados.Operador), "OperadorConfiguracoes", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorConfiguracoes), true)]
-// sem coluna correspondente em OperadorGrupoProduto: coluna OperadorGrupoProduto_OperadorGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OperadorGrupoProduto_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "OperadorGrupoProduto", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorGrupoProduto))]
-// sem coluna correspondente em OperadorGrupoProduto: coluna OperadorGrupoProduto_produtoGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OperadorGrupoProduto_produtoGrupo", "produtoGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produtoGrupo), "OperadorGrupoProduto", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorGrupoProduto))]
-// sem coluna correspondente em OperadorGrupoStatusOperacao: coluna OperadorGrupoStatusOperacao_OperadorGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OperadorGrupoStatusOperacao_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "OperadorGrupoStatusOperacao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorGrupoStatusOperacao))]
+// OperadorGrupoProduto.idGrupoOperador -> OperadorGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OperadorGrupoProduto_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.One, typeof(BancoDados.OperadorGrupo), "OperadorGrupoProduto", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorGrupoProduto), true)]
+// OperadorGrupoProduto.idGrupoProduto -> produtoGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OperadorGrupoProduto_produtoGrupo", "produtoGrupo", RelationshipMultiplicity.One, typeof(BancoDados.produtoGrupo), "OperadorGrupoProduto", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorGrupoProduto), true)]
+// OperadorGrupoStatusOperacao.idGrupoOperador -> OperadorGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OperadorGrupoStatusOperacao_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.One, typeof(BancoDados.OperadorGrupo), "OperadorGrupoStatusOperacao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorGrupoStatusOperacao), true)]
 // OperadorGrupoStatusOperacao.identificadorStatus -> PedidoOperacoesStatus.identificador
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorGrupoStatusOperacao_PedidoOperacoesStatus", "PedidoOperacoesStatus", RelationshipMultiplicity.One, typeof(BancoDados.PedidoOperacoesStatus), "OperadorGrupoStatusOperacao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorGrupoStatusOperacao), true)]
 // OperadorListaPedidoKanban.idOperador -> Operador.id
@@ -922,7 +922,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorQuadroPedidoKanban_PedidoKanbanQuadro", "PedidoKanbanQuadro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoKanbanQuadro), "OperadorQuadroPedidoKanban", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorQuadroPedidoKanban), true)]
 // OperadorRestricao.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorRestricao_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "OperadorRestricao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorRestricao), true)]
-// OperadorRestricao.idOperador -> OperadorGrupo.id
+// OperadorRestricao.idGrupoOperador -> OperadorGrupo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorRestricao_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "OperadorRestricao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorRestricao), true)]
 // OperadorRestricao.idTela -> Telas.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorRestricao_Telas", "Telas", RelationshipMultiplicity.One, typeof(BancoDados.Telas), "OperadorRestricao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorRestricao), true)]
@@ -932,8 +932,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorStatusOrdemProducao_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "OperadorStatusOrdemProducao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorStatusOrdemProducao), true)]
 // Operador.idGrupoOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Operador_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "Operador1", RelationshipMultiplicity.Many, typeof(BancoDados.Operador), true)]
-// sem coluna correspondente em Operador: coluna Operador_OperadorGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_Operador_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "Operador", RelationshipMultiplicity.Many, typeof(BancoDados.Operador))]
+// Operador.idGrupoOperador -> OperadorGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_Operador_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "Operador", RelationshipMultiplicity.Many, typeof(BancoDados.Operador), true)]
 // Operador.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Operador_emitente", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "Operador", RelationshipMultiplicity.Many, typeof(BancoDados.Operador), true)]
 // Operador.idParceiroVendedor -> parceiro.id
@@ -1240,18 +1240,18 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosAdiantamento_ReceitaDespesa", "ReceitaDespesa", RelationshipMultiplicity.One, typeof(BancoDados.ReceitaDespesa), "ParametrosAdiantamento", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosAdiantamento), true)]
 // ParametrosAdiantamento.idReceita -> ReceitaDespesa.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosAdiantamento_ReceitaDespesa1", "ReceitaDespesa", RelationshipMultiplicity.One, typeof(BancoDados.ReceitaDespesa), "ParametrosAdiantamento", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosAdiantamento), true)]
-// sem coluna correspondente em ProdutoEstoqueMinimoAviso: coluna ParametrosAvisoEstoqueMinimo_EstoqueConta_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosAvisoEstoqueMinimo_EstoqueConta", "EstoqueConta", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EstoqueConta), "ProdutoEstoqueMinimoAviso", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoEstoqueMinimoAviso))]
+// ProdutoEstoqueMinimoAviso.idContaEstoque -> EstoqueConta.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosAvisoEstoqueMinimo_EstoqueConta", "EstoqueConta", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EstoqueConta), "ProdutoEstoqueMinimoAviso", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoEstoqueMinimoAviso), true)]
 // ProdutoEstoqueMinimoAviso.idFilial -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosAvisoEstoqueMinimo_emitente", "emitente", RelationshipMultiplicity.One, typeof(BancoDados.emitente), "ProdutoEstoqueMinimoAviso", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoEstoqueMinimoAviso), true)]
-// sem coluna correspondente em ParametrosComissoes: coluna ParametrosComissoes_ProdutoGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosComissoes_ProdutoGrupo", "produtoGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produtoGrupo), "ParametrosComissoes", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosComissoes))]
+// ParametrosComissoes.idGrupoProduto -> produtoGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosComissoes_ProdutoGrupo", "produtoGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produtoGrupo), "ParametrosComissoes", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosComissoes), true)]
 // sem coluna correspondente em ParametrosComissoes: coluna ParametrosComissoes_parceiro_id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosComissoes_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "ParametrosComissoes", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosComissoes))]
 // ParametrosProgramaFidelidadeGrupoProdutos.idParametroFidelidade -> ParametrosProgramaFidelidade.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosProgramaFidelidadeGrupoProdutos_ParametrosProgramaFidelidade", "ParametrosProgramaFidelidade", RelationshipMultiplicity.One, typeof(BancoDados.ParametrosProgramaFidelidade), "ParametrosProgramaFidelidadeGrupoProdutos", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosProgramaFidelidadeGrupoProdutos), true)]
-// sem coluna correspondente em ParametrosProgramaFidelidadeGrupoProdutos: coluna ParametrosProgramaFidelidadeGrupoProdutos_produtoGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosProgramaFidelidadeGrupoProdutos_produtoGrupo", "produtoGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produtoGrupo), "ParametrosProgramaFidelidadeGrupoProdutos", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosProgramaFidelidadeGrupoProdutos))]
+// ParametrosProgramaFidelidadeGrupoProdutos.idGrupoProduto -> produtoGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosProgramaFidelidadeGrupoProdutos_produtoGrupo", "produtoGrupo", RelationshipMultiplicity.One, typeof(BancoDados.produtoGrupo), "ParametrosProgramaFidelidadeGrupoProdutos", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosProgramaFidelidadeGrupoProdutos), true)]
 // ParametrosProgramaFidelidadeMarca.idParametroFidelidade -> ParametrosProgramaFidelidade.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParametrosProgramaFidelidadeMarca_ParametrosProgramaFidelidade", "ParametrosProgramaFidelidade", RelationshipMultiplicity.One, typeof(BancoDados.ParametrosProgramaFidelidade), "ParametrosProgramaFidelidadeMarca", RelationshipMultiplicity.Many, typeof(BancoDados.ParametrosProgramaFidelidadeMarca), true)]
 // ParametrosProgramaFidelidadeMarca.idMarca -> marca.id
@@ -1656,7 +1656,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_RelacaoNCMGrupoFiscal_grupofiscal", "grupofiscal", RelationshipMultiplicity.One, typeof(BancoDados.grupofiscal), "RelacaoNCMGrupoFiscal", RelationshipMultiplicity.Many, typeof(BancoDados.RelacaoNCMGrupoFiscal), true)]
 // ReportsRestricoes.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ReportsRestricoes_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "ReportsRestricoes", RelationshipMultiplicity.Many, typeof(BancoDados.ReportsRestricoes), true)]
-// ReportsRestricoes.idOperador -> OperadorGrupo.id
+// ReportsRestricoes.idGrupoOperador -> OperadorGrupo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ReportsRestricoes_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "ReportsRestricoes", RelationshipMultiplicity.Many, typeof(BancoDados.ReportsRestricoes), true)]
 // Reports.idReportsGrupo -> ReportsGrupos.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Reports_ReportsGrupos", "ReportsGrupos", RelationshipMultiplicity.One, typeof(BancoDados.ReportsGrupos), "Reports", RelationshipMultiplicity.Many, typeof(BancoDados.Reports), true)]
@@ -1842,8 +1842,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_grupofiscal", "grupofiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.grupofiscal), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
 // classificacaotributaria.idOperacao -> operacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_operacao", "operacao", RelationshipMultiplicity.One, typeof(BancoDados.operacao), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
-// sem coluna correspondente em classificacaotributaria: coluna classificacaotributaria_parceiroGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_parceiroGrupo", "parceiroGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiroGrupo), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria))]
+// classificacaotributaria.idGrupoParceiro -> parceiroGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_parceiroGrupo", "parceiroGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiroGrupo), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
 // sem coluna correspondente em classificacaotributaria: coluna classificacaotributaria_produtoimposto_id
 [assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_produtoimposto", "produtoimposto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produtoimposto), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria))]
 // cteArquivoXMLImportado.idNotaFiscal -> notafiscal.id
@@ -2164,8 +2164,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiroAvalista", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiro1", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
 // parceiro.idParceiroFaturamento -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiroFaturamento", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiro1", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
-// sem coluna correspondente em parceiro: coluna parceiro_parceiroGrupo_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiroGrupo", "parceiroGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiroGrupo), "parceiro", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro))]
+// parceiro.idGrupoParceiro -> parceiroGrupo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiroGrupo", "parceiroGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiroGrupo), "parceiro", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
 // parceiro.idTransportadora -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_transportadora", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiro1", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
 // pedidoFaturado.idNotaFiscal -> notafiscal.id
