@@ -101,7 +101,7 @@ namespace clMonitoramentoEmail
                         foreach (var attachment in attachments)
                         {
                             MemoryStream stream = new MemoryStream();
-                            attachment.ContentObject.DecodeTo(stream);
+                            attachment.Content.DecodeTo(stream);
                             // Decoded as ASCII, so any byte above 127 becomes '?'. A byte-order
                             // mark therefore shows up as the leading "???" removed below.
                             string valor = Encoding.ASCII.GetString(stream.ToArray());
