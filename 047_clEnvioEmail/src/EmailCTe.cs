@@ -443,7 +443,7 @@ namespace clEnvioEmail
         }
 
         /// <summary>
-        /// Batch variant that scans for pending documents of the configured company. It builds
+        /// Batch variant that scans for pending CT-e documents. It builds
         /// recipients the same way as the single-document method but does not generate the PDF.
         /// </summary>
         [Obsolete]
@@ -471,15 +471,14 @@ namespace clEnvioEmail
                 await Task.Run(() =>
                 {
                     // The query returns at most 100 rows per run.
-                    cteEmailPendente = modelo.notafiscal.Where(c => c.idEmpresa == SAMBA.Properties.Settings.Default.empresa &&
-                            c.idnCTeEnviado == true && c.idnEmailEnviado != true && (c.idnEmailAvulso == true || c.idnEmailErroEnvio == false || c.idnEmailErroEnvio == null) &&
-                            (c.idnCTe == null || c.idnCTe == false) && (c.idnNFeEntradaPropria == null || c.idnNFeEntradaPropria == false) &&
-                            (c.lancarFinanceiro == null || c.lancarFinanceiro == false) && (c.idnArquivoXMLImportado == null || c.idnArquivoXMLImportado == false) &&
+                    cteEmailPendente = modelo.notafiscal.Where(c => c.idnEmiteCte &&
+                            c.idnEmailEnviado != true && (c.idnEmailAvulso == true || c.idnEmailErroEnvio == false || c.idnEmailErroEnvio == null) &&
+                            (c.idnArquivoXMLImportado == null || c.idnArquivoXMLImportado == false) &&
                             (c.nfeCstat == (int)NfeCstat.NfeAutorizada || c.nfeCstat == (int)NfeCstat.NfeCancelada || c.nfeCstat == (int)NfeCstat.NfeCanceladaPorEvento) &&
                             (c.idnEmailAvulso == true || c.cteIdnTomadorServico != null) &&
-                            (ultimaDataEnvio == null || c.cteDhEmissao >= ultimaDataEnvio))
+                            (ultimaDataEnvio == null || c.dataEmissao >= ultimaDataEnvio))
                         .Take(100)
-                        .OrderByDescending(c => c.cteDhEmissao)
+                        .OrderByDescending(c => c.dataEmissao)
                         .ToList();
                 });
 

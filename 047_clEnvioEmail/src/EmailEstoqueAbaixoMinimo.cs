@@ -1,5 +1,5 @@
 using BancoDados;
-using EnvioEmail;
+using static clEnvioEmail.EnvioEmail;
 using SendGrid.Helpers.Mail;
 using System;
 using System.Linq;
@@ -40,7 +40,7 @@ namespace clEnvioEmail
                 dados.attachments.Add(new DadosEmail.Attachments() { Filename = $"ProdutosEstoqueAbaixoMinimo.pdf", Content = conteudoArquivo });               
                 dados.tipoDocumento = ConfiguracaoEmail.DocumentoEnviarEmail.AvisoEstoqueAbaixoDoMinimo;
 
-                EnvioEmail.EnvioEmail email = new EnvioEmail.EnvioEmail();
+                EnvioEmail email = new EnvioEmail();
                 var resultado = await email.enviarEmail(dados);
 
                

@@ -1,5 +1,5 @@
 using BancoDados;
-using EnvioEmail;
+using static clEnvioEmail.EnvioEmail;
 using SendGrid.Helpers.Mail;
 using System;
 using System.Windows.Forms;
@@ -37,7 +37,7 @@ namespace clEnvioEmail
                 // ".pdf" is always appended, so nomeArquivo should be passed without an extension.
                 dados.attachments.Add(new EnvioEmail.DadosEmail.Attachments { Filename = nomeArquivo + ".pdf", Content = conteudoArquivo });
                 dados.tipoDocumento = ConfiguracaoEmail.DocumentoEnviarEmail.RelatorioFastReport;
-                EnvioEmail.EnvioEmail email = new EnvioEmail.EnvioEmail();
+                EnvioEmail email = new EnvioEmail();
                 var resultado = await email.enviarEmail(dados);
 
                     // The message box appears before the status row is saved, so the save waits

@@ -1,5 +1,5 @@
 using BancoDados;
-using EnvioEmail;
+using static clEnvioEmail.EnvioEmail;
 using SendGrid.Helpers.Mail;
 using System;
 using System.Collections.Generic;
@@ -142,7 +142,7 @@ namespace clEnvioEmail
                         dados.attachments.Add(new EnvioEmail.DadosEmail.Attachments { Filename = $"{numeroNota}-fatura-locacao.pdf", Content = nf.arquivoPDF });
                     if (nf.arquivoBoleto != null)
                         dados.attachments.Add(new EnvioEmail.DadosEmail.Attachments { Filename = $"Boleto-{numeroNota}.pdf", Content = nf.arquivoBoleto });
-                    EnvioEmail.EnvioEmail email = new EnvioEmail.EnvioEmail();
+                    EnvioEmail email = new EnvioEmail();
                     var resultado = await email.enviarEmail(dados);
 
                     if (resultado.sucesso) // Se o e-mail foi enviadoo com sucesso modifico o campo para a condiçã de não enviar novamente
@@ -158,7 +158,7 @@ namespace clEnvioEmail
                         nota.idnEmailEnviado = true;
                         nota.idnEmail = true;
 
-                        modelo.notafiscal.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
+                        modelo.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
                         modelo.SaveChanges();
                     }
                     else
@@ -167,7 +167,7 @@ namespace clEnvioEmail
                         // will try again later.
                         nota.idnEmailErroEnvio = true;
                         nota.statusEmail = $"Erro ao enviar E-mail!\r\n{resultado.mensagem}";
-                        modelo.notafiscal.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
+                        modelo.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
                         modelo.SaveChanges();
                     }
 

@@ -123,7 +123,7 @@ namespace clEnvioEmail
                         }
                     }
 
-                    EnvioEmail.EnvioEmail email = new EnvioEmail.EnvioEmail();
+                    EnvioEmail email = new EnvioEmail();
                     // The test mark is applied after all content is set, based on nfeTpAmb.
                     EmailAmbienteHomologacao.AplicarMarcaTeste(dados, nota.nfeTpAmb);
                     var resultado = await email.enviarEmail(dados);
@@ -146,14 +146,14 @@ namespace clEnvioEmail
                         else
                             nota.idnEmail = true;
 
-                        modelo.notafiscal.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
+                        modelo.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
                         modelo.SaveChanges();                        
                     }
                     else
                     {
                         nota.idnEmailErroEnvio = true;
                         nota.statusEmail = $"Erro ao enviar E-mail!\r\n{resultado.mensagem}";
-                        modelo.notafiscal.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
+                        modelo.ApplyCurrentValues(nota.EntityKey.EntitySetName, nota);
                         modelo.SaveChanges();
                     }
 

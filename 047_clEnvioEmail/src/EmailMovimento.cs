@@ -52,8 +52,8 @@ namespace clEnvioEmail
 
                     // Entries from splitting on ';' are added as given, so a trailing ';' or
                     // spaces produce empty or padded addresses.
-                    foreach (var email in emailsDestinatario)
-                        dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(email));
+                    foreach (var enderecoEmail in emailsDestinatario)
+                        dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail));
                 }               
 
                 dados.subject = "Movimento Nº " + movimento.numeroMovimento.ToString();              

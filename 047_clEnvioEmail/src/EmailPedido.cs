@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BancoDados;
-using DevExpress.XtraEditors;
 
 namespace clEnvioEmail
 {

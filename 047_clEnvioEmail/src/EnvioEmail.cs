@@ -191,7 +191,7 @@ namespace clEnvioEmail
                     if (dados.toAddresses != null)
                         foreach (var toAdd in dados.toAddresses)
                         {
-                            list.Add(new MailboxAddress(toAdd.Email));
+                            list.Add(MailboxAddress.Parse(toAdd.Email));
                         }
                     
                     message.To.AddRange(list);

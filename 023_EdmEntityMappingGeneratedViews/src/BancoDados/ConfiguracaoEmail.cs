@@ -21,32 +21,48 @@ namespace BancoDados
             bool pedidoCompra = false;
             bool ordemServico = false;
 
-            // Exactly one flag is set per document kind; fastReport and any unlisted value leave
-            // them all false.
+            // Exactly one flag is set per document kind; the reports, stock/logistics/app notices and
+            // any unlisted value leave them all false.
             switch (tipoDocumento)
             {
                 case DocumentoEnviarEmail.arquivosContador:
+                case DocumentoEnviarEmail.Contador:
                     arquivosContador = true;
                     break;
                 case DocumentoEnviarEmail.boleto:
+                case DocumentoEnviarEmail.Boleto:
                     boleto = true;
                     break;
                 case DocumentoEnviarEmail.cobranca:
+                case DocumentoEnviarEmail.ParceiroRecado:
                     cobranca = true;
                     break;
                 case DocumentoEnviarEmail.documentoFiscal:
+                case DocumentoEnviarEmail.DocumentoFiscal:
+                case DocumentoEnviarEmail.DFe:
+                case DocumentoEnviarEmail.DANFE:
+                case DocumentoEnviarEmail.ConhecimentoTransporteEletronico:
+                case DocumentoEnviarEmail.PrestacaoDeServicoEmDesacordo:
+                case DocumentoEnviarEmail.NotaFiscalServico:
+                case DocumentoEnviarEmail.CIOT:
                     documentoFiscal = true;
                     break;
                 case DocumentoEnviarEmail.movimento:
+                case DocumentoEnviarEmail.Movimento:
                     movimento = true;
                     break;
                 case DocumentoEnviarEmail.ordemServico:
+                case DocumentoEnviarEmail.OrdemServico:
+                case DocumentoEnviarEmail.AvisoServicoPrevistoOS:
                     ordemServico = true;
                     break;
                 case DocumentoEnviarEmail.pedido:
+                case DocumentoEnviarEmail.PedidoVenda:
+                case DocumentoEnviarEmail.Orcamento:
                     pedido = true;
                     break;
                 case DocumentoEnviarEmail.pedidoCompra:
+                case DocumentoEnviarEmail.AvisoPedidoCompra:
                     pedidoCompra = true;
                     break;
             }
@@ -55,9 +71,9 @@ namespace BancoDados
             emitente emitenteBD = null;
             using (var db = new ZalroLixEntities())
             {
-                // fastReport never looks up a sending account and goes straight to the issuer
+                // Reports never look up a sending account and goes straight to the issuer
                 // fallback.
-                if (tipoDocumento != DocumentoEnviarEmail.fastReport)
+                if (tipoDocumento != DocumentoEnviarEmail.fastReport && tipoDocumento != DocumentoEnviarEmail.RelatorioFastReport && tipoDocumento != DocumentoEnviarEmail.RelatorioGenerico)
                 {
                     // Each clause only constrains the flag of the requested kind, so an account
                     // qualifies if it is enabled for that kind, whatever its other flags; with no
@@ -138,7 +154,7 @@ namespace BancoDados
                 
         }
         /// <summary>
-        /// Each kind except fastReport maps to one send-permission flag of EmailContaEnvio.
+        /// Each kind except the reports and notices maps to one send-permission flag of EmailContaEnvio.
         /// </summary>
         public enum DocumentoEnviarEmail
         {
@@ -150,7 +166,29 @@ namespace BancoDados
             pedido,
             pedidoCompra,
             ordemServico,
-            fastReport
+            fastReport,
+            // names the callers use (047, 046, 008); each falls under one kind above in the switch
+            Contador,
+            Boleto,
+            ParceiroRecado,
+            DocumentoFiscal,
+            DFe,
+            DANFE,
+            ConhecimentoTransporteEletronico,
+            PrestacaoDeServicoEmDesacordo,
+            NotaFiscalServico,
+            CIOT,
+            Movimento,
+            OrdemServico,
+            AvisoServicoPrevistoOS,
+            PedidoVenda,
+            Orcamento,
+            AvisoPedidoCompra,
+            RelatorioFastReport,
+            RelatorioGenerico,
+            AvisoEstoqueAbaixoDoMinimo,
+            Logistica,
+            GerenciarAplicativo
         }
 
         public string servidorEmail { get; set; }
