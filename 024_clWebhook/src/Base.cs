@@ -166,7 +166,7 @@ namespace clWebhook
             ZalroLixEntities modelo,
             notafiscal nota,
             TipoDocumentoWebhook doc,
-            TipoEventoWebhook evento)
+            TipoEventoWebhook evento = TipoEventoWebhook.Autorizacao)
         {
             // Every failure is swallowed so that the document flow that raised the event never
             // fails because of notifications.
@@ -254,7 +254,7 @@ namespace clWebhook
                                             : endpoint.metodoHttp.ToUpperInvariant(),
                         urlDestino        = endpoint.url,
                         payloadJson       = payload,
-                        status            = (byte)WebhookNotificacaoStatus.Pendente,
+                        status            = (byte)StatusNotificacaoWebhook.Pendente,
                         tentativas        = 0,
                         proximaTentativa  = agora,
                         dataCriacao       = agora

@@ -337,7 +337,9 @@ namespace clWebhook
 	public enum NivelDetalheWebhook
 	{
 		Resumido,
-		Completo
+		Completo,
+		// name the payload builder uses for the short level
+		Notificacao = Resumido
 	}
 	public enum StatusNotificacaoWebhook
 	{
@@ -352,12 +354,24 @@ namespace clWebhook
 		NFCe,
 		CTe,
 		CTeOS,
-		MDFe
+		MDFe,
+		// name a caller (042) uses
+		NotaFiscal = NFe
 	}
 	public enum TipoEventoWebhook
 	{
 		Autorizacao,
 		Cancelamento,
-		Encerramento
+		Encerramento,
+		// names the document services (042) use for the same events
+		Aprovado = Autorizacao,
+		DocumentoAutorizado = Autorizacao,
+		NFCeAutorizada = Autorizacao,
+		MdfeAutorizada = Autorizacao,
+		Cancelado = Cancelamento,
+		NotaCancelada = Cancelamento,
+		NFCeCancelada = Cancelamento,
+		MdfeCancelada = Cancelamento,
+		MdfeEncerrada = Encerramento
 	}
 }
