@@ -201,7 +201,7 @@ namespace Cadastros
         public FOrdemServicoFotoRevelacao()
         {
             InitializeComponent();
-            ucStorageArquivos1.TipoEntidade = clStorage.TipoEntidadeStorage.OrdemDeServico;
+            ucStorageArquivos1.TipoEntidade = clStorage.TipoEntidadeStorage.OrdemServico;
             ucStorageArquivos1.ObterIdEmitente = () => ordemServico.idEmitente;
 
             faturaAdiantamentoOS = null;

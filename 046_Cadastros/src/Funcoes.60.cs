@@ -371,7 +371,7 @@ namespace Cadastros
 
             // 3) Monta UC e carrega
             UserControls.Basicos.ucStorageArquivos uc = new UserControls.Basicos.ucStorageArquivos();
-            uc.TipoEntidade = clStorage.TipoEntidadeStorage.PEDIDO;
+            uc.TipoEntidade = clStorage.TipoEntidadeStorage.Pedido;
             uc.IdEmitente = idEmitenteLocal;
             uc.IdEntidade = idPedido;
             try
@@ -439,7 +439,7 @@ namespace Cadastros
 
             // 3) Monta UC e carrega
             UserControls.Basicos.ucStorageArquivos uc = new UserControls.Basicos.ucStorageArquivos();
-            uc.TipoEntidade = clStorage.TipoEntidadeStorage.PARCEIRO;
+            uc.TipoEntidade = clStorage.TipoEntidadeStorage.Parceiro;
             uc.IdEmitente = idEmitenteLogado;
             uc.IdEntidade = idParceiro;
             try

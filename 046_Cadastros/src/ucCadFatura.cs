@@ -230,7 +230,7 @@ namespace Cadastros
             };
             lueTipoContainer.Properties.DataSource = lTiposContainer;
 
-            ucStorageArquivos1.TipoEntidade = clStorage.TipoEntidadeStorage.FATURA;
+            ucStorageArquivos1.TipoEntidade = clStorage.TipoEntidadeStorage.Fatura;
             // The lambda reads fatura when it is called, not now, so it always gives the emitente
             // of the record currently being edited.
             ucStorageArquivos1.ObterIdEmitente = () => fatura.idEmitente;

@@ -33,7 +33,7 @@ namespace Cadastros
             InitializeComponent();
             this.Disposed += UcCadParceiro_Disposed;
 
-            ucStorageArquivos1.TipoEntidade = clStorage.TipoEntidadeStorage.parceiro;
+            ucStorageArquivos1.TipoEntidade = clStorage.TipoEntidadeStorage.Parceiro;
             // Files are tied to the logged-in issuer's id, or to 0 when nobody is logged in.
             ucStorageArquivos1.ObterIdEmitente = () => ConfiguracaoOperador.EmitenteLogado != null ? ConfiguracaoOperador.EmitenteLogado.id : 0;
 

@@ -8,27 +8,6 @@ using Amazon.S3.Model;
 namespace clStorage.Services
 {
     /// <summary>
-    /// Situação de um arquivo durante a reconciliação banco ↔ bucket.
-    /// </summary>
-    public enum SituacaoReconciliacao
-    {
-        /// <summary>Registro no banco e objeto no bucket com a mesma chave. Tudo certo.</summary>
-        Ok = 0,
-
-        /// <summary>Registro existe no banco, mas a chave correta está no bucket (objeto encontrado por nome original).</summary>
-        ChaveDivergente = 1,
-
-        /// <summary>Registro existe no banco, porém o objeto não foi encontrado no bucket (excluído por fora ou nunca enviado).</summary>
-        ObjetoNaoEncontrado = 2,
-
-        /// <summary>Objeto existe no bucket, mas não tem nenhum registro correspondente no banco (órfão).</summary>
-        OrfaoNoBucket = 3,
-
-        /// <summary>A chave do bucket não segue o padrão conhecido e o nome original não bate com nenhum registro.</summary>
-        ChaveIrreconhecivel = 4
-    }
-
-    /// <summary>
     /// Item retornado na reconciliação (um registro do banco OU um objeto do bucket).
     /// </summary>
     public class ItemReconciliacao
