@@ -1,8 +1,6 @@
 using clNFe4;
 using clNFSe;
 using clPlataformaDoContador;
-using clSerializacao.Entidades.PlataformaDoContador;
-using clSerializacao.Entidades.PlataformaDoContador.Resposta;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -45,7 +45,6 @@ using DevExpress.Charts.ExceptionClasses;
 using System.Web.UI.WebControls.WebParts;
 using System.Reflection.Emit;
 using System.Xml.Serialization;
-using clSerializacao.modelo;
 using Condicional = BancoDados.Condicional;
 using DevExpress.Utils.CommonDialogs;
 using clNFe4;

@@ -15,7 +15,6 @@ namespace Cadastros
     using clIntegracaoML.ProdutoMLRelacionado;
     using clNFSeACBr;
     using clSerializacao;
-    using clSerializacao.Alertas;
     using Componentes;
     using DevExpress.Pdf;
     using DevExpress.XtraEditors;

@@ -10,7 +10,6 @@ using System.Data.Entity;
 using clBoletosOnline.Models;
 using clBoletoACBr;
 using clSerializacao;
-using clSerializacao.Models;
 using System.Security.Cryptography.X509Certificates;
 using clNFSeACBr.Modelo;
 
@@ -22,7 +21,6 @@ using clCTe4;
 using clIntegracaoFrete.Models;
 using static clCTe4.Metodos;
 using DevExpress.XtraReports.Native;
-using static clSerializacao.Models.ConsultaEMail;
 using System.Data.Entity.Core.Objects;
 using clIntegracaoMarketplace.Models;
 using DevExpress.XtraTreeList.Data;

@@ -13,7 +13,6 @@ using System.Data.Objects.SqlClient;
 using clNFe.classes.Envio;
 using DevExpress.XtraPrinting;
 using clLinkPagamento;
-using clSerializacao.Linq;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using System.Data.Objects;

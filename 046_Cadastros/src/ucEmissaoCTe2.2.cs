@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Data.Entity.Core.Objects;
 using DevExpress.Utils;
-using clSerializacao.CTe;
 using clSerializacao;
 using Cadastros.Venda.FrmCTeImportarNFe;
 using BancoDados;

@@ -1,7 +1,6 @@
 using BancoDados;
 using Cadastros.Venda.FrmCTeImportarNFe;
 using clSerializacao;
-using clSerializacao.CTe;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -15,7 +15,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using ValueType = clSerializacao.ValueType;
 using System.IO.Compression;
 using DevExpress.Pdf;
 using clCrypto;

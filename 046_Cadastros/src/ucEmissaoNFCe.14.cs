@@ -16,7 +16,6 @@ using System.Runtime.Serialization.Json;
 
 
 using System.IO.Compression;
-using clSerializacao.NFE;
 using clBoletoACBr;
 using System.Drawing;
 using DevExpress.XtraEditors;

@@ -17,7 +17,6 @@ using clNFeAutorizacao;
 using clNFeRetAutorizacao;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using clSerializacaoClienteOnline;
 using DevExpress.XtraReports.UI;
 using Componentes;
 using Componentes.Controles.Geral;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Standard;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using static clSerializacao.ciot;
 using Validation;
 using System.Xml.Serialization;
 using System.Windows.Forms;
