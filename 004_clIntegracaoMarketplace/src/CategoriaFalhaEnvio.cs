@@ -20,5 +20,11 @@ namespace clIntegracaoMarketplace
         DadosDestinatario = 5,
         /// <summary>Categoria nao mapeada ou outra causa (erro generico).</summary>
         Outro = 6,
+        // names the services of 030 and the screen of 046 use for the same categories
+        VendaCanceladaNoML = PedidoCancelado,
+        EnvioNaoLiberado = EnvioNaoPronto,
+        DivergenciaValor = ValorDivergente,
+        NotaJaVinculada = NotaJaExiste,
+        DivergenciaDestinatario = DadosDestinatario,
     }
 }

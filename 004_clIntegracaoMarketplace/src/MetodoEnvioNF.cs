@@ -12,6 +12,10 @@ namespace clIntegracaoMarketplace
         /// <summary>Provider nao suporta envio de NF.</summary>
         NaoAplicavel = 2,
         /// <summary>Tratamento manual.</summary>
-        Manual = 3
+        Manual = 3,
+        // names the services of 030 use for the same methods
+        WS_SOAP = ImportarShipment,
+        FATURA_PDF = NaoAplicavel,
+        NAO_APLICA = Manual
     }
 }
