@@ -1,5 +1,4 @@
 using BancoDados;
-using clIntegracaoML.DTO.CatalogoProduto;
 using clSerializacao;
 using clXML;
 using Componentes.Controles.Geral;
