@@ -48,7 +48,7 @@ namespace clEnvioEmail
                         }
 
                         string apiKey = ConfiguracoesNovo.ValorParametro<string>("apiKeySendGrid");
-                        var client = new SendGridClient(apiKey);
+                        var client = new SendGridClient(apiKey, System.Configuration.ConfigurationManager.AppSettings["clEnvioEmail.SendGridUrl"]);
                         var from = new EmailAddress("avisos@notificacoes.example", dados.fromName);
 
                         var msg = new SendGridMessage()

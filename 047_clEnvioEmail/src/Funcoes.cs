@@ -206,7 +206,7 @@ namespace clEnvioEmail
                 new KeyValuePair<string, string>("grant_type", "refresh_token"),
             });
 
-                var response = await client.PostAsync("https://oauth2.googleapis.com/token", content);
+                var response = await client.PostAsync(System.Configuration.ConfigurationManager.AppSettings["clEnvioEmail.GmailTokenUrl"] ?? "https://oauth2.googleapis.com/token", content);
                 // A rejected refresh token or bad client credentials surface here as an exception,
                 // and nothing is saved.
                 response.EnsureSuccessStatusCode();
@@ -257,7 +257,7 @@ namespace clEnvioEmail
 
         /// <summary>
         /// The default scope and the common tenant endpoint apply to every account because the
-        /// caller never overrides them.
+        /// caller never overrides them; the appSetting clEnvioEmail.MicrosoftTokenUrl replaces the endpoint.
         /// </summary>
         private async Task<(string accessToken, int expiresInSeconds)> RefreshAccessTokenAsync(
             string clientId,
@@ -278,7 +278,7 @@ namespace clEnvioEmail
                 new KeyValuePair<string, string>("scope", scope)
             });
 
-                var response = await client.PostAsync(tokenEndPoint, content);
+                var response = await client.PostAsync(System.Configuration.ConfigurationManager.AppSettings["clEnvioEmail.MicrosoftTokenUrl"] ?? tokenEndPoint, content);
                 response.EnsureSuccessStatusCode();
 
                 var json = await response.Content.ReadAsStringAsync();
