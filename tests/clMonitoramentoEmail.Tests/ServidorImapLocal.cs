@@ -78,6 +78,9 @@ namespace clMonitoramentoEmail.Tests
         public void Dispose()
         {
             Executar("dovecot", "-c " + config + " stop");
+            for (int i = 0; i < 50 && File.Exists(Path.Combine(pasta, "run", "master.pid")); i++)
+                Thread.Sleep(100);
+            try { Directory.Delete(pasta, true); } catch (IOException) { }
         }
     }
 }

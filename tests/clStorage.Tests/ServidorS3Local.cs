@@ -16,13 +16,14 @@ namespace clStorage.Tests
         public const string Bucket = "vallarel-storage";
         public const string Chave = "S3RVER";
         private readonly Process processo;
+        private readonly string dados;
         public string Url { get; }
 
         public ServidorS3Local()
         {
             string projeto = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
             string script = Path.Combine(projeto, "node_modules", "s3rver", "bin", "s3rver.js");
-            string dados = Path.Combine(Path.GetTempPath(), "s3-" + Guid.NewGuid().ToString("N"));
+            dados = Path.Combine(Path.GetTempPath(), "s3-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dados);
             var socket = new TcpListener(IPAddress.Loopback, 0);
             socket.Start();
@@ -49,6 +50,7 @@ namespace clStorage.Tests
         {
             processo.Kill();
             processo.WaitForExit();
+            Directory.Delete(dados, true);
         }
     }
 }
