@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace SqlServerSQLite
 {
-    public sealed class ComandoSqlServerSQLite : DbCommand
+    public sealed class ComandoSqlServerSQLite : DbCommand, ICloneable
     {
         private readonly ColecaoParametros parametros = new ColecaoParametros();
         private ConexaoSqlServerSQLite conexao;
@@ -37,6 +37,14 @@ namespace SqlServerSQLite
 
         protected override DbParameterCollection DbParameterCollection => parametros;
 
+        public object Clone()
+        {
+            var copia = new ComandoSqlServerSQLite { CommandText = CommandText, CommandTimeout = CommandTimeout, CommandType = CommandType, conexao = conexao, transacao = transacao };
+            foreach (DbParameter p in parametros)
+                copia.parametros.Add(p is ICloneable clonavel ? clonavel.Clone() : p);
+            return copia;
+        }
+
         public override void Cancel() => executando?.Cancel();
         public override void Prepare() { }
         protected override DbParameter CreateDbParameter() => new SQLiteParameter();
@@ -50,7 +58,15 @@ namespace SqlServerSQLite
             interno.CommandText = TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna));
             foreach (DbParameter p in parametros)
             {
-                var sqlite = new SQLiteParameter(NomeParametro(p.ParameterName), p.DbType) { Value = p.Value ?? DBNull.Value, Direction = p.Direction };
+                object valor = p.Value ?? DBNull.Value;
+                var tipo = p.DbType;
+                if (valor is TimeSpan hora)
+                {
+                    // SQL Server "time": kept as text, read back by LeitorSqlServerSQLite.
+                    valor = hora.ToString("c");
+                    tipo = DbType.String;
+                }
+                var sqlite = new SQLiteParameter(NomeParametro(p.ParameterName), tipo) { Value = valor, Direction = p.Direction };
                 interno.Parameters.Add(sqlite);
             }
             executando = interno;
@@ -64,7 +80,7 @@ namespace SqlServerSQLite
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return Preparar().ExecuteReader(behavior);
+            return new LeitorSqlServerSQLite(Preparar().ExecuteReader(behavior));
         }
 
         public override int ExecuteNonQuery()
