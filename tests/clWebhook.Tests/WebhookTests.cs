@@ -78,7 +78,8 @@ namespace clWebhook.Tests
                 var req = receptor.Recebidas.Single();
                 Assert.Equal("GET", req.Metodo);
                 Assert.Null(req.Cabecalhos["X-VallaRel-Signature"]);
-                var query = System.Web.HttpUtility.ParseQueryString(req.Url.Query);
+                // parsed by hand: loading System.Web's HttpUtility under Mono drops the process's appSettings/connection strings
+                var query = req.Url.Query.TrimStart('?').Split('&').Select(p => p.Split('=')).ToDictionary(p => p[0], p => Uri.UnescapeDataString(p[1]));
                 Assert.Equal("erp", query["origem"]);
                 Assert.Equal("CANCELADA", query["evento"]);
                 Assert.Equal("135260000099999", query["protocolo"]);
