@@ -48,13 +48,15 @@ namespace clStorage.Services
             if (conteudo.Length > tamanhoMaximo)
                 throw new InvalidOperationException($"O arquivo {nomeOriginal} excede o tamanho máximo de {tamanhoMaximo} bytes para '{extensao}'.");
             conteudo.Position = 0;
+            long tamanho = conteudo.Length;
 
             var agora = DateTime.Now;
             var token = Guid.NewGuid();
             string chave = $"{StorageConfig.ObterPrefixoS3(_config)}/{tipoEntidade.ParaS3()}/{idEntidade}/{agora:yyyy}/{agora:MM}/{token:N}_{Path.GetFileName(nomeOriginal)}";
             string contentType = System.Web.MimeMapping.GetMimeMapping(nomeOriginal);
 
-            var envio = new PutObjectRequest { BucketName = _config.BucketName, Key = chave, InputStream = conteudo, ContentType = contentType };
+            // compatible servers (MinIO and the like) get the whole-payload signature, which all of them read
+            var envio = new PutObjectRequest { BucketName = _config.BucketName, Key = chave, InputStream = conteudo, ContentType = contentType, UseChunkEncoding = !StorageConfig.UsandoMinIO(_config) };
             if (_config.UsarCriptografiaSSE)
                 envio.ServerSideEncryptionMethod = ServerSideEncryptionMethod.AES256;
             var resposta = await _s3.PutObjectAsync(envio);
@@ -72,7 +74,7 @@ namespace clStorage.Services
                     Descricao = descricao,
                     Extensao = extensao,
                     ContentType = contentType,
-                    TamanhoBytes = conteudo.Length,
+                    TamanhoBytes = tamanho,
                     BucketName = _config.BucketName,
                     ObjectKey = chave,
                     VersionId = resposta.VersionId,
@@ -114,6 +116,9 @@ namespace clStorage.Services
         {
             var expira = DateTime.Now.AddHours(StorageConfig.ValidarHorasValidade(_config, horasValidade));
             var pedido = new GetPreSignedUrlRequest { BucketName = Bucket(arquivo), Key = arquivo.ObjectKey, Verb = HttpVerb.GET, Expires = expira };
+            // a MinIO endpoint served over plain http gets an http link
+            if (StorageConfig.UsandoMinIO(_config) && _config.EndpointUrl.StartsWith("http://", StringComparison.OrdinalIgnoreCase))
+                pedido.Protocol = Protocol.HTTP;
             pedido.ResponseHeaderOverrides.ContentDisposition = $"attachment; filename=\"{arquivo.NomeOriginal}\"";
             return new UrlCompartilhamento
             {
@@ -169,7 +174,7 @@ namespace clStorage.Services
             var agora = DateTime.Now;
             string chave = $"{StorageConfig.ObterPrefixoS3(_config)}/zip/{agora:yyyy}/{agora:MM}/{Guid.NewGuid():N}_{nomeArquivo}";
             long tamanho = zip.Length;
-            await _s3.PutObjectAsync(new PutObjectRequest { BucketName = _config.BucketName, Key = chave, InputStream = zip, ContentType = "application/zip" });
+            await _s3.PutObjectAsync(new PutObjectRequest { BucketName = _config.BucketName, Key = chave, InputStream = zip, ContentType = "application/zip", UseChunkEncoding = !StorageConfig.UsandoMinIO(_config) });
 
             var url = Compartilhar(new ArquivoStorage { BucketName = _config.BucketName, ObjectKey = chave, NomeOriginal = nomeArquivo, TamanhoBytes = tamanho }, horasValidade);
             url.TokenPublico = null;
