@@ -7,6 +7,8 @@ using Xunit;
 
 namespace clIntegracaoML.Tests
 {
+    // shares the marketplace stand-in (one listener) with the database tests, so they run one at a time
+    [Collection("Banco de dados")]
     public class MarketplaceTests
     {
         private class CredenciaisGuardadas : ICredenciaisProvider

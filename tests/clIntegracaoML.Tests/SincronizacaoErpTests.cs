@@ -8,6 +8,7 @@ using Xunit;
 
 namespace clIntegracaoML.Tests
 {
+    [Collection("Banco de dados")]
     public class SincronizacaoErpTests
     {
         [Fact]
