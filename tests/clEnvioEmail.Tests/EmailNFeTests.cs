@@ -8,6 +8,7 @@ using Xunit;
 
 namespace clEnvioEmail.Tests
 {
+    [Collection("Banco de dados")]
     public class EmailNFeTests
     {
         private const string Chave = "35260312345678000195550010000044101000044105";
@@ -26,7 +27,7 @@ namespace clEnvioEmail.Tests
         }
 
         /// <summary>An authorised NF-e of a company whose own e-mail settings point at the local server.</summary>
-        private static int NotaAutorizada(ServidorSmtpLocal smtp, string emailCliente)
+        private static int NotaAutorizada(ServidorSmtpLocal smtp, string emailCliente, bool cteOS = false)
         {
             using (var db = new ZalroLixEntities())
             {
@@ -38,6 +39,10 @@ namespace clEnvioEmail.Tests
                 Parametro(db, "mensagemEmailNFCe", "string", "");
                 Parametro(db, "mensagemCancelamento", "string", "A NF-e %NUM_NOTA foi cancelada.");
                 Parametro(db, "nomeArquivoNFeSalvamento", "string", null);
+                Parametro(db, "idnEnviarEmailCTeEmitente", "bool", "False");
+                Parametro(db, "idnNaoEnviarDactePorEmail", "bool", "False");
+                Parametro(db, "emailsAdicionaisCTe", "string", null);
+                Parametro(db, "mensagemEmailCTe", "string", "Prezado %NOME (%DESTCPFCNPJ), segue o %MODELO_DFE %NUM_NOTA.");
 
                 var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
                 emit.email = "nfe@empresa.test";
@@ -58,7 +63,16 @@ namespace clEnvioEmail.Tests
 
                 var nota = new notafiscal { modelo = "55", serie = "1", numero = 4410, nfeCstat = 100, nfeTpAmb = 1, nfeChave = Chave, idnEmiteNF = true };
                 nota.nfEmitente = new nfEmitente { idEmitente = emit.id, razaosocial = emit.razaosocial, fantasia = emit.fantasia, cnpj = emit.cnpj };
-                nota.nfDestinatario = new nfDestinatario { idParceiro = cliente.id, razaosocial = cliente.razaosocial };
+                if (cteOS)
+                {
+                    // a CT-e OS names only its service taker
+                    nota.modelo = "67";
+                    nota.idnEmiteNF = false;
+                    nota.idnEmiteCTeOS = true;
+                    nota.idParceiroTomadorServico = cliente.id;
+                }
+                else
+                    nota.nfDestinatario = new nfDestinatario { idParceiro = cliente.id, razaosocial = cliente.razaosocial };
                 db.notafiscal.AddObject(nota);
                 db.SaveChanges();
                 db.NFArquivos.AddObject(new NFArquivos { idNotaFiscal = nota.id, arquivoXML = Xml });
@@ -95,6 +109,31 @@ namespace clEnvioEmail.Tests
                     Assert.True(registro.idnEmailEnviado);
                     Assert.Equal("nfe@empresa.test (MailKit)", registro.emailContaEnvio);
                     Assert.Equal(idNota, registro.idRegistro);
+                }
+            }
+        }
+
+        [Fact]
+        public void EnviaOCTeOSAoTomadorDoServico()
+        {
+            using (new BancoTeste())
+            using (var smtp = new ServidorSmtpLocal())
+            {
+                ConfiguracoesNovo.InvalidarCache();
+                int idNota = NotaAutorizada(smtp, "cliente@loja.test", true);
+
+                new EmailCTeOS(new Relatorios()).VerificaEmailEnviar(idNota).Wait();
+
+                var mensagem = smtp.Mensagens().Single();
+                Assert.Equal(new[] { "cliente@loja.test", "financeiro@loja.test" }, mensagem.To.Mailboxes.Select(m => m.Address));
+                Assert.Equal("XML do CTe OS Nº 4410 Emitido por EMPRESA TESTE", mensagem.Subject);
+                Assert.Equal("Prezado CLIENTE UM LTDA (98765432000110), segue o 67 - Conhecimento de Transporte Eletrônico para Outros Serviços 4410.", mensagem.HtmlBody);
+                Assert.Equal(new[] { Chave + "-cteos.xml", Chave + "-dacteos.pdf" }, mensagem.Attachments.OfType<MimePart>().Select(a => a.FileName));
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == idNota);
+                    Assert.True(nota.idnEmailEnviado);
+                    Assert.True(db.EmailSaidaStatus.Single().idnEmailEnviado);
                 }
             }
         }
