@@ -1,0 +1,149 @@
+using System;
+using System.Linq;
+using System.Net;
+using Xunit;
+
+namespace RalvaRa.Tests
+{
+    public class SincronizacaoTests
+    {
+        private static object Usuario(DateTime desde) => new { UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = desde };
+
+        [Fact]
+        public void ComandaRecebeSoOsProdutosAlteradosDesdeAData()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Suco", idnUtilizaNoApp = true, idGrupo = 3, dataUltimaAlteracao = new DateTime(2026, 6, 1) });
+                s.Inserir("produto", new { id = 21, idnRevenda = true, descricao = "Água", idnUtilizaNoApp = true, idGrupo = 3, dataUltimaAlteracao = new DateTime(2026, 1, 1) });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 1m, dataUltimaAtualizacao = new DateTime(2026, 1, 1) });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 21, qtd = 1m, dataUltimaAtualizacao = new DateTime(2026, 6, 1) });
+
+                var corpo = s.PostOk("api/Sincronization/ComandaGetModifyRegisters", Usuario(new DateTime(2026, 3, 1)));
+
+                Assert.Equal("Suco", (string)corpo["productsList"]["products"].Single()["descricao"]);
+            }
+        }
+
+        [Fact]
+        public void ComandaAbertaNoAppEGravadaComOsComplementos()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Lanche", ucom = "UN", idnUtilizaNoApp = true, idGrupo = 3 });
+                s.Inserir("ProdutoComplemento", new { id = 5, descricao = "Bacon", valor = 2.5m });
+
+                var corpo = s.PostOk("api/Sincronization/ComandaGetModifyRegisters", new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { idVendedor = 7, idnPreVenda = true, numeroMesa = "5", dataPedido = DateTime.Today,
+                        orderProducts = new[] { new { idProduto = 20, descricao = "Lanche", qtd = 1m, vlrUnitario = 12m, vlrTotal = 12m,
+                            orderProductComplements = new[] { new { idProdutoComplemento = 5, descricao = "Bacon", valor = 2.5m } } } } } }
+                });
+
+                Assert.Equal("5", s.Consultar("SELECT numeroMesa FROM pedido WHERE idnPreVendaComanda = 1"));
+                Assert.Equal("Bacon", s.Consultar("SELECT c.descricao FROM PedidoProdutoComplemento c JOIN pedidoProduto p ON p.id = c.idPedidoProduto WHERE p.idProduto = 20"));
+                Assert.Contains("\"numeroMesa\": \"5\"", corpo.ToString());
+            }
+        }
+
+        [Fact]
+        public void ClienteDaOrdemDeServicoEnviadoDuasVezesEGravadoUmaVez()
+        {
+            using (var s = new Servico())
+            {
+                var envio = new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Parceiros = new[] { new { id = 1, razaoSocial = "Oficina Boa", fantasia = "Boa", cpfCnpj = "11222333000181", idnCliente = true, idCidade = 1 } }
+                };
+
+                int primeiro = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
+                int segundo = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
+
+                Assert.Equal(primeiro, segundo);
+                Assert.Equal(1L, s.Consultar("SELECT COUNT(*) FROM parceiro WHERE razaosocial = 'Oficina Boa'"));
+                Assert.Equal("J", s.Consultar("SELECT tipopessoa FROM parceiro WHERE razaosocial = 'Oficina Boa'"));
+            }
+        }
+
+        [Fact]
+        public void DataDoAparelhoNoFuturoEPedidoInvalido()
+        {
+            using (var s = new Servico())
+            {
+                var (status, _) = s.Post("api/Sincronization/ComandaGetModifyRegisters", Usuario(DateTime.Now.AddHours(2)));
+
+                Assert.Equal(HttpStatusCode.BadRequest, status);
+            }
+        }
+
+        [Fact]
+        public void GarconsDaComanda()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("parceiro", new { id = 9, idnCliente = false, idnTransportadora = false, idnTecnico = false, idnVendedor = false, idnGarcom = true,
+                    razaosocial = "Garçom Nove ", fantasia = "G9", tipopessoa = "F" });
+
+                var corpo = s.PostOk("api/Sincronization/ComandaGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
+
+                Assert.Equal("Garçom Nove", (string)corpo["sellers"].Single()["razaoSocial"]);
+            }
+        }
+
+        [Fact]
+        public void ComandasAbertasComOLimiteDeCreditoDoCliente()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("parceiro", new { id = 8, idnCliente = true, idnTransportadora = false, idnTecnico = false, idnVendedor = false, razaosocial = "Cliente Oito",
+                    fantasia = "C8", tipopessoa = "F", limiteCreditoUnico = 500m });
+                s.Inserir("pedido", new { id = 1, numeroPedido = 41, idEmitente = 1, tipoPedido = 1, idParceiro = 8, idnPreVendaComanda = true, numeroMesa = "5",
+                    dataPedido = DateTime.Now, idnFaturado = false, idnCancelado = false });
+
+                var comanda = s.PostOk("api/Sincronization/ComandaGetOrders", Usuario(new DateTime(2026, 1, 1)))["orders"].Single();
+
+                Assert.Equal(500m, (decimal)comanda["limiteCreditoParceiro"]);
+            }
+        }
+
+        [Fact]
+        public void CompromissosESaldoFlexDoVendedor()
+        {
+            using (var s = new Servico())
+            {
+                s.Consultar("UPDATE emitente SET idnControleCreditoFlex = 1");
+                s.Consultar("UPDATE parceiro SET idnControleCreditoFlex = 1 WHERE id = 7");
+                s.Inserir("AgendaCompromissos", new { id = 3, idUsuarioApp = 7, Subject = "Visitar cliente", StartDate = new DateTime(2026, 6, 3, 9, 0, 0) });
+                s.Inserir("MovimentoContaFlex", new { idFilial = 1, idVendedor = 7, valorFlex = 10m, idnCancelado = false, idnAjuste = false, dataHora = new DateTime(2026, 5, 1) });
+                s.Inserir("MovimentoContaFlex", new { idFilial = 1, idVendedor = 7, valorFlex = -4m, idnCancelado = false, idnAjuste = false, dataHora = new DateTime(2026, 5, 2) });
+                s.Inserir("MovimentoContaFlex", new { idFilial = 1, idVendedor = 7, valorFlex = 100m, idnCancelado = true, idnAjuste = false, dataHora = new DateTime(2026, 5, 3) });
+
+                var corpo = s.PostOk("api/Sincronization/PedidoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
+
+                Assert.Equal("Visitar cliente", (string)corpo["appointments"].Single()["subject"]);
+                Assert.Equal(6m, (decimal)corpo["saldoFlex"]);
+            }
+        }
+    
+        [Fact]
+        public void EstoqueDaContaDaOperacao()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("operacao", new { id = 4, descricao = "Venda", idnGeraAdiantamento = false, idnPedido = true });
+                s.Inserir("EstoqueContaOperacao", new { idOperacao = 4, idConta = 2, idnOperacao = "S" });
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Suco" });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 7m, idContaEstoqueConsulta = 2 });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 99m, idContaEstoqueConsulta = 3 });
+
+                var corpo = s.PostOk("api/Sincronization/GetProductStock", new { UserName = Servico.Usuario, Password = Servico.Senha, IdOperacao = 4 });
+                var (status, _) = s.Post("api/Sincronization/GetProductStock", new { UserName = Servico.Usuario, Password = "outra", IdOperacao = 4 });
+
+                Assert.Equal(7m, (decimal)corpo["ProductsStock"].Single()["qtdEstoque"]);
+                Assert.Equal(HttpStatusCode.Unauthorized, status);
+            }
+        }
+    }
+}
