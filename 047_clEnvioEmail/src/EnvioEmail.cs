@@ -48,7 +48,7 @@ namespace clEnvioEmail
                         }
 
                         string apiKey = ConfiguracoesNovo.ValorParametro<string>("apiKeySendGrid");
-                        var client = new SendGridClient(apiKey);
+                        var client = new SendGridClient(apiKey, System.Configuration.ConfigurationManager.AppSettings["clEnvioEmail.SendGridUrl"]);
                         var from = new EmailAddress("avisos@notificacoes.example", dados.fromName);
 
                         var msg = new SendGridMessage()
@@ -191,7 +191,7 @@ namespace clEnvioEmail
                     if (dados.toAddresses != null)
                         foreach (var toAdd in dados.toAddresses)
                         {
-                            list.Add(new MailboxAddress(toAdd.Email));
+                            list.Add(MailboxAddress.Parse(toAdd.Email));
                         }
                     
                     message.To.AddRange(list);
