@@ -182,8 +182,31 @@ namespace DevExpress.XtraEditors
             {
                 inSetValue = false;
             }
-            OnEditValueChanged(EventArgs.Empty);
+            if (!updateDisplay && properties.EditValueChangedFiringMode == EditValueChangedFiringMode.Buffered) BufferChange();
+            else OnEditValueChanged(EventArgs.Empty);
             return true;
+        }
+
+        private Timer bufferTimer;
+
+        /// <summary>Buffered mode: typing raises EditValueChanged once the user pauses (EditValueChangedDelay ms) or leaves the editor.</summary>
+        private void BufferChange()
+        {
+            if (bufferTimer == null)
+            {
+                bufferTimer = new Timer();
+                bufferTimer.Tick += (s, e) => FlushBufferedChange();
+            }
+            bufferTimer.Stop();
+            bufferTimer.Interval = properties.EditValueChangedDelay > 0 ? properties.EditValueChangedDelay : 500;
+            bufferTimer.Start();
+        }
+
+        private void FlushBufferedChange()
+        {
+            if (bufferTimer == null || !bufferTimer.Enabled) return;
+            bufferTimer.Stop();
+            OnEditValueChanged(EventArgs.Empty);
         }
 
         protected static bool ValuesEqual(object a, object b)
@@ -263,6 +286,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValidating(CancelEventArgs e)
         {
+            FlushBufferedChange();
             base.OnValidating(e);
             properties.Raise(RepositoryItem.ValidatingKey, this, e);
         }
@@ -327,6 +351,34 @@ namespace DevExpress.XtraEditors
             properties.Raise(RepositoryItem.MouseUpKey, this, e);
         }
 
+        private Control focusTarget;
+
+        /// <summary>
+        /// Makes an inner control take the focus for this editor: the editor passes focus on to it, and the inner control is
+        /// the tab stop (so Tab and Shift+Tab move past the editor as past one control).
+        /// </summary>
+        protected void SetFocusTarget(Control inner)
+        {
+            focusTarget = inner;
+            base.TabStop = false;
+        }
+
+        public new bool TabStop
+        {
+            get { return focusTarget != null ? focusTarget.TabStop : base.TabStop; }
+            set { if (focusTarget != null) focusTarget.TabStop = value; else base.TabStop = value; }
+        }
+
+        public override bool Focused { get { return base.Focused || (focusTarget != null && focusTarget.Focused); } }
+
+        public new bool Focus() { return focusTarget != null ? focusTarget.Focus() : base.Focus(); }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (focusTarget != null && focusTarget.CanFocus) focusTarget.Focus();
+        }
+
         /// <summary>Passes key, mouse and focus events of an inner WinForms control on as this editor's events.</summary>
         protected void ForwardEvents(Control inner)
         {
@@ -342,7 +394,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) errorProvider?.Dispose();
+            if (disposing) { errorProvider?.Dispose(); bufferTimer?.Dispose(); }
             base.Dispose(disposing);
         }
     }
