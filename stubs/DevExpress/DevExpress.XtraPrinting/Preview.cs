@@ -23,6 +23,12 @@ namespace DevExpress.XtraPrinting.Preview
             get { return printingSystem; }
             set { printingSystem = value; text.Text = value?.Document.Text ?? ""; }
         }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            text.Text = printingSystem?.Document.Text ?? "";
+            base.OnLoad(e);
+        }
     }
 
     public class PrintPreviewRibbonFormEx : PrintPreviewFormEx
