@@ -66,6 +66,8 @@ namespace DevExpress.XtraReports.UI
     {
         public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, "") { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString) { PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString; }
+        public XRBinding(DevExpress.XtraReports.Parameters.Parameter parameter, string propertyName, string formatString) { Parameter = parameter; PropertyName = propertyName; FormatString = formatString; }
+        public DevExpress.XtraReports.Parameters.Parameter Parameter { get; set; }
         public string PropertyName { get; set; }
         public object DataSource { get; set; }
         public string DataMember { get; set; }

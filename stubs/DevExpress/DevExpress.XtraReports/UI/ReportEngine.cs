@@ -184,6 +184,12 @@ namespace DevExpress.XtraReports.UI
             }
             foreach (var b in c.DataBindings)
             {
+                if (b.Parameter != null)
+                {
+                    if (c is XRCheckBox box && (b.PropertyName == "CheckState" || b.PropertyName == "Checked")) box.Checked = ToBool(b.Parameter.Value);
+                    else if (b.PropertyName == "Text") c.Text = Format(c, b.Parameter.Value);
+                    continue;
+                }
                 if (b.PropertyName != "Text" || string.IsNullOrEmpty(b.DataMember)) continue;
                 object value;
                 if (c is XRLabel l && l.Summary.Running != SummaryRunning.None && l.Summary.Func != SummaryFunc.Custom)
