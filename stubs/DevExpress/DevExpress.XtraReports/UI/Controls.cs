@@ -33,6 +33,17 @@ namespace DevExpress.XtraReports.UI
         public IList<object> CalculatedValues { get; set; }
     }
 
+    /// <summary>A control location as the code assigns it: from a PointF or a PointFloat.</summary>
+    public struct LocationValue
+    {
+        public LocationValue(float x, float y) { X = x; Y = y; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public static implicit operator LocationValue(PointF p) { return new LocationValue(p.X, p.Y); }
+        public static implicit operator LocationValue(PointFloat p) { return new LocationValue(p.X, p.Y); }
+        public static implicit operator PointF(LocationValue p) { return new PointF(p.X, p.Y); }
+    }
+
     public class StylePriority
     {
         public bool UseFont { get; set; } = true;
@@ -121,7 +132,7 @@ namespace DevExpress.XtraReports.UI
         public float HeightF { get { return size.Height; } set { size.Height = value; } }
         public int Width { get { return (int)size.Width; } set { size.Width = value; } }
         public int Height { get { return (int)size.Height; } set { size.Height = value; } }
-        public PointF LocationF { get { return location; } set { location = value; } }
+        public LocationValue LocationF { get { return location; } set { location = value; } }
         public PointFloat LocationFloat { get { return new PointFloat(location.X, location.Y); } set { location = new PointF(value.X, value.Y); } }
         public float LeftF { get { return location.X; } set { location.X = value; } }
         public float TopF { get { return location.Y; } set { location.Y = value; } }
