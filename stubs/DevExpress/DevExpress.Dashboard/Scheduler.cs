@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress scheduler library: the storage maps the fields of its appointment and resource data
 // sources and finds the appointments of a period; the reminders form lists the reminders it is given. No calendar
-// views and no reminder timer.
+// views, no appointment editing and no reminder timer.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -51,11 +51,9 @@ namespace DevExpress.XtraScheduler
 
     public class AppointmentStorage
     {
-        readonly SchedulerStorage owner;
         object dataSource;
-        internal AppointmentStorage(SchedulerStorage owner) { this.owner = owner; }
         public AppointmentMappingInfo Mappings { get; } = new AppointmentMappingInfo();
-        public object DataSource { get { return dataSource; } set { dataSource = value; owner.OnAppointmentsChanged(); } }
+        public object DataSource { get { return dataSource; } set { dataSource = value; } }
         public string DataMember { get; set; }
 
         /// <summary>The data source's rows as appointments, through the field mappings.</summary>
@@ -129,17 +127,16 @@ namespace DevExpress.XtraScheduler
 
     public class SchedulerStorage : Component
     {
-        public SchedulerStorage() { Appointments = new AppointmentStorage(this); }
+        public SchedulerStorage() { Appointments = new AppointmentStorage(); }
         public SchedulerStorage(IContainer container) : this() { container?.Add(this); }
 
         public AppointmentStorage Appointments { get; }
         public ResourceStorage Resources { get; } = new ResourceStorage();
         public bool EnableReminders { get; set; } = true;
 
+        /// <summary>Raised when appointments are edited; this stand-in has no editing views, so it is not raised.</summary>
         public event PersistentObjectsEventHandler AppointmentsChanged;
         public event ReminderEventHandler ReminderAlert;
-
-        internal void OnAppointmentsChanged() { AppointmentsChanged?.Invoke(this, new PersistentObjectsEventArgs(Appointments.Items)); }
 
         /// <summary>The appointments that overlap the period.</summary>
         public AppointmentBaseCollection GetAppointments(DateTime start, DateTime end) { return GetAppointments(start, end, true); }
