@@ -220,7 +220,6 @@ namespace DevExpress.DashboardWin
             }
         }
 
-        public void ReloadData() { Dashboard = dashboard; }
     }
 
     public class SqlWizardSettings
@@ -239,11 +238,5 @@ namespace DevExpress.DashboardWin
         public DataSourceWizardSettings DataSourceWizard { get; } = new DataSourceWizardSettings();
         public bool IsDashboardModified { get; set; }
         public event DashboardCreatingEventHandler DashboardCreating;
-        public void CreateDashboard()
-        {
-            var e = new DashboardCreatingEventArgs();
-            DashboardCreating?.Invoke(this, e);
-            Dashboard = e.Dashboard ?? new Dashboard();
-        }
     }
 }

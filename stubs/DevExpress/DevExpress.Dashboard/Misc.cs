@@ -43,9 +43,6 @@ namespace DevExpress.Xpo
     {
         public XPPageSelector() { }
         public XPPageSelector(IContainer container) { container?.Add(this); }
-        public object Collection { get; set; }
-        public int PageSize { get; set; }
-        public int CurrentPage { get; set; }
     }
 }
 

@@ -44,7 +44,6 @@ namespace DevExpress.XtraScheduler
         public DateTime End { get; internal set; }
         public bool AllDay { get; internal set; }
         public object ResourceId { get; internal set; }
-        public object SourceObject { get; internal set; }
     }
 
     public class AppointmentBaseCollection : List<Appointment> { }
@@ -78,8 +77,7 @@ namespace DevExpress.XtraScheduler
                         Start = Convert.ToDateTime(start),
                         End = Convert.ToDateTime(end),
                         AllDay = Convert.ToBoolean(Field(row, Mappings.AllDay) ?? false),
-                        ResourceId = Field(row, Mappings.ResourceId),
-                        SourceObject = row
+                        ResourceId = Field(row, Mappings.ResourceId)
                     });
                 }
                 return list;
@@ -132,7 +130,6 @@ namespace DevExpress.XtraScheduler
 
         public AppointmentStorage Appointments { get; }
         public ResourceStorage Resources { get; } = new ResourceStorage();
-        public bool EnableReminders { get; set; } = true;
 
         /// <summary>Raised when appointments are edited; this stand-in has no editing views, so it is not raised.</summary>
         public event PersistentObjectsEventHandler AppointmentsChanged;
@@ -145,12 +142,6 @@ namespace DevExpress.XtraScheduler
             var result = new AppointmentBaseCollection();
             result.AddRange(Appointments.Items.Where(a => a.Start <= end && a.End >= start));
             return result;
-        }
-
-        /// <summary>Raises ReminderAlert for the given appointments.</summary>
-        public void RaiseReminderAlert(IEnumerable<Appointment> appointments)
-        {
-            ReminderAlert?.Invoke(this, new ReminderEventArgs(appointments.Select(a => new ReminderAlertNotification(a)).ToList()));
         }
     }
 }

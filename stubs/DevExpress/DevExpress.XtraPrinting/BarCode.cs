@@ -17,12 +17,5 @@ namespace DevExpress.XtraPrinting.BarCode
         public QRCodeCompactionMode CompactionMode { get; set; } = QRCodeCompactionMode.AlphaNumeric;
     }
 
-    public class Interleaved2of5Generator : BarCodeGeneratorBase
-    {
-        public float WideNarrowRatio { get; set; } = 3f;
-    }
-
-    public class Code128Generator : BarCodeGeneratorBase
-    {
-    }
+    public class Interleaved2of5Generator : BarCodeGeneratorBase { }
 }

@@ -69,10 +69,8 @@ namespace DevExpress.XtraPdfViewer
 
         public bool ReadOnly { get; set; }
         public PdfZoomMode ZoomMode { get; set; }
-        public string DocumentFilePath { get; private set; }
 
-        public void LoadDocument(string path) { DocumentFilePath = path; using (var fs = File.OpenRead(path)) LoadDocument(fs); }
+        public void LoadDocument(string path) { using (var fs = File.OpenRead(path)) LoadDocument(fs); }
         public void LoadDocument(Stream stream) { text.Text = TextDocument.ReadPdf(stream).Text; }
-        public void CloseDocument() { text.Text = ""; DocumentFilePath = null; }
     }
 }

@@ -27,7 +27,6 @@ namespace DevExpress.DataAccess
         public ValidateCustomSqlQueryEventArgs(Sql.CustomSqlQuery query) { CustomSqlQuery = query; Valid = true; }
         public Sql.CustomSqlQuery CustomSqlQuery { get; }
         public bool Valid { get; set; }
-        public string ExceptionMessage { get; set; }
     }
 
     public delegate void ValidateCustomSqlQueryEventHandler(object sender, ValidateCustomSqlQueryEventArgs e);
@@ -117,7 +116,6 @@ namespace DevExpress.DataAccess.Sql
     public class ConnectionOptions
     {
         public int? CommandTimeout { get; set; }
-        public bool CloseConnection { get; set; } = true;
     }
 
     /// <summary>Keeps its connection and queries; the queries are not run by this stand-in, so it gives no rows.</summary>
@@ -147,7 +145,7 @@ namespace DevExpress.DataAccess.Sql
                 var e = new ValidateCustomSqlQueryEventArgs(q);
                 ValidateCustomSqlQuery?.Invoke(this, e);
                 ValidateCustomSqlQueryGlobal?.Invoke(this, e);
-                if (!e.Valid) throw new InvalidOperationException(e.ExceptionMessage ?? "Custom SQL query is not valid: " + q.Name);
+                if (!e.Valid) throw new InvalidOperationException("Custom SQL query is not valid: " + q.Name);
             }
         }
 
@@ -195,7 +193,6 @@ namespace DevExpress.DataAccess.Excel
         public ExcelWorksheetSettings ImportSettings { get; set; }
         public bool UseFirstRowAsHeader { get; set; } = true;
         public bool SkipEmptyRows { get; set; } = true;
-        public bool SkipHiddenRows { get; set; } = true;
     }
 
     /// <summary>Reads a worksheet of an .xlsx file into rows of cell values.</summary>

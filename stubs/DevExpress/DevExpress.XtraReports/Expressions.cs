@@ -26,7 +26,6 @@ namespace DevExpress.XtraReports.Expressions
     {
         internal static readonly Dictionary<string, ReportCustomFunctionOperatorBase> Registered = new Dictionary<string, ReportCustomFunctionOperatorBase>(StringComparer.OrdinalIgnoreCase);
         public static void Register(ReportCustomFunctionOperatorBase function) { Registered[function.Name] = function; }
-        public static bool Unregister(string name) { return Registered.Remove(name); }
     }
 
     /// <summary>What an expression reads: fields of the current row, parameters, and the rows an aggregate runs over.</summary>

@@ -15,8 +15,6 @@ namespace DevExpress.XtraReports.Parameters
         public string Description { get; set; }
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
-        public bool MultiValue { get; set; }
-        public bool AllowNull { get; set; }
         public Type Type { get; set; } = typeof(string);
         public object Value
         {

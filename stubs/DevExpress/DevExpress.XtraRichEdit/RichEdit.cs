@@ -69,7 +69,6 @@ namespace DevExpress.XtraRichEdit.API.Native
     {
         internal DocumentPosition(int offset) { Offset = offset; }
         internal int Offset { get; set; }
-        public int ToInt() { return Offset; }
         public override string ToString() { return Offset.ToString(); }
     }
 
@@ -86,7 +85,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal CharacterProperties(DocumentRange range) { Range = range; }
         internal DocumentRange Range { get; }
         public float? FontSize { get; set; }
-        public string FontName { get; set; }
         public bool? Bold { get; set; }
         public bool? Italic { get; set; }
         public bool? Underline { get; set; }
@@ -102,7 +100,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public float? SpacingBefore { get; set; }
         public float? SpacingAfter { get; set; }
         public float? LeftIndent { get; set; }
-        public float? FirstLineIndent { get; set; }
         public Color? BackColor { get; set; }
     }
 
@@ -121,7 +118,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         readonly Dictionary<HeaderFooterType, SubDocument> footers = new Dictionary<HeaderFooterType, SubDocument>();
         internal Section(Document document) { this.document = document; }
         public Margins Margins { get; } = new Margins();
-        public bool DifferentFirstPage { get; set; }
         public SubDocument BeginUpdateHeader() { return BeginUpdateHeader(HeaderFooterType.Primary); }
         public SubDocument BeginUpdateHeader(HeaderFooterType type) { return Get(headers, type); }
         public void EndUpdateHeader(SubDocument header) { }
@@ -139,14 +135,11 @@ namespace DevExpress.XtraRichEdit.API.Native
 
     public class SectionCollection : List<Section> { }
 
-    public class Shape { }
-    public class ShapeCollection : List<Shape> { }
+    public class ShapeCollection : List<object> { }
 
     public class TableBorder
     {
         public BorderLineStyle LineStyle { get; set; }
-        public Color LineColor { get; set; }
-        public float LineThickness { get; set; }
     }
 
     public class TableBorders
@@ -179,7 +172,6 @@ namespace DevExpress.XtraRichEdit.API.Native
     {
         internal TableRow(List<TableCell> cells) { Cells = cells; }
         public List<TableCell> Cells { get; }
-        public TableCell FirstCell { get { return Cells[0]; } }
         public TableCell LastCell { get { return Cells[Cells.Count - 1]; } }
         public float Height { get; set; }
         public HeightType HeightType { get; set; }
@@ -232,8 +224,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         }
         public DocumentRange Range { get { return new DocumentRange(Position(0), Position(text.Length)); } }
 
-        public DocumentPosition CreatePosition(int offset) { return Position(Math.Max(0, Math.Min(offset, text.Length))); }
-
         internal DocumentPosition Position(int offset)
         {
             var p = new DocumentPosition(offset);
@@ -252,7 +242,6 @@ namespace DevExpress.XtraRichEdit.API.Native
             return new DocumentRange(Position(at), Position(at + value.Length));
         }
         public DocumentRange InsertSingleLineText(DocumentPosition pos, string value) { return InsertText(pos, (value ?? "").Replace("\r", " ").Replace("\n", " ")); }
-        public DocumentRange AppendSingleLineText(string value) { return InsertSingleLineText(Position(text.Length), value); }
 
         public void Delete(DocumentRange range) { Remove(range.Start.Offset, range.Length); }
 

@@ -12,7 +12,6 @@ namespace DevExpress.Spreadsheet
 {
     public enum DocumentFormat { Undefined, Xlsx, OpenXml = Xlsx, Xls, Xlsm, Csv, Text }
     public enum SpreadsheetVerticalAlignment { Top, Center, Bottom, Justify, Distributed }
-    public enum SpreadsheetHorizontalAlignment { General, Left, Center, Right, Fill, Justify, Distributed }
     public enum BorderLineStyle { None, Thin, Medium, Dashed, Dotted, Thick, Double, Hair }
     public enum DataValidationType { AnyValue, WholeNumber, Decimal, List, Date, Time, TextLength, Custom }
     public enum DataValidationErrorStyle { Stop, Warning, Information }
@@ -26,11 +25,9 @@ namespace DevExpress.Spreadsheet
         public bool IsText { get { return value is string; } }
         public bool IsNumeric { get { return value is double; } }
         public bool IsBoolean { get { return value is bool; } }
-        public bool IsDateTime { get { return value is DateTime; } }
         public string TextValue { get { return value as string; } }
         public double NumericValue { get { return value is double d ? d : value is DateTime dt ? dt.ToOADate() : 0; } }
         public bool BooleanValue { get { return value is bool b && b; } }
-        public DateTime DateTimeValue { get { return value is DateTime d ? d : value is double n ? DateTime.FromOADate(n) : DateTime.MinValue; } }
         public object ToObject() { return value; }
         public override string ToString() { return value is double d ? d.ToString(CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture) ?? ""; }
 
@@ -42,13 +39,6 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(decimal v) { return new CellValue((double)v); }
         public static implicit operator CellValue(bool v) { return new CellValue(v); }
         public static implicit operator CellValue(DateTime v) { return new CellValue(v); }
-        public static CellValue FromObject(object v)
-        {
-            if (v == null || v is DBNull) return Empty;
-            if (v is string || v is bool || v is DateTime) return new CellValue(v);
-            if (v is IConvertible) try { return new CellValue(Convert.ToDouble(v, CultureInfo.InvariantCulture)); } catch (Exception) { }
-            return new CellValue(v.ToString());
-        }
     }
 
     // Settings of a range go to each of its cells (Targets); a cell's own settings have no targets.
@@ -79,7 +69,6 @@ namespace DevExpress.Spreadsheet
         bool wrap;
         public SpreadsheetVerticalAlignment Vertical { get { return vertical; } set { vertical = value; if (Targets != null) foreach (var c in Targets) c.Alignment.Vertical = value; } }
         public bool WrapText { get { return wrap; } set { wrap = value; if (Targets != null) foreach (var c in Targets) c.Alignment.WrapText = value; } }
-        public SpreadsheetHorizontalAlignment Horizontal { get; set; }
     }
 
     public class Borders
@@ -87,7 +76,6 @@ namespace DevExpress.Spreadsheet
         public Color Color { get; private set; }
         public BorderLineStyle LineStyle { get; private set; }
         public void SetAllBorders(Color color, BorderLineStyle style) { Color = color; LineStyle = style; }
-        public void SetOutsideBorders(Color color, BorderLineStyle style) { Color = color; LineStyle = style; }
     }
 
     /// <summary>A rectangle of cells; its formatting settings apply to each of its cells.</summary>
@@ -269,7 +257,6 @@ namespace DevExpress.Spreadsheet
         public string Title { get; set; }
         public string Subject { get; set; }
         public string Category { get; set; }
-        public string Keywords { get; set; }
         public string Description { get; set; }
         public string LastModifiedBy { get; set; }
     }

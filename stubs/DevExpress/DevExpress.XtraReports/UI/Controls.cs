@@ -30,7 +30,6 @@ namespace DevExpress.XtraReports.UI
     {
         public object Result { get; set; }
         public bool Handled { get; set; }
-        public IList<object> CalculatedValues { get; set; }
     }
 
     /// <summary>A control location as the code assigns it: from a PointF or a PointFloat.</summary>
@@ -50,11 +49,8 @@ namespace DevExpress.XtraReports.UI
         public bool UseTextAlignment { get; set; } = true;
         public bool UseBorders { get; set; } = true;
         public bool UseBorderColor { get; set; } = true;
-        public bool UseBorderWidth { get; set; } = true;
         public bool UseForeColor { get; set; } = true;
         public bool UseBackColor { get; set; } = true;
-        public bool UsePadding { get; set; } = true;
-        public bool UseBorderDashStyle { get; set; } = true;
     }
 
     public class ExpressionBinding
@@ -99,7 +95,6 @@ namespace DevExpress.XtraReports.UI
         public SummaryRunning Running { get; set; }
         public SummaryFunc Func { get; set; }
         public string FormatString { get; set; }
-        public bool IgnoreNullValues { get; set; }
     }
 
     public class XRControlCollection : Collection<XRControl>
@@ -134,9 +129,6 @@ namespace DevExpress.XtraReports.UI
         public int Height { get { return (int)size.Height; } set { size.Height = value; } }
         public LocationValue LocationF { get { return location; } set { location = value; } }
         public PointFloat LocationFloat { get { return new PointFloat(location.X, location.Y); } set { location = new PointF(value.X, value.Y); } }
-        public float LeftF { get { return location.X; } set { location.X = value; } }
-        public float TopF { get { return location.Y; } set { location.Y = value; } }
-        public RectangleF BoundsF { get { return new RectangleF(location, size); } set { location = value.Location; size = value.Size; } }
 
         public DXFont Font { get; set; }
         public Color ForeColor { get; set; } = Color.Empty;
@@ -144,19 +136,14 @@ namespace DevExpress.XtraReports.UI
         public Color BorderColor { get; set; } = Color.Empty;
         public BorderSide Borders { get; set; }
         public float BorderWidth { get; set; } = 1f;
-        public BorderDashStyle BorderDashStyle { get; set; }
         public PaddingInfo Padding { get; set; }
         public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
         public bool Visible { get; set; } = true;
         public bool CanGrow { get; set; } = true;
-        public bool CanShrink { get; set; }
         public bool WordWrap { get; set; } = true;
         public bool Multiline { get; set; }
-        public bool KeepTogether { get; set; }
         public string TextFormatString { get; set; }
-        public string NullValueText { get; set; }
         public float Dpi { get; set; } = 100f;
-        public string StyleName { get; set; }
         public HorizontalAnchorStyles AnchorHorizontal { get; set; }
         public VerticalAnchorStyles AnchorVertical { get; set; }
 
@@ -219,7 +206,6 @@ namespace DevExpress.XtraReports.UI
     public class XRTableCell : XRLabel
     {
         public int RowSpan { get; set; } = 1;
-        public float Weight { get; set; } = 1f;
         public XRTableRow Row { get { return Parent as XRTableRow; } }
     }
 
@@ -235,7 +221,6 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTableRow() { Cells = new XRTableCellCollection(this); }
         public XRTableCellCollection Cells { get; }
-        public float Weight { get; set; } = 1f;
         public XRTable Table { get { return Parent as XRTable; } }
     }
 
@@ -269,7 +254,6 @@ namespace DevExpress.XtraReports.UI
     {
         public Image Image { get { return ImageSource?.Image; } set { ImageSource = value == null ? null : new ImageSource(value); } }
         public ImageSource ImageSource { get; set; }
-        public string ImageUrl { get; set; }
         public ImageSizeMode Sizing { get; set; }
     }
 
@@ -277,7 +261,6 @@ namespace DevExpress.XtraReports.UI
     {
         public LineDirection LineDirection { get; set; }
         public DXDashStyle LineStyle { get; set; }
-        public float LineWidth { get; set; } = 1f;
     }
 
     public class GlyphOptions
@@ -298,13 +281,11 @@ namespace DevExpress.XtraReports.UI
         public BarCodeGeneratorBase Symbology { get; set; }
         public bool AutoModule { get; set; }
         public bool ShowText { get; set; } = true;
-        public float Module { get; set; } = 2f;
     }
 
     public class XRPageInfo : XRLabel
     {
         public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;
         public string Format { get; set; }
-        public int StartPageNumber { get; set; } = 1;
     }
 }

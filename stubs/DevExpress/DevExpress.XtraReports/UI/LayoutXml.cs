@@ -66,8 +66,6 @@ namespace DevExpress.XtraReports.UI
             if (location != null) c.LocationFloat = new PointFloat(location[0], location[1]);
             var height = Floats(Attr(e, "HeightF"));
             if (height != null) c.HeightF = height[0];
-            var width = Floats(Attr(e, "Weight"));
-            if (width != null && c is XRTableCell cell) cell.Weight = width[0];
             foreach (var child in e.Elements())
             {
                 switch (child.Name.LocalName)

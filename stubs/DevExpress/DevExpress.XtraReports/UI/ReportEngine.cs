@@ -31,7 +31,7 @@ namespace DevExpress.XtraReports.UI
             var groups = report.Bands.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
             var sorted = allRows.AsEnumerable();
             IOrderedEnumerable<object> ordered = null;
-            foreach (var field in groups.SelectMany(g => g.GroupFields).Concat(report.Bands.OfType<DetailBand>().SelectMany(d => d.SortFields)).Where(f => f.SortOrder != XRColumnSortOrder.None))
+            foreach (var field in groups.SelectMany(g => g.GroupFields).Where(f => f.SortOrder != XRColumnSortOrder.None))
             {
                 var f = field;
                 Func<object, object> key = r => GetValue(report, r, f.FieldName);
@@ -223,7 +223,7 @@ namespace DevExpress.XtraReports.UI
 
         static string Format(XRControl c, object value, string format = null)
         {
-            if (value == null || value is DBNull) return c.NullValueText ?? "";
+            if (value == null || value is DBNull) return "";
             var fmt = format ?? (!string.IsNullOrEmpty(c.TextFormatString) ? c.TextFormatString : (c as XRLabel)?.Summary?.FormatString);
             if (string.IsNullOrEmpty(fmt)) return value is IFormattable f0 && !(value is string) ? f0.ToString(null, CultureInfo.CurrentCulture) : value.ToString();
             try { return fmt.Contains("{0") ? string.Format(CultureInfo.CurrentCulture, fmt, value) : (value is IFormattable f ? f.ToString(fmt, CultureInfo.CurrentCulture) : value.ToString()); }

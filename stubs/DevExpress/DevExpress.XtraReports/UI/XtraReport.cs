@@ -28,8 +28,6 @@ namespace DevExpress.XtraReports.UI
     {
         public abstract BandKind BandKind { get; }
         public PageBreak PageBreak { get; set; }
-        public bool RepeatEveryPage { get; set; }
-        public bool KeepTogetherWithDetailReports { get; set; }
     }
 
     public class TopMarginBand : Band { public override BandKind BandKind { get { return BandKind.TopMargin; } } }
@@ -38,29 +36,20 @@ namespace DevExpress.XtraReports.UI
     public class ReportFooterBand : Band { public override BandKind BandKind { get { return BandKind.ReportFooter; } } }
     public class PageHeaderBand : Band { public override BandKind BandKind { get { return BandKind.PageHeader; } } }
     public class PageFooterBand : Band { public override BandKind BandKind { get { return BandKind.PageFooter; } } }
-    public class DetailBand : Band
-    {
-        public override BandKind BandKind { get { return BandKind.Detail; } }
-        public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
-    }
+    public class DetailBand : Band { public override BandKind BandKind { get { return BandKind.Detail; } } }
 
     public class GroupHeaderBand : Band
     {
         public override BandKind BandKind { get { return BandKind.GroupHeader; } }
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
         public int Level { get; set; }
-        public GroupUnion GroupUnion { get; set; }
     }
 
     public class GroupFooterBand : Band
     {
         public override BandKind BandKind { get { return BandKind.GroupFooter; } }
         public int Level { get; set; }
-        public GroupFooterUnion GroupUnion { get; set; }
     }
-
-    public enum GroupUnion { None, WholePage, WithFirstDetail }
-    public enum GroupFooterUnion { None, WithLastDetail }
 
     public class GroupField
     {
@@ -84,11 +73,7 @@ namespace DevExpress.XtraReports.UI
         public string DisplayName { get; set; }
         public string Expression { get; set; }
         public string DataMember { get; set; }
-        public object DataSource { get; set; }
-        public FieldType FieldType { get; set; }
     }
-
-    public enum FieldType { None, String, DateTime, TimeSpan, Byte, Int16, Int32, Float, Double, Decimal, Boolean, Guid }
 
     public class CalculatedFieldCollection : Collection<CalculatedField>
     {
@@ -102,7 +87,6 @@ namespace DevExpress.XtraReports.UI
         internal BandCollection(XtraReportBase owner) { this.owner = owner; }
         public void AddRange(Band[] bands) { foreach (var b in bands) Add(b); }
         public Band this[BandKind kind] { get { return this.FirstOrDefault(b => b.BandKind == kind); } }
-        public Band GetBandByType(Type type) { return this.FirstOrDefault(b => type.IsInstanceOfType(b)); }
         protected override void InsertItem(int index, Band item) { base.InsertItem(index, item); owner.Controls.Add(item); }
     }
 
@@ -114,8 +98,6 @@ namespace DevExpress.XtraReports.UI
     public class ScriptsSet
     {
         public string OnBeforePrint { get; set; }
-        public string OnDataSourceDemanded { get; set; }
-        public string OnParametersRequestBeforeShow { get; set; }
     }
 
     public abstract class XtraReportBase : Band
@@ -124,7 +106,6 @@ namespace DevExpress.XtraReports.UI
         public BandCollection Bands { get; }
         public object DataSource { get; set; }
         public string DataMember { get; set; }
-        public object DataAdapter { get; set; }
         public string FilterString { get; set; }
         public override BandKind BandKind { get { return BandKind.DetailReport; } }
     }
@@ -140,7 +121,6 @@ namespace DevExpress.XtraReports.UI
         public CalculatedFieldCollection CalculatedFields { get; } = new CalculatedFieldCollection();
         public ComponentStorage ComponentStorage { get; } = new ComponentStorage();
         public ScriptsSet Scripts { get; } = new ScriptsSet();
-        public string ScriptsSource { get; set; }
         public string DisplayName { get; set; }
         public string Version { get; set; }
         public string PrinterName { get; set; }
@@ -153,8 +133,6 @@ namespace DevExpress.XtraReports.UI
         public float PageHeightF { get { return PageHeight; } set { PageHeight = (int)value; } }
         public ReportUnit ReportUnit { get; set; }
         public bool RequestParameters { get; set; } = true;
-        public bool ShowPrintMarginsWarning { get; set; } = true;
-        public bool ShowPrintStatusDialog { get; set; } = true;
 
         public event EventHandler DataSourceDemanded;
 
@@ -168,11 +146,9 @@ namespace DevExpress.XtraReports.UI
         internal object CurrentRow { get; set; }
         internal List<object> CurrentRows { get; set; }
 
-        public object GetCurrentRow() { return CurrentRow; }
         public object GetCurrentColumnValue(string columnName) { return ReportEngine.GetValue(this, CurrentRow, columnName); }
         public T GetCurrentColumnValue<T>(string columnName) { var v = GetCurrentColumnValue(columnName); return v == null || v is DBNull ? default(T) : (T)v; }
         public int RowCount { get { return CurrentRows?.Count ?? 0; } }
-        public int CurrentRowIndex { get { return CurrentRows == null ? -1 : CurrentRows.IndexOf(CurrentRow); } }
 
         public void CreateDocument() { CreateDocument(false); }
         public void CreateDocument(bool buildPagesInBackground)
@@ -192,10 +168,8 @@ namespace DevExpress.XtraReports.UI
         public void Print() { Print(PrinterName); }
         public void Print(string printerName) { EnsureDocument(); PrintingSystem.Document.Print(printerName); }
 
-        public void ShowPreview() { EnsureDocument(); PrintingSystem.PreviewFormEx.Show(); }
         public void ShowPreviewDialog() { EnsureDocument(); PrintingSystem.PreviewFormEx.ShowDialog(); }
         public void ShowRibbonPreview() { EnsureDocument(); PrintingSystem.PreviewRibbonFormEx.Show(); }
-        public void ShowRibbonPreviewDialog() { EnsureDocument(); PrintingSystem.PreviewRibbonFormEx.ShowDialog(); }
 
         /// <summary>Loads a saved layout. Layouts saved as XML replace the report's bands and parameters;
         /// other layout forms are read and the report keeps its own design.</summary>
@@ -218,10 +192,8 @@ namespace DevExpress.XtraReports.UI
         public PrintingSystem PrintingSystem { get { return report.PrintingSystem; } }
         public PrintPreviewFormEx PreviewForm { get { return report.PrintingSystem.PreviewFormEx; } }
         public PrintPreviewRibbonFormEx PreviewRibbonForm { get { return report.PrintingSystem.PreviewRibbonFormEx; } }
-        public void ShowPreview() { report.ShowPreview(); }
         public void ShowPreviewDialog() { report.ShowPreviewDialog(); }
         public void ShowRibbonPreview() { report.ShowRibbonPreview(); }
-        public void ShowRibbonPreviewDialog() { report.ShowRibbonPreviewDialog(); }
         public void Print() { report.Print(); }
         public void Print(string printerName) { report.Print(printerName); }
         public void Dispose() { }
