@@ -34,6 +34,26 @@ namespace DevExpress.XtraPrinting.Preview
     public class PrintPreviewRibbonFormEx : PrintPreviewFormEx
     {
     }
+
+    /// <summary>Shows the built document of its source (a report or a printing system) as text.</summary>
+    public class DocumentViewer : UserControl
+    {
+        readonly TextBox text = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f) };
+        object documentSource;
+
+        public DocumentViewer() { Controls.Add(text); }
+
+        public object DocumentSource
+        {
+            get { return documentSource; }
+            set
+            {
+                documentSource = value;
+                var ps = value as PrintingSystemBase ?? (value as IDocumentSource)?.PrintingSystemBase;
+                text.Text = ps?.Document.Text ?? "";
+            }
+        }
+    }
 }
 
 namespace DevExpress.XtraPrinting.Drawing

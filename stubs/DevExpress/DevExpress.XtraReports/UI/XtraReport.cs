@@ -110,7 +110,7 @@ namespace DevExpress.XtraReports.UI
         public override BandKind BandKind { get { return BandKind.DetailReport; } }
     }
 
-    public class XtraReport : XtraReportBase, ISupportInitialize
+    public class XtraReport : XtraReportBase, ISupportInitialize, IDocumentSource
     {
         PrintingSystem printingSystem;
         bool documentCreated;
@@ -138,6 +138,7 @@ namespace DevExpress.XtraReports.UI
 
         public PrintingSystem PrintingSystem { get { return printingSystem ?? (printingSystem = new PrintingSystem()); } }
         public PageList Pages { get { return PrintingSystem.Pages; } }
+        PrintingSystemBase IDocumentSource.PrintingSystemBase { get { return PrintingSystem; } }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
