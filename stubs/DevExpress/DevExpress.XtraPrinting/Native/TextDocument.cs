@@ -181,13 +181,18 @@ namespace DevExpress.XtraPrinting.Native
         }
 
         /// <summary>Prints the lines on the named printer (the default printer when the name is empty).
-        /// Nothing is printed when the printer does not exist on this machine.</summary>
+        /// Nothing is printed when the printer can't be selected on this machine (Mono without a print system
+        /// fails on selecting one).</summary>
         public void Print(string printerName)
         {
             using (var pd = new PrintDocument())
             {
-                if (!string.IsNullOrEmpty(printerName)) pd.PrinterSettings.PrinterName = printerName;
-                if (!pd.PrinterSettings.IsValid) return;
+                try
+                {
+                    if (!string.IsNullOrEmpty(printerName)) pd.PrinterSettings.PrinterName = printerName;
+                    if (!pd.PrinterSettings.IsValid) return;
+                }
+                catch (NullReferenceException) { return; }
                 int page = 0;
                 using (var font = new Font("Courier New", 9f))
                 {
