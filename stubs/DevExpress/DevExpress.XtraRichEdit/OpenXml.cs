@@ -83,6 +83,7 @@ namespace DevExpress.Spreadsheet
                 var book = Load(zip, "xl/workbook.xml") ?? throw new InvalidDataException("The file is not an Excel workbook.");
                 var rels = Load(zip, "xl/_rels/workbook.xml.rels");
                 var shared = Load(zip, "xl/sharedStrings.xml")?.Root.Elements(S + "si").Select(si => string.Concat(si.Descendants(S + "t").Select(t => t.Value))).ToList() ?? new List<string>();
+                var dateStyles = DateStyles(Load(zip, "xl/styles.xml"));
                 foreach (var sheet in book.Descendants(S + "sheet"))
                 {
                     var id = (string)sheet.Attribute(R + "id");
@@ -103,6 +104,7 @@ namespace DevExpress.Spreadsheet
                         else if (type == "str") value = v;
                         else if (type == "b") value = v == "1";
                         else if (v == null) continue;
+                        else if (dateStyles.Contains((int?)c.Attribute("s") ?? 0)) value = DateTime.FromOADate(double.Parse(v, CultureInfo.InvariantCulture));
                         else value = double.Parse(v, CultureInfo.InvariantCulture);
                         ws.Cells[reference].Value = value;
                     }
@@ -142,6 +144,23 @@ namespace DevExpress.Spreadsheet
                     OpenXmlPackage.Add(zip, "xl/worksheets/sheet" + (i + 1) + ".xml", "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?><worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>" + data + "</sheetData></worksheet>");
                 }
             }
+        }
+
+        /// <summary>The cell style indexes whose number format shows a date (numbers in those cells are dates).</summary>
+        static HashSet<int> DateStyles(XDocument styles)
+        {
+            var result = new HashSet<int>();
+            if (styles == null) return result;
+            var custom = styles.Descendants(S + "numFmt").ToDictionary(f => (int)f.Attribute("numFmtId"), f => (string)f.Attribute("formatCode") ?? "");
+            var xfs = styles.Root.Element(S + "cellXfs")?.Elements(S + "xf").ToList() ?? new List<XElement>();
+            for (int i = 0; i < xfs.Count; i++)
+            {
+                int id = (int?)xfs[i].Attribute("numFmtId") ?? 0;
+                bool date = id >= 14 && id <= 22 || id >= 45 && id <= 47
+                    || custom.TryGetValue(id, out var code) && System.Text.RegularExpressions.Regex.Replace(code, "\\[[^\\]]*\\]|\"[^\"]*\"", "").IndexOfAny("dmyDMY".ToCharArray()) >= 0;
+                if (date) result.Add(i);
+            }
+            return result;
         }
 
         static XDocument Load(ZipArchive zip, string name)
