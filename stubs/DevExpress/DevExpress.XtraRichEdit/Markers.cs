@@ -21,3 +21,5 @@ namespace DevExpress.XtraSpreadsheet.Commands { internal class NamespaceMarker {
 namespace DevExpress.XtraSpreadsheet.Model { internal class NamespaceMarker { } }
 namespace DevExpress.XtraSpreadsheet.Model.History { internal class NamespaceMarker { } }
 namespace DevExpress.Compression { internal class NamespaceMarker { } }
+namespace DevExpress.ClipboardSource.SpreadsheetML { internal class NamespaceMarker { } }
+namespace DevExpress.XtraSpellChecker.Native { internal class NamespaceMarker { } }
