@@ -57,18 +57,24 @@ namespace DevExpress.XtraEditors
             ToolStripControlHost host = new ToolStripControlHost(popupControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupControl.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => { if (!closing) ClosePopup(e.CloseReason == ToolStripDropDownCloseReason.Keyboard ? PopupCloseMode.Cancel : PopupCloseMode.Normal, false); };
+            dropDown.Closed += (s, e) =>
+            {
+                if (closing) return;
+                bool keyboard = e.CloseReason == ToolStripDropDownCloseReason.Keyboard;
+                bool elsewhere = e.CloseReason == ToolStripDropDownCloseReason.AppClicked || e.CloseReason == ToolStripDropDownCloseReason.AppFocusChange;
+                ClosePopup(keyboard || elsewhere ? PopupCloseMode.Cancel : PopupCloseMode.Normal, false, keyboard);
+            };
             dropDown.Show(this, new Point(0, Height));
             popupControl.Focus();
             Popup?.Invoke(this, EventArgs.Empty);
             Properties.Raise(RepositoryItemPopupBase.PopupKey, this, EventArgs.Empty);
         }
 
-        public override void ClosePopup() { ClosePopup(PopupCloseMode.Normal, true); }
-        public override void CancelPopup() { ClosePopup(PopupCloseMode.Cancel, true); }
+        public override void ClosePopup() { ClosePopup(PopupCloseMode.Normal, true, true); }
+        public override void CancelPopup() { ClosePopup(PopupCloseMode.Cancel, true, true); }
 
         /// <summary>Closes the drop-down; in Normal mode its value becomes EditValue (CloseUp handlers may change or refuse it).</summary>
-        protected void ClosePopup(PopupCloseMode mode, bool hide)
+        protected void ClosePopup(PopupCloseMode mode, bool hide, bool refocus)
         {
             if (dropDown == null || closing) return;
             closing = true;
@@ -87,7 +93,7 @@ namespace DevExpress.XtraEditors
                 ClosedEventArgs c = new ClosedEventArgs(mode);
                 Closed?.Invoke(this, c);
                 Properties.Raise(RepositoryItemPopupBase.ClosedKey, this, c);
-                MaskBox.Focus();
+                if (refocus) MaskBox.Focus();
             }
             finally
             {
@@ -240,6 +246,8 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
 
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
 
@@ -339,11 +347,7 @@ namespace DevExpress.XtraEditors
             return EditValue;
         }
 
-        protected override void UpdateDisplay()
-        {
-            if (ContainsFocus && !IsPopupOpen && MaskBox.Focused && Properties.TextEditStyle == TextEditStyles.Standard && MaskBox.Text.Length > 0 && GetSelectedDataRow() == null) return;
-            base.UpdateDisplay();
-        }
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
 
         /// <summary>A grid of the rows for the drop-down (the given columns, or every simple field); a click or Enter picks the row.</summary>
         protected DataGridView CreateRowGrid(IEnumerable<Controls.LookUpColumnInfo> columns, bool showHeader, int rows)
@@ -420,6 +424,44 @@ namespace DevExpress.XtraEditors
 
         public string AutoSearchText { get { return MaskBox.Text; } }
 
+        private Keys lastKey;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            lastKey = e.KeyCode;
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>AutoComplete search: typed text picks the first row whose text starts with it and shows the rest selected.</summary>
+        protected override object ConvertParsed(object value)
+        {
+            string text = value as string;
+            if (text == null || text.Length == 0 || !MaskBox.Focused || Properties.SearchMode != SearchMode.AutoComplete || lastKey == Keys.Back || lastKey == Keys.Delete)
+                return base.ConvertParsed(value);
+            string field = Properties.DisplayMember.Length > 0 ? Properties.DisplayMember : Properties.ValueMember;
+            foreach (object row in Properties.GetRows())
+            {
+                string display = Convert.ToString(RepositoryItemLookUpEditBase.GetFieldValue(row, field));
+                if (!display.StartsWith(text, StringComparison.CurrentCultureIgnoreCase)) continue;
+                if (display.Length > text.Length)
+                {
+                    BeginInvokeIfCreated(() =>
+                    {
+                        if (MaskBox.Text != text) return;
+                        UpdateDisplay();
+                        MaskBox.Select(text.Length, Math.Max(0, MaskBox.Text.Length - text.Length));
+                    });
+                }
+                return RepositoryItemLookUpEditBase.GetFieldValue(row, Properties.ValueMember);
+            }
+            return base.ConvertParsed(value);
+        }
+
+        private void BeginInvokeIfCreated(Action action)
+        {
+            if (IsHandleCreated) BeginInvoke(action);
+        }
+
         protected override Control CreatePopupControl()
         {
             IList rows = Properties.GetRows();
@@ -448,7 +490,7 @@ namespace DevExpress.XtraEditors
             IList rows = Properties.GetRows();
             Panel panel = new Panel { Height = 260, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             search = new TextBox { Dock = DockStyle.Top };
-            List<Controls.LookUpColumnInfo> cols = ViewColumns(Properties.PopupView);
+            List<Controls.LookUpColumnInfo> cols = ViewColumns((object)Properties.PopupView);
             if (cols.Count == 0) foreach (PropertyDescriptor pd in Properties.GetItemProperties())
             {
                 if (pd.PropertyType == typeof(string) || (pd.PropertyType.IsValueType && pd.PropertyType != typeof(bool))) cols.Add(new Controls.LookUpColumnInfo(pd.Name, pd.DisplayName));
@@ -641,6 +683,8 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
 
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemCheckedComboBoxEdit Properties { get { return (RepositoryItemCheckedComboBoxEdit)base.Properties; } }
 
@@ -715,6 +759,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemColorEdit(); }
+
+        protected override bool ShowsDisplayTextWhileEditing { get { return true; } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemColorEdit Properties { get { return (RepositoryItemColorEdit)base.Properties; } }
