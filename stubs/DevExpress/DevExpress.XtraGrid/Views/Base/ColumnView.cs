@@ -39,7 +39,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private IBindingList observedList;
         private DataGridView grid;
         private Panel host;
-        private Label footer;
+        private DevExpress.XtraGrid.Controls.FooterPanel footer;
         private DevExpress.XtraGrid.Controls.FindControl findPanel;
         private DevExpress.XtraGrid.Controls.AutoFilterPanel autoFilter;
 
@@ -145,11 +145,61 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool IsEditing { get { return grid != null && grid.IsCurrentCellInEditMode; } }
 
-        public Control ActiveEditor { get { return grid?.EditingControl; } }
+        private readonly Dictionary<GridColumn, DevExpress.XtraEditors.BaseEdit> inplaceEditors = new Dictionary<GridColumn, DevExpress.XtraEditors.BaseEdit>();
+        private object editStartValue;
 
+        /// <summary>While a cell is edited: an editor of the column's kind holding the value being typed (EditValue)
+        /// and the value the cell had when editing began (OldEditValue). The DataGridView's own editing control is
+        /// what the user sees.</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor
+        {
+            get
+            {
+                if (grid == null || !grid.IsCurrentCellInEditMode || !(grid.CurrentCell?.OwningColumn?.Tag is GridColumn column))
+                    return null;
+                if (!inplaceEditors.TryGetValue(column, out DevExpress.XtraEditors.BaseEdit editor))
+                    inplaceEditors[column] = editor = column.ColumnEdit != null ? column.ColumnEdit.CreateEditor() : new DevExpress.XtraEditors.TextEdit();
+                SetEditorValues(editor, EditingValue, editStartValue);
+                return editor;
+            }
+        }
+
+        /// <summary>Puts the values into the editor without raising its change events (no user change happened in it).</summary>
+        private static void SetEditorValues(DevExpress.XtraEditors.BaseEdit editor, object value, object oldValue)
+        {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Reflection.FieldInfo valueField = typeof(DevExpress.XtraEditors.BaseEdit).GetField("editValue", flags);
+            System.Reflection.FieldInfo oldField = typeof(DevExpress.XtraEditors.BaseEdit).GetField("oldEditValue", flags);
+            if (valueField == null || oldField == null)
+            {
+                editor.EditValue = value;
+                return;
+            }
+            valueField.SetValue(editor, value);
+            oldField.SetValue(editor, oldValue);
+        }
+
+        /// <summary>The value in the open cell editor, converted to the column's type; else the focused cell's value.</summary>
         public object EditingValue
         {
-            get { return grid?.EditingControl != null ? grid.EditingControl.Text : GetFocusedValue(); }
+            get
+            {
+                if (grid == null || !grid.IsCurrentCellInEditMode || !(grid.CurrentCell?.OwningColumn?.Tag is GridColumn column))
+                    return GetFocusedValue();
+                if (grid.EditingControl is ComboBox combo && combo.SelectedValue != null)
+                    return combo.SelectedValue;
+                object formatted = grid.CurrentCell.EditedFormattedValue;
+                if (grid.CurrentCell is DataGridViewCheckBoxCell)
+                    return formatted;
+                try
+                {
+                    return ConvertValue(formatted, column.ColumnType);
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is NotSupportedException || ex is ArgumentException)
+                {
+                    return formatted;
+                }
+            }
             set
             {
                 if (grid?.EditingControl != null)
@@ -1288,12 +1338,14 @@ namespace DevExpress.XtraGrid.Views.Base
             footer.Visible = ShowFooter;
             if (!ShowFooter)
                 return;
-            List<string> parts = new List<string>();
+            Dictionary<object, string> texts = new Dictionary<object, string>();
             foreach (GridColumn column in Columns.VisibleOrder())
-                foreach (GridColumnSummaryItem item in column.Summary)
-                    if (item.SummaryType != SummaryItemType.None)
-                        parts.Add(column.GetCaption() + ": " + item.GetDisplayText());
-            footer.Text = string.Join("    ", parts);
+            {
+                string text = string.Join(" ", column.Summary.Where(i => i.SummaryType != SummaryItemType.None).Select(i => i.GetDisplayText()));
+                if (text.Length > 0)
+                    texts[column] = text;
+            }
+            footer.SetTexts(texts);
         }
 
         public object GetRowSummaryValue(GridColumn column)
@@ -1331,7 +1383,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void CreateHost()
         {
             host = new Panel { Dock = DockStyle.Fill };
-            grid = new DataGridView
+            grid = new DevExpress.XtraGrid.Controls.ViewDataGrid
             {
                 Dock = DockStyle.Fill,
                 AllowUserToAddRows = false,
@@ -1345,7 +1397,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 BackgroundColor = SystemColors.Window,
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
-            footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = BorderStyle.FixedSingle };
+            footer = new DevExpress.XtraGrid.Controls.FooterPanel(grid) { Visible = false };
             host.Controls.Add(grid);
             host.Controls.Add(footer);
             if (findPanel != null)
@@ -1367,7 +1419,11 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellEndEdit += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             grid.CellValidating += OnCellValidating;
             grid.UserAddedRow += OnUserAddedRow;
-            grid.HandleCreated += (s, e) => ApplyPendingLayout();
+            grid.HandleCreated += (s, e) =>
+            {
+                ApplyPendingLayout();
+                grid.BeginInvoke(new Action(SyncCurrentCell));
+            };
             grid.EditingControlShowing += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += (s, e) => OnGridSelectionChanged();
@@ -1513,10 +1569,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             if (e.RowIndex != focusedRowHandle)
                 SyncFromGrid();
+            if (grid.Columns[e.ColumnIndex].Tag is GridColumn target && IsColumnReadOnly(target))
+            {
+                e.Cancel = true;
+                return;
+            }
             CancelEventArgs ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
             if (ce.Cancel)
                 e.Cancel = true;
+            else if (grid.Columns[e.ColumnIndex].Tag is GridColumn column)
+                editStartValue = GetRowCellValue(e.RowIndex, column);
         }
 
         /// <summary>Raises ValidatingEditor with the typed value; an invalid value keeps the editor open with the error text.</summary>
@@ -1559,11 +1622,16 @@ namespace DevExpress.XtraGrid.Views.Base
             SetRowCellValue(e.RowIndex, column, value);
         }
 
+        /// <summary>The user moved the current cell (the DataGridView has the focus or a mouse button is down); moves
+        /// the DataGridView makes on its own (handle creation, row rebuilds) are put back to the focused row.</summary>
         private void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing)
                 return;
-            SyncFromGrid();
+            if (grid.ContainsFocus || Control.MouseButtons != MouseButtons.None)
+                SyncFromGrid();
+            else if (grid.CurrentCell != null && grid.CurrentCell.RowIndex != focusedRowHandle && focusedRowHandle >= 0)
+                grid.BeginInvoke(new Action(SyncCurrentCell));
         }
 
         private void SyncFromGrid()
@@ -1770,7 +1838,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool IsColumnReadOnly(GridColumn column)
         {
-            return !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly;
+            return !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly
+                || (column.ColumnEdit != null && column.ColumnEdit.ReadOnly);
         }
 
         /// <summary>Recreates the DataGridView columns from the visible GridColumns.</summary>
@@ -1819,7 +1888,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     c.Width = Math.Max(column.Width, 5);
                     c.FillWeight = Math.Max(1, Math.Min(column.Width, 1000));
                     c.MinimumWidth = Math.Max(2, Math.Min(column.MinWidth, c.Width));
-                    c.ReadOnly = IsColumnReadOnly(column);
+                    c.ReadOnly = false;
                     c.SortMode = DataGridViewColumnSortMode.Programmatic;
                     c.Frozen = false;
                     if (ColumnAutoWidth && column.OptionsColumn.FixedWidth)
