@@ -2016,12 +2016,11 @@ CREATE TABLE [EstoqueContaOperacao] (
     [idnEstoqueHabilitadoPorPadrao] BIT
 );
 CREATE TABLE [EstoqueDadosConsulta] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idEmitente] INTEGER NOT NULL,
     [idContaEstoque] INTEGER NOT NULL,
     [dataHoraConsulta] DATETIME NOT NULL,
-    [dataHoraUltimaAlteracao] DATETIME NOT NULL,
-    PRIMARY KEY ([id])
+    [dataHoraUltimaAlteracao] DATETIME NOT NULL
 );
 CREATE TABLE [EstoquePercentualSaldoMinimo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -2989,7 +2988,7 @@ CREATE TABLE [MovimentoLocacao] (
     [MovimentoLocacao_notafiscal1_id] INTEGER
 );
 CREATE TABLE [MovimentoSerieProduto] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [numeroserie] TEXT COLLATE NOCASE,
     [idnEntradaSaida] TEXT COLLATE NOCASE NOT NULL,
     [idProduto] INTEGER NOT NULL,
@@ -3009,11 +3008,10 @@ CREATE TABLE [MovimentoSerieProduto] (
     [idOperador] INTEGER,
     [numeroLote] INTEGER,
     [idGrupoSerializacao] INTEGER,
-    [MovimentoSerieProduto_estoqueAjustes_id] INTEGER,
-    PRIMARY KEY ([id])
+    [MovimentoSerieProduto_estoqueAjustes_id] INTEGER
 );
 CREATE TABLE [MovimentoSerieProdutoExcluido] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [numeroserie] TEXT COLLATE NOCASE,
     [idnEntradaSaida] TEXT COLLATE NOCASE NOT NULL,
     [idProduto] INTEGER NOT NULL,
@@ -3034,8 +3032,7 @@ CREATE TABLE [MovimentoSerieProdutoExcluido] (
     [numeroLote] INTEGER,
     [idOperadorExclusao] INTEGER,
     [motivoExclusao] TEXT COLLATE NOCASE,
-    [idGrupoSerializacao] INTEGER,
-    PRIMARY KEY ([id])
+    [idGrupoSerializacao] INTEGER
 );
 CREATE TABLE [NFAntecipacaoPagamento] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -4537,7 +4534,7 @@ CREATE TABLE [OrdemCargaStatus] (
     [idOperador] INTEGER NOT NULL
 );
 CREATE TABLE [OrdemProducao] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [dataAbertura] DATETIME NOT NULL,
     [status] TEXT COLLATE NOCASE NOT NULL,
     [idOperador] INTEGER NOT NULL,
@@ -4563,11 +4560,10 @@ CREATE TABLE [OrdemProducao] (
     [tipoControleLote] TEXT COLLATE NOCASE,
     [registroProducao] TEXT COLLATE NOCASE,
     [idParametroProducao] INTEGER,
-    [OrdemProducao_OrdemProducaoParametros_id] INTEGER,
-    PRIMARY KEY ([id])
+    [OrdemProducao_OrdemProducaoParametros_id] INTEGER
 );
 CREATE TABLE [OrdemProducaoApontamento] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducao] INTEGER NOT NULL,
     [dataHoraInicio] DATETIME,
     [dataHoraTermino] DATETIME,
@@ -4582,11 +4578,10 @@ CREATE TABLE [OrdemProducaoApontamento] (
     [qtdPerda] NUMERIC,
     [idProdutoEmbalagem] INTEGER,
     [idProdutoClassificacaoEmbalagem] INTEGER,
-    [qtdEmbalagem] NUMERIC,
-    PRIMARY KEY ([id])
+    [qtdEmbalagem] NUMERIC
 );
 CREATE TABLE [OrdemProducaoConferenciaQualidade] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducao] INTEGER NOT NULL,
     [idOrdemProducaoApontamento] INTEGER,
     [idControleQualidade] INTEGER NOT NULL,
@@ -4594,18 +4589,16 @@ CREATE TABLE [OrdemProducaoConferenciaQualidade] (
     [idOperador] INTEGER NOT NULL,
     [idParceiroResponsavel] INTEGER,
     [idnConferenciaAprovada] BIT NOT NULL,
-    [motivoReprovacao] TEXT COLLATE NOCASE,
-    PRIMARY KEY ([id])
+    [motivoReprovacao] TEXT COLLATE NOCASE
 );
 CREATE TABLE [OrdemProducaoConferenciaQualidadeResultados] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducaoConferenciaQualidade] INTEGER NOT NULL,
     [idControleQualidadeParametro] INTEGER NOT NULL,
-    [resultado] TEXT COLLATE NOCASE,
-    PRIMARY KEY ([id])
+    [resultado] TEXT COLLATE NOCASE
 );
 CREATE TABLE [OrdemProducaoEnvasamento] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducao] INTEGER NOT NULL,
     [idProduto] INTEGER NOT NULL,
     [idProdutoClassificacao] INTEGER,
@@ -4619,25 +4612,22 @@ CREATE TABLE [OrdemProducaoEnvasamento] (
     [dataHoraRegistro] DATETIME NOT NULL,
     [qtdTotal] NUMERIC,
     [idProdutoEmbalagem] INTEGER,
-    [idProdutoClassificacaoEmbalagem] INTEGER,
-    PRIMARY KEY ([id])
+    [idProdutoClassificacaoEmbalagem] INTEGER
 );
 CREATE TABLE [OrdemProducaoEtiqueta] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducao] INTEGER,
     [idEtiquetaCard] INTEGER,
-    [OrdemProducaoEtiqueta_EtiquetasCard_id] INTEGER,
-    PRIMARY KEY ([id])
+    [OrdemProducaoEtiqueta_EtiquetasCard_id] INTEGER
 );
 CREATE TABLE [OrdemProducaoInsumos] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducao] INTEGER NOT NULL,
     [idProduto] INTEGER,
     [idProdutoClassificacao] INTEGER,
     [quantidade] NUMERIC,
     [quantidadeBaseInsumo] NUMERIC,
-    [percPerda] NUMERIC,
-    PRIMARY KEY ([id])
+    [percPerda] NUMERIC
 );
 CREATE TABLE [OrdemProducaoListaStatus] (
     [identificador] TEXT COLLATE NOCASE NOT NULL,
@@ -4657,12 +4647,11 @@ CREATE TABLE [OrdemProducaoParametros] (
     [descricao] TEXT COLLATE NOCASE
 );
 CREATE TABLE [OrdemProducaoStatus] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducao] INTEGER NOT NULL,
     [dataHora] DATETIME NOT NULL,
     [status] TEXT COLLATE NOCASE,
-    [idOperador] INTEGER NOT NULL,
-    PRIMARY KEY ([id])
+    [idOperador] INTEGER NOT NULL
 );
 CREATE TABLE [OrdemServico] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -6781,7 +6770,7 @@ CREATE TABLE [TipoVeiculoCapacidade] (
     [capacidade] NUMERIC NOT NULL
 );
 CREATE TABLE [TransferenciaEstoque] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idFilialOrigem] INTEGER NOT NULL,
     [idOperacaoAjusteSaida] INTEGER NOT NULL,
     [dataSaida] DATETIME NOT NULL,
@@ -6793,11 +6782,10 @@ CREATE TABLE [TransferenciaEstoque] (
     [idContaEstoqueConsulta] INTEGER NOT NULL,
     [idOperador] INTEGER NOT NULL,
     [dataHoraInclusao] DATETIME,
-    [TransferenciaEstoque_EstoqueConta_id] INTEGER,
-    PRIMARY KEY ([id])
+    [TransferenciaEstoque_EstoqueConta_id] INTEGER
 );
 CREATE TABLE [TransferenciaEstoqueItens] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idTransferenciaEstoque] INTEGER NOT NULL,
     [idProduto] INTEGER NOT NULL,
     [idProdutoClassificacao] INTEGER,
@@ -6809,8 +6797,7 @@ CREATE TABLE [TransferenciaEstoqueItens] (
     [idAjusteEstoqueEntrada] INTEGER,
     [idAjusteEstoqueSaida] INTEGER,
     [TransferenciaEstoqueItens_estoqueAjustes_id] INTEGER,
-    [TransferenciaEstoqueItens_estoqueAjustes1_id] INTEGER,
-    PRIMARY KEY ([id])
+    [TransferenciaEstoqueItens_estoqueAjustes1_id] INTEGER
 );
 CREATE TABLE [TribAliquotaReferencia] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -7071,7 +7058,7 @@ CREATE TABLE [WebhookEndpoint] (
     [idOperador] INTEGER
 );
 CREATE TABLE [WebhookNotificacao] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idWebhookEndpoint] INTEGER NOT NULL,
     [idEmitente] INTEGER NOT NULL,
     [idNotaFiscal] INTEGER NOT NULL,
@@ -7089,8 +7076,7 @@ CREATE TABLE [WebhookNotificacao] (
     [ultimoErro] TEXT COLLATE NOCASE,
     [dataCriacao] DATETIME NOT NULL,
     [dataUltimaTentativa] DATETIME,
-    [dataEnvioSucesso] DATETIME,
-    PRIMARY KEY ([id])
+    [dataEnvioSucesso] DATETIME
 );
 CREATE TABLE [cfop] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -60,7 +60,9 @@ namespace SqlServerSQLite
             {
                 object valor = p.Value ?? DBNull.Value;
                 var tipo = p.DbType;
-                if (valor is TimeSpan hora)
+                if (valor is Guid)
+                    tipo = DbType.Guid; // stored and compared as SQLite's binary GUID, whatever type the query gave
+                else if (valor is TimeSpan hora)
                 {
                     // SQL Server "time": kept as text, read back by LeitorSqlServerSQLite.
                     valor = hora.ToString("c");

@@ -39,7 +39,10 @@ namespace BancoDados.Tests
                     var hoje = DateTime.Today;
                     var operador = db.Operador.Single(o => o.emitente.fantasia == "EMPRESA TESTE");
                     Assert.Equal("MARIA", operador.nome);
-                    Assert.Equal(operador.idEmitente, db.emitente.Single().id);
+                    var emitenteGravado = db.emitente.Single();
+                    Assert.Equal(operador.idEmitente, emitenteGravado.id);
+                    var usuario = emitenteGravado.userid;
+                    Assert.Equal(emitenteGravado.id, db.emitente.Single(e => e.userid == usuario).id);
 
                     var cadastradosHoje = db.parceiro.Where(p => DbFunctions.TruncateTime(p.dataCadastro) == hoje && p.EnderecoParceiro.Any()).ToList();
                     Assert.Equal(idParceiro, cadastradosHoje.Single().id);

@@ -396,7 +396,7 @@ namespace GeradorModelo
             {
                 e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
             }
-            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && Base(p.PropertyType) == typeof(int) && !ChavesEstrangeiras.Contains(p) && p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true) == 1)
+            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && (Base(p.PropertyType) == typeof(int) || Base(p.PropertyType) == typeof(long)) && !ChavesEstrangeiras.Contains(p) && p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true) == 1)
                 e.Add(new XAttribute(Anotacao + "StoreGeneratedPattern", "Identity"));
             return e;
         }
