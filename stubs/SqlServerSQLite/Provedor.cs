@@ -3,7 +3,6 @@
 // and the provider manifest are System.Data.SQLite.EF6's own.
 using System;
 using System.Data.Common;
-using System.Data.Entity;
 using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
 using System.Data.Entity.Core.Metadata.Edm;
@@ -92,34 +91,6 @@ namespace SqlServerSQLite
         {
             var conexao = connection as ConexaoSqlServerSQLite;
             return conexao != null ? conexao.Interna : (SQLiteConnection)connection;
-        }
-    }
-
-    /// <summary>
-    /// Entity Framework configuration named by the program's App.config (entityFramework codeConfigurationType):
-    /// the store provider invariant name of the model and of cnBancoDados resolves to this replacement.
-    /// </summary>
-    public sealed class ConfiguracaoSqlServerSQLite : DbConfiguration
-    {
-        public const string NomeProvedor = "System.Data.SQLite.EF6";
-
-        public ConfiguracaoSqlServerSQLite()
-        {
-            SetProviderFactory(NomeProvedor, FabricaSqlServerSQLite.Instance);
-            SetProviderServices(NomeProvedor, ServicosSqlServerSQLite.Instance);
-            SetProviderFactoryResolver(new ResolvedorFabrica());
-        }
-
-        private sealed class ResolvedorFabrica : System.Data.Entity.Infrastructure.IDbProviderFactoryResolver
-        {
-            public DbProviderFactory ResolveProviderFactory(DbConnection connection)
-            {
-                if (connection is ConexaoSqlServerSQLite)
-                    return FabricaSqlServerSQLite.Instance;
-                if (connection is SQLiteConnection)
-                    return SQLiteFactory.Instance;
-                return DbProviderFactories.GetFactory(connection);
-            }
         }
     }
 }
