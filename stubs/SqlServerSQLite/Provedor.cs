@@ -63,6 +63,8 @@ namespace SqlServerSQLite
                     chamada.Parameters.Add(new SQLiteParameter(p.Key, TipoDb(((PrimitiveType)p.Value.EdmType).ClrEquivalentType)));
                 return CreateCommandDefinition(chamada);
             }
+            if (commandTree is DbModificationCommandTree alteracao && DmlHora.TemHora(alteracao))
+                return CreateCommandDefinition(DmlHora.Gerar(alteracao));
             var manifesto = providerManifest as ManifestoSqlServerSQLite;
             var prototipo = Sqlite.CreateCommandDefinition(manifesto != null ? manifesto.Sqlite : providerManifest, commandTree).CreateCommand();
             var comando = new ComandoSqlServerSQLite { CommandText = prototipo.CommandText, CommandType = prototipo.CommandType };

@@ -93,6 +93,30 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void HorariosGravamEVoltamComoTimeSpan()
+        {
+            using (new BancoTeste())
+            {
+                int id;
+                using (var db = new ZalroLixEntities())
+                {
+                    var horario = new AgendamentoHorario { diaSemana = 1, horaInicio = new TimeSpan(8, 30, 0), horaFim = new TimeSpan(12, 0, 0) };
+                    db.AgendamentoHorario.AddObject(horario);
+                    db.SaveChanges();
+                    id = horario.id;
+                    horario.horaFim = new TimeSpan(11, 45, 0);
+                    db.SaveChanges();
+                }
+                using (var db = new ZalroLixEntities())
+                {
+                    var lido = db.AgendamentoHorario.Single(h => h.id == id);
+                    Assert.Equal(new TimeSpan(8, 30, 0), lido.horaInicio);
+                    Assert.Equal(new TimeSpan(11, 45, 0), lido.horaFim);
+                }
+            }
+        }
+
+        [Fact]
         public void BancoInexistenteFalhaNaPrimeiraConsulta()
         {
             using (new BancoTeste(criarArquivo: false))
