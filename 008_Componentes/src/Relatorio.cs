@@ -131,6 +131,7 @@ namespace Componentes
         }
     }
 
+#if TRYREPORT_ANTERIOR // older copy of TryReport; the current one is TryReport.cs
     public class TryReport : Report
     {
         public TryReport()
@@ -311,4 +312,5 @@ namespace Componentes
                 (sender as Form).Close();
         }
     }
+#endif
 }

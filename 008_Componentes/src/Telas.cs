@@ -1,4 +1,4 @@
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Windows.Forms;
 
 namespace Componentes

@@ -127,6 +127,20 @@ namespace FastReport
             ShowPrepared(modal);
         }
 
+        /// <summary>Prepares the report and shows it in the given window, inside its Preview control when one is set.</summary>
+        public void Show(Form owner)
+        {
+            Prepare();
+            var preview = Preview ?? new Preview.PreviewControl();
+            preview.Mostrar(PreparedLines);
+            if (preview.Parent == null)
+            {
+                preview.Dock = DockStyle.Fill;
+                owner.Controls.Add(preview);
+            }
+            owner.Show();
+        }
+
         public void ShowPrepared() => ShowPrepared(true);
 
         public void ShowPrepared(bool modal)

@@ -12,7 +12,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using BancoDados;
-using BancoDados.ObjetosDeNegocio.Especificos.TabelasEstaticas;
 using DevExpress.XtraGrid.Menu;
 using System.IO;
 

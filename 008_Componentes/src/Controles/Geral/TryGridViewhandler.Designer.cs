@@ -13,7 +13,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using BancoDados.ObjetosDeNegocio.Especificos.TabelasEstaticas;
 
 namespace Componentes.Controles.Geral
 {

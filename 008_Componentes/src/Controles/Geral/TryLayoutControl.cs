@@ -1,0 +1,11 @@
+using DevExpress.XtraLayout;
+
+namespace Componentes.Controles.Geral
+{
+    /// <summary>
+    /// Layout container of the screens.
+    /// </summary>
+    public class TryLayoutControl : LayoutControl
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using DevExpress.XtraEditors;
+
+namespace Componentes.Controles.Geral
+{
+    /// <summary>
+    /// Drop-down lookup editor of the screens.
+    /// </summary>
+    public class TryLookUpEdit : LookUpEdit
+    {
+    }
+
+    /// <summary>
+    /// Searchable grid lookup editor of the screens.
+    /// </summary>
+    public class TrySearchLookUpEdit : SearchLookUpEdit
+    {
+    }
+}
