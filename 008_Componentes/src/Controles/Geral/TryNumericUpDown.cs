@@ -6,5 +6,12 @@ namespace Componentes.Controles.Geral
     /// </summary>
     public class TryNumericUpDown : TeldeVio.Componentes.Controles.TryNumericUpDown
     {
+        /// <summary>The value as the DevExpress editors name it (screens moved between both kinds of field).</summary>
+        [System.ComponentModel.Browsable(false)]
+        public object EditValue
+        {
+            get { return Value; }
+            set { Value = value == null || value == System.DBNull.Value ? 0m : System.Convert.ToDecimal(value); }
+        }
     }
 }

@@ -1154,6 +1154,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 OnSelectionChangedCore(rowHandle);
         }
 
+        /// <summary>Focuses the cell (row and column) and selects its row.</summary>
+        public void SelectCell(int rowHandle, GridColumn column)
+        {
+            FocusedRowHandle = rowHandle;
+            FocusedColumn = column;
+            SelectRow(rowHandle);
+        }
+
         public virtual void UnselectRow(int rowHandle)
         {
             object row = GetRowCore(rowHandle);
