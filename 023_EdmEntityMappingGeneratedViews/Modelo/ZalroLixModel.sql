@@ -2155,6 +2155,7 @@ CREATE TABLE [Fatura] (
     [idViagemTransporteReserva] INTEGER,
     [idRepresentante] INTEGER,
     [idnGeradaAutomaticamente] BIT,
+    [idTipoFatura] INTEGER,
     [idViagemTransporte] INTEGER,
     [numeroDocumentoFatura] TEXT COLLATE NOCASE,
     [idVolumeRastreio] INTEGER,

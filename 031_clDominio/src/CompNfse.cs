@@ -1,3 +1,4 @@
+using clNFSe;
 using System.Xml.Serialization;
 
 namespace clDominio

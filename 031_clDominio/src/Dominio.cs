@@ -19,10 +19,12 @@ namespace clDominio
     {
         private string AccessToken { get; set; }
         private string IntegrationKey { get; set; }
-        private string ClientID = "YOUR_CLIENT_ID";
-        private string ClientSecret = "YOUR_CLIENT_SECRET";
-        private string Audience = "YOUR_AUDIENCE";
-        private string Cookie = "YOUR_COOKIE";
+        private string ClientID = System.Configuration.ConfigurationManager.AppSettings["dominioClientID"] ?? "YOUR_CLIENT_ID";
+        private string ClientSecret = System.Configuration.ConfigurationManager.AppSettings["dominioClientSecret"] ?? "YOUR_CLIENT_SECRET";
+        private string Audience = System.Configuration.ConfigurationManager.AppSettings["dominioAudience"] ?? "YOUR_AUDIENCE";
+        private string Cookie = System.Configuration.ConfigurationManager.AppSettings["dominioCookie"] ?? "YOUR_COOKIE";
+        private string UrlAutenticacao = System.Configuration.ConfigurationManager.AppSettings["dominioUrlAutenticacao"] ?? "https://auth.thomsonreuters.com/oauth/token";
+        private string UrlApi = System.Configuration.ConfigurationManager.AppSettings["dominioUrlApi"] ?? "https://api.onvio.com.br/dominio/";
 
         public Dominio()
         {
@@ -96,7 +98,7 @@ namespace clDominio
                 string base64Credentials = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(ClientCredentials));
 
                 var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Post, "https://auth.thomsonreuters.com/oauth/token");
+                var request = new HttpRequestMessage(HttpMethod.Post, UrlAutenticacao);
                 // The Cookie header is sent with the token request exactly as held in the field.
                 request.Headers.Add("Cookie", Cookie);
                 request.Headers.Add("Authorization", "Basic " + base64Credentials);
@@ -130,7 +132,7 @@ namespace clDominio
             try
             {
                 var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Get, "https://api.onvio.com.br/dominio/integration/v1/activation/info");
+                var request = new HttpRequestMessage(HttpMethod.Get, UrlApi + "integration/v1/activation/info");
                 // This uses the key passed in, not the stored IntegrationKey, so it can check a
                 // client before activation. AccessToken must already be set, for example by
                 // GerarToken.
@@ -159,7 +161,7 @@ namespace clDominio
             try
             {
                 var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Post, "https://api.onvio.com.br/dominio/integration/v1/activation/enable");
+                var request = new HttpRequestMessage(HttpMethod.Post, UrlApi + "integration/v1/activation/enable");
                 request.Headers.Add("Authorization", "Bearer " + AccessToken);
                 request.Headers.Add("x-integration-key", ChaveCliente);
                 var response = await client.SendAsync(request);
@@ -181,7 +183,7 @@ namespace clDominio
             try
             {
                 var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Post, "https://api.onvio.com.br/dominio/invoice/v3/batches");
+                var request = new HttpRequestMessage(HttpMethod.Post, UrlApi + "invoice/v3/batches");
                 request.Headers.Add("x-integration-key", IntegrationKey);
                 request.Headers.Add("Authorization", "Bearer " + AccessToken);
                 var content = new MultipartFormDataContent();
@@ -209,7 +211,7 @@ namespace clDominio
             try
             {
                 var client = new HttpClient();
-                var request = new HttpRequestMessage(HttpMethod.Get, "https://api.onvio.com.br/dominio/invoice/v3/batches/" + IDEnvio);
+                var request = new HttpRequestMessage(HttpMethod.Get, UrlApi + "invoice/v3/batches/" + IDEnvio);
                 request.Headers.Add("x-integration-key", IntegrationKey);
                 request.Headers.Add("Authorization", "Bearer " + AccessToken);
                 var response = await client.SendAsync(request);

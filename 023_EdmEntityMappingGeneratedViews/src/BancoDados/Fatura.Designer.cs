@@ -1978,6 +1978,23 @@ namespace BancoDados
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
+        public Nullable<global::System.Int32> idTipoFatura
+        {
+            get
+            {
+                return _idTipoFatura;
+            }
+            set
+            {
+                ReportPropertyChanging("idTipoFatura");
+                _idTipoFatura = StructuralObject.SetValidValue(value, "idTipoFatura");
+                ReportPropertyChanged("idTipoFatura");
+            }
+        }
+        private Nullable<global::System.Int32> _idTipoFatura;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
         public Nullable<global::System.Int32> idViagemTransporte
         {
             get

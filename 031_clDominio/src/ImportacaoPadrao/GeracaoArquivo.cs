@@ -1,7 +1,6 @@
 using System.Linq;
 using System;
 using BancoDados;
-using BancoDados.TiposAuxiliares;
 using System.Reflection;
 
 namespace clDominio.ImportacaoPadrao
@@ -100,6 +99,7 @@ namespace clDominio.ImportacaoPadrao
                                 strTemp += "|";
                         }
                         break;
+                    case "System.Int32":
                     case "System.String":
                         // Values are trimmed and line breaks become " - ", so one record always
                         // stays on one text line.

@@ -1,6 +1,4 @@
 using BancoDados;
-using BancoDados.TiposAuxiliares;
-using BancoDados.Tabelas;
 using System;
 using System.Data.Entity;
 using System.Windows.Forms;

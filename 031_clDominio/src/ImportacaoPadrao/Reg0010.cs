@@ -13,10 +13,6 @@ namespace clDominio.ImportacaoPadrao
         public string razaoSocial { get; set; }
         public string apelido { get; set; }
         public string endereco { get; set; }
-        /// <summary>
-        /// Properties of other types, such as this int, produce no text in objetoParaTexto; only
-        /// string, DateTime, decimal and nullable decimal or DateTime values are written.
-        /// </summary>
         public int numeroDoEndereco { get; set; }
         public string complemento { get; set; }
         public string bairro { get; set; }
