@@ -27,7 +27,7 @@ namespace clSieg
             email = _email;
             // The URL is built once per instance, with apikey and email appended exactly as given,
             // without URL encoding.
-            url = "https://up.sieg.com/aws/api-xml.ashx?apikey=" + apikey + "&email=" + email;
+            url = (System.Configuration.ConfigurationManager.AppSettings["enderecoSieg"] ?? "https://up.sieg.com/aws/api-xml.ashx") + "?apikey=" + apikey + "&email=" + email;
             if (_modelo != null) modelo = _modelo; else modelo = new ZalroLixEntities();
         }
 
