@@ -2154,6 +2154,7 @@ CREATE TABLE [Fatura] (
     [idViagemTransporteReserva] INTEGER,
     [idRepresentante] INTEGER,
     [idnGeradaAutomaticamente] BIT,
+    [idTipoFatura] INTEGER,
     [idViagemTransporte] INTEGER,
     [numeroDocumentoFatura] TEXT COLLATE NOCASE,
     [idVolumeRastreio] INTEGER,
