@@ -21,11 +21,14 @@ namespace clLinkPagamento
 
         private string baseUrl = "";
 
+        // The gateway's address; the setting LinkPagamentoBelluno.UrlBase replaces it.
+        private static string UrlTransacao = System.Configuration.ConfigurationManager.AppSettings["LinkPagamentoBelluno.UrlBase"] ?? "https://api.belluno.digital/v2/transaction";
+
         public async override Task<ResultadoCriacaoLink> CriarLinkPagamento(LinkPagamentoDados dados)
         {
             // This local shadows the baseUrl field, so the field's empty value is never used by
             // this method.
-            string baseUrl = "https://api.belluno.digital/v2/transaction/create";
+            string baseUrl = UrlTransacao + "/create";
             try
             {
                 // Card brand and installments are only sent when the card method is among the
@@ -145,7 +148,7 @@ namespace clLinkPagamento
         }
         public async override Task<HttpResponseMessage> InativarLinkPagamento(string idTransacao, string token)
         {
-            string url = $"https://api.belluno.digital/v2/transaction/{idTransacao}/inactivate";
+            string url = $"{UrlTransacao}/{idTransacao}/inactivate";
 
             try
             {
@@ -219,7 +222,7 @@ namespace clLinkPagamento
         /// </summary>
         public async Task<LinkPagamentoResultado> ConsultarLinkPagamentoResultado(string idTransacao, string token)
         {
-            string url = $"https://api.belluno.digital/v2/transaction/{idTransacao}";
+            string url = $"{UrlTransacao}/{idTransacao}";
 
             using (var client = new HttpClient())
             {
@@ -274,7 +277,7 @@ namespace clLinkPagamento
         /// </summary>
         public override async Task<HttpResponseMessage> ConsutarLinkPagamento(string idTransacao, string token)
         {
-            var url = $"https://api.belluno.digital/v2/transaction/{idTransacao}";
+            var url = $"{UrlTransacao}/{idTransacao}";
 
             try
             {
