@@ -43,7 +43,8 @@ namespace clTefCloud.Providers.ControlPay
                 var request = new ControlPayVendaRequest
                 {
                     formaPagamentoId = MapearFormaPagamento(transacao.FormaPagamento),
-                    terminalId = int.Parse(transacao.TerminalId),
+                    terminalId = int.TryParse(transacao.TerminalId, out int terminal) ? terminal
+                        : throw new ArgumentException("Terminal TEF Cloud invalido: '" + transacao.TerminalId + "'. O ControlPay identifica o terminal pelo seu numero."),
                     referencia = transacao.Referencia,
                     parcelamentoAdmin = transacao.Parcelas > 1 ? (bool?)transacao.ParcelamentoAdministradora : null,
                     quantidadeParcelas = transacao.Parcelas > 1 ? (int?)transacao.Parcelas : null,
