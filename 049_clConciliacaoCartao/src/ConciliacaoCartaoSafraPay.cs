@@ -48,9 +48,10 @@ namespace clConciliacaoCartao
         {
             this._merchantToken = merchantToken;
             this._merchantId = merchantId;
+            // The settings SafraPay.UrlHomologacao / SafraPay.UrlProducao replace the fixed addresses.
             this._baseUrl = homologacao
-                ? "https://payment-hml.safrapay.com.br"
-                : "https://payment.safrapay.com.br";
+                ? System.Configuration.ConfigurationManager.AppSettings["SafraPay.UrlHomologacao"] ?? "https://payment-hml.safrapay.com.br"
+                : System.Configuration.ConfigurationManager.AppSettings["SafraPay.UrlProducao"] ?? "https://payment.safrapay.com.br";
 
             // OR-ing adds TLS 1.2 to the process-wide protocols without removing those already
             // enabled; it affects every connection in the application.
