@@ -11,8 +11,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Unimake.Business.DFe.Servicos;
 using Unimake.Business.DFe.Xml.NFSe.NACIONAL;
-using static clNFSe.Funcoes;
-using Certificado = clNFSe.Certificado;
 using NACIONAL = Unimake.Business.DFe.Xml.NFSe.NACIONAL;
 
 namespace clServicosDFe

@@ -11,8 +11,12 @@ using System.Security.Cryptography.X509Certificates;
 using System.Xml.Schema;
 using Unimake.Business.DFe.Servicos;
 using clNFSe;
-using clNFSe.Talnedex;
-using clNFSe.Pronin;
+using static clNFSe.Talnedex;
+using static clNFSe.Pronin;
+using EnviarLoteRpsEnvio = clNFSe.Pronin.EnviarLoteRpsEnvio;
+using ConsultarSituacaoLoteRpsEnvio = clNFSe.Pronin.ConsultarSituacaoLoteRpsEnvio;
+using ConsultarNfseRpsEnvio = clNFSe.Pronin.ConsultarNfseRpsEnvio;
+using CancelarNfseEnvio = clNFSe.Pronin.CancelarNfseEnvio;
 
 namespace clServicosDFe
 {

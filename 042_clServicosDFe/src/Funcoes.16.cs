@@ -1,8 +1,10 @@
 using BancoDados;
-using BancoDados.Tools;
 using clNFSe;
-using clNFSe.Ginfes;
-using clNFSe.WebISS;
+using static clNFSe.Ginfes;
+using static clNFSe.WebISS;
+using EnviarLoteRpsEnvio = clNFSe.Ginfes.EnviarLoteRpsEnvio;
+using ConsultarSituacaoLoteRpsEnvio = clNFSe.Ginfes.ConsultarSituacaoLoteRpsEnvio;
+using ConsultarLoteRpsEnvio = clNFSe.Ginfes.ConsultarLoteRpsEnvio;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

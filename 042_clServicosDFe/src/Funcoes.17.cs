@@ -1,6 +1,4 @@
 using BancoDados;
-using NFeService;
-using NFeService.CancelarNFeSeguro;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -9,10 +7,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Xml;
 using System.Xml.Serialization;
-using SvcReenvEmail;
-using SieggedWebservice;
 using clEnvioEmail;
-using NFSe;
 using clSeguroCarga;
 using Unimake.Business.DFe.Servicos;
 using System.Configuration;
@@ -20,16 +15,10 @@ using clDominio;
 using System.Configuration.Internal;
 using System.Threading.Tasks;
 using clSieg;
-using clNFSe.NFSEWebISS;
 using System.Windows.Forms;
-using clNFSe.NFSeCascavel;
-using clNFSe.NFSeSantos;
-using clNFSe.NFSeBetha.ListaNfseEnvio;
 using Unimake.Business.DFe.Utility;
 using Unimake.Business.DFe.Xml.CTeOS;
 using Unimake.Business.DFe.Xml.CTe;
-using clNFSe.NFSeWebRSSMicroVix;
-using clNFSe.WebISS.EnviaPedidoCancelamento;
 
 namespace clServicosDFe
 {

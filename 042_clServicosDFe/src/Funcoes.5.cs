@@ -4,10 +4,8 @@ using BancoDados;
 using System.Data;
 using System.Linq.Expressions;
 using System.Collections.Generic;
-using BancoDados.Tmp;
 using System.Data.Entity.Core;
 using System.Data.Entity;
-using BancoDados.Helpers;
 
 namespace clServicosDFe
 {

@@ -10,8 +10,6 @@ namespace clServicosDFe
 {
     public partial class NFSeServices
     {
-        private static System.Security.Cryptography.X509Certificates.X509Certificate2 CertificadoDigital;
-
         /// <summary>
         /// Envia a NFSe Nacional via UniNFe (GerarNfse). O resultado do envio vem em
         /// RetornoWSXML (XmlDocument) e HttpStatusCode.

@@ -13,8 +13,6 @@ namespace clServicosDFe
 {
     public partial class NFSeServices
     {
-        private static X509Certificate2 CertificadoDigital;
-
         static string PathArquivosXML = ConfigurationManager.AppSettings["pastaSalvarXML"];
 
         /// <summary>
@@ -54,7 +52,7 @@ namespace clServicosDFe
                     var config = new Configuracao
                     {
                         TipoDFe = TipoDFe.NFSe,
-                        Servico = Servico.NFSeRecepcionarEvento,
+                        Servico = Unimake.Business.DFe.Servicos.Servico.NFSeRecepcionarEvento,
                         TipoAmbiente = (notaFiscal.nfeTpAmb ?? 2) == 1 ? TipoAmbiente.Producao : TipoAmbiente.Homologacao,
                         CertificadoDigital = CertificadoDigital,
                         CodigoMunicipio = 1001058,
@@ -182,7 +180,7 @@ namespace clServicosDFe
                             chDPS = chDPS.Substring(3);
 
                         var consultaDps = new ConsultarNfsePorRps(CriarXmlConsultaChave("DPS", chDPS),
-                            CriarConfiguracaoConsultaNacional(notaFiscal, Servico.NFSeConsultarDps, chDPS));
+                            CriarConfiguracaoConsultaNacional(notaFiscal, Unimake.Business.DFe.Servicos.Servico.NFSeConsultarDps, chDPS));
                         try
                         {
                             consultaDps.Executar();
@@ -213,7 +211,7 @@ namespace clServicosDFe
 
                     // Fase 2 — consulta a NFS-e processada: nNFSe, chNFSe, dhProc, xml completo.
                     var consultaNfse = new ConsultarNfse(CriarXmlConsultaChave("NFS", chNFSe),
-                        CriarConfiguracaoConsultaNacional(notaFiscal, Servico.NFSeConsultarNfse, chNFSe));
+                        CriarConfiguracaoConsultaNacional(notaFiscal, Unimake.Business.DFe.Servicos.Servico.NFSeConsultarNfse, chNFSe));
                     try
                     {
                         consultaNfse.Executar();
@@ -297,7 +295,7 @@ namespace clServicosDFe
 
         private Configuracao CriarConfiguracaoConsultaNacional(
             notafiscal notaFiscal,
-            Servico servico,
+            Unimake.Business.DFe.Servicos.Servico servico,
             string chave)
         {
             var config = new Configuracao
@@ -346,7 +344,7 @@ namespace clServicosDFe
             var consultaEventos = new Consulta.ConsultaEventosNFSeChaveAcesso { ChaveNFSe = chNFSe };
             var servico = new Unimake.Business.DFe.Servicos.NFSe.ConsultaEventosNFSeChaveAcesso(
                 consultaEventos,
-                CriarConfiguracaoConsultaNacional(nf, Servico.NFSeConsultarEventos, chNFSe));
+                CriarConfiguracaoConsultaNacional(nf, Unimake.Business.DFe.Servicos.Servico.NFSeConsultarEventos, chNFSe));
             servico.Executar();
 
             var dfesRecebidos = servico.NFSesRecebidas;

@@ -187,7 +187,7 @@ namespace clServicosDFe {
                         Unimake.Business.DFe.Xml.NFe.InutNFe inutNFe = new Unimake.Business.DFe.Xml.NFe.InutNFe();
                         inutNFe.Versao = "4.00";
                         inutNFe.InfInut = new Unimake.Business.DFe.Xml.NFe.InutNFeInfInut();
-                        inutNFe.InfInut.Ano = (int)dadosInut.ano;
+                        inutNFe.InfInut.Ano = dadosInut.ano;
                         if(dadosInut.cUF == 51 && !String.IsNullOrWhiteSpace(dadosInut.cnpj) && dadosInut.cnpj.Length == 11)
                             inutNFe.InfInut.CPF = dadosInut.cnpj;
                         else

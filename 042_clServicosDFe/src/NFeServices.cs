@@ -9,7 +9,6 @@ using System.IO;
 using Unimake.Business.DFe.Xml.NFe;
 using Unimake.Business.DFe.Servicos;
 using Unimake.Business.DFe.Servicos.NFe;
-using clSeguroCarga.services;
 using BancoDados;
 
 namespace clServicosDFe

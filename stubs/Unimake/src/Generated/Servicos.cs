@@ -168,6 +168,10 @@ namespace Unimake.Business.DFe.Servicos
         NFSeConsultarRetencoesMunicipais,
         NFSeConsultarConvenioMunicipal,
         NFSeGerarNfse,
+        NFSeRecepcionarEvento,
+        NFSeConsultarDps,
+        NFSeConsultarNfse,
+        NFSeConsultarEventos,
     }
 
     public enum SimNao
