@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DravaNor;
 using Estoque;
 using BancoDados;

@@ -12,7 +12,7 @@ namespace DravaNor
     /// Reads a stored invoice and its related tables into MDFe schema objects, then saves the QR
     /// link on that invoice.
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         /// <summary>
         /// Preenche a nota fiscal com os dados informados no banco de dados, a nota inteira é preenchida menos a assinatura que é feita depois.

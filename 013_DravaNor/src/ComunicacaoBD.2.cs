@@ -6,7 +6,7 @@ namespace DravaNor
     /// <summary>
     /// Classe para guardar métodos que executam uma ação no banco de dados
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         /// <summary>
         /// Cadastrar uma contingencia em caso de contingencia forçada pelo usuário.

@@ -9,7 +9,7 @@ namespace DravaNor
     /// Reads stored freight invoice rows through the entity model and maps them onto the clCTe
     /// object tree.
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
                 /// <summary>
                 /// Builds the CT-e for one freight invoice row. If no notafiscal row has this id,

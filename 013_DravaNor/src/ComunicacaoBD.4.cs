@@ -18,7 +18,7 @@ using clSerializacao;
 
 namespace DravaNor
 {   
-    public class ComunicacaoBD 
+    public partial class ComunicacaoBD
     {
         /// <summary>
         /// Builds the version 2.00 CT-e object for one stored invoice. The invoice must exist: for

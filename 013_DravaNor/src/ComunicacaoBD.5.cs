@@ -14,7 +14,7 @@ namespace DravaNor
     /// Builds tax documents from the LanriLinEntities data. The method shown assembles a CTe
     /// 3.00 from one stored notafiscal.
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         #region CTe v3.00
 

@@ -12,7 +12,7 @@ namespace DravaNor
     /// Database-facing helper class; the member below builds a CT-e OS from a stored invoice
     /// record.
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         #region Funcoes Auxiliares
 

@@ -11,7 +11,7 @@ namespace DravaNor
     /// Reads invoice records through the Entity Framework context and maps them onto the CT-e
     /// classes.
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         /// <summary>
         /// Builds the CT-e 4.00 object for one stored invoice, saves the query link back onto that

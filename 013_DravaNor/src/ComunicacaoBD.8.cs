@@ -12,7 +12,7 @@ using System.Xml;
 
 namespace DravaNor
 {
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         /// <summary>
         /// Builds a CT-e OS for one stored invoice and writes its QR link back to that record. The

@@ -27,7 +27,7 @@ namespace DravaNor
     /// context. The rows it looks up by id or status.notaID must exist: FirstOrDefault returns null
     /// otherwise, and the first property access throws.
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         /// <summary>
         /// Queues the next distribution query after the one with id idConsulta, copying its

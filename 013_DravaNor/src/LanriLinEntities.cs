@@ -1,8 +1,9 @@
 namespace DravaNor
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
+    using BancoDados;
     
     /// <summary>
     /// Object context for the LanriLinEntities model. Each property below is a queryable set,
@@ -10,7 +11,7 @@ namespace DravaNor
     /// procedures. An instance tracks every entity it loads or adds until it is disposed, so use
     /// one instance per unit of work, from one thread at a time, and dispose it when done.
     /// </summary>
-    public class LanriLinEntities : ObjectContext
+    public partial class LanriLinEntities : ObjectContext
     {
         /// <summary>
         /// Reads the connection string named LanriLinEntities from the application

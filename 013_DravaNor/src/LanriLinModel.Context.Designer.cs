@@ -1,7 +1,7 @@
 namespace DravaNor
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public partial class LanriLinEntities : ObjectContext
     {
