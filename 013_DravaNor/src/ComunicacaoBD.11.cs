@@ -187,11 +187,11 @@ namespace DravaNor
                     oNFe1.InfNFe.Ide.idDest = notaFiscal.nfceIdentificadorDestino.GetValueOrDefault(1).ToString(); // 1=Interna
                 }
 
-                oNFe1.InfNFe.Ide.cMunFG = notaFiscal.nfEmitenteReference.Value.cidadeReference.Value.codnacional;
+                oNFe1.InfNFe.Ide.cMunFG = notaFiscal.nfEmitenteReference.Value.cidadeReference.Value.codnacional.ToString();
                 // tipoImpressaoDanfe, nfeTpAmb and finalidadeEmissao are read with .Value. A null
                 // in any of them throws an InvalidOperationException while the ide group is being
                 // filled.
-                oNFe1.InfNFe.Ide.tpImp = notaFiscal.tipoImpressaoDanfe.Value; // 1=DANFe Retrato
+                oNFe1.InfNFe.Ide.tpImp = notaFiscal.tipoImpressaoDanfe.Value.ToString(); // 1=DANFe Retrato
 
                 oNFe1.InfNFe.Ide.tpEmis = notaFiscal.tpEmis.ToString();
 
@@ -225,7 +225,7 @@ namespace DravaNor
                 }
 
                 oNFe1.InfNFe.Ide.cDV = notaFiscal.dvChave.ToString();
-                oNFe1.InfNFe.Ide.tpAmb = notaFiscal.nfeTpAmb.Value;
+                oNFe1.InfNFe.Ide.tpAmb = notaFiscal.nfeTpAmb.Value.ToString();
                 oNFe1.InfNFe.Ide.finNFe = notaFiscal.finalidadeEmissao.Value.ToString(); //1=NF-e normal
 
                 // Null consumer and presence indicators are sent as "0".
@@ -356,7 +356,7 @@ namespace DravaNor
                     oNFe1.InfNFe.Emit.EnderEmit.xCpl = Funcoes.retiraFormatacao(notaFiscal.nfEmitenteReference.Value.complemento, true);
 
                 oNFe1.InfNFe.Emit.EnderEmit.xBairro = Funcoes.retiraFormatacao(notaFiscal.nfEmitenteReference.Value.bairro, true);
-                oNFe1.InfNFe.Emit.EnderEmit.cMun = notaFiscal.nfEmitenteReference.Value.cidadeReference.Value.codnacional;
+                oNFe1.InfNFe.Emit.EnderEmit.cMun = notaFiscal.nfEmitenteReference.Value.cidadeReference.Value.codnacional.ToString();
                 oNFe1.InfNFe.Emit.EnderEmit.xMun = Funcoes.retiraFormatacao(notaFiscal.nfEmitenteReference.Value.cidadeReference.Value.descricao, true);
                 oNFe1.InfNFe.Emit.EnderEmit.UF = Funcoes.retiraFormatacao(notaFiscal.nfEmitenteReference.Value.cidade.estadoReference.Value.UF, true);
                 oNFe1.InfNFe.Emit.EnderEmit.CEP = Funcoes.retiraFormatacao(Funcoes.retiraFormatacao(notaFiscal.nfEmitenteReference.Value.cep, true), true);
@@ -379,7 +379,7 @@ namespace DravaNor
                 }
 
                 // Guaranteed non-null by the check at the top of the method.
-                oNFe1.InfNFe.Emit.CRT = notaFiscal.nfEmitenteReference.Value.codigoregimetributario.Value;
+                oNFe1.InfNFe.Emit.CRT = notaFiscal.nfEmitenteReference.Value.codigoregimetributario.Value.ToString();
 
                 #region Destinatario Simplificado para NFCe
                 //Destinatario Simplificado
@@ -403,7 +403,7 @@ namespace DravaNor
                         oNFe1.InfNFe.Dest.CPF = cpfCnpj;
                     }
 
-                    oNFe1.InfNFe.Dest.indIEDest = 9;
+                    oNFe1.InfNFe.Dest.indIEDest = "9";
                 }
 
                 // Destinatario estrangeiro
@@ -416,7 +416,7 @@ namespace DravaNor
                     String estrangeiro = Funcoes.retiraFormatacao(notaFiscal.nfceIdentificacaoEstrangeiro, true);
                     oNFe1.InfNFe.Dest.idEstrangeiro = estrangeiro;
 
-                    oNFe1.InfNFe.Dest.indIEDest = 9;
+                    oNFe1.InfNFe.Dest.indIEDest = "9";
                 }
 
                 else
@@ -499,11 +499,11 @@ namespace DravaNor
                             // from the linked city, if there is one.
                             if (idPais > 0 && idPais != 1058) //1058 = Brasil
                             {
-                                oNFe1.InfNFe.Dest.EnderDest.cMun = 9999999;
+                                oNFe1.InfNFe.Dest.EnderDest.cMun = "9999999";
                             }
                             else if (notaFiscal.nfDestinatarioReference.Value.cidadeReference.Value != null)
                             {
-                                oNFe1.InfNFe.Dest.EnderDest.cMun = notaFiscal.nfDestinatarioReference.Value.cidadeReference.Value.codnacional;
+                                oNFe1.InfNFe.Dest.EnderDest.cMun = notaFiscal.nfDestinatarioReference.Value.cidadeReference.Value.codnacional.ToString();
                             }
 
                             if (idPais > 0 && idPais != 1058)
@@ -575,15 +575,15 @@ namespace DravaNor
                             // and 0 both fall to the derivation from the IE text.
                             if (notaFiscal.nfDestinatarioReference.Value.parceiro.indIEDestinatarioNFe > 0)
                             {
-                                oNFe1.InfNFe.Dest.indIEDest = notaFiscal.nfDestinatarioReference.Value.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0);
+                                oNFe1.InfNFe.Dest.indIEDest = notaFiscal.nfDestinatarioReference.Value.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
 
                                 // With indicator 1 the IE is always written, even when empty. With
                                 // 9 it is written only if present. With 2 it is never written.
-                                if (oNFe1.InfNFe.Dest.indIEDest == 1)
+                                if (oNFe1.InfNFe.Dest.indIEDest == "1")
                                 {
                                     oNFe1.InfNFe.Dest.IE = inscricaoestadual;
                                 }
-                                else if (oNFe1.InfNFe.Dest.indIEDest == 9)
+                                else if (oNFe1.InfNFe.Dest.indIEDest == "9")
                                 {
                                     if (!string.IsNullOrWhiteSpace(inscricaoestadual))
                                     {
@@ -598,23 +598,23 @@ namespace DravaNor
                                 if (inscricaoestadual == "ISENTO")
                                 {
                                     //contribuinte isento de inscrição estadual
-                                    oNFe1.InfNFe.Dest.indIEDest = 2;
+                                    oNFe1.InfNFe.Dest.indIEDest = "2";
                                 }
                                 else if (!string.IsNullOrEmpty(inscricaoestadual))
                                 {
                                     //é contribuinte, possui inscrição estadual. (pelo menos na maioria dos casos deve ser dessa forma).
                                     oNFe1.InfNFe.Dest.IE = inscricaoestadual;
-                                    oNFe1.InfNFe.Dest.indIEDest = 1;
+                                    oNFe1.InfNFe.Dest.indIEDest = "1";
                                 }
                                 else
                                     //não é contribuinte, não possui inscrição estadual.
-                                    oNFe1.InfNFe.Dest.indIEDest = 9;
+                                    oNFe1.InfNFe.Dest.indIEDest = "9";
                             }
                         }
                         else
                         {
                             // Modelo "65" never carries a buyer IE.
-                            oNFe1.InfNFe.Dest.indIEDest = 9;
+                            oNFe1.InfNFe.Dest.indIEDest = "9";
                         }
 
                         // SUFRAMA and email are written for any model when present; the email is
@@ -816,7 +816,7 @@ namespace DravaNor
                     clNFe4.infNFe.det det = new clNFe4.infNFe.det();
                     // Items are numbered from 1 in the order the NFProduto collection returns
                     // them. nItem follows that order, not any stored item number.
-                    det.nItem = cont++;
+                    det.nItem = (cont++).ToString();
 
                     // DADOS DO PRODUTO/SERVIÇO
                     if (!string.IsNullOrWhiteSpace(notaFiscalProduto.codigoProdutoNotaFiscal))
@@ -899,9 +899,9 @@ namespace DravaNor
                     // Services are flagged 0 and everything else 1. Services also take the ISSQN
                     // group instead of ICMS further down.
                     if (notaFiscalProduto.idnServico == true)
-                        det.Prod.indTot = 0;
+                        det.Prod.indTot = "0";
                     else
-                        det.Prod.indTot = 1;
+                        det.Prod.indTot = "1";
 
                     // The import declaration is stored serialised on the item and rebuilt here. A
                     // bad payload, a null numDI or a non-numeric code fails inside this try and
@@ -940,11 +940,11 @@ namespace DravaNor
 
                                 // int.Parse throws on a non-numeric transport or intermediation
                                 // code, and the catch below turns that into the DI error.
-                                if (!string.IsNullOrEmpty(Tipo_ViaTransporte)) di1.tpViaTransp = int.Parse(Tipo_ViaTransporte);
+                                if (!string.IsNullOrEmpty(Tipo_ViaTransporte)) di1.tpViaTransp = Tipo_ViaTransporte;
 
                                 di1.vAFRMM = valorAFRMM.ToString("0.00", c);
 
-                                if (!string.IsNullOrEmpty(tipo_Intermediacao)) di1.tpIntermedio = int.Parse(tipo_Intermediacao);
+                                if (!string.IsNullOrEmpty(tipo_Intermediacao)) di1.tpIntermedio = tipo_Intermediacao;
                                 if (!string.IsNullOrEmpty(cnpj)) di1.CNPJ = Funcoes.retiraFormatacao(cnpj, true).ToString();
                                 if (!string.IsNullOrEmpty(uf_Terceiro)) di1.UFTerceiro = uf_Terceiro.ToString();
 
@@ -1186,7 +1186,7 @@ namespace DravaNor
                         // The ISSQN municipality comes from the item's linked city only when
                         // issqnIdCidade is positive.
                         if (notaFiscalProduto.issqnIdCidade.GetValueOrDefault(0) > 0)
-                            det.Imposto.Issqn.cMunFG = notaFiscalProduto.cidade.codnacional;
+                            det.Imposto.Issqn.cMunFG = notaFiscalProduto.cidade.codnacional.ToString();
 
                         det.Imposto.Issqn.cListServ = notaFiscalProduto.issqnlistaservico;
 
@@ -2173,7 +2173,7 @@ namespace DravaNor
                         // emitter has not opted out. Dest is read only after the first two tests
                         // pass. A note that reaches that point with no Dest object throws a
                         // NullReferenceException here.
-                        if (oNFe1.InfNFe.Ide.idDest == "2" && oNFe1.InfNFe.Ide.indFinal == "1" && oNFe1.InfNFe.Dest.indIEDest == 9 && !oEmitenteS.idnNaoCalcularImpostoPartilha.GetValueOrDefault(false))
+                        if (oNFe1.InfNFe.Ide.idDest == "2" && oNFe1.InfNFe.Ide.indFinal == "1" && oNFe1.InfNFe.Dest.indIEDest == "9" && !oEmitenteS.idnNaoCalcularImpostoPartilha.GetValueOrDefault(false))
                         {
                             // ANP codes that still get the destination-UF group. Items with any
                             // other ANP code are excluded, while items without an ANP code always

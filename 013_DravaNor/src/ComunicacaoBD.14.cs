@@ -1,4 +1,5 @@
 using System.Linq;
+using BancoDados;
 
 namespace DravaNor
 {

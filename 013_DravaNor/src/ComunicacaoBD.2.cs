@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using BancoDados;
 
 namespace DravaNor
 {
@@ -60,7 +61,7 @@ namespace DravaNor
                 }
                 else
                 {
-                    ContingenciaNFe cont = new DravaNor.ContingenciaNFe();
+                    ContingenciaNFe cont = new ContingenciaNFe();
                     cont.dataInicio = DateTime.Now;
                     // A new contingency lasts 12 hours, e.g. started at 08:00 it ends at 20:00.
                     cont.dataFim = DateTime.Now.AddHours(12);

@@ -110,8 +110,8 @@ namespace DravaNor
                             if (notaFiscal.cteDestinatario.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0) CTe4.InfCte.ide.indIEToma = notaFiscal.cteDestinatario.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
                             break;
                         case 4:
-                            inscricaoEstadual = notaFiscal.parceiroTomador.inscricaoestadual;
-                            if (notaFiscal.parceiroTomador.indIEDestinatarioNFe.GetValueOrDefault(0) > 0) CTe4.InfCte.ide.indIEToma = notaFiscal.parceiroTomador.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
+                            inscricaoEstadual = notaFiscal.parceiro.inscricaoestadual;
+                            if (notaFiscal.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0) CTe4.InfCte.ide.indIEToma = notaFiscal.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
                             break;
                     }
                 }
@@ -134,15 +134,15 @@ namespace DravaNor
                 // toma3 code.
                 if (notaFiscal.cteIdnTomadorServico.Value == 4) //Outros, tendo que informar os dados do tomador.
                 {
-                    notaFiscal.parceiroTomadorReference.Load();
-                    notaFiscal.parceiroTomadorReference.Value.cidadeReference.Load();
+                    notaFiscal.parceiroReference.Load();
+                    notaFiscal.parceiroReference.Value.cidadeReference.Load();
                     // A service taker with no city skips the state and country loads. Further
                     // down, the address falls back to the "EX"/"EXTERIOR" values, and no country
                     // is written.
-                    if (notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value != null)
+                    if (notaFiscal.parceiroReference.Value.cidadeReference.Value != null)
                     {
-                        notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Load();
-                        notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Load();
+                        notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Load();
+                        notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Load();
                     }
 
                     CTe4.InfCte.ide.Toma4 = new clCTe4.toma4();
@@ -150,30 +150,30 @@ namespace DravaNor
                     // The CNPJ or CPF choice uses the length of the stored string, before any
                     // formatting is removed. Anything longer than 11 characters goes to CNPJ. The
                     // value actually written is the stripped one.
-                    if (notaFiscal.parceiroTomadorReference.Value.cpfcnpj.Length > 11) CTe4.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cpfcnpj, true, "", false);
-                    else CTe4.InfCte.ide.Toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cpfcnpj, true, "", false);
-                    if (!string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.inscricaoestadual)) CTe4.InfCte.ide.Toma4.IE = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.inscricaoestadual, true, "", false);
-                    CTe4.InfCte.ide.Toma4.xNome = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.razaosocial, false, "/", false);
-                    CTe4.InfCte.ide.Toma4.xFant = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.fantasia, false, "/", false);
-                    if (!string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.telefone)) CTe4.InfCte.ide.Toma4.fone = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.telefone, true, "", false);
+                    if (notaFiscal.parceiroReference.Value.cpfcnpj.Length > 11) CTe4.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
+                    else CTe4.InfCte.ide.Toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
+                    if (!string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.inscricaoestadual)) CTe4.InfCte.ide.Toma4.IE = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.inscricaoestadual, true, "", false);
+                    CTe4.InfCte.ide.Toma4.xNome = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.razaosocial, false, "/", false);
+                    CTe4.InfCte.ide.Toma4.xFant = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.fantasia, false, "/", false);
+                    if (!string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.telefone)) CTe4.InfCte.ide.Toma4.fone = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.telefone, true, "", false);
 
                     CTe4.InfCte.ide.Toma4.EnderToma = new clCTe4.enderToma();
-                    CTe4.InfCte.ide.Toma4.EnderToma.xLgr = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.logradouro, true, "", false);
+                    CTe4.InfCte.ide.Toma4.EnderToma.xLgr = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.logradouro, true, "", false);
                     // An empty street number is sent as "SN".
-                    if (string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.numero)) CTe4.InfCte.ide.Toma4.EnderToma.nro = "SN";
-                    else CTe4.InfCte.ide.Toma4.EnderToma.nro = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.numero, true, "", false);
+                    if (string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.numero)) CTe4.InfCte.ide.Toma4.EnderToma.nro = "SN";
+                    else CTe4.InfCte.ide.Toma4.EnderToma.nro = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.numero, true, "", false);
                     // The complement is stripped first and sent only if something remains.
-                    string complemento = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.complemento, true, "", false);
+                    string complemento = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.complemento, true, "", false);
                     if (!string.IsNullOrEmpty(complemento)) CTe4.InfCte.ide.Toma4.EnderToma.xCpl = complemento;
-                    CTe4.InfCte.ide.Toma4.EnderToma.xBairro = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.bairro, true, "", false);
-                    if (!string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.cep)) CTe4.InfCte.ide.Toma4.EnderToma.CEP = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cep, true, "", false);
-                    if (notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value != null)
+                    CTe4.InfCte.ide.Toma4.EnderToma.xBairro = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.bairro, true, "", false);
+                    if (!string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.cep)) CTe4.InfCte.ide.Toma4.EnderToma.CEP = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cep, true, "", false);
+                    if (notaFiscal.parceiroReference.Value.cidadeReference.Value != null)
                     {
-                        CTe4.InfCte.ide.Toma4.EnderToma.cMun = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.codnacional.ToString(), true, "", false);
-                        CTe4.InfCte.ide.Toma4.EnderToma.xMun = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.descricao, true, "", false);
-                        CTe4.InfCte.ide.Toma4.EnderToma.UF = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.uf, true, "", false);
-                        CTe4.InfCte.ide.Toma4.EnderToma.cPais = notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.codnacional.ToString();
-                        CTe4.InfCte.ide.Toma4.EnderToma.xPais = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.descricao, true, "", false);
+                        CTe4.InfCte.ide.Toma4.EnderToma.cMun = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.codnacional.ToString(), true, "", false);
+                        CTe4.InfCte.ide.Toma4.EnderToma.xMun = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.descricao, true, "", false);
+                        CTe4.InfCte.ide.Toma4.EnderToma.UF = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.uf, true, "", false);
+                        CTe4.InfCte.ide.Toma4.EnderToma.cPais = notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.codnacional.ToString();
+                        CTe4.InfCte.ide.Toma4.EnderToma.xPais = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.descricao, true, "", false);
                     }
                     else
                     {
@@ -183,7 +183,7 @@ namespace DravaNor
                         CTe4.InfCte.ide.Toma4.EnderToma.cMun = "9999999";
                         CTe4.InfCte.ide.Toma4.EnderToma.xMun = "EXTERIOR";
                     }
-                    if (!string.IsNullOrWhiteSpace(notaFiscal.parceiroTomadorReference.Value.email)) CTe4.InfCte.ide.Toma4.email = Funcoes.removerMultiplosEmails(notaFiscal.parceiroTomadorReference.Value.email);
+                    if (!string.IsNullOrWhiteSpace(notaFiscal.parceiroReference.Value.email)) CTe4.InfCte.ide.Toma4.email = Funcoes.removerMultiplosEmails(notaFiscal.parceiroReference.Value.email);
                 }
                 else
                 {
@@ -1154,7 +1154,7 @@ namespace DravaNor
                 if (CTe4.InfCte.ide.tpEmis == "4" || CTe4.InfCte.ide.tpEmis == "5")
                 {
                     #region Assinatura SEFAZ
-                    MdfeSchema.AssinaturaDigital assinaturaRFB = new MdfeSchema.AssinaturaDigital();
+                    clMDFe3.AssinaturaDigital assinaturaRFB = new clMDFe3.AssinaturaDigital();
                     assinaturaRFB.Criptografar(ref signQR, notaFiscal.nfeChave, certificate);
                     semsignQR = semsignQR + "&sign=" + signQR;
                     #endregion
