@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
+using CteSchema = clCTe3;
+using BancoDados;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
@@ -131,7 +133,7 @@ namespace DravaNor
                 string inscricaoTomador = "";
 
                 // Codes 0 to 3 take the IE and indicator from the linked party record's partner,
-                // while code 4 reads parceiroTomador directly.
+                // while code 4 reads parceiro directly.
                 switch (notaFiscal.cteIdnTomadorServico)
                 {
                     case 0:
@@ -155,9 +157,9 @@ namespace DravaNor
                             oCTe.InfCte.ide.indIEToma = notaFiscal.cteDestinatario.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
                         break;
                     case 4:
-                        inscricaoTomador = notaFiscal.parceiroTomador.inscricaoestadual;
-                        if (notaFiscal.parceiroTomador.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
-                            oCTe.InfCte.ide.indIEToma = notaFiscal.parceiroTomador.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
+                        inscricaoTomador = notaFiscal.parceiro.inscricaoestadual;
+                        if (notaFiscal.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
+                            oCTe.InfCte.ide.indIEToma = notaFiscal.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
                         break;
                 }
                 // This applies only when no partner indicator above 0 was found. An IE of exactly
@@ -178,14 +180,14 @@ namespace DravaNor
                 // already present in the document.
                 if (notaFiscal.cteIdnTomadorServico.Value == 4)
                 {
-                    notaFiscal.parceiroTomadorReference.Load();
-                    notaFiscal.parceiroTomadorReference.Value.cidadeReference.Load();
+                    notaFiscal.parceiroReference.Load();
+                    notaFiscal.parceiroReference.Value.cidadeReference.Load();
                     // A taker without a city is treated as foreign, so state and country are
                     // loaded only when the city exists.
-                    if (notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value != null)
+                    if (notaFiscal.parceiroReference.Value.cidadeReference.Value != null)
                     {
-                        notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Load();
-                        notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Load();
+                        notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Load();
+                        notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Load();
                     }
 
 
@@ -193,46 +195,46 @@ namespace DravaNor
                     oCTe.InfCte.ide.Toma4.toma = notaFiscal.cteIdnTomadorServico.ToString();
                     // The split is decided by the length of the stored value: more than 11
                     // characters goes to CNPJ, 11 or fewer to CPF.
-                    if (notaFiscal.parceiroTomadorReference.Value.cpfcnpj.Length > 11)
-                        oCTe.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cpfcnpj, true, "", false);
+                    if (notaFiscal.parceiroReference.Value.cpfcnpj.Length > 11)
+                        oCTe.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
-                        oCTe.InfCte.ide.Toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cpfcnpj, true, "", false);
+                        oCTe.InfCte.ide.Toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
 
-                    if (!string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.inscricaoestadual))
-                        oCTe.InfCte.ide.Toma4.IE = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.inscricaoestadual, true, "", false);
+                    if (!string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.inscricaoestadual))
+                        oCTe.InfCte.ide.Toma4.IE = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.inscricaoestadual, true, "", false);
 
-                    oCTe.InfCte.ide.Toma4.xNome = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.razaosocial, false, "/", false);
+                    oCTe.InfCte.ide.Toma4.xNome = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.razaosocial, false, "/", false);
 
-                    oCTe.InfCte.ide.Toma4.xFant = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.fantasia, false, "/", false);
-                    if (!string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.telefone))
-                        oCTe.InfCte.ide.Toma4.fone = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.telefone, true, "", false);
+                    oCTe.InfCte.ide.Toma4.xFant = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.fantasia, false, "/", false);
+                    if (!string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.telefone))
+                        oCTe.InfCte.ide.Toma4.fone = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.telefone, true, "", false);
 
                     oCTe.InfCte.ide.Toma4.EnderToma = new CteSchema.enderToma();
-                    oCTe.InfCte.ide.Toma4.EnderToma.xLgr = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.logradouro, true, "", false);
+                    oCTe.InfCte.ide.Toma4.EnderToma.xLgr = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.logradouro, true, "", false);
 
                     // An empty street number is written as "SN". Every address group below follows
                     // the same rule.
-                    if (string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.numero))
+                    if (string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.numero))
                         oCTe.InfCte.ide.Toma4.EnderToma.nro = "SN";
                     else
-                        oCTe.InfCte.ide.Toma4.EnderToma.nro = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.numero, true, "", false);
+                        oCTe.InfCte.ide.Toma4.EnderToma.nro = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.numero, true, "", false);
 
-                    String cpl = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.complemento, true, "", false);
+                    String cpl = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.complemento, true, "", false);
                     if (!string.IsNullOrEmpty(cpl))
                         oCTe.InfCte.ide.Toma4.EnderToma.xCpl = cpl;
 
-                    oCTe.InfCte.ide.Toma4.EnderToma.xBairro = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.bairro, true, "", false);
+                    oCTe.InfCte.ide.Toma4.EnderToma.xBairro = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.bairro, true, "", false);
 
-                    if (!string.IsNullOrEmpty(notaFiscal.parceiroTomadorReference.Value.cep))
-                        oCTe.InfCte.ide.Toma4.EnderToma.CEP = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cep, true, "", false);
+                    if (!string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.cep))
+                        oCTe.InfCte.ide.Toma4.EnderToma.CEP = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cep, true, "", false);
 
-                    if (notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value != null)
+                    if (notaFiscal.parceiroReference.Value.cidadeReference.Value != null)
                     {
-                        oCTe.InfCte.ide.Toma4.EnderToma.cMun = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.codnacional.ToString(), true, "", false);
-                        oCTe.InfCte.ide.Toma4.EnderToma.xMun = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.descricao, true, "", false);
-                        oCTe.InfCte.ide.Toma4.EnderToma.UF = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.uf, true, "", false);
-                        oCTe.InfCte.ide.Toma4.EnderToma.cPais = notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.codnacional.ToString();
-                        oCTe.InfCte.ide.Toma4.EnderToma.xPais = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.descricao, true, "", false);
+                        oCTe.InfCte.ide.Toma4.EnderToma.cMun = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.codnacional.ToString(), true, "", false);
+                        oCTe.InfCte.ide.Toma4.EnderToma.xMun = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.descricao, true, "", false);
+                        oCTe.InfCte.ide.Toma4.EnderToma.UF = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.uf, true, "", false);
+                        oCTe.InfCte.ide.Toma4.EnderToma.cPais = notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.codnacional.ToString();
+                        oCTe.InfCte.ide.Toma4.EnderToma.xPais = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cidadeReference.Value.estadoReference.Value.paisReference.Value.descricao, true, "", false);
                     }
                     else
                     {
@@ -245,8 +247,8 @@ namespace DravaNor
                     }
                     // Only the taker's email passes through removerMultiplosEmails. The other
                     // parties copy their email as stored.
-                    if (!String.IsNullOrWhiteSpace(notaFiscal.parceiroTomadorReference.Value.email))
-                        oCTe.InfCte.ide.Toma4.email = Funcoes.removerMultiplosEmails(notaFiscal.parceiroTomadorReference.Value.email);
+                    if (!String.IsNullOrWhiteSpace(notaFiscal.parceiroReference.Value.email))
+                        oCTe.InfCte.ide.Toma4.email = Funcoes.removerMultiplosEmails(notaFiscal.parceiroReference.Value.email);
 
                 }
                 else
@@ -1433,7 +1435,7 @@ namespace DravaNor
 
                     string hashResposta = String.Empty;
 
-                    MdfeSchema.AssinaturaDigital assinaturaDigital = new MdfeSchema.AssinaturaDigital();
+                    clMDFe3.AssinaturaDigital assinaturaDigital = new clMDFe3.AssinaturaDigital();
 
                     // The access key is signed with the caller's certificate, and the result comes
                     // back through the ref argument. The certificate passed to preencheCte3 is

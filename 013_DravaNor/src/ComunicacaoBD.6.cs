@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using CteSchema = clCTe3;
 using System.Globalization;
 using System.Xml;
 
