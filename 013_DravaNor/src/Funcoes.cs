@@ -89,37 +89,97 @@ namespace DravaNor
             return textoSaida.ToString();
         }
 
-        // Drops the characters outside '!'..'ÿ' (spaces between words stay, a line feed becomes "." after text).
         private static string validarRegularExpression(string texto)
         {
-            StringBuilder retorno = new StringBuilder();
-            foreach (string palavra in texto.Replace("\r", "").Split(' '))
+            string retorno = texto;
+            // Each character is tested on its own, so in practice only the single-character branch
+            // [!-ÿ] can match. That is any character from '!' to 'ÿ'. Space, control characters
+            // and anything above 'ÿ' fail and are dropped.
+            string exp = @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}";
+            string textoModificado = "";
+            StringBuilder textoBuilder = new StringBuilder();
+            StringBuilder textoValidoBuilder = new StringBuilder();
+
+            // Carriage returns are removed up front, so only "\n" remains as a line marker below.
+            retorno = Regex.Replace(retorno, @"\r", "");
+            // Splitting on single spaces yields empty entries for consecutive spaces. These add
+            // nothing, so repeated spaces collapse.
+            string[] words = retorno.Split(' ');
+            int tamanhoArray = words.Length;
+            int cont = 0;
+            foreach (var item in words)
             {
-                StringBuilder valido = new StringBuilder();
-                bool invalidoAntes = false;
-                foreach (char letra in palavra)
+                cont++;
+                char[] chars = item.ToCharArray();
+                StringBuilder textoValido = new StringBuilder();
+                StringBuilder textoInvalido = new StringBuilder();
+                int totLetras = chars.Length;
+                int contaLetras = 0;
+                int qtdLetrasInvalidas = 0;
+                int qtdLetrasInvalidasTemp = 0;
+                foreach (var item2 in chars)
                 {
-                    if (letra >= '!' && letra <= 'ÿ')
+                    contaLetras++;
+                    var resultado = Regex.Match(item2.ToString(), exp);
+                    if (resultado.Success)
                     {
-                        if (invalidoAntes && valido.Length > 0 && valido[valido.Length - 1] != '.')
-                            valido.Append(' ');
-                        valido.Append(letra);
-                        invalidoAntes = false;
+                        // When dropped characters sat between valid ones in the same word, a space
+                        // is inserted to keep the parts apart. For example, "ab•cd" becomes "ab
+                        // cd".
+                        if (qtdLetrasInvalidasTemp > qtdLetrasInvalidas)
+                        {
+                            if (textoValido.Length > 0)
+                            {
+                                textoValido.Append(" ");
+                            }
+                            qtdLetrasInvalidas = qtdLetrasInvalidasTemp;
+                        }
+                        textoValido.Append(resultado.Value);
                     }
                     else
                     {
-                        invalidoAntes = true;
-                        if (letra == '\n' && valido.Length > 0)
-                            valido.Append('.');
+                        textoInvalido.Append(item2);
+                        qtdLetrasInvalidasTemp++;
+                        // A dropped line feed becomes "." after existing valid text, so separate
+                        // lines stay distinguishable.
+                        if (item2.CompareTo('\n') == 0)
+                        {
+                            if (textoValido.Length > 0)
+                            {
+                                textoValido.Append(".");
+                            }
+                        }
+                    }
+                    if (totLetras == contaLetras)
+                    {
+                        int tamtextoComInvalidos = textoValido.Length + textoInvalido.Length;
+                        // A word made only of rejected characters gets no trailing separator, so
+                        // it vanishes without leaving an extra space.
+                        if (textoValido.Length == 0 && textoInvalido.Length > 0)
+                        {
+                            continue;
+                        }
+                        else
+                        {
+                            if (totLetras > tamtextoComInvalidos)
+                            {
+                                continue;
+                            }
+                        }
+                        if (tamanhoArray > cont)
+                        {
+                            textoValido.Append(" ");
+                        }
                     }
                 }
-                if (valido.Length == 0)
-                    continue;
-                if (retorno.Length > 0)
-                    retorno.Append(' ');
-                retorno.Append(valido);
+                textoBuilder.Append(textoValido);
+                textoValidoBuilder.Append(textoInvalido);
             }
-            return retorno.ToString();
+
+            // Any remaining run of whitespace from the joins is reduced to one space.
+            textoModificado = Regex.Replace(textoBuilder.ToString(), @"\s{2,}", " ");
+
+            return textoModificado;
         }
 
         public static string removerMultiplosEmails(string email)
