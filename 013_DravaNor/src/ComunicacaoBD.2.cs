@@ -1,12 +1,13 @@
 using System;
 using System.Linq;
+using BancoDados;
 
 namespace DravaNor
 {
     /// <summary>
     /// Classe para guardar métodos que executam uma ação no banco de dados
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         /// <summary>
         /// Cadastrar uma contingencia em caso de contingencia forçada pelo usuário.
@@ -60,7 +61,7 @@ namespace DravaNor
                 }
                 else
                 {
-                    ContingenciaNFe cont = new DravaNor.ContingenciaNFe();
+                    ContingenciaNFe cont = new ContingenciaNFe();
                     cont.dataInicio = DateTime.Now;
                     // A new contingency lasts 12 hours, e.g. started at 08:00 it ends at 20:00.
                     cont.dataFim = DateTime.Now.AddHours(12);

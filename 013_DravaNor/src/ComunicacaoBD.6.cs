@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using CteSchema = clCTe3;
 using System.Globalization;
 using System.Xml;
 
@@ -12,7 +13,7 @@ namespace DravaNor
     /// Database-facing helper class; the member below builds a CT-e OS from a stored invoice
     /// record.
     /// </summary>
-    public class ComunicacaoBD
+    public partial class ComunicacaoBD
     {
         #region Funcoes Auxiliares
 
