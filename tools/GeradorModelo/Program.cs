@@ -262,7 +262,7 @@ namespace GeradorModelo
                 (a, r) => r == relacao(a.Nome),
                 (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
                 (a, r) => MesmasPalavras(r, NomeEdm(principal)),
-                (a, r) => FimComum(r, relacao(a.Nome)) >= 5,
+                (a, r) => FimComum(r, relacao(a.Nome)) >= 5 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length,
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
                 (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
             };
@@ -285,6 +285,7 @@ namespace GeradorModelo
                     var escolhida = candidatas.Where(c => !usadas.Contains(c.Name))
                         .Where(c => nivel(a, Resto(c.Name)))
                         .OrderBy(c => Math.Max(0, nomePrincipal.IndexOf(Resto(c.Name), StringComparison.Ordinal)))
+                        .ThenBy(c => Resto(c.Name).StartsWith(nomePrincipal, StringComparison.Ordinal) ? 0 : 1)
                         .FirstOrDefault();
                     if (escolhida == null)
                         continue;

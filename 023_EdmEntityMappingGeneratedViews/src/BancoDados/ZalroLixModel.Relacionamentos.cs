@@ -26,7 +26,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_AdtoMov_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "AdiantamentoMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.AdiantamentoMovimento), true)]
 // AdiantamentoMovimento.idPagamentoSintetico -> Pagamento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_AdtoMov_PagamentoSintetico", "Pagamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Pagamento), "AdiantamentoMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.AdiantamentoMovimento), true)]
-// AdiantamentoMovimento.idFaturaDestino -> pedido.id
+// AdiantamentoMovimento.idPedidoDestino -> pedido.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_AdtoMov_PedidoDestino", "pedido", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.pedido), "AdiantamentoMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.AdiantamentoMovimento), true)]
 // AgendaCompromissosAnimal.idAgendaCompromissos -> AgendaCompromissos.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_AgendaCompromissosAnimal_AgendaCompromissos", "AgendaCompromissos", RelationshipMultiplicity.One, typeof(BancoDados.AgendaCompromissos), "AgendaCompromissosAnimal", RelationshipMultiplicity.Many, typeof(BancoDados.AgendaCompromissosAnimal), true)]
@@ -930,7 +930,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorSessao_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "OperadorSessao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorSessao), true)]
 // OperadorStatusOrdemProducao.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OperadorStatusOrdemProducao_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "OperadorStatusOrdemProducao", RelationshipMultiplicity.Many, typeof(BancoDados.OperadorStatusOrdemProducao), true)]
-// Operador.idGrupoOperador -> Operador.id
+// Operador.idOperadorCaixa -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Operador_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "Operador1", RelationshipMultiplicity.Many, typeof(BancoDados.Operador), true)]
 // Operador.idGrupoOperador -> OperadorGrupo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Operador_OperadorGrupo", "OperadorGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OperadorGrupo), "Operador", RelationshipMultiplicity.Many, typeof(BancoDados.Operador), true)]
@@ -976,9 +976,9 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaPedidos_notafiscalMDFe", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "OrdemCargaPedidos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaPedidos), true)]
 // OrdemCargaPedidos.idNotaFiscalRetornoSimbolico -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaPedidos_notafiscalRetornoSimbolico", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "OrdemCargaPedidos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaPedidos), true)]
-// OrdemCargaPedidos.idGrupoOperacao -> operacao.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaPedidos_operacao", "operacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.operacao), "OrdemCargaPedidos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaPedidos), true)]
 // OrdemCargaPedidos.idOperacaoFaturar -> operacao.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaPedidos_operacao", "operacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.operacao), "OrdemCargaPedidos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaPedidos), true)]
+// OrdemCargaPedidos.idOperacaoFaturarMDFe -> operacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaPedidos_operacaoMDFe", "operacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.operacao), "OrdemCargaPedidos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaPedidos), true)]
 // OrdemCargaPedidos.idParceiroFaturar -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaPedidos_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "OrdemCargaPedidos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaPedidos), true)]
@@ -2156,9 +2156,9 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_cidadeEntrega", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "parceiro", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro))]
 // parceiro.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_emitente", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "parceiro", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
-// parceiro.idGrupoParceiro -> parceiro.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiro1", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
 // parceiro.idParceiroRegiao -> parceiro.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiro1", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
+// parceiro.idParceiroFaturaGerar -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiro1", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiro1", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
 // parceiro.idParceiroAvalista -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_parceiroAvalista", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiro1", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
@@ -2266,7 +2266,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_produto_marca", "marca", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.marca), "produto", RelationshipMultiplicity.Many, typeof(BancoDados.produto), true)]
 // produto.idParceiroConsignacao -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_produto_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "produto", RelationshipMultiplicity.Many, typeof(BancoDados.produto), true)]
-// produto.idMaquinaProducaoProduto -> produto.id
+// produto.idProdutoAnterior -> produto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_produto_produto", "produto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produto), "produto1", RelationshipMultiplicity.Many, typeof(BancoDados.produto), true)]
 // produto.idGrupo -> produtoGrupo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_produto_produtoGrupo", "produtoGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produtoGrupo), "produto", RelationshipMultiplicity.Many, typeof(BancoDados.produto), true)]

@@ -42,6 +42,7 @@ namespace RalvaRa.Models
         public Nullable<int> idFormaPagamento { get; set; }
         public Nullable<int> idCondicaoPagamento { get; set; }
         public Nullable<decimal> limiteCreditoUnico { get; set; }
+        public Nullable<int> idParceiroRegiao { get; set; }
         public Nullable<int> codigoApp { get; set; }
         public Nullable<bool> idnGarcom { get; set; }
         public Nullable<bool> idnParceiroOSTransporte { get; set; }
