@@ -1,4 +1,5 @@
-// Stand-in for the SEFAZ web services (NF-e, NFC-e, CT-e, MDF-e, DF-e distribution): a small SOAP server on
+// Stand-in for the SEFAZ web services (NF-e, NFC-e, CT-e, MDF-e, DF-e distribution) and the GNRE portal's lot
+// services (reception, processing result): a small SOAP server on
 // 127.0.0.1 for tests. It reads each request (plain XML or gzip+Base64 in the *DadosMsg element), checks the
 // signature of signed documents, remembers what it authorised and answers from what it got.
 using System;
@@ -21,6 +22,7 @@ namespace SefazStandIn
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, XElement> autorizados = new Dictionary<string, XElement>();
         private readonly Dictionary<string, List<XElement>> lotes = new Dictionary<string, List<XElement>>();
+        private readonly Dictionary<string, XElement> lotesGNRE = new Dictionary<string, XElement>();
         private int sequencia = 1;
 
         public int Porta { get; private set; }
@@ -101,7 +103,7 @@ namespace SefazStandIn
                     break;
                 }
                 doc = filho;
-                if (doc.Name.NamespaceName.StartsWith("http://www.portalfiscal.inf.br/") && !doc.Name.NamespaceName.Contains("/wsdl/"))
+                if ((doc.Name.NamespaceName.StartsWith("http://www.portalfiscal.inf.br/") && !doc.Name.NamespaceName.Contains("/wsdl/")) || doc.Name.NamespaceName == Gnre)
                     break;
             }
             lock (Recebidos) Recebidos.Add(doc);
@@ -172,9 +174,13 @@ namespace SefazStandIn
 
         private XElement Elemento(XNamespace ns, string nome, params object[] conteudo) { return new XElement(ns + nome, conteudo); }
 
+        private const string Gnre = "http://www.gnre.pe.gov.br";
+
         private XElement Responder(XElement doc)
         {
             XNamespace ns = doc.Name.Namespace;
+            if (ns == Gnre)
+                return ResponderGNRE(doc, ns);
             string versao = (string)doc.Attribute("versao") ?? (string)doc.Elements().FirstOrDefault()?.Attribute("versao") ?? "1.00";
             string tpAmb = Valor(doc, "tpAmb");
             string nome = doc.Name.LocalName;
@@ -298,6 +304,52 @@ namespace SefazStandIn
                     }
             }
             throw new Exception("Servico nao reconhecido para o documento " + nome);
+        }
+
+        /// <summary>
+        /// GNRE: a lot is received (a receipt) and processed at once; a guide whose total
+        /// (valorGNRE) differs from the sum of its items' values is rejected with the reason.
+        /// </summary>
+        private XElement ResponderGNRE(XElement doc, XNamespace ns)
+        {
+            switch (doc.Name.LocalName)
+            {
+                case "TLote_GNRE":
+                    {
+                        string numero = DateTime.Now.ToString("yyyyMMdd") + (sequencia++).ToString("00");
+                        lotesGNRE[numero] = doc;
+                        return Elemento(ns, "TRetLote_GNRE", Elemento(ns, "situacaoRecepcao", Elemento(ns, "codigo", "100"), Elemento(ns, "descricao", "Lote recebido com sucesso")),
+                            Elemento(ns, "recibo", Elemento(ns, "numero", numero), Elemento(ns, "dataHoraRecibo", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")), Elemento(ns, "tempoEstimadoProc", "1")));
+                    }
+                case "TConsLote_GNRE":
+                    {
+                        string numero = Valor(doc, "numeroRecibo");
+                        XElement lote;
+                        if (!lotesGNRE.TryGetValue(numero, out lote))
+                            return Elemento(ns, "TResultLote_GNRE", Elemento(ns, "ambiente", Valor(doc, "ambiente")), Elemento(ns, "numeroRecibo", numero),
+                                Elemento(ns, "situacaoProcess", Elemento(ns, "codigo", "604"), Elemento(ns, "descricao", "Lote nao localizado")));
+                        List<XElement> guias = new List<XElement>();
+                        foreach (XElement dados in lote.Descendants(ns + "TDadosGNRE"))
+                        {
+                            decimal soma = dados.Descendants(ns + "valor").Sum(v => decimal.Parse(v.Value, System.Globalization.CultureInfo.InvariantCulture));
+                            decimal total = decimal.Parse(Valor(dados, "valorGNRE"), System.Globalization.CultureInfo.InvariantCulture);
+                            string nossoNumero = numero + (guias.Count + 1).ToString("000");
+                            if (soma != total)
+                                guias.Add(Elemento(ns, "guia", Elemento(ns, "situacaoGuia", "1"), Elemento(ns, "motivosRejeicao", Elemento(ns, "motivo",
+                                    Elemento(ns, "codigo", "203"), Elemento(ns, "descricao", "Valor da GNRE difere da soma dos valores dos itens"), Elemento(ns, "campo", "valorGNRE")))));
+                            else
+                                guias.Add(Elemento(ns, "guia", Elemento(ns, "situacaoGuia", "0"), Elemento(ns, "representacaoNumerica", "85800000000" + nossoNumero),
+                                    Elemento(ns, "codigoBarras", "8580000000" + nossoNumero), Elemento(ns, "linhaDigitavel", "85800000000-0 " + nossoNumero), Elemento(ns, "nossoNumero", nossoNumero),
+                                    Elemento(ns, "qrcodePayload", "GNRE|" + nossoNumero + "|" + total.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))));
+                        }
+                        XElement resultado = Elemento(ns, "resultado", guias);
+                        if (Valor(doc, "incluirPDFGuias") == "S")
+                            resultado.Add(Elemento(ns, "pdfGuias", Convert.ToBase64String(Encoding.UTF8.GetBytes("%PDF-1.4 GNRE " + numero))));
+                        return Elemento(ns, "TResultLote_GNRE", Elemento(ns, "ambiente", Valor(doc, "ambiente")), Elemento(ns, "numeroRecibo", numero),
+                            Elemento(ns, "situacaoProcess", Elemento(ns, "codigo", "402"), Elemento(ns, "descricao", "Lote processado")), resultado);
+                    }
+            }
+            throw new Exception("Servico nao reconhecido para o documento " + doc.Name.LocalName);
         }
 
         /// <summary>Authorises one signed document: a protocol for its key, or a rejection (bad signature, duplicate key).</summary>
