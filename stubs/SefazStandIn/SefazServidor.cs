@@ -307,8 +307,8 @@ namespace SefazStandIn
         }
 
         /// <summary>
-        /// GNRE: a lot is received (a receipt) and processed at once; a guide whose total
-        /// (valorGNRE) differs from the sum of its items' values is rejected with the reason.
+        /// GNRE: a lot is received (a receipt) and processed at once; a guide whose total (valorGNRE) differs from
+        /// the sum of its items' values is rejected with the reason. A state's configuration names the asked revenue.
         /// </summary>
         private XElement ResponderGNRE(XElement doc, XNamespace ns)
         {
@@ -348,6 +348,10 @@ namespace SefazStandIn
                         return Elemento(ns, "TResultLote_GNRE", Elemento(ns, "ambiente", Valor(doc, "ambiente")), Elemento(ns, "numeroRecibo", numero),
                             Elemento(ns, "situacaoProcess", Elemento(ns, "codigo", "402"), Elemento(ns, "descricao", "Lote processado")), resultado);
                     }
+                case "TConsultaConfigUf":
+                    return Elemento(ns, "TConfigUf", Elemento(ns, "ambiente", Valor(doc, "ambiente")), Elemento(ns, "uf", Valor(doc, "uf")),
+                        Elemento(ns, "situacaoConsulta", Elemento(ns, "codigo", "450"), Elemento(ns, "descricao", "Consulta da configuracao da UF realizada")),
+                        Elemento(ns, "exigeUfFavorecida", "S"), Elemento(ns, "receitas", Elemento(ns, "receita", new XAttribute("codigo", Valor(doc, "receita")))));
             }
             throw new Exception("Servico nao reconhecido para o documento " + doc.Name.LocalName);
         }

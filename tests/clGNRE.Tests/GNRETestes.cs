@@ -70,8 +70,14 @@ namespace clGNRE.Tests
             string result = new ConfiguraWS(lote.Ambiente, AmbienteFiscal.Certificado()).RecepcaoLoteGNRE(lote);
             accessBD.atualizaDadosLoteGNRE(id, result);
 
+            Consultar(id);
+        }
+
+        private void Consultar(int id)
+        {
+            ComunicacaoBD accessBD = new ComunicacaoBD();
             TConsLote_GNRE consulta = accessBD.obterDadosConsultaLoteGNRE(id);
-            result = new ConfiguraWS(consulta.ambiente, AmbienteFiscal.Certificado()).ConsultaProcessamentoLoteGNRE(consulta);
+            string result = new ConfiguraWS(consulta.ambiente, AmbienteFiscal.Certificado()).ConsultaProcessamentoLoteGNRE(consulta);
             accessBD.atualizaDadosConsultaProcessamentoLoteGNRE(id, result);
         }
 
@@ -116,6 +122,23 @@ namespace clGNRE.Tests
                 Assert.Null(dados.nossoNumero);
                 string mensagem = context.GNREStatus.Where(s => s.idGNREDados == id && s.servico == 2).Single().descricao;
                 Assert.Contains("Rejeição: Código: 203, Campo: valorGNRE, Descrição: Valor da GNRE difere", mensagem);
+            }
+        }
+
+        [Fact]
+        public void ConsultaSemReciboNaoSaiEFicaNoHistorico()
+        {
+            int id = NovaGNRE(120.5m);
+
+            Consultar(id);
+
+            Assert.Empty(gnre.Recebidos);
+            using (ZalroLixEntities context = new ZalroLixEntities())
+            {
+                GNREStatus status = context.GNREStatus.Single(s => s.idGNREDados == id);
+                Assert.Equal(2, status.servico);
+                Assert.StartsWith("Erro na validação do XML", status.descricao);
+                Assert.Null(context.GNREDados.Single(g => g.id == id).codigoStatus);
             }
         }
     }
