@@ -1,6 +1,5 @@
 using BancoDados;
 using clBoletoACBr;
-using Funcoes.Utilidades.SistemaArquivos;
 using System;
 using System.IO;
 using System.Windows.Forms;

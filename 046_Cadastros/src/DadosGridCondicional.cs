@@ -1,5 +1,4 @@
 using System;
-using BancoDados.TableReflection;
 using BancoDados;
 using System.Xml.Serialization;
 using clSerializacao;

@@ -1,6 +1,4 @@
 using BancoDados;
-using BancoDados.TableAdapters;
-using Cadastros.Classes;
 using Componentes;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking2010.Customization;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BancoDados;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
-using Cadastros.Classes;
 using Cadastros.Properties;
 using System.Threading;
 using DevExpress.XtraLayout;

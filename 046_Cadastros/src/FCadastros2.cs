@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Padrao;
-using Componentes.Utils;
 using System.Linq;
 
 namespace Cadastros

@@ -1,17 +1,9 @@
 using BancoDados;
-using BancoDados.TiposConsultas;
-using Cadastros.FuncionarioDetalhes;
-using Cadastros.NFHistorico;
 using Componentes;
-using libCTe;
-using libNFe;
-using libNFSe;
-using XmlDFePadrao;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraWaitForm;
 using System.Windows.Forms;
-using CTeDLL;
 using System.Net.Http;
 using Newtonsoft.Json;
 

@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.OS;
 using Cadastros.Properties;
 using Componentes;
 using DevExpress.XtraEditors;
@@ -8,9 +7,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using DXFunctions;
 using Estoque;
-using Estoque.Produto;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -7,7 +7,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;
-using Diversos;
 using DevExpress.CodeParser;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraPdfViewer;
@@ -15,7 +14,6 @@ using System.Linq.Expressions;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
-using Cadastros.Estoque;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 

@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.NFe;
 using System;
 using System.Collections.Generic;
 using System.Data;

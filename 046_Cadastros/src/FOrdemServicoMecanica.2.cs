@@ -1,4 +1,3 @@
-using CadastroPersonalizado.Classes;
 using DevExpress.Data;
 using DevExpress.XtraLayout.Utils;
 using System;
@@ -7,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Funcionario.enumTelaFuncionario;
 
 namespace Cadastros
 {

@@ -2,7 +2,6 @@ using BancoDados;
 using Componentes;
 using Componentes.Controles;
 using Componentes.Controles.Geral;
-using Componentes.Records;
 using DevExpress.Office.Drawing;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;

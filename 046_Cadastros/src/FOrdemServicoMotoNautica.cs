@@ -1,6 +1,5 @@
 using BancoDados;
 using clIntegracaoFrete;
-using clIntegracaoFrete.ModuloCTe.DataModel;
 using clSerializacao;
 using Componentes;
 using DevExpress.Mvvm.Native;
@@ -9,7 +8,6 @@ using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting.Native;
 using Estoque;
-using Modelos;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System;
@@ -19,7 +17,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static clIntegracaoFrete.ModuloCTe.DataModel.Resumo;
 
 namespace Cadastros
 {

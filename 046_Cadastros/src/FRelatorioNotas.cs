@@ -1,6 +1,5 @@
 using BancoDados;
 using Componentes;
-using Funcoes;
 using System;
 using System.Linq;
 using System.Windows.Forms;

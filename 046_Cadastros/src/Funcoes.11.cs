@@ -1,12 +1,4 @@
 using BancoDados;
-using Cadastros.BalcaoRecebimento;
-using Cadastros.BalcaoSaida;
-using Cadastros.Compras;
-using Cadastros.Controles;
-using Cadastros.Fiscal.Sistema;
-using Cadastros.Pedidos;
-using Cadastros.Vendas;
-using Cadastros.Vendas.GeradorNF;
 using DevExpress.Compression;
 using DevExpress.Services.Implementation;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Estoque;
-using Cadastros.PedidosVenda;
 using System.Web.Script.Serialization;
 using System.Data;
 using System.Dynamic;
@@ -9,10 +8,8 @@ using BancoDados;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Data.Entity;
-using Cadastros.Conciliador;
 using DevExpress.XtraScheduler.Services.Implementation;
 using FastReport.Preview;
-using Cadastros.EstoqueT;
 
 namespace Cadastros
 {

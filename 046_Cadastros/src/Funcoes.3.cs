@@ -1,22 +1,5 @@
 using BancoDados;
-using BancoDados.DTO;
-using BancoDados.TryLoja.DTO;
-using BancoDados.TryLoja.Integracao;
-using Cadastros.Atividade;
-using Cadastros.Coligadas;
 using Cadastros.Comissao;
-using Cadastros.Conciliacao;
-using Cadastros.Conciliacao.DTO;
-using Cadastros.ConciliacaoItau.wsOAuth;
-using Cadastros.Configuracao;
-using Cadastros.ConfiguracaoFinanceiro;
-using Cadastros.ContaBancaria;
-using Cadastros.ContaBancaria.WebGestaoRemessa;
-using Cadastros.ControleCnab;
-using Cadastros.DTO;
-using ConfiguracaoNovo;
-using Filtros;
-using JsonGenerator;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
@@ -29,7 +12,6 @@ using System.Net.Http;
 using System.Security.Policy;
 using System.Timers;
 using System.Xml.Serialization;
-using TipificacaoPessoa;
 
 namespace Cadastros
 {

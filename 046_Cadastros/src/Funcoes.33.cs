@@ -8,7 +8,6 @@ using FastReport.Export.Image;
 using FastReport.Export.Pdf;
 using FastReport.Utils;
 using Newtonsoft.Json;
-using Servicos.Seguros;
 using System.Configuration;
 using System.Data;
 using System.Data.Entity;
@@ -26,7 +25,7 @@ using static clExtratta.extratta_types;
 
 namespace Cadastros
 {
-    public static class Funcoes
+    public static partial class Funcoes
     {
         /// <summary>
         /// Prints one sales receipt to the named thermal printer. An id of 0, or an id with no

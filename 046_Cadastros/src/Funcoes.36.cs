@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.Classes;
 using DevExpress.XtraReports.UI;
 using FastReport.Export.Pdf;
 using System;
@@ -16,7 +15,6 @@ using Cadastros;
 using Cadastros.NovosRelatorios;
 using System.Net.Mail;
 using Componentes;
-using Componentes.Datas;
 using FastReport.Barcode;
 using Estoque;
 using clServicosDFe;

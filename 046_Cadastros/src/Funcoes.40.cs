@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Configuration;
 using System.Threading;
-using BancoDados.TableAdapters;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using clSerializacao;

@@ -14,7 +14,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Cadastros
 {
-    public static class Funcoes
+    public static partial class Funcoes
     {
         static DevExpress.Utils.ToolTipController toolTip;
         public static bool AutorizacaoSupervisionadaCancelada;

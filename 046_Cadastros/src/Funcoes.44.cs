@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Web.Script.Serialization;
 using System.Net;
-using Cadastros.dalteTia.entrada;
 using System.Data.Entity.Core.Objects;
 using System.Reflection;
 using System.Collections.Generic;
@@ -16,7 +15,6 @@ using Newtonsoft.Json;
 using DevExpress.Spreadsheet;
 using System.Data.Entity;
 using clCTe4;
-using BancoDados.ClassesAuxiliares;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
 

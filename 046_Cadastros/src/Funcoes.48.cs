@@ -1,19 +1,13 @@
 using BancoDados;
 using Cadastros.NFSeNacional.Infrastructure.Adapters;
-using Cadastros.NFSeNacional.Processamento;
 using clNFSeACBr;
-using BoletosOnlineClasses;
 using clBoletosOnline;
-using CalculaVencimento;
 using clIntegracaoFrete;
 using clIntegracaoML;
 using clNFe4;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
-using ManualEstoqueLote;
-using Manutencao;
-using Manutencao.Configuracoes;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -36,10 +30,6 @@ using System.Security.Principal;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web;
-using static BancoDados.configuracoes.Habilitados;
-using static BancoDados.configuracoes.LibConfiguracoes;
-using static BancoDados.configuracoes.NFSe;
-using static BancoDados.configuracoes.NFSeNacional;
 using static BancoDados.ConfiguracaoOperador;
 
 namespace Cadastros

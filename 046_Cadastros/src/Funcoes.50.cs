@@ -29,14 +29,10 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using clServicosDFe.DFe.WsBeans.NFSe.ACBrBean;
 using System.Collections.Concurrent;
 using System.Web.Script.Serialization;
 using DevExpress.XtraGrid;
-using clCTeOutros;
 using System.Reflection.Emit;
-using BancoDados.TabelasAuxiliares;
-using clFrenteCaixa;
 
 
 namespace Cadastros

@@ -1,5 +1,4 @@
 using Cadastros.Domain.Faturamento.NFSe;
-using Cadastros.Domain.NFSe;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

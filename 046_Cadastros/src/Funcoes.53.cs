@@ -12,7 +12,6 @@ namespace Cadastros
     using clBoletoACBr;
     using clBoletosOnline;
     using clGNRE;
-    using clIntegracaoML.ProdutoMLRelacionado;
     using clNFSeACBr;
     using clSerializacao;
     using Componentes;

@@ -16,13 +16,7 @@ using DevExpress.XtraRichEdit.Options;
 using DevExpress.XtraScheduler.Commands;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects.DataClasses;
-using Estoque.EstoqueHelper;
-using Estoque.EstoqueHelper.Modelos;
 using clSerializacao;
-using Cadastros.FolhaPagamento.AddEdit;
-using Cadastros.Financeiro.AddEdit;
-using Cadastros.Produto;
-using Cadastros.Financeiro;
 
 namespace Cadastros
 {

@@ -7,25 +7,18 @@ using System.Net.Mail;
 using BancoDados;
 using System.Data.Entity;
 
-using clBoletosOnline.Models;
 using clBoletoACBr;
 using clSerializacao;
 using System.Security.Cryptography.X509Certificates;
-using clNFSeACBr.Modelo;
 
 using DevExpress.Spreadsheet;
 using System.Data;
-using clConciliacaoCartao.Modelo;
 using DevExpress.XtraDialogs;
 using clCTe4;
-using clIntegracaoFrete.Models;
 using static clCTe4.Metodos;
 using DevExpress.XtraReports.Native;
 using System.Data.Entity.Core.Objects;
-using clIntegracaoMarketplace.Models;
 using DevExpress.XtraTreeList.Data;
-using clStorage.Models;
-using clGNRE.Modelo;
 using System.Data.Entity.SqlServer;
 
 namespace Cadastros

@@ -1,8 +1,6 @@
 using BancoDados;
 using clConciliacaoCartao;
-using clConciliacaoCartao.Entitys;
 using clNFe;
-using clNFe.classes.Servicos.Tipos;
 using Componentes;
 using DevExpress.Spreadsheet;
 using clNotificacoes;
@@ -26,7 +24,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraReports.Extensions;
-using static clConciliacaoCartao.Tools.Constantes;
 using clSystax;
 using System.Data.Entity.Infrastructure;
 using clLinkPagamento;
@@ -35,10 +32,8 @@ using clIntegracaoML;
 using clCTe3;
 using clCTe4;
 using DevExpress.XtraRichEdit.Model.History;
-using clBalancaACBr;
 using DevExpress.XtraReports.UI;
 using System.Data.Entity.Core.Objects.DataClasses;
-using clIntegracaoFrete.ApiIntegracaoFrete;
 using clIntegracaoFrete;
 
 namespace Cadastros

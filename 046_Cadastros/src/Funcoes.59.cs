@@ -7,15 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 
 using BancoDados;
-using BancoDados.ObjetosDeConsistencia;
-using Cadastros.cFuncoes;
 
-using clInfNFe;
-using clTransporte;
-using Cobranca;
-using Emails;
-using NotaFiscal.cFuncoes;
-using Cadastros.cFuncoes.Enums;
 using clStorage;
 using clStorage.Interfaces;
 

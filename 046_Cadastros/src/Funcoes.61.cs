@@ -8,7 +8,6 @@ using System.Data;
 using BancoDados;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using BancoDados.TableAdapters;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Card;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using BancoDados;
 using System.Windows.Forms;
-using clUtilitarios;
 using DevExpress.XtraEditors.Controls;
 using System.Runtime.Remoting.Activation;
 using DevExpress.Data.Filtering;
@@ -13,7 +12,6 @@ using Componentes;
 using clBoletoACBr;
 using System.Xml.Serialization;
 using clSerializacao;
-using clBoletosOnline.BoletoOnline;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.IO.Ports;
@@ -23,7 +21,6 @@ using System.Web.Script.Serialization;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.ModelConfiguration;
 using clSystax;
-using clMontagensExtensions;
 
 namespace Cadastros
 {

@@ -16,15 +16,12 @@ using System.Net.Http;
 using System.Runtime.Serialization.Json;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using _Dados;
 using DevExpress.XtraEditors;
 using BancoDados;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Docking;
 using System.Data.Entity.Core.Objects;
-using Cadastros.nfe;
 using System.Xml.Serialization;
-using Cadastros.Mobile;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
@@ -267,7 +264,7 @@ namespace Cadastros
             }
         }
 
-        public class OPCancelamentoDiagnostico
+        public partial class OPCancelamentoDiagnostico
         {
             public int QtdApontamentos { get; set; }
             public int QtdEnvasamentos { get; set; }

@@ -22,9 +22,6 @@ using BancoDados;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity.Core.Objects;
 using DevExpress.XtraGrid.Views.Grid;
-using Cadastros.Estoque;
-using Cadastros.Classes;
-using Cadastros.ClasseDados;
 
 namespace Cadastros
 {

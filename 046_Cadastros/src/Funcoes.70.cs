@@ -9,10 +9,8 @@ using Componentes;
 using clDFe = clNFe.clDFe;
 using DevExpress.XtraPrinting.Drawing;
 using clCTe;
-using XML;
 
 using DevExpress.XtraEditors;
-using clnFSe;
 using Estoque;
 
 namespace Cadastros

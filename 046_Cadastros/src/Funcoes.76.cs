@@ -15,7 +15,6 @@ using DevExpress.XtraEditors;
 
 using clNFe;
 using DevExpress.XtraRichEdit.Layout;
-using Cadastros.Operacional;
 using System.Web.UI;
 using System.Xml.Serialization;
 

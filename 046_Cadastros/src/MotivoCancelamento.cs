@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.ObjetosNegocio;
 using System.Data.SqlClient;
 
 namespace Cadastros

@@ -5,10 +5,6 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 using BancoDados;
 
-using cpAdministrativo;
-using cpCadastros;
-using cpGlobal;
-using CadastroRapido;
 
 namespace Cadastros
 {

@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.UtilTool;
 using System;
 using System.Collections.Generic;
 

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using Cadastros.Retornos.Retorno400;
 
 namespace Cadastros
 {

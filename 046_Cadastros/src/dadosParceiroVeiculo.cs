@@ -1,6 +1,5 @@
 namespace Cadastros
 {
-    using clFuncoes;
 
     public class dadosParceiroVeiculo
     {

@@ -1,5 +1,4 @@
 using BancoDados;
-using clNFe3.infNFe.det.prod;
 using clNFSeACBr;
 using DevExpress.Data;
 using DevExpress.XtraEditors;

@@ -2,10 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using BancoDados;
 
-using cpAdministrativo;
-using cpCadastros;
-using cpGlobal;
-using CadastroRapido;
 
 namespace Cadastros
 {

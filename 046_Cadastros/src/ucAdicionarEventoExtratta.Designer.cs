@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.Repository;
-using FreteWebBackEnd.CadastrosAux;
 using System.Windows.Forms;
 
 namespace Cadastros

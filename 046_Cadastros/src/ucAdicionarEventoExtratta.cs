@@ -1,14 +1,9 @@
 using BancoDados;
-using Componentes.Utilitarios;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
-using Estoque.Cadastros;
-using Estoque.Classes;
-using FreteWebBackEnd.CadastrosAux;
-using MetodosExtensao;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BancoDados;
 using System.Windows.Forms;
-using BancoDados.AnaliseTributariaNCMService;
 using clEnvioEmail;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;

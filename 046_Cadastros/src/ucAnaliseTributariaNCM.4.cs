@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.AnaliseTributariaNCMService;
 using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;

@@ -1,19 +1,8 @@
 using BancoDados;
-using BancoDados.Serializacao.Bra.Banco.Caixa;
-using BancoDados.Serializacao.Bra.Banco.ItauRetornoCNAB400;
-using BancoDados.Serializacao.Bra.Banco.ItauRetornoCNAB400_Enums;
-using BancoDados.Serializacao.Bra.Banco.SicoobCNAB.Base;
-using BancoDados.Serializacao.Bra.Banco.SicoobRetornoCNAB240;
-using BancoDados.Serializacao.Bra.Banco.SicoobRetornoCNAB240.Reg3.SegmentoT;
-using BancoDados.Serializacao.Bra.Banco.SicoobRetornoCNAB240.Reg3.SegmentoU;
-using BancoDados.Serializacao.Bra.Banco.SicoobRetornoCNAB400;
-using BancoDados.Serializacao.Bra.Banco.SicoobRetornoCNAB400.RegistroHeader.BeneficiarioCodigo;
-using BancoDados.Serializacao.Bra.Banco.Sicredi;
 using clBoletosOnline;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using Componentes.MeusComponentes;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -21,10 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Entity.Core.Objects;
-using cbECode;
 using System.Data.Entity;
-using BancoDados.Serializacao.Bra.Banco.BancoBrasil_CNAB400;
-using BancoDados.Serializacao.Bra.Banco.Inter;
 using clSeguroCarga;
 
 namespace Cadastros

@@ -1,14 +1,9 @@
 using BancoDados;
-using Boletos;
-using ClSharp.AcessoBanco;
-using ClSharp.ClConn;
 using Componentes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Funcoes;
 using Newtonsoft.Json;
-using RegistroBoleto;
 using System;
 using System.Collections.Generic;
 using System.Data;

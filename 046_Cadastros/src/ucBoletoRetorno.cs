@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Shared;
 using BancoDados;
-using BoletoACBr;
-using BoletoOnlineControle;
 using Cadastros.Retornos;
 using clBoletoACBr;
 using DevExpress.XtraSplashScreen;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using System.Data.Entity;
 using Funcoes = Auxiliar.Funcoes;
-using BancoDados.TableAdapters;
 using System.Xml.Serialization;
 using Cadastros.CteOrdemCarga;
 using BancoDados;

@@ -23,11 +23,9 @@ namespace Cadastros
 {
     using System.Data.Entity.Core.Metadata.Edm;
 
-    using BancoDados.Transferencia;
 
     using clBoletoACBr;
 
-    using Componentes.Notificacao.Email.ModeloMensagem;
 
     using DevExpress.Data.Helpers;
     using DevExpress.DataProcessing.AggregationInternal;

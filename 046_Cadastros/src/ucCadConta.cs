@@ -17,7 +17,6 @@ using System.Windows.Forms;
 using clBoletoACBr;
 using clBoletosOnline;
 using DevExpress.Utils;
-using clBoletoACBr.Workers;
 
 namespace Cadastros
 {

@@ -1,35 +1,22 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Servicos;
-using Emissao;
 using System.Data.Entity;
 using System.Data.Entity.SqlServer;
 using System.Data.Entity.Core.Objects;
-using Funcoes;
 using BancoDados;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
-using Emissao.FormConjuntos;
 using System.Net.Http;
-using Cadastros.Cadastros.Operacional;
-using Cadastros.Financeiro;
 using DevExpress.XtraEditors;
 using System.Data;
-using CadastrosDiversos;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
-using Cadastros.Cadastros;
 using EstoqueEntrada = Cadastros.Cadastros.Estoque.EntradaEstoque;
-using Diversos;
 using clIntegracaoFrete;
-using Emissao.FormEventos;
-using Emissao.FormEventos.Parametros;
 using DevExpress.XtraEditors.Controls;
-using Emissao.ControlesCTe;
-using Emissao.ModalCTe30;
 using XmlFiscalEntrada = Cadastros.Cadastros.Operacional.XmlFiscalEntrada;
 
 namespace Cadastros

@@ -1,4 +1,3 @@
-using WindowsFormsControlLibrary1;
 using Componentes;
 using DevExpress.XtraGrid.Views.Layout;
 namespace Cadastros

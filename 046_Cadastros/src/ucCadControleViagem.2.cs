@@ -8,28 +8,20 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
-using clNFe.classes.geral;
 using Componentes;
 using Newtonsoft.Json;
-using clIntegracaoFrete.classes;
-using clIntegracaoFrete.classes.viagensTransportadora;
 using Newtonsoft.Json.Linq;
 using clIntegracaoFrete;
 using DevExpress.Utils.Menu;
 using Cadastros.Properties;
-using clGNRE.classes.gnre;
 using Unimake.Business.DFe.Servicos;
-using clIntegracaoFrete.classes.cotacaoFrete;
 using DevExpress.Xpo.DB.Helpers;
 using DevExpress.XtraEditors.Controls;
 using System.Web.Script.Serialization;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DFe.Utils;
 using System.Net.Http;
-using Funcoes.classes.enums;
 using DevExpress.Data.Linq;
-using static Funcoes.Funcoes;
-using static clConciliacaoCartao.classes.enumeradores;
 
 namespace Cadastros
 {

@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Selecao;
-using Cadastros.Transportadora;
 using Componentes.Controles.Geral;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;

@@ -9,12 +9,8 @@ using System.Windows.Forms;
 
 using BancoDados;
 
-using ClientsHub;
 
-using Cadastros.ControleViagem;
-using Cadastros._Contrato;
 using Cadastros.Selecao;
-using _Funcoes;
 
 using Componentes;
 using Componentes.Controles.Geral;
@@ -30,17 +26,12 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using BancoDados.ControleViagem;
 using System.Collections.Generic;
 using System.IO;
-using ClientsHub.Models;
-using Cadastros.Fiscal;
 using System.Net.Http;
 using Unimake.Business.DFe.Xml.CTe;
 using Unimake.Business.DFe.Utility;
 using DevExpress.Mvvm.POCO;
-using static ClientsHub.Models.WebSocketPackets;
-using Cadastros.Estrutura;
 #endregion
 
 namespace Cadastros

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using BancoDados;
-using BancoDados.Tableshapers;
 using DevExpress.Utils;
 
 namespace Cadastros

@@ -9,7 +9,6 @@ using MailKit.Security;
 using MimeKit;
 using MimeKit.Text;
 using MimeKit.Utils;
-using Paineis;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using System.Net.Cache;
 using System.Windows.Forms;
 using BancoDados;
-using BancoDados.TableAdapters;
 using Componentes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

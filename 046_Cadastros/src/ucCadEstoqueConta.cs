@@ -1,8 +1,6 @@
 using BancoDados;
-using Componentes.Utils;
 using System;
 using System.Linq;
-using Cadastros.Utils;
 using System.Windows.Forms;
 
 namespace Cadastros

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Componentes.Utils;
-using Cadastros.Utils;
 
 namespace Cadastros
 {

@@ -1,14 +1,7 @@
 using BancoDados;
-using Cadastros.Configuracoes;
-using Cadastros.Estoque;
-using Cadastros.Formularios;
-using Cadastros.Miscelaneos;
 using Cadastros.Selecao;
 using Componentes;
 using Componentes.Controles.Geral;
-using Componentes.Controles.TextEdits;
-using Componentes.Interfaces;
-using Componentes.Validacao;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

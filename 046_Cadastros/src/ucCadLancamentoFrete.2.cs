@@ -1,7 +1,6 @@
 using Componentes;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
-using FreteRapido;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +8,6 @@ using System.Data.Entity;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Utils;
 
 namespace Cadastros
 {

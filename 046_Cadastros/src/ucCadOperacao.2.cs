@@ -1,12 +1,10 @@
 using BancoDados;
-using BancoDados.tableTypes;
 
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using static BancoDados.tableTypes.PlanoContaTemplate;
 using static Cadastros.ucCadSubGrupo;
 
 namespace Cadastros

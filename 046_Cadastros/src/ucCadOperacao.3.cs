@@ -1,43 +1,10 @@
 using BancoDados;
-using BancoDados.TableControl;
-using Cadastros.Comercial.SelecionarContaBancaria;
-using Cadastros.Custos;
-using Cadastros.Fiscal;
-using Cadastros.Fiscal.CFOP;
-using Cadastros.Fiscal.CST;
-using Cadastros.Fiscal.CTe;
-using Cadastros.Fiscal.OperacaoFiscal;
-using Cadastros.Fiscal.OperacaoFiscalCofins;
-using Cadastros.Fiscal.OperacaoFiscalIpi;
-using Cadastros.Fiscal.OperacaoFiscalPis;
-using Cadastros.Fiscal.ReceitaDespesa;
-using Cadastros.OrdemServico.ContaConta;
-using Cadastros.OrdemServico.ReceitaServico;
-using Cadastros.OrdemServico.ReceitaServicoProduto;
-using Cadastros.OrdemServico.TipoServico;
-using Cadastros.Produto;
-using Cadastros.Produto.GrupoProduto;
-using Cadastros.Projeto.EquipAtividade;
-using Cadastros.ReceitaDespesaContabil;
-using Cadastros.ReceitaDespesaContabil.RelacaoDespesaOperacao;
-using Cadastros.ReceitaDespesaContabilFiscal;
-using Cadastros.Projeto.Servico;
 using Componentes;
 using DevExpress.XtraEditors;
-using EntidadeSQLDom;
-using Enumeradores.Fiscal;
-using Repositorios.TableNoSQL.Comercial;
-using SelecaoRegistros;
 using System.Windows.Forms;
-using Negocios;
-using Repositorios;
-using CadastroUsuario;
-using ContasFinanceiras.Despesa;
-using Enumeradores;
 using DevExpress.Utils.Menu;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraEditors.TextEditController;
-using clIntegraLoja;
 
 namespace Cadastros {
     public partial class ucCadOperacao : ucCadastro {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Editors;
-using Servicos;
 using Estoque;
 using DevExpress.XtraReports.UI;
 using System.Web;

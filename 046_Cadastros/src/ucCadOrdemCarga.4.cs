@@ -6,20 +6,13 @@ using DevExpress.XtraTreeList;
 using System.Xml.Serialization;
 using System.Data.Entity;
 using BancoDados;
-using clNFe.classes.Retorno.ConsultarNFeEntrega;
-using clNFe.classes.Envio.RecepcaoEvento;
 using System.Text;
-using System.Data.Objects.SqlClient;
-using clNFe.classes.Envio;
+using System.Data.Entity.SqlServer;
 using DevExpress.XtraPrinting;
 using clLinkPagamento;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
-using System.Data.Objects;
-using clCTe.Classes.Inutilizacao;
-using clNFe.classes;
-using clBalanca;
-using UniDFe.Servicos;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraEditors;
 
 namespace Cadastros

@@ -4,13 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Cadastros.Relatório;
 using Cadastros.Selecao;
 using Componentes;
 using DevExpress.XtraEditors.Controls;
 using Environment = System.Environment;
-using Padroes;
-using Transportes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 

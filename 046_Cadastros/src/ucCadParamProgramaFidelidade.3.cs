@@ -4,12 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Componentes.Basicos;
-using Cadastros.Selecao.BaseForms;
 using DevExpress.XtraEditors.Controls;
 using static BancoDados.DB_TabelaAuxiliar;
 using System.Data.Entity;
-using View;
 
 namespace Cadastros
 {

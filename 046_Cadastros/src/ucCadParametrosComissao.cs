@@ -6,7 +6,6 @@ namespace Cadastros
     using System.Security.Principal;
     using System.Windows.Forms;
     using BancoDados;
-    using Classes;
     using Componentes;
 using DevExpress.XtraEditors;
 

@@ -10,10 +10,7 @@ using Componentes;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Controles.Tributacao;
 using DevExpress.XtraTabbedMdi;
-using Componentes.Controles.GridColunasPersonalizadas;
-using ValidaCFP_CNPJ;
 
 namespace Cadastros
 {

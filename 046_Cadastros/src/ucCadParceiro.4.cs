@@ -7,13 +7,10 @@ using BancoDados;
 using DevExpress.XtraTab;
 using Componentes;
 using Funcoes = clFuncoes.Funcoes;
-using clDocumentos;
 using DevExpress.XtraEditors;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Data.Entity;
-using Telas;
-using Utilitarios;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Mask;
 using System.Data.Entity.Core.Objects;
@@ -22,7 +19,6 @@ using Componentes.Controles.Geral;
 using clBoletoACBr;
 using XmlAppend = BancoDados.XmlAppend;
 using System.Data.SqlClient;
-using MotorBuscaCep;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
@@ -30,9 +26,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Entity.SqlServer;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Popup;
-using TryRetaguarda;
 using clNFe;
-using clSped;
 
 namespace Cadastros
 {

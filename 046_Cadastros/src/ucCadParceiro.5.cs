@@ -14,7 +14,6 @@ using DevExpress.Pdf;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.Skins;
-using Componentes.Utils;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraLayout;
 

@@ -1,7 +1,4 @@
 using BancoDados;
-using BancoDados.TableAdapters;
-using clPartner;
-using CTeNF;
 using DevExpress.LookAndFeel;
 
 using DevExpress.XtraEditors;
@@ -11,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
 using Estoque;
-using Impressao;
 
 using System;
 
@@ -24,7 +20,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TrataTextBox;
 
 namespace Cadastros
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using BancoDados;
-using BancoDados.TableAdapters;
 
 using Componentes;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Componentes.Classes;
 using System.Windows.Forms;
 using System.Linq;
 using BancoDados;
@@ -9,8 +8,6 @@ using System.Data;
 using Componentes;
 using Componentes.Controles.Geral;
 using Cadastros.Selecao;
-using Componentes.Constantes;
-using Cadastros.Classes;
 using DevExpress.Utils;
 
 namespace Cadastros

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Componentes;
 using BancoDados;
-using Cadastros.Classes;
 using System.Data.Entity;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;

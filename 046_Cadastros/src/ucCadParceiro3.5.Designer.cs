@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Servicos;
-using Servicos.Componentes;
-using Servicos.ServicoNFe;
 using NFe.Components;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -11,12 +8,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.CodedUISupport;
 using System.Drawing;
 using DevExpress.XtraTab;
-using Componentes.Logica;
 using DevExpress.XtraLayout.Geometry;
 using BancoDados;
-using Servicos.Biblioteca;
 using DevExpress.Utils;
-using Servicos.Balanca;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 

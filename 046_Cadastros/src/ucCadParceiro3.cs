@@ -1,27 +1,16 @@
-using cepconsulta;
-using ClassesComércioEletrônico;
-using ClassesComércioEletrônico.XML_CC_e;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using clBanco;
-using clMovimentacao;
 using Componentes;
 using DevExpress.Office.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ACBrBoleto;
 using clIntegracaoFrete;
-using Cadastros.Classe;
-using amortecimento;
-using Cadastros.Impostos;
 using DevExpress.Pdf.Native;
 using DevExpress.Utils.Drawing;
-using static Cadastros.Estoque.ucCadProduto;
-using clBoletoACBr.clDivida;
 
 namespace Cadastros
 {

@@ -1,6 +1,4 @@
 using BancoDados;
-using Cadastros.Enderecos;
-using Cadastros.OrdemServico;
 using Componentes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -12,20 +10,9 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
-using Financeiro;
-using Financeiro.Default;
-using Financeiro.GerarBoletos;
-using Financeiro.Notificacoes;
-using Lancamentos;
-using Lancamentos.DevolucaoRetorno;
-using Lancamentos.LiberacaoFiscal;
-using Lancamentos.NotaEntradaComplementarEletronica;
-using Lancamentos.PedidoEletronico;
-using Lancamentos.Wizards;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Transporte.Default;
 
 namespace Cadastros
 {

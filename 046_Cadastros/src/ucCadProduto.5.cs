@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.TableNames;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

@@ -1,30 +1,19 @@
 using BancoDados;
-using BancoDados.TableAdapters;
-using Dominio;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Full.Rendering;
-using Servicos.Fiscal;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using System.Collections.Generic;
 using System.Net.Http;
-using Servicos;
-using Servicos.Producao;
 using DevExpress.XtraGrid.Views.Grid;
 using Cliente = Servicos.Integracao.Cliente;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using Servicos.NuGet;
 using DetalheComboBoxControl = BancoDados.BD.DetalheComboBoxControl;
-using Servicos.Relatorios;
-using Servicos.Integracao;
-using static BancoDados.Tabelas.RenaveTable;
 using Color = System.Drawing.Color;
 using Componentes;
-using BancoDados.BD;
 
 namespace Cadastros
 {

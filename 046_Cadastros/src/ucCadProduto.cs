@@ -1,8 +1,4 @@
-using Balanca;
 using BancoDados;
-using BoletoService;
-using Cadastros.Functions;
-using Cadastros.Impressoes;
 using Componentes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -12,9 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using MarketPlace.MarketPlaceFunctions;
 using Newtonsoft.Json;
-using Relatorios.Contas;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -34,7 +28,6 @@ using static BancoDados.utils;
 using DevExpress.XtraReports.UI;
 using FastReport.Data;
 using Newtonsoft.Json.Linq;
-using XC.XMLCertificado;
 
 namespace Cadastros
 {

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using BancoDados;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Cadastros.EstatisticaProducao;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using Componentes.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 

@@ -14,7 +14,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
 using Cadastros;
-using Cadastros.Diversos;
 using System.Data.Entity.SqlServer;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;

@@ -1,5 +1,4 @@
 using BancoDados;
-using clNFe3.infNFe.det;
 using DevExpress.Data.Linq;
 using DevExpress.XtraEditors.Controls;
 using System;

@@ -1,11 +1,9 @@
 using Componentes;
-using Componentes.ModelosTela;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Componentes.Utils;
 using BancoDados;
 using DevExpress.XtraEditors.Controls;
 namespace Cadastros

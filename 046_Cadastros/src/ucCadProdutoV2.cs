@@ -20,11 +20,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using Foco;
-using Mensagens;
-using Servicos;
-using Servicos.Auxiliares;
-using Servicos.ExportacaoOmie.Referencias;
 using clProduto = Servicos.Produto;
 
 namespace Cadastros

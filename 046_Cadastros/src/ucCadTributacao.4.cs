@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using clTributacoes;
 using DevExpress.XtraEditors; 
 using Componentes;
 using BancoDados;
 using clIntegracaoMarketplace;
-using clIntegracaoMarketplace.Business;
-using clIntegracaoMarketplace.Models;
-using clFiscal; 
 namespace Cadastros
 {
     public partial class ucCadTributacao : ucCadastro

@@ -10,9 +10,6 @@ using BancoDados;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using System.Data.Entity;
-using Funcoes;
-using Cadastros.Cheque;
-using clPDV;
 using Componentes;
 
 namespace Cadastros

@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.TO;
 using Cadastros;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -1,8 +1,6 @@
 using BancoDados;
-using Biblioteca;
 using clIntegracaoML;
 using Componentes;
-using Cadastros.Classes;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -19,7 +17,6 @@ using DevExpress.XtraReports;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;
 using clConciliacaoCartao;
-using static Biblioteca.LinkPagamento;
 using clIntegracaoFrete;
 
 namespace Cadastros

@@ -9,7 +9,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using clBalancaACBr;
 
 namespace Cadastros
 {

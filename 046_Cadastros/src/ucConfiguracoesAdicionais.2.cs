@@ -4,26 +4,14 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using Cadastros.Configuracoes;
 using DevExpress.XtraReports.UI;
 using BancoDados;
-using clGeral;
 using System.Data.Entity;
-using clLogin;
 using clBoletoACBr;
 using clEnvioEmail;
-using BancoDados.ConfiguracaoOperador;
 using clIntegracaoFrete;
 using clIntegracaoMarketplace;
-using clIntegracaoMarketplace.Entidades;
 using System.Net.Http;
-using Cadastros.Configuracoes.Storage;
-using Cadastros.Configuracoes.Frete;
-using Cadastros.Configuracoes.CalculoFrete;
-using Cadastros.Configuracoes.AcbrMDFe;
-using Cadastros.Configuracoes.AcbrNFSe;
-using Cadastros.TiposSMS;
-using Cadastros.Configuracoes.HistoricoMudancas;
 using clConciliacaoCartao;
 
 namespace Cadastros

@@ -2,27 +2,19 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Componentes;
-using Funcoes;
 using DevExpress.Xpo;
-using Validacoes;
 using BancoDados;
 using DevExpress.XtraPrinting;
 using System.Collections.Generic;
-using clEmail;
-using Exceptions;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using clPlataformaDoContador;
 using DevExpress.XtraGrid.Views.Layout;
-using clGenericos;
-using clSincronizacaoERP;
 using System.Net.Http;
 using System.Data.Entity.Core.Objects;
-using LicencaClient;
 using Microsoft.Win32;
-using clHTTP;
 
 namespace Cadastros
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Escritorio.Cobranca;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

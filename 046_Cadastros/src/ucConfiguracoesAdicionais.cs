@@ -4,24 +4,13 @@ using System.Net.Http;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using BancoDados;
-using BancoDados.TableAdapters;
-using Cadastros.Classes;
-using Cadastros.Financeiro;
-using Cadastros.Pessoas;
 using clStorage;
 using Componentes.Controles.Geral;
-using Componentes.Utilidades.Formularios;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;
 using Newtonsoft.Json;
 using System.Data.Entity;
-using Estoque.Frete;
-using Cadastros.Compras;
-using clBalancaACBr;
-using Cadastros.Outros;
-using Cadastros.Archive;
-using Cadastros.Diversos.Setores;
 using Microsoft.Win32;
 
 namespace Cadastros

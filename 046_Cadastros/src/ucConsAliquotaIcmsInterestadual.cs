@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using Funcoes;
 using DevExpress.XtraNavBar;
 
 namespace Cadastros

@@ -1,7 +1,6 @@
 using BancoDados;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraNavBar;
-using Funcoes;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -1,7 +1,5 @@
 using BancoDados;
-using Componentes.Componentes;
 using Componentes.Controles.Geral;
-using Componentes.Extensoes;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

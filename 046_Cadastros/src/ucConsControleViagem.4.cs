@@ -1,7 +1,5 @@
 using BancoDados;
-using BancoDados.TableAdapters;
 using DevExpress.XtraReports.UI;
-using Relatorios;
 using System.Web;
 using System.Windows.Forms;
 

@@ -1,6 +1,4 @@
 using BancoDados;
-using Cadastros.ControleViagem.Relatorios;
-using Componentes.Pesquisas;
 using DevExpress.XtraEditors.Controls;
 using System;
 using System.Collections.Generic;

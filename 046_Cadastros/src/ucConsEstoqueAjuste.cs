@@ -1,5 +1,4 @@
 using BancoDados;
-using clNFe3.infNFe.det.prod;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

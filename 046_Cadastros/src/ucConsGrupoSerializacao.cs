@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.TableAdapters;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
 using System.Windows.Forms;

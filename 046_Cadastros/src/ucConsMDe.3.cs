@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BancoDados;
 using Componentes.Controles.Geral;
-using Componentes.Datas;
-using Componentes.Properties;
 using DevExpress.Mvvm.Native;
 using DevExpress.Office.Utils;
 using DevExpress.DataProcessing;
@@ -28,7 +26,6 @@ using System.Security.Cryptography;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Metadata.Edm;
-using Componentes.Enumeracoes;
 using Estoque;
 
 namespace Cadastros {

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using System;
 using System.Data.Entity;
 using System.Windows.Forms;
-using Cadastros.NFe;
 using EntityState = System.Data.Entity.EntityState;
 using System.Net.Http;
 using Newtonsoft.Json;

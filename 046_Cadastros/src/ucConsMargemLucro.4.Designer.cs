@@ -15,24 +15,13 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using Relatorios;
-using Modelo;
-using VendaOnline;
-using clnfe.componentes.Boleto;
 using System.Net.Http;
-using Cadastros.ServicosSistemaEvolution;
-using Servicos;
-using Modelo.Cadastros;
 using DevExpress.XtraReports.Parameters;
 using System.Net.Http.Headers;
 using DevExpress.XtraPdfViewer;
 using clSerializacao;
 using Estoque;
-using Mdfe.DAO;
-using clnfe.metodos.Boleto;
-using Cadastros.Ferramentas;
 using DevExpress.Pdf;
-using Filtros;
 
 namespace Cadastros
 {

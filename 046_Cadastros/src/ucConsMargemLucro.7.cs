@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.TableAdapters;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

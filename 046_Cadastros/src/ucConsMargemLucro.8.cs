@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.Tabelas;
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;

@@ -9,7 +9,6 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
 
 using BancoDados;
-using BancoDados.ObjetosDeNegocio;
 
 namespace Cadastros
 {

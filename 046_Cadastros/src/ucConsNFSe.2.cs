@@ -11,7 +11,6 @@ using System.Timers;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors.Controls;
-using Componentes.Controles.Forms;
 using Componentes.Controles.Geral;
 using DevExpress.XtraGrid;
 

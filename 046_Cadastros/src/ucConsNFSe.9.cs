@@ -11,8 +11,6 @@ using clBoletosOnline;
 using clEnvioEmail;
 using clNFe;
 using clSerializacao;
-using clSistema;
-using clSistema.Chaves;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;

@@ -1,9 +1,5 @@
 using BancoDados;
-using CamadaDados.NotasFiscais;
-using CamadaDados.NotasFiscais.Eventos;
-using ClassesPublicas;
 using Componentes;
-using Componentes.Utils;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

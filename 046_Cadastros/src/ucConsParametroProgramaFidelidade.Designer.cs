@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Cadastros.Cadastros;
 
 namespace Cadastros {
     public class ucConsParametroProgramaFidelidade : uConsulta {

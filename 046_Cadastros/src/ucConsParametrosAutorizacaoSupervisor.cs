@@ -4,8 +4,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using Dominio;
-using Basico;
 using DevExpress.XtraPrinting;
 
 namespace Cadastros

@@ -10,7 +10,7 @@ using BancoDados;
 using System.Net.Http.Headers;
 using DevExpress.XtraSplashScreen;
 using System.Text.RegularExpressions;
-using static Cadastros.ApiPlacas;
+using Cadastros.ApiPlacas;
 
 namespace Cadastros
 {

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using Componentes;
 using System.Linq;
 using System.Windows.Forms;
-using Cadastros.Comercial;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;

@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.Administrativo.Geral;
 using System.ComponentModel;
 using System.Linq;
 

@@ -1,4 +1,3 @@
-using Cadastros.Cadastros;
 
 namespace Cadastros
 {

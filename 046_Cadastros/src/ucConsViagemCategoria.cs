@@ -5,7 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Customization;
-using Funcoes;
 using Cadastros;
 using DevExpress.XtraLayout.Utils;
 using BancoDados;

@@ -2,9 +2,7 @@ namespace Cadastros
 {
     using System.Windows.Forms;
     using BancoDados;
-    using BancoDados.tableobj;
     using Cadastros.RastreioVolume;
-    using clMetodos;
 
     /// <summary>
     /// Lookup grid for tracked volumes; the base class drives loading and record selection through

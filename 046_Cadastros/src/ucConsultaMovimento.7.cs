@@ -15,7 +15,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.Export;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Componentes.Components.Alerts;
 
 namespace Cadastros
 {

@@ -6,12 +6,9 @@ using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
-using Componentes.ExportarImportar;
 using DevExpress.XtraGrid.Views.Layout;
 using BancoDados;
-using Componentes.Telas;
 using DevExpress.XtraReports.Parameters;
-using Componentes.Utils;
 
 namespace Cadastros
 {

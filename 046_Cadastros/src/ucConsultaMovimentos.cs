@@ -1,11 +1,8 @@
 using BancoDados;
-using Cadastros.Financeiro;
-using clNFe.classes.Geral;
 using clNFe3;
 using Componentes;
 using clLinkPagamento;
 using DevExpress.XtraReports.UI;
-using Estoque.NotaFiscal.Devolucao;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -16,14 +13,11 @@ using System.Linq;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using System.Windows.Forms;
-using sisValidaIE1;
 using FastReport;
 using clNFSeACBr;
-using Estoque.NotaFiscal.NFSeACBr;
 using Estoque;
 using Newtonsoft.Json.Linq;
 using clSystax;
-using clSystax.Models;
 using System.Web.Script.Serialization;
 
 namespace Cadastros

@@ -1,6 +1,5 @@
 using Componentes;
 using Componentes.Controles.Geral;
-using Componentes.Facilitadores;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

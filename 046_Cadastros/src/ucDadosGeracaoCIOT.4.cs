@@ -1,11 +1,4 @@
 using BancoDados;
-using BancoDados.TableAdapters;
-using Cadastros.WS.CIOT;
-using Cadastros.WS.CIOT.BBC;
-using Cadastros.WS.CIOT.Fitpass;
-using Cadastros.WS.CIOT.PAMCARD;
-using Cadastros.WS.CIOT.RepomSemParar;
-using Cadastros.WS.CIOT.ValePedagio;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows.Forms;

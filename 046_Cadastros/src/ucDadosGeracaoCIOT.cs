@@ -13,18 +13,13 @@ using System.Data;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Data.Helpers;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Estoque.Belritec;
 using Newtonsoft.Json;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraReports.Design;
 using Cadastros.Selecao;
-using BancoDados.ErpWebModel;
-using Cadastros.Financeiro.Fretes;
 using DevExpress.XtraNavBar.Base;
 using DevExpress.XtraDialogs.Views;
-using Cadastros.Belritec;
-using BancoDados.ErpWebCurrentModel;
 
 namespace Cadastros
 {

@@ -1,4 +1,3 @@
-using Componentes.Lookups;
 using System.Collections.Generic;
 
 namespace Cadastros

@@ -1,31 +1,15 @@
 using System.Net.Http;
-using Servicos.ConciliacaoCartao;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using AuxilioFerramentas.Validacoes;
 using BancoDados;
-using BancoDados.TiposConsulta;
-using BancoDados.Tabelas;
 using System.Data.Entity;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using BancoDados.TableAdapters;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Servicos.ACBr;
 using DevExpress.Data.Filtering;
 using Cadastros;
-using Cadastros.Clientes;
-using Cadastros.Diversos;
-using Cadastros.Estoque;
-using Cadastros.Fiscal;
-using Cadastros.Funcionarios;
-using Cadastros.Formularios.Util;
 using Cadastros.Relatorios;
-using Componentes.Utils;
-using Componentes.Formularios;
-using Componentes.DFe;
-using Cadastros.Financeiro;
 
 
 namespace Cadastros

@@ -1,10 +1,6 @@
 using Componentes;
-using Cadastros.ClassesAuxiliares;
 using Componentes.Controles.Geral;
-using Controles.ClassesAuxiliares;
-using clBibliotecaNfe.Modelo;
 using System.Data.Entity;
-using Modelo;
 
 namespace Cadastros
 {

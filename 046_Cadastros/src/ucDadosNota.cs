@@ -1,6 +1,5 @@
 using BancoDados;
 using clSerializacao;
-using clXML;
 using Componentes.Controles.Geral;
 using DevExpress.Utils;
 using DevExpress.XtraBars;

@@ -12,7 +12,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using Estoque.Utils;
 using Cadastros.Selecao;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
@@ -20,7 +19,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.TextEditController;
 using DevExpress.XtraBars.Ribbon;
-using BancoDados.Utils;
 using DevExpress.Data.XtraReports.DataProviders;
 
 namespace Cadastros

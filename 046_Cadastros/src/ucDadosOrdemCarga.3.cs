@@ -5,21 +5,15 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using BancoDados;
-using Cadastros.Integracoes.Frete;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
-using Cadastros.Utils;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Componentes;
 using Newtonsoft.Json;
-using Cadastros.EstoqueOperacoes;
-using Cadastros.APIIntegracao;
 using Cadastros.Properties;
-using Cadastros.Email;
 using DevExpress.XtraScheduler;
-using Cadastros.NFSe;
 using DevExpress.XtraEditors;
 
 namespace Cadastros

@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.Classes;
 using Componentes;
 using DevExpress.Utils.Html;
 using DevExpress.XtraEditors;

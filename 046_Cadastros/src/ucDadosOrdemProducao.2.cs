@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.Tipos;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

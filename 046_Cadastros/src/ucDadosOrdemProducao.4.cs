@@ -7,7 +7,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraLayout;
-using Dashboard;
 
 namespace Cadastros
 {

@@ -1,9 +1,4 @@
 using BancoDados;
-using Cadastros.Classes;
-using Cadastros.Classes.Apoio;
-using Cadastros.Classes.Estoque;
-using Cadastros.Classes.Etiquetas;
-using Componentes.Repositorio;
 using DevExpress.XtraPrinting;
 using System;
 using System.Collections.Generic;

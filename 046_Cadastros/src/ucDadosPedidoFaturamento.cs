@@ -2,7 +2,6 @@ using Componentes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Modelo;
 
 namespace Cadastros
 {

@@ -1,5 +1,4 @@
 using BancoDados;
-using Componentes.Interfaces;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -16,8 +16,6 @@ using Funcoes = BancoDados.Funcoes;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Web.UI.WebControls;
-using clConciliacaoCartao.Extratta;
-using clConciliacaoCartao.Extratta.Entidades;
 using Newtonsoft.Json;
 
 namespace Cadastros

@@ -2,8 +2,6 @@ using BancoDados;
 using Componentes;
 using Componentes.Controles.Geral;
 using DevExpress.XtraTreeList.Data;
-using Funcoes;
-using LinksPagamento;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;

@@ -1,4 +1,3 @@
-using Cadastros.Enum;
 using DevExpress.Utils;
 using System.Windows.Forms;
 

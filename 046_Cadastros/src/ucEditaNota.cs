@@ -1,12 +1,10 @@
 using BancoDados;
-using Classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Scrolling;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraScheduler.Handlers;
-using ExportaNotaFiscal;
 using FastReport.Table;
 using Microsoft.SqlServer.Server;
 using Newtonsoft.Json;
@@ -22,9 +20,7 @@ using System.Net.Http.Headers;
 using System.Security.Policy;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Xml.MDFe;
-using static ExportaNotaFiscal.ExportarXml;
 using static FastReport.PrintHelper;
-using static Negocios.FrmMovimentoCaixa;
 
 namespace Cadastros
 {

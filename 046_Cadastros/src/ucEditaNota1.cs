@@ -17,7 +17,6 @@ using clLinkPagamento;
 using DevExpress.XtraReports.UI;
 using FastReport;
 using clEnvioEmail;
-using clNFSeACBr.NFSeEnviarLoteRps;
 using DevExpress.XtraEditors.DXErrorProvider;
 using clNFe3;
 

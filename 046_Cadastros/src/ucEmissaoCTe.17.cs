@@ -43,7 +43,6 @@ using System.Globalization;
 using System.Net.Security;
 using System.Drawing.Imaging;
 using clNFe3;
-using BancoDados.Tabelas;
 
 namespace Cadastros
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Data.Entity.Core.Objects;
 using DevExpress.Utils;
 using clSerializacao;
-using Cadastros.Venda.FrmCTeImportarNFe;
 using BancoDados;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.Win32;

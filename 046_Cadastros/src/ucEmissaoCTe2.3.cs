@@ -9,7 +9,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Security.Cryptography.X509Certificates;
-using Componentes.Controles.Selecao;
 using Cadastros.Selecao;
 using System.Text.RegularExpressions;
 

@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Selecao;
-using clConexaoNFe;
 using CTe;
 using DevExpress.XtraBars.Docking.SerializeHelpers;
 using DevExpress.XtraEditors;

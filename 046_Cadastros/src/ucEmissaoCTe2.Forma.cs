@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.Venda.FrmCTeImportarNFe;
 using clSerializacao;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

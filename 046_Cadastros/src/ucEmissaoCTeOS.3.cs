@@ -1,5 +1,4 @@
 using BancoDados;
-using clConsultaMDFeMDe;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -8,9 +7,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using FastReport;
 using FastReport.Export.PdfSimple;
 using FastReport.Utils;
-using FrameworkProjeto;
-using FrameworkProjeto.Componentes;
-using pag;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,6 +1,4 @@
 using BancoDados;
-using Cadastros.Classes;
-using Cadastros.Logistica;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using System;

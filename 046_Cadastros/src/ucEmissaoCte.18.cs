@@ -1,6 +1,5 @@
 using BancoDados;
 using DevExpress.XtraEditors;
-using Janelas;
 using System;
 using System.Data;
 using System.Linq;

@@ -1,11 +1,7 @@
 using BancoDados;
-using clEmail;
-using clMDFe.Modais;
-using Cadastros.Fiscal.Documentos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using NFe.Classes;
-using SalvarXML;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -15,10 +11,8 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Security;
-using static clFilialEmpresa.MontaObjetos.Cobranca.Instrucoes;
 using System.Security.Cryptography.X509Certificates;
 using DevExpress.XtraReports.UI;
-using Cadastros.Dialogs;
 
 namespace Cadastros
 {

@@ -1,7 +1,5 @@
 using BancoDados;
-using Componentes.Controles.DevExp;
 using Componentes.Controles.Geral;
-using Componentes.ModuloMensagem;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using BancoDados;
 using System.Collections.Generic;
 using clSerializacao;
-using clNFe.classes.Flags;
 using DevExpress.XtraDialogs;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TryLibCTeNET.Classes.CTe;
 using BancoDados;
 using clSerializacao;
 using clBoletoACBr;

@@ -1,9 +1,6 @@
 using BancoDados;
-using BuscarCep;
-using clCTe2;
 using clCTe3;
 using clCTe4;
-using Cadastros.valida;
 using clIntegracaoFrete;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

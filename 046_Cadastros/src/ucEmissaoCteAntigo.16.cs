@@ -8,19 +8,12 @@ using BancoDados;
 using clGNRE;
 using DevExpress.XtraReports.Native.Commands;
 using clNotificacoes;
-using Filtros;
 using DevExpress.XtraGrid.Views.Grid;
 using clIntegracaoFrete;
-using clCTe4.Classes.DAO;
 using System.Security.Cryptography.X509Certificates;
-using clNFeAdmDfe;
-using clCTeAdmDFe;
 using DevExpress.XtraDataProcessing;
 using DevExpress.XtraReports.UI;
 using System.Security.Cryptography;
-using BancoDados.Relatorios.RelatorioEntregasTerceiros;
-using Facilita.Relatorios.RelatorioNFSePrefeituraPatoBranco;
-using Cadastros.Relatorios.Emissao;
 
 namespace Cadastros
 {

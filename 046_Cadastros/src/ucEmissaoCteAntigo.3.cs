@@ -1,12 +1,6 @@
 using BancoDados;
-using clBibliotecaUnimake;
-using clCTeLocal;
-using clCTe2;
 using clEnvioEmail;
-using clFuncoes;
-using clPAF_ECF;
 using clSerializacao;
-using clTransmissao;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Native.LayoutAdjustment;
@@ -17,12 +11,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Compression;
 using DevExpress.Pdf;
-using clCrypto;
-using clNFSeLocal;
-using clGraficoDashboard;
 using clNotificacoes;
 using DevExpress.XtraReports.UI;
-using clIntegracaoReportChairman;
 
 namespace Cadastros
 {

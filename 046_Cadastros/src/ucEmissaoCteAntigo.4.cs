@@ -1,7 +1,4 @@
 using BancoDados;
-using Cadastros.Estoque;
-using Cadastros.Fiscal;
-using Cadastros.Produtos;
 using Componentes;
 using clSerializacao;
 
@@ -14,7 +11,6 @@ using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Cadastros.Conhecimento;
 using Componentes.Controles.Geral;
 
 namespace Cadastros

@@ -7,13 +7,8 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using BancoDados;
 using System.Xml;
-using clCTe2;
-using Cadastros.Auxiliar;
-using clCTe2.Auxiliar;
 using clSerializacao;
-using clCTe2.Retorno;
 using System.Net.Http;
-using clCTe2.Envio;
 
 namespace Cadastros
 {

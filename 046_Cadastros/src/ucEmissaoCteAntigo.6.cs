@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.Tabelas;
 using clSerializacao;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;

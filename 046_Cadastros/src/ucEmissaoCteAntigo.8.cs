@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros;
-using Cadastros.Vendas;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;

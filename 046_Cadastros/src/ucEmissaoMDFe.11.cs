@@ -1,12 +1,4 @@
 using BancoDados;
-using Cadastros.Custom.Configuracoes;
-using Cadastros.Novo;
-using Cadastros.Utils;
-using clIntegracaoMarketplace.Funcoes.Magalu.Produtos;
-using clNFe.classes;
-using clNFe.classes.Geral;
-using clNFe.UI;
-using clUteis;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
@@ -15,7 +7,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Utils;
 
 namespace Cadastros
 {

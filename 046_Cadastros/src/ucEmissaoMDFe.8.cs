@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Logs;
-using Cadastros.Notificacao;
 using Cadastros.Properties;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -16,7 +15,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Componentes;
 using System.Data.Entity.Core.Objects;
-using Cadastros.Classes;
 
 namespace Cadastros
 {

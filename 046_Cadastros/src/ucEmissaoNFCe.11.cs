@@ -3,21 +3,14 @@ using clNFe;
 using clSystax;
 using Componentes.Controles.Geral;
 using DevExpress.XtraEditors;
-using Funcoes;
-using Servicos.Estoque;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Outback.IntegracaoFrete;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraBars;
-using FireBirdBalanca;
-using Servicos.Extensions;
-using static Funcoes.clGlobal;
-using static Servicos.Estoque.clEstoque;
 
 namespace Cadastros
 {

@@ -1,7 +1,6 @@
 #region USINGS
 
 using BancoDados;
-using clAuxiliar;
 using Estoque;
 using System;
 using System.Collections.Generic;
@@ -19,7 +18,6 @@ using System.IO.Compression;
 using clBoletoACBr;
 using System.Drawing;
 using DevExpress.XtraEditors;
-using clBalancaACBr;
 
 #endregion
 

@@ -17,7 +17,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TryEmitirNFCe.Pagamentos;
 using Unimake.Business.DFe.Xml.NFCe;
 using static Cadastros.ucCadPedidoMovimento;
 using Binding = Unimake.Business.DFe.Xml.NFCe.Binding;

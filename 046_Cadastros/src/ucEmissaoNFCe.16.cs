@@ -1,22 +1,7 @@
 using BancoDados;
 
-using BancoDados.ObjetosDto;
-using BancoDados.TableAdapters;
 
-using Cadastros.Comercial.ICMSST;
-using Cadastros.Comercial.TransferenciaEstoque.Cancelar;
-using Cadastros.conhecimento_transporte;
-using Cadastros.ControlCliq;
-using Cadastros.Financeiro;
-using Cadastros.Fiscal;
-using Cadastros.Operacoes;
-using Cadastros.Ordem_Servico;
-using Cadastros.Orcamentos;
-using Cadastros.Transportes;
-using Cadastros.Vendas;
 
-using Cadastros.Welcome;
-using Cadastros.Welcome.Suporte;
 
 using clEnvioEmail;
 using clIntegracaoFrete;
@@ -25,9 +10,7 @@ using clIntegracaoML;
 using clSeguroCarga;
 using clServicosDFe;
 
-using DataSetBoletoTableAdapters;
 
-using Functions;
 
 using Newtonsoft.Json;
 

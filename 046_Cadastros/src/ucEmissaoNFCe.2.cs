@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.Extensoes;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;

@@ -7,14 +7,6 @@ using System.Windows.Forms;
 using BancoDados;
 
 using System.Xml.Serialization;
-using clNFe.Classes;
-using clNFe.Classes.Informacoes;
-using clNFe.Classes.Informacoes.Detalhe;
-using clNFe.Classes.Informacoes.Identificacao;
-using clNFe.Classes.Informacoes.Pagamento;
-using clNFe.Classes.Informacoes.Total;
-using clNFeAutorizacao;
-using clNFeRetAutorizacao;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using DevExpress.XtraReports.UI;

@@ -1,6 +1,5 @@
 using BancoDados;
 using Componentes;
-using Componentes.WebServices.ViaCep;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -1,7 +1,4 @@
 using BancoDados;
-using Cadastros.ControlesTelnera;
-using Cadastros.Formularios;
-using Cadastros.Formularios.FormsPersonalizados.ValidacoesCustomizadas;
 using Componentes.Controles.Geral;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

@@ -1,9 +1,7 @@
 using BancoDados;
 using Componentes;
-using Componentes.ATivas;
 using Unimake.Business.DFe.Xml.NFe;
 using Componentes.Controles;
-using Componentes.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,13 +16,7 @@ using static Cadastros.ucEmissaoNFCeFrenteCaixa;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Net.Sockets;
-using Componentes.Controles.EntradaDados;
 using Funcoes = Componentes.Funcoes;
-using clNFe.ufe;
-using clNFe.Facilitador;
-using clNFe.Servicos;
-using clNFe.Facilitador.Dados;
-using clNFe.Facilitador.Estrutura;
 using static Cadastros.ucProdutoSimples;
 
 namespace Cadastros

@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.ClassesAuxiliares;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System;
@@ -9,10 +8,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using static Cadastros.ucEmissaoDevolucao;
-using static Global.Funcoes;
-using static Funcoes.ExtensoesNFe;
-using static Funcoes.FuncoesNFe;
-using Global;
 
 namespace Cadastros
 {

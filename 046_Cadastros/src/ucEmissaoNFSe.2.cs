@@ -1,13 +1,7 @@
 using BancoDados;
-using BancoDados.Classes;
-using BancoDados.Enumeracoes;
-using clBoletosOnline.Tributacao;
-using Cadastros.Utils;
-using Componentes.Formularios.Geral;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using Funcoes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -11,7 +11,6 @@ using clServicosDFe;
 using DevExpress.XtraReports.Import.Sql;
 
 using Estoque;
-using Estoque.Plugin;
 
 using System;
 using System.Collections.Generic;
@@ -22,7 +21,6 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Windows.Forms;
 
-using BancoDados.Entidades;
 using clBoletosOnline;
 using System.Security.Policy;
 using System.Net.Http;

@@ -1,9 +1,6 @@
 using BancoDados;
-using Cadastros.Services;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using Funcoes.Email;
-using ModeloCertificadoDigital;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

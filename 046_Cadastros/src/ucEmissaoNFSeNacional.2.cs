@@ -1,11 +1,7 @@
 using BancoDados;
-using Cadastros.Cadastros.Deposito;
-using Cadastros.Cadastros.Faturamento;
-using Classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using IntegracaoBalancaACBr;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,14 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using BancoDados;
-using Servicos;
 using Cadastros;
-using Cadastros.Cadastros;
-using Cadastros.Cadastros.Parceiros;
-using Cadastros.Cadastros.Emitente;
-using Cadastros.Nota_de_Saída;
-using Cadastros.Veiculo;
-using Cadastros.WMS.Aviso_de_Recebimento;
 using clNFSeACBr;
 using clBoletoACBr;
 using System.Linq.Expressions;
@@ -20,7 +13,6 @@ using DevExpress.XtraEditors;
 using DevExpress.Data;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
-using Servicos.WebService;
 
 
 namespace Cadastros

@@ -3,25 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Cadastros.Conexao;
-using Cadastros.Configuracoes;
 using Cadastros.Domain.Faturamento.NFSe;
-using Cadastros.Domain.Faturamento.NotaFatura;
-using Cadastros.Domain.Financeiro.Transacoes;
-using Cadastros.Domain.Financeiro.Transacoes.Titulos;
-using Cadastros.Domain.Retornos.NFSe;
-using Cadastros.Faturamento;
 using Cadastros.NFSeNacional;
 using Cadastros.Selecao;
-using Cadastros.Util;
-using clGeral;
 using clNFSe;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraScheduler;
-using Estoque.Domain;
-using Extratta.Models;
 
 namespace Cadastros
 {

@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Domain.Faturamento.NFSe;
-using Cadastros.NFSeNacional.Client.NFSeNacional;
 using DevExpress.XtraSplashScreen;
 using System;
 using System.Collections.Generic;

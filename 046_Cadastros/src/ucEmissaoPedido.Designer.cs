@@ -4,15 +4,9 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using BancoDados;
-using Cadastros.Auxiliares;
-using Cadastros.Classes;
 using clBoletosOnline;
-using clNotificacoes.Enumeradores;
 using Componentes;
 using DevExpress.XtraEditors.Controls;
-using Cadastros.EmissaoPedido.Enumeradores;
-using Cadastros.EmissaoPedido.Classes;
-using Cadastros.EmissaoPedido.Formularios;
 
 
 namespace Cadastros

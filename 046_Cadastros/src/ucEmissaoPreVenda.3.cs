@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
-using Relatorios;
 
 namespace Cadastros
 {

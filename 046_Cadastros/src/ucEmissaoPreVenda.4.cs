@@ -1,6 +1,4 @@
 using BancoDados;
-using BancoDados.Tabelas.VO;
-using Componentes.ConfiguracoesTelas;
 using Componentes.Controles;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -7,22 +7,16 @@ using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
 using System.Xml.Serialization;
-using Componentes.Telas;
 using System.Resources;
 using DevExpress.XtraNavBar;
-using Cadastros.HelperClasses;
 
-using Componentes.Enums;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Cadastros.MenuExterno.viewModels;
 using DevExpress.XtraEditors;
-using Cadastros.HelperClasses.RelatoriosDevEx;
 using System.Linq.Expressions;
 using DevExpress.XtraReports.UI;
 using Estoque;
 using Newtonsoft.Json;
-using Cadastros.HelperClasses.Delivery;
 
 namespace Cadastros
 {

@@ -9,9 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using static Cadastros.ucConsComplementos;
 using DevExpress.XtraGrid.Views.Base;
 using FastReport.Data;
-using Componentes.Controles.Comanda;
 using Componentes;
-using NFCe;
 
 namespace Cadastros
 {

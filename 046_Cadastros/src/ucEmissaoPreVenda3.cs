@@ -1,12 +1,4 @@
 using BancoDados;
-using BancoDados.Helpers;
-using Cadastros.Caixa;
-using Cadastros.DAL;
-using Cadastros.Dialogs.Operador;
-using Cadastros.NFCe;
-using Cadastros.NFCeAutonomo;
-using Cadastros.Outras_Telas;
-using Cadastros.Venda;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;

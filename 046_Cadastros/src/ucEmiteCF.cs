@@ -1,5 +1,4 @@
 using BancoDados;
-using clCupomFiscal;
 using Componentes;
 using System;
 using System.Collections.Generic;

@@ -1,10 +1,5 @@
 using BancoDados;
-using BoletoACBrLib;
-using BoletosOnline;
-using Cadastros.Financeiro;
-using Cadastros.Financeiro.Mercadopago;
 using Componentes;
-using Componentes.PagSeguroBalcao;
 using DevExpress.Pdf.Native;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -16,11 +11,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraScheduler.Internal.Implementations;
 using Estoque;
-using Extratta.Api;
-using MetodosExtensao;
 using Newtonsoft.Json;
 using NFe.Utils;
-using Serializacao;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -31,8 +23,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Utility;
 using static Cadastros.FormConciliacaoQrCode;
-using static Serializacao.cSerializacao;
-using static Sintegra.Funcoes.cteModel;
 
 namespace Cadastros
 {

@@ -1,12 +1,9 @@
-using Cadastros.Financeiro.Conta_Receber;
-using Componentes.Controles.Grid;
 using DevExpress.Utils;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using elemento = BancoDados.Faturas;
-using BancoDados.ObjetosDeNegocio;
 using clLinkPagamento;
 
 namespace Cadastros

@@ -9,19 +9,6 @@ using System.Windows.Forms;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using DevExpress.XtraSplashScreen;
-using Cadastros.Geral;
-using Cadastros.Financeiro;
-using Cadastros.FrenteCaixa;
-using Cadastros.Administracao;
-using Cadastros.Almoxarifado;
-using Cadastros.Comercial;
-using Cadastros.Expedicao;
-using Cadastros.Financeiro.Boletos;
-using Cadastros.Marketplaces;
-using Cadastros.PCP;
-using Cadastros.SuporteAoCliente;
-using Cadastros.WebServices;
-using Cadastros.WebServices.MercadoLivre;
 
 namespace Cadastros
 {

@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.FrenteCaixa;
 using Cadastros.Selecao;
 using DevExpress.Mvvm;
 using DevExpress.Utils;
@@ -15,7 +14,6 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using static Cadastros.ucPesquisaNFCe;
-using static Funcoes;
 
 namespace Cadastros
 {

@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.TelasAuxiliares;
 using Componentes;
 using DevExpress.XtraEditors;
 using System;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using BancoDados;
 using Cadastros.Properties;
 using Estoque;
-using Funcoes;
 using Componentes.Controles.Geral;
 
 namespace Cadastros

@@ -6,20 +6,13 @@ using System.Text;
 using System.Windows.Forms;
 using BancoDados;
 
-using Impressao.Conciliacao;
 using DevExpress.XtraGrid.Columns;
 
-using Sistema;
 
-using clNFe.Classes.Informacoes.Identificacao.Tipos;
 using TiposBasicos = clNFe.Classes.Informacoes.Identificacao.Tipos;
 using NFe = clNFe.Classes.NFe;
 using System.IO;
-using clNFe.Classes.Informacoes.Servico;
-using clCTe.Classes.Informacoes.ICMS;
 using DevExpress.XtraReports.UI;
-using BancoDados.ObjetosNegocio;
-using clNFSeACBr.classesIntermediarias;
 
 namespace Cadastros
 {

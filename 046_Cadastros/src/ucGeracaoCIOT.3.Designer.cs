@@ -1,8 +1,6 @@
 namespace Cadastros
 {
     using Cadastros;
-    using Classes;
-    using Controladores;
     using DevExpress.Data;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;

@@ -6,7 +6,6 @@ using BancoDados;
 using Componentes;
 using DevExpress.XtraSplashScreen;
 using eFrete;
-using eFrete.EFrete;
 
 namespace Cadastros
 {

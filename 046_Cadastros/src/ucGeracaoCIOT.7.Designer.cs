@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using Cadastros.Selecao;
 using DevExpress.Utils;
 using clIntegracaoMarketplace;
-using Globals;
 using DevExpress.XtraEditors.Repository;
 using System.Dynamic;
 using DevExpress.XtraGrid.Columns;

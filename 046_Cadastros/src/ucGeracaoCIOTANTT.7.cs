@@ -1,14 +1,7 @@
 using BancoDados;
-using BancoDados.TableNames;
-using Cadastros.Configurations;
-using Cadastros.Ctrc.Utils;
-using Cadastros.Ctrc.Utils.Dto;
-using CTeNFeOffLine.Utils;
 using CTe.Utils;
-using Estoque.Ctrc.Dto;
 using clCTe = clCTe4;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Estoque.Ctrc.Infra.Rest;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -18,9 +11,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using Cadastros.Dialogos;
-using Cadastros.GeracaoCIOTANTT.Order.Service;
-using Cadastros.GeracaoCIOTANTT.Order;
 
 namespace Cadastros
 {

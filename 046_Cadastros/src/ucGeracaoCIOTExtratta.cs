@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Cadastros.Componentes;
 using BancoDados;
 using static Cadastros.ucGeracaoNotasRodo;
 using clConciliacaoCartao;

@@ -9,15 +9,10 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Comprovantes;
 using Componentes;
-using Funcoes;
 using DevExpress.XtraReports.UI;
-using clEtiquetas;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Cadastros.Fiscais.Consultas.NFe;
-using clAmbiente;
 using DevExpress.XtraReports.Parameters;
 
 namespace Cadastros

@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.TableAdapters;
 using Componentes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

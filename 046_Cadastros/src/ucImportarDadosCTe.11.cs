@@ -1,9 +1,4 @@
 using BancoDados;
-using Cadastros.Estoque;
-using Cadastros.Locais;
-using Cadastros.Natureza_Operacoes;
-using Cadastros.NFe;
-using Cadastros.Notas;
 using Componentes;
 using DevExpress.Mvvm.Native;
 using DevExpress.XtraEditors;

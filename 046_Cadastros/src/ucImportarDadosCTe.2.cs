@@ -1,12 +1,10 @@
 using BancoDados;
-using clCTe2;
 using clCTe3;
 using clNFe;
 using clNFe3;
 using clNFe4;
 using clSerializacao;
 using Componentes.Controles.Geral;
-using Componentes.Funcoes;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -21,7 +19,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static Cadastros.Sellerio;
+using Cadastros.Sellerio;
 
 namespace Cadastros
 {

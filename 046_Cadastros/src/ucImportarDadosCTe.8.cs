@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using BancoDados;
-using Cadastros.Nfe;
-using Cadastros.Estoque;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;

@@ -1,9 +1,6 @@
 using BancoDados;
 using Cadastros;
-using clBibliotecaGeral;
-using clCTe2;
 using clCTe3;
-using clEnumeradores;
 using Componentes;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -12,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
-using FGerais;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Data.SqlClient;
 using Standard;
 using DevExpress.Mvvm;
-using Outras;
 
 #endregion
 

@@ -6,11 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BancoDados;
-using Componentes.GridCustomizado;
-using Outros;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
-using clBiblioteca;
 
 namespace Cadastros
 {

@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
 using Componentes.Controles.Geral;
 using DevExpress.XtraEditors.Controls;
-using Conexoes;
 
 namespace Cadastros
 {

@@ -1,9 +1,7 @@
 using BancoDados;
-using Cadastros.Novo;
 using Componentes;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Funcoes;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -4,23 +4,15 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Cadastros.Atividades;
-using Cadastros.Financeiro;
 using DevExpress.XtraEditors;
 using Componentes;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.LookAndFeel;
-using Funcoes;
 using System.Net.Http.Headers;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Componentes.Atividades;
-using Modelo;
 using DevExpress.Data.Filtering;
-using Integracao.Frete;
-using Integracao;
 using Cadastros.Servicos;
-using Cadastros.Atividades.RegraAtendimento;
 using DevExpress.XtraScheduler.Outlook;
 
 

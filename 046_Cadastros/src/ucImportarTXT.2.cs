@@ -5,7 +5,6 @@ using Componentes.Controles.Geral;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.LayoutView.ViewInfo;
-using NFSe.Util;
 using System;
 using System.Data.Entity;
 using System.Data.SqlClient;

@@ -16,7 +16,6 @@ using clNFe3;
 using NFe.ConvertTxt;
 using System.Xml.Serialization;
 using System.IO;
-using Cadastros.Classificacao;
 using Estoque;
 
 namespace Cadastros

@@ -13,7 +13,6 @@ using EntityState = System.Data.Entity.EntityState;
 using Funcoes = BancoDados.Funcoes;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
-using BancoDados.ViewModels;
 using DevExpress.XtraGrid.Views.Tile;
 namespace Cadastros
 {

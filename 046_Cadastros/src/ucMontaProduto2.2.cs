@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using DevExpress.XtraEditors;
-using BancoDados.TableAdapters;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit.Layout;
 using DevExpress.XtraEditors.Repository;
@@ -14,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Componentes;
 using Estoque;
-using Estoque.Gestao.Enum;
 
 namespace Cadastros
 {

@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.PAF_ECF;
-using clCupomFiscal;
 using Componentes;
 using DevExpress.XtraEditors;
 using System;

@@ -8,11 +8,7 @@ namespace Cadastros {
     using Relatorios;
     using BancoDados;
     using DevExpress.XtraEditors.Controls;
-    using clNFe.classes.Dados;
-    using clConexaoOnline;
-    using clNFe.classes.Serializacao;
     using System.Xml.Serialization;
-    using BancoDados.tableApoio;
 
     public partial class ucOperacoesCupomFiscal : Componentes.ucCadastro
     {

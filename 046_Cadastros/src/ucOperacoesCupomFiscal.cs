@@ -1,12 +1,7 @@
 using BancoDados;
-using clCupomFiscal;
-using clSequenciaCupomFiscal;
 using Componentes;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using EntidadesCompartilhadas;
-using EstoqueOnline;
-using Relatorios;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,8 +11,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static EntidadesCompartilhadas.EntidadesCompartilhadas;
-using static OperacoesFrete.Estruturas;
 namespace Cadastros
 {
     public partial class ucOperacoesCupomFiscal : ucCadastro

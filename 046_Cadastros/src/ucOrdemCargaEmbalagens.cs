@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Selecao;
-using Cadastros.Selecoes;
 using Componentes.Controles.Geral;
 using clEnvioEmail;
 using DevExpress.XtraEditors;

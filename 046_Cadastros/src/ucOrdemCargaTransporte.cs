@@ -3,7 +3,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using Funcoes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,11 +1,9 @@
 using BancoDados;
-using Funcoes;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Cadastros.UserControls;
 
 namespace Cadastros
 {

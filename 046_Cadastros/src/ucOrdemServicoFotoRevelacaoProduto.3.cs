@@ -1,6 +1,5 @@
 using BancoDados;
 using Componentes;
-using Componentes.Geral;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.Scripting;
 using System;

@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.Classes;
 using Componentes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BancoDados;
-using Utils;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Summary;
-using VendaEletronica.ClassesDiversas;
-using NFE.Classes;
 using Estoque;
 
 namespace Cadastros

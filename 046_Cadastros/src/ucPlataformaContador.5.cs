@@ -19,7 +19,6 @@ using DevExpress.LookAndFeel.Design;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.Charts;
 using DevExpress.XtraGrid;
-using Base;
 using Componentes;
 using Unimake.Business.DFe.Xml.NFSe;
 

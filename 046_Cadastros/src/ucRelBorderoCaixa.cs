@@ -5,22 +5,18 @@ using System.Web;
 using System.Windows.Forms;
 using Componentes;
 using Cadastros;
-using BancoDados.ObjetosDeNegocio;
 using System.IO;
 using System.Net.Mail;
-using cbNFe;
 using NFe.Classes.Informacoes.Cobranca;
 using System.Xml.Serialization;
 using BancoDados;
 using Unimake.Eventos;
 using FastReport.Preview;
 using FastReport.Export.PdfSimple;
-using Componentes.Boleto.Gerador;
 using DevExpress.XtraEditors;
 using System.Data.Entity;
 using DevExpress.XtraReports.UI;
 using ExportOptions = FastReport.Export.Email.ExportOptions;
-using Componentes.Controles.FrameworkRelatorio;
 
 namespace Cadastros
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Componentes;
 using Cadastros;
 using Cadastros.NovosRelatorios;
-using BancoDados.ObjetosDeNegocio;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
 using Cadastros.Comissao;
-using Componentes.Properties;
 
 namespace Cadastros
 {

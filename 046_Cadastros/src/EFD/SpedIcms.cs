@@ -1,16 +1,6 @@
 using BancoDados;
 using Cadastros;
-using Cadastros.Estoque;
-using Cadastros.NotaFiscal;
-using Cadastros.Repositorios.RepositorioNCM;
-using ConexaoBanco;
-using ConfiguracoesNotaFiscalReferenciada;
 using DevExpress.XtraReports.UI;
-using Repositorios;
-using Repositorios.Estoque;
-using Repositorios.Financeiro;
-using Repositorios.Fiscal;
-using Serialization;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,16 +10,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
-using TaltaVex.IServices;
-using TaltaVex.Models;
-using UnidadesMedidasSped;
-using UnidadesMedidasSped.ConfigInformanteUnidadeMedidaSped;
-using ValidacaoNota;
 using System.Data.Entity;
-using Cadastros.Repositorios.RepositorioInventarioItens;
-using Cadastros.Back4App.Entidades;
-using BuscaNf;
-using Cadastros.Auxiliares;
 
 namespace EFD
 {

@@ -1,5 +1,4 @@
 using Componentes;
-using Cadastros.Produtos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -1,4 +1,3 @@
-using clCupomFiscal;
 
 namespace Cadastros.PAF_ECF
 {

@@ -1,4 +1,3 @@
-using Cadastros.Classes;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using BancoDados;
-using Cadastros.Classes;
 using System;
 using System.Text;
 using System.Windows.Forms;

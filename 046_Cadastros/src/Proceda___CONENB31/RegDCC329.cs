@@ -1,4 +1,3 @@
-using Cadastros.Classes;
 using System;
 
 namespace Cadastros.Proceda___CONENB31

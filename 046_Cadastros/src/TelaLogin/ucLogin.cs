@@ -1,13 +1,8 @@
 using BancoDados;
-using BancoDados.TelasGenericas;
 using Cadastros;
 using Cadastros.Properties;
 using Cadastros.Selecao;
-using clConciliacaoCartao.Services;
-using clStorage.ExportacaoClassesStatics;
-using clStorage.ExportacaoClassesStatics.LeitorClassesStatics;
 using clStorage.Services;
-using clStorage.Services.Metricas;
 using Componentes;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;

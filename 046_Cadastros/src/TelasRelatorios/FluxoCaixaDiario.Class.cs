@@ -1,4 +1,3 @@
-using Servicos;
 using System;
 
 namespace Cadastros.TelasRelatorios

@@ -1,8 +1,4 @@
-using Cadastros.Fiscais;
-using Estoque.Cadastros;
-using Estoque.Entradas;
 using FastReport.Utils;
-using Mensagem;
 using System;
 
 namespace Cadastros.VALNOTEC

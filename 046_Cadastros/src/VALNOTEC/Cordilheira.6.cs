@@ -1,7 +1,4 @@
 using BancoDados;
-using BancoDadosFiscal;
-using Biblioteca;
-using Componentes.Telas;
 using DevExpress.Data.Linq.Helpers;
 using DevExpress.Utils.Drawing.Helpers;
 using DevExpress.XtraReports.Design;
@@ -12,12 +9,10 @@ using FastReport.Forms;
 using FastReport.Import.Html.Css;
 using FastReport.Import.Xml.XLST;
 using Newtonsoft.Json.Linq;
-using Relatorios;
 using System;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Util;
 using Excecoes = Biblioteca.Excecoes;
 
 namespace Cadastros.VALNOTEC

@@ -1,5 +1,4 @@
 using BancoDados;
-using LeituraXMLNFe;
 using System;
 using System.Linq.Expressions;
 

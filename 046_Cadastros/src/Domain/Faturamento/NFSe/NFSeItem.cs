@@ -1,4 +1,3 @@
-using Cadastros.Desktop.ViewModels;
 using System;
 using BancoDados;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Funcoes;
 using BancoDados;
 
 namespace EFD.ICMS.Bloco1

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Funcoes;
 using BancoDados;
 
 namespace EFD.ICMS.Bloco9

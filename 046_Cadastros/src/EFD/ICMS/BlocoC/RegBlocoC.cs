@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Funcoes;
 using BancoDados;
 
 namespace EFD.ICMS.BlocoC

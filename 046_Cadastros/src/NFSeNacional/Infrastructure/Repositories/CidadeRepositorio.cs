@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Domain.Cadastrais;
-using Cadastros.Domain.Custom;
 using System;
 using System.Data.Entity;
 using System.Linq;
