@@ -13,6 +13,7 @@ namespace Cadastros
     using clBoletosOnline;
     using clGNRE;
     using clNFSeACBr;
+    using DFe = clNFSeACBr.DFe;
     using clSerializacao;
     using Componentes;
     using DevExpress.Pdf;

@@ -264,19 +264,6 @@ namespace Cadastros
             }
         }
 
-        public partial class OPCancelamentoDiagnostico
-        {
-            public int QtdApontamentos { get; set; }
-            public int QtdEnvasamentos { get; set; }
-            public int QtdMontagens { get; set; }
-            public int QtdAjustesMontagem { get; set; }
-            public int QtdConferenciasQualidade { get; set; }
-            public int QtdConferenciasQualidadeResultados { get; set; }
-            public int QtdEmpenhos { get; set; }
-            public int QtdEstornosEmpenho { get; set; }
-            public int QtdReprocessamento { get; set; }
-        }
-
         /// <summary>
         /// Retorna a contagem dos vínculos operacionais da OP (apontamentos, montagens,
         /// envasamentos, conferências de qualidade e movimentações de estoque) para exibição pré-cancelamento.

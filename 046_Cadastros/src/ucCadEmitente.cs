@@ -35,8 +35,6 @@ namespace Cadastros
         /// </summary>
         ZalroLixEntities modelo = new ZalroLixEntities();
 
-        private System.ComponentModel.IContainer components = null;
-
         public ucCadEmitente()
         {
             InitializeComponent();

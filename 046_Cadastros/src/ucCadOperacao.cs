@@ -47,12 +47,6 @@ namespace Cadastros
 
         #region Componentes
 
-        /// <summary>
-        /// Designer container for non-visual components such as toolTip1. They are released through
-        /// it when the control is disposed, so new components should be added here and not kept
-        /// alive elsewhere.
-        /// </summary>
-        private IContainer components;
         private TextEdit tbSerie;
         private TextEdit tbNaturezaOperacao;
         /// <summary>

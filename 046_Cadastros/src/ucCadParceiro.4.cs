@@ -32,8 +32,6 @@ namespace Cadastros
 {
     public partial class ucCadParceiro : Componentes.ucCadastro
     {
-        public parceiro pa;
-
         /// <summary>
         /// Loads the partner for codigoEditar, or starts a new one when it is zero or less, then
         /// binds it and loads its linked lists. FirstOrDefault returns null for an unknown id, and
@@ -157,19 +155,6 @@ namespace Cadastros
             carregarEnderecos();
 
             customizacoesParceiroSalvas = modelo.CustomizacaoValores.Where(c => c.idParceiro == pa.id).ToList();
-        }
-
-        private void ucCadParceiro_Load(object sender, EventArgs e)
-        {
-            tbRazaoSocial.Focus();
-            ceNaoAplicarAutorizacaoSupervisionada.Enabled = ConfiguracaoOperador.OperadorLogado.idnAdministrador.GetValueOrDefault(false);
-
-            // Validation errors are shown only for a record opened through editarRegistro.
-            if (editando)
-            {
-                if (!(pa.ehValido()))
-                    Funcoes.VerificaErrosUC(this, errorProvider1, pa.RegrasVioladas());
-            }
         }
     }
 }

@@ -659,6 +659,16 @@ namespace Cadastros
                 teInscricaoMunicipal.Enabled = false;
                 ((Control)this.teInscricaoMunicipal).BackColor = System.Drawing.Color.FromArgb(238, 244, 249);
             }
+
+            tbRazaoSocial.Focus();
+            ceNaoAplicarAutorizacaoSupervisionada.Enabled = ConfiguracaoOperador.OperadorLogado.idnAdministrador.GetValueOrDefault(false);
+
+            // Validation errors are shown only for a record opened through editarRegistro.
+            if (editando)
+            {
+                if (!(pa.ehValido()))
+                    Funcoes.VerificaErrosUC(this, errorProvider1, pa.RegrasVioladas());
+            }
         }
 
         private void popularCombo()
@@ -2321,71 +2331,6 @@ namespace Cadastros
                 rceAtendimento.EditValue = null;
                 rceCobranca.EditValue = null;
                 rceEntrega.EditValue = null;
-            }
-        }
-
-        private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-            ContatoCliente contato = (ContatoCliente)gvContato.GetFocusedRow();
-            XtraUserControl uc = null, ucViewContatos = null, ucViewEnderecos = null, ucViewCarteiras = null;
-            parceiro parceiro;
-            EnderecoParceiro ep = (EnderecoParceiro)gvEnderecos.GetFocusedRow();
-            CanalComercializacao cc = dbVenda.CanalComercializacao.Where(c => c.idCanalComercializacao == contato.idCanalComercializacao).FirstOrDefault();
-            OperadorLogistico ol = dbVenda.OperadorLogistico.Where(o => o.idOperadorLogistico == contato.idOperadorLogistico).FirstOrDefault();
-            gbContatos.Visible = true;
-            parceiro = ep.parceiro;
-            foreach (DevExpress.XtraTab.XtraTabPage x in tcPrincipal.TabPages)
-            {
-                if (x.Text == "Contato")
-                {
-                    ucViewContatos = x.Controls[0] as ucViewContato;
-                }
-
-                if (x.Text == "Endereço")
-                {
-                    ucViewEnderecos = x.Controls[0] as ucViewEndereco;
-                }
-                if (x.Text == "Carteira")
-                {
-                    ucViewCarteiras = x.Controls[0] as ucViewCarteira;
-                }
-            }
-
-            // "Editar" reuses an open contact editor when ce is set. Otherwise it places a new
-            // editor in the panel. Inside table editing the contact is added to the context,
-            // outside it goes through the controller.
-            if (e.Button.Caption == "Editar")
-            {
-                uc = Funcoes.EncontraControle(sePrincipal.Panel1, "ucEnderecoContato");
-                var ucEnderecoContato = uc as ucEnderecoContato;
-                if (ce != null)
-                {
-                    if (ep != null && contato != null)
-                    {
-                        ucEnderecoContato.setEditControl(this.ce.inTable ? dbVenda.Add(ContatoCliente.MudarPara(contato)) : controller.ContatoClienteEditar(ContatoCliente.MudarPara(contato)));
-                    }
-                    else
-                    {
-                        ucEnderecoContato.setEditControl(this.ce.inTable ? dbVenda.Add(ContatoCliente.MudarPara(contato)) : controller.ContatoClienteEditar(ContatoCliente.MudarPara(contato)));
-                    }
-                }
-                else
-                {
-                    if (ep != null && contato != null)
-                        uc = EncaixotarNoPainel(
-                            new ucEnderecoContato(ucViewEnderecos,
-                                this.ce.inTable ? dbVenda.Add(ContatoCliente.MudarPara(contato)) : controller.ContatoClienteEditar(ContatoCliente.MudarPara(contato))),
-                            sePrincipal.Panel1);
-                    else
-                        uc = EncaixotarNoPainel(
-                            new ucEnderecoContato(ucViewEnderecos,
-                                this.ce.inTable ? dbVenda.Add(ContatoCliente.MudarPara(null)) : controller.ContatoClienteEditar(ContatoCliente.MudarPara(contato))),
-                            sePrincipal.Panel1);
-                }
-            }
-            if (e.Button.Caption == "Remover")
-            {
-                XtraMessageBox.Show("O Contato pode estar sendo usado em outra tela", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 

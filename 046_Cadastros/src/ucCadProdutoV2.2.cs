@@ -46,8 +46,6 @@ namespace Cadastros
         // controle de tabs ja carregadas
         private System.Collections.Generic.HashSet<DevExpress.XtraLayout.LayoutControlGroup> _tabCarregada = new System.Collections.Generic.HashSet<DevExpress.XtraLayout.LayoutControlGroup>();
 
-        private IContainer components = null;
-
         public ucCadProdutoV2()
         {
             InitializeComponent();

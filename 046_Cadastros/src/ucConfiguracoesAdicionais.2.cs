@@ -18,13 +18,6 @@ namespace Cadastros
 {
     public partial class ucConfiguracoesAdicionais : UserControl
     {
-        private readonly ZalroLixEntities modelo;
-        private BoletoACBrFactory _factory;
-        private List<ItensCorreios> listaServicos;
-        private List<ServicosAdicionaisCorreios> listaServicosAdicionais;
-        private int? idConfiguracaoEcommerceSelecionada;
-        private bool carregandoConfigMLDaGrid;
-        bool selecionandoFilialDominio;
 
         public ucConfiguracoesAdicionais()
         {
