@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using BancoDados;
 using System.Windows.Forms;
+using static BancoDados.AnaliseTributariaNCMService;
 using clEnvioEmail;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;

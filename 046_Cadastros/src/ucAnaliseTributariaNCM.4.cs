@@ -1,4 +1,5 @@
 using BancoDados;
+using static BancoDados.AnaliseTributariaNCMService;
 using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;

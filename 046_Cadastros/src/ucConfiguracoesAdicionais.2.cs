@@ -9,6 +9,7 @@ using BancoDados;
 using System.Data.Entity;
 using clBoletoACBr;
 using clEnvioEmail;
+using static BancoDados.ConfiguracaoOperador;
 using clIntegracaoFrete;
 using clIntegracaoMarketplace;
 using System.Net.Http;

@@ -8,6 +8,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using BancoDados;
+using static Componentes.Telas;
 using DevExpress.XtraReports.Parameters;
 
 namespace Cadastros

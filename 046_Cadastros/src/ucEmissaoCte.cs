@@ -1,4 +1,5 @@
 using BancoDados;
+using static BancoDados.Enumeradores;
 using CTe.EmissaoCTe.Nacional.Enderecos;
 using CTe.EmissaoCTe.Nacional.Validacao;
 using clBoletoACBr;

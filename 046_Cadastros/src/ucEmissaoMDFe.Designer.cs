@@ -11,6 +11,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 using BancoDados;
+using static clBoletoACBr.BoletoConfig;
 using clIntegracaoMarketplace;
 using clSeguroCarga;
 

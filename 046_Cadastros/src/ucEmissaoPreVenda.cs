@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
 using System.Xml.Serialization;
+using static Componentes.Telas;
 using System.Resources;
 using DevExpress.XtraNavBar;
 

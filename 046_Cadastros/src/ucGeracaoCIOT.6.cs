@@ -6,6 +6,7 @@ using BancoDados;
 using Componentes;
 using DevExpress.XtraSplashScreen;
 using eFrete;
+using static eFrete.EFrete;
 
 namespace Cadastros
 {

@@ -1,4 +1,5 @@
 using BancoDados;
+using static Componentes.Telas;
 using DevExpress.Data.Linq.Helpers;
 using DevExpress.Utils.Drawing.Helpers;
 using DevExpress.XtraReports.Design;
