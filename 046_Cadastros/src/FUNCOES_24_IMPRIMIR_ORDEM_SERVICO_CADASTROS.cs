@@ -11,7 +11,6 @@ using DevExpress.XtraSplashScreen;
 using FastReport;
 using FastReport.Export.Pdf;
 using Binding = System.Windows.Forms.Binding;
-using Utils = BancoDados.Utils;
 
 namespace Cadastros
 {

@@ -27,7 +27,6 @@ using System.Drawing.Printing;
 using DevExpress.Data.PLinq.Helpers;
 using System.Data.Entity;
 using DevExpress.Xpo;
-using static Cadastros.telaFaturamento;
 
 namespace Cadastros
 {

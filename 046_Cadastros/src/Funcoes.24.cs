@@ -18,8 +18,6 @@ using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using System.Web.UI.WebControls;
 using System.Web.UI;
-using StatusBoletoAlertasEnvio = BancoDados.StatusBoletoAlertasEnvio;
-using NCFe = BancoDados.NCFe;
 using Unimake.Business.DFe.Exceptions;
 using Newtonsoft.Json.Linq;
 using DevExpress.Pdf.Native;
@@ -42,7 +40,6 @@ using Condicional = BancoDados.Condicional;
 using DevExpress.Utils.CommonDialogs;
 using clNFe4;
 using DevExpress.XtraReports.Native;
-using SelecionarPagFatura = Cadastros.WindowsForms.SelecionarPagFatura;
 using DevExpress.Docs.Engine.WordprocessingLayout.Paragraphs;
 namespace Cadastros
 {

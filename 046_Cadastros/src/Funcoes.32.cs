@@ -56,7 +56,6 @@ using clCTe;
 using DevExpress.XtraGrid.Columns.Serialization;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
-using static BancoDados.XmlBase;
 
 namespace Cadastros
 {

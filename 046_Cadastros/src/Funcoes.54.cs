@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Security.Policy;
 using System.Runtime.CompilerServices;
 using Unimake.Business.DFe.Servicos;
-using static Cadastros.fornecedores;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using Newtonsoft.Json;

@@ -15,7 +15,6 @@ using DevExpress.Spreadsheet;
 using System.Data;
 using DevExpress.XtraDialogs;
 using clCTe4;
-using static clCTe4.Metodos;
 using DevExpress.XtraReports.Native;
 using System.Data.Entity.Core.Objects;
 using DevExpress.XtraTreeList.Data;

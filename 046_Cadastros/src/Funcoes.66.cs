@@ -8,7 +8,6 @@ using BancoDados;
 using Componentes;
 using FastReport;
 using System.Text.RegularExpressions;
-using static Cadastros.ucCadPedidoMovimento;
 using DevExpress.XtraSplashScreen;
 
 namespace Cadastros

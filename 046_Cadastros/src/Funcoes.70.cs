@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BancoDados;
 using Componentes;
 
-using clDFe = clNFe.clDFe;
 using DevExpress.XtraPrinting.Drawing;
 using clCTe;
 

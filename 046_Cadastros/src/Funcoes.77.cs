@@ -13,7 +13,6 @@ using clIntegracaoMarketplace;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Unimake.Business.DFe.Xml.NFe;
-using Utils = clNFe.Utils;
 using DevExpress.XtraDialogs;
 using System.Security.Cryptography.Xml;
 

@@ -17,7 +17,6 @@ using Componentes;
 using Estoque;
 
 using Newtonsoft.Json;
-using Funcoes = BancoDados.Funcoes;
 
 namespace Cadastros
 {

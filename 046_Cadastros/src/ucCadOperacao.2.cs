@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using static Cadastros.ucCadSubGrupo;
 
 namespace Cadastros
 {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Web.UI;
-using DataLayer = BancoDados.Connection;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;

@@ -2,7 +2,6 @@ using Cadastros.Relatorios;
 using DevExpress.Pdf;
 using FastReport.Format;
 using System.Windows.Forms;
-using static Cadastros.frmRelNFeEmitidasPeriodo;
 
 namespace Cadastros
 {

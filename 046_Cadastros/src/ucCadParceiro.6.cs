@@ -37,7 +37,7 @@ namespace Cadastros
                 {
                     nuIdMotor.Value = selecionado.id;
                     // retornarSelecao(false) resolves the code to fill in the equipment type
-                    // display. The flag's exact effect is defined by TrataTextBox.
+                    // display. The flag's exact effect is defined by tbSelecao.
                     tbTipoEquipamentoMotor.CodigoSelecao = selecionado.idTipoEquipamento.ToString();
                     tbTipoEquipamentoMotor.retornarSelecao(false);
                     tbCV1.Text = selecionado.Cv1;
@@ -138,7 +138,7 @@ namespace Cadastros
         /// A district can only be picked once a city is set, because the district list is filtered
         /// by the city.
         /// </summary>
-        private void tbDistrito_AntesSelecao(object sender, TrataTextBox.AntesSelecaoEA e)
+        private void tbDistrito_AntesSelecao(object sender, AntesSelecaoEA e)
         {
             if (tbCidade.Vazio())
             {
@@ -148,7 +148,7 @@ namespace Cadastros
             }
         }
 
-        private void tbCidade_DepoisSelecao(object sender, TrataTextBox.DepoisSelecaoEA e)
+        private void tbCidade_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             // Changing the city clears the partner's district, which may belong to the previous
             // city. This only happens when a district is filled in.
@@ -164,7 +164,7 @@ namespace Cadastros
             }
         }
 
-        private void tbCidade_AntesLimparSelecao(object sender, TrataTextBox.AntesLimparSelecaoEA e)
+        private void tbCidade_AntesLimparSelecao(object sender, AntesLimparSelecaoEA e)
         {
             if (!tbDistrito.Vazio())
                 pa.idDistrito = null;

@@ -123,7 +123,7 @@ namespace Cadastros
             this.tbParceiroFaturaGerar.TabIndex = 20;
             this.tbParceiroFaturaGerar.TextoWaterMark = "pressione enter para selecionar o parceiro de geração da fatura";
             this.tbParceiroFaturaGerar.UtilizadoCodigoBarra = false;
-            this.tbParceiroFaturaGerar.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbParceiroFaturaGerar_DepoisSelecao);
+            this.tbParceiroFaturaGerar.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbParceiroFaturaGerar_DepoisSelecao);
             this.labelControl3.Location = new System.Drawing.Point(9, 380);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(74, 13);

@@ -56,7 +56,7 @@ namespace Cadastros
             this.tbDistrito.TabIndex = 29;
             this.tbDistrito.TextoWaterMark = "Pressione enter para selecionar o DIstrito";
             this.tbDistrito.UtilizadoCodigoBarra = false;
-            this.tbDistrito.AntesSelecao += new Componentes.tbSelecao.AntesSelecaoHandler(this.tbDistrito_AntesSelecao);
+            this.tbDistrito.AntesSelecao += new Cadastros.tbSelecao.AntesSelecaoHandler(this.tbDistrito_AntesSelecao);
             // 
             // tbFantasia
             // 
@@ -134,8 +134,8 @@ namespace Cadastros
             this.tbCidade.TabIndex = 20;
             this.tbCidade.TextoWaterMark = "Pressione enter para selecionar a cidade";
             this.tbCidade.UtilizadoCodigoBarra = false;
-            this.tbCidade.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbCidade_DepoisSelecao);
-            this.tbCidade.AntesLimparSelecao += new Componentes.tbSelecao.AntesLimparSelecaoHandler(this.tbCidade_AntesLimparSelecao);
+            this.tbCidade.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbCidade_DepoisSelecao);
+            this.tbCidade.AntesLimparSelecao += new Cadastros.tbSelecao.AntesLimparSelecaoHandler(this.tbCidade_AntesLimparSelecao);
             // 
             // label23
             // 

@@ -4,7 +4,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Funcoes = BancoDados.Funcoes;
 
 namespace Cadastros
 {

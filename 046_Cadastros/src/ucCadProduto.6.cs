@@ -8,10 +8,8 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Collections.Generic;
 using System.Net.Http;
 using DevExpress.XtraGrid.Views.Grid;
-using Cliente = Servicos.Integracao.Cliente;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using DetalheComboBoxControl = BancoDados.BD.DetalheComboBoxControl;
 using Color = System.Drawing.Color;
 using Componentes;
 
@@ -70,7 +68,7 @@ namespace Cadastros
             this.tbProdutoKit.TabIndex = 0;
             this.tbProdutoKit.TextoWaterMark = "Pressione enter para selecionar o produto";
             this.tbProdutoKit.UtilizadoCodigoBarra = false;
-            this.tbProdutoKit.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbProdutoKit_DepoisSelecao);
+            this.tbProdutoKit.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbProdutoKit_DepoisSelecao);
             /* 
              * labelControl7
              * 

@@ -24,7 +24,6 @@ using DevExpress.Pdf.Compatibility;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns.Serialization;
-using static BancoDados.utils;
 using DevExpress.XtraReports.UI;
 using FastReport.Data;
 using Newtonsoft.Json.Linq;

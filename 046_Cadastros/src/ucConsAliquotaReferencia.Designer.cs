@@ -2,7 +2,6 @@ using BancoDados;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
-using static Cadastros.ucTemplate;
 
 namespace Cadastros
 {

@@ -36,14 +36,14 @@ namespace Cadastros
             this.simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
             this.panel2 = new DevExpress.XtraEditors.PanelControl();
-            this.tbOperacao = new Componentes.tbSelecao();
+            this.tbOperacao = new Cadastros.tbSelecao();
             this.label5 = new System.Windows.Forms.Label();
             this.tbVendedor = new Componentes.Controles.Geral.TryTextBox(this.components);
             this.label4 = new System.Windows.Forms.Label();
-            this.tbFormaPagamento = new Componentes.tbSelecao();
+            this.tbFormaPagamento = new Cadastros.tbSelecao();
             this.label7 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.tbCondicaoPagamento = new Componentes.tbSelecao();
+            this.tbCondicaoPagamento = new Cadastros.tbSelecao();
             this.label3 = new System.Windows.Forms.Label();
             this.nuNumeroPedido = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
             this.dtDataPedido = new Componentes.Controles.TryDateTimePicker();

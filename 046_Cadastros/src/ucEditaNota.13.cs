@@ -675,7 +675,7 @@ namespace Cadastros
             this.tbEmitenteCTeAnt.TabIndex = 0;
             this.tbEmitenteCTeAnt.TextoWaterMark = "Pressione enter para selecionar";
             this.tbEmitenteCTeAnt.UtilizadoCodigoBarra = false;
-            this.tbEmitenteCTeAnt.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbEmitenteCTeAnt_DepoisSelecao);
+            this.tbEmitenteCTeAnt.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbEmitenteCTeAnt_DepoisSelecao);
             // tpCteMultiModal
             this.tpCteMultiModal.Controls.Add(this.panelControl24);
             this.tpCteMultiModal.Controls.Add(this.panelControl48);

@@ -76,7 +76,7 @@ namespace Cadastros
             this.tbSeguradora.TabIndex = 0;
             this.tbSeguradora.TextoWaterMark = "Pressione enter para selecionar a seguradora";
             this.tbSeguradora.UtilizadoCodigoBarra = false;
-            this.tbSeguradora.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbSeguradora_DepoisSelecao);
+            this.tbSeguradora.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbSeguradora_DepoisSelecao);
             // 
             // nuValorCargaAverbacaoSeguro
             // 

@@ -915,7 +915,7 @@ namespace Cadastros
             this.tbFormaPagamento.TabIndex = 0;
             this.tbFormaPagamento.TextoWaterMark = "Pressione enter para selecionar a forma de pagamento";
             this.tbFormaPagamento.UtilizadoCodigoBarra = false;
-            this.tbFormaPagamento.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbFormaPagamento_DepoisSelecao);
+            this.tbFormaPagamento.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbFormaPagamento_DepoisSelecao);
             //
             // cbBoletos
             //

@@ -310,7 +310,7 @@ namespace Cadastros
             this.tbRecebedor.TabIndex = 1;
             this.tbRecebedor.TextoWaterMark = "pressione Enter para selecionar o recebedor";
             this.tbRecebedor.UtilizadoCodigoBarra = false;
-            this.tbRecebedor.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbRecebedor_DepoisSelecao);
+            this.tbRecebedor.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbRecebedor_DepoisSelecao);
             // 
             // tbExpedidor
             // 
@@ -342,7 +342,7 @@ namespace Cadastros
             this.tbExpedidor.TabIndex = 0;
             this.tbExpedidor.TextoWaterMark = "pressione Enter para selecionar o expedidor";
             this.tbExpedidor.UtilizadoCodigoBarra = false;
-            this.tbExpedidor.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbExpedidor_DepoisSelecao);
+            this.tbExpedidor.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbExpedidor_DepoisSelecao);
             // 
             // label46
             // 
@@ -438,7 +438,7 @@ namespace Cadastros
             this.tbFilial.TabIndex = 0;
             this.tbFilial.TextoWaterMark = "pressione Enter para selecionar a filial";
             this.tbFilial.UtilizadoCodigoBarra = false;
-            this.tbFilial.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
+            this.tbFilial.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
             // 
             // cbFormaPagamento
             // 
@@ -513,7 +513,7 @@ namespace Cadastros
             this.tbDestinatario.TabIndex = 5;
             this.tbDestinatario.TextoWaterMark = "pressione Enter para selecionar o destinatário";
             this.tbDestinatario.UtilizadoCodigoBarra = false;
-            this.tbDestinatario.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbDestinatario_DepoisSelecao);
+            this.tbDestinatario.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbDestinatario_DepoisSelecao);
             // 
             // label4
             // 
@@ -576,7 +576,7 @@ namespace Cadastros
             this.tbRemetente.TabIndex = 4;
             this.tbRemetente.TextoWaterMark = "pressione Enter para selecionar o remetente";
             this.tbRemetente.UtilizadoCodigoBarra = false;
-            this.tbRemetente.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbRemetente_DepoisSelecao);
+            this.tbRemetente.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbRemetente_DepoisSelecao);
             // 
             // tbOperacao
             // 
@@ -610,8 +610,8 @@ namespace Cadastros
             this.tbOperacao.TabIndex = 1;
             this.tbOperacao.TextoWaterMark = "pressione Enter para selecionar a operação";
             this.tbOperacao.UtilizadoCodigoBarra = false;
-            this.tbOperacao.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbOperacao_DepoisSelecao);
-            this.tbOperacao.AntesSelecao += new Componentes.tbSelecao.AntesSelecaoHandler(this.tbOperacao_AntesSelecao);
+            this.tbOperacao.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbOperacao_DepoisSelecao);
+            this.tbOperacao.AntesSelecao += new Cadastros.tbSelecao.AntesSelecaoHandler(this.tbOperacao_AntesSelecao);
             // 
             // label7
             // 

@@ -725,7 +725,7 @@ namespace Cadastros
             this.tbNfeRef.TabIndex = 0;
             this.tbNfeRef.TextoWaterMark = "pressione Enter para selecionar uma nota Emitida";
             this.tbNfeRef.UtilizadoCodigoBarra = false;
-            this.tbNfeRef.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbNfeRef_DepoisSelecao);
+            this.tbNfeRef.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbNfeRef_DepoisSelecao);
             // 
             // label73
             // 

@@ -73,7 +73,7 @@ namespace Cadastros
         private System.Windows.Forms.TabPage tpDadosCupom;
         private System.Windows.Forms.Panel panel6;
         private System.Windows.Forms.Panel panel7;
-        private Componentes.tbSelecao tbProduto;
+        private Cadastros.tbSelecao tbProduto;
         private System.Windows.Forms.NumericUpDown nuVlrUn;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Button button6;

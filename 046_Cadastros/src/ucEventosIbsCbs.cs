@@ -9,8 +9,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Servicos;
-using static BancoDados.Entidades;
-using static Cadastros.ucNotasFiscaisCFOP;
 
 namespace Cadastros
 {

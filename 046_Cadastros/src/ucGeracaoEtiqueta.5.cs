@@ -235,7 +235,7 @@ namespace Cadastros
         void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.tbInventario = new Componentes.tbSelecao();
+            this.tbInventario = new Cadastros.tbSelecao();
             this.label3 = new System.Windows.Forms.Label();
             this.dgvProdutosInventario = new System.Windows.Forms.DataGridView();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -300,7 +300,7 @@ namespace Cadastros
             this.tbInventario.TabIndex = 7;
             this.tbInventario.TextoWaterMark = "pressione Enter para selecionar o inventário desejado";
             this.tbInventario.UtilizadoCodigoBarra = false;
-            this.tbInventario.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbInventario_DepoisSelecao);
+            this.tbInventario.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbInventario_DepoisSelecao);
             // 
             // label3
             // 

@@ -29,6 +29,19 @@ namespace Cadastros
         public string ieDestinatario { get; set; }
         public string razaoSocialDestinatario { get; set; }
 
+        public bool ehValido()
+        {
+            return !RegrasVioladas().Any();
+        }
+
+        /// <summary>
+        /// A row is usable only when its file was read as an NF-e of one of the three layouts.
+        /// </summary>
+        public IEnumerable<RegraViolada> RegrasVioladas()
+        {
+            if (nf == null && nf3 == null && nf4 == null)
+                yield return new RegraViolada("O arquivo " + nomeArquivo + " não foi lido como NF-e.");
+        }
     }
 
     public class dadosGridEmitente

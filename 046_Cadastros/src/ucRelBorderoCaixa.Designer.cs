@@ -30,12 +30,12 @@ namespace Cadastros
       {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ucRelBorderoCaixa));
             this.label4 = new System.Windows.Forms.Label();
-            this.tbOperador = new Componentes.tbSelecao();
+            this.tbOperador = new Cadastros.tbSelecao();
             this.label1 = new System.Windows.Forms.Label();
             this.dtIni = new Componentes.Controles.Geral.TryDateEdit();
             this.dtFin = new Componentes.Controles.Geral.TryDateEdit();
             this.label2 = new System.Windows.Forms.Label();
-            this.tbFilial = new Componentes.tbSelecao();
+            this.tbFilial = new Cadastros.tbSelecao();
             this.label14 = new System.Windows.Forms.Label();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.cbePeriodo = new DevExpress.XtraEditors.ComboBoxEdit();

@@ -29,9 +29,9 @@ namespace Cadastros
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.tbFilial = new Componentes.tbSelecao();
+            this.tbFilial = new Cadastros.tbSelecao();
             this.label2 = new System.Windows.Forms.Label();
-            this.tbInventario = new Componentes.tbSelecao();
+            this.tbInventario = new Cadastros.tbSelecao();
             this.panel2.SuspendLayout();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
@@ -87,7 +87,7 @@ namespace Cadastros
             this.tbFilial.TabIndex = 0;
             this.tbFilial.TextoWaterMark = "Pressione enter para selecionar a filial";
             this.tbFilial.UtilizadoCodigoBarra = false;
-            this.tbFilial.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
+            this.tbFilial.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
             // 
             // label2
             // 
@@ -116,7 +116,7 @@ namespace Cadastros
             this.tbInventario.TabIndex = 1;
             this.tbInventario.TextoWaterMark = "Pressione enter para selecionar o inventário";
             this.tbInventario.UtilizadoCodigoBarra = false;
-            this.tbInventario.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbInventario_DepoisSelecao);
+            this.tbInventario.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbInventario_DepoisSelecao);
             // 
             // ucRelatorioInventario
             // 
@@ -133,8 +133,8 @@ namespace Cadastros
 
         #endregion
         private System.Windows.Forms.Label label2;
-        private Componentes.tbSelecao tbFilial;
+        private Cadastros.tbSelecao tbFilial;
         private System.Windows.Forms.Label label1;
-        private Componentes.tbSelecao tbInventario;
+        private Cadastros.tbSelecao tbInventario;
     }
 }

@@ -42,19 +42,19 @@ namespace Cadastros
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.accordionContentContainer4 = new DevExpress.XtraBars.Navigation.AccordionContentContainer();
             this.layoutControl4 = new DevExpress.XtraLayout.LayoutControl();
-            this.tbGrupoParceiro = new Componentes.tbSelecao();
+            this.tbGrupoParceiro = new Cadastros.tbSelecao();
             this.ceIgnorarLiquidacoesAvista = new DevExpress.XtraEditors.CheckEdit();
             this.ceApenasFaturasDeMovimentos = new DevExpress.XtraEditors.CheckEdit();
             this.ceCartao = new DevExpress.XtraEditors.CheckEdit();
             this.ceBanco = new DevExpress.XtraEditors.CheckEdit();
-            this.tbVeiculo = new Componentes.tbSelecao();
-            this.tbCartaoProduto = new Componentes.tbSelecao();
-            this.tbAdministradora = new Componentes.tbSelecao();
-            this.tbVendedor = new Componentes.tbSelecao();
-            this.tbNumerario = new Componentes.tbSelecao();
-            this.tbReceitaDespesa = new Componentes.tbSelecao();
-            this.tbParceiro = new Componentes.tbSelecao();
-            this.tbFilial = new Componentes.tbSelecao();
+            this.tbVeiculo = new Cadastros.tbSelecao();
+            this.tbCartaoProduto = new Cadastros.tbSelecao();
+            this.tbAdministradora = new Cadastros.tbSelecao();
+            this.tbVendedor = new Cadastros.tbSelecao();
+            this.tbNumerario = new Cadastros.tbSelecao();
+            this.tbReceitaDespesa = new Cadastros.tbSelecao();
+            this.tbParceiro = new Cadastros.tbSelecao();
+            this.tbFilial = new Cadastros.tbSelecao();
             this.ceCaixa = new DevExpress.XtraEditors.CheckEdit();
             this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -918,7 +918,7 @@ namespace Cadastros
             this.tbCartaoProduto.TabIndex = 12;
             this.tbCartaoProduto.TextoWaterMark = "Pressione enter para selecionar o produto do cartão";
             this.tbCartaoProduto.UtilizadoCodigoBarra = false;
-            this.tbCartaoProduto.AntesSelecao += new Componentes.tbSelecao.AntesSelecaoHandler(this.tbCartaoProduto_AntesSelecao);
+            this.tbCartaoProduto.AntesSelecao += new Cadastros.tbSelecao.AntesSelecaoHandler(this.tbCartaoProduto_AntesSelecao);
             // tbAdministradora
             this.tbAdministradora.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(230)))));
             this.tbAdministradora.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -967,7 +967,7 @@ namespace Cadastros
             this.tbAdministradora.TabIndex = 11;
             this.tbAdministradora.TextoWaterMark = "Pressione enter para selecionar a administradora";
             this.tbAdministradora.UtilizadoCodigoBarra = false;
-            this.tbAdministradora.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbAdministradora_DepoisSelecao);
+            this.tbAdministradora.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbAdministradora_DepoisSelecao);
             // tbVendedor
             this.tbVendedor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(230)))));
             this.tbVendedor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
