@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Funcoes = Cadastros.FuncoesClasse.Funcoes;
 
 namespace Cadastros
 {

@@ -29,9 +29,6 @@ using DevExpress.Xpo.DB.Helpers;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using clSerializacao;
-using Ambiente = BancoDados.Funcoes;
-using ConfiguracoesAmbiente = BancoDados.Funcoes;
-using BancoDadosFpv = BancoDados.BDConfiguracao;
 using System.Security.Policy;
 using clIntegracaoMarketplace;
 using clNotificacoes;
@@ -43,7 +40,6 @@ using DevExpress.ClipboardSource.SpreadsheetML;
 using System.Data.Entity.Core.Objects.DataClasses;
 using DevExpress.XtraPrinting.BarCode;
 using clStorage;
-using LogSistema = BancoDados.Class.LogSistema;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using static Cadastros.dtpBoletoFiltro;
 
 namespace Cadastros
 {

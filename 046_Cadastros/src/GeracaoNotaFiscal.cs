@@ -2,7 +2,6 @@ using BancoDados;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using Cadastros.Servicos;
-using static Cadastros.dtpBoletoFiltro;
 
 namespace Cadastros
 {

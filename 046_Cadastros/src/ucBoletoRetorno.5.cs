@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using static Cadastros.ucCadastro;
 using DevExpress.Utils.Extensions;
 using DevExpress.Xpo.DB.Helpers;
 using Button = System.Windows.Forms.Button;

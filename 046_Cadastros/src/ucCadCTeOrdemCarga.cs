@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using System.Data.Entity;
-using Funcoes = Auxiliar.Funcoes;
 using System.Xml.Serialization;
 using Cadastros.CteOrdemCarga;
 using BancoDados;

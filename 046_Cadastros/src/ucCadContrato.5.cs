@@ -14,10 +14,8 @@ using DevExpress.XtraEditors;
 using System.Data;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
-using EstoqueEntrada = Cadastros.Cadastros.Estoque.EntradaEstoque;
 using clIntegracaoFrete;
 using DevExpress.XtraEditors.Controls;
-using XmlFiscalEntrada = Cadastros.Cadastros.Operacional.XmlFiscalEntrada;
 
 namespace Cadastros
 {

@@ -35,7 +35,6 @@ using Componentes;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using DevExpress.Xpo;
-using static Cadastros.GuiaRecolhimentoICMS;
 
 namespace Cadastros
 {

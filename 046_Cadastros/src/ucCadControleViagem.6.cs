@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using Cadastros.Selecao;
 using BancoDados;
 using System.Data.Entity;
-using static BancoDados.Enumeracao;
-using static BancoDados.Funcoes;
 using Componentes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Helpers;

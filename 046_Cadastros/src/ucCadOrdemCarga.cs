@@ -16,7 +16,6 @@ using System.Data.Entity.SqlServer;
 using System.Data.Entity;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
-using static Cadastros.FrmRelatorio;
 
 namespace Cadastros
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
 using DevExpress.XtraEditors.Controls;
-using static BancoDados.DB_TabelaAuxiliar;
 using System.Data.Entity;
 
 namespace Cadastros

@@ -1,7 +1,6 @@
 using BancoDados;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using static Cadastros.ucTemplate;
 
 namespace Cadastros
 {

@@ -2,7 +2,6 @@ using BancoDados;
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using static BancoDados.rptModeloOrdemSimplex;
 
 namespace Cadastros
 {

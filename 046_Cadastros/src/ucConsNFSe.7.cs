@@ -26,7 +26,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.RichEdit.Model.History;
 using DevExpress.XtraRichEdit.Model;
-using static clIntegracaoFrete.FretebrasAccessTokenObj;
 using DevExpress.XtraRichEdit.Generated.Layout;
 using DevExpress.XtraPrinting.Native;
 using System.Data.SqlClient;

@@ -12,7 +12,6 @@ using BancoDados;
 using System.Diagnostics.Eventing.Reader;
 using System.Data.Entity.Validation;
 
-using Funcoes = BancoDados.Funcoes;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Web.UI.WebControls;

@@ -22,7 +22,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.Xpo.DB.Helpers;
-using static Cadastros.LayoutPadrao;
 using DevExpress.LookAndFeel.DesignService;
 using DevExpress.XtraPrinting.DataNodes;
 using DevExpress.XtraExport.Helpers;

@@ -21,7 +21,6 @@ using System.Runtime;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static Cadastros.ucMaisOpcoesProdutos;
 
 namespace Cadastros
 {

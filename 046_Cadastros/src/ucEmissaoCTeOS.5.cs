@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static clCTe3.enviCTe;
 
 namespace Cadastros
 {

@@ -19,7 +19,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Xpo.Logger;
-using Logger = clEnvioEmail.Logger;
 using clLinkPagamento;
 
 namespace Cadastros

@@ -8,7 +8,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BancoDados;
-using Ac = clCTe2.infCTeNorm.infDoc;
 using System.Xml.Serialization;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -18,7 +18,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Unimake.Business.DFe.Xml.NFCe;
-using static Cadastros.ucCadPedidoMovimento;
 using Binding = Unimake.Business.DFe.Xml.NFCe.Binding;
 using Image = System.Drawing.Image;
 

@@ -12,8 +12,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Xml;
 using System.Xml.Serialization;
-using static Cadastros.FormPrincipal;
-using Utils = BancoDados.Utils;
 
 namespace Cadastros
 {

@@ -17,7 +17,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Net.Sockets;
 using Funcoes = Componentes.Funcoes;
-using static Cadastros.ucProdutoSimples;
 
 namespace Cadastros
 {

@@ -7,7 +7,6 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static Cadastros.ucEmissaoDevolucao;
 
 namespace Cadastros
 {

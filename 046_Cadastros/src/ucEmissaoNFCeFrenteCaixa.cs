@@ -13,7 +13,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Funcoes =  BancoDados.Funcoes;
 
 namespace Cadastros
 {

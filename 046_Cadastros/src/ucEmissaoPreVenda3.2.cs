@@ -6,7 +6,6 @@ using BancoDados;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using static Cadastros.ucConsComplementos;
 using DevExpress.XtraGrid.Views.Base;
 using FastReport.Data;
 using Componentes;

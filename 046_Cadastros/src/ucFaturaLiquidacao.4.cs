@@ -22,7 +22,6 @@ using System.Data.Entity.Validation;
 using System.Linq;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Utility;
-using static Cadastros.FormConciliacaoQrCode;
 
 namespace Cadastros
 {

@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using elemento = BancoDados.Faturas;
 using clLinkPagamento;
 
 namespace Cadastros

@@ -13,7 +13,6 @@ using System.Data;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using static Cadastros.ucPesquisaNFCe;
 
 namespace Cadastros
 {

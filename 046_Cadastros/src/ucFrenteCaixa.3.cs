@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Estoque;
-using Funcoes = BancoDados.Funcoes;
 
 namespace Cadastros
 {

@@ -9,8 +9,6 @@ using BancoDados;
 using DevExpress.XtraGrid.Columns;
 
 
-using TiposBasicos = clNFe.Classes.Informacoes.Identificacao.Tipos;
-using NFe = clNFe.Classes.NFe;
 using System.IO;
 using DevExpress.XtraReports.UI;
 

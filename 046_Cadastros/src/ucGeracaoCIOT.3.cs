@@ -13,7 +13,6 @@ using System.Net.Http;
 using BancoDados;
 using DevExpress.XtraNavBar;
 using System.Net.Http.Headers;
-using static Cadastros.ucCIOT;
 using DevExpress.Xpo;
 using System.Net.NetworkInformation;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using BancoDados;
-using static Cadastros.ucGeracaoNotasRodo;
 using clConciliacaoCartao;
 using DevExpress.XtraLayout;
 using System.Data.Entity;

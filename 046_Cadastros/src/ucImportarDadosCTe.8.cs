@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Funcoes = Cadastros.Nfe.Funcoes;
 using clGNRE;
 
 namespace Cadastros

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static BancoDados.ObjetosComuns;
 using Componentes;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using static Componentes.Enumeradores;

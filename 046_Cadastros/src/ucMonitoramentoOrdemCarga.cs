@@ -10,7 +10,6 @@ using System.Data.Entity;
 using Componentes.Controles.Geral;
 using Cadastros.Selecao;
 using EntityState = System.Data.Entity.EntityState;
-using Funcoes = BancoDados.Funcoes;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Tile;

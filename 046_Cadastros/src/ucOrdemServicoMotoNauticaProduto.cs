@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using NFe.Classes;
 using DevExpress.XtraEditors;
-using Funcoes = BancoDados.Funcoes;
 using DevExpress.XtraReports.UI;
 using System.IO;
 using DevExpress.XtraTreeList.Nodes;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using static BancoDados.valtanoFuncoes;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -21,7 +20,6 @@ using DevExpress.XtraGrid;
 using clServicosDFe;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo.DB;
-using static BancoDados.SerializeObject;
 using System.Data.Entity;
 using System.Net.Http.Headers;
 

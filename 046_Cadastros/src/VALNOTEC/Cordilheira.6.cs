@@ -14,7 +14,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Excecoes = Biblioteca.Excecoes;
 
 namespace Cadastros.VALNOTEC
 {
