@@ -9,22 +9,7 @@ namespace Cadastros
 {
     public partial class FOrdemServicoMotoNautica : UserControl
     {
-        private DateTime dataUltimaAlteracao;
-        private tbSelecao tbSelOperacao;
-        private DevExpress.XtraTab.XtraTabControl tcInfoAdicional;
-        private DevExpress.XtraTab.XtraTabPage tabProdutosAlocados;
-        private DevExpress.XtraTab.XtraTabPage tabServicos;
-        private Componentes.Controles.Geral.TryNumericUpDown nuNumeroOS;
-        private tbSelecao tbSelParceiro;
-        private tbSelecao tbSelFilial;
-        private DevExpress.XtraEditors.SimpleButton btnCancelar;
-        private Componentes.Controles.Geral.TryGridControl gcProdutos;
-        private Componentes.Controles.Geral.TryGridControl gcServicos;
-        private ZalroLixEntities _db;
         public OrdemServico ordemServico;
-        public List<OrdemServicoProduto> produtos;
-        public List<OrdemServicoServico> servicos;
-        private int idTabelaPreco;
 
         private void btnAdicionarServico_Click(object sender, EventArgs e)
         {

@@ -11,91 +11,6 @@ using DevExpress.XtraEditors;
 
     public partial class ucCadParametrosComissao : CadastroControl2
     {
-        private DevExpress.XtraEditors.CheckEdit ceComBaseDescontos;
-        private DevExpress.XtraEditors.CheckEdit cbManterDados;
-        private DevExpress.XtraEditors.PanelControl panelControl3;
-        private DevExpress.XtraEditors.GroupControl groupControl5;
-        private DevExpress.XtraEditors.CheckEdit ceComBaseMargemLucro;
-        private DevExpress.XtraEditors.CheckEdit ceComBaseFatura;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraEditors.PanelControl panelControl6;
-        private DevExpress.XtraEditors.GroupControl groupControl2;
-        private DevExpress.XtraEditors.SpinEdit nuPercGeracao;
-        private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.LabelControl labelControl8;
-        private DevExpress.XtraEditors.SpinEdit nuPercRecebimento;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.LabelControl labelControl9;
-        private tbSelecao tbAgrupamento;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private tbSelecao tbVendedor;
-        private DevExpress.XtraEditors.GroupControl groupControl1;
-        private DevExpress.XtraEditors.CheckEdit cbGeracao;
-        private DevExpress.XtraEditors.CheckEdit cbRecebimento;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private DevExpress.XtraEditors.PanelControl panelControl7;
-        private DevExpress.XtraEditors.GroupControl groupControl4;
-        private DevExpress.XtraEditors.SpinEdit nuPercGeracao2;
-        private DevExpress.XtraEditors.LabelControl labelControl10;
-        private DevExpress.XtraEditors.LabelControl labelControl12;
-        private DevExpress.XtraEditors.SpinEdit nuPercRecebimento2;
-        private DevExpress.XtraEditors.LabelControl labelControl13;
-        private DevExpress.XtraEditors.LabelControl labelControl14;
-        private DevExpress.XtraEditors.GroupControl gcDescontos;
-        private DevExpress.XtraEditors.PanelControl pcDesconto;
-        private DevExpress.XtraEditors.SpinEdit nuPercDescontoFinal;
-        private DevExpress.XtraEditors.SpinEdit nuPercDescontoInicial;
-        private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.LabelControl labelControl5;
-        private DevExpress.XtraEditors.LabelControl labelControl4;
-        private DevExpress.XtraEditors.PanelControl panelControl2;
-        private System.Windows.Forms.RadioButton rbComDesconto;
-        private System.Windows.Forms.RadioButton rbSemDesconto;
-        private DevExpress.XtraEditors.PanelControl panelControl5;
-        private DevExpress.XtraEditors.LabelControl labelControl11;
-        private tbSelecao tbVendedor2;
-        private DevExpress.XtraEditors.GroupControl groupControl3;
-        private DevExpress.XtraEditors.CheckEdit cbGeracao2;
-        private DevExpress.XtraEditors.CheckEdit cbRecebimento2;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
-        private DevExpress.XtraEditors.PanelControl panelControl8;
-        private DevExpress.XtraEditors.GroupControl groupControl6;
-        private DevExpress.XtraEditors.SpinEdit sePercComissaoGeracao3;
-        private DevExpress.XtraEditors.LabelControl labelControl17;
-        private DevExpress.XtraEditors.LabelControl labelControl18;
-        private DevExpress.XtraEditors.PanelControl panelControl4;
-        private DevExpress.XtraEditors.LabelControl labelControl19;
-        private tbSelecao tbVendedorRepresentante;
-        private DevExpress.XtraEditors.GroupControl groupControl7;
-        private DevExpress.XtraEditors.SpinEdit seMargemFinal;
-        private DevExpress.XtraEditors.SpinEdit seMargemInicial;
-        private DevExpress.XtraEditors.LabelControl labelControl15;
-        private DevExpress.XtraEditors.LabelControl labelControl16;
-        private DevExpress.XtraEditors.LabelControl labelControl21;
-        private DevExpress.XtraEditors.GroupControl groupControl8;
-        private DevExpress.XtraEditors.CheckEdit ceRepresentante;
-        private DevExpress.XtraEditors.CheckEdit ceVendedor;
-        private DevExpress.XtraEditors.GroupControl groupControl10;
-        private DevExpress.XtraEditors.SpinEdit seValorComissaoFixa;
-        private DevExpress.XtraEditors.LabelControl labelControl28;
-        private DevExpress.XtraEditors.GroupControl groupControl9;
-        private DevExpress.XtraEditors.SpinEdit seMetaMaxima;
-        private DevExpress.XtraEditors.LabelControl labelControl22;
-        private DevExpress.XtraEditors.SpinEdit seMetaMinima;
-        private DevExpress.XtraEditors.LabelControl labelControl24;
-        private DevExpress.XtraEditors.LabelControl labelControl20;
-        private tbSelecao tbAgrupamento2;
-        private DevExpress.XtraEditors.LabelControl labelControl23;
-        private tbSelecao tbAgrupamento3;
-        private DevExpress.XtraEditors.GroupControl groupControl11;
-        private DevExpress.XtraEditors.CheckEdit cbGeracao3;
-        private DevExpress.XtraEditors.CheckEdit cbRecebimento3;
-        private DevExpress.XtraEditors.SpinEdit sePercComissaoRecebimento3;
-        private DevExpress.XtraEditors.LabelControl labelControl25;
-        private DevExpress.XtraEditors.LabelControl labelControl26;
 
         /// <summary>
         /// Typed view of the record being edited. The "as" cast yields null when Objeto is not a
@@ -108,7 +23,6 @@ using DevExpress.XtraEditors;
 
         private ParametrosComissoes manterDados { get; set; }
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// The entity type given to the base class must match the type that carregarObjeto returns

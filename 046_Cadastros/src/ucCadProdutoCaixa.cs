@@ -108,7 +108,6 @@ namespace Cadastros
         private SimpleButton btnCadastrarCor;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private DevExpress.XtraLayout.SimpleLabelItem lblPrecoUnitario;
-        private System.ComponentModel.IContainer components = null;
 
         public ProdutoCaixa Caixa { get; set; }
         private ProdutoModeloCaixa modeloCaixa { get; set; }

@@ -67,7 +67,6 @@ namespace Cadastros
 		private string obsCTeGlobalizadoCidadesIntermediarias = "";
 		private X509Certificate2 certificado = null;
 		private bool naoConsultarSituacaoDFe = false;
-		private System.ComponentModel.IContainer components;
 
 		#region Eventos iniciais do controle
 

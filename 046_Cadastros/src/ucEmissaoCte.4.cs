@@ -471,235 +471,119 @@ namespace Cadastros
 
 		private Timer tmStatusCTe;
 
-		private GroupControl gbStatusNFE;
 
-		private TextBox tbStatusNFe;
 
-		private tbSelecao tbDestinatario;
 
-		private tbSelecao tbRemetente;
 
-		private tbSelecao tbOperacao;
 
-		private tbSelecao tbFilial;
 
-		private tbSelecao tbTomador;
 
-		private tbSelecao tbMunicipioFim;
 
-		private tbSelecao tbMunicipioInicio;
 
-		private tbSelecao tbRecebedor;
 
-		private tbSelecao tbExpedidor;
 
-		private ComboBox cbTipoMedida;
 
-		private ComboBox cbCodUnMedida;
 
-		private tbSelecao tbVeiculo;
 
-		private MaskedTextBox tbCPFMotorista;
 
-		private TextBox tbNomeMotorista;
 
-		private ComboBox cbTipoModal;
 
-		private TextBox tbSerieNFe;
 
-		private tbSelecao tbNfeRef;
 
-		private TextBox tbNfRelCfop;
 
-		private DateTimePicker dtNfRelEmissao;
 
-		private TextBox tbNfRelNumPedido;
 
-		private TextBox tbNfRelNumRomaneio;
 
-		private ComboBox cbNfRelModelo;
 
-		private TextBox tbNfRelSerie;
 
-		private TextBox tbDscComponente;
 
-		private tbSelecao tbCteReferenciada;
 
-		private TryNumericUpDown nuNumeroNFe;
 
-		private TryNumericUpDown nuNfRelPesoTotal;
 
-		private TryNumericUpDown nuNfRelVlrNota;
 
-		private TryNumericUpDown nuNfRelVlrProdutos;
 
-		private TryNumericUpDown nuNfRelVlrIcmsSt;
 
-		private TryNumericUpDown nuNfRelVlrBcIcmsSt;
 
-		private TryNumericUpDown nuNfRelVlrIcms;
 
-		private TryNumericUpDown nuNfRelVlrBcIcms;
 
-		private TryNumericUpDown nuValorComponente;
 
-		private TextBox tbNfRelNumero;
 
-		private ComboBox cbOutrosRelTipoDocumento;
 
-		private TextBox tbOutrosRelDescricao;
 
-		private DateTimePicker dtOutrosRelEmissao;
 
-		private TryNumericUpDown nuOutrosRelValor;
 
-		private DateTimePicker dtOutrosRelDataPrevisaoEntrega;
 
-		private DateTimePicker dtNfRelDataPrevisaoEntrega;
 
-		private TextBox tbNfRelPinSuframa;
 
-		private NumericUpDown nuVeiculoFreteUnitario;
 
-		private NumericUpDown nuVeiculoValorUnitario;
 
-		private TryTextBox tbVeiculoCodMarcaModelo;
 
-		private TryTextBox tbVeiculoCor;
 
-		private TryTextBox tbVeiculoDescricaoCor;
 
-		private TryTextBox tbVeiculoChassi;
 
-		private tbSelecao tbCteSubstituicao;
 
-		private ComboBox cbOCCUF;
 
-		private TryTextBox tbOCCIE;
 
-		private DateTimePicker dtOCCDataEmissao;
 
-		private TryTextBox tbOCCNumero;
 
-		private TryTextBox tbOCCSerie;
 
-		private TryTextBox tbOCCCodInternoTransp;
 
-		private MaskedTextBox tbOCCTelefone;
 
-		private GroupControl gbDadosFatura;
 
-		private tbSelecao tbCondicaoPagamento;
 
-		private tbSelecao tbFormaPagamento;
 
-		private TextBox tbObservacaoContribuinte;
 
-		private TextBox tbCampoContribuinte;
 
-		private TextBox tbObservacaoFisco;
 
-		private TextBox tbCampoFisco;
 
-		private TryTextBox tbFuncionarioEmissorCTe;
 
-		private TryTextBox tbCaracteristicaServico;
 
-		private TryTextBox tbCaracteristicaTransporte;
 
-		private tbSelecao tbMunicipioDestino;
 
-		private tbSelecao tbMunicipioOrigem;
 
-		private ComboBox cbPrevisaoHora;
 
-		private ComboBox cbPrevisaoData;
 
-		private DateTimePicker dtPrevisaoDataFim;
 
-		private DateTimePicker dtPrevisaoDataIni;
 
-		private DateTimePicker dtPrevisaoHoraFim;
 
-		private DateTimePicker dtPrevisaoHoraIni;
 
-		private TextBox tbObservacoesGerais;
 
-		private ComboBox cbAutXmlTipoPessoa;
 
-		private TextBox tbOutrosRelNumero;
 
-		private tbSelecao tbEmitenteCTeAnt;
 
-		private ComboBox cbDocAntTipoDocumento;
 
-		private TryTextBox tbDocAntChave;
 
-		private DateTimePicker dtDocAntDataEmissao;
 
-		private TextBox tbDocAntNumero;
 
-		private TextBox tbDocAntSubserie;
 
-		private TextBox tbDocAntSerie;
 
-		private SimpleButton button6;
 
-		private SimpleButton simpleButton4;
 
-		private SimpleButton button8;
 
-		private SimpleButton simpleButton9;
 
-		private SimpleButton simpleButton6;
 
-		private SimpleButton button1;
 
-		private SimpleButton button18;
 
-		private SimpleButton simpleButton32;
 
-		private SimpleButton btnAdicionarDocAntElet;
 
-		private SimpleButton simpleButton35;
 
-		private SimpleButton simpleButton37;
 
-		private SimpleButton simpleButton39;
 
-		private SimpleButton simpleButton43;
 
-		private SimpleButton button3;
 
-		private Timer timer1;
 
-		private ToolStripButton toolStripButton1;
 
-		private TryTextBox tbChaveCTeMultimodal;
 
-		private SimpleButton simpleButton48;
 
-		private SpinEdit seQtdCarga;
 
-		private SpinEdit seValorNotaNFe;
 
-		private HyperlinkLabelControl hlcImprimirDacteRascunho;
 
-		private tbSelecao tbRota;
 
-		private DevExpress.XtraEditors.TextEdit tbCnpjEmitenteNFe;
 
-		private DevExpress.XtraEditors.TextEdit tbOCCCnpjEmit;
 
-		private DevExpress.XtraEditors.TextEdit tbAutXmlCpfCnpj;
 
 		private ZalroLixEntities modelo;
 
-		/// <summary>
-		/// Filled by button1_Click. The load reads its Count before and after each add to find the
-		/// appended entry.
-		/// </summary>
-		private List<clCTe3.infCTeNorm.infDoc.infNFe> listaNFeReferenciada;
 
 
 		private notafiscal notaFiscal { get; set; }

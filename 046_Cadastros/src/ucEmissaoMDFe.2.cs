@@ -28,7 +28,6 @@ namespace Cadastros
         private X509Certificate2 certificado = null;
         private bool naoConsultarSituacaoDFe = false;
         private bool exibidoAvisoPercurso = false;
-        private IContainer components = null;
 
         /// <summary>
         /// Builds the screen once: it reads settings, prepares the timer and the empty document,

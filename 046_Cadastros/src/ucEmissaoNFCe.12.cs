@@ -20,24 +20,16 @@ namespace Cadastros
         private string identificacaoEstrangeiro;
 
         //Comanda
-        public List<dadosPedidos> listaPedidos;
-        public List<dadosPedidos> listaPedidosAgrupados;
-        public List<dadosPedidoProdutos> listaPedidoProdutos;
         //Condicional
-        public List<CondicionalFaturar> listaCondicional;
-        public List<CondicionalFaturar> listaCondicionalAgrupados;
-        public List<CondicionalProdutosFaturar> listaCondicionalProdutos;
 
         private int idPedido = 0;
         private int idPedidoProduto = 0;
         private int idParceiroPedido = 0;
-        public bool _identificarParceiroPedido = false;
         private int idProdutoKit = 0;
 
         private int idCondicional = 0;
         private int idCondicionalProduto = 0;
         private int idParceiroCondicional = 0;
-        public int idParceiroFatCondicional = 0;
         public int idEmitenteUtilizar = 0;
         public int idOperacaoUtilizar = 0;
         public bool idnProdutosComandaMvtoIncluidos = false;
@@ -45,16 +37,6 @@ namespace Cadastros
         private decimal valorServicosNaoFaturados = 0;
         private bool lancamentoAutomatico = false;
 
-        private tbSelecao tbProduto;
-        private TryNumericUpDown nuVlrUnit;
-        private SimpleButton btnAdicionar;
-        private TryNumericUpDown nuQtd;
-        private PanelControl panel9;
-        private Label label95;
-        private ProgressBar progressBar1;
-        private SpinEdit nuVlrDesconto;
-        private BarButtonItem bbiFilial;
-        private BarButtonItem bbiVendedor;
 
         private void adicionarProdutosPedido()
         {

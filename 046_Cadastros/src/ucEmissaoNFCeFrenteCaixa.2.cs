@@ -24,12 +24,6 @@ namespace Cadastros
     {
         public parceiro parceiroSelecionado;
 
-        private tbSelecao tbProduto;
-        private Componentes.Controles.Geral.TryNumericUpDown nuVlrUnit;
-        private DevExpress.XtraEditors.SimpleButton btnAdicionar;
-        private Componentes.Controles.Geral.TryNumericUpDown nuQtd;
-        private Componentes.Controles.Geral.TryNumericUpDown nuVlrTotal;
-        private Label lInformePreco;
         public ZalroLixEntities modelo = new ZalroLixEntities();
         private notafiscal nf;
         private bool inclusaoAutomatica;

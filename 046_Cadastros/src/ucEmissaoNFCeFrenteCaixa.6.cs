@@ -12,7 +12,6 @@ namespace Cadastros
 {
     public partial class ucEmissaoNFCeFrenteCaixa : UserControl
     {
-        public List<dadosPedidoProdutos> listaPedidoProdutos;
 
         public void emitirNFCeMovimento()
         {

@@ -171,7 +171,6 @@ namespace Cadastros
         private String arquivoSerializado = Application.StartupPath + "\\TrySerialize.trySerializeNFCe";
         private bool carregandoArquivoSerializado = false;
 
-        private System.ComponentModel.IContainer components = null;
 
         public ucEmissaoNFCeFrenteCaixa()
         {

@@ -236,7 +236,6 @@ namespace Cadastros
         private NFSeTotaisViewModel vmTotais = new NFSeTotaisViewModel();
         private readonly Dictionary<string, Control> mapaControlesLayout = new Dictionary<string, Control>();
         private readonly Dictionary<DevExpress.XtraEditors.HtmlContentControl, string> htmlLabelsAplicadas = new Dictionary<DevExpress.XtraEditors.HtmlContentControl, string>();
-        private System.ComponentModel.IContainer components = null;
         // Aba Observações (numeração da nota + observações gerais)
         private Panel pnlSubObservacoes;
         private Panel pnlObsTop;

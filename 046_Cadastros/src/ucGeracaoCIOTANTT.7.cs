@@ -882,7 +882,6 @@ namespace Cadastros
         // Prefixo usado para identificar as linhas de log desta tela no executarLogCIOT
         private const string PREFIXO_LOG_CIOT_ANTT = "[ucGeracaoCIOTANTT]";
         // Tamanho maximo da justificativa de contingência
-        private const int JUSTIFICATIVA_CONTINGENCIA_MAX = 255;
 
         private bool _logCIOTEvidenciaDisponivel = false;
         private bool _logCIOTEvidenciaVerificada = false;

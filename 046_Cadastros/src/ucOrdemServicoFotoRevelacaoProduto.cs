@@ -23,68 +23,6 @@ namespace Cadastros {
         public ZalroLixEntities db;
         private List<CustoLetra> custoLetras;
 
-        private PanelControl panel1;
-        private Componentes.Controles.Geral.TryNumericUpDown nuTotal;
-        private Componentes.Controles.Geral.TryNumericUpDown nuValor;
-        private Componentes.Controles.Geral.TryTextBox tbDescricao;
-        private Componentes.Controles.Geral.TryNumericUpDown nuDesconto;
-        private tbSelecao tbSelOperador;
-        private Componentes.Controles.Geral.TryNumericUpDown nuPreco;
-        private tbSelecao tbSelTecnico;
-        private Componentes.Controles.Geral.TryNumericUpDown nuQuantidade;
-        private Componentes.Controles.Geral.TryTextBox tbObservacao;
-        private tbSelecao tbSelProduto;
-        private DateTimePicker dtDataHora;
-        private System.Windows.Forms.ErrorProvider errorProvider1;
-        private Componentes.Controles.Geral.TryTextBox tbFornecedor;
-        private Componentes.Controles.Geral.TryNumericUpDown nuCustoTotal;
-        private SimpleButton simpleButton1;
-        private SimpleButton simpleButton2;
-        private ComboBoxEdit cbUnComercial;
-        private Componentes.Controles.Geral.TryNumericUpDown nuPercDesconto;
-        private SpinEdit seQtdEstoque;
-        private DevExpress.Utils.SvgImageCollection svgImageCollection1;
-        private LabelControl labelControl1;
-        private Componentes.Controles.Geral.TryNumericUpDown nuPercAcrescimo;
-        private Componentes.Controles.Geral.TryNumericUpDown nuAcrescimo;
-        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
-        private DevExpress.XtraBars.BarManager barManager1;
-        private DevExpress.XtraBars.Bar bar1;
-        private DevExpress.XtraBars.BarToggleSwitchItem bbInclusaoAutomaticaProduto;
-        private DevExpress.XtraBars.BarDockControl barDockControlTop;
-        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
-        private DevExpress.XtraBars.BarDockControl barDockControlRight;
-        private SpinEdit sePrecoMinimo;
-        private Componentes.Controles.Geral.TryLayoutControl tryLayoutControl1;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private DevExpress.XtraLayout.LayoutControlItem lciFornecedor;
-        private DevExpress.XtraLayout.LayoutControlItem lciPercAcrescimo;
-        private DevExpress.XtraLayout.LayoutControlItem lciAcrescimo;
-        private DevExpress.XtraLayout.LayoutControlItem lciCustoTotal;
-        private DevExpress.XtraLayout.LayoutControlItem lciTecnico;
-        private DevExpress.XtraLayout.LayoutControlItem lciObservacao;
-        private DevExpress.XtraLayout.LayoutControlItem lciOperador;
-        private DevExpress.XtraLayout.LayoutControlItem lciDataHora;
-        private DevExpress.XtraLayout.LayoutControlItem lciQtdEstoque;
-        private DevExpress.XtraLayout.LayoutControlItem lciPrecoMinimo;
-        private DevExpress.XtraLayout.LayoutControlItem lciEstoqueStatus;
-        private DevExpress.XtraLayout.LayoutControlItem lciProduto;
-        private DevExpress.XtraLayout.LayoutControlItem lciUnComercial;
-        private DevExpress.XtraLayout.LayoutControlItem lciDescricao;
-        private DevExpress.XtraLayout.LayoutControlItem lciQuantidade;
-        private DevExpress.XtraLayout.LayoutControlItem lciPreco;
-        private DevExpress.XtraLayout.LayoutControlItem lciValor;
-        private DevExpress.XtraLayout.LayoutControlItem lciPercDesconto;
-        private DevExpress.XtraLayout.LayoutControlItem lciDesconto;
-        private DevExpress.XtraLayout.LayoutControlItem lciTotal;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private TextEdit teCustoLetras;
-        private DevExpress.XtraLayout.LayoutControlItem lciCustoLetras;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
 
         private operacao op {
 			get;
@@ -106,7 +44,6 @@ namespace Cadastros {
         private int casasDecimaisPreco = 10;
         private bool inclusaoAutomatica = false;
         private bool executandoPreco_Changed = false;
-        private System.ComponentModel.IContainer components = null;
 
 		public ucOrdemServicoFotoRevelacaoProduto(OrdemServicoProduto produtoIn, List<OrdemServicoProduto> produtosIn, OrdemServico ordemIn,
             FOrdemServicoFotoRevelacao formIn, operacao opIn, emitente emitenteIn = null, parceiro parceiroIn = null,

@@ -34,7 +34,6 @@ namespace Cadastros
         //Controle de execução do evento de alteração do valor do produto
         private bool executandoPreco_Changed = false;
 
-        private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panel1;
         private TryNumericUpDown nuTotal;
         private TryNumericUpDown nuValor;
