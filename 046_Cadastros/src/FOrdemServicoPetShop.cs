@@ -1,17 +1,13 @@
 #region Usings
 using BancoDados;
-using BancoDados.ModeloRelatorioDevExpress;
 using Cadastros;
-using clBancoDadosComando;
 using clBoletoACBr;
-using clBoletosOnline.Models;
 using clEnvioEmail;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Nodes;
-using dllImpressao;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -28,38 +24,22 @@ using System.Windows.Forms;
 using MessageBox = System.Windows.Forms.MessageBox;
 using static BancoDados.Enumeradores;
 using System.Diagnostics.Eventing.Reader;
-using pasoDll;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.Xpo.DB.Helpers;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using clSerializacao;
-using Ambiente = BancoDados.Funcoes;
-using ConfiguracoesAmbiente = BancoDados.Funcoes;
-using BancoDadosFpv = BancoDados.BDConfiguracao;
-using clTransferenciaUnimake;
-using clTransferenciaGrupoPao;
 using System.Security.Policy;
 using clIntegracaoMarketplace;
 using clNotificacoes;
-using BancoDados.ConfiguracaoGeral_.Uteis.Values;
-using BancoDados.Entidades;
-using Simplifica;
-using Simplifica.Wrapper;
 using DevExpress.XtraScheduler;
 using ExtraProcess = System.Diagnostics.Process;
-using Cadastros.Animal.Controles;
 using System.Security.Cryptography;
-using BancoDados.Caixa_;
-using clWhatsApp;
-using Cadastros.Frms;
 using System.Linq.Expressions;
 using DevExpress.ClipboardSource.SpreadsheetML;
 using System.Data.Entity.Core.Objects.DataClasses;
 using DevExpress.XtraPrinting.BarCode;
 using clStorage;
-using Cadastros.Comandas;
-using LogSistema = BancoDados.Class.LogSistema;
 
 #endregion
 

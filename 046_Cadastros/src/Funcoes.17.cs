@@ -10,11 +10,9 @@ using System.Windows.Forms;
 using DevExpress.DataProcessing;
 using System.Data.SqlClient;
 using System.Configuration;
-using clBalancaACBr;
 using DevExpress.Mvvm.Native;
 using Newtonsoft.Json.Bson;
 using static System.Collections.Specialized.BitVector32;
-using Cadastros.FRAcoes;
 using System.IO;
 using DevExpress.XtraPrinting;
 using Cadastros.NovosRelatorios;
@@ -25,12 +23,10 @@ using Unimake.Business.DFe.Utility;
 using static Unimake.Business.DFe.Servicos.DistribuicaoDFe.ControlaDistDFe;
 using clBoletoACBr;
 using FastReport.Data;
-using static _Telas.TelaVendaBalcaoModoTouch;
 using System.Drawing.Printing;
 using DevExpress.Data.PLinq.Helpers;
 using System.Data.Entity;
 using DevExpress.Xpo;
-using static Cadastros.telaFaturamento;
 
 namespace Cadastros
 {

@@ -12,8 +12,8 @@ namespace Cadastros
     using clBoletoACBr;
     using clBoletosOnline;
     using clGNRE;
-    using clIntegracaoML.ProdutoMLRelacionado;
     using clNFSeACBr;
+    using DFe = clNFSeACBr.DFe;
     using clSerializacao;
     using Componentes;
     using DevExpress.Pdf;

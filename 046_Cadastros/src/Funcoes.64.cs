@@ -16,15 +16,12 @@ using System.Net.Http;
 using System.Runtime.Serialization.Json;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using _Dados;
 using DevExpress.XtraEditors;
 using BancoDados;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Docking;
 using System.Data.Entity.Core.Objects;
-using Cadastros.nfe;
 using System.Xml.Serialization;
-using Cadastros.Mobile;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
@@ -265,19 +262,6 @@ namespace Cadastros
                     return (false, "Erro ao alterar parâmetro: " + ex.Message, 0, 0);
                 }
             }
-        }
-
-        public class OPCancelamentoDiagnostico
-        {
-            public int QtdApontamentos { get; set; }
-            public int QtdEnvasamentos { get; set; }
-            public int QtdMontagens { get; set; }
-            public int QtdAjustesMontagem { get; set; }
-            public int QtdConferenciasQualidade { get; set; }
-            public int QtdConferenciasQualidadeResultados { get; set; }
-            public int QtdEmpenhos { get; set; }
-            public int QtdEstornosEmpenho { get; set; }
-            public int QtdReprocessamento { get; set; }
         }
 
         /// <summary>

@@ -6,13 +6,10 @@ using System.Windows.Forms;
 using BancoDados;
 using Componentes;
 
-using clDFe = clNFe.clDFe;
 using DevExpress.XtraPrinting.Drawing;
 using clCTe;
-using XML;
 
 using DevExpress.XtraEditors;
-using clnFSe;
 using Estoque;
 
 namespace Cadastros

@@ -1,5 +1,5 @@
 using BancoDados;
-using BancoDados.AnaliseTributariaNCMService;
+using static BancoDados.AnaliseTributariaNCMService;
 using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;

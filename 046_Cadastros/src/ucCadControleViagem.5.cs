@@ -14,17 +14,9 @@ using System.Net.Mail;
 using System.Net.Http.Headers;
 using System.Net.NetworkInformation;
 using BancoDados;
-using BancoDados.Entidades;
-using BancoDados.StoredProcedure;
-using Cadastros.ControleViagem.StoredProcedures;
-using Cadastros.ultilitarios;
-using Cadastros.ultilitarios.AssociacaoAutomatica;
-using clBoletoOnline;
 using clIntegracaoFrete;
 using clLinkPagamento;
 using clNFe;
-using clNFe.classes.Geral;
-using clTexto;
 using DevExpress.Data.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -37,17 +29,12 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using Componentes.Controles.Geral;
-using Cadastros.ControleViagem.Util;
-using Utils;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
-using clFretesAPI.ViewModel.Request;
 using Componentes;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using clNFe.classes;
 using DevExpress.Xpo;
-using static Cadastros.GuiaRecolhimentoICMS;
 
 namespace Cadastros
 {

@@ -17,7 +17,6 @@ using Componentes;
 using Estoque;
 
 using Newtonsoft.Json;
-using Funcoes = BancoDados.Funcoes;
 
 namespace Cadastros
 {
@@ -301,15 +300,6 @@ namespace Cadastros
                     }
                 }
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

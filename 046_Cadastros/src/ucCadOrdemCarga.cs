@@ -2,11 +2,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Componentes.Controles.Geral;
 using BancoDados;
-using Componentes.Controles.Ribbon;
-using Componentes.Controles.Geral.Filtro;
-using Componentes.Controles.FieldsPesquisas;
-using Comandos.TransferenciaEstoque;
-using Comandos.Fatura;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
@@ -20,9 +15,7 @@ using DevExpress.XtraEditors;
 using System.Data.Entity.SqlServer;
 using System.Data.Entity;
 using Microsoft.SqlServer.Server;
-using Componentes.Controles.Geral.FiltroComposto;
 using System.CodeDom.Compiler;
-using static Cadastros.FrmRelatorio;
 
 namespace Cadastros
 {

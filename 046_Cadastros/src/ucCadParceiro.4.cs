@@ -6,23 +6,17 @@ using System.Windows.Forms;
 using BancoDados;
 using DevExpress.XtraTab;
 using Componentes;
-using Funcoes = clFuncoes.Funcoes;
-using clDocumentos;
 using DevExpress.XtraEditors;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Data.Entity;
-using Telas;
-using Utilitarios;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Mask;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
 using Componentes.Controles.Geral;
 using clBoletoACBr;
-using XmlAppend = BancoDados.XmlAppend;
 using System.Data.SqlClient;
-using MotorBuscaCep;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
@@ -30,16 +24,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Entity.SqlServer;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Popup;
-using TryRetaguarda;
 using clNFe;
-using clSped;
 
 namespace Cadastros
 {
     public partial class ucCadParceiro : Componentes.ucCadastro
     {
-        public parceiro pa;
-
         /// <summary>
         /// Loads the partner for codigoEditar, or starts a new one when it is zero or less, then
         /// binds it and loads its linked lists. FirstOrDefault returns null for an unknown id, and
@@ -163,19 +153,6 @@ namespace Cadastros
             carregarEnderecos();
 
             customizacoesParceiroSalvas = modelo.CustomizacaoValores.Where(c => c.idParceiro == pa.id).ToList();
-        }
-
-        private void ucCadParceiro_Load(object sender, EventArgs e)
-        {
-            tbRazaoSocial.Focus();
-            ceNaoAplicarAutorizacaoSupervisionada.Enabled = ConfiguracaoOperador.OperadorLogado.idnAdministrador.GetValueOrDefault(false);
-
-            // Validation errors are shown only for a record opened through editarRegistro.
-            if (editando)
-            {
-                if (!(pa.ehValido()))
-                    Funcoes.VerificaErrosUC(this, errorProvider1, pa.RegrasVioladas());
-            }
         }
     }
 }

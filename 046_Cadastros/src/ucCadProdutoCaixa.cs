@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using BancoDados;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Cadastros.EstatisticaProducao;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using Componentes.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;
 
@@ -110,7 +108,6 @@ namespace Cadastros
         private SimpleButton btnCadastrarCor;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private DevExpress.XtraLayout.SimpleLabelItem lblPrecoUnitario;
-        private System.ComponentModel.IContainer components = null;
 
         public ProdutoCaixa Caixa { get; set; }
         private ProdutoModeloCaixa modeloCaixa { get; set; }

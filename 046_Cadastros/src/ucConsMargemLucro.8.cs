@@ -1,9 +1,7 @@
 using BancoDados;
-using BancoDados.Tabelas;
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using static BancoDados.rptModeloOrdemSimplex;
 
 namespace Cadastros
 {

@@ -12,12 +12,9 @@ using BancoDados;
 using System.Diagnostics.Eventing.Reader;
 using System.Data.Entity.Validation;
 
-using Funcoes = BancoDados.Funcoes;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Web.UI.WebControls;
-using clConciliacaoCartao.Extratta;
-using clConciliacaoCartao.Extratta.Entidades;
 using Newtonsoft.Json;
 
 namespace Cadastros

@@ -1,5 +1,4 @@
 using BancoDados;
-using clConsultaMDFeMDe;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -8,9 +7,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using FastReport;
 using FastReport.Export.PdfSimple;
 using FastReport.Utils;
-using FrameworkProjeto;
-using FrameworkProjeto.Componentes;
-using pag;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -25,7 +21,6 @@ using System.Runtime;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static Cadastros.ucMaisOpcoesProdutos;
 
 namespace Cadastros
 {

@@ -1,6 +1,4 @@
 using BancoDados;
-using Cadastros.Classes;
-using Cadastros.Logistica;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
 using System;
@@ -8,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static clCTe3.enviCTe;
 
 namespace Cadastros
 {

@@ -1,5 +1,4 @@
 using BancoDados;
-using BancoDados.ClassesAuxiliares;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System;
@@ -8,17 +7,11 @@ using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static Cadastros.ucEmissaoDevolucao;
-using static Global.Funcoes;
-using static Funcoes.ExtensoesNFe;
-using static Funcoes.FuncoesNFe;
-using Global;
 
 namespace Cadastros
 {
     public partial class ucEmissaoNFCeFrenteCaixa : UserControl
     {
-        public List<dadosPedidoProdutos> listaPedidoProdutos;
 
         public void emitirNFCeMovimento()
         {

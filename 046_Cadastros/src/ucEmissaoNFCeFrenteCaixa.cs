@@ -1,11 +1,4 @@
 using BancoDados;
-using BancoDados.ObjetosNegocio;
-using BancoDados.Tributos;
-using Cadastros.Administrativo;
-using Cadastros.nfComplementar;
-using Cadastros.nfCTE;
-using Cadastros.nfNFe;
-using Componentes.Enums;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -13,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Tile;
 using Estoque;
-using Pesquisas;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,7 +13,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Funcoes =  BancoDados.Funcoes;
 
 namespace Cadastros
 {
@@ -180,7 +171,6 @@ namespace Cadastros
         private String arquivoSerializado = Application.StartupPath + "\\TrySerialize.trySerializeNFCe";
         private bool carregandoArquivoSerializado = false;
 
-        private System.ComponentModel.IContainer components = null;
 
         public ucEmissaoNFCeFrenteCaixa()
         {

@@ -1,8 +1,5 @@
-using Cadastros.Enums;
-using Cadastros.Rotinas;
 using Cadastros.Selecao;
 using Correios;
-using Impressoes;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -10,15 +7,12 @@ using System.Windows.Forms;
 using Standard;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Validation;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Net.Http;
 using BancoDados;
 using DevExpress.XtraNavBar;
 using System.Net.Http.Headers;
-using Cadastros.Classes.Ciot;
-using static Cadastros.ucCIOT;
 using DevExpress.Xpo;
 using System.Net.NetworkInformation;
 

@@ -6,7 +6,7 @@ using BancoDados;
 using Componentes;
 using DevExpress.XtraSplashScreen;
 using eFrete;
-using eFrete.EFrete;
+using static eFrete.EFrete;
 
 namespace Cadastros
 {

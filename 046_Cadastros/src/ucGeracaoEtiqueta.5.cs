@@ -9,15 +9,10 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using Comprovantes;
 using Componentes;
-using Funcoes;
 using DevExpress.XtraReports.UI;
-using clEtiquetas;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Cadastros.Fiscais.Consultas.NFe;
-using clAmbiente;
 using DevExpress.XtraReports.Parameters;
 
 namespace Cadastros
@@ -240,7 +235,7 @@ namespace Cadastros
         void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.tbInventario = new Componentes.tbSelecao();
+            this.tbInventario = new Cadastros.tbSelecao();
             this.label3 = new System.Windows.Forms.Label();
             this.dgvProdutosInventario = new System.Windows.Forms.DataGridView();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -305,7 +300,7 @@ namespace Cadastros
             this.tbInventario.TabIndex = 7;
             this.tbInventario.TextoWaterMark = "pressione Enter para selecionar o inventário desejado";
             this.tbInventario.UtilizadoCodigoBarra = false;
-            this.tbInventario.DepoisSelecao += new Componentes.tbSelecao.DepoisSelecaoHandler(this.tbInventario_DepoisSelecao);
+            this.tbInventario.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbInventario_DepoisSelecao);
             // 
             // label3
             // 

@@ -8,13 +8,10 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using BancoDados;
-using Cadastros.Nfe;
-using Cadastros.Estoque;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Funcoes = Cadastros.Nfe.Funcoes;
 using clGNRE;
 
 namespace Cadastros

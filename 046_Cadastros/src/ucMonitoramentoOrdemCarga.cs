@@ -10,10 +10,8 @@ using System.Data.Entity;
 using Componentes.Controles.Geral;
 using Cadastros.Selecao;
 using EntityState = System.Data.Entity.EntityState;
-using Funcoes = BancoDados.Funcoes;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
-using BancoDados.ViewModels;
 using DevExpress.XtraGrid.Views.Tile;
 namespace Cadastros
 {
