@@ -6740,7 +6740,8 @@ CREATE TABLE [TipoEstruturaCamadas] (
     [idTipoEstruturaPapel] INTEGER NOT NULL,
     [idTipoCamadaPapel] INTEGER NOT NULL,
     [gramaturaCamada] INTEGER,
-    [sequenciaCamada] INTEGER
+    [sequenciaCamada] INTEGER,
+    [TipoEstruturaCamadas_TipoPapel_id] INTEGER
 );
 CREATE TABLE [TipoEstruturaPapel] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -237,7 +237,7 @@ namespace GeradorModelo
         /// <summary>
         /// Picks the dependent's key column of each association between the same two types, by name, level by level:
         /// the name part after FK_&lt;dependent&gt;_ equal to the column's name after id/idn; the principal's or the role's name
-        /// (idFilial stands for emitente); a common ending of five or more letters; one name inside the other. Within a
+        /// (idFilial stands for emitente); a common ending of six or more letters; one name inside the other. Within a
         /// level, the associations go in the order of their names' numeric suffixes.
         /// </summary>
         private static void ChaveEstrangeira(List<Associacao> grupo)
@@ -262,7 +262,7 @@ namespace GeradorModelo
                 (a, r) => r == relacao(a.Nome),
                 (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
                 (a, r) => MesmasPalavras(r, NomeEdm(principal)),
-                (a, r) => FimComum(r, relacao(a.Nome)) >= 5 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length,
+                (a, r) => FimComum(r, relacao(a.Nome)) >= 6 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length,
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
                 (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
             };

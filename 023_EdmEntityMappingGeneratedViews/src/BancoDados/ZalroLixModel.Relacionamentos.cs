@@ -186,7 +186,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_CaixaMovimento_CaixaMovimento", "CaixaMovimento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CaixaMovimento), "CaixaMovimento1", RelationshipMultiplicity.Many, typeof(BancoDados.CaixaMovimento), true)]
 // CaixaMovimento.idChequeEmitidoMovimento -> ChequeMovimento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_CaixaMovimento_ChequeMovimento", "ChequeMovimento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.ChequeMovimento), "CaixaMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.CaixaMovimento), true)]
-// CaixaMovimento.idChequeEmitidoMovimento -> FaturaParcelaPagamento.id
+// CaixaMovimento.idFaturaParcelaPagamentoOrigem -> FaturaParcelaPagamento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_CaixaMovimento_FaturaParcelaPagamento", "FaturaParcelaPagamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.FaturaParcelaPagamento), "CaixaMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.CaixaMovimento), true)]
 // Caixa.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Caixa_Operador", "Operador", RelationshipMultiplicity.One, typeof(BancoDados.Operador), "Caixa", RelationshipMultiplicity.Many, typeof(BancoDados.Caixa), true)]
@@ -584,7 +584,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_FormaPagamento", "FormaPagamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.FormaPagamento), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idGNREDados -> GNREDados.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_GNREDados", "GNREDados", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.GNREDados), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
-// Fatura.idCondicaoPagamento -> notafiscal.id
+// Fatura.idNotaFiscalReconhecimento -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_NFReconhecimento", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idNumerario -> Numerario.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_Numerario", "Numerario", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Numerario), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
@@ -628,7 +628,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_FormaPagamento_Conta", "Conta", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Conta), "FormaPagamento", RelationshipMultiplicity.Many, typeof(BancoDados.FormaPagamento), true)]
 // FormasCartonagem.idTipoOndaPapel -> TipoOndaPapel.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_FormasCartonagem_TipoOndaPapel", "TipoOndaPapel", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.TipoOndaPapel), "FormasCartonagem", RelationshipMultiplicity.Many, typeof(BancoDados.FormasCartonagem), true)]
-// FreteDocumentos.idFrete -> DocumentosFrete.id
+// FreteDocumentos.idDocumento -> DocumentosFrete.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_FreteDocumentos_DocumentosFrete", "DocumentosFrete", RelationshipMultiplicity.One, typeof(BancoDados.DocumentosFrete), "FreteDocumentos", RelationshipMultiplicity.Many, typeof(BancoDados.FreteDocumentos), true)]
 // FreteDocumentos.idFrete -> Frete.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_FreteDocumentos_Frete", "Frete", RelationshipMultiplicity.One, typeof(BancoDados.Frete), "FreteDocumentos", RelationshipMultiplicity.Many, typeof(BancoDados.FreteDocumentos), true)]
@@ -1714,8 +1714,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_TipoConferenciaQualidadeParametros_TipoConferenciaQualidade", "ControleQualidade", RelationshipMultiplicity.One, typeof(BancoDados.ControleQualidade), "ControleQualidadeParametros", RelationshipMultiplicity.Many, typeof(BancoDados.ControleQualidadeParametros), true)]
 // TipoEstruturaCamadas.idTipoEstruturaPapel -> TipoEstruturaPapel.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_TipoEstruturaCamadas_TipoEstruturaPapel", "TipoEstruturaPapel", RelationshipMultiplicity.One, typeof(BancoDados.TipoEstruturaPapel), "TipoEstruturaCamadas", RelationshipMultiplicity.Many, typeof(BancoDados.TipoEstruturaCamadas), true)]
-// TipoEstruturaCamadas.idTipoEstruturaPapel -> TipoPapel.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_TipoEstruturaCamadas_TipoPapel", "TipoPapel", RelationshipMultiplicity.One, typeof(BancoDados.TipoPapel), "TipoEstruturaCamadas", RelationshipMultiplicity.Many, typeof(BancoDados.TipoEstruturaCamadas), true)]
+// sem coluna correspondente em TipoEstruturaCamadas: coluna TipoEstruturaCamadas_TipoPapel_id
+[assembly: EdmRelationship("ZalroLixModel", "FK_TipoEstruturaCamadas_TipoPapel", "TipoPapel", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.TipoPapel), "TipoEstruturaCamadas", RelationshipMultiplicity.Many, typeof(BancoDados.TipoEstruturaCamadas))]
 // TipoEstruturaPapel.idTipoOnda -> TipoOndaPapel.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_TipoEstruturaPapel_TipoOndaPapel", "TipoOndaPapel", RelationshipMultiplicity.One, typeof(BancoDados.TipoOndaPapel), "TipoEstruturaPapel", RelationshipMultiplicity.Many, typeof(BancoDados.TipoEstruturaPapel), true)]
 // TipoProducao.idOperacaoEntrada -> operacao.id

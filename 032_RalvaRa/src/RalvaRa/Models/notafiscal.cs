@@ -9,7 +9,6 @@ namespace RalvaRa.Models
         public notafiscal()
         {
             this.AgendaCompromissos = new HashSet<AgendaCompromissos>();
-            this.Fatura1 = new HashSet<Fatura>();
             this.Fatura = new HashSet<Fatura>();
             this.NFProduto = new HashSet<NFProduto>();
             this.ProdutoCusto = new HashSet<ProdutoCusto>();
@@ -235,7 +234,6 @@ namespace RalvaRa.Models
         public Nullable<bool> idnEmailAvulso { get; set; }
     
         public virtual ICollection<AgendaCompromissos> AgendaCompromissos { get; set; }
-        public virtual ICollection<Fatura> Fatura1 { get; set; }
         public virtual ICollection<Fatura> Fatura { get; set; }
         public virtual ICollection<NFProduto> NFProduto { get; set; }
         public virtual NFTotal NFTotal { get; set; }
