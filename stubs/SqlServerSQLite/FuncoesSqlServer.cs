@@ -10,13 +10,8 @@ namespace SqlServerSQLite
     {
         // The text form System.Data.SQLite writes DateTime values in (ISO 8601), so results compare with stored values.
         public const string FormatoData = "yyyy-MM-dd HH:mm:ss.FFFFFFF";
-        private static bool registradas;
-
         public static void Registrar()
         {
-            if (registradas)
-                return;
-            registradas = true;
             foreach (var tipo in typeof(FuncoesSqlServer).GetNestedTypes())
                 if (tipo.IsSubclassOf(typeof(SQLiteFunction)))
                     SQLiteFunction.RegisterFunction(tipo);

@@ -46,19 +46,15 @@ namespace SqlServerSQLite
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
             var procedimento = commandTree as DbFunctionCommandTree;
-            if (procedimento != null && !string.IsNullOrEmpty(procedimento.EdmFunction.CommandTextAttribute))
-            {
-                // A function whose SQL the model itself holds (<CommandText>).
-                var texto = new ComandoSqlServerSQLite { CommandText = procedimento.EdmFunction.CommandTextAttribute };
-                foreach (var p in procedimento.Parameters)
-                    texto.Parameters.Add(new SQLiteParameter(p.Key, TipoDb(((PrimitiveType)p.Value.EdmType).ClrEquivalentType)));
-                return CreateCommandDefinition(texto);
-            }
             if (procedimento != null)
             {
-                // A stored procedure (function import): SQLite's provider has no command for it; the command runs it
-                // from the database's catalog (see Modulos.cs), its parameters bound by name.
-                var chamada = new ComandoSqlServerSQLite { CommandText = procedimento.EdmFunction.Name, CommandType = System.Data.CommandType.StoredProcedure };
+                // A function whose SQL the model holds (<CommandText>) runs that text; a stored procedure (function import),
+                // for which SQLite's provider has no command, runs from the database's catalog (see Modulos.cs).
+                // Either way its parameters are bound by name.
+                string texto = procedimento.EdmFunction.CommandTextAttribute;
+                var chamada = string.IsNullOrEmpty(texto)
+                    ? new ComandoSqlServerSQLite { CommandText = procedimento.EdmFunction.Name, CommandType = System.Data.CommandType.StoredProcedure }
+                    : new ComandoSqlServerSQLite { CommandText = texto };
                 foreach (var p in procedimento.Parameters)
                     chamada.Parameters.Add(new SQLiteParameter(p.Key, TipoDb(((PrimitiveType)p.Value.EdmType).ClrEquivalentType)));
                 return CreateCommandDefinition(chamada);

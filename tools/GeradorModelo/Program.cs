@@ -253,8 +253,6 @@ namespace GeradorModelo
                 .Where(p => p.Name.StartsWith("id", StringComparison.OrdinalIgnoreCase))
                 .Where(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty || (umParaUm && p.Name.Length > 2 && NomeEdm(dependente) != NomeEdm(principal)))
                 .ToList();
-            if (Environment.GetEnvironmentVariable("DEPURAR") == NomeEdm(dependente))
-                Console.Error.WriteLine(NomeEdm(principal) + ": " + string.Join(" ", candidatas.Select(c => c.Name)));
             Func<string, string> relacao = nome => Regex.Replace(nome, @"^FK_" + Regex.Escape(NomeEdm(dependente)) + "_", "", RegexOptions.IgnoreCase).ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
             Func<string, string> papel = a => a.ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
             var niveis = new Func<Associacao, string, bool>[]
