@@ -1,0 +1,13 @@
+using System.ComponentModel;
+
+namespace Cadastros.Selecao
+{
+    /// <summary>
+    /// The selection lookup the screens place on their forms: the same lookup as tbSelecao3 (a code
+    /// typed in is found through the `selecao` table and its description shown).
+    /// </summary>
+    [ToolboxItem(true)]
+    public class tbSelecao2 : tbSelecao3
+    {
+    }
+}
