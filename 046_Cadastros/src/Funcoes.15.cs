@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Net.Mail;
 using clEnvioEmail;
 using clSeguroCarga;
-using clSystax;
 using clNotificacoes;
 using System.Data;
 using System.Data.Entity;

@@ -24,7 +24,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraReports.Extensions;
-using clSystax;
 using System.Data.Entity.Infrastructure;
 using clLinkPagamento;
 using FastReport.Barcode;

@@ -20,7 +20,6 @@ using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.ModelConfiguration;
-using clSystax;
 
 namespace Cadastros
 {

@@ -1,6 +1,5 @@
 using BancoDados;
 using clSerializacao;
-using clSystax;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;

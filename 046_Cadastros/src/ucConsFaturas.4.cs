@@ -15,7 +15,6 @@ using clLinkPagamento;
 using clNFe;
 using clSeguroCarga;
 using clStorage;
-using clSystax;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;

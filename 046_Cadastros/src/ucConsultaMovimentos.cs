@@ -17,7 +17,6 @@ using FastReport;
 using clNFSeACBr;
 using Estoque;
 using Newtonsoft.Json.Linq;
-using clSystax;
 using System.Web.Script.Serialization;
 
 namespace Cadastros

@@ -13,7 +13,6 @@ using clNFe;
 using clNotificacoes;
 using clSeguroCarga;
 using clServicosDFe;
-using clSystax;
 using Componentes.Controles.Geral;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Layout;

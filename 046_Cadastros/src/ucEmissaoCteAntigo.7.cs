@@ -5,7 +5,6 @@ using clIntegracaoML;
 using clNFe4;
 using clSeguroCarga;
 using clSerializacao;
-using clSystax;
 using Componentes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -1,6 +1,5 @@
 using BancoDados;
 using clNFe;
-using clSystax;
 using Componentes.Controles.Geral;
 using DevExpress.XtraEditors;
 using System;

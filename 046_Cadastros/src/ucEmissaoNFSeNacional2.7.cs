@@ -9,7 +9,6 @@ using clBoletoACBr;
 using clEnvioEmail;
 using clNFSeACBr;
 using clSerializacao;
-using clSystax;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;

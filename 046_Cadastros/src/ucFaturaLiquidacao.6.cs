@@ -7,7 +7,6 @@ using clNFe3;
 using clNFSeACBr;
 using clSeguroCarga;
 using clSerializacao;
-using clSystax;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -7,7 +7,6 @@ using Cadastros.PAF_ECF;
 using clIntegracaoFrete;
 using clIntegracaoMarketplace;
 using clStorage;
-using clSystax;
 using Componentes;
 using EFD;
 
