@@ -21,7 +21,7 @@ namespace Cadastros
   {
     public static void abrirTela(
       UserControl tela,
-      PanelControl destino,
+      Control destino,
       bool simulaShift = false,
       string titulo = "")
     {

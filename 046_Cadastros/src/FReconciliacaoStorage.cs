@@ -199,12 +199,12 @@ namespace Cadastros
             // Correct items keep the default colour; only situations needing attention are tinted.
             switch (item.Situacao)
             {
-                case SituacaoReconciliacao.DivergenciaNaChave:
+                case SituacaoReconciliacao.ChaveDivergente:
                     e.Appearance.BackColor = Color.FromArgb(255, 244, 204);
                     break;
 
-                case SituacaoReconciliacao.SoNoBanco:
-                case SituacaoReconciliacao.ArquivoFaltando:
+                case SituacaoReconciliacao.ObjetoNaoEncontrado:
+                case SituacaoReconciliacao.ChaveIrreconhecivel:
                     e.Appearance.BackColor = Color.FromArgb(255, 220, 220);
                     break;
 
@@ -329,7 +329,7 @@ namespace Cadastros
             // result items.
             gcItens.DataSource = ceSomentePendencias.Checked
                 ? (object)_resultado.Itens.Where(
-                    i => i.Situacao != SituacaoReconciliacao.Correto).ToList()
+                    i => i.Situacao != SituacaoReconciliacao.Ok).ToList()
                 : _resultado.Itens;
 
             gvItens.BestFitColumns();

@@ -59,7 +59,7 @@ namespace Cadastros
                 controle.DataBindings.Add(("Value"), bs, campo, true, DataSourceUpdateMode.OnPropertyChanged);
             else if (controle is TryDateTextBox)
                 controle.DataBindings.Add(("Value"), bs, campo, ckFormatacao, DataSourceUpdateMode.OnPropertyChanged);
-            else if ((controle is Cadastros.Selecao.tbSelecao) || (controle is Cadastros.Selecao.tbSelecao2))
+            else if ((controle is Cadastros.tbSelecao) || (controle is Cadastros.Selecao.tbSelecao2))
                 controle.DataBindings.Add(("CodigoSelecao"), bs, campo, ckFormatacao, DataSourceUpdateMode.OnPropertyChanged);
             else if (controle is ComboBox)
                 controle.DataBindings.Add(("SelectedValue"), bs, campo, ckFormatacao, DataSourceUpdateMode.OnPropertyChanged);

@@ -33,9 +33,9 @@ namespace Cadastros
                     // "PERM:" passes an empty code.
                     var codigoAcao = tag.Substring("PERM:".Length);
                     var tipoPermissao = PermissaoService.ObterPermissao(codigoAcao);
-                    // Only NaoPermitir disables. Every other permission type leaves the control as
+                    // Only Bloqueado disables. Every other permission type leaves the control as
                     // it was, and nothing here ever sets Enabled back to true.
-                    if (tipoPermissao == TipoPermissao.NaoPermitir)
+                    if (tipoPermissao == TipoPermissao.Bloqueado)
                         c.Enabled = false;
                 }
 
@@ -61,7 +61,7 @@ namespace Cadastros
                 {
                     var codigoAcao = tag.Substring("PERM:".Length);
                     var tipoPermissao = PermissaoService.ObterPermissao(codigoAcao);
-                    if (tipoPermissao == TipoPermissao.NaoPermitir)
+                    if (tipoPermissao == TipoPermissao.Bloqueado)
                         item.Enabled = false;
                 }
             }
@@ -86,7 +86,7 @@ namespace Cadastros
                         {
                             var codigoAcao = tag.Substring("PERM:".Length);
                             var tipoPermissao = PermissaoService.ObterPermissao(codigoAcao);
-                            if (tipoPermissao == TipoPermissao.NaoPermitir)
+                            if (tipoPermissao == TipoPermissao.Bloqueado)
                                 link.Item.Enabled = false;
                         }
                     }

@@ -39,7 +39,7 @@ namespace Cadastros
                     List<BancoDados.FaturaParcelaLiquidar> faturasUtilizarPorParcela = parcelasLiquidacao.Where(c => c.FaturaParcela.Fatura.idReceitaDespesa == item.idReceitaDespesaParametrizar).ToList();
 
                     //Caso o tipo de lancamento da parametrizacao seja um lancamento para todas parcelas, criar o lançamento utilizando os valores de todas as parcelas a serem liquidadas para esse tipo, senao, preenche todos os lancamentos parametrizados para todas parcelas
-                    if (item.PorLancamentoOuTotal == TipoLancamentoTotal.total)
+                    if (item.PorLancamentoOuTotal == TipoLancamentoTotal.PeloTotal)
                     {
                         BancoDados.Fatura newFatura = new BancoDados.Fatura();
 
@@ -49,17 +49,17 @@ namespace Cadastros
                         {
                             // manter ignores the instalments and uses the fixed valorOperacao, or
                             // zero when it is null.
-                            case BancoDados.OperacaoAritmetica.manter:
+                            case BancoDados.OperacaoAritmetica.igual:
 
                                 valorFatura = (item.valorOperacao ?? 0.00M);
 
                                 break;
-                            case BancoDados.OperacaoAritmetica.nenhuma:
+                            case BancoDados.OperacaoAritmetica.Nenhuma:
 
                                 valorFatura = faturasUtilizarPorParcela.Sum(c => c.FaturaParcela.valor);
 
                                 break;
-                            case BancoDados.OperacaoAritmetica.soma:
+                            case BancoDados.OperacaoAritmetica.Adicao:
                             // soma is also the fallback for unknown operations; when the original
                             // value is not used the base is 1, so a percentage of 10 gives 1 +
                             // 0.10 = 1.10.
@@ -67,14 +67,14 @@ namespace Cadastros
 
                                 decimal valorFaturaUtilizar = default(decimal);
 
-                                if (item.MetodoDeCalculoAritmetico == BancoDados.MetodoCalculoAritmetico.utilizarValorOriginal)
+                                if (item.MetodoDeCalculoAritmetico == BancoDados.MetodoCalculoAritmetico.PeloValorTotal)
                                     valorFaturaUtilizar = faturasUtilizarPorParcela.Sum(c => c.FaturaParcela.valor);
                                 else
                                     valorFaturaUtilizar = 1.00M;
 
                                 // Example: a base of 200 with a 10 percent preset gives 20, so the
                                 // entry is 220; a fixed value of 10 gives 210.
-                                decimal valorOperacao = ((item.PorPercentualOuValor == BancoDados.TipoPercentualValor.percentual) ?
+                                decimal valorOperacao = ((item.PorPercentualOuValor == BancoDados.TipoPercentualValor.Percentual) ?
                                     (valorFaturaUtilizar * (item.valorOperacao ?? 0.00M)) / 100
                                     : (item.valorOperacao ?? 0.00M));
 
@@ -82,7 +82,7 @@ namespace Cadastros
 
                                 break;
 
-                            case OperacaoAritmetica.divisao:
+                            case OperacaoAritmetica.Divisao:
 
                                 // A zero, negative or null divisor leaves the sum unchanged
                                 // instead of dividing.
@@ -92,19 +92,19 @@ namespace Cadastros
                                     valorFatura = faturasUtilizarPorParcela.Sum(c => c.FaturaParcela.valor);
                                 break;
 
-                            case OperacaoAritmetica.multiplicacao:
+                            case OperacaoAritmetica.Multiplicacao:
 
                                 // A null valorOperacao counts as zero, so the entry value becomes
                                 // zero.
                                 valorFatura = faturasUtilizarPorParcela.Sum(c => c.FaturaParcela.valor) * (item.valorOperacao ?? 0.00M);
                                 break;
 
-                            case OperacaoAritmetica.subtracao:
+                            case OperacaoAritmetica.Subtracao:
 
                                 decimal valorFaturaOriginal = faturasUtilizarPorParcela.Sum(c => c.FaturaParcela.valor);
                                 // Example: 200 less 10 percent gives 180; no floor is applied, so
                                 // a large fixed value yields a negative entry.
-                                decimal valorDescontado = (item.PorPercentualOuValor == TipoPercentualValor.percentual) ?
+                                decimal valorDescontado = (item.PorPercentualOuValor == TipoPercentualValor.Percentual) ?
                                     (valorFaturaOriginal * (item.valorOperacao ?? 0.00M)) / 100
                                     : (item.valorOperacao ?? 0.00M);
 
@@ -192,7 +192,7 @@ namespace Cadastros
                         // Saved per preset, so entries already saved stay if a later preset fails.
                         modelo.SaveChanges();
                     }
-                    else if (item.PorLancamentoOuTotal == TipoLancamentoTotal.porLancamento)/*Caso o tipo de lancamento seja para cada parcela, preencher as receitas/despesas de acordo com ela*/
+                    else if (item.PorLancamentoOuTotal == TipoLancamentoTotal.PorLancamento)/*Caso o tipo de lancamento seja para cada parcela, preencher as receitas/despesas de acordo com ela*/
                     {
                         
                         // Same calculation as the total branch, but the base is each instalment's
@@ -205,27 +205,27 @@ namespace Cadastros
 
                             switch (item.TipoOperacaoAritmetica)
                             {
-                                case BancoDados.OperacaoAritmetica.manter:
+                                case BancoDados.OperacaoAritmetica.igual:
 
                                     valorFatura = (item.valorOperacao ?? 0.00M);
 
                                     break;
-                                case BancoDados.OperacaoAritmetica.nenhuma:
+                                case BancoDados.OperacaoAritmetica.Nenhuma:
 
                                     valorFatura = faturaParcelaLiquidar.FaturaParcela.valor;
 
                                     break;
-                                case BancoDados.OperacaoAritmetica.soma:
+                                case BancoDados.OperacaoAritmetica.Adicao:
                                 default:
 
                                     decimal valorFaturaUtilizar = default(decimal);
 
-                                    if (item.MetodoDeCalculoAritmetico == BancoDados.MetodoCalculoAritmetico.utilizarValorOriginal)
+                                    if (item.MetodoDeCalculoAritmetico == BancoDados.MetodoCalculoAritmetico.PeloValorTotal)
                                         valorFaturaUtilizar = faturaParcelaLiquidar.FaturaParcela.valor;
                                     else
                                         valorFaturaUtilizar = 1.00M;
 
-                                    decimal valorOperacao = (item.PorPercentualOuValor == BancoDados.TipoPercentualValor.percentual) ?
+                                    decimal valorOperacao = (item.PorPercentualOuValor == BancoDados.TipoPercentualValor.Percentual) ?
                                         (valorFaturaUtilizar * (item.valorOperacao ?? 0.00M)) / 100
                                         : (item.valorOperacao ?? 0.00M);
 
@@ -233,7 +233,7 @@ namespace Cadastros
 
                                     break;
 
-                                case OperacaoAritmetica.divisao:
+                                case OperacaoAritmetica.Divisao:
 
                                     if ((item.valorOperacao ?? 0.00M) > 0.00M)
                                         valorFatura = faturaParcelaLiquidar.FaturaParcela.valor / (item.valorOperacao ?? 0.00M);
@@ -241,15 +241,15 @@ namespace Cadastros
                                         valorFatura = faturaParcelaLiquidar.FaturaParcela.valor;
                                     break;
 
-                                case OperacaoAritmetica.multiplicacao:
+                                case OperacaoAritmetica.Multiplicacao:
 
                                     valorFatura = faturaParcelaLiquidar.FaturaParcela.valor * (item.valorOperacao ?? 0.00M);
                                     break;
 
-                                case OperacaoAritmetica.subtracao:
+                                case OperacaoAritmetica.Subtracao:
 
                                     decimal valorFaturaOriginal = faturaParcelaLiquidar.FaturaParcela.valor;
-                                    decimal valorDescontado = (item.PorPercentualOuValor == TipoPercentualValor.percentual) ?
+                                    decimal valorDescontado = (item.PorPercentualOuValor == TipoPercentualValor.Percentual) ?
                                         (valorFaturaOriginal * (item.valorOperacao ?? 0.00M)) / 100
                                         : (item.valorOperacao ?? 0.00M);
 

@@ -329,7 +329,7 @@ namespace Cadastros
             botaoIncluir.Dock = DockStyle.Right;
             botaoIncluir.TabStop = false;
             botaoIncluir.Visible = false;
-            botaoIncluir.Image = Imagens.adicionarNovo;
+            botaoIncluir.Image = Componentes.Imagens.adicionarNovo;
             botaoIncluir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             botaoIncluir.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             botaoIncluir.Click += new EventHandler(this.botaoIncluir_Click);
@@ -345,7 +345,7 @@ namespace Cadastros
             botaoEditar.Padding = new System.Windows.Forms.Padding(0, -3, 0, 0);
             botaoEditar.Dock = DockStyle.Right;
             botaoEditar.Visible = false;
-            botaoEditar.Image = Imagens.editarNovo;
+            botaoEditar.Image = Componentes.Imagens.editarNovo;
             botaoEditar.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             botaoEditar.Click += new EventHandler(this.botaoEditar_Click);
             this.Controls.Add(botaoEditar);
@@ -362,7 +362,7 @@ namespace Cadastros
             botaoSelecao.Dock = DockStyle.Right;
             botaoSelecao.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             botaoSelecao.Visible = true;
-            botaoSelecao.Image = Imagens.consultarNovo;
+            botaoSelecao.Image = Componentes.Imagens.consultarNovo;
             botaoSelecao.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             botaoSelecao.Click += new EventHandler(this.botaoSelecao_Click);
             this.Controls.Add(botaoSelecao);
@@ -377,7 +377,7 @@ namespace Cadastros
             botaoLimpar.Dock = DockStyle.Right;
             botaoLimpar.Visible = true;
             botaoLimpar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            botaoLimpar.Image = Imagens.limparNovo;
+            botaoLimpar.Image = Componentes.Imagens.limparNovo;
             botaoLimpar.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             botaoLimpar.Click += new EventHandler(this.botaoLimpar_Click);
             this.Controls.Add(botaoLimpar);
@@ -468,7 +468,7 @@ namespace Cadastros
                         List<object> parameters = new List<object>();
                         foreach (ParameterInfo par in con.GetParameters())
                         {
-                            parameters.Add(BancoDados.Funcoes.GetNewObject(par.ParameterType));
+                            parameters.Add(Funcoes.GetNewObject(par.ParameterType));
                         }
                         UserControl tela = con.Invoke(parameters.ToArray()) as UserControl;
                         if (tela is Componentes.ucCadastro)
@@ -491,7 +491,7 @@ namespace Cadastros
                             }
                             f.Dispose();
                         }
-                        else if (tela is Componentes.CadastroControl2)
+                        else if (tela is CadastroControl2)
                         {
                             CadastroControl2 ccControle = tela as CadastroControl2;
                             int codigoEditar = int.Parse(CodigoSelecao);
@@ -554,7 +554,7 @@ namespace Cadastros
                             List<object> parameters = new List<object>();
                             foreach (ParameterInfo par in con.GetParameters())
                             {
-                                parameters.Add(BancoDados.Funcoes.GetNewObject(par.ParameterType));
+                                parameters.Add(Funcoes.GetNewObject(par.ParameterType));
                             }
                             UserControl tela = con.Invoke(parameters.ToArray()) as UserControl;
                             if (tela is ucCadastro)

@@ -3,15 +3,13 @@ using System;
 namespace Cadastros.Selecao
 {
     /// <summary>
-    /// Event data raised before clearing; setting cancelaLimpar stops the clear.
+    /// Event data raised before clearing; setting cancelaLimpar stops the clear. The same data as
+    /// Cadastros.AntesLimparSelecaoEA (tbSelecao's), so a handler written for either lookup fits both.
     /// </summary>
-    public class AntesLimparSelecaoEA : EventArgs
+    public class AntesLimparSelecaoEA : Cadastros.AntesLimparSelecaoEA
     {
-        public bool cancelaLimpar { get; set; }
-
-        public AntesLimparSelecaoEA(bool cancelar = false)
+        public AntesLimparSelecaoEA(bool cancelar = false) : base(cancelar)
         {
-            cancelaLimpar = cancelar;
         }
     }
 }

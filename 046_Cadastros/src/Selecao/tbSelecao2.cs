@@ -4,10 +4,16 @@ namespace Cadastros.Selecao
 {
     /// <summary>
     /// The selection lookup the screens place on their forms: the same lookup as tbSelecao3 (a code
-    /// typed in is found through the `selecao` table and its description shown).
+    /// typed in is found through the `selecao` table and its description shown). The product settings
+    /// are those of tbSelecao, which the screens' designers also set here.
     /// </summary>
     [ToolboxItem(true)]
     public class tbSelecao2 : tbSelecao3
     {
+        public bool selecaoUnicaProdutos { get; set; }
+
+        public int? IdContaEstoqueSelecao { get; set; }
+
+        public int? IdFilialSelecao { get; set; }
     }
 }

@@ -308,7 +308,7 @@ namespace Cadastros.Selecao
             // tabelasPermiteBotao.
             btnSelecaoIncluir.Visible = false;
 
-            btnSelecaoIncluir.Image = Imagens.adicionarNovo;
+            btnSelecaoIncluir.Image = Componentes.Imagens.adicionarNovo;
             this.Properties.Buttons.Add(btnSelecaoIncluir);
             #endregion
 
@@ -317,7 +317,7 @@ namespace Cadastros.Selecao
             btnSelecaoEditar.Width = 30;
             btnSelecaoEditar.Tag = "btnSelecaoEditar";
             btnSelecaoEditar.Visible = false;
-            btnSelecaoEditar.Image = Imagens.editarNovo;
+            btnSelecaoEditar.Image = Componentes.Imagens.editarNovo;
             btnSelecaoEditar.Kind = ButtonPredefines.Glyph;
             this.Properties.Buttons.Add(btnSelecaoEditar);
             #endregion
@@ -327,7 +327,7 @@ namespace Cadastros.Selecao
             btnSelecao.Width = 30;
             btnSelecao.Tag = "btnSelecionar";
             btnSelecao.Visible = true;
-            btnSelecao.Image = Imagens.consultarNovo;
+            btnSelecao.Image = Componentes.Imagens.consultarNovo;
             btnSelecao.Kind = ButtonPredefines.Glyph;
             this.Properties.Buttons.Add(btnSelecao);
             #endregion
@@ -338,7 +338,7 @@ namespace Cadastros.Selecao
             btnLimpar.Tag = "btnLimpar";
             btnLimpar.Visible = true;
             btnLimpar.Kind = ButtonPredefines.Glyph;
-            btnLimpar.Image = Imagens.limparNovo;
+            btnLimpar.Image = Componentes.Imagens.limparNovo;
             this.Properties.Buttons.Add(btnLimpar);
             #endregion
         }
@@ -428,9 +428,9 @@ namespace Cadastros.Selecao
                                 }
                             }
                             else
-                                if (cadastroTela is Componentes.CadastroControl2)
+                                if (cadastroTela is CadastroControl2)
                             {
-                                Componentes.CadastroControl2 tela = cadastroTela as Componentes.CadastroControl2;
+                                CadastroControl2 tela = cadastroTela as CadastroControl2;
                                 int Codigo = int.Parse(this.CodigoSelecao);
                                 tela.editar(Codigo);
                                 var form = Funcoes.exibeUserControl(tela, true, true, false, "");
@@ -479,8 +479,8 @@ namespace Cadastros.Selecao
                             if (cadastroTela is Componentes.ucCadastro)
                                 (cadastroTela as Componentes.ucCadastro).FecharAoGravar = true;
                             else
-                                if (cadastroTela is Componentes.CadastroControl2)
-                                (cadastroTela as Componentes.CadastroControl2).FecharAoGravar = true;
+                                if (cadastroTela is CadastroControl2)
+                                (cadastroTela as CadastroControl2).FecharAoGravar = true;
 
                             var form = Funcoes.exibeUserControl(cadastroTela, true, true, false, "");
                             form.ShowDialog();
@@ -505,9 +505,9 @@ namespace Cadastros.Selecao
                                 }
                             }
                             else
-                                if (cadastroTela is Componentes.CadastroControl2)
+                                if (cadastroTela is CadastroControl2)
                             {
-                                Componentes.CadastroControl2 tela = cadastroTela as Componentes.CadastroControl2;
+                                CadastroControl2 tela = cadastroTela as CadastroControl2;
                                 if (tela.ultimoCodigoCadastro > 0)
                                 {
                                     if (tela.ultimoCodigoCadastro > 0)

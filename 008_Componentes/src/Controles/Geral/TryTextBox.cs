@@ -14,6 +14,15 @@ namespace Componentes.Controles.Geral
         private const int WM_PAINT = 0x000F;
         private string textoWaterMark = "";
 
+        public TryTextBox()
+        {
+        }
+
+        public TryTextBox(IContainer container)
+        {
+            container.Add(this);
+        }
+
         [Category("DraraZo")]
         [DefaultValue("")]
         public string TextoWaterMark

@@ -121,6 +121,9 @@ namespace DevExpress.XtraEditors
         }
 
         public object OldEditValue { get { return oldEditValue; } }
+
+        /// <summary>Hands a key to the editor as if it had been pressed in it.</summary>
+        public void SendKey(KeyEventArgs e) { OnKeyDown(e); }
         public bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public bool InplaceType { get; set; }
