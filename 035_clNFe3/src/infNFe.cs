@@ -342,6 +342,16 @@ namespace clNFe3
                     public string dFab { get; set; }
                     public string dVal { get; set; }
                     public string cAgreg { get; set; }
+
+                    // The lot record the screens (Cadastros) keep beside the XML fields; not written to the XML.
+                    [XmlIgnore]
+                    public int idProdutoLote { get; set; }
+                    [XmlIgnore]
+                    public decimal? qtdLote { get; set; }
+                    [XmlIgnore]
+                    public System.DateTime? dFabricacao { get; set; }
+                    [XmlIgnore]
+                    public System.DateTime? dValidade { get; set; }
                 }
 
                 public class veicProd

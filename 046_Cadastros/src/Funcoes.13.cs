@@ -9,7 +9,6 @@ using DevExpress.XtraSpreadsheet.Model;
 using System.Net.Http;
 using System.Web;
 using Newtonsoft.Json.Linq;
-using System.Windows;
 using System.Windows.Forms;
 using System.Web.UI.WebControls;
 using DevExpress.XtraPrinting.Export.Pdf;
@@ -224,7 +223,7 @@ namespace Cadastros
 			// leaves the settlements untouched.
 			foreach(var pagamento in pagamentos)
 			{
-				removePagamento(pagamento.id, modelo, false, lancarEFinalizar: true);
+				removePagamento(pagamento.id, modelo, false, ignorarAvisoTEF: true);
 				// RemocaoPagamentoCancelada is checked after each removal so the loop stops at the
 				// first payment whose removal did not go through, leaving the rest in place.
 				if (RemocaoPagamentoCancelada)
@@ -273,7 +272,7 @@ namespace Cadastros
 
 			foreach (var pagamento in pagamentos)
 			{
-				removePagamento(pagamento.id, modelo, false, lancarEFinalizar: true);
+				removePagamento(pagamento.id, modelo, false, ignorarAvisoTEF: true);
 				if (RemocaoPagamentoCancelada)
 					return ResultadoEstornoTefNota.FalhaEstorno;
 			}
@@ -284,13 +283,13 @@ namespace Cadastros
 		public static bool faturaPossuiBoletos(notafiscal notafiscal)
 		{
 			// Utiliza o serviço único de consulta para garantir consistência
-			var serv = new Funções.Boleto.BoletoConsultaService();
+			var serv = new BoletoConsultaService();
 			return serv.FaturaPossuiBoletos(notafiscal);
 		}
 		public static bool faturaPossuiBoletos(Fatura fatura, bool editandoFatura = false)
 		{
 			// Utiliza o serviço único de consulta
-			var serv = new Funções.Boleto.BoletoConsultaService();
+			var serv = new BoletoConsultaService();
 			return serv.FaturaPossuiBoletos(fatura, editandoFatura);
 		}
 		public static bool parcelaPossuiLinkPagamentoValido(int idFaturaParcela)

@@ -468,9 +468,9 @@ namespace Cadastros {
                             // each other's temporary files.
                             string nomeArquivoPdf = Guid.NewGuid().ToString();
 
-                            relatorio.report.Export(pdfExport, Path.Combine(Funcoes.pathTempLocal(Funcoes.tipoArquivoSalvar.PDF), nomeArquivoPdf + ".pdf"));
+                            relatorio.report.Export(pdfExport, Path.Combine(Funcoes.pathTempLocal(tipoArquivoSalvar.PDF), nomeArquivoPdf + ".pdf"));
 
-                            paths.Add(Path.Combine(Funcoes.pathTempLocal(Funcoes.tipoArquivoSalvar.PDF), nomeArquivoPdf + ".pdf"));
+                            paths.Add(Path.Combine(Funcoes.pathTempLocal(tipoArquivoSalvar.PDF), nomeArquivoPdf + ".pdf"));
                         }
                     }
                 }
@@ -485,7 +485,7 @@ namespace Cadastros {
                 using(var processador = new DevExpress.Pdf.PdfDocumentProcessor()) {
                     // The merged file is created empty before the per-note PDFs are appended. When
                     // no note qualifies, the viewer opens a PDF with no pages.
-                    processador.CreateEmptyDocument(Path.Combine(Funcoes.pathTempLocal(Funcoes.tipoArquivoSalvar.PDF), nomeArquivoTodasDanfes + ".pdf"));
+                    processador.CreateEmptyDocument(Path.Combine(Funcoes.pathTempLocal(tipoArquivoSalvar.PDF), nomeArquivoTodasDanfes + ".pdf"));
                     foreach(string path in paths) {
                         processador.AppendDocument(path);
                         // Each temporary PDF is deleted right after it is appended. A delete
@@ -499,7 +499,7 @@ namespace Cadastros {
 
                 //Abre os PDFs no visualizador
                 ucExibirPDF lpVisualizador = new ucExibirPDF();
-                lpVisualizador.abrirPDF(Path.Combine(Funcoes.pathTempLocal(Funcoes.tipoArquivoSalvar.PDF), nomeArquivoTodasDanfes + ".pdf"));
+                lpVisualizador.abrirPDF(Path.Combine(Funcoes.pathTempLocal(tipoArquivoSalvar.PDF), nomeArquivoTodasDanfes + ".pdf"));
                 Form newMDIChild = exibeUserControl(lpVisualizador);
                 newMDIChild.WindowState = FormWindowState.Maximized;
                 // The dialog is modal, so disposal and collection wait until the viewer is closed.

@@ -452,7 +452,7 @@ namespace Cadastros
                         // Each part of the comma-split list is parsed as it is, so spaces or an
                         // empty entry from a trailing comma can make this throw. That exception
                         // happens before the try and is not caught.
-                        emailsDestinatarios.Add(new MimeKit.MailboxAddress(to1));
+                        emailsDestinatarios.Add(MimeKit.MailboxAddress.Parse(to1));
                     }
                     message.To.AddRange(emailsDestinatarios);
                     message.Subject = "Notas Fiscais";

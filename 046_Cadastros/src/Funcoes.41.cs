@@ -384,7 +384,7 @@ namespace Cadastros
                     if (String.IsNullOrEmpty(emailDestinatario) && parceiro != null)
                     {
                         emailDestinatario = parceiro.email;
-                        String emailsOutrosContatos = obterEmailParceiro(parceiro.id, Funcoes.TipoEmailEnviar.OrdemServico);
+                        String emailsOutrosContatos = obterEmailParceiro(parceiro.id, TipoEmailEnviar.OrdemServico);
 
                         if (!String.IsNullOrEmpty(emailsOutrosContatos))
                             emailDestinatario = emailDestinatario + (!String.IsNullOrWhiteSpace(emailDestinatario) ? ";" : "") + emailsOutrosContatos;
@@ -396,7 +396,7 @@ namespace Cadastros
                     if (representante != null)
                     {
                         emailDestinatarioRepresentante = representante.email;
-                        String emailsOutrosContatos = obterEmailParceiro(representante.id, Funcoes.TipoEmailEnviar.OrdemServico);
+                        String emailsOutrosContatos = obterEmailParceiro(representante.id, TipoEmailEnviar.OrdemServico);
 
                         if (!String.IsNullOrEmpty(emailsOutrosContatos))
                             emailDestinatarioRepresentante = emailDestinatarioRepresentante + (!String.IsNullOrWhiteSpace(emailDestinatarioRepresentante) ? ";" : "") + emailsOutrosContatos;
@@ -506,7 +506,7 @@ namespace Cadastros
                             if (ex.InnerException != null)
                                 msgErro = msgErro + " / inner: " + ex.InnerException?.ToString();
 
-                            registrarAtividade(emitenteEnvia.id, "Erro ao enviar Email", msgErro, Funcoes.TipoRegistroAtividade.OrdemServico, os.id, 0);
+                            registrarAtividade(emitenteEnvia.id, "Erro ao enviar Email", msgErro, TipoRegistroAtividade.OrdemServico, os.id, 0);
                             MessageBox.Show(msgErro, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -519,7 +519,7 @@ namespace Cadastros
                         // Each comma-separated entry becomes one mailbox and is trimmed, so "a@x,
                         // b@y" gives two recipients.
                         foreach (var em in emailTo.Split(','))
-                            imap.Add(new MimeKit.MailboxAddress(em.Trim()));
+                            imap.Add(MimeKit.MailboxAddress.Parse(em.Trim()));
 
                         message.To.AddRange(imap);
 
@@ -553,7 +553,7 @@ namespace Cadastros
                             if (ex.InnerException != null)
                                 msgErro = msgErro + " / inner: " + ex.InnerException?.ToString();
 
-                            registrarAtividade(emitenteEnvia.id, "Erro ao enviar Email", msgErro, Funcoes.TipoRegistroAtividade.OrdemServico, os.id, 0);
+                            registrarAtividade(emitenteEnvia.id, "Erro ao enviar Email", msgErro, TipoRegistroAtividade.OrdemServico, os.id, 0);
                             MessageBox.Show(msgErro, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }

@@ -166,7 +166,7 @@ namespace Cadastros
                             // Each comma-separated part becomes one mailbox. Parts are not trimmed
                             // or checked for blanks here.
                             foreach (string ep in enderecoEmail_para.Split(','))
-                                iList.Add(new MimeKit.MailboxAddress(ep));
+                                iList.Add(MimeKit.MailboxAddress.Parse(ep));
                         }
                         string emailsAdicionaisPedido = ConfiguracoesNovo.ValorParametro<string>("emailsAdicionaisPedido");
                         if (!string.IsNullOrWhiteSpace(emailsAdicionaisPedido))
@@ -175,7 +175,7 @@ namespace Cadastros
                             foreach (string enderecEmail in listaEmailsPara)
                             {
                                 if (!string.IsNullOrWhiteSpace(enderecEmail))
-                                    iList.Add(new MimeKit.MailboxAddress(enderecEmail));
+                                    iList.Add(MimeKit.MailboxAddress.Parse(enderecEmail));
                             }
                         }                        
                         mimeMessage.To.AddRange(iList);
@@ -350,7 +350,7 @@ namespace Cadastros
                     // There is no blank check here, so every comma-separated part is added as a
                     // mailbox.
                     foreach (string ep in enderecoEmail_para.Split(','))
-                        iList.Add(new MimeKit.MailboxAddress(ep));
+                        iList.Add(MimeKit.MailboxAddress.Parse(ep));
                     mimeMessage.To.AddRange(iList);
                     mimeMessage.Subject = "Movimento Nº " + Movmt.numeroMovimento.ToString();
                     MimeKit.BodyBuilder bodyBuilder = new MimeKit.BodyBuilder();

@@ -170,7 +170,7 @@ namespace Cadastros
             return worksheets[p].Name;
         }
 
-        public static void registrarAtividade(int idFilial, string descricaoAbreviada, string descricaoCompleta, TipoRegistroAtividade tipoRegistro, int codigoRegistro, int idCaixa = 0)
+        public static void registrarAtividade(int idFilial, string descricaoAbreviada, string descricaoCompleta, TipoRegistroAtividade tipoRegistro = TipoRegistroAtividade.Generico, int codigoRegistro = 0, int idCaixa = 0)
         {
             try
             {

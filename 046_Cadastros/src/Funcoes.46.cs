@@ -132,7 +132,7 @@ namespace Cadastros
                     // below decides.
                     switch (notaFiscal.cteIdnTomadorServico)
                     {
-                        case (int)clCTe3.CTe.TomadorServico.Remetente:
+                        case (int)clEnvioEmail.cteIdnTomadorServico.Remetente:
                             IE = notaFiscal.cteRemetente.inscricaoestadual;
 
                             if (notaFiscal.cteRemetente.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
@@ -140,7 +140,7 @@ namespace Cadastros
 
                             break;
 
-                        case (int)clCTe3.CTe.TomadorServico.Expedidor:
+                        case (int)clEnvioEmail.cteIdnTomadorServico.Expedidor:
                             IE = notaFiscal.cteExpedidor.inscricaoestadual;
 
                             if (notaFiscal.cteExpedidor.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
@@ -149,7 +149,7 @@ namespace Cadastros
 
                             break;
 
-                        case (int)clCTe3.CTe.TomadorServico.Recebedor:
+                        case (int)clEnvioEmail.cteIdnTomadorServico.Recebedor:
                             IE = notaFiscal.cteRecebedor.inscricaoestadual;
 
                             if (notaFiscal.cteRecebedor.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
@@ -157,7 +157,7 @@ namespace Cadastros
 
                             break;
 
-                        case (int)clCTe3.CTe.TomadorServico.Destinatario:
+                        case (int)clEnvioEmail.cteIdnTomadorServico.Destinatario:
                             IE = notaFiscal.cteDestinatario.inscricaoestadual;
 
                             if (notaFiscal.cteDestinatario.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
@@ -165,7 +165,7 @@ namespace Cadastros
 
                             break;
 
-                        case (int)clCTe3.CTe.TomadorServico.OutrosCompleto:
+                        case (int)clEnvioEmail.cteIdnTomadorServico.Outros:
                             IE = notaFiscal.parceiro.inscricaoestadual;
 
                             if (notaFiscal.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
@@ -195,7 +195,7 @@ namespace Cadastros
                 // Unlike the null check above, .Value here throws InvalidOperationException when
                 // the tomador type is null. A tomador type is therefore required to build the
                 // document.
-                if (notaFiscal.cteIdnTomadorServico.Value == (int)clCTe3.CTe.TomadorServico.OutrosCompleto)
+                if (notaFiscal.cteIdnTomadorServico.Value == (int)clEnvioEmail.cteIdnTomadorServico.Outros)
                 {
                     // Tomador 4 ("other") carries the full identification and address of
                     // notaFiscal.parceiro. Every other type only writes its code in Toma3 and

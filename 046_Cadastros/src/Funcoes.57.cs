@@ -312,7 +312,7 @@ namespace Cadastros
                             PedidoNotificarLayoutSms(pedidoSel, layout, textoNotificacao, modelo);
                             break;
 
-                        case clNotificacoes.CanalNotificacao.Whatsapp:
+                        case clNotificacoes.CanalNotificacao.WhatsApp:
                             registrarAtividade(pedidoSel.idEmitente ?? 0,
                                                "Notificação do Kanban",
                                                $"O layout '{layout.descricao}' (código {layout.id}) está configurado para WhatsApp, canal ainda não implementado. Nada foi enviado.",
@@ -384,8 +384,8 @@ namespace Cadastros
             // tipoPedido 0 picks the customer address type. Every other value picks the supplier
             // type.
             TipoEmailEnviar tipoDestinatario = (pedidoSel.tipoPedido == 0)
-                                                   ? TipoEmailEnviar.EmailPedidoKanbanCliente
-                                                   : TipoEmailEnviar.EmailPedidoKanbanFornecedor;
+                                                   ? TipoEmailEnviar.Pedido
+                                                   : TipoEmailEnviar.PedidoCompra;
 
             #region OPERADOR
 
@@ -539,7 +539,7 @@ namespace Cadastros
                                                                  BancoDados.parceiro parceiroSel, clNotificacoes.CanalNotificacao canal, string rotulo)
         {
             // The opt-out flag is per channel. A null flag means the partner has not opted out.
-            bool optouSair = (canal == clNotificacoes.CanalNotificacao.Whatsapp)
+            bool optouSair = (canal == clNotificacoes.CanalNotificacao.WhatsApp)
                                  ? (parceiroSel.idnNaoEnviarNotificacaoWhatsApp ?? false)
                                  : (parceiroSel.idnNaoEnviarNotificacaoSMS ?? false);
 

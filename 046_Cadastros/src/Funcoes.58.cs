@@ -41,7 +41,7 @@ namespace Cadastros
     {
         private static void GravarLogNotificacao(int idPedido, int idEmitente, int idLayout, CanalNotificacao canal,
             string destinatario, string mensagem, bool enviado, string descricaoErro,
-            string idExternoProvedor, string retornoProvedor, string remetente = null)
+            string idExternoProvedor = null, string retornoProvedor = null, string remetente = null)
         {
             // Logging is best-effort: any failure here is only recorded as an activity and never
             // reaches the caller.

@@ -247,7 +247,7 @@ namespace Cadastros
                     BancoDados.parceiro parceiro = contexto.parceiro.Where(x => x.id == pedidoSel.idParceiro).FirstOrDefault();
                     // Order type 0 uses the sales email type, and any other value uses the
                     // purchase type.
-                    string emailParceiro = obterEmailParceiro(parceiro.id, pedidoSel.tipoPedido == 0 ? TipoEmailEnviar.PedidoVenda : TipoEmailEnviar.PedidoCompra);
+                    string emailParceiro = obterEmailParceiro(parceiro.id, pedidoSel.tipoPedido == 0 ? TipoEmailEnviar.Pedido : TipoEmailEnviar.PedidoCompra);
 
                     // The user is prompted only when both the partner's main email and the
                     // type-specific email are blank.
@@ -270,7 +270,7 @@ namespace Cadastros
                             // context.
                             contexto.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, parceiro);
 
-                            emailParceiro = obterEmailParceiro(parceiro.id, pedidoSel.tipoPedido == 0 ? TipoEmailEnviar.PedidoVenda : TipoEmailEnviar.PedidoCompra);
+                            emailParceiro = obterEmailParceiro(parceiro.id, pedidoSel.tipoPedido == 0 ? TipoEmailEnviar.Pedido : TipoEmailEnviar.PedidoCompra);
 
                             if (string.IsNullOrWhiteSpace(parceiro.email) && string.IsNullOrWhiteSpace(emailParceiro))
                             {
@@ -293,7 +293,7 @@ namespace Cadastros
                         if (!string.IsNullOrEmpty(pedidoSel.parceiro1.email))
                             emailParceiro += (!string.IsNullOrEmpty(emailParceiro) ? ";" : "") + pedidoSel.parceiro1.email;
 
-                        string emailVendedorParceiro = obterEmailParceiro(pedidoSel.idRepresentante.GetValueOrDefault(0), pedidoSel.tipoPedido == 0 ? TipoEmailEnviar.PedidoVenda : TipoEmailEnviar.PedidoCompra);
+                        string emailVendedorParceiro = obterEmailParceiro(pedidoSel.idRepresentante.GetValueOrDefault(0), pedidoSel.tipoPedido == 0 ? TipoEmailEnviar.Pedido : TipoEmailEnviar.PedidoCompra);
                         if (!string.IsNullOrEmpty(emailVendedorParceiro))
                             emailParceiro += (!string.IsNullOrEmpty(emailParceiro) ? ";" : "") + emailVendedorParceiro;
                     }

@@ -20,7 +20,7 @@ namespace Cadastros
                 // When the ignore-branch parameter is true, idEmitente stays 0 even if a branch
                 // was passed, so overdue installments are summed across branches instead of for
                 // one branch.
-                if (BancoDados.ConfiguracoesNovo.ValorParametro<bool?>("idnIgnorarFilialAutorizacaoSupervisionada") ?? false)
+                if (global::BancoDados.ConfiguracoesNovo.ValorParametro<bool?>("idnIgnorarFilialAutorizacaoSupervisionada") ?? false)
                 {
                 }
                 else if (idEmitenteInf > 0)
@@ -94,7 +94,7 @@ namespace Cadastros
                     // limit applies and the result is false.
                     limiteCredito = parceiro.limiteCreditoUnico ?? 0;
                     if(limiteCredito <= 0)
-                        limiteCredito = BancoDados.ConfiguracoesNovo.ValorParametro<decimal?>("limiteCreditoPadrao") ?? 0;
+                        limiteCredito = global::BancoDados.ConfiguracoesNovo.ValorParametro<decimal?>("limiteCreditoPadrao") ?? 0;
 
                     if (limiteCredito > 0)
                     {

@@ -69,7 +69,7 @@ namespace Cadastros
 
             using (BancoDados.ZalroLixEntities dbContext = new BancoDados.ZalroLixEntities())
             {
-                const int indCanal = (int)clNotificacoes.CanalNotificacao.SMS;
+                const int indCanal = (int)clNotificacoes.CanalNotificacao.Sms;
                 var configuracao = dbContext.EmitenteEnvioNotificacoes.FirstOrDefault(c => c.idEmitente == idFilial && c.indCanal == indCanal);
 
                 if (configuracao != null)
@@ -189,7 +189,7 @@ namespace Cadastros
         {
             return new clNotificacoes.ConfiguracaoNotificacao
             {
-                Canal = clNotificacoes.CanalNotificacao.SMS,
+                Canal = clNotificacoes.CanalNotificacao.Sms,
                 Provedor = ProvedorSmsSelecionado,
                 IdEmitente = lueFilialSms.EditValue != null ? (int)lueFilialSms.EditValue : 0,
                 Token = teTokenSms.Text.Trim(),
@@ -267,7 +267,7 @@ namespace Cadastros
 
             using (BancoDados.ZalroLixEntities dbContext = new BancoDados.ZalroLixEntities())
             {
-                const int indCanal = (int)clNotificacoes.CanalNotificacao.SMS;
+                const int indCanal = (int)clNotificacoes.CanalNotificacao.Sms;
                 var configuracao = dbContext.EmitenteEnvioNotificacoes.FirstOrDefault(c => c.idEmitente == idFilial && c.indCanal == indCanal);
 
                 if (configuracao == null)
@@ -452,8 +452,8 @@ namespace Cadastros
 
                         case "MailKit":
                             MimeKit.MimeMessage message = new MimeKit.MimeMessage();
-                            message.From.Add(new MimeKit.MailboxAddress(enderecoEmail));
-                            message.To.Add(new MimeKit.MailboxAddress(enderecoEmailDestino));
+                            message.From.Add(MimeKit.MailboxAddress.Parse(enderecoEmail));
+                            message.To.Add(MimeKit.MailboxAddress.Parse(enderecoEmailDestino));
                             message.Subject = "E-mail Teste (MailKit)";
                             message.Body = new MimeKit.TextPart("plain") { Text = "E-mail enviado para fins de teste de configuração do sistema drarazo!" };
 

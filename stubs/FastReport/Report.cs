@@ -165,6 +165,13 @@ namespace FastReport
         {
             // Printing goes to the system's default printer, which this stand-in doesn't drive.
         }
+
+        /// <summary>Printing to a file (PrintToFile) writes the prepared lines there; printers aren't driven.</summary>
+        public void PrintPrepared(System.Drawing.Printing.PrinterSettings settings)
+        {
+            if (settings != null && settings.PrintToFile && !string.IsNullOrEmpty(settings.PrintFileName))
+                File.WriteAllLines(settings.PrintFileName, PreparedLines);
+        }
     }
 
     public class EnvironmentSettings : Component

@@ -63,7 +63,7 @@ namespace Cadastros.VALNOTEC
                     notaLivro.reg1 = new Reg1Saida();
                     notaLivro.reg1.idNotaFiscal = pNotaFiscal.id;
                     notaLivro.reg1.tipoRegistro = "1";
-                    notaLivro.reg1.dataLancamento = pNotaFiscal.dataEmissaoNotaFiscal != null ? pNotaFiscal.dataEmissaoNotaFiscal.Value : pNotaFiscal.dataEmissao;
+                    notaLivro.reg1.dataLancamento = pNotaFiscal.dataEmissaoNotaFiscal != null ? pNotaFiscal.dataEmissaoNotaFiscal.Value : pNotaFiscal.dataEmissao.Value;
                     // Numbers up to 99999 go in the numeric range fields. Larger numbers are
                     // written as text further down instead; for example 123456 fills only
                     // numeroNotaInicial2 and numeroNotaFinal2.
@@ -72,7 +72,7 @@ namespace Cadastros.VALNOTEC
                         notaLivro.reg1.numeroInicial = pNotaFiscal.numero.GetValueOrDefault();
                         notaLivro.reg1.numeroFinal = pNotaFiscal.numero.GetValueOrDefault();
                     }
-                    notaLivro.reg1.dataDocumento = pNotaFiscal.dataEmissaoNotaFiscal != null ? pNotaFiscal.dataEmissaoNotaFiscal.Value : pNotaFiscal.dataEmissao;
+                    notaLivro.reg1.dataDocumento = pNotaFiscal.dataEmissaoNotaFiscal != null ? pNotaFiscal.dataEmissaoNotaFiscal.Value : pNotaFiscal.dataEmissao.Value;
                     notaLivro.reg1.modelo = pNotaFiscal.modelo;
                     notaLivro.reg1.serie = pNotaFiscal.serie;
                     // Without a recipient document number, the fixed all-zero CNPJ text is
