@@ -7,6 +7,11 @@ namespace Cadastros
     public partial class ucConfiguracoesAdicionais
     {
         /// <summary>
+        /// The SIEG record of the emitter chosen in lueEmitenteSieg (new until salvarSieg adds it).
+        /// </summary>
+        private EmitenteIntegracaoDelivery emitenteSieg;
+
+        /// <summary>
         /// Gravar (F5): writes back every general parameter carregarValorCampos shows, then the numbering and
         /// e-mail account rows edited in the grids (tracked by modelo).
         /// </summary>

@@ -180,6 +180,7 @@ namespace DevExpress.Utils.Svg
     }
 
     /// <summary>An SVG image: holds the SVG document bytes; it isn't rendered (no image is drawn).</summary>
+    [Serializable]
     public class SvgImage
     {
         public SvgImage() { }

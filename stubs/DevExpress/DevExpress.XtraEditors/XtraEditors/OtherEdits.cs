@@ -446,7 +446,7 @@ namespace DevExpress.XtraEditors
             {
                 List<TokenEditToken> tokens = new List<TokenEditToken>();
                 string text = Convert.ToString(EditValue) ?? "";
-                foreach (string part in text.Split(Properties.Separators ?? new[] { ',' }))
+                foreach (string part in text.Split(Properties.Separators.Count > 0 ? Properties.Separators.ToArray() : new[] { "," }, StringSplitOptions.None))
                 {
                     string t = part.Trim();
                     if (t.Length == 0) continue;

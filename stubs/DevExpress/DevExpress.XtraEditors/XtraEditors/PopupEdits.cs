@@ -334,12 +334,14 @@ namespace DevExpress.XtraEditors
             set { base.EditValue = value; }
         }
 
-        /// <summary>Typed text selects the row whose display text matches; unknown text goes to ProcessNewValue or is refused.</summary>
+        /// <summary>Typed text selects the row whose display text matches; unknown text goes to ProcessNewValue or is refused (kept when there is no data source).</summary>
         protected override object ConvertParsed(object value)
         {
             string text = value as string;
             if (text == null) return value;
             if (text.Length == 0) return null;
+            // Without a data source there is nothing to match: the editor keeps the text, as a text box does.
+            if (Properties.DataSource == null) return text;
             object key = Properties.GetKeyValueByDisplayText(text);
             if (key != null) return key;
             ProcessNewValueEventArgs e = new ProcessNewValueEventArgs(text);

@@ -507,8 +507,9 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorInstance() { return new TokenEdit(); }
         public TokenEditTokenCollection Tokens { get; } = new TokenEditTokenCollection();
         public TokenEditMode EditMode { get; set; }
-        public char[] Separators { get; set; } = new[] { ',' };
-        public string SeparatorsString { get { return new string(Separators ?? new char[0]); } }
+        /// <summary>The texts that separate tokens (the screens' designers add them with AddRange).</summary>
+        public List<string> Separators { get; } = new List<string>();
+        public string SeparatorsString { get { return string.Concat(Separators); } }
         public int MaxExpandLines { get; set; }
         public event TokenEditValidateTokenEventHandler ValidateToken;
         internal void RaiseValidateToken(object sender, TokenEditValidateTokenEventArgs e) { ValidateToken?.Invoke(sender, e); }
