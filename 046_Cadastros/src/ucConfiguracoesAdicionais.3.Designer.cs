@@ -51,7 +51,7 @@ namespace Cadastros
             // 
             // xtraTabControl2
             // 
-            this.xtraTabControl2.AllowHtmlDraw = true;
+            this.xtraTabControl2.AllowHtmlDraw = DevExpress.Utils.DefaultBoolean.True;
             this.xtraTabControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabControl2.Location = new System.Drawing.Point(0, 0);
             this.xtraTabControl2.Name = "xtraTabControl2";

@@ -15,5 +15,12 @@ namespace Cadastros.Selecao
         public int? IdContaEstoqueSelecao { get; set; }
 
         public int? IdFilialSelecao { get; set; }
+
+        // The pallet numbers as the screens' designers set them (long), kept in tbSelecao3's fields.
+        public new long numeroPalete { get { return base.numeroPalete; } set { base.numeroPalete = (int)value; } }
+
+        public new long quantidadePalete { get { return base.quantidadePalete; } set { base.quantidadePalete = (int)value; } }
+
+        public new long quantidadeVolumesPalete { get { return base.quantidadeVolumesPalete; } set { base.quantidadeVolumesPalete = (int)value; } }
     }
 }
