@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Shared;
 using BancoDados;
 using Cadastros.Retornos;
 using clBoletoACBr;

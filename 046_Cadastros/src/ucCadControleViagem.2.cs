@@ -19,7 +19,6 @@ using DevExpress.Xpo.DB.Helpers;
 using DevExpress.XtraEditors.Controls;
 using System.Web.Script.Serialization;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DFe.Utils;
 using System.Net.Http;
 using DevExpress.Data.Linq;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NFe.Components;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

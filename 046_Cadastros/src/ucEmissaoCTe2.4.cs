@@ -1,6 +1,5 @@
 using BancoDados;
 using Cadastros.Selecao;
-using CTe;
 using DevExpress.XtraBars.Docking.SerializeHelpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

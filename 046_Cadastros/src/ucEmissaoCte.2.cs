@@ -1,7 +1,6 @@
 using BancoDados;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using NFe.Classes;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

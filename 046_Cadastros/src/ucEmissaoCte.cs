@@ -17,17 +17,6 @@ using Componentes.Controles.Geral;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Layout;
 using Estoque;
-using NFe.Classes;
-using NFe.Classes.Informacoes.Destino;
-using NFe.Classes.Informacoes.Detalhe;
-using NFe.Classes.Informacoes.Detalhe.Tributacao.Estadual;
-using NFe.Classes.Informacoes.Detalhe.Tributacao.IBSCBS;
-using NFe.Classes.Informacoes.Detalhe.Tributacao.Regular;
-using NFe.Classes.Informacoes.Emitente;
-using NFe.Classes.Informacoes.Identificacao;
-using NFe.Classes.Informacoes.Identificacao.Tipos;
-using NFe.Classes.Informacoes.Total;
-using NFe.Classes.Informacoes.Total.ICMSTot;
 using Shared.Forms;
 using System;
 using System.ComponentModel;
@@ -39,20 +28,11 @@ using System.Net.Mail;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
-using NFe.Classes.Servicos.Tipos;
-using NFe.Classes.Informacoes.Cobranca;
 using System.Collections.Generic;
-using NFe.Classes.Informacoes.Pagamento;
 using CTe.EmissaoCTe.Nacional.Definicoes.SelecionarInformacoesFormulario;
 using CTe.EmissaoCTe.Nacional.Regras;
 using CTe.EmissaoCTe.Nacional.RegrasCTeSimplificado;
-using NFe.Classes.Informacoes.ICMSTot;
-using NFe.Classes.Informacoes.IBSCBS.CalculoIBSCBS;
-using NFe.Classes.Informacoes.IBSCBS;
-using NFe.Classes.Informacoes.Detalhe.Tributacao.Estadual.Tipos;
-using NFe.Classes.Informacoes.Suplemento;
 using Newtonsoft.Json;
-using NFe.Classes.Informacoes.IPIClass;
 
 namespace Cadastros
 {

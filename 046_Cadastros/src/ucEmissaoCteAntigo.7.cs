@@ -1,5 +1,4 @@
 using BancoDados;
-using CTe.Pdf;
 using clCTe3;
 using clIntegracaoML;
 using clNFe4;

@@ -12,7 +12,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraScheduler.Internal.Implementations;
 using Estoque;
 using Newtonsoft.Json;
-using NFe.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using NFe.Classes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using System.IO;

@@ -7,7 +7,6 @@ using Componentes;
 using Cadastros;
 using System.IO;
 using System.Net.Mail;
-using NFe.Classes.Informacoes.Cobranca;
 using System.Xml.Serialization;
 using BancoDados;
 using Unimake.Eventos;
