@@ -36,7 +36,7 @@ namespace clServicosDFe
         /// <param name="idNotaInf">id da nota que foi retornado</param>
         /// <param name="servicoInf">servico que a resposta é referente</param>
         /// <param name="retornoInf">retorno descritivo da Sefaz</param>
-        public static void atualizarStatusHistoricoNota(int idNotaInf, int servicoInf, string retornoInf)
+        public static void atualizarStatusHistoricoNota(int idNotaInf, int? servicoInf, string retornoInf)
         {
             // Any failure to record the status is swallowed, so a history write error never
             // reaches the caller processing the note.

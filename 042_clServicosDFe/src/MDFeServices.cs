@@ -1181,10 +1181,10 @@ namespace clServicosDFe
                                 List<BancoDados.ATMAverbacaoDeclaracao> averbacoesExistentesCondutor = nfeAtualizar.ATMAverbacaoDeclaracao.Where(c => c.protocolo != null && c.servico == 5).ToList();
                                 foreach (var existeAverbacao in averbacoesExistentesCondutor)
                                 {
-                                    // idReferenciaServico ties each service 8 record to this
+                                    // idMDFeInclusaoCondutor ties each service 8 record to this
                                     // driver event. Several driver inclusions on one document then
                                     // produce separate records.
-                                    Funcoes.cadastrarAverbacaoDeclaracaoATM(nfeAtualizar, 8, false, true, false, existeAverbacao.idEmitenteSeguradora, idReferenciaServico: inclusaoCondutor.id);
+                                    Funcoes.cadastrarAverbacaoDeclaracaoATM(nfeAtualizar, 8, false, true, false, existeAverbacao.idEmitenteSeguradora, idMDFeInclusaoCondutor: inclusaoCondutor.id);
                                     verificarAverbacao = true;
                                 }                           
 

@@ -75,10 +75,10 @@ namespace clServicosDFe
                                     modelo.AddToNFArquivos(arquivoNF);
                                 }
 
-                                // The emitter's flag picks the awaited call. When the flag is null
-                                // it counts as false, and the synchronous call is used.
+                                // The emitter's flag picks the new-version call. When the flag is null
+                                // it counts as false, and the old call is used.
                                 if (idnVersaoNova)
-                                    retornoWS = await comunicacaoNFSe.EnviarNFSeIPM2(nfseIPM);
+                                    retornoWS = comunicacaoNFSe.EnviarNFSeIPM2(nfseIPM);
                                 else
                                     retornoWS = comunicacaoNFSe.EnviarNFSeIPM(nfseIPM);
 

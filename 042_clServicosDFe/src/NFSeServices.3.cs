@@ -55,10 +55,8 @@ namespace clServicosDFe
                                 //faz referencia a classe que contem todos os dados para configurar a comunicação com o webservice.
                                 configuraWSNFSe comunicacaoNFSeConsultar = new configuraWSNFSe(usuario, senha, cidade, idNotaFiscal, nfseConsultar.tpAmb, cookie);
 
-                                // Only the new-version call is awaited. The old one is
-                                // synchronous.
                                 if (idnVersaoNova)
-                                    retornoWS = await comunicacaoNFSeConsultar.ConsultaStatusNFSeIPM2(nfseConsultar);
+                                    retornoWS = comunicacaoNFSeConsultar.ConsultaStatusNFSeIPM2(nfseConsultar);
                                 else
                                     retornoWS = comunicacaoNFSeConsultar.ConsultaStatusNFSeIPM(nfseConsultar);
 

@@ -65,7 +65,7 @@ namespace clServicosDFe
                             {
                                 // Funcao nova IPM
                                 nfseCancelar2 = Funcoes.ObterDadosCancelamentoNFSeIPM(notaFiscal);
-                                retornoWS = await comunicacaoNFSeCancelar.CancelarNFSeIPM2(nfseCancelar2);
+                                retornoWS = comunicacaoNFSeCancelar.CancelarNFSeIPM2(nfseCancelar2);
                             }
                             else
                             {

@@ -59,6 +59,17 @@ namespace clNFSe
             public string cdAutenticacao { get; set; }
             public string dtEmissaoNfs { get; set; }
             public string nrEmissorRps { get; set; }
+
+            /// <summary>
+            /// Null unless the note was cancelled.
+            /// </summary>
+            [XmlElement("cancelamento")]
+            public cancelamento Cancelamento { get; set; }
+        }
+
+        public class cancelamento
+        {
+            public string dtCancelamento { get; set; }
         }
     }
 }

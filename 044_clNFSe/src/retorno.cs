@@ -69,6 +69,22 @@ namespace clNFSe
             Itens = new List<itens>();
         }
 
+        /// <summary>
+        /// Returns a new object read from the XML (the nfse element of the new IPM version), or null when it can't be read.
+        /// </summary>
+        public nfseRetorno2 carregar(string xml)
+        {
+            try
+            {
+                using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
+                    return (nfseRetorno2)new XmlSerializer(typeof(nfseRetorno2)).Deserialize(stream);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
         [XmlElement("nf")]
         public nf Nf { get; set; }
 

@@ -1046,9 +1046,17 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlElement("nProt")] public string NProt { get; set; }
         [XmlElement("digVal")] public string DigVal { get; set; }
         [XmlElement("verAplic")] public string VerAplic { get; set; }
-        [XmlElement("mensagem")] public string Mensagem { get; set; }
         [XmlElement("cMsg")] public string CMsg { get; set; }
         [XmlElement("xMsg")] public string XMsg { get; set; }
+        /// <summary>The protocol's message (cMsg/xMsg) as a list; empty when the reply carries none.</summary>
+        [XmlIgnore] public List<Xml.NFe.MensagemProt> Mensagem => string.IsNullOrEmpty(CMsg) && string.IsNullOrEmpty(XMsg)
+            ? new List<Xml.NFe.MensagemProt>() : new List<Xml.NFe.MensagemProt> { new Xml.NFe.MensagemProt { CMsg = CMsg, XMsg = XMsg } };
+    }
+
+    public partial class MensagemProt
+    {
+        public string CMsg { get; set; }
+        public string XMsg { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -1116,6 +1124,8 @@ namespace Unimake.Business.DFe.Xml.NFe
     {
         [XmlElement("infNFeSupl")] public Xml.NFe.InfNFeSupl InfNFeSupl { get; set; }
         [XmlElement("infNFe")] public List<Xml.NFe.InfNFe> InfNFe { get; set; }
+        /// <summary>The document's (single) infNFe.</summary>
+        [XmlIgnore] public Xml.NFe.InfNFe InfNFeField => InfNFe != null && InfNFe.Count > 0 ? InfNFe[0] : null;
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
