@@ -502,6 +502,9 @@ namespace Unimake.Business.DFe.Xml.NFe
     {
         [XmlElement("CPF")] public string CPF { get; set; }
         [XmlElement("CNPJ")] public string CNPJ { get; set; }
+        [XmlElement("xNome")] public string XNome { get; set; }
+        [XmlElement("enderEmit")] public Xml.NFe.Ender EnderEmit { get; set; }
+        [XmlElement("IE")] public string IE { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -518,6 +521,13 @@ namespace Unimake.Business.DFe.Xml.NFe
         [XmlElement("cMun")] public string CMunField { get => Conversao.Texto(_CMun, null, 0, false); set => CMun = Conversao.Ler<int>(value); }
         public bool ShouldSerializeCMunField() => _CMunDefinido;
         [XmlElement("xMun")] public string XMun { get; set; }
+        [XmlElement("UF")] public string UF { get; set; }
+        private int _CPais;
+        private bool _CPaisDefinido;
+        [XmlIgnore] public int CPais { get => _CPais; set { _CPais = value; _CPaisDefinido = true; } }
+        [XmlElement("cPais")] public string CPaisField { get => Conversao.Texto(_CPais, null, 0, false); set => CPais = Conversao.Ler<int>(value); }
+        public bool ShouldSerializeCPaisField() => _CPaisDefinido;
+        [XmlElement("fone")] public string Fone { get; set; }
     }
 
     [XmlRoot("envEvento", Namespace = "http://www.portalfiscal.inf.br/nfe")]
@@ -533,6 +543,13 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class EnviNFe : Xml.XMLBase
     {
+        [XmlAttribute("versao")] public string Versao { get; set; }
+        [XmlElement("idLote")] public string IdLote { get; set; }
+        private Servicos.SimNao _IndSinc;
+        private bool _IndSincDefinido;
+        [XmlIgnore] public Servicos.SimNao IndSinc { get => _IndSinc; set { _IndSinc = value; _IndSincDefinido = true; } }
+        [XmlElement("indSinc")] public string IndSincField { get => Conversao.Texto(_IndSinc, null, 0, false); set => IndSinc = Conversao.Ler<Servicos.SimNao>(value); }
+        public bool ShouldSerializeIndSincField() => _IndSincDefinido;
         [XmlElement("NFe")] public List<Xml.NFe.NFe> NFe { get; set; }
     }
 
@@ -1018,8 +1035,7 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class InfNFe : Xml.XMLBase
     {
-        [XmlElement("ide")] public Xml.NFe.Ide Ide { get; set; }
-        [XmlElement("emit")] public Xml.NFe.Emit Emit { get; set; }
+        [XmlAttribute("versao")] public string Versao { get; set; }
         [XmlAttribute("Id")] public string Id { get; set; }
     }
 
