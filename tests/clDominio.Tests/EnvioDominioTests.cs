@@ -10,6 +10,7 @@ using Xunit;
 
 namespace clDominio.Tests
 {
+    [Collection("Banco de dados")]
     public class EnvioDominioTests
     {
         private const string Xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><nfeProc versao=\"4.00\"><NFe><infNFe Id=\"NFe35260312345678000195550010000044101000044105\"/></NFe></nfeProc>";
