@@ -7,7 +7,7 @@ namespace clNFe3
     /// Body of the NF-e/NFC-e 3.10 (element infNFe), in the layout's element order. Builds ide, emit, the
     /// item list, total and transp up front, which the callers fill without creating them.
     /// </summary>
-    public class infNFe
+    public partial class infNFe
     {
         public infNFe()
         {
@@ -125,7 +125,7 @@ namespace clNFe3
 
         }
 
-        public class emit
+        public partial class emit
         {
             public emit()
             {
@@ -160,7 +160,7 @@ namespace clNFe3
 
         }
 
-        public class dest
+        public partial class dest
         {
             public string CNPJ { get; set; }
             public string CPF { get; set; }
@@ -173,7 +173,7 @@ namespace clNFe3
             public string ISUF { get; set; }
             public string IM { get; set; }
             public string email { get; set; }
-            public class enderDest
+            public partial class enderDest
             {
                 public string xLgr { get; set; }
                 public string nro { get; set; }

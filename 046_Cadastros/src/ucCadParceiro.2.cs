@@ -301,7 +301,8 @@ namespace Cadastros
 
                     // When the code matches no city, idCidade is set to null. That also discards
                     // the logged-in issuer's city applied earlier, so the user must pick one.
-                    var cidade = modelo.cidade.Where(c => c.codnacional == fornecedorInfNF3.EnderEmit.cMun).FirstOrDefault();
+                    int.TryParse(fornecedorInfNF3.EnderEmit.cMun, out int cMun);
+                    var cidade = modelo.cidade.Where(c => c.codnacional == cMun).FirstOrDefault();
                     if (cidade != null)
                     {
                         pa.idCidade = cidade.id;
@@ -367,8 +368,9 @@ namespace Cadastros
                     // The municipality code is preferred. When it is zero, the city is looked up
                     // by name and state description. Either lookup can miss, and a miss then
                     // clears the city.
-                    if (destinatarioInfNF3.EnderDest.cMun > 0)
-                        cidade = modelo.cidade.Where(c => c.codnacional == destinatarioInfNF3.EnderDest.cMun).FirstOrDefault();
+                    int.TryParse(destinatarioInfNF3.EnderDest.cMun, out int cMun);
+                    if (cMun > 0)
+                        cidade = modelo.cidade.Where(c => c.codnacional == cMun).FirstOrDefault();
                     else
                         cidade = modelo.cidade.Where(c => c.descricao == destinatarioInfNF3.EnderDest.xMun && c.estado.descricao == destinatarioInfNF3.EnderDest.UF).FirstOrDefault();
 

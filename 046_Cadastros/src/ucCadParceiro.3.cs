@@ -271,7 +271,8 @@ namespace Cadastros
                     // The city is matched by national municipality code. When no city matches, the
                     // city chosen earlier from the logged-in issuer stays in place, along with its
                     // district filter.
-                    cidade cid = modelo.cidade.Where(c => c.codnacional == fornecedorInf.EnderEmit.cMun).FirstOrDefault();
+                    int.TryParse(fornecedorInf.EnderEmit.cMun, out int cMun);
+                    cidade cid = modelo.cidade.Where(c => c.codnacional == cMun).FirstOrDefault();
                     if (cid != null)
                     {
                         pa.idCidade = cid.id;
@@ -314,7 +315,8 @@ namespace Cadastros
                     // makes int.Parse throw from the constructor, and the screen is not created.
                     if (!string.IsNullOrEmpty(destinatarioInf.EnderDest.cPais))
                         pa.idPais = int.Parse(destinatarioInf.EnderDest.cPais);
-                    cidade cid = modelo.cidade.Where(c => c.codnacional == destinatarioInf.EnderDest.cMun).FirstOrDefault();
+                    int.TryParse(destinatarioInf.EnderDest.cMun, out int cMun);
+                    cidade cid = modelo.cidade.Where(c => c.codnacional == cMun).FirstOrDefault();
                     if (cid != null)
                     {
                         pa.idCidade = cid.id;

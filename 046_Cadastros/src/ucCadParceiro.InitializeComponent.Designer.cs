@@ -76,7 +76,7 @@ namespace Cadastros
             this.tbModelo = new DevExpress.XtraEditors.TextEdit();
             this.label33 = new DevExpress.XtraEditors.LabelControl();
             this.tbSerie = new DevExpress.XtraEditors.TextEdit();
-            this.nuQtd = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
+            this.nuQtd = new Componentes.Controles.Geral.TryNumericUpDown();
             this.tbTipoEquipamento = new Cadastros.tbSelecao();
             this.label34 = new DevExpress.XtraEditors.LabelControl();
             this.label35 = new DevExpress.XtraEditors.LabelControl();
@@ -84,11 +84,35 @@ namespace Cadastros
             this.cbFornecedor = new DevExpress.XtraEditors.CheckEdit();
             this.cbRepresentante = new DevExpress.XtraEditors.CheckEdit();
             this.tpMotores = new DevExpress.XtraTab.XtraTabPage();
+            this.label56 = new DevExpress.XtraEditors.LabelControl();
+            this.label55 = new DevExpress.XtraEditors.LabelControl();
+            this.label54 = new DevExpress.XtraEditors.LabelControl();
+            this.label53 = new DevExpress.XtraEditors.LabelControl();
+            this.label52 = new DevExpress.XtraEditors.LabelControl();
+            this.label51 = new DevExpress.XtraEditors.LabelControl();
+            this.label50 = new DevExpress.XtraEditors.LabelControl();
+            this.label49 = new DevExpress.XtraEditors.LabelControl();
+            this.label48 = new DevExpress.XtraEditors.LabelControl();
+            this.label47 = new DevExpress.XtraEditors.LabelControl();
+            this.label46 = new DevExpress.XtraEditors.LabelControl();
+            this.label45 = new DevExpress.XtraEditors.LabelControl();
+            this.label44 = new DevExpress.XtraEditors.LabelControl();
+            this.label43 = new DevExpress.XtraEditors.LabelControl();
+            this.label42 = new DevExpress.XtraEditors.LabelControl();
+            this.label41 = new DevExpress.XtraEditors.LabelControl();
+            this.label40 = new DevExpress.XtraEditors.LabelControl();
+            this.label39 = new DevExpress.XtraEditors.LabelControl();
+            this.label38 = new DevExpress.XtraEditors.LabelControl();
+            this.label37 = new DevExpress.XtraEditors.LabelControl();
+            this.label36 = new DevExpress.XtraEditors.LabelControl();
             this.panel8 = new DevExpress.XtraEditors.PanelControl();
             this.dgvMotores = new System.Windows.Forms.DataGridView();
             this.panel7 = new DevExpress.XtraEditors.PanelControl();
             this.tbNumeroFicha = new DevExpress.XtraEditors.TextEdit();
+            this.label69 = new DevExpress.XtraEditors.LabelControl();
             this.panel6 = new DevExpress.XtraEditors.PanelControl();
+            this.rbProtecaoNao = new System.Windows.Forms.RadioButton();
+            this.rbProtecaoSim = new System.Windows.Forms.RadioButton();
             this.tbEsquema = new DevExpress.XtraEditors.TextEdit();
             this.tbIPIN = new DevExpress.XtraEditors.TextEdit();
             this.tbIsolamento = new DevExpress.XtraEditors.TextEdit();
@@ -109,27 +133,49 @@ namespace Cadastros
             this.tbPrincPeso = new DevExpress.XtraEditors.TextEdit();
             this.tbPrincPasso = new DevExpress.XtraEditors.TextEdit();
             this.tbPrincEspiras = new DevExpress.XtraEditors.TextEdit();
+            this.label57 = new DevExpress.XtraEditors.LabelControl();
             this.tbPrincFio = new DevExpress.XtraEditors.TextEdit();
+            this.label58 = new DevExpress.XtraEditors.LabelControl();
             this.tbAplicacao = new DevExpress.XtraEditors.TextEdit();
+            this.label59 = new DevExpress.XtraEditors.LabelControl();
             this.tbCondensadorP = new DevExpress.XtraEditors.TextEdit();
+            this.label60 = new DevExpress.XtraEditors.LabelControl();
             this.tbCondensadores = new DevExpress.XtraEditors.TextEdit();
+            this.label61 = new DevExpress.XtraEditors.LabelControl();
             this.tbAuxPeso = new DevExpress.XtraEditors.TextEdit();
+            this.label62 = new DevExpress.XtraEditors.LabelControl();
             this.tbAuxPasso = new DevExpress.XtraEditors.TextEdit();
+            this.label63 = new DevExpress.XtraEditors.LabelControl();
             this.tbAuxEspiras = new DevExpress.XtraEditors.TextEdit();
+            this.label64 = new DevExpress.XtraEditors.LabelControl();
             this.tbAmp = new DevExpress.XtraEditors.TextEdit();
+            this.label65 = new DevExpress.XtraEditors.LabelControl();
+            this.label78 = new DevExpress.XtraEditors.LabelControl();
+            this.label66 = new DevExpress.XtraEditors.LabelControl();
             this.tbHz = new DevExpress.XtraEditors.TextEdit();
+            this.label67 = new DevExpress.XtraEditors.LabelControl();
             this.tbVolts = new DevExpress.XtraEditors.TextEdit();
+            this.label68 = new DevExpress.XtraEditors.LabelControl();
             this.tbCV2 = new DevExpress.XtraEditors.TextEdit();
+            this.label70 = new DevExpress.XtraEditors.LabelControl();
+            this.label71 = new DevExpress.XtraEditors.LabelControl();
             this.tbCV1 = new DevExpress.XtraEditors.TextEdit();
+            this.label72 = new DevExpress.XtraEditors.LabelControl();
             this.tbMarcaMotor = new DevExpress.XtraEditors.TextEdit();
+            this.label73 = new DevExpress.XtraEditors.LabelControl();
             this.tbTipoMotor = new DevExpress.XtraEditors.TextEdit();
+            this.label74 = new DevExpress.XtraEditors.LabelControl();
             this.tbPartes = new DevExpress.XtraEditors.TextEdit();
+            this.label75 = new DevExpress.XtraEditors.LabelControl();
             this.tbModeloMotor = new DevExpress.XtraEditors.TextEdit();
             this.tbRolamento = new DevExpress.XtraEditors.TextEdit();
             this.tbRanhuras = new DevExpress.XtraEditors.TextEdit();
             this.tbSerieMotor = new DevExpress.XtraEditors.TextEdit();
+            this.btnIncluirMotor = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRemoverMotor = new DevExpress.XtraEditors.SimpleButton();
+            this.label76 = new DevExpress.XtraEditors.LabelControl();
             this.tbTipoEquipamentoMotor = new Cadastros.tbSelecao();
-            this.nuIdMotor = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
+            this.nuIdMotor = new Componentes.Controles.Geral.TryNumericUpDown();
             this.tbNomeMae = new DevExpress.XtraEditors.TextEdit();
             this.tbNomePai = new DevExpress.XtraEditors.TextEdit();
             this.label80 = new DevExpress.XtraEditors.LabelControl();
@@ -184,11 +230,23 @@ namespace Cadastros
             this.dgvAnimais = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.simpleButton2 = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.simpleButton3 = new DevExpress.XtraEditors.SimpleButton();
             this.label96 = new DevExpress.XtraEditors.LabelControl();
             this.cbNaturezaJuridica = new DevExpress.XtraEditors.LookUpEdit();
             this.label97 = new DevExpress.XtraEditors.LabelControl();
             this.cbIndIEDestinatario = new DevExpress.XtraEditors.LookUpEdit();
+            this.simpleButton4 = new DevExpress.XtraEditors.SimpleButton();
             this.label98 = new DevExpress.XtraEditors.LabelControl();
             this.cbBaixado = new DevExpress.XtraEditors.CheckEdit();
             this.btConsCad = new DevExpress.XtraEditors.SimpleButton();
@@ -370,6 +428,7 @@ namespace Cadastros
             this.labelControl33 = new DevExpress.XtraEditors.LabelControl();
             this.tbContaEstoque = new Cadastros.tbSelecao();
             this.label99 = new System.Windows.Forms.Label();
+            this.dropDownButton1 = new DevExpress.XtraEditors.DropDownButton();
             this.bbiSalvarAutorizacaoAtestado = new DevExpress.XtraBars.BarButtonItem();
             this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.labelControl35 = new DevExpress.XtraEditors.LabelControl();
@@ -387,9 +446,9 @@ namespace Cadastros
             this.lcIndNIF = new DevExpress.XtraEditors.LabelControl();
             this.lueIndNIF = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl36 = new DevExpress.XtraEditors.LabelControl();
-            this.nuDiasPrazoLimiteOrdemDescontoBoleto = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
+            this.nuDiasPrazoLimiteOrdemDescontoBoleto = new Componentes.Controles.Geral.TryNumericUpDown();
             this.labelControl37 = new DevExpress.XtraEditors.LabelControl();
-            this.nuPercDescontoBoleto = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
+            this.nuPercDescontoBoleto = new Componentes.Controles.Geral.TryNumericUpDown();
             this.ceParceiroOSTransporte = new DevExpress.XtraEditors.CheckEdit();
             this.cePostoCombustivel = new DevExpress.XtraEditors.CheckEdit();
             this.ceControleContaFlex = new DevExpress.XtraEditors.CheckEdit();
@@ -756,13 +815,791 @@ namespace Cadastros
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
             this.InitializeComponentPart8();
             this.InitializeComponentPart9();
         }
 
+        /// <summary>
+        /// Layout chunk for the motors, contacts and animals tabs. The motors tab up to label43 is
+        /// the layout of ucCadParceiro3; the motor fields after it have no layout left in either
+        /// version and sit on a plain grid, each named by its tooltip.
+        /// </summary>
+        private void InitializeComponentPart7()
+        {
+            // 
+            // tpMotores
+            // 
+            this.tpMotores.Controls.Add(this.panel8);
+            this.tpMotores.Controls.Add(this.panel7);
+            this.tpMotores.Name = "tpMotores";
+            this.tpMotores.Padding = new System.Windows.Forms.Padding(3);
+            this.tpMotores.Size = new System.Drawing.Size(688, 506);
+            this.tpMotores.Text = "&4 - Motores";
+            // 
+            // panel8
+            // 
+            this.panel8.Controls.Add(this.dgvMotores);
+            this.panel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel8.Location = new System.Drawing.Point(3, 278);
+            this.panel8.Name = "panel8";
+            this.panel8.Size = new System.Drawing.Size(682, 225);
+            this.panel8.TabIndex = 86;
+            // 
+            // dgvMotores
+            // 
+            this.dgvMotores.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvMotores.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvMotores.Location = new System.Drawing.Point(2, 2);
+            this.dgvMotores.Name = "dgvMotores";
+            this.dgvMotores.Size = new System.Drawing.Size(678, 221);
+            this.dgvMotores.TabIndex = 0;
+            this.dgvMotores.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMotores_CellDoubleClick);
+            // 
+            // panel7
+            // 
+            this.panel7.Controls.Add(this.nuIdMotor);
+            this.panel7.Controls.Add(this.label76);
+            this.panel7.Controls.Add(this.tbTipoEquipamentoMotor);
+            this.panel7.Controls.Add(this.btnRemoverMotor);
+            this.panel7.Controls.Add(this.btnIncluirMotor);
+            this.panel7.Controls.Add(this.tbNumeroFicha);
+            this.panel7.Controls.Add(this.label69);
+            this.panel7.Controls.Add(this.label44);
+            this.panel7.Controls.Add(this.label36);
+            this.panel7.Controls.Add(this.label45);
+            this.panel7.Controls.Add(this.panel6);
+            this.panel7.Controls.Add(this.label37);
+            this.panel7.Controls.Add(this.tbEsquema);
+            this.panel7.Controls.Add(this.label38);
+            this.panel7.Controls.Add(this.tbIPIN);
+            this.panel7.Controls.Add(this.label39);
+            this.panel7.Controls.Add(this.tbIsolamento);
+            this.panel7.Controls.Add(this.label40);
+            this.panel7.Controls.Add(this.tbSistema);
+            this.panel7.Controls.Add(this.label41);
+            this.panel7.Controls.Add(this.tbCategoria);
+            this.panel7.Controls.Add(this.label42);
+            this.panel7.Controls.Add(this.tbCamada);
+            this.panel7.Controls.Add(this.label43);
+            this.panel7.Controls.Add(this.tbFatorServico);
+            this.panel7.Controls.Add(this.tbRegServico);
+            this.panel7.Controls.Add(this.tbDiamExterno);
+            this.panel7.Controls.Add(this.label46);
+            this.panel7.Controls.Add(this.tbDiamInterno);
+            this.panel7.Controls.Add(this.label47);
+            this.panel7.Controls.Add(this.tbCompPacote);
+            this.panel7.Controls.Add(this.label48);
+            this.panel7.Controls.Add(this.tbConsVazio);
+            this.panel7.Controls.Add(this.label49);
+            this.panel7.Controls.Add(this.tbAltCoroa);
+            this.panel7.Controls.Add(this.label50);
+            this.panel7.Controls.Add(this.tbLigacao);
+            this.panel7.Controls.Add(this.label51);
+            this.panel7.Controls.Add(this.tbFiosSaida);
+            this.panel7.Controls.Add(this.label52);
+            this.panel7.Controls.Add(this.tbPolos);
+            this.panel7.Controls.Add(this.label53);
+            this.panel7.Controls.Add(this.tbAuxFio);
+            this.panel7.Controls.Add(this.label54);
+            this.panel7.Controls.Add(this.tbPrincPeso);
+            this.panel7.Controls.Add(this.label55);
+            this.panel7.Controls.Add(this.tbPrincPasso);
+            this.panel7.Controls.Add(this.label56);
+            this.panel7.Controls.Add(this.tbPrincEspiras);
+            this.panel7.Controls.Add(this.label57);
+            this.panel7.Controls.Add(this.tbPrincFio);
+            this.panel7.Controls.Add(this.label58);
+            this.panel7.Controls.Add(this.tbAplicacao);
+            this.panel7.Controls.Add(this.label59);
+            this.panel7.Controls.Add(this.tbCondensadorP);
+            this.panel7.Controls.Add(this.label60);
+            this.panel7.Controls.Add(this.tbCondensadores);
+            this.panel7.Controls.Add(this.label61);
+            this.panel7.Controls.Add(this.tbAuxPeso);
+            this.panel7.Controls.Add(this.label62);
+            this.panel7.Controls.Add(this.tbAuxPasso);
+            this.panel7.Controls.Add(this.label63);
+            this.panel7.Controls.Add(this.tbAuxEspiras);
+            this.panel7.Controls.Add(this.label64);
+            this.panel7.Controls.Add(this.tbAmp);
+            this.panel7.Controls.Add(this.label65);
+            this.panel7.Controls.Add(this.label78);
+            this.panel7.Controls.Add(this.label66);
+            this.panel7.Controls.Add(this.tbHz);
+            this.panel7.Controls.Add(this.label67);
+            this.panel7.Controls.Add(this.tbVolts);
+            this.panel7.Controls.Add(this.label68);
+            this.panel7.Controls.Add(this.tbCV2);
+            this.panel7.Controls.Add(this.label70);
+            this.panel7.Controls.Add(this.label71);
+            this.panel7.Controls.Add(this.tbCV1);
+            this.panel7.Controls.Add(this.label72);
+            this.panel7.Controls.Add(this.tbMarcaMotor);
+            this.panel7.Controls.Add(this.label73);
+            this.panel7.Controls.Add(this.tbTipoMotor);
+            this.panel7.Controls.Add(this.label74);
+            this.panel7.Controls.Add(this.tbPartes);
+            this.panel7.Controls.Add(this.label75);
+            this.panel7.Controls.Add(this.tbModeloMotor);
+            this.panel7.Controls.Add(this.tbRolamento);
+            this.panel7.Controls.Add(this.tbRanhuras);
+            this.panel7.Controls.Add(this.tbSerieMotor);
+            this.panel7.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel7.Location = new System.Drawing.Point(3, 3);
+            this.panel7.Name = "panel7";
+            this.panel7.Size = new System.Drawing.Size(682, 275);
+            this.panel7.TabIndex = 85;
+            // 
+            // nuIdMotor
+            // 
+            this.nuIdMotor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.nuIdMotor.Location = new System.Drawing.Point(3, 4);
+            this.nuIdMotor.Maximum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            0});
+            this.nuIdMotor.Minimum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            -2147483648});
+            this.nuIdMotor.Name = "nuIdMotor";
+            this.nuIdMotor.Size = new System.Drawing.Size(38, 21);
+            this.nuIdMotor.TabIndex = 87;
+            this.nuIdMotor.Visible = false;
+            // 
+            // label76
+            // 
+            this.label76.Appearance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label76.Appearance.Options.UseFont = true;
+            this.label76.Location = new System.Drawing.Point(41, 8);
+            this.label76.Name = "label76";
+            this.label76.Size = new System.Drawing.Size(25, 13);
+            this.label76.TabIndex = 86;
+            this.label76.Text = "Tipo";
+            // 
+            // tbTipoEquipamentoMotor
+            // 
+            this.tbTipoEquipamentoMotor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(230)))));
+            this.tbTipoEquipamentoMotor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tbTipoEquipamentoMotor.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbTipoEquipamentoMotor.codigoProdutoPedido = 0;
+            this.tbTipoEquipamentoMotor.CodigoSelecao = null;
+            this.tbTipoEquipamentoMotor.CodigoSelecaoClassificacao = null;
+            this.tbTipoEquipamentoMotor.ConsideraPesoInvezValorEtiqueta = null;
+            this.tbTipoEquipamentoMotor.executaDpsSelecaoAoLimpar = false;
+            this.tbTipoEquipamentoMotor.ExibeBotaoIncluir = true;
+            this.tbTipoEquipamentoMotor.FiltroSelecao = null;
+            this.tbTipoEquipamentoMotor.ignorarEnterCodigoBarra = false;
+            this.tbTipoEquipamentoMotor.Location = new System.Drawing.Point(75, 4);
+            this.tbTipoEquipamentoMotor.Name = "tbTipoEquipamentoMotor";
+            this.tbTipoEquipamentoMotor.NaoExecutarFocoNoProximoControle = false;
+            this.tbTipoEquipamentoMotor.numeroPalete = 0;
+            this.tbTipoEquipamentoMotor.ObjetoSelecionado = null;
+            this.tbTipoEquipamentoMotor.PermiteCampoChaveZero = false;
+            this.tbTipoEquipamentoMotor.permiteIgnorarClassificacao = false;
+            this.tbTipoEquipamentoMotor.permiteInformarQuantidade = false;
+            this.tbTipoEquipamentoMotor.PermiteNulo = false;
+            this.tbTipoEquipamentoMotor.permiteSelecaoCodigoBarra = false;
+            this.tbTipoEquipamentoMotor.precoProdutoBalanca = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbTipoEquipamentoMotor.quantidadeBalanca = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbTipoEquipamentoMotor.quantidadeInformada = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.tbTipoEquipamentoMotor.quantidadePalete = 0;
+            this.tbTipoEquipamentoMotor.quantidadeVolumesPalete = 0;
+            this.tbTipoEquipamentoMotor.retornoComCodigo = true;
+            this.tbTipoEquipamentoMotor.selecaoMultipla = false;
+            this.tbTipoEquipamentoMotor.Size = new System.Drawing.Size(207, 21);
+            this.tbTipoEquipamentoMotor.TabelaSelecao = "tiposEquipamentos";
+            this.tbTipoEquipamentoMotor.TabIndex = 0;
+            this.tbTipoEquipamentoMotor.TextoWaterMark = "Enter Seleciona";
+            this.tbTipoEquipamentoMotor.UtilizadoCodigoBarra = false;
+            // 
+            // btnRemoverMotor
+            // 
+            this.btnRemoverMotor.ImageOptions.Image = global::Cadastros.Imagens.delete_32;
+            this.btnRemoverMotor.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.btnRemoverMotor.Location = new System.Drawing.Point(642, 234);
+            this.btnRemoverMotor.Name = "btnRemoverMotor";
+            this.btnRemoverMotor.Size = new System.Drawing.Size(41, 40);
+            this.btnRemoverMotor.TabIndex = 41;
+            this.btnRemoverMotor.Click += new System.EventHandler(this.btnRemoverMotor_Click);
+            // 
+            // btnIncluirMotor
+            // 
+            this.btnIncluirMotor.ImageOptions.Image = global::Cadastros.Imagens.add_32;
+            this.btnIncluirMotor.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
+            this.btnIncluirMotor.Location = new System.Drawing.Point(593, 234);
+            this.btnIncluirMotor.Name = "btnIncluirMotor";
+            this.btnIncluirMotor.Size = new System.Drawing.Size(45, 40);
+            this.btnIncluirMotor.TabIndex = 40;
+            this.btnIncluirMotor.Click += new System.EventHandler(this.btnIncluirMotor_Click);
+            // 
+            // tbNumeroFicha
+            // 
+            this.tbNumeroFicha.Location = new System.Drawing.Point(365, 238);
+            this.tbNumeroFicha.Name = "tbNumeroFicha";
+            this.tbNumeroFicha.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbNumeroFicha.Size = new System.Drawing.Size(56, 20);
+            this.tbNumeroFicha.TabIndex = 39;
+            // 
+            // label69
+            // 
+            this.label69.Location = new System.Drawing.Point(429, 244);
+            this.label69.Name = "label69";
+            this.label69.Size = new System.Drawing.Size(43, 13);
+            this.label69.TabIndex = 84;
+            this.label69.Text = "Proteção";
+            // 
+            // label44
+            // 
+            this.label44.Location = new System.Drawing.Point(19, 86);
+            this.label44.Name = "label44";
+            this.label44.Size = new System.Drawing.Size(49, 13);
+            this.label44.TabIndex = 8;
+            this.label44.Text = "Aux. Peso";
+            // 
+            // label36
+            // 
+            this.label36.Location = new System.Drawing.Point(298, 242);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(53, 13);
+            this.label36.TabIndex = 0;
+            this.label36.Text = "Núm. Ficha";
+            // 
+            // label45
+            // 
+            this.label45.Location = new System.Drawing.Point(187, 86);
+            this.label45.Name = "label45";
+            this.label45.Size = new System.Drawing.Size(54, 13);
+            this.label45.TabIndex = 9;
+            this.label45.Text = "Aux. Passo";
+            // 
+            // panel6
+            // 
+            this.panel6.Controls.Add(this.rbProtecaoNao);
+            this.panel6.Controls.Add(this.rbProtecaoSim);
+            this.panel6.Location = new System.Drawing.Point(484, 238);
+            this.panel6.Name = "panel6";
+            this.panel6.Size = new System.Drawing.Size(100, 25);
+            this.panel6.TabIndex = 40;
+            // 
+            // rbProtecaoNao
+            // 
+            this.rbProtecaoNao.AutoSize = true;
+            this.rbProtecaoNao.Location = new System.Drawing.Point(52, 4);
+            this.rbProtecaoNao.Name = "rbProtecaoNao";
+            this.rbProtecaoNao.Size = new System.Drawing.Size(44, 17);
+            this.rbProtecaoNao.TabIndex = 1;
+            this.rbProtecaoNao.Text = "Não";
+            this.rbProtecaoNao.UseVisualStyleBackColor = true;
+            // 
+            // rbProtecaoSim
+            // 
+            this.rbProtecaoSim.AutoSize = true;
+            this.rbProtecaoSim.Checked = true;
+            this.rbProtecaoSim.Location = new System.Drawing.Point(4, 4);
+            this.rbProtecaoSim.Name = "rbProtecaoSim";
+            this.rbProtecaoSim.Size = new System.Drawing.Size(41, 17);
+            this.rbProtecaoSim.TabIndex = 0;
+            this.rbProtecaoSim.TabStop = true;
+            this.rbProtecaoSim.Text = "Sim";
+            this.rbProtecaoSim.UseVisualStyleBackColor = true;
+            // 
+            // label37
+            // 
+            this.label37.Location = new System.Drawing.Point(288, 8);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(22, 13);
+            this.label37.TabIndex = 1;
+            this.label37.Text = "CV 1";
+            // 
+            // tbEsquema
+            // 
+            this.tbEsquema.Location = new System.Drawing.Point(195, 238);
+            this.tbEsquema.Name = "tbEsquema";
+            this.tbEsquema.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbEsquema.Size = new System.Drawing.Size(90, 20);
+            this.tbEsquema.TabIndex = 38;
+            // 
+            // label38
+            // 
+            this.label38.Location = new System.Drawing.Point(367, 8);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(22, 13);
+            this.label38.TabIndex = 2;
+            this.label38.Text = "CV 2";
+            // 
+            // tbIPIN
+            // 
+            this.tbIPIN.Location = new System.Drawing.Point(75, 238);
+            this.tbIPIN.Name = "tbIPIN";
+            this.tbIPIN.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbIPIN.Size = new System.Drawing.Size(50, 20);
+            this.tbIPIN.TabIndex = 37;
+            // 
+            // label39
+            // 
+            this.label39.Location = new System.Drawing.Point(562, 34);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(20, 13);
+            this.label39.TabIndex = 3;
+            this.label39.Text = "Tipo";
+            // 
+            // tbIsolamento
+            // 
+            this.tbIsolamento.Location = new System.Drawing.Point(75, 212);
+            this.tbIsolamento.Name = "tbIsolamento";
+            this.tbIsolamento.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbIsolamento.Size = new System.Drawing.Size(90, 20);
+            this.tbIsolamento.TabIndex = 33;
+            // 
+            // label40
+            // 
+            this.label40.Location = new System.Drawing.Point(449, 8);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(23, 13);
+            this.label40.TabIndex = 4;
+            this.label40.Text = "Volts";
+            // 
+            // tbSistema
+            // 
+            this.tbSistema.Location = new System.Drawing.Point(593, 186);
+            this.tbSistema.Name = "tbSistema";
+            this.tbSistema.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbSistema.Size = new System.Drawing.Size(90, 20);
+            this.tbSistema.TabIndex = 32;
+            // 
+            // label41
+            // 
+            this.label41.Location = new System.Drawing.Point(538, 8);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(12, 13);
+            this.label41.TabIndex = 5;
+            this.label41.Text = "Hz";
+            // 
+            // tbCategoria
+            // 
+            this.tbCategoria.Location = new System.Drawing.Point(593, 212);
+            this.tbCategoria.Name = "tbCategoria";
+            this.tbCategoria.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCategoria.Size = new System.Drawing.Size(90, 20);
+            this.tbCategoria.TabIndex = 36;
+            // 
+            // label42
+            // 
+            this.label42.Location = new System.Drawing.Point(16, 60);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(51, 13);
+            this.label42.TabIndex = 6;
+            this.label42.Text = "Rolamento";
+            // 
+            // tbCamada
+            // 
+            this.tbCamada.Location = new System.Drawing.Point(423, 186);
+            this.tbCamada.Name = "tbCamada";
+            this.tbCamada.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCamada.Size = new System.Drawing.Size(90, 20);
+            this.tbCamada.TabIndex = 31;
+            // 
+            // label43
+            // 
+            this.label43.Location = new System.Drawing.Point(194, 60);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(46, 13);
+            this.label43.TabIndex = 7;
+            // 
+            // tbFatorServico
+            // 
+            this.tbFatorServico.Location = new System.Drawing.Point(75, 30);
+            this.tbFatorServico.Name = "tbFatorServico";
+            this.tbFatorServico.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbFatorServico.Size = new System.Drawing.Size(110, 20);
+            this.tbFatorServico.TabIndex = 42;
+            this.tbFatorServico.ToolTip = "Fator Serviço";
+            // 
+            // tbRegServico
+            // 
+            this.tbRegServico.Location = new System.Drawing.Point(195, 30);
+            this.tbRegServico.Name = "tbRegServico";
+            this.tbRegServico.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbRegServico.Size = new System.Drawing.Size(110, 20);
+            this.tbRegServico.TabIndex = 43;
+            this.tbRegServico.ToolTip = "Registro Serviço";
+            // 
+            // tbDiamExterno
+            // 
+            this.tbDiamExterno.Location = new System.Drawing.Point(315, 30);
+            this.tbDiamExterno.Name = "tbDiamExterno";
+            this.tbDiamExterno.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbDiamExterno.Size = new System.Drawing.Size(110, 20);
+            this.tbDiamExterno.TabIndex = 44;
+            this.tbDiamExterno.ToolTip = "Diam. Externo";
+            // 
+            // tbDiamInterno
+            // 
+            this.tbDiamInterno.Location = new System.Drawing.Point(435, 30);
+            this.tbDiamInterno.Name = "tbDiamInterno";
+            this.tbDiamInterno.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbDiamInterno.Size = new System.Drawing.Size(110, 20);
+            this.tbDiamInterno.TabIndex = 45;
+            this.tbDiamInterno.ToolTip = "Diam. Interno";
+            // 
+            // tbCompPacote
+            // 
+            this.tbCompPacote.Location = new System.Drawing.Point(555, 30);
+            this.tbCompPacote.Name = "tbCompPacote";
+            this.tbCompPacote.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCompPacote.Size = new System.Drawing.Size(110, 20);
+            this.tbCompPacote.TabIndex = 46;
+            this.tbCompPacote.ToolTip = "Compr. Pacote";
+            // 
+            // tbConsVazio
+            // 
+            this.tbConsVazio.Location = new System.Drawing.Point(75, 56);
+            this.tbConsVazio.Name = "tbConsVazio";
+            this.tbConsVazio.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbConsVazio.Size = new System.Drawing.Size(110, 20);
+            this.tbConsVazio.TabIndex = 47;
+            this.tbConsVazio.ToolTip = "Cons. Vazio";
+            // 
+            // tbAltCoroa
+            // 
+            this.tbAltCoroa.Location = new System.Drawing.Point(195, 56);
+            this.tbAltCoroa.Name = "tbAltCoroa";
+            this.tbAltCoroa.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbAltCoroa.Size = new System.Drawing.Size(110, 20);
+            this.tbAltCoroa.TabIndex = 48;
+            this.tbAltCoroa.ToolTip = "Alt. Coroa";
+            // 
+            // tbLigacao
+            // 
+            this.tbLigacao.Location = new System.Drawing.Point(315, 56);
+            this.tbLigacao.Name = "tbLigacao";
+            this.tbLigacao.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbLigacao.Size = new System.Drawing.Size(110, 20);
+            this.tbLigacao.TabIndex = 49;
+            this.tbLigacao.ToolTip = "Ligação";
+            // 
+            // tbFiosSaida
+            // 
+            this.tbFiosSaida.Location = new System.Drawing.Point(435, 56);
+            this.tbFiosSaida.Name = "tbFiosSaida";
+            this.tbFiosSaida.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbFiosSaida.Size = new System.Drawing.Size(110, 20);
+            this.tbFiosSaida.TabIndex = 50;
+            this.tbFiosSaida.ToolTip = "Fios Saída";
+            // 
+            // tbPolos
+            // 
+            this.tbPolos.Location = new System.Drawing.Point(555, 56);
+            this.tbPolos.Name = "tbPolos";
+            this.tbPolos.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbPolos.Size = new System.Drawing.Size(110, 20);
+            this.tbPolos.TabIndex = 51;
+            this.tbPolos.ToolTip = "Polos";
+            // 
+            // tbAuxFio
+            // 
+            this.tbAuxFio.Location = new System.Drawing.Point(75, 82);
+            this.tbAuxFio.Name = "tbAuxFio";
+            this.tbAuxFio.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbAuxFio.Size = new System.Drawing.Size(110, 20);
+            this.tbAuxFio.TabIndex = 52;
+            this.tbAuxFio.ToolTip = "Aux. Fio";
+            // 
+            // tbPrincPeso
+            // 
+            this.tbPrincPeso.Location = new System.Drawing.Point(195, 82);
+            this.tbPrincPeso.Name = "tbPrincPeso";
+            this.tbPrincPeso.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbPrincPeso.Size = new System.Drawing.Size(110, 20);
+            this.tbPrincPeso.TabIndex = 53;
+            this.tbPrincPeso.ToolTip = "Princ. Peso";
+            // 
+            // tbPrincPasso
+            // 
+            this.tbPrincPasso.Location = new System.Drawing.Point(315, 82);
+            this.tbPrincPasso.Name = "tbPrincPasso";
+            this.tbPrincPasso.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbPrincPasso.Size = new System.Drawing.Size(110, 20);
+            this.tbPrincPasso.TabIndex = 54;
+            this.tbPrincPasso.ToolTip = "Princ. Passo";
+            // 
+            // tbPrincEspiras
+            // 
+            this.tbPrincEspiras.Location = new System.Drawing.Point(435, 82);
+            this.tbPrincEspiras.Name = "tbPrincEspiras";
+            this.tbPrincEspiras.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbPrincEspiras.Size = new System.Drawing.Size(110, 20);
+            this.tbPrincEspiras.TabIndex = 55;
+            this.tbPrincEspiras.ToolTip = "Princ. Espiras";
+            // 
+            // tbPrincFio
+            // 
+            this.tbPrincFio.Location = new System.Drawing.Point(555, 82);
+            this.tbPrincFio.Name = "tbPrincFio";
+            this.tbPrincFio.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbPrincFio.Size = new System.Drawing.Size(110, 20);
+            this.tbPrincFio.TabIndex = 56;
+            this.tbPrincFio.ToolTip = "Princ. Fio";
+            // 
+            // tbAplicacao
+            // 
+            this.tbAplicacao.Location = new System.Drawing.Point(75, 108);
+            this.tbAplicacao.Name = "tbAplicacao";
+            this.tbAplicacao.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbAplicacao.Size = new System.Drawing.Size(110, 20);
+            this.tbAplicacao.TabIndex = 57;
+            this.tbAplicacao.ToolTip = "Aplicação";
+            // 
+            // tbCondensadorP
+            // 
+            this.tbCondensadorP.Location = new System.Drawing.Point(195, 108);
+            this.tbCondensadorP.Name = "tbCondensadorP";
+            this.tbCondensadorP.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCondensadorP.Size = new System.Drawing.Size(110, 20);
+            this.tbCondensadorP.TabIndex = 58;
+            this.tbCondensadorP.ToolTip = "Condensador P";
+            // 
+            // tbCondensadores
+            // 
+            this.tbCondensadores.Location = new System.Drawing.Point(315, 108);
+            this.tbCondensadores.Name = "tbCondensadores";
+            this.tbCondensadores.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCondensadores.Size = new System.Drawing.Size(110, 20);
+            this.tbCondensadores.TabIndex = 59;
+            this.tbCondensadores.ToolTip = "Condensadores";
+            // 
+            // tbAuxPeso
+            // 
+            this.tbAuxPeso.Location = new System.Drawing.Point(435, 108);
+            this.tbAuxPeso.Name = "tbAuxPeso";
+            this.tbAuxPeso.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbAuxPeso.Size = new System.Drawing.Size(110, 20);
+            this.tbAuxPeso.TabIndex = 60;
+            this.tbAuxPeso.ToolTip = "Aux. Peso";
+            // 
+            // tbAuxPasso
+            // 
+            this.tbAuxPasso.Location = new System.Drawing.Point(555, 108);
+            this.tbAuxPasso.Name = "tbAuxPasso";
+            this.tbAuxPasso.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbAuxPasso.Size = new System.Drawing.Size(110, 20);
+            this.tbAuxPasso.TabIndex = 61;
+            this.tbAuxPasso.ToolTip = "Aux. Passo";
+            // 
+            // tbAuxEspiras
+            // 
+            this.tbAuxEspiras.Location = new System.Drawing.Point(75, 134);
+            this.tbAuxEspiras.Name = "tbAuxEspiras";
+            this.tbAuxEspiras.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbAuxEspiras.Size = new System.Drawing.Size(110, 20);
+            this.tbAuxEspiras.TabIndex = 62;
+            this.tbAuxEspiras.ToolTip = "Aux. Espiras";
+            // 
+            // tbAmp
+            // 
+            this.tbAmp.Location = new System.Drawing.Point(195, 134);
+            this.tbAmp.Name = "tbAmp";
+            this.tbAmp.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbAmp.Size = new System.Drawing.Size(110, 20);
+            this.tbAmp.TabIndex = 63;
+            this.tbAmp.ToolTip = "Amp.";
+            // 
+            // tbHz
+            // 
+            this.tbHz.Location = new System.Drawing.Point(315, 134);
+            this.tbHz.Name = "tbHz";
+            this.tbHz.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbHz.Size = new System.Drawing.Size(110, 20);
+            this.tbHz.TabIndex = 64;
+            this.tbHz.ToolTip = "Hz";
+            // 
+            // tbVolts
+            // 
+            this.tbVolts.Location = new System.Drawing.Point(435, 134);
+            this.tbVolts.Name = "tbVolts";
+            this.tbVolts.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbVolts.Size = new System.Drawing.Size(110, 20);
+            this.tbVolts.TabIndex = 65;
+            this.tbVolts.ToolTip = "Volts";
+            // 
+            // tbCV2
+            // 
+            this.tbCV2.Location = new System.Drawing.Point(555, 134);
+            this.tbCV2.Name = "tbCV2";
+            this.tbCV2.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCV2.Size = new System.Drawing.Size(110, 20);
+            this.tbCV2.TabIndex = 66;
+            this.tbCV2.ToolTip = "Cv2";
+            // 
+            // tbCV1
+            // 
+            this.tbCV1.Location = new System.Drawing.Point(75, 160);
+            this.tbCV1.Name = "tbCV1";
+            this.tbCV1.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbCV1.Size = new System.Drawing.Size(110, 20);
+            this.tbCV1.TabIndex = 67;
+            this.tbCV1.ToolTip = "Cv1";
+            // 
+            // tbMarcaMotor
+            // 
+            this.tbMarcaMotor.Location = new System.Drawing.Point(195, 160);
+            this.tbMarcaMotor.Name = "tbMarcaMotor";
+            this.tbMarcaMotor.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbMarcaMotor.Size = new System.Drawing.Size(110, 20);
+            this.tbMarcaMotor.TabIndex = 68;
+            this.tbMarcaMotor.ToolTip = "Marca";
+            // 
+            // tbTipoMotor
+            // 
+            this.tbTipoMotor.Location = new System.Drawing.Point(315, 160);
+            this.tbTipoMotor.Name = "tbTipoMotor";
+            this.tbTipoMotor.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbTipoMotor.Size = new System.Drawing.Size(110, 20);
+            this.tbTipoMotor.TabIndex = 69;
+            this.tbTipoMotor.ToolTip = "Tipo";
+            // 
+            // tbPartes
+            // 
+            this.tbPartes.Location = new System.Drawing.Point(435, 160);
+            this.tbPartes.Name = "tbPartes";
+            this.tbPartes.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbPartes.Size = new System.Drawing.Size(110, 20);
+            this.tbPartes.TabIndex = 70;
+            this.tbPartes.ToolTip = "Partes";
+            // 
+            // tbModeloMotor
+            // 
+            this.tbModeloMotor.Location = new System.Drawing.Point(555, 160);
+            this.tbModeloMotor.Name = "tbModeloMotor";
+            this.tbModeloMotor.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbModeloMotor.Size = new System.Drawing.Size(110, 20);
+            this.tbModeloMotor.TabIndex = 71;
+            this.tbModeloMotor.ToolTip = "Modelo";
+            // 
+            // tbRolamento
+            // 
+            this.tbRolamento.Location = new System.Drawing.Point(75, 186);
+            this.tbRolamento.Name = "tbRolamento";
+            this.tbRolamento.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbRolamento.Size = new System.Drawing.Size(110, 20);
+            this.tbRolamento.TabIndex = 72;
+            this.tbRolamento.ToolTip = "Rolamento";
+            // 
+            // tbRanhuras
+            // 
+            this.tbRanhuras.Location = new System.Drawing.Point(195, 186);
+            this.tbRanhuras.Name = "tbRanhuras";
+            this.tbRanhuras.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbRanhuras.Size = new System.Drawing.Size(110, 20);
+            this.tbRanhuras.TabIndex = 73;
+            this.tbRanhuras.ToolTip = "Ranhuras";
+            // 
+            // tbSerieMotor
+            // 
+            this.tbSerieMotor.Location = new System.Drawing.Point(315, 186);
+            this.tbSerieMotor.Name = "tbSerieMotor";
+            this.tbSerieMotor.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbSerieMotor.Size = new System.Drawing.Size(110, 20);
+            this.tbSerieMotor.TabIndex = 74;
+            this.tbSerieMotor.ToolTip = "Série";
+            // 
+            // tpContatos
+            // 
+            this.tpContatos.Name = "tpContatos";
+            this.tpContatos.Size = new System.Drawing.Size(688, 506);
+            this.tpContatos.Text = "&5 - Contatos";
+            // 
+            // tpAnimais
+            // 
+            this.tpAnimais.Controls.Add(this.tryGridControl1);
+            this.tpAnimais.Controls.Add(this.panelControl3);
+            this.tpAnimais.Name = "tpAnimais";
+            this.tpAnimais.Size = new System.Drawing.Size(688, 506);
+            this.tpAnimais.Text = "&6 - Animais";
+            // 
+            // tryGridControl1
+            // 
+            this.tryGridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tryGridControl1.MainView = this.dgvAnimais;
+            this.tryGridControl1.Name = "tryGridControl1";
+            this.tryGridControl1.TabIndex = 1;
+            this.tryGridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.dgvAnimais});
+            this.tryGridControl1.DoubleClick += new System.EventHandler(this.tryGridControl1_DoubleClick);
+            // 
+            // dgvAnimais
+            // 
+            this.dgvAnimais.GridControl = this.tryGridControl1;
+            this.dgvAnimais.Name = "dgvAnimais";
+            this.dgvAnimais.OptionsBehavior.Editable = false;
+            // 
+            // panelControl3
+            // 
+            this.panelControl3.Controls.Add(this.simpleButton1);
+            this.panelControl3.Controls.Add(this.simpleButton2);
+            this.panelControl3.Controls.Add(this.simpleButton3);
+            this.panelControl3.Controls.Add(this.simpleButton4);
+            this.panelControl3.Controls.Add(this.dropDownButton1);
+            this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl3.Name = "panelControl3";
+            this.panelControl3.Size = new System.Drawing.Size(688, 44);
+            this.panelControl3.TabIndex = 0;
+            // 
+            // simpleButton3
+            // 
+            this.simpleButton3.Location = new System.Drawing.Point(185, 2);
+            this.simpleButton3.Name = "simpleButton3";
+            this.simpleButton3.Size = new System.Drawing.Size(90, 40);
+            this.simpleButton3.TabIndex = 2;
+            this.simpleButton3.Text = "Alterar";
+            // 
+            // simpleButton4
+            // 
+            this.simpleButton4.Location = new System.Drawing.Point(276, 2);
+            this.simpleButton4.Name = "simpleButton4";
+            this.simpleButton4.Size = new System.Drawing.Size(110, 40);
+            this.simpleButton4.TabIndex = 3;
+            this.simpleButton4.Text = "Imprimir Ficha";
+            this.simpleButton4.Click += new System.EventHandler(this.simpleButton4_Click);
+            // 
+            // dropDownButton1
+            // 
+            this.dropDownButton1.DropDownControl = this.popupMenu1;
+            this.dropDownButton1.Location = new System.Drawing.Point(387, 2);
+            this.dropDownButton1.Name = "dropDownButton1";
+            this.dropDownButton1.Size = new System.Drawing.Size(150, 40);
+            this.dropDownButton1.TabIndex = 4;
+            this.dropDownButton1.Text = "Autorização/Atestado";
+            this.dropDownButton1.Click += new System.EventHandler(this.simpleButton5_Click);
+            // 
+            // popupMenu1
+            // 
+            this.popupMenu1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbiSalvarAutorizacaoAtestado)});
+            this.popupMenu1.Manager = this.barManager1;
+            this.popupMenu1.Name = "popupMenu1";
+        }
+
         public BancoDados.parceiro pa;
-        private const string mascaraCelularBrasil = "(99)00000-0000";
-        private const string mascaraCelularExterior = "00000000000000";
+        private string cepOldValue;
+        private readonly string mascaraCelularBrasil = "(99)00000-0000";
+        private readonly string mascaraCelularExterior = "00000000000000";
         private DevExpress.XtraTab.XtraTabControl tcPrincipal;
         private DevExpress.XtraTab.XtraTabPage tpDadosPrincipais;
         private System.Windows.Forms.MaskedTextBox tbCEP;
@@ -838,11 +1675,35 @@ namespace Cadastros
         private DevExpress.XtraEditors.CheckEdit cbFornecedor;
         private DevExpress.XtraEditors.CheckEdit cbRepresentante;
         private DevExpress.XtraTab.XtraTabPage tpMotores;
+        private DevExpress.XtraEditors.LabelControl label56;
+        private DevExpress.XtraEditors.LabelControl label55;
+        private DevExpress.XtraEditors.LabelControl label54;
+        private DevExpress.XtraEditors.LabelControl label53;
+        private DevExpress.XtraEditors.LabelControl label52;
+        private DevExpress.XtraEditors.LabelControl label51;
+        private DevExpress.XtraEditors.LabelControl label50;
+        private DevExpress.XtraEditors.LabelControl label49;
+        private DevExpress.XtraEditors.LabelControl label48;
+        private DevExpress.XtraEditors.LabelControl label47;
+        private DevExpress.XtraEditors.LabelControl label46;
+        private DevExpress.XtraEditors.LabelControl label45;
+        private DevExpress.XtraEditors.LabelControl label44;
+        private DevExpress.XtraEditors.LabelControl label43;
+        private DevExpress.XtraEditors.LabelControl label42;
+        private DevExpress.XtraEditors.LabelControl label41;
+        private DevExpress.XtraEditors.LabelControl label40;
+        private DevExpress.XtraEditors.LabelControl label39;
+        private DevExpress.XtraEditors.LabelControl label38;
+        private DevExpress.XtraEditors.LabelControl label37;
+        private DevExpress.XtraEditors.LabelControl label36;
         private DevExpress.XtraEditors.PanelControl panel8;
         private System.Windows.Forms.DataGridView dgvMotores;
         private DevExpress.XtraEditors.PanelControl panel7;
         private DevExpress.XtraEditors.TextEdit tbNumeroFicha;
+        private DevExpress.XtraEditors.LabelControl label69;
         private DevExpress.XtraEditors.PanelControl panel6;
+        private System.Windows.Forms.RadioButton rbProtecaoNao;
+        private System.Windows.Forms.RadioButton rbProtecaoSim;
         private DevExpress.XtraEditors.TextEdit tbEsquema;
         private DevExpress.XtraEditors.TextEdit tbIPIN;
         private DevExpress.XtraEditors.TextEdit tbIsolamento;
@@ -863,25 +1724,47 @@ namespace Cadastros
         private DevExpress.XtraEditors.TextEdit tbPrincPeso;
         private DevExpress.XtraEditors.TextEdit tbPrincPasso;
         private DevExpress.XtraEditors.TextEdit tbPrincEspiras;
+        private DevExpress.XtraEditors.LabelControl label57;
         private DevExpress.XtraEditors.TextEdit tbPrincFio;
+        private DevExpress.XtraEditors.LabelControl label58;
         private DevExpress.XtraEditors.TextEdit tbAplicacao;
+        private DevExpress.XtraEditors.LabelControl label59;
         private DevExpress.XtraEditors.TextEdit tbCondensadorP;
+        private DevExpress.XtraEditors.LabelControl label60;
         private DevExpress.XtraEditors.TextEdit tbCondensadores;
+        private DevExpress.XtraEditors.LabelControl label61;
         private DevExpress.XtraEditors.TextEdit tbAuxPeso;
+        private DevExpress.XtraEditors.LabelControl label62;
         private DevExpress.XtraEditors.TextEdit tbAuxPasso;
+        private DevExpress.XtraEditors.LabelControl label63;
         private DevExpress.XtraEditors.TextEdit tbAuxEspiras;
+        private DevExpress.XtraEditors.LabelControl label64;
         private DevExpress.XtraEditors.TextEdit tbAmp;
+        private DevExpress.XtraEditors.LabelControl label65;
+        private DevExpress.XtraEditors.LabelControl label78;
+        private DevExpress.XtraEditors.LabelControl label66;
         private DevExpress.XtraEditors.TextEdit tbHz;
+        private DevExpress.XtraEditors.LabelControl label67;
         private DevExpress.XtraEditors.TextEdit tbVolts;
+        private DevExpress.XtraEditors.LabelControl label68;
         private DevExpress.XtraEditors.TextEdit tbCV2;
+        private DevExpress.XtraEditors.LabelControl label70;
+        private DevExpress.XtraEditors.LabelControl label71;
         private DevExpress.XtraEditors.TextEdit tbCV1;
+        private DevExpress.XtraEditors.LabelControl label72;
         private DevExpress.XtraEditors.TextEdit tbMarcaMotor;
+        private DevExpress.XtraEditors.LabelControl label73;
         private DevExpress.XtraEditors.TextEdit tbTipoMotor;
+        private DevExpress.XtraEditors.LabelControl label74;
         private DevExpress.XtraEditors.TextEdit tbPartes;
+        private DevExpress.XtraEditors.LabelControl label75;
         private DevExpress.XtraEditors.TextEdit tbModeloMotor;
         private DevExpress.XtraEditors.TextEdit tbRolamento;
         private DevExpress.XtraEditors.TextEdit tbRanhuras;
         private DevExpress.XtraEditors.TextEdit tbSerieMotor;
+        private DevExpress.XtraEditors.SimpleButton btnIncluirMotor;
+        private DevExpress.XtraEditors.SimpleButton btnRemoverMotor;
+        private DevExpress.XtraEditors.LabelControl label76;
         private tbSelecao tbTipoEquipamentoMotor;
         private Componentes.Controles.Geral.TryNumericUpDown nuIdMotor;
         private DevExpress.XtraEditors.TextEdit tbNomeMae;
@@ -938,11 +1821,23 @@ namespace Cadastros
         private DevExpress.XtraGrid.Views.Grid.GridView dgvAnimais;
         private DevExpress.XtraEditors.SimpleButton simpleButton2;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
         private DevExpress.XtraEditors.SimpleButton simpleButton3;
         private DevExpress.XtraEditors.LabelControl label96;
         private DevExpress.XtraEditors.LookUpEdit cbNaturezaJuridica;
         private DevExpress.XtraEditors.LabelControl label97;
         private DevExpress.XtraEditors.LookUpEdit cbIndIEDestinatario;
+        private DevExpress.XtraEditors.SimpleButton simpleButton4;
         private DevExpress.XtraEditors.LabelControl label98;
         private DevExpress.XtraEditors.CheckEdit cbBaixado;
         private DevExpress.XtraEditors.SimpleButton btConsCad;
@@ -1124,6 +2019,7 @@ namespace Cadastros
         private DevExpress.XtraEditors.LabelControl labelControl33;
         private tbSelecao tbContaEstoque;
         private System.Windows.Forms.Label label99;
+        private DevExpress.XtraEditors.DropDownButton dropDownButton1;
         private DevExpress.XtraBars.BarButtonItem bbiSalvarAutorizacaoAtestado;
         private DevExpress.XtraBars.PopupMenu popupMenu1;
         private DevExpress.XtraEditors.LabelControl labelControl35;

@@ -7,7 +7,7 @@ namespace clNFe
     /// Body of the NF-e 2.00 (element infNFe, class infNFE), in the layout's element order. Builds ide, emit, the
     /// item list, total and transp up front, which the callers fill without creating them.
     /// </summary>
-    public class infNFE
+    public partial class infNFE
     {
         public infNFE()
         {
@@ -128,7 +128,7 @@ namespace clNFe
 
         }
 
-        public class emit
+        public partial class emit
         {
             public emit()
             {
@@ -163,7 +163,7 @@ namespace clNFe
 
         }
 
-        public class dest
+        public partial class dest
         {
             public string CNPJ { get; set; }
             public string CPF { get; set; }
