@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using clStorage;
+using Cadastros.UserControls.Basicos;
 
 namespace Cadastros
 {
@@ -158,7 +159,7 @@ namespace Cadastros
             // Same rule as the types: inactive products appear only when this licence already
             // covers them, so loaded rows do not show blank.
             riLueSubstancia.DataSource = _db.ProdutoControlado
-                .Where(c => c.idnAtivo || idsSubstanciasAtuais.Contains(c.id)).OrderBy(c => c.descricao)
+                .Where(c => c.idnAtivo || idsSubstanciasAtuais.Contains(c.id)).OrderBy(c => c.descricao).ToList()
                 .Select(c => new gt<int, string>(c.id, c.descricao))
                 .ToList();
 

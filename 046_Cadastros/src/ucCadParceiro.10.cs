@@ -46,7 +46,7 @@ namespace Cadastros
             {
                 // F uses the eleven-digit individual tax-ID mask and J the fourteen-digit company
                 // mask, as shown by the digit groups.
-                tbCpfCnpj.Mask = cbTipoPessoa.EditValue.ToString() == "F" ? "999.999.999-99" : "99.999.999/9999-99";
+                tbCpfCnpj.Properties.MaskSettings.Set("mask", cbTipoPessoa.EditValue.ToString() == "F" ? "999.999.999-99" : "99.999.999/9999-99");
                 
                 if (cbTipoPessoa.EditValue.ToString() == "F")
                     labelControl1.Visible = true;

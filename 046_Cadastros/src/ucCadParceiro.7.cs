@@ -363,8 +363,8 @@ namespace Cadastros
             this.tbCpfCnpj.Size = new System.Drawing.Size(129, 20);
             this.tbCpfCnpj.TabIndex = 7;
             this.tbCpfCnpj.EditValueChanged += new System.EventHandler(this.tbCpfCnpj_EditValueChanged);
-            this.tbCpfCnpj.Click += new System.EventHandler(this.teCpfCnpj_Click);
-            this.tbCpfCnpj.Leave += new System.EventHandler(this.teCpfCnpj_Leave);
+            this.tbCpfCnpj.Click += new System.EventHandler(this.tbCpfCnpj_Click);
+            this.tbCpfCnpj.Leave += new System.EventHandler(this.tbCpfCnpj_Leave);
             // 
             // btnConsReceitaWS
             // 

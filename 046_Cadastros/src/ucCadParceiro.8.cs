@@ -210,7 +210,7 @@ namespace Cadastros
             this.tbRepresentante.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(230)))));
             this.tbRepresentante.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbRepresentante.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbRepresentante.codigoProdutoPedido = ((long)(0));
+            this.tbRepresentante.codigoProdutoPedido = 0;
             this.tbRepresentante.CodigoSelecao = null;
             this.tbRepresentante.CodigoSelecaoClassificacao = null;
             this.tbRepresentante.ConsideraPesoInvezValorEtiqueta = null;
@@ -219,7 +219,7 @@ namespace Cadastros
             this.tbRepresentante.FiltroSelecao = "(idnRepresentante = 1) and (coalesce(idnBaixado,  0) = 0)";
             this.tbRepresentante.IdContaEstoqueSelecao = null;
             this.tbRepresentante.IdFilialSelecao = null;
-            this.tbRepresentante.IdParceiroCliente = ((long)(0));
+            this.tbRepresentante.IdParceiroCliente = 0;
             this.tbRepresentante.ignorarEnterCodigoBarra = false;
             this.tbRepresentante.Location = new System.Drawing.Point(104, 295);
             this.tbRepresentante.Name = "tbRepresentante";
@@ -425,7 +425,7 @@ namespace Cadastros
             this.tbParceiroAvalista.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(230)))));
             this.tbParceiroAvalista.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbParceiroAvalista.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbParceiroAvalista.codigoProdutoPedido = ((long)(0));
+            this.tbParceiroAvalista.codigoProdutoPedido = 0;
             this.tbParceiroAvalista.CodigoSelecao = null;
             this.tbParceiroAvalista.CodigoSelecaoClassificacao = null;
             this.tbParceiroAvalista.ConsideraPesoInvezValorEtiqueta = null;
@@ -434,7 +434,7 @@ namespace Cadastros
             this.tbParceiroAvalista.FiltroSelecao = "";
             this.tbParceiroAvalista.IdContaEstoqueSelecao = null;
             this.tbParceiroAvalista.IdFilialSelecao = null;
-            this.tbParceiroAvalista.IdParceiroCliente = ((long)(0));
+            this.tbParceiroAvalista.IdParceiroCliente = 0;
             this.tbParceiroAvalista.ignorarEnterCodigoBarra = false;
             this.tbParceiroAvalista.Location = new System.Drawing.Point(104, 403);
             this.tbParceiroAvalista.Name = "tbParceiroAvalista";
@@ -643,7 +643,7 @@ namespace Cadastros
             this.tbTransportadora.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(230)))));
             this.tbTransportadora.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbTransportadora.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbTransportadora.codigoProdutoPedido = ((long)(0));
+            this.tbTransportadora.codigoProdutoPedido = 0;
             this.tbTransportadora.CodigoSelecao = null;
             this.tbTransportadora.CodigoSelecaoClassificacao = null;
             this.tbTransportadora.ConsideraPesoInvezValorEtiqueta = null;
@@ -653,7 +653,7 @@ namespace Cadastros
     "1))";
             this.tbTransportadora.IdContaEstoqueSelecao = null;
             this.tbTransportadora.IdFilialSelecao = null;
-            this.tbTransportadora.IdParceiroCliente = ((long)(0));
+            this.tbTransportadora.IdParceiroCliente = 0;
             this.tbTransportadora.ignorarEnterCodigoBarra = false;
             this.tbTransportadora.Location = new System.Drawing.Point(104, 484);
             this.tbTransportadora.Name = "tbTransportadora";

@@ -739,7 +739,7 @@ namespace Cadastros
             // 
             // simpleButton5
             // 
-            this.simpleButton5.ImageOptions.SvgImage = global::Imagens.managerelations1;
+            this.simpleButton5.ImageOptions.SvgImage = global::Cadastros.Imagens.managerelations1;
             this.simpleButton5.Location = new System.Drawing.Point(14, 181);
             this.simpleButton5.Name = "simpleButton5";
             this.simpleButton5.Size = new System.Drawing.Size(294, 40);
