@@ -7,7 +7,7 @@ namespace clNFe3
     /// Body of the NF-e/NFC-e 3.10 (element infNFe), in the layout's element order. Builds ide, emit, the
     /// item list, total and transp up front, which the callers fill without creating them.
     /// </summary>
-    public class infNFe
+    public partial class infNFe
     {
         public infNFe()
         {
@@ -236,7 +236,7 @@ namespace clNFe3
             public string CPF { get; set; }
         }
 
-        public class det
+        public partial class det
         {
             public det()
             {
@@ -253,7 +253,7 @@ namespace clNFe3
             [XmlElement(ElementName = "impostoDevol")]
             public impostoDevol ImpostoDevol { get; set; }
             public string infAdProd { get; set; }
-            public class prod
+            public partial class prod
             {
                 public string cProd { get; set; }
                 public string cEAN { get; set; }

@@ -7,7 +7,7 @@ namespace clNFe4
     /// Body of the NF-e/NFC-e 4.00 (element infNFe), in the layout's element order. Builds ide, emit, the
     /// item list, total and transp up front, which the callers fill without creating them.
     /// </summary>
-    public class infNFe
+    public partial class infNFe
     {
         public infNFe()
         {
@@ -235,7 +235,7 @@ namespace clNFe4
             public string CPF { get; set; }
         }
 
-        public class det
+        public partial class det
         {
             public det()
             {
@@ -252,7 +252,7 @@ namespace clNFe4
             [XmlElement(ElementName = "impostoDevol")]
             public impostoDevol ImpostoDevol { get; set; }
             public string infAdProd { get; set; }
-            public class prod
+            public partial class prod
             {
                 public string cProd { get; set; }
                 public string cEAN { get; set; }
