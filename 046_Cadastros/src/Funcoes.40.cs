@@ -27,7 +27,7 @@ namespace Cadastros
         /// Builds a fixed-width column named "bgc" plus the field name. The format is applied only
         /// when it is non-empty, and visibleIndex is set only when it is 0 or greater.
         /// </summary>
-        public static DevExpress.XtraGrid.Columns.GridColumn AdicionarColunaBandedGrid(string HeaderText, bool readOnly, int largura, string nomePropriedade, string formato, DevExpress.Utils.FormatType tipoFormato = DevExpress.Utils.FormatType.None, int visibleIndex = -1, bool permiteFoco =true, bool visible = true, bool showCaption = true, DevExpress.XtraEditors.Repository.RepositoryItem columnEdit = null)
+        public static DevExpress.XtraGrid.Columns.GridColumn AdicionarColunaBandedGrid(string HeaderText, bool readOnly, int largura, string nomePropriedade, string formato = "", DevExpress.Utils.FormatType tipoFormato = DevExpress.Utils.FormatType.None, int visibleIndex = -1, bool permiteFoco =true, bool visible = true, bool showCaption = true, DevExpress.XtraEditors.Repository.RepositoryItem columnEdit = null, bool bloquearEdicao = false, bool somenteLeitura = false)
         {
             DevExpress.XtraGrid.Columns.GridColumn cl = new DevExpress.XtraGrid.Columns.GridColumn();
             cl.Caption = HeaderText;
@@ -35,7 +35,8 @@ namespace Cadastros
             cl.OptionsColumn.AllowFocus = permiteFoco;
             if (visibleIndex > -1)
                 cl.VisibleIndex = visibleIndex;
-            cl.OptionsColumn.AllowEdit = !readOnly;
+            cl.OptionsColumn.AllowEdit = !readOnly && !bloquearEdicao;
+            cl.OptionsColumn.ReadOnly = somenteLeitura;
             cl.OptionsColumn.FixedWidth = true;
             cl.OptionsColumn.ShowCaption = showCaption;
             cl.FieldName = nomePropriedade;

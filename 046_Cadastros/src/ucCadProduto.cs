@@ -1253,7 +1253,7 @@ namespace Cadastros
             List<Origem> lOrigem = new List<Origem>();
 
             //Carregando as opções do select
-            Origem o;
+            Origem o = new Origem();
             o.descricao = "0 - Nacional, exceto as indicadas nos códigos 3, 4, 5 e 8";
             o.id = 0;
             lOrigem.Add(o);

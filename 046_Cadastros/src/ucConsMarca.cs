@@ -22,9 +22,9 @@ namespace Cadastros {
             campoFiltro = "";
             // Each column's field name must match an alias returned by sqlConsulta, here id,
             // descricao and idnInativo.
-            dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
-            dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Descrição", true, 150, "descricao", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
-            dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Inativo?", true, 50, "idnInativo", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
+            dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
+            dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Descrição", true, 150, "descricao", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
+            dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Inativo?", true, 50, "idnInativo", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
 
             nomeColunaCodigo = "id";
             nomeColunaDescricao = "descricao";

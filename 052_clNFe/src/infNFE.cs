@@ -7,7 +7,7 @@ namespace clNFe
     /// Body of the NF-e 2.00 (element infNFe, class infNFE), in the layout's element order. Builds ide, emit, the
     /// item list, total and transp up front, which the callers fill without creating them.
     /// </summary>
-    public class infNFE
+    public partial class infNFE
     {
         public infNFE()
         {
@@ -239,7 +239,7 @@ namespace clNFe
             public string CPF { get; set; }
         }
 
-        public class det
+        public partial class det
         {
             public det()
             {
@@ -256,7 +256,7 @@ namespace clNFe
             [XmlElement(ElementName = "impostoDevol")]
             public impostoDevol ImpostoDevol { get; set; }
             public string infAdProd { get; set; }
-            public class prod
+            public partial class prod
             {
                 public string cProd { get; set; }
                 public string cEAN { get; set; }
