@@ -10,15 +10,15 @@ namespace Cadastros
     public partial class ucCadGrupoDashboard : CadastroControl2
     {
         public ucCadGrupoDashboard()
-            : base(typeof(dashboardGrupos), null)
+            : base(typeof(DashboardGrupos), null)
         {
             InitializeComponent();
-            NomeEntidade = "dashboardGrupos";
+            NomeEntidade = "DashboardGrupos";
         }
 
         protected override object carregarObjeto(int idEditar)
         {
-            return modelo.dashboardGrupos.FirstOrDefault(c => c.id == idEditar);
+            return modelo.DashboardGrupos.FirstOrDefault(c => c.id == idEditar);
         }
 
         protected override void defineBindings()
@@ -29,7 +29,7 @@ namespace Cadastros
 
         private void ucCadGrupoDashboard_DepoisNovo(object sender, EventArgs e, object objeto)
         {
-            ((dashboardGrupos)objeto).idnInativo = false;
+            ((DashboardGrupos)objeto).idnInativo = false;
         }
     }
 }

@@ -17,13 +17,13 @@ namespace BancoDados
         public string dscMarca { get; set; }
         public string numeroNF { get; set; }
         public decimal? aliqICMS { get; set; }
-        public decimal? custo { get; set; }
+        public decimal custo { get; set; }
         public decimal? precoOriginal { get; set; }
         public decimal? precoMinimoOriginal { get; set; }
-        public decimal? margemLucro { get; set; }
-        public decimal? markup { get; set; }
-        public decimal? margemPrecoMinimo { get; set; }
-        public decimal? markupPrecoMinimo { get; set; }
+        public decimal margemLucro { get; set; }
+        public decimal markup { get; set; }
+        public decimal margemPrecoMinimo { get; set; }
+        public decimal markupPrecoMinimo { get; set; }
 
         /// <summary>
         /// Price rules in force for a branch and date, in search order, with their product lists and the product groups.
