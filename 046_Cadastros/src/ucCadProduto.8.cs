@@ -538,25 +538,34 @@ namespace Cadastros
         #endregion
 
         #region Classificações, similares, máquinas, kit, lotes
+        /// <summary>
+        /// Opens the classification screen on this screen's context, as the product lookup does: a new
+        /// classification is saved by that screen, an edited one here once the user confirms it.
+        /// </summary>
         private void abrirClassificacao(int idClassificacao)
         {
             if (!produtoGravado("as Classificações"))
                 return;
             var cadastro = new ucCadProdutoClassificacao();
-            int sequencia = (produtoClassificacao.Max(c => (int?)c.sequencia) ?? 0) + 1;
-            cadastro.DepoisNovo += (s, ea, objeto) =>
-            {
-                var nova = (ProdutoClassificacao)objeto;
-                nova.idProduto = pr.id;
-                nova.sequencia = sequencia;
-                nova.idnBaixado = false;
-            };
+            cadastro.modelo = modelo;
             if (idClassificacao > 0)
-                cadastro.editar(idClassificacao);
+                cadastro.editar(modelo.ProdutoClassificacao.First(c => c.id == idClassificacao));
+            else
+            {
+                int sequencia = (produtoClassificacao.Max(c => (int?)c.sequencia) ?? 0) + 1;
+                cadastro.FecharAoGravar = true;
+                cadastro.DepoisNovo += (s, ea, objeto) =>
+                {
+                    var nova = (ProdutoClassificacao)objeto;
+                    nova.idProduto = pr.id;
+                    nova.sequencia = sequencia;
+                    nova.idnBaixado = false;
+                };
+            }
             Funcoes.exibeUserControl(cadastro, true, true, false, "").ShowDialog();
+            if (idClassificacao > 0 && cadastro.ConfirmouGravar)
+                modelo.SaveChanges();
             produtoClassificacao = modelo.ProdutoClassificacao.Where(c => c.idProduto == pr.id).ToList();
-            foreach (var clas in produtoClassificacao)
-                modelo.Refresh(RefreshMode.StoreWins, clas);
             bsProdutoClassificacao.DataSource = produtoClassificacao.OrderBy(c => c.sequencia).ToList();
         }
 

@@ -361,7 +361,7 @@ namespace Cadastros
 
             // This stops the save when the controlled-product license service refuses the change
             // to the product link. The service shows its own message.
-            if (!Cadastros.Sistema.LicencaControlados.Service.LicencaProdutoControladoService.PermiteAlterarVinculoProduto(modelo, pr))
+            if (!LicencaProdutoControladoService.PermiteAlterarVinculoProduto(modelo, pr))
                 return;
 
             // The serialization group is created before the entity rules are checked, so those

@@ -42,21 +42,21 @@ using DevExpress.XtraScheduler.Internal.Implementations;
 namespace Cadastros {
     public partial class ucCadProdutoV2 : ucCadastro {
 
-        private static void ConfigurarLayoutControlItem(LayoutControlItem lci, Control ctrl, string text, int width) {
+        private void ConfigurarLayoutControlItem(LayoutControlItem lci, Control ctrl, string text, int width) {
             lci.Control = ctrl;
             lci.Name = "lci" + ctrl.Name;
             lci.Text = text;
             lci.Size = new System.Drawing.Size(width, 26);
         }
 
-        private static void ConfigurarLayoutControlItemCheckbox(LayoutControlItem lci, Control ctrl) {
+        private void ConfigurarLayoutControlItemCheckbox(LayoutControlItem lci, Control ctrl) {
             lci.Control = ctrl;
             lci.Name = "lci" + ctrl.Name;
             lci.TextVisible = false;
             lci.Size = new System.Drawing.Size(160, 24);
         }
 
-        private static void ConfigurarLayoutControlItemBotao(LayoutControlItem lci, Control ctrl, int width) {
+        private void ConfigurarLayoutControlItemBotao(LayoutControlItem lci, Control ctrl, int width) {
             lci.Control = ctrl;
             lci.Name = "lci" + ctrl.Name;
             lci.TextVisible = false;
@@ -154,7 +154,7 @@ namespace Cadastros {
             lueTipoEmbalagem.Enabled = ceEmbalagem.Checked;
         }
 
-        private void TbProdutoOrigem_DepoisSelecao(object sender, DepoisSelecaoEA e) {
+        private void TbProdutoOrigem_DepoisSelecao(object sender, Cadastros.Selecao.DepoisSelecaoEA e) {
             if (!tbProdutoOrigem.Vazio()) {
                 // Parse throws if the selected code is not a number.
                 pr.idProdutoOrigem = Int32.Parse(tbProdutoOrigem.CodigoSelecao);
@@ -170,13 +170,13 @@ namespace Cadastros {
             }
         }
 
-        private void TbProdutoOrigem_AntesSelecao(object sender, AntesSelecaoEA e) {
+        private void TbProdutoOrigem_AntesSelecao(object sender, Cadastros.Selecao.AntesSelecaoEA e) {
             // The filter excludes products with idnBaixa set and the product being edited, so a
             // product can't be its own origin.
             tbProdutoOrigem.FiltroSelecao = "(coalesce(idnBaixa, 0) = 0) and (p.id != " + pr.id.ToString() + ")";
         }
 
-        private void TbProdutoOrigem_AntesLimparSelecao(object sender, AntesLimparSelecaoEA e) {
+        private void TbProdutoOrigem_AntesLimparSelecao(object sender, Cadastros.Selecao.AntesLimparSelecaoEA e) {
             // Clearing the origin also clears its classification and locks the quantity field.
             pr.idProdutoOrigem = null;
             pr.idProdutoClassificacaoOrigem = null;

@@ -454,7 +454,7 @@ namespace Cadastros
                 e.Handled = true;
         }
 
-        private void TbCodigoIBPT_AntesSelecao(object sender, AntesSelecaoEA e)
+        private void TbCodigoIBPT_AntesSelecao(object sender, Cadastros.Selecao.AntesSelecaoEA e)
         {
             #region Busca de IBPT pode gerar mais resultados dependendo da UF escolhida
             // The IBPT code depends on the NCM, so selection is blocked until an NCM is filled in.
