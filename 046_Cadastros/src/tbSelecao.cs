@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Cadastros
 {
-    public class tbSelecao : TextBox
+    public partial class tbSelecao : TextBox
     {
         #region Barra de Pesquisa
         private const uint ECM_FIRST = 0x1500;
@@ -119,6 +119,7 @@ namespace Cadastros
                         this.Text = string.Empty;
                         this.BackColor = Color.FromArgb(255, 255, 230);
                     }
+                    CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
                 }
             }
         }

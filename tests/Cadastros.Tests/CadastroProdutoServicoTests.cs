@@ -1,0 +1,222 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// Products and services registered through their screens on a fresh database. The screens are opened as the menu
+    /// opens them: the type named in the Telas table, its first constructor, Funcoes.GetNewObject for the parameters.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class CadastroProdutoServicoTests : IDisposable
+    {
+        // The parameters these screens read; a database in use has them all, here they are unset.
+        private static readonly (string nome, string tipo)[] Parametros =
+        {
+            ("codigoBarrasInicialBalanca", "string"), ("idGrupoFiscalPadrao", "int"), ("idGrupoTributarioPadrao", "int"),
+            ("idOperacaoAjusteEstoqueEntrada", "int"), ("idOperacaoAjusteEstoqueSaida", "int"), ("idnCalcularLucroImportacaoMarkup", "bool"),
+            ("idnCodigoFornecedorNaReferencia", "bool"), ("idnConsiderarCustoMedioComoCustoProduto", "bool"),
+            ("idnConsiderarNovosProdutosDisponivelApp", "bool"), ("idnConsiderarTodasFiliaisCalculoCustoMedioProduto", "bool"),
+            ("idnControlaPrecoMinimoProduto", "bool"), ("idnHabilitarCampoCodigoProdutoTelaCadastro", "bool"),
+            ("idnHabilitarCampoIndTotalProduto", "bool"), ("idnHabilitarCampoSequenciaClassificacaoTelaCadastro", "bool"),
+            ("idnNaoCadastrarCodigoBarrasImportacaoXML", "bool"), ("idnNaoCadastrarCodigoBarrasInternoImportacaoXML", "bool"),
+            ("idnNaoCriarClassificacaoPadrao", "bool"), ("idnPermitirTrabalharApenasComFilialLogada", "bool"),
+            ("idnUtilizarTelaSelecaoAntiga", "bool"), ("qtdCasasCodigoProdutoBalanca", "int"), ("qtdCasasDecimaisPrecoProduto", "int"),
+            ("tipoItemPadraoCadastroProduto", "string"), ("ultimoCodigoProduto", "int"),
+            ("idnCalcularCustoContabilMedioAutomaticamente", "bool"), ("idnConsiderarHoraNoEstoque", "bool"), ("idnObrigarGrupoProduto", "bool"),
+            ("idnObrigarProdutoTipoItem", "bool"), ("idnSempreConsiderPrecoECustoDoProdutoSeMaisAtual", "bool"), ("idnSemprePuxarUltimaCusto", "bool"),
+            ("idContaEstoqueContabil", "int"), ("idContaEstoqueCustoMedio", "int"), ("nivelMinimoGrupoProduto", "int"),
+            ("idnCriarGrupoSerializacaoAutomatico", "bool"), ("idnSempreLogarUltimoCaixa", "bool")
+        };
+
+        private readonly BancoTeste banco = new BancoTeste();
+        private readonly int idFilial;
+
+        public CadastroProdutoServicoTests()
+        {
+            using (var conexao = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
+            {
+                conexao.Open();
+                foreach (var (nome, tipo) in Parametros)
+                    using (var comando = new SQLiteCommand("insert into configuracaoNovo (nomeParametro, descricaoSimplificada, descricaoDetalhada, tipoValor) values (@nome, @nome, @nome, @tipo)", conexao))
+                    {
+                        comando.Parameters.AddWithValue("@nome", nome);
+                        comando.Parameters.AddWithValue("@tipo", tipo);
+                        comando.ExecuteNonQuery();
+                    }
+            }
+            ConfiguracoesNovo.InvalidarCache();
+            using (var db = new ZalroLixEntities())
+            {
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                db.emitente.AddObject(emit);
+                db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
+                db.grupofiscal.AddObject(grupofiscal.Creategrupofiscal(0, "TRIBUTADO"));
+                db.SaveChanges();
+                idFilial = emit.id;
+                ConfiguracaoOperador.EmitenteLogado = emit;
+            }
+        }
+
+        public void Dispose()
+        {
+            ConfiguracaoOperador.EmitenteLogado = null;
+            ConfiguracoesNovo.InvalidarCache();
+            banco.Dispose();
+        }
+
+        private static T AbrirTela<T>(string controle) where T : UserControl
+        {
+            var construtor = Type.GetType(controle, true).GetConstructors()[0];
+            var tela = (T)construtor.Invoke(construtor.GetParameters().Select(p => Funcoes.GetNewObject(p.ParameterType)).ToArray());
+            Funcoes.exibeUserControl(tela, false, true, true).Show();
+            Application.DoEvents();
+            return tela;
+        }
+
+        private static T Campo<T>(Control tela, string nome) where T : Control
+        {
+            return (T)tela.Controls.Find(nome, true).Single();
+        }
+
+        /// <summary>
+        /// Types the text into the editor's box, as the user does.
+        /// </summary>
+        private static void Digita(Control tela, string nome, string texto)
+        {
+            Campo<DevExpress.XtraEditors.TextEdit>(tela, nome).MaskBox.Text = texto;
+        }
+
+        /// <summary>
+        /// Runs the action answering the message boxes it shows (closing them) and returns their texts.
+        /// </summary>
+        private static List<string> RespondeMensagens(Action acao)
+        {
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        // Mono's message box keeps its text in one of its string fields.
+                        mensagens.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                acao();
+            }
+            return mensagens;
+        }
+
+        [Fact]
+        public void ProdutoComPrecoECodigoDeBarrasEGravadoPelaTela()
+        {
+            var tela = AbrirTela<ucCadProduto>("Cadastros.ucCadProduto, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+            Digita(tela, "tbDescricao", "PARAFUSO SEXTAVADO 10MM");
+            Digita(tela, "tbCEAN", "7891234567895");
+            Digita(tela, "teCodigoBarras", "2000001");
+            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "nuVlrUnitCom").Value = 12.5m;
+
+            var mensagens = RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "button1").PerformClick());
+
+            Assert.Empty(mensagens);
+            using (var db = new ZalroLixEntities())
+            {
+                var produto = db.produto.Single();
+                Assert.Equal("PARAFUSO SEXTAVADO 10MM", produto.descricao);
+                Assert.Equal("7891234567895", produto.cean);
+                Assert.Equal("2000001", produto.codigoBarras);
+                // The default unit and the only fiscal group are taken for a new product.
+                Assert.Equal("UN", produto.ucom);
+                Assert.Equal(db.grupofiscal.Single().id, produto.idGrupoFiscal);
+                Assert.Equal(12.5m, produto.vuncom);
+                // The price the sales read: the product's first price for the logged branch.
+                var preco = db.ProdutoPreco.Single();
+                Assert.Equal(produto.id, preco.idProduto);
+                Assert.Equal(idFilial, preco.idFilial);
+                Assert.Equal(12.5m, preco.preco);
+                Assert.Equal(12.5m, ProdutoPreco.obterPrecoVenda(idFilial, produto.id, out decimal desconto));
+                // With no classification typed, the product gets its default one.
+                var classificacao = db.ProdutoClassificacao.Single();
+                Assert.Equal(produto.id, classificacao.idProduto);
+                Assert.Equal(1, classificacao.sequencia);
+                Assert.Equal((produto.id + "001").PadLeft(14, '0'), classificacao.codigoProdutoCupom);
+            }
+        }
+
+        [Fact]
+        public void ProdutoSemDescricaoNaoEGravado()
+        {
+            var tela = AbrirTela<ucCadProduto>("Cadastros.ucCadProduto, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "nuVlrUnitCom").Value = 3m;
+
+            var mensagens = RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "button1").PerformClick());
+
+            Assert.Contains(mensagens, m => m.Contains("Informe a Descrição do Produto"));
+            using (var db = new ZalroLixEntities())
+                Assert.Empty(db.produto);
+        }
+
+        [Fact]
+        public void ServicoEGravadoPelaTela()
+        {
+            int idGrupo;
+            using (var db = new ZalroLixEntities())
+            {
+                var grupo = new GrupoServico { descricao = "MANUTENCAO", codigoGrupo = "01" };
+                db.GrupoServico.AddObject(grupo);
+                db.SaveChanges();
+                idGrupo = grupo.id;
+            }
+            var tela = AbrirTela<ucCadServico>("Cadastros.ucCadServico, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+            Campo<Componentes.Controles.Geral.TryTextBox>(tela, "tbDescricao").Text = "REVISAO PREVENTIVA";
+            Campo<tbSelecao>(tela, "tbSelGrupoServico").CodigoSelecao = idGrupo.ToString();
+            Campo<Componentes.Controles.Geral.TryNumericUpDown>(tela, "nuValorAVista").Value = 150m;
+            // Leaving the fields, as the user does before saving, hands the chosen group to the record.
+            tela.ValidateChildren();
+
+            var mensagens = RespondeMensagens(() => tela.BtnGravar.PerformClick());
+
+            Assert.Empty(mensagens);
+            using (var db = new ZalroLixEntities())
+            {
+                var servico = db.Servico.Single();
+                Assert.Equal("REVISAO PREVENTIVA", servico.descricao);
+                Assert.Equal(idGrupo, servico.idGrupoServico);
+                Assert.Equal(150m, servico.valorAVista);
+                // A new service starts with unit UN and quantity 1.
+                Assert.Equal("UN", servico.unidadeMedida);
+                Assert.Equal(1m, servico.qtdPadrao);
+            }
+        }
+
+        [Fact]
+        public void ServicoSemGrupoNaoEGravado()
+        {
+            var tela = AbrirTela<ucCadServico>("Cadastros.ucCadServico, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+            Campo<Componentes.Controles.Geral.TryTextBox>(tela, "tbDescricao").Text = "REVISAO PREVENTIVA";
+
+            tela.ValidateChildren();
+
+            RespondeMensagens(() => tela.BtnGravar.PerformClick());
+
+            using (var db = new ZalroLixEntities())
+                Assert.Empty(db.Servico);
+            // The broken rule is shown on the group field.
+            var erros = (ErrorProvider)typeof(CadastroControl2).GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+            Assert.Equal("O grupo de serviço deve ser informado", erros.GetError(Campo<tbSelecao>(tela, "tbSelGrupoServico")));
+            Assert.Equal("", erros.GetError(Campo<Componentes.Controles.Geral.TryTextBox>(tela, "tbDescricao")));
+        }
+    }
+}
