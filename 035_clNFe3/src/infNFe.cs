@@ -236,7 +236,7 @@ namespace clNFe3
             public string CPF { get; set; }
         }
 
-        public class det
+        public partial class det
         {
             public det()
             {
@@ -253,7 +253,7 @@ namespace clNFe3
             [XmlElement(ElementName = "impostoDevol")]
             public impostoDevol ImpostoDevol { get; set; }
             public string infAdProd { get; set; }
-            public class prod
+            public partial class prod
             {
                 public string cProd { get; set; }
                 public string cEAN { get; set; }
