@@ -303,7 +303,7 @@ namespace Cadastros
             this.label48 = new System.Windows.Forms.Label();
             this.bwConsultaCNPJ = new System.ComponentModel.BackgroundWorker();
             this.toolTipController1 = new DevExpress.Utils.ToolTipController(this.components);
-            this.nfseWSService1 = new Cadastros.NfseWSService();
+            this.nfseWSService1 = new clNFSe.NfseWSService();
             this.cbFallbackAliquotaInternaDifal = new DevExpress.XtraEditors.CheckEdit();
             ((System.ComponentModel.ISupportInitialize)(this.panel2)).BeginInit();
             this.panel2.SuspendLayout();
@@ -1007,6 +1007,865 @@ namespace Cadastros
             InitializeComponentPart5();
         }
 
+        private void InitializeComponentPart4()
+        {
+            //labelControl5
+            labelControl5.Text = "Margem Líquida Mínima";
+
+            //seMargemLiquidaMinima
+            seMargemLiquidaMinima.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
+            seMargemLiquidaMinima.Location = new System.Drawing.Point(130, 36);
+            seMargemLiquidaMinima.Name = "seMargemLiquidaMinima";
+            seMargemLiquidaMinima.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            seMargemLiquidaMinima.Properties.DisplayFormat.FormatString = "N2";
+            seMargemLiquidaMinima.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            seMargemLiquidaMinima.Size = new System.Drawing.Size(80, 20);
+            seMargemLiquidaMinima.TabIndex = 1;
+
+            //seMargemLiquidaPadrao
+            seMargemLiquidaPadrao.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
+            seMargemLiquidaPadrao.Location = new System.Drawing.Point(130, 10);
+            seMargemLiquidaPadrao.Name = "seMargemLiquidaPadrao";
+            seMargemLiquidaPadrao.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            seMargemLiquidaPadrao.Properties.DisplayFormat.FormatString = "N2";
+            seMargemLiquidaPadrao.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            seMargemLiquidaPadrao.Size = new System.Drawing.Size(80, 20);
+            seMargemLiquidaPadrao.TabIndex = 0;
+
+            //xtraTabPage13
+            xtraTabPage13.Controls.Add(tbOperadorCaixaAPI);
+            xtraTabPage13.Controls.Add(label58);
+            xtraTabPage13.Name = "xtraTabPage13";
+            xtraTabPage13.Size = new System.Drawing.Size(564, 209);
+            xtraTabPage13.Text = "API";
+
+            //label58
+            label58.AutoSize = true;
+            label58.Location = new System.Drawing.Point(12, 16);
+            label58.Name = "label58";
+            label58.Size = new System.Drawing.Size(100, 13);
+            label58.TabIndex = 0;
+            label58.Text = "Operador Caixa API";
+
+            //tbOperadorCaixaAPI
+            tbOperadorCaixaAPI.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            tbOperadorCaixaAPI.ExibeBotaoIncluir = false;
+            tbOperadorCaixaAPI.Location = new System.Drawing.Point(132, 12);
+            tbOperadorCaixaAPI.Name = "tbOperadorCaixaAPI";
+            tbOperadorCaixaAPI.PermiteNulo = true;
+            tbOperadorCaixaAPI.retornoComCodigo = true;
+            tbOperadorCaixaAPI.Size = new System.Drawing.Size(420, 21);
+            tbOperadorCaixaAPI.TabelaSelecao = "Operador";
+            tbOperadorCaixaAPI.TabIndex = 1;
+
+            //tpGrupoCertificado
+            tpGrupoCertificado.Controls.Add(teResponsavelTecnicoRegistro);
+            tpGrupoCertificado.Controls.Add(lblResponsavelTecnicoRegistro);
+            tpGrupoCertificado.Controls.Add(teResponsavelTecnicoNome);
+            tpGrupoCertificado.Controls.Add(lblResponsavelTecnicoNome);
+            tpGrupoCertificado.Controls.Add(lblResponsavelTecnico);
+            tpGrupoCertificado.Controls.Add(tbParceiroEmitente);
+            tpGrupoCertificado.Controls.Add(lblParceiroEmitente);
+            tpGrupoCertificado.Name = "tpGrupoCertificado";
+            tpGrupoCertificado.Size = new System.Drawing.Size(564, 209);
+            tpGrupoCertificado.Text = "Parceiro / Responsável Técnico";
+
+            //lblParceiroEmitente
+            lblParceiroEmitente.Location = new System.Drawing.Point(12, 16);
+            lblParceiroEmitente.Name = "lblParceiroEmitente";
+            lblParceiroEmitente.Size = new System.Drawing.Size(100, 13);
+            lblParceiroEmitente.TabIndex = 0;
+            lblParceiroEmitente.Text = "Parceiro do Emitente";
+
+            //tbParceiroEmitente
+            tbParceiroEmitente.Location = new System.Drawing.Point(132, 12);
+            tbParceiroEmitente.Name = "tbParceiroEmitente";
+            tbParceiroEmitente.PermiteNulo = true;
+            tbParceiroEmitente.retornoComCodigo = true;
+            tbParceiroEmitente.Size = new System.Drawing.Size(420, 20);
+            tbParceiroEmitente.TabelaSelecao = "parceiro";
+            tbParceiroEmitente.TabIndex = 1;
+
+            //lblResponsavelTecnico
+            lblResponsavelTecnico.Location = new System.Drawing.Point(12, 48);
+            lblResponsavelTecnico.Name = "lblResponsavelTecnico";
+            lblResponsavelTecnico.Size = new System.Drawing.Size(100, 13);
+            lblResponsavelTecnico.TabIndex = 2;
+            lblResponsavelTecnico.Text = "Responsável Técnico";
+
+            //lblResponsavelTecnicoNome
+            lblResponsavelTecnicoNome.Location = new System.Drawing.Point(12, 74);
+            lblResponsavelTecnicoNome.Name = "lblResponsavelTecnicoNome";
+            lblResponsavelTecnicoNome.Size = new System.Drawing.Size(27, 13);
+            lblResponsavelTecnicoNome.TabIndex = 3;
+            lblResponsavelTecnicoNome.Text = "Nome";
+
+            //teResponsavelTecnicoNome
+            teResponsavelTecnicoNome.Location = new System.Drawing.Point(132, 70);
+            teResponsavelTecnicoNome.Name = "teResponsavelTecnicoNome";
+            teResponsavelTecnicoNome.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            teResponsavelTecnicoNome.Size = new System.Drawing.Size(420, 20);
+            teResponsavelTecnicoNome.TabIndex = 4;
+
+            //lblResponsavelTecnicoRegistro
+            lblResponsavelTecnicoRegistro.Location = new System.Drawing.Point(12, 100);
+            lblResponsavelTecnicoRegistro.Name = "lblResponsavelTecnicoRegistro";
+            lblResponsavelTecnicoRegistro.Size = new System.Drawing.Size(43, 13);
+            lblResponsavelTecnicoRegistro.TabIndex = 5;
+            lblResponsavelTecnicoRegistro.Text = "Registro";
+
+            //teResponsavelTecnicoRegistro
+            teResponsavelTecnicoRegistro.Location = new System.Drawing.Point(132, 96);
+            teResponsavelTecnicoRegistro.Name = "teResponsavelTecnicoRegistro";
+            teResponsavelTecnicoRegistro.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            teResponsavelTecnicoRegistro.Size = new System.Drawing.Size(200, 20);
+            teResponsavelTecnicoRegistro.TabIndex = 6;
+
+            //panelControl2
+            panelControl2.Controls.Add(label54);
+            panelControl2.Controls.Add(lueTipoPessoa);
+            panelControl2.Controls.Add(label3);
+            panelControl2.Controls.Add(tbCpfCnpj);
+            panelControl2.Controls.Add(lbStatusConsulta);
+            panelControl2.Controls.Add(label1);
+            panelControl2.Controls.Add(tbRazaoSocial);
+            panelControl2.Controls.Add(label2);
+            panelControl2.Controls.Add(tbFantasia);
+            panelControl2.Controls.Add(label4);
+            panelControl2.Controls.Add(tbInscEstadual);
+            panelControl2.Controls.Add(label5);
+            panelControl2.Controls.Add(tbInscMunicipal);
+            panelControl2.Controls.Add(label7);
+            panelControl2.Controls.Add(tbInscEstadTrib);
+            panelControl2.Controls.Add(label6);
+            panelControl2.Controls.Add(tbCNAE);
+            panelControl2.Controls.Add(label17);
+            panelControl2.Controls.Add(tbEmail);
+            panelControl2.Controls.Add(label16);
+            panelControl2.Controls.Add(tbTelefone);
+            panelControl2.Controls.Add(label46);
+            panelControl2.Controls.Add(tbCelular);
+            panelControl2.Controls.Add(label8);
+            panelControl2.Controls.Add(tbLogradouro);
+            panelControl2.Controls.Add(label9);
+            panelControl2.Controls.Add(tbNumero);
+            panelControl2.Controls.Add(label10);
+            panelControl2.Controls.Add(tbComplemento);
+            panelControl2.Controls.Add(label11);
+            panelControl2.Controls.Add(tbBairro);
+            panelControl2.Controls.Add(label12);
+            panelControl2.Controls.Add(tbCEP);
+            panelControl2.Controls.Add(label14);
+            panelControl2.Controls.Add(cbEstado);
+            panelControl2.Controls.Add(label15);
+            panelControl2.Controls.Add(cbCidade);
+            panelControl2.Controls.Add(label13);
+            panelControl2.Controls.Add(tbNomeContato);
+            panelControl2.Controls.Add(label21);
+            panelControl2.Controls.Add(cbCRT);
+            panelControl2.Controls.Add(label25);
+            panelControl2.Controls.Add(tbRntrc);
+            panelControl2.Controls.Add(label49);
+            panelControl2.Controls.Add(tbTAF);
+            panelControl2.Controls.Add(label50);
+            panelControl2.Controls.Add(tbNumeroRegistroEstadual);
+            panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
+            panelControl2.Location = new System.Drawing.Point(0, 0);
+            panelControl2.Name = "panelControl2";
+            panelControl2.Size = new System.Drawing.Size(724, 262);
+            panelControl2.TabIndex = 0;
+
+            //label54
+            label54.AutoSize = true;
+            label54.Location = new System.Drawing.Point(5, 9);
+            label54.Name = "label54";
+            label54.Size = new System.Drawing.Size(63, 13);
+            label54.TabIndex = 63;
+            label54.Text = "Tipo Pessoa";
+
+            //lueTipoPessoa
+            lueTipoPessoa.Location = new System.Drawing.Point(94, 6);
+            lueTipoPessoa.Name = "lueTipoPessoa";
+            lueTipoPessoa.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            lueTipoPessoa.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] { new DevExpress.XtraEditors.Controls.LookUpColumnInfo("descricao", "Tipo Pessoa") });
+            lueTipoPessoa.Properties.NullText = "";
+            lueTipoPessoa.Size = new System.Drawing.Size(120, 20);
+            lueTipoPessoa.TabIndex = 0;
+            lueTipoPessoa.EditValueChanged += new System.EventHandler(this.lueTipoPessoa_EditValueChanged);
+
+            //tbCpfCnpj
+            tbCpfCnpj.Location = new System.Drawing.Point(281, 6);
+            tbCpfCnpj.Name = "tbCpfCnpj";
+            tbCpfCnpj.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
+            tbCpfCnpj.Properties.MaskSettings.Set("saveLiterals", false);
+            tbCpfCnpj.Properties.MaskSettings.Set("mask", "AA.AAA.AAA/AAAA-00");
+            tbCpfCnpj.Properties.UseMaskAsDisplayFormat = true;
+            tbCpfCnpj.Size = new System.Drawing.Size(150, 20);
+            tbCpfCnpj.TabIndex = 1;
+            tbCpfCnpj.EditValueChanged += new System.EventHandler(this.teCpfCnpj_EditValueChanged);
+            tbCpfCnpj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbCpfCnpj_KeyDown);
+            tbCpfCnpj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbCpfCnpj_KeyPress);
+            tbCpfCnpj.Leave += new System.EventHandler(this.teCpfCnpj_Leave);
+
+            //lbStatusConsulta
+            lbStatusConsulta.Location = new System.Drawing.Point(440, 9);
+            lbStatusConsulta.Name = "lbStatusConsulta";
+            lbStatusConsulta.Size = new System.Drawing.Size(0, 13);
+            lbStatusConsulta.TabIndex = 64;
+
+            //label46
+            label46.AutoSize = true;
+            label46.Location = new System.Drawing.Point(566, 102);
+            label46.Name = "label46";
+            label46.Size = new System.Drawing.Size(39, 13);
+            label46.TabIndex = 65;
+            label46.Text = "Celular";
+
+            //tbCelular
+            tbCelular.Location = new System.Drawing.Point(609, 98);
+            tbCelular.Mask = "(99)#0000-0000";
+            tbCelular.Name = "tbCelular";
+            tbCelular.Size = new System.Drawing.Size(100, 21);
+            tbCelular.TabIndex = 10;
+            tbCelular.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
+
+            //tbCEP
+            tbCEP.Location = new System.Drawing.Point(609, 144);
+            tbCEP.Mask = "00000-000";
+            tbCEP.Name = "tbCEP";
+            tbCEP.Size = new System.Drawing.Size(100, 21);
+            tbCEP.TabIndex = 15;
+            tbCEP.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
+
+            //label49
+            label49.AutoSize = true;
+            label49.Location = new System.Drawing.Point(5, 240);
+            label49.Name = "label49";
+            label49.Size = new System.Drawing.Size(27, 13);
+            label49.TabIndex = 66;
+            label49.Text = "TAF";
+
+            //tbTAF
+            tbTAF.Location = new System.Drawing.Point(94, 236);
+            tbTAF.Name = "tbTAF";
+            tbTAF.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            tbTAF.Size = new System.Drawing.Size(120, 20);
+            tbTAF.TabIndex = 21;
+
+            //label50
+            label50.AutoSize = true;
+            label50.Location = new System.Drawing.Point(220, 240);
+            label50.Name = "label50";
+            label50.Size = new System.Drawing.Size(105, 13);
+            label50.TabIndex = 67;
+            label50.Text = "Nº Registro Estadual";
+
+            //tbNumeroRegistroEstadual
+            tbNumeroRegistroEstadual.Location = new System.Drawing.Point(330, 236);
+            tbNumeroRegistroEstadual.Name = "tbNumeroRegistroEstadual";
+            tbNumeroRegistroEstadual.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            tbNumeroRegistroEstadual.Size = new System.Drawing.Size(150, 20);
+            tbNumeroRegistroEstadual.TabIndex = 22;
+
+            //panelControl3
+            panelControl3.Controls.Add(tabControl1);
+            panelControl3.Controls.Add(groupControl3);
+            panelControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelControl3.Location = new System.Drawing.Point(0, 262);
+            panelControl3.Name = "panelControl3";
+            panelControl3.Size = new System.Drawing.Size(724, 241);
+            panelControl3.TabIndex = 1;
+
+            //groupControl3
+            groupControl3.Controls.Add(xtraTabControl1);
+            groupControl3.Dock = System.Windows.Forms.DockStyle.Left;
+            groupControl3.Location = new System.Drawing.Point(2, 2);
+            groupControl3.Name = "groupControl3";
+            groupControl3.Size = new System.Drawing.Size(150, 237);
+            groupControl3.TabIndex = 0;
+            groupControl3.Text = "Logotipo";
+
+            //xtraTabControl1
+            xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            xtraTabControl1.Location = new System.Drawing.Point(2, 20);
+            xtraTabControl1.Name = "xtraTabControl1";
+            xtraTabControl1.SelectedTabPage = xtraTabPage1;
+            xtraTabControl1.Size = new System.Drawing.Size(146, 215);
+            xtraTabControl1.TabIndex = 0;
+            xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { xtraTabPage1, xtraTabPage2, xtraTabPage11 });
+
+            //xtraTabPage1
+            xtraTabPage1.Controls.Add(panelControl5);
+            xtraTabPage1.Name = "xtraTabPage1";
+            xtraTabPage1.Size = new System.Drawing.Size(140, 187);
+            xtraTabPage1.Text = "NFe";
+
+            //panelControl5
+            panelControl5.Controls.Add(button3);
+            panelControl5.Controls.Add(pictureBox1);
+            panelControl5.Controls.Add(button4);
+            panelControl5.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelControl5.Name = "panelControl5";
+            panelControl5.Size = new System.Drawing.Size(140, 187);
+            panelControl5.TabIndex = 0;
+
+            //button4
+            button4.Location = new System.Drawing.Point(5, 140);
+            button4.Name = "button4";
+            button4.Size = new System.Drawing.Size(130, 23);
+            button4.TabIndex = 20;
+            button4.Text = "Remover Imagem";
+            button4.Click += new System.EventHandler(this.button4_Click);
+
+            //xtraTabPage2
+            xtraTabPage2.Controls.Add(panelControl4);
+            xtraTabPage2.Name = "xtraTabPage2";
+            xtraTabPage2.Size = new System.Drawing.Size(140, 187);
+            xtraTabPage2.Text = "CTe";
+
+            //panelControl4
+            panelControl4.Controls.Add(simpleButton1);
+            panelControl4.Controls.Add(pictureBox2);
+            panelControl4.Controls.Add(simpleButton2);
+            panelControl4.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelControl4.Name = "panelControl4";
+            panelControl4.Size = new System.Drawing.Size(140, 187);
+            panelControl4.TabIndex = 0;
+
+            //simpleButton1
+            simpleButton1.Location = new System.Drawing.Point(5, 5);
+            simpleButton1.Name = "simpleButton1";
+            simpleButton1.Size = new System.Drawing.Size(130, 23);
+            simpleButton1.TabIndex = 0;
+            simpleButton1.Text = "Selecionar Imagem";
+            simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+
+            //pictureBox2
+            pictureBox2.Location = new System.Drawing.Point(5, 34);
+            pictureBox2.Name = "pictureBox2";
+            pictureBox2.Size = new System.Drawing.Size(130, 100);
+            pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            pictureBox2.TabIndex = 1;
+            pictureBox2.TabStop = false;
+
+            //simpleButton2
+            simpleButton2.Location = new System.Drawing.Point(5, 140);
+            simpleButton2.Name = "simpleButton2";
+            simpleButton2.Size = new System.Drawing.Size(130, 23);
+            simpleButton2.TabIndex = 2;
+            simpleButton2.Text = "Remover Imagem";
+            simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
+
+            //xtraTabPage11
+            xtraTabPage11.Controls.Add(panelControl13);
+            xtraTabPage11.Name = "xtraTabPage11";
+            xtraTabPage11.Size = new System.Drawing.Size(140, 187);
+            xtraTabPage11.Text = "NFCe";
+
+            //panelControl13
+            panelControl13.Controls.Add(simpleButton3);
+            panelControl13.Controls.Add(pictureBox3);
+            panelControl13.Controls.Add(simpleButton4);
+            panelControl13.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelControl13.Name = "panelControl13";
+            panelControl13.Size = new System.Drawing.Size(140, 187);
+            panelControl13.TabIndex = 0;
+
+            //simpleButton3
+            simpleButton3.Location = new System.Drawing.Point(5, 5);
+            simpleButton3.Name = "simpleButton3";
+            simpleButton3.Size = new System.Drawing.Size(130, 23);
+            simpleButton3.TabIndex = 0;
+            simpleButton3.Text = "Selecionar Imagem";
+            simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
+
+            //pictureBox3
+            pictureBox3.Location = new System.Drawing.Point(5, 34);
+            pictureBox3.Name = "pictureBox3";
+            pictureBox3.Size = new System.Drawing.Size(130, 100);
+            pictureBox3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            pictureBox3.TabIndex = 1;
+            pictureBox3.TabStop = false;
+
+            //simpleButton4
+            simpleButton4.Location = new System.Drawing.Point(5, 140);
+            simpleButton4.Name = "simpleButton4";
+            simpleButton4.Size = new System.Drawing.Size(130, 23);
+            simpleButton4.TabIndex = 2;
+            simpleButton4.Text = "Remover Imagem";
+            simpleButton4.Click += new System.EventHandler(this.simpleButton4_Click);
+
+            //xtraTabControl2
+            xtraTabControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            xtraTabControl2.Location = new System.Drawing.Point(2, 2);
+            xtraTabControl2.Name = "xtraTabControl2";
+            xtraTabControl2.SelectedTabPage = xtraTabPage3;
+            xtraTabControl2.Size = new System.Drawing.Size(726, 531);
+            xtraTabControl2.TabIndex = 0;
+            xtraTabControl2.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { xtraTabPage3, xtraTabPage4 });
+
+            //xtraTabPage3
+            xtraTabPage3.Controls.Add(panelControl3);
+            xtraTabPage3.Controls.Add(panelControl2);
+            xtraTabPage3.Name = "xtraTabPage3";
+            xtraTabPage3.Size = new System.Drawing.Size(724, 503);
+            xtraTabPage3.Text = "Dados do Emitente";
+
+            //xtraTabPage4
+            xtraTabPage4.Controls.Add(panelControl6);
+            xtraTabPage4.Name = "xtraTabPage4";
+            xtraTabPage4.Size = new System.Drawing.Size(724, 503);
+            xtraTabPage4.Text = "E-mail";
+
+            //panelControl6
+            panelControl6.Controls.Add(groupControl4);
+            panelControl6.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelControl6.Name = "panelControl6";
+            panelControl6.Size = new System.Drawing.Size(724, 503);
+            panelControl6.TabIndex = 0;
+
+            //groupControl4
+            groupControl4.Controls.Add(label111);
+            groupControl4.Controls.Add(comboBox1);
+            groupControl4.Controls.Add(label48);
+            groupControl4.Controls.Add(tbServidorSMTP);
+            groupControl4.Controls.Add(label47);
+            groupControl4.Controls.Add(tbEnderecoEmail);
+            groupControl4.Controls.Add(label43);
+            groupControl4.Controls.Add(tbSenhaEmail);
+            groupControl4.Controls.Add(label45);
+            groupControl4.Controls.Add(nuPortaEmail);
+            groupControl4.Controls.Add(cbServidorUtilizaSSL);
+            groupControl4.Controls.Add(cbServidorNecessitaAutenticacao);
+            groupControl4.Controls.Add(label44);
+            groupControl4.Controls.Add(cbVersaoTLS);
+            groupControl4.Controls.Add(label107);
+            groupControl4.Controls.Add(cbFormaEnvioEmail);
+            groupControl4.Controls.Add(simpleButton7);
+            groupControl4.Location = new System.Drawing.Point(5, 5);
+            groupControl4.Name = "groupControl4";
+            groupControl4.Size = new System.Drawing.Size(480, 220);
+            groupControl4.TabIndex = 0;
+            groupControl4.Text = "Configurações de E-mail";
+
+            //label111
+            label111.AutoSize = true;
+            label111.Location = new System.Drawing.Point(10, 31);
+            label111.Name = "label111";
+            label111.Size = new System.Drawing.Size(52, 13);
+            label111.TabIndex = 0;
+            label111.Text = "Provedor";
+
+            //comboBox1
+            comboBox1.Location = new System.Drawing.Point(120, 27);
+            comboBox1.Name = "comboBox1";
+            comboBox1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            comboBox1.Properties.Items.AddRange(new object[] { "Gmail", "Hotmail", "Yahoo", "BOL", "UOL" });
+            comboBox1.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            comboBox1.Size = new System.Drawing.Size(150, 20);
+            comboBox1.TabIndex = 1;
+            comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+
+            //label48
+            label48.AutoSize = true;
+            label48.Location = new System.Drawing.Point(10, 57);
+            label48.Name = "label48";
+            label48.Size = new System.Drawing.Size(77, 13);
+            label48.TabIndex = 2;
+            label48.Text = "Servidor SMTP";
+
+            //tbServidorSMTP
+            tbServidorSMTP.Location = new System.Drawing.Point(120, 53);
+            tbServidorSMTP.Name = "tbServidorSMTP";
+            tbServidorSMTP.Size = new System.Drawing.Size(350, 20);
+            tbServidorSMTP.TabIndex = 3;
+
+            //label47
+            label47.AutoSize = true;
+            label47.Location = new System.Drawing.Point(10, 83);
+            label47.Name = "label47";
+            label47.Size = new System.Drawing.Size(97, 13);
+            label47.TabIndex = 4;
+            label47.Text = "Endereço de E-mail";
+
+            //tbEnderecoEmail
+            tbEnderecoEmail.Location = new System.Drawing.Point(120, 79);
+            tbEnderecoEmail.Name = "tbEnderecoEmail";
+            tbEnderecoEmail.Size = new System.Drawing.Size(350, 20);
+            tbEnderecoEmail.TabIndex = 5;
+
+            //label43
+            label43.AutoSize = true;
+            label43.Location = new System.Drawing.Point(10, 109);
+            label43.Name = "label43";
+            label43.Size = new System.Drawing.Size(38, 13);
+            label43.TabIndex = 6;
+            label43.Text = "Senha";
+
+            //tbSenhaEmail
+            tbSenhaEmail.Location = new System.Drawing.Point(120, 105);
+            tbSenhaEmail.Name = "tbSenhaEmail";
+            tbSenhaEmail.Properties.PasswordChar = '*';
+            tbSenhaEmail.Size = new System.Drawing.Size(200, 20);
+            tbSenhaEmail.TabIndex = 7;
+
+            //label45
+            label45.AutoSize = true;
+            label45.Location = new System.Drawing.Point(10, 135);
+            label45.Name = "label45";
+            label45.Size = new System.Drawing.Size(32, 13);
+            label45.TabIndex = 8;
+            label45.Text = "Porta";
+
+            //nuPortaEmail
+            nuPortaEmail.Location = new System.Drawing.Point(120, 131);
+            nuPortaEmail.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
+            nuPortaEmail.Name = "nuPortaEmail";
+            nuPortaEmail.Size = new System.Drawing.Size(70, 21);
+            nuPortaEmail.TabIndex = 9;
+
+            //cbServidorUtilizaSSL
+            cbServidorUtilizaSSL.Location = new System.Drawing.Point(200, 131);
+            cbServidorUtilizaSSL.Name = "cbServidorUtilizaSSL";
+            cbServidorUtilizaSSL.Properties.Caption = "Utiliza SSL";
+            cbServidorUtilizaSSL.Size = new System.Drawing.Size(90, 20);
+            cbServidorUtilizaSSL.TabIndex = 10;
+
+            //cbServidorNecessitaAutenticacao
+            cbServidorNecessitaAutenticacao.Location = new System.Drawing.Point(300, 131);
+            cbServidorNecessitaAutenticacao.Name = "cbServidorNecessitaAutenticacao";
+            cbServidorNecessitaAutenticacao.Properties.Caption = "Necessita Autenticação";
+            cbServidorNecessitaAutenticacao.Size = new System.Drawing.Size(150, 20);
+            cbServidorNecessitaAutenticacao.TabIndex = 11;
+
+            //label44
+            label44.AutoSize = true;
+            label44.Location = new System.Drawing.Point(10, 161);
+            label44.Name = "label44";
+            label44.Size = new System.Drawing.Size(61, 13);
+            label44.TabIndex = 12;
+            label44.Text = "Versão TLS";
+
+            //cbVersaoTLS
+            cbVersaoTLS.Location = new System.Drawing.Point(120, 157);
+            cbVersaoTLS.Name = "cbVersaoTLS";
+            cbVersaoTLS.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            cbVersaoTLS.Properties.Items.AddRange(new object[] { "Padrão", "TLS", "TLS 1.1", "TLS 1.2", "SSL 3" });
+            cbVersaoTLS.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            cbVersaoTLS.Size = new System.Drawing.Size(150, 20);
+            cbVersaoTLS.TabIndex = 13;
+
+            //label107
+            label107.AutoSize = true;
+            label107.Location = new System.Drawing.Point(10, 187);
+            label107.Name = "label107";
+            label107.Size = new System.Drawing.Size(80, 13);
+            label107.TabIndex = 14;
+            label107.Text = "Forma de Envio";
+
+            //cbFormaEnvioEmail
+            cbFormaEnvioEmail.Location = new System.Drawing.Point(120, 183);
+            cbFormaEnvioEmail.Name = "cbFormaEnvioEmail";
+            cbFormaEnvioEmail.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+            cbFormaEnvioEmail.Properties.Items.AddRange(new object[] { ".NET", "MailKit" });
+            cbFormaEnvioEmail.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            cbFormaEnvioEmail.Size = new System.Drawing.Size(150, 20);
+            cbFormaEnvioEmail.TabIndex = 15;
+
+            //simpleButton7
+            simpleButton7.Location = new System.Drawing.Point(340, 181);
+            simpleButton7.Name = "simpleButton7";
+            simpleButton7.Size = new System.Drawing.Size(130, 23);
+            simpleButton7.TabIndex = 16;
+            simpleButton7.Text = "Testar Envio";
+            simpleButton7.Click += new System.EventHandler(this.simpleButton7_Click);
+
+            //bwConsultaCNPJ
+            bwConsultaCNPJ.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bwConsultaCNPJ_DoWork);
+            bwConsultaCNPJ.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bwConsultaCNPJ_RunWorkerCompleted);
+
+            //ucCadEmitente
+            this.Name = "ucCadEmitente";
+            this.Size = new System.Drawing.Size(730, 580);
+            this.Load += new System.EventHandler(this.ucCadEmitente_Load);
+        }
+
         #endregion
+
+        private DevExpress.XtraEditors.TextEdit tbEmail;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label16;
+        private DevExpress.XtraEditors.TextEdit tbCNAE;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private DevExpress.XtraEditors.TextEdit tbInscEstadTrib;
+        private DevExpress.XtraEditors.TextEdit tbInscMunicipal;
+        private System.Windows.Forms.Label label5;
+        private DevExpress.XtraEditors.TextEdit tbInscEstadual;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private DevExpress.XtraEditors.TextEdit tbFantasia;
+        private System.Windows.Forms.Label label2;
+        private DevExpress.XtraEditors.TextEdit tbRazaoSocial;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label15;
+        private DevExpress.XtraEditors.LookUpEdit cbCidade;
+        private System.Windows.Forms.Label label14;
+        private DevExpress.XtraEditors.LookUpEdit cbEstado;
+        private System.Windows.Forms.Label label12;
+        private DevExpress.XtraEditors.TextEdit tbBairro;
+        private System.Windows.Forms.Label label11;
+        private DevExpress.XtraEditors.TextEdit tbComplemento;
+        private System.Windows.Forms.Label label10;
+        private DevExpress.XtraEditors.TextEdit tbNumero;
+        private System.Windows.Forms.Label label9;
+        private DevExpress.XtraEditors.TextEdit tbLogradouro;
+        private System.Windows.Forms.Label label8;
+        private DevExpress.XtraEditors.TextEdit tbNomeContato;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private DevExpress.XtraEditors.SimpleButton button3;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private DevExpress.XtraEditors.LookUpEdit cbCRT;
+        private System.Windows.Forms.Label label21;
+        private DevExpress.XtraEditors.TextEdit tbRntrc;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.MaskedTextBox tbTelefone;
+        private DevExpress.XtraEditors.CheckEdit cbFilial;
+        private DevExpress.XtraEditors.CheckEdit cbCreditoICMS;
+        private DevExpress.XtraEditors.LookUpEdit cbClasseEnergia;
+        private DevExpress.XtraEditors.LookUpEdit cbPerfilSpedICMS;
+        private DevExpress.XtraEditors.LookUpEdit cbAtividadeSpedICMS;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label27;
+        private DevExpress.XtraEditors.CheckEdit cbCooperativa;
+        private DevExpress.XtraEditors.CheckEdit cbEmiteCupomFiscal;
+        private DevExpress.XtraTab.XtraTabControl tabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage5;
+        private DevExpress.XtraEditors.CheckEdit ceConsiderarIbsCbsTotalNota;
+        private DevExpress.XtraEditors.CheckEdit ceCalcularIbsCbs;
+        private DevExpress.XtraEditors.CheckEdit ceOperaInsumosAgropecuarios;
+        private DevExpress.XtraEditors.LabelControl labelControl28;
+        private Cadastros.tbSelecao tbFilialMovimentoFlex;
+        private DevExpress.XtraEditors.CheckEdit ceDesabilitarAtualizacaoEstoque;
+        private DevExpress.XtraEditors.CheckEdit ceDisponivelApp;
+        private DevExpress.XtraEditors.LabelControl labelControl26;
+        private DevExpress.XtraEditors.ComboBoxEdit cbeFusoHorario;
+        private DevExpress.XtraEditors.CheckEdit ceControleContaFlex;
+        private DevExpress.XtraEditors.ComboBoxEdit cbeVersaoCTe;
+        private DevExpress.XtraEditors.LabelControl labelControl22;
+        private DevExpress.XtraEditors.CheckEdit ceControleSerializacao;
+        private DevExpress.XtraEditors.CheckEdit cbEnviarNotasMetodoSincrono;
+        private DevExpress.XtraEditors.CheckEdit cbConsiderarAliqTributacao;
+        private DevExpress.XtraEditors.CheckEdit cbNaoCalcularPartilhaICMS;
+        private DevExpress.XtraEditors.CheckEdit cbBaixado;
+        private DevExpress.XtraTab.XtraTabPage tabPage1;
+        private DevExpress.XtraEditors.TextEdit teCodigoReceita;
+        private System.Windows.Forms.Label label53;
+        private DevExpress.XtraEditors.LookUpEdit cbClasEstabSpedICMS;
+        private DevExpress.XtraEditors.CheckEdit ceGerarSpedIcmsSistemaContabil;
+        private DevExpress.XtraEditors.LookUpEdit cbGrupoTensao;
+        private System.Windows.Forms.Label label52;
+        private DevExpress.XtraEditors.LookUpEdit cbTipoLigacao;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label31;
+        private DevExpress.XtraEditors.LookUpEdit cbCodigoReceita;
+        private DevExpress.XtraEditors.LookUpEdit cbCodigoIcmsRecolher;
+        private DevExpress.XtraTab.XtraTabPage tabPage2;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label30;
+        private DevExpress.XtraEditors.LookUpEdit cbApCred;
+        private System.Windows.Forms.Label label23;
+        private DevExpress.XtraEditors.LookUpEdit cbTipoSociedadeCooperativa;
+        private System.Windows.Forms.Label label22;
+        private DevExpress.XtraEditors.LookUpEdit cbAtividade;
+        private DevExpress.XtraEditors.LookUpEdit cbTipoCont;
+        private DevExpress.XtraEditors.LookUpEdit cbCriterioEscrituracao;
+        private DevExpress.XtraEditors.LookUpEdit cbIncTributaria;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label20;
+        private DevExpress.XtraEditors.LookUpEdit cbNaturezaPJ;
+        private DevExpress.XtraEditors.LookUpEdit cbIndEscrituracao;
+        private DevExpress.XtraTab.XtraTabPage tabPage3;
+        private DevExpress.XtraTab.XtraTabControl tcNFSe;
+        private DevExpress.XtraTab.XtraTabPage tpIPM;
+        private DevExpress.XtraEditors.CheckEdit ceConsideraEnderecoXMLNFSeIPM;
+        private DevExpress.XtraEditors.CheckEdit ceNovaVersaoIPM;
+        private DevExpress.XtraEditors.TextEdit tbUsuarioWS;
+        private DevExpress.XtraEditors.TextEdit tbCadastroEconomico;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label35;
+        private DevExpress.XtraEditors.TextEdit tbSenhaWS;
+        private DevExpress.XtraTab.XtraTabPage tpBETHA;
+        private DevExpress.XtraEditors.LookUpEdit cbIncentivadorCultural;
+        private DevExpress.XtraEditors.LookUpEdit cbOptanteSimples;
+        private DevExpress.XtraEditors.LookUpEdit cbRegimeTributacao;
+        private DevExpress.XtraEditors.LookUpEdit cbRegimeApuracaoSN;
+        private DevExpress.XtraEditors.CheckEdit cbUtilizarNovaTelaNFSe;
+        private DevExpress.XtraEditors.CheckEdit cbUtilizarLayoutNacional;
+        private System.Windows.Forms.Label lbIncentivador;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label lbRegimeApuracaoSN;
+        private DevExpress.XtraTab.XtraTabPage tpOpcoesACBr;
+        private System.Windows.Forms.Label label57;
+        private DevExpress.XtraEditors.LookUpEdit lueVersaoLayout;
+        private DevExpress.XtraEditors.LookUpEdit lueMetodoEnvioNFSe;
+        private System.Windows.Forms.Label label55;
+        private DevExpress.XtraEditors.CheckEdit ceIdnDestacarIssqnNfse;
+        private DevExpress.XtraEditors.CheckEdit ceIdnDestacarISSRFRPS;
+        private DevExpress.XtraEditors.CheckEdit ceIdnConsultarSituacaoRpsAposEnvioNFSe;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage12;
+        private Cadastros.tbSelecao tbFilialFaturamentoNFSe;
+        private DevExpress.XtraEditors.LabelControl labelControl27;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.CheckEdit cePermitirApenas1Servico;
+        private DevExpress.XtraEditors.CheckEdit ceUtilizarACBrLib;
+        private DevExpress.XtraEditors.LookUpEdit cbPadrao;
+        private System.Windows.Forms.Label label33;
+        private DevExpress.XtraTab.XtraTabPage tabPage4;
+        private DevExpress.XtraEditors.ComboBoxEdit cbeVersaoQrCodeNFCe;
+        private System.Windows.Forms.Label label56;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.TextEdit tbIdnCSCHomologacao;
+        private DevExpress.XtraEditors.TextEdit tbCSCHomologacao;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.TextEdit tbIdnCSC;
+        private DevExpress.XtraEditors.TextEdit tbCSC;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage6;
+        private DevExpress.XtraEditors.PanelControl panelControl8;
+        private DevExpress.XtraEditors.TextEdit teFantasiaSMS;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage7;
+        private DevExpress.XtraTab.XtraTabControl tcFormaAverbacao;
+        private DevExpress.XtraTab.XtraTabPage tpATeM;
+        private DevExpress.XtraEditors.TextEdit teUsuarioATM;
+        private DevExpress.XtraEditors.TextEdit teCodigoATM;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit teSenhaATM;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraTab.XtraTabPage tpAverbePorto;
+        private DevExpress.XtraEditors.TextEdit teUsuarioAverbePorto;
+        private DevExpress.XtraEditors.LabelControl labelControl20;
+        private DevExpress.XtraEditors.TextEdit teSenhaAverbePorto;
+        private DevExpress.XtraEditors.LabelControl labelControl21;
+        private DevExpress.XtraEditors.PanelControl panelControl9;
+        private Componentes.Controles.Geral.TryLookUpEdit lueFormaAverbacao;
+        private DevExpress.XtraEditors.LabelControl labelControl19;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage8;
+        private DevExpress.XtraEditors.PanelControl panelControl10;
+        private DevExpress.XtraEditors.TextEdit teSenhaEfrete;
+        private DevExpress.XtraEditors.TextEdit teUsuarioEfrete;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage10;
+        private DevExpress.XtraEditors.PanelControl panelControl12;
+        private Cadastros.tbSelecao tbContaSelteto;
+        private DevExpress.XtraEditors.LabelControl labelControl18;
+        private DevExpress.XtraEditors.LabelControl labelControl17;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.TextEdit teNomeArquivoSelteto;
+        private DevExpress.XtraEditors.TextEdit teSenhaSelteto;
+        private DevExpress.XtraEditors.TextEdit teUsuarioSelteto;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.TextEdit teFtpSelteto;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage9;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl25;
+        private DevExpress.XtraEditors.SpinEdit seCofinsSaida;
+        private DevExpress.XtraEditors.LabelControl labelControl24;
+        private DevExpress.XtraEditors.SpinEdit sePisSaida;
+        private DevExpress.XtraEditors.LabelControl labelControl23;
+        private DevExpress.XtraEditors.SpinEdit seDifalSaida;
+        private DevExpress.XtraEditors.LabelControl labelControl13;
+        private DevExpress.XtraEditors.SpinEdit seICMSSaidas;
+        private DevExpress.XtraEditors.SpinEdit seCofinsCredito;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.SpinEdit sePisCredito;
+        private DevExpress.XtraEditors.SpinEdit seIRCSSL;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private DevExpress.XtraEditors.SpinEdit seDespesasOperacionais;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.SpinEdit seMargemLiquidaMinima;
+        private DevExpress.XtraEditors.SpinEdit seMargemLiquidaPadrao;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage13;
+        private DevExpress.XtraTab.XtraTabPage tpGrupoCertificado;
+        private DevExpress.XtraEditors.LabelControl lblParceiroEmitente;
+        private Cadastros.Selecao.tbSelecao2 tbParceiroEmitente;
+        private DevExpress.XtraEditors.LabelControl lblResponsavelTecnico;
+        private DevExpress.XtraEditors.LabelControl lblResponsavelTecnicoNome;
+        private DevExpress.XtraEditors.TextEdit teResponsavelTecnicoNome;
+        private DevExpress.XtraEditors.LabelControl lblResponsavelTecnicoRegistro;
+        private DevExpress.XtraEditors.TextEdit teResponsavelTecnicoRegistro;
+        private System.Windows.Forms.Label label58;
+        private Cadastros.tbSelecao tbOperadorCaixaAPI;
+        private System.Windows.Forms.MaskedTextBox tbCEP;
+        private DevExpress.XtraEditors.SimpleButton button4;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.TextEdit tbCpfCnpj;
+        private DevExpress.XtraEditors.LookUpEdit lueTipoPessoa;
+        private System.Windows.Forms.Label label54;
+        private DevExpress.XtraEditors.LabelControl lbStatusConsulta;
+        private System.Windows.Forms.Label label50;
+        private DevExpress.XtraEditors.TextEdit tbNumeroRegistroEstadual;
+        private DevExpress.XtraEditors.TextEdit tbTAF;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.MaskedTextBox tbCelular;
+        private System.Windows.Forms.Label label46;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.GroupControl groupControl3;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage11;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.SimpleButton simpleButton3;
+        private DevExpress.XtraEditors.SimpleButton simpleButton4;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl2;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
+        private DevExpress.XtraEditors.PanelControl panelControl6;
+        private DevExpress.XtraEditors.GroupControl groupControl4;
+        private System.Windows.Forms.Label label111;
+        private DevExpress.XtraEditors.ComboBoxEdit cbFormaEnvioEmail;
+        private DevExpress.XtraEditors.ComboBoxEdit cbVersaoTLS;
+        private System.Windows.Forms.Label label107;
+        private DevExpress.XtraEditors.SimpleButton simpleButton7;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBox1;
+        private DevExpress.XtraEditors.TextEdit tbSenhaEmail;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private DevExpress.XtraEditors.CheckEdit cbServidorUtilizaSSL;
+        private DevExpress.XtraEditors.CheckEdit cbServidorNecessitaAutenticacao;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.NumericUpDown nuPortaEmail;
+        private DevExpress.XtraEditors.TextEdit tbEnderecoEmail;
+        private System.Windows.Forms.Label label47;
+        private DevExpress.XtraEditors.TextEdit tbServidorSMTP;
+        private System.Windows.Forms.Label label48;
+        private System.ComponentModel.BackgroundWorker bwConsultaCNPJ;
+        private DevExpress.Utils.ToolTipController toolTipController1;
+        private clNFSe.NfseWSService nfseWSService1;
+        private DevExpress.XtraEditors.CheckEdit cbFallbackAliquotaInternaDifal;
     }
 }

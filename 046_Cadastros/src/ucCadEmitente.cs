@@ -35,6 +35,11 @@ namespace Cadastros
         /// </summary>
         ZalroLixEntities modelo = new ZalroLixEntities();
 
+        /// <summary>
+        /// The issuer being edited; the screen's controls are bound to it through bs.
+        /// </summary>
+        public emitente em;
+
         public ucCadEmitente()
         {
             InitializeComponent();
@@ -559,9 +564,8 @@ namespace Cadastros
             // Selects the first city of the filtered list. An empty list leaves no city selected.
             cbCidade.ItemIndex = 0;
 
-            // em is not declared in this file, so it comes from the ucCadastro base. A new record
-            // starts from a fresh emitente with the defaults below. Any flag or version not set
-            // here keeps the default of its type in emitente.
+            // A new record starts from a fresh emitente with the defaults below. Any flag or
+            // version not set here keeps the default of its type in emitente.
             em = new emitente();
             em.idnBaixa = false;
             // A new issuer sends NFC-e synchronously unless the user changes it. This is the only
