@@ -27,7 +27,7 @@ namespace Cadastros
         /// Builds a fixed-width column named "bgc" plus the field name. The format is applied only
         /// when it is non-empty, and visibleIndex is set only when it is 0 or greater.
         /// </summary>
-        public static DevExpress.XtraGrid.Columns.GridColumn AdicionarColunaBandedGrid(string HeaderText, bool readOnly, int largura, string nomePropriedade, string formato, DevExpress.Utils.FormatType tipoFormato = DevExpress.Utils.FormatType.None, int visibleIndex = -1, bool permiteFoco =true, bool visible = true, bool showCaption = true, DevExpress.XtraEditors.Repository.RepositoryItem columnEdit = null)
+        public static DevExpress.XtraGrid.Columns.GridColumn AdicionarColunaBandedGrid(string HeaderText, bool readOnly, int largura, string nomePropriedade, string formato = "", DevExpress.Utils.FormatType tipoFormato = DevExpress.Utils.FormatType.None, int visibleIndex = -1, bool permiteFoco =true, bool visible = true, bool showCaption = true, DevExpress.XtraEditors.Repository.RepositoryItem columnEdit = null)
         {
             DevExpress.XtraGrid.Columns.GridColumn cl = new DevExpress.XtraGrid.Columns.GridColumn();
             cl.Caption = HeaderText;
@@ -56,7 +56,7 @@ namespace Cadastros
         /// Always attaches a new text editor. A numeric mask and edit format are added only when a
         /// format is given.
         /// </summary>
-        public static DevExpress.XtraGrid.Columns.GridColumn AdicionarColunaBandedGridNumeric(string HeaderText, bool readOnly, int largura, string nomePropriedade, string formato,int visibleIndex=-1)
+        public static DevExpress.XtraGrid.Columns.GridColumn AdicionarColunaBandedGridNumeric(string HeaderText, bool readOnly, int largura, string nomePropriedade, string formato = "",int visibleIndex=-1)
         {
             DevExpress.XtraGrid.Columns.GridColumn cl = new DevExpress.XtraGrid.Columns.GridColumn();
             cl.Caption = HeaderText;

@@ -378,8 +378,8 @@ namespace Cadastros
                         break;
                     case "MailKit":
                         var message = new MimeMessage();
-                        message.From.Add(new MailboxAddress(tbEnderecoEmail.Text));
-                        message.To.Add(new MailboxAddress(destinatario));
+                        message.From.Add(MailboxAddress.Parse(tbEnderecoEmail.Text));
+                        message.To.Add(MailboxAddress.Parse(destinatario));
                         message.Subject = "E-mail Teste (MailKit)";
                         message.Body = new TextPart("plain")
                         {

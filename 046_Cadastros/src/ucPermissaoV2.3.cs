@@ -100,7 +100,7 @@ namespace Cadastros
             if (acao == null) return;
 
             if (e.Value == null) return;
-            // -1 means "no exception". Any other value is a TipoAcaoPermissao value stored as
+            // -1 means "no exception". Any other value is a TipoPermissao value stored as
             // sbyte.
             sbyte novo = Convert.ToSByte(e.Value);
 
@@ -171,7 +171,7 @@ namespace Cadastros
             else if (_excecoesOperadorAtual.TryGetValue(acao.codigo, out sbyte exc))
             {
                 // The dictionary never holds -1, so the cast to byte always yields a valid
-                // TipoAcaoPermissao value.
+                // TipoPermissao value.
                 tipoResolvidoTxt = TipoPermissaoParaTexto((byte)exc);
                 origemTxt = "Exceção individual";
             }
@@ -184,14 +184,14 @@ namespace Cadastros
                     int idPerfilOrigem;
                     // The origin shown is the first matching profile in checked-profile order,
                     // even if other checked profiles give the same right.
-                    if (listaPerfis.Any(t => t.Item2 == (byte)(int)TipoAcaoPermissao.Permitido))
+                    if (listaPerfis.Any(t => t.Item2 == (byte)(int)TipoPermissao.Permitido))
                     {
-                        var t = listaPerfis.First(x => x.Item2 == (byte)(int)TipoAcaoPermissao.Permitido);
+                        var t = listaPerfis.First(x => x.Item2 == (byte)(int)TipoPermissao.Permitido);
                         tipoEfetivo = t.Item2; idPerfilOrigem = t.Item1;
                     }
-                    else if (listaPerfis.Any(t => t.Item2 == (byte)(int)TipoAcaoPermissao.Solicitar))
+                    else if (listaPerfis.Any(t => t.Item2 == (byte)(int)TipoPermissao.SolicitarAutorizacao))
                     {
-                        var t = listaPerfis.First(x => x.Item2 == (byte)(int)TipoAcaoPermissao.Solicitar);
+                        var t = listaPerfis.First(x => x.Item2 == (byte)(int)TipoPermissao.SolicitarAutorizacao);
                         tipoEfetivo = t.Item2; idPerfilOrigem = t.Item1;
                     }
                     else
@@ -257,9 +257,9 @@ namespace Cadastros
         {
             switch (tipo)
             {
-                case (byte)TipoAcaoPermissao.Bloqueado: return "Bloqueado";
-                case (byte)TipoAcaoPermissao.Permitido: return "Permitido";
-                case (byte)TipoAcaoPermissao.Solicitar: return "Solicitar Autorização";
+                case (byte)TipoPermissao.Bloqueado: return "Bloqueado";
+                case (byte)TipoPermissao.Permitido: return "Permitido";
+                case (byte)TipoPermissao.SolicitarAutorizacao: return "Solicitar Autorização";
                 // An unknown type value is shown as "?".
                 default: return "?";
             }

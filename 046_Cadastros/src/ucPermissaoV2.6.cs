@@ -52,7 +52,7 @@ namespace Cadastros
             ZalroLixEntities db,
             int idOperador,
             int idAcao,
-            byte tipoPermissao)
+            byte tipoPermissao = 0)
         {
             // The "operator_action" key records exceptions already added in this context. This
             // keeps a second add in the same run from inserting a duplicate before SaveChanges.
@@ -77,7 +77,7 @@ namespace Cadastros
             ZalroLixEntities db,
             int idPerfil,
             int idAcao,
-            byte tipoPermissao)
+            byte tipoPermissao = 0)
         {
             // This works the same way as the operator exceptions, but is keyed by
             // "profile_action".
@@ -121,15 +121,14 @@ namespace Cadastros
             string descricao,
             string grupo,
             ref int acoesCriadas,
-            bool inverterBloqueio = false)
+            bool restringir = false)
         {
             // Only an explicit true creates an exception. Both null and false are skipped.
             if (valor != true) return 0;
 
             var acao = ObterOuCriarAcao(db, codigoAcao, descricao, grupo, null, ref acoesCriadas);
-            // Both branches give 0, so inverterBloqueio currently has no effect on the stored
-            // type.
-            var tipo = inverterBloqueio ? (byte)0 : (byte)0;
+            // Both branches give 0, so restringir currently has no effect on the stored type.
+            var tipo = restringir ? (byte)0 : (byte)0;
             return AdicionarExcecaoOperadorSeNaoExiste(db, idOperador, acao.id, tipo);
         }
 

@@ -244,10 +244,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
-        public double DanfeNFCeScaleFactor {
+        [global::System.Configuration.DefaultSettingValueAttribute("100")]
+        public int DanfeNFCeScaleFactor {
             get {
-                return ((double)(this["DanfeNFCeScaleFactor"]));
+                return ((int)(this["DanfeNFCeScaleFactor"]));
             }
             set {
                 this["DanfeNFCeScaleFactor"] = value;
@@ -256,10 +256,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
-        public bool DanfeNFCeTipoImpressao {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string DanfeNFCeTipoImpressao {
             get {
-                return ((bool)(this["DanfeNFCeTipoImpressao"]));
+                return ((string)(this["DanfeNFCeTipoImpressao"]));
             }
             set {
                 this["DanfeNFCeTipoImpressao"] = value;
@@ -1096,10 +1096,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
-        public bool modoImpressaoDanfeNFCe {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string modoImpressaoDanfeNFCe {
             get {
-                return ((bool)(this["modoImpressaoDanfeNFCe"]));
+                return ((string)(this["modoImpressaoDanfeNFCe"]));
             }
             set {
                 this["modoImpressaoDanfeNFCe"] = value;

@@ -267,7 +267,7 @@ namespace Cadastros.TelaLogin
         /// Runs after an operator is picked. It presets the branch and rebuilds the session list
         /// for that operator.
         /// </summary>
-        private void UsuarioTb_DepoisSelecao(object sender, DepoisSelecaoEA e)
+        private void UsuarioTb_DepoisSelecao(object sender, Selecao.DepoisSelecaoEA e)
         {
             // The branch filter is cleared first, so a restriction left by a previous operator
             // never carries over.
@@ -417,7 +417,7 @@ namespace Cadastros.TelaLogin
         /// Same focus rule as OperadorTb_Leave: go on to the session combo only when there is more
         /// than one session.
         /// </summary>
-        private void TbFilial_DepoisSelecao(object sender, DepoisSelecaoEA e)
+        private void TbFilial_DepoisSelecao(object sender, Selecao.DepoisSelecaoEA e)
         {
             if (listaSessoes.Count > 1)
                 SelectNextControl(TbFilial, true, true, true, true);

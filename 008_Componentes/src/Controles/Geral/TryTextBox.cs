@@ -9,7 +9,7 @@ namespace Componentes.Controles.Geral
     /// Text box of the screens (TeldeVio.Componentes.Controles.TryTextBox) with a grey hint text shown while
     /// the box is empty and has no focus.
     /// </summary>
-    public class TryTextBox : TeldeVio.Componentes.Controles.TryTextBox
+    public partial class TryTextBox : TeldeVio.Componentes.Controles.TryTextBox
     {
         private const int WM_PAINT = 0x000F;
         private string textoWaterMark = "";

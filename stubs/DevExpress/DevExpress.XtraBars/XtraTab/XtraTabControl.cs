@@ -81,6 +81,8 @@ namespace DevExpress.XtraTab
         public XtraTabControl TabControl { get; internal set; }
         public PageAppearance Appearance { get; } = new PageAppearance();
         public string Tooltip { get; set; }
+        public DevExpress.Utils.ToolTipIconType TooltipIconType { get; set; }
+        public string TooltipTitle { get; set; }
         public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
         public ImageOptions ImageOptions { get; } = new ImageOptions();

@@ -67,11 +67,15 @@ namespace DevExpress.XtraEditors
 
         internal ObjectCollection BaseItems { get { return base.Items; } }
 
+        /// <summary>Raised when an item's check changes; State is the new state.</summary>
+        public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+
         protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
         {
             base.OnItemCheck(ice);
             CheckedListBoxItem item = GetItem(ice.Index) as CheckedListBoxItem;
             if (item != null) item.CheckState = ice.NewValue;
+            ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(ice.Index, ice.NewValue));
         }
     }
 
