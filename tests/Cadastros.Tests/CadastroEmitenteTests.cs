@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>The issuer registration (ucCadEmitente) as the program opens it on first access, with no issuer yet.</summary>
+    [Collection("Banco de dados")]
+    public class CadastroEmitenteTests
+    {
+        private static int CadastraCidade()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                db.estado.AddObject(estado.Createestado(1058, "SP", "SAO PAULO", 35));
+                var capital = cidade.Createcidade(0, "SAO PAULO", "01000000", 3550308, 1058, "SP");
+                db.cidade.AddObject(capital);
+                db.SaveChanges();
+                return capital.id;
+            }
+        }
+
+        private static ucCadEmitente AbrePrimeiroAcesso(out Form janela)
+        {
+            var tela = new ucCadEmitente();
+            tela.primeiroAcesso = true;
+            janela = Funcoes.exibeUserControl(tela, true, true);
+            janela.Show();
+            return tela;
+        }
+
+        private static void Preenche(ucCadEmitente tela, string cnpj)
+        {
+            Telas.Controle<TextEdit>(tela, "tbRazaoSocial").Text = "EMPRESA TESTE LTDA";
+            Telas.Controle<TextEdit>(tela, "tbFantasia").Text = "EMPRESA TESTE";
+            Telas.Controle<TextEdit>(tela, "tbCpfCnpj").EditValue = cnpj;
+            Telas.Controle<TextEdit>(tela, "tbInscEstadual").Text = "ISENTO";
+            Telas.Controle<MaskedTextBox>(tela, "tbTelefone").Text = "1130000000";
+            Telas.Controle<TextEdit>(tela, "tbLogradouro").Text = "RUA A";
+            Telas.Controle<TextEdit>(tela, "tbNumero").Text = "10";
+            Telas.Controle<TextEdit>(tela, "tbBairro").Text = "CENTRO";
+            Telas.Controle<MaskedTextBox>(tela, "tbCEP").Text = "01001000";
+            Telas.Controle<LookUpEdit>(tela, "cbEstado").EditValue = "SP";
+            Telas.Controle<TextEdit>(tela, "tbNomeContato").Text = "JOAO";
+            Telas.Controle<LookUpEdit>(tela, "cbCRT").EditValue = 1;
+        }
+
+        [Fact]
+        public void PrimeiroAcessoGravaOEmitenteEFechaATela()
+        {
+            ConfiguracaoOperador.OperadorLogado = null;
+            using (new BancoTeste())
+            {
+                int idCidade = CadastraCidade();
+                var tela = AbrePrimeiroAcesso(out Form janela);
+                using (janela)
+                {
+                    Preenche(tela, "11222333000181");
+                    Telas.RespondeMensagens(() => tela.button1.PerformClick());
+                    Assert.False(janela.Visible);
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var gravado = db.emitente.Single();
+                    Assert.Equal("EMPRESA TESTE LTDA", gravado.razaosocial);
+                    Assert.Equal("11222333000181", gravado.cnpj);
+                    Assert.Equal("1130000000", gravado.telefone);
+                    Assert.Equal(idCidade, gravado.idCidade);
+                    Assert.Equal(1, gravado.codigoregimetributario);
+                }
+            }
+        }
+
+        [Fact]
+        public void CnpjInvalidoNaoGrava()
+        {
+            ConfiguracaoOperador.OperadorLogado = null;
+            using (new BancoTeste())
+            {
+                CadastraCidade();
+                var tela = AbrePrimeiroAcesso(out Form janela);
+                using (janela)
+                {
+                    Preenche(tela, "11222333000180");
+                    Telas.RespondeMensagens(() => tela.button1.PerformClick());
+                    Assert.True(janela.Visible);
+                }
+
+                using (var db = new ZalroLixEntities())
+                    Assert.False(db.emitente.Any());
+            }
+        }
+    }
+}
