@@ -30,6 +30,8 @@ namespace Cadastros.Tests
                     var menu = new BancoDados.Menu { descricao = "Principal", idnPadrao = true };
                     db.Telas.AddObject(tela);
                     db.Menu.AddObject(menu);
+                    Telas.CadastraSelecao(db, "Operador", "apelido");
+                    Telas.CadastraSelecao(db, "Telas", "descricao");
                     db.SaveChanges();
                     db.MenuItens.AddObject(new MenuItens { idMenu = menu.id, idTela = tela.id, descricao = "Cadastro de Telas", ordem = 1, idnVisivel = true });
                     db.SaveChanges();
@@ -55,7 +57,9 @@ namespace Cadastros.Tests
                 using (var janela = Funcoes.exibeUserControl(restricao))
                 {
                     janela.Show();
-                    Telas.Controle<tbSelecao>(restricao, "tbOperador").CodigoSelecao = maria.id.ToString();
+                    var operador = Telas.Controle<tbSelecao>(restricao, "tbOperador");
+                    operador.CodigoSelecao = maria.id.ToString();
+                    operador.retornarSelecao(true);
                     var arvore = Telas.Controle<TreeView>(restricao, "tvItensMenu");
                     arvore.SelectedNode = arvore.Nodes.Cast<TreeNode>().Single();
                     Telas.Controle<CheckBox>(restricao, "cbBloquearAcesso").Checked = true;
