@@ -22,6 +22,7 @@ namespace Cadastros
         /// control.
         /// </summary>
         ZalroLixEntities modelo = new ZalroLixEntities();
+        produtoimposto pi;
         private System.ComponentModel.IContainer components = null;
 
         public ucCadTributacao()

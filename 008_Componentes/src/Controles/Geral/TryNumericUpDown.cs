@@ -4,7 +4,7 @@ namespace Componentes.Controles.Geral
     /// The numeric spinner of the screens: the same control as TeldeVio.Componentes.Controles.TryNumericUpDown,
     /// under the namespace the screens use.
     /// </summary>
-    public class TryNumericUpDown : TeldeVio.Componentes.Controles.TryNumericUpDown
+    public partial class TryNumericUpDown : TeldeVio.Componentes.Controles.TryNumericUpDown
     {
         /// <summary>The value as the DevExpress editors name it (screens moved between both kinds of field).</summary>
         [System.ComponentModel.Browsable(false)]
