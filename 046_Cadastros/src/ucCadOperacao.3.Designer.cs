@@ -706,7 +706,6 @@ namespace Cadastros {
             this.tbReceitaDespesaPadrao.TabelaSelecao = "receitadespesa";
             this.tbReceitaDespesaPadrao.TabIndex = 11;
             this.tbReceitaDespesaPadrao.UtilizadoCodigoBarra = false;
-            this.tbReceitaDespesaPadrao.AntesSelecao += new Cadastros.Selecao.tbSelecao2.AntesSelecaoHandler(this.tbReceitaDespesaPadrao_AntesSelecao);
             // 
             // tbDescricaoCFOP
             // 
@@ -770,7 +769,6 @@ namespace Cadastros {
             this.tbDescricaoCFOP.TabelaSelecao = "cfop";
             this.tbDescricaoCFOP.TabIndex = 0;
             this.tbDescricaoCFOP.UtilizadoCodigoBarra = false;
-            this.tbDescricaoCFOP.DepoisSelecao += new Cadastros.Selecao.tbSelecao2.DepoisSelecaoHandler(this.tbSelecao21_DepoisSelecao);
             // 
             // rbTipoOperacaoOS
             // 
@@ -1023,7 +1021,6 @@ namespace Cadastros {
             this.cbNaoDestacarPisCofinsNfse.TabIndex = 20;
             this.toolTip1.SetToolTip(this.cbNaoDestacarPisCofinsNfse, "Marque essa opção quando o sistema deverá calcular o PIS/COFINS na NFSe para a ge" +
                     "ração do SPED,\r\nmas não deve destacar esse imposto na Nota.");
-            this.cbNaoDestacarPisCofinsNfse.EditValueChanged += new System.EventHandler(this.cbNaoDestacarPisCofinsNfse_EditValueChanged);
             // 
             // ceUtilizarImpostoNFSeAPI
             // 
@@ -1262,7 +1259,6 @@ namespace Cadastros {
             this.tbCFOP.Size = new System.Drawing.Size(192, 20);
             this.tbCFOP.StyleController = this.layoutControl1;
             this.tbCFOP.TabIndex = 1;
-            this.tbCFOP.Leave += new System.EventHandler(this.tbCFOP_Leave);
             // 
             // tbSerie
             // 
@@ -1842,7 +1838,6 @@ namespace Cadastros {
             this.ceCalculaVariacaoSomenteFaturamento.ToolTip = resources.GetString("ceCalculaVariacaoSomenteFaturamento.ToolTip");
             this.ceCalculaVariacaoSomenteFaturamento.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
             this.ceCalculaVariacaoSomenteFaturamento.ToolTipTitle = "Informação";
-            this.ceCalculaVariacaoSomenteFaturamento.CheckedChanged += new System.EventHandler(this.ceCalculaVariacaoSomenteFaturamento_CheckedChanged);
             // 
             // tbSelTabelaPreco
             // 

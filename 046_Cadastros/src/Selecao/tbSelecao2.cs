@@ -7,7 +7,7 @@ namespace Cadastros.Selecao
     /// typed in is found through the `selecao` table and its description shown).
     /// </summary>
     [ToolboxItem(true)]
-    public class tbSelecao2 : tbSelecao3
+    public partial class tbSelecao2 : tbSelecao3
     {
     }
 }

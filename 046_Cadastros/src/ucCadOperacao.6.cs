@@ -1,0 +1,87 @@
+using BancoDados;
+using System;
+using System.Windows.Forms;
+
+namespace Cadastros
+{
+    public partial class ucCadOperacao : Componentes.ucCadastro
+    {
+        private void ucCadOperacao_Load(object sender, EventArgs e)
+        {
+            tbDescricaoCFOP.Focus();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            // The description and the taxed operation are shown by their lookups, not bound, so
+            // they are taken back into the record before it is checked.
+            op.descricao = tbDescricaoCFOP.Text;
+            op.idOperacaoTributada = string.IsNullOrEmpty(tbOperacaoTributada.CodigoSelecao) ? (int?)null : int.Parse(tbOperacaoTributada.CodigoSelecao);
+
+            foreach (Control control in Controls)
+                errorProvider1.SetError(control, string.Empty);
+
+            if (!op.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, op.RegrasVioladas());
+                return;
+            }
+
+            // A record loaded by editarRegistro is tracked by modelo; a new one is added to it.
+            if (op.id == 0)
+                modelo.AddTooperacao(op);
+            modelo.SaveChanges();
+            idUltimoRegistroIncluido = op.id;
+
+            if (FormPai != null)
+                FormPai.Close();
+        }
+
+        private void cbGerarFatura_CheckedChangedAdto(object sender, EventArgs e)
+        {
+            // The advance option only applies to operations that generate an invoice.
+            cbGeraAdiantamento.Enabled = cbGerarFatura.Checked;
+        }
+
+        private void cbTipoOperacao_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // idnES 0 is an entry and 1 an exit; each price option applies to its own direction.
+            var idnES = cbTipoOperacao.SelectedValue as int?;
+            cbConsiderarPrecoVendaOpEntrada.Enabled = idnES == 0;
+            cbConsiderarPrecoCustoOpSaida.Enabled = idnES == 1;
+        }
+
+        private void cbTipoOperacao_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Only the listed directions can be chosen; typed text is ignored.
+            e.Handled = true;
+        }
+
+        private void cbTipoEmissao_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        private void cbFinalidadeEmissao_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A credit note (5) asks for the credit type, a debit note (6) for the debit type.
+            var finNFe = cbFinalidadeEmissao.SelectedValue as int?;
+            lueTipoNotaCredito.Enabled = finNFe == 5;
+            lueTipoNotaDebito.Enabled = finNFe == 6;
+        }
+
+        private void cbRelacionadoVeiculo_CheckedChanged(object sender, EventArgs e)
+        {
+            // The vehicle options only apply to operations related to a vehicle.
+            ceNaoObrigarInformarVeiculo.Enabled = cbRelacionadoVeiculo.Checked;
+            ceFiltrarVeiculosPorParceiro.Enabled = cbRelacionadoVeiculo.Checked;
+        }
+
+        private void lueOperacaoPedidoFilialDestino_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            // The lookup takes no empty input, so its ellipsis button clears the operation.
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
+                lueOperacaoPedidoFilialDestino.EditValue = null;
+        }
+    }
+}
