@@ -16,10 +16,10 @@ namespace Cadastros
             this.sqlConsulta = "select * from IcmsAliquotaInterestadual";
             this.campoFiltro = "";
 
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id"));
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("UF Origem", true, 80, "UFOrigem"));
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("UF Destino", true, 80, "UFDestino"));
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Aliquota", true, 80, "aliquotaICMS"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("UF Origem", true, 80, "UFOrigem"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("UF Destino", true, 80, "UFDestino"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Aliquota", true, 80, "aliquotaICMS"));
             this.nomeColunaCodigo = "id";
             // The origin state column serves as the description column for this lookup.
             this.nomeColunaDescricao = "UFOrigem";

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
-using System.Windows;
 using DevExpress.XtraGrid.Columns;
 
 namespace Cadastros

@@ -409,6 +409,7 @@ namespace DevExpress.XtraGrid.Columns
                 info.Column.SetSortOrderCore(info.SortOrder);
                 AddCore(info.Column);
             }
+            (view as Views.Grid.GridView)?.AplicarGroupCount();
             view.RefreshData();
         }
 

@@ -128,7 +128,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public string PreviewFieldName { get; set; } = string.Empty;
 
-        public int GroupCount { get { return Columns.Count(c => c.GroupIndex >= 0); } }
+        private int groupCountDefinido = -1;
+
+        /// <summary>Setting it groups by the first N sorted columns (now, and as sorted columns are added).</summary>
+        public int GroupCount
+        {
+            get { return Columns.Count(c => c.GroupIndex >= 0); }
+            set { groupCountDefinido = value; AplicarGroupCount(); }
+        }
+
+        internal void AplicarGroupCount()
+        {
+            for (int i = 0; i < groupCountDefinido && i < SortInfo.Count; i++)
+                if (SortInfo[i].GroupIndex != i)
+                    SortInfo[i].GroupIndex = i;
+        }
 
         public GridColumnReadOnlyCollection GroupedColumns { get { return new GridColumnReadOnlyCollection(Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList()); } }
 
