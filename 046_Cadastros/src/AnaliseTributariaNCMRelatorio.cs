@@ -229,30 +229,30 @@ namespace Cadastros
             });
             BancoDados.AnaliseTributariaNCMService.GrupoTriagem[] grupos =
             {
-                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado,
-                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Avaliar,
-                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.SemPrevisao,
-                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.DivergenteDaFonteOficial,
-                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.NaoTributa,
-                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.OutrasSaidas,
+                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente,
+                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.A,
+                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.B,
+                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.E,
+                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.C,
+                BancoDados.AnaliseTributariaNCMService.GrupoTriagem.D,
             };
             foreach (var g in grupos)
             {
                 int qtd = r.QtdDoGrupo(g);
-                // Empty groups are left out of the table, except Enquadrado, which always appears,
+                // Empty groups are left out of the table, except Pendente, which always appears,
                 // even with zero, so the main result is never missing.
-                if (qtd == 0 && g != BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado) continue;
+                if (qtd == 0 && g != BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente) continue;
                 decimal vlr = r.ValorDoGrupo(g);
-                // Enquadrado is shown with a dash in the code column. The other groups show the
+                // Pendente is shown with a dash in the code column. The other groups show the
                 // enum name.
-                ws.Cells[lin, 0].Value = g == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado ? "—" : g.ToString();
+                ws.Cells[lin, 0].Value = g == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente ? "—" : g.ToString();
                 ws.Cells[lin, 1].Value = BancoDados.AnaliseTributariaNCMService.DescreverGrupo(g);
                 ws.Cells[lin, 2].Value = qtd;
                 Moeda(ws, lin, 3, vlr);
                 Percentual(ws, lin, 4, r.PercentualDoFaturamento(vlr));
-                if (g == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado && qtd > 0)
+                if (g == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente && qtd > 0)
                     ws.Range.FromLTRB(0, lin, 4, lin).Fill.BackgroundColor = CorDestaque;
-                if (g == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.DivergenteDaFonteOficial)
+                if (g == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.E)
                     ws.Range.FromLTRB(0, lin, 4, lin).Fill.BackgroundColor = CorRisco;
                 lin++;
             }
@@ -347,7 +347,7 @@ namespace Cadastros
 
             // Primeiro os NCMs enquadrados, depois pelo valor vendido na janela.
             foreach (BancoDados.AnaliseTributariaNCMService.ItemAnalise it in
-                r.Itens.OrderBy(i => i.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado ? 0 : 1)
+                r.Itens.OrderBy(i => i.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente ? 0 : 1)
                        .ThenByDescending(i => i.Vendas.ValorJanela))
             {
                 ws.Cells[lin, 0].Value = it.NcmFormatado;
@@ -397,9 +397,9 @@ namespace Cadastros
                     ws.Cells[lin, 15].Value = obs;
                 }
 
-                if (it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado)
+                if (it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente)
                     ws.Range.FromLTRB(0, lin, 8, lin).Fill.BackgroundColor = CorDestaque;
-                else if (it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.DivergenteDaFonteOficial)
+                else if (it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.E)
                     ws.Range.FromLTRB(0, lin, 8, lin).Fill.BackgroundColor = CorRisco;
 
                 lin++;
@@ -460,7 +460,7 @@ namespace Cadastros
             foreach (BancoDados.AnaliseTributariaNCMService.ItemAnalise it in
                 r.Itens.OrderBy(i => (int)i.Grupo).ThenByDescending(i => i.Vendas.ValorJanela))
             {
-                ws.Cells[lin, 0].Value = it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado ? "—" : it.Grupo.ToString();
+                ws.Cells[lin, 0].Value = it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente ? "—" : it.Grupo.ToString();
                 ws.Cells[lin, 1].Value = it.Situacao ?? string.Empty;
                 ws.Cells[lin, 2].Value = it.NcmFormatado;
                 Moeda(ws, lin, 3, it.Vendas.ValorJanela);
@@ -521,7 +521,7 @@ namespace Cadastros
                 foreach (BancoDados.AnaliseTributariaNCMService.Enquadramento e in it.Enquadramentos)
                 {
                     ws.Cells[lin, 0].Value = it.NcmFormatado;
-                    ws.Cells[lin, 1].Value = it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado ? "—" : it.Grupo.ToString();
+                    ws.Cells[lin, 1].Value = it.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente ? "—" : it.Grupo.ToString();
                     ws.Cells[lin, 2].Value = e.Legislacao ?? string.Empty;
                     ws.Cells[lin, 3].Value = e.Anexo ?? string.Empty;
                     ws.Cells[lin, 4].Value = e.ArtigoLC ?? string.Empty;
@@ -1010,12 +1010,12 @@ namespace Cadastros
         {
             switch (g)
             {
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Enquadrado: return CorDestaque;
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Avaliar: return Color.FromArgb(0xC6, 0xEF, 0xCE);
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.SemPrevisao: return Color.FromArgb(0xFF, 0xEB, 0x9C);
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.DivergenteDaFonteOficial: return CorRisco;
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.NaoTributa: return Color.FromArgb(0xDD, 0xEB, 0xF7);
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.OutrasSaidas: return Color.FromArgb(0xF2, 0xF2, 0xF2);
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente: return CorDestaque;
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.A: return Color.FromArgb(0xC6, 0xEF, 0xCE);
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.B: return Color.FromArgb(0xFF, 0xEB, 0x9C);
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.E: return CorRisco;
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.C: return Color.FromArgb(0xDD, 0xEB, 0xF7);
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.D: return Color.FromArgb(0xF2, 0xF2, 0xF2);
                 default: return null;
             }
         }

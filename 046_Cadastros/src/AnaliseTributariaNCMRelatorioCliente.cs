@@ -190,7 +190,7 @@ namespace Cadastros
 
             int confirmados = r.Itens.Count(i => i.EscritorioConfirmou);
             int recusados = r.Itens.Count(i => i.EscritorioRecusou);
-            int aFazer = r.QtdDoGrupo(AnaliseTributariaNCMService.GrupoTriagem.DependeAvaliacao);
+            int aFazer = r.QtdDoGrupo(AnaliseTributariaNCMService.GrupoTriagem.Pendente);
 
             if (confirmados > 0)
                 Bullet(doc, string.Format("O escritório contábil confirmou o enquadramento em {0} classificação(ões), alcançando {1} ({2}).",
@@ -202,8 +202,8 @@ namespace Cadastros
             // or refused, the confirmed and refused lines take its place.
             if (aFazer > 0 && confirmados == 0 && recusados == 0)
                 Bullet(doc, string.Format("{0} classificação(ões) dependem de avaliação do escritório contábil — {1} ({2}). São o objeto da seção de perguntas deste relatório.",
-                    aFazer, Moeda(r.ValorDoGrupo(AnaliseTributariaNCMService.GrupoTriagem.DependeAvaliacao)),
-                    Percentual(r, r.ValorDoGrupo(AnaliseTributariaNCMService.GrupoTriagem.DependeAvaliacao))));
+                    aFazer, Moeda(r.ValorDoGrupo(AnaliseTributariaNCMService.GrupoTriagem.Pendente)),
+                    Percentual(r, r.ValorDoGrupo(AnaliseTributariaNCMService.GrupoTriagem.Pendente))));
 
             Espaco(doc);
             Destaque(doc, "Conclusão principal: " + ConclusaoPrincipal(r));
@@ -294,12 +294,12 @@ namespace Cadastros
             {
                 var grupos = new[]
                 {
-                    AnaliseTributariaNCMService.GrupoTriagem.DependeAvaliacao,
-                    AnaliseTributariaNCMService.GrupoTriagem.AplicavelMarcar,
-                    AnaliseTributariaNCMService.GrupoTriagem.ProvavelMarcar,
-                    AnaliseTributariaNCMService.GrupoTriagem.CondicionadoAdquirente,
-                    AnaliseTributariaNCMService.GrupoTriagem.NaoAplicavelAtividade,
-                    AnaliseTributariaNCMService.GrupoTriagem.ForaDoMarcar
+                    AnaliseTributariaNCMService.GrupoTriagem.Pendente,
+                    AnaliseTributariaNCMService.GrupoTriagem.A,
+                    AnaliseTributariaNCMService.GrupoTriagem.B,
+                    AnaliseTributariaNCMService.GrupoTriagem.C,
+                    AnaliseTributariaNCMService.GrupoTriagem.D,
+                    AnaliseTributariaNCMService.GrupoTriagem.E
                 };
                 // The groups are listed in a fixed order, and groups with no NCM are skipped. A
                 // group not in this array never gets a row here.
@@ -334,10 +334,10 @@ namespace Cadastros
         private static void SecaoACompensar(Document doc, AnaliseTributariaNCMService.ResultadoAnalise r, Numerador n,
             Dictionary<string, List<AnaliseTributariaNCMService.ProdutoDoNcm>> produtosPorNcm)
         {
-            // Only items still unanswered and in the DependeAvaliacao group are listed, largest
+            // Only items still unanswered and in the Pendente group are listed, largest
             // revenue first. An empty list leaves the section out and consumes no number.
             var itens = r.Itens
-                .Where(i => !i.TemRespostaDoEscritorio && i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.DependeAvaliacao)
+                .Where(i => !i.TemRespostaDoEscritorio && i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.Pendente)
                 .OrderByDescending(i => i.Vendas.ValorJanela).ToList();
             if (itens.Count == 0) return;
 
@@ -393,7 +393,7 @@ namespace Cadastros
             // Items the office already confirmed are excluded here. The same exclusion applies to
             // the non-applicable section below.
             var itens = r.Itens
-                .Where(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.CondicionadoAdquirente && !i.EscritorioConfirmou)
+                .Where(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.C && !i.EscritorioConfirmou)
                 .OrderByDescending(i => i.Vendas.ValorJanela).ToList();
             if (itens.Count == 0) return;
 
@@ -412,7 +412,7 @@ namespace Cadastros
         private static void SecaoNaoAplicaveis(Document doc, AnaliseTributariaNCMService.ResultadoAnalise r, Numerador n)
         {
             var itens = r.Itens
-                .Where(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.NaoAplicavelAtividade && !i.EscritorioConfirmou)
+                .Where(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.D && !i.EscritorioConfirmou)
                 .OrderByDescending(i => i.Vendas.ValorJanela).ToList();
             if (itens.Count == 0) return;
 
@@ -430,10 +430,10 @@ namespace Cadastros
 
         private static void SecaoRisco(Document doc, AnaliseTributariaNCMService.ResultadoAnalise r, Numerador n)
         {
-            // An item is included when it is in the ForaDoMarcar group or when the official flag
+            // An item is included when it is in the E group or when the official flag
             // marks it as subject to the selective tax. A null flag counts as not flagged.
             var itens = r.Itens
-                .Where(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.ForaDoMarcar
+                .Where(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.E
                          || (i.ImpostoSeletivoOficial.HasValue && i.ImpostoSeletivoOficial.Value))
                 .OrderByDescending(i => i.Vendas.ValorJanela).ToList();
             if (itens.Count == 0) return;
@@ -531,7 +531,7 @@ namespace Cadastros
             if (r.NcmsForaDoCadastro != null && r.NcmsForaDoCadastro.Count > 0)
                 linhas.Add(new[] { "Regularizar as classificações fiscais ausentes da tabela de NCM", "Empresa", "Imediato" });
 
-            if (r.Itens.Any(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.ForaDoMarcar || (i.ImpostoSeletivoOficial.HasValue && i.ImpostoSeletivoOficial.Value)))
+            if (r.Itens.Any(i => i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.E || (i.ImpostoSeletivoOficial.HasValue && i.ImpostoSeletivoOficial.Value)))
                 linhas.Add(new[] { "Conferir a classificação fiscal dos produtos apontados em lista de Imposto Seletivo", "Empresa e escritório contábil", "Prioritário" });
 
             // The last two recommendations are always present, so the table is never empty.
@@ -745,12 +745,12 @@ namespace Cadastros
         {
             switch (g)
             {
-                case AnaliseTributariaNCMService.GrupoTriagem.DependeAvaliacao: return "Depende de avaliação do escritório contábil";
-                case AnaliseTributariaNCMService.GrupoTriagem.AplicavelMarcar: return "Benefício aplicável";
-                case AnaliseTributariaNCMService.GrupoTriagem.ProvavelMarcar: return "Benefício provável, a confirmar";
-                case AnaliseTributariaNCMService.GrupoTriagem.CondicionadoAdquirente: return "Benefício condicionado ao comprador";
-                case AnaliseTributariaNCMService.GrupoTriagem.NaoAplicavelAtividade: return "Não aplicável à atividade da empresa";
-                case AnaliseTributariaNCMService.GrupoTriagem.ForaDoMarcar: return "Atenção — tributação adicional";
+                case AnaliseTributariaNCMService.GrupoTriagem.Pendente: return "Depende de avaliação do escritório contábil";
+                case AnaliseTributariaNCMService.GrupoTriagem.A: return "Benefício aplicável";
+                case AnaliseTributariaNCMService.GrupoTriagem.B: return "Benefício provável, a confirmar";
+                case AnaliseTributariaNCMService.GrupoTriagem.C: return "Benefício condicionado ao comprador";
+                case AnaliseTributariaNCMService.GrupoTriagem.D: return "Não aplicável à atividade da empresa";
+                case AnaliseTributariaNCMService.GrupoTriagem.E: return "Atenção — tributação adicional";
                 default: return "Outros";
             }
         }

@@ -56,10 +56,10 @@ namespace Cadastros
                 r.QtdNcmVendidos, r.QtdCoincidencias, r.QtdCombinacoes);
 
             lblTriagem.Text = string.Format("Triagem — pendentes: <b>{0}</b>   |   condicionados ao comprador: {1}   |   não aplicáveis: {2}   |   risco (Imposto Seletivo): {3}",
-                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.PendenteConfirmacao),
-                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.CondicionadoComprador),
-                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.NaoAplicavel),
-                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.ImpostoSeletivo));
+                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente),
+                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.C),
+                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.D),
+                r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.E));
 
             lblSemPrevisao.Text = string.Format("Sem previsão de benefício: <b>{0:N0}</b> NCMs, {1:N2} — <b>{2:N2}%</b> do faturamento (tributação integral, com direito a crédito)",
                 r.QtdSemPrevisao, r.ValorSemPrevisao, r.PercentualDoFaturamento(r.ValorSemPrevisao));
@@ -75,11 +75,11 @@ namespace Cadastros
                                  "   |   opera insumos agropecuários: " + ((r.Perfil != null && r.Perfil.OperaInsumosAgropecuarios) ? "sim" : "não");
             }
 
-            decimal valPendente = r.ValorDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.PendenteConfirmacao);
+            decimal valPendente = r.ValorDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente);
             // Only the pending group drives this message; the other groups are already classified,
             // so when it is zero the text depends on whether any sold NCM matched the benefit
             // tables at all.
-            int qtdPendente = r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.PendenteConfirmacao);
+            int qtdPendente = r.QtdDoGrupo(BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente);
             if (qtdPendente > 0)
                 lblPendentes.Text = string.Format("<color=Firebrick><b>{0}</b> NCM(s) dependem de avaliação do escritório contábil — {1:N2} ({2:N2}% do faturamento). Gere o relatório e envie para confirmação.</color>",
                     qtdPendente, valPendente, r.PercentualDoFaturamento(valPendente));
@@ -117,7 +117,7 @@ namespace Cadastros
                     linhasTriagem.Add(new LinhaTriagem
                     {
                         Item = item,
-                        Grupo = item.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.PendenteConfirmacao
+                        Grupo = item.Grupo == BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente
                                     ? "—"
                                     : item.Grupo.ToString(),
                         Situacao = item.SituacaoFinal,
@@ -443,12 +443,12 @@ namespace Cadastros
             switch (grupo)
             {
                 // Groups with no entry here get null, and the row keeps the grid's default look.
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.PendenteConfirmacao: return System.Drawing.Color.FromArgb(255, 242, 204); // amarelo
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.TributacaoNormal: return System.Drawing.Color.FromArgb(198, 239, 206); // verde
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Reduzida60: return System.Drawing.Color.FromArgb(255, 235, 156); // amarelo claro
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.ImpostoSeletivo: return System.Drawing.Color.FromArgb(252, 228, 228); // vermelho claro
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.CondicionadoComprador: return System.Drawing.Color.FromArgb(221, 235, 247); // azul claro
-                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.NaoAplicavel: return System.Drawing.Color.FromArgb(242, 242, 242); // cinza
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.Pendente: return System.Drawing.Color.FromArgb(255, 242, 204); // amarelo
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.A: return System.Drawing.Color.FromArgb(198, 239, 206); // verde
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.B: return System.Drawing.Color.FromArgb(255, 235, 156); // amarelo claro
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.E: return System.Drawing.Color.FromArgb(252, 228, 228); // vermelho claro
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.C: return System.Drawing.Color.FromArgb(221, 235, 247); // azul claro
+                case BancoDados.AnaliseTributariaNCMService.GrupoTriagem.D: return System.Drawing.Color.FromArgb(242, 242, 242); // cinza
                 default: return null;
             }
         }

@@ -87,7 +87,7 @@ namespace Cadastros
 
                     // Errors from the client report are caught by the inner try, so only the PDF
                     // is lost and the send continues with the spreadsheet alone.
-                    var gerado = AnaliseTributariaNCMRelatorioCliente.Gerar(resultado, cacheProdutos, caminhoDocx, salvarDocx: true);
+                    var gerado = AnaliseTributariaNCMRelatorioCliente.Gerar(resultado, cacheProdutos, caminhoDocx, gerarPdf: true);
 
                     // The PDF is attached only when a path came back and the file really exists on
                     // disk; the .docx is never attached.
@@ -201,10 +201,10 @@ namespace Cadastros
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando o e-mail...", true, true);
             try
             {
-                // Counts and totals for the "no NCM informed" group go into the message as
+                // Counts and totals of the pending group go into the message as
                 // separate figures next to the number of NCMs sold.
-                int qtdSemNcm   = resultado.QtdDoGrupo(GrupoTriagem.SemNcmInformado);
-                decimal valSemNcm = resultado.ValorDoGrupo(GrupoTriagem.SemNcmInformado);
+                int qtdSemNcm   = resultado.QtdDoGrupo(GrupoTriagem.Pendente);
+                decimal valSemNcm = resultado.ValorDoGrupo(GrupoTriagem.Pendente);
 
                 envioEmail = new clEnvioEmail.EmailAnaliseTributariaNCM(
                     resultado.IdEmitente,
@@ -483,7 +483,7 @@ namespace Cadastros
 
                 // The Word file is written to the chosen path; the PDF, when produced, comes back
                 // as a separate path.
-                gerado = AnaliseTributariaNCMRelatorioCliente.Gerar(resultado, cacheProdutos, caminho, salvarDocx: true);
+                gerado = AnaliseTributariaNCMRelatorioCliente.Gerar(resultado, cacheProdutos, caminho, gerarPdf: true);
             }
             catch (Exception ex)
             {

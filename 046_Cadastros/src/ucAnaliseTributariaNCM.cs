@@ -556,7 +556,7 @@ namespace Cadastros
             mostrarEtapa("Apurando os NCMs vendidos...");
             using (var ctx = new ZalroLixEntities())
             {
-                resultado = BancoDados.AnaliseTributariaNCMService.Analisar(ctx, pedido.IdEmitente, pedido.Inicio, pedido.Fim, base_, fonte);
+                resultado = BancoDados.AnaliseTributariaNCMService.Analisar(ctx, pedido.IdEmitente, pedido.Inicio, pedido.Fim, base_, fonte, null);
             }
 
             // When cancellation arrives after Analisar, the official stamping is skipped but
