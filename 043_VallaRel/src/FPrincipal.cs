@@ -1751,6 +1751,21 @@ namespace VallaRel
             }
         }
 
+        /// <summary>
+        /// Issued fiscal documents of the logged branch that were not authorised: no status yet, or a
+        /// status other than authorised (100, 150) or cancelled (101, 135, 151, 155).
+        /// </summary>
+        private void bwDctosPendentes_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if (ConfiguracaoOperador.EmitenteLogado == null)
+                return;
+            int idFilial = ConfiguracaoOperador.EmitenteLogado.id;
+            int[] situacoesFinais = { 100, 150, 101, 135, 151, 155 };
+            using (ZalroLixEntities context = new ZalroLixEntities())
+                e.Result = context.notafiscal.Where(nf => nf.idEmitente == idFilial && nf.idnDocumentoEmitido == true &&
+                    (nf.nfeCstat == null || !situacoesFinais.Contains(nf.nfeCstat.Value))).Select(nf => nf.id).ToList();
+        }
+
         private void bwDctosPendentes_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try

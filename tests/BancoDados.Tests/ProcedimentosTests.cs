@@ -66,7 +66,7 @@ namespace BancoDados.Tests
                     db.NFProduto.AddObject(new NFProduto { idNotaFiscal = nota.id, idProduto = porca.id, descricao = "PORCA", qcom = 6m, vuncom = 1m });
                     db.ProdutoKit.AddObject(new ProdutoKit { idProduto = kit.id, idProdutoKit = parafuso.id, quantidade = 2m });
                     db.ProdutoKit.AddObject(new ProdutoKit { idProduto = kit.id, idProdutoKit = porca.id, quantidade = 4m });
-                    db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = "idnConsiderarEstoqueDoKitPelosComponentes", descricaoSimplificada = "kit", descricaoDetalhada = "kit", tipoValor = "bool", valor = "true" });
+                    db.configuracaoNovo.First(c => c.nomeParametro == "idnConsiderarEstoqueDoKitPelosComponentes").valor = "true";
                     db.SaveChanges();
                     ConfiguracaoOperador.EmitenteLogado = emit;
                     ConfiguracoesNovo.InvalidarCache();

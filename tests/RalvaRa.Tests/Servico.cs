@@ -81,7 +81,7 @@ namespace RalvaRa.Tests
         {
             var colunas = valores.GetType().GetProperties();
             using (var conexao = Conectar())
-            using (var comando = new SQLiteCommand($"INSERT INTO [{tabela}] ({string.Join(", ", colunas.Select(c => "[" + c.Name + "]"))}) " +
+            using (var comando = new SQLiteCommand($"INSERT OR REPLACE INTO [{tabela}] ({string.Join(", ", colunas.Select(c => "[" + c.Name + "]"))}) " +
                 $"VALUES ({string.Join(", ", colunas.Select(c => "@" + c.Name))})", conexao))
             {
                 foreach (var c in colunas)

@@ -22,7 +22,7 @@ namespace clCiotOnline.Tests
             servidor = new ServidorLocal(CiotOnlineLocal);
             // The API address is the database parameter enderecoCiotOnline (given without the trailing slash).
             using (var conexao = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
-            using (var comando = new SQLiteCommand("insert into configuracaoNovo (nomeParametro, descricaoSimplificada, descricaoDetalhada, tipoValor, valor) values (@nome, @nome, @nome, 'string', @valor)", conexao))
+            using (var comando = new SQLiteCommand("insert or replace into configuracaoNovo (nomeParametro, descricaoSimplificada, descricaoDetalhada, tipoValor, valor) values (@nome, @nome, @nome, 'string', @valor)", conexao))
             {
                 conexao.Open();
                 comando.Parameters.AddWithValue("@nome", "enderecoCiotOnline");

@@ -23,7 +23,11 @@ namespace clEnvioEmail.Tests
 
         private static void Parametro(ZalroLixEntities db, string nome, string tipo, string valor)
         {
-            db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = nome, descricaoSimplificada = nome, descricaoDetalhada = nome, tipoValor = tipo, valor = valor });
+            var parametro = db.configuracaoNovo.FirstOrDefault(c => c.nomeParametro == nome);
+            if (parametro == null)
+                db.configuracaoNovo.AddObject(parametro = new configuracaoNovo { nomeParametro = nome, descricaoSimplificada = nome, descricaoDetalhada = nome });
+            parametro.tipoValor = tipo;
+            parametro.valor = valor;
         }
 
         /// <summary>An authorised NF-e of a company whose own e-mail settings point at the local server.</summary>

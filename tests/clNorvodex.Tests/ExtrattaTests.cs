@@ -36,7 +36,7 @@ namespace clNorvodex.Tests
         private void DefinirEndereco(string valor)
         {
             using (var conexao = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
-            using (var comando = new SQLiteCommand("insert into configuracaoNovo (nomeParametro, descricaoSimplificada, descricaoDetalhada, tipoValor, valor) values (@nome, @nome, @nome, 'string', @valor)", conexao))
+            using (var comando = new SQLiteCommand("insert or replace into configuracaoNovo (nomeParametro, descricaoSimplificada, descricaoDetalhada, tipoValor, valor) values (@nome, @nome, @nome, 'string', @valor)", conexao))
             {
                 conexao.Open();
                 comando.Parameters.AddWithValue("@nome", "enderecoExtratta");

@@ -44,7 +44,7 @@ namespace clPlataformaDoContador.Tests
         {
             using (var db = new ZalroLixEntities())
             {
-                db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = "enderecoPlataformaContador", descricaoSimplificada = "x", descricaoDetalhada = "x", tipoValor = "string", valor = servidor.Url.TrimEnd('/') });
+                db.configuracaoNovo.First(c => c.nomeParametro == "enderecoPlataformaContador").valor = servidor.Url.TrimEnd('/');
                 var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
                 emit.idnSincronizarArquivosPlataformaContador = true;
                 emit.emailPlataformaContador = "contador@empresa.test";
