@@ -29,6 +29,9 @@ namespace Componentes
 
         private void ucCadastro_Disposed(object sender, EventArgs e)
         {
+            // Dispose(true) below raises Disposed again; without unsubscribing first, Mono recurses until the stack
+            // overflows.
+            this.Disposed -= ucCadastro_Disposed;
             foreach (Control item in Controls)
             {
                 item.Dispose();

@@ -39,7 +39,8 @@ namespace Cadastros
         {
             var unidadeProduto = (produtoUnidade)objeto;
             unidadeProduto.idProduto = idProduto;
-            unidadeProduto.unidademedida = string.IsNullOrWhiteSpace(unidade) ? null : unidade;
+            if (!string.IsNullOrWhiteSpace(unidade))
+                unidadeProduto.unidademedida = unidade;
         }
 
         private void ucCadUnidadeMedidaAuxiliar_AntesGravar(object sender, EventArgs e, object objeto)
