@@ -963,7 +963,7 @@ namespace Cadastros
             if (string.IsNullOrWhiteSpace(pr.ncm))
                 pr.ncm = retorno.NCM;
             if (string.IsNullOrWhiteSpace(pr.codigoCest))
-                pr.codigoCest = retorno.CEST;
+                pr.codigoCest = retorno.CEST?.FirstOrDefault();
             bs.ResetBindings(false);
         }
 
