@@ -18,41 +18,11 @@ namespace Cadastros.Tests
     [Collection("Banco de dados")]
     public class CadastroProdutoServicoTests : IDisposable
     {
-        // The parameters these screens read; a database in use has them all, here they are unset.
-        private static readonly (string nome, string tipo)[] Parametros =
-        {
-            ("codigoBarrasInicialBalanca", "string"), ("idGrupoFiscalPadrao", "int"), ("idGrupoTributarioPadrao", "int"),
-            ("idOperacaoAjusteEstoqueEntrada", "int"), ("idOperacaoAjusteEstoqueSaida", "int"), ("idnCalcularLucroImportacaoMarkup", "bool"),
-            ("idnCodigoFornecedorNaReferencia", "bool"), ("idnConsiderarCustoMedioComoCustoProduto", "bool"),
-            ("idnConsiderarNovosProdutosDisponivelApp", "bool"), ("idnConsiderarTodasFiliaisCalculoCustoMedioProduto", "bool"),
-            ("idnControlaPrecoMinimoProduto", "bool"), ("idnHabilitarCampoCodigoProdutoTelaCadastro", "bool"),
-            ("idnHabilitarCampoIndTotalProduto", "bool"), ("idnHabilitarCampoSequenciaClassificacaoTelaCadastro", "bool"),
-            ("idnNaoCadastrarCodigoBarrasImportacaoXML", "bool"), ("idnNaoCadastrarCodigoBarrasInternoImportacaoXML", "bool"),
-            ("idnNaoCriarClassificacaoPadrao", "bool"), ("idnPermitirTrabalharApenasComFilialLogada", "bool"),
-            ("idnUtilizarTelaSelecaoAntiga", "bool"), ("qtdCasasCodigoProdutoBalanca", "int"), ("qtdCasasDecimaisPrecoProduto", "int"),
-            ("tipoItemPadraoCadastroProduto", "string"), ("ultimoCodigoProduto", "int"),
-            ("idnCalcularCustoContabilMedioAutomaticamente", "bool"), ("idnConsiderarHoraNoEstoque", "bool"), ("idnObrigarGrupoProduto", "bool"),
-            ("idnObrigarProdutoTipoItem", "bool"), ("idnSempreConsiderPrecoECustoDoProdutoSeMaisAtual", "bool"), ("idnSemprePuxarUltimaCusto", "bool"),
-            ("idContaEstoqueContabil", "int"), ("idContaEstoqueCustoMedio", "int"), ("nivelMinimoGrupoProduto", "int"),
-            ("idnCriarGrupoSerializacaoAutomatico", "bool"), ("idnSempreLogarUltimoCaixa", "bool")
-        };
-
         private readonly BancoTeste banco = new BancoTeste();
         private readonly int idFilial;
 
         public CadastroProdutoServicoTests()
         {
-            using (var conexao = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
-            {
-                conexao.Open();
-                foreach (var (nome, tipo) in Parametros)
-                    using (var comando = new SQLiteCommand("insert into configuracaoNovo (nomeParametro, descricaoSimplificada, descricaoDetalhada, tipoValor) values (@nome, @nome, @nome, @tipo)", conexao))
-                    {
-                        comando.Parameters.AddWithValue("@nome", nome);
-                        comando.Parameters.AddWithValue("@tipo", tipo);
-                        comando.ExecuteNonQuery();
-                    }
-            }
             ConfiguracoesNovo.InvalidarCache();
             using (var db = new ZalroLixEntities())
             {
