@@ -19,5 +19,13 @@ namespace Cadastros
                 return sb.ToString();
             }
         }
+
+        /// <summary>
+        /// The lookups' short form of the numeric column: no display format.
+        /// </summary>
+        public static DevExpress.XtraGrid.Columns.GridColumn AdicionarColunaBandedGridNumeric(string HeaderText, bool readOnly, int largura, string nomePropriedade)
+        {
+            return AdicionarColunaBandedGridNumeric(HeaderText, readOnly, largura, nomePropriedade, "");
+        }
     }
 }
