@@ -8,7 +8,7 @@ namespace Cadastros.Selecao
     /// are those of tbSelecao, which the screens' designers also set here.
     /// </summary>
     [ToolboxItem(true)]
-    public class tbSelecao2 : tbSelecao3
+    public partial class tbSelecao2 : tbSelecao3
     {
         public bool selecaoUnicaProdutos { get; set; }
 
