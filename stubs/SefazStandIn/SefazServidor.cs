@@ -32,12 +32,21 @@ namespace SefazStandIn
         /// <summary>SOAP header element of the last request.</summary>
         public XElement UltimoCabecalho { get; private set; }
 
-        public SefazServidor()
+        public SefazServidor() : this(0)
         {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            Porta = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+        }
+
+        /// <param name="porta">0 takes a free port; a fixed port is the one a test's App.config names.</param>
+        public SefazServidor(int porta)
+        {
+            if (porta == 0)
+            {
+                TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                porta = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+            }
+            Porta = porta;
             listener.Prefixes.Add(Endereco);
             listener.Start();
             new Thread(Atender) { IsBackground = true }.Start();

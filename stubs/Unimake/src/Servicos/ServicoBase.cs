@@ -1,5 +1,5 @@
 // Stand-in for the Unimake DFe library (Unimake.Business.DFe): common part of the web services, written from the callers' use.
-// Executar() signs the document (XML-DSig, enveloped, over the element carrying "Id"), posts it in a SOAP 1.2 envelope with
+// The service signs the document when it is created (XML-DSig, enveloped, over the element carrying "Id"); Executar() posts it in a SOAP 1.2 envelope with
 // HttpClient to the address App.config gives (see Configuracao) and keeps the reply (RetornoWSString/RetornoWSXML/Result).
 // Plain stand-in parts (they would outgrow all the callers): no schema validation before the send, no built-in list of
 // SEFAZ addresses per state and environment, no gzip/Base64 packing of the synchronous CT-e/MDF-e sends, no descEvento
@@ -24,6 +24,12 @@ namespace Unimake.Business.DFe.Servicos
         {
             Configuracao = configuracao ?? throw new ArgumentNullException(nameof(configuracao));
             ConteudoXML = conteudoXML;
+            // Signed (and completed) as the service is created: the callers read ConteudoXMLAssinado before Executar.
+            if (conteudoXML != null)
+            {
+                ConteudoXMLAssinado = Assinar(conteudoXML);
+                Complementar(ConteudoXMLAssinado);
+            }
         }
 
         protected ServicoBase(string conteudoXML, Configuracao configuracao)
@@ -66,8 +72,6 @@ namespace Unimake.Business.DFe.Servicos
 
         public virtual void Executar()
         {
-            ConteudoXMLAssinado = Assinar(ConteudoXML);
-            Complementar(ConteudoXMLAssinado);
             var wsdl = NamespaceLayout + "/wsdl/" + NomeServico;
             var envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?>" +
                 "<soap12:Envelope xmlns:soap12=\"http://www.w3.org/2003/05/soap-envelope\"><soap12:Body>" +
