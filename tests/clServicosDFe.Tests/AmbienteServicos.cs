@@ -77,6 +77,8 @@ namespace clServicosDFe.Tests
                 emitenteNota.cep = "80000000";
                 emitenteNota.fone = "4133334444";
                 emitenteNota.codigoregimetributario = crt;
+                emitenteNota.nfceCodigoSegurancaContribuinte = "CSC0123456789";
+                emitenteNota.nfceIdnCodigoSegurancaContribuinte = "1";
                 nota.nfEmitente = emitenteNota;
 
                 var destinatario = nfDestinatario.CreatenfDestinatario(0, 0);
