@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using BancoDados;
+using Xunit;
+
+namespace clServicosDFe.Tests
+{
+    public class NFSeServicesTestes : AmbienteServicos
+    {
+        public NFSeServicesTestes()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                foreach (var nome in new[] { "idnDescontarValorISSRFNaFaturaRelacionada", "idnSalvarNumNFSeComoNumDoctoFatura" })
+                    db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = nome, descricaoSimplificada = nome, descricaoDetalhada = nome, tipoValor = "bool", valor = "true" });
+                db.SaveChanges();
+            }
+            ConfiguracoesNovo.InvalidarCache();
+        }
+
+        // An NFS-e (number 77) invoicing service order 500, whose service bill of 100.00 is split in two installments; the
+        // note retains 5.00 of ISS and 0.65 of PIS.
+        private static int NFSeDaOrdem(bool comBoleto)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var nota = new notafiscal { idnEmiteNFSe = true, numero = 77, nfeCstat = null };
+                nota.NFseItens.Add(new NFseItens { valorISSRF = 5m, pisValorRetido = 0.65m });
+                var servico = NFseServico.CreateNFseServico(0);
+                servico.valorTotal = 100m;
+                nota.NFseServico = servico;
+                db.notafiscal.AddObject(nota);
+                var ordem = OrdemServico.CreateOrdemServico(0, 1, 1, 1, DateTime.Now, 0, 100, 0, 0, 0, 100, 100, 0, 100, "F");
+                ordem.numeroOS = 500;
+                db.OrdemServico.AddObject(ordem);
+                db.SaveChanges();
+                db.OrdemServicoFaturada.AddObject(OrdemServicoFaturada.CreateOrdemServicoFaturada(0, ordem.id, nota.id));
+                var fatura = Fatura.CreateFatura(0, DateTime.Now, DateTime.Today, 100m, 100m, 500, 1, 1, "R", new byte[0]);
+                fatura.idOrdemServico = ordem.id;
+                fatura.idnFaturaProdutoOuServico = "S";
+                fatura.numeroDocumentoFatura = "500";
+                for (int i = 1; i <= 2; i++)
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, i, DateTime.Today.AddMonths(i), 50m, 50m, false, 0, 0, 0, new byte[0]));
+                db.Fatura.AddObject(fatura);
+                if (comBoleto)
+                    fatura.FaturaParcela.First().BoletoParcela.Add(BoletoParcela.CreateBoletoParcela(0, 1, 0));
+                db.SaveChanges();
+                return nota.id;
+            }
+        }
+
+        private static void Transicao(int id, int novo, int? anterior)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var nota = db.notafiscal.Single(n => n.id == id);
+                nota.nfeCstat = novo;
+                NFSeServices.ProcessarTransicaoSituacaoNFSe(db, nota, anterior);
+                db.SaveChanges();
+            }
+        }
+
+        private static Fatura FaturaDaOrdem()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var fatura = db.Fatura.Single();
+                fatura.FaturaParcela.Load();
+                return fatura;
+            }
+        }
+
+        [Fact]
+        public void AutorizacaoDescontaRetencoesEGravaNumeroNaFaturaECancelamentoDesfaz()
+        {
+            int id = NFSeDaOrdem(comBoleto: false);
+
+            Transicao(id, 100, null);
+
+            var fatura = FaturaDaOrdem();
+            Assert.Equal(94.35m, fatura.valor);
+            Assert.Equal(94.35m, fatura.saldo);
+            Assert.Equal(new[] { 47.17m, 47.18m }, fatura.FaturaParcela.OrderBy(p => p.parcela).Select(p => p.valor));
+            Assert.Equal("77", fatura.numeroDocumentoFatura);
+
+            Transicao(id, 101, 100);
+
+            fatura = FaturaDaOrdem();
+            Assert.Equal(100m, fatura.valor);
+            Assert.Equal("500", fatura.numeroDocumentoFatura);
+        }
+
+        [Fact]
+        public void FaturaComBoletoGeradoFicaComoEstava()
+        {
+            int id = NFSeDaOrdem(comBoleto: true);
+
+            Transicao(id, 100, null);
+
+            var fatura = FaturaDaOrdem();
+            Assert.Equal(100m, fatura.valor);
+            Assert.Equal("500", fatura.numeroDocumentoFatura);
+        }
+    }
+}
