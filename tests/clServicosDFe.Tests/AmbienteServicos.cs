@@ -111,7 +111,7 @@ namespace clServicosDFe.Tests
                 item.icmsaliq = 18;
                 item.icmsvalor = 18;
                 item.pisst = "07";
-                item.cofinsst = "07";
+                item.cofinscst = "07";
                 nota.NFProduto.Add(item);
 
                 var total = NFTotal.CreateNFTotal(0);
