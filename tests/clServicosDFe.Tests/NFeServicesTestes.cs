@@ -98,7 +98,7 @@ namespace clServicosDFe.Tests
             Assert.Equal(101, nota.nfeCstat);
             Assert.False(string.IsNullOrEmpty(nota.nfeProtCancelamento));
             Assert.True(AmbienteFiscal.AssinaturaConfere(nota.xmlPedidoCancelamento));
-            var evento = sefaz.Recebidos.Last();
+            var evento = sefaz.Recebidos.Single(d => d.Name.LocalName == "envEvento");
             Assert.Equal("110111", evento.Descendants().Single(e => e.Name.LocalName == "tpEvento").Value);
             Assert.Equal("DESISTENCIA DO COMPRADOR", evento.Descendants().Single(e => e.Name.LocalName == "xJust").Value);
         }
