@@ -1,4 +1,6 @@
-using MdfeSchema;
+using clMDFe3;
+using MdfeSchema = clMDFe3;
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Validation;
@@ -522,7 +524,7 @@ namespace DravaNor
                 if (nFe.infMDFe.ide.tpEmis == "2")
                 {
                     string assinatura = string.Empty;
-                    AssinaturaDigital assDig = new AssinaturaDigital();
+                    clMDFe3.AssinaturaDigital assDig = new clMDFe3.AssinaturaDigital();
                     assDig.Criptografar(ref assinatura, notafiscal.nfeChave, oCertificado);
                     url += "&sign=" + assinatura;
                 }

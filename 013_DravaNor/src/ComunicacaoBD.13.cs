@@ -5,45 +5,23 @@ using System.Data.Entity;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using clNFe4.Servicos.Classes;
-using clNFe4.Servicos.Enum;
-using clTelSp;
 using Microsoft.VisualBasic;
 using System.Security.Cryptography.X509Certificates;
-using clNFe4.Servicos.Classes.Envio;
-using clNFe.Classes.Envio;
 using System.Data.Entity.Infrastructure;
-using clNFe.logica;
-using clNFe4.Servicos.Classes.MDFe;
-using clMDFe2.Classes.Envio;
-using LanriLin.utils;
 using clIntegracaoSeguroATM;
-using clIntegracaoSeguroATM.envioSeguro;
-using clIntegracaoSeguroATM.Relatorio;
 using clMonitoramentoEmail;
 using clSerializacao;
 using clPlataformaDoContador;
 
 using clDominio;
-using clMDFe.Classes.MDFeRetorno;
-using clNFe4.Servicos.Assinatura;
 using clNFSe;
-using clMDFe3.Classes.Envio;
 using System.Management;
 using clIntegracaoAverbePorto;
 using Estoque;
 using BancoDados;
-using LanriLin;
-using DravaNor.telas.entidade;
 using clEnvioEmail;
 using System.Transactions;
 using System.Net.Http;
-using clDFe.Classes.Envio;
-using Funcoes = Estoque.Funcoes;
-using Estoque.limpaXML;
-using clNFe4.Servicos.Classes.Enum;
-using clNFSe.IssCuritiba;
-using clNFSe.Pronin;
 
 namespace DravaNor
 {

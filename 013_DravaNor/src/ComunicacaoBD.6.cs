@@ -1,9 +1,11 @@
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using CteSchema = clCTe3;
+using MdfeSchema = clMDFe3;
 using System.Globalization;
 using System.Xml;
 
@@ -24,9 +26,9 @@ namespace DravaNor
         /// exception thrown while filling leaves the link unsaved, because the save happens near
         /// the end.
         /// </summary>
-        public CteSchema.CteOsDocument preencheCteOS(int nota_id, System.Security.Cryptography.X509Certificates.X509Certificate2 oCertificado)
+        public CteSchema.CTeOS preencheCteOS(int nota_id, System.Security.Cryptography.X509Certificates.X509Certificate2 oCertificado)
         {
-            CteSchema.CteOsDocument oCTeOS = new CteSchema.CteOsDocument();
+            CteSchema.CTeOS oCTeOS = new CteSchema.CTeOS();
 
             oCTeOS.versao = "3.00";
 
@@ -50,7 +52,7 @@ namespace DravaNor
                 CultureInfo culture;
                 culture = new CultureInfo("en-US");
 
-                oCTeOS.InfCte = new CteSchema.CteOsDocument.infCte();
+                oCTeOS.InfCte = new CteSchema.CTeOS.infCte();
                 oCTeOS.InfCte.versao = "3.00";
                 // The Id is "CTe" followed by the stored access key. The same key is reused for
                 // the QR-code link and its signature below.
@@ -185,21 +187,21 @@ namespace DravaNor
 
                     // Length alone decides: more than 11 characters is sent as CNPJ, otherwise as
                     // CPF. The stored value is therefore expected to be digits only.
-                    if (!String.IsNullOrEmpty(notaFiscal.parceiroTomador.cpfcnpj))
+                    if (!String.IsNullOrEmpty(notaFiscal.parceiro.cpfcnpj))
                     {
-                        if (notaFiscal.parceiroTomador.cpfcnpj.Length > 11)
-                            oCTeOS.InfCte.toma.CNPJ = notaFiscal.parceiroTomador.cpfcnpj;
+                        if (notaFiscal.parceiro.cpfcnpj.Length > 11)
+                            oCTeOS.InfCte.toma.CNPJ = notaFiscal.parceiro.cpfcnpj;
                         else
-                            oCTeOS.InfCte.toma.CPF = notaFiscal.parceiroTomador.cpfcnpj;
+                            oCTeOS.InfCte.toma.CPF = notaFiscal.parceiro.cpfcnpj;
                     }
 
-                    string sie = notaFiscal.parceiroTomador.inscricaoestadual;
+                    string sie = notaFiscal.parceiro.inscricaoestadual;
                     
                     // A stored indicator above zero wins; null counts as 0, which means the
                     // indicator is derived from the IE text instead.
-                    if ((notaFiscal.parceiroTomador.indIEDestinatarioNFe??0 ) > 0)
+                    if ((notaFiscal.parceiro.indIEDestinatarioNFe??0 ) > 0)
                     {
-                        oCTeOS.InfCte.Ide.indIEToma = (notaFiscal.parceiroTomador.indIEDestinatarioNFe ?? 0).ToString();
+                        oCTeOS.InfCte.Ide.indIEToma = (notaFiscal.parceiro.indIEDestinatarioNFe ?? 0).ToString();
 
                         // With a stored indicator, the IE is sent for "1", and for "2" only when
                         // the text is exactly "ISENTO". In every other case toma.IE stays unset.
@@ -222,32 +224,32 @@ namespace DravaNor
                             oCTeOS.InfCte.Ide.indIEToma = "9";
                     }
 
-                    oCTeOS.InfCte.toma.xNome = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.razaosocial, false, "/");
-                    oCTeOS.InfCte.toma.xFant = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.fantasia, false, "/");
-                    if (!string.IsNullOrWhiteSpace(notaFiscal.parceiroTomador.telefone))
-                        oCTeOS.InfCte.toma.fone = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.telefone,true);
+                    oCTeOS.InfCte.toma.xNome = Funcoes.retiraFormatacao(notaFiscal.parceiro.razaosocial, false, "/");
+                    oCTeOS.InfCte.toma.xFant = Funcoes.retiraFormatacao(notaFiscal.parceiro.fantasia, false, "/");
+                    if (!string.IsNullOrWhiteSpace(notaFiscal.parceiro.telefone))
+                        oCTeOS.InfCte.toma.fone = Funcoes.retiraFormatacao(notaFiscal.parceiro.telefone,true);
 
-                    if (!string.IsNullOrWhiteSpace(notaFiscal.parceiroTomador.email))
-                        oCTeOS.InfCte.toma.email = Funcoes.removerMultiplosEmails(notaFiscal.parceiroTomador.email);
+                    if (!string.IsNullOrWhiteSpace(notaFiscal.parceiro.email))
+                        oCTeOS.InfCte.toma.email = Funcoes.removerMultiplosEmails(notaFiscal.parceiro.email);
 
                     oCTeOS.InfCte.toma.EnderToma = new CteSchema.enderToma();
-                    oCTeOS.InfCte.toma.EnderToma.xLgr = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.logradouro, true);
-                    oCTeOS.InfCte.toma.EnderToma.nro = String.IsNullOrEmpty(notaFiscal.parceiroTomador.numero) ? "SN" :
-                    Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.numero, true);
-                    if (!String.IsNullOrEmpty(notaFiscal.parceiroTomador.complemento))
-                        oCTeOS.InfCte.toma.EnderToma.xCpl = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.complemento, true);
-                    oCTeOS.InfCte.toma.EnderToma.xBairro = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.bairro, true);
-                    if (!String.IsNullOrEmpty(notaFiscal.parceiroTomador.cep))
-                        oCTeOS.InfCte.toma.EnderToma.CEP = notaFiscal.parceiroTomador.cep;
+                    oCTeOS.InfCte.toma.EnderToma.xLgr = Funcoes.retiraFormatacao(notaFiscal.parceiro.logradouro, true);
+                    oCTeOS.InfCte.toma.EnderToma.nro = String.IsNullOrEmpty(notaFiscal.parceiro.numero) ? "SN" :
+                    Funcoes.retiraFormatacao(notaFiscal.parceiro.numero, true);
+                    if (!String.IsNullOrEmpty(notaFiscal.parceiro.complemento))
+                        oCTeOS.InfCte.toma.EnderToma.xCpl = Funcoes.retiraFormatacao(notaFiscal.parceiro.complemento, true);
+                    oCTeOS.InfCte.toma.EnderToma.xBairro = Funcoes.retiraFormatacao(notaFiscal.parceiro.bairro, true);
+                    if (!String.IsNullOrEmpty(notaFiscal.parceiro.cep))
+                        oCTeOS.InfCte.toma.EnderToma.CEP = notaFiscal.parceiro.cep;
                     // A service taker without a city gets the foreign-address values instead, and
                     // cPais and xPais are then left unset.
-                    if (notaFiscal.parceiroTomador.cidade != null)
+                    if (notaFiscal.parceiro.cidade != null)
                     {
-                        oCTeOS.InfCte.toma.EnderToma.UF = notaFiscal.parceiroTomador.cidade.uf;
-                        oCTeOS.InfCte.toma.EnderToma.cMun = notaFiscal.parceiroTomador.cidade.codnacional.ToString();
-                        oCTeOS.InfCte.toma.EnderToma.xMun = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.cidade.descricao, true);
-                        oCTeOS.InfCte.toma.EnderToma.cPais = notaFiscal.parceiroTomador.cidade.estado.pais.codnacional.ToString();
-                        oCTeOS.InfCte.toma.EnderToma.xPais = Funcoes.retiraFormatacao(notaFiscal.parceiroTomador.cidade.estado.pais.descricao, true);
+                        oCTeOS.InfCte.toma.EnderToma.UF = notaFiscal.parceiro.cidade.uf;
+                        oCTeOS.InfCte.toma.EnderToma.cMun = notaFiscal.parceiro.cidade.codnacional.ToString();
+                        oCTeOS.InfCte.toma.EnderToma.xMun = Funcoes.retiraFormatacao(notaFiscal.parceiro.cidade.descricao, true);
+                        oCTeOS.InfCte.toma.EnderToma.cPais = notaFiscal.parceiro.cidade.estado.pais.codnacional.ToString();
+                        oCTeOS.InfCte.toma.EnderToma.xPais = Funcoes.retiraFormatacao(notaFiscal.parceiro.cidade.estado.pais.descricao, true);
                     }
                     else
                     {

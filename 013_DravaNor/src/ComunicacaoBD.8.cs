@@ -1,7 +1,8 @@
 using BancoDados;
 using clCTe4;
 using clDominio;
-using MdfeSchema;
+using clMDFe3;
+using MdfeSchema = clMDFe3;
 using clNFe4;
 using System;
 using System.Collections.Generic;
@@ -24,7 +25,7 @@ namespace DravaNor
         {
             clCTe4.CTeOS cte = new clCTe4.CTeOS();
             cte.versao = "4.00";
-            using (BancoDados.LanriLinEntities db = new BancoDados.LanriLinEntities())
+            using (LanriLinEntities db = new LanriLinEntities())
             {
                 BancoDados.notafiscal notafiscal = db.notafiscal.Where(c => c.id == nota_id).FirstOrDefault();
 
@@ -82,9 +83,9 @@ namespace DravaNor
                 
                 if (notafiscal.mdfePercurso != null && notafiscal.mdfePercurso.Count > 0)
                 {
-                    cte.InfCte.Ide.InfPercurso = new List<clCTe4.CTeOS.infCte.ide.infPercurso>();
+                    cte.InfCte.Ide.infPercurso = new List<clCTe4.infPercurso>();
                     foreach (var percurso in notafiscal.mdfePercurso.ToList())
-                        cte.InfCte.Ide.InfPercurso.Add(new clCTe4.CTeOS.infCte.ide.infPercurso() { UFPer = percurso.UF });
+                        cte.InfCte.Ide.infPercurso.Add(new clCTe4.infPercurso() { UFPer = percurso.UF });
                 }
                 // Only emission type "5" gets a contingency start time and reason. The start comes
                 // from the active contingency for the emitter's state; without one it is the
@@ -156,25 +157,25 @@ namespace DravaNor
                 {
                     cte.InfCte.toma = new clCTe4.toma();
 
-                    if (!string.IsNullOrEmpty(notafiscal.parceiroTomador.cpfcnpj))
+                    if (!string.IsNullOrEmpty(notafiscal.parceiro.cpfcnpj))
                     {
                         // A document longer than 11 characters is sent as CNPJ, otherwise as CPF.
                         // The stored value is used without cleanup, so any formatting characters
                         // count toward the length.
-                        if (notafiscal.parceiroTomador.cpfcnpj.Length > 11)
-                            cte.InfCte.toma.CNPJ = notafiscal.parceiroTomador.cpfcnpj;
+                        if (notafiscal.parceiro.cpfcnpj.Length > 11)
+                            cte.InfCte.toma.CNPJ = notafiscal.parceiro.cpfcnpj;
                         else
-                            cte.InfCte.toma.CPF = notafiscal.parceiroTomador.cpfcnpj;
+                            cte.InfCte.toma.CPF = notafiscal.parceiro.cpfcnpj;
                     }
 
-                    var inscricao = notafiscal.parceiroTomador.inscricaoestadual;
+                    var inscricao = notafiscal.parceiro.inscricaoestadual;
                     // A stored indicator above zero is used as is. IE is then sent for "1", and
                     // for "2" only when the text is literally "ISENTO". Without a stored indicator
                     // it is inferred: "ISENTO" gives 2, any other non-empty value gives 1 along
                     // with the IE, and an empty value gives 9.
-                    if (notafiscal.parceiroTomador.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
+                    if (notafiscal.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0) > 0)
                     {
-                        cte.InfCte.Ide.indIEToma = notafiscal.parceiroTomador.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
+                        cte.InfCte.Ide.indIEToma = notafiscal.parceiro.indIEDestinatarioNFe.GetValueOrDefault(0).ToString();
                         if (cte.InfCte.Ide.indIEToma == "1") cte.InfCte.toma.IE = inscricao;
                         else if (cte.InfCte.Ide.indIEToma == "2" && inscricao == "ISENTO") cte.InfCte.toma.IE = inscricao;
                     }
@@ -189,26 +190,26 @@ namespace DravaNor
                         else cte.InfCte.Ide.indIEToma = "9";
                     }
 
-                    cte.InfCte.toma.xNome = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.razaosocial, false, "/", false);
-                    cte.InfCte.toma.xFant = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.fantasia, false, "/", false);
-                    if (!string.IsNullOrWhiteSpace(notafiscal.parceiroTomador.telefone)) cte.InfCte.toma.fone = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.telefone, true);
-                    if (!string.IsNullOrWhiteSpace(notafiscal.parceiroTomador.email)) cte.InfCte.toma.email = Funcoes.removerMultiplosEmails(notafiscal.parceiroTomador.email);
+                    cte.InfCte.toma.xNome = Funcoes.retiraFormatacao(notafiscal.parceiro.razaosocial, false, "/", false);
+                    cte.InfCte.toma.xFant = Funcoes.retiraFormatacao(notafiscal.parceiro.fantasia, false, "/", false);
+                    if (!string.IsNullOrWhiteSpace(notafiscal.parceiro.telefone)) cte.InfCte.toma.fone = Funcoes.retiraFormatacao(notafiscal.parceiro.telefone, true);
+                    if (!string.IsNullOrWhiteSpace(notafiscal.parceiro.email)) cte.InfCte.toma.email = Funcoes.removerMultiplosEmails(notafiscal.parceiro.email);
 
                     cte.InfCte.toma.EnderToma = new clCTe4.enderToma();
-                    cte.InfCte.toma.EnderToma.xLgr = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.logradouro, true);
-                    cte.InfCte.toma.EnderToma.nro = string.IsNullOrEmpty(notafiscal.parceiroTomador.numero) ? "SN" : Funcoes.retiraFormatacao(notafiscal.parceiroTomador.numero, true);
-                    if (!string.IsNullOrEmpty(notafiscal.parceiroTomador.complemento)) cte.InfCte.toma.EnderToma.xCpl = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.complemento, true);
-                    cte.InfCte.toma.EnderToma.xBairro = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.bairro, true);
-                    if (!string.IsNullOrEmpty(notafiscal.parceiroTomador.cep)) cte.InfCte.toma.EnderToma.CEP = notafiscal.parceiroTomador.cep;
+                    cte.InfCte.toma.EnderToma.xLgr = Funcoes.retiraFormatacao(notafiscal.parceiro.logradouro, true);
+                    cte.InfCte.toma.EnderToma.nro = string.IsNullOrEmpty(notafiscal.parceiro.numero) ? "SN" : Funcoes.retiraFormatacao(notafiscal.parceiro.numero, true);
+                    if (!string.IsNullOrEmpty(notafiscal.parceiro.complemento)) cte.InfCte.toma.EnderToma.xCpl = Funcoes.retiraFormatacao(notafiscal.parceiro.complemento, true);
+                    cte.InfCte.toma.EnderToma.xBairro = Funcoes.retiraFormatacao(notafiscal.parceiro.bairro, true);
+                    if (!string.IsNullOrEmpty(notafiscal.parceiro.cep)) cte.InfCte.toma.EnderToma.CEP = notafiscal.parceiro.cep;
                     // A taker without a city is sent with the exterior placeholders, and no
                     // country code or name is set in that case.
-                    if (notafiscal.parceiroTomador.cidade != null)
+                    if (notafiscal.parceiro.cidade != null)
                     {
-                        cte.InfCte.toma.EnderToma.UF = notafiscal.parceiroTomador.cidade.uf;
-                        cte.InfCte.toma.EnderToma.cMun = notafiscal.parceiroTomador.cidade.codnacional.ToString();
-                        cte.InfCte.toma.EnderToma.xMun = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.cidade.descricao, true);
-                        cte.InfCte.toma.EnderToma.cPais = notafiscal.parceiroTomador.cidade.estado.pais.codnacional.ToString();
-                        cte.InfCte.toma.EnderToma.xPais = Funcoes.retiraFormatacao(notafiscal.parceiroTomador.cidade.estado.pais.descricao, true);
+                        cte.InfCte.toma.EnderToma.UF = notafiscal.parceiro.cidade.uf;
+                        cte.InfCte.toma.EnderToma.cMun = notafiscal.parceiro.cidade.codnacional.ToString();
+                        cte.InfCte.toma.EnderToma.xMun = Funcoes.retiraFormatacao(notafiscal.parceiro.cidade.descricao, true);
+                        cte.InfCte.toma.EnderToma.cPais = notafiscal.parceiro.cidade.estado.pais.codnacional.ToString();
+                        cte.InfCte.toma.EnderToma.xPais = Funcoes.retiraFormatacao(notafiscal.parceiro.cidade.estado.pais.descricao, true);
                     }
                     else
                     {

@@ -2,14 +2,13 @@ using clCTe;
 using clDominio;
 using clDFe;
 using clMDe;
-using clMDFe;
 using clMDFe3;
 using clNFe;
 using clNFe3;
 using clNFe4;
 using clNFSe;
 using clPlataformaDoContador;
-using NFe_NFCE;
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -17,7 +16,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using System.Xml;
-using UF;
 
 
 namespace DravaNor

@@ -1,9 +1,9 @@
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
-using clNFe.Comunicacao;
 namespace DravaNor
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,6 +9,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.Configuration;
 using System.Management;
+using clDominio;
+using CteSchema = clCTe3;
+using MdfeSchema = clMDFe3;
 
 namespace DravaNor
 {
@@ -604,19 +608,19 @@ namespace DravaNor
                         {
                             if (resultado.idnEmiteNF == 1 || resultado.idnEmiteNFCe == 1)
                             {
-                                clEnvioEmail.EmailNFeNFCe emailNFeNFCe = new clEnvioEmail.EmailNFeNFCe();
+                                clEnvioEmail.EmailNFeNFCe emailNFeNFCe = new clEnvioEmail.EmailNFeNFCe(new RelatorioServidor());
                                 // No note is passed to the mailer. It is called once for each
                                 // assembled result of this type.
                                 await emailNFeNFCe.VerificaEmailsEnviar();
                             }
                             else if (resultado.idnEmiteCTe == 1)
                             {
-                                clEnvioEmail.EmailCTe emailCTe = new clEnvioEmail.EmailCTe();
+                                clEnvioEmail.EmailCTe emailCTe = new clEnvioEmail.EmailCTe(new RelatorioServidor());
                                 await emailCTe.VerificaEmailsEnviar();
                             }
                             else if (resultado.idnEmiteMDFe == 1)
                             {
-                                clEnvioEmail.EmailMDFe emailMDFe = new clEnvioEmail.EmailMDFe();
+                                clEnvioEmail.EmailMDFe emailMDFe = new clEnvioEmail.EmailMDFe(new RelatorioServidor());
                                 await emailMDFe.VerificaEmailsEnviar();
                             }
                             //Plataformadocontador

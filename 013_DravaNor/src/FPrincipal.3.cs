@@ -1,6 +1,7 @@
 using clNFe4;
 using clNFSe;
 using clPlataformaDoContador;
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,6 +13,7 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
+using MdfeSchema = clMDFe3;
 
 namespace DravaNor
 {

@@ -1,6 +1,7 @@
 using clIntegracaoAverbePorto;
 using clIntegracaoSeguroATM;
 using clMonitoramentoEmail;
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

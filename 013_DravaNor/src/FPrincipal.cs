@@ -1,7 +1,6 @@
 #region Using Directives
 using BancoDados;
 using clCTe;
-using clCTe2;
 using clCTe3;
 using clCTe4;
 using clDFe;
@@ -61,7 +60,7 @@ namespace DravaNor
                         // A new database helper and a new branch configuration are built for every
                         // item. Items from different branches (idFilial) in the same batch each
                         // get their own certificate and settings.
-                        BancoDados.ComunicacaoBD cb = new BancoDados.ComunicacaoBD();
+                        ComunicacaoBD cb = new ComunicacaoBD();
                         DravaNor.Configuracao _configuracao = new Configuracao();
                         _configuracao.CarregarDados(itemNfe.idFilial);
                         int tpAmbiente = 0;
@@ -87,8 +86,8 @@ namespace DravaNor
                                 // tpAmbiente stays 0 unless the document carries a Production or
                                 // Homologation value. An unexpected tpAmb is therefore passed on
                                 // as 0 rather than as the raw value.
-                                if (nota.InfNFe.Ide.tpAmb == (int)TipoAmbiente.Producao || nota.InfNFe.Ide.tpAmb == (int)TipoAmbiente.Homologacao)
-                                    tpAmbiente = nota.InfNFe.Ide.tpAmb;
+                                if (nota.InfNFe.Ide.tpAmb == ((int)TipoAmbiente.Producao).ToString() || nota.InfNFe.Ide.tpAmb == ((int)TipoAmbiente.Homologacao).ToString())
+                                    tpAmbiente = int.Parse(nota.InfNFe.Ide.tpAmb);
 
                                 Funcoes.criaArquivoTextoDebug("Prestes a iniciar a configuracao ws cUF: " + nota.InfNFe.Ide.cUF + " ambiente " + tpAmbiente + " tpEmis: " + nota.InfNFe.Ide.tpEmis + " certificado: " + _configuracao.oCertificado.SubjectName?.ToString(), "inicioChamadaConfiguracaoWS.txt");
                                 // The web service endpoint comes from the state code, the
@@ -307,7 +306,7 @@ namespace DravaNor
                     }
                     else if (itemNfe.idNota > 0 && itemNfe.idnEmiteNFCe == 1)
                     {
-                        BancoDados.ComunicacaoBD cb = new BancoDados.ComunicacaoBD();
+                        ComunicacaoBD cb = new ComunicacaoBD();
                         DravaNor.Configuracao _configuracao = new Configuracao();
                         _configuracao.CarregarDados(itemNfe.idFilial);
                         int tpAmbiente = 0;
@@ -322,8 +321,8 @@ namespace DravaNor
                                 clNFe4.NFe nota = cb.preencheNFeNFCe4(itemNfe.idNota, _configuracao.oCertificado);
                                 Funcoes.criaArquivoTextoDebug("Fim do preenchimento da classe", "fimPreenchimentoClasse.txt");
 
-                                if (nota.InfNFe.Ide.tpAmb == (int)TipoAmbiente.Producao || nota.InfNFe.Ide.tpAmb == (int)TipoAmbiente.Homologacao)
-                                    tpAmbiente = nota.InfNFe.Ide.tpAmb;
+                                if (nota.InfNFe.Ide.tpAmb == ((int)TipoAmbiente.Producao).ToString() || nota.InfNFe.Ide.tpAmb == ((int)TipoAmbiente.Homologacao).ToString())
+                                    tpAmbiente = int.Parse(nota.InfNFe.Ide.tpAmb);
 
                                 Funcoes.criaArquivoTextoDebug("Prestes a iniciar a configuracao ws cUF: " + nota.InfNFe.Ide.cUF + " ambiente " + tpAmbiente + " tpEmis: " + nota.InfNFe.Ide.tpEmis + " certificado: " + _configuracao.oCertificado.SubjectName?.ToString(), "inicioChamadaConfiguracaoWS.txt");
                                 // The NFC-e service class has its own endpoint table. It is not
@@ -456,7 +455,7 @@ namespace DravaNor
                     }
                     else if (itemNfe.idNota > 0 && itemNfe.idnEmiteCte == 1)
                     {
-                        BancoDados.ComunicacaoBD cb = new BancoDados.ComunicacaoBD();
+                        ComunicacaoBD cb = new ComunicacaoBD();
                         DravaNor.Configuracao _configuracao = new Configuracao();
                         _configuracao.CarregarDados(itemNfe.idFilial);
                         int tpAmbiente = 0;
@@ -803,7 +802,7 @@ namespace DravaNor
                     }
                     else if (itemNfe.idNota > 0 && itemNfe.idnEmiteCTeOS == 1)
                     {
-                        BancoDados.ComunicacaoBD cb = new BancoDados.ComunicacaoBD();
+                        ComunicacaoBD cb = new ComunicacaoBD();
                         DravaNor.Configuracao _configuracao = new Configuracao();
                         _configuracao.CarregarDados(itemNfe.idFilial);
                         int tpAmbiente = 0;
@@ -1008,7 +1007,7 @@ namespace DravaNor
                     }
                     else if (itemNfe.idNota > 0 && itemNfe.idnEmiteMdfe == 1)
                     {
-                        BancoDados.ComunicacaoBD cb = new BancoDados.ComunicacaoBD();
+                        ComunicacaoBD cb = new ComunicacaoBD();
                         DravaNor.Configuracao _configuracao = new Configuracao();
                         _configuracao.CarregarDados(itemNfe.idFilial);
                         int tpAmbiente = 0;
@@ -1238,7 +1237,7 @@ namespace DravaNor
                     }
                     else if (itemNfe.idNota > 0 && itemNfe.idnEmiteNFSe == 1)
                     {
-                        BancoDados.ComunicacaoBD cb = new BancoDados.ComunicacaoBD();
+                        ComunicacaoBD cb = new ComunicacaoBD();
                         DravaNor.Configuracao _configuracao = new Configuracao();
 
                         // IPM signs in with user, password and cookies rather than a certificate,
@@ -2267,7 +2266,7 @@ namespace DravaNor
                     }
                     else if (itemNfe.idNota > 0 && itemNfe.idnEmiteMDe == 1)
                     {
-                        BancoDados.ComunicacaoBD cb = new BancoDados.ComunicacaoBD();
+                        ComunicacaoBD cb = new ComunicacaoBD();
                         DravaNor.Configuracao _configuracao = new Configuracao();
                         _configuracao.CarregarDados(itemNfe.idFilial);
                         int tpAmbiente = 0;

@@ -1,6 +1,10 @@
 using System;
+using System.Configuration;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -227,6 +231,150 @@ namespace DravaNor
             return nota.nfeChave + "|2|" + nota.nfeTpAmb + "|" + nota.dataEmissao.Value.ToString("dd") + "|" +
                 nota.valorTotalNota.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "|" + digVal + "|" +
                 int.Parse(nota.nfEmitente.nfceIdnCodigoSegurancaContribuinte);
+        }
+
+        // Transport protocol of the SEFAZ web services (TLS 1.2), set before each call.
+        public static void defineProtocoloComunicacao()
+        {
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+        }
+
+        // EPEC goes to the national contingency services, also TLS 1.2.
+        public static void defineProtocoloComunicacaoEPEC()
+        {
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+        }
+
+        // The municipal NFS-e services still answer on older TLS versions, so all of them are offered.
+        public static void defineProtocoloComunicacaoNFSe()
+        {
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+        }
+
+        // Writes a trace file of a send step into the folder of the appSettings key "pastaDebug"; without it, nothing.
+        public static void criaArquivoTextoDebug(string texto, string nomeArquivo)
+        {
+            string pasta = ConfigurationManager.AppSettings["pastaDebug"];
+            if (string.IsNullOrEmpty(pasta))
+                return;
+            try
+            {
+                Directory.CreateDirectory(pasta);
+                File.WriteAllText(Path.Combine(pasta, nomeArquivo), DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + " - " + texto);
+            }
+            catch
+            {
+            }
+        }
+
+        // True when a ping to the internet answers within 250 ms (the same test as the desktop program's).
+        public static bool testaConectividadeInternet()
+        {
+            try
+            {
+                PingReply reply = new Ping().Send("www.google.com", 250, Encoding.ASCII.GetBytes("aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa"), new PingOptions());
+                return reply.Status == IPStatus.Success;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        // Licence check of a branch (CNPJ) against the licence service. The licence service is not reachable here: it
+        // stands in as refusing, so every branch counts as not released.
+        public static bool sistemaLiberadoFilial(string cnpj)
+        {
+            return false;
+        }
+
+        // tpEmis of the NF-e contingency service of the state: 6 SVC-AN, 7 SVC-RS (as the desktop program).
+        public static int obterTpEmisContingenciaNFe(string uf)
+        {
+            switch (uf)
+            {
+                case "AC": case "AL": case "AP": case "MG": case "PB": case "RJ": case "RS": case "RO": case "RR":
+                case "SC": case "SE": case "SP": case "TO": case "DF":
+                    return 6;
+                default:
+                    return 7;
+            }
+        }
+
+        // tpEmis of the CT-e contingency service of the state: 7 SVC-RS, 8 SVC-SP (as the desktop program).
+        public static int obterTpEmisContingenciaCTe(string uf)
+        {
+            switch (uf)
+            {
+                case "MS": case "MT": case "SP": case "PE": case "AP": case "RR":
+                    return 7;
+                default:
+                    return 8;
+            }
+        }
+
+        // Folder of an authorised document under pastaSalvarXML: emitter name\environment\month-year\ of the document
+        // (the same layout as the desktop program's), created when missing.
+        public static string caminhoArquivoXML(XmlDocument xml)
+        {
+            string caminho = ConfigurationManager.AppSettings["pastaSalvarXML"];
+            string emitente = xml.GetElementsByTagName("emit").Item(0)["xNome"].InnerText;
+            XmlElement ide = (XmlElement)xml.GetElementsByTagName("ide").Item(0);
+            string tipoAmbiente = ide["tpAmb"].InnerText == "1" ? "Produção" : "Homologação";
+            DateTime dataEmissao = DateTime.Today;
+            DateTime.TryParse((ide["dhEmi"] ?? ide["dEmi"]).InnerText, out dataEmissao);
+            string pasta = Path.Combine(caminho, emitente, tipoAmbiente, dataEmissao.Month + "-" + dataEmissao.Year);
+            Directory.CreateDirectory(pasta);
+            return pasta + Path.DirectorySeparatorChar;
+        }
+
+        // Folder of a received document under pastaSalvarXML: Arquivos Recebidos\recipient\emitter\month-year\.
+        public static string caminhoArquivoXMLRecebido(XmlDocument xml)
+        {
+            DateTime dataEmissao = DateTime.Today;
+            DateTime.TryParse(xml.GetElementsByTagName("ide").Item(0)["dhEmi"].InnerText, out dataEmissao);
+            string pasta = Path.Combine(ConfigurationManager.AppSettings["pastaSalvarXML"], "Arquivos Recebidos", xml.GetElementsByTagName("dest").Item(0)["xNome"].InnerText,
+                xml.GetElementsByTagName("emit").Item(0)["xNome"].InnerText, dataEmissao.Month + "-" + dataEmissao.Year);
+            Directory.CreateDirectory(pasta);
+            return pasta + Path.DirectorySeparatorChar;
+        }
+
+        // A docZip of the distribution service: Base64 of GZip data, read as UTF-8 text.
+        public static string Decompress(string base64)
+        {
+            using (MemoryStream entrada = new MemoryStream(Convert.FromBase64String(base64)))
+            using (GZipStream gz = new GZipStream(entrada, CompressionMode.Decompress))
+            using (StreamReader leitor = new StreamReader(gz, Encoding.UTF8))
+            {
+                return leitor.ReadToEnd();
+            }
+        }
+
+        public static Stream StringXmlToStreamUTF8(string xml)
+        {
+            return new MemoryStream(new UTF8Encoding(false).GetBytes(xml));
+        }
+
+        // Text of the first element named tag under no (an empty text when there is none; obrigatorio throws instead).
+        public static string LerTag(XmlElement no, string tag, bool obrigatorio)
+        {
+            XmlNodeList lista = no.GetElementsByTagName(tag);
+            if (lista.Count == 0)
+            {
+                if (obrigatorio)
+                    throw new Exception("Tag " + tag + " não encontrada");
+                return "";
+            }
+            return lista[0].InnerText;
+        }
+
+        // Keeps a note's XML in its NFArquivos row, as the desktop program's helper of the same name (DANFE and QR code
+        // are not kept); blank XML changes nothing.
+        public static void gravarArquivoNotaFiscal(int idNotaFiscal, byte[] arquivoDanfe, byte[] arquivoQrCode, string arquivoXML)
+        {
+            if (idNotaFiscal == 0 || string.IsNullOrWhiteSpace(arquivoXML))
+                return;
+            new ComunicacaoBD().gravarXML(arquivoXML, idNotaFiscal);
         }
     }
 }

@@ -1,3 +1,4 @@
+using BancoDados;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

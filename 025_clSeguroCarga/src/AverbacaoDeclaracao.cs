@@ -339,7 +339,7 @@ namespace clSeguroCarga
         /// values survive partial responses. Every call adds new child rows and never replaces
         /// existing ones, so retries accumulate insurance, notice and error rows.
         /// </summary>
-        private void TratarRetornoATM(ATMAverbacaoDeclaracao averbacao, Retorno retornoATM)
+        public void TratarRetornoATM(ATMAverbacaoDeclaracao averbacao, Retorno retornoATM)
         {
             if (!String.IsNullOrEmpty(retornoATM.Numero))
                 averbacao.numero = retornoATM.Numero;
@@ -436,7 +436,7 @@ namespace clSeguroCarga
         /// The number and series are assigned even when empty or null, unlike the CT-e and NF-e
         /// handler. A response without them clears the stored values.
         /// </summary>
-        private void TratarRetornoATMMDFe(ATMAverbacaoDeclaracao averbacao, RetornoMDFe retornoATMMDFe)
+        public void TratarRetornoATMMDFe(ATMAverbacaoDeclaracao averbacao, RetornoMDFe retornoATMMDFe)
         {
             averbacao.numero = retornoATMMDFe.Numero;
             averbacao.serie = retornoATMMDFe.Serie;
@@ -493,7 +493,7 @@ namespace clSeguroCarga
             }
         }
 
-        private void TratarRetornoAverbePorto(ATMAverbacaoDeclaracao averbacao, Tuple<bool, string> retornoAverbePorto)
+        public void TratarRetornoAverbePorto(ATMAverbacaoDeclaracao averbacao, Tuple<bool, string> retornoAverbePorto)
         {
             // On success the second item is taken as the protocol. The confirmation time is the
             // local time of receipt, because the response carries no date.

@@ -36,6 +36,9 @@ namespace clNFe4
     {
         [XmlAttribute]
         public string versao { get; set; }
+        // Emission type of the send (the caller picks the service with it); kept out of the XML.
+        [XmlIgnore]
+        public int tpEmis { get; set; }
         [XmlElement(ElementName = "infEvento")]
         public infEvento InfEvento { get; set; }
         [XmlElement(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
