@@ -1,0 +1,180 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using BancoDados;
+using FiscalComum;
+using Xunit;
+
+namespace DravaNor.Tests
+{
+    [Collection("Banco de dados")]
+    public class FilaTests
+    {
+        /// <summary>An access key: state, year-month, CNPJ, model, series, number, emission type, code and check digit (mod 11).</summary>
+        private static string Chave(string modelo, int numero, int codigo)
+        {
+            string semDv = "41" + "2612" + "12345678000195" + modelo + "001" + numero.ToString("000000000") + "1" + codigo.ToString("00000000");
+            int soma = 0, peso = 2;
+            for (int i = semDv.Length - 1; i >= 0; i--)
+            {
+                soma += (semDv[i] - '0') * peso;
+                peso = peso == 9 ? 2 : peso + 1;
+            }
+            int dv = 11 - soma % 11;
+            return semDv + (dv >= 10 ? 0 : dv);
+        }
+
+        private static notafiscal NovaNota(Servidor s, ZalroLixEntities db, string modelo, int numero, int acao)
+        {
+            int codigo = 1000 + numero;
+            var nota = new notafiscal
+            {
+                modelo = modelo, serie = "1", numero = numero, codigoNumericoChave = codigo, nfeChave = Chave(modelo, numero, codigo), tpEmis = 1, nfeTpAmb = 2, nfeAcao = acao,
+                dataEmissao = DateTime.Now, naturezaOperacao = "VENDA", finalidadeEmissao = 1, tipoImpressaoDanfe = 1
+            };
+            nota.dvChave = int.Parse(nota.nfeChave.Substring(43));
+            var emit = db.emitente.First(e => e.id == s.IdEmitente);
+            nota.nfEmitente = new nfEmitente
+            {
+                idEmitente = emit.id, cnpj = emit.cnpj, razaosocial = emit.razaosocial, fantasia = emit.fantasia, inscricaoestadual = emit.inscricaoestadual, logradouro = "RUA A", numero = 10,
+                bairro = "CENTRO", cep = "80000000", idCidade = s.IdCidade, fone = "4130000000", codigoregimetributario = 3
+            };
+            return nota;
+        }
+
+        [Fact]
+        public void NFePendenteEAssinadaEnviadaETemOProtocoloGuardado()
+        {
+            using (var s = new Servidor())
+            {
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = NovaNota(s, db, "55", 101, 1);
+                    nota.idnEmiteNF = true;
+                    nota.versaoNFeNFCe = 4;
+                    nota.tipodocumento = 1;
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                    cliente.cpfcnpj = "98765432000110";
+                    cliente.dataCadastro = DateTime.Now;
+                    db.parceiro.AddObject(cliente);
+                    db.SaveChanges();
+                    nota.nfDestinatario = new nfDestinatario { idParceiro = cliente.id, razaosocial = "CLIENTE UM LTDA", logradouro = "RUA B", numero = "20", bairro = "CENTRO", cep = "80000000",
+                        idCidade = s.IdCidade, idPais = 1058, inscricaoestadual = "ISENTO" };
+                    var camiseta = new produto { descricao = "CAMISETA" };
+                    db.produto.AddObject(camiseta);
+                    db.SaveChanges();
+                    nota.NFProduto.Add(new NFProduto { idProduto = camiseta.id, codigoProdutoNotaFiscal = "1", descricao = "CAMISETA", ncm = "61091000", cfop = "5102", ucom = "UN", qcom = 2, vuncom = 50, vprod = 100,
+                        utrib = "UN", qtrib = 2, vuntrib = 50, icmscst = "00", icmsorigem = 0, icmsmodalidade = 3, icmavalorbasecalc = 100, icmsaliq = 19, icmsvalor = 19, pisst = "07", cofinscst = "07" });
+                    nota.NFTotal = new NFTotal { icmsbasecalculo = 100, icmstotal = 19, icmsprodutosservicos = 100, icmstotalnota = 100 };
+                    nota.NFTransporte = new NFTransporte { modalidadefrete = 9 };
+                    nota.NFCeFormaPagamento.Add(new NFCeFormaPagamento { formaPagamento = "01", valorInformado = 100, indPag = 0 });
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    idNota = nota.id;
+                }
+
+                s.ProcessarFila();
+                object recibos = s.Executar("bwVerificaStatusNotas", concluir: false);
+                s.Executar("bwStatusNotas", recibos);
+
+                XElement enviada = s.Sefaz.Recebidos.Single(d => d.Name.LocalName == "enviNFe");
+                Assert.True(SefazStandIn.SefazServidor.AssinaturaValida(enviada.Elements().Single(e => e.Name.LocalName == "NFe")));
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == idNota);
+                    Assert.Equal(100, nota.nfeCstat);
+                    Assert.Equal(10, nota.nfeAcao);
+                    Assert.False(string.IsNullOrEmpty(nota.nfeProt));
+                    XElement proc = XElement.Parse(db.NFArquivos.Single(a => a.idNotaFiscal == idNota).arquivoXML);
+                    Assert.Equal("nfeProc", proc.Name.LocalName);
+                    Assert.Equal(nota.nfeProt, proc.Descendants().Single(e => e.Name.LocalName == "nProt").Value);
+                }
+            }
+        }
+
+        private static int NovoCTe(Servidor s, int versao, int numero)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var nota = NovaNota(s, db, "57", numero, 1);
+                nota.idnEmiteCte = true;
+                nota.versaoCTeCTeOS = versao;
+                nota.ctetiposervico = 0;
+                nota.cteTipoModal = "01";
+                nota.cteCFOP = "5353";
+                nota.naturezaOperacao = "PRESTACAO DE SERVICO DE TRANSPORTE";
+                nota.cteIdnTomadorServico = 0;
+                nota.cteProdutoPredominante = "CONFECCOES";
+                nota.idCidade = s.IdCidade;
+                var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                cliente.cpfcnpj = "98765432000110";
+                cliente.inscricaoestadual = "1234567890";
+                cliente.idCidade = s.IdCidade;
+                cliente.logradouro = "RUA B"; cliente.numero = "20"; cliente.bairro = "CENTRO"; cliente.cep = "80000000";
+                cliente.dataCadastro = DateTime.Now;
+                db.parceiro.AddObject(cliente);
+                db.SaveChanges();
+                nota.idParceiroTomadorServico = cliente.id;
+                // the route's start and end cities (cidade1, cidade2) and the pickup flag
+                nota.cidade1 = db.cidade.First(c => c.id == s.IdCidade);
+                nota.cidade2 = nota.cidade1;
+                nota.cteRecebedorRetira = false;
+                nota.cteRemetente = new cteRemetente { idParceiro = cliente.id, razaosocial = "CLIENTE UM LTDA", inscricaoestadual = "1234567890", logradouro = "RUA B", numero = "20", bairro = "CENTRO", cep = "80000000", idCidade = s.IdCidade, idPais = 1058 };
+                nota.cteDestinatario = new cteDestinatario { idParceiro = cliente.id, razaosocial = "CLIENTE UM LTDA", inscricaoestadual = "1234567890", logradouro = "RUA B", numero = "20", bairro = "CENTRO", cep = "80000000", idCidade = s.IdCidade, idPais = 1058 };
+                nota.cteValores = new cteValores { valorBrutoServico = 500, valorLiquidoServico = 500, icmsCst = "00", icmsValorBaseCalculo = 500, icmsAliquota = 12, icmsValor = 60, valorCarga = 10000 };
+                nota.cteComponentes.Add(new cteComponentes { descricao = "FRETE PESO", valor = 500 });
+                nota.cteCarga.Add(new cteCarga { codUnidadeMedida = "01", tipoMedida = "PESO BRUTO", qCarga = 1000 });
+                nota.cteNFeReferenciada.Add(new cteNFeReferenciada { chave = Chave("55", 900, 1900) });
+                nota.cteModalRodoviario.Add(new cteModalRodoviario { rntrc = "12345678" });
+                db.notafiscal.AddObject(nota);
+                db.SaveChanges();
+                return nota.id;
+            }
+        }
+
+        private static void ConfereAutorizado(int idNota, string proc)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var nota = db.notafiscal.Single(n => n.id == idNota);
+                Assert.Equal(100, nota.nfeCstat);
+                Assert.Equal(10, nota.nfeAcao);
+                XElement xml = XElement.Parse(db.NFArquivos.Single(a => a.idNotaFiscal == idNota).arquivoXML);
+                Assert.Equal(proc, xml.Name.LocalName);
+                Assert.Equal(nota.nfeProt, xml.Descendants().Single(e => e.Name.LocalName == "nProt").Value);
+            }
+        }
+
+        [Fact]
+        public void CTe4PendenteEAutorizadoNaRecepcaoSincrona()
+        {
+            using (var s = new Servidor())
+            {
+                int idNota = NovoCTe(s, 4, 201);
+
+                s.ProcessarFila();
+
+                XElement enviado = s.Sefaz.Recebidos.Single();
+                Assert.Equal("CTe", enviado.Name.LocalName);
+                Assert.True(SefazStandIn.SefazServidor.AssinaturaValida(enviado));
+                ConfereAutorizado(idNota, "cteProc");
+            }
+        }
+
+        [Fact]
+        public void CTe3PendenteEnviadoEmLoteETemOReciboConsultado()
+        {
+            using (var s = new Servidor())
+            {
+                int idNota = NovoCTe(s, 3, 202);
+
+                s.ProcessarFila();
+                s.Executar("bwStatusNotas", s.Executar("bwVerificaStatusNotas", concluir: false));
+
+                Assert.Equal(new[] { "enviCTe", "consReciCTe" }, s.Sefaz.Recebidos.Select(d => d.Name.LocalName));
+                ConfereAutorizado(idNota, "cteProc");
+            }
+        }
+    }
+}
