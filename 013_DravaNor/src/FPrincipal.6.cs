@@ -178,7 +178,8 @@ namespace DravaNor
 
             if (resultado.idnEmiteMDe == 1)
             {
-                clDFe.retDistDFeInt distribuicao = xml == null ? null : new clDFe.retDistDFeInt().carregar(xml.DocumentElement.OuterXml);
+                XmlNode retornoDistribuicao = xml == null ? null : xml.GetElementsByTagName("retDistDFeInt").Cast<XmlNode>().FirstOrDefault();
+                clDFe.retDistDFeInt distribuicao = retornoDistribuicao == null ? null : new clDFe.retDistDFeInt().carregar(retornoDistribuicao.OuterXml);
                 switch (resultado.Servico)
                 {
                     case 15:

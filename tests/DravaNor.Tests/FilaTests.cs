@@ -3,6 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 using BancoDados;
 using FiscalComum;
+using clEnvioEmail.Tests;
 using Xunit;
 
 namespace DravaNor.Tests
@@ -174,6 +175,134 @@ namespace DravaNor.Tests
 
                 Assert.Equal(new[] { "enviCTe", "consReciCTe" }, s.Sefaz.Recebidos.Select(d => d.Name.LocalName));
                 ConfereAutorizado(idNota, "cteProc");
+            }
+        }
+
+        [Fact]
+        public void MDFePendenteDeEncerramentoEEncerrado()
+        {
+            using (var s = new Servidor())
+            {
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = NovaNota(s, db, "58", 301, 12);
+                    nota.idnEmiteMDFe = true;
+                    nota.nfeCstat = 100;
+                    nota.nfeProt = "141260000000301";
+                    nota.mdfeCodUfEncerram = "41";
+                    nota.mdfeCodMunicEncerram = "4106902";
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    idNota = nota.id;
+                    s.Sefaz.Registrar(nota.nfeChave, nota.nfeProt);
+                }
+
+                s.ProcessarFila();
+
+                XElement evento = s.Sefaz.Recebidos.Single();
+                Assert.Equal("110112", evento.Descendants().Single(e => e.Name.LocalName == "tpEvento").Value);
+                Assert.True(SefazStandIn.SefazServidor.AssinaturaValida(evento));
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == idNota);
+                    Assert.Equal(132, nota.nfeCstat);
+                    Assert.Equal(135, nota.nfeCstatEvento);
+                    Assert.True(nota.idnEncerrado);
+                    Assert.False(string.IsNullOrEmpty(nota.mdfeProtEncerramento));
+                    Assert.Equal(10, nota.nfeAcao);
+                }
+            }
+        }
+
+        [Fact]
+        public void ConsultaDaDistribuicaoGuardaOsDocumentosRecebidos()
+        {
+            using (var s = new Servidor())
+            {
+                string chave = "41261211222333000181550010000007771000077770";
+                s.Sefaz.Registrar(chave, "141260000007777");
+                int idConsulta;
+                using (var db = new ZalroLixEntities())
+                {
+                    var consulta = new MDeConsultaNFe { acao = 1, tpAmb = 2, xServ = "CONSULTAR NFE DEST", CNPJ = "12345678000195", idEmitente = s.IdEmitente, ultNSU = "000000000000000", indNFe = 0, indEmi = 0 };
+                    db.MDeConsultaNFe.AddObject(consulta);
+                    db.SaveChanges();
+                    idConsulta = consulta.id;
+                }
+
+                s.ProcessarFila();
+
+                Assert.Equal("distDFeInt", s.Sefaz.Recebidos.Single().Name.LocalName);
+                using (var db = new ZalroLixEntities())
+                {
+                    var consulta = db.MDeConsultaNFe.Single(c => c.id == idConsulta);
+                    Assert.Equal(138, consulta.cStat);
+                    Assert.Equal(10, consulta.acao);
+                    Assert.Equal("000000000000001", consulta.ultNSURetorno);
+                    var recebida = db.MDeNotas.Single();
+                    Assert.Equal(chave, recebida.chaveNFe);
+                    Assert.Equal("11222333000181", recebida.cpfCnpjEmitente);
+                    Assert.Equal("141260000007777", recebida.numeroProtocolo);
+                    Assert.Equal(777, recebida.numeroNFe);
+                    Assert.Equal(idConsulta, recebida.idMDeConsulta);
+                    // the next query is queued from the NSU this one returned
+                    var proxima = db.MDeConsultaNFe.Single(c => c.id != idConsulta);
+                    Assert.Equal(1, proxima.acao);
+                    Assert.Equal("000000000000001", proxima.ultNSU);
+                }
+            }
+        }
+
+        [Fact]
+        public void EmailDaNotaAutorizadaEEnviado()
+        {
+            using (var s = new Servidor())
+            using (var smtp = new ServidorSmtpLocal())
+            {
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var nome in new[] { "idnEnviarBoletoJuntoComEmailNFe", "idnEnviarEmailNFeRepresentante", "idnEnviarEmailNFeEmitente", "idnEnviarEmailNFCeEmitente", "idnDesabilitarEnvioEmailNFeDestinatario", "idnNaoEnviarDanfePorEmail", "idnEnviarEmailContaDrarazo" })
+                        Servidor.Parametro(db, nome, "bool", "False");
+                    foreach (var nome in new[] { "emailsAdicionais", "emailsAdicionaisNFCe", "mensagemEmailNFCe", "mensagemCancelamento", "nomeArquivoNFeSalvamento" })
+                        Servidor.Parametro(db, nome, "string", null);
+                    Servidor.Parametro(db, "mensagemEmail", "string", "Prezado %NOME, segue a NF-e %NUM_NOTA.");
+                    Servidor.Parametro(db, "diasEnvioAutomaticoEmailNotas", "int", "0");
+                    var emit = db.emitente.First(e => e.id == s.IdEmitente);
+                    emit.email = "nfe@empresa.test";
+                    emit.emailEndereco = ServidorSmtpLocal.Usuario;
+                    emit.emailSenha = ServidorSmtpLocal.Senha;
+                    emit.emailServidorSMTP = "127.0.0.1";
+                    emit.emailPorta = smtp.Porta;
+                    emit.emailUtilizaSSL = false;
+                    emit.emailPadraoEnvio = "MailKit";
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                    cliente.email = "cliente@loja.test";
+                    cliente.dataCadastro = DateTime.Now;
+                    db.parceiro.AddObject(cliente);
+                    db.SaveChanges();
+                    var nota = NovaNota(s, db, "55", 401, 10);
+                    nota.idnEmiteNF = true;
+                    nota.nfeTpAmb = 1;
+                    nota.nfeCstat = 100;
+                    nota.idnImpresso = true;
+                    nota.nfDestinatario = new nfDestinatario { idParceiro = cliente.id, razaosocial = cliente.razaosocial };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    db.NFArquivos.AddObject(new NFArquivos { idNotaFiscal = nota.id, arquivoXML = "<nfeProc versao=\"4.00\"><NFe/></nfeProc>" });
+                    db.SaveChanges();
+                    idNota = nota.id;
+                }
+                BancoDados.ConfiguracoesNovo.InvalidarCache();
+
+                s.Executar("bwVerificaEmail");
+
+                var mensagem = smtp.Mensagens().Single();
+                Assert.Equal("cliente@loja.test", mensagem.To.Mailboxes.Single().Address);
+                Assert.Contains(mensagem.Attachments, a => a.ContentDisposition.FileName.EndsWith("-nfe.xml"));
+                using (var db = new ZalroLixEntities())
+                    Assert.True(db.notafiscal.Single(n => n.id == idNota).idnEmailEnviado);
             }
         }
     }

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
-using System.Threading.Tasks;
+using System.Threading;
 using BancoDados;
 using BancoDados.Tests;
 using FiscalComum;
@@ -15,7 +15,7 @@ namespace DravaNor.Tests
     /// <summary>
     /// The server on a fresh database with the SEFAZ stand-in: its main form (as Program starts it), the endpoint files
     /// pointing at the stand-in, a branch in Paraná whose certificate is installed in the database, and a way to run
-    /// the form's workers as their timers do (DoWork on a pool thread, then RunWorkerCompleted).
+    /// the form's workers as their timers do (DoWork on a thread of its own, then RunWorkerCompleted).
     /// </summary>
     public sealed class Servidor : IDisposable
     {
@@ -75,11 +75,17 @@ namespace DravaNor.Tests
             db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = nome, descricaoSimplificada = nome, descricaoDetalhada = nome, tipoValor = tipo, valor = valor });
         }
 
-        /// <summary>Runs a worker of the form: its DoWork on a pool thread (as the BackgroundWorker does), then its RunWorkerCompleted.</summary>
+        /// <summary>Runs a worker of the form: its DoWork off the form's thread (as the BackgroundWorker does), then its RunWorkerCompleted.</summary>
         public object Executar(string trabalhador, object argumento = null, bool concluir = true)
         {
             DoWorkEventArgs trabalho = new DoWorkEventArgs(argumento);
-            Task.Run(() => Metodo(trabalhador + "_DoWork").Invoke(Form, new object[] { null, trabalho })).Wait();
+            // a thread of its own, without the form's synchronisation context (Task.Wait may run a task inline on this one)
+            Exception erro = null;
+            Thread linha = new Thread(() => { try { Metodo(trabalhador + "_DoWork").Invoke(Form, new object[] { null, trabalho }); } catch (Exception ex) { erro = ex; } });
+            linha.Start();
+            linha.Join();
+            if (erro != null)
+                throw erro;
             if (concluir)
                 Metodo(trabalhador + "_RunWorkerCompleted").Invoke(Form, new object[] { null, new RunWorkerCompletedEventArgs(trabalho.Result, null, false) });
             return trabalho.Result;
