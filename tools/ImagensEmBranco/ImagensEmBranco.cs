@@ -1,6 +1,6 @@
 // Writes a .resources file holding a blank (transparent) bitmap for every image an Imagens class reads, for
 // assemblies whose image files are not in the repository. Names starting with 32x32 or ending in 32 (or 32x32) get
-// 32x32, others 16x16; names ending in .Icon get the system's application icon.
+// 32x32, others 16x16.
 // Use: mcs -r:System.Drawing ImagensEmBranco.cs && mono ImagensEmBranco.exe Imagens.Designer.cs Saida.resources
 using System.Drawing;
 using System.IO;
@@ -17,10 +17,7 @@ class ImagensEmBranco
             {
                 string nome = m.Groups[1].Value;
                 int lado = Regex.IsMatch(nome, "^_?32x32|32(x32)?$") ? 32 : 16;
-                if (nome.EndsWith(".Icon"))
-                    escritor.AddResource(nome, new Icon(SystemIcons.Application, lado, lado));
-                else
-                    escritor.AddResource(nome, new Bitmap(lado, lado));
+                escritor.AddResource(nome, new Bitmap(lado, lado));
             }
         }
     }
