@@ -124,7 +124,11 @@ namespace DravaNor
         /// </summary>
         private static Nfe_Status lerStatus(NfeEnvio resultado, XmlDocument xml)
         {
-            Nfe_Status status = new Nfe_Status { notaID = resultado.idNota, xmlPedido = resultado.dadosXML, xmlRetorno = resultado.retornoWS };
+            // the stored reply is the authority's document, without the web service's result element around it
+            XmlElement documento = xml.DocumentElement;
+            if (documento.NamespaceURI.Contains("/wsdl/") && documento.FirstChild is XmlElement)
+                documento = (XmlElement)documento.FirstChild;
+            Nfe_Status status = new Nfe_Status { notaID = resultado.idNota, xmlPedido = resultado.dadosXML, xmlRetorno = documento.OuterXml };
             XmlNode resposta = xml.GetElementsByTagName("infProt").Cast<XmlNode>().FirstOrDefault() ?? xml.GetElementsByTagName("infEvento").Cast<XmlNode>().FirstOrDefault()
                 ?? xml.GetElementsByTagName("infInut").Cast<XmlNode>().FirstOrDefault() ?? xml.DocumentElement;
             status.cStat = texto(resposta, "cStat") ?? texto(xml, "cStat");

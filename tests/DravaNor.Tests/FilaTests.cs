@@ -263,12 +263,7 @@ namespace DravaNor.Tests
                 int idNota;
                 using (var db = new ZalroLixEntities())
                 {
-                    foreach (var nome in new[] { "idnEnviarBoletoJuntoComEmailNFe", "idnEnviarEmailNFeRepresentante", "idnEnviarEmailNFeEmitente", "idnEnviarEmailNFCeEmitente", "idnDesabilitarEnvioEmailNFeDestinatario", "idnNaoEnviarDanfePorEmail", "idnEnviarEmailContaDrarazo" })
-                        Servidor.Parametro(db, nome, "bool", "False");
-                    foreach (var nome in new[] { "emailsAdicionais", "emailsAdicionaisNFCe", "mensagemEmailNFCe", "mensagemCancelamento", "nomeArquivoNFeSalvamento" })
-                        Servidor.Parametro(db, nome, "string", null);
-                    Servidor.Parametro(db, "mensagemEmail", "string", "Prezado %NOME, segue a NF-e %NUM_NOTA.");
-                    Servidor.Parametro(db, "diasEnvioAutomaticoEmailNotas", "int", "0");
+                    Servidor.Parametro(db, "mensagemEmail", "Prezado %NOME, segue a NF-e %NUM_NOTA.");
                     var emit = db.emitente.First(e => e.id == s.IdEmitente);
                     emit.email = "nfe@empresa.test";
                     emit.emailEndereco = ServidorSmtpLocal.Usuario;

@@ -29,7 +29,9 @@ namespace DravaNor.Tests
         {
             AmbienteFiscal.PrepararPastas();
             string Servicos(string prefixo, params string[] nomes) => string.Join("", nomes.Select(s => "<" + s + ">" + Sefaz.Endereco + prefixo + s + "</" + s + ">"));
-            string nfe = "<Homologacao>" + Servicos("nfe/", "Autorizacao", "RetAutorizacao", "ConsultaProtocolo", "Inutilizacao", "StatusServico", "RecepcaoEvento", "ConsultaCadastro", "NFeDistribuicaoDFe") + "</Homologacao>";
+            string nfeServicos = Servicos("nfe/", "Autorizacao", "RetAutorizacao", "ConsultaProtocolo", "Inutilizacao", "StatusServico", "RecepcaoEvento", "ConsultaCadastro", "NFeDistribuicaoDFe");
+            // the registration lookup and the services' status always ask production
+            string nfe = "<Homologacao>" + nfeServicos + "</Homologacao><Producao>" + nfeServicos + "</Producao>";
             AmbienteFiscal.GravarConfiguracao("webservice.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><WebServices><Versao4><PR>" + nfe + "</PR><AN>" + nfe + "</AN></Versao4></WebServices>");
             string cte = "<PR><Homologacao>" + Servicos("cte/", "Recepcao", "RetRecepcao", "RecepcaoOS", "ConsultaProtocolo", "StatusServico", "RecepcaoEvento", "Inutilizacao") + "</Homologacao></PR>";
             AmbienteFiscal.GravarConfiguracao("webservicecte.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><WebServices><Versao3>" + cte + "</Versao3><Versao4>" + cte + "</Versao4></WebServices>");
@@ -65,14 +67,15 @@ namespace DravaNor.Tests
                 db.SaveChanges();
                 IdEmitente = emit.id;
                 IdCidade = curitiba.id;
-                Parametro(db, "dataInicioVigenciaNT2016_002", "date", "2016-01-01");
+                Parametro(db, "dataInicioVigenciaNT2016_002", "2016-01-01");
                 db.SaveChanges();
             }
         }
 
-        public static void Parametro(ZalroLixEntities db, string nome, string tipo, string valor)
+        /// <summary>Sets a setting's value on its seeded row.</summary>
+        public static void Parametro(ZalroLixEntities db, string nome, string valor)
         {
-            db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = nome, descricaoSimplificada = nome, descricaoDetalhada = nome, tipoValor = tipo, valor = valor });
+            db.configuracaoNovo.Single(c => c.nomeParametro == nome).valor = valor;
         }
 
         /// <summary>Runs a worker of the form: its DoWork off the form's thread (as the BackgroundWorker does), then its RunWorkerCompleted.</summary>

@@ -7,6 +7,7 @@ namespace clMDe
     /// performed) about an NF-e: the NF-e event layout 1.00 (envEvento/evento/infEvento, cOrgao 91).
     /// </summary>
     [XmlRoot(ElementName = "envEvento", Namespace = "http://www.portalfiscal.inf.br/nfe")]
+    [XmlType(TypeName = "envEventoMDe")]
     public class envEvento : clNFe4.envEvento
     {
     }
