@@ -34,7 +34,9 @@ namespace Componentes
             Produto,
             Abastecimento,
             AgendamentoReserva,
-            Generico
+            Generico,
+            RENAVE,
+            MODULO_SISTEMA_RENAVE
         }
 
         //Método responsável por registrar atividades realizadas no banco de dados

@@ -109,7 +109,7 @@ namespace clRenave
         idFilialLogada,
         "Inserção de Comunicação Renave",
         $"Realizado tentativa de envio da assinatura do vendedor. Parceiro: {idParceiro}.",
-        TipoRegistroAtividade.PARCEIROS,
+        TipoRegistroAtividade.Parceiro,
         idParceiro,
         0);
 
