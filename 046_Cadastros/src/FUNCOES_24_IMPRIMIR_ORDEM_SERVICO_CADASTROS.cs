@@ -24,7 +24,7 @@ namespace Cadastros
             // fields.
             if (modoTexto)
             {
-                ImpressaoModoTexto imp = new ImpressaoModoTexto();
+                DravaNor.ImpressaoModoTexto imp = new DravaNor.ImpressaoModoTexto();
                 imp.imprimirResumoFechamentoOrdemServicoMaquinasEquipamentos(os.id.ToString(), os.idEmitente.ToString(),
                     os.idParceiro.GetValueOrDefault(0).ToString(), os.idRepresentante.GetValueOrDefault(0).ToString());
             }

@@ -539,7 +539,7 @@ namespace Cadastros
                 {
                     try
                     {
-                        ImpressaoModoTexto imp = new ImpressaoModoTexto();
+                        DravaNor.ImpressaoModoTexto imp = new DravaNor.ImpressaoModoTexto();
                         imp.imprimirTicketVenda(idMovimento);
                     }
                     catch

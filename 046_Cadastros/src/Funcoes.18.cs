@@ -116,7 +116,7 @@ namespace Cadastros {
         /// </summary>
         public static void imprimeDuplicata(int idFatura, bool modoTexto = false, bool modoCarne = false, bool modoTermica = false, bool modoPromissoriaGrafico = false, bool duasVias = false){
             if(modoTexto) {
-                ImpressaoModoTexto impComandoTexto = new ImpressaoModoTexto();
+                DravaNor.ImpressaoModoTexto impComandoTexto = new DravaNor.ImpressaoModoTexto();
                 impComandoTexto.imprimirDuplicata(idFatura);
             } else {
                 string nomeRelatorio;

@@ -696,7 +696,7 @@ namespace Cadastros
         {
             if (modoTexto)
             {
-                ImpressaoModoTexto modoTextoOS = new ImpressaoModoTexto();
+                DravaNor.ImpressaoModoTexto modoTextoOS = new DravaNor.ImpressaoModoTexto();
                 // Text mode always uses the machines and equipment routine whatever tipoOS is. A
                 // null partner or representative is sent as "0". This branch reads os before the
                 // null check further down.

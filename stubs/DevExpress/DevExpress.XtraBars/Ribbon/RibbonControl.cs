@@ -45,6 +45,7 @@ namespace DevExpress.XtraBars.Ribbon
         public string Name { get; set; }
         public string Text { get; set; }
         public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
         public bool AllowTextClipping { get; set; } = true;
         public DefaultBoolean CaptionButtonVisible { get; set; }
         public bool ShowCaptionButton { get; set; } = true;
