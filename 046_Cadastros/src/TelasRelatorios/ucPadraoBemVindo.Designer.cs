@@ -42,17 +42,17 @@ namespace Cadastros.TelasRelatorios {
 			this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
 			this.imageCollection1.RegisterAssemblies(new string[] {
             "Componentes"});
-			this.imageCollection1.InsertImage(global::Componentes.Resources._32x32_001_compass, "32x32_001-compass.png", "Componentes.Resources.32x32_001-compass.png", 0);
+			this.imageCollection1.InsertImage(global::Componentes.Resources.Img32x32._32x32_001_compass, "32x32_001-compass.png", "Componentes.Resources.32x32_001-compass.png", 0);
 			this.imageCollection1.Images.SetKeyName(0, "32x32_001-compass.png");
-			this.imageCollection1.InsertImage(global::Componentes.Resources._32x32_005_notes, "32x32_005-notes.png", "Componentes.Resources.32x32_005-notes.png", 1);
+			this.imageCollection1.InsertImage(global::Componentes.Resources.Img32x32._32x32_005_notes, "32x32_005-notes.png", "Componentes.Resources.32x32_005-notes.png", 1);
 			this.imageCollection1.Images.SetKeyName(1, "32x32_005-notes.png");
-			this.imageCollection1.InsertImage(global::Componentes.Resources._32x32_007_studying, "32x32_007-studying.png", "Componentes.Resources.32x32_007-studying.png", 2);
+			this.imageCollection1.InsertImage(global::Componentes.Resources.Img32x32._32x32_007_studying, "32x32_007-studying.png", "Componentes.Resources.32x32_007-studying.png", 2);
 			this.imageCollection1.Images.SetKeyName(2, "32x32_007-studying.png");
-			this.imageCollection1.InsertImage(global::Componentes.Resources._32x32_028_investment, "32x32_028-investment.png", "Componentes.Resources.32x32_028-investment.png", 3);
+			this.imageCollection1.InsertImage(global::Componentes.Resources.Img32x32._32x32_028_investment, "32x32_028-investment.png", "Componentes.Resources.32x32_028-investment.png", 3);
 			this.imageCollection1.Images.SetKeyName(3, "32x32_028-investment.png");
-			this.imageCollection1.InsertImage(global::Componentes.Resources._32x32_031_presentation1, "32x32_031-presentation.png", "Componentes.Resources.32x32_031-presentation.png", 4);
+			this.imageCollection1.InsertImage(global::Componentes.Resources.Img32x32._32x32_031_presentation, "32x32_031-presentation.png", "Componentes.Resources.32x32_031-presentation.png", 4);
 			this.imageCollection1.Images.SetKeyName(4, "32x32_031-presentation.png");
-			this.imageCollection1.InsertImage(global::Componentes.Resources._32x32_036_email, "32x32_036-email.png", "Componentes.Resources.32x32_036-email.png", 5);
+			this.imageCollection1.InsertImage(global::Componentes.Resources.Img32x32._32x32_036_email, "32x32_036-email.png", "Componentes.Resources.32x32_036-email.png", 5);
 			this.imageCollection1.Images.SetKeyName(5, "32x32_036-email.png");
 			// 
 			// dockManager1
