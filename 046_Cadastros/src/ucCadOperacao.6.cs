@@ -18,8 +18,7 @@ namespace Cadastros
             op.descricao = tbDescricaoCFOP.Text;
             op.idOperacaoTributada = string.IsNullOrEmpty(tbOperacaoTributada.CodigoSelecao) ? (int?)null : int.Parse(tbOperacaoTributada.CodigoSelecao);
 
-            foreach (Control control in Controls)
-                errorProvider1.SetError(control, string.Empty);
+            errorProvider1.Clear();
 
             if (!op.ehValido())
             {

@@ -26,10 +26,11 @@ namespace Cadastros
         private void button1_Click(object sender, EventArgs e)
         {
             //Caso exista algum erro de validação no preenchimento no formulário a aplicação não permite gravar e apresenta os erros.
-            foreach (var control in Controls)
+            foreach (var control in Controls.Cast<Control>().ToList())
             {
                 // Clears old error markers first so that only the errors from this attempt are
-                // shown. Only direct child controls of the screen are cleared.
+                // shown. Only direct child controls of the screen are cleared; the list is copied
+                // because Mono's SetError adds its error window to this same collection.
                 errorProvider1.SetError((Control)control, string.Empty);
             }
             // The entity's basic rules run first; the advanced checks below run only when these
