@@ -16,7 +16,7 @@ namespace Cadastros
 
             // Each group lists its consult entry before its register entry. The panel shows items
             // in the order they are added, so reordering these calls changes the on-screen order.
-            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucConsParceiro2), grupo = "Parceiros", nomeImagem = "search-32.png", nomeItem = "Consultar Parceiros" });
+            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucConsParceiro), grupo = "Parceiros", nomeImagem = "search-32.png", nomeItem = "Consultar Parceiros" });
             // parametrosControle is an array of two null slots. Its length is the only thing set
             // here, and the opened control receives these values.
             ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucCadParceiro), grupo = "Parceiros", nomeImagem = "boss_32.png", nomeItem = "Cadastrar Parceiros", parametrosControle = new object[2] });
@@ -29,7 +29,7 @@ namespace Cadastros
 
             // Added before the edition check, so product consultation is available in both
             // editions.
-            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucConsProduto), grupo = "Produtos", nomeImagem = "search-32.png", nomeItem = "Consultar Produtos" });
+            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucConsProduto4), grupo = "Produtos", nomeImagem = "search-32.png", nomeItem = "Consultar Produtos" });
 
             // The context is created here only to read the default menu, before the entries that
             // depend on the edition are added.
@@ -51,7 +51,7 @@ namespace Cadastros
             // one-slot parameter array. Only the control type differs, so exactly one of the two
             // is ever added.
             if (!MenuCompleto)
-                ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucCadProdutoAntigo), grupo = "Produtos", nomeImagem = "product_32.png", nomeItem = "Cadastrar Produtos", parametrosControle = new object[1] });
+                ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucCadProdutoV2), grupo = "Produtos", nomeImagem = "product_32.png", nomeItem = "Cadastrar Produtos", parametrosControle = new object[1] });
             else
                 ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucCadProduto), grupo = "Produtos", nomeImagem = "product_32.png", nomeItem = "Cadastrar Produtos", parametrosControle = new object[1] });
 
@@ -149,7 +149,7 @@ namespace Cadastros
             }
             // Added outside the condition, so the "Operador" group always holds at least this
             // shortcut entry, even in the reduced edition.
-            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucAtalhosSistema), grupo = "Operador", nomeImagem = "switch_32.png", nomeItem = "Gerenciar Atalhos" });
+            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucGerenciarAtalhos), grupo = "Operador", nomeImagem = "switch_32.png", nomeItem = "Gerenciar Atalhos" });
 
             ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucConsSeguradora), grupo = "Seguradora CTe", nomeImagem = "search-32.png", nomeItem = "Consultar Seguradora" });
             ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucCadSeguradora), grupo = "Seguradora CTe", nomeImagem = "salary_32.png", nomeItem = "Cadastrar Seguradora" });
