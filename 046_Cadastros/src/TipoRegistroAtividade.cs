@@ -24,6 +24,7 @@ namespace Cadastros
         Viagem,
         Veiculo,
         Contrato,
-        Generico
+        Generico,
+        RegistroProcessoAutomatico
     }
 }
