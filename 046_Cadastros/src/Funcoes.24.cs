@@ -315,8 +315,8 @@ namespace Cadastros
                     modelo.DeleteObject(eq);
                 }
 
-                List<cteDuplicata> cd = modelo.cteDuplicata.Where(c => c.idNotaFiscal == nf.id).ToList();
-                foreach (cteDuplicata duplicata in cd)
+                List<cteDuplicata> duplicatas = modelo.cteDuplicata.Where(c => c.idNotaFiscal == nf.id).ToList();
+                foreach (cteDuplicata duplicata in duplicatas)
                 {
                     modelo.DeleteObject(duplicata);
                 }

@@ -91,7 +91,7 @@ namespace Cadastros
             string nomeRelatorio = "DANFE.frx";
             string pathRelatorio_CustomizadoSistema = Path.Combine(Application.StartupPath, "Relatorios", string.Format("Custom{0}", nomeRelatorio));
             FastReport.Report relatorio = new FastReport.Report();
-            foreach (Cadastros.DadosNotasImprimir nota in Notas)
+            foreach (DadosNotasImprimir nota in Notas)
             {
                 // The layout is chosen per note in this order: per-operation file, then the
                 // system-wide "Custom" file, then the default DANFE.frx.
@@ -157,7 +157,7 @@ namespace Cadastros
             string nomeRelatorio = "DANFESimplificado.frx";
             string pathRelatorio_CustomizadoSistema = Path.Combine(Application.StartupPath, "Relatorios", string.Format("Custom{0}", nomeRelatorio));
             FastReport.Report relatorio = new FastReport.Report();
-            foreach (Cadastros.DadosNotasImprimir nota in Notas)
+            foreach (DadosNotasImprimir nota in Notas)
             {
                 string relatorioCustomizadoOperacao = Path.Combine(Application.StartupPath, "Relatorios", string.Format("DANFESimplificado_{0}.frx", nota.idOperacao));
                 if (File.Exists(relatorioCustomizadoOperacao))
@@ -267,7 +267,7 @@ namespace Cadastros
                 List<string> arquivosPDF = new List<string>();
                 bool exibirCanhoto = ConfiguracoesNovo.ValorParametro<bool?>("idnExibirCanhotoDACTE") ?? false;
 
-                foreach (Cadastros.DadosNotasImprimir nf in Notas)
+                foreach (DadosNotasImprimir nf in Notas)
                 {
                     // A missing id gives a null nota, which is passed to DACTE unchecked.
                     notafiscal nota = tryDB.notafiscal.Where(t => t.id == nf.idNotaFiscal).FirstOrDefault();
@@ -436,7 +436,7 @@ namespace Cadastros
             {
                 List<string> arquivosPDF = new List<string>();
 
-                foreach (Cadastros.DadosNotasImprimir nf in Notas)
+                foreach (DadosNotasImprimir nf in Notas)
                 {
                     // A missing id makes nota null, and nota.id throws on the next access.
                     notafiscal nota = tryDB.notafiscal.Where(t => t.id == nf.idNotaFiscal).FirstOrDefault();

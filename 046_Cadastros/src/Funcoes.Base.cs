@@ -22,6 +22,17 @@ namespace Cadastros
         }
 
         /// <summary>
+        /// Key of four values (branch, account, product, classification) with value equality, for the
+        /// stock grouping of atualizarEstoque.
+        /// </summary>
+        private class kl<T1, T2, T3, T4> : Tuple<T1, T2, T3, T4>
+        {
+            public kl(T1 item1, T2 item2, T3 item3, T4 item4) : base(item1, item2, item3, item4)
+            {
+            }
+        }
+
+        /// <summary>
         /// Frees memory after a large print or file generation.
         /// </summary>
         public static void minimizeMemory()

@@ -12,7 +12,14 @@ namespace DevExpress.XtraRichEdit.Options { internal class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.Services { internal class NamespaceMarker { } }
 namespace DevExpress.RichEdit.Model.History { internal class NamespaceMarker { } }
 namespace DevExpress.Office.Drawing { internal class NamespaceMarker { } }
-namespace DevExpress.Office.Utils { internal class NamespaceMarker { } }
+namespace DevExpress.Office.Utils
+{
+    /// <summary>Unit conversion of the document model (documents: 1/300 inch).</summary>
+    public static class Units
+    {
+        public static float InchesToDocumentsF(float inches) { return inches * 300f; }
+    }
+}
 namespace DevExpress.Docs.Engine.WordprocessingLayout.Paragraphs { internal class NamespaceMarker { } }
 namespace DevExpress.Docs.Model { internal class NamespaceMarker { } }
 namespace DevExpress.Docs.Model.Properties { internal class NamespaceMarker { } }

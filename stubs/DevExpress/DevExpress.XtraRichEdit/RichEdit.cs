@@ -135,7 +135,18 @@ namespace DevExpress.XtraRichEdit.API.Native
 
     public class SectionCollection : List<Section> { }
 
-    public class ShapeCollection : List<object> { }
+    public class ShapeCollection : List<Shape> { }
+
+    /// <summary>A floating shape; a text box shape holds its own document.</summary>
+    public class Shape
+    {
+        public ShapeTextBox TextBox { get; set; }
+    }
+
+    public class ShapeTextBox
+    {
+        public SubDocument Document { get; set; }
+    }
 
     public class TableBorder
     {

@@ -279,7 +279,7 @@ namespace DevExpress.XtraEditors
         public bool AllowSelectedItem { get; set; }
         public bool AllowDrag { get; set; }
         public int MaxId { get; set; }
-        public int DragSize { get; set; }
+        public System.Drawing.Size DragSize { get; set; }
         public int RowCount { get; set; }
         public Orientation Orientation { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }

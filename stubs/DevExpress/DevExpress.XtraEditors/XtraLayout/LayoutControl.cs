@@ -138,6 +138,12 @@ namespace DevExpress.XtraLayout
         public TabbedControlGroup AddTabbedGroup() { return root.AddTabbedGroup(); }
         public void Clear() { root?.Clear(); HiddenItems.Clear(); }
 
+        public void Clear(bool clearHiddenItems, bool disposeItemAndControls)
+        {
+            root?.Clear(disposeItemAndControls);
+            if (clearHiddenItems) HiddenItems.Clear();
+        }
+
         public LayoutControlItem GetItemByControl(Control control)
         {
             return root?.AllItems().OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);

@@ -323,6 +323,15 @@ namespace DevExpress.XtraLayout
         public void AddRange(BaseLayoutItem[] items) { Items.AddRange(items); }
         public void Remove(BaseLayoutItem item) { Items.Remove(item); }
         public void Clear() { Items.Clear(); }
+
+        /// <summary>Removes the items; with disposeItemAndControls the items' controls are disposed too.</summary>
+        public void Clear(bool disposeItemAndControls)
+        {
+            if (disposeItemAndControls)
+                foreach (var item in Items.OfType<LayoutControlItem>().ToList())
+                    item.Control?.Dispose();
+            Items.Clear();
+        }
         public LayoutControlItem AddItem() { return AddItem("", null); }
         public LayoutControlItem AddItem(string text) { return AddItem(text, null); }
         public LayoutControlItem AddItem(string text, Control control)
