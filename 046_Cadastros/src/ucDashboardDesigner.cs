@@ -11,6 +11,8 @@ namespace Cadastros
     public partial class ucDashboardDesigner : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components = null;
+        private bool saveDashboard;
+        private bool conexaoExterna;
 
         public DevExpress.DashboardCommon.Dashboard Dashboard
         {

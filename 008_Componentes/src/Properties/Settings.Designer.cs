@@ -1324,10 +1324,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
-        public bool tipoImpressaoBoletoPDF {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string tipoImpressaoBoletoPDF {
             get {
-                return ((bool)(this["tipoImpressaoBoletoPDF"]));
+                return ((string)(this["tipoImpressaoBoletoPDF"]));
             }
             set {
                 this["tipoImpressaoBoletoPDF"] = value;
@@ -1336,10 +1336,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
-        public bool tipoOrientacaoImpressaoRelatorios {
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string tipoOrientacaoImpressaoRelatorios {
             get {
-                return ((bool)(this["tipoOrientacaoImpressaoRelatorios"]));
+                return ((string)(this["tipoOrientacaoImpressaoRelatorios"]));
             }
             set {
                 this["tipoOrientacaoImpressaoRelatorios"] = value;
