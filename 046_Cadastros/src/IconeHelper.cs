@@ -1,88 +1,77 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 
 namespace Cadastros
 {
     /// <summary>
-    /// Icon images of the shortcuts (ucSelecionarIcone, BarraAtalhos): square copies at a given size, images read from
-    /// files without holding the file, and an icon made of a description's initials.
+    /// Images of the shortcut buttons and the icon picker: resizing, a square copy for storing, the
+    /// initials of a name when a shortcut has no image, and loading a file without keeping it open.
     /// </summary>
     public static class IconeHelper
     {
-        /// <summary>
-        /// A square copy of the image, tamanho pixels wide, keeping its proportions centred on a transparent background.
-        /// </summary>
+        /// <summary>A tamanho x tamanho copy of the image (the original is left as it is).</summary>
         public static Image RedimensionarIcone(Image imagem, int tamanho)
+        {
+            Bitmap destino = new Bitmap(tamanho, tamanho);
+            using (Graphics g = Graphics.FromImage(destino))
+            {
+                g.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                g.SmoothingMode = SmoothingMode.HighQuality;
+                g.DrawImage(imagem, 0, 0, tamanho, tamanho);
+            }
+            return destino;
+        }
+
+        /// <summary>
+        /// A square, transparent tamanho x tamanho copy with the image scaled to fit and centred, so every
+        /// stored icon has the same size whatever the original's proportions.
+        /// </summary>
+        public static Image NormalizarIconeParaArmazenamento(Image imagem, int tamanho)
         {
             if (imagem == null)
                 return null;
-
-            Bitmap resultado = new Bitmap(tamanho, tamanho, PixelFormat.Format32bppArgb);
             double escala = Math.Min((double)tamanho / imagem.Width, (double)tamanho / imagem.Height);
             int largura = Math.Max(1, (int)Math.Round(imagem.Width * escala));
             int altura = Math.Max(1, (int)Math.Round(imagem.Height * escala));
-            using (Graphics g = Graphics.FromImage(resultado))
+            Bitmap destino = new Bitmap(tamanho, tamanho);
+            using (Graphics g = Graphics.FromImage(destino))
             {
                 g.Clear(Color.Transparent);
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 g.SmoothingMode = SmoothingMode.HighQuality;
-                g.PixelOffsetMode = PixelOffsetMode.HighQuality;
-                g.DrawImage(imagem, new Rectangle((tamanho - largura) / 2, (tamanho - altura) / 2, largura, altura));
+                g.DrawImage(imagem, (tamanho - largura) / 2, (tamanho - altura) / 2, largura, altura);
             }
-            return resultado;
+            return destino;
         }
 
-        /// <summary>
-        /// The copy kept in the database: a new 32-bit square image of tamanho pixels, independent of the original.
-        /// </summary>
-        public static Image NormalizarIconeParaArmazenamento(Image imagem, int tamanho)
+        /// <summary>The initials (first letters of up to two words) of the text drawn on a round badge.</summary>
+        public static Image GerarIconeIniciais(string texto, int tamanho)
         {
-            return RedimensionarIcone(imagem, tamanho);
-        }
-
-        /// <summary>
-        /// Reads an image file into memory, so the file is not kept open (Image.FromFile locks it).
-        /// </summary>
-        public static Image CarregarImagemDeArquivo(string caminho)
-        {
-            using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(caminho)))
-            using (Image lida = Image.FromStream(ms))
-            {
-                return new Bitmap(lida);
-            }
-        }
-
-        /// <summary>
-        /// An icon for a shortcut without image: the initials of the first two words of the description on a coloured
-        /// circle; the colour follows from the description, so a shortcut keeps its colour.
-        /// </summary>
-        public static Image GerarIconeIniciais(string descricao, int tamanho)
-        {
-            string[] palavras = (descricao ?? "").Split(new[] { ' ', '-', '_', '/' }, StringSplitOptions.RemoveEmptyEntries);
-            string iniciais = string.Concat(palavras.Take(2).Select(p => char.ToUpperInvariant(p[0])));
-            if (iniciais.Length == 0)
-                iniciais = "?";
-
-            Color[] cores = { Color.SteelBlue, Color.SeaGreen, Color.IndianRed, Color.DarkOrange, Color.MediumPurple, Color.Teal, Color.SlateGray };
-            int soma = (descricao ?? "").Sum(c => (int)c);
-            Color cor = cores[soma % cores.Length];
-
-            Bitmap resultado = new Bitmap(tamanho, tamanho, PixelFormat.Format32bppArgb);
-            using (Graphics g = Graphics.FromImage(resultado))
-            using (SolidBrush fundo = new SolidBrush(cor))
-            using (Font fonte = new Font(FontFamily.GenericSansSerif, Math.Max(1f, tamanho * 0.36f), FontStyle.Bold, GraphicsUnit.Pixel))
-            using (StringFormat formato = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            string iniciais = new string((texto ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .Take(2).Select(p => char.ToUpperInvariant(p[0])).ToArray());
+            Bitmap destino = new Bitmap(tamanho, tamanho);
+            using (Graphics g = Graphics.FromImage(destino))
+            using (Brush fundo = new SolidBrush(Color.SteelBlue))
+            using (Font fonte = new Font(FontFamily.GenericSansSerif, Math.Max(1f, tamanho / 3f), FontStyle.Bold, GraphicsUnit.Pixel))
+            using (StringFormat centro = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 g.Clear(Color.Transparent);
                 g.SmoothingMode = SmoothingMode.AntiAlias;
                 g.FillEllipse(fundo, 0, 0, tamanho - 1, tamanho - 1);
-                g.DrawString(iniciais, fonte, Brushes.White, new RectangleF(0, 0, tamanho, tamanho), formato);
+                g.DrawString(iniciais, fonte, Brushes.White, new RectangleF(0, 0, tamanho, tamanho), centro);
             }
-            return resultado;
+            return destino;
+        }
+
+        /// <summary>Loads an image file into memory, so the file is not kept locked.</summary>
+        public static Image CarregarImagemDeArquivo(string caminho)
+        {
+            using (MemoryStream dados = new MemoryStream(File.ReadAllBytes(caminho)))
+            using (Image imagem = Image.FromStream(dados))
+                return new Bitmap(imagem);
         }
     }
 }

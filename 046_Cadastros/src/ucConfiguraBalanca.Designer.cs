@@ -3,9 +3,6 @@ namespace Cadastros
     partial class ucConfiguraBalanca
     {
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Label lblPortas;
-        private System.Windows.Forms.ListBox lbPortas;
-        private DevExpress.XtraEditors.SimpleButton btnFechar;
 
         protected override void Dispose(bool disposing)
         {
@@ -16,44 +13,42 @@ namespace Cadastros
             base.Dispose(disposing);
         }
 
+        #region Component Designer generated code
+
         private void InitializeComponent()
         {
-            this.lblPortas = new System.Windows.Forms.Label();
-            this.lbPortas = new System.Windows.Forms.ListBox();
-            this.btnFechar = new DevExpress.XtraEditors.SimpleButton();
+            this.pgDadosBalanca = new System.Windows.Forms.PropertyGrid();
+            this.btnGravar = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             // 
-            // lblPortas
+            // pgDadosBalanca
             // 
-            this.lblPortas.AutoSize = true;
-            this.lblPortas.Location = new System.Drawing.Point(10, 10);
-            this.lblPortas.Name = "lblPortas";
-            this.lblPortas.Text = "Portas seriais";
+            this.pgDadosBalanca.Location = new System.Drawing.Point(12, 12);
+            this.pgDadosBalanca.Name = "pgDadosBalanca";
+            this.pgDadosBalanca.Size = new System.Drawing.Size(400, 260);
+            this.pgDadosBalanca.TabIndex = 0;
             // 
-            // lbPortas
+            // btnGravar
             // 
-            this.lbPortas.Location = new System.Drawing.Point(10, 30);
-            this.lbPortas.Name = "lbPortas";
-            this.lbPortas.Size = new System.Drawing.Size(280, 147);
-            this.lbPortas.TabIndex = 0;
-            // 
-            // btnFechar
-            // 
-            this.btnFechar.Location = new System.Drawing.Point(170, 185);
-            this.btnFechar.Name = "btnFechar";
-            this.btnFechar.Size = new System.Drawing.Size(120, 26);
-            this.btnFechar.TabIndex = 1;
-            this.btnFechar.Text = "Fechar";
-            this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
+            this.btnGravar.Location = new System.Drawing.Point(292, 280);
+            this.btnGravar.Name = "btnGravar";
+            this.btnGravar.Size = new System.Drawing.Size(120, 30);
+            this.btnGravar.TabIndex = 1;
+            this.btnGravar.Text = "Gravar (F5)";
+            this.btnGravar.Click += new System.EventHandler(this.btnGravar_Click);
             // 
             // ucConfiguraBalanca
             // 
-            this.Controls.Add(this.lblPortas);
-            this.Controls.Add(this.lbPortas);
-            this.Controls.Add(this.btnFechar);
+            this.Controls.Add(this.btnGravar);
+            this.Controls.Add(this.pgDadosBalanca);
             this.Name = "ucConfiguraBalanca";
-            this.Size = new System.Drawing.Size(300, 221);
+            this.Size = new System.Drawing.Size(424, 322);
             this.ResumeLayout(false);
         }
+
+        #endregion
+
+        private System.Windows.Forms.PropertyGrid pgDadosBalanca;
+        private DevExpress.XtraEditors.SimpleButton btnGravar;
     }
 }

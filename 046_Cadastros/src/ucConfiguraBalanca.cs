@@ -1,21 +1,29 @@
-// Stand-in for the scale (balança) device set-up screen, which is not in the repository: it lists the serial ports
-// of this machine, where a scale would be connected, and keeps no setting (no code reads scale settings).
 using System;
-using System.IO.Ports;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 
 namespace Cadastros
 {
+    /// <summary>
+    /// The scale settings (DadosBalanca) kept in dadosBalanca.xml beside the program, the file
+    /// Funcoes.carregarDadosBalanca reads: shown for editing and written back by Gravar.
+    /// </summary>
     public partial class ucConfiguraBalanca : UserControl
     {
+        private readonly DadosBalanca dados;
+
         public ucConfiguraBalanca()
         {
             InitializeComponent();
-            lbPortas.Items.AddRange(SerialPort.GetPortNames());
+            dados = Funcoes.carregarDadosBalanca() ?? new DadosBalanca();
+            pgDadosBalanca.SelectedObject = dados;
         }
 
-        private void btnFechar_Click(object sender, EventArgs e)
+        private void btnGravar_Click(object sender, EventArgs e)
         {
+            using (StreamWriter escritor = new StreamWriter(Path.GetDirectoryName(Application.ExecutablePath) + @"\dadosBalanca.xml"))
+                new XmlSerializer(typeof(DadosBalanca)).Serialize(escritor, dados);
             if (ParentForm != null)
                 ParentForm.Close();
         }

@@ -11,8 +11,6 @@ namespace Cadastros
     public partial class ucDashboardDesigner : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components = null;
-        private bool saveDashboard;
-        private bool conexaoExterna;
 
         public DevExpress.DashboardCommon.Dashboard Dashboard
         {

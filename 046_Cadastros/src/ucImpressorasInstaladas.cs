@@ -5,65 +5,51 @@ using System.Windows.Forms;
 namespace Cadastros
 {
     /// <summary>
-    /// Picks one of the printers installed on this machine. The caller reads impressoraSelecionada after the dialog
-    /// closes (empty when nothing was chosen); with idnPermitirSalvarZip the screen also offers to save the files as a
-    /// ZIP instead of printing (idnSalvarComoZip).
+    /// Picks one of the printers installed on this machine (impressoraSelecionada, empty when cancelled).
+    /// With selecionarImpressoraPadrao the system's default printer starts selected; with exibeSalvarComoZip
+    /// the operator can ask for the documents as a ZIP file instead (idnSalvarComoZip).
     /// </summary>
     public partial class ucImpressorasInstaladas : UserControl
     {
-        public string impressoraSelecionada = "";
-        public bool idnSalvarComoZip = false;
+        public string impressoraSelecionada { get; private set; }
 
-        public ucImpressorasInstaladas(bool idnSelecionarPadrao, bool idnPermitirSalvarZip)
+        public bool idnSalvarComoZip { get; private set; }
+
+        public ucImpressorasInstaladas(bool selecionarImpressoraPadrao, bool exibeSalvarComoZip)
         {
             InitializeComponent();
-
+            impressoraSelecionada = string.Empty;
             foreach (string impressora in PrinterSettings.InstalledPrinters)
                 lbImpressoras.Items.Add(impressora);
-
-            // The printer Windows uses by default comes pre-selected when asked for.
-            if (idnSelecionarPadrao)
-            {
-                string padrao = new PrinterSettings().PrinterName;
-                if (lbImpressoras.Items.Contains(padrao))
-                    lbImpressoras.SelectedItem = padrao;
-            }
-
-            btnSalvarZip.Visible = idnPermitirSalvarZip;
+            if (selecionarImpressoraPadrao)
+                lbImpressoras.SelectedItem = new PrinterSettings().PrinterName;
+            ceSalvarComoZip.Visible = exibeSalvarComoZip;
         }
 
-        private void btnSelecionar_Click(object sender, EventArgs e)
+        private void btnConfirmar_Click(object sender, EventArgs e)
         {
-            if (lbImpressoras.SelectedItem == null)
+            idnSalvarComoZip = ceSalvarComoZip.Visible && ceSalvarComoZip.Checked;
+            if (!idnSalvarComoZip && lbImpressoras.SelectedItem == null)
             {
-                MessageBox.Show("Selecione uma impressora", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Selecione uma impressora!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            impressoraSelecionada = lbImpressoras.SelectedItem.ToString();
-            fechar();
-        }
-
-        private void lbImpressoras_DoubleClick(object sender, EventArgs e)
-        {
-            btnSelecionar_Click(sender, e);
-        }
-
-        private void btnSalvarZip_Click(object sender, EventArgs e)
-        {
-            idnSalvarComoZip = true;
-            fechar();
+            impressoraSelecionada = lbImpressoras.SelectedItem == null ? string.Empty : lbImpressoras.SelectedItem.ToString();
+            if (ParentForm != null)
+                ParentForm.Close();
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)
         {
-            impressoraSelecionada = "";
-            fechar();
-        }
-
-        private void fechar()
-        {
+            impressoraSelecionada = string.Empty;
+            idnSalvarComoZip = false;
             if (ParentForm != null)
                 ParentForm.Close();
+        }
+
+        private void lbImpressoras_DoubleClick(object sender, EventArgs e)
+        {
+            btnConfirmar_Click(sender, e);
         }
     }
 }
