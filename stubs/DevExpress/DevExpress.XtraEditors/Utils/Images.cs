@@ -206,6 +206,7 @@ namespace DevExpress.Utils.Svg
         }
 
         public Image Render(Size size, object palette) { return new Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height)); }
+        public Image Render(Size size, DevExpress.Utils.Design.ISvgPaletteProvider palette, DevExpress.Utils.DefaultBoolean keepAspectRatio, DevExpress.Utils.DefaultBoolean correctSize) { return Render(size, (object)palette); }
 
         public static implicit operator SvgImage(byte[] data) { return data == null ? null : new SvgImage { Data = data }; }
     }
