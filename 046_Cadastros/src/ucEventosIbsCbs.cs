@@ -14,6 +14,19 @@ namespace Cadastros
 {
     public partial class ucEventosIbsCbs : DevExpress.XtraEditors.XtraForm
     {
+        private ZalroLixEntities modelo = new ZalroLixEntities();
+        private List<NFEventoDados> listaDados = new List<NFEventoDados>();
+        private int idNotaFiscal;
+        private int idEvento;
+        private bool editando;
+
+        public ucEventosIbsCbs(int idNotaFiscal)
+        {
+            this.idNotaFiscal = idNotaFiscal;
+            InitializeComponent();
+            carregarControles();
+        }
+
         private void carregarControles()
         {
             // The four queries below are mutually exclusive: the first two both require an emitted

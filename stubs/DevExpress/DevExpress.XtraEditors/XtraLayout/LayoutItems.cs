@@ -415,7 +415,7 @@ namespace DevExpress.XtraLayout
         public TabbedGroupPageCollection TabPages { get; }
         public AppearanceObject AppearanceTabPage_Header { get; } = new AppearanceObject();
         public Locations HeaderLocation { get; set; }
-        public bool ShowTabHeader { get; set; } = true;
+        public DefaultBoolean ShowTabHeader { get; set; }
         public bool MultiLine { get; set; }
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
