@@ -64,6 +64,32 @@ namespace Cadastros.NovosRelatorios
         }
     }
 
+    /// <summary>DANFSE Nacional: the auxiliary print of the NFS-e Nacional idNotaFiscal names.</summary>
+    public class DANFSENacional : RelatorioDocumento
+    {
+        public Parameter idNotaFiscal;
+        public bool rascunho;
+        public bool destacarIbsCbs;
+        public string urlQrCodeConsulta;
+        public string descricaoSituacao;
+
+        public DANFSENacional()
+            : base("DANFSE - Documento Auxiliar da NFS-e", "numero", "serie", "nfeChave", "dataEmissao")
+        {
+            idNotaFiscal = NovoParametro("idNotaFiscal", typeof(int));
+            DataSourceDemanded += (s, e) =>
+            {
+                descricaoProtocolo = descricaoSituacao;
+                descricaoUrlConsultaAmbiente = urlQrCodeConsulta;
+            };
+        }
+
+        protected override IList CarregarDados()
+        {
+            return DocumentoFiscal.Carregar(idNotaFiscal);
+        }
+    }
+
     internal static class DocumentoFiscal
     {
         public static IList Carregar(Parameter idNotaFiscal)
