@@ -7125,8 +7125,7 @@ CREATE TABLE [classificacaotributaria] (
     [ncm] TEXT COLLATE NOCASE,
     [indConsumidorFinal] INTEGER,
     [idConfiguracao] INTEGER,
-    [idsServicos] TEXT COLLATE NOCASE,
-    [classificacaotributaria_produtoimposto_id] INTEGER
+    [idsServicos] TEXT COLLATE NOCASE
 );
 CREATE TABLE [configuracaoNovo] (
     [nomeParametro] TEXT COLLATE NOCASE NOT NULL,

@@ -257,6 +257,7 @@ namespace GeradorModelo
             Func<string, string> papel = a => a.ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
             var niveis = new Func<Associacao, string, bool>[]
             {
+                (a, r) => ChavesSemNome.TryGetValue(a.Nome, out string coluna) && r == Resto(coluna),
                 (a, r) => r == relacao(a.Nome),
                 (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
                 (a, r) => MesmasPalavras(r, NomeEdm(principal)),
@@ -306,6 +307,16 @@ namespace GeradorModelo
                 a.Observacao = "sem coluna correspondente em " + NomeEdm(dependente) + ": coluna " + string.Join(", ", a.ColunasIndependentes);
             }
         }
+
+        /// <summary>
+        /// Keys no name rule can find, each with the code that shows it: classificacaotributaria's rules ask for
+        /// idTributacao as its tax rule ("Selecione a Tributação"), and Tributacao.calculaTributacao takes the
+        /// classification's produtoimposto as that rule.
+        /// </summary>
+        private static readonly Dictionary<string, string> ChavesSemNome = new Dictionary<string, string>
+        {
+            ["FK_classificacaotributaria_produtoimposto"] = "idTributacao",
+        };
 
         // idGrupoParceiro for parceiroGrupo: the same words in another order.
         private static bool MesmasPalavras(string resto, string nome)

@@ -1844,8 +1844,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_operacao", "operacao", RelationshipMultiplicity.One, typeof(BancoDados.operacao), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
 // classificacaotributaria.idGrupoParceiro -> parceiroGrupo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_parceiroGrupo", "parceiroGrupo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiroGrupo), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
-// sem coluna correspondente em classificacaotributaria: coluna classificacaotributaria_produtoimposto_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_produtoimposto", "produtoimposto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produtoimposto), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria))]
+// classificacaotributaria.idTributacao -> produtoimposto.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_produtoimposto", "produtoimposto", RelationshipMultiplicity.One, typeof(BancoDados.produtoimposto), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
 // cteArquivoXMLImportado.idNotaFiscal -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_cteArquivoXMLImportado_notafiscal", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "cteArquivoXMLImportado", RelationshipMultiplicity.Many, typeof(BancoDados.cteArquivoXMLImportado), true)]
 // cteCCeDados.idEvento -> NFEvento.id
