@@ -152,7 +152,7 @@ VALUES ('parceiro', 'Parceiros', 'id, razaosocial', 'id', 'razaosocial');");
         public void ConfiguracaoAdicionalGravadaELidaPorConfiguracoesNovo()
         {
             foreach (var parametro in ParametrosLidosPelaTela())
-                Executar("INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES (@nome, @nome, @nome, @tipo)",
+                Executar("INSERT OR REPLACE INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES (@nome, @nome, @nome, @tipo)",
                     new SQLiteParameter("@nome", parametro.Key), new SQLiteParameter("@tipo", parametro.Value));
             ConfiguracoesNovo.InvalidarCache();
 

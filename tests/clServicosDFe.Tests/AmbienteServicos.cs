@@ -25,8 +25,9 @@ namespace clServicosDFe.Tests
             AmbienteFiscal.PrepararPastas();
             using (var db = new ZalroLixEntities())
             {
-                foreach (var parametro in new[] { new[] { "dataInicioVigenciaNT2016_002", "date", "2016-02-29" } })
-                    db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = parametro[0], descricaoSimplificada = parametro[0], descricaoDetalhada = parametro[0], tipoValor = parametro[1], valor = parametro[2] });
+                var vigencia = db.configuracaoNovo.First(c => c.nomeParametro == "dataInicioVigenciaNT2016_002");
+                vigencia.tipoValor = "date";
+                vigencia.valor = "2016-02-29";
                 db.SaveChanges();
             }
             ConfiguracoesNovo.InvalidarCache();

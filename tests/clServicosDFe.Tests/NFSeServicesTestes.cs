@@ -12,7 +12,7 @@ namespace clServicosDFe.Tests
             using (var db = new ZalroLixEntities())
             {
                 foreach (var nome in new[] { "idnDescontarValorISSRFNaFaturaRelacionada", "idnSalvarNumNFSeComoNumDoctoFatura" })
-                    db.configuracaoNovo.AddObject(new configuracaoNovo { nomeParametro = nome, descricaoSimplificada = nome, descricaoDetalhada = nome, tipoValor = "bool", valor = "true" });
+                    db.configuracaoNovo.First(c => c.nomeParametro == nome).valor = "true";
                 db.SaveChanges();
             }
             ConfiguracoesNovo.InvalidarCache();
