@@ -11,7 +11,8 @@ namespace Cadastros
     /// default) of invoices launched with a bank tender (Numerario.idnBanco) and an account, each
     /// by a deposit in that account dated on its due date (LiquidacaoDepositoService). Invoices
     /// with another tender stay open for the cash receipt screen, and so do the ones the service
-    /// refuses (from an order or load order, or already settled).
+    /// refuses (from an order or load order, or already settled). The payments go through the
+    /// logged cash register, so without one nothing is settled until a register is logged in.
     /// </summary>
     public class ucLiquidacaoAutomatica : DevExpress.XtraEditors.XtraUserControl
     {
@@ -19,6 +20,8 @@ namespace Cadastros
         {
             DateTime limite = (dataLiquidacao ?? DateTime.Now).Date.AddDays(1);
             List<FaturaParcela> liquidadas = new List<FaturaParcela>();
+            if (ConfiguracaoOperador.CaixaLogado == null)
+                return liquidadas;
             LiquidacaoDepositoService servico = new LiquidacaoDepositoService();
 
             using (ZalroLixEntities modelo = new ZalroLixEntities())
