@@ -323,6 +323,15 @@ namespace DevExpress.XtraLayout
         public void AddRange(BaseLayoutItem[] items) { Items.AddRange(items); }
         public void Remove(BaseLayoutItem item) { Items.Remove(item); }
         public void Clear() { Items.Clear(); }
+
+        /// <summary>Removes the items; with disposeItemAndControls the items' controls are disposed too.</summary>
+        public void Clear(bool disposeItemAndControls)
+        {
+            if (disposeItemAndControls)
+                foreach (var item in Items.OfType<LayoutControlItem>().ToList())
+                    item.Control?.Dispose();
+            Items.Clear();
+        }
         public LayoutControlItem AddItem() { return AddItem("", null); }
         public LayoutControlItem AddItem(string text) { return AddItem(text, null); }
         public LayoutControlItem AddItem(string text, Control control)
@@ -415,7 +424,7 @@ namespace DevExpress.XtraLayout
         public TabbedGroupPageCollection TabPages { get; }
         public AppearanceObject AppearanceTabPage_Header { get; } = new AppearanceObject();
         public Locations HeaderLocation { get; set; }
-        public bool ShowTabHeader { get; set; } = true;
+        public DefaultBoolean ShowTabHeader { get; set; }
         public bool MultiLine { get; set; }
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
