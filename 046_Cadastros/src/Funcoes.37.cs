@@ -268,7 +268,7 @@ namespace Cadastros
         public static string ValorPorExtenso(decimal valor)
         {
             //Instanciar o objeto de rotina NumeroPorExtenso passando o valor do numero para o construtor
-            NumeroPorExtenso extenso = new NumeroPorExtenso(valor);
+            NumeroPorExtensoBD extenso = new NumeroPorExtensoBD(valor);
 
             return extenso.ToString();
         }

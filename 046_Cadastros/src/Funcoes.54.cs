@@ -9,6 +9,7 @@ using BancoDados;
 using Componentes;
 using System.Data.OleDb;
 using System.Globalization;
+using Cadastros.CRC;
 using FastReport.Export.Pdf;
 using System.Text;
 using System.Dynamic;
