@@ -32,6 +32,44 @@ namespace Cadastros.Exportacoes
             _apenasParceirosComMovimentacaoNoPeriodo = apenasParceirosComMovimentacaoNoPeriodo;
         }
 
+        /// <summary>
+        /// Fills ClientesFornecedores from the partners: only those with a note of the issuer in the period when so
+        /// asked, else all of them. nrRegistro is the partner id, zero-padded so the text order follows it.
+        /// </summary>
+        public void carregarDados()
+        {
+            IQueryable<BancoDados.parceiro> parceiros = modelo.parceiro;
+            if (_apenasParceirosComMovimentacaoNoPeriodo)
+            {
+                DateTime fim = _dtaFin.AddDays(1);
+                parceiros = parceiros.Where(p => modelo.notafiscal.Any(n => n.nfDestinatario.idParceiro == p.id && n.nfEmitente.idEmitente == _idEmitente && n.dataEmissao >= _dtaIni && n.dataEmissao < fim));
+            }
+            ClientesFornecedores = parceiros.ToList().Select(p =>
+            {
+                BancoDados.cidade cidade = p.idCidade == null ? null : modelo.cidade.FirstOrDefault(c => c.id == p.idCidade);
+                string fone = new string((p.telefone ?? "").Where(char.IsDigit).ToArray());
+                return new Clifor
+                {
+                    nrRegistro = p.id.ToString("D10"),
+                    cpfcnpj = p.cpfcnpj,
+                    razao = p.razaosocial,
+                    fantasia = p.fantasia,
+                    estado = cidade?.uf,
+                    inscricao = p.inscricaoestadual,
+                    endereco = p.logradouro,
+                    numero = p.numero,
+                    complemento = p.complemento,
+                    bairro = p.bairro,
+                    cidade = cidade?.descricao,
+                    cep = p.cep,
+                    codIbgeMunicipio = cidade?.codnacional.ToString(),
+                    ddd = fone.Length > 8 ? fone.Substring(0, fone.Length - (fone.Length > 10 ? 9 : 8)) : "",
+                    fone = fone.Length > 8 ? fone.Substring(fone.Length - (fone.Length > 10 ? 9 : 8)) : fone,
+                    suframa = p.inscricaosuframa
+                };
+            }).ToList();
+        }
+
         public void gerarArquivoClifor(string salvarEm, bool abrirArquivo = true)
         {
             // With a null or empty list, no file is written and the existing file at salvarEm is
