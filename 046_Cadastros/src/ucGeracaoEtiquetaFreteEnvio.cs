@@ -5,7 +5,7 @@ namespace Cadastros
 {
     /// <summary>
     /// Confirmation of a freight label request: shows the carrier platform and the label layout (prefilled with the
-    /// issuer's setting, editable). The label comes back as a PDF in base64, which the caller saves.
+    /// issuer's setting, editable) and whether the simplified DANFEs of the package are printed too. The label comes back as a PDF in base64, which the caller saves.
     /// </summary>
     public partial class ucGeracaoEtiquetaFreteEnvio : Form
     {
@@ -16,6 +16,11 @@ namespace Cadastros
         public string Layout
         {
             get { return tbLayout.Text; }
+        }
+
+        public bool ImprimirDanfeSimplificada
+        {
+            get { return ceImprimirDanfeSimplificada.Checked; }
         }
 
         public ucGeracaoEtiquetaFreteEnvio(string layoutEtiqueta, string plataforma)
