@@ -32,7 +32,10 @@ namespace Cadastros
                 case 'b':
                     return LerAte(';') == "1";
                 case 'i':
-                    return long.Parse(LerAte(';'), CultureInfo.InvariantCulture) is long l && l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : l;
+                    {
+                        long l = long.Parse(LerAte(';'), CultureInfo.InvariantCulture);
+                        return l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : l;
+                    }
                 case 'd':
                     return double.Parse(LerAte(';'), CultureInfo.InvariantCulture);
                 case 's':
@@ -53,7 +56,7 @@ namespace Cadastros
                         {
                             object chave = LerValor();
                             object valor = LerValor();
-                            sequencial = sequencial && chave is int k && k == i;
+                            sequencial = sequencial && chave is int && (int)chave == i;
                             tabela[chave] = valor;
                             lista.Add(valor);
                         }
