@@ -151,7 +151,7 @@ namespace Cadastros
 
 
         /// <summary>Dados do pedido gerado a partir do faturamento — para geração posterior.</summary>
-        public List<ucCadPedidoMovimento.pedidoProdutoTemp> ItensPedidoGerado { get; set; } = new List<ucCadPedidoMovimento.pedidoProdutoTemp>();
+        public List<pedidoProdutoTemp> ItensPedidoGerado { get; set; } = new List<pedidoProdutoTemp>();
         public string ObservacoesPedidoGerado { get; set; }
         public int IdParceiroPedidoGerado { get; set; }
         public int IdVendedorPedidoGerado { get; set; }

@@ -11,33 +11,6 @@ namespace Cadastros
 {
     public partial class ucEmissaoNFCe : UserControl
     {
-        public BancoDados.ZalroLixEntities modelo;
-
-        private List<NFProduto> listaNFProdutos = new List<NFProduto>();
-        private notafiscal nf;
-        public parceiro parceiroSelecionado;
-        private string cpfCnpjDestinatario;
-        private string identificacaoEstrangeiro;
-
-        //Comanda
-        //Condicional
-
-        private int idPedido = 0;
-        private int idPedidoProduto = 0;
-        private int idParceiroPedido = 0;
-        private int idProdutoKit = 0;
-
-        private int idCondicional = 0;
-        private int idCondicionalProduto = 0;
-        private int idParceiroCondicional = 0;
-        public int idEmitenteUtilizar = 0;
-        public int idOperacaoUtilizar = 0;
-        public bool idnProdutosComandaMvtoIncluidos = false;
-
-        private decimal valorServicosNaoFaturados = 0;
-        private bool lancamentoAutomatico = false;
-
-
         private void adicionarProdutosPedido()
         {
             // The reset happens only here, so the service total covers the order billed in this

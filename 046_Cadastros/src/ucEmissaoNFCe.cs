@@ -471,7 +471,7 @@ namespace Cadastros
         #endregion
 
         #region Metodos para preenchimento dos campos
-        private List<ucCadPedidoMovimento.pedidoProdutoTemp> itensPedido = new List<ucCadPedidoMovimento.pedidoProdutoTemp>();
+        private List<pedidoProdutoTemp> itensPedido = new List<pedidoProdutoTemp>();
         private string observacoesPedido;
         private int idVendedorPedido;
         private int idRepresentantePedido;
