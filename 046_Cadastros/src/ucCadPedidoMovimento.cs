@@ -86,7 +86,7 @@ namespace Cadastros
                 decimal descUnitario = (produto.qcom ?? 0) == 0 ? 0 : Math.Round((produto.vdesc ?? 0) / produto.qcom.Value, 2);
                 selecionados.Add(new pedidoProdutoTemp
                 {
-                    idProduto = produto.idProduto ?? 0,
+                    idProduto = produto.idProduto,
                     idProdutoClassificacao = produto.idProdutoClassificacao ?? 0,
                     descricao = produto.descricao,
                     unid = produto.ucom,
@@ -137,7 +137,7 @@ namespace Cadastros
             int idEmitente;
             using (var modelo = new ZalroLixEntities())
             {
-                idEmitente = modelo.nfEmitente.Where(c => c.idNotaFiscal == nf.id).Select(c => c.idEmitente).FirstOrDefault() ?? 0;
+                idEmitente = modelo.nfEmitente.Where(c => c.idNotaFiscal == nf.id).Select(c => c.idEmitente).FirstOrDefault();
             }
             if (idEmitente == 0)
                 idEmitente = ConfiguracaoOperador.EmitenteLogado?.id ?? 0;
