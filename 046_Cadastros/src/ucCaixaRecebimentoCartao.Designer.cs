@@ -184,7 +184,7 @@ namespace Cadastros
             this.tbAdministradora.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(230)))));
             this.tbAdministradora.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbAdministradora.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbAdministradora.codigoProdutoPedido = ((long)(0));
+            this.tbAdministradora.codigoProdutoPedido = 0;
             this.tbAdministradora.CodigoSelecao = null;
             this.tbAdministradora.CodigoSelecaoClassificacao = null;
             this.tbAdministradora.ConsideraPesoInvezValorEtiqueta = null;
@@ -196,7 +196,7 @@ namespace Cadastros
             this.tbAdministradora.Location = new System.Drawing.Point(92, 24);
             this.tbAdministradora.Name = "tbAdministradora";
             this.tbAdministradora.NaoExecutarFocoNoProximoControle = false;
-            this.tbAdministradora.numeroPalete = ((long)(0));
+            this.tbAdministradora.numeroPalete = 0;
             this.tbAdministradora.ObjetoSelecionado = null;
             this.tbAdministradora.PermiteCampoChaveZero = false;
             this.tbAdministradora.permiteIgnorarClassificacao = false;
@@ -218,8 +218,8 @@ namespace Cadastros
             0,
             0,
             0});
-            this.tbAdministradora.quantidadePalete = ((long)(0));
-            this.tbAdministradora.quantidadeVolumesPalete = ((long)(0));
+            this.tbAdministradora.quantidadePalete = 0;
+            this.tbAdministradora.quantidadeVolumesPalete = 0;
             this.tbAdministradora.retornoComCodigo = true;
             this.tbAdministradora.selecaoMultipla = false;
             this.tbAdministradora.selecaoUnicaProdutos = true;

@@ -241,7 +241,7 @@ namespace Cadastros
                 {
                     token = token,
                     valor = valorTotal,
-                    metodosPagamento = new List<clLinkPagamento.DTOs.MetodoPagamento> { chkPix.Checked?clLinkPagamento.DTOs.MetodoPagamento.Pix:clLinkPagamento.DTOs.MetodoPagamento.NENHUM, chkCartao.Checked ? clLinkPagamento.DTOs.MetodoPagamento.Cartao : clLinkPagamento.DTOs.MetodoPagamento.NENHUM }.Where(m => m != clLinkPagamento.DTOs.MetodoPagamento.NENHUM).ToList(),
+                    metodosPagamento = new List<clLinkPagamento.DTOs.MetodoPagamento> { chkPix.Checked?clLinkPagamento.DTOs.MetodoPagamento.PIX:default(clLinkPagamento.DTOs.MetodoPagamento), chkCartao.Checked ? clLinkPagamento.DTOs.MetodoPagamento.CARTAO : default(clLinkPagamento.DTOs.MetodoPagamento) }.Where(m => m != default(clLinkPagamento.DTOs.MetodoPagamento)).ToList(),
                     bandeiraCartao = bandeira,
                     parcelas = chkCartao.Checked ? (limiteParcelas > 0 ? limiteParcelas : (int?)12) : null,
                     cliente = new clLinkPagamento.DTOs.LinkPagamentoCliente
