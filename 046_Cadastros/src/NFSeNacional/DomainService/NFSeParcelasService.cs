@@ -25,9 +25,9 @@ namespace Cadastros.NFSeNacional.DomainService
         {
             // An invalid or unknown condition leaves the current instalments unchanged.
             if (idCondicaoPagamento <= 0) return;
-            CondicaoPagamento condicao = condicaoRepo.BuscarPorId(idCondicaoPagamento);
+            Cadastros.Domain.Financeiro.CondicaoPagamento condicao = condicaoRepo.BuscarPorId(idCondicaoPagamento);
             if (condicao == null) return;
-            IList<ParcelaSimulada> simuladas = condicao.SimularParcelas(valorRPS, dataEmissao.Date, valorEntrada);
+            IList<Cadastros.Domain.Financeiro.ParcelaSimulada> simuladas = condicao.SimularParcelas(valorRPS, dataEmissao.Date, valorEntrada);
             listaDuplicatas = simuladas.Select(p => new NFDuplicataDto
             {
                 Numero = p.Id.ToString(),

@@ -21,7 +21,7 @@ namespace Cadastros.Domain.Faturamento.NFSe
         /// <summary>
         /// Returns null for a null entity so callers can map optional lookups without a check.
         /// </summary>
-        public static NFSeNbsCadastro LoadFromEntity(ServicoNBS ef)
+        public static NFSeNbsCadastro LoadFromEntity(global::BancoDados.ServicoNBS ef)
         {
             if (ef == null) return null;
             return new NFSeNbsCadastro(ef.id, ef.codigoNBS, ef.descricao);

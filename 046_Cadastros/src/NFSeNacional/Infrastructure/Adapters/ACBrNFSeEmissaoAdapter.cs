@@ -355,7 +355,7 @@ namespace Cadastros.NFSeNacional.Infrastructure.Adapters
                     // of its installments, and the terms default to "A_VISTA" when none are set.
                     if (fatura != null)
                     {
-                        acbrClasses.dadosNFSe.condicaoPagamento = new CondicaoPagamento();
+                        acbrClasses.dadosNFSe.condicaoPagamento = new clNFSeACBr.CondicaoPagamento();
                         acbrClasses.dadosNFSe.condicaoPagamento.qtdParcelas = (fatura != null ? fatura.FaturaParcela.Count : 1);
                         acbrClasses.dadosNFSe.condicaoPagamento.condicao = (notaFiscal.CondicaoPagamento == null ? "A_VISTA" : notaFiscal.CondicaoPagamento.descricao);
                     }
