@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
@@ -45,16 +43,12 @@ VALUES ('parceiro', 'Parceiros', 'id, razaosocial', 'id', 'razaosocial');");
             banco.Dispose();
         }
 
-        private void Executar(string sql, params SQLiteParameter[] parametros)
+        private void Executar(string sql)
         {
             using (var c = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
             {
                 c.Open();
-                using (var comando = new SQLiteCommand(sql, c))
-                {
-                    comando.Parameters.AddRange(parametros);
-                    comando.ExecuteNonQuery();
-                }
+                new SQLiteCommand(sql, c).ExecuteNonQuery();
             }
         }
 
@@ -79,11 +73,6 @@ VALUES ('parceiro', 'Parceiros', 'id, razaosocial', 'id', 'razaosocial');");
                 acao();
             }
             return fechadas;
-        }
-
-        private static T Controle<T>(Control tela, string nome) where T : Control
-        {
-            return (T)tela.Controls.Find(nome, true).Single();
         }
 
         [Fact]
@@ -151,45 +140,22 @@ VALUES ('parceiro', 'Parceiros', 'id, razaosocial', 'id', 'razaosocial');");
         [Fact]
         public void ConfiguracaoAdicionalGravadaELidaPorConfiguracoesNovo()
         {
-            foreach (var parametro in ParametrosLidosPelaTela())
-                Executar("INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES (@nome, @nome, @nome, @tipo)",
-                    new SQLiteParameter("@nome", parametro.Key), new SQLiteParameter("@tipo", parametro.Value));
-            ConfiguracoesNovo.InvalidarCache();
-
             using (var form = new Form())
             {
                 var tela = new ucConfiguracoesAdicionais();
                 form.Controls.Add(tela);
                 form.Show();
-                Assert.False(Controle<CheckEdit>(tela, "ceCobrancaAutomatica").Checked);
+                Assert.False(Telas.Controle<CheckEdit>(tela, "ceCobrancaAutomatica").Checked);
 
-                Controle<CheckEdit>(tela, "ceCobrancaAutomatica").Checked = true;
-                Controle<SpinEdit>(tela, "seQtdDiasLimiteEnvioCobranca").EditValue = 5;
-                int mensagens = FechaJanelas("MessageBoxForm", () => Controle<SimpleButton>(tela, "simpleButton1").PerformClick());
+                Telas.Controle<CheckEdit>(tela, "ceCobrancaAutomatica").Checked = true;
+                Telas.Controle<SpinEdit>(tela, "seQtdDiasLimiteEnvioCobranca").EditValue = 5;
+                int mensagens = FechaJanelas("MessageBoxForm", () => Telas.Controle<SimpleButton>(tela, "simpleButton1").PerformClick());
 
                 Assert.Equal(1, mensagens);
             }
 
             Assert.True(ConfiguracoesNovo.ValorParametro<bool?>("idnEnviarCobrancasAutomaticamente"));
             Assert.Equal(5, ConfiguracoesNovo.ValorParametro<int?>("qtdDiasLimiteAposVencimentoParcelaEnviarCobranca"));
-        }
-
-        /// <summary>
-        /// The parameters the additional settings screen reads when it opens, with their value types.
-        /// </summary>
-        private static Dictionary<string, string> ParametrosLidosPelaTela()
-        {
-            var parametros = new Dictionary<string, string>();
-            foreach (var nome in new[] { "idnEnviarCobrancasAutomaticamente", "idnNotificacoesSMSHabilitado", "idnEnviarEmailContaDrarazo", "emailUtilizaSSL" })
-                parametros[nome] = "bool";
-            foreach (var nome in new[] { "qtdDiasLimiteAposVencimentoParcelaEnviarCobranca", "qtdTentativasEnvioSms", "timeoutSegundosSms", "emailPorta", "versaoTLSemail" })
-                parametros[nome] = "int";
-            foreach (var nome in new[] { "mensagemCobrancaEmail", "mensagemCobrancaSms", "smsEmail", "smsSenha", "horarioEnvioCobrancas",
-                "apiKeySendGrid", "emailServidorSMTP", "emailEndereco", "emailSenha", "emailPadraoEnvio",
-                "EcommerceMLAppID", "EcommerceMLSecretKey", "EcommerceMLAuthCode", "enderecoPlataformaContador",
-                "enderecoExtratta", "enderecoExtrattaImpressaoCIOT", "enderecoExtrattaImpressaoVPO", "enderecoCiotOnline" })
-                parametros[nome] = "string";
-            return parametros;
         }
     }
 }
