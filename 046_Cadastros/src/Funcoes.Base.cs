@@ -33,6 +33,32 @@ namespace Cadastros
         }
 
         /// <summary>
+        /// Prints a FastReport report (Componentes.Relatorio) the way the settings say: on the printer named, else
+        /// on the label printer (impressoraEtiqueta) or the small printer (impressoraTermica) of the settings;
+        /// with no printer, in the preview. The report is prepared first when it isn't yet.
+        /// </summary>
+        public static void imprimeRelatorio(Componentes.Relatorio relatorio, bool impressoraTermica = false, string nomeImpressora = "", bool impressoraEtiqueta = false, string assuntoEmail = "", string mensagemEmail = "")
+        {
+            imprimeRelatorio(relatorio.report, relatorio.nomeArquivoRelatorioInformado, impressoraTermica, nomeImpressora, impressoraEtiqueta, assuntoEmail, mensagemEmail);
+        }
+
+        public static void imprimeRelatorio(FastReport.Report relatorio, string nomeRelatorio, bool impressoraTermica, string nomeImpressora, bool impressoraEtiqueta, string assuntoEmail, string mensagemEmail)
+        {
+            if (!relatorio.IsPrepared)
+                relatorio.Prepare();
+            string impressora = !string.IsNullOrEmpty(nomeImpressora) ? nomeImpressora
+                : impressoraEtiqueta ? Componentes.Properties.Settings.Default.nomeImpressoraEtiqueta
+                : impressoraTermica ? Componentes.Properties.Settings.Default.nomeMiniImpressoraPadrao
+                : "";
+            if (string.IsNullOrEmpty(impressora))
+            {
+                relatorio.ShowPrepared(true);
+                return;
+            }
+            relatorio.PrintPrepared(new System.Drawing.Printing.PrinterSettings { PrinterName = impressora });
+        }
+
+        /// <summary>
         /// Frees memory after a large print or file generation.
         /// </summary>
         public static void minimizeMemory()

@@ -19,21 +19,21 @@ namespace Cadastros
         public static void imprimeTicketOrdemProducao(long idOrdemProducao)
         {
             // The order id is passed as a report parameter, and the report loads its own data.
-            Componentes.Relatorio rel = new Componentes.Relatorio(nomeRelatorio: "TicketOrdemProducao.frx", idnTop: "", idnBottom: "", externo: false);
+            Componentes.Relatorio rel = new Componentes.Relatorio("TicketOrdemProducao.frx", "", "", false);
             rel.report.SetParameterValue("idOrdemProducao", idOrdemProducao);
             imprimeRelatorio(rel, false, "", false, "", "");
         }
 
         public static void imprimeCertificadoQualidadeOP(long idOrdemProducao)
         {
-            Componentes.Relatorio rel = new Componentes.Relatorio(nomeRelatorio: "CertificadoQualidadeOP.frx", idnTop: "", idnBottom: "", externo: false);
+            Componentes.Relatorio rel = new Componentes.Relatorio("CertificadoQualidadeOP.frx", "", "", false);
             rel.report.SetParameterValue("idOrdemProducao", idOrdemProducao);
             imprimeRelatorio(rel, false, "", false, "", "");
         }
 
         public static void imprimeEtiquetaOrdemProducao(List<DadosOPEtiqueta> listaEtiquetas)
         {
-            Componentes.Relatorio rel = new Componentes.Relatorio(nomeRelatorio: "EtiquetaOrdemProducao.frx", idnTop: "", idnBottom: "", externo: false);
+            Componentes.Relatorio rel = new Componentes.Relatorio("EtiquetaOrdemProducao.frx", "", "", false);
 
             // The list is registered under the name the report's Data1 band uses, and the source
             // is enabled so FastReport iterates it.
@@ -46,7 +46,7 @@ namespace Cadastros
 
         public static void imprimeEtiquetaOrdemProducaoAmostra(long idOrdemProducao)
         {
-            Componentes.Relatorio rel = new Componentes.Relatorio(nomeRelatorio: "EtiquetaOrdemProducaoAmostra.frx", idnTop: "", idnBottom: "", externo: false);
+            Componentes.Relatorio rel = new Componentes.Relatorio("EtiquetaOrdemProducaoAmostra.frx", "", "", false);
             rel.report.SetParameterValue("idOrdemProducao", idOrdemProducao);
 
             imprimeRelatorio(rel, false, "", true, "", "");
@@ -54,7 +54,7 @@ namespace Cadastros
 
         public static void imprimeEtiquetaOrdemProducaoCaixa(List<DadosOPEtiqueta> listaEtiquetas)
         {
-            Componentes.Relatorio rel = new Componentes.Relatorio(nomeRelatorio: "EtiquetaOrdemProducaoCaixa.frx", idnTop: "", idnBottom: "", externo: false);
+            Componentes.Relatorio rel = new Componentes.Relatorio("EtiquetaOrdemProducaoCaixa.frx", "", "", false);
 
             // Uses the same binding as the production order label. The report file must contain a
             // band named Data1.
@@ -282,7 +282,7 @@ namespace Cadastros
 
 		public static void GerarEtiquetaProdutos(List<dadosEtiqueta> listaProdutos)
         {
-            Componentes.Relatorio rel = new Componentes.Relatorio(nomeRelatorio: "EtiquetaProduto.frx", idnTop: "", idnBottom: "", externo: false);
+            Componentes.Relatorio rel = new Componentes.Relatorio("EtiquetaProduto.frx", "", "", false);
 
             // The data source name "produto" must match the one used in EtiquetaProduto.frx.
             rel.report.RegisterData(listaProdutos, "produto");
