@@ -215,7 +215,7 @@ namespace Cadastros
             //Aqui grava o registroEventoBD do emissor
             Funcoes.registrarEventoACBrBD(idNF,
                                 "", "", "", "", "", "", "", "", acbrNFSe.dadosAcbr.retornoACBr.erros,
-                                Funcoes.MetodoACBr.consultarNFSePorChave,
+                                MetodoACBr.consultarNFSePorChave,
                                 acbrNFSe);
         }
         public static void obterStatusDPSACBrNacional(ACBrNFSe acbrNFSe, string chaveDPS, int idNF, int bufferLen = 0)
@@ -226,7 +226,7 @@ namespace Cadastros
             //Aqui grava o registroEventoBD do emissor
             Funcoes.registrarEventoACBrBD(idNF,
                                 "", "", "", "", "", "", "", "", acbrNFSe.dadosAcbr.retornoACBr.erros,
-                                Funcoes.MetodoACBr.consultarDPSPorChave,
+                                MetodoACBr.consultarDPSPorChave,
                                 acbrNFSe);
         }
 
@@ -260,7 +260,7 @@ namespace Cadastros
                                 acbrNFSe.dadosAcbr.retornoACBr.enviarEvento.xmlEnvio,
                                 acbrNFSe.dadosAcbr.retornoACBr.enviarEvento.xmlRetorno,
                                 acbrNFSe.dadosAcbr.retornoACBr.erros,
-                                Funcoes.MetodoACBr.cancelarNFSe,
+                                MetodoACBr.cancelarNFSe,
                                 acbrNFSe);
 
             // Any errors reported by the send stop here, so the follow-up event query is never
@@ -375,7 +375,7 @@ namespace Cadastros
                                 acbrNFSe.dadosAcbr.retornoACBr.envio?.xmlEnvio,
                                 acbrNFSe.dadosAcbr.retornoACBr.envio?.xmlRetorno,
                                 acbrNFSe.dadosAcbr.retornoACBr.erros,
-                                Funcoes.MetodoACBr.cancelarNFSe,
+                                MetodoACBr.cancelarNFSe,
                                 acbrNFSe);
 
         }

@@ -1,6 +1,7 @@
 using BancoDados;
 using System;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace Cadastros
 {
@@ -56,6 +57,44 @@ namespace Cadastros
                 return;
             }
             relatorio.PrintPrepared(new System.Drawing.Printing.PrinterSettings { PrinterName = impressora });
+        }
+
+        /// <summary>
+        /// Check digit of an EAN-13 bar code for its first twelve digits (weights 1 and 3 from the left).
+        /// </summary>
+        public static string CalculateChecksumEAN13(string codigo)
+        {
+            return digitoVerificadorEAN(codigo, 1, 3);
+        }
+
+        /// <summary>
+        /// Check digit of an EAN-8 bar code for its first seven digits (weights 3 and 1 from the left).
+        /// </summary>
+        public static string CalculateChecksumEAN8(string codigo)
+        {
+            return digitoVerificadorEAN(codigo, 3, 1);
+        }
+
+        private static string digitoVerificadorEAN(string codigo, int pesoPar, int pesoImpar)
+        {
+            int soma = 0;
+            for (int i = 0; i < codigo.Length; i++)
+                soma += (codigo[i] - '0') * (i % 2 == 0 ? pesoPar : pesoImpar);
+            return ((10 - soma % 10) % 10).ToString();
+        }
+
+        /// <summary>
+        /// Shows a window on top of the others and gives it the focus.
+        /// </summary>
+        public static void trazerJanelaParaFrente(Form janela)
+        {
+            if (janela == null)
+                return;
+            if (janela.WindowState == FormWindowState.Minimized)
+                janela.WindowState = FormWindowState.Normal;
+            janela.TopMost = true;
+            janela.Activate();
+            janela.TopMost = false;
         }
 
         /// <summary>
