@@ -39,9 +39,9 @@ namespace Cadastros.NovosRelatorios
             Bands.Add(detalhe);
             DataSourceDemanded += (s, e) =>
             {
+                DataSource = CarregarDados();
                 situacao.Text = string.Join(" - ", new[] { cancelada ? "CANCELADO" : null, encerrada ? descricaoEncerramento ?? "ENCERRADO" : null,
                     homologacao ? "SEM VALOR FISCAL" : null, descricaoProtocolo, descricaoUrlConsultaAmbiente }.Where(t => !string.IsNullOrEmpty(t)));
-                DataSource = CarregarDados();
             };
         }
 
