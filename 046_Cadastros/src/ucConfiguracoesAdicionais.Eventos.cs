@@ -221,5 +221,79 @@ namespace Cadastros
         }
 
         #endregion
+        #region E-mail de entrada (IMAP)
+
+        private void beTestarComunicacaoIMAP_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            EmailConta conta = tryGridView2.GetRow(tryGridView2.FocusedRowHandle) as EmailConta;
+            if (conta == null)
+                return;
+            clMonitoramentoEmail.MonitoramentoEmail monitoramento = new clMonitoramentoEmail.MonitoramentoEmail();
+            if (monitoramento.testarConexao(conta.servidor, conta.porta.GetValueOrDefault(), conta.utilizaSSL.GetValueOrDefault(), conta.usuario, conta.senha))
+                MessageBox.Show("Conexão realizada com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                MessageBox.Show("Erro na Conexão. Detalhes: " + monitoramento.erroConexao, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        // The account stops being read (idnBaixada); its received messages stay.
+        private void beDesativarContaIMAP_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            EmailConta conta = tryGridView2.GetRow(tryGridView2.FocusedRowHandle) as EmailConta;
+            if (conta == null)
+                return;
+            conta.idnBaixada = true;
+            modelo.SaveChanges();
+            gcContaEmailEntrada.DataSource = modelo.EmailConta.ToList();
+        }
+
+        #endregion
+
+        #region Seguro e Fenvenor
+
+        // Only digits are kept in the contractor's CPF/CNPJ, as the save checks it by its length.
+        private void teCpfCnpjContratSeguro_EditValueChanged(object sender, EventArgs e)
+        {
+            string texto = Convert.ToString(teCpfCnpjContratSeguro.EditValue);
+            string digitos = new string(texto.Where(char.IsDigit).ToArray());
+            if (digitos != texto)
+                teCpfCnpjContratSeguro.EditValue = digitos;
+        }
+
+        private EmitenteIntegracaoDelivery emitenteFenvenor;
+
+        // The Fenvenor record of the chosen emitter (address and token of its API), new until saved.
+        private void lueEmitenteFenvenor_EditValueChanged(object sender, EventArgs e)
+        {
+            int idEmitente = 0;
+            int.TryParse(Convert.ToString(lueEmitenteFenvenor.EditValue), out idEmitente);
+            emitenteFenvenor = modelo.EmitenteIntegracaoDelivery.FirstOrDefault(c => c.idEmitente == idEmitente && c.idPlataforma == "FENVENOR")
+                ?? new EmitenteIntegracaoDelivery { idPlataforma = "FENVENOR", idEmitente = idEmitente };
+            bsFenvenor.DataSource = emitenteFenvenor;
+            teURLFenvenor.DataBindings.Clear();
+            teURLFenvenor.DataBindings.Add("EditValue", bsFenvenor, "verificationUrl", true, DataSourceUpdateMode.OnPropertyChanged);
+            teTokenFenvenor.DataBindings.Clear();
+            teTokenFenvenor.DataBindings.Add("EditValue", bsFenvenor, "accessToken", true, DataSourceUpdateMode.OnPropertyChanged);
+        }
+
+        private void sbSalvarFenvenor_Click(object sender, EventArgs e)
+        {
+            if (lueEmitenteFenvenor.EditValue == null || emitenteFenvenor == null)
+            {
+                MessageBox.Show("Não possui emitente selecionado", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (string.IsNullOrWhiteSpace(emitenteFenvenor.verificationUrl) || string.IsNullOrWhiteSpace(emitenteFenvenor.accessToken))
+            {
+                MessageBox.Show("Informe o endereço e o token", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            emitenteFenvenor.dataUltimaAlteracao = DateTime.Now;
+            if (emitenteFenvenor.id == 0)
+                modelo.AddToEmitenteIntegracaoDelivery(emitenteFenvenor);
+            modelo.SaveChanges();
+            MessageBox.Show("Configuração Salva!", "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        #endregion
     }
 }
