@@ -29,6 +29,9 @@ namespace Componentes
 
         private void ucCadastro_Disposed(object sender, EventArgs e)
         {
+            // Unsubscribed first, as ucCadParceiro does: under Mono the Dispose(true) below raises
+            // Disposed again.
+            this.Disposed -= ucCadastro_Disposed;
             foreach (Control item in Controls)
             {
                 item.Dispose();

@@ -34,9 +34,10 @@ namespace Cadastros
             // the binding, so pa holds what is on screen before validation reads it.
             button1.Focus();
             // Error marks from an earlier attempt are cleared so only the rules violated now are
-            // shown.
+            // shown. A copy of the list is walked, as Mono's ErrorProvider adds its icon to the
+            // parent's controls.
             errorProvider1.Clear();
-            foreach (Control ctr in this.Controls)
+            foreach (Control ctr in this.Controls.Cast<Control>().ToList())
                 errorProvider1.SetError(ctr, string.Empty);
 
             // These parameters only switch requirements on; a null or false parameter leaves the

@@ -94,12 +94,12 @@ namespace Cadastros {
             tbTelefoneConjuge.DataBindings.Clear();                   tbTelefoneConjuge.DataBindings.Add("Text", bs, "telefoneConjuge", true, DataSourceUpdateMode.OnPropertyChanged);
             tbEmpresaTrab.DataBindings.Clear();                       tbEmpresaTrab.DataBindings.Add("Text", bs, "empresaTrab", false, DataSourceUpdateMode.OnPropertyChanged);
             tbLocalizacaoEnd.DataBindings.Clear();                    tbLocalizacaoEnd.DataBindings.Add("Text", bs, "enderecoLocalizacao", false, DataSourceUpdateMode.OnPropertyChanged);
-            tbFax.DataBindings.Clear();                               tbFax.DataBindings.Add("Text", bs, "fax", false, DataSourceUpdateMode.OnPropertyChanged);
+            tbFax.DataBindings.Clear();                               tbFax.DataBindings.Add("Text", bs, "fax", false, DataSourceUpdateMode.OnPropertyChanged, "");
             // The mobile mask is adjusted before the celular binding is added, so the first value
             // the binding pushes into tbCelular is formatted with the Brazilian mask. pa?.celular
             // passes null when no record is loaded. This relies on cbPais being bound earlier in
             // the method, so the country check sees the current record's country.
-            tbCelular.DataBindings.Clear();                           if (paisBrasilSelecionado()) ajustarMascaraCelularBrasil(pa?.celular, false); tbCelular.DataBindings.Add("Text", bs, "celular", false, DataSourceUpdateMode.OnPropertyChanged);
+            tbCelular.DataBindings.Clear();                           if (paisBrasilSelecionado()) ajustarMascaraCelularBrasil(pa?.celular, false); tbCelular.DataBindings.Add("Text", bs, "celular", false, DataSourceUpdateMode.OnPropertyChanged, "");
             tbCnpjContabilidade.DataBindings.Clear();                 tbCnpjContabilidade.DataBindings.Add("EditValue", bs, "cnpjContabilidade", true, DataSourceUpdateMode.OnPropertyChanged);
             tbCrcContador.DataBindings.Clear();                       tbCrcContador.DataBindings.Add("Text", bs, "crc", true, DataSourceUpdateMode.OnPropertyChanged);
             tbRNTRC.DataBindings.Clear();                             tbRNTRC.DataBindings.Add("Text", bs, "rntrc", true, DataSourceUpdateMode.OnPropertyChanged);

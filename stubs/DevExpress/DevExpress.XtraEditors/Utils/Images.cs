@@ -43,7 +43,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Images with keys; InsertImage stores the given image (a null one is kept as a placeholder).</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
         private readonly ImageList list = new ImageList();
         private readonly ImageCollectionImages images;
@@ -61,6 +61,8 @@ namespace DevExpress.Utils
         internal List<Image> Items { get; } = new List<Image>();
 
         public void AddImage(Image image) { images.Add(image); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public void AddImage(Image image, string key) { images.Add(image, key); }
         public void InsertImage(Image image, string key, Type resourceType, int index) { images.Insert(index, image, key); }
         public void InsertImage(object image, string key, Type resourceType, int index)
@@ -137,9 +139,11 @@ namespace DevExpress.Utils
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }
 
-    public class SharedImageCollection : Component
+    public class SharedImageCollection : Component, ISupportInitialize
     {
         public SharedImageCollection() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollection ImageSource { get; } = new ImageCollection();
         public Control ParentControl { get; set; }
