@@ -29,8 +29,8 @@ namespace Componentes
 
         private void ucCadastro_Disposed(object sender, EventArgs e)
         {
-            // Unsubscribed first, as ucCadParceiro does: under Mono the Dispose(true) below raises
-            // Disposed again.
+            // Dispose(true) below raises Disposed again; without unsubscribing first, Mono recurses until the stack
+            // overflows.
             this.Disposed -= ucCadastro_Disposed;
             foreach (Control item in Controls)
             {
