@@ -29,6 +29,8 @@ namespace Componentes
 
         private void ucCadastro_Disposed(object sender, EventArgs e)
         {
+            // Dispose(true) below raises Disposed again (Mono): the handler runs once.
+            this.Disposed -= ucCadastro_Disposed;
             foreach (Control item in Controls)
             {
                 item.Dispose();

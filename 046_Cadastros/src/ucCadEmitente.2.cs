@@ -37,8 +37,9 @@ namespace Cadastros
             tbCpfCnpj.DataBindings.Clear();
             // The CNPJ field is bound through EditValue instead of Text, so what is stored is
             // whatever value the editor exposes, which may differ from the shown text if the
-            // editor applies a display format.
-            tbCpfCnpj.DataBindings.Add("EditValue", bs, "cnpj", false, DataSourceUpdateMode.OnPropertyChanged);
+            // editor applies a display format. Formatting is on so that an empty CNPJ does not stop the
+            // screen under Mono, which hands a null to an object property as DBNull.
+            tbCpfCnpj.DataBindings.Add("EditValue", bs, "cnpj", true, DataSourceUpdateMode.OnPropertyChanged);
             tbInscEstadual.DataBindings.Clear();
             tbInscEstadual.DataBindings.Add("Text", bs, "inscricaoestadual", false, DataSourceUpdateMode.OnPropertyChanged);
             tbInscEstadTrib.DataBindings.Clear();
@@ -56,18 +57,21 @@ namespace Cadastros
             tbBairro.DataBindings.Clear();
             tbBairro.DataBindings.Add("Text", bs, "bairro", false, DataSourceUpdateMode.OnPropertyChanged);
             tbCEP.DataBindings.Clear();
-            tbCEP.DataBindings.Add("Text", bs, "cep", false, DataSourceUpdateMode.OnPropertyChanged);
+            // The masked boxes (CEP, phones) send their value when the field is left: under Mono the text read
+            // while a masked box changes still holds the mask's literals, and a null value reaches it only
+            // through formatting.
+            tbCEP.DataBindings.Add("Text", bs, "cep", true, DataSourceUpdateMode.OnValidation);
             cbCidade.DataBindings.Clear();
             // The city editor stores the key value idCidade, not the city name. The editor's
             // lookup source has to hold that key for a saved value to show up again when the
             // record loads.
             cbCidade.DataBindings.Add("EditValue", bs, "idCidade", false, DataSourceUpdateMode.OnPropertyChanged);
             tbTelefone.DataBindings.Clear();
-            tbTelefone.DataBindings.Add("Text", bs, "telefone", false, DataSourceUpdateMode.OnPropertyChanged);
+            tbTelefone.DataBindings.Add("Text", bs, "telefone", true, DataSourceUpdateMode.OnValidation);
             tbEmail.DataBindings.Clear();
             tbEmail.DataBindings.Add("Text", bs, "email", false, DataSourceUpdateMode.OnPropertyChanged);
             tbCelular.DataBindings.Clear();
-            tbCelular.DataBindings.Add("Text", bs, "celular", false, DataSourceUpdateMode.OnPropertyChanged);
+            tbCelular.DataBindings.Add("Text", bs, "celular", true, DataSourceUpdateMode.OnValidation);
             tbNomeContato.DataBindings.Clear();
             tbNomeContato.DataBindings.Add("Text", bs, "nomeContato", false, DataSourceUpdateMode.OnPropertyChanged);
             cbCRT.DataBindings.Clear();

@@ -32,7 +32,8 @@ namespace Cadastros
             // Clears earlier validation marks on every top-level control before checking again.
             errorProvider1.Clear();
 
-            foreach (Control c in this.Controls)
+            // Over a copy: under Mono, SetError adds the provider's icon windows to this same collection.
+            foreach (Control c in this.Controls.Cast<Control>().ToList())
             {
                 errorProvider1.SetError(c, String.Empty);
             }

@@ -26,6 +26,8 @@ namespace Cadastros.Tests
 
         private static ucCadEmitente AbrePrimeiroAcesso(out Form janela)
         {
+            // The screen holds an NFS-e web-service client.
+            Telas.MantemConfiguracaoDoDominio();
             var tela = new ucCadEmitente();
             tela.primeiroAcesso = true;
             janela = Funcoes.exibeUserControl(tela, true, true);
@@ -33,7 +35,7 @@ namespace Cadastros.Tests
             return tela;
         }
 
-        private static void Preenche(ucCadEmitente tela, string cnpj)
+        private static void Preenche(ucCadEmitente tela, string cnpj, int idCidade)
         {
             Telas.Controle<TextEdit>(tela, "tbRazaoSocial").Text = "EMPRESA TESTE LTDA";
             Telas.Controle<TextEdit>(tela, "tbFantasia").Text = "EMPRESA TESTE";
@@ -45,8 +47,11 @@ namespace Cadastros.Tests
             Telas.Controle<TextEdit>(tela, "tbBairro").Text = "CENTRO";
             Telas.Controle<MaskedTextBox>(tela, "tbCEP").Text = "01001000";
             Telas.Controle<LookUpEdit>(tela, "cbEstado").EditValue = "SP";
+            Telas.Controle<LookUpEdit>(tela, "cbCidade").EditValue = idCidade;
             Telas.Controle<TextEdit>(tela, "tbNomeContato").Text = "JOAO";
             Telas.Controle<LookUpEdit>(tela, "cbCRT").EditValue = 1;
+            // The fields are left, as when the operator moves through them.
+            tela.ValidateChildren();
         }
 
         [Fact]
@@ -59,7 +64,7 @@ namespace Cadastros.Tests
                 var tela = AbrePrimeiroAcesso(out Form janela);
                 using (janela)
                 {
-                    Preenche(tela, "11222333000181");
+                    Preenche(tela, "11222333000181", idCidade);
                     Telas.RespondeMensagens(() => tela.button1.PerformClick());
                     Assert.False(janela.Visible);
                 }
@@ -82,11 +87,11 @@ namespace Cadastros.Tests
             ConfiguracaoOperador.OperadorLogado = null;
             using (new BancoTeste())
             {
-                CadastraCidade();
+                int idCidade = CadastraCidade();
                 var tela = AbrePrimeiroAcesso(out Form janela);
                 using (janela)
                 {
-                    Preenche(tela, "11222333000180");
+                    Preenche(tela, "11222333000180", idCidade);
                     Telas.RespondeMensagens(() => tela.button1.PerformClick());
                     Assert.True(janela.Visible);
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,6 +11,25 @@ namespace Cadastros.Tests
     /// <summary>Reaches a screen's controls by name and answers the message boxes it shows.</summary>
     internal static class Telas
     {
+        private static bool configuracaoMantida;
+
+        /// <summary>
+        /// Under Mono the first web-service client (System.Web.Services) swaps the configuration system for
+        /// System.Web's, which in the test's own AppDomain no longer finds the domain's configuration file (the
+        /// connection strings); the program runs in the default domain and keeps it. The swap is made once here and
+        /// undone, before a screen that holds such a client is built.
+        /// </summary>
+        public static void MantemConfiguracaoDoDominio()
+        {
+            if (configuracaoMantida)
+                return;
+            FieldInfo campo = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            object original = campo?.GetValue(null);
+            GC.KeepAlive(System.Web.Services.Configuration.WebServicesSection.Current);
+            campo?.SetValue(null, original);
+            configuracaoMantida = true;
+        }
+
         public static T Controle<T>(Control tela, string nome) where T : Control
         {
             return (T)tela.Controls.Find(nome, true).Single();

@@ -145,7 +145,7 @@ namespace DevExpress.Utils
         public Control ParentControl { get; set; }
     }
 
-    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>
+    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>, ISupportInitialize
     {
         private readonly List<Svg.SvgImage> items = new List<Svg.SvgImage>();
         private readonly List<string> keys = new List<string>();
@@ -167,6 +167,8 @@ namespace DevExpress.Utils
         }
         public void Add(Svg.SvgImage image) { keys.Add(""); items.Add(image); }
         public Image GetImage(int index) { return null; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public IEnumerator<Svg.SvgImage> GetEnumerator() { return items.GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }

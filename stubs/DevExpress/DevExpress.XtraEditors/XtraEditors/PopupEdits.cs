@@ -340,6 +340,8 @@ namespace DevExpress.XtraEditors
             string text = value as string;
             if (text == null) return value;
             if (text.Length == 0) return null;
+            // Without a data source there is no row to look the text up in: the text itself is the value.
+            if (Properties.DataSource == null) return text;
             object key = Properties.GetKeyValueByDisplayText(text);
             if (key != null) return key;
             ProcessNewValueEventArgs e = new ProcessNewValueEventArgs(text);
