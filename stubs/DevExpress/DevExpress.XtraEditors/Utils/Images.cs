@@ -43,8 +43,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Images with keys; InsertImage stores the given image (a null one is kept as a placeholder).</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly ImageList list = new ImageList();
         private readonly ImageCollectionImages images;
 
@@ -137,8 +139,10 @@ namespace DevExpress.Utils
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }
 
-    public class SharedImageCollection : Component
+    public class SharedImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollection ImageSource { get; } = new ImageCollection();
