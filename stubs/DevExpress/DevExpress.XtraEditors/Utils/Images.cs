@@ -45,6 +45,8 @@ namespace DevExpress.Utils
     /// <summary>Images with keys; InsertImage stores the given image (a null one is kept as a placeholder).</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly ImageList list = new ImageList();
         private readonly ImageCollectionImages images;
 
@@ -141,6 +143,8 @@ namespace DevExpress.Utils
 
     public class SharedImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SharedImageCollection() { }
         public void BeginInit() { }
         public void EndInit() { }
@@ -149,7 +153,7 @@ namespace DevExpress.Utils
         public Control ParentControl { get; set; }
     }
 
-    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>
+    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>, ISupportInitialize
     {
         private readonly List<Svg.SvgImage> items = new List<Svg.SvgImage>();
         private readonly List<string> keys = new List<string>();
@@ -171,6 +175,8 @@ namespace DevExpress.Utils
         }
         public void Add(Svg.SvgImage image) { keys.Add(""); items.Add(image); }
         public Image GetImage(int index) { return null; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public IEnumerator<Svg.SvgImage> GetEnumerator() { return items.GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }
