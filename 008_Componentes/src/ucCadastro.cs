@@ -29,12 +29,8 @@ namespace Componentes
 
         private void ucCadastro_Disposed(object sender, EventArgs e)
         {
-<<<<<<< HEAD
             // Dispose(true) below raises Disposed again; without unsubscribing first, Mono recurses until the stack
             // overflows.
-=======
-            // Dispose(true) below raises Disposed again (Mono): the handler runs once.
->>>>>>> s1emit
             this.Disposed -= ucCadastro_Disposed;
             foreach (Control item in Controls)
             {

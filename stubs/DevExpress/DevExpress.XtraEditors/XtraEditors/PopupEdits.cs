@@ -340,11 +340,7 @@ namespace DevExpress.XtraEditors
             string text = value as string;
             if (text == null) return value;
             if (text.Length == 0) return null;
-<<<<<<< HEAD
             // Without a data source there is nothing to match: the editor keeps the text, as a text box does.
-=======
-            // Without a data source there is no row to look the text up in: the text itself is the value.
->>>>>>> s1emit
             if (Properties.DataSource == null) return text;
             object key = Properties.GetKeyValueByDisplayText(text);
             if (key != null) return key;
