@@ -63,8 +63,6 @@ namespace DevExpress.Utils
         internal List<Image> Items { get; } = new List<Image>();
 
         public void AddImage(Image image) { images.Add(image); }
-        public void BeginInit() { }
-        public void EndInit() { }
         public void AddImage(Image image, string key) { images.Add(image, key); }
         public void InsertImage(Image image, string key, Type resourceType, int index) { images.Insert(index, image, key); }
         public void InsertImage(object image, string key, Type resourceType, int index)
@@ -146,8 +144,6 @@ namespace DevExpress.Utils
         public void BeginInit() { }
         public void EndInit() { }
         public SharedImageCollection() { }
-        public void BeginInit() { }
-        public void EndInit() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollection ImageSource { get; } = new ImageCollection();
         public Control ParentControl { get; set; }
