@@ -33,7 +33,7 @@ namespace Cadastros
                     // The order gets the next sequence number after every other order with the
                     // same status. DefaultIfEmpty(0) makes the first order in a status column get
                     // 1.
-                    int maxSequencia = contexto.OrdemProducao.Where(c => c.status == ordemProducao.status && c.id != ordemProducao.id).Select(c => c.sequenciaCard).DefaultIfEmpty(0).Max().GetValueOrDefault();
+                    int maxSequencia = contexto.OrdemProducao.Where(c => c.status == ordemProducao.status && c.id != ordemProducao.id).Select(c => c.sequenciaCard).DefaultIfEmpty(0).Max();
                     maxSequencia++;
                     // The order is loaded again in this context because the instance passed in is
                     // not tracked here. Only the reloaded copy receives the new sequence number.

@@ -301,7 +301,7 @@ namespace Cadastros
                 if (tipo != null)
                 {
                     using (ZalroLixEntities db = new ZalroLixEntities()) {
-                        Telas telaBanco = db.Telas.Where(c => c.controle == nomeControle).FirstOrDefault();
+                        BancoDados.Telas telaBanco = db.Telas.Where(c => c.controle == nomeControle).FirstOrDefault();
                         if (telaBanco != null) {
                             // The operator's own restriction is checked before the group's. A
                             // block at either level denies access, and a restriction row that does

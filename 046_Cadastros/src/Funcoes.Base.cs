@@ -31,6 +31,8 @@ namespace Cadastros
             public kl(T1 item1, T2 item2, T3 item3, T4 item4) : base(item1, item2, item3, item4)
             {
             }
+
+            public T3 idProduto { get { return Item3; } }
         }
 
         /// <summary>

@@ -451,7 +451,7 @@ namespace Cadastros
                                 idProdutoClassificacao = prod.idProdutoClassificacao,
                                 qtd = prod.qtd,
                                 idEmitente = prod.idEmitente,
-                                data = new DateTime?(DateTime.Now)
+                                data = DateTime.Now
                             };
 
                             operacao operacaoUtilizar;

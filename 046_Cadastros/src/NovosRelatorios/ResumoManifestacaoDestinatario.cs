@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using BancoDados;
 using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
 
 namespace Cadastros.NovosRelatorios
 {
@@ -16,6 +17,7 @@ namespace Cadastros.NovosRelatorios
         public Parameter idEmitente;
         public Parameter dataInicial;
         public Parameter dataFinal;
+        public XRPictureBox xrPictureBox1 = new XRPictureBox { Name = "xrPictureBox1" };
 
         public ResumoManifestacaoDestinatario()
             : base("Resumo da Manifestação do Destinatário", "chaveAcesso", "cnpjEmitente", "nomeEmitente", "dataEmissao", "valorTotalNFe")
@@ -24,6 +26,7 @@ namespace Cadastros.NovosRelatorios
             idEmitente = NovoParametro("idEmitente", typeof(int));
             dataInicial = NovoParametro("dataInicial", typeof(DateTime));
             dataFinal = NovoParametro("dataFinal", typeof(DateTime));
+            Bands[0].Controls.Add(xrPictureBox1);
         }
 
         protected override IList CarregarDados()

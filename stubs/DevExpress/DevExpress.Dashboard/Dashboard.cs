@@ -190,6 +190,7 @@ namespace DevExpress.DashboardWin
         Dashboard dashboard;
 
         public DashboardViewer() { Controls.Add(text); }
+        public DashboardViewer(IContainer container) : this() { container?.Add(this); }
 
         public event EventHandler DashboardChanged;
         public event DashboardLoadedEventHandler DashboardLoaded;
