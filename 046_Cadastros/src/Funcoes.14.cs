@@ -19,11 +19,11 @@ namespace Cadastros
                     // The domain rule decides from the note id, service order, value and balance
                     // whether this invoice is written off; invoices it rejects are left untouched.
                     if (!Cadastros.Domain.Financeiro.Fatura.DeveBaixarPorCancelamentoNota(
-                        notaCancelarInutilizar: idNotaFiscal,
-                        faturaIdNotaFiscal: f.idNotaFiscal,
-                        faturaIdOrdemServico: f.idOrdemServico,
-                        faturaValor: f.valor,
-                        faturaSaldo: f.saldo))
+                        idNotaFiscal,
+                        f.idNotaFiscal,
+                        f.idOrdemServico,
+                        f.valor,
+                        f.saldo))
                     {
                         continue;
                     }

@@ -348,7 +348,7 @@ namespace Cadastros
         /// and reapplies the DFe section to whichever library instance was passed. NFSe takes
         /// precedence over Boleto.
         /// </summary>
-        public static DFe atualizaCertificadoDigitalACBr(DFe dfe, int idEmitente, ACBrNFSe acbrNFSe, ACBrBoleto acbrBoleto)
+        public static clACBr.DFe atualizaCertificadoDigitalACBr(clACBr.DFe dfe, int idEmitente, ACBrNFSe acbrNFSe, ACBrBoleto acbrBoleto)
         {
             using (ZalroLixEntities entities = new ZalroLixEntities())
             {

@@ -38,5 +38,7 @@ namespace Cadastros
         public int idProdutoLote { get; set; }
         public int idProduto { get; set; }
         public string descricaoProduto { get; set; }
+        /// <summary>The order item the lot goes out with, when the check is made for an order.</summary>
+        public int idPedidoProduto { get; set; }
     }
 }
