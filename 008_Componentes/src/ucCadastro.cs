@@ -29,7 +29,8 @@ namespace Componentes
 
         private void ucCadastro_Disposed(object sender, EventArgs e)
         {
-            // Dispose(true) below raises Disposed again (Mono): the handler runs once.
+            // Dispose(true) below raises Disposed again; without unsubscribing first, Mono recurses until the stack
+            // overflows.
             this.Disposed -= ucCadastro_Disposed;
             foreach (Control item in Controls)
             {
