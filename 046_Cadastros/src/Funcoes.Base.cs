@@ -1,6 +1,7 @@
 using BancoDados;
 using System;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace Cadastros
 {
@@ -30,6 +31,70 @@ namespace Cadastros
             public kl(T1 item1, T2 item2, T3 item3, T4 item4) : base(item1, item2, item3, item4)
             {
             }
+        }
+
+        /// <summary>
+        /// Prints a FastReport report (Componentes.Relatorio) the way the settings say: on the printer named, else
+        /// on the label printer (impressoraEtiqueta) or the small printer (impressoraTermica) of the settings;
+        /// with no printer, in the preview. The report is prepared first when it isn't yet.
+        /// </summary>
+        public static void imprimeRelatorio(Componentes.Relatorio relatorio, bool impressoraTermica = false, string nomeImpressora = "", bool impressoraEtiqueta = false, string assuntoEmail = "", string mensagemEmail = "")
+        {
+            imprimeRelatorio(relatorio.report, relatorio.nomeArquivoRelatorioInformado, impressoraTermica, nomeImpressora, impressoraEtiqueta, assuntoEmail, mensagemEmail);
+        }
+
+        public static void imprimeRelatorio(FastReport.Report relatorio, string nomeRelatorio, bool impressoraTermica, string nomeImpressora, bool impressoraEtiqueta, string assuntoEmail, string mensagemEmail)
+        {
+            if (!relatorio.IsPrepared)
+                relatorio.Prepare();
+            string impressora = !string.IsNullOrEmpty(nomeImpressora) ? nomeImpressora
+                : impressoraEtiqueta ? Componentes.Properties.Settings.Default.nomeImpressoraEtiqueta
+                : impressoraTermica ? Componentes.Properties.Settings.Default.nomeMiniImpressoraPadrao
+                : "";
+            if (string.IsNullOrEmpty(impressora))
+            {
+                relatorio.ShowPrepared(true);
+                return;
+            }
+            relatorio.PrintPrepared(new System.Drawing.Printing.PrinterSettings { PrinterName = impressora });
+        }
+
+        /// <summary>
+        /// Check digit of an EAN-13 bar code for its first twelve digits (weights 1 and 3 from the left).
+        /// </summary>
+        public static string CalculateChecksumEAN13(string codigo)
+        {
+            return digitoVerificadorEAN(codigo, 1, 3);
+        }
+
+        /// <summary>
+        /// Check digit of an EAN-8 bar code for its first seven digits (weights 3 and 1 from the left).
+        /// </summary>
+        public static string CalculateChecksumEAN8(string codigo)
+        {
+            return digitoVerificadorEAN(codigo, 3, 1);
+        }
+
+        private static string digitoVerificadorEAN(string codigo, int pesoPar, int pesoImpar)
+        {
+            int soma = 0;
+            for (int i = 0; i < codigo.Length; i++)
+                soma += (codigo[i] - '0') * (i % 2 == 0 ? pesoPar : pesoImpar);
+            return ((10 - soma % 10) % 10).ToString();
+        }
+
+        /// <summary>
+        /// Shows a window on top of the others and gives it the focus.
+        /// </summary>
+        public static void trazerJanelaParaFrente(Form janela)
+        {
+            if (janela == null)
+                return;
+            if (janela.WindowState == FormWindowState.Minimized)
+                janela.WindowState = FormWindowState.Normal;
+            janela.TopMost = true;
+            janela.Activate();
+            janela.TopMost = false;
         }
 
         /// <summary>
