@@ -45,8 +45,6 @@ namespace DevExpress.Utils
     /// <summary>Images with keys; InsertImage stores the given image (a null one is kept as a placeholder).</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         private readonly ImageList list = new ImageList();
         private readonly ImageCollectionImages images;
 
@@ -143,8 +141,6 @@ namespace DevExpress.Utils
 
     public class SharedImageCollection : Component, ISupportInitialize
     {
-        public void BeginInit() { }
-        public void EndInit() { }
         public SharedImageCollection() { }
         public void BeginInit() { }
         public void EndInit() { }
