@@ -288,7 +288,7 @@ namespace Cadastros
 
                         if (idCondicao > 0)
 						{
-							CondicaoPagamento cond = modelo.CondicaoPagamento.FirstOrDefault(c => c.id == idCondicao);
+							BancoDados.CondicaoPagamento cond = modelo.CondicaoPagamento.FirstOrDefault(c => c.id == idCondicao);
 							// A down payment must be strictly between zero and the invoice total.
 							// For a 500 total, 0 and 500 are both refused and 499.99 is accepted.
 							if (cond.idnEntrada.GetValueOrDefault(false))
@@ -328,7 +328,7 @@ namespace Cadastros
 					notaFiscal.NFSeNaturezaOperacao = int.Parse(cbTributacao.SelectedValue.ToString());
 					// A batch number is allocated only when idnES is 1. For any other direction
 					// NFSeNumeroLote stays null.
-					notaFiscal.NFSeNumeroLote = vendaop.idnES.GetValueOrDefault() == 1 ? obterNumeroLote() : (int?)null;
+					notaFiscal.NFSeNumeroLote = vendaop.idnES.GetValueOrDefault() == 1 ? obterNumeroLote() : null;
 					notaFiscal.NFSeIssRetido = int.Parse(cbISSRetido.SelectedValue.ToString());
 					notaFiscal.idOperador = BancoDados.ConfiguracaoOperador.OperadorLogado.id;
 					if (PadraoNFSe == "ISSNET" || PadraoNFSe == "ISSSJP" || PadraoNFSe == "GINFES" || PadraoNFSe == "WEBISS")
@@ -583,7 +583,7 @@ namespace Cadastros
 						// A payment link takes precedence over receiving at the cash register.
 						if (fat.FormaPagamento.idnGerarLinkPagamento.GetValueOrDefault(false))
 						{
-							ucFaturaLinkPagamento ulp = new ucFaturaLinkPagamento(fat.id, null, ModoLinkPagamento.EnviarPorEmail);
+							ucFaturaLinkPagamento ulp = new ucFaturaLinkPagamento(fat.id, null, ModoLinkPagamento.Gerar);
 							Funcoes.exibeUserControl(ulp, true, true, false, "").ShowDialog();
 							ulp.Dispose();
 						}
