@@ -45,6 +45,8 @@ namespace DevExpress.Utils
     /// <summary>Images with keys; InsertImage stores the given image (a null one is kept as a placeholder).</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly ImageList list = new ImageList();
         private readonly ImageCollectionImages images;
 
@@ -139,6 +141,8 @@ namespace DevExpress.Utils
 
     public class SharedImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollection ImageSource { get; } = new ImageCollection();
