@@ -134,7 +134,7 @@ namespace Cadastros
                 item.descricaoServico = servNota.descricao;
 
                 // Caso a parametrização permita, não remove a formatação da descrição
-                item.descricao = (ConfiguracoesNovo.ValorParametro<bool?>("idnNaoRemoverFormatacaoNFSe") ?? false) ? tbDescritivo.Text : tbDescritivo.Text.removeFormatacao("");
+                item.descricao = (ConfiguracoesNovo.ValorParametro<bool?>("idnNaoRemoverFormatacaoNFSe") ?? false) ? tbDescritivo.Text : Funcoes.removeFormatacao(tbDescritivo.Text, "");
                 item.codSituacaoTributaria = Int32.Parse(cbTributacao.SelectedValue.ToString());
                 item.valorUnitario = nuVlrServico.Value;
                 item.quantidadeUnidade = nuQuantidade.Value;
@@ -145,7 +145,7 @@ namespace Cadastros
                     // The justification is trimmed only when formatting is kept. Otherwise
                     // removeFormatacao is applied, as with the description.
                     bool dontRemovePunctuation = ConfiguracoesNovo.ValorParametro<bool?>("idnNaoRemoverFormatacaoNFSe") ?? false;
-                    item.justificativaDeducao = dontRemovePunctuation ? teJustificativaDeducao.Text.Trim() : teJustificativaDeducao.Text.removeFormatacao("");
+                    item.justificativaDeducao = dontRemovePunctuation ? teJustificativaDeducao.Text.Trim() : Funcoes.removeFormatacao(teJustificativaDeducao.Text, "");
                 }
                 item.valorDescontoCondicionado = 0;
                 item.valorDescontoIncondicionado = 0;
