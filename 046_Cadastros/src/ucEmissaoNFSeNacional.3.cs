@@ -525,7 +525,7 @@ namespace Cadastros
             if (!tbCondicaoPagamento.Vazio())
             {
                 int idCondicao = int.Parse(tbCondicaoPagamento.CodigoSelecao);
-                CondicaoPagamento cond = modelo.CondicaoPagamento.FirstOrDefault(c => c.id == idCondicao);
+                BancoDados.CondicaoPagamento cond = modelo.CondicaoPagamento.FirstOrDefault(c => c.id == idCondicao);
                 // Instalment due dates start from the typed issue date only when the entry-note
                 // tab is visible, that is for incoming service operations; otherwise they start
                 // from today. The down payment is passed so the condition can take it out of the
