@@ -539,14 +539,14 @@ namespace Cadastros
                     // much is left to charge.
                     AdiantamentoServicoPreparo adiantamentoServico = Funcoes.PrepararAdiantamentoServico(
                         FindForm(),
-                        idCliente: idPes,
-                        idEmitenteV2: id,
-                        idES: (operacaoSelecionada.idnES ?? 1),
-                        valorServicoParaDebito: (notaFiscal.NFseServico.valorTotal ?? 0) - (notaFiscal.NFseServico.valorDesconto ?? 0),
-                        idPedido: idPedidoRelacionarFaturaNFSe,
-                        operacao: operacaoSelecionada,
+                        idParceiro: idPes,
+                        idEmitente: id,
+                        tipodocumento: (operacaoSelecionada.idnES ?? 1),
+                        valorPrevistoFatura: (notaFiscal.NFseServico.valorTotal ?? 0) - (notaFiscal.NFseServico.valorDesconto ?? 0),
+                        idPedidoRelacionado: idPedidoRelacionarFaturaNFSe,
+                        operacaoNota: operacaoSelecionada,
                         modelo: modelo,
-                        razaoSocialParceiro: ParceiroFat?.razaosocial);
+                        nomeParceiro: ParceiroFat?.razaosocial);
 
                     // A receivable edited from the partner flow is always created and is not
                     // treated as fully covered by a down payment.
@@ -708,10 +708,10 @@ namespace Cadastros
                                     string erroNFSeAsync = null;
                                     try
                                     {
-                                        var clientNFSe = new NFSeNacionalService();
-                                        // The service returns an error message or null; only a
-                                        // non-empty result is logged.
-                                        erroNFSeAsync = await clientNFSe.EnviarNFSeNacionalAsync(idEmitenteNFseLambda, null, idNFSeLambda);
+                                        var clientNFSe = new clServicosDFe.NFSeServices(Funcoes.obterCertificadoDigital(idEmitenteNFseLambda), new ExportReportService());
+                                        // The service records its result on the invoice; only an
+                                        // exception is logged here.
+                                        await clientNFSe.EnviarNFSe(idNFSeLambda);
                                     }
                                     catch (Exception exNFSeAsync)
                                     {
@@ -722,13 +722,10 @@ namespace Cadastros
                                     {
                                         try
                                         {
-                                            // A separate context is opened because the task runs
-                                            // on another thread from the form's context.
-                                            using (var modeloErroAsync = new DbVeldaRex())
-                                            {
-                                                const string tituloErroNFSe = "Erro ao gerar NFS-e (nova NFS-e Nacional)";
-                                                Funcoes.registrarAtividade(modeloErroAsync, idEmitenteNFseLambda, tituloErroNFSe, erroNFSeAsync, TipoRegistroAtividade.NotaFiscal, idNFSeLambda, 0);
-                                            }
+                                            // registrarAtividade opens its own context, apart from
+                                            // the form's one, which this thread must not use.
+                                            const string tituloErroNFSe = "Erro ao gerar NFS-e (nova NFS-e Nacional)";
+                                            Funcoes.registrarAtividade(idEmitenteNFseLambda, tituloErroNFSe, erroNFSeAsync, TipoRegistroAtividade.NotaFiscal, idNFSeLambda, 0);
                                         }
                                         catch { }
                                     }
@@ -816,11 +813,11 @@ namespace Cadastros
                         {
                             var os = modelo.OrdemServicoServico.Where(c => c.idOrdemServico == idOS).ToList();
 
-                            foreach (var ser in listaServicosFaturar.Where(c => c.idOS == idOS).ToList())
+                            foreach (var ser in listaServicosFaturar.Where(c => c.idOrdemServico == idOS).ToList())
                             {
                                 // Only services that belong to this order are updated; unknown ids
                                 // are skipped.
-                                var result = os.Where(c => c.id == ser.id).FirstOrDefault();
+                                var result = os.Where(c => c.id == ser.idOrdemServicoServico).FirstOrDefault();
                                 if (result == null)
                                     continue;
 
