@@ -29,7 +29,7 @@ namespace Cadastros
 
             return true;
         }
-        private class RawPrinterHelper
+        internal class RawPrinterHelper
         {
             // Structure and API declarions:
             [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]

@@ -435,7 +435,7 @@ namespace Cadastros
                 {
                     // The generated layout text goes to the printer unchanged, bypassing the
                     // Windows driver's rendering.
-                    RawPrinterHelper.SendStringToPrinter(printDialog.PrinterSettings.PrinterName, txtCodificacao);
+                    AberturaGavetaElgin.RawPrinterHelper.SendBytesToPrinter(printDialog.PrinterSettings.PrinterName, System.Text.Encoding.Default.GetBytes(txtCodificacao));
                 }
             }
         }

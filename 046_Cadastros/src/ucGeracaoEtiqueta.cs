@@ -176,14 +176,14 @@ namespace Cadastros
                 if (produtoClasse.produto.idnProdutoBalanca.GetValueOrDefault(false))
                 {
                     // Scale products use the code generated for the scale, with widths 11 and 6.
-                    etiq.codigoBarra = "21" + produtoClasse.codigoGeradoBalancaProduto.Formatar(11, false, '0', true) + nuQtd.Value.ToString("0.000", culture).Formatar(6, false, '0', true); ;
+                    etiq.codigoBarra = "21" + Funcoes.Formatar(produtoClasse.codigoGeradoBalancaProduto, 11, false, '0', true) + Funcoes.Formatar(nuQtd.Value.ToString("0.000", culture), 6, false, '0', true); ;
                     gerarEtiquetaAposPesar = cbGerarLayoutAposPesagem.Checked;
                 }
                 else if (produtoClasse.produto.idnGerarEtiquetaPeso.GetValueOrDefault(false))
                 {
                     // Products that only print a weight label use the classification ID instead,
                     // with widths 10 and 8.
-                    etiq.codigoBarra = "21" + produtoClasse.id.ToString().Formatar(10, false, '0', true) + nuQtd.Value.ToString("0.000", culture).Formatar(8, false, '0', true); ;
+                    etiq.codigoBarra = "21" + Funcoes.Formatar(produtoClasse.id.ToString(), 10, false, '0', true) + Funcoes.Formatar(nuQtd.Value.ToString("0.000", culture), 8, false, '0', true); ;
                     // Flagging the label as weighed makes it always go in as its own row, and it
                     // counts as one label in the total instead of by quantity.
                     etiq.idnProdutoBalanca = true;
@@ -198,7 +198,7 @@ namespace Cadastros
 
                     else if (string.IsNullOrEmpty(produtoClasse.codigoBarraEtiqueta) || cbSobrescreverCodBarra.Checked)
                     {
-                        etiq.codigoBarra = BancoDados.Funcoes.gerarCodigoBarraClassificacao(produtoClasse.id);
+                        etiq.codigoBarra = Funcoes.gerarCodigoBarraClassificacao(produtoClasse.id);
                     }
                     else
                         etiq.codigoBarra = produtoClasse.codigoBarraEtiqueta;
@@ -280,13 +280,13 @@ namespace Cadastros
 
                 if (produtoSelecionado.idnProdutoBalanca.GetValueOrDefault(false))
                 {
-                    etiq.codigoBarra = "22" + produtoSelecionado.id.ToString().Formatar(11, false, '0', true) + nuQtd.Value.ToString("0.000", culture).Formatar(6, false, '0', true); ;
+                    etiq.codigoBarra = "22" + Funcoes.Formatar(produtoSelecionado.id.ToString(), 11, false, '0', true) + Funcoes.Formatar(nuQtd.Value.ToString("0.000", culture), 6, false, '0', true); ;
                     gerarEtiquetaAposPesar = cbGerarLayoutAposPesagem.Checked;
                 }
                 else if (produtoSelecionado.idnGerarEtiquetaPeso.GetValueOrDefault(false))
                 {
                     // Same widths as the classification branch, but built from the product ID.
-                    etiq.codigoBarra = "22" + produtoSelecionado.id.ToString().Formatar(10, false, '0', true) + nuQtd.Value.ToString("0.000", culture).Formatar(8, false, '0', true); ;
+                    etiq.codigoBarra = "22" + Funcoes.Formatar(produtoSelecionado.id.ToString(), 10, false, '0', true) + Funcoes.Formatar(nuQtd.Value.ToString("0.000", culture), 8, false, '0', true); ;
                     etiq.idnProdutoBalanca = true;
                 }
                 else
@@ -295,7 +295,7 @@ namespace Cadastros
                         etiq.codigoBarra = produtoSelecionado.cean;
 
                     else if (string.IsNullOrEmpty(produtoSelecionado.codigoBarraEtiqueta) || cbSobrescreverCodBarra.Checked)
-                        etiq.codigoBarra = BancoDados.Funcoes.gerarCodigoBarraProduto(produtoSelecionado.id);
+                        etiq.codigoBarra = Funcoes.gerarCodigoBarraProduto(produtoSelecionado.id);
 
                     else
                         etiq.codigoBarra = produtoSelecionado.codigoBarraEtiqueta;
@@ -415,7 +415,7 @@ namespace Cadastros
             }
             var codigosGrupos = new List<int>();
             if (idAgrupamento > 0)
-                codigosGrupos = BancoDados.Funcoes.retornaCodigosGruposFilhos(idAgrupamento);
+                codigosGrupos = Funcoes.retornaCodigosGruposFilhos(idAgrupamento);
 
             // Excludes written-off products, and only resale products are kept when
             // somenteProdutosVenda is set.

@@ -1,0 +1,578 @@
+namespace Cadastros
+{
+    partial class ucGeracaoEtiqueta
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.produtosEtiqueta = new System.Windows.Forms.BindingSource(this.components);
+            this.tabControl1 = new DevExpress.XtraTab.XtraTabControl();
+            this.tpProduto = new DevExpress.XtraTab.XtraTabPage();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.lbProduto = new System.Windows.Forms.Label();
+            this.tbProduto = new Cadastros.tbSelecao();
+            this.lbQtd = new System.Windows.Forms.Label();
+            this.nuQtd = new Componentes.Controles.Geral.TryNumericUpDown();
+            this.button6 = new System.Windows.Forms.Button();
+            this.tpAgrupamento = new DevExpress.XtraTab.XtraTabPage();
+            this.lbAgrupamento = new System.Windows.Forms.Label();
+            this.tbAgrupamento = new Cadastros.tbSelecao();
+            this.lbMarca = new System.Windows.Forms.Label();
+            this.tbMarca = new Cadastros.tbSelecao();
+            this.btnIncluir = new System.Windows.Forms.Button();
+            this.pbCadastrados = new System.Windows.Forms.ProgressBar();
+            this.lbCadastrados = new System.Windows.Forms.Label();
+            this.tpNaoImpressos = new DevExpress.XtraTab.XtraTabPage();
+            this.lbParceiro = new System.Windows.Forms.Label();
+            this.tbParceiro = new Cadastros.tbSelecao();
+            this.btnIncluirNaoImpressos = new System.Windows.Forms.Button();
+            this.pbNaoImpressos = new System.Windows.Forms.ProgressBar();
+            this.lbNaoImpressos = new System.Windows.Forms.Label();
+            this.tpMontagens = new DevExpress.XtraTab.XtraTabPage();
+            this.simpleButton13 = new DevExpress.XtraEditors.SimpleButton();
+            this.pbMontagens = new System.Windows.Forms.ProgressBar();
+            this.lbMontagens = new System.Windows.Forms.Label();
+            this.tpPedido = new DevExpress.XtraTab.XtraTabPage();
+            this.tpNumeroSerie = new DevExpress.XtraTab.XtraTabPage();
+            this.lbProdutoSerializacao = new System.Windows.Forms.Label();
+            this.tbProdutoSerializacao = new Cadastros.tbSelecao();
+            this.lbPeriodoNumeroSerie = new System.Windows.Forms.Label();
+            this.deDataInicialNumeroSerie = new DevExpress.XtraEditors.DateEdit();
+            this.deDataFinalNumeroSerie = new DevExpress.XtraEditors.DateEdit();
+            this.simpleButton14 = new DevExpress.XtraEditors.SimpleButton();
+            this.pnOpcoes = new System.Windows.Forms.Panel();
+            this.lbQtdPadrao = new System.Windows.Forms.Label();
+            this.nuQtdPadrao = new Componentes.Controles.Geral.TryNumericUpDown();
+            this.lbVariacaoPreco = new System.Windows.Forms.Label();
+            this.tbVariacaoPreco = new Cadastros.tbSelecao();
+            this.cbQntEstoque = new System.Windows.Forms.CheckBox();
+            this.cbNaoIncrementarQuantidade = new System.Windows.Forms.CheckBox();
+            this.cbSobrescreverCodBarra = new System.Windows.Forms.CheckBox();
+            this.cbUtilizarDescricaoProdutoNasClassificacoes = new System.Windows.Forms.CheckBox();
+            this.cbGerarLayoutAposPesagem = new System.Windows.Forms.CheckBox();
+            this.cbSalvarAutomaticamente = new System.Windows.Forms.CheckBox();
+            this.gcProdutos = new Componentes.Controles.Geral.TryGridControl();
+            this.gvProdutos = new Componentes.Controles.Geral.TryGridView();
+            this.colCodigoProduto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDscProduto = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colCodigoBarra = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colQcom = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVuncom = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pnImpressao = new System.Windows.Forms.Panel();
+            this.lbTotalEtiquetas = new System.Windows.Forms.Label();
+            this.nuTotalEtiquetas = new Componentes.Controles.Geral.TryNumericUpDown();
+            this.lbColunaImpressao = new System.Windows.Forms.Label();
+            this.nuColunaImpressao = new Componentes.Controles.Geral.TryNumericUpDown();
+            this.lbDescricaoCondicao = new System.Windows.Forms.Label();
+            this.cbDescricaoCondicao = new System.Windows.Forms.ComboBox();
+            this.lbParc = new System.Windows.Forms.Label();
+            this.tbParc = new System.Windows.Forms.TextBox();
+            this.gbCodigoBarras = new System.Windows.Forms.GroupBox();
+            this.rbComCodigo = new System.Windows.Forms.RadioButton();
+            this.rbSemCodigo = new System.Windows.Forms.RadioButton();
+            this.lbTipoEtiqueta = new System.Windows.Forms.Label();
+            this.cbTipoEtiqueta = new System.Windows.Forms.ComboBox();
+            this.gbImpressao = new System.Windows.Forms.GroupBox();
+            this.rbFastReport = new System.Windows.Forms.RadioButton();
+            this.rbZebra = new System.Windows.Forms.RadioButton();
+            this.cbLayoutEtiqueta = new System.Windows.Forms.ComboBox();
+            this.cbLancarAjusteEntrada = new System.Windows.Forms.CheckBox();
+            this.simpleButton4 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnExcluir = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            ((System.ComponentModel.ISupportInitialize)(this.produtosEtiqueta)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcProdutos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvProdutos)).BeginInit();
+            this.SuspendLayout();
+            //
+            // tabControl1: 0 product, 1 group/brand, 2 not printed, 3 assemblies, 4 order, 5 serial numbers
+            //
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.Size = new System.Drawing.Size(900, 110);
+            this.tabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tpProduto,
+            this.tpAgrupamento,
+            this.tpNaoImpressos,
+            this.tpMontagens,
+            this.tpPedido,
+            this.tpNumeroSerie});
+            //
+            // tpProduto
+            //
+            this.tpProduto.Controls.Add(this.panelControl2);
+            this.tpProduto.Name = "tpProduto";
+            this.tpProduto.Text = "Produto";
+            this.panelControl2.Controls.Add(this.lbProduto);
+            this.panelControl2.Controls.Add(this.tbProduto);
+            this.panelControl2.Controls.Add(this.lbQtd);
+            this.panelControl2.Controls.Add(this.nuQtd);
+            this.panelControl2.Controls.Add(this.button6);
+            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl2.Name = "panelControl2";
+            this.panelControl2.Paint += new System.Windows.Forms.PaintEventHandler(this.panelControl2_Paint);
+            this.lbProduto.AutoSize = true;
+            this.lbProduto.Location = new System.Drawing.Point(8, 12);
+            this.lbProduto.Text = "Produto";
+            this.tbProduto.Location = new System.Drawing.Point(70, 9);
+            this.tbProduto.Name = "tbProduto";
+            this.tbProduto.Size = new System.Drawing.Size(420, 20);
+            this.tbProduto.TabelaSelecao = "produto";
+            this.tbProduto.permiteSelecaoCodigoBarra = true;
+            this.tbProduto.permiteInformarQuantidade = true;
+            this.tbProduto.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbProduto_DepoisSelecao);
+            this.lbQtd.AutoSize = true;
+            this.lbQtd.Location = new System.Drawing.Point(500, 12);
+            this.lbQtd.Text = "Qtd";
+            this.nuQtd.Location = new System.Drawing.Point(530, 9);
+            this.nuQtd.Maximum = new decimal(new int[] { 999999, 0, 0, 0 });
+            this.nuQtd.Name = "nuQtd";
+            this.nuQtd.Size = new System.Drawing.Size(90, 20);
+            this.button6.Location = new System.Drawing.Point(630, 7);
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(80, 24);
+            this.button6.Text = "Incluir";
+            this.button6.Click += new System.EventHandler(this.button6_Click);
+            //
+            // tpAgrupamento
+            //
+            this.tpAgrupamento.Controls.Add(this.lbAgrupamento);
+            this.tpAgrupamento.Controls.Add(this.tbAgrupamento);
+            this.tpAgrupamento.Controls.Add(this.lbMarca);
+            this.tpAgrupamento.Controls.Add(this.tbMarca);
+            this.tpAgrupamento.Controls.Add(this.btnIncluir);
+            this.tpAgrupamento.Controls.Add(this.pbCadastrados);
+            this.tpAgrupamento.Controls.Add(this.lbCadastrados);
+            this.tpAgrupamento.Name = "tpAgrupamento";
+            this.tpAgrupamento.Text = "Agrupamento / Marca";
+            this.lbAgrupamento.AutoSize = true;
+            this.lbAgrupamento.Location = new System.Drawing.Point(8, 12);
+            this.lbAgrupamento.Text = "Agrupamento";
+            this.tbAgrupamento.Location = new System.Drawing.Point(90, 9);
+            this.tbAgrupamento.Name = "tbAgrupamento";
+            this.tbAgrupamento.Size = new System.Drawing.Size(300, 20);
+            this.tbAgrupamento.TabelaSelecao = "produtoGrupo";
+            this.lbMarca.AutoSize = true;
+            this.lbMarca.Location = new System.Drawing.Point(400, 12);
+            this.lbMarca.Text = "Marca";
+            this.tbMarca.Location = new System.Drawing.Point(445, 9);
+            this.tbMarca.Name = "tbMarca";
+            this.tbMarca.Size = new System.Drawing.Size(250, 20);
+            this.tbMarca.TabelaSelecao = "marca";
+            this.btnIncluir.Location = new System.Drawing.Point(705, 7);
+            this.btnIncluir.Name = "btnIncluir";
+            this.btnIncluir.Size = new System.Drawing.Size(80, 24);
+            this.btnIncluir.Text = "Incluir";
+            this.btnIncluir.Click += new System.EventHandler(this.btnIncluir_Click);
+            this.pbCadastrados.Location = new System.Drawing.Point(8, 40);
+            this.pbCadastrados.Name = "pbCadastrados";
+            this.pbCadastrados.Size = new System.Drawing.Size(500, 18);
+            this.lbCadastrados.AutoSize = true;
+            this.lbCadastrados.Location = new System.Drawing.Point(515, 42);
+            this.lbCadastrados.Name = "lbCadastrados";
+            //
+            // tpNaoImpressos
+            //
+            this.tpNaoImpressos.Controls.Add(this.lbParceiro);
+            this.tpNaoImpressos.Controls.Add(this.tbParceiro);
+            this.tpNaoImpressos.Controls.Add(this.btnIncluirNaoImpressos);
+            this.tpNaoImpressos.Controls.Add(this.pbNaoImpressos);
+            this.tpNaoImpressos.Controls.Add(this.lbNaoImpressos);
+            this.tpNaoImpressos.Name = "tpNaoImpressos";
+            this.tpNaoImpressos.Text = "Não Impressos";
+            this.lbParceiro.AutoSize = true;
+            this.lbParceiro.Location = new System.Drawing.Point(8, 12);
+            this.lbParceiro.Text = "Consignação";
+            this.tbParceiro.Location = new System.Drawing.Point(90, 9);
+            this.tbParceiro.Name = "tbParceiro";
+            this.tbParceiro.Size = new System.Drawing.Size(400, 20);
+            this.tbParceiro.TabelaSelecao = "parceiro";
+            this.btnIncluirNaoImpressos.Location = new System.Drawing.Point(500, 7);
+            this.btnIncluirNaoImpressos.Name = "btnIncluirNaoImpressos";
+            this.btnIncluirNaoImpressos.Size = new System.Drawing.Size(80, 24);
+            this.btnIncluirNaoImpressos.Text = "Incluir";
+            this.btnIncluirNaoImpressos.Click += new System.EventHandler(this.btnIncluirNaoImpressos_Click);
+            this.pbNaoImpressos.Location = new System.Drawing.Point(8, 40);
+            this.pbNaoImpressos.Name = "pbNaoImpressos";
+            this.pbNaoImpressos.Size = new System.Drawing.Size(500, 18);
+            this.lbNaoImpressos.AutoSize = true;
+            this.lbNaoImpressos.Location = new System.Drawing.Point(515, 42);
+            this.lbNaoImpressos.Name = "lbNaoImpressos";
+            //
+            // tpMontagens
+            //
+            this.tpMontagens.Controls.Add(this.simpleButton13);
+            this.tpMontagens.Controls.Add(this.pbMontagens);
+            this.tpMontagens.Controls.Add(this.lbMontagens);
+            this.tpMontagens.Name = "tpMontagens";
+            this.tpMontagens.Text = "Montagens";
+            this.simpleButton13.Location = new System.Drawing.Point(8, 7);
+            this.simpleButton13.Name = "simpleButton13";
+            this.simpleButton13.Size = new System.Drawing.Size(160, 24);
+            this.simpleButton13.Text = "Selecionar Montagens";
+            this.simpleButton13.Click += new System.EventHandler(this.simpleButton13_Click);
+            this.pbMontagens.Location = new System.Drawing.Point(8, 40);
+            this.pbMontagens.Name = "pbMontagens";
+            this.pbMontagens.Size = new System.Drawing.Size(500, 18);
+            this.lbMontagens.AutoSize = true;
+            this.lbMontagens.Location = new System.Drawing.Point(515, 42);
+            this.lbMontagens.Name = "lbMontagens";
+            //
+            // tpPedido
+            //
+            this.tpPedido.Name = "tpPedido";
+            this.tpPedido.Text = "Pedido";
+            //
+            // tpNumeroSerie
+            //
+            this.tpNumeroSerie.Controls.Add(this.lbProdutoSerializacao);
+            this.tpNumeroSerie.Controls.Add(this.tbProdutoSerializacao);
+            this.tpNumeroSerie.Controls.Add(this.lbPeriodoNumeroSerie);
+            this.tpNumeroSerie.Controls.Add(this.deDataInicialNumeroSerie);
+            this.tpNumeroSerie.Controls.Add(this.deDataFinalNumeroSerie);
+            this.tpNumeroSerie.Controls.Add(this.simpleButton14);
+            this.tpNumeroSerie.Name = "tpNumeroSerie";
+            this.tpNumeroSerie.Text = "Número de Série";
+            this.lbProdutoSerializacao.AutoSize = true;
+            this.lbProdutoSerializacao.Location = new System.Drawing.Point(8, 12);
+            this.lbProdutoSerializacao.Text = "Produto";
+            this.tbProdutoSerializacao.Location = new System.Drawing.Point(70, 9);
+            this.tbProdutoSerializacao.Name = "tbProdutoSerializacao";
+            this.tbProdutoSerializacao.Size = new System.Drawing.Size(400, 20);
+            this.tbProdutoSerializacao.TabelaSelecao = "produto";
+            this.lbPeriodoNumeroSerie.AutoSize = true;
+            this.lbPeriodoNumeroSerie.Location = new System.Drawing.Point(8, 42);
+            this.lbPeriodoNumeroSerie.Text = "Entrada de";
+            this.deDataInicialNumeroSerie.Location = new System.Drawing.Point(70, 39);
+            this.deDataInicialNumeroSerie.Name = "deDataInicialNumeroSerie";
+            this.deDataInicialNumeroSerie.Size = new System.Drawing.Size(120, 20);
+            this.deDataFinalNumeroSerie.Location = new System.Drawing.Point(200, 39);
+            this.deDataFinalNumeroSerie.Name = "deDataFinalNumeroSerie";
+            this.deDataFinalNumeroSerie.Size = new System.Drawing.Size(120, 20);
+            this.simpleButton14.Location = new System.Drawing.Point(480, 7);
+            this.simpleButton14.Name = "simpleButton14";
+            this.simpleButton14.Size = new System.Drawing.Size(80, 24);
+            this.simpleButton14.Text = "Incluir";
+            this.simpleButton14.Click += new System.EventHandler(this.simpleButton14_Click);
+            //
+            // pnOpcoes: options every tab's inclusion reads
+            //
+            this.pnOpcoes.Controls.Add(this.lbQtdPadrao);
+            this.pnOpcoes.Controls.Add(this.nuQtdPadrao);
+            this.pnOpcoes.Controls.Add(this.lbVariacaoPreco);
+            this.pnOpcoes.Controls.Add(this.tbVariacaoPreco);
+            this.pnOpcoes.Controls.Add(this.cbQntEstoque);
+            this.pnOpcoes.Controls.Add(this.cbNaoIncrementarQuantidade);
+            this.pnOpcoes.Controls.Add(this.cbSobrescreverCodBarra);
+            this.pnOpcoes.Controls.Add(this.cbUtilizarDescricaoProdutoNasClassificacoes);
+            this.pnOpcoes.Controls.Add(this.cbGerarLayoutAposPesagem);
+            this.pnOpcoes.Controls.Add(this.cbSalvarAutomaticamente);
+            this.pnOpcoes.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnOpcoes.Name = "pnOpcoes";
+            this.pnOpcoes.Size = new System.Drawing.Size(900, 60);
+            this.lbQtdPadrao.AutoSize = true;
+            this.lbQtdPadrao.Location = new System.Drawing.Point(8, 8);
+            this.lbQtdPadrao.Text = "Qtd Padrão";
+            this.nuQtdPadrao.Location = new System.Drawing.Point(80, 5);
+            this.nuQtdPadrao.Maximum = new decimal(new int[] { 999999, 0, 0, 0 });
+            this.nuQtdPadrao.Name = "nuQtdPadrao";
+            this.nuQtdPadrao.Size = new System.Drawing.Size(70, 20);
+            this.nuQtdPadrao.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            this.lbVariacaoPreco.AutoSize = true;
+            this.lbVariacaoPreco.Location = new System.Drawing.Point(160, 8);
+            this.lbVariacaoPreco.Text = "Variação de Preço";
+            this.tbVariacaoPreco.Location = new System.Drawing.Point(260, 5);
+            this.tbVariacaoPreco.Name = "tbVariacaoPreco";
+            this.tbVariacaoPreco.Size = new System.Drawing.Size(300, 20);
+            this.tbVariacaoPreco.TabelaSelecao = "PrecoVariacao";
+            this.tbVariacaoPreco.DepoisSelecao += new Cadastros.tbSelecao.DepoisSelecaoHandler(this.tbVariacaoPreco_DepoisSelecao);
+            this.cbQntEstoque.AutoSize = true;
+            this.cbQntEstoque.Location = new System.Drawing.Point(570, 6);
+            this.cbQntEstoque.Name = "cbQntEstoque";
+            this.cbQntEstoque.Text = "Quantidade do estoque";
+            this.cbNaoIncrementarQuantidade.AutoSize = true;
+            this.cbNaoIncrementarQuantidade.Location = new System.Drawing.Point(730, 6);
+            this.cbNaoIncrementarQuantidade.Name = "cbNaoIncrementarQuantidade";
+            this.cbNaoIncrementarQuantidade.Text = "Não incrementar quantidade";
+            this.cbSobrescreverCodBarra.AutoSize = true;
+            this.cbSobrescreverCodBarra.Location = new System.Drawing.Point(8, 34);
+            this.cbSobrescreverCodBarra.Name = "cbSobrescreverCodBarra";
+            this.cbSobrescreverCodBarra.Text = "Gerar novo código de barras";
+            this.cbUtilizarDescricaoProdutoNasClassificacoes.AutoSize = true;
+            this.cbUtilizarDescricaoProdutoNasClassificacoes.Location = new System.Drawing.Point(200, 34);
+            this.cbUtilizarDescricaoProdutoNasClassificacoes.Name = "cbUtilizarDescricaoProdutoNasClassificacoes";
+            this.cbUtilizarDescricaoProdutoNasClassificacoes.Text = "Descrição do produto nas classificações";
+            this.cbGerarLayoutAposPesagem.AutoSize = true;
+            this.cbGerarLayoutAposPesagem.Location = new System.Drawing.Point(450, 34);
+            this.cbGerarLayoutAposPesagem.Name = "cbGerarLayoutAposPesagem";
+            this.cbGerarLayoutAposPesagem.Text = "Imprimir após pesagem";
+            this.cbGerarLayoutAposPesagem.CheckedChanged += new System.EventHandler(this.cbGerarLayoutAposPesagem_CheckedChanged);
+            this.cbSalvarAutomaticamente.AutoSize = true;
+            this.cbSalvarAutomaticamente.Location = new System.Drawing.Point(630, 34);
+            this.cbSalvarAutomaticamente.Name = "cbSalvarAutomaticamente";
+            this.cbSalvarAutomaticamente.Text = "Salvar automaticamente";
+            //
+            // gcProdutos / gvProdutos: the labels to print (produtosEtiqueta)
+            //
+            this.gcProdutos.DataSource = this.produtosEtiqueta;
+            this.gcProdutos.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcProdutos.MainView = this.gvProdutos;
+            this.gcProdutos.Name = "gcProdutos";
+            this.gcProdutos.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvProdutos});
+            this.gvProdutos.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colCodigoProduto,
+            this.colDscProduto,
+            this.colCodigoBarra,
+            this.colQcom,
+            this.colVuncom});
+            this.gvProdutos.GridControl = this.gcProdutos;
+            this.gvProdutos.Name = "gvProdutos";
+            this.gvProdutos.OptionsView.ShowGroupPanel = false;
+            this.colCodigoProduto.Caption = "Código";
+            this.colCodigoProduto.FieldName = "codigoProduto";
+            this.colCodigoProduto.Visible = true;
+            this.colCodigoProduto.VisibleIndex = 0;
+            this.colDscProduto.Caption = "Descrição";
+            this.colDscProduto.FieldName = "dscProduto";
+            this.colDscProduto.Visible = true;
+            this.colDscProduto.VisibleIndex = 1;
+            this.colCodigoBarra.Caption = "Código de Barras";
+            this.colCodigoBarra.FieldName = "codigoBarra";
+            this.colCodigoBarra.Visible = true;
+            this.colCodigoBarra.VisibleIndex = 2;
+            this.colQcom.Caption = "Quantidade";
+            this.colQcom.FieldName = "qcom";
+            this.colQcom.Visible = true;
+            this.colQcom.VisibleIndex = 3;
+            this.colVuncom.Caption = "Preço";
+            this.colVuncom.FieldName = "vuncom";
+            this.colVuncom.Visible = true;
+            this.colVuncom.VisibleIndex = 4;
+            //
+            // pnImpressao
+            //
+            this.pnImpressao.Controls.Add(this.lbTotalEtiquetas);
+            this.pnImpressao.Controls.Add(this.nuTotalEtiquetas);
+            this.pnImpressao.Controls.Add(this.lbColunaImpressao);
+            this.pnImpressao.Controls.Add(this.nuColunaImpressao);
+            this.pnImpressao.Controls.Add(this.lbDescricaoCondicao);
+            this.pnImpressao.Controls.Add(this.cbDescricaoCondicao);
+            this.pnImpressao.Controls.Add(this.lbParc);
+            this.pnImpressao.Controls.Add(this.tbParc);
+            this.pnImpressao.Controls.Add(this.gbCodigoBarras);
+            this.pnImpressao.Controls.Add(this.lbTipoEtiqueta);
+            this.pnImpressao.Controls.Add(this.cbTipoEtiqueta);
+            this.pnImpressao.Controls.Add(this.gbImpressao);
+            this.pnImpressao.Controls.Add(this.cbLancarAjusteEntrada);
+            this.pnImpressao.Controls.Add(this.simpleButton4);
+            this.pnImpressao.Controls.Add(this.btnExcluir);
+            this.pnImpressao.Controls.Add(this.button3);
+            this.pnImpressao.Controls.Add(this.button1);
+            this.pnImpressao.Controls.Add(this.button2);
+            this.pnImpressao.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnImpressao.Name = "pnImpressao";
+            this.pnImpressao.Size = new System.Drawing.Size(900, 110);
+            this.lbTotalEtiquetas.AutoSize = true;
+            this.lbTotalEtiquetas.Location = new System.Drawing.Point(8, 8);
+            this.lbTotalEtiquetas.Text = "Total de Etiquetas";
+            this.nuTotalEtiquetas.Location = new System.Drawing.Point(110, 5);
+            this.nuTotalEtiquetas.DecimalPlaces = 3;
+            this.nuTotalEtiquetas.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
+            this.nuTotalEtiquetas.Name = "nuTotalEtiquetas";
+            this.nuTotalEtiquetas.ReadOnly = true;
+            this.nuTotalEtiquetas.Size = new System.Drawing.Size(90, 20);
+            this.lbColunaImpressao.AutoSize = true;
+            this.lbColunaImpressao.Location = new System.Drawing.Point(210, 8);
+            this.lbColunaImpressao.Text = "Iniciar na etiqueta";
+            this.nuColunaImpressao.Location = new System.Drawing.Point(310, 5);
+            this.nuColunaImpressao.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
+            this.nuColunaImpressao.Name = "nuColunaImpressao";
+            this.nuColunaImpressao.Size = new System.Drawing.Size(60, 20);
+            this.lbDescricaoCondicao.AutoSize = true;
+            this.lbDescricaoCondicao.Location = new System.Drawing.Point(380, 8);
+            this.lbDescricaoCondicao.Text = "Condição";
+            this.cbDescricaoCondicao.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDescricaoCondicao.Location = new System.Drawing.Point(440, 5);
+            this.cbDescricaoCondicao.Name = "cbDescricaoCondicao";
+            this.cbDescricaoCondicao.Size = new System.Drawing.Size(150, 21);
+            this.lbParc.AutoSize = true;
+            this.lbParc.Location = new System.Drawing.Point(600, 8);
+            this.lbParc.Text = "Parcelamento";
+            this.tbParc.Location = new System.Drawing.Point(680, 5);
+            this.tbParc.Name = "tbParc";
+            this.tbParc.Size = new System.Drawing.Size(200, 20);
+            this.gbCodigoBarras.Controls.Add(this.rbComCodigo);
+            this.gbCodigoBarras.Controls.Add(this.rbSemCodigo);
+            this.gbCodigoBarras.Location = new System.Drawing.Point(8, 30);
+            this.gbCodigoBarras.Size = new System.Drawing.Size(200, 40);
+            this.gbCodigoBarras.Text = "Código de barras";
+            this.rbComCodigo.AutoSize = true;
+            this.rbComCodigo.Checked = true;
+            this.rbComCodigo.Location = new System.Drawing.Point(8, 16);
+            this.rbComCodigo.Name = "rbComCodigo";
+            this.rbComCodigo.Text = "Com";
+            this.rbSemCodigo.AutoSize = true;
+            this.rbSemCodigo.Location = new System.Drawing.Point(100, 16);
+            this.rbSemCodigo.Name = "rbSemCodigo";
+            this.rbSemCodigo.Text = "Sem";
+            this.lbTipoEtiqueta.AutoSize = true;
+            this.lbTipoEtiqueta.Location = new System.Drawing.Point(215, 48);
+            this.lbTipoEtiqueta.Text = "Tipo";
+            this.cbTipoEtiqueta.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTipoEtiqueta.Location = new System.Drawing.Point(250, 45);
+            this.cbTipoEtiqueta.Name = "cbTipoEtiqueta";
+            this.cbTipoEtiqueta.Size = new System.Drawing.Size(150, 21);
+            this.gbImpressao.Controls.Add(this.rbFastReport);
+            this.gbImpressao.Controls.Add(this.rbZebra);
+            this.gbImpressao.Controls.Add(this.cbLayoutEtiqueta);
+            this.gbImpressao.Location = new System.Drawing.Point(410, 30);
+            this.gbImpressao.Size = new System.Drawing.Size(380, 40);
+            this.gbImpressao.Text = "Impressão";
+            this.rbFastReport.AutoSize = true;
+            this.rbFastReport.Checked = true;
+            this.rbFastReport.Location = new System.Drawing.Point(8, 16);
+            this.rbFastReport.Name = "rbFastReport";
+            this.rbFastReport.Text = "Relatório";
+            this.rbZebra.AutoSize = true;
+            this.rbZebra.Location = new System.Drawing.Point(90, 16);
+            this.rbZebra.Name = "rbZebra";
+            this.rbZebra.Text = "Zebra";
+            this.cbLayoutEtiqueta.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLayoutEtiqueta.Location = new System.Drawing.Point(160, 13);
+            this.cbLayoutEtiqueta.Name = "cbLayoutEtiqueta";
+            this.cbLayoutEtiqueta.Size = new System.Drawing.Size(210, 21);
+            this.cbLancarAjusteEntrada.AutoSize = true;
+            this.cbLancarAjusteEntrada.Location = new System.Drawing.Point(8, 80);
+            this.cbLancarAjusteEntrada.Name = "cbLancarAjusteEntrada";
+            this.cbLancarAjusteEntrada.Text = "Lançar ajuste de entrada no estoque";
+            this.simpleButton4.Location = new System.Drawing.Point(800, 76);
+            this.simpleButton4.Name = "simpleButton4";
+            this.simpleButton4.Size = new System.Drawing.Size(90, 26);
+            this.simpleButton4.Text = "Imprimir";
+            this.simpleButton4.Click += new System.EventHandler(this.btnImprimir_Click);
+            this.btnExcluir.Location = new System.Drawing.Point(260, 76);
+            this.btnExcluir.Name = "btnExcluir";
+            this.btnExcluir.Size = new System.Drawing.Size(80, 26);
+            this.btnExcluir.Text = "Excluir";
+            this.btnExcluir.Click += new System.EventHandler(this.btnExcluir_Click);
+            this.button3.Location = new System.Drawing.Point(345, 76);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(80, 26);
+            this.button3.Text = "Limpar";
+            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.button1.Location = new System.Drawing.Point(430, 76);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(80, 26);
+            this.button1.Text = "Salvar";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button2.Location = new System.Drawing.Point(515, 76);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(80, 26);
+            this.button2.Text = "Abrir";
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            //
+            // ucGeracaoEtiqueta
+            //
+            this.Controls.Add(this.gcProdutos);
+            this.Controls.Add(this.pnImpressao);
+            this.Controls.Add(this.pnOpcoes);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "ucGeracaoEtiqueta";
+            this.Size = new System.Drawing.Size(900, 600);
+            this.Load += new System.EventHandler(this.ucGeracaoEtiqueta_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.produtosEtiqueta)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcProdutos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvProdutos)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.BindingSource produtosEtiqueta;
+        private DevExpress.XtraTab.XtraTabControl tabControl1;
+        private DevExpress.XtraTab.XtraTabPage tpProduto;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private System.Windows.Forms.Label lbProduto;
+        private Cadastros.tbSelecao tbProduto;
+        private System.Windows.Forms.Label lbQtd;
+        private Componentes.Controles.Geral.TryNumericUpDown nuQtd;
+        private System.Windows.Forms.Button button6;
+        private DevExpress.XtraTab.XtraTabPage tpAgrupamento;
+        private System.Windows.Forms.Label lbAgrupamento;
+        private Cadastros.tbSelecao tbAgrupamento;
+        private System.Windows.Forms.Label lbMarca;
+        private Cadastros.tbSelecao tbMarca;
+        private System.Windows.Forms.Button btnIncluir;
+        private System.Windows.Forms.ProgressBar pbCadastrados;
+        private System.Windows.Forms.Label lbCadastrados;
+        private DevExpress.XtraTab.XtraTabPage tpNaoImpressos;
+        private System.Windows.Forms.Label lbParceiro;
+        private Cadastros.tbSelecao tbParceiro;
+        private System.Windows.Forms.Button btnIncluirNaoImpressos;
+        private System.Windows.Forms.ProgressBar pbNaoImpressos;
+        private System.Windows.Forms.Label lbNaoImpressos;
+        private DevExpress.XtraTab.XtraTabPage tpMontagens;
+        private DevExpress.XtraEditors.SimpleButton simpleButton13;
+        private System.Windows.Forms.ProgressBar pbMontagens;
+        private System.Windows.Forms.Label lbMontagens;
+        private DevExpress.XtraTab.XtraTabPage tpPedido;
+        private DevExpress.XtraTab.XtraTabPage tpNumeroSerie;
+        private System.Windows.Forms.Label lbProdutoSerializacao;
+        private Cadastros.tbSelecao tbProdutoSerializacao;
+        private System.Windows.Forms.Label lbPeriodoNumeroSerie;
+        private DevExpress.XtraEditors.DateEdit deDataInicialNumeroSerie;
+        private DevExpress.XtraEditors.DateEdit deDataFinalNumeroSerie;
+        private DevExpress.XtraEditors.SimpleButton simpleButton14;
+        private System.Windows.Forms.Panel pnOpcoes;
+        private System.Windows.Forms.Label lbQtdPadrao;
+        private Componentes.Controles.Geral.TryNumericUpDown nuQtdPadrao;
+        private System.Windows.Forms.Label lbVariacaoPreco;
+        private Cadastros.tbSelecao tbVariacaoPreco;
+        private System.Windows.Forms.CheckBox cbQntEstoque;
+        private System.Windows.Forms.CheckBox cbNaoIncrementarQuantidade;
+        private System.Windows.Forms.CheckBox cbSobrescreverCodBarra;
+        private System.Windows.Forms.CheckBox cbUtilizarDescricaoProdutoNasClassificacoes;
+        private System.Windows.Forms.CheckBox cbGerarLayoutAposPesagem;
+        private System.Windows.Forms.CheckBox cbSalvarAutomaticamente;
+        private Componentes.Controles.Geral.TryGridControl gcProdutos;
+        private Componentes.Controles.Geral.TryGridView gvProdutos;
+        private DevExpress.XtraGrid.Columns.GridColumn colCodigoProduto;
+        private DevExpress.XtraGrid.Columns.GridColumn colDscProduto;
+        private DevExpress.XtraGrid.Columns.GridColumn colCodigoBarra;
+        private DevExpress.XtraGrid.Columns.GridColumn colQcom;
+        private DevExpress.XtraGrid.Columns.GridColumn colVuncom;
+        private System.Windows.Forms.Panel pnImpressao;
+        private System.Windows.Forms.Label lbTotalEtiquetas;
+        private Componentes.Controles.Geral.TryNumericUpDown nuTotalEtiquetas;
+        private System.Windows.Forms.Label lbColunaImpressao;
+        private Componentes.Controles.Geral.TryNumericUpDown nuColunaImpressao;
+        private System.Windows.Forms.Label lbDescricaoCondicao;
+        private System.Windows.Forms.ComboBox cbDescricaoCondicao;
+        private System.Windows.Forms.Label lbParc;
+        private System.Windows.Forms.TextBox tbParc;
+        private System.Windows.Forms.GroupBox gbCodigoBarras;
+        private System.Windows.Forms.RadioButton rbComCodigo;
+        private System.Windows.Forms.RadioButton rbSemCodigo;
+        private System.Windows.Forms.Label lbTipoEtiqueta;
+        private System.Windows.Forms.ComboBox cbTipoEtiqueta;
+        private System.Windows.Forms.GroupBox gbImpressao;
+        private System.Windows.Forms.RadioButton rbFastReport;
+        private System.Windows.Forms.RadioButton rbZebra;
+        private System.Windows.Forms.ComboBox cbLayoutEtiqueta;
+        private System.Windows.Forms.CheckBox cbLancarAjusteEntrada;
+        private DevExpress.XtraEditors.SimpleButton simpleButton4;
+        private System.Windows.Forms.Button btnExcluir;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+    }
+}
