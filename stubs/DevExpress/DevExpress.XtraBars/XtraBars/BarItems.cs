@@ -16,6 +16,15 @@ namespace DevExpress.XtraBars
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
     public enum CheckBoxVisibility { None, BeforeText, AfterText }
 
+    /// <summary>BarItem.AllowHtmlText: screens set it as a bool or as a DefaultBoolean.</summary>
+    public struct BarItemAllowHtmlText
+    {
+        private readonly DefaultBoolean value;
+        private BarItemAllowHtmlText(DefaultBoolean value) { this.value = value; }
+        public static implicit operator BarItemAllowHtmlText(bool v) { return new BarItemAllowHtmlText(v ? DefaultBoolean.True : DefaultBoolean.False); }
+        public static implicit operator BarItemAllowHtmlText(DefaultBoolean v) { return new BarItemAllowHtmlText(v); }
+    }
+
     [Flags]
     public enum BarLinkUserDefines { None = 0, Caption = 1, Glyph = 2, PaintStyle = 4, Width = 8, KeyTip = 16 }
 
@@ -111,7 +120,7 @@ namespace DevExpress.XtraBars
         public BarItemLinkAlignment Alignment { get; set; }
         public StateAppearances ItemAppearance { get; } = new StateAppearances();
         public BarManager Manager { get { return owner as BarManager; } set { owner = value; } }
-        public bool AllowHtmlText { get; set; }
+        public BarItemAllowHtmlText AllowHtmlText { get; set; }
         public int Width { get; set; }
 
         /// <summary>True when the item is shown at run time.</summary>

@@ -198,6 +198,7 @@ namespace DevExpress.XtraBars
         public bool AllowShowToolbarsPopup { get; set; } = true;
         public bool AllowMoveBarOnToolbar { get; set; } = true;
         public bool ShowFullMenus { get; set; }
+        public bool UseF10KeyForMenu { get; set; } = true;
         public bool ShowScreenTipsInToolbars { get; set; } = true;
         public bool CloseButtonAffectAllTabs { get; set; }
         public bool TransparentEditors { get; set; }

@@ -103,6 +103,12 @@ namespace DevExpress.XtraLayout
         public RowDefinitions RowDefinitions { get; } = new RowDefinitions();
     }
 
+    /// <summary>The appearance of a tab page's header.</summary>
+    public class LayoutPageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+    }
+
     public class OptionsItemText
     {
         public int TextToControlDistance { get; set; } = 4;
@@ -299,7 +305,7 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get { return groupBordersVisible; } set { groupBordersVisible = value; Changed(); } }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTabPage_Header { get; } = new AppearanceObject();
+        public LayoutPageAppearance AppearanceTabPage { get; } = new LayoutPageAppearance();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         public LayoutMode LayoutMode { get; set; }
@@ -422,7 +428,7 @@ namespace DevExpress.XtraLayout
         }
 
         public TabbedGroupPageCollection TabPages { get; }
-        public AppearanceObject AppearanceTabPage_Header { get; } = new AppearanceObject();
+        public LayoutPageAppearance AppearanceTabPage { get; } = new LayoutPageAppearance();
         public Locations HeaderLocation { get; set; }
         public DefaultBoolean ShowTabHeader { get; set; }
         public bool MultiLine { get; set; }
