@@ -295,5 +295,65 @@ namespace Cadastros
         }
 
         #endregion
+        #region iFood e balança
+
+        private EmitenteIntegracaoDelivery emitenteIfood;
+
+        // The iFood record of the chosen branch (new until authorised): its app keys, authorisation code and link.
+        private void lueIfoodFilial_EditValueChanged(object sender, EventArgs e)
+        {
+            int idEmitente = 0;
+            int.TryParse(Convert.ToString(lueIfoodFilial.EditValue), out idEmitente);
+            emitenteIfood = modelo.EmitenteIntegracaoDelivery.FirstOrDefault(c => c.idEmitente == idEmitente && c.idPlataforma == "IFOOD")
+                ?? new EmitenteIntegracaoDelivery { idPlataforma = "IFOOD", idEmitente = idEmitente };
+            teIfoodClientId.EditValue = emitenteIfood.clientId;
+            teIfoodClientSecret.EditValue = emitenteIfood.clientSecret;
+            teIfoodAuthorizationCode.EditValue = emitenteIfood.authorizationCode;
+            hleIfoodUrlAuth.EditValue = emitenteIfood.verificationUrlComplete;
+        }
+
+        // Asks iFood for the code the store authorises the app with; the link to authorise goes on screen.
+        private async void btIfoodAuth_Click(object sender, EventArgs e)
+        {
+            if (emitenteIfood == null || lueIfoodFilial.EditValue == null)
+            {
+                MessageBox.Show("Selecione a Filial!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            emitenteIfood.clientId = teIfoodClientId.Text;
+            emitenteIfood.clientSecret = teIfoodClientSecret.Text;
+            await new Ifood().GetUserCode(emitenteIfood);
+            hleIfoodUrlAuth.EditValue = emitenteIfood.verificationUrlComplete;
+            salvarEmitenteIfood();
+        }
+
+        // Exchanges the authorisation code the store got for the access token.
+        private async void btIfoodToken_Click(object sender, EventArgs e)
+        {
+            if (emitenteIfood == null || string.IsNullOrWhiteSpace(teIfoodAuthorizationCode.Text))
+            {
+                MessageBox.Show("Informe o código de autorização!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            emitenteIfood.authorizationCode = teIfoodAuthorizationCode.Text.Trim();
+            await new Ifood().GetToken(emitenteIfood);
+            salvarEmitenteIfood();
+        }
+
+        private void salvarEmitenteIfood()
+        {
+            emitenteIfood.dataUltimaAlteracao = DateTime.Now;
+            if (emitenteIfood.id == 0)
+                modelo.AddToEmitenteIntegracaoDelivery(emitenteIfood);
+            modelo.SaveChanges();
+        }
+
+        private void sbConfiguracaoBalanca_Click(object sender, EventArgs e)
+        {
+            ucConfiguraBalanca uc = new ucConfiguraBalanca();
+            Funcoes.exibeUserControl(uc, true, true, false, "").ShowDialog();
+        }
+
+        #endregion
     }
 }
