@@ -123,7 +123,7 @@ namespace Cadastros
             gridColumnSitTrib.OptionsColumn.ReadOnly = false;
             gridColumnSitTrib.OptionsColumn.AllowEdit = true;
 
-            RepositoryItemSpinEdit rsAliquotaISS = Funcoes.criaSpinEditGridControl(status: true);
+            RepositoryItemSpinEdit rsAliquotaISS = Funcoes.criaSpinEditGridControl(considerarPercentual: true);
             tryGridControl1.RepositoryItems.Add(rsAliquotaISS);
 
             gridColumnAliq.ColumnEdit = rsAliquotaISS;
@@ -137,7 +137,7 @@ namespace Cadastros
             gridColumnBaseCalculo.OptionsColumn.ReadOnly = false;
             gridColumnBaseCalculo.OptionsColumn.AllowEdit = true;
 
-            RepositoryItemSpinEdit rsPisAliq = Funcoes.criaSpinEditGridControl(status: true);
+            RepositoryItemSpinEdit rsPisAliq = Funcoes.criaSpinEditGridControl(considerarPercentual: true);
             tryGridControl1.RepositoryItems.Add(rsPisAliq);
 
             gridColumnPisAliq.ColumnEdit = rsPisAliq;
@@ -151,7 +151,7 @@ namespace Cadastros
             gridColumnBaseCalcPis.OptionsColumn.ReadOnly = false;
             gridColumnBaseCalcPis.OptionsColumn.AllowEdit = true;
 
-            RepositoryItemSpinEdit rsCOFINSAliq = Funcoes.criaSpinEditGridControl(status: true);
+            RepositoryItemSpinEdit rsCOFINSAliq = Funcoes.criaSpinEditGridControl(considerarPercentual: true);
             tryGridControl1.RepositoryItems.Add(rsCOFINSAliq);
 
             gcCofinsAliq.ColumnEdit = rsCOFINSAliq;
@@ -165,28 +165,28 @@ namespace Cadastros
             gridColumnBaseCalcCofins.OptionsColumn.ReadOnly = false;
             gridColumnBaseCalcCofins.OptionsColumn.AllowEdit = true;
 
-            RepositoryItemSpinEdit rsCSLLAliq = Funcoes.criaSpinEditGridControl(status: true);
+            RepositoryItemSpinEdit rsCSLLAliq = Funcoes.criaSpinEditGridControl(considerarPercentual: true);
             tryGridControl1.RepositoryItems.Add(rsCSLLAliq);
 
             gcCsllAliq.ColumnEdit = rsCSLLAliq;
             gcCsllAliq.OptionsColumn.ReadOnly = false;
             gcCsllAliq.OptionsColumn.AllowEdit = true;
 
-            RepositoryItemSpinEdit rsInssAliq = Funcoes.criaSpinEditGridControl(status: true);
+            RepositoryItemSpinEdit rsInssAliq = Funcoes.criaSpinEditGridControl(considerarPercentual: true);
             tryGridControl1.RepositoryItems.Add(rsInssAliq);
 
             gcInssAliq.ColumnEdit = rsInssAliq;
             gcInssAliq.OptionsColumn.ReadOnly = false;
             gcInssAliq.OptionsColumn.AllowEdit = true;
 
-            RepositoryItemSpinEdit rsRedBCINSS = Funcoes.criaSpinEditGridControl(status: true);
+            RepositoryItemSpinEdit rsRedBCINSS = Funcoes.criaSpinEditGridControl(considerarPercentual: true);
             tryGridControl1.RepositoryItems.Add(rsRedBCINSS);
 
             gridColumnPercRedBCINSS.ColumnEdit = rsRedBCINSS;
             gridColumnPercRedBCINSS.OptionsColumn.ReadOnly = false;
             gridColumnPercRedBCINSS.OptionsColumn.AllowEdit = true;
 
-            RepositoryItemSpinEdit rsIRAliq = Funcoes.criaSpinEditGridControl(status: true);
+            RepositoryItemSpinEdit rsIRAliq = Funcoes.criaSpinEditGridControl(considerarPercentual: true);
             tryGridControl1.RepositoryItems.Add(rsIRAliq);
 
             gcIrAliq.ColumnEdit = rsIRAliq;

@@ -192,7 +192,7 @@ namespace Cadastros
 			adicionarRegras = trib.localizaTributacaoNFSe(emitente, parceiro, operacaoNaoRefenciada, item);
 			// A missing tax rule blocks the line only when the operation is an outgoing one (idnES
 			// equals saida). For any other direction the line is added without rules or notes.
-			if (adicionarRegras == null && operacao.idnES.GetValueOrDefault(0) == (int)tipoOperacao.saida)
+			if (adicionarRegras == null && operacao.idnES.GetValueOrDefault(0) == (int)NFSeNacional.TipoEntradaSaida.SAIDA)
 			{
 				MessageBox.Show("Tributação não localizada, verifique os parâmetros e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;

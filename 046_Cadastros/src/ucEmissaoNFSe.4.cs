@@ -453,14 +453,14 @@ namespace Cadastros
 
                 var adiantamentoServicoPreparo = Funcoes.PrepararAdiantamentoServico(
                     parentFormAdiantamentoServico,
-                    key: idParceiro,
-                    key2: idEmitente,
-                    key3: operacaoSelecionada.idnES ?? 1,
-                    valorServico: notaFiscal.NFseServico.valorRPS ?? 0,
-                    idPedidoRelacionarFatura: idPedidoRelacionarFaturaNFSe,
-                    operacaoSelecionada: operacaoSelecionada,
+                    idParceiro: idParceiro,
+                    idEmitente: idEmitente,
+                    tipodocumento: operacaoSelecionada.idnES ?? 1,
+                    valorPrevistoFatura: notaFiscal.NFseServico.valorRPS ?? 0,
+                    idPedidoRelacionado: idPedidoRelacionarFaturaNFSe,
+                    operacaoNota: operacaoSelecionada,
                     modelo: modelo,
-                    razaoSocialParceiro: parceiroAtualizado?.razaosocial);
+                    nomeParceiro: parceiroAtualizado?.razaosocial);
 
                 // An existing bill in memory forces bill creation and turns off full coverage by
                 // the service advance.

@@ -509,7 +509,7 @@ namespace Cadastros
                     idFormaPagamento,
                     idCondicaoPagamento,
                     null,
-                    operacaoPadrao.idnES.GetValueOrDefault(0) == 0 ? TipoReceitaDespesa.receber : (TipoReceitaDespesa?)TipoReceitaDespesa.pagar,
+                    operacaoPadrao.idnES.GetValueOrDefault(0) == 0 ? TipoReceitaDespesa.Receita : (TipoReceitaDespesa?)TipoReceitaDespesa.Despesa,
                     false,
                     operacaoPadrao.idReceitaDespesaPadrao ?? 0,
                     0);

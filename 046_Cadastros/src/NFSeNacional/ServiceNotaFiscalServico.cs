@@ -1201,21 +1201,21 @@ namespace Cadastros.NFSeNacional
             if (receitaDespEF == null) return null;
 
             var fat = Cadastros.Domain.Financeiro.Fatura.Criar(
-                parceiroId: parceiroSelecionado.id,
-                filialId: emitenteSelecionado.id,
-                formaPagamentoId: idFormaPagamento,
-                condicaoPagamentoId: idCondicaoPagamento,
-                contaBancariaId: formaPagDom?.IdConta,
-                veiculoId: idVeiculo > 0 ? (int?)idVeiculo : null,
-                tipoDocumentoFinanceiroId: receitaDespEF.id,
-                operadorId: BancoDados.ConfiguracaoOperador.OperadorLogado.id,
-                fechamentoCaixaId: null,
+                idParceiro: parceiroSelecionado.id,
+                idEmitente: emitenteSelecionado.id,
+                idFormaPagamento: idFormaPagamento,
+                idCondicaoPagamento: idCondicaoPagamento,
+                idConta: formaPagDom?.IdConta,
+                idVeiculo: idVeiculo > 0 ? (int?)idVeiculo : null,
+                idReceitaDespesa: receitaDespEF.id,
+                idOperador: BancoDados.ConfiguracaoOperador.OperadorLogado.id,
+                idNotaFiscal: null,
                 numeroDocumento: notaFiscal.numero ?? 0,
-                valorDocumento: valorFatura,
+                valor: valorFatura,
                 valorEntrada: valorEntrada,
                 idnReceitaDespesa: idnTipoFatura,
-                emissao: notaFiscal.dataEmissao.Value.Date,
-                cadastro: notaFiscal.dataEmissao.Value);
+                dataFatura: notaFiscal.dataEmissao.Value.Date,
+                dataHoraEmissao: notaFiscal.dataEmissao.Value);
 
             // Duplicate numbers must be numeric here, because int.Parse throws otherwise and that
             // ends the save inside the transaction scope.
@@ -2195,9 +2195,9 @@ namespace Cadastros.NFSeNacional
             var blocos = new List<Domain.Faturamento.NFSe.NFSeBlocoTexto>();
 
             if (!string.IsNullOrWhiteSpace(observacoesEntrada))
-                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(observacoesEntrada + ". Referente a Ordem de Serviço ", nivel: 0));
+                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(observacoesEntrada + ". Referente a Ordem de Serviço ", prioridade: 0));
             else
-                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto("Referente a Ordem de Serviço: ", nivel: 0));
+                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto("Referente a Ordem de Serviço: ", prioridade: 0));
 
             bool flagObsOS = BancoDados.ConfiguracoesNovo.ValorParametro<bool?>("idnAdicionarObservacoesOSNFSe") == true;
             bool flagObsServOS = BancoDados.ConfiguracoesNovo.ValorParametro<bool?>("idnIncluirServicoOSnaObservacaoNFSe") == true;
@@ -2216,10 +2216,10 @@ namespace Cadastros.NFSeNacional
 
                 // numeroOS is shown when positive, otherwise the OS code.
                 int exibir = os.numeroOS > 0 ? os.numeroOS.Value : cod;
-                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto("Nº: " + exibir, nivel: 0));
+                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto("Nº: " + exibir, prioridade: 0));
 
                 if (flagObsOS && !string.IsNullOrWhiteSpace(os.observacao))
-                    blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - " + os.observacao, nivel: 1));
+                    blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - " + os.observacao, prioridade: 1));
 
                 if (flagObsServOS || flagDescrServOS)
                 {
@@ -2228,9 +2228,9 @@ namespace Cadastros.NFSeNacional
                         if (!idsOrdemServicoServicoFaturar.Contains(servico.id)) continue;
 
                         if (flagObsServOS && !string.IsNullOrWhiteSpace(servico.descricaoServico))
-                            blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - " + servico.descricaoServico, nivel: 2));
+                            blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - " + servico.descricaoServico, prioridade: 2));
                         if (flagDescrServOS && !string.IsNullOrWhiteSpace(servico.observacao))
-                            blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - " + servico.observacao, nivel: 2));
+                            blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - " + servico.observacao, prioridade: 2));
                     }
                 }
 
@@ -2245,12 +2245,12 @@ namespace Cadastros.NFSeNacional
                         if (veiculo.quilometragem.GetValueOrDefault(0) > 0) parts.Append(", KM: ").Append(veiculo.quilometragem.GetValueOrDefault(0).ToString("N0"));
                         if (!string.IsNullOrEmpty(veiculo.frota)) parts.Append(", Frota: ").Append(veiculo.frota);
                         if (!string.IsNullOrEmpty(veiculo.chassis)) parts.Append(", Chassi: ").Append(veiculo.chassis);
-                        if (parts.Length > 0) blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(parts.ToString(), nivel: 3));
+                        if (parts.Length > 0) blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(parts.ToString(), prioridade: 3));
                     }
                 }
 
                 // Separador entre OSs.
-                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - ", nivel: 0));
+                blocos.Add(new Domain.Faturamento.NFSe.NFSeBlocoTexto(" - ", prioridade: 0));
             }
 
             return Domain.Faturamento.NFSe.NFSeTextoFaturamento.MontarComLimite(blocos, limite);

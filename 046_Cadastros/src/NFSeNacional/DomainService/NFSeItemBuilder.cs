@@ -158,11 +158,11 @@ namespace Cadastros.NFSeNacional.DomainService
                 : Funcoes.removeFormatacao(input.Descricao, "");
 
             var candidato = NFSeItem.Criar(
-                idNFSeServico: servicoCad.Id,
-                discriminacao: descricao,
-                valorServico: input.ValorTributavel,
-                descontoIncondicionado: input.ValorDeducao,
-                codigoMunicipioPrestacao: cidadePrestacao.CodNacional.ToString());
+                idServico: servicoCad.Id,
+                descricao: descricao,
+                valorTributavel: input.ValorTributavel,
+                valorDeducao: input.ValorDeducao,
+                codCidadeServicoPrestado: cidadePrestacao.CodNacional.ToString());
 
             candidato.AplicarServicoCadastro(servicoCad.CodigoItem, servicoCad.Descricao, servicoCad.CodigoItemMunicipio, servicoCad.CodigoCNAE);
             // An NBS typed on the screen overrides the one in the service registration.
