@@ -23,22 +23,6 @@ namespace Cadastros.Tests
                 c.Open();
                 new SQLiteCommand(@"INSERT INTO [Operador] ([id], [nome], [idnAdministrador]) VALUES (1, 'ANA', 1);
 INSERT INTO [pais] ([id], [descricao], [codnacional]) VALUES (1, 'BRASIL', 1058);", c).ExecuteNonQuery();
-                // The settings the partner screens read, all left unset.
-                foreach (var parametro in new[] { "bool:idnBloquearCadastroParceiroDuplicado", "bool:idnExibirAvisoParaRamalJaSalvoParceiro",
-                    "bool:idnExigirCadastroConferidoAoFaturar", "bool:idnExigirIndicadorIEPresencaCompradorParceiro", "bool:idnExigirOrgaoExpedidorParceiro",
-                    "bool:idnGravarDocumentosParceiroLocalizaPersonalizado", "bool:idnHabilitarCampoCodigoParceiroTelaCadastro",
-                    "bool:idnHabilitarCobrancaEmailNovosCadastrosParceiro", "bool:idnHabilitarCobrancaSmsNovosCadastrosParceiro",
-                    "bool:idnNaoPreencherEstadoCidadeNoCadastroParceiro", "bool:idnObrigarCadastroCompletoParceiro",
-                    "bool:idnObrigarInformacaoEmailCadastroParceiro", "bool:idnObrigarInformacaoFoneCelCadastroParceiro",
-                    "bool:idnObrigarInformacaoVendedorCadastroParceiro", "bool:idnParceiroNovoNaoConferido",
-                    "bool:idnSolicitarAutorizacaoParceiroSemRepresentante", "int:naturezaJuridicaPadraoParceiro", "int:ultimoCodigoParceiro",
-                    "string:caminhoDocumentosParceiro", "string:metodoBuscaCEP", "string:tokenAcessoCepAberto" })
-                {
-                    var comando = new SQLiteCommand("INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES (@nome, @nome, @nome, @tipo)", c);
-                    comando.Parameters.AddWithValue("@nome", parametro.Split(':')[1]);
-                    comando.Parameters.AddWithValue("@tipo", parametro.Split(':')[0]);
-                    comando.ExecuteNonQuery();
-                }
             }
             ConfiguracoesNovo.InvalidarCache();
             using (var db = new ZalroLixEntities())
