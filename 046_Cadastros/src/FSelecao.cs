@@ -197,6 +197,16 @@ namespace Cadastros
             return Tuple.Create(listaInfSelecionados[0].idStr, listaInfSelecionados[0].idClasseStr);
         }
 
+        /// <summary>
+        /// The condition the product search (aliases p and pc) adds to find a product, or its classification, by one
+        /// of its additional barcodes (ProdutoCodigoBarras); the text is quoted as the search's own conditions are.
+        /// </summary>
+        public static string condicaoCodigoBarrasProdutoAdicional(string codigoBarras)
+        {
+            string valor = (codigoBarras ?? "").ToUpper().Trim().Replace("'", "''");
+            return "exists (select 1 from ProdutoCodigoBarras pcb where pcb.idProduto = p.id and (pcb.idProdutoClassificacao is null or pcb.idProdutoClassificacao = pc.id) and upper(pcb.codigoBarras) = '" + valor + "')";
+        }
+
         private static selecao carregarTabela(string tabela)
         {
             using (ZalroLixEntities contexto = new ZalroLixEntities())

@@ -254,7 +254,7 @@ namespace Cadastros
             }
 
             var frmSelecionarIcone = new ucSelecionarIcone(atalhoSelecionado.descricao);
-            var form = Funcoes.exibeUserControl(frmSelecionarIcone, show: true, topMost: true, fullScreen: false, titulo: "Selecionar Ícone");
+            var form = Funcoes.exibeUserControl(frmSelecionarIcone, true, true, false, "Selecionar Ícone");
             form.ShowDialog();
 
             // imagemSelecionada stays null when the dialog closes without a choice, and nothing is
