@@ -66,6 +66,15 @@ namespace Cadastros
         {
 
         }
+        /// <summary>
+        /// Loads the register's statement: one row per movement of the register, in the order they happened.
+        /// </summary>
+        public void carregarBordero()
+        {
+            bordero = modelo.CaixaMovimento.Where(c => c.idCaixa == caixa.id).OrderBy(c => c.dataHora).ToList()
+                .Select(gerarBorderoViewChequeEmitido).ToList();
+        }
+
         public void carregarResumoCaixaNovo()
         {
             bool operadorAdministradorLogado = ConfiguracaoOperador.OperadorLogado.idnAdministrador ?? false;
