@@ -45,6 +45,8 @@ namespace DevExpress.Utils
     /// <summary>Images with keys; InsertImage stores the given image (a null one is kept as a placeholder).</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly ImageList list = new ImageList();
         private readonly ImageCollectionImages images;
 
@@ -61,8 +63,6 @@ namespace DevExpress.Utils
         internal List<Image> Items { get; } = new List<Image>();
 
         public void AddImage(Image image) { images.Add(image); }
-        public void BeginInit() { }
-        public void EndInit() { }
         public void AddImage(Image image, string key) { images.Add(image, key); }
         public void InsertImage(Image image, string key, Type resourceType, int index) { images.Insert(index, image, key); }
         public void InsertImage(object image, string key, Type resourceType, int index)
@@ -141,15 +141,15 @@ namespace DevExpress.Utils
 
     public class SharedImageCollection : Component, ISupportInitialize
     {
-        public SharedImageCollection() { }
         public void BeginInit() { }
         public void EndInit() { }
+        public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollection ImageSource { get; } = new ImageCollection();
         public Control ParentControl { get; set; }
     }
 
-    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>
+    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>, ISupportInitialize
     {
         private readonly List<Svg.SvgImage> items = new List<Svg.SvgImage>();
         private readonly List<string> keys = new List<string>();
@@ -171,6 +171,8 @@ namespace DevExpress.Utils
         }
         public void Add(Svg.SvgImage image) { keys.Add(""); items.Add(image); }
         public Image GetImage(int index) { return null; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public IEnumerator<Svg.SvgImage> GetEnumerator() { return items.GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }
