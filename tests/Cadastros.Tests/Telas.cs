@@ -6,6 +6,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using BancoDados;
 
+// The screens share the process's state (the database folder in DataDirectory, the logged-in operator, the open
+// forms): the test classes run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Cadastros.Tests
 {
     /// <summary>Reaches a screen's controls by name and answers the message boxes it shows.</summary>
