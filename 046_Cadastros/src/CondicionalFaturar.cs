@@ -7,7 +7,7 @@ namespace Cadastros
     /// One open approval order listed for invoicing; faturar marks whether this order should be
     /// invoiced.
     /// </summary>
-    public class CondicionalFaturar
+    public partial class CondicionalFaturar
     {
         public int idCondicional { get; set; }
         public String numeroCondicional { get; set; }

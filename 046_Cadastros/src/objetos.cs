@@ -9,7 +9,7 @@ namespace Cadastros
     /// Header of a sales order. The *Original fields sit beside the current payment condition and
     /// payment method.
     /// </summary>
-    public class dadosPedidos
+    public partial class dadosPedidos
     {
         public int idPedido { get; set; }
         public int? numeroPedido { get; set; }

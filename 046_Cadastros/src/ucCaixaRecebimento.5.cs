@@ -172,7 +172,7 @@ namespace Cadastros
                                         comandoTipoTransacao = (int)SitefCodTransacao.VendaCredito;
                                         break;
                                     case "PIX":
-                                        formaPagamento = clTefCloud.Enums.TefCloudFormaPagamento.Pix;
+                                        formaPagamento = clTefCloud.Enums.TefCloudFormaPagamento.PIX;
                                         comandoTipoTransacao = (int)SitefCodTransacao.VendaPix;
                                         break;
                                     case "Voucher":
@@ -221,7 +221,7 @@ namespace Cadastros
 
                             string nomeAquisitora = null;
                             var cartaoAdministradora = cartao.CartaoProdutos.CartaoAdministradora;
-                            if (formaPagamento == clTefCloud.Enums.TefCloudFormaPagamento.Pix)
+                            if (formaPagamento == clTefCloud.Enums.TefCloudFormaPagamento.PIX)
                                 nomeAquisitora = cartaoAdministradora?.nomeAdquirentePIX;
                             else
                                 nomeAquisitora = cartaoAdministradora?.nomeAdquirenteCartao;
@@ -333,7 +333,7 @@ namespace Cadastros
                                                 case clTefCloud.Enums.TefCloudFormaPagamento.Debito:
                                                     cftefRetorno.modalidadePagamento = "0100";
                                                     break;
-                                                case clTefCloud.Enums.TefCloudFormaPagamento.Pix:
+                                                case clTefCloud.Enums.TefCloudFormaPagamento.PIX:
                                                     cftefRetorno.modalidadePagamento = "9900";
                                                     cftefRetorno.codigoCarteiraDigital = "PIX";
                                                     cftefRetorno.nomeCarteiraDigital = "PIX";
@@ -382,7 +382,7 @@ namespace Cadastros
                                     cartao.codigoAutorizacaoTransacaoTEF = !string.IsNullOrWhiteSpace(transacao.numeroAutorizacaoNFCe)
                                         ? transacao.numeroAutorizacaoNFCe
                                         : transacao.codigoAutorizacao;
-                                    if (formaPagamento == clTefCloud.Enums.TefCloudFormaPagamento.Pix)
+                                    if (formaPagamento == clTefCloud.Enums.TefCloudFormaPagamento.PIX)
                                         cartao.codigoAutorizacaoPIX = resultadoTefCloud.CodigoAutorizacao;
 
                                     // tipoCartaoTEF uses 1 = credit, 2 = debit, 3 = PIX and 99 =
@@ -396,7 +396,7 @@ namespace Cadastros
                                         case clTefCloud.Enums.TefCloudFormaPagamento.Debito:
                                             cartao.tipoCartaoTEF = 2;
                                             break;
-                                        case clTefCloud.Enums.TefCloudFormaPagamento.Pix:
+                                        case clTefCloud.Enums.TefCloudFormaPagamento.PIX:
                                             cartao.tipoCartaoTEF = 3;
                                             break;
                                         default:
@@ -408,7 +408,7 @@ namespace Cadastros
                                 {
                                     // Erro interno: possível cobrança confirmada sem registro local.
                                     bool cobrancaConfirmadaSemRegistro = resultadoTefCloud != null &&
-                                        resultadoTefCloud.Status == clTefCloud.Enums.TefCloudStatus.ErroInterno;
+                                        resultadoTefCloud.Status == clTefCloud.Enums.TefCloudStatus.Erro;
 
                                     using (ZalroLixEntities contextoCanceladaCredito = new ZalroLixEntities())
                                     {

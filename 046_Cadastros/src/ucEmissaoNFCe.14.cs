@@ -256,7 +256,7 @@ namespace Cadastros
                         {
                             foreach (NFProduto prod in listaNFProdutos)
                             {
-                                prod.vdesc = 0.ToDecimal();
+                                prod.vdesc = 0m;
                                 calculaTotais();
                             }
                         }
@@ -287,7 +287,7 @@ namespace Cadastros
                             {
                                 foreach (NFProduto prod in listaNFProdutos)
                                 {
-                                    prod.vdesc = 0.ToDecimal();
+                                    prod.vdesc = 0m;
                                     calculaTotais();
                                 }
                             }

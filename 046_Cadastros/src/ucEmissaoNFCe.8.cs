@@ -35,10 +35,10 @@ namespace Cadastros
             try
             {
                 // The object context is shared by the whole screen, so an earlier attempt that
-                // returned midway can leave added key entries behind. These are detached before
+                // returned midway can leave added entities behind. These are detached before
                 // starting again, except receivables and payment lines, which the screen itself
                 // builds up before this point.
-                foreach (ObjectStateEntry item in modelo.ObjectStateManager.GetObjectStateEntries(EntityState.Added).ToList().Where(c => c.IsKeyEntry && c.Entity.GetType().Name != "Fatura" && c.Entity.GetType().Name != "NFCeFormaPagamento"))
+                foreach (ObjectStateEntry item in modelo.ObjectStateManager.GetObjectStateEntries(EntityState.Added).ToList().Where(c => c.Entity != null && c.Entity.GetType().Name != "Fatura" && c.Entity.GetType().Name != "NFCeFormaPagamento"))
                 {
                     modelo.Detach(item.Entity);
                 }
@@ -371,19 +371,15 @@ namespace Cadastros
                     }
                 }
 
-                // One entry per batch movement that has its batch loaded, carrying product, batch
-                // number and expiry, for the batch lock rules.
+                // One entry per batch movement, carrying batch and product, for the batch lock
+                // rules.
                 var itensLoteTrava = listaNFProdutos
                     .SelectMany(np => np.ProdutoLoteMovimento
-                        .Where(lm => lm.ProdutoLote != null)
                         .Select(lm => new LoteTravaItem
                         {
-                            codigoProduto = np.codigoProduto,
+                            idProdutoLote = lm.idProdutoLote,
                             descricaoProduto = np.descricao,
-                            idProduto = np.idProduto,
-                            idProdutoClassificacao = np.idProdutoClassificacao,
-                            numeroLote = lm.ProdutoLote.numero,
-                            dataValidade = lm.ProdutoLote.dataValidade
+                            idProduto = np.idProduto
                         }))
                     .ToList();
 
@@ -753,26 +749,22 @@ namespace Cadastros
                     dadosAS.tipoDocumento = "Movimento/NFC-e";
                     var dadosAS_PP = new List<DadosAutorizacaoSupervisionada>();
                     // Items with CFOP starting with 1556 or 2556 are left out of the price
-                    // analysis. Items with no CFOP are included.
-                    dadosAS_PP = listaNFProdutos.Where(c => c.CFOP == null || (!c.CFOP.StartsWith("1556") && !c.CFOP.StartsWith("2556"))).Select(c => new DadosAutorizacaoSupervisionada()
+                    // analysis. Items with no CFOP are included. One entry per discounted item.
+                    dadosAS_PP = listaNFProdutos.Where(c => c.cfop == null || (!c.cfop.StartsWith("1556") && !c.cfop.StartsWith("2556"))).Where(c => c.percDesconto > 0).Select(c => new DadosAutorizacaoSupervisionada()
                     {
-                        idProduto = c.idProduto,
-                        qcom = c.qcom,
-                        vuncom = c.vuncom,
-                        vprod = c.vprod,
-                        idProdutoClassificacao = c.idProdutoClassificacao
+                        percentualDesconto = c.percDesconto
                     }).ToList();
 
                     var dadosAS_PP_VMD = new List<DadosProdutosAutorizacaoSupervisionada>();
                     if (ConfiguracoesNovo.ValorParametro<bool?>("idnControlaPrecoMinimoProduto").GetValueOrDefault())
                     {
-                        dadosAS_PP_VMD = listaNFProdutos.Where(c => c.CFOP == null || (!c.CFOP.StartsWith("1556") && !c.CFOP.StartsWith("2556"))).Select(c => new DadosProdutosAutorizacaoSupervisionada()
+                        // Items below their minimum price, net of the discount spread over the quantity.
+                        dadosAS_PP_VMD = listaNFProdutos.Where(c => c.cfop == null || (!c.cfop.StartsWith("1556") && !c.cfop.StartsWith("2556"))).Where(c => c.precoVendaMinimo > 0 && c.vuncom - ((c.vdesc ?? 0) > 0 && (c.qcom ?? 0) > 0 ? c.vdesc / c.qcom : 0) < c.precoVendaMinimo).Select(c => new DadosProdutosAutorizacaoSupervisionada()
                         {
-                            idProduto = c.idProduto,
-                            qcom = c.qcom,
-                            vuncom = c.vuncom,
-                            vprod = c.vprod,
-                            idProdutoClassificacao = c.idProdutoClassificacao
+                            codigoProduto = c.codigoProduto,
+                            dscProduto = c.descricao,
+                            precoInformado = c.vuncom - ((c.vdesc ?? 0) > 0 && (c.qcom ?? 0) > 0 ? c.vdesc / c.qcom : 0),
+                            precoMinimo = c.precoVendaMinimo
                         }).ToList();
                     }
 
@@ -992,7 +984,7 @@ namespace Cadastros
                         // counts as 1.
                         if (!operacaoSelecionada.idnNaoCalcularEstoque.GetValueOrDefault())
                         {
-                            produto produtoOrigem = produtosServicoOrigem.FirstOrDefault(c => c.idProduto == produtosInc.idProduto);
+                            produto produtoOrigem = produtosServicoOrigem.FirstOrDefault(c => c.id == produtosInc.idProduto);
                             if (produtoOrigem != null)
                             {
                                 estoqueAjustes novoAjuste = new estoqueAjustes();
@@ -1330,7 +1322,7 @@ namespace Cadastros
                                     else
                                     {
                                         NFProduto produtoKit = listaNFProdutos.FirstOrDefault(c => c.idProduto == prod.idProduto);
-                                        var prodKit = prod.produto.ProdutoKit.FirstOrDefault(c => c.idKit == produtoKit.idKit);
+                                        var prodKit = prod.produto.ProdutoKit.FirstOrDefault(c => c.idProdutoKit == produtoKit.idProdutoKit);
                                         if (prodKit != null)
                                         {
                                             // Kit components add sold kits ÷ units per kit.

@@ -15,7 +15,7 @@ namespace BancoDados
     /// A plain class with no mapping attributes or change notification. Its values live only in
     /// memory unless something else persists them.
     /// </summary>
-    public class ParcelaSimulada
+    public partial class ParcelaSimulada
     {
         /// <summary>
         /// Id here carries no link to the Condicional key. Nothing in this class relates a parcel
