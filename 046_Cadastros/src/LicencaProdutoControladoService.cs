@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Cadastros
 {
-    public static class LicencaProdutoControladoService
+    public static partial class LicencaProdutoControladoService
     {
         public const string PERMISSAO_MANTER_LICENCAS = "PARCEIRO.LICENCAS.MANTER";
 
