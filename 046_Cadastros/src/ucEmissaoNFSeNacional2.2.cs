@@ -420,7 +420,7 @@ namespace Cadastros
             bool usaMedida = idUnidadeMedida.HasValue;
             // Unit fields show only when the form allows them and the service uses a unit; either
             // condition false hides all three.
-            bool visivel = this.ExibirCamposUnidadeMedida && usaMedida;
+            bool visivel = ExibirCamposUnidadeMedida && usaMedida;
 
             this.cbCodUnidade.Visible = visivel;
             this.nuQuantidadeUnidade.Visible = visivel;

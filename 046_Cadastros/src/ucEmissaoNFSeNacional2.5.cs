@@ -64,7 +64,7 @@ namespace Cadastros
             nuVlrDescCondicionado.Value = 0;
             nuVlrDescIncondicionado.Value = 0;
             tbDescritivo.Clear();
-            AtualizarVisibilidadeUnidadeMedida();
+            AtualizarVisibilidadeUnidadeMedida(null);
             // Every tax field is zeroed under suspension, so the validation and derivation
             // handlers see no transient states while the item is being reset.
             suspenderEventosCalculo = true;
@@ -501,7 +501,7 @@ namespace Cadastros
             if (TryParseId(tbServico.CodigoSelecao, out int idSvc))
                 AtualizarVisibilidadeUnidadeMedida(servico.ObterIdUnidadeMedidaServicoNFSe(idSvc));
             else
-                AtualizarVisibilidadeUnidadeMedida();
+                AtualizarVisibilidadeUnidadeMedida(null);
 
             // Suppresses the operation-indicator warning while the indicator is set from the
             // service record rather than by the user. The finally block restores the warning even
@@ -531,7 +531,7 @@ namespace Cadastros
 
             // Runs after the NBS has been applied, so the tax forecast uses the service's NBS and
             // overwrites the item's values.
-            AtualizarPrevisaoTributacao(sobrescreverNoItem: true);
+            AtualizarPrevisaoTributacao();
         }
 
         private void AplicarNbsNoItem(string nbs)
@@ -548,7 +548,7 @@ namespace Cadastros
         private void seNBS_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             // Only a normal close syncs. If the popup was cancelled, the item is left unchanged.
-            if (e.CloseMode != DevExpress.XtraEditors.Controls.PopupCloseMode.Normal) return;
+            if (e.CloseMode != DevExpress.XtraEditors.PopupCloseMode.Normal) return;
             // Deferir um tick para o EditValue do InplaceEditor estar estável.
             if (IsHandleCreated) BeginInvoke(new Action(SincronizarNbsDoControleComItem));
             else SincronizarNbsDoControleComItem();

@@ -531,7 +531,7 @@ namespace Cadastros
             AtualizarHtmlNavTabs();
             AtualizarHtmlSubNavTabs();
             AtualizarHtmlImpostosNavTabs();
-            AtualizarVisibilidadeUnidadeMedida();
+            AtualizarVisibilidadeUnidadeMedida(null);
 
             // The tabs are selected before the combos load, so the first panels shown are the ones
             // the data is loaded into.
