@@ -61,9 +61,9 @@ namespace Cadastros
                         var link = modelo.LinkPagamento.FirstOrDefault(l => l.id == idLink.Value);
                         if (link != null)
                         {
-                            // The link is marked partially paid so new links can be generated, as
-                            // the confirmation message says.
-                            link.status = StatusLinkPagamento.PARCIALMENTE_PAGO.ToString();
+                            // The link is marked as having its payment removed so new links can be
+                            // generated, as the confirmation message says.
+                            link.status = StatusLinkPagamento.PagamentoExcluido.ToString();
                             modelo.LinkPagamentoHistorico.AddObject(new LinkPagamentoHistorico()
                             {
                                 idLinkPagamento = link.id,

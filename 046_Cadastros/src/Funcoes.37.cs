@@ -349,7 +349,7 @@ namespace Cadastros
                     }
 
                     // Runs even after the blank check above, so an empty NCM shows both messages.
-                    if (!validarRegularExpression(prod.ncm, @"^[0-9]{8}$"))
+                    if (!produto.validarRegularExpression(prod.ncm, @"^[0-9]{8}$"))
                     {
                         MessageBox.Show("O NCM informado é inválido", mensagemErrPaDef,
                             MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -375,7 +375,7 @@ namespace Cadastros
         /// </summary>
         public static async void enviarNFSeACBr(int idnf)
         {
-            await executarEnvioACBrNFSeSerializado(idnf, () => enviarNFSeACBrInterno(idnf));
+            await executarEnvioACBrNFSeSerializado(idnf, () => emitirNotaACBr(idnf));
         }
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace Cadastros
         /// </summary>
         public static async void enviarNFSeACBrNacional2(int idnf)
         {
-            await executarEnvioACBrNFSeSerializado(idnf, () => enviarNFSeACBrNacional2Interno(idnf));
+            await executarEnvioACBrNFSeSerializado(idnf, () => emitirNotaACBr(idnf, true));
         }
 
         private static async Task executarEnvioACBrNFSeSerializado(int idnf, Func<Task> envio)

@@ -113,7 +113,7 @@ namespace Cadastros
                         // carregarServicos.
                         if (ConfiguracoesNovo.ValorParametro<bool?>("abrirTelaNFSeAoFaturarOS").GetValueOrDefault())
                         {
-                            Form form = exibeUserControl(control, maximized: true, mostraBotaoFechar: true, mostraBotaoMinMax: true, "Emissao NFSe ACBr");
+                            Form form = exibeUserControl(control, true, true, true, "Emissao NFSe ACBr");
                             // Modal. The saved id is only read after the user closes the window.
                             form.ShowDialog();
                             // These are independent ifs rather than else-ifs. If several
@@ -225,7 +225,7 @@ namespace Cadastros
                     // Set before the dialog opens, so an exception while showing the form also
                     // skips disposing the service here.
                     handoffControllerOwnership = true;
-                    Form form = exibeUserControl(emissaoControl, maximized: true, mostraBotaoFechar: true, mostraBotaoMinMax: true, "Emissão NFSe Nacional 2");
+                    Form form = exibeUserControl(emissaoControl, true, true, true, "Emissão NFSe Nacional 2");
                     form.ShowDialog();
                     form.Dispose();
                     // The id is read after the form is disposed but before the control, because
@@ -333,7 +333,7 @@ namespace Cadastros
             }
             else
             {
-                form = exibeUserControl(visualizarPDF, maximized: true, mostraBotaoFechar: true, mostraBotaoMinMax: true, titulo);
+                form = exibeUserControl(visualizarPDF, true, true, true, titulo);
                 form.WindowState = FormWindowState.Maximized;
                 form.ShowDialog();
 

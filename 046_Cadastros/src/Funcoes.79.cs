@@ -16,11 +16,11 @@ namespace Cadastros
 	public static partial class Funcoes
     {
         /// <summary>
-        /// Sends invoice idnf through the ACBr service, stores what comes back on the notafiscal
+        /// Sends invoice idnf through the ACBr service (the Nacional 2 layout when nacional2), stores what comes back on the notafiscal
         /// row and prints it once nfeCstat is 100. Errors are never rethrown: they are logged and,
         /// only when called off the UI thread, shown in a message box.
         /// </summary>
-        public async static Task emitirNotaACBr(int idnf)
+        public async static Task emitirNotaACBr(int idnf, bool nacional2 = false)
         {
             using (ZalroLixEntities ent = new ZalroLixEntities())
             {
@@ -49,7 +49,10 @@ namespace Cadastros
 
                     try
                     {
-                        await Funcoes.enviarNFSeACBRLIB(serviceNFSe, nf.id, (int)nf.nfEmitente.idEmitente, nf.nfEmitente.emitente.indMetodoEnvioNFSe.GetValueOrDefault());
+                        if (nacional2)
+                            await Funcoes.enviarNFSeACBRLIBNacional2(serviceNFSe, nf.id, (int)nf.nfEmitente.idEmitente, nf.nfEmitente.emitente.indMetodoEnvioNFSe.GetValueOrDefault());
+                        else
+                            await Funcoes.enviarNFSeACBRLIB(serviceNFSe, nf.id, (int)nf.nfEmitente.idEmitente, nf.nfEmitente.emitente.indMetodoEnvioNFSe.GetValueOrDefault());
                     }
                     catch (Exception ex)
                     {

@@ -26,6 +26,7 @@ namespace FastReport
     public class Base : Component
     {
         public string Name { get; set; }
+        public void SetName(string value) => Name = value;
     }
 
     public class DataBand : Base

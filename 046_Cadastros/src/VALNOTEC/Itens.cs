@@ -177,6 +177,16 @@ namespace Cadastros.VALNOTEC
             }
         }
 
+        /// <summary>
+        /// Loads the item file (units, items and conversion factors of the active products), built as
+        /// the inventory's items are, without stock lines.
+        /// </summary>
+        public void carregarDados()
+        {
+            carregarDadosInventario(new List<ESTOQUE_PRODUTOS_Result>(), 0);
+            ListaItens = ListaItensInventario;
+        }
+
         public void carregarDadosInventario(List<ESTOQUE_PRODUTOS_Result> listaProdutosEstoque, int metodoCalculoCusto)
         {
             // Only products whose idnBaixa is not true are exported. A null idnBaixa counts as

@@ -161,6 +161,9 @@ namespace DevExpress.XtraReports.UI
 
         void EnsureDocument() { if (!documentCreated) CreateDocument(); }
 
+        /// <summary>Changes the built document (e.g. appends another report's pages).</summary>
+        public void ModifyDocument(Action<DocumentModifier> callback) { EnsureDocument(); callback(new DocumentModifier(PrintingSystem.Document)); }
+
         public void ExportToPdf(string path) { ExportToPdf(path, null); }
         public void ExportToPdf(string path, PdfExportOptions options) { EnsureDocument(); PrintingSystem.ExportToPdf(path); }
         public void ExportToPdf(Stream stream) { ExportToPdf(stream, null); }
@@ -182,6 +185,14 @@ namespace DevExpress.XtraReports.UI
         }
         public void LoadLayoutFromXml(string fileName) { LoadLayout(fileName); }
         public void LoadLayoutFromXml(Stream stream) { LoadLayout(stream); }
+    }
+
+    /// <summary>What XtraReport.ModifyDocument hands out: appends pages to the built document.</summary>
+    public class DocumentModifier
+    {
+        readonly TextDocument document;
+        internal DocumentModifier(TextDocument document) { this.document = document; }
+        public void AddPages(IEnumerable<Page> pages) { foreach (var page in pages.ToList()) document.Pages.Add(new List<string>(page.Lines)); }
     }
 
     public class ReportPrintTool : IDisposable
