@@ -8,12 +8,6 @@ namespace Cadastros
         ConsultarLoteRps = 19
     }
 
-    /// <summary>Fatura.origemFatura.</summary>
-    public enum OrigemFatura
-    {
-        Adiantamento = 3
-    }
-
     /// <summary>AdiantamentoMovimento.tipoMovimento.</summary>
     public enum TipoMovimentoAdiantamento
     {
