@@ -1,0 +1,37 @@
+using BancoDados;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Cadastros
+{
+    public partial class ucCaixaRecebimento
+    {
+        /// <summary>
+        /// Settles the selected instalments with the composed payment (ParcelasLiquidar.pagar, as
+        /// LiquidacaoDepositoService does) and saves; on failure cancelaOK is set.
+        /// </summary>
+        private void OK()
+        {
+            cancelaOK = false;
+            Pagamento.historico = tbHistorico.Text;
+            List<BancoMovimento> bancoMovimentos = Pagamento.PagamentoComposicao.Where(c => c.BancoMovimento != null).Select(c => c.BancoMovimento).ToList();
+            List<CartaoMovimento> cartaoMovimentos = Pagamento.PagamentoComposicao.Where(c => c.CartaoMovimento != null).Select(c => c.CartaoMovimento).ToList();
+            foreach (BancoMovimento lancBanco in bancoMovimentos)
+                if (string.IsNullOrEmpty(lancBanco.historico))
+                    lancBanco.historico = tbHistorico.Text;
+            try
+            {
+                ParcelasLiquidar.pagar(Pagamento, modelo, bancoMovimentos, cartaoMovimentos);
+                Pagamento.AntesSalvar(modelo);
+                modelo.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                cancelaOK = true;
+                MessageBox.Show("Não foi possível liquidar: " + ex.Message);
+            }
+        }
+    }
+}
