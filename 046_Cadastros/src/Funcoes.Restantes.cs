@@ -1,4 +1,6 @@
-using System.Windows.Forms;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using BancoDados;
 using DevExpress.XtraReports.UI;
 
@@ -31,6 +33,80 @@ namespace Cadastros
         public static void imprimeRelatorioBackground(Componentes.Relatorio relatorio, string nomeImpressora, string idProdutoGrupos)
         {
             relatorio.report.PrintPrepared(new System.Drawing.Printing.PrinterSettings { PrinterName = nomeImpressora });
+        }
+        /// <summary>
+        /// Gives the orders of a load order (or the one order idPedido, or the one line idOrdemCargaPedido,
+        /// or the lines of one operation group) the operation the status names in PedidoOperacoesStatus.
+        /// Does not save; returns the orders changed and the load order's issuer, for notificarPlataformaPedidos
+        /// after the save.
+        /// </summary>
+        public static void atualizarOperacaoPedidos(ZalroLixEntities modelo, int idOrdemCarga, StatusPedidoOrdemCarga statusPedidoOrdemCarga, out List<int> idsPedidos, out int idEmitente, int idOrdemCargaPedido = 0, int idPedido = 0, int idGrupoOperacao = 0)
+        {
+            idsPedidos = new List<int>();
+            idEmitente = modelo.OrdemCarga.Where(c => c.id == idOrdemCarga).Select(c => c.idEmitente).FirstOrDefault();
+
+            string identificador = statusPedidoOrdemCarga.ToString();
+            PedidoOperacoesStatus operacaoStatus = modelo.PedidoOperacoesStatus.FirstOrDefault(c => c.identificador == identificador);
+            if (operacaoStatus == null || !operacaoStatus.idOperacao.HasValue)
+                return;
+            int idOperacao = operacaoStatus.idOperacao.Value;
+
+            List<int> pedidos;
+            if (idPedido > 0)
+                pedidos = new List<int> { idPedido };
+            else
+                pedidos = modelo.OrdemCargaPedidos.Where(c => c.idOrdemCarga == idOrdemCarga && c.idPedido.HasValue
+                        && (idOrdemCargaPedido == 0 || c.id == idOrdemCargaPedido)
+                        && (idGrupoOperacao == 0 || c.idGrupoOperacao == idGrupoOperacao))
+                    .Select(c => c.idPedido.Value).Distinct().ToList();
+
+            foreach (int id in pedidos)
+            {
+                pedido p = modelo.pedido.FirstOrDefault(c => c.id == id);
+                if (p == null || p.idOperacao == idOperacao)
+                    continue;
+
+                string detalhe = "Alteração do Pedido - Código: " + p.id + ", Nº: " + p.numeroPedido
+                    + " alterado a Operação de '" + p.idOperacao + "' para '" + idOperacao + "' (Ordem de Carga " + idOrdemCarga + ": " + identificador + ")";
+                p.idOperacao = idOperacao;
+                registrarAtividade(p.idEmitente.GetValueOrDefault(0), "Alteração de Pedido", detalhe, TipoRegistroAtividade.Pedido, p.id, 0);
+                idsPedidos.Add(p.id);
+            }
+        }
+
+        /// <summary>
+        /// Tells the sales platform the new status of each order; a failure on one order does not stop the others.
+        /// </summary>
+        public static void notificarPlataformaPedidos(List<int> idsPedidos, int idEmitente)
+        {
+            if (idsPedidos == null)
+                return;
+            foreach (int idPedido in idsPedidos)
+            {
+                try
+                {
+                    atualizarStatusPedidoPlataformaLansanex(idPedido, idEmitente);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        // Stand-in for the sales platforms' order-status service (its client is not in the repository):
+        // the update asked for is written to the log.
+        public static void atualizarStatusPedidoPlataformaLansanex(int idPedido, int idEmitente)
+        {
+            if (!sistemaNaLansanex())
+                return;
+            Logs.Log.Write(Logs.LogEvent.Info, string.Format("Plataforma Lansanex: status do pedido {0} (emitente {1}) a atualizar.", idPedido, idEmitente));
+        }
+
+        // Stand-in for the sales platforms' order-status service (its client is not in the repository):
+        // the update asked for is written to the log.
+        public static void atualizarStatusPedidoPlataformaHelte(int idPedido, int idEmitente = 0)
+        {
+            Logs.Log.Write(Logs.LogEvent.Info, string.Format("Plataforma Helte: status do pedido {0} (emitente {1}) a atualizar.", idPedido, idEmitente));
         }
     }
 }
