@@ -108,5 +108,88 @@ namespace Cadastros
         {
             Logs.Log.Write(Logs.LogEvent.Info, string.Format("Plataforma Helte: status do pedido {0} (emitente {1}) a atualizar.", idPedido, idEmitente));
         }
+        /// <summary>
+        /// Posts the stock adjustments the load-order stock parametrizations of this status call for: each order of
+        /// the load order (of the parametrization's operation group; only returned ones when it says so) gets one
+        /// adjustment per line, with the parametrization's operation, on its issuer (or the one the parametrization
+        /// names, or the load order's), dated today, on the order's date (idnDataPedido) or on the note's date
+        /// (usarDataNotaFiscal). Orders that already have an unreversed adjustment of that parametrization are skipped.
+        /// Does not save.
+        /// </summary>
+        public static void AjusteEstoqueStatusOrdem(StatusPedidoOrdemCarga statusOrdem, int idOrdemCarga, ZalroLixEntities db, bool usarDataNotaFiscal = false)
+        {
+            OrdemCarga ordemCarga = db.OrdemCarga.FirstOrDefault(c => c.id == idOrdemCarga);
+            if (ordemCarga == null)
+                return;
+
+            string identificador = statusOrdem.ToString();
+            List<ParametrizacaoOrdemCargaEstoque> parametrizacoes = db.ParametrizacaoOrdemCargaEstoque.Where(c => c.identificadorStatusOrdemCarga == identificador).ToList();
+            if (!parametrizacoes.Any())
+                return;
+
+            foreach (OrdemCargaPedidos linha in db.OrdemCargaPedidos.Where(c => c.idOrdemCarga == idOrdemCarga && c.idPedido.HasValue).ToList())
+            {
+                int idPedido = linha.idPedido.Value;
+                pedido p = db.pedido.FirstOrDefault(c => c.id == idPedido);
+                if (p == null)
+                    continue;
+
+                foreach (ParametrizacaoOrdemCargaEstoque parametrizacao in parametrizacoes)
+                {
+                    if (parametrizacao.idGrupoOperacao.HasValue && parametrizacao.idGrupoOperacao != linha.idGrupoOperacao)
+                        continue;
+                    if (parametrizacao.idnExecutarApenasEmPedidosDevolvidos.GetValueOrDefault(false) && !linha.idnProdutoDevolvido.GetValueOrDefault(false))
+                        continue;
+
+                    int idParametrizacao = parametrizacao.id;
+                    if (db.estoqueAjustes.Any(c => c.idPedido == idPedido && c.idParametrizacaoOrdemCargaEstoque == idParametrizacao && c.idAjusteEstorno == null
+                        && (c.idnEstornoAjusteAutomatico == null || c.idnEstornoAjusteAutomatico == false)))
+                        continue;
+
+                    operacao operacaoAjuste = db.operacao.FirstOrDefault(c => c.id == parametrizacao.idOperacaoAjusteEstoque);
+                    if (operacaoAjuste == null)
+                        continue;
+
+                    int idEmitente = parametrizacao.idEmitenteAjuste
+                        ?? (parametrizacao.idnLancarAjusteFilialOrdem.GetValueOrDefault(false) ? ordemCarga.idEmitente : p.idEmitente.GetValueOrDefault(ordemCarga.idEmitente));
+
+                    DateTime data = DateTime.Now;
+                    if (parametrizacao.idnDataPedido.GetValueOrDefault(false) && p.dataPedido.HasValue)
+                        data = p.dataPedido.Value;
+                    else if (usarDataNotaFiscal && linha.idNotaFiscal.HasValue)
+                    {
+                        int idNotaFiscal = linha.idNotaFiscal.Value;
+                        DateTime? dataNota = db.notafiscal.Where(c => c.id == idNotaFiscal).Select(c => c.dataEmissao).FirstOrDefault();
+                        if (dataNota.HasValue)
+                            data = dataNota.Value;
+                    }
+
+                    foreach (pedidoProduto item in db.pedidoProduto.Where(c => c.idPedido == idPedido && c.idProduto.HasValue && (c.idnCancelado == null || c.idnCancelado == false)).ToList())
+                    {
+                        db.AddToestoqueAjustes(new estoqueAjustes()
+                        {
+                            idProduto = item.idProduto.Value,
+                            idProdutoClassificacao = item.idProdutoClassificacao,
+                            qtd = item.qcom.GetValueOrDefault(),
+                            unitario = item.vuncom.GetValueOrDefault(),
+                            valor = item.vprod.GetValueOrDefault(),
+                            unidadeMedida = item.ucom,
+                            idEmitente = idEmitente,
+                            data = data,
+                            idOperacao = operacaoAjuste.id,
+                            idnES = operacaoAjuste.idnES,
+                            idPedido = idPedido,
+                            idPedidoProduto = item.id,
+                            idParametrizacaoOrdemCargaEstoque = idParametrizacao,
+                            numeroDocumento = p.numeroPedido.ToString(),
+                            dscHistorico = "Ajuste de estoque da Ordem de Carga " + idOrdemCarga + " (" + identificador + ") - Pedido " + p.numeroPedido
+                                + " - Cód. Parametrização Estoque: " + idParametrizacao,
+                            idOperador = ConfiguracaoOperador.OperadorLogado.id,
+                            idnAjusteAutomatico = true
+                        });
+                    }
+                }
+            }
+        }
     }
 }
