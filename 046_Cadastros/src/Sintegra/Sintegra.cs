@@ -13,7 +13,7 @@ namespace Cadastros.Sintegra
     /// Collects the record objects for one emitter and period and writes them out as a single
     /// Sintegra text file.
     /// </summary>
-    public class Sintegra
+    public partial class Sintegra
     {
         private int _idEmitente;
         private DateTime _dtaIni;
