@@ -25,8 +25,11 @@ INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descr
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('dscTelasConsiderarFiltroTipoProduto', 'dscTelasConsiderarFiltroTipoProduto', 'dscTelasConsiderarFiltroTipoProduto', 'string');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceEndereco', 'EcommerceEndereco', 'EcommerceEndereco', 'string');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceImportarPedidosDelivery', 'EcommerceImportarPedidosDelivery', 'EcommerceImportarPedidosDelivery', 'bool');
+INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceMLAccessToken', 'EcommerceMLAccessToken', 'EcommerceMLAccessToken', 'string');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceMLAppID', 'EcommerceMLAppID', 'EcommerceMLAppID', 'string');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceMLAuthCode', 'EcommerceMLAuthCode', 'EcommerceMLAuthCode', 'string');
+INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceMLExpireToken', 'EcommerceMLExpireToken', 'EcommerceMLExpireToken', 'string');
+INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceMLRefreshToken', 'EcommerceMLRefreshToken', 'EcommerceMLRefreshToken', 'string');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceMLSecretKey', 'EcommerceMLSecretKey', 'EcommerceMLSecretKey', 'string');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceSenha', 'EcommerceSenha', 'EcommerceSenha', 'string');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('EcommerceUsuario', 'EcommerceUsuario', 'EcommerceUsuario', 'string');
