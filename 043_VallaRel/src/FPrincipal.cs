@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -2045,7 +2045,7 @@ namespace VallaRel
 
                 List<pedido> listaPedidos = modelo.pedido.Join(modelo.pedidoProduto, ped => (int?)ped.id, pp => pp.idPedido,
                 (ped, pp) => new { ped, pp })
-                .Where(h__TransparentIdentifier0 => h__TransparentIdentifier0.ped.dataPedido.HasValue && System.Data.Objects.EntityFunctions.TruncateTime(h__TransparentIdentifier0.ped.dataPedido.Value) >= dataOntem
+                .Where(h__TransparentIdentifier0 => h__TransparentIdentifier0.ped.dataPedido.HasValue && System.Data.Entity.Core.Objects.EntityFunctions.TruncateTime(h__TransparentIdentifier0.ped.dataPedido.Value) >= dataOntem
                     && h__TransparentIdentifier0.ped.idnSincronizadoApp == true && (!h__TransparentIdentifier0.ped.idnCancelado.HasValue || h__TransparentIdentifier0.ped.idnCancelado == false)
                     && (!h__TransparentIdentifier0.ped.idnFaturado.HasValue || h__TransparentIdentifier0.ped.idnFaturado == false)
                     && (!h__TransparentIdentifier0.pp.idnImpresso.HasValue || h__TransparentIdentifier0.pp.idnImpresso == false))

@@ -454,7 +454,7 @@ namespace VallaRel
                 // StoreWins rereads the row from the database, replacing any value cached by the
                 // context.
                 if (libera != null) //Refresh para reler o do banco
-                    db.Refresh(System.Data.Objects.RefreshMode.StoreWins, libera);
+                    db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, libera);
                 if (libera != null)
                 {
                     strLiberacao = libera.liberacao1;

@@ -1,8 +1,4 @@
 using BancoDados;
-using BancoDados.ModuloCupom;
-using BancoDados.ModuloSintegra;
-using BancoDados.TableFunctionClasses;
-using BancoDados.ViewClasses;
 using Cadastros;
 using Cadastros.TelaLogin;
 using Componentes.Controles.Geral;
@@ -17,8 +13,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
 using System.Data;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -2495,7 +2491,7 @@ namespace VallaRel
         /// <returns></returns>
         public static string ValorPorExtenso(decimal valor)
         {
-            NumeroPorExtenso ne = new NumeroPorExtenso(valor);
+            NumeroPorExtensoBD ne = new NumeroPorExtensoBD(valor);
             return ne.ToString();
         }
 

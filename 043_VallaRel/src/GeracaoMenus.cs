@@ -41,7 +41,7 @@ namespace VallaRel
                 var itens = dbc.MenuItens.Where(c => c.idMenuItemPai == item.id && c.idnVisivel == true).OrderBy(c => c.ordem).ThenBy(c => c.descricao).ToList();
                 // StoreWins overwrites entities already tracked by this context with database
                 // values, so edits made elsewhere show up when the menu is rebuilt.
-                dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, itens);
+                dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, itens);
                 foreach (var menu in itens)
                 {
                     if (menu.descricao == "-")
@@ -109,7 +109,7 @@ namespace VallaRel
                 if (idMenu == 0)
                 {
                     BancoDados.Menu menu = dbc.Menu.Where(c => c.idnPadrao == true && c.idnUtilizaNavBar == true).FirstOrDefault();
-                    dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, menu);
+                    dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, menu);
                     if (menu == null)
                     {
                         menu = dbc.Menu.FirstOrDefault();
@@ -175,7 +175,7 @@ namespace VallaRel
                 // then by description for equal ordem values. Each one becomes a group whatever
                 // its screen link.
                 var itens = dbc.MenuItens.Where(c => c.idMenu == idMenu && c.idMenuItemPai == null && c.idnVisivel == true).OrderBy(c => c.ordem).ThenBy(c => c.descricao).ToList();
-                dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, itens);
+                dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, itens);
 
                 foreach (var menu in itens)
                 {
@@ -218,7 +218,7 @@ namespace VallaRel
             using (var dbc = new ZalroLixEntities())
             {
                 var itens = dbc.MenuItens.Where(c => c.idMenuItemPai == item.id && c.idnVisivel == true).OrderBy(c => c.ordem).ThenBy(c => c.descricao).ToList();
-                dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, itens);
+                dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, itens);
                 foreach (var menu in itens)
                 {
                     if (menu.descricao == "-")
@@ -267,7 +267,7 @@ namespace VallaRel
                 if (idMenu == 0)
                 {
                     BancoDados.Menu menu = dbc.Menu.Where(c => c.idnPadrao == true && c.idnUtilizaNavBar == true).FirstOrDefault();
-                    dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, menu);
+                    dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, menu);
                     if (menu == null)
                     {
                         menu = dbc.Menu.FirstOrDefault();
@@ -281,7 +281,7 @@ namespace VallaRel
                 }
 
                 var itens = dbc.MenuItens.Where(c => c.idMenu == idMenu && c.idMenuItemPai == null && c.idnVisivel == true).OrderBy(c => c.ordem).ThenBy(c => c.descricao).ToList();
-                dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, itens);
+                dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, itens);
 
                 foreach (var menu in itens)
                 {
@@ -323,7 +323,7 @@ namespace VallaRel
             using (ZalroLixEntities dbc = new ZalroLixEntities())
             {
                 var itens = dbc.MenuItens.Where(c => c.idMenuItemPai == item.id && c.idnVisivel == true).OrderBy(c => c.ordem).ThenBy(c => c.descricao).ToList();
-                dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, itens);
+                dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, itens);
                 foreach (var menu in itens)
                 {
                     if (menu.descricao == "-")
@@ -383,7 +383,7 @@ namespace VallaRel
                     // Unlike the Accordion and NavBar builders, the classic menu's default lookup
                     // does not require idnUtilizaNavBar.
                     BancoDados.Menu menu = dbc.Menu.Where(c => c.idnPadrao == true).FirstOrDefault();
-                    dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, menu);
+                    dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, menu);
                     if (menu == null)
                     {
                         menu = dbc.Menu.FirstOrDefault();
@@ -406,7 +406,7 @@ namespace VallaRel
                         .ToList();
 
                 var itens = dbc.MenuItens.Where(c => c.idMenu == idMenu && c.idMenuItemPai == null && c.idnVisivel == true).OrderBy(c => c.ordem).ThenBy(c => c.descricao).ToList();
-                dbc.Refresh(System.Data.Objects.RefreshMode.StoreWins, itens);
+                dbc.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, itens);
 
                 // A new MenuStrip is returned on each call; the caller places it on the form.
                 var menuAlocacao = new MenuStrip();

@@ -109,7 +109,7 @@ namespace VallaRel
                     List<emitente> listaEmit = objBanco.emitente.ToList();
                     // StoreWins reloads the rows from the database so that changes written by
                     // stored procedure during registration replace any cached values.
-                    objBanco.Refresh(System.Data.Objects.RefreshMode.StoreWins, listaEmit); 
+                    objBanco.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, listaEmit); 
                     if (listaEmit.Count == 0)
                     {
                         MessageBox.Show("Nenhum emitente foi cadastrado, não será possível iniciar o sistema!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);

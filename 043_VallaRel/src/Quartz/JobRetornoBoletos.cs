@@ -4,13 +4,11 @@ using clBoletoACBr;
 using Componentes;
 using Quartz;
 using System;
-using System.Data.Objects.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using VallaRel.Logs;
-using VallaRel.Performance;
 
 namespace VallaRel.Quartz
 {
