@@ -413,19 +413,19 @@ namespace VallaRel
                     switch (i)
                     {
                         case 1:
-                            this.BackgroundImage = Componentes.Imagens.PapelParede_new1;
+                            this.BackgroundImage = Imagens.PapelParede_new1;
                             break;
                         case 2:
-                            this.BackgroundImage = Componentes.Imagens.PapelParede_new2;
+                            this.BackgroundImage = Imagens.PapelParede_new2;
                             break;
                         case 3:
-                            this.BackgroundImage = Componentes.Imagens.PapelParede_new3;
+                            this.BackgroundImage = Imagens.PapelParede_new3;
                             break;
                         case 4:
-                            this.BackgroundImage = Componentes.Imagens.PapelParede_new4;
+                            this.BackgroundImage = Imagens.PapelParede_new4;
                             break;
                         case 5:
-                            this.BackgroundImage = Componentes.Imagens.PapelParede_new5;
+                            this.BackgroundImage = Imagens.PapelParede_new5;
                             break;
                     }
                 }
