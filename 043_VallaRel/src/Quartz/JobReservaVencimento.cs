@@ -54,7 +54,7 @@ namespace VallaRel.Quartz
                                     "Reservas Vencidas",
                                     msg,
                                     () => new Cadastros.ucConsControleViagem(),
-                                    Imagens.alert_32,
+                                    Componentes.Imagens.alert_32,
                                     Color.LightYellow);
                             }
                         }
@@ -78,7 +78,7 @@ namespace VallaRel.Quartz
                                     "Reservas Vencidas",
                                     msg,
                                     () => new Cadastros.ucConsControleViagem(),
-                                    Imagens.alert_32,
+                                    Componentes.Imagens.alert_32,
                                     Color.LightYellow);
                             }
                         }
