@@ -20,7 +20,7 @@ class RecursosEmBranco
             string texto = File.ReadAllText(args[i]);
             foreach (Match m in Regex.Matches(texto, @"\(\(([\w.]+)\)\(\w+\.GetObject\(""([^""]+)"""))
                 recursos[m.Groups[2].Value] = m.Groups[1].Value;
-            foreach (Match m in Regex.Matches(texto, @"public static ([\w.]+) \w+\s*\{\s*get\s*\{\s*object obj = ResourceManager\.GetObject\(""([^""]+)"""))
+            foreach (Match m in Regex.Matches(texto, @"(?:public|internal) static ([\w.]+) \w+\s*\{\s*get\s*\{(?:\s*//[^\n]*)*\s*object obj = ResourceManager\.GetObject\(""([^""]+)"""))
                 recursos[m.Groups[2].Value] = m.Groups[1].Value;
         }
         using (var escritor = new ResourceWriter(args[0]))

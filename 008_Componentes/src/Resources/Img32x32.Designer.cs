@@ -1,5 +1,5 @@
 // Images of the registration screens' image collections. The image files are not in the repository: the
-// resource set (Img32x32.resources, made by tools/ImagensEmBranco) holds a blank 32x32 bitmap under each name.
+// resource set (Img32x32.resources, made by tools/RecursosEmBranco) holds a blank 32x32 bitmap under each name.
 namespace Componentes.Resources {
 
     public class Img32x32 {
