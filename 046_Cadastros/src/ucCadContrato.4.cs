@@ -20,7 +20,7 @@ using Unimake.Business.DFe.Servicos;
 
 namespace Cadastros
 {
-    public partial class ucCadContrato : Componentes.CadastroControl2
+    public partial class ucCadContrato : CadastroControl2
     {
         // Monta o DataSource misto (NF de Produto vinculadas manualmente + NF de Serviço já vinculadas via Fatura).
         private void montarGridNotas()

@@ -25,10 +25,6 @@ namespace Cadastros
             "REMESSA",
             "RETORNO",
             "TROCA" };
-        public ucCadContrato()
-        {
-            InitializeComponent();
-        }
     }
 
     public class NotaContratoGridItem

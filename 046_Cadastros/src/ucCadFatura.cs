@@ -1,5 +1,6 @@
 using BancoDados;
 using Cadastros.Selecao;
+using Cadastros.UserControls.Basicos;
 using Componentes;
 using Componentes.Controles.Geral;
 using DevExpress.XtraEditors;

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static Componentes.ControleGrid;
 using System.ComponentModel;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;

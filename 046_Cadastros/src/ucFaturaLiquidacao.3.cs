@@ -62,7 +62,7 @@ namespace Cadastros
             tryGridControl2.Focus();
         }
 
-        private void tbParceiro_DepoisSelecao(object sender, ProjetoGlobal.Componentes.Atualizacao.DepoisSelecaoEA e)
+        private void tbParceiro_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             if (tbParceiro.Vazio() == false)
             {
