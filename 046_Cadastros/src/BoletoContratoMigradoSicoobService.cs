@@ -260,7 +260,7 @@ namespace Cadastros
                     certificadoPfx: certificadoPfx,
                     senhaCertificado: senhaCertificado,
                     numeroConta: conta.numeroConta,
-                    numeroContaDV: conta.numeroContaDV);
+                    digitoConta: conta.numeroContaDV);
 
                 var token = await api.Autenticar();
                 if (!token.Sucesso)
@@ -347,7 +347,7 @@ namespace Cadastros
         }
 
         /// <summary>Obtém (certificado, senha) da empresa (CNPJ do cedente da conta). Null se não houver certificado válido.</summary>
-        private static Tuple<byte[], string> ObterCertificado(ZalroLixEntities modelo, Conta conta)
+        internal static Tuple<byte[], string> ObterCertificado(ZalroLixEntities modelo, Conta conta)
         {
             List<int> idsEmitente;
             // An explicitly linked issuer takes priority. Otherwise the issuers are found by the
