@@ -344,8 +344,8 @@ namespace Cadastros
 
                 // Both invoices are settled by deposit into the acquirer's account, and each is
                 // linked to this batch.
-                var res = servico.LiquidarComDepositoEmConta(modelo, ll: ll, valorRecebidoDinheiro: pl.ValorLiquidar, idContaDeposito: adm.idContaDeposito,
-                    dataRecebimentoDinheiro: dia, observacao: FatRec.historico, idCartaoLoteParaVinculo: novoLote.id);
+                var res = servico.LiquidarComDepositoEmConta(modelo, parcelasLiquidar: ll, valorLiquidacao: pl.ValorLiquidar, idConta: adm.idContaDeposito,
+                    dataOcorrencia: dia, historico: FatRec.historico, idCartaoLote: novoLote.id);
 
                 if (!res.Sucesso)
                     throw new Exception("Lote " + novoLote.lote + " (fatura de receita): " + string.Join(" | ", res.Impedimentos));
@@ -359,8 +359,8 @@ namespace Cadastros
                 FaturaParcelaLiquidarLista ll = new FaturaParcelaLiquidarLista(pl);
                 ll.DataPagamento = ConfiguracaoOperador.CaixaLogado == null ? DateTime.Now.Date : ConfiguracaoOperador.CaixaLogado.data.Date;
 
-                var res = servico.LiquidarComDepositoEmConta(modelo, ll: ll, valorRecebidoDinheiro: pl.ValorLiquidar, idContaDeposito: adm.idContaDeposito,
-                    dataRecebimentoDinheiro: dia, observacao: FatDes.historico, idCartaoLoteParaVinculo: novoLote.id);
+                var res = servico.LiquidarComDepositoEmConta(modelo, parcelasLiquidar: ll, valorLiquidacao: pl.ValorLiquidar, idConta: adm.idContaDeposito,
+                    dataOcorrencia: dia, historico: FatDes.historico, idCartaoLote: novoLote.id);
 
                 if (!res.Sucesso)
                     throw new Exception("Lote " + novoLote.lote + " (fatura de taxas): " + string.Join(" | ", res.Impedimentos));
