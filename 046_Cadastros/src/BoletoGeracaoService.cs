@@ -720,7 +720,7 @@ namespace Cadastros
                 // Daily interest is the monthly percentage spread over 30 days, rounded up, then
                 // divided by 100. Example: valor 1000 at 3% a month gives 1000 × 0.1 = 100, which
                 // becomes 1.00 per day.
-                boleto.moraDiaria = Funcoes.redondoCima(boleto.valor * ((contaSelecionada.percJurosMensais ?? 0) / 30)) / 100;
+                boleto.moraDiaria = FaturaParcela.redondoCima(boleto.valor * ((contaSelecionada.percJurosMensais ?? 0) / 30)) / 100;
                 boleto.instrucao1 = contaSelecionada.instrucao1;
                 boleto.instrucao2 = contaSelecionada.instrucao2;
                 boleto.instrucoes = contaSelecionada.instrucoesBoleto;
@@ -1051,7 +1051,7 @@ namespace Cadastros
                         boleto.numeroDocumento = fat.NumeroDocumentoParaBoleto(faturaParcela.parcela);
                         boleto.nossoNumero = nossoNumero;
                         boleto.dataProcessamento = DateTime.Now;
-                        boleto.moraDiaria = Funcoes.redondoCima(boleto.valor * ((contaSelecionada.percJurosMensais ?? 0) / 30)) / 100;
+                        boleto.moraDiaria = FaturaParcela.redondoCima(boleto.valor * ((contaSelecionada.percJurosMensais ?? 0) / 30)) / 100;
                         boleto.instrucao1 = contaSelecionada.instrucao1;
                         boleto.instrucao2 = contaSelecionada.instrucao2;
                         boleto.instrucoes = contaSelecionada.instrucoesBoleto;

@@ -180,13 +180,11 @@ namespace Cadastros
                                                 // guard. An empty or unparseable date throws and
                                                 // ends the batch.
                                                 boletoSalvar.dataGeracaoOnline = DateTime.Parse(retornoClasse.create_request.created_date);
-                                                if (!string.IsNullOrWhiteSpace(retornoClasse.create_request.value_cents))
-                                                    boletoSalvar.valorEmCentavos = int.Parse(retornoClasse.create_request.value_cents);
+                                                boletoSalvar.valorEmCentavos = retornoClasse.create_request.value_cents;
                                                 boletoSalvar.statusBoleto = retornoClasse.create_request.status;
                                                 if (!string.IsNullOrWhiteSpace(retornoClasse.create_request.order_id))
                                                     boletoSalvar.codigoInternoSistema = int.Parse(retornoClasse.create_request.order_id);
-                                                if (!string.IsNullOrWhiteSpace(retornoClasse.create_request.http_cod))
-                                                    boletoSalvar.codigoHttpRetorno = int.Parse(retornoClasse.create_request.http_cod);
+                                                boletoSalvar.codigoHttpRetorno = retornoClasse.create_request.http_code;
                                                 modelo.ApplyCurrentValues(boletoSalvar.EntityKey.EntitySetName, boletoSalvar);
                                             }
                                         }
@@ -215,13 +213,11 @@ namespace Cadastros
                                                 boletoSalvar.codigoTransacao = retornoClasse.create_request.transaction_id;
                                                 if (!string.IsNullOrWhiteSpace(retornoClasse.create_request.created_date))
                                                     boletoSalvar.dataGeracaoOnline = DateTime.Parse(retornoClasse.create_request.created_date);
-                                                if (!string.IsNullOrWhiteSpace(retornoClasse.create_request.value_cents))
-                                                    boletoSalvar.valorEmCentavos = int.Parse(retornoClasse.create_request.value_cents);
+                                                boletoSalvar.valorEmCentavos = retornoClasse.create_request.value_cents;
                                                 boletoSalvar.statusBoleto = retornoClasse.create_request.status;
                                                 if (!string.IsNullOrWhiteSpace(retornoClasse.create_request.order_id))
                                                     boletoSalvar.codigoInternoSistema = int.Parse(retornoClasse.create_request.order_id);
-                                                if (!string.IsNullOrWhiteSpace(retornoClasse.create_request.http_cod))
-                                                    boletoSalvar.codigoHttpRetorno = int.Parse(retornoClasse.create_request.http_cod);
+                                                boletoSalvar.codigoHttpRetorno = retornoClasse.create_request.http_code;
                                                 modelo.ApplyCurrentValues(boletoSalvar.EntityKey.EntitySetName, boletoSalvar);
                                             }
                                         }
@@ -583,7 +579,7 @@ namespace Cadastros
                     // the PDF viewer.
                     if (boletoImprimir.AdministradoraBoletoOnline == "Belluno")
                     {
-                        if (!boletoImprimir.urlImpressaoBoleto.IsNullOrEmpty())
+                        if (!string.IsNullOrEmpty(boletoImprimir.urlImpressaoBoleto))
                         {
                             Process.Start(boletoImprimir.urlImpressaoBoleto);
                         }
