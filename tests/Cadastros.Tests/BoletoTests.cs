@@ -1,0 +1,116 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using BancoDados;
+using BancoDados.Tests;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The boleto of an invoice's open parcel, generated as the NFS-e issue does (Funcoes.gerarBoletoAsync) on a
+    /// system account that registers through the ACBr Boleto web service (the native library's stand-in answers
+    /// for the bank).
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class BoletoTests
+    {
+        [Fact]
+        public void BoletoDaParcelaEGravadoERegistradoPeloWebServiceACBr()
+        {
+            // The program runs under pt-BR; the titles INI carries amounts in the current culture.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            using (var teste = new BancoTeste())
+            {
+                int idFatura, idConta, idParcela;
+                using (var db = new ZalroLixEntities())
+                {
+                    var maringa = cidade.Createcidade(0, "MARINGA", "87000000", 4115200, 1058, "PR");
+                    db.cidade.AddObject(maringa);
+                    db.SaveChanges();
+                    var emitente = BancoDados.emitente.Createemitente(0, "OFICINA EXEMPLO LTDA", "OFICINA EXEMPLO", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", maringa.id, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emitente);
+                    var cliente = parceiro.Createparceiro(0, "MARIA SOUZA", "MARIA SOUZA", "F", true, false, false, false);
+                    cliente.cpfcnpj = "12345678909";
+                    cliente.logradouro = "RUA B";
+                    cliente.numero = "20";
+                    cliente.bairro = "CENTRO";
+                    cliente.cep = "87000000";
+                    cliente.idCidade = maringa.id;
+                    db.parceiro.AddObject(cliente);
+                    var banco = Banco.CreateBanco(0, "ITAU");
+                    banco.codigoCompensacao = "341";
+                    db.Banco.AddObject(banco);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, "R");
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false });
+                    db.SaveChanges();
+
+                    // A system account (usabilidade 1) whose parameter "0" gives the ocorrência of the registration.
+                    var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU COBRANCA");
+                    conta.numeroContaDV = "0";
+                    conta.usabilidade = 1;
+                    conta.carteira = "109";
+                    conta.cnab = 1;
+                    conta.codigoCedente = "123456";
+                    conta.nomeCedente = "OFICINA EXEMPLO LTDA";
+                    conta.cpfCnpjCedente = "11222333000181";
+                    conta.idCidadeCedente = maringa.id;
+                    conta.especieDocumento = "DM";
+                    conta.percJurosMensais = 3;
+                    var parametro = ContaParametro.CreateContaParametro(0);
+                    parametro.parametro = "0";
+                    parametro.valor = "1";
+                    conta.ContaParametro.Add(parametro);
+                    db.Conta.AddObject(conta);
+
+                    var fatura = Fatura.CreateFatura(0, new DateTime(2026, 12, 14), new DateTime(2026, 12, 14), 150m, 150m, 100, emitente.id, receita.id, "+", new byte[8]);
+                    fatura.idParceiro = cliente.id;
+                    var parcela = FaturaParcela.CreateFaturaParcela(0, 0, 1, new DateTime(2027, 1, 10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]);
+                    fatura.FaturaParcela.Add(parcela);
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.EmitenteLogado = emitente;
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    // The operator works in the homologation environment (2), which the library is given.
+                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = ConfiguracaoOperador.OperadorLogado.id, indAmbienteDocumentosFiscais = 2 });
+                    db.SaveChanges();
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                    idFatura = fatura.id;
+                    idConta = conta.id;
+                    idParcela = parcela.id;
+                }
+
+                // The account's ACBr web-service settings, as its configuration leaves them beside the program.
+                string[] textos = { "PathGravarRegistro", "VersaoDF", "ArquivoCRT", "ArquivoKEY", "FormatoAlerta", "QuebradeLinha", "PathSalvar", "PathSchemas", "IniServicos", "Download.PathDownload", "CSRT" };
+                string[] numeros = { "LogNivel", "Operacao", "UseCertificateHTTP", "FormaEmissao", "SalvarGer", "ExibirErroSchema", "RetirarAcentos", "RetirarEspacos", "IdentarXML", "ValidarDigest", "Ambiente", "SalvarWS", "Timeout", "TimeoutPorThread", "Visualizar", "AjustaAguardaConsultaRet", "AguardarConsultaRet", "IntervaloTentativas", "Tentativas", "SSLType", "SalvarArq", "AdicionarLiteral", "SepararPorCNPJ", "SepararPorIE", "SepararPorModelo", "SepararPorAno", "SepararPorMes", "SepararPorDia", "Download.SepararPorNome", "IdCSRT" };
+                File.WriteAllText(Funcoes.caminhoConstanteConfigArquivosACBr("11222333000181", ACBrBibliotecasDiretorios.BoletoIni, "56789"),
+                    "[BoletoWebSevice]\n" + string.Join("\n", textos.Select(c => c + "=" + (c == "PathGravarRegistro" ? teste.Pasta : ""))) + "\n" + string.Join("\n", numeros.Select(c => c + "=0")) + "\n");
+
+                // On a worker thread, so that a message box the generation shows fails the test instead of holding it.
+                Assert.True(Task.Run(() => Funcoes.gerarBoletoAsync(idFatura, idConta, true)).Wait(TimeSpan.FromMinutes(2)));
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var boleto = db.Boleto.Single();
+                    Assert.Equal(idParcela, db.BoletoParcela.Single().idFaturaParcela);
+                    Assert.Equal(150m, boleto.valor);
+                    Assert.Equal(new DateTime(2027, 1, 10), boleto.dataVencimento);
+                    Assert.Equal("1/1", boleto.parcela);
+                    Assert.True(boleto.nossoNumero > 0);
+                    // 3% a month over 30 days of 150.00, rounded up to the cent, then divided by 100: 0.15 a day.
+                    Assert.Equal(0.15m, boleto.moraDiaria);
+                    // Registered by the bank's answer: status, typeable line and the logged exchange.
+                    Assert.Equal(StatusBoletos.Registrado.ToString(), boleto.statusBoleto);
+                    Assert.True(boleto.idnRegistradoRemessaApiWS == true);
+                    Assert.False(string.IsNullOrWhiteSpace(boleto.linhaDigitavel));
+                    Assert.StartsWith("341", boleto.linhaDigitavel.Replace(".", "").Replace(" ", ""));
+                    Assert.Equal(boleto.id, db.BoletoAtividadeWS.Single().idBoleto);
+                }
+            }
+        }
+    }
+}
