@@ -251,6 +251,23 @@ namespace clLinkPagamento
         }
 
         /// <summary>
+        /// Refreshes the link's status for a screen: a failure comes back as its message and the
+        /// icon to show it with instead of an exception.
+        /// </summary>
+        public async Task<LinkPagamentoStatusRetorno> ObterStatusLink(int idLink)
+        {
+            try
+            {
+                LinkPagamentoResultado resultado = await AtualizarStatusLinkPagamento(idLink);
+                return new LinkPagamentoStatusRetorno { Sucesso = true, Status = resultado.Status, Mensagem = "Status do link: " + resultado.Status };
+            }
+            catch (Exception ex)
+            {
+                return new LinkPagamentoStatusRetorno { Sucesso = false, Mensagem = ex.Message, TipoMensagem = System.Windows.Forms.MessageBoxIcon.Warning };
+            }
+        }
+
+        /// <summary>
         /// Only links whose stored status is exactly the Pago enum name may be settled.
         /// </summary>
         private bool PodeLiquidar(LinkPagamento link)

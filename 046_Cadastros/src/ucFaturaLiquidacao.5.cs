@@ -66,7 +66,7 @@ namespace Cadastros
                 return;
             }
 
-            if (status == clLinkPagamento.DTOs.StatusLinkPagamento.Aberto)
+            if (status == clLinkPagamento.DTOs.StatusLinkPagamento.EmAberto)
             {
                 var confirmarInativacao = MessageBox.Show(
                     "Este link será inativado e um novo poderá ser gerado.\n\n" +
@@ -139,7 +139,7 @@ namespace Cadastros
                 // Se estiver aberto, inativa primeiro
                 // ========================================
 
-                if (status == clLinkPagamento.DTOs.StatusLinkPagamento.Aberto)
+                if (status == clLinkPagamento.DTOs.StatusLinkPagamento.EmAberto)
                 {
                     // An open link must be inactivated before regenerating, and that call returns
                     // the installment numbers it held. Status is then set to Inativo to reflect
@@ -193,7 +193,7 @@ namespace Cadastros
                         true,
                         true,
                         false,
-                    titulo: "Regerar Link de Pagamento")
+                    nomeTela: "Regerar Link de Pagamento")
                     .ShowDialog();
 
                 // ShowDialog does not dispose the control it hosts, so the screen is disposed by
@@ -239,7 +239,7 @@ namespace Cadastros
 
             switch (status)
             {
-                case clLinkPagamento.DTOs.StatusLinkPagamento.Aberto:
+                case clLinkPagamento.DTOs.StatusLinkPagamento.EmAberto:
                     var dialogResult = MessageBox.Show(
                         "Deseja cancelar este link?",
                         "Confirmação",
@@ -431,7 +431,7 @@ namespace Cadastros
 
                 // Only an open link can be sent. A status that does not parse is refused like any
                 // other non-open status.
-                if (!Enum.TryParse(link.status, out clLinkPagamento.DTOs.StatusLinkPagamento status) || status != clLinkPagamento.DTOs.StatusLinkPagamento.Aberto)
+                if (!Enum.TryParse(link.status, out clLinkPagamento.DTOs.StatusLinkPagamento status) || status != clLinkPagamento.DTOs.StatusLinkPagamento.EmAberto)
                 {
                     MessageBox.Show(
                         "O link selecionado não está em aberto.",
@@ -494,7 +494,7 @@ namespace Cadastros
             {
                 btnCancelarLinkPagamento.ReadOnly =
                     status !=
-                    clLinkPagamento.DTOs.StatusLinkPagamento.Aberto;
+                    clLinkPagamento.DTOs.StatusLinkPagamento.EmAberto;
 
                 e.RepositoryItem = btnCancelarLinkPagamento;
             }
@@ -506,7 +506,7 @@ namespace Cadastros
             {
                 btnObterStatusLink.ReadOnly =
                     status !=
-                    clLinkPagamento.DTOs.StatusLinkPagamento.Aberto;
+                    clLinkPagamento.DTOs.StatusLinkPagamento.EmAberto;
 
                 e.RepositoryItem = btnObterStatusLink;
             }
@@ -547,7 +547,7 @@ namespace Cadastros
             // Validações de status
             // ========================================
 
-            if (status == clLinkPagamento.DTOs.StatusLinkPagamento.Aberto)
+            if (status == clLinkPagamento.DTOs.StatusLinkPagamento.EmAberto)
             {
                 MessageBox.Show(
                     "Este link está em aberto.\n\n" +

@@ -254,7 +254,7 @@ namespace Cadastros
 
                             // Settlement runs only when the refreshed status is completed; any
                             // other result just reports that the status was updated.
-                            if (consulta.Status == StatusLinkPagamento.Concluido)
+                            if (consulta.Status == StatusLinkPagamento.Pago)
                             {
                                 clLinkPagamento.DTOs.PagamentoBelluno pag = consulta.Pagamento?.FirstOrDefault();
                                 if (pag == null)
@@ -284,7 +284,7 @@ namespace Cadastros
 
                                 // The receipt screen shares this context, so the settlement is
                                 // written through the same tn used to load the instalments.
-                                ucCaixaRecebimento caixaRecebimento = new ucCaixaRecebimento(FaturaParc, tn, liquidacaoViaLink: true);
+                                ucCaixaRecebimento caixaRecebimento = new ucCaixaRecebimento(FaturaParc, tn, liquidacaoAutomaticaInf: true);
 
                                 // Payment type is matched by exact lower-case text; any type other
                                 // than pix or card settles nothing, yet the success message below

@@ -77,6 +77,10 @@ namespace clLinkPagamento.DTOs
         Expirado = 3,
         Inativo = 4,
         Erro = 5,
-        PagamentoExcluido = 6
+        PagamentoExcluido = 6,
+        /// <summary>Screens' value for a stored status text that names no status.</summary>
+        Invalido = 7,
+        /// <summary>Screens' value for a link whose status could not be read.</summary>
+        NaoEncontrado = 8
     }
 }

@@ -34,6 +34,8 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string EditorTypeName { get { return "BaseEdit"; } }
         public BaseEdit OwnerEdit { get { return ownerEdit; } }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
+        /// <summary>Whether the editors made from this item (grid cells) take input.</summary>
+        public bool Enabled { get; set; } = true;
         public string NullText { get { return nullText; } set { nullText = value ?? ""; OnPropertiesChanged(); } }
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
@@ -116,6 +118,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             BaseEdit edit = CreateEditorInstance();
             edit.Properties.Assign(this);
+            edit.Enabled = Enabled;
             return edit;
         }
 
