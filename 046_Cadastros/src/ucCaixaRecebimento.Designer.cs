@@ -187,6 +187,7 @@ namespace Cadastros
             this.Controls.Add(this.panelControl2);
             this.Controls.Add(this.panelControl1);
             this.Controls.Add(this.panel4);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             this.Name = "ucCaixaRecebimento";
             this.Size = new System.Drawing.Size(760, 480);
             this.Load += new System.EventHandler(this.ucCaixaRecebimento_Load);

@@ -26,6 +26,8 @@ namespace Cadastros
                 ParcelasLiquidar.pagar(Pagamento, modelo, bancoMovimentos, cartaoMovimentos);
                 Pagamento.AntesSalvar(modelo);
                 modelo.SaveChanges();
+                // Settled: closing the dialog now keeps the payment (the closing handler drops it only while this is set).
+                cancelouLiquidacao = false;
             }
             catch (Exception ex)
             {

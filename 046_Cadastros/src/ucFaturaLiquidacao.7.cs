@@ -46,6 +46,7 @@ namespace Cadastros
         public ucFaturaLiquidacao(int idParceiro, LinkPagamento link, bool usarFatura)
         {
             InitializeComponent();
+            modelo = new ZalroLixEntities();
             if (idParceiro > 0)
                 tbParceiro.CodigoSelecao = idParceiro.ToString();
             carregarComponentes();
