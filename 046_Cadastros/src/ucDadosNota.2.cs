@@ -72,6 +72,8 @@ namespace Cadastros
             bsDI.ResetBindings(false);
             bsDiAdicoes.ResetBindings(false);
 
+            // The lookups below read their lists through the screen's own context.
+            modelo = new BancoDados.ZalroLixEntities();
             modeloConsultaNota = modelo;
 
             // The medicines are copied into a separate list so the grid works on a list and not on
