@@ -285,8 +285,6 @@ namespace Cadastros
             // 
             // panel3
             // 
-            this.panel3.Controls.Add(this.simpleButton3);
-            this.panel3.Controls.Add(this.simpleButton2);
             this.panel3.Controls.Add(this.simpleButton4);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel3.Name = "panel3";
@@ -298,20 +296,7 @@ namespace Cadastros
             this.simpleButton4.Name = "simpleButton4";
             this.simpleButton4.Size = new System.Drawing.Size(100, 26);
             this.simpleButton4.Text = "Adicionar";
-            // 
-            // simpleButton3
-            // 
-            this.simpleButton3.Location = new System.Drawing.Point(120, 4);
-            this.simpleButton3.Name = "simpleButton3";
-            this.simpleButton3.Size = new System.Drawing.Size(100, 26);
-            this.simpleButton3.Text = "Alterar";
-            // 
-            // simpleButton2
-            // 
-            this.simpleButton2.Location = new System.Drawing.Point(230, 4);
-            this.simpleButton2.Name = "simpleButton2";
-            this.simpleButton2.Size = new System.Drawing.Size(100, 26);
-            this.simpleButton2.Text = "Excluir";
+            this.simpleButton4.Click += new System.EventHandler(this.simpleButton4_Click);
             // 
             // gcImportacao
             // 
@@ -345,39 +330,43 @@ namespace Cadastros
             // 
             // gridColumn11
             // 
-            this.gridColumn11.Caption = "Seq. Adição";
-            this.gridColumn11.FieldName = "nSeqAdicao";
+            this.gridColumn11.Caption = "Cód. Fabricante";
+            this.gridColumn11.FieldName = "cFabricante";
             this.gridColumn11.Name = "gridColumn11";
             this.gridColumn11.Visible = true;
             this.gridColumn11.VisibleIndex = 1;
             // 
             // gridColumn12
             // 
-            this.gridColumn12.Caption = "Cód. Fabricante";
-            this.gridColumn12.FieldName = "cFabricante";
+            this.gridColumn12.Caption = "Desconto DI";
+            this.gridColumn12.FieldName = "vDescDI";
             this.gridColumn12.Name = "gridColumn12";
             this.gridColumn12.Visible = true;
             this.gridColumn12.VisibleIndex = 2;
             // 
             // gridColumn13
             // 
-            this.gridColumn13.Caption = "Desconto DI";
-            this.gridColumn13.FieldName = "vDescDI";
+            this.gridColumn13.Caption = "Nº Drawback";
+            this.gridColumn13.FieldName = "nDraw";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.Visible = true;
             this.gridColumn13.VisibleIndex = 3;
             // 
             // gridColumn14
             // 
-            this.gridColumn14.Caption = "Nº Drawback";
-            this.gridColumn14.FieldName = "nDraw";
+            this.gridColumn14.Caption = "Remover";
+            this.gridColumn14.ColumnEdit = this.beRemoverAdicaoDI;
             this.gridColumn14.Name = "gridColumn14";
             this.gridColumn14.Visible = true;
             this.gridColumn14.VisibleIndex = 4;
             // 
             // beRemoverAdicaoDI
             // 
+            this.beRemoverAdicaoDI.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
             this.beRemoverAdicaoDI.Name = "beRemoverAdicaoDI";
+            this.beRemoverAdicaoDI.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.beRemoverAdicaoDI.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.beRemoverAdicaoDI_ButtonClick);
             // 
             // groupBox5
             // 
@@ -1001,6 +990,8 @@ namespace Cadastros
             this.nuPercOrigUF.Size = new System.Drawing.Size(80, 21);
             this.lueIndImportacao.Properties.DisplayMember = "descricao";
             this.lueIndImportacao.Properties.ValueMember = "id";
+            this.lueUFOrigem.Properties.DisplayMember = "UF";
+            this.lueUFOrigem.Properties.ValueMember = "codnacional";
             this.nuPercOrigUF.DecimalPlaces = 4;
             // 
             // simpleButton11
@@ -1009,6 +1000,7 @@ namespace Cadastros
             this.simpleButton11.Name = "simpleButton11";
             this.simpleButton11.Size = new System.Drawing.Size(100, 26);
             this.simpleButton11.Text = "Adicionar";
+            this.simpleButton11.Click += new System.EventHandler(this.simpleButton11_Click);
             // 
             // panelControl4
             // 
@@ -1070,15 +1062,19 @@ namespace Cadastros
             // 
             // gridColumn18
             // 
-            this.gridColumn18.Caption = "Cód. UF";
-            this.gridColumn18.FieldName = "codUFOrigem";
+            this.gridColumn18.Caption = "Remover";
+            this.gridColumn18.ColumnEdit = this.repositoryItemButtonEdit1;
             this.gridColumn18.Name = "gridColumn18";
             this.gridColumn18.Visible = true;
             this.gridColumn18.VisibleIndex = 3;
             // 
             // repositoryItemButtonEdit1
             // 
+            this.repositoryItemButtonEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
+            this.repositoryItemButtonEdit1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.repositoryItemButtonEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEdit1_ButtonClick);
             // 
             // groupControl1
             // 

@@ -181,5 +181,78 @@ namespace Cadastros
                 if (teIbsCbsRegCST.EditValue?.ToString() != classificacao.CST)
                     teIbsCbsRegCST.EditValue = classificacao.CST;
         }
+
+        /// <summary>
+        /// Adds an addition (adição) typed in the fields above the grid to the import declaration.
+        /// </summary>
+        private void simpleButton4_Click(object sender, EventArgs e)
+        {
+            if (nuNumAdicao.Value <= 0)
+            {
+                MessageBox.Show("Informe o número da adição", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                nuNumAdicao.Focus();
+                return;
+            }
+
+            clSerializacao.diAdicoes adicao = new clSerializacao.diAdicoes();
+            adicao.nAdicao = (int)nuNumAdicao.Value;
+            adicao.nSeqAdicao = di.adicoes.Count(a => a.nAdicao == adicao.nAdicao) + 1;
+            adicao.cFabricante = tbCodFabricante.Text;
+            adicao.vDescDI = nuValorDescontoDI.Value;
+            if (!String.IsNullOrWhiteSpace(tbNumDrawback.Text))
+                adicao.nDraw = tbNumDrawback.Text;
+            di.adicoes.Add(adicao);
+            bsDiAdicoes.ResetBindings(false);
+
+            nuNumAdicao.Value = 0;
+            tbCodFabricante.Text = "";
+            nuValorDescontoDI.Value = 0;
+            tbNumDrawback.Text = "";
+            nuNumAdicao.Focus();
+        }
+
+        private void beRemoverAdicaoDI_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (gvImportacao.GetRow(gvImportacao.FocusedRowHandle) is clSerializacao.diAdicoes adicao)
+            {
+                di.adicoes.Remove(adicao);
+                bsDiAdicoes.ResetBindings(false);
+            }
+        }
+
+        /// <summary>
+        /// Adds the origin of the fuel (import indicator, state and its share) to the item's list.
+        /// </summary>
+        private void simpleButton11_Click(object sender, EventArgs e)
+        {
+            if (lueIndImportacao.EditValue == null || !(lueUFOrigem.GetSelectedDataRow() is estado uf) || nuPercOrigUF.Value <= 0)
+            {
+                MessageBox.Show("Informe o indicador de importação, a UF de origem e o percentual originário da UF", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
+            NFOrigemCombustivel origem = new NFOrigemCombustivel();
+            origem.idNFProduto = nfp.id;
+            origem.indImportacao = Convert.ToInt32(lueIndImportacao.EditValue);
+            origem.codUFOrigem = uf.codnacional;
+            origem.ufOrigem = uf.UF;
+            origem.percOriginarioUF = nuPercOrigUF.Value;
+            listaOrigemCombustivel.Add(origem);
+            bsOrigemCombustivel.ResetBindings(false);
+
+            nuPercOrigUF.Value = 0;
+        }
+
+        private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            if (gvOrigemCombustivel.GetRow(gvOrigemCombustivel.FocusedRowHandle) is NFOrigemCombustivel origem)
+            {
+                listaOrigemCombustivel.Remove(origem);
+                // As with the batches (simpleButton9_Click), only a row never saved leaves the item here.
+                if (origem.id == 0)
+                    nfp.NFOrigemCombustivel.Remove(origem);
+                bsOrigemCombustivel.ResetBindings(false);
+            }
+        }
     }
 }
