@@ -4,7 +4,7 @@ namespace Cadastros
     {
         /// <summary>
         /// The rest of the IBS/CBS layout (tpIbsCbs): the items and groups of the editors that no
-        /// other part places, three items to a row.
+        /// other part places, three items to a row (four in Crédito Presumido).
         /// </summary>
         private void InitializeComponentPart11()
         {
@@ -17,7 +17,7 @@ namespace Cadastros
             // layoutControlItem187
             // 
             this.layoutControlItem187.Control = this.seIbsMonoPadraoValor;
-            this.layoutControlItem187.Location = new System.Drawing.Point(0, 24);
+            this.layoutControlItem187.Location = new System.Drawing.Point(232, 24);
             this.layoutControlItem187.Name = "layoutControlItem187";
             this.layoutControlItem187.Size = new System.Drawing.Size(232, 24);
             this.layoutControlItem187.Text = "Valor IBS Mono";
@@ -371,9 +371,9 @@ namespace Cadastros
             // emptySpaceItem10
             // 
             this.emptySpaceItem10.AllowHotTrack = false;
-            this.emptySpaceItem10.Location = new System.Drawing.Point(0, 24);
+            this.emptySpaceItem10.Location = new System.Drawing.Point(705, 0);
             this.emptySpaceItem10.Name = "emptySpaceItem10";
-            this.emptySpaceItem10.Size = new System.Drawing.Size(235, 24);
+            this.emptySpaceItem10.Size = new System.Drawing.Size(1, 24);
             // 
             // layoutControlGroup48
             // 
@@ -383,7 +383,7 @@ namespace Cadastros
             this.layoutControlItem219,
             this.layoutControlItem220,
             this.emptySpaceItem9});
-            this.layoutControlGroup48.Location = new System.Drawing.Point(0, 1192);
+            this.layoutControlGroup48.Location = new System.Drawing.Point(0, 1168);
             this.layoutControlGroup48.Name = "layoutControlGroup48";
             this.layoutControlGroup48.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
             this.layoutControlGroup48.Size = new System.Drawing.Size(716, 55);
@@ -419,9 +419,9 @@ namespace Cadastros
             // emptySpaceItem9
             // 
             this.emptySpaceItem9.AllowHotTrack = false;
-            this.emptySpaceItem9.Location = new System.Drawing.Point(0, 24);
+            this.emptySpaceItem9.Location = new System.Drawing.Point(705, 0);
             this.emptySpaceItem9.Name = "emptySpaceItem9";
-            this.emptySpaceItem9.Size = new System.Drawing.Size(235, 24);
+            this.emptySpaceItem9.Size = new System.Drawing.Size(1, 24);
             // 
             // layoutControlGroup49
             // 
@@ -429,7 +429,7 @@ namespace Cadastros
             this.layoutControlGroup49.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem221,
             this.layoutControlItem222});
-            this.layoutControlGroup49.Location = new System.Drawing.Point(0, 1247);
+            this.layoutControlGroup49.Location = new System.Drawing.Point(0, 1223);
             this.layoutControlGroup49.Name = "layoutControlGroup49";
             this.layoutControlGroup49.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
             this.layoutControlGroup49.Size = new System.Drawing.Size(716, 55);
@@ -465,10 +465,10 @@ namespace Cadastros
             this.layoutControlItem180,
             this.layoutControlItem181,
             this.layoutControlItem182});
-            this.layoutControlGroup39.Location = new System.Drawing.Point(0, 1302);
+            this.layoutControlGroup39.Location = new System.Drawing.Point(0, 481);
             this.layoutControlGroup39.Name = "layoutControlGroup39";
             this.layoutControlGroup39.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
-            this.layoutControlGroup39.Size = new System.Drawing.Size(716, 103);
+            this.layoutControlGroup39.Size = new System.Drawing.Size(716, 79);
             this.layoutControlGroup39.Text = "Crédito Presumido";
             // 
             // layoutControlItem176
@@ -476,70 +476,70 @@ namespace Cadastros
             this.layoutControlItem176.Control = this.lueIbsCbsCredPresCod;
             this.layoutControlItem176.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem176.Name = "layoutControlItem176";
-            this.layoutControlItem176.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem176.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem176.Text = "Código";
             this.layoutControlItem176.TextSize = new System.Drawing.Size(103, 13);
             // 
             // layoutControlItem223
             // 
             this.layoutControlItem223.Control = this.seIbsCbsCredPresBaseCalculo;
-            this.layoutControlItem223.Location = new System.Drawing.Point(235, 0);
+            this.layoutControlItem223.Location = new System.Drawing.Point(176, 0);
             this.layoutControlItem223.Name = "layoutControlItem223";
-            this.layoutControlItem223.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem223.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem223.Text = "Base Cálculo";
             this.layoutControlItem223.TextSize = new System.Drawing.Size(103, 13);
             // 
             // layoutControlItem177
             // 
             this.layoutControlItem177.Control = this.seIbsCredPresPerc;
-            this.layoutControlItem177.Location = new System.Drawing.Point(470, 0);
+            this.layoutControlItem177.Location = new System.Drawing.Point(352, 0);
             this.layoutControlItem177.Name = "layoutControlItem177";
-            this.layoutControlItem177.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem177.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem177.Text = "% IBS";
             this.layoutControlItem177.TextSize = new System.Drawing.Size(103, 13);
             // 
             // layoutControlItem178
             // 
             this.layoutControlItem178.Control = this.seIbsCredPresValor;
-            this.layoutControlItem178.Location = new System.Drawing.Point(0, 24);
+            this.layoutControlItem178.Location = new System.Drawing.Point(528, 0);
             this.layoutControlItem178.Name = "layoutControlItem178";
-            this.layoutControlItem178.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem178.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem178.Text = "Valor IBS";
             this.layoutControlItem178.TextSize = new System.Drawing.Size(103, 13);
             // 
             // layoutControlItem179
             // 
             this.layoutControlItem179.Control = this.seIbsCredPresValorSusp;
-            this.layoutControlItem179.Location = new System.Drawing.Point(235, 24);
+            this.layoutControlItem179.Location = new System.Drawing.Point(0, 24);
             this.layoutControlItem179.Name = "layoutControlItem179";
-            this.layoutControlItem179.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem179.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem179.Text = "Valor IBS Suspenso";
             this.layoutControlItem179.TextSize = new System.Drawing.Size(103, 13);
             // 
             // layoutControlItem180
             // 
             this.layoutControlItem180.Control = this.seCbsCredPresPerc;
-            this.layoutControlItem180.Location = new System.Drawing.Point(470, 24);
+            this.layoutControlItem180.Location = new System.Drawing.Point(176, 24);
             this.layoutControlItem180.Name = "layoutControlItem180";
-            this.layoutControlItem180.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem180.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem180.Text = "% CBS";
             this.layoutControlItem180.TextSize = new System.Drawing.Size(103, 13);
             // 
             // layoutControlItem181
             // 
             this.layoutControlItem181.Control = this.seCbsCredPresValor;
-            this.layoutControlItem181.Location = new System.Drawing.Point(0, 48);
+            this.layoutControlItem181.Location = new System.Drawing.Point(352, 24);
             this.layoutControlItem181.Name = "layoutControlItem181";
-            this.layoutControlItem181.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem181.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem181.Text = "Valor CBS";
             this.layoutControlItem181.TextSize = new System.Drawing.Size(103, 13);
             // 
             // layoutControlItem182
             // 
             this.layoutControlItem182.Control = this.seCbsCredPresValorSusp;
-            this.layoutControlItem182.Location = new System.Drawing.Point(235, 48);
+            this.layoutControlItem182.Location = new System.Drawing.Point(528, 24);
             this.layoutControlItem182.Name = "layoutControlItem182";
-            this.layoutControlItem182.Size = new System.Drawing.Size(235, 24);
+            this.layoutControlItem182.Size = new System.Drawing.Size(176, 24);
             this.layoutControlItem182.Text = "Valor CBS Suspenso";
             this.layoutControlItem182.TextSize = new System.Drawing.Size(103, 13);
             // 
