@@ -25,6 +25,52 @@ namespace Cadastros.Ixtanix
         }
 
         /// <summary>
+        /// Fills Header from the issuer and Lancamentos with one "L" line per payment of an invoice parcel of the
+        /// issuer made in the period: received ("+") debits the invoice's bank account and credits its revenue
+        /// category, paid ("-") debits the expense category and credits the bank account (0 when none).
+        /// </summary>
+        public void carregarDados()
+        {
+            using (var modelo = new BancoDados.ZalroLixEntities())
+            {
+                var emitente = modelo.emitente.First(e => e.id == _idEmitente);
+                string documento = new string((emitente.cnpj ?? "").Where(char.IsDigit).ToArray());
+                Header.tipoRegistro = "H";
+                Header.razaoSocial = emitente.razaosocial;
+                Header.tipoPessoa = documento.Length == 11 ? "F" : "J";
+                Header.cpf = documento.Length == 11 ? documento : "";
+                Header.cnpj = documento.Length == 11 ? "" : documento;
+
+                DateTime fim = _dataFim.Date.AddDays(1);
+                var pagamentos = modelo.FaturaParcelaPagamento
+                    .Where(p => p.FaturaParcela.Fatura.idEmitente == _idEmitente && p.Pagamento.dataHora >= _dataIni && p.Pagamento.dataHora < fim)
+                    .Select(p => new
+                    {
+                        p.Pagamento.dataHora,
+                        p.valor,
+                        p.FaturaParcela.Fatura.idnReceitaDespesa,
+                        p.FaturaParcela.Fatura.idReceitaDespesa,
+                        p.FaturaParcela.Fatura.idConta,
+                        p.FaturaParcela.Fatura.historico,
+                        idCentroCusto = p.FaturaParcela.Fatura.FaturaCentroCusto.Select(c => (int?)c.idCentroCusto).FirstOrDefault()
+                    })
+                    .OrderBy(p => p.dataHora)
+                    .ToList();
+
+                Lancamentos = pagamentos.Select(p => new lancamentos
+                {
+                    tipoRegistro = "L",
+                    data = p.dataHora,
+                    contaDebito = p.idnReceitaDespesa == "+" ? p.idConta ?? 0 : p.idReceitaDespesa,
+                    contaCredito = p.idnReceitaDespesa == "+" ? p.idReceitaDespesa : p.idConta ?? 0,
+                    valor = p.valor,
+                    historico = p.historico,
+                    centroCusto = p.idCentroCusto?.ToString()
+                }).ToList();
+            }
+        }
+
+        /// <summary>
         /// Overwrites any existing file at caminhoSalvar. When abrirArquivo is true, the file is
         /// then opened with the program associated with its extension.
         /// </summary>
