@@ -1,6 +1,7 @@
 using BancoDados;
 using System;
 using System.Collections.Generic;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using Unimake.Business.DFe.Servicos;
 
@@ -9,16 +10,35 @@ namespace clServicosDFe
     public static partial class Funcoes
     {
         /// <summary>
-        /// The NF-e/NFC-e lot (EnviNFe) for a stored note: the note is filled in the NF-e 4.00 layout as DravaNor fills
-        /// it for its own send (ComunicacaoBD.preencheNFeNFCe4, on the clNFe4 model), then read into the Unimake lot,
+        /// The NF-e/NFC-e lot (EnviNFe) for a stored note: the note is filled in the NF-e 4.00 layout by PreencheNFe4 (the fill
+        /// DravaNor's ComunicacaoBD.preencheNFeNFCe4 sends too), then read into the Unimake lot,
         /// which signs it (and adds the NFC-e QR code) when it is sent. NFC-e (modelo 65) lots are synchronous.
         /// Validation failures are raised as plain Exception with a Portuguese message meant for the user.
         /// </summary>
         public static Unimake.Business.DFe.Xml.NFe.EnviNFe PreencheNFeNFCe(notafiscal notaFiscal, ZalroLixEntities modelo)
         {
+            clNFe4.NFe oNFe1 = PreencheNFe4(notaFiscal, modelo);
+
+            var nfe = Unimake.Business.DFe.Utility.XMLUtility.Deserializar<Unimake.Business.DFe.Xml.NFe.NFe>(oNFe1.obterXML());
+            return new Unimake.Business.DFe.Xml.NFe.EnviNFe
+            {
+                Versao = "4.00",
+                IdLote = notaFiscal.id.ToString("000000000000000"),
+                IndSinc = notaFiscal.modelo == "65" ? SimNao.Sim : SimNao.Nao,
+                NFe = new List<Unimake.Business.DFe.Xml.NFe.NFe> { nfe }
+            };
+        }
+
+        /// <summary>
+        /// Builds the in-memory NF-e 4.00 document (unsigned) for a stored note. Its references are loaded through the
+        /// context that tracks it, which is context (pais and emitente are also read from it). The note must exist: a
+        /// null note throws a NullReferenceException at the first Load. Validation failures are raised as plain
+        /// Exception with a Portuguese message meant for the user.
+        /// </summary>
+        public static clNFe4.NFe PreencheNFe4(notafiscal notaFiscal, ObjectContext context)
+        {
             // Monta o NFE para gerar o XML
             clNFe4.NFe oNFe1 = new clNFe4.NFe();
-            ZalroLixEntities context = modelo;
             {
                 // The emitter chain is loaded unconditionally down to pais. Emitter, cidade,
                 // estado and pais must all exist, because their codnacional, UF and descricao are
@@ -511,7 +531,7 @@ namespace clServicosDFe
                             // national country code, not the pais row id. With idPais 0 this
                             // succeeds only if a pais row has codnacional 0; otherwise the next
                             // line throws.
-                            var paisDestinatario = context.pais.FirstOrDefault(p => p.codnacional == idPais);
+                            var paisDestinatario = context.CreateObjectSet<pais>().FirstOrDefault(p => p.codnacional == idPais);
 
                             if (paisDestinatario == null)
                                 throw new Exception("Nenhum país informado ou codnacional do país não encontrado");
@@ -2142,7 +2162,7 @@ namespace clServicosDFe
                         #region Apuração do ICMS para a UF de Destino por partilha
                         // The emitter row is queried once per non-service item to read the opt-out
                         // flag for the sharing calculation.
-                        emitente oEmitenteS = context.emitente.Where(em => em.id == notaFiscal.nfEmitenteReference.Value.idEmitente).FirstOrDefault();
+                        emitente oEmitenteS = context.CreateObjectSet<emitente>().Where(em => em.id == notaFiscal.nfEmitenteReference.Value.idEmitente).FirstOrDefault();
 
                         // Interstate sharing applies only when all of these hold: idDest is "2",
                         // indFinal is "1", the buyer is a non-contributor (indIEDest 9) and the
@@ -2699,8 +2719,8 @@ namespace clServicosDFe
                     // 50.50 gives "150.50" for each, since the discount is always 0.
                     oNFe1.InfNFe.Cobr.Fat.vOrig = notaFiscal.NFDuplicata.Sum(d => d.valor).ToString("0.00", c);
 
-                    // When the naoEnviarCampovDesc setting (appSettings) is true, vDesc is left out.
-                    // Otherwise it is always "0.00".
+                    // When the naoEnviarCampovDesc setting is on, vDesc is left out. Otherwise it
+                    // is always "0.00".
                     if (!string.Equals(System.Configuration.ConfigurationManager.AppSettings["naoEnviarCampovDesc"], "true", StringComparison.OrdinalIgnoreCase))
                     {
                         oNFe1.InfNFe.Cobr.Fat.vDesc = 0.ToString("0.00", c);
@@ -2881,14 +2901,7 @@ namespace clServicosDFe
                 oNFe1.InfNFe.InfRespTec.fone = "0000000000";
             }
 
-            var nfe = Unimake.Business.DFe.Utility.XMLUtility.Deserializar<Unimake.Business.DFe.Xml.NFe.NFe>(oNFe1.obterXML());
-            return new Unimake.Business.DFe.Xml.NFe.EnviNFe
-            {
-                Versao = "4.00",
-                IdLote = notaFiscal.id.ToString("000000000000000"),
-                IndSinc = notaFiscal.modelo == "65" ? SimNao.Sim : SimNao.Nao,
-                NFe = new List<Unimake.Business.DFe.Xml.NFe.NFe> { nfe }
-            };
+            return oNFe1;
         }
     }
 }

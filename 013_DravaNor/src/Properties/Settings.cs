@@ -4,7 +4,7 @@ using System.Configuration;
 namespace DravaNor.Properties
 {
     /// <summary>
-    /// The server's user settings (scan contingency, branch-lock check date and the vDesc switch of the invoice group).
+    /// The server's user settings (scan contingency and branch-lock check date).
     /// </summary>
     internal sealed class Settings : ApplicationSettingsBase
     {
@@ -29,12 +29,6 @@ namespace DravaNor.Properties
         {
             get { return (DateTime)this["dataVerificacaoBloqueioFiliais"]; }
             set { this["dataVerificacaoBloqueioFiliais"] = value; }
-        }
-
-        [ApplicationScopedSetting, DefaultSettingValue("False")]
-        public bool naoEnviarCampovDesc
-        {
-            get { return (bool)this["naoEnviarCampovDesc"]; }
         }
     }
 }
