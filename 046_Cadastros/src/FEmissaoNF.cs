@@ -7,7 +7,7 @@ namespace Cadastros
     /// <summary>
     /// NF-e issue from orders: holds the orders and items chosen for invoicing (and how they are to be invoiced) and
     /// lists them. Only what Funcoes.PedidoEmitirNFe sets is here; building and sending the note itself belongs to
-    /// the NF-e screens (ucDadosNota/ucEditaNota), which are not in this build yet.
+    /// the NF-e screens (ucEditaNota, not in this build yet, and ucDadosNota).
     /// </summary>
     public partial class FEmissaoNF : UserControl
     {
