@@ -2160,7 +2160,7 @@ CREATE TABLE [Fatura] (
     [idVolumeRastreio] INTEGER,
     [origemFatura] INTEGER,
     [idNotaFiscalReconhecimento] INTEGER,
-    [rowversion] BLOB NOT NULL,
+    [rowversion] BLOB NOT NULL DEFAULT (randomblob(8)),
     [idOrdemServicoCusto] INTEGER,
     [Fatura_tiposEquipamentos_id] INTEGER
 );
@@ -2228,7 +2228,8 @@ CREATE TABLE [FaturaParcela] (
     [statusParcela] TEXT COLLATE NOCASE,
     [qrCodePix] TEXT COLLATE NOCASE,
     [idNotaFiscalFaturamento] INTEGER,
-    [rowversion] BLOB NOT NULL,
+    [rowversion] BLOB NOT NULL DEFAULT (randomblob(8)),
+    [matrizImagem] BIT,
     [FaturaParcela_notafiscal_id] INTEGER
 );
 CREATE TABLE [FaturaParcelaPagamento] (

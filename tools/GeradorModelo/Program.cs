@@ -490,6 +490,8 @@ namespace GeradorModelo
                         e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
                     if (PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null)
                         e.Add(new XAttribute("StoreGeneratedPattern", "Identity"));
+                    else if (VersaoLinha(p))
+                        e.Add(new XAttribute("StoreGeneratedPattern", "Computed"));
                     tipo.Add(e);
                 }
                 foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
@@ -549,6 +551,12 @@ namespace GeradorModelo
             return "TEXT";
         }
 
+        // SQL Server's rowversion columns: the store fills them, so inserts leave them out and read them back.
+        private static bool VersaoLinha(PropertyInfo p)
+        {
+            return p.Name == "rowversion" && p.PropertyType == typeof(byte[]);
+        }
+
         private static string Esquema(List<Type> entidades, List<Associacao> associacoes)
         {
             var sql = new StringBuilder();
@@ -560,7 +568,7 @@ namespace GeradorModelo
                 foreach (var p in Escalares(t))
                 {
                     bool identidade = PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null;
-                    colunas.Add("    [" + p.Name + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL")));
+                    colunas.Add("    [" + p.Name + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL") + (VersaoLinha(p) ? " DEFAULT (randomblob(8))" : "")));
                 }
                 foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
                     for (int i = 0; i < a.ColunasIndependentes.Count; i++)

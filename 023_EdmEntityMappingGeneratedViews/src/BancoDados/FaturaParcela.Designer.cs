@@ -15,7 +15,7 @@ namespace BancoDados
     [EdmEntityTypeAttribute(NamespaceName="ZalroLixModel", Name="FaturaParcela")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class FaturaParcela : EntityObject
+    public partial class FaturaParcela : EntityObject
     {
         [ThreadStatic]
         public static bool PermitirBaixaDuplicataDescontada = false;
