@@ -52,11 +52,6 @@ namespace Cadastros
             BoletoImpressaoService impressao = new BoletoImpressaoService();
             foreach (int idConta in boletos.Select(c => c.idConta).Distinct().ToList())
             {
-                Conta conta;
-                using (ZalroLixEntities db = new ZalroLixEntities())
-                    conta = db.Conta.First(c => c.id == idConta);
-                List<Boleto> boletosConta = boletos.Where(c => c.idConta == idConta).ToList();
-                int layout = layoutBoleto >= 0 ? layoutBoleto : conta.layoutBoleto ?? 0;
                 string pasta = "";
                 string arquivo = "";
                 if (gerarPdf)
@@ -65,10 +60,18 @@ namespace Cadastros
                     arquivo = "Boleto_" + DateTime.Now.ToString("ddMMyyyyHHmmss") + ".pdf";
                     Directory.CreateDirectory(pasta);
                 }
-                if ((conta.usabilidade ?? 0) > 0)
-                    impressao.GeracaoBoletosACBrAPIWS(boletosConta, conta, layout, pasta, arquivo);
-                else
-                    impressao.GeracaoBoletosACBr(boletosConta, conta, layout, pasta, arquivo);
+                // Read in a context that stays open while ACBr reads the related rows (city, bank, payer).
+                List<int> idsBoletos = boletos.Where(c => c.idConta == idConta).Select(c => c.id).ToList();
+                using (ZalroLixEntities db = new ZalroLixEntities())
+                {
+                    Conta conta = db.Conta.First(c => c.id == idConta);
+                    List<Boleto> boletosConta = db.Boleto.Where(c => idsBoletos.Contains(c.id)).ToList();
+                    int layout = layoutBoleto >= 0 ? layoutBoleto : conta.layoutBoleto ?? 0;
+                    if ((conta.usabilidade ?? 0) > 0)
+                        impressao.GeracaoBoletosACBrAPIWS(boletosConta, conta, layout, pasta, arquivo);
+                    else
+                        impressao.GeracaoBoletosACBr(boletosConta, conta, layout, pasta, arquivo);
+                }
                 string caminho = Path.Combine(pasta, arquivo);
                 if (gerarPdf && exibir && File.Exists(caminho))
                     executarNaUI(() => System.Diagnostics.Process.Start(caminho));

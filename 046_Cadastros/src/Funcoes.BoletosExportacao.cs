@@ -49,18 +49,22 @@ namespace Cadastros
             List<byte[]> pdfs = new List<byte[]>();
             foreach (int idConta in boletos.Select(c => c.idConta).Distinct().ToList())
             {
-                Conta conta;
-                using (ZalroLixEntities db = new ZalroLixEntities())
-                    conta = db.Conta.First(c => c.id == idConta);
-                List<Boleto> boletosConta = boletos.Where(c => c.idConta == idConta).ToList();
                 string pasta = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
                 string arquivo = "Boleto_" + DateTime.Now.ToString("ddMMyyyyHHmmss") + ".pdf";
                 Directory.CreateDirectory(pasta);
-                int layout = layoutBoleto >= 0 ? layoutBoleto : conta.layoutBoleto ?? 0;
-                if ((conta.usabilidade ?? 0) > 0)
-                    impressao.GeracaoBoletosACBrAPIWS(boletosConta, conta, layout, pasta, arquivo);
-                else
-                    impressao.GeracaoBoletosACBr(boletosConta, conta, layout, pasta, arquivo);
+                // The account and its boletos are read again in a context that stays open while ACBr reads their
+                // related rows (city, bank, payer): the caller's context may already be closed.
+                List<int> idsBoletos = boletos.Where(c => c.idConta == idConta).Select(c => c.id).ToList();
+                using (ZalroLixEntities db = new ZalroLixEntities())
+                {
+                    Conta conta = db.Conta.First(c => c.id == idConta);
+                    List<Boleto> boletosConta = db.Boleto.Where(c => idsBoletos.Contains(c.id)).ToList();
+                    int layout = layoutBoleto >= 0 ? layoutBoleto : conta.layoutBoleto ?? 0;
+                    if ((conta.usabilidade ?? 0) > 0)
+                        impressao.GeracaoBoletosACBrAPIWS(boletosConta, conta, layout, pasta, arquivo);
+                    else
+                        impressao.GeracaoBoletosACBr(boletosConta, conta, layout, pasta, arquivo);
+                }
                 string caminho = Path.Combine(pasta, arquivo);
                 if (File.Exists(caminho))
                     pdfs.Add(File.ReadAllBytes(caminho));
