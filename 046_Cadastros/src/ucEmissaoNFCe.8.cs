@@ -666,9 +666,9 @@ namespace Cadastros
                 nf.idnDocumentoEmitido = true;
                 // The stored procedure returns the next movement number of the issuer. When it
                 // returns no row, numeroMovimento keeps its previous value.
-                var ret = modelo.OBTER_NUMERO_MOVIMENTO(idEmitente);
-                if (ret.FirstOrDefault() != null)
-                    nf.numeroMovimento = ret.FirstOrDefault().numero;
+                var ret = modelo.OBTER_NUMERO_MOVIMENTO(idEmitente).FirstOrDefault();
+                if (ret != null)
+                    nf.numeroMovimento = ret.numero;
                 nf.serie = operacaoSelecionada.serie;
                 nf.indPag = 0;
                 nf.idnMovimento = operacaoSelecionada.idnMovimento.GetValueOrDefault();

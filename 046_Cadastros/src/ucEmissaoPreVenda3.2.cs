@@ -190,7 +190,7 @@ namespace Cadastros
                 tbParceiroDelivery.Select();
         }
 
-        private void tbParceiroDelivery_DepoisSelecao(object sender, TRYERPlugin.DepoisSelecaoEA e)
+        private void tbParceiroDelivery_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             int idParceiroSelecionado = 0;
             int.TryParse(tbParceiroDelivery.CodigoSelecao, out idParceiroSelecionado);
