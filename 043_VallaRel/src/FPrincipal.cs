@@ -241,11 +241,13 @@ namespace VallaRel
             form.Show();
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void consultarNotaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Cadastros.FConsultaNFe form = new Cadastros.FConsultaNFe();
             form.Show();
         }
+#endif
 
         private void configuraçõesToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -291,7 +293,7 @@ namespace VallaRel
             {
                 if(ConfiguracaoOperador.idnExibirTelaResumoEmpresa)
                 {
-                    Cadastros.ucContasAPagar ucContasAPagar = new Cadastros.ucContasAPagar();
+                    UserControl ucContasAPagar = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucContasAPagar, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true)); // by name: out of the Cadastros build until its area ([S5]) brings it in
 
                     Form frmResumoEmpresa = Funcoes.exibeUserControl(ucContasAPagar, true, true, "");
                     frmResumoEmpresa.MdiParent = this;
@@ -574,11 +576,13 @@ namespace VallaRel
             reminderForm.OnReminderAlert(e);
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void gerenciarEstoqueToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Cadastros.FEstoque form = new Cadastros.FEstoque();
             form.Show();
         }
+#endif
 
         private void emissãoDeReciboAvulsoToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -755,6 +759,7 @@ namespace VallaRel
             frmCobranca.Show();
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void enviarNotasPorEmailToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Cadastros.ucDadosContador ucDadosContador = new Cadastros.ucDadosContador();
@@ -781,6 +786,7 @@ namespace VallaRel
             frmInutilizacao.MdiParent = this;
             frmInutilizacao.Show();
         }
+#endif
 
         private void bwTwitter_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -814,6 +820,7 @@ namespace VallaRel
         {
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void emitirCupomFiscalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Cadastros.ucEmiteCF ucEmiteCF = new Cadastros.ucEmiteCF();
@@ -856,6 +863,7 @@ namespace VallaRel
             Cadastros.FCadastrosFinanceiros frm = new Cadastros.FCadastrosFinanceiros();
             frm.Show();
         }
+#endif
 
         private void btCaixaLogado_ButtonClick(object sender, EventArgs e)
         {
@@ -881,9 +889,11 @@ namespace VallaRel
                     Form formLote = null;
                     try
                     {
-                        Cadastros.ucGeracaoLoteCartao ucLote = new Cadastros.ucGeracaoLoteCartao();
+                        // by name: out of the Cadastros build until GeracaoLotesCartao ([S5]) comes in; without it there is no batch to generate
+                        Type tipoLote = Type.GetType("Cadastros.ucGeracaoLoteCartao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+                        dynamic ucLote = tipoLote == null ? null : Activator.CreateInstance(tipoLote);
 
-                        if (ucLote.possuiLotesGerar())
+                        if (ucLote != null && ucLote.possuiLotesGerar())
                         {
                             Label lbl = new Label();
                             lbl.Text = "Gerando Lotes dos Recebimentos de Cartão. Aguarde...";
@@ -926,6 +936,7 @@ namespace VallaRel
         {
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void gerenciarCadastrosToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             Cadastros.FCadastrosOrdensDeServicos frm = new Cadastros.FCadastrosOrdensDeServicos();
@@ -1102,6 +1113,7 @@ namespace VallaRel
             frmRelatorio.MdiParent = this;
             frmRelatorio.Show();
         }
+#endif
 
         private void equipamentosPorParceiroToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1188,6 +1200,7 @@ namespace VallaRel
         {
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void testeToolStripMenuItem_Click_4(object sender, EventArgs e)
         {
             Cadastros.FTesteCadastro frm = new Cadastros.FTesteCadastro();
@@ -1435,6 +1448,7 @@ namespace VallaRel
             frmFatura.Show();
         }
         #endregion
+#endif
 
         public void criaToolBar()
         {
@@ -1524,6 +1538,7 @@ namespace VallaRel
             lista.gerenciarAtalhos();
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void relaçãoDeRecebimentosPagamentosToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Cadastros.ucRelatorioPagamentoRecebimento ucRelatorioPagamentoRecebimento = new Cadastros.ucRelatorioPagamentoRecebimento();
@@ -1541,6 +1556,7 @@ namespace VallaRel
             frmCadFaturaAVista.MdiParent = this;
             frmCadFaturaAVista.Show();
         }
+#endif
 
         private void testeToolStripMenuItem_Click_5(object sender, EventArgs e)
         {
@@ -1603,12 +1619,14 @@ namespace VallaRel
             Funcoes.efetuarLogin(ucPassou);
         }
 
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
         private void button2_Click(object sender, EventArgs e)
         {
             ucLiberaOffline frm = new ucLiberaOffline();
             Form frmLiberaOffline = Funcoes.exibeUserControl(frm);
             frmLiberaOffline.Show();
         }
+#endif
 
         private void FPrincipal_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -1677,7 +1695,7 @@ namespace VallaRel
                             if (notaFiscal.idnEmiteNFCe.GetValueOrDefault(false))
                             {
                                 if (Componentes.Properties.Settings.Default.DanfeNFCeTipoImpressao == "REL")
-                                    Cadastros.Funcoes.ImprimeDanfeNFCeFR(notaFiscal, false, false, "", false);
+                                    Cadastros.Funcoes.ImprimeDanfeNFCeFR(notaFiscal, false, "");
                                 else
                                     Cadastros.Funcoes.exportaDanfeNFCeFR(notaFiscal, true);
                             }
@@ -1688,7 +1706,7 @@ namespace VallaRel
                                 if (ConfiguracaoOperador.SessaoPossuiImpressora)
                                     nomeImpressora = ConfiguracaoOperador.SessaoAtiva.nomeImpressora;
 
-                                Cadastros.Funcoes.ImprimeDacteFR(notaFiscal, false, imprimirCTeAutomaticamente, nomeImpressora, false);
+                                Cadastros.Funcoes.ImprimeDacteFR(notaFiscal, false, imprimirCTeAutomaticamente ? nomeImpressora : "");
                             }
                             else if (notaFiscal.idnEmiteNF)
                             {
@@ -1699,7 +1717,7 @@ namespace VallaRel
                                     if (ConfiguracaoOperador.SessaoPossuiImpressora)
                                         nomeImpressora = ConfiguracaoOperador.SessaoAtiva.nomeImpressora;
 
-                                    Cadastros.Funcoes.ImprimeDanfeFR(notaFiscal, false, imprimirDANFeAutomaticamente, nomeImpressora);
+                                    Cadastros.Funcoes.ImprimeDanfeFR(notaFiscal, false, imprimirDANFeAutomaticamente ? nomeImpressora : "");
                                 }
                                 else
                                     Cadastros.Funcoes.exportaDanfeFR(notaFiscal, true);
@@ -1711,7 +1729,7 @@ namespace VallaRel
                                 if (ConfiguracaoOperador.SessaoPossuiImpressora)
                                     nomeImpressora = ConfiguracaoOperador.SessaoAtiva.nomeImpressora;
 
-                                Cadastros.Funcoes.ImprimeDacteOSFR(notaFiscal, false, imprimirCTeOSAutomaticamente, nomeImpressora, false);
+                                Cadastros.Funcoes.ImprimeDacteOSFR(notaFiscal, false, imprimirCTeOSAutomaticamente ? nomeImpressora : "");
                             }
                             else if (notaFiscal.idnEmiteMDFe.GetValueOrDefault(false))
                             {
@@ -1720,7 +1738,7 @@ namespace VallaRel
                                 if (ConfiguracaoOperador.SessaoPossuiImpressora)
                                     nomeImpressora = ConfiguracaoOperador.SessaoAtiva.nomeImpressora;
 
-                                Cadastros.Funcoes.ImprimeDamdfeFR(notaFiscal, false, imprimirMDFeAutomaticamente, nomeImpressora);
+                                Cadastros.Funcoes.ImprimeDamdfeFR(notaFiscal, false, imprimirMDFeAutomaticamente ? nomeImpressora : "");
                             }
                         }
                     }
@@ -1762,7 +1780,7 @@ namespace VallaRel
             int idFilial = ConfiguracaoOperador.EmitenteLogado.id;
             int[] situacoesFinais = { 100, 150, 101, 135, 151, 155 };
             using (ZalroLixEntities context = new ZalroLixEntities())
-                e.Result = context.notafiscal.Where(nf => nf.idEmitente == idFilial && nf.idnDocumentoEmitido == true &&
+                e.Result = context.notafiscal.Where(nf => nf.nfEmitente.idEmitente == idFilial && nf.idnDocumentoEmitido == true &&
                     (nf.nfeCstat == null || !situacoesFinais.Contains(nf.nfeCstat.Value))).Select(nf => nf.id).ToList();
         }
 
@@ -1892,7 +1910,7 @@ namespace VallaRel
                                 modelo.AddToEnvioDadosContadorStatus(envioDadosContadorStatus);
                                 modelo.SaveChanges();
 
-                                Cadastros.Funcoes.gerarArquivosContador(1, item.idEmitente, dtInicio.Date, dtFinal.Date, false, false, false, Cadastros.Funcoes.AcaoGeracaoDadosContador.GerarExportarArquivos, item.enderecoEmailPrincipal, item.emailsAdicionais);
+                                Cadastros.Funcoes.gerarArquivosContador(1, item.idEmitente, dtInicio.Date, dtFinal.Date, false, false, false, Cadastros.Funcoes.AcaoGeracaoDadosContador.GerarExportarArquivos, item.enderecoEmailPrincipal, item.emailsAdicionais, null);
 
                                 envioDadosContadorStatus.idnMensagemStatus = "A geração de arquivos foi concluida com sucesso.";
 
@@ -2092,7 +2110,7 @@ namespace VallaRel
                                         if(lsPP.Count > 0)
                                         {
                                             string idsGrupoProduto = string.Join(",", lsGrupoProd);
-                                            Cadastros.Funcoes.imprimeTicketPreVenda(pedido.id, idsGrupoProduto, false, imp, true, false);
+                                            Cadastros.Funcoes.imprimeTicketPreVendaBackground(pedido.id, false, idsGrupoProduto, imp, false);
                                             Cadastros.Funcoes.atualizaProdutosPreVendaImpressos(lsPP, modelo, imp);
                                         }
                                     }
@@ -2104,7 +2122,7 @@ namespace VallaRel
                                         var lsPP = Cadastros.Funcoes.produtosComandaImprimir(pedido.id, i.idProdutoGrupo, false, idnImprimirAutomaticamenteApenasProdutosIncluidosAppPreVenda.GetValueOrDefault(false));
                                         if (lsPP.Count > 0)
                                         {
-                                            Cadastros.Funcoes.imprimeTicketPreVenda(pedido.id, i.idProdutoGrupo.ToString(), false, i.nomeImpressora, true, false);
+                                            Cadastros.Funcoes.imprimeTicketPreVendaBackground(pedido.id, false, i.idProdutoGrupo.ToString(), i.nomeImpressora, false);
                                             Cadastros.Funcoes.atualizaProdutosPreVendaImpressos(lsPP, modelo, i.nomeImpressora);
                                         }
                                     }
@@ -2157,7 +2175,7 @@ namespace VallaRel
                             AlertForm alert = acPrincipal.AlertFormList.Where(c => c.AlertInfo.Caption == "<b>Novas Notas Recebidas</b>").FirstOrDefault();
                             if (alert == null)
                             {
-                                Cadastros.ucConsMDe ucConsMDe = new Cadastros.ucConsMDe(true);
+                                UserControl ucConsMDe = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsMDe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), true); // by name: out of the Cadastros build until its area ([S3]) brings it in
                                 this.acPrincipal.AppearanceCaption.ForeColor = Color.Black;
                                 acPrincipal.Show(this, "<b>Novas Notas Recebidas</b>", listaNotasManifestar.Count().ToString() + " Notas emitidas contra o seu CNPJ que ainda não foram Manifestadas!", "Clique para Consultar!", Componentes.Imagens.relatoriosAumento, ucConsMDe);
                             }
@@ -2177,7 +2195,7 @@ namespace VallaRel
 
         private void toolTipManifestacao_HyperlinkClick(object sender, DevExpress.Utils.HyperlinkClickEventArgs e)
         {
-            Cadastros.ucConsMDe ucConsMDe = new Cadastros.ucConsMDe(true);
+            UserControl ucConsMDe = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsMDe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), true); // by name: out of the Cadastros build until its area ([S3]) brings it in
 
             Form frmConsMDe = Funcoes.exibeUserControl(ucConsMDe, true, true, "");
             frmConsMDe.ShowDialog();
@@ -2254,7 +2272,7 @@ namespace VallaRel
 
                 using (ZalroLixEntities modelo = new ZalroLixEntities())
                 {
-                    Telas telaBanco = modelo.Telas.Where(c => c.controle == nomeControle).FirstOrDefault();
+                    BancoDados.Telas telaBanco = modelo.Telas.Where(c => c.controle == nomeControle).FirstOrDefault();
                     if (telaBanco != null)
                     {
                         OperadorRestricao objRestricao = this.modelo.OperadorRestricao.Where(c => c.idOperador == ConfiguracaoOperador.OperadorLogado.id && c.idTela == telaBanco.id).FirstOrDefault();

@@ -1,5 +1,6 @@
 using BancoDados;
 using Cadastros;
+using Cadastros.TelaLogin;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
@@ -294,8 +295,10 @@ namespace VallaRel
                     Form fAguarde = null;
                     try
                     {
-                        ucGeracaoLoteCartao c = new ucGeracaoLoteCartao();
-                        if (c.possuiLotesGerar())
+                        // by name: out of the Cadastros build until GeracaoLotesCartao ([S5]) comes in; without it there is no batch to generate
+                        Type tipoLote = Type.GetType("Cadastros.ucGeracaoLoteCartao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+                        dynamic c = tipoLote == null ? null : Activator.CreateInstance(tipoLote);
+                        if (c != null && c.possuiLotesGerar())
                         {
                             Label x = new Label();
                             x.Text = "Gerando Lotes dos Recebimentos de Cartão. Aguarde...";

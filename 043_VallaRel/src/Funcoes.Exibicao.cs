@@ -8,7 +8,7 @@ namespace VallaRel
         /// Shows the control in a form the way the screens of Cadastros are shown (the same form, with
         /// no maximise button).
         /// </summary>
-        public static Form exibeUserControl(UserControl controle, bool exibeComoDialogo, bool exibeBotaoFechar, string nomeTela = "")
+        public static Form exibeUserControl(UserControl controle, bool exibeComoDialogo = false, bool exibeBotaoFechar = false, string nomeTela = "")
         {
             return Cadastros.Funcoes.exibeUserControl(controle, exibeComoDialogo, exibeBotaoFechar, false, nomeTela);
         }

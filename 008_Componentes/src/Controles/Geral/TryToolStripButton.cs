@@ -7,6 +7,6 @@ namespace Componentes.Controles.Geral
     /// </summary>
     public class TryToolStripButton : ToolStripButton
     {
-        public string parametrosControle { get; set; }
+        public object[] parametrosControle { get; set; }
     }
 }
