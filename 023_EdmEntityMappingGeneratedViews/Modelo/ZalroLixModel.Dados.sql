@@ -549,3 +549,26 @@ INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descr
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('versaoMinimaAppOSTransporte', 'versaoMinimaAppOSTransporte', 'versaoMinimaAppOSTransporte', 'int');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('versaoMinimaAppPedidos', 'versaoMinimaAppPedidos', 'versaoMinimaAppPedidos', 'int');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('versaoTLSemail', 'versaoTLSemail', 'versaoTLSemail', 'int');
+
+-- The program's menu (043 GeracaoMenus: the Menu with idnPadrao, its visible MenuItens, each opening the screen named by its
+-- Telas.controle) and the screens 043 names when it opens them by name (Funcoes.AbrirTela): FCadastros2, FEstoque,
+-- FCadastrosFinanceiros and FCadastrosOrdensDeServicos (opened as FCadastrosGeral), the XML import of screen 100 that the menu
+-- offers to move to screen 127, the cash-register login and the activities query of the status bar.
+INSERT INTO [Menu] ([id], [descricao], [idnPadrao], [idnUtilizaNavBar]) VALUES (1, 'PADRÃO', 1, 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (1, 'Cadastros Gerais', 'Cadastros.FCadastros2, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (2, 'Estoque', 'Cadastros.FEstoque, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (3, 'Cadastros Financeiros', 'Cadastros.FCadastrosFinanceiros, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (4, 'Cadastros de Ordens de Serviço', 'Cadastros.FCadastrosOrdensDeServicos, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (5, 'Logar Caixa', 'Cadastros.ucLoginCaixa, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (6, 'Consultar Atividades', 'Cadastros.ucConsRegistroAtividades, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (100, 'Importar XML', 'Cadastros.ucImportarXML2, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (127, 'Importar XML', 'Cadastros.ucImportarXML3, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel]) VALUES (1, 'Cadastros Gerais', 1, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel]) VALUES (1, 'Estoque', 2, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel]) VALUES (1, 'Financeiro', 3, 3, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel]) VALUES (1, 'Ordens de Serviço', 4, 4, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel]) VALUES (1, 'Importar XML', 100, 5, 1);
+
+-- The lookups of the login (ucLogin: operator and branch, through tbSelecao2 and FSelecao).
+INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno]) VALUES ('Operador', 'Operadores', 'id, apelido', 'id', 'apelido');
+INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno]) VALUES ('emitente', 'Emitentes', 'id, razaosocial', 'id', 'razaosocial');

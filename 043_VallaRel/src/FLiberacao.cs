@@ -42,6 +42,9 @@ namespace VallaRel
                 MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            // A refused release ends in Application.Exit, which (under Mono) closes this dialog without FormClosed.
+            if (!Funcoes.sistemaLiberado())
+                Environment.Exit(0);
             Close();
         }
 

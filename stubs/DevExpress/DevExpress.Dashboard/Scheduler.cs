@@ -123,10 +123,13 @@ namespace DevExpress.XtraScheduler
 
     public delegate void ReminderEventHandler(object sender, ReminderEventArgs e);
 
-    public class SchedulerStorage : Component
+    public class SchedulerStorage : Component, ISupportInitialize
     {
         public SchedulerStorage() { Appointments = new AppointmentStorage(); }
         public SchedulerStorage(IContainer container) : this() { container?.Add(this); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public AppointmentStorage Appointments { get; }
         public ResourceStorage Resources { get; } = new ResourceStorage();
