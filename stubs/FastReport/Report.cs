@@ -88,7 +88,15 @@ namespace FastReport
 
         public DataSourceBase GetDataSource(string alias) => Dictionary.DataSources.FirstOrDefault(d => string.Equals(d.Name, alias, StringComparison.OrdinalIgnoreCase));
 
-        public Base FindObject(string name) => Dictionary.DataSources.FirstOrDefault(d => d.Name == name);
+        private readonly System.Collections.Generic.Dictionary<string, DataBand> bandas = new System.Collections.Generic.Dictionary<string, DataBand>();
+
+        /// <summary>The objects the code looks up are the layout's data bands (the layouts are not in the repository): one per name.</summary>
+        public Base FindObject(string name)
+        {
+            if (!bandas.TryGetValue(name, out DataBand banda))
+                bandas[name] = banda = new DataBand { Name = name };
+            return banda;
+        }
 
         public bool Prepare() => Prepare(false);
 
