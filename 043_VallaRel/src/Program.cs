@@ -156,7 +156,7 @@ namespace VallaRel
                 int? revMinima = objBanco.versao.OrderByDescending(c => c.id).Select(c => c.revisao).Take(1).FirstOrDefault();
                 // When a Visual Studio process is running the mismatch only warns and startup
                 // continues; otherwise it ends the program.
-                if (!System.Diagnostics.Process.GetProcesses().Where(c => c.ProcessName == "devenv").Any())
+                if (!System.Diagnostics.Process.GetProcessesByName("devenv").Any())
                 {
                     // If versao is empty both values are null; null never equals 762, so an empty
                     // table counts as a mismatch.
