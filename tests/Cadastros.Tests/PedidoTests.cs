@@ -47,7 +47,6 @@ namespace Cadastros.Tests
                 db.emitente.AddObject(emit);
                 db.parceiro.AddObject(cliente);
                 db.operacao.AddObject(operacaoVenda);
-                db.Menu.AddObject(Menu.CreateMenu(0, "COMPLETO", true));
                 // The product lookup the NFC-e screen finds each comanda item through (aliases p and pc).
                 db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
