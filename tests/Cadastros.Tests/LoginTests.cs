@@ -22,8 +22,6 @@ namespace Cadastros.Tests
                 db.emitente.AddObject(filial);
                 var operador = new Operador { nome = "JOAO DA SILVA", apelido = "JOAO", senha = Funcoes.CreateMD5(senha), idnBaixa = false };
                 db.Operador.AddObject(operador);
-                Telas.CadastraSelecao(db, "Operador", "apelido");
-                Telas.CadastraSelecao(db, "emitente", "razaosocial");
                 db.SaveChanges();
                 idFilial = filial.id;
                 return operador.id;

@@ -27,10 +27,8 @@ namespace Cadastros.Tests
                     db.emitente.AddObject(emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid()));
                     db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = Funcoes.CreateMD5("1"), idnAdministrador = true, idnBaixa = false });
                     var tela = new BancoDados.Telas { descricao = "Cadastro de Telas", controle = ControleTela };
-                    var menu = new BancoDados.Menu { descricao = "Principal", idnPadrao = true };
+                    var menu = db.Menu.Single(c => c.idnPadrao);
                     db.Telas.AddObject(tela);
-                    db.Menu.AddObject(menu);
-                    Telas.CadastraSelecao(db, "Operador", "apelido");
                     Telas.CadastraSelecao(db, "Telas", "descricao");
                     db.SaveChanges();
                     db.MenuItens.AddObject(new MenuItens { idMenu = menu.id, idTela = tela.id, descricao = "Cadastro de Telas", ordem = 1, idnVisivel = true });
@@ -61,7 +59,7 @@ namespace Cadastros.Tests
                     operador.CodigoSelecao = maria.id.ToString();
                     operador.retornarSelecao(true);
                     var arvore = Telas.Controle<TreeView>(restricao, "tvItensMenu");
-                    arvore.SelectedNode = arvore.Nodes.Cast<TreeNode>().Single();
+                    arvore.SelectedNode = arvore.Nodes.Cast<TreeNode>().Single(n => n.Text == "Cadastro de Telas");
                     Telas.Controle<CheckBox>(restricao, "cbBloquearAcesso").Checked = true;
                     var mensagens = Telas.RespondeMensagens(() => Telas.Controle<Button>(restricao, "button1").PerformClick());
                     Assert.Contains(mensagens, m => m.Contains("Alteração efetuada com sucesso"));
