@@ -14,6 +14,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Xml.CTe;
 using Unimake.Business.DFe.Xml.NFe;
+using InfNFe = Unimake.Business.DFe.Xml.NFe.InfNFe;
 
 namespace Cadastros
 {

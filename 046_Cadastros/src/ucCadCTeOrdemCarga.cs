@@ -25,7 +25,7 @@ namespace Cadastros
         BindingSource bsProdutos;
         BindingSource bsReboques;
         BindingSource bsVolumes;
-        List<Auxiliar.camposSelecao2> unidadesMedidasProdutos;
+        List<camposSelecao2> unidadesMedidasProdutos;
         private List<EnderecoParceiroModel> _enderecos;
         #endregion
         #region [Controles]
@@ -163,7 +163,6 @@ namespace Cadastros
         private DevExpress.XtraGrid.Columns.GridColumn columnFaturaParcelaSaldo;
         private DevExpress.XtraGrid.Columns.GridColumn columnFaturaParcelaVencimento;
         private DevExpress.XtraGrid.Columns.GridColumn columnFaturaParcelaIdnQuitada;
-        private System.ComponentModel.IContainer components = null;
         #endregion
         #region [Contrutores]
 
@@ -266,7 +265,7 @@ namespace Cadastros
             bsProdutos = new BindingSource();
             bsReboques = new BindingSource();
             bsVolumes = new BindingSource();
-            unidadesMedidasProdutos = new List<Auxiliar.camposSelecao2>();
+            unidadesMedidasProdutos = new List<camposSelecao2>();
             lueUnMedidaProd.Properties.DataSource = unidadesMedidasProdutos;
 
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraReports.UI;
 using static Cadastros.ucCadControleViagem;
-using static Componentes.Funcoes;
 using System.Linq.Expressions;
 using System.Data.Entity.Core.Objects;
 

@@ -8,7 +8,7 @@ namespace Cadastros
     /// Lookup screen for vehicle capacity types; the chosen record opens in
     /// ucCadTipoVeiculoCapacidade.
     /// </summary>
-    public class ucConsTipoVeiculoCapacidade : Generico.uConsulta
+    public class ucConsTipoVeiculoCapacidade : uConsulta
     {
         private System.ComponentModel.IContainer components = null;
 

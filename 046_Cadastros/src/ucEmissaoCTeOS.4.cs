@@ -53,7 +53,7 @@ namespace Cadastros
                 }
             }
 
-            var dadosSeguro = new dadosSeguro();
+            var dadosSeguro = new ucEmissaoCte.dadosSeguro();
             // int.Parse throws if the combo's value is not an integer, so the combo's values must
             // be numeric.
             dadosSeguro.responsavelSeguro = int.Parse(cbResponsavelSeguro.SelectedValue.ToString());

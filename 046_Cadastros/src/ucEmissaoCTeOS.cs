@@ -47,7 +47,7 @@ namespace Cadastros
         /// <summary>
         /// Null until assigned, the same as the observation and download lists above.
         /// </summary>
-        private List<dadosSeguro> listaDadosSeguro;
+        private List<ucEmissaoCte.dadosSeguro> listaDadosSeguro;
 
         /// <summary>
         /// Both timers are System.Windows.Forms.Timer, the only timer type these usings bring in,

@@ -470,6 +470,7 @@ namespace Cadastros
 		}
 
 		private Timer tmStatusCTe;
+		private System.Windows.Forms.Timer tmAmbiente;
 
 
 
@@ -582,15 +583,5 @@ namespace Cadastros
 
 
 
-		private ZalroLixEntities modelo;
-
-
-
-		private notafiscal notaFiscal { get; set; }
-
-		/// <summary>
-		/// Holds the globalized-CTe additional information taken from the loaded record.
-		/// </summary>
-		private string obsCTeGlobalizadoCidadesIntermediarias;
 	}
 }

@@ -279,7 +279,7 @@ namespace Cadastros
             return CTeFiscalHelper.ObterNumeroMinutaEletronica(modelo, idEmitente, serie);
         }
 
-        private void tbOperacao_AntesSelecao(object sender, Componentes.AntesSelecaoEA e)
+        private void tbOperacao_AntesSelecao(object sender, AntesSelecaoEA e)
         {
         }
 

@@ -1359,7 +1359,6 @@ namespace Cadastros
         #region Componentes da tela
 
         private System.Windows.Forms.Timer tmStatusCTe;
-        private System.Windows.Forms.Timer tmAmbiente;
 
         #endregion
     }

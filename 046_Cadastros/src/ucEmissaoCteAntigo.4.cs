@@ -17,14 +17,6 @@ namespace Cadastros
 {
     public partial class ucEmissaoCteAntigo : UserControl
     {
-        private notafiscal notaFiscal { get; set; }
-
-        /// <summary>
-        /// Stays null until modal "01" is chosen. cbTipoModal_SelectedIndexChanged uses the null to
-        /// decide when to create it.
-        /// </summary>
-        private cteModalRodoviario modalRodoviario { get; set; }
-
         private void tmStatusCTe_Tick(object sender, EventArgs e)
         {
             // Polls the highest CT-e id. If no row has idnEmiteCte set, Max over the empty set

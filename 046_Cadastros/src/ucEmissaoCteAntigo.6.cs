@@ -20,9 +20,6 @@ namespace Cadastros
 {
     public partial class ucEmissaoCteAntigo : UserControl
     {
-        private notafiscal notaFiscal { get; set; }
-        private cteModalRodoviario modalRodoviario { get; set; }
-
         /// <summary>
         /// Resets the screen for a new document. Everything is replaced or emptied before
         /// carregaPadraoNF, defineBindings and ajustaTelaCTe run, so those three see the new

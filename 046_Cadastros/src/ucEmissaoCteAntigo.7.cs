@@ -34,10 +34,6 @@ namespace Cadastros
     public partial class ucEmissaoCteAntigo : UserControl
     {
 
-        private notafiscal notaFiscal { get; set; }
-
-        private cteModalRodoviario modalRodoviario { get; set; }
-
         private void button8_Click(object sender, EventArgs e)
         {
             // At most four vehicles are accepted, and this limit is checked before any other

@@ -1,5 +1,4 @@
 using Cadastros.Selecao;
-using Correios;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -12,7 +12,7 @@ namespace Componentes.Controles.Geral
     /// <summary>
     /// Searchable grid lookup editor of the screens.
     /// </summary>
-    public class TrySearchLookUpEdit : SearchLookUpEdit
+    public partial class TrySearchLookUpEdit : SearchLookUpEdit
     {
     }
 }
