@@ -271,7 +271,7 @@ namespace Cadastros
 
         #region Seleção do Proprietário
 
-        private void tbProprietario_DepoisSelecao(object sender, DepoisSelecaoEA e)
+        private void tbProprietario_DepoisSelecao(object sender, Selecao.DepoisSelecaoEA e)
         {
             // The owner is cleared first, so a cleared selection, a non-numeric code or a missing
             // record leaves no stale owner for the PIX key prefill.
@@ -331,7 +331,7 @@ namespace Cadastros
 
         #region Seleção do Contratante Fracionado Adicional
 
-        private void tbContratanteFracionado_DepoisSelecao(object sender, DepoisSelecaoEA e)
+        private void tbContratanteFracionado_DepoisSelecao(object sender, Selecao.DepoisSelecaoEA e)
         {
             // Preenche o CPF/CNPJ do parceiro selecionado; o campo continua editável para inclusão manual.
             if (tbContratanteFracionado.Vazio())
@@ -588,7 +588,7 @@ namespace Cadastros
 
         #region Eventos de Seleção Padrão Database (Motorista, Modelo Veículo, Tipo Unidade Carga) - Modo Originário
 
-        private void tbMotorista_DepoisSelecao(object sender, DepoisSelecaoEA e)
+        private void tbMotorista_DepoisSelecao(object sender, Selecao.DepoisSelecaoEA e)
         {
             if (!tbMotorista.Vazio())
             {
