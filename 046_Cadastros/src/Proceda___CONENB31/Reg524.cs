@@ -64,34 +64,34 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao50()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cnpjEmitenteNFe, 14, false, '0', true);
-            linha += Classes.Funcoes.Formatar(numeroNFe, 9, false, '0', true);
-            linha += Classes.Funcoes.Formatar(serie, 3, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(dataEmissaoNFe.ToString("ddMMyyyy"), 8, false, '0', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(cnpjEmitenteNFe, 14, false, '0', true);
+            linha += Funcoes.Formatar(numeroNFe, 9, false, '0', true);
+            linha += Funcoes.Formatar(serie, 3, true, ' ', true);
+            linha += Funcoes.Formatar(dataEmissaoNFe.ToString("ddMMyyyy"), 8, false, '0', true);
             // Truncates to two implied decimals instead of rounding, unlike the 3.x records;
             // 1234.567 becomes "000000000123456".
-            linha += Classes.Funcoes.Formatar((Math.Floor(valorNFe*100)).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar((Math.Floor(qtdeTotalVolumesEmbalagens*100)).ToString(), 8, false, '0', true);
+            linha += Funcoes.Formatar((Math.Floor(valorNFe*100)).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar((Math.Floor(qtdeTotalVolumesEmbalagens*100)).ToString(), 8, false, '0', true);
             // Weight keeps three implied decimals: 12.3456 becomes 12345, padded to 9 digits.
-            linha += Classes.Funcoes.Formatar((Math.Floor(PesoBrutoTotalMercadoriaNota*1000)).ToString(), 9, false, '0', true);
+            linha += Funcoes.Formatar((Math.Floor(PesoBrutoTotalMercadoriaNota*1000)).ToString(), 9, false, '0', true);
             // Density and cubed weight keep four implied decimals: 1.23456 becomes 12345, padded
             // to 10 digits.
-            linha += Classes.Funcoes.Formatar((Math.Floor(PesoDensidadeCubagem*10000)).ToString(), 10, false, '0', true);
-            linha += Classes.Funcoes.Formatar((Math.Floor(pesoCubado*10000)).ToString(), 10, false, '0', true);
-            linha += Classes.Funcoes.Formatar(identificacaoPedidoCliente, 20, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(numeroOrdemCarga, 20, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(numeroEmbarque, 20, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(numeroEmbarque2, 20, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(numeroEmbarque3, 20, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(indDevolucao, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(tipoNFe.ToString(), 1, false, '0', true);
-            linha += Classes.Funcoes.Formatar(indBonificacao, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(cfopNFe, 4, false, '0', true);
-            linha += Classes.Funcoes.Formatar(ufEmitenteNFe, 2, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(desdobro, 10, true, ' ', true);
+            linha += Funcoes.Formatar((Math.Floor(PesoDensidadeCubagem*10000)).ToString(), 10, false, '0', true);
+            linha += Funcoes.Formatar((Math.Floor(pesoCubado*10000)).ToString(), 10, false, '0', true);
+            linha += Funcoes.Formatar(identificacaoPedidoCliente, 20, true, ' ', true);
+            linha += Funcoes.Formatar(numeroOrdemCarga, 20, true, ' ', true);
+            linha += Funcoes.Formatar(numeroEmbarque, 20, true, ' ', true);
+            linha += Funcoes.Formatar(numeroEmbarque2, 20, true, ' ', true);
+            linha += Funcoes.Formatar(numeroEmbarque3, 20, true, ' ', true);
+            linha += Funcoes.Formatar(indDevolucao, 1, true, ' ', true);
+            linha += Funcoes.Formatar(tipoNFe.ToString(), 1, false, '0', true);
+            linha += Funcoes.Formatar(indBonificacao, 1, true, ' ', true);
+            linha += Funcoes.Formatar(cfopNFe, 4, false, '0', true);
+            linha += Funcoes.Formatar(ufEmitenteNFe, 2, true, ' ', true);
+            linha += Funcoes.Formatar(desdobro, 10, true, ' ', true);
             // Trailing filler pads the record to its fixed line length.
-            linha += Classes.Funcoes.Formatar(filler, 142, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 142, true, ' ', true);
 
             return linha;
         }

@@ -40,13 +40,13 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao50()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
             // The count is a decimal, so Math.Floor drops any fraction before it is written as a
             // 4-digit integer.
-            linha += Classes.Funcoes.Formatar((Math.Floor(qtdeTotalCtes)).ToString(), 4, false, '0', true);
+            linha += Funcoes.Formatar((Math.Floor(qtdeTotalCtes)).ToString(), 4, false, '0', true);
             // Total value truncated to two implied decimals: 10.999 becomes 1099.
-            linha += Classes.Funcoes.Formatar((Math.Floor(valorTotalCTes * 100)).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(filler, 328, true, ' ', true);
+            linha += Funcoes.Formatar((Math.Floor(valorTotalCTes * 100)).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(filler, 328, true, ' ', true);
             return linha;
         }
 

@@ -72,31 +72,31 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao31()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(razaoSocialEmitenteCTe, 10, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(serieCTe, 5, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(numeroCTe.ToString(), 12, false, '0', true);
-            linha += Classes.Funcoes.Formatar(dataEmissao.ToString("ddMMyyyy"), 8, false, '0', true);
-            linha += Classes.Funcoes.Formatar(condicaoFrete, 1, true, ' ', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(razaoSocialEmitenteCTe, 10, true, ' ', true);
+            linha += Funcoes.Formatar(serieCTe, 5, true, ' ', true);
+            linha += Funcoes.Formatar(numeroCTe.ToString(), 12, false, '0', true);
+            linha += Funcoes.Formatar(dataEmissao.ToString("ddMMyyyy"), 8, false, '0', true);
+            linha += Funcoes.Formatar(condicaoFrete, 1, true, ' ', true);
             // Money and weight fields are rounded half away from zero to two implied decimals:
             // 12.345 becomes 1235.
-            linha += Classes.Funcoes.Formatar(Math.Round(pesoTransportado * 100, MidpointRounding.AwayFromZero).ToString(), 7, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorTotalFrete * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(bcICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(pesoTransportado * 100, MidpointRounding.AwayFromZero).ToString(), 7, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorTotalFrete * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(bcICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
             // The rate also uses two implied decimals in 4 digits, so 12% becomes "1200".
-            linha += Classes.Funcoes.Formatar(Math.Round(aliqICMS * 100, MidpointRounding.AwayFromZero).ToString(), 4, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorFretePorPesoVolume * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(freteValor * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorSecCat * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorItr * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorDespacho * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorPedagio * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorAdeme * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(possuiICMSST.ToString(), 1, false, '0', true);
-            linha += Classes.Funcoes.Formatar(naturezaOperecao.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cgcEmitenteCTe, 14, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cgcEmbarcadora, 14, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(aliqICMS * 100, MidpointRounding.AwayFromZero).ToString(), 4, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorFretePorPesoVolume * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(freteValor * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorSecCat * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorItr * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorDespacho * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorPedagio * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorAdeme * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(possuiICMSST.ToString(), 1, false, '0', true);
+            linha += Funcoes.Formatar(naturezaOperecao.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(cgcEmitenteCTe, 14, false, '0', true);
+            linha += Funcoes.Formatar(cgcEmbarcadora, 14, false, '0', true);
             
             // The record always holds exactly 40 invoice slots; unused slots are filled with
             // blanks and zeros so the line length stays fixed.
@@ -111,22 +111,22 @@ namespace Cadastros.Proceda___CONENB31
             {
                 // Each slot is a 3-character series and an 8-digit number, 11 characters per
                 // invoice.
-                linha += Classes.Funcoes.Formatar(notasComponentesConhecimento.serieNF, 3, true, ' ', true);
-                linha += Classes.Funcoes.Formatar(notasComponentesConhecimento.numeroNF.ToString(), 8, false, '0', true);
+                linha += Funcoes.Formatar(notasComponentesConhecimento.serieNF, 3, true, ' ', true);
+                linha += Funcoes.Formatar(notasComponentesConhecimento.numeroNF.ToString(), 8, false, '0', true);
             }
             if (qtdeNotasRestante > 0)
             {
                 // With 3 invoices, 37 empty slots are written.
                 for (int i = 0; i < qtdeNotasRestante; i++)
                 {
-                    linha += Classes.Funcoes.Formatar("", 3, true, ' ', true);
-                    linha += Classes.Funcoes.Formatar("", 8, false, '0', true);
+                    linha += Funcoes.Formatar("", 3, true, ' ', true);
+                    linha += Funcoes.Formatar("", 8, false, '0', true);
                 }
             }
-            linha += Classes.Funcoes.Formatar(acaoDocumento, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(tipoCTe, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(identificadorContinuidadeMaisDe40NFs, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(filler, 5, true, ' ', true);
+            linha += Funcoes.Formatar(acaoDocumento, 1, true, ' ', true);
+            linha += Funcoes.Formatar(tipoCTe, 1, true, ' ', true);
+            linha += Funcoes.Formatar(identificadorContinuidadeMaisDe40NFs, 1, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 5, true, ' ', true);
 
             return linha;
         }
@@ -137,30 +137,30 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao30()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(razaoSocialEmitenteCTe, 10, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(serieCTe, 5, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(numeroCTe.ToString(), 12, false, '0', true);
-            linha += Classes.Funcoes.Formatar(dataEmissao.ToString("ddMMyyyy"), 8, false, '0', true);
-            linha += Classes.Funcoes.Formatar(condicaoFrete, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(pesoTransportado * 100, MidpointRounding.AwayFromZero).ToString(), 7, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorTotalFrete * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(bcICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(aliqICMS * 100, MidpointRounding.AwayFromZero).ToString(), 4, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorFretePorPesoVolume * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(freteValor * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorSecCat * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorItr * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorDespacho * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorPedagio * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorAdeme * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(possuiICMSST.ToString(), 1, false, '0', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(razaoSocialEmitenteCTe, 10, true, ' ', true);
+            linha += Funcoes.Formatar(serieCTe, 5, true, ' ', true);
+            linha += Funcoes.Formatar(numeroCTe.ToString(), 12, false, '0', true);
+            linha += Funcoes.Formatar(dataEmissao.ToString("ddMMyyyy"), 8, false, '0', true);
+            linha += Funcoes.Formatar(condicaoFrete, 1, true, ' ', true);
+            linha += Funcoes.Formatar(Math.Round(pesoTransportado * 100, MidpointRounding.AwayFromZero).ToString(), 7, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorTotalFrete * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(bcICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(aliqICMS * 100, MidpointRounding.AwayFromZero).ToString(), 4, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorICMS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorFretePorPesoVolume * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(freteValor * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorSecCat * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorItr * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorDespacho * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorPedagio * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorAdeme * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(possuiICMSST.ToString(), 1, false, '0', true);
             // The same filler value is written here with zero padding and again at the end of the
             // line with space padding.
-            linha += Classes.Funcoes.Formatar(filler, 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cgcEmitenteCTe, 14, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cgcEmbarcadora, 14, false, '0', true);
+            linha += Funcoes.Formatar(filler, 3, false, '0', true);
+            linha += Funcoes.Formatar(cgcEmitenteCTe, 14, false, '0', true);
+            linha += Funcoes.Formatar(cgcEmbarcadora, 14, false, '0', true);
             
             Int32 qtdeNotasRestante = 40 - notasComponentesCTe.Count;
 
@@ -169,21 +169,21 @@ namespace Cadastros.Proceda___CONENB31
 
             foreach (NotasComponentesConhecimento notasComponentesConhecimento in notasComponentesCTe)
             {
-                linha += Classes.Funcoes.Formatar(notasComponentesConhecimento.serieNF, 3, true, ' ', true);
-                linha += Classes.Funcoes.Formatar(notasComponentesConhecimento.numeroNF.ToString(), 8, false, '0', true);
+                linha += Funcoes.Formatar(notasComponentesConhecimento.serieNF, 3, true, ' ', true);
+                linha += Funcoes.Formatar(notasComponentesConhecimento.numeroNF.ToString(), 8, false, '0', true);
             }
             if (qtdeNotasRestante > 0)
             {
                 for (int i = 0; i < qtdeNotasRestante; i++)
                 {
-                    linha += Classes.Funcoes.Formatar("", 3, true, ' ', true);
-                    linha += Classes.Funcoes.Formatar("", 8, false, '0', true);
+                    linha += Funcoes.Formatar("", 3, true, ' ', true);
+                    linha += Funcoes.Formatar("", 8, false, '0', true);
                 }
             }
-            linha += Classes.Funcoes.Formatar(acaoDocumento, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(tipoCTe, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(identificadorContinuidadeMaisDe40NFs, 1, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(filler, 5, true, ' ', true);
+            linha += Funcoes.Formatar(acaoDocumento, 1, true, ' ', true);
+            linha += Funcoes.Formatar(tipoCTe, 1, true, ' ', true);
+            linha += Funcoes.Formatar(identificadorContinuidadeMaisDe40NFs, 1, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 5, true, ' ', true);
 
             return linha;
         }

@@ -54,17 +54,17 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao31()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(tipoMeioTransporte, 5, true, ' ', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(tipoMeioTransporte, 5, true, ' ', true);
             // Amounts are rounded half away from zero to two implied decimals: 7.005 becomes 701.
-            linha += Classes.Funcoes.Formatar(Math.Round(valorTotalDespesasExtrasAdicionais * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valortotalISS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(emitenteCTeAnterior, 10, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(serieCTeAnterior, 5, true, ' ', true);
+            linha += Funcoes.Formatar(Math.Round(valorTotalDespesasExtrasAdicionais * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valortotalISS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(emitenteCTeAnterior, 10, true, ' ', true);
+            linha += Funcoes.Formatar(serieCTeAnterior, 5, true, ' ', true);
             // The previous document number is aligned like text, padded with spaces and not zeros;
             // a value of 0 is still written as "0".
-            linha += Classes.Funcoes.Formatar(numeroCTeAnterior.ToString(), 12, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(filler, 615, true, ' ', true);
+            linha += Funcoes.Formatar(numeroCTeAnterior.ToString(), 12, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 615, true, ' ', true);
 
             return linha;
         }
@@ -76,17 +76,17 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao30()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(tipoMeioTransporte, 5, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorTotalDespesasExtrasAdicionais * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valortotalISS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(emitenteCTeAnterior, 10, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(serieCTeAnterior, 5, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(numeroCTeAnterior.ToString(), 12, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(codigoSolicitacaoColeta, 15, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(identificacaoDocumentoTransporteEmbarcadora, 20, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(identificacaoDocumentoAutorizacaoCarregamentoTransporteTransportadora, 20, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(filler, 560, true, ' ', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(tipoMeioTransporte, 5, true, ' ', true);
+            linha += Funcoes.Formatar(Math.Round(valorTotalDespesasExtrasAdicionais * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valortotalISS * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(emitenteCTeAnterior, 10, true, ' ', true);
+            linha += Funcoes.Formatar(serieCTeAnterior, 5, true, ' ', true);
+            linha += Funcoes.Formatar(numeroCTeAnterior.ToString(), 12, true, ' ', true);
+            linha += Funcoes.Formatar(codigoSolicitacaoColeta, 15, true, ' ', true);
+            linha += Funcoes.Formatar(identificacaoDocumentoTransporteEmbarcadora, 20, true, ' ', true);
+            linha += Funcoes.Formatar(identificacaoDocumentoAutorizacaoCarregamentoTransporteTransportadora, 20, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 560, true, ' ', true);
 
             return linha;
         }

@@ -43,12 +43,12 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao31()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(qtdeCTes.ToString(), 4, false, '0', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(qtdeCTes.ToString(), 4, false, '0', true);
             // The total is rounded half away from zero to two implied decimals: 1500.505 becomes
             // 150051.
-            linha += Classes.Funcoes.Formatar(Math.Round(valorTotalCTes * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(filler, 658, true, ' ', true);
+            linha += Funcoes.Formatar(Math.Round(valorTotalCTes * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(filler, 658, true, ' ', true);
             return linha;
         }
         /// <summary>
@@ -57,10 +57,10 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao30()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(qtdeCTes.ToString(), 4, false, '0', true);
-            linha += Classes.Funcoes.Formatar(Math.Round(valorTotalCTes * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
-            linha += Classes.Funcoes.Formatar(filler, 658, true, ' ', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(qtdeCTes.ToString(), 4, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(valorTotalCTes * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(filler, 658, true, ' ', true);
             return linha;
         }
     }

@@ -60,31 +60,31 @@ namespace Cadastros.Proceda___CONENB31
         private string gerarVersao31()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cgc, 14, false, '0', true);
-            linha += Classes.Funcoes.Formatar(razaoSocial, 40, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(filler, 623, true, ' ', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(cgc, 14, false, '0', true);
+            linha += Funcoes.Formatar(razaoSocial, 40, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 623, true, ' ', true);
             return linha;
         }
 
         private string gerarVersao30()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cgc, 14, false, '0', true);
-            linha += Classes.Funcoes.Formatar(razaoSocial, 40, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(filler, 623, true, ' ', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(cgc, 14, false, '0', true);
+            linha += Funcoes.Formatar(razaoSocial, 40, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 623, true, ' ', true);
             return linha;
         }
 
         private string gerarVersao50()
         {
             string linha = "";
-            linha += Classes.Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            linha += Classes.Funcoes.Formatar(cgc, 14, false, '0', true);
+            linha += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
+            linha += Funcoes.Formatar(cgc, 14, false, '0', true);
             // Layout 5.0 allows 50 characters for the name against 40 in 3.x.
-            linha += Classes.Funcoes.Formatar(razaoSocial, 50, true, ' ', true);
-            linha += Classes.Funcoes.Formatar(filler, 283, true, ' ', true);
+            linha += Funcoes.Formatar(razaoSocial, 50, true, ' ', true);
+            linha += Funcoes.Formatar(filler, 283, true, ' ', true);
             return linha;
         }
 
