@@ -165,8 +165,8 @@ namespace Cadastros
                             novaNota.ufCarrega = nfeProcessada.nfeInf.infNFE.Emit.EnderEmit.UF;
                             novaNota.ufDescarrega = nfeProcessada.nfeInf.infNFE.Dest.EnderDest.UF;
 
-                            novaNota.municipioCarrega = nfeProcessada.nfeInf.infNFE.Emit.EnderEmit.cMun;
-                            novaNota.municipioDescarrega = nfeProcessada.nfeInf.infNFE.Dest.EnderDest.cMun;
+                            novaNota.municipioCarrega = int.Parse(nfeProcessada.nfeInf.infNFE.Emit.EnderEmit.cMun);
+                            novaNota.municipioDescarrega = int.Parse(nfeProcessada.nfeInf.infNFE.Dest.EnderDest.cMun);
 
                             // XML amounts use a dot, e.g. "1500.75". The dot becomes a comma
                             // ("1500,75") so that decimal.Parse reads it under a culture whose
@@ -184,13 +184,7 @@ namespace Cadastros
                                 }
                                 if (nfeProcessada.nfeInf.infNFE.Transp.Reboque != null)
                                 {
-                                    // Version 2.00 carries a single trailer. Later versions carry
-                                    // a list.
-                                    novaNota.placaReboque =
-                                        new List<string>
-                                        {
-                                            nfeProcessada.nfeInf.infNFE.Transp.Reboque.placa
-                                        };
+                                    novaNota.placaReboque = nfeProcessada.nfeInf.infNFE.Transp.Reboque.Select(r => r.placa).ToList();
                                 }
                                 if (nfeProcessada.nfeInf.infNFE.Transp.Vol != null)
                                 {
@@ -203,7 +197,7 @@ namespace Cadastros
                             novaNota.serie = nfeProcessada.nfeInf.infNFE.Ide.serie;
                             // Version 2.00 provides dEmi directly, while 3.10 and 4.00 parse dhEmi
                             // with DateTime.Parse.
-                            novaNota.dataEmissao = nfeProcessada.nfeInf.infNFE.Ide.dEmi;
+                            novaNota.dataEmissao = DateTime.Parse(nfeProcessada.nfeInf.infNFE.Ide.dEmi);
 
                             novaNota.emitenteRazaoSocial = nfeProcessada.nfeInf.infNFE.Emit.xNome;
                             // The CNPJ is preferred, and the CPF is used only when the CNPJ is
@@ -245,8 +239,8 @@ namespace Cadastros
                             novaNota.ufCarrega = nfeProcessada310.nfeInf.InfNFe.Emit.EnderEmit.UF;
                             novaNota.ufDescarrega = nfeProcessada310.nfeInf.InfNFe.Dest.EnderDest.UF;
 
-                            novaNota.municipioCarrega = nfeProcessada310.nfeInf.InfNFe.Emit.EnderEmit.cMun;
-                            novaNota.municipioDescarrega = nfeProcessada310.nfeInf.InfNFe.Dest.EnderDest.cMun;
+                            novaNota.municipioCarrega = int.Parse(nfeProcessada310.nfeInf.InfNFe.Emit.EnderEmit.cMun);
+                            novaNota.municipioDescarrega = int.Parse(nfeProcessada310.nfeInf.InfNFe.Dest.EnderDest.cMun);
 
                             novaNota.valorTotal = decimal.Parse(nfeProcessada310.nfeInf.InfNFe.Total.IcmsTot.vNF.Replace(".", ","));
 
@@ -343,16 +337,16 @@ namespace Cadastros
                                 novaNota.ufCarrega = nfeProcessada400.nfeInf.InfNFe.Dest.EnderDest.UF;
                                 novaNota.ufDescarrega = nfeProcessada400.nfeInf.InfNFe.Emit.EnderEmit.UF;
 
-                                novaNota.municipioCarrega = nfeProcessada400.nfeInf.InfNFe.Dest.EnderDest.cMun;
-                                novaNota.municipioDescarrega = nfeProcessada400.nfeInf.InfNFe.Emit.EnderEmit.cMun;
+                                novaNota.municipioCarrega = int.Parse(nfeProcessada400.nfeInf.InfNFe.Dest.EnderDest.cMun);
+                                novaNota.municipioDescarrega = int.Parse(nfeProcessada400.nfeInf.InfNFe.Emit.EnderEmit.cMun);
                             }
                             else
                             {
                                 novaNota.ufCarrega = nfeProcessada400.nfeInf.InfNFe.Emit.EnderEmit.UF;
                                 novaNota.ufDescarrega = nfeProcessada400.nfeInf.InfNFe.Dest.EnderDest.UF;
 
-                                novaNota.municipioCarrega = nfeProcessada400.nfeInf.InfNFe.Emit.EnderEmit.cMun;
-                                novaNota.municipioDescarrega = nfeProcessada400.nfeInf.InfNFe.Dest.EnderDest.cMun;
+                                novaNota.municipioCarrega = int.Parse(nfeProcessada400.nfeInf.InfNFe.Emit.EnderEmit.cMun);
+                                novaNota.municipioDescarrega = int.Parse(nfeProcessada400.nfeInf.InfNFe.Dest.EnderDest.cMun);
                             }
 
                             // The first item of the note is taken as the predominant product and

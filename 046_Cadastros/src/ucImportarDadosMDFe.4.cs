@@ -69,8 +69,8 @@ namespace Cadastros
                         dadosNFe dados = new dadosNFe();
                         dados.ufCarrega = nfe.nfeInf.InfNFe.Emit.EnderEmit.UF;
                         dados.ufDescarrega = nfe.nfeInf.InfNFe.Dest.EnderDest.UF;
-                        dados.municipioCarrega = nfe.nfeInf.InfNFe.Emit.EnderEmit.cMun;
-                        dados.municipioDescarrega = nfe.nfeInf.InfNFe.Dest.EnderDest.cMun;
+                        dados.municipioCarrega = int.Parse(nfe.nfeInf.InfNFe.Emit.EnderEmit.cMun);
+                        dados.municipioDescarrega = int.Parse(nfe.nfeInf.InfNFe.Dest.EnderDest.cMun);
 
                         // decimal.Parse uses the current culture. The dot is swapped for a comma
                         // so that "1500.75" reads as 1500.75 under a culture with comma decimals.
