@@ -145,7 +145,7 @@ namespace Cadastros
             ucAdicionarUnidadeTransporte ucInfTransporte = new ucAdicionarUnidadeTransporte(null);
 
             #region "Exibe um usercontrol na forma de dialog"
-            ComponenteUserControl componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
+            Form componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
             componente.ShowDialog();
             #endregion
 
@@ -268,7 +268,7 @@ namespace Cadastros
             ucAdicionarUnidadeCarga ucInfTransporte = new ucAdicionarUnidadeCarga(null);
 
             #region "Exibe um usercontrol na forma de dialog"
-            ComponenteUserControl componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
+            Form componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
             componente.ShowDialog();
             #endregion
 
@@ -353,7 +353,7 @@ namespace Cadastros
             ucAdicionarUnidadeTransporte ucInfTransporte = new ucAdicionarUnidadeTransporte(null);
 
             #region "Exibe um usercontrol na forma de dialog"
-            ComponenteUserControl componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
+            Form componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
             componente.ShowDialog();
             #endregion
 
@@ -463,7 +463,7 @@ namespace Cadastros
             ucAdicionarUnidadeCarga ucInfTransporte = new ucAdicionarUnidadeCarga(null);
 
             #region "Exibe um usercontrol na forma de dialog"
-            ComponenteUserControl componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
+            Form componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
             componente.ShowDialog();
             #endregion
 
