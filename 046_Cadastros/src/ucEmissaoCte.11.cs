@@ -68,9 +68,9 @@ namespace Cadastros
             {
                 int idCondicao = int.Parse(tbCondicaoPagamento.CodigoSelecao);
                 CondicaoPagamento cp = modelo.CondicaoPagamento.FirstOrDefault(c => c.id == idCondicao);
-                List<ParcelaSimulada> parcelas = cp.simulaParcelas(valor: valor,
-                                                                   dataEmissao: deDataEmissao.DateTime,
-                                                                   entrada: seValorEntrada.Value);
+                List<ParcelaSimulada> parcelas = cp.simulaParcelas(valorTotal: valor,
+                                                                   dataBase: deDataEmissao.DateTime,
+                                                                   valorEntrada: seValorEntrada.Value);
                 // Replaces the whole list, so recalculating never adds to earlier instalments. The
                 // instalment Id becomes the duplicata number as text.
                 listaDuplicatas.Clear();

@@ -820,7 +820,6 @@ namespace Cadastros {
             this.tcRodoviario.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.tpRodoviario,
             this.tpAereo});
-            this.tcRodoviario.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.tcRodoviario_SelectedPageChanged);
             //
             // tpRodoviario
             //

@@ -2636,7 +2636,7 @@ namespace Cadastros
             if (notaFiscal.id > 0)
             {
                 //Gera chave do CTe
-                if (notaFiscal.idnEmiteCte) CTeFiscalHelper.GerarChaveCTe(Emitente, notaFiscal);
+                if (notaFiscal.idnEmiteCte) CTeFiscalHelper.GerarChaveCTe(Emitente, notaFiscal, false);
 
                 // An edit regenerates the key only for documents that issue a CT-e, without the
                 // extra flag used for new documents. ApplyCurrentValues pushes the in-memory
