@@ -35,7 +35,7 @@ namespace Cadastros
         public string municipioDestino { get; set; }
         public string cepOrigem { get; set; }
         public string cepDestino { get; set; }
-        public decimal distanciaPercorrida { get; set; }
+        public int distanciaPercorrida { get; set; }
         public decimal? latitudeOrigem { get; set; }
         public decimal? longitudeOrigem { get; set; }
         public decimal? latitudeDestino { get; set; }
@@ -75,7 +75,7 @@ namespace Cadastros
             public string municipioDestinoNome { get; set; }
             public string cepOrigem { get; set; }
             public string cepDestino { get; set; }
-            public decimal distanciaPercorrida { get; set; }
+            public int distanciaPercorrida { get; set; }
             public decimal? latitudeOrigem { get; set; }
             public decimal? longitudeOrigem { get; set; }
             public decimal? latitudeDestino { get; set; }
@@ -104,7 +104,7 @@ namespace Cadastros
         /// </summary>
         public class DadosPagamento
         {
-            public int tipoPagamento { get; set; }
+            public int? tipoPagamento { get; set; }
             public string indicadorPagamento { get; set; }
             public int? numeroParcela { get; set; }
             public DateTime data { get; set; }

@@ -127,7 +127,7 @@ namespace Cadastros
                 municipioDestinoNome = slueMunicipioDestino.Text,
                 cepOrigem = !string.IsNullOrEmpty(teCepOrigem.Text) ? teCepOrigem.Text.Replace("-", "") : null,
                 cepDestino = !string.IsNullOrEmpty(teCepDestino.Text) ? teCepDestino.Text.Replace("-", "") : null,
-                distanciaPercorrida = Math.Round(seDistanciaPercorrida.Value),
+                distanciaPercorrida = (int)Math.Round(seDistanciaPercorrida.Value),
                 latitudeOrigem = seLatitudeOrigem.Value != 0 ? (decimal?)seLatitudeOrigem.Value : null,
                 longitudeOrigem = seLongitudeOrigem.Value != 0 ? (decimal?)seLongitudeOrigem.Value : null,
                 latitudeDestino = seLatitudeDestino.Value != 0 ? (decimal?)seLatitudeDestino.Value : null,

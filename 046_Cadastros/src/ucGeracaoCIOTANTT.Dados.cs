@@ -1,4 +1,7 @@
+using System;
+using System.Globalization;
 using System.Windows.Forms;
+using clANTT.Dto;
 
 namespace Cadastros
 {
@@ -21,7 +24,32 @@ namespace Cadastros
             public decimal LongitudeOrigem { get; set; }
             public decimal LatitudeDestino { get; set; }
             public decimal LongitudeDestino { get; set; }
-            public decimal? DistanciaPercorrida { get; set; }
+            public int DistanciaPercorrida { get; set; }
+
+            /// <summary>
+            /// The leg as the ANTT declaration sends it; coordinates at 0 are left out.
+            /// </summary>
+            public OrigemDestinoDto ToDto()
+            {
+                return new OrigemDestinoDto
+                {
+                    Origem = new OrigemDto
+                    {
+                        CodigoMunicipioOrigem = CodigoMunicipioOrigem,
+                        CepOrigem = string.IsNullOrWhiteSpace(CepOrigem) ? null : CepOrigem,
+                        LatitudeOrigem = LatitudeOrigem != 0 ? LatitudeOrigem.ToString(CultureInfo.InvariantCulture) : null,
+                        LongitudeOrigem = LongitudeOrigem != 0 ? LongitudeOrigem.ToString(CultureInfo.InvariantCulture) : null
+                    },
+                    Destino = new DestinoDto
+                    {
+                        CodigoMunicipioDestino = CodigoMunicipioDestino,
+                        CepDestino = string.IsNullOrWhiteSpace(CepDestino) ? null : CepDestino,
+                        LatitudeDestino = LatitudeDestino != 0 ? LatitudeDestino.ToString(CultureInfo.InvariantCulture) : null,
+                        LongitudeDestino = LongitudeDestino != 0 ? LongitudeDestino.ToString(CultureInfo.InvariantCulture) : null
+                    },
+                    DistanciaPercorrida = DistanciaPercorrida > 0 ? (int?)DistanciaPercorrida : null
+                };
+            }
         }
 
         /// <summary>
@@ -40,6 +68,27 @@ namespace Cadastros
             public string ChavePix { get; set; }
             public string IdentificadorPagamento { get; set; }
             public string CpfCnpjCreditado { get; set; }
+
+            /// <summary>
+            /// The payment as the ANTT declaration sends it (dates as yyyy-MM-dd, values with a point).
+            /// </summary>
+            public FormaPagamentoDto ToDto()
+            {
+                return new FormaPagamentoDto
+                {
+                    TipoPagamento = TipoPagamento,
+                    CodigoInstituicaoFinanceira = CodigoInstituicaoFinanceira,
+                    NumeroAgencia = NumeroAgencia,
+                    NumeroConta = NumeroConta,
+                    ChavePix = ChavePix,
+                    CpfCnpjCreditado = CpfCnpjCreditado,
+                    IdentificadorPix = IdentificadorPagamento,
+                    IndPagamento = IndPagamento,
+                    NumeroParcela = NumeroParcela,
+                    DataVencimento = DataVencimento?.ToString("yyyy-MM-dd"),
+                    ValorParcela = ValorParcela > 0 ? ValorParcela.ToString("0.00", CultureInfo.InvariantCulture) : null
+                };
+            }
         }
 
         /// <summary>
@@ -68,6 +117,13 @@ namespace Cadastros
         public class EvidenciaVeiculo
         {
             public string Placa { get; set; }
+            public DateTime? UltimoAceiteEm { get; set; }
+            public string UltimoCiot { get; set; }
+
+            /// <summary>
+            /// True when an earlier CIOT with this vehicle and contracted party was accepted.
+            /// </summary>
+            public bool TemEvidencia => UltimoAceiteEm.HasValue;
         }
     }
 }
