@@ -64,7 +64,7 @@ namespace Cadastros
                         // A failed login skips the request silently at this level.
                         if (Login(ci.idFilial))
                         {
-                            PefService.AdicionarViagemResponse m = null;
+                            eFrete.PefService.AdicionarViagemResponse m = null;
                             try
                             {
                                 Funcoes.ShowFormAguarde(typeof(FAguarde), "Adicionando Viagem...", true, true);

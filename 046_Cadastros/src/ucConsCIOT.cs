@@ -96,7 +96,7 @@ namespace Cadastros
         {
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Realizando Login...", true, true);
             emitente contratante = modelo.emitente.Where(c => c.id == idContratante).FirstOrDefault();
-            LogonService.LoginResponse response = this.efrete.loginRequest(contratante.usuarioEfrete, contratante.senhaEfrete);
+            eFrete.LogonService.LoginResponse response = this.efrete.loginRequest(contratante.usuarioEfrete, contratante.senhaEfrete);
             SplashScreenManager.CloseForm(false);
 
             if(!string.IsNullOrEmpty(response.Token))
