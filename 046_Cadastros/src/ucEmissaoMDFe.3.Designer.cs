@@ -10,6 +10,8 @@ namespace Cadastros
         /// </summary>
         private void InitializeComponentPart2()
         {
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
+            DevExpress.XtraGrid.GridLevelNode gridLevelNode2 = new DevExpress.XtraGrid.GridLevelNode();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ucEmissaoMDFe));
             this.gridColumn17.OptionsColumn.AllowEdit = false;
             this.gridColumn17.OptionsColumn.ReadOnly = true;
@@ -578,7 +580,7 @@ namespace Cadastros
             this.tbLocalDescarregamento.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
             this.tbLocalDescarregamento.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbLocalDescarregamento.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbLocalDescarregamento.codigoProdutoPedido = ((uint)(0u));
+            this.tbLocalDescarregamento.codigoProdutoPedido = 0;
             this.tbLocalDescarregamento.CodigoSelecao = null;
             this.tbLocalDescarregamento.CodigoSelecaoClassificacao = null;
             this.tbLocalDescarregamento.ConsideraPesoInvezValorEtiqueta = null;
@@ -612,8 +614,8 @@ namespace Cadastros
             0,
             0,
             0});
-            this.tbLocalDescarregamento.quantidadePalete = ((uint)(0u));
-            this.tbLocalDescarregamento.quantidadeVolumesPalete = ((uint)(0u));
+            this.tbLocalDescarregamento.quantidadePalete = 0;
+            this.tbLocalDescarregamento.quantidadeVolumesPalete = 0;
             this.tbLocalDescarregamento.retornoComCodigo = true;
             this.tbLocalDescarregamento.selecaoMultipla = false;
             this.tbLocalDescarregamento.selecaoUnicaProdutos = true;
@@ -638,7 +640,7 @@ namespace Cadastros
             this.tbLocalCarregamento.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
             this.tbLocalCarregamento.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbLocalCarregamento.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbLocalCarregamento.codigoProdutoPedido = ((uint)(0u));
+            this.tbLocalCarregamento.codigoProdutoPedido = 0;
             this.tbLocalCarregamento.CodigoSelecao = null;
             this.tbLocalCarregamento.CodigoSelecaoClassificacao = null;
             this.tbLocalCarregamento.ConsideraPesoInvezValorEtiqueta = null;
@@ -672,8 +674,8 @@ namespace Cadastros
             0,
             0,
             0});
-            this.tbLocalCarregamento.quantidadePalete = ((uint)(0u));
-            this.tbLocalCarregamento.quantidadeVolumesPalete = ((uint)(0u));
+            this.tbLocalCarregamento.quantidadePalete = 0;
+            this.tbLocalCarregamento.quantidadeVolumesPalete = 0;
             this.tbLocalCarregamento.retornoComCodigo = true;
             this.tbLocalCarregamento.selecaoMultipla = false;
             this.tbLocalCarregamento.selecaoUnicaProdutos = true;
@@ -762,7 +764,7 @@ namespace Cadastros
             this.tbFilial.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
             this.tbFilial.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbFilial.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbFilial.codigoProdutoPedido = ((uint)(0u));
+            this.tbFilial.codigoProdutoPedido = 0;
             this.tbFilial.CodigoSelecao = null;
             this.tbFilial.CodigoSelecaoClassificacao = null;
             this.tbFilial.ConsideraPesoInvezValorEtiqueta = null;
@@ -796,8 +798,8 @@ namespace Cadastros
             0,
             0,
             0});
-            this.tbFilial.quantidadePalete = ((uint)(0u));
-            this.tbFilial.quantidadeVolumesPalete = ((uint)(0u));
+            this.tbFilial.quantidadePalete = 0;
+            this.tbFilial.quantidadeVolumesPalete = 0;
             this.tbFilial.retornoComCodigo = true;
             this.tbFilial.selecaoMultipla = false;
             this.tbFilial.selecaoUnicaProdutos = true;
@@ -806,14 +808,14 @@ namespace Cadastros
             this.tbFilial.TabIndex = 0;
             this.tbFilial.TextoWaterMark = "Pressione enter para selecionar a filial";
             this.tbFilial.UtilizadoCodigoBarra = false;
-            this.tbFilial.DepoisSelecao += new Estoque.tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
+            this.tbFilial.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
             // 
             // tbOperacao
             // 
             this.tbOperacao.BackColor = System.Drawing.Color.FromArgb(255, 255, 230);
             this.tbOperacao.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.tbOperacao.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.tbOperacao.codigoProdutoPedido = ((uint)(0u));
+            this.tbOperacao.codigoProdutoPedido = 0;
             this.tbOperacao.CodigoSelecao = null;
             this.tbOperacao.CodigoSelecaoClassificacao = null;
             this.tbOperacao.ConsideraPesoInvezValorEtiqueta = null;
@@ -847,8 +849,8 @@ namespace Cadastros
             0,
             0,
             0});
-            this.tbOperacao.quantidadePalete = ((uint)(0u));
-            this.tbOperacao.quantidadeVolumesPalete = ((uint)(0u));
+            this.tbOperacao.quantidadePalete = 0;
+            this.tbOperacao.quantidadeVolumesPalete = 0;
             this.tbOperacao.retornoComCodigo = true;
             this.tbOperacao.selecaoMultipla = false;
             this.tbOperacao.selecaoUnicaProdutos = true;
@@ -857,7 +859,7 @@ namespace Cadastros
             this.tbOperacao.TabIndex = 1;
             this.tbOperacao.TextoWaterMark = "Pressione enter para selecionar a operação";
             this.tbOperacao.UtilizadoCodigoBarra = false;
-            this.tbOperacao.DepoisSelecao += new Estoque.tbSelecao.DepoisSelecaoHandler(this.tbOperacao_DepoisSelecao);
+            this.tbOperacao.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbOperacao_DepoisSelecao);
             // 
             // panel1
             // 
