@@ -26,6 +26,7 @@ namespace FastReport
     public class Base : Component
     {
         public string Name { get; set; }
+        public void SetName(string value) => Name = value;
     }
 
     public class DataBand : Base
@@ -164,6 +165,13 @@ namespace FastReport
         public void PrintPrepared()
         {
             // Printing goes to the system's default printer, which this stand-in doesn't drive.
+        }
+
+        /// <summary>Printing to a file (PrintToFile) writes the prepared lines there; printers aren't driven.</summary>
+        public void PrintPrepared(System.Drawing.Printing.PrinterSettings settings)
+        {
+            if (settings != null && settings.PrintToFile && !string.IsNullOrEmpty(settings.PrintFileName))
+                File.WriteAllLines(settings.PrintFileName, PreparedLines);
         }
     }
 

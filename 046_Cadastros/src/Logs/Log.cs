@@ -1,11 +1,10 @@
 using System;
 using System.IO;
-using System.Windows.Forms;
 
 namespace Cadastros.Logs
 {
     /// <summary>
-    /// The program's text log: one line per event, with time and kind, in a file per day under the Logs folder beside the program.
+    /// Log of background work: one line per event in Logs\Cadastros.log beside the program.
     /// </summary>
     internal static class Log
     {
@@ -15,15 +14,15 @@ namespace Cadastros.Logs
         {
             try
             {
-                string pasta = Path.Combine(Application.StartupPath, "Logs");
-                Directory.CreateDirectory(pasta);
-                string linha = string.Format("{0:yyyy-MM-dd HH:mm:ss} [{1}] {2}{3}", DateTime.Now, evento, mensagem, Environment.NewLine);
+                string pasta = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs");
                 lock (trava)
-                    File.AppendAllText(Path.Combine(pasta, "log_" + DateTime.Now.ToString("yyyyMMdd") + ".txt"), linha);
+                {
+                    Directory.CreateDirectory(pasta);
+                    File.AppendAllText(Path.Combine(pasta, "Cadastros.log"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " [" + evento + "] " + mensagem + Environment.NewLine);
+                }
             }
             catch (Exception)
             {
-                // a log that cannot be written must not stop the screen
             }
         }
     }

@@ -43,8 +43,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Images with keys; InsertImage stores the given image (a null one is kept as a placeholder).</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly ImageList list = new ImageList();
         private readonly ImageCollectionImages images;
 
@@ -137,15 +139,17 @@ namespace DevExpress.Utils
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }
 
-    public class SharedImageCollection : Component
+    public class SharedImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollection ImageSource { get; } = new ImageCollection();
         public Control ParentControl { get; set; }
     }
 
-    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>
+    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>, ISupportInitialize
     {
         private readonly List<Svg.SvgImage> items = new List<Svg.SvgImage>();
         private readonly List<string> keys = new List<string>();
@@ -167,6 +171,8 @@ namespace DevExpress.Utils
         }
         public void Add(Svg.SvgImage image) { keys.Add(""); items.Add(image); }
         public Image GetImage(int index) { return null; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public IEnumerator<Svg.SvgImage> GetEnumerator() { return items.GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
     }
@@ -180,6 +186,7 @@ namespace DevExpress.Utils.Svg
     }
 
     /// <summary>An SVG image: holds the SVG document bytes; it isn't rendered (no image is drawn).</summary>
+    [Serializable]
     public class SvgImage
     {
         public SvgImage() { }
@@ -205,6 +212,7 @@ namespace DevExpress.Utils.Svg
         }
 
         public Image Render(Size size, object palette) { return new Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height)); }
+        public Image Render(Size size, DevExpress.Utils.Design.ISvgPaletteProvider palette, DevExpress.Utils.DefaultBoolean keepAspectRatio, DevExpress.Utils.DefaultBoolean correctSize) { return Render(size, (object)palette); }
 
         public static implicit operator SvgImage(byte[] data) { return data == null ? null : new SvgImage { Data = data }; }
     }

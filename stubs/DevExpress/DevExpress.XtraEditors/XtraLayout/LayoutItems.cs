@@ -103,6 +103,12 @@ namespace DevExpress.XtraLayout
         public RowDefinitions RowDefinitions { get; } = new RowDefinitions();
     }
 
+    /// <summary>The appearance of a tab page's header.</summary>
+    public class LayoutPageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+    }
+
     public class OptionsItemText
     {
         public int TextToControlDistance { get; set; } = 4;
@@ -299,7 +305,7 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get { return groupBordersVisible; } set { groupBordersVisible = value; Changed(); } }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTabPage_Header { get; } = new AppearanceObject();
+        public LayoutPageAppearance AppearanceTabPage { get; } = new LayoutPageAppearance();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
         public LayoutMode LayoutMode { get; set; }
@@ -323,6 +329,15 @@ namespace DevExpress.XtraLayout
         public void AddRange(BaseLayoutItem[] items) { Items.AddRange(items); }
         public void Remove(BaseLayoutItem item) { Items.Remove(item); }
         public void Clear() { Items.Clear(); }
+
+        /// <summary>Removes the items; with disposeItemAndControls the items' controls are disposed too.</summary>
+        public void Clear(bool disposeItemAndControls)
+        {
+            if (disposeItemAndControls)
+                foreach (var item in Items.OfType<LayoutControlItem>().ToList())
+                    item.Control?.Dispose();
+            Items.Clear();
+        }
         public LayoutControlItem AddItem() { return AddItem("", null); }
         public LayoutControlItem AddItem(string text) { return AddItem(text, null); }
         public LayoutControlItem AddItem(string text, Control control)
@@ -413,9 +428,9 @@ namespace DevExpress.XtraLayout
         }
 
         public TabbedGroupPageCollection TabPages { get; }
-        public AppearanceObject AppearanceTabPage_Header { get; } = new AppearanceObject();
+        public LayoutPageAppearance AppearanceTabPage { get; } = new LayoutPageAppearance();
         public Locations HeaderLocation { get; set; }
-        public bool ShowTabHeader { get; set; } = true;
+        public DefaultBoolean ShowTabHeader { get; set; }
         public bool MultiLine { get; set; }
 
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
