@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace Cadastros
 {
@@ -23,6 +24,14 @@ namespace Cadastros
                 new camposSelecao(){ idStr = "10", descricao = "10 - Perigosa (conteinerizada)" },
                 new camposSelecao(){ idStr = "11", descricao = "11 - Perigosa (carga geral)" },
             };
+        }
+
+        /// <summary>
+        /// A text column without a display format (the CT-e screens' grids call it in this form).
+        /// </summary>
+        public static DataGridViewTextBoxColumn AdicionarColunaGrid(string HeaderText, bool readOnly, int largura, string nomePropriedade)
+        {
+            return AdicionarColunaGrid(HeaderText, readOnly, largura, nomePropriedade, "");
         }
     }
 }
