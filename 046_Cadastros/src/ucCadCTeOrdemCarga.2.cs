@@ -130,7 +130,7 @@ namespace Cadastros
                         // note's issuer is the selected emitter. They are marked as not
                         // controlling stock, but that flag is set only on the returned object
                         // after cadastrarProduto.
-                        prod = _repositorio.cadastrarProduto(prodNota.Prod.XProd, prodNota.Prod.UCom, 1, prodNota.Prod.NCM, prodNota.Prod.CProd, notaCte.IdRemetente);
+                        prod = _repositorio.cadastrarProduto(prodNota.Prod.XProd, prodNota.Prod.UCom, 1, prodNota.Prod.NCM, prodNota.Prod.CProd, notaCte.IdRemetente, null, false);
                         prod.idnControlaEstoque = false;
                     }
 

@@ -275,16 +275,16 @@ namespace Cadastros
             Funcoes.adicionaBinding(teNome, nameof(_model.Nome), bs, "EditValue", true);
 
             Funcoes.AplicarValidacao(dxValidationProvider1, tbReboque, "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbEmitente, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbVeiculo, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, dtDataEmissao, propriedadeControle: "EditValue", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbRemetente, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbDestinatario, propriedadeControle: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbEmitente, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbVeiculo, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, dtDataEmissao, nomePropriedade: "EditValue", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbRemetente, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbDestinatario, nomePropriedade: "CodigoSelecao", obrigatorio: true);
             // The access key must be exactly 44 characters: the minimum and maximum are both 44.
-            Funcoes.AplicarValidacao(dxValidationProvider1, teChaveNF, propriedadeControle: "EditValue", obrigatorio: true, minValue: 44, maxValue: 44, mensagemErro: "Necessário possuir 44 caracteres");
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbProduto, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, lueUnMedidaProd, propriedadeControle: "EditValue", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, seProdQcom, propriedadeControle: "EditValue", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, teChaveNF, nomePropriedade: "EditValue", obrigatorio: true, minCaracteres: 44, maxCaracteres: 44, mensagemErro: "Necessário possuir 44 caracteres");
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbProduto, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, lueUnMedidaProd, nomePropriedade: "EditValue", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, seProdQcom, nomePropriedade: "EditValue", obrigatorio: true);
 
             bs.DataSource = _model;
 

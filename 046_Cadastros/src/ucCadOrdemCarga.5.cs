@@ -6,6 +6,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using MimeDetective;
 
 namespace Cadastros
 {

@@ -43,6 +43,8 @@ namespace Cadastros.RastreioVolume
         public string Complemento { get; set; }
         public string Cep { get; set; }
         public List<BancoDados.FaturaParcela> FaturaParcelas { get; } = new List<BancoDados.FaturaParcela>();
+        /// <summary>The CT-e load order the volume is attached to, when opened from one.</summary>
+        public int? IdCteOrdemCarga { get; set; }
 
         /// <summary>
         /// Who pays for the volume: the sender when it is charged to the sender, otherwise the recipient.
@@ -53,6 +55,35 @@ namespace Cadastros.RastreioVolume
         /// The label code when there is one, otherwise the id.
         /// </summary>
         public string codigoFormatado => string.IsNullOrEmpty(CodigoEtiqueta) ? Id.ToString() : CodigoEtiqueta;
+
+        /// <summary>
+        /// A copy of the volume's fields (the invoice instalments list is shared).
+        /// </summary>
+        public VolumeRastreioModel copiar()
+        {
+            return (VolumeRastreioModel)MemberwiseClone();
+        }
+
+        /// <summary>
+        /// One line "Field: old -> new" per simple field that differs from the original (none when there is no original).
+        /// </summary>
+        public List<string> descreverAlteracoes(VolumeRastreioModel original)
+        {
+            var alteracoes = new List<string>();
+            if (original == null)
+                return alteracoes;
+            foreach (var p in typeof(VolumeRastreioModel).GetProperties())
+            {
+                var tipo = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                if (!p.CanWrite || !(tipo.IsPrimitive || tipo == typeof(string) || tipo == typeof(decimal) || tipo == typeof(DateTime)))
+                    continue;
+                var antes = p.GetValue(original);
+                var depois = p.GetValue(this);
+                if (!Equals(antes, depois))
+                    alteracoes.Add(string.Format("{0}: {1} -> {2}", p.Name, antes, depois));
+            }
+            return alteracoes;
+        }
     }
 
     /// <summary>
