@@ -20,8 +20,8 @@ namespace Cadastros {
             // The grid fields id and descricao must match the column names this query returns.
             this.sqlConsulta = "select id, descricao from ViagemCategoria";
             campoFiltro = "";
-            dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
-            dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Descrição", true, 150, "descricao", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
+            dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
+            dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Descrição", true, 150, "descricao", "", DevExpress.Utils.FormatType.None, -1, true, true, true));
 			
             // These names must match the query's columns and table so the inherited code can find
             // the code and description of a row.

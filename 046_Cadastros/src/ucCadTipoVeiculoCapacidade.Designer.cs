@@ -1,0 +1,78 @@
+namespace Cadastros
+{
+    partial class ucCadTipoVeiculoCapacidade
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.tbDescricao = new DevExpress.XtraEditors.TextEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.seCapacidade = new DevExpress.XtraEditors.SpinEdit();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.labelControl1);
+            this.panel1.Controls.Add(this.tbDescricao);
+            this.panel1.Controls.Add(this.labelControl2);
+            this.panel1.Controls.Add(this.seCapacidade);
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(14, 20);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "Descrição";
+            // 
+            // tbDescricao
+            // 
+            this.tbDescricao.Location = new System.Drawing.Point(150, 16);
+            this.tbDescricao.Name = "tbDescricao";
+            this.tbDescricao.Size = new System.Drawing.Size(350, 20);
+            this.tbDescricao.TabIndex = 0;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(14, 50);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Text = "Capacidade";
+            // 
+            // seCapacidade
+            // 
+            this.seCapacidade.Location = new System.Drawing.Point(150, 46);
+            this.seCapacidade.Name = "seCapacidade";
+            this.seCapacidade.Size = new System.Drawing.Size(100, 20);
+            this.seCapacidade.TabIndex = 1;
+            // 
+            // ucCadTipoVeiculoCapacidade
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.Name = "ucCadTipoVeiculoCapacidade";
+            this.Size = new System.Drawing.Size(600, 136);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.TextEdit tbDescricao;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.SpinEdit seCapacidade;
+    }
+}
