@@ -10,7 +10,8 @@ namespace clMonitoramentoEmail.Tests
     /// <summary>
     /// Debian's dovecot-imapd with a private configuration on 127.0.0.1: one user (plain password)
     /// whose Maildir lives in a temporary folder. Needs the dovecot-imapd package and root
-    /// (the mail is kept by the system user "mail").
+    /// (the mail is kept by the system user "mail"). XOAUTH2 takes the password as the access token;
+    /// with ssl the port speaks TLS from the start, with a self-signed certificate made by openssl.
     /// </summary>
     public sealed class ServidorImapLocal : IDisposable
     {
@@ -20,7 +21,7 @@ namespace clMonitoramentoEmail.Tests
         private readonly string config;
         public int Porta { get; }
 
-        public ServidorImapLocal()
+        public ServidorImapLocal(bool ssl = false)
         {
             pasta = Path.Combine(Path.GetTempPath(), "imap-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(pasta, "caixa"));
@@ -28,21 +29,23 @@ namespace clMonitoramentoEmail.Tests
             File.WriteAllText(Path.Combine(pasta, "usuarios"), Usuario + ":{PLAIN}" + Senha + "\n");
             Porta = PortaLivre();
             config = Path.Combine(pasta, "dovecot.conf");
+            if (ssl)
+                Executar("openssl", "req -x509 -newkey ec -pkeyopt ec_paramgen_curve:prime256v1 -nodes -days 1 -subj /CN=localhost -keyout " + pasta + "/chave.pem -out " + pasta + "/cert.pem");
             File.WriteAllText(config, string.Join("\n",
                 "base_dir = " + pasta + "/run",
                 "state_dir = " + pasta + "/run",
                 "log_path = " + pasta + "/dovecot.log",
                 "protocols = imap",
                 "listen = 127.0.0.1",
-                "ssl = no",
+                ssl ? "ssl = yes\nssl_cert = <" + pasta + "/cert.pem\nssl_key = <" + pasta + "/chave.pem" : "ssl = no",
                 "disable_plaintext_auth = no",
-                "auth_mechanisms = plain login",
+                "auth_mechanisms = plain login xoauth2",
                 "auth_failure_delay = 0",
                 "first_valid_uid = 1",
                 "mail_location = maildir:" + pasta + "/caixa/Maildir",
                 "passdb {", "  driver = passwd-file", "  args = scheme=PLAIN username_format=%u " + pasta + "/usuarios", "}",
                 "userdb {", "  driver = static", "  args = uid=mail gid=mail home=" + pasta + "/caixa", "}",
-                "service imap-login {", "  chroot =", "  inet_listener imap {", "    address = 127.0.0.1", "    port = " + Porta, "  }", "}",
+                "service imap-login {", "  chroot =", "  inet_listener imap {", "    address = 127.0.0.1", "    port = " + Porta, "    ssl = " + (ssl ? "yes" : "no"), "  }", "}",
                 "service anvil {", "  chroot =", "}", ""));
             Executar("dovecot", "-c " + config);
             for (int i = 0; i < 100; i++)

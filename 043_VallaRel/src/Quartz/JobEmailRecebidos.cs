@@ -56,8 +56,9 @@ namespace VallaRel.Quartz
                                     throw new Exception("Não possui configuração para o servidor informado:" + conta.servidor.ToString());
                             }
 
-                            // A null port becomes 0. The connection always uses SSL on connect.
-                            client.Connect(conta.servidor, conta.porta ?? 0, MailKit.Security.SecureSocketOptions.SslOnConnect);
+                            // A null port becomes 0. The connection always uses SSL on connect. The
+                            // appSetting VallaRel.ImapServidor.<servidor> replaces the server's address.
+                            client.Connect(System.Configuration.ConfigurationManager.AppSettings["VallaRel.ImapServidor." + conta.servidor] ?? conta.servidor, conta.porta ?? 0, MailKit.Security.SecureSocketOptions.SslOnConnect);
                             var oauth2 = new SaslMechanismOAuth2(conta.usuario, conta.tokenAcess);
                             await client.AuthenticateAsync(oauth2);
 
