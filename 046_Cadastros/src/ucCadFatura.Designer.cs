@@ -66,6 +66,46 @@ namespace Cadastros
             this.tryLayoutControl1.SuspendLayout();
             this.SuspendLayout();
             // 
+            // names
+            // 
+            this.tbEmitente.Name = "tbEmitente";
+            this.tbParceiro.Name = "tbParceiro";
+            this.lclabelDetalhesParceiro.Name = "lclabelDetalhesParceiro";
+            this.btHistoricoParceiro.Name = "btHistoricoParceiro";
+            this.tbVendedor.Name = "tbVendedor";
+            this.tbRepresentante.Name = "tbRepresentante";
+            this.deData.Name = "deData";
+            this.nuValor.Name = "nuValor";
+            this.teNumeroDocumentoFatura.Name = "teNumeroDocumentoFatura";
+            this.tbReceitaDespesa.Name = "tbReceitaDespesa";
+            this.tbHistorico.Name = "tbHistorico";
+            this.tbForma.Name = "tbForma";
+            this.tbCondicao.Name = "tbCondicao";
+            this.seEntrada.Name = "seEntrada";
+            this.ceNaoRecalcularParcelas.Name = "ceNaoRecalcularParcelas";
+            this.cbManterDadosFatura.Name = "cbManterDadosFatura";
+            this.btnDocFatura.Name = "btnDocFatura";
+            this.gcParcelas.Name = "gcParcelas";
+            this.tbConta.Name = "tbConta";
+            this.tbNumerario.Name = "tbNumerario";
+            this.tbVeiculo.Name = "tbVeiculo";
+            this.tbOrdemServicoCusto.Name = "tbOrdemServicoCusto";
+            this.tbTipoEquipamento.Name = "tbTipoEquipamento";
+            this.tbControleViagem.Name = "tbControleViagem";
+            this.teNumeroOS.Name = "teNumeroOS";
+            this.teNumeroContainer.Name = "teNumeroContainer";
+            this.lueTipoContainer.Name = "lueTipoContainer";
+            this.panel2.Name = "panel2";
+            this.label14.Name = "label14";
+            this.tbCentroCusto.Name = "tbCentroCusto";
+            this.cbFormaRateio.Name = "cbFormaRateio";
+            this.nuValorRateio.Name = "nuValorRateio";
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton2.Name = "simpleButton2";
+            this.simpleButton3.Name = "simpleButton3";
+            this.gcCentroCusto.Name = "gcCentroCusto";
+            this.ucStorageArquivos1.Name = "ucStorageArquivos1";
+            // 
             // selection boxes: the table each one picks from
             // 
             this.tbEmitente.TabelaSelecao = "emitente";

@@ -16,7 +16,7 @@ using System.Windows.Forms;
 namespace Cadastros.Selecao
 {
     [ToolboxItem(true)]
-    public class tbSelecao3 : GridLookUpEdit
+    public partial class tbSelecao3 : GridLookUpEdit
     {
         private string _codigoSelecao;
 
@@ -108,6 +108,7 @@ namespace Cadastros.Selecao
                     this.Text = string.Empty;
                     this.BackColor = Color.FromArgb(255, 255, 230);
                 }
+                CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 

@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using Cadastros.Selecao;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The invoice screen (ucCadFatura) as the finance panel opens it: the operator gives issuer, partner, revenue,
+    /// value and a payment condition of three terms; the screen splits the value into three parcels and saves them.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class FaturaTests
+    {
+        [Fact]
+        public void CadastraFaturaEmTresParcelas()
+        {
+            using (new BancoTeste())
+            {
+                int idEmitente, idCliente, idReceita, idCondicao, idForma;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "30/60/90");
+                    foreach (int dias in new[] { 30, 60, 90 })
+                        condicao.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = dias });
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.parceiro.AddObject(cliente);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.CondicaoPagamento.AddObject(condicao);
+                    var forma = FormaPagamento.CreateFormaPagamento(0, "BOLETO");
+                    db.FormaPagamento.AddObject(forma);
+                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
+                    Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
+                    Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
+                    Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    idEmitente = emit.id;
+                    idCliente = cliente.id;
+                    idReceita = receita.id;
+                    idCondicao = condicao.id;
+                    idForma = forma.id;
+                }
+
+                DateTime data = new DateTime(2026, 3, 2);
+                // The panel (FPadraoGerenciaCadastro) builds the screen through its first constructor.
+                var construtor = typeof(ucCadFatura).GetConstructors()[0];
+                var tela = (ucCadFatura)construtor.Invoke(construtor.GetParameters().Select(p => Funcoes.GetNewObject(p.ParameterType)).ToArray());
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Cadastrar Fatura"))
+                {
+                    janela.Show();
+                    Assert.Equal(idEmitente, tela.fatura.idEmitente);
+                    Telas.Controle<tbSelecao2>(tela, "tbParceiro").CodigoSelecao = idCliente.ToString();
+                    Telas.Controle<tbSelecao2>(tela, "tbReceitaDespesa").CodigoSelecao = idReceita.ToString();
+                    Telas.Controle<Componentes.Controles.Geral.TryDateEdit>(tela, "deData").DateTime = data;
+                    tela.nuValor.Value = 100m;
+                    Telas.Controle<tbSelecao2>(tela, "tbForma").CodigoSelecao = idForma.ToString();
+                    var condicao = Telas.Controle<tbSelecao2>(tela, "tbCondicao");
+                    condicao.CodigoSelecao = idCondicao.ToString();
+                    condicao.retornarSelecao(true);
+                    tela.ValidateChildren();
+                    var mensagens = Telas.RespondeMensagens(() => tela.BtnGravar.PerformClick());
+                    Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var fatura = db.Fatura.Single();
+                    Assert.Equal(100m, fatura.valor);
+                    Assert.Equal(100m, fatura.saldo);
+                    Assert.Equal(idCliente, fatura.idParceiro);
+                    Assert.Equal(idCondicao, fatura.idCondicaoPagamento);
+                    var parcelas = db.FaturaParcela.Where(c => c.idFatura == fatura.id).OrderBy(c => c.parcela).ToList();
+                    Assert.Equal(new[] { 1, 2, 3 }, parcelas.Select(c => c.parcela));
+                    Assert.Equal(new[] { 33.33m, 33.33m, 33.34m }, parcelas.Select(c => c.valor));
+                    Assert.Equal(new[] { 33.33m, 33.33m, 33.34m }, parcelas.Select(c => c.saldo));
+                    Assert.Equal(new[] { data.AddDays(30), data.AddDays(60), data.AddDays(90) }, parcelas.Select(c => c.dataVencimento));
+                    Assert.All(parcelas, c => Assert.False(c.idnQuitada));
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+    }
+}
