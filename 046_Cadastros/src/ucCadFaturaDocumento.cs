@@ -43,7 +43,8 @@ namespace Cadastros
                 doc.fileGuid = Guid.NewGuid();
                 doc.fileStream = File.ReadAllBytes(dialogo.FileName);
                 doc.dataGravacao = DateTime.Now;
-                modelo.AddToFaturaDocumento(doc);
+                if (listaArquivos == null)
+                    modelo.AddToFaturaDocumento(doc);
                 documentos.Add(doc);
                 bs.ResetBindings(false);
             }
@@ -66,14 +67,17 @@ namespace Cadastros
                 return;
             if (MessageBox.Show("Deseja excluir o documento " + doc.nomeArquivo + "?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            modelo.DeleteObject(doc);
+            if (listaArquivos == null)
+                modelo.DeleteObject(doc);
             documentos.Remove(doc);
             bs.ResetBindings(false);
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            modelo.SaveChanges();
+            cancelou = false;
+            if (listaArquivos == null)
+                modelo.SaveChanges();
             if (ParentForm != null)
                 ParentForm.Close();
         }
