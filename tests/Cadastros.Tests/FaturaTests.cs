@@ -91,5 +91,82 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.OperadorLogado = null;
             }
         }
+
+        /// <summary>
+        /// A parcel settled in cash has its settlement removed the way the invoice query (ucConsFaturas) removes it:
+        /// Funcoes.removePagamento on the payment; the parcel and the invoice are open again for the whole amount and
+        /// the payment and its cash movement are gone.
+        /// </summary>
+        [Fact]
+        public void ExcluiALiquidacaoEAParcelaVoltaEmAberto()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.parceiro.AddObject(cliente);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
+                    db.SaveChanges();
+
+                    var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
+                    caixa.idEmitente = emit.id;
+                    db.Caixa.AddObject(caixa);
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 150m, 150m, 1001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idParceiro = cliente.id;
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                    db.SaveChanges();
+
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    ConfiguracaoOperador.CaixaLogado = caixa;
+                }
+
+                // The parcel is settled in cash through the receipt screen, as the automatic settlements do.
+                using (var modelo = new ZalroLixEntities())
+                {
+                    var liquidacao = new FaturaParcelaLiquidar { FaturaParcela = modelo.FaturaParcela.Single(), ValorLiquidar = 150m };
+                    var lista = new FaturaParcelaLiquidarLista(liquidacao) { DataPagamento = DateTime.Today };
+                    var recebimento = new ucCaixaRecebimento(lista, modelo, false, false, 0, null);
+                    Telas.RespondeMensagens(() => recebimento.liquidarFaturaEmDinheiro(null, 150m));
+                }
+                int idPagamento;
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(0m, db.FaturaParcela.Single().saldo);
+                    Assert.Single(db.CaixaMovimento);
+                    idPagamento = db.FaturaParcelaPagamento.Single().idPagamento;
+                }
+
+                using (var modelo = new ZalroLixEntities())
+                {
+                    var mensagens = Telas.RespondeMensagens(() => Funcoes.removePagamento(idPagamento, modelo, false, false));
+                    Assert.False(Funcoes.RemocaoPagamentoCancelada, string.Join(" | ", mensagens));
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var parcela = db.FaturaParcela.Single();
+                    Assert.False(parcela.idnQuitada);
+                    Assert.Equal(150m, parcela.saldo);
+                    Assert.Equal(150m, db.Fatura.Single().saldo);
+                    Assert.Empty(db.FaturaParcelaPagamento);
+                    Assert.Empty(db.Pagamento);
+                    Assert.Empty(db.CaixaMovimento);
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
     }
 }
