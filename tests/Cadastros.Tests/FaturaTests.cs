@@ -102,43 +102,8 @@ namespace Cadastros.Tests
         {
             using (new BancoTeste())
             {
-                using (var db = new ZalroLixEntities())
-                {
-                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
-                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
-                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
-                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
-                    db.Operador.AddObject(operador);
-                    db.emitente.AddObject(emit);
-                    db.parceiro.AddObject(cliente);
-                    db.ReceitaDespesa.AddObject(receita);
-                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
-                    db.SaveChanges();
-
-                    var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
-                    caixa.idEmitente = emit.id;
-                    db.Caixa.AddObject(caixa);
-                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 150m, 150m, 1001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
-                    fatura.idParceiro = cliente.id;
-                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
-                    db.Fatura.AddObject(fatura);
-                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
-                    db.SaveChanges();
-
-                    ConfiguracaoOperador.OperadorLogado = operador;
-                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
-                    ConfiguracaoOperador.EmitenteLogado = emit;
-                    ConfiguracaoOperador.CaixaLogado = caixa;
-                }
-
-                // The parcel is settled in cash through the receipt screen, as the automatic settlements do.
-                using (var modelo = new ZalroLixEntities())
-                {
-                    var liquidacao = new FaturaParcelaLiquidar { FaturaParcela = modelo.FaturaParcela.Single(), ValorLiquidar = 150m };
-                    var lista = new FaturaParcelaLiquidarLista(liquidacao) { DataPagamento = DateTime.Today };
-                    var recebimento = new ucCaixaRecebimento(lista, modelo, false, false, 0, null);
-                    Telas.RespondeMensagens(() => recebimento.liquidarFaturaEmDinheiro(null, 150m));
-                }
+                FaturaComCaixaAberto();
+                Liquida(recebimento => recebimento.liquidarFaturaEmDinheiro(null, 150m));
                 int idPagamento;
                 using (var db = new ZalroLixEntities())
                 {
@@ -162,6 +127,106 @@ namespace Cadastros.Tests
                     Assert.Empty(db.FaturaParcelaPagamento);
                     Assert.Empty(db.Pagamento);
                     Assert.Empty(db.CaixaMovimento);
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>An invoice of 150 in one open parcel, with an operator logged in at an open cash register.</summary>
+        private static void FaturaComCaixaAberto()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                db.Operador.AddObject(operador);
+                db.emitente.AddObject(emit);
+                db.parceiro.AddObject(cliente);
+                db.ReceitaDespesa.AddObject(receita);
+                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
+                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
+                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
+                db.SaveChanges();
+
+                var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
+                caixa.idEmitente = emit.id;
+                db.Caixa.AddObject(caixa);
+                var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 150m, 150m, 1001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                fatura.idParceiro = cliente.id;
+                fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                db.Fatura.AddObject(fatura);
+                db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                db.SaveChanges();
+
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracaoOperador.EmitenteLogado = emit;
+                ConfiguracaoOperador.CaixaLogado = caixa;
+            }
+        }
+
+        /// <summary>Settles the whole parcel through the receipt screen, as the automatic settlements do.</summary>
+        private static void Liquida(Action<ucCaixaRecebimento> meio)
+        {
+            using (var modelo = new ZalroLixEntities())
+            {
+                var liquidacao = new FaturaParcelaLiquidar { FaturaParcela = modelo.FaturaParcela.Single(), ValorLiquidar = 150m };
+                var lista = new FaturaParcelaLiquidarLista(liquidacao) { DataPagamento = DateTime.Today };
+                var recebimento = new ucCaixaRecebimento(lista, modelo, false, false, 0, null);
+                Telas.RespondeMensagens(() => meio(recebimento));
+            }
+        }
+
+        /// <summary>
+        /// An invoice paid only by bank deposit is reversed as the order cancellation (Funcoes.PedidoCancelar) reverses
+        /// it: EstornoFaturaService books an expense invoice of the amount paid, settled by a withdrawal from the same
+        /// account, so the account's balance is back where it was.
+        /// </summary>
+        [Fact]
+        public void EstornaAFaturaPagaViaBanco()
+        {
+            using (new BancoTeste())
+            {
+                FaturaComCaixaAberto();
+                int idConta, idDespesa;
+                using (var db = new ZalroLixEntities())
+                {
+                    var banco = Banco.CreateBanco(0, "ITAU");
+                    db.Banco.AddObject(banco);
+                    db.SaveChanges();
+                    var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU");
+                    var despesa = ReceitaDespesa.CreateReceitaDespesa(0, "Estornos", 1, ReceitaDespesa.DESPESA);
+                    db.Conta.AddObject(conta);
+                    db.ReceitaDespesa.AddObject(despesa);
+                    db.SaveChanges();
+                    idConta = conta.id;
+                    idDespesa = despesa.id;
+                }
+                Liquida(recebimento => recebimento.liquidarFaturaDepositoConta(150m, idConta, DateTime.Today));
+
+                using (var bd = new ZalroLixEntities())
+                {
+                    var fatura = bd.Fatura.Single();
+                    Assert.Equal(0m, fatura.saldo);
+                    Assert.True(EstornoFaturaService.FaturaLiquidadaSomenteViaBanco(fatura));
+                    var estornos = EstornoFaturaService.EstornarLiquidacoesBanco(bd, fatura, idDespesa, DateTime.Now, "Estorno bancário — Cancelamento do Pedido 1");
+                    Assert.Single(estornos);
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var estorno = db.Fatura.Single(c => c.idReceitaDespesa == idDespesa);
+                    Assert.Equal(ReceitaDespesa.DESPESA, estorno.idnReceitaDespesa);
+                    Assert.Equal(150m, estorno.valor);
+                    Assert.Equal(0m, estorno.saldo);
+                    Assert.True(db.FaturaParcela.Single(c => c.idFatura == estorno.id).idnQuitada);
+                    var movimentos = db.BancoMovimento.Where(c => c.idConta == idConta).ToList();
+                    Assert.Equal(150m, movimentos.Where(c => c.tipoDC == BancoMovimento.ENTRADA).Sum(c => c.valor));
+                    Assert.Equal(150m, movimentos.Where(c => c.tipoDC == BancoMovimento.SAIDA).Sum(c => c.valor));
                 }
                 ConfiguracaoOperador.CaixaLogado = null;
                 ConfiguracaoOperador.EmitenteLogado = null;
