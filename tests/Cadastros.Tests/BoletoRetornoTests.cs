@@ -16,8 +16,8 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// The bank return screen (ucBoletoRetorno): the CNAB 400 return file of an Itaú account is read and the parcels
-    /// of the boletos the bank paid are settled.
+    /// The bank return screen (ucBoletoRetorno): the CNAB 400 return file of an Itaú account is read through ACBr and
+    /// the parcels of the boletos the bank paid are settled.
     /// </summary>
     [Collection("Banco de dados")]
     public class BoletoRetornoTests
@@ -106,13 +106,13 @@ namespace Cadastros.Tests
                 Telas.CadastraSelecao(db, "Conta", "descricao");
                 db.SaveChanges();
 
-                // A system account (usabilidade 1, parameter "0" registers through the web service) in the CNAB 400
-                // layout, whose return files the screen reads with Itaú's own 400 reader.
+                // A system account (usabilidade 1, parameter "0" registers through the web service) with layout 0, so the
+                // screen reads an Itaú return file through ACBr (the native library's stand-in reads CNAB 400).
                 var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU COBRANCA");
                 conta.numeroContaDV = "0";
                 conta.usabilidade = 1;
                 conta.carteira = "109";
-                conta.cnab = 1;
+                conta.cnab = 0;
                 conta.codigoCedente = "123456";
                 conta.nomeCedente = "OFICINA EXEMPLO LTDA";
                 conta.cpfCnpjCedente = "11222333000181";
