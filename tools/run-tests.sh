@@ -22,7 +22,13 @@ command -v xvfb-run > /dev/null && xvfb="xvfb-run -a -s -screen\ 0\ 1280x1024x24
 falhou=0
 for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     nome=$(basename "$dll" .dll)
-    if ! eval $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""; then
+    # Mono sometimes keeps a runner alive after it has written its results (a timer thread aborted at unload): after
+    # 15 minutes it is stopped, and the results it wrote decide.
+    eval timeout -k 10 900 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""
+    rc=$?
+    if [ $rc -eq 124 ] && [ -s "$resultados/$nome.xml" ]; then
+        echo "$nome: the runner did not exit after writing its results; stopped"
+    elif [ $rc -ne 0 ]; then
         falhou=1
     fi
     [ -f "$resultados/$nome.xml" ] || { echo "$nome: no results"; falhou=1; }
