@@ -22,15 +22,16 @@ command -v xvfb-run > /dev/null && xvfb="xvfb-run -a -s -screen\ 0\ 1280x1024x24
 falhou=0
 for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     nome=$(basename "$dll" .dll)
-    # Mono sometimes keeps a runner alive after it has written its results (a timer thread aborted at unload): after
-    # 15 minutes it is stopped, and the results it wrote decide.
-    eval timeout -k 10 900 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""
-    rc=$?
-    if [ $rc -eq 124 ] && [ -s "$resultados/$nome.xml" ]; then
-        echo "$nome: the runner did not exit after writing its results; stopped"
-    elif [ $rc -ne 0 ]; then
-        falhou=1
-    fi
+    # Mono sometimes hangs a runner after its last test (a timer thread aborted while the test domain unloads, seen with
+    # clGNRE.Tests and clEnvioEmail.Tests): after 10 minutes it is stopped; with no results written, it runs once more.
+    for tentativa in 1 2; do
+        eval timeout -k 10 600 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""
+        rc=$?
+        [ $rc -eq 124 ] || [ $rc -eq 137 ] || break
+        echo "$nome: the runner was stopped after 10 minutes"
+        [ -s "$resultados/$nome.xml" ] && { rc=0; break; }
+    done
+    [ $rc -eq 0 ] || falhou=1
     [ -f "$resultados/$nome.xml" ] || { echo "$nome: no results"; falhou=1; }
 done
 python3 - "$resultados" "$falhou" <<'PY'
