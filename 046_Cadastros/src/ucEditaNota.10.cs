@@ -367,7 +367,7 @@ namespace Cadastros
         /// After a contractor is selected, its person type and CPF/CNPJ are copied into the service
         /// contractor fields. If the partner has no document, the document field is cleared.
         /// </summary>
-        private void tbContratante_DepoisSelecao(object sender, Componentes.DepoisSelecaoEA e)
+        private void tbContratante_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             if (!tbContratante.Vazio())
             {

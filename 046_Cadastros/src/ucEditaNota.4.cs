@@ -44,7 +44,7 @@ namespace Cadastros
                         // The pattern accepts two or three letters followed by four digits, three
                         // or four letters followed by three digits, or any seven letters or
                         // digits. It is tested on the trimmed text.
-                        if (!tbPlacaReboque.Text.Trim().validarRegularExpression("[A-Z]{2,3}[0-9]{4}|[A-Z]{3,4}[0-9]{3}|[A-Z0-9]{7}"))
+                        if (!produto.validarRegularExpression(tbPlacaReboque.Text.Trim(), "[A-Z]{2,3}[0-9]{4}|[A-Z]{3,4}[0-9]{3}|[A-Z0-9]{7}"))
                         {
                             MessageBox.Show("A placa informada não é valida. Informe apenas as letras e números da placa, sem espaços");
                             tbPlacaReboque.Focus();
@@ -347,7 +347,7 @@ namespace Cadastros
 
             if (ConfiguracaoOperador.idnUtilizarValidacaoAvancada)
             {
-                if (!tbNfeRef.Text.Trim().chaveValida())
+                if (!Funcoes.chaveValida(tbNfeRef.Text.Trim()))
                 {
                     MessageBox.Show("A Chave informada não é válida. Confira a chave e tente novamente", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     tbNfeRef.Focus();

@@ -1,6 +1,3 @@
-using Correios.domain;
-using Correios.domain.service.restClient;
-using Correios.service;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System;

@@ -20,7 +20,6 @@ using System.Net.Http.Headers;
 using System.Security.Policy;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Xml.MDFe;
-using static FastReport.PrintHelper;
 
 namespace Cadastros
 {
