@@ -27,8 +27,9 @@ namespace Cadastros
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            // Clears earlier error marks, but only on direct child controls of this screen.
-            foreach (Control c in this.Controls)
+            // Clears earlier error marks, but only on direct child controls of this screen. The loop runs over a copy:
+            // Mono's ErrorProvider adds its icon control to the same collection.
+            foreach (Control c in this.Controls.Cast<Control>().ToList())
             {
                 errorProvider1.SetError(c, string.Empty);
             }
