@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraTab;
+using FiscalComum;
+using SefazStandIn;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The NF-e of a sale, opened in the document screen (ucEditaNota) and saved there, is issued by the batch
+    /// transmitter to the SEFAZ stand-in: authorised, its protocol and status stored.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class NotaFiscalTests
+    {
+        [Fact]
+        public void NFeDaVendaSalvaNaTelaEhAutorizadaComProtocoloEStatus()
+        {
+            using (new BancoTeste())
+            // The port NotaFiscal.config gives the Unimake stand-in.
+            using (var sefaz = new SefazServidor(47531))
+            {
+                AmbienteFiscal.PrepararPastas();
+                Telas.MantemConfiguracaoDoDominio();
+                int id = NotaDaVenda();
+
+                // As a selection box opens a record's screen: its first constructor, the id, editarRegistro, a form.
+                var tela = (Componentes.ucCadastro)Type.GetType("Cadastros.ucEditaNota, Cadastros, Version=1.0.0.0").GetConstructors()[0].Invoke(new object[] { false });
+                tela.codigoEditar = id;
+                Assert.Empty(Telas.RespondeMensagens(tela.editarRegistro));
+                Form janela = Funcoes.exibeUserControl(tela, true, true, false);
+                tela.FormPai = janela;
+                janela.Show();
+                // The contributor's remark, on its tab (Informações Adicionais > Informações Complementares > Contribuinte).
+                Telas.Controle<XtraTabControl>(tela, "tcPrincipal").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfAdicionais");
+                Telas.Controle<XtraTabControl>(tela, "tcInfComplementares").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfComplementares");
+                Telas.Controle<XtraTabControl>(tela, "tcInfAdicionais").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfAdicionaisContribuinte");
+                Telas.Controle<TextBox>(tela, "tbInfAdContrib").Text = "PEDIDO 77";
+                var mensagens = Telas.RespondeMensagens(() => tela.GetType().GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(tela, new object[] { tela, EventArgs.Empty }));
+                Assert.Empty(mensagens);
+
+                // Off the screen's thread, as the batch screen awaits it (a blocking wait here would hold the continuations).
+                var resultado = Task.Run(() => TransmissorLoteDFe.TransmitirLote(new List<int> { id }, 1, null, CancellationToken.None)).Result.Single();
+
+                Assert.Null(resultado.Erro);
+                Assert.True(resultado.Autorizado, resultado.CStat + " - " + resultado.Motivo);
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == id);
+                    Assert.Equal(100, nota.nfeCstat);
+                    Assert.Equal("PEDIDO 77", nota.infcomplcontribuinte);
+                    Assert.Equal(15, nota.nfeProt.Length);
+                    Assert.Contains(nota.NFStatus, s => s.retorno.StartsWith("100 - "));
+                }
+                var enviada = sefaz.Recebidos.Single(d => d.Name.LocalName == "enviNFe");
+                Assert.Equal("CAMISETA", enviada.Descendants().Single(e => e.Name.LocalName == "xProd").Value);
+            }
+        }
+
+        /// <summary>The sale's NF-e (modelo 55, one item) as the order invoicing stores it, and the issuer's certificate.</summary>
+        private static int NotaDaVenda()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var vigencia = db.configuracaoNovo.First(c => c.nomeParametro == "dataInicioVigenciaNT2016_002");
+                vigencia.tipoValor = "date";
+                vigencia.valor = "2016-02-29";
+
+                var parana = estado.Createestado(1058, "PR", "PARANA", 41);
+                parana.pais = pais.Createpais(1058, "BRASIL", 1058);
+                var curitiba = cidade.Createcidade(4106902, "CURITIBA", "80000000", 4106902, 1058, "PR");
+                curitiba.estado = parana;
+                var empresa = emitente.Createemitente(1, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "9012345678", "RUA A", 100, "CENTRO", "80000000", 4106902, "4133334444", Guid.NewGuid());
+                empresa.cidade = curitiba;
+                empresa.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today, "1234",
+                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                var cliente = parceiro.Createparceiro(0, "CLIENTE TESTE SA", "CLIENTE", "J", true, false, false, false);
+                cliente.cpfcnpj = "11222333000181";
+                cliente.indIEDestinatarioNFe = 9;
+
+                string chave = "41" + DateTime.Now.ToString("yyMM") + "12345678000195" + "55" + "001" + "000001234" + "1" + "12345678";
+                int soma = 0, peso = 2;
+                for (int i = chave.Length - 1; i >= 0; i--)
+                {
+                    soma += (chave[i] - '0') * peso;
+                    peso = peso == 9 ? 2 : peso + 1;
+                }
+                chave += soma % 11 < 2 ? 0 : 11 - soma % 11;
+
+                var nota = new notafiscal
+                {
+                    modelo = "55", serie = "1", numero = 1234, naturezaOperacao = "VENDA", dataEmissao = DateTime.Now, dataSaidaEnt = DateTime.Now, tipodocumento = 1,
+                    idnEmiteNF = true, tipoImpressaoDanfe = 1, tpEmis = 1, nfeTpAmb = 2, finalidadeEmissao = 1, nfceIndConsumidorFinal = 1,
+                    nfceIndPresencaComprador = 1, codigoNumericoChave = 12345678, dvChave = chave[43] - '0', nfeChave = chave, nfeAcao = 1
+                };
+                nota.nfEmitente = nfEmitente.CreatenfEmitente(0, 1);
+                nota.nfEmitente.emitente = empresa;
+                nota.nfEmitente.cidade = curitiba;
+                nota.nfEmitente.cnpj = "12345678000195";
+                nota.nfEmitente.razaosocial = "EMPRESA TESTE LTDA";
+                nota.nfEmitente.fantasia = "EMPRESA TESTE";
+                nota.nfEmitente.fone = "4133334444";
+                nota.nfEmitente.inscricaoestadual = "9012345678";
+                nota.nfEmitente.logradouro = "RUA A";
+                nota.nfEmitente.numero = 100;
+                nota.nfEmitente.bairro = "CENTRO";
+                nota.nfEmitente.cep = "80000000";
+                nota.nfEmitente.codigoregimetributario = 3;
+                nota.nfDestinatario = nfDestinatario.CreatenfDestinatario(0, 0);
+                nota.nfDestinatario.parceiro = cliente;
+                nota.nfDestinatario.cidade = curitiba;
+                nota.nfDestinatario.idPais = 1058;
+                nota.nfDestinatario.razaosocial = "CLIENTE TESTE SA";
+                nota.nfDestinatario.logradouro = "RUA B";
+                nota.nfDestinatario.numero = "200";
+                nota.nfDestinatario.bairro = "BATEL";
+                nota.nfDestinatario.cep = "80420000";
+
+                var item = NFProduto.CreateNFProduto(0, 0, 0, "CAMISETA");
+                item.produto = produto.Createproduto(0, "CAMISETA", true);
+                item.codigoProdutoNotaFiscal = "CAM01";
+                item.ncm = "61091000";
+                item.cfop = "5102";
+                item.ucom = item.utrib = "UN";
+                item.qcom = item.qtrib = 2;
+                item.vuncom = item.vuntrib = 50;
+                item.vprod = 100;
+                item.icmscst = "00";
+                item.icmsorigem = 0;
+                item.icmsmodalidade = 3;
+                item.icmavalorbasecalc = 100;
+                item.icmsaliq = 18;
+                item.icmsvalor = 18;
+                item.pisst = "07";
+                item.cofinscst = "07";
+                nota.NFProduto.Add(item);
+                nota.NFTotal = NFTotal.CreateNFTotal(0);
+                nota.NFTotal.icmsbasecalculo = 100;
+                nota.NFTotal.icmstotal = 18;
+                nota.NFTotal.icmsprodutosservicos = 100;
+                nota.NFTotal.icmstotalnota = 100;
+                nota.NFTransporte = NFTransporte.CreateNFTransporte(0);
+                nota.NFTransporte.modalidadefrete = 9;
+
+                db.notafiscal.AddObject(nota);
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                db.Operador.AddObject(operador);
+                db.SaveChanges();
+                db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracoesNovo.InvalidarCache();
+                return nota.id;
+            }
+        }
+    }
+}
