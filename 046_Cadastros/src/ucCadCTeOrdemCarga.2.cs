@@ -14,6 +14,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Unimake.Business.DFe.Xml.CTe;
 using Unimake.Business.DFe.Xml.NFe;
+using InfNFe = Unimake.Business.DFe.Xml.NFe.InfNFe;
 
 namespace Cadastros
 {
@@ -129,7 +130,7 @@ namespace Cadastros
                         // note's issuer is the selected emitter. They are marked as not
                         // controlling stock, but that flag is set only on the returned object
                         // after cadastrarProduto.
-                        prod = _repositorio.cadastrarProduto(prodNota.Prod.XProd, prodNota.Prod.UCom, 1, prodNota.Prod.NCM, prodNota.Prod.CProd, notaCte.IdRemetente);
+                        prod = _repositorio.cadastrarProduto(prodNota.Prod.XProd, prodNota.Prod.UCom, 1, prodNota.Prod.NCM, prodNota.Prod.CProd, notaCte.IdRemetente, null, false);
                         prod.idnControlaEstoque = false;
                     }
 
