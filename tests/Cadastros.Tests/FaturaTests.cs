@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
 using Cadastros.Selecao;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using Xunit;
 
 namespace Cadastros.Tests
@@ -16,46 +19,49 @@ namespace Cadastros.Tests
     [Collection("Banco de dados")]
     public class FaturaTests
     {
-        [Fact]
-        public void CadastraFaturaEmTresParcelas()
-        {
-            using (new BancoTeste())
-            {
-                int idEmitente, idCliente, idReceita, idCondicao, idForma;
-                using (var db = new ZalroLixEntities())
-                {
-                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
-                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
-                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
-                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
-                    var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "30/60/90");
-                    foreach (int dias in new[] { 30, 60, 90 })
-                        condicao.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = dias });
-                    db.Operador.AddObject(operador);
-                    db.emitente.AddObject(emit);
-                    db.parceiro.AddObject(cliente);
-                    db.ReceitaDespesa.AddObject(receita);
-                    db.CondicaoPagamento.AddObject(condicao);
-                    var forma = FormaPagamento.CreateFormaPagamento(0, "BOLETO");
-                    db.FormaPagamento.AddObject(forma);
-                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                    Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
-                    Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
-                    Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
-                    db.SaveChanges();
-                    ConfiguracaoOperador.OperadorLogado = operador;
-                    ConfiguracaoOperador.EmitenteLogado = emit;
-                    idEmitente = emit.id;
-                    idCliente = cliente.id;
-                    idReceita = receita.id;
-                    idCondicao = condicao.id;
-                    idForma = forma.id;
-                }
+        private int idCliente, idCondicao;
 
-                DateTime data = new DateTime(2026, 3, 2);
-                // The panel (FPadraoGerenciaCadastro) builds the screen through its first constructor.
-                var construtor = typeof(ucCadFatura).GetConstructors()[0];
-                var tela = (ucCadFatura)construtor.Invoke(construtor.GetParameters().Select(p => Funcoes.GetNewObject(p.ParameterType)).ToArray());
+        /// <summary>
+        /// Opens the screen as the panel (FPadraoGerenciaCadastro) does, through its first constructor, fills an
+        /// invoice of 100 on condition 30/60/90 dated <paramref name="data"/> and saves it; returns the messages shown.
+        /// </summary>
+        private List<string> CadastraFatura(DateTime data, Action<ucCadFatura> antesDeGravar = null)
+        {
+            int idEmitente, idReceita, idForma;
+            using (var db = new ZalroLixEntities())
+            {
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "30/60/90");
+                foreach (int dias in new[] { 30, 60, 90 })
+                    condicao.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = dias });
+                var forma = FormaPagamento.CreateFormaPagamento(0, "BOLETO");
+                db.Operador.AddObject(operador);
+                db.emitente.AddObject(emit);
+                db.parceiro.AddObject(cliente);
+                db.ReceitaDespesa.AddObject(receita);
+                db.CondicaoPagamento.AddObject(condicao);
+                db.FormaPagamento.AddObject(forma);
+                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
+                Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
+                Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
+                Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.EmitenteLogado = emit;
+                idEmitente = emit.id;
+                idCliente = cliente.id;
+                idReceita = receita.id;
+                idCondicao = condicao.id;
+                idForma = forma.id;
+            }
+
+            var construtor = typeof(ucCadFatura).GetConstructors()[0];
+            var tela = (ucCadFatura)construtor.Invoke(construtor.GetParameters().Select(p => Funcoes.GetNewObject(p.ParameterType)).ToArray());
+            try
+            {
                 using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Cadastrar Fatura"))
                 {
                     janela.Show();
@@ -68,10 +74,26 @@ namespace Cadastros.Tests
                     var condicao = Telas.Controle<tbSelecao2>(tela, "tbCondicao");
                     condicao.CodigoSelecao = idCondicao.ToString();
                     condicao.retornarSelecao(true);
+                    antesDeGravar?.Invoke(tela);
                     tela.ValidateChildren();
-                    var mensagens = Telas.RespondeMensagens(() => tela.BtnGravar.PerformClick());
-                    Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+                    return Telas.RespondeMensagens(() => tela.BtnGravar.PerformClick());
                 }
+            }
+            finally
+            {
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        [Fact]
+        public void CadastraFaturaEmTresParcelas()
+        {
+            using (new BancoTeste())
+            {
+                DateTime data = new DateTime(2026, 3, 2);
+                var mensagens = CadastraFatura(data);
+                Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
 
                 using (var db = new ZalroLixEntities())
                 {
@@ -87,8 +109,26 @@ namespace Cadastros.Tests
                     Assert.Equal(new[] { data.AddDays(30), data.AddDays(60), data.AddDays(90) }, parcelas.Select(c => c.dataVencimento));
                     Assert.All(parcelas, c => Assert.False(c.idnQuitada));
                 }
-                ConfiguracaoOperador.EmitenteLogado = null;
-                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>A parcel edited in the grid so that the parcels no longer add up to the invoice: nothing is saved.</summary>
+        [Fact]
+        public void ParcelasQueNaoSomamOValorDaFaturaSaoRecusadas()
+        {
+            using (new BancoTeste())
+            {
+                var mensagens = CadastraFatura(new DateTime(2026, 3, 2), tela =>
+                {
+                    var vista = (ColumnView)Telas.Controle<GridControl>(tela, "gcParcelas").MainView;
+                    vista.SetRowCellValue(2, vista.Columns["valor"], 40m);
+                });
+                Assert.Contains(mensagens, m => m.Contains("A soma do Valor das Parcelas é diferente do Valor da Fatura"));
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Empty(db.Fatura);
+                    Assert.Empty(db.FaturaParcela);
+                }
             }
         }
 
