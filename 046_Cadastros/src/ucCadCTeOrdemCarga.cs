@@ -25,7 +25,7 @@ namespace Cadastros
         BindingSource bsProdutos;
         BindingSource bsReboques;
         BindingSource bsVolumes;
-        List<Auxiliar.camposSelecao2> unidadesMedidasProdutos;
+        List<camposSelecao2> unidadesMedidasProdutos;
         private List<EnderecoParceiroModel> _enderecos;
         #endregion
         #region [Controles]
@@ -163,7 +163,6 @@ namespace Cadastros
         private DevExpress.XtraGrid.Columns.GridColumn columnFaturaParcelaSaldo;
         private DevExpress.XtraGrid.Columns.GridColumn columnFaturaParcelaVencimento;
         private DevExpress.XtraGrid.Columns.GridColumn columnFaturaParcelaIdnQuitada;
-        private System.ComponentModel.IContainer components = null;
         #endregion
         #region [Contrutores]
 
@@ -266,7 +265,7 @@ namespace Cadastros
             bsProdutos = new BindingSource();
             bsReboques = new BindingSource();
             bsVolumes = new BindingSource();
-            unidadesMedidasProdutos = new List<Auxiliar.camposSelecao2>();
+            unidadesMedidasProdutos = new List<camposSelecao2>();
             lueUnMedidaProd.Properties.DataSource = unidadesMedidasProdutos;
 
 
@@ -276,16 +275,16 @@ namespace Cadastros
             Funcoes.adicionaBinding(teNome, nameof(_model.Nome), bs, "EditValue", true);
 
             Funcoes.AplicarValidacao(dxValidationProvider1, tbReboque, "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbEmitente, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbVeiculo, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, dtDataEmissao, propriedadeControle: "EditValue", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbRemetente, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbDestinatario, propriedadeControle: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbEmitente, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbVeiculo, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, dtDataEmissao, nomePropriedade: "EditValue", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbRemetente, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbDestinatario, nomePropriedade: "CodigoSelecao", obrigatorio: true);
             // The access key must be exactly 44 characters: the minimum and maximum are both 44.
-            Funcoes.AplicarValidacao(dxValidationProvider1, teChaveNF, propriedadeControle: "EditValue", obrigatorio: true, minValue: 44, maxValue: 44, mensagemErro: "Necessário possuir 44 caracteres");
-            Funcoes.AplicarValidacao(dxValidationProvider1, tbProduto, propriedadeControle: "CodigoSelecao", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, lueUnMedidaProd, propriedadeControle: "EditValue", obrigatorio: true);
-            Funcoes.AplicarValidacao(dxValidationProvider1, seProdQcom, propriedadeControle: "EditValue", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, teChaveNF, nomePropriedade: "EditValue", obrigatorio: true, minCaracteres: 44, maxCaracteres: 44, mensagemErro: "Necessário possuir 44 caracteres");
+            Funcoes.AplicarValidacao(dxValidationProvider1, tbProduto, nomePropriedade: "CodigoSelecao", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, lueUnMedidaProd, nomePropriedade: "EditValue", obrigatorio: true);
+            Funcoes.AplicarValidacao(dxValidationProvider1, seProdQcom, nomePropriedade: "EditValue", obrigatorio: true);
 
             bs.DataSource = _model;
 
