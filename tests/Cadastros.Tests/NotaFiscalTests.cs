@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
+using clServicosDFe;
 using DevExpress.XtraTab;
 using FiscalComum;
 using SefazStandIn;
@@ -17,7 +18,8 @@ namespace Cadastros.Tests
 {
     /// <summary>
     /// The NF-e of a sale, opened in the document screen (ucEditaNota) and saved there, is issued by the batch
-    /// transmitter to the SEFAZ stand-in: authorised, its protocol and status stored.
+    /// transmitter to the SEFAZ stand-in: authorised, its protocol and status stored; then its events (cancelling, correction
+    /// letter) through the services the queue runs, and a rejection's reason.
     /// </summary>
     [Collection("Banco de dados")]
     public class NotaFiscalTests
@@ -26,31 +28,10 @@ namespace Cadastros.Tests
         public void NFeDaVendaSalvaNaTelaEhAutorizadaComProtocoloEStatus()
         {
             using (new BancoTeste())
-            // The port NotaFiscal.config gives the Unimake stand-in.
-            using (var sefaz = new SefazServidor(47531))
+            using (var sefaz = new SefazServidor(PortaSefaz))
             {
-                AmbienteFiscal.PrepararPastas();
-                Telas.MantemConfiguracaoDoDominio();
-                int id = NotaDaVenda();
-
-                // As a selection box opens a record's screen: its first constructor, the id, editarRegistro, a form.
-                var tela = (Componentes.ucCadastro)Type.GetType("Cadastros.ucEditaNota, Cadastros, Version=1.0.0.0").GetConstructors()[0].Invoke(new object[] { false });
-                tela.codigoEditar = id;
-                Assert.Empty(Telas.RespondeMensagens(tela.editarRegistro));
-                Form janela = Funcoes.exibeUserControl(tela, true, true, false);
-                tela.FormPai = janela;
-                janela.Show();
-                // The contributor's remark, on its tab (Informações Adicionais > Informações Complementares > Contribuinte).
-                Telas.Controle<XtraTabControl>(tela, "tcPrincipal").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfAdicionais");
-                Telas.Controle<XtraTabControl>(tela, "tcInfComplementares").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfComplementares");
-                Telas.Controle<XtraTabControl>(tela, "tcInfAdicionais").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfAdicionaisContribuinte");
-                Telas.Controle<TextBox>(tela, "tbInfAdContrib").Text = "PEDIDO 77";
-                var mensagens = Telas.RespondeMensagens(() => tela.GetType().GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(tela, new object[] { tela, EventArgs.Empty }));
-                Assert.Empty(mensagens);
-
-                // Off the screen's thread, as the batch screen awaits it (a blocking wait here would hold the continuations).
-                var resultado = Task.Run(() => TransmissorLoteDFe.TransmitirLote(new List<int> { id }, 1, null, CancellationToken.None)).Result.Single();
+                int id = Preparar();
+                var resultado = SalvaNaTelaETransmite(id);
 
                 Assert.Null(resultado.Erro);
                 Assert.True(resultado.Autorizado, resultado.CStat + " - " + resultado.Motivo);
@@ -65,6 +46,135 @@ namespace Cadastros.Tests
                 var enviada = sefaz.Recebidos.Single(d => d.Name.LocalName == "enviNFe");
                 Assert.Equal("CAMISETA", enviada.Descendants().Single(e => e.Name.LocalName == "xProd").Value);
             }
+        }
+
+        /// <summary>
+        /// The authorised NF-e queued for cancelling (action 2 and the justification, as the queue holds it) is cancelled by the
+        /// service the queue runs: status 101, the event's protocol and the SEFAZ answer (135) stored.
+        /// </summary>
+        [Fact]
+        public void NFeAutorizadaEhCanceladaComJustificativa()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                int id = Preparar();
+                Assert.True(SalvaNaTelaETransmite(id).Autorizado);
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == id);
+                    nota.nfeAcao = (int)NFeAcao.BaixarCancelar;
+                    nota.nfeMotivoCancelamento = "DESISTENCIA DO COMPRADOR";
+                    db.SaveChanges();
+                }
+
+                Task.Run(() => Servicos().EnviarEventoCancelamento(id)).Wait();
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == id);
+                    Assert.Equal(101, nota.nfeCstat);
+                    Assert.Equal(15, nota.nfeProtCancelamento.Length);
+                    Assert.Contains(nota.NFStatus, s => s.retorno.StartsWith("135 - "));
+                }
+                var evento = sefaz.Recebidos.Single(d => d.Name.LocalName == "envEvento");
+                Assert.Equal("110111", evento.Descendants().Single(e => e.Name.LocalName == "tpEvento").Value);
+                Assert.Equal("DESISTENCIA DO COMPRADOR", evento.Descendants().Single(e => e.Name.LocalName == "xJust").Value);
+            }
+        }
+
+        /// <summary>A correction letter (CC-e) for the authorised NF-e is registered: 135 and the distribution XML stored on it.</summary>
+        [Fact]
+        public void CartaDeCorrecaoDaNFeAutorizadaEhRegistrada()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                int id = Preparar();
+                Assert.True(SalvaNaTelaETransmite(id).Autorizado);
+                int idCCe;
+                using (var db = new ZalroLixEntities())
+                {
+                    var cce = nfCCE.CreatenfCCE(0);
+                    cce.idNotaFiscal = id;
+                    cce.numSeqEvento = 1;
+                    cce.dscCorrecao = "ENDERECO DE ENTREGA: RUA C, 300";
+                    db.nfCCE.AddObject(cce);
+                    db.SaveChanges();
+                    idCCe = cce.id;
+                }
+
+                Task.Run(() => Servicos().CartaCorrecaoNFe(idCCe)).Wait();
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var cce = db.nfCCE.Single(c => c.id == idCCe);
+                    Assert.Equal("135", cce.cStat);
+                    Assert.Contains("procEventoNFe", cce.xmlDistribuicao);
+                }
+                var evento = sefaz.Recebidos.Single(d => d.Name.LocalName == "envEvento");
+                Assert.Equal("110110", evento.Descendants().Single(e => e.Name.LocalName == "tpEvento").Value);
+                Assert.Equal("ENDERECO DE ENTREGA: RUA C, 300", evento.Descendants().Single(e => e.Name.LocalName == "xCorrecao").Value);
+            }
+        }
+
+        /// <summary>A note whose key the SEFAZ already holds is rejected: the batch shows the reason and the note stores it.</summary>
+        [Fact]
+        public void NFeRejeitadaMostraEGuardaOMotivo()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                int id = Preparar();
+                using (var db = new ZalroLixEntities())
+                    sefaz.Registrar(db.notafiscal.Single(n => n.id == id).nfeChave, "141260000000999");
+
+                var resultado = SalvaNaTelaETransmite(id);
+
+                Assert.False(resultado.Autorizado);
+                Assert.Equal(204, resultado.CStat);
+                Assert.Contains("Duplicidade", resultado.Motivo);
+                using (var db = new ZalroLixEntities())
+                    Assert.Contains(db.notafiscal.Single(n => n.id == id).NFStatus, s => s.retorno.StartsWith("204 - Rejeicao: Duplicidade"));
+            }
+        }
+
+        // The port NotaFiscal.config gives the Unimake stand-in.
+        private const int PortaSefaz = 47531;
+
+        private static int Preparar()
+        {
+            AmbienteFiscal.PrepararPastas();
+            Telas.MantemConfiguracaoDoDominio();
+            return NotaDaVenda();
+        }
+
+        private static NFeServices Servicos()
+        {
+            return new NFeServices(Funcoes.obterCertificadoDigital(1), new ExportReportService());
+        }
+
+        /// <summary>Opens the note in ucEditaNota, writes the contributor's remark, saves, and sends it through the batch transmitter.</summary>
+        private static ResultadoTransmissaoDFe SalvaNaTelaETransmite(int id)
+        {
+            // As a selection box opens a record's screen: its first constructor, the id, editarRegistro, a form.
+            var tela = (Componentes.ucCadastro)Type.GetType("Cadastros.ucEditaNota, Cadastros, Version=1.0.0.0").GetConstructors()[0].Invoke(new object[] { false });
+            tela.codigoEditar = id;
+            Assert.Empty(Telas.RespondeMensagens(tela.editarRegistro));
+            Form janela = Funcoes.exibeUserControl(tela, true, true, false);
+            tela.FormPai = janela;
+            janela.Show();
+            // The contributor's remark, on its tab (Informações Adicionais > Informações Complementares > Contribuinte).
+            Telas.Controle<XtraTabControl>(tela, "tcPrincipal").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfAdicionais");
+            Telas.Controle<XtraTabControl>(tela, "tcInfComplementares").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfComplementares");
+            Telas.Controle<XtraTabControl>(tela, "tcInfAdicionais").SelectedTabPage = Telas.Controle<XtraTabPage>(tela, "tpInfAdicionaisContribuinte");
+            Telas.Controle<TextBox>(tela, "tbInfAdContrib").Text = "PEDIDO 77";
+            var mensagens = Telas.RespondeMensagens(() => tela.GetType().GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(tela, new object[] { tela, EventArgs.Empty }));
+            Assert.Empty(mensagens);
+
+            // Off the screen's thread, as the batch screen awaits it (a blocking wait here would hold the continuations).
+            return Task.Run(() => TransmissorLoteDFe.TransmitirLote(new List<int> { id }, 1, null, CancellationToken.None)).Result.Single();
         }
 
         /// <summary>The sale's NF-e (modelo 55, one item) as the order invoicing stores it, and the issuer's certificate.</summary>
