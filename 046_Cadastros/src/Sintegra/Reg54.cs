@@ -1,4 +1,5 @@
 using BancoDados;
+using System.Globalization;
 
 namespace Cadastros.Sintegra
 {
@@ -29,7 +30,7 @@ namespace Cadastros.Sintegra
 
 
         /// <summary>
-        /// The field widths add up to 126 characters (2+14+2+3+3+4+3+14+11+12×5+4+12). Changing a
+        /// The field widths add up to 126 characters (2+14+2+3+6+4+3+3+14+11+12×5+4). Changing a
         /// width shifts every later column.
         /// </summary>
         public string gerarLinhaTexto()
@@ -39,23 +40,21 @@ namespace Cadastros.Sintegra
             linha += Funcoes.Formatar(cnpj, 14, false, '0', true);   //[3-16]
             linha += Funcoes.Formatar(modelo, 2, false, ' ');   //[17-18]
             linha += Funcoes.Formatar(serie, 3, false, ' ');   //[19-21]
+            linha += Funcoes.Formatar(numero, 6, false, '0', true);   //[22-27]
+            linha += Funcoes.Formatar(cfop, 4, true, '0', true);   //[28-31]
+            linha += Funcoes.Formatar(cst, 3, false, ' ');   //[32-34]
             // The line carries numeroSequenciaItem, not numeroItem. numeroItem only decides where
             // the line goes when the file sorts these records.
-            linha += Funcoes.Formatar(numeroSequenciaItem.ToString(), 3, true, '0', true);   //[22-24]
-            linha += Funcoes.Formatar(cfop, 4, true, '0', true);   //[25-28]
-            linha += Funcoes.Formatar(cst, 3, false, ' ');   //[29-31]
-            linha += Funcoes.Formatar(codigoProduto, 14, false, ' ');   //[32-45]
-            // The decimals go through ToString() with no format, so the digits Formatar receives
-            // depend on the value's own scale and the current culture.
-            linha += Funcoes.Formatar(quantidade.ToString(), 11, true, '0', true);   //[46-56]
-            linha += Funcoes.Formatar(valorProduto.ToString(), 12, true, '0', true);   //[57-68]
-            linha += Funcoes.Formatar(valorDesconto.ToString(), 12, true, '0', true);   //[69-80]
-            linha += Funcoes.Formatar(baseCalculoICMS.ToString(), 12, true, '0', true);   //[81-92]
-            linha += Funcoes.Formatar(baseCalculoICMSST.ToString(), 12, true, '0', true);   //[93-104]
-            linha += Funcoes.Formatar(valorIPI.ToString(), 12, true, '0', true);   //[105-116]
-            linha += Funcoes.Formatar(aliquotaICMS.ToString(), 4, true, '0', true);   //[117-120]
-            // Blank filler that pads the line to its full length.
-            linha += Funcoes.Formatar("", 12, false, ' ');
+            linha += Funcoes.Formatar(numeroSequenciaItem.ToString(), 3, false, '0', true);   //[35-37]
+            linha += Funcoes.Formatar(codigoProduto, 14, false, ' ');   //[38-51]
+            // Quantity with three decimals, values and rate with two, digits only, zeros on the left.
+            linha += Funcoes.Formatar(quantidade.ToString("0.000", CultureInfo.InvariantCulture), 11, false, '0', true);   //[52-62]
+            linha += Funcoes.Formatar(valorProduto.ToString("0.00", CultureInfo.InvariantCulture), 12, false, '0', true);   //[63-74]
+            linha += Funcoes.Formatar(valorDesconto.ToString("0.00", CultureInfo.InvariantCulture), 12, false, '0', true);   //[75-86]
+            linha += Funcoes.Formatar(baseCalculoICMS.ToString("0.00", CultureInfo.InvariantCulture), 12, false, '0', true);   //[87-98]
+            linha += Funcoes.Formatar(baseCalculoICMSST.ToString("0.00", CultureInfo.InvariantCulture), 12, false, '0', true);   //[99-110]
+            linha += Funcoes.Formatar(valorIPI.ToString("0.00", CultureInfo.InvariantCulture), 12, false, '0', true);   //[111-122]
+            linha += Funcoes.Formatar(aliquotaICMS.ToString("0.00", CultureInfo.InvariantCulture), 4, false, '0', true);   //[123-126]
 
             return linha;
         }
