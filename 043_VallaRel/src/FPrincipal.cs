@@ -1043,11 +1043,13 @@ namespace VallaRel
             ConfiguracaoOperador.reabrirCaixa(caixa, true);
         }
 
+#endif
         private void sintegraToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Cadastros.FGeracaoSintegra frm = new Cadastros.FGeracaoSintegra();
             frm.Show();
         }
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
 
         private void pISCOFINSToolStripMenuItem1_Click(object sender, EventArgs e)
         {
