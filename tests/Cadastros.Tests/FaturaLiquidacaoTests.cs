@@ -24,43 +24,50 @@ namespace Cadastros.Tests
             return (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
         }
 
+        /// <summary>
+        /// An operator with an open cash register and one open receivable parcel of 150.00; returns the register id.
+        /// </summary>
+        private static int Prepara()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                db.Operador.AddObject(operador);
+                db.emitente.AddObject(emit);
+                db.parceiro.AddObject(cliente);
+                db.ReceitaDespesa.AddObject(receita);
+                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
+                db.SaveChanges();
+
+                var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
+                caixa.idEmitente = emit.id;
+                db.Caixa.AddObject(caixa);
+                var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 150m, 150m, 1001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                fatura.idParceiro = cliente.id;
+                fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                db.Fatura.AddObject(fatura);
+                db.SaveChanges();
+
+                db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                db.SaveChanges();
+
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracaoOperador.EmitenteLogado = emit;
+                ConfiguracaoOperador.CaixaLogado = caixa;
+                return caixa.id;
+            }
+        }
+
         [Fact]
         public void LiquidaAParcelaEmAbertoEmDinheiro()
         {
             using (new BancoTeste())
             {
-                int idCaixa;
-                using (var db = new ZalroLixEntities())
-                {
-                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
-                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
-                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
-                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
-                    db.Operador.AddObject(operador);
-                    db.emitente.AddObject(emit);
-                    db.parceiro.AddObject(cliente);
-                    db.ReceitaDespesa.AddObject(receita);
-                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
-                    db.SaveChanges();
-
-                    var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
-                    caixa.idEmitente = emit.id;
-                    db.Caixa.AddObject(caixa);
-                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 150m, 150m, 1001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
-                    fatura.idParceiro = cliente.id;
-                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
-                    db.Fatura.AddObject(fatura);
-                    db.SaveChanges();
-
-                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
-                    db.SaveChanges();
-
-                    idCaixa = caixa.id;
-                    ConfiguracaoOperador.OperadorLogado = operador;
-                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
-                    ConfiguracaoOperador.EmitenteLogado = emit;
-                    ConfiguracaoOperador.CaixaLogado = caixa;
-                }
+                int idCaixa = Prepara();
 
                 var tela = new ucFaturaLiquidacao(0, null, false);
                 var mensagens = new List<string>();
@@ -109,6 +116,33 @@ namespace Cadastros.Tests
                     var movimento = db.CaixaMovimento.Single(c => c.idCaixa == idCaixa);
                     Assert.Equal(150m, movimento.valor);
                 }
+                ConfiguracaoOperador.CaixaLogado = null;
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>
+        /// The program refuses no amount above the open balance: the row holds what is typed to the balance (DadosGrid.valorLiquidar).
+        /// </summary>
+        [Fact]
+        public void ValorAcimaDoSaldoFicaNoSaldoDaParcela()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                var tela = new ucFaturaLiquidacao(0, null, false);
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Liquidação de Contas"))
+                {
+                    janela.Show();
+                    Campo<CheckEdit>(tela, "cbMostrarReceitas").Checked = true;
+                    Campo<SimpleButton>(tela, "simpleButton10").PerformClick();
+                    var vista = (ColumnView)Campo<GridControl>(tela, "tryGridControl1").MainView;
+                    vista.SetRowCellValue(0, vista.Columns["valorLiquidar"], 200m);
+                    Assert.Equal(150m, vista.GetRowCellValue(0, vista.Columns["valorLiquidar"]));
+                }
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(150m, db.FaturaParcela.Single().saldo);
                 ConfiguracaoOperador.CaixaLogado = null;
                 ConfiguracaoOperador.EmitenteLogado = null;
                 ConfiguracaoOperador.OperadorLogado = null;
