@@ -4,13 +4,13 @@ using System.IO;
 namespace Cadastros.Logs
 {
     /// <summary>
-    /// Log of background work: one line per event in Logs\Cadastros.log beside the program.
+    /// Log of background work: one line per event in Logs\<arquivo>.log beside the program (VallaRel's jobs write VallaRel.log).
     /// </summary>
-    internal static class Log
+    public static class Log
     {
         private static readonly object trava = new object();
 
-        public static void Write(LogEvent evento, string mensagem)
+        public static void Write(LogEvent evento, string mensagem, string arquivo = "Cadastros")
         {
             try
             {
@@ -18,7 +18,7 @@ namespace Cadastros.Logs
                 lock (trava)
                 {
                     Directory.CreateDirectory(pasta);
-                    File.AppendAllText(Path.Combine(pasta, "Cadastros.log"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " [" + evento + "] " + mensagem + Environment.NewLine);
+                    File.AppendAllText(Path.Combine(pasta, arquivo + ".log"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " [" + evento + "] " + mensagem + Environment.NewLine);
                 }
             }
             catch (Exception)

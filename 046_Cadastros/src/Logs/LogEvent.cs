@@ -3,7 +3,7 @@ namespace Cadastros.Logs
     /// <summary>
     /// default(LogEvent) is Info, because it is the zero member.
     /// </summary>
-    internal enum LogEvent
+    public enum LogEvent
     {
         Info,
         Success,
