@@ -8665,8 +8665,6 @@ CREATE TABLE [notafiscal] (
     [idnNotaCopiadaClonada] BIT,
     [numeroFatura] TEXT COLLATE NOCASE,
     [idnEmailAvulso] BIT,
-    [notafiscal_cidade1_id] INTEGER,
-    [notafiscal_cidade2_id] INTEGER,
     [notafiscal_parceiro1_id] INTEGER
 );
 CREATE TABLE [numeracaoCTe] (

@@ -250,7 +250,7 @@ namespace GeradorModelo
             bool umParaUm = grupo.Any(a => a.Dependente.Multiplicidade != RelationshipMultiplicity.Many);
             var candidatas = Escalares(dependente)
                 .Where(p => chavePrincipal.Count == 1 && Base(p.PropertyType) == Base(chavePrincipal[0].PropertyType))
-                .Where(p => p.Name.StartsWith("id", StringComparison.OrdinalIgnoreCase))
+                .Where(p => p.Name.StartsWith("id", StringComparison.OrdinalIgnoreCase) || ChavesSemNome.ContainsValue(p.Name))
                 .Where(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty || (umParaUm && p.Name.Length > 2 && NomeEdm(dependente) != NomeEdm(principal)))
                 .ToList();
             Func<string, string> relacao = nome => Regex.Replace(nome, @"^FK_" + Regex.Escape(NomeEdm(dependente)) + "_", "", RegexOptions.IgnoreCase).ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
@@ -311,11 +311,14 @@ namespace GeradorModelo
         /// <summary>
         /// Keys no name rule can find, each with the code that shows it: classificacaotributaria's rules ask for
         /// idTributacao as its tax rule ("Selecione a Tributação"), and Tributacao.calculaTributacao takes the
-        /// classification's produtoimposto as that rule.
+        /// classification's produtoimposto as that rule. The CT-e screen stores its start and end municipalities in
+        /// cteIdCidadeInicio/cteIdCidadeFim, and the CT-e's XML (clServicosDFe PreencheCTe) reads them as cidade1/cidade2.
         /// </summary>
         private static readonly Dictionary<string, string> ChavesSemNome = new Dictionary<string, string>
         {
             ["FK_classificacaotributaria_produtoimposto"] = "idTributacao",
+            ["FK_notafiscal_cidade1"] = "cteIdCidadeInicio",
+            ["FK_notafiscal_cidade2"] = "cteIdCidadeFim",
         };
 
         // idGrupoParceiro for parceiroGrupo: the same words in another order.

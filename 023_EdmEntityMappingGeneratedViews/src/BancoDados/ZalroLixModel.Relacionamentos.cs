@@ -2108,10 +2108,10 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
 // notafiscal.idCidade -> cidade.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_cidade", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
-// sem coluna correspondente em notafiscal: coluna notafiscal_cidade1_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_cidade1", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal))]
-// sem coluna correspondente em notafiscal: coluna notafiscal_cidade2_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_cidade2", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal))]
+// notafiscal.cteIdCidadeInicio -> cidade.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_cidade1", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
+// notafiscal.cteIdCidadeFim -> cidade.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_cidade2", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
 // cteMultimodalReferenciado.idNotaFiscal -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_cteMultimodalReferenciado", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "cteMultimodalReferenciado", RelationshipMultiplicity.Many, typeof(BancoDados.cteMultimodalReferenciado), true)]
 // notafiscal.idInutilizacao -> inutilizacao.id
