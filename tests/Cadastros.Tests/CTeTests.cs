@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
+using System.Threading;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using Componentes;
+using FiscalComum;
+using SefazStandIn;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// A CT-e filled in on the CT-e screen (ucEmissaoCte: branch, operation, sender, recipient, payer, cargo, the NF-e it
+    /// carries, values and ICMS) and sent with the screen's send button is authorised by the SEFAZ stand-in: status
+    /// and protocol stored.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class CTeTests
+    {
+        [Fact]
+        public void CTeEmitidoNaTelaEhAutorizadoComProtocoloEStatus()
+        {
+            using (new BancoTeste())
+            // On the port NotaFiscal.config gives the Unimake stand-in.
+            using (var sefaz = new SefazServidor(new Uri(System.Configuration.ConfigurationManager.AppSettings["UnimakeDFe.Url"]).Port))
+            {
+                AmbienteFiscal.PrepararPastas();
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idCliente;
+                Cadastra(out idEmitente, out idOperacao, out idCliente);
+
+                var tela = new ucEmissaoCte();
+                try
+                {
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
+                    {
+                        janela.Show();
+                        var mensagens = Telas.RespondeMensagens(() =>
+                        {
+                            // The base data: branch, operation, parties, payer, service type and the service's values.
+                            Selecionar(tela, "tbFilial", idEmitente);
+                            Selecionar(tela, "tbOperacao", idOperacao);
+                            Selecionar(tela, "tbRemetente", idCliente);
+                            Selecionar(tela, "tbDestinatario", idCliente);
+                            Campo<ComboBox>(tela, "cbTomadorServico").SelectedValue = 0;
+                            Campo<ComboBox>(tela, "cbTipoServico").SelectedValue = 0;
+                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalPrestacao").EditValue = 500m;
+                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalReceber").EditValue = 500m;
+                            // Confirms them: the CT-e's data tabs open.
+                            Clicar(tela, "button14_Click");
+                            // The cargo and a quantity line.
+                            Mostrar(Campo<ComboBox>(tela, "cbTipoModal")).SelectedValue = "01";
+                            Mostrar(Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seValorCarga")).EditValue = 10000m;
+                            Mostrar(Campo<TextBox>(tela, "tbProdPredominante")).Text = "CONFECCOES";
+                            Mostrar(Campo<ComboBox>(tela, "cbCodUnMedida")).SelectedValue = "01";
+                            Campo<ComboBox>(tela, "cbTipoMedida").SelectedIndex = 0;
+                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seQtdCarga").Value = 1000;
+                            Clicar(tela, "button6_Click");
+                            // The NF-e it carries.
+                            Mostrar(Campo<tbSelecao>(tela, "tbNfeRef")).Text = ChaveNFe;
+                            Clicar(tela, "button1_Click");
+                            // ICMS.
+                            Mostrar(Campo<Control>(tela, "tbIcmsCST")).Text = "00";
+                            Campo<Control>(tela, "nuBaseICMS").Text = "500";
+                            Campo<Control>(tela, "nuAliqICMS").Text = "12";
+                            Campo<Control>(tela, "nuValorICMS").Text = "60";
+                            tela.ValidateChildren();
+                            Clicar(tela, "dropDownButton1_Click");
+                        });
+                        Assert.True(mensagens.Count == 1 && mensagens[0].StartsWith("CT-e gravada com sucesso!"), string.Join(" | ", mensagens));
+
+                        // The screen sends without waiting; the answer is stored when the send ends.
+                        notafiscal nota = null;
+                        for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(100);
+                            using (var db = new ZalroLixEntities())
+                                nota = db.notafiscal.FirstOrDefault(n => n.modelo == "57");
+                        }
+                        Assert.NotNull(nota);
+                        Assert.True(nota.nfeCstat == 100, nota.nfeCstat + " - " + nota.nfeMotivo);
+                        Assert.Equal(15, nota.nfeProt.Length);
+                        using (var db = new ZalroLixEntities())
+                            Assert.Contains("cteProc", db.NFArquivos.Single(a => a.idNotaFiscal == nota.id).arquivoXML);
+                        var enviado = sefaz.Recebidos.Single(d => d.Name.LocalName == "CTe");
+                        Assert.Contains(enviado.Descendants(), e => e.Name.LocalName == "chave" && e.Value == ChaveNFe);
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
+        private static string ChaveNFe
+        {
+            get
+            {
+                string chave = "41" + DateTime.Now.ToString("yyMM") + "11222333000181" + "55" + "001" + "000000900" + "1" + "00000900";
+                int soma = 0, peso = 2;
+                for (int i = chave.Length - 1; i >= 0; i--)
+                {
+                    soma += (chave[i] - '0') * peso;
+                    peso = peso == 9 ? 2 : peso + 1;
+                }
+                return chave + (soma % 11 < 2 ? 0 : 11 - soma % 11);
+            }
+        }
+
+        private static T Campo<T>(ucEmissaoCte tela, string nome) where T : class
+        {
+            return (T)typeof(ucEmissaoCte).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+        }
+
+        /// <summary>Opens the tabs that hold the control, as the user does before typing into it.</summary>
+        private static T Mostrar<T>(T controle) where T : Control
+        {
+            var abas = new List<DevExpress.XtraTab.XtraTabPage>();
+            for (Control c = controle.Parent; c != null; c = c.Parent)
+                if (c is DevExpress.XtraTab.XtraTabPage aba)
+                    abas.Insert(0, aba);
+            foreach (var aba in abas)
+                ((DevExpress.XtraTab.XtraTabControl)aba.Parent).SelectedTabPage = aba;
+            return controle;
+        }
+
+        private static void Selecionar(ucEmissaoCte tela, string nome, int id)
+        {
+            var caixa = Campo<tbSelecao>(tela, nome);
+            caixa.CodigoSelecao = id.ToString();
+            caixa.retornarSelecao(true);
+        }
+
+        private static void Clicar(ucEmissaoCte tela, string metodo)
+        {
+            typeof(ucEmissaoCte).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                .Invoke(tela, new object[] { tela, EventArgs.Empty });
+        }
+
+        /// <summary>The carrier (branch in Paraná with its RNTRC and certificate), its CT-e operation and a client.</summary>
+        private static void Cadastra(out int idEmitente, out int idOperacao, out int idCliente)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var brasil = new pais { descricao = "BRASIL", codnacional = 1058 };
+                db.pais.AddObject(brasil);
+                db.SaveChanges();
+                var pr = estado.Createestado(brasil.id, "PR", "PARANA", 41);
+                pr.pais = brasil;
+                var curitiba = cidade.Createcidade(0, "CURITIBA", "80000000", 4106902, brasil.id, "PR");
+                curitiba.estado = pr;
+                db.cidade.AddObject(curitiba);
+                db.SaveChanges();
+                var emit = emitente.Createemitente(0, "TRANSPORTES TESTE LTDA", "TRANSPORTES TESTE", "12345678000195", "9012345678", "RUA A", 10, "CENTRO", "80000000", curitiba.id, "4130000000", Guid.NewGuid());
+                emit.codigoregimetributario = 3;
+                emit.rntrc = "12345678";
+                emit.nomeContato = "JOAO";
+                X509Certificate2 certificado = AmbienteFiscal.Certificado();
+                emit.InstalacaoCertificadoDigital.Add(new InstalacaoCertificadoDigital
+                {
+                    dataPedidoInstalacao = DateTime.Now, arquivoCertificado = certificado.Export(X509ContentType.Pfx, "1234"), senhaCertificado = "1234",
+                    dataVencimentoCertificado = certificado.NotAfter, idnInstalado = true
+                });
+                var op = new operacao { descricao = "PRESTACAO DE SERVICO DE TRANSPORTE", naturezaOperacao = "PRESTACAO DE SERVICO DE TRANSPORTE", idnES = 1, finNFe = 0, tpEmis = 1, serie = "1", idnEmiteCte = true };
+                var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                cliente.cpfcnpj = "11222333000181";
+                cliente.inscricaoestadual = "1234567890";
+                cliente.logradouro = "RUA B";
+                cliente.numero = "20";
+                cliente.bairro = "CENTRO";
+                cliente.cep = "80000000";
+                cliente.idCidade = curitiba.id;
+                cliente.idPais = brasil.id;
+                db.emitente.AddObject(emit);
+                db.operacao.AddObject(op);
+                db.parceiro.AddObject(cliente);
+                db.SaveChanges();
+                // The operation's tax rule: ICMS 00 at 12%, CFOP 5353 inside the state.
+                var icms = produtoimposto.Createprodutoimposto(0);
+                icms.descricao = "ICMS 12% FRETE";
+                icms.cst = "00";
+                icms.aliqicms = 12;
+                db.produtoimposto.AddObject(icms);
+                db.SaveChanges();
+                var regra = classificacaotributaria.Createclassificacaotributaria(0, op.id, 1, "A", icms.id);
+                regra.CFOP_E = "5353";
+                regra.CFOP_I = "6353";
+                db.classificacaotributaria.AddObject(regra);
+                foreach (var tabela in new[] { "emitente", "operacao", "parceiro", "cidade" })
+                    if (!db.selecao.Any(c => c.tabela == tabela))
+                        Telas.CadastraSelecao(db, tabela, tabela == "emitente" || tabela == "parceiro" ? "razaosocial" : "descricao");
+                var vigencia = db.configuracaoNovo.First(c => c.nomeParametro == "dataInicioVigenciaNT2016_002");
+                vigencia.tipoValor = "date";
+                vigencia.valor = "2016-02-29";
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                db.Operador.AddObject(operador);
+                db.SaveChanges();
+                db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.EmitenteLogado = emit;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracoesNovo.InvalidarCache();
+                idEmitente = emit.id;
+                idOperacao = op.id;
+                idCliente = cliente.id;
+            }
+        }
+    }
+}
