@@ -424,13 +424,13 @@ namespace Cadastros
 
                 if (ConfiguracoesNovo.ValorParametro<bool?>("idnBloquearProdutoSemEstoque").GetValueOrDefault() == true)
                 {
-                    // With this setting on, any item not flagged idnNaoAjustaEstoque blocks the
-                    // sale. Its alertaEstoque text, without duplicates, is listed in the message.
-                    var produtosSemEstoque = listaNFProdutos.Where(c => c.idnNaoAjustaEstoque != true).ToList();
+                    // With this setting on, an item whose stock balance is negative blocks the
+                    // sale. Its product code, without duplicates, is listed in the message.
+                    var produtosSemEstoque = listaNFProdutos.Where(c => c.saldoEstoque < 0).ToList();
                     if (produtosSemEstoque.Count() > 0)
                     {
                         StringBuilder sb = new StringBuilder();
-                        List<string> itensSemEstoque = produtosSemEstoque.Select(c => c.alertaEstoque).Distinct().ToList();
+                        List<string> itensSemEstoque = produtosSemEstoque.Select(c => c.codigoProduto).Distinct().ToList();
                         foreach (string item in itensSemEstoque)
                             sb.AppendLine(item);
 

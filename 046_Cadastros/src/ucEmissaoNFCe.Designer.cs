@@ -207,6 +207,7 @@ namespace Cadastros
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.barDockControlRight.Manager = this.barManager1;
             this.tbProduto.TabelaSelecao = "produto";
+            this.tbProduto.FiltroSelecao = "(idnBaixa = 0) and ((pc.idnBaixado = 0) or (pc.idnBaixado is null)) and ((idEmitente = 0) or (idEmitente is null))";
             this.tbProduto.retornoComCodigo = true;
             this.tbProduto.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.tbProduto.Location = new System.Drawing.Point(10, 25);

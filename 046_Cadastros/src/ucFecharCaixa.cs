@@ -36,7 +36,21 @@ namespace Cadastros
 
         #endregion
 
-
+        /// <summary>
+        /// Closing of the logged cash register: its composition and totals are loaded for the counts; without a logged
+        /// register the screen says so and closes itself once shown.
+        /// </summary>
+        public ucFecharCaixa()
+        {
+            InitializeComponent();
+            if (caixaLogado == null)
+            {
+                MessageBox.Show("Para acessar esta tela é necessário ter um caixa logado!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                fecharTela = true;
+                return;
+            }
+            carregaDados(false);
+        }
 
         private void somenteLeitura(Componentes.Controles.Geral.TryNumericUpDown c)
         {

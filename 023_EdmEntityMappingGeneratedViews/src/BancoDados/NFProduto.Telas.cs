@@ -10,10 +10,8 @@ namespace BancoDados
         public Nullable<decimal> IBPTvlrtotaltribimportado { get; set; }
         public Nullable<decimal> IBPTvlrtotaltribmunicipal { get; set; }
         public Nullable<decimal> IBPTvlrtotaltribfederal { get; set; }
-        public Nullable<bool> idnNaoAjustaEstoque { get; set; }
         public decimal maiorPreco { get; set; }
         public Nullable<decimal> qtdProduzida { get; set; }
-        public string alertaEstoque { get; set; }
     }
 
     // qtdProduzir is not a column of pedidoProduto in the schema: kept in memory only, not stored.

@@ -1,0 +1,305 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using FiscalComum;
+using SefazStandIn;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The point of sale: the operator opens a cash register (ucLoginCaixa), sells two items on the NFC-e screen
+    /// (ucEmissaoNFCe) receiving cash, the NFC-e goes to the SEFAZ stand-in, and the register is closed (ucFecharCaixa)
+    /// with the totals the sale left in it.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class FrenteCaixaTests
+    {
+        // The port NotaFiscal.config gives the Unimake stand-in.
+        private const int PortaSefaz = 47531;
+        private readonly List<string> mensagens = new List<string>();
+        private int idCafe;
+        private int idBolo;
+        private int idForma;
+
+        /// <summary>
+        /// A shop in Curitiba with its certificate and NFC-e security code, a walk-in customer, a sale operation that
+        /// issues the NFC-e and books a receivable, cash paid on the spot (settled automatically) and two products in stock.
+        /// </summary>
+        private void CadastraLoja()
+        {
+            AmbienteFiscal.PrepararPastas();
+            Telas.MantemConfiguracaoDoDominio();
+            ConfiguracaoOperador.modelo = new ZalroLixEntities();
+            int idOperacao, idCliente, idCondicao;
+            using (var db = new ZalroLixEntities())
+            {
+                var vigencia = db.configuracaoNovo.First(c => c.nomeParametro == "dataInicioVigenciaNT2016_002");
+                vigencia.tipoValor = "date";
+                vigencia.valor = "2016-02-29";
+
+                var parana = estado.Createestado(1058, "PR", "PARANA", 41);
+                parana.pais = pais.Createpais(1058, "BRASIL", 1058);
+                var curitiba = cidade.Createcidade(4106902, "CURITIBA", "80000000", 4106902, 1058, "PR");
+                curitiba.estado = parana;
+                var loja = emitente.Createemitente(1, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "9012345678", "RUA A", 100, "CENTRO", "80000000", 4106902, "4133334444", Guid.NewGuid());
+                loja.cidade = curitiba;
+                loja.codigoregimetributario = 3;
+                loja.nfceIdnCodigoSegurancaContribuinteHomologacao = "1";
+                loja.nfceCodigoSegurancaContribuinteHomologacao = "CSC0123456789";
+                loja.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today, "1234",
+                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                var cliente = parceiro.Createparceiro(0, "CONSUMIDOR", "CONSUMIDOR", "F", true, false, false, false);
+                var venda = operacao.Createoperacao(0, "VENDA NFC-E", false);
+                venda.idnEmiteNFCe = true;
+                venda.idnGeraFatura = true;
+                venda.naturezaOperacao = "VENDA DE MERCADORIA";
+                venda.serie = "1";
+                venda.tpEmis = 1;
+                venda.idnES = 1;
+                venda.finNFe = 1;
+                var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                var dinheiro = Numerario.CreateNumerario(0, Numerario.DINHEIRO);
+                var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "A VISTA");
+                condicao.idnEntrada = true;
+                condicao.qtdParcelas = 1;
+                var forma = FormaPagamento.CreateFormaPagamento(0, "DINHEIRO");
+                forma.formaPagamentoNFCe = "01";
+                forma.idnDinheiro = true;
+                forma.idnLiquidacaoAutomaticaNFCe = true;
+                db.emitente.AddObject(loja);
+                db.Operador.AddObject(operador);
+                db.parceiro.AddObject(cliente);
+                db.operacao.AddObject(venda);
+                db.ReceitaDespesa.AddObject(receita);
+                db.CondicaoPagamento.AddObject(condicao);
+                db.FormaPagamento.AddObject(forma);
+                db.Numerario.AddObject(dinheiro);
+                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
+                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
+                // The product lookup the NFC-e screen finds each item through (aliases p and pc).
+                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
+                db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
+                var grupoFiscal = grupofiscal.Creategrupofiscal(0, "TRIBUTADO");
+                db.grupofiscal.AddObject(grupoFiscal);
+                db.ProdutoNCM.AddObject(new ProdutoNCM { NCM = "21011110", descricao = "CAFE SOLUVEL" });
+                var cafe = Produto(db, "CAFE EXPRESSO", 6m, grupoFiscal);
+                var bolo = Produto(db, "BOLO DE FUBA", 12.5m, grupoFiscal);
+                db.SaveChanges();
+                // Fiscal documents in the homologation environment; the items' stock shown while selling.
+                db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id, indAmbienteDocumentosFiscais = 2, idnExibirEstoqueProdutoMovimentacoes = true });
+                forma.idNumerario = dinheiro.id;
+                var icms = produtoimposto.Createprodutoimposto(0);
+                icms.descricao = "TRIBUTADA ICMS 18%";
+                icms.cst = "00";
+                icms.origem = 0;
+                icms.modbc = 3;
+                icms.aliqicms = 18m;
+                db.produtoimposto.AddObject(icms);
+                db.SaveChanges();
+                var classificacao = classificacaotributaria.Createclassificacaotributaria(0, venda.id, 1, "A", icms.id);
+                classificacao.idGrupoFiscal = grupoFiscal.id;
+                classificacao.CFOP_E = "5102";
+                classificacao.CFOP_I = "6102";
+                db.classificacaotributaria.AddObject(classificacao);
+                db.SaveChanges();
+
+                idCafe = cafe.id;
+                idBolo = bolo.id;
+                idOperacao = venda.id;
+                idCliente = cliente.id;
+                idForma = forma.id;
+                idCondicao = condicao.id;
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracaoOperador.EmitenteLogado = loja;
+            }
+            ConfiguracoesNovo.InvalidarCache();
+            ConfiguracoesNovo.AtualizarValorParametro("idEmitentePadraoNFCe", "1");
+            ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoNFCe", idOperacao.ToString());
+            ConfiguracoesNovo.AtualizarValorParametro("idParceiroPadraoNFCe", idCliente.ToString());
+            ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoNFCe", idForma.ToString());
+            ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoNFCe", idCondicao.ToString());
+            // Read by the NFC-e screen as a plain bool: the setting holds a value.
+            ConfiguracoesNovo.AtualizarValorParametro("idnConsiderarAutorizacaoSupervisionadaNaRemocaoDoProduto", "False");
+        }
+
+        private static T Campo<T>(object tela, string nome)
+        {
+            return (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tela);
+        }
+
+        private static produto Produto(ZalroLixEntities db, string descricao, decimal preco, grupofiscal grupoFiscal)
+        {
+            var item = produto.Createproduto(0, descricao, true);
+            item.grupofiscal = grupoFiscal;
+            item.ucom = "UN";
+            item.ncm = "21011110";
+            item.vuncom = preco;
+            item.idnBaixa = false;
+            db.produto.AddObject(item);
+            return item;
+        }
+
+        /// <summary>The item typed on the NFC-e screen: product chosen in its lookup, quantity, then "Adicionar".</summary>
+        private void Vende(ucEmissaoNFCe tela, int idProduto, decimal quantidade)
+        {
+            mensagens.AddRange(Telas.RespondeMensagens(() =>
+            {
+                var produto = Campo<tbSelecao>(tela, "tbProduto");
+                produto.CodigoSelecao = idProduto.ToString();
+                produto.retornarSelecao(true);
+                Campo<NumericUpDown>(tela, "nuQtd").Value = quantidade;
+                Campo<Control>(tela, "btnAdicionar").Clica();
+            }));
+        }
+
+        [Fact]
+        public void VendaNoCaixaEmiteNFCeEFechaOCaixaComOsTotais()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+
+                // Abrir Caixa on the register login.
+                var login = new ucLoginCaixa();
+                mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(login, "btnAbrirCaixa").Clica()));
+                Assert.NotNull(ConfiguracaoOperador.CaixaLogado);
+                int idCaixa = ConfiguracaoOperador.CaixaLogado.id;
+
+                // Two coffees and a cake, received in cash.
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idCafe, 2);
+                Vende(tela, idBolo, 1);
+                Assert.True(tela.SubtotalCalculado == 24.5m, tela.SubtotalCalculado + ": " + string.Join(" | ", mensagens));
+                // "Formas de Pagamento": the 24.50 in cash, confirmed; the sale is then finished.
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    using (var pagamento = new Timer { Interval = 100 })
+                    {
+                        pagamento.Tick += (s, e) =>
+                        {
+                            var formas = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<ucAdicionarFormaPagamentoNFCe>()).FirstOrDefault();
+                            if (formas == null)
+                                return;
+                            pagamento.Stop();
+                            Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idForma;
+                            Campo<NumericUpDown>(formas, "nuValor").Value = 24.5m;
+                            Campo<Control>(formas, "btnAdicionar").Clica();
+                            Campo<Control>(formas, "btnConfirmar").Clica();
+                        };
+                        pagamento.Start();
+                        Campo<Control>(tela, "btnAdicionarFormasPgto").Clica();
+                    }
+                }));
+
+                // The NFC-e is sent in the background: wait for the stand-in's answer.
+                notafiscal nota = null;
+                for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        nota = db.notafiscal.FirstOrDefault();
+                }
+                Assert.True(nota != null, string.Join(" | ", mensagens));
+                Assert.Equal(100, nota.nfeCstat);
+                Assert.Equal("65", nota.modelo);
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(2, db.NFProduto.Count(p => p.idNotaFiscal == nota.id));
+                    Assert.Equal(24.5m, db.NFTotal.Single(t => t.idNotaFiscal == nota.id).icmstotalnota);
+                    // The receivable of the sale, paid in cash into the open register.
+                    var fatura = db.Fatura.Single();
+                    Assert.True(fatura.saldo == 0m, fatura.saldo + ": " + string.Join(" | ", mensagens));
+                    Assert.True(db.CaixaMovimento.Any(m => m.idCaixa == idCaixa));
+                }
+
+                // Closing the register: the composition shows the cash of the sale; counted as it is.
+                var fechamento = new ucFecharCaixa();
+                Assert.Equal(24.5m, Campo<NumericUpDown>(fechamento, "nuCompDinheiro").Value);
+                Campo<NumericUpDown>(fechamento, "nuContagemDinheiro").Value = 24.5m;
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    using (var fecharDialogo = new Timer { Interval = 100 })
+                    {
+                        fecharDialogo.Tick += (s, e) =>
+                        {
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Controls.OfType<ucImprimirFechamentoCaixa>().Any()).ToList())
+                                f.Close();
+                        };
+                        fecharDialogo.Start();
+                        fechamento.button1.Clica();
+                    }
+                }));
+
+                Assert.Null(ConfiguracaoOperador.CaixaLogado);
+                using (var db = new ZalroLixEntities())
+                {
+                    var caixa = db.Caixa.Single(c => c.id == idCaixa);
+                    Assert.NotNull(caixa.dataFechamento);
+                    Assert.Equal(24.5m, caixa.composicaoFechamentoDinheiro);
+                    Assert.Equal(24.5m, caixa.contagemFechamentoDinheiro);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// With the setting that forbids selling without stock, a sale of coffee the shop holds none of is refused on
+        /// "Finalizar" and nothing is stored.
+        /// </summary>
+        [Fact]
+        public void VendaSemEstoqueEhRecusadaQuandoAConfiguracaoProibe()
+        {
+            using (new BancoTeste())
+            {
+                CadastraLoja();
+                ConfiguracoesNovo.AtualizarValorParametro("idnBloquearProdutoSemEstoque", "True");
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idCafe, 2);
+                // The item's stock balance arrives from a background query.
+                for (int i = 0; i < 20; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+                tela.ValorDinheiroInformado = 20m;
+                mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(tela, "btnFinalizaVenda").Clica()));
+
+                Assert.Contains(mensagens, m => m.Contains("você não possui estoque suficiente para alguns dos produtos incluídos"));
+                using (var db = new ZalroLixEntities())
+                    Assert.Empty(db.notafiscal);
+                Desloga();
+            }
+        }
+
+        private static void Desloga()
+        {
+            ConfiguracaoOperador.CaixaLogado = null;
+            ConfiguracaoOperador.EmitenteLogado = null;
+            ConfiguracaoOperador.OperadorLogado = null;
+            ConfiguracoesNovo.InvalidarCache();
+        }
+    }
+
+    internal static class Botao
+    {
+        /// <summary>A click on a button of the screen (Windows Forms or DevExpress).</summary>
+        public static void Clica(this Control botao)
+        {
+            ((IButtonControl)botao).PerformClick();
+        }
+    }
+}
