@@ -2177,7 +2177,7 @@ namespace VallaRel
                             AlertForm alert = acPrincipal.AlertFormList.Where(c => c.AlertInfo.Caption == "<b>Novas Notas Recebidas</b>").FirstOrDefault();
                             if (alert == null)
                             {
-                                UserControl ucConsMDe = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsMDe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), true); // by name: out of the Cadastros build until its area ([S3]) brings it in
+                                Cadastros.ucConsMDe ucConsMDe = new Cadastros.ucConsMDe(true);
                                 this.acPrincipal.AppearanceCaption.ForeColor = Color.Black;
                                 acPrincipal.Show(this, "<b>Novas Notas Recebidas</b>", listaNotasManifestar.Count().ToString() + " Notas emitidas contra o seu CNPJ que ainda não foram Manifestadas!", "Clique para Consultar!", Componentes.Imagens.relatoriosAumento, ucConsMDe);
                             }
@@ -2197,7 +2197,7 @@ namespace VallaRel
 
         private void toolTipManifestacao_HyperlinkClick(object sender, DevExpress.Utils.HyperlinkClickEventArgs e)
         {
-            UserControl ucConsMDe = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsMDe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), true); // by name: out of the Cadastros build until its area ([S3]) brings it in
+            Cadastros.ucConsMDe ucConsMDe = new Cadastros.ucConsMDe(true);
 
             Form frmConsMDe = Funcoes.exibeUserControl(ucConsMDe, true, true, "");
             frmConsMDe.ShowDialog();
