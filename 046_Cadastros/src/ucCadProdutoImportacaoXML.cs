@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using prod = clNFe3.infNFe.det.prod;
 
 namespace Cadastros
 {
