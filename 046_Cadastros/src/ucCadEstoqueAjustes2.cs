@@ -317,7 +317,7 @@ namespace Cadastros
                         + ", Tipo: " + item.tipoAjuste
                         + (!string.IsNullOrWhiteSpace(item.dscHistorico) ? " - " + item.dscHistorico : "");
 
-                    Funcoes.registrarAtividade(item.idEmitente.GetValueOrDefault(0), "Inserção de Ajuste de Estoque", msg, BancoDados.TipoRegistroAtividade.AjusteEstoque, item.id);
+                    Funcoes.registrarAtividade(item.idEmitente.GetValueOrDefault(0), "Inserção de Ajuste de Estoque", msg, TipoRegistroAtividade.AjusteEstoque, item.id);
                 }
                 catch
                 {
