@@ -26,81 +26,96 @@ namespace Cadastros.Tests
         public void CTeEmitidoNaTelaEhAutorizadoComProtocoloEStatus()
         {
             using (new BancoTeste())
-            // On the port NotaFiscal.config gives the Unimake stand-in.
-            using (var sefaz = new SefazServidor(new Uri(System.Configuration.ConfigurationManager.AppSettings["UnimakeDFe.Url"]).Port))
+            using (var sefaz = new SefazServidor(PortaSefaz))
             {
-                AmbienteFiscal.PrepararPastas();
-                Telas.MantemConfiguracaoDoDominio();
-                int idEmitente, idOperacao, idCliente;
-                Cadastra(out idEmitente, out idOperacao, out idCliente);
-
-                var tela = new ucEmissaoCte();
-                try
-                {
-                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
-                    {
-                        janela.Show();
-                        var mensagens = Telas.RespondeMensagens(() =>
-                        {
-                            // The base data: branch, operation, parties, payer, service type and the service's values.
-                            Selecionar(tela, "tbFilial", idEmitente);
-                            Selecionar(tela, "tbOperacao", idOperacao);
-                            Selecionar(tela, "tbRemetente", idCliente);
-                            Selecionar(tela, "tbDestinatario", idCliente);
-                            Campo<ComboBox>(tela, "cbTomadorServico").SelectedValue = 0;
-                            Campo<ComboBox>(tela, "cbTipoServico").SelectedValue = 0;
-                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalPrestacao").EditValue = 500m;
-                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalReceber").EditValue = 500m;
-                            // Confirms them: the CT-e's data tabs open.
-                            Clicar(tela, "button14_Click");
-                            // The cargo and a quantity line.
-                            Mostrar(Campo<ComboBox>(tela, "cbTipoModal")).SelectedValue = "01";
-                            Mostrar(Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seValorCarga")).EditValue = 10000m;
-                            Mostrar(Campo<TextBox>(tela, "tbProdPredominante")).Text = "CONFECCOES";
-                            Mostrar(Campo<ComboBox>(tela, "cbCodUnMedida")).SelectedValue = "01";
-                            Campo<ComboBox>(tela, "cbTipoMedida").SelectedIndex = 0;
-                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seQtdCarga").Value = 1000;
-                            Clicar(tela, "button6_Click");
-                            // The NF-e it carries.
-                            Mostrar(Campo<tbSelecao>(tela, "tbNfeRef")).Text = ChaveNFe;
-                            Clicar(tela, "button1_Click");
-                            // ICMS.
-                            Mostrar(Campo<Control>(tela, "tbIcmsCST")).Text = "00";
-                            Campo<Control>(tela, "nuBaseICMS").Text = "500";
-                            Campo<Control>(tela, "nuAliqICMS").Text = "12";
-                            Campo<Control>(tela, "nuValorICMS").Text = "60";
-                            tela.ValidateChildren();
-                            Clicar(tela, "dropDownButton1_Click");
-                        });
-                        Assert.True(mensagens.Count == 1 && mensagens[0].StartsWith("CT-e gravada com sucesso!"), string.Join(" | ", mensagens));
-
-                        // The screen sends without waiting; the answer is stored when the send ends.
-                        notafiscal nota = null;
-                        for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
-                        {
-                            Application.DoEvents();
-                            Thread.Sleep(100);
-                            using (var db = new ZalroLixEntities())
-                                nota = db.notafiscal.FirstOrDefault(n => n.modelo == "57");
-                        }
-                        Assert.NotNull(nota);
-                        Assert.True(nota.nfeCstat == 100, nota.nfeCstat + " - " + nota.nfeMotivo);
-                        Assert.Equal(15, nota.nfeProt.Length);
-                        using (var db = new ZalroLixEntities())
-                            Assert.Contains("cteProc", db.NFArquivos.Single(a => a.idNotaFiscal == nota.id).arquivoXML);
-                        var enviado = sefaz.Recebidos.Single(d => d.Name.LocalName == "CTe");
-                        Assert.Contains(enviado.Descendants(), e => e.Name.LocalName == "chave" && e.Value == ChaveNFe);
-                    }
-                }
-                finally
-                {
-                    ConfiguracaoOperador.EmitenteLogado = null;
-                    ConfiguracaoOperador.OperadorLogado = null;
-                }
+                notafiscal nota = EmiteNaTela();
+                Assert.True(nota.nfeCstat == 100, nota.nfeCstat + " - " + nota.nfeMotivo);
+                Assert.Equal(15, nota.nfeProt.Length);
+                using (var db = new ZalroLixEntities())
+                    Assert.Contains("cteProc", db.NFArquivos.Single(a => a.idNotaFiscal == nota.id).arquivoXML);
+                var enviado = sefaz.Recebidos.Single(d => d.Name.LocalName == "CTe");
+                Assert.Contains(enviado.Descendants(), e => e.Name.LocalName == "chave" && e.Value == ChaveNFe);
             }
         }
 
-        private static string ChaveNFe
+        /// <summary>The port NotaFiscal.config gives the Unimake stand-in.</summary>
+        internal static int PortaSefaz
+        {
+            get { return new Uri(System.Configuration.ConfigurationManager.AppSettings["UnimakeDFe.Url"]).Port; }
+        }
+
+        /// <summary>
+        /// Registers the carrier and its client, fills the CT-e in on ucEmissaoCte and sends it with the send button; returns
+        /// the stored CT-e once the SEFAZ's answer is in.
+        /// </summary>
+        internal static notafiscal EmiteNaTela()
+        {
+            AmbienteFiscal.PrepararPastas();
+            Telas.MantemConfiguracaoDoDominio();
+            int idEmitente, idOperacao, idCliente;
+            Cadastra(out idEmitente, out idOperacao, out idCliente);
+
+            var tela = new ucEmissaoCte();
+            try
+            {
+                using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
+                {
+                    janela.Show();
+                    var mensagens = Telas.RespondeMensagens(() =>
+                    {
+                        // The base data: branch, operation, parties, payer, service type and the service's values.
+                        Selecionar(tela, "tbFilial", idEmitente);
+                        Selecionar(tela, "tbOperacao", idOperacao);
+                        Selecionar(tela, "tbRemetente", idCliente);
+                        Selecionar(tela, "tbDestinatario", idCliente);
+                        Campo<ComboBox>(tela, "cbTomadorServico").SelectedValue = 0;
+                        Campo<ComboBox>(tela, "cbTipoServico").SelectedValue = 0;
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalPrestacao").EditValue = 500m;
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalReceber").EditValue = 500m;
+                        // Confirms them: the CT-e's data tabs open.
+                        Clicar(tela, "button14_Click");
+                        // The cargo and a quantity line.
+                        Mostrar(Campo<ComboBox>(tela, "cbTipoModal")).SelectedValue = "01";
+                        Mostrar(Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seValorCarga")).EditValue = 10000m;
+                        Mostrar(Campo<TextBox>(tela, "tbProdPredominante")).Text = "CONFECCOES";
+                        Mostrar(Campo<ComboBox>(tela, "cbCodUnMedida")).SelectedValue = "01";
+                        Campo<ComboBox>(tela, "cbTipoMedida").SelectedIndex = 0;
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seQtdCarga").Value = 1000;
+                        Clicar(tela, "button6_Click");
+                        // The NF-e it carries.
+                        Mostrar(Campo<tbSelecao>(tela, "tbNfeRef")).Text = ChaveNFe;
+                        Clicar(tela, "button1_Click");
+                        // ICMS.
+                        Mostrar(Campo<Control>(tela, "tbIcmsCST")).Text = "00";
+                        Campo<Control>(tela, "nuBaseICMS").Text = "500";
+                        Campo<Control>(tela, "nuAliqICMS").Text = "12";
+                        Campo<Control>(tela, "nuValorICMS").Text = "60";
+                        tela.ValidateChildren();
+                        Clicar(tela, "dropDownButton1_Click");
+                    });
+                    Assert.True(mensagens.Count == 1 && mensagens[0].StartsWith("CT-e gravada com sucesso!"), string.Join(" | ", mensagens));
+
+                    // The screen sends without waiting; the answer is stored when the send ends.
+                    notafiscal nota = null;
+                    for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                        using (var db = new ZalroLixEntities())
+                            nota = db.notafiscal.FirstOrDefault(n => n.modelo == "57");
+                    }
+                    Assert.NotNull(nota);
+                    return nota;
+                }
+            }
+            finally
+            {
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        internal static string ChaveNFe
         {
             get
             {
@@ -115,13 +130,13 @@ namespace Cadastros.Tests
             }
         }
 
-        private static T Campo<T>(ucEmissaoCte tela, string nome) where T : class
+        internal static T Campo<T>(ucEmissaoCte tela, string nome) where T : class
         {
             return (T)typeof(ucEmissaoCte).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
         }
 
         /// <summary>Opens the tabs that hold the control, as the user does before typing into it.</summary>
-        private static T Mostrar<T>(T controle) where T : Control
+        internal static T Mostrar<T>(T controle) where T : Control
         {
             var abas = new List<DevExpress.XtraTab.XtraTabPage>();
             for (Control c = controle.Parent; c != null; c = c.Parent)
@@ -132,21 +147,21 @@ namespace Cadastros.Tests
             return controle;
         }
 
-        private static void Selecionar(ucEmissaoCte tela, string nome, int id)
+        internal static void Selecionar(ucEmissaoCte tela, string nome, int id)
         {
             var caixa = Campo<tbSelecao>(tela, nome);
             caixa.CodigoSelecao = id.ToString();
             caixa.retornarSelecao(true);
         }
 
-        private static void Clicar(ucEmissaoCte tela, string metodo)
+        internal static void Clicar(ucEmissaoCte tela, string metodo)
         {
             typeof(ucEmissaoCte).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(EventArgs) }, null)
                 .Invoke(tela, new object[] { tela, EventArgs.Empty });
         }
 
         /// <summary>The carrier (branch in Paraná with its RNTRC and certificate), its CT-e operation and a client.</summary>
-        private static void Cadastra(out int idEmitente, out int idOperacao, out int idCliente)
+        internal static void Cadastra(out int idEmitente, out int idOperacao, out int idCliente)
         {
             using (var db = new ZalroLixEntities())
             {
