@@ -126,7 +126,7 @@ namespace Cadastros
     /// </summary>
     public class ContratanteFracionado
     {
-        public int? idTomador { get; set; }
+        public string idTomador { get; set; }
         public string cpfCnpj { get; set; }
         public string razaoSocial { get; set; }
         public decimal valorFrete { get; set; }

@@ -316,14 +316,8 @@ namespace Cadastros
             bwLocalizaAverbacao.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwLocalizaAverbacao_RunWorkerCompleted);
             timer1.Interval = 15000;
             timer1.Tick += new EventHandler(timer1_Tick);
-            bwConsultaSituacaoNFe.DoWork += new DoWorkEventHandler(bwConsultaSituacaoNFe_DoWork);
-            bwConsultaSituacaoNFe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwConsultaSituacaoNFe_RunWorkerCompleted);
-            bwConsultaSituacaoCTe.DoWork += new DoWorkEventHandler(bwConsultaSituacaoCTe_DoWork);
-            bwConsultaSituacaoCTe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwConsultaSituacaoCTe_RunWorkerCompleted);
             bwLocalizaAverbacaoNFe.DoWork += new DoWorkEventHandler(bwLocalizaAverbacaoNFe_DoWork);
             bwLocalizaAverbacaoNFe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwLocalizaAverbacaoNFe_RunWorkerCompleted);
-            dragDropEvents1.DragOver += new DragOverEventHandler(dragDropEvents1_DragOver);
-            dragDropEvents1.DragDrop += new DragDropEventHandler(dragDropEvents1_DragDrop);
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(pnDados);
@@ -331,7 +325,6 @@ namespace Cadastros
             Controls.Add(pnTopo);
             Name = "ucEmissaoMDFe";
             Size = new Size(937, 720);
-            Load += new EventHandler(ucEmissaoMDFe_Load);
             VisibleChanged += new EventHandler(ucEmissaoMDFe_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize) gvUnidTransporteCTe).EndInit();
             ((System.ComponentModel.ISupportInitialize) btnEditarUnidTranspCTe).EndInit();

@@ -159,7 +159,7 @@ namespace Cadastros
             // unmatched city would produce an empty unloading group.
             foreach (var cidade in listaMunicipioDescarrega)
             {
-                if (listaCTeReferenciada.Where(c => c.cMunDescarga == cidade.cMunDescarga).ToList().Count == 0 && listaNFeReferenciada.Where(c => c.cMunDescarga == cidade.cMunDescarga).ToList().Count == 0)
+                if (listaCTeReferenciada.Where(c => c.codCidade == cidade.cMunDescarga).ToList().Count == 0 && listaNFeReferenciada.Where(c => c.codCidade == cidade.cMunDescarga).ToList().Count == 0)
                 {
                     MessageBox.Show($"A Cidade de Descarregamento '{cidade.xMunDescarga}' não foi relacionada a nenhum documento. Verifique e tente novamente", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     tcPrincipal.SelectedTabPage = tpDocumentos; 
@@ -885,14 +885,14 @@ namespace Cadastros
                 // document.
                 foreach (var cidade in listaMunicipioDescarrega)
                 {
-                    foreach (var icte in listaCTeReferenciada.Where(c => c.cMunDescarga == cidade.cMunDescarga).ToList())
+                    foreach (var icte in listaCTeReferenciada.Where(c => c.codCidade == cidade.cMunDescarga).ToList())
                     {
                         // The lists are created only when needed, so a city with no CT-e keeps
                         // InfCTe as null and the serialized XML leaves that element out.
                         if (cidade.InfCTe == null) cidade.InfCTe = new List<clMDFe3.infDoc.infMunDescarga.infCTe>();
                         cidade.InfCTe.Add(icte);
                     }
-                    foreach (var infNFe in listaNFeReferenciada.Where(c => c.cMunDescarga == cidade.cMunDescarga).ToList())
+                    foreach (var infNFe in listaNFeReferenciada.Where(c => c.codCidade == cidade.cMunDescarga).ToList())
                     {
                         if (cidade.InfNFe == null) cidade.InfNFe = new List<clMDFe3.infDoc.infMunDescarga.infNFe>();
                         cidade.InfNFe.Add(infNFe);
@@ -957,12 +957,12 @@ namespace Cadastros
             }
             modelo.SaveChanges();
 
-            // Only load-order items with normal == 0 are linked, and only after the first save,
+            // Only load-order items without an MDF-e yet are linked, and only after the first save,
             // because notaFiscal.id is not known until then.
             if (idOrdemCargaInf > 0)
             {
                 var OrdensCargaPedidos = modelo.OrdemCargaPedidos.Where(c => c.idOrdemCarga == idOrdemCargaInf).ToList();
-                var lstOrdCargPed = OrdensCargaPedidos.Where(c => c.normal == 0).ToList();
+                var lstOrdCargPed = OrdensCargaPedidos.Where(c => c.idNotaFiscalMDFe == null).ToList();
                 if (lstOrdCargPed.Any())
                 {
                     foreach (var cargaPeds in lstOrdCargPed)

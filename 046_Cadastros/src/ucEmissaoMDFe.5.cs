@@ -30,13 +30,13 @@ namespace Cadastros
                     var municipio = gvMunicipioDescarregamento.GetRow(gvMunicipioDescarregamento.FocusedRowHandle) as clMDFe3.infDoc.infMunDescarga;
 
                     // Verifica se existem CTe's na lista de CTe  referenciados para cada Município de Descarregamento. Efetua a exclusão também se necessário
-                    if (listaCTeReferenciada.Count > 0 && listaCTeReferenciada.Where(c => c.municipioReferenciado == municipio.xMunDescarga).Count() > 0)
+                    if (listaCTeReferenciada.Count > 0 && listaCTeReferenciada.Where(c => c.dscCidade == municipio.xMunDescarga).Count() > 0)
                     {
                         if (MessageBox.Show("Existem CTe's incluídos para a Cidade '" + municipio.xMunDescarga + "'. As chaves de acesso também serão removidas. Deseja continuar?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                         {
                             // ToList takes a snapshot first, so listaCTeReferenciada can be
                             // changed inside the loop without breaking the enumeration.
-                            var listaRemoverCTe = listaCTeReferenciada.Where(c => c.municipioReferenciado == municipio.xMunDescarga).ToList();
+                            var listaRemoverCTe = listaCTeReferenciada.Where(c => c.dscCidade == municipio.xMunDescarga).ToList();
                             foreach (var cte in listaRemoverCTe)
                             {
                                 // Each freight document can carry an insurance endorsement id.
@@ -48,7 +48,7 @@ namespace Cadastros
                                 if (cte.idAverbacao > 0)
                                 {
                                     // Verifica se existe alguma averbação
-                                    var averbacao = notaFiscal.mdfeSeguroCarga.Where(c => c.idAverbacao == cte.idAverbacao).FirstOrDefault();
+                                    var averbacao = notaFiscal.mdfeSeguroCarga.Where(c => c.numeroAverbacao == cte.numeroAverbacao).FirstOrDefault();
                                     
                                     if (averbacao != null)
                                     {
@@ -74,11 +74,11 @@ namespace Cadastros
                     }
 
                     // Verifica se existem NFe's na lista de NFe referenciados para cada Município de Descarregamento. Efetua a exclusão também se necessário
-                    if (listaNFeReferenciada.Count > 0 && listaNFeReferenciada.Where(c => c.municipioReferenciado == municipio.xMunDescarga).Count() > 0)
+                    if (listaNFeReferenciada.Count > 0 && listaNFeReferenciada.Where(c => c.dscCidade == municipio.xMunDescarga).Count() > 0)
                     {
                         if (MessageBox.Show("Existem NFe's incluídos para a Cidade '" + municipio.xMunDescarga + "'. As chaves de acesso também serão removidas. Deseja continuar?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                         {
-                            var listaRemoverCTe = listaNFeReferenciada.Where(c => c.municipioReferenciado == municipio.xMunDescarga).ToList();
+                            var listaRemoverCTe = listaNFeReferenciada.Where(c => c.dscCidade == municipio.xMunDescarga).ToList();
                             foreach (var nfe in listaRemoverCTe)
                             {
                                 listaNFeReferenciada.Remove(nfe);

@@ -480,7 +480,7 @@ namespace Cadastros
                 {
                     cpfCnpj = c.cpfCnpjContratanteServico,
                     idTomador = !string.IsNullOrEmpty(c.cpfCnpjContratanteServico) ? this.modelo.parceiro.FirstOrDefault(p => p.cpfcnpj == c.cpfCnpjContratanteServico)?.id.ToString() : "",
-                    valorFrete = c.mdfeMrPagamentoFrete?.valorContrato ?? 0
+                    valorFrete = this.modalRodoviario.mdfeMrPagamentoFrete.FirstOrDefault(p => p.documentoResponsavel == c.cpfCnpjContratanteServico)?.valorContrato ?? 0
                 }).ToList();
 
             if (plataformaCIOT == PlataformaCIOT.Extratta)
@@ -511,7 +511,8 @@ namespace Cadastros
 
                 if (!ucDadosGeracaoCIOT.confirmou) return;
 
-                ucGeracaoCIOT ucGeracaoCIOT = new ucGeracaoCIOT();
+                // The e-Frete and Extratta screens are opened by name: they stand outside this area's files.
+                dynamic ucGeracaoCIOT = Activator.CreateInstance(Type.GetType("Cadastros.ucGeracaoCIOT", true));
                 ucGeracaoCIOT.gerarCIOT(this.dadosGeracao);
 
                 if (!ucGeracaoCIOT.ciotGerado)
@@ -528,7 +529,7 @@ namespace Cadastros
             }
             else if (plataformaCIOT == PlataformaCIOT.Extratta)
             {
-                ucGeracaoCIOTExtratta ucGeracaoCIOTExtratta = new ucGeracaoCIOTExtratta(int.Parse(this.dadosGeracao.idFilial));
+                dynamic ucGeracaoCIOTExtratta = Activator.CreateInstance(Type.GetType("Cadastros.ucGeracaoCIOTExtratta", true), int.Parse(this.dadosGeracao.idFilial));
                 ucGeracaoCIOTExtratta.preencheDados(this.dadosGeracao);
 
                 var frm = Funcoes.exibeUserControl(ucGeracaoCIOTExtratta, true, true, false, "Integrar Viagem");
