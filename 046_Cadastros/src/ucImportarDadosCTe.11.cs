@@ -517,7 +517,7 @@ namespace Cadastros
             // 
             // btnIncluirDados
             // 
-            this.btnIncluirDados.ImageOptions.Image = global::Imagens.product_32;
+            this.btnIncluirDados.ImageOptions.Image = global::Cadastros.Imagens.product_32;
             this.btnIncluirDados.Location = new System.Drawing.Point(3, 0);
             this.btnIncluirDados.Name = "btnIncluirDados";
             this.btnIncluirDados.Size = new System.Drawing.Size(110, 45);
@@ -710,7 +710,7 @@ namespace Cadastros
             // 
             // btnIncluirDadosCTe
             // 
-            this.btnIncluirDadosCTe.ImageOptions.Image = global::Imagens.product_32;
+            this.btnIncluirDadosCTe.ImageOptions.Image = global::Cadastros.Imagens.product_32;
             this.btnIncluirDadosCTe.Location = new System.Drawing.Point(3, 0);
             this.btnIncluirDadosCTe.Name = "btnIncluirDadosCTe";
             this.btnIncluirDadosCTe.Size = new System.Drawing.Size(110, 45);

@@ -127,7 +127,8 @@ namespace Cadastros
 
                     // cMun is compared with the city's codnacional. When no city matches, idCidade
                     // is left at its default on a new registration.
-                    var cidade = modelo.cidade.Where(c => c.codnacional == dadosEmitente.nf.nfeInf.infNFE.Emit.EnderEmit.cMun).FirstOrDefault();
+                    int codMunicipio1 = int.Parse(dadosEmitente.nf.nfeInf.infNFE.Emit.EnderEmit.cMun);
+                    var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio1).FirstOrDefault();
                     if (cidade != null)
                         p.idCidade = cidade.id;
 
@@ -170,7 +171,8 @@ namespace Cadastros
                     else
                         p.idPais = 1058;//Sempre cadastra como Brasil se a Tag cPais estiver vazio
 
-                    var cidade = modelo.cidade.Where(c => c.codnacional == dadosEmitente.nf3.nfeInf.InfNFe.Emit.EnderEmit.cMun).FirstOrDefault();
+                    int codMunicipio2 = int.Parse(dadosEmitente.nf3.nfeInf.InfNFe.Emit.EnderEmit.cMun);
+                    var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio2).FirstOrDefault();
                     if (cidade != null)
                         p.idCidade = cidade.id;
 
@@ -235,7 +237,8 @@ namespace Cadastros
                     else
                         p.idPais = 1058;//Sempre cadastra como Brasil se a Tag cPais estiver vazio
 
-                    var cidade = modelo.cidade.Where(c => c.codnacional == dadosEmitente.nf4.nfeInf.InfNFe.Emit.EnderEmit.cMun).FirstOrDefault();
+                    int codMunicipio3 = int.Parse(dadosEmitente.nf4.nfeInf.InfNFe.Emit.EnderEmit.cMun);
+                    var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio3).FirstOrDefault();
                     if (cidade != null)
                         p.idCidade = cidade.id;
 
@@ -292,7 +295,8 @@ namespace Cadastros
 
                         // Unlike creation, a refresh clears idCidade when cMun matches no city, so
                         // the stored city always follows the XML.
-                        var cidade = modelo.cidade.Where(c => c.codnacional == dadosEmitente.nf4.nfeInf.InfNFe.Emit.EnderEmit.cMun).FirstOrDefault();
+                        int codMunicipio4 = int.Parse(dadosEmitente.nf4.nfeInf.InfNFe.Emit.EnderEmit.cMun);
+                        var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio4).FirstOrDefault();
                         if (cidade != null)
                             parceiroEncontrado.idCidade = cidade.id;
                         else
@@ -393,7 +397,7 @@ namespace Cadastros
 
                 // The recipient's data is located by access key, not by document, so it comes from
                 // the exact XML the recipient row was built from.
-                var dadosDestinatario = dadosMarcados.Where(c => c.chaveAcesso == destinatarioSelecionado.chaveAcesso).FirstOrDefault();
+                var dadosDestinatario = dadosMarcados.Where(c => c.nomeArquivo == destinatarioSelecionado.chaveAcesso).FirstOrDefault();
                 parceiro p = new parceiro();
                 p.id = Funcoes.obterCodigoParceiro(true);
                 if (dadosDestinatario.nf != null)
@@ -437,7 +441,8 @@ namespace Cadastros
                         p.idPais = 1058;//Sempre cadastra como Brasil se a Tag cPais estiver vazio
 
                     // As with the issuer, an unmatched city leaves idCidade unset on creation.
-                    var cidade = modelo.cidade.Where(c => c.codnacional == dadosDestinatario.nf.nfeInf.infNFE.Dest.EnderDest.cMun).FirstOrDefault();
+                    int codMunicipio5 = int.Parse(dadosDestinatario.nf.nfeInf.infNFE.Dest.EnderDest.cMun);
+                    var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio5).FirstOrDefault();
                     if (cidade != null)
                         p.idCidade = cidade.id;
 
@@ -490,7 +495,8 @@ namespace Cadastros
                     else
                         p.idPais = 1058;//Sempre cadastra como Brasil se a Tag cPais estiver vazio
 
-                    var cidade = modelo.cidade.Where(c => c.codnacional == dadosDestinatario.nf3.nfeInf.InfNFe.Dest.EnderDest.cMun).FirstOrDefault();
+                    int codMunicipio6 = int.Parse(dadosDestinatario.nf3.nfeInf.InfNFe.Dest.EnderDest.cMun);
+                    var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio6).FirstOrDefault();
                     if (cidade != null)
                         p.idCidade = cidade.id;
 
@@ -552,7 +558,8 @@ namespace Cadastros
                     else
                         p.idPais = 1058;//Sempre cadastra como Brasil se a Tag cPais estiver vazio
 
-                    var cidade = modelo.cidade.Where(c => c.codnacional == dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun).FirstOrDefault();
+                    int codMunicipio7 = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun);
+                    var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio7).FirstOrDefault();
                     if (cidade != null)
                         p.idCidade = cidade.id;
 
@@ -586,7 +593,7 @@ namespace Cadastros
                 {
                     // Only nf4 XMLs refresh an existing recipient. The parameter must be exactly
                     // true, so null or false skips the refresh.
-                    var dadosDestinatario = dadosMarcados.Where(c => c.chaveAcesso == destinatarioSelecionado.chaveAcesso).FirstOrDefault();
+                    var dadosDestinatario = dadosMarcados.Where(c => c.nomeArquivo == destinatarioSelecionado.chaveAcesso).FirstOrDefault();
                     if (dadosDestinatario.nf4 != null)
                     {
                         parceiroDestinatario.razaosocial = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.xNome.ToUpper();
@@ -596,7 +603,7 @@ namespace Cadastros
 
                         // indIEDestinatarioNFe is copied only on this refresh path and is never
                         // set when a recipient is created.
-                        parceiroDestinatario.indIEDestinatarioNFe = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.indIEDest;
+                        parceiroDestinatario.indIEDestinatarioNFe = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.indIEDest);
 
                         if (!String.IsNullOrWhiteSpace(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone))
                         {
@@ -609,7 +616,8 @@ namespace Cadastros
 
 
                         // As with the issuer refresh, a missing city clears idCidade.
-                        var cidade = modelo.cidade.Where(c => c.codnacional == dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun).FirstOrDefault();
+                        int codMunicipio8 = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun);
+                        var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio8).FirstOrDefault();
                         if (cidade != null)
                             parceiroDestinatario.idCidade = cidade.id;
                         else

@@ -45,6 +45,7 @@ namespace Cadastros {
                     dest.ieDestinatario = r.ieDestinatario;
                     dest.razaoSocialDestinatario = r.razaoSocialDestinatario;
                     dest.selecionado = false;
+                    dest.chaveAcesso = r.nomeArquivo;
                     // Recipients are keyed by CPF/CNPJ together with IE, so one document number
                     // with two IEs gives two entries. A key is only added when no match exists, so
                     // the count here is always 0 or 1, and 1 means the key is already listed.

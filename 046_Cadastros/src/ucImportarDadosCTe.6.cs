@@ -63,7 +63,7 @@ namespace Cadastros
 
                         // The code comes from the shared numbering routine and not from the
                         // database key, so each new record uses up one number.
-                        new_parceiro.id = BancoDados.Funcoes.obterCodigoParceiro(true);
+                        new_parceiro.id = Funcoes.obterCodigoParceiro(true);
                         new_parceiro.razaosocial = emitenteSel.xNome;
                         if (!string.IsNullOrEmpty(emitenteSel.xFant))
                             new_parceiro.fantasia = emitenteSel.xFant;
@@ -176,7 +176,7 @@ namespace Cadastros
 
                         #region "Preenchendo Remetente"
 
-                        new_parceiro.id = BancoDados.Funcoes.obterCodigoParceiro(true);
+                        new_parceiro.id = Funcoes.obterCodigoParceiro(true);
                         new_parceiro.razaosocial = remetenteSel.xNome;
                         new_parceiro.fantasia = remetenteSel.xNome;
                         // When both numbers are empty, neither cpfcnpj nor tipopessoa is set on
@@ -277,7 +277,7 @@ namespace Cadastros
                     {
                         parceiro new_parceiro = new parceiro();
 
-                        new_parceiro.id = BancoDados.Funcoes.obterCodigoParceiro(true);
+                        new_parceiro.id = Funcoes.obterCodigoParceiro(true);
                         new_parceiro.razaosocial = destinatarioSel.xNome;
                         new_parceiro.fantasia = destinatarioSel.xNome;                        
                         if (!string.IsNullOrEmpty(destinatarioSel.CNPJ))
@@ -377,7 +377,7 @@ namespace Cadastros
 
                         #region "Preenchendo Emitente!"
 
-                        new_parceiro.id = BancoDados.Funcoes.obterCodigoParceiro(true);
+                        new_parceiro.id = Funcoes.obterCodigoParceiro(true);
                         // ToUpper uses the current culture, so the stored casing depends on the
                         // machine's regional settings.
                         new_parceiro.razaosocial = emitenteSel.xNome.ToUpper();
@@ -500,7 +500,7 @@ namespace Cadastros
 
                         #region "Preenchendo Remetente"
 
-                        new_parceiro.id = BancoDados.Funcoes.obterCodigoParceiro(true);
+                        new_parceiro.id = Funcoes.obterCodigoParceiro(true);
                         new_parceiro.razaosocial = remetenteSel.xNome.ToUpper();
                         new_parceiro.fantasia = remetenteSel.xNome.ToUpper();
                         if (!string.IsNullOrEmpty(remetenteSel.CNPJ))
@@ -626,7 +626,7 @@ namespace Cadastros
                     {
                         parceiro new_parceiro = new parceiro();
 
-                        new_parceiro.id = BancoDados.Funcoes.obterCodigoParceiro(true);
+                        new_parceiro.id = Funcoes.obterCodigoParceiro(true);
                         new_parceiro.razaosocial = destinatarioSel.xNome.ToUpper();
                         new_parceiro.fantasia = destinatarioSel.xNome.ToUpper();
                         if (!string.IsNullOrEmpty(destinatarioSel.CNPJ))

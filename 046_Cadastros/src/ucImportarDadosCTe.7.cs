@@ -177,7 +177,7 @@ namespace Cadastros
                         // field stays empty and enabled.
                         if (codCidadesDistintas.Count == 1)
                         {
-                            int codCidade = Int32.Parse(codCidadesDistintas.FirstOrDefault());
+                            int codCidade = codCidadesDistintas.FirstOrDefault();
                             var cidadeExiste = modelo.cidade.Where(c => c.codnacional == codCidade).FirstOrDefault();
 
                             if (cidadeExiste != null)
@@ -191,7 +191,7 @@ namespace Cadastros
                             // With several destination cities, the lookup is limited to those
                             // cities by building an OR filter on codnacional. The codes are placed
                             // into the filter text exactly as they appear in the file.
-                            foreach (string cidade in codCidadesDistintas)
+                            foreach (int cidade in codCidadesDistintas)
                             {
                                 if (!String.IsNullOrEmpty(tbCidadeTermino.FiltroSelecao))
                                     tbCidadeTermino.FiltroSelecao += " or ";
@@ -589,6 +589,28 @@ namespace Cadastros
 
                 bsSellerioNotas.ResetBindings(false);
             }
+        }
+
+        /// <summary>Shows the loaded Sellerio file: its sender, its carrier, and the recipients with their notes.</summary>
+        private void defineBindingsSellerio()
+        {
+            var emitente = ArquivoSellerioCarregar.DadosCarga.DadosEmitente;
+            teSellerioRemNome.Text = emitente.razaoSocial;
+            teSellerioRemCNPJ.Text = emitente.cnpj;
+            teSellerioRemIE.Text = emitente.inscricaoEstadual;
+            teSellerioRemEndereco.Text = emitente.logradouro + ", " + emitente.numero;
+            teSellerioRemMunicipio.Text = emitente.municipio;
+            teSellerioRemUF.Text = emitente.uf;
+
+            var transportador = ArquivoSellerioCarregar.DadosCarga.DadosTransportador;
+            teSellerioTransNome.Text = transportador.razaoSocial;
+            teSellerioTransCNPJ.Text = transportador.cnpj;
+            teSellerioTransIE.Text = transportador.inscricaoEstadual;
+            teSellerioTransEndereco.Text = transportador.endereco;
+            teSellerioTransMunicipio.Text = transportador.municipio;
+            teSellerioTransUF.Text = transportador.uf;
+
+            gcDestinatarios.DataSource = ArquivoSellerioCarregar.DadosCarga.DadosLocalEntrega.Select(c => c.DadosDestinatario).ToList();
         }
     }
 }

@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using Microsoft.Win32;
 using BancoDados;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data.Filtering;
@@ -131,7 +130,7 @@ namespace Cadastros
                         }
                         dados.numeroNFe = dados.nf4.nfeInf.InfNFe.Ide.nNF;
                         // A missing issue date falls back to today.
-                        dados.dataEmissaoNFe = dados.nf4.nfeInf.InfNFe.Ide.dataHoraEmi ?? DateTime.Today;
+                        dados.dataEmissaoNFe = DateTime.TryParse(dados.nf4.nfeInf.InfNFe.Ide.dhEmi, out DateTime dhEmi) ? dhEmi : DateTime.Today;
                         // The decimal separator is swapped to a comma because decimal.Parse uses
                         // the current culture; this assumes a culture with comma decimals, so
                         // "1500.75" parses as 1500,75. Under a dot-decimal culture the comma
@@ -228,7 +227,7 @@ namespace Cadastros
                         dados.ufDestinatario = dados.nf4.nfeInf.InfNFe.Dest.EnderDest.UF;
                     }
                     dados.numeroNFe = dados.nf4.nfeInf.InfNFe.Ide.nNF;
-                    dados.dataEmissaoNFe = dados.nf4.nfeInf.InfNFe.Ide.dataHoraEmi ?? DateTime.Today;
+                    dados.dataEmissaoNFe = DateTime.TryParse(dados.nf4.nfeInf.InfNFe.Ide.dhEmi, out DateTime dhEmi) ? dhEmi : DateTime.Today;
                     dados.valorNFe = decimal.Parse(dados.nf4.nfeInf.InfNFe.Total.IcmsTot.vNF.Replace('.', ','));
 
                     if (dados.nf4.nfeInf.InfNFe.Transp != null)
@@ -372,7 +371,7 @@ namespace Cadastros
                     var emit = nota.nf4.nfeInf.InfNFe.Emit;
                     // When the sender is new, this registers it before grouping, so the grouping
                     // below always compares database ids rather than document numbers.
-                    nota.codigoRemetente = cadastrarParceiro(emit.xNome, emit.xFant, !string.IsNullOrEmpty(emit.CNPJ) ? emit.CNPJ : emit.CPF, emit.IE, emit.EnderEmit.fone, emit.EnderEmit.cPais, emit.EnderEmit.cMun, emit.EnderEmit.xLgr, emit.EnderEmit.nro, emit.EnderEmit.xCpl, emit.EnderEmit.xBairro, emit.EnderEmit.CEP);
+                    nota.codigoRemetente = cadastrarParceiro(emit.xNome, emit.xFant, !string.IsNullOrEmpty(emit.CNPJ) ? emit.CNPJ : emit.CPF, emit.IE, emit.EnderEmit.fone, emit.EnderEmit.cPais, int.Parse(emit.EnderEmit.cMun), emit.EnderEmit.xLgr, emit.EnderEmit.nro, emit.EnderEmit.xCpl, emit.EnderEmit.xBairro, emit.EnderEmit.CEP);
                 }
                 else
                     nota.codigoRemetente = rem.id;
@@ -384,9 +383,9 @@ namespace Cadastros
                     var d = nota.nf4.nfeInf.InfNFe.Dest;
                     // Only the indicator values 1, 2 and 9 are carried to the new partner; any
                     // other value is passed as null.
-                    int? idnIcmsDest = d.indIEDest == 1 || d.indIEDest == 2 || d.indIEDest == 9 ? (int?)d.indIEDest : null;
+                    int? idnIcmsDest = d.indIEDest == "1" || d.indIEDest == "2" || d.indIEDest == "9" ? (int?)int.Parse(d.indIEDest) : null;
                     //Cadastrar automaticamente caso não exista
-                    nota.codigoDestinatario = cadastrarParceiro(d.xNome, d.xNome, !string.IsNullOrEmpty(d.CNPJ) ? d.CNPJ : d.CPF, d.IE, d.EnderDest.fone, d.EnderDest.cPais, d.EnderDest.cMun, d.EnderDest.xLgr, d.EnderDest.nro, d.EnderDest.xCpl, d.EnderDest.xBairro, d.EnderDest.CEP, idnIcmsDest);
+                    nota.codigoDestinatario = cadastrarParceiro(d.xNome, d.xNome, !string.IsNullOrEmpty(d.CNPJ) ? d.CNPJ : d.CPF, d.IE, d.EnderDest.fone, d.EnderDest.cPais, int.Parse(d.EnderDest.cMun), d.EnderDest.xLgr, d.EnderDest.nro, d.EnderDest.xCpl, d.EnderDest.xBairro, d.EnderDest.CEP, idnIcmsDest);
                 }
                 else
                     nota.codigoDestinatario = dest.id;
@@ -450,8 +449,8 @@ namespace Cadastros
                 cte.codigoDestinatario = nota.codigoDestinatario;
                 cte.NomeDestinatario = nota.razaoDestinatario;
                 cte.DescricaoMunicipioDestinatario = nota.dscCidadeDestinatario;
-                cte.codigoMunicipioRemetente = nota.nf4.nfeInf.InfNFe.Emit.EnderEmit.cMun;
-                cte.codigoMunicipioDestinatario = nota.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun;
+                cte.codigoMunicipioRemetente = int.Parse(nota.nf4.nfeInf.InfNFe.Emit.EnderEmit.cMun);
+                cte.codigoMunicipioDestinatario = int.Parse(nota.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun);
                 cte.modalidadeFrete = nota.modalidadeFrete;
                 cte.tipoServico = (int)lueTipoServico.EditValue;
                 cte.tomadorServico = nota.tomadorServico;

@@ -410,8 +410,8 @@ namespace Cadastros
                 }
             }
 
-            // "1058" is passed as is; the trade name repeats the corporate name.
-            int idParceiro = cadastrarParceiro(razaoSocial, razaoSocial, cgc, IE, telefone, "1058", cidade?.id ?? 0, endereco, "", "", bairro, cep, null);
+            // "1058" is passed as is; the trade name repeats the corporate name; the city goes by its national code.
+            int idParceiro = cadastrarParceiro(razaoSocial, razaoSocial, cgc, IE, telefone, "1058", cidade?.codnacional ?? 0, endereco, "", "", bairro, cep, null);
 
             //Registra no log a atividade
             Funcoes.registrarAtividade(ConfiguracaoOperador.EmitenteLogado.id, "Inserção de Parceiro", "Cadastrado parceiro que não estava cadastrada " + razaoSocial + " ao importar arquivo EDI", TipoRegistroAtividade.Parceiro, idParceiro, 0);

@@ -57,6 +57,8 @@ namespace Cadastros
         public string ieDestinatario { get; set; }
         public string razaoSocialDestinatario { get; set; }
         public bool selecionado { get; set; }
+        /// <summary>The key of the XML the recipient was read from.</summary>
+        public string chaveAcesso { get; set; }
     }
 
     public class dadosGridCaminhoXML

@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// A PROCEDA NOTFIS 3.1 file read in the batch CT-e screen (ucImportarDadosCTe, EDI tab) and confirmed: the
+    /// shipper and the freight payer are the registered client, the recipient is registered from the file (in its
+    /// city), and the CT-e data holds the file's note.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class ImportarDadosCTeTests
+    {
+        [Fact]
+        public void ArquivoNotfisCadastraDestinatarioEMontaOsDadosDoCTe()
+        {
+            using (new BancoTeste())
+            {
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idCliente, idCuritiba;
+                CTeTests.Cadastra(out idEmitente, out idOperacao, out idCliente);
+                using (var db = new ZalroLixEntities())
+                {
+                    // The file gives the CEP with its hyphen.
+                    var curitiba = db.cidade.Single();
+                    curitiba.cep = "80000-000";
+                    db.SaveChanges();
+                    idCuritiba = curitiba.id;
+                }
+                string arquivo = Path.Combine(Path.GetTempPath(), "NOTFIS-" + Guid.NewGuid().ToString("N") + ".txt");
+                File.WriteAllLines(arquivo, Notfis());
+                try
+                {
+                    var tela = (ucImportarDadosCTe)Type.GetType("Cadastros.ucImportarDadosCTe, Cadastros, Version=1.0.0.0", true).GetConstructors()[0].Invoke(new object[] { 0, false });
+                    using (Form janela = Funcoes.exibeUserControl(tela, true, true, false, "Importar Dados CT-e"))
+                    {
+                        janela.Show();
+                        // What the file button does with the chosen file.
+                        tela.regNOTIFI31 = new Proceda___NOTFI31.RegNOTFI31();
+                        tela.regNOTIFI31.deserialize(arquivo);
+                        var mensagens = Telas.RespondeMensagens(() => typeof(ucImportarDadosCTe).GetMethod("sbCarregarEDI_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(tela, new object[] { tela, EventArgs.Empty }));
+                        Assert.Empty(mensagens);
+
+                        using (var db = new ZalroLixEntities())
+                        {
+                            var destinatario = db.parceiro.Single(p => p.cpfcnpj == "33444555000181");
+                            Assert.Equal("LOJA DESTINO LTDA", destinatario.razaosocial.Trim());
+                            Assert.Equal(idCuritiba, destinatario.idCidade);
+                            Assert.Equal(destinatario.id, tela.dadosCteEdi.destinatario.id);
+                        }
+                        Assert.Equal(idCliente, tela.dadosCteEdi.rementente.id);
+                        Assert.Equal(idCliente, tela.dadosCteEdi.tomador.id);
+                        var nota = tela.dadosCteEdi.listaNFe.Single();
+                        Assert.Equal(4321, nota.numeroNF);
+                        Assert.Equal(1500.50m, tela.dadosCteEdi.valorCarga);
+                        Assert.Equal("11222333000181", nota.cnpjEmitente);
+                    }
+                }
+                finally
+                {
+                    File.Delete(arquivo);
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
+        /// <summary>A NOTFIS 3.1 file: header, document, shipper (the client), recipient, one note, freight payer, totals.</summary>
+        private static string[] Notfis()
+        {
+            string chaveNFe = "41" + "2601" + "11222333000181" + "55" + "001" + "000004321" + "1" + "00004321" + "5";
+            return new[]
+            {
+                Linha(120, 0, "000", 3, "CLIENTE UM", 38, "TRANSPORTES TESTE", 73, "0101260800", 83, "NOT010101"),
+                Linha(120, 0, "310", 3, "NOTFI010101001"),
+                Linha(200, 0, "311", 3, "11222333000181", 17, "1234567890", 32, "RUA B, 20", 72, "CURITIBA", 107, "80000-000", 116, "PR", 125, "01012026", 133, "CLIENTE UM LTDA"),
+                Linha(240, 0, "312", 3, "LOJA DESTINO LTDA", 43, "33444555000181", 72, "RUA DO DESTINO, 50", 112, "CENTRO", 132, "CURITIBA", 167, "80000-000", 176, "4106902", 185, "PR", 198, "4133335555", 233, "1"),
+                Linha(290, 0, "313", 3, "ROMANEIO1", 25, "1", 26, "1", 27, "1", 28, "C", 29, "001", 32, "00004321", 40, "01012026", 48, "CONFECCOES", 63, "CAIXAS",
+                    78, "0000500", 85, "000000000150050", 100, "0010000", 107, "00000", 112, "2", 113, "N", 114, "000000000000000", 129, "000000000000000", 144, "ABC1D23", 151, "N",
+                    152, "000000000000000", 167, "000000000000000", 182, "000000000000000", 197, "000000000000000", 212, "I", 213, "000000000000", 225, "000000000000", 237, "N", 238, chaveNFe),
+                Linha(240, 0, "317", 3, "CLIENTE UM LTDA", 43, "11222333000181", 57, "1234567890", 72, "RUA B, 20", 112, "CENTRO", 132, "CURITIBA", 167, "80000-000", 176, "4106902", 185, "PR", 194, "4130000000"),
+                Linha(120, 0, "318", 3, "000000000150050", 18, "000000000010000", 33, "000000000000000", 48, "000000000000500", 63, "000000000000000", 78, "000000000000000"),
+            };
+        }
+
+        /// <summary>A fixed-width line of the given length, each text at its column.</summary>
+        private static string Linha(int tamanho, params object[] campos)
+        {
+            char[] linha = new string(' ', tamanho).ToCharArray();
+            for (int i = 0; i < campos.Length; i += 2)
+            {
+                string texto = (string)campos[i + 1];
+                texto.CopyTo(0, linha, (int)campos[i], texto.Length);
+            }
+            return new string(linha);
+        }
+    }
+}
