@@ -3,6 +3,14 @@ namespace Cadastros
     partial class ucConsCIOT
     {
         private DevExpress.XtraEditors.SimpleButton btnEncerrar;
+        private DevExpress.XtraEditors.SimpleButton btnNovoCIOT;
+        private DevExpress.XtraEditors.SimpleButton btnCancelar;
+        private DevExpress.XtraEditors.SimpleButton btnRegularizarPendentes;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraBars.PopupMenu popupMenu1;
+        private DevExpress.XtraBars.BarButtonItem btnAdicionarPagamento;
+        private DevExpress.XtraBars.BarButtonItem btnAdicionarViagem;
+        private DevExpress.XtraBars.BarButtonItem btnObterCIOTid;
         private DevExpress.XtraEditors.SimpleButton btnGerarPDF;
         private DevExpress.XtraEditors.SimpleButton btnPesquisar;
         private DevExpress.XtraEditors.SimpleButton btnRetificar;
@@ -30,6 +38,14 @@ namespace Cadastros
         {
             this.components = new System.ComponentModel.Container();
             this.btnEncerrar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnNovoCIOT = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancelar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnRegularizarPendentes = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.btnAdicionarPagamento = new DevExpress.XtraBars.BarButtonItem();
+            this.btnAdicionarViagem = new DevExpress.XtraBars.BarButtonItem();
+            this.btnObterCIOTid = new DevExpress.XtraBars.BarButtonItem();
             this.btnGerarPDF = new DevExpress.XtraEditors.SimpleButton();
             this.btnPesquisar = new DevExpress.XtraEditors.SimpleButton();
             this.btnRetificar = new DevExpress.XtraEditors.SimpleButton();
@@ -69,6 +85,26 @@ namespace Cadastros
             this.gcOperacoesFrete.ViewCollection.Add(this.gvViagens);
             this.btnEncerrar.Name = "btnEncerrar";
             this.Controls.Add(this.btnEncerrar);
+            this.btnNovoCIOT.Name = "btnNovoCIOT";
+            this.btnNovoCIOT.Text = "Novo CIOT";
+            this.Controls.Add(this.btnNovoCIOT);
+            this.btnCancelar.Name = "btnCancelar";
+            this.btnCancelar.Text = "Cancelar";
+            this.Controls.Add(this.btnCancelar);
+            this.btnRegularizarPendentes.Name = "btnRegularizarPendentes";
+            this.btnRegularizarPendentes.Text = "Regularizar Pendentes";
+            this.Controls.Add(this.btnRegularizarPendentes);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Text = "e-Frete";
+            this.Controls.Add(this.simpleButton1);
+            this.btnAdicionarPagamento.Caption = "Adicionar Pagamento";
+            this.btnAdicionarPagamento.Name = "btnAdicionarPagamento";
+            this.btnAdicionarViagem.Caption = "Adicionar Viagem";
+            this.btnAdicionarViagem.Name = "btnAdicionarViagem";
+            this.btnObterCIOTid.Caption = "Obter CIOT pelo Id da Operação";
+            this.btnObterCIOTid.Name = "btnObterCIOTid";
+            this.popupMenu1.AddItems(new DevExpress.XtraBars.BarItem[] { this.btnAdicionarPagamento, this.btnAdicionarViagem, this.btnObterCIOTid });
+            this.dropDownButton1.DropDownControl = this.popupMenu1;
             this.btnGerarPDF.Name = "btnGerarPDF";
             this.Controls.Add(this.btnGerarPDF);
             this.btnPesquisar.Name = "btnPesquisar";
@@ -98,6 +134,13 @@ namespace Cadastros
             this.slueFilial.Name = "slueFilial";
             this.Controls.Add(this.slueFilial);
             this.btnEncerrar.Click += this.btnEncerrar_Click;
+            this.btnNovoCIOT.Click += this.btnNovoCIOT_Click;
+            this.btnCancelar.Click += this.btnCancelar_Click;
+            this.btnRegularizarPendentes.Click += this.btnRegularizarPendentes_Click;
+            this.simpleButton1.Click += this.simpleButton1_Click;
+            this.btnAdicionarPagamento.ItemClick += this.btnAdicionarPagamento_ItemClick;
+            this.btnAdicionarViagem.ItemClick += this.btnAdicionarViagem_ItemClick;
+            this.btnObterCIOTid.ItemClick += this.btnObterCIOTid_ItemClick;
             this.btnGerarPDF.Click += this.btnGerarPDF_Click;
             this.btnPesquisar.Click += this.btnPesquisar_Click;
             this.btnRetificar.Click += this.btnRetificar_Click;

@@ -406,8 +406,8 @@ namespace Cadastros
                 // Only "APrazo", compared without regard to case, maps to Prazo. Null, empty or
                 // any other text falls back to APista.
                 request.Pagamentos[i].IndicadorPagamento = string.Equals(pagamento.indicadorPagamento, "APrazo", StringComparison.OrdinalIgnoreCase)
-                    ? eFrete.PefService.TipoIndicadorPagamentoEnum.Prazo
-                    : eFrete.PefService.TipoIndicadorPagamentoEnum.APista;
+                    ? eFrete.PefService.TipoIndicadorPagamentoEnum.APrazo
+                    : eFrete.PefService.TipoIndicadorPagamentoEnum.AVista;
 
                 // Validation stops at the first payment without a recipient. The payments already
                 // built stay in request.Pagamentos, and the caller discards the request.

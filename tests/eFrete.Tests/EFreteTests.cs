@@ -22,7 +22,7 @@ namespace eFrete.Tests
             DataFimViagem = new DateTime(2026, 12, 17),
             CodigoNCMNaturezaCarga = 1001,
             PesoCarga = 12000m,
-            Contratado = new Contratado { CpfOuCnpj = "98765432000110", RNTRC = "012345678" },
+            Contratado = new Contratado { CpfOuCnpj = "98765432000110", RNTRC = 12345678 },
             Veiculos = new[] { new Veiculo1 { Placa = "ABC1D23" } },
         };
 

@@ -15,5 +15,11 @@ namespace eFrete.PefService {
         
         /// <remarks/>
         Integral,
+        
+        /// <remarks/>
+        Kg,
+        
+        /// <remarks/>
+        Porcentagem,
     }
 }

@@ -38,7 +38,7 @@ namespace eFrete.PefService
     public partial class Contratante : Pessoa
     {
         [XmlElement(Order = 0)]
-        public string RNTRC { get; set; }
+        public long RNTRC { get; set; }
     }
 
     [XmlType(Namespace = "http://schemas.ipc.adm.br/efrete/pefV2/AdicionarOperacaoTransporte")]
@@ -114,7 +114,7 @@ namespace eFrete.PefService
         public string CpfOuCnpj { get; set; }
 
         [XmlElement(Order = 1)]
-        public string RNTRC { get; set; }
+        public long RNTRC { get; set; }
     }
 
     [XmlType(Namespace = "http://schemas.ipc.adm.br/efrete/pef/ObterOperacaoTransporteObjects")]
