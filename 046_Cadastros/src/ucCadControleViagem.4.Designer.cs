@@ -172,7 +172,7 @@ namespace Cadastros
             // 
             // tbCidadeControleEmbarque
             // 
-            this.tbCidadeControleEmbarque.codigoProdutoPedido = ((long)(0));
+            this.tbCidadeControleEmbarque.codigoProdutoPedido = 0;
             this.tbCidadeControleEmbarque.CodigoSelecao = null;
             this.tbCidadeControleEmbarque.CodigoSelecaoClassificacao = null;
             this.tbCidadeControleEmbarque.executaDpsSelecaoAoLimpar = false;

@@ -103,7 +103,7 @@ namespace Cadastros
             report.CreateDocument();
             // The flag, the save and the logging all come after printing. If printing throws, the
             // reservation is not marked as having a contract.
-            imprimeRelatorio(report, false, "", "");
+            Funcoes.imprimeRelatorio(report, false, "", "");
 
             // Marcar a reserva principal do conjunto como tendo contrato gerado
             reservaParaContrato.idnContratoGerado = true;

@@ -134,6 +134,22 @@ namespace Cadastros
             this.sbDuplicar.Name = "sbDuplicar";
             this.lueCategoria.Name = "lueCategoria";
             this.gcViagens.MainView = this.gvViagens;
+            this.tbEmitente.TabelaSelecao = "emitente";
+            this.tbCidadeOrigem.TabelaSelecao = "cidade";
+            this.tbCidadeDestino.TabelaSelecao = "cidade";
+            this.tbParceiro.TabelaSelecao = "parceiro";
+            this.tbVeiculo.TabelaSelecao = "veiculo";
+            this.cbData.Properties.Items.AddRange(new object[] { "Hoje", "Ontem", "Ontem e Hoje", "Esta Semana", "Semana Passada", "Próxima Semana", "Este Mês", "Mês Passado", "Este Ano", "Ano Passado", "Últimos 7 dias", "Últimos 30 dias", "Últimos 2 meses", "Últimos 3 meses", "Últimos 6 meses", "Últimos 12 meses", "A partir de hoje", "Personalizar" });
+            this.radioGroup1.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Aberto", "Aberto"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Vencido", "Vencido"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Encerrado", "Encerrado"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Cancelado", "Cancelado"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Todos", "Todos")});
+            this.radioGroup1.SelectedIndex = 0;
+            this.popupMenuRelatorio.AddItems(new DevExpress.XtraBars.BarItem[] { this.bbiRelatorioBagagem, this.bbiRelatorioMapaAssentos, this.bbiRelatorioGeracaoEtiqueta, this.bbiRelatorioPassageiros, this.bbiRelatorioViagemInternacional, this.bbiRelatorioSeguro });
+            this.sbRelatorio.DropDownControl = this.popupMenuRelatorio;
+            this.Load += this.ucConsControleViagem_Load;
             this.gvViagens.MasterRowGetLevelDefaultView += this.gvViagens_MasterRowGetLevelDefaultView;
             this.gvViagens.MasterRowGetChildList += this.gvViagens_MasterRowGetChildList;
             this.gvViagens.MasterRowGetRelationDisplayCaption += this.gvViagens_MasterRowGetRelationDisplayCaption;
@@ -190,6 +206,7 @@ namespace Cadastros
             this.Controls.Add(this.sbAddAgenda);
             this.Controls.Add(this.sbDuplicar);
             this.Controls.Add(this.lueCategoria);
+            this.Controls.Add(this.radioGroup1);
             this.Name = "ucConsControleViagem";
             this.ResumeLayout(false);
         }

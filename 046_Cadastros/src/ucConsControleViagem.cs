@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraReports.UI;
 using static Cadastros.ucCadControleViagem;
+using static Cadastros.Funcoes;
 using System.Linq.Expressions;
 using System.Data.Entity.Core.Objects;
 

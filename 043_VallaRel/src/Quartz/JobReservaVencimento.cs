@@ -53,7 +53,7 @@ namespace VallaRel.Quartz
                                 ConfiguracaoOperador.notificaOperador(
                                     "Reservas Vencidas",
                                     msg,
-                                    () => (System.Windows.Forms.UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsControleViagem, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true)), // by name: out of the Cadastros build until its area ([S4]) brings it in
+                                    () => new Cadastros.ucConsControleViagem(),
                                     Componentes.Imagens.alert_32,
                                     Color.LightYellow);
                             }
@@ -77,7 +77,7 @@ namespace VallaRel.Quartz
                                 ConfiguracaoOperador.notificaOperador(
                                     "Reservas Vencidas",
                                     msg,
-                                    () => (System.Windows.Forms.UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsControleViagem, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true)), // by name: out of the Cadastros build until its area ([S4]) brings it in
+                                    () => new Cadastros.ucConsControleViagem(),
                                     Componentes.Imagens.alert_32,
                                     Color.LightYellow);
                             }
