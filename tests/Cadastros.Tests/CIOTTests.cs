@@ -155,7 +155,7 @@ namespace Cadastros.Tests
         /// Runs the action that opens a modal dialog of type T, drives the dialog when it shows, closes the message
         /// boxes (returning their texts) and pumps the screen's asynchronous work until pronto holds (or 20 s pass).
         /// </summary>
-        private static List<string> Dialogo<T>(Action<T> conduz, Action acao, Func<bool> pronto) where T : Form
+        internal static List<string> Dialogo<T>(Action<T> conduz, Action acao, Func<bool> pronto) where T : Form
         {
             var mensagens = new List<string>();
             using (var timer = new Timer { Interval = 100 })
