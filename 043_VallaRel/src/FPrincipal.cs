@@ -889,11 +889,9 @@ namespace VallaRel
                     Form formLote = null;
                     try
                     {
-                        // by name: out of the Cadastros build until GeracaoLotesCartao ([S5]) comes in; without it there is no batch to generate
-                        Type tipoLote = Type.GetType("Cadastros.ucGeracaoLoteCartao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
-                        dynamic ucLote = tipoLote == null ? null : Activator.CreateInstance(tipoLote);
+                        Cadastros.ucGeracaoLoteCartao ucLote = new Cadastros.ucGeracaoLoteCartao();
 
-                        if (ucLote != null && ucLote.possuiLotesGerar())
+                        if (ucLote.possuiLotesGerar())
                         {
                             Label lbl = new Label();
                             lbl.Text = "Gerando Lotes dos Recebimentos de Cartão. Aguarde...";

@@ -295,10 +295,8 @@ namespace VallaRel
                     Form fAguarde = null;
                     try
                     {
-                        // by name: out of the Cadastros build until GeracaoLotesCartao ([S5]) comes in; without it there is no batch to generate
-                        Type tipoLote = Type.GetType("Cadastros.ucGeracaoLoteCartao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
-                        dynamic c = tipoLote == null ? null : Activator.CreateInstance(tipoLote);
-                        if (c != null && c.possuiLotesGerar())
+                        ucGeracaoLoteCartao c = new ucGeracaoLoteCartao();
+                        if (c.possuiLotesGerar())
                         {
                             Label x = new Label();
                             x.Text = "Gerando Lotes dos Recebimentos de Cartão. Aguarde...";

@@ -565,7 +565,7 @@ namespace Cadastros
                             {
                                 faturaParcelas.DataPagamento = item.DataPagamento;
 
-                                ucCaixaRecebimento rcvBoleto = new ucCaixaRecebimento(faturaParcelas, db, bCriaCaixa: true);
+                                ucCaixaRecebimento rcvBoleto = new ucCaixaRecebimento(faturaParcelas, db);
                                 rcvBoleto.liquidarFaturaDepositoConta(valorPago, idConta, item.DataPagamento, "Liquidação Automática - Consulta Liquidados API - Forma: " + item.formaLocalizacaoBoleto);
                             }
 
