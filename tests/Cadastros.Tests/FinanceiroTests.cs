@@ -183,5 +183,63 @@ namespace Cadastros.Tests
                 Sai();
             }
         }
+
+        /// <summary>
+        /// A monthly contract of 250.00 (one service), first due on 10/01/2026, listed in ucCadContratoFatura up to
+        /// 15/03/2026: its parcels 1 to 3 are listed, all selected and saved as three invoices of the contract; listed
+        /// again, nothing is left to invoice.
+        /// </summary>
+        [Fact]
+        public void GeraAsFaturasDeUmContrato()
+        {
+            using (new BancoTeste())
+            {
+                int idContrato;
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = Prepara(db);
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                    db.parceiro.AddObject(cliente);
+                    var servico = ServicoContrato.CreateServicoContrato(0, "MANUTENCAO MENSAL", 250m, db.ReceitaDespesa.First(c => c.idnReceitaDespesa == "+").id);
+                    db.ServicoContrato.AddObject(servico);
+                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
+                    Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
+                    db.SaveChanges();
+                    var contrato = Contrato.CreateContrato(0, emit.id, cliente.id, servico.idReceita, new DateTime(2026, 1, 1), 1, 12, new DateTime(2026, 1, 10), false, true);
+                    db.Contrato.AddObject(contrato);
+                    db.SaveChanges();
+                    db.ContratoServico.AddObject(ContratoServico.CreateContratoServico(0, contrato.id, servico.id, 1m, 250m, 250m));
+                    db.SaveChanges();
+                    idContrato = contrato.id;
+                }
+
+                var tela = new ucCadContratoFatura();
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Gerar Faturas de Contratos"))
+                {
+                    janela.Show();
+                    Campo<Componentes.Controles.Geral.TryDateEdit>(tela, "dtVencimento").DateTime = new DateTime(2026, 3, 15);
+                    var mensagens = Telas.RespondeMensagens(() => Campo<SimpleButton>(tela, "btnGerarFaturas").PerformClick());
+                    Assert.Empty(mensagens);
+                    var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridView1");
+                    Assert.Equal(3, vista.RowCount);
+                    vista.SelectAll();
+                    mensagens = Telas.RespondeMensagens(() => Campo<SimpleButton>(tela, "btnGravarFaturas").PerformClick());
+
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var faturas = db.Fatura.Where(c => c.idContrato == idContrato).OrderBy(c => c.parcelaContrato).ToList();
+                        Assert.True(faturas.Count == 3, string.Join(" | ", mensagens));
+                        Assert.Equal(new int?[] { 1, 2, 3 }, faturas.Select(c => c.parcelaContrato));
+                        Assert.All(faturas, c => Assert.Equal(250m, c.valor));
+                        var vencimentos = faturas.Select(f => db.FaturaParcela.Single(p => p.idFatura == f.id).dataVencimento).ToList();
+                        Assert.Equal(new[] { new DateTime(2026, 1, 10), new DateTime(2026, 2, 10), new DateTime(2026, 3, 10) }, vencimentos);
+                    }
+
+                    mensagens = Telas.RespondeMensagens(() => Campo<SimpleButton>(tela, "btnGerarFaturas").PerformClick());
+                    Assert.Contains(mensagens, m => m.Contains("Não foram encontradas Faturas para Gerar"));
+                }
+                Sai();
+            }
+        }
     }
 }
