@@ -9995,7 +9995,7 @@ WHERE pr.idnProdutoBalanca = 1
                        OR pp.dataVigencia > @dataUltimaSincronizacaoInf AND pp.dataVigencia <= GETDATE())))');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('SaldoContasBancarias', 'CREATE FUNCTION SaldoContasBancarias(@idContaInf int, @dataInf datetime) RETURNS TABLE AS RETURN
 SELECT c.id AS idConta, c.descricao AS dscConta,
-       IFNULL((SELECT SUM(CASE WHEN m.tipoDC = ''D'' THEN -m.valor ELSE m.valor END) FROM BancoMovimento m
+       IFNULL((SELECT SUM(CASE WHEN m.tipoDC = ''-'' THEN -m.valor ELSE m.valor END) FROM BancoMovimento m
                WHERE m.idConta = c.id AND m.data <= IFNULL(@dataInf, GETDATE())), 0) AS saldo,
        IFNULL(@dataInf, GETDATE()) AS dataSaldo, c.numeroConta, c.agencia, b.descricao AS banco
 FROM Conta c

@@ -35,6 +35,7 @@ namespace Cadastros.Tests
             db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Aluguel", 1, ReceitaDespesa.DESPESA));
             db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
             db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
+            db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
             db.SaveChanges();
             db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
             db.SaveChanges();
@@ -134,9 +135,9 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// ucFluxoFinanceiroProjetado over the next 30 days: the bank account holds 1000.00, a receivable of 500.00
+        /// ucFluxoFinanceiroProjetado over the next 30 days: the bank account holds 800.00 (1000.00 in, 200.00 out), a receivable of 500.00
         /// falls in 10 days, a bill of 1200.00 in 20 days and one of 100.00 is already overdue (it falls on today);
-        /// the days run 900 -> 1400 -> 200, the lowest balance is the last.
+        /// the days run 700 -> 1200 -> 0, the lowest balance is the last.
         /// </summary>
         [Fact]
         public void ProjetaOFluxoDeCaixaDoMes()
@@ -153,7 +154,8 @@ namespace Cadastros.Tests
                     var conta = Conta.CreateConta(0, "1234", "1", banco.id, "CONTA MOVIMENTO");
                     db.Conta.AddObject(conta);
                     db.SaveChanges();
-                    db.ExecuteStoreCommand("INSERT INTO BancoMovimento (idConta, data, valor, tipoDC, historico) VALUES ({0}, {1}, 1000, 'C', 'Saldo inicial')", conta.id, hoje.AddDays(-3));
+                    db.BancoMovimento.AddObject(new BancoMovimento { idConta = conta.id, data = hoje.AddDays(-3), valor = 1000m, tipoDC = BancoMovimento.ENTRADA, historico = "Saldo inicial" });
+                    db.BancoMovimento.AddObject(new BancoMovimento { idConta = conta.id, data = hoje.AddDays(-1), valor = 200m, tipoDC = BancoMovimento.SAIDA, historico = "Tarifa" });
                     Fatura(db, emit, ReceitaDespesa.RECEITA, 500m, hoje.AddDays(10));
                     Fatura(db, emit, ReceitaDespesa.DESPESA, 1200m, hoje.AddDays(20));
                     Fatura(db, emit, ReceitaDespesa.DESPESA, 100m, hoje.AddDays(-2));
@@ -171,14 +173,14 @@ namespace Cadastros.Tests
 
                     var dias = (List<LinhaProjecaoDia>)Telas.Controle<GridControl>(tela, "gcProjecao").DataSource;
                     Assert.Equal(31, dias.Count);
-                    Assert.Equal(1000m, dias[0].saldoInicial);
-                    Assert.Equal(900m, dias[0].saldoProjetado);
-                    Assert.Equal(1400m, dias[10].saldoProjetado);
-                    Assert.Equal(200m, dias[20].saldoProjetado);
-                    Assert.Equal(200m, dias[30].saldoProjetado);
+                    Assert.Equal(800m, dias[0].saldoInicial);
+                    Assert.Equal(700m, dias[0].saldoProjetado);
+                    Assert.Equal(1200m, dias[10].saldoProjetado);
+                    Assert.Equal(0m, dias[20].saldoProjetado);
+                    Assert.Equal(0m, dias[30].saldoProjetado);
                     Assert.Equal(hoje.AddDays(20).ToString("dd/MM/yyyy"), Telas.Controle<LabelControl>(tela, "lblMenorSaldoData").Text);
                     var posicao = (List<LinhaPosicao>)Telas.Controle<GridControl>(tela, "gcPosicao").DataSource;
-                    Assert.Equal(1000m, posicao.Single(c => c.idnTotal).saldo);
+                    Assert.Equal(800m, posicao.Single(c => c.idnTotal).saldo);
                 }
                 Sai();
             }
@@ -237,6 +239,79 @@ namespace Cadastros.Tests
 
                     mensagens = Telas.RespondeMensagens(() => Campo<SimpleButton>(tela, "btnGerarFaturas").PerformClick());
                     Assert.Contains(mensagens, m => m.Contains("Não foram encontradas Faturas para Gerar"));
+                }
+                Sai();
+            }
+        }
+
+        /// <summary>
+        /// A customer's cheque of 500.00, deposited, comes back from the bank (alínea 11): ucChequeDevolucao registers
+        /// it with 12.50 of charges; the deposit account is debited 500.00, the customer owes a new receivable of
+        /// 512.50 and the cheque counts as returned.
+        /// </summary>
+        [Fact]
+        public void RegistraUmChequeDevolvido()
+        {
+            using (new BancoTeste())
+            {
+                int idCheque, idConta, idCliente;
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = Prepara(db);
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                    db.parceiro.AddObject(cliente);
+                    var banco = Banco.CreateBanco(0, "BANCO TESTE");
+                    db.Banco.AddObject(banco);
+                    var devolvidos = ReceitaDespesa.CreateReceitaDespesa(0, "Cheques Devolvidos a Receber", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(devolvidos);
+                    db.MotivoDevolucaoCheque.AddObject(MotivoDevolucaoCheque.CreateMotivoDevolucaoCheque("11", "Cheque sem fundos", true, false, 0));
+                    foreach (var tabela in new[] { "parceiro", "Conta" })
+                        Telas.CadastraSelecao(db, tabela, tabela == "parceiro" ? "razaosocial" : "descricao");
+                    db.SaveChanges();
+                    var conta = Conta.CreateConta(0, "1234", "1", banco.id, "CONTA MOVIMENTO");
+                    db.Conta.AddObject(conta);
+                    var caixa = Caixa.CreateCaixa(0, ConfiguracaoOperador.OperadorLogado.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
+                    caixa.idEmitente = emit.id;
+                    db.Caixa.AddObject(caixa);
+                    var cheque = Cheque.CreateCheque(0, "000123", 500m, banco.id, "0001", "998877", DateTime.Today);
+                    cheque.nomeEmissor = "CLIENTE S/A";
+                    db.Cheque.AddObject(cheque);
+                    db.configuracaoNovo.First(c => c.nomeParametro == "idDespesaPadraoEstornoCheque").valor = db.ReceitaDespesa.First(c => c.descricao == "Aluguel").id.ToString();
+                    db.configuracaoNovo.First(c => c.nomeParametro == "idReceitaPadraoChequeDevolvido").valor = devolvidos.id.ToString();
+                    db.SaveChanges();
+                    ConfiguracoesNovo.InvalidarCache();
+                    ConfiguracaoOperador.CaixaLogado = caixa;
+                    idCheque = cheque.id;
+                    idConta = conta.id;
+                    idCliente = cliente.id;
+                }
+
+                var tela = new ucChequeDevolucao(idCheque);
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Devolução de Cheque"))
+                {
+                    janela.Show();
+                    Campo<tbSelecao>(tela, "tbConta").CodigoSelecao = idConta.ToString();
+                    Campo<tbSelecao>(tela, "tbParceiro").CodigoSelecao = idCliente.ToString();
+                    Campo<ComboBoxEdit>(tela, "cbAlinea").SelectedIndex = 0;
+                    Campo<SpinEdit>(tela, "nuEncargos").Value = 12.50m;
+                    var mensagens = Telas.RespondeMensagens(() => Campo<SimpleButton>(tela, "btnConfirmar").PerformClick());
+                    Assert.True(tela.Confirmado, string.Join(" | ", mensagens));
+                }
+                ConfiguracoesNovo.InvalidarCache();
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var devolucao = db.ChequeDevolucao.Single();
+                    Assert.Equal("11", devolucao.alinea);
+                    Assert.Equal(500m, devolucao.valor);
+                    Assert.True(db.Cheque.Single().devolvido);
+                    var titulo = db.Fatura.Single(c => c.id == devolucao.idFaturaReceber);
+                    Assert.Equal(idCliente, titulo.idParceiro);
+                    Assert.Equal("+", titulo.idnReceitaDespesa);
+                    Assert.Equal(512.50m, titulo.saldo);
+                    var estorno = db.BancoMovimento.Single(c => c.idConta == idConta);
+                    Assert.Equal(500m, estorno.valor);
+                    Assert.Equal(BancoMovimento.SAIDA, estorno.tipoDC);
                 }
                 Sai();
             }
