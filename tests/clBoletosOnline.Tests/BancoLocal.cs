@@ -159,6 +159,8 @@ namespace clBoletosOnline.Tests
                     JObject r = JObject.Parse(corpo);
                     if (r["pagador"] == null)
                         return Erro(ref status, 400, new JObject { ["code"] = "400", ["message"] = "Pagador é obrigatório", ["parameters"] = new JArray(new JObject { ["name"] = "pagador", ["value"] = "null" }) });
+                    if (string.IsNullOrEmpty((string)r["pagador"]["documento"]))
+                        return Erro(ref status, 400, new JObject { ["code"] = "400", ["message"] = "Documento do pagador é obrigatório", ["parameters"] = new JArray(new JObject { ["name"] = "pagador.documento", ["value"] = "null" }) });
                     Titulo t = Registrar("Sicredi", "748", (string)r["nossoNumero"], (string)r["seuNumero"], (decimal)r["valor"], DateTime.Parse((string)r["dataVencimento"]), r);
                     return new JObject { ["nossoNumero"] = t.NossoNumero.ToString("D9"), ["codigoBeneficiario"] = r["codigoBeneficiario"], ["linhaDigitavel"] = t.LinhaDigitavel, ["codigoBarras"] = t.CodigoBarras, ["txId"] = t.Id };
                 }
