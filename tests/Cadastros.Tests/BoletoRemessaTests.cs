@@ -1,0 +1,127 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using BancoDados;
+using BancoDados.Tests;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// Boletos of a system account registered through the bank's remittance file: generated without registering
+    /// (Funcoes.gerarBoletoAsync) and sent in a CNAB 400 file written by ACBr (BoletoRemessaService; the native
+    /// library's stand-in writes the file) to the session's remittance folder.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class BoletoRemessaTests
+    {
+        [Fact]
+        public void ArquivoDeRemessaDosBoletosGeradosPeloACBr()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            using (var teste = new BancoTeste())
+            {
+                int idFatura, idConta;
+                using (var db = new ZalroLixEntities())
+                {
+                    var maringa = cidade.Createcidade(0, "MARINGA", "87000000", 4115200, 1058, "PR");
+                    db.cidade.AddObject(maringa);
+                    db.SaveChanges();
+                    var emit = emitente.Createemitente(0, "OFICINA EXEMPLO LTDA", "OFICINA EXEMPLO", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", maringa.id, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var cliente = parceiro.Createparceiro(0, "MARIA SOUZA", "MARIA SOUZA", "F", true, false, false, false);
+                    cliente.cpfcnpj = "12345678909";
+                    cliente.logradouro = "RUA B";
+                    cliente.numero = "20";
+                    cliente.bairro = "CENTRO";
+                    cliente.cep = "87000000";
+                    cliente.idCidade = maringa.id;
+                    db.parceiro.AddObject(cliente);
+                    var banco = Banco.CreateBanco(0, "ITAU");
+                    banco.codigoCompensacao = "341";
+                    db.Banco.AddObject(banco);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false });
+                    db.SaveChanges();
+
+                    // A system account whose boletos are registered by remittance file, not when generated.
+                    var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU COBRANCA");
+                    conta.numeroContaDV = "0";
+                    conta.usabilidade = 1;
+                    conta.idnRegistrarBoletoAoGerar = false;
+                    conta.idnUtilizarACBrLibGeracaoRemessa = true;
+                    conta.carteira = "109";
+                    conta.cnab = 1;
+                    conta.codigoCedente = "123456";
+                    conta.nomeCedente = "OFICINA EXEMPLO LTDA";
+                    conta.cpfCnpjCedente = "11222333000181";
+                    conta.idCidadeCedente = maringa.id;
+                    conta.especieDocumento = "DM";
+                    db.Conta.AddObject(conta);
+
+                    var fatura = Fatura.CreateFatura(0, new DateTime(2026, 12, 14), new DateTime(2026, 12, 14), 300m, 300m, 100, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idParceiro = cliente.id;
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, new DateTime(2027, 1, 10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 2, new DateTime(2027, 2, 10), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    idFatura = fatura.id;
+                    idConta = conta.id;
+                }
+                string pastaRemessa = Path.Combine(teste.Pasta, "remessa");
+                Directory.CreateDirectory(pastaRemessa);
+                ConfiguracaoOperador.SessaoAtiva = new ConfiguracoesSessao { caminhoACBrLibArquivoRemessa = pastaRemessa, caminhoACBrLib = teste.Pasta };
+
+                // The account's ACBr settings, as its configuration leaves them beside the program.
+                string[] textos = { "PathGravarRegistro", "VersaoDF", "ArquivoCRT", "ArquivoKEY", "FormatoAlerta", "QuebradeLinha", "PathSalvar", "PathSchemas", "IniServicos", "Download.PathDownload", "CSRT" };
+                string[] numeros = { "LogNivel", "Operacao", "UseCertificateHTTP", "FormaEmissao", "SalvarGer", "ExibirErroSchema", "RetirarAcentos", "RetirarEspacos", "IdentarXML", "ValidarDigest", "Ambiente", "SalvarWS", "Timeout", "TimeoutPorThread", "Visualizar", "AjustaAguardaConsultaRet", "AguardarConsultaRet", "IntervaloTentativas", "Tentativas", "SSLType", "SalvarArq", "AdicionarLiteral", "SepararPorCNPJ", "SepararPorIE", "SepararPorModelo", "SepararPorAno", "SepararPorMes", "SepararPorDia", "Download.SepararPorNome", "IdCSRT" };
+                string ini = "[BoletoWebSevice]\n" + string.Join("\n", textos.Select(c => c + "=" + (c == "PathGravarRegistro" ? teste.Pasta : ""))) + "\n" + string.Join("\n", numeros.Select(c => c + "=0")) + "\n";
+                File.WriteAllText(Funcoes.caminhoConstanteConfigArquivosACBr("11222333000181", ACBrBibliotecasDiretorios.BoletoIni, "56789"), ini);
+                // The library's own settings file, which the remittance reads from the program's folder.
+                string iniPrograma = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ACBrLib.ini");
+                File.WriteAllText(iniPrograma, ini);
+
+                try
+                {
+                    // On a worker thread, so that a message box fails the test instead of holding it.
+                    Assert.True(Task.Run(() => Funcoes.gerarBoletoAsync(idFatura, idConta, true)).Wait(TimeSpan.FromMinutes(2)));
+                    bool gerou = false;
+                    var mensagens = Telas.RespondeMensagens(() =>
+                    {
+                        using (var db = new ZalroLixEntities())
+                            gerou = new BoletoRemessaService().GerarRemessaACBr2(db.Boleto.Where(c => c.idConta == idConta).ToList());
+                    });
+                    Assert.True(gerou, string.Join(" | ", mensagens));
+
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var remessa = db.BoletoRemessa.Single();
+                        Assert.Equal(1, db.Conta.Single().sequenciaRemessa);
+                        var boletos = db.Boleto.OrderBy(c => c.dataVencimento).ToList();
+                        Assert.Equal(2, boletos.Count);
+                        Assert.All(boletos, b => Assert.Equal(remessa.id, b.idBoletoRemessa));
+                        // The file in the session's remittance folder: header, one detail line per boleto, trailer.
+                        var linhas = File.ReadAllLines(Path.Combine(pastaRemessa, remessa.nomeArquivoRemessa));
+                        Assert.StartsWith("01REMESSA01", linhas[0]);
+                        Assert.Equal(4, linhas.Length);
+                        Assert.All(linhas.Skip(1).Take(2), l => Assert.StartsWith("1", l));
+                        Assert.StartsWith("9", linhas[3]);
+                    }
+                }
+                finally
+                {
+                    File.Delete(iniPrograma);
+                    ConfiguracaoOperador.SessaoAtiva = null;
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+    }
+}
