@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
+using Testes.Compartilhado;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// A payment link for an invoice's parcels, generated in ucFaturaLinkPagamento as the issuing screens open it,
+    /// against a Belluno stand-in on 127.0.0.1:29015 (NotaFiscal.config) that creates the transaction it is sent.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class FaturaLinkPagamentoTests
+    {
+        private static Resposta Belluno(Requisicao req)
+        {
+            if (req.Cabecalhos["Authorization"] != "Bearer tk-belluno")
+                return new Resposta { Status = 401, Corpo = "{\"message\":\"Unauthenticated.\"}" };
+            var t = (JObject)JObject.Parse(req.Corpo)["transaction"];
+            var transacao = new JObject
+            {
+                ["transaction_id"] = 7001,
+                ["link"] = "https://pague.belluno.digital/7001",
+                ["link_code"] = "L7001",
+                ["status_code"] = 1,
+                ["status"] = "Open",
+                ["value"] = t["value"],
+                ["created_at"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                ["code_valid_until"] = DateTime.Now.AddDays(7).ToString("yyyy-MM-dd HH:mm:ss"),
+            };
+            return new Resposta { Corpo = new JObject { ["transaction"] = transacao }.ToString() };
+        }
+
+        [Fact]
+        public void GeraOLinkDePagamentoDasParcelasDaFatura()
+        {
+            using (new BancoTeste())
+            using (var belluno = new ServidorLocal(Belluno, 29015))
+            {
+                int idFatura;
+                using (var db = new ZalroLixEntities())
+                {
+                    var maringa = cidade.Createcidade(0, "MARINGA", "87000000", 4115200, 1058, "PR");
+                    db.cidade.AddObject(maringa);
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    db.Operador.AddObject(operador);
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", 1, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    var banco = Banco.CreateBanco(0, "BELLUNO");
+                    db.Banco.AddObject(banco);
+                    db.SaveChanges();
+                    var cliente = parceiro.Createparceiro(0, "JOSE DA SILVA", "JOSE", "F", true, false, false, false);
+                    cliente.cpfcnpj = "12345678909";
+                    cliente.email = "jose@exemplo.com";
+                    cliente.celular = "44999998888";
+                    cliente.cep = "87000000";
+                    cliente.logradouro = "RUA B";
+                    cliente.numero = "20";
+                    cliente.idCidade = maringa.id;
+                    db.parceiro.AddObject(cliente);
+                    var conta = Conta.CreateConta(0, "123", "1", banco.id, "BELLUNO");
+                    conta.AdministradoraBoletoOnline = "Belluno";
+                    conta.tokenIntegracaoBoletoOnline = "tk-belluno";
+                    db.Conta.AddObject(conta);
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 300m, 300m, 4001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idParceiro = cliente.id;
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(30), 100m, 100m, false, 0m, 0m, 0m, new byte[8]));
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 2, DateTime.Today.AddDays(60), 200m, 200m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    idFatura = fatura.id;
+                }
+
+                var tela = new ucFaturaLinkPagamento(idFatura);
+                var janela = Funcoes.exibeUserControl(tela, false, false, false, "Link de Pagamento");
+                janela.Show();
+                var campos = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((CheckEdit)tela.GetType().GetField("chkPix", campos).GetValue(tela)).Checked = true;
+                ((Componentes.Controles.Geral.TryGridView)tela.GetType().GetField("tryGridView1", campos).GetValue(tela)).SelectAll();
+                // The click awaits the gateway; the messages are answered until the link is stored.
+                var mensagens = Telas.RespondeMensagens(() =>
+                {
+                    tela.btnGerarLink_Click(tela, EventArgs.Empty);
+                    var limite = DateTime.Now.AddSeconds(60);
+                    while (DateTime.Now < limite && !janela.IsDisposed && janela.Visible)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                });
+                Assert.Contains(mensagens, m => m.Contains("Link gerado com sucesso!"));
+                if (!janela.IsDisposed)
+                    janela.Dispose();
+
+                var enviado = JObject.Parse(belluno.Recebidas.Single().Corpo)["transaction"];
+                Assert.Equal(300m, (decimal)enviado["value"]);
+                using (var db = new ZalroLixEntities())
+                {
+                    var link = db.LinkPagamento.Single();
+                    Assert.Equal(idFatura, link.idFatura);
+                    Assert.Equal("https://pague.belluno.digital/7001", link.link);
+                    Assert.Equal("EmAberto", link.status);
+                    Assert.Equal(new[] { 100m, 200m }, db.LinkPagamentoParcela.OrderBy(p => p.valorParcela).Select(p => p.valorParcela).ToArray());
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+    }
+}
