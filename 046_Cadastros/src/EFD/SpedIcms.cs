@@ -2235,7 +2235,7 @@ namespace EFD
                                     contReg0111E += regs.regE112.Count();
 
                                 if (regs.regE113 != null)
-                                    contReg0112E += regs.regE113.Count();
+                                    contReg0112E++;
                             }
                         }
 

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace EFD.ICMS.BlocoC
+{
+    /// <summary>
+    /// Analytic entry of the C300 summary.
+    /// </summary>
+    public class RegC320
+    {
+        public string reg { get; set; }
+        public string cst_icms { get; set; }
+        public string cfop { get; set; }
+        public decimal aliq_icms { get; set; }
+        public decimal vl_opr { get; set; }
+        public decimal vl_bc_icms { get; set; }
+        public decimal vl_icms { get; set; }
+        public decimal vl_red_bc { get; set; }
+        public string cod_obs { get; set; }
+        public List<RegC321> regC321 { get; set; }
+    }
+}
