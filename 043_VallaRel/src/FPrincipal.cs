@@ -1049,13 +1049,12 @@ namespace VallaRel
             Cadastros.FGeracaoSintegra frm = new Cadastros.FGeracaoSintegra();
             frm.Show();
         }
-#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
-
         private void pISCOFINSToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Cadastros.FSped frm = new Cadastros.FSped();
             frm.Show();
         }
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
 
         private void relatórioFiscalToolStripMenuItem_Click(object sender, EventArgs e)
         {

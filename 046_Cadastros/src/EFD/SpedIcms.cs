@@ -19,7 +19,7 @@ namespace EFD
     /// beforehand. It also holds helpers that add partner registry entries (0150) and partner
     /// change history entries (0175).
     /// </summary>
-    public class SpedIcms
+    public partial class SpedIcms
     {
 
         #region Atributos
