@@ -25,6 +25,7 @@ namespace Cadastros
             this.lbArquivo = new System.Windows.Forms.Label();
             this.tbArquivo = new System.Windows.Forms.TextBox();
             this.btnGerar = new System.Windows.Forms.Button();
+            this.btnGerarPisCofins = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbEmitente
@@ -100,12 +101,21 @@ namespace Cadastros
             // 
             // btnGerar
             // 
-            this.btnGerar.Location = new System.Drawing.Point(365, 135);
+            this.btnGerar.Location = new System.Drawing.Point(170, 135);
             this.btnGerar.Name = "btnGerar";
-            this.btnGerar.Size = new System.Drawing.Size(75, 23);
+            this.btnGerar.Size = new System.Drawing.Size(130, 23);
             this.btnGerar.TabIndex = 5;
-            this.btnGerar.Text = "Gerar";
+            this.btnGerar.Text = "Gerar EFD ICMS/IPI";
             this.btnGerar.Click += new System.EventHandler(this.btnGerar_Click);
+            // 
+            // btnGerarPisCofins
+            // 
+            this.btnGerarPisCofins.Location = new System.Drawing.Point(310, 135);
+            this.btnGerarPisCofins.Name = "btnGerarPisCofins";
+            this.btnGerarPisCofins.Size = new System.Drawing.Size(130, 23);
+            this.btnGerarPisCofins.TabIndex = 6;
+            this.btnGerarPisCofins.Text = "Gerar EFD Contribuições";
+            this.btnGerarPisCofins.Click += new System.EventHandler(this.btnGerarPisCofins_Click);
             // 
             // FSped
             // 
@@ -120,8 +130,9 @@ namespace Cadastros
             this.Controls.Add(this.lbArquivo);
             this.Controls.Add(this.tbArquivo);
             this.Controls.Add(this.btnGerar);
+            this.Controls.Add(this.btnGerarPisCofins);
             this.Name = "FSped";
-            this.Text = "Geração do SPED Fiscal (EFD ICMS/IPI)";
+            this.Text = "Geração do SPED (EFD ICMS/IPI e EFD Contribuições)";
             this.Load += new System.EventHandler(this.FSped_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -137,5 +148,6 @@ namespace Cadastros
         private System.Windows.Forms.Label lbArquivo;
         private System.Windows.Forms.TextBox tbArquivo;
         private System.Windows.Forms.Button btnGerar;
+        private System.Windows.Forms.Button btnGerarPisCofins;
     }
 }

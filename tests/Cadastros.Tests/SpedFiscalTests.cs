@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Cadastros.Tests
 {
-    /// <summary>The EFD ICMS/IPI file of one month, generated on the FSped screen.</summary>
+    /// <summary>The EFD ICMS/IPI and EFD Contribuições files of one month, generated on the FSped screen.</summary>
     [Collection("Banco de dados")]
     public class SpedFiscalTests
     {
@@ -57,7 +57,7 @@ INSERT INTO [NFProduto] ([id], [idNotaFiscal], [idProduto], [descricao], [ncm], 
         }
 
         /// <summary>Fills in FSped as the user does and presses Gerar; returns the file's lines and the messages shown.</summary>
-        private static string[] Gera(BancoTeste banco, DateTime inicio, DateTime fim, out List<string> mensagens)
+        private static string[] Gera(BancoTeste banco, DateTime inicio, DateTime fim, out List<string> mensagens, string botao = "btnGerar")
         {
             string arquivo = Path.Combine(banco.Pasta, "SpedFiscal.txt");
             using (var tela = new FSped())
@@ -68,7 +68,7 @@ INSERT INTO [NFProduto] ([id], [idNotaFiscal], [idProduto], [descricao], [ncm], 
                 Telas.Controle<DateTimePicker>(tela, "dtInicio").Value = inicio;
                 Telas.Controle<DateTimePicker>(tela, "dtFim").Value = fim;
                 Telas.Controle<TextBox>(tela, "tbArquivo").Text = arquivo;
-                mensagens = Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "btnGerar").PerformClick());
+                mensagens = Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, botao).PerformClick());
             }
             return File.ReadAllLines(arquivo);
         }
@@ -140,6 +140,35 @@ UPDATE [produto] SET [ncm] = NULL WHERE [id] = 1;");
 
                 Assert.Equal("|0200|1|PARAFUSO|||UN|00|||||||", linhas.Single(l => l.StartsWith("|0200|")));
                 Assert.Contains(mensagens, m => m.Contains("Arquivo gerado com sucesso!") && m.Contains("0200: Produto 1 - PARAFUSO sem NCM informado."));
+            }
+        }
+
+        [Fact]
+        public void ArquivoEfdContribuicoesDoMes()
+        {
+            using (var banco = new BancoTeste())
+            {
+                // The sale's items pay PIS 1,65% and COFINS 7,60% on their net value (non-cumulative regime).
+                Executa(banco, Cadastros + Movimento + @"
+UPDATE [NFProduto] SET [pisst] = '01', [pisvalorbasecalculo] = [vprod] - [vdesc], [pispercentualaliq] = 1.65, [pisvalor] = round(([vprod] - [vdesc]) * 0.0165, 2),
+  [cofinscst] = '01', [cofinsvalorbasecalculo] = [vprod] - [vdesc], [cofinspercentualaliq] = 7.6, [cofinsvalor] = round(([vprod] - [vdesc]) * 0.076, 2) WHERE [idNotaFiscal] = 1;");
+
+                string[] linhas = Gera(banco, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), out List<string> mensagens, "btnGerarPisCofins");
+
+                Assert.Contains(mensagens, m => m.Contains("Arquivo gerado com sucesso!"));
+                Assert.Equal("|0000|006|0|||01032026|31032026|EMPRESA TESTE LTDA|11222333000181|SP|3550308||00|2|", linhas[0]);
+                Assert.Equal("|0001|0|", linhas[1]);
+                Assert.Equal("|0140|1|EMPRESA TESTE LTDA|11222333000181|SP|110042490114|3550308|||", linhas.Single(l => l.StartsWith("|0140|")));
+                Assert.Equal("|C010|11222333000181|2|", linhas.Single(l => l.StartsWith("|C010|")));
+                // Block C lists every item of both invoices.
+                Assert.Equal(2, Quantos(linhas, "C100"));
+                Assert.Equal(3, Quantos(linhas, "C170"));
+                // The sale's 140,00: PIS 1,49 + 0,83 and COFINS 6,84 + 3,80 due in the period.
+                Assert.Equal("|M200|2,32|0,00|0,00|0,00|0,00|0,00|2,32|0,00|0,00|0,00|0,00|2,32|", linhas.Single(l => l.StartsWith("|M200|")));
+                Assert.Equal("|M210|01|140,00|140,00|0,00|0,00|140,00|1,65|0,00||2,32|0,00|0,00|0,00|0,00|2,32|", linhas.Single(l => l.StartsWith("|M210|")));
+                Assert.Equal("|M610|01|140,00|140,00|0,00|0,00|140,00|7,60|0,00||10,64|0,00|0,00|0,00|0,00|10,64|", linhas.Single(l => l.StartsWith("|M610|")));
+                Assert.Contains("|9900|C170|3|", linhas);
+                Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
             }
         }
     }
