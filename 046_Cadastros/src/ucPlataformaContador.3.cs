@@ -25,18 +25,7 @@ namespace Cadastros
 {
     public partial class ucPlataformaContador : UserControl
     {
-        /// <summary>
-        /// These helpers are created once for each instance of this control.
-        /// </summary>
-        private XmlSync xmlSync = new XmlSync();
-        private PlataformaContadorSubmit submit = new PlataformaContadorSubmit();
-        private NotaFiscalDAO NFDao = new NotaFiscalDAO();
-        private InfoSistema infoSistema = new InfoSistema();
         private String texto_email = "";
-        public ucPlataformaContador()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Builds the grids and editors for every tab. The history views gvEventos and

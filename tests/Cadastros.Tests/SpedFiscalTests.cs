@@ -18,7 +18,7 @@ namespace Cadastros.Tests
         /// The issuer in SP, its accountant (record 0100) and two partners with their cities; the file is not opened
         /// after generation (the program does so only on a desktop session).
         /// </summary>
-        private const string Cadastros = @"INSERT INTO [pais] ([id], [descricao], [codnacional]) VALUES (1, 'BRASIL', 1058);
+        internal const string Cadastros = @"INSERT INTO [pais] ([id], [descricao], [codnacional]) VALUES (1, 'BRASIL', 1058);
 INSERT INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES
   (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP'), (2, 'CURITIBA', '80010000', 4106902, 1, 'PR');
 INSERT INTO [emitente] ([id], [userid], [razaosocial], [fantasia], [cnpj], [inscricaoestadual], [logradouro], [numero], [bairro], [cep], [idCidade], [telefone])
@@ -33,7 +33,7 @@ UPDATE [configuracaoNovo] SET [valor] = 'true' WHERE [nomeParametro] = 'idnUtili
         /// March: a sale to the customer in PR with two items (one CST, CFOP and rate) and a purchase from the
         /// supplier in SP; April: a sale outside the period.
         /// </summary>
-        private const string Movimento = @"INSERT INTO [produto] ([id], [idnRevenda], [descricao], [ncm], [ucom]) VALUES (1, 1, 'PARAFUSO', '73181500', 'UN'), (2, 1, 'PORCA', '73181600', 'UN');
+        internal const string Movimento = @"INSERT INTO [produto] ([id], [idnRevenda], [descricao], [ncm], [ucom]) VALUES (1, 1, 'PARAFUSO', '73181500', 'UN'), (2, 1, 'PORCA', '73181600', 'UN');
 INSERT INTO [notafiscal] ([id], [numero], [serie], [modelo], [dataEmissao], [idnNotaEntrada], [idnCancelada], [idnEmail], [idnEmiteCte], [idnEmiteNF], [tpEmis], [tipodocumento], [nfeChave]) VALUES
   (1, 123, '1', '55', '2026-03-10 10:00:00', 0, 0, 0, 0, 1, 1, 1, '35260311222333000181550010000001231000001230'),
   (2, 456, '1', '55', '2026-03-20 10:00:00', 1, 0, 0, 0, 1, 1, 0, '35260344555666000100550010000004561000004560'),
@@ -46,7 +46,7 @@ INSERT INTO [NFProduto] ([id], [idNotaFiscal], [idProduto], [descricao], [ncm], 
   (3, 2, 1, 'PARAFUSO', '73181500', 'UN', '1102', 3, 60, 0, 0, '00', 60, 12, 7.2),
   (4, 3, 2, 'PORCA', '73181600', 'UN', '6102', 1, 10, 0, 0, '00', 10, 12, 1.2);";
 
-        private static void Executa(BancoTeste banco, string sql)
+        internal static void Executa(BancoTeste banco, string sql)
         {
             using (var c = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
             {
