@@ -12,8 +12,8 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// The report screens opened as the menu opens them (the type named in Telas.controle), run on the movement each
-    /// test makes up to the export of the built report.
+    /// The report and dashboard screens opened as the menu opens them (the type named in Telas.controle): the reports run
+    /// on the movement each test makes up to the export of the built report; a dashboard shown from the list.
     /// </summary>
     [Collection("Banco de dados")]
     public sealed class RelatoriosTests : IDisposable
@@ -145,6 +145,38 @@ INSERT INTO [FaturaParcelaPagamento] ([idFaturaParcela], [idPagamento], [valor],
             Assert.Equal(string.Join("  ", "20/03/2026", n2(0), n2(0), n2(500), n2(500), n2(0), n2(1000)), dias[19]);
             Assert.Equal(string.Join("  ", "25/03/2026", n2(0), n2(0), n2(500), n2(0), n2(150), n2(850)), dias[24]);
             Assert.Equal(string.Join("  ", "31/03/2026", n2(0), n2(0), n2(500), n2(0), n2(0), n2(850)), dias[30]);
+        }
+    
+        [Fact]
+        public void PainelEscolhidoNaListaAbreComOsDadosDaSessao()
+        {
+            // Group VENDAS holds two dashboards; the operator is kept out of the second one.
+            string xml = "<Dashboard><Title Text=\"Vendas do Mês\" /><Parameters><Parameter Name=\"idEmitenteLogado\" /><Parameter Name=\"dataAtual\" />"
+                + "<Parameter Name=\"dataMesPassado\" /></Parameters><Items><Chart ComponentName=\"chartVendas\" Name=\"Vendas por dia\" />"
+                + "<Grid ComponentName=\"gridProdutos\" Name=\"Produtos mais vendidos\" /></Items></Dashboard>";
+            Executar(@"INSERT INTO [DashboardGrupos] ([id], [descricao]) VALUES (1, 'VENDAS');
+INSERT INTO [Dashboard] ([id], [descricao], [idDashboardGrupo], [xml], [idnConexaoExterna]) VALUES
+  (1, 'Painel de Vendas', 1, '" + xml + @"', 0), (2, 'Painel Financeiro', 1, '<Dashboard><Title Text=""Financeiro"" /></Dashboard>', 0);
+INSERT INTO [DashboardRestricoes] ([idDashboard], [idOperador]) VALUES (2, 1);");
+
+            var tela = AbrirTela<ucDashboard>("Cadastros.ucDashboard");
+            var lista = Telas.Controle<DevExpress.XtraBars.Navigation.AccordionControl>(tela, "acControl");
+            var grupo = lista.Elements.Single(e => !(e is DevExpress.XtraBars.Navigation.AccordionControlSeparator));
+            Assert.Equal("VENDAS", grupo.Text);
+            var painel = grupo.Elements.Single();
+            Assert.Equal("Painel de Vendas", painel.Text);
+
+            lista.PerformClick(painel, MouseButtons.Left);
+            var visualizador = Telas.Controle<DevExpress.DashboardWin.DashboardViewer>(tela, "dashboardViewer");
+            var dashboard = visualizador.Dashboard;
+            string exibido = visualizador.Controls.OfType<TextBox>().Single().Text;
+            tela.ParentForm.Close();
+
+            Assert.Equal("Vendas do Mês", dashboard.Title);
+            Assert.Equal(1, dashboard.Parameters["idEmitenteLogado"].Value);
+            Assert.Equal(DateTime.Today, dashboard.Parameters["dataAtual"].Value);
+            Assert.Equal(new DateTime(DateTime.Today.AddMonths(-1).Year, DateTime.Today.AddMonths(-1).Month, 1), dashboard.Parameters["dataMesPassado"].Value);
+            Assert.Equal(new[] { "Vendas do Mês", "Chart: Vendas por dia", "Grid: Produtos mais vendidos" }, exibido.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
         }
     }
 }

@@ -104,7 +104,11 @@ namespace DevExpress.DashboardCommon
                 ds.ComponentName = (string)d.Attribute("ComponentName");
                 DataSources.Add(ds);
             }
+            Recarregado?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>Raised when a definition is loaded, so that a viewer showing this dashboard shows it again.</summary>
+        internal event EventHandler Recarregado;
 
         public void LoadFromXml(string path) { using (var fs = File.OpenRead(path)) LoadFromXml(fs); }
 
@@ -184,13 +188,15 @@ namespace DevExpress.DashboardWin
     public delegate void DashboardCreatingEventHandler(object sender, DashboardCreatingEventArgs e);
 
     /// <summary>Shows a dashboard: raises the loading events (data connections, parameters) and lists its title and items.</summary>
-    public class DashboardViewer : UserControl
+    public class DashboardViewer : UserControl, ISupportInitialize
     {
         readonly TextBox text = new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical };
         Dashboard dashboard;
 
         public DashboardViewer() { Controls.Add(text); }
         public DashboardViewer(IContainer container) : this() { container?.Add(this); }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
 
         public event EventHandler DashboardChanged;
         public event DashboardLoadedEventHandler DashboardLoaded;
@@ -203,22 +209,33 @@ namespace DevExpress.DashboardWin
             get { return dashboard; }
             set
             {
+                if (dashboard != null) dashboard.Recarregado -= Recarregar;
                 dashboard = value;
+                if (value != null) value.Recarregado += Recarregar;
                 DashboardChanged?.Invoke(this, EventArgs.Empty);
-                if (value == null) { text.Text = ""; return; }
-                DashboardLoaded?.Invoke(this, new DashboardLoadedEventArgs(value));
-                foreach (var ds in value.DataSources.OfType<DashboardSqlDataSource>())
-                {
-                    ConfigureDataConnection?.Invoke(this, new DashboardConfigureDataConnectionEventArgs(ds.Name, ds.ConnectionParameters ?? (ds.ConnectionParameters = new MsSqlConnectionParameters())));
-                    foreach (var q in ds.Queries.OfType<DevExpress.DataAccess.Sql.CustomSqlQuery>())
-                    {
-                        var e = new ValidateDashboardCustomSqlQueryEventArgs(q);
-                        ValidateCustomSqlQuery?.Invoke(this, e);
-                    }
-                }
-                CustomParameters?.Invoke(this, new CustomParametersEventArgs(value.Parameters.Cast<IParameter>().ToList()));
-                text.Text = string.Join(Environment.NewLine, value.Describe());
+                Mostrar();
             }
+        }
+
+        void Recarregar(object sender, EventArgs e) { Mostrar(); }
+
+        /// <summary>Raises the loading events (data connections, custom queries, parameters) and lists the title and items.</summary>
+        void Mostrar()
+        {
+            var value = dashboard;
+            if (value == null) { text.Text = ""; return; }
+            DashboardLoaded?.Invoke(this, new DashboardLoadedEventArgs(value));
+            foreach (var ds in value.DataSources.OfType<DashboardSqlDataSource>())
+            {
+                ConfigureDataConnection?.Invoke(this, new DashboardConfigureDataConnectionEventArgs(ds.Name, ds.ConnectionParameters ?? (ds.ConnectionParameters = new MsSqlConnectionParameters())));
+                foreach (var q in ds.Queries.OfType<DevExpress.DataAccess.Sql.CustomSqlQuery>())
+                {
+                    var e = new ValidateDashboardCustomSqlQueryEventArgs(q);
+                    ValidateCustomSqlQuery?.Invoke(this, e);
+                }
+            }
+            CustomParameters?.Invoke(this, new CustomParametersEventArgs(value.Parameters.Cast<IParameter>().ToList()));
+            text.Text = string.Join(Environment.NewLine, value.Describe());
         }
 
     }
