@@ -128,7 +128,7 @@ namespace Cadastros
 
             // The report is prepared before it is handed to the print helper.
             relatorio.report.Prepare();
-            Funcoes.Funcoes.imprimeRelatorio(relatorio, false, "", false, "", "");
+            Funcoes.imprimeRelatorio(relatorio, false, "", false, "", "");
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -172,8 +172,8 @@ namespace Cadastros
 
                 // For "Personalizar" the dates are still reset from the helper, then left visible
                 // for the user to edit.
-                dtDataIni.DateTime = Funcoes.Funcoes.obtemDataInicial(periodo);
-                dtDataFin.DateTime = Funcoes.Funcoes.obtemDataFinal(periodo);
+                dtDataIni.DateTime = Funcoes.obtemDataInicial(periodo);
+                dtDataFin.DateTime = Funcoes.obtemDataFinal(periodo);
             }
         }
 

@@ -15,7 +15,6 @@ using FastReport.Export.PdfSimple;
 using DevExpress.XtraEditors;
 using System.Data.Entity;
 using DevExpress.XtraReports.UI;
-using ExportOptions = FastReport.Export.Email.ExportOptions;
 
 namespace Cadastros
 {

@@ -35,6 +35,9 @@ namespace DevExpress.XtraCharts
     {
         public SeriesCollection Series { get; } = new SeriesCollection();
     }
+
+    /// <summary>The kind of chart a series is drawn as; the program only holds it (no value is named).</summary>
+    public enum ViewType { }
 }
 
 namespace DevExpress.Xpo

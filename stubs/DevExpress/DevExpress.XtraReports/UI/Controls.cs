@@ -214,6 +214,7 @@ namespace DevExpress.XtraReports.UI
         readonly XRTableRow owner;
         internal XRTableCellCollection(XRTableRow owner) { this.owner = owner; }
         public void AddRange(XRTableCell[] cells) { foreach (var c in cells) Add(c); }
+        public XRTableCell this[string name] { get { return this.FirstOrDefault(c => c.Name == name); } }
         protected override void InsertItem(int index, XRTableCell item) { base.InsertItem(index, item); owner.Controls.Add(item); }
     }
 
@@ -229,6 +230,7 @@ namespace DevExpress.XtraReports.UI
         readonly XRTable owner;
         internal XRTableRowCollection(XRTable owner) { this.owner = owner; }
         public void AddRange(XRTableRow[] rows) { foreach (var r in rows) Add(r); }
+        public XRTableRow this[string name] { get { return this.FirstOrDefault(r => r.Name == name); } }
         public XRTableRow FirstRow { get { return Count > 0 ? this[0] : null; } }
         public XRTableRow LastRow { get { return Count > 0 ? this[Count - 1] : null; } }
         protected override void InsertItem(int index, XRTableRow item) { base.InsertItem(index, item); owner.Controls.Add(item); }
