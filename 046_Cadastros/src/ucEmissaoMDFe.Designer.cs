@@ -511,8 +511,7 @@ namespace Cadastros
 
                 if (!ucDadosGeracaoCIOT.confirmou) return;
 
-                // The e-Frete and Extratta screens are opened by name: they stand outside this area's files.
-                dynamic ucGeracaoCIOT = Activator.CreateInstance(Type.GetType("Cadastros.ucGeracaoCIOT", true));
+                ucGeracaoCIOT ucGeracaoCIOT = new ucGeracaoCIOT();
                 ucGeracaoCIOT.gerarCIOT(this.dadosGeracao);
 
                 if (!ucGeracaoCIOT.ciotGerado)
@@ -529,6 +528,7 @@ namespace Cadastros
             }
             else if (plataformaCIOT == PlataformaCIOT.Extratta)
             {
+                // The Extratta screen is opened by name while it stands outside the build.
                 dynamic ucGeracaoCIOTExtratta = Activator.CreateInstance(Type.GetType("Cadastros.ucGeracaoCIOTExtratta", true), int.Parse(this.dadosGeracao.idFilial));
                 ucGeracaoCIOTExtratta.preencheDados(this.dadosGeracao);
 
