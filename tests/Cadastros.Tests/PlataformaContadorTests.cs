@@ -41,6 +41,8 @@ namespace Cadastros.Tests
 UPDATE [emitente] SET [idnSincronizarArquivosPlataformaContador] = 1, [emailPlataformaContador] = 'contador@empresa.test', [senhaPlataformaContador] = 's3nha';
 UPDATE [configuracaoNovo] SET [valor] = '" + servidor.UrlBase.TrimEnd('/') + "' WHERE [nomeParametro] = 'enderecoPlataformaContador';");
 
+                // The screen's awaits return to the window's thread, as under Application.Run.
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 var tela = new ucPlataformaContador();
                 using (Form janela = Funcoes.exibeUserControl(tela))
                 {
