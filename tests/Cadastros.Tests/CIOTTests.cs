@@ -119,6 +119,123 @@ namespace Cadastros.Tests
             }
         }
 
+        // Stand-in for the ANTT PEF REST service: the carrier's RNTRC is active, its fleet holds the plates, declared
+        // operations are kept until closed.
+        private readonly Dictionary<string, JObject> declaradas = new Dictionary<string, JObject>();
+
+        private Resposta PefLocal(Requisicao r)
+        {
+            var req = JObject.Parse(r.Corpo);
+            JObject resp;
+            switch (r.Caminho)
+            {
+                case "/pefServices/api/ConsultarSituacaoTransportador":
+                    resp = new JObject { ["CpfCnpjTransportador"] = req["CpfCnpjTransportador"], ["RNTRCTransportador"] = req["RNTRCTransportador"], ["RNTRCAtivo"] = true };
+                    break;
+                case "/pefServices/api/ConsultarFrotaTransportador":
+                    resp = new JObject { ["RNTRCAtivo"] = true, ["Frota"] = new JArray(req["Placas"].Select(p => new JObject { ["PlacaVeiculo"] = p, ["SituacaoVeiculoFrotaTransportador"] = 1 })) };
+                    break;
+                case "/pefServices/api/DeclaracaoOperacaoTransporte":
+                    string id = (string)req["IdOperacaoTransporte"];
+                    declaradas[id] = req;
+                    resp = new JObject { ["IdOperacaoTransporte"] = id, ["CodigoVerificador"] = "4321", ["Protocolo"] = "P" + declaradas.Count.ToString("000000") };
+                    break;
+                case "/pefServices/api/EncerramentoOperacaoTransporte":
+                    string cod = (string)req["CodigoIdentificacaoOperacao"];
+                    resp = declaradas.Remove(cod)
+                        ? new JObject { ["CodigoIdentificacaoOperacao"] = cod, ["DataEncerramento"] = "2026-12-14T10:00:00", ["Protocolo"] = "E" + cod.Substring(0, 8), ["Codigo"] = "110", ["Mensagem"] = "Encerramento registrado" }
+                        : new JObject { ["CodigoIdentificacaoOperacao"] = cod, ["Codigo"] = "999", ["Mensagem"] = "Operação não encontrada" };
+                    break;
+                default:
+                    return new Resposta { Status = 404, Corpo = "{}" };
+            }
+            return new Resposta { Corpo = resp.ToString() };
+        }
+
+        [Fact]
+        public void CIOTAnttDeclaradoNaConsultaEEncerrado()
+        {
+            using (new BancoTeste())
+            // NotaFiscal.config points clANTT.UrlBaseProducao (the branch issues in production) to this port.
+            using (var servidor = new ServidorLocal(PefLocal, 29046))
+            {
+                int[] ids = Prepara(servidor, "012345678");
+                using (var db = new ZalroLixEntities())
+                {
+                    // The branch's e-CNPJ, which the ANTT client presents.
+                    var certificado = FiscalComum.AmbienteFiscal.Certificado();
+                    int idEmitente = ids[0];
+                    db.emitente.Single(c => c.id == idEmitente).InstalacaoCertificadoDigital.Add(new InstalacaoCertificadoDigital
+                    {
+                        dataPedidoInstalacao = DateTime.Now, arquivoCertificado = certificado.Export(System.Security.Cryptography.X509Certificates.X509ContentType.Pfx, "1234"),
+                        senhaCertificado = "1234", dataVencimentoCertificado = certificado.NotAfter, idnInstalado = true
+                    });
+                    db.SaveChanges();
+                }
+                var tela = new ucConsCIOT();
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Consulta de CIOT"))
+                {
+                    janela.Show();
+                    Telas.Controle<ComboBoxEdit>(tela, "cbePlataforma").SelectedItem = "ANTT";
+                    bool fim = false;
+                    var mensagens = Dialogo<Form>(f =>
+                    {
+                        if (!(f.Tag is ucGeracaoCIOTANTT geracao))
+                            return;
+                        if (fim)
+                        {
+                            if (Telas.Controle<SimpleButton>(geracao, "btnGerar").Enabled)
+                                f.Close();
+                            return;
+                        }
+                        Telas.Controle<tbSelecao2>(geracao, "tbContratado").CodigoSelecao = ids[1].ToString();
+                        Telas.Controle<tbSelecao2>(geracao, "tbContratante").CodigoSelecao = ids[2].ToString();
+                        Telas.Controle<tbSelecao2>(geracao, "tbDestinatario").CodigoSelecao = ids[2].ToString();
+                        Telas.Controle<tbSelecao2>(geracao, "tbVeiculoTracao").CodigoSelecao = ids[5].ToString();
+                        Telas.Controle<SpinEdit>(geracao, "seValorFrete").Value = 3500m;
+                        // A trip leg and a PIX payment to the carrier.
+                        Telas.Controle<tbSelecao2>(geracao, "tbMunicipioOrigem").CodigoSelecao = ids[3].ToString();
+                        Telas.Controle<tbSelecao2>(geracao, "tbMunicipioDestino").CodigoSelecao = ids[4].ToString();
+                        Telas.Controle<SpinEdit>(geracao, "seDistancia").Value = 380;
+                        Telas.Controle<SimpleButton>(geracao, "btnAddOrigemDestino").PerformClick();
+                        // The payment tab, as the user opens it.
+                        var campos = BindingFlags.Instance | BindingFlags.NonPublic;
+                        var abas = (DevExpress.XtraLayout.TabbedControlGroup)typeof(ucGeracaoCIOTANTT).GetField("tabbedControlGroup1", campos).GetValue(geracao);
+                        abas.SelectedTabPage = (DevExpress.XtraLayout.LayoutGroup)typeof(ucGeracaoCIOTANTT).GetField("lcgPagamento", campos).GetValue(geracao);
+                        Telas.Controle<ComboBoxEdit>(geracao, "cbeTipoPagamento").SelectedIndex = 5;
+                        Telas.Controle<TextEdit>(geracao, "teCpfCnpjCreditado").Text = "52998224725";
+                        Telas.Controle<TextEdit>(geracao, "teChavePix").Text = "52998224725";
+                        Telas.Controle<SimpleButton>(geracao, "btnAddPagamento").PerformClick();
+                        fim = true;
+                        Telas.Controle<SimpleButton>(geracao, "btnGerar").PerformClick();
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnNovoCIOT").PerformClick(), () => true);
+                    var ciot = new ZalroLixEntities().mdfeCIOT.SingleOrDefault();
+                    Assert.True(ciot?.estadoCiot == "EmViagem", string.Join(" | ", mensagens));
+                    Assert.Equal("ANTT", ciot.plataformaIntegracao);
+                    Assert.Equal("P000001", ciot.protocoloDeclaracaoCIOT);
+                    Assert.True(declaradas.ContainsKey(ciot.codigoIdentificacaoOperacao));
+                    Assert.Equal("3500.00", (string)declaradas[ciot.codigoIdentificacaoOperacao]["ValorFrete"]);
+
+                    // Closed from the list with the weight delivered.
+                    var vista = (DevExpress.XtraGrid.Views.Grid.GridView)Telas.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcOperacoesFrete").MainView;
+                    Assert.Equal(1, vista.RowCount);
+                    vista.FocusedRowHandle = 0;
+                    vista.SelectRow(0);
+                    mensagens = Dialogo<ucEncerrarCIOTANTT>(d =>
+                    {
+                        ((NumericUpDown)d.Controls.Find("nuPesoTotalCarga", true).Single()).Value = 12000;
+                        ((Button)d.Controls.Find("btnConfirmar", true).Single()).PerformClick();
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnEncerrar").PerformClick(), () => new ZalroLixEntities().mdfeCIOT.Single().estadoCiot == "Encerrado");
+                    ciot = new ZalroLixEntities().mdfeCIOT.Single();
+                    Assert.True(ciot.estadoCiot == "Encerrado", string.Join(" | ", mensagens));
+                    Assert.Equal("E" + ciot.codigoIdentificacaoOperacao.Substring(0, 8), ciot.protocoloEncerramento);
+                    Assert.Empty(declaradas);
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
         /// <summary>
         /// "Novo CIOT": the generation screen opens modal; it is filled (carrier, recipient, places, vehicle, distance,
         /// freight, weight) and sent with "Emitir". After a refusal the screen stays open and is closed.
@@ -160,6 +277,7 @@ namespace Cadastros.Tests
             var mensagens = new List<string>();
             using (var timer = new Timer { Interval = 100 })
             {
+                bool conduzindo = false;
                 timer.Tick += (s, e) =>
                 {
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
@@ -169,8 +287,16 @@ namespace Cadastros.Tests
                         f.Close();
                         return;
                     }
-                    foreach (var f in Application.OpenForms.OfType<T>().Where(f => f.Modal).ToList())
-                        conduz(f);
+                    // Driven after the tick returns, so that the message boxes it raises are answered by later ticks.
+                    foreach (var f in Application.OpenForms.OfType<T>().Where(f => f.Modal && !conduzindo).ToList())
+                    {
+                        conduzindo = true;
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            try { conduz(f); }
+                            finally { conduzindo = false; }
+                        }));
+                    }
                 };
                 timer.Start();
                 acao();
