@@ -19,7 +19,7 @@ namespace EFD
     /// beforehand. It also holds helpers that add partner registry entries (0150) and partner
     /// change history entries (0175).
     /// </summary>
-    public class SpedIcms
+    public partial class SpedIcms
     {
 
         #region Atributos
@@ -2235,7 +2235,7 @@ namespace EFD
                                     contReg0111E += regs.regE112.Count();
 
                                 if (regs.regE113 != null)
-                                    contReg0112E += regs.regE113.Count();
+                                    contReg0112E++;
                             }
                         }
 
