@@ -22,9 +22,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A list box (a WinForms ListBox) with DataSource/DisplayMember/ValueMember.</summary>
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
         public ListBoxControl() { IntegralHeight = false; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public IStyleController StyleController { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int ItemCount { get { return Items.Count; } }
