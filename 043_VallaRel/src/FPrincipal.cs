@@ -889,11 +889,9 @@ namespace VallaRel
                     Form formLote = null;
                     try
                     {
-                        // by name: out of the Cadastros build until GeracaoLotesCartao ([S5]) comes in; without it there is no batch to generate
-                        Type tipoLote = Type.GetType("Cadastros.ucGeracaoLoteCartao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
-                        dynamic ucLote = tipoLote == null ? null : Activator.CreateInstance(tipoLote);
+                        Cadastros.ucGeracaoLoteCartao ucLote = new Cadastros.ucGeracaoLoteCartao();
 
-                        if (ucLote != null && ucLote.possuiLotesGerar())
+                        if (ucLote.possuiLotesGerar())
                         {
                             Label lbl = new Label();
                             lbl.Text = "Gerando Lotes dos Recebimentos de Cartão. Aguarde...";
@@ -1049,13 +1047,12 @@ namespace VallaRel
             Cadastros.FGeracaoSintegra frm = new Cadastros.FGeracaoSintegra();
             frm.Show();
         }
-#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
-
         private void pISCOFINSToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Cadastros.FSped frm = new Cadastros.FSped();
             frm.Show();
         }
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
 
         private void relatórioFiscalToolStripMenuItem_Click(object sender, EventArgs e)
         {
