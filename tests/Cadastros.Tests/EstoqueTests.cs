@@ -41,6 +41,7 @@ namespace Cadastros.Tests
                 prod.idnBaixa = false;
                 db.produto.AddObject(prod);
                 Telas.CadastraSelecao(db, "operacao", "descricao");
+                Telas.CadastraSelecao(db, "EstoqueConta", "descricao");
                 db.selecao.AddObject(new selecao { tabela = "unidadeMedida", descricao = "unidadeMedida", camposListar = "sigla, descricao", campoChave = "sigla", campoRetorno = "descricao" });
                 db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.SaveChanges();
@@ -118,6 +119,79 @@ namespace Cadastros.Tests
                 var estoque = new DadosEstoque(idFilial, DateTime.Now, idProduto);
                 estoque.obterEstoqueProduto();
                 Assert.Equal(12m, estoque.qtdEstoqueProduto);
+            }
+        }
+            private static IEnumerable<Control> Descendentes(Control pai)
+        {
+            return pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendentes(c)));
+        }
+
+        /// <summary>Closes the first open window holding a control of type T after pressing its button named <paramref name="botao"/>.</summary>
+        private static Timer RespondeDialogo<T>(string botao, Action<T> preencher = null) where T : Control
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var tela = Descendentes(f).OfType<T>().FirstOrDefault();
+                    if (tela == null)
+                        continue;
+                    timer.Stop();
+                    preencher?.Invoke(tela);
+                    ((IButtonControl)tela.Controls.Find(botao, true).First()).PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void InventarioTrazOEstoqueDaDataEGravaAQuantidadeContada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                using (var db = new ZalroLixEntities())
+                {
+                    // 12 units came in at 2.50 before the count.
+                    var ajuste = estoqueAjustes.CreateestoqueAjustes(0, idProduto, DateTime.Today.AddDays(-1), 12m, 2.5m, 30m);
+                    ajuste.idEmitente = idFilial;
+                    ajuste.idOperacao = idEntrada;
+                    ajuste.idnES = 0;
+                    db.estoqueAjustes.AddObject(ajuste);
+                    db.SaveChanges();
+                }
+
+                var mensagens = new List<string>();
+                var tela = (Componentes.ucCadastro)AbreTela("ucCadInventario", out Form janela);
+                using (janela)
+                {
+                    Telas.Controle<TextBox>(tela, "tbDescricao").Text = "INVENTARIO ANUAL";
+                    // "Adicionar Produtos": the dialog's first tab brings every product in stock at the date.
+                    using (RespondeDialogo<ucAdicionaProdutoInventario>("button1"))
+                        mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "btnAdicionarProdutos").PerformClick()));
+                    var itens = Telas.Controle<DataGridView>(tela, "dgvItens");
+                    Assert.Equal(1, itens.Rows.Count);
+                    Assert.Equal(12m, (decimal)itens.Rows[0].Cells["qtd"].Value);
+
+                    // One unit was missing in the count.
+                    itens.CurrentCell = itens.Rows[0].Cells["qtd"];
+                    itens.BeginEdit(true);
+                    itens.EditingControl.Text = "11";
+                    itens.EndEdit();
+                    mensagens.AddRange(Telas.RespondeMensagens(() => tela.button1.PerformClick()));
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("Inventário gravado com sucesso!"));
+                using (var db = new ZalroLixEntities())
+                {
+                    var item = db.inventarioItens.Single();
+                    Assert.Equal("INVENTARIO ANUAL", item.inventario.descricao);
+                    Assert.Equal(idProduto, item.idProduto);
+                    Assert.Equal(11m, item.qtd);
+                    Assert.Equal(11m * item.preco, item.valorTotal);
+                }
             }
         }
     }
