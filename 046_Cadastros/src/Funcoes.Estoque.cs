@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
 using BancoDados;
 
 namespace Cadastros
@@ -48,6 +50,23 @@ namespace Cadastros
                 modelo.SaveChanges();
                 return contador.numero.ToString();
             }
+        }
+        /// <summary>
+        /// A screen in its own window, maximized when fullscreen (the assembly and tint-import screens). Typed Control so
+        /// that calls with three positional arguments keep binding to exibeUserControl(UserControl, bool, bool, ...).
+        /// </summary>
+        public static Form exibeUserControl(Control controle, bool exibirTela, bool fullscreen)
+        {
+            Form janela = exibeUserControl((UserControl)controle, exibirTela, true, true);
+            if (fullscreen)
+                janela.WindowState = FormWindowState.Maximized;
+            return janela;
+        }
+
+        /// <summary>Marks a background work as finished, not cancelled (its message is in Result).</summary>
+        public static void ReturnSuccess(this DoWorkEventArgs e)
+        {
+            e.Cancel = false;
         }
     }
 }

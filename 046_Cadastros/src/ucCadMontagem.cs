@@ -77,7 +77,7 @@ namespace Cadastros
 
         public bool carregandoDados = false;
 
-        private void tbProdutoMontado_DepoisSelecao(object sender, tbSelecao.DepoisSelecaoEA e)
+        private void tbProdutoMontado_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             if (!tbProdutoMontado.Vazio())
             {
@@ -165,7 +165,7 @@ namespace Cadastros
             tbProdutoMontado.Focus();
         }
 
-        private void tbProdutoComposicao_DepoisSelecao(object sender, tbSelecao.DepoisSelecaoEA e)
+        private void tbProdutoComposicao_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             cbUnComercial.Properties.Items.Clear();
             if (!tbProdutoComposicao.Vazio())

@@ -738,34 +738,4 @@ namespace Cadastros {
 
 		#endregion
 	}
-
-	[Serializable]
-	public class DadosKitComponente {
-		public int idProdutoKit { get; set; }
-		public int idKit { get; set; }
-		public string codigoKit { get; set; }
-		public string descricaoKit { get; set; }
-		public string descricaoKitOriginal { get; set; }
-		public string classificacaoKit { get; set; }
-		public decimal? quantidade { get; set; }
-		public decimal? quantidadeOriginal { get; set; }
-		public decimal? vuncomAtual { get; set; }
-		public decimal? vuncomNovo { get; set; }
-		public decimal? deltaPercentual { get; set; }
-		public decimal? vuncomPromocional { get; set; }
-		public decimal? vuncomPromocionalOriginal { get; set; }
-		public DateTime? dataInicioPromo { get; set; }
-		public DateTime? dataInicioPromoOriginal { get; set; }
-		public DateTime? dataFimPromo { get; set; }
-		public DateTime? dataFimPromoOriginal { get; set; }
-		/// <summary>
-		/// Soma dos outros componentes do mesmo kit (qtd × vuncomPromocional, com fallback para vuncom).
-		/// Snapshot no momento do Carregar.
-		/// </summary>
-		public decimal outrosComponentesPromo { get; set; }
-		public bool jaContemDestino { get; set; }
-		public bool temPedidoAberto { get; set; }
-		public bool idnAplicar { get; set; }
-		public decimal? vuncomNovoSubst { get; set; }
-	}
 }
