@@ -126,7 +126,10 @@ namespace Cadastros.Tests
             return pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendentes(c)));
         }
 
-        /// <summary>Closes the first open window holding a control of type T after pressing its button named <paramref name="botao"/>.</summary>
+        /// <summary>
+        /// Answers the first window that opens holding a control of type T: fills it, then presses its button named
+        /// <paramref name="botao"/> (or closes the window when no button is named).
+        /// </summary>
         private static Timer RespondeDialogo<T>(string botao, Action<T> preencher = null) where T : Control
         {
             var timer = new Timer { Interval = 200 };
@@ -139,7 +142,10 @@ namespace Cadastros.Tests
                         continue;
                     timer.Stop();
                     preencher?.Invoke(tela);
-                    ((IButtonControl)tela.Controls.Find(botao, true).First()).PerformClick();
+                    if (botao == "")
+                        f.Close();
+                    else
+                        ((IButtonControl)tela.Controls.Find(botao, true).First()).PerformClick();
                 }
             };
             timer.Start();
@@ -191,6 +197,49 @@ namespace Cadastros.Tests
                     Assert.Equal(idProduto, item.idProduto);
                     Assert.Equal(11m, item.qtd);
                     Assert.Equal(11m * item.preco, item.valorTotal);
+                }
+            }
+        }
+            [Fact]
+        public void EtiquetasDoProdutoSaemPeloRelatorioDeEtiquetas()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                // The product has no label barcode: it gets the next one of the sequence.
+                ConfiguracoesNovo.InvalidarCache();
+                ConfiguracoesNovo.AtualizarValorParametro("codigoDeBarrasInicial", "789000000000");
+                var mensagens = new List<string>();
+                var impresso = new List<string>();
+                // The label layout is read from the program's folder (the runner's, here); the layouts are not in the
+                // repository: a blank one.
+                string pastaRelatorios = System.IO.Path.Combine(Application.StartupPath, "Relatorios");
+                string layout = System.IO.Path.Combine(pastaRelatorios, "EtiquetaProduto.frx");
+                System.IO.Directory.CreateDirectory(pastaRelatorios);
+                System.IO.File.WriteAllText(layout, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report ReportInfo.Name=\"EtiquetaProduto\"/>\n");
+                var tela = AbreTela("ucGeracaoEtiqueta", out Form janela);
+                using (janela)
+                {
+                    // Three labels of the product.
+                    Seleciona(tela, "tbProduto", idProduto.ToString());
+                    Telas.Controle<NumericUpDown>(tela, "nuQtd").Value = 3;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "button6").PerformClick()));
+
+                    // "Imprimir" with no label printer set shows the prepared labels (the report stand-in's output).
+                    using (RespondeDialogo<FastReport.Preview.PreviewControl>("", preview => impresso.AddRange(Descendentes(preview).OfType<TextBox>().Single().Lines)))
+                        mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton4").PerformClick()));
+                }
+                System.IO.File.Delete(layout);
+
+                Assert.Empty(mensagens);
+                Assert.Equal("EtiquetaProduto", impresso[0]);
+                Assert.Contains("qtdEtiquetas: 3", impresso);
+                Assert.Contains("produto: 3 registro(s)", impresso);
+                using (var db = new ZalroLixEntities())
+                {
+                    var produto = db.produto.Single();
+                    Assert.Equal("7890000000017", produto.codigoBarraEtiqueta);
+                    Assert.NotNull(produto.dataImpressaoEtiqueta);
                 }
             }
         }
