@@ -52,7 +52,7 @@ namespace Cadastros
         ///  - OperacaoProducaoEntrada/Saída (se há montagens na OP)
         /// Os ajustes de estoque existentes da OP e das montagens têm idOperacao atualizado.
         /// </summary>
-        public static (bool sucesso, string mensagem, int qtdAtualizados, int qtdMontagens)
+        public static (bool executado, string msg, int qtdEstoqueAjustesAlterados, int qtdMontagensAlteradas)
             OrdemProducaoAlterarParametro(long idOrdemProducao, int idNovoParametro,
                 bool atualizarEmpenho = true, bool atualizarEstornoEmpenho = true,
                 bool atualizarReprocessamento = true, bool atualizarMontagem = true)

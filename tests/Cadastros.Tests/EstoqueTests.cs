@@ -127,7 +127,7 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// Answers the first window that opens holding a control of type T: fills it, then presses its button named
+        /// Answers the first window that is (or holds) a control of type T: fills it, then presses the window's button named
         /// <paramref name="botao"/> (or closes the window when no button is named).
         /// </summary>
         private static Timer RespondeDialogo<T>(string botao, Action<T> preencher = null) where T : Control
@@ -137,7 +137,7 @@ namespace Cadastros.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    var tela = Descendentes(f).OfType<T>().FirstOrDefault();
+                    var tela = new Control[] { f }.Concat(Descendentes(f)).OfType<T>().FirstOrDefault();
                     if (tela == null)
                         continue;
                     timer.Stop();
@@ -145,7 +145,7 @@ namespace Cadastros.Tests
                     if (botao == "")
                         f.Close();
                     else
-                        ((IButtonControl)tela.Controls.Find(botao, true).First()).PerformClick();
+                        ((IButtonControl)f.Controls.Find(botao, true).First()).PerformClick();
                 }
             };
             timer.Start();
@@ -240,6 +240,103 @@ namespace Cadastros.Tests
                     var produto = db.produto.Single();
                     Assert.Equal("7890000000017", produto.codigoBarraEtiqueta);
                     Assert.NotNull(produto.dataImpressaoEtiqueta);
+                }
+            }
+        }
+            /// <summary>Stock of a product in the branch now, as 019 reads it.</summary>
+        private decimal Saldo(int produto)
+        {
+            var estoque = new DadosEstoque(idFilial, DateTime.Now, produto);
+            estoque.obterEstoqueProduto();
+            return estoque.qtdEstoqueProduto;
+        }
+
+        [Fact]
+        public void OrdemDeProducaoEmpenhaConsomeOsInsumosEProduzOKit()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                long idOP;
+                int idFarinha, idAcucar, idBolo;
+                using (var db = new ZalroLixEntities())
+                {
+                    // The production operations, each moving the main stock account.
+                    var operacoes = new[] { ("PRODUCAO ENTRADA", 0), ("PRODUCAO SAIDA", 1), ("EMPENHO", 1), ("ESTORNO EMPENHO", 0) }.Select(o =>
+                    {
+                        var op = operacao.Createoperacao(0, o.Item1, false);
+                        op.idnES = o.Item2;
+                        db.operacao.AddObject(op);
+                        db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = op, idConta = 1, idnOperacao = "=" });
+                        return op;
+                    }).ToArray();
+                    var farinha = produto.Createproduto(0, "FARINHA", true);
+                    var acucar = produto.Createproduto(0, "ACUCAR", true);
+                    var bolo = produto.Createproduto(0, "BOLO", true);
+                    foreach (var p in new[] { farinha, acucar, bolo })
+                    {
+                        p.ucom = "UN";
+                        db.produto.AddObject(p);
+                    }
+                    db.SaveChanges();
+                    var parametros = OrdemProducaoParametros.CreateOrdemProducaoParametros(0);
+                    parametros.idOperacaoProducaoEntrada = operacoes[0].id;
+                    parametros.idOperacaoProducaoSaida = operacoes[1].id;
+                    parametros.idOperacaoAjusteEmpenho = operacoes[2].id;
+                    parametros.idOperacaoAjusteEstorno = operacoes[3].id;
+                    db.OrdemProducaoParametros.AddObject(parametros);
+                    // 10 of each input in stock.
+                    foreach (var p in new[] { farinha, acucar })
+                    {
+                        var ajuste = estoqueAjustes.CreateestoqueAjustes(0, p.id, DateTime.Now.AddDays(-1), 10m, 2m, 20m);
+                        ajuste.idEmitente = idFilial;
+                        ajuste.idOperacao = idEntrada;
+                        ajuste.idnES = 0;
+                        db.estoqueAjustes.AddObject(ajuste);
+                    }
+                    // A planned order for 4 cakes: 0.5 of flour and 0.25 of sugar each.
+                    var ordem = OrdemProducao.CreateOrdemProducao(0, DateTime.Now, "PLANEJADA", ConfiguracaoOperador.OperadorLogado.id, 1, idFilial, bolo.id);
+                    ordem.quantidade = 4m;
+                    ordem.quantidadeBaseProduto = 1m;
+                    ordem.dataTermino = DateTime.Now;
+                    ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = farinha.id, quantidadeBaseInsumo = 0.5m });
+                    ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = acucar.id, quantidadeBaseInsumo = 0.25m });
+                    db.OrdemProducao.AddObject(ordem);
+                    db.SaveChanges();
+                    idOP = ordem.id;
+                    idFarinha = farinha.id;
+                    idAcucar = acucar.id;
+                    idBolo = bolo.id;
+                }
+
+                var mensagens = new List<string>();
+                using (var tela = new ucDadosOrdemProducao(idOP))
+                {
+                    tela.Show();
+                    var ribbon = Telas.Controle<DevExpress.XtraBars.Ribbon.RibbonControl>(tela, "ribbonControl1");
+                    Action<string> clica = nome => mensagens.AddRange(Telas.RespondeMensagens(() => ribbon.Items.Cast<DevExpress.XtraBars.BarItem>().Single(i => i.Name == nome).PerformClick()));
+
+                    clica("bbiConfirmarOP");
+                    // Releasing reserves the inputs (empenho).
+                    using (RespondeDialogo<ucOrdemProducaoLiberacao>("btnLiberar"))
+                        clica("bbiLiberarOP");
+                    Assert.Equal(8m, Saldo(idFarinha));
+                    clica("bbiIniciarProducao");
+                    // The 4 cakes made, recorded as production.
+                    using (RespondeDialogo<ucOrdemProducaoApontamento>("btnGravar", t => ((NumericUpDown)t.Controls.Find("seQtdProduzida", true).Single()).Value = 4))
+                        clica("bbiApontamentoProducao");
+                    clica("bbiFinalizarProducao");
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("Ordem de Produção encerrada!"));
+                // The reservations reversed, the inputs consumed and the cakes in stock.
+                Assert.Equal(8m, Saldo(idFarinha));
+                Assert.Equal(9m, Saldo(idAcucar));
+                Assert.Equal(4m, Saldo(idBolo));
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal("ENCERRADA_TOTAL", db.OrdemProducao.Single().status);
+                    Assert.Equal(4m, db.ProdutoMontagem.Single().quantidade);
                 }
             }
         }
