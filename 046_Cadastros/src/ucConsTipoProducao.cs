@@ -8,7 +8,7 @@ namespace Cadastros
     /// Lookup screen for production types, showing the inbound and outbound operation names instead
     /// of their ids.
     /// </summary>
-    public class ucConsTipoProducao : Generico.uConsulta
+    public class ucConsTipoProducao : uConsulta
     {
         private System.ComponentModel.IContainer components = null;
 
