@@ -41,6 +41,7 @@ namespace Cadastros.Tests
                 prod.idnBaixa = false;
                 db.produto.AddObject(prod);
                 Telas.CadastraSelecao(db, "operacao", "descricao");
+                Telas.CadastraSelecao(db, "EstoqueConta", "descricao");
                 db.selecao.AddObject(new selecao { tabela = "unidadeMedida", descricao = "unidadeMedida", camposListar = "sigla, descricao", campoChave = "sigla", campoRetorno = "descricao" });
                 db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.SaveChanges();
@@ -118,6 +119,225 @@ namespace Cadastros.Tests
                 var estoque = new DadosEstoque(idFilial, DateTime.Now, idProduto);
                 estoque.obterEstoqueProduto();
                 Assert.Equal(12m, estoque.qtdEstoqueProduto);
+            }
+        }
+            private static IEnumerable<Control> Descendentes(Control pai)
+        {
+            return pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendentes(c)));
+        }
+
+        /// <summary>
+        /// Answers the first window that is (or holds) a control of type T: fills it, then presses the window's button named
+        /// <paramref name="botao"/> (or closes the window when no button is named).
+        /// </summary>
+        private static Timer RespondeDialogo<T>(string botao, Action<T> preencher = null) where T : Control
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var tela = new Control[] { f }.Concat(Descendentes(f)).OfType<T>().FirstOrDefault();
+                    if (tela == null)
+                        continue;
+                    timer.Stop();
+                    preencher?.Invoke(tela);
+                    if (botao == "")
+                        f.Close();
+                    else
+                        ((IButtonControl)f.Controls.Find(botao, true).First()).PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void InventarioTrazOEstoqueDaDataEGravaAQuantidadeContada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                using (var db = new ZalroLixEntities())
+                {
+                    // 12 units came in at 2.50 before the count.
+                    var ajuste = estoqueAjustes.CreateestoqueAjustes(0, idProduto, DateTime.Today.AddDays(-1), 12m, 2.5m, 30m);
+                    ajuste.idEmitente = idFilial;
+                    ajuste.idOperacao = idEntrada;
+                    ajuste.idnES = 0;
+                    db.estoqueAjustes.AddObject(ajuste);
+                    db.SaveChanges();
+                }
+
+                var mensagens = new List<string>();
+                var tela = (Componentes.ucCadastro)AbreTela("ucCadInventario", out Form janela);
+                using (janela)
+                {
+                    Telas.Controle<TextBox>(tela, "tbDescricao").Text = "INVENTARIO ANUAL";
+                    // "Adicionar Produtos": the dialog's first tab brings every product in stock at the date.
+                    using (RespondeDialogo<ucAdicionaProdutoInventario>("button1"))
+                        mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "btnAdicionarProdutos").PerformClick()));
+                    var itens = Telas.Controle<DataGridView>(tela, "dgvItens");
+                    Assert.Equal(1, itens.Rows.Count);
+                    Assert.Equal(12m, (decimal)itens.Rows[0].Cells["qtd"].Value);
+
+                    // One unit was missing in the count.
+                    itens.CurrentCell = itens.Rows[0].Cells["qtd"];
+                    itens.BeginEdit(true);
+                    itens.EditingControl.Text = "11";
+                    itens.EndEdit();
+                    mensagens.AddRange(Telas.RespondeMensagens(() => tela.button1.PerformClick()));
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("Inventário gravado com sucesso!"));
+                using (var db = new ZalroLixEntities())
+                {
+                    var item = db.inventarioItens.Single();
+                    Assert.Equal("INVENTARIO ANUAL", item.inventario.descricao);
+                    Assert.Equal(idProduto, item.idProduto);
+                    Assert.Equal(11m, item.qtd);
+                    Assert.Equal(11m * item.preco, item.valorTotal);
+                }
+            }
+        }
+            [Fact]
+        public void EtiquetasDoProdutoSaemPeloRelatorioDeEtiquetas()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                // The product has no label barcode: it gets the next one of the sequence.
+                ConfiguracoesNovo.InvalidarCache();
+                ConfiguracoesNovo.AtualizarValorParametro("codigoDeBarrasInicial", "789000000000");
+                var mensagens = new List<string>();
+                var impresso = new List<string>();
+                // The label layout is read from the program's folder (the runner's, here); the layouts are not in the
+                // repository: a blank one.
+                string pastaRelatorios = System.IO.Path.Combine(Application.StartupPath, "Relatorios");
+                string layout = System.IO.Path.Combine(pastaRelatorios, "EtiquetaProduto.frx");
+                System.IO.Directory.CreateDirectory(pastaRelatorios);
+                System.IO.File.WriteAllText(layout, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report ReportInfo.Name=\"EtiquetaProduto\"/>\n");
+                var tela = AbreTela("ucGeracaoEtiqueta", out Form janela);
+                using (janela)
+                {
+                    // Three labels of the product.
+                    Seleciona(tela, "tbProduto", idProduto.ToString());
+                    Telas.Controle<NumericUpDown>(tela, "nuQtd").Value = 3;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "button6").PerformClick()));
+
+                    // "Imprimir" with no label printer set shows the prepared labels (the report stand-in's output).
+                    using (RespondeDialogo<FastReport.Preview.PreviewControl>("", preview => impresso.AddRange(Descendentes(preview).OfType<TextBox>().Single().Lines)))
+                        mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton4").PerformClick()));
+                }
+                System.IO.File.Delete(layout);
+
+                Assert.Empty(mensagens);
+                Assert.Equal("EtiquetaProduto", impresso[0]);
+                Assert.Contains("qtdEtiquetas: 3", impresso);
+                Assert.Contains("produto: 3 registro(s)", impresso);
+                using (var db = new ZalroLixEntities())
+                {
+                    var produto = db.produto.Single();
+                    Assert.Equal("7890000000017", produto.codigoBarraEtiqueta);
+                    Assert.NotNull(produto.dataImpressaoEtiqueta);
+                }
+            }
+        }
+            /// <summary>Stock of a product in the branch now, as 019 reads it.</summary>
+        private decimal Saldo(int produto)
+        {
+            var estoque = new DadosEstoque(idFilial, DateTime.Now, produto);
+            estoque.obterEstoqueProduto();
+            return estoque.qtdEstoqueProduto;
+        }
+
+        [Fact]
+        public void OrdemDeProducaoEmpenhaConsomeOsInsumosEProduzOKit()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                long idOP;
+                int idFarinha, idAcucar, idBolo;
+                using (var db = new ZalroLixEntities())
+                {
+                    // The production operations, each moving the main stock account.
+                    var operacoes = new[] { ("PRODUCAO ENTRADA", 0), ("PRODUCAO SAIDA", 1), ("EMPENHO", 1), ("ESTORNO EMPENHO", 0) }.Select(o =>
+                    {
+                        var op = operacao.Createoperacao(0, o.Item1, false);
+                        op.idnES = o.Item2;
+                        db.operacao.AddObject(op);
+                        db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = op, idConta = 1, idnOperacao = "=" });
+                        return op;
+                    }).ToArray();
+                    var farinha = produto.Createproduto(0, "FARINHA", true);
+                    var acucar = produto.Createproduto(0, "ACUCAR", true);
+                    var bolo = produto.Createproduto(0, "BOLO", true);
+                    foreach (var p in new[] { farinha, acucar, bolo })
+                    {
+                        p.ucom = "UN";
+                        db.produto.AddObject(p);
+                    }
+                    db.SaveChanges();
+                    var parametros = OrdemProducaoParametros.CreateOrdemProducaoParametros(0);
+                    parametros.idOperacaoProducaoEntrada = operacoes[0].id;
+                    parametros.idOperacaoProducaoSaida = operacoes[1].id;
+                    parametros.idOperacaoAjusteEmpenho = operacoes[2].id;
+                    parametros.idOperacaoAjusteEstorno = operacoes[3].id;
+                    db.OrdemProducaoParametros.AddObject(parametros);
+                    // 10 of each input in stock.
+                    foreach (var p in new[] { farinha, acucar })
+                    {
+                        var ajuste = estoqueAjustes.CreateestoqueAjustes(0, p.id, DateTime.Now.AddDays(-1), 10m, 2m, 20m);
+                        ajuste.idEmitente = idFilial;
+                        ajuste.idOperacao = idEntrada;
+                        ajuste.idnES = 0;
+                        db.estoqueAjustes.AddObject(ajuste);
+                    }
+                    // A planned order for 4 cakes: 0.5 of flour and 0.25 of sugar each.
+                    var ordem = OrdemProducao.CreateOrdemProducao(0, DateTime.Now, "PLANEJADA", ConfiguracaoOperador.OperadorLogado.id, 1, idFilial, bolo.id);
+                    ordem.quantidade = 4m;
+                    ordem.quantidadeBaseProduto = 1m;
+                    ordem.dataTermino = DateTime.Now;
+                    ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = farinha.id, quantidadeBaseInsumo = 0.5m });
+                    ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = acucar.id, quantidadeBaseInsumo = 0.25m });
+                    db.OrdemProducao.AddObject(ordem);
+                    db.SaveChanges();
+                    idOP = ordem.id;
+                    idFarinha = farinha.id;
+                    idAcucar = acucar.id;
+                    idBolo = bolo.id;
+                }
+
+                var mensagens = new List<string>();
+                using (var tela = new ucDadosOrdemProducao(idOP))
+                {
+                    tela.Show();
+                    var ribbon = Telas.Controle<DevExpress.XtraBars.Ribbon.RibbonControl>(tela, "ribbonControl1");
+                    Action<string> clica = nome => mensagens.AddRange(Telas.RespondeMensagens(() => ribbon.Items.Cast<DevExpress.XtraBars.BarItem>().Single(i => i.Name == nome).PerformClick()));
+
+                    clica("bbiConfirmarOP");
+                    // Releasing reserves the inputs (empenho).
+                    using (RespondeDialogo<ucOrdemProducaoLiberacao>("btnLiberar"))
+                        clica("bbiLiberarOP");
+                    Assert.Equal(8m, Saldo(idFarinha));
+                    clica("bbiIniciarProducao");
+                    // The 4 cakes made, recorded as production.
+                    using (RespondeDialogo<ucOrdemProducaoApontamento>("btnGravar", t => ((NumericUpDown)t.Controls.Find("seQtdProduzida", true).Single()).Value = 4))
+                        clica("bbiApontamentoProducao");
+                    clica("bbiFinalizarProducao");
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("Ordem de Produção encerrada!"));
+                // The reservations reversed, the inputs consumed and the cakes in stock.
+                Assert.Equal(8m, Saldo(idFarinha));
+                Assert.Equal(9m, Saldo(idAcucar));
+                Assert.Equal(4m, Saldo(idBolo));
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal("ENCERRADA_TOTAL", db.OrdemProducao.Single().status);
+                    Assert.Equal(4m, db.ProdutoMontagem.Single().quantidade);
+                }
             }
         }
     }
