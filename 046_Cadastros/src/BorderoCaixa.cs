@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 namespace Cadastros
 {
-    public class BorderoCaixa
+    public partial class BorderoCaixa
     {
         public Caixa caixa { get; set; }
         public List<BorderoCaixaView> bordero { get; set; }
