@@ -102,7 +102,7 @@ namespace Cadastros
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.Name = "ucCadEstoqueConta";
             this.Objeto = ((object)(resources.GetObject("$this.Objeto")));
-            this.DepoisNovo += new Cadastros.Utils.CadastroControl2.DepoisNovoHandler(this.ucCadEstoqueConta_DepoisNovo);
+            this.DepoisNovo += new CadastroControl2.DepoisNovoHandler(this.ucCadEstoqueConta_DepoisNovo);
             ((System.ComponentModel.ISupportInitialize)(this.bs)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panel1)).EndInit();
             this.panel1.ResumeLayout(false);

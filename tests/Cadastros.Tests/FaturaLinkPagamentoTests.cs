@@ -87,12 +87,13 @@ namespace Cadastros.Tests
                 var campos = BindingFlags.Instance | BindingFlags.NonPublic;
                 ((CheckEdit)tela.GetType().GetField("chkPix", campos).GetValue(tela)).Checked = true;
                 ((Componentes.Controles.Geral.TryGridView)tela.GetType().GetField("tryGridView1", campos).GetValue(tela)).SelectAll();
-                // The click awaits the gateway; the messages are answered until the link is stored.
+                // The click awaits the gateway; the messages are answered until the button comes back (its finally).
+                var botao = (SimpleButton)tela.GetType().GetField("btnGerarLink", campos).GetValue(tela);
                 var mensagens = Telas.RespondeMensagens(() =>
                 {
                     tela.btnGerarLink_Click(tela, EventArgs.Empty);
                     var limite = DateTime.Now.AddSeconds(60);
-                    while (DateTime.Now < limite && !janela.IsDisposed && janela.Visible)
+                    while (DateTime.Now < limite && !botao.Enabled)
                     {
                         Application.DoEvents();
                         System.Threading.Thread.Sleep(20);
