@@ -1195,7 +1195,25 @@ namespace DevExpress.XtraGrid.Views.Base
         private void OnSelectionChangedCore(int rowHandle)
         {
             ShowSelection();
+            SelectionToField();
             RaiseSelectionChanged(rowHandle);
+        }
+
+        /// <summary>The bool field of the rows that follows their selection (GridView's CheckBoxSelectorField), or none.</summary>
+        protected virtual string SelectorField { get { return null; } }
+
+        /// <summary>Writes each row's selection into its selector field, as the check box selector bound to a field does.</summary>
+        private void SelectionToField()
+        {
+            if (string.IsNullOrEmpty(SelectorField))
+                return;
+            for (int i = 0; i < rows.Count; i++)
+            {
+                object row = GetRowCore(i);
+                System.Reflection.PropertyInfo campo = row?.GetType().GetProperty(SelectorField);
+                if (campo != null && campo.CanWrite && campo.PropertyType == typeof(bool))
+                    campo.SetValue(row, selection.Contains(row));
+            }
         }
 
         /// <summary>Puts the selection into the DataGridView: the selector check boxes, or the selected rows.</summary>

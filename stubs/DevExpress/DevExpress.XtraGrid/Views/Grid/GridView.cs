@@ -188,6 +188,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override bool CheckBoxSelection { get { return OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
 
+        protected override string SelectorField { get { return OptionsSelection.CheckBoxSelectorField; } }
+
         protected override int CheckBoxSelectorWidth { get { return OptionsSelection.CheckBoxSelectorColumnWidth > 0 ? OptionsSelection.CheckBoxSelectorColumnWidth : 30; } }
 
         protected override int RowHeightValue { get { return rowHeight; } }
