@@ -148,10 +148,10 @@ namespace Cadastros
             this.Name = "ucCadKanbanPedidoChecklistModelo";
             this.Size = new System.Drawing.Size(607, 440);
 
-            this.AntesGravar += new Componentes.CadastroControl2.AntesGravarHandler(this.ucCadKanbanPedidoChecklistModelo_AntesGravar);
-            this.DepoisGravar += new Componentes.CadastroControl2.DepoisGravarHandler(this.ucCadKanbanPedidoChecklistModelo_DepoisGravar);
-            this.DepoisNovo += new Componentes.CadastroControl2.DepoisNovoHandler(this.ucCadKanbanPedidoChecklistModelo_DepoisNovo);
-            this.AntesEditar += new Componentes.CadastroControl2.AntesEditarHandler(this.ucCadKanbanPedidoChecklistModelo_AntesEditar);
+            this.AntesGravar += new CadastroControl2.AntesGravarHandler(this.ucCadKanbanPedidoChecklistModelo_AntesGravar);
+            this.DepoisGravar += new CadastroControl2.DepoisGravarHandler(this.ucCadKanbanPedidoChecklistModelo_DepoisGravar);
+            this.DepoisNovo += new CadastroControl2.DepoisNovoHandler(this.ucCadKanbanPedidoChecklistModelo_DepoisNovo);
+            this.AntesEditar += new CadastroControl2.AntesEditarHandler(this.ucCadKanbanPedidoChecklistModelo_AntesEditar);
 
             ((System.ComponentModel.ISupportInitialize)(this.bs)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panel1)).EndInit();

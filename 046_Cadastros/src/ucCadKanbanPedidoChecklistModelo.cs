@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 namespace Cadastros
 {
     // Modelo de Checklist - Kanban de Pedidos.
-    public partial class ucCadKanbanPedidoChecklistModelo : Componentes.CadastroControl2
+    public partial class ucCadKanbanPedidoChecklistModelo : CadastroControl2
     {
         private PedidoKanbanChecklistModelo Modelo
         {

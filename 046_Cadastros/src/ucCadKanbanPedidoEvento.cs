@@ -54,7 +54,7 @@ namespace Cadastros
             switch ((CanalNotificacao)indCanal)
             {
                 case CanalNotificacao.Email: return "E-mail";
-                case CanalNotificacao.SMS: return "SMS";
+                case CanalNotificacao.Sms: return "SMS";
                 case CanalNotificacao.WhatsApp: return "WhatsApp";
                 default: return "Não definido";
             }

@@ -10,19 +10,6 @@ namespace Cadastros
 {
     public partial class ucCadParametrosComissao : CadastroControl2
     {
-        #region Destructor
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        #endregion
-
         #region Methods
 
         private void ceComBaseFatura_CheckedChanged(object sender, EventArgs e)

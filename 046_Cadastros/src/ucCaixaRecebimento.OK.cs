@@ -9,8 +9,8 @@ namespace Cadastros
     public partial class ucCaixaRecebimento
     {
         /// <summary>
-        /// Settles the selected instalments with the composed payment (ParcelasLiquidar.pagar, as
-        /// LiquidacaoDepositoService does) and saves; on failure cancelaOK is set.
+        /// Settles the selected instalments with the composed payment, its change and offset (ParcelasLiquidar.pagar,
+        /// as LiquidacaoDepositoService does) and saves; on failure cancelaOK is set.
         /// </summary>
         private void OK()
         {
@@ -23,6 +23,9 @@ namespace Cadastros
                     lancBanco.historico = tbHistorico.Text;
             try
             {
+                // The change handed back and the payable/receivable offset join the composition on confirm.
+                criaComposicaoTroco();
+                criaComposicaoDiferencaPagarReceber();
                 ParcelasLiquidar.pagar(Pagamento, modelo, bancoMovimentos, cartaoMovimentos);
                 Pagamento.AntesSalvar(modelo);
                 modelo.SaveChanges();

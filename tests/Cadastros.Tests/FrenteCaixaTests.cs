@@ -180,7 +180,7 @@ namespace Cadastros.Tests
                 Vende(tela, idCafe, 2);
                 Vende(tela, idBolo, 1);
                 Assert.True(tela.SubtotalCalculado == 24.5m, tela.SubtotalCalculado + ": " + string.Join(" | ", mensagens));
-                // "Formas de Pagamento": the 24.50 in cash, confirmed; the sale is then finished.
+                // "Formas de Pagamento": 30.00 in cash, confirmed; the sale is then finished with 5.50 change.
                 mensagens.AddRange(Telas.RespondeMensagens(() =>
                 {
                     using (var pagamento = new Timer { Interval = 100 })
@@ -192,7 +192,7 @@ namespace Cadastros.Tests
                                 return;
                             pagamento.Stop();
                             Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idForma;
-                            Campo<NumericUpDown>(formas, "nuValor").Value = 24.5m;
+                            Campo<NumericUpDown>(formas, "nuValor").Value = 30m;
                             Campo<Control>(formas, "btnAdicionar").Clica();
                             Campo<Control>(formas, "btnConfirmar").Clica();
                         };
@@ -223,7 +223,8 @@ namespace Cadastros.Tests
                     Assert.True(db.CaixaMovimento.Any(m => m.idCaixa == idCaixa));
                 }
 
-                // Closing the register: the composition shows the cash of the sale; counted as it is.
+                // Closing the register: the cash composition is what the sale left in the drawer (30.00 less the change);
+                // counted as it is.
                 var fechamento = new ucFecharCaixa();
                 Assert.Equal(24.5m, Campo<NumericUpDown>(fechamento, "nuCompDinheiro").Value);
                 Campo<NumericUpDown>(fechamento, "nuContagemDinheiro").Value = 24.5m;
