@@ -77,12 +77,13 @@ namespace Cadastros
             int continua = 0;
             while (retorno == 10000)
             {
-                buffer.Length = 0;
+                // The buffer carries the operator's entry of the previous step in, and the client's text out.
                 retorno = CliSitef.ContinuaFuncaoSiTefInterativo(ref comando, ref tipoCampo, ref tamMinimo, ref tamMaximo, buffer, buffer.Capacity, continua);
                 continua = 0;
                 if (retorno != 10000)
                     break;
                 string texto = buffer.ToString();
+                buffer.Length = 0;
                 if (comando >= 1 && comando <= 4 || comando == 22)
                 {
                     lblMensagem.Text = texto;

@@ -14,7 +14,7 @@ namespace Cadastros.Tests
 {
     /// <summary>
     /// The point of sale: the operator opens a cash register (ucLoginCaixa), sells two items on the NFC-e screen
-    /// (ucEmissaoNFCe) receiving cash, the NFC-e goes to the SEFAZ stand-in, and the register is closed (ucFecharCaixa)
+    /// (ucEmissaoNFCe) receiving cash and a credit card by TEF, the NFC-e goes to the SEFAZ stand-in, and the register is closed (ucFecharCaixa)
     /// with the totals the sale left in it.
     /// </summary>
     [Collection("Banco de dados")]
@@ -26,6 +26,7 @@ namespace Cadastros.Tests
         private int idCafe;
         private int idBolo;
         private int idForma;
+        private int idFormaCartao;
 
         /// <summary>
         /// A shop in Curitiba with its certificate and NFC-e security code, a walk-in customer, a sale operation that
@@ -92,6 +93,33 @@ namespace Cadastros.Tests
                 var cafe = Produto(db, "CAFE EXPRESSO", 6m, grupoFiscal);
                 var bolo = Produto(db, "BOLO DE FUBA", 12.5m, grupoFiscal);
                 db.SaveChanges();
+                // The credit card taken by TEF (SiTef, the CliSiTef stand-in): its administrator, which pays into an
+                // account and books its fee, the product of this shop, its tender and payment form.
+                var banco = Banco.CreateBanco(0, "ITAU");
+                var taxa = ReceitaDespesa.CreateReceitaDespesa(0, "Taxas de cartao", 1, ReceitaDespesa.DESPESA);
+                db.Banco.AddObject(banco);
+                db.ReceitaDespesa.AddObject(taxa);
+                db.SaveChanges();
+                var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU");
+                db.Conta.AddObject(conta);
+                db.SaveChanges();
+                var visa = new CartaoAdministradora { descricao = "VISA", idContaDeposito = conta.id, idDespesaTaxa = taxa.id, idnUtilizaTEF = true };
+                db.CartaoAdministradora.AddObject(visa);
+                db.SaveChanges();
+                var credito = new CartaoProdutos { idFilial = loja.id, idAdministradora = visa.id, descricao = "VISA CREDITO", idnTipoCartao = "Crédito", diasPrazo = 30 };
+                db.CartaoProdutos.AddObject(credito);
+                db.SaveChanges();
+                var numerarioVisa = Numerario.CreateNumerario(0, "VISA CREDITO");
+                numerarioVisa.idCartaoProduto = credito.id;
+                db.Numerario.AddObject(numerarioVisa);
+                db.SaveChanges();
+                var cartao = FormaPagamento.CreateFormaPagamento(0, "CARTAO DE CREDITO");
+                cartao.formaPagamentoNFCe = "03";
+                cartao.idnCartaoCredito = true;
+                cartao.idNumerario = numerarioVisa.id;
+                db.FormaPagamento.AddObject(cartao);
+                db.EmitenteSiTef.AddObject(new EmitenteSiTef { idEmitente = loja.id, enderecoIP = "127.0.0.1", numeroLoja = "00000000" });
+                Telas.CadastraSelecao(db, "CartaoAdministradora", "descricao");
                 // Fiscal documents in the homologation environment; the items' stock shown while selling.
                 db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id, indAmbienteDocumentosFiscais = 2, idnExibirEstoqueProdutoMovimentacoes = true });
                 forma.idNumerario = dinheiro.id;
@@ -115,11 +143,14 @@ namespace Cadastros.Tests
                 idOperacao = venda.id;
                 idCliente = cliente.id;
                 idForma = forma.id;
+                idFormaCartao = cartao.id;
                 idCondicao = condicao.id;
                 ConfiguracaoOperador.OperadorLogado = operador;
                 ConfiguracaoOperador.atualizaOperadorConfiguracao();
                 ConfiguracaoOperador.EmitenteLogado = loja;
             }
+            // This workstation's session: its SiTef terminal.
+            ConfiguracaoOperador.SessaoAtiva = new ConfiguracoesSessao { descricao = "CAIXA 1", codigoTerminalSiTef = "PDV00001" };
             ConfiguracoesNovo.InvalidarCache();
             ConfiguracoesNovo.AtualizarValorParametro("idEmitentePadraoNFCe", "1");
             ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoNFCe", idOperacao.ToString());
@@ -128,6 +159,22 @@ namespace Cadastros.Tests
             ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoNFCe", idCondicao.ToString());
             // Read by the NFC-e screen as a plain bool: the setting holds a value.
             ConfiguracoesNovo.AtualizarValorParametro("idnConsiderarAutorizacaoSupervisionadaNaRemocaoDoProduto", "False");
+        }
+
+        /// <summary>The screen of that type in an open window, if any.</summary>
+        private static T Aberta<T>() where T : Control
+        {
+            return Application.OpenForms.Cast<Form>().SelectMany(f => Descendentes(f)).OfType<T>().FirstOrDefault();
+        }
+
+        private static IEnumerable<Control> Descendentes(Control c)
+        {
+            foreach (Control filho in c.Controls)
+            {
+                yield return filho;
+                foreach (Control neto in Descendentes(filho))
+                    yield return neto;
+            }
         }
 
         private static T Campo<T>(object tela, string nome)
@@ -180,23 +227,37 @@ namespace Cadastros.Tests
                 Vende(tela, idCafe, 2);
                 Vende(tela, idBolo, 1);
                 Assert.True(tela.SubtotalCalculado == 24.5m, tela.SubtotalCalculado + ": " + string.Join(" | ", mensagens));
-                // "Formas de Pagamento": 30.00 in cash, confirmed; the sale is then finished with 5.50 change.
+                // "Formas de Pagamento": 14.50 on the credit card and 20.00 in cash (10.00 change); the receivable is settled
+                // at once, the card through TEF: card number and expiry typed on the SiTef dialog.
                 mensagens.AddRange(Telas.RespondeMensagens(() =>
                 {
-                    using (var pagamento = new Timer { Interval = 100 })
+                    using (var operador = new Timer { Interval = 100 })
                     {
-                        pagamento.Tick += (s, e) =>
+                        bool pagou = false;
+                        operador.Tick += (s, e) =>
                         {
-                            var formas = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<ucAdicionarFormaPagamentoNFCe>()).FirstOrDefault();
-                            if (formas == null)
+                            var formas = Aberta<ucAdicionarFormaPagamentoNFCe>();
+                            if (formas != null && !pagou)
+                            {
+                                pagou = true;
+                                Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idFormaCartao;
+                                Campo<NumericUpDown>(formas, "nuValor").Value = 14.5m;
+                                Campo<Control>(formas, "btnAdicionar").Clica();
+                                Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idForma;
+                                Campo<NumericUpDown>(formas, "nuValor").Value = 20m;
+                                Campo<Control>(formas, "btnAdicionar").Clica();
+                                Campo<Control>(formas, "btnConfirmar").Clica();
                                 return;
-                            pagamento.Stop();
-                            Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idForma;
-                            Campo<NumericUpDown>(formas, "nuValor").Value = 30m;
-                            Campo<Control>(formas, "btnAdicionar").Clica();
-                            Campo<Control>(formas, "btnConfirmar").Clica();
+                            }
+                            var sitef = Application.OpenForms.OfType<FSiTef>().FirstOrDefault();
+                            if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled)
+                            {
+                                string pedido = Campo<Label>(sitef, "lblMensagem").Text;
+                                Campo<TextBox>(sitef, "txtEntrada").Text = pedido.StartsWith("Numero do cartao") ? "4111111111111111" : DateTime.Today.AddYears(2).ToString("MMyy");
+                                Campo<Control>(sitef, "btnOk").Clica();
+                            }
                         };
-                        pagamento.Start();
+                        operador.Start();
                         Campo<Control>(tela, "btnAdicionarFormasPgto").Clica();
                     }
                 }));
@@ -217,17 +278,28 @@ namespace Cadastros.Tests
                 {
                     Assert.Equal(2, db.NFProduto.Count(p => p.idNotaFiscal == nota.id));
                     Assert.Equal(24.5m, db.NFTotal.Single(t => t.idNotaFiscal == nota.id).icmstotalnota);
-                    // The receivable of the sale, paid in cash into the open register.
+                    // The receivable of the sale, settled into the open register; the card approved by TEF and confirmed.
                     var fatura = db.Fatura.Single();
                     Assert.True(fatura.saldo == 0m, fatura.saldo + ": " + string.Join(" | ", mensagens));
                     Assert.True(db.CaixaMovimento.Any(m => m.idCaixa == idCaixa));
+                    var tef = db.CFTEF.Single();
+                    Assert.Equal("0", tef.status);
+                    Assert.Equal(1, tef.statusConfirmacao);
+                    Assert.Equal(14.5m, tef.valorTotal);
+                    Assert.Equal(tef.id, db.CartaoMovimento.Single().idCFTEF);
+                    // The NFC-e's payments as the settlement rewrote them: the card (named by its administrator and product)
+                    // and the cash.
+                    var pagamentos = db.NFCeFormaPagamento.Where(f => f.idNotaFiscal == nota.id).ToList();
+                    Assert.Contains(pagamentos, f => f.descricaoFormaPagamento == "VISA - VISA CREDITO" && f.valorInformado == 14.5m);
+                    Assert.Contains(pagamentos, f => f.formaPagamento == "01");
                 }
 
-                // Closing the register: the cash composition is what the sale left in the drawer (30.00 less the change);
-                // counted as it is.
+                // Closing the register: the cash composition is what the sale left in the drawer (20.00 less the change),
+                // the card composition its 14.50; counted as it is.
                 var fechamento = new ucFecharCaixa();
-                Assert.Equal(24.5m, Campo<NumericUpDown>(fechamento, "nuCompDinheiro").Value);
-                Campo<NumericUpDown>(fechamento, "nuContagemDinheiro").Value = 24.5m;
+                Assert.Equal(10m, Campo<NumericUpDown>(fechamento, "nuCompDinheiro").Value);
+                Assert.Equal(14.5m, Campo<NumericUpDown>(fechamento, "nuCompCartao").Value);
+                Campo<NumericUpDown>(fechamento, "nuContagemDinheiro").Value = 10m;
                 mensagens.AddRange(Telas.RespondeMensagens(() =>
                 {
                     using (var fecharDialogo = new Timer { Interval = 100 })
@@ -247,8 +319,8 @@ namespace Cadastros.Tests
                 {
                     var caixa = db.Caixa.Single(c => c.id == idCaixa);
                     Assert.NotNull(caixa.dataFechamento);
-                    Assert.Equal(24.5m, caixa.composicaoFechamentoDinheiro);
-                    Assert.Equal(24.5m, caixa.contagemFechamentoDinheiro);
+                    Assert.Equal(10m, caixa.composicaoFechamentoDinheiro);
+                    Assert.Equal(10m, caixa.contagemFechamentoDinheiro);
                 }
                 Desloga();
             }
@@ -289,6 +361,7 @@ namespace Cadastros.Tests
         private static void Desloga()
         {
             ConfiguracaoOperador.CaixaLogado = null;
+            ConfiguracaoOperador.SessaoAtiva = null;
             ConfiguracaoOperador.EmitenteLogado = null;
             ConfiguracaoOperador.OperadorLogado = null;
             ConfiguracoesNovo.InvalidarCache();
