@@ -56,10 +56,13 @@ namespace Cadastros.Tests
                 cafe.grupofiscal = grupoFiscal;
                 cafe.ucom = "UN";
                 cafe.vuncom = 6m;
+                // Active products, as the product screen stores them (the sale screen's lookup lists only those).
+                cafe.idnBaixa = false;
                 var bolo = produto.Createproduto(0, "BOLO DE FUBA", true);
                 bolo.ucom = "UN";
                 bolo.grupofiscal = grupoFiscal;
                 bolo.vuncom = 12.5m;
+                bolo.idnBaixa = false;
                 db.produto.AddObject(cafe);
                 db.produto.AddObject(bolo);
                 db.SaveChanges();
