@@ -889,11 +889,9 @@ namespace VallaRel
                     Form formLote = null;
                     try
                     {
-                        // by name: out of the Cadastros build until GeracaoLotesCartao ([S5]) comes in; without it there is no batch to generate
-                        Type tipoLote = Type.GetType("Cadastros.ucGeracaoLoteCartao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
-                        dynamic ucLote = tipoLote == null ? null : Activator.CreateInstance(tipoLote);
+                        Cadastros.ucGeracaoLoteCartao ucLote = new Cadastros.ucGeracaoLoteCartao();
 
-                        if (ucLote != null && ucLote.possuiLotesGerar())
+                        if (ucLote.possuiLotesGerar())
                         {
                             Label lbl = new Label();
                             lbl.Text = "Gerando Lotes dos Recebimentos de Cartão. Aguarde...";
@@ -1049,13 +1047,12 @@ namespace VallaRel
             Cadastros.FGeracaoSintegra frm = new Cadastros.FGeracaoSintegra();
             frm.Show();
         }
-#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
-
         private void pISCOFINSToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Cadastros.FSped frm = new Cadastros.FSped();
             frm.Show();
         }
+#if MENU_FIXO_ANTIGO // handlers of the old fixed menu: nothing wires or calls them, and the screens they open stand nowhere or outside the build
 
         private void relatórioFiscalToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -2177,7 +2174,7 @@ namespace VallaRel
                             AlertForm alert = acPrincipal.AlertFormList.Where(c => c.AlertInfo.Caption == "<b>Novas Notas Recebidas</b>").FirstOrDefault();
                             if (alert == null)
                             {
-                                UserControl ucConsMDe = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsMDe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), true); // by name: out of the Cadastros build until its area ([S3]) brings it in
+                                Cadastros.ucConsMDe ucConsMDe = new Cadastros.ucConsMDe(true);
                                 this.acPrincipal.AppearanceCaption.ForeColor = Color.Black;
                                 acPrincipal.Show(this, "<b>Novas Notas Recebidas</b>", listaNotasManifestar.Count().ToString() + " Notas emitidas contra o seu CNPJ que ainda não foram Manifestadas!", "Clique para Consultar!", Componentes.Imagens.relatoriosAumento, ucConsMDe);
                             }
@@ -2197,7 +2194,7 @@ namespace VallaRel
 
         private void toolTipManifestacao_HyperlinkClick(object sender, DevExpress.Utils.HyperlinkClickEventArgs e)
         {
-            UserControl ucConsMDe = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsMDe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), true); // by name: out of the Cadastros build until its area ([S3]) brings it in
+            Cadastros.ucConsMDe ucConsMDe = new Cadastros.ucConsMDe(true);
 
             Form frmConsMDe = Funcoes.exibeUserControl(ucConsMDe, true, true, "");
             frmConsMDe.ShowDialog();
