@@ -180,7 +180,7 @@ namespace Cadastros
 
                     //ANÁLISE DE CRÉDITO - ANALISE ANALISE CRÉDITO
                     Funcoes.AutorizacaoSupervisionada(ordem.emitente, ordem.parceiro.id, dadosAutorizacaoSupervisionada,
-                    produtos2, new List<DadosProdutosAutorizacaoSupervisionada>(), encerrada.totalReceber, idCondicao, idFormaPagamento, verificarNegado: true);
+                    produtos2, new List<DadosProdutosAutorizacaoSupervisionada>(), encerrada.totalReceber, idCondicao, idFormaPagamento);
                     // A denied approval ends the closing before anything is written.
                     if (Funcoes.AutorizacaoSupervisionadaNegada) return;
                     //ANÁLISE DE CRÉDITO - ANALISE ANALISE CRÉDITO
@@ -315,7 +315,7 @@ namespace Cadastros
 
                                 // Abre tela para fazer a liquidação a vista
                                 ucCaixaRecebimento caixaRecebimento = new ucCaixaRecebimento(liquidarParcela, _db);
-                                Funcoes.exibeUserControl(caixaRecebimento, apenasLeitura: true).ShowDialog();
+                                Funcoes.exibeUserControl(caixaRecebimento).ShowDialog();
                             }
                         }
                     }
@@ -959,7 +959,7 @@ namespace Cadastros
                                     {
                                         // Abre tela para fazer a liquidação a vista
                                         ucCaixaRecebimento caixaRecebimento = new ucCaixaRecebimento(liquidarParcelas, _db);
-                                        Funcoes.exibeUserControl(caixaRecebimento, apenasLeitura: true).ShowDialog();
+                                        Funcoes.exibeUserControl(caixaRecebimento).ShowDialog();
                                     }
                                 }
                                 else
@@ -979,7 +979,7 @@ namespace Cadastros
 
                                             // Abre tela para fazer a liquidação a vista
                                             ucCaixaRecebimento caixaRecebimento = new ucCaixaRecebimento(liquidarParcela, _db);
-                                            Funcoes.exibeUserControl(caixaRecebimento, apenasLeitura: true).ShowDialog();
+                                            Funcoes.exibeUserControl(caixaRecebimento).ShowDialog();
                                         }
                                         else if (fatura.FormaPagamento.idnAbrirTelaLiquidacao == true)
                                         {
@@ -998,7 +998,7 @@ namespace Cadastros
                                             liquidarParcela.DataPagamento = (ConfiguracaoOperador.CaixaLogado == null ? DateTime.Now : ConfiguracaoOperador.CaixaLogado.data).Date;
 
                                             ucCaixaRecebimento caixaRecebimento = new ucCaixaRecebimento(liquidarParcela, _db);
-                                            Funcoes.exibeUserControl(caixaRecebimento, apenasLeitura: true).ShowDialog();
+                                            Funcoes.exibeUserControl(caixaRecebimento).ShowDialog();
                                         }
                                     }
                                 }

@@ -317,7 +317,7 @@ namespace Cadastros
             }
 
             // Caso seja um form aberto dentro de outro container
-            if (this.Parent.IsForm())
+            if (this.Parent is Form)
             {
                 (this.Parent as Form).FormClosing += FOrdemServicoEncerramento_FormClosing;
             }

@@ -22,18 +22,5 @@ namespace Cadastros
             /// </summary>
             public decimal? valorEmbutido { get; set; }
         }
-
-        public FOrdemServicoEncerramento()
-        {
-            InitializeComponent();
-
-            #region Clone
-
-            // Runs after InitializeComponent, which creates lcStatus; Never keeps the status item
-            // hidden on this screen.
-            lcStatus.Visibility = LayoutVisibility.Never;
-
-            #endregion
-        }
     }
 }
