@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// A service order opened with a part and a labour item, closed and invoiced through the closing screen as the
+    /// order screens open it ("Encerrar ao gravar"): the screen loads the open order, takes the payment terms of the
+    /// operation's partner, splits the amount due and, on Gravar, closes the order and writes its invoice.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class OrdemServicoTests
+    {
+        private int idOS;
+
+        /// <summary>
+        /// A workshop with a customer paying in 30/60 days, an operation that invoices its orders with its revenue
+        /// accounts for parts and labour, and order 15 open with a part (2 x 40.00) and a labour item (120.00 less 20.00).
+        /// </summary>
+        private void AbreOrdemServico()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                var saoPaulo = cidade.Createcidade(0, "SAO PAULO", "01001000", 3550308, 1058, "SP");
+                db.cidade.AddObject(saoPaulo);
+                db.Operador.AddObject(operador);
+                db.SaveChanges();
+                var emit = emitente.Createemitente(0, "OFICINA TESTE LTDA", "OFICINA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", saoPaulo.id, "1130000000", Guid.NewGuid());
+                var cliente = parceiro.Createparceiro(0, "JOAO DA SILVA", "JOAO", "F", true, false, false, false);
+                var receita = ReceitaDespesa.CreateReceitaDespesa(0, "SERVICOS PRESTADOS", 1, ReceitaDespesa.RECEITA);
+                var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "30/60");
+                foreach (var dias in new[] { 30, 60 })
+                    condicao.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = dias });
+                var forma = FormaPagamento.CreateFormaPagamento(0, "BOLETO");
+                cliente.CondicaoPagamento = condicao;
+                cliente.FormaPagamento = forma;
+                var operacaoOS = operacao.Createoperacao(0, "ORDEM DE SERVICO", false);
+                operacaoOS.idnGeraFatura = true;
+                operacaoOS.idnES = 1;
+                db.emitente.AddObject(emit);
+                db.ReceitaDespesa.AddObject(receita);
+                db.parceiro.AddObject(cliente);
+                db.operacao.AddObject(operacaoOS);
+                db.SaveChanges();
+                operacaoOS.idReceitaProdutoOS = receita.id;
+                operacaoOS.idReceitaServicoOS = receita.id;
+                operacaoOS.idReceitaDespesaPadrao = receita.id;
+                db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
+                Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
+                Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
+                Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
+                var peca = produto.Createproduto(0, "FILTRO DE OLEO", true);
+                peca.ucom = "UN";
+                peca.vuncom = 40m;
+                db.produto.AddObject(peca);
+                var grupo = GrupoServico.CreateGrupoServico(0, "MECANICA");
+                db.GrupoServico.AddObject(grupo);
+                db.SaveChanges();
+                var troca = Servico.CreateServico(0, "TROCA DE OLEO", grupo.id, "UN", 120m, 120m, 0m, 1m);
+                db.Servico.AddObject(troca);
+                db.SaveChanges();
+
+                var os = OrdemServico.CreateOrdemServico(0, emit.id, operador.id, operacaoOS.id, DateTime.Now.AddHours(-2),
+                    80m, 120m, 0m, 20m, 80m, 100m, 200m, 20m, 180m, "Aberta");
+                os.numeroOS = 15;
+                os.idParceiro = cliente.id;
+                os.OrdemServicoProduto.Add(OrdemServicoProduto.CreateOrdemServicoProduto(0, peca.id, 2m, 40m, 80m, 0m, 80m, operador.id, DateTime.Now, 0));
+                os.OrdemServicoServico.Add(OrdemServicoServico.CreateOrdemServicoServico(0, troca.id, 1m, 120m, 120m, 20m, 100m, 0m, operador.id, DateTime.Now, 0));
+                db.OrdemServico.AddObject(os);
+                db.SaveChanges();
+                idOS = os.id;
+
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracaoOperador.EmitenteLogado = emit;
+            }
+            ConfiguracoesNovo.InvalidarCache();
+        }
+
+        [Fact]
+        public void EncerraEFaturaOrdemServico()
+        {
+            using (new BancoTeste())
+            {
+                AbreOrdemServico();
+                var mensagens = new List<string>();
+                using (var form = new Form())
+                {
+                    var encerramento = new FOrdemServicoEncerramento(idOS);
+                    form.Controls.Add(encerramento);
+                    form.Show();
+                    Assert.Equal(180m, Telas.Controle<SpinEdit>(encerramento, "seTotalReceber").Value);
+
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(encerramento, "btnGravar").PerformClick()));
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var os = db.OrdemServico.Single(c => c.id == idOS);
+                    Assert.True(os.status == "Encerrada", string.Join(" | ", mensagens));
+                    var encerrada = db.OrdemServicoEncerrada.Single(c => c.idOrdemServico == idOS);
+                    Assert.Equal(180m, encerrada.totalReceber);
+                    var fatura = db.Fatura.Include("FaturaParcela").Single();
+                    Assert.Equal(180m, fatura.valor);
+                    Assert.Equal(15, fatura.numeroDocumento);
+                    Assert.Equal(new[] { 90m, 90m }, fatura.FaturaParcela.OrderBy(p => p.parcela).Select(p => p.valor).ToArray());
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
+    }
+}
