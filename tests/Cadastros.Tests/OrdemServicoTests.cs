@@ -85,22 +85,38 @@ namespace Cadastros.Tests
             ConfiguracoesNovo.InvalidarCache();
         }
 
+        /// <summary>
+        /// Opens the closing screen on the order as the order screens do, checks the amount due it shows and presses
+        /// Gravar; returns the messages shown.
+        /// </summary>
+        private List<string> EncerraPelaTela()
+        {
+            using (var form = new Form())
+            {
+                var encerramento = new FOrdemServicoEncerramento(idOS);
+                form.Controls.Add(encerramento);
+                form.Show();
+                Assert.Equal(180m, Telas.Controle<SpinEdit>(encerramento, "seTotalReceber").Value);
+
+                return Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(encerramento, "btnGravar").PerformClick());
+            }
+        }
+
+        private static void Desloga()
+        {
+            ConfiguracaoOperador.EmitenteLogado = null;
+            ConfiguracaoOperador.OperadorLogado = null;
+            ConfiguracoesNovo.InvalidarCache();
+        }
+
         [Fact]
         public void EncerraEFaturaOrdemServico()
         {
             using (new BancoTeste())
             {
                 AbreOrdemServico();
-                var mensagens = new List<string>();
-                using (var form = new Form())
-                {
-                    var encerramento = new FOrdemServicoEncerramento(idOS);
-                    form.Controls.Add(encerramento);
-                    form.Show();
-                    Assert.Equal(180m, Telas.Controle<SpinEdit>(encerramento, "seTotalReceber").Value);
 
-                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(encerramento, "btnGravar").PerformClick()));
-                }
+                var mensagens = EncerraPelaTela();
 
                 using (var db = new ZalroLixEntities())
                 {
@@ -113,9 +129,32 @@ namespace Cadastros.Tests
                     Assert.Equal(15, fatura.numeroDocumento);
                     Assert.Equal(new[] { 90m, 90m }, fatura.FaturaParcela.OrderBy(p => p.parcela).Select(p => p.valor).ToArray());
                 }
-                ConfiguracaoOperador.EmitenteLogado = null;
-                ConfiguracaoOperador.OperadorLogado = null;
-                ConfiguracoesNovo.InvalidarCache();
+                Desloga();
+            }
+        }
+
+        [Fact]
+        public void CondicaoComEntradaSemEntradaNaoEncerra()
+        {
+            using (new BancoTeste())
+            {
+                AbreOrdemServico();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.CondicaoPagamento.Single().idnEntrada = true;
+                    db.SaveChanges();
+                }
+
+                var mensagens = EncerraPelaTela();
+
+                Assert.Contains(mensagens, m => m.Contains("requer que uma Entrada seja informada"));
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal("Aberta", db.OrdemServico.Single(c => c.id == idOS).status);
+                    Assert.Empty(db.OrdemServicoEncerrada);
+                    Assert.Empty(db.Fatura);
+                }
+                Desloga();
             }
         }
     }
