@@ -11,8 +11,9 @@ using Testes.Compartilhado;
 namespace eFrete.Tests
 {
     /// <summary>
-    /// Stand-in for the e-Frete SOAP services (Logon and PEF V2) on 127.0.0.1: signs in a known user and keeps
-    /// the transport operations it issues; replies are written in the services' message shapes.
+    /// Stand-in for the e-Frete SOAP services (Logon, PEF V2 and the owner, vehicle and driver registers) on
+    /// 127.0.0.1: signs in a known user, keeps the owners, vehicles and drivers recorded and the transport
+    /// operations it issues; replies are written in the services' message shapes.
     /// </summary>
     public sealed class EFreteLocal : IDisposable
     {
@@ -21,6 +22,10 @@ namespace eFrete.Tests
         public readonly HashSet<string> Encerrados = new HashSet<string>();
         public string UltimaAcao;
         public XElement UltimaRequisicao;
+        // What "Gravar" recorded: owner document -> RNTRC, plate -> owner's RNTRC, driver CPF -> CNH.
+        public readonly Dictionary<string, long> Proprietarios = new Dictionary<string, long>();
+        public readonly Dictionary<string, long?> Veiculos = new Dictionary<string, long?>();
+        public readonly Dictionary<string, string> Motoristas = new Dictionary<string, string>();
 
         public EFreteLocal()
         {
@@ -44,6 +49,11 @@ namespace eFrete.Tests
                 if (!valido)
                     login.Excecao = new LogonService.Excecao { Codigo = "LOG001", Mensagem = "Usuário ou senha inválidos" };
                 return Soap("LoginResponse", "http://schemas.ipc.adm.br/efrete/logon", "LoginResult", "http://schemas.ipc.adm.br/efrete/logon/objects", login);
+            }
+            if (operacao == "Gravar")
+            {
+                string servico = UltimaAcao.Split('/')[4];
+                return Soap("GravarResponse", "http://schemas.ipc.adm.br/efrete/" + servico, "GravarResult", "http://schemas.ipc.adm.br/efrete/" + servico + "/objects", Gravar(servico));
             }
             Response resposta;
             if (!(Valor(UltimaRequisicao, "Token") ?? "").StartsWith("tk-"))
@@ -74,6 +84,36 @@ namespace eFrete.Tests
             var campo = typeof(Response).Assembly.GetType("eFrete.PefService." + operacao + "Response1").GetField(operacao + "Result");
             string nsResultado = ((XmlElementAttribute)campo.GetCustomAttributes(typeof(XmlElementAttribute), false)[0]).Namespace;
             return Soap(operacao + "Response", "http://schemas.ipc.adm.br/efrete/pefV2", operacao + "Result", nsResultado, resposta);
+        }
+
+        /// <summary>
+        /// Records an owner, a vehicle (whose RNTRC must be one of a recorded owner) or a driver, with a valid token.
+        /// </summary>
+        private object Gravar(string servico)
+        {
+            bool logado = (Valor(UltimaRequisicao, "Token") ?? "").StartsWith("tk-");
+            if (servico == "proprietarios")
+            {
+                if (!logado)
+                    return new ProprietariosService.GravarResponse { Sucesso = false, Excecao = new ProprietariosService.Excecao { Codigo = "TOK001", Mensagem = "Usuário não logado" } };
+                string documento = Valor(UltimaRequisicao, "CNPJ");
+                Proprietarios[documento] = long.Parse(Valor(UltimaRequisicao, "RNTRC"));
+                return new ProprietariosService.GravarResponse { Versao = 4, Sucesso = true, Proprietario = new ProprietariosService.Proprietario { CNPJ = documento, RazaoSocial = Valor(UltimaRequisicao, "RazaoSocial"), RNTRC = Proprietarios[documento] } };
+            }
+            if (servico == "veiculos")
+            {
+                string rntrc = Valor(UltimaRequisicao, "RNTRC");
+                long? dono = string.IsNullOrEmpty(rntrc) ? (long?)null : long.Parse(rntrc);
+                if (!logado || dono == null || !Proprietarios.ContainsValue(dono.Value))
+                    return new VeiculosService.GravarResponse { Sucesso = false, Excecao = new VeiculosService.Excecao { Codigo = logado ? "VEI001" : "TOK001", Mensagem = logado ? "RNTRC do proprietário do veículo não cadastrado" : "Usuário não logado" } };
+                string placa = Valor(UltimaRequisicao, "Placa");
+                Veiculos[placa] = dono;
+                return new VeiculosService.GravarResponse { Versao = 1, Sucesso = true, Veiculo = new VeiculosService.Veiculo { Placa = placa, RNTRC = dono } };
+            }
+            if (!logado)
+                return new MotoristasService.GravarResponse { Sucesso = false, Excecao = new MotoristasService.Excecao { Codigo = "TOK001", Mensagem = "Usuário não logado" } };
+            Motoristas[Valor(UltimaRequisicao, "CPF")] = Valor(UltimaRequisicao, "CNH");
+            return new MotoristasService.GravarResponse { Versao = 2, Sucesso = true };
         }
 
         private static Response NovaResposta(string operacao) =>
