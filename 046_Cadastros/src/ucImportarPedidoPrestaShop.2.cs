@@ -78,7 +78,7 @@ namespace Cadastros
                     // unset and the partner form gets no municipality code.
                     var cidade = modelo.cidade.Where(c => c.descricao == parc.EnderDest.xMun && c.uf == parc.EnderDest.UF).FirstOrDefault();
                     if (cidade != null)
-                        parc.EnderDest.cMun = cidade.codnacional;
+                        parc.EnderDest.cMun = cidade.codnacional.ToString();
                 }
 
                 if (!String.IsNullOrWhiteSpace(pedidoCarregado.CustomerAddress.Address2))
@@ -148,7 +148,7 @@ namespace Cadastros
                     enderDest.cPais = "1058";
                     var cidade = modelo.cidade.Where(c => c.descricao == enderDest.xMun && c.uf == enderDest.UF).FirstOrDefault();
                     if (cidade != null)
-                        enderDest.cMun = cidade.codnacional;
+                        enderDest.cMun = cidade.codnacional.ToString();
                 }
 
                 if (!String.IsNullOrWhiteSpace(pedidoCarregado.CustomerAddress.Address2))

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Componentes;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using static Componentes.Enumeradores;
 using Cadastros.wsMagento;
 using Bukimedia.PrestaSharp.Entities;
 using System.Web.Script.Serialization;

@@ -1,0 +1,180 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using Testes.Compartilhado;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The e-commerce order import screen (ucImportarPedidoPrestaShop) on PrestaShop: it reads order 5 with its
+    /// customer and invoice address from the shop's web service (a local server answering the shop's XML), loads it
+    /// and records it as a sales order of the chosen branch and operation.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class ImportacaoPedidoEcommerceTests
+    {
+        private int idEmitente;
+        private int idOperacao;
+        private int idCliente;
+        private int idProduto;
+
+        private static Resposta Loja(Requisicao req, bool comCliente)
+        {
+            string xml;
+            switch (req.Caminho)
+            {
+                case "/api/orders/5":
+                    xml = "<order><id>5</id>" + (comCliente ? "<id_customer>3</id_customer>" : "<id_customer></id_customer>") +
+                          "<id_address_invoice>7</id_address_invoice><date_add>2026-12-10 14:30:00</date_add><reference>XKBKNABJK</reference>" +
+                          "<payment>Boleto</payment><total_descontos>0</total_descontos><total_products>50.00</total_products>" +
+                          "<total_shipping>10.00</total_shipping><total_shipping_tax_incl>10.00</total_shipping_tax_incl><total_paid>60.00</total_paid>" +
+                          "<associations><order_rows><order_row><id>11</id><product_id>42</product_id><product_name>CANECA AZUL</product_name>" +
+                          "<product_reference>CAN-AZ</product_reference><product_price>25.00</product_price><product_quantity>2</product_quantity>" +
+                          "<product_total>50.00</product_total><unit_price_tax_incl>25.00</unit_price_tax_incl></order_row></order_rows></associations></order>";
+                    break;
+                case "/api/customers/3":
+                    xml = "<customer><firstname>MARIA</firstname><lastname>SILVA</lastname><document>123.456.789-09</document><email>maria@example.com</email></customer>";
+                    break;
+                case "/api/addresses/7":
+                    xml = "<address><id_country>1</id_country><id_state>2</id_state><address1>Rua das Flores</address1><address2>CENTRO</address2>" +
+                          "<number>100</number><postcode>01001-000</postcode><city>SAO PAULO</city></address>";
+                    break;
+                case "/api/states/2":
+                    xml = "<state><iso_code>SP</iso_code></state>";
+                    break;
+                case "/api/countries/1":
+                    xml = "<country><iso_code>BR</iso_code></country>";
+                    break;
+                default:
+                    return new Resposta { Status = 404, TipoConteudo = "text/xml", Corpo = "<prestashop/>" };
+            }
+            return new Resposta { TipoConteudo = "text/xml", Corpo = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><prestashop>" + xml + "</prestashop>" };
+        }
+
+        /// <summary>
+        /// A shop with its branch, the sale operation the import uses by default, the customer already registered with
+        /// the order's document and street, the operator logged in, and the shop's product 42 already related to a product of the system.
+        /// </summary>
+        private void Cadastra(string urlLoja)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                db.Operador.AddObject(operador);
+                var saoPaulo = cidade.Createcidade(0, "SAO PAULO", "01001000", 3550308, 1058, "SP");
+                db.cidade.AddObject(saoPaulo);
+                db.SaveChanges();
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", saoPaulo.id, "1130000000", Guid.NewGuid());
+                var venda = operacao.Createoperacao(0, "VENDA E-COMMERCE", false);
+                var cliente = parceiro.Createparceiro(0, "MARIA SILVA", "MARIA", "F", true, false, false, false);
+                cliente.cpfcnpj = "12345678909";
+                cliente.logradouro = "RUA DAS FLORES";
+                cliente.numero = "100";
+                cliente.idnBaixado = false;
+                var caneca = produto.Createproduto(0, "CANECA PORCELANA AZUL", true);
+                caneca.ucom = "UN";
+                db.emitente.AddObject(emit);
+                db.operacao.AddObject(venda);
+                db.parceiro.AddObject(cliente);
+                db.produto.AddObject(caneca);
+                Telas.CadastraSelecao(db, "operacao", "descricao");
+                db.SaveChanges();
+                db.ProdutoPedidoSite.AddObject(new ProdutoPedidoSite { idProdutoSite = "42", idProduto = caneca.id });
+                db.SaveChanges();
+                idEmitente = emit.id;
+                idOperacao = venda.id;
+                idCliente = cliente.id;
+                idProduto = caneca.id;
+                db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracaoOperador.EmitenteLogado = emit;
+            }
+            ConfiguracoesNovo.InvalidarCache();
+            ConfiguracoesNovo.AtualizarValorParametro("EcommerceEndereco", urlLoja + "api");
+            ConfiguracoesNovo.AtualizarValorParametro("EcommerceUsuario", "CHAVEWEBSERVICE");
+            ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoImportarEcommerce", idOperacao.ToString());
+        }
+
+        private static void Executa(Control tela, string metodo)
+        {
+            tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Opens the screen as the menu does (by name), searches the shop's order 5 by number, loads the row found
+        /// and records it; returns the messages shown.
+        /// </summary>
+        private string Importa(bool comCliente)
+        {
+            using (var loja = new ServidorLocal(req => Loja(req, comCliente)))
+            {
+                Cadastra(loja.UrlBase);
+                Telas.MantemConfiguracaoDoDominio();
+                var tela = (Control)Activator.CreateInstance(Type.GetType("Cadastros.ucImportarPedidoPrestaShop, Cadastros"));
+                using (var form = new Form())
+                {
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Telas.Controle<DevExpress.XtraEditors.SpinEdit>(tela, "nuNumeroPedido").Value = 5;
+                    var mensagens = Telas.RespondeMensagens(() =>
+                    {
+                        Executa(tela, "simpleButton1_Click");
+                        Executa(tela, "btnCarregarPedido_Click");
+                        Executa(tela, "button1_Click");
+                    });
+                    return string.Join(" | ", mensagens);
+                }
+            }
+        }
+
+        [Fact]
+        public void PedidoDaLojaViraPedidoDeVendaComClienteEItens()
+        {
+            using (new BancoTeste())
+            {
+                string mensagens = Importa(true);
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var ped = db.pedido.Include("pedidoProduto").SingleOrDefault(c => c.numeroPedido == 5);
+                    Assert.True(ped != null, mensagens);
+                    Assert.Equal(idEmitente, ped.idEmitente);
+                    Assert.Equal(idOperacao, ped.idOperacao);
+                    Assert.Equal(idCliente, ped.idParceiro);
+                    Assert.Equal("XKBKNABJK", ped.referencia);
+                    Assert.Equal(60m, ped.valorPedido);
+                    var item = ped.pedidoProduto.Single();
+                    Assert.Equal(idProduto, item.idProduto);
+                    Assert.Equal(2m, item.qcom);
+                    Assert.Equal(25m, item.vuncom);
+                    Assert.Equal(50m, item.vprod);
+                    Assert.Equal("RECEBIDO", db.pedidoStatus.Single(c => c.idPedido == ped.id).situacao);
+                }
+            }
+        }
+
+        /// <summary>
+        /// An order without customer: reading it into the list fails (the order's conversion reads the customer id),
+        /// the search reports the error, no row can be loaded and nothing is recorded.
+        /// </summary>
+        [Fact]
+        public void PedidoSemClienteNaoEImportado()
+        {
+            using (new BancoTeste())
+            {
+                string mensagens = Importa(false);
+
+                Assert.Contains("Erro ao Pesquisar Pedidos", mensagens);
+                Assert.Contains("Nenhum Pedido carregado!", mensagens);
+                using (var db = new ZalroLixEntities())
+                    Assert.Empty(db.pedido.ToList());
+            }
+        }
+    }
+}
