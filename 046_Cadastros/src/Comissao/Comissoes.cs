@@ -13,7 +13,7 @@ namespace Cadastros.Comissao
     /// row. Expected order: calculaValorVendido, then calculaValorRecebido (which reads the rows
     /// already created), then calculaValorComissaoVendedor.
     /// </summary>
-    public class Comissoes
+    public partial class Comissoes
     {
         #region Enums
         /// <summary>

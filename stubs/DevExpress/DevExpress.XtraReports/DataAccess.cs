@@ -156,9 +156,11 @@ namespace DevExpress.DataAccess.Sql
 
 namespace DevExpress.DataAccess.ObjectBinding
 {
-    public class ObjectDataSource : Component, IListSource
+    public class ObjectDataSource : Component, IListSource, ISupportInitialize
     {
         public ObjectDataSource() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public ObjectDataSource(IContainer container) { container?.Add(this); }
         public string Name { get; set; }
         /// <summary>The object (or list) to bind, or the Type of the objects when only the schema is given.</summary>

@@ -121,7 +121,7 @@ namespace DevExpress.XtraReports.UI
         public CalculatedFieldCollection CalculatedFields { get; } = new CalculatedFieldCollection();
         public ComponentStorage ComponentStorage { get; } = new ComponentStorage();
         public ScriptsSet Scripts { get; } = new ScriptsSet();
-        public string DisplayName { get; set; }
+        public string DisplayName { get; set; } = "";
         public string Version { get; set; }
         public string PrinterName { get; set; }
         public DXMargins Margins { get; set; } = new DXMargins(100, 100, 100, 100);
