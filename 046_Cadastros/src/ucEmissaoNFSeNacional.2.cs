@@ -36,9 +36,9 @@ namespace Cadastros
 				// Net value is the gross taxable total minus every withheld tax and the discount;
 				// any null component counts as zero.
 				notaFiscal.NFseServico.valorRPS = totalServicos - notaFiscal.NFseServico.valorPIS.GetValueOrDefault() - notaFiscal.NFseServico.valorCofins.GetValueOrDefault() - notaFiscal.NFseServico.valorIR.GetValueOrDefault() - notaFiscal.NFseServico.valorINSS.GetValueOrDefault() - notaFiscal.NFseServico.valorContribuicaoSocial.GetValueOrDefault() - notaFiscal.NFseServico.valorDesconto.GetValueOrDefault();
-				// 1 marks ISS as withheld, 2 as not withheld. valorISSRF.Value throws if any item
-				// has it null.
-				notaFiscal.NFSeIssRetido = listaItensNota.Sum(c => c.valorISSRF.Value) > 0 ? 1 : 2;
+				// 1 marks ISS as withheld, 2 as not withheld; an item whose ISS was not calculated
+				// (no rate from the national API) counts as not withheld.
+				notaFiscal.NFSeIssRetido = listaItensNota.Sum(c => c.valorISSRF.GetValueOrDefault()) > 0 ? 1 : 2;
 
 				// When the operation leaves PIS/COFINS out of the RPS or does not show them, they
 				// are added back, so the net drops only the other withholdings and the discount.

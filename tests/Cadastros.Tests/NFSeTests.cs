@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
-using System.Threading.Tasks;
+using System.Threading;
+using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
 using FiscalComum;
@@ -10,50 +12,97 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// An NFS-e of an issuer that sends through the ACBr library, stored as the NFS-e screen saves it, is sent by the
-    /// function its save runs (Funcoes.emitirNotaACBr, behind enviarNFSeACBr) to the library stand-in, which authorises
-    /// the RPS; the situation is then queried (the issuer asks for it after the send) and the note stores its number,
-    /// verification code and status.
+    /// An NFS-e of an issuer that sends through the ACBr library, filled in on the NFS-e screen as the program opens it
+    /// (ucEmissaoNFSePadrao, which hands such an issuer to ucEmissaoNFSeNacional: partner, operation, a service with
+    /// its value, taxed by the operation's tax rule) and saved, is sent by the save (enviarNFSeACBr) to the library
+    /// stand-in, which authorises the RPS; the situation is then queried (the issuer asks for it after the send) and
+    /// the note stores its number, verification code and status.
     /// </summary>
     [Collection("Banco de dados")]
     public class NFSeTests
     {
         [Fact]
-        public void NFSeEnviadaPeloACBrEhAutorizadaEConsultada()
+        public void NFSeEmitidaNaTelaPeloACBrEhAutorizadaEConsultada()
         {
             using (new BancoTeste())
             {
                 AmbienteFiscal.PrepararPastas();
-                int id = NFSeGravada();
+                int idOperacao, idCliente, idServico;
+                Cadastra(out idOperacao, out idCliente, out idServico);
 
-                // The send runs off the screen's thread, as the screen starts it; message boxes are closed and kept.
-                var mensagens = Telas.RespondeMensagens(() =>
+                // As the menu opens it: the type by name, built by GetNewObject; the issuer's data passes its checks.
+                ucEmissaoNFSePadrao padrao = null;
+                var abertura = Telas.RespondeMensagens(() => padrao = (ucEmissaoNFSePadrao)Funcoes.GetNewObject(
+                    Type.GetType("Cadastros.ucEmissaoNFSePadrao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")));
+                var tela = padrao.controleNacional;
+                Assert.True(tela != null && abertura.Count == 0, string.Join(" | ", abertura));
+                using (Form janela = Funcoes.exibeUserControl(padrao, false, false, false, "Emissão de NFS-e"))
                 {
-                    var envio = Task.Run(() => Funcoes.emitirNotaACBr(id));
-                    var relogio = System.Diagnostics.Stopwatch.StartNew();
-                    while (!envio.IsCompleted && relogio.Elapsed.TotalSeconds < 120)
+                    janela.Show();
+                    var mensagens = Telas.RespondeMensagens(() =>
                     {
-                        System.Windows.Forms.Application.DoEvents();
-                        System.Threading.Thread.Sleep(100);
-                    }
-                    Assert.True(envio.IsCompleted);
-                });
+                        Selecionar(tela, "tbParceiro", idCliente);
+                        Selecionar(tela, "tbOperacao", idOperacao);
+                        Selecionar(tela, "tbServico", idServico);
+                        Campo<TextBox>(tela, "tbDescritivo").Text = "MANUTENCAO DE COMPUTADORES";
+                        Campo<NumericUpDown>(tela, "nuVlrTrib").Value = 150m;
+                        Clicar(tela, "btnAdicionarServico_Click");
+                        Clicar(tela, "btnGravar_Click");
+                    });
+                    Assert.True(mensagens.Count == 1 && mensagens[0].Contains("NFS-e gravada com Sucesso!"), string.Join(" | ", mensagens));
 
-                using (var db = new ZalroLixEntities())
-                {
-                    var nota = db.notafiscal.Single(n => n.id == id);
-                    Assert.True(nota.nfeCstat == 100, nota.nfeCstat + " - " + nota.nfeMotivo + " | " + string.Join(" | ", mensagens));
+                    // The save sends off the screen's thread; the answer is stored when the send and its query end.
+                    notafiscal nota = null;
+                    var envio = Telas.RespondeMensagens(() =>
+                    {
+                        for (int i = 0; i < 1200 && (nota == null || nota.nfeCstat == null || nota.nfeCstat == 0); i++)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(100);
+                            using (var db = new ZalroLixEntities())
+                                nota = db.notafiscal.FirstOrDefault(n => n.idnEmiteNFSe == true);
+                        }
+                    });
+                    Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " - " + nota?.nfeMotivo + " | " + string.Join(" | ", envio));
                     Assert.False(string.IsNullOrEmpty(nota.numeroNFSe));
-                    // The send and the queries that followed it, each recorded with the library's answer.
-                    var metodos = db.ACBrEvento.Where(ev => ev.idNotaFiscal == id).Select(ev => ev.dscMetodo).ToList();
-                    Assert.Contains("emitirNFSe", metodos);
-                    Assert.Contains(metodos, m => m.StartsWith("consultar"));
+                    using (var db = new ZalroLixEntities())
+                    {
+                        // The item the screen added, taxed at the rule's ISS rate.
+                        var item = db.NFseItens.Single(i => i.idNotaFiscal == nota.id);
+                        Assert.Equal(150m, item.valorTributavel);
+                        Assert.Equal(2m, item.aliquotaItemListaServico);
+                        // The send and the queries that followed it, each recorded with the library's answer.
+                        var metodos = db.ACBrEvento.Where(ev => ev.idNotaFiscal == nota.id).Select(ev => ev.dscMetodo).ToList();
+                        Assert.Contains("emitirNFSe", metodos);
+                        Assert.Contains(metodos, m => m.StartsWith("consultar"));
+                    }
                 }
             }
         }
 
-        /// <summary>The issuer (ACBr library, ABRASF layout, lookup after sending), a customer and one service item.</summary>
-        private static int NFSeGravada()
+        private static T Campo<T>(Control tela, string nome) where T : class
+        {
+            return (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+        }
+
+        private static void Selecionar(Control tela, string nome, int id)
+        {
+            var caixa = Campo<tbSelecao>(tela, nome);
+            caixa.CodigoSelecao = id.ToString();
+            caixa.retornarSelecao(true);
+        }
+
+        private static void Clicar(Control tela, string metodo)
+        {
+            tela.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                .Invoke(tela, new object[] { tela, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The issuer (ACBr library, ABRASF layout, lookup after sending), a customer, the service operation with its tax
+        /// rule (ISS 2%), one registered service and the lookups the screen's selection boxes read.
+        /// </summary>
+        private static void Cadastra(out int idOperacao, out int idCliente, out int idServico)
         {
             using (var db = new ZalroLixEntities())
             {
@@ -64,11 +113,17 @@ namespace Cadastros.Tests
                 var parana = estado.Createestado(brasil.id, "PR", "PARANA", 41);
                 var curitiba = cidade.Createcidade(4106902, "CURITIBA", "80000000", 4106902, brasil.id, "PR");
                 curitiba.estado = parana;
+                curitiba.codTom = "7535";
                 var empresa = emitente.Createemitente(1, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "9012345678", "RUA A", 100, "CENTRO", "80000000", 4106902, "4133334444", Guid.NewGuid());
                 empresa.cidade = curitiba;
                 empresa.inscricaomunicipal = "12345";
+                empresa.codigoregimetributario = 3;
+                empresa.nomeContato = "JOAO";
                 empresa.idnUtilizarACBrLibNFSe = true;
                 empresa.padraoNFSe = "IPM";
+                empresa.usuarioNFSeWS = "12345678000195";
+                empresa.senhaNFSeWS = "1234";
+                empresa.cadastroEconomico = "12345";
                 empresa.indVersaoAbrasfACBr = "0";
                 empresa.idnConsultarSituacaoRPSAposEnvioNFSe = true;
                 empresa.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today.AddYears(1), "1234",
@@ -76,49 +131,33 @@ namespace Cadastros.Tests
                 var cliente = parceiro.Createparceiro(0, "CLIENTE TESTE SA", "CLIENTE", "J", true, false, false, false);
                 cliente.cpfcnpj = "11222333000181";
                 cliente.cidade = curitiba;
+                cliente.idPais = 1058;
+                cliente.logradouro = "RUA B";
+                cliente.numero = "200";
+                cliente.bairro = "BATEL";
+                cliente.cep = "80420000";
                 var operacao = BancoDados.operacao.Createoperacao(0, "PRESTACAO DE SERVICO", false);
+                operacao.naturezaOperacao = "PRESTACAO DE SERVICO";
                 operacao.serie = "1";
+                operacao.idnES = 1;
                 operacao.idnServico = true;
-
-                var nota = new notafiscal
-                {
-                    modelo = "99", serie = "1", numero = 55, naturezaOperacao = "PRESTACAO DE SERVICO", dataEmissao = DateTime.Now, tipodocumento = 1,
-                    idnEmiteNFSe = true, nfeTpAmb = 2, nfeAcao = 1, NFSePadrao = "ACBr", NFSeNumeroLote = "55", operacao = operacao
-                };
-                nota.nfEmitente = nfEmitente.CreatenfEmitente(0, 1);
-                nota.nfEmitente.emitente = empresa;
-                nota.nfEmitente.cidade = curitiba;
-                nota.nfEmitente.cnpj = "12345678000195";
-                nota.nfEmitente.razaosocial = "EMPRESA TESTE LTDA";
-                nota.nfEmitente.fantasia = "EMPRESA TESTE";
-                nota.nfEmitente.inscricaomunicipal = "12345";
-                nota.nfEmitente.logradouro = "RUA A";
-                nota.nfEmitente.numero = 100;
-                nota.nfEmitente.bairro = "CENTRO";
-                nota.nfEmitente.cep = "80000000";
-                nota.nfDestinatario = nfDestinatario.CreatenfDestinatario(0, 0);
-                nota.nfDestinatario.parceiro = cliente;
-                nota.nfDestinatario.cidade = curitiba;
-                nota.nfDestinatario.idPais = 1058;
-                nota.nfDestinatario.razaosocial = "CLIENTE TESTE SA";
-                nota.nfDestinatario.logradouro = "RUA B";
-                nota.nfDestinatario.numero = "200";
-                nota.nfDestinatario.bairro = "BATEL";
-                nota.nfDestinatario.cep = "80420000";
-                nota.NFseServico = NFseServico.CreateNFseServico(0);
-                nota.NFseServico.valorTotal = 150m;
-                nota.NFseServico.observacao = "SERVICO DE TESTE";
-                var item = NFseItens.CreateNFseItens(0, false, false);
-                item.descricao = "MANUTENCAO DE COMPUTADORES";
-                item.codigoItemListaServico = 1401;
-                item.valorTributavel = 150m;
-                item.valorBaseCalculo = 150m;
-                item.aliquotaItemListaServico = 2m;
-                item.tributaMunicipioPrestador = "S";
-                item.codCidadeServicoPrestado = "4106902";
-                nota.NFseItens.Add(item);
-
-                db.notafiscal.AddObject(nota);
+                operacao.idnEmiteNFSe = true;
+                var servico = NFSeServicos.CreateNFSeServicos(0);
+                servico.descricao = "MANUTENCAO DE COMPUTADORES";
+                servico.codigoItem = 1401;
+                db.emitente.AddObject(empresa);
+                db.parceiro.AddObject(cliente);
+                db.operacao.AddObject(operacao);
+                db.NFSeServicos.AddObject(servico);
+                var iss = produtoimposto.Createprodutoimposto(0);
+                iss.descricao = "ISS 2%";
+                iss.aliqISS = 2m;
+                db.produtoimposto.AddObject(iss);
+                db.SaveChanges();
+                db.classificacaotributaria.AddObject(classificacaotributaria.Createclassificacaotributaria(0, operacao.id, 1, "A", iss.id));
+                foreach (var tabela in new[] { "emitente", "operacao", "parceiro", "NFSeServicos" })
+                    if (!db.selecao.Any(c => c.tabela == tabela))
+                        Telas.CadastraSelecao(db, tabela, tabela == "emitente" || tabela == "parceiro" ? "razaosocial" : "descricao");
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
                 db.SaveChanges();
@@ -128,7 +167,9 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.atualizaOperadorConfiguracao();
                 ConfiguracaoOperador.EmitenteLogado = db.emitente.Single();
                 ConfiguracoesNovo.InvalidarCache();
-                return nota.id;
+                idOperacao = operacao.id;
+                idCliente = cliente.id;
+                idServico = servico.id;
             }
         }
     }
