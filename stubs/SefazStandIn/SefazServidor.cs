@@ -17,7 +17,7 @@ using System.Xml.Linq;
 
 namespace SefazStandIn
 {
-    public class SefazServidor : IDisposable
+    public partial class SefazServidor : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, XElement> autorizados = new Dictionary<string, XElement>();
@@ -91,6 +91,8 @@ namespace SefazStandIn
         private string Processar(string corpo, string acao, bool soap12)
         {
             XDocument env = XDocument.Parse(corpo);
+            if (env.Root.Name.LocalName == "DPS")
+                return ResponderDPS(env.Root);
             XElement header = env.Root.Elements().FirstOrDefault(e => e.Name.LocalName == "Header");
             UltimoCabecalho = header?.Elements().FirstOrDefault();
             XElement body = env.Root.Elements().First(e => e.Name.LocalName == "Body");

@@ -26,57 +26,88 @@ namespace Cadastros.Tests
         {
             using (new BancoTeste())
             {
-                AmbienteFiscal.PrepararPastas();
-                int idOperacao, idCliente, idServico;
-                Cadastra(out idOperacao, out idCliente, out idServico);
-
-                // As the menu opens it: the type by name, built by GetNewObject; the issuer's data passes its checks.
-                ucEmissaoNFSePadrao padrao = null;
-                var abertura = Telas.RespondeMensagens(() => padrao = (ucEmissaoNFSePadrao)Funcoes.GetNewObject(
-                    Type.GetType("Cadastros.ucEmissaoNFSePadrao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")));
-                var tela = padrao.controleNacional;
-                Assert.True(tela != null && abertura.Count == 0, string.Join(" | ", abertura));
-                using (Form janela = Funcoes.exibeUserControl(padrao, false, false, false, "Emissão de NFS-e"))
+                notafiscal nota = EmiteNaTela(true);
+                using (var db = new ZalroLixEntities())
                 {
-                    janela.Show();
-                    var mensagens = Telas.RespondeMensagens(() =>
-                    {
-                        Selecionar(tela, "tbParceiro", idCliente);
-                        Selecionar(tela, "tbOperacao", idOperacao);
-                        Selecionar(tela, "tbServico", idServico);
-                        Campo<TextBox>(tela, "tbDescritivo").Text = "MANUTENCAO DE COMPUTADORES";
-                        Campo<NumericUpDown>(tela, "nuVlrTrib").Value = 150m;
-                        Clicar(tela, "btnAdicionarServico_Click");
-                        Clicar(tela, "btnGravar_Click");
-                    });
-                    Assert.True(mensagens.Count == 1 && mensagens[0].Contains("NFS-e gravada com Sucesso!"), string.Join(" | ", mensagens));
-
-                    // The save sends off the screen's thread; the answer is stored when the send and its query end.
-                    notafiscal nota = null;
-                    var envio = Telas.RespondeMensagens(() =>
-                    {
-                        for (int i = 0; i < 1200 && (nota == null || nota.nfeCstat == null || nota.nfeCstat == 0); i++)
-                        {
-                            Application.DoEvents();
-                            Thread.Sleep(100);
-                            using (var db = new ZalroLixEntities())
-                                nota = db.notafiscal.FirstOrDefault(n => n.idnEmiteNFSe == true);
-                        }
-                    });
-                    Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " - " + nota?.nfeMotivo + " | " + string.Join(" | ", envio));
-                    Assert.False(string.IsNullOrEmpty(nota.numeroNFSe));
-                    using (var db = new ZalroLixEntities())
-                    {
-                        // The item the screen added, taxed at the rule's ISS rate.
-                        var item = db.NFseItens.Single(i => i.idNotaFiscal == nota.id);
-                        Assert.Equal(150m, item.valorTributavel);
-                        Assert.Equal(2m, item.aliquotaItemListaServico);
-                        // The send and the queries that followed it, each recorded with the library's answer.
-                        var metodos = db.ACBrEvento.Where(ev => ev.idNotaFiscal == nota.id).Select(ev => ev.dscMetodo).ToList();
-                        Assert.Contains("emitirNFSe", metodos);
-                        Assert.Contains(metodos, m => m.StartsWith("consultar"));
-                    }
+                    // The send and the queries that followed it, each recorded with the library's answer.
+                    var metodos = db.ACBrEvento.Where(ev => ev.idNotaFiscal == nota.id).Select(ev => ev.dscMetodo).ToList();
+                    Assert.Contains("emitirNFSe", metodos);
+                    Assert.Contains(metodos, m => m.StartsWith("consultar"));
                 }
+            }
+        }
+
+        /// <summary>
+        /// The same NFS-e of an issuer on the national standard goes as a DPS to the national NFS-e API (the stand-in
+        /// behind the Unimake library's NFS-e address), which answers with the NFS-e built from it: key and number stored.
+        /// </summary>
+        [Fact]
+        public void NFSeNacionalEmitidaNaTelaEhAutorizada()
+        {
+            using (new BancoTeste())
+            using (var api = new SefazStandIn.SefazServidor(CTeTests.PortaSefaz))
+            {
+                notafiscal nota = EmiteNaTela(false);
+                Assert.Equal(50, nota.nfeChave.Length);
+                var dps = api.Recebidos.Single(d => d.Name.LocalName == "DPS");
+                Assert.Contains(dps.Descendants(), e => e.Name.LocalName == "vServ" && decimal.Parse(e.Value, System.Globalization.CultureInfo.InvariantCulture) == 150m);
+            }
+        }
+
+        /// <summary>
+        /// Opens the NFS-e screen as the menu does, fills partner, operation and a service with its value (taxed by the
+        /// operation's rule, ISS 2%), saves, and waits for the send the save starts; returns the note once authorised.
+        /// </summary>
+        private static notafiscal EmiteNaTela(bool acbr)
+        {
+            AmbienteFiscal.PrepararPastas();
+            Telas.MantemConfiguracaoDoDominio();
+            int idOperacao, idCliente, idServico;
+            Cadastra(acbr, out idOperacao, out idCliente, out idServico);
+
+            // As the menu opens it: the type by name, built by GetNewObject; the issuer's data passes its checks.
+            ucEmissaoNFSePadrao padrao = null;
+            var abertura = Telas.RespondeMensagens(() => padrao = (ucEmissaoNFSePadrao)Funcoes.GetNewObject(
+                Type.GetType("Cadastros.ucEmissaoNFSePadrao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")));
+            var tela = padrao.controleNacional;
+            Assert.True(tela != null && abertura.Count == 0, string.Join(" | ", abertura));
+            using (Form janela = Funcoes.exibeUserControl(padrao, false, false, false, "Emissão de NFS-e"))
+            {
+                janela.Show();
+                var mensagens = Telas.RespondeMensagens(() =>
+                {
+                    Selecionar(tela, "tbParceiro", idCliente);
+                    Selecionar(tela, "tbOperacao", idOperacao);
+                    Selecionar(tela, "tbServico", idServico);
+                    Campo<TextBox>(tela, "tbDescritivo").Text = "MANUTENCAO DE COMPUTADORES";
+                    Campo<NumericUpDown>(tela, "nuVlrTrib").Value = 150m;
+                    Clicar(tela, "btnAdicionarServico_Click");
+                    Clicar(tela, "btnGravar_Click");
+                });
+                Assert.True(mensagens.Count == 1 && mensagens[0].Contains("NFS-e gravada com Sucesso!"), string.Join(" | ", mensagens));
+
+                // The save sends off the screen's thread; the answer is stored when the send (and its query) end.
+                notafiscal nota = null;
+                var envio = Telas.RespondeMensagens(() =>
+                {
+                    for (int i = 0; i < 1200 && (nota == null || nota.nfeCstat == null || nota.nfeCstat == 0); i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                        using (var db = new ZalroLixEntities())
+                            nota = db.notafiscal.FirstOrDefault(n => n.idnEmiteNFSe == true);
+                    }
+                });
+                Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " - " + nota?.nfeMotivo + " | " + string.Join(" | ", envio));
+                Assert.False(string.IsNullOrEmpty(nota.numeroNFSe));
+                using (var db = new ZalroLixEntities())
+                {
+                    // The item the screen added, taxed at the rule's ISS rate.
+                    var item = db.NFseItens.Single(i => i.idNotaFiscal == nota.id);
+                    Assert.Equal(150m, item.valorTributavel);
+                    Assert.Equal(2m, item.aliquotaItemListaServico);
+                }
+                return nota;
             }
         }
 
@@ -99,10 +130,10 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// The issuer (ACBr library, ABRASF layout, lookup after sending), a customer, the service operation with its tax
+        /// The issuer (ACBr library, ABRASF layout, lookup after sending; or the national standard), a customer, the service operation with its tax
         /// rule (ISS 2%), one registered service and the lookups the screen's selection boxes read.
         /// </summary>
-        private static void Cadastra(out int idOperacao, out int idCliente, out int idServico)
+        private static void Cadastra(bool acbr, out int idOperacao, out int idCliente, out int idServico)
         {
             using (var db = new ZalroLixEntities())
             {
@@ -119,8 +150,8 @@ namespace Cadastros.Tests
                 empresa.inscricaomunicipal = "12345";
                 empresa.codigoregimetributario = 3;
                 empresa.nomeContato = "JOAO";
-                empresa.idnUtilizarACBrLibNFSe = true;
-                empresa.padraoNFSe = "IPM";
+                empresa.idnUtilizarACBrLibNFSe = acbr;
+                empresa.padraoNFSe = acbr ? "IPM" : "NACIONAL";
                 empresa.usuarioNFSeWS = "12345678000195";
                 empresa.senhaNFSeWS = "1234";
                 empresa.cadastroEconomico = "12345";
