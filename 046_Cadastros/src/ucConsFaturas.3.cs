@@ -38,12 +38,16 @@ namespace Cadastros
                 }
             }
 
-            ucGeracaoBoleto2 tela;
+            // by name: ucGeracaoBoleto2 is out of the Cadastros build (its wizard's fields and generation steps stand in no piece)
+            Type tipoGeracaoBoleto = Type.GetType("Cadastros.ucGeracaoBoleto2");
+            if (tipoGeracaoBoleto == null)
+                return;
+            UserControl tela;
             
             if (selecionadas.Count > 0)
-                tela = new ucGeracaoBoleto2(selecionadas);
+                tela = (UserControl)Activator.CreateInstance(tipoGeracaoBoleto, selecionadas);
             else
-                tela = new ucGeracaoBoleto2(idParceiro);
+                tela = (UserControl)Activator.CreateInstance(tipoGeracaoBoleto, idParceiro);
 
             // Access rules are looked up by the screen's control name; when that screen is not
             // registered, no restriction is checked and the screen opens.

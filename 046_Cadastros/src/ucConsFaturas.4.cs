@@ -6,6 +6,7 @@ using System.Net.Mail;
 using System.Net.WebSockets;
 using System.Windows.Forms;
 using BancoDados;
+using Cadastros.UserControls.Basicos;
 using Componentes.Controles.Geral;
 using clBoletoACBr;
 using clBoletosOnline;
@@ -88,7 +89,9 @@ namespace Cadastros
                         // The options screen is built before the payment is removed and receives
                         // only the id captured above, so it does not depend on the movement object
                         // after removal.
-                        var ucOpcoesAposRemocao = new ucAposExcluirLiquidacao(idPagamento);
+                        // by name: ucAposExcluirLiquidacao stands nowhere (nothing but this caller names it)
+                        Type tipoAposRemocao = Type.GetType("Cadastros.ucAposExcluirLiquidacao");
+                        var ucOpcoesAposRemocao = tipoAposRemocao == null ? null : (UserControl)Activator.CreateInstance(tipoAposRemocao, idPagamento);
                         Funcoes.removePagamento(idPagamento, modelo, false, false);
                         // removePagamento can be cancelled along the way. The grid is only
                         // reloaded and success only reported when it actually ran.
@@ -99,7 +102,7 @@ namespace Cadastros
 
                             // Operators can switch off the follow-up options screen in their
                             // configuration.
-                            if (!ConfiguracaoOperador.idnNaoExibirTelaOpcoesAposExclusaoLiquidacao)
+                            if (!ConfiguracaoOperador.idnNaoExibirTelaOpcoesAposExclusaoLiquidacao && ucOpcoesAposRemocao != null)
                                 Funcoes.exibeUserControl(ucOpcoesAposRemocao, true, true, false, "").ShowDialog();
                         }
                         

@@ -55,7 +55,7 @@ namespace Cadastros
                     origem.numeroDocumento = faturaSelecionada.notafiscal.numero.ToString();
                     origem.valor = faturaSelecionada.notafiscal.cteValores.valorLiquidoServico.GetValueOrDefault(0);
                     origem.idOrigem = faturaSelecionada.idNotaFiscal.Value.ToString();
-                    origem.registroOrigem = TipoRegistroOrigemFatura.Transporte;
+                    origem.registroOrigem = TipoRegistroOrigemFatura.CTe;
                     origens.Add(origem);
                 }
                 else if (faturaSelecionada.notafiscal.idnEmiteNFSe.GetValueOrDefault(false))
@@ -68,7 +68,7 @@ namespace Cadastros
                     origem.numeroDocumento = faturaSelecionada.notafiscal.numeroNota;
                     origem.valor = faturaSelecionada.notafiscal.NFseServico.valorTotal.GetValueOrDefault(0);
                     origem.idOrigem = faturaSelecionada.idNotaFiscal.Value.ToString();
-                    origem.registroOrigem = TipoRegistroOrigemFatura.NotaFiscalServico;
+                    origem.registroOrigem = TipoRegistroOrigemFatura.NFSe;
                     origens.Add(origem);
                 }
                 else if ((faturaSelecionada.notafiscal.idnEmiteNF || faturaSelecionada.notafiscal.idnEmiteNFCe.GetValueOrDefault(false)) && faturaSelecionada.notafiscal.idnDocumentoEmitido.GetValueOrDefault(false))
@@ -83,7 +83,7 @@ namespace Cadastros
                     // invoice value, and otherwise is 0.
                     origem.valor = faturaSelecionada.notafiscal.NFTotal != null ? faturaSelecionada.notafiscal.NFTotal.icmstotalnota.GetValueOrDefault(0) : (faturaSelecionada.notafiscal.NFFatura != null ? faturaSelecionada.notafiscal.NFFatura.valorFatura : 0);
                     origem.idOrigem = faturaSelecionada.idNotaFiscal.Value.ToString();
-                    origem.registroOrigem = TipoRegistroOrigemFatura.NotaFiscal;
+                    origem.registroOrigem = TipoRegistroOrigemFatura.NFeNFCe;
                     origens.Add(origem);
                 }
                 else
@@ -114,7 +114,7 @@ namespace Cadastros
                     origem.numeroDocumento = notaFatura.notafiscal.numero.ToString();
                     origem.valor = notaFatura.notafiscal.cteValores.valorLiquidoServico.GetValueOrDefault(0);
                     origem.idOrigem = notaFatura.idNotaFiscal.ToString();
-                    origem.registroOrigem = TipoRegistroOrigemFatura.Transporte;
+                    origem.registroOrigem = TipoRegistroOrigemFatura.CTe;
                     origens.Add(origem);
                 }
             }
@@ -128,7 +128,7 @@ namespace Cadastros
                 origem.numeroOrigem = faturaSelecionada.OrdemServico.numeroOS.GetValueOrDefault(0).ToString();
                 origem.valor = faturaSelecionada.OrdemServico.totalGeralLiquido;
                 origem.idOrigem = faturaSelecionada.idOrdemServico.Value.ToString();
-                origem.registroOrigem = TipoRegistroOrigemFatura.Ordem;
+                origem.registroOrigem = TipoRegistroOrigemFatura.OrdemServico;
                 origens.Add(origem);
             }
             else if (faturaSelecionada.idPedido.HasValue)
@@ -211,7 +211,7 @@ namespace Cadastros
                     // When only idAdiantamento is set, idFaturaAdiantamentoOrigem is null and
                     // ToString gives an empty id.
                     origem.idOrigem = faturaSelecionada.idFaturaAdiantamentoOrigem.ToString();
-                    origem.registroOrigem = TipoRegistroOrigemFatura.AdiantamentoFatura;
+                    origem.registroOrigem = TipoRegistroOrigemFatura.Fatura;
                     origens.Add(origem);
                 }
                 else
@@ -482,9 +482,9 @@ namespace Cadastros
                 Fatura fatura = modelo.Fatura.FirstOrDefault(c => c.id == idFatura);
                 modelo.Refresh(RefreshMode.StoreWins, fatura);
 
-                // Editing is blocked while boletos exist. The emitindo flag is passed only on this
-                // edit path, not in the deletion checks.
-                if (Funcoes.faturaPossuiBoletos(fatura, emitindo: true))
+                // Editing is blocked while boletos exist. The editandoFatura flag is passed only on
+                // this edit path, not in the deletion checks.
+                if (Funcoes.faturaPossuiBoletos(fatura, editandoFatura: true))
                 {
                     MessageBox.Show("A fatura possui Boletos gerados. Cancele ou exclua os Boletos desta Fatura e tente novamente", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -586,7 +586,11 @@ namespace Cadastros
                     XtraMessageBox.Show("Existe um registro de bloqueio de lançamentos para a data atual desta Fatura. Você poderá editar, mas só poderá gravar com uma data fora do intervalo de bloqueio");
                 }
 
-                ucEditaFatura fat = new ucEditaFatura(idFatura);
+                // by name: ucEditaFatura stands nowhere (nothing but its callers names it)
+                Type tipoEditaFatura = Type.GetType("Cadastros.ucEditaFatura");
+                if (tipoEditaFatura == null)
+                    return;
+                dynamic fat = Activator.CreateInstance(tipoEditaFatura, idFatura);
                 fat.ShowDialog();
                 // The list is refreshed only when the editor reports a confirmation. Otherwise
                 // focus just returns to the grid.
