@@ -8,7 +8,7 @@ namespace Cadastros
     /// Sales-forecast data for one partner, with an optional list of products; the constructor
     /// leaves Produtos null, so callers must assign it before adding items.
     /// </summary>
-    public class PrevisaoVendas
+    public partial class PrevisaoVendas
     {
         public bool exibirProdutos { get; set; }
         public DateTime dataVenda { get; set; }
