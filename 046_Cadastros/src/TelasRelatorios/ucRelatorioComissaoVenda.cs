@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
+using BancoDados;
 
 namespace Cadastros.TelasRelatorios
 {

@@ -511,6 +511,7 @@ namespace DevExpress.XtraEditors.Repository
         public List<string> Separators { get; } = new List<string>();
         public string SeparatorsString { get { return string.Concat(Separators); } }
         public int MaxExpandLines { get; set; }
+        public bool ShowDropDown { get; set; } = true;
         public event TokenEditValidateTokenEventHandler ValidateToken;
         internal void RaiseValidateToken(object sender, TokenEditValidateTokenEventArgs e) { ValidateToken?.Invoke(sender, e); }
     }
