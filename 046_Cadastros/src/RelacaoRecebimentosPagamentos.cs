@@ -8,7 +8,7 @@ namespace Cadastros
     /// <summary>
     /// Classe de parametros que devera ser utilizada pelo report RelacaoRecebimentosPagamentos
     /// </summary>
-    public class RelacaoRecebimentosPagamentos
+    public partial class RelacaoRecebimentosPagamentos
     {
         public DateTime dataFaturaIni { get; set; }
         public DateTime dataFaturaFin { get; set; }

@@ -162,5 +162,71 @@ INSERT INTO [FaturaParcelaPagamento] ([idFaturaParcela], [idPagamento], [valor],
             }, parcelas);
             Assert.Contains("Total Geral: " + string.Join("  ", 600m.ToString("N2"), 100m.ToString("N2"), 500m.ToString("N2")), linhas);
         }
+        /// <summary>
+        /// This month: a receipt of 300.00 in cash for installment 1 of document 100 (whose installment 2, 600.00, falls
+        /// due in 30 days) and a payment of 650.00 for the rent; last year: a receipt of 999.00.
+        /// </summary>
+        private void InsereRecebimentosEPagamentos()
+        {
+            string anoPassado = DateTime.Today.AddYears(-1).ToString("yyyy-MM-dd") + " 10:00:00";
+            Executar(@"INSERT INTO [GrupoReceitaDespesa] ([id], [descricao]) VALUES (1, 'OPERACIONAL');
+INSERT INTO [ReceitaDespesa] ([id], [descricao], [idGrupoReceitaDespesa], [idnReceitaDespesa]) VALUES (5, 'VENDAS', 1, '+'), (7, 'ALUGUEL', 1, '-');
+INSERT INTO [Numerario] ([id], [descricao]) VALUES (1, 'DINHEIRO');
+INSERT INTO [Fatura] ([id], [dataHoraEmissao], [dataFatura], [valor], [saldo], [numeroDocumento], [idEmitente], [idReceitaDespesa], [idnReceitaDespesa], [historico], [idParceiro], [rowversion]) VALUES
+  (1, '" + Dia(0) + "', '" + Dia(0) + @"', 900, 600, 100, 1, 5, '+', 'VENDA', 1, X'00'), (2, '" + Dia(0) + "', '" + Dia(0) + @"', 650, 0, 200, 1, 7, '-', 'ALUGUEL', 1, X'00'),
+  (3, '" + anoPassado + "', '" + anoPassado + @"', 999, 0, 300, 1, 5, '+', 'VENDA', 1, X'00');
+INSERT INTO [FaturaParcela] ([id], [idFatura], [parcela], [dataVencimento], [valor], [saldo], [idnQuitada], [saldoJuro], [valorMulta], [percentualJuro], [rowversion]) VALUES
+  (1, 1, 1, '" + Dia(0) + @"', 300, 0, 1, 0, 0, 0, X'00'), (2, 1, 2, '" + Dia(30) + @"', 600, 600, 0, 0, 0, 0, X'00'),
+  (3, 2, 1, '" + Dia(0) + @"', 650, 0, 1, 0, 0, 0, X'00'), (4, 3, 1, '" + anoPassado + @"', 999, 0, 1, 0, 0, 0, X'00');
+INSERT INTO [Pagamento] ([id], [valorReceita], [valorDespesa], [dataHora]) VALUES (1, 300, 0, '" + Dia(0) + "'), (2, 0, 650, '" + Dia(0) + "'), (3, 999, 0, '" + anoPassado + @"');
+INSERT INTO [PagamentoComposicao] ([idPagamento], [idNumerario], [valor], [idnReceitaDespesa], [idnTroco], [idnAbatimento], [idnLiquidacaoPorAdiantamento], [idnLiquidacaoPorDescontoDuplicata]) VALUES
+  (1, 1, 300, '+', 0, 0, 0, 0), (2, 1, 650, '-', 0, 0, 0, 0), (3, 1, 999, '+', 0, 0, 0, 0);
+INSERT INTO [FaturaParcelaPagamento] ([idFaturaParcela], [idPagamento], [valor], [saldoCapitalAnterior], [saldoJuroAnterior], [valorCapital], [valorJuro], [valorMulta]) VALUES
+  (1, 1, 300, 300, 0, 300, 0, 0), (3, 2, 650, 650, 0, 650, 0, 0), (4, 3, 999, 999, 0, 999, 0, 0);");
+        }
+
+        /// <summary>Prints the kind of report chosen on the receipts/payments screen and returns the lines of the saved print.</summary>
+        private string[] ImprimeRecebimentosPagamentos(string tipoRelatorio)
+        {
+            string pasta = Path.Combine(banco.Pasta, "Impressoes");
+            Directory.CreateDirectory(pasta);
+            ConfiguracaoOperador.SessaoAtiva = new ConfiguracoesSessao { descricao = "CAIXA 1", caminhoSalvarImpressaoPadrao = pasta };
+
+            var tela = AbrirTela("Cadastros.ucRelatorioPagamentoRecebimento2");
+            Telas.Controle<DevExpress.XtraEditors.ImageComboBoxEdit>(tela, "cbTipoRelatorio").EditValue = tipoRelatorio;
+            var imprimir = (DevExpress.XtraBars.BarButtonItem)tela.GetType().GetField("barButtonItem2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tela);
+            var mensagens = Telas.RespondeMensagens(() => imprimir.PerformClick());
+            tela.ParentForm.Close();
+
+            Assert.Empty(mensagens);
+            using (var pdf = File.OpenRead(Directory.GetFiles(pasta).Single()))
+                return Linhas(pdf);
+        }
+
+        [Fact]
+        public void RecebimentosDoMesComNumerarioETotal()
+        {
+            InsereRecebimentosEPagamentos();
+
+            string[] linhas = ImprimeRecebimentosPagamentos("RecebimentosPagamentos");
+
+            Assert.Contains("Recebimentos", linhas);
+            Assert.Equal(string.Join("  ", DateTime.Today.ToString("dd/MM/yyyy"), "100/1", "CLIENTE LTDA", "VENDAS", "CX", 300m.ToString("N2")), linhas.Single(l => l.Contains("CLIENTE LTDA")));
+            Assert.Contains("Total Recebimentos: " + 300m.ToString("N2"), linhas);
+            Assert.DoesNotContain(linhas, l => l.Contains("ALUGUEL") || l.Contains(999m.ToString("N2")));
+        }
+
+        [Fact]
+        public void MovimentacaoFinanceiraDiariaSomaODiaPorNumerario()
+        {
+            InsereRecebimentosEPagamentos();
+
+            string[] linhas = ImprimeRecebimentosPagamentos("MovimentacaoFinanceiraDiaria");
+
+            // Today: 300.00 received in cash, 600.00 sold on term, 650.00 of costs paid; one line a day of the month.
+            Func<decimal, string> n2 = v => v.ToString("N2");
+            Assert.Contains(string.Join("  ", DateTime.Today.ToString("dd/MM/yyyy"), n2(300), n2(300), n2(0), n2(0), n2(0), n2(0), n2(600), n2(650)), linhas);
+            Assert.Equal(DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month), linhas.Count(l => l.Length > 10 && l.Substring(2, 1) == "/" && l.Substring(5, 1) == "/"));
+        }
     }
 }

@@ -205,6 +205,12 @@ namespace DevExpress.XtraBars.Ribbon
     /// Ribbon: one tab per visible page, each holding a tool strip with the links of its groups (a separator between
     /// groups). A click on a link raises the item's ItemClick and the ribbon's ItemClick.
     /// </summary>
+    /// <summary>The image shown in the ribbon's empty area (its padding).</summary>
+    public class RibbonEmptyAreaImageOptions
+    {
+        public System.Windows.Forms.Padding ImagePadding { get; set; }
+    }
+
     public class RibbonControl : Control, ISupportInitialize, IBarItemOwner, IShortcutHost
     {
         private readonly TabControl tabs = new TabControl();
@@ -245,6 +251,10 @@ namespace DevExpress.XtraBars.Ribbon
         public object Images { get; set; }
         public object LargeImages { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
+        public bool AllowMinimizeRibbon { get; set; } = true;
+        public int OptionsMenuMinWidth { get; set; }
+        public DefaultBoolean TransparentEditorsMode { get; set; }
+        public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
         public DefaultBoolean ShowExpandCollapseButton { get; set; }
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public DefaultBoolean ShowSearchItem { get; set; }

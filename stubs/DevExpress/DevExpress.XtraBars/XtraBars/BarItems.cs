@@ -161,6 +161,7 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         public PopupMenu DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
+        public bool AllowRightClickInMenu { get; set; } = true;
         public bool AllowDrawArrow { get; set; }
         public bool Down { get; set; }
         public int GroupIndex { get; set; }

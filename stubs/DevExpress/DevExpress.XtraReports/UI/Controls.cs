@@ -130,7 +130,9 @@ namespace DevExpress.XtraReports.UI
         public LocationValue LocationF { get { return location; } set { location = value; } }
         public PointFloat LocationFloat { get { return new PointFloat(location.X, location.Y); } set { location = new PointF(value.X, value.Y); } }
 
-        public DXFont Font { get; set; }
+        DXFont font;
+        /// <summary>The control's font; one never set reads as the report's default font.</summary>
+        public DXFont Font { get { return font ?? new DXFont("Arial", 9.75f); } set { font = value; } }
         public Color ForeColor { get; set; } = Color.Empty;
         public Color BackColor { get; set; } = Color.Empty;
         public Color BorderColor { get; set; } = Color.Empty;
