@@ -181,6 +181,7 @@ namespace Cadastros
             this.btnImportarXML.Size = new System.Drawing.Size(135, 45);
             this.btnImportarXML.TabIndex = 3;
             this.btnImportarXML.Text = "Importar Dados\r\ndos Arquivos XML";
+            this.btnImportarXML.Click += this.btnImportarXML_Click;
             this.tbFilial.FiltroSelecao = null;
             this.tbFilial.Location = new System.Drawing.Point(6, 25);
             this.tbFilial.Name = "tbFilial";
