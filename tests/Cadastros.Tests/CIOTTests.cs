@@ -316,7 +316,7 @@ namespace Cadastros.Tests
         /// towns, a tractor unit, the lookups and the logged operator; the API address in the setting the client
         /// reads. Returns the ids: branch, carrier, contracting party, origin, destination, vehicle.
         /// </summary>
-        private static int[] Prepara(ServidorLocal servidor, string rntrc)
+        internal static int[] Prepara(ServidorLocal servidor, string rntrc)
         {
             using (var db = new ZalroLixEntities())
             {

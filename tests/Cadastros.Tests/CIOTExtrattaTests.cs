@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
+using Testes.Compartilhado;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The Extratta trip screen (ucGeracaoCIOTExtratta) opened as the MDF-e screen opens it (by name, for the branch,
+    /// filled from the MDF-e's data): "Salvar" stores the trip and sends it to Extratta, whose stand-in declares the
+    /// CIOT; the trip id and the CIOT are kept and handed back to the MDF-e.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class CIOTExtrattaTests
+    {
+        private readonly List<JObject> viagens = new List<JObject>();
+
+        // Stand-in for the Extratta REST API: a trip of the branch's application (its CNPJ and token) gets an id and
+        // a declared CIOT.
+        private Resposta ExtrattaLocal(Requisicao r)
+        {
+            var pedido = JObject.Parse(r.Corpo);
+            if (r.Caminho != "/extratta/Viagem/Integrar" || (string)pedido["Token"] != "tk-extratta" || (string)pedido["CNPJAplicacao"] != "12345678000195")
+                return new Resposta { Status = 401, Corpo = new JObject { ["Sucesso"] = false, ["Mensagem"] = "Token inválido" }.ToString() };
+            viagens.Add(pedido);
+            var ciot = new JObject { ["Ciot"] = "00001234567" + viagens.Count, ["Verificador"] = "4321", ["Senha"] = "9876", ["EmContigencia"] = false };
+            return new Resposta
+            {
+                Corpo = new JObject
+                {
+                    ["Sucesso"] = true,
+                    ["Objeto"] = new JObject { ["IdViagem"] = (5500 + viagens.Count).ToString(), ["CIOT"] = new JObject { ["Resultado"] = 1, ["Declarado"] = true, ["Dados"] = ciot } },
+                }.ToString()
+            };
+        }
+
+        [Fact]
+        public void ViagemExtrattaSalvaDevolveOCIOT()
+        {
+            using (new BancoTeste())
+            using (var servidor = new ServidorLocal(ExtrattaLocal))
+            {
+                // Branch, carrier (also the driver), contracting party, towns and tractor unit; the branch's Extratta
+                // application and the API address.
+                int[] ids = CIOTTests.Prepara(servidor, "012345678");
+                using (var db = new ZalroLixEntities())
+                {
+                    var filial = db.emitente.Single();
+                    filial.cnpjAplicacaoExtratta = "12345678000195";
+                    filial.tokenExtratta = "tk-extratta";
+                    db.configuracaoNovo.First(c => c.nomeParametro == "enderecoExtratta").valor = servidor.UrlBase + "extratta/";
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.InvalidarCache();
+                try
+                {
+                    dynamic tela = Activator.CreateInstance(Type.GetType("Cadastros.ucGeracaoCIOTExtratta, Cadastros, Version=1.0.0.0", true), ids[0]);
+                    var dados = new DadosGeracaoCiot
+                    {
+                        idFilial = ids[0].ToString(), idProprietario = ids[1].ToString(), idMotorista = ids[1].ToString(), idTomador = ids[2].ToString(),
+                        idDestinatario = ids[2].ToString(), codigoVeiculos = new List<string> { ids[5].ToString() }, numeroDocumento = "15",
+                        dataEmissaoDocumento = DateTime.Now, altoDesempenho = "Não", produtoPredominante = "CONFECCOES", codigoCarga = "5",
+                        tipoOperacao = "1 - Carga Lotação", valorFrete = 3500m,
+                    };
+                    dados.Notas.Add(new DadosGeracaoCiot.DadosNota { modelo = 55, numero = "901", serie = "1", valor = 1000.50m, peso = 12000m });
+                    tela.preencheDados(dados);
+                    using (Form janela = Funcoes.exibeUserControl((UserControl)tela, true, true, false, "Integrar Viagem"))
+                    {
+                        janela.Show();
+                        Telas.Controle<TextEdit>(tela, "teCepOrigem").Text = "80000000";
+                        Telas.Controle<TextEdit>(tela, "teCepDestino").Text = "86000000";
+                        Telas.Controle<SpinEdit>(tela, "seDistanciaViagem").Value = 380;
+                        var mensagens = Telas.RespondeMensagens(() =>
+                        {
+                            Telas.Controle<SimpleButton>(tela, "btnSalvar").PerformClick();
+                            for (var limite = DateTime.Now.AddSeconds(20); string.IsNullOrEmpty((string)tela.CIOT) && DateTime.Now < limite; Thread.Sleep(20))
+                                Application.DoEvents();
+                        });
+                        Assert.True(tela.CIOT == "000012345671", string.Join(" | ", mensagens));
+                    }
+
+                    var viagem = viagens.Single();
+                    Assert.Equal("ABC1D23", (string)viagem["Placa"]);
+                    Assert.Equal("52998224725", (string)viagem["CPFCNPJProprietario"]);
+                    Assert.Equal(3500m, (decimal)viagem["ValorFrete"]);
+                    Assert.Equal("901", (string)viagem["DocumentosFiscais"][0]["NumeroDocumento"]);
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var ciot = db.mdfeCIOT.Single();
+                        Assert.Equal("Extratta", ciot.plataformaIntegracao);
+                        Assert.Equal("5501", ciot.idViagem);
+                        Assert.Equal("000012345671", ciot.codigoIdentificacaoOperacao);
+                        Assert.Equal(2, ciot.statusIntegracao);
+                        Assert.Equal(ids[1], ciot.idContratado);
+                        Assert.Equal(12000m, ciot.mdfeCIOTViagem.Single().mdfeCIOTNotaFiscal.Single().pesoCarga);
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+    }
+}
