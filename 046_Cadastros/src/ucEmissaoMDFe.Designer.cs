@@ -528,8 +528,7 @@ namespace Cadastros
             }
             else if (plataformaCIOT == PlataformaCIOT.Extratta)
             {
-                // The Extratta screen is opened by name while it stands outside the build.
-                dynamic ucGeracaoCIOTExtratta = Activator.CreateInstance(Type.GetType("Cadastros.ucGeracaoCIOTExtratta", true), int.Parse(this.dadosGeracao.idFilial));
+                ucGeracaoCIOTExtratta ucGeracaoCIOTExtratta = new ucGeracaoCIOTExtratta(int.Parse(this.dadosGeracao.idFilial));
                 ucGeracaoCIOTExtratta.preencheDados(this.dadosGeracao);
 
                 var frm = Funcoes.exibeUserControl(ucGeracaoCIOTExtratta, true, true, false, "Integrar Viagem");

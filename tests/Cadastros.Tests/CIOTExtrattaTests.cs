@@ -13,8 +13,8 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// The Extratta trip screen (ucGeracaoCIOTExtratta) opened as the MDF-e screen opens it (by name, for the branch,
-    /// filled from the MDF-e's data): "Salvar" stores the trip and sends it to Extratta, whose stand-in declares the
+    /// The Extratta trip screen (ucGeracaoCIOTExtratta) opened as the MDF-e screen opens it (for the branch, filled
+    /// from the MDF-e's data): "Salvar" stores the trip and sends it to Extratta, whose stand-in declares the
     /// CIOT; the trip id and the CIOT are kept and handed back to the MDF-e.
     /// </summary>
     [Collection("Banco de dados")]
@@ -47,66 +47,96 @@ namespace Cadastros.Tests
             using (new BancoTeste())
             using (var servidor = new ServidorLocal(ExtrattaLocal))
             {
-                // Branch, carrier (also the driver), contracting party, towns and tractor unit; the branch's Extratta
-                // application and the API address.
-                int[] ids = CIOTTests.Prepara(servidor, "012345678");
+                int[] ids;
+                var mensagens = Salva(servidor, "tk-extratta", out ids);
+                Assert.True(mensagens.Count == 1 && mensagens[0].Contains("CIOT: 000012345671"), string.Join(" | ", mensagens));
+
+                var viagem = viagens.Single();
+                Assert.Equal("ABC1D23", (string)viagem["Placa"]);
+                Assert.Equal("52998224725", (string)viagem["CPFCNPJProprietario"]);
+                Assert.Equal(3500m, (decimal)viagem["ValorFrete"]);
+                Assert.Equal("901", (string)viagem["DocumentosFiscais"][0]["NumeroDocumento"]);
                 using (var db = new ZalroLixEntities())
                 {
-                    var filial = db.emitente.Single();
-                    filial.cnpjAplicacaoExtratta = "12345678000195";
-                    filial.tokenExtratta = "tk-extratta";
-                    db.configuracaoNovo.First(c => c.nomeParametro == "enderecoExtratta").valor = servidor.UrlBase + "extratta/";
-                    db.SaveChanges();
+                    var ciot = db.mdfeCIOT.Single();
+                    Assert.Equal("Extratta", ciot.plataformaIntegracao);
+                    Assert.Equal("5501", ciot.idViagem);
+                    Assert.Equal("000012345671", ciot.codigoIdentificacaoOperacao);
+                    Assert.Equal(2, ciot.statusIntegracao);
+                    Assert.Equal(ids[1], ciot.idContratado);
+                    Assert.Equal(12000m, ciot.mdfeCIOTViagem.Single().mdfeCIOTNotaFiscal.Single().pesoCarga);
                 }
-                ConfiguracoesNovo.InvalidarCache();
-                try
-                {
-                    dynamic tela = Activator.CreateInstance(Type.GetType("Cadastros.ucGeracaoCIOTExtratta, Cadastros, Version=1.0.0.0", true), ids[0]);
-                    var dados = new DadosGeracaoCiot
-                    {
-                        idFilial = ids[0].ToString(), idProprietario = ids[1].ToString(), idMotorista = ids[1].ToString(), idTomador = ids[2].ToString(),
-                        idDestinatario = ids[2].ToString(), codigoVeiculos = new List<string> { ids[5].ToString() }, numeroDocumento = "15",
-                        dataEmissaoDocumento = DateTime.Now, altoDesempenho = "Não", produtoPredominante = "CONFECCOES", codigoCarga = "5",
-                        tipoOperacao = "1 - Carga Lotação", valorFrete = 3500m,
-                    };
-                    dados.Notas.Add(new DadosGeracaoCiot.DadosNota { modelo = 55, numero = "901", serie = "1", valor = 1000.50m, peso = 12000m });
-                    tela.preencheDados(dados);
-                    using (Form janela = Funcoes.exibeUserControl((UserControl)tela, true, true, false, "Integrar Viagem"))
-                    {
-                        janela.Show();
-                        Telas.Controle<TextEdit>(tela, "teCepOrigem").Text = "80000000";
-                        Telas.Controle<TextEdit>(tela, "teCepDestino").Text = "86000000";
-                        Telas.Controle<SpinEdit>(tela, "seDistanciaViagem").Value = 380;
-                        var mensagens = Telas.RespondeMensagens(() =>
-                        {
-                            Telas.Controle<SimpleButton>(tela, "btnSalvar").PerformClick();
-                            for (var limite = DateTime.Now.AddSeconds(20); string.IsNullOrEmpty((string)tela.CIOT) && DateTime.Now < limite; Thread.Sleep(20))
-                                Application.DoEvents();
-                        });
-                        Assert.True(tela.CIOT == "000012345671", string.Join(" | ", mensagens));
-                    }
+            }
+        }
 
-                    var viagem = viagens.Single();
-                    Assert.Equal("ABC1D23", (string)viagem["Placa"]);
-                    Assert.Equal("52998224725", (string)viagem["CPFCNPJProprietario"]);
-                    Assert.Equal(3500m, (decimal)viagem["ValorFrete"]);
-                    Assert.Equal("901", (string)viagem["DocumentosFiscais"][0]["NumeroDocumento"]);
-                    using (var db = new ZalroLixEntities())
-                    {
-                        var ciot = db.mdfeCIOT.Single();
-                        Assert.Equal("Extratta", ciot.plataformaIntegracao);
-                        Assert.Equal("5501", ciot.idViagem);
-                        Assert.Equal("000012345671", ciot.codigoIdentificacaoOperacao);
-                        Assert.Equal(2, ciot.statusIntegracao);
-                        Assert.Equal(ids[1], ciot.idContratado);
-                        Assert.Equal(12000m, ciot.mdfeCIOTViagem.Single().mdfeCIOTNotaFiscal.Single().pesoCarga);
-                    }
-                }
-                finally
+        [Fact]
+        public void ViagemRecusadaPelaExtrattaFicaPendenteSemCIOT()
+        {
+            using (new BancoTeste())
+            using (var servidor = new ServidorLocal(ExtrattaLocal))
+            {
+                int[] ids;
+                var mensagens = Salva(servidor, "tk-vencido", out ids);
+                Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Token inválido"), string.Join(" | ", mensagens));
+                Assert.Empty(viagens);
+                using (var db = new ZalroLixEntities())
                 {
-                    ConfiguracaoOperador.EmitenteLogado = null;
-                    ConfiguracaoOperador.OperadorLogado = null;
+                    var ciot = db.mdfeCIOT.Single();
+                    Assert.Null(ciot.codigoIdentificacaoOperacao);
+                    Assert.Equal(1, ciot.statusIntegracao);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Branch (with the given Extratta token), carrier (also the driver), contracting party, towns and tractor unit;
+        /// the trip screen opened for the branch and filled as the MDF-e screen fills it, the route typed in and
+        /// "Salvar" pressed; returns the messages shown.
+        /// </summary>
+        private static List<string> Salva(ServidorLocal servidor, string token, out int[] ids)
+        {
+            ids = CIOTTests.Prepara(servidor, "012345678");
+            using (var db = new ZalroLixEntities())
+            {
+                var filial = db.emitente.Single();
+                filial.cnpjAplicacaoExtratta = "12345678000195";
+                filial.tokenExtratta = token;
+                db.configuracaoNovo.First(c => c.nomeParametro == "enderecoExtratta").valor = servidor.UrlBase + "extratta/";
+                db.SaveChanges();
+            }
+            ConfiguracoesNovo.InvalidarCache();
+            try
+            {
+                var tela = new ucGeracaoCIOTExtratta(ids[0]);
+                var dados = new DadosGeracaoCiot
+                {
+                    idFilial = ids[0].ToString(), idProprietario = ids[1].ToString(), idMotorista = ids[1].ToString(), idTomador = ids[2].ToString(),
+                    idDestinatario = ids[2].ToString(), codigoVeiculos = new List<string> { ids[5].ToString() }, numeroDocumento = "15",
+                    dataEmissaoDocumento = DateTime.Now, altoDesempenho = "Não", produtoPredominante = "CONFECCOES", codigoCarga = "5",
+                    tipoOperacao = "1 - Carga Lotação", valorFrete = 3500m,
+                };
+                dados.Notas.Add(new DadosGeracaoCiot.DadosNota { modelo = 55, numero = "901", serie = "1", valor = 1000.50m, peso = 12000m });
+                tela.preencheDados(dados);
+                using (Form janela = Funcoes.exibeUserControl(tela, true, true, false, "Integrar Viagem"))
+                {
+                    janela.Show();
+                    Telas.Controle<TextEdit>(tela, "teCepOrigem").Text = "80000000";
+                    Telas.Controle<TextEdit>(tela, "teCepDestino").Text = "86000000";
+                    Telas.Controle<SpinEdit>(tela, "seDistanciaViagem").Value = 380;
+                    // Pumps the send until its closing message is answered.
+                    var salvar = Telas.Controle<SimpleButton>(tela, "btnSalvar");
+                    return Telas.RespondeMensagens(() =>
+                    {
+                        salvar.PerformClick();
+                        for (var limite = DateTime.Now.AddSeconds(20); !salvar.Enabled && DateTime.Now < limite; Thread.Sleep(20))
+                            Application.DoEvents();
+                    });
+                }
+            }
+            finally
+            {
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
             }
         }
     }
