@@ -10,8 +10,8 @@ namespace Cadastros
     public partial class ucEmissaoCte : UserControl
     {
         /// <summary>
-        /// Opens the import screen for the chosen branch. What it confirms, a load file (one CT-e per delivery) or the
-        /// batch of NF-e (one CT-e per lot), is generated and sent by GeradorCTeService.
+        /// Opens the import screen for the chosen branch. An EDI (NOTFIS) file it confirms fills this CT-e; a load file
+        /// (one CT-e per delivery) or the batch of NF-e (one CT-e per lot) is generated and sent by GeradorCTeService.
         /// </summary>
         private async void btnImportarXML_Click(object sender, EventArgs e)
         {
@@ -32,11 +32,20 @@ namespace Cadastros
             if (!uc.confirmou)
                 return;
 
+            // The EDI (NOTFIS) data fills this CT-e.
+            if (uc.dadosCteEdi.listaNFe.Count > 0)
+            {
+                preencherDadosEdi(uc.dadosCteEdi);
+                return;
+            }
+
             List<GeracaoCTeRequest> requisicoes;
             if (uc.ArquivoSellerioCarregar != null && uc.ArquivoSellerioCarregar.DadosCarga != null)
                 requisicoes = GeracaoCTeRequestMapper.FromSellerio(uc.ArquivoSellerioCarregar, idOperacao, modelo);
-            else
+            else if (uc.dadosLoteCTe.Count > 0)
                 requisicoes = uc.dadosLoteCTe.Select(d => GeracaoCTeRequestMapper.FromDadosCTeLote(d, idFilial, idOperacao, modelo)).ToList();
+            else
+                return;
 
             var gerador = new GeradorCTeService();
             var idsGerados = new List<int>();
@@ -59,6 +68,49 @@ namespace Cadastros
             Cursor.Current = Cursors.Default;
 
             MessageBox.Show("CT-e's gerados: " + idsGerados.Count + " de " + requisicoes.Count + "\r\n" + mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// Sender and recipient (their towns as start and end of the service), the payer, cargo value, main product and
+        /// one NF-e reference per note of the NOTFIS file.
+        /// </summary>
+        private void preencherDadosEdi(DadosCteEdiProceda edi)
+        {
+            selecionarImportacao(tbRemetente, edi.rementente?.id);
+            selecionarImportacao(tbMunicipioInicio, edi.rementente?.idCidade);
+            selecionarImportacao(tbDestinatario, edi.destinatario?.id);
+            selecionarImportacao(tbMunicipioFim, edi.destinatario?.idCidade);
+            if (edi.tomador != null)
+            {
+                if (edi.rementente != null && edi.tomador.id == edi.rementente.id)
+                    cbTomadorServico.SelectedValue = 0;
+                else if (edi.destinatario != null && edi.tomador.id == edi.destinatario.id)
+                    cbTomadorServico.SelectedValue = 3;
+                else
+                {
+                    cbTomadorServico.SelectedValue = 4;
+                    selecionarImportacao(tbTomador, edi.tomador.id);
+                }
+            }
+            seValorCarga.EditValue = edi.valorCarga;
+            tbProdPredominante.Text = edi.produtoPredominante;
+            foreach (DadosNFeEDI nota in edi.listaNFe)
+            {
+                // The fields button1_Click reads, then the reference is added.
+                tbNfeRef.Text = nota.chaveAcesso;
+                nuNumeroNFe.Value = nota.numeroNF;
+                tbSerieNFe.Text = nota.serie;
+                seValorNotaNFe.Value = nota.valorNF;
+                tbCnpjEmitenteNFe.Text = nota.cnpjEmitente;
+                button1_Click(button1, null);
+            }
+        }
+
+        private static void selecionarImportacao(tbSelecao caixa, int? id)
+        {
+            if (id.GetValueOrDefault() <= 0) return;
+            caixa.CodigoSelecao = id.ToString();
+            caixa.retornarSelecao(true);
         }
     }
 }

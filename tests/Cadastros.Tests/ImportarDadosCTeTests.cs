@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -61,6 +62,77 @@ namespace Cadastros.Tests
                         Assert.Equal(4321, nota.numeroNF);
                         Assert.Equal(1500.50m, tela.dadosCteEdi.valorCarga);
                         Assert.Equal("11222333000181", nota.cnpjEmitente);
+                    }
+                }
+                finally
+                {
+                    File.Delete(arquivo);
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The same file read through the CT-e screen's "Importar Dados dos Arquivos XML", the recipient already
+        /// registered: the CT-e gets the shipper as sender and payer, the recipient, the cargo value and the file's note
+        /// as its NF-e reference.
+        /// </summary>
+        [Fact]
+        public void ArquivoNotfisImportadoNaTelaDoCTePreencheOCTe()
+        {
+            using (new BancoTeste())
+            {
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idCliente;
+                CTeTests.Cadastra(out idEmitente, out idOperacao, out idCliente);
+                using (var db = new ZalroLixEntities())
+                {
+                    // The recipient is already registered, with its full address.
+                    var loja = parceiro.Createparceiro(0, "LOJA DESTINO LTDA", "LOJA", "J", true, false, false, false);
+                    loja.cpfcnpj = "33444555000181";
+                    loja.inscricaoestadual = "9876543210";
+                    loja.logradouro = "RUA DO DESTINO";
+                    loja.numero = "50";
+                    loja.bairro = "CENTRO";
+                    loja.cep = "80000000";
+                    loja.idCidade = db.cidade.Single().id;
+                    loja.idPais = db.pais.Single().id;
+                    db.parceiro.AddObject(loja);
+                    db.SaveChanges();
+                }
+                string arquivo = Path.Combine(Path.GetTempPath(), "NOTFIS-" + Guid.NewGuid().ToString("N") + ".txt");
+                File.WriteAllLines(arquivo, Notfis());
+                try
+                {
+                    var tela = new ucEmissaoCte();
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
+                    {
+                        janela.Show();
+                        var mensagens = CIOTTests.Dialogo<Form>(f =>
+                        {
+                            if (!(f.Tag is ucImportarDadosCTe importar))
+                                return;
+                            // What the file button does with the chosen file, then "Carregar".
+                            importar.regNOTIFI31 = new Proceda___NOTFI31.RegNOTFI31();
+                            importar.regNOTIFI31.deserialize(arquivo);
+                            typeof(ucImportarDadosCTe).GetMethod("sbCarregarEDI_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(importar, new object[] { importar, EventArgs.Empty });
+                        }, () =>
+                        {
+                            CTeTests.Selecionar(tela, "tbFilial", idEmitente);
+                            CTeTests.Selecionar(tela, "tbOperacao", idOperacao);
+                            CTeTests.Clicar(tela, "btnImportarXML_Click");
+                        }, () => true);
+                        Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+
+                        int idDestinatario = new ZalroLixEntities().parceiro.Single(p => p.cpfcnpj == "33444555000181").id;
+                        Assert.Equal(idCliente.ToString(), CTeTests.Campo<tbSelecao>(tela, "tbRemetente").CodigoSelecao);
+                        Assert.Equal(idDestinatario.ToString(), CTeTests.Campo<tbSelecao>(tela, "tbDestinatario").CodigoSelecao);
+                        Assert.Equal(0, CTeTests.Campo<ComboBox>(tela, "cbTomadorServico").SelectedValue);
+                        Assert.Equal(1500.50m, Convert.ToDecimal(CTeTests.Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seValorCarga").EditValue));
+                        var nfe = CTeTests.Campo<List<clCTe3.infCTeNorm.infDoc.infNFe>>(tela, "listaNFeReferenciada").Single();
+                        Assert.Equal(Notfis()[4].Substring(238, 44), nfe.chave);
                     }
                 }
                 finally
