@@ -45,7 +45,7 @@ namespace Cadastros
                 // more than once.
                 var servicos = (from servico in modelo.ServicoContrato
                                 join grupos in modelo.ServicoContratoGrupo on servico.id equals grupos.idServicoContrato
-                                where grupos.grupo.idGrupoServico == idGrupo
+                                where grupos.idGrupoServico == idGrupo
                                 select servico).Distinct().ToList();
 
                 // The service is cleared only when some service-group link exists at all; with no
@@ -86,13 +86,13 @@ namespace Cadastros
                 // The list is rebuilt from Funcoes for the row's group (0 when the row has no
                 // group), so the query above only decides whether a check runs at all, not which
                 // restrictions are applied.
-                restricoesServico = Funcoes.listaDataspermitidoAdicionarServicoRestricao(idContratoAdicional: 0, idGrupoServico: servicoAdicionado.idGrupoServico ?? 0);
+                restricoesServico = Funcoes.listaDataspermitidoAdicionarServicoRestricao(0, servicoAdicionado.idGrupoServico ?? 0);
 
                 if (restricoesServico.Any(c => c.idnConsiderarAnoVigencia == true))
                 {
                     // With any restriction flagged to consider the contract year, the whole list
                     // is checked with the year-aware rule; otherwise the yearless rule applies.
-                    if (!Funcoes.permitidoAdicionarServicoAno(adicionarServicoRestricao: restricoesServico, (DateTime)e.NewValue))
+                    if (!Funcoes.permitidoAdicionarServicoAno(restricoesServico, (DateTime)e.NewValue))
                     {
                         XtraMessageBox.Show("Serviço não permitido no periodo do contrato informado!", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         // Cancelling during EditValueChanging keeps the previous date in the
@@ -102,7 +102,7 @@ namespace Cadastros
                 }
                 else
                 {
-                    if (!Funcoes.permitidoAdicionarServicoSemAno(adicionarServicoRestricao: restricoesServico, (DateTime)e.NewValue))
+                    if (!Funcoes.permitidoAdicionarServicoSemAno(restricoesServico, (DateTime)e.NewValue))
                     {
                         XtraMessageBox.Show("Serviço não permitido no periodo do contrato informado!", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         e.Cancel = true;

@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using TextBoxSelecaoBanco = Cadastros;
 
 namespace Cadastros
 {

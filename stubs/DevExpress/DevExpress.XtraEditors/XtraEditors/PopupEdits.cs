@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
 
         public override void ShowPopup()
         {
-            if (IsPopupOpen || (Properties.ReadOnly && !Properties.AllowDropDownWhenReadOnly) || !Properties.ShowDropDown) return;
+            if (IsPopupOpen || (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DevExpress.Utils.DefaultBoolean.True) || !Properties.ShowDropDown) return;
             CancelEventArgs q = new CancelEventArgs();
             QueryPopUp?.Invoke(this, q);
             Properties.Raise(RepositoryItemPopupBase.QueryPopUpKey, this, q);

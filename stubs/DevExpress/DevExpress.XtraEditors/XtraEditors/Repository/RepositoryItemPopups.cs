@@ -26,7 +26,7 @@ namespace DevExpress.XtraEditors.Repository
         public ResizeMode PopupResizeMode { get; set; }
         public bool ShowPopupShadow { get; set; } = true;
         public bool ShowDropDown { get; set; } = true;
-        public bool AllowDropDownWhenReadOnly { get; set; }
+        public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool ImmediatePopup { get; set; }
         public bool ActionButtonIndex { get; set; }

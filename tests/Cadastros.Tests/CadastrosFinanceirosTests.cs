@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// Finance registration screens ([S5]): a contract saved through ucCadContrato, which opens its invoice generation.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class CadastrosFinanceirosTests
+    {
+        private static T Campo<T>(object tela, string nome)
+        {
+            return (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+        }
+
+        /// <summary>Opens the screen by the name the menu table gives it, in its window.</summary>
+        private static T AbrirTela<T>(string nome) where T : UserControl
+        {
+            var tela = (T)Funcoes.GetNewObject(Type.GetType("Cadastros." + nome + ", Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+            Funcoes.exibeUserControl(tela, false, true, true).Show();
+            Application.DoEvents();
+            return tela;
+        }
+
+        /// <summary>
+        /// Runs the action; each message box it shows is closed (and its text returned), and the modal window holding
+        /// a control of type T is driven by conduz when it shows.
+        /// </summary>
+        private static List<string> Dialogo<T>(Action<T> conduz, Action acao) where T : Control
+        {
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                bool conduzido = false;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        mensagens.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                        f.Close();
+                        return;
+                    }
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag is T && !conduzido).ToList())
+                    {
+                        conduzido = true;
+                        f.BeginInvoke((Action)(() => conduz((T)f.Tag)));
+                    }
+                };
+                timer.Start();
+                acao();
+                Application.DoEvents();
+            }
+            return mensagens;
+        }
+
+        /// <summary>
+        /// A contract of three monthly parcels of 250.00 (first due 12/01/2026) typed into ucCadContrato and saved:
+        /// with idnAbrirTelaGeracaoFaturaContratoGravar set, the screen opens the invoice generation of the saved
+        /// contract, which lists its three parcels; saved there, the contract has its three invoices and the window
+        /// closes.
+        /// </summary>
+        [Fact]
+        public void ContratoGravadoGeraSuasFaturas()
+        {
+            using (new BancoTeste())
+            {
+                int idCliente, idReceita, idServico;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Mensalidades", 1, ReceitaDespesa.RECEITA);
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.parceiro.AddObject(cliente);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.SaveChanges();
+                    var servico = ServicoContrato.CreateServicoContrato(0, "MANUTENCAO MENSAL", 250m, receita.id);
+                    db.ServicoContrato.AddObject(servico);
+                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
+                    Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
+                    Telas.CadastraSelecao(db, "ServicoContrato", "descricao");
+                    db.configuracaoNovo.First(c => c.nomeParametro == "idnAbrirTelaGeracaoFaturaContratoGravar").valor = "true";
+                    db.SaveChanges();
+                    idCliente = cliente.id;
+                    idReceita = receita.id;
+                    idServico = servico.id;
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                }
+                ConfiguracoesNovo.InvalidarCache();
+                try
+                {
+                    var tela = AbrirTela<ucCadContrato>("ucCadContrato");
+                    Campo<tbSelecao>(tela, "tbParceiro").CodigoSelecao = idCliente.ToString();
+                    Campo<tbSelecao>(tela, "tbReceita").CodigoSelecao = idReceita.ToString();
+                    Campo<SpinEdit>(tela, "nuQtdParcelas").EditValue = 3m;
+                    Campo<Componentes.Controles.Geral.TryDateEdit>(tela, "dtDataVencto1Parc").EditValue = new DateTime(2026, 1, 12);
+                    // The service line: chosen, its price taken from the service, added to the grid.
+                    var tbServico = Campo<tbSelecao>(tela, "tbServico");
+                    tbServico.CodigoSelecao = idServico.ToString();
+                    tbServico.retornarSelecao(true);
+                    Assert.Empty(Telas.RespondeMensagens(() => Campo<SimpleButton>(tela, "simpleButton1").PerformClick()));
+                    tela.ValidateChildren();
+
+                    int linhasListadas = -1;
+                    var mensagens = Dialogo<ucCadContratoFatura>(fatura =>
+                    {
+                        var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(fatura, "gridView1");
+                        linhasListadas = vista.RowCount;
+                        vista.SelectAll();
+                        Campo<SimpleButton>(fatura, "btnGravarFaturas").PerformClick();
+                    }, () => tela.BtnGravar.PerformClick());
+
+                    Assert.True(linhasListadas == 3, string.Join(" | ", mensagens));
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Tag is ucCadContratoFatura);
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var contrato = db.Contrato.Single();
+                        Assert.Equal(idCliente, contrato.idParceiro);
+                        Assert.Equal(250m, db.ContratoServico.Single(c => c.idContrato == contrato.id).valorTotal);
+                        var faturas = db.Fatura.Where(c => c.idContrato == contrato.id).OrderBy(c => c.parcelaContrato).ToList();
+                        Assert.Equal(new int?[] { 1, 2, 3 }, faturas.Select(c => c.parcelaContrato));
+                        Assert.All(faturas, c => Assert.Equal(250m, c.valor));
+                        var vencimentos = faturas.Select(f => db.FaturaParcela.Single(p => p.idFatura == f.id).dataVencimento).ToList();
+                        Assert.Equal(new[] { new DateTime(2026, 1, 12), new DateTime(2026, 2, 12), new DateTime(2026, 3, 12) }, vencimentos);
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                    ConfiguracoesNovo.InvalidarCache();
+                }
+            }
+        }
+    }
+}
