@@ -81,7 +81,7 @@ namespace Cadastros
             ComponentResourceManager resources = new ComponentResourceManager(typeof(ucCadFaturaParcelaStatus));
             this.teDescricao = new TextEdit();
             this.labelControl1 = new LabelControl();
-            this.bs.BeginInit();
+            ((ISupportInitialize)this.bs).BeginInit();
             this.panel1.BeginInit();
             this.panel1.SuspendLayout();
             this.PnBotoes.BeginInit();
@@ -121,7 +121,7 @@ namespace Cadastros
             base.Objeto = resources.GetObject("$this.Objeto");
             base.Size = new Size(0x25f, 0x158);
             base.AntesGravar += new CadastroControl2.AntesGravarHandler(this.ucCadFaturaParcelaStatus_AntesGravar);
-            this.bs.EndInit();
+            ((ISupportInitialize)this.bs).EndInit();
             this.panel1.EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -146,5 +146,35 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A payment condition of two parcels 30 days apart included from its lookup (ucConsCondicao, opened as the
+        /// menu opens it): the registration screen it opens saves it, and the lookup lists it on returning.
+        /// </summary>
+        [Fact]
+        public void CondicaoIncluidaPelaConsultaEListada()
+        {
+            using (new BancoTeste())
+            {
+                var consulta = AbrirTela<ucConsCondicao>("ucConsCondicao");
+                var mensagens = Dialogo<ucCadCondicao>(cadastro =>
+                {
+                    Campo<TextEdit>(cadastro, "tbDescricao").EditValue = "30/60 DIAS";
+                    Campo<SpinEdit>(cadastro, "seQtdParcelas").EditValue = 2m;
+                    Campo<SpinEdit>(cadastro, "seIntervaloDiasFixo").EditValue = 30m;
+                    cadastro.button1.PerformClick();
+                }, () => consulta.incluirRegistro());
+
+                Assert.Empty(mensagens);
+                using (var db = new ZalroLixEntities())
+                {
+                    var condicao = db.CondicaoPagamento.Single();
+                    Assert.Equal("30/60 DIAS", condicao.descricao);
+                    Assert.Equal(2, condicao.qtdParcelas);
+                    Assert.Equal(30, condicao.intervaloDiasFixo);
+                }
+                Assert.Contains(consulta.tbl.Rows.Cast<System.Data.DataRow>(), r => (string)r["descricao"] == "30/60 DIAS");
+            }
+        }
     }
 }

@@ -1,0 +1,116 @@
+namespace Cadastros
+{
+    partial class ucCadBloqueioLancamentos
+    {
+        private void InitializeComponent()
+        {
+            this.lbldtDataInicial = new DevExpress.XtraEditors.LabelControl();
+            this.dtDataInicial = new DevExpress.XtraEditors.DateEdit();
+            this.lbldtDataFinal = new DevExpress.XtraEditors.LabelControl();
+            this.dtDataFinal = new DevExpress.XtraEditors.DateEdit();
+            this.lblceBloquearFatura = new DevExpress.XtraEditors.LabelControl();
+            this.ceBloquearFatura = new DevExpress.XtraEditors.CheckEdit();
+            this.lblceBloquearMovimentos = new DevExpress.XtraEditors.LabelControl();
+            this.ceBloquearMovimentos = new DevExpress.XtraEditors.CheckEdit();
+            this.lblceBloquearPedidos = new DevExpress.XtraEditors.LabelControl();
+            this.ceBloquearPedidos = new DevExpress.XtraEditors.CheckEdit();
+            this.lblceBloquearOrdemServico = new DevExpress.XtraEditors.LabelControl();
+            this.ceBloquearOrdemServico = new DevExpress.XtraEditors.CheckEdit();
+            this.lblceDesativado = new DevExpress.XtraEditors.LabelControl();
+            this.ceDesativado = new DevExpress.XtraEditors.CheckEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.panel2)).BeginInit();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panel1)).BeginInit();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            this.panel1.Controls.Add(this.lbldtDataInicial);
+            this.panel1.Controls.Add(this.dtDataInicial);
+            this.panel1.Controls.Add(this.lbldtDataFinal);
+            this.panel1.Controls.Add(this.dtDataFinal);
+            this.panel1.Controls.Add(this.lblceBloquearFatura);
+            this.panel1.Controls.Add(this.ceBloquearFatura);
+            this.panel1.Controls.Add(this.lblceBloquearMovimentos);
+            this.panel1.Controls.Add(this.ceBloquearMovimentos);
+            this.panel1.Controls.Add(this.lblceBloquearPedidos);
+            this.panel1.Controls.Add(this.ceBloquearPedidos);
+            this.panel1.Controls.Add(this.lblceBloquearOrdemServico);
+            this.panel1.Controls.Add(this.ceBloquearOrdemServico);
+            this.panel1.Controls.Add(this.lblceDesativado);
+            this.panel1.Controls.Add(this.ceDesativado);
+            this.lbldtDataInicial.Location = new System.Drawing.Point(12, 15);
+            this.lbldtDataInicial.Name = "lbldtDataInicial";
+            this.lbldtDataInicial.Text = "Data Inicial";
+            this.dtDataInicial.Location = new System.Drawing.Point(180, 12);
+            this.dtDataInicial.Name = "dtDataInicial";
+            this.dtDataInicial.Size = new System.Drawing.Size(130, 21);
+            this.dtDataInicial.TabIndex = 0;
+            this.lbldtDataFinal.Location = new System.Drawing.Point(12, 42);
+            this.lbldtDataFinal.Name = "lbldtDataFinal";
+            this.lbldtDataFinal.Text = "Data Final";
+            this.dtDataFinal.Location = new System.Drawing.Point(180, 39);
+            this.dtDataFinal.Name = "dtDataFinal";
+            this.dtDataFinal.Size = new System.Drawing.Size(130, 21);
+            this.dtDataFinal.TabIndex = 1;
+            this.lblceBloquearFatura.Location = new System.Drawing.Point(12, 69);
+            this.lblceBloquearFatura.Name = "lblceBloquearFatura";
+            this.lblceBloquearFatura.Text = "Bloquear Fatura";
+            this.ceBloquearFatura.Location = new System.Drawing.Point(180, 66);
+            this.ceBloquearFatura.Name = "ceBloquearFatura";
+            this.ceBloquearFatura.Size = new System.Drawing.Size(130, 21);
+            this.ceBloquearFatura.TabIndex = 2;
+            this.lblceBloquearMovimentos.Location = new System.Drawing.Point(12, 96);
+            this.lblceBloquearMovimentos.Name = "lblceBloquearMovimentos";
+            this.lblceBloquearMovimentos.Text = "Bloquear Movimento/NFe/Ajuste de estoque";
+            this.ceBloquearMovimentos.Location = new System.Drawing.Point(180, 93);
+            this.ceBloquearMovimentos.Name = "ceBloquearMovimentos";
+            this.ceBloquearMovimentos.Size = new System.Drawing.Size(130, 21);
+            this.ceBloquearMovimentos.TabIndex = 3;
+            this.lblceBloquearPedidos.Location = new System.Drawing.Point(12, 123);
+            this.lblceBloquearPedidos.Name = "lblceBloquearPedidos";
+            this.lblceBloquearPedidos.Text = "Bloquear Pedidos";
+            this.ceBloquearPedidos.Location = new System.Drawing.Point(180, 120);
+            this.ceBloquearPedidos.Name = "ceBloquearPedidos";
+            this.ceBloquearPedidos.Size = new System.Drawing.Size(130, 21);
+            this.ceBloquearPedidos.TabIndex = 4;
+            this.lblceBloquearOrdemServico.Location = new System.Drawing.Point(12, 150);
+            this.lblceBloquearOrdemServico.Name = "lblceBloquearOrdemServico";
+            this.lblceBloquearOrdemServico.Text = "Bloquear Ordens de Serviço";
+            this.ceBloquearOrdemServico.Location = new System.Drawing.Point(180, 147);
+            this.ceBloquearOrdemServico.Name = "ceBloquearOrdemServico";
+            this.ceBloquearOrdemServico.Size = new System.Drawing.Size(130, 21);
+            this.ceBloquearOrdemServico.TabIndex = 5;
+            this.lblceDesativado.Location = new System.Drawing.Point(12, 177);
+            this.lblceDesativado.Name = "lblceDesativado";
+            this.lblceDesativado.Text = "Desativado";
+            this.ceDesativado.Location = new System.Drawing.Point(180, 174);
+            this.ceDesativado.Name = "ceDesativado";
+            this.ceDesativado.Size = new System.Drawing.Size(130, 21);
+            this.ceDesativado.TabIndex = 6;
+            this.panel1.Size = new System.Drawing.Size(600, 207);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.Name = "ucCadBloqueioLancamentos";
+            this.Size = new System.Drawing.Size(600, 261);
+            ((System.ComponentModel.ISupportInitialize)(this.panel2)).EndInit();
+            this.panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.panel1)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private DevExpress.XtraEditors.LabelControl lbldtDataInicial;
+        private DevExpress.XtraEditors.DateEdit dtDataInicial;
+        private DevExpress.XtraEditors.LabelControl lbldtDataFinal;
+        private DevExpress.XtraEditors.DateEdit dtDataFinal;
+        private DevExpress.XtraEditors.LabelControl lblceBloquearFatura;
+        private DevExpress.XtraEditors.CheckEdit ceBloquearFatura;
+        private DevExpress.XtraEditors.LabelControl lblceBloquearMovimentos;
+        private DevExpress.XtraEditors.CheckEdit ceBloquearMovimentos;
+        private DevExpress.XtraEditors.LabelControl lblceBloquearPedidos;
+        private DevExpress.XtraEditors.CheckEdit ceBloquearPedidos;
+        private DevExpress.XtraEditors.LabelControl lblceBloquearOrdemServico;
+        private DevExpress.XtraEditors.CheckEdit ceBloquearOrdemServico;
+        private DevExpress.XtraEditors.LabelControl lblceDesativado;
+        private DevExpress.XtraEditors.CheckEdit ceDesativado;
+    }
+}
