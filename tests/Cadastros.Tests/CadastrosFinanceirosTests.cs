@@ -176,5 +176,45 @@ namespace Cadastros.Tests
                 Assert.Contains(consulta.tbl.Rows.Cast<System.Data.DataRow>(), r => (string)r["descricao"] == "30/60 DIAS");
             }
         }
+
+        /// <summary>
+        /// A bank account included from ucConsConta: its registration screen (ucCadConta, on CadastroControl2) saves it
+        /// with its bank, and the lookup lists it with the bank's name.
+        /// </summary>
+        [Fact]
+        public void ContaBancariaIncluidaPelaConsultaEListada()
+        {
+            using (new BancoTeste())
+            {
+                int idBanco;
+                using (var db = new ZalroLixEntities())
+                {
+                    var banco = Banco.CreateBanco(0, "SICOOB");
+                    db.Banco.AddObject(banco);
+                    Telas.CadastraSelecao(db, "Banco", "descricao");
+                    db.SaveChanges();
+                    idBanco = banco.id;
+                }
+                var consulta = AbrirTela<ucConsConta>("ucConsConta");
+                var mensagens = Dialogo<ucCadConta>(cadastro =>
+                {
+                    Telas.Controle<Control>(cadastro, "tbDescricao").Text = "CONTA MOVIMENTO";
+                    Telas.Controle<tbSelecao>(cadastro, "tbBanco").CodigoSelecao = idBanco.ToString();
+                    Telas.Controle<Control>(cadastro, "tbNumeroConta").Text = "12345";
+                    Telas.Controle<Control>(cadastro, "tbAgencia").Text = "3010";
+                    cadastro.ValidateChildren();
+                    cadastro.BtnGravar.PerformClick();
+                    cadastro.ParentForm.Close();
+                }, () => consulta.incluirRegistro());
+
+                Assert.Empty(mensagens);
+                using (var db = new ZalroLixEntities())
+                {
+                    var conta = db.Conta.Single();
+                    Assert.Equal(new object[] { "CONTA MOVIMENTO", idBanco, "12345", "3010" }, new object[] { conta.descricao, conta.idBanco, conta.numeroConta, conta.agencia });
+                }
+                Assert.Equal("SICOOB", consulta.tbl.Rows.Cast<System.Data.DataRow>().Single()["descricaoBanco"]);
+            }
+        }
     }
 }
