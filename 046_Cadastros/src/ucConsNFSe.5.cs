@@ -168,7 +168,7 @@ namespace Cadastros {
 
                                 if (string.IsNullOrEmpty(emailDestinatario) && string.IsNullOrEmpty(emailPersonalizado)) {
                                     if (MessageBox.Show("O Email do Parceiro não está definido no cadastro, deseja definir o email agora?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
-                                        var cadParceiro = new ucCadParceiro(null, null);
+                                        var cadParceiro = new ucCadParceiro((clNFe.infNFE.emit)null, null);
                                         cadParceiro.codigoEditar = nf.nfDestinatario.parceiro.id;
                                         cadParceiro.editarRegistro();
 
@@ -325,7 +325,8 @@ namespace Cadastros {
                                     MessageBox.Show("Esta nota já está sendo emitida, por favor aguarde", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 }
                                 else {
-                                    ucCorrecaoNFe uc = new ucCorrecaoNFe(nfExp);
+                                    // Opened by name: the NF-e correction screen stands nowhere in this repository.
+                                    dynamic uc = Activator.CreateInstance(Type.GetType("Cadastros.ucCorrecaoNFe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), nfExp);
 
                                     Form frmAbrir = Funcoes.exibeUserControl(uc, true);
                                     frmAbrir.ShowDialog();
@@ -356,7 +357,8 @@ namespace Cadastros {
         }
 
         private void button22_Click(object sender, EventArgs e) {
-            ucRelatorioFaturas uc = new ucRelatorioFaturas();
+            // Opened by name, as the menu opens it: the report screen belongs to the reports area.
+            UserControl uc = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucRelatorioFaturas, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
 
             Form frmAbrir = Funcoes.exibeUserControl(uc, true);
             frmAbrir.ShowDialog();

@@ -1,7 +1,10 @@
-// Stand-in for the national NFS-e API (Sefin Nacional, DPS reception): the Unimake stand-in posts the DPS as plain XML
-// to the address App.config gives ("UnimakeDFe.NFSe"); the DPS is kept and answered with the NFS-e generated from it
-// (access key, number, processing time, the DPS inside).
+// Stand-in for the national NFS-e API (Sefin Nacional, DPS reception and queries): the Unimake stand-in posts the DPS as
+// plain XML to the address App.config gives ("UnimakeDFe.NFSe"); the DPS is kept and answered with the NFS-e generated
+// from it (access key, number, processing time, the DPS inside). The queries by key (ConsultaEventosNFSeChaveAcesso) are
+// answered from the NFS-e kept: Id "NFS" + key gives the NFS-e, Id "DPS" + DPS id gives its key, no Id gives its events
+// (none).
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -10,6 +13,41 @@ namespace SefazStandIn
     public partial class SefazServidor
     {
         private int numeroNFSe = 1;
+        private readonly Dictionary<string, XElement> nfsesGeradas = new Dictionary<string, XElement>();
+
+        /// <summary>An NFS-e the national API already holds (issued before this stand-in started), with its number.</summary>
+        public void RegistrarNFSe(string chave, int numero)
+        {
+            XNamespace ns = "http://www.sped.fazenda.gov.br/nfse";
+            lock (nfsesGeradas) nfsesGeradas[chave] = new XElement(ns + "NFSe", new XAttribute("versao", "1.00"),
+                new XElement(ns + "infNFSe", new XAttribute("Id", "NFS" + chave), new XElement(ns + "nNFSe", numero), new XElement(ns + "cStat", "100"),
+                    new XElement(ns + "dhProc", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz")), new XElement(ns + "nDFSe", numero)));
+        }
+
+        private string ResponderConsultaNFSe(XElement consulta)
+        {
+            lock (Recebidos) Recebidos.Add(consulta);
+            XNamespace ns = consulta.Name.Namespace;
+            string id = consulta.Attribute("Id")?.Value ?? "";
+            XElement nfse;
+            lock (nfsesGeradas)
+            {
+                if (id.StartsWith("NFS"))
+                {
+                    if (!nfsesGeradas.TryGetValue(id.Substring(3), out nfse))
+                        throw new InvalidOperationException("NFS-e nao encontrada: " + id.Substring(3));
+                    return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + nfse.ToString(SaveOptions.DisableFormatting);
+                }
+                if (id.StartsWith("DPS"))
+                {
+                    nfse = nfsesGeradas.Values.FirstOrDefault(n => n.Descendants().Any(e => e.Name.LocalName == "infDPS" && (string)e.Attribute("Id") == id));
+                    if (nfse == null)
+                        throw new InvalidOperationException("DPS nao encontrada: " + id);
+                    return new XElement(ns + "ConsultaDPSResposta", new XElement(ns + "chaveAcesso", ((string)nfse.Element(ns + "infNFSe").Attribute("Id")).Substring(3))).ToString(SaveOptions.DisableFormatting);
+                }
+            }
+            return new XElement(ns + "ConsultaEventosResposta").ToString(SaveOptions.DisableFormatting);
+        }
 
         private string ResponderDPS(XElement dps)
         {
@@ -42,6 +80,7 @@ namespace SefazStandIn
                     new XElement(ns + "dhProc", agora.ToString("yyyy-MM-ddTHH:mm:sszzz")),
                     new XElement(ns + "nDFSe", numero),
                     new XElement(dps)));
+            lock (nfsesGeradas) nfsesGeradas[chave] = nfse;
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + nfse.ToString(SaveOptions.DisableFormatting);
         }
     }

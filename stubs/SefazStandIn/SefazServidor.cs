@@ -93,6 +93,8 @@ namespace SefazStandIn
             XDocument env = XDocument.Parse(corpo);
             if (env.Root.Name.LocalName == "DPS")
                 return ResponderDPS(env.Root);
+            if (env.Root.Name.LocalName == "ConsultaEventosNFSeChaveAcesso")
+                return ResponderConsultaNFSe(env.Root);
             XElement header = env.Root.Elements().FirstOrDefault(e => e.Name.LocalName == "Header");
             UltimoCabecalho = header?.Elements().FirstOrDefault();
             XElement body = env.Root.Elements().First(e => e.Name.LocalName == "Body");
