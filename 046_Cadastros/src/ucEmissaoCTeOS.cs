@@ -13,11 +13,11 @@ namespace Cadastros
     public partial class ucEmissaoCTeOS : UserControl
     {
         /// <summary>
-        /// Not created here, so it stays null until assigned and any use before that throws
-        /// NullReferenceException. As an Entity Framework context, one instance keeps tracking
+        /// Created here, as the constructor reads the tax classifications through it before
+        /// carregaPadraoNF replaces it. As an Entity Framework context, one instance keeps tracking
         /// every entity loaded through it until it is disposed or the entities are detached.
         /// </summary>
-        private BancoDados.ZalroLixEntities modelo;
+        private BancoDados.ZalroLixEntities modelo = new BancoDados.ZalroLixEntities();
         /// <summary>
         /// The three BindingSource fields are created here with the parameterless constructor. They
         /// are never null, and they are not registered in components.
@@ -25,14 +25,9 @@ namespace Cadastros
         private BindingSource bsCteValores = new BindingSource();
         private BindingSource listaDuplicatas = new BindingSource();
         private List<cteDuplicata> listaCTeDuplicata = new List<cteDuplicata>();
-        /// <summary>
-        /// These three lists have no initialiser, so they are null until assigned, unlike
-        /// listaCTeDuplicata and listaDocRef. Anything that adds to or enumerates them first must
-        /// assign them or check for null.
-        /// </summary>
-        private List<cteObservacoesContribuinte> listaObsContribuinte;
-        private List<cteObservacoesFisco> listaObsFisco;
-        private List<mdfeAutorizadosDownloadXML> listaAutDownload;
+        private List<cteObservacoesContribuinte> listaObsContribuinte = new List<cteObservacoesContribuinte>();
+        private List<cteObservacoesFisco> listaObsFisco = new List<cteObservacoesFisco>();
+        private List<mdfeAutorizadosDownloadXML> listaAutDownload = new List<mdfeAutorizadosDownloadXML>();
         private BindingSource bsNotaFiscal = new BindingSource();
         /// <summary>
         /// Starts at -1 rather than 0, so the unset state differs from any zero stored later. To
@@ -44,10 +39,7 @@ namespace Cadastros
         /// </summary>
         private cteModalRodoviario modalRodoviario { get; set; }
         private List<infCTeNorm.infDocRef> listaDocRef = new List<infCTeNorm.infDocRef>();
-        /// <summary>
-        /// Null until assigned, the same as the observation and download lists above.
-        /// </summary>
-        private List<ucEmissaoCte.dadosSeguro> listaDadosSeguro;
+        private List<ucEmissaoCte.dadosSeguro> listaDadosSeguro = new List<ucEmissaoCte.dadosSeguro>();
 
         /// <summary>
         /// Both timers are System.Windows.Forms.Timer, the only timer type these usings bring in,

@@ -245,9 +245,10 @@ namespace SefazStandIn
                     {
                         // Synchronous reception of one document (CT-e 4.00, CT-e OS, MDF-e 3.00).
                         XElement prot = Autorizar(doc, nome == "CTeOS" ? "CTe" : nome);
-                        // The MDF-e's answer carries the document's own status; the others answer "processed".
+                        // The MDF-e's and the CT-e OS's answers carry the document's own status (CTeOSServices takes 103 or an
+                        // authorised status there); the others answer "processed".
                         XElement infProt = prot.Element(ns + "infProt");
-                        bool mdfe = nome == "MDFe";
+                        bool mdfe = nome == "MDFe" || nome == "CTeOS";
                         return Elemento(ns, "ret" + nome, new XAttribute("versao", versao), Elemento(ns, "tpAmb", Valor(doc, "tpAmb")), Elemento(ns, "cUF", Valor(doc, "cUF")),
                             Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "cStat", mdfe ? infProt.Element(ns + "cStat").Value : "104"),
                             Elemento(ns, "xMotivo", mdfe ? infProt.Element(ns + "xMotivo").Value : "Arquivo processado"), prot);

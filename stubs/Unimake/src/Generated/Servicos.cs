@@ -398,7 +398,7 @@ namespace Unimake.Business.DFe.Servicos
 
     public enum TipoServicoCTeOS
     {
-        TransporteValores = 6,
+        TransporteValores = 7,
     }
 
     public enum TipoTransportadorMDFe
