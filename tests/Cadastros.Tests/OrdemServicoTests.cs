@@ -23,7 +23,7 @@ namespace Cadastros.Tests
         /// A workshop with a customer paying in 30/60 days, an operation that invoices its orders with its revenue
         /// accounts for parts and labour, and order 15 open with a part (2 x 40.00) and a labour item (120.00 less 20.00).
         /// </summary>
-        private void AbreOrdemServico()
+        internal void AbreOrdemServico()
         {
             using (var db = new ZalroLixEntities())
             {
@@ -89,7 +89,7 @@ namespace Cadastros.Tests
         /// Opens the closing screen on the order as the order screens do, checks the amount due it shows and presses
         /// Gravar; returns the messages shown.
         /// </summary>
-        private List<string> EncerraPelaTela()
+        internal List<string> EncerraPelaTela()
         {
             using (var form = new Form())
             {
