@@ -26,7 +26,7 @@ namespace DevExpress.XtraEditors.Repository
         public ResizeMode PopupResizeMode { get; set; }
         public bool ShowPopupShadow { get; set; } = true;
         public bool ShowDropDown { get; set; } = true;
-        public bool AllowDropDownWhenReadOnly { get; set; }
+        public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool ImmediatePopup { get; set; }
         public bool ActionButtonIndex { get; set; }
@@ -511,6 +511,7 @@ namespace DevExpress.XtraEditors.Repository
         public List<string> Separators { get; } = new List<string>();
         public string SeparatorsString { get { return string.Concat(Separators); } }
         public int MaxExpandLines { get; set; }
+        public bool ShowDropDown { get; set; } = true;
         public event TokenEditValidateTokenEventHandler ValidateToken;
         internal void RaiseValidateToken(object sender, TokenEditValidateTokenEventArgs e) { ValidateToken?.Invoke(sender, e); }
     }
