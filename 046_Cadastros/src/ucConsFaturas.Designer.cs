@@ -486,16 +486,75 @@ namespace Cadastros
             this.tryGridControl1.ViewCollection.Add(this.gvBancoMovimento);
             this.tryGridControl1.ViewCollection.Add(this.gvCartaoMovimento);
             this.tryGridControl1.ViewCollection.Add(this.gvComposicaoPagamento);
-            this.dgvFaturas.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "id", Caption = "Código", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataFatura", Caption = "Data", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "numeroDocumentoFaturaUnificado", Caption = "Documento", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "nomeParceiro", Caption = "Parceiro", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idnReceitaDespesa", Caption = "Receita/Despesa", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "saldo", Caption = "Saldo", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Liquidar", ColumnEdit = this.beLiquidarParcelas, Visible = true } });
-            this.gvParcelas.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "parcela", Caption = "Parcela", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataVencimento", Caption = "Vencimento", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "saldo", Caption = "Saldo", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idnQuitada", Caption = "Quitada", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Gerar Boleto", ColumnEdit = this.ribeGerarBoleto, Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Duplicata Locação", ColumnEdit = this.ribeImprimirDuplicataLocacaoUnica, Visible = true } });
-            this.gvLiquidacoes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "parcela", Caption = "Parcela", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataHora", Caption = "Data", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valorJuro", Caption = "Juros", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valorMulta", Caption = "Multa", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valorDesconto", Caption = "Desconto", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Remover", ColumnEdit = this.beRemoverLiquidacao, Visible = true } });
-            this.gvCentroCusto.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idCentroCusto", Caption = "Centro de Custo", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true } });
-            this.gvOrigem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dscOrigem", Caption = "Origem", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dscOperacao", Caption = "Operação", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idnEntradaSaida", Caption = "Entrada/Saída", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "numeroOrigem", Caption = "Número Origem", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "numeroDocumento", Caption = "Documento", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Consultar", ColumnEdit = this.beConsultarDoctoOrigem, Visible = true } });
-            this.gvBoletosParcela.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "id", Caption = "Código", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "nossoNumero", Caption = "Nosso Número", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataVencimento", Caption = "Vencimento", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true } });
-            this.gvParcelasOrigem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idFatura", Caption = "Fatura", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "parcela", Caption = "Parcela", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataVencimento", Caption = "Vencimento", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Fatura Agrupada", ColumnEdit = this.repositoryItemButtonEdit1, Visible = true } });
-            this.gvBancoMovimento.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idConta", Caption = "Conta", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "data", Caption = "Data", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "historico", Caption = "Histórico", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true } });
-            this.gvCartaoMovimento.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "id", Caption = "Código", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "data", Caption = "Data", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "historico", Caption = "Histórico", Visible = true } });
-            this.gvComposicaoPagamento.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "codigoConciliacaoNSU", Caption = "NSU", Visible = true }, new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Editar NSU", ColumnEdit = this.ribeEditarNSU, Visible = true } });
+            this.dgvFaturas.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "id", Caption = "Código", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataFatura", Caption = "Data", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "numeroDocumentoFaturaUnificado", Caption = "Documento", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "nomeParceiro", Caption = "Parceiro", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idnReceitaDespesa", Caption = "Receita/Despesa", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "saldo", Caption = "Saldo", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Liquidar", ColumnEdit = this.beLiquidarParcelas, Visible = true }
+            });
+            this.gvParcelas.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "parcela", Caption = "Parcela", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataVencimento", Caption = "Vencimento", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "saldo", Caption = "Saldo", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idnQuitada", Caption = "Quitada", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Gerar Boleto", ColumnEdit = this.ribeGerarBoleto, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Duplicata Locação", ColumnEdit = this.ribeImprimirDuplicataLocacaoUnica, Visible = true }
+            });
+            this.gvLiquidacoes.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "parcela", Caption = "Parcela", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataHora", Caption = "Data", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valorJuro", Caption = "Juros", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valorMulta", Caption = "Multa", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valorDesconto", Caption = "Desconto", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Remover", ColumnEdit = this.beRemoverLiquidacao, Visible = true }
+            });
+            this.gvCentroCusto.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idCentroCusto", Caption = "Centro de Custo", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }
+            });
+            this.gvOrigem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dscOrigem", Caption = "Origem", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dscOperacao", Caption = "Operação", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idnEntradaSaida", Caption = "Entrada/Saída", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "numeroOrigem", Caption = "Número Origem", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "numeroDocumento", Caption = "Documento", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Consultar", ColumnEdit = this.beConsultarDoctoOrigem, Visible = true }
+            });
+            this.gvBoletosParcela.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "id", Caption = "Código", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "nossoNumero", Caption = "Nosso Número", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataVencimento", Caption = "Vencimento", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }
+            });
+            this.gvParcelasOrigem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idFatura", Caption = "Fatura", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "parcela", Caption = "Parcela", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dataVencimento", Caption = "Vencimento", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Fatura Agrupada", ColumnEdit = this.repositoryItemButtonEdit1, Visible = true }
+            });
+            this.gvBancoMovimento.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "idConta", Caption = "Conta", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "data", Caption = "Data", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "historico", Caption = "Histórico", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "valor", Caption = "Valor", Visible = true }
+            });
+            this.gvCartaoMovimento.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "id", Caption = "Código", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "data", Caption = "Data", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "historico", Caption = "Histórico", Visible = true }
+            });
+            this.gvComposicaoPagamento.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "codigoConciliacaoNSU", Caption = "NSU", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Editar NSU", ColumnEdit = this.ribeEditarNSU, Visible = true }
+            });
             this.barButtonItem1.Caption = "Duplicata Modo Texto";
             this.barButtonItem2.Caption = "Duplicata (opção 5)";
             this.barButtonItem3.Caption = "Duplicata (opção 2)";
