@@ -293,7 +293,7 @@ namespace VallaRel
             {
                 if(ConfiguracaoOperador.idnExibirTelaResumoEmpresa)
                 {
-                    UserControl ucContasAPagar = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucContasAPagar, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true)); // by name: out of the Cadastros build until its area ([S5]) brings it in
+                    Cadastros.ucContasAPagar ucContasAPagar = new Cadastros.ucContasAPagar();
 
                     Form frmResumoEmpresa = Funcoes.exibeUserControl(ucContasAPagar, true, true, "");
                     frmResumoEmpresa.MdiParent = this;

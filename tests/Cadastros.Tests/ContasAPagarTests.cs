@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
@@ -10,7 +9,7 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// The company summary (ucContasAPagar) as FPrincipal opens it at start, by name: it shows the branch's overdue
+    /// The company summary (ucContasAPagar) as FPrincipal opens it at start: it shows the branch's overdue
     /// payables (open expense parcels due before today) and charts the day's cash movements.
     /// </summary>
     [Collection("Banco de dados")]
@@ -45,7 +44,7 @@ namespace Cadastros.Tests
                     ConfiguracaoOperador.EmitenteLogado = emit;
                 }
 
-                var tela = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucContasAPagar, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+                var tela = new ucContasAPagar();
                 using (var janela = Funcoes.exibeUserControl(tela, true, true, false, ""))
                 {
                     janela.Show();
