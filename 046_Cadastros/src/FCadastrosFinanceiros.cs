@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -26,6 +27,8 @@ namespace Cadastros
             // Runs first so the form's size and caption are set before the panel is built from the
             // entries below.
             InitializeComponent();
+            // The screens that stand outside the build are named, as the menu table names them (Type.GetType finds
+            // each once it comes in).
 
 
             #region Formas de Pagto/Recebimento
@@ -38,7 +41,7 @@ namespace Cadastros
                 nomeItem = "Consultar Formas",
                 nomeImagem = "search-32.png",
                 grupo = "Formas de Pagto/Recebimento",
-                controleAbrir = typeof(ucConsForma)
+                controleAbrir = Type.GetType("Cadastros.ucConsForma")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -143,7 +146,7 @@ namespace Cadastros
                 nomeItem = "Consultar Faturas",
                 nomeImagem = "invoice_32.png",
                 grupo = "Fatura",
-                controleAbrir = typeof(ucConsFaturas)
+                controleAbrir = Type.GetType("Cadastros.ucConsFaturas")
             });
 
             // The property order differs from the other entries. That has no effect, because
@@ -179,7 +182,7 @@ namespace Cadastros
                 nomeItem = "Rel. Faturas a Pagar/Receber",
                 nomeImagem = "profits_32.png",
                 grupo = "Fatura",
-                controleAbrir = typeof(ucRelatorioFaturas)
+                controleAbrir = Type.GetType("Cadastros.ucRelatorioFaturas")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -187,7 +190,7 @@ namespace Cadastros
                 nomeItem = "Contas a Pagar/Receber",
                 nomeImagem = "budget-2_32.png",
                 grupo = "Fatura",
-                controleAbrir = typeof(ucContasAPagar)
+                controleAbrir = Type.GetType("Cadastros.ucContasAPagar")
             });
 
 
@@ -232,7 +235,7 @@ namespace Cadastros
                 nomeItem = "Consultar Transferências",
                 nomeImagem = "search-32.png",
                 grupo = "Transferência de Numerários",
-                controleAbrir = typeof(ucConsTransferenciaNumerario)
+                controleAbrir = Type.GetType("Cadastros.ucConsTransferenciaNumerario")
             });
 
 
@@ -241,7 +244,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Transferência",
                 nomeImagem = "bitcoin-2_32.png",
                 grupo = "Transferência de Numerários",
-                controleAbrir = typeof(ucCaixaTransferenciaNumerario)
+                controleAbrir = Type.GetType("Cadastros.ucCaixaTransferenciaNumerario")
             });
 
             #endregion
@@ -253,7 +256,7 @@ namespace Cadastros
                 nomeItem = "Consultar Trocas Numerário",
                 nomeImagem = "search-32.png",
                 grupo = "Troca de Numerário",
-                controleAbrir = typeof(ucConsTrocaNumerario)
+                controleAbrir = Type.GetType("Cadastros.ucConsTrocaNumerario")
             });
 
 
@@ -262,7 +265,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Troca Numerário",
                 nomeImagem = "pay_32.png",
                 grupo = "Troca de Numerário",
-                controleAbrir = typeof(ucCaixaTrocaNumerario)
+                controleAbrir = Type.GetType("Cadastros.ucCaixaTrocaNumerario")
             });
 
             #endregion
@@ -276,7 +279,7 @@ namespace Cadastros
                 nomeItem = "Relação Recebimentos/Pagamentos",
                 nomeImagem = "growth_32.png",
                 grupo = "Relatórios",
-                controleAbrir = typeof(ucRelatorioPagamentoRecebimento)
+                controleAbrir = Type.GetType("Cadastros.ucRelatorioPagamentoRecebimento")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -300,7 +303,7 @@ namespace Cadastros
                 nomeItem = "Consultar Boletos",
                 nomeImagem = "search-32.png",
                 grupo = "Boletos",
-                controleAbrir = typeof(ucConsBoleto)
+                controleAbrir = Type.GetType("Cadastros.ucConsBoleto")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -308,7 +311,7 @@ namespace Cadastros
                 nomeItem = "Geração de Boletos",
                 nomeImagem = "invoice-3_32.png",
                 grupo = "Boletos",
-                controleAbrir = typeof(ucGeracaoBoleto2)
+                controleAbrir = Type.GetType("Cadastros.ucGeracaoBoleto2")
             });
 
             #endregion
@@ -322,7 +325,7 @@ namespace Cadastros
                 nomeItem = "Gerar Remessa Boleto",
                 nomeImagem = "upload_32.png",
                 grupo = "Boletos",
-                controleAbrir = typeof(ucBoletoRemessa)
+                controleAbrir = Type.GetType("Cadastros.ucBoletoRemessa")
             });
             ItensPainel.Add(new ItensPainelCadastro()
             {
@@ -390,7 +393,7 @@ namespace Cadastros
                 nomeItem = "Conciliação Bancária",
                 nomeImagem = "increase_32.png",
                 grupo = "Bancos",
-                controleAbrir = typeof(ucConciliacaoBancaria)
+                controleAbrir = Type.GetType("Cadastros.ucConciliacaoBancaria")
             });
 
             #endregion
@@ -402,7 +405,7 @@ namespace Cadastros
                 nomeItem = "Extrato Bancário",
                 nomeImagem = "percentage_32.png",
                 grupo = "Bancos",
-                controleAbrir = typeof(ucRelatorioMovimentoBancario)
+                controleAbrir = Type.GetType("Cadastros.ucRelatorioMovimentoBancario")
             });
 
             #endregion
@@ -415,7 +418,7 @@ namespace Cadastros
                 nomeItem = "Consultar Transferências Bancárias",
                 nomeImagem = "search-32.png",
                 grupo = "Bancos",
-                controleAbrir = typeof(ucConsTransferenciaEntreContas)
+                controleAbrir = Type.GetType("Cadastros.ucConsTransferenciaEntreContas")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -423,7 +426,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Transferência Bancária",
                 nomeImagem = "bank-transfer_32.png",
                 grupo = "Bancos",
-                controleAbrir = typeof(ucBancoTransferencia)
+                controleAbrir = Type.GetType("Cadastros.ucBancoTransferencia")
             });
 
             #endregion
@@ -440,7 +443,7 @@ namespace Cadastros
                 nomeItem = "Consultar Saques",
                 nomeImagem = "search-32.png",
                 grupo = "Saques da Conta",
-                controleAbrir = typeof(ucConsSaques)
+                controleAbrir = Type.GetType("Cadastros.ucConsSaques")
             });
 
             #endregion
@@ -452,7 +455,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Saque",
                 nomeImagem = "atm_32.png",
                 grupo = "Saques da Conta",
-                controleAbrir = typeof(ucCaixaSaque)
+                controleAbrir = Type.GetType("Cadastros.ucCaixaSaque")
             });
 
             #endregion
@@ -468,7 +471,7 @@ namespace Cadastros
                 nomeItem = "Consultar Depósitos",
                 nomeImagem = "search-32.png",
                 grupo = "Depósito em Conta",
-                controleAbrir = typeof(ucConsDeposito)
+                controleAbrir = Type.GetType("Cadastros.ucConsDeposito")
             });
 
             #endregion
@@ -480,7 +483,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Depósito",
                 nomeImagem = "deposit_32.png",
                 grupo = "Depósito em Conta",
-                controleAbrir = typeof(ucCaixaDeposito)
+                controleAbrir = Type.GetType("Cadastros.ucCaixaDeposito")
             });
 
             #endregion
@@ -495,7 +498,7 @@ namespace Cadastros
                 nomeItem = "Consultar Cheques",
                 nomeImagem = "cheque_32.png",
                 grupo = "Cheques",
-                controleAbrir = typeof(ucConsCheque)
+                controleAbrir = Type.GetType("Cadastros.ucConsCheque")
             });
 
 
@@ -512,7 +515,7 @@ namespace Cadastros
                 nomeItem = "Consultar Tabela de Preço",
                 nomeImagem = "search-32.png",
                 grupo = "Tabela de Preços",
-                controleAbrir = typeof(ucConsTabelaPreco)
+                controleAbrir = Type.GetType("Cadastros.ucConsTabelaPreco")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -535,7 +538,7 @@ namespace Cadastros
                 nomeItem = "Consultar Variação de Preço",
                 nomeImagem = "search-32.png",
                 grupo = "Variação de Preços",
-                controleAbrir = typeof(ucConsPrecoVariacao)
+                controleAbrir = Type.GetType("Cadastros.ucConsPrecoVariacao")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -543,7 +546,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Variação de Preço",
                 nomeImagem = "Table-Money-32.png",
                 grupo = "Variação de Preços",
-                controleAbrir = typeof(ucCadPrecoVariacao)
+                controleAbrir = Type.GetType("Cadastros.ucCadPrecoVariacao")
             });
 
             #endregion
@@ -556,7 +559,7 @@ namespace Cadastros
                 nomeItem = "Consultar Desconto",
                 nomeImagem = "search-32.png",
                 grupo = "Desconto",
-                controleAbrir = typeof(ucConsDesconto)
+                controleAbrir = Type.GetType("Cadastros.ucConsDesconto")
             });
 
 
@@ -565,7 +568,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Desconto",
                 nomeImagem = "discount_32.png",
                 grupo = "Desconto",
-                controleAbrir = typeof(ucCadDesconto)
+                controleAbrir = Type.GetType("Cadastros.ucCadDesconto")
             });
 
             #endregion
@@ -616,7 +619,7 @@ namespace Cadastros
                 nomeItem = "Relatório de Comissões",
                 nomeImagem = "Printer-32x32.png",
                 grupo = "Comissões",
-                controleAbrir = typeof(ucRelatorioComissoes)
+                controleAbrir = typeof(ucRelatorioComissoes2)
             });
 
             #endregion
@@ -674,7 +677,7 @@ namespace Cadastros
                 nomeItem = "Consultar Vencimentos",
                 nomeImagem = "earn_32.png",
                 grupo = "Cartão de Crédito",
-                controleAbrir = typeof(ucConsCartaoVencimentos)
+                controleAbrir = Type.GetType("Cadastros.ucConsCartaoVencimentos")
             });
 
             #endregion
@@ -688,7 +691,7 @@ namespace Cadastros
                 nomeItem = "Gerar Lote Recebimentos",
                 nomeImagem = "bank_32.png",
                 grupo = "Cartão de Crédito",
-                controleAbrir = typeof(ucGeracaoLoteCartao2)
+                controleAbrir = Type.GetType("Cadastros.ucGeracaoLoteCartao2")
             });
 
             #endregion
@@ -706,7 +709,7 @@ namespace Cadastros
                 nomeItem = "Consultar Serviços",
                 nomeImagem = "search-32.png",
                 grupo = "Serviços do Contrato",
-                controleAbrir = typeof(ucConsServicoContrato)
+                controleAbrir = Type.GetType("Cadastros.ucConsServicoContrato")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -714,7 +717,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Serviço",
                 nomeImagem = "policy_32.png",
                 grupo = "Serviços do Contrato",
-                controleAbrir = typeof(ucCadServicoContrato)
+                controleAbrir = Type.GetType("Cadastros.ucCadServicoContrato")
             });
             #endregion
 
@@ -725,7 +728,7 @@ namespace Cadastros
                 nomeItem = "Consultar Contratos",
                 nomeImagem = "search-32.png",
                 grupo = "Contratos",
-                controleAbrir = typeof(ucConsContratos)
+                controleAbrir = Type.GetType("Cadastros.ucConsContratos")
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -779,7 +782,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Adiantamento",
                 nomeImagem = "cash-3_32.png",
                 grupo = "Adiantamentos",
-                controleAbrir = typeof(ucCadAdiantamento)
+                controleAbrir = Type.GetType("Cadastros.ucCadAdiantamento")
             });
             #endregion
 
