@@ -11,7 +11,8 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Finance registration screens ([S5]): a contract saved through ucCadContrato, which opens its invoice generation.
+    /// Finance ([S5]): a contract saved through ucCadContrato, which opens its invoice generation; a payment condition and
+    /// a bank account included from their lookups; the online boletos of PagHiper and Sicoob.
     /// </summary>
     [Collection("Banco de dados")]
     public class CadastrosFinanceirosTests
@@ -214,6 +215,99 @@ namespace Cadastros.Tests
                     Assert.Equal(new object[] { "CONTA MOVIMENTO", idBanco, "12345", "3010" }, new object[] { conta.descricao, conta.idBanco, conta.numeroConta, conta.agencia });
                 }
                 Assert.Equal("SICOOB", consulta.tbl.Rows.Cast<System.Data.DataRow>().Single()["descricaoBanco"]);
+            }
+        }
+
+        /// <summary>
+        /// The boletos of an invoice of 300.00 in two parcels issued as the invoice screens do (Funcoes.gerarBoletoAsync)
+        /// on a PagHiper account (BoletoOnlineService) and on a Sicoob one (the bank's API, with the branch's
+        /// certificate), against the stand-in of 127.0.0.1:47451: each parcel's boleto is registered there with its
+        /// value, and keeps the typeable line the bank answers.
+        /// </summary>
+        [Theory]
+        [InlineData("PagHiper", "success")]
+        [InlineData("Sicoob", "OK")]
+        public void BoletosOnlineDasParcelasPagHiperESicoob(string administradora, string resultado)
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            using (new BancoTeste())
+            using (var banco = new clBoletosOnline.Tests.BancoLocal())
+            {
+                int idFatura, idConta;
+                using (var db = new ZalroLixEntities())
+                {
+                    var maringa = cidade.Createcidade(0, "MARINGA", "87000000", 4115200, 1058, "PR");
+                    db.cidade.AddObject(maringa);
+                    db.SaveChanges();
+                    var emit = emitente.Createemitente(0, "OFICINA EXEMPLO LTDA", "OFICINA EXEMPLO", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", maringa.id, "4430000000", Guid.NewGuid());
+                    var certificado = FiscalComum.AmbienteFiscal.Certificado();
+                    emit.InstalacaoCertificadoDigital.Add(new InstalacaoCertificadoDigital
+                    {
+                        dataPedidoInstalacao = DateTime.Now, arquivoCertificado = certificado.Export(System.Security.Cryptography.X509Certificates.X509ContentType.Pfx, "1234"),
+                        senhaCertificado = "1234", dataVencimentoCertificado = certificado.NotAfter, idnInstalado = true
+                    });
+                    db.emitente.AddObject(emit);
+                    var cliente = parceiro.Createparceiro(0, "MARIA SOUZA", "MARIA SOUZA", "F", true, false, false, false);
+                    cliente.cpfcnpj = "12345678909";
+                    // PagHiper asks for the payer's e-mail.
+                    cliente.email = "maria@exemplo.com.br";
+                    cliente.logradouro = "RUA B";
+                    cliente.numero = "20";
+                    cliente.bairro = "CENTRO";
+                    cliente.cep = "87000000";
+                    cliente.idCidade = maringa.id;
+                    db.parceiro.AddObject(cliente);
+                    var bancoConta = Banco.CreateBanco(0, administradora.ToUpper());
+                    bancoConta.codigoCompensacao = administradora == "Sicoob" ? "756" : "001";
+                    db.Banco.AddObject(bancoConta);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false });
+                    db.SaveChanges();
+
+                    var conta = Conta.CreateConta(0, "98765", "3010", bancoConta.id, administradora + " COBRANCA");
+                    conta.numeroContaDV = "4";
+                    conta.codigoCedente = "123456";
+                    conta.nomeCedente = "OFICINA EXEMPLO LTDA";
+                    conta.cpfCnpjCedente = "11222333000181";
+                    conta.idCidadeCedente = maringa.id;
+                    conta.especieDocumento = "DM";
+                    conta.AdministradoraBoletoOnline = administradora;
+                    conta.chaveIntegracaoBoletoOnline = "apk_teste";
+                    conta.tokenIntegracaoBoletoOnline = "tk";
+                    conta.clientID = "cid";
+                    db.Conta.AddObject(conta);
+
+                    var fatura = BancoDados.Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 300m, 300m, 300, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idParceiro = cliente.id;
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(30), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 2, DateTime.Today.AddDays(60), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    idFatura = fatura.id;
+                    idConta = conta.id;
+                }
+                try
+                {
+                    // On a worker thread, so that a message box the generation shows fails the test instead of holding it.
+                    Assert.True(System.Threading.Tasks.Task.Run(() => Funcoes.gerarBoletoAsync(idFatura, idConta, true)).Wait(TimeSpan.FromMinutes(2)));
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var boletos = db.Boleto.OrderBy(c => c.dataVencimento).ToList();
+                        Assert.Equal(2, boletos.Count);
+                        Assert.All(boletos, b => Assert.Equal(resultado, b.resultadoEnvioBoleto));
+                        Assert.Equal(new[] { 150m, 150m }, banco.Titulos.Select(t => t.Valor));
+                        Assert.All(banco.Titulos, t => Assert.Equal(administradora, t.Banco));
+                        Assert.Equal(banco.Titulos.Select(t => t.LinhaDigitavel), boletos.Select(b => b.linhaDigitavel));
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
             }
         }
     }
