@@ -371,12 +371,8 @@ namespace Cadastros
             this.tbSeguradora.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbSeguradora_DepoisSelecao);
             Campo(this.label58, this.cbResponsavelSeguro, "Responsável pelo Seguro", 390, 200, 1);
             this.cbResponsavelSeguro.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            Campo(this.label60, this.tbNomeSeguradora, "Nome da Seguradora", 15, 360, 2);
-            this.label60.Top += 45;
-            this.tbNomeSeguradora.Top += 45;
-            Campo(this.label61, this.tbNumeroApolice, "Número da Apólice", 390, 200, 3);
-            this.label61.Top += 45;
-            this.tbNumeroApolice.Top += 45;
+            Campo(this.label60, this.tbNomeSeguradora, "Nome da Seguradora", 15, 360, 2, 51);
+            Campo(this.label61, this.tbNumeroApolice, "Número da Apólice", 390, 200, 3, 51);
             this.tbNumeroApolice.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbNumeroApolice_KeyPress);
             this.simpleButton11.Location = new System.Drawing.Point(600, 66);
             this.simpleButton11.Name = "simpleButton11";
@@ -636,13 +632,13 @@ namespace Cadastros
             this.gcIbsCbs.Controls.Add(this.panelControl14);
         }
 
-        /// <summary>A caption over its field, both at column x of a 50-pixel entry band.</summary>
-        private static void Campo(Control legenda, Control campo, string texto, int x, int largura, int ordem)
+        /// <summary>A caption over its field, both at column x of a 45-pixel entry band starting at y.</summary>
+        private static void Campo(Control legenda, Control campo, string texto, int x, int largura, int ordem, int y = 6)
         {
-            legenda.Location = new System.Drawing.Point(x, 6);
+            legenda.Location = new System.Drawing.Point(x, y);
             legenda.Text = texto;
             legenda.AutoSize = true;
-            campo.Location = new System.Drawing.Point(x, 23);
+            campo.Location = new System.Drawing.Point(x, y + 17);
             campo.Size = new System.Drawing.Size(largura, 21);
             campo.TabIndex = ordem;
         }

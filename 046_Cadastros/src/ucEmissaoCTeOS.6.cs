@@ -608,6 +608,12 @@ namespace Cadastros
             {
                 components.Dispose();
             }
+            // The status timer is not in components: it is disposed here, as ucEmissaoCte does, so
+            // no tick runs against the closed screen.
+            if (disposing && tmStatusCTe != null)
+            {
+                tmStatusCTe.Dispose();
+            }
             base.Dispose(disposing);
         }
     }    
