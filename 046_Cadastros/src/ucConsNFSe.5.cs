@@ -357,8 +357,7 @@ namespace Cadastros {
         }
 
         private void button22_Click(object sender, EventArgs e) {
-            // Opened by name, as the menu opens it: the report screen belongs to the reports area.
-            UserControl uc = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucRelatorioFaturas, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+            ucRelatorioFaturas uc = new ucRelatorioFaturas();
 
             Form frmAbrir = Funcoes.exibeUserControl(uc, true);
             frmAbrir.ShowDialog();
