@@ -279,7 +279,7 @@ namespace Cadastros
                 nomeItem = "Relação Recebimentos/Pagamentos",
                 nomeImagem = "growth_32.png",
                 grupo = "Relatórios",
-                controleAbrir = Type.GetType("Cadastros.ucRelatorioPagamentoRecebimento")
+                controleAbrir = typeof(ucRelatorioPagamentoRecebimento2)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
