@@ -224,18 +224,13 @@ namespace Cadastros
                     monitorLote = usarLote ? new NFSeNacional.TransmissaoLoteMonitor() : null;
                     // This needs idParceiro to have a value, so issuing notes from an order
                     // without a partner throws here.
-                    // The billing screen ucOrdemServicoFaturar stands nowhere in the repository: opened by name.
-                    Type tipoFaturar = Type.GetType("Cadastros.ucOrdemServicoFaturar");
-                    if (tipoFaturar != null)
-                    {
-                        var form = (UserControl)Activator.CreateInstance(tipoFaturar, ordemServico.idEmitente, ordemServico.idParceiro.Value, ordemServico.id, "");
-                        var frmOrdemServicoFaturar = Funcoes.exibeUserControl(form, false, false, false, "");
+                    var form = new ucOrdemServicoFaturar(ordemServico.idEmitente, ordemServico.idParceiro.Value, ordemServico.id, "");
+                    var frmOrdemServicoFaturar = Funcoes.exibeUserControl(form, false, false, false, "");
 
-                        frmOrdemServicoFaturar.ShowDialog();
+                    frmOrdemServicoFaturar.ShowDialog();
 
-                        frmOrdemServicoFaturar.Dispose();
-                        form.Dispose();
-                    }
+                    frmOrdemServicoFaturar.Dispose();
+                    form.Dispose();
 
                     // As notas novas são as que passam a fazer parte do faturamento da OS.
                     if (usarLote)
