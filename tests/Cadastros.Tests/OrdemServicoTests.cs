@@ -157,5 +157,110 @@ namespace Cadastros.Tests
                 Desloga();
             }
         }
+
+        /// <summary>
+        /// A closed order billed on an NFS-e as the program does it: the documents screen shown after closing, "Emitir
+        /// NF-e/NFS-e" ticked and saved, opens the billing screen, which opens the issuer's NFS-e screen (national standard)
+        /// with the order's service; saving it links the note to the order and marks the service billed.
+        /// </summary>
+        [Fact]
+        public void OrdemServicoEncerradaFaturadaEmNFSe()
+        {
+            using (new BancoTeste())
+            using (var api = new SefazStandIn.SefazServidor(CTeTests.PortaSefaz))
+            {
+                FiscalComum.AmbienteFiscal.PrepararPastas();
+                Telas.MantemConfiguracaoDoDominio();
+                // The issuer on the national NFS-e standard, the customer, the NFS-e operation and service of the NFS-e tests.
+                var argumentos = new object[] { false, 0, 0, 0 };
+                typeof(NFSeTests).GetMethod("Cadastra", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, argumentos);
+                int idOperacaoNFSe = (int)argumentos[1], idCliente = (int)argumentos[2], idServicoNFSe = (int)argumentos[3];
+                using (var db = new ZalroLixEntities())
+                {
+                    var grupo = GrupoServico.CreateGrupoServico(0, "INFORMATICA");
+                    db.GrupoServico.AddObject(grupo);
+                    var operacaoOS = operacao.Createoperacao(0, "ORDEM DE SERVICO", false);
+                    operacaoOS.idnES = 1;
+                    db.operacao.AddObject(operacaoOS);
+                    db.SaveChanges();
+                    var servico = Servico.CreateServico(0, "MANUTENCAO DE COMPUTADORES", grupo.id, "UN", 150m, 150m, 0m, 1m);
+                    servico.idServicoNFSe = idServicoNFSe;
+                    // The model keeps the service's NFS-e link twice (idServicoNFSe, which the service screen sets, and the
+                    // association the national NFS-e screen reads, on another column): both are filled.
+                    servico.NFSeServicos = db.NFSeServicos.Single(c => c.id == idServicoNFSe);
+                    db.Servico.AddObject(servico);
+                    db.SaveChanges();
+                    var os = OrdemServico.CreateOrdemServico(0, db.emitente.Single().id, ConfiguracaoOperador.OperadorLogado.id, operacaoOS.id, DateTime.Now.AddHours(-2),
+                        0m, 150m, 0m, 0m, 0m, 150m, 150m, 0m, 150m, "Encerrada");
+                    os.numeroOS = 16;
+                    os.idParceiro = idCliente;
+                    os.OrdemServicoServico.Add(OrdemServicoServico.CreateOrdemServicoServico(0, servico.id, 1m, 150m, 150m, 0m, 150m, 0m, ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 0));
+                    db.OrdemServico.AddObject(os);
+                    db.SaveChanges();
+                    idOS = os.id;
+                }
+
+                bool faturando = false, emitindo = false;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var formularios = Application.OpenForms.Cast<Form>().ToList();
+                        var faturar = formularios.SelectMany(f => f.Controls.OfType<ucOrdemServicoFaturar>()).FirstOrDefault();
+                        var nfse = formularios.SelectMany(f => f.Controls.OfType<ucEmissaoNFSePadrao>()).FirstOrDefault();
+                        if (nfse != null && !emitindo)
+                        {
+                            emitindo = true;
+                            // Run after the tick returns: the dialogs these open hold the tick otherwise.
+                            nfse.BeginInvoke((Action)(() =>
+                            {
+                                nfse.controleNacional.GetType().GetMethod("btnGravar_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                    .Invoke(nfse.controleNacional, new object[] { nfse.controleNacional, EventArgs.Empty });
+                                nfse.FindForm()?.Close();
+                            }));
+                        }
+                        else if (faturar != null && !faturando)
+                        {
+                            faturando = true;
+                            Telas.Controle<LookUpEdit>(faturar, "lueOperacao").EditValue = idOperacaoNFSe;
+                            faturar.BeginInvoke((Action)(() => Telas.Controle<SimpleButton>(faturar, "btnFaturarServicos").PerformClick()));
+                        }
+                    };
+                    timer.Start();
+                    var mensagens = Telas.RespondeMensagens(() =>
+                    {
+                        using (var form = new Form())
+                        {
+                            var documentos = new ucEmissaoDocumentosOS(idOS);
+                            form.Controls.Add(documentos);
+                            form.Show();
+                            Telas.Controle<CheckEdit>(documentos, "cbEmitirNFeNFSe").Checked = true;
+                            Telas.Controle<SimpleButton>(documentos, "simpleButton1").PerformClick();
+                        }
+                    });
+                    Assert.True(faturando && emitindo, string.Join(" | ", mensagens));
+                }
+
+                notafiscal nota = null;
+                Telas.RespondeMensagens(() =>
+                {
+                    for (int i = 0; i < 1200 && (nota == null || nota.nfeCstat == null || nota.nfeCstat == 0); i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(100);
+                        using (var db = new ZalroLixEntities())
+                            nota = db.notafiscal.FirstOrDefault(n => n.idnEmiteNFSe == true);
+                    }
+                });
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(nota.id, db.OrdemServicoFaturada.Single(c => c.idOrdemServico == idOS && c.tipoNota == "NFSe").idNotaFiscal);
+                    Assert.Equal(150m, db.OrdemServicoServico.Single(c => c.idOrdemServico == idOS).valorFaturado);
+                    Assert.Equal(150m, db.NFseItens.Single(c => c.idNotaFiscal == nota.id).valorTributavel);
+                }
+                Assert.Equal(100, nota.nfeCstat);
+                Desloga();
+            }
+        }
     }
 }
