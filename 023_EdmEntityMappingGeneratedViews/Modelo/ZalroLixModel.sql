@@ -6518,8 +6518,7 @@ CREATE TABLE [Servico] (
     [tempoMinimoServico] NUMERIC,
     [dataUltimaAlteracao] DATETIME,
     [idnUtilizaNoApp] BIT,
-    [idnHabilitaCampoPrecoAppOSTransporte] BIT,
-    [Servico_ServicosNFSe_id] INTEGER
+    [idnHabilitaCampoPrecoAppOSTransporte] BIT
 );
 CREATE TABLE [ServicoContrato] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -6529,8 +6528,7 @@ CREATE TABLE [ServicoContrato] (
     [idReceita] INTEGER NOT NULL,
     [idCentroCusto] INTEGER,
     [idServicoNFSe] INTEGER,
-    [descricaoServicoNFSe] TEXT COLLATE NOCASE,
-    [ServicoContrato_NFSeServicos_id] INTEGER
+    [descricaoServicoNFSe] TEXT COLLATE NOCASE
 );
 CREATE TABLE [ServicoContratoGrupo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,

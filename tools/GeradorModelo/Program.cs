@@ -313,12 +313,15 @@ namespace GeradorModelo
         /// idTributacao as its tax rule ("Selecione a Tributação"), and Tributacao.calculaTributacao takes the
         /// classification's produtoimposto as that rule. The CT-e screen stores its start and end municipalities in
         /// cteIdCidadeInicio/cteIdCidadeFim, and the CT-e's XML (clServicosDFe PreencheCTe) reads them as cidade1/cidade2.
+        /// A service's (and a contract service's) NFS-e service is idServicoNFSe: ucCadServico binds it, the NFS-e screens read it as NFSeServicos.
         /// </summary>
         private static readonly Dictionary<string, string> ChavesSemNome = new Dictionary<string, string>
         {
             ["FK_classificacaotributaria_produtoimposto"] = "idTributacao",
             ["FK_notafiscal_cidade1"] = "cteIdCidadeInicio",
             ["FK_notafiscal_cidade2"] = "cteIdCidadeFim",
+            ["FK_Servico_ServicosNFSe"] = "idServicoNFSe",
+            ["FK_ServicoContrato_NFSeServicos"] = "idServicoNFSe",
         };
 
         // idGrupoParceiro for parceiroGrupo: the same words in another order.

@@ -1686,14 +1686,14 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ServicoContratoServicosOS_ServicoContrato", "ServicoContrato", RelationshipMultiplicity.One, typeof(BancoDados.ServicoContrato), "ServicoContratoServicosOS", RelationshipMultiplicity.Many, typeof(BancoDados.ServicoContratoServicosOS), true)]
 // ServicoContrato.idCentroCusto -> CentroCusto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ServicoContrato_CentroCusto", "CentroCusto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CentroCusto), "ServicoContrato", RelationshipMultiplicity.Many, typeof(BancoDados.ServicoContrato), true)]
-// sem coluna correspondente em ServicoContrato: coluna ServicoContrato_NFSeServicos_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ServicoContrato_NFSeServicos", "NFSeServicos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFSeServicos), "ServicoContrato", RelationshipMultiplicity.Many, typeof(BancoDados.ServicoContrato))]
+// ServicoContrato.idServicoNFSe -> NFSeServicos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ServicoContrato_NFSeServicos", "NFSeServicos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFSeServicos), "ServicoContrato", RelationshipMultiplicity.Many, typeof(BancoDados.ServicoContrato), true)]
 // ServicoContrato.idReceita -> ReceitaDespesa.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ServicoContrato_ReceitaDespesa", "ReceitaDespesa", RelationshipMultiplicity.One, typeof(BancoDados.ReceitaDespesa), "ServicoContrato", RelationshipMultiplicity.Many, typeof(BancoDados.ServicoContrato), true)]
 // Servico.idGrupoServico -> GrupoServico.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Servico_GrupoServico", "GrupoServico", RelationshipMultiplicity.One, typeof(BancoDados.GrupoServico), "Servico", RelationshipMultiplicity.Many, typeof(BancoDados.Servico), true)]
-// sem coluna correspondente em Servico: coluna Servico_ServicosNFSe_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_Servico_ServicosNFSe", "NFSeServicos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFSeServicos), "Servico", RelationshipMultiplicity.Many, typeof(BancoDados.Servico))]
+// Servico.idServicoNFSe -> NFSeServicos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_Servico_ServicosNFSe", "NFSeServicos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFSeServicos), "Servico", RelationshipMultiplicity.Many, typeof(BancoDados.Servico), true)]
 // Servico.idGrupoFiscal -> grupofiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Servico_grupofiscal", "grupofiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.grupofiscal), "Servico", RelationshipMultiplicity.Many, typeof(BancoDados.Servico), true)]
 // SpedIcmsCredito.idFilial -> emitente.id
