@@ -185,9 +185,6 @@ namespace Cadastros.Tests
                     db.SaveChanges();
                     var servico = Servico.CreateServico(0, "MANUTENCAO DE COMPUTADORES", grupo.id, "UN", 150m, 150m, 0m, 1m);
                     servico.idServicoNFSe = idServicoNFSe;
-                    // The model keeps the service's NFS-e link twice (idServicoNFSe, which the service screen sets, and the
-                    // association the national NFS-e screen reads, on another column): both are filled.
-                    servico.NFSeServicos = db.NFSeServicos.Single(c => c.id == idServicoNFSe);
                     db.Servico.AddObject(servico);
                     db.SaveChanges();
                     var os = OrdemServico.CreateOrdemServico(0, db.emitente.Single().id, ConfiguracaoOperador.OperadorLogado.id, operacaoOS.id, DateTime.Now.AddHours(-2),
