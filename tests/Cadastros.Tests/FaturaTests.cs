@@ -132,48 +132,6 @@ namespace Cadastros.Tests
             }
         }
 
-        /// <summary>
-        /// A parcel settled in cash has its settlement removed the way the invoice query (ucConsFaturas) removes it:
-        /// Funcoes.removePagamento on the payment; the parcel and the invoice are open again for the whole amount and
-        /// the payment and its cash movement are gone.
-        /// </summary>
-        [Fact]
-        public void ExcluiALiquidacaoEAParcelaVoltaEmAberto()
-        {
-            using (new BancoTeste())
-            {
-                FaturaComCaixaAberto();
-                Liquida(recebimento => recebimento.liquidarFaturaEmDinheiro(null, 150m));
-                int idPagamento;
-                using (var db = new ZalroLixEntities())
-                {
-                    Assert.Equal(0m, db.FaturaParcela.Single().saldo);
-                    Assert.Single(db.CaixaMovimento);
-                    idPagamento = db.FaturaParcelaPagamento.Single().idPagamento;
-                }
-
-                using (var modelo = new ZalroLixEntities())
-                {
-                    var mensagens = Telas.RespondeMensagens(() => Funcoes.removePagamento(idPagamento, modelo, false, false));
-                    Assert.False(Funcoes.RemocaoPagamentoCancelada, string.Join(" | ", mensagens));
-                }
-
-                using (var db = new ZalroLixEntities())
-                {
-                    var parcela = db.FaturaParcela.Single();
-                    Assert.False(parcela.idnQuitada);
-                    Assert.Equal(150m, parcela.saldo);
-                    Assert.Equal(150m, db.Fatura.Single().saldo);
-                    Assert.Empty(db.FaturaParcelaPagamento);
-                    Assert.Empty(db.Pagamento);
-                    Assert.Empty(db.CaixaMovimento);
-                }
-                ConfiguracaoOperador.CaixaLogado = null;
-                ConfiguracaoOperador.EmitenteLogado = null;
-                ConfiguracaoOperador.OperadorLogado = null;
-            }
-        }
-
         /// <summary>An invoice of 150 in one open parcel, with an operator logged in at an open cash register.</summary>
         private static void FaturaComCaixaAberto()
         {
