@@ -2,12 +2,13 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using BancoDados.Tests;
 using Xunit;
 
 namespace Cadastros.Tests
 {
-    /// <summary>The Sintegra file of one month, as Funcoes.gerarArquivosContador makes it.</summary>
+    /// <summary>The Sintegra file of one month, generated on FGeracaoSintegra, the screen the menu opens.</summary>
     [Collection("Banco de dados")]
     public class SintegraTests
     {
@@ -41,10 +42,16 @@ INSERT INTO [NFProduto] ([id], [idNotaFiscal], [idProduto], [descricao], [ncm], 
                 }
                 string arquivo = Path.Combine(banco.Pasta, "Sintegra.txt");
 
-                var sintegra = new Sintegra.Sintegra(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), 1, 1, 0, false);
-                sintegra.destacarImposto = true;
-                sintegra.CarregarDados();
-                sintegra.gerarArquivoSintegra(arquivo, false);
+                using (var tela = new FGeracaoSintegra())
+                {
+                    tela.Show();
+                    Telas.Controle<DateTimePicker>(tela, "dtInicio").Value = new DateTime(2026, 3, 1);
+                    Telas.Controle<DateTimePicker>(tela, "dtFim").Value = new DateTime(2026, 3, 31);
+                    Telas.Controle<ComboBox>(tela, "cbEmitente").SelectedValue = 1;
+                    Telas.Controle<TextBox>(tela, "tbArquivo").Text = arquivo;
+                    var mensagens = Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "btnGerar").PerformClick());
+                    Assert.Contains(mensagens, m => m.Contains("Arquivo gerado com sucesso!"));
+                }
 
                 string[] linhas = File.ReadAllLines(arquivo);
                 Assert.Equal(new[] { "10", "11", "50", "50", "54", "54", "54", "75", "75", "90" }, linhas.Select(l => l.Substring(0, 2)));
