@@ -146,7 +146,7 @@ namespace Cadastros
                 nomeItem = "Consultar Faturas",
                 nomeImagem = "invoice_32.png",
                 grupo = "Fatura",
-                controleAbrir = Type.GetType("Cadastros.ucConsFaturas")
+                controleAbrir = typeof(ucConsFaturas)
             });
 
             // The property order differs from the other entries. That has no effect, because
@@ -182,7 +182,7 @@ namespace Cadastros
                 nomeItem = "Rel. Faturas a Pagar/Receber",
                 nomeImagem = "profits_32.png",
                 grupo = "Fatura",
-                controleAbrir = Type.GetType("Cadastros.ucRelatorioFaturas")
+                controleAbrir = typeof(ucRelatorioFaturas)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -190,7 +190,7 @@ namespace Cadastros
                 nomeItem = "Contas a Pagar/Receber",
                 nomeImagem = "budget-2_32.png",
                 grupo = "Fatura",
-                controleAbrir = Type.GetType("Cadastros.ucContasAPagar")
+                controleAbrir = typeof(ucContasAPagar)
             });
 
 

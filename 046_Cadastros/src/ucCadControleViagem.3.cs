@@ -437,11 +437,7 @@ namespace Cadastros
             if (fatura == null || fatura.id == 0)
                 return;
 
-            // The invoice consult screen belongs to the finance area: opened by name (absent from the build, nothing opens).
-            Type ucConsFaturas = Type.GetType("Cadastros.ucConsFaturas");
-            if (ucConsFaturas == null)
-                return;
-            UserControl consFaturas = (UserControl)Activator.CreateInstance(ucConsFaturas, fatura.id);
+            ucConsFaturas consFaturas = new ucConsFaturas(fatura.id);
             Funcoes.exibeUserControl(consFaturas, true, true, false, "").ShowDialog();
 
             // Reloaded after the dialog closes since invoices may have changed there.

@@ -163,7 +163,12 @@ namespace Cadastros
                         case BancoDados.TipoRegistroOrigemFatura.NFSe:
                             if (nf != null)
                             {
-                                exibirTelaPorNome("ucConsNFSe", "Consulta de NFSe", nf); // by name: out of the Cadastros build or standing nowhere
+                                using (ucConsNFSe consNFSe = new ucConsNFSe(nf))
+                                {
+                                    Form frmConsNFSe = Funcoes.exibeUserControl(consNFSe, true, true, false, "Consulta de NFSe");
+                                    frmConsNFSe.ShowDialog();
+                                    frmConsNFSe.Dispose();
+                                }
                             }
                             break;
                         case BancoDados.TipoRegistroOrigemFatura.CTe:

@@ -395,8 +395,7 @@ namespace Cadastros
             FaturaParcela fp = gvFatura.GetRow(gvFatura.FocusedRowHandle) as FaturaParcela;
             if (fp != null)
             {
-                // Opened by name: the invoice screen belongs to the finance area.
-                UserControl ucCons = (UserControl)Activator.CreateInstance(Type.GetType("Cadastros.ucConsFaturas, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), fp.idFatura);
+                ucConsFaturas ucCons = new ucConsFaturas(fp.idFatura);
                 Form f = Funcoes.exibeUserControl(ucCons, true, true, false, "");
                 f.ShowDialog();
                 f.Dispose();
