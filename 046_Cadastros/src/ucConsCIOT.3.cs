@@ -341,6 +341,22 @@ namespace Cadastros
 
                     await EncerrarViaCiotOnline(operacaoSel);
                 }
+                else if (operacaoSel.plataformaIntegracao == "Extratta")
+                {
+                    // Extratta closes the CIOT with the branch's application CNPJ and token.
+                    BancoDados.emitente filial = modelo.emitente.First(c => c.id == operacaoSel.idFilial);
+                    var retorno = await new clExtratta.Extratta(filial.cnpjAplicacaoExtratta, filial.tokenExtratta).EncerrarCIOT(operacaoSel.codigoIdentificacaoOperacao);
+                    if (retorno.Sucesso)
+                    {
+                        operacaoSel.dataEncerramento = DateTime.Now;
+                        operacaoSel.estadoCiot = "Encerrado";
+                        modelo.mdfeCIOT.ApplyCurrentValues(operacaoSel);
+                        modelo.SaveChanges();
+                        MessageBox.Show("Encerramento efetuado!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                        MessageBox.Show(retorno.Mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 else
                 {
                     var encerrar = new ucEncerrarCIOT(operacaoSel);

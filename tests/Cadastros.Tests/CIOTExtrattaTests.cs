@@ -21,12 +21,18 @@ namespace Cadastros.Tests
     public class CIOTExtrattaTests
     {
         private readonly List<JObject> viagens = new List<JObject>();
+        private readonly List<string> encerrados = new List<string>();
 
         // Stand-in for the Extratta REST API: a trip of the branch's application (its CNPJ and token) gets an id and
         // a declared CIOT.
         private Resposta ExtrattaLocal(Requisicao r)
         {
             var pedido = JObject.Parse(r.Corpo);
+            if (r.Caminho == "/extratta/ContratoAgregado/Encerrar" && (string)pedido["Token"] == "tk-extratta")
+            {
+                encerrados.Add((string)pedido["CIOT"]);
+                return new Resposta { Corpo = new JObject { ["Sucesso"] = true, ["Objeto"] = new JObject { ["StatusViagem"] = "Encerrado" } }.ToString() };
+            }
             if (r.Caminho != "/extratta/Viagem/Integrar" || (string)pedido["Token"] != "tk-extratta" || (string)pedido["CNPJAplicacao"] != "12345678000195")
                 return new Resposta { Status = 401, Corpo = new JObject { ["Sucesso"] = false, ["Mensagem"] = "Token inválido" }.ToString() };
             viagens.Add(pedido);
@@ -66,6 +72,44 @@ namespace Cadastros.Tests
                     Assert.Equal(ids[1], ciot.idContratado);
                     Assert.Equal(12000m, ciot.mdfeCIOTViagem.Single().mdfeCIOTNotaFiscal.Single().pesoCarga);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The saved trip's CIOT listed in the CIOT consult screen on the Extratta platform: "Encerrar" closes it at
+        /// Extratta with the branch's credentials.
+        /// </summary>
+        [Fact]
+        public void CIOTExtrattaEncerradoNaConsulta()
+        {
+            using (new BancoTeste())
+            using (var servidor = new ServidorLocal(ExtrattaLocal))
+            {
+                int[] ids;
+                Salva(servidor, "tk-extratta", out ids);
+                using (var db = new ZalroLixEntities())
+                {
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    ConfiguracaoOperador.EmitenteLogado = db.emitente.Single();
+                }
+                var tela = new ucConsCIOT();
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Consulta de CIOT"))
+                {
+                    janela.Show();
+                    Telas.Controle<ComboBoxEdit>(tela, "cbePlataforma").SelectedItem = "Extratta";
+                    Telas.Controle<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                    var vista = (DevExpress.XtraGrid.Views.Grid.GridView)Telas.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcOperacoesFrete").MainView;
+                    Assert.Equal(1, vista.RowCount);
+                    vista.FocusedRowHandle = 0;
+                    vista.SelectRow(0);
+                    var mensagens = CIOTTests.Dialogo<ucEncerrarCIOT>(d => d.Close(), () => Telas.Controle<SimpleButton>(tela, "btnEncerrar").PerformClick(),
+                        () => new ZalroLixEntities().mdfeCIOT.Single().estadoCiot == "Encerrado");
+                    Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Encerramento efetuado"), string.Join(" | ", mensagens));
+                    Assert.Equal(new[] { "000012345671" }, encerrados);
+                    Assert.NotNull(new ZalroLixEntities().mdfeCIOT.Single().dataEncerramento);
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
             }
         }
 
