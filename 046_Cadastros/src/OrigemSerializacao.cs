@@ -10,6 +10,7 @@ namespace Cadastros
         EstoqueAjuste,
         OrdemServicoProduto,
         PedidoProduto,
-        Existente
+        Existente,
+        MovimentacaoOrdemCarga
     }
 }

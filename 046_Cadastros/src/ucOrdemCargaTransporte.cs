@@ -553,7 +553,7 @@ namespace Cadastros
                     #region Atualizar status Pedidos
                     // The order lines are updated only after the status change has been saved.
                     if (atualizar)
-                        Funcoes.Funcoes.atualizarOperacaoPedidos(ordemCarga.id, StatusPedidoOrdemCarga.AGUARDANDO_FATURAMENTO, 0, 0, 0);
+                        Funcoes.atualizarOperacaoPedidos(ordemCarga.id, StatusPedidoOrdemCarga.AGUARDANDO_FATURAMENTO, 0, 0, 0);
                     #endregion
                     // The context is disposed here. The no-close path then calls carregar(), which
                     // creates a new context.
@@ -629,7 +629,7 @@ namespace Cadastros
         {
             // This uses the id of the order currently loaded.
             ucConsDadosTransporteOrdemCarga ucDadosTranspordeOrdemCarga = new ucConsDadosTransporteOrdemCarga(ordemCarga.id);
-            var formPai = Funcoes.Funcoes.exibeUserControl(ucDadosTranspordeOrdemCarga, false, false, false, "");
+            var formPai = Funcoes.exibeUserControl(ucDadosTranspordeOrdemCarga, false, false, false, "");
             formPai.ShowDialog();
             formPai.Dispose();
             ucDadosTranspordeOrdemCarga.Dispose();
@@ -638,7 +638,7 @@ namespace Cadastros
         private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ucOrdemCargaEditarFrete ucOrdemCargaEditarFrete = new ucOrdemCargaEditarFrete(ordemCarga.id);
-            var formPai = Funcoes.Funcoes.exibeUserControl(ucOrdemCargaEditarFrete, false, false, false, "");
+            var formPai = Funcoes.exibeUserControl(ucOrdemCargaEditarFrete, false, false, false, "");
             formPai.ShowDialog();
             formPai.Dispose();
             ucOrdemCargaEditarFrete.Dispose();
