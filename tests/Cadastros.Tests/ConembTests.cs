@@ -59,6 +59,8 @@ namespace Cadastros.Tests
                         string arquivo = Directory.GetFiles(Path.Combine(Application.StartupPath, "EDI CONEMB"), "CONEMB_*.txt").Single(f => mensagens[0].Contains(f));
                         var linhas = File.ReadAllLines(arquivo);
                         File.Delete(arquivo);
+                        if (!Directory.EnumerateFileSystemEntries(Path.GetDirectoryName(arquivo)).Any())
+                            Directory.Delete(Path.GetDirectoryName(arquivo));
                         Assert.Equal(new[] { "000", "320", "321", "322", "323" }, linhas.Select(l => l.Substring(0, 3)));
                         Assert.Equal("TRANSPORTES TESTE LTDA", linhas[0].Substring(3, 35).TrimEnd());
                         Assert.Equal("77", linhas[3].Substring(18, 12).TrimEnd());
