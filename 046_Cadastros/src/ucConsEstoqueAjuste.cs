@@ -14,6 +14,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using rastro = clNFe3.infNFe.det.prod.rastro;
 namespace Cadastros
 {
     public class ucConsEstoqueAjuste : uConsulta
@@ -410,7 +411,7 @@ namespace Cadastros
                     if (ev.operacao.EstoqueContaOperacao.Count == 1)
                         idContaParametrizacao = ev.operacao.EstoqueContaOperacao.FirstOrDefault().idConta;
 
-                    ucSelecionarLoteProduto selecionarLoteProduto = new ucSelecionarLoteProduto(ev.idEmitente ?? 0, idContaParametrizacao, ev.idProduto, ev.idProdutoClassificacao ?? 0, ev.qtd, lotes);
+                    ucSelecionarLoteProduto selecionarLoteProduto = new ucSelecionarLoteProduto(ev.idEmitente ?? 0, idContaParametrizacao, ev.idProduto, ev.idProdutoClassificacao ?? 0, ev.qtd, lotes, true);
                     selecionarLoteProduto.ShowDialog();
 
                     // An empty selection is treated as a cancel, and nothing changes. As a result

@@ -12,8 +12,9 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Stock jobs through their screens on a fresh database: an adjustment typed into ucCadEstoqueAjustes2 and saved,
-    /// and the balance it leaves, as the screen shows it and as 019's DadosEstoque reads it.
+    /// Stock jobs through their screens on a fresh database (the adjustment and the inventory opened from the stock
+    /// panel FEstoque, as the menu does): an adjustment typed into ucCadEstoqueAjustes2 and saved, and the balance it
+    /// leaves, as the screen shows it and as 019's DadosEstoque reads it.
     /// </summary>
     [Collection("Banco de dados")]
     public class EstoqueTests
@@ -62,6 +63,19 @@ namespace Cadastros.Tests
             return tela;
         }
 
+        /// <summary>
+        /// Opens the stock panel FEstoque as the menu does and, in it, the entry <paramref name="item"/> as a click on
+        /// it does; returns the screen the entry placed in the panel.
+        /// </summary>
+        private static UserControl AbrePainelEstoque(string item, out Form janela)
+        {
+            var painel = AbreTela("FEstoque", out janela);
+            Telas.Controle<ListView>(painel, "lvPainel").Items.Cast<ListViewItem>().Single(i => i.Text == item).Selected = true;
+            typeof(Padrao.FPadraoGerenciaCadastro).GetMethod("lvPainel_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(painel, new object[] { null, null });
+            return painel.Controls.Find("pnExibicao", true).SelectMany(p => p.Controls.OfType<UserControl>()).Single();
+        }
+
         private static void Seleciona(Control tela, string nome, string codigo)
         {
             var selecao = Telas.Controle<tbSelecao>(tela, nome);
@@ -90,7 +104,7 @@ namespace Cadastros.Tests
             {
                 CadastraBase();
                 var mensagens = new List<string>();
-                var tela = (Componentes.ucCadastro)AbreTela("ucCadEstoqueAjustes2", out Form janela);
+                var tela = (Componentes.ucCadastro)AbrePainelEstoque("Ajustar Estoque", out Form janela);
                 using (janela)
                 {
                     Seleciona(tela, "tbOperacao", idEntrada.ToString());
@@ -170,7 +184,7 @@ namespace Cadastros.Tests
                 }
 
                 var mensagens = new List<string>();
-                var tela = (Componentes.ucCadastro)AbreTela("ucCadInventario", out Form janela);
+                var tela = (Componentes.ucCadastro)AbrePainelEstoque("Abertura de Inventário", out Form janela);
                 using (janela)
                 {
                     Telas.Controle<TextBox>(tela, "tbDescricao").Text = "INVENTARIO ANUAL";
