@@ -57,7 +57,7 @@ namespace Cadastros
 
         }
 
-        private void tbFilial_DepoisSelecao(object sender, Componentes.DepoisSelecaoEA e)
+        private void tbFilial_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             int idFilial = 0;
             int.TryParse(tbFilial.CodigoSelecao, out idFilial);
@@ -68,7 +68,7 @@ namespace Cadastros
                 tbProduto.FiltroSelecao = "((idEmitente = " + idFilial.ToString() + ") or (idEmitente is null))";
         }
 
-        private void tbProduto_DepoisSelecao(object sender, Componentes.DepoisSelecaoEA e)
+        private void tbProduto_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             // Classification details only make sense for one chosen product, so the option is
             // disabled while the product field is empty.
