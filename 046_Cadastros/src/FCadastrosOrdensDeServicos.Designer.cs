@@ -10,7 +10,7 @@ namespace Cadastros
         public FCadastrosOrdensDeServicos() {
             InitializeComponent();
             ItensPainel.Add(new ItensPainelCadastro() { controleAbrir = typeof(ucConsGrupoServico),     grupo = "Grupos de Serviços", nomeImagem = "search-32.png",           nomeItem = "Consultar Grupos de Serviços"});
-            ItensPainel.Add(new ItensPainelCadastro() { controleAbrir = typeof(ucCadGrupoServico),      grupo = "Grupos de Serviços", nomeImagem = "24-hours_32.png",         nomeItem = "Cadastrar Grupos de Serviços"});
+            ItensPainel.Add(new ItensPainelCadastro() { controleAbrir = typeof(ucCadGrupoServico2),     grupo = "Grupos de Serviços", nomeImagem = "24-hours_32.png",         nomeItem = "Cadastrar Grupos de Serviços"});
             ItensPainel.Add(new ItensPainelCadastro() { controleAbrir = typeof(ucConsServico),           grupo = "Serviços",           nomeImagem = "search-32.png",           nomeItem = "Consultar Serviços"});
             ItensPainel.Add(new ItensPainelCadastro() { controleAbrir = typeof(ucCadServico),            grupo = "Serviços",           nomeImagem = "service_32.png",          nomeItem = "Cadastrar Serviços" });
             ItensPainel.Add(new ItensPainelCadastro() { controleAbrir = typeof(ucConsFabricanteVeiculo), grupo = "Fabricantes/Marcas", nomeImagem = "search-32.png",           nomeItem = "Consultar Fabricantes/Marcas"});

@@ -19,8 +19,8 @@ namespace Cadastros
 
             // The last argument of each column is the field from sqlConsulta that the column
             // shows.
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id"));
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Descrição", true, 250, "descricao"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Descrição", true, 250, "descricao"));
             this.nomeColunaCodigo = "id";
             this.nomeColunaDescricao = "descricao";
 

@@ -20,10 +20,10 @@ namespace Cadastros
             this.sqlConsulta = "select ar.*, ae.descricao as dscEspecie from AnimalRaca ar inner join AnimalEspecie ae on ae.id = ar.idEspecie";
             this.campoFiltro = "";
 
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id"));
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Descrição", true, 250, "descricao"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Código", true, 50, "id"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Descrição", true, 250, "descricao"));
             // Bound to the dscEspecie alias from the join, not to a column of AnimalRaca.
-            this.dgvConsulta.Columns.Add(Funcoes.Funcoes.AdicionarColunaBandedGrid("Espécie", true, 200, "dscEspecie"));
+            this.dgvConsulta.Columns.Add(Funcoes.AdicionarColunaBandedGrid("Espécie", true, 200, "dscEspecie"));
             this.nomeColunaCodigo = "id";
             this.nomeColunaDescricao = "descricao";
 
