@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
+using Cadastros.UserControls.Basicos;
 
 namespace Cadastros
 {

@@ -9,7 +9,6 @@ namespace Cadastros
 {
     public partial class FOrdemServicoMotoNautica : UserControl
     {
-        public OrdemServico ordemServico;
 
         private void btnAdicionarServico_Click(object sender, EventArgs e)
         {

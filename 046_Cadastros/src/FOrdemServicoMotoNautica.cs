@@ -17,6 +17,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Cadastros.UserControls.Basicos;
 
 namespace Cadastros
 {

@@ -175,14 +175,5 @@ namespace Cadastros
             ConfiguracoesNovo.AtualizarValorParametro("idnInclusaoAutomaticaProdutoOS", inclusaoAutomatica.ToString());
             tbSelProduto.NaoExecutarFocoNoProximoControle = inclusaoAutomatica;
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

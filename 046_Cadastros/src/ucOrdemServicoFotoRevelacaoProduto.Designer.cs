@@ -37,12 +37,12 @@ namespace Cadastros
             this.nuValor = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
             this.tbDescricao = new Componentes.Controles.Geral.TryTextBox(this.components);
             this.nuDesconto = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
-            this.tbSelOperador = new Cadastros.OS.Controles.tbSelecao();
+            this.tbSelOperador = new tbSelecao();
             this.nuPreco = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
-            this.tbSelTecnico = new Cadastros.OS.Controles.tbSelecao();
+            this.tbSelTecnico = new tbSelecao();
             this.nuQuantidade = new Componentes.Controles.Geral.TryNumericUpDown(this.components);
             this.tbObservacao = new Componentes.Controles.Geral.TryTextBox(this.components);
-            this.tbSelProduto = new Cadastros.OS.Controles.tbSelecao();
+            this.tbSelProduto = new tbSelecao();
             this.dtDataHora = new System.Windows.Forms.DateTimePicker();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.tbFornecedor = new Componentes.Controles.Geral.TryTextBox(this.components);
@@ -411,7 +411,7 @@ namespace Cadastros
             this.tbSelProduto.TabIndex = 0;
             this.tbSelProduto.TextoWaterMark = "PRESSIONE ENTER PARA SELECIONAR O PRODUTO";
             this.tbSelProduto.UtilizadoCodigoBarra = false;
-            this.tbSelProduto.DepoisSelecao += new Cadastros.OS.Controles.tbSelecao.DepoisSelecaoHandler(this.tbSelProduto_DepoisSelecao);
+            this.tbSelProduto.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbSelProduto_DepoisSelecao);
             // 
             // dtDataHora
             // 
@@ -1119,10 +1119,10 @@ namespace Cadastros
         private Componentes.Controles.Geral.TryNumericUpDown nuPreco;
         private Componentes.Controles.Geral.TryNumericUpDown nuDesconto;
         private Componentes.Controles.Geral.TryNumericUpDown nuTotal;
-        private Controles.tbSelecao tbSelProduto;
+        private tbSelecao tbSelProduto;
         private System.Windows.Forms.ErrorProvider errorProvider1;
-        private Controles.tbSelecao tbSelTecnico;
-        private Controles.tbSelecao tbSelOperador;
+        private tbSelecao tbSelTecnico;
+        private tbSelecao tbSelOperador;
         private System.Windows.Forms.DateTimePicker dtDataHora;
         private Componentes.Controles.Geral.TryTextBox tbObservacao;
         private Componentes.Controles.Geral.TryNumericUpDown nuCustoTotal;

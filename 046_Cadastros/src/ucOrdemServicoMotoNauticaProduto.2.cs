@@ -10,13 +10,6 @@ namespace Cadastros
     public partial class ucOrdemServicoMotoNauticaProduto : UserControl
     {
         /// <summary>
-        /// Representa a situação atual do controle.
-        /// </summary>
-        private OrdemServicoProduto produto;
-        private parceiro pa;
-        private operacao op;
-
-        /// <summary>
         /// Evento que é disparado quando o Preço é alterado
         /// </summary>
         /// <param name="sender">NumericUpDown de Preço</param>

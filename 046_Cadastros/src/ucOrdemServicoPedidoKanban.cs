@@ -167,27 +167,27 @@ namespace Cadastros
             {
                 case "Mecanica":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMecanica")) return;
-                    ucOS = new FOrdemServicoMecanica(idos);
+                    ucOS = telaPorNome("FOrdemServicoMecanica", idos); // by name: out of the Cadastros build
                     break;
 
                 case "MaquinasEquipamentos":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMaquinasEquipamentos")) return;
-                    ucOS = new FOrdemServicoMaquinasEquipamentos(idos);
+                    ucOS = telaPorNome("FOrdemServicoMaquinasEquipamentos", idos); // by name: out of the Cadastros build
                     break;
 
                 case "PetShop":
                     if (OperadorBloqueadoParaTela("FOrdemServicoPetShop")) return;
-                    ucOS = new FOrdemServicoPetShop(idos);
+                    ucOS = telaPorNome("FOrdemServicoPetShop", idos); // by name: out of the Cadastros build
                     break;
 
                 case "FotoRevelacao":
                     if (OperadorBloqueadoParaTela("FOrdemServicoFotoRevelacao")) return;
-                    ucOS = new FOrdemServicoFotoRevelacao(idos);
+                    ucOS = telaPorNome("FOrdemServicoFotoRevelacao", idos); // by name: out of the Cadastros build
                     break;
 
                 case "MotoNautica":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMotoNautica")) return;
-                    ucOS = new FOrdemServicoMotoNautica(idos);
+                    ucOS = telaPorNome("FOrdemServicoMotoNautica", idos); // by name: out of the Cadastros build
                     break;
 
                 default:
@@ -195,6 +195,7 @@ namespace Cadastros
                     return;
             }
 
+            if (ucOS == null) return;
             var frm = Funcoes.exibeUserControl(ucOS, true, true, true, "");
             // Modal: the reload below runs only after the order form is closed.
             frm.ShowDialog();
@@ -205,6 +206,16 @@ namespace Cadastros
             try { ((ObjectContext)modelo).Dispose(); } catch { }
             modelo = new ZalroLixEntities();
             carregarOrdens();
+        }
+
+        /// <summary>
+        /// The order screen of that kind, built by name: the order screens stand outside the Cadastros build; while one
+        /// is absent nothing opens.
+        /// </summary>
+        private static System.Windows.Forms.UserControl telaPorNome(string nomeTela, int idos)
+        {
+            Type tipo = Type.GetType("Cadastros." + nomeTela);
+            return tipo == null ? null : (System.Windows.Forms.UserControl)Activator.CreateInstance(tipo, idos);
         }
 
         // Checagem de restrição de acesso do operador à tela
