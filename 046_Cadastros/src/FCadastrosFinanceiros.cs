@@ -455,7 +455,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Saque",
                 nomeImagem = "atm_32.png",
                 grupo = "Saques da Conta",
-                controleAbrir = Type.GetType("Cadastros.ucCaixaSaque")
+                controleAbrir = typeof(ucCaixaSaque)
             });
 
             #endregion

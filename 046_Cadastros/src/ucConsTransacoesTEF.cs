@@ -688,9 +688,8 @@ namespace Cadastros
                 if (buscaPorReferencia)
                 {
                     // Status ainda em andamento no provedor
-                    bool emAndamento = resultado.Status == clTefCloud.Enums.TefCloudStatus.AguardandoPagamento
-                        || resultado.Status == clTefCloud.Enums.TefCloudStatus.AguardandoConfirmacao
-                        || resultado.Status == clTefCloud.Enums.TefCloudStatus.Pending;
+                    bool emAndamento = resultado.Status == clTefCloud.Enums.TefCloudStatus.Pendente
+                        || resultado.Status == clTefCloud.Enums.TefCloudStatus.EmProcessamento;
 
                     if (emAndamento)
                     {
