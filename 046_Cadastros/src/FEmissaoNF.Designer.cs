@@ -8,6 +8,8 @@ namespace Cadastros
         private System.Windows.Forms.DataGridViewTextBoxColumn colProduto;
         private System.Windows.Forms.DataGridViewTextBoxColumn colQuantidade;
         private System.Windows.Forms.DataGridViewTextBoxColumn colValorUnitario;
+        public DevExpress.XtraLayout.LayoutControlGroup lcgTopo;
+        public DevExpress.XtraBars.BarButtonItem btnAtivarPanel1;
 
         protected override void Dispose(bool disposing)
         {
@@ -25,6 +27,8 @@ namespace Cadastros
             this.colProduto = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colQuantidade = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colValorUnitario = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.lcgTopo = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.btnAtivarPanel1 = new DevExpress.XtraBars.BarButtonItem();
             ((System.ComponentModel.ISupportInitialize)(this.dgvItens)).BeginInit();
             this.SuspendLayout();
             // 

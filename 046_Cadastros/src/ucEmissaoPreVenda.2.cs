@@ -135,7 +135,7 @@ namespace Cadastros
                     MessageBox.Show("Selecione o Destinatário na tela a seguir!", "Atenção",MessageBoxButtons.OK,MessageBoxIcon.Information);
 
                     FSelecao telaSelecao = new FSelecao();                    
-                    (string, string) selecao = telaSelecao.Selecao("parceiro", "", false, false, false, false);
+                    var selecao = telaSelecao.Selecao("parceiro", "", false, false, false, false);
                     // An empty code means the search was closed without a choice, and invoicing
                     // stops.
                     if (string.IsNullOrEmpty(selecao.Item1))
@@ -231,7 +231,7 @@ namespace Cadastros
                     MessageBox.Show("Selecione o Destinatário na tela a seguir!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     FSelecao telaSelecao = new FSelecao();
-                    (string, string) selecao = telaSelecao.Selecao("parceiro", "", false, false, false, false);
+                    var selecao = telaSelecao.Selecao("parceiro", "", false, false, false, false);
                     if (string.IsNullOrEmpty(selecao.Item1))
                     {
                         MessageBox.Show("O Parceiro não foi selecionado. Não será possível faturar!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Cadastros
 {
-    public partial class ucEmissaoPreVenda3 : UserControl
+    public partial class ucEmissaoPreVenda : UserControl
     {
         /// <summary>
         /// Entities read, added and deleted by this screen go through this context. Delete relies
@@ -173,7 +173,7 @@ namespace Cadastros
         /// Pre-sale screen for a table or delivery order. Every product added or deleted here is
         /// saved at once through modelo, so the grid always mirrors stored rows.
         /// </summary>
-        public ucEmissaoPreVenda3()
+        public ucEmissaoPreVenda()
         {
             InitializeComponent();
             // Settings are read here at construction, so carregaInicializadores sees Delivery as

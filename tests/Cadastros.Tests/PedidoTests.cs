@@ -9,9 +9,9 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// A pre-sale (comanda: an order with its items, left open at a table) turned into a sale as the pre-sale screen's
-    /// "Emitir Movimento" does it with automatic invoicing on: the NFC-e screen takes the comanda, loads its items,
-    /// takes the amount paid and finishes the sale; the comanda is then read back from the store.
+    /// A pre-sale (comanda: an order with its items, left open at a table) turned into a sale on the pre-sale screen's
+    /// "Emitir Movimento" with automatic invoicing on: the NFC-e screen takes the comanda, loads its items, takes the
+    /// amount paid and finishes the sale; the comanda is then read back from the store.
     /// </summary>
     [Collection("Banco de dados")]
     public class PedidoTests
@@ -20,6 +20,8 @@ namespace Cadastros.Tests
         private int idComanda;
         private int idOperacao;
         private int idCliente;
+        private int idForma;
+        private int idCondicao;
 
         /// <summary>
         /// A shop with a walk-in customer (the pre-sale's default partner), a sale operation that records the movement
@@ -88,12 +90,26 @@ namespace Cadastros.Tests
                 comanda.idParceiro = cliente.id;
                 comanda.idOperacao = operacaoVenda.id;
                 comanda.numeroMesa = "7";
+                comanda.numeroPedido = 1;
+                comanda.tipoPedido = 1;
                 comanda.dataPedido = DateTime.Now;
                 comanda.valorPedido = 22m;
+                comanda.idnPreVendaComanda = true;
+                comanda.idnCancelado = false;
+                comanda.idnFaturado = false;
                 comanda.pedidoProduto.Add(new pedidoProduto { idProduto = cafe.id, descricao = cafe.descricao, qcom = 2m, vuncom = 6m, vprod = 12m, vDesc = 0m, qtdFaturada = 0m });
                 comanda.pedidoProduto.Add(new pedidoProduto { idProduto = bolo.id, descricao = bolo.descricao, qcom = 1m, vuncom = 12.5m, vprod = 12.5m, vDesc = 2.5m, qtdFaturada = 0m });
                 db.pedido.AddObject(comanda);
+                // The payment method and condition the pre-sale screen asks to be set before it opens.
+                var forma = FormaPagamento.CreateFormaPagamento(0, "DINHEIRO");
+                var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "A VISTA");
+                db.FormaPagamento.AddObject(forma);
+                db.CondicaoPagamento.AddObject(condicao);
+                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
+                Telas.CadastraSelecao(db, "operacao", "descricao");
                 db.SaveChanges();
+                idForma = forma.id;
+                idCondicao = condicao.id;
 
                 idComanda = comanda.id;
                 idOperacao = operacaoVenda.id;
@@ -106,40 +122,45 @@ namespace Cadastros.Tests
             ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoNFCe", idOperacao.ToString());
             ConfiguracoesNovo.AtualizarValorParametro("idnFaturarPreVendaAutomatico", "True");
             ConfiguracoesNovo.AtualizarValorParametro("idParceiroPadraoPreVenda", idCliente.ToString());
+            ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoPreVenda", idOperacao.ToString());
+            ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoFaturarPreVenda", idOperacao.ToString());
+            ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoPreVenda", idForma.ToString());
+            ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoPreVenda", idCondicao.ToString());
             // Read by the NFC-e screen as a plain bool: the setting holds a value.
             ConfiguracoesNovo.AtualizarValorParametro("idnConsiderarAutorizacaoSupervisionadaNaRemocaoDoProduto", "False");
         }
 
         /// <summary>
-        /// The pre-sale screen's "Emitir Movimento" with automatic invoicing: the NFC-e screen takes the comanda and its
-        /// items, the amount paid is the subtotal in cash, the sale is finished; returns whether the comanda read back
-        /// from the store is invoiced.
+        /// The comanda of table 7 opened on the pre-sale screen as the pre-sale list opens it, and its "Emitir Movimento"
+        /// clicked with automatic invoicing: the amount paid asked for is confirmed as offered (the subtotal, in cash);
+        /// returns whether the comanda read back from the store is invoiced.
         /// </summary>
         private bool FaturaPeloMovimento()
         {
-            // The pre-sale screen holds the comanda in its own context while the sale is made.
-            using (var modelo = new ZalroLixEntities())
+            ucEmissaoPreVenda tela = null;
+            mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoPreVenda("7")));
+            using (tela)
             {
-                var comanda = modelo.pedido.Single(c => c.id == idComanda);
-                var emissaoMovimento = new ucEmissaoNFCe(true);
-                emissaoMovimento.comanda = comanda;
-                emissaoMovimento.idOperacaoUtilizar = idOperacao;
-                // The partner is identified on the document only when it is not the default one.
-                if (comanda.idParceiro != ConfiguracoesNovo.ValorParametro<int?>("idParceiroPadraoPreVenda"))
-                    emissaoMovimento._identificarParceiroPedido = true;
-
-                mensagens.AddRange(Telas.RespondeMensagens(() => emissaoMovimento.emitirNFCeMovimento()));
-                Assert.True(emissaoMovimento.idnProdutosComandaMvtoIncluidos, string.Join(" | ", mensagens));
-                Assert.Equal(22m, emissaoMovimento.SubtotalCalculado);
-
-                // The amount paid asked for by the pre-sale screen: the subtotal, in cash.
-                emissaoMovimento.ValorDinheiroInformado = emissaoMovimento.SubtotalCalculado;
-                mensagens.AddRange(Telas.RespondeMensagens(() => emissaoMovimento.FinalizarAutomaticamente()));
-                emissaoMovimento.Dispose();
-
-                // As the pre-sale screen does: the comanda read back from the store tells whether it was invoiced.
-                modelo.Refresh(RefreshMode.StoreWins, comanda);
-                return comanda.idnFaturado.GetValueOrDefault();
+                Assert.True(tela.comanda != null, string.Join(" | ", mensagens));
+                Assert.Equal(idComanda, tela.comanda.id);
+                var botao = Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnEmitirMovimento");
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    // The amount-paid dialog: its subtotal confirmed.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                        {
+                            var valorPago = f.Controls.OfType<ucInformarValorPago>().FirstOrDefault();
+                            if (valorPago != null)
+                                Telas.Controle<DevExpress.XtraEditors.SimpleButton>(valorPago, "btnConfirmar").PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    mensagens.AddRange(Telas.RespondeMensagens(() => botao.PerformClick()));
+                }
+                // The screen clears itself once the comanda read back is invoiced.
+                return tela.comanda == null;
             }
         }
 

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
+
+namespace Cadastros
+{
+    public partial class FEmissaoNF : UserControl
+    {
+        /// <summary>The pre-sale comanda to invoice (set by the pre-sale screen before faturarComanda).</summary>
+        public pedido comanda;
+        public bool naoAbrirTelaEmissaoDctos;
+        public List<NFProduto> listaNFProdutos = new List<NFProduto>();
+
+        /// <summary>
+        /// Loads the comanda as the order to invoice: the order, its items still pending (not cancelled, ordered above
+        /// invoiced) and one note line per pending item.
+        /// </summary>
+        public void faturarComanda()
+        {
+            var itens = comanda.pedidoProduto.Where(c => c.idnCancelado != true && (c.qcom ?? 0) > (c.qtdFaturada ?? 0)).ToList();
+            listaPedidos = new List<dadosPedidos> { new dadosPedidos { idPedido = comanda.id, numeroPedido = comanda.numeroPedido, numeroMesa = comanda.numeroMesa, idEmitente = comanda.idEmitente, idParceiro = comanda.idParceiro, dataPedido = comanda.dataPedido, valorPedido = comanda.valorPedido ?? 0, valorFrete = comanda.vFrete, faturar = true } };
+            listaPedidosAgrupados = listaPedidos;
+            listaPedidoProdutos = itens.Select(c => new dadosPedidoProdutos { idPedido = comanda.id, idPedidoProduto = c.id, idParceiro = comanda.idParceiro, idEmitente = comanda.idEmitente, idProduto = c.idProduto, dscProduto = c.descricao, ucom = c.ucom, quantidade = c.qcom, quantidadeFaturar = c.qcom - (c.qtdFaturada ?? 0), valorUnitario = c.vuncom, valorUnitarioFaturar = c.vuncom, idProdutoClasse = c.idProdutoClassificacao }).ToList();
+            listaNFProdutos = itens.Select(c => new NFProduto { idProduto = c.idProduto ?? 0, idPedidoProduto = c.id, idProdutoClassificacao = c.idProdutoClassificacao, descricao = c.descricao, ucom = c.ucom, qcom = c.qcom - (c.qtdFaturada ?? 0), vuncom = c.vuncom, vprod = (c.qcom - (c.qtdFaturada ?? 0)) * c.vuncom, vdesc = c.vDesc }).ToList();
+        }
+    }
+}
