@@ -617,5 +617,31 @@ namespace Cadastros
                     btnAdicionar_Click(btnAdicionar, null);
             }
         }
+
+        private void barToggleSwitchItem1_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ConfiguracoesNovo.AtualizarValorParametro("idnInclusaoAutomaticaProdutoPreVenda", barToggleSwitchItem2.Checked.ToString());
+        }
+
+        private void deDataEntrega_EditValueChanged(object sender, EventArgs e)
+        {
+            if (comanda != null)
+            {
+                comanda.dataEntrega = deDataEntrega.DateTime;
+                if (comanda.id > 0)
+                {
+                    modelo.ApplyCurrentValues(comanda.EntityKey.EntitySetName, comanda);
+                    modelo.SaveChanges();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Leaving the delivery date always sends focus to product entry.
+        /// </summary>
+        private void deDataEntrega_Leave(object sender, EventArgs e)
+        {
+            tbProduto.Focus();
+        }
     }
 }

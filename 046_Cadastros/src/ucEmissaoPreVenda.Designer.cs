@@ -539,6 +539,7 @@ namespace Cadastros
             this.barButtonItem7.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem7_ItemClick);
             this.barCheckItem1.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem1_CheckedChanged);
             this.barCheckItem2.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barCheckItem2_CheckedChanged);
+            this.barToggleSwitchItem2.CheckedChanged += new DevExpress.XtraBars.ItemClickEventHandler(this.barToggleSwitchItem1_CheckedChanged);
             this.bbiDelivery.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiDelivery_ItemClick);
             this.btnSair.Click += new System.EventHandler(this.btSair_Click);
             this.btnAdicionar.Click += new System.EventHandler(this.btnAdicionar_Click);
@@ -552,6 +553,8 @@ namespace Cadastros
             this.btnInformacoesAdicionais.Click += new System.EventHandler(this.btnInformacoesAdicionais_Click);
             this.btnLimpar.Click += new System.EventHandler(this.btnLimpar_Click);
             this.ceidnComandaBloqueada.CheckedChanged += new System.EventHandler(this.ceidnComandaBloqueada_CheckedChanged);
+            this.deDataEntrega.EditValueChanged += new System.EventHandler(this.deDataEntrega_EditValueChanged);
+            this.deDataEntrega.Leave += new System.EventHandler(this.deDataEntrega_Leave);
             this.dropDownButton1.Click += new System.EventHandler(this.dropDownButton1_Click);
             this.gvProdutos.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvProdutos_CellValueChanged);
             this.gvProdutos.MasterRowEmpty += new DevExpress.XtraGrid.Views.Grid.MasterRowEmptyEventHandler(this.gvProdutos_MasterRowEmpty);
