@@ -31,14 +31,10 @@ namespace Cadastros
             }
         }
 
-        /// <summary>
-        /// Opens the screen on the comanda of the table given (from the pre-sale list), as typing it and Enter do, with
-        /// the default pre-sale partner the cleared screen takes.
-        /// </summary>
+        /// <summary>Opens the screen on the comanda of the table given (from the pre-sale list), as typing it and Enter do.</summary>
         public ucEmissaoPreVenda(string numeroMesa) : this()
         {
             idnAbertoPelaConsulta = true;
-            tbParceiro.CodigoSelecao = ConfiguracoesNovo.ValorParametro<int?>("idParceiroPadraoPreVenda").ToString();
             tbNumeroMesa.Text = numeroMesa;
             tbNumeroMesa_KeyPress(tbNumeroMesa, new KeyPressEventArgs('\r'));
         }

@@ -212,6 +212,7 @@ namespace Cadastros
                     {
                         tbFilial.CodigoSelecao = ConfiguracaoOperador.EmitenteLogado.id.ToString();
                         tbOperacao.CodigoSelecao = idOperacaoPreVenda.ToString();
+                        tbParceiro.CodigoSelecao = idParceiroPreVenda.ToString();
                     }
                     else
                         this.Enabled = false;
@@ -220,6 +221,7 @@ namespace Cadastros
                 {
                     tbFilial.CodigoSelecao = ConfiguracaoOperador.EmitenteLogado.id.ToString();
                     tbOperacao.CodigoSelecao = idOperacaoPreVenda.ToString();
+                    tbParceiro.CodigoSelecao = idParceiroPreVenda.ToString();
                 }
             }
             else
