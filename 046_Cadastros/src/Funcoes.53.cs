@@ -203,7 +203,7 @@ namespace Cadastros
                 // Errors can arrive through this event even when the validation result reports
                 // success, so both are checked below.
                 service.ErroOcorrido += (_, message) => erroServico = message;
-                ResultadoValidacao validacao = service.CarregarServicoAvulso(
+                NFSeNacional.ResultadoValidacao validacao = service.CarregarServicoAvulso(
                     idEmitente,
                     idOperacao,
                     idParceiro,

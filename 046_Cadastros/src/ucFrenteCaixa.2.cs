@@ -427,7 +427,7 @@ namespace Cadastros
                 ConfiguracaoOperador.idnPermiteEditarValorLiquidoDesconto
             );
 
-            Form frm = exibeUserControl(desc, true, true, false, "");
+            Form frm = Funcoes.exibeUserControl(desc, true, true, false, "");
             frm.ShowDialog();
             frm.Dispose();
 

@@ -16,7 +16,7 @@ namespace Cadastros
         /// <summary>
         /// Adiciona item na lista de produtos
         /// </summary>
-        internal void IncluirProduto(Decimal valorDesconto = 0, string informacaoComplementarInf = "", List<ProdutoLoteMovimento> listaLotesInf = null, Boolean idnOperacaoOrigemControlaEstoque = true, decimal outrasDespesasUnit = 0)
+        internal void IncluirProduto(Decimal valorDesconto = 0, string observacao = "", List<ProdutoLoteMovimento> listaLotes = null, Boolean idnControlaEstoque = true, decimal acrescimo = 0)
         {
             if (tbProduto.Vazio()) { MessageBox.Show("Selecione o Produto", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information); tbProduto.Focus(); return; }
             if (nuQtd.Value <= 0) { MessageBox.Show("Quantidade inválida para o produto.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information); tbProduto.Focus(); return; }
@@ -131,9 +131,9 @@ namespace Cadastros
                             }
                         }
                     }
-                    else if (listaLotesInf != null)
+                    else if (listaLotes != null)
                     {
-                        foreach (var item in listaLotesInf)
+                        foreach (var item in listaLotes)
                             objprodnf.ProdutoLoteMovimento.Add(new ProdutoLoteMovimento { idProdutoLote = item.idProdutoLote, quantidade = item.quantidade });
                     }
                 }
@@ -150,7 +150,7 @@ namespace Cadastros
                     objprodnf.idCondicionalProduto = _idCondicionalProduto;
                 if (_idCondicional > 0)
                     objprodnf.idCondicional = _idCondicional;
-                objprodnf.idnOperacaoOrigemControlaEstoque = idnOperacaoOrigemControlaEstoque;
+                objprodnf.idnOperacaoOrigemControlaEstoque = idnControlaEstoque;
 
                 if (idProdutoClasse > 0 && produtoClassificacao != null)
                 {
@@ -212,7 +212,7 @@ namespace Cadastros
                 objprodnf.vdesc = nuVlrDesconto.Value > 0 ? nuVlrDesconto.Value : valorDesconto;
 				// The caller passes other expenses per unit, and they are stored as a line total.
 				// Example: 3 units at 1.50 give 4.50.
-				objprodnf.voutro = outrasDespesasUnit > 0 ? Decimal.Round((objprodnf.qcom ?? 0) * outrasDespesasUnit, 2) : 0;
+				objprodnf.voutro = acrescimo > 0 ? Decimal.Round((objprodnf.qcom ?? 0) * acrescimo, 2) : 0;
 
                 // INFORMAÇÕES ADICIONAIS
                 if (_config.IncluirRefFabricaNasInfAdicionais && !string.IsNullOrWhiteSpace(objprod.refFabrica))
@@ -227,8 +227,8 @@ namespace Cadastros
                         objprodnf.infComplementar = AppendInfo(objprodnf.infComplementar, "Localização: " + loc);
                 }
 
-                if (!string.IsNullOrWhiteSpace(informacaoComplementarInf))
-                    objprodnf.infComplementar = AppendInfo(objprodnf.infComplementar, informacaoComplementarInf);
+                if (!string.IsNullOrWhiteSpace(observacao))
+                    objprodnf.infComplementar = AppendInfo(objprodnf.infComplementar, observacao);
 				
                 if (!string.IsNullOrWhiteSpace(objprod.codCombustivel))
                     objprodnf.codProdutoANP = objprod.codCombustivel;
@@ -304,11 +304,11 @@ namespace Cadastros
                         try
                         {
                             DadosEstoque estoque = new DadosEstoque(
-                                idEmit: idEmit,
-                                dtRef: DateTime.Now,
-                                prodId: idProdEst,
-                                classProdId: idProdClasseEst,
-                                idConta: idConta);
+                                idEmit,
+                                DateTime.Now,
+                                idProdEst,
+                                idProdClasseEst,
+                                idConta);
                             estoque.obterEstoqueProduto();
 
                             // Atualiza no UI thread

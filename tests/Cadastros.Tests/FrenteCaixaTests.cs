@@ -327,6 +327,64 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The HTML point of sale (ucFrenteCaixa, opened by its name as the menu table names it): two items, 30.00 in
+        /// cash typed in its cash box, "Finalizar": the NFC-e it writes goes to the SEFAZ stand-in and is authorised,
+        /// and the receivable is settled into the open register.
+        /// </summary>
+        [Fact]
+        public void VendaNoFrenteCaixaEmiteNFCe()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                int idCaixa = ConfiguracaoOperador.CaixaLogado.id;
+
+                UserControl tela = null;
+                Form janela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    tela = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucFrenteCaixa, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+                    janela = Funcoes.exibeUserControl(tela, false, false, false, "Frente de Caixa");
+                    janela.Show();
+                }));
+                foreach (var item in new[] { Tuple.Create(idCafe, 2m), Tuple.Create(idBolo, 1m) })
+                    mensagens.AddRange(Telas.RespondeMensagens(() =>
+                    {
+                        var produto = Campo<Selecao.tbSelecao2>(tela, "tbProduto");
+                        produto.CodigoSelecao = item.Item1.ToString();
+                        produto.retornarSelecao(true);
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "nuQtd").Value = item.Item2;
+                        Campo<Control>(tela, "btnAdicionar").Clica();
+                    }));
+                Campo<DevExpress.XtraEditors.CalcEdit>(tela, "calcDinheiro").EditValue = 30m;
+                mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(tela, "btnFinalizar").Clica()));
+
+                notafiscal nota = null;
+                for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        nota = db.notafiscal.FirstOrDefault();
+                }
+                Assert.True(nota != null, string.Join(" | ", mensagens));
+                Assert.True(nota.nfeCstat == 100, nota.nfeCstat + " " + nota.nfeMotivo + ": " + string.Join(" | ", mensagens));
+                Assert.Equal("65", nota.modelo);
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(2, db.NFProduto.Count(p => p.idNotaFiscal == nota.id));
+                    Assert.Equal(24.5m, db.NFTotal.Single(t => t.idNotaFiscal == nota.id).icmstotalnota);
+                    Assert.Equal(0m, db.Fatura.Single().saldo);
+                    Assert.True(db.CaixaMovimento.Any(m => m.idCaixa == idCaixa));
+                }
+                janela.Close();
+                Desloga();
+            }
+        }
+
+        /// <summary>
         /// With the setting that forbids selling without stock, a sale of coffee the shop holds none of is refused on
         /// "Finalizar" and nothing is stored.
         /// </summary>

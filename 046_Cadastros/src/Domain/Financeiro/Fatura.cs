@@ -5,6 +5,9 @@ using Cadastros.NFSeNacional;
 
 namespace Cadastros.Domain.Financeiro
 {
+    // NFSe Nacional's result, not the point of sale's Cadastros.ResultadoValidacao
+    using ResultadoValidacao = Cadastros.NFSeNacional.ResultadoValidacao;
+
     /// <summary>
     /// Fatura é o AGREGADO RAIZ. Suas parcelas são parte dele.
     /// Não exponha o List&lt;FaturaParcela&gt; mutável: use Parcelas como

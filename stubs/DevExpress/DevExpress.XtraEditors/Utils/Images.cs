@@ -55,7 +55,13 @@ namespace DevExpress.Utils
         public ImageCollection(bool isDpiAware) : this() { IsDpiAware = isDpiAware ? DefaultBoolean.True : DefaultBoolean.False; }
 
         public ImageCollectionImages Images { get { return images; } }
-        public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
+        // The collection takes images larger than the 256 pixels the Windows Forms list it keeps them in allows.
+        private Size imageSize = new Size(16, 16);
+        public Size ImageSize
+        {
+            get { return imageSize; }
+            set { imageSize = value; list.ImageSize = new Size(Math.Min(value.Width, 256), Math.Min(value.Height, 256)); }
+        }
         public ImageCollectionStreamer ImageStream { get; set; }
         public DefaultBoolean IsDpiAware { get; set; } = DefaultBoolean.Default;
         public Color TransparentColor { get; set; }
