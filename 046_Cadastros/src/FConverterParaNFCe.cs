@@ -6,8 +6,8 @@ using BancoDados;
 namespace Cadastros
 {
     /// <summary>
-    /// Turns a non-fiscal sale movement (notafiscal id) into an NFC-e: the movement takes the
-    /// default NFC-e operation (idOperacaoPadraoEmiteNFCe), model 65 and idnEmiteNFCe.
+    /// Turns a non-fiscal sale movement (notafiscal id) into an NFC-e on the default NFC-e operation
+    /// (idOperacaoPadraoEmiteNFCe), through NFCeConversaoService.
     /// </summary>
     public partial class FConverterParaNFCe : Form
     {
@@ -29,19 +29,15 @@ namespace Cadastros
         private void btnConverter_Click(object sender, EventArgs e)
         {
             int idOperacaoNFCe = ConfiguracoesNovo.ValorParametro<int?>("idOperacaoPadraoEmiteNFCe") ?? 0;
+            int? idParceiro;
             using (ZalroLixEntities db = new ZalroLixEntities())
+                idParceiro = db.nfDestinatario.Where(c => c.idNotaFiscal == idNotaFiscal).Select(c => (int?)c.idParceiro).FirstOrDefault();
+            // The movement keeps its recipient; NFCeConversaoService numbers, keys and sends the NFC-e.
+            string erro = NFCeConversaoService.ConverterParaNFCe(idNotaFiscal, idOperacaoNFCe, idParceiro, null, null);
+            if (erro != null)
             {
-                notafiscal nota = db.notafiscal.FirstOrDefault(c => c.id == idNotaFiscal);
-                operacao operacaoNFCe = db.operacao.FirstOrDefault(c => c.id == idOperacaoNFCe);
-                if (nota == null || operacaoNFCe == null)
-                {
-                    MessageBox.Show("Movimento ou Operação padrão para NFCe não encontrados.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-                nota.operacao = operacaoNFCe;
-                nota.modelo = "65";
-                nota.idnEmiteNFCe = true;
-                db.SaveChanges();
+                MessageBox.Show(erro, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             DialogResult = DialogResult.OK;
             Close();

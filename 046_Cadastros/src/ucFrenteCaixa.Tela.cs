@@ -3,12 +3,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using BancoDados;
-using DevExpress.XtraEditors;
-using Estoque;
 
 namespace Cadastros
 {
