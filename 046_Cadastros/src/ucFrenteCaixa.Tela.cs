@@ -131,9 +131,30 @@ namespace Cadastros
             _headerVM.Operacao = "Operação (F7): " + operacao;
             _headerVM.Vendedor = "Vendedor (F6): " + vendedor;
             htmlHeader.DataContext = _headerVM;
-            bbiFilial.Caption = "Filial (F1): " + filial;
-            bbiOperacao.Caption = "Operação (F7): " + operacao;
-            bbiVendedor.Caption = "Vendedor (F6): " + vendedor;
+            bbiFilial.Caption = _state.IdEmitente > 0 ? "<b>(" + _state.IdEmitente + ") " + filial + "</b> [Alterar (F1)]" : "Filial (F1)";
+            bbiOperacao.Caption = _state.IdOperacao > 0 ? "<b>(" + _state.IdOperacao + ") " + operacao + "</b> [Alterar (F7)]" : "Operação (F7)";
+            bbiVendedor.Caption = _state.IdVendedor.GetValueOrDefault(0) > 0 ? "<b>(" + _state.IdVendedor + ") " + vendedor + "</b> [Alterar (F6)]" : "Vendedor (F6)";
+        }
+
+        /// <summary>The keys the buttons and the header name (F1 Filial ... F12 Cancelar, Ctrl+F2 Ped/Mov).</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            switch (keyData)
+            {
+                case Keys.F1: SelecionarFilial(); return true;
+                case Keys.F2: BtnExcluir_Click(null, null); return true;
+                case Keys.Control | Keys.F2: BbiCadPedMovimento_ItemClick(null, null); return true;
+                case Keys.F3: BtnCliente_Click(null, null); return true;
+                case Keys.F4: BtnPagamento_Click(null, null); return true;
+                case Keys.F5: BtnFinalizar_Click(null, null); return true;
+                case Keys.F6: SelecionarVendedor(); return true;
+                case Keys.F7: SelecionarOperacao(); return true;
+                case Keys.F8: ToggleInclusaoAutomatica(); return true;
+                case Keys.F9: BtnDescontoFrete_Click(null, null); return true;
+                case Keys.F10: AbrirGaveta(); return true;
+                case Keys.F12: BtnCancelarVenda_Click(null, null); return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void AtualizarModeloFiscalUI()
