@@ -127,7 +127,7 @@ namespace Cadastros
                     // Lines 6, 7 and 8 are all subtracted from line 5 for the same month.
                     decimal totalIRPJ = listaDadosDRE.Where(c => c.sequenciaDRE == 6 && c.dataRegistro.Month == mes).Sum(c => c.valor);
                     decimal totalCSllL1 = listaDadosDRE.Where(c => c.sequenciaDRE == 7 && c.dataRegistro.Month == mes).Sum(c => c.valor);
-                    decimal totalL2 = listaDadosDRE.Where(c => c.sequenciaDRE == 8 && c.dataRegistro.Month == mes).Sum(c => c.valor);
+                    totalL2 = listaDadosDRE.Where(c => c.sequenciaDRE == 8 && c.dataRegistro.Month == mes).Sum(c => c.valor);
 
                     decimal valorL9 = 0;
                     switch (mes)

@@ -795,13 +795,8 @@ namespace Cadastros
             // Abre o gerador de boleto manual com as parcelas das faturas sem conta de geração de boleto.
             if (parcelasGeracaoManual.Count > 0)
             {
-                // by name: ucGeracaoBoleto2 is out of the Cadastros build (its wizard's fields and generation steps stand in no piece)
-                Type tipoGeracaoBoleto = Type.GetType("Cadastros.ucGeracaoBoleto2, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
-                if (tipoGeracaoBoleto != null)
-                {
-                    UserControl boletocontrato = (UserControl)Activator.CreateInstance(tipoGeracaoBoleto, parcelasGeracaoManual);
-                    Funcoes.exibeUserControl(boletocontrato, false, false, false, "").ShowDialog();
-                }
+                ucGeracaoBoleto2 boletocontrato = new ucGeracaoBoleto2(parcelasGeracaoManual);
+                Funcoes.exibeUserControl(boletocontrato, false, false, false, "").ShowDialog();
             }
 
             // E-mail das notas de locação que não seguiram junto com o boleto na fila.

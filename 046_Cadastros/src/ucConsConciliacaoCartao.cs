@@ -155,11 +155,11 @@ namespace Cadastros
 
             switch (situacao)
             {
-                case SituacaoConciliacao.NaoLancado:      // só na Safra
+                case SituacaoConciliacao.SoNaSafraPay:    // só na Safra
                     e.Appearance.BackColor = Color.LightSalmon;
                     break;
 
-                case SituacaoConciliacao.NaoEncontrado:   // só no ERP
+                case SituacaoConciliacao.SoNoErp:         // só no ERP
                     e.Appearance.BackColor = Color.LightGoldenrodYellow;
                     break;
 

@@ -38,16 +38,12 @@ namespace Cadastros
                 }
             }
 
-            // by name: ucGeracaoBoleto2 is out of the Cadastros build (its wizard's fields and generation steps stand in no piece)
-            Type tipoGeracaoBoleto = Type.GetType("Cadastros.ucGeracaoBoleto2");
-            if (tipoGeracaoBoleto == null)
-                return;
-            UserControl tela;
+            ucGeracaoBoleto2 tela;
             
             if (selecionadas.Count > 0)
-                tela = (UserControl)Activator.CreateInstance(tipoGeracaoBoleto, selecionadas);
+                tela = new ucGeracaoBoleto2(selecionadas);
             else
-                tela = (UserControl)Activator.CreateInstance(tipoGeracaoBoleto, idParceiro);
+                tela = new ucGeracaoBoleto2(idParceiro);
 
             // Access rules are looked up by the screen's control name; when that screen is not
             // registered, no restriction is checked and the screen opens.

@@ -586,11 +586,7 @@ namespace Cadastros
                     XtraMessageBox.Show("Existe um registro de bloqueio de lançamentos para a data atual desta Fatura. Você poderá editar, mas só poderá gravar com uma data fora do intervalo de bloqueio");
                 }
 
-                // by name: ucEditaFatura stands nowhere (nothing but its callers names it)
-                Type tipoEditaFatura = Type.GetType("Cadastros.ucEditaFatura");
-                if (tipoEditaFatura == null)
-                    return;
-                dynamic fat = Activator.CreateInstance(tipoEditaFatura, idFatura);
+                ucEditaFatura fat = new ucEditaFatura(idFatura);
                 fat.ShowDialog();
                 // The list is refreshed only when the editor reports a confirmation. Otherwise
                 // focus just returns to the grid.
