@@ -17,6 +17,8 @@ namespace SqlServerSQLite
         private static readonly Regex Esquema = new Regex(@"(?<![\w\]])(?:\[dbo\]|dbo)\.", Opcoes);
         private static readonly Regex Unicode = new Regex(@"(?<![\w'])N'", Opcoes);
         private static readonly Regex Max = new Regex(@"\b(n?varchar|varbinary)\s*\(\s*max\s*\)", Opcoes);
+        // STUFF((SELECT DISTINCT 'sep' + expr FROM ... FOR XML PATH('')), 1, n, ''): the distinct values joined by sep
+        private static readonly Regex ListaXml = new Regex(@"\bSTUFF\s*\(\s*\(\s*SELECT\s+DISTINCT\s+'([^']*)'\s*\+\s*(.+?)\s+FROM\s+(.+?)\s+FOR\s+XML\s+PATH\s*\(\s*''\s*\)\s*\)\s*,\s*1\s*,\s*\d+\s*,\s*''\s*\)", Opcoes | RegexOptions.Singleline);
 
         /// <summary>Translates one T-SQL batch; <paramref name="tabelaExiste"/> answers OBJECT_ID tests.</summary>
         public static string Traduzir(string sql, Func<string, bool> tabelaExiste)
@@ -39,6 +41,8 @@ namespace SqlServerSQLite
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", Opcoes);
             sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "GETDATE()", Opcoes);
             sql = Regex.Replace(sql, @"\bLEN\s*\(", "LENGTH(", Opcoes);
+            sql = Regex.Replace(sql, @"\bLEFT\s*\(([^,()]+),\s*(\d+)\s*\)", "SUBSTR($1, 1, $2)", Opcoes);
+            sql = ListaXml.Replace(sql, "(SELECT group_concat(v, '$1') FROM (SELECT DISTINCT $2 AS v FROM $3))");
             sql = DateAdd.Replace(sql, m => m.Groups[1].Value.ToUpperInvariant() + "('" + m.Groups[2].Value.ToLowerInvariant() + "',");
 
             var deleteTop = DeleteTop.Match(sql);
