@@ -36,6 +36,63 @@ namespace Cadastros
         }
 
         /// <summary>
+        /// Os produtos pendentes do campo, cada um com as compras (NF de entrada não cancelada, da mais recente à
+        /// mais antiga) que o contêm: o item da nota e os códigos do fornecedor esperados no XML.
+        /// </summary>
+        public List<LinhaCorrecaoProduto> Carregar(bool somenteRevenda)
+        {
+            var linhas = new List<LinhaCorrecaoProduto>();
+            foreach (var pendente in _campo.ListarPendentes(_modelo, somenteRevenda))
+            {
+                var linha = new LinhaCorrecaoProduto
+                {
+                    IdProduto = pendente.Id,
+                    Descricao = pendente.Descricao,
+                    RefFabrica = pendente.RefFabrica,
+                    CodigoCampo = _campo.Codigo,
+                    TituloCampo = _campo.Titulo,
+                    ValorAtual = pendente.ValorAtual
+                };
+                var itens = _modelo.NFProduto
+                    .Where(i => i.idProduto == pendente.Id && i.notafiscal.tipodocumento == 0 && !i.notafiscal.idnCancelada)
+                    .OrderByDescending(i => i.notafiscal.dataEmissao)
+                    .Select(i => new
+                    {
+                        i.idNotaFiscal,
+                        i.nItem,
+                        i.codigoProdutoNotaFiscal,
+                        i.notafiscal.numero,
+                        i.notafiscal.dataEmissao,
+                        idParceiro = (int?)i.notafiscal.nfDestinatario.idParceiro,
+                        i.notafiscal.nfDestinatario.razaosocial
+                    })
+                    .ToList();
+                foreach (var item in itens)
+                {
+                    var compra = new CompraProdutoRef
+                    {
+                        IdNotaFiscal = item.idNotaFiscal,
+                        NItem = item.nItem,
+                        Numero = item.numero,
+                        DataEmissao = item.dataEmissao,
+                        IdParceiro = item.idParceiro.GetValueOrDefault(),
+                        Fornecedor = item.razaosocial
+                    };
+                    if (!string.IsNullOrWhiteSpace(item.codigoProdutoNotaFiscal))
+                        compra.CodigosEsperados.Add(item.codigoProdutoNotaFiscal.Trim());
+                    compra.CodigosEsperados.AddRange(_modelo.ProdutoFornecedor
+                        .Where(f => f.idParceiro == compra.IdParceiro && f.idProduto == pendente.Id)
+                        .Select(f => f.idProdutoFornecedor).ToList()
+                        .Select(c => c.Trim()).Where(c => c != "" && !compra.CodigosEsperados.Contains(c)));
+                    linha.Compras.Add(compra);
+                }
+                linha.CodFornecedor = linha.Compras.SelectMany(c => c.CodigosEsperados).FirstOrDefault();
+                linhas.Add(linha);
+            }
+            return linhas;
+        }
+
+        /// <summary>
         /// XML da NF-e parseado (cache por NF). Em null quando não há XML armazenado
         /// ou ele não desserializa — o chamador marca como "XML indisponível".
         /// </summary>
@@ -101,7 +158,7 @@ namespace Cadastros
                     compra.CodigosEsperados.Any(cod => string.Equals(cod, d.Prod.cProd.Trim(), StringComparison.OrdinalIgnoreCase)));
 
                 var detPorNItem = compra.NItem.HasValue
-                    ? dets.FirstOrDefault(d => d.nItem == compra.NItem.Value)
+                    ? dets.FirstOrDefault(d => d.nItem == compra.NItem.Value.ToString())
                     : null;
 
                 clNFe3.infNFe.det det;
@@ -142,7 +199,7 @@ namespace Cadastros
                 // ================= EXTRAÇÃO DO CAMPO (via plugin) =================
                 var snapshot = new ItemXmlSnapshot
                 {
-                    NItem = det.nItem,
+                    NItem = Convert.ToInt32(det.nItem),
                     CProd = det.Prod != null ? det.Prod.cProd : null,
                     CEAN = det.Prod != null ? det.Prod.cEAN : null,
                     CEANTrib = det.Prod != null ? det.Prod.cEANTrib : null,

@@ -254,6 +254,54 @@ namespace Cadastros
         }
 
 
+        /// <summary>
+        /// Lists the issued notes of the period (with an access key) under the chosen emitente, partner, product and
+        /// operation, kept to the sent or the not-sent ones as the status choice says.
+        /// </summary>
+        private void consultarNotas()
+        {
+            DateTime inicio = dtInicial.DateTime.Date;
+            DateTime fim = dtFinal.DateTime.Date.AddDays(1);
+            var query = modelo.notafiscal.Where(n => n.tipodocumento == 1 && n.nfeChave != null && n.nfeChave != ""
+                && n.dataEmissao >= inicio && n.dataEmissao < fim);
+            int codigo;
+            if (int.TryParse(tbEmitente.CodigoSelecao, out codigo))
+                query = query.Where(n => n.nfEmitente.idEmitente == codigo);
+            int idParceiro;
+            if (int.TryParse(tbParceiro.CodigoSelecao, out idParceiro))
+                query = query.Where(n => n.nfDestinatario.idParceiro == idParceiro);
+            int idProduto;
+            if (int.TryParse(tbProduto.CodigoSelecao, out idProduto))
+                query = query.Where(n => n.NFProduto.Any(p => p.idProduto == idProduto));
+            int idOperacao;
+            if (int.TryParse(tbOperacao.CodigoSelecao, out idOperacao))
+                query = query.Where(n => n.idOperacao == idOperacao);
+
+            var notas = query.OrderBy(n => n.dataEmissao).Select(n => new notasFenvenor
+            {
+                dataEmissao = n.dataEmissao,
+                numero = n.numero,
+                nfeChave = n.nfeChave,
+                id = n.id,
+                idFenvenor = n.idPedidoFenvenor,
+                operacao = n.operacao.descricao,
+                parceiro = n.nfDestinatario.razaosocial,
+                CPFCNPJ = n.nfDestinatario.parceiro.cpfcnpj,
+                codPromoFenvenor = n.codPromoFenvenor,
+                nfeCstat = n.nfeCstat,
+                finalidadeEmissao = n.finalidadeEmissao,
+                enviadoFenvenor = n.idnEnviadoFenvenor,
+                idEmitente = n.nfEmitente.idEmitente
+            }).ToList();
+
+            if (ceEnviados.Checked)
+                notas = notas.Where(n => n.Enviado).ToList();
+            else if (ceErro.Checked)
+                notas = notas.Where(n => !n.Enviado).ToList();
+
+            gcRelacaoNotas.DataSource = notas;
+        }
+
         private void sbPesquisar_Click(object sender, EventArgs e)
         {
             consultarNotas();

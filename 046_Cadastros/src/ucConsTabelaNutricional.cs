@@ -8,7 +8,7 @@ namespace Cadastros
     /// Lookup screen listing TabelaNutricional rows; the chosen record opens in
     /// ucCadTabelaNutricional.
     /// </summary>
-    public class ucConsTabelaNutricional : Generico.uConsulta
+    public class ucConsTabelaNutricional : uConsulta
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -63,6 +63,8 @@ namespace BancoDados
                     comando.CommandTimeout = 120;
                 comando.Connection.Open();
                 table = new System.Data.DataTable();
+                // SQLite reports the NOT NULL of a left-joined table's column, which its null rows would break on Load.
+                new System.Data.DataSet { EnforceConstraints = false }.Tables.Add(table);
                 // Load reads every row before the finally block closes the connection, so the
                 // returned table stays usable with the connection closed.
                 table.Load(comando.ExecuteReader());

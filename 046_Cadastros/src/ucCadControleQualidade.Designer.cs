@@ -1,0 +1,74 @@
+namespace Cadastros
+{
+    partial class ucCadControleQualidade
+    {
+        private System.ComponentModel.IContainer components = null;
+        private Componentes.Controles.Geral.TryTextBox tbDescricao;
+        private System.Windows.Forms.Label lbltbDescricao;
+        private System.Windows.Forms.CheckBox cbInativo;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tbDescricao = new Componentes.Controles.Geral.TryTextBox(this.components);
+            this.lbltbDescricao = new System.Windows.Forms.Label();
+            this.cbInativo = new System.Windows.Forms.CheckBox();
+            ((System.ComponentModel.ISupportInitialize)(this.panel1)).BeginInit();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.lbltbDescricao);
+            this.panel1.Controls.Add(this.tbDescricao);
+            this.panel1.Controls.Add(this.cbInativo);
+            // 
+            // lbltbDescricao
+            // 
+            this.lbltbDescricao.AutoSize = true;
+            this.lbltbDescricao.Location = new System.Drawing.Point(15, 24);
+            this.lbltbDescricao.Name = "lbltbDescricao";
+            this.lbltbDescricao.Text = "Descrição";
+            // 
+            // tbDescricao
+            // 
+            this.tbDescricao.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tbDescricao.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tbDescricao.MaxLength = 100;
+            this.tbDescricao.Location = new System.Drawing.Point(130, 20);
+            this.tbDescricao.Name = "tbDescricao";
+            this.tbDescricao.Size = new System.Drawing.Size(300, 21);
+            this.tbDescricao.TabIndex = 0;
+            // 
+            // cbInativo
+            // 
+            this.cbInativo.AutoSize = true;
+            this.cbInativo.Text = "Inativo";
+            this.cbInativo.Location = new System.Drawing.Point(130, 48);
+            this.cbInativo.Name = "cbInativo";
+            this.cbInativo.TabIndex = 1;
+            // 
+            // panel1
+            // 
+            this.panel1.Size = new System.Drawing.Size(583, 86);
+            // 
+            // ucCadControleQualidade
+            // 
+            this.Name = "ucCadControleQualidade";
+            this.Size = new System.Drawing.Size(607, 158);
+            ((System.ComponentModel.ISupportInitialize)(this.panel1)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+    }
+}
