@@ -325,8 +325,7 @@ namespace Cadastros {
                                     MessageBox.Show("Esta nota já está sendo emitida, por favor aguarde", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 }
                                 else {
-                                    // Opened by name: the NF-e correction screen stands nowhere in this repository.
-                                    dynamic uc = Activator.CreateInstance(Type.GetType("Cadastros.ucCorrecaoNFe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true), nfExp);
+                                    ucCorrecaoNFe uc = new ucCorrecaoNFe(nfExp);
 
                                     Form frmAbrir = Funcoes.exibeUserControl(uc, true);
                                     frmAbrir.ShowDialog();

@@ -100,7 +100,7 @@ namespace Cadastros
                         // recorded cost and the sale price.
                         if (gcEstoqueComposicaoProduto.Visible)
                         {
-                            var estoque = modelo.ESTOQUE_PRODUTOS(dataHora, codigoFilial, componente.idProdutoComponente, componente.idProdutoClassificacaoComponente, idConta).FirstOrDefault();
+                            var estoque = modelo.ESTOQUE_PRODUTOS(dataHora, codigoFilial, componente.idProdutoComponente, componente.idProdutoClassificacaoComponente, idConta, null, false, true, 0, false, false, false).FirstOrDefault();
                             if (estoque != null)
                             {
                                 componente.qtdEstoque = estoque.qtd.GetValueOrDefault(0);
@@ -196,7 +196,7 @@ namespace Cadastros
                         // Unlike the product selection, this lookup always uses stock account 1
                         // and always queries stock, whatever the exit operation or grid
                         // visibility.
-                        var estoque = modelo.ESTOQUE_PRODUTOS(dataHora, codigoEmitente, componente.idProdutoComponente, componente.idProdutoClassificacaoComponente, 1).FirstOrDefault();
+                        var estoque = modelo.ESTOQUE_PRODUTOS(dataHora, codigoEmitente, componente.idProdutoComponente, componente.idProdutoClassificacaoComponente, 1, null, false, true, 0, false, false, false).FirstOrDefault();
                         if (estoque != null)
                         {
                             componente.qtdEstoque = estoque.qtd.GetValueOrDefault(0);

@@ -340,5 +340,80 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A kit's composition (2 screws per kit) saved on ucCadMontagem, and 3 kits assembled on ucMontaProduto2 (the
+        /// stock panel's "Efetuar Montagem"): the screws leave the stock, the kits enter it at the screws' cost.
+        /// </summary>
+        [Fact]
+        public void MontagemDoKitConsomeOsComponentesEEntraOKitPeloCusto()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idKit, idSaida;
+                using (var db = new ZalroLixEntities())
+                {
+                    var saida = operacao.Createoperacao(0, "SAIDA PARA MONTAGEM", false);
+                    saida.idnES = 1;
+                    db.operacao.AddObject(saida);
+                    db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = saida, idConta = 1, idnOperacao = "=" });
+                    var kit = produto.Createproduto(0, "KIT FIXACAO", true);
+                    kit.ucom = "UN";
+                    kit.idnBaixa = false;
+                    db.produto.AddObject(kit);
+                    // 10 screws in stock, costing 2.00.
+                    var ajuste = estoqueAjustes.CreateestoqueAjustes(0, idProduto, DateTime.Now.AddDays(-1), 10m, 2m, 20m);
+                    ajuste.idEmitente = idFilial;
+                    ajuste.idOperacao = idEntrada;
+                    ajuste.idnES = 0;
+                    db.estoqueAjustes.AddObject(ajuste);
+                    var custo = ProdutoCusto.CreateProdutoCusto(0);
+                    custo.idFilial = idFilial;
+                    custo.idProduto = idProduto;
+                    custo.dataVigencia = DateTime.Now.AddDays(-1);
+                    custo.precoCusto = 2m;
+                    db.ProdutoCusto.AddObject(custo);
+                    db.SaveChanges();
+                    idKit = kit.id;
+                    idSaida = saida.id;
+                }
+
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    Seleciona(composicao, "tbProdutoMontado", idKit.ToString());
+                    Seleciona(composicao, "tbProdutoComposicao", idProduto.ToString());
+                    Telas.Controle<SpinEdit>(composicao, "seQtdProduto").Value = 2m;
+                    Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(composicao, "simpleButton1").PerformClick()));
+                    Assert.Empty(Telas.RespondeMensagens(() => composicao.button1.PerformClick()));
+                }
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(2m, db.produtoComponentes.Single(c => c.idProduto == idKit && c.idProdutoComponente == idProduto).qtd);
+
+                var tela = (Componentes.ucCadastro)AbreTela("ucMontaProduto2", out Form janelaMontagem);
+                var mensagens = new List<string>();
+                using (janelaMontagem)
+                {
+                    Seleciona(tela, "tbOperacaoEntrada", idEntrada.ToString());
+                    Seleciona(tela, "tbOperacaoSaida", idSaida.ToString());
+                    Seleciona(tela, "tbProdutoMontado", idKit.ToString());
+                    Telas.Controle<SpinEdit>(tela, "seQtdProduto").Value = 3m;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton1").PerformClick()));
+                    mensagens.AddRange(Telas.RespondeMensagens(() => tela.button1.PerformClick()));
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("Montagem efetuada com sucesso!"));
+                Assert.Equal(4m, Saldo(idProduto));
+                Assert.Equal(3m, Saldo(idKit));
+                using (var db = new ZalroLixEntities())
+                {
+                    var entrada = db.estoqueAjustes.Single(a => a.idProduto == idKit);
+                    Assert.Equal(4m, entrada.unitario);
+                    Assert.Equal(3m, db.ProdutoMontagem.Single().quantidade);
+                }
+            }
+        }
     }
 }
