@@ -404,7 +404,7 @@ namespace clNFe3
 
             }
 
-            public class imposto
+            public partial class imposto
             {
                 public string vTotTrib { get; set; }
                 [XmlElement(ElementName = "ICMS")]
@@ -422,7 +422,7 @@ namespace clNFe3
                 [XmlElement(ElementName = "ICMSUFDest")]
                 public ICMSUFDest IcmsUfDest { get; set; }
                 /// <summary>Exactly one of the CST/CSOSN groups is filled.</summary>
-                public class ICMS
+                public partial class ICMS
                 {
                     [XmlElement(ElementName = "ICMS00")]
                     public ICMS00 Icms00 { get; set; }

@@ -77,7 +77,7 @@ namespace Cadastros
                               
                                 // tpAmb 2 marks the test environment; only production files are
                                 // accepted.
-                                if (nfe.InfNFe.Ide.tpAmb == 2)
+                                if (nfe.InfNFe.Ide.tpAmb == "2")
                                 {
                                     item.status = "O Arquivo não está no Ambiente de Produção";
                                     item.arquivoValido = false;
@@ -160,7 +160,7 @@ namespace Cadastros
                         {
                             if (nfe.versao == "3.10" || nfe.versao == "4.00")
                             {
-                                if (nfe.nfeInf.InfNFe.Ide.tpAmb == 2)
+                                if (nfe.nfeInf.InfNFe.Ide.tpAmb == "2")
                                 {
                                     item.status = "O Arquivo não está no Ambiente de Produção";
                                     item.arquivoValido = false;
@@ -208,7 +208,7 @@ namespace Cadastros
                             nfe2 = nfe2.carregar(arquivo);
                             if (nfe2.InfNFe.versao == "3.10" || nfe2.InfNFe.versao == "4.00")
                             {
-                                if (nfe2.InfNFe.Ide.tpAmb == 2)
+                                if (nfe2.InfNFe.Ide.tpAmb == "2")
                                 {
                                     item.status = "O Arquivo não está no Ambiente de Produção";
                                     item.arquivoValido = false;
