@@ -1,5 +1,4 @@
 using Cadastros.Padrao;
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -16,14 +15,12 @@ namespace Cadastros
         {
             InitializeComponent();
             
-            // The production screens (ucCadMontagem, ucMontaProduto2) are named: they stand outside this area's files
-            // (Type.GetType finds each once it comes in).
             // Each shortcut names the screen type to open, its group, an icon file and a caption.
             // Shortcuts sit together by their grupo text, so every entry of one group must repeat
             // the exact same string, accents included.
-            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = Type.GetType("Cadastros.ucCadMontagem"), grupo = "Montagem de Produtos", nomeImagem = "components_32.png", nomeItem = "Cadastrar Composição" });
+            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucCadMontagem), grupo = "Montagem de Produtos", nomeImagem = "components_32.png", nomeItem = "Cadastrar Composição" });
             ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucConsMontagem), grupo = "Montagem de Produtos", nomeImagem = "list.png", nomeItem = "Consultar Montagens" });
-            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = Type.GetType("Cadastros.ucMontaProduto2"), grupo = "Montagem de Produtos", nomeImagem = "stock-2_32.png", nomeItem = "Efetuar Montagem" });
+            ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucMontaProduto2), grupo = "Montagem de Produtos", nomeImagem = "stock-2_32.png", nomeItem = "Efetuar Montagem" });
             // Both assembly screens are listed, and the caption suffix is what tells the two apart
             // in the panel.
             ItensPainel.Add(new ItensPainelCadastro { controleAbrir = typeof(ucMontaProduto), grupo = "Montagem de Produtos", nomeImagem = "stock-2_32.png", nomeItem = "Efetuar Montagem (Antigo)" });
