@@ -12,7 +12,7 @@ namespace Cadastros
         private void btnGravar_Click(object sender, EventArgs e)
         {
             // Error marks from an earlier attempt are cleared before validating again.
-            foreach (var control in this.Controls) { errorProvider1.SetError((Control)control, string.Empty); }
+            foreach (var control in this.Controls.Cast<Control>().ToList()) { errorProvider1.SetError((Control)control, string.Empty); } // over a copy: Mono's ErrorProvider adds its icon to the same collection
             // Only orders with status "Aberta" may be saved. Every other status is rejected before
             // any check or write.
             if (ordemServico.status != "Aberta")
@@ -384,67 +384,67 @@ namespace Cadastros
                             catch { }
                         }
                     }
-                    foreach (OrdemServicoServico class_ordemServico in servicos)
+                    foreach (OrdemServicoServico class_ordemServicoServico in servicos)
                     {
-                        if (class_ordemServico.id > 0)
+                        if (class_ordemServicoServico.id > 0)
                         {
                             using (ZalroLixEntities objdb = new ZalroLixEntities())
                             {
-                                var dbOrdemServico = objdb.OrdemServicoServico.FirstOrDefault(oss => oss.id == class_ordemServico.id);
+                                var dbOrdemServico = objdb.OrdemServicoServico.FirstOrDefault(oss => oss.id == class_ordemServicoServico.id);
 
                                 try
                                 {
                                     // Same placeholder scheme as for products: one base text,
                                     // replaced for each changed field.
-                                    string descricao = "Alteração do serviço da OS - Código: " + class_ordemServico.idServico + "dscAlteracao' - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
+                                    string descricao = "Alteração do serviço da OS - Código: " + class_ordemServicoServico.idServico + "dscAlteracao' - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
 
-                                    if (dbOrdemServico.quantidade != class_ordemServico.quantidade)
+                                    if (dbOrdemServico.quantidade != class_ordemServicoServico.quantidade)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado a quantidade de '" + dbOrdemServico.quantidade.ToString("N2") + "' para '" + class_ordemServico.quantidade.ToString("N2"));
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado a quantidade de '" + dbOrdemServico.quantidade.ToString("N2") + "' para '" + class_ordemServicoServico.quantidade.ToString("N2"));
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.precoUnitario != class_ordemServico.precoUnitario)
+                                    if (dbOrdemServico.precoUnitario != class_ordemServicoServico.precoUnitario)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o valor unitário de '" + dbOrdemServico.precoUnitario.ToString("N2") + "' para '" + class_ordemServico.precoUnitario.ToString("N2"));
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o valor unitário de '" + dbOrdemServico.precoUnitario.ToString("N2") + "' para '" + class_ordemServicoServico.precoUnitario.ToString("N2"));
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.desconto != class_ordemServico.desconto)
+                                    if (dbOrdemServico.desconto != class_ordemServicoServico.desconto)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o desconto de '" + dbOrdemServico.desconto.ToString("N2") + "' para '" + class_ordemServico.desconto.ToString("N2"));
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o desconto de '" + dbOrdemServico.desconto.ToString("N2") + "' para '" + class_ordemServicoServico.desconto.ToString("N2"));
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.idTecnico != class_ordemServico.idTecnico)
+                                    if (dbOrdemServico.idTecnico != class_ordemServicoServico.idTecnico)
                                     {
                                         string descricaoComplementar = string.Empty;
 
                                         if (dbOrdemServico.idTecnico == null)
                                         {
-                                            descricaoComplementar = descricao.Replace("dscAlteracao", ". Definido o Técnico '" + class_ordemServico.idTecnico + " - " + class_ordemServico.nomeTecnico);
+                                            descricaoComplementar = descricao.Replace("dscAlteracao", ". Definido o Técnico '" + class_ordemServicoServico.idTecnico + " - " + class_ordemServicoServico.nomeTecnico);
                                         }
                                         else
                                         {
-                                            if (class_ordemServico.idTecnico == null)
+                                            if (class_ordemServicoServico.idTecnico == null)
                                             {
                                                 descricaoComplementar = descricao.Replace("dscAlteracao", ". Removido o Técnico '" + dbOrdemServico.idTecnico + " - " + dbOrdemServico.nomeTecnico);
                                             }
                                             else
                                             {
-                                                descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Técnico de '" + dbOrdemServico.idTecnico + " - " + dbOrdemServico.nomeTecnico + "' para '" + class_ordemServico.idTecnico + " - " + class_ordemServico.nomeTecnico);
+                                                descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Técnico de '" + dbOrdemServico.idTecnico + " - " + dbOrdemServico.nomeTecnico + "' para '" + class_ordemServicoServico.idTecnico + " - " + class_ordemServicoServico.nomeTecnico);
                                             }
                                         }
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.idOperador != class_ordemServico.idOperador)
+                                    if (dbOrdemServico.idOperador != class_ordemServicoServico.idOperador)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Operador de '" + dbOrdemServico.idOperador + " - " + dbOrdemServico.nomeOperador + "' para '" + class_ordemServico.idOperador + " - " + class_ordemServico.nomeOperador);
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Operador de '" + dbOrdemServico.idOperador + " - " + dbOrdemServico.nomeOperador + "' para '" + class_ordemServicoServico.idOperador + " - " + class_ordemServicoServico.nomeOperador);
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
@@ -457,7 +457,7 @@ namespace Cadastros
                                 List<int> idsAlterarServicoOS = new List<int>();
                                 foreach (OrdemServicoServicoIntervalo interv in dbOrdemServico.OrdemServicoServicoIntervalo)
                                 {
-                                    if (class_ordemServico.OrdemServicoServicoIntervalo.Where(c => c.id == interv.id).Count() == 0)
+                                    if (class_ordemServicoServico.OrdemServicoServicoIntervalo.Where(c => c.id == interv.id).Count() == 0)
                                         idsAlterarServicoOS.Add(interv.id);
                                 }
                                 foreach (int idDel in idsAlterarServicoOS)
@@ -466,17 +466,17 @@ namespace Cadastros
                                     if (intervDel != null) _db.DeleteObject(intervDel);
                                 }
 
-                                _db.OrdemServicoServico.ApplyCurrentValues(class_ordemServico);
+                                _db.OrdemServicoServico.ApplyCurrentValues(class_ordemServicoServico);
                             }
                         }
                         else
                         {
-                            class_ordemServico.idOrdemServico = ordemServico.id;
-                            _db.AddToOrdemServicoServico(class_ordemServico);
+                            class_ordemServicoServico.idOrdemServico = ordemServico.id;
+                            _db.AddToOrdemServicoServico(class_ordemServicoServico);
 
                             try
                             {
-                                string descricao = "Inserção de serviço na OS - Código: " + class_ordemServico.idServico + " - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
+                                string descricao = "Inserção de serviço na OS - Código: " + class_ordemServicoServico.idServico + " - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
 
                                 Funcoes.registrarAtividade(ordemServico.idEmitente, "Inserção de serviço na Ordem de Serviço", descricao, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                             }

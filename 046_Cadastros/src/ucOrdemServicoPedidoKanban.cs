@@ -187,7 +187,7 @@ namespace Cadastros
 
                 case "MotoNautica":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMotoNautica")) return;
-                    ucOS = telaPorNome("FOrdemServicoMotoNautica", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoMotoNautica(idos);
                     break;
 
                 default:
