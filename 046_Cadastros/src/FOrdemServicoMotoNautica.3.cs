@@ -165,10 +165,10 @@ namespace Cadastros
                 #region ATUALIZAÇÃO DA OS
                 if (ordemServico.id > 0)
                 {
-                    var class_ordemServico = _db.OrdemServico.FirstOrDefault(os => os.id == ordemServico.id);
+                    var class_ordemServicoBanco = _db.OrdemServico.FirstOrDefault(os => os.id == ordemServico.id);
                     // If the order no longer exists in the database, the screen is cancelled
                     // instead of saving.
-                    if (class_ordemServico == null)
+                    if (class_ordemServicoBanco == null)
                     {
                         btnCancelar_Click(btnCancelar, null);
                         return;
@@ -384,67 +384,67 @@ namespace Cadastros
                             catch { }
                         }
                     }
-                    foreach (OrdemServicoServico class_ordemServicoServico in servicos)
+                    foreach (OrdemServicoServico class_ordemServico in servicos)
                     {
-                        if (class_ordemServicoServico.id > 0)
+                        if (class_ordemServico.id > 0)
                         {
                             using (ZalroLixEntities objdb = new ZalroLixEntities())
                             {
-                                var dbOrdemServico = objdb.OrdemServicoServico.FirstOrDefault(oss => oss.id == class_ordemServicoServico.id);
+                                var dbOrdemServico = objdb.OrdemServicoServico.FirstOrDefault(oss => oss.id == class_ordemServico.id);
 
                                 try
                                 {
                                     // Same placeholder scheme as for products: one base text,
                                     // replaced for each changed field.
-                                    string descricao = "Alteração do serviço da OS - Código: " + class_ordemServicoServico.idServico + "dscAlteracao' - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
+                                    string descricao = "Alteração do serviço da OS - Código: " + class_ordemServico.idServico + "dscAlteracao' - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
 
-                                    if (dbOrdemServico.quantidade != class_ordemServicoServico.quantidade)
+                                    if (dbOrdemServico.quantidade != class_ordemServico.quantidade)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado a quantidade de '" + dbOrdemServico.quantidade.ToString("N2") + "' para '" + class_ordemServicoServico.quantidade.ToString("N2"));
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado a quantidade de '" + dbOrdemServico.quantidade.ToString("N2") + "' para '" + class_ordemServico.quantidade.ToString("N2"));
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.precoUnitario != class_ordemServicoServico.precoUnitario)
+                                    if (dbOrdemServico.precoUnitario != class_ordemServico.precoUnitario)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o valor unitário de '" + dbOrdemServico.precoUnitario.ToString("N2") + "' para '" + class_ordemServicoServico.precoUnitario.ToString("N2"));
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o valor unitário de '" + dbOrdemServico.precoUnitario.ToString("N2") + "' para '" + class_ordemServico.precoUnitario.ToString("N2"));
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.desconto != class_ordemServicoServico.desconto)
+                                    if (dbOrdemServico.desconto != class_ordemServico.desconto)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o desconto de '" + dbOrdemServico.desconto.ToString("N2") + "' para '" + class_ordemServicoServico.desconto.ToString("N2"));
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o desconto de '" + dbOrdemServico.desconto.ToString("N2") + "' para '" + class_ordemServico.desconto.ToString("N2"));
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.idTecnico != class_ordemServicoServico.idTecnico)
+                                    if (dbOrdemServico.idTecnico != class_ordemServico.idTecnico)
                                     {
                                         string descricaoComplementar = string.Empty;
 
                                         if (dbOrdemServico.idTecnico == null)
                                         {
-                                            descricaoComplementar = descricao.Replace("dscAlteracao", ". Definido o Técnico '" + class_ordemServicoServico.idTecnico + " - " + class_ordemServicoServico.nomeTecnico);
+                                            descricaoComplementar = descricao.Replace("dscAlteracao", ". Definido o Técnico '" + class_ordemServico.idTecnico + " - " + class_ordemServico.nomeTecnico);
                                         }
                                         else
                                         {
-                                            if (class_ordemServicoServico.idTecnico == null)
+                                            if (class_ordemServico.idTecnico == null)
                                             {
                                                 descricaoComplementar = descricao.Replace("dscAlteracao", ". Removido o Técnico '" + dbOrdemServico.idTecnico + " - " + dbOrdemServico.nomeTecnico);
                                             }
                                             else
                                             {
-                                                descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Técnico de '" + dbOrdemServico.idTecnico + " - " + dbOrdemServico.nomeTecnico + "' para '" + class_ordemServicoServico.idTecnico + " - " + class_ordemServicoServico.nomeTecnico);
+                                                descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Técnico de '" + dbOrdemServico.idTecnico + " - " + dbOrdemServico.nomeTecnico + "' para '" + class_ordemServico.idTecnico + " - " + class_ordemServico.nomeTecnico);
                                             }
                                         }
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
 
-                                    if (dbOrdemServico.idOperador != class_ordemServicoServico.idOperador)
+                                    if (dbOrdemServico.idOperador != class_ordemServico.idOperador)
                                     {
-                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Operador de '" + dbOrdemServico.idOperador + " - " + dbOrdemServico.nomeOperador + "' para '" + class_ordemServicoServico.idOperador + " - " + class_ordemServicoServico.nomeOperador);
+                                        string descricaoComplementar = descricao.Replace("dscAlteracao", ". Alterado o Operador de '" + dbOrdemServico.idOperador + " - " + dbOrdemServico.nomeOperador + "' para '" + class_ordemServico.idOperador + " - " + class_ordemServico.nomeOperador);
 
                                         Funcoes.registrarAtividade(ordemServico.idEmitente, "Alteração de serviço da Ordem de Serviço", descricaoComplementar, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                                     }
@@ -457,7 +457,7 @@ namespace Cadastros
                                 List<int> idsAlterarServicoOS = new List<int>();
                                 foreach (OrdemServicoServicoIntervalo interv in dbOrdemServico.OrdemServicoServicoIntervalo)
                                 {
-                                    if (class_ordemServicoServico.OrdemServicoServicoIntervalo.Where(c => c.id == interv.id).Count() == 0)
+                                    if (class_ordemServico.OrdemServicoServicoIntervalo.Where(c => c.id == interv.id).Count() == 0)
                                         idsAlterarServicoOS.Add(interv.id);
                                 }
                                 foreach (int idDel in idsAlterarServicoOS)
@@ -466,17 +466,17 @@ namespace Cadastros
                                     if (intervDel != null) _db.DeleteObject(intervDel);
                                 }
 
-                                _db.OrdemServicoServico.ApplyCurrentValues(class_ordemServicoServico);
+                                _db.OrdemServicoServico.ApplyCurrentValues(class_ordemServico);
                             }
                         }
                         else
                         {
-                            class_ordemServicoServico.idOrdemServico = ordemServico.id;
-                            _db.AddToOrdemServicoServico(class_ordemServicoServico);
+                            class_ordemServico.idOrdemServico = ordemServico.id;
+                            _db.AddToOrdemServicoServico(class_ordemServico);
 
                             try
                             {
-                                string descricao = "Inserção de serviço na OS - Código: " + class_ordemServicoServico.idServico + " - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
+                                string descricao = "Inserção de serviço na OS - Código: " + class_ordemServico.idServico + " - OS Código: " + ordemServico.id + ", Nº: " + ordemServico.numeroOS;
 
                                 Funcoes.registrarAtividade(ordemServico.idEmitente, "Inserção de serviço na Ordem de Serviço", descricao, TipoRegistroAtividade.OrdemServico, ordemServico.id);
                             }
@@ -555,8 +555,8 @@ namespace Cadastros
 
                     // Both child collections must be loaded before the comparison below. An
                     // unloaded collection would look empty, and no removed row would be found.
-                    if (!class_ordemServico.OrdemServicoProduto.IsLoaded) class_ordemServico.OrdemServicoProduto.Load();
-                    if (!class_ordemServico.OrdemServicoServico.IsLoaded) class_ordemServico.OrdemServicoServico.Load();
+                    if (!class_ordemServicoBanco.OrdemServicoProduto.IsLoaded) class_ordemServicoBanco.OrdemServicoProduto.Load();
+                    if (!class_ordemServicoBanco.OrdemServicoServico.IsLoaded) class_ordemServicoBanco.OrdemServicoServico.Load();
 
                     List<int> idsDeletarServicoOS = new List<int>();
                     List<int> idsDeletarProdutoOS = new List<int>();
@@ -564,15 +564,15 @@ namespace Cadastros
                     // Any row stored in the database whose id is missing from the on-screen list
                     // was removed by the user and is queued for deletion. New on-screen rows have
                     // id 0, so they never match a stored row.
-                    foreach (OrdemServicoServico s in class_ordemServico.OrdemServicoServico)
+                    foreach (OrdemServicoServico s in class_ordemServicoBanco.OrdemServicoServico)
                     {
                         if (servicos.Where(x => x.id == s.id).Count() == 0) idsDeletarServicoOS.Add(s.id);
                     }
-                    foreach (OrdemServicoProduto p in class_ordemServico.OrdemServicoProduto)
+                    foreach (OrdemServicoProduto p in class_ordemServicoBanco.OrdemServicoProduto)
                     {
                         if (produtos.Where(x => x.id == p.id).Count() == 0) idsDeletarProdutoOS.Add(p.id);
                     }
-                    foreach (OrdemServicoMotoNautica emb in class_ordemServico.OrdemServicoMotoNautica)
+                    foreach (OrdemServicoMotoNautica emb in class_ordemServicoBanco.OrdemServicoMotoNautica)
                     {
                         if (embarcacoes.Where(x => x.id == emb.id).Count() == 0) idsDeletarEmbarcacaoMOS.Add(emb.id);
                     }
