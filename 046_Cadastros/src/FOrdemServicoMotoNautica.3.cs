@@ -12,7 +12,7 @@ namespace Cadastros
         private void btnGravar_Click(object sender, EventArgs e)
         {
             // Error marks from an earlier attempt are cleared before validating again.
-            foreach (var control in this.Controls) { errorProvider1.SetError((Control)control, string.Empty); }
+            foreach (var control in this.Controls.Cast<Control>().ToList()) { errorProvider1.SetError((Control)control, string.Empty); } // over a copy: Mono's ErrorProvider adds its icon to the same collection
             // Only orders with status "Aberta" may be saved. Every other status is rejected before
             // any check or write.
             if (ordemServico.status != "Aberta")
@@ -165,10 +165,10 @@ namespace Cadastros
                 #region ATUALIZAÇÃO DA OS
                 if (ordemServico.id > 0)
                 {
-                    var class_ordemServico = _db.OrdemServico.FirstOrDefault(os => os.id == ordemServico.id);
+                    var class_ordemServicoBanco = _db.OrdemServico.FirstOrDefault(os => os.id == ordemServico.id);
                     // If the order no longer exists in the database, the screen is cancelled
                     // instead of saving.
-                    if (class_ordemServico == null)
+                    if (class_ordemServicoBanco == null)
                     {
                         btnCancelar_Click(btnCancelar, null);
                         return;
@@ -555,8 +555,8 @@ namespace Cadastros
 
                     // Both child collections must be loaded before the comparison below. An
                     // unloaded collection would look empty, and no removed row would be found.
-                    if (!class_ordemServico.OrdemServicoProduto.IsLoaded) class_ordemServico.OrdemServicoProduto.Load();
-                    if (!class_ordemServico.OrdemServicoServico.IsLoaded) class_ordemServico.OrdemServicoServico.Load();
+                    if (!class_ordemServicoBanco.OrdemServicoProduto.IsLoaded) class_ordemServicoBanco.OrdemServicoProduto.Load();
+                    if (!class_ordemServicoBanco.OrdemServicoServico.IsLoaded) class_ordemServicoBanco.OrdemServicoServico.Load();
 
                     List<int> idsDeletarServicoOS = new List<int>();
                     List<int> idsDeletarProdutoOS = new List<int>();
@@ -564,15 +564,15 @@ namespace Cadastros
                     // Any row stored in the database whose id is missing from the on-screen list
                     // was removed by the user and is queued for deletion. New on-screen rows have
                     // id 0, so they never match a stored row.
-                    foreach (OrdemServicoServico s in class_ordemServico.OrdemServicoServico)
+                    foreach (OrdemServicoServico s in class_ordemServicoBanco.OrdemServicoServico)
                     {
                         if (servicos.Where(x => x.id == s.id).Count() == 0) idsDeletarServicoOS.Add(s.id);
                     }
-                    foreach (OrdemServicoProduto p in class_ordemServico.OrdemServicoProduto)
+                    foreach (OrdemServicoProduto p in class_ordemServicoBanco.OrdemServicoProduto)
                     {
                         if (produtos.Where(x => x.id == p.id).Count() == 0) idsDeletarProdutoOS.Add(p.id);
                     }
-                    foreach (OrdemServicoMotoNautica emb in class_ordemServico.OrdemServicoMotoNautica)
+                    foreach (OrdemServicoMotoNautica emb in class_ordemServicoBanco.OrdemServicoMotoNautica)
                     {
                         if (embarcacoes.Where(x => x.id == emb.id).Count() == 0) idsDeletarEmbarcacaoMOS.Add(emb.id);
                     }
