@@ -137,9 +137,8 @@ namespace Cadastros
             // Assumes the partner selection code is numeric; int.Parse throws otherwise.
             idParceiro = int.Parse(tbParceiro.CodigoSelecao);
 
-            // The movement search ([S3], ucConsultaMovimento) is opened by name: it stands outside this area's files.
-            dynamic cMov = Activator.CreateInstance(Type.GetType("Cadastros.ucConsultaMovimento", true), idParceiro, Enum.Parse(Type.GetType("Cadastros.FiltroConsultaMovimento", true), "Todos"));
-            Form f = Funcoes.exibeUserControl((UserControl)cMov, true, true, false, "");
+            ucConsultaMovimento cMov = new ucConsultaMovimento(idParceiro, FiltroConsultaMovimento.Todos);
+            Form f = Funcoes.exibeUserControl(cMov, true, true, false, "");
             f.ShowDialog();
 
             // A query closed without a chosen movement returns zero or less.

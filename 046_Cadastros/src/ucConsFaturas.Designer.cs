@@ -180,7 +180,12 @@ namespace Cadastros
                         case BancoDados.TipoRegistroOrigemFatura.Movimento:
                             if (fat.idNotaFiscal != null)
                             {
-                                exibirTelaPorNome("ucConsultaMovimento", "Consulta de Movimento", fat.idNotaFiscal.Value); // by name: out of the Cadastros build or standing nowhere
+                                using (ucConsultaMovimento consultaMovimento = new ucConsultaMovimento(fat.idNotaFiscal.Value))
+                                {
+                                    Form frmConsMovimento = Funcoes.exibeUserControl(consultaMovimento, true, true, false, "Consulta de Movimento");
+                                    frmConsMovimento.ShowDialog();
+                                    frmConsMovimento.Dispose();
+                                }
                             }
                             break;
                         case BancoDados.TipoRegistroOrigemFatura.Contrato:

@@ -303,7 +303,7 @@ namespace Cadastros
                 if (faturaDocumento.valor != valorProdutos)
                 {
                     Funcoes.removeFatura(faturaDocumento.id, modelo);
-                    Funcoes.gerarFaturaNotaFiscal(nFDocumento, decimal.Zero, modelo, performSave: true);
+                    Funcoes.gerarFaturaNotaFiscal(nFDocumento, decimal.Zero, modelo, executaSaveChanges: true);
                 }
             }
             #endregion

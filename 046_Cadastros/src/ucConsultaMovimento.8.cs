@@ -54,7 +54,8 @@ namespace Cadastros
                     return;
                 }
 
-                ucCadFaturaAvulsa cadFat = new ucCadFaturaAvulsa(notaMov);
+                ucCadFaturaAvulsa cadFat = new ucCadFaturaAvulsa(notaMov.nfEmitente.idEmitente, notaMov.dataEmissao ?? DateTime.Now, notaMov.nfDestinatario.idParceiro, notaMov.idVendedor ?? 0,
+                    notaMov.NFTotal.icmstotalnota ?? 0, notaMov.idForma ?? 0, notaMov.idCondicao ?? 0, null, TipoReceitaDespesa.Receita, false, 0);
                 Funcoes.exibeUserControl(cadFat, true, false, false, "").ShowDialog();
 
                 if (cadFat.salvou)
@@ -296,7 +297,7 @@ namespace Cadastros
         {
             string vKeyMarcarFiltros = "ucConsultaMovimentoOutrosFiltros"; // Nfe,Nfce,Cte,OS,Entrada,Saída
 
-            string[] vMarcarFiltros = BancoDados.ConfiguracoesNovo.ValorParametro<string>(vKeyMarcarFiltros).Split(new char[] { ',' });
+            string[] vMarcarFiltros = (BancoDados.ConfiguracoesNovo.ValorParametro<string>(vKeyMarcarFiltros) ?? "").Split(new char[] { ',' });
 
             if (vMarcarFiltros != null)
             {

@@ -379,13 +379,13 @@ namespace Cadastros
 
                     switch (resultadoEstorno)
                     {
-                        case ResultadoEstornoTefNota.EstornoRealizado:
-                        case ResultadoEstornoTefNota.LiquidacoesRemovidas:
+                        case ResultadoEstornoTefNota.EstornoRealizadoComSucesso:
+                        case ResultadoEstornoTefNota.LiquidacaoSemTefRemovidaComSucesso:
                             removeuLiquidacoes = true;
                             break;
-                        case ResultadoEstornoTefNota.CanceladoPeloOperador:
+                        case ResultadoEstornoTefNota.OperacaoCancelada:
                         case ResultadoEstornoTefNota.FalhaEstorno:
-                        case ResultadoEstornoTefNota.Bloqueado:
+                        case ResultadoEstornoTefNota.FalhaValidacao:
                             return;
                     }
                 }
