@@ -41,7 +41,7 @@ namespace Cadastros
                 nomeItem = "Consultar Formas",
                 nomeImagem = "search-32.png",
                 grupo = "Formas de Pagto/Recebimento",
-                controleAbrir = Type.GetType("Cadastros.ucConsForma")
+                controleAbrir = typeof(ucConsForma)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -311,7 +311,7 @@ namespace Cadastros
                 nomeItem = "Geração de Boletos",
                 nomeImagem = "invoice-3_32.png",
                 grupo = "Boletos",
-                controleAbrir = Type.GetType("Cadastros.ucGeracaoBoleto2")
+                controleAbrir = typeof(ucGeracaoBoleto2)
             });
 
             #endregion
