@@ -23,16 +23,18 @@ falhou=0
 for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     nome=$(basename "$dll" .dll)
     # Mono sometimes hangs a runner after its last test (a timer thread aborted while the test domain unloads, seen with
-    # clGNRE.Tests and clEnvioEmail.Tests): after 20 minutes it is stopped; with no results written, it runs once more.
-    # Mono can also abort (SIGABRT) while shutting down after the results are written: then the results decide.
+    # clGNRE.Tests and clEnvioEmail.Tests): after 20 minutes it is stopped. It can also crash while the test domain
+    # unloads ("double fault", seen with clDominio.Tests) before the results are written: with no results, it runs once more.
+    # Mono can also abort or crash while shutting down after the results are written: then the results decide.
     for tentativa in 1 2; do
         eval timeout -k 10 1200 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""
         rc=$?
-        [ $rc -eq 124 ] || [ $rc -eq 137 ] || break
-        echo "$nome: the runner was stopped after 20 minutes"
-        [ -s "$resultados/$nome.xml" ] && { rc=0; break; }
+        [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 20 minutes"
+        [ $rc -eq 124 ] || [ $rc -eq 137 ] && [ -s "$resultados/$nome.xml" ] && rc=0
+        [ -s "$resultados/$nome.xml" ] && break
+        echo "$nome: the runner ended with no results (exit $rc)"
     done
-    [ $rc -eq 134 ] && [ -s "$resultados/$nome.xml" ] && rc=0
+    [ $rc -gt 1 ] && [ -s "$resultados/$nome.xml" ] && rc=0
     [ $rc -eq 0 ] || falhou=1
     [ -f "$resultados/$nome.xml" ] || { echo "$nome: no results"; falhou=1; }
 done
