@@ -18,7 +18,7 @@ namespace Cadastros
     public partial class ucDadosOrdemCarga : DevExpress.XtraEditors.XtraUserControl
     {
         /// <summary>
-        /// The order being edited. It is set once in the constructor, and Save writes it to the
+        /// The order being edited. carregarDadosOrdemCarga reads it into modelo, and Save writes it to the
         /// database.
         /// </summary>
         private BancoDados.OrdemCarga ordemCarga;
@@ -532,41 +532,11 @@ namespace Cadastros
         private DevExpress.XtraBars.BarButtonItem barButtonItem20;
 
         /// <summary>
-        /// Builds the screen for one order. ordem must not be null, since its ids are read right
-        /// away to fill the selectors.
+        /// Builds the screen for one order, read again from the database by its id.
         /// </summary>
         public ucDadosOrdemCarga(BancoDados.OrdemCarga ordem)
+            : this(ordem.id)
         {
-            // The selectors and memo repository items used below are set up here, so this call has
-            // to come before anything touches them.
-            InitializeComponent();
-
-            // The entity is kept by reference, not copied. Edits made on this screen change the
-            // caller's instance, and the memo handlers below do so even if Save is never called.
-            ordemCarga = ordem;
-
-            // A null id is shown as 0 in the selector. Save writes the selector value back
-            // unchanged, so after saving the order holds whatever Valor returns, not the original
-            // null.
-            tbTransportadora.Valor = ordemCarga.TransportadoraId ?? 0;
-            tbVeiculo.Valor = ordemCarga.VeiculoId ?? 0;
-            tbMotorista.Valor = ordemCarga.OperadorId ?? 0;
-
-            // These handlers write straight into ordemCarga on every value change, so the order
-            // already carries the latest text when Save runs. The text also stays in the entity if
-            // the screen is closed without saving. The sender is the editor instance that uses the
-            // repository item, which is why it is cast to BaseEdit rather than to the repository
-            // item.
-            meInfComplementarContribuinte.EditValueChanged += (s, e) =>
-            {
-                ordemCarga.Complementar = ((BaseEdit)s).Text;
-            };
-            meInfComplementarFisco.EditValueChanged += (s, e) =>
-            {
-                // The tax-office text goes to InfAdicionalFisco, while the taxpayer text above
-                // goes to Complementar. Keep the two handlers paired with the right editors.
-                ordemCarga.InfAdicionalFisco = ((BaseEdit)s).Text;
-            };
         }
 
         #region DadosOrdem
@@ -585,23 +555,9 @@ namespace Cadastros
         /// </summary>
         public void Save()
         {
-            // The selectors are copied into the entity before AddOrUpdate so that their current
-            // values are part of what gets written. The two memo texts do not need this step,
-            // because the constructor handlers have already copied them.
-            ordemCarga.TransportadoraId = tbTransportadora.Valor;
-            ordemCarga.VeiculoId = tbVeiculo.Valor;
-            // The driver selector is stored in OperadorId, the same field the constructor reads it
-            // from, not in a field named after the driver.
-            ordemCarga.OperadorId = tbMotorista.Valor;
-
-            // AddOrUpdate decides by the entity key: a key that already exists in the table
-            // updates that row, and any other key inserts a new one. It and SaveChanges below must
-            // act on the same context. Otherwise the order is attached to one context while a
-            // different one is saved, and nothing is written.
-            Conexao.GetEntity().OrdemCarga.AddOrUpdate(ordemCarga);
-            // If SaveChanges throws, the exception leaves Save before the form is closed. The user
-            // then stays on the screen, and ordemCarga still holds the unsaved edits.
-            Conexao.GetEntity().SaveChanges();
+            // The bound editors and grids have already written into ordemCarga and its order lines, all held by
+            // modelo. If SaveChanges throws, the exception leaves Save before the form is closed.
+            modelo.SaveChanges();
 
             // This line is reached only after SaveChanges succeeds, so every save ends the editing
             // session, including the one from the ribbon button. The data is already in the

@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// Load orders ([S4]): the load order's screen ucDadosOrdemCarga, opened as the load-order board opens it, and the
+    /// dialogs it opens.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class DadosOrdemCargaTests
+    {
+        private static T Campo<T>(object tela, string nome)
+        {
+            return (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+        }
+
+        /// <summary>
+        /// A load order awaiting invoicing, opened on ucDadosOrdemCarga, is cancelled through its ribbon's cancel
+        /// button: the cancelling dialog takes the reason and moves the order to CANCELADO with its history row; the
+        /// screen, read again, shows the new status, and the km typed on it are saved with the ribbon's Save.
+        /// </summary>
+        [Fact]
+        public void OrdemCanceladaPeloDialogoEGravadaNaTela()
+        {
+            using (new BancoTeste())
+            {
+                int idOrdem;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000182", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.SaveChanges();
+                    var ordem = OrdemCarga.CreateOrdemCarga(0, emit.id, operador.id);
+                    ordem.status = StatusPedidoOrdemCarga.AGUARDANDO_FATURAMENTO.ToString();
+                    ordem.dataPrevisaoSaida = DateTime.Today;
+                    db.OrdemCarga.AddObject(ordem);
+                    db.SaveChanges();
+                    idOrdem = ordem.id;
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                }
+
+                var tela = new ucDadosOrdemCarga(idOrdem);
+                using (Form janela = Funcoes.exibeUserControl(tela, false, false, true))
+                {
+                    janela.Show();
+                    Application.DoEvents();
+                    bool cancelou = false;
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag is ucOrdemCargaCancelamento && !cancelou).ToList())
+                            {
+                                cancelou = true;
+                                var dialogo = (ucOrdemCargaCancelamento)f.Tag;
+                                f.BeginInvoke((Action)(() =>
+                                {
+                                    Campo<MemoEdit>(dialogo, "meMotivoCancelamento").Text = "CLIENTE DESISTIU";
+                                    Campo<SimpleButton>(dialogo, "btnCancelarOrdem").PerformClick();
+                                }));
+                            }
+                        };
+                        timer.Start();
+                        Campo<DevExpress.XtraBars.BarButtonItem>(tela, "barButtonItem2").PerformClick();
+                    }
+                    Assert.True(cancelou);
+                    Assert.Equal("CANCELADO", Campo<OrdemCarga>(tela, "ordemCarga").status);
+
+                    Campo<SpinEdit>(tela, "seKmTotal").EditValue = 120m;
+                    Campo<DevExpress.XtraBars.BarButtonItem>(tela, "bbiSave").PerformClick();
+                    Assert.False(janela.Visible);
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var ordem = db.OrdemCarga.Single(c => c.id == idOrdem);
+                    Assert.Equal("CANCELADO", ordem.status);
+                    Assert.Equal("CLIENTE DESISTIU", ordem.motivoCancelamento);
+                    Assert.Equal(120m, ordem.kmTotal);
+                    Assert.Equal(new[] { "CANCELADO" }, db.OrdemCargaStatus.Where(c => c.idOrdemCarga == idOrdem).Select(c => c.status).ToArray());
+                }
+            }
+        }
+    }
+}
