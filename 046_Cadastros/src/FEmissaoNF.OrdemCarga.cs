@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace Cadastros
 {
     public partial class FEmissaoNF
@@ -6,5 +8,11 @@ namespace Cadastros
         public bool faturandoOrdemCarga;
         public bool faturandoOrdemCargaRetornoSimbolico;
         public bool faturandoDevolucaoOrdemCarga;
+
+        /// <summary>Lists the products of the orders to invoice, as the form does when it shows.</summary>
+        public void adicionarProdutosPedido()
+        {
+            dgvItens.DataSource = listaPedidoProdutos.Where(c => listaPedidos.Any(p => p.idPedido == c.idPedido)).ToList();
+        }
     }
 }
