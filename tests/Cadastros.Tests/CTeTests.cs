@@ -35,6 +35,7 @@ namespace Cadastros.Tests
                     Assert.Contains("cteProc", db.NFArquivos.Single(a => a.idNotaFiscal == nota.id).arquivoXML);
                 var enviado = sefaz.Recebidos.Single(d => d.Name.LocalName == "CTe");
                 Assert.Contains(enviado.Descendants(), e => e.Name.LocalName == "chave" && e.Value == ChaveNFe);
+                Assert.Contains(enviado.Descendants(), e => e.Name.LocalName == "vTPrest" && e.Value == "500.00");
             }
         }
 
