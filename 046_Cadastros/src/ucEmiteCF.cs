@@ -1,4 +1,5 @@
 using BancoDados;
+using clCupomFiscal;
 using Componentes;
 using System;
 using System.Collections.Generic;

@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Bematech = clCupomFiscal.Bematech;
 
 namespace Cadastros
 {

@@ -131,7 +131,7 @@ namespace Cadastros {
 
                 // .Value throws if the period has no payment rows; this only happens when no day
                 // was listed.
-                var soma = modelo.CFFormaPagamento.Join(
+                var somaTotal = modelo.CFFormaPagamento.Join(
                     modelo.notafiscal,
                     tot => tot.idNotaFiscal,
                     nf => nf.id,
@@ -139,7 +139,7 @@ namespace Cadastros {
                     .Where( h=> (EntityFunctions.TruncateTime(h.nf.dataEmissao) >= EntityFunctions.TruncateTime(dtIniPeriodo.Value) && EntityFunctions.TruncateTime(h.nf.dataEmissao) <= EntityFunctions.TruncateTime(dtFinPeriodo.Value)) && h.tot.idNotaFiscal == h.nf.id)
                     .Select(h => h.tot.valor).Sum().Value.ToString("N2");
 
-                infoUsuario.AppendLine("SOMA TOTAL: " + soma);
+                infoUsuario.AppendLine("SOMA TOTAL: " + somaTotal);
 
                 // The whole text goes in one call, after the report was named and opened on page
                 // "2" and before it is closed. The printer return codes are stored but never

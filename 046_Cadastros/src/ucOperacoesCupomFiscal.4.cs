@@ -152,8 +152,7 @@ namespace Cadastros
 
         private void btnConsultaNFe_Click(object sender, EventArgs e)
         {
-            FConsultaNFe ucConsulta = new FConsultaNFe();
-            ucConsulta.Show();
+            Funcoes.exibeUserControl(new ucConsNFe()).Show();
         }
 
         private void tsSintegra_Click(object sender, EventArgs e)

@@ -3,7 +3,7 @@
 // connected. Every call answers 0, the driver's "no communication with the printer", and fills in nothing.
 namespace clCupomFiscal
 {
-    public static class Bematech
+    public static partial class Bematech
     {
         private const int SemComunicacao = 0;
 

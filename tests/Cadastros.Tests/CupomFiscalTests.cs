@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The ECF coupon screen (ucEmiteCF) on the fiscal printer library's stand-in, a printer that is not connected:
+    /// a coupon is only opened once the cash register is open and the printer answers.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class CupomFiscalTests
+    {
+        private static Form AbreTela(ucEmiteCF tela)
+        {
+            Form form = Funcoes.exibeUserControl(tela, false, false, false, "");
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Campo<T>(object tela, string nome)
+        {
+            return (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tela);
+        }
+
+        [Fact]
+        public void ImpressoraDesligadaBloqueiaOCupom()
+        {
+            using (new BancoTeste())
+            {
+                var tela = new ucEmiteCF();
+                using (Form form = AbreTela(tela))
+                {
+                    // The status asked again through the screen's printer button.
+                    Campo<TextBox>(tela, "tbStatusImpressora").Text = "";
+                    var mensagens = Telas.RespondeMensagens(() => Campo<Button>(tela, "button1").PerformClick());
+
+                    Assert.StartsWith("Erro de comunicação com a impressora", Campo<TextBox>(tela, "tbStatusImpressora").Text);
+                    Assert.False(Campo<Button>(tela, "btnNovoCupom").Enabled);
+                    Assert.False(Campo<Button>(tela, "btnFinalizarCupom").Enabled);
+                    Assert.False(Campo<Button>(tela, "btnSangria").Enabled);
+                    Assert.True(Campo<Button>(tela, "btnConsultarProdutos").Enabled);
+                    Assert.True(Campo<Button>(tela, "btnNovoCupom").Visible);
+                    Assert.Empty(mensagens);
+                }
+            }
+        }
+    }
+}
