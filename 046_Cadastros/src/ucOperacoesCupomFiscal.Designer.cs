@@ -263,6 +263,7 @@ namespace Cadastros
             this.btnRegistrosPaf.Text = "btnRegistrosPaf";
             this.btnRegistrosPaf.Location = new System.Drawing.Point(730, 730);
             this.Controls.Add(this.btnRegistrosPaf);
+            this.btnRegistrosPaf.Click += new System.EventHandler(this.btnEstoque_Click);
             this.gbLeituraMF.Name = "gbLeituraMF";
             this.gbLeituraMF.Text = "gbLeituraMF";
             this.gbLeituraMF.Size = new System.Drawing.Size(230, 110);
@@ -328,7 +329,9 @@ namespace Cadastros
             this.btnEmissaoNFManual.Click += new System.EventHandler(this.btnEmissaoNFManual_Click);
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsTotal, this.tsParcial });
             this.tsTotal.Text = "tsTotal";
+            this.tsTotal.Click += new System.EventHandler(this.tsEstoqueTotal_Click);
             this.tsParcial.Text = "tsParcial";
+            this.tsParcial.Click += new System.EventHandler(this.tsEstoqueParcial_Click);
             this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tsEstoque, this.tsEstoqueTotal, this.tsEstoqueParcial });
             this.tsEstoque.Text = "tsEstoque";
             this.tsEstoqueTotal.Text = "tsEstoqueTotal";
