@@ -112,7 +112,7 @@ namespace Cadastros
                 modelo.nfEmitente.AddObject(new nfEmitente { notafiscal = notaFiscal, idEmitente = emitenteECF.id, cnpj = emitenteECF.cnpj, razaosocial = emitenteECF.razaosocial });
             modelo.SaveChanges();
 
-            salvarDadosDocumentosEmitidos(notaFiscal.nfeCstat == 101 ? "CC" : "CF", notaFiscal.id);
+            salvarDadosDocumentosEmitidos("CF", notaFiscal.id);
             File.Delete(arquivoProduto);
             limparTela();
         }
@@ -208,7 +208,7 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// Records a document the printer issued (CF coupon, CC cancelled coupon, CN non-fiscal, NC its cancellation,
+        /// Records a document the printer issued (CF coupon, CN non-fiscal receipt, NC a cancellation,
         /// RG management report) with the printer's serial number, counter and date.
         /// </summary>
         public void salvarDadosDocumentosEmitidos(string denominacao, int idNotaFiscal)

@@ -50,5 +50,52 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ConsultaDeProdutosDoCupomFiltraPelaColunaEscolhida()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var nome in new[] { "CAFE EXPRESSO", "BOLO DE FUBA" })
+                    {
+                        var item = produto.Createproduto(0, nome, true);
+                        item.ucom = "UN";
+                        item.vuncom = 6m;
+                        db.produto.AddObject(item);
+                    }
+                    db.SaveChanges();
+                }
+                var tela = new ucEmiteCF();
+                using (Form form = AbreTela(tela))
+                {
+                    var achados = new System.Collections.Generic.List<string>();
+                    // F10, "Consultar Produtos": the lookup lists every product; the operator picks the description
+                    // column, types part of a name and searches.
+                    using (var operador = new Timer { Interval = 200 })
+                    {
+                        operador.Tick += (s, e) =>
+                        {
+                            var consulta = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Cast<Control>()).OfType<ucConsProdutoCupomFiscal>().FirstOrDefault();
+                            if (consulta == null)
+                                return;
+                            operador.Stop();
+                            var grade = Campo<DataGridView>(consulta, "dgvProdutos");
+                            achados.Add(grade.Rows.Count.ToString());
+                            grade.CurrentCell = grade.Rows[0].Cells[3];
+                            Campo<TextBox>(consulta, "tbPesquisa").Text = "fuba";
+                            Campo<Button>(consulta, "btnPesquisar").PerformClick();
+                            achados.AddRange(grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value.ToString()));
+                            consulta.FindForm().Close();
+                        };
+                        operador.Start();
+                        Campo<Button>(tela, "btnConsultarProdutos").PerformClick();
+                    }
+
+                    Assert.Equal(new[] { "2", "BOLO DE FUBA" }, achados);
+                }
+            }
+        }
     }
 }
