@@ -395,7 +395,7 @@ namespace Cadastros
             this.tbProduto.TabIndex = 3;
             this.tbProduto.TextoWaterMark = "Pressione enter para selecionar";
             this.tbProduto.UtilizadoCodigoBarra = false;
-            this.tbProduto.DepoisSelecao += new Glass.tbSelecao.DepoisSelecaoHandler(this.tbProduto_DepoisSelecao);
+            this.tbProduto.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbProduto_DepoisSelecao);
             // 
             // labelControl5
             // 
@@ -550,7 +550,7 @@ namespace Cadastros
             this.tbFilial.TabIndex = 0;
             this.tbFilial.TextoWaterMark = "Pressione enter para selecionar";
             this.tbFilial.UtilizadoCodigoBarra = false;
-            this.tbFilial.DepoisSelecao += new Glass.tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
+            this.tbFilial.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
             // 
             // labelControl1
             // 

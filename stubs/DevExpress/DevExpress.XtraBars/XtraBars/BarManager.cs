@@ -383,6 +383,7 @@ namespace DevExpress.XtraBars
         public PopupControlContainer(IContainer container) : this() { container?.Add(this); }
 
         public BarManager Manager { get; set; }
+        public new XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public Ribbon.RibbonControl Ribbon { get; set; }
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool CloseOnLostFocus { get; set; } = true;

@@ -13,7 +13,7 @@ namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left, Right }
 
-    public class GridColumn : Component
+    public partial class GridColumn : Component
     {
         private bool visible;
         private int order = int.MaxValue;
