@@ -77,7 +77,9 @@ INSERT INTO [produto] ([id], [idnRevenda], [descricao]) VALUES (1, 1, 'CAMISETA'
             Nota(2, 1, 1, 2, 100, 60);
             Nota(3, 3, 1, 1, 50, 30);
 
-            var tela = new ucConsMargemLucro();
+            // Opened as a menu row (Telas.controle) opens it: the type by name, its first constructor.
+            var construtor = Type.GetType("Cadastros.ucConsMargemLucro, Cadastros", true).GetConstructors()[0];
+            var tela = (UserControl)construtor.Invoke(new object[0]);
             using (Form janela = Funcoes.exibeUserControl(tela, false, true, true))
             {
                 janela.Show();
