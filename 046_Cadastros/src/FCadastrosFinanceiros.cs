@@ -235,7 +235,7 @@ namespace Cadastros
                 nomeItem = "Consultar Transferências",
                 nomeImagem = "search-32.png",
                 grupo = "Transferência de Numerários",
-                controleAbrir = Type.GetType("Cadastros.ucConsTransferenciaNumerario")
+                controleAbrir = typeof(ucConsTransferenciaNumerario)
             });
 
 
@@ -244,7 +244,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Transferência",
                 nomeImagem = "bitcoin-2_32.png",
                 grupo = "Transferência de Numerários",
-                controleAbrir = Type.GetType("Cadastros.ucCaixaTransferenciaNumerario")
+                controleAbrir = typeof(ucCaixaTransferenciaNumerario)
             });
 
             #endregion
@@ -256,7 +256,7 @@ namespace Cadastros
                 nomeItem = "Consultar Trocas Numerário",
                 nomeImagem = "search-32.png",
                 grupo = "Troca de Numerário",
-                controleAbrir = Type.GetType("Cadastros.ucConsTrocaNumerario")
+                controleAbrir = typeof(ucConsTrocaNumerario)
             });
 
 
@@ -265,7 +265,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Troca Numerário",
                 nomeImagem = "pay_32.png",
                 grupo = "Troca de Numerário",
-                controleAbrir = Type.GetType("Cadastros.ucCaixaTrocaNumerario")
+                controleAbrir = typeof(ucCaixaTrocaNumerario)
             });
 
             #endregion
@@ -418,7 +418,7 @@ namespace Cadastros
                 nomeItem = "Consultar Transferências Bancárias",
                 nomeImagem = "search-32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucConsTransferenciaEntreContas")
+                controleAbrir = typeof(ucConsTransferenciaEntreContas)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -426,7 +426,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Transferência Bancária",
                 nomeImagem = "bank-transfer_32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucBancoTransferencia")
+                controleAbrir = typeof(ucBancoTransferencia)
             });
 
             #endregion
@@ -443,7 +443,7 @@ namespace Cadastros
                 nomeItem = "Consultar Saques",
                 nomeImagem = "search-32.png",
                 grupo = "Saques da Conta",
-                controleAbrir = Type.GetType("Cadastros.ucConsSaques")
+                controleAbrir = typeof(ucConsSaques)
             });
 
             #endregion
@@ -471,7 +471,7 @@ namespace Cadastros
                 nomeItem = "Consultar Depósitos",
                 nomeImagem = "search-32.png",
                 grupo = "Depósito em Conta",
-                controleAbrir = Type.GetType("Cadastros.ucConsDeposito")
+                controleAbrir = typeof(ucConsDeposito)
             });
 
             #endregion
@@ -483,7 +483,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Depósito",
                 nomeImagem = "deposit_32.png",
                 grupo = "Depósito em Conta",
-                controleAbrir = Type.GetType("Cadastros.ucCaixaDeposito")
+                controleAbrir = typeof(ucCaixaDeposito)
             });
 
             #endregion

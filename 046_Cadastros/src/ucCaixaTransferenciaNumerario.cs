@@ -1,0 +1,91 @@
+using BancoDados;
+using System;
+using System.Windows.Forms;
+
+namespace Cadastros
+{
+    /// <summary>
+    /// Transfer of till cash to another operator (finance panel, "Cadastrar Transferência"): an expense invoice paid in
+    /// cash out of the logged till and a revenue invoice of the destination operator, both marked idnTransferencia and
+    /// tied together by a FaturaTransferencia record. The revenue invoice stays open until the destination operator
+    /// receives it in ucFaturaLiquidacao (tab Transferências).
+    /// </summary>
+    public partial class ucCaixaTransferenciaNumerario : Componentes.ucCadastro
+    {
+        ZalroLixEntities modelo = new ZalroLixEntities();
+
+        public ucCaixaTransferenciaNumerario()
+        {
+            InitializeComponent();
+
+            if (ConfiguracaoOperador.CaixaLogado == null)
+            {
+                MessageBox.Show("Você deve ter um caixa logado antes de acessar esta tela", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Enabled = false;
+                return;
+            }
+
+            if (!ConfiguracaoOperador.CaixaEstaAberto())
+            {
+                Enabled = false;
+                return;
+            }
+
+            dtData.DateTime = DateTime.Now;
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            if (nuValor.Value <= 0)
+            {
+                MessageBox.Show("Informe o Valor da Transferência", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                nuValor.Focus();
+                return;
+            }
+            if (tbOperador.Vazio() || tbOperador.CodigoSelecao == ConfiguracaoOperador.OperadorLogado.id.ToString())
+            {
+                MessageBox.Show("Selecione o Operador de Destino, diferente do Operador logado", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbOperador.Focus();
+                return;
+            }
+            if (tbReceita.Vazio() || tbDespesa.Vazio())
+            {
+                MessageBox.Show("Selecione a Receita e a Despesa da Transferência", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                tbReceita.Focus();
+                return;
+            }
+
+            int idOperadorDestino = int.Parse(tbOperador.CodigoSelecao);
+            int idReceita = int.Parse(tbReceita.CodigoSelecao);
+            int idDespesa = int.Parse(tbDespesa.CodigoSelecao);
+            string historico = !string.IsNullOrWhiteSpace(tbHistorico.Text) ? tbHistorico.Text.Trim() : "TRANSFERÊNCIA DE NUMERÁRIO";
+
+            // Saída do dinheiro do caixa de origem
+            Fatura faturaOrigem = MovimentoFinanceiro.GravarFatura(modelo, ReceitaDespesa.DESPESA, idDespesa, nuValor.Value, dtData.DateTime, "Transferência de Numerário - Saída", f => f.idnTransferencia = true);
+            MovimentoFinanceiro.Recebimento(modelo, faturaOrigem).liquidarFaturaEmDinheiro(historico, nuValor.Value);
+
+            // Entrada a receber pelo operador de destino
+            Fatura faturaDestino = MovimentoFinanceiro.GravarFatura(modelo, ReceitaDespesa.RECEITA, idReceita, nuValor.Value, dtData.DateTime, "Transferência de Numerário - Entrada", f =>
+            {
+                f.idnTransferencia = true;
+                f.idOperador = idOperadorDestino;
+            });
+
+            FaturaTransferencia transferencia = new FaturaTransferencia();
+            transferencia.idOperadorOrigem = ConfiguracaoOperador.OperadorLogado.id;
+            transferencia.idOperadorDestino = idOperadorDestino;
+            transferencia.dataTransferencia = dtData.DateTime;
+            transferencia.valor = nuValor.Value;
+            transferencia.historico = historico;
+            transferencia.idFaturaOrigem = faturaOrigem.id;
+            transferencia.idFaturaDestino = faturaDestino.id;
+            modelo.AddToFaturaTransferencia(transferencia);
+            modelo.SaveChanges();
+
+            dtData.DateTime = DateTime.Now;
+            nuValor.Value = 0;
+            tbHistorico.ResetText();
+            MessageBox.Show("Transferência de Numerário gravada com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+    }
+}
