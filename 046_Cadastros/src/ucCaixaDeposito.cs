@@ -1,13 +1,16 @@
 using BancoDados;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Cadastros
 {
     /// <summary>
-    /// Deposit of till cash into a bank account (finance panel, "Cadastrar Depósito"), the reverse of ucCaixaSaque: an
-    /// expense invoice paid in cash out of the logged till and a revenue invoice received into the account, both marked
-    /// idnDeposito and tied together by a FaturaDeposito record.
+    /// Deposit of till cash and cheques into a bank account (finance panel, "Cadastrar Depósito"), the reverse of
+    /// ucCaixaSaque: an expense invoice paid out of the logged till with the cheques selected in the grid and cash for
+    /// the rest, and a revenue invoice received into the account, both marked idnDeposito and tied together by a
+    /// FaturaDeposito record that lists the cheques (the returned-cheque routine finds a cheque's deposit there).
     /// </summary>
     public partial class ucCaixaDeposito : Componentes.ucCadastro
     {
@@ -39,6 +42,10 @@ namespace Cadastros
             var idDespesaPadraoDeposito = ConfiguracoesNovo.ValorParametro<int?>("idDespesaPadraoDeposito");
             if (idDespesaPadraoDeposito.GetValueOrDefault(0) > 0)
                 tbDespesa.CodigoSelecao = idDespesaPadraoDeposito.Value.ToString();
+
+            MovimentoFinanceiro.ColunasCheques(dgvCheques);
+            dgvCheques.DataSource = MovimentoFinanceiro.ChequesEmCaixa(modelo);
+            dgvCheques.ClearSelection();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -62,14 +69,21 @@ namespace Cadastros
                 return;
             }
 
+            List<Cheque> cheques = MovimentoFinanceiro.ChequesSelecionados(dgvCheques);
+            if (cheques.Sum(c => c.valor) > nuValor.Value)
+            {
+                MessageBox.Show("A soma dos Cheques é maior que o Valor do Depósito!", "Valor Incorreto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
             int idConta = int.Parse(tbConta.CodigoSelecao);
             int idReceita = int.Parse(tbReceita.CodigoSelecao);
             int idDespesa = int.Parse(tbDespesa.CodigoSelecao);
             string historico = !string.IsNullOrWhiteSpace(tbHistorico.Text) ? tbHistorico.Text.Trim() : "DEPÓSITO DE DINHEIRO NA CONTA";
 
-            // Saída do dinheiro do caixa
+            // Saída dos cheques e do dinheiro (o restante do valor) do caixa
             Fatura fatura = MovimentoFinanceiro.GravarFatura(modelo, ReceitaDespesa.DESPESA, idDespesa, nuValor.Value, dtData.DateTime, "Depósito de Dinheiro em Conta", f => f.idnDeposito = true);
-            MovimentoFinanceiro.Recebimento(modelo, fatura).liquidarFaturaEmDinheiro(historico, nuValor.Value);
+            MovimentoFinanceiro.Recebimento(modelo, fatura).liquidarFaturaTransferenciaNumerario(cheques, historico);
 
             // Crédito na conta
             Fatura faturaEntrada = MovimentoFinanceiro.GravarFatura(modelo, ReceitaDespesa.RECEITA, idReceita, nuValor.Value, dtData.DateTime, "Entrada de Dinheiro de Depósito em Conta", f => f.idnDeposito = true);
@@ -85,11 +99,20 @@ namespace Cadastros
             deposito.idFaturaDespesa = fatura.id;
             deposito.idFaturaReceita = faturaEntrada.id;
             modelo.AddToFaturaDeposito(deposito);
+            foreach (Cheque cheque in cheques)
+            {
+                FaturaDepositoComposicao composicao = new FaturaDepositoComposicao();
+                composicao.FaturaDeposito = deposito;
+                composicao.Cheque = cheque;
+                modelo.AddToFaturaDepositoComposicao(composicao);
+            }
             modelo.SaveChanges();
 
             dtData.DateTime = DateTime.Now;
             nuValor.Value = 0;
             tbHistorico.ResetText();
+            dgvCheques.DataSource = MovimentoFinanceiro.ChequesEmCaixa(modelo);
+            dgvCheques.ClearSelection();
             MessageBox.Show("Depósito em Conta gravado com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

@@ -29,11 +29,13 @@ namespace Cadastros
             this.tbDespesa = new tbSelecao();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.tbHistorico = new DevExpress.XtraEditors.TextEdit();
+            this.dgvCheques = new Componentes.Controles.Geral.TryDataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.panel1)).BeginInit();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dtData.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nuValor.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbHistorico.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCheques)).BeginInit();
             this.SuspendLayout();
             // 
             // panel1
@@ -50,11 +52,12 @@ namespace Cadastros
             this.panel1.Controls.Add(this.tbDespesa);
             this.panel1.Controls.Add(this.labelControl6);
             this.panel1.Controls.Add(this.tbHistorico);
-            this.panel1.Size = new System.Drawing.Size(500, 253);
+            this.panel1.Controls.Add(this.dgvCheques);
+            this.panel1.Size = new System.Drawing.Size(500, 343);
             // 
             // panel2
             // 
-            this.panel2.Location = new System.Drawing.Point(0, 253);
+            this.panel2.Location = new System.Drawing.Point(0, 343);
             this.panel2.Size = new System.Drawing.Size(500, 47);
             // 
             // button1
@@ -166,15 +169,24 @@ namespace Cadastros
             this.tbHistorico.Size = new System.Drawing.Size(360, 21);
             this.tbHistorico.TabIndex = 5;
             // 
+            // dgvCheques
+            // 
+            this.dgvCheques.AllowUserToAddRows = false;
+            this.dgvCheques.Location = new System.Drawing.Point(11, 174);
+            this.dgvCheques.Name = "dgvCheques";
+            this.dgvCheques.Size = new System.Drawing.Size(470, 150);
+            this.dgvCheques.TabIndex = 6;
+            // 
             // ucCaixaTransferenciaNumerario
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "ucCaixaTransferenciaNumerario";
-            this.Size = new System.Drawing.Size(500, 300);
+            this.Size = new System.Drawing.Size(500, 390);
             ((System.ComponentModel.ISupportInitialize)(this.dtData.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nuValor.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbHistorico.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCheques)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panel1)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
@@ -196,5 +208,6 @@ namespace Cadastros
         private tbSelecao tbDespesa;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.TextEdit tbHistorico;
+        private Componentes.Controles.Geral.TryDataGridView dgvCheques;
     }
 }

@@ -1,14 +1,17 @@
 using BancoDados;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Cadastros
 {
     /// <summary>
-    /// Transfer of till cash to another operator (finance panel, "Cadastrar Transferência"): an expense invoice paid in
-    /// cash out of the logged till and a revenue invoice of the destination operator, both marked idnTransferencia and
-    /// tied together by a FaturaTransferencia record. The revenue invoice stays open until the destination operator
-    /// receives it in ucFaturaLiquidacao (tab Transferências).
+    /// Transfer of till cash and cheques to another operator (finance panel, "Cadastrar Transferência"): an expense
+    /// invoice paid out of the logged till with the cheques selected in the grid and cash for the rest, and a revenue
+    /// invoice of the destination operator, both marked idnTransferencia and tied together by a FaturaTransferencia
+    /// record that lists the cheques. The revenue invoice stays open until the destination operator receives it, with
+    /// those cheques, in ucFaturaLiquidacao (tab Transferências).
     /// </summary>
     public partial class ucCaixaTransferenciaNumerario : Componentes.ucCadastro
     {
@@ -32,6 +35,10 @@ namespace Cadastros
             }
 
             dtData.DateTime = DateTime.Now;
+
+            MovimentoFinanceiro.ColunasCheques(dgvCheques);
+            dgvCheques.DataSource = MovimentoFinanceiro.ChequesEmCaixa(modelo);
+            dgvCheques.ClearSelection();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -55,14 +62,21 @@ namespace Cadastros
                 return;
             }
 
+            List<Cheque> cheques = MovimentoFinanceiro.ChequesSelecionados(dgvCheques);
+            if (cheques.Sum(c => c.valor) > nuValor.Value)
+            {
+                MessageBox.Show("A soma dos Cheques é maior que o Valor da Transferência!", "Valor Incorreto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
             int idOperadorDestino = int.Parse(tbOperador.CodigoSelecao);
             int idReceita = int.Parse(tbReceita.CodigoSelecao);
             int idDespesa = int.Parse(tbDespesa.CodigoSelecao);
             string historico = !string.IsNullOrWhiteSpace(tbHistorico.Text) ? tbHistorico.Text.Trim() : "TRANSFERÊNCIA DE NUMERÁRIO";
 
-            // Saída do dinheiro do caixa de origem
+            // Saída dos cheques e do dinheiro (o restante do valor) do caixa de origem
             Fatura faturaOrigem = MovimentoFinanceiro.GravarFatura(modelo, ReceitaDespesa.DESPESA, idDespesa, nuValor.Value, dtData.DateTime, "Transferência de Numerário - Saída", f => f.idnTransferencia = true);
-            MovimentoFinanceiro.Recebimento(modelo, faturaOrigem).liquidarFaturaEmDinheiro(historico, nuValor.Value);
+            MovimentoFinanceiro.Recebimento(modelo, faturaOrigem).liquidarFaturaTransferenciaNumerario(cheques, historico);
 
             // Entrada a receber pelo operador de destino
             Fatura faturaDestino = MovimentoFinanceiro.GravarFatura(modelo, ReceitaDespesa.RECEITA, idReceita, nuValor.Value, dtData.DateTime, "Transferência de Numerário - Entrada", f =>
@@ -80,11 +94,20 @@ namespace Cadastros
             transferencia.idFaturaOrigem = faturaOrigem.id;
             transferencia.idFaturaDestino = faturaDestino.id;
             modelo.AddToFaturaTransferencia(transferencia);
+            foreach (Cheque cheque in cheques)
+            {
+                FaturaTransferenciaNumerario numerario = new FaturaTransferenciaNumerario();
+                numerario.FaturaTransferencia = transferencia;
+                numerario.Cheque = cheque;
+                modelo.AddToFaturaTransferenciaNumerario(numerario);
+            }
             modelo.SaveChanges();
 
             dtData.DateTime = DateTime.Now;
             nuValor.Value = 0;
             tbHistorico.ResetText();
+            dgvCheques.DataSource = MovimentoFinanceiro.ChequesEmCaixa(modelo);
+            dgvCheques.ClearSelection();
             MessageBox.Show("Transferência de Numerário gravada com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

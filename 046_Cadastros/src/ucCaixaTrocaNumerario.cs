@@ -37,13 +37,7 @@ namespace Cadastros
             dtData.DateTime = DateTime.Now;
             dtVencimento.DateTime = DateTime.Now;
 
-            dgvCheques.AutoGenerateColumns = false;
-            dgvCheques.Columns.Add(Funcoes.AdicionarColunaGrid("Agência", true, 60, "agencia", ""));
-            dgvCheques.Columns.Add(Funcoes.AdicionarColunaGrid("Conta", true, 70, "numeroConta", ""));
-            dgvCheques.Columns.Add(Funcoes.AdicionarColunaGrid("Número", true, 70, "numero", ""));
-            dgvCheques.Columns.Add(Funcoes.AdicionarColunaGrid("Emissor", true, 130, "nomeEmissor", ""));
-            dgvCheques.Columns.Add(Funcoes.AdicionarColunaGrid("Vencimento", true, 70, "dataVencimento", ""));
-            dgvCheques.Columns.Add(Funcoes.AdicionarColunaGrid("Valor", true, 60, "valor", "N2"));
+            MovimentoFinanceiro.ColunasCheques(dgvCheques);
         }
 
         private void btnAdicionarCheque_Click(object sender, EventArgs e)

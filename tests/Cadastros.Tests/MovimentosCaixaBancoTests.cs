@@ -72,6 +72,26 @@ namespace Cadastros.Tests
             ConfiguracoesNovo.InvalidarCache();
         }
 
+        /// <summary>A third-party cheque received into the till.</summary>
+        private int ChequeEmCaixa(string numero, decimal valor)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var cheque = Cheque.CreateCheque(0, numero, valor, idBanco, "0001", "998877", DateTime.Today);
+                cheque.movimentar(ChequeMovimento.ENTRADA, DateTime.Now);
+                db.Cheque.AddObject(cheque);
+                db.SaveChanges();
+                return cheque.id;
+            }
+        }
+
+        private static void SelecionaCheques(Control tela)
+        {
+            var grade = Campo<DataGridView>(tela, "dgvCheques");
+            foreach (DataGridViewRow linha in grade.Rows)
+                linha.Selected = true;
+        }
+
         private static void Deslogar()
         {
             ConfiguracaoOperador.CaixaLogado = null;
@@ -152,8 +172,9 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// 250.00 of till cash deposited into account 1: the till pays out 250.00 in cash, the account gets an incoming
-        /// bank movement of 250.00, and the FaturaDeposito record ties the two settled invoices together.
+        /// 250.00 deposited into account 1, 100.00 of it a cheque picked from the till: the cheque and 150.00 in cash
+        /// leave the till, the account gets an incoming bank movement of 250.00, and the FaturaDeposito record ties the two
+        /// settled invoices together and lists the cheque.
         /// </summary>
         [Fact]
         public void DepositoDoCaixaEntraNaConta()
@@ -163,8 +184,10 @@ namespace Cadastros.Tests
                 CaixaAberto();
                 try
                 {
+                    int idCheque = ChequeEmCaixa("000555", 100m);
                     var tela = AbrirPeloPainel<ucCaixaDeposito>("Cadastrar Depósito");
                     Campo<SpinEdit>(tela, "nuValor").EditValue = 250m;
+                    SelecionaCheques(tela);
                     Campo<tbSelecao>(tela, "tbConta").CodigoSelecao = idConta1.ToString();
                     Campo<tbSelecao>(tela, "tbReceita").CodigoSelecao = idReceita.ToString();
                     Campo<tbSelecao>(tela, "tbDespesa").CodigoSelecao = idDespesa.ToString();
@@ -181,8 +204,11 @@ namespace Cadastros.Tests
                         Assert.Equal(idConta1, entrada.idConta);
                         Assert.Equal(BancoMovimento.ENTRADA, entrada.tipoDC);
                         Assert.Equal(250m, entrada.valor);
-                        var dinheiro = db.PagamentoComposicao.Where(c => c.Numerario.descricao == Numerario.DINHEIRO).ToList();
-                        Assert.Equal(250m, dinheiro.Single(c => c.idnReceitaDespesa == ReceitaDespesa.DESPESA).valor);
+                        Assert.Equal(idCheque, db.FaturaDepositoComposicao.Single(c => c.idDeposito == deposito.id).idCheque);
+                        Assert.False(db.Cheque.Single(c => c.id == idCheque).emCaixa2);
+                        var saidas = db.PagamentoComposicao.Where(c => c.idnReceitaDespesa == ReceitaDespesa.DESPESA).Select(c => new { c.Numerario.descricao, c.valor }).ToList();
+                        Assert.Equal(150m, saidas.Single(c => c.descricao == Numerario.DINHEIRO).valor);
+                        Assert.Equal(100m, saidas.Single(c => c.descricao == Numerario.CHEQUE).valor);
                         Assert.All(db.Fatura.ToList(), f => Assert.True(f.idnDeposito == true && f.saldo == 0m));
                     }
                 }
@@ -194,9 +220,10 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// 120.00 of till cash transferred to another operator: the origin invoice is paid in cash out of the till, and the
-        /// destination operator has an open transfer invoice of 120.00 (what ucFaturaLiquidacao lists for him to receive),
-        /// tied to the origin by the FaturaTransferencia record.
+        /// 120.00 transferred to another operator, 45.00 of it a cheque picked from the till: the origin invoice is paid out
+        /// of the till with the cheque and 75.00 in cash, and the destination operator has an open transfer invoice of
+        /// 120.00 (what ucFaturaLiquidacao lists for him to receive), tied to the origin by the FaturaTransferencia record
+        /// that lists the cheque.
         /// </summary>
         [Fact]
         public void TransferenciaDeNumerarioFicaAReceberPeloOutroOperador()
@@ -206,8 +233,10 @@ namespace Cadastros.Tests
                 CaixaAberto();
                 try
                 {
+                    int idCheque = ChequeEmCaixa("000777", 45m);
                     var tela = AbrirPeloPainel<ucCaixaTransferenciaNumerario>("Cadastrar Transferência");
                     Campo<SpinEdit>(tela, "nuValor").EditValue = 120m;
+                    SelecionaCheques(tela);
                     Campo<tbSelecao>(tela, "tbOperador").CodigoSelecao = idOutroOperador.ToString();
                     Campo<tbSelecao>(tela, "tbReceita").CodigoSelecao = idReceita.ToString();
                     Campo<tbSelecao>(tela, "tbDespesa").CodigoSelecao = idDespesa.ToString();
@@ -226,7 +255,10 @@ namespace Cadastros.Tests
                         Assert.Equal(idOutroOperador, destino.idOperador);
                         Assert.True(destino.idnTransferencia == true);
                         Assert.False(db.FaturaParcela.Single(p => p.idFatura == destino.id).idnQuitada);
-                        Assert.Equal(120m, db.PagamentoComposicao.Single(c => c.Numerario.descricao == Numerario.DINHEIRO).valor);
+                        Assert.Equal(idCheque, db.FaturaTransferenciaNumerario.Single(c => c.idTransferencia == transferencia.id).idCheque);
+                        var saidas = db.PagamentoComposicao.Where(c => c.idnReceitaDespesa == ReceitaDespesa.DESPESA).Select(c => new { c.Numerario.descricao, c.valor }).ToList();
+                        Assert.Equal(75m, saidas.Single(c => c.descricao == Numerario.DINHEIRO).valor);
+                        Assert.Equal(45m, saidas.Single(c => c.descricao == Numerario.CHEQUE).valor);
                     }
                 }
                 finally
