@@ -209,7 +209,7 @@ namespace Cadastros
 
                 // Lists every open, non-cancelled order for the plate, including the current one
                 // once it is saved.
-                List<OrdemServico> osPlaca = _db.OrdemServico.Where(os => os.OrdemServicoVeiculo.placa == this.bePlaca.Text && os.status == "Aberta" && (os.idnCancelada == false || os.idnCancelada == null)).ToList();
+                List<OrdemServico> osPlaca = _db.OrdemServico.Where(os => os.OrdemServicoVeiculo.Any(v => v.placa == this.bePlaca.Text) && os.status == "Aberta" && (os.idnCancelada == false || os.idnCancelada == null)).ToList();
                 if (osPlaca.Count() > 0)
                 {
                     string osPlacaString = "";

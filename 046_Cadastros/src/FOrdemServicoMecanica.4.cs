@@ -188,7 +188,7 @@ namespace Cadastros
                     if (ConfiguracoesNovo.ValorParametro<bool?>("idnExibirDadosParceiroDepoisSelecao") ?? false)
                     {
                         ucDadosParceiro uc = new ucDadosParceiro(idParceiro, idFilial);
-                        Form f = Funcoes.exibeUserControl(uc, full: true, noPadding: true, exibeMaximizado: false, titulo: "Dados do Parceiro");
+                        Form f = Funcoes.exibeUserControl(uc, true, true, false, "Dados do Parceiro");
                         f.ShowDialog();
                         // The dialog form and the user control are disposed separately once the
                         // modal dialog closes.

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using static Componentes.tbProdutoAuxiliar;
 
 namespace Cadastros
 {

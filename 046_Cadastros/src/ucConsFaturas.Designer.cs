@@ -197,7 +197,12 @@ namespace Cadastros
                         case BancoDados.TipoRegistroOrigemFatura.OrdemServico:
                             if (fat.idOrdemServico.HasValue)
                             {
-                                exibirTelaPorNome("FOrdemServicoMonitoramento", "", fat.idParceiro.GetValueOrDefault(0), fat.idOrdemServico.Value); // by name: out of the Cadastros build or standing nowhere
+                                using (FOrdemServicoMonitoramento monitor = new FOrdemServicoMonitoramento(fat.idParceiro.GetValueOrDefault(0), fat.idOrdemServico.Value))
+                                {
+                                    Form frmMonitor = Funcoes.exibeUserControl(monitor, true, true, false, "");
+                                    frmMonitor.ShowDialog();
+                                    frmMonitor.Dispose();
+                                }
                             }
                             break;
                         case BancoDados.TipoRegistroOrigemFatura.Pedido:

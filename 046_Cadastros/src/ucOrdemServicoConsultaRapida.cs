@@ -8,7 +8,7 @@ namespace Cadastros
     /// A quick list of a partner's service orders, opened from the screens named by origem; with
     /// idFilial above zero only that branch's orders are listed.
     /// </summary>
-    public class ucOrdemServicoConsultaRapida : uConsulta
+    public partial class ucOrdemServicoConsultaRapida : uConsulta
     {
         public ucOrdemServicoConsultaRapida(int idParceiro, OrigemTela origem, int idFilial, string filtro = "")
         {

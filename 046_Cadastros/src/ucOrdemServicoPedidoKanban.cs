@@ -167,7 +167,7 @@ namespace Cadastros
             {
                 case "Mecanica":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMecanica")) return;
-                    ucOS = telaPorNome("FOrdemServicoMecanica", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoMecanica(idos);
                     break;
 
                 case "MaquinasEquipamentos":
