@@ -303,7 +303,7 @@ namespace Cadastros
                 nomeItem = "Consultar Boletos",
                 nomeImagem = "search-32.png",
                 grupo = "Boletos",
-                controleAbrir = Type.GetType("Cadastros.ucConsBoleto")
+                controleAbrir = typeof(ucConsBoleto)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -325,7 +325,7 @@ namespace Cadastros
                 nomeItem = "Gerar Remessa Boleto",
                 nomeImagem = "upload_32.png",
                 grupo = "Boletos",
-                controleAbrir = Type.GetType("Cadastros.ucBoletoRemessa")
+                controleAbrir = typeof(ucBoletoRemessa)
             });
             ItensPainel.Add(new ItensPainelCadastro()
             {
@@ -393,7 +393,7 @@ namespace Cadastros
                 nomeItem = "Conciliação Bancária",
                 nomeImagem = "increase_32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucConciliacaoBancaria")
+                controleAbrir = typeof(ucConciliacaoBancaria)
             });
 
             #endregion
@@ -405,7 +405,7 @@ namespace Cadastros
                 nomeItem = "Extrato Bancário",
                 nomeImagem = "percentage_32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucRelatorioMovimentoBancario")
+                controleAbrir = typeof(ucRelatorioMovimentoBancario)
             });
 
             #endregion
@@ -498,7 +498,7 @@ namespace Cadastros
                 nomeItem = "Consultar Cheques",
                 nomeImagem = "cheque_32.png",
                 grupo = "Cheques",
-                controleAbrir = Type.GetType("Cadastros.ucConsCheque")
+                controleAbrir = typeof(ucConsCheque)
             });
 
 
@@ -515,7 +515,7 @@ namespace Cadastros
                 nomeItem = "Consultar Tabela de Preço",
                 nomeImagem = "search-32.png",
                 grupo = "Tabela de Preços",
-                controleAbrir = Type.GetType("Cadastros.ucConsTabelaPreco")
+                controleAbrir = typeof(ucConsTabelaPreco)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -538,7 +538,7 @@ namespace Cadastros
                 nomeItem = "Consultar Variação de Preço",
                 nomeImagem = "search-32.png",
                 grupo = "Variação de Preços",
-                controleAbrir = Type.GetType("Cadastros.ucConsPrecoVariacao")
+                controleAbrir = typeof(ucConsPrecoVariacao)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -546,7 +546,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Variação de Preço",
                 nomeImagem = "Table-Money-32.png",
                 grupo = "Variação de Preços",
-                controleAbrir = Type.GetType("Cadastros.ucCadPrecoVariacao")
+                controleAbrir = typeof(ucCadPrecoVariacao)
             });
 
             #endregion
@@ -559,7 +559,7 @@ namespace Cadastros
                 nomeItem = "Consultar Desconto",
                 nomeImagem = "search-32.png",
                 grupo = "Desconto",
-                controleAbrir = Type.GetType("Cadastros.ucConsDesconto")
+                controleAbrir = typeof(ucConsDesconto)
             });
 
 
@@ -568,7 +568,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Desconto",
                 nomeImagem = "discount_32.png",
                 grupo = "Desconto",
-                controleAbrir = Type.GetType("Cadastros.ucCadDesconto")
+                controleAbrir = typeof(ucCadDesconto)
             });
 
             #endregion

@@ -1,23 +1,43 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using BancoDados;
 using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Cadastros.Tests
 {
     /// <summary>
     /// Boletos of a system account registered through the bank's remittance file: generated without registering
-    /// (Funcoes.gerarBoletoAsync) and sent in a CNAB 400 file written by ACBr (BoletoRemessaService; the native
-    /// library's stand-in writes the file) to the session's remittance folder.
+    /// (Funcoes.gerarBoletoAsync) and sent from the finance panel's remittance screen (ucBoletoRemessa) in a CNAB 400
+    /// file written by ACBr (BoletoRemessaService; the native library's stand-in writes the file) to the session's
+    /// remittance folder.
     /// </summary>
     [Collection("Banco de dados")]
     public class BoletoRemessaTests
     {
+        /// <summary>
+        /// Opens the finance panel as the menu does and, in it, the entry <paramref name="item"/> as a click on it does;
+        /// returns the screen the entry placed in the panel.
+        /// </summary>
+        internal static UserControl AbrePainelFinanceiro(string item, out Form janela)
+        {
+            var painel = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.FCadastrosFinanceiros, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+            janela = Funcoes.exibeUserControl(painel);
+            janela.Show();
+            Telas.Controle<ListView>(painel, "lvPainel").Items.Cast<ListViewItem>().Single(i => i.Text == item).Selected = true;
+            typeof(Padrao.FPadraoGerenciaCadastro).GetMethod("lvPainel_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(painel, new object[] { null, null });
+            return painel.Controls.Find("pnExibicao", true).SelectMany(p => p.Controls.OfType<UserControl>()).Single();
+        }
+
         [Fact]
         public void ArquivoDeRemessaDosBoletosGeradosPeloACBr()
         {
@@ -91,13 +111,16 @@ namespace Cadastros.Tests
                 {
                     // On a worker thread, so that a message box fails the test instead of holding it.
                     Assert.True(Task.Run(() => Funcoes.gerarBoletoAsync(idFatura, idConta, true)).Wait(TimeSpan.FromMinutes(2)));
-                    bool gerou = false;
-                    var mensagens = Telas.RespondeMensagens(() =>
-                    {
-                        using (var db = new ZalroLixEntities())
-                            gerou = new BoletoRemessaService().GerarRemessaACBr2(db.Boleto.Where(c => c.idConta == idConta).ToList());
-                    });
-                    Assert.True(gerou, string.Join(" | ", mensagens));
+                    // The finance panel's "Gerar Remessa Boleto" lists the boletos not yet sent; both are ticked and sent.
+                    var tela = AbrePainelFinanceiro("Gerar Remessa Boleto", out Form janela);
+                    var pendentes = (List<Boleto>)Telas.Controle<GridControl>(tela, "gcBoletos").DataSource;
+                    Assert.Equal(2, pendentes.Count);
+                    pendentes.ForEach(b => b.idnGerarRemessa = true);
+                    var mensagens = Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "btnGerarRemessa").PerformClick());
+                    Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Remessa gerada com sucesso!"), string.Join(" | ", mensagens));
+                    // Sent, they leave the list.
+                    Assert.Empty((List<Boleto>)Telas.Controle<GridControl>(tela, "gcBoletos").DataSource);
+                    janela.Close();
 
                     using (var db = new ZalroLixEntities())
                     {
@@ -117,6 +140,8 @@ namespace Cadastros.Tests
                 finally
                 {
                     File.Delete(iniPrograma);
+                    // The settings the screens read stay cached past this database.
+                    ConfiguracoesNovo.InvalidarCache();
                     ConfiguracaoOperador.SessaoAtiva = null;
                     ConfiguracaoOperador.EmitenteLogado = null;
                     ConfiguracaoOperador.OperadorLogado = null;

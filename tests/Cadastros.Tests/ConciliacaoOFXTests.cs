@@ -1,20 +1,22 @@
 using System;
-using System.Globalization;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using BancoDados;
 using BancoDados.Tests;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// A bank statement (OFX) reconciled against the open entries: the statement is read (ImportarOFX), its account
-    /// found among the registered ones (IdentificadorContaOFX), and its credit matched in ucSelecionarFaturaConciliacao
-    /// to the open parcel it pays.
+    /// A bank statement (OFX) reconciled against the open entries from the finance panel's ucConciliacaoBancaria: the
+    /// statement is read (ImportarOFX), its account found among the registered ones (IdentificadorContaOFX), and its
+    /// credit matched in ucSelecionarFaturaConciliacao to the open parcel it pays.
     /// </summary>
     [Collection("Banco de dados")]
     public class ConciliacaoOFXTests
@@ -92,39 +94,36 @@ DATA:OFXSGML
                     idParcela = parcela.id;
                 }
 
-                // The statement as the bank gives it, read the way the reconciliation reads it.
+                // The statement as the bank gives it, loaded in the finance panel's "Conciliação Bancária".
                 string arquivo = Path.Combine(teste.Pasta, "extrato.ofx");
                 File.WriteAllText(arquivo, string.Format(Extrato, hoje.ToString("yyyyMMdd")));
-                var ofx = ImportarOFX.OFXtoXML(arquivo);
-                var contaOFX = ofx.Element("BANKACCTFROM");
-                var dadosBanco = new dadosBancoOFX { codCompensacao = contaOFX.Element("BANKID").Value, numeroConta = contaOFX.Element("ACCTID").Value };
-                var transacao = ofx.Element("STMTTRN");
-                var detalhes = new detalhesRegistroOFX
-                {
-                    tipoOperacao = transacao.Element("TRNTYPE").Value,
-                    dataOperacao = ImportarOFX.ParseDataOFX(transacao.Element("DTPOSTED").Value).Value,
-                    valor = decimal.Parse(transacao.Element("TRNAMT").Value, CultureInfo.InvariantCulture),
-                    idTransacao = transacao.Element("FITID").Value,
-                    codReferenciaTransacao = transacao.Element("REFNUM").Value,
-                    descricaoOperacao = transacao.Element("MEMO").Value
-                };
-                Conta conta;
-                using (var db = new ZalroLixEntities())
-                    conta = Cadastros.Domain.Financeiro.IdentificadorContaOFX.ResolverSemAmbiguidade(dadosBanco.numeroConta, db.Conta.ToList());
-                Assert.Equal("ITAU MOVIMENTO", conta.descricao);
+                var tela = BoletoRemessaTests.AbrePainelFinanceiro("Conciliação Bancária", out Form janela);
+                Telas.Controle<ButtonEdit>(tela, "beArquivo").Text = arquivo;
+                Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "btnCarregar").PerformClick()));
+                Assert.StartsWith("ITAU MOVIMENTO", Telas.Controle<TextEdit>(tela, "teConta").Text);
+                var transacoes = (List<detalhesRegistroOFX>)Telas.Controle<GridControl>(tela, "gcTransacoes").DataSource;
+                Assert.Equal(150m, transacoes.Single().valor);
 
-                var tela = new ucSelecionarFaturaConciliacao(detalhes, dadosBanco, conta.id);
-                using (var janela = Funcoes.exibeUserControl(tela, true, true, false, "Conciliação"))
+                // Its credit reconciled against the open parcel it pays, in the dialog the screen opens.
+                bool conduzido = false;
+                var mensagens = CIOTTests.Dialogo<Form>(f =>
                 {
-                    janela.Show();
-                    Telas.Controle<SimpleButton>(tela, "simpleButton1").PerformClick();
-                    var vista = (BandedGridView)tela.GetType().GetField("bgvFaturas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                    if (!(f.Tag is ucSelecionarFaturaConciliacao dialogo) || conduzido)
+                        return;
+                    conduzido = true;
+                    Telas.Controle<SimpleButton>(dialogo, "simpleButton1").PerformClick();
+                    var vista = (BandedGridView)dialogo.GetType().GetField("bgvFaturas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo);
                     Assert.Equal(1, vista.RowCount);
                     vista.SetRowCellValue(0, vista.Columns["valorLiquidacao"], 150m);
-                    var mensagens = Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton2").PerformClick());
-                    Assert.True(tela.confirmou, string.Join(" | ", mensagens));
-                    Assert.Empty(mensagens);
-                }
+                    Telas.Controle<SimpleButton>(dialogo, "simpleButton2").PerformClick();
+                }, () => Telas.Controle<SimpleButton>(tela, "btnConciliarTransacao").PerformClick(), () => true);
+                Assert.True(conduzido);
+                Assert.Empty(mensagens);
+                Assert.True(transacoes.Single().idnConciliado);
+                // The deposit now stands among the account's movements, reconciled.
+                var movimentos = (List<dadosGridConciliacaoBancaria>)Telas.Controle<GridControl>(tela, "gcMovimentos").DataSource;
+                Assert.True(movimentos.Single().idnConciliado);
+                janela.Close();
 
                 using (var db = new ZalroLixEntities())
                 {
@@ -133,7 +132,7 @@ DATA:OFXSGML
                     Assert.Equal(0m, parcela.saldo);
                     // The deposit into the statement's account, dated and reconciled on the statement's day.
                     var movimento = db.BancoMovimento.Single();
-                    Assert.Equal(conta.id, movimento.idConta);
+                    Assert.Equal("ITAU MOVIMENTO", movimento.Conta.descricao);
                     Assert.Equal(150m, movimento.valor);
                     Assert.Equal(BancoMovimento.ENTRADA, movimento.tipoDC);
                     Assert.Equal(hoje, movimento.dataConciliacao.Value.Date);
@@ -141,6 +140,8 @@ DATA:OFXSGML
                 ConfiguracaoOperador.CaixaLogado = null;
                 ConfiguracaoOperador.EmitenteLogado = null;
                 ConfiguracaoOperador.OperadorLogado = null;
+                // The settings the screens read stay cached past this database.
+                ConfiguracoesNovo.InvalidarCache();
             }
         }
     }
