@@ -32,7 +32,7 @@ namespace Cadastros
             dtData.Value = DateTime.Now;
         }
 
-        private void gravar(int idConta, decimal valor, DateTime data, string historico, string nomeArquivoRetorno = null, int? idCartaoLote = null, string numDocto = null, int? idLink = null, detalhesRegistroOFX dadosConciliacao = null)
+        private void gravar(int idConta, decimal valor, DateTime data, string historico, string nomeArquivoRetorno = null, int? idCartaoLote = null, string numDocto = null, int? idLink = null, detalhesRegistroOFX dadosConciliacao = null, dadosBancoOFX dadosOFX = null)
         {
             BancoMovimento movimento = new BancoMovimento();
             movimento.idConta = idConta;
@@ -47,6 +47,9 @@ namespace Cadastros
             movimento.idLinkPagamento = idLink;
             if (dadosConciliacao != null)
                 movimento.dataConciliacao = data;
+            // The statement's transaction is linked to the movement, as LiquidacaoDepositoService does.
+            if (dadosOFX != null && dadosConciliacao != null)
+                new ConciliacaoBancoMovimento().criarConciliacaoBancoMovimento(dadosConciliacao, movimento, ConciliacaoContaBancariaOFX.retornaConciliacaoContaBancariaOFXValida(dadosOFX, modelo));
 
             PagamentoComposicao composicao = new PagamentoComposicao();
             composicao.Numerario = numerarioDeposito;
@@ -66,7 +69,7 @@ namespace Cadastros
 
         public void gravarInformacoesDepositoLiquidacaoAutomatica(int idConta, decimal valor, DateTime data, string historico, int idCartaoLote = 0, int numDocto = 0, dadosBancoOFX dadosOFX = null, detalhesRegistroOFX dadosConciliacao = null)
         {
-            gravar(idConta, valor, data, historico, null, idCartaoLote > 0 ? (int?)idCartaoLote : null, numDocto > 0 ? numDocto.ToString() : null, null, dadosConciliacao);
+            gravar(idConta, valor, data, historico, null, idCartaoLote > 0 ? (int?)idCartaoLote : null, numDocto > 0 ? numDocto.ToString() : null, null, dadosConciliacao, dadosOFX);
         }
 
         public void gravarInformacoesLinkPagamento(int idConta, int idLink, decimal valor, DateTime data)

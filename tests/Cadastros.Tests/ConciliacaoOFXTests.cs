@@ -120,9 +120,13 @@ DATA:OFXSGML
                 Assert.True(conduzido);
                 Assert.Empty(mensagens);
                 Assert.True(transacoes.Single().idnConciliado);
-                // The deposit now stands among the account's movements, reconciled.
+                // The deposit now stands among the account's movements, reconciled with the transaction.
                 var movimentos = (List<dadosGridConciliacaoBancaria>)Telas.Controle<GridControl>(tela, "gcMovimentos").DataSource;
                 Assert.True(movimentos.Single().idnConciliado);
+                Assert.Equal("202603150001", movimentos.Single().idUnicoTransacaoFitId);
+                // Loaded again, the statement's transaction comes reconciled.
+                Telas.Controle<SimpleButton>(tela, "btnCarregar").PerformClick();
+                Assert.True(((List<detalhesRegistroOFX>)Telas.Controle<GridControl>(tela, "gcTransacoes").DataSource).Single().idnConciliado);
                 janela.Close();
 
                 using (var db = new ZalroLixEntities())

@@ -80,6 +80,8 @@ namespace Cadastros.Tests
                     // The wizard fills in the default account when it leaves the parcel step.
                     db.configuracaoNovo.First(c => c.nomeParametro == "idContaPadraoGeracaoBoleto").valor = idConta.ToString();
                     db.SaveChanges();
+                    // Read afresh, not from what an earlier test's screens left cached.
+                    ConfiguracoesNovo.InvalidarCache();
 
                     ConfiguracaoOperador.OperadorLogado = operador;
                     ConfiguracaoOperador.atualizaOperadorConfiguracao();
