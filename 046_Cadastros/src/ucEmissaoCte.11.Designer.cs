@@ -216,6 +216,7 @@ namespace Cadastros
             this.tbExpedidor.Name = "tbExpedidor";
             this.tbExpedidor.retornoComCodigo = true;
             this.tbExpedidor.Size = new System.Drawing.Size(315, 21);
+            this.InitializeComponentLayout();
         }
 
         private void InitializeComponentPart11()
@@ -234,8 +235,8 @@ namespace Cadastros
             this.label45.Size = new System.Drawing.Size(55, 14);
             this.label45.TabIndex = 33;
             this.label45.Text = "Expedidor";
-            this.pnDadosBasicos.Controls.Add(this.simpleButton45);
-            this.pnDadosBasicos.Controls.Add(this.btnImportarXML);
+            this.groupControl2.Controls.Add(this.simpleButton45);
+            this.groupControl2.Controls.Add(this.btnImportarXML);
             this.pnDadosBasicos.Controls.Add(this.tbFilial);
             this.pnDadosBasicos.Controls.Add(this.label3);
             this.pnDadosBasicos.Controls.Add(this.tbDestinatario);
@@ -251,14 +252,14 @@ namespace Cadastros
             this.pnDadosBasicos.Size = new System.Drawing.Size(959, 95);
             this.pnDadosBasicos.TabIndex = 1;
             this.simpleButton45.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.simpleButton45.Location = new System.Drawing.Point(819, 48);
+            this.simpleButton45.Location = new System.Drawing.Point(5, 48);
             this.simpleButton45.Name = "simpleButton45";
             this.simpleButton45.Size = new System.Drawing.Size(135, 45);
             this.simpleButton45.TabIndex = 64;
             this.simpleButton45.Text = "Importar Dados\r\nda Distribuição DFe";
             this.simpleButton45.Click += this.simpleButton45_Click;
             this.btnImportarXML.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnImportarXML.Location = new System.Drawing.Point(819, 2);
+            this.btnImportarXML.Location = new System.Drawing.Point(5, 2);
             this.btnImportarXML.Name = "btnImportarXML";
             this.btnImportarXML.Size = new System.Drawing.Size(135, 45);
             this.btnImportarXML.TabIndex = 3;
