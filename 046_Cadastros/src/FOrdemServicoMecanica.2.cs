@@ -21,7 +21,7 @@ namespace Cadastros
                     // Only the lock row of the order being shown is removed, whoever holds it. The
                     // delete runs in a short-lived context so it does not touch pending changes in
                     // _db.
-                    var ordemEdicao = context.OrdemServicoEdicao.FirstOrDefault(x => x.idOrdemServico == (ordemServico as BancoDados.OrdemServico).id);
+                    var ordemEdicao = context.OrdemServicoEdicao.FirstOrDefault(x => x.idOrdemServico == ordemServico.id);
                     if(ordemEdicao != null)
                     {
                         context.OrdemServicoEdicao.DeleteObject(ordemEdicao);
@@ -166,7 +166,7 @@ namespace Cadastros
             {
                 using(var context = new BancoDados.ZalroLixEntities())
                 {
-                    var ordemEdicao = context.OrdemServicoEdicao.FirstOrDefault(x => x.idOrdemServico == (ordemServico as BancoDados.OrdemServico).id);
+                    var ordemEdicao = context.OrdemServicoEdicao.FirstOrDefault(x => x.idOrdemServico == ordemServico.id);
                     if(ordemEdicao != null)
                     {
                         context.OrdemServicoEdicao.DeleteObject(ordemEdicao);

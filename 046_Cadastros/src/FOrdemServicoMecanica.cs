@@ -19,10 +19,9 @@ namespace Cadastros
         /// </summary>
         private void btnGravar_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < Controls.Count; i++)
-            {
-                errorProvider1.SetError(Controls[i], string.Empty);
-            }
+            // Clears every mark at once: under Mono each SetError adds an error icon control to
+            // the parent, so a loop over Controls that sets each one never ends.
+            errorProvider1.Clear();
 
             #region validacao
 

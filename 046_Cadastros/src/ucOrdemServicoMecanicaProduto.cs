@@ -405,12 +405,10 @@ namespace Cadastros
 
             if (String.IsNullOrEmpty(tbDescricao.Text))
                 produto.descricaoProduto = tbSelProduto.Text;
-            // Clears leftover validation marks on every control before the next entry.
+            // Clears leftover validation marks on every control before the next entry (Clear alone:
+            // under Mono each SetError adds an error icon control to the parent, so a loop over
+            // Controls that sets each one never ends).
             errorProvider1.Clear();
-            foreach (Control ctrl in this.Controls)
-            {
-                errorProvider1.SetError(ctrl, String.Empty);
-            }
 
             if (!alterando)
             {

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// A mechanics service order entered on its own screen, FOrdemServicoMecanica: the branch and the operator come from
+    /// the login, the operation, the customer and the vehicle's plate are filled, a part and a labour item are allocated
+    /// through the item screens the order's buttons open, and Gravar stores the order with its vehicle, lines and totals
+    /// and leaves the screen on a new order; opened again by its code, as the order board opens it, the screen loads it.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class OrdemServicoMecanicaTests
+    {
+        [Fact]
+        public void OrdemMecanicaPreenchidaEGravada()
+        {
+            using (new BancoTeste())
+            {
+                new OrdemServicoTests().AbreOrdemServico();
+                int idOperacao, idCliente, idPeca, idTroca;
+                using (var db = new ZalroLixEntities())
+                {
+                    idOperacao = db.operacao.Single().id;
+                    idCliente = db.parceiro.Single().id;
+                    var peca = db.produto.Single();
+                    peca.idnBaixa = false;
+                    idPeca = peca.id;
+                    idTroca = db.Servico.Single().id;
+                    var cadastradas = db.selecao.Select(c => c.tabela).ToList();
+                    foreach (var tabela in new[] { "emitente:razaosocial", "operacao:descricao", "operador:nome", "Servico:descricao" }.Select(t => t.Split(':')))
+                        if (!cadastradas.Contains(tabela[0], StringComparer.OrdinalIgnoreCase))
+                            Telas.CadastraSelecao(db, tabela[0], tabela[1]);
+                    db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
+                    db.SaveChanges();
+                }
+
+                var mensagens = new List<string>();
+                using (var form = new Form())
+                {
+                    var tela = new FOrdemServicoMecanica();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    OrdemServicoMotoNauticaTests.Seleciona(tela, "tbSelOperacao", idOperacao);
+                    OrdemServicoMotoNauticaTests.Seleciona(tela, "tbSelParceiro", idCliente);
+                    Telas.Controle<ButtonEdit>(tela, "bePlaca").Text = "ABC1234";
+
+                    var abas = Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "tabControl1");
+                    abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "tabProdutosAlocados");
+                    mensagens.AddRange(OrdemServicoMotoNauticaTests.Dialogo<ucOrdemServicoMecanicaProduto>(item =>
+                    {
+                        OrdemServicoMotoNauticaTests.Seleciona(item, "tbSelProduto", idPeca);
+                        OrdemServicoMotoNauticaTests.Seleciona(item, "tbSelOperador", ConfiguracaoOperador.OperadorLogado.id);
+                        Telas.Controle<Componentes.Controles.Geral.TryNumericUpDown>(item, "nuQuantidade").Value = 2m;
+                        Telas.Controle<Componentes.Controles.Geral.TryNumericUpDown>(item, "nuPreco").Value = 40m;
+                        Telas.Controle<SimpleButton>(item, "simpleButton1").PerformClick();
+                        item.FindForm().Close();
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnAdicionarProduto").PerformClick()));
+                    abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "tabServicos");
+                    mensagens.AddRange(OrdemServicoMotoNauticaTests.Dialogo<ucOrdemServicoMecanicaServico>(item =>
+                    {
+                        OrdemServicoMotoNauticaTests.Seleciona(item, "tbSelServico", idTroca);
+                        Telas.Controle<SimpleButton>(item, "simpleButton1").PerformClick();
+                        item.FindForm().Close();
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnAdicionarServico").PerformClick()));
+
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "btnGravar").PerformClick()));
+                    Assert.Equal("Nova Ordem", Telas.Controle<Label>(tela, "lblStatus").Text);
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var os = db.OrdemServico.Include("OrdemServicoProduto").Include("OrdemServicoServico").Include("OrdemServicoVeiculo").SingleOrDefault(c => c.tipoOS == "Mecanica");
+                    Assert.True(os != null, string.Join(" | ", mensagens));
+                    Assert.Equal(idCliente, os.idParceiro);
+                    Assert.Equal(idOperacao, os.idOperacao);
+                    Assert.Equal("Aberta", os.status);
+                    Assert.Equal(os.id, os.numeroOS);
+                    Assert.Equal("ABC1234", os.OrdemServicoVeiculo.Single().placa);
+                    var peca = os.OrdemServicoProduto.Single();
+                    Assert.Equal(idPeca, peca.idProduto);
+                    Assert.Equal(2m, peca.quantidade);
+                    Assert.Equal(80m, peca.total);
+                    Assert.Equal(idTroca, os.OrdemServicoServico.Single().idServico);
+                    Assert.Equal(120m, os.OrdemServicoServico.Single().total);
+                    Assert.Equal(200m, os.totalGeralLiquido);
+
+                    // reopened by its code, as the order board opens it
+                    using (var form = new Form())
+                    {
+                        var aberta = new FOrdemServicoMecanica(os.id);
+                        form.Controls.Add(aberta);
+                        form.Show();
+                        Assert.Equal("Aberta", Telas.Controle<Label>(aberta, "lblStatus").Text);
+                        Assert.Equal(1, aberta.bsProdutos.Count);
+                        Assert.Equal(1, aberta.bsServicos.Count);
+                    }
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
+    }
+}
