@@ -23,7 +23,7 @@ namespace Cadastros
                 dgvOrdens.DataSource = db.OrdemServico
                     .Where(os => (idParceiro == 0 || os.idParceiro == idParceiro) && (idOrdemServico == 0 || os.id == idOrdemServico))
                     .OrderByDescending(os => os.dataHora)
-                    .Select(os => new { os.id, os.numeroOS, os.dataHora, os.tipoOS, os.status, os.placa, os.totalGeralLiquido, os.observacao })
+                    .Select(os => new { os.id, os.numeroOS, os.dataHora, os.tipoOS, os.status, os.totalGeralLiquido, os.observacao })
                     .ToList();
             }
         }
