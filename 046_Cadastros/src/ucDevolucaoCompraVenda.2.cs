@@ -208,9 +208,9 @@ namespace Cadastros
                         }
                         else if (nfProd.Imposto.Icms.Icms40 != null)
                         {
-                            // Group 40 reads only vICMS; no rate or base is filled.
-                            if (!string.IsNullOrEmpty(nfProd.Imposto.Icms.Icms40.vICMS))
-                                nfProd.Prod.valorICMS = decimal.Parse(nfProd.Imposto.Icms.Icms40.vICMS.Replace(".", ","));
+                            // Group 40 reads only the exempted ICMS (vICMSDeson); no rate or base is filled.
+                            if (!string.IsNullOrEmpty(nfProd.Imposto.Icms.Icms40.vICMSDeson))
+                                nfProd.Prod.valorICMS = decimal.Parse(nfProd.Imposto.Icms.Icms40.vICMSDeson.Replace(".", ","));
                         }
                         else if (nfProd.Imposto.Icms.Icms51 != null)
                         {

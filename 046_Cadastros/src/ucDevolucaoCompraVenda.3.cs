@@ -101,7 +101,7 @@ namespace Cadastros
                 {
                     // The products are ordered by their item number on the source invoice, so the
                     // return lists them in the same order as the original.
-                    List<clNFe.infNFE.det.prod> listaProdutos = (from pr in NFe2Carregar.nfeInf.infNFE.Det orderby pr.nItem select new sz<int, clNFe.infNFE.det.prod>(pr.nItem, pr.Prod)).Select(c => c.Prod)
+                    List<clNFe.infNFE.det.prod> listaProdutos = (from pr in NFe2Carregar.nfeInf.infNFE.Det orderby pr.nItem select new { pr.nItem, pr.Prod }).Select(c => c.Prod)
                                      .ToList();
 
                     // This applies the same rule as the grid path: at least one product must have
@@ -163,7 +163,7 @@ namespace Cadastros
                 {
                     // This mirrors the layout-2 path for the layout-3 XML classes. Ordering,
                     // validation and item lookup follow the same rules.
-                    List<clNFe3.infNFe.det.prod> listaProdutos = (from pr in NFe3Carregar.nfeInf.InfNFe.Det orderby pr.nItem select new sz<int, clNFe3.infNFe.det.prod>(pr.nItem, pr.Prod)).Select(c => c.Prod)
+                    List<clNFe3.infNFe.det.prod> listaProdutos = (from pr in NFe3Carregar.nfeInf.InfNFe.Det orderby pr.nItem select new { pr.nItem, pr.Prod }).Select(c => c.Prod)
                                      .ToList();
 
                     if (listaProdutos.Where(c => c.quantidadeDevolucao > 0).ToList().Count() == 0)
@@ -218,7 +218,7 @@ namespace Cadastros
                 {
                     // This mirrors the earlier XML paths for the layout-4 classes. The difference
                     // is that ICMS deferral is also carried over.
-                    List<clNFe4.infNFe.det.prod> listaProdutos = (from pr in NFe4Carregar.nfeInf.InfNFe.Det orderby pr.nItem select new sz<int, clNFe4.infNFe.det.prod>(pr.nItem, pr.Prod)).Select(c => c.Prod)
+                    List<clNFe4.infNFe.det.prod> listaProdutos = (from pr in NFe4Carregar.nfeInf.InfNFe.Det orderby pr.nItem select new { pr.nItem, pr.Prod }).Select(c => c.Prod)
                                      .ToList();
 
                     if (listaProdutos.Where(c => c.quantidadeDevolucao > 0).ToList().Count() == 0)
