@@ -15,7 +15,7 @@ namespace Cadastros
         /// </summary>
         private void btnGravar_Click(object sender, EventArgs e)
         {
-            foreach (Control c in this.Controls) errorProvider1.SetError(c, string.Empty);
+            foreach (Control c in this.Controls.Cast<Control>().ToList()) errorProvider1.SetError(c, string.Empty); // over a copy: Mono's ErrorProvider adds its icon to the same collection
 
             if (ordemServico.status != "Aberta")
             {

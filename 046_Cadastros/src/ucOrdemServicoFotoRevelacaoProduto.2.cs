@@ -355,7 +355,7 @@ namespace Cadastros
                     produto.descricaoProduto = tbSelProduto.Text;
 
                 errorProvider1.Clear();
-                foreach (Control ctrl in this.Controls)
+                foreach (Control ctrl in this.Controls.Cast<Control>().ToList()) // over a copy: Mono's ErrorProvider adds its icon to the same collection
                 {
                     errorProvider1.SetError(ctrl, string.Empty);
                 }

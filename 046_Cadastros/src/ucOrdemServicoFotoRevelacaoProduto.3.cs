@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.Scripting;
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -174,6 +175,33 @@ namespace Cadastros
             inclusaoAutomatica = !inclusaoAutomatica;
             ConfiguracoesNovo.AtualizarValorParametro("idnInclusaoAutomaticaProdutoOS", inclusaoAutomatica.ToString());
             tbSelProduto.NaoExecutarFocoNoProximoControle = inclusaoAutomatica;
+        }
+
+        private void tbSelProduto_DepoisSelecao(object sender, DepoisSelecaoEA e)
+        {
+            int.TryParse(tbSelProduto.CodigoSelecao, out int idProduto);
+            int.TryParse(tbSelProduto.CodigoSelecaoClassificacao, out int idProdutoClassificacao);
+            var produtoSel = modelo.produto.FirstOrDefault(c => c.id == idProduto);
+            if (produtoSel == null)
+            {
+                zeraNumerics();
+                return;
+            }
+
+            produto.descricaoProduto = produtoSel.descricao;
+            tbDescricao.Text = produtoSel.descricao;
+            cbUnComercial.Properties.Items.Clear();
+            cbUnComercial.Properties.Items.Add(produtoSel.ucom);
+            cbUnComercial.SelectedIndex = 0;
+
+            int idEmitente = emit != null ? emit.id : ordem.idEmitente;
+            custoProduto = ProdutoCusto.obterUltimoCustoProduto(idEmitente, idProduto, idProdutoClassificacao, ordem.dataHora);
+            nuQuantidade.Value = 1;
+            nuPreco.Value = ProdutoPreco.obterPrecoVenda(idEmitente, idProduto, out decimal valorDesconto, idProdutoClassificacao, DateTime.Now, idTabelaPreco: idTabelaPreco, idParceiro: pa != null ? pa.id : 0);
+            nuCustoTotal.Value = custoProduto * nuQuantidade.Value;
+
+            if (emit != null)
+                ConsultarEstoqueAsync(idProduto, idProdutoClassificacao);
         }
     }
 }

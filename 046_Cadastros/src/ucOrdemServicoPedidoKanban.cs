@@ -182,7 +182,7 @@ namespace Cadastros
 
                 case "FotoRevelacao":
                     if (OperadorBloqueadoParaTela("FOrdemServicoFotoRevelacao")) return;
-                    ucOS = telaPorNome("FOrdemServicoFotoRevelacao", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoFotoRevelacao(idos);
                     break;
 
                 case "MotoNautica":

@@ -20,7 +20,7 @@ namespace Cadastros.Tests
     public class OrdemServicoMotoNauticaTests
     {
         /// <summary>Runs the action; message boxes are closed and the modal window holding a T is driven by conduz.</summary>
-        private static List<string> Dialogo<T>(Action<T> conduz, Action acao) where T : Control
+        internal static List<string> Dialogo<T>(Action<T> conduz, Action acao) where T : Control
         {
             var mensagens = new List<string>();
             using (var timer = new Timer { Interval = 100 })
@@ -48,7 +48,7 @@ namespace Cadastros.Tests
             return mensagens;
         }
 
-        private static void Seleciona(Control tela, string caixa, int id)
+        internal static void Seleciona(Control tela, string caixa, int id)
         {
             var selecao = Telas.Controle<tbSelecao>(tela, caixa);
             selecao.CodigoSelecao = id.ToString();

@@ -1,0 +1,106 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using Xunit;
+using static Cadastros.Tests.OrdemServicoMotoNauticaTests;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// A photo-developing service order entered on its own screen, FOrdemServicoFotoRevelacao: the operation and the
+    /// customer are picked, a product (once its stock is computed) and a service are allocated through the item screens
+    /// the order's buttons open, and Gravar stores the order with its lines and totals; the order board's screen opened
+    /// by the order's code loads it again.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public class OrdemServicoFotoRevelacaoTests
+    {
+        [Fact]
+        public void OrdemFotoRevelacaoPreenchidaEGravada()
+        {
+            using (new BancoTeste())
+            {
+                new OrdemServicoTests().AbreOrdemServico();
+                int idOperacao, idCliente, idFilme, idRevelacao;
+                using (var db = new ZalroLixEntities())
+                {
+                    idOperacao = db.operacao.Single().id;
+                    idCliente = db.parceiro.Single().id;
+                    var filme = db.produto.Single();
+                    filme.idnBaixa = false;
+                    idFilme = filme.id;
+                    idRevelacao = db.Servico.Single().id;
+                    var cadastradas = db.selecao.Select(c => c.tabela).ToList();
+                    foreach (var tabela in new[] { "emitente:razaosocial", "operacao:descricao", "operador:nome", "Servico:descricao" }.Select(t => t.Split(':')))
+                        if (!cadastradas.Contains(tabela[0], StringComparer.OrdinalIgnoreCase))
+                            Telas.CadastraSelecao(db, tabela[0], tabela[1]);
+                    db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
+                    db.SaveChanges();
+                }
+
+                var mensagens = new System.Collections.Generic.List<string>();
+                using (var form = new Form())
+                {
+                    var tela = new FOrdemServicoFotoRevelacao();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Seleciona(tela, "tbSelOperacao", idOperacao);
+                    Seleciona(tela, "tbSelParceiro", idCliente);
+
+                    mensagens.AddRange(Dialogo<ucOrdemServicoFotoRevelacaoProduto>(item =>
+                    {
+                        Seleciona(item, "tbSelProduto", idFilme);
+                        var estoque = Telas.Controle<LabelControl>(item, "labelControl1");
+                        for (var espera = DateTime.Now.AddSeconds(20); estoque.Text != "Estoque Calculado" && DateTime.Now < espera; )
+                            Application.DoEvents();
+                        Telas.Controle<Componentes.Controles.Geral.TryNumericUpDown>(item, "nuQuantidade").Value = 2m;
+                        Telas.Controle<Componentes.Controles.Geral.TryNumericUpDown>(item, "nuPreco").Value = 40m;
+                        Telas.Controle<SimpleButton>(item, "simpleButton1").PerformClick();
+                        item.FindForm().Close();
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnAdicionarProduto").PerformClick()));
+                    var abas = Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "tcInfoAdicional");
+                    abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "tabServicos");
+                    mensagens.AddRange(Dialogo<ucOrdemServicoFotoRevelacaoServico>(item =>
+                    {
+                        Seleciona(item, "tbSelServico", idRevelacao);
+                        Telas.Controle<SimpleButton>(item, "simpleButton1").PerformClick();
+                        item.FindForm().Close();
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnAdicionarServico").PerformClick()));
+
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "btnGravar").PerformClick()));
+                    Assert.Equal("Nova Ordem", Telas.Controle<Label>(tela, "lblStatus").Text);
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var os = db.OrdemServico.Include("OrdemServicoProduto").Include("OrdemServicoServico").SingleOrDefault(c => c.tipoOS == "FotoRevelacao");
+                    Assert.True(os != null, string.Join(" | ", mensagens));
+                    Assert.Equal(idCliente, os.idParceiro);
+                    Assert.Equal(idOperacao, os.idOperacao);
+                    Assert.Equal(os.id, os.numeroOS);
+                    var filme = os.OrdemServicoProduto.Single();
+                    Assert.Equal(idFilme, filme.idProduto);
+                    Assert.Equal(80m, filme.total);
+                    Assert.Equal(idRevelacao, os.OrdemServicoServico.Single().idServico);
+                    Assert.Equal(200m, os.totalGeralLiquido);
+
+                    using (var form = new Form())
+                    {
+                        var aberta = new FOrdemServicoFotoRevelacao(os.id);
+                        form.Controls.Add(aberta);
+                        form.Show();
+                        Assert.Equal("Aberta", Telas.Controle<Label>(aberta, "lblStatus").Text);
+                        Assert.Equal(1, aberta.bsProdutos.Count);
+                        Assert.Equal(1, aberta.bsServicos.Count);
+                    }
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
+    }
+}
