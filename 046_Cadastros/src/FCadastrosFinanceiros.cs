@@ -677,7 +677,7 @@ namespace Cadastros
                 nomeItem = "Consultar Vencimentos",
                 nomeImagem = "earn_32.png",
                 grupo = "Cartão de Crédito",
-                controleAbrir = Type.GetType("Cadastros.ucConsCartaoVencimentos")
+                controleAbrir = typeof(ucConsCartaoVencimentos)
             });
 
             #endregion
@@ -691,7 +691,7 @@ namespace Cadastros
                 nomeItem = "Gerar Lote Recebimentos",
                 nomeImagem = "bank_32.png",
                 grupo = "Cartão de Crédito",
-                controleAbrir = Type.GetType("Cadastros.ucGeracaoLoteCartao2")
+                controleAbrir = typeof(ucGeracaoLoteCartao2)
             });
 
             #endregion
@@ -709,7 +709,7 @@ namespace Cadastros
                 nomeItem = "Consultar Serviços",
                 nomeImagem = "search-32.png",
                 grupo = "Serviços do Contrato",
-                controleAbrir = Type.GetType("Cadastros.ucConsServicoContrato")
+                controleAbrir = typeof(ucConsServicoContrato)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -717,7 +717,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Serviço",
                 nomeImagem = "policy_32.png",
                 grupo = "Serviços do Contrato",
-                controleAbrir = Type.GetType("Cadastros.ucCadServicoContrato")
+                controleAbrir = typeof(ucCadServicoContrato)
             });
             #endregion
 
@@ -728,7 +728,7 @@ namespace Cadastros
                 nomeItem = "Consultar Contratos",
                 nomeImagem = "search-32.png",
                 grupo = "Contratos",
-                controleAbrir = Type.GetType("Cadastros.ucConsContratos")
+                controleAbrir = typeof(ucConsContratos)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -782,7 +782,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Adiantamento",
                 nomeImagem = "cash-3_32.png",
                 grupo = "Adiantamentos",
-                controleAbrir = Type.GetType("Cadastros.ucCadAdiantamento")
+                controleAbrir = typeof(ucCadAdiantamento)
             });
             #endregion
 

@@ -11,7 +11,7 @@ namespace Cadastros
         /// The card parcels that TemLotesPendentes counts (due today or earlier, product of this branch, not yet
         /// batched), one grid row each, with the product and administrator they are batched by.
         /// </summary>
-        List<dadosGridLoteCartao> ObterParcelasPendentes()
+        internal List<dadosGridLoteCartao> ObterParcelasPendentes()
         {
             DateTime hoje = DateTime.Today;
             return modelo.CartaoMovimentoParcelas

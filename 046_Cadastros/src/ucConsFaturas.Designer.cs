@@ -191,7 +191,12 @@ namespace Cadastros
                         case BancoDados.TipoRegistroOrigemFatura.Contrato:
                             if (fat.idContrato != null)
                             {
-                                exibirTelaPorNome("ucConsContratos", "Consulta de Contratos", fat.idContrato.Value); // by name: out of the Cadastros build or standing nowhere
+                                using (ucConsContratos consContratos = new ucConsContratos(fat.idContrato.Value))
+                                {
+                                    Form frmConsContratos = Funcoes.exibeUserControl(consContratos, true, true, false, "Consulta de Contratos");
+                                    frmConsContratos.ShowDialog();
+                                    frmConsContratos.Dispose();
+                                }
                             }
                             break;
                         case BancoDados.TipoRegistroOrigemFatura.OrdemServico:
