@@ -53,7 +53,7 @@ namespace Cadastros
 
                     if (retornoDFe.cteInf.infCte.versao == "2.00")
                     {
-                        clCTe2.infCte infCte = retornoDFe.cteInf.infCte;
+                        clCTe3.infCte infCte = retornoDFe.cteInf.infCte;
 
                         if (infCte.infCTeNorm != null)
                         {
@@ -75,13 +75,13 @@ namespace Cadastros
                                 dtDataEmissao.Value = DateTime.Parse(infCte.ide.dhEmi);
                                 tbNumeroCTe.Text = infCte.ide.nCT;
 
-                                if (infCte.ide.toma03 != null)
+                                if (infCte.ide.Toma3 != null)
                                 {
-                                    switch (infCte.ide.toma03.toma)
+                                    switch (infCte.ide.Toma3.toma)
                                     {
                                         case "0":
                                             {
-                                                clCTe2.rem rementente = infCte.rem;
+                                                clCTe3.rem rementente = infCte.rem;
 
                                                 if (rementente != null)
                                                 {
@@ -157,7 +157,7 @@ namespace Cadastros
 
                                         case "1":
                                             {
-                                                clCTe2.exped expedidor = infCte.exped;
+                                                clCTe3.exped expedidor = infCte.exped;
 
                                                 if (expedidor != null)
                                                 {
@@ -233,7 +233,7 @@ namespace Cadastros
 
                                         case "2":
                                             {
-                                                clCTe2.receb recebedor = infCte.receb;
+                                                clCTe3.receb recebedor = infCte.receb;
 
                                                 if (recebedor != null)
                                                 {
@@ -309,40 +309,40 @@ namespace Cadastros
 
                                         case "3":
                                             {
-                                                clCTe2.dest destinatario = infCte.dest;
+                                                clCTe3.dest destinatarioCTe = infCte.dest;
 
-                                                if (destinatario != null)
+                                                if (destinatarioCTe != null)
                                                 {
-                                                    if (!String.IsNullOrEmpty(destinatario.CNPJ))
-                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatario.CNPJ).FirstOrDefault();
+                                                    if (!String.IsNullOrEmpty(destinatarioCTe.CNPJ))
+                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioCTe.CNPJ).FirstOrDefault();
 
                                                     else
-                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatario.CPF).FirstOrDefault();
+                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioCTe.CPF).FirstOrDefault();
 
                                                     if (parceiro == null)
                                                     {
                                                         parceiro = new BancoDados.parceiro();
                                                         parceiro.id = Funcoes.obterCodigoParceiro(true);
-                                                        parceiro.razaosocial = destinatario.xNome;
-                                                        parceiro.fantasia = destinatario.xNome;
+                                                        parceiro.razaosocial = destinatarioCTe.xNome;
+                                                        parceiro.fantasia = destinatarioCTe.xNome;
 
-                                                        if (!String.IsNullOrEmpty(destinatario.CNPJ))
+                                                        if (!String.IsNullOrEmpty(destinatarioCTe.CNPJ))
                                                         {
-                                                            parceiro.cpfcnpj = destinatario.CNPJ;
+                                                            parceiro.cpfcnpj = destinatarioCTe.CNPJ;
                                                             parceiro.tipopessoa = "J";
                                                         }
-                                                        else if (!String.IsNullOrEmpty(destinatario.CPF))
+                                                        else if (!String.IsNullOrEmpty(destinatarioCTe.CPF))
                                                         {
-                                                            parceiro.cpfcnpj = destinatario.CPF;
+                                                            parceiro.cpfcnpj = destinatarioCTe.CPF;
                                                             parceiro.tipopessoa = "F";
                                                         }
 
-                                                        parceiro.inscricaoestadual = destinatario.IE;
-                                                        parceiro.telefone = destinatario.fone;
+                                                        parceiro.inscricaoestadual = destinatarioCTe.IE;
+                                                        parceiro.telefone = destinatarioCTe.fone;
 
                                                         int codPais = 0;
-                                                        if (!String.IsNullOrEmpty(destinatario.EnderDest.cPais))
-                                                            codPais = Int32.Parse(destinatario.EnderDest.cPais);
+                                                        if (!String.IsNullOrEmpty(destinatarioCTe.EnderDest.cPais))
+                                                            codPais = Int32.Parse(destinatarioCTe.EnderDest.cPais);
 
                                                         BancoDados.pais pais = modelo.pais.Where(c => c.codnacional == codPais).FirstOrDefault();
                                                         if (pais != null)
@@ -352,7 +352,7 @@ namespace Cadastros
                                                             parceiro.idPais = 1058;
 
                                                         int codMun = 0;
-                                                        Int32.TryParse(destinatario.EnderDest.cMun, out codMun);
+                                                        Int32.TryParse(destinatarioCTe.EnderDest.cMun, out codMun);
 
                                                         BancoDados.cidade cidade = modelo.cidade.Where(c => c.codnacional == codMun).FirstOrDefault();
                                                         if (cidade != null)
@@ -360,11 +360,11 @@ namespace Cadastros
                                                         else
                                                             parceiro.idCidade = null;
 
-                                                        parceiro.logradouro = destinatario.EnderDest.xLgr;
-                                                        parceiro.numero = destinatario.EnderDest.nro;
-                                                        parceiro.complemento = destinatario.EnderDest.xCpl;
-                                                        parceiro.bairro = destinatario.EnderDest.xBairro;
-                                                        parceiro.cep = destinatario.EnderDest.CEP;
+                                                        parceiro.logradouro = destinatarioCTe.EnderDest.xLgr;
+                                                        parceiro.numero = destinatarioCTe.EnderDest.nro;
+                                                        parceiro.complemento = destinatarioCTe.EnderDest.xCpl;
+                                                        parceiro.bairro = destinatarioCTe.EnderDest.xBairro;
+                                                        parceiro.cep = destinatarioCTe.EnderDest.CEP;
 
                                                         parceiro.idnCliente = true;
                                                         parceiro.idnFornecedor = false;
@@ -385,9 +385,9 @@ namespace Cadastros
                                     }
                                     
                                 }
-                                else if (infCte.ide.toma4 != null)
+                                else if (infCte.ide.Toma4 != null)
                                 {
-                                    clCTe2.toma4 toma = infCte.ide.toma4;
+                                    clCTe3.toma4 toma = infCte.ide.Toma4;
 
                                     if (!String.IsNullOrEmpty(toma.CNPJ))
                                         parceiro = modelo.parceiro.Where(c => c.cpfcnpj == toma.CNPJ).FirstOrDefault();
@@ -615,7 +615,7 @@ namespace Cadastros
 
                                 if (infCte.vPrest.comp.Count > 0)
                                 {
-                                    clCTe2.vPrest.Comp vPedagio = infCte.vPrest.comp.Where(c => c.xNome == "PEDAGIO").FirstOrDefault();
+                                    clCTe3.vPrest.Comp vPedagio = infCte.vPrest.comp.Where(c => c.xNome == "PEDAGIO").FirstOrDefault();
 
                                     if (vPedagio != null)
                                         nuPedagio.Value = Decimal.Parse(vPedagio.vComp.Replace(".", ","));
@@ -647,7 +647,7 @@ namespace Cadastros
                             {
                                 List<String> listaIDs = new List<string>();
 
-                                foreach (clCTe2.infCTeNorm.infDoc.infNFe nfe in infCte.infCTeNorm.InfDoc.InfNFe)
+                                foreach (clCTe3.infCTeNorm.infDoc.infNFe nfe in infCte.infCTeNorm.InfDoc.InfNFe)
                                 {
                                     int id = Int32.Parse(nfe.chave.Substring(25, 9));
                                     listaIDs.Add(id.ToString());
@@ -692,9 +692,9 @@ namespace Cadastros
                                                 ucCadVeiculo ucAux = new ucCadVeiculo(veic);
                                                 Funcoes.exibeUserControl(ucAux).ShowDialog();
 
-                                                if (ucAux.idUltimoRegistroIncluido > 0)
+                                                if (ucAux.ultimoCodigoCadastro > 0)
                                                 {
-                                                    tbVeiculo.CodigoSelecao = ucAux.idUltimoRegistroIncluido.ToString();
+                                                    tbVeiculo.CodigoSelecao = ucAux.ultimoCodigoCadastro.ToString();
                                                     btnAdicionar_Click(simpleButton3, null);
                                                 }
                                                 else
@@ -985,40 +985,40 @@ namespace Cadastros
 
                                         case "3":
                                             {
-                                                clCTe3.dest destinatario = infCte.dest;
+                                                clCTe3.dest destinatarioCTe = infCte.dest;
 
-                                                if (destinatario != null)
+                                                if (destinatarioCTe != null)
                                                 {
-                                                    if (!String.IsNullOrEmpty(destinatario.CNPJ))
-                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatario.CNPJ).FirstOrDefault();
+                                                    if (!String.IsNullOrEmpty(destinatarioCTe.CNPJ))
+                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioCTe.CNPJ).FirstOrDefault();
 
                                                     else
-                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatario.CPF).FirstOrDefault();
+                                                        parceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioCTe.CPF).FirstOrDefault();
 
                                                     if (parceiro == null)
                                                     {
                                                         parceiro = new BancoDados.parceiro();
                                                         parceiro.id = Funcoes.obterCodigoParceiro(true);
-                                                        parceiro.razaosocial = destinatario.xNome;
-                                                        parceiro.fantasia = destinatario.xNome;
+                                                        parceiro.razaosocial = destinatarioCTe.xNome;
+                                                        parceiro.fantasia = destinatarioCTe.xNome;
 
-                                                        if (!String.IsNullOrEmpty(destinatario.CNPJ))
+                                                        if (!String.IsNullOrEmpty(destinatarioCTe.CNPJ))
                                                         {
-                                                            parceiro.cpfcnpj = destinatario.CNPJ;
+                                                            parceiro.cpfcnpj = destinatarioCTe.CNPJ;
                                                             parceiro.tipopessoa = "J";
                                                         }
-                                                        else if (!String.IsNullOrEmpty(destinatario.CPF))
+                                                        else if (!String.IsNullOrEmpty(destinatarioCTe.CPF))
                                                         {
-                                                            parceiro.cpfcnpj = destinatario.CPF;
+                                                            parceiro.cpfcnpj = destinatarioCTe.CPF;
                                                             parceiro.tipopessoa = "F";
                                                         }
 
-                                                        parceiro.inscricaoestadual = destinatario.IE;
-                                                        parceiro.telefone = destinatario.fone;
+                                                        parceiro.inscricaoestadual = destinatarioCTe.IE;
+                                                        parceiro.telefone = destinatarioCTe.fone;
 
                                                         int codPais = 0;
-                                                        if (!String.IsNullOrEmpty(destinatario.EnderDest.cPais))
-                                                            codPais = Int32.Parse(destinatario.EnderDest.cPais);
+                                                        if (!String.IsNullOrEmpty(destinatarioCTe.EnderDest.cPais))
+                                                            codPais = Int32.Parse(destinatarioCTe.EnderDest.cPais);
 
                                                         BancoDados.pais pais = modelo.pais.Where(c => c.codnacional == codPais).FirstOrDefault();
                                                         if (pais != null)
@@ -1028,7 +1028,7 @@ namespace Cadastros
                                                             parceiro.idPais = 1058;
 
                                                         int codMun = 0;
-                                                        Int32.TryParse(destinatario.EnderDest.cMun, out codMun);
+                                                        Int32.TryParse(destinatarioCTe.EnderDest.cMun, out codMun);
 
                                                         BancoDados.cidade cidade = modelo.cidade.Where(c => c.codnacional == codMun).FirstOrDefault();
                                                         if (cidade != null)
@@ -1036,17 +1036,17 @@ namespace Cadastros
                                                         else
                                                             parceiro.idCidade = null;
 
-                                                        if (!String.IsNullOrEmpty(destinatario.EnderDest.xLgr)
-                                                            && destinatario.EnderDest.xLgr.Length > 60)
-                                                            parceiro.logradouro = destinatario.EnderDest.xLgr.Substring(0, 60);
+                                                        if (!String.IsNullOrEmpty(destinatarioCTe.EnderDest.xLgr)
+                                                            && destinatarioCTe.EnderDest.xLgr.Length > 60)
+                                                            parceiro.logradouro = destinatarioCTe.EnderDest.xLgr.Substring(0, 60);
 
                                                         else
-                                                            parceiro.logradouro = destinatario.EnderDest.xLgr;
+                                                            parceiro.logradouro = destinatarioCTe.EnderDest.xLgr;
 
-                                                        parceiro.numero = destinatario.EnderDest.nro;
-                                                        parceiro.complemento = destinatario.EnderDest.xCpl;
-                                                        parceiro.bairro = destinatario.EnderDest.xBairro;
-                                                        parceiro.cep = destinatario.EnderDest.CEP;
+                                                        parceiro.numero = destinatarioCTe.EnderDest.nro;
+                                                        parceiro.complemento = destinatarioCTe.EnderDest.xCpl;
+                                                        parceiro.bairro = destinatarioCTe.EnderDest.xBairro;
+                                                        parceiro.cep = destinatarioCTe.EnderDest.CEP;
 
                                                         parceiro.idnCliente = true;
                                                         parceiro.idnFornecedor = false;
@@ -1392,9 +1392,9 @@ namespace Cadastros
                                                 ucCadVeiculo ucAux = new ucCadVeiculo(veic);
                                                 Funcoes.exibeUserControl(ucAux).ShowDialog();
 
-                                                if (ucAux.idUltimoRegistroIncluido > 0)
+                                                if (ucAux.ultimoCodigoCadastro > 0)
                                                 {
-                                                    tbVeiculo.CodigoSelecao = ucAux.idUltimoRegistroIncluido.ToString();
+                                                    tbVeiculo.CodigoSelecao = ucAux.ultimoCodigoCadastro.ToString();
                                                     btnAdicionar_Click(simpleButton3, null);
                                                 }
                                                 else

@@ -223,8 +223,9 @@ namespace Cadastros
         //Botão Confirmar
         private void button1_Click(object sender, EventArgs e)
         {
-            // Clears marks left by an earlier attempt; only direct child controls are reached.
-            foreach (Control c in this.Controls)
+            // Clears marks left by an earlier attempt; only direct child controls are reached (over a copy: Mono's
+            // ErrorProvider adds its icon to the same collection).
+            foreach (Control c in this.Controls.Cast<Control>().ToList())
                 errorProvider1.SetError(c, string.Empty);
 
             // Empty selectors leave the previous id on the entity, which on edit keeps the stored
