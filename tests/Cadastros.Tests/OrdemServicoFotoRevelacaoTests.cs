@@ -95,6 +95,9 @@ namespace Cadastros.Tests
                         Assert.Equal("Aberta", Telas.Controle<Label>(aberta, "lblStatus").Text);
                         Assert.Equal(1, aberta.bsProdutos.Count);
                         Assert.Equal(1, aberta.bsServicos.Count);
+                        // Saved again unchanged: the last-change stamp the database gave the new order matches.
+                        var regravacao = Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(aberta, "btnGravar").PerformClick());
+                        Assert.DoesNotContain(regravacao, m => m.Contains("outro Operador"));
                     }
                 }
                 ConfiguracaoOperador.EmitenteLogado = null;

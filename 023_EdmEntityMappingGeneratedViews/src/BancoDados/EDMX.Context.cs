@@ -109,6 +109,11 @@ namespace BancoDados
                 if (entity.IsRelationship)
                     continue;
 
+                // A new service order gets its last-change stamp: the order screens compare it before saving and take a
+                // row without one as changed by another operator.
+                if (entity.Entity is OrdemServico novaOS && !novaOS.dataUltimaAlteracao.HasValue)
+                    novaOS.dataUltimaAlteracao = DateTime.Now;
+
                 // This is an exact type match, so a type derived from Fatura would not be adjusted
                 // here.
                 if (entity.Entity.GetType() == typeof(Fatura))
