@@ -1,6 +1,8 @@
 // Stand-in for the FastReport .NET reporting library: a plain report engine. It keeps the layout file name, the
 // parameters and the registered data; "preparing" lays them out as text lines, which the preview shows and the PDF
 // export writes as a one-page PDF. The report layouts (.frx) are not in the repository; a missing one loads empty.
+// A layout's own data (its connections' TableDataSource queries, whose CommandParameters take report parameters)
+// is read at preparing through the connection string the code sets, one line per row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -61,6 +63,22 @@ namespace FastReport
             FileName = fileName;
             Name = Path.GetFileNameWithoutExtension(fileName);
             IsPrepared = false;
+            Dictionary.Connections.Clear();
+            if (!File.Exists(fileName))
+                return;
+            foreach (var c in System.Xml.Linq.XDocument.Load(fileName).Descendants().Where(e => e.Name.LocalName.EndsWith("DataConnection")))
+            {
+                var conexao = new DataConnectionBase { Name = (string)c.Attribute("Name"), ConnectionString = (string)c.Attribute("ConnectionString") };
+                foreach (var t in c.Elements().Where(e => e.Name.LocalName == "TableDataSource"))
+                    conexao.Tabelas.Add(new TableDataSource
+                    {
+                        Name = (string)t.Attribute("Name"),
+                        SelectCommand = (string)t.Attribute("SelectCommand"),
+                        Parametros = t.Elements().Where(e => e.Name.LocalName == "CommandParameter")
+                            .ToDictionary(e => (string)e.Attribute("Name"), e => ((string)e.Attribute("Expression") ?? "").Trim('[', ']'))
+                    });
+                Dictionary.Connections.Add(conexao);
+            }
         }
 
         public void Load(Stream stream)
@@ -109,6 +127,14 @@ namespace FastReport
                 PreparedLines.Add(p.Key + ": " + Convert.ToString(p.Value is byte[] ? "(imagem)" : p.Value, CultureInfo.CurrentCulture));
             foreach (var d in Dictionary.DataSources.Where(d => d.Enabled))
                 PreparedLines.Add(d.Name + ": " + d.RowCount + " registro(s)");
+            foreach (var c in Dictionary.Connections)
+                foreach (var t in c.Tabelas)
+                {
+                    DataTable dados = c.Consultar(t, parametros);
+                    PreparedLines.Add(t.Name + ": " + dados.Rows.Count + " registro(s)");
+                    foreach (DataRow linha in dados.Rows)
+                        PreparedLines.Add(string.Join("  ", linha.ItemArray.Select(v => Convert.ToString(v, CultureInfo.CurrentCulture))));
+                }
             IsPrepared = true;
             return true;
         }
@@ -212,6 +238,40 @@ namespace FastReport.Data
     {
         public string ConnectionString { get; set; }
         public int CommandTimeout { get; set; } = 30;
+        internal List<TableDataSource> Tabelas { get; } = new List<TableDataSource>();
+
+        /// <summary>Runs the table's query on this connection, through the provider the configuration names for its connection string.</summary>
+        internal DataTable Consultar(TableDataSource tabela, IDictionary<string, object> parametros)
+        {
+            var configurada = System.Configuration.ConfigurationManager.ConnectionStrings.Cast<System.Configuration.ConnectionStringSettings>()
+                .First(c => c.ConnectionString == ConnectionString);
+            var fabrica = System.Data.Common.DbProviderFactories.GetFactory(configurada.ProviderName);
+            using (var conexao = fabrica.CreateConnection())
+            using (var comando = conexao.CreateCommand())
+            {
+                conexao.ConnectionString = ConnectionString;
+                conexao.Open();
+                comando.CommandText = tabela.SelectCommand;
+                comando.CommandTimeout = CommandTimeout;
+                foreach (var p in tabela.Parametros)
+                {
+                    var parametro = comando.CreateParameter();
+                    parametro.ParameterName = "@" + p.Key;
+                    parametro.Value = parametros.TryGetValue(p.Value, out object valor) && valor != null ? valor : DBNull.Value;
+                    comando.Parameters.Add(parametro);
+                }
+                var dados = new DataTable(tabela.Name);
+                using (var leitor = comando.ExecuteReader())
+                    dados.Load(leitor);
+                return dados;
+            }
+        }
+    }
+
+    public class TableDataSource : DataSourceBase
+    {
+        public string SelectCommand { get; set; }
+        internal System.Collections.Generic.Dictionary<string, string> Parametros;
     }
 
     public class DataSourceBase : Base

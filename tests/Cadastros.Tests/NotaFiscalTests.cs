@@ -49,6 +49,50 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The authorised NF-e's DANFE, printed as the main window prints each document issued at this machine
+        /// (Funcoes.ImprimeDanfeFR, no printer set: the preview), through the DANFE layout reading the note idNotaFiscal names.
+        /// </summary>
+        [Fact]
+        public void DanfeDaNFeAutorizadaSaiComAChaveDeAcesso()
+        {
+            using (new BancoTeste())
+            using (new SefazServidor(PortaSefaz))
+            {
+                int id = Preparar();
+                Assert.True(SalvaNaTelaETransmite(id).Autorizado);
+                // The layouts are not in the repository: one that reads the note as the DANFE's data does.
+                string pasta = System.IO.Path.Combine(Application.StartupPath, "Relatorios");
+                System.IO.Directory.CreateDirectory(pasta);
+                string layout = System.IO.Path.Combine(pasta, "DANFE.frx");
+                System.IO.File.WriteAllText(layout, "<Report><Dictionary><MsSqlDataConnection Name=\"Connection\">"
+                    + "<TableDataSource Name=\"notafiscal\" SelectCommand=\"select numero, nfeChave, nfeProt from notafiscal where id = @idNotaFiscal\">"
+                    + "<CommandParameter Name=\"idNotaFiscal\" Expression=\"[idNotaFiscal]\"/></TableDataSource></MsSqlDataConnection></Dictionary></Report>");
+                var impresso = new List<string>();
+                using (var db = new ZalroLixEntities())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    var nota = db.notafiscal.Single(n => n.id == id);
+                    ConfiguracaoOperador.EmitenteLogado = nota.nfEmitente.emitente;
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Controls.OfType<FastReport.Preview.PreviewControl>().Any()).ToList())
+                        {
+                            impresso.AddRange(f.Controls.OfType<FastReport.Preview.PreviewControl>().Single().Controls.OfType<TextBox>().Single().Lines);
+                            f.Close();
+                        }
+                    };
+                    timer.Start();
+                    Assert.Empty(Telas.RespondeMensagens(() => Funcoes.ImprimeDanfeFR(nota, false, "")));
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    System.IO.File.Delete(layout);
+
+                    Assert.Equal("DANFE", impresso[0]);
+                    Assert.Contains(string.Join("  ", "1234", nota.nfeChave, nota.nfeProt), impresso);
+                }
+            }
+        }
+
+        /// <summary>
         /// The authorised NF-e queued for cancelling (action 2 and the justification, as the queue holds it) is cancelled by the
         /// service the queue runs: status 101, the event's protocol and the SEFAZ answer (135) stored.
         /// </summary>
