@@ -235,7 +235,7 @@ namespace Cadastros
                 nomeItem = "Consultar Transferências",
                 nomeImagem = "search-32.png",
                 grupo = "Transferência de Numerários",
-                controleAbrir = Type.GetType("Cadastros.ucConsTransferenciaNumerario")
+                controleAbrir = typeof(ucConsTransferenciaNumerario)
             });
 
 
@@ -244,7 +244,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Transferência",
                 nomeImagem = "bitcoin-2_32.png",
                 grupo = "Transferência de Numerários",
-                controleAbrir = Type.GetType("Cadastros.ucCaixaTransferenciaNumerario")
+                controleAbrir = typeof(ucCaixaTransferenciaNumerario)
             });
 
             #endregion
@@ -256,7 +256,7 @@ namespace Cadastros
                 nomeItem = "Consultar Trocas Numerário",
                 nomeImagem = "search-32.png",
                 grupo = "Troca de Numerário",
-                controleAbrir = Type.GetType("Cadastros.ucConsTrocaNumerario")
+                controleAbrir = typeof(ucConsTrocaNumerario)
             });
 
 
@@ -265,7 +265,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Troca Numerário",
                 nomeImagem = "pay_32.png",
                 grupo = "Troca de Numerário",
-                controleAbrir = Type.GetType("Cadastros.ucCaixaTrocaNumerario")
+                controleAbrir = typeof(ucCaixaTrocaNumerario)
             });
 
             #endregion
@@ -303,7 +303,7 @@ namespace Cadastros
                 nomeItem = "Consultar Boletos",
                 nomeImagem = "search-32.png",
                 grupo = "Boletos",
-                controleAbrir = Type.GetType("Cadastros.ucConsBoleto")
+                controleAbrir = typeof(ucConsBoleto)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -325,7 +325,7 @@ namespace Cadastros
                 nomeItem = "Gerar Remessa Boleto",
                 nomeImagem = "upload_32.png",
                 grupo = "Boletos",
-                controleAbrir = Type.GetType("Cadastros.ucBoletoRemessa")
+                controleAbrir = typeof(ucBoletoRemessa)
             });
             ItensPainel.Add(new ItensPainelCadastro()
             {
@@ -393,7 +393,7 @@ namespace Cadastros
                 nomeItem = "Conciliação Bancária",
                 nomeImagem = "increase_32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucConciliacaoBancaria")
+                controleAbrir = typeof(ucConciliacaoBancaria)
             });
 
             #endregion
@@ -405,7 +405,7 @@ namespace Cadastros
                 nomeItem = "Extrato Bancário",
                 nomeImagem = "percentage_32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucRelatorioMovimentoBancario")
+                controleAbrir = typeof(ucRelatorioMovimentoBancario)
             });
 
             #endregion
@@ -418,7 +418,7 @@ namespace Cadastros
                 nomeItem = "Consultar Transferências Bancárias",
                 nomeImagem = "search-32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucConsTransferenciaEntreContas")
+                controleAbrir = typeof(ucConsTransferenciaEntreContas)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -426,7 +426,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Transferência Bancária",
                 nomeImagem = "bank-transfer_32.png",
                 grupo = "Bancos",
-                controleAbrir = Type.GetType("Cadastros.ucBancoTransferencia")
+                controleAbrir = typeof(ucBancoTransferencia)
             });
 
             #endregion
@@ -443,7 +443,7 @@ namespace Cadastros
                 nomeItem = "Consultar Saques",
                 nomeImagem = "search-32.png",
                 grupo = "Saques da Conta",
-                controleAbrir = Type.GetType("Cadastros.ucConsSaques")
+                controleAbrir = typeof(ucConsSaques)
             });
 
             #endregion
@@ -471,7 +471,7 @@ namespace Cadastros
                 nomeItem = "Consultar Depósitos",
                 nomeImagem = "search-32.png",
                 grupo = "Depósito em Conta",
-                controleAbrir = Type.GetType("Cadastros.ucConsDeposito")
+                controleAbrir = typeof(ucConsDeposito)
             });
 
             #endregion
@@ -483,7 +483,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Depósito",
                 nomeImagem = "deposit_32.png",
                 grupo = "Depósito em Conta",
-                controleAbrir = Type.GetType("Cadastros.ucCaixaDeposito")
+                controleAbrir = typeof(ucCaixaDeposito)
             });
 
             #endregion
@@ -498,7 +498,7 @@ namespace Cadastros
                 nomeItem = "Consultar Cheques",
                 nomeImagem = "cheque_32.png",
                 grupo = "Cheques",
-                controleAbrir = Type.GetType("Cadastros.ucConsCheque")
+                controleAbrir = typeof(ucConsCheque)
             });
 
 
@@ -515,7 +515,7 @@ namespace Cadastros
                 nomeItem = "Consultar Tabela de Preço",
                 nomeImagem = "search-32.png",
                 grupo = "Tabela de Preços",
-                controleAbrir = Type.GetType("Cadastros.ucConsTabelaPreco")
+                controleAbrir = typeof(ucConsTabelaPreco)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -538,7 +538,7 @@ namespace Cadastros
                 nomeItem = "Consultar Variação de Preço",
                 nomeImagem = "search-32.png",
                 grupo = "Variação de Preços",
-                controleAbrir = Type.GetType("Cadastros.ucConsPrecoVariacao")
+                controleAbrir = typeof(ucConsPrecoVariacao)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -546,7 +546,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Variação de Preço",
                 nomeImagem = "Table-Money-32.png",
                 grupo = "Variação de Preços",
-                controleAbrir = Type.GetType("Cadastros.ucCadPrecoVariacao")
+                controleAbrir = typeof(ucCadPrecoVariacao)
             });
 
             #endregion
@@ -559,7 +559,7 @@ namespace Cadastros
                 nomeItem = "Consultar Desconto",
                 nomeImagem = "search-32.png",
                 grupo = "Desconto",
-                controleAbrir = Type.GetType("Cadastros.ucConsDesconto")
+                controleAbrir = typeof(ucConsDesconto)
             });
 
 
@@ -568,7 +568,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Desconto",
                 nomeImagem = "discount_32.png",
                 grupo = "Desconto",
-                controleAbrir = Type.GetType("Cadastros.ucCadDesconto")
+                controleAbrir = typeof(ucCadDesconto)
             });
 
             #endregion
@@ -677,7 +677,7 @@ namespace Cadastros
                 nomeItem = "Consultar Vencimentos",
                 nomeImagem = "earn_32.png",
                 grupo = "Cartão de Crédito",
-                controleAbrir = Type.GetType("Cadastros.ucConsCartaoVencimentos")
+                controleAbrir = typeof(ucConsCartaoVencimentos)
             });
 
             #endregion
@@ -691,7 +691,7 @@ namespace Cadastros
                 nomeItem = "Gerar Lote Recebimentos",
                 nomeImagem = "bank_32.png",
                 grupo = "Cartão de Crédito",
-                controleAbrir = Type.GetType("Cadastros.ucGeracaoLoteCartao2")
+                controleAbrir = typeof(ucGeracaoLoteCartao2)
             });
 
             #endregion
@@ -709,7 +709,7 @@ namespace Cadastros
                 nomeItem = "Consultar Serviços",
                 nomeImagem = "search-32.png",
                 grupo = "Serviços do Contrato",
-                controleAbrir = Type.GetType("Cadastros.ucConsServicoContrato")
+                controleAbrir = typeof(ucConsServicoContrato)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -717,7 +717,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Serviço",
                 nomeImagem = "policy_32.png",
                 grupo = "Serviços do Contrato",
-                controleAbrir = Type.GetType("Cadastros.ucCadServicoContrato")
+                controleAbrir = typeof(ucCadServicoContrato)
             });
             #endregion
 
@@ -728,7 +728,7 @@ namespace Cadastros
                 nomeItem = "Consultar Contratos",
                 nomeImagem = "search-32.png",
                 grupo = "Contratos",
-                controleAbrir = Type.GetType("Cadastros.ucConsContratos")
+                controleAbrir = typeof(ucConsContratos)
             });
 
             ItensPainel.Add(new ItensPainelCadastro()
@@ -782,7 +782,7 @@ namespace Cadastros
                 nomeItem = "Cadastrar Adiantamento",
                 nomeImagem = "cash-3_32.png",
                 grupo = "Adiantamentos",
-                controleAbrir = Type.GetType("Cadastros.ucCadAdiantamento")
+                controleAbrir = typeof(ucCadAdiantamento)
             });
             #endregion
 
