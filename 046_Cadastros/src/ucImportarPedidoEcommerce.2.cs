@@ -83,7 +83,7 @@ namespace Cadastros
                     // continues.
                     BancoDados.cidade cid = modelo.cidade.Where(c => c.descricao == parc.EnderDest.xMun && c.uf == parc.EnderDest.UF).FirstOrDefault();
                     if (cid != null)
-                        parc.EnderDest.cMun = cid.codnacional;
+                        parc.EnderDest.cMun = cid.codnacional.ToString();
                 }
                 if (!String.IsNullOrWhiteSpace(pedidoCarregado.Order.customerAddress.bairro))
                 {
@@ -128,7 +128,7 @@ namespace Cadastros
 
             // The same dest instance is handed to the registration screen, and idParceiro is read
             // from it afterwards. The result depends on that screen filling it in.
-            ucCadParceiro cadParceiro = new ucCadParceiro(parcSelecionado: "", emit: null, dest: parc, automatico: cadastrarAutomaticamente, importarEcommerce: true);
+            ucCadParceiro cadParceiro = new ucCadParceiro("", (clNFe3.infNFe.emit)null, parc, cadastrarAutomaticamente);
             if (!cadastrarAutomaticamente)
             {
                 // The dialog is modal, so everything below runs only after the user closes it.
@@ -179,7 +179,7 @@ namespace Cadastros
                     enderDest.cPais = "1058";
                     BancoDados.cidade cid = modelo.cidade.Where(c => c.descricao == enderDest.xMun && c.uf == enderDest.UF).FirstOrDefault();
                     if (cid != null)
-                        enderDest.cMun = cid.codnacional;
+                        enderDest.cMun = cid.codnacional.ToString();
                 }
                 if (!String.IsNullOrWhiteSpace(pedidoCarregado.Order.customerAddress.bairro))
                 {
@@ -482,7 +482,7 @@ namespace Cadastros
                                                     // partner code stays tied to the marketplace buyer.
                                                     if (dadosFaturamento != null && dadosFaturamento.billing_info != null)
                                                     {
-                                                        pedido.Order.customer = dadosFaturamento.billing_info;
+                                                        pedido.Order.customer = (OrderTry.CustomerTry)dadosFaturamento.billing_info;
                                                         pedido.Order.customer.id = order.buyer.id;
                                                         pedido.Order.codParceiro = order.buyer.id;
                                                     }
@@ -495,7 +495,7 @@ namespace Cadastros
                                                         UserML dadosUsuario = JsonConvert.DeserializeObject<UserML>(dadosUsuarioRetorno);
                                                         if (dadosUsuario != null)
                                                         {
-                                                            pedido.Order.customer = dadosUsuario;
+                                                            pedido.Order.customer = (OrderTry.CustomerTry)dadosUsuario;
                                                             pedido.Order.codParceiro = order.buyer.id;
                                                         }
                                                     }
@@ -518,7 +518,7 @@ namespace Cadastros
                                                     // point. When the shipment lookup returns an
                                                     // address, its fields replace these.
                                                     if (order.shipping.receiver_address != null)
-                                                        pedido.Order.customerAddress = order.shipping.receiver_address;
+                                                        pedido.Order.customerAddress = (OrderTry.CustomerAddressTry)order.shipping.receiver_address;
 
                                                     // The status from the order is set first so it
                                                     // remains when the shipment lookup returns nothing.
