@@ -12,7 +12,8 @@ namespace Cadastros.Tests
     /// <summary>
     /// The e-commerce order import screen (ucImportarPedidoPrestaShop) on PrestaShop: it reads order 5 with its
     /// customer and invoice address from the shop's web service (a local server answering the shop's XML), loads it
-    /// and records it as a sales order of the chosen branch and operation.
+    /// and records it as a sales order of the chosen branch and operation. The Mercado Livre import screen
+    /// (ucImportarPedidoEcommerce) does the same with the marketplace's orders.
     /// </summary>
     [Collection("Banco de dados")]
     public class ImportacaoPedidoEcommerceTests
@@ -174,6 +175,90 @@ namespace Cadastros.Tests
                 Assert.Contains("Nenhum Pedido carregado!", mensagens);
                 using (var db = new ZalroLixEntities())
                     Assert.Empty(db.pedido.ToList());
+            }
+        }
+
+        private static Resposta MercadoLivre(Requisicao req)
+        {
+            if (req.Cabecalhos["Authorization"] != "Bearer TOKEN-ML")
+                return new Resposta { Status = 401, TipoConteudo = "application/json", Corpo = "{\"message\":\"invalid token\"}" };
+            string json;
+            switch (req.Caminho)
+            {
+                case "/orders/search/recent":
+                    json = req.Consulta["seller"] != "777" ? "{\"results\":[],\"paging\":{\"total\":0}}" :
+                           "{\"results\":[{\"id\":\"2000001\",\"status\":\"paid\",\"date_created\":\"2026-12-10T14:30:00\",\"total_amount\":50.00," +
+                           "\"order_items\":[{\"item\":{\"id\":\"42\",\"title\":\"CANECA AZUL\"},\"quantity\":2,\"unit_price\":25.00}]," +
+                           "\"payments\":[{\"payment_type\":\"ticket\",\"total_paid_amount\":60.00,\"shipping_cost\":10.00}]," +
+                           "\"shipping\":{\"receiver_address\":{\"street_name\":\"Rua das Flores\",\"street_number\":\"100\",\"zip_code\":\"01001000\"," +
+                           "\"city\":{\"name\":\"SAO PAULO\"},\"state\":{\"name\":\"SP\"},\"country\":{\"name\":\"Brasil\"}}}," +
+                           "\"buyer\":{\"id\":\"555\"},\"tags\":[\"paid\"]}],\"paging\":{\"total\":1}}";
+                    break;
+                case "/orders/2000001/billing_info":
+                    json = "{\"billing_info\":{\"doc_type\":\"CPF\",\"doc_number\":\"12345678909\",\"additional_info\":[{\"type\":\"FIRST_NAME\",\"value\":\"MARIA\"},{\"type\":\"LAST_NAME\",\"value\":\"SILVA\"}]}}";
+                    break;
+                default:
+                    return new Resposta { Status = 404, TipoConteudo = "application/json", Corpo = "{\"message\":\"not_found\"}" };
+            }
+            return new Resposta { TipoConteudo = "application/json", Corpo = json };
+        }
+
+        /// <summary>
+        /// The Mercado Livre import (ucImportarPedidoEcommerce): the branch's integration with a valid token searches
+        /// the seller's recent orders on the marketplace (a local server answering the API's JSON), takes the buyer
+        /// from the order's billing data, and the loaded order is recorded as a sales order of the branch.
+        /// </summary>
+        [Fact]
+        public void PedidoDoMercadoLivreViraPedidoDeVenda()
+        {
+            using (new BancoTeste())
+            using (var ml = new ServidorLocal(MercadoLivre, new Uri(System.Configuration.ConfigurationManager.AppSettings["clIntegracaoMarketplace.MercadoLivre.Url"]).Port))
+            {
+                Cadastra("http://127.0.0.1:1/");
+                using (var db = new ZalroLixEntities())
+                {
+                    var integracao = emitenteIntegracaoEcommerce.CreateemitenteIntegracaoEcommerce(0, idEmitente, "Mercado Livre", DateTime.Now, true);
+                    integracao.ecommerceAppID = "APP";
+                    integracao.ecommerceSecretKey = "SECRET";
+                    integracao.ecommerceUserIdStr = "777";
+                    integracao.ecommerceAccessToken = "TOKEN-ML";
+                    integracao.ecommerceExpireToken = DateTime.Now.AddHours(5);
+                    db.emitenteIntegracaoEcommerce.AddObject(integracao);
+                    db.ProdutoPedidoSite.AddObject(new ProdutoPedidoSite { idProdutoSite = "42", idProduto = idProduto, plataforma = "Mercado Livre" });
+                    db.SaveChanges();
+                }
+                Telas.MantemConfiguracaoDoDominio();
+                var tela = new ucImportarPedidoEcommerce();
+                string mensagens;
+                using (var form = new Form())
+                {
+                    form.Controls.Add(tela);
+                    form.Show();
+                    var pedidos = (System.Collections.IList)typeof(ucImportarPedidoEcommerce).GetField("pedidos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                    var progresso = Telas.Controle<DevExpress.XtraEditors.ProgressBarControl>(tela, "progressBarControl1");
+                    mensagens = string.Join(" | ", Telas.RespondeMensagens(() =>
+                    {
+                        Executa(tela, "simpleButton1_Click");
+                        for (var limite = DateTime.Now.AddSeconds(30); DateTime.Now < limite && (pedidos.Count == 0 || progresso.Visible); )
+                            Application.DoEvents();
+                        Executa(tela, "btnCarregarPedido_Click");
+                        Executa(tela, "button1_Click");
+                    }));
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var ped = db.pedido.Include("pedidoProduto").SingleOrDefault(c => c.numeroPedidoEcommerce == "2000001");
+                    Assert.True(ped != null, mensagens);
+                    Assert.Equal("Mercado Livre", ped.plataforma);
+                    Assert.Equal(idEmitente, ped.idEmitente);
+                    Assert.Equal(idOperacao, ped.idOperacao);
+                    Assert.Equal(idCliente, ped.idParceiro);
+                    var item = ped.pedidoProduto.Single();
+                    Assert.Equal(idProduto, item.idProduto);
+                    Assert.Equal(2m, item.qcom);
+                    Assert.Equal(25m, item.vuncom);
+                }
             }
         }
     }
