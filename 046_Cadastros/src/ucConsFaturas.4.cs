@@ -89,9 +89,7 @@ namespace Cadastros
                         // The options screen is built before the payment is removed and receives
                         // only the id captured above, so it does not depend on the movement object
                         // after removal.
-                        // by name: ucAposExcluirLiquidacao stands nowhere (nothing but this caller names it)
-                        Type tipoAposRemocao = Type.GetType("Cadastros.ucAposExcluirLiquidacao");
-                        var ucOpcoesAposRemocao = tipoAposRemocao == null ? null : (UserControl)Activator.CreateInstance(tipoAposRemocao, idPagamento);
+                        var ucOpcoesAposRemocao = new ucAposExcluirLiquidacao(idPagamento);
                         Funcoes.removePagamento(idPagamento, modelo, false, false);
                         // removePagamento can be cancelled along the way. The grid is only
                         // reloaded and success only reported when it actually ran.
@@ -102,7 +100,7 @@ namespace Cadastros
 
                             // Operators can switch off the follow-up options screen in their
                             // configuration.
-                            if (!ConfiguracaoOperador.idnNaoExibirTelaOpcoesAposExclusaoLiquidacao && ucOpcoesAposRemocao != null)
+                            if (!ConfiguracaoOperador.idnNaoExibirTelaOpcoesAposExclusaoLiquidacao)
                                 Funcoes.exibeUserControl(ucOpcoesAposRemocao, true, true, false, "").ShowDialog();
                         }
                         

@@ -157,7 +157,12 @@ namespace Cadastros
                         case BancoDados.TipoRegistroOrigemFatura.NFeNFCe:
                             if (nf != null)
                             {
-                                exibirTelaPorNome("ucConsNFeNFCe", "Consulta de Notas", nf); // by name: out of the Cadastros build or standing nowhere
+                                using (ucConsNFe consNFe = new ucConsNFe(nf))
+                                {
+                                    Form frmConsNFe = Funcoes.exibeUserControl(consNFe, true, true, false, "Consulta de Notas");
+                                    frmConsNFe.ShowDialog();
+                                    frmConsNFe.Dispose();
+                                }
                             }
                             break;
                         case BancoDados.TipoRegistroOrigemFatura.NFSe:
@@ -174,7 +179,12 @@ namespace Cadastros
                         case BancoDados.TipoRegistroOrigemFatura.CTe:
                             if (nf != null)
                             {
-                                exibirTelaPorNome("ucConsCTeCTeOS", "Consulta de CTe", nf); // by name: out of the Cadastros build or standing nowhere
+                                using (ucConsNotas ConsCte = new ucConsNotas(nf))
+                                {
+                                    Form frmConsCte = Funcoes.exibeUserControl(ConsCte, true, true, false, "Consulta de CTe");
+                                    frmConsCte.ShowDialog();
+                                    frmConsCte.Dispose();
+                                }
                             }
                             break;
                         case BancoDados.TipoRegistroOrigemFatura.Movimento:

@@ -192,8 +192,20 @@ namespace Cadastros.Tests
                     var liquidacoes = (ColumnView)faturas.GetDetailView(0, 1);
                     Assert.Equal(1, liquidacoes.RowCount);
                     liquidacoes.FocusedRowHandle = 0;
-                    mensagens = Dialogos(janela, () => Aciona(tela, "beRemoverLiquidacao_ButtonClick"), "Tem certeza que deseja excluir o Pagamento");
+                    // Then the options screen lists the parcel the removed payment had settled, to settle it again.
+                    List<(int, decimal)> opcoes = null;
+                    mensagens = Dialogos(janela, () => Aciona(tela, "beRemoverLiquidacao_ButtonClick"), "Tem certeza que deseja excluir o Pagamento", f =>
+                    {
+                        if (f.Tag is ucAposExcluirLiquidacao aposExclusao && opcoes == null)
+                        {
+                            var linhas = Campo<DataGridView>(aposExclusao, "dgvParcelas").Rows.Cast<DataGridViewRow>();
+                            opcoes = linhas.Select(l => (Convert.ToInt32(l.Cells["colParcela"].Value), Convert.ToDecimal(l.Cells["colValor"].Value))).ToList();
+                            f.BeginInvoke((Action)(() => Campo<Button>(aposExclusao, "btnFechar").PerformClick()));
+                        }
+                        return true;
+                    });
                     Assert.Contains(mensagens, m => m.Contains("Liquidação excluída com sucesso!"));
+                    Assert.Equal(new List<(int, decimal)> { (1, 103m) }, opcoes);
                 }
 
                 using (var db = new ZalroLixEntities())
