@@ -31,7 +31,7 @@ namespace Cadastros
             ucFichaAnimal ucFichaAnimal = new ucFichaAnimal(animal.idParceiro);
             ucFichaAnimal.codigoEditar = idAnimal;
             ucFichaAnimal.editarRegistro();
-            Funcoes.exibeUserControl(ucFichaAnimal, true, isModal: true).ShowDialog();
+            Funcoes.exibeUserControl(ucFichaAnimal, true, true, false, "").ShowDialog();
         }
         private void gvAnimais_DoubleClick(object sender, EventArgs e)
         {
@@ -40,7 +40,7 @@ namespace Cadastros
                 var pet = gvAnimais.GetRow(gvAnimais.FocusedRowHandle) as OrdemServicoPetShop;
 
                 ucEditaAnimalOS ucEditaServicoOS = new ucEditaAnimalOS(pet);
-                Funcoes.exibeUserControl(ucEditaServicoOS, true, isModal: true).ShowDialog();
+                Funcoes.exibeUserControl(ucEditaServicoOS, true, true, false, "").ShowDialog();
                 // The animal is edited in place through the dialog, so the binding is refreshed to
                 // show the changes.
                 bsAnimais.ResetBindings(false);
@@ -108,7 +108,7 @@ namespace Cadastros
             // The editor shares this screen's context, so its changes are tracked together with
             // the order.
             ucOrdemServicoProduto.db = _db;
-            Form formOrdemServico = Funcoes.exibeUserControl(ucOrdemServicoProduto, true, isModal: true, textoTitulo: "Alocando Produto na OS");
+            Form formOrdemServico = Funcoes.exibeUserControl(ucOrdemServicoProduto, true, true, false, "Alocando Produto na OS");
             formOrdemServico.ShowDialog();
             // A form shown with ShowDialog is not disposed when it closes, so both the form and
             // the control are released here.
@@ -185,7 +185,7 @@ namespace Cadastros
                                                                                          op,
                                                                                          empFil,
                                                                                          parc);
-            Form formServico = Funcoes.exibeUserControl(ucOrdemServicoServico, true, isModal: true, textoTitulo: "Alocando Serviço na OS");
+            Form formServico = Funcoes.exibeUserControl(ucOrdemServicoServico, true, true, false, "Alocando Serviço na OS");
             formServico.ShowDialog();
             ucOrdemServicoServico.Dispose();
         }
@@ -316,7 +316,7 @@ namespace Cadastros
                     try
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        Funcoes.ShowFormAguarde(typeof(FAguarde), "Processando...", isSplashForm: true, isShowSemFechar: true);
+                        Funcoes.ShowFormAguarde(typeof(FAguarde), "Processando...");
 
                         int idEmpFil = int.Parse(tbSelFilial.CodigoSelecao);
                         int idOperacao = 0;

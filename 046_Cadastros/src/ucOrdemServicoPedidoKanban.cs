@@ -177,7 +177,7 @@ namespace Cadastros
 
                 case "PetShop":
                     if (OperadorBloqueadoParaTela("FOrdemServicoPetShop")) return;
-                    ucOS = telaPorNome("FOrdemServicoPetShop", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoPetShop(idos);
                     break;
 
                 case "FotoRevelacao":
