@@ -76,10 +76,6 @@ namespace Cadastros
             ((System.ComponentModel.ISupportInitialize)(this.gvServicos)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcCustomizacoes)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvCustomizacoes)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sePercDescProdutos)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.seValorDescProdutos)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sePercDescServicos)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.seValorDescServicos)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -540,10 +536,6 @@ namespace Cadastros
             ((System.ComponentModel.ISupportInitialize)(this.gvServicos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcCustomizacoes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvCustomizacoes)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sePercDescProdutos)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.seValorDescProdutos)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.sePercDescServicos)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.seValorDescServicos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

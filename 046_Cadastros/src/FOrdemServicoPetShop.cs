@@ -61,7 +61,7 @@ namespace Cadastros
 
             // Clears the error markers left by an earlier attempt so that only the current
             // violations are shown.
-            foreach (Control c in this.Controls)
+            foreach (Control c in this.Controls.Cast<Control>().ToList()) // over a copy: Mono's ErrorProvider adds its icon to the same collection
                 errorProvider1.SetError(c, string.Empty);
 
             // Only orders with status "Aberta" may be saved. Any other status stops here, before

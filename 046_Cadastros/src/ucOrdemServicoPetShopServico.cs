@@ -250,7 +250,7 @@ namespace Cadastros
             errorProvider1.Clear();
 
             //reseta os error providers
-            foreach (Control c in this.Controls)
+            foreach (Control c in this.Controls.Cast<Control>().ToList()) // over a copy: Mono's ErrorProvider adds its icon to the same collection
             {
                 errorProvider1.SetError(c, string.Empty);
             }
