@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using Componentes;
 using clStorage;
+using Cadastros.UserControls.Basicos;
 using System.Drawing;
 
 namespace Cadastros

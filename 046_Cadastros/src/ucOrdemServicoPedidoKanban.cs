@@ -172,7 +172,7 @@ namespace Cadastros
 
                 case "MaquinasEquipamentos":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMaquinasEquipamentos")) return;
-                    ucOS = telaPorNome("FOrdemServicoMaquinasEquipamentos", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoMaquinasEquipamentos(idos);
                     break;
 
                 case "PetShop":
