@@ -31,7 +31,7 @@ namespace Cadastros
         {
             // This clears error marks left by a previous attempt, but only on the direct child
             // controls.
-            foreach (Control item in Controls)
+            foreach (Control item in Controls.Cast<Control>().ToList())
             {
                 errorProvider1.SetError(item, string.Empty);
             }
