@@ -167,12 +167,12 @@ namespace Cadastros
             {
                 case "Mecanica":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMecanica")) return;
-                    ucOS = telaPorNome("FOrdemServicoMecanica", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoMecanica(idos);
                     break;
 
                 case "MaquinasEquipamentos":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMaquinasEquipamentos")) return;
-                    ucOS = telaPorNome("FOrdemServicoMaquinasEquipamentos", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoMaquinasEquipamentos(idos);
                     break;
 
                 case "PetShop":
