@@ -79,19 +79,6 @@ namespace Cadastros
         {
             return modelo.BoletoParcela.Where(c => c.idFaturaParcela == idFaturaParcela).Select(c => c.Boleto).ToList();
         }
-
-        /// <summary>
-        /// Opens by name, as a dialog, a screen that stands outside the Cadastros build; while it is absent nothing opens.
-        /// </summary>
-        private static void exibirTelaPorNome(string nomeTela, string titulo, params object[] argumentos)
-        {
-            Type tipo = Type.GetType("Cadastros." + nomeTela);
-            if (tipo == null)
-                return;
-            using (UserControl tela = (UserControl)Activator.CreateInstance(tipo, argumentos))
-            using (Form janela = Funcoes.exibeUserControl(tela, true, true, false, titulo))
-                janela.ShowDialog();
-        }
     }
 
     /// <summary>A row of the invoice query: the invoice's own fields the grid shows and the handlers read.</summary>

@@ -208,16 +208,6 @@ namespace Cadastros
             carregarOrdens();
         }
 
-        /// <summary>
-        /// The order screen of that kind, built by name: the order screens stand outside the Cadastros build; while one
-        /// is absent nothing opens.
-        /// </summary>
-        private static System.Windows.Forms.UserControl telaPorNome(string nomeTela, int idos)
-        {
-            Type tipo = Type.GetType("Cadastros." + nomeTela);
-            return tipo == null ? null : (System.Windows.Forms.UserControl)Activator.CreateInstance(tipo, idos);
-        }
-
         // Checagem de restrição de acesso do operador à tela
         private bool OperadorBloqueadoParaTela(string controleContains)
         {
