@@ -803,6 +803,7 @@ namespace Cadastros
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();
             this.InitializeComponentPart8();
+            this.InitializeComponentLayout();
             this.InitializeComponentPart9();
         }
     }

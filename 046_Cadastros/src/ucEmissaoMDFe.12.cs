@@ -555,6 +555,7 @@ namespace Cadastros
             ((System.ComponentModel.ISupportInitialize) panelControl1).EndInit();
             panelControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize) behaviorManager1).EndInit();
+            InitializeComponentLayout();
             ResumeLayout(false);
         }
     }

@@ -415,6 +415,7 @@ namespace Cadastros
             this.Size = new System.Drawing.Size(1140, 600);
             this.Load += new System.EventHandler(this.ucEmissaoNFCe_Load);
             this.VisibleChanged += new System.EventHandler(this.ucEmissaoNFCe_VisibleChanged_1);
+            this.InitializeComponentLayout();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -589,6 +589,7 @@ namespace Cadastros
             this.teObservacoes.EditValueChanged += new System.EventHandler(this.teObservacoes_EditValueChanged);
             this.ParentChanged += new System.EventHandler(this.ucEmissaoPreVenda_ParentChanged);
             this.VisibleChanged += new System.EventHandler(this.ucEmissaoPreVenda_VisibleChanged);
+            this.InitializeComponentLayout();
             this.ResumeLayout(false);
         }
     }
