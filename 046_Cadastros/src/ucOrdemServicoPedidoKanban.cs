@@ -172,12 +172,12 @@ namespace Cadastros
 
                 case "MaquinasEquipamentos":
                     if (OperadorBloqueadoParaTela("FOrdemServicoMaquinasEquipamentos")) return;
-                    ucOS = telaPorNome("FOrdemServicoMaquinasEquipamentos", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoMaquinasEquipamentos(idos);
                     break;
 
                 case "PetShop":
                     if (OperadorBloqueadoParaTela("FOrdemServicoPetShop")) return;
-                    ucOS = telaPorNome("FOrdemServicoPetShop", idos); // by name: out of the Cadastros build
+                    ucOS = new FOrdemServicoPetShop(idos);
                     break;
 
                 case "FotoRevelacao":
@@ -206,16 +206,6 @@ namespace Cadastros
             try { ((ObjectContext)modelo).Dispose(); } catch { }
             modelo = new ZalroLixEntities();
             carregarOrdens();
-        }
-
-        /// <summary>
-        /// The order screen of that kind, built by name: the order screens stand outside the Cadastros build; while one
-        /// is absent nothing opens.
-        /// </summary>
-        private static System.Windows.Forms.UserControl telaPorNome(string nomeTela, int idos)
-        {
-            Type tipo = Type.GetType("Cadastros." + nomeTela);
-            return tipo == null ? null : (System.Windows.Forms.UserControl)Activator.CreateInstance(tipo, idos);
         }
 
         // Checagem de restrição de acesso do operador à tela
