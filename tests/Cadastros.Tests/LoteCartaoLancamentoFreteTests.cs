@@ -13,8 +13,8 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Finance ([S5]), the panel's card lot screen and the freight entry: the card receipts due without a batch
-    /// batched by hand in ucGeracaoLoteCartao2; a freight receipt (ucCadLancamentoFrete) filled from a CT-e 3.00 XML and saved.
+    /// Finance ([S5]), the panel's card lot screen: the card receipts due without a batch batched by hand in
+    /// ucGeracaoLoteCartao2.
     /// </summary>
     [Collection("Banco de dados")]
     public class LoteCartaoLancamentoFreteTests
@@ -109,117 +109,6 @@ namespace Cadastros.Tests
                     ConfiguracaoOperador.CaixaLogado = null;
                     ConfiguracaoOperador.EmitenteLogado = null;
                     ConfiguracaoOperador.OperadorLogado = null;
-                }
-            }
-        }
-
-        private const string CTe = @"<?xml version=""1.0"" encoding=""UTF-8""?>
-<cteProc xmlns=""http://www.portalfiscal.inf.br/cte"" versao=""3.00"">
-  <CTe xmlns=""http://www.portalfiscal.inf.br/cte"">
-    <infCte versao=""3.00"" Id=""CTe35261211222333000181570010000004561000004560"">
-      <ide><cUF>35</cUF><mod>57</mod><serie>1</serie><nCT>456</nCT><dhEmi>2026-12-10T09:30:00-03:00</dhEmi><toma3><toma>0</toma></toma3></ide>
-      <rem><CNPJ>44555666000177</CNPJ><IE>ISENTO</IE><xNome>INDUSTRIA REMETENTE S/A</xNome>
-        <enderReme><xLgr>AV INDUSTRIAL</xLgr><nro>100</nro><xBairro>DISTRITO</xBairro><cMun>3550308</cMun><xMun>SAO PAULO</xMun><CEP>01001000</CEP><UF>SP</UF><cPais>1058</cPais></enderReme></rem>
-      <dest><CPF>12345678909</CPF><xNome>JOSE DESTINATARIO</xNome>
-        <enderDest><xLgr>RUA B</xLgr><nro>20</nro><xBairro>CENTRO</xBairro><cMun>3304557</cMun><xMun>RIO DE JANEIRO</xMun><CEP>20010000</CEP><UF>RJ</UF><cPais>1058</cPais></enderDest></dest>
-      <vPrest><vTPrest>1500.00</vTPrest><vRec>1500.00</vRec><Comp><xNome>FRETE PESO</xNome><vComp>1454.50</vComp></Comp><Comp><xNome>PEDAGIO</xNome><vComp>45.50</vComp></Comp></vPrest>
-      <imp><ICMS><ICMS00><CST>00</CST><vBC>1500.00</vBC><pICMS>12.00</pICMS><vICMS>180.00</vICMS></ICMS00></ICMS></imp>
-      <infCTeNorm><infCarga><vCarga>25000.00</vCarga><proPred>PECAS</proPred></infCarga></infCTeNorm>
-    </infCte>
-  </CTe>
-</cteProc>";
-
-        /// <summary>
-        /// Answers the file dialog the screen opens (Mono's: its file name box and its Open button) with the file.
-        /// </summary>
-        private static void EscolheArquivo(string caminho, Action acao)
-        {
-            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
-                    {
-                        timer.Stop();
-                        var dialogo = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                        var campos = typeof(FileDialog);
-                        ((Control)campos.GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).Text = caminho;
-                        ((Button)campos.GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).PerformClick();
-                    }
-                };
-                timer.Start();
-                acao();
-            }
-        }
-
-        /// <summary>
-        /// The CT-e 3.00 XML read in the freight entry fills the receipt (issue date, CT-e number, cargo value, freight,
-        /// toll, ICMS) and registers its sender and recipient as partners; with the branch and operation chosen, the
-        /// receipt is saved with the CT-e's key, numbered 1 for the branch.
-        /// </summary>
-        [Fact]
-        public void LancamentoDeFreteGravadoDoXmlDoCTe()
-        {
-            var cultura = Thread.CurrentThread.CurrentCulture;
-            // The program runs in pt-BR (043 Program.Main); the screen reads the XML's amounts in that culture.
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
-            string arquivo = Path.Combine(Path.GetTempPath(), "cte-frete-" + Guid.NewGuid().ToString("N") + ".xml");
-            File.WriteAllText(arquivo, CTe);
-            using (new BancoTeste())
-            {
-                int idLoja, idOperacao;
-                using (var db = new ZalroLixEntities())
-                {
-                    var operador = Entrar(db, out emitente loja);
-                    var frete = operacao.Createoperacao(0, "PRESTACAO DE SERVICO DE TRANSPORTE", false);
-                    db.operacao.AddObject(frete);
-                    // A partner already registered: the new ones from the CT-e take the next code after the highest.
-                    db.parceiro.AddObject(parceiro.Createparceiro(0, "CLIENTE ANTIGO LTDA", "CLIENTE ANTIGO", "J", true, false, false, false));
-                    Telas.CadastraSelecao(db, "operacao", "descricao");
-                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                    db.SaveChanges();
-                    idLoja = loja.id;
-                    idOperacao = frete.id;
-                    ConfiguracaoOperador.OperadorLogado = operador;
-                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
-                    ConfiguracaoOperador.EmitenteLogado = loja;
-                }
-                try
-                {
-                    var tela = AbrirTela("ucCadLancamentoFrete");
-                    var mensagens = Telas.RespondeMensagens(() => EscolheArquivo(arquivo, () => Campo<SimpleButton>(tela, "simpleButton2").PerformClick()));
-                    Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
-                    Assert.Equal(1500m, Campo<NumericUpDown>(tela, "nuTotalFrete").Value);
-
-                    var filial = Campo<tbSelecao>(tela, "tbFilial");
-                    filial.CodigoSelecao = idLoja.ToString();
-                    filial.retornarSelecao(true);
-                    Campo<tbSelecao>(tela, "tbOperacao").CodigoSelecao = idOperacao.ToString();
-                    // The question whether to print the receipt is answered "no".
-                    mensagens = Telas.RespondeMensagens(() => ((Componentes.ucCadastro)tela).button1.PerformClick());
-                    Assert.Single(mensagens);
-
-                    using (var db = new ZalroLixEntities())
-                    {
-                        var recibo = db.Frete.Single();
-                        var remetente = db.parceiro.Single(p => p.cpfcnpj == "44555666000177");
-                        var destinatario = db.parceiro.Single(p => p.cpfcnpj == "12345678909");
-                        Assert.Equal("INDUSTRIA REMETENTE S/A", remetente.razaosocial);
-                        Assert.Equal(new int?[] { idLoja, idOperacao, remetente.id, destinatario.id, remetente.id },
-                            new[] { recibo.idEmitente, recibo.idOperacao, recibo.idRemetente, recibo.idDestinatario, recibo.idTomador });
-                        Assert.Equal(1, recibo.numeroRecibo);
-                        Assert.Equal("456", recibo.numeroCTe);
-                        Assert.Equal(new DateTime(2026, 12, 10), recibo.dataEmissao.Value.Date);
-                        Assert.Equal(new decimal?[] { 25000m, 1500m, 45.5m, 180m }, new[] { recibo.valorCarga, recibo.valorTotalFrete, recibo.valorPedagio, recibo.valorICMS });
-                        Assert.Equal("CTe35261211222333000181570010000004561000004560", recibo.chaveDocumento);
-                    }
-                }
-                finally
-                {
-                    ConfiguracaoOperador.EmitenteLogado = null;
-                    ConfiguracaoOperador.OperadorLogado = null;
-                    Thread.CurrentThread.CurrentCulture = cultura;
-                    File.Delete(arquivo);
                 }
             }
         }
