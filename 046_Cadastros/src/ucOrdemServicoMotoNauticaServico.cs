@@ -14,7 +14,7 @@ namespace Cadastros
     {
         private BindingSource bs = new BindingSource();
         private ZalroLixEntities _db = new ZalroLixEntities();
-        private FOrdemServicoMotoNautica formOrdem;
+        private Action atualizarOrdem;
         private OrdemServico ordem;
         private OrdemServicoServico servico;
         private List<OrdemServicoServico> servicos;
@@ -26,9 +26,18 @@ namespace Cadastros
         private bool alterando = false;
 
         public ucOrdemServicoMotoNauticaServico(OrdemServicoServico servicoIn, List<OrdemServicoServico> servicosIn, OrdemServico ordemIn, FOrdemServicoMotoNautica formIn, operacao opIn, emitente emitIn = null, parceiro paIn = null)
+            : this(servicoIn, servicosIn, ordemIn, () => { formIn.atualizaTotais(); formIn.bsServicos.ResetBindings(false); }, opIn, emitIn, paIn)
+        {
+        }
+
+        /// <summary>
+        /// The item screen of any order whose screen recomputes its totals and refreshes its service grid through
+        /// atualizarOrdemIn (the photo-developing order's uses it too).
+        /// </summary>
+        protected ucOrdemServicoMotoNauticaServico(OrdemServicoServico servicoIn, List<OrdemServicoServico> servicosIn, OrdemServico ordemIn, Action atualizarOrdemIn, operacao opIn, emitente emitIn, parceiro paIn)
         {
             InitializeComponent();
-            formOrdem = formIn;
+            atualizarOrdem = atualizarOrdemIn;
             ordem = ordemIn;
             servicos = servicosIn;
             servico = servicoIn;
@@ -95,8 +104,7 @@ namespace Cadastros
                 servico.custoTotal = servicoOriginal.custoTotal;
                 servico.fornecedorServico = servicoOriginal.fornecedorServico;
             }
-            formOrdem.atualizaTotais();
-            formOrdem.bsServicos.ResetBindings(false);
+            atualizarOrdem();
         }
 
         private void defineBindings()
@@ -180,8 +188,7 @@ namespace Cadastros
             dtDataHora.Value = DateTime.Now;
             servico.dataHora = dtDataHora.Value;
 
-            formOrdem.atualizaTotais();
-            formOrdem.bsServicos.ResetBindings(false);
+            atualizarOrdem();
             if (alterando)
             {
                 alterando = false;
