@@ -131,6 +131,16 @@ namespace TeldeVio.Componentes.Padrao
                 DepoisEditar(this, EventArgs.Empty, Objeto);
         }
 
+        /// <summary>
+        /// Shown with no record (a screen whose own mostrar doesn't start one, e.g. NumerarioCad, FaturaCad): a new one;
+        /// one handed in by editar stays.
+        /// </summary>
+        public override void mostrar()
+        {
+            if (Objeto == null)
+                novo();
+        }
+
         protected virtual void defineBindings()
         {
         }
