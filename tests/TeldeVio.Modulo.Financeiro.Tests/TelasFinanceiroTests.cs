@@ -9,6 +9,7 @@ using TeldeVio.Componentes.Tela;
 using TeldeVio.Modulo.Financeiro;
 using TeldeVio.Modulo.Financeiro.Telas.Banco;
 using TeldeVio.Modulo.Financeiro.Telas.Caixa;
+using TeldeVio.Modulo.Financeiro.Telas.Fatura;
 using TeldeVio.Repositorio;
 using TeldeVio.Repositorio.Config;
 using TeldeVio.Repositorio.Repositorio;
@@ -171,6 +172,52 @@ namespace TeldeVio.Modulo.Financeiro.Tests
                 Assert.True(selecao.isVazio());
                 Assert.Equal("", selecao.Text);
             }
+        }
+
+        [Fact]
+        public void FaturaGravadaPelaTelaTemADataDeHojeEGuardaSuasParcelasAoFechar()
+        {
+            var t = TransacaoFactory.getTransacao();
+            var condicao = new CondicaoPagamento { descricao = "30/60/90" };
+            foreach (var dias in new[] { 30, 60, 90 })
+                condicao.condicaoPagamentoPrazos.Add(new CondicaoPagamentoPrazo { dias = dias });
+            var receita = new ReceitaDespesa { descricao = "VENDAS", idnReceitaDespesa = ReceitaDespesa.RECEITA, grupoReceitaDespesa = new GrupoReceitaDespesa { descricao = "RECEITAS" } };
+            var forma = new FormaPagamento { descricao = "BOLETO", abreviatura = "BOL" };
+            t.Salvar(condicao);
+            t.Salvar(receita);
+            t.Salvar(forma);
+            t.Commit();
+
+            var tela = new FaturaTela();
+            Fatura fatura;
+            using (var dialogo = new TryDialog(tela))
+            {
+                dialogo.Show();
+                var opcoes = (ListView)tela.Controls.Find("listView1", true).Single();
+                opcoes.Items.Cast<ListViewItem>().Single(i => i.Text == "Cadastrar").Selected = true;
+                typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(opcoes, new object[] { EventArgs.Empty });
+                var cad = (FaturaCad)tela.controleAtual;
+                Func<string, Control> campo = nome => cad.Controls.Find(nome, true).Single();
+                ((TrySelecaoControl)campo("tryParceiro")).Value = banco.Operador.parceiroVendedor;
+                ((TrySelecaoControl)campo("tryEmitente")).Value = banco.Operador.emitente;
+                ((TrySelecaoControl)campo("tryVendedor")).Value = banco.Operador.parceiroVendedor;
+                ((TrySelecaoControl)campo("tryReceitaDespesa")).Value = receita;
+                ((TrySelecaoControl)campo("tryFormaPagamento")).Value = forma;
+                ((TrySelecaoControl)campo("tryCondicaoPagamento")).Value = condicao;
+                ((TryNumericTextBoxControl)campo("tryNumeroDocumento")).Value = 1001m;
+                ((TryNumericTextBoxControl)campo("tryValor")).Value = 100m;
+                ((TryTextBoxControl)campo("tryHistorico")).Value = "VENDA 1001";
+                var mensagens = RespondeMensagens(() => cad.chamaOK());
+
+                Assert.True(cad.isOK, string.Join(" ", mensagens));
+                fatura = cad.fatura;
+                Assert.Equal(DateTime.Today, fatura.dataFatura.Date);
+                dialogo.Close();
+            }
+            // closing the screen writes no field back into the saved invoice: its instalments stay the saved ones
+            Assert.Equal(new[] { 33.33m, 33.33m, 33.34m }, fatura.faturaParcelas.OrderBy(p => p.parcela).Select(p => p.valor));
+            Assert.All(fatura.faturaParcelas, p => Assert.True(p.id > 0));
+            Assert.Equal(3, RepositorioFactory.getRepositorio<FaturaParcela>().get(p => p.fatura != null && p.fatura.id == fatura.id).Count());
         }
     }
 }

@@ -148,30 +148,53 @@ namespace TeldeVio.Componentes.Padrao
         /// <summary>
         /// Binds a field to a property of the record: a Try field by its Value, any other control by the property named.
         /// A lookup field writes the entity it holds straight into the property, as a binding would turn "none" into
-        /// DBNull.
+        /// DBNull. Any other field is written when the user changed it (on leaving it) and on Confirmar, and shows the
+        /// record's changes: Mono's binding writes every field back at each validation (closing the screen too) and
+        /// doesn't follow the record's PropertyChanged, and a record's setter reports a change even for the same value
+        /// (FaturaCad would generate a saved invoice's instalments anew).
         /// </summary>
         protected void bind(Control controle, string propriedade, string propriedadeControle)
         {
             var selecao = controle as TrySelecaoControl;
-            var b = new Binding(controle is TryControl ? "Value" : propriedadeControle, objeto, propriedade, true,
-                selecao != null ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnValidation);
+            string propriedadeTela = controle is TryControl ? "Value" : propriedadeControle;
+            var b = new Binding(propriedadeTela, objeto, propriedade, true, DataSourceUpdateMode.Never);
             b.DataSourceNullValue = null;
+            object mostrado = null;
+            b.Format += (s, e) => mostrado = e.Value;
             controle.DataBindings.Add(b);
             vinculos.Add(b);
+            object destino = objeto;
             if (selecao != null)
             {
-                object destino = objeto;
                 TrySelecao.ObjetoAlteradoHandler grava = (s, e, antigo, atual) => TypeDescriptor.GetProperties(destino)[propriedade].SetValue(destino, atual);
                 selecao.ObjetoAlterado += grava;
                 desligamentos.Add(() => selecao.ObjetoAlterado -= grava);
+                return;
             }
+            EventHandler escreve = (s, e) =>
+            {
+                if (!Equals(controle.GetType().GetProperty(propriedadeTela).GetValue(controle, null), mostrado))
+                    b.WriteValue();
+            };
+            PropertyChangedEventHandler mostra = (s, e) =>
+            {
+                if (e.PropertyName == propriedade)
+                    b.ReadValue();
+            };
+            controle.Validated += escreve;
+            ((INotifyPropertyChanged)destino).PropertyChanged += mostra;
+            desligamentos.Add(() =>
+            {
+                controle.Validated -= escreve;
+                ((INotifyPropertyChanged)destino).PropertyChanged -= mostra;
+            });
         }
 
         public override void OK()
         {
             base.OK();
             foreach (var b in vinculos)
-                if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never)
+                if (!(b.Control is TrySelecaoControl))
                     b.WriteValue();
             if (!Falso)
             {
