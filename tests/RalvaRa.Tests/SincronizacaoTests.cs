@@ -48,6 +48,36 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void ComandaRecebeOPrecoDeVendaDoProduto()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Suco", idnUtilizaNoApp = true, idGrupo = 3 });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 1m, precoVenda = 6m });
+
+                var corpo = s.PostOk("api/Sincronization/ComandaGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
+
+                Assert.Equal(6m, (decimal)corpo["productsList"]["products"].Single()["precoVenda"]);
+            }
+        }
+
+        [Fact]
+        public void ComandaDaMesaVoltaComAHoraDoPedido()
+        {
+            using (var s = new Servico())
+            {
+                var corpo = s.PostOk("api/Sincronization/ComandaGetModifyRegisters", new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { idVendedor = 7, idnPreVenda = true, numeroMesa = "5", dataPedido = DateTime.Today } }
+                });
+
+                var hora = TimeSpan.Parse(System.Text.RegularExpressions.Regex.Match(corpo.ToString(), "\"horaPedido\": \"([^\"]+)\"").Groups[1].Value);
+                Assert.InRange(hora, DateTime.Now.TimeOfDay.Add(TimeSpan.FromMinutes(-1)), DateTime.Now.TimeOfDay);
+            }
+        }
+
+        [Fact]
         public void ClienteDaOrdemDeServicoEnviadoDuasVezesEGravadoUmaVez()
         {
             using (var s = new Servico())

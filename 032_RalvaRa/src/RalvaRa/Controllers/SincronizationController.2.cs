@@ -413,7 +413,7 @@ namespace RalvaRa.Controllers
                             ped.numeroPedido = p.numeroPedido.GetValueOrDefault(0);
                             ped.idnAlterado = false;
                             ped.dataPedido = p.dataPedido.Value;
-                            ped.horaPedido = new TimeSpan(p.dataPedido.Value.Ticks);
+                            ped.horaPedido = new TimeSpan(p.dataPedido.Value.Hour, p.dataPedido.Value.Minute, p.dataPedido.Value.Second);
 
                             if (ped.orderProducts != null && ped.orderProducts.Count > 0)
                             {
