@@ -376,7 +376,7 @@ namespace clSeguroCarga
                         if (!String.IsNullOrEmpty(d.TpDDR))
                             aTMDadosSeguro.tipoDDR = int.Parse(d.TpDDR);
                         if (!String.IsNullOrEmpty(d.ValorAverbado))
-                            aTMDadosSeguro.valorAverbado = decimal.Parse(d.ValorAverbado.Replace(".", ","));
+                            aTMDadosSeguro.valorAverbado = decimal.Parse(d.ValorAverbado.Replace(".", ","), new System.Globalization.CultureInfo("pt-BR"));
                         if (!String.IsNullOrEmpty(d.RamoAverbado))
                             aTMDadosSeguro.ramoAverbado = d.RamoAverbado;
 

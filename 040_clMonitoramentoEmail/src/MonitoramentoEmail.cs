@@ -68,11 +68,10 @@ namespace clMonitoramentoEmail
                     {
                         // Pesquisar a partir do ID
                         uint iid = Convert.ToUInt32(id);
-                        // The range runs from the caller's ID up to the next UID the server will
-                        // assign, so it covers every message already in the folder at or above
-                        // that ID. An ID above uint.MaxValue throws in Convert.ToUInt32 and is
-                        // reported through the catch.
-                        var range = new UniqueIdRange(new UniqueId(iid), inbox.UidNext.Value);
+                        // The caller passes the highest UID it already stored, so the range runs from
+                        // the UID after it up to the next UID the server will assign. An ID above
+                        // uint.MaxValue throws in Convert.ToUInt32 and is reported through the catch.
+                        var range = new UniqueIdRange(new UniqueId(iid + 1), inbox.UidNext.Value);
                         novasMensagens = inbox.Search(SearchQuery.NotDeleted.And(SearchQuery.Uids(range)));
                     }
                     else // Pesquisar somente as mensagens novas

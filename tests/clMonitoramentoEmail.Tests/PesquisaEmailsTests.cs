@@ -77,7 +77,7 @@ namespace clMonitoramentoEmail.Tests
         }
 
         [Fact]
-        public void PesquisaAPartirDoIdInformado()
+        public void PesquisaSoAsMensagensDepoisDoIdInformado()
         {
             using (var servidor = new ServidorImapLocal())
             {
@@ -85,7 +85,7 @@ namespace clMonitoramentoEmail.Tests
                     Mensagem("NF-e 2", Anexo("application/xml", "2.xml", Encoding.ASCII.GetBytes(Xml))));
 
                 var monitor = new MonitoramentoEmail();
-                monitor.pesquisarEmails(Conta(servidor), ids[1].Value.Id);
+                monitor.pesquisarEmails(Conta(servidor), ids[0].Value.Id);
 
                 var mensagem = monitor.listaEmails.Single().dadosMensagemEmail.Single();
                 Assert.Equal("NF-e 2", mensagem.Subject);

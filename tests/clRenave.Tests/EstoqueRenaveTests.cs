@@ -37,6 +37,8 @@ namespace clRenave.Tests
             switch (r.Caminho)
             {
                 case "/renave-ws/api/solicitacoes-entrada-estoque":
+                    if (!((string)req["emailVendedor"]).Contains("@"))
+                        return Erro("E-mail inválido", "O e-mail do vendedor " + req["emailVendedor"] + " não é válido.");
                     if (emEstoque.ContainsKey(placa))
                         return Erro("Veículo em estoque", "O veículo " + placa + " já está no estoque de um estabelecimento.");
                     emEstoque[placa] = 1000 + emEstoque.Count;

@@ -18,8 +18,8 @@ namespace clSeguroCarga.Tests
 
         public AverbacaoTests()
         {
-            // The program runs in pt-BR (043 Program.Main); the insurers' values are read in that culture.
-            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("pt-BR");
+            // The local server (013) sets no culture, unlike 043 Program.Main: the insurers' values read the same in either.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
             Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
         }
 

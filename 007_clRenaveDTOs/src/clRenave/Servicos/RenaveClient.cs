@@ -45,7 +45,7 @@ namespace clRenave.Servicos
             // Null, empty and whitespace-only values are all rejected; the parameter name passed
             // to the exception is the display label, not the property name.
             if (string.IsNullOrWhiteSpace(valor)) throw new ArgumentException($"O campo {nome} é obrigatório.", nome);
-            return Uri.EscapeDataString(valor.Trim());
+            return valor.Trim();
         }
 
         // ===========================================================================================================
@@ -83,8 +83,8 @@ namespace clRenave.Servicos
         public async Task<AptidaoVeiculoEstoqueResponse> ConsultarAptidaoVeiculoClient(AptidaoVeiculoEstoqueRequest request, int idProduto)
         {
 
-            // Each field is validated and escaped before the URL is built, so it is safe to put
-            // straight into the query string.
+            // Each field is validated, then escaped as the URL is built, so it is safe in the
+            // query string.
             request.numeroCrv = validaStringObrigatorio(request.numeroCrv, "Número CRV");
             request.placa = validaStringObrigatorio(request.placa, "Placa");
             request.renavam = validaStringObrigatorio(request.renavam, "Renavam");
@@ -95,7 +95,7 @@ namespace clRenave.Servicos
             request.tipoCrv = tipoCrv;
 
             // The enum is put in the URL by name, not by number.
-            var url = $"{BaseUrl}api/aptidao-veiculo-estoque?numeroCrv={request.numeroCrv}&placa={request.placa}&renavam={request.renavam}&tipoCrv={request.tipoCrv}";
+            var url = $"{BaseUrl}api/aptidao-veiculo-estoque?numeroCrv={Uri.EscapeDataString(request.numeroCrv)}&placa={Uri.EscapeDataString(request.placa)}&renavam={Uri.EscapeDataString(request.renavam)}&tipoCrv={request.tipoCrv}";
 
 
             HttpResponseMessage resp = await _http.GetAsync(url);
@@ -120,13 +120,13 @@ namespace clRenave.Servicos
         public async Task<AtpvAssinaturaResponse> ConsultarAssinaturaAtpvClient(AtpvAssinaturaRequest request, int idProduto)
         {
 
-            // Both values are escaped before being placed as path segments, so a slash inside them
+            // Both values are escaped as they are placed as path segments, so a slash inside them
             // cannot add an extra segment.
             request.placa = validaStringObrigatorio(request.placa, "Placa");
             request.renavam = validaStringObrigatorio(request.renavam, "Renavam");
 
             // The result is always the latest signature, taken from the "/ultimo" segment.
-            string url = BaseUrl + "api/atpv-assinaturas/" + request.placa + "/" + request.renavam + "/ultimo";
+            string url = BaseUrl + "api/atpv-assinaturas/" + Uri.EscapeDataString(request.placa) + "/" + Uri.EscapeDataString(request.renavam) + "/ultimo";
 
             HttpResponseMessage resp = await _http.GetAsync(url);
             string body = await resp.Content.ReadAsStringAsync();
@@ -246,9 +246,9 @@ namespace clRenave.Servicos
 
             // Adicionar por renavan ou placa para obter o CRLV
             if (!string.IsNullOrWhiteSpace(request.placa))
-                url += "/" + request.placa;
+                url += "/" + Uri.EscapeDataString(request.placa);
             else if (!string.IsNullOrWhiteSpace(request.renavam))
-                url += "/" + request.renavam;
+                url += "/" + Uri.EscapeDataString(request.renavam);
 
 
             HttpResponseMessage resp = await _http.GetAsync(url);
@@ -314,8 +314,8 @@ namespace clRenave.Servicos
             if (request.estadoEstoque.HasValue)
                 parametros.Add($"estadoEstoque={request.estadoEstoque}");
 
-            // Unlike the required fields, this value is not trimmed or escaped before it goes into
-            // the query.
+            // Unlike the required fields of the other queries, this value is not trimmed or escaped
+            // before it goes into the query.
             if (!string.IsNullOrWhiteSpace(request.placa))
                 parametros.Add($"placa={request.placa}");
 
@@ -345,7 +345,7 @@ namespace clRenave.Servicos
             // The chassi is escaped because it goes into the query string.
             request.chassi = validaStringObrigatorio(request.chassi, "Chassi");
 
-            var url = BaseUrl + "api/pdf-atpv?chassi=" + request.chassi;
+            var url = BaseUrl + "api/pdf-atpv?chassi=" + Uri.EscapeDataString(request.chassi);
 
             HttpResponseMessage resp = await _http.GetAsync(url);
             string body = await resp.Content.ReadAsStringAsync();
@@ -480,8 +480,7 @@ namespace clRenave.Servicos
         // ===============================================================================================================
         public async Task<EnvioAutorizacaoTransferenciaResponse> EnviarAutorizacaoTransferenciaClient(envioAutorizacaoTransferenciaRequest request, int idProduto)
         {
-            // These four fields are stored back escaped, so the JSON body holds their URL-encoded
-            // form.
+            // These four fields are stored back trimmed, as typed, for the JSON body.
             request.placaVeiculo = validaStringObrigatorio(request.placaVeiculo, "Placa");
             request.cnpjEstabelecimentoDestino = validaStringObrigatorio(request.cnpjEstabelecimentoDestino, "CNPJ Estabelecimento Destino");
             request.cpfOperadorResponsavel = validaStringObrigatorio(request.cpfOperadorResponsavel, "CPF Operador Responsável");
@@ -670,8 +669,8 @@ namespace clRenave.Servicos
             validaStringObrigatorio(request.veiculo.tipoDocumentoProprietarioAtual.ToString(), "Tipo do Documento do Proprietário Atual");
             // A reading of zero km is refused, so a vehicle with no mileage cannot pass here.
             validaDecimalObrigatorio(request.veiculo.quilometragemHodometro, "Quilometragem do Hodômetro");
-            // The return value is dropped, so this document is sent trimmed and escaped as the
-            // other fields are not; it is sent exactly as given.
+            // The return value is dropped, so this document is not trimmed as the other fields
+            // are; it is sent exactly as given.
             validaStringObrigatorio(request.veiculo.documentoProprietarioAtual, "Documento Proprietário");
 
             var url = BaseUrl + "api/solicitacoes-entrada-estoque";
