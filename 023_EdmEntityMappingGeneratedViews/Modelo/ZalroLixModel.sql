@@ -3137,7 +3137,6 @@ CREATE TABLE [NFDuplicata] (
     [numero] TEXT COLLATE NOCASE NOT NULL,
     [datavenc] DATETIME NOT NULL,
     [valor] NUMERIC NOT NULL,
-    [NFDuplicata_notafiscal_id] INTEGER,
     PRIMARY KEY ([id], [idNotaFiscal])
 );
 CREATE TABLE [NFEntrega] (
@@ -5445,8 +5444,6 @@ CREATE TABLE [PedidoKanbanEventoOperador] (
     [idPedidoKanbanEvento] INTEGER NOT NULL,
     [idOperador] INTEGER NOT NULL,
     [indAcao] TEXT COLLATE NOCASE NOT NULL,
-    [PedidoKanbanEventoOperador_Evento_id] INTEGER,
-    [PedidoKanbanEventoOperador_Operador_id] INTEGER,
     PRIMARY KEY ([idPedidoKanbanEvento], [idOperador])
 );
 CREATE TABLE [PedidoKanbanLayoutEmail] (
@@ -7094,9 +7091,7 @@ CREATE TABLE [cidade] (
     [idPais] INTEGER NOT NULL,
     [uf] TEXT COLLATE NOCASE NOT NULL,
     [codTom] TEXT COLLATE NOCASE,
-    [logoMunicipio] BLOB,
-    [cidade_estado_idPais] INTEGER,
-    [cidade_estado_UF] TEXT COLLATE NOCASE
+    [logoMunicipio] BLOB
 );
 CREATE TABLE [classificacaotributaria] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -7830,7 +7825,6 @@ CREATE TABLE [estado] (
     [CSRTHomologacao] TEXT COLLATE NOCASE,
     [idCSRTProducao] INTEGER,
     [CSRTProducao] TEXT COLLATE NOCASE,
-    [estado_pais_id] INTEGER,
     PRIMARY KEY ([idPais], [UF])
 );
 CREATE TABLE [estoque] (
@@ -8363,7 +8357,6 @@ CREATE TABLE [nfConferenciaVolume] (
     [volumesConferidos] INTEGER NOT NULL,
     [idConferencia] INTEGER NOT NULL,
     [idOperador] INTEGER,
-    [nfConferenciaVolume_NF_id] INTEGER,
     PRIMARY KEY ([idNotaFiscal], [idConferencia])
 );
 CREATE TABLE [nfConferenciaVolumeEdicao] (
@@ -9024,7 +9017,6 @@ CREATE TABLE [parceiroIntegracao] (
     [idParceiro] INTEGER NOT NULL,
     [idParceiroPlataforma] TEXT COLLATE NOCASE NOT NULL,
     [Plataforma] TEXT COLLATE NOCASE NOT NULL,
-    [parceiroIntegracao_parceiro_id] INTEGER,
     PRIMARY KEY ([id], [idParceiro], [idParceiroPlataforma], [Plataforma])
 );
 CREATE TABLE [pedido] (

@@ -251,7 +251,7 @@ namespace GeradorModelo
             var candidatas = Escalares(dependente)
                 .Where(p => chavePrincipal.Count == 1 && Base(p.PropertyType) == Base(chavePrincipal[0].PropertyType))
                 .Where(p => p.Name.StartsWith("id", StringComparison.OrdinalIgnoreCase) || ChavesSemNome.ContainsValue(p.Name))
-                .Where(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty || (umParaUm && p.Name.Length > 2 && NomeEdm(dependente) != NomeEdm(principal)))
+                .Where(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty || (umParaUm && p.Name.Length > 2 && NomeEdm(dependente) != NomeEdm(principal)) || (!umParaUm && Chave(dependente).Count() > 1))
                 .ToList();
             Func<string, string> relacao = nome => Regex.Replace(nome, @"^FK_" + Regex.Escape(NomeEdm(dependente)) + "_", "", RegexOptions.IgnoreCase).ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
             Func<string, string> papel = a => a.ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
@@ -265,8 +265,8 @@ namespace GeradorModelo
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
                 (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
             };
-            // A principal whose key is not a single "id": the dependent's columns of the same names.
-            var mesmoNome = chavePrincipal.Select(k => Escalares(dependente).FirstOrDefault(p => p.Name == k.Name && Base(p.PropertyType) == Base(k.PropertyType))).ToList();
+            // A principal whose key is not a single "id": the dependent's columns of the same names (cidade.uf for estado.UF).
+            var mesmoNome = chavePrincipal.Select(k => Escalares(dependente).FirstOrDefault(p => string.Equals(p.Name, k.Name, StringComparison.OrdinalIgnoreCase) && Base(p.PropertyType) == Base(k.PropertyType))).ToList();
             if (chavePrincipal.Count > 0 && !(chavePrincipal.Count == 1 && chavePrincipal[0].Name == "id") && mesmoNome.All(p => p != null) && NomeEdm(dependente) != NomeEdm(principal))
             {
                 var a = grupo.First();

@@ -796,8 +796,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFDefensivoAgricola_notafiscal", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "NFDefensivoAgricola", RelationshipMultiplicity.Many, typeof(BancoDados.NFDefensivoAgricola), true)]
 // NFDocumentoReferenciado.idNotaFiscal -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFDocumentoReferenciado_notafiscal", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "NFDocumentoReferenciado", RelationshipMultiplicity.Many, typeof(BancoDados.NFDocumentoReferenciado), true)]
-// sem coluna correspondente em NFDuplicata: coluna NFDuplicata_notafiscal_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_NFDuplicata_notafiscal", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "NFDuplicata", RelationshipMultiplicity.Many, typeof(BancoDados.NFDuplicata))]
+// NFDuplicata.idNotaFiscal -> notafiscal.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_NFDuplicata_notafiscal", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "NFDuplicata", RelationshipMultiplicity.Many, typeof(BancoDados.NFDuplicata), true)]
 // NFEntrega.idCidade -> cidade.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFEntrega_cidade", "cidade", RelationshipMultiplicity.One, typeof(BancoDados.cidade), "NFEntrega", RelationshipMultiplicity.Many, typeof(BancoDados.NFEntrega), true)]
 // NFEntrega.idNotaFiscal -> notafiscal.id
@@ -1344,10 +1344,10 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEtiqueta_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "PedidoKanbanEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEtiqueta))]
 // PedidoKanbanEtiqueta.idPedido -> pedido.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEtiqueta_pedido", "pedido", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.pedido), "PedidoKanbanEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEtiqueta), true)]
-// sem coluna correspondente em PedidoKanbanEventoOperador: coluna PedidoKanbanEventoOperador_Evento_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Evento", "PedidoKanbanEvento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoKanbanEvento), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador))]
-// sem coluna correspondente em PedidoKanbanEventoOperador: coluna PedidoKanbanEventoOperador_Operador_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador))]
+// PedidoKanbanEventoOperador.idPedidoKanbanEvento -> PedidoKanbanEvento.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Evento", "PedidoKanbanEvento", RelationshipMultiplicity.One, typeof(BancoDados.PedidoKanbanEvento), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador), true)]
+// PedidoKanbanEventoOperador.idOperador -> Operador.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Operador", "Operador", RelationshipMultiplicity.One, typeof(BancoDados.Operador), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador), true)]
 // sem coluna correspondente em PedidoKanbanEvento: coluna PedidoKanbanEvento_PedidoKanbanLayoutEmail_id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEvento_PedidoKanbanLayoutEmail", "PedidoKanbanLayoutEmail", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoKanbanLayoutEmail), "PedidoKanbanEvento", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEvento))]
 // PedidoKanbanEvento.idOperacaoOrdemServico -> operacao.id
@@ -1834,8 +1834,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK__PedidoCon__idPed__2E678BB3", "pedido", RelationshipMultiplicity.One, typeof(BancoDados.pedido), "PedidoConferenciaEdicao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoConferenciaEdicao), true)]
 // mdfeCIOTContratanteFracionado.idCIOT -> mdfeCIOT.id
 [assembly: EdmRelationship("ZalroLixModel", "FK__mdfeCIOTC__idCIO__73D1A121", "mdfeCIOT", RelationshipMultiplicity.One, typeof(BancoDados.mdfeCIOT), "mdfeCIOTContratanteFracionado", RelationshipMultiplicity.Many, typeof(BancoDados.mdfeCIOTContratanteFracionado), true)]
-// sem coluna correspondente em cidade: coluna cidade_estado_idPais, cidade_estado_UF
-[assembly: EdmRelationship("ZalroLixModel", "FK_cidade_estado", "estado", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.estado), "cidade", RelationshipMultiplicity.Many, typeof(BancoDados.cidade))]
+// cidade.idPais+uf -> estado
+[assembly: EdmRelationship("ZalroLixModel", "FK_cidade_estado", "estado", RelationshipMultiplicity.One, typeof(BancoDados.estado), "cidade", RelationshipMultiplicity.Many, typeof(BancoDados.cidade), true)]
 // classificacaotributaria.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_emitente", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
 // classificacaotributaria.idGrupoFiscal -> grupofiscal.id
@@ -1952,8 +1952,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_emitente_emitenteMovimentoFlex", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "emitente1", RelationshipMultiplicity.Many, typeof(BancoDados.emitente), true)]
 // emitente.idParceiroEmitente -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_emitente_parceiroEmitente", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "emitente", RelationshipMultiplicity.Many, typeof(BancoDados.emitente), true)]
-// sem coluna correspondente em estado: coluna estado_pais_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_estado_pais", "pais", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.pais), "estado", RelationshipMultiplicity.Many, typeof(BancoDados.estado))]
+// estado.idPais -> pais.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_estado_pais", "pais", RelationshipMultiplicity.One, typeof(BancoDados.pais), "estado", RelationshipMultiplicity.Many, typeof(BancoDados.estado), true)]
 // estoqueAjustes.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_estoqueAjustes_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "estoqueAjustes", RelationshipMultiplicity.Many, typeof(BancoDados.estoqueAjustes), true)]
 // estoqueAjustes.idOrdemCargaEmbalagem -> OrdemCarga.id
@@ -2080,8 +2080,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolumeEdicao_Transportador", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "nfConferenciaVolumeEdicao", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolumeEdicao), true)]
 // nfConferenciaVolume.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_Emit", "emitente", RelationshipMultiplicity.One, typeof(BancoDados.emitente), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume), true)]
-// sem coluna correspondente em nfConferenciaVolume: coluna nfConferenciaVolume_NF_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_NF", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume))]
+// nfConferenciaVolume.idNotaFiscal -> notafiscal.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_NF", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume), true)]
 // nfConferenciaVolume.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume), true)]
 // nfConferenciaVolume.idTransportador -> parceiro.id
@@ -2134,8 +2134,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_operacao_operacaoPedidoFilialDestino", "operacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.operacao), "operacao1", RelationshipMultiplicity.Many, typeof(BancoDados.operacao), true)]
 // parceiroAlteracoes.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiroAlteracoes_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "parceiroAlteracoes", RelationshipMultiplicity.Many, typeof(BancoDados.parceiroAlteracoes), true)]
-// sem coluna correspondente em parceiroIntegracao: coluna parceiroIntegracao_parceiro_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_parceiroIntegracao_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiroIntegracao", RelationshipMultiplicity.Many, typeof(BancoDados.parceiroIntegracao))]
+// parceiroIntegracao.idParceiro -> parceiro.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_parceiroIntegracao_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "parceiroIntegracao", RelationshipMultiplicity.Many, typeof(BancoDados.parceiroIntegracao), true)]
 // parceiro.idBanco -> Banco.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_Banco", "Banco", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Banco), "parceiro", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
 // parceiro.idCondicaoPagamento -> CondicaoPagamento.id
