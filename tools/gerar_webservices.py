@@ -73,17 +73,35 @@ CTE4_SP = [(s, "/CTeWS/WS/" + n + ".asmx") for s, n in [("Recepcao", "CTeRecepca
 CTE4_PR = [(s, "/cte4/" + n) for s, n in [("Recepcao", "CTeRecepcaoSincV4"), ("RecepcaoOS", "CTeRecepcaoOSV4"), ("ConsultaProtocolo", "CTeConsultaV4"),
         ("StatusServico", "CTeStatusServicoV4"), ("RecepcaoEvento", "CTeRecepcaoEventoV4")]]
 SVRS_CTE = ("https://cte.svrs.rs.gov.br", "https://cte-homologacao.svrs.rs.gov.br")
+# The states with an authoriser of their own (MG, MS, MT, PR, SP; AP, PE and RR are served by SP's), each in its own paths
+SERV_CTE3 = ["Recepcao", "RecepcaoOS", "ConsultaProtocolo", "Inutilizacao", "RetRecepcao", "StatusServico", "RecepcaoEvento"]
+def cte3(prefixo, nomes, sufixo=""):
+    return [(s, prefixo + n + sufixo) for s, n in zip(SERV_CTE3, nomes.split())]
+CTE3_SP = cte3("/cteWEB/services/", "CteRecepcao cteRecepcaoOS CteConsulta CteInutilizacao CteRetRecepcao CteStatusServico cteRecepcaoEvento", ".asmx")
+CTE3_PR = cte3("/cte/", "CteRecepcao CteRecepcaoOS CteConsulta CteInutilizacao CteRetRecepcao CteStatusServico CteRecepcaoEvento")
+CTE3_MG = cte3("/cte/services/", "CteRecepcao CteRecepcaoOS CteConsulta CteInutilizacao CteRetRecepcao CteStatusServico RecepcaoEvento")
+CTE3_MS = cte3("/ws/", "CteRecepcao CteRecepcaoOS CteConsulta CteInutilizacao CteRetRecepcao CteStatusServico CteRecepcaoEvento")
+CTE3_MT = cte3("/ctews/services/", "CteRecepcao CteRecepcaoOS CteConsulta CteInutilizacao CteRetRecepcao CteStatusServico CteRecepcaoEvento")
+def cte4(prefixo):
+    return [(s, prefixo + p.split("/")[2]) for s, p in CTE4]
+PROPRIOS_CTE = {"MG": (CTE3_MG, cte4("/cte/services/"), "https://cte.fazenda.mg.gov.br", "https://hcte.fazenda.mg.gov.br"),
+                "MS": (CTE3_MS, cte4("/ws/"), "https://producao.cte.ms.gov.br", "https://homologacao.cte.ms.gov.br"),
+                "MT": (CTE3_MT, cte4("/ctews2/services/"), "https://cte.sefaz.mt.gov.br", "https://homologacao.sefaz.mt.gov.br")}
 v3, v4 = [], []
 for uf in UFS + ["SVCRS", "SVCSP"]:
-    if uf in ("MG", "MS", "MT"): continue
-    if uf in ("SP", "SVCSP", "AP", "PE", "RR"):
+    if uf in PROPRIOS_CTE:
+        c3, c4, prod, hom = PROPRIOS_CTE[uf]
+        v3.append(no(uf, c3, prod, hom))
+        v4.append(no(uf, c4, prod, hom))
+    elif uf in ("SP", "SVCSP", "AP", "PE", "RR"):
+        v3.append(no(uf, CTE3_SP, "https://nfe.fazenda.sp.gov.br", "https://homologacao.nfe.fazenda.sp.gov.br"))
         v4.append(no(uf, CTE4_SP, "https://nfe.fazenda.sp.gov.br", "https://homologacao.nfe.fazenda.sp.gov.br"))
     elif uf == "PR":
+        v3.append(no(uf, CTE3_PR, "https://cte.fazenda.pr.gov.br", "https://homologacao.cte.fazenda.pr.gov.br"))
         v4.append(no(uf, CTE4_PR, "https://cte.fazenda.pr.gov.br", "https://homologacao.cte.fazenda.pr.gov.br"))
     else:
-        v4.append(no(uf, CTE4, *SVRS_CTE))
-    if uf not in ("SP", "SVCSP", "AP", "PE", "RR", "PR"):
         v3.append(no(uf, CTE3, *SVRS_CTE))
+        v4.append(no(uf, CTE4, *SVRS_CTE))
 arquivo("053_clCTe4/webservicecte.xml", [("Versao3", v3), ("Versao4", v4)])
 
 # MDF-e 3.00: every state is served by SVRS

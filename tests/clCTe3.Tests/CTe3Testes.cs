@@ -104,5 +104,17 @@ namespace clCTe3.Tests
             string resposta = cfg.consultaRetornoCTe(new consReciCTe { versao = "3.00", tpAmb = "2", nRec = nRec, cUF = "41" });
             Assert.Equal("204", XElement.Parse(resposta).Descendants(ns + "cStat").Last().Value);
         }
+
+        [Fact]
+        public void EnderecosDoParanaNoArquivoDoPrograma()
+        {
+            // the endpoint file the program ships (tools/gerar_webservices.py)
+            AmbienteFiscal.GravarConfiguracao("webservicecte.xml", System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "webservicecte.xml")));
+            EnderecoWebService enderecos = new EnderecoWebService();
+            enderecos.welroRioderecoWebService(41, 2, 1);
+
+            Assert.Equal("https://homologacao.cte.fazenda.pr.gov.br/cte/CteRecepcao", enderecos.endRecepcao);
+            Assert.Equal("https://homologacao.cte.fazenda.pr.gov.br/cte/CteRetRecepcao", enderecos.endRetRecepcao);
+        }
     }
 }
