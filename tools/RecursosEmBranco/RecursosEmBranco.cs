@@ -1,9 +1,9 @@
 // Writes a .resources file with a blank value for every resource the given designer files read with GetObject
-// (a screen's ComponentResourceManager or an Imagens class), for assemblies whose .resx files are not in the
-// repository: SVG images become empty SvgImage objects, images blank bitmaps (32x32 when the name says 32),
-// icons a blank icon, an image list's ImageStream as many blank images as the code names with SetKeyName (Mono
-// cannot write an ImageListStreamer: its serialized form is written here, the stream Mono's reader expects). The
-// type is the one the code casts the value to (or the property's type).
+// (a screen's ComponentResourceManager, as ((T)(r.GetObject(..))) or (T)r.GetObject(..), or an Imagens class), for
+// assemblies whose .resx files are not in the repository: SVG images become empty SvgImage objects, images blank
+// bitmaps (32x32 when the name says 32), icons a blank icon, an image list's ImageStream as many blank images as the
+// code names with SetKeyName (Mono cannot write an ImageListStreamer: its serialized form is written here, the stream
+// Mono's reader expects). The type is the one the code casts the value to (or the property's type).
 // Use: mcs -r:System.Drawing -r:System.Windows.Forms -r:DevExpress.XtraEditors.dll RecursosEmBranco.cs && mono RecursosEmBranco.exe Saida.resources A.cs [B.cs ...]
 using System;
 using System.Collections.Generic;
@@ -25,7 +25,7 @@ class RecursosEmBranco
         {
             string texto = File.ReadAllText(args[i]);
             textos += texto;
-            foreach (Match m in Regex.Matches(texto, @"\(\(([\w.]+)\)\(\w+\.GetObject\(""([^""]+)"""))
+            foreach (Match m in Regex.Matches(texto, @"\(([\w.]+)\)\s*\(?\w+\.GetObject\(""([^""]+)"""))
                 recursos[m.Groups[2].Value] = m.Groups[1].Value;
             foreach (Match m in Regex.Matches(texto, @"(?:public|internal) static ([\w.]+) \w+\s*\{\s*get\s*\{(?:\s*//[^\n]*)*\s*object obj = ResourceManager\.GetObject\(""([^""]+)"""))
                 recursos[m.Groups[2].Value] = m.Groups[1].Value;
