@@ -376,6 +376,12 @@ namespace Cadastros
             }
         }
 
+        private void nuQtd_ValueChanged(object sender, EventArgs e)
+        {
+            // The item's total follows its quantity and unit price (a scale label's total is set after both).
+            nuTotal.Value = Math.Round(nuQtd.Value * nuValorUnitario.Value, 2);
+        }
+
         private void simpleButton9_Click(object sender, EventArgs e)
         {
             if (comanda != null)

@@ -568,9 +568,11 @@ namespace Cadastros
             this.nuPercentualDesconto.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nuPercentualDesconto_KeyDown);
             this.nuPercentualDesconto.ValueChanged += new System.EventHandler(this.nuPercentualDesconto_ValueChanged);
             this.nuQtd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nuQtd_KeyDown);
+            this.nuQtd.ValueChanged += new System.EventHandler(this.nuQtd_ValueChanged);
             this.nuValorDesc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nuValorDesc_KeyDown);
             this.nuValorDesc.ValueChanged += new System.EventHandler(this.nuValorDesc_ValueChanged);
             this.nuValorUnitario.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nuValorUnitario_KeyDown);
+            this.nuValorUnitario.ValueChanged += new System.EventHandler(this.nuQtd_ValueChanged);
             this.repositoryItemButtonEditComplementos.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.repositoryItemButtonEditComplementos_ButtonClick);
             this.seFrete.EditValueChanged += new System.EventHandler(this.seFrete_EditValueChanged);
             this.sePercDesconto.EditValueChanged += new System.EventHandler(this.sePercDesconto_EditValueChanged);

@@ -22,6 +22,7 @@ namespace Cadastros.Tests
         private int idCliente;
         private int idForma;
         private int idCondicao;
+        private int idCafe;
 
         /// <summary>
         /// A shop with a walk-in customer (the pre-sale's default partner), a sale operation that records the movement
@@ -112,6 +113,7 @@ namespace Cadastros.Tests
                 idCondicao = condicao.id;
 
                 idComanda = comanda.id;
+                idCafe = cafe.id;
                 idOperacao = operacaoVenda.id;
                 idCliente = cliente.id;
                 ConfiguracaoOperador.OperadorLogado = operador;
@@ -204,6 +206,31 @@ namespace Cadastros.Tests
                     Assert.Empty(db.notafiscal);
                     Assert.Empty(db.pedidoFaturado);
                 }
+                Desloga();
+            }
+        }
+
+        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total.</summary>
+        [Fact]
+        public void ItemDaComandaGuardaOTotalDaQuantidadePeloPreco()
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                ucEmissaoPreVenda tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoPreVenda("7")));
+                using (tela)
+                    mensagens.AddRange(Telas.RespondeMensagens(() =>
+                    {
+                        var produto = Telas.Controle<tbSelecao>(tela, "tbProduto");
+                        produto.CodigoSelecao = idCafe.ToString();
+                        produto.retornarSelecao(true);
+                        Telas.Controle<System.Windows.Forms.NumericUpDown>(tela, "nuQtd").Value = 3m;
+                        Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnAdicionar").PerformClick();
+                    }));
+
+                using (var db = new ZalroLixEntities())
+                    Assert.True(db.pedidoProduto.Any(p => p.idPedido == idComanda && p.qcom == 3m && p.vprod == 18m), string.Join(" | ", mensagens));
                 Desloga();
             }
         }
