@@ -1,0 +1,103 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
+using BancoDados.Tests;
+using Xunit;
+
+namespace Cadastros.Tests
+{
+    /// <summary>
+    /// The jobs of the registrations panel FCadastros2 (Cadastros Gerais), each screen opened from its panel entry on a
+    /// fresh database: the IBPT table import, the CEST relation, the scale file and the partners report.
+    /// </summary>
+    [Collection("Banco de dados")]
+    public sealed class CadastrosGeraisTests : IDisposable
+    {
+        private readonly BancoTeste banco = new BancoTeste();
+
+        public CadastrosGeraisTests()
+        {
+            // A branch in SP and its administrator.
+            Executar(@"INSERT INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP');
+INSERT INTO [emitente] ([id], [userid], [razaosocial], [fantasia], [cnpj], [inscricaoestadual], [logradouro], [numero], [bairro], [cep], [idCidade], [telefone]) VALUES
+  (1, '6f1c0a52-0d3e-4a55-9d8e-2b7a3c1e9f00', 'EMPRESA TESTE LTDA', 'EMPRESA TESTE', '11222333000181', 'ISENTO', 'RUA A', 10, 'CENTRO', '01001000', 1, '1130000000');
+INSERT INTO [Operador] ([id], [nome], [apelido], [idnAdministrador], [idnBaixa]) VALUES (1, 'ADMINISTRADOR', 'ADMIN', 1, 0);
+INSERT INTO [OperadorConfiguracoes] ([idOperador]) VALUES (1);");
+            using (var db = new ZalroLixEntities())
+            {
+                ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracaoOperador.EmitenteLogado = db.emitente.Single();
+            }
+            ConfiguracoesNovo.InvalidarCache();
+        }
+
+        public void Dispose()
+        {
+            ConfiguracaoOperador.EmitenteLogado = null;
+            ConfiguracaoOperador.OperadorLogado = null;
+            ConfiguracoesNovo.InvalidarCache();
+            banco.Dispose();
+        }
+
+        private void Executar(string sql)
+        {
+            using (var c = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
+            {
+                c.Open();
+                new SQLiteCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Opens the screen of the panel's entry as the panel does, in its window.</summary>
+        private static T AbrirPeloPainel<T>(string nomeItem) where T : UserControl
+        {
+            using (var painel = new FCadastros2())
+            {
+                var tela = (T)Activator.CreateInstance(painel.ItensPainel.Single(i => i.nomeItem == nomeItem).controleAbrir);
+                Funcoes.exibeUserControl(tela, false, true, true).Show();
+                Application.DoEvents();
+                return tela;
+            }
+        }
+
+        /// <summary>
+        /// A state's IBPT file read by "Importar Tabela" gives the tax code the rates of the product's NCM for the issuer's
+        /// state: 15.00 at 13.45% national, 18% state and 0 municipal, the exception and service lines left out.
+        /// </summary>
+        [Fact]
+        public void TabelaIbptImportadaDaAsAliquotasDoNcm()
+        {
+            string arquivo = Path.Combine(banco.Pasta, "TabelaIBPTaxSP25.2.A.csv");
+            File.WriteAllLines(arquivo, new[]
+            {
+                "codigo;ex;tipo;descricao;nacionalfederal;importadosfederal;estadual;municipal;vigenciainicio;vigenciafim;chave;versao;fonte",
+                "22030000;;0;Cervejas de malte;13.45;15.20;18.00;0.00;01/07/2025;31/12/2025;A1B2C3;25.2.A;IBPT",
+                "22030000;01;0;Cervejas de malte, em garrafas;20.00;20.00;25.00;0.00;01/07/2025;31/12/2025;A1B2C3;25.2.A;IBPT",
+                "01015;;1;Servicos de construcao;10.00;0.00;0.00;2.00;01/07/2025;31/12/2025;A1B2C3;25.2.A;IBPT",
+            });
+            var tela = AbrirPeloPainel<ucImportarDadosTabelaIBPT>("Importar Tabela");
+            Assert.Equal("SP", Telas.Controle<TextBox>(tela, "tbUF").Text);
+            Telas.Controle<TextBox>(tela, "tbArquivo").Text = arquivo;
+            var mensagens = Telas.RespondeMensagens(() => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnImportar").PerformClick());
+            tela.ParentForm.Close();
+            Assert.Contains(mensagens, m => m.Contains("Tabela importada: 1 código(s)."));
+
+            Executar(@"INSERT INTO [produto] ([id], [descricao], [idnRevenda], [ncm]) VALUES (1, 'CERVEJA LATA', 1, '22030000');
+INSERT INTO [operacao] ([id], [descricao], [idnGeraAdiantamento]) VALUES (1, 'VENDA', 0);");
+            using (var db = new ZalroLixEntities())
+            {
+                var item = new NFProduto { idProduto = 1, ncm = "22030000", vprod = 15m, icmsorigem = 0 };
+                new Tributacao().calcularImpostosAproximadosIBPT(item, db.operacao.Single(), "SP");
+                Assert.Equal(13.45m, item.aliqImpostoNacional);
+                Assert.Equal(2.02m, item.valorImpostoNacional);
+                Assert.Equal(18m, item.aliqImpostoEstadual);
+                Assert.Equal(2.70m, item.valorImpostoEstadual);
+                Assert.Equal(4.72m, item.vTotTrib);
+            }
+        }
+    }
+}
