@@ -99,5 +99,32 @@ INSERT INTO [operacao] ([id], [descricao], [idnGeraAdiantamento]) VALUES (1, 'VE
                 Assert.Equal(4.72m, item.vTotTrib);
             }
         }
+
+        /// <summary>
+        /// "Relacionar CEST/NCM": the CEST typed for an NCM becomes the CEST of the products of that NCM listed and is kept
+        /// as the NCM's CEST (the list the sale screens' CEST picker offers); a product of another NCM keeps none.
+        /// </summary>
+        [Fact]
+        public void CestRelacionadoAoNcmVaiParaOsProdutos()
+        {
+            Executar(@"INSERT INTO [produto] ([id], [descricao], [idnRevenda], [ncm]) VALUES (1, 'CERVEJA LATA', 1, '22030000'),
+  (2, 'CERVEJA LONG NECK', 1, '22030000'), (3, 'AGUA MINERAL', 1, '22011000');");
+            var tela = AbrirPeloPainel<ucRelacionarCEST>("Relacionar CEST/NCM");
+            Telas.Controle<TextBox>(tela, "tbNCM").Text = "2203.00.00";
+            Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnPesquisar").PerformClick();
+            Assert.Equal(2, Telas.Controle<DataGridView>(tela, "dgvProdutos").Rows.Count);
+            Telas.Controle<TextBox>(tela, "tbCEST").Text = "03.021.00";
+            Telas.Controle<TextBox>(tela, "tbDescricao").Text = "Cerveja";
+            var mensagens = Telas.RespondeMensagens(() => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnRelacionar").PerformClick());
+            tela.ParentForm.Close();
+
+            Assert.Contains(mensagens, m => m.Contains("CEST 0302100 relacionado ao NCM 22030000 e a 2 produto(s)."));
+            using (var db = new ZalroLixEntities())
+            {
+                Assert.Equal(new[] { "0302100", "0302100", null }, db.produto.OrderBy(p => p.id).Select(p => p.codigoCest).ToArray());
+                var cest = db.CodigoCEST.Single();
+                Assert.Equal(new[] { "22030000", "0302100", "03.021.00", "Cerveja" }, new[] { cest.ncm, cest.cest, cest.cestFormatado, cest.descricao });
+            }
+        }
     }
 }
