@@ -1,5 +1,5 @@
 -- Rows a new database needs for the program to start: the database version that 043's Program.Main expects.
-INSERT INTO [versao] ([versao1], [versaoAtualizacao], [dataAtualizacao], [revisao]) VALUES (762, 762, '2026-01-01 00:00:00', 1);
+INSERT INTO [versao] ([versao], [versaoAtualizacao], [dataAtualizacao], [revisao]) VALUES (762, 762, '2026-01-01 00:00:00', 1);
 
 -- One configuracaoNovo row per setting the code reads (ConfiguracoesNovo.ValorParametro throws for a missing row); no value set,
 -- so each reads as its type's empty value. tipoValor follows the type the callers read it as.

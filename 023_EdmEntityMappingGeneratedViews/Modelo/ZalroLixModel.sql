@@ -1609,7 +1609,7 @@ CREATE TABLE [DadosGrid] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [nomeUnicoGrid] TEXT COLLATE NOCASE NOT NULL,
     [idOperador] INTEGER,
-    [dadosGrid1] BLOB,
+    [dadosGrid] BLOB,
     [dataCadastro] DATETIME,
     [dataUltimaAlteracao] DATETIME
 );
@@ -7078,7 +7078,7 @@ CREATE TABLE [WebhookNotificacao] (
 );
 CREATE TABLE [cfop] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [cfop1] TEXT COLLATE NOCASE NOT NULL,
+    [cfop] TEXT COLLATE NOCASE NOT NULL,
     [descricao] TEXT COLLATE NOCASE NOT NULL,
     [idnES] INTEGER,
     [idnOrigem] INTEGER
@@ -7151,7 +7151,7 @@ CREATE TABLE [consultaWS] (
 );
 CREATE TABLE [cst] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [cst1] TEXT COLLATE NOCASE NOT NULL,
+    [cst] TEXT COLLATE NOCASE NOT NULL,
     [descricao] TEXT COLLATE NOCASE NOT NULL
 );
 CREATE TABLE [cstcofins] (
@@ -7945,7 +7945,7 @@ CREATE TABLE [inventarioItens] (
 );
 CREATE TABLE [liberacao] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [liberacao1] TEXT COLLATE NOCASE NOT NULL
+    [liberacao] TEXT COLLATE NOCASE NOT NULL
 );
 CREATE TABLE [liberacaoMaquinas] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -9692,7 +9692,7 @@ CREATE TABLE [veiculoConjuntoReboque] (
 );
 CREATE TABLE [versao] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [versao1] INTEGER NOT NULL,
+    [versao] INTEGER NOT NULL,
     [versaoAtualizacao] INTEGER,
     [dataAtualizacao] DATETIME,
     [revisao] INTEGER

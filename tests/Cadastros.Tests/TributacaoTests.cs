@@ -143,6 +143,33 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void ConsultaDeCFOPListaOsCadastrados()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var venda = cfop.Createcfop(0, "5.102", "VENDA DE MERCADORIA ADQUIRIDA");
+                    venda.idnES = 1;
+                    venda.idnOrigem = 0;
+                    db.cfop.AddObject(venda);
+                    db.SaveChanges();
+                }
+
+                // Its query reads the table's column c.cfop, which the entity holds as cfop1.
+                Form janela = null;
+                ucConsCFOP consulta = null;
+                var mensagens = Telas.RespondeMensagens(() => consulta = (ucConsCFOP)AbreTela("ucConsCFOP", out janela));
+                using (janela)
+                {
+                    Assert.True(consulta.tbl != null && consulta.tbl.Rows.Count == 1, string.Join(" | ", mensagens));
+                    Assert.Equal("5.102", consulta.tbl.Rows[0]["cfop"]);
+                    Assert.Equal("Saída", consulta.tbl.Rows[0]["tipoCFOP"]);
+                }
+            }
+        }
+
+        [Fact]
         public void OperacaoSemNaturezaNaoEGravada()
         {
             using (new BancoTeste())

@@ -2,7 +2,8 @@
 // the model metadata ZalroLixModel.csdl/.ssdl/.msl (store provider System.Data.SQLite.EF6), the
 // [assembly: EdmRelationship] attributes the navigation properties need, the SQLite schema, and the function imports
 // with the database's procedures and table functions (Funcoes.cs).
-// Entity set = entity type = table and property = column, as in the pre-generated view files.
+// Entity set = entity type = table and property = column, as in the pre-generated view files (which also give the
+// few columns stored under another name than their property's, read from the folder holding the sources').
 // The foreign-key column of an association is stated nowhere: it is chosen by name (see ChaveEstrangeira),
 // and the choices are written as comments beside each generated attribute.
 //
@@ -80,6 +81,7 @@ namespace GeradorModelo
                 if (p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition().Name == "ObjectSet`1")
                     Conjuntos[p.PropertyType.GetGenericArguments()[0]] = p.Name;
 
+            LerColunas(Path.GetDirectoryName(Path.GetFullPath(fontes).TrimEnd(Path.DirectorySeparatorChar)));
             var associacoes = MontarAssociacoes(assembly, entidades, declaradasNaFonte);
             foreach (var a in associacoes)
                 ChavesEstrangeiras.UnionWith(a.Chaves);
@@ -447,6 +449,26 @@ namespace GeradorModelo
             return e;
         }
 
+        // ---- store column names ----
+
+        // (table, property) -> column where they differ: EF4 renamed a column named as its table (cfop.cfop -> cfop1);
+        // the pre-generated views of the first commit map it back ("T.cfop1 AS cfop_cfop" in the view of the store set).
+        private static readonly Dictionary<(string, string), string> Colunas = new Dictionary<(string, string), string>();
+
+        private static void LerColunas(string pasta)
+        {
+            foreach (string arquivo in Directory.GetFiles(pasta, "*.cs", SearchOption.AllDirectories))
+                foreach (Match visao in Regex.Matches(File.ReadAllText(arquivo), @"""" + Ns + @"StoreContainer\.(\w+)"", @""([^""]*)"""))
+                    foreach (Match m in Regex.Matches(visao.Groups[2].Value, @"\bT\.(\w+) AS " + visao.Groups[1].Value + @"_(\w+)"))
+                        if (m.Groups[1].Value != m.Groups[2].Value)
+                            Colunas[(visao.Groups[1].Value, m.Groups[1].Value)] = m.Groups[2].Value;
+        }
+
+        internal static string Coluna(PropertyInfo p)
+        {
+            return Colunas.TryGetValue((NomeEdm(p.DeclaringType), p.Name), out string coluna) ? coluna : p.Name;
+        }
+
         // ---- SSDL ----
 
         internal static readonly XNamespace Ssdl_ = "http://schemas.microsoft.com/ado/2009/11/edm/ssdl";
@@ -487,10 +509,10 @@ namespace GeradorModelo
             foreach (var t in entidades)
             {
                 var tipo = new XElement(Ssdl_ + "EntityType", new XAttribute("Name", NomeEdm(t)),
-                    new XElement(Ssdl_ + "Key", Chave(t).Select(p => new XElement(Ssdl_ + "PropertyRef", new XAttribute("Name", p.Name)))));
+                    new XElement(Ssdl_ + "Key", Chave(t).Select(p => new XElement(Ssdl_ + "PropertyRef", new XAttribute("Name", Coluna(p))))));
                 foreach (var p in Escalares(t))
                 {
-                    var e = new XElement(Ssdl_ + "Property", new XAttribute("Name", p.Name), new XAttribute("Type", TipoSsdl(p.PropertyType)),
+                    var e = new XElement(Ssdl_ + "Property", new XAttribute("Name", Coluna(p)), new XAttribute("Type", TipoSsdl(p.PropertyType)),
                         new XAttribute("Nullable", Anulavel(p) ? "true" : "false"));
                     if (Base(p.PropertyType) == typeof(decimal))
                         e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
@@ -508,7 +530,7 @@ namespace GeradorModelo
             foreach (var a in associacoes.Where(a => a.Chaves.Count > 0))
             {
                 var copia = new Associacao { Nome = a.Nome, Principal = a.Principal, Dependente = a.Dependente, Chaves = a.Chaves };
-                var e = AssociacaoXml(Ssdl_, copia, Ns + ".Store", p => p.Name);
+                var e = AssociacaoXml(Ssdl_, copia, Ns + ".Store", Coluna);
                 foreach (var fim in e.Elements(Ssdl_ + "End"))
                     fim.Attribute("Type").Value = "Self." + fim.Attribute("Type").Value.Substring((Ns + ".Store.").Length);
                 esquema.Add(e);
@@ -528,14 +550,14 @@ namespace GeradorModelo
                 container.Add(new XElement(Cs + "EntitySetMapping", new XAttribute("Name", Conjunto(t)),
                     new XElement(Cs + "EntityTypeMapping", new XAttribute("TypeName", Ns + "." + NomeEdm(t)),
                         new XElement(Cs + "MappingFragment", new XAttribute("StoreEntitySet", NomeEdm(t)),
-                            Escalares(t).Select(p => new XElement(Cs + "ScalarProperty", new XAttribute("Name", p.Name), new XAttribute("ColumnName", p.Name)))))));
+                            Escalares(t).Select(p => new XElement(Cs + "ScalarProperty", new XAttribute("Name", p.Name), new XAttribute("ColumnName", Coluna(p))))))));
             foreach (var a in associacoes.Where(a => a.ColunasIndependentes.Count > 0))
                 container.Add(new XElement(Cs + "AssociationSetMapping", new XAttribute("Name", a.Nome), new XAttribute("TypeName", Ns + "." + a.Nome),
                     new XAttribute("StoreEntitySet", NomeEdm(a.Dependente.Tipo)),
                     new XElement(Cs + "EndProperty", new XAttribute("Name", a.Principal.Papel),
                         Chave(a.Principal.Tipo).Select((k, i) => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", a.ColunasIndependentes[i])))),
                     new XElement(Cs + "EndProperty", new XAttribute("Name", a.Dependente.Papel),
-                        Chave(a.Dependente.Tipo).Select(k => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", k.Name)))),
+                        Chave(a.Dependente.Tipo).Select(k => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", Coluna(k))))),
                     a.ColunasIndependentes.Select(c => new XElement(Cs + "Condition", new XAttribute("ColumnName", c), new XAttribute("IsNull", "false")))));
             return new XElement(Cs + "Mapping", new XAttribute("Space", "C-S"), container);
         }
@@ -574,13 +596,13 @@ namespace GeradorModelo
                 foreach (var p in Escalares(t))
                 {
                     bool identidade = PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null;
-                    colunas.Add("    [" + p.Name + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL") + (VersaoLinha(p) ? " DEFAULT (randomblob(8))" : "")));
+                    colunas.Add("    [" + Coluna(p) + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL") + (VersaoLinha(p) ? " DEFAULT (randomblob(8))" : "")));
                 }
                 foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
                     for (int i = 0; i < a.ColunasIndependentes.Count; i++)
                         colunas.Add("    [" + a.ColunasIndependentes[i] + "] " + TipoSqlite(Chave(a.Principal.Tipo).ElementAt(i).PropertyType));
                 if (!chave.Any(p => PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null) && chave.Count > 0)
-                    colunas.Add("    PRIMARY KEY (" + string.Join(", ", chave.Select(k => "[" + k.Name + "]")) + ")");
+                    colunas.Add("    PRIMARY KEY (" + string.Join(", ", chave.Select(k => "[" + Coluna(k) + "]")) + ")");
                 sql.AppendLine("CREATE TABLE [" + NomeEdm(t) + "] (");
                 sql.AppendLine(string.Join(",\n", colunas));
                 sql.AppendLine(");");
