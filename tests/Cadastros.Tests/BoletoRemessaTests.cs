@@ -90,7 +90,7 @@ namespace Cadastros.Tests
                     db.Fatura.AddObject(fatura);
                     db.SaveChanges();
                     ConfiguracaoOperador.EmitenteLogado = emit;
-                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
                     idFatura = fatura.id;
                     idConta = conta.id;
                 }

@@ -103,7 +103,6 @@ namespace Cadastros.Tests
                 var deposito = Numerario.CreateNumerario(0, Numerario.DEPOSITO);
                 deposito.idnBanco = true;
                 db.Numerario.AddObject(deposito);
-                Telas.CadastraSelecao(db, "Conta", "descricao");
                 db.SaveChanges();
 
                 // A system account (usabilidade 1, parameter "0" registers through the web service) with layout 0, so the

@@ -74,7 +74,7 @@ namespace Cadastros.Tests
                     db.Fatura.AddObject(fatura);
                     db.SaveChanges();
                     ConfiguracaoOperador.EmitenteLogado = emitente;
-                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
                     // The operator works in the homologation environment (2), which the library is given.
                     db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = ConfiguracaoOperador.OperadorLogado.id, indAmbienteDocumentosFiscais = 2 });
                     db.SaveChanges();

@@ -89,7 +89,7 @@ namespace Cadastros.Tests
                 Salva(servidor, "tk-extratta", out ids);
                 using (var db = new ZalroLixEntities())
                 {
-                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
                     ConfiguracaoOperador.EmitenteLogado = db.emitente.Single();
                 }
                 var tela = new ucConsCIOT();

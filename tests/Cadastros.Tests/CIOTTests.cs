@@ -350,9 +350,6 @@ namespace Cadastros.Tests
                 db.parceiro.AddObject(contratado);
                 db.parceiro.AddObject(contratante);
                 db.veiculo.AddObject(trator);
-                foreach (var tabela in new[] { "parceiro", "cidade", "veiculo" })
-                    if (!db.selecao.Any(c => c.tabela == tabela))
-                        Telas.CadastraSelecao(db, tabela, tabela == "parceiro" ? "razaosocial" : tabela == "veiculo" ? "placa" : "descricao");
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
                 db.SaveChanges();

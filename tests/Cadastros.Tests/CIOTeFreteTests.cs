@@ -169,9 +169,6 @@ namespace Cadastros.Tests
                 caminhao.tpCar = "00";
                 caminhao.numeroEixos = 3;
                 db.veiculo.AddObject(caminhao);
-                foreach (var tabela in new[] { "parceiro", "veiculo", "emitente" })
-                    if (!db.selecao.Any(c => c.tabela == tabela))
-                        Telas.CadastraSelecao(db, tabela, tabela == "veiculo" ? "placa" : "razaosocial");
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
                 db.SaveChanges();

@@ -210,9 +210,6 @@ namespace Cadastros.Tests
                 regra.CFOP_E = "5353";
                 regra.CFOP_I = "6353";
                 db.classificacaotributaria.AddObject(regra);
-                foreach (var tabela in new[] { "emitente", "operacao", "parceiro", "cidade" })
-                    if (!db.selecao.Any(c => c.tabela == tabela))
-                        Telas.CadastraSelecao(db, tabela, tabela == "emitente" || tabela == "parceiro" ? "razaosocial" : "descricao");
                 var vigencia = db.configuracaoNovo.First(c => c.nomeParametro == "dataInicioVigenciaNT2016_002");
                 vigencia.tipoValor = "date";
                 vigencia.valor = "2016-02-29";

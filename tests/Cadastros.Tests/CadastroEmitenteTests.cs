@@ -12,16 +12,11 @@ namespace Cadastros.Tests
     [Collection("Banco de dados")]
     public class CadastroEmitenteTests
     {
+        /// <summary>São Paulo, as the seed holds it.</summary>
         private static int CadastraCidade()
         {
             using (var db = new ZalroLixEntities())
-            {
-                db.estado.AddObject(estado.Createestado(1058, "SP", "SAO PAULO", 35));
-                var capital = cidade.Createcidade(0, "SAO PAULO", "01000000", 3550308, 1058, "SP");
-                db.cidade.AddObject(capital);
-                db.SaveChanges();
-                return capital.id;
-            }
+                return db.cidade.Single(c => c.codnacional == 3550308).id;
         }
 
         private static ucCadEmitente AbrePrimeiroAcesso(out Form janela)

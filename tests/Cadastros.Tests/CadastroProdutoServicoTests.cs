@@ -30,8 +30,6 @@ namespace Cadastros.Tests
                 db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
                 db.grupofiscal.AddObject(grupofiscal.Creategrupofiscal(0, "TRIBUTADO"));
                 // The lookup definitions the screens' selection boxes read the unit (by its code) and the group through.
-                db.selecao.AddObject(new selecao { tabela = "UnidadeMedida", descricao = "UnidadeMedida", camposListar = "sigla, descricao", campoChave = "sigla", campoRetorno = "descricao" });
-                Telas.CadastraSelecao(db, "GrupoServico", "descricao");
                 db.SaveChanges();
                 idFilial = emit.id;
                 ConfiguracaoOperador.EmitenteLogado = emit;

@@ -89,9 +89,6 @@ namespace Cadastros.Tests
                     var servico = ServicoContrato.CreateServicoContrato(0, "MANUTENCAO MENSAL", 250m, receita.id);
                     db.ServicoContrato.AddObject(servico);
                     db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
-                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                    Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
-                    Telas.CadastraSelecao(db, "ServicoContrato", "descricao");
                     db.configuracaoNovo.First(c => c.nomeParametro == "idnAbrirTelaGeracaoFaturaContratoGravar").valor = "true";
                     db.SaveChanges();
                     idCliente = cliente.id;
@@ -192,7 +189,6 @@ namespace Cadastros.Tests
                 {
                     var banco = Banco.CreateBanco(0, "SICOOB");
                     db.Banco.AddObject(banco);
-                    Telas.CadastraSelecao(db, "Banco", "descricao");
                     db.SaveChanges();
                     idBanco = banco.id;
                 }
@@ -285,7 +281,7 @@ namespace Cadastros.Tests
                     db.Fatura.AddObject(fatura);
                     db.SaveChanges();
                     ConfiguracaoOperador.EmitenteLogado = emit;
-                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
                     idFatura = fatura.id;
                     idConta = conta.id;
                 }

@@ -69,7 +69,6 @@ DATA:OFXSGML
                     var banco = Banco.CreateBanco(0, "ITAU");
                     banco.codigoCompensacao = "341";
                     db.Banco.AddObject(banco);
-                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
                     db.SaveChanges();
                     db.Conta.AddObject(Conta.CreateConta(0, "99887", "0100", banco.id, "BRADESCO"));
                     var movimento = Conta.CreateConta(0, "12345", "1234", banco.id, "ITAU MOVIMENTO");

@@ -74,7 +74,6 @@ namespace Cadastros.Tests
                         db.Numerario.AddObject(Numerario.CreateNumerario(0, numerario));
                     var banco = Banco.CreateBanco(0, "BANCO TESTE");
                     db.Banco.AddObject(banco);
-                    Telas.CadastraSelecao(db, "Conta", "descricao");
                     db.SaveChanges();
                     var conta = Conta.CreateConta(0, "1234", "1", banco.id, "CONTA MOVIMENTO");
                     db.Conta.AddObject(conta);

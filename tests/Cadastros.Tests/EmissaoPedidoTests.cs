@@ -47,12 +47,7 @@ namespace Cadastros.Tests
                 db.FormaPagamento.AddObject(forma);
                 db.produto.AddObject(cafe);
                 db.produto.AddObject(bolo);
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "operacao", "descricao");
-                Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
-                Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
                 // The product lookup with its classification alias (pc), as the screen's filter names it.
-                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.SaveChanges();
                 db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
                 db.SaveChanges();

@@ -41,10 +41,6 @@ namespace Cadastros.Tests
                 prod.ucom = "UN";
                 prod.idnBaixa = false;
                 db.produto.AddObject(prod);
-                Telas.CadastraSelecao(db, "operacao", "descricao");
-                Telas.CadastraSelecao(db, "EstoqueConta", "descricao");
-                db.selecao.AddObject(new selecao { tabela = "unidadeMedida", descricao = "unidadeMedida", camposListar = "sigla, descricao", campoChave = "sigla", campoRetorno = "descricao" });
-                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.SaveChanges();
                 idFilial = emit.id;
                 idEntrada = entrada.id;

@@ -44,10 +44,6 @@ namespace Cadastros.Tests
                 db.ReceitaDespesa.AddObject(receita);
                 db.CondicaoPagamento.AddObject(condicao);
                 db.FormaPagamento.AddObject(forma);
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
-                Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
-                Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
                 db.SaveChanges();
                 ConfiguracaoOperador.OperadorLogado = operador;
                 ConfiguracaoOperador.EmitenteLogado = emit;

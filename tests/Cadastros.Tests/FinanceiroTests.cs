@@ -204,8 +204,6 @@ namespace Cadastros.Tests
                     db.parceiro.AddObject(cliente);
                     var servico = ServicoContrato.CreateServicoContrato(0, "MANUTENCAO MENSAL", 250m, db.ReceitaDespesa.First(c => c.idnReceitaDespesa == "+").id);
                     db.ServicoContrato.AddObject(servico);
-                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                    Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
                     db.SaveChanges();
                     var contrato = Contrato.CreateContrato(0, emit.id, cliente.id, servico.idReceita, new DateTime(2026, 1, 1), 1, 12, new DateTime(2026, 1, 10), false, true);
                     db.Contrato.AddObject(contrato);
@@ -265,8 +263,6 @@ namespace Cadastros.Tests
                     var devolvidos = ReceitaDespesa.CreateReceitaDespesa(0, "Cheques Devolvidos a Receber", 1, ReceitaDespesa.RECEITA);
                     db.ReceitaDespesa.AddObject(devolvidos);
                     db.MotivoDevolucaoCheque.AddObject(MotivoDevolucaoCheque.CreateMotivoDevolucaoCheque("11", "Cheque sem fundos", true, false, 0));
-                    foreach (var tabela in new[] { "parceiro", "Conta" })
-                        Telas.CadastraSelecao(db, tabela, tabela == "parceiro" ? "razaosocial" : "descricao");
                     db.SaveChanges();
                     var conta = Conta.CreateConta(0, "1234", "1", banco.id, "CONTA MOVIMENTO");
                     db.Conta.AddObject(conta);

@@ -85,7 +85,6 @@ namespace Cadastros.Tests
                 db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
                 db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
                 // The product lookup the NFC-e screen finds each item through (aliases p and pc).
-                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
                 var grupoFiscal = grupofiscal.Creategrupofiscal(0, "TRIBUTADO");
                 db.grupofiscal.AddObject(grupoFiscal);
@@ -119,7 +118,6 @@ namespace Cadastros.Tests
                 cartao.idNumerario = numerarioVisa.id;
                 db.FormaPagamento.AddObject(cartao);
                 db.EmitenteSiTef.AddObject(new EmitenteSiTef { idEmitente = loja.id, enderecoIP = "127.0.0.1", numeroLoja = "00000000" });
-                Telas.CadastraSelecao(db, "CartaoAdministradora", "descricao");
                 // Fiscal documents in the homologation environment; the items' stock shown while selling.
                 db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id, indAmbienteDocumentosFiscais = 2, idnExibirEstoqueProdutoMovimentacoes = true });
                 forma.idNumerario = dinheiro.id;

@@ -73,8 +73,6 @@ namespace Cadastros.Tests
                         fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, i, DateTime.Today.AddDays(30 * i), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
                     db.Fatura.AddObject(fatura);
                     db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
-                    Telas.CadastraSelecao(db, "Conta", "descricao");
-                    Telas.CadastraSelecao(db, "Banco", "descricao");
                     db.SaveChanges();
                     idConta = conta.id;
                     // The wizard fills in the default account when it leaves the parcel step.

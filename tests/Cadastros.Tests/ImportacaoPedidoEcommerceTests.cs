@@ -82,7 +82,6 @@ namespace Cadastros.Tests
                 db.operacao.AddObject(venda);
                 db.parceiro.AddObject(cliente);
                 db.produto.AddObject(caneca);
-                Telas.CadastraSelecao(db, "operacao", "descricao");
                 db.SaveChanges();
                 db.ProdutoPedidoSite.AddObject(new ProdutoPedidoSite { idProdutoSite = "42", idProduto = caneca.id });
                 db.SaveChanges();

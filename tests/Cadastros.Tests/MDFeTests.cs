@@ -212,16 +212,13 @@ namespace Cadastros.Tests
                 motorista.idnMotorista = true;
                 db.parceiro.AddObject(motorista);
                 db.SaveChanges();
-                foreach (var tabela in new[] { "veiculo" })
-                    Telas.CadastraSelecao(db, tabela, "descricao");
-                db.selecao.AddObject(new selecao { tabela = "estado", descricao = "estado", camposListar = "UF, descricao", campoChave = "UF", campoRetorno = "descricao" });
                 var aviso = db.configuracaoNovo.First(c => c.nomeParametro == "idnNaoGerarAvisoAusenciaCIOT");
                 aviso.tipoValor = "bool";
                 aviso.valor = "true";
                 db.SaveChanges();
                 ConfiguracoesNovo.InvalidarCache();
 
-                var operador = db.Operador.First();
+                var operador = db.Operador.First(c => c.idnBaixa == false);
                 ConfiguracaoOperador.OperadorLogado = operador;
                 ConfiguracaoOperador.EmitenteLogado = emit;
                 ConfiguracaoOperador.atualizaOperadorConfiguracao();

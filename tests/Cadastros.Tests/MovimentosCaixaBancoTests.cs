@@ -53,8 +53,6 @@ namespace Cadastros.Tests
                 caixa.idEmitente = emit.id;
                 db.Caixa.AddObject(caixa);
                 db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
-                foreach (var tabela in new[] { "Conta", "ReceitaDespesa", "Banco" })
-                    Telas.CadastraSelecao(db, tabela, "descricao");
                 db.SaveChanges();
 
                 idOperador = operador.id;

@@ -186,9 +186,6 @@ namespace Cadastros.Tests
                 db.produtoimposto.AddObject(iss);
                 db.SaveChanges();
                 db.classificacaotributaria.AddObject(classificacaotributaria.Createclassificacaotributaria(0, operacao.id, 1, "A", iss.id));
-                foreach (var tabela in new[] { "emitente", "operacao", "parceiro", "NFSeServicos" })
-                    if (!db.selecao.Any(c => c.tabela == tabela))
-                        Telas.CadastraSelecao(db, tabela, tabela == "emitente" || tabela == "parceiro" ? "razaosocial" : "descricao");
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
                 db.SaveChanges();

@@ -29,11 +29,10 @@ namespace Cadastros.Tests
                     var tela = new BancoDados.Telas { descricao = "Cadastro de Telas", controle = ControleTela };
                     var menu = db.Menu.Single(c => c.idnPadrao);
                     db.Telas.AddObject(tela);
-                    Telas.CadastraSelecao(db, "Telas", "descricao");
                     db.SaveChanges();
                     db.MenuItens.AddObject(new MenuItens { idMenu = menu.id, idTela = tela.id, descricao = "Cadastro de Telas", ordem = 1, idnVisivel = true });
                     db.SaveChanges();
-                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
                 }
 
                 var cadastro = (ucCadOperador)Funcoes.GetNewObject(typeof(ucCadOperador));

@@ -70,11 +70,6 @@ namespace Cadastros.Tests
                     peca.idnBaixa = false;
                     idPeca = peca.id;
                     idTroca = db.Servico.Single().id;
-                    var cadastradas = db.selecao.Select(c => c.tabela).ToList();
-                    foreach (var tabela in new[] { "emitente:razaosocial", "operacao:descricao", "operador:nome", "Servico:descricao" }.Select(t => t.Split(':')))
-                        if (!cadastradas.Contains(tabela[0], StringComparer.OrdinalIgnoreCase))
-                            Telas.CadastraSelecao(db, tabela[0], tabela[1]);
-                    db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                     db.SaveChanges();
                 }
 

@@ -53,10 +53,6 @@ namespace Cadastros.Tests
                 operacaoOS.idReceitaServicoOS = receita.id;
                 operacaoOS.idReceitaDespesaPadrao = receita.id;
                 db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
-                Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
-                Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
                 var peca = produto.Createproduto(0, "FILTRO DE OLEO", true);
                 peca.ucom = "UN";
                 peca.vuncom = 40m;

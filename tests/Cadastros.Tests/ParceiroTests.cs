@@ -21,7 +21,7 @@ namespace Cadastros.Tests
             using (var c = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
             {
                 c.Open();
-                new SQLiteCommand(@"INSERT INTO [Operador] ([id], [nome], [idnAdministrador]) VALUES (1, 'ANA', 1);
+                new SQLiteCommand(@"INSERT OR REPLACE INTO [Operador] ([id], [nome], [idnAdministrador]) VALUES (1, 'ANA', 1);
 INSERT INTO [pais] ([id], [descricao], [codnacional]) VALUES (1, 'BRASIL', 1058);", c).ExecuteNonQuery();
             }
             ConfiguracoesNovo.InvalidarCache();

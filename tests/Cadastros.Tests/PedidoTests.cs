@@ -50,7 +50,6 @@ namespace Cadastros.Tests
                 db.parceiro.AddObject(cliente);
                 db.operacao.AddObject(operacaoVenda);
                 // The product lookup the NFC-e screen finds each comanda item through (aliases p and pc).
-                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
                 var grupoFiscal = grupofiscal.Creategrupofiscal(0, "TRIBUTADO");
                 db.grupofiscal.AddObject(grupoFiscal);
@@ -105,8 +104,6 @@ namespace Cadastros.Tests
                 var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "A VISTA");
                 db.FormaPagamento.AddObject(forma);
                 db.CondicaoPagamento.AddObject(condicao);
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "operacao", "descricao");
                 db.SaveChanges();
                 idForma = forma.id;
                 idCondicao = condicao.id;

@@ -22,20 +22,19 @@ namespace Cadastros.Tests
 
         public RelatoriosFinanceirosTests()
         {
-            Executar(@"INSERT INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP');
+            Executar(@"INSERT OR REPLACE INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP');
 INSERT INTO [emitente] ([id], [userid], [razaosocial], [fantasia], [cnpj], [inscricaoestadual], [logradouro], [numero], [bairro], [cep], [idCidade], [telefone]) VALUES
   (1, '6f1c0a52-0d3e-4a55-9d8e-2b7a3c1e9f00', 'EMPRESA TESTE LTDA', 'EMPRESA TESTE', '11222333000181', 'ISENTO', 'RUA A', 10, 'CENTRO', '01001000', 1, '1130000000');
-INSERT INTO [Operador] ([id], [nome], [apelido], [idnAdministrador], [idnBaixa]) VALUES (1, 'ADMINISTRADOR', 'ADMIN', 1, 0);
+INSERT OR REPLACE INTO [Operador] ([id], [nome], [apelido], [idnAdministrador], [idnBaixa]) VALUES (1, 'ADMINISTRADOR', 'ADMIN', 1, 0);
 INSERT INTO [OperadorConfiguracoes] ([idOperador]) VALUES (1);
 INSERT INTO [parceiro] ([id], [idnCliente], [idnTransportadora], [idnTecnico], [idnVendedor], [razaosocial], [fantasia], [tipopessoa], [cpfcnpj]) VALUES
   (1, 1, 0, 0, 0, 'CLIENTE LTDA', 'CLIENTE', 'J', '33444555000172'), (2, 0, 0, 0, 1, 'VENDEDOR A', 'VENDEDOR A', 'F', '11144477735'),
   (3, 0, 0, 0, 1, 'VENDEDOR B', 'VENDEDOR B', 'F', '22233344405');");
             using (var db = new ZalroLixEntities())
             {
-                ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
                 ConfiguracaoOperador.atualizaOperadorConfiguracao();
                 ConfiguracaoOperador.EmitenteLogado = db.emitente.Single();
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
                 db.SaveChanges();
             }
             ConfiguracoesNovo.InvalidarCache();

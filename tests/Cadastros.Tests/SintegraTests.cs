@@ -22,7 +22,7 @@ namespace Cadastros.Tests
                     c.Open();
                     // March: a sale to a customer in PR with two items (one CFOP and rate: one record 50) and a purchase
                     // from a supplier in SP without state registration; April: a sale outside the period.
-                    new SQLiteCommand(@"INSERT INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES
+                    new SQLiteCommand(@"INSERT OR REPLACE INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES
   (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP'), (2, 'CURITIBA', '80010000', 4106902, 1, 'PR');
 INSERT INTO [emitente] ([id], [userid], [razaosocial], [fantasia], [cnpj], [inscricaoestadual], [logradouro], [numero], [bairro], [cep], [idCidade], [telefone])
   VALUES (1, '6f1c0a52-0d3e-4a55-9d8e-2b7a3c1e9f00', 'EMPRESA TESTE LTDA', 'EMPRESA TESTE', '11222333000181', '110042490114', 'RUA A', 10, 'CENTRO', '01001000', 1, '1130000000');

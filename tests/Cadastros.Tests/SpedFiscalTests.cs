@@ -19,7 +19,7 @@ namespace Cadastros.Tests
         /// after generation (the program does so only on a desktop session).
         /// </summary>
         internal const string Cadastros = @"INSERT INTO [pais] ([id], [descricao], [codnacional]) VALUES (1, 'BRASIL', 1058);
-INSERT INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES
+INSERT OR REPLACE INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES
   (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP'), (2, 'CURITIBA', '80010000', 4106902, 1, 'PR');
 INSERT INTO [emitente] ([id], [userid], [razaosocial], [fantasia], [cnpj], [inscricaoestadual], [logradouro], [numero], [bairro], [cep], [idCidade], [telefone])
   VALUES (1, '6f1c0a52-0d3e-4a55-9d8e-2b7a3c1e9f00', 'EMPRESA TESTE LTDA', 'EMPRESA TESTE', '11222333000181', '110042490114', 'RUA A', 10, 'CENTRO', '01001000', 1, '1130000000');

@@ -39,15 +39,6 @@ namespace Cadastros.Tests
             return (T)tela.Controls.Find(nome, true).Single();
         }
 
-        /// <summary>
-        /// The lookup definition (table selecao) that the selection boxes read a table's records through: key id and
-        /// the field shown.
-        /// </summary>
-        public static void CadastraSelecao(ZalroLixEntities db, string tabela, string campoRetorno)
-        {
-            db.selecao.AddObject(new selecao { tabela = tabela, descricao = tabela, camposListar = "id, " + campoRetorno, campoChave = "id", campoRetorno = campoRetorno });
-        }
-
         /// <summary>Closes each message box the action shows (closing is "no" to a question) and returns their texts.</summary>
         public static List<string> RespondeMensagens(Action acao)
         {

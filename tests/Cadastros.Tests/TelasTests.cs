@@ -28,11 +28,9 @@ namespace Cadastros.Tests
 
         public TelasTests()
         {
-            Executar(@"INSERT INTO [Operador] ([id], [nome], [idnAdministrador]) VALUES (1, 'ANA', 1);
+            Executar(@"INSERT OR REPLACE INTO [Operador] ([id], [nome], [idnAdministrador]) VALUES (1, 'ANA', 1);
 INSERT INTO [parceiro] ([id], [razaosocial], [fantasia], [tipopessoa], [idnCliente], [idnTransportadora], [idnTecnico], [idnVendedor])
-VALUES (1, 'ACME LTDA', 'ACME', 'J', 1, 0, 0, 0);
-INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno])
-VALUES ('parceiro', 'Parceiros', 'id, razaosocial', 'id', 'razaosocial');");
+VALUES (1, 'ACME LTDA', 'ACME', 'J', 1, 0, 0, 0);");
             using (var db = new ZalroLixEntities())
                 ConfiguracaoOperador.OperadorLogado = db.Operador.First();
             ConfiguracoesNovo.InvalidarCache();

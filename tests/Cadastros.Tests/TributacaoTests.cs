@@ -54,7 +54,7 @@ namespace Cadastros.Tests
                 db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false });
                 db.SaveChanges();
                 ConfiguracaoOperador.EmitenteLogado = emitente;
-                ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
             }
         }
 

@@ -149,9 +149,6 @@ namespace Cadastros.Tests
                 db.VeiculoEstruturaVeiculo.AddObject(new VeiculoEstruturaVeiculo { idVeiculo = onibus.id, idEstrutura = estrutura.id });
                 db.configuracaoNovo.First(c => c.nomeParametro == "idReceitaControleViagem").valor = receita.id.ToString();
                 db.configuracaoNovo.First(c => c.nomeParametro == "idCentroCustoControleViagem").valor = centro.id.ToString();
-                foreach (var tabela in new[] { "emitente", "cidade", "parceiro", "FormaPagamento", "CondicaoPagamento" })
-                    if (!db.selecao.Any(c => c.tabela == tabela))
-                        Telas.CadastraSelecao(db, tabela, tabela == "emitente" || tabela == "parceiro" ? "razaosocial" : "descricao");
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
                 db.SaveChanges();

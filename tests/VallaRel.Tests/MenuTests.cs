@@ -22,7 +22,7 @@ namespace VallaRel.Tests
                     // a menu entry for the activities query, which the seed names as a screen (Telas 6) but not in the menu
                     db.MenuItens.AddObject(new MenuItens { idMenu = 1, descricao = "Atividades", idTela = 6, ordem = 6, idnVisivel = true });
                     db.SaveChanges();
-                    ConfiguracaoOperador.OperadorLogado = db.Operador.First();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.apelido == "ADMIN");
                 }
                 ConfiguracoesNovo.InvalidarCache();
 

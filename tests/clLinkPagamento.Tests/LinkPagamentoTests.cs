@@ -28,7 +28,7 @@ namespace clLinkPagamento.Tests
             using (var c = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
             {
                 c.Open();
-                new SQLiteCommand(@"INSERT INTO [Operador] ([id], [nome]) VALUES (1, 'ANA');
+                new SQLiteCommand(@"INSERT OR REPLACE INTO [Operador] ([id], [nome]) VALUES (1, 'ANA');
 INSERT INTO [Conta] ([id], [numeroConta], [agencia], [idBanco], [descricao], [tokenIntegracaoBoletoOnline]) VALUES (3, '123', '1', 1, 'BELLUNO', 'tk-belluno');
 INSERT INTO [Fatura] ([id], [dataHoraEmissao], [dataFatura], [valor], [saldo], [numeroDocumento], [idEmitente], [idReceitaDespesa], [idnReceitaDespesa], [idParceiro], [rowversion])
 VALUES (7, '2026-03-01', '2026-03-01', 150, 150, 7, 1, 1, 'R', 9, x'00');

@@ -86,10 +86,9 @@ namespace DevExpress.XtraEditors
                 CloseUp?.Invoke(this, e);
                 Properties.Raise(RepositoryItemPopupBase.CloseUpKey, this, e);
                 if (e.AcceptValue) EditValue = e.Value;
-                ToolStripDropDown old = dropDown;
+                // The closed drop-down is left to the collector, not disposed: Mono's modal loop still reads its handle afterwards.
                 dropDown = null;
                 popupControl = null;
-                old.Dispose();
                 ClosedEventArgs c = new ClosedEventArgs(mode);
                 Closed?.Invoke(this, c);
                 Properties.Raise(RepositoryItemPopupBase.ClosedKey, this, c);
