@@ -1109,6 +1109,7 @@ namespace Cadastros
                         _codigoSelecaoClassificacao = null;
                     }
 
+                    CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
                     if (executarFluxoNormal)
                     {
                         if (!string.IsNullOrWhiteSpace(this.CodigoSelecao) && !string.IsNullOrWhiteSpace(this.CodigoSelecaoClassificacao))
@@ -1304,6 +1305,7 @@ namespace Cadastros
                                     this.Text = fselecaoProduto.retornarSelecao(this.CodigoSelecao, this.CodigoSelecaoClassificacao, this.retornoComCodigo);
                                 fselecaoProduto.Dispose();
                             }
+                            CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
                             if (!string.IsNullOrWhiteSpace(CodigoSelecao) && this.DepoisSelecao != null)
                                 this.DepoisSelecao(this, new DepoisSelecaoEA());
 
@@ -1356,6 +1358,7 @@ namespace Cadastros
                     {
                         _codigoSelecao = resultadoSelecao.Item1;
                         _codigoSelecaoClassificacao = resultadoSelecao.Item2;
+                        CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
                         listaInfSelecionado = f.listaInfSelecionados;
                         if (!string.IsNullOrWhiteSpace(CodigoSelecao) && !string.IsNullOrWhiteSpace(this.CodigoSelecaoClassificacao))
                             this.Text = f.retornarSelecao(TabelaSelecao, this.CodigoSelecao, this.CodigoSelecaoClassificacao, this.retornoComCodigo);

@@ -826,6 +826,7 @@ namespace Cadastros.Selecao
                             _codigoSelecao = retorno.Item1;
                             _codigoSelecaoClassificacao = null;
                         }
+                        CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
                         // Both codes are read through the properties, so with PermiteNulo set an
                         // empty code reads as null and counts as no selection.
                         if (!string.IsNullOrWhiteSpace(this.CodigoSelecao) && !string.IsNullOrWhiteSpace(this.CodigoSelecaoClassificacao))
@@ -970,6 +971,7 @@ namespace Cadastros.Selecao
                                     return;
                                 }
 
+                                CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
                                 if (!string.IsNullOrWhiteSpace(this.CodigoSelecao) && !string.IsNullOrWhiteSpace(this.CodigoSelecaoClassificacao))
                                 {
                                     this.Text = selecao.retornarSelecao(TabelaSelecao, CodigoSelecao, CodigoSelecaoClassificacao, this.retornoComCodigo);
@@ -1033,6 +1035,7 @@ namespace Cadastros.Selecao
 
                         _codigoSelecao = retornoSelecao.Item1;
                         _codigoSelecaoClassificacao = retornoSelecao.Item2;
+                        CodigoSelecaoChanged?.Invoke(this, EventArgs.Empty);
                         listaInfSelecionado = selecao.listaInfSelecionados;
 
                         if (!string.IsNullOrWhiteSpace(this.CodigoSelecao) && !string.IsNullOrWhiteSpace(this.CodigoSelecaoClassificacao))
