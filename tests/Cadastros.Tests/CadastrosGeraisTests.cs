@@ -126,5 +126,27 @@ INSERT INTO [operacao] ([id], [descricao], [idnGeraAdiantamento]) VALUES (1, 'VE
                 Assert.Equal(new[] { "22030000", "0302100", "03.021.00", "Cerveja" }, new[] { cest.ncm, cest.cest, cest.cestFormatado, cest.descricao });
             }
         }
+    
+
+        /// <summary>
+        /// "Gerar arquivo para Balança" writes the two products marked for the scale, with the price in force at the branch
+        /// (or the product's own), and keeps the date of the file for the next "only changed" one.
+        /// </summary>
+        [Fact]
+        public void ArquivoDaBalancaTemOsProdutosDaBalanca()
+        {
+            Executar(@"INSERT INTO [produto] ([id], [descricao], [idnRevenda], [ucom], [vuncom], [diasValidade], [idnProdutoBalanca]) VALUES
+  (1, 'QUEIJO MUSSARELA', 1, 'KG', 39.9, 30, 1), (2, 'PAO FRANCES', 1, 'KG', 14.5, 1, 1), (3, 'REFRIGERANTE', 1, 'UN', 8, 0, 0);
+INSERT INTO [ProdutoPreco] ([idProduto], [preco], [dataVigencia], [idFilial]) VALUES (1, 42.9, '2024-01-01 00:00:00', 1);");
+            string arquivo = Path.Combine(banco.Pasta, "balanca.txt");
+            var tela = AbrirPeloPainel<ucGeraArquivoProdutosBalanca>("Gerar arquivo para Balança");
+            Telas.Controle<TextBox>(tela, "tbArquivo").Text = arquivo;
+            var mensagens = Telas.RespondeMensagens(() => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnGerar").PerformClick());
+            tela.ParentForm.Close();
+
+            Assert.Contains(mensagens, m => m.Contains("Arquivo gerado com 2 produto(s)."));
+            Assert.Equal(new[] { "1;QUEIJO MUSSARELA;KG;42.90;30", "2;PAO FRANCES;KG;14.50;1" }, File.ReadAllLines(arquivo));
+            Assert.NotNull(ConfiguracoesNovo.ValorParametro<DateTime?>("dataUltimaGeracaoArquivoBalanca"));
+        }
     }
 }
