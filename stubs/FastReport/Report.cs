@@ -1,6 +1,6 @@
 // Stand-in for the FastReport .NET reporting library: a plain report engine. It keeps the layout file name, the
-// parameters and the registered data; "preparing" lays them out as text lines, which the preview shows and the PDF
-// export writes as a one-page PDF. The report layouts (.frx) are not in the repository; a missing one loads empty.
+// parameters and the registered data; "preparing" lays them out as text lines (the registered rows among them), which
+// the preview shows and the PDF export writes as a one-page PDF. The report layouts (.frx) are not in the repository; a missing one loads empty.
 // A layout's own data (its connections' TableDataSource queries, whose CommandParameters take report parameters)
 // is read at preparing through the connection string the code sets, one line per row.
 using System;
@@ -126,7 +126,10 @@ namespace FastReport
             foreach (var p in parametros)
                 PreparedLines.Add(p.Key + ": " + Convert.ToString(p.Value is byte[] ? "(imagem)" : p.Value, CultureInfo.CurrentCulture));
             foreach (var d in Dictionary.DataSources.Where(d => d.Enabled))
+            {
                 PreparedLines.Add(d.Name + ": " + d.RowCount + " registro(s)");
+                PreparedLines.AddRange(d.Linhas());
+            }
             foreach (var c in Dictionary.Connections)
                 foreach (var t in c.Tabelas)
                 {
@@ -280,6 +283,19 @@ namespace FastReport.Data
         internal object Dados;
 
         public int RowCount => Dados is DataTable t ? t.Rows.Count : Dados is IEnumerable e ? e.Cast<object>().Count() : 0;
+
+        /// <summary>The registered rows, one line each: a table's values, or an object's plain values (text, numbers, dates).</summary>
+        internal IEnumerable<string> Linhas()
+        {
+            if (Dados is DataTable t)
+                return t.Rows.Cast<DataRow>().Select(r => string.Join("  ", r.ItemArray.Select(v => Convert.ToString(v, CultureInfo.CurrentCulture))));
+            if (!(Dados is IEnumerable e))
+                return Enumerable.Empty<string>();
+            return e.Cast<object>().Select(o => string.Join("  ", o.GetType().GetProperties()
+                .Where(p => p.GetIndexParameters().Length == 0 && (Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType) is Type tipo
+                    && (tipo.IsPrimitive || tipo == typeof(string) || tipo == typeof(decimal) || tipo == typeof(DateTime)))
+                .Select(p => Convert.ToString(p.GetValue(o), CultureInfo.CurrentCulture))));
+        }
     }
 
     public class Dictionary

@@ -148,5 +148,44 @@ INSERT INTO [ProdutoPreco] ([idProduto], [preco], [dataVigencia], [idFilial]) VA
             Assert.Equal(new[] { "1;QUEIJO MUSSARELA;KG;42.90;30", "2;PAO FRANCES;KG;14.50;1" }, File.ReadAllLines(arquivo));
             Assert.NotNull(ConfiguracoesNovo.ValorParametro<DateTime?>("dataUltimaGeracaoArquivoBalanca"));
         }
+    
+
+        /// <summary>
+        /// "Relatório Parceiros" of the customers prints them by name, with document, city and phone; the supplier and the
+        /// written-off customer are left out.
+        /// </summary>
+        [Fact]
+        public void RelatorioDeParceirosListaOsClientes()
+        {
+            Executar(@"INSERT INTO [parceiro] ([id], [razaosocial], [fantasia], [tipopessoa], [idnCliente], [idnTransportadora], [idnTecnico], [idnVendedor], [idnFornecedor], [idnBaixado], [cpfcnpj], [idCidade], [telefone]) VALUES
+  (1, 'MERCADO BOM PRECO LTDA', 'BOM PRECO', 'J', 1, 0, 0, 0, 0, 0, '11444777000161', 1, '1133334444'),
+  (2, 'ANA SOUZA', 'ANA', 'F', 1, 0, 0, 0, 0, 0, '52998224725', 1, '11999990000'),
+  (3, 'DISTRIBUIDORA NORTE', 'NORTE', 'J', 0, 0, 0, 0, 1, 0, '11222333000181', 1, NULL),
+  (4, 'CLIENTE ANTIGO', 'ANTIGO', 'F', 1, 0, 0, 0, 0, 1, NULL, NULL, NULL);");
+            string layout = Path.Combine(Application.StartupPath, "Relatorios", "RelatorioParceiros.frx");
+            Directory.CreateDirectory(Path.GetDirectoryName(layout));
+            File.WriteAllText(layout, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report ReportInfo.Name=\"RelatorioParceiros\"/>\n");
+            var tela = AbrirPeloPainel<ucRelatorioParceiros>("Relatório Parceiros");
+            Telas.Controle<ComboBox>(tela, "cbTipo").SelectedItem = "Clientes";
+            string[] impresso = null;
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var preview = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<FastReport.Preview.PreviewControl>().Select(p => new { f, p })).FirstOrDefault();
+                    if (preview == null)
+                        return;
+                    impresso = preview.p.Controls.OfType<TextBox>().Single().Lines;
+                    preview.f.Close();
+                };
+                timer.Start();
+                Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnImprimir").PerformClick()));
+            }
+            tela.ParentForm.Close();
+            File.Delete(layout);
+
+            Assert.Equal(new[] { "RelatorioParceiros", "dscFilialLogada: EMPRESA TESTE LTDA", "tipo: Clientes", "parceiros: 2 registro(s)",
+                "2  ANA SOUZA  ANA  52998224725  SAO PAULO  SP  11999990000  ", "1  MERCADO BOM PRECO LTDA  BOM PRECO  11444777000161  SAO PAULO  SP  1133334444  " }, impresso);
+        }
     }
 }
