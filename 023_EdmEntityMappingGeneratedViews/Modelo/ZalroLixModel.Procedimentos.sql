@@ -33,8 +33,8 @@
 --   OBTER_NUMERO_FILA_PREVENDA 046 PreVendaRepository: next pre-sale queue number of the emitente (NumeracaoPreVenda.proximoNumero).
 --   OBTER_NUMERO_BOLINHA       046 ucCadOrdemCarga.3: the number after the last order-load "ball" given (1 to 600, then 1).
 --   PRODUTO_GRUPOS_FILHOS      046 Funcoes.18: the group and all groups below it (produtoGrupo.idGrupoPai).
---   PRODUTOS_ALTERADOS_BALANCA (no caller): scale products changed, or with a price changed or come into force, since the last
---                              synchronisation.
+--   PRODUTOS_ALTERADOS_BALANCA 046 ucGeraArquivoProdutosBalanca: scale products changed, or with a price changed or come into
+--                              force, since the last synchronisation.
 -- Table functions ([EdmFunction], and raw SQL where named) and their callers:
 --   EstoqueProdutos            (through ESTOQUE_PRODUTOS) the stock per product, classification and account, with the product's
 --                              data, price and cost in force.

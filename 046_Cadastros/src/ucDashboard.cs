@@ -550,8 +550,16 @@ namespace Cadastros
                     dashboardSelecionado.idnConexaoExterna.GetValueOrDefault(false)))
                 return;
 
-            SqlConnectionStringBuilder c = new SqlConnectionStringBuilder(
-                System.Configuration.ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString);
+            // The program's database here is a SQLite file (stubs/SqlServerSQLite), which server parameters can't name and
+            // SqlConnectionStringBuilder can't read: the data source gets the program's connection string as it is.
+            var cnBancoDados = System.Configuration.ConfigurationManager.ConnectionStrings["cnBancoDados"];
+            if (cnBancoDados.ProviderName != "System.Data.SqlClient")
+            {
+                e.ConnectionParameters = new DevExpress.DataAccess.ConnectionParameters.CustomStringConnectionParameters(cnBancoDados.ConnectionString);
+                return;
+            }
+
+            SqlConnectionStringBuilder c = new SqlConnectionStringBuilder(cnBancoDados.ConnectionString);
  
             DevExpress.DataAccess.ConnectionParameters.MsSqlConnectionParameters msSQLConnectionParameters =
                 e.ConnectionParameters as DevExpress.DataAccess.ConnectionParameters.MsSqlConnectionParameters;

@@ -178,5 +178,37 @@ INSERT INTO [DashboardRestricoes] ([idDashboard], [idOperador]) VALUES (2, 1);")
             Assert.Equal(new DateTime(DateTime.Today.AddMonths(-1).Year, DateTime.Today.AddMonths(-1).Month, 1), dashboard.Parameters["dataMesPassado"].Value);
             Assert.Equal(new[] { "Vendas do Mês", "Chart: Vendas por dia", "Grid: Produtos mais vendidos" }, exibido.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
         }
+    
+
+        /// <summary>
+        /// A dashboard whose SQL data source the program points at its own database shows under each item the rows of its
+        /// query, the session's parameter given to the query that takes it.
+        /// </summary>
+        [Fact]
+        public void PainelMostraAsLinhasDasConsultasDosItens()
+        {
+            string xml = "<Dashboard><Title Text=\"Clientes\" /><Parameters><Parameter Name=\"idEmitenteLogado\" /></Parameters><DataSources>"
+                + "<SqlDataSource Name=\"Banco\" ComponentName=\"sqlBanco\"><Connection Name=\"cnBancoDados\" ProviderKey=\"MSSqlServer\"><Parameters>"
+                + "<Parameter Name=\"server\" Value=\"SERVIDOR\" /><Parameter Name=\"database\" Value=\"ZalroLix\" /></Parameters></Connection>"
+                + "<Query Type=\"CustomSqlQuery\" Name=\"Clientes\"><Sql>select razaosocial, cpfcnpj from parceiro where idnCliente = 1 order by razaosocial</Sql></Query>"
+                + "<Query Type=\"CustomSqlQuery\" Name=\"Empresa\"><Parameter Name=\"idEmitente\" Type=\"DevExpress.DataAccess.Expression\">(System.Int32)(?idEmitenteLogado)</Parameter>"
+                + "<Sql>select fantasia from emitente where id = @idEmitente</Sql></Query></SqlDataSource></DataSources>"
+                + "<Items><Card ComponentName=\"cardEmpresa\" Name=\"Empresa\" DataSource=\"sqlBanco\" DataMember=\"Empresa\" />"
+                + "<Grid ComponentName=\"gridClientes\" Name=\"Clientes\" DataSource=\"sqlBanco\" DataMember=\"Clientes\" /></Items></Dashboard>";
+            Executar(@"INSERT INTO [parceiro] ([id], [idnCliente], [idnTransportadora], [idnTecnico], [idnVendedor], [razaosocial], [fantasia], [tipopessoa], [cpfcnpj]) VALUES
+  (1, 1, 0, 0, 0, 'MERCADO BOM PRECO LTDA', 'BOM PRECO', 'J', '11444777000161'), (2, 1, 0, 0, 0, 'ANA SOUZA', 'ANA', 'F', '52998224725'),
+  (3, 0, 0, 0, 0, 'DISTRIBUIDORA NORTE', 'NORTE', 'J', '11222333000181');
+INSERT INTO [DashboardGrupos] ([id], [descricao]) VALUES (1, 'VENDAS');
+INSERT INTO [Dashboard] ([id], [descricao], [idDashboardGrupo], [xml], [idnConexaoExterna]) VALUES (1, 'Clientes', 1, '" + xml + @"', 0);");
+
+            var tela = AbrirTela<ucDashboard>("Cadastros.ucDashboard");
+            var lista = Telas.Controle<DevExpress.XtraBars.Navigation.AccordionControl>(tela, "acControl");
+            lista.PerformClick(lista.Elements.First().Elements.Single(), MouseButtons.Left);
+            string exibido = Telas.Controle<DevExpress.DashboardWin.DashboardViewer>(tela, "dashboardViewer").Controls.OfType<TextBox>().Single().Text;
+            tela.ParentForm.Close();
+
+            Assert.Equal(new[] { "Clientes", "Card: Empresa", "    fantasia", "    EMPRESA TESTE", "Grid: Clientes", "    razaosocial  cpfcnpj",
+                "    ANA SOUZA  52998224725", "    MERCADO BOM PRECO LTDA  11444777000161" }, exibido.Split(new[] { Environment.NewLine }, StringSplitOptions.None));
+        }
     }
 }
