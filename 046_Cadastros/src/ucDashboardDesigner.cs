@@ -174,7 +174,16 @@ namespace Cadastros
         {
             if (conexaoExterna) return;
 
-            var stringBanco = System.Configuration.ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+            // The program's database here is a SQLite file (stubs/SqlServerSQLite), which SqlConnectionStringBuilder can't
+            // read: the data source gets the program's connection string as it is, as in ucDashboard.
+            var cnBancoDados = System.Configuration.ConfigurationManager.ConnectionStrings["cnBancoDados"];
+            if (cnBancoDados.ProviderName != "System.Data.SqlClient")
+            {
+                e.ConnectionParameters = new DevExpress.DataAccess.ConnectionParameters.CustomStringConnectionParameters(cnBancoDados.ConnectionString);
+                return;
+            }
+
+            var stringBanco = cnBancoDados.ConnectionString;
             var somenteStringBanco = new System.Data.SqlClient.SqlConnectionStringBuilder(stringBanco);
 
             // Only a connection string that names a user ID is copied; with integrated security
