@@ -21,6 +21,8 @@ namespace SefazStandIn
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, XElement> autorizados = new Dictionary<string, XElement>();
+        /// <summary>The documents authorised here, by key (their summaries come from them).</summary>
+        private readonly Dictionary<string, XElement> documentos = new Dictionary<string, XElement>();
         private readonly Dictionary<string, List<XElement>> lotes = new Dictionary<string, List<XElement>>();
         private readonly Dictionary<string, XElement> lotesGNRE = new Dictionary<string, XElement>();
         private int sequencia = 1;
@@ -312,7 +314,13 @@ namespace SefazStandIn
                         {
                             nsu++;
                             XNamespace nfe = "http://www.portalfiscal.inf.br/nfe";
+                            // the issuer, issue date, type and value of the document held here (one authorised elsewhere has only its key)
+                            XElement nota;
+                            documentos.TryGetValue(p.Key, out nota);
+                            XElement emit = nota?.Descendants().FirstOrDefault(d => d.Name.LocalName == "emit");
                             XElement res = new XElement(nfe + "resNFe", new XAttribute("versao", "1.01"), new XElement(nfe + "chNFe", p.Key), new XElement(nfe + "CNPJ", p.Key.Substring(6, 14)),
+                                nota == null ? null : new[] { new XElement(nfe + "xNome", Valor(emit, "xNome")), new XElement(nfe + "IE", Valor(emit, "IE")), new XElement(nfe + "dhEmi", Valor(nota, "dhEmi")),
+                                    new XElement(nfe + "tpNF", Valor(nota, "tpNF")), new XElement(nfe + "vNF", Valor(nota, "vNF")), new XElement(nfe + "digVal", Valor(p.Value, "digVal")) },
                                 new XElement(nfe + "dhRecbto", Agora), new XElement(nfe + "nProt", Valor(p.Value, "nProt")), new XElement(nfe + "cSitNFe", "1"));
                             docs.Add(Elemento(ns, "docZip", new XAttribute("NSU", nsu.ToString("000000000000000")), new XAttribute("schema", "resNFe_v1.01.xsd"), Compactar(res.ToString(SaveOptions.DisableFormatting))));
                         }
@@ -386,7 +394,7 @@ namespace SefazStandIn
             XElement prot = Elemento(ns, "prot" + sufixo, new XAttribute("versao", (string)doc.Attribute("versao") ?? (string)inf.Attribute("versao") ?? "1.00"),
                 Elemento(ns, "infProt", Elemento(ns, "tpAmb", Valor(inf, "tpAmb")), Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "ch" + sufixo, chave), Elemento(ns, "dhRecbto", Agora),
                     cStat == "100" ? Elemento(ns, "nProt", Protocolo()) : null, Elemento(ns, "digVal", Valor(doc, "DigestValue")), Elemento(ns, "cStat", cStat), Elemento(ns, "xMotivo", xMotivo)));
-            if (cStat == "100") autorizados[chave] = prot;
+            if (cStat == "100") { autorizados[chave] = prot; documentos[chave] = doc; }
             return prot;
         }
 

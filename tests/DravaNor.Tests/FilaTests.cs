@@ -43,37 +43,42 @@ namespace DravaNor.Tests
             return nota;
         }
 
+        /// <summary>A queued NF-e 4.00 of the branch to a customer: one product, ICMS, cash.</summary>
+        private static int NovaNFe(Servidor s, int numero)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var nota = NovaNota(s, db, "55", numero, 1);
+                nota.idnEmiteNF = true;
+                nota.versaoNFeNFCe = 4;
+                nota.tipodocumento = 1;
+                var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                cliente.cpfcnpj = "98765432000110";
+                cliente.dataCadastro = DateTime.Now;
+                db.parceiro.AddObject(cliente);
+                db.SaveChanges();
+                nota.nfDestinatario = new nfDestinatario { idParceiro = cliente.id, razaosocial = "CLIENTE UM LTDA", logradouro = "RUA B", numero = "20", bairro = "CENTRO", cep = "80000000",
+                    idCidade = s.IdCidade, idPais = 1058, inscricaoestadual = "ISENTO" };
+                var camiseta = new produto { descricao = "CAMISETA" };
+                db.produto.AddObject(camiseta);
+                db.SaveChanges();
+                nota.NFProduto.Add(new NFProduto { idProduto = camiseta.id, codigoProdutoNotaFiscal = "1", descricao = "CAMISETA", ncm = "61091000", cfop = "5102", ucom = "UN", qcom = 2, vuncom = 50, vprod = 100,
+                    utrib = "UN", qtrib = 2, vuntrib = 50, icmscst = "00", icmsorigem = 0, icmsmodalidade = 3, icmavalorbasecalc = 100, icmsaliq = 19, icmsvalor = 19, pisst = "07", cofinscst = "07" });
+                nota.NFTotal = new NFTotal { icmsbasecalculo = 100, icmstotal = 19, icmsprodutosservicos = 100, icmstotalnota = 100 };
+                nota.NFTransporte = new NFTransporte { modalidadefrete = 9 };
+                nota.NFCeFormaPagamento.Add(new NFCeFormaPagamento { formaPagamento = "01", valorInformado = 100, indPag = 0 });
+                db.notafiscal.AddObject(nota);
+                db.SaveChanges();
+                return nota.id;
+            }
+        }
+
         [Fact]
         public void NFePendenteEAssinadaEnviadaETemOProtocoloGuardado()
         {
             using (var s = new Servidor())
             {
-                int idNota;
-                using (var db = new ZalroLixEntities())
-                {
-                    var nota = NovaNota(s, db, "55", 101, 1);
-                    nota.idnEmiteNF = true;
-                    nota.versaoNFeNFCe = 4;
-                    nota.tipodocumento = 1;
-                    var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
-                    cliente.cpfcnpj = "98765432000110";
-                    cliente.dataCadastro = DateTime.Now;
-                    db.parceiro.AddObject(cliente);
-                    db.SaveChanges();
-                    nota.nfDestinatario = new nfDestinatario { idParceiro = cliente.id, razaosocial = "CLIENTE UM LTDA", logradouro = "RUA B", numero = "20", bairro = "CENTRO", cep = "80000000",
-                        idCidade = s.IdCidade, idPais = 1058, inscricaoestadual = "ISENTO" };
-                    var camiseta = new produto { descricao = "CAMISETA" };
-                    db.produto.AddObject(camiseta);
-                    db.SaveChanges();
-                    nota.NFProduto.Add(new NFProduto { idProduto = camiseta.id, codigoProdutoNotaFiscal = "1", descricao = "CAMISETA", ncm = "61091000", cfop = "5102", ucom = "UN", qcom = 2, vuncom = 50, vprod = 100,
-                        utrib = "UN", qtrib = 2, vuntrib = 50, icmscst = "00", icmsorigem = 0, icmsmodalidade = 3, icmavalorbasecalc = 100, icmsaliq = 19, icmsvalor = 19, pisst = "07", cofinscst = "07" });
-                    nota.NFTotal = new NFTotal { icmsbasecalculo = 100, icmstotal = 19, icmsprodutosservicos = 100, icmstotalnota = 100 };
-                    nota.NFTransporte = new NFTransporte { modalidadefrete = 9 };
-                    nota.NFCeFormaPagamento.Add(new NFCeFormaPagamento { formaPagamento = "01", valorInformado = 100, indPag = 0 });
-                    db.notafiscal.AddObject(nota);
-                    db.SaveChanges();
-                    idNota = nota.id;
-                }
+                int idNota = NovaNFe(s, 101);
 
                 s.ProcessarFila();
                 object recibos = s.Executar("bwVerificaStatusNotas", concluir: false);
@@ -250,6 +255,35 @@ namespace DravaNor.Tests
                     var proxima = db.MDeConsultaNFe.Single(c => c.id != idConsulta);
                     Assert.Equal(1, proxima.acao);
                     Assert.Equal("000000000000001", proxima.ultNSU);
+                }
+            }
+        }
+
+        [Fact]
+        public void ResumoDaNotaDistribuidaTrazEmitenteEmissaoTipoEValor()
+        {
+            using (var s = new Servidor())
+            {
+                NovaNFe(s, 102);
+                s.ProcessarFila();
+                s.Executar("bwStatusNotas", s.Executar("bwVerificaStatusNotas", concluir: false));
+                using (var db = new ZalroLixEntities())
+                {
+                    db.MDeConsultaNFe.AddObject(new MDeConsultaNFe { acao = 1, tpAmb = 2, xServ = "CONSULTAR NFE DEST", CNPJ = "12345678000195", idEmitente = s.IdEmitente, ultNSU = "000000000000000", indNFe = 0, indEmi = 0 });
+                    db.SaveChanges();
+                }
+
+                s.ProcessarFila();
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var recebida = db.MDeNotas.Single();
+                    Assert.Equal("EMPRESA TESTE LTDA", recebida.razaoSocialEmitente);
+                    Assert.Equal("9012345678", recebida.inscricaoEstadualEmitente);
+                    Assert.Equal(DateTime.Today, recebida.dataEmissao.Value.Date);
+                    Assert.Equal(1, recebida.tipoNFe);
+                    Assert.Equal(100m, recebida.valorTotalNFe);
+                    Assert.False(string.IsNullOrEmpty(recebida.digestValue));
                 }
             }
         }
