@@ -106,6 +106,8 @@ CREATE TABLE [AgendaCompromissos] (
     [idOrdemServico] INTEGER,
     [idContato] INTEGER
 );
+CREATE TRIGGER [AgendaCompromissos_dataUltimaAlteracao_insert] AFTER INSERT ON [AgendaCompromissos] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [AgendaCompromissos] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [AgendaCompromissos_dataUltimaAlteracao_update] AFTER UPDATE ON [AgendaCompromissos] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [AgendaCompromissos] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [AgendaCompromissosAnimal] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idAgendaCompromissos] INTEGER NOT NULL,
@@ -1074,6 +1076,8 @@ CREATE TABLE [CondicaoPagamento] (
     [idnConsiderarVencimentoNaEntrega] BIT,
     [idnConsiderarFeriados] BIT
 );
+CREATE TRIGGER [CondicaoPagamento_dataUltimaAlteracao_insert] AFTER INSERT ON [CondicaoPagamento] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [CondicaoPagamento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [CondicaoPagamento_dataUltimaAlteracao_update] AFTER UPDATE ON [CondicaoPagamento] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [CondicaoPagamento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [CondicaoPagamentoEspecifico] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idCondicaoPagamento] INTEGER NOT NULL,
@@ -1111,6 +1115,8 @@ CREATE TABLE [Condicional] (
     [valorDesconto] NUMERIC,
     [Condicional_parceiro1_id] INTEGER
 );
+CREATE TRIGGER [Condicional_dataUltimaAlteracao_insert] AFTER INSERT ON [Condicional] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Condicional] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [Condicional_dataUltimaAlteracao_update] AFTER UPDATE ON [Condicional] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Condicional] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [CondicionalDevolucao] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idCondicional] INTEGER,
@@ -1245,6 +1251,8 @@ CREATE TABLE [Consignacao] (
     [valorTotal] NUMERIC,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [Consignacao_dataUltimaAlteracao_insert] AFTER INSERT ON [Consignacao] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Consignacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [Consignacao_dataUltimaAlteracao_update] AFTER UPDATE ON [Consignacao] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Consignacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ConsignacaoProduto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idConsignacao] INTEGER,
@@ -1381,6 +1389,8 @@ CREATE TABLE [Contatos] (
     [idVendedorApp] INTEGER,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [Contatos_dataUltimaAlteracao_insert] AFTER INSERT ON [Contatos] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Contatos] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [Contatos_dataUltimaAlteracao_update] AFTER UPDATE ON [Contatos] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Contatos] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ContingenciaNFe] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [dataInicio] DATETIME,
@@ -1613,6 +1623,8 @@ CREATE TABLE [DadosGrid] (
     [dataCadastro] DATETIME,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [DadosGrid_dataUltimaAlteracao_insert] AFTER INSERT ON [DadosGrid] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [DadosGrid] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [DadosGrid_dataUltimaAlteracao_update] AFTER UPDATE ON [DadosGrid] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [DadosGrid] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [DadosSintegraCF] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [numeroReducoes] TEXT COLLATE NOCASE,
@@ -1877,6 +1889,8 @@ CREATE TABLE [EmitenteIntegracaoDelivery] (
     [email] TEXT COLLATE NOCASE,
     [apikey] TEXT COLLATE NOCASE
 );
+CREATE TRIGGER [EmitenteIntegracaoDelivery_dataUltimaAlteracao_insert] AFTER INSERT ON [EmitenteIntegracaoDelivery] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [EmitenteIntegracaoDelivery] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [EmitenteIntegracaoDelivery_dataUltimaAlteracao_update] AFTER UPDATE ON [EmitenteIntegracaoDelivery] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [EmitenteIntegracaoDelivery] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [EmitenteSeguradora] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idEmitente] INTEGER,
@@ -2164,6 +2178,8 @@ CREATE TABLE [Fatura] (
     [idOrdemServicoCusto] INTEGER,
     [Fatura_tiposEquipamentos_id] INTEGER
 );
+CREATE TRIGGER [Fatura_dataUltimaAlteracao_insert] AFTER INSERT ON [Fatura] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Fatura] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [Fatura_dataUltimaAlteracao_update] AFTER UPDATE ON [Fatura] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Fatura] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [FaturaCentroCusto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idFatura] INTEGER NOT NULL,
@@ -2345,6 +2361,8 @@ CREATE TABLE [FormaPagamento] (
     [idCartaoProduto] INTEGER,
     [idnPix] BIT
 );
+CREATE TRIGGER [FormaPagamento_dataUltimaAlteracao_insert] AFTER INSERT ON [FormaPagamento] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [FormaPagamento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [FormaPagamento_dataUltimaAlteracao_update] AFTER UPDATE ON [FormaPagamento] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [FormaPagamento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [FormasCartonagem] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [descricao] TEXT COLLATE NOCASE NOT NULL,
@@ -2550,6 +2568,8 @@ CREATE TABLE [GrupoServico] (
     [nivel] INTEGER,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [GrupoServico_dataUltimaAlteracao_insert] AFTER INSERT ON [GrupoServico] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [GrupoServico] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [GrupoServico_dataUltimaAlteracao_update] AFTER UPDATE ON [GrupoServico] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [GrupoServico] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [GrupoTributario] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [descricao] TEXT COLLATE NOCASE NOT NULL
@@ -2608,6 +2628,8 @@ CREATE TABLE [LayoutTelas] (
     [dataCadastro] DATETIME,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [LayoutTelas_dataUltimaAlteracao_insert] AFTER INSERT ON [LayoutTelas] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [LayoutTelas] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [LayoutTelas_dataUltimaAlteracao_update] AFTER UPDATE ON [LayoutTelas] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [LayoutTelas] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [LicencaTipo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [descricao] TEXT COLLATE NOCASE NOT NULL,
@@ -4711,6 +4733,8 @@ CREATE TABLE [OrdemServico] (
     [valorISSRetidoServico] NUMERIC,
     [OrdemServico_parceiro1_id] INTEGER
 );
+CREATE TRIGGER [OrdemServico_dataUltimaAlteracao_insert] AFTER INSERT ON [OrdemServico] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [OrdemServico] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [OrdemServico_dataUltimaAlteracao_update] AFTER UPDATE ON [OrdemServico] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [OrdemServico] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [OrdemServicoAnimalServicos] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idAnimal] INTEGER NOT NULL,
@@ -5246,6 +5270,8 @@ CREATE TABLE [ParceiroLicenca] (
     [dataUltimaAlteracao] DATETIME,
     [idOperadorAlteracao] INTEGER
 );
+CREATE TRIGGER [ParceiroLicenca_dataUltimaAlteracao_insert] AFTER INSERT ON [ParceiroLicenca] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ParceiroLicenca] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [ParceiroLicenca_dataUltimaAlteracao_update] AFTER UPDATE ON [ParceiroLicenca] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ParceiroLicenca] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ParceiroLicencaProduto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idParceiroLicenca] INTEGER NOT NULL,
@@ -5723,6 +5749,8 @@ CREATE TABLE [Preco] (
     [idnUtilizaNoApp] BIT,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [Preco_dataUltimaAlteracao_insert] AFTER INSERT ON [Preco] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Preco] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [Preco_dataUltimaAlteracao_update] AFTER UPDATE ON [Preco] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Preco] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [PrecoCustoCalculado] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idProduto] INTEGER,
@@ -5764,6 +5792,8 @@ CREATE TABLE [PrecoVariacao] (
     [idnPrecoFixo] BIT,
     [idnLimitarAoPrecoTabela] BIT
 );
+CREATE TRIGGER [PrecoVariacao_dataUltimaAlteracao_insert] AFTER INSERT ON [PrecoVariacao] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [PrecoVariacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [PrecoVariacao_dataUltimaAlteracao_update] AFTER UPDATE ON [PrecoVariacao] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [PrecoVariacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [PrecoVariacaoProduto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idPrecoVariacao] INTEGER NOT NULL,
@@ -5773,6 +5803,8 @@ CREATE TABLE [PrecoVariacaoProduto] (
     [precoMinimoFixo] NUMERIC,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [PrecoVariacaoProduto_dataUltimaAlteracao_insert] AFTER INSERT ON [PrecoVariacaoProduto] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [PrecoVariacaoProduto] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [PrecoVariacaoProduto_dataUltimaAlteracao_update] AFTER UPDATE ON [PrecoVariacaoProduto] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [PrecoVariacaoProduto] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ProdutoArquivos] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idProduto] INTEGER NOT NULL,
@@ -5873,6 +5905,8 @@ CREATE TABLE [ProdutoClassificacao] (
     [descricaoPesquisa] TEXT COLLATE NOCASE,
     [anexo] TEXT COLLATE NOCASE
 );
+CREATE TRIGGER [ProdutoClassificacao_dataUltimaAlteracao_insert] AFTER INSERT ON [ProdutoClassificacao] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoClassificacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [ProdutoClassificacao_dataUltimaAlteracao_update] AFTER UPDATE ON [ProdutoClassificacao] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoClassificacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ProdutoCodigoBarras] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idProduto] INTEGER NOT NULL,
@@ -5882,6 +5916,8 @@ CREATE TABLE [ProdutoCodigoBarras] (
     [dataCadastro] DATETIME NOT NULL,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [ProdutoCodigoBarras_dataUltimaAlteracao_insert] AFTER INSERT ON [ProdutoCodigoBarras] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoCodigoBarras] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [ProdutoCodigoBarras_dataUltimaAlteracao_update] AFTER UPDATE ON [ProdutoCodigoBarras] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoCodigoBarras] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ProdutoCombustivelOrigem] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idProduto] INTEGER NOT NULL,
@@ -5895,6 +5931,8 @@ CREATE TABLE [ProdutoComplemento] (
     [valor] NUMERIC NOT NULL,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [ProdutoComplemento_dataUltimaAlteracao_insert] AFTER INSERT ON [ProdutoComplemento] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoComplemento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [ProdutoComplemento_dataUltimaAlteracao_update] AFTER UPDATE ON [ProdutoComplemento] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoComplemento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ProdutoComplementoGrupo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idProdutoComplemento] INTEGER NOT NULL,
@@ -6111,6 +6149,8 @@ CREATE TABLE [ProdutoObservacao] (
     [descricao] TEXT COLLATE NOCASE NOT NULL,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [ProdutoObservacao_dataUltimaAlteracao_insert] AFTER INSERT ON [ProdutoObservacao] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoObservacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [ProdutoObservacao_dataUltimaAlteracao_update] AFTER UPDATE ON [ProdutoObservacao] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoObservacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ProdutoObservacaoGrupo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idProdutoObservacao] INTEGER NOT NULL,
@@ -6138,6 +6178,8 @@ CREATE TABLE [ProdutoPreco] (
     [idOperador] INTEGER,
     [ProdutoPreco_estoqueAjustes_id] INTEGER
 );
+CREATE TRIGGER [ProdutoPreco_dataUltimaAlteracao_insert] AFTER INSERT ON [ProdutoPreco] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoPreco] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [ProdutoPreco_dataUltimaAlteracao_update] AFTER UPDATE ON [ProdutoPreco] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProdutoPreco] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ProdutoRelacaokWp] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [kWpInicial] NUMERIC NOT NULL,
@@ -6175,6 +6217,8 @@ CREATE TABLE [ProgramaFidelidade] (
     [idnCancelado] BIT,
     [ProgramaFidelidade_OrdemServico_id] INTEGER
 );
+CREATE TRIGGER [ProgramaFidelidade_dataUltimaAlteracao_insert] AFTER INSERT ON [ProgramaFidelidade] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProgramaFidelidade] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [ProgramaFidelidade_dataUltimaAlteracao_update] AFTER UPDATE ON [ProgramaFidelidade] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [ProgramaFidelidade] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [RecebimentosPreVenda] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idPedidoProduto] INTEGER,
@@ -6517,6 +6561,8 @@ CREATE TABLE [Servico] (
     [idnUtilizaNoApp] BIT,
     [idnHabilitaCampoPrecoAppOSTransporte] BIT
 );
+CREATE TRIGGER [Servico_dataUltimaAlteracao_insert] AFTER INSERT ON [Servico] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Servico] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [Servico_dataUltimaAlteracao_update] AFTER UPDATE ON [Servico] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Servico] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [ServicoContrato] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [descricao] TEXT COLLATE NOCASE NOT NULL,
@@ -7789,6 +7835,8 @@ CREATE TABLE [emitente] (
     [idCidade] INTEGER NOT NULL,
     [telefone] TEXT COLLATE NOCASE NOT NULL
 );
+CREATE TRIGGER [emitente_dataUltimaAlteracao_insert] AFTER INSERT ON [emitente] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [emitente] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [emitente_dataUltimaAlteracao_update] AFTER UPDATE ON [emitente] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [emitente] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [emitenteIntegracaoEcommerce] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idEmitente] INTEGER NOT NULL,
@@ -8658,6 +8706,8 @@ CREATE TABLE [notafiscal] (
     [idnEmailAvulso] BIT,
     [notafiscal_parceiro1_id] INTEGER
 );
+CREATE TRIGGER [notafiscal_dataUltimaAlteracao_insert] AFTER INSERT ON [notafiscal] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [notafiscal] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [notafiscal_dataUltimaAlteracao_update] AFTER UPDATE ON [notafiscal] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [notafiscal] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [numeracaoCTe] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idFilial] INTEGER NOT NULL,
@@ -8834,6 +8884,8 @@ CREATE TABLE [operacao] (
     [idnUtilizarImpostoNFSeAPI] BIT,
     [operacao_operacao_id] INTEGER
 );
+CREATE TRIGGER [operacao_dataUltimaAlteracao_insert] AFTER INSERT ON [operacao] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [operacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [operacao_dataUltimaAlteracao_update] AFTER UPDATE ON [operacao] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [operacao] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [pais] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [descricao] TEXT COLLATE NOCASE NOT NULL,
@@ -9000,6 +9052,8 @@ CREATE TABLE [parceiro] (
     [email] TEXT COLLATE NOCASE,
     [parceiro_cidadeEntrega_id] INTEGER
 );
+CREATE TRIGGER [parceiro_dataUltimaAlteracao_insert] AFTER INSERT ON [parceiro] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [parceiro] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [parceiro_dataUltimaAlteracao_update] AFTER UPDATE ON [parceiro] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [parceiro] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [parceiroAlteracoes] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idParceiro] INTEGER NOT NULL,
@@ -9012,6 +9066,8 @@ CREATE TABLE [parceiroGrupo] (
     [descricao] TEXT COLLATE NOCASE NOT NULL,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [parceiroGrupo_dataUltimaAlteracao_insert] AFTER INSERT ON [parceiroGrupo] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [parceiroGrupo] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [parceiroGrupo_dataUltimaAlteracao_update] AFTER UPDATE ON [parceiroGrupo] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [parceiroGrupo] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [parceiroIntegracao] (
     [id] INTEGER NOT NULL,
     [idParceiro] INTEGER NOT NULL,
@@ -9091,6 +9147,8 @@ CREATE TABLE [pedido] (
     [qtdParcelasCartao] INTEGER,
     [nsuCartao] TEXT COLLATE NOCASE
 );
+CREATE TRIGGER [pedido_dataUltimaAlteracao_insert] AFTER INSERT ON [pedido] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [pedido] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [pedido_dataUltimaAlteracao_update] AFTER UPDATE ON [pedido] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [pedido] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [pedidoFaturado] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idPedido] INTEGER,
@@ -9377,6 +9435,8 @@ CREATE TABLE [produto] (
     [produto_CodigosIBPTNovo_id] INTEGER,
     [produto_NFSeServicos_id] INTEGER
 );
+CREATE TRIGGER [produto_dataUltimaAlteracao_insert] AFTER INSERT ON [produto] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [produto] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [produto_dataUltimaAlteracao_update] AFTER UPDATE ON [produto] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [produto] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [produtoAlteracoes] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idProduto] INTEGER,
@@ -9416,6 +9476,8 @@ CREATE TABLE [produtoGrupo] (
     [idnExigirCodigoBarraProducaoOrdemCarga] BIT,
     [produtoGrupo_produtoGrupo_id] INTEGER
 );
+CREATE TRIGGER [produtoGrupo_dataUltimaAlteracao_insert] AFTER INSERT ON [produtoGrupo] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [produtoGrupo] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [produtoGrupo_dataUltimaAlteracao_update] AFTER UPDATE ON [produtoGrupo] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [produtoGrupo] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [produtoPedidoDevolucao] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idPedidoProduto] INTEGER NOT NULL,
@@ -9431,6 +9493,8 @@ CREATE TABLE [produtoUnidade] (
     [fatorConversao] NUMERIC NOT NULL,
     [dataUltimaAlteracao] DATETIME
 );
+CREATE TRIGGER [produtoUnidade_dataUltimaAlteracao_insert] AFTER INSERT ON [produtoUnidade] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [produtoUnidade] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [produtoUnidade_dataUltimaAlteracao_update] AFTER UPDATE ON [produtoUnidade] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [produtoUnidade] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [produtoimposto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [cst] TEXT COLLATE NOCASE,
@@ -9678,6 +9742,8 @@ CREATE TABLE [veiculoAbastecimento] (
     [idEstoqueAjuste] INTEGER,
     [idViagemTransporte] INTEGER
 );
+CREATE TRIGGER [veiculoAbastecimento_dataUltimaAlteracao_insert] AFTER INSERT ON [veiculoAbastecimento] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [veiculoAbastecimento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
+CREATE TRIGGER [veiculoAbastecimento_dataUltimaAlteracao_update] AFTER UPDATE ON [veiculoAbastecimento] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [veiculoAbastecimento] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [veiculoConjunto] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [descricao] TEXT COLLATE NOCASE,

@@ -125,6 +125,22 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void PedidoEnviadoPeloParceiroListadoNaSincronizacaoSeguinte()
+        {
+            using (var s = Novo())
+            {
+                s.PostOk("api/Orders/SendOrders", new { palavraChave = Chave, Pedidos = new[] { Pedido4aw("EC-3") } });
+
+                // SendOrders writes no stamp: the database's gives the order its last change.
+                var (status, corpo) = s.Enviar(HttpMethod.Get, "api/Orders/GetOrders",
+                    new { palavraChave = Chave, idFilial = 1, idOperacao = 4, dataUltimaSincronizacao = DateTime.Now.AddHours(-1) });
+
+                Assert.Equal(HttpStatusCode.OK, status);
+                Assert.Equal(s.Consultar("SELECT numeroPedido FROM pedido WHERE numeroPedidoEcommerce = 'EC-3'").ToString(), (string)corpo.Single()["codeOrder"]);
+            }
+        }
+
+        [Fact]
         public void OrdemDeServicoDoAppEConsultaDoParceiro()
         {
             using (var s = Novo())

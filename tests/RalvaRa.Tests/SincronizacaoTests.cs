@@ -58,8 +58,9 @@ namespace RalvaRa.Tests
                     Parceiros = new[] { new { id = 1, razaoSocial = "Oficina Boa", fantasia = "Boa", cpfCnpj = "11222333000181", idnCliente = true, idCidade = 1 } }
                 };
 
+                // The second answer also lists it among the partners changed since the date sent.
                 int primeiro = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
-                int segundo = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
+                int segundo = s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Where(c => (string)c["razaoSocial"] == "Oficina Boa").Select(c => (int)c["idBD"]).Distinct().Single();
 
                 Assert.Equal(primeiro, segundo);
                 Assert.Equal(1L, s.Consultar("SELECT COUNT(*) FROM parceiro WHERE razaosocial = 'Oficina Boa'"));

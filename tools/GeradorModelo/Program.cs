@@ -606,8 +606,20 @@ namespace GeradorModelo
                 sql.AppendLine("CREATE TABLE [" + NomeEdm(t) + "] (");
                 sql.AppendLine(string.Join(",\n", colunas));
                 sql.AppendLine(");");
+                if (Escalares(t).Any(p => Coluna(p) == "dataUltimaAlteracao"))
+                    sql.Append(CarimboAlteracao(NomeEdm(t)));
             }
             return sql.ToString();
+        }
+
+        // The last-change stamp that the database kept itself and the "changed since" reads (GetModify, GetOrders) list rows
+        // by: the time of the insert, when the row brings none, and of each update that doesn't set it or clears it (as the
+        // app's order edit in 032 does).
+        private static string CarimboAlteracao(string tabela)
+        {
+            string carimbo = " BEGIN UPDATE [" + tabela + "] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;\n";
+            return "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_insert] AFTER INSERT ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS NULL" + carimbo +
+                "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_update] AFTER UPDATE ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL" + carimbo;
         }
 
         // ---- assembly attributes ----
