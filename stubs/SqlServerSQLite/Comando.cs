@@ -55,7 +55,7 @@ namespace SqlServerSQLite
                 throw new InvalidOperationException("A conexão do comando não foi definida.");
             var interno = new SQLiteCommand(conexao.Interna) { CommandTimeout = CommandTimeout, Transaction = transacao?.Interna };
             string texto = CommandType == CommandType.StoredProcedure ? "EXEC " + CommandText : CommandText;
-            interno.CommandText = ModulosSql.Expandir(TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna)), nome => conexao.Modulo(nome, transacao?.Interna));
+            interno.CommandText = ModulosSql.Expandir(TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna), (tabela, coluna) => conexao.ColunaExiste(tabela, coluna, transacao?.Interna)), nome => conexao.Modulo(nome, transacao?.Interna));
             foreach (DbParameter p in parametros)
             {
                 object valor = p.Value ?? DBNull.Value;
@@ -105,7 +105,13 @@ namespace SqlServerSQLite
         public override object ExecuteScalar()
         {
             using (var interno = Preparar())
-                return interno.ExecuteScalar();
+            {
+                object valor = interno.ExecuteScalar();
+                // SQL Server's bit comes back as a Boolean: a SELECT whose first column is CAST(... AS bit).
+                if (valor is long n && System.Text.RegularExpressions.Regex.IsMatch(interno.CommandText, @"^\s*SELECT\s+CAST\s*\((?:[^()]|\([^()]*\))*\s+AS\s+BIT\s*\)", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                    return n != 0;
+                return valor;
+            }
         }
 
         private sealed class ColecaoParametros : DbParameterCollection

@@ -94,6 +94,16 @@ namespace SqlServerSQLite
                 return Convert.ToInt64(comando.ExecuteScalar()) > 0;
             }
         }
+
+        internal bool ColunaExiste(string tabela, string coluna, SQLiteTransaction transacao)
+        {
+            using (var comando = new SQLiteCommand("SELECT COUNT(*) FROM pragma_table_info(@tabela) WHERE name = @coluna COLLATE NOCASE", Interna, transacao))
+            {
+                comando.Parameters.AddWithValue("@tabela", tabela);
+                comando.Parameters.AddWithValue("@coluna", coluna);
+                return Convert.ToInt64(comando.ExecuteScalar()) > 0;
+            }
+        }
     }
 
     public sealed class TransacaoSqlServerSQLite : DbTransaction

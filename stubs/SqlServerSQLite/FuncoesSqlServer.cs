@@ -68,6 +68,29 @@ namespace SqlServerSQLite
             }
         }
 
+        // The number of part boundaries crossed from the second argument to the third, as SQL Server counts them.
+        [SQLiteFunction(Name = "DATEDIFF", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public sealed class DateDiff : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                DateTime? inicio = Data(args[1]), fim = Data(args[2]);
+                if (!inicio.HasValue || !fim.HasValue)
+                    return DBNull.Value;
+                DateTime a = inicio.Value, b = fim.Value;
+                switch (Convert.ToString(args[0]).ToLowerInvariant())
+                {
+                    case "year": case "yy": case "yyyy": return (long)(b.Year - a.Year);
+                    case "month": case "mm": case "m": return (long)((b.Year - a.Year) * 12 + b.Month - a.Month);
+                    case "day": case "dd": case "d": return (long)(b.Date - a.Date).TotalDays;
+                    case "hour": case "hh": return b.Ticks / TimeSpan.TicksPerHour - a.Ticks / TimeSpan.TicksPerHour;
+                    case "minute": case "mi": case "n": return b.Ticks / TimeSpan.TicksPerMinute - a.Ticks / TimeSpan.TicksPerMinute;
+                    case "second": case "ss": case "s": return b.Ticks / TimeSpan.TicksPerSecond - a.Ticks / TimeSpan.TicksPerSecond;
+                    default: throw new ArgumentException("Parte de data não suportada: " + args[0]);
+                }
+            }
+        }
+
         [SQLiteFunction(Name = "TruncateTime", Arguments = 1, FuncType = FunctionType.Scalar)]
         public sealed class TruncateTime : SQLiteFunction
         {

@@ -9,7 +9,7 @@ namespace SqlServerSQLite
     {
         private const RegexOptions Opcoes = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
 
-        private static readonly Regex SeObjeto = new Regex(@"^\s*IF\s+OBJECT_ID\s*\(\s*N?'(?:\w+\.)?\[?(\w+)\]?'\s*(?:,\s*N?'\w+'\s*)?\)\s+IS\s+(NOT\s+)?NULL\s+(.*?)\s+ELSE\s+(.*)$", Opcoes | RegexOptions.Singleline);
+        private static readonly Regex SeObjeto = new Regex(@"^\s*IF\s+(?:OBJECT_ID\s*\(\s*N?'(?:\w+\.)?\[?(\w+)\]?'\s*(?:,\s*N?'\w+'\s*)?\)|COL_LENGTH\s*\(\s*N?'(?:\w+\.)?\[?(\w+)\]?'\s*,\s*N?'\[?(\w+)\]?'\s*\))\s+IS\s+(NOT\s+)?NULL\s+(.*?)\s+ELSE\s+(.*)$", Opcoes | RegexOptions.Singleline);
         private static readonly Regex Top = new Regex(@"\bTOP\s*(?:\(\s*(@?\w+)\s*\)|(\d+))\s*", Opcoes);
         private static readonly Regex DeleteTop = new Regex(@"^\s*DELETE\s+TOP\s*\(\s*(@?\w+)\s*\)\s+FROM\s+([\w\[\]\.]+)\s*(.*)$", Opcoes | RegexOptions.Singleline);
         private static readonly Regex Output = new Regex(@"\s+OUTPUT\s+((?:inserted|deleted)\.\w+(?:\s*,\s*(?:inserted|deleted)\.\w+)*)", Opcoes);
@@ -20,8 +20,8 @@ namespace SqlServerSQLite
         // STUFF((SELECT DISTINCT 'sep' + expr FROM ... FOR XML PATH('')), 1, n, ''): the distinct values joined by sep
         private static readonly Regex ListaXml = new Regex(@"\bSTUFF\s*\(\s*\(\s*SELECT\s+DISTINCT\s+'([^']*)'\s*\+\s*(.+?)\s+FROM\s+(.+?)\s+FOR\s+XML\s+PATH\s*\(\s*''\s*\)\s*\)\s*,\s*1\s*,\s*\d+\s*,\s*''\s*\)", Opcoes | RegexOptions.Singleline);
 
-        /// <summary>Translates one T-SQL batch; <paramref name="tabelaExiste"/> answers OBJECT_ID tests.</summary>
-        public static string Traduzir(string sql, Func<string, bool> tabelaExiste)
+        /// <summary>Translates one T-SQL batch; <paramref name="tabelaExiste"/> answers OBJECT_ID tests, <paramref name="colunaExiste"/> COL_LENGTH tests.</summary>
+        public static string Traduzir(string sql, Func<string, bool> tabelaExiste, Func<string, string, bool> colunaExiste = null)
         {
             if (string.IsNullOrEmpty(sql))
                 return sql;
@@ -29,10 +29,10 @@ namespace SqlServerSQLite
             var se = SeObjeto.Match(sql);
             if (se.Success)
             {
-                bool nulo = !tabelaExiste(se.Groups[1].Value);
-                if (se.Groups[2].Success)
+                bool nulo = se.Groups[1].Success ? !tabelaExiste(se.Groups[1].Value) : !colunaExiste(se.Groups[2].Value, se.Groups[3].Value);
+                if (se.Groups[4].Success)
                     nulo = !nulo;
-                return Traduzir(nulo ? se.Groups[3].Value : se.Groups[4].Value, tabelaExiste);
+                return Traduzir(nulo ? se.Groups[5].Value : se.Groups[6].Value, tabelaExiste, colunaExiste);
             }
 
             sql = Esquema.Replace(sql, "");
@@ -59,8 +59,12 @@ namespace SqlServerSQLite
                 sql = sql.Remove(output.Index, output.Length).TrimEnd(' ', ';', '\r', '\n', '\t') + " RETURNING " + colunas;
             }
 
+            // The TOP of the batch's SELECT, or of the main SELECT after WITH's common table expressions (outside their parentheses).
             var top = Top.Match(sql);
-            if (top.Success && Regex.IsMatch(sql, @"^\s*SELECT\b", Opcoes))
+            if (Regex.IsMatch(sql, @"^\s*WITH\b", Opcoes))
+                while (top.Success && sql.Substring(0, top.Index).Split('(').Length != sql.Substring(0, top.Index).Split(')').Length)
+                    top = top.NextMatch();
+            if (top.Success && Regex.IsMatch(sql, @"^\s*(SELECT|WITH)\b", Opcoes))
             {
                 string limite = top.Groups[1].Success ? top.Groups[1].Value : top.Groups[2].Value;
                 sql = sql.Remove(top.Index, top.Length).TrimEnd(' ', ';', '\r', '\n', '\t') + " LIMIT " + limite;

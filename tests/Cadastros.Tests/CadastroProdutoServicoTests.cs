@@ -128,6 +128,34 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void ConsultaDeProdutosListaOsCadastrados()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                db.produto.AddObject(produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true));
+                db.produto.AddObject(produto.Createproduto(0, "PORCA SEXTAVADA 10MM", true));
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false };
+                db.Operador.AddObject(operador);
+                db.SaveChanges();
+                // The operator's setting "show the stock of the consult" lists the stock kept by the cache.
+                var configuracao = OperadorConfiguracoes.CreateOperadorConfiguracoes(0, operador.id);
+                configuracao.idnExibirEstoqueConsultaProduto = true;
+                db.OperadorConfiguracoes.AddObject(configuracao);
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+            }
+
+            // Its constructor asks for the search column (IF COL_LENGTH ...) and lists with TOP n after WITH's tables.
+            ucConsProduto4 tela = null;
+            var mensagens = RespondeMensagens(() => tela = AbrirTela<ucConsProduto4>("Cadastros.ucConsProduto4, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+            ConfiguracaoOperador.OperadorLogado = null;
+
+            Assert.True(tela.tbl != null, string.Join(" | ", mensagens));
+            Assert.Equal(new[] { "PARAFUSO SEXTAVADO 10MM", "PORCA SEXTAVADA 10MM" }, tela.tbl.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["descricao"]).OrderBy(d => d));
+            Assert.True(tela.usarColunaPesquisaBanco);
+        }
+
+        [Fact]
         public void ProdutoSemDescricaoNaoEGravado()
         {
             var tela = AbrirTela<ucCadProduto>("Cadastros.ucCadProduto, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
