@@ -3154,12 +3154,11 @@ CREATE TABLE [NFDocumentoReferenciado] (
     [nCOO] TEXT COLLATE NOCASE
 );
 CREATE TABLE [NFDuplicata] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idNotaFiscal] INTEGER NOT NULL,
     [numero] TEXT COLLATE NOCASE NOT NULL,
     [datavenc] DATETIME NOT NULL,
-    [valor] NUMERIC NOT NULL,
-    PRIMARY KEY ([id], [idNotaFiscal])
+    [valor] NUMERIC NOT NULL
 );
 CREATE TABLE [NFEntrega] (
     [idNotaFiscal] INTEGER NOT NULL,
@@ -9069,11 +9068,10 @@ CREATE TABLE [parceiroGrupo] (
 CREATE TRIGGER [parceiroGrupo_dataUltimaAlteracao_insert] AFTER INSERT ON [parceiroGrupo] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [parceiroGrupo] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TRIGGER [parceiroGrupo_dataUltimaAlteracao_update] AFTER UPDATE ON [parceiroGrupo] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [parceiroGrupo] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TABLE [parceiroIntegracao] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idParceiro] INTEGER NOT NULL,
     [idParceiroPlataforma] TEXT COLLATE NOCASE NOT NULL,
-    [Plataforma] TEXT COLLATE NOCASE NOT NULL,
-    PRIMARY KEY ([id], [idParceiro], [idParceiroPlataforma], [Plataforma])
+    [Plataforma] TEXT COLLATE NOCASE NOT NULL
 );
 CREATE TABLE [pedido] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -9445,7 +9443,7 @@ CREATE TABLE [produtoAlteracoes] (
     [xmlDadosAlterados] TEXT COLLATE NOCASE
 );
 CREATE TABLE [produtoComponentes] (
-    [id] INTEGER NOT NULL,
+    [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idMontagem] INTEGER NOT NULL,
     [idProduto] INTEGER NOT NULL,
     [idProdutoComponente] INTEGER NOT NULL,
@@ -9458,8 +9456,7 @@ CREATE TABLE [produtoComponentes] (
     [idnNaoRealizarProducaoNoPedido] BIT,
     [percPerda] NUMERIC,
     [dataAtualizacao] DATETIME,
-    [qtdProdutoFinal] NUMERIC,
-    PRIMARY KEY ([id], [idMontagem])
+    [qtdProdutoFinal] NUMERIC
 );
 CREATE TABLE [produtoGrupo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -355,6 +355,46 @@ namespace Cadastros.Tests
             }
         }
 
+        [Fact]
+        public void ComposicaoDeTresComponentesEGravada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                var ids = new List<int>();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (string descricao in new[] { "KIT FIXACAO", "PORCA SEXTAVADA", "ARRUELA LISA" })
+                    {
+                        var novo = produto.Createproduto(0, descricao, true);
+                        novo.ucom = "UN";
+                        novo.idnBaixa = false;
+                        db.produto.AddObject(novo);
+                        db.SaveChanges();
+                        ids.Add(novo.id);
+                    }
+                }
+
+                // The screen sets neither key column of the composition rows: the database numbers them.
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    Seleciona(composicao, "tbProdutoMontado", ids[0].ToString());
+                    foreach (int componente in new[] { idProduto, ids[1], ids[2] })
+                    {
+                        Seleciona(composicao, "tbProdutoComposicao", componente.ToString());
+                        Telas.Controle<SpinEdit>(composicao, "seQtdProduto").Value = 2m;
+                        Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(composicao, "simpleButton1").PerformClick()));
+                    }
+                    Assert.Empty(Telas.RespondeMensagens(() => composicao.button1.PerformClick()));
+                }
+                int idKit = ids[0];
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(new[] { idProduto, ids[1], ids[2] }, db.produtoComponentes.Where(c => c.idProduto == idKit).OrderBy(c => c.id).Select(c => c.idProdutoComponente).ToArray());
+            }
+        }
+
         /// <summary>
         /// A kit's composition (2 screws per kit) saved on ucCadMontagem, and 3 kits assembled on ucMontaProduto2 (the
         /// stock panel's "Efetuar Montagem"): the screws leave the stock, the kits enter it at the screws' cost.

@@ -52,7 +52,7 @@ namespace Cadastros.Tests
                         var lueVeiculo = Telas.Controle<TryLookUpEdit>(tela, "lueVeiculo");
                         lueVeiculo.EditValue = ((IEnumerable)lueVeiculo.Properties.DataSource).Cast<veiculo>().Single();
                         var lueEstrutura = Telas.Controle<TryLookUpEdit>(tela, "lueEstrutura");
-                        lueEstrutura.EditValue = ((IEnumerable)lueEstrutura.Properties.DataSource).Cast<EstruturaVeiculo>().Single();
+                        lueEstrutura.EditValue = ((IEnumerable)lueEstrutura.Properties.DataSource).Cast<EstruturaVeiculo>().Single(c => c.qtdeLugares == 4);
                         Telas.Controle<SimpleButton>(tela, "sbAdicionarVeiculo").PerformClick();
                         // A click on seat 01 of the map books it; the passenger and the fare go in its row.
                         var veiculoViagem = Telas.Controle<TryLookUpEdit>(tela, "lueVeiculoSelecionado").EditValue;
@@ -101,7 +101,7 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// Branch, two towns, a passenger, the bus with a two-seat structure, payment form and condition, the trips'
+        /// Branch, two towns, a passenger, the bus with a four-seat structure, payment form and condition, the trips'
         /// revenue item and cost centre (settings), lookups and operator. Returns: branch, origin, destination,
         /// passenger, form, condition, revenue item, cost centre.
         /// </summary>
@@ -128,8 +128,11 @@ namespace Cadastros.Tests
                 onibus.placa = "BUS1A23";
                 onibus.descricao = "ONIBUS 01";
                 onibus.idnInativo = false;
-                var estrutura = new EstruturaVeiculo { descricao = "LEITO 2 LUGARES", idnBaixa = false, qtdeLugares = 2 };
-                foreach (var assento in new[] { "01", "02" })
+                // Another layout first, so the bus's (4 seats) has an id other than the bus's own.
+                db.EstruturaVeiculo.AddObject(new EstruturaVeiculo { descricao = "VAN 1 LUGAR", idnBaixa = false, qtdeLugares = 1 });
+                db.SaveChanges();
+                var estrutura = new EstruturaVeiculo { descricao = "LEITO 4 LUGARES", idnBaixa = false, qtdeLugares = 4 };
+                foreach (var assento in new[] { "01", "02", "03", "04" })
                     estrutura.EstruturaVeiculoItens.Add(new EstruturaVeiculoItens { descricao = assento, tipoItem = "POLTRONA", andar = 1, posicaoLinha = 1, posicaoColuna = int.Parse(assento) });
                 db.EstruturaVeiculoTipoItem.AddObject(new EstruturaVeiculoTipoItem { tipoItem = "POLTRONA", idnAssento = true });
                 var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Passagens", 1, ReceitaDespesa.RECEITA);

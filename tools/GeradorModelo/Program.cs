@@ -197,6 +197,7 @@ namespace GeradorModelo
                 porNome[a.Nome] = a;
             }
 
+            NomesEntidades.UnionWith(entidades.Select(t => NomeEdm(t).ToLowerInvariant()));
             var associacoes = porNome.Values.OrderBy(a => a.Nome, StringComparer.Ordinal).ToList();
             foreach (var grupo in associacoes.Where(a => !a.MuitosParaMuitos).GroupBy(a => (a.Dependente.Tipo, a.Principal.Tipo)))
                 ChaveEstrangeira(grupo.OrderBy(a => Sufixo(a.Nome)).ThenBy(a => a.Nome, StringComparer.Ordinal).ToList());
@@ -230,6 +231,8 @@ namespace GeradorModelo
             }
         }
 
+        private static readonly HashSet<string> NomesEntidades = new HashSet<string>();
+
         private static int Sufixo(string nome)
         {
             var m = Regex.Match(nome, @"(\d+)$");
@@ -244,6 +247,7 @@ namespace GeradorModelo
         /// </summary>
         private static void ChaveEstrangeira(List<Associacao> grupo)
         {
+            // A column named after another table is that table's (idVeiculo is not EstruturaVeiculo's, for the ending).
             var dependente = grupo[0].Dependente.Tipo;
             var principal = grupo[0].Principal.Tipo;
             var chavePrincipal = Chave(principal).ToList();
@@ -263,7 +267,7 @@ namespace GeradorModelo
                 (a, r) => r == relacao(a.Nome),
                 (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
                 (a, r) => MesmasPalavras(r, NomeEdm(principal)),
-                (a, r) => FimComum(r, relacao(a.Nome)) >= 6 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length,
+                (a, r) => FimComum(r, relacao(a.Nome)) >= 6 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length && !(NomesEntidades.Contains(r) && r != nomePrincipal),
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
                 (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
             };
@@ -414,7 +418,10 @@ namespace GeradorModelo
             {
                 e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
             }
-            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && (Base(p.PropertyType) == typeof(int) || Base(p.PropertyType) == typeof(long)) && !ChavesEstrangeiras.Contains(p) && p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true) == 1)
+            // The key's own number: a single integer key, or the "id" of a key of several columns (produtoComponentes' id and
+            // idMontagem, NFDuplicata's id and idNotaFiscal), which the screens leave for the database as well.
+            int chaves = p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true);
+            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && (Base(p.PropertyType) == typeof(int) || Base(p.PropertyType) == typeof(long)) && !ChavesEstrangeiras.Contains(p) && (chaves == 1 || p.Name == "id"))
                 e.Add(new XAttribute(Anotacao + "StoreGeneratedPattern", "Identity"));
             return e;
         }

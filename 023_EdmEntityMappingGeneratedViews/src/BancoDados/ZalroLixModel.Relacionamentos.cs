@@ -310,7 +310,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConfiguracoesSessao_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "ConfiguracoesSessao", RelationshipMultiplicity.Many, typeof(BancoDados.ConfiguracoesSessao), true)]
 // ConsignacaoProdutoFaturamento.idConsignacaoProduto -> ConsignacaoProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConsignacaoProdutoFaturamento_ConsignacaoProduto", "ConsignacaoProduto", RelationshipMultiplicity.One, typeof(BancoDados.ConsignacaoProduto), "ConsignacaoProdutoFaturamento", RelationshipMultiplicity.Many, typeof(BancoDados.ConsignacaoProdutoFaturamento), true)]
-// ConsignacaoProdutoFaturamento.idConsignacaoProduto -> NFProduto.id
+// ConsignacaoProdutoFaturamento.idNFProduto -> NFProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConsignacaoProdutoFaturamento_NFProduto", "NFProduto", RelationshipMultiplicity.One, typeof(BancoDados.NFProduto), "ConsignacaoProdutoFaturamento", RelationshipMultiplicity.Many, typeof(BancoDados.ConsignacaoProdutoFaturamento), true)]
 // ConsignacaoProduto.idConsignacao -> Consignacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConsignacaoProduto_Consignacao", "Consignacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Consignacao), "ConsignacaoProduto", RelationshipMultiplicity.Many, typeof(BancoDados.ConsignacaoProduto), true)]
@@ -598,7 +598,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_OrdemServico", "OrdemServico", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServico), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idOrdemServicoCusto -> OrdemServico.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_OrdemServicoCusto", "OrdemServico", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServico), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
-// Fatura.idCondicaoPagamento -> ParametrosAdiantamento.id
+// Fatura.idTipoEquipamento -> ParametrosAdiantamento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_ParametrosAdiantamento", "ParametrosAdiantamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.ParametrosAdiantamento), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idReceitaDespesa -> ReceitaDespesa.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_ReceitaDespesa", "ReceitaDespesa", RelationshipMultiplicity.One, typeof(BancoDados.ReceitaDespesa), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
@@ -756,7 +756,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoLocacao_notafiscal1", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "MovimentoLocacao", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoLocacao))]
 // MovimentoSerieProduto.idGrupoSerializacao -> GrupoSerializacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoSerieProduto_GrupoSerializacao", "GrupoSerializacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.GrupoSerializacao), "MovimentoSerieProduto", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoSerieProduto), true)]
-// MovimentoSerieProduto.idOrdemServicoProduto -> NFProduto.id
+// MovimentoSerieProduto.idNFProduto -> NFProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoSerieProduto_NFProduto", "NFProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFProduto), "MovimentoSerieProduto", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoSerieProduto), true)]
 // MovimentoSerieProduto.idOrdemServicoProduto -> OrdemServicoProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoSerieProduto_OrdemServicoProduto", "OrdemServicoProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServicoProduto), "MovimentoSerieProduto", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoSerieProduto), true)]
@@ -1212,8 +1212,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_EnderecoParceiro", "EnderecoParceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EnderecoParceiro), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
 // PacoteEnvio.idCidadeEmit -> cidade.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_cidade", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
-// PacoteEnvio.idParceiro -> cidade.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_cidadeParceiro", "cidade", RelationshipMultiplicity.One, typeof(BancoDados.cidade), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
+// PacoteEnvio.idCidadeParc -> cidade.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_cidadeParceiro", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
 // PacoteEnvio.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_emitente", "emitente", RelationshipMultiplicity.One, typeof(BancoDados.emitente), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
 // PacoteEnvio.idParceiro -> parceiro.id
@@ -1570,7 +1570,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_CondicionalDevolucao", "CondicionalDevolucao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CondicionalDevolucao), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
 // ProdutoLoteMovimento.idCondicionalProduto -> CondicionalProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_CondicionalProduto", "CondicionalProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CondicionalProduto), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
-// ProdutoLoteMovimento.idCondicionalProduto -> NFProduto.id
+// ProdutoLoteMovimento.idNFProduto -> NFProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_NFProduto", "NFProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFProduto), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
 // ProdutoLoteMovimento.idOrdemServicoProduto -> OrdemServicoProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_OrdemServicoProduto", "OrdemServicoProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServicoProduto), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
@@ -1760,7 +1760,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_TribRegraTributaria_emitente", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "TribRegraTributaria", RelationshipMultiplicity.Many, typeof(BancoDados.TribRegraTributaria), true)]
 // TribRegraTributaria.idOperacao -> operacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_TribRegraTributaria_operacao", "operacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.operacao), "TribRegraTributaria", RelationshipMultiplicity.Many, typeof(BancoDados.TribRegraTributaria), true)]
-// VeiculoEstruturaVeiculo.idVeiculo -> EstruturaVeiculo.id
+// VeiculoEstruturaVeiculo.idEstrutura -> EstruturaVeiculo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_VeiculoEstruturaVeiculo_EstruturaVeiculo", "EstruturaVeiculo", RelationshipMultiplicity.One, typeof(BancoDados.EstruturaVeiculo), "VeiculoEstruturaVeiculo", RelationshipMultiplicity.Many, typeof(BancoDados.VeiculoEstruturaVeiculo), true)]
 // VeiculoEstruturaVeiculo.idVeiculo -> veiculo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_VeiculoEstruturaVeiculo_veiculo", "veiculo", RelationshipMultiplicity.One, typeof(BancoDados.veiculo), "VeiculoEstruturaVeiculo", RelationshipMultiplicity.Many, typeof(BancoDados.VeiculoEstruturaVeiculo), true)]
@@ -1792,8 +1792,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculoMotorista_ViagemTransporteVeiculos", "ViagemTransporteVeiculos", RelationshipMultiplicity.One, typeof(BancoDados.ViagemTransporteVeiculos), "ViagemTransporteVeiculoMotorista", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculoMotorista), true)]
 // ViagemTransporteVeiculoMotorista.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculoMotorista_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "ViagemTransporteVeiculoMotorista", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculoMotorista), true)]
-// ViagemTransporteVeiculos.idVeiculo -> EstruturaVeiculo.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculos_EstruturaVeiculo", "EstruturaVeiculo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EstruturaVeiculo), "ViagemTransporteVeiculos", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculos), true)]
+// ViagemTransporteVeiculos.idEstrutura -> EstruturaVeiculo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculos_EstruturaVeiculo", "EstruturaVeiculo", RelationshipMultiplicity.One, typeof(BancoDados.EstruturaVeiculo), "ViagemTransporteVeiculos", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculos), true)]
 // ViagemTransporteVeiculos.idViagemTransporte -> ViagemTransporte.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculos_ViagemTransporte", "ViagemTransporte", RelationshipMultiplicity.One, typeof(BancoDados.ViagemTransporte), "ViagemTransporteVeiculos", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculos), true)]
 // ViagemTransporteVeiculos.idVeiculo -> veiculo.id
@@ -2102,7 +2102,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_CondicaoPagamento", "CondicaoPagamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CondicaoPagamento), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
 // notafiscal.idnEmailCancelamento -> FormaPagamento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_FormaPagamento", "FormaPagamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.FormaPagamento), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
-// notafiscal.idOperacao -> NFLoteGeracao.id
+// notafiscal.idNFLoteGeracao -> NFLoteGeracao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_NFLoteGeracao", "NFLoteGeracao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFLoteGeracao), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
 // notafiscal.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
