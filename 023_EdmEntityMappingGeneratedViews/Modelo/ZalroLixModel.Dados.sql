@@ -577,6 +577,72 @@ INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel])
 INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel]) VALUES (1, 'Ordens de Serviço', 4, 4, 1);
 INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [ordem], [idnVisivel]) VALUES (1, 'Importar XML', 100, 5, 1);
 
+-- The screens 043 FPrincipal's menu handlers open (the wired ones, those of the old fixed menu and item_Click, which opens
+-- ucConsProduto4 for ucConsProduto) that stand in the build, each with its handler's text, grouped under one parent entry each.
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (7, 'Emitir Nota', 'Cadastros.FEmissaoNF, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (8, 'Consultar Movimentos', 'Cadastros.ucConsultaMovimento, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (9, 'Documentos Pendentes', 'Cadastros.ucConsNotasPendentes, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (10, 'Inutilizar Numeração', 'Cadastros.ucCadInutilizacao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (11, 'Enviar Notas por E-mail', 'Cadastros.ucDadosContador, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (12, 'Relatório de Movimento', 'Cadastros.ucRelatorioMovimento, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (13, 'Relatório Fiscal', 'Cadastros.FRelatorioNotas, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (14, 'Sintegra', 'Cadastros.FGeracaoSintegra, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (15, 'PIS/COFINS', 'Cadastros.FSped, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (16, 'Emitir Cupom Fiscal', 'Cadastros.ucEmiteCF, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (17, 'Operações', 'Cadastros.ucOperacoesCupomFiscal, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (18, 'Cadastrar Fatura', 'Cadastros.ucCadFatura, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (19, 'Consultar Faturas', 'Cadastros.ucConsFaturas, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (20, 'Relatório de Faturas', 'Cadastros.ucRelatorioFaturas, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (21, 'Liquidação de Contas', 'Cadastros.ucFaturaLiquidacao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (22, 'Lançamento de Recebimentos/Pagamentos', 'Cadastros.ucCadFaturaAVista, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (23, 'Borderô de Caixa', 'Cadastros.ucRelBorderoCaixa, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (24, 'Fechar Caixa', 'Cadastros.ucFecharCaixa, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (25, 'Mecânica de Automóveis e Caminhões', 'Cadastros.FOrdemServicoMecanica, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (26, 'Ordem de Serviço Máquinas e Equipamentos', 'Cadastros.FOrdemServicoMaquinasEquipamentos, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (27, 'Finalização/Encerramento de Ordem de Serviço', 'Cadastros.FOrdemServicoEncerramento, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (28, 'Monitoramento de Ordens de Serviço', 'Cadastros.FOrdemServicoMonitoramento, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (29, 'Relatório de Produtos e Serviços Alocados', 'Cadastros.ucRelatorioEquipamentosRecebidos, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (30, 'Consultar Produtos', 'Cadastros.ucConsProduto4, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (31, 'Etiqueta de Produtos', 'Cadastros.ucGeracaoEtiqueta, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (32, 'Configurações Gerais', 'Cadastros.FConfiguracao, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (33, 'Cobrança', 'VallaRel.FCobranca, VallaRel', 0);
+INSERT INTO [Telas] ([id], [descricao], [controle], [idnPermiteAbrirVarias]) VALUES (34, 'Ajuda', 'Cadastros.FSuporte, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null', 0);
+INSERT INTO [MenuItens] ([id], [idMenu], [descricao], [ordem], [idnVisivel]) VALUES (6, 1, 'Notas Fiscais', 6, 1);
+INSERT INTO [MenuItens] ([id], [idMenu], [descricao], [ordem], [idnVisivel]) VALUES (7, 1, 'Arquivos Fiscais', 7, 1);
+INSERT INTO [MenuItens] ([id], [idMenu], [descricao], [ordem], [idnVisivel]) VALUES (8, 1, 'Cupom Fiscal', 8, 1);
+INSERT INTO [MenuItens] ([id], [idMenu], [descricao], [ordem], [idnVisivel]) VALUES (9, 1, 'Faturas', 9, 1);
+INSERT INTO [MenuItens] ([id], [idMenu], [descricao], [ordem], [idnVisivel]) VALUES (10, 1, 'Serviços', 10, 1);
+INSERT INTO [MenuItens] ([id], [idMenu], [descricao], [ordem], [idnVisivel]) VALUES (11, 1, 'Produtos', 11, 1);
+INSERT INTO [MenuItens] ([id], [idMenu], [descricao], [ordem], [idnVisivel]) VALUES (12, 1, 'Sistema', 12, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Emitir Nota', 7, 6, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Consultar Movimentos', 8, 6, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Documentos Pendentes', 9, 6, 3, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Inutilizar Numeração', 10, 6, 4, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Enviar Notas por E-mail', 11, 6, 5, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Relatório de Movimento', 12, 6, 6, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Relatório Fiscal', 13, 6, 7, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Sintegra', 14, 7, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'PIS/COFINS', 15, 7, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Emitir Cupom Fiscal', 16, 8, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Operações', 17, 8, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Cadastrar Fatura', 18, 9, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Consultar Faturas', 19, 9, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Relatório de Faturas', 20, 9, 3, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Liquidação de Contas', 21, 9, 4, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Lançamento de Recebimentos/Pagamentos', 22, 9, 5, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Borderô de Caixa', 23, 9, 6, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Fechar Caixa', 24, 9, 7, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Mecânica de Automóveis e Caminhões', 25, 10, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Ordem de Serviço Máquinas e Equipamentos', 26, 10, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Finalização/Encerramento de Ordem de Serviço', 27, 10, 3, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Monitoramento de Ordens de Serviço', 28, 10, 4, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Relatório de Produtos e Serviços Alocados', 29, 10, 5, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Consultar Produtos', 30, 11, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Etiqueta de Produtos', 31, 11, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Configurações Gerais', 32, 12, 1, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Cobrança', 33, 12, 2, 1);
+INSERT INTO [MenuItens] ([idMenu], [descricao], [idTela], [idMenuItemPai], [ordem], [idnVisivel]) VALUES (1, 'Ajuda', 34, 12, 3, 1);
+
 -- The lookups of the login (ucLogin: operator and branch, through tbSelecao2 and FSelecao).
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno]) VALUES ('Operador', 'Operadores', 'id, apelido', 'id', 'apelido');
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno]) VALUES ('emitente', 'Emitentes', 'id, razaosocial', 'id', 'razaosocial');
@@ -646,6 +712,36 @@ INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [cam
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('veiculo', 'Veículos', 'id, placa, descricao', 'id', 'placa', NULL);
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('veiculoConjunto', 'Conjuntos de Veículos', 'id, descricao', 'id', 'descricao', NULL);
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('VolumeRastreio', 'Volumes', 'v.id as id, v.codigoEtiqueta as codigoEtiqueta, v.dataEmissao as dataEmissao', 'v.id', 'v.codigoEtiqueta', ' v left join cteOrdemCargaVolume ocv on ocv.idVolumeRastreio = v.id');
+
+-- The load-order statuses the code moves orders and their sales orders through (046 StatusPedidoOrdemCarga): the board
+-- (ucMonitoramentoOrdemCarga) shows the order statuses as columns in the order an order goes through them (created awaiting
+-- production, vehicle, invoicing, loading, delivery); cancelled orders and the sales orders' own statuses get no column.
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_PRODUCAO', 'Aguardando Produção', 1, 1);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_NOMEACAO_VEICULO', 'Aguardando Nomeação do Veículo', 1, 2);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('EM_PRODUCAO', 'Em Produção', 1, 3);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_CQ', 'Aguardando Controle de Qualidade', 1, 4);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_FATURAMENTO_RETORNO_SIMBOLICO', 'Aguardando Faturamento do Retorno Simbólico', 1, 5);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_FATURAMENTO', 'Aguardando Faturamento', 1, 6);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_PAGAMENTO_FATURA_CARREGAMENTO', 'Aguardando Pagamento da Fatura para Carregamento', 1, 7);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_CARREGAMENTO', 'Aguardando Carregamento', 1, 8);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('LIBERADO_PARA_CONFERENCIA_FATURAMENTO', 'Liberado para Conferência do Faturamento', 1, 9);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('LIBERADO_PARA_ENTREGA', 'Liberado para Entrega', 1, 10);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_QUITACAO_FATURA', 'Aguardando Quitação da Fatura', 1, 11);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_NF_DEVOLUCAO', 'Aguardando NF de Devolução', 1, 12);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('AGUARDANDO_PAGAMENTO_PROMOCAO_VENDA', 'Aguardando Pagamento da Promoção de Venda', 1, 13);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('ENTREGA_CONCLUIDA', 'Entrega Concluída', 1, 14);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento], [ordemMonitoramento]) VALUES ('OPERACAO_FINALIZADA', 'Operação Finalizada', 1, 15);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento]) VALUES ('CANCELADO', 'Cancelado', 0);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento]) VALUES ('AGUARDANDO_PAGAMENTO', 'Aguardando Pagamento', 0);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento]) VALUES ('BAIXA_DE_COMPRA', 'Baixa de Compra', 0);
+INSERT INTO [PedidoOperacoesStatus] ([identificador], [descricao], [exibirMonitoramento]) VALUES ('RETIRADO_ORDEM_CARGA', 'Retirado da Ordem de Carga', 0);
+
+-- The fixed tenders the cash screens read: DINHEIRO (id 1) and CHEQUE (id 2) by id and name (ucCaixaRecebimento, Funcoes.numerariosPagamento),
+-- the DEPÓSITO without an account by name (ucCaixaRecebimento, ucBoletoRetorno, ucConsNumerario); the accounts' and card products'
+-- own tenders are made when they are registered.
+INSERT INTO [Numerario] ([id], [descricao], [idnPermiteEditar], [idnInativo]) VALUES (1, 'DINHEIRO', 1, 0);
+INSERT INTO [Numerario] ([id], [descricao], [idnPermiteEditar], [idnInativo]) VALUES (2, 'CHEQUE', 1, 0);
+INSERT INTO [Numerario] ([id], [descricao], [idnBanco], [idnPermiteEditar], [idnInativo]) VALUES (3, 'DEPÓSITO', 1, 1, 0);
 
 -- BEGIN pais/estado/cidade (tools/gerar_cidades.js)
 -- Brasil (the code 1058 the screens check), its states (IBGE code of the UF) and its municipalities (IBGE code, name, UF).

@@ -495,7 +495,8 @@ namespace VallaRel
                         }
                         // FIM
 
-                        Funcoes.AbrirTela(menuItem.Telas.controle, menuItem.descricao, mdiParent, false, telaMaximizar, dockManager, documentManager);
+                        // The old import screen (ucImportarXML2) opens as the new one, as FPrincipal.item_Click does.
+                        Funcoes.AbrirTela(menuItem.Telas.controle.Replace("Cadastros.ucImportarXML2,", "Cadastros.ucImportarXML3,"), menuItem.descricao, mdiParent, false, telaMaximizar, dockManager, documentManager);
                     }
                 }
             }

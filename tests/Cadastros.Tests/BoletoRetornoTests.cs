@@ -99,10 +99,7 @@ namespace Cadastros.Tests
                 db.ReceitaDespesa.AddObject(receita);
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
-                var deposito = Numerario.CreateNumerario(0, Numerario.DEPOSITO);
-                deposito.idnBanco = true;
-                db.Numerario.AddObject(deposito);
+                var deposito = db.Numerario.Single(n => n.descricao == Numerario.DEPOSITO);
                 db.SaveChanges();
 
                 // A system account (usabilidade 1, parameter "0" registers through the web service) with layout 0, so the

@@ -64,8 +64,6 @@ DATA:OFXSGML
                     db.parceiro.AddObject(cliente);
                     var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
                     db.ReceitaDespesa.AddObject(receita);
-                    foreach (string numerario in new[] { Numerario.DINHEIRO, Numerario.CHEQUE, Numerario.DEPOSITO })
-                        db.Numerario.AddObject(Numerario.CreateNumerario(0, numerario));
                     var banco = Banco.CreateBanco(0, "ITAU");
                     banco.codigoCompensacao = "341";
                     db.Banco.AddObject(banco);

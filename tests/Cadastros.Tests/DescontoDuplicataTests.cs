@@ -70,8 +70,6 @@ namespace Cadastros.Tests
                     db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Duplicatas Descontadas", 1, ReceitaDespesa.DESPESA));
                     db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Antecipacao Bancaria", 1, ReceitaDespesa.RECEITA));
                     db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Juros Pagos", 1, ReceitaDespesa.DESPESA));
-                    foreach (string numerario in new[] { Numerario.DINHEIRO, Numerario.CHEQUE, Numerario.DEPOSITO })
-                        db.Numerario.AddObject(Numerario.CreateNumerario(0, numerario));
                     var banco = Banco.CreateBanco(0, "BANCO TESTE");
                     db.Banco.AddObject(banco);
                     db.SaveChanges();

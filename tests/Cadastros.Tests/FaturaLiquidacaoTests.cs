@@ -39,7 +39,6 @@ namespace Cadastros.Tests
                 db.emitente.AddObject(emit);
                 db.parceiro.AddObject(cliente);
                 db.ReceitaDespesa.AddObject(receita);
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
                 db.SaveChanges();
 
                 var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);

@@ -141,9 +141,6 @@ namespace Cadastros.Tests
                 db.emitente.AddObject(emit);
                 db.parceiro.AddObject(cliente);
                 db.ReceitaDespesa.AddObject(receita);
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
                 db.SaveChanges();
 
                 var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);

@@ -33,9 +33,6 @@ namespace Cadastros.Tests
             db.parceiro.AddObject(parceiro.Createparceiro(0, "FORNECEDOR LTDA", "FORNECEDOR", "J", false, true, false, false));
             db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA));
             db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Aluguel", 1, ReceitaDespesa.DESPESA));
-            db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
-            db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
-            db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
             db.SaveChanges();
             db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
             db.SaveChanges();

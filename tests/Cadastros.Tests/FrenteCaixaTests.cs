@@ -66,7 +66,7 @@ namespace Cadastros.Tests
                 venda.idnES = 1;
                 venda.finNFe = 1;
                 var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
-                var dinheiro = Numerario.CreateNumerario(0, Numerario.DINHEIRO);
+                var dinheiro = db.Numerario.Single(n => n.descricao == Numerario.DINHEIRO);
                 var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "A VISTA");
                 condicao.idnEntrada = true;
                 condicao.qtdParcelas = 1;
@@ -81,9 +81,6 @@ namespace Cadastros.Tests
                 db.ReceitaDespesa.AddObject(receita);
                 db.CondicaoPagamento.AddObject(condicao);
                 db.FormaPagamento.AddObject(forma);
-                db.Numerario.AddObject(dinheiro);
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
                 // The product lookup the NFC-e screen finds each item through (aliases p and pc).
                 db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
                 var grupoFiscal = grupofiscal.Creategrupofiscal(0, "TRIBUTADO");

@@ -66,7 +66,6 @@ namespace Cadastros.Tests
                     db.SaveChanges();
                     var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU");
                     db.Conta.AddObject(conta);
-                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
                     db.SaveChanges();
                     var visa = new CartaoAdministradora { descricao = "VISA", idContaDeposito = conta.id, idDespesaTaxa = taxa.id, idReceitaTaxa = receita.id };
                     db.CartaoAdministradora.AddObject(visa);

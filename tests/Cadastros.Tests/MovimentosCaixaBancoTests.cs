@@ -41,9 +41,6 @@ namespace Cadastros.Tests
                 db.ReceitaDespesa.AddObject(receita);
                 db.ReceitaDespesa.AddObject(despesa);
                 db.Banco.AddObject(banco);
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
                 db.SaveChanges();
                 var conta1 = Conta.CreateConta(0, "11111", "1234", banco.id, "ITAU 1");
                 var conta2 = Conta.CreateConta(0, "22222", "1234", banco.id, "ITAU 2");

@@ -170,7 +170,6 @@ INSERT INTO [FaturaParcelaPagamento] ([idFaturaParcela], [idPagamento], [valor],
             string anoPassado = DateTime.Today.AddYears(-1).ToString("yyyy-MM-dd") + " 10:00:00";
             Executar(@"INSERT INTO [GrupoReceitaDespesa] ([id], [descricao]) VALUES (1, 'OPERACIONAL');
 INSERT INTO [ReceitaDespesa] ([id], [descricao], [idGrupoReceitaDespesa], [idnReceitaDespesa]) VALUES (5, 'VENDAS', 1, '+'), (7, 'ALUGUEL', 1, '-');
-INSERT INTO [Numerario] ([id], [descricao]) VALUES (1, 'DINHEIRO');
 INSERT INTO [Fatura] ([id], [dataHoraEmissao], [dataFatura], [valor], [saldo], [numeroDocumento], [idEmitente], [idReceitaDespesa], [idnReceitaDespesa], [historico], [idParceiro], [rowversion]) VALUES
   (1, '" + Dia(0) + "', '" + Dia(0) + @"', 900, 600, 100, 1, 5, '+', 'VENDA', 1, X'00'), (2, '" + Dia(0) + "', '" + Dia(0) + @"', 650, 0, 200, 1, 7, '-', 'ALUGUEL', 1, X'00'),
   (3, '" + anoPassado + "', '" + anoPassado + @"', 999, 0, 300, 1, 5, '+', 'VENDA', 1, X'00');

@@ -19,8 +19,6 @@ namespace VallaRel.Tests
                 using (var db = new ZalroLixEntities())
                 {
                     db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN" });
-                    // a menu entry for the activities query, which the seed names as a screen (Telas 6) but not in the menu
-                    db.MenuItens.AddObject(new MenuItens { idMenu = 1, descricao = "Atividades", idTela = 6, ordem = 6, idnVisivel = true });
                     db.SaveChanges();
                     ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.apelido == "ADMIN");
                 }
@@ -31,16 +29,28 @@ namespace VallaRel.Tests
                     principal.Show();
                     MenuStrip menu = new GeracaoMenus(principal).gerarMenu();
 
-                    Assert.Equal(new[] { "Cadastros Gerais", "Estoque", "Financeiro", "Ordens de Serviço", "Importar XML", "Atividades" },
+                    Assert.Equal(new[] { "Cadastros Gerais", "Estoque", "Financeiro", "Ordens de Serviço", "Importar XML", "Notas Fiscais", "Arquivos Fiscais", "Cupom Fiscal", "Faturas", "Serviços", "Produtos", "Sistema" },
                         menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
+                    var fiscais = (ToolStripMenuItem)menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Arquivos Fiscais");
+                    Assert.Equal(new[] { "Sintegra", "PIS/COFINS" }, fiscais.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
 
-                    menu.Items.Cast<ToolStripItem>().Last().PerformClick();
+                    // The import entry names ucImportarXML2, which stands nowhere: it opens the import screen that exists (the
+                    // question about the new screen, when asked, is closed: No).
+                    using (var timer = new Timer { Interval = 200 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                                f.Close();
+                        };
+                        timer.Start();
+                        menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Importar XML").PerformClick();
+                    }
 
                     Form tela = principal.MdiChildren.Single();
-                    Assert.Equal("Atividades", tela.Text);
-                    Assert.IsType<Cadastros.ucConsRegistroAtividades>(tela.Controls.OfType<UserControl>().Single());
+                    Assert.IsType<Cadastros.ucImportarXML3>(tela.Controls.OfType<UserControl>().Single());
                     using (var db = new ZalroLixEntities())
-                        Assert.Equal(1, db.Telas.Single(t => t.id == 6).qtdVezesAberta);
+                        Assert.Equal(1, db.Telas.Single(t => t.id == 127).qtdVezesAberta);
                     tela.Close();
                 }
                 ConfiguracaoOperador.OperadorLogado = null;

@@ -1288,10 +1288,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string reg61ValorTotalOutros {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool reg61ValorTotalOutros {
             get {
-                return ((string)(this["reg61ValorTotalOutros"]));
+                return ((bool)(this["reg61ValorTotalOutros"]));
             }
             set {
                 this["reg61ValorTotalOutros"] = value;
@@ -1480,10 +1480,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string ucConsPedido_modoExibicaoRibbon {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ucConsPedido_modoExibicaoRibbon {
             get {
-                return ((string)(this["ucConsPedido_modoExibicaoRibbon"]));
+                return ((bool)(this["ucConsPedido_modoExibicaoRibbon"]));
             }
             set {
                 this["ucConsPedido_modoExibicaoRibbon"] = value;
@@ -1564,10 +1564,10 @@ namespace Componentes.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
-        public string ucConsultaMovimento_modoExibicaoRibbon {
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ucConsultaMovimento_modoExibicaoRibbon {
             get {
-                return ((string)(this["ucConsultaMovimento_modoExibicaoRibbon"]));
+                return ((bool)(this["ucConsultaMovimento_modoExibicaoRibbon"]));
             }
             set {
                 this["ucConsultaMovimento_modoExibicaoRibbon"] = value;
