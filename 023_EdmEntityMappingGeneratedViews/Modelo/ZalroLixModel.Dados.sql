@@ -1,5 +1,5 @@
 -- Rows a new database needs for the program to start: the database version that 043's Program.Main expects.
-INSERT INTO [versao] ([versao1], [versaoAtualizacao], [dataAtualizacao], [revisao]) VALUES (762, 762, '2026-01-01 00:00:00', 1);
+INSERT INTO [versao] ([versao], [versaoAtualizacao], [dataAtualizacao], [revisao]) VALUES (762, 762, '2026-01-01 00:00:00', 1);
 
 -- The first operator, which 043's Program.Main ties to the issuer registered on the first access. It is inactive, so the start then
 -- asks for an operator of the user's own ("Nenhum Operador está ativo", the operator registration).
