@@ -18,6 +18,8 @@ public class CustomValidationRule : ValidationRule
 
         if (Obrigatorio && string.IsNullOrWhiteSpace(valor))
             return false;
+        if (valor.Length == 0)
+            return true;
 
         if (MinCaracteres.HasValue && valor.Length < MinCaracteres.Value)
             return false;

@@ -175,7 +175,7 @@ namespace Cadastros
             {
                 // Asks for the next product code. Any failure falls through to code 1, so the
                 // screen always has an id.
-                pr.id = obterCodigoProduto();
+                pr.id = obterCodigoProduto(modelo, pr);
             }
             catch (Exception ex)
             {

@@ -24,7 +24,7 @@ namespace Cadastros
         /// Next product code: the item type's range when the product has one (ArgumentOutOfRangeException when the
         /// range is used up), else the configured last code plus 1, else the highest code plus 1.
         /// </summary>
-        private int obterCodigoProduto()
+        internal static int obterCodigoProduto(ZalroLixEntities modelo, produto pr)
         {
             if (pr != null && pr.idProdutoTipoItem.GetValueOrDefault(0) > 0)
             {
@@ -821,7 +821,7 @@ namespace Cadastros
                 return;
             try
             {
-                pr.id = obterCodigoProduto();
+                pr.id = obterCodigoProduto(modelo, pr);
                 bs.ResetBindings(false);
             }
             catch (ArgumentOutOfRangeException ex)

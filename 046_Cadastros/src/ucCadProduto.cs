@@ -409,7 +409,7 @@ namespace Cadastros
             // finishes.
             try
             {
-                pr.id = obterCodigoProduto();
+                pr.id = obterCodigoProduto(modelo, pr);
             }
             catch (Exception ex)
             {

@@ -77,6 +77,10 @@ namespace Cadastros
 
             pr = new produto();
             DefinirDefaultsProduto();
+            // The new product gets its code as ucCadProduto gives it, and the fields are bound to it.
+            pr.id = ucCadProduto.obterCodigoProduto(modelo, pr);
+            CarregarBindingsDadosPrincipais();
+            CarregarBindingsDadosAdicionais();
 
             // Grids filhos escondidos por default ate serem carregados
             grpUnidadesMedida.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

@@ -127,6 +127,59 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>Types the code into the selection box and presses Enter (the box hands the focus on), as the user does.</summary>
+        private static void Seleciona(Control tela, string nome, string codigo)
+        {
+            var selecao = Campo<Control>(tela, nome);
+            selecao.Focus();
+            selecao.Text = codigo;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selecao, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        [Fact]
+        public void DoisProdutosGravadosPelaEntradaDoMenuPadrao()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                if (!db.selecao.Any(c => c.tabela == "grupofiscal"))
+                    Telas.CadastraSelecao(db, "grupofiscal", "descricao");
+                db.SaveChanges();
+            }
+            string idGrupo = new ZalroLixEntities().grupofiscal.Single().id.ToString();
+            using (var janela = new Form())
+            {
+                // The "Cadastros Gerais" panel of the PADRÃO menu, its "Cadastrar Produtos" entry clicked twice.
+                var painel = new FCadastros2 { Dock = DockStyle.Fill };
+                janela.Controls.Add(painel);
+                janela.Show();
+                janela.Activate();
+                foreach (var descricao in new[] { "PARAFUSO SEXTAVADO", "PORCA SEXTAVADA" })
+                {
+                    Campo<ListView>(painel, "lvPainel").Items.Cast<ListViewItem>().Single(i => i.Text == "Cadastrar Produtos").Selected = true;
+                    typeof(Padrao.FPadraoGerenciaCadastro).GetMethod("lvPainel_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(painel, new object[] { null, null });
+                    var tela = (ucCadProdutoV2)Campo<Control>(painel, "pnExibicao").Controls[0];
+                    Digita(tela, "tbDescricao", descricao);
+                    Seleciona(tela, "tbUnidadeMedida", "UN");
+                    Seleciona(tela, "tbGrupoFiscal", idGrupo);
+                    // Leaving the fields, as the user does before saving, hands them to the product.
+                    // Leaving the fields, as the user does before saving, hands them to the product.
+                    tela.ValidateChildren();
+
+                    var mensagens = RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "button1").PerformClick());
+
+                    Assert.Empty(mensagens);
+                }
+            }
+            using (var db = new ZalroLixEntities())
+            {
+                var produtos = db.produto.OrderBy(c => c.id).ToList();
+                Assert.Equal(new[] { 1, 2 }, produtos.Select(c => c.id));
+                Assert.Equal(new[] { "PARAFUSO SEXTAVADO", "PORCA SEXTAVADA" }, produtos.Select(c => c.descricao));
+                Assert.All(produtos, c => Assert.Equal("UN", c.ucom));
+                Assert.All(produtos, c => Assert.Equal(int.Parse(idGrupo), c.idGrupoFiscal));
+            }
+        }
+
         [Fact]
         public void ProdutoSemDescricaoNaoEGravado()
         {
