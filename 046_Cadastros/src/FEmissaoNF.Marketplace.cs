@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Cadastros
 {
@@ -9,5 +10,19 @@ namespace Cadastros
         public string infComplementarExterna;
         public decimal valorFreteExterno;
         public decimal valorOutrasDespesasExterno;
+
+        /// <summary>The marketplace's freight and other expenses spread on the items, its complementary information and observations on the note.</summary>
+        private void aplicarDadosExternos(FrenteCaixaState nota)
+        {
+            if (!string.IsNullOrWhiteSpace(infComplementarExterna))
+                nota.NotaFiscal.infcomplcontribuinte = infComplementarExterna;
+            foreach (var obs in obsContribuinteExternas)
+                nota.NotaFiscal.infcomplcontribuinte = string.Join(" - ", new[] { nota.NotaFiscal.infcomplcontribuinte, obs.identificacaoCampo + ": " + obs.observacao }.Where(c => !string.IsNullOrEmpty(c)));
+            if (valorFreteExterno > 0)
+                servico.DistribuirFreteGlobal(nota, valorFreteExterno);
+            if (valorOutrasDespesasExterno > 0)
+                servico.DistribuirOutrasDespesasGlobal(nota, valorOutrasDespesasExterno);
+            servico.CalcularTotais(nota);
+        }
     }
 }

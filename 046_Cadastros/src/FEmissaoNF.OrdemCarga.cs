@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
 
 namespace Cadastros
 {
@@ -9,10 +11,51 @@ namespace Cadastros
         public bool faturandoOrdemCargaRetornoSimbolico;
         public bool faturandoDevolucaoOrdemCarga;
 
-        /// <summary>Lists the products of the orders to invoice, as the form does when it shows.</summary>
+        /// <summary>
+        /// Builds the notes of the orders to invoice and lists their items: one note per issuer, partner (the billing
+        /// partner first) and operation (the order's invoicing operation, else the NF-e's default), or one per order
+        /// with naoAgruparPedidos; each order item's quantity and price to invoice, with its share of the discount.
+        /// </summary>
         public void adicionarProdutosPedido()
         {
-            dgvItens.DataSource = listaPedidoProdutos.Where(c => listaPedidos.Any(p => p.idPedido == c.idPedido)).ToList();
+            notas.Clear();
+            int idOperacaoPadrao = ConfiguracoesNovo.ValorParametro<int?>("idOperacaoPadraoNF").GetValueOrDefault(0);
+            var pedidos = listaPedidosAgrupados.Count > 0 ? listaPedidosAgrupados : listaPedidos;
+            foreach (var grupo in pedidos.GroupBy(p => naoAgruparPedidos || p.idnNaoAgruparPedidosParceiro ? "P" + p.idPedido
+                : p.idEmitente + "|" + (p.idParceiroFaturamento ?? p.idParceiro) + "|" + (p.idOperacaoFaturar ?? idOperacaoPadrao)))
+            {
+                dadosPedidos ped = grupo.First();
+                int idParceiro = (ped.idParceiroFaturamento ?? ped.idParceiro).GetValueOrDefault();
+                int idOperacao = ped.idOperacaoFaturar ?? idOperacaoPadrao;
+                if (idParceiro == 0 || idOperacao == 0)
+                {
+                    MessageBox.Show(string.Format("O Pedido Nº {0} não possui {1}. Não será possível faturar!", ped.numeroPedido ?? ped.idPedido,
+                        idParceiro == 0 ? "Parceiro" : "Operação de faturamento (defina a Operação padrão para Emissão de NFe nas configurações)"),
+                        "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    notas.Clear();
+                    break;
+                }
+
+                FrenteCaixaState nota = novaNota(ped.idEmitente ?? ConfiguracaoOperador.EmitenteLogado.id, idOperacao, idParceiro);
+                if (nota == null)
+                {
+                    notas.Clear();
+                    break;
+                }
+                var ids = grupo.Select(p => p.idPedido).ToList();
+                bool incluiu = true;
+                foreach (dadosPedidoProdutos item in listaPedidoProdutos.Where(c => ids.Contains(c.idPedido ?? 0) && c.quantidadeFaturar > 0))
+                    incluiu = incluiu && adicionarItem(nota, item.idProduto.Value, item.idProdutoClasse, item.quantidadeFaturar.Value, item.valorUnitarioFaturar ?? 0,
+                        item.valorDesconto ?? 0, item.idPedidoProduto, item.dscProduto);
+                if (!incluiu)
+                {
+                    notas.Clear();
+                    break;
+                }
+                aplicarDadosExternos(nota);
+                notas.Add(nota);
+            }
+            exibirItens();
         }
     }
 }

@@ -13,16 +13,20 @@ namespace Cadastros
         public List<NFProduto> listaNFProdutos = new List<NFProduto>();
 
         /// <summary>
-        /// Loads the comanda as the order to invoice: the order, its items still pending (not cancelled, ordered above
-        /// invoiced) and one note line per pending item.
+        /// Invoices the comanda: loads it as the order to invoice (the order and its items still pending: not cancelled,
+        /// ordered above invoiced), builds its note with one line per pending item and issues it, which marks the comanda
+        /// invoiced (idnFaturado) once all of it is.
         /// </summary>
         public void faturarComanda()
         {
             var itens = comanda.pedidoProduto.Where(c => c.idnCancelado != true && (c.qcom ?? 0) > (c.qtdFaturada ?? 0)).ToList();
             listaPedidos = new List<dadosPedidos> { new dadosPedidos { idPedido = comanda.id, numeroPedido = comanda.numeroPedido, numeroMesa = comanda.numeroMesa, idEmitente = comanda.idEmitente, idParceiro = comanda.idParceiro, dataPedido = comanda.dataPedido, valorPedido = comanda.valorPedido ?? 0, valorFrete = comanda.vFrete, faturar = true } };
             listaPedidosAgrupados = listaPedidos;
-            listaPedidoProdutos = itens.Select(c => new dadosPedidoProdutos { idPedido = comanda.id, idPedidoProduto = c.id, idParceiro = comanda.idParceiro, idEmitente = comanda.idEmitente, idProduto = c.idProduto, dscProduto = c.descricao, ucom = c.ucom, quantidade = c.qcom, quantidadeFaturar = c.qcom - (c.qtdFaturada ?? 0), valorUnitario = c.vuncom, valorUnitarioFaturar = c.vuncom, idProdutoClasse = c.idProdutoClassificacao }).ToList();
-            listaNFProdutos = itens.Select(c => new NFProduto { idProduto = c.idProduto ?? 0, idPedidoProduto = c.id, idProdutoClassificacao = c.idProdutoClassificacao, descricao = c.descricao, ucom = c.ucom, qcom = c.qcom - (c.qtdFaturada ?? 0), vuncom = c.vuncom, vprod = (c.qcom - (c.qtdFaturada ?? 0)) * c.vuncom, vdesc = c.vDesc }).ToList();
+            listaPedidoProdutos = itens.Select(c => new dadosPedidoProdutos { idPedido = comanda.id, idPedidoProduto = c.id, idParceiro = comanda.idParceiro, idEmitente = comanda.idEmitente, idProduto = c.idProduto, dscProduto = c.descricao, ucom = c.ucom, quantidade = c.qcom, quantidadeFaturar = c.qcom - (c.qtdFaturada ?? 0), valorUnitario = c.vuncom, valorUnitarioFaturar = c.vuncom, valorDescontoOriginal = c.vDesc, idProdutoClasse = c.idProdutoClassificacao }).ToList();
+            adicionarProdutosPedido();
+            listaNFProdutos = notas.SelectMany(c => c.Produtos).ToList();
+            if (notas.Count > 0)
+                emitir();
         }
     }
 }
