@@ -177,14 +177,14 @@ namespace VallaRel
             using (ZalroLixEntities db = new ZalroLixEntities())
             {
                 List<ProdutoEstoqueMinimoAviso> avisosConfigurados = db.ProdutoEstoqueMinimoAviso.Where(c => c.idnAvisoInativo == false).ToList();
+                StdSchedulerFactory factory = new StdSchedulerFactory();
+
+                scheduler = await factory.GetScheduler();
+
+                await scheduler.Start();
+
                 if (avisosConfigurados.Any())
                 {
-                    StdSchedulerFactory factory = new StdSchedulerFactory();
-
-                    scheduler = await factory.GetScheduler();
-
-                    await scheduler.Start();
-
                     foreach (ProdutoEstoqueMinimoAviso av in avisosConfigurados)
                     {
                         // define the job and tie it to the minimum stock job class
@@ -206,7 +206,39 @@ namespace VallaRel
                         await scheduler.ScheduleJob(job, trigger);
                     }
                 }
+
+                // The other background jobs, each under the condition the job and its settings give. The mail job reads
+                // every account with a token in each run (its idParametro, the first such account, is only required).
+                EmailConta contaEmail = db.EmailConta.FirstOrDefault(c => c.tokenAcess != null && c.tokenAcess.Length > 0);
+                if (contaEmail != null)
+                    await AgendarJob<JobEmailRecebidos>(contaEmail.id);
+                if (ConfiguracoesNovo.ValorParametro<bool?>("idnDesabilitarAtualizacaoEstoque") != true)
+                    await AgendarJob<JobEstoqueAtualizacao>();
+                await AgendarJob<JobReconsultaCIOTContingencia>();
+                if (ConfiguracaoOperador.idnExibirAvisoViagemReservaVencimento || ConfiguracaoOperador.idnExibirAvisoViagemReservaVencimentoOperadorVendedor)
+                    await AgendarJob<JobReservaVencimento>();
+                await AgendarJob<JobRetornoBoletos>();
             }
+        }
+
+        /// <summary>
+        /// Schedules the job to run now and then every 10 minutes (nothing in the jobs names an interval; within the one-hour
+        /// validity of the boleto return requests and under the CIOT job's 240-minute cooldown per trip).
+        /// </summary>
+        private System.Threading.Tasks.Task AgendarJob<T>(int idParametro = 0) where T : IJob
+        {
+            IJobDetail job = JobBuilder.Create<T>()
+                .WithIdentity(typeof(T).Name, "group1")
+                .UsingJobData("idParametro", idParametro)
+                .Build();
+            ITrigger trigger = TriggerBuilder.Create()
+                .WithIdentity("trigger" + typeof(T).Name, "group1")
+                .StartAt(DateTime.UtcNow)
+                .WithSimpleSchedule(x => x
+                    .WithIntervalInMinutes(10)
+                    .RepeatForever())
+                .Build();
+            return scheduler.ScheduleJob(job, trigger);
         }
 
         private void TmModoDebug_Tick(object sender, EventArgs e)

@@ -48,7 +48,7 @@ namespace VallaRel.Tests
         /// Gives the program a setting: its App.config (which the test uses) has no appSettings section, and Mono
         /// builds the settings afresh from the loaded configuration at each read, so the setting goes into that.
         /// </summary>
-        private static void Configurar(string chave, string valor)
+        internal static void Configurar(string chave, string valor)
         {
             const BindingFlags interno = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
             object sistema = typeof(ConfigurationManager).GetField("configSystem", interno).GetValue(null);
