@@ -58,5 +58,54 @@ namespace VallaRel.Tests
                 Assert.Equal("Existem 1 reserva(s) de viagem com validade vencida.", aviso.mensagem);
             }
         }
+
+        [Fact]
+        public void CiotEmContingenciaReconsultadoSaiDaContingencia()
+        {
+            // Stand-in for the Extratta API: the trips it holds out of contingency, answered for the ids asked
+            var ciots = new System.Collections.Generic.Dictionary<int, string> { { 501, "123456789012" } };
+            using (new BancoTeste())
+            using (var extratta = new Testes.Compartilhado.ServidorLocal(r =>
+            {
+                var corpo = Newtonsoft.Json.Linq.JObject.Parse(r.Corpo);
+                if (r.Caminho != "/api/Viagem/Consultar" || (string)corpo["Token"] != "tk-filial")
+                    return new Testes.Compartilhado.Resposta { Status = 404, Corpo = "{}" };
+                var viagens = new Newtonsoft.Json.Linq.JArray(corpo["IdsViagem"].Select(id => (int)id).Where(ciots.ContainsKey).Select(id => new Newtonsoft.Json.Linq.JObject
+                {
+                    ["IdViagem"] = id.ToString(),
+                    ["CIOT"] = new Newtonsoft.Json.Linq.JObject { ["Dados"] = new Newtonsoft.Json.Linq.JObject { ["Ciot"] = ciots[id], ["Verificador"] = "4321", ["Senha"] = "S3NH4", ["EmContigencia"] = false } }
+                }));
+                return new Testes.Compartilhado.Resposta { Corpo = new Newtonsoft.Json.Linq.JObject { ["Sucesso"] = true, ["Objeto"] = viagens }.ToString() };
+            }))
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = emitente.Createemitente(0, "TRANSPORTES TESTE LTDA", "TRANSPORTES TESTE", "12345678000190", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    emit.cnpjAplicacaoExtratta = "12345678000190";
+                    emit.tokenExtratta = "tk-filial";
+                    db.emitente.AddObject(emit);
+                    db.SaveChanges();
+                    db.mdfeCIOT.AddObject(new mdfeCIOT { idFilial = emit.id, ciotEmContingencia = true, plataformaIntegracao = "Extratta", idViagem = "501" });
+                    db.mdfeCIOT.AddObject(new mdfeCIOT { idFilial = emit.id, ciotEmContingencia = true, plataformaIntegracao = "Extratta", idViagem = "502" });
+                    db.configuracaoNovo.Single(c => c.nomeParametro == "enderecoExtratta").valor = extratta.UrlBase + "api/";
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.InvalidarCache();
+
+                Executa("JobReconsultaCIOTContingencia");
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var saiu = db.mdfeCIOT.Single(c => c.idViagem == "501");
+                    Assert.False(saiu.ciotEmContingencia);
+                    Assert.Equal("123456789012", saiu.codigoIdentificacaoOperacao);
+                    Assert.Equal("4321", saiu.verificadorCIOT);
+                    Assert.Equal("S3NH4", saiu.senhaCIOT);
+                    var ficou = db.mdfeCIOT.Single(c => c.idViagem == "502");
+                    Assert.True(ficou.ciotEmContingencia);
+                    Assert.NotNull(ficou.dataUltimaReconsulta);
+                }
+            }
+        }
     }
 }
