@@ -137,12 +137,6 @@ namespace Cadastros.Tests
         [Fact]
         public void DoisProdutosGravadosPelaEntradaDoMenuPadrao()
         {
-            using (var db = new ZalroLixEntities())
-            {
-                if (!db.selecao.Any(c => c.tabela == "grupofiscal"))
-                    Telas.CadastraSelecao(db, "grupofiscal", "descricao");
-                db.SaveChanges();
-            }
             string idGrupo = new ZalroLixEntities().grupofiscal.Single().id.ToString();
             using (var janela = new Form())
             {

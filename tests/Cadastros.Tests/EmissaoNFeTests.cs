@@ -253,9 +253,6 @@ namespace Cadastros.Tests
                 db.produtoimposto.AddObject(icms);
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "operacao", "descricao");
-                Telas.CadastraSelecao(db, "produto", "descricao");
                 db.SaveChanges();
                 var regra = classificacaotributaria.Createclassificacaotributaria(0, venda.id, 1, "A", icms.id);
                 regra.idGrupoFiscal = grupoFiscal.id;
