@@ -92,7 +92,6 @@ namespace Cadastros
                 idOperador = ConfiguracaoOperador.OperadorLogado.id,
                 nfeTpAmb = Funcoes.indAmbienteNotaFiscal(),
                 tipoImpressaoDanfe = 1,
-                nfeAcao = (int)Enumeradores.TipoAcaoNF.autorizaracao,
                 nfceIndPresencaComprador = op.indPresencaCompradorNFCe ?? 9,
                 // A partner without state registration (9) buys as final consumer.
                 nfceIndConsumidorFinal = op.indConsumidorFinalNFCe ?? (parc.indIEDestinatarioNFe == 9 ? 1 : 0),

@@ -103,6 +103,7 @@ namespace Cadastros.Tests
                     db.SaveChanges();
                     ConfiguracoesNovo.AtualizarValorParametro("idParceiroPadraoPreVenda", consumidor.id.ToString());
                     ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoPreVenda", comanda.idOperacao.ToString());
+                    ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoFaturarPreVenda", comanda.idOperacao.ToString());
                     ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoPreVenda", forma.id.ToString());
                     ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoPreVenda", condicao.id.ToString());
                 }
