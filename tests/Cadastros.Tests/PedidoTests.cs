@@ -22,6 +22,7 @@ namespace Cadastros.Tests
         private int idCliente;
         private int idForma;
         private int idCondicao;
+        private int idCafe;
 
         /// <summary>
         /// A shop with a walk-in customer (the pre-sale's default partner), a sale operation that records the movement
@@ -50,7 +51,6 @@ namespace Cadastros.Tests
                 db.parceiro.AddObject(cliente);
                 db.operacao.AddObject(operacaoVenda);
                 // The product lookup the NFC-e screen finds each comanda item through (aliases p and pc).
-                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
                 var grupoFiscal = grupofiscal.Creategrupofiscal(0, "TRIBUTADO");
                 db.grupofiscal.AddObject(grupoFiscal);
@@ -105,13 +105,12 @@ namespace Cadastros.Tests
                 var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "A VISTA");
                 db.FormaPagamento.AddObject(forma);
                 db.CondicaoPagamento.AddObject(condicao);
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "operacao", "descricao");
                 db.SaveChanges();
                 idForma = forma.id;
                 idCondicao = condicao.id;
 
                 idComanda = comanda.id;
+                idCafe = cafe.id;
                 idOperacao = operacaoVenda.id;
                 idCliente = cliente.id;
                 ConfiguracaoOperador.OperadorLogado = operador;
@@ -204,6 +203,31 @@ namespace Cadastros.Tests
                     Assert.Empty(db.notafiscal);
                     Assert.Empty(db.pedidoFaturado);
                 }
+                Desloga();
+            }
+        }
+
+        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total.</summary>
+        [Fact]
+        public void ItemDaComandaGuardaOTotalDaQuantidadePeloPreco()
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                ucEmissaoPreVenda tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoPreVenda("7")));
+                using (tela)
+                    mensagens.AddRange(Telas.RespondeMensagens(() =>
+                    {
+                        var produto = Telas.Controle<tbSelecao>(tela, "tbProduto");
+                        produto.CodigoSelecao = idCafe.ToString();
+                        produto.retornarSelecao(true);
+                        Telas.Controle<System.Windows.Forms.NumericUpDown>(tela, "nuQtd").Value = 3m;
+                        Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnAdicionar").PerformClick();
+                    }));
+
+                using (var db = new ZalroLixEntities())
+                    Assert.True(db.pedidoProduto.Any(p => p.idPedido == idComanda && p.qcom == 3m && p.vprod == 18m), string.Join(" | ", mensagens));
                 Desloga();
             }
         }

@@ -54,7 +54,7 @@ namespace Cadastros.Tests
                 db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false });
                 db.SaveChanges();
                 ConfiguracaoOperador.EmitenteLogado = emitente;
-                ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
             }
         }
 
@@ -139,6 +139,33 @@ namespace Cadastros.Tests
                 CadastraOperacaoERegra();
 
                 Assert.Equal("6102", TributaProduto().cfop);
+            }
+        }
+
+        [Fact]
+        public void ConsultaDeCFOPListaOsCadastrados()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var venda = cfop.Createcfop(0, "5.102", "VENDA DE MERCADORIA ADQUIRIDA");
+                    venda.idnES = 1;
+                    venda.idnOrigem = 0;
+                    db.cfop.AddObject(venda);
+                    db.SaveChanges();
+                }
+
+                // Its query reads the table's column c.cfop, which the entity holds as cfop1.
+                Form janela = null;
+                ucConsCFOP consulta = null;
+                var mensagens = Telas.RespondeMensagens(() => consulta = (ucConsCFOP)AbreTela("ucConsCFOP", out janela));
+                using (janela)
+                {
+                    Assert.True(consulta.tbl != null && consulta.tbl.Rows.Count == 1, string.Join(" | ", mensagens));
+                    Assert.Equal("5.102", consulta.tbl.Rows[0]["cfop"]);
+                    Assert.Equal("Saída", consulta.tbl.Rows[0]["tipoCFOP"]);
+                }
             }
         }
 

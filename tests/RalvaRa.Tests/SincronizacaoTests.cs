@@ -48,6 +48,36 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void ComandaRecebeOPrecoDeVendaDoProduto()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Suco", idnUtilizaNoApp = true, idGrupo = 3 });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 1m, precoVenda = 6m });
+
+                var corpo = s.PostOk("api/Sincronization/ComandaGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
+
+                Assert.Equal(6m, (decimal)corpo["productsList"]["products"].Single()["precoVenda"]);
+            }
+        }
+
+        [Fact]
+        public void ComandaDaMesaVoltaComAHoraDoPedido()
+        {
+            using (var s = new Servico())
+            {
+                var corpo = s.PostOk("api/Sincronization/ComandaGetModifyRegisters", new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { idVendedor = 7, idnPreVenda = true, numeroMesa = "5", dataPedido = DateTime.Today } }
+                });
+
+                var hora = TimeSpan.Parse(System.Text.RegularExpressions.Regex.Match(corpo.ToString(), "\"horaPedido\": \"([^\"]+)\"").Groups[1].Value);
+                Assert.InRange(hora, DateTime.Now.TimeOfDay.Add(TimeSpan.FromMinutes(-1)), DateTime.Now.TimeOfDay);
+            }
+        }
+
+        [Fact]
         public void ClienteDaOrdemDeServicoEnviadoDuasVezesEGravadoUmaVez()
         {
             using (var s = new Servico())
@@ -58,8 +88,9 @@ namespace RalvaRa.Tests
                     Parceiros = new[] { new { id = 1, razaoSocial = "Oficina Boa", fantasia = "Boa", cpfCnpj = "11222333000181", idnCliente = true, idCidade = 1 } }
                 };
 
+                // The second answer also lists it among the partners changed since the date sent.
                 int primeiro = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
-                int segundo = (int)s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Single(c => (string)c["razaoSocial"] == "Oficina Boa")["idBD"];
+                int segundo = s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", envio)["customers"].Where(c => (string)c["razaoSocial"] == "Oficina Boa").Select(c => (int)c["idBD"]).Distinct().Single();
 
                 Assert.Equal(primeiro, segundo);
                 Assert.Equal(1L, s.Consultar("SELECT COUNT(*) FROM parceiro WHERE razaosocial = 'Oficina Boa'"));

@@ -2,7 +2,8 @@
 // the model metadata ZalroLixModel.csdl/.ssdl/.msl (store provider System.Data.SQLite.EF6), the
 // [assembly: EdmRelationship] attributes the navigation properties need, the SQLite schema, and the function imports
 // with the database's procedures and table functions (Funcoes.cs).
-// Entity set = entity type = table and property = column, as in the pre-generated view files.
+// Entity set = entity type = table and property = column, as in the pre-generated view files (which also give the
+// few columns stored under another name than their property's, read from the folder holding the sources').
 // The foreign-key column of an association is stated nowhere: it is chosen by name (see ChaveEstrangeira),
 // and the choices are written as comments beside each generated attribute.
 //
@@ -80,6 +81,7 @@ namespace GeradorModelo
                 if (p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition().Name == "ObjectSet`1")
                     Conjuntos[p.PropertyType.GetGenericArguments()[0]] = p.Name;
 
+            LerColunas(Path.GetDirectoryName(Path.GetFullPath(fontes).TrimEnd(Path.DirectorySeparatorChar)));
             var associacoes = MontarAssociacoes(assembly, entidades, declaradasNaFonte);
             foreach (var a in associacoes)
                 ChavesEstrangeiras.UnionWith(a.Chaves);
@@ -195,6 +197,7 @@ namespace GeradorModelo
                 porNome[a.Nome] = a;
             }
 
+            NomesEntidades.UnionWith(entidades.Select(t => NomeEdm(t).ToLowerInvariant()));
             var associacoes = porNome.Values.OrderBy(a => a.Nome, StringComparer.Ordinal).ToList();
             foreach (var grupo in associacoes.Where(a => !a.MuitosParaMuitos).GroupBy(a => (a.Dependente.Tipo, a.Principal.Tipo)))
                 ChaveEstrangeira(grupo.OrderBy(a => Sufixo(a.Nome)).ThenBy(a => a.Nome, StringComparer.Ordinal).ToList());
@@ -228,6 +231,8 @@ namespace GeradorModelo
             }
         }
 
+        private static readonly HashSet<string> NomesEntidades = new HashSet<string>();
+
         private static int Sufixo(string nome)
         {
             var m = Regex.Match(nome, @"(\d+)$");
@@ -242,6 +247,7 @@ namespace GeradorModelo
         /// </summary>
         private static void ChaveEstrangeira(List<Associacao> grupo)
         {
+            // A column named after another table is that table's (idVeiculo is not EstruturaVeiculo's, for the ending).
             var dependente = grupo[0].Dependente.Tipo;
             var principal = grupo[0].Principal.Tipo;
             var chavePrincipal = Chave(principal).ToList();
@@ -251,7 +257,7 @@ namespace GeradorModelo
             var candidatas = Escalares(dependente)
                 .Where(p => chavePrincipal.Count == 1 && Base(p.PropertyType) == Base(chavePrincipal[0].PropertyType))
                 .Where(p => p.Name.StartsWith("id", StringComparison.OrdinalIgnoreCase) || ChavesSemNome.ContainsValue(p.Name))
-                .Where(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty || (umParaUm && p.Name.Length > 2 && NomeEdm(dependente) != NomeEdm(principal)))
+                .Where(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty || (umParaUm && p.Name.Length > 2 && NomeEdm(dependente) != NomeEdm(principal)) || (!umParaUm && Chave(dependente).Count() > 1))
                 .ToList();
             Func<string, string> relacao = nome => Regex.Replace(nome, @"^FK_" + Regex.Escape(NomeEdm(dependente)) + "_", "", RegexOptions.IgnoreCase).ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
             Func<string, string> papel = a => a.ToLowerInvariant().TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
@@ -261,12 +267,12 @@ namespace GeradorModelo
                 (a, r) => r == relacao(a.Nome),
                 (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
                 (a, r) => MesmasPalavras(r, NomeEdm(principal)),
-                (a, r) => FimComum(r, relacao(a.Nome)) >= 6 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length,
+                (a, r) => FimComum(r, relacao(a.Nome)) >= 6 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length && !(NomesEntidades.Contains(r) && r != nomePrincipal),
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),
                 (a, r) => r.Length > 2 && (r.Contains(nomePrincipal) || r.Contains(relacao(a.Nome))),
             };
-            // A principal whose key is not a single "id": the dependent's columns of the same names.
-            var mesmoNome = chavePrincipal.Select(k => Escalares(dependente).FirstOrDefault(p => p.Name == k.Name && Base(p.PropertyType) == Base(k.PropertyType))).ToList();
+            // A principal whose key is not a single "id": the dependent's columns of the same names (cidade.uf for estado.UF).
+            var mesmoNome = chavePrincipal.Select(k => Escalares(dependente).FirstOrDefault(p => string.Equals(p.Name, k.Name, StringComparison.OrdinalIgnoreCase) && Base(p.PropertyType) == Base(k.PropertyType))).ToList();
             if (chavePrincipal.Count > 0 && !(chavePrincipal.Count == 1 && chavePrincipal[0].Name == "id") && mesmoNome.All(p => p != null) && NomeEdm(dependente) != NomeEdm(principal))
             {
                 var a = grupo.First();
@@ -412,7 +418,10 @@ namespace GeradorModelo
             {
                 e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
             }
-            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && (Base(p.PropertyType) == typeof(int) || Base(p.PropertyType) == typeof(long)) && !ChavesEstrangeiras.Contains(p) && p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true) == 1)
+            // The key's own number: a single integer key, or the "id" of a key of several columns (produtoComponentes' id and
+            // idMontagem, NFDuplicata's id and idNotaFiscal), which the screens leave for the database as well.
+            int chaves = p.DeclaringType.GetProperties().Count(x => x.GetCustomAttribute<EdmScalarPropertyAttribute>()?.EntityKeyProperty == true);
+            if (p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty && (Base(p.PropertyType) == typeof(int) || Base(p.PropertyType) == typeof(long)) && !ChavesEstrangeiras.Contains(p) && (chaves == 1 || p.Name == "id"))
                 e.Add(new XAttribute(Anotacao + "StoreGeneratedPattern", "Identity"));
             return e;
         }
@@ -445,6 +454,26 @@ namespace GeradorModelo
                     new XElement(x + "Principal", new XAttribute("Role", a.Principal.Papel), Chave(a.Principal.Tipo).Select(k => new XElement(x + "PropertyRef", new XAttribute("Name", nome(k))))),
                     new XElement(x + "Dependent", new XAttribute("Role", a.Dependente.Papel), a.Chaves.Select(k => new XElement(x + "PropertyRef", new XAttribute("Name", nome(k)))))));
             return e;
+        }
+
+        // ---- store column names ----
+
+        // (table, property) -> column where they differ: EF4 renamed a column named as its table (cfop.cfop -> cfop1);
+        // the pre-generated views of the first commit map it back ("T.cfop1 AS cfop_cfop" in the view of the store set).
+        private static readonly Dictionary<(string, string), string> Colunas = new Dictionary<(string, string), string>();
+
+        private static void LerColunas(string pasta)
+        {
+            foreach (string arquivo in Directory.GetFiles(pasta, "*.cs", SearchOption.AllDirectories))
+                foreach (Match visao in Regex.Matches(File.ReadAllText(arquivo), @"""" + Ns + @"StoreContainer\.(\w+)"", @""([^""]*)"""))
+                    foreach (Match m in Regex.Matches(visao.Groups[2].Value, @"\bT\.(\w+) AS " + visao.Groups[1].Value + @"_(\w+)"))
+                        if (m.Groups[1].Value != m.Groups[2].Value)
+                            Colunas[(visao.Groups[1].Value, m.Groups[1].Value)] = m.Groups[2].Value;
+        }
+
+        internal static string Coluna(PropertyInfo p)
+        {
+            return Colunas.TryGetValue((NomeEdm(p.DeclaringType), p.Name), out string coluna) ? coluna : p.Name;
         }
 
         // ---- SSDL ----
@@ -487,10 +516,10 @@ namespace GeradorModelo
             foreach (var t in entidades)
             {
                 var tipo = new XElement(Ssdl_ + "EntityType", new XAttribute("Name", NomeEdm(t)),
-                    new XElement(Ssdl_ + "Key", Chave(t).Select(p => new XElement(Ssdl_ + "PropertyRef", new XAttribute("Name", p.Name)))));
+                    new XElement(Ssdl_ + "Key", Chave(t).Select(p => new XElement(Ssdl_ + "PropertyRef", new XAttribute("Name", Coluna(p))))));
                 foreach (var p in Escalares(t))
                 {
-                    var e = new XElement(Ssdl_ + "Property", new XAttribute("Name", p.Name), new XAttribute("Type", TipoSsdl(p.PropertyType)),
+                    var e = new XElement(Ssdl_ + "Property", new XAttribute("Name", Coluna(p)), new XAttribute("Type", TipoSsdl(p.PropertyType)),
                         new XAttribute("Nullable", Anulavel(p) ? "true" : "false"));
                     if (Base(p.PropertyType) == typeof(decimal))
                         e.Add(new XAttribute("Precision", "18"), new XAttribute("Scale", "6"));
@@ -508,7 +537,7 @@ namespace GeradorModelo
             foreach (var a in associacoes.Where(a => a.Chaves.Count > 0))
             {
                 var copia = new Associacao { Nome = a.Nome, Principal = a.Principal, Dependente = a.Dependente, Chaves = a.Chaves };
-                var e = AssociacaoXml(Ssdl_, copia, Ns + ".Store", p => p.Name);
+                var e = AssociacaoXml(Ssdl_, copia, Ns + ".Store", Coluna);
                 foreach (var fim in e.Elements(Ssdl_ + "End"))
                     fim.Attribute("Type").Value = "Self." + fim.Attribute("Type").Value.Substring((Ns + ".Store.").Length);
                 esquema.Add(e);
@@ -528,14 +557,14 @@ namespace GeradorModelo
                 container.Add(new XElement(Cs + "EntitySetMapping", new XAttribute("Name", Conjunto(t)),
                     new XElement(Cs + "EntityTypeMapping", new XAttribute("TypeName", Ns + "." + NomeEdm(t)),
                         new XElement(Cs + "MappingFragment", new XAttribute("StoreEntitySet", NomeEdm(t)),
-                            Escalares(t).Select(p => new XElement(Cs + "ScalarProperty", new XAttribute("Name", p.Name), new XAttribute("ColumnName", p.Name)))))));
+                            Escalares(t).Select(p => new XElement(Cs + "ScalarProperty", new XAttribute("Name", p.Name), new XAttribute("ColumnName", Coluna(p))))))));
             foreach (var a in associacoes.Where(a => a.ColunasIndependentes.Count > 0))
                 container.Add(new XElement(Cs + "AssociationSetMapping", new XAttribute("Name", a.Nome), new XAttribute("TypeName", Ns + "." + a.Nome),
                     new XAttribute("StoreEntitySet", NomeEdm(a.Dependente.Tipo)),
                     new XElement(Cs + "EndProperty", new XAttribute("Name", a.Principal.Papel),
                         Chave(a.Principal.Tipo).Select((k, i) => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", a.ColunasIndependentes[i])))),
                     new XElement(Cs + "EndProperty", new XAttribute("Name", a.Dependente.Papel),
-                        Chave(a.Dependente.Tipo).Select(k => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", k.Name)))),
+                        Chave(a.Dependente.Tipo).Select(k => new XElement(Cs + "ScalarProperty", new XAttribute("Name", k.Name), new XAttribute("ColumnName", Coluna(k))))),
                     a.ColunasIndependentes.Select(c => new XElement(Cs + "Condition", new XAttribute("ColumnName", c), new XAttribute("IsNull", "false")))));
             return new XElement(Cs + "Mapping", new XAttribute("Space", "C-S"), container);
         }
@@ -574,18 +603,30 @@ namespace GeradorModelo
                 foreach (var p in Escalares(t))
                 {
                     bool identidade = PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null;
-                    colunas.Add("    [" + p.Name + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL") + (VersaoLinha(p) ? " DEFAULT (randomblob(8))" : "")));
+                    colunas.Add("    [" + Coluna(p) + "] " + (identidade ? "INTEGER PRIMARY KEY AUTOINCREMENT" : TipoSqlite(p.PropertyType) + (Anulavel(p) ? "" : " NOT NULL") + (VersaoLinha(p) ? " DEFAULT (randomblob(8))" : "")));
                 }
                 foreach (var a in associacoes.Where(a => a.Dependente.Tipo == t))
                     for (int i = 0; i < a.ColunasIndependentes.Count; i++)
                         colunas.Add("    [" + a.ColunasIndependentes[i] + "] " + TipoSqlite(Chave(a.Principal.Tipo).ElementAt(i).PropertyType));
                 if (!chave.Any(p => PropriedadeCsdl(p).Attribute(Anotacao + "StoreGeneratedPattern") != null) && chave.Count > 0)
-                    colunas.Add("    PRIMARY KEY (" + string.Join(", ", chave.Select(k => "[" + k.Name + "]")) + ")");
+                    colunas.Add("    PRIMARY KEY (" + string.Join(", ", chave.Select(k => "[" + Coluna(k) + "]")) + ")");
                 sql.AppendLine("CREATE TABLE [" + NomeEdm(t) + "] (");
                 sql.AppendLine(string.Join(",\n", colunas));
                 sql.AppendLine(");");
+                if (Escalares(t).Any(p => Coluna(p) == "dataUltimaAlteracao"))
+                    sql.Append(CarimboAlteracao(NomeEdm(t)));
             }
             return sql.ToString();
+        }
+
+        // The last-change stamp that the database kept itself and the "changed since" reads (GetModify, GetOrders) list rows
+        // by: the time of the insert, when the row brings none, and of each update that doesn't set it or clears it (as the
+        // app's order edit in 032 does).
+        private static string CarimboAlteracao(string tabela)
+        {
+            string carimbo = " BEGIN UPDATE [" + tabela + "] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;\n";
+            return "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_insert] AFTER INSERT ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS NULL" + carimbo +
+                "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_update] AFTER UPDATE ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL" + carimbo;
         }
 
         // ---- assembly attributes ----
