@@ -188,8 +188,8 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// The issuer (Curitiba, with its certificate), a customer in Curitiba, the NF-e sale operation with its tax rule
-        /// (ICMS 18%, CFOP 5102) as the NF-e default, two products, the operator (homologation environment) and the
-        /// lookups of the screen's selection boxes.
+        /// (ICMS 18%, CFOP 5102) as the NF-e default, two products and the operator (homologation environment); the lookups
+        /// of the screen's selection boxes are the seed's.
         /// </summary>
         private void Cadastra()
         {
@@ -254,9 +254,6 @@ namespace Cadastros.Tests
                 db.produtoimposto.AddObject(icms);
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 db.Operador.AddObject(operador);
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "operacao", "descricao");
-                Telas.CadastraSelecao(db, "produto", "descricao");
                 db.SaveChanges();
                 var regra = classificacaotributaria.Createclassificacaotributaria(0, venda.id, 1, "A", icms.id);
                 regra.idGrupoFiscal = grupoFiscal.id;
