@@ -103,6 +103,7 @@ namespace Cadastros.Tests
                     db.SaveChanges();
                     ConfiguracoesNovo.AtualizarValorParametro("idParceiroPadraoPreVenda", consumidor.id.ToString());
                     ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoPreVenda", comanda.idOperacao.ToString());
+                    ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoFaturarPreVenda", comanda.idOperacao.ToString());
                     ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoPreVenda", forma.id.ToString());
                     ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoPreVenda", condicao.id.ToString());
                 }
@@ -187,8 +188,8 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// The issuer (Curitiba, with its certificate), a customer in Curitiba, the NF-e sale operation with its tax rule
-        /// (ICMS 18%, CFOP 5102) as the NF-e default, two products, the operator (homologation environment) and the
-        /// lookups of the screen's selection boxes.
+        /// (ICMS 18%, CFOP 5102) as the NF-e default, two products and the operator (homologation environment); the lookups
+        /// of the screen's selection boxes are the seed's.
         /// </summary>
         private void Cadastra()
         {
