@@ -188,9 +188,10 @@ namespace Cadastros
 
             // Defaults for a blank operation. It issues an NF-e, its direction is idnES = 1
             // (matching "Saída" id 1 in cbTipoOperacao), its series is "1" and its tpEmis is 1,
-            // the only option in cbTipoEmissao. Every other flag starts false, not null, so bound
+            // the only option in cbTipoEmissao, its purpose finNFe 1 (the "1 - NF-e Normal"
+            // cbFinalidadeEmissao shows). Every other flag starts false, not null, so bound
             // checkboxes open unchecked.
-            op = new operacao() { idnEmiteNF = true, idnES = 1, serie = "1", tpEmis = 1, idnNaoCalcularEstoque = false, idnEmiteCF = false, idnEmiteCte = false, idnEmiteMDFe = false, idnEmiteNFSe = false, idnEmiteNFCe = false, idnNotaEntrada = false, idnCondicional = false, idnFatura = false, idnGeraFatura = false, idnPedido = false, idnPreVenda = false, idnCalcularCustoMedioProduto = false, idnCalcularPrecoVendaProduto = false, idnConsiderarPrecoCustoOpSaida = false, idnConsiderarPrecoVendaOpEntrada = false, idnCompraVenda = false, idnAjusteEstoque = false, idnDevolucaoCompraVenda = false, idnLocacao = false, idnOrcamento = false, idnEmiteCTeOS = false, idnDestacarImpostosXML = false };
+            op = new operacao() { idnEmiteNF = true, idnES = 1, serie = "1", tpEmis = 1, finNFe = 1, idnNaoCalcularEstoque = false, idnEmiteCF = false, idnEmiteCte = false, idnEmiteMDFe = false, idnEmiteNFSe = false, idnEmiteNFCe = false, idnNotaEntrada = false, idnCondicional = false, idnFatura = false, idnGeraFatura = false, idnPedido = false, idnPreVenda = false, idnCalcularCustoMedioProduto = false, idnCalcularPrecoVendaProduto = false, idnConsiderarPrecoCustoOpSaida = false, idnConsiderarPrecoVendaOpEntrada = false, idnCompraVenda = false, idnAjusteEstoque = false, idnDevolucaoCompraVenda = false, idnLocacao = false, idnOrcamento = false, idnEmiteCTeOS = false, idnDestacarImpostosXML = false };
             bs.DataSource = op;
 
             // Bindings must be defined before ResetBindings so the controls read the new object's

@@ -385,6 +385,66 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// An NFC-e sale operation registered on its screen (ucCadOperacao) without touching "Finalidade" sells on the
+        /// NFC-e screen: it holds the purpose the screen shows (1) and the NFC-e is authorised.
+        /// </summary>
+        [Fact]
+        public void OperacaoCadastradaSemTocarAFinalidadeVendeNaNFCe()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                var cadastro = (Componentes.ucCadastro)Funcoes.GetNewObject(typeof(ucCadOperacao));
+                using (var janela = Funcoes.exibeUserControl(cadastro))
+                {
+                    janela.Show();
+                    Telas.Controle<Selecao.tbSelecao2>(cadastro, "tbDescricaoCFOP").Text = "VENDA BALCAO";
+                    Telas.Controle<DevExpress.XtraEditors.TextEdit>(cadastro, "tbNaturezaOperacao").Text = "VENDA DE MERCADORIA";
+                    Telas.Controle<DevExpress.XtraEditors.TextEdit>(cadastro, "tbCFOP").Text = "5102";
+                    Telas.Controle<DevExpress.XtraEditors.CheckEdit>(cadastro, "cbEmiteNFCe").Checked = true;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => cadastro.button1.PerformClick()));
+                }
+                int idOperacao;
+                using (var db = new ZalroLixEntities())
+                {
+                    var balcao = db.operacao.Single(o => o.descricao == "VENDA BALCAO");
+                    Assert.Equal(1, balcao.finNFe);
+                    idOperacao = balcao.id;
+                    // its tax classification, as the shop's other sale operation has it
+                    var classificacao = db.classificacaotributaria.Single();
+                    var daOperacao = classificacaotributaria.Createclassificacaotributaria(0, idOperacao, 1, "A", classificacao.idTributacao);
+                    daOperacao.idGrupoFiscal = classificacao.idGrupoFiscal;
+                    daOperacao.CFOP_E = "5102";
+                    daOperacao.CFOP_I = "6102";
+                    db.classificacaotributaria.AddObject(daOperacao);
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.AtualizarValorParametro("idOperacaoPadraoNFCe", idOperacao.ToString());
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idCafe, 2);
+                Assert.True(tela.SubtotalCalculado == 12m, tela.SubtotalCalculado + ": " + string.Join(" | ", mensagens));
+                tela.ValorDinheiroInformado = 20m;
+                mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(tela, "btnFinalizaVenda").Clica()));
+
+                notafiscal nota = null;
+                for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        nota = db.notafiscal.FirstOrDefault();
+                }
+                Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " " + nota?.nfeMotivo + ": " + string.Join(" | ", mensagens));
+                Assert.Equal(idOperacao, nota.idOperacao);
+                Desloga();
+            }
+        }
+
+        /// <summary>
         /// With the setting that forbids selling without stock, a sale of coffee the shop holds none of is refused on
         /// "Finalizar" and nothing is stored.
         /// </summary>
