@@ -61,6 +61,12 @@ namespace VallaRel
             bancoDados.ConnectionString = fonte;
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("connectionStrings");
+            // Mono's RefreshSection keeps a section already read: the running program is given the strings too.
+            if (ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString != fonte)
+            {
+                ConfigurationManager.ConnectionStrings["ZalroLixEntities"].ConnectionString = entidades.ConnectionString;
+                ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString = fonte;
+            }
         }
     }
 }
