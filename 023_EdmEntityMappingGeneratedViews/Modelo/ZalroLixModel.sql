@@ -2175,8 +2175,7 @@ CREATE TABLE [Fatura] (
     [origemFatura] INTEGER,
     [idNotaFiscalReconhecimento] INTEGER,
     [rowversion] BLOB NOT NULL DEFAULT (randomblob(8)),
-    [idOrdemServicoCusto] INTEGER,
-    [Fatura_tiposEquipamentos_id] INTEGER
+    [idOrdemServicoCusto] INTEGER
 );
 CREATE TRIGGER [Fatura_dataUltimaAlteracao_insert] AFTER INSERT ON [Fatura] WHEN NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Fatura] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
 CREATE TRIGGER [Fatura_dataUltimaAlteracao_update] AFTER UPDATE ON [Fatura] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL BEGIN UPDATE [Fatura] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;
@@ -4447,8 +4446,7 @@ CREATE TABLE [OrdemCargaErrosProducao] (
 CREATE TABLE [OrdemCargaEtiquetas] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemCarga] INTEGER,
-    [idEtiquetaCard] INTEGER,
-    [OrdemCargaEtiquetas_EtiquetasCard_id] INTEGER
+    [idEtiquetaCard] INTEGER
 );
 CREATE TABLE [OrdemCargaEventos] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -4639,8 +4637,7 @@ CREATE TABLE [OrdemProducaoEnvasamento] (
 CREATE TABLE [OrdemProducaoEtiqueta] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idOrdemProducao] INTEGER,
-    [idEtiquetaCard] INTEGER,
-    [OrdemProducaoEtiqueta_EtiquetasCard_id] INTEGER
+    [idEtiquetaCard] INTEGER
 );
 CREATE TABLE [OrdemProducaoInsumos] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -4794,8 +4791,7 @@ CREATE TABLE [OrdemServicoMaquinasEquipamentos] (
     [instrucoes] TEXT COLLATE NOCASE,
     [acessorios] TEXT COLLATE NOCASE,
     [idParceiroMotores] INTEGER,
-    [observacoes] TEXT COLLATE NOCASE,
-    [OrdemServicoMaquinasEquipamentos_tiposEquipamentos_id] INTEGER
+    [observacoes] TEXT COLLATE NOCASE
 );
 CREATE TABLE [OrdemServicoMotoNautica] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -4806,8 +4802,7 @@ CREATE TABLE [OrdemServicoMotoNautica] (
     [inscricaoEmbarcacao] TEXT COLLATE NOCASE,
     [marcaMotor] TEXT COLLATE NOCASE,
     [localArmazenagem] TEXT COLLATE NOCASE,
-    [horasUso] INTEGER,
-    [OrdemServicoMotoNautica_tiposEquipamentos_id] INTEGER
+    [horasUso] INTEGER
 );
 CREATE TABLE [OrdemServicoPetShop] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -5212,8 +5207,7 @@ CREATE TABLE [ParceiroEmbarcacoes] (
     [casco] TEXT COLLATE NOCASE,
     [inscricaoEmbarcacao] TEXT COLLATE NOCASE,
     [marcaMotor] TEXT COLLATE NOCASE,
-    [localArmazenagem] TEXT COLLATE NOCASE,
-    [ParceiroEmbarcacoes_tiposEquipamentos_id] INTEGER
+    [localArmazenagem] TEXT COLLATE NOCASE
 );
 CREATE TABLE [ParceiroEquipamento] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -5224,8 +5218,7 @@ CREATE TABLE [ParceiroEquipamento] (
     [marca] TEXT COLLATE NOCASE,
     [serie] TEXT COLLATE NOCASE,
     [modelo] TEXT COLLATE NOCASE,
-    [observacoes] TEXT COLLATE NOCASE,
-    [ParceiroEquipamento_tiposEquipamentos_id] INTEGER
+    [observacoes] TEXT COLLATE NOCASE
 );
 CREATE TABLE [ParceiroEquipamentoArquivo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -5322,8 +5315,7 @@ CREATE TABLE [ParceiroMotores] (
     [idParceiro] INTEGER,
     [Protecao] BIT,
     [Marca] TEXT COLLATE NOCASE,
-    [idTipoEquipamento] INTEGER,
-    [ParceiroMotores_tiposEquipamentos_id] INTEGER
+    [idTipoEquipamento] INTEGER
 );
 CREATE TABLE [ParceiroMotoristaVeiculo] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -5444,8 +5436,7 @@ CREATE TABLE [PedidoKanbanDestinacao] (
 CREATE TABLE [PedidoKanbanEtiqueta] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,
     [idPedido] INTEGER,
-    [idEtiquetaCard] INTEGER,
-    [PedidoKanbanEtiqueta_EtiquetasCard_id] INTEGER
+    [idEtiquetaCard] INTEGER
 );
 CREATE TABLE [PedidoKanbanEvento] (
     [id] INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -254,6 +254,8 @@ namespace GeradorModelo
             var usadas = new HashSet<string>();
             string nomePrincipal = NomeEdm(principal).ToLowerInvariant();
             bool umParaUm = grupo.Any(a => a.Dependente.Multiplicidade != RelationshipMultiplicity.Many);
+            // idTipoEquipamento for tiposEquipamentos: the principal's words in the singular.
+            string singular = Regex.Replace(NomeEdm(principal), "s(?=[A-Z]|$)", "").ToLowerInvariant();
             var candidatas = Escalares(dependente)
                 .Where(p => chavePrincipal.Count == 1 && Base(p.PropertyType) == Base(chavePrincipal[0].PropertyType))
                 .Where(p => p.Name.StartsWith("id", StringComparison.OrdinalIgnoreCase) || ChavesSemNome.ContainsValue(p.Name))
@@ -265,7 +267,7 @@ namespace GeradorModelo
             {
                 (a, r) => ChavesSemNome.TryGetValue(a.Nome, out string coluna) && r == Resto(coluna),
                 (a, r) => r == relacao(a.Nome),
-                (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente"),
+                (a, r) => r == nomePrincipal || r == papel(a.Principal.Papel) || (r == "filial" && nomePrincipal == "emitente") || r == singular,
                 (a, r) => MesmasPalavras(r, NomeEdm(principal)),
                 (a, r) => FimComum(r, relacao(a.Nome)) >= 6 && FimComum(r, relacao(a.Nome)) < relacao(a.Nome).Length && !(NomesEntidades.Contains(r) && r != nomePrincipal),
                 (a, r) => r.Length > 2 && (nomePrincipal.Contains(r) || relacao(a.Nome).Contains(r)),

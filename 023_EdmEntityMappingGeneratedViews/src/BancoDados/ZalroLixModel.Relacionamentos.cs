@@ -592,7 +592,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idOrdemCarga -> OrdemCarga.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_OrdemCarga", "OrdemCarga", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemCarga), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
-// Fatura.idOrdemCarga -> OrdemCargaPedidos.id
+// Fatura.idOrdemCargaPedido -> OrdemCargaPedidos.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_OrdemCargaPedidos", "OrdemCargaPedidos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemCargaPedidos), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idOrdemServico -> OrdemServico.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_OrdemServico", "OrdemServico", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServico), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
@@ -618,8 +618,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_parceiroRepresentante", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idPedido -> pedido.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_pedido", "pedido", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.pedido), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
-// sem coluna correspondente em Fatura: coluna Fatura_tiposEquipamentos_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura))]
+// Fatura.idTipoEquipamento -> tiposEquipamentos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idVendedor -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_vendedor", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // FormaPagamento.idCartaoProduto -> CartaoProdutos.id
@@ -732,7 +732,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_MenuItens_Telas", "Telas", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Telas), "MenuItens", RelationshipMultiplicity.Many, typeof(BancoDados.MenuItens), true)]
 // MenuLateralItens.idMenu -> Menu.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MenuLateralItens_Menu", "Menu", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Menu), "MenuLateralItens", RelationshipMultiplicity.Many, typeof(BancoDados.MenuLateralItens), true)]
-// MenuLateralItens.idMenu -> MenuLateralGrupos.id
+// MenuLateralItens.idMenuLateralGrupo -> MenuLateralGrupos.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MenuLateralItens_MenuLateralGrupos", "MenuLateralGrupos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.MenuLateralGrupos), "MenuLateralItens", RelationshipMultiplicity.Many, typeof(BancoDados.MenuLateralItens), true)]
 // MenuLateralItens.idTela -> Telas.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MenuLateralItens_Telas", "Telas", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Telas), "MenuLateralItens", RelationshipMultiplicity.Many, typeof(BancoDados.MenuLateralItens), true)]
@@ -956,8 +956,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaConferenciaQualidade_OrdemCargaPedidos", "OrdemCargaPedidos", RelationshipMultiplicity.One, typeof(BancoDados.OrdemCargaPedidos), "OrdemCargaConferenciaQualidade", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaConferenciaQualidade), true)]
 // OrdemCargaConferenciaQualidade.idProdutoErroQualidade -> produto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaConferenciaQualidade_produto", "produto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produto), "OrdemCargaConferenciaQualidade", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaConferenciaQualidade), true)]
-// sem coluna correspondente em OrdemCargaEtiquetas: coluna OrdemCargaEtiquetas_EtiquetasCard_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaEtiquetas_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "OrdemCargaEtiquetas", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaEtiquetas))]
+// OrdemCargaEtiquetas.idEtiquetaCard -> EtiquetasCard.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaEtiquetas_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "OrdemCargaEtiquetas", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaEtiquetas), true)]
 // OrdemCargaEtiquetas.idOrdemCarga -> OrdemCarga.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemCargaEtiquetas_OrdemCarga", "OrdemCarga", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemCarga), "OrdemCargaEtiquetas", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemCargaEtiquetas), true)]
 // OrdemCargaPedidosConclusaoEntrega.idOrdemCargaPedidos -> OrdemCargaPedidos.id
@@ -1044,8 +1044,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemProducaoEnvasamento_produto", "produto", RelationshipMultiplicity.One, typeof(BancoDados.produto), "OrdemProducaoEnvasamento", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemProducaoEnvasamento), true)]
 // OrdemProducaoEnvasamento.idProdutoEmbalagem -> produto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemProducaoEnvasamento_produtoEmbalagem", "produto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produto), "OrdemProducaoEnvasamento", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemProducaoEnvasamento), true)]
-// sem coluna correspondente em OrdemProducaoEtiqueta: coluna OrdemProducaoEtiqueta_EtiquetasCard_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemProducaoEtiqueta_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "OrdemProducaoEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemProducaoEtiqueta))]
+// OrdemProducaoEtiqueta.idEtiquetaCard -> EtiquetasCard.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemProducaoEtiqueta_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "OrdemProducaoEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemProducaoEtiqueta), true)]
 // OrdemProducaoEtiqueta.idOrdemProducao -> OrdemProducao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemProducaoEtiqueta_OrdemProducao", "OrdemProducao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemProducao), "OrdemProducaoEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemProducaoEtiqueta), true)]
 // OrdemProducaoInsumos.idOrdemProducao -> OrdemProducao.id
@@ -1088,12 +1088,12 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoMaquinasEquipamentos_OrdemServico", "OrdemServico", RelationshipMultiplicity.One, typeof(BancoDados.OrdemServico), "OrdemServicoMaquinasEquipamentos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoMaquinasEquipamentos), true)]
 // OrdemServicoMaquinasEquipamentos.idParceiroMotores -> ParceiroMotores.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoMaquinasEquipamentos_ParceiroMotores", "ParceiroMotores", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.ParceiroMotores), "OrdemServicoMaquinasEquipamentos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoMaquinasEquipamentos), true)]
-// sem coluna correspondente em OrdemServicoMaquinasEquipamentos: coluna OrdemServicoMaquinasEquipamentos_tiposEquipamentos_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoMaquinasEquipamentos_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "OrdemServicoMaquinasEquipamentos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoMaquinasEquipamentos))]
+// OrdemServicoMaquinasEquipamentos.idTipoEquipamento -> tiposEquipamentos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoMaquinasEquipamentos_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.One, typeof(BancoDados.tiposEquipamentos), "OrdemServicoMaquinasEquipamentos", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoMaquinasEquipamentos), true)]
 // OrdemServicoMotoNautica.idOrdemServico -> OrdemServico.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoMotoNautica_OrdemServico", "OrdemServico", RelationshipMultiplicity.One, typeof(BancoDados.OrdemServico), "OrdemServicoMotoNautica", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoMotoNautica), true)]
-// sem coluna correspondente em OrdemServicoMotoNautica: coluna OrdemServicoMotoNautica_tiposEquipamentos_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoMotoNautica_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "OrdemServicoMotoNautica", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoMotoNautica))]
+// OrdemServicoMotoNautica.idTipoEquipamento -> tiposEquipamentos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoMotoNautica_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "OrdemServicoMotoNautica", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoMotoNautica), true)]
 // OrdemServicoPetShop.idAnimal -> Animal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_OrdemServicoPetShop_Animal", "Animal", RelationshipMultiplicity.One, typeof(BancoDados.Animal), "OrdemServicoPetShop", RelationshipMultiplicity.Many, typeof(BancoDados.OrdemServicoPetShop), true)]
 // OrdemServicoPetShop.idOrdemServico -> OrdemServico.id
@@ -1266,8 +1266,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEmails_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "ParceiroEmails", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEmails), true)]
 // ParceiroEmbarcacoes.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEmbarcacoes_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "ParceiroEmbarcacoes", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEmbarcacoes), true)]
-// sem coluna correspondente em ParceiroEmbarcacoes: coluna ParceiroEmbarcacoes_tiposEquipamentos_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEmbarcacoes_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "ParceiroEmbarcacoes", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEmbarcacoes))]
+// ParceiroEmbarcacoes.idTipoEquipamento -> tiposEquipamentos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEmbarcacoes_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.One, typeof(BancoDados.tiposEquipamentos), "ParceiroEmbarcacoes", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEmbarcacoes), true)]
 // ParceiroEquipamentoArquivo.idParceiroEquipamento -> ParceiroEquipamento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEquipamentoArquivo_ParceiroEquipamento", "ParceiroEquipamento", RelationshipMultiplicity.One, typeof(BancoDados.ParceiroEquipamento), "ParceiroEquipamentoArquivo", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEquipamentoArquivo), true)]
 // ParceiroEquipamentoComponentes.idParceiroEquipamento -> ParceiroEquipamento.id
@@ -1278,8 +1278,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEquipamentoComponentes_produto", "produto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.produto), "ParceiroEquipamentoComponentes", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEquipamentoComponentes), true)]
 // ParceiroEquipamento.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEquipamento_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "ParceiroEquipamento", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEquipamento), true)]
-// sem coluna correspondente em ParceiroEquipamento: coluna ParceiroEquipamento_tiposEquipamentos_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEquipamento_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "ParceiroEquipamento", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEquipamento))]
+// ParceiroEquipamento.idTipoEquipamento -> tiposEquipamentos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroEquipamento_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.One, typeof(BancoDados.tiposEquipamentos), "ParceiroEquipamento", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroEquipamento), true)]
 // ParceiroFornecedorPapelao.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroFornecedorPapelao_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "ParceiroFornecedorPapelao", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroFornecedorPapelao), true)]
 // ParceiroLicencaProduto.idParceiroLicenca -> ParceiroLicenca.id
@@ -1292,8 +1292,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroLicenca_Parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "ParceiroLicenca", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroLicenca), true)]
 // ParceiroMotores.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroMotores_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "ParceiroMotores", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroMotores), true)]
-// sem coluna correspondente em ParceiroMotores: coluna ParceiroMotores_tiposEquipamentos_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroMotores_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "ParceiroMotores", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroMotores))]
+// ParceiroMotores.idTipoEquipamento -> tiposEquipamentos.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroMotores_tiposEquipamentos", "tiposEquipamentos", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.tiposEquipamentos), "ParceiroMotores", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroMotores), true)]
 // ParceiroMotoristaVeiculo.idOperadorVinculacao -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ParceiroMotoristaVeiculo_Operador", "Operador", RelationshipMultiplicity.One, typeof(BancoDados.Operador), "ParceiroMotoristaVeiculo", RelationshipMultiplicity.Many, typeof(BancoDados.ParceiroMotoristaVeiculo), true)]
 // ParceiroMotoristaVeiculo.idOperadorDesvinculacao -> Operador.id
@@ -1340,8 +1340,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanDestinacao_OperacaoSaida", "operacao", RelationshipMultiplicity.One, typeof(BancoDados.operacao), "PedidoKanbanDestinacao", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanDestinacao), true)]
 // PedidoKanbanDestinacao.idQuadro -> PedidoKanbanQuadro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanDestinacao_Quadro", "PedidoKanbanQuadro", RelationshipMultiplicity.One, typeof(BancoDados.PedidoKanbanQuadro), "PedidoKanbanDestinacao", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanDestinacao), true)]
-// sem coluna correspondente em PedidoKanbanEtiqueta: coluna PedidoKanbanEtiqueta_EtiquetasCard_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEtiqueta_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "PedidoKanbanEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEtiqueta))]
+// PedidoKanbanEtiqueta.idEtiquetaCard -> EtiquetasCard.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEtiqueta_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "PedidoKanbanEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEtiqueta), true)]
 // PedidoKanbanEtiqueta.idPedido -> pedido.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEtiqueta_pedido", "pedido", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.pedido), "PedidoKanbanEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEtiqueta), true)]
 // PedidoKanbanEventoOperador.idPedidoKanbanEvento -> PedidoKanbanEvento.id
@@ -1962,7 +1962,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_estoqueAjustes_OrdemProducao", "OrdemProducao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemProducao), "estoqueAjustes", RelationshipMultiplicity.Many, typeof(BancoDados.estoqueAjustes), true)]
 // estoqueAjustes.idOrdemServico -> OrdemServico.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_estoqueAjustes_OrdemServico", "OrdemServico", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServico), "estoqueAjustes", RelationshipMultiplicity.Many, typeof(BancoDados.estoqueAjustes), true)]
-// estoqueAjustes.idPedido -> PedidoProdutoProducaoMaquinas.id
+// estoqueAjustes.idPedidoProdutoProducaoMaquina -> PedidoProdutoProducaoMaquinas.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_estoqueAjustes_PedidoProdutoProducaoMaquinas", "PedidoProdutoProducaoMaquinas", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoProdutoProducaoMaquinas), "estoqueAjustes", RelationshipMultiplicity.Many, typeof(BancoDados.estoqueAjustes), true)]
 // estoqueAjustes.idProdutoClassificacao -> ProdutoClassificacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_estoqueAjustes_ProdutoClassificacao", "ProdutoClassificacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.ProdutoClassificacao), "estoqueAjustes", RelationshipMultiplicity.Many, typeof(BancoDados.estoqueAjustes), true)]
