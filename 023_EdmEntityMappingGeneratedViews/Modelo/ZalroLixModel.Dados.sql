@@ -657,7 +657,7 @@ INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [cam
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('CartaoAdministradora', 'Administradoras de Cartão', 'id, descricao', 'id', 'descricao', NULL);
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('CartaoProdutos', 'Produtos de Cartão', 'id, descricao', 'id', 'descricao', NULL);
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('CentroCusto', 'Centros de Custo', 'id, descricao', 'id', 'descricao', NULL);
-INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('cfop', 'CFOP', 'cfop1, descricao', 'cfop1', 'descricao', NULL);
+INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('cfop', 'CFOP', 'cfop, descricao', 'cfop', 'descricao', NULL);
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('cidade', 'Cidades', 'id, descricao, uf, codnacional', 'id', 'descricao', NULL);
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('Cliche', 'Clichês', 'id, descricao', 'id', 'descricao', NULL);
 INSERT INTO [selecao] ([tabela], [descricao], [camposListar], [campoChave], [campoRetorno], [joins]) VALUES ('CodigosIBPTNovo', 'Códigos IBPT', 'id, NCM, UF, descricao', 'id', 'descricao', NULL);

@@ -226,7 +226,7 @@ namespace Cadastros.Tests
                 idOperacao = op.id;
                 idVeiculo = caminhao.id;
                 idMotorista = motorista.id;
-                idCidade = db.cidade.Single().id;
+                idCidade = emit.idCidade;
                 idCliente = db.parceiro.Single(p => p.cpfcnpj == "11222333000181").id;
             }
         }
