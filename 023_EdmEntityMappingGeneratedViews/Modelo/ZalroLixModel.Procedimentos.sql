@@ -38,9 +38,11 @@
 -- Table functions ([EdmFunction], and raw SQL where named) and their callers:
 --   EstoqueProdutos            (through ESTOQUE_PRODUTOS) the stock per product, classification and account, with the product's
 --                              data, price and cost in force.
---   EstoqueProdutos2           046 ucConsProduto4, Funcoes.15, Cadastros.dll (raw T-SQL of a newer version with a product-list
---                              table parameter, which this database does not have): EstoqueProdutos' main columns; with
---                              idnRetornarTodosProdutos 0 only lines with stock. selecaoMultipla names nothing in this model.
+--   EstoqueProdutos2           046 ucConsProduto4, Funcoes.15 (the stock update job), Cadastros.dll (raw T-SQL passing a
+--                              ListaProdutos table): EstoqueProdutos' main columns with precoMinimo and idnPrecoOferta, a
+--                              product without classification with idProdutoClassificacao NULL (as the callers join it);
+--                              with selecaoMultipla 1 only the (product, classification) pairs of @Produtos; with
+--                              idnRetornarTodosProdutos 0 only lines with stock.
 --   EstoqueProdutosConsulta    (no caller): EstoqueProdutos with barcodes, searched by description, code, EAN or reference.
 --   EstoqueProdutosTodasFiliais ProdutoCusto.4 (cost recalculation over all branches): stock summed over the branches
 --                              listed in idFiliais (comma-separated; empty: all), with the latest cost among them.
@@ -65,6 +67,7 @@
 --   ConsultaMonitoramentoOrdemServico (no caller): service orders with vehicle, equipment, partner and state, by 24 filters.
 --   estoqueProdutosKit         KitEstoqueHelper (raw T-SQL): a kit's stock = the least, over its components (ProdutoKit),
 --                              of the component's stock divided by the quantity the kit takes.
+-- Table types: ListaProdutos (product, classification), the list EstoqueProdutos2 takes.
 -- Helpers (not in the model): MovimentoEstoque, PrecoVigente, CustoVigente, ProdutoClasse.
 -- Not written (declared in the model; a call fails with a SQLite error): DRAVANOR_VERIFICA_SERVIDOR (046
 -- Funcoes.falhaNoServidor, which takes any error as "no failure"): it reads the status that the DravaNor server (013, not part
@@ -174,13 +177,20 @@ WHERE (IFNULL(@idnMostrarApenasProdutosQtdZeradaNegativaInf, 0) = 0 OR e.qtd <= 
 ORDER BY e.rowNumber
 GO
 
+CREATE TYPE ListaProdutos AS TABLE (idProduto int, idProdutoClassificacao int)
+GO
+
 CREATE FUNCTION EstoqueProdutos2(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
-    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @selecaoMultipla int, @idnRetornarTodosProdutos bit) RETURNS TABLE AS RETURN
-SELECT e.idProduto, e.idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida, e.codigoProdutoClasse, e.precoCadastro,
-       e.precoEntradaCadastro, e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado, e.custoCalculado, e.refFabrica
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @Produtos ListaProdutos, @selecaoMultipla int,
+    @idnRetornarTodosProdutos bit) RETURNS TABLE AS RETURN
+SELECT e.idProduto, NULLIF(e.idProdutoClassificacao, 0) AS idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida,
+       e.codigoProdutoClasse, e.precoCadastro, e.precoEntradaCadastro, e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado,
+       e.custoCalculado, e.refFabrica, e.precoMinimo, e.idnPrecoOferta
 FROM EstoqueProdutos(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
     @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, 0) e
-WHERE IFNULL(@idnRetornarTodosProdutos, 0) = 1 OR e.qtd <> 0
+WHERE (IFNULL(@idnRetornarTodosProdutos, 0) = 1 OR e.qtd <> 0)
+  AND (IFNULL(@selecaoMultipla, 0) = 0 OR EXISTS (SELECT 1 FROM @Produtos l
+       WHERE l.idProduto = e.idProduto AND IFNULL(l.idProdutoClassificacao, 0) = e.idProdutoClassificacao))
 GO
 
 CREATE FUNCTION EstoqueProdutosConsulta(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,

@@ -9840,13 +9840,18 @@ WHERE (IFNULL(@idnMostrarApenasProdutosQtdZeradaNegativaInf, 0) = 0 OR e.qtd <= 
   AND (IFNULL(@idnMostrarApenasProdutosQtdZeroInf, 0) = 0 OR e.qtd = 0)
   AND (IFNULL(@idnMostrarApenasProdutosQtdNegativaInf, 0) = 0 OR e.qtd < 0)
 ORDER BY e.rowNumber');
+INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('ListaProdutos', 'CREATE TYPE ListaProdutos AS TABLE (idProduto int, idProdutoClassificacao int)');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutos2', 'CREATE FUNCTION EstoqueProdutos2(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
-    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @selecaoMultipla int, @idnRetornarTodosProdutos bit) RETURNS TABLE AS RETURN
-SELECT e.idProduto, e.idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida, e.codigoProdutoClasse, e.precoCadastro,
-       e.precoEntradaCadastro, e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado, e.custoCalculado, e.refFabrica
+    @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @Produtos ListaProdutos, @selecaoMultipla int,
+    @idnRetornarTodosProdutos bit) RETURNS TABLE AS RETURN
+SELECT e.idProduto, NULLIF(e.idProdutoClassificacao, 0) AS idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida,
+       e.codigoProdutoClasse, e.precoCadastro, e.precoEntradaCadastro, e.idGrupo, e.dscGrupo, e.idConta, e.dscConta, e.precoCalculado,
+       e.custoCalculado, e.refFabrica, e.precoMinimo, e.idnPrecoOferta
 FROM EstoqueProdutos(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf,
     @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, 0) e
-WHERE IFNULL(@idnRetornarTodosProdutos, 0) = 1 OR e.qtd <> 0');
+WHERE (IFNULL(@idnRetornarTodosProdutos, 0) = 1 OR e.qtd <> 0)
+  AND (IFNULL(@selecaoMultipla, 0) = 0 OR EXISTS (SELECT 1 FROM @Produtos l
+       WHERE l.idProduto = e.idProduto AND IFNULL(l.idProdutoClassificacao, 0) = e.idProdutoClassificacao))');
 INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('EstoqueProdutosConsulta', 'CREATE FUNCTION EstoqueProdutosConsulta(@dataInf datetime, @idEmitenteInf int, @idProdutoInf int, @idProdutoClassificacaoInf int, @idContaInf int,
     @idGrupoInf int, @idnMostrarProdutosBaixadosInf bit, @idnMostrarProdutosQtdNegativaInf bit, @idMarcaInf int, @descricaoPesquisa varchar) RETURNS TABLE AS RETURN
 SELECT e.rowNumber, e.idProduto, e.idProdutoClassificacao, e.dscProdutoClasse, e.qtd, e.unidadeMedida, IFNULL(pc.cean, pr.cean) AS cean,

@@ -3,7 +3,9 @@
 // "CREATE PROCEDURE name @p type, ... AS body" and "CREATE FUNCTION name(@p type, ...) RETURNS TABLE AS RETURN body",
 // each body in SQLite's dialect. A procedure call (EXEC name, or a command of type StoredProcedure) runs its body with
 // the command's parameters bound by name, or with the EXEC arguments in place of the parameters; a function call in
-// a query, "name(args)", becomes its body as a subquery with the arguments in place of the parameters.
+// a query, "name(args)", becomes its body as a subquery with the arguments in place of the parameters. A user-defined
+// table type ("CREATE TYPE name AS TABLE (columns)"): "DECLARE @t AS name" makes @t a temporary table of those columns,
+// which the batch fills (INSERT INTO @t) and passes to a function (its parameter then reads that table).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,11 +16,12 @@ namespace SqlServerSQLite
 {
     public sealed class ModuloSql
     {
-        private static readonly Regex Definicao = new Regex(@"^\s*CREATE\s+(FUNCTION|PROCEDURE)\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?(.*?)\bAS\s+(?:RETURN\b)?(.*)$",
+        private static readonly Regex Definicao = new Regex(@"^\s*CREATE\s+(FUNCTION|PROCEDURE|TYPE)\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?(.*?)\bAS\s+(?:RETURN\b)?(.*)$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
 
         public string Nome { get; private set; }
         public bool Funcao { get; private set; }
+        public bool Tipo { get; private set; }
         public List<string> Parametros { get; private set; }
         public string Corpo { get; private set; }
 
@@ -31,6 +34,7 @@ namespace SqlServerSQLite
             {
                 Nome = m.Groups[2].Value,
                 Funcao = m.Groups[1].Value.Equals("FUNCTION", StringComparison.OrdinalIgnoreCase),
+                Tipo = m.Groups[1].Value.Equals("TYPE", StringComparison.OrdinalIgnoreCase),
                 Parametros = Regex.Matches(m.Groups[3].Value, @"@(\w+)").Cast<Match>().Select(p => p.Groups[1].Value).ToList(),
                 Corpo = m.Groups[4].Value.Trim().TrimEnd(';')
             };
@@ -51,6 +55,8 @@ namespace SqlServerSQLite
     {
         private static readonly Regex Exec = new Regex(@"^\s*EXEC(?:UTE)?\s+(?:\[?(?:dbo|main)\]?\.)?\[?(\w+)\]?\s*(.*?)\s*;?\s*$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline | RegexOptions.CultureInvariant);
+        private static readonly Regex Declaracao = new Regex(@"\bDECLARE\s+@(\w+)\s+(?:AS\s+)?(?:\[?dbo\]?\.)?\[?(\w+)\]?\s*(?=;|$)",
+            RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
         private static readonly Regex Chamada = new Regex(@"(?<![\w\.\]""'@])(?:\[(\w+)\]|""(\w+)""|(\w+))\s*\(", RegexOptions.CultureInvariant);
 
         /// <summary>Expands the procedure and function calls of <paramref name="sql"/>; <paramref name="modulo"/> finds a module by name (null: none).</summary>
@@ -62,8 +68,17 @@ namespace SqlServerSQLite
             if (exec.Success)
             {
                 var procedimento = modulo(exec.Groups[1].Value);
-                if (procedimento != null && !procedimento.Funcao)
+                if (procedimento != null && !procedimento.Funcao && !procedimento.Tipo)
                     return Expandir(exec.Groups[2].Value.Length == 0 ? procedimento.Corpo : procedimento.Aplicar(Argumentos(exec.Groups[2].Value)), modulo);
+            }
+            foreach (Match d in Declaracao.Matches(sql))
+            {
+                var tipo = modulo(d.Groups[2].Value);
+                if (tipo == null || !tipo.Tipo)
+                    continue;
+                string tabela = "[@" + d.Groups[1].Value + "]";
+                sql = sql.Replace(d.Value, "DROP TABLE IF EXISTS temp." + tabela + "; CREATE TEMP TABLE " + tabela + " " + Regex.Replace(tipo.Corpo, @"^TABLE\s*", "", RegexOptions.IgnoreCase));
+                sql = Regex.Replace(sql, @"(?<!\[)@" + d.Groups[1].Value + @"\b", tabela, RegexOptions.IgnoreCase);
             }
             for (int inicio = 0; ;)
             {

@@ -1,6 +1,8 @@
 // Stand-in for the SQL Server database server: rewrites the T-SQL forms the program's own SQL uses into
 // SQLite's dialect, so the given SQL stays as it is written.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace SqlServerSQLite
@@ -9,13 +11,16 @@ namespace SqlServerSQLite
     {
         private const RegexOptions Opcoes = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
 
-        private static readonly Regex SeObjeto = new Regex(@"^\s*IF\s+(?:OBJECT_ID\s*\(\s*N?'(?:\w+\.)?\[?(\w+)\]?'\s*(?:,\s*N?'\w+'\s*)?\)|COL_LENGTH\s*\(\s*N?'(?:\w+\.)?\[?(\w+)\]?'\s*,\s*N?'\[?(\w+)\]?'\s*\))\s+IS\s+(NOT\s+)?NULL\s+(.*?)\s+ELSE\s+(.*)$", Opcoes | RegexOptions.Singleline);
+        private static readonly Regex SeObjeto = new Regex(@"^\s*IF\s+(?:OBJECT_ID\s*\(\s*N?'(?:\w+\.\.?)?\[?(#?\w+)\]?'\s*(?:,\s*N?'\w+'\s*)?\)|COL_LENGTH\s*\(\s*N?'(?:\w+\.)?\[?(\w+)\]?'\s*,\s*N?'\[?(\w+)\]?'\s*\))\s+IS\s+(NOT\s+)?NULL\s+(.*?)(?:\s+ELSE\s+(.*))?$", Opcoes | RegexOptions.Singleline);
         private static readonly Regex Top = new Regex(@"\bTOP\s*(?:\(\s*(@?\w+)\s*\)|(\d+))\s*", Opcoes);
         private static readonly Regex DeleteTop = new Regex(@"^\s*DELETE\s+TOP\s*\(\s*(@?\w+)\s*\)\s+FROM\s+([\w\[\]\.]+)\s*(.*)$", Opcoes | RegexOptions.Singleline);
         private static readonly Regex Output = new Regex(@"\s+OUTPUT\s+((?:inserted|deleted)\.\w+(?:\s*,\s*(?:inserted|deleted)\.\w+)*)", Opcoes);
         private static readonly Regex DateAdd = new Regex(@"\b(DATEADD|DATEDIFF|DATEPART|DATENAME)\s*\(\s*(\w+)\s*,", Opcoes);
         private static readonly Regex Esquema = new Regex(@"(?<![\w\]])(?:\[dbo\]|dbo)\.", Opcoes);
         private static readonly Regex Unicode = new Regex(@"(?<![\w'])N'", Opcoes);
+        // #name: a temporary table (SQLite's temporary tables, the # kept in the quoted name); also an index named after one
+        private static readonly Regex Temporaria = new Regex(@"('(?:[^']|'')*')|(?<![\w\[\]"".#@])(\w*#\w+)", Opcoes);
+        private static readonly Regex SelectInto = new Regex(@"\bINTO\s+(\[\w*#\w+\])\s*", Opcoes);
         private static readonly Regex Max = new Regex(@"\b(n?varchar|varbinary)\s*\(\s*max\s*\)", Opcoes);
         // STUFF((SELECT DISTINCT 'sep' + expr FROM ... FOR XML PATH('')), 1, n, ''): the distinct values joined by sep
         private static readonly Regex ListaXml = new Regex(@"\bSTUFF\s*\(\s*\(\s*SELECT\s+DISTINCT\s+'([^']*)'\s*\+\s*(.+?)\s+FROM\s+(.+?)\s+FOR\s+XML\s+PATH\s*\(\s*''\s*\)\s*\)\s*,\s*1\s*,\s*\d+\s*,\s*''\s*\)", Opcoes | RegexOptions.Singleline);
@@ -26,6 +31,11 @@ namespace SqlServerSQLite
             if (string.IsNullOrEmpty(sql))
                 return sql;
 
+            // A batch of several statements: each one translated on its own.
+            var instrucoes = Instrucoes(sql);
+            if (instrucoes.Count > 1)
+                return string.Join(";\n", instrucoes.Select(i => Traduzir(i, tabelaExiste, colunaExiste)).Where(i => i.Trim().Length > 0)) + ";";
+
             var se = SeObjeto.Match(sql);
             if (se.Success)
             {
@@ -34,6 +44,8 @@ namespace SqlServerSQLite
                     nulo = !nulo;
                 return Traduzir(nulo ? se.Groups[5].Value : se.Groups[6].Value, tabelaExiste, colunaExiste);
             }
+            if (Regex.IsMatch(sql, @"^\s*SET\s+NOCOUNT\s+(ON|OFF)\s*;?\s*$", Opcoes))
+                return "";
 
             sql = Esquema.Replace(sql, "");
             sql = Unicode.Replace(sql, "'");
@@ -44,6 +56,9 @@ namespace SqlServerSQLite
             sql = Regex.Replace(sql, @"\bLEFT\s*\(([^,()]+),\s*(\d+)\s*\)", "SUBSTR($1, 1, $2)", Opcoes);
             sql = ListaXml.Replace(sql, "(SELECT group_concat(v, '$1') FROM (SELECT DISTINCT $2 AS v FROM $3))");
             sql = DateAdd.Replace(sql, m => m.Groups[1].Value.ToUpperInvariant() + "('" + m.Groups[2].Value.ToLowerInvariant() + "',");
+            sql = Temporaria.Replace(sql, m => m.Groups[1].Success ? m.Value : "[" + m.Groups[2].Value + "]");
+            sql = Regex.Replace(sql, @"^\s*CREATE\s+TABLE\s+(?=\[\w*#)", "CREATE TEMP TABLE ", Opcoes);
+            sql = Regex.Replace(sql, @"^(\s*CREATE\s+(?:UNIQUE\s+)?)(?:NON)?CLUSTERED\s+(?=INDEX\b)", "$1", Opcoes);
 
             var deleteTop = DeleteTop.Match(sql);
             if (deleteTop.Success)
@@ -70,7 +85,78 @@ namespace SqlServerSQLite
                 sql = sql.Remove(top.Index, top.Length).TrimEnd(' ', ';', '\r', '\n', '\t') + " LIMIT " + limite;
             }
 
+            // SELECT ... INTO #t (outside parentheses): CREATE TEMP TABLE #t AS SELECT ...
+            var into = SelectInto.Match(sql);
+            while (into.Success && Nivel(sql, into.Index) != 0)
+                into = into.NextMatch();
+            if (into.Success && Regex.IsMatch(sql, @"^\s*(SELECT|WITH)\b", Opcoes))
+                sql = "CREATE TEMP TABLE " + into.Groups[1].Value + " AS " + sql.Remove(into.Index, into.Length).TrimStart();
+
             return sql;
+        }
+
+        private static int Nivel(string sql, int ate) => sql.Substring(0, ate).Split('(').Length - sql.Substring(0, ate).Split(')').Length;
+
+        /// <summary>The statements of a batch: ended by ";", or by a statement word (DECLARE, INSERT, a second SELECT not after
+        /// UNION/ALL/EXCEPT/INTERSECT) outside parentheses, quotes and comments; an IF statement ends only at ";".</summary>
+        private static List<string> Instrucoes(string sql)
+        {
+            var instrucoes = new List<string>();
+            int inicio = 0, nivel = 0;
+            bool temSelect = false;
+            string anterior = "";
+            for (int i = 0; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (c == '\'')
+                {
+                    int f = sql.IndexOf('\'', i + 1);
+                    while (f >= 0 && f + 1 < sql.Length && sql[f + 1] == '\'')
+                        f = sql.IndexOf('\'', f + 2);
+                    i = f < 0 ? sql.Length : f;
+                }
+                else if (c == '-' && i + 1 < sql.Length && sql[i + 1] == '-')
+                {
+                    int f = sql.IndexOf('\n', i);
+                    i = f < 0 ? sql.Length : f;
+                }
+                else if (c == '(')
+                    nivel++;
+                else if (c == ')')
+                    nivel--;
+                else if (c == ';' && nivel == 0)
+                {
+                    instrucoes.Add(sql.Substring(inicio, i - inicio));
+                    inicio = i + 1;
+                    temSelect = false;
+                    anterior = "";
+                }
+                else if ((char.IsLetter(c) || c == '_') && (i == 0 || !(char.IsLetterOrDigit(sql[i - 1]) || sql[i - 1] == '_' || sql[i - 1] == '@' || sql[i - 1] == '#' || sql[i - 1] == '.')))
+                {
+                    int f = i;
+                    while (f < sql.Length && (char.IsLetterOrDigit(sql[f]) || sql[f] == '_'))
+                        f++;
+                    string palavra = sql.Substring(i, f - i).ToUpperInvariant();
+                    if (nivel == 0)
+                    {
+                        bool atual = sql.Substring(inicio, i - inicio).Trim().Length > 0;
+                        bool se = Regex.IsMatch(sql.Substring(inicio, i - inicio), @"^\s*IF\b", Opcoes);
+                        bool novo = palavra == "DECLARE" || palavra == "INSERT" || palavra == "SELECT" && temSelect && anterior != "UNION" && anterior != "ALL" && anterior != "EXCEPT" && anterior != "INTERSECT";
+                        if (atual && !se && novo)
+                        {
+                            instrucoes.Add(sql.Substring(inicio, i - inicio));
+                            inicio = i;
+                            temSelect = false;
+                        }
+                        if (palavra == "SELECT")
+                            temSelect = true;
+                    }
+                    anterior = palavra;
+                    i = f - 1;
+                }
+            }
+            instrucoes.Add(sql.Substring(inicio));
+            return instrucoes.Where(i => i.Trim().Length > 0).ToList();
         }
 
         /// <summary>True for a statement that returns rows although it changes data (OUTPUT / RETURNING).</summary>

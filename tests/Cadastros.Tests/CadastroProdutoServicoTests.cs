@@ -201,6 +201,42 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void ConsultaDeProdutosCalculaOEstoqueDosCadastrados()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var conta = new EstoqueConta { descricao = "LOJA" };
+                var op = new operacao { descricao = "AJUSTE DE ESTOQUE", idnGeraAdiantamento = false };
+                db.EstoqueConta.AddObject(conta);
+                db.operacao.AddObject(op);
+                var parafuso = produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true);
+                var porca = produto.Createproduto(0, "PORCA SEXTAVADA 10MM", true);
+                db.produto.AddObject(parafuso);
+                db.produto.AddObject(porca);
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false };
+                db.Operador.AddObject(operador);
+                db.SaveChanges();
+                db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { idConta = conta.id, idOperacao = op.id, idnOperacao = "=" });
+                db.estoqueAjustes.AddObject(new estoqueAjustes { idProduto = parafuso.id, idEmitente = idFilial, idOperacao = op.id, idnES = 0, data = DateTime.Now.AddDays(-1), qtd = 25m, unitario = 1m, valor = 25m });
+                db.estoqueAjustes.AddObject(new estoqueAjustes { idProduto = porca.id, idEmitente = idFilial, idOperacao = op.id, idnES = 0, data = DateTime.Now.AddDays(-1), qtd = 40m, unitario = 1m, valor = 40m });
+                db.estoqueAjustes.AddObject(new estoqueAjustes { idProduto = porca.id, idEmitente = idFilial, idOperacao = op.id, idnES = 1, data = DateTime.Now.AddHours(-1), qtd = 12m, unitario = 1m, valor = 12m });
+                // The first login's settings row leaves "show the stock of the consult" empty: the stock is computed.
+                db.OperadorConfiguracoes.AddObject(OperadorConfiguracoes.CreateOperadorConfiguracoes(0, operador.id));
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+            }
+
+            // The batch: SET NOCOUNT, #tables by SELECT ... INTO, a ListaProdutos table variable passed to EstoqueProdutos2.
+            ucConsProduto4 tela = null;
+            var mensagens = RespondeMensagens(() => tela = AbrirTela<ucConsProduto4>("Cadastros.ucConsProduto4, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+            ConfiguracaoOperador.OperadorLogado = null;
+
+            Assert.True(tela.tbl != null, string.Join(" | ", mensagens));
+            Assert.Equal(new[] { "PARAFUSO SEXTAVADO 10MM = 25", "PORCA SEXTAVADA 10MM = 28" },
+                tela.tbl.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["descricao"] + " = " + Convert.ToDecimal(r["estoque"])));
+        }
+
+        [Fact]
         public void ProdutoSemDescricaoNaoEGravado()
         {
             var tela = AbrirTela<ucCadProduto>("Cadastros.ucCadProduto, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");

@@ -83,7 +83,7 @@ namespace GeradorModelo
                 return sql.ToString();
             foreach (string bloco in Regex.Split(File.ReadAllText(arquivo).Replace("\r\n", "\n"), @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
             {
-                var m = Regex.Match(bloco, @"^\s*CREATE\s+(?:FUNCTION|PROCEDURE)\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?", RegexOptions.Multiline | RegexOptions.IgnoreCase);
+                var m = Regex.Match(bloco, @"^\s*CREATE\s+(?:FUNCTION|PROCEDURE|TYPE)\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?", RegexOptions.Multiline | RegexOptions.IgnoreCase);
                 if (!m.Success)
                     continue;
                 sql.AppendLine("INSERT INTO [sys_sql_modules] ([name], [definition]) VALUES ('" + m.Groups[1].Value + "', '" + bloco.Substring(m.Index).Trim().Replace("'", "''") + "');");
