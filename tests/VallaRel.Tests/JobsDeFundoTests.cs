@@ -60,6 +60,59 @@ namespace VallaRel.Tests
         }
 
         [Fact]
+        public void AtualizacaoDeEstoqueGravaEstoqueEPrecosDoProduto()
+        {
+            using (new BancoTeste())
+            {
+                int idEstoque;
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = emitente.Createemitente(0, "LOJA TESTE LTDA", "LOJA TESTE", "12345678000190", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var conta = new EstoqueConta { descricao = "LOJA", idnAtualizarEstoqueSelecao = true };
+                    var op = new operacao { descricao = "AJUSTE DE ESTOQUE", idnGeraAdiantamento = false };
+                    var parafuso = produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true);
+                    parafuso.idnBaixa = false;
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN" };
+                    db.emitente.AddObject(emit);
+                    db.EstoqueConta.AddObject(conta);
+                    db.operacao.AddObject(op);
+                    db.produto.AddObject(parafuso);
+                    db.Operador.AddObject(operador);
+                    db.SaveChanges();
+                    db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { idConta = conta.id, idOperacao = op.id, idnOperacao = "=" });
+                    db.estoqueAjustes.AddObject(new estoqueAjustes { idProduto = parafuso.id, idEmitente = emit.id, idOperacao = op.id, idnES = 0, data = DateTime.Now.AddDays(-1), qtd = 25m, unitario = 1m, valor = 25m });
+                    db.estoqueAjustes.AddObject(new estoqueAjustes { idProduto = parafuso.id, idEmitente = emit.id, idOperacao = op.id, idnES = 1, data = DateTime.Now.AddHours(-1), qtd = 5m, unitario = 1m, valor = 5m });
+                    db.ProdutoPreco.AddObject(new ProdutoPreco { idProduto = parafuso.id, idFilial = emit.id, preco = 3.5m, precoMinimo = 3m, idnOferta = true, dataVigencia = DateTime.Now.AddDays(-1) });
+                    // the stock row of the last update, now out of date
+                    var estoque = new estoque { idEmitente = emit.id, idContaEstoqueConsulta = conta.id, idProduto = parafuso.id, qtd = 25m };
+                    db.estoque.AddObject(estoque);
+                    db.SaveChanges();
+                    idEstoque = estoque.id;
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                }
+                try
+                {
+                    Executa("JobEstoqueAtualizacao");
+                }
+                finally
+                {
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var estoque = db.estoque.Single();
+                    Assert.Equal(idEstoque, estoque.id);
+                    Assert.Equal(20m, estoque.qtd);
+                    Assert.Equal(3.5m, estoque.precoVenda);
+                    Assert.Equal(3m, estoque.precoVendaMinimo);
+                    Assert.True(estoque.idnPrecoOferta);
+                    Assert.NotNull(estoque.dataUltimaAtualizacao);
+                }
+            }
+        }
+
+        [Fact]
         public void CiotEmContingenciaReconsultadoSaiDaContingencia()
         {
             // Stand-in for the Extratta API: the trips it holds out of contingency, answered for the ids asked
