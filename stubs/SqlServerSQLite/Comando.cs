@@ -1,5 +1,5 @@
 // Stand-in for the SQL Server database server: a command that accepts the parameters the program passes
-// (System.Data.SqlClient.SqlParameter among them), translates its T-SQL and runs it on SQLite.
+// (System.Data.SqlClient.SqlParameter among them; a table-valued one becomes a temporary table), translates its T-SQL and runs it on SQLite.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -55,8 +55,11 @@ namespace SqlServerSQLite
                 throw new InvalidOperationException("A conexão do comando não foi definida.");
             var interno = new SQLiteCommand(conexao.Interna) { CommandTimeout = CommandTimeout, Transaction = transacao?.Interna };
             string texto = CommandType == CommandType.StoredProcedure ? "EXEC " + CommandText : CommandText;
-            interno.CommandText = ModulosSql.Expandir(TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna), (tabela, coluna) => conexao.ColunaExiste(tabela, coluna, transacao?.Interna)), nome => conexao.Modulo(nome, transacao?.Interna));
             foreach (DbParameter p in parametros)
+                if (p.Value is DataTable tabela)
+                    texto = ParametroTabela(NomeParametro(p.ParameterName), tabela, texto);
+            interno.CommandText = ModulosSql.Expandir(TraducaoTSql.Traduzir(texto, nome => conexao.TabelaExiste(nome, transacao?.Interna), (tabela, coluna) => conexao.ColunaExiste(tabela, coluna, transacao?.Interna)), nome => conexao.Modulo(nome, transacao?.Interna));
+            foreach (DbParameter p in parametros.Cast<DbParameter>().Where(p => !(p.Value is DataTable)))
             {
                 object valor = p.Value ?? DBNull.Value;
                 var tipo = p.DbType;
@@ -73,6 +76,23 @@ namespace SqlServerSQLite
             }
             executando = interno;
             return interno;
+        }
+
+        /// <summary>A table-valued parameter (SqlDbType.Structured, a DataTable): a temporary table of its rows, named as the parameter in the text.</summary>
+        private string ParametroTabela(string nome, DataTable linhas, string texto)
+        {
+            string tabela = "[" + nome + "]";
+            var colunas = linhas.Columns.Cast<DataColumn>().ToList();
+            using (var cria = new SQLiteCommand("DROP TABLE IF EXISTS temp." + tabela + "; CREATE TEMP TABLE " + tabela + " (" + string.Join(", ", colunas.Select(c => "[" + c.ColumnName + "]")) + ")", conexao.Interna, transacao?.Interna))
+                cria.ExecuteNonQuery();
+            foreach (DataRow linha in linhas.Rows)
+                using (var insere = new SQLiteCommand("INSERT INTO " + tabela + " VALUES (" + string.Join(", ", colunas.Select(c => "@c" + c.Ordinal)) + ")", conexao.Interna, transacao?.Interna))
+                {
+                    foreach (var c in colunas)
+                        insere.Parameters.AddWithValue("@c" + c.Ordinal, linha[c]);
+                    insere.ExecuteNonQuery();
+                }
+            return System.Text.RegularExpressions.Regex.Replace(texto, @"(?<!\[)" + System.Text.RegularExpressions.Regex.Escape(nome) + @"\b", tabela);
         }
 
         private static string NomeParametro(string nome)

@@ -21,6 +21,8 @@ namespace SqlServerSQLite
         // #name: a temporary table (SQLite's temporary tables, the # kept in the quoted name); also an index named after one
         private static readonly Regex Temporaria = new Regex(@"('(?:[^']|'')*')|(?<![\w\[\]"".#@])(\w*#\w+)", Opcoes);
         private static readonly Regex SelectInto = new Regex(@"\bINTO\s+(\[\w*#\w+\])\s*", Opcoes);
+        // + beside a string literal: concatenation (SQLite's ||); the literals are read whole, so a + inside one stays
+        private static readonly Regex Concatenacao = new Regex(@"('(?:[^']|'')*')(?:(\s*)\+)?|\+(?=\s*')", Opcoes);
         private static readonly Regex Max = new Regex(@"\b(n?varchar|varbinary)\s*\(\s*max\s*\)", Opcoes);
         // STUFF((SELECT DISTINCT 'sep' + expr FROM ... FOR XML PATH('')), 1, n, ''): the distinct values joined by sep
         private static readonly Regex ListaXml = new Regex(@"\bSTUFF\s*\(\s*\(\s*SELECT\s+DISTINCT\s+'([^']*)'\s*\+\s*(.+?)\s+FROM\s+(.+?)\s+FOR\s+XML\s+PATH\s*\(\s*''\s*\)\s*\)\s*,\s*1\s*,\s*\d+\s*,\s*''\s*\)", Opcoes | RegexOptions.Singleline);
@@ -55,6 +57,7 @@ namespace SqlServerSQLite
             sql = Regex.Replace(sql, @"\bLEN\s*\(", "LENGTH(", Opcoes);
             sql = Regex.Replace(sql, @"\bLEFT\s*\(([^,()]+),\s*(\d+)\s*\)", "SUBSTR($1, 1, $2)", Opcoes);
             sql = ListaXml.Replace(sql, "(SELECT group_concat(v, '$1') FROM (SELECT DISTINCT $2 AS v FROM $3))");
+            sql = Concatenacao.Replace(sql, m => m.Groups[1].Success ? m.Groups[1].Value + (m.Groups[2].Success ? m.Groups[2].Value + "||" : "") : "||");
             sql = DateAdd.Replace(sql, m => m.Groups[1].Value.ToUpperInvariant() + "('" + m.Groups[2].Value.ToLowerInvariant() + "',");
             sql = Temporaria.Replace(sql, m => m.Groups[1].Success ? m.Value : "[" + m.Groups[2].Value + "]");
             sql = Regex.Replace(sql, @"^\s*CREATE\s+TABLE\s+(?=\[\w*#)", "CREATE TEMP TABLE ", Opcoes);
@@ -104,7 +107,7 @@ namespace SqlServerSQLite
             var instrucoes = new List<string>();
             int inicio = 0, nivel = 0;
             bool temSelect = false;
-            string anterior = "";
+            string anterior = "", primeira = "";
             for (int i = 0; i < sql.Length; i++)
             {
                 char c = sql[i];
@@ -129,7 +132,7 @@ namespace SqlServerSQLite
                     instrucoes.Add(sql.Substring(inicio, i - inicio));
                     inicio = i + 1;
                     temSelect = false;
-                    anterior = "";
+                    anterior = primeira = "";
                 }
                 else if ((char.IsLetter(c) || c == '_') && (i == 0 || !(char.IsLetterOrDigit(sql[i - 1]) || sql[i - 1] == '_' || sql[i - 1] == '@' || sql[i - 1] == '#' || sql[i - 1] == '.')))
                 {
@@ -139,15 +142,16 @@ namespace SqlServerSQLite
                     string palavra = sql.Substring(i, f - i).ToUpperInvariant();
                     if (nivel == 0)
                     {
-                        bool atual = sql.Substring(inicio, i - inicio).Trim().Length > 0;
-                        bool se = Regex.IsMatch(sql.Substring(inicio, i - inicio), @"^\s*IF\b", Opcoes);
                         bool novo = palavra == "DECLARE" || palavra == "INSERT" || palavra == "SELECT" && temSelect && anterior != "UNION" && anterior != "ALL" && anterior != "EXCEPT" && anterior != "INTERSECT";
-                        if (atual && !se && novo)
+                        if (primeira.Length > 0 && primeira != "IF" && novo)
                         {
                             instrucoes.Add(sql.Substring(inicio, i - inicio));
                             inicio = i;
                             temSelect = false;
+                            primeira = "";
                         }
+                        if (primeira.Length == 0)
+                            primeira = palavra;
                         if (palavra == "SELECT")
                             temSelect = true;
                     }
