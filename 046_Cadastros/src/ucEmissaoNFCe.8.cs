@@ -1067,6 +1067,7 @@ namespace Cadastros
                     if (string.IsNullOrEmpty(formaPagamento))
                         nf.NFCeFormaPagamento.Add(new NFCeFormaPagamento
                         {
+                            idFormaPagamento = idFormaPadraoNFCe,
                             formaPagamento = "01",
                             valorPagamento = nf.NFTotal.icmstotalnota.GetValueOrDefault(),
                             valorInformado = tbDinheiro.Value,
@@ -1076,6 +1077,7 @@ namespace Cadastros
                     {
                         NFCeFormaPagamento fpsa = new NFCeFormaPagamento
                         {
+                            idFormaPagamento = idFormaPadraoNFCe,
                             formaPagamento = formaPagamento,
                             valorPagamento = nf.NFTotal.icmstotalnota.GetValueOrDefault(),
                             valorInformado = tbDinheiro.Value,

@@ -235,6 +235,52 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// "Emitir Movimento" with the register open (ucLoginCaixa's "Abrir Caixa") on an operation that books a receivable:
+        /// the sale, without payment lines, is paid in the NFC-e's default payment form and its receivable settled.
+        /// </summary>
+        [Fact]
+        public void PreVendaComOCaixaAbertoLiquidaAFatura()
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                ConfiguracaoOperador.modelo = new ZalroLixEntities();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.operacao.Single(o => o.id == idOperacao).idnGeraFatura = true;
+                    db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA));
+                    var dinheiro = Numerario.CreateNumerario(0, Numerario.DINHEIRO);
+                    db.Numerario.AddObject(dinheiro);
+                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
+                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
+                    db.SaveChanges();
+                    var forma = db.FormaPagamento.Single(f => f.id == idForma);
+                    forma.formaPagamentoNFCe = "01";
+                    forma.idnDinheiro = true;
+                    forma.idnLiquidacaoAutomaticaNFCe = true;
+                    forma.idNumerario = dinheiro.id;
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.AtualizarValorParametro("idParceiroPadraoNFCe", idCliente.ToString());
+                ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoNFCe", idForma.ToString());
+                ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoNFCe", idCondicao.ToString());
+                mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<System.Windows.Forms.Control>(new ucLoginCaixa(), "btnAbrirCaixa").Clica()));
+                Assert.NotNull(ConfiguracaoOperador.CaixaLogado);
+
+                Assert.True(FaturaPeloMovimento(), string.Join(" | ", mensagens));
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var fatura = db.Fatura.Single();
+                    Assert.True(fatura.valor == 22m && fatura.saldo == 0m, fatura.valor + " / " + fatura.saldo + ": " + string.Join(" | ", mensagens));
+                    Assert.Equal(idForma, db.NFCeFormaPagamento.Single().idFormaPagamento);
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.EmitenteLogado = null;
