@@ -52,7 +52,8 @@ namespace Cadastros
                 {
                     tipoOperacao = t.Element("TRNTYPE")?.Value,
                     dataOperacao = ImportarOFX.ParseDataOFX(t.Element("DTPOSTED")?.Value) ?? DateTime.Today,
-                    valor = decimal.Parse(t.Element("TRNAMT")?.Value ?? "0", CultureInfo.InvariantCulture),
+                    // The amount's size: its direction is the transaction type (DEBIT/CHECK pre-tick expenses).
+                    valor = Math.Abs(decimal.Parse(t.Element("TRNAMT")?.Value ?? "0", CultureInfo.InvariantCulture)),
                     idTransacao = t.Element("FITID")?.Value,
                     idTransacaoInstituicao = t.Element("FITID")?.Value,
                     codReferenciaTransacao = t.Element("REFNUM")?.Value ?? t.Element("CHECKNUM")?.Value,

@@ -16,7 +16,7 @@ namespace Cadastros.Tests
     /// <summary>
     /// A bank statement (OFX) reconciled against the open entries from the finance panel's ucConciliacaoBancaria: the
     /// statement is read (ImportarOFX), its account found among the registered ones (IdentificadorContaOFX), and its
-    /// credit matched in ucSelecionarFaturaConciliacao to the open parcel it pays.
+    /// credit (or debit) matched in ucSelecionarFaturaConciliacao to the open receivable (or payable) parcel it settles.
     /// </summary>
     [Collection("Banco de dados")]
     public class ConciliacaoOFXTests
@@ -33,9 +33,9 @@ DATA:OFXSGML
 </BANKACCTFROM>
 <BANKTRANLIST>
 <STMTTRN>
-<TRNTYPE>CREDIT
+<TRNTYPE>{1}
 <DTPOSTED>{0}120000[-3:BRT]
-<TRNAMT>150.00
+<TRNAMT>{2}
 <FITID>202603150001
 <REFNUM>778899
 <MEMO>PIX RECEBIDO CLIENTE S/A
@@ -47,8 +47,11 @@ DATA:OFXSGML
 </OFX>
 ";
 
-        [Fact]
-        public void ConciliaOCreditoDoExtratoComAParcelaEmAberto()
+        /// <summary>A debit comes signed in the statement; it is matched by its size to the payable.</summary>
+        [Theory]
+        [InlineData("CREDIT", "150.00", "+")]
+        [InlineData("DEBIT", "-150.00", "-")]
+        public void ConciliaATransacaoDoExtratoComAParcelaEmAberto(string tipo, string valor, string natureza)
         {
             using (var teste = new BancoTeste())
             {
@@ -62,7 +65,7 @@ DATA:OFXSGML
                     db.emitente.AddObject(emit);
                     var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
                     db.parceiro.AddObject(cliente);
-                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, natureza);
                     db.ReceitaDespesa.AddObject(receita);
                     foreach (string numerario in new[] { Numerario.DINHEIRO, Numerario.CHEQUE, Numerario.DEPOSITO })
                         db.Numerario.AddObject(Numerario.CreateNumerario(0, numerario));
@@ -75,7 +78,7 @@ DATA:OFXSGML
                     var movimento = Conta.CreateConta(0, "12345", "1234", banco.id, "ITAU MOVIMENTO");
                     movimento.numeroContaDV = "6";
                     db.Conta.AddObject(movimento);
-                    var fatura = Fatura.CreateFatura(0, hoje, hoje, 150m, 150m, 5001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    var fatura = Fatura.CreateFatura(0, hoje, hoje, 150m, 150m, 5001, emit.id, receita.id, natureza, new byte[8]);
                     fatura.idParceiro = cliente.id;
                     var parcela = FaturaParcela.CreateFaturaParcela(0, 0, 1, hoje, 150m, 150m, false, 0m, 0m, 0m, new byte[8]);
                     fatura.FaturaParcela.Add(parcela);
@@ -96,7 +99,7 @@ DATA:OFXSGML
 
                 // The statement as the bank gives it, loaded in the finance panel's "Conciliação Bancária".
                 string arquivo = Path.Combine(teste.Pasta, "extrato.ofx");
-                File.WriteAllText(arquivo, string.Format(Extrato, hoje.ToString("yyyyMMdd")));
+                File.WriteAllText(arquivo, string.Format(Extrato, hoje.ToString("yyyyMMdd"), tipo, valor));
                 var tela = BoletoRemessaTests.AbrePainelFinanceiro("Conciliação Bancária", out Form janela);
                 Telas.Controle<ButtonEdit>(tela, "beArquivo").Text = arquivo;
                 Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "btnCarregar").PerformClick()));
@@ -138,7 +141,7 @@ DATA:OFXSGML
                     var movimento = db.BancoMovimento.Single();
                     Assert.Equal("ITAU MOVIMENTO", movimento.Conta.descricao);
                     Assert.Equal(150m, movimento.valor);
-                    Assert.Equal(BancoMovimento.ENTRADA, movimento.tipoDC);
+                    Assert.Equal(natureza, movimento.tipoDC);
                     Assert.Equal(hoje, movimento.dataConciliacao.Value.Date);
                 }
                 ConfiguracaoOperador.CaixaLogado = null;
