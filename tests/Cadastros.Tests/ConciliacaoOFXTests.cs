@@ -67,12 +67,9 @@ DATA:OFXSGML
                     db.parceiro.AddObject(cliente);
                     var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, natureza);
                     db.ReceitaDespesa.AddObject(receita);
-                    foreach (string numerario in new[] { Numerario.DINHEIRO, Numerario.CHEQUE, Numerario.DEPOSITO })
-                        db.Numerario.AddObject(Numerario.CreateNumerario(0, numerario));
                     var banco = Banco.CreateBanco(0, "ITAU");
                     banco.codigoCompensacao = "341";
                     db.Banco.AddObject(banco);
-                    Telas.CadastraSelecao(db, "parceiro", "razaosocial");
                     db.SaveChanges();
                     db.Conta.AddObject(Conta.CreateConta(0, "99887", "0100", banco.id, "BRADESCO"));
                     var movimento = Conta.CreateConta(0, "12345", "1234", banco.id, "ITAU MOVIMENTO");

@@ -41,10 +41,6 @@ namespace Cadastros.Tests
                 prod.ucom = "UN";
                 prod.idnBaixa = false;
                 db.produto.AddObject(prod);
-                Telas.CadastraSelecao(db, "operacao", "descricao");
-                Telas.CadastraSelecao(db, "EstoqueConta", "descricao");
-                db.selecao.AddObject(new selecao { tabela = "unidadeMedida", descricao = "unidadeMedida", camposListar = "sigla, descricao", campoChave = "sigla", campoRetorno = "descricao" });
-                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.SaveChanges();
                 idFilial = emit.id;
                 idEntrada = entrada.id;
@@ -352,6 +348,46 @@ namespace Cadastros.Tests
                     Assert.Equal("ENCERRADA_TOTAL", db.OrdemProducao.Single().status);
                     Assert.Equal(4m, db.ProdutoMontagem.Single().quantidade);
                 }
+            }
+        }
+
+        [Fact]
+        public void ComposicaoDeTresComponentesEGravada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                var ids = new List<int>();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (string descricao in new[] { "KIT FIXACAO", "PORCA SEXTAVADA", "ARRUELA LISA" })
+                    {
+                        var novo = produto.Createproduto(0, descricao, true);
+                        novo.ucom = "UN";
+                        novo.idnBaixa = false;
+                        db.produto.AddObject(novo);
+                        db.SaveChanges();
+                        ids.Add(novo.id);
+                    }
+                }
+
+                // The screen sets neither key column of the composition rows: the database numbers them.
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    Seleciona(composicao, "tbProdutoMontado", ids[0].ToString());
+                    foreach (int componente in new[] { idProduto, ids[1], ids[2] })
+                    {
+                        Seleciona(composicao, "tbProdutoComposicao", componente.ToString());
+                        Telas.Controle<SpinEdit>(composicao, "seQtdProduto").Value = 2m;
+                        Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(composicao, "simpleButton1").PerformClick()));
+                    }
+                    Assert.Empty(Telas.RespondeMensagens(() => composicao.button1.PerformClick()));
+                }
+                int idKit = ids[0];
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(new[] { idProduto, ids[1], ids[2] }, db.produtoComponentes.Where(c => c.idProduto == idKit).OrderBy(c => c.id).Select(c => c.idProdutoComponente).ToArray());
             }
         }
 

@@ -44,10 +44,6 @@ namespace Cadastros.Tests
                 db.ReceitaDespesa.AddObject(receita);
                 db.CondicaoPagamento.AddObject(condicao);
                 db.FormaPagamento.AddObject(forma);
-                Telas.CadastraSelecao(db, "parceiro", "razaosocial");
-                Telas.CadastraSelecao(db, "ReceitaDespesa", "descricao");
-                Telas.CadastraSelecao(db, "CondicaoPagamento", "descricao");
-                Telas.CadastraSelecao(db, "FormaPagamento", "descricao");
                 db.SaveChanges();
                 ConfiguracaoOperador.OperadorLogado = operador;
                 ConfiguracaoOperador.EmitenteLogado = emit;
@@ -145,9 +141,6 @@ namespace Cadastros.Tests
                 db.emitente.AddObject(emit);
                 db.parceiro.AddObject(cliente);
                 db.ReceitaDespesa.AddObject(receita);
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DINHEIRO));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
                 db.SaveChanges();
 
                 var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);

@@ -66,7 +66,7 @@ namespace Cadastros.Tests
                 venda.idnES = 1;
                 venda.finNFe = 1;
                 var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
-                var dinheiro = Numerario.CreateNumerario(0, Numerario.DINHEIRO);
+                var dinheiro = db.Numerario.Single(n => n.descricao == Numerario.DINHEIRO);
                 var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "A VISTA");
                 condicao.idnEntrada = true;
                 condicao.qtdParcelas = 1;
@@ -81,11 +81,7 @@ namespace Cadastros.Tests
                 db.ReceitaDespesa.AddObject(receita);
                 db.CondicaoPagamento.AddObject(condicao);
                 db.FormaPagamento.AddObject(forma);
-                db.Numerario.AddObject(dinheiro);
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
-                db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
                 // The product lookup the NFC-e screen finds each item through (aliases p and pc).
-                db.selecao.AddObject(new selecao { tabela = "produto", descricao = "produto", joins = " p left join ProdutoClassificacao pc on pc.idProduto = p.id", camposListar = "p.id, p.descricao", campoChave = "p.id", campoRetorno = "p.descricao" });
                 db.unidadeMedida.AddObject(new unidadeMedida { sigla = "UN", descricao = "UNIDADE", idnUnidadePadrao = true });
                 var grupoFiscal = grupofiscal.Creategrupofiscal(0, "TRIBUTADO");
                 db.grupofiscal.AddObject(grupoFiscal);
@@ -119,7 +115,6 @@ namespace Cadastros.Tests
                 cartao.idNumerario = numerarioVisa.id;
                 db.FormaPagamento.AddObject(cartao);
                 db.EmitenteSiTef.AddObject(new EmitenteSiTef { idEmitente = loja.id, enderecoIP = "127.0.0.1", numeroLoja = "00000000" });
-                Telas.CadastraSelecao(db, "CartaoAdministradora", "descricao");
                 // Fiscal documents in the homologation environment; the items' stock shown while selling.
                 db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id, indAmbienteDocumentosFiscais = 2, idnExibirEstoqueProdutoMovimentacoes = true });
                 forma.idNumerario = dinheiro.id;

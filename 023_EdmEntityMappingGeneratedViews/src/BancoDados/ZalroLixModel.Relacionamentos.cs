@@ -310,7 +310,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConfiguracoesSessao_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "ConfiguracoesSessao", RelationshipMultiplicity.Many, typeof(BancoDados.ConfiguracoesSessao), true)]
 // ConsignacaoProdutoFaturamento.idConsignacaoProduto -> ConsignacaoProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConsignacaoProdutoFaturamento_ConsignacaoProduto", "ConsignacaoProduto", RelationshipMultiplicity.One, typeof(BancoDados.ConsignacaoProduto), "ConsignacaoProdutoFaturamento", RelationshipMultiplicity.Many, typeof(BancoDados.ConsignacaoProdutoFaturamento), true)]
-// ConsignacaoProdutoFaturamento.idConsignacaoProduto -> NFProduto.id
+// ConsignacaoProdutoFaturamento.idNFProduto -> NFProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConsignacaoProdutoFaturamento_NFProduto", "NFProduto", RelationshipMultiplicity.One, typeof(BancoDados.NFProduto), "ConsignacaoProdutoFaturamento", RelationshipMultiplicity.Many, typeof(BancoDados.ConsignacaoProdutoFaturamento), true)]
 // ConsignacaoProduto.idConsignacao -> Consignacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ConsignacaoProduto_Consignacao", "Consignacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Consignacao), "ConsignacaoProduto", RelationshipMultiplicity.Many, typeof(BancoDados.ConsignacaoProduto), true)]
@@ -598,7 +598,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_OrdemServico", "OrdemServico", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServico), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idOrdemServicoCusto -> OrdemServico.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_OrdemServicoCusto", "OrdemServico", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServico), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
-// Fatura.idCondicaoPagamento -> ParametrosAdiantamento.id
+// Fatura.idTipoEquipamento -> ParametrosAdiantamento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_ParametrosAdiantamento", "ParametrosAdiantamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.ParametrosAdiantamento), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
 // Fatura.idReceitaDespesa -> ReceitaDespesa.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_Fatura_ReceitaDespesa", "ReceitaDespesa", RelationshipMultiplicity.One, typeof(BancoDados.ReceitaDespesa), "Fatura", RelationshipMultiplicity.Many, typeof(BancoDados.Fatura), true)]
@@ -756,7 +756,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoLocacao_notafiscal1", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "MovimentoLocacao", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoLocacao))]
 // MovimentoSerieProduto.idGrupoSerializacao -> GrupoSerializacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoSerieProduto_GrupoSerializacao", "GrupoSerializacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.GrupoSerializacao), "MovimentoSerieProduto", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoSerieProduto), true)]
-// MovimentoSerieProduto.idOrdemServicoProduto -> NFProduto.id
+// MovimentoSerieProduto.idNFProduto -> NFProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoSerieProduto_NFProduto", "NFProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFProduto), "MovimentoSerieProduto", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoSerieProduto), true)]
 // MovimentoSerieProduto.idOrdemServicoProduto -> OrdemServicoProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_MovimentoSerieProduto_OrdemServicoProduto", "OrdemServicoProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServicoProduto), "MovimentoSerieProduto", RelationshipMultiplicity.Many, typeof(BancoDados.MovimentoSerieProduto), true)]
@@ -796,8 +796,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFDefensivoAgricola_notafiscal", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "NFDefensivoAgricola", RelationshipMultiplicity.Many, typeof(BancoDados.NFDefensivoAgricola), true)]
 // NFDocumentoReferenciado.idNotaFiscal -> notafiscal.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFDocumentoReferenciado_notafiscal", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "NFDocumentoReferenciado", RelationshipMultiplicity.Many, typeof(BancoDados.NFDocumentoReferenciado), true)]
-// sem coluna correspondente em NFDuplicata: coluna NFDuplicata_notafiscal_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_NFDuplicata_notafiscal", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "NFDuplicata", RelationshipMultiplicity.Many, typeof(BancoDados.NFDuplicata))]
+// NFDuplicata.idNotaFiscal -> notafiscal.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_NFDuplicata_notafiscal", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "NFDuplicata", RelationshipMultiplicity.Many, typeof(BancoDados.NFDuplicata), true)]
 // NFEntrega.idCidade -> cidade.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_NFEntrega_cidade", "cidade", RelationshipMultiplicity.One, typeof(BancoDados.cidade), "NFEntrega", RelationshipMultiplicity.Many, typeof(BancoDados.NFEntrega), true)]
 // NFEntrega.idNotaFiscal -> notafiscal.id
@@ -1212,8 +1212,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_EnderecoParceiro", "EnderecoParceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EnderecoParceiro), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
 // PacoteEnvio.idCidadeEmit -> cidade.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_cidade", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
-// PacoteEnvio.idParceiro -> cidade.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_cidadeParceiro", "cidade", RelationshipMultiplicity.One, typeof(BancoDados.cidade), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
+// PacoteEnvio.idCidadeParc -> cidade.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_cidadeParceiro", "cidade", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.cidade), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
 // PacoteEnvio.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PacoteEnvio_emitente", "emitente", RelationshipMultiplicity.One, typeof(BancoDados.emitente), "PacoteEnvio", RelationshipMultiplicity.Many, typeof(BancoDados.PacoteEnvio), true)]
 // PacoteEnvio.idParceiro -> parceiro.id
@@ -1344,10 +1344,10 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEtiqueta_EtiquetasCard", "EtiquetasCard", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EtiquetasCard), "PedidoKanbanEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEtiqueta))]
 // PedidoKanbanEtiqueta.idPedido -> pedido.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEtiqueta_pedido", "pedido", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.pedido), "PedidoKanbanEtiqueta", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEtiqueta), true)]
-// sem coluna correspondente em PedidoKanbanEventoOperador: coluna PedidoKanbanEventoOperador_Evento_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Evento", "PedidoKanbanEvento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoKanbanEvento), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador))]
-// sem coluna correspondente em PedidoKanbanEventoOperador: coluna PedidoKanbanEventoOperador_Operador_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador))]
+// PedidoKanbanEventoOperador.idPedidoKanbanEvento -> PedidoKanbanEvento.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Evento", "PedidoKanbanEvento", RelationshipMultiplicity.One, typeof(BancoDados.PedidoKanbanEvento), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador), true)]
+// PedidoKanbanEventoOperador.idOperador -> Operador.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEventoOperador_Operador", "Operador", RelationshipMultiplicity.One, typeof(BancoDados.Operador), "PedidoKanbanEventoOperador", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEventoOperador), true)]
 // sem coluna correspondente em PedidoKanbanEvento: coluna PedidoKanbanEvento_PedidoKanbanLayoutEmail_id
 [assembly: EdmRelationship("ZalroLixModel", "FK_PedidoKanbanEvento_PedidoKanbanLayoutEmail", "PedidoKanbanLayoutEmail", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoKanbanLayoutEmail), "PedidoKanbanEvento", RelationshipMultiplicity.Many, typeof(BancoDados.PedidoKanbanEvento))]
 // PedidoKanbanEvento.idOperacaoOrdemServico -> operacao.id
@@ -1570,7 +1570,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_CondicionalDevolucao", "CondicionalDevolucao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CondicionalDevolucao), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
 // ProdutoLoteMovimento.idCondicionalProduto -> CondicionalProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_CondicionalProduto", "CondicionalProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CondicionalProduto), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
-// ProdutoLoteMovimento.idCondicionalProduto -> NFProduto.id
+// ProdutoLoteMovimento.idNFProduto -> NFProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_NFProduto", "NFProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFProduto), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
 // ProdutoLoteMovimento.idOrdemServicoProduto -> OrdemServicoProduto.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ProdutoLoteMovimento_OrdemServicoProduto", "OrdemServicoProduto", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.OrdemServicoProduto), "ProdutoLoteMovimento", RelationshipMultiplicity.Many, typeof(BancoDados.ProdutoLoteMovimento), true)]
@@ -1760,7 +1760,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_TribRegraTributaria_emitente", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "TribRegraTributaria", RelationshipMultiplicity.Many, typeof(BancoDados.TribRegraTributaria), true)]
 // TribRegraTributaria.idOperacao -> operacao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_TribRegraTributaria_operacao", "operacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.operacao), "TribRegraTributaria", RelationshipMultiplicity.Many, typeof(BancoDados.TribRegraTributaria), true)]
-// VeiculoEstruturaVeiculo.idVeiculo -> EstruturaVeiculo.id
+// VeiculoEstruturaVeiculo.idEstrutura -> EstruturaVeiculo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_VeiculoEstruturaVeiculo_EstruturaVeiculo", "EstruturaVeiculo", RelationshipMultiplicity.One, typeof(BancoDados.EstruturaVeiculo), "VeiculoEstruturaVeiculo", RelationshipMultiplicity.Many, typeof(BancoDados.VeiculoEstruturaVeiculo), true)]
 // VeiculoEstruturaVeiculo.idVeiculo -> veiculo.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_VeiculoEstruturaVeiculo_veiculo", "veiculo", RelationshipMultiplicity.One, typeof(BancoDados.veiculo), "VeiculoEstruturaVeiculo", RelationshipMultiplicity.Many, typeof(BancoDados.VeiculoEstruturaVeiculo), true)]
@@ -1792,8 +1792,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculoMotorista_ViagemTransporteVeiculos", "ViagemTransporteVeiculos", RelationshipMultiplicity.One, typeof(BancoDados.ViagemTransporteVeiculos), "ViagemTransporteVeiculoMotorista", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculoMotorista), true)]
 // ViagemTransporteVeiculoMotorista.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculoMotorista_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "ViagemTransporteVeiculoMotorista", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculoMotorista), true)]
-// ViagemTransporteVeiculos.idVeiculo -> EstruturaVeiculo.id
-[assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculos_EstruturaVeiculo", "EstruturaVeiculo", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.EstruturaVeiculo), "ViagemTransporteVeiculos", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculos), true)]
+// ViagemTransporteVeiculos.idEstrutura -> EstruturaVeiculo.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculos_EstruturaVeiculo", "EstruturaVeiculo", RelationshipMultiplicity.One, typeof(BancoDados.EstruturaVeiculo), "ViagemTransporteVeiculos", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculos), true)]
 // ViagemTransporteVeiculos.idViagemTransporte -> ViagemTransporte.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_ViagemTransporteVeiculos_ViagemTransporte", "ViagemTransporte", RelationshipMultiplicity.One, typeof(BancoDados.ViagemTransporte), "ViagemTransporteVeiculos", RelationshipMultiplicity.Many, typeof(BancoDados.ViagemTransporteVeiculos), true)]
 // ViagemTransporteVeiculos.idVeiculo -> veiculo.id
@@ -1834,8 +1834,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK__PedidoCon__idPed__2E678BB3", "pedido", RelationshipMultiplicity.One, typeof(BancoDados.pedido), "PedidoConferenciaEdicao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.PedidoConferenciaEdicao), true)]
 // mdfeCIOTContratanteFracionado.idCIOT -> mdfeCIOT.id
 [assembly: EdmRelationship("ZalroLixModel", "FK__mdfeCIOTC__idCIO__73D1A121", "mdfeCIOT", RelationshipMultiplicity.One, typeof(BancoDados.mdfeCIOT), "mdfeCIOTContratanteFracionado", RelationshipMultiplicity.Many, typeof(BancoDados.mdfeCIOTContratanteFracionado), true)]
-// sem coluna correspondente em cidade: coluna cidade_estado_idPais, cidade_estado_UF
-[assembly: EdmRelationship("ZalroLixModel", "FK_cidade_estado", "estado", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.estado), "cidade", RelationshipMultiplicity.Many, typeof(BancoDados.cidade))]
+// cidade.idPais+uf -> estado
+[assembly: EdmRelationship("ZalroLixModel", "FK_cidade_estado", "estado", RelationshipMultiplicity.One, typeof(BancoDados.estado), "cidade", RelationshipMultiplicity.Many, typeof(BancoDados.cidade), true)]
 // classificacaotributaria.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_classificacaotributaria_emitente", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "classificacaotributaria", RelationshipMultiplicity.Many, typeof(BancoDados.classificacaotributaria), true)]
 // classificacaotributaria.idGrupoFiscal -> grupofiscal.id
@@ -1952,8 +1952,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_emitente_emitenteMovimentoFlex", "emitente", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.emitente), "emitente1", RelationshipMultiplicity.Many, typeof(BancoDados.emitente), true)]
 // emitente.idParceiroEmitente -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_emitente_parceiroEmitente", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "emitente", RelationshipMultiplicity.Many, typeof(BancoDados.emitente), true)]
-// sem coluna correspondente em estado: coluna estado_pais_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_estado_pais", "pais", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.pais), "estado", RelationshipMultiplicity.Many, typeof(BancoDados.estado))]
+// estado.idPais -> pais.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_estado_pais", "pais", RelationshipMultiplicity.One, typeof(BancoDados.pais), "estado", RelationshipMultiplicity.Many, typeof(BancoDados.estado), true)]
 // estoqueAjustes.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_estoqueAjustes_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "estoqueAjustes", RelationshipMultiplicity.Many, typeof(BancoDados.estoqueAjustes), true)]
 // estoqueAjustes.idOrdemCargaEmbalagem -> OrdemCarga.id
@@ -2080,8 +2080,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolumeEdicao_Transportador", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "nfConferenciaVolumeEdicao", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolumeEdicao), true)]
 // nfConferenciaVolume.idEmitente -> emitente.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_Emit", "emitente", RelationshipMultiplicity.One, typeof(BancoDados.emitente), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume), true)]
-// sem coluna correspondente em nfConferenciaVolume: coluna nfConferenciaVolume_NF_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_NF", "notafiscal", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.notafiscal), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume))]
+// nfConferenciaVolume.idNotaFiscal -> notafiscal.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_NF", "notafiscal", RelationshipMultiplicity.One, typeof(BancoDados.notafiscal), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume), true)]
 // nfConferenciaVolume.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_nfConferenciaVolume_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "nfConferenciaVolume", RelationshipMultiplicity.Many, typeof(BancoDados.nfConferenciaVolume), true)]
 // nfConferenciaVolume.idTransportador -> parceiro.id
@@ -2102,7 +2102,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_CondicaoPagamento", "CondicaoPagamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.CondicaoPagamento), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
 // notafiscal.idnEmailCancelamento -> FormaPagamento.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_FormaPagamento", "FormaPagamento", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.FormaPagamento), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
-// notafiscal.idOperacao -> NFLoteGeracao.id
+// notafiscal.idNFLoteGeracao -> NFLoteGeracao.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_NFLoteGeracao", "NFLoteGeracao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.NFLoteGeracao), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
 // notafiscal.idOperador -> Operador.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_notafiscal_Operador", "Operador", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Operador), "notafiscal", RelationshipMultiplicity.Many, typeof(BancoDados.notafiscal), true)]
@@ -2134,8 +2134,8 @@ using System.Data.Entity.Core.Objects.DataClasses;
 [assembly: EdmRelationship("ZalroLixModel", "FK_operacao_operacaoPedidoFilialDestino", "operacao", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.operacao), "operacao1", RelationshipMultiplicity.Many, typeof(BancoDados.operacao), true)]
 // parceiroAlteracoes.idParceiro -> parceiro.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiroAlteracoes_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "parceiroAlteracoes", RelationshipMultiplicity.Many, typeof(BancoDados.parceiroAlteracoes), true)]
-// sem coluna correspondente em parceiroIntegracao: coluna parceiroIntegracao_parceiro_id
-[assembly: EdmRelationship("ZalroLixModel", "FK_parceiroIntegracao_parceiro", "parceiro", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.parceiro), "parceiroIntegracao", RelationshipMultiplicity.Many, typeof(BancoDados.parceiroIntegracao))]
+// parceiroIntegracao.idParceiro -> parceiro.id
+[assembly: EdmRelationship("ZalroLixModel", "FK_parceiroIntegracao_parceiro", "parceiro", RelationshipMultiplicity.One, typeof(BancoDados.parceiro), "parceiroIntegracao", RelationshipMultiplicity.Many, typeof(BancoDados.parceiroIntegracao), true)]
 // parceiro.idBanco -> Banco.id
 [assembly: EdmRelationship("ZalroLixModel", "FK_parceiro_Banco", "Banco", RelationshipMultiplicity.ZeroOrOne, typeof(BancoDados.Banco), "parceiro", RelationshipMultiplicity.Many, typeof(BancoDados.parceiro), true)]
 // parceiro.idCondicaoPagamento -> CondicaoPagamento.id
