@@ -247,11 +247,7 @@ namespace Cadastros.Tests
                 {
                     db.operacao.Single(o => o.id == idOperacao).idnGeraFatura = true;
                     db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA));
-                    var dinheiro = Numerario.CreateNumerario(0, Numerario.DINHEIRO);
-                    db.Numerario.AddObject(dinheiro);
-                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.CHEQUE));
-                    db.Numerario.AddObject(Numerario.CreateNumerario(0, Numerario.DEPOSITO));
-                    db.SaveChanges();
+                    var dinheiro = db.Numerario.Single(n => n.descricao == Numerario.DINHEIRO);
                     var forma = db.FormaPagamento.Single(f => f.id == idForma);
                     forma.formaPagamentoNFCe = "01";
                     forma.idnDinheiro = true;
