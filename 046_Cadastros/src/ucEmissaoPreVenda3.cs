@@ -406,8 +406,9 @@ namespace Cadastros
                 bsProdutos.DataSource = this.listaProdutos;
                 tryGridControl1.DataSource = bsProdutos;
                 bsProdutos.ResetBindings(false);
-                // Totals are recalculated only after the list holds the new item.
+                // Totals are recalculated only after the list holds the new item, and the comanda's total is stored.
                 calculaTotais();
+                modelo.SaveChanges();
 
                 // Inputs are cleared for the next product. The zeroed quantity and price would
                 // fail validation if the button were pressed again without new input.

@@ -207,7 +207,7 @@ namespace Cadastros.Tests
             }
         }
 
-        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total.</summary>
+        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total, and the comanda with its own.</summary>
         [Fact]
         public void ItemDaComandaGuardaOTotalDaQuantidadePeloPreco()
         {
@@ -227,7 +227,11 @@ namespace Cadastros.Tests
                     }));
 
                 using (var db = new ZalroLixEntities())
+                {
                     Assert.True(db.pedidoProduto.Any(p => p.idPedido == idComanda && p.qcom == 3m && p.vprod == 18m), string.Join(" | ", mensagens));
+                    // The comanda's total with it: 22.00 + 18.00.
+                    Assert.Equal(40m, db.pedido.Single(p => p.id == idComanda).valorPedido);
+                }
                 Desloga();
             }
         }
