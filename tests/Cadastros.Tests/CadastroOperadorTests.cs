@@ -29,7 +29,7 @@ namespace Cadastros.Tests
                     db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = Funcoes.CreateMD5("1"), idnAdministrador = true, idnBaixa = false });
                     db.SaveChanges();
                     idFilial = filial.id;
-                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.idnBaixa == false);
                 }
 
                 var cadastro = (ucCadOperador)Funcoes.GetNewObject(typeof(ucCadOperador));

@@ -18,7 +18,7 @@ namespace VallaRel.Tests
         /// Runs Program.Main on a UI thread; each message box shown is noted (its text) and closed, and so is the login
         /// window. Returns what was seen in order: the messages' texts and "login".
         /// </summary>
-        private static List<string> ExecutaInicio()
+        private static List<string> ExecutaInicio(Func<Form, string> tela = null)
         {
             var vistos = new List<string>();
             var main = typeof(FPrincipal).Assembly.GetType("VallaRel.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
@@ -44,6 +44,12 @@ namespace VallaRel.Tests
                                     vistos.Add("login");
                                     f.Close();
                                 }
+                                else if (tela != null)
+                                {
+                                    string vista = tela(f);
+                                    if (vista != null)
+                                        vistos.Add(vista);
+                                }
                             }
                         };
                         timer.Start();
@@ -57,9 +63,107 @@ namespace VallaRel.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "Program.Main não terminou");
+            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "Program.Main não terminou: " + string.Join(" | ", vistos) + " | abertas: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + "/" + string.Join("+", f.Controls.Cast<Control>().Select(c => c.GetType().Name)))));
             Assert.Null(erro);
             return vistos;
+        }
+
+        private static T Campo<T>(Control tela, string nome) where T : Control
+        {
+            return (T)tela.Controls.Find(nome, true).Single();
+        }
+
+        /// <summary>
+        /// A first access on the database as the README makes it (no rows of the test's own): the issuer is registered in a
+        /// seeded city, the seeded (inactive) operator is tied to it and the operator registration opens, where an operator is
+        /// registered; the settings review and the login follow.
+        /// </summary>
+        [Fact]
+        public void PrimeiroAcessoNaSementeCadastraEmitenteEOperadorEChegaAoLogin()
+        {
+            // The issuer screen holds a web-service client: under Mono the first one swaps the configuration system for
+            // System.Web's, which in the test's AppDomain loses the connection strings (the program's default domain keeps
+            // them), so the swap is made and undone first, as the Cadastros tests do.
+            FieldInfo configuracao = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            object original = configuracao.GetValue(null);
+            GC.KeepAlive(Type.GetType("System.Web.Services.Configuration.WebServicesSection, System.Web.Services, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", true).GetProperty("Current").GetValue(null));
+            configuracao.SetValue(null, original);
+            using (new BancoTeste())
+            {
+                int idCidade;
+                using (var db = new ZalroLixEntities())
+                    idCidade = db.cidade.Single(c => c.codnacional == 4106902).id;
+                ConfiguracoesNovo.InvalidarCache();
+                var tratadas = new HashSet<Form>();
+
+                var vistos = ExecutaInicio(f =>
+                {
+                    if (!tratadas.Add(f))
+                        return null;
+                    var emitente = f.Controls.OfType<Cadastros.ucCadEmitente>().SingleOrDefault();
+                    var consulta = f.Controls.OfType<Cadastros.ucConsOperador>().SingleOrDefault();
+                    var operador = f.Controls.OfType<Cadastros.ucCadOperador>().SingleOrDefault();
+                    if (emitente != null)
+                    {
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbRazaoSocial").Text = "EMPRESA TESTE LTDA";
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbFantasia").Text = "EMPRESA TESTE";
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbCpfCnpj").EditValue = "11222333000181";
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbInscEstadual").Text = "ISENTO";
+                        Campo<MaskedTextBox>(emitente, "tbTelefone").Text = "4130000000";
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbLogradouro").Text = "RUA A";
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbNumero").Text = "10";
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbBairro").Text = "CENTRO";
+                        Campo<MaskedTextBox>(emitente, "tbCEP").Text = "80020310";
+                        Campo<DevExpress.XtraEditors.LookUpEdit>(emitente, "cbEstado").EditValue = "PR";
+                        Campo<DevExpress.XtraEditors.LookUpEdit>(emitente, "cbCidade").EditValue = idCidade;
+                        Campo<DevExpress.XtraEditors.TextEdit>(emitente, "tbNomeContato").Text = "JOAO";
+                        Campo<DevExpress.XtraEditors.LookUpEdit>(emitente, "cbCRT").EditValue = 1;
+                        emitente.ValidateChildren();
+                        // Posted, so that this tick ends and the timer answers the messages the saving shows.
+                        f.BeginInvoke(new Action(() => emitente.button1.PerformClick()));
+                        return "emitente";
+                    }
+                    if (consulta != null)
+                    {
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            consulta.incluirRegistro();
+                            f.Close();
+                        }));
+                        return "operadores";
+                    }
+                    if (operador != null)
+                    {
+                        Campo<DevExpress.XtraEditors.TextEdit>(operador, "teNome").Text = "MARIA SOUZA";
+                        Campo<DevExpress.XtraEditors.TextEdit>(operador, "teApelido").Text = "MARIA";
+                        Campo<DevExpress.XtraEditors.TextEdit>(operador, "teSenha").Text = "4321";
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            operador.BtnGravar.PerformClick();
+                            f.Close();
+                        }));
+                        return "operador";
+                    }
+                    if (f is FAnalisaValoresConfiguracoesNovo)
+                    {
+                        f.Controls.OfType<Button>().Single(b => b.Text == "Confirmar").PerformClick();
+                        return "configuracoes";
+                    }
+                    return null;
+                });
+
+                string[] passos = { "primeiro acesso", "emitente", "Nenhum Operador está ativo", "operadores", "operador", "configuracoes", "login" };
+                Assert.Equal(passos, vistos.Select(v => passos.FirstOrDefault(p => v.Contains(p))).Where(p => p != null));
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = db.emitente.Single();
+                    Assert.Equal("Curitiba", emit.cidade.descricao);
+                    Assert.Equal("PR", emit.cidade.estado.UF);
+                    Assert.Equal(emit.id, db.Operador.Single(o => o.id == 1).idEmitente);
+                    Assert.Equal("MARIA SOUZA", db.Operador.Single(o => o.idnBaixa == null || o.idnBaixa == false).nome);
+                }
+                Assert.Null(ConfiguracaoOperador.OperadorLogado);
+            }
         }
 
         [Theory]
