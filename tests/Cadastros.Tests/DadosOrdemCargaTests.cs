@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -19,6 +20,46 @@ namespace Cadastros.Tests
         private static T Campo<T>(object tela, string nome)
         {
             return (T)tela.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+        }
+
+        /// <summary>
+        /// The load-order board (ucMonitoramentoOrdemCarga) on the seeded statuses: one column per status flagged for
+        /// monitoring, in the order orders go through them, and an order awaiting production in the first.
+        /// </summary>
+        [Fact]
+        public void QuadroDeOrdensAbreComAsColunasDaSemente()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000182", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.SaveChanges();
+                    var ordem = OrdemCarga.CreateOrdemCarga(0, emit.id, operador.id);
+                    ordem.status = StatusPedidoOrdemCarga.AGUARDANDO_PRODUCAO.ToString();
+                    ordem.dataPrevisaoSaida = DateTime.Today;
+                    db.OrdemCarga.AddObject(ordem);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                }
+
+                var quadro = new ucMonitoramentoOrdemCarga();
+                using (Form janela = Funcoes.exibeUserControl(quadro, false, false, true))
+                {
+                    janela.Show();
+                    var grupos = Campo<DevExpress.XtraGrid.Views.Tile.TileView>(quadro, "tvMonitoramentoOrdemCarga").OptionsKanban.Groups;
+                    Assert.Equal(new[] { "AGUARDANDO_PRODUCAO", "AGUARDANDO_NOMEACAO_VEICULO", "EM_PRODUCAO", "AGUARDANDO_CQ", "AGUARDANDO_FATURAMENTO_RETORNO_SIMBOLICO",
+                        "AGUARDANDO_FATURAMENTO", "AGUARDANDO_PAGAMENTO_FATURA_CARREGAMENTO", "AGUARDANDO_CARREGAMENTO", "LIBERADO_PARA_CONFERENCIA_FATURAMENTO",
+                        "LIBERADO_PARA_ENTREGA", "AGUARDANDO_QUITACAO_FATURA", "AGUARDANDO_NF_DEVOLUCAO", "AGUARDANDO_PAGAMENTO_PROMOCAO_VENDA", "ENTREGA_CONCLUIDA",
+                        "OPERACAO_FINALIZADA" }, grupos.Select(g => g.GroupValue.ToString()));
+                    Assert.Equal("AGUARDANDO_PRODUCAO", Campo<List<OrdemCarga>>(quadro, "ordensCarga").Single().status);
+                    Campo<Timer>(quadro, "tmMonitoramento").Enabled = false;
+                }
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
         }
 
         /// <summary>
