@@ -119,23 +119,14 @@ namespace BancoDados.Tests
         [Fact]
         public void CidadeGravadaPorSqlLigaAoSeuEstadoEPais()
         {
-            using (var banco = new BancoTeste())
+            // The seed's cities, states and country are rows written by SQL (ZalroLixModel.Dados.sql).
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
             {
-                using (var conexao = new System.Data.SQLite.SQLiteConnection("data source=" + System.IO.Path.Combine(banco.Pasta, "ZalroLix.db")))
-                using (var comando = new System.Data.SQLite.SQLiteCommand("INSERT INTO pais (id, descricao, codnacional) VALUES (1, 'BRASIL', 1058); " +
-                    "INSERT INTO estado (idPais, UF, descricao, codnacional) VALUES (1, 'SP', 'SAO PAULO', 35); " +
-                    "INSERT INTO cidade (descricao, cep, codnacional, idPais, uf) VALUES ('CAMPINAS', '13000000', 3509502, 1, 'SP');", conexao))
-                {
-                    conexao.Open();
-                    comando.ExecuteNonQuery();
-                }
-                using (var db = new ZalroLixEntities())
-                {
-                    var cidade = db.cidade.Include("estado.pais").Single(c => c.codnacional == 3509502);
-                    Assert.Equal("SAO PAULO", cidade.estado.descricao);
-                    Assert.Equal(1058, cidade.estado.pais.codnacional);
-                    Assert.Equal("CAMPINAS", db.estado.Single(e => e.UF == "SP").cidade.Single().descricao);
-                }
+                var cidade = db.cidade.Include("estado.pais").Single(c => c.codnacional == 3509502);
+                Assert.Equal("São Paulo", cidade.estado.descricao);
+                Assert.Equal(1058, cidade.estado.pais.codnacional);
+                Assert.Contains(db.estado.Single(e => e.UF == "SP").cidade, c => c.descricao == "Campinas");
             }
         }
 
