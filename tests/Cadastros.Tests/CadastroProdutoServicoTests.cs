@@ -125,6 +125,81 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>Types the code into the selection box and presses Enter (the box hands the focus on), as the user does.</summary>
+        private static void Seleciona(Control tela, string nome, string codigo)
+        {
+            var selecao = Campo<Control>(tela, nome);
+            selecao.Focus();
+            selecao.Text = codigo;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selecao, new object[] { new KeyEventArgs(Keys.Return) });
+        }
+
+        [Fact]
+        public void DoisProdutosGravadosPelaEntradaDoMenuPadrao()
+        {
+            string idGrupo = new ZalroLixEntities().grupofiscal.Single().id.ToString();
+            using (var janela = new Form())
+            {
+                // The "Cadastros Gerais" panel of the PADRÃO menu, its "Cadastrar Produtos" entry clicked twice.
+                var painel = new FCadastros2 { Dock = DockStyle.Fill };
+                janela.Controls.Add(painel);
+                janela.Show();
+                janela.Activate();
+                foreach (var descricao in new[] { "PARAFUSO SEXTAVADO", "PORCA SEXTAVADA" })
+                {
+                    Campo<ListView>(painel, "lvPainel").Items.Cast<ListViewItem>().Single(i => i.Text == "Cadastrar Produtos").Selected = true;
+                    typeof(Padrao.FPadraoGerenciaCadastro).GetMethod("lvPainel_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(painel, new object[] { null, null });
+                    var tela = (ucCadProdutoV2)Campo<Control>(painel, "pnExibicao").Controls[0];
+                    Digita(tela, "tbDescricao", descricao);
+                    Seleciona(tela, "tbUnidadeMedida", "UN");
+                    Seleciona(tela, "tbGrupoFiscal", idGrupo);
+                    // Leaving the fields, as the user does before saving, hands them to the product.
+                    // Leaving the fields, as the user does before saving, hands them to the product.
+                    tela.ValidateChildren();
+
+                    var mensagens = RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "button1").PerformClick());
+
+                    Assert.Empty(mensagens);
+                }
+            }
+            using (var db = new ZalroLixEntities())
+            {
+                var produtos = db.produto.OrderBy(c => c.id).ToList();
+                Assert.Equal(new[] { 1, 2 }, produtos.Select(c => c.id));
+                Assert.Equal(new[] { "PARAFUSO SEXTAVADO", "PORCA SEXTAVADA" }, produtos.Select(c => c.descricao));
+                Assert.All(produtos, c => Assert.Equal("UN", c.ucom));
+                Assert.All(produtos, c => Assert.Equal(int.Parse(idGrupo), c.idGrupoFiscal));
+            }
+        }
+
+        [Fact]
+        public void ConsultaDeProdutosListaOsCadastrados()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                db.produto.AddObject(produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true));
+                db.produto.AddObject(produto.Createproduto(0, "PORCA SEXTAVADA 10MM", true));
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false };
+                db.Operador.AddObject(operador);
+                db.SaveChanges();
+                // The operator's setting "show the stock of the consult" lists the stock kept by the cache.
+                var configuracao = OperadorConfiguracoes.CreateOperadorConfiguracoes(0, operador.id);
+                configuracao.idnExibirEstoqueConsultaProduto = true;
+                db.OperadorConfiguracoes.AddObject(configuracao);
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+            }
+
+            // Its constructor asks for the search column (IF COL_LENGTH ...) and lists with TOP n after WITH's tables.
+            ucConsProduto4 tela = null;
+            var mensagens = RespondeMensagens(() => tela = AbrirTela<ucConsProduto4>("Cadastros.ucConsProduto4, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+            ConfiguracaoOperador.OperadorLogado = null;
+
+            Assert.True(tela.tbl != null, string.Join(" | ", mensagens));
+            Assert.Equal(new[] { "PARAFUSO SEXTAVADO 10MM", "PORCA SEXTAVADA 10MM" }, tela.tbl.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["descricao"]).OrderBy(d => d));
+            Assert.True(tela.usarColunaPesquisaBanco);
+        }
+
         [Fact]
         public void ProdutoSemDescricaoNaoEGravado()
         {

@@ -207,7 +207,7 @@ namespace Cadastros.Tests
             }
         }
 
-        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total.</summary>
+        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total, and the comanda with its own.</summary>
         [Fact]
         public void ItemDaComandaGuardaOTotalDaQuantidadePeloPreco()
         {
@@ -227,7 +227,53 @@ namespace Cadastros.Tests
                     }));
 
                 using (var db = new ZalroLixEntities())
+                {
                     Assert.True(db.pedidoProduto.Any(p => p.idPedido == idComanda && p.qcom == 3m && p.vprod == 18m), string.Join(" | ", mensagens));
+                    // The comanda's total with it: 22.00 + 18.00.
+                    Assert.Equal(40m, db.pedido.Single(p => p.id == idComanda).valorPedido);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// "Emitir Movimento" with the register open (ucLoginCaixa's "Abrir Caixa") on an operation that books a receivable:
+        /// the sale, without payment lines, is paid in the NFC-e's default payment form and its receivable settled.
+        /// </summary>
+        [Fact]
+        public void PreVendaComOCaixaAbertoLiquidaAFatura()
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                ConfiguracaoOperador.modelo = new ZalroLixEntities();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.operacao.Single(o => o.id == idOperacao).idnGeraFatura = true;
+                    db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA));
+                    var dinheiro = db.Numerario.Single(n => n.descricao == Numerario.DINHEIRO);
+                    var forma = db.FormaPagamento.Single(f => f.id == idForma);
+                    forma.formaPagamentoNFCe = "01";
+                    forma.idnDinheiro = true;
+                    forma.idnLiquidacaoAutomaticaNFCe = true;
+                    forma.idNumerario = dinheiro.id;
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.AtualizarValorParametro("idParceiroPadraoNFCe", idCliente.ToString());
+                ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoNFCe", idForma.ToString());
+                ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoNFCe", idCondicao.ToString());
+                mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<System.Windows.Forms.Control>(new ucLoginCaixa(), "btnAbrirCaixa").Clica()));
+                Assert.NotNull(ConfiguracaoOperador.CaixaLogado);
+
+                Assert.True(FaturaPeloMovimento(), string.Join(" | ", mensagens));
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var fatura = db.Fatura.Single();
+                    Assert.True(fatura.valor == 22m && fatura.saldo == 0m, fatura.valor + " / " + fatura.saldo + ": " + string.Join(" | ", mensagens));
+                    Assert.Equal(idForma, db.NFCeFormaPagamento.Single().idFormaPagamento);
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
                 Desloga();
             }
         }
