@@ -119,7 +119,7 @@ namespace BancoDados.Tests
         [Fact]
         public void CidadeGravadaPorSqlLigaAoSeuEstadoEPais()
         {
-            // the seed writes the states and cities by SQL, with the tables' own key columns
+            // The seed's cities, states and country are rows written by SQL (ZalroLixModel.Dados.sql).
             using (new BancoTeste())
             using (var db = new ZalroLixEntities())
             {
