@@ -128,13 +128,14 @@ namespace Cadastros
         }
 
         /// <summary>Adds the product to the note with the operation's tax rule; false (and the reason shown) when no rule applies.</summary>
-        private bool adicionarItem(FrenteCaixaState nota, int idProduto, int? idProdutoClassificacao, decimal quantidade, decimal valorUnitario, decimal valorDesconto, int? idPedidoProduto, string descricao)
+        private bool adicionarItem(FrenteCaixaState nota, int idProduto, int? idProdutoClassificacao, decimal quantidade, decimal valorUnitario, decimal valorDesconto, int? idPedido, int? idPedidoProduto, string descricao)
         {
             produto prod = modelo.produto.FirstOrDefault(c => c.id == idProduto);
             NFProduto item = new NFProduto
             {
                 idProduto = prod.id,
                 idProdutoClassificacao = idProdutoClassificacao,
+                idPedido = idPedido,
                 idPedidoProduto = idPedidoProduto,
                 descricao = string.IsNullOrWhiteSpace(descricao) ? prod.descricao : descricao,
                 cean = prod.cean,
@@ -225,14 +226,17 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// The orders of the note's items: each item's invoiced quantity added, the note linked to the order, and the
-        /// order closed (FATURADO) when all of it is invoiced, else FATURADO PARCIALMENTE.
+        /// The orders of the note's items: each item's invoiced quantity added (unless the operation keeps the orders'
+        /// balances), the note linked to the order, and the order closed (FATURADO) when all of it is invoiced, else
+        /// FATURADO PARCIALMENTE; a load order's entries get the note as their invoice, symbolic return or return note.
         /// </summary>
         private void registrarFaturamento(FrenteCaixaState nota)
         {
             notafiscal nf = nota.NotaFiscal;
-            List<pedido> pedidos = new List<pedido>();
-            foreach (var itens in nota.Produtos.Where(c => c.idPedidoProduto != null).GroupBy(c => c.idPedidoProduto.Value))
+            bool atualizaSaldo = !faturandoDevolucaoOrdemCarga && !nota.OperacaoSelecionada.idnNaoAtualizarSaldoProdutoPedidosAoFaturar.GetValueOrDefault();
+            List<int> idPedidos = nota.Produtos.Where(c => c.idPedido > 0).Select(c => c.idPedido.Value).Distinct().ToList();
+            List<pedido> pedidos = modelo.pedido.Where(c => idPedidos.Contains(c.id)).ToList();
+            foreach (var itens in nota.Produtos.Where(c => c.idPedidoProduto != null && atualizaSaldo).GroupBy(c => c.idPedidoProduto.Value))
             {
                 pedidoProduto item = modelo.pedidoProduto.First(c => c.id == itens.Key);
                 item.qtdFaturada = item.qtdFaturada.GetValueOrDefault() + itens.Sum(c => c.qcom ?? 0);
@@ -242,7 +246,19 @@ namespace Cadastros
 
             foreach (pedido ped in pedidos)
             {
-                modelo.AddTopedidoFaturado(new pedidoFaturado { notafiscal = nf, pedido = ped, dataHora = nf.dataEmissao });
+                modelo.AddTopedidoFaturado(new pedidoFaturado { notafiscal = nf, pedido = ped, dataHora = nf.dataEmissao, idnNotaDevolucao = faturandoDevolucaoOrdemCarga });
+                foreach (int idOrdemCargaPedido in listaPedidos.Where(c => c.idPedido == ped.id && c.idOrdemCargaPedido > 0).Select(c => c.idOrdemCargaPedido))
+                {
+                    OrdemCargaPedidos ocp = modelo.OrdemCargaPedidos.First(c => c.id == idOrdemCargaPedido);
+                    if (faturandoDevolucaoOrdemCarga)
+                        ocp.notafiscal11 = nf;
+                    else if (faturandoOrdemCargaRetornoSimbolico)
+                        ocp.notafiscal2 = nf;
+                    else
+                        ocp.notafiscal = nf;
+                }
+                if (!atualizaSaldo)
+                    continue;
                 bool faturado = ped.produtosFaturados;
                 if (faturado)
                 {
@@ -277,7 +293,7 @@ namespace Cadastros
             }
             int idProduto = int.Parse(tbProduto.CodigoSelecao);
             decimal valor = nuValorUnitario.Value > 0 ? nuValorUnitario.Value : modelo.produto.Where(c => c.id == idProduto).Select(c => c.vuncom).FirstOrDefault() ?? 0;
-            if (adicionarItem(notas[0], idProduto, null, nuQuantidade.Value, valor, 0, null, null))
+            if (adicionarItem(notas[0], idProduto, null, nuQuantidade.Value, valor, 0, null, null, null))
             {
                 tbProduto.LimparSelecao();
                 nuQuantidade.Value = 1;

@@ -180,6 +180,74 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A load order of two orders invoiced from its screen (ucDadosOrdemCarga's invoicing button, saving automatically):
+        /// one authorised NF-e per order with the invoicing operation set on the load order, each entry linked to its note
+        /// and the orders' items invoiced.
+        /// </summary>
+        [Fact]
+        public void OrdemDeCargaFaturadaNaTelaDaOrdem()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                Cadastra();
+                int pedido1 = Pedido(1, (idCamiseta, 2m, 50m));
+                int pedido2 = Pedido(2, (idBone, 1m, 30m));
+                int idOrdem, idRemessa;
+                using (var db = new ZalroLixEntities())
+                {
+                    var regra = db.classificacaotributaria.Single();
+                    var remessa = operacao.Createoperacao(0, "VENDA ORDEM DE CARGA", false);
+                    remessa.idnEmiteNF = true;
+                    remessa.idnMovimento = true;
+                    remessa.naturezaOperacao = "VENDA ORDEM DE CARGA";
+                    remessa.serie = "1";
+                    remessa.tpEmis = 1;
+                    remessa.idnES = 1;
+                    remessa.finNFe = 1;
+                    db.operacao.AddObject(remessa);
+                    var ordem = OrdemCarga.CreateOrdemCarga(0, idEmitente, ConfiguracaoOperador.OperadorLogado.id);
+                    ordem.status = StatusPedidoOrdemCarga.AGUARDANDO_FATURAMENTO.ToString();
+                    db.OrdemCarga.AddObject(ordem);
+                    db.SaveChanges();
+                    var regraRemessa = classificacaotributaria.Createclassificacaotributaria(0, remessa.id, 1, "A", regra.idTributacao);
+                    regraRemessa.idGrupoFiscal = regra.idGrupoFiscal;
+                    regraRemessa.CFOP_E = "5117";
+                    regraRemessa.CFOP_I = "6117";
+                    db.classificacaotributaria.AddObject(regraRemessa);
+                    foreach (int idPedido in new[] { pedido1, pedido2 })
+                        db.OrdemCargaPedidos.AddObject(new OrdemCargaPedidos { idOrdemCarga = ordem.id, idPedido = idPedido, idOperacaoFaturar = remessa.id, idnFaturarItensDoPedido = true });
+                    db.SaveChanges();
+                    idOrdem = ordem.id;
+                    idRemessa = remessa.id;
+                }
+                ConfiguracoesNovo.AtualizarValorParametro("idnFecharFEmissaoNFAposFaturamentoPedido", "True");
+
+                var tela = new ucDadosOrdemCarga(idOrdem);
+                using (Form janela = Funcoes.exibeUserControl(tela, false, false, true))
+                {
+                    janela.Show();
+                    Telas.Controle<CheckEdit>(tela, "ceFaturarPedidosAutomaticamente").Checked = true;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton2").PerformClick()));
+                }
+
+                Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                {
+                    var notas = db.notafiscal.Include("NFProduto").ToList();
+                    Assert.Equal(2, notas.Count);
+                    Assert.All(notas, n => Assert.Equal(100, n.nfeCstat));
+                    Assert.All(notas, n => Assert.Equal(idRemessa, n.idOperacao));
+                    Assert.All(notas.SelectMany(n => n.NFProduto), p => Assert.Equal("5117", p.cfop));
+                    Assert.All(db.OrdemCargaPedidos.ToList(), c => Assert.Equal(notas.Single(n => n.NFProduto.Any(p => p.idPedido == c.idPedido)).id, c.idNotaFiscal));
+                    Assert.All(db.pedidoProduto.ToList(), p => Assert.Equal(p.qcom, p.qtdFaturada));
+                }
+                Assert.Equal(2, sefaz.Recebidos.Count(d => d.Name.LocalName == "enviNFe"));
+                Desloga();
+            }
+        }
+
         private static void Selecionar(tbSelecao caixa, int id)
         {
             caixa.CodigoSelecao = id.ToString();
