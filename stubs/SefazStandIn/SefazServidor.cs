@@ -304,19 +304,23 @@ namespace SefazStandIn
                     }
                 case "distDFeInt":
                     {
-                        // Answers with a summary (resNFe) of every NF-e this server authorised, as docZip.
+                        // Answers with a summary (resNFe) of every NF-e authorised here to the querying party, as docZip.
                         List<XElement> docs = new List<XElement>();
                         int nsu = 0;
                         // A query by key (consChNFe) gets the summary of that key; a query by NSU those authorised here.
                         string chPedida = Valor(doc, "chNFe");
+                        string interessado = Valor(doc, "CNPJ") + Valor(doc, "CPF");
                         List<KeyValuePair<string, XElement>> lista = autorizados.Where(k => k.Key.Length == 44 && k.Key.Substring(20, 2) == "55" && (chPedida == "" || k.Key == chPedida)).ToList();
                         foreach (KeyValuePair<string, XElement> p in lista)
                         {
-                            nsu++;
                             XNamespace nfe = "http://www.portalfiscal.inf.br/nfe";
-                            // the issuer, issue date, type and value of the document held here (one authorised elsewhere has only its key)
+                            // the issuer, issue date, type and value of the document held here (one authorised elsewhere has only its key, filed for the querying party)
                             XElement nota;
                             documentos.TryGetValue(p.Key, out nota);
+                            XElement dest = nota?.Descendants().FirstOrDefault(d => d.Name.LocalName == "dest");
+                            if (nota != null && (dest == null || Valor(dest, "CNPJ") + Valor(dest, "CPF") != interessado))
+                                continue;
+                            nsu++;
                             XElement emit = nota?.Descendants().FirstOrDefault(d => d.Name.LocalName == "emit");
                             XElement res = new XElement(nfe + "resNFe", new XAttribute("versao", "1.01"), new XElement(nfe + "chNFe", p.Key), new XElement(nfe + "CNPJ", p.Key.Substring(6, 14)),
                                 nota == null ? null : new[] { new XElement(nfe + "xNome", Valor(emit, "xNome")), new XElement(nfe + "IE", Valor(emit, "IE")), new XElement(nfe + "dhEmi", Valor(nota, "dhEmi")),

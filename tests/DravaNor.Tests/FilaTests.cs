@@ -269,7 +269,8 @@ namespace DravaNor.Tests
                 s.Executar("bwStatusNotas", s.Executar("bwVerificaStatusNotas", concluir: false));
                 using (var db = new ZalroLixEntities())
                 {
-                    db.MDeConsultaNFe.AddObject(new MDeConsultaNFe { acao = 1, tpAmb = 2, xServ = "CONSULTAR NFE DEST", CNPJ = "12345678000195", idEmitente = s.IdEmitente, ultNSU = "000000000000000", indNFe = 0, indEmi = 0 });
+                    // the customer's query: the NF-e is distributed to its recipient
+                    db.MDeConsultaNFe.AddObject(new MDeConsultaNFe { acao = 1, tpAmb = 2, xServ = "CONSULTAR NFE DEST", CNPJ = "98765432000110", idEmitente = s.IdEmitente, ultNSU = "000000000000000", indNFe = 0, indEmi = 0 });
                     db.SaveChanges();
                 }
 
