@@ -957,6 +957,10 @@ namespace Cadastros
                     }
                 }
             }
+
+            // Settled: the dialog the caller shows ends here, as the card screen's confirm ends its own.
+            if (ParentForm != null)
+                ParentForm.Close();
         }
     }
 }

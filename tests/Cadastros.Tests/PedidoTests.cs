@@ -23,6 +23,8 @@ namespace Cadastros.Tests
         private int idForma;
         private int idCondicao;
         private int idCafe;
+        // Times the payment screen (ucCaixaRecebimento) was found open: "Gravar" is pressed once, a screen still open is closed.
+        private int recebimentosAbertos;
 
         /// <summary>
         /// A shop with a walk-in customer (the pre-sale's default partner), a sale operation that records the movement
@@ -153,6 +155,11 @@ namespace Cadastros.Tests
                             var valorPago = f.Controls.OfType<ucInformarValorPago>().FirstOrDefault();
                             if (valorPago != null)
                                 Telas.Controle<DevExpress.XtraEditors.SimpleButton>(valorPago, "btnConfirmar").PerformClick();
+                            var recebimento = f.Controls.OfType<ucCaixaRecebimento>().FirstOrDefault();
+                            if (recebimento != null && ++recebimentosAbertos == 1)
+                                recebimento.button1.PerformClick();
+                            else if (recebimento != null)
+                                f.Close();
                         }
                     };
                     timer.Start();
@@ -238,10 +245,13 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// "Emitir Movimento" with the register open (ucLoginCaixa's "Abrir Caixa") on an operation that books a receivable:
-        /// the sale, without payment lines, is paid in the NFC-e's default payment form and its receivable settled.
+        /// the sale, without payment lines, is paid in the NFC-e's default payment form and its receivable settled, at once or,
+        /// without the form's automatic settlement, by "Gravar" on the payment screen, which then closes.
         /// </summary>
-        [Fact]
-        public void PreVendaComOCaixaAbertoLiquidaAFatura()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void PreVendaComOCaixaAbertoLiquidaAFatura(bool liquidacaoAutomatica)
         {
             using (new BancoTeste())
             {
@@ -255,7 +265,7 @@ namespace Cadastros.Tests
                     var forma = db.FormaPagamento.Single(f => f.id == idForma);
                     forma.formaPagamentoNFCe = "01";
                     forma.idnDinheiro = true;
-                    forma.idnLiquidacaoAutomaticaNFCe = true;
+                    forma.idnLiquidacaoAutomaticaNFCe = liquidacaoAutomatica;
                     forma.idNumerario = dinheiro.id;
                     db.SaveChanges();
                 }
@@ -272,6 +282,8 @@ namespace Cadastros.Tests
                     var fatura = db.Fatura.Single();
                     Assert.True(fatura.valor == 22m && fatura.saldo == 0m, fatura.valor + " / " + fatura.saldo + ": " + string.Join(" | ", mensagens));
                     Assert.Equal(idForma, db.NFCeFormaPagamento.Single().idFormaPagamento);
+                    Assert.Equal(1, db.Pagamento.Count());
+                    Assert.Equal(liquidacaoAutomatica ? 0 : 1, recebimentosAbertos);
                 }
                 ConfiguracaoOperador.CaixaLogado = null;
                 Desloga();
