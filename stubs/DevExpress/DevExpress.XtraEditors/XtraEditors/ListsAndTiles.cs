@@ -161,6 +161,13 @@ namespace DevExpress.XtraEditors
                 Match id = Regex.Match(attrs, "id\\s*=\\s*\"([^\"]*)\"");
                 Match cls = Regex.Match(attrs, "class\\s*=\\s*\"([^\"]*)\"");
                 if (!id.Success && text.Length == 0) continue;
+                // An element inside a box of its own id (a seat's div, img and span) is that box: drawn once, with its text.
+                Label box = panel.Controls.Count > 0 ? panel.Controls[panel.Controls.Count - 1] as Label : null;
+                if (id.Success && (box?.Tag as DxHtmlElement)?.Id == id.Groups[1].Value)
+                {
+                    if (text.Length > 0) box.Text = text;
+                    continue;
+                }
                 DxHtmlElement element = new DxHtmlElement(m.Groups[1].Value, id.Success ? id.Groups[1].Value : "", cls.Success ? cls.Groups[1].Value : "", text);
                 Label label = id.Success ? new LinkLabel { Text = text.Length > 0 ? text : element.Id } : new Label { Text = text };
                 label.AutoSize = true;
