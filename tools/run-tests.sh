@@ -23,13 +23,13 @@ falhou=0
 for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     nome=$(basename "$dll" .dll)
     # Mono sometimes hangs a runner after its last test (a timer thread aborted while the test domain unloads, seen with
-    # clGNRE.Tests and clEnvioEmail.Tests): after 20 minutes it is stopped. It can also crash while the test domain
+    # clGNRE.Tests and clEnvioEmail.Tests): after 45 minutes it is stopped (Cadastros.Tests alone runs about 20). It can also crash while the test domain
     # unloads ("double fault", seen with clDominio.Tests) before the results are written: with no results, it runs once more.
     # Mono can also abort or crash while shutting down after the results are written: then the results decide.
     for tentativa in 1 2; do
-        eval timeout -k 10 1200 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""
+        eval timeout -k 10 2700 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""
         rc=$?
-        [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 20 minutes"
+        [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 45 minutes"
         [ $rc -eq 124 ] || [ $rc -eq 137 ] && [ -s "$resultados/$nome.xml" ] && rc=0
         [ -s "$resultados/$nome.xml" ] && break
         echo "$nome: the runner ended with no results (exit $rc)"
