@@ -150,6 +150,10 @@ namespace Cadastros.Tests
                     Campo<ListView>(painel, "lvPainel").Items.Cast<ListViewItem>().Single(i => i.Text == "Cadastrar Produtos").Selected = true;
                     typeof(Padrao.FPadraoGerenciaCadastro).GetMethod("lvPainel_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(painel, new object[] { null, null });
                     var tela = (ucCadProdutoV2)Campo<Control>(painel, "pnExibicao").Controls[0];
+                    // The fields the user types are laid out on the first tab above the classifications grid, each in its own place.
+                    var campos = new[] { "nuCodProduto", "tbDescricao", "tbUnidadeMedida", "tbGrupoFiscal" }.Select(n => Campo<Control>(tela, n).Bounds).ToList();
+                    var grade = Campo<Control>(tela, "gcClassificacoes").Bounds;
+                    Assert.All(campos, c => Assert.True(c.Bottom <= grade.Top && campos.Count(o => o.IntersectsWith(c)) == 1, c + " / " + grade));
                     Digita(tela, "tbDescricao", descricao);
                     Seleciona(tela, "tbUnidadeMedida", "UN");
                     Seleciona(tela, "tbGrupoFiscal", idGrupo);

@@ -67,7 +67,8 @@ namespace DevExpress.XtraLayout
 
     /// <summary>
     /// Places the controls of its items: each item's rectangle comes from its Location/Size inside its group (items added at
-    /// run time without a size are stacked below the others); captions, group borders and tab headers are drawn; items at the
+    /// run time without a size or location are stacked below the others), in a table group from its rows and columns, in a
+    /// flow group side by side; captions, group borders and tab headers are drawn; items at the
     /// right/bottom edges stretch with the control. With OptionsFocus.EnableAutoTabOrder the tab order follows the layout.
     /// </summary>
     public class LayoutControl : ContainerControl, ISupportInitialize, IStyleController
@@ -242,6 +243,8 @@ namespace DevExpress.XtraLayout
         private void LayoutGroupItems(LayoutGroup g, Rectangle bounds, Size designSize, bool isRoot, HashSet<Control> shown)
         {
             Rectangle content = ContentOf(g, bounds, isRoot);
+            if (g.LayoutMode == LayoutMode.Table && g.OptionsTableLayoutGroup.ColumnDefinitions.Count > 0) { LayoutTable(g, content, shown); return; }
+            if (g.LayoutMode == LayoutMode.Flow) { LayoutFlow(g, content, shown); return; }
             Rectangle designContent = ContentOf(g, new Rectangle(0, 0, designSize.Width, designSize.Height), isRoot);
             int dx = content.Width - designContent.Width, dy = content.Height - designContent.Height;
             int nextY = 0;
@@ -255,6 +258,7 @@ namespace DevExpress.XtraLayout
                     item.Size = auto;
                     placed = true;
                 }
+                else if (!item.LocationSet) item.Location = new Point(0, nextY);
                 if (item.Visible) nextY = Math.Max(nextY, item.Location.Y + item.Size.Height);
             }
             if (placed && nextY > designContent.Height && g.TabOwner == null)
@@ -325,7 +329,7 @@ namespace DevExpress.XtraLayout
             LayoutGroup g = item as LayoutGroup;
             if (g != null)
             {
-                if (g.Expanded) LayoutGroupItems(g, r, g.Size, false, shown);
+                if (g.Expanded) LayoutGroupItems(g, r, g.SizeSet && !g.Size.IsEmpty ? g.Size : r.Size, false, shown);
                 return;
             }
             TabbedGroup t = item as TabbedGroup;
@@ -392,6 +396,75 @@ namespace DevExpress.XtraLayout
         private static bool IsSingleLine(Control c)
         {
             return c is TextEdit && !(c is MemoEdit) || c is CheckEdit;
+        }
+
+        /// <summary>Table mode: the group's columns and rows (absolute, auto-sized to their items, percent of what is left), each item in its cells.</summary>
+        private void LayoutTable(LayoutGroup g, Rectangle content, HashSet<Control> shown)
+        {
+            int[] cols = Columns(g, content.Width), rows = Rows(g, cols, content.Height);
+            foreach (BaseLayoutItem item in g.Items)
+            {
+                OptionsTableLayoutItem t = item.OptionsTableLayoutItem;
+                Rectangle r = new Rectangle(content.X + cols.Take(t.ColumnIndex).Sum(), content.Y + rows.Take(t.RowIndex).Sum(), cols.Skip(t.ColumnIndex).Take(t.ColumnSpan).Sum(), rows.Skip(t.RowIndex).Take(t.RowSpan).Sum());
+                item.Bounds = r;
+                if (item.Visible) LayoutItem(item, r, shown);
+            }
+        }
+
+        /// <summary>Flow mode: the items side by side at their own widths, wrapping at the group's width.</summary>
+        private void LayoutFlow(LayoutGroup g, Rectangle content, HashSet<Control> shown)
+        {
+            int x = 0, y = 0, rowHeight = 0;
+            foreach (BaseLayoutItem item in g.Items.Where(i => i.Visible))
+            {
+                int w = Math.Min(content.Width, item.SizeSet && item.Size.Width > 0 ? item.Size.Width : content.Width), h = NaturalHeight(item, w);
+                if (x > 0 && x + w > content.Width) { x = 0; y += rowHeight; rowHeight = 0; }
+                item.Bounds = new Rectangle(content.X + x, content.Y + y, w, h);
+                LayoutItem(item, item.Bounds, shown);
+                x += w; rowHeight = Math.Max(rowHeight, h);
+            }
+        }
+
+        private int[] Columns(LayoutGroup g, int width)
+        {
+            ColumnDefinitions defs = g.OptionsTableLayoutGroup.ColumnDefinitions;
+            return Tracks(defs.Select(d => d.SizeType).ToList(), defs.Select(d => d.Width).ToList(), new int[defs.Count], width);
+        }
+
+        private int[] Rows(LayoutGroup g, int[] cols, int height)
+        {
+            RowDefinitions defs = g.OptionsTableLayoutGroup.RowDefinitions;
+            int n = Math.Max(defs.Count, g.Items.Select(i => i.OptionsTableLayoutItem.RowIndex + 1).DefaultIfEmpty(0).Max());
+            int[] natural = new int[n];
+            foreach (BaseLayoutItem item in g.Items.Where(i => i.Visible && i.OptionsTableLayoutItem.RowSpan == 1))
+            {
+                OptionsTableLayoutItem t = item.OptionsTableLayoutItem;
+                natural[t.RowIndex] = Math.Max(natural[t.RowIndex], NaturalHeight(item, cols.Skip(t.ColumnIndex).Take(t.ColumnSpan).Sum()));
+            }
+            return Tracks(Enumerable.Range(0, n).Select(k => k < defs.Count ? defs[k].SizeType : SizeType.AutoSize).ToList(), Enumerable.Range(0, n).Select(k => k < defs.Count ? defs[k].Height : 0).ToList(), natural, height);
+        }
+
+        /// <summary>Absolute tracks keep their size, auto-sized ones take their items' size, percent ones share what is left (at least their items' size).</summary>
+        private static int[] Tracks(IList<SizeType> types, IList<double> sizes, int[] natural, int total)
+        {
+            int[] r = new int[types.Count];
+            int used = 0;
+            for (int i = 0; i < r.Length; i++) if (types[i] != SizeType.Percent) used += r[i] = types[i] == SizeType.Absolute ? (int)sizes[i] : natural[i];
+            double percent = Enumerable.Range(0, r.Length).Where(i => types[i] == SizeType.Percent).Sum(i => sizes[i]);
+            for (int i = 0; i < r.Length; i++) if (types[i] == SizeType.Percent) r[i] = Math.Max(natural[i], percent > 0 ? (int)(Math.Max(0, total - used) * sizes[i] / percent) : 0);
+            return r;
+        }
+
+        /// <summary>The height an item needs at a width (a table or flow group: its rows and frame).</summary>
+        private int NaturalHeight(BaseLayoutItem item, int width)
+        {
+            LayoutGroup g = item as LayoutGroup;
+            if (g == null || g.LayoutMode == LayoutMode.Regular || g.LayoutMode == LayoutMode.Table && g.OptionsTableLayoutGroup.ColumnDefinitions.Count == 0)
+                return item.SizeSet && !item.Size.IsEmpty ? item.Size.Height : AutoSize(item, width).Height;
+            Rectangle c = ContentOf(g, new Rectangle(0, 0, width, 10000), false);
+            int frame = 10000 - c.Height;
+            if (g.LayoutMode == LayoutMode.Flow) return frame + g.Items.Where(i => i.Visible).Select(i => NaturalHeight(i, i.Size.Width)).DefaultIfEmpty(0).Max();
+            return frame + Rows(g, Columns(g, c.Width), 0).Sum();
         }
 
         private void LayoutTabs(TabbedGroup t, Rectangle r, HashSet<Control> shown)

@@ -146,7 +146,7 @@ namespace DevExpress.XtraLayout
         private bool enabled = true;
         private Size size;
         private Point location;
-        internal bool SizeSet;
+        internal bool SizeSet, LocationSet;
         internal Rectangle Bounds { get; set; }
         internal Rectangle TextBounds { get; set; }
 
@@ -158,7 +158,7 @@ namespace DevExpress.XtraLayout
         public string Name { get; set; } = "";
         public string Text { get { return text; } set { text = value ?? ""; Changed(); } }
         public string CustomizationFormText { get; set; } = "";
-        public Point Location { get { return location; } set { location = value; Changed(); } }
+        public Point Location { get { return location; } set { location = value; LocationSet = true; Changed(); } }
         public Size Size { get { return size; } set { size = value; SizeSet = true; Changed(); } }
         public int Width { get { return size.Width; } set { Size = new Size(value, size.Height); } }
         public int Height { get { return size.Height; } set { Size = new Size(size.Width, value); } }
