@@ -397,6 +397,9 @@ namespace Cadastros.Tests
                     Telas.Controle<Selecao.tbSelecao2>(cadastro, "tbDescricaoCFOP").Text = "VENDA BALCAO";
                     Telas.Controle<DevExpress.XtraEditors.TextEdit>(cadastro, "tbNaturezaOperacao").Text = "VENDA DE MERCADORIA";
                     Telas.Controle<DevExpress.XtraEditors.TextEdit>(cadastro, "tbCFOP").Text = "5102";
+                    // "Emite NFC-e" ticked on its tab, "Emissão de Documentos", which the user opens first.
+                    ((DevExpress.XtraLayout.TabbedControlGroup)typeof(ucCadOperacao).GetField("tabbedControlGroup2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cadastro)).SelectedTabPageIndex = 1;
+                    Application.DoEvents();
                     Telas.Controle<DevExpress.XtraEditors.CheckEdit>(cadastro, "cbEmiteNFCe").Checked = true;
                     mensagens.AddRange(Telas.RespondeMensagens(() => cadastro.button1.PerformClick()));
                 }
@@ -405,6 +408,7 @@ namespace Cadastros.Tests
                 {
                     var balcao = db.operacao.Single(o => o.descricao == "VENDA BALCAO");
                     Assert.Equal(1, balcao.finNFe);
+                    Assert.True(balcao.idnEmiteNFCe == true && balcao.idnEmiteNF == false);
                     idOperacao = balcao.id;
                     // its tax classification, as the shop's other sale operation has it
                     var classificacao = db.classificacaotributaria.Single();
