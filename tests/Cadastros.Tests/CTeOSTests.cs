@@ -83,7 +83,8 @@ namespace Cadastros.Tests
                 int id = idOperacao;
                 db.operacao.Single(o => o.id == id).idnEmiteCTeOS = true;
                 db.SaveChanges();
-                idCidade = db.cidade.Single().id;
+                int filialCte = idEmitente;
+                idCidade = db.emitente.Single(e => e.id == filialCte).idCidade;
             }
 
             var tela = (Control)Funcoes.GetNewObject(Type.GetType("Cadastros.ucEmissaoCTeOS, Cadastros, Version=1.0.0.0"));

@@ -166,15 +166,8 @@ namespace Cadastros.Tests
         {
             using (var db = new ZalroLixEntities())
             {
-                var brasil = new pais { descricao = "BRASIL", codnacional = 1058 };
-                db.pais.AddObject(brasil);
-                db.SaveChanges();
-                var pr = estado.Createestado(brasil.id, "PR", "PARANA", 41);
-                pr.pais = brasil;
-                var curitiba = cidade.Createcidade(0, "CURITIBA", "80000000", 4106902, brasil.id, "PR");
-                curitiba.estado = pr;
-                db.cidade.AddObject(curitiba);
-                db.SaveChanges();
+                var brasil = db.pais.Single(p => p.codnacional == 1058);
+                var curitiba = db.cidade.Single(c => c.codnacional == 4106902);
                 var emit = emitente.Createemitente(0, "TRANSPORTES TESTE LTDA", "TRANSPORTES TESTE", "12345678000195", "9012345678", "RUA A", 10, "CENTRO", "80000000", curitiba.id, "4130000000", Guid.NewGuid());
                 emit.codigoregimetributario = 3;
                 emit.rntrc = "12345678";

@@ -29,7 +29,7 @@ namespace Cadastros.Tests
                 using (var db = new ZalroLixEntities())
                 {
                     // The file gives the CEP with its hyphen.
-                    var curitiba = db.cidade.Single();
+                    var curitiba = db.cidade.Single(c => c.codnacional == 4106902);
                     curitiba.cep = "80000-000";
                     db.SaveChanges();
                     idCuritiba = curitiba.id;
@@ -96,7 +96,7 @@ namespace Cadastros.Tests
                     loja.numero = "50";
                     loja.bairro = "CENTRO";
                     loja.cep = "80000000";
-                    loja.idCidade = db.cidade.Single().id;
+                    loja.idCidade = db.cidade.Single(c => c.codnacional == 4106902).id;
                     loja.idPais = db.pais.Single().id;
                     db.parceiro.AddObject(loja);
                     db.SaveChanges();

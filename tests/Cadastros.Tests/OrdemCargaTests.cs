@@ -47,8 +47,8 @@ namespace Cadastros.Tests
                         loja.numero = "30";
                         loja.bairro = "CENTRO";
                         loja.cep = "80000000";
-                        loja.idCidade = db.cidade.Single().id;
-                        loja.idPais = db.pais.Single().id;
+                        loja.idCidade = db.cidade.Single(c => c.codnacional == 4106902).id;
+                        loja.idPais = db.pais.Single(p => p.codnacional == 1058).id;
                         db.parceiro.AddObject(loja);
                         db.SaveChanges();
                     }
