@@ -86,9 +86,11 @@ namespace Cadastros
             // changes are not seen until it is reopened.
             lueSeguradoraParceiro.Properties.DataSource = modelo.EmitenteSeguradora.ToList();
             var paises = modelo.pais.ToList();
-            cbPais.DataSource = paises;
+            // The members come before the list, so the first country selected (Brasil alone in a
+            // fresh database) already answers its code to cbPais_SelectedIndexChanged.
             cbPais.ValueMember = "codnacional";
             cbPais.DisplayMember = "descricao";
+            cbPais.DataSource = paises;
             // SelectedValue must match the type of codnacional, or the country is not selected. It
             // uses the same value as the default pa.idPais below.
             cbPais.SelectedValue = 1058;

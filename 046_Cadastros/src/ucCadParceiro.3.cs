@@ -75,9 +75,11 @@ namespace Cadastros
             lueSeguradoraParceiro.Properties.DataSource = modelo.EmitenteSeguradora.ToList();
 
             var pais = modelo.pais.ToList();
-            cbPais.DataSource = pais;
+            // The members come before the list, so the first country selected (Brasil alone in a
+            // fresh database) already answers its code to cbPais_SelectedIndexChanged.
             cbPais.ValueMember = "codnacional";
             cbPais.DisplayMember = "descricao";
+            cbPais.DataSource = pais;
             // Initial selection matches the idPais default given to a new partner below. The value
             // is looked up among the countries' codnacional values.
             cbPais.SelectedValue = 1058;

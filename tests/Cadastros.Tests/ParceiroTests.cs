@@ -21,8 +21,7 @@ namespace Cadastros.Tests
             using (var c = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
             {
                 c.Open();
-                new SQLiteCommand(@"INSERT OR REPLACE INTO [Operador] ([id], [nome], [idnAdministrador]) VALUES (1, 'ANA', 1);
-INSERT INTO [pais] ([id], [descricao], [codnacional]) VALUES (1, 'BRASIL', 1058);", c).ExecuteNonQuery();
+                new SQLiteCommand(@"INSERT OR REPLACE INTO [Operador] ([id], [nome], [idnAdministrador]) VALUES (1, 'ANA', 1);", c).ExecuteNonQuery();
             }
             ConfiguracoesNovo.InvalidarCache();
             using (var db = new ZalroLixEntities())
@@ -87,6 +86,7 @@ INSERT INTO [pais] ([id], [descricao], [codnacional]) VALUES (1, 'BRASIL', 1058)
         public void CadastraClienteRecusandoCpfInvalidoEEncontraNaConsulta()
         {
             var tela = AbreCadastro();
+            Assert.True(Campo<Control>(tela, "tbCidade").Enabled); // Brasil, the seed's one country, lets the city be chosen
             Campo<Control>(tela, "tbRazaoSocial").Text = "MARIA DA SILVA";
             Campo<Control>(tela, "tbFantasia").Text = "MARIA";
             var cpf = Campo<DevExpress.XtraEditors.TextEdit>(tela, "tbCpfCnpj");
