@@ -78,7 +78,7 @@ namespace Cadastros
                     var sqlMDe = modelo.MDeNotas.Select(mde=>new { mde, ufEmitente = (from p in modelo.parceiro
                                                                                 join c in modelo.cidade on p.idCidade equals c.id
                                                                                 where p.cpfcnpj == mde.cpfCnpjEmitente
-                                                                                &&(p.idnBaixado != true)
+                                                                                &&((p.idnBaixado ?? false) == false)
                                                                                 select c.uf).FirstOrDefault() } )
                                                             .Where(h => EntityFunctions.TruncateTime(h.mde.dataEmissao) >= EntityFunctions.TruncateTime(dtIni.DateTime) && EntityFunctions.TruncateTime(h.mde.dataEmissao) <= EntityFunctions.TruncateTime(dtFim.DateTime)
                                                             && h.mde.idEmitente == idFilial && h.mde.tipoNFe == tipoDocto
