@@ -288,6 +288,7 @@ namespace Cadastros
             deFinalApi.Name = "deFinalApi";
             sbConsultarBoletosAPI.Name = "sbConsultarBoletosAPI";
             sbConsultarBoletosAPI.Text = "Consultar Boletos";
+            sbConsultarBoletosAPI.Click += new System.EventHandler(sbConsultarBoletosAPI_Click);
             // 
             // tryLayoutControl1
             // 

@@ -10,8 +10,15 @@
  *  - GerarRemessa writes the CNAB 400 remittance file of the titles;
  *  - LerRetorno/ObterRetorno read a CNAB 400 return file and answer its titles as sections;
  *  - EnviarBoleto registers the titles (there is no bank web service behind it: the library's own
- *    register keeps them) and answers [REGISTROn]/[TITULORETORNOn]/[SacadoN] sections, which
- *    ConsultarTitulosPorPeriodo then reads back by registration date;
+ *    register keeps them, for as long as the process runs: the library is built to stay loaded,
+ *    -z nodelete, as each wrapper instance loads and frees it) and answers [REGISTROn]/
+ *    [TITULORETORNOn]/[SacadoN] sections;
+ *  - ConsultarTitulosPorPeriodo answers the titles moved (registered or paid) in the movement or
+ *    registration period it is given; each such answer is filed as a return request under the first
+ *    title it names (NossoNumeroCorrespondente), and a query by that NumeroProtocolo answers the titles
+ *    moved in the request's period (only the one of Identificador, if given);
+ *  - Banco_Liquidar is not a library function: it is the bank's side, a payer paying a registered
+ *    title (nosso numero, amount, dd/mm/yyyy date), for harnesses and tests;
  *  - GerarPDF/GerarHTML write the boletos as a PDF (one page per title) or an HTML page.
  * Printing has no printer behind it and says so.
  */
@@ -325,7 +332,7 @@ typedef struct
     long valor, desconto, abatimento, mora, iof, outras;
     char sacado[64], cnpjcpf[20], logradouro[64], numero[16], bairro[32], cidade[32], uf[4], cep[12], email[64];
     char codigoBarras[48], linha[56];
-    long registrado;
+    long registrado, pago, valorPago;
 } Titulo;
 
 #define MAX_TITULOS 200
@@ -333,6 +340,9 @@ static Titulo titulos[MAX_TITULOS];
 static int ntitulos;
 static Titulo registrados[MAX_TITULOS];
 static int nregistrados;
+typedef struct { char codigo[32]; long de, ate; } Solicitacao;
+static Solicitacao solicitacoes[MAX_TITULOS];
+static int nsolicitacoes;
 
 static void banco(char *numero)
 {
@@ -751,16 +761,20 @@ static const char *chavesSacado[] = { "Bairro", "CEP", "CNPJCPF", "Cidade", "Com
 /* Value of a reply key for a title; numeric keys without data answer 0. */
 static void valorChave(Titulo *t, int n, const char *chave, char *v, size_t tam)
 {
-    char d[32];
+    char d[32], p[32];
     dataDe(t->registrado, "%d/%m/%Y", d, sizeof d);
+    dataDe(t->pago, "%d/%m/%Y", p, sizeof p);
     v[0] = '\0';
     if (!strcmp(chave, "CodRetorno") || !strcmp(chave, "ControleCodRetorno")) snprintf(v, tam, "0");
-    else if (!strcmp(chave, "MsgRetorno")) snprintf(v, tam, "Titulo registrado");
+    else if (!strcmp(chave, "MsgRetorno")) snprintf(v, tam, t->pago ? "Titulo liquidado" : "Titulo registrado");
     else if (!strcmp(chave, "HTTPResultCode")) snprintf(v, tam, "200");
-    else if (!strcmp(chave, "ControleData") || !strcmp(chave, "DataProcessamento") || !strcmp(chave, "DataMovimento")) snprintf(v, tam, "%s", d);
+    else if (!strcmp(chave, "ControleData") || !strcmp(chave, "DataProcessamento")) snprintf(v, tam, "%s", d);
+    else if (!strcmp(chave, "DataMovimento")) snprintf(v, tam, "%s", t->pago ? p : d);
+    else if (t->pago && (!strcmp(chave, "DataCredito") || !strcmp(chave, "DataBaixa"))) snprintf(v, tam, "%s", p);
+    else if (!strcmp(chave, "ValorPago") || !strcmp(chave, "ValorRecebido")) valorTexto(t->valorPago, v, tam);
     else if (!strcmp(chave, "Header_Indice") || !strcmp(chave, "Header_Agencia") || !strcmp(chave, "IndicadorContinuidade") || !strcmp(chave, "ProximoIndice")) snprintf(v, tam, "%d", !strcmp(chave, "Header_Indice") ? n : 0);
     else if (!strcmp(chave, "IDNossoNum") || !strcmp(chave, "NossoNumero")) snprintf(v, tam, "%s", t->nossoNumero);
-    else if (!strcmp(chave, "NossoNumeroCorrespondente")) { char nn[16]; zeros(t->nossoNumero, 11, nn); snprintf(v, tam, "%s-%c", nn, t->dv); }
+    else if (!strcmp(chave, "NossoNumeroCorrespondente") && t->nossoNumero[0]) { char nn[16]; zeros(t->nossoNumero, 11, nn); snprintf(v, tam, "%s-%c", nn, t->dv); }
     else if (!strcmp(chave, "IDCodBarras") || !strcmp(chave, "CodBarras")) snprintf(v, tam, "%s", t->codigoBarras);
     else if (!strcmp(chave, "IDLinhaDig") || !strcmp(chave, "LinhaDig")) snprintf(v, tam, "%s", t->linha);
     else if (!strcmp(chave, "Carteira")) snprintf(v, tam, "%s", t->carteira);
@@ -773,8 +787,8 @@ static void valorChave(Titulo *t, int n, const char *chave, char *v, size_t tam)
     else if (!strcmp(chave, "ValorAbatimento")) valorTexto(t->abatimento, v, tam);
     else if (!strcmp(chave, "ValorMoraJuros")) valorTexto(t->mora, v, tam);
     else if (!strcmp(chave, "ValorIOF")) valorTexto(t->iof, v, tam);
-    else if (!strcmp(chave, "EstadoTituloCobranca")) snprintf(v, tam, "Normal");
-    else if (!strcmp(chave, "CodigoEstadoTituloCobranca")) snprintf(v, tam, "1");
+    else if (!strcmp(chave, "EstadoTituloCobranca")) snprintf(v, tam, t->pago ? "Liquidado" : "Normal");
+    else if (!strcmp(chave, "CodigoEstadoTituloCobranca")) snprintf(v, tam, t->pago ? "6" : "1");
     else if (!strcmp(chave, "NomeSacado")) snprintf(v, tam, "%s", t->sacado);
     else if (!strcmp(chave, "CNPJCPF")) snprintf(v, tam, "%s", t->cnpjcpf);
     else if (!strcmp(chave, "Logradouro")) snprintf(v, tam, "%s", t->logradouro);
@@ -836,10 +850,16 @@ int Boleto_EnviarBoleto(int codOperacao, char *sResposta, int *esTamanho)
     return responder(r.p, sResposta, esTamanho, 0);
 }
 
+/* A title moved in the period: registered or paid in it (no bound: any). */
+static int movido(Titulo *t, long de, long ate)
+{
+    return ((!de || t->registrado >= de) && (!ate || t->registrado <= ate)) || (t->pago && (!de || t->pago >= de) && (!ate || t->pago <= ate));
+}
+
 int Boleto_ConsultarTitulosPorPeriodo(const char *eArquivoIni, char *sResposta, int *esTamanho)
 {
     char *ini = arquivoOuTexto(eArquivoIni);
-    char v[32];
+    char v[32], protocolo[32], identificador[32], nn[32];
     long de, ate;
     Texto r = {0};
     int i, n = 0;
@@ -848,14 +868,67 @@ int Boleto_ConsultarTitulosPorPeriodo(const char *eArquivoIni, char *sResposta, 
         free(ini);
         return erro(-1, "INI sem a secao [ConsultaAPI]", sResposta, esTamanho);
     }
-    ini_ler(ini, "ConsultaAPI", "DataInicioRegistro", v, sizeof v); de = dias(v);
-    ini_ler(ini, "ConsultaAPI", "DataFinalRegistro", v, sizeof v); ate = dias(v);
+    ini_ler(ini, "ConsultaAPI", "DataInicioMovimento", v, sizeof v);
+    if (!v[0]) ini_ler(ini, "ConsultaAPI", "DataInicioRegistro", v, sizeof v);
+    de = dias(v);
+    ini_ler(ini, "ConsultaAPI", "DataFinalMovimento", v, sizeof v);
+    if (!v[0]) ini_ler(ini, "ConsultaAPI", "DataFinalRegistro", v, sizeof v);
+    ate = dias(v);
+    ini_ler(ini, "ConsultaAPI", "NumeroProtocolo", protocolo, sizeof protocolo);
+    ini_ler(ini, "ConsultaAPI", "Identificador", identificador, sizeof identificador);
     free(ini);
     tx_add(&r, "");
+    if (protocolo[0])
+    {
+        /* the request's own period, not the dates of this query */
+        for (i = 0; i < nsolicitacoes && strcmp(solicitacoes[i].codigo, protocolo); i++)
+            ;
+        if (i == nsolicitacoes)
+        {
+            Titulo vazio;
+            memset(&vazio, 0, sizeof vazio);
+            secoesRegistro(&r, &vazio, 1);
+            tx_printf(&r, "[REJEICAO1-1]\nCampo=NumeroProtocolo\nCodigo=404\nMensagem=Solicitacao %s nao encontrada\nOcorrencia=\nValor=%s\n", protocolo, protocolo);
+            return responder(r.p, sResposta, esTamanho, 0);
+        }
+        de = solicitacoes[i].de;
+        ate = solicitacoes[i].ate;
+    }
     for (i = 0; i < nregistrados; i++)
-        if ((!de || registrados[i].registrado >= de) && (!ate || registrados[i].registrado <= ate))
+    {
+        zeros(registrados[i].nossoNumero, 11, nn);
+        snprintf(nn + strlen(nn), sizeof nn - strlen(nn), "-%c", registrados[i].dv);
+        if (movido(&registrados[i], de, ate) && (!identificador[0] || !strcmp(identificador, nn)))
+        {
+            if (!protocolo[0] && !n && nsolicitacoes < MAX_TITULOS)
+            {
+                snprintf(solicitacoes[nsolicitacoes].codigo, sizeof solicitacoes[nsolicitacoes].codigo, "%s", nn);
+                solicitacoes[nsolicitacoes].de = de;
+                solicitacoes[nsolicitacoes++].ate = ate;
+            }
             secoesRegistro(&r, &registrados[i], ++n);
+        }
+    }
     return responder(r.p, sResposta, esTamanho, 0);
+}
+
+/* The bank's side: the payer pays a registered title (latest registration of that nosso numero). */
+int Banco_Liquidar(const char *eNossoNumero, const char *eValor, const char *eData)
+{
+    char a[16], b[16];
+    int i;
+    zeros(eNossoNumero, 11, a);
+    for (i = nregistrados - 1; i >= 0; i--)
+    {
+        zeros(registrados[i].nossoNumero, 11, b);
+        if (!strcmp(a, b))
+        {
+            registrados[i].valorPago = centavos(eValor);
+            registrados[i].pago = eData && dias(eData) ? dias(eData) : hoje();
+            return 0;
+        }
+    }
+    return -1;
 }
 
 int Boleto_ListaOcorrencias(char *sResposta, int *esTamanho)

@@ -107,5 +107,108 @@ namespace VallaRel.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RetornoBancarioSolicitadoEDisponivelAvisaOOperador()
+        {
+            // The program runs under pt-BR; the titles INI carries amounts in the current culture.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            using (var teste = new BancoTeste())
+            {
+                int idFatura, idConta;
+                using (var db = new ZalroLixEntities())
+                {
+                    var maringa = db.cidade.First();
+                    var emit = emitente.Createemitente(0, "OFICINA EXEMPLO LTDA", "OFICINA EXEMPLO", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", maringa.id, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var cliente = parceiro.Createparceiro(0, "MARIA SOUZA", "MARIA SOUZA", "F", true, false, false, false);
+                    cliente.cpfcnpj = "12345678909";
+                    cliente.idCidade = maringa.id;
+                    db.parceiro.AddObject(cliente);
+                    var banco = Banco.CreateBanco(0, "SICOOB");
+                    banco.codigoCompensacao = "756";
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false };
+                    db.Operador.AddObject(operador);
+                    db.SaveChanges();
+                    // A Sicoob account registering through the ACBr web service (usabilidade 1, parameter "0").
+                    var conta = Conta.CreateConta(0, "56789", "1234", 0, "SICOOB COBRANCA");
+                    conta.Banco = banco;
+                    conta.numeroContaDV = "0";
+                    conta.usabilidade = 1;
+                    conta.carteira = "1";
+                    conta.cnab = 0;
+                    conta.codigoCedente = "123456";
+                    conta.nomeCedente = "OFICINA EXEMPLO LTDA";
+                    conta.cpfCnpjCedente = "11222333000181";
+                    conta.idCidadeCedente = maringa.id;
+                    conta.especieDocumento = "DM";
+                    var parametro = ContaParametro.CreateContaParametro(0);
+                    parametro.parametro = "0";
+                    parametro.valor = "1";
+                    conta.ContaParametro.Add(parametro);
+                    db.Conta.AddObject(conta);
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 150m, 150m, 100, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idParceiro = cliente.id;
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(30), 150m, 150m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id, indAmbienteDocumentosFiscais = 2 });
+                    db.SaveChanges();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    idFatura = fatura.id;
+                    idConta = conta.id;
+                }
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                // The account's ACBr web-service settings, as its configuration leaves them beside the program.
+                string[] textos = { "PathGravarRegistro", "VersaoDF", "ArquivoCRT", "ArquivoKEY", "FormatoAlerta", "QuebradeLinha", "PathSalvar", "PathSchemas", "IniServicos", "Download.PathDownload", "CSRT" };
+                string[] numeros = { "LogNivel", "Operacao", "UseCertificateHTTP", "FormaEmissao", "SalvarGer", "ExibirErroSchema", "RetirarAcentos", "RetirarEspacos", "IdentarXML", "ValidarDigest", "Ambiente", "SalvarWS", "Timeout", "TimeoutPorThread", "Visualizar", "AjustaAguardaConsultaRet", "AguardarConsultaRet", "IntervaloTentativas", "Tentativas", "SSLType", "SalvarArq", "AdicionarLiteral", "SepararPorCNPJ", "SepararPorIE", "SepararPorModelo", "SepararPorAno", "SepararPorMes", "SepararPorDia", "Download.SepararPorNome", "IdCSRT" };
+                System.IO.File.WriteAllText(Cadastros.Funcoes.caminhoConstanteConfigArquivosACBr("11222333000181", Cadastros.ACBrBibliotecasDiretorios.BoletoIni, "56789"),
+                    "[BoletoWebSevice]\n" + string.Join("\n", textos.Select(c => c + "=" + (c == "PathGravarRegistro" ? teste.Pasta : ""))) + "\n" + string.Join("\n", numeros.Select(c => c + "=0")) + "\n");
+                var avisos = new System.Collections.Generic.List<AvisoNotificacaoEA>();
+                ConfiguracaoOperador.AvisoNotificacaoHandler guardar = e => avisos.Add(e);
+                ConfiguracaoOperador.avisoNotificacao += guardar;
+                try
+                {
+                    // The boleto registered as the invoice's generation does, then the day's return asked in the return
+                    // screen's API query (the bank's answer is filed as a pending request: "Retorno Solicitado!").
+                    var mensagens = new System.Collections.Generic.List<string>();
+                    var pedido = System.Threading.Tasks.Task.Run(async () =>
+                    {
+                        await Cadastros.Funcoes.gerarBoletoAsync(idFatura, idConta, true);
+                        new Cadastros.BoletoWSService().ConsultaBoletosLiquidadosAPI(idConta, DateTime.Today, DateTime.Today, "");
+                    });
+                    for (int i = 0; i < 1200 && !pedido.IsCompleted; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            mensagens.Add(string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                            f.Invoke(new Action(f.Close));
+                        }
+                    }
+                    Assert.True(pedido.IsCompleted, string.Join(" | ", mensagens));
+                    Assert.True(mensagens.Any(m => m.Contains("Retorno Solicitado!")), string.Join(" | ", mensagens));
+
+                    Executa("JobRetornoBoletos");
+                }
+                finally
+                {
+                    ConfiguracaoOperador.avisoNotificacao -= guardar;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                }
+
+                var aviso = Assert.Single(avisos);
+                Assert.Equal("O Retorno bancário esta disponível para ser processado da Conta SICOOB COBRANCA", aviso.mensagem);
+                using (var db = new ZalroLixEntities())
+                {
+                    var solicitacao = db.BoletoRetornoSolicitacao.Single();
+                    Assert.Equal(db.Boleto.Single().nossoNumero.ToString("00000000000"), solicitacao.idSolicitacao.Substring(0, 11));
+                    Assert.True(solicitacao.idnNotificado == true && solicitacao.idnRetornoDisponivel == true);
+                }
+            }
+        }
     }
 }
