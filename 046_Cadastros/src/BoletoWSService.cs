@@ -965,6 +965,8 @@ namespace Cadastros
                                 // idnConsultaAPI, whatever the title's state.
                                 registroDetalhe.codigoOcorrencia = "02";
                                 registroDetalhe.idnConsultaAPI = true;
+                                // the rows are of the account queried
+                                registroDetalhe.contaCorrente = conta.numeroConta;
                                 registroDetalhe.nome = resultadoRegistro.sacado.NomeSacado;
 
                                 int idBoleto = 0;
