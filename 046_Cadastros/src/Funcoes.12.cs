@@ -437,7 +437,8 @@ namespace Cadastros
                     return codigo;
                 }
 
-                codigo = (from c in modelo.parceiro select c.id).Max() + 1;
+                // With no partner yet (a fresh database) the first code is 1.
+                codigo = (from c in modelo.parceiro select (int?)c.id).Max().GetValueOrDefault() + 1;
             }
             return codigo;
         }
