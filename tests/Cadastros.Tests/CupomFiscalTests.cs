@@ -33,6 +33,8 @@ namespace Cadastros.Tests
         {
             using (new BancoTeste())
             {
+                // the seeded menu names these screens, so opening them checks the logged operator's restrictions
+                ConfiguracaoOperador.OperadorLogado = new ZalroLixEntities().Operador.First();
                 var tela = new ucEmiteCF();
                 using (Form form = AbreTela(tela))
                 {
@@ -56,6 +58,8 @@ namespace Cadastros.Tests
         {
             using (new BancoTeste())
             {
+                // the seeded menu names these screens, so opening them checks the logged operator's restrictions
+                ConfiguracaoOperador.OperadorLogado = new ZalroLixEntities().Operador.First();
                 using (var db = new ZalroLixEntities())
                 {
                     foreach (var nome in new[] { "CAFE EXPRESSO", "BOLO DE FUBA" })

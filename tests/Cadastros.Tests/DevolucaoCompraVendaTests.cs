@@ -75,6 +75,8 @@ namespace Cadastros.Tests
         {
             using (new BancoTeste())
             {
+                // the seeded menu names these screens, so opening them checks the logged operator's restrictions
+                ConfiguracaoOperador.OperadorLogado = new ZalroLixEntities().Operador.First();
                 var tela = new ucDevolucaoCompraVenda(CadastraVenda());
                 using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Devolução"))
                 {
@@ -99,6 +101,8 @@ namespace Cadastros.Tests
         {
             using (new BancoTeste())
             {
+                // the seeded menu names these screens, so opening them checks the logged operator's restrictions
+                ConfiguracaoOperador.OperadorLogado = new ZalroLixEntities().Operador.First();
                 var tela = new ucDevolucaoCompraVenda(CadastraVenda());
                 using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Devolução"))
                 {
