@@ -53,6 +53,9 @@ namespace Cadastros
                     break;
                 }
                 aplicarDadosExternos(nota);
+                // A return refers to the notes it returns (the key its caller hands in nfeChaveDevolucao).
+                foreach (string chave in grupo.Select(p => p.nfeChaveDevolucao).Where(c => !string.IsNullOrEmpty(c)).Distinct())
+                    nota.NotaFiscal.NFDocumentoReferenciado.Add(new NFDocumentoReferenciado { tpDocumento = "NFE", chaveNFe = chave });
                 notas.Add(nota);
             }
             exibirItens();

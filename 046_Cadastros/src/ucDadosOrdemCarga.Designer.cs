@@ -443,6 +443,7 @@ namespace Cadastros
             this.layoutControlItem31 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem30 = new DevExpress.XtraLayout.LayoutControlItem();
             this.simpleButton9 = new DevExpress.XtraEditors.SimpleButton();
+            this.sbFaturarRetornoSimbolico = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControlItem32 = new DevExpress.XtraLayout.LayoutControlItem();
             this.barButtonItem12 = new DevExpress.XtraBars.BarButtonItem();
             this.simpleButton10 = new DevExpress.XtraEditors.SimpleButton();
@@ -562,6 +563,8 @@ namespace Cadastros
             this.simpleButton7.Name = "simpleButton7";
             this.simpleButton8.Name = "simpleButton8";
             this.simpleButton9.Name = "simpleButton9";
+            this.sbFaturarRetornoSimbolico.Name = "sbFaturarRetornoSimbolico";
+            this.sbFaturarRetornoSimbolico.Text = "Faturar Retorno Simbólico";
             this.simpleButton10.Name = "simpleButton10";
             this.simpleButton11.Name = "simpleButton11";
             this.gcArquivos.Name = "gcArquivos";
@@ -610,6 +613,7 @@ namespace Cadastros
             this.simpleButton7.Click += this.simpleButton7_Click;
             this.simpleButton8.Click += this.simpleButton8_Click;
             this.simpleButton9.Click += this.simpleButton9_Click;
+            this.sbFaturarRetornoSimbolico.Click += this.sbFaturarRetornoSimbolico_Click;
             this.barButtonItem12.ItemClick += this.barButtonItem12_ItemClick;
             this.simpleButton10.Click += this.simpleButton10_Click;
             this.barButtonItem16.ItemClick += this.barButtonItem16_ItemClick;
@@ -658,6 +662,7 @@ namespace Cadastros
             this.Controls.Add(this.simpleButton7);
             this.Controls.Add(this.simpleButton8);
             this.Controls.Add(this.simpleButton9);
+            this.Controls.Add(this.sbFaturarRetornoSimbolico);
             this.Controls.Add(this.simpleButton10);
             this.Controls.Add(this.simpleButton11);
             this.Controls.Add(this.gcArquivos);
@@ -670,5 +675,7 @@ namespace Cadastros
             this.Name = "ucDadosOrdemCarga";
             this.ResumeLayout(false);
         }
+
+        private DevExpress.XtraEditors.SimpleButton sbFaturarRetornoSimbolico;
     }
 }

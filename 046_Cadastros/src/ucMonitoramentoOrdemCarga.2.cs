@@ -104,7 +104,7 @@ namespace Cadastros
                     // was already invoiced and the whole run stops, so load orders later in the
                     // selection are not processed.
                     List<OrdemCargaPedidos> listaPedidosDaOrdem = ctx.OrdemCargaPedidos.Where(c => c.idNotaFiscal == null && c.idOrdemCarga == item.id).ToList();
-                    modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, listaPedidosDaOrdem); // faz o refresh forçado para garantir que os dados estão atualizados
+                    ctx.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, listaPedidosDaOrdem); // faz o refresh forçado para garantir que os dados estão atualizados
 
                     if (!listaPedidosDaOrdem.Any())
                     {
