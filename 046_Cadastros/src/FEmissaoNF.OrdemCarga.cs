@@ -46,7 +46,7 @@ namespace Cadastros
                 bool incluiu = true;
                 foreach (dadosPedidoProdutos item in listaPedidoProdutos.Where(c => ids.Contains(c.idPedido ?? 0) && c.quantidadeFaturar > 0))
                     incluiu = incluiu && adicionarItem(nota, item.idProduto.Value, item.idProdutoClasse > 0 ? item.idProdutoClasse : null, item.quantidadeFaturar.Value,
-                        item.valorUnitarioFaturar ?? 0, item.valorDesconto ?? 0, item.idPedido, item.idPedidoProduto, item.dscProduto);
+                        item.valorUnitarioFaturar ?? 0, item.valorDesconto ?? 0, item.idPedido > 0 ? item.idPedido : null, item.idPedidoProduto, item.dscProduto);
                 if (!incluiu)
                 {
                     notas.Clear();
