@@ -46,13 +46,16 @@ namespace Cadastros
                 bool incluiu = true;
                 foreach (dadosPedidoProdutos item in listaPedidoProdutos.Where(c => ids.Contains(c.idPedido ?? 0) && c.quantidadeFaturar > 0))
                     incluiu = incluiu && adicionarItem(nota, item.idProduto.Value, item.idProdutoClasse > 0 ? item.idProdutoClasse : null, item.quantidadeFaturar.Value,
-                        item.valorUnitarioFaturar ?? 0, item.valorDesconto ?? 0, item.idPedido, item.idPedidoProduto, item.dscProduto);
+                        item.valorUnitarioFaturar ?? 0, item.valorDesconto ?? 0, item.idPedido > 0 ? item.idPedido : null, item.idPedidoProduto, item.dscProduto);
                 if (!incluiu)
                 {
                     notas.Clear();
                     break;
                 }
                 aplicarDadosExternos(nota);
+                // A return refers to the notes it returns (the key its caller hands in nfeChaveDevolucao).
+                foreach (string chave in grupo.Select(p => p.nfeChaveDevolucao).Where(c => !string.IsNullOrEmpty(c)).Distinct())
+                    nota.NotaFiscal.NFDocumentoReferenciado.Add(new NFDocumentoReferenciado { tpDocumento = "NFE", chaveNFe = chave });
                 notas.Add(nota);
             }
             exibirItens();
