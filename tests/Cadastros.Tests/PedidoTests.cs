@@ -23,6 +23,8 @@ namespace Cadastros.Tests
         private int idForma;
         private int idCondicao;
         private int idCafe;
+        // Times the payment screen (ucCaixaRecebimento) was found open: "Gravar" is pressed once, a screen still open is closed.
+        private int recebimentosAbertos;
 
         /// <summary>
         /// A shop with a walk-in customer (the pre-sale's default partner), a sale operation that records the movement
@@ -153,6 +155,11 @@ namespace Cadastros.Tests
                             var valorPago = f.Controls.OfType<ucInformarValorPago>().FirstOrDefault();
                             if (valorPago != null)
                                 Telas.Controle<DevExpress.XtraEditors.SimpleButton>(valorPago, "btnConfirmar").PerformClick();
+                            var recebimento = f.Controls.OfType<ucCaixaRecebimento>().FirstOrDefault();
+                            if (recebimento != null && ++recebimentosAbertos == 1)
+                                recebimento.button1.PerformClick();
+                            else if (recebimento != null)
+                                f.Close();
                         }
                     };
                     timer.Start();
@@ -207,7 +214,7 @@ namespace Cadastros.Tests
             }
         }
 
-        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total.</summary>
+        /// <summary>An item typed on the comanda (product chosen, quantity 3, "Adicionar") is stored with its total, and the comanda with its own.</summary>
         [Fact]
         public void ItemDaComandaGuardaOTotalDaQuantidadePeloPreco()
         {
@@ -227,7 +234,58 @@ namespace Cadastros.Tests
                     }));
 
                 using (var db = new ZalroLixEntities())
+                {
                     Assert.True(db.pedidoProduto.Any(p => p.idPedido == idComanda && p.qcom == 3m && p.vprod == 18m), string.Join(" | ", mensagens));
+                    // The comanda's total with it: 22.00 + 18.00.
+                    Assert.Equal(40m, db.pedido.Single(p => p.id == idComanda).valorPedido);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// "Emitir Movimento" with the register open (ucLoginCaixa's "Abrir Caixa") on an operation that books a receivable:
+        /// the sale, without payment lines, is paid in the NFC-e's default payment form and its receivable settled, at once or,
+        /// without the form's automatic settlement, by "Gravar" on the payment screen, which then closes.
+        /// </summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void PreVendaComOCaixaAbertoLiquidaAFatura(bool liquidacaoAutomatica)
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                ConfiguracaoOperador.modelo = new ZalroLixEntities();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.operacao.Single(o => o.id == idOperacao).idnGeraFatura = true;
+                    db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA));
+                    var dinheiro = db.Numerario.Single(n => n.descricao == Numerario.DINHEIRO);
+                    var forma = db.FormaPagamento.Single(f => f.id == idForma);
+                    forma.formaPagamentoNFCe = "01";
+                    forma.idnDinheiro = true;
+                    forma.idnLiquidacaoAutomaticaNFCe = liquidacaoAutomatica;
+                    forma.idNumerario = dinheiro.id;
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.AtualizarValorParametro("idParceiroPadraoNFCe", idCliente.ToString());
+                ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoNFCe", idForma.ToString());
+                ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoNFCe", idCondicao.ToString());
+                mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<System.Windows.Forms.Control>(new ucLoginCaixa(), "btnAbrirCaixa").Clica()));
+                Assert.NotNull(ConfiguracaoOperador.CaixaLogado);
+
+                Assert.True(FaturaPeloMovimento(), string.Join(" | ", mensagens));
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var fatura = db.Fatura.Single();
+                    Assert.True(fatura.valor == 22m && fatura.saldo == 0m, fatura.valor + " / " + fatura.saldo + ": " + string.Join(" | ", mensagens));
+                    Assert.Equal(idForma, db.NFCeFormaPagamento.Single().idFormaPagamento);
+                    Assert.Equal(1, db.Pagamento.Count());
+                    Assert.Equal(liquidacaoAutomatica ? 0 : 1, recebimentosAbertos);
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
                 Desloga();
             }
         }
