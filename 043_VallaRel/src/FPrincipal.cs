@@ -213,7 +213,7 @@ namespace VallaRel
                 if (contaEmail != null)
                     await AgendarJob<JobEmailRecebidos>(contaEmail.id);
                 if (ConfiguracoesNovo.ValorParametro<bool?>("idnDesabilitarAtualizacaoEstoque") != true)
-                    await AgendarJob<JobEstoqueAtualizacao>();
+                    await AgendarJob<JobEstoqueAtualizacao>(0, ConfiguracoesNovo.ValorParametro<int?>("intervaloAtualizacaoEstoque") ?? 60);
                 await AgendarJob<JobReconsultaCIOTContingencia>();
                 if (ConfiguracaoOperador.idnExibirAvisoViagemReservaVencimento || ConfiguracaoOperador.idnExibirAvisoViagemReservaVencimentoOperadorVendedor)
                     await AgendarJob<JobReservaVencimento>();
@@ -222,10 +222,10 @@ namespace VallaRel
         }
 
         /// <summary>
-        /// Schedules the job to run now and then every 10 minutes (nothing in the jobs names an interval; within the one-hour
-        /// validity of the boleto return requests and under the CIOT job's 240-minute cooldown per trip).
+        /// Schedules the job to run now and then every intervaloMinutos: 10 where the job names no interval (within the
+        /// one-hour validity of the boleto return requests and under the CIOT job's 240-minute cooldown per trip).
         /// </summary>
-        private System.Threading.Tasks.Task AgendarJob<T>(int idParametro = 0) where T : IJob
+        private System.Threading.Tasks.Task AgendarJob<T>(int idParametro = 0, int intervaloMinutos = 10) where T : IJob
         {
             IJobDetail job = JobBuilder.Create<T>()
                 .WithIdentity(typeof(T).Name, "group1")
@@ -235,7 +235,7 @@ namespace VallaRel
                 .WithIdentity("trigger" + typeof(T).Name, "group1")
                 .StartAt(DateTime.UtcNow)
                 .WithSimpleSchedule(x => x
-                    .WithIntervalInMinutes(10)
+                    .WithIntervalInMinutes(intervaloMinutos)
                     .RepeatForever())
                 .Build();
             return scheduler.ScheduleJob(job, trigger);

@@ -57,10 +57,12 @@ namespace VallaRel.Tests
                             jobs = agenda.GetJobKeys(GroupMatcher<JobKey>.AnyGroup()).Result.Select(k => k.Name).OrderBy(n => n).ToArray();
                     }
                     var intervalo = ((ISimpleTrigger)agenda.GetTrigger(new TriggerKey("triggerJobRetornoBoletos", "group1")).Result).RepeatInterval;
+                    var intervaloEstoque = ((ISimpleTrigger)agenda.GetTrigger(new TriggerKey("triggerJobEstoqueAtualizacao", "group1")).Result).RepeatInterval;
                     agenda.Shutdown(true).Wait();
 
                     Assert.Equal(new[] { "JobEmailRecebidos", "JobEstoqueAtualizacao", "JobReconsultaCIOTContingencia", "JobReservaVencimento", "JobRetornoBoletos" }, jobs);
                     Assert.Equal(TimeSpan.FromMinutes(10), intervalo);
+                    Assert.Equal(TimeSpan.FromMinutes(60), intervaloEstoque);
                 }
                 finally
                 {
