@@ -298,6 +298,7 @@ namespace VallaRel
             ConfiguracaoOperador.AtualizaAgendaCompromissos += new ConfiguracaoOperador.AtualizaAgendaCompromissosHandler(ConfiguracaoOperador_AtualizaAgendaCompromissos);
             ConfiguracaoOperador.DeslogarOperador += new ConfiguracaoOperador.DeslogarOperadorHandler(ConfiguracaoOperador_DeslogarOperador);
             ConfiguracaoOperador.ExibirAvisoEstoqueAbaixoMinimo += new ConfiguracaoOperador.AvisoEstoqueAbaixoMinimoHandler(ConfiguracaoOperador_ExibirAvisoEstoqueAbaixoMinimo);
+            ConfiguracaoOperador.avisoNotificacao += new ConfiguracaoOperador.AvisoNotificacaoHandler(ConfiguracaoOperador_avisoNotificacao);
             ConfiguracaoOperador.AvisosVisibilidade += new ConfiguracaoOperador.AvisosVisibilidadeHandler(ConfiguracaoOperador_AvisosMostrarEsconder);
             atualizaDadosOperador();
             atualizaDadosCaixa();
@@ -371,6 +372,17 @@ namespace VallaRel
                 Cadastros.ucConsEstoqueMinimo frm = new Cadastros.ucConsEstoqueMinimo();
                 this.acPrincipal.AppearanceCaption.ForeColor = Color.Orange;
                 acPrincipal.Show(this, "<b>Estoque Abaixo do Mínimo</b>", msg, "Clique para Consultar!", Componentes.Imagens.alert_32, frm);
+            };
+            Invoke(del);
+        }
+
+        /// <summary>The background jobs' notices (trip reservations, boleto returns), shown as the stock notice is.</summary>
+        void ConfiguracaoOperador_avisoNotificacao(AvisoNotificacaoEA e)
+        {
+            Action del = () =>
+            {
+                this.acPrincipal.AppearanceCaption.ForeColor = e.color;
+                acPrincipal.Show(this, "<b>" + e.titulo + "</b>", e.mensagem, "Clique para Consultar!", e.imagem, e.telaFactory?.Invoke());
             };
             Invoke(del);
         }
