@@ -213,7 +213,7 @@ namespace VallaRel
                 if (contaEmail != null)
                     await AgendarJob<JobEmailRecebidos>(contaEmail.id);
                 if (ConfiguracoesNovo.ValorParametro<bool?>("idnDesabilitarAtualizacaoEstoque") != true)
-                    await AgendarJob<JobEstoqueAtualizacao>();
+                    await AgendarJob<JobEstoqueAtualizacao>(0, ConfiguracoesNovo.ValorParametro<int?>("intervaloAtualizacaoEstoque") ?? 60);
                 await AgendarJob<JobReconsultaCIOTContingencia>();
                 if (ConfiguracaoOperador.idnExibirAvisoViagemReservaVencimento || ConfiguracaoOperador.idnExibirAvisoViagemReservaVencimentoOperadorVendedor)
                     await AgendarJob<JobReservaVencimento>();
@@ -222,10 +222,10 @@ namespace VallaRel
         }
 
         /// <summary>
-        /// Schedules the job to run now and then every 10 minutes (nothing in the jobs names an interval; within the one-hour
-        /// validity of the boleto return requests and under the CIOT job's 240-minute cooldown per trip).
+        /// Schedules the job to run now and then every intervaloMinutos: 10 where the job names no interval (within the
+        /// one-hour validity of the boleto return requests and under the CIOT job's 240-minute cooldown per trip).
         /// </summary>
-        private System.Threading.Tasks.Task AgendarJob<T>(int idParametro = 0) where T : IJob
+        private System.Threading.Tasks.Task AgendarJob<T>(int idParametro = 0, int intervaloMinutos = 10) where T : IJob
         {
             IJobDetail job = JobBuilder.Create<T>()
                 .WithIdentity(typeof(T).Name, "group1")
@@ -235,7 +235,7 @@ namespace VallaRel
                 .WithIdentity("trigger" + typeof(T).Name, "group1")
                 .StartAt(DateTime.UtcNow)
                 .WithSimpleSchedule(x => x
-                    .WithIntervalInMinutes(10)
+                    .WithIntervalInMinutes(intervaloMinutos)
                     .RepeatForever())
                 .Build();
             return scheduler.ScheduleJob(job, trigger);
@@ -298,6 +298,7 @@ namespace VallaRel
             ConfiguracaoOperador.AtualizaAgendaCompromissos += new ConfiguracaoOperador.AtualizaAgendaCompromissosHandler(ConfiguracaoOperador_AtualizaAgendaCompromissos);
             ConfiguracaoOperador.DeslogarOperador += new ConfiguracaoOperador.DeslogarOperadorHandler(ConfiguracaoOperador_DeslogarOperador);
             ConfiguracaoOperador.ExibirAvisoEstoqueAbaixoMinimo += new ConfiguracaoOperador.AvisoEstoqueAbaixoMinimoHandler(ConfiguracaoOperador_ExibirAvisoEstoqueAbaixoMinimo);
+            ConfiguracaoOperador.avisoNotificacao += new ConfiguracaoOperador.AvisoNotificacaoHandler(ConfiguracaoOperador_avisoNotificacao);
             ConfiguracaoOperador.AvisosVisibilidade += new ConfiguracaoOperador.AvisosVisibilidadeHandler(ConfiguracaoOperador_AvisosMostrarEsconder);
             atualizaDadosOperador();
             atualizaDadosCaixa();
@@ -371,6 +372,17 @@ namespace VallaRel
                 Cadastros.ucConsEstoqueMinimo frm = new Cadastros.ucConsEstoqueMinimo();
                 this.acPrincipal.AppearanceCaption.ForeColor = Color.Orange;
                 acPrincipal.Show(this, "<b>Estoque Abaixo do Mínimo</b>", msg, "Clique para Consultar!", Componentes.Imagens.alert_32, frm);
+            };
+            Invoke(del);
+        }
+
+        /// <summary>The background jobs' notices (trip reservations, boleto returns), shown as the stock notice is.</summary>
+        void ConfiguracaoOperador_avisoNotificacao(AvisoNotificacaoEA e)
+        {
+            Action del = () =>
+            {
+                this.acPrincipal.AppearanceCaption.ForeColor = e.color;
+                acPrincipal.Show(this, "<b>" + e.titulo + "</b>", e.mensagem, "Clique para Consultar!", e.imagem, e.telaFactory?.Invoke());
             };
             Invoke(del);
         }
