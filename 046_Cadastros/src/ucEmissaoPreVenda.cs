@@ -260,11 +260,12 @@ namespace Cadastros
                             comanda.idOperador = ConfiguracaoOperador.OperadorLogado.id;
                             comanda.comandaEmFechamento = false;
                             comanda.vFrete =0;
+                            comanda.numeroPedido = obterNumeroComanda();
                             // The new order is only queued in the context here. It gets a database
                             // id once SaveChanges runs.
                             modelo.AddTopedido(comanda);
 
-                            seNumeroComanda.Value = obterNumeroComanda();
+                            seNumeroComanda.Value = comanda.numeroPedido.Value;
                             dtComanda.Value = comanda.dataPedido.Value;
                             tbProduto.Focus();
                             // After a new order is created, the partner is reset to the configured

@@ -243,6 +243,37 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>Tables 8 and 9 opened as new comandas (number typed, Enter) with an item each get the next numbers, and table 8 called up again loads its item.</summary>
+        [Fact]
+        public void ComandaNovaDaMesaGuardaSeuNumero()
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                foreach (var mesa in new[] { "8", "9", "8" })
+                {
+                    ucEmissaoPreVenda tela = null;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoPreVenda(mesa)));
+                    using (tela)
+                        mensagens.AddRange(Telas.RespondeMensagens(() =>
+                        {
+                            var produto = Telas.Controle<tbSelecao>(tela, "tbProduto");
+                            produto.CodigoSelecao = idCafe.ToString();
+                            produto.retornarSelecao(true);
+                            Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "btnAdicionar").PerformClick();
+                        }));
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var comandas = db.pedido.Include("pedidoProduto").Where(p => p.id != idComanda).OrderBy(p => p.id).ToList();
+                    Assert.Equal(new int?[] { 2, 3 }, comandas.Select(p => p.numeroPedido));
+                    Assert.Equal(2, comandas[0].pedidoProduto.Count);
+                }
+                Desloga();
+            }
+        }
+
         /// <summary>
         /// "Emitir Movimento" with the register open (ucLoginCaixa's "Abrir Caixa") on an operation that books a receivable:
         /// the sale, without payment lines, is paid in the NFC-e's default payment form and its receivable settled, at once or,
