@@ -191,7 +191,7 @@ namespace Cadastros {
             // (EmitenteLogado) load. Rows tied to a classification load only when the product has
             // exactly one classification with an empty or null description; otherwise only rows
             // with no classification appear.
-            var lista = modelo.ProdutoCusto.Where(c => c.idProduto == pr.id && (c.idProdutoClassificacao == null || qtdClassificacoesProduto == 1) && ((c.idFilial == BancoDados.ConfiguracaoOperador.EmitenteLogado.id && (!BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.HasValue || !BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.Value)) || BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.GetValueOrDefault())).ToList();
+            var lista = modelo.ProdutoCusto.Where(c => c.idProduto == pr.id && (c.idProdutoClassificacao == null || qtdClassificacoesProduto == 1) && ((c.idFilial == BancoDados.ConfiguracaoOperador.EmitenteLogado.id && (!BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.HasValue || !BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.Value)) || BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais == true)).ToList();
             foreach (var c in lista)
                 _produtoCusto.Add(c);
             _bsProdutoCusto.DataSource = _produtoCusto.OrderByDescending(c => c.dataVigencia).ThenByDescending(c => c.id).ToList();
@@ -220,7 +220,7 @@ namespace Cadastros {
         private void CarregarProdutoPrecos() {
             _produtoPreco.Clear();
             var qtdClassificacoesProduto = modelo.ProdutoClassificacao.Where(c => c.idProduto == pr.id && (c.descricao == String.Empty || c.descricao == null)).Count();
-            var lista = modelo.ProdutoPreco.Where(c => c.idProduto == pr.id && (c.idProdutoClassificacao == null || qtdClassificacoesProduto == 1) && ((c.idFilial == BancoDados.ConfiguracaoOperador.EmitenteLogado.id && (!BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.HasValue || !BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.Value)) || BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.GetValueOrDefault())).ToList();
+            var lista = modelo.ProdutoPreco.Where(c => c.idProduto == pr.id && (c.idProdutoClassificacao == null || qtdClassificacoesProduto == 1) && ((c.idFilial == BancoDados.ConfiguracaoOperador.EmitenteLogado.id && (!BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.HasValue || !BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais.Value)) || BancoDados.ConfiguracaoOperador.OperadorLogado.idnPermiteTrabalharComOutrasFiliais == true)).ToList();
             foreach (var p in lista)
                 _produtoPreco.Add(p);
             _bsProdutoPreco.DataSource = _produtoPreco.OrderByDescending(c => c.dataVigencia).ThenByDescending(c => c.id).ToList();

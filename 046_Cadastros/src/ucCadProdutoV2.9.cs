@@ -182,6 +182,19 @@ namespace Cadastros
                 modelo.AddToProdutoKit(kit);
             }
 
+            // Salvando preço e custo iniciais do produto (novos registros)
+            foreach (var preco in _produtoPreco.Where(c => c.id == 0))
+            {
+                preco.produto = pr;
+                modelo.AddToProdutoPreco(preco);
+            }
+
+            foreach (var custo in _produtoCusto.Where(c => c.id == 0))
+            {
+                custo.produto = pr;
+                modelo.AddToProdutoCusto(custo);
+            }
+
             pr.descricao = Funcoes.removeCaracteres(pr.descricao, "");
 
             // Stock adjustment and the check on inactive classifications run only after the save,
@@ -277,6 +290,19 @@ namespace Cadastros
             {
                 kit.idProduto = pr.id;
                 modelo.AddToProdutoKit(kit);
+            }
+
+            // Salvando preço e custo iniciais do produto
+            foreach (var preco in _produtoPreco)
+            {
+                preco.produto = pr;
+                modelo.AddToProdutoPreco(preco);
+            }
+
+            foreach (var custo in _produtoCusto)
+            {
+                custo.produto = pr;
+                modelo.AddToProdutoCusto(custo);
             }
 
             pr.descricao = Funcoes.removeCaracteres(pr.descricao, "");

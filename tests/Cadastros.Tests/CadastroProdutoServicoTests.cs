@@ -176,6 +176,43 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>A new product typed on the PADRÃO menu's product screen with its sale price and entry value: the sales read the price, the purchases the cost.</summary>
+        [Fact]
+        public void PrecoEValorDeEntradaDoProdutoNovoSaoGravados()
+        {
+            using (var janela = new Form())
+            {
+                var painel = new FCadastros2 { Dock = DockStyle.Fill };
+                janela.Controls.Add(painel);
+                janela.Show();
+                Campo<ListView>(painel, "lvPainel").Items.Cast<ListViewItem>().Single(i => i.Text == "Cadastrar Produtos").Selected = true;
+                typeof(Padrao.FPadraoGerenciaCadastro).GetMethod("lvPainel_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(painel, new object[] { null, null });
+                var tela = (ucCadProdutoV2)Campo<Control>(painel, "pnExibicao").Controls[0];
+                Digita(tela, "tbDescricao", "CAFE TORRADO 500G");
+                Seleciona(tela, "tbUnidadeMedida", "UN");
+                Seleciona(tela, "tbGrupoFiscal", new ZalroLixEntities().grupofiscal.Single().id.ToString());
+                Campo<DevExpress.XtraEditors.SpinEdit>(tela, "nuVlrUnitCom").Value = 14.90m;
+                Campo<DevExpress.XtraEditors.SpinEdit>(tela, "nuVlrEntrada").Value = 8m;
+                tela.ValidateChildren();
+
+                Assert.Empty(RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "button1").PerformClick()));
+            }
+            int idProduto = new ZalroLixEntities().produto.Single().id;
+            Assert.Equal(14.90m, ProdutoPreco.obterPrecoVenda(idFilial, idProduto, out decimal desconto));
+
+            // Reopened as the product consult opens a row, its "Custos e Preços" tab shows the entry value as the cost.
+            ConfiguracaoOperador.OperadorLogado = new Operador { nome = "ADMINISTRADOR", idnAdministrador = true };
+            var edicao = new ucCadProdutoV2 { codigoEditar = idProduto };
+            edicao.editarRegistro();
+            using (Funcoes.exibeUserControl(edicao, false, true, false, ""))
+            {
+                var campo = typeof(ucCadProdutoV2).GetField("tabbedControlGroup", BindingFlags.Instance | BindingFlags.NonPublic);
+                ((DevExpress.XtraLayout.TabbedControlGroup)campo.GetValue(edicao)).SelectedTabPage = (DevExpress.XtraLayout.LayoutControlGroup)typeof(ucCadProdutoV2).GetField("grpCustoPreco", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edicao);
+                Assert.Equal(8m, Campo<DevExpress.XtraEditors.SpinEdit>(edicao, "nuUltimoCusto").Value);
+            }
+            ConfiguracaoOperador.OperadorLogado = null;
+        }
+
         [Fact]
         public void ConsultaDeProdutosListaOsCadastrados()
         {
