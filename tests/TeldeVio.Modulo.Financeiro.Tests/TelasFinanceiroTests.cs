@@ -9,6 +9,7 @@ using TeldeVio.Componentes.Tela;
 using TeldeVio.Modulo.Financeiro;
 using TeldeVio.Modulo.Financeiro.Telas.Banco;
 using TeldeVio.Modulo.Financeiro.Telas.Caixa;
+using TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento;
 using TeldeVio.Modulo.Financeiro.Telas.Fatura;
 using TeldeVio.Repositorio;
 using TeldeVio.Repositorio.Config;
@@ -218,6 +219,71 @@ namespace TeldeVio.Modulo.Financeiro.Tests
             Assert.Equal(new[] { 33.33m, 33.33m, 33.34m }, fatura.faturaParcelas.OrderBy(p => p.parcela).Select(p => p.valor));
             Assert.All(fatura.faturaParcelas, p => Assert.True(p.id > 0));
             Assert.Equal(3, RepositorioFactory.getRepositorio<FaturaParcela>().get(p => p.fatura != null && p.fatura.id == fatura.id).Count());
+        }
+
+        [Fact]
+        public void ParcelaLiquidadaEmDuasVezesPeloValorDigitadoNaGradeDaLiquidacao()
+        {
+            var t = TransacaoFactory.getTransacao();
+            var condicao = new CondicaoPagamento { descricao = "30/60/90 CLIENTE" };
+            foreach (var dias in new[] { 30, 60, 90 })
+                condicao.condicaoPagamentoPrazos.Add(new CondicaoPagamentoPrazo { dias = dias });
+            var receita = new ReceitaDespesa { descricao = "SERVICOS", idnReceitaDespesa = ReceitaDespesa.RECEITA, grupoReceitaDespesa = new GrupoReceitaDespesa { descricao = "RECEITAS" } };
+            var cliente = new Parceiro { razaosocial = "CLIENTE A PRAZO" };
+            t.Salvar(new Numerario { descricao = Numerario.DINHEIRO });
+            t.Salvar(Fatura.geraFatura(cliente, banco.Operador.emitente, DateTime.Today, 100m, 2001, receita, condicao));
+            t.Commit();
+            var abertura = new CaixaAbertura();
+            using (var dialogo = new TryDialog(abertura))
+            {
+                dialogo.Show();
+                abertura.mostrar();
+                RespondeMensagens(() => abertura.chamaOK());
+            }
+
+            var tela = new FaturaTela();
+            using (var dialogo = new TryDialog(tela))
+            using (var confirma = new Timer { Interval = 100 })
+            {
+                dialogo.Show();
+                var opcoes = (ListView)tela.Controls.Find("listView1", true).Single();
+                opcoes.Items.Cast<ListViewItem>().Single(i => i.Text == "Liquidação de Contas").Selected = true;
+                typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(opcoes, new object[] { EventArgs.Empty });
+                var liquidacao = (FaturaLiquidacao)tela.controleAtual;
+                Func<string, Control> campo = nome => liquidacao.Controls.Find(nome, true).Single();
+                ((TrySelecaoControl)campo("tryParceiro")).Value = cliente;
+                ((Button)campo("button1")).PerformClick();
+                var grade = (DataGridView)campo("dataGridView1");
+                Assert.Equal(new object[] { 33.33m, 33.33m, 33.34m }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Column3"].Value));
+
+                // the cash receipt opens over the screen: confirmed as received in cash
+                confirma.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.OfType<TryDialog>().Select(d => d.Controle).OfType<CaixaRecebimento>().ToList())
+                        caixa.chamaOK();
+                };
+                confirma.Start();
+                Func<decimal, List<string>> liquida = valor =>
+                {
+                    grade.CurrentCell = grade.Rows[2].Cells["colValorPagar"];
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = valor.ToString();
+                    grade.EndEdit();
+                    return RespondeMensagens(() => ((Button)campo("BtnGravar")).PerformClick());
+                };
+
+                Assert.Empty(liquida(20m));
+                Assert.Equal(new object[] { 33.33m, 33.33m, 13.34m }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Column3"].Value));
+                Assert.Empty(liquida(13.34m));
+                Assert.Equal(new object[] { 33.33m, 33.33m }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Column3"].Value));
+            }
+            var fechamento = new CaixaFechamento();
+            using (var dialogo = new TryDialog(fechamento))
+            {
+                dialogo.Show();
+                fechamento.mostrar();
+                RespondeMensagens(() => fechamento.chamaOK());
+            }
         }
     }
 }

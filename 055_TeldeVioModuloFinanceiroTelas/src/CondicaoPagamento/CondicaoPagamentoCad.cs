@@ -29,9 +29,9 @@ namespace TeldeVio.Modulo.Financeiro.Telas.CondicaoPagamento
             // Must be off before binding so the grid shows only the CDias column, which reads each
             // prazo's dias.
             gridPrazos.AutoGenerateColumns = false;
-            gridPrazos.DataSource = bsParcelas;
             // Reads condicao, so Objeto must already hold a CondicaoPagamento.
             bsParcelas.DataSource = condicao.condicaoPagamentoPrazos;
+            gridPrazos.DataSource = bsParcelas;
         }
 
         /// <summary>

@@ -51,10 +51,10 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Fatura
             fatura.PropertyChanged += objetoAlterado;
 
             gridParcelas.AutoGenerateColumns = false;
-            gridParcelas.DataSource = bsParcelas;
+            bsParcelas.DataSource = fatura.faturaParcelas;
             // Columns are not generated, so the grid shows only the three designer columns,
             // matched by DataPropertyName.
-            bsParcelas.DataSource = fatura.faturaParcelas;
+            gridParcelas.DataSource = bsParcelas;
         }
 
         public void objetoAlterado(object sender, PropertyChangedEventArgs e)

@@ -123,11 +123,15 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Fatura
             gambiarra();
             dataGridView1.AutoGenerateColumns = false;
 
-            // Configura o DataGridView para usar o BindingSource
-            dataGridView1.DataSource = bsParcelas;
+            // The grid lets go of the old list first: bound, Mono's grid returns to the old row,
+            // which a shorter list (a settled instalment gone) no longer has.
+            dataGridView1.DataSource = null;
 
             // Atualiza o BindingSource com os dados d
             bsParcelas.DataSource = lista;
+
+            // Configura o DataGridView para usar o BindingSource
+            dataGridView1.DataSource = bsParcelas;
 
             dataGridView1.Focus();
 

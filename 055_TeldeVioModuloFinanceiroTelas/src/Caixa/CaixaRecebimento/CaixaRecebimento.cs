@@ -293,8 +293,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
         private void atualizaGrid()
         {
             this.GComposicao.AutoGenerateColumns = false;
-            this.GComposicao.DataSource = this.bsParcelas;
             this.bsParcelas.DataSource = this.lista;
+            this.GComposicao.DataSource = this.bsParcelas;
         }
 
         private void defineTelas()
