@@ -40,8 +40,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa
                 .OrderBy(c => c.data).ThenBy(c => c.sequencia).Select(c => new DadosGrid { caixa = c }).ToList();
 
             gCaixas.AutoGenerateColumns = false;
-            gCaixas.DataSource = bs;
             bs.DataSource = lista;
+            gCaixas.DataSource = bs;
 
             // preenche queries through rep, so it must run after rep is assigned above.
             preenche(operador, tryData.Value);

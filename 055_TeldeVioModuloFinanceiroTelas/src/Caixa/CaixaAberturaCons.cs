@@ -62,8 +62,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa
             // Only the designer columns show. They bind to DadosGrid by DataPropertyName, so
             // renaming a DadosGrid property leaves its column empty.
             tryDataGridView1.AutoGenerateColumns = false;
-            tryDataGridView1.DataSource = bsCaixas;
             bsCaixas.DataSource = lista;
+            tryDataGridView1.DataSource = bsCaixas;
         }
 
 

@@ -307,8 +307,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
             // With column generation off, the grid shows only the designer columns. DadosGrid
             // properties such as conta and nomeEmissor stay hidden.
             gridCheques.AutoGenerateColumns = false;
-            gridCheques.DataSource = bsCheques;
             bsCheques.DataSource = cheques;
+            gridCheques.DataSource = bsCheques;
         }
 
         private void gridCheques_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
