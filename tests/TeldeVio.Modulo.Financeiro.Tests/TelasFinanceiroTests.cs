@@ -10,6 +10,7 @@ using TeldeVio.Modulo.Financeiro;
 using TeldeVio.Modulo.Financeiro.Telas.Banco;
 using TeldeVio.Modulo.Financeiro.Telas.Caixa;
 using TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento;
+using TeldeVio.Modulo.Financeiro.Telas.CondicaoPagamento;
 using TeldeVio.Modulo.Financeiro.Telas.Fatura;
 using TeldeVio.Repositorio;
 using TeldeVio.Repositorio.Config;
@@ -147,6 +148,34 @@ namespace TeldeVio.Modulo.Financeiro.Tests
                 Assert.Equal(1, db.Bancoes.Count(b => b.descricao == "BANCO DO TESTE"));
         }
     
+        [Fact]
+        public void CondicaoGravadaPelaTelaGuardaOsPrazosDigitadosNaNovaLinhaDaGrade()
+        {
+            var cad = new CondicaoPagamentoCad();
+            using (var dialogo = new TryDialog(cad))
+            {
+                dialogo.Show();
+                cad.mostrar();
+                ((TryTextBoxControl)cad.Controls.Find("tryDescricao", true).Single()).Value = "30/60/90 DIGITADA";
+                var grade = (DataGridView)cad.Controls.Find("gridPrazos", true).Single();
+                foreach (var dias in new[] { "30", "60", "90" })
+                {
+                    grade.CurrentCell = grade.Rows[grade.NewRowIndex].Cells["CDias"];
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = dias;
+                }
+                grade.EndEdit();
+                var mensagens = RespondeMensagens(() => cad.chamaOK());
+
+                Assert.True(cad.isOK, string.Join(" ", mensagens));
+            }
+            using (var db = new TeldeVioEntities())
+            {
+                int id = db.CondicaoPagamento.Single(c => c.descricao == "30/60/90 DIGITADA").id;
+                Assert.Equal(new[] { 30, 60, 90 }, db.CondicaoPagamentoPrazo.Where(p => p.idCondicaoPagamento == id).OrderBy(p => p.id).Select(p => p.dias).ToArray());
+            }
+        }
+
         [Fact]
         public void CampoDeSelecaoEncontraOBancoPeloCodigo()
         {

@@ -11,7 +11,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.CondicaoPagamento
     public partial class CondicaoPagamentoCad : CadastroControl
     {
         private System.Windows.Forms.GroupBox GbPrazos;
-        private System.Windows.Forms.DataGridView gridPrazos;
+        private TeldeVio.Componentes.Controles.TryDataGridView gridPrazos;
         private System.Windows.Forms.DataGridViewTextBoxColumn CDias;
         private System.Windows.Forms.Panel panel2;
         private TeldeVio.Componentes.Controles.TryTextBoxControl tryDescricao;
@@ -44,6 +44,9 @@ namespace TeldeVio.Modulo.Financeiro.Telas.CondicaoPagamento
 
         private void validador_ExtraValidation(object sender, EventArgs e, out bool valido)
         {
+            // The prazo typed last is still the list's new item, outside the condition, until the list ends it: Mono's
+            // BindingSource (EndEdit, leaving the row) doesn't pass that on to the list.
+            ((ICancelAddNew)bsParcelas.List).EndNew(bsParcelas.Count - 1);
             // A null or empty list both fail. At least one prazo is required, and focus moves to
             // the grid to add it.
             if (condicao.condicaoPagamentoPrazos == null || condicao.condicaoPagamentoPrazos.Count == 0)
@@ -62,7 +65,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.CondicaoPagamento
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.GbPrazos = new System.Windows.Forms.GroupBox();
-            this.gridPrazos = new System.Windows.Forms.DataGridView();
+            this.gridPrazos = new TeldeVio.Componentes.Controles.TryDataGridView();
             this.CDias = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel2 = new System.Windows.Forms.Panel();
             this.tryDescricao = new TeldeVio.Componentes.Controles.TryTextBoxControl();
