@@ -72,6 +72,21 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void ClientesBaixadosPeloAppNaoVoltamComoAlterados()
+        {
+            using (var s = new Servico())
+            {
+                Cliente(s, 8, "Cliente Oito");
+
+                s.PostOk("api/Customers/GetAll", Servico.App());
+                var alterados = s.PostOk("api/Customers/Add", new { usuario = Servico.Usuario, senha = Servico.Senha, dataUltimaSincronizacao = DateTime.Now, customers = new object[0] });
+
+                Assert.Empty(alterados);
+                Assert.Equal(true, s.Consultar("SELECT idnSincronizadoApp FROM parceiro WHERE id = 8"));
+            }
+        }
+
+        [Fact]
         public void ParcelasEmAbertoDosClientes()
         {
             using (var s = new Servico())

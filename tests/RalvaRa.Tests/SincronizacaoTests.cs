@@ -62,6 +62,21 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void ComandaRecebeOPrecoDoProdutoComEstoquePorClassificacao()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Camiseta", idnUtilizaNoApp = true, idGrupo = 3, vuncom = 40m });
+                s.Inserir("ProdutoClassificacao", new { id = 30, idProduto = 20, sequencia = 1, descricao = "P", vuncom = 39m });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, idProdutoClassificacao = 30, qtd = 1m, precoVenda = 39m });
+
+                var corpo = s.PostOk("api/Sincronization/ComandaGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
+
+                Assert.Equal(40m, (decimal)corpo["productsList"]["products"].Single()["precoVenda"]);
+            }
+        }
+
+        [Fact]
         public void ComandaDaMesaVoltaComAHoraDoPedido()
         {
             using (var s = new Servico())

@@ -616,19 +616,21 @@ namespace GeradorModelo
                 sql.AppendLine(string.Join(",\n", colunas));
                 sql.AppendLine(");");
                 if (Escalares(t).Any(p => Coluna(p) == "dataUltimaAlteracao"))
-                    sql.Append(CarimboAlteracao(NomeEdm(t)));
+                    sql.Append(CarimboAlteracao(NomeEdm(t), Escalares(t).Select(Coluna).Concat(associacoes.Where(a => a.Dependente.Tipo == t).SelectMany(a => a.ColunasIndependentes))));
             }
             return sql.ToString();
         }
 
         // The last-change stamp that the database kept itself and the "changed since" reads (GetModify, GetOrders) list rows
         // by: the time of the insert, when the row brings none, and of each update that doesn't set it or clears it (as the
-        // app's order edit in 032 does).
-        private static string CarimboAlteracao(string tabela)
+        // app's order edit in 032 does). The app's sync mark (idnSincronizadoApp, set by 032's routes on the rows they send)
+        // is no change of the record: an update that sets only it is not stamped.
+        private static string CarimboAlteracao(string tabela, IEnumerable<string> colunas)
         {
             string carimbo = " BEGIN UPDATE [" + tabela + "] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;\n";
+            string alteracao = colunas.Contains("idnSincronizadoApp") ? " OF " + string.Join(", ", colunas.Where(c => c != "idnSincronizadoApp").Select(c => "[" + c + "]")) : "";
             return "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_insert] AFTER INSERT ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS NULL" + carimbo +
-                "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_update] AFTER UPDATE ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL" + carimbo;
+                "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_update] AFTER UPDATE" + alteracao + " ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL" + carimbo;
         }
 
         // ---- assembly attributes ----

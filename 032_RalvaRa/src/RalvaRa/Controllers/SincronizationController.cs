@@ -89,10 +89,13 @@ namespace RalvaRa.Controllers
                     {
                         //Consulta o preco de venda do produto
                         var cPrecoProduto = db.PrecoProduto(idFilial, p.id, 0, null).FirstOrDefault();
-                        // With no price row the item keeps its default precoVenda; a row with a
+                        // With no price row (a product whose stock rows are per classification) the
+                        // item gets the product's price as the product routes give it; a row with a
                         // null valor sends 0.
                         if (cPrecoProduto != null)
                             item.precoVenda = (cPrecoProduto.valor.HasValue ? cPrecoProduto.valor.Value : 0);
+                        else
+                            item.precoVenda = Funcoes.obterPrecoVenda(idFilial, p.id);
                     }
 
                     productsSync.products.Add(item);
