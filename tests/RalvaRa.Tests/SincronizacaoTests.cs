@@ -68,11 +68,13 @@ namespace RalvaRa.Tests
             {
                 s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Camiseta", idnUtilizaNoApp = true, idGrupo = 3, vuncom = 40m });
                 s.Inserir("ProdutoClassificacao", new { id = 30, idProduto = 20, sequencia = 1, descricao = "P", vuncom = 39m });
-                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, idProdutoClassificacao = 30, qtd = 1m, precoVenda = 39m });
+                // the stock update's row: per classification, no price (the prices are the registration's)
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, idProdutoClassificacao = 30, qtd = 1m, precoVenda = 0m });
 
                 var corpo = s.PostOk("api/Sincronization/ComandaGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
 
                 Assert.Equal(40m, (decimal)corpo["productsList"]["products"].Single()["precoVenda"]);
+                Assert.Equal(39m, (decimal)corpo["productsList"]["classifications"].Single()["precoVenda"]);
             }
         }
 

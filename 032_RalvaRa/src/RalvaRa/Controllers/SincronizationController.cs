@@ -89,11 +89,11 @@ namespace RalvaRa.Controllers
                     {
                         //Consulta o preco de venda do produto
                         var cPrecoProduto = db.PrecoProduto(idFilial, p.id, 0, null).FirstOrDefault();
-                        // With no price row (a product whose stock rows are per classification) the
-                        // item gets the product's price as the product routes give it; a row with a
-                        // null valor sends 0.
-                        if (cPrecoProduto != null)
-                            item.precoVenda = (cPrecoProduto.valor.HasValue ? cPrecoProduto.valor.Value : 0);
+                        // With no stock row of the product (its stock rows are per classification) or
+                        // no price in it (the stock update writes 0 for a price kept only on the
+                        // registration), the item gets the price the product routes give.
+                        if (cPrecoProduto != null && cPrecoProduto.valor > 0)
+                            item.precoVenda = cPrecoProduto.valor.Value;
                         else
                             item.precoVenda = Funcoes.obterPrecoVenda(idFilial, p.id);
                     }
@@ -143,8 +143,10 @@ namespace RalvaRa.Controllers
                     {
                         //Consulta o preco de venda do produto
                         var cPrecoProduto = db.PrecoProduto(idFilial, item.idProduto, item.id, null).FirstOrDefault();
-                        if (cPrecoProduto != null)
-                            item.precoVenda = (cPrecoProduto.valor.HasValue ? cPrecoProduto.valor.Value : 0);
+                        if (cPrecoProduto != null && cPrecoProduto.valor > 0)
+                            item.precoVenda = cPrecoProduto.valor.Value;
+                        else
+                            item.precoVenda = Funcoes.obterPrecoVenda(idFilial, item.idProduto, item.id);
                     }
 
                     productsSync.classifications.Add(item);
