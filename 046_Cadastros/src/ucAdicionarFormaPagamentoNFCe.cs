@@ -14,6 +14,10 @@ namespace Cadastros
     {
         private readonly decimal valorTotal;
         private readonly int idEmitente;
+        // The lines take the NFC-e's default payment condition (idCondicaoPadraoNFCe), as the
+        // point of sale's default payment does.
+        private readonly int? idCondicaoPagamento;
+        private readonly int? indPag;
 
         public bool confirmou { get; private set; }
         public List<NFCeFormaPagamento> ListaFormasPagamento { get; private set; }
@@ -32,6 +36,13 @@ namespace Cadastros
                 cbFormaPagamento.DisplayMember = "descricao";
                 cbFormaPagamento.ValueMember = "id";
                 cbFormaPagamento.DataSource = db.FormaPagamento.OrderBy(c => c.descricao).ToList();
+                int idCondicaoPadrao = ConfiguracoesNovo.ValorParametro<int?>("idCondicaoPadraoNFCe").GetValueOrDefault(0);
+                CondicaoPagamento condicao = db.CondicaoPagamento.FirstOrDefault(c => c.id == idCondicaoPadrao);
+                if (condicao != null)
+                {
+                    idCondicaoPagamento = condicao.id;
+                    indPag = condicao.codCondicaoNFe.GetValueOrDefault(0);
+                }
             }
             nuValor.Maximum = decimal.MaxValue;
             atualizarRestante();
@@ -57,6 +68,8 @@ namespace Cadastros
             NFCeFormaPagamento item = new NFCeFormaPagamento
             {
                 idFormaPagamento = forma.id,
+                idCondicaoPagamento = idCondicaoPagamento,
+                indPag = indPag,
                 formaPagamento = forma.formaPagamentoNFCe,
                 descricaoFormaPagamento = forma.descricao,
                 valorInformado = nuValor.Value,
@@ -78,6 +91,11 @@ namespace Cadastros
             NFCeFormaPagamento ultimo = ListaFormasPagamento.Last();
             ultimo.troco = valorInformado() - valorTotal;
             ultimo.valorPagamento = ultimo.valorInformado - ultimo.troco;
+            // The instalments of the condition over the sale's total (CondicaoPagamento.simulaParcelas).
+            if (idCondicaoPagamento != null)
+                using (ZalroLixEntities db = new ZalroLixEntities())
+                    parcelasSimuladas = db.CondicaoPagamento.Include("CondicaoPagamentoPrazo").First(c => c.id == idCondicaoPagamento)
+                        .simulaParcelas(valorTotal, DateTime.Now.Date, 0, null, 0);
             confirmou = true;
             if (ParentForm != null)
                 ParentForm.Close();

@@ -113,6 +113,7 @@ namespace Cadastros.Tests
                 cartao.formaPagamentoNFCe = "03";
                 cartao.idnCartaoCredito = true;
                 cartao.idNumerario = numerarioVisa.id;
+                cartao.idnLiquidacaoAutomaticaNFCe = true;
                 db.FormaPagamento.AddObject(cartao);
                 db.EmitenteSiTef.AddObject(new EmitenteSiTef { idEmitente = loja.id, enderecoIP = "127.0.0.1", numeroLoja = "00000000" });
                 // Fiscal documents in the homologation environment; the items' stock shown while selling.
@@ -316,6 +317,73 @@ namespace Cadastros.Tests
                     Assert.NotNull(caixa.dataFechamento);
                     Assert.Equal(10m, caixa.composicaoFechamentoDinheiro);
                     Assert.Equal(10m, caixa.contagemFechamentoDinheiro);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// A sale paid only by credit card ("Formas de Pagamento": the card for the whole 24.50): the receivable is booked on the
+        /// card's payment form and settled with the card through TEF (SiTef), not as cash.
+        /// </summary>
+        [Fact]
+        public void VendaSoNoCartaoEhLiquidadaPeloTef()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idCafe, 2);
+                Vende(tela, idBolo, 1);
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    using (var operador = new Timer { Interval = 100 })
+                    {
+                        bool pagou = false;
+                        operador.Tick += (s, e) =>
+                        {
+                            var formas = Aberta<ucAdicionarFormaPagamentoNFCe>();
+                            if (formas != null && !pagou)
+                            {
+                                pagou = true;
+                                Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idFormaCartao;
+                                Campo<Control>(formas, "btnAdicionar").Clica();
+                                Campo<Control>(formas, "btnConfirmar").Clica();
+                                return;
+                            }
+                            var sitef = Application.OpenForms.OfType<FSiTef>().FirstOrDefault();
+                            if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled)
+                            {
+                                string pedido = Campo<Label>(sitef, "lblMensagem").Text;
+                                Campo<TextBox>(sitef, "txtEntrada").Text = pedido.StartsWith("Numero do cartao") ? "4111111111111111" : DateTime.Today.AddYears(2).ToString("MMyy");
+                                Campo<Control>(sitef, "btnOk").Clica();
+                            }
+                        };
+                        operador.Start();
+                        Campo<Control>(tela, "btnAdicionarFormasPgto").Clica();
+                    }
+                }));
+
+                notafiscal nota = null;
+                for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        nota = db.notafiscal.FirstOrDefault();
+                }
+                Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " " + nota?.nfeMotivo + ": " + string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                {
+                    var fatura = db.Fatura.Single();
+                    Assert.True(fatura.idFormaPagamento == idFormaCartao && fatura.saldo == 0m, fatura.idFormaPagamento + " " + fatura.saldo + ": " + string.Join(" | ", mensagens));
+                    var tef = db.CFTEF.Single();
+                    Assert.Equal("0", tef.status);
+                    Assert.Equal(24.5m, tef.valorTotal);
+                    Assert.Equal(tef.id, db.CartaoMovimento.Single().idCFTEF);
                 }
                 Desloga();
             }
