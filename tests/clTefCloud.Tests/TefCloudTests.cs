@@ -18,12 +18,13 @@ namespace clTefCloud.Tests
     {
         private readonly ServidorLocal controlPay;
         private readonly Dictionary<int, JObject> intencoes = new Dictionary<int, JObject>();
+        private readonly TefCloudConfig config;
         private readonly TefCloudService servico;
 
         public TefCloudTests()
         {
             controlPay = new ServidorLocal(Atender);
-            servico = new TefCloudService(new TefCloudConfig
+            config = new TefCloudConfig
             {
                 Provedor = TefCloudProvedor.ControlPay,
                 UrlApi = controlPay.UrlBase + "webapi",
@@ -32,7 +33,8 @@ namespace clTefCloud.Tests
                 Ativo = true,
                 TimeoutSegundos = 20,
                 IntervaloPollingSegundos = 0
-            });
+            };
+            servico = new TefCloudService(config);
         }
 
         public void Dispose()
@@ -122,6 +124,19 @@ namespace clTefCloud.Tests
             var vender = JObject.Parse(controlPay.Recebidas.First().Corpo);
             Assert.Equal(21, (int)vender["formaPagamentoId"]);
             Assert.Equal(42, (int)vender["terminalId"]);
+        }
+
+        /// <summary>The TEF Cloud window as the receipt screen opens it for a card (ucCaixaRecebimento): it runs the sale and closes approved.</summary>
+        [Fact]
+        public void JanelaDoTefCloudExecutaAVendaEFechaAprovada()
+        {
+            using (var janela = new FTefCloud(config))
+            {
+                janela.Transacao = Venda();
+
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, janela.ShowDialog());
+                Assert.Equal("NSU900", janela.Resultado.NSU);
+            }
         }
 
         [Fact]
