@@ -260,9 +260,12 @@ namespace Cadastros
                 DialogResult salvarOs = MessageBox.Show("As alterações serão salvas antes de encerrar a ordem. Deseja continuar?", "Tentativa de Encerramento", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (salvarOs == DialogResult.Yes)
                 {
-                    // Closing happens inside the save; answering No leaves the order open and
-                    // unchanged.
+                    // The save opens the closing screen when "Encerrar ao gravar" is ticked, so it is
+                    // ticked for this save; answering No leaves the order open and unchanged.
+                    bool encerrarAoGravar = cbEncerrarAoGravar.Checked;
+                    cbEncerrarAoGravar.Checked = true;
                     btnGravar_Click(null, null);
+                    cbEncerrarAoGravar.Checked = encerrarAoGravar;
                 }
             }
         }

@@ -103,5 +103,61 @@ namespace Cadastros.Tests
                 ConfiguracoesNovo.InvalidarCache();
             }
         }
+
+        /// <summary>
+        /// An open order closed from the screen's Encerrar button: the question is answered yes, the save opens the closing
+        /// screen ("Encerrar ao gravar" left unticked) and its Gravar closes the order and writes its invoice.
+        /// </summary>
+        [Fact]
+        public void EncerrarFechaEFaturaAOrdem()
+        {
+            using (new BancoTeste())
+            {
+                new OrdemServicoTests().AbreOrdemServico();
+                int idOS;
+                using (var db = new ZalroLixEntities())
+                    idOS = db.OrdemServico.Single().id;
+
+                var mensagens = new List<string>();
+                using (var form = new Form())
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    var tela = new FOrdemServicoMecanica(idOS);
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Telas.Controle<ButtonEdit>(tela, "bePlaca").Text = "ABC1234";
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            mensagens.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                            var sim = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                            if (sim != null)
+                                sim.PerformClick();
+                            else
+                                f.Close();
+                        }
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag is FOrdemServicoEncerramento && !mensagens.Contains("encerramento")).ToList())
+                        {
+                            mensagens.Add("encerramento");
+                            f.BeginInvoke((Action)(() => Telas.Controle<SimpleButton>((Control)f.Tag, "btnGravar").PerformClick()));
+                        }
+                    };
+                    timer.Start();
+                    Telas.Controle<SimpleButton>(tela, "btnEncerrar").PerformClick();
+                    Application.DoEvents();
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.True(db.OrdemServico.Single(c => c.id == idOS).status == "Encerrada", string.Join(" | ", mensagens));
+                    Assert.Equal(180m, db.Fatura.Single().valor);
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
     }
 }
