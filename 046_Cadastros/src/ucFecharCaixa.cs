@@ -225,12 +225,13 @@ namespace Cadastros
 
         private void ucFecharCaixa_VisibleChanged(object sender, EventArgs e)
         {
-            // Closes the hosting form once it is visible, but only when this flag is set.
+            // Closes the hosting form once it is visible, but only when this flag is set. The close is
+            // posted: an MDI child that closes while its Show still runs throws under Mono.
             if (fecharTela)
             {
                 if (ParentForm != null)
                 {
-                    if (ParentForm.Visible) ParentForm.Close();
+                    if (ParentForm.Visible) BeginInvoke((Action)ParentForm.Close);
                 }
             }
         }

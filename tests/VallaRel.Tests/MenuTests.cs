@@ -56,5 +56,49 @@ namespace VallaRel.Tests
                 ConfiguracaoOperador.OperadorLogado = null;
             }
         }
+
+        /// <summary>
+        /// "Fechar Caixa" of the default menu with no cash register logged: the screen says so and its window closes, with no
+        /// error from the opening.
+        /// </summary>
+        [Fact]
+        public void FecharCaixaSemCaixaLogadoFechaATela()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN" });
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.apelido == "ADMIN");
+                }
+                ConfiguracoesNovo.InvalidarCache();
+
+                var mensagens = new System.Collections.Generic.List<string>();
+                using (var principal = new Form { IsMdiContainer = true })
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    principal.Show();
+                    MenuStrip menu = new GeracaoMenus(principal).gerarMenu();
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            mensagens.Add(string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                            f.Close();
+                        }
+                    };
+                    timer.Start();
+                    var faturas = (ToolStripMenuItem)menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "Faturas");
+                    faturas.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Fechar Caixa").PerformClick();
+                    Application.DoEvents();
+
+                    Assert.Contains("Para acessar esta tela é necessário ter um caixa logado!", Assert.Single(mensagens));
+                    Assert.Empty(principal.MdiChildren);
+                }
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
     }
 }
