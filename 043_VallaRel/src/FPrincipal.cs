@@ -1783,6 +1783,10 @@ namespace VallaRel
 
                                 Cadastros.Funcoes.ImprimeDamdfeFR(notaFiscal, false, imprimirMDFeAutomaticamente ? nomeImpressora : "");
                             }
+
+                            // Marked once printed, so that the next pass does not pick it again.
+                            notaFiscal.idnImpresso = true;
+                            modelo.SaveChanges();
                         }
                     }
                 }

@@ -263,5 +263,48 @@ namespace VallaRel.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The main window's auto-print (its timer's worker, started behind the licence check): an authorised NF-e of today
+        /// issued on this computer is printed on the first pass and no longer picked on the next one.
+        /// </summary>
+        [Fact]
+        public void ImpressaoAutomaticaImprimeANotaUmaVez()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    db.notafiscal.AddObject(new notafiscal { modelo = "55", serie = "1", numero = 4410, nfeCstat = 100, nfeTpAmb = 2, idnEmiteNF = true, idnDocumentoEmitido = true,
+                        dataAtualizacaoStatusNota = DateTime.Now, nomeComputadorEmissao = Environment.MachineName });
+                    db.SaveChanges();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                }
+                // the layouts are read beside the exe; under the test runner that is the runner's folder: the shipped DANFE goes there
+                string pastaRelatorios = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Relatorios");
+                System.IO.Directory.CreateDirectory(pastaRelatorios);
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Relatorios", "DANFE.frx"), System.IO.Path.Combine(pastaRelatorios, "DANFE.frx"), true);
+                var principal = (FPrincipal)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FPrincipal));
+                typeof(FPrincipal).GetField("tmImpressaoDoctos", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(principal, new System.Windows.Forms.Timer());
+                Func<object> passo = () =>
+                {
+                    var trabalho = new System.ComponentModel.DoWorkEventArgs(null);
+                    typeof(FPrincipal).GetMethod("bwImpressaoDoctos_DoWork", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(principal, new object[] { null, trabalho });
+                    typeof(FPrincipal).GetMethod("bwImpressaoDoctos_RunWorkerCompleted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(principal, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(trabalho.Result, null, false) });
+                    return trabalho.Result;
+                };
+
+                var primeiro = passo();
+                var segundo = passo();
+                System.IO.File.Delete(System.IO.Path.Combine(pastaRelatorios, "DANFE.frx"));
+                ConfiguracaoOperador.EmitenteLogado = null;
+
+                Assert.Single(Assert.IsType<System.Collections.Generic.List<int>>(primeiro));
+                Assert.Empty(Assert.IsType<System.Collections.Generic.List<int>>(segundo));
+            }
+        }
     }
 }
