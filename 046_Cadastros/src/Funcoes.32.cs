@@ -472,9 +472,11 @@ namespace Cadastros
                     relatorioNFCe.ExportToPdf(caminho);
 
                     // WaitForInputIdle waits until the program opening the PDF is ready for input,
-                    // so this call blocks the calling thread until then.
+                    // so this call blocks the calling thread until then. On Unix the shell can't start
+                    // a document itself (Mono: access denied), xdg-open opens it (as in clDravenex).
                     Process p = new Process();
-                    p.StartInfo.FileName = caminho;
+                    p.StartInfo.FileName = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : caminho;
+                    p.StartInfo.Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + caminho + "\"" : "";
                     p.Start();
                     p.WaitForInputIdle();
                 }
