@@ -557,6 +557,8 @@ INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descr
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('versaoMinimaAppOSTransporte', 'versaoMinimaAppOSTransporte', 'versaoMinimaAppOSTransporte', 'int');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('versaoMinimaAppPedidos', 'versaoMinimaAppPedidos', 'versaoMinimaAppPedidos', 'int');
 INSERT INTO [configuracaoNovo] ([nomeParametro], [descricaoSimplificada], [descricaoDetalhada], [tipoValor]) VALUES ('versaoTLSemail', 'versaoTLSemail', 'versaoTLSemail', 'int');
+-- The settings read as a plain bool (ValorParametro<bool>, which throws on an empty value) start as False.
+UPDATE [configuracaoNovo] SET [valor] = 'False' WHERE [nomeParametro] IN ('idnConsiderarAutorizacaoSupervisionadaNaRemocaoDoProduto', 'idnConsiderarEstoqueDoKitPelosComponentes', 'idnConsiderarFeriadosLancFinanceiros');
 
 -- The program's menu (043 GeracaoMenus: the Menu with idnPadrao, its visible MenuItens, each opening the screen named by its
 -- Telas.controle) and the screens 043 names when it opens them by name (Funcoes.AbrirTela): FCadastros2, FEstoque,
