@@ -8,8 +8,8 @@ namespace Cadastros
 {
     /// <summary>
     /// Runs one interactive SiTef function (FuncaoPagto) through CliSitef and records the
-    /// outcome as a CFTEF row (TransacaoTef). status holds the function's return code ("0" is
-    /// approval).
+    /// outcome as a CFTEF row (TransacaoTef) with the fields the client hands back. status holds
+    /// the function's return code ("0" is approval).
     /// </summary>
     public partial class FSiTef : Form
     {
@@ -70,6 +70,7 @@ namespace Cadastros
             string hora = agora.ToString("HHmmss");
             int retorno = CliSitef.IniciaFuncaoSiTefInterativo(FuncaoPagto, Valor.ToString("0.00").Replace('.', ','), cupom, data, hora, string.Empty, parametrosIniciaFuncao);
 
+            CFTEF transacao = new CFTEF();
             StringBuilder buffer = new StringBuilder(20000);
             int comando = 0;
             long tipoCampo = 0;
@@ -84,7 +85,9 @@ namespace Cadastros
                     break;
                 string texto = buffer.ToString();
                 buffer.Length = 0;
-                if (comando >= 1 && comando <= 4 || comando == 22)
+                if (comando == 0)
+                    GuardaCampo(transacao, tipoCampo, texto);
+                else if (comando >= 1 && comando <= 4 || comando == 22)
                 {
                     lblMensagem.Text = texto;
                     Application.DoEvents();
@@ -104,14 +107,13 @@ namespace Cadastros
             }
 
             DateTime dataTransacao = DateTime.Now;
-            TransacaoTef = new CFTEF
-            {
-                comando = FuncaoPagto.ToString(),
-                numeroCF = cupom,
-                valorTotal = Valor,
-                status = retorno.ToString(),
-                dataTransacao = dataTransacao
-            };
+            TransacaoTef = transacao;
+            transacao.comando = FuncaoPagto.ToString();
+            transacao.numeroCF = cupom;
+            transacao.valorTotal = Valor;
+            transacao.status = retorno.ToString();
+            transacao.dataTransacao = dataTransacao;
+            transacao.dataHoraFiscal = agora;
             using (ZalroLixEntities db = new ZalroLixEntities())
             {
                 db.AddToCFTEF(TransacaoTef);
@@ -119,6 +121,28 @@ namespace Cadastros
             }
             DialogResult = retorno == 0 ? DialogResult.OK : DialogResult.Cancel;
             Close();
+        }
+
+        /// <summary>
+        /// Keeps a field the client hands back with Comando 0, by its TipoCampo as the CliSiTef
+        /// manual numbers them; the other fields are not kept.
+        /// </summary>
+        private static void GuardaCampo(CFTEF transacao, long tipoCampo, string valor)
+        {
+            switch (tipoCampo)
+            {
+                case 100: transacao.modalidadePagamento = valor; break;
+                case 121: transacao.viaCliente = valor; break;
+                case 122: transacao.viaEstabelecimento = valor; break;
+                case 131: transacao.indiceRedeAdquirente = valor; break;
+                case 132: transacao.nomeCartaoAdministradora = valor; break;
+                case 133: transacao.NSU = valor; break;
+                case 134: transacao.NSUOriginal = valor; break;
+                case 135: transacao.codigoAutorizacao = valor; break;
+                case 158: transacao.redeAdquirente = valor; break;
+                case 951: transacao.bandeiraNFCe = valor; break;
+                case 952: transacao.numeroAutorizacaoNFCe = valor; break;
+            }
         }
 
         private string LerEntrada()

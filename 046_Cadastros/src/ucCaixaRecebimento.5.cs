@@ -639,7 +639,7 @@ namespace Cadastros
                             {
                                 CFTEF sitefTransacao = sitef.CFTEF.FirstOrDefault(c => c.id == transacao.id);
                                 if (cancelouTransacao)
-                                    transacao.status = "6";
+                                    sitefTransacao.status = "6";
                                 // The stored statusConfirmacao follows the value sent to the
                                 // client, so 1 only when the whole settlement was confirmed.
                                 sitefTransacao.statusConfirmacao = resposta;

@@ -8,8 +8,11 @@
  *   4. The stand-in authorizer decides from that data: the card number must pass the Luhn check
  *      and the expiry must not be past the fiscal date; otherwise the payment is declined
  *      (return 5 for an invalid card, 6 for an expired one) after a Comando 3 message.
- *   5. Approved: Comando 0 hands back TipoCampo 134 (NSU), 135 (authorisation code), 132 (card
- *      brand), 121 and 122 (customer and store receipts), then a Comando 3 message, then 0.
+ *   5. Approved: Comando 0 hands back, by the TipoCampo codes of the CliSiTef manual, 100 (payment
+ *      modality xxnn: 01 debit, 02 credit, from the function), 133 (SiTef NSU), 134 (host NSU),
+ *      135 (authorisation code), 132 (card brand), 951 and 952 (the NFC-e's card brand code and
+ *      authorisation number), 121 and 122 (customer and store receipts), then a Comando 3
+ *      message, then 0.
  * Continua = -1 cancels (return -2). An approved transaction stays pending until
  * FinalizaFuncaoSiTefInterativo confirms (1) or undoes (0) it for its fiscal receipt.
  * The PIN pad is a plain stand-in: present, messages kept, reads answer at once.
@@ -29,7 +32,7 @@ static struct
 {
     int ativa, passo, funcao, resultado;
     long valorCentavos;
-    char cupom[32], data[16], hora[16], cartao[24], validade[8], nsu[16], autorizacao[16];
+    char cupom[32], data[16], hora[16], cartao[24], validade[8], nsu[16], nsuHost[16], autorizacao[16];
 } tr;
 
 #define MAX_PENDENTES 32
@@ -147,6 +150,18 @@ static int Luhn(const char *numero)
     return soma % 10 == 0;
 }
 
+/* The brand's code in the NFC-e (tBand). */
+static const char *BandeiraNFCe(const char *cartao)
+{
+    if (cartao[0] == '4')
+        return "01";
+    if (cartao[0] == '5')
+        return "02";
+    if (cartao[0] == '3')
+        return "03";
+    return "99";
+}
+
 static const char *Bandeira(const char *cartao)
 {
     if (cartao[0] == '4')
@@ -168,6 +183,7 @@ static void Autorizar(void)
     for (p = base; *p; p++)
         h = (h ^ (unsigned char)*p) * 16777619u;
     snprintf(tr.nsu, sizeof tr.nsu, "%09u", h % 1000000000u);
+    snprintf(tr.nsuHost, sizeof tr.nsuHost, "%09u", (h >> 3) % 1000000000u);
     snprintf(tr.autorizacao, sizeof tr.autorizacao, "%06u", (h >> 7) % 1000000u);
 }
 
@@ -230,7 +246,7 @@ int ContinuaFuncaoSiTefInterativo(int *Comando, long long *TipoCampo, short *Tam
         {
             Autorizar();
             tr.resultado = 0;
-            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 134, tr.nsu);
+            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 100, tr.funcao == 2 ? "0100" : tr.funcao == 1 ? "0000" : "0200");
             tr.passo = 10;
         }
         return CONTINUA;
@@ -239,19 +255,31 @@ int ContinuaFuncaoSiTefInterativo(int *Comando, long long *TipoCampo, short *Tam
         tr.ativa = 0;
         return tr.resultado;
     case 10:
-        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 135, tr.autorizacao);
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 133, tr.nsu);
         return CONTINUA;
     case 11:
-        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 132, Bandeira(tr.cartao));
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 134, tr.nsuHost);
         return CONTINUA;
     case 12:
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 135, tr.autorizacao);
+        return CONTINUA;
     case 13:
-        snprintf(recibo, sizeof recibo, "%s\nLOJA %s TERMINAL %s\n%s ************%s\nVALOR R$ %ld,%02ld\nNSU %s AUT %s\n",
-                 tr.passo == 13 ? "VIA CLIENTE" : "VIA ESTABELECIMENTO", loja, terminal, Bandeira(tr.cartao),
-                 tr.cartao + strlen(tr.cartao) - 4, tr.valorCentavos / 100, tr.valorCentavos % 100, tr.nsu, tr.autorizacao);
-        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, tr.passo == 13 ? 121 : 122, recibo);
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 132, Bandeira(tr.cartao));
         return CONTINUA;
     case 14:
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 951, BandeiraNFCe(tr.cartao));
+        return CONTINUA;
+    case 15:
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 952, tr.autorizacao);
+        return CONTINUA;
+    case 16:
+    case 17:
+        snprintf(recibo, sizeof recibo, "%s\nLOJA %s TERMINAL %s\n%s ************%s\nVALOR R$ %ld,%02ld\nNSU %s AUT %s\n",
+                 tr.passo == 17 ? "VIA CLIENTE" : "VIA ESTABELECIMENTO", loja, terminal, Bandeira(tr.cartao),
+                 tr.cartao + strlen(tr.cartao) - 4, tr.valorCentavos / 100, tr.valorCentavos % 100, tr.nsu, tr.autorizacao);
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, tr.passo == 17 ? 121 : 122, recibo);
+        return CONTINUA;
+    case 18:
     {
         int i;
         for (i = 0; i < MAX_PENDENTES; i++)

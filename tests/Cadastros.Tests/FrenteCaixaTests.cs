@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using BancoDados;
 using BancoDados.Tests;
 using FiscalComum;
@@ -27,6 +28,7 @@ namespace Cadastros.Tests
         private int idBolo;
         private int idForma;
         private int idFormaCartao;
+        private bool comprovanteOferecido;
 
         /// <summary>
         /// A shop in Curitiba with its certificate and NFC-e security code, a walk-in customer, a sale operation that
@@ -202,6 +204,51 @@ namespace Cadastros.Tests
             }));
         }
 
+        /// <summary>
+        /// "Formas de Pagamento": the card's value and the cash typed in the dialog, then the card through TEF: card
+        /// number and expiry typed on the SiTef dialog; the printer the TEF receipt asks for is not chosen.
+        /// </summary>
+        private void PagaComCartao(ucEmissaoNFCe tela, decimal valorCartao, decimal valorDinheiro, string numeroCartao)
+        {
+            mensagens.AddRange(Telas.RespondeMensagens(() =>
+            {
+                using (var operador = new Timer { Interval = 100 })
+                {
+                    bool pagou = false;
+                    operador.Tick += (s, e) =>
+                    {
+                        var formas = Aberta<ucAdicionarFormaPagamentoNFCe>();
+                        if (formas != null && !pagou)
+                        {
+                            pagou = true;
+                            Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idFormaCartao;
+                            Campo<NumericUpDown>(formas, "nuValor").Value = valorCartao;
+                            Campo<Control>(formas, "btnAdicionar").Clica();
+                            Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idForma;
+                            Campo<NumericUpDown>(formas, "nuValor").Value = valorDinheiro;
+                            Campo<Control>(formas, "btnAdicionar").Clica();
+                            Campo<Control>(formas, "btnConfirmar").Clica();
+                            return;
+                        }
+                        var sitef = Application.OpenForms.OfType<FSiTef>().FirstOrDefault();
+                        if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled)
+                        {
+                            string pedido = Campo<Label>(sitef, "lblMensagem").Text;
+                            Campo<TextBox>(sitef, "txtEntrada").Text = pedido.StartsWith("Numero do cartao") ? numeroCartao : DateTime.Today.AddYears(2).ToString("MMyy");
+                            Campo<Control>(sitef, "btnOk").Clica();
+                        }
+                        foreach (var impressora in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Print").ToList())
+                        {
+                            comprovanteOferecido = true;
+                            impressora.Close();
+                        }
+                    };
+                    operador.Start();
+                    Campo<Control>(tela, "btnAdicionarFormasPgto").Clica();
+                }
+            }));
+        }
+
         [Fact]
         public void VendaNoCaixaEmiteNFCeEFechaOCaixaComOsTotais()
         {
@@ -223,39 +270,8 @@ namespace Cadastros.Tests
                 Vende(tela, idBolo, 1);
                 Assert.True(tela.SubtotalCalculado == 24.5m, tela.SubtotalCalculado + ": " + string.Join(" | ", mensagens));
                 // "Formas de Pagamento": 14.50 on the credit card and 20.00 in cash (10.00 change); the receivable is settled
-                // at once, the card through TEF: card number and expiry typed on the SiTef dialog.
-                mensagens.AddRange(Telas.RespondeMensagens(() =>
-                {
-                    using (var operador = new Timer { Interval = 100 })
-                    {
-                        bool pagou = false;
-                        operador.Tick += (s, e) =>
-                        {
-                            var formas = Aberta<ucAdicionarFormaPagamentoNFCe>();
-                            if (formas != null && !pagou)
-                            {
-                                pagou = true;
-                                Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idFormaCartao;
-                                Campo<NumericUpDown>(formas, "nuValor").Value = 14.5m;
-                                Campo<Control>(formas, "btnAdicionar").Clica();
-                                Campo<ComboBox>(formas, "cbFormaPagamento").SelectedValue = idForma;
-                                Campo<NumericUpDown>(formas, "nuValor").Value = 20m;
-                                Campo<Control>(formas, "btnAdicionar").Clica();
-                                Campo<Control>(formas, "btnConfirmar").Clica();
-                                return;
-                            }
-                            var sitef = Application.OpenForms.OfType<FSiTef>().FirstOrDefault();
-                            if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled)
-                            {
-                                string pedido = Campo<Label>(sitef, "lblMensagem").Text;
-                                Campo<TextBox>(sitef, "txtEntrada").Text = pedido.StartsWith("Numero do cartao") ? "4111111111111111" : DateTime.Today.AddYears(2).ToString("MMyy");
-                                Campo<Control>(sitef, "btnOk").Clica();
-                            }
-                        };
-                        operador.Start();
-                        Campo<Control>(tela, "btnAdicionarFormasPgto").Clica();
-                    }
-                }));
+                // at once, the card through TEF.
+                PagaComCartao(tela, 14.5m, 20m, "4111111111111111");
 
                 // The NFC-e is sent in the background: wait for the stand-in's answer.
                 notafiscal nota = null;
@@ -282,11 +298,20 @@ namespace Cadastros.Tests
                     Assert.Equal(1, tef.statusConfirmacao);
                     Assert.Equal(14.5m, tef.valorTotal);
                     Assert.Equal(tef.id, db.CartaoMovimento.Single().idCFTEF);
-                    // The NFC-e's payments as the settlement rewrote them: the card (named by its administrator and product)
-                    // and the cash.
+                    // What the SiTef client handed back: NSU, authorisation, brand and both receipts.
+                    Assert.Matches("^[0-9]{9}$", tef.NSU);
+                    Assert.Matches("^[0-9]{6}$", tef.codigoAutorizacao);
+                    Assert.Equal("VISA", tef.nomeCartaoAdministradora);
+                    Assert.Contains("NSU " + tef.NSU, tef.viaCliente);
+                    Assert.Contains("VIA ESTABELECIMENTO", tef.viaEstabelecimento);
+                    Assert.True(comprovanteOferecido);
+                    // The NFC-e's payments as the settlement rewrote them: the credit card by TEF with its authorisation,
+                    // and the cash; the card line goes to SEFAZ with its card group.
                     var pagamentos = db.NFCeFormaPagamento.Where(f => f.idNotaFiscal == nota.id).ToList();
-                    Assert.Contains(pagamentos, f => f.descricaoFormaPagamento == "VISA - VISA CREDITO" && f.valorInformado == 14.5m);
+                    Assert.Contains(pagamentos, f => f.formaPagamento == "03" && f.valorInformado == 14.5m && f.numeroAutorizacao == tef.codigoAutorizacao);
                     Assert.Contains(pagamentos, f => f.formaPagamento == "01");
+                    var cartaoEnviado = sefaz.Recebidos.Descendants().Single(e => e.Name.LocalName == "detPag" && e.Elements().Any(t => t.Name.LocalName == "tPag" && t.Value == "03"));
+                    Assert.Equal(tef.codigoAutorizacao, cartaoEnviado.Descendants().Single(e => e.Name.LocalName == "cAut").Value);
                 }
 
                 // Closing the register: the cash composition is what the sale left in the drawer (20.00 less the change),
@@ -316,6 +341,43 @@ namespace Cadastros.Tests
                     Assert.NotNull(caixa.dataFechamento);
                     Assert.Equal(10m, caixa.composicaoFechamentoDinheiro);
                     Assert.Equal(10m, caixa.contagemFechamentoDinheiro);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// A card the SiTef client declines (a mistyped number): nothing is settled, the receivable stays open, and the
+        /// TEF row is marked undone (status 6).
+        /// </summary>
+        [Fact]
+        public void CartaoNegadoNoTefDeixaAVendaEmAbertoComATransacaoDesfeita()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idCafe, 2);
+                PagaComCartao(tela, 5m, 7m, "4111111111111112");
+
+                // The NFC-e is still sent in the background: wait for the stand-in's answer.
+                notafiscal nota = null;
+                for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        nota = db.notafiscal.FirstOrDefault();
+                }
+                using (var db = new ZalroLixEntities())
+                {
+                    var tef = db.CFTEF.Single();
+                    Assert.True(tef.status == "6", tef.status + ": " + string.Join(" | ", mensagens));
+                    Assert.Equal(0, tef.statusConfirmacao);
+                    Assert.Equal(12m, db.Fatura.Single().saldo);
                 }
                 Desloga();
             }
