@@ -1574,8 +1574,10 @@ namespace Cadastros
 
                             ucCaixaRecebimento ssfo = new ucCaixaRecebimento(dadosLiq, modelo, false, false, valorPassarTela, numerariosBaixa);
                             ssfo.idNotaFiscal = nf.id;
+                            // tbDinheiro holds the sum of every payment line; when the lines were handed
+                            // on (numerariosBaixa) each tender is already in its row, cash included.
                             if (faturaNFCe.FormaPagamento.idnLiquidacaoAutomaticaNFCe.GetValueOrDefault())
-                                ssfo.liquidarFaturaEmDinheiro("Liquidação Automática NFCe", tbDinheiro.Value > dadLiq.ValorLiquidar ? tbDinheiro.Value : 0);
+                                ssfo.liquidarFaturaEmDinheiro("Liquidação Automática NFCe", tbDinheiro.Value > dadLiq.ValorLiquidar && !numerariosBaixa.Any() ? tbDinheiro.Value : 0);
                             else
                             {
                                 Form frm = Funcoes.exibeUserControl(ssfo);

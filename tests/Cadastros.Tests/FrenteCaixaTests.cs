@@ -310,10 +310,11 @@ namespace Cadastros.Tests
                     Assert.Contains("VIA ESTABELECIMENTO", tef.viaEstabelecimento);
                     Assert.True(comprovanteOferecido);
                     // The NFC-e's payments as the settlement rewrote them: the credit card by TEF with its authorisation,
-                    // and the cash; the card line goes to SEFAZ with its card group.
+                    // and the cash as tendered (20.00, 10.00 change); the card line goes to SEFAZ with its card group.
                     var pagamentos = db.NFCeFormaPagamento.Where(f => f.idNotaFiscal == nota.id).ToList();
                     Assert.Contains(pagamentos, f => f.formaPagamento == "03" && f.valorInformado == 14.5m && f.numeroAutorizacao == tef.codigoAutorizacao);
-                    Assert.Contains(pagamentos, f => f.formaPagamento == "01");
+                    Assert.Contains(pagamentos, f => f.formaPagamento == "01" && f.valorInformado == 20m && f.troco == 10m);
+                    Assert.Equal("10.00", sefaz.Recebidos.Descendants().Single(e => e.Name.LocalName == "vTroco").Value);
                     var cartaoEnviado = sefaz.Recebidos.Descendants().Single(e => e.Name.LocalName == "detPag" && e.Elements().Any(t => t.Name.LocalName == "tPag" && t.Value == "03"));
                     Assert.Equal(tef.codigoAutorizacao, cartaoEnviado.Descendants().Single(e => e.Name.LocalName == "cAut").Value);
                 }
