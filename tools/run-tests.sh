@@ -22,17 +22,42 @@ command -v xvfb-run > /dev/null && xvfb="xvfb-run -a -s -screen\ 0\ 1280x1024x24
 falhou=0
 for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     nome=$(basename "$dll" .dll)
-    # Mono sometimes hangs a runner after its last test (a timer thread aborted while the test domain unloads, seen with
-    # clGNRE.Tests and clEnvioEmail.Tests): after 45 minutes it is stopped (Cadastros.Tests alone runs about 20). It can also crash while the test domain
-    # unloads ("double fault", seen with clDominio.Tests) before the results are written: with no results, it runs once more.
+    saida="$resultados/$nome.out"
+    # Mono sometimes hangs a runner after its last test (the timer thread aborted while the test domain unloads, seen with
+    # clNFSe.Tests, clGNRE.Tests and clEnvioEmail.Tests): 2 minutes after it printed "Finished" it is stopped; any runner
+    # is stopped after 45 minutes (Cadastros.Tests alone runs about 20). It can also crash while the test domain unloads
+    # ("double fault", seen with clDominio.Tests) before the results are written. A runner that wrote no results but
+    # finished its assembly is counted from its per-test lines (-verbose); one that did not finish it runs once more.
     # Mono can also abort or crash while shutting down after the results are written: then the results decide.
     for tentativa in 1 2; do
-        eval timeout -k 10 2700 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -xml "\"$resultados/$nome.xml\""
+        eval timeout -k 10 2700 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"
+        runner=$!
+        fim=""
+        while kill -0 $runner 2> /dev/null; do
+            sleep 1
+            [ -z "$fim" ] && grep -q "^ *Finished: *$nome\$" "$saida" && fim=$SECONDS
+            if [ -n "$fim" ] && [ $((SECONDS - fim)) -ge 120 ]; then
+                echo "$nome: the runner was stopped 2 minutes after its last test"
+                kill -- -$runner
+                sleep 10
+                kill -KILL -- -$runner 2> /dev/null
+                break
+            fi
+        done
+        wait $runner
         rc=$?
+        grep -v '\[STARTING\]$\|\[FINISHED\] Time: ' "$saida"
         [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 45 minutes"
-        [ $rc -eq 124 ] || [ $rc -eq 137 ] && [ -s "$resultados/$nome.xml" ] && rc=0
         [ -s "$resultados/$nome.xml" ] && break
         echo "$nome: the runner ended with no results (exit $rc)"
+        if grep -q "^ *Finished: *$nome\$" "$saida"; then
+            testes=$(grep -c '\[FINISHED\] Time: ' "$saida")
+            falhas=$(grep -c '\[FAIL\]$\|^ *\[FATAL ERROR\]\|^ *\[Test .*Failure (' "$saida")
+            pulados=$(grep -c '\[SKIP\]$' "$saida")
+            echo "$nome: counted from its output: $testes tests, $falhas failed, $pulados skipped"
+            echo "<assemblies><assembly passed=\"$((testes - falhas - pulados))\" failed=\"$falhas\" skipped=\"$pulados\"/></assemblies>" > "$resultados/$nome.xml"
+            break
+        fi
     done
     [ $rc -gt 1 ] && [ -s "$resultados/$nome.xml" ] && rc=0
     [ $rc -eq 0 ] || falhou=1
