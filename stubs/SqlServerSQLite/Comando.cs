@@ -71,6 +71,13 @@ namespace SqlServerSQLite
                     valor = hora.ToString("c");
                     tipo = DbType.String;
                 }
+                else if (valor is decimal numero)
+                {
+                    // System.Data.SQLite binds a decimal as text, and SQLite compares a text parameter with a number (@p = 0,
+                    // @p > 0) as text; SQL Server compares them as numbers, so a decimal is bound as a number.
+                    valor = (double)numero;
+                    tipo = DbType.Double;
+                }
                 var sqlite = new SQLiteParameter(NomeParametro(p.ParameterName), tipo) { Value = valor, Direction = p.Direction };
                 interno.Parameters.Add(sqlite);
             }

@@ -93,6 +93,23 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void ParametroDecimalComparaComoNumero()
+        {
+            // ucConsTransacoesTEF's filter: a value of 0 switches it off, as SQL Server compares the parameter as a number.
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                foreach (var valor in new[] { 62.30m, 50.00m, 50.00m })
+                    db.CFTEF.AddObject(new CFTEF { valorTotal = valor, dataTransacao = DateTime.Now });
+                db.SaveChanges();
+                decimal zero = 0, informado = 62.30m;
+                Assert.Equal(3, db.CFTEF.Count(t => t.valorTotal == zero || zero == 0));
+                Assert.Equal(1, db.CFTEF.Count(t => t.valorTotal == informado || informado == 0));
+                Assert.Equal(0, db.CFTEF.Count(t => zero > 0));
+            }
+        }
+
+        [Fact]
         public void HorariosGravamEVoltamComoTimeSpan()
         {
             using (new BancoTeste())
