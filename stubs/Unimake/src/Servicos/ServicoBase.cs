@@ -105,10 +105,14 @@ namespace Unimake.Business.DFe.Servicos
             elementoInf.ParentNode.InsertAfter(supl, elementoInf);
         }
 
-        /// <summary>Address of the QR-code page for the document type, from App.config ("UnimakeDFe.&lt;TipoDFe&gt;.QrCode"); null when not set.</summary>
+        /// <summary>
+        /// Address of the QR-code page for the document type, from App.config ("UnimakeDFe.&lt;TipoDFe&gt;.QrCode"), else the services'
+        /// address ("UnimakeDFe.Url"): the library writes the QR-code group whenever the document needs it. Null when neither is set.
+        /// </summary>
         protected string EnderecoConsultaQrCode(string sufixo = "QrCode")
         {
-            return System.Configuration.ConfigurationManager.AppSettings["UnimakeDFe." + Configuracao.TipoDFe + "." + sufixo];
+            var configuracao = System.Configuration.ConfigurationManager.AppSettings;
+            return configuracao["UnimakeDFe." + Configuracao.TipoDFe + "." + sufixo] ?? (sufixo == "QrCode" ? configuracao["UnimakeDFe.Url"] : null);
         }
 
         protected void Enviar(string url, HttpContent conteudo)
