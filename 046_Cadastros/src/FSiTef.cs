@@ -132,6 +132,8 @@ namespace Cadastros
             switch (tipoCampo)
             {
                 case 100: transacao.modalidadePagamento = valor; break;
+                case 106: transacao.codigoCarteiraDigital = valor; break;
+                case 107: transacao.nomeCarteiraDigital = valor; break;
                 case 121: transacao.viaCliente = valor; break;
                 case 122: transacao.viaEstabelecimento = valor; break;
                 case 131: transacao.indiceRedeAdquirente = valor; break;

@@ -13,6 +13,11 @@
  *      135 (authorisation code), 132 (card brand), 951 and 952 (the NFC-e's card brand code and
  *      authorisation number), 121 and 122 (customer and store receipts), then a Comando 3
  *      message, then 0.
+ * Function 122 (PIX sale) reads no card: a Comando 1 message shows the value to be paid, the payment is
+ * approved and Comando 0 hands back 100 (modality 99nn, other), 133, 134, 135, 106 and 107 (the digital
+ * wallet's code and name), 121 and 122, then a Comando 3 message, then 0.
+ * Function 110 (management) offers in a Comando 21 menu what the stand-in can do from what it holds:
+ * "1" reprints the last approved transaction's receipts (121 and 122 handed back again), then returns 0.
  * Continua = -1 cancels (return -2). An approved transaction stays pending until
  * FinalizaFuncaoSiTefInterativo confirms (1) or undoes (0) it for its fiscal receipt.
  * The PIN pad is a plain stand-in: present, messages kept, reads answer at once.
@@ -39,6 +44,8 @@ static struct
 static struct { char cupom[32], data[16], nsu[16]; int usado; } pendentes[MAX_PENDENTES];
 
 static char mensagemPinPad[64], mensagemPermanente[64];
+/* The receipts of the last approved transaction, for the reprint of function 110. */
+static char ultimaViaCliente[512], ultimaViaEstabelecimento[512];
 
 static char *copia(const char *s)
 {
@@ -114,13 +121,13 @@ int IniciaFuncaoSiTefInterativo(int Funcao, const char *Valor, const char *Cupom
         return -1;
     if (tr.ativa)
         return -12;
-    if (Funcao < 0 || Funcao > 3 || CupomFiscal == NULL || DataFiscal == NULL || strlen(DataFiscal) != 8)
+    if (((Funcao < 0 || Funcao > 3) && Funcao != 110 && Funcao != 122) || CupomFiscal == NULL || DataFiscal == NULL || strlen(DataFiscal) != 8)
         return -20;
     memset(&tr, 0, sizeof tr);
     tr.ativa = 1;
     tr.funcao = Funcao;
     tr.valorCentavos = Valor ? LerValor(Valor) : 0;
-    if (tr.valorCentavos <= 0)
+    if (tr.valorCentavos <= 0 && Funcao != 110)
     {
         tr.ativa = 0;
         return -20;
@@ -211,7 +218,21 @@ int ContinuaFuncaoSiTefInterativo(int *Comando, long long *TipoCampo, short *Tam
     switch (tr.passo++)
     {
     case 0:
-        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 1, -1, "Insira ou passe o cartao");
+        if (tr.funcao == 122)
+        {
+            snprintf(recibo, sizeof recibo, "Pagamento PIX de R$ %ld,%02ld", tr.valorCentavos / 100, tr.valorCentavos % 100);
+            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 1, -1, recibo);
+            tr.passo = 20;
+        }
+        else if (tr.funcao == 110)
+        {
+            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 21, -1, "1:Reimpressao do ultimo comprovante;");
+            *TamMinimo = 1;
+            *TamMaximo = 1;
+            tr.passo = 30;
+        }
+        else
+            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 1, -1, "Insira ou passe o cartao");
         return CONTINUA;
     case 1:
         Entregar(Comando, TipoCampo, Buffer, TamBuffer, 30, 512, "Numero do cartao");
@@ -262,6 +283,8 @@ int ContinuaFuncaoSiTefInterativo(int *Comando, long long *TipoCampo, short *Tam
         return CONTINUA;
     case 12:
         Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 135, tr.autorizacao);
+        if (tr.funcao == 122)
+            tr.passo = 21;
         return CONTINUA;
     case 13:
         Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 132, Bandeira(tr.cartao));
@@ -274,9 +297,11 @@ int ContinuaFuncaoSiTefInterativo(int *Comando, long long *TipoCampo, short *Tam
         return CONTINUA;
     case 16:
     case 17:
-        snprintf(recibo, sizeof recibo, "%s\nLOJA %s TERMINAL %s\n%s ************%s\nVALOR R$ %ld,%02ld\nNSU %s AUT %s\n",
-                 tr.passo == 17 ? "VIA CLIENTE" : "VIA ESTABELECIMENTO", loja, terminal, Bandeira(tr.cartao),
-                 tr.cartao + strlen(tr.cartao) - 4, tr.valorCentavos / 100, tr.valorCentavos % 100, tr.nsu, tr.autorizacao);
+        snprintf(recibo, sizeof recibo, "%s\nLOJA %s TERMINAL %s\n%s%s%s\nVALOR R$ %ld,%02ld\nNSU %s AUT %s\n",
+                 tr.passo == 17 ? "VIA CLIENTE" : "VIA ESTABELECIMENTO", loja, terminal, tr.funcao == 122 ? "PIX" : Bandeira(tr.cartao),
+                 tr.funcao == 122 ? "" : " ************", tr.funcao == 122 ? "" : tr.cartao + strlen(tr.cartao) - 4,
+                 tr.valorCentavos / 100, tr.valorCentavos % 100, tr.nsu, tr.autorizacao);
+        texto(tr.passo == 17 ? ultimaViaCliente : ultimaViaEstabelecimento, sizeof ultimaViaCliente, recibo);
         Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, tr.passo == 17 ? 121 : 122, recibo);
         return CONTINUA;
     case 18:
@@ -294,6 +319,42 @@ int ContinuaFuncaoSiTefInterativo(int *Comando, long long *TipoCampo, short *Tam
         Entregar(Comando, TipoCampo, Buffer, TamBuffer, 3, -1, "Transacao aprovada");
         return CONTINUA;
     }
+    case 20:
+        Autorizar();
+        tr.resultado = 0;
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 100, "9900");
+        tr.passo = 10;
+        return CONTINUA;
+    case 21:
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 106, "PIX");
+        return CONTINUA;
+    case 22:
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 107, "PIX");
+        tr.passo = 16;
+        return CONTINUA;
+    case 30:
+        if (strcmp(Buffer, "1") != 0)
+        {
+            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 21, -1, "1:Reimpressao do ultimo comprovante;");
+            *TamMinimo = 1;
+            *TamMaximo = 1;
+            tr.passo = 30;
+        }
+        else if (ultimaViaCliente[0] == '\0')
+        {
+            tr.resultado = -100;
+            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 3, -1, "Nao ha comprovante para reimprimir");
+            tr.passo = 33;
+        }
+        else
+            Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 121, ultimaViaCliente);
+        return CONTINUA;
+    case 31:
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 0, 122, ultimaViaEstabelecimento);
+        return CONTINUA;
+    case 32:
+        Entregar(Comando, TipoCampo, Buffer, TamBuffer, 3, -1, "Reimpressao concluida");
+        return CONTINUA;
     default:
         tr.ativa = 0;
         return tr.resultado;

@@ -429,6 +429,110 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A sale paid by PIX through SiTef (the tender's card product is of type PIX): no card is typed, the digital wallet
+        /// comes back with the approval, the card movement is marked PIX (tipoCartaoTEF 3) and the receivable is settled.
+        /// </summary>
+        [Fact]
+        public void VendaNoPixPeloTefGuardaACarteiraDigital()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.CartaoProdutos.Single().idnTipoCartao = "PIX";
+                    db.SaveChanges();
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idBolo, 1);
+                PagaComCartao(tela, 12.5m, 0m, null);
+
+                var nota = EsperaNota();
+                Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " " + nota?.nfeMotivo + ": " + string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                {
+                    var tef = db.CFTEF.Single();
+                    Assert.True(tef.status == "0" && tef.statusConfirmacao == 1, tef.status + ": " + string.Join(" | ", mensagens));
+                    Assert.False(string.IsNullOrEmpty(tef.codigoCarteiraDigital));
+                    // The card movement taken as PIX (tipoCartaoTEF 3, its codigoAutorizacaoPIX, both kept in memory only): the
+                    // NFC-e's payment is PIX (17) and its idPix is the authorisation.
+                    Assert.Equal("17", db.NFCeFormaPagamento.Single(f => f.idNotaFiscal == nota.id).formaPagamento);
+                    Assert.Equal(tef.codigoAutorizacao, db.cteObservacoesContribuinte.Single(o => o.identificacaoCampo == "idPix").observacao);
+                    Assert.Equal(0m, db.Fatura.Single().saldo);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>The NFC-e, once the SEFAZ stand-in answered it in the background.</summary>
+        private static notafiscal EsperaNota()
+        {
+            notafiscal nota = null;
+            for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+                using (var db = new ZalroLixEntities())
+                    nota = db.notafiscal.FirstOrDefault();
+            }
+            return nota;
+        }
+
+        /// <summary>
+        /// After a card sale, "Transação Gerencial": the SiTef menu offers the reprint and the option typed hands back the
+        /// receipts of that sale, kept in an approved row of the function 110.
+        /// </summary>
+        [Fact]
+        public void TransacaoGerencialReimprimeOsComprovantesDaUltimaVenda()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idCafe, 1);
+                PagaComCartao(tela, 6m, 0m, "4111111111111111");
+                Assert.Equal(100, EsperaNota()?.nfeCstat);
+
+                // "Transações TEF", opened by its name as a menu item does: "Transação Gerencial", the reprint option typed.
+                var menus = new List<string>();
+                var consulta = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucConsTransacoesTEF, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+                using (var janela = Funcoes.exibeUserControl(consulta, false, false, false, "Transações TEF"))
+                using (var operador = new Timer { Interval = 100 })
+                {
+                    janela.Show();
+                    operador.Tick += (s, e) =>
+                    {
+                        var sitef = Application.OpenForms.OfType<FSiTef>().FirstOrDefault();
+                        if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled)
+                        {
+                            menus.Add(Campo<Label>(sitef, "lblMensagem").Text);
+                            Campo<TextBox>(sitef, "txtEntrada").Text = "1";
+                            Campo<Control>(sitef, "btnOk").Clica();
+                        }
+                    };
+                    operador.Start();
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(consulta, "btnTransacaoGerencial").Clica()));
+                }
+                Assert.True(menus.Count == 1 && menus[0].Contains("1:Reimpressao"), string.Join(" | ", menus.Concat(mensagens)));
+                using (var db = new ZalroLixEntities())
+                {
+                    var venda = db.CFTEF.Single(t => t.comando == "3");
+                    var gerencial = db.CFTEF.Single(t => t.comando == "110");
+                    Assert.Equal("0", gerencial.status);
+                    Assert.Equal(venda.viaCliente, gerencial.viaCliente);
+                    Assert.Equal(venda.viaEstabelecimento, gerencial.viaEstabelecimento);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
         /// The HTML point of sale (ucFrenteCaixa, opened by its name as the menu table names it): two items, 30.00 in
         /// cash typed in its cash box, "Finalizar": the NFC-e it writes goes to the SEFAZ stand-in and is authorised,
         /// and the receivable is settled into the open register.
