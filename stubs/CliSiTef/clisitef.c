@@ -17,7 +17,8 @@
  * approved and Comando 0 hands back 100 (modality 99nn, other), 133, 134, 135, 106 and 107 (the digital
  * wallet's code and name), 121 and 122, then a Comando 3 message, then 0.
  * Function 110 (management) offers in a Comando 21 menu what the stand-in can do from what it holds:
- * "1" reprints the last approved transaction's receipts (121 and 122 handed back again), then returns 0.
+ * "1" reprints the last approved transaction's receipts (121 and 122 handed back again), then returns 0;
+ * another entry shows the menu again, and with no approved transaction held it returns -100.
  * Continua = -1 cancels (return -2). An approved transaction stays pending until
  * FinalizaFuncaoSiTefInterativo confirms (1) or undoes (0) it for its fiscal receipt.
  * The PIN pad is a plain stand-in: present, messages kept, reads answer at once.
