@@ -894,8 +894,9 @@ namespace Cadastros
             if (cMsg.Length != 0)
             {
                 // Keyboard and mouse input are released before the dialog. Otherwise the operator
-                // could not dismiss the message while input is blocked.
-                NativeMethods.BlockInput(false);
+                // could not dismiss the message while input is blocked. Only Windows has BlockInput.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    NativeMethods.BlockInput(false);
                 MessageBox.Show(cMsg, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 erroStatus = true;
             }
