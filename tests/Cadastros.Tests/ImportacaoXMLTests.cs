@@ -89,5 +89,62 @@ namespace Cadastros.Tests
                 janela.Close();
             }
         }
+
+        /// <summary>
+        /// An NF-e in the TXT layout whose item has the ICMS shared between states (record N10a, ICMSPart), chosen on
+        /// ucImportarTXT and loaded: the item keeps its CST, rates and values.
+        /// </summary>
+        [Fact]
+        public void ItemComIcmsPartilhadoDoTxtChegaComCstEValores()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    db.emitente.AddObject(emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "9012345678", "RUA A", 100, "CENTRO", "80000000", 1, "4133334444", Guid.NewGuid()));
+                    var operador = new Operador { nome = "ADMINISTRADOR", idnAdministrador = true };
+                    db.Operador.AddObject(operador);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                }
+                string arquivo = Path.Combine(Path.GetTempPath(), "nfe-" + Guid.NewGuid().ToString("N") + ".txt");
+                File.WriteAllText(arquivo, "NOTAFISCAL|1|\nA|4.00|NFe41261212345678000195550010000001231000001234|\n" +
+                    "B|41|00000123|VENDA|55|1|123|2026-12-16T10:00:00-03:00||1|2|4106902|1|1|4|1|1|1|0|0|1.0|||\n" +
+                    "C|EMPRESA TESTE LTDA|EMPRESA TESTE|9012345678|||||3|\nC02|12345678000195|\n" +
+                    "E|CLIENTE SP LTDA|1|110042490114||||\nE02|99888777000166|\nE05|RUA B|200||CENTRO|3550308|SAO PAULO|SP|01001000|1058|BRASIL||\n" +
+                    "H|1||\nI|P1||PRODUTO UM|73181500||||6102|UN|1.0000|100.0000000000|100.00||UN|1.0000|100.0000000000|||||1|||\n" +
+                    "M|\nN|\nN10a|0|10|3|100.00||12.00|12.00|4||||18.00|3.60||||100.00|SP|\n");
+                // The program's culture (Program.Main), in which the screen reads the file's numbers.
+                var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+                var tela = new ucImportarTXT();
+                Form janela = Funcoes.exibeUserControl(tela, true, true, false);
+                janela.Show();
+                object Campo(string nome) => typeof(ucImportarTXT).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                ((OpenFileDialog)Campo("openFileDialog1")).FileName = arquivo;
+                // The file chosen in the dialog, which is closed keeping it.
+                Telas.RespondeMensagens(() =>
+                {
+                    using (var fechar = new Timer { Interval = 100 })
+                    {
+                        fechar.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList()) f.Close(); };
+                        fechar.Start();
+                        ((DevExpress.XtraEditors.SimpleButton)Campo("simpleButton3")).PerformClick();
+                    }
+                    typeof(ucImportarTXT).GetMethod("gvArquivos_RowClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, null });
+                });
+
+                var item = ((BindingSource)Campo("bsProdutos")).Cast<clNFe3.infNFe.det.prod>().Single();
+                Assert.Equal("10", item.cstCsosn);
+                Assert.Equal(12m, item.aliqICMS);
+                Assert.Equal(12m, item.valorICMS);
+                Assert.Equal(18m, item.aliqICMSST);
+                Assert.Equal(3.6m, item.valorIcmsST);
+                janela.Close();
+                File.Delete(arquivo);
+                ConfiguracaoOperador.OperadorLogado = null;
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
     }
 }

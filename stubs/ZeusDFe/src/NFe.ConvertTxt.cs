@@ -41,6 +41,7 @@ namespace NFe.ConvertTxt
             "N08|det/imposto/ICMS/ICMS60|orig|CST|vBCSTRet|pST|vICMSSubstituto|vICMSSTRet|vBCFCPSTRet|pFCPSTRet|vFCPSTRet|pRedBCEfet|vBCEfet|pICMSEfet|vICMSEfet",
             "N09|det/imposto/ICMS/ICMS70|orig|CST|modBC|pRedBC|vBC|pICMS|vICMS|vBCFCP|pFCP|vFCP|modBCST|pMVAST|pRedBCST|vBCST|pICMSST|vICMSST|vBCFCPST|pFCPST|vFCPST|vICMSDeson|motDesICMS",
             "N10|det/imposto/ICMS/ICMS90|orig|CST|modBC|vBC|pRedBC|pICMS|vICMS|vBCFCP|pFCP|vFCP|modBCST|pMVAST|pRedBCST|vBCST|pICMSST|vICMSST|vBCFCPST|pFCPST|vFCPST|vICMSDeson|motDesICMS",
+            "N10a|det/imposto/ICMS/ICMSPart|orig|CST|modBC|vBC|pRedBC|pICMS|vICMS|modBCST|pMVAST|pRedBCST|vBCST|pICMSST|vICMSST|vBCFCPST|pFCPST|vFCPST|pBCOp|UFST",
             "N10c|det/imposto/ICMS/ICMSSN101|orig|CSOSN|pCredSN|vCredICMSSN",
             "N10d|det/imposto/ICMS/ICMSSN102|orig|CSOSN",
             "N10e|det/imposto/ICMS/ICMSSN201|orig|CSOSN|modBCST|pMVAST|pRedBCST|vBCST|pICMSST|vICMSST|vBCFCPST|pFCPST|vFCPST|pCredSN|vCredICMSSN",
