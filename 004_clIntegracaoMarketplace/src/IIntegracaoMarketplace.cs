@@ -13,7 +13,7 @@ namespace clIntegracaoMarketplace
     /// </summary>
     public interface IIntegracaoMarketplace
     {
-        /// <summary>Identificador da plataforma ("ML", "Shopee", "Amazon", "Shein").</summary>
+        /// <summary>Identificador da plataforma ("Mercado Livre", "Shopee", "Amazon", "Shein").</summary>
         string Plataforma { get; }
 
         /// <summary>

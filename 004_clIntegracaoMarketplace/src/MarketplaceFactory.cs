@@ -16,7 +16,8 @@ namespace clIntegracaoMarketplace
         internal static bool EhMercadoLivre(string plataforma)
         {
             return string.Equals(plataforma, "ML", StringComparison.OrdinalIgnoreCase)
-                || string.Equals(plataforma, "MercadoLivre", StringComparison.OrdinalIgnoreCase);
+                || string.Equals(plataforma, "MercadoLivre", StringComparison.OrdinalIgnoreCase)
+                || string.Equals(plataforma, "Mercado Livre", StringComparison.OrdinalIgnoreCase);
         }
     }
 }

@@ -155,7 +155,7 @@ namespace clIntegracaoML
             var venda = db.MarketplaceVenda.First(v => v.id == idMarketplaceVenda);
             venda.idNotaFiscal = idNotaFiscal;
             venda.confiancaMatch = confianca;
-            venda.statusConciliacao = "Vinculada";
+            venda.statusConciliacao = "Casada";
             venda.dataAtualizacao = DateTime.Now;
             db.SaveChanges();
         }

@@ -16,7 +16,7 @@ namespace Cadastros
         {
             InitializeComponent();
             this.gratuito = gratuito;
-            cbTipoChavePix.Items.AddRange(new object[] { "", "CPF", "CNPJ", "Email", "Telefone", "Aleatoria" });
+            cbTipoChavePix.Items.AddRange(new object[] { "", "CpfOuCnpj", "Email", "TelefoneCelular", "ChaveAleatoria" });
             dtData.Value = DateTime.Today;
             // only a free operation names where the money goes
             foreach (Control c in new Control[] { tbCodigoCompensacao, tbAgencia, tbConta, cbTipoChavePix, tbChavePix })

@@ -101,7 +101,7 @@ namespace Cadastros
             this.cbTipoCartao.Name = "cbTipoCartao";
             this.cbTipoCartao.Size = new System.Drawing.Size(130, 21);
             this.cbTipoCartao.TabIndex = 7;
-            this.cbTipoCartao.Properties.Items.AddRange(new object[] { "C", "D" });
+            this.cbTipoCartao.Properties.Items.AddRange(new object[] { "Crédito", "Débito", "Voucher", "PIX" });
             this.panel1.Size = new System.Drawing.Size(600, 234);
             this.button1.Click += new System.EventHandler(this.button1_Click);
             this.Name = "ucCadCartaoProdutoAdministradora";

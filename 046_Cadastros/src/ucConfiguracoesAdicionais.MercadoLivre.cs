@@ -142,7 +142,7 @@ namespace Cadastros
             {
                 int idEmitente = Convert.ToInt32(luEcommerceMLEmitente.EditValue);
                 using (ZalroLixEntities db = new ZalroLixEntities())
-                    config = db.emitenteIntegracaoEcommerce.FirstOrDefault(c => c.idEmitente == idEmitente && c.plataforma == "ML");
+                    config = db.emitenteIntegracaoEcommerce.FirstOrDefault(c => c.idEmitente == idEmitente && c.plataforma == "Mercado Livre");
             }
             exibirConfiguracaoML(config);
         }
@@ -189,7 +189,7 @@ namespace Cadastros
             emitenteIntegracaoEcommerce config = configuracaoMLSelecionada(db);
             if (config == null)
             {
-                config = new emitenteIntegracaoEcommerce { idEmitente = Convert.ToInt32(luEcommerceMLEmitente.EditValue), plataforma = "ML", dataCadastro = DateTime.Now, idnAtivo = true };
+                config = new emitenteIntegracaoEcommerce { idEmitente = Convert.ToInt32(luEcommerceMLEmitente.EditValue), plataforma = "Mercado Livre", dataCadastro = DateTime.Now, idnAtivo = true };
                 db.emitenteIntegracaoEcommerce.AddObject(config);
             }
             config.ecommerceAppID = teEcommerceMLAppIDEmitente.Text.Trim();

@@ -437,7 +437,8 @@ namespace Cadastros
             "1 - KG",
             "2 - KG G (quilograma bruto)",
             "3 - Litros",
-            "4 - M3"});
+            "4 - TI",
+            "5 - Unidades"});
             this.cbUnMedidaPerigosa.Size = new System.Drawing.Size(180, 20);
             this.cbUnMedidaPerigosa.TabIndex = 3;
             this.simpleButton41.Location = new System.Drawing.Point(740, 9);

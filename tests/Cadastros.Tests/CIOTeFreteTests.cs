@@ -110,6 +110,50 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A payment added on the consult screen to a free ("Gratuito") e-Frete operation, by Pix with the key type CPF/CNPJ
+        /// and a CNPJ as key: e-Frete takes it with that key type and the payment is stored with it.
+        /// </summary>
+        [Fact]
+        public void PagamentoPixPorCpfCnpjDeOperacaoGratuitaEnviadoEGravado()
+        {
+            using (new BancoTeste())
+            using (var efrete = new EFreteLocal())
+            {
+                int[] ids = Prepara();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.mdfeCIOT.AddObject(new mdfeCIOT { idFilial = ids[0], idContratado = ids[1], plataformaIntegracao = "eFrete", meioPagamento = "Gratuito",
+                        estadoCiot = "EmViagem", codigoIdentificacaoOperacao = "123456780001", dataGeracao = DateTime.Now });
+                    db.SaveChanges();
+                }
+                efrete.ciotPorOperacaoCliente["1"] = "123456780001";
+                var tela = new ucConsCIOT();
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Consulta de CIOT"))
+                {
+                    janela.Show();
+                    Telas.Controle<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                    var vista = (DevExpress.XtraGrid.Views.Grid.GridView)Telas.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcOperacoesFrete").MainView;
+                    vista.FocusedRowHandle = 0;
+                    vista.SelectRow(0);
+                    var mensagens = CIOTTests.Dialogo<ucAdicionarCIOTPagamento>(d =>
+                    {
+                        ((NumericUpDown)d.Controls.Find("nuValor", true).Single()).Value = 1500m;
+                        ((ComboBox)d.Controls.Find("cbTipoChavePix", true).Single()).SelectedIndex = 1;
+                        ((TextBox)d.Controls.Find("tbChavePix", true).Single()).Text = "11222333000181";
+                        ((Button)d.Controls.Find("btnConfirmar", true).Single()).PerformClick();
+                    }, () => ((DevExpress.XtraBars.BarButtonItem)typeof(ucConsCIOT).GetField("btnAdicionarPagamento", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tela)).PerformClick(), () => true);
+
+                    var pagamento = new ZalroLixEntities().mdfeCIOTPagamento.SingleOrDefault();
+                    Assert.True(pagamento?.tipoChavePix == "CpfOuCnpj", string.Join(" | ", mensagens));
+                    Assert.Equal("11222333000181", pagamento.chavePix);
+                    Assert.Equal("CpfOuCnpj", efrete.UltimaRequisicao.Descendants().Single(e => e.Name.LocalName == "TipoChavePix").Value);
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>
         /// The branch with its RNTRC and e-Frete user, the carrier (owner and driver, with CNH), the contracting
         /// industry, two towns, a truck of the carrier, the lookups and the logged operator. Returns the ids: branch,
         /// carrier, industry, origin, destination, truck.

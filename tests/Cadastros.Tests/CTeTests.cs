@@ -39,6 +39,32 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A CT-e by air carrying a dangerous product in units: ONU number, total quantity and volumes typed on the
+        /// dangerous-products tab with the unit "5" of its list; the CT-e goes to SEFAZ with uniAP 5.
+        /// </summary>
+        [Fact]
+        public void ProdutoPerigosoEmUnidadesVaiComUniAP5()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                EmiteNaTela(tela =>
+                {
+                    Mostrar(Campo<ComboBox>(tela, "cbTipoModal")).SelectedValue = "02";
+                    Mostrar(Campo<DevExpress.XtraEditors.LookUpEdit>(tela, "lueClasseTipoTarifaAereo")).EditValue = "G";
+                    Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seValorTarifaAereo").Value = 350m;
+                    Mostrar(Campo<Control>(tela, "tbPeriNumeroONU")).Text = "1203";
+                    Campo<Control>(tela, "tbPeriQtdTotalProduto").Text = "20";
+                    Campo<Control>(tela, "tbPeriQtdTipoVolumes").Text = "20 CAIXAS";
+                    Campo<DevExpress.XtraEditors.ComboBoxEdit>(tela, "cbUnMedidaPerigosa").SelectedIndex = 4;
+                    Clicar(tela, "button23_Click");
+                });
+                var enviado = sefaz.Recebidos.Single(d => d.Name.LocalName == "CTe");
+                Assert.Equal("5", enviado.Descendants().Single(e => e.Name.LocalName == "uniAP").Value);
+            }
+        }
+
         /// <summary>The port NotaFiscal.config gives the Unimake stand-in.</summary>
         internal static int PortaSefaz
         {
@@ -46,10 +72,10 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// Registers the carrier and its client, fills the CT-e in on ucEmissaoCte and sends it with the send button; returns
-        /// the stored CT-e once the SEFAZ's answer is in.
+        /// Registers the carrier and its client, fills the CT-e in on ucEmissaoCte (and what <paramref name="alteracoes"/>
+        /// types after it) and sends it with the send button; returns the stored CT-e once the SEFAZ's answer is in.
         /// </summary>
-        internal static notafiscal EmiteNaTela()
+        internal static notafiscal EmiteNaTela(Action<ucEmissaoCte> alteracoes = null)
         {
             AmbienteFiscal.PrepararPastas();
             Telas.MantemConfiguracaoDoDominio();
@@ -91,6 +117,7 @@ namespace Cadastros.Tests
                         Campo<Control>(tela, "nuBaseICMS").Text = "500";
                         Campo<Control>(tela, "nuAliqICMS").Text = "12";
                         Campo<Control>(tela, "nuValorICMS").Text = "60";
+                        alteracoes?.Invoke(tela);
                         tela.ValidateChildren();
                         Clicar(tela, "dropDownButton1_Click");
                     });

@@ -392,6 +392,57 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A credit card product registered on its screen (ucCadCartaoProdutoAdministradora, the first type it offers) and
+        /// given the card's tender: a sale paid with it through SiTef is approved as credit and the NFC-e's card line is tPag 03.
+        /// </summary>
+        [Fact]
+        public void ProdutoDeCartaoCadastradoNaTelaVendeNoTefComoCredito()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                var cadastro = (Componentes.ucCadastro)Funcoes.GetNewObject(typeof(ucCadCartaoProdutoAdministradora));
+                using (var janela = Funcoes.exibeUserControl(cadastro))
+                {
+                    janela.Show();
+                    Campo<DevExpress.XtraEditors.TextEdit>(cadastro, "tbDescricao").Text = "MASTER CREDITO";
+                    foreach (var selecao in new[] { Tuple.Create("tbFilial", 1), Tuple.Create("tbAdministradora", new ZalroLixEntities().CartaoAdministradora.Single().id) })
+                    {
+                        Campo<tbSelecao>(cadastro, selecao.Item1).CodigoSelecao = selecao.Item2.ToString();
+                        Campo<tbSelecao>(cadastro, selecao.Item1).retornarSelecao(true);
+                    }
+                    Campo<DevExpress.XtraEditors.ComboBoxEdit>(cadastro, "cbTipoCartao").SelectedIndex = 0;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => cadastro.button1.PerformClick()));
+                }
+                using (var db = new ZalroLixEntities())
+                {
+                    db.Numerario.Single(n => n.descricao == "VISA CREDITO").idCartaoProduto = db.CartaoProdutos.Single(c => c.descricao == "MASTER CREDITO").id;
+                    db.SaveChanges();
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Vende(tela, idCafe, 2);
+                PagaComCartao(tela, 12m, 0m, "5555555555554444");
+
+                for (int i = 0; i < 300 && !sefaz.Recebidos.Descendants().Any(e => e.Name.LocalName == "tPag"); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                }
+                using (var db = new ZalroLixEntities())
+                {
+                    var tef = db.CFTEF.SingleOrDefault();
+                    Assert.True(tef?.status == "0", tef?.status + ": " + string.Join(" | ", mensagens));
+                    Assert.Equal("MASTER CREDITO", db.CartaoMovimento.Include("CartaoProdutos").Single().CartaoProdutos.descricao);
+                }
+                Assert.Equal("03", sefaz.Recebidos.Descendants().Single(e => e.Name.LocalName == "tPag").Value);
+                Desloga();
+            }
+        }
+
+        /// <summary>
         /// A card the SiTef client declines (a mistyped number): nothing is settled, the receivable stays open, and the
         /// TEF row is marked undone (status 6).
         /// </summary>

@@ -179,6 +179,14 @@ namespace Cadastros.Tests
 
         private static Resposta MercadoLivre(Requisicao req)
         {
+            if (req.Caminho == "/oauth/token")
+            {
+                // App APP's authorisation code of seller 777 ("TG-777") exchanged for the seller's token.
+                var campos = req.Formulario();
+                if (campos["grant_type"] != "authorization_code" || campos["client_id"] != "APP" || campos["client_secret"] != "SECRET" || campos["code"] != "TG-777")
+                    return new Resposta { Status = 400, TipoConteudo = "application/json", Corpo = "{\"message\":\"invalid_grant\"}" };
+                return new Resposta { TipoConteudo = "application/json", Corpo = "{\"access_token\":\"TOKEN-ML\",\"refresh_token\":\"REFRESH-ML\",\"expires_in\":21600,\"user_id\":" + campos["code"].Substring(3) + "}" };
+            }
             if (req.Cabecalhos["Authorization"] != "Bearer TOKEN-ML")
                 return new Resposta { Status = 401, TipoConteudo = "application/json", Corpo = "{\"message\":\"invalid token\"}" };
             string json;
@@ -226,24 +234,7 @@ namespace Cadastros.Tests
                     db.ProdutoPedidoSite.AddObject(new ProdutoPedidoSite { idProdutoSite = "42", idProduto = idProduto, plataforma = "Mercado Livre" });
                     db.SaveChanges();
                 }
-                Telas.MantemConfiguracaoDoDominio();
-                var tela = new ucImportarPedidoEcommerce();
-                string mensagens;
-                using (var form = new Form())
-                {
-                    form.Controls.Add(tela);
-                    form.Show();
-                    var pedidos = (System.Collections.IList)typeof(ucImportarPedidoEcommerce).GetField("pedidos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
-                    var progresso = Telas.Controle<DevExpress.XtraEditors.ProgressBarControl>(tela, "progressBarControl1");
-                    mensagens = string.Join(" | ", Telas.RespondeMensagens(() =>
-                    {
-                        Executa(tela, "simpleButton1_Click");
-                        for (var limite = DateTime.Now.AddSeconds(30); DateTime.Now < limite && (pedidos.Count == 0 || progresso.Visible); )
-                            Application.DoEvents();
-                        Executa(tela, "btnCarregarPedido_Click");
-                        Executa(tela, "button1_Click");
-                    }));
-                }
+                string mensagens = ImportaDoMercadoLivre();
 
                 using (var db = new ZalroLixEntities())
                 {
@@ -257,6 +248,77 @@ namespace Cadastros.Tests
                     Assert.Equal(idProduto, item.idProduto);
                     Assert.Equal(2m, item.qcom);
                     Assert.Equal(25m, item.vuncom);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the Mercado Livre import screen, searches the recent orders of the integration it preselects, loads the
+        /// order found and records it; returns the messages shown.
+        /// </summary>
+        private static string ImportaDoMercadoLivre()
+        {
+            Telas.MantemConfiguracaoDoDominio();
+            var tela = new ucImportarPedidoEcommerce();
+            using (var form = new Form())
+            {
+                form.Controls.Add(tela);
+                form.Show();
+                var pedidos = (System.Collections.IList)typeof(ucImportarPedidoEcommerce).GetField("pedidos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                var progresso = Telas.Controle<DevExpress.XtraEditors.ProgressBarControl>(tela, "progressBarControl1");
+                return string.Join(" | ", Telas.RespondeMensagens(() =>
+                {
+                    Executa(tela, "simpleButton1_Click");
+                    for (var limite = DateTime.Now.AddSeconds(30); DateTime.Now < limite && (pedidos.Count == 0 || progresso.Visible); )
+                        Application.DoEvents();
+                    Executa(tela, "btnCarregarPedido_Click");
+                    Executa(tela, "button1_Click");
+                }));
+            }
+        }
+
+        /// <summary>
+        /// The branch's integration set up on Configurações Adicionais > Mercado Livre (App ID, Secret Key and the
+        /// authorisation code exchanged for the seller's token) is listed and preselected on the import screen, and the
+        /// seller's order is imported through it.
+        /// </summary>
+        [Fact]
+        public void IntegracaoDasConfiguracoesAdicionaisImportaPedidoDoMercadoLivre()
+        {
+            using (new BancoTeste())
+            using (var ml = new ServidorLocal(MercadoLivre, new Uri(System.Configuration.ConfigurationManager.AppSettings["clIntegracaoMarketplace.MercadoLivre.Url"]).Port))
+            {
+                Cadastra("http://127.0.0.1:1/");
+                using (var db = new ZalroLixEntities())
+                {
+                    db.ProdutoPedidoSite.AddObject(new ProdutoPedidoSite { idProdutoSite = "42", idProduto = idProduto, plataforma = "Mercado Livre" });
+                    db.SaveChanges();
+                }
+                var configuracoes = new ucConfiguracoesAdicionais();
+                var mensagens = new System.Collections.Generic.List<string>();
+                using (var form = new Form())
+                {
+                    form.Controls.Add(configuracoes);
+                    form.Show();
+                    Telas.Controle<DevExpress.XtraEditors.LookUpEdit>(configuracoes, "luEcommerceMLEmitente").EditValue = idEmitente;
+                    Telas.Controle<DevExpress.XtraEditors.TextEdit>(configuracoes, "teEcommerceMLAppIDEmitente").Text = "APP";
+                    Telas.Controle<DevExpress.XtraEditors.TextEdit>(configuracoes, "teEcommerceMLSecretKeyEmitente").Text = "SECRET";
+                    Telas.Controle<DevExpress.XtraEditors.TextEdit>(configuracoes, "teEcommerceMLAuthCodeEmitente").Text = "TG-777";
+                    mensagens.AddRange(Telas.RespondeMensagens(() =>
+                    {
+                        Executa(configuracoes, "btnGerarTokenMLEmitente_Click");
+                        for (var limite = DateTime.Now.AddSeconds(10); DateTime.Now < limite && !new ZalroLixEntities().emitenteIntegracaoEcommerce.Any(c => c.ecommerceAccessToken != null); )
+                            Application.DoEvents();
+                    }));
+                }
+                mensagens.Add(ImportaDoMercadoLivre());
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var ped = db.pedido.SingleOrDefault(c => c.numeroPedidoEcommerce == "2000001");
+                    Assert.True(ped != null, string.Join(" | ", mensagens));
+                    Assert.Equal(idEmitente, ped.idEmitente);
+                    Assert.Equal("Mercado Livre", ped.plataforma);
                 }
             }
         }

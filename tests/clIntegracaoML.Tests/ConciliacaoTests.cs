@@ -27,7 +27,7 @@ namespace clIntegracaoML.Tests
 
                     Func<string, decimal?, MarketplaceVenda> venda = (pedido, valor) => new MarketplaceVenda
                     {
-                        idEmitente = emit.id, plataforma = "ML", orderId = pedido, statusConciliacao = "Pendente", dataPedido = hoje.AddHours(10),
+                        idEmitente = emit.id, plataforma = "Mercado Livre", orderId = pedido, statusConciliacao = "Pendente", dataPedido = hoje.AddHours(10),
                         valorProdutos = valor, valorTotal = valor, destDocNumero = "98765432000110"
                     };
                     db.MarketplaceVenda.AddObject(venda("2000001", 100m));
@@ -60,7 +60,7 @@ namespace clIntegracaoML.Tests
 
                 using (var db = new ZalroLixEntities())
                 {
-                    int ligadas = MarketplaceConciliacaoService.ConciliarPendentes(db, db.emitente.Single().id, "ML", hoje, hoje.AddDays(1).AddSeconds(-1), out var diag);
+                    int ligadas = MarketplaceConciliacaoService.ConciliarPendentes(db, db.emitente.Single().id, "Mercado Livre", hoje, hoje.AddDays(1).AddSeconds(-1), out var diag);
 
                     Assert.Equal(3, ligadas);
                     Assert.Equal(4, diag.Pendentes);

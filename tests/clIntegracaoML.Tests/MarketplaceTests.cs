@@ -48,7 +48,7 @@ namespace clIntegracaoML.Tests
                 var ctx = Contexto(ml, guardadas);
                 ctx.Credenciais.AccessToken = "vencido";
 
-                var adapter = MarketplaceFactory.Obter("ML");
+                var adapter = MarketplaceFactory.Obter("Mercado Livre");
                 var vendas = new System.Collections.Generic.List<VendaMarketplace>();
                 string scroll = null;
                 int paginas = 0;
@@ -80,11 +80,11 @@ namespace clIntegracaoML.Tests
         {
             using (var ml = new MarketplaceLocal())
             {
-                var adapter = MarketplaceFactory.Obter("ML");
+                var adapter = MarketplaceFactory.Obter("Mercado Livre");
                 var ctx = Contexto(ml);
                 var nota = new DocumentoFiscal { Xml = Encoding.UTF8.GetBytes(Xml), ChaveAcesso = "35260300000000000000550010000001231000001234", NomeArquivoXml = "nfe.xml" };
 
-                var agencia = new VendaMarketplace { Plataforma = "ML", OrderId = "2000001", PackId = "3000001", ShipmentId = "4000001", LogisticType = "drop_off" };
+                var agencia = new VendaMarketplace { Plataforma = "Mercado Livre", OrderId = "2000001", PackId = "3000001", ShipmentId = "4000001", LogisticType = "drop_off" };
                 Assert.False(adapter.ConsultarNotaAnexadaAsync(ctx, agencia).Result.PossuiNota);
                 var anexo = adapter.AnexarNotaFiscalAsync(ctx, agencia, nota).Result;
                 Assert.True(anexo.Sucesso, anexo.Mensagem);
@@ -93,7 +93,7 @@ namespace clIntegracaoML.Tests
                 Assert.Equal(new[] { "fd-3000001-1" }, adapter.ConsultarNotaAnexadaAsync(ctx, agencia).Result.Ids);
 
                 ml.Envios["4000002"] = new Newtonsoft.Json.Linq.JObject { ["id"] = 4000002, ["status"] = "pending", ["substatus"] = "buffered", ["logistic_type"] = "xd_drop_off" };
-                var coleta = new VendaMarketplace { Plataforma = "ML", OrderId = "2000002", ShipmentId = "4000002", LogisticType = "xd_drop_off" };
+                var coleta = new VendaMarketplace { Plataforma = "Mercado Livre", OrderId = "2000002", ShipmentId = "4000002", LogisticType = "xd_drop_off" };
                 var recusado = adapter.AnexarNotaFiscalAsync(ctx, coleta, nota).Result;
                 Assert.False(recusado.Sucesso);
                 Assert.Equal(CategoriaFalhaEnvio.EnvioNaoPronto, recusado.Categoria);
@@ -108,7 +108,7 @@ namespace clIntegracaoML.Tests
                 Assert.Equal("inv-4000002", importado.IdsDocumento.Single());
 
                 int chamadas = ml.Chamadas.Count;
-                var full = adapter.AnexarNotaFiscalAsync(ctx, new VendaMarketplace { Plataforma = "ML", OrderId = "2000003", LogisticType = "fulfillment" }, nota).Result;
+                var full = adapter.AnexarNotaFiscalAsync(ctx, new VendaMarketplace { Plataforma = "Mercado Livre", OrderId = "2000003", LogisticType = "fulfillment" }, nota).Result;
                 Assert.False(full.Sucesso);
                 Assert.Equal(MetodoEnvioNF.NaoAplicavel, full.Metodo);
                 Assert.Equal(chamadas, ml.Chamadas.Count);

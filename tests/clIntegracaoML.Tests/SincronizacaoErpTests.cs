@@ -33,7 +33,7 @@ namespace clIntegracaoML.Tests
                     config = new emitenteIntegracaoEcommerce
                     {
                         idEmitente = emit.id,
-                        plataforma = "ML",
+                        plataforma = "Mercado Livre",
                         dataCadastro = DateTime.Now,
                         idnAtivo = true,
                         ecommerceAppID = "app",
@@ -44,7 +44,7 @@ namespace clIntegracaoML.Tests
                     };
                     db.emitenteIntegracaoEcommerce.AddObject(config);
                     // this company sends the invoice of "coleta" shipments to the pack, not to the shipment
-                    db.MarketplaceRoteamentoNF.AddObject(new MarketplaceRoteamentoNF { plataforma = "ML", chaveModo = "xd_drop_off", metodoEnvio = "AnexarPacks", idnAtivo = true });
+                    db.MarketplaceRoteamentoNF.AddObject(new MarketplaceRoteamentoNF { plataforma = "Mercado Livre", chaveModo = "xd_drop_off", metodoEnvio = "AnexarPacks", idnAtivo = true });
                     db.SaveChanges();
                 }
 

@@ -13,12 +13,12 @@ namespace eFrete.Tests
     /// <summary>
     /// Stand-in for the e-Frete SOAP services (Logon, PEF V2 and the owner, vehicle and driver registers) on
     /// 127.0.0.1: signs in a known user, keeps the owners, vehicles and drivers recorded and the transport
-    /// operations it issues; replies are written in the services' message shapes.
+    /// operations it issues, and takes payments added to them; replies are written in the services' message shapes.
     /// </summary>
     public sealed class EFreteLocal : IDisposable
     {
         private readonly ServidorLocal servidor;
-        private readonly Dictionary<string, string> ciotPorOperacaoCliente = new Dictionary<string, string>();
+        public readonly Dictionary<string, string> ciotPorOperacaoCliente = new Dictionary<string, string>();
         public readonly HashSet<string> Encerrados = new HashSet<string>();
         public string UltimaAcao;
         public XElement UltimaRequisicao;
@@ -77,6 +77,14 @@ namespace eFrete.Tests
                 resposta = !ciotPorOperacaoCliente.ContainsValue(ciot) || !Encerrados.Add(ciot)
                     ? Falha(new EncerrarOperacaoTransporteResponse(), "OPE409", "Operação inexistente ou já encerrada")
                     : new EncerrarOperacaoTransporteResponse { Sucesso = true, Protocolo = "E" + ciot, Data = new DateTime(2026, 12, 14, 10, 0, 0) };
+            }
+            else if (operacao == "AdicionarPagamento")
+            {
+                // A payment of an operation issued here and still open: its protocol names the operation and the client's payment id.
+                string ciot = Valor(UltimaRequisicao, "CodigoIdentificacaoOperacao");
+                resposta = !ciotPorOperacaoCliente.ContainsValue(ciot) || Encerrados.Contains(ciot)
+                    ? Falha(new AdicionarPagamentoResponse(), "OPE409", "Operação inexistente ou já encerrada")
+                    : new AdicionarPagamentoResponse { Sucesso = true, Protocolo = "PG" + ciot + "-" + Valor(UltimaRequisicao, "IdPagamentoCliente") };
             }
             else
                 resposta = Falha(NovaResposta(operacao), "OPE000", "Operação não atendida: " + operacao);

@@ -31,7 +31,7 @@ namespace clIntegracaoMarketplace.MercadoLivre
 
         public static string UrlBase => (ConfigurationManager.AppSettings["clIntegracaoMarketplace.MercadoLivre.Url"] ?? "https://api.mercadolibre.com").TrimEnd('/');
 
-        public string Plataforma => "ML";
+        public string Plataforma => "Mercado Livre";
 
         public CapacidadesMarketplace Capacidades { get; } = new CapacidadesMarketplace
         {

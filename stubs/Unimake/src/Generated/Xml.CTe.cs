@@ -18,7 +18,7 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlElement("nOCA")] public string NOCA { get; set; }
         [XmlElement("natCarga")] public Xml.CTe.NatCarga NatCarga { get; set; }
         [XmlElement("tarifa")] public Xml.CTe.Tarifa Tarifa { get; set; }
-        [XmlElement("peri")] public List<Xml.CTe.Peri> Peri { get; set; }
+        [XmlElement("peri")] public List<Xml.CTe.Peri> Peri { get; set; } = new List<Xml.CTe.Peri>();
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
