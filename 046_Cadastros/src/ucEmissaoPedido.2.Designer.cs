@@ -116,6 +116,7 @@ namespace Cadastros
             this.Controls.Add(this.barDockControlTop);
             this.Name = "ucEmissaoPedido";
             this.Size = new System.Drawing.Size(960, 600);
+            this.Load += ucEmissaoPedido_Load;
             ((System.ComponentModel.ISupportInitialize)(this.lcEmissaoPedido)).EndInit();
             this.lcEmissaoPedido.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).EndInit();

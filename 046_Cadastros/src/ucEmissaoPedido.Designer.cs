@@ -29,6 +29,7 @@ namespace Cadastros
             this.simpleButton3.StyleController = this.lcEmissaoPedido;
             this.simpleButton3.TabIndex = 34;
             this.simpleButton3.Text = "Incluir endereço";
+            this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
             // 
             // btnInformarPeso
             // 
@@ -40,6 +41,7 @@ namespace Cadastros
             this.btnInformarPeso.StyleController = this.lcEmissaoPedido;
             this.btnInformarPeso.TabIndex = 42;
             this.btnInformarPeso.Text = "Informar Peso Total";
+            this.btnInformarPeso.Click += btnInformarPeso_Click;
             // 
             // seValorEntrada
             // 
@@ -65,6 +67,7 @@ namespace Cadastros
             this.seValorEntrada.Size = new System.Drawing.Size(101, 20);
             this.seValorEntrada.StyleController = this.lcEmissaoPedido;
             this.seValorEntrada.TabIndex = 6;
+            this.seValorEntrada.EditValueChanged += new System.EventHandler(this.seValorEntrada_EditValueChanged);
             // 
             // lueEntrega
             // 
@@ -81,6 +84,7 @@ namespace Cadastros
             this.lueEntrega.Size = new System.Drawing.Size(276, 20);
             this.lueEntrega.StyleController = this.lcEmissaoPedido;
             this.lueEntrega.TabIndex = 4;
+            this.lueEntrega.EditValueChanged += new System.EventHandler(this.lueEntrega_EditValueChanged);
             // 
             // seVlrComissao
             // 
@@ -106,6 +110,8 @@ namespace Cadastros
             this.seVlrComissao.Size = new System.Drawing.Size(64, 20);
             this.seVlrComissao.StyleController = this.lcEmissaoPedido;
             this.seVlrComissao.TabIndex = 21;
+            seVlrComissao.ValueChanged += new EventHandler(nuVlrComissao_ValueChanged);
+            seVlrComissao.KeyDown += new KeyEventHandler(seQtd_KeyDown);
             // 
             // btnAdicionar
             // 
@@ -116,6 +122,7 @@ namespace Cadastros
             this.btnAdicionar.Size = new System.Drawing.Size(38, 36);
             this.btnAdicionar.StyleController = this.lcEmissaoPedido;
             this.btnAdicionar.TabIndex = 22;
+            this.btnAdicionar.Click += new System.EventHandler(this.btnAdicionar_Click);
             // 
             // sePercComissao
             // 
@@ -141,6 +148,8 @@ namespace Cadastros
             this.sePercComissao.Size = new System.Drawing.Size(59, 20);
             this.sePercComissao.StyleController = this.lcEmissaoPedido;
             this.sePercComissao.TabIndex = 20;
+            sePercComissao.ValueChanged += new EventHandler(nuPercComissao_ValueChanged);
+            sePercComissao.KeyDown += new KeyEventHandler(seQtd_KeyDown);
             // 
             // meObservacaoPadraoPedido
             // 
@@ -189,6 +198,8 @@ namespace Cadastros
             this.seTotal.Size = new System.Drawing.Size(50, 20);
             this.seTotal.StyleController = this.lcEmissaoPedido;
             this.seTotal.TabIndex = 19;
+            seTotal.ValueChanged += new EventHandler(nuTotal_ValueChanged);
+            seTotal.KeyDown += new KeyEventHandler(seQtd_KeyDown);
             // 
             // tbTransportadora
             // 
@@ -379,6 +390,9 @@ namespace Cadastros
             this.gridView1.OptionsView.ColumnAutoWidth = false;
             this.gridView1.OptionsView.ShowFooter = true;
             this.gridView1.OptionsView.ShowGroupPanel = false;
+            this.gridView1.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridView1_RowCellStyle);
+            this.gridView1.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView1_CellValueChanged);
+            this.gridView1.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.gridView1_CustomColumnSort);
             // 
             // gridColumn50
             // 
@@ -400,6 +414,7 @@ namespace Cadastros
             this.beRemoverProduto.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             this.beRemoverProduto.Name = "beRemoverProduto";
             this.beRemoverProduto.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.beRemoverProduto.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.beRemoverProduto_ButtonClick);
             // 
             // gridColumn1
             // 
@@ -888,6 +903,7 @@ namespace Cadastros
             this.beImagem.ButtonsStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.beImagem.Name = "beImagem";
             this.beImagem.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.beImagem.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.beImagem_ButtonClick);
             // 
             // gridColumn33
             // 

@@ -6,7 +6,7 @@ namespace Cadastros
     public partial class ucEmissaoPedido : UserControl
     {
         /// <summary>
-        /// Builds the header and toolbar.
+        /// Builds the header and toolbar; quantity, price and discount editors share seQtd_KeyDown.
         /// </summary>
         private void InitializeComponentPart3()
         {
@@ -88,6 +88,8 @@ namespace Cadastros
             this.seVlrDesconto.Size = new System.Drawing.Size(64, 20);
             this.seVlrDesconto.StyleController = this.lcEmissaoPedido;
             this.seVlrDesconto.TabIndex = 18;
+            this.seVlrDesconto.ValueChanged += new System.EventHandler(this.nuVlrDesconto_ValueChanged);
+            this.seVlrDesconto.KeyDown += new System.Windows.Forms.KeyEventHandler(this.seQtd_KeyDown);
             // 
             // sePercDesconto
             // 
@@ -113,6 +115,8 @@ namespace Cadastros
             this.sePercDesconto.Size = new System.Drawing.Size(59, 20);
             this.sePercDesconto.StyleController = this.lcEmissaoPedido;
             this.sePercDesconto.TabIndex = 17;
+            this.sePercDesconto.ValueChanged += new System.EventHandler(this.nuPercDesconto_ValueChanged);
+            this.sePercDesconto.KeyDown += new System.Windows.Forms.KeyEventHandler(this.seQtd_KeyDown);
             // 
             // tbFormaPagamento
             // 
@@ -165,6 +169,7 @@ namespace Cadastros
             this.tbFormaPagamento.TabIndex = 6;
             this.tbFormaPagamento.TextoWaterMark = "Pressione enter para selecionar a forma";
             this.tbFormaPagamento.UtilizadoCodigoBarra = false;
+            this.tbFormaPagamento.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbFormaPagamento_DepoisSelecao);
             // 
             // cbBoletos
             // 
@@ -176,6 +181,7 @@ namespace Cadastros
             this.cbBoletos.Size = new System.Drawing.Size(83, 20);
             this.cbBoletos.StyleController = this.lcEmissaoPedido;
             this.cbBoletos.TabIndex = 100;
+            this.cbBoletos.CheckedChanged += new System.EventHandler(this.cbBoletos_CheckedChanged);
             // 
             // lueConta
             // 
@@ -220,6 +226,8 @@ namespace Cadastros
             this.seValorUnitario.Size = new System.Drawing.Size(56, 20);
             this.seValorUnitario.StyleController = this.lcEmissaoPedido;
             this.seValorUnitario.TabIndex = 16;
+            this.seValorUnitario.ValueChanged += new System.EventHandler(this.nuValorUnitario_ValueChanged);
+            this.seValorUnitario.KeyDown += new System.Windows.Forms.KeyEventHandler(this.seQtd_KeyDown);
             // 
             // seQtd
             // 
@@ -244,6 +252,8 @@ namespace Cadastros
             this.seQtd.Size = new System.Drawing.Size(56, 20);
             this.seQtd.StyleController = this.lcEmissaoPedido;
             this.seQtd.TabIndex = 15;
+            this.seQtd.ValueChanged += new System.EventHandler(this.nuQtd_ValueChanged);
+            this.seQtd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.seQtd_KeyDown);
             // 
             // btHistoricoParceiro
             // 
@@ -259,6 +269,7 @@ namespace Cadastros
             this.btHistoricoParceiro.ToolTip = "Exibe os Pedidos relacionados ao Parceiro. <br><b>Atalho: F7</b>";
             this.btHistoricoParceiro.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
             this.btHistoricoParceiro.ToolTipTitle = "Histórico";
+            this.btHistoricoParceiro.Click += new System.EventHandler(this.btHistoricoParceiro_Click);
             // 
             // cbUnComercial
             // 
@@ -325,6 +336,7 @@ namespace Cadastros
             this.tbFilial.TabIndex = 0;
             this.tbFilial.TextoWaterMark = "Pressione enter para selecionar a filial";
             this.tbFilial.UtilizadoCodigoBarra = false;
+            this.tbFilial.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbFilial_DepoisSelecao);
             // 
             // tbOperacao
             // 
@@ -377,6 +389,7 @@ namespace Cadastros
             this.tbOperacao.TabIndex = 1;
             this.tbOperacao.TextoWaterMark = "Pressione enter para selecionar a operação";
             this.tbOperacao.UtilizadoCodigoBarra = false;
+            this.tbOperacao.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbOperacao_DepoisSelecao);
             // 
             // tbVendedor
             // 
@@ -482,6 +495,8 @@ namespace Cadastros
             this.tbParceiro.TabIndex = 4;
             this.tbParceiro.TextoWaterMark = "Pressione enter para selecionar o destinatário";
             this.tbParceiro.UtilizadoCodigoBarra = false;
+            this.tbParceiro.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbParceiro_DepoisSelecao);
+            this.tbParceiro.AntesLimparSelecao += new tbSelecao.AntesLimparSelecaoHandler(this.tbParceiro_AntesLimparSelecao);
             // 
             // tbCondicaoPagamento
             // 
@@ -534,6 +549,7 @@ namespace Cadastros
             this.tbCondicaoPagamento.TabIndex = 5;
             this.tbCondicaoPagamento.TextoWaterMark = "Pressione enter para selecionar a condição";
             this.tbCondicaoPagamento.UtilizadoCodigoBarra = false;
+            this.tbCondicaoPagamento.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbCondicaoPagamento_DepoisSelecao);
             // 
             // tbRepresentante
             // 
@@ -639,6 +655,9 @@ namespace Cadastros
             this.tbProduto.TabIndex = 13;
             this.tbProduto.TextoWaterMark = "Pressione enter para selecionar o produto";
             this.tbProduto.UtilizadoCodigoBarra = false;
+            this.tbProduto.DepoisSelecao += new tbSelecao.DepoisSelecaoHandler(this.tbProduto_DepoisSelecao);
+            this.tbProduto.AntesSelecao += new tbSelecao.AntesSelecaoHandler(this.tbProduto_AntesSelecao);
+            this.tbProduto.AntesLimparSelecao += new tbSelecao.AntesLimparSelecaoHandler(this.tbProduto_AntesLimparSelecao);
             // 
             // tbNumeroDocumento
             // 
@@ -710,6 +729,7 @@ namespace Cadastros
             superToolTip4.Items.Add(toolTipSeparatorItem1);
             superToolTip4.Items.Add(toolTipItem5);
             this.btnInclusaoAutomatica.SuperTip = superToolTip4;
+            this.btnInclusaoAutomatica.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnInclusaoAutomatica_ItemClick);
             // 
             // btnTabelaPreco
             // 
@@ -725,6 +745,7 @@ namespace Cadastros
             superToolTip5.Items.Add(toolTipTitleItem5);
             superToolTip5.Items.Add(toolTipItem6);
             this.btnTabelaPreco.SuperTip = superToolTip5;
+            this.btnTabelaPreco.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnTabelaPreco_ItemClick);
             // 
             // btnProdutosRecorrencia
             // 
@@ -741,6 +762,7 @@ namespace Cadastros
             superToolTip6.Items.Add(toolTipTitleItem6);
             superToolTip6.Items.Add(toolTipItem7);
             this.btnProdutosRecorrencia.SuperTip = superToolTip6;
+            this.btnProdutosRecorrencia.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnProdutosRecorrencia_ItemClick);
             // 
             // btnIncluirCSV
             // 
@@ -758,6 +780,7 @@ namespace Cadastros
             superToolTip7.Items.Add(toolTipTitleItem7);
             superToolTip7.Items.Add(toolTipItem8);
             this.btnIncluirCSV.SuperTip = superToolTip7;
+            this.btnIncluirCSV.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnIncluirCSV_ItemClick);
             // 
             // btnSelecionarOP
             // 
@@ -774,6 +797,7 @@ namespace Cadastros
             superToolTip8.Items.Add(toolTipItem9);
             this.btnSelecionarOP.SuperTip = superToolTip8;
             this.btnSelecionarOP.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.btnSelecionarOP.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSelecionarOP_ItemClick);
             // 
             // btnFiltrarProdutosCliente
             // 
@@ -792,6 +816,7 @@ namespace Cadastros
             superToolTip10.Items.Add(toolTipSeparatorItem3);
             superToolTip10.Items.Add(toolTipItem11);
             this.btnFiltrarProdutosCliente.SuperTip = superToolTip10;
+            this.btnFiltrarProdutosCliente.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnFiltrarProdutosCliente_ItemClick);
             // 
             // btnCalcularFrete
             // 
@@ -808,6 +833,7 @@ namespace Cadastros
             superToolTip9.Items.Add(toolTipSeparatorItem4);
             superToolTip9.Items.Add(toolTipItem14);
             this.btnCalcularFrete.SuperTip = superToolTip9;
+            this.btnCalcularFrete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCalcularFrete_ItemClick);
             // 
             // bbiMovimentacaoProduto
             // 
@@ -826,6 +852,7 @@ namespace Cadastros
             superToolTip11.Items.Add(toolTipSeparatorItem5);
             superToolTip11.Items.Add(toolTipItem16);
             this.bbiMovimentacaoProduto.SuperTip = superToolTip11;
+            this.bbiMovimentacaoProduto.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiMovimentacaoProduto_ItemClick);
             // 
             // bbiAdicionarKitCSV
             // 
@@ -834,6 +861,7 @@ namespace Cadastros
             this.bbiAdicionarKitCSV.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbiAdicionarKitCSV.ImageOptions.SvgImage")));
             this.bbiAdicionarKitCSV.Name = "bbiAdicionarKitCSV";
             this.bbiAdicionarKitCSV.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.Caption;
+            this.bbiAdicionarKitCSV.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiAdicionarKitCSV_ItemClick);
             toolTipTitleItem12.ImageOptions.ImageUri.Uri = "icon%20builder/actions_question";
             toolTipTitleItem12.Text = "Incluir Kits via CSV";
             toolTipItem17.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
@@ -936,6 +964,7 @@ namespace Cadastros
             superToolTip14.Items.Add(toolTipSeparatorItem7);
             superToolTip14.Items.Add(toolTipItem19);
             this.bbiRelacionarPedido.SuperTip = superToolTip14;
+            this.bbiRelacionarPedido.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
             // 
             // bbiProdutosSimilares
             // 
@@ -954,6 +983,7 @@ namespace Cadastros
             superToolTip16.Items.Add(toolTipSeparatorItem10);
             superToolTip16.Items.Add(toolTipItem22);
             this.bbiProdutosSimilares.SuperTip = superToolTip16;
+            this.bbiProdutosSimilares.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbiProdutosSimilares_ItemClick);
         }
     }
 }

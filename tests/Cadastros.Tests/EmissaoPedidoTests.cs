@@ -5,18 +5,22 @@ using System.Reflection;
 using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
 using Xunit;
 
 namespace Cadastros.Tests
 {
     /// <summary>
     /// A sales order entered on the order screen (ucEmissaoPedido) as the menu opens it: customer, operation, payment
-    /// condition and form, two products and an order discount; "Gravar" stores it with its totals.
+    /// condition and form, the products with their quantity, price and discount; "Gravar" stores it with its totals.
+    /// An order reopened through Funcoes.PedidoEditar loses an item.
     /// </summary>
     [Collection("Banco de dados")]
     public class EmissaoPedidoTests
     {
-        private int idOperacao, idCliente, idCondicao, idForma, idCafe, idBolo;
+        private int idOperacao, idCliente, idCondicao, idForma, idCafe, idBolo, idLampada, idFio;
 
         private void Cadastra()
         {
@@ -45,8 +49,18 @@ namespace Cadastros.Tests
                 db.operacao.AddObject(pedidoVenda);
                 db.CondicaoPagamento.AddObject(condicao);
                 db.FormaPagamento.AddObject(forma);
+                var lampada = produto.Createproduto(0, "LAMPADA LED 9W", true);
+                lampada.ucom = "UN";
+                lampada.vuncom = 15.5m;
+                lampada.idnBaixa = false;
+                var fio = produto.Createproduto(0, "FIO FLEXIVEL 2,5MM", true);
+                fio.ucom = "M";
+                fio.vuncom = 3.5m;
+                fio.idnBaixa = false;
                 db.produto.AddObject(cafe);
                 db.produto.AddObject(bolo);
+                db.produto.AddObject(lampada);
+                db.produto.AddObject(fio);
                 // The product lookup with its classification alias (pc), as the screen's filter names it.
                 db.SaveChanges();
                 db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
@@ -58,6 +72,8 @@ namespace Cadastros.Tests
                 idForma = forma.id;
                 idCafe = cafe.id;
                 idBolo = bolo.id;
+                idLampada = lampada.id;
+                idFio = fio.id;
                 ConfiguracaoOperador.OperadorLogado = operador;
                 ConfiguracaoOperador.atualizaOperadorConfiguracao();
                 ConfiguracaoOperador.EmitenteLogado = loja;
@@ -77,13 +93,22 @@ namespace Cadastros.Tests
             caixa.retornarSelecao(true);
         }
 
+        /// <summary>The order screen opened as the menu does, in its window.</summary>
+        private static ucEmissaoPedido AbrirTela()
+        {
+            var tela = (ucEmissaoPedido)Funcoes.GetNewObject(Type.GetType("Cadastros.ucEmissaoPedido, Cadastros, Version=1.0.0.0"));
+            Funcoes.exibeUserControl(tela, false, true, true).Show();
+            Application.DoEvents();
+            return tela;
+        }
+
         /// <summary>
         /// The order screen opened as the menu does, the header filled (customer only when given), 2 kg of coffee and a
         /// pack of filters at their prices, 2.50 off the order, then "Gravar"; returns the messages shown.
         /// </summary>
         private List<string> DigitaEGrava(bool comCliente)
         {
-            var tela = (ucEmissaoPedido)Funcoes.GetNewObject(Type.GetType("Cadastros.ucEmissaoPedido, Cadastros, Version=1.0.0.0"));
+            var tela = AbrirTela();
             return Telas.RespondeMensagens(() =>
             {
                 Seleciona(tela, "tbOperacao", idOperacao);
@@ -143,6 +168,110 @@ namespace Cadastros.Tests
                 Assert.Contains(mensagens, m => m.Contains("Informe o Parceiro!"));
                 using (var db = new ZalroLixEntities())
                     Assert.Empty(db.pedido);
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// 3 lamps typed at 14,90 with 2% off and 10 m of wire at its price, added with Enter: the item's total and
+        /// discount follow each field as it is typed, the order's total follows the items, and "Gravar" stores them.
+        /// </summary>
+        [Fact]
+        public void PedidoDeLampadasComDescontoEFioRecalculaOsTotaisAoDigitar()
+        {
+            using (new BancoTeste())
+            {
+                Cadastra();
+                var tela = AbrirTela();
+                var seQtd = Campo<SpinEdit>(tela, "seQtd");
+                var seValorUnitario = Campo<SpinEdit>(tela, "seValorUnitario");
+                var seTotal = Campo<SpinEdit>(tela, "seTotal");
+                var mensagens = Telas.RespondeMensagens(() =>
+                {
+                    Seleciona(tela, "tbOperacao", idOperacao);
+                    Seleciona(tela, "tbParceiro", idCliente);
+                    Seleciona(tela, "tbProduto", idLampada);
+                    seQtd.Value = 3;
+                    Assert.Equal(46.5m, seTotal.Value);
+                    seValorUnitario.Value = 14.9m;
+                    Assert.Equal(44.7m, seTotal.Value);
+                    Campo<SpinEdit>(tela, "sePercDesconto").Value = 2;
+                    Assert.Equal(0.89m, Campo<SpinEdit>(tela, "seVlrDesconto").Value);
+                    ((IButtonControl)Campo<Control>(tela, "btnAdicionar")).PerformClick();
+                    Seleciona(tela, "tbProduto", idFio);
+                    seQtd.Value = 10;
+                    seQtd.SendKey(new KeyEventArgs(Keys.Enter));
+                    Assert.Equal(78.81m, Campo<SpinEdit>(tela, "seTotalPedido").Value);
+                    ((IButtonControl)Campo<Control>(tela, "btnGravar")).PerformClick();
+                });
+
+                Assert.Empty(mensagens);
+                using (var db = new ZalroLixEntities())
+                {
+                    var pedido = db.pedido.Include("pedidoProduto").Single();
+                    Assert.Equal(78.81m, pedido.valorPedido);
+                    Assert.Equal(0.89m, pedido.valorDesconto);
+                    var lampadas = pedido.pedidoProduto.Single(p => p.idProduto == idLampada);
+                    Assert.Equal(new decimal?[] { 3m, 14.9m, 44.7m, 0.89m }, new[] { lampadas.qcom, lampadas.vuncom, lampadas.vprod, lampadas.vDesc });
+                    Assert.Equal(35m, pedido.pedidoProduto.Single(p => p.idProduto == idFio).vprod);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// The order of lamps and wire reopened through Funcoes.PedidoEditar: the wire's remove button takes it out of
+        /// the grid and the total; saved, the order keeps the lamps only.
+        /// </summary>
+        [Fact]
+        public void PedidoReabertoPeloPedidoEditarPerdeOItemRemovido()
+        {
+            using (new BancoTeste())
+            {
+                Cadastra();
+                int idPedido;
+                using (var db = new ZalroLixEntities())
+                {
+                    var pedido = new pedido { numeroPedido = 1, idEmitente = ConfiguracaoOperador.EmitenteLogado.id, idParceiro = idCliente, idOperacao = idOperacao, tipoPedido = 1,
+                        dataPedido = DateTime.Today, dataEntrega = DateTime.Today, idnFaturado = false, idnCancelado = false, idnProducao = false, valorPedido = 78.81m, valorDesconto = 0.89m };
+                    pedido.pedidoProduto.Add(new pedidoProduto { idProduto = idLampada, descricao = "LAMPADA LED 9W", ucom = "UN", sequenciaItem = 1, qcom = 3, vuncom = 14.9m, vprod = 44.7m, vDesc = 0.89m, qtdFaturada = 0 });
+                    pedido.pedidoProduto.Add(new pedidoProduto { idProduto = idFio, descricao = "FIO FLEXIVEL 2,5MM", ucom = "M", sequenciaItem = 2, qcom = 10, vuncom = 3.5m, vprod = 35m, vDesc = 0, qtdFaturada = 0 });
+                    db.pedido.AddObject(pedido);
+                    db.SaveChanges();
+                    idPedido = pedido.id;
+                }
+
+                bool gravou = false;
+                decimal totalSemFio = 0;
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    bool conduzido = false;
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag is ucEmissaoPedido && !conduzido).ToList())
+                        {
+                            conduzido = true;
+                            var tela = (ucEmissaoPedido)f.Tag;
+                            var itens = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gridView1");
+                            itens.FocusedRowHandle = Enumerable.Range(0, itens.RowCount).Single(i => ((pedidoProduto)itens.GetRow(i)).idProduto == idFio);
+                            var remover = Campo<RepositoryItemButtonEdit>(tela, "beRemoverProduto");
+                            ((ButtonEdit)remover.CreateEditor()).PerformClick(remover.Buttons[0]);
+                            totalSemFio = Campo<SpinEdit>(tela, "seTotalPedido").Value;
+                            ((IButtonControl)Campo<Control>(tela, "btnGravar")).PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    gravou = Funcoes.PedidoEditar(idPedido);
+                }
+
+                Assert.True(gravou);
+                Assert.Equal(43.81m, totalSemFio);
+                using (var db = new ZalroLixEntities())
+                {
+                    var pedido = db.pedido.Include("pedidoProduto").Single();
+                    Assert.Equal(idLampada, pedido.pedidoProduto.Single().idProduto);
+                    Assert.Equal(43.81m, pedido.valorPedido);
+                }
                 Desloga();
             }
         }
