@@ -192,7 +192,7 @@ namespace Cadastros
                 lueEntrega.EditValue = novoEndereco;
         }
 
-        /// <summary>The partner's orders (and other documents), in the quick consultation.</summary>
+        /// <summary>"Histórico Parceiro": the partner's orders in the order consultation.</summary>
         private void btHistoricoParceiro_Click(object sender, EventArgs e)
         {
             if (tbParceiro.Vazio())
@@ -203,7 +203,7 @@ namespace Cadastros
             }
             int idFilial = 0;
             Int32.TryParse(tbFilial.CodigoSelecao, out idFilial);
-            ucOrdemServicoConsultaRapida uc = new ucOrdemServicoConsultaRapida(int.Parse(tbParceiro.CodigoSelecao), OrigemTela.Pedido, idFilial);
+            ucConsPedido uc = new ucConsPedido(false, 0, 0, idFilial, int.Parse(tbParceiro.CodigoSelecao), 0);
             Form frm = Funcoes.exibeUserControl(uc, true, true, false, "");
             frm.ShowDialog();
             frm.Dispose();

@@ -83,9 +83,9 @@ namespace Cadastros
         /// <summary>
         /// The unit price of the product in this order: the cost on operations that buy at cost (entries, unless set
         /// to the sale price, and exits set to the cost), else the sale price of the price rules (branch, price table,
-        /// partner, region), falling back to the classification's and then the product's own price.
+        /// partner, region), falling back (precoCadastro) to the classification's and then the product's own price.
         /// </summary>
-        private decimal obterPrecoProduto(produto prod, ProdutoClassificacao classe)
+        private decimal obterPrecoProduto(produto prod, ProdutoClassificacao classe, bool precoCadastro = true)
         {
             int idFilial = 0;
             Int32.TryParse(tbFilial.CodigoSelecao, out idFilial);
@@ -109,7 +109,7 @@ namespace Cadastros
                         preco -= desconto;
                 }
             }
-            if (preco > 0)
+            if (preco > 0 || !precoCadastro)
                 return preco;
             return classe != null ? classe.precoProduto : prod.vuncom.GetValueOrDefault(0);
         }

@@ -60,7 +60,8 @@ namespace Cadastros
             }
             foreach (pedidoProduto item in itens.Where(c => c.qtdFaturada.GetValueOrDefault() == 0 && c.produto != null))
             {
-                decimal preco = obterPrecoProduto(item.produto, item.ProdutoClassificacao);
+                // An item the table has no price for keeps the price it has.
+                decimal preco = obterPrecoProduto(item.produto, item.ProdutoClassificacao, false);
                 if (preco <= 0)
                     continue;
                 decimal percDesconto = item.percDesconto;
