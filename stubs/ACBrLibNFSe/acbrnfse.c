@@ -7,8 +7,10 @@
  *  - keeps the RPS loaded with CarregarINI/CarregarXML and builds their DPS XML;
  *  - Emitir "authorises" the loaded RPS: each gets an NFS-e number, verification code, access key
  *    and protocol computed from its data, and is kept in the library's register, which the
- *    queries (by RPS, number, key, period, lot, services...), cancellation, events and
- *    substitution then read and change;
+ *    queries (by RPS, number, key, period, lot, services...; the generic one by its tpConsulta,
+ *    6 = by verification code or protocol), cancellation, events and substitution then read and
+ *    change; the library is built to stay loaded (-z nodelete), as each wrapper instance loads and
+ *    frees it, so the register and the numbering last as long as the process;
  *  - replies are the library's sectioned text ([Envio], [ConsultaNFSePorRps], [CancelarNFSe],
  *    [Erro1]...), with the provider's reply in XmlRetorno as JSON in the shape of RetornoACBr;
  *  - the DANFSE is a one-page PDF made from the note's data (a file, or Base64 in the reply).
@@ -916,7 +918,7 @@ int NFSE_ConsultarDPSPorChave(const char *aChaveDPS, char *sResposta, int *esTam
 }
 
 /* Filters of the NFS-e queries; an empty or zero filter lets everything through. */
-typedef struct { const char *numIni, *numFim, *prestador, *tomador, *intermediario, *lote; double di, df; } Filtro;
+typedef struct { const char *numIni, *numFim, *prestador, *tomador, *intermediario, *lote; double di, df; const char *codVer; } Filtro;
 
 static int listar(const char *secao, Filtro *f, int pagina, char *sResposta, int *esTamanho)
 {
@@ -936,6 +938,7 @@ static int listar(const char *secao, Filtro *f, int pagina, char *sResposta, int
         if (f->lote && f->lote[0] && strcmp(n->lote, f->lote) != 0) continue;
         if (f->di > 0 && n->dia < floor(f->di)) continue;
         if (f->df > 0 && n->dia > floor(f->df)) continue;
+        if (f->codVer && f->codVer[0] && strcmp(n->codVer, f->codVer) != 0 && strcmp(n->protocolo, f->codVer) != 0) continue;
         qtd++;
         unica = n;
         oaData(n->dia, data, sizeof data, 0);
@@ -989,7 +992,7 @@ int NFSE_ConsultarNFSePorPeriodo(double aDataInicial, double aDataFinal, int aPa
 int NFSE_ConsultarNFSeGenerico(const char *aInfConsultaNFSe, char *sResposta, int *esTamanho)
 {
     char *ini = arquivoOuTexto(aInfConsultaNFSe);
-    char ni[24], nf[24], lote[24], di[16], dfim[16], cnpj[24], pagina[8];
+    char ni[24], nf[24], lote[24], di[16], dfim[16], cnpj[24], pagina[8], tipo[8], codVer[64];
     Filtro f = {0};
     int r;
     ini_ler(ini, "ConsultarNFSe", "NumeroIniNFSe", ni, sizeof ni);
@@ -999,6 +1002,8 @@ int NFSE_ConsultarNFSeGenerico(const char *aInfConsultaNFSe, char *sResposta, in
     ini_ler(ini, "ConsultarNFSe", "DataFinal", dfim, sizeof dfim);
     ini_ler(ini, "ConsultarNFSe", "CNPJPrestador", cnpj, sizeof cnpj);
     ini_ler(ini, "ConsultarNFSe", "Pagina", pagina, sizeof pagina);
+    ini_ler(ini, "ConsultarNFSe", "tpConsulta", tipo, sizeof tipo);
+    ini_ler(ini, "ConsultarNFSe", "CodVerificacao", codVer, sizeof codVer);
     if (!ini_temSecao(ini, "ConsultarNFSe"))
     {
         free(ini);
@@ -1011,6 +1016,9 @@ int NFSE_ConsultarNFSeGenerico(const char *aInfConsultaNFSe, char *sResposta, in
     f.prestador = cnpj;
     f.di = dataOA(di);
     f.df = dataOA(dfim);
+    /* tpConsulta 6: by the verification code (or the protocol the provider gave in its place) */
+    if (atoi(tipo) == 6)
+        f.codVer = codVer;
     r = listar("ConsultaNFSe", &f, atoi(pagina), sResposta, esTamanho);
     return r;
 }

@@ -26,7 +26,7 @@ namespace Cadastros.Tests
         {
             using (new BancoTeste())
             {
-                notafiscal nota = EmiteNaTela(true);
+                notafiscal nota = EmiteNaTela(Cadastra(true));
                 using (var db = new ZalroLixEntities())
                 {
                     // The send and the queries that followed it, each recorded with the library's answer.
@@ -47,7 +47,7 @@ namespace Cadastros.Tests
             using (new BancoTeste())
             using (var api = new SefazStandIn.SefazServidor(CTeTests.PortaSefaz))
             {
-                notafiscal nota = EmiteNaTela(false);
+                notafiscal nota = EmiteNaTela(Cadastra(false));
                 Assert.Equal(50, nota.nfeChave.Length);
                 var dps = api.Recebidos.Single(d => d.Name.LocalName == "DPS");
                 Assert.Contains(dps.Descendants(), e => e.Name.LocalName == "vServ" && decimal.Parse(e.Value, System.Globalization.CultureInfo.InvariantCulture) == 150m);
@@ -55,15 +55,56 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// Two NFS-e sent one after the other through the ACBr library (each send loads and frees it) take consecutive
+        /// numbers, and the first one, cancelled from the NFS-e list (ucConsNFSe: "Cancelar", code and reason), is
+        /// cancelled: the library's register of the notes lasts from one call to the next.
+        /// </summary>
+        [Fact]
+        public void NFSeDoACBrNumeradasEmSequenciaECanceladaNaLista()
+        {
+            using (new BancoTeste())
+            {
+                int[] ids = Cadastra(true);
+                notafiscal primeira = EmiteNaTela(ids), segunda = EmiteNaTela(ids);
+                Assert.Equal(int.Parse(primeira.numeroNFSe) + 1, int.Parse(segunda.numeroNFSe));
+
+                var tela = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucConsNFSe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+                using (Form janela = Funcoes.exibeUserControl(tela, true, true, false))
+                {
+                    janela.Show();
+                    Telas.Controle<DevExpress.XtraEditors.CheckEdit>(tela, "ceProducao").Checked = false;
+                    Telas.Controle<Cadastros.Selecao.tbSelecao2>(tela, "tbFilial").CodigoSelecao = new ZalroLixEntities().emitente.Single().id.ToString();
+                    Telas.RespondeMensagens(() => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "button9").PerformClick());
+                    var grade = (DevExpress.XtraGrid.Views.Grid.GridView)Telas.Controle<Componentes.Controles.Geral.TryGridControl>(tela, "gcNotas").MainView;
+                    grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => ((notafiscal)grade.GetRow(i)).id == primeira.id);
+                    grade.SelectRow(grade.FocusedRowHandle);
+                    var mensagens = CIOTTests.Dialogo<Form>(f =>
+                    {
+                        if (f.Tag is ucDadosCancelamentoNFSe dados)
+                        {
+                            Telas.Controle<DevExpress.XtraEditors.MemoEdit>(dados, "meMotivo").Text = "SERVICO NAO PRESTADO";
+                            Telas.Controle<DevExpress.XtraEditors.SimpleButton>(dados, "btnConfirmar").PerformClick();
+                        }
+                    }, () => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "button2").PerformClick(), () => true);
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var cancelada = db.notafiscal.Single(n => n.id == primeira.id);
+                        Assert.True(cancelada.nfeCstat == 101, cancelada.nfeMotivo + " | " + string.Join(" | ", mensagens));
+                        Assert.Equal(100, db.notafiscal.Single(n => n.id == segunda.id).nfeCstat);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Opens the NFS-e screen as the menu does, fills partner, operation and a service with its value (taxed by the
         /// operation's rule, ISS 2%), saves, and waits for the send the save starts; returns the note once authorised.
         /// </summary>
-        private static notafiscal EmiteNaTela(bool acbr)
+        private static notafiscal EmiteNaTela(int[] ids)
         {
             AmbienteFiscal.PrepararPastas();
             Telas.MantemConfiguracaoDoDominio();
-            int idOperacao, idCliente, idServico;
-            Cadastra(acbr, out idOperacao, out idCliente, out idServico);
+            int idOperacao = ids[0], idCliente = ids[1], idServico = ids[2];
 
             // As the menu opens it: the type by name, built by GetNewObject; the issuer's data passes its checks.
             ucEmissaoNFSePadrao padrao = null;
@@ -95,7 +136,7 @@ namespace Cadastros.Tests
                         Application.DoEvents();
                         Thread.Sleep(100);
                         using (var db = new ZalroLixEntities())
-                            nota = db.notafiscal.FirstOrDefault(n => n.idnEmiteNFSe == true);
+                            nota = db.notafiscal.Where(n => n.idnEmiteNFSe == true).OrderByDescending(n => n.id).FirstOrDefault();
                     }
                 });
                 Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " - " + nota?.nfeMotivo + " | " + string.Join(" | ", envio));
@@ -131,9 +172,10 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// The issuer (ACBr library, ABRASF layout, lookup after sending; or the national standard), a customer, the service operation with its tax
-        /// rule (ISS 2%), one registered service and the lookups the screen's selection boxes read.
+        /// rule (ISS 2%), one registered service and the lookups the screen's selection boxes read; returns the ids of
+        /// the operation, the customer and the service.
         /// </summary>
-        private static void Cadastra(bool acbr, out int idOperacao, out int idCliente, out int idServico)
+        private static int[] Cadastra(bool acbr)
         {
             using (var db = new ZalroLixEntities())
             {
@@ -195,9 +237,7 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.atualizaOperadorConfiguracao();
                 ConfiguracaoOperador.EmitenteLogado = db.emitente.Single();
                 ConfiguracoesNovo.InvalidarCache();
-                idOperacao = operacao.id;
-                idCliente = cliente.id;
-                idServico = servico.id;
+                return new[] { operacao.id, cliente.id, servico.id };
             }
         }
     }
