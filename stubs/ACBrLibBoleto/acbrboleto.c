@@ -7,12 +7,17 @@
  *    [Conta], [Banco] and [TituloN]);
  *  - computes each title's nosso numero check digit, bar code and digitable line (FEBRABAN:
  *    bank, currency 9, due-date factor, value, free field of agency/wallet/nosso numero/account);
- *  - GerarRemessa writes the CNAB 400 remittance file of the titles;
- *  - LerRetorno/ObterRetorno read a CNAB 400 return file and answer its titles as sections;
- *  - EnviarBoleto registers the titles (there is no bank web service behind it: the library's own
- *    register keeps them, for as long as the process runs: the library is built to stay loaded,
- *    -z nodelete, as each wrapper instance loads and frees it) and answers [REGISTROn]/
- *    [TITULORETORNOn]/[SacadoN] sections;
+ *  - GerarRemessa writes the remittance file of the titles in the layout of [Banco] CNAB: 0 the
+ *    CNAB 240 of FEBRABAN (file and lot headers, segments P and Q, trailers), 1 the CNAB 400;
+ *  - LerRetorno/ObterRetorno read a return file, CNAB 400 or CNAB 240 (segments T and U), and
+ *    answer its titles as sections;
+ *  - EnviarBoleto sends an operation for the titles (there is no bank web service behind it: the
+ *    library's own register keeps them, for as long as the process runs: the library is built to
+ *    stay loaded, -z nodelete, as each wrapper instance loads and frees it): 0 registers them,
+ *    1 alters due date and amounts, 2 writes off, 3 and 4 query, 5 creates the title's PIX charge
+ *    (EMV code), 6 cancels it, 7 queries it, 8 cancels the title; each answers [REGISTROn]/
+ *    [TITULORETORNOn]/[SacadoN] sections with the title's state, a title not registered a
+ *    rejection;
  *  - ConsultarTitulosPorPeriodo answers the titles moved (registered or paid) in the movement or
  *    registration period it is given; each such answer is filed as a return request under the first
  *    title it names (NossoNumeroCorrespondente), and a query by that NumeroProtocolo answers the titles
@@ -332,7 +337,8 @@ typedef struct
     long valor, desconto, abatimento, mora, iof, outras;
     char sacado[64], cnpjcpf[20], logradouro[64], numero[16], bairro[32], cidade[32], uf[4], cep[12], email[64];
     char codigoBarras[48], linha[56];
-    long registrado, pago, valorPago;
+    long registrado, pago, valorPago, baixado;
+    int pix;
 } Titulo;
 
 #define MAX_TITULOS 200
@@ -525,7 +531,7 @@ int Boleto_RetornaLinhaDigitavel(int Indice, char *eResposta, int *esTamanho)
     return responder(dup(titulos[Indice].linha), eResposta, esTamanho, 0);
 }
 
-/* Writes valor at the 1-based columns inicio..fim of a 400-column record. */
+/* Writes valor at the 1-based columns inicio..fim of a 400- (or 240-) column record. */
 static void pos(char *linha, int inicio, int fim, const char *valor)
 {
     int n = fim - inicio + 1, l = (int)strlen(valor);
@@ -536,6 +542,90 @@ static void registro(char *linha)
 {
     memset(linha, ' ', 400);
     linha[400] = '\0';
+}
+
+/* CNAB 240 (FEBRABAN) remittance: file header, lot header, segments P and Q per title, lot and file trailers; 240 columns, CRLF. */
+static void remessa240(FILE *f, int NumeroArquivo, const char *b, const char *nome, const char *cnpj)
+{
+    char linha[401], ag[8], dvAg[4], cc[16], dvCc[4], conv[24], cnpj15[16], hojeTxt[12], v[128], c[64], carteira[4];
+    int i, n = 0;
+    long total = 0;
+    ini_ler(cedente, "Conta", "Agencia", v, sizeof v); zeros(v, 5, ag);
+    ini_ler(cedente, "Conta", "DigitoAgencia", v, sizeof v); brancos(v, 1, dvAg);
+    ini_ler(cedente, "Conta", "Conta", v, sizeof v); zeros(v, 12, cc);
+    ini_ler(cedente, "Conta", "DigitoConta", v, sizeof v); brancos(v, 1, dvCc);
+    ini_ler(cedente, "Cedente", "Convenio", v, sizeof v); brancos(v, 20, conv);
+    ini_ler(cedente, "Cedente", "CaracTitulo", v, sizeof v); snprintf(carteira, sizeof carteira, "%d", atoi(v) + 1);
+    zeros(cnpj, 15, cnpj15);
+    dataDe(hoje(), "%d%m%Y", hojeTxt, sizeof hojeTxt);
+    registro(linha);
+    pos(linha, 1, 3, b); pos(linha, 4, 7, "0000"); pos(linha, 8, 8, "0");
+    pos(linha, 18, 18, "2"); pos(linha, 19, 32, cnpj); pos(linha, 33, 52, conv);
+    pos(linha, 53, 57, ag); pos(linha, 58, 58, dvAg); pos(linha, 59, 70, cc); pos(linha, 71, 71, dvCc);
+    pos(linha, 73, 102, nome); pos(linha, 103, 132, "BANCO"); pos(linha, 143, 143, "1"); pos(linha, 144, 151, hojeTxt); pos(linha, 152, 157, "000000");
+    snprintf(v, sizeof v, "%06d", NumeroArquivo); pos(linha, 158, 163, v); pos(linha, 164, 166, "087"); pos(linha, 167, 171, "00000");
+    fprintf(f, "%.240s\r\n", linha);
+    registro(linha);
+    pos(linha, 1, 3, b); pos(linha, 4, 7, "0001"); pos(linha, 8, 8, "1"); pos(linha, 9, 9, "R"); pos(linha, 10, 11, "01"); pos(linha, 14, 16, "045");
+    pos(linha, 18, 18, "2"); pos(linha, 19, 33, cnpj15); pos(linha, 34, 53, conv);
+    pos(linha, 54, 58, ag); pos(linha, 59, 59, dvAg); pos(linha, 60, 71, cc); pos(linha, 72, 72, dvCc); pos(linha, 74, 103, nome);
+    snprintf(v, sizeof v, "%08d", NumeroArquivo); pos(linha, 184, 191, v); pos(linha, 192, 199, hojeTxt); pos(linha, 200, 207, "00000000");
+    fprintf(f, "%.240s\r\n", linha);
+    for (i = 0; i < ntitulos; i++)
+    {
+        Titulo *t = &titulos[i];
+        registro(linha);
+        pos(linha, 1, 3, b); pos(linha, 4, 7, "0001"); pos(linha, 8, 8, "3");
+        snprintf(v, sizeof v, "%05d", ++n); pos(linha, 9, 13, v); pos(linha, 14, 14, "P"); pos(linha, 16, 17, "01");
+        pos(linha, 18, 22, ag); pos(linha, 23, 23, dvAg); pos(linha, 24, 35, cc); pos(linha, 36, 36, dvCc);
+        zeros(t->nossoNumero, 20, c); pos(linha, 38, 57, c);
+        pos(linha, 58, 58, carteira); pos(linha, 59, 62, "1122");
+        brancos(t->numeroDocumento, 15, c); pos(linha, 63, 77, c);
+        dataDe(dias(t->vencimento), "%d%m%Y", c, sizeof c); pos(linha, 78, 85, c);
+        snprintf(c, sizeof c, "%015ld", t->valor); pos(linha, 86, 100, c);
+        pos(linha, 101, 105, "00000"); pos(linha, 107, 108, "02"); pos(linha, 109, 109, "N");
+        dataDe(t->dataDocumento[0] ? dias(t->dataDocumento) : hoje(), "%d%m%Y", c, sizeof c); pos(linha, 110, 117, c);
+        pos(linha, 118, 118, t->mora ? "1" : "3");
+        if (t->mora)
+            dataDe(dias(t->vencimento), "%d%m%Y", c, sizeof c);
+        else
+            strcpy(c, "00000000");
+        pos(linha, 119, 126, c);
+        snprintf(c, sizeof c, "%015ld", t->mora); pos(linha, 127, 141, c);
+        pos(linha, 142, 150, "000000000");
+        snprintf(c, sizeof c, "%015ld", t->desconto); pos(linha, 151, 165, c);
+        snprintf(c, sizeof c, "%015ld", t->iof); pos(linha, 166, 180, c);
+        snprintf(c, sizeof c, "%015ld", t->abatimento); pos(linha, 181, 195, c);
+        brancos(t->seuNumero[0] ? t->seuNumero : t->numeroDocumento, 25, c); pos(linha, 196, 220, c);
+        pos(linha, 221, 229, "300000009"); pos(linha, 230, 239, "0000000000");
+        fprintf(f, "%.240s\r\n", linha);
+        registro(linha);
+        pos(linha, 1, 3, b); pos(linha, 4, 7, "0001"); pos(linha, 8, 8, "3");
+        snprintf(v, sizeof v, "%05d", ++n); pos(linha, 9, 13, v); pos(linha, 14, 14, "Q"); pos(linha, 16, 17, "01");
+        digitos(t->cnpjcpf, v, sizeof v);
+        pos(linha, 18, 18, strlen(v) > 11 ? "2" : "1");
+        zeros(t->cnpjcpf, 15, c); pos(linha, 19, 33, c);
+        brancos(t->sacado, 40, c); pos(linha, 34, 73, c);
+        snprintf(v, sizeof v, "%s %s", t->logradouro, t->numero);
+        brancos(v, 40, c); pos(linha, 74, 113, c);
+        brancos(t->bairro, 15, c); pos(linha, 114, 128, c);
+        zeros(t->cep, 8, c); pos(linha, 129, 136, c);
+        brancos(t->cidade, 15, c); pos(linha, 137, 151, c);
+        brancos(t->uf, 2, c); pos(linha, 152, 153, c);
+        pos(linha, 154, 169, "0000000000000000"); pos(linha, 210, 212, "000");
+        fprintf(f, "%.240s\r\n", linha);
+        total += t->valor;
+    }
+    registro(linha);
+    pos(linha, 1, 3, b); pos(linha, 4, 7, "0001"); pos(linha, 8, 8, "5");
+    snprintf(v, sizeof v, "%06d", n + 2); pos(linha, 18, 23, v);
+    snprintf(v, sizeof v, "%06d", ntitulos); pos(linha, 24, 29, v);
+    snprintf(v, sizeof v, "%017ld", total); pos(linha, 30, 46, v);
+    fprintf(f, "%.240s\r\n", linha);
+    registro(linha);
+    pos(linha, 1, 3, b); pos(linha, 4, 7, "9999"); pos(linha, 8, 8, "9"); pos(linha, 18, 23, "000001");
+    snprintf(v, sizeof v, "%06d", n + 4); pos(linha, 24, 29, v); pos(linha, 30, 35, "000000");
+    fprintf(f, "%.240s\r\n", linha);
 }
 
 /* CNAB 400 remittance: header, one detail per title, trailer; 400 columns, CRLF. */
@@ -557,6 +647,13 @@ int Boleto_GerarRemessa(const char *eDirArqRemessa, int NumeroArquivo, const cha
              eNomeArquivo && eNomeArquivo[0] ? eNomeArquivo : "remessa.rem");
     if ((f = fopen(caminho, "wb")) == NULL)
         return erro(-1, "Nao foi possivel criar o arquivo de remessa", NULL, NULL);
+    ini_ler(cedente, "Banco", "CNAB", v, sizeof v);
+    if (atoi(v) == 0)
+    {
+        remessa240(f, NumeroArquivo, b, nome, cnpj);
+        fclose(f);
+        return responder(dup(caminho), NULL, NULL, 0);
+    }
     registro(linha);
     pos(linha, 1, 11, "01REMESSA01");
     pos(linha, 12, 26, "COBRANCA");
@@ -612,7 +709,7 @@ int Boleto_GerarRemessa(const char *eDirArqRemessa, int NumeroArquivo, const cha
     return responder(dup(caminho), NULL, NULL, 0);
 }
 
-/* ---------- return file (CNAB 400) ---------- */
+/* ---------- return file (CNAB 400 or 240) ---------- */
 static char *retornoTexto;
 
 static void campo(const char *linha, int inicio, int fim, char *saida)
@@ -625,14 +722,16 @@ static void campo(const char *linha, int inicio, int fim, char *saida)
     saida[i] = '\0';
 }
 
+/* ddmmaa (CNAB 400) or ddmmaaaa (CNAB 240) to dd/mm/aaaa; zeros are no date. */
 static void dataCnab(const char *ddmmaa, char *saida, size_t n)
 {
-    if (strlen(ddmmaa) != 6 || !strcmp(ddmmaa, "000000"))
+    size_t l = strlen(ddmmaa);
+    if ((l != 6 && l != 8) || strspn(ddmmaa, "0") == l)
     {
         saida[0] = '\0';
         return;
     }
-    snprintf(saida, n, "%.2s/%.2s/20%.2s", ddmmaa, ddmmaa + 2, ddmmaa + 4);
+    snprintf(saida, n, "%.2s/%.2s/%s%s", ddmmaa, ddmmaa + 2, l == 6 ? "20" : "", ddmmaa + 4);
 }
 
 static const char *descricaoOcorrencia(const char *codigo)
@@ -649,26 +748,89 @@ static const char *descricaoOcorrencia(const char *codigo)
     return "Ocorrencia do banco";
 }
 
+/* One record of a CNAB 240 return: the file header, and per title its segments T and U. */
+static void retorno240(const char *linha, Texto *t, int *n)
+{
+    static char motivo[16];
+    char c[64], c2[64], ocorrencia[4], valor[32];
+    long v;
+    if (linha[7] == '0')
+    {
+        campo(linha, 1, 3, c);
+        tx_printf(t, "[Banco]\nNumero=%s\n\n", c);
+        campo(linha, 53, 57, c);
+        campo(linha, 59, 70, c2);
+        tx_printf(t, "[Conta]\nAgencia=%s\nConta=%s\n", c, c2);
+        campo(linha, 71, 71, c);
+        tx_printf(t, "DigitoConta=%s\n\n", c);
+        campo(linha, 73, 102, c);
+        tx_printf(t, "[Cedente]\nNome=%s\n", c);
+        campo(linha, 33, 52, c);
+        tx_printf(t, "CodigoCedente=%s\n", c[0] ? c : c2);
+        campo(linha, 144, 151, c);
+        dataCnab(c, c2, sizeof c2);
+        tx_printf(t, "DataArquivo=%s\n", c2);
+    }
+    else if (linha[7] == '3' && linha[13] == 'T')
+    {
+        ++*n;
+        tx_printf(t, "\n[Titulo%d]\n", *n);
+        campo(linha, 106, 130, c); tx_printf(t, "SeuNumero=%s\n", c);
+        campo(linha, 38, 57, c); tx_printf(t, "NossoNumero=%s\n", c);
+        campo(linha, 58, 58, c); tx_printf(t, "Carteira=%s\n", c);
+        campo(linha, 16, 17, ocorrencia);
+        tx_printf(t, "CodTipoOcorrencia=%s\nDescricaoTipoOcorrencia=%s - %s\n", ocorrencia, ocorrencia, descricaoOcorrencia(ocorrencia));
+        campo(linha, 59, 73, c); tx_printf(t, "NumeroDocumento=%s\n", c);
+        campo(linha, 74, 81, c); dataCnab(c, c2, sizeof c2); tx_printf(t, "Vencimento=%s\n", c2);
+#define VALOR(ini, fim, chave) campo(linha, ini, fim, c); v = atol(c); valorTexto(v, valor, sizeof valor); tx_printf(t, chave "=%s\n", valor)
+        VALOR(82, 96, "ValorDocumento");
+        VALOR(199, 213, "ValorDespesaCobranca");
+        campo(linha, 149, 188, c); tx_printf(t, "Sacado.NomeSacado=%s\n", c);
+        campo(linha, 214, 223, c);
+        snprintf(motivo, sizeof motivo, "%s", strcmp(ocorrencia, "03") == 0 ? c : "");
+    }
+    else if (linha[7] == '3' && linha[13] == 'U' && *n)
+    {
+        VALOR(18, 32, "ValorMoraJuros");
+        VALOR(33, 47, "ValorDesconto");
+        VALOR(48, 62, "ValorAbatimento");
+        VALOR(63, 77, "ValorIOF");
+        VALOR(78, 92, "ValorRecebido");
+        VALOR(108, 122, "ValorOutrasDespesas");
+        VALOR(123, 137, "ValorOutrosCreditos");
+#undef VALOR
+        campo(linha, 138, 145, c); dataCnab(c, c2, sizeof c2); tx_printf(t, "DataOcorrencia=%s\n", c2);
+        campo(linha, 146, 153, c); dataCnab(c, c2, sizeof c2); tx_printf(t, "DataCredito=%s\n", c2);
+        if (motivo[0])
+            tx_printf(t, "\n[Rejeicao%d-1]\nMotivoRejeicao=%s\n", *n, motivo);
+    }
+}
+
 static int lerArquivoRetorno(const char *dir, const char *nome)
 {
     char caminho[1024];
     FILE *f;
     char linha[512];
     Texto t = {0};
-    int n = 0;
+    int n = 0, cnab240 = -1;
     snprintf(caminho, sizeof caminho, "%s/%s", dir && dir[0] ? dir : ".", nome ? nome : "");
     if ((f = fopen(caminho, "rb")) == NULL)
         return erro(-1, "Arquivo de retorno nao encontrado", NULL, NULL);
     while (fgets(linha, sizeof linha, f))
     {
         char c[64], c2[64];
-        if (linha[0] == '0')
+        /* The layout is the first record's: a CNAB 240 file header has record type 0 at column 8 and 2 (return) at 143. */
+        if (cnab240 < 0)
+            cnab240 = strncmp(linha, "02RETORNO", 9) != 0 && strlen(linha) >= 240 && linha[7] == '0' && linha[142] == '2';
+        if (cnab240)
+            retorno240(linha, &t, &n);
+        else if (linha[0] == '0')
         {
             if (strncmp(linha, "02RETORNO", 9) != 0)
             {
                 fclose(f);
                 free(t.p);
-                return erro(-1, "Arquivo nao e um retorno CNAB 400", NULL, NULL);
+                return erro(-1, "Arquivo nao e um retorno CNAB 400 nem CNAB 240", NULL, NULL);
             }
             campo(linha, 77, 79, c);
             tx_printf(&t, "[Banco]\nNumero=%s\n\n", c);
@@ -758,19 +920,59 @@ static const char *chavesTitulo[] = { "Aceite", "CaracTitulo", "Carteira", "Cart
     "ValorOutrasDespesas", "ValorOutrosCreditos", "ValorPago", "ValorRecebido", "Vencimento", "emv", "url_Pix" };
 static const char *chavesSacado[] = { "Bairro", "CEP", "CNPJCPF", "Cidade", "Complemento", "Email", "Fone", "Logradouro", "NomeSacado", "Numero", "Pessoa", "UF" };
 
+/* EMV field: id, two-digit length, value. */
+static void emvCampo(Texto *e, const char *id, const char *valor)
+{
+    tx_printf(e, "%s%02d%s", id, (int)strlen(valor), valor);
+}
+
+/* The PIX charge of a title as the BR Code (EMV) a payer's app reads, ending in its CRC16. */
+static void pixEmv(Titulo *t, char *v, size_t tam)
+{
+    Texto e = {0}, conta = {0};
+    char url[64], valor[32], nome[26], cidade[16], txid[26];
+    unsigned crc = 0xFFFF;
+    size_t i;
+    int j;
+    snprintf(url, sizeof url, "pix.local/cobv/%s", t->nossoNumero);
+    emvCampo(&conta, "00", "br.gov.bcb.pix");
+    emvCampo(&conta, "25", url);
+    snprintf(valor, sizeof valor, "%ld.%02ld", t->valor / 100, t->valor % 100);
+    ini_ler(cedente, "Cedente", "Nome", url, sizeof url); snprintf(nome, sizeof nome, "%.25s", url);
+    ini_ler(cedente, "Cedente", "Cidade", url, sizeof url); snprintf(cidade, sizeof cidade, "%.15s", url);
+    zeros(t->nossoNumero, 25, txid);
+    tx_add(&e, "000201010212");
+    emvCampo(&e, "26", conta.p);
+    tx_add(&e, "52040000530398654");
+    tx_printf(&e, "%02d%s5802BR", (int)strlen(valor), valor);
+    emvCampo(&e, "59", nome);
+    emvCampo(&e, "60", cidade);
+    tx_printf(&e, "62290525%s6304", txid);
+    for (i = 0; i < e.n; i++)
+        for (crc ^= (unsigned)(unsigned char)e.p[i] << 8, j = 0; j < 8; j++)
+            crc = (crc & 0x8000 ? crc << 1 ^ 0x1021 : crc << 1) & 0xFFFF;
+    snprintf(v, tam, "%s%04X", e.p, crc);
+    free(e.p);
+    free(conta.p);
+}
+
 /* Value of a reply key for a title; numeric keys without data answer 0. */
 static void valorChave(Titulo *t, int n, const char *chave, char *v, size_t tam)
 {
-    char d[32], p[32];
+    char d[32], p[32], b[32];
     dataDe(t->registrado, "%d/%m/%Y", d, sizeof d);
     dataDe(t->pago, "%d/%m/%Y", p, sizeof p);
+    dataDe(t->baixado, "%d/%m/%Y", b, sizeof b);
     v[0] = '\0';
     if (!strcmp(chave, "CodRetorno") || !strcmp(chave, "ControleCodRetorno")) snprintf(v, tam, "0");
-    else if (!strcmp(chave, "MsgRetorno")) snprintf(v, tam, t->pago ? "Titulo liquidado" : "Titulo registrado");
+    else if (!strcmp(chave, "MsgRetorno")) snprintf(v, tam, t->pago ? "Titulo liquidado" : t->baixado ? "Titulo baixado" : "Titulo registrado");
     else if (!strcmp(chave, "HTTPResultCode")) snprintf(v, tam, "200");
     else if (!strcmp(chave, "ControleData") || !strcmp(chave, "DataProcessamento")) snprintf(v, tam, "%s", d);
-    else if (!strcmp(chave, "DataMovimento")) snprintf(v, tam, "%s", t->pago ? p : d);
+    else if (!strcmp(chave, "DataMovimento")) snprintf(v, tam, "%s", t->pago ? p : t->baixado ? b : d);
     else if (t->pago && (!strcmp(chave, "DataCredito") || !strcmp(chave, "DataBaixa"))) snprintf(v, tam, "%s", p);
+    else if (t->baixado && !strcmp(chave, "DataBaixa")) snprintf(v, tam, "%s", b);
+    else if (t->pix && !strcmp(chave, "emv")) pixEmv(t, v, tam);
+    else if (t->pix && !strcmp(chave, "url_Pix")) snprintf(v, tam, "https://pix.local/cobv/%s", t->nossoNumero);
     else if (!strcmp(chave, "ValorPago") || !strcmp(chave, "ValorRecebido")) valorTexto(t->valorPago, v, tam);
     else if (!strcmp(chave, "Header_Indice") || !strcmp(chave, "Header_Agencia") || !strcmp(chave, "IndicadorContinuidade") || !strcmp(chave, "ProximoIndice")) snprintf(v, tam, "%d", !strcmp(chave, "Header_Indice") ? n : 0);
     else if (!strcmp(chave, "IDNossoNum") || !strcmp(chave, "NossoNumero")) snprintf(v, tam, "%s", t->nossoNumero);
@@ -787,8 +989,8 @@ static void valorChave(Titulo *t, int n, const char *chave, char *v, size_t tam)
     else if (!strcmp(chave, "ValorAbatimento")) valorTexto(t->abatimento, v, tam);
     else if (!strcmp(chave, "ValorMoraJuros")) valorTexto(t->mora, v, tam);
     else if (!strcmp(chave, "ValorIOF")) valorTexto(t->iof, v, tam);
-    else if (!strcmp(chave, "EstadoTituloCobranca")) snprintf(v, tam, t->pago ? "Liquidado" : "Normal");
-    else if (!strcmp(chave, "CodigoEstadoTituloCobranca")) snprintf(v, tam, t->pago ? "6" : "1");
+    else if (!strcmp(chave, "EstadoTituloCobranca")) snprintf(v, tam, t->pago ? "Liquidado" : t->baixado ? "Baixado" : "Normal");
+    else if (!strcmp(chave, "CodigoEstadoTituloCobranca")) snprintf(v, tam, t->pago ? "6" : t->baixado ? "7" : "1");
     else if (!strcmp(chave, "NomeSacado")) snprintf(v, tam, "%s", t->sacado);
     else if (!strcmp(chave, "CNPJCPF")) snprintf(v, tam, "%s", t->cnpjcpf);
     else if (!strcmp(chave, "Logradouro")) snprintf(v, tam, "%s", t->logradouro);
@@ -830,21 +1032,58 @@ static void secoesRegistro(Texto *r, Titulo *t, int n)
     tx_add(r, "\n");
 }
 
-/* codOperacao 0 registers the titles of the list. */
+/* The latest registration of a nosso numero, or NULL. */
+static Titulo *registroDe(const char *nossoNumero)
+{
+    char a[16], b[16];
+    int i;
+    zeros(nossoNumero, 11, a);
+    for (i = nregistrados - 1; i >= 0; i--)
+    {
+        zeros(registrados[i].nossoNumero, 11, b);
+        if (!strcmp(a, b))
+            return &registrados[i];
+    }
+    return NULL;
+}
+
+/* codOperacao 0 registers the titles of the list; 1-8 act on their registration (see the top). */
 int Boleto_EnviarBoleto(int codOperacao, char *sResposta, int *esTamanho)
 {
     Texto r = {0};
     int i;
     if (ntitulos == 0)
         return erro(-1, "Nenhum titulo na lista para enviar", sResposta, esTamanho);
-    if (codOperacao != 0)
+    if (codOperacao < 0 || codOperacao > 8)
         return erro(-1, "Operacao do web service nao suportada", sResposta, esTamanho);
     tx_add(&r, "");
-    for (i = 0; i < ntitulos && nregistrados < MAX_TITULOS; i++)
+    for (i = 0; i < ntitulos; i++)
     {
-        Titulo *t = &registrados[nregistrados++];
-        *t = titulos[i];
-        t->registrado = hoje();
+        Titulo *t = codOperacao == 0 ? NULL : registroDe(titulos[i].nossoNumero);
+        if (codOperacao == 0 && nregistrados < MAX_TITULOS)
+        {
+            t = &registrados[nregistrados++];
+            *t = titulos[i];
+            t->registrado = hoje();
+        }
+        else if (!t)
+        {
+            Titulo vazio;
+            memset(&vazio, 0, sizeof vazio);
+            secoesRegistro(&r, &vazio, i + 1);
+            tx_printf(&r, "[REJEICAO%d-1]\nCampo=NossoNumero\nCodigo=404\nMensagem=Titulo %s nao registrado\nOcorrencia=\nValor=%s\nVersao=\n\n", i + 1, titulos[i].nossoNumero, titulos[i].nossoNumero);
+            continue;
+        }
+        else if (codOperacao == 1)
+        {
+            Titulo antes = *t;
+            *t = titulos[i];
+            t->registrado = antes.registrado; t->pago = antes.pago; t->valorPago = antes.valorPago; t->baixado = antes.baixado; t->pix = antes.pix;
+        }
+        else if ((codOperacao == 2 || codOperacao == 8) && !t->pago && !t->baixado)
+            t->baixado = hoje();
+        else if (codOperacao == 5 || codOperacao == 6)
+            t->pix = codOperacao == 5;
         secoesRegistro(&r, t, i + 1);
     }
     return responder(r.p, sResposta, esTamanho, 0);
@@ -915,20 +1154,12 @@ int Boleto_ConsultarTitulosPorPeriodo(const char *eArquivoIni, char *sResposta, 
 /* The bank's side: the payer pays a registered title (latest registration of that nosso numero). */
 int Banco_Liquidar(const char *eNossoNumero, const char *eValor, const char *eData)
 {
-    char a[16], b[16];
-    int i;
-    zeros(eNossoNumero, 11, a);
-    for (i = nregistrados - 1; i >= 0; i--)
-    {
-        zeros(registrados[i].nossoNumero, 11, b);
-        if (!strcmp(a, b))
-        {
-            registrados[i].valorPago = centavos(eValor);
-            registrados[i].pago = eData && dias(eData) ? dias(eData) : hoje();
-            return 0;
-        }
-    }
-    return -1;
+    Titulo *t = registroDe(eNossoNumero);
+    if (!t)
+        return -1;
+    t->valorPago = centavos(eValor);
+    t->pago = eData && dias(eData) ? dias(eData) : hoje();
+    return 0;
 }
 
 int Boleto_ListaOcorrencias(char *sResposta, int *esTamanho)

@@ -187,10 +187,11 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// Opens the screen, picks the account, reads the return file (the file dialog is closed on the file already
-        /// named), selects every row and settles them answering yes; returns the texts of the messages shown.
+        /// Opens the screen, picks the account, reads the return file (the CNAB 400 one of the titles, or the file given;
+        /// the file dialog is closed on the file already named), selects every row and settles them answering yes;
+        /// returns the texts of the messages shown.
         /// </summary>
-        private static List<string> LeRetornoELiquida(BancoTeste teste, int idConta, string[] titulos)
+        internal static List<string> LeRetornoELiquida(BancoTeste teste, int idConta, string[] titulos, string arquivo = null)
         {
             string caminho = Path.Combine(teste.Pasta, "RETORNO.RET");
             var cabecalho = new StringBuilder(new string(' ', 400));
@@ -201,7 +202,7 @@ namespace Cadastros.Tests
             poe(47, "OFICINA EXEMPLO LTDA".PadRight(30));
             poe(77, "341");
             poe(95, "211226");
-            File.WriteAllText(caminho, cabecalho + "\r\n" + string.Join("\r\n", titulos) + "\r\n9\r\n", Encoding.ASCII);
+            File.WriteAllText(caminho, arquivo ?? cabecalho + "\r\n" + string.Join("\r\n", titulos) + "\r\n9\r\n", Encoding.ASCII);
 
             var mensagens = new List<string>();
             var tela = new ucBoletoRetorno();

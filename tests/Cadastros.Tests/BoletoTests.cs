@@ -13,7 +13,7 @@ namespace Cadastros.Tests
     /// <summary>
     /// The boleto of an invoice's open parcel, generated as the NFS-e issue does (Funcoes.gerarBoletoAsync) on a
     /// system account that registers through the ACBr Boleto web service (the native library's stand-in answers
-    /// for the bank).
+    /// for the bank), and then its status queried there.
     /// </summary>
     [Collection("Banco de dados")]
     public class BoletoTests
@@ -109,6 +109,15 @@ namespace Cadastros.Tests
                     Assert.False(string.IsNullOrWhiteSpace(boleto.linhaDigitavel));
                     Assert.StartsWith("341", boleto.linhaDigitavel.Replace(".", "").Replace(" ", ""));
                     Assert.Equal(boleto.id, db.BoletoAtividadeWS.Single().idBoleto);
+
+                    // The status query (operation 4) the program sends after a registration, as VerificarStatusBoletoApi
+                    // sends it: the bank answers the registered title's state, logged with the boleto.
+                    var consulta = new BoletoWSService().ComunicacaoBoletoWSAPIACBr(db, db.Boleto.ToList(), boleto.Conta, 0, 4, true);
+                    Assert.False(consulta.PossuiRejeicoes, string.Join(" | ", consulta.Rejeicoes.Select(r => r.Mensagem)));
+                    Assert.Equal(StatusBoletos.Registrado.ToString(), db.Boleto.Single().statusBoleto);
+                    var atividade = db.BoletoAtividadeWS.Single(a => a.operacao == "4");
+                    Assert.Equal(boleto.id, atividade.idBoleto);
+                    Assert.Contains("EstadoTituloCobranca=Normal", atividade.resultado);
                 }
             }
         }
