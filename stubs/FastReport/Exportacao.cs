@@ -1,6 +1,6 @@
-// Stand-in for the FastReport .NET reporting library: the PDF export (a one-page PDF holding the prepared text
-// lines), the preview control and the DotNetBar toolbar items the program adds to it, and the library's other
-// namespaces that the program imports.
+// Stand-in for the FastReport .NET reporting library: the PDF export (an A4 PDF holding the prepared text lines,
+// as many pages as they fill), the preview control and the DotNetBar toolbar items the program adds to it, and the
+// library's other namespaces that the program imports.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -33,35 +33,42 @@ namespace FastReport.Export.Pdf
         public bool PrintOptimized { get; set; }
         public bool EmbeddingFonts { get; set; }
 
+        // Lines go down 12 pt from y=800; 64 of them reach y=32, the page's bottom margin.
+        private const int LinhasPorPagina = 64;
+
         internal override void Exportar(IList<string> linhas, Stream destino)
         {
-            var conteudo = new StringBuilder("BT /F1 10 Tf 40 800 Td 12 TL\n");
-            foreach (var linha in linhas)
-                conteudo.Append('(').Append(Escapar(linha)).Append(") '\n");
-            conteudo.Append("ET");
-            var objetos = new[]
+            int paginas = Math.Max(1, (linhas.Count + LinhasPorPagina - 1) / LinhasPorPagina);
+            var objetos = new List<string>
             {
                 "<< /Type /Catalog /Pages 2 0 R >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Contents 4 0 R /Resources << /Font << /F1 5 0 R >> >> >>",
-                "<< /Length " + Encoding.GetEncoding(1252).GetByteCount(conteudo.ToString()) + " >>\nstream\n" + conteudo + "\nendstream",
+                "<< /Type /Pages /Kids [" + string.Join(" ", Enumerable.Range(0, paginas).Select(p => (4 + 2 * p) + " 0 R")) + "] /Count " + paginas + " >>",
                 "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>"
             };
+            for (int p = 0; p < paginas; p++)
+            {
+                var conteudo = new StringBuilder("BT /F1 10 Tf 40 800 Td 12 TL\n");
+                foreach (var linha in linhas.Skip(p * LinhasPorPagina).Take(LinhasPorPagina))
+                    conteudo.Append('(').Append(Escapar(linha)).Append(") '\n");
+                conteudo.Append("ET");
+                objetos.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Contents " + (5 + 2 * p) + " 0 R /Resources << /Font << /F1 3 0 R >> >> >>");
+                objetos.Add("<< /Length " + Encoding.GetEncoding(1252).GetByteCount(conteudo.ToString()) + " >>\nstream\n" + conteudo + "\nendstream");
+            }
             var pdf = new MemoryStream();
             var latin = Encoding.GetEncoding(1252);
             void Escrever(string s) { var b = latin.GetBytes(s); pdf.Write(b, 0, b.Length); }
             Escrever("%PDF-1.4\n");
             var posicoes = new List<long>();
-            for (int i = 0; i < objetos.Length; i++)
+            for (int i = 0; i < objetos.Count; i++)
             {
                 posicoes.Add(pdf.Position);
                 Escrever((i + 1) + " 0 obj\n" + objetos[i] + "\nendobj\n");
             }
             long xref = pdf.Position;
-            Escrever("xref\n0 " + (objetos.Length + 1) + "\n0000000000 65535 f \n");
+            Escrever("xref\n0 " + (objetos.Count + 1) + "\n0000000000 65535 f \n");
             foreach (var p in posicoes)
                 Escrever(p.ToString("D10") + " 00000 n \n");
-            Escrever("trailer\n<< /Size " + (objetos.Length + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
+            Escrever("trailer\n<< /Size " + (objetos.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
             pdf.Position = 0;
             pdf.CopyTo(destino);
         }

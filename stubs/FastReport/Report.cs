@@ -1,6 +1,7 @@
 // Stand-in for the FastReport .NET reporting library: a plain report engine. It keeps the layout file name, the
 // parameters and the registered data; "preparing" lays them out as text lines (the registered rows among them), which
-// the preview shows and the PDF export writes as a one-page PDF. The report layouts (.frx) are not in the repository; a missing one loads empty.
+// the preview shows (Show(Form) puts it on the caller's window, which the caller shows) and the PDF export writes, a new
+// page each time one is full. The report layouts (.frx) are not in the repository; a missing one loads empty.
 // A layout's own data (its connections' TableDataSource queries, whose CommandParameters take report parameters)
 // is read at preparing through the connection string the code sets, one line per row.
 using System;
@@ -165,7 +166,7 @@ namespace FastReport
             ShowPrepared(modal);
         }
 
-        /// <summary>Prepares the report and shows it in the given window, inside its Preview control when one is set.</summary>
+        /// <summary>Prepares the report and puts it on the given window, inside its Preview control when one is set; the caller shows the window.</summary>
         public void Show(Form owner)
         {
             Prepare();
@@ -176,7 +177,6 @@ namespace FastReport
                 preview.Dock = DockStyle.Fill;
                 owner.Controls.Add(preview);
             }
-            owner.Show();
         }
 
         public void ShowPrepared() => ShowPrepared(true);

@@ -15,7 +15,8 @@ namespace Cadastros.Tests
 {
     /// <summary>
     /// The CIOT consult screen (ucConsCIOT) on the CIOT Online platform: "Novo CIOT" opens the generation screen,
-    /// whose emission the CIOT Online stand-in answers; the CIOT is stored and then closed from the consult screen.
+    /// whose emission the CIOT Online stand-in answers; the CIOT is stored, its declaration previewed and then closed
+    /// from the consult screen.
     /// A refusal of the service leaves nothing stored.
     /// </summary>
     [Collection("Banco de dados")]
@@ -82,6 +83,24 @@ namespace Cadastros.Tests
                     Assert.Equal(1, vista.RowCount);
                     vista.FocusedRowHandle = 0;
                     vista.SelectRow(0);
+
+                    // "Gerar PDF" shows the CIOT declaration (its layout, from the program's folder, is a blank one here)
+                    // in the report preview, which the user closes.
+                    string layout = System.IO.Path.Combine(Application.StartupPath, "Relatorios", "DeclaracaoCIOT.frx");
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(layout));
+                    System.IO.File.WriteAllText(layout, "<Report/>");
+                    var previa = new List<string>();
+                    mensagens = Dialogo<Form>(f =>
+                    {
+                        foreach (var preview in f.Controls.OfType<FastReport.Preview.PreviewControl>())
+                        {
+                            previa.AddRange(preview.Controls.OfType<TextBox>().Single().Lines);
+                            f.Close();
+                        }
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnGerarPDF").PerformClick(), () => true);
+                    System.IO.File.Delete(layout);
+                    Assert.True(previa.Contains("idCIOT: " + ciot.id), string.Join(" | ", mensagens));
+
                     mensagens = Dialogo<ucEncerrarCIOTCiotOnline>(d =>
                     {
                         ((NumericUpDown)d.Controls.Find("nuPesoCargaTotal", true).Single()).Value = 11800;

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using BancoDados;
@@ -37,9 +39,13 @@ namespace VallaRel.Tests
                     emit.emailPadraoEnvio = "MailKit";
                     db.emitente.AddObject(emit);
                     db.EstoqueConta.AddObject(EstoqueConta.CreateEstoqueConta(1, "PRINCIPAL"));
-                    var parafuso = produto.Createproduto(0, "PARAFUSO", true);
-                    parafuso.qtdEstoqueMinima = 5m;
-                    db.produto.AddObject(parafuso);
+                    // 80 products under their minimum, more than one page holds, and one without a minimum.
+                    for (int i = 1; i <= 80; i++)
+                    {
+                        var parafuso = produto.Createproduto(0, "PARAFUSO " + i.ToString("00"), true);
+                        parafuso.qtdEstoqueMinima = 5m;
+                        db.produto.AddObject(parafuso);
+                    }
                     db.produto.AddObject(produto.Createproduto(0, "PORCA", true));
                     db.SaveChanges();
                     var aviso = ProdutoEstoqueMinimoAviso.CreateProdutoEstoqueMinimoAviso(0, emit.id, false, true, false, false);
@@ -74,7 +80,16 @@ namespace VallaRel.Tests
                 var mensagem = smtp.Mensagens().Single();
                 Assert.Equal("compras@empresa.test", mensagem.To.Mailboxes.Single().Address);
                 Assert.Equal("Estoque abaixo do Mínimo", mensagem.Subject);
-                Assert.Equal("ProdutosEstoqueAbaixoMinimo.pdf", mensagem.Attachments.OfType<MimePart>().Single().FileName);
+                var anexo = mensagem.Attachments.OfType<MimePart>().Single();
+                Assert.Equal("ProdutosEstoqueAbaixoMinimo.pdf", anexo.FileName);
+                // Every product is on a page: no page has more lines than fit from its top (y=800, 12 pt apart) to its foot.
+                var pdf = new MemoryStream();
+                anexo.Content.DecodeTo(pdf);
+                var paginas = Regex.Matches(Encoding.ASCII.GetString(pdf.ToArray()), @"stream\n(.*?)\nendstream", RegexOptions.Singleline).Cast<Match>()
+                    .Select(p => Regex.Matches(p.Groups[1].Value, @"\((.*)\) '").Cast<Match>().Select(l => l.Groups[1].Value).ToList()).ToList();
+                Assert.All(paginas, p => Assert.InRange(p.Count, 1, (800 - 30) / 12));
+                Assert.All(Enumerable.Range(1, 80), i => Assert.Contains(paginas.SelectMany(p => p), l => l.Contains("PARAFUSO " + i.ToString("00"))));
+                Assert.DoesNotContain(paginas.SelectMany(p => p), l => l.Contains("PORCA"));
                 using (var db = new ZalroLixEntities())
                 {
                     Assert.NotNull(db.ProdutoEstoqueMinimoAviso.Single().dataUltimoEnvioEmail);
