@@ -12,7 +12,10 @@
  *    change; the library is built to stay loaded (-z nodelete), as each wrapper instance loads and
  *    frees it, so the register and the numbering last as long as the process;
  *  - replies are the library's sectioned text ([Envio], [ConsultaNFSePorRps], [CancelarNFSe],
- *    [Erro1]...), with the provider's reply in XmlRetorno as JSON in the shape of RetornoACBr;
+ *    [Erro1]...), with the provider's reply in XmlRetorno as JSON in the shape of RetornoACBr; the
+ *    NFS-e queries (by number, range, period, generic) under a municipal provider's layout
+ *    (LayoutNFSe 0) answer its XML instead (ABRASF CompNfse: number, verification code, key,
+ *    cancellation);
  *  - the DANFSE is a one-page PDF made from the note's data (a file, or Base64 in the reply).
  * Printing, e-mail, certificates and the municipal parameter query have no service behind them
  * and say so.
@@ -390,6 +393,25 @@ static void jsonNota(Texto *t, Nota *n, int comXml)
         tx_json(t, n->xml);
     }
     tx_add(t, "}");
+}
+
+/* An NFS-e query's reply for a note: the national API's JSON (LayoutNFSe 1) or the municipal provider's XML. */
+static void retornoNota(Texto *t, Nota *n)
+{
+    char v[8], data[16];
+    ini_ler(config, "NFSe", "LayoutNFSe", v, sizeof v);
+    if (atoi(v) == 1)
+    {
+        jsonNota(t, n, 0);
+        return;
+    }
+    oaData(n->dia, data, sizeof data, 1);
+    tx_printf(t, "<ConsultarNfseResposta><ListaNfse><CompNfse><Nfse><InfNfse><Numero>%s</Numero><CodigoVerificacao>%s</CodigoVerificacao><DataEmissao>%s</DataEmissao><ChaveAcesso>%s</ChaveAcesso><ValorServicos>%s</ValorServicos></InfNfse></Nfse>",
+              n->numero, n->codVer, data, n->chave, n->valor);
+    if (n->cancelada)
+        tx_printf(t, "<NfseCancelamento><Confirmacao><Pedido><InfPedidoCancelamento><CodigoCancelamento>%s</CodigoCancelamento></InfPedidoCancelamento></Pedido><DataHoraCancelamento>%s</DataHoraCancelamento></Confirmacao></NfseCancelamento>",
+                  n->codCancelamento, n->dataCancelamento);
+    tx_add(t, "</CompNfse></ListaNfse></ConsultarNfseResposta>");
 }
 
 static void secaoNota(Texto *t, const char *secao, Nota *n)
@@ -949,7 +971,7 @@ static int listar(const char *secao, Filtro *f, int pagina, char *sResposta, int
     if (qtd == 1)
     {
         tx_add(&t, "XmlRetorno=");
-        jsonNota(&t, unica, 0);
+        retornoNota(&t, unica);
         tx_add(&t, "\n");
     }
     tx_add(&t, itens.p);
