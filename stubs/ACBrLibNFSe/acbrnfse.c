@@ -7,10 +7,15 @@
  *  - keeps the RPS loaded with CarregarINI/CarregarXML and builds their DPS XML;
  *  - Emitir "authorises" the loaded RPS: each gets an NFS-e number, verification code, access key
  *    and protocol computed from its data, and is kept in the library's register, which the
- *    queries (by RPS, number, key, period, lot, services...), cancellation, events and
- *    substitution then read and change;
+ *    queries (by RPS, number, key, period, lot, services...; the generic one by its tpConsulta,
+ *    6 = by verification code or protocol), cancellation, events and substitution then read and
+ *    change; the library is built to stay loaded (-z nodelete), as each wrapper instance loads and
+ *    frees it, so the register and the numbering last as long as the process;
  *  - replies are the library's sectioned text ([Envio], [ConsultaNFSePorRps], [CancelarNFSe],
- *    [Erro1]...), with the provider's reply in XmlRetorno as JSON in the shape of RetornoACBr;
+ *    [Erro1]...), with the provider's reply in XmlRetorno as JSON in the shape of RetornoACBr; the
+ *    NFS-e queries (by number, range, period, generic) under a municipal provider's layout
+ *    (LayoutNFSe 0) answer its XML instead (ABRASF CompNfse: number, verification code, key,
+ *    cancellation);
  *  - the DANFSE is a one-page PDF made from the note's data (a file, or Base64 in the reply).
  * Printing, e-mail, certificates and the municipal parameter query have no service behind them
  * and say so.
@@ -388,6 +393,25 @@ static void jsonNota(Texto *t, Nota *n, int comXml)
         tx_json(t, n->xml);
     }
     tx_add(t, "}");
+}
+
+/* An NFS-e query's reply for a note: the national API's JSON (LayoutNFSe 1) or the municipal provider's XML. */
+static void retornoNota(Texto *t, Nota *n)
+{
+    char v[8], data[16];
+    ini_ler(config, "NFSe", "LayoutNFSe", v, sizeof v);
+    if (atoi(v) == 1)
+    {
+        jsonNota(t, n, 0);
+        return;
+    }
+    oaData(n->dia, data, sizeof data, 1);
+    tx_printf(t, "<ConsultarNfseResposta><ListaNfse><CompNfse><Nfse><InfNfse><Numero>%s</Numero><CodigoVerificacao>%s</CodigoVerificacao><DataEmissao>%s</DataEmissao><ChaveAcesso>%s</ChaveAcesso><ValorServicos>%s</ValorServicos></InfNfse></Nfse>",
+              n->numero, n->codVer, data, n->chave, n->valor);
+    if (n->cancelada)
+        tx_printf(t, "<NfseCancelamento><Confirmacao><Pedido><InfPedidoCancelamento><CodigoCancelamento>%s</CodigoCancelamento></InfPedidoCancelamento></Pedido><DataHoraCancelamento>%s</DataHoraCancelamento></Confirmacao></NfseCancelamento>",
+                  n->codCancelamento, n->dataCancelamento);
+    tx_add(t, "</CompNfse></ListaNfse></ConsultarNfseResposta>");
 }
 
 static void secaoNota(Texto *t, const char *secao, Nota *n)
@@ -916,7 +940,7 @@ int NFSE_ConsultarDPSPorChave(const char *aChaveDPS, char *sResposta, int *esTam
 }
 
 /* Filters of the NFS-e queries; an empty or zero filter lets everything through. */
-typedef struct { const char *numIni, *numFim, *prestador, *tomador, *intermediario, *lote; double di, df; } Filtro;
+typedef struct { const char *numIni, *numFim, *prestador, *tomador, *intermediario, *lote; double di, df; const char *codVer; } Filtro;
 
 static int listar(const char *secao, Filtro *f, int pagina, char *sResposta, int *esTamanho)
 {
@@ -936,6 +960,7 @@ static int listar(const char *secao, Filtro *f, int pagina, char *sResposta, int
         if (f->lote && f->lote[0] && strcmp(n->lote, f->lote) != 0) continue;
         if (f->di > 0 && n->dia < floor(f->di)) continue;
         if (f->df > 0 && n->dia > floor(f->df)) continue;
+        if (f->codVer && f->codVer[0] && strcmp(n->codVer, f->codVer) != 0 && strcmp(n->protocolo, f->codVer) != 0) continue;
         qtd++;
         unica = n;
         oaData(n->dia, data, sizeof data, 0);
@@ -946,7 +971,7 @@ static int listar(const char *secao, Filtro *f, int pagina, char *sResposta, int
     if (qtd == 1)
     {
         tx_add(&t, "XmlRetorno=");
-        jsonNota(&t, unica, 0);
+        retornoNota(&t, unica);
         tx_add(&t, "\n");
     }
     tx_add(&t, itens.p);
@@ -989,7 +1014,7 @@ int NFSE_ConsultarNFSePorPeriodo(double aDataInicial, double aDataFinal, int aPa
 int NFSE_ConsultarNFSeGenerico(const char *aInfConsultaNFSe, char *sResposta, int *esTamanho)
 {
     char *ini = arquivoOuTexto(aInfConsultaNFSe);
-    char ni[24], nf[24], lote[24], di[16], dfim[16], cnpj[24], pagina[8];
+    char ni[24], nf[24], lote[24], di[16], dfim[16], cnpj[24], pagina[8], tipo[8], codVer[64];
     Filtro f = {0};
     int r;
     ini_ler(ini, "ConsultarNFSe", "NumeroIniNFSe", ni, sizeof ni);
@@ -999,6 +1024,8 @@ int NFSE_ConsultarNFSeGenerico(const char *aInfConsultaNFSe, char *sResposta, in
     ini_ler(ini, "ConsultarNFSe", "DataFinal", dfim, sizeof dfim);
     ini_ler(ini, "ConsultarNFSe", "CNPJPrestador", cnpj, sizeof cnpj);
     ini_ler(ini, "ConsultarNFSe", "Pagina", pagina, sizeof pagina);
+    ini_ler(ini, "ConsultarNFSe", "tpConsulta", tipo, sizeof tipo);
+    ini_ler(ini, "ConsultarNFSe", "CodVerificacao", codVer, sizeof codVer);
     if (!ini_temSecao(ini, "ConsultarNFSe"))
     {
         free(ini);
@@ -1011,6 +1038,9 @@ int NFSE_ConsultarNFSeGenerico(const char *aInfConsultaNFSe, char *sResposta, in
     f.prestador = cnpj;
     f.di = dataOA(di);
     f.df = dataOA(dfim);
+    /* tpConsulta 6: by the verification code (or the protocol the provider gave in its place) */
+    if (atoi(tipo) == 6)
+        f.codVer = codVer;
     r = listar("ConsultaNFSe", &f, atoi(pagina), sResposta, esTamanho);
     return r;
 }
