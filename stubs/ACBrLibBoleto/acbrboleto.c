@@ -10,7 +10,7 @@
  *  - GerarRemessa writes the remittance file of the titles in the layout of [Banco] CNAB: 0 the
  *    CNAB 240 of FEBRABAN (file and lot headers, segments P and Q, trailers), 1 the CNAB 400;
  *  - LerRetorno/ObterRetorno read a return file, CNAB 400 or CNAB 240 (segments T and U), and
- *    answer its titles as sections;
+ *    answer its titles as sections (the occurrence as its code, description and the library's type name);
  *  - EnviarBoleto sends an operation for the titles (there is no bank web service behind it: the
  *    library's own register keeps them, for as long as the process runs: the library is built to
  *    stay loaded, -z nodelete, as each wrapper instance loads and frees it): 0 registers them,
@@ -734,18 +734,21 @@ static void dataCnab(const char *ddmmaa, char *saida, size_t n)
     snprintf(saida, n, "%.2s/%.2s/%s%s", ddmmaa, ddmmaa + 2, l == 6 ? "20" : "", ddmmaa + 4);
 }
 
-static const char *descricaoOcorrencia(const char *codigo)
+/* The occurrence of a return: its description, or (nome) the library's name of its type (TipoOcorrencia). */
+static const char *descricaoOcorrencia(const char *codigo, int nome)
 {
-    static const char *tabela[][2] = {
-        { "02", "Entrada confirmada" }, { "03", "Entrada rejeitada" }, { "06", "Liquidacao normal" }, { "09", "Baixado automaticamente" },
-        { "10", "Baixado conforme instrucoes" }, { "12", "Abatimento concedido" }, { "14", "Vencimento alterado" }, { "17", "Liquidacao apos baixa" },
-        { "23", "Encaminhado a protesto" }, { "28", "Debito de tarifas/custas" }
+    static const char *tabela[][3] = {
+        { "02", "Entrada confirmada", "toRetornoRegistroConfirmado" }, { "03", "Entrada rejeitada", "toRetornoRegistroRecusado" },
+        { "06", "Liquidacao normal", "toRetornoLiquidado" }, { "09", "Baixado automaticamente", "toRetornoBaixaAutomatica" },
+        { "10", "Baixado conforme instrucoes", "toRetornoBaixado" }, { "12", "Abatimento concedido", "toRetornoAbatimentoConcedido" },
+        { "14", "Vencimento alterado", "toRetornoVencimentoAlterado" }, { "17", "Liquidacao apos baixa", "toRetornoLiquidadoAposBaixaOuNaoRegistro" },
+        { "23", "Encaminhado a protesto", "toRetornoEncaminhadoACartorio" }, { "28", "Debito de tarifas/custas", "toRetornoDebitoTarifas" }
     };
     size_t i;
     for (i = 0; i < sizeof tabela / sizeof tabela[0]; i++)
         if (!strcmp(tabela[i][0], codigo))
-            return tabela[i][1];
-    return "Ocorrencia do banco";
+            return tabela[i][nome ? 2 : 1];
+    return nome ? "toRetornoOutrasOcorrencias" : "Ocorrencia do banco";
 }
 
 /* One record of a CNAB 240 return: the file header, and per title its segments T and U. */
@@ -779,7 +782,7 @@ static void retorno240(const char *linha, Texto *t, int *n)
         campo(linha, 38, 57, c); tx_printf(t, "NossoNumero=%s\n", c);
         campo(linha, 58, 58, c); tx_printf(t, "Carteira=%s\n", c);
         campo(linha, 16, 17, ocorrencia);
-        tx_printf(t, "CodTipoOcorrencia=%s\nDescricaoTipoOcorrencia=%s - %s\n", ocorrencia, ocorrencia, descricaoOcorrencia(ocorrencia));
+        tx_printf(t, "CodTipoOcorrencia=%s\nDescricaoTipoOcorrencia=%s - %s\n", descricaoOcorrencia(ocorrencia, 1), ocorrencia, descricaoOcorrencia(ocorrencia, 0));
         campo(linha, 59, 73, c); tx_printf(t, "NumeroDocumento=%s\n", c);
         campo(linha, 74, 81, c); dataCnab(c, c2, sizeof c2); tx_printf(t, "Vencimento=%s\n", c2);
 #define VALOR(ini, fim, chave) campo(linha, ini, fim, c); v = atol(c); valorTexto(v, valor, sizeof valor); tx_printf(t, chave "=%s\n", valor)
@@ -855,7 +858,7 @@ static int lerArquivoRetorno(const char *dir, const char *nome)
             campo(linha, 63, 70, c); tx_printf(&t, "NossoNumero=%s\n", c);
             campo(linha, 83, 85, c); tx_printf(&t, "Carteira=%s\n", c);
             campo(linha, 109, 110, ocorrencia);
-            tx_printf(&t, "CodTipoOcorrencia=%s\nDescricaoTipoOcorrencia=%s - %s\n", ocorrencia, ocorrencia, descricaoOcorrencia(ocorrencia));
+            tx_printf(&t, "CodTipoOcorrencia=%s\nDescricaoTipoOcorrencia=%s - %s\n", descricaoOcorrencia(ocorrencia, 1), ocorrencia, descricaoOcorrencia(ocorrencia, 0));
             campo(linha, 111, 116, c); dataCnab(c, c2, sizeof c2); tx_printf(&t, "DataOcorrencia=%s\n", c2);
             campo(linha, 117, 126, c); tx_printf(&t, "NumeroDocumento=%s\n", c);
             campo(linha, 147, 152, c); dataCnab(c, c2, sizeof c2); tx_printf(&t, "Vencimento=%s\n", c2);

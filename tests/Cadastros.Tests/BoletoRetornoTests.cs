@@ -46,6 +46,8 @@ namespace Cadastros.Tests
                     Assert.Equal(StatusBoletos.Pago.ToString(), pago.statusBoleto);
                     Assert.Equal(150m, pago.valorCobrado);
                     Assert.Equal(150m, db.BancoMovimento.Single().valor);
+                    // The grid showed the situation its occurrence gives: liquidation, paid.
+                    Assert.Contains("situação Pago", mensagens);
                 }
             }
         }
@@ -232,6 +234,7 @@ namespace Cadastros.Tests
                 Campo<OpenFileDialog>(tela, "openFileDialog1").FileName = caminho;
                 Campo<DevExpress.XtraEditors.SimpleButton>(tela, "btSelecionarArquivo").PerformClick();
                 Application.DoEvents();
+                mensagens.AddRange(Campo<List<dadosRegistroDetalhe>>(tela, "listaDadosDetalhe").Select(d => "situação " + d.statusBoleto));
 
                 Campo<GridView>(tela, "gvRetorno").SelectAll();
                 Campo<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton1").PerformClick();
