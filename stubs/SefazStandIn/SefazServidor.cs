@@ -1,7 +1,10 @@
-// Stand-in for the SEFAZ web services (NF-e, NFC-e, CT-e, MDF-e, DF-e distribution) and the GNRE portal's lot
-// services (reception, processing result): a small SOAP server on
+// Stand-in for the SEFAZ web services (NF-e, NFC-e, CT-e, MDF-e, DF-e distribution, taxpayer query, the GTIN registry
+// CCG) and the GNRE portal's lot services (reception, processing result): a small SOAP server on
 // 127.0.0.1 for tests. It reads each request (plain XML or gzip+Base64 in the *DadosMsg element), checks the
-// signature of signed documents, remembers what it authorised and answers from what it got.
+// signature of signed documents, remembers what it authorised and the events it registered, and answers from what it got:
+// a cancelled document's status query answers its cancellation and refuses further events; the distribution numbers each
+// party's documents on across queries (summary, then the whole note once the recipient manifested); the taxpayer query and
+// the GTIN query answer from the issuers, recipients and items of the documents it holds.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +28,10 @@ namespace SefazStandIn
         private readonly Dictionary<string, XElement> documentos = new Dictionary<string, XElement>();
         private readonly Dictionary<string, List<XElement>> lotes = new Dictionary<string, List<XElement>>();
         private readonly Dictionary<string, XElement> lotesGNRE = new Dictionary<string, XElement>();
+        /// <summary>The events registered here, by document key, each as its procEvento (the event and its answer).</summary>
+        private readonly Dictionary<string, List<XElement>> eventos = new Dictionary<string, List<XElement>>();
+        /// <summary>What the distribution handed each interested party (CNPJ/CPF), in NSU order (NSU = position + 1).</summary>
+        private readonly Dictionary<string, List<XElement>> distribuidos = new Dictionary<string, List<XElement>>();
         private int sequencia = 1;
 
         public int Porta { get; private set; }
@@ -97,6 +104,8 @@ namespace SefazStandIn
                 return ResponderDPS(env.Root);
             if (env.Root.Name.LocalName == "ConsultaEventosNFSeChaveAcesso")
                 return ResponderConsultaNFSe(env.Root);
+            if (env.Root.Name.LocalName == "pedRegEvento")
+                return ResponderEventoNFSe(env.Root);
             XElement header = env.Root.Elements().FirstOrDefault(e => e.Name.LocalName == "Header");
             UltimoCabecalho = header?.Elements().FirstOrDefault();
             XElement body = env.Root.Elements().First(e => e.Name.LocalName == "Body");
@@ -261,14 +270,20 @@ namespace SefazStandIn
                 case "consSitNFe":
                 case "consSitMDFe":
                     {
+                        // A cancelled document answers its cancellation (101), with its authorisation and its events.
                         string chave = Valor(doc, "ch" + sufixo);
                         XElement prot;
                         bool achou = autorizados.TryGetValue(chave, out prot);
+                        List<XElement> procs;
+                        eventos.TryGetValue(chave, out procs);
+                        bool cancelado = Cancelado(chave);
                         XElement ret = Elemento(ns, "retConsSit" + sufixo, new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
-                            Elemento(ns, "cStat", achou ? "100" : "217"), Elemento(ns, "xMotivo", achou ? "Autorizado o uso" : "Rejeicao: documento nao consta na base de dados da SEFAZ"),
+                            Elemento(ns, "cStat", !achou ? "217" : cancelado ? "101" : "100"),
+                            Elemento(ns, "xMotivo", !achou ? "Rejeicao: documento nao consta na base de dados da SEFAZ" : cancelado ? "Cancelamento de " + sufixo.Insert(sufixo.Length - 1, "-") + " homologado" : "Autorizado o uso"),
                             Elemento(ns, "cUF", chave.Length >= 2 ? chave.Substring(0, 2) : ""));
                         if (sufixo == "NFe") ret.Add(Elemento(ns, "dhRecbto", Agora), Elemento(ns, "chNFe", chave));
                         if (achou) ret.Add(new XElement(prot));
+                        if (procs != null) ret.Add(procs.Select(p => new XElement(p)));
                         return ret;
                     }
                 case "eventoCTe":
@@ -294,43 +309,86 @@ namespace SefazStandIn
                     }
                 case "ConsCad":
                     {
+                        // The taxpayer the query names (CNPJ, CPF or IE, in the UF asked) as the issuers and recipients of the
+                        // documents held here show it (the latest one): name, IE, address. One never seen with an IE is not registered.
                         XElement inf = doc.Elements().First();
-                        string doc1 = Valor(inf, "CNPJ") + Valor(inf, "CPF") + Valor(inf, "IE");
-                        return Elemento(ns, "retConsCad", new XAttribute("versao", versao), Elemento(ns, "infCons", Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "cStat", "111"),
-                            Elemento(ns, "xMotivo", "Consulta cadastro com uma ocorrencia"), Elemento(ns, "UF", Valor(inf, "UF")), Elemento(ns, Valor(inf, "CNPJ") != "" ? "CNPJ" : Valor(inf, "CPF") != "" ? "CPF" : "IE", doc1),
-                            Elemento(ns, "dhCons", Agora), Elemento(ns, "cUF", "41"),
-                            Elemento(ns, "infCad", Elemento(ns, "IE", Valor(inf, "IE") != "" ? Valor(inf, "IE") : "9012345678"), Elemento(ns, "CNPJ", Valor(inf, "CNPJ")), Elemento(ns, "UF", Valor(inf, "UF")),
-                                Elemento(ns, "cSit", "1"), Elemento(ns, "indCredNFe", "1"), Elemento(ns, "indCredCTe", "4"), Elemento(ns, "xNome", "CONTRIBUINTE " + doc1))));
+                        XElement pedido = inf.Elements().First(e => e.Name.LocalName == "CNPJ" || e.Name.LocalName == "CPF" || e.Name.LocalName == "IE");
+                        string uf = Valor(inf, "UF");
+                        XElement parte = documentos.Values.SelectMany(d => d.Descendants().Where(e => e.Name.LocalName == "emit" || e.Name.LocalName == "dest"))
+                            .LastOrDefault(e => Valor(e, "IE") != "" && Valor(e, "UF") == uf && e.Elements().Any(x => x.Name.LocalName == pedido.Name.LocalName && x.Value == pedido.Value));
+                        string cStat = parte != null ? "111" : pedido.Name.LocalName == "CNPJ" ? "259" : pedido.Name.LocalName == "CPF" ? "264" : "261";
+                        string xMotivo = parte != null ? "Consulta cadastro com uma ocorrencia" : "Rejeicao: " + pedido.Name.LocalName + " da consulta nao " + (pedido.Name.LocalName == "IE" ? "cadastrada" : "cadastrado") + " como contribuinte na UF";
+                        const string codigosUF = "RO11AC12AM13RR14PA15AP16TO17MA21PI22CE23RN24PB25PE26AL27SE28BA29MG31ES32RJ33SP35PR41SC42RS43MS50MT51GO52DF53";
+                        int posicaoUF = uf.Length == 2 ? codigosUF.IndexOf(uf, StringComparison.Ordinal) : -1;
+                        XElement ender = parte?.Elements().FirstOrDefault(e => e.Name.LocalName.StartsWith("ender"));
+                        return Elemento(ns, "retConsCad", new XAttribute("versao", versao), Elemento(ns, "infCons", Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "cStat", cStat),
+                            Elemento(ns, "xMotivo", xMotivo), Elemento(ns, "UF", uf), Elemento(ns, pedido.Name.LocalName, pedido.Value), Elemento(ns, "dhCons", Agora),
+                            Elemento(ns, "cUF", posicaoUF % 4 == 0 ? codigosUF.Substring(posicaoUF + 2, 2) : ""),
+                            parte == null ? null : Elemento(ns, "infCad", Elemento(ns, "IE", Valor(parte, "IE")), parte.Elements().Where(e => e.Name.LocalName == "CNPJ" || e.Name.LocalName == "CPF").Select(e => Elemento(ns, e.Name.LocalName, e.Value)),
+                                Elemento(ns, "UF", uf), Elemento(ns, "cSit", "1"), Elemento(ns, "indCredNFe", "4"), Elemento(ns, "indCredCTe", "4"), Elemento(ns, "xNome", Valor(parte, "xNome")),
+                                parte.Elements().Where(e => e.Name.LocalName == "xFant").Select(e => Elemento(ns, "xFant", e.Value)),
+                                ender == null ? null : Elemento(ns, "ender", ender.Elements().Where(e => new[] { "xLgr", "nro", "xCpl", "xBairro", "cMun", "xMun", "CEP" }.Contains(e.Name.LocalName))
+                                    .Select(e => Elemento(ns, e.Name.LocalName, e.Value))))));
                     }
                 case "distDFeInt":
                     {
-                        // Answers with a summary (resNFe) of every NF-e authorised here to the querying party, as docZip.
-                        List<XElement> docs = new List<XElement>();
-                        int nsu = 0;
-                        // A query by key (consChNFe) gets the summary of that key; a query by NSU those authorised here.
-                        string chPedida = Valor(doc, "chNFe");
+                        // The NF-e authorised here reach their recipient (the querying CNPJ/CPF; one authorised elsewhere has only its
+                        // key, filed for any party), each document under the party's next NSU, numbered on across queries: the summary
+                        // (resNFe) first, the whole note (nfeProc) once the party registered its Ciencia or Confirmacao da Operacao.
+                        // A query by key gets the latest of that note, by NSU that one, from ultNSU the next 50.
                         string interessado = Valor(doc, "CNPJ") + Valor(doc, "CPF");
-                        List<KeyValuePair<string, XElement>> lista = autorizados.Where(k => k.Key.Length == 44 && k.Key.Substring(20, 2) == "55" && (chPedida == "" || k.Key == chPedida)).ToList();
-                        foreach (KeyValuePair<string, XElement> p in lista)
+                        List<XElement> lista;
+                        if (!distribuidos.TryGetValue(interessado, out lista))
+                            distribuidos[interessado] = lista = new List<XElement>();
+                        XNamespace nfe = "http://www.portalfiscal.inf.br/nfe";
+                        foreach (KeyValuePair<string, XElement> p in autorizados.Where(k => k.Key.Length == 44 && k.Key.Substring(20, 2) == "55").ToList())
                         {
-                            XNamespace nfe = "http://www.portalfiscal.inf.br/nfe";
-                            // the issuer, issue date, type and value of the document held here (one authorised elsewhere has only its key, filed for the querying party)
                             XElement nota;
                             documentos.TryGetValue(p.Key, out nota);
                             XElement dest = nota?.Descendants().FirstOrDefault(d => d.Name.LocalName == "dest");
                             if (nota != null && (dest == null || Valor(dest, "CNPJ") + Valor(dest, "CPF") != interessado))
                                 continue;
-                            nsu++;
                             XElement emit = nota?.Descendants().FirstOrDefault(d => d.Name.LocalName == "emit");
-                            XElement res = new XElement(nfe + "resNFe", new XAttribute("versao", "1.01"), new XElement(nfe + "chNFe", p.Key), new XElement(nfe + "CNPJ", p.Key.Substring(6, 14)),
-                                nota == null ? null : new[] { new XElement(nfe + "xNome", Valor(emit, "xNome")), new XElement(nfe + "IE", Valor(emit, "IE")), new XElement(nfe + "dhEmi", Valor(nota, "dhEmi")),
-                                    new XElement(nfe + "tpNF", Valor(nota, "tpNF")), new XElement(nfe + "vNF", Valor(nota, "vNF")), new XElement(nfe + "digVal", Valor(p.Value, "digVal")) },
-                                new XElement(nfe + "dhRecbto", Agora), new XElement(nfe + "nProt", Valor(p.Value, "nProt")), new XElement(nfe + "cSitNFe", "1"));
-                            docs.Add(Elemento(ns, "docZip", new XAttribute("NSU", nsu.ToString("000000000000000")), new XAttribute("schema", "resNFe_v1.01.xsd"), Compactar(res.ToString(SaveOptions.DisableFormatting))));
+                            if (!lista.Any(d => Valor(d, "chNFe") == p.Key))
+                                lista.Add(new XElement(nfe + "resNFe", new XAttribute("versao", "1.01"), new XElement(nfe + "chNFe", p.Key), new XElement(nfe + "CNPJ", p.Key.Substring(6, 14)),
+                                    nota == null ? null : new[] { new XElement(nfe + "xNome", Valor(emit, "xNome")), new XElement(nfe + "IE", Valor(emit, "IE")), new XElement(nfe + "dhEmi", Valor(nota, "dhEmi")),
+                                        new XElement(nfe + "tpNF", Valor(nota, "tpNF")), new XElement(nfe + "vNF", Valor(nota, "vNF")), new XElement(nfe + "digVal", Valor(p.Value, "digVal")) },
+                                    new XElement(nfe + "dhRecbto", Agora), new XElement(nfe + "nProt", Valor(p.Value, "nProt")), new XElement(nfe + "cSitNFe", "1")));
+                            List<XElement> procs;
+                            if (nota != null && !lista.Any(d => d.Name.LocalName == "nfeProc" && Valor(d, "chNFe") == p.Key) && eventos.TryGetValue(p.Key, out procs)
+                                && procs.Any(e => (Valor(e, "tpEvento") == "210210" || Valor(e, "tpEvento") == "210200") && Valor(e, "CNPJ") + Valor(e, "CPF") == interessado))
+                                lista.Add(new XElement(nfe + "nfeProc", new XAttribute("versao", (string)nota.Elements().First().Attribute("versao") ?? "4.00"), new XElement(nota), new XElement(p.Value)));
                         }
+                        string chPedida = Valor(doc, "chNFe"), nsuPedido = Valor(doc, "NSU");
+                        int ultPedido = int.Parse("0" + Valor(doc, "ultNSU"));
+                        IEnumerable<int> posicoes = chPedida != "" ? new[] { lista.FindLastIndex(d => Valor(d, "chNFe") == chPedida) }
+                            : nsuPedido != "" ? new[] { int.Parse(nsuPedido) - 1 } : Enumerable.Range(ultPedido, 50);
+                        List<int> achadas = posicoes.Where(i => i >= 0 && i < lista.Count).ToList();
+                        List<XElement> docs = achadas.Select(i => Elemento(ns, "docZip", new XAttribute("NSU", (i + 1).ToString("000000000000000")),
+                            new XAttribute("schema", lista[i].Name.LocalName == "nfeProc" ? "procNFe_v" + (string)lista[i].Attribute("versao") + ".xsd" : "resNFe_v1.01.xsd"),
+                            Compactar(lista[i].ToString(SaveOptions.DisableFormatting)))).ToList();
+                        int ultNSU = achadas.Count > 0 ? achadas.Last() + 1 : chPedida == "" && nsuPedido == "" ? Math.Min(ultPedido, lista.Count) : lista.Count;
                         return Elemento(ns, "retDistDFeInt", new XAttribute("versao", versao), Elemento(ns, "tpAmb", tpAmb), Elemento(ns, "verAplic", "STANDIN"),
                             Elemento(ns, "cStat", docs.Count > 0 ? "138" : "137"), Elemento(ns, "xMotivo", docs.Count > 0 ? "Documento localizado" : "Nenhum documento localizado"), Elemento(ns, "dhResp", Agora),
-                            Elemento(ns, "ultNSU", nsu.ToString("000000000000000")), Elemento(ns, "maxNSU", nsu.ToString("000000000000000")), docs.Count > 0 ? Elemento(ns, "loteDistDFeInt", docs) : null);
+                            Elemento(ns, "ultNSU", ultNSU.ToString("000000000000000")), Elemento(ns, "maxNSU", lista.Count.ToString("000000000000000")), docs.Count > 0 ? Elemento(ns, "loteDistDFeInt", docs) : null);
+                    }
+                case "consGTIN":
+                    {
+                        // The GTIN registry is fed by the NF-e: a GTIN is answered from the latest item (cEAN) of the NF-e and NFC-e
+                        // authorised here (description, NCM, CEST); a wrong check digit is refused, one never seen is not found.
+                        string gtin = Valor(doc, "gTIN");
+                        int soma = 0;
+                        for (int i = 0; i < gtin.Length - 1; i++)
+                            soma += (gtin[gtin.Length - 2 - i] - '0') * (i % 2 == 0 ? 3 : 1);
+                        bool valido = new[] { 8, 12, 13, 14 }.Contains(gtin.Length) && gtin.All(char.IsDigit) && (10 - soma % 10) % 10 == gtin[gtin.Length - 1] - '0';
+                        XElement prod = !valido ? null : documentos.Values.Where(d => d.Name.LocalName == "NFe").SelectMany(d => d.Descendants().Where(e => e.Name.LocalName == "prod"))
+                            .LastOrDefault(e => Valor(e, "cEAN") == gtin);
+                        string cStat = !valido ? "9494" : prod == null ? "9495" : "9490";
+                        return Elemento(ns, "retConsGTIN", new XAttribute("versao", versao), Elemento(ns, "verAplic", "STANDIN"), Elemento(ns, "cStat", cStat),
+                            Elemento(ns, "xMotivo", !valido ? "Rejeicao: GTIN com digito verificador invalido" : prod == null ? "Rejeicao: GTIN inexistente no Cadastro Centralizado de GTIN" : "Consulta realizada com sucesso"),
+                            Elemento(ns, "dhResp", Agora), Elemento(ns, "gTIN", gtin),
+                            prod == null ? null : new[] { Elemento(ns, "tpGTIN", gtin.Length.ToString()), Elemento(ns, "xProd", Valor(prod, "xProd")), Elemento(ns, "NCM", Valor(prod, "NCM")) },
+                            prod?.Elements().Where(e => e.Name.LocalName == "CEST").Select(e => Elemento(ns, "CEST", e.Value)));
                     }
             }
             throw new Exception("Servico nao reconhecido para o documento " + nome);
@@ -409,10 +467,25 @@ namespace SefazStandIn
             string cStat = "135", xMotivo = "Evento registrado e vinculado";
             if (!AssinaturaValida(evento)) { cStat = "297"; xMotivo = "Rejeicao: Assinatura difere do calculado"; }
             else if (!autorizados.ContainsKey(chave) && Valor(inf, "tpEvento") != "110140" && Valor(inf, "tpEvento") != "110113") { cStat = "217"; xMotivo = "Rejeicao: documento nao consta na base de dados da SEFAZ"; }
-            return Elemento(ns, nomeRet, new XAttribute("versao", versao), Elemento(ns, "infEvento", Elemento(ns, "tpAmb", Valor(inf, "tpAmb")), Elemento(ns, "verAplic", "STANDIN"),
+            else if (Cancelado(chave)) { cStat = "218"; xMotivo = "Rejeicao: " + sufixo.Insert(sufixo.Length - 1, "-") + (sufixo == "NFe" ? " ja esta cancelada" : " ja esta cancelado") + " na base de dados da SEFAZ"; }
+            XElement ret = Elemento(ns, nomeRet, new XAttribute("versao", versao), Elemento(ns, "infEvento", Elemento(ns, "tpAmb", Valor(inf, "tpAmb")), Elemento(ns, "verAplic", "STANDIN"),
                 Elemento(ns, "cOrgao", Valor(inf, "cOrgao")), Elemento(ns, "cStat", cStat), Elemento(ns, "xMotivo", xMotivo), Elemento(ns, "ch" + sufixo, chave),
                 Elemento(ns, "tpEvento", Valor(inf, "tpEvento")), Elemento(ns, "xEvento", Valor(inf, "descEvento")), Elemento(ns, "nSeqEvento", Valor(inf, "nSeqEvento")),
                 Elemento(ns, "dhRegEvento", Agora), cStat == "135" ? Elemento(ns, "nProt", Protocolo()) : null));
+            // The registered event is kept with the document, as its procEvento.
+            if (cStat == "135")
+            {
+                if (!eventos.ContainsKey(chave)) eventos[chave] = new List<XElement>();
+                eventos[chave].Add(Elemento(ns, "procEvento" + sufixo, new XAttribute("versao", versao), new XElement(evento), new XElement(ret)));
+            }
+            return ret;
+        }
+
+        /// <summary>Whether a cancellation (110111, or 110112 by substitution) of the document was registered here.</summary>
+        private bool Cancelado(string chave)
+        {
+            List<XElement> procs;
+            return eventos.TryGetValue(chave, out procs) && procs.Any(p => Valor(p, "tpEvento") == "110111" || Valor(p, "tpEvento") == "110112");
         }
     }
 }

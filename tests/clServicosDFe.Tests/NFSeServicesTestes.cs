@@ -90,6 +90,33 @@ namespace clServicosDFe.Tests
             Assert.Equal("500", fatura.numeroDocumentoFatura);
         }
 
+        /// <summary>A national NFS-e the API holds is cancelled (pedRegEvento) and its status check then finds the cancellation among its events.</summary>
+        [Fact]
+        public async System.Threading.Tasks.Task NFSeNacionalCanceladaEhConsultadaCancelada()
+        {
+            string chave = "4106902" + "1" + "2" + "12345678000195" + "0000000000077" + DateTime.Now.ToString("yyMM") + "123456789" + "0";
+            sefaz.RegistrarNFSe(chave, 77);
+            int id;
+            using (var db = new ZalroLixEntities())
+            {
+                var nota = new notafiscal { idnEmiteNFSe = true, NFSePadrao = "NACIONAL", numero = 77, nfeTpAmb = 2, nfeChave = chave, nfeCstat = 100, nfeAcao = 2 };
+                nota.nfEmitente = nfEmitente.CreatenfEmitente(0, 1);
+                nota.nfEmitente.cnpj = "12345678000195";
+                db.notafiscal.AddObject(nota);
+                db.SaveChanges();
+                id = nota.id;
+            }
+            var servico = new NFSeServices(FiscalComum.AmbienteFiscal.Certificado(), null);
+
+            var cancelamento = await servico.CancelarNFSeNacionalUnimake(id, 1, "ERRO NA EMISSAO DA NOTA");
+            var consulta = await servico.ConsultarStatusNFSeNacionalUnimake(id);
+
+            Assert.True(cancelamento.sucesso, cancelamento.mensagem);
+            Assert.Equal("NFS-e cancelada", consulta.mensagem);
+            Assert.Equal(101, consulta.cstat);
+            Assert.Contains(sefaz.Recebidos, d => d.Name.LocalName == "pedRegEvento");
+        }
+
         [Fact]
         public void FaturaComBoletoGeradoFicaComoEstava()
         {

@@ -103,6 +103,129 @@ namespace clServicosDFe.Tests
             Assert.Equal("DESISTENCIA DO COMPRADOR", evento.Descendants().Single(e => e.Name.LocalName == "xJust").Value);
         }
 
+        /// <summary>
+        /// An NF-e the SEFAZ holds as authorised (its answer never came back: no receipt) is cancelled; queried by its key it stays
+        /// cancelled with its cancellation protocol, and a second cancellation is refused.
+        /// </summary>
+        [Fact]
+        public async Task NFeCanceladaConsultadaContinuaCanceladaEOutroCancelamentoEhRecusado()
+        {
+            int id = NotaGravada();
+            sefaz.Registrar(Lida(id).nfeChave, "141260000000123");
+            Alterar(id, n => { n.nfeAcao = (int)NFeAcao.BaixarCancelar; n.nfeMotivoCancelamento = "DESISTENCIA DO COMPRADOR"; });
+            await servico.EnviarEventoCancelamento(id);
+            string protocolo = Lida(id).nfeProtCancelamento;
+
+            await servico.ConsultaSituacao(id);
+
+            var nota = Lida(id);
+            Assert.Equal(101, nota.nfeCstat);
+            Assert.Equal(protocolo, nota.nfeProtCancelamento);
+            Alterar(id, n => n.nfeAcao = (int)NFeAcao.BaixarCancelar);
+            await servico.EnviarEventoCancelamento(id);
+            Assert.Contains(Lida(id).NFStatus, s => s.retorno.StartsWith("218 - "));
+        }
+
+        /// <summary>The recipient (a company of its own) registers the Ciencia da Operacao on the NF-e and then downloads it: the whole note is stored.</summary>
+        [Fact]
+        public async Task DestinatarioComCienciaBaixaOXmlDaNota()
+        {
+            int id = NotaGravada();
+            await servico.EnviarNFe(id);
+            MDeNotasXML xmlNota;
+            using (var db = new ZalroLixEntities())
+            {
+                var cliente = emitente.Createemitente(0, "CLIENTE TESTE SA", "CLIENTE", "11222333000181", "ISENTO", "RUA B", 200, "BATEL", "80420000", 0, "4133335555", Guid.NewGuid());
+                cliente.cidade = db.emitente.Single().cidade;
+                db.emitente.AddObject(cliente);
+                db.SaveChanges();
+                var consulta = new MDeConsultaNFe { tpAmb = 2, xServ = "CONSULTAR NFE DEST", CNPJ = "11222333000181", ultNSU = "000000000000000", acao = 10, idEmitente = cliente.id };
+                var recebida = new MDeNotas { MDeConsultaNFe = consulta, tpAmb = 2, chaveNFe = Lida(id).nfeChave, situacaoManifestacao = 0, idEmitente = cliente.id };
+                var ciencia = new MDeEvento { MDeNotas = recebida, Acao = 1, tpEvento = "210210", nSeqEvento = 1, descEvento = "Ciencia da Operacao", cOrgao = 91 };
+                db.MDeEvento.AddObject(ciencia);
+                db.SaveChanges();
+                await servico.EnviarEventoManifestacaoDestinatario(ciencia.id);
+                xmlNota = new MDeNotasXML { MDeDownloadNFe = new MDeDownloadNFe { tpAmb = 2, xServ = "DOWNLOAD NFE", CNPJ = "11222333000181", idEmitente = cliente.id, Acao = 1 }, idMDeNotas = recebida.id, chaveNFe = recebida.chaveNFe };
+                db.MDeNotasXML.AddObject(xmlNota);
+                db.SaveChanges();
+            }
+
+            await servico.DownloadXML(xmlNota.MDeDownloadNFe.id);
+
+            using (var db = new ZalroLixEntities())
+            {
+                var baixado = db.MDeNotasXML.Single();
+                Assert.Equal(140, baixado.cStat);
+                var proc = XElement.Parse(baixado.xmlNFe);
+                Assert.Equal("nfeProc", proc.Name.LocalName);
+                Assert.Equal("CAMISETA", proc.Descendants().Single(e => e.Name.LocalName == "xProd").Value);
+                // after the summary the recipient got first
+                Assert.Equal("000000000000002", baixado.NSU);
+            }
+        }
+
+        /// <summary>"Consulta GTIN" of the EAN of an item authorised here gives its description and NCM; a wrong check digit is refused.</summary>
+        [Fact]
+        public async Task ConsultaGtinDeItemAutorizadoEDigitoErrado()
+        {
+            int id = NotaGravada();
+            using (var db = new ZalroLixEntities())
+            {
+                db.NFProduto.Single().cean = "7891000315507";
+                db.SaveChanges();
+            }
+            await servico.EnviarNFe(id);
+
+            var achado = new CCGServices(AmbienteFiscal.Certificado()).ConsultaGTIN("7891000315507");
+            var errado = new CCGServices(AmbienteFiscal.Certificado()).ConsultaGTIN("7891000315508");
+
+            Assert.Equal(9490, achado.CStat);
+            Assert.Equal("CAMISETA", achado.XProd);
+            Assert.Equal("61091000", achado.NCM);
+            Assert.Equal(9494, errado.CStat);
+        }
+
+        /// <summary>The taxpayer query of the NF-e's recipient fills its IE and address; an unknown CNPJ is not registered and gets nothing.</summary>
+        [Fact]
+        public async Task ConsultaCadastroDoDestinatarioEDeCnpjDesconhecido()
+        {
+            int id = NotaGravada();
+            using (var db = new ZalroLixEntities())
+            {
+                db.nfDestinatario.Single().inscricaoestadual = "9087654321";
+                db.SaveChanges();
+            }
+            await servico.EnviarNFe(id);
+            int conhecido, desconhecido;
+            using (var db = new ZalroLixEntities())
+            {
+                var a = new ConsultaCadastroContribuinte { cpfcnpj = "11222333000181", UF = "PR", acao = 1, idEmitente = 1 };
+                var b = new ConsultaCadastroContribuinte { cpfcnpj = "99888777000166", UF = "PR", acao = 1, idEmitente = 1 };
+                db.ConsultaCadastroContribuinte.AddObject(a);
+                db.ConsultaCadastroContribuinte.AddObject(b);
+                db.SaveChanges();
+                conhecido = a.id;
+                desconhecido = b.id;
+            }
+
+            await servico.ConsultaCadastroContribuinte(conhecido);
+            await servico.ConsultaCadastroContribuinte(desconhecido);
+
+            using (var db = new ZalroLixEntities())
+            {
+                var cadastro = db.ConsultaCadastroContribuinte.Single(c => c.id == conhecido);
+                Assert.Equal(111, cadastro.cstat);
+                Assert.Equal("CLIENTE TESTE SA", cadastro.razaosocial);
+                Assert.Equal("9087654321", cadastro.inscricaoestadual);
+                Assert.Equal("RUA B", cadastro.logradouro);
+                Assert.Equal("80420000", cadastro.cep);
+                var naoCadastrado = db.ConsultaCadastroContribuinte.Single(c => c.id == desconhecido);
+                Assert.Equal(259, naoCadastrado.cstat);
+                Assert.Null(naoCadastrado.razaosocial);
+                Assert.Null(naoCadastrado.inscricaoestadual);
+            }
+        }
+
         [Fact]
         public async Task ConsultaStatusDoServico()
         {
