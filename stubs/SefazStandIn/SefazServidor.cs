@@ -481,11 +481,11 @@ namespace SefazStandIn
             return ret;
         }
 
-        /// <summary>Whether a cancellation (110111, or 110112 by substitution) of the document was registered here.</summary>
+        /// <summary>Whether a cancellation (110111; for an NF-e/NFC-e also 110112, by substitution) of the document was registered here.</summary>
         private bool Cancelado(string chave)
         {
             List<XElement> procs;
-            return eventos.TryGetValue(chave, out procs) && procs.Any(p => Valor(p, "tpEvento") == "110111" || Valor(p, "tpEvento") == "110112");
+            return eventos.TryGetValue(chave, out procs) && procs.Any(p => Valor(p, "tpEvento") == "110111" || (Valor(p, "tpEvento") == "110112" && p.Name.LocalName == "procEventoNFe"));
         }
     }
 }
