@@ -213,13 +213,17 @@ namespace clNFe4.Tests
         [Fact]
         public void ConsultaCadastroDoContribuinte()
         {
-            ConsCad cons = new ConsCad { versao = "2.00", InfCons = new infCons { xServ = "CONS-CAD", UF = "PR", CNPJ = "11222333000181", cUF = "41" } };
+            // The taxpayer is the issuer of an NF-e the SEFAZ authorised.
+            ConfiguraWS cfg = new ConfiguraWS(41, 2, 1, AmbienteFiscal.Certificado());
+            NFe assinada;
+            Enviar(cfg, Chave("55", "140"), 1, out assinada);
+            ConsCad cons = new ConsCad { versao = "2.00", InfCons = new infCons { xServ = "CONS-CAD", UF = "PR", CNPJ = "12345678000195", cUF = "41" } };
 
-            string retorno = new ConfiguraWS(41, 2, 1, AmbienteFiscal.Certificado()).consultaCadastro(cons);
+            string retorno = cfg.consultaCadastro(cons);
 
             retConsCad ret = new retConsCad().Carregar(Ret(retorno).ToString());
             Assert.Equal("111", ret.InfCons.cStat);
-            Assert.Equal("11222333000181", ret.InfCons.InfCad.Single().CNPJ);
+            Assert.Equal("12345678000195", ret.InfCons.InfCad.Single().CNPJ);
         }
 
         [Fact]

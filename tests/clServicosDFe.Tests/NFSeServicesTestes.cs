@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using BancoDados;
 using Xunit;
 
@@ -92,7 +93,7 @@ namespace clServicosDFe.Tests
 
         /// <summary>A national NFS-e the API holds is cancelled (pedRegEvento) and its status check then finds the cancellation among its events.</summary>
         [Fact]
-        public async System.Threading.Tasks.Task NFSeNacionalCanceladaEhConsultadaCancelada()
+        public async Task NFSeNacionalCanceladaEhConsultadaCancelada()
         {
             string chave = "4106902" + "1" + "2" + "12345678000195" + "0000000000077" + DateTime.Now.ToString("yyMM") + "123456789" + "0";
             sefaz.RegistrarNFSe(chave, 77);
