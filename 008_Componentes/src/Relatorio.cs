@@ -55,8 +55,8 @@ namespace Componentes
                 nomeArquivoRelatorioInformado = nomeArquivoRelatorio;
 
                 // SMTP host, port, SSL and credentials come from the logged issuer's email
-                // configuration.
-                ConfiguracaoEmail email = new ConfiguracaoEmail(BancoDados.ConfiguracaoOperador.EmitenteLogado.id, ConfiguracaoEmail.DocumentoEnviarEmail.RelatorioGenerico);
+                // configuration (with none logged, as in the server, from the general settings).
+                ConfiguracaoEmail email = new ConfiguracaoEmail(BancoDados.ConfiguracaoOperador.EmitenteLogado?.id ?? 0, ConfiguracaoEmail.DocumentoEnviarEmail.RelatorioGenerico);
 
                 configuracoesRelatorio = new EnvironmentSettings();
                 configuracoesRelatorio.EmailSettings.EnableSSL = email.utilizaSSL;

@@ -608,20 +608,20 @@ namespace DravaNor
                         {
                             if (resultado.idnEmiteNF == 1 || resultado.idnEmiteNFCe == 1)
                             {
-                                clEnvioEmail.EmailNFeNFCe emailNFeNFCe = new clEnvioEmail.EmailNFeNFCe(new RelatorioServidor());
-                                // No note is passed to the mailer. It is called once for each
-                                // assembled result of this type.
-                                await emailNFeNFCe.VerificaEmailsEnviar();
+                                clEnvioEmail.EmailNFeNFCe emailNFeNFCe = new clEnvioEmail.EmailNFeNFCe(new Cadastros.ExportReportService());
+                                // The note of this result, with its DANFE, as the desktop e-mails an
+                                // authorised note (the mailer's batch method exports no document).
+                                await emailNFeNFCe.VerificaEmailEnviar(resultado.idNota);
                             }
                             else if (resultado.idnEmiteCTe == 1)
                             {
-                                clEnvioEmail.EmailCTe emailCTe = new clEnvioEmail.EmailCTe(new RelatorioServidor());
-                                await emailCTe.VerificaEmailsEnviar();
+                                clEnvioEmail.EmailCTe emailCTe = new clEnvioEmail.EmailCTe(new Cadastros.ExportReportService());
+                                await emailCTe.VerificaEmailEnviar(resultado.idNota);
                             }
                             else if (resultado.idnEmiteMDFe == 1)
                             {
-                                clEnvioEmail.EmailMDFe emailMDFe = new clEnvioEmail.EmailMDFe(new RelatorioServidor());
-                                await emailMDFe.VerificaEmailsEnviar();
+                                clEnvioEmail.EmailMDFe emailMDFe = new clEnvioEmail.EmailMDFe(new Cadastros.ExportReportService());
+                                await emailMDFe.VerificaEmailEnviar(resultado.idNota);
                             }
                             //Plataformadocontador
                             clPlataformaDoContador.PlataformaDoContador plataformaContador = new clPlataformaDoContador.PlataformaDoContador();

@@ -418,7 +418,7 @@ namespace DravaNor
 
         private void bwVerificaEmail_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = enviarEmails(() => new clEnvioEmail.EmailNFeNFCe(new RelatorioServidor()).VerificaEmailsEnviar(), "NF-e/NFC-e");
+            e.Result = enviarEmails(() => new clEnvioEmail.EmailNFeNFCe(new Cadastros.ExportReportService()).VerificaEmailsEnviar(), "NF-e/NFC-e");
         }
 
         private void bwVerificaEmail_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -431,7 +431,7 @@ namespace DravaNor
         // The e-mail of one note (e.Argument: its id).
         private void bwEnviaEmail_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = enviarEmails(() => new clEnvioEmail.EmailNFeNFCe(new RelatorioServidor()).VerificaEmailEnviar((int)e.Argument), "NF-e/NFC-e");
+            e.Result = enviarEmails(() => new clEnvioEmail.EmailNFeNFCe(new Cadastros.ExportReportService()).VerificaEmailEnviar((int)e.Argument), "NF-e/NFC-e");
         }
 
         private void bwEnviaEmail_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -451,7 +451,7 @@ namespace DravaNor
 
         private void bwVerificaEmailCte_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = enviarEmails(() => new clEnvioEmail.EmailCTe(new RelatorioServidor()).VerificaEmailsEnviar(), "CT-e");
+            e.Result = enviarEmails(() => new clEnvioEmail.EmailCTe(new Cadastros.ExportReportService()).VerificaEmailsEnviar(), "CT-e");
         }
 
         private void bwVerificaEmailCte_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -463,7 +463,7 @@ namespace DravaNor
 
         private void bwEnviaEmailCTe_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = enviarEmails(() => new clEnvioEmail.EmailCTe(new RelatorioServidor()).VerificaEmailEnviar((int)e.Argument), "CT-e");
+            e.Result = enviarEmails(() => new clEnvioEmail.EmailCTe(new Cadastros.ExportReportService()).VerificaEmailEnviar((int)e.Argument), "CT-e");
         }
 
         private void bwEnviaEmailCTe_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -483,7 +483,7 @@ namespace DravaNor
 
         private void bwVerificaEmailMDFe_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = enviarEmails(() => new clEnvioEmail.EmailMDFe(new RelatorioServidor()).VerificaEmailsEnviar(), "MDF-e");
+            e.Result = enviarEmails(() => new clEnvioEmail.EmailMDFe(new Cadastros.ExportReportService()).VerificaEmailsEnviar(), "MDF-e");
         }
 
         private void bwVerificaEmailMDFe_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -495,7 +495,7 @@ namespace DravaNor
 
         private void bwEnviaEmailMDFe_DoWork(object sender, DoWorkEventArgs e)
         {
-            e.Result = enviarEmails(() => new clEnvioEmail.EmailMDFe(new RelatorioServidor()).VerificaEmailEnviar((int)e.Argument), "MDF-e");
+            e.Result = enviarEmails(() => new clEnvioEmail.EmailMDFe(new Cadastros.ExportReportService()).VerificaEmailEnviar((int)e.Argument), "MDF-e");
         }
 
         private void bwEnviaEmailMDFe_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -548,7 +548,7 @@ namespace DravaNor
             List<string> erros = new List<string>();
             foreach (int idNota in (List<int>)e.Argument)
             {
-                string erro = enviarEmails(() => new clEnvioEmail.EmailNFSe(new RelatorioServidor()).VerificaEmailEnviar(idNota), "NFS-e");
+                string erro = enviarEmails(() => new clEnvioEmail.EmailNFSe(new Cadastros.ExportReportService()).VerificaEmailEnviar(idNota), "NFS-e");
                 if (erro != null)
                     erros.Add(erro);
             }

@@ -289,6 +289,20 @@ namespace DravaNor.Tests
             }
         }
 
+        /// <summary>The branch sends its e-mails through the local SMTP server.</summary>
+        private static void ContaDeEmail(Servidor s, ZalroLixEntities db, ServidorSmtpLocal smtp)
+        {
+            Servidor.Parametro(db, "mensagemEmail", "Prezado %NOME, segue a NF-e %NUM_NOTA.");
+            var emit = db.emitente.First(e => e.id == s.IdEmitente);
+            emit.email = "nfe@empresa.test";
+            emit.emailEndereco = ServidorSmtpLocal.Usuario;
+            emit.emailSenha = ServidorSmtpLocal.Senha;
+            emit.emailServidorSMTP = "127.0.0.1";
+            emit.emailPorta = smtp.Porta;
+            emit.emailUtilizaSSL = false;
+            emit.emailPadraoEnvio = "MailKit";
+        }
+
         [Fact]
         public void EmailDaNotaAutorizadaEEnviado()
         {
@@ -298,15 +312,7 @@ namespace DravaNor.Tests
                 int idNota;
                 using (var db = new ZalroLixEntities())
                 {
-                    Servidor.Parametro(db, "mensagemEmail", "Prezado %NOME, segue a NF-e %NUM_NOTA.");
-                    var emit = db.emitente.First(e => e.id == s.IdEmitente);
-                    emit.email = "nfe@empresa.test";
-                    emit.emailEndereco = ServidorSmtpLocal.Usuario;
-                    emit.emailSenha = ServidorSmtpLocal.Senha;
-                    emit.emailServidorSMTP = "127.0.0.1";
-                    emit.emailPorta = smtp.Porta;
-                    emit.emailUtilizaSSL = false;
-                    emit.emailPadraoEnvio = "MailKit";
+                    ContaDeEmail(s, db, smtp);
                     var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
                     cliente.email = "cliente@loja.test";
                     cliente.dataCadastro = DateTime.Now;
@@ -333,6 +339,37 @@ namespace DravaNor.Tests
                 Assert.Contains(mensagem.Attachments, a => a.ContentDisposition.FileName.EndsWith("-nfe.xml"));
                 using (var db = new ZalroLixEntities())
                     Assert.True(db.notafiscal.Single(n => n.id == idNota).idnEmailEnviado);
+            }
+        }
+
+        /// <summary>
+        /// An NF-e the queue sends and the SEFAZ stand-in authorises is e-mailed to its customer with its DANFE, exported
+        /// by the desktop's report service (the layouts are not in the repository: a blank one in the program's folder).
+        /// </summary>
+        [Fact]
+        public void NFeAutorizadaVaiPorEmailComODanfe()
+        {
+            using (var s = new Servidor())
+            using (var smtp = new ServidorSmtpLocal())
+            {
+                int idNota = NovaNFe(s, 102);
+                using (var db = new ZalroLixEntities())
+                {
+                    ContaDeEmail(s, db, smtp);
+                    db.notafiscal.Single(n => n.id == idNota).nfDestinatario.parceiro.email = "cliente@loja.test";
+                    db.SaveChanges();
+                }
+                BancoDados.ConfiguracoesNovo.InvalidarCache();
+                string relatorios = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Relatorios");
+                System.IO.Directory.CreateDirectory(relatorios);
+                System.IO.File.WriteAllText(System.IO.Path.Combine(relatorios, "DANFE.frx"), "<Report ReportInfo.Name=\"DANFE\"/>");
+
+                s.ProcessarFila();
+                s.Executar("bwStatusNotas", s.Executar("bwVerificaStatusNotas", concluir: false));
+
+                var mensagem = smtp.Mensagens().Single();
+                Assert.Equal("cliente@loja.test", mensagem.To.Mailboxes.Single().Address);
+                Assert.Contains(mensagem.Attachments, a => a.ContentDisposition.FileName.EndsWith("-danfe.pdf"));
             }
         }
     }
