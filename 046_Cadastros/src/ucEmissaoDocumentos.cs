@@ -1,5 +1,6 @@
 // Written from its caller (ucFrenteCaixa, issuing a model 55 NF-e), which opens it and finds it nowhere: the
-// document issue screen of a saved note, where the operator chooses to issue the NF-e and to print its duplicates.
+// document issue screen of a saved note, where the operator chooses to issue the NF-e, to print its duplicates and to
+// generate its bank slip.
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,6 +12,8 @@ namespace Cadastros
     public partial class ucEmissaoDocumentos : UserControl
     {
         private readonly int idNotaFiscal;
+        /// <summary>The note's receivable paid by boleto, whose slip "Gerar Boleto" asks for (0: none).</summary>
+        private readonly int idFaturaBoleto;
 
         /// <summary>True when the screen was closed without "Gravar".</summary>
         public bool cancelou = true;
@@ -26,6 +29,20 @@ namespace Cadastros
                 notafiscal nf = db.notafiscal.Include("operacao").FirstOrDefault(c => c.id == idNotaFiscal);
                 cbEmitirNFe.Checked = nf != null && nf.operacao != null && nf.operacao.idnEmiteNF.GetValueOrDefault(false);
                 cbImprimirDuplicata.Enabled = nf != null && db.Fatura.Any(f => f.idNotaFiscal == idNotaFiscal);
+
+                // "Gerar Boleto", as the service-order issue screen offers it: for a receivable paid by boleto, on the
+                // issuer's boleto account, else the payment form's, else the default one (an active account).
+                Fatura fatura = db.Fatura.Include("emitente").Include("FormaPagamento").FirstOrDefault(f => f.idNotaFiscal == idNotaFiscal && f.idnReceitaDespesa == "+" && f.saldo > 0 && f.FormaPagamento.idnBoleto == true);
+                cbBoleto.Enabled = fatura != null;
+                if (fatura != null)
+                {
+                    idFaturaBoleto = fatura.id;
+                    var listContas = db.Conta.Where(c => c.idnInativo == false || c.idnInativo == null).ToList();
+                    lueConta.Properties.DataSource = listContas;
+                    lueConta.EditValue = new[] { fatura.emitente.idContaGeracaoBoleto, fatura.FormaPagamento.idConta, ConfiguracoesNovo.ValorParametro<int?>("idContaPadraoGeracaoBoleto") }
+                        .FirstOrDefault(id => id > 0 && listContas.Any(c => c.id == id));
+                    cbBoleto.Checked = !ConfiguracoesNovo.ValorParametro<bool?>("idnNaoSelecionarGerarBoletos").GetValueOrDefault(false);
+                }
             }
         }
 
@@ -36,6 +53,11 @@ namespace Cadastros
 
         private void btnGravar_Click(object sender, EventArgs e)
         {
+            if (cbBoleto.Checked && lueConta.EditValue == null)
+            {
+                MessageBox.Show("Selecione a Conta para Geração dos Boletos!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             using (var db = new ZalroLixEntities())
             {
                 notafiscal nf = db.notafiscal.FirstOrDefault(c => c.id == idNotaFiscal);
@@ -43,7 +65,16 @@ namespace Cadastros
                 {
                     nf.idnEmiteNF = cbEmitirNFe.Checked;
                     if (cbEmitirNFe.Checked)
+                    {
+                        // The saved movement becomes the NF-e (model 55): the next number of its series and its access key.
+                        if (string.IsNullOrEmpty(nf.nfeChave))
+                        {
+                            nf.modelo = "55";
+                            nf.numero = clServicosDFe.Funcoes.obterNumeroNota(nf);
+                            nf.nfeChave = clServicosDFe.Funcoes.gerarChaveAcesso(nf, nf.nfEmitente.idEmitente);
+                        }
                         nf.nfeAcao = (int)NFeAcao.Emitir;
+                    }
                     db.SaveChanges();
                 }
             }
@@ -72,10 +103,17 @@ namespace Cadastros
             }
         }
 
-        /// <summary>The bank slip still to be issued after the transmission: this screen asks for none.</summary>
+        private void cbBoleto_CheckedChanged(object sender, EventArgs e)
+        {
+            lueConta.Enabled = cbBoleto.Checked;
+        }
+
+        /// <summary>The bank slip to be generated once the note is transmitted, when "Gerar Boleto" is ticked.</summary>
         public BoletoPendenteEmissao ObterBoletoPendente()
         {
-            return null;
+            if (!cbBoleto.Checked)
+                return null;
+            return new BoletoPendenteEmissao { IdNotaFiscal = idNotaFiscal, IdFatura = idFaturaBoleto, IdConta = (int)lueConta.EditValue };
         }
     }
 }

@@ -487,6 +487,133 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A model-55 sale on the HTML point of sale paid by boleto in 30 days: its NF-e data confirmed, "Gerar Boleto"
+        /// ticked on the document issue screen (ucEmissaoDocumentos) on the shop's account; the NF-e is authorised by the
+        /// SEFAZ stand-in and the receivable then gets its slip on that account.
+        /// </summary>
+        [Fact]
+        public void VendaNFe55NoFrenteCaixaGeraOBoletoAposAAutorizacao()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                int idConta, idCliente;
+                using (var db = new ZalroLixEntities())
+                {
+                    var venda = db.operacao.Single();
+                    venda.idnEmiteNFCe = false;
+                    venda.idnEmiteNF = true;
+                    var boleto = FormaPagamento.CreateFormaPagamento(0, "BOLETO");
+                    boleto.formaPagamentoNFCe = "15";
+                    boleto.idnBoleto = true;
+                    var prazo = CondicaoPagamento.CreateCondicaoPagamento(0, "30 DIAS");
+                    prazo.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = 30 });
+                    db.FormaPagamento.AddObject(boleto);
+                    db.CondicaoPagamento.AddObject(prazo);
+                    // the shop's account, kept by hand (no bank API): the slips are only recorded
+                    var conta = db.Conta.Single();
+                    conta.usabilidade = 0;
+                    conta.carteira = "109";
+                    conta.especieDocumento = "DM";
+                    conta.nossoNumero = 41;
+                    var loja = db.emitente.Single();
+                    loja.idContaGeracaoBoleto = conta.id;
+                    var cliente = db.parceiro.Single();
+                    cliente.cpfcnpj = "52998224725";
+                    cliente.logradouro = "RUA B";
+                    cliente.numero = "20";
+                    cliente.bairro = "CENTRO";
+                    cliente.cep = "80000000";
+                    cliente.idCidade = loja.idCidade;
+                    cliente.idPais = 1058;
+                    db.SaveChanges();
+                    idConta = conta.id;
+                    idCliente = cliente.id;
+                    ConfiguracoesNovo.AtualizarValorParametro("idFormaPadraoNFCe", boleto.id.ToString());
+                    ConfiguracoesNovo.AtualizarValorParametro("idCondicaoPadraoNFCe", prazo.id.ToString());
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+
+                UserControl tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    tela = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucFrenteCaixa, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+                    Funcoes.exibeUserControl(tela, false, false, false, "Frente de Caixa").Show();
+                }));
+                // F3: the customer, chosen in its lookup
+                using (var cliente = new Timer { Interval = 100 })
+                {
+                    cliente.Tick += (s, e) =>
+                    {
+                        var destinatario = Aberta<ucAdicionarDestinatarioNFCe>();
+                        if (destinatario == null)
+                            return;
+                        cliente.Stop();
+                        Campo<RadioButton>(destinatario, "rbSelecionarDestinatario").Checked = true;
+                        Campo<tbSelecao>(destinatario, "tbDestinatario").CodigoSelecao = idCliente.ToString();
+                        Campo<Control>(destinatario, "btnGravar").Clica();
+                    };
+                    cliente.Start();
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(tela, "btnCliente").Clica()));
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    var produto = Campo<Selecao.tbSelecao2>(tela, "tbProduto");
+                    produto.CodigoSelecao = idBolo.ToString();
+                    produto.retornarSelecao(true);
+                    Campo<Control>(tela, "btnAdicionar").Clica();
+                }));
+                Campo<DevExpress.XtraEditors.CalcEdit>(tela, "calcDinheiro").EditValue = 12.5m;
+                bool marcado = false;
+                using (var operador = new Timer { Interval = 100 })
+                {
+                    operador.Tick += (s, e) =>
+                    {
+                        foreach (var dados in Application.OpenForms.OfType<FDadosNFe55>().ToList())
+                            Campo<Control>(dados, "btnOk").Clica();
+                        // the transmission monitor, closed once it says the NF-e was transmitted
+                        foreach (var monitor in Application.OpenForms.OfType<FProgressoTransmissaoNFSe>().Where(f => Campo<Control>(f, "btnFechar").Text == "Fechar").ToList())
+                        {
+                            mensagens.Add(Campo<Control>(monitor, "memoResultados").Text);
+                            Campo<Control>(monitor, "btnFechar").Clica();
+                        }
+                        var emissao = Aberta<ucEmissaoDocumentos>();
+                        if (emissao != null)
+                        {
+                            marcado = Campo<CheckBox>(emissao, "cbBoleto").Checked && (int)Campo<DevExpress.XtraEditors.LookUpEdit>(emissao, "lueConta").EditValue == idConta;
+                            Campo<Control>(emissao, "btnGravar").Clica();
+                        }
+                    };
+                    operador.Start();
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(tela, "btnFinalizar").Clica()));
+                }
+
+                Boleto slip = null;
+                for (int i = 0; i < 300 && slip == null; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        slip = db.Boleto.FirstOrDefault();
+                }
+                Assert.True(marcado, string.Join(" | ", mensagens));
+                Assert.True(slip != null, string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single();
+                    Assert.Equal("55", nota.modelo);
+                    Assert.Equal(100, nota.nfeCstat);
+                    Assert.Equal(idConta, slip.idConta);
+                    Assert.Equal(12.5m, slip.valor);
+                    Assert.Equal(DateTime.Today.AddDays(30), slip.dataVencimento);
+                    Assert.Equal(db.FaturaParcela.Single(p => p.Fatura.idNotaFiscal == nota.id).id, db.BoletoParcela.Single().idFaturaParcela);
+                }
+                Desloga();
+            }
+        }
+
+        /// <summary>
         /// An NFC-e sale operation registered on its screen (ucCadOperacao) without touching "Finalidade" sells on the
         /// NFC-e screen: it holds the purpose the screen shows (1) and the NFC-e is authorised.
         /// </summary>
