@@ -178,6 +178,10 @@ namespace clIntegracaoFrete
         public string codigoServico { get; set; }
         public string codigo { get; set; }
         public string nome { get; set; }
+
+        // what the freight configuration's list keeps and shows (046 ucConfiguracoesAdicionais: ValueMember, DisplayMember)
+        public string codigoID { get { return codigo; } }
+        public string descricaoServicoAdicional { get { return codigo + " - " + nome; } }
     }
 
     /// <summary>Label request (POST /prepostagem/v1/prepostagens/rotulo/assincrono/pdf).</summary>

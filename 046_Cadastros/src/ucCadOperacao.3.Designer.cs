@@ -1021,6 +1021,7 @@ namespace Cadastros {
             this.cbNaoDestacarPisCofinsNfse.TabIndex = 20;
             this.toolTip1.SetToolTip(this.cbNaoDestacarPisCofinsNfse, "Marque essa opção quando o sistema deverá calcular o PIS/COFINS na NFSe para a ge" +
                     "ração do SPED,\r\nmas não deve destacar esse imposto na Nota.");
+            this.cbNaoDestacarPisCofinsNfse.EditValueChanged += new System.EventHandler(this.cbNaoDestacarPisCofinsNfse_EditValueChanged);
             // 
             // ceUtilizarImpostoNFSeAPI
             // 
@@ -1259,6 +1260,7 @@ namespace Cadastros {
             this.tbCFOP.Size = new System.Drawing.Size(192, 20);
             this.tbCFOP.StyleController = this.layoutControl1;
             this.tbCFOP.TabIndex = 1;
+            this.tbCFOP.Leave += new System.EventHandler(this.tbCFOP_Leave);
             // 
             // tbSerie
             // 
@@ -1838,6 +1840,7 @@ namespace Cadastros {
             this.ceCalculaVariacaoSomenteFaturamento.ToolTip = resources.GetString("ceCalculaVariacaoSomenteFaturamento.ToolTip");
             this.ceCalculaVariacaoSomenteFaturamento.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
             this.ceCalculaVariacaoSomenteFaturamento.ToolTipTitle = "Informação";
+            this.ceCalculaVariacaoSomenteFaturamento.CheckedChanged += new System.EventHandler(this.ceCalculaVariacaoSomenteFaturamento_CheckedChanged);
             // 
             // tbSelTabelaPreco
             // 

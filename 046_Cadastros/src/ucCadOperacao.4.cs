@@ -308,6 +308,7 @@ namespace Cadastros
             this.ceIdnNaoEnviarPisCofinsNoRPS.TabIndex = 93;
             this.ceIdnNaoEnviarPisCofinsNoRPS.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
             this.ceIdnNaoEnviarPisCofinsNoRPS.ToolTipTitle = "Informação";
+            this.ceIdnNaoEnviarPisCofinsNoRPS.EditValueChanged += new System.EventHandler(this.ceIdnNaoEnviarPisCofinsNoRPS_EditValueChanged);
             // 
             // lueModalidadeFrete
             // 

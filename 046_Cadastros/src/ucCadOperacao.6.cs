@@ -1,5 +1,6 @@
 using BancoDados;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Cadastros
@@ -74,6 +75,39 @@ namespace Cadastros
             // The vehicle options only apply to operations related to a vehicle.
             ceNaoObrigarInformarVeiculo.Enabled = cbRelacionadoVeiculo.Checked;
             ceFiltrarVeiculosPorParceiro.Enabled = cbRelacionadoVeiculo.Checked;
+        }
+
+        private void tbCFOP_Leave(object sender, EventArgs e)
+        {
+            // The interstate and foreign CFOPs of a state CFOP differ in their first digit (5102: 6102 and 7102; 1102:
+            // 2102 and 3102); the ones still empty take them.
+            string cfop = tbCFOP.Text.Trim();
+            if (cfop.Length != 4 || !cfop.All(char.IsDigit) || (cfop[0] != '1' && cfop[0] != '5'))
+                return;
+            if (string.IsNullOrWhiteSpace(tbCFOPInt.Text))
+                tbCFOPInt.Text = (char)(cfop[0] + 1) + cfop.Substring(1);
+            if (string.IsNullOrWhiteSpace(tbCFOPExt.Text))
+                tbCFOPExt.Text = (char)(cfop[0] + 2) + cfop.Substring(1);
+        }
+
+        private void cbNaoDestacarPisCofinsNfse_EditValueChanged(object sender, EventArgs e)
+        {
+            // PIS/COFINS left off the NFS-e either not highlighted or not sent: one of the two.
+            if (cbNaoDestacarPisCofinsNfse.Checked)
+                ceIdnNaoEnviarPisCofinsNoRPS.Checked = false;
+        }
+
+        private void ceIdnNaoEnviarPisCofinsNoRPS_EditValueChanged(object sender, EventArgs e)
+        {
+            if (ceIdnNaoEnviarPisCofinsNoRPS.Checked)
+                cbNaoDestacarPisCofinsNfse.Checked = false;
+        }
+
+        private void ceCalculaVariacaoSomenteFaturamento_CheckedChanged(object sender, EventArgs e)
+        {
+            // The variations left to the order's billing are those of an order operation.
+            if (ceCalculaVariacaoSomenteFaturamento.Checked)
+                cbPedido.Checked = true;
         }
 
         private void lueOperacaoPedidoFilialDestino_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)

@@ -141,6 +141,17 @@ namespace Cadastros
             }
         }
 
+        private void ucCadParametrosComissao_AntesGravar(object sender, EventArgs e, object objeto)
+        {
+            // "Sem Desconto" is the rule for sales with no discount: the discount range it saves is 0 to 0, whatever
+            // the disabled panel still shows.
+            if (ceComBaseDescontos.Checked && rbSemDesconto.Checked)
+            {
+                parametros.percDescontoInicial = 0;
+                parametros.percDescontoFinal = 0;
+            }
+        }
+
         private void ucCadParametrosComissao_DepoisGravar(object sender, EventArgs e, object objeto)
         {
             if (cbManterDados.Checked)

@@ -1457,6 +1457,7 @@ namespace Cadastros
 			this.Name = "ucCadParametrosComissao";
 			this.Objeto = ((object)(resources.GetObject("$this.Objeto")));
 			this.Size = new System.Drawing.Size(653, 635);
+			this.AntesGravar += new Cadastros.CadastroControl2.AntesGravarHandler(this.ucCadParametrosComissao_AntesGravar);
 			this.DepoisGravar += new Cadastros.CadastroControl2.DepoisGravarHandler(this.ucCadParametrosComissao_DepoisGravar);
 			this.DepoisNovo += new Cadastros.CadastroControl2.DepoisNovoHandler(this.ucCadParametrosComissao_DepoisNovo);
 			this.Load += new System.EventHandler(this.ucCadParametrosComissao_Load);

@@ -420,6 +420,7 @@ namespace Cadastros
             this.btnAtualizarServicosAdicionaisFrete.StyleController = this.tryLayoutControl26;
             this.btnAtualizarServicosAdicionaisFrete.TabIndex = 14;
             this.btnAtualizarServicosAdicionaisFrete.Text = "Atualizar Adicionais";
+            this.btnAtualizarServicosAdicionaisFrete.Click += new System.EventHandler(this.btnAtualizarServicosAdicionaisFrete_Click);
             //
             // seNumeroDrContratoFrete
             //

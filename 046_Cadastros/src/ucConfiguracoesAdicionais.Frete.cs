@@ -39,6 +39,11 @@ namespace Cadastros
             cbeServicosFrete.Enabled = correios;
             cbeServicosAdicionaisFrete.Enabled = correios;
             btnAtualizarServicosFrete.Enabled = correios;
+            btnAtualizarServicosAdicionaisFrete.Enabled = correios;
+            // The posting card, contract and services are Correios' own fields (the designer leaves them hidden).
+            foreach (DevExpress.XtraLayout.LayoutControlItem item in new[] { lciNumeroCartaoPostagemFrete, lciNumeroContratoFrete, lciNumeroDrContratoFrete,
+                lciServicosFrete, lciAtualizarServicosFrete, lciServicosAdicionaisFrete, lciAtualizarServicosAdicionaisFrete })
+                item.Visibility = correios ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
 
         private void gvFreteEnvios_DoubleClick(object sender, EventArgs e)
@@ -286,6 +291,68 @@ namespace Cadastros
             catch (Exception ex)
             {
                 MessageBox.Show("Erro ao atualizar os serviços: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Signs in to Correios with the posting card and stores, under each service chosen, the additional services the
+        /// price API offers for it (listaServicosAdicionais) that FreteEnviosServicosAdicionais does not hold yet.
+        /// </summary>
+        private async void btnAtualizarServicosAdicionaisFrete_Click(object sender, EventArgs e)
+        {
+            List<string> servicos = Convert.ToString(cbeServicosFrete.EditValue).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Trim()).ToList();
+            if (lueFilialFrete.EditValue == null || string.IsNullOrWhiteSpace(teURLFrete.Text) || string.IsNullOrWhiteSpace(teNumeroCartaoPostagemFrete.Text) || servicos.Count == 0)
+            {
+                MessageBox.Show("Informe a Filial, a URL, as credenciais, o Cartão de Postagem e os Serviços!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            try
+            {
+                Correios correios = new Correios(teURLFrete.Text.Trim());
+                HttpResponseMessage retornoAut = await correios.AutenticarCartaoPostagem(teClientIdFrete.Text, teClientSecretFrete.Text, teNumeroCartaoPostagemFrete.Text.Trim());
+                string json = await retornoAut.Content.ReadAsStringAsync();
+                if (!retornoAut.IsSuccessStatusCode)
+                {
+                    MessageBox.Show("Não foi possível autenticar nos Correios!\r\n" + json, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                string token = JsonConvert.DeserializeObject<CorreiosRetornoAutenticacao>(json).token;
+
+                listaServicosAdicionais.Clear();
+                foreach (string codigoServico in servicos)
+                {
+                    HttpResponseMessage retorno = await correios.ConsultaPrecoServicosAdicionais(codigoServico, 0, DateTime.Today, token);
+                    string jsonAdicionais = await retorno.Content.ReadAsStringAsync();
+                    if (!retorno.IsSuccessStatusCode)
+                    {
+                        MessageBox.Show("Não foi possível consultar os serviços adicionais do serviço " + codigoServico + "!\r\n" + jsonAdicionais, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    foreach (ServicosAdicionaisCorreios adicional in JsonConvert.DeserializeObject<List<ServicosAdicionaisCorreios>>(jsonAdicionais))
+                    {
+                        adicional.codigoServico = codigoServico;
+                        listaServicosAdicionais.Add(adicional);
+                    }
+                }
+
+                using (ZalroLixEntities db = new ZalroLixEntities())
+                {
+                    foreach (ServicosAdicionaisCorreios adicional in listaServicosAdicionais)
+                    {
+                        FreteEnviosServicos servico = db.FreteEnviosServicos.FirstOrDefault(c => c.codigo == adicional.codigoServico);
+                        if (servico != null && !db.FreteEnviosServicosAdicionais.Any(c => c.idFreteEnviosServico == servico.id && c.codigo == adicional.codigo))
+                        {
+                            db.FreteEnviosServicosAdicionais.AddObject(new FreteEnviosServicosAdicionais { idFreteEnviosServico = servico.id, codigo = adicional.codigo, descricao = adicional.nome });
+                            db.SaveChanges();
+                        }
+                    }
+                    cbeServicosAdicionaisFrete.Properties.DataSource = db.FreteEnviosServicosAdicionais.Select(s => new ServicosAdicionaisCorreios() { codigoServico = s.FreteEnviosServicos.codigo, codigo = s.codigo, nome = s.descricao }).ToList();
+                }
+                MessageBox.Show("Serviços adicionais atualizados com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Erro ao atualizar os serviços adicionais: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -53,6 +53,33 @@ INSERT INTO [OperadorConfiguracoes] ([idOperador]) VALUES (1);");
             }
         }
 
+        /// <summary>
+        /// A commission rule on discounts registered "Sem Desconto" (ucCadParametrosComissao, as the finance panel opens
+        /// it) after a discount range was typed: it is saved for sales with no discount (range 0 to 0).
+        /// </summary>
+        [Fact]
+        public void RegraSemDescontoGravaAFaixaDeDescontoZerada()
+        {
+            var tela = (CadastroControl2)Funcoes.GetNewObject(typeof(ucCadParametrosComissao));
+            using (var janela = Funcoes.exibeUserControl(tela))
+            {
+                janela.Show();
+                Telas.Controle<DevExpress.XtraEditors.CheckEdit>(tela, "ceComBaseDescontos").Checked = true;
+                Telas.Controle<DevExpress.XtraEditors.SpinEdit>(tela, "nuPercRecebimento2").EditValue = 3m;
+                Telas.Controle<DevExpress.XtraEditors.SpinEdit>(tela, "nuPercDescontoInicial").EditValue = 5m;
+                Telas.Controle<DevExpress.XtraEditors.SpinEdit>(tela, "nuPercDescontoFinal").EditValue = 10m;
+                Telas.Controle<RadioButton>(tela, "rbSemDesconto").Checked = true;
+                tela.BtnGravar.PerformClick();
+            }
+
+            using (var db = new ZalroLixEntities())
+            {
+                var regra = db.ParametrosComissoes.Single();
+                Assert.True(regra.idnComissaoDescontoVendas == true && regra.idnComDesconto == false, regra.idnComissaoDescontoVendas + " " + regra.idnComDesconto);
+                Assert.Equal(new decimal?[] { 3m, 0m, 0m }, new decimal?[] { regra.percComissaoRecebimento, regra.percDescontoInicial, regra.percDescontoFinal });
+            }
+        }
+
         [Fact]
         public void ComissaoDoMesDoVendedorSaiNoRelatorio()
         {

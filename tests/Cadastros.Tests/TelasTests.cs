@@ -135,6 +135,57 @@ VALUES (1, 'ACME LTDA', 'ACME', 'J', 1, 0, 0, 0);");
             }
         }
 
+        /// <summary>
+        /// "Atualizar Adicionais" of a Correios freight configuration (ucConfiguracoesAdicionais): signed in with the posting
+        /// card, the additional services the Correios price API offers for the chosen service are stored and listed.
+        /// </summary>
+        [Fact]
+        public void AdicionaisDoServicoDosCorreiosSaoGravadosEListados()
+        {
+            Executar(@"INSERT OR REPLACE INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP');
+INSERT INTO [emitente] ([id], [userid], [razaosocial], [fantasia], [cnpj], [inscricaoestadual], [logradouro], [numero], [bairro], [cep], [idCidade], [telefone]) VALUES
+  (1, '6f1c0a52-0d3e-4a55-9d8e-2b7a3c1e9f00', 'EMPRESA TESTE LTDA', 'EMPRESA TESTE', '11222333000181', 'ISENTO', 'RUA A', 10, 'CENTRO', '01001000', 1, '1130000000');
+INSERT INTO [FreteEnviosServicos] ([id], [codigo], [descricao]) VALUES (1, '03220', 'SEDEX CONTRATO AG'), (2, '03298', 'PAC CONTRATO AG');");
+            // The Correios API: the posting card's token, then the additional services of the product in the path.
+            var adicionais = new System.Collections.Generic.Dictionary<string, string> { ["03220"] = "[{\"codigo\":\"019\",\"nome\":\"VALOR DECLARADO\"},{\"codigo\":\"001\",\"nome\":\"AVISO DE RECEBIMENTO\"}]" };
+            using (var correios = new Testes.Compartilhado.ServidorLocal(r => r.Caminho == "/token/v1/autentica/cartaopostagem"
+                ? new Testes.Compartilhado.Resposta { Corpo = "{\"token\":\"tk-" + Newtonsoft.Json.Linq.JObject.Parse(r.Corpo)["numero"] + "\"}" }
+                : r.Cabecalhos["Authorization"] == "Bearer tk-0075123456" && adicionais.ContainsKey(r.Caminho.Split('/').Last())
+                    ? new Testes.Compartilhado.Resposta { Corpo = adicionais[r.Caminho.Split('/').Last()] }
+                    : new Testes.Compartilhado.Resposta { Status = 404, Corpo = "{}" }))
+            using (var form = new Form())
+            {
+                var tela = new ucConfiguracoesAdicionais();
+                form.Controls.Add(tela);
+                form.Show();
+                // its tab "Frete Envios"
+                Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "xtraTabControl1").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)tela.Controls.Find("xtraTabPage17", true).Single();
+                Application.DoEvents();
+                Telas.Controle<LookUpEdit>(tela, "lueFilialFrete").EditValue = 1;
+                Telas.Controle<ComboBoxEdit>(tela, "cbePlataformaFrete").SelectedIndex = 1;
+                Telas.Controle<TextEdit>(tela, "teURLFrete").Text = correios.UrlBase;
+                Telas.Controle<TextEdit>(tela, "teClientIdFrete").Text = "empresa";
+                Telas.Controle<TextEdit>(tela, "teClientSecretFrete").Text = "codigo-acesso";
+                Telas.Controle<TextEdit>(tela, "teNumeroCartaoPostagemFrete").Text = "0075123456";
+                Telas.Controle<CheckedComboBoxEdit>(tela, "cbeServicosFrete").SetEditValue("03220");
+                int mensagens = FechaJanelas("MessageBoxForm", () =>
+                {
+                    Telas.Controle<SimpleButton>(tela, "btnAtualizarServicosAdicionaisFrete").PerformClick();
+                    for (int i = 0; i < 100 && !Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"); i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                });
+
+                Assert.Equal(1, mensagens);
+                Assert.Equal(new[] { "019 - VALOR DECLARADO", "001 - AVISO DE RECEBIMENTO" },
+                    Telas.Controle<CheckedComboBoxEdit>(tela, "cbeServicosAdicionaisFrete").Properties.Items.Select(i => i.Description));
+            }
+            using (var db = new ZalroLixEntities())
+                Assert.Equal(new[] { "019", "001" }, db.FreteEnviosServicosAdicionais.Where(c => c.idFreteEnviosServico == 1).Select(c => c.codigo).ToArray());
+        }
+
         [Fact]
         public void ConfiguracaoAdicionalGravadaELidaPorConfiguracoesNovo()
         {

@@ -169,6 +169,45 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// On the operation screen, leaving "CFOP Estadual" at 5102 fills "CFOP Inter" and "CFOP Ext"; of the two NFS-e
+        /// PIS/COFINS options the one ticked last stays; the price/cost variations left to the order's billing tick "Pedido".
+        /// </summary>
+        [Fact]
+        public void OperacaoCompletaOsCfopsEAsOpcoesQueDependemUmaDaOutra()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase("SP");
+                var operacao = (Componentes.ucCadastro)AbreTela("ucCadOperacao", out Form janela);
+                using (janela)
+                {
+                    Telas.Controle<tbSelecao2>(operacao, "tbDescricaoCFOP").Text = "VENDA DE MERCADORIA";
+                    Telas.Controle<TextEdit>(operacao, "tbNaturezaOperacao").Text = "VENDA DE MERCADORIA";
+                    Telas.Controle<TextEdit>(operacao, "tbCFOP").Focus();
+                    Telas.Controle<TextEdit>(operacao, "tbCFOP").Text = "5102";
+                    Telas.Controle<TextEdit>(operacao, "tbNaturezaOperacao").Focus();
+                    // each option on its tab, opened first: "Impostos", then "Opções de Custo e Estoque e Preço"
+                    var abas = (DevExpress.XtraLayout.TabbedControlGroup)typeof(ucCadOperacao).GetField("tabbedControlGroup3", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(operacao);
+                    abas.SelectedTabPageIndex = 2;
+                    Application.DoEvents();
+                    Telas.Controle<CheckEdit>(operacao, "cbNaoDestacarPisCofinsNfse").Checked = true;
+                    Telas.Controle<CheckEdit>(operacao, "ceIdnNaoEnviarPisCofinsNoRPS").Checked = true;
+                    abas.SelectedTabPageIndex = 1;
+                    Application.DoEvents();
+                    Telas.Controle<CheckEdit>(operacao, "ceCalculaVariacaoSomenteFaturamento").Checked = true;
+                    operacao.button1.PerformClick();
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var op = db.operacao.Single();
+                    Assert.Equal(new[] { "6102", "7102" }, new[] { op.cfopInt, op.cfopExt });
+                    Assert.Equal(new bool?[] { false, true, true }, new[] { op.idnNaoDestacarPisCofinsNFSe, op.idnNaoEnviarPisCofinsNoRPS, op.idnPedido });
+                }
+            }
+        }
+
         [Fact]
         public void OperacaoSemNaturezaNaoEGravada()
         {
