@@ -706,6 +706,7 @@ namespace Cadastros {
             this.tbReceitaDespesaPadrao.TabelaSelecao = "receitadespesa";
             this.tbReceitaDespesaPadrao.TabIndex = 11;
             this.tbReceitaDespesaPadrao.UtilizadoCodigoBarra = false;
+            this.tbReceitaDespesaPadrao.AntesSelecao += new Cadastros.Selecao.tbSelecao2.AntesSelecaoHandler(this.tbReceitaDespesaPadrao_AntesSelecao);
             // 
             // tbDescricaoCFOP
             // 
@@ -769,6 +770,7 @@ namespace Cadastros {
             this.tbDescricaoCFOP.TabelaSelecao = "cfop";
             this.tbDescricaoCFOP.TabIndex = 0;
             this.tbDescricaoCFOP.UtilizadoCodigoBarra = false;
+            this.tbDescricaoCFOP.DepoisSelecao += new Cadastros.Selecao.tbSelecao2.DepoisSelecaoHandler(this.tbSelecao21_DepoisSelecao);
             // 
             // rbTipoOperacaoOS
             // 

@@ -90,6 +90,21 @@ namespace Cadastros
                 tbCFOPExt.Text = (char)(cfop[0] + 2) + cfop.Substring(1);
         }
 
+        private void tbSelecao21_DepoisSelecao(object sender, Selecao.DepoisSelecaoEA e)
+        {
+            // The lookup's key is the CFOP: the one chosen by its description is the operation's state CFOP.
+            if (!tbDescricaoCFOP.Vazio())
+                tbCFOP.Text = tbDescricaoCFOP.CodigoSelecao;
+        }
+
+        private void tbReceitaDespesaPadrao_AntesSelecao(object sender, Selecao.AntesSelecaoEA e)
+        {
+            // The default is of the kind of the invoice the operation's notes generate: an entry's is an expense, an
+            // exit's a revenue.
+            var idnES = cbTipoOperacao.SelectedValue as int?;
+            tbReceitaDespesaPadrao.FiltroSelecao = idnES == null ? null : "(idnReceitaDespesa = '" + (idnES == 0 ? "-" : "+") + "')";
+        }
+
         private void cbNaoDestacarPisCofinsNfse_EditValueChanged(object sender, EventArgs e)
         {
             // PIS/COFINS left off the NFS-e either not highlighted or not sent: one of the two.

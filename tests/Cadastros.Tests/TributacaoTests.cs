@@ -179,13 +179,24 @@ namespace Cadastros.Tests
             using (new BancoTeste())
             {
                 CadastraBase("SP");
+                using (var db = new ZalroLixEntities())
+                {
+                    db.cfop.AddObject(cfop.Createcfop(0, "5102", "VENDA DE MERCADORIA"));
+                    db.SaveChanges();
+                }
                 var operacao = (Componentes.ucCadastro)AbreTela("ucCadOperacao", out Form janela);
                 using (janela)
                 {
-                    Telas.Controle<tbSelecao2>(operacao, "tbDescricaoCFOP").Text = "VENDA DE MERCADORIA";
+                    // The CFOP chosen in the description's lookup; the revenue/expense lookup of this exit offers revenues.
+                    var descricao = Telas.Controle<tbSelecao2>(operacao, "tbDescricaoCFOP");
+                    descricao.CodigoSelecao = "5102";
+                    descricao.retornarSelecao(true);
+                    var receita = Telas.Controle<tbSelecao2>(operacao, "tbReceitaDespesaPadrao");
+                    var antesSelecao = (Delegate)typeof(Cadastros.Selecao.tbSelecao3).GetField("AntesSelecao", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(receita);
+                    antesSelecao.DynamicInvoke(receita, new Cadastros.Selecao.AntesSelecaoEA());
+                    Assert.Equal("(idnReceitaDespesa = '+')", receita.FiltroSelecao);
                     Telas.Controle<TextEdit>(operacao, "tbNaturezaOperacao").Text = "VENDA DE MERCADORIA";
                     Telas.Controle<TextEdit>(operacao, "tbCFOP").Focus();
-                    Telas.Controle<TextEdit>(operacao, "tbCFOP").Text = "5102";
                     Telas.Controle<TextEdit>(operacao, "tbNaturezaOperacao").Focus();
                     // each option on its tab, opened first: "Impostos", then "Opções de Custo e Estoque e Preço"
                     var abas = (DevExpress.XtraLayout.TabbedControlGroup)typeof(ucCadOperacao).GetField("tabbedControlGroup3", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(operacao);
@@ -202,7 +213,7 @@ namespace Cadastros.Tests
                 using (var db = new ZalroLixEntities())
                 {
                     var op = db.operacao.Single();
-                    Assert.Equal(new[] { "6102", "7102" }, new[] { op.cfopInt, op.cfopExt });
+                    Assert.Equal(new[] { "VENDA DE MERCADORIA", "5102", "6102", "7102" }, new[] { op.descricao, op.cfop, op.cfopInt, op.cfopExt });
                     Assert.Equal(new bool?[] { false, true, true }, new[] { op.idnNaoDestacarPisCofinsNFSe, op.idnNaoEnviarPisCofinsNoRPS, op.idnPedido });
                 }
             }
