@@ -538,6 +538,26 @@ namespace Cadastros
             return consulta;
         }
 
+        /// <summary>
+        /// The status and reason the SEFAZ gave to a status query (the first cStat and xMotivo of its answer, whatever
+        /// envelope holds them). An answer that is not XML is the query's failure: it becomes the reason, with no status.
+        /// </summary>
+        public static void LerSituacaoDFe(ConsultaSituacaoDFe consulta, out string cStat, out string xMotivo)
+        {
+            cStat = null;
+            xMotivo = consulta.retornoXML;
+
+            try
+            {
+                System.Xml.XmlDocument retornoXML = new System.Xml.XmlDocument();
+                retornoXML.XmlResolver = null;
+                retornoXML.LoadXml(consulta.retornoXML);
+                cStat = retornoXML.GetElementsByTagName("cStat")[0].InnerText;
+                xMotivo = retornoXML.GetElementsByTagName("xMotivo")[0].InnerText;
+            }
+            catch { }
+        }
+
 
         public static X509Certificate2 obterCertificadoDigital(int idFilial)
         {

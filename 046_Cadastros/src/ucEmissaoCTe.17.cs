@@ -608,6 +608,36 @@ namespace Cadastros
                 gcCteMultiModalRelacionado.DataSource = listaCteMultimodalReferenciado.ToList();
             }
         }
+
+        /// <summary>
+        /// Asks the SEFAZ, off the screen's thread, the situation of the multimodal CT-e key simpleButton48 added.
+        /// </summary>
+        private void bwConsultaSituacaoCTe_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            e.Result = Funcoes.ConsultaSituacaoCTe(e.Argument as string, certificado);
+        }
+
+        private void bwConsultaSituacaoCTe_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // The answer goes on the key's row; a key removed meanwhile is skipped.
+            ConsultaSituacaoDFe consulta = e.Error == null ? e.Result as ConsultaSituacaoDFe : null;
+            cteMultimodalReferenciado cteReferenciado = consulta == null ? null : listaCteMultimodalReferenciado.FirstOrDefault(c => c.chave == consulta.chaveAcesso);
+            if (cteReferenciado == null) return;
+
+            string cStat, xMotivo;
+            Funcoes.LerSituacaoDFe(consulta, out cStat, out xMotivo);
+            cteReferenciado.statusCTe = cStat;
+            cteReferenciado.situacaoCTe = xMotivo;
+            gcCteMultiModalRelacionado.RefreshDataSource();
+        }
+
+        private void gvCteMultiModalRelacionado_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            // A situation the SEFAZ gave other than authorised (100, 150) shows in coral.
+            if (e.RowHandle < 0 || e.Column.FieldName != "situacaoCTe") return;
+            if (gvCteMultiModalRelacionado.GetRow(e.RowHandle) is cteMultimodalReferenciado cte && !string.IsNullOrEmpty(cte.situacaoCTe) && cte.statusCTe != "100" && cte.statusCTe != "150")
+                e.Appearance.BackColor = System.Drawing.Color.Coral;
+        }
         #endregion
 
         /// <summary>

@@ -123,6 +123,7 @@ namespace Cadastros
             hlcImprimirDacteRascunho.TabIndex = 1;
             hlcImprimirDacteRascunho.Text = "CTe gravado como Rascunho. Clique aqui para imprimir";
             hlcImprimirDacteRascunho.Visible = false;
+            hlcImprimirDacteRascunho.Click += new System.EventHandler(hlcImprimirDacteRascunho_Click);
             tbStatusNFe.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             tbStatusNFe.Location = new System.Drawing.Point(69, 24);
             tbStatusNFe.Multiline = true;
@@ -139,6 +140,12 @@ namespace Cadastros
             toolTip1.IsBalloon = true;
             timer1.Interval = 15000;
             timer1.Tick += new System.EventHandler(timer1_Tick);
+            bwConsultaSituacaoNFe.DoWork += new System.ComponentModel.DoWorkEventHandler(bwConsultaSituacaoNFe_DoWork);
+            bwConsultaSituacaoNFe.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(bwConsultaSituacaoNFe_RunWorkerCompleted);
+            bwConsultaSituacaoCTe.DoWork += new System.ComponentModel.DoWorkEventHandler(bwConsultaSituacaoCTe_DoWork);
+            bwConsultaSituacaoCTe.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(bwConsultaSituacaoCTe_RunWorkerCompleted);
+            bwConsultaSituacaoCTeAnterior.DoWork += new System.ComponentModel.DoWorkEventHandler(bwConsultaSituacaoCTeAnterior_DoWork);
+            bwConsultaSituacaoCTeAnterior.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(bwConsultaSituacaoCTeAnterior_RunWorkerCompleted);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(pnContainerGeral);

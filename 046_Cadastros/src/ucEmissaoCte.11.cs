@@ -92,6 +92,91 @@ namespace Cadastros
             }
         }
 
+        /// <summary>
+        /// "Editar Dados da Fatura": the CT-e's invoice on ucCadFaturaAvulsa, the one already edited or a new one from the
+        /// branch, the payer, the net value and the payment form and condition. Saved, it stays in faturaMemoria (gravarCTe
+        /// records it as the CT-e's invoice) and its instalments become the duplicatas; cancelled, nothing changes.
+        /// </summary>
+        private void simpleButton46_Click(object sender, EventArgs e)
+        {
+            ucCadFaturaAvulsa ucFatura = null;
+
+            if (faturaMemoria != null)
+                ucFatura = new ucCadFaturaAvulsa(faturaMemoria, false);
+            else
+            {
+                if (tbFilial.Vazio())
+                {
+                    MessageBox.Show("Selecione a Filial", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    tbFilial.Focus();
+                    return;
+                }
+                if (tbOperacao.Vazio())
+                {
+                    MessageBox.Show("Selecione a Operação", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    tbOperacao.Focus();
+                    return;
+                }
+
+                int idOperacao = int.Parse(tbOperacao.CodigoSelecao);
+                operacao op = modelo.operacao.FirstOrDefault(c => c.id == idOperacao);
+
+                // The payer, by the same 0 to 4 mapping of cteIdnTomadorServico gravarCTe uses for the invoice.
+                tbSelecao[] tomadores = { tbRemetente, tbExpedidor, tbRecebedor, tbDestinatario, tbTomador };
+                int idParceiro = 0;
+                int tomador = notaFiscal.cteIdnTomadorServico.GetValueOrDefault(-1);
+                if (tomador >= 0 && tomador < tomadores.Length)
+                    int.TryParse(tomadores[tomador].CodigoSelecao, out idParceiro);
+
+                int idFormaPagamento = 0;
+                int.TryParse(tbFormaPagamento.CodigoSelecao, out idFormaPagamento);
+                int idCondicaoPagamento = 0;
+                int.TryParse(tbCondicaoPagamento.CodigoSelecao, out idCondicaoPagamento);
+
+                ucFatura = new ucCadFaturaAvulsa(int.Parse(tbFilial.CodigoSelecao),
+                    deDataEmissao.DateTime != DateTime.MinValue ? deDataEmissao.DateTime : DateTime.Now,
+                    idParceiro,
+                    ConfiguracaoOperador.OperadorLogado.idParceiroVendedor ?? 0,
+                    nuFaturaValorLiquido.Value,
+                    idFormaPagamento,
+                    idCondicaoPagamento,
+                    null,
+                    op.idnES.GetValueOrDefault(0) == 0 ? TipoReceitaDespesa.Despesa : TipoReceitaDespesa.Receita,
+                    false,
+                    op.idReceitaDespesaPadrao ?? 0);
+            }
+
+            Form frmEditarFatura = Funcoes.exibeUserControl(ucFatura, true, true, false, "");
+            frmEditarFatura.ShowDialog();
+
+            if (ucFatura.salvou && ucFatura.fatura != null)
+            {
+                faturaMemoria = ucFatura.fatura;
+
+                // The invoice's payment form and condition show on the screen without simulating the instalments again.
+                if (faturaMemoria.idFormaPagamento > 0 && tbFormaPagamento.CodigoSelecao != faturaMemoria.idFormaPagamento.ToString())
+                {
+                    tbFormaPagamento.CodigoSelecao = faturaMemoria.idFormaPagamento.ToString();
+                    tbFormaPagamento.retornarSelecao();
+                }
+                if (faturaMemoria.idCondicaoPagamento > 0 && tbCondicaoPagamento.CodigoSelecao != faturaMemoria.idCondicaoPagamento.ToString())
+                {
+                    tbCondicaoPagamento.CodigoSelecao = faturaMemoria.idCondicaoPagamento.ToString();
+                    tbCondicaoPagamento.retornarSelecao();
+                }
+
+                listaDuplicatas.Clear();
+                foreach (FaturaParcela parcela in faturaMemoria.FaturaParcela.OrderBy(c => c.parcela))
+                    listaDuplicatas.Add(new cteDuplicata { dataVencimento = parcela.dataVencimento, numero = parcela.parcela.ToString(), valor = parcela.valor });
+                bsDuplicatas.DataSource = listaDuplicatas.OrderBy(c => c.dataVencimento).ToList();
+                gcDuplicatas.DataSource = bsDuplicatas;
+                bsDuplicatas.ResetBindings(false);
+            }
+
+            frmEditarFatura.Dispose();
+            ucFatura.Dispose();
+        }
+
         private void button15_Click(object sender, EventArgs e)
         {
             if (!string.IsNullOrEmpty(notaFiscal.cteCFOP))

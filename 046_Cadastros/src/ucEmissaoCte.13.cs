@@ -370,6 +370,49 @@ namespace Cadastros
             }
         }
 
+        /// <summary>
+        /// "Pré Definidos": the additional coverages the endorsing company reads from the contributor's observations.
+        /// </summary>
+        private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            adicionarCoberturasAdicionais(Averbadora.ATM);
+        }
+
+        private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            adicionarCoberturasAdicionais(Averbadora.AverbePorto);
+        }
+
+        /// <summary>
+        /// The coverages chosen on ucCoberturasAdicionaisSeguro go in as observations through btnAddObsContribuinte, so
+        /// its checks and its limit of 10 apply; a field already listed keeps its value. Dates go in ISO form and amounts
+        /// with a dot, as the endorsing company reads them.
+        /// </summary>
+        private void adicionarCoberturasAdicionais(Averbadora averbadora)
+        {
+            ucCoberturasAdicionaisSeguro ucCobertura = new ucCoberturasAdicionaisSeguro(averbadora);
+            ucCobertura.ShowDialog();
+
+            foreach (DadosCoberturaSeguroATM cob in ucCobertura.listaCoberturas)
+            {
+                if (listaObsContribuinte.Any(c => c.identificacaoCampo == cob.xCampo))
+                    continue;
+
+                tbCampoContribuinte.Text = cob.xCampo;
+                if (cob.xCampo == "DHEMB")
+                    tbObservacaoContribuinte.Text = DateTime.Parse(cob.xTexto).ToString("yyyy-MM-dd'T'HH:mm:ss");
+                else if (cob.xCampo == "dtviagem")
+                    tbObservacaoContribuinte.Text = DateTime.Parse(cob.xTexto).ToString("yyyy-MM-dd");
+                else if (cob.xCampo == "ValorContainer" || cob.xCampo == "ValorAcessorio" || cob.xCampo == "ValorAvarias" ||
+                         cob.xCampo == "$BEN" || cob.xCampo == "vbenefint" || cob.xCampo == "vvasilhame" || cob.xCampo == "vcontainer")
+                    tbObservacaoContribuinte.Text = decimal.Parse(cob.xTexto).ToString("0.00", new System.Globalization.CultureInfo("en-US"));
+                else
+                    tbObservacaoContribuinte.Text = cob.xTexto;
+
+                btnAddObsContribuinte_Click(simpleButton35, null);
+            }
+        }
+
         private void btnRemoverObsContribuinte_Click(object sender, EventArgs e)
         {
             if (gvObsContribuinte.SelectedRowsCount == 0)

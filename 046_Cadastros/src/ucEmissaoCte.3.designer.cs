@@ -820,6 +820,7 @@ namespace Cadastros {
             this.tcRodoviario.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.tpRodoviario,
             this.tpAereo});
+            this.tcRodoviario.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.tcRodoviario_SelectedPageChanged);
             //
             // tpRodoviario
             //

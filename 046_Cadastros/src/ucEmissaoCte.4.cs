@@ -449,6 +449,23 @@ namespace Cadastros
 		}
 
 		/// <summary>
+		/// Prints the DACTE of the draft the status box shows (its id is the link's Tag): the preview, or the PDF when
+		/// the operator prints another way.
+		/// </summary>
+		private void hlcImprimirDacteRascunho_Click(object sender, EventArgs e)
+		{
+			if (hlcImprimirDacteRascunho.Tag == null) return;
+			int idNotaFiscal = (int)hlcImprimirDacteRascunho.Tag;
+			var rascunho = modelo.notafiscal.FirstOrDefault(n => n.id == idNotaFiscal);
+			if (rascunho == null) return;
+
+			if (Funcoes.indMetodoImpressaoOperador() == "FR")
+				Funcoes.ImprimeDacteFR(rascunho, true);
+			else
+				Funcoes.exportaDacteFR(rascunho, true, true);
+		}
+
+		/// <summary>
 		/// Swaps the button's back and fore colors between yellow and red on each tick to make it
 		/// flash. Any starting color other than yellow turns yellow first.
 		/// </summary>

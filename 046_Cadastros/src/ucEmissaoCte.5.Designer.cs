@@ -224,12 +224,14 @@ namespace Cadastros
             this.barButtonItem2.Caption = "AT&&M";
             this.barButtonItem2.Id = 1;
             this.barButtonItem2.Name = "barButtonItem2";
+            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
             // 
             // barButtonItem3
             // 
             this.barButtonItem3.Caption = "AverbePorto";
             this.barButtonItem3.Id = 2;
             this.barButtonItem3.Name = "barButtonItem3";
+            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
             // 
             // labelControl12
             // 
@@ -509,6 +511,7 @@ namespace Cadastros
             this.gvNFeReferencia.OptionsView.ShowFooter = true;
             this.gvNFeReferencia.OptionsView.ShowGroupPanel = false;
             this.gvNFeReferencia.PesquisaSimples = true;
+            this.gvNFeReferencia.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvNFeReferencia_RowCellStyle);
             this.gvNFeReferencia.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvNFeReferencia_FocusedRowChanged);
             // 
             // gridColumn1

@@ -379,5 +379,14 @@ namespace Cadastros
                 }
             }
         }
+
+        private void tcRodoviario_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            // The modal's page cbTipoModal shows takes the cursor at its first field.
+            if (e.Page == tpAereo)
+                teNumMinutaAereo.Focus();
+            else if (e.Page == tpRodoviario)
+                dtPrevEntrega.Focus();
+        }
     }
 }

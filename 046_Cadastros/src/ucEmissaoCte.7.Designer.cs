@@ -480,6 +480,7 @@ namespace Cadastros
             this.gvDocAnteriorEletronico.OptionsView.ColumnAutoWidth = false;
             this.gvDocAnteriorEletronico.OptionsView.ShowGroupPanel = false;
             this.gvDocAnteriorEletronico.PesquisaSimples = true;
+            this.gvDocAnteriorEletronico.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvDocAnteriorEletronico_RowCellStyle);
             // 
             // gridColumn59
             // 
@@ -693,6 +694,7 @@ namespace Cadastros
             this.gvCteMultiModalRelacionado.OptionsView.ColumnAutoWidth = false;
             this.gvCteMultiModalRelacionado.OptionsView.ShowGroupPanel = false;
             this.gvCteMultiModalRelacionado.PesquisaSimples = true;
+            this.gvCteMultiModalRelacionado.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvCteMultiModalRelacionado_RowCellStyle);
             // 
             // gridColumn79
             // 

@@ -359,6 +359,39 @@ namespace Cadastros
                 }
             }
         }
+
+        /// <summary>
+        /// Asks the SEFAZ, off the screen's thread, the situation of the NF-e key button1_Click added.
+        /// </summary>
+        private void bwConsultaSituacaoNFe_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            e.Result = Funcoes.ConsultaSituacaoNFe(e.Argument as string, certificado);
+        }
+
+        /// <summary>
+        /// Shows the answer on the key's row (a key removed meanwhile is skipped); a status other than authorised
+        /// colours it (gvNFeReferencia_RowCellStyle).
+        /// </summary>
+        private void bwConsultaSituacaoNFe_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            ConsultaSituacaoDFe consulta = e.Error == null ? e.Result as ConsultaSituacaoDFe : null;
+            clCTe3.infCTeNorm.infDoc.infNFe infNFe = consulta == null ? null : listaNFeReferenciada.FirstOrDefault(c => c.chave == consulta.chaveAcesso);
+            if (infNFe == null) return;
+
+            string cStat, xMotivo;
+            Funcoes.LerSituacaoDFe(consulta, out cStat, out xMotivo);
+            infNFe.statusNFe = cStat;
+            infNFe.situacaoNFe = xMotivo;
+            gcNFeReferencia.RefreshDataSource();
+        }
+
+        private void gvNFeReferencia_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            // A situation the SEFAZ gave other than authorised (100, 150) shows in coral, as on the MDF-e.
+            if (e.RowHandle < 0 || e.Column.FieldName != "situacaoNFe") return;
+            if (gvNFeReferencia.GetRow(e.RowHandle) is clCTe3.infCTeNorm.infDoc.infNFe nfe && !string.IsNullOrEmpty(nfe.situacaoNFe) && nfe.statusNFe != "100" && nfe.statusNFe != "150")
+                e.Appearance.BackColor = System.Drawing.Color.Coral;
+        }
 		#endregion
 
 		#region Validacao Tela

@@ -241,6 +241,7 @@ namespace Cadastros
             this.simpleButton46.Size = new System.Drawing.Size(110, 48);
             this.simpleButton46.TabIndex = 8;
             this.simpleButton46.Text = "Editar Dados\r\nda Fatura";
+            this.simpleButton46.Click += new System.EventHandler(this.simpleButton46_Click);
             this.nuFaturaValorLiquido.DecimalPlaces = 2;
             this.nuFaturaValorLiquido.Enabled = false;
             this.nuFaturaValorLiquido.Location = new System.Drawing.Point(491, 53);

@@ -308,6 +308,36 @@ namespace Cadastros
                 gcDocAnteriorEletronico.DataSource = listaDocAnteriorElet.ToList();
             }
         }
+
+        /// <summary>
+        /// Asks the SEFAZ, off the screen's thread, the situation of the previous CT-e key btnAdicionarDocAntElet added.
+        /// </summary>
+        private void bwConsultaSituacaoCTeAnterior_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            e.Result = Funcoes.ConsultaSituacaoCTe(e.Argument as string, certificado);
+        }
+
+        private void bwConsultaSituacaoCTeAnterior_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // The answer goes on the key's row; a key removed meanwhile is skipped.
+            ConsultaSituacaoDFe consulta = e.Error == null ? e.Result as ConsultaSituacaoDFe : null;
+            BancoDados.cteDocumentoTranspAnteriorElet DTA = consulta == null ? null : listaDocAnteriorElet.FirstOrDefault(c => c.chaveCTe == consulta.chaveAcesso);
+            if (DTA == null) return;
+
+            string cStat, xMotivo;
+            Funcoes.LerSituacaoDFe(consulta, out cStat, out xMotivo);
+            DTA.statusCTe = cStat;
+            DTA.situacaoCTe = xMotivo;
+            gcDocAnteriorEletronico.RefreshDataSource();
+        }
+
+        private void gvDocAnteriorEletronico_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            // A situation the SEFAZ gave other than authorised (100, 150) shows in coral.
+            if (e.RowHandle < 0 || e.Column.FieldName != "situacaoCTe") return;
+            if (gvDocAnteriorEletronico.GetRow(e.RowHandle) is BancoDados.cteDocumentoTranspAnteriorElet cte && !string.IsNullOrEmpty(cte.situacaoCTe) && cte.statusCTe != "100" && cte.statusCTe != "150")
+                e.Appearance.BackColor = System.Drawing.Color.Coral;
+        }
         #endregion
 
         #region Docu. Ant. Documentos Papel

@@ -409,6 +409,7 @@ namespace Cadastros
 			this.simpleButton35.Size = new System.Drawing.Size(140, 40);
 			this.simpleButton35.TabIndex = 7;
 			this.simpleButton35.Text = "Visualizar mapa";
+			this.simpleButton35.Click += new System.EventHandler(this.simpleButton35_Click);
 			//
 			// panel8
 			//
@@ -655,6 +656,7 @@ namespace Cadastros
 			this.btnSelecionarConjuntoVeiculo.ToolTip = "Selecionar conjunto de veículos (tração e reboques)";
 			this.btnSelecionarConjuntoVeiculo.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
 			this.btnSelecionarConjuntoVeiculo.ToolTipTitle = "Informação";
+			this.btnSelecionarConjuntoVeiculo.Click += new System.EventHandler(this.btnSelecionarConjuntoVeiculo_Click);
 			// 
 			// simpleButton11
 			// 

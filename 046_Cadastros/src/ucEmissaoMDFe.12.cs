@@ -316,6 +316,10 @@ namespace Cadastros
             bwLocalizaAverbacao.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwLocalizaAverbacao_RunWorkerCompleted);
             timer1.Interval = 15000;
             timer1.Tick += new EventHandler(timer1_Tick);
+            bwConsultaSituacaoNFe.DoWork += new DoWorkEventHandler(bwConsultaSituacaoNFe_DoWork);
+            bwConsultaSituacaoNFe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwConsultaSituacaoNFe_RunWorkerCompleted);
+            bwConsultaSituacaoCTe.DoWork += new DoWorkEventHandler(bwConsultaSituacaoCTe_DoWork);
+            bwConsultaSituacaoCTe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwConsultaSituacaoCTe_RunWorkerCompleted);
             bwLocalizaAverbacaoNFe.DoWork += new DoWorkEventHandler(bwLocalizaAverbacaoNFe_DoWork);
             bwLocalizaAverbacaoNFe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwLocalizaAverbacaoNFe_RunWorkerCompleted);
             AutoScaleDimensions = new SizeF(6F, 13F);

@@ -261,6 +261,39 @@ namespace Cadastros
             tbVeiculoTracao.Focus();
         }
 
+        /// <summary>
+        /// "Selecionar conjunto de veículos": a registered vehicle set goes in whole, its traction vehicle and then each trailer
+        /// in its order, each through its selection box and add button, so their checks apply. A vehicle the box can't take
+        /// (another branch's, or not of its kind) is named and skipped.
+        /// </summary>
+        private void btnSelecionarConjuntoVeiculo_Click(object sender, EventArgs e)
+        {
+            FSelecao frm = new FSelecao();
+            string codigo = frm.Selecao("veiculoConjunto", "", false, false, false, false).Item1;
+            if (string.IsNullOrEmpty(codigo)) return;
+
+            int idConjunto = int.Parse(codigo);
+            var conjunto = modelo.veiculoConjunto.FirstOrDefault(c => c.id == idConjunto);
+            if (conjunto == null) return;
+
+            tbVeiculoTracao.CodigoSelecao = conjunto.idVeiculoTracao.ToString();
+            tbVeiculoTracao.retornarSelecao();
+            if (!tbVeiculoTracao.Vazio())
+                btnAdicionarVeiculoTracao_Click(simpleButton11, null);
+            else
+                MessageBox.Show($"O veículo de tração (placa: {modelo.veiculo.FirstOrDefault(v => v.id == conjunto.idVeiculoTracao)?.placa ?? "?"}) não pôde ser adicionado.\nVerifique se o veículo está disponível para este emitente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+            foreach (var reboque in conjunto.veiculoConjuntoReboque.OrderBy(r => r.ordem))
+            {
+                tbVeiculoReboque.CodigoSelecao = reboque.idVeiculo.ToString();
+                tbVeiculoReboque.retornarSelecao();
+                if (!tbVeiculoReboque.Vazio())
+                    btnAdicionarVeiculoReboque_Click(simpleButton14, null);
+                else
+                    MessageBox.Show($"O reboque {reboque.ordem} (placa: {modelo.veiculo.FirstOrDefault(v => v.id == reboque.idVeiculo)?.placa ?? "?"}) não pôde ser adicionado.\nVerifique se o veículo está disponível para este emitente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
         /// <summary>Opens the freight payment dialog for the road modal; a confirmed payment replaces the ones before.</summary>
         private void simpleButton30_Click(object sender, EventArgs e)
         {

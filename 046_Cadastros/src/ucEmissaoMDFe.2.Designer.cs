@@ -887,6 +887,7 @@ namespace Cadastros
             this.gvCTeReferencia.MasterRowGetRelationName += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler(this.gvCTeReferencia_MasterRowGetRelationName);
             this.gvCTeReferencia.MasterRowGetRelationDisplayCaption += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler(this.gvCTeReferencia_MasterRowGetRelationDisplayCaption);
             this.gvCTeReferencia.MasterRowGetRelationCount += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler(this.gvCTeReferencia_MasterRowGetRelationCount);
+            this.gvCTeReferencia.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gvCTeReferencia_KeyDown);
             // 
             // gridColumn17
             // 

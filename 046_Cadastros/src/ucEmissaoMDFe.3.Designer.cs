@@ -369,6 +369,7 @@ namespace Cadastros
             this.gvNFeReferencia.MasterRowGetRelationName += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler(this.gvNFeReferencia_MasterRowGetRelationName);
             this.gvNFeReferencia.MasterRowGetRelationDisplayCaption += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationNameEventHandler(this.gvNFeReferencia_MasterRowGetRelationDisplayCaption);
             this.gvNFeReferencia.MasterRowGetRelationCount += new DevExpress.XtraGrid.Views.Grid.MasterRowGetRelationCountEventHandler(this.gvNFeReferencia_MasterRowGetRelationCount);
+            this.gvNFeReferencia.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gvNFeReferencia_KeyDown);
             // 
             // gridColumn46
             // 

@@ -192,6 +192,24 @@ namespace Cadastros
             }
         }
 
+        /// <summary>
+        /// "Visualizar mapa": the manifest's route on the map site, in the system's browser: the loading cities, the route
+        /// states in their sequence, the unloading cities.
+        /// </summary>
+        private void simpleButton35_Click(object sender, EventArgs e)
+        {
+            List<string> paradas = notaFiscal.mdfeMunicipioCarrega.Select(c => c.dscCidade + " " + tbLocalCarregamento.CodigoSelecao)
+                .Concat(notaFiscal.mdfePercurso.OrderBy(c => c.sequencia).Select(c => c.UF))
+                .Concat(listaMunicipioDescarrega.Select(c => c.xMunDescarga + " " + tbLocalDescarregamento.CodigoSelecao)).ToList();
+            if (paradas.Count < 2)
+            {
+                MessageBox.Show("Informe os Municípios de Carregamento e de Descarregamento para visualizar o mapa", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            System.Diagnostics.Process.Start("https://www.google.com/maps/dir/" + string.Join("/", paradas.Select(p => Uri.EscapeDataString(p + ", Brasil"))));
+        }
+
         private void btnRemoverVeiculoTracao_Click(object sender, EventArgs e)
         {
             // Verifica se existe algum registro para realizar a exclusão

@@ -486,5 +486,30 @@ namespace Cadastros
             }
             catch { }
         }
+
+        /// <summary>
+        /// Asks the SEFAZ, off the screen's thread, the situation of the CT-e key btnAdicionarCTeRef added.
+        /// </summary>
+        private void bwConsultaSituacaoCTe_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Funcoes.ConsultaSituacaoCTe(e.Argument as string, certificado);
+        }
+
+        /// <summary>
+        /// Shows the answer on the key's row (a key removed meanwhile is skipped); gvCTeReferencia_RowCellStyle colours a
+        /// status other than authorised.
+        /// </summary>
+        private void bwConsultaSituacaoCTe_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ConsultaSituacaoDFe consulta = e.Error == null ? e.Result as ConsultaSituacaoDFe : null;
+            clMDFe3.infDoc.infMunDescarga.infCTe infCTe = consulta == null ? null : listaCTeReferenciada.FirstOrDefault(c => c.chCTe == consulta.chaveAcesso);
+            if (infCTe == null) return;
+
+            string cStat, xMotivo;
+            Funcoes.LerSituacaoDFe(consulta, out cStat, out xMotivo);
+            infCTe.statusCTe = cStat;
+            infCTe.situacaoCTe = xMotivo;
+            gcCTeReferencia.RefreshDataSource();
+        }
     }
 }

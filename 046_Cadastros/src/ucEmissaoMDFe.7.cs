@@ -465,6 +465,46 @@ namespace Cadastros
             }
         }
 
+        /// <summary>
+        /// Delete on a reference grid removes its focused key, as its remove button does.
+        /// </summary>
+        private void gvNFeReferencia_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+                btnRemoverNFeRef_Click(simpleButton25, null);
+        }
+
+        private void gvCTeReferencia_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+                btnRemoverCTeRef_Click(simpleButton23, null);
+        }
+
+        /// <summary>
+        /// Asks the SEFAZ, off the screen's thread, the situation of the NF-e key btnAdicionarNFeRef added.
+        /// </summary>
+        private void bwConsultaSituacaoNFe_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Funcoes.ConsultaSituacaoNFe(e.Argument as string, certificado);
+        }
+
+        /// <summary>
+        /// Shows the answer on the key's row (a key removed meanwhile is skipped); gvNFeReferencia_RowCellStyle colours a
+        /// status other than authorised.
+        /// </summary>
+        private void bwConsultaSituacaoNFe_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ConsultaSituacaoDFe consulta = e.Error == null ? e.Result as ConsultaSituacaoDFe : null;
+            clMDFe3.infDoc.infMunDescarga.infNFe infNFe = consulta == null ? null : listaNFeReferenciada.FirstOrDefault(c => c.chNFe == consulta.chaveAcesso);
+            if (infNFe == null) return;
+
+            string cStat, xMotivo;
+            Funcoes.LerSituacaoDFe(consulta, out cStat, out xMotivo);
+            infNFe.statusNFe = cStat;
+            infNFe.situacaoNFe = xMotivo;
+            gcNFeReferencia.RefreshDataSource();
+        }
+
         private void btnAddUnidTranspNFe_Click(object sender, EventArgs e)
         {
             if (gvNFeReferencia.SelectedRowsCount > 0)

@@ -39,6 +39,95 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// An NF-e authorised through the SEFAZ stand-in, referenced on the CT-e screen (by its issuer as the branch): the
+        /// screen asks the SEFAZ, at the NF-e query address webservice.xml gives the key's state, and shows its situation
+        /// on the key's row.
+        /// </summary>
+        [Fact]
+        public void NFeReferenciadaMostraSuaSituacaoNaGrade()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                int idNFe = NotaFiscalTests.Preparar();
+                Assert.True(NotaFiscalTests.SalvaNaTelaETransmite(idNFe).Autorizado);
+                string chave;
+                using (var db = new ZalroLixEntities())
+                {
+                    chave = db.notafiscal.Single(n => n.id == idNFe).nfeChave;
+                    db.emitente.Single().rntrc = "12345678";
+                    db.SaveChanges();
+                }
+                string servicos = string.Join("", new[] { "Autorizacao", "RetAutorizacao", "ConsultaProtocolo", "Inutilizacao", "StatusServico", "RecepcaoEvento", "ConsultaCadastro" }
+                    .Select(s => "<" + s + ">" + sefaz.Endereco + "nfe/" + s + "</" + s + ">"));
+                AmbienteFiscal.GravarConfiguracao("webservice.xml", "<WebServices><Versao4><PR><Producao>" + servicos + "</Producao></PR></Versao4></WebServices>");
+                var tela = new ucEmissaoCte();
+                try
+                {
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
+                    {
+                        janela.Show();
+                        Telas.RespondeMensagens(() =>
+                        {
+                            Selecionar(tela, "tbFilial", 1);
+                            Mostrar(Campo<tbSelecao>(tela, "tbNfeRef")).Text = chave;
+                            Clicar(tela, "button1_Click");
+                        });
+                        var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(tela, "gvNFeReferencia");
+                        for (int i = 0; i < 100 && grade.GetRowCellValue(0, "situacaoNFe") == null; i++)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(100);
+                        }
+                        Assert.Equal("Autorizado o uso", grade.GetRowCellValue(0, "situacaoNFe"));
+                        Assert.Equal("100", grade.GetRowCellValue(0, "statusNFe"));
+                        Assert.Contains(sefaz.Recebidos, d => d.Name.LocalName == "consSitNFe" && d.Descendants().Any(c => c.Name.LocalName == "chNFe" && c.Value == chave));
+                    }
+                }
+                finally
+                {
+                    AmbienteFiscal.RemoverConfiguracoes();
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A CT-e saved as a draft ("Gravar CT-e como Rascunho"): the status box's link prints its DACTE (the preview, the
+        /// operator's default way), with the draft's number and series.
+        /// </summary>
+        [Fact]
+        public void LinkDoRascunhoImprimeSeuDacte()
+        {
+            using (new BancoTeste())
+            {
+                var impresso = new List<string>();
+                EmiteNaTela(tela =>
+                {
+                    var link = Campo<DevExpress.XtraEditors.HyperlinkLabelControl>(tela, "hlcImprimirDacteRascunho");
+                    for (int i = 0; i < 100 && link.Tag == null; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                    }
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { EventArgs.Empty });
+                    foreach (var previa in Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().ToList())
+                    {
+                        impresso.AddRange(previa.Controls.OfType<TextBox>().Single().Lines);
+                        previa.Close();
+                    }
+                });
+                using (var db = new ZalroLixEntities())
+                {
+                    var rascunho = db.notafiscal.Single(n => n.modelo == "57");
+                    Assert.True(rascunho.idnRascunho == true && rascunho.nfeCstat == null);
+                    Assert.StartsWith("DACTE", impresso[0]);
+                    Assert.StartsWith(rascunho.numero + "  " + rascunho.serie + "  ", impresso[1]);
+                }
+            }
+        }
+
         /// <summary>The port NotaFiscal.config gives the Unimake stand-in.</summary>
         internal static int PortaSefaz
         {
@@ -49,7 +138,7 @@ namespace Cadastros.Tests
         /// Registers the carrier and its client, fills the CT-e in on ucEmissaoCte and sends it with the send button; returns
         /// the stored CT-e once the SEFAZ's answer is in.
         /// </summary>
-        internal static notafiscal EmiteNaTela()
+        internal static notafiscal EmiteNaTela(Action<ucEmissaoCte> rascunho = null)
         {
             AmbienteFiscal.PrepararPastas();
             Telas.MantemConfiguracaoDoDominio();
@@ -92,9 +181,17 @@ namespace Cadastros.Tests
                         Campo<Control>(tela, "nuAliqICMS").Text = "12";
                         Campo<Control>(tela, "nuValorICMS").Text = "60";
                         tela.ValidateChildren();
-                        Clicar(tela, "dropDownButton1_Click");
+                        if (rascunho == null)
+                            Clicar(tela, "dropDownButton1_Click");
+                        else
+                            Campo<DevExpress.XtraBars.BarButtonItem>(tela, "barButtonItem1").PerformClick();
                     });
                     Assert.True(mensagens.Count == 1 && mensagens[0].StartsWith("CT-e gravada com sucesso!"), string.Join(" | ", mensagens));
+                    if (rascunho != null)
+                    {
+                        rascunho(tela);
+                        return null;
+                    }
 
                     // The screen sends without waiting; the answer is stored when the send ends.
                     notafiscal nota = null;

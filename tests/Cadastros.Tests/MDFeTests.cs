@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -79,6 +80,85 @@ namespace Cadastros.Tests
                 }
                 var condutor = sefaz.Recebidos.Single(d => d.Name.LocalName == "eventoMDFe" && d.Descendants().Any(e => e.Name.LocalName == "tpEvento" && e.Value == "110114"));
                 Assert.Equal("52998224725", condutor.Descendants().Single(e => e.Name.LocalName == "CPF").Value);
+            }
+        }
+
+        /// <summary>
+        /// A registered vehicle set (the truck and a trailer) chosen with "Selecionar conjunto de veículos" on the MDF-e
+        /// screen: the truck goes in as the traction vehicle and the trailer as a trailer.
+        /// </summary>
+        [Fact]
+        public void ConjuntoDeVeiculosCadastradoEntraNoMDFe()
+        {
+            using (new BancoTeste())
+            {
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idVeiculo, idMotorista, idCidade, idCliente;
+                CTeTests.Cadastra(out idEmitente, out idOperacao, out idCliente);
+                Cadastra(out idEmitente, out idOperacao, out idVeiculo, out idMotorista, out idCidade, out idCliente);
+                using (var db = new ZalroLixEntities())
+                {
+                    var carreta = veiculo.Createveiculo(0);
+                    carreta.descricao = "CARRETA";
+                    carreta.placa = "DEF4G56";
+                    carreta.renavam = "10987654321";
+                    carreta.tara = 7000;
+                    carreta.capKG = 30000;
+                    carreta.capM3 = 90;
+                    carreta.tpProp = "P";
+                    carreta.tpVeic = "1";
+                    carreta.tpRod = "03";
+                    carreta.tpCar = "02";
+                    carreta.uf = "PR";
+                    carreta.idEmitente = idEmitente;
+                    db.veiculo.AddObject(carreta);
+                    db.SaveChanges();
+                    var conjunto = veiculoConjunto.CreateveiculoConjunto(0, idVeiculo, false);
+                    conjunto.descricao = "TRUCK COM CARRETA";
+                    db.veiculoConjunto.AddObject(conjunto);
+                    db.SaveChanges();
+                    db.veiculoConjuntoReboque.AddObject(veiculoConjuntoReboque.CreateveiculoConjuntoReboque(0, conjunto.id, carreta.id, 1));
+                    db.SaveChanges();
+                }
+
+                // The program runs under pt-BR (the trailer's capacity is read in it).
+                var cultura = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+                var tela = (ucEmissaoMDFe)Activator.CreateInstance(Type.GetType("Cadastros.ucEmissaoMDFe, Cadastros, Version=1.0.0.0", true));
+                try
+                {
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de MDF-e"))
+                    using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                    {
+                        janela.Show();
+                        // The set's list opens: the user confirms the set.
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (FSelecao lista in Application.OpenForms.OfType<FSelecao>().ToList())
+                                typeof(FSelecao).GetMethod("confirmar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, null);
+                        };
+                        var mensagens = Telas.RespondeMensagens(() =>
+                        {
+                            Selecionar(tela, "tbFilial", idEmitente.ToString());
+                            Selecionar(tela, "tbOperacao", idOperacao.ToString());
+                            Campo<ComboBox>(tela, "cbTipoEmitente").SelectedValue = 1;
+                            Selecionar(tela, "tbLocalCarregamento", "PR");
+                            Selecionar(tela, "tbLocalDescarregamento", "PR");
+                            Clicar(tela, "button4_Click");
+                            timer.Start();
+                            Clicar(tela, "btnSelecionarConjuntoVeiculo_Click");
+                        });
+                        Assert.Empty(mensagens);
+                        Assert.Equal("ABC1D23", ((IEnumerable<mdfeMrVeiculoTracao>)Campo<DevExpress.XtraGrid.GridControl>(tela, "gcVeiculoTracao").DataSource).Single().placa);
+                        Assert.Equal("DEF4G56", ((IEnumerable<mdfeMrVeiculoReboque>)Campo<DevExpress.XtraGrid.GridControl>(tela, "gcVeiculoReboque").DataSource).Single().placa);
+                    }
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = cultura;
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
             }
         }
 

@@ -186,7 +186,7 @@ namespace Cadastros.Tests
         // The port NotaFiscal.config gives the Unimake stand-in.
         private const int PortaSefaz = 47531;
 
-        private static int Preparar()
+        internal static int Preparar()
         {
             AmbienteFiscal.PrepararPastas();
             Telas.MantemConfiguracaoDoDominio();
@@ -199,7 +199,7 @@ namespace Cadastros.Tests
         }
 
         /// <summary>Opens the note in ucEditaNota, writes the contributor's remark, saves, and sends it through the batch transmitter.</summary>
-        private static ResultadoTransmissaoDFe SalvaNaTelaETransmite(int id)
+        internal static ResultadoTransmissaoDFe SalvaNaTelaETransmite(int id)
         {
             // As a selection box opens a record's screen: its first constructor, the id, editarRegistro, a form.
             var tela = (Componentes.ucCadastro)Type.GetType("Cadastros.ucEditaNota, Cadastros, Version=1.0.0.0").GetConstructors()[0].Invoke(new object[] { false });
