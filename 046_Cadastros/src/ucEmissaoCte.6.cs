@@ -382,11 +382,10 @@ namespace Cadastros
 
         private void tcRodoviario_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            // The modal's page cbTipoModal shows takes the cursor at its first field.
-            if (e.Page == tpAereo)
-                teNumMinutaAereo.Focus();
-            else if (e.Page == tpRodoviario)
-                dtPrevEntrega.Focus();
+            // The modal's page cbTipoModal shows takes the cursor at its first field, once the page is on screen.
+            Control primeiroCampo = e.Page == tpAereo ? (Control)teNumMinutaAereo : e.Page == tpRodoviario ? dtPrevEntrega : null;
+            if (primeiroCampo != null && IsHandleCreated)
+                BeginInvoke(new MethodInvoker(() => primeiroCampo.Focus()));
         }
     }
 }

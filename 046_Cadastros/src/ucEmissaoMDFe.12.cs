@@ -322,6 +322,8 @@ namespace Cadastros
             bwConsultaSituacaoCTe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwConsultaSituacaoCTe_RunWorkerCompleted);
             bwLocalizaAverbacaoNFe.DoWork += new DoWorkEventHandler(bwLocalizaAverbacaoNFe_DoWork);
             bwLocalizaAverbacaoNFe.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bwLocalizaAverbacaoNFe_RunWorkerCompleted);
+            dragDropEvents1.DragOver += new DragOverEventHandler(dragDropEvents1_DragOver);
+            dragDropEvents1.DragDrop += new DragDropEventHandler(dragDropEvents1_DragDrop);
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(pnDados);
@@ -329,6 +331,7 @@ namespace Cadastros
             Controls.Add(pnTopo);
             Name = "ucEmissaoMDFe";
             Size = new Size(937, 720);
+            Load += new EventHandler(ucEmissaoMDFe_Load);
             VisibleChanged += new EventHandler(ucEmissaoMDFe_VisibleChanged);
             ((System.ComponentModel.ISupportInitialize) gvUnidTransporteCTe).EndInit();
             ((System.ComponentModel.ISupportInitialize) btnEditarUnidTranspCTe).EndInit();

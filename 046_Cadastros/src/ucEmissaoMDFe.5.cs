@@ -193,6 +193,40 @@ namespace Cadastros
         }
 
         /// <summary>
+        /// The route states are put in order by dragging their rows (gvUfPercurso's drag-and-drop behaviour): the row under
+        /// the cursor takes the dragged ones.
+        /// </summary>
+        private void dragDropEvents1_DragOver(object sender, DevExpress.Utils.DragDrop.DragOverEventArgs e)
+        {
+            DragOverGridEventArgs args = DragOverGridEventArgs.GetDragOverGridEventArgs(e);
+            e.InsertType = args.InsertType;
+            e.InsertIndicatorLocation = args.InsertIndicatorLocation;
+            e.Action = args.Action;
+            Cursor.Current = args.Cursor;
+            args.Handled = true;
+        }
+
+        /// <summary>
+        /// The dragged states go before or after the row they were dropped on, and the sequences (the route's order, as
+        /// btnAdicionarUFPerc numbers them) are numbered again.
+        /// </summary>
+        private void dragDropEvents1_DragDrop(object sender, DevExpress.Utils.DragDrop.DragDropEventArgs e)
+        {
+            if (e.Action == DevExpress.Utils.DragDrop.DragDropActions.None || e.Target != gvUfPercurso) return;
+            mdfePercurso destino = gvUfPercurso.GetRow(gvUfPercurso.CalcHitInfo(gcUfPercurso.PointToClient(Cursor.Position)).RowHandle) as mdfePercurso;
+            List<mdfePercurso> arrastados = (e.GetData<int[]>() ?? new int[0]).Select(h => gvUfPercurso.GetRow(h) as mdfePercurso).ToList();
+            if (destino == null || arrastados.Contains(destino)) return;
+
+            List<mdfePercurso> percurso = notaFiscal.mdfePercurso.OrderBy(c => c.sequencia).ToList();
+            percurso.RemoveAll(arrastados.Contains);
+            percurso.InsertRange(percurso.IndexOf(destino) + (e.InsertType == DevExpress.Utils.DragDrop.InsertType.Before ? 0 : 1), arrastados);
+            for (int i = 0; i < percurso.Count; i++)
+                percurso[i].sequencia = i + 1;
+            gcUfPercurso.DataSource = percurso;
+            e.Handled = true;
+        }
+
+        /// <summary>
         /// "Visualizar mapa": the manifest's route on the map site, in the system's browser: the loading cities, the route
         /// states in their sequence, the unloading cities.
         /// </summary>

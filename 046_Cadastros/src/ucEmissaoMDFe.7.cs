@@ -465,19 +465,37 @@ namespace Cadastros
             }
         }
 
+        private void ucEmissaoMDFe_Load(object sender, EventArgs e)
+        {
+            tbFilial.Select();
+            // When the status lookup is off, the columns that would show it are hidden, as on the CT-e screen.
+            if (naoConsultarSituacaoDFe)
+            {
+                gvCTeReferencia.Columns["situacaoCTe"].Visible = false;
+                gvNFeReferencia.Columns["situacaoNFe"].Visible = false;
+            }
+        }
+
         /// <summary>
-        /// Delete on a reference grid removes its focused key, as its remove button does.
+        /// Ctrl+C on a reference grid copies the focused row's access key (as reCopiarAverbacaoNFe copies its endorsement).
+        /// Delete stays with the grid (TryGridControl keeps it).
         /// </summary>
         private void gvNFeReferencia_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
-                btnRemoverNFeRef_Click(simpleButton25, null);
+            if (e.Control && e.KeyCode == Keys.C && gvNFeReferencia.GetFocusedRow() is clMDFe3.infDoc.infMunDescarga.infNFe nfe)
+            {
+                Clipboard.SetText(nfe.chNFe);
+                e.Handled = true;
+            }
         }
 
         private void gvCTeReferencia_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
-                btnRemoverCTeRef_Click(simpleButton23, null);
+            if (e.Control && e.KeyCode == Keys.C && gvCTeReferencia.GetFocusedRow() is clMDFe3.infDoc.infMunDescarga.infCTe cte)
+            {
+                Clipboard.SetText(cte.chCTe);
+                e.Handled = true;
+            }
         }
 
         /// <summary>
