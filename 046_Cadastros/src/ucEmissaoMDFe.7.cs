@@ -465,6 +465,64 @@ namespace Cadastros
             }
         }
 
+        private void ucEmissaoMDFe_Load(object sender, EventArgs e)
+        {
+            tbFilial.Select();
+            // When the status lookup is off, the columns that would show it are hidden, as on the CT-e screen.
+            if (naoConsultarSituacaoDFe)
+            {
+                gvCTeReferencia.Columns["situacaoCTe"].Visible = false;
+                gvNFeReferencia.Columns["situacaoNFe"].Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Ctrl+C on a reference grid copies the focused row's access key (as reCopiarAverbacaoNFe copies its endorsement).
+        /// Delete stays with the grid (TryGridControl keeps it).
+        /// </summary>
+        private void gvNFeReferencia_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.C && gvNFeReferencia.GetFocusedRow() is clMDFe3.infDoc.infMunDescarga.infNFe nfe)
+            {
+                Clipboard.SetText(nfe.chNFe);
+                e.Handled = true;
+            }
+        }
+
+        private void gvCTeReferencia_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.C && gvCTeReferencia.GetFocusedRow() is clMDFe3.infDoc.infMunDescarga.infCTe cte)
+            {
+                Clipboard.SetText(cte.chCTe);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Asks the SEFAZ, off the screen's thread, the situation of the NF-e key btnAdicionarNFeRef added.
+        /// </summary>
+        private void bwConsultaSituacaoNFe_DoWork(object sender, DoWorkEventArgs e)
+        {
+            e.Result = Funcoes.ConsultaSituacaoNFe(e.Argument as string, certificado);
+        }
+
+        /// <summary>
+        /// Shows the answer on the key's row (a key removed meanwhile is skipped); gvNFeReferencia_RowCellStyle colours a
+        /// status other than authorised.
+        /// </summary>
+        private void bwConsultaSituacaoNFe_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ConsultaSituacaoDFe consulta = e.Error == null ? e.Result as ConsultaSituacaoDFe : null;
+            clMDFe3.infDoc.infMunDescarga.infNFe infNFe = consulta == null ? null : listaNFeReferenciada.FirstOrDefault(c => c.chNFe == consulta.chaveAcesso);
+            if (infNFe == null) return;
+
+            string cStat, xMotivo;
+            Funcoes.LerSituacaoDFe(consulta, out cStat, out xMotivo);
+            infNFe.statusNFe = cStat;
+            infNFe.situacaoNFe = xMotivo;
+            gcNFeReferencia.RefreshDataSource();
+        }
+
         private void btnAddUnidTranspNFe_Click(object sender, EventArgs e)
         {
             if (gvNFeReferencia.SelectedRowsCount > 0)
