@@ -241,7 +241,10 @@ namespace Cadastros
                 return;
             }
 
-            System.Diagnostics.Process.Start("https://www.google.com/maps/dir/" + string.Join("/", paradas.Select(p => Uri.EscapeDataString(p + ", Brasil"))));
+            string endereco = "https://www.google.com/maps/dir/" + string.Join("/", paradas.Select(p => Uri.EscapeDataString(p + ", Brasil")));
+            // Mono's shell can't open an address itself; xdg-open does (as exportaDanfeNFCeFR opens its PDF).
+            bool unix = Environment.OSVersion.Platform == PlatformID.Unix;
+            System.Diagnostics.Process.Start(unix ? "xdg-open" : endereco, unix ? "\"" + endereco + "\"" : "");
         }
 
         private void btnRemoverVeiculoTracao_Click(object sender, EventArgs e)
