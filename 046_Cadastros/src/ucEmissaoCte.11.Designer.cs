@@ -20,6 +20,7 @@ namespace Cadastros
             this.tbFormaPagamento.Name = "tbFormaPagamento";
             this.tbFormaPagamento.Size = new System.Drawing.Size(250, 20);
             this.tbFormaPagamento.TabIndex = 0;
+            this.tbFormaPagamento.TabelaSelecao = "FormaPagamento";
             this.label110.Location = new System.Drawing.Point(390, 27);
             this.label110.Name = "label110";
             this.label110.Size = new System.Drawing.Size(130, 14);
@@ -28,6 +29,7 @@ namespace Cadastros
             this.tbCondicaoPagamento.Name = "tbCondicaoPagamento";
             this.tbCondicaoPagamento.Size = new System.Drawing.Size(250, 20);
             this.tbCondicaoPagamento.TabIndex = 1;
+            this.tbCondicaoPagamento.TabelaSelecao = "CondicaoPagamento";
             this.cbBoletos.Location = new System.Drawing.Point(785, 24);
             this.cbBoletos.Name = "cbBoletos";
             this.cbBoletos.Properties.Caption = "Gerar boletos";
