@@ -617,8 +617,26 @@ namespace GeradorModelo
                 sql.AppendLine(");");
                 if (Escalares(t).Any(p => Coluna(p) == "dataUltimaAlteracao"))
                     sql.Append(CarimboAlteracao(NomeEdm(t), Escalares(t).Select(Coluna).Concat(associacoes.Where(a => a.Dependente.Tipo == t).SelectMany(a => a.ColunasIndependentes))));
+                if (Escalares(t).Any(p => Coluna(p) == "descricaoPesquisa") && CamposPesquisa.ContainsKey(NomeEdm(t)))
+                    sql.Append(TextoPesquisa(NomeEdm(t), CamposPesquisa[NomeEdm(t)]));
             }
             return sql.ToString();
+        }
+
+        // The search text of a product and of a classification (descricaoPesquisa), which Consultar Produtos' "Todas as
+        // colunas" (ucConsProduto4) and EstoqueProdutosConsulta search in: the row's own fields that the screen searches
+        // when the table has no such column, kept by the database at each insert and at each update of one of them.
+        private static readonly Dictionary<string, string[]> CamposPesquisa = new Dictionary<string, string[]>
+        {
+            { "produto", new[] { "descricao", "id", "codigoNotaFiscal", "observacoes", "refFabrica", "ncm", "codigoCest", "ucom", "localizacao", "cean", "codigoBarras", "codigoBarraEtiqueta", "infComplementar", "tipoItem", "aplicacao" } },
+            { "ProdutoClassificacao", new[] { "descricao", "sequencia", "id", "refFabrica", "ncm", "ucom", "localizacao", "cean", "codigoBarras", "codigoBarraEtiqueta", "infComplementar", "aplicacao" } }
+        };
+
+        private static string TextoPesquisa(string tabela, string[] campos)
+        {
+            string atualiza = " BEGIN UPDATE [" + tabela + "] SET [descricaoPesquisa] = " + string.Join(" || ' ' || ", campos.Select(c => "COALESCE(CAST([" + c + "] AS TEXT), '')")) + " WHERE rowid = NEW.rowid; END;\n";
+            return "CREATE TRIGGER [" + tabela + "_descricaoPesquisa_insert] AFTER INSERT ON [" + tabela + "]" + atualiza +
+                "CREATE TRIGGER [" + tabela + "_descricaoPesquisa_update] AFTER UPDATE OF " + string.Join(", ", campos.Select(c => "[" + c + "]")) + " ON [" + tabela + "]" + atualiza;
         }
 
         // The last-change stamp that the database kept itself and the "changed since" reads (GetModify, GetOrders) list rows
