@@ -3,6 +3,9 @@
 using System;
 using System.Data.SQLite;
 using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 
 namespace SqlServerSQLite
 {
@@ -127,6 +130,56 @@ namespace SqlServerSQLite
 
         [SQLiteFunction(Name = "AddSeconds", Arguments = 2, FuncType = FunctionType.Scalar)]
         public sealed class AddSeconds : SomaCanonica { protected override string Parte => "second"; }
+
+        // X LIKE 'p' COLLATE Latin1_General_CI_AI (X MATCH 'p', see TraducaoTSql): LIKE without case and accents.
+        [SQLiteFunction(Name = "MATCH", Arguments = 2, FuncType = FunctionType.Scalar)]
+        public sealed class LikeSemAcento : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (args[0] is DBNull || args[1] is DBNull)
+                    return DBNull.Value;
+                string padrao = Regex.Replace(Regex.Escape(SemAcento(args[0])), "[%_]", m => m.Value == "%" ? ".*" : ".");
+                return Regex.IsMatch(SemAcento(args[1]), "^" + padrao + "$", RegexOptions.Singleline);
+            }
+
+            private static string SemAcento(object valor)
+            {
+                return new string(Convert.ToString(valor, CultureInfo.InvariantCulture).Normalize(NormalizationForm.FormD)
+                    .Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark).ToArray()).ToUpperInvariant();
+            }
+        }
+
+        // CONVERT('(n)(var)char(n)', date, 103) (see TraducaoTSql): the date as dd/mm/yyyy, cut to the type's length.
+        [SQLiteFunction(Name = "CONVERT", Arguments = 3, FuncType = FunctionType.Scalar)]
+        public sealed class ConvertTexto : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                var data = Data(args[1]);
+                if (!data.HasValue)
+                    return DBNull.Value;
+                if (Convert.ToInt32(args[2], CultureInfo.InvariantCulture) != 103)
+                    throw new ArgumentException("Estilo de CONVERT não suportado: " + args[2]);
+                string texto = data.Value.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+                var tamanho = Regex.Match(Convert.ToString(args[0]), @"\d+");
+                return tamanho.Success ? texto.Substring(0, Math.Min(texto.Length, int.Parse(tamanho.Value))) : texto;
+            }
+        }
+
+        // STR(number) (SqlFunctions.StringConvert, see ManifestoSqlServerSQLite): the number rounded to a whole one,
+        // right-aligned in 10 characters; 10 asterisks when it does not fit.
+        [SQLiteFunction(Name = "STR", Arguments = 1, FuncType = FunctionType.Scalar)]
+        public sealed class Str : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (args[0] is DBNull)
+                    return DBNull.Value;
+                string texto = Math.Round(Convert.ToDouble(args[0], CultureInfo.InvariantCulture), MidpointRounding.AwayFromZero).ToString("F0", CultureInfo.InvariantCulture);
+                return texto.Length > 10 ? new string('*', 10) : texto.PadLeft(10);
+            }
+        }
 
         [SQLiteFunction(Name = "CHARINDEX", Arguments = 2, FuncType = FunctionType.Scalar)]
         public sealed class CharIndex : SQLiteFunction

@@ -1,5 +1,7 @@
 // Stand-in for the SQL Server database server: the store types of System.Data.SQLite.EF6 plus the "time" type
-// that SQL Server has and the model's TimeSpan columns need (kept in SQLite as text, see LeitorSqlServerSQLite).
+// that SQL Server has and the model's TimeSpan columns need (kept in SQLite as text, see LeitorSqlServerSQLite),
+// and SQL Server's STR function that LINQ queries call.
+using System.Collections.ObjectModel;
 using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.IO;
@@ -18,6 +20,8 @@ namespace SqlServerSQLite
         }
 
         public DbProviderManifest Sqlite { get; }
+
+        private ReadOnlyCollection<EdmFunction> funcoes;
 
         private static XmlReader Xml(DbProviderManifest sqlite)
         {
@@ -45,6 +49,21 @@ namespace SqlServerSQLite
             if (((PrimitiveType)edmType.EdmType).PrimitiveTypeKind == PrimitiveTypeKind.Time)
                 return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType["time"]);
             return Sqlite.GetStoreType(edmType);
+        }
+
+        // SQL Server's STR(float), which LINQ's SqlFunctions.StringConvert names as SqlServer.STR (FuncoesSqlServer.Str runs it).
+        public override ReadOnlyCollection<EdmFunction> GetStoreFunctions()
+        {
+            if (funcoes != null)
+                return funcoes;
+            var str = EdmFunction.Create("STR", "SqlServer", DataSpace.SSpace, new EdmFunctionPayload
+            {
+                IsBuiltIn = true,
+                IsComposable = true,
+                Parameters = new[] { FunctionParameter.Create("float_expression", StoreTypeNameToStorePrimitiveType["float"], ParameterMode.In) },
+                ReturnParameters = new[] { FunctionParameter.Create("ReturnType", StoreTypeNameToStorePrimitiveType["varchar"], ParameterMode.ReturnValue) }
+            }, null);
+            return funcoes = base.GetStoreFunctions().Concat(new[] { str }).ToList().AsReadOnly();
         }
 
         protected override XmlReader GetDbInformation(string informationType)

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace SqlServerSQLite
@@ -21,11 +22,30 @@ namespace SqlServerSQLite
         // #name: a temporary table (SQLite's temporary tables, the # kept in the quoted name); also an index named after one
         private static readonly Regex Temporaria = new Regex(@"('(?:[^']|'')*')|(?<![\w\[\]"".#@])(\w*#\w+)", Opcoes);
         private static readonly Regex SelectInto = new Regex(@"\bINTO\s+(\[\w*#\w+\])\s*", Opcoes);
-        // + beside a string literal: concatenation (SQLite's ||); the literals are read whole, so a + inside one stays
-        private static readonly Regex Concatenacao = new Regex(@"('(?:[^']|'')*')(?:(\s*)\+)?|\+(?=\s*')", Opcoes);
+        // The text inside balanced parentheses (quotes read whole), and a parenthesized group
+        private const string Dentro = @"(?>[^()']+|'(?:[^']|'')*'|\((?<n>)|\)(?<-n>))*(?(n)(?!))";
+        private const string Grupo = @"\(" + Dentro + @"\)";
+        private const string Operando = @"'(?:[^']|'')*'|(?:[\w@#.\[\]]+\s*)?" + Grupo + @"|[\w@#.\[\]]+";
+        // A chain of + that holds a string (a literal, COALESCE/ISNULL with a literal default, CAST/CONVERT to (n)(var)char):
+        // concatenation (SQLite's ||) at each of its +; the literals are read whole, so a + inside one stays
+        private static readonly Regex Concatenacao = new Regex(@"(?<![\w@#.\]])(?<op>" + Operando + @")(?:(?<mais>\s*\+\s*)(?<op>" + Operando + @"))+|'(?:[^']|'')*'", Opcoes);
+        private static readonly Regex Texto = new Regex(@"^(?:'.*|(?:COALESCE|IFNULL)\s*\(.*,\s*'(?:[^']|'')*'\s*\)|CAST\s*\(.*\s+AS\s+n?(?:var)?char\s*(?:\(\s*\d+\s*\))?\s*\)|CONVERT\s*\(\s*n?(?:var)?char\b.*\))$", Opcoes | RegexOptions.Singleline);
         private static readonly Regex Max = new Regex(@"\b(n?varchar|varbinary)\s*\(\s*max\s*\)", Opcoes);
-        // STUFF((SELECT DISTINCT 'sep' + expr FROM ... FOR XML PATH('')), 1, n, ''): the distinct values joined by sep
-        private static readonly Regex ListaXml = new Regex(@"\bSTUFF\s*\(\s*\(\s*SELECT\s+DISTINCT\s+'([^']*)'\s*\+\s*(.+?)\s+FROM\s+(.+?)\s+FOR\s+XML\s+PATH\s*\(\s*''\s*\)\s*\)\s*,\s*1\s*,\s*\d+\s*,\s*''\s*\)", Opcoes | RegexOptions.Singleline);
+        private static readonly Regex Left = new Regex(@"\bLEFT\s*\(((?:[^,()']|'(?:[^']|'')*'|" + Grupo + @")+),\s*(\d+)\s*\)", Opcoes);
+        // X LIKE 'p' COLLATE Latin1_General_CI_AI: without case and accents (FuncoesSqlServer's MATCH; SQLite's LIKE and MATCH ignore the collation of X)
+        private static readonly Regex LikeSemAcento = new Regex(@"\bLIKE\s+('(?:[^']|'')*')\s*COLLATE\s+Latin1_General_CI_AI\b", Opcoes);
+        // CONVERT((n)(var)char(n), date, style): FuncoesSqlServer's CONVERT, the type as text
+        private static readonly Regex ConvertTexto = new Regex(@"\bCONVERT\s*\(\s*(n?(?:var)?char\s*(?:\(\s*\d+\s*\))?)\s*,", Opcoes);
+        // CAST(column AS date): the day at midnight, as a date compares with datetime values
+        private static readonly Regex CastDate = new Regex(@"\bCAST\s*\(\s*([\w.\[\]]+)\s+AS\s+DATE\s*\)", Opcoes);
+        // 'yyyy-MM-ddTHH:mm:ss' compared with a date: the form the dates are stored in ('yyyy-MM-dd HH:mm:ss')
+        private static readonly Regex DataIso = new Regex(@"(?<=(?:[<>=]|\bBETWEEN|\bAND)\s*)'(\d{4}-\d{2}-\d{2})T(\d{2}:\d{2}:\d{2})'", Opcoes);
+        // STUFF((SELECT [DISTINCT] 'sep' + expr FROM ... FOR XML PATH('')), 1, n, ''): the (distinct) values joined by sep
+        private static readonly Regex ListaXml = new Regex(@"\bSTUFF\s*\(\s*\(\s*SELECT\s+(DISTINCT\s+)?'([^']*)'\s*\+\s*(.+?)\s+FROM\s+(.+?)\s+FOR\s+XML\s+PATH\s*\(\s*''\s*\)\s*\)\s*,\s*1\s*,\s*\d+\s*,\s*''\s*\)", Opcoes | RegexOptions.Singleline);
+        // (SELECT [DISTINCT] TOP n ...) of a subquery: (SELECT ... LIMIT n)
+        private static readonly Regex TopSubconsulta = new Regex(@"\(\s*SELECT\s+(?<d>DISTINCT\s+)?TOP\s*(?:\(\s*(?<t>@?\w+)\s*\)|(?<t>\d+))\s*(?<corpo>" + Dentro + @")\)", Opcoes);
+        // SELECT alias = expression (T-SQL's other form of a column alias, in the select lists of a SELECT): expression AS alias
+        private static readonly Regex Apelido = new Regex(@"(?<=(?:\bSELECT\s+(?:DISTINCT\s+)?|,)\s*(?:--[^\n]*\n\s*)*)(\w+|\[[^\]]+\])\s*=(?![=<>])\s*((?:'(?:[^']|'')*'|" + Grupo + @"|--[^\n]*\n|(?!--|\b(?:FROM|INTO|WHERE|GROUP|ORDER|UNION)\b)[^,()'])+?)(?=\s*(?:,|\b(?:FROM|INTO|WHERE|GROUP|ORDER|UNION)\b|\)|$))", Opcoes);
 
         /// <summary>Translates one T-SQL batch; <paramref name="tabelaExiste"/> answers OBJECT_ID tests, <paramref name="colunaExiste"/> COL_LENGTH tests.</summary>
         public static string Traduzir(string sql, Func<string, bool> tabelaExiste, Func<string, string, bool> colunaExiste = null)
@@ -55,9 +75,14 @@ namespace SqlServerSQLite
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", Opcoes);
             sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "GETDATE()", Opcoes);
             sql = Regex.Replace(sql, @"\bLEN\s*\(", "LENGTH(", Opcoes);
-            sql = Regex.Replace(sql, @"\bLEFT\s*\(([^,()]+),\s*(\d+)\s*\)", "SUBSTR($1, 1, $2)", Opcoes);
-            sql = ListaXml.Replace(sql, "(SELECT group_concat(v, '$1') FROM (SELECT DISTINCT $2 AS v FROM $3))");
-            sql = Concatenacao.Replace(sql, m => m.Groups[1].Success ? m.Groups[1].Value + (m.Groups[2].Success ? m.Groups[2].Value + "||" : "") : "||");
+            sql = Left.Replace(sql, "SUBSTR($1, 1, $2)");
+            sql = ListaXml.Replace(sql, "(SELECT group_concat(v, '$2') FROM (SELECT $1$3 AS v FROM $4))");
+            sql = Concatenacao.Replace(sql, Concatenar);
+            sql = LikeSemAcento.Replace(sql, "MATCH $1");
+            sql = ConvertTexto.Replace(sql, "CONVERT('$1',");
+            sql = CastDate.Replace(sql, "TruncateTime($1)");
+            sql = DataIso.Replace(sql, "'$1 $2'");
+            sql = TopSubconsulta.Replace(sql, "(SELECT ${d}${corpo} LIMIT ${t})");
             sql = DateAdd.Replace(sql, m => m.Groups[1].Value.ToUpperInvariant() + "('" + m.Groups[2].Value.ToLowerInvariant() + "',");
             sql = Temporaria.Replace(sql, m => m.Groups[1].Success ? m.Value : "[" + m.Groups[2].Value + "]");
             sql = Regex.Replace(sql, @"^\s*CREATE\s+TABLE\s+(?=\[\w*#)", "CREATE TEMP TABLE ", Opcoes);
@@ -95,7 +120,24 @@ namespace SqlServerSQLite
             if (into.Success && Regex.IsMatch(sql, @"^\s*(SELECT|WITH)\b", Opcoes))
                 sql = "CREATE TEMP TABLE " + into.Groups[1].Value + " AS " + sql.Remove(into.Index, into.Length).TrimStart();
 
+            if (Regex.IsMatch(sql, @"^[\s;]*(SELECT|WITH)\b", Opcoes))
+                sql = Apelido.Replace(sql, "$2 AS $1");
             return sql;
+        }
+
+        private static string Concatenar(Match m)
+        {
+            if (!m.Groups["op"].Success)
+                return m.Value;
+            var operandos = m.Groups["op"].Captures;
+            bool texto = operandos.Cast<Capture>().Any(o => Texto.IsMatch(o.Value));
+            var resultado = new StringBuilder(Concatenacao.Replace(operandos[0].Value, Concatenar));
+            for (int i = 1; i < operandos.Count; i++)
+            {
+                string mais = m.Groups["mais"].Captures[i - 1].Value;
+                resultado.Append(texto ? mais.Replace("+", "||") : mais).Append(Concatenacao.Replace(operandos[i].Value, Concatenar));
+            }
+            return resultado.ToString();
         }
 
         private static int Nivel(string sql, int ate) => sql.Substring(0, ate).Split('(').Length - sql.Substring(0, ate).Split(')').Length;

@@ -93,6 +93,37 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void NcmsVendidosDoMesPelaAnaliseTributaria()
+        {
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var emit = NovoEmitente();
+                db.emitente.AddObject(emit);
+                var venda = operacao.Createoperacao(0, "VENDA", false);
+                venda.idnCompraVenda = true;
+                venda.cfop = "5.102";
+                db.operacao.AddObject(venda);
+                var lampada = produto.Createproduto(0, "LAMPADA LED 9W", true);
+                db.produto.AddObject(lampada);
+                db.SaveChanges();
+                foreach (var (ncm, valor) in new[] { ("8539.52.00", 30m), ("1905.90.90", 12.5m) })
+                {
+                    var nota = new notafiscal { dataEmissao = new DateTime(2026, 3, 10, 15, 0, 0), idOperacao = venda.id, nfeCstat = 100, tipodocumento = 1, idnEmiteNF = true, tpEmis = 1 };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    db.nfEmitente.AddObject(nfEmitente.CreatenfEmitente(nota.id, emit.id));
+                    db.NFProduto.AddObject(new NFProduto { idNotaFiscal = nota.id, idProduto = lampada.id, descricao = "ITEM", ncm = ncm, qcom = 1m, vuncom = valor, vprod = valor });
+                }
+                db.SaveChanges();
+
+                // "alias = expression" select lists and LEFT(ISNULL(...), 120), as the program sends them to SQL Server.
+                var ncms = AnaliseTributariaNCMService.ApurarNcmVendidos(db, emit.id, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
+                Assert.Equal(new[] { "85395200 30.00 LAMPADA LED 9W", "19059090 12.50 LAMPADA LED 9W" }, ncms.Select(n => n.Ncm + " " + n.ValorJanela.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + n.DescricaoExemplo));
+            }
+        }
+
+        [Fact]
         public void HorariosGravamEVoltamComoTimeSpan()
         {
             using (new BancoTeste())

@@ -38,6 +38,7 @@ namespace Cadastros.Tests
 
         public void Dispose()
         {
+            ConfiguracaoOperador.OperadorLogado = null;
             ConfiguracaoOperador.EmitenteLogado = null;
             ConfiguracoesNovo.InvalidarCache();
             banco.Dispose();
@@ -275,6 +276,97 @@ namespace Cadastros.Tests
             Assert.True(tela.tbl != null, string.Join(" | ", mensagens));
             Assert.Equal(new[] { "PARAFUSO SEXTAVADO 10MM = 25", "PORCA SEXTAVADA 10MM = 28" },
                 tela.tbl.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["descricao"] + " = " + Convert.ToDecimal(r["estoque"])));
+        }
+
+        /// <summary>The product consult opened by an administrator whose settings show the cached stock or compute it.</summary>
+        private static ucConsProduto4 AbrirConsultaDeProdutos(bool estoqueDoCache)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", senha = "-", idnAdministrador = true, idnBaixa = false };
+                db.Operador.AddObject(operador);
+                db.SaveChanges();
+                var configuracao = OperadorConfiguracoes.CreateOperadorConfiguracoes(0, operador.id);
+                configuracao.idnExibirEstoqueConsultaProduto = estoqueDoCache;
+                db.OperadorConfiguracoes.AddObject(configuracao);
+                db.SaveChanges();
+                ConfiguracaoOperador.OperadorLogado = operador;
+            }
+            ucConsProduto4 tela = null;
+            var mensagens = RespondeMensagens(() => tela = AbrirTela<ucConsProduto4>("Cadastros.ucConsProduto4, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+            Assert.True(tela.tbl != null, string.Join(" | ", mensagens));
+            return tela;
+        }
+
+        /// <summary>Searches the text in the column chosen ("" is "Todas as colunas"); returns the descriptions listed and the messages.</summary>
+        private static string Pesquisar(ucConsProduto4 tela, string coluna, string texto)
+        {
+            Campo<DevExpress.XtraEditors.SearchLookUpEdit>(tela, "cbColunasPesquisar").EditValue = coluna;
+            Campo<DevExpress.XtraEditors.TextEdit>(tela, "tbPesquisa").Text = texto;
+            var mensagens = RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "btPesquisar").PerformClick());
+            return string.Join(", ", tela.tbl.Rows.Cast<System.Data.DataRow>().Select(r => r["descricao"]).Concat(mensagens));
+        }
+
+        [Fact]
+        public void TodasAsColunasAchamAPalavraDeUmaDelas()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var marca = new marca { descricao = "PHILIPS" };
+                db.marca.AddObject(marca);
+                db.SaveChanges();
+                var lampada = produto.Createproduto(0, "LAMPADA LED 9W", true);
+                lampada.idMarca = marca.id;
+                db.produto.AddObject(lampada);
+                db.produto.AddObject(produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true));
+                db.SaveChanges();
+            }
+            // "Todas as colunas" joins the columns' texts with + (COALESCE(..., '') + ...): the brand finds the lamp.
+            Assert.Equal("LAMPADA LED 9W", Pesquisar(AbrirConsultaDeProdutos(true), "", "philips"));
+        }
+
+        [Fact]
+        public void DescricaoPesquisadaSemAcentos()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                db.produto.AddObject(produto.Createproduto(0, "PÃO FRANCÊS", true));
+                db.produto.AddObject(produto.Createproduto(0, "PAPEL TOALHA", true));
+                db.SaveChanges();
+            }
+            // LIKE '%PAO%' collate Latin1_General_CI_AI compares without case and accents.
+            Assert.Equal("PÃO FRANCÊS", Pesquisar(AbrirConsultaDeProdutos(true), "descricao", "pao"));
+        }
+
+        [Fact]
+        public void DataDaUltimaVendaMostradaEPesquisada()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var venda = new operacao { descricao = "VENDA", idnCompraVenda = true, idnGeraAdiantamento = false };
+                var lampada = produto.Createproduto(0, "LAMPADA LED 9W", true);
+                db.operacao.AddObject(venda);
+                db.produto.AddObject(lampada);
+                db.produto.AddObject(produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true));
+                db.SaveChanges();
+                foreach (var dia in new[] { 3, 10 })
+                {
+                    var nota = new notafiscal { dataEmissao = new DateTime(2026, 3, dia, 15, 0, 0), idOperacao = venda.id, nfeCstat = 100, nfeTpAmb = 1, tipodocumento = 1, idnEmiteNF = true, tpEmis = 1 };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    db.NFProduto.AddObject(new NFProduto { idNotaFiscal = nota.id, idProduto = lampada.id, descricao = "LAMPADA LED 9W", qcom = 1m, vuncom = 20m, vprod = 20m });
+                }
+                db.SaveChanges();
+            }
+            var tela = AbrirConsultaDeProdutos(true);
+            ((DevExpress.XtraGrid.Views.Grid.GridView)Campo<DevExpress.XtraGrid.GridControl>(tela, "tryGridControl1").MainView).Columns["dataUltimaVenda"].Visible = true;
+
+            // With the cached stock each row takes its last sale from (select top 1 ... order by dataemissao desc).
+            Pesquisar(tela, "", "");
+            Assert.Equal(new DateTime(2026, 3, 10, 15, 0, 0), Convert.ToDateTime(tela.tbl.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["descricao"] == "LAMPADA LED 9W")["dataUltimaVenda"], System.Globalization.CultureInfo.InvariantCulture));
+            // With the stock computed, the column is searched as convert(varchar(10), date, 103).
+            ((DevExpress.XtraBars.BarCheckItem)typeof(ucConsProduto4).GetField("ciCalcularEstoque", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela)).Checked = true;
+            Assert.Equal("LAMPADA LED 9W", Pesquisar(tela, "dataUltimaVenda", "10/03/2026"));
         }
 
         [Fact]

@@ -64,6 +64,19 @@ INSERT INTO [OperadorConfiguracoes] ([idOperador]) VALUES (1);");
             }
         }
 
+        [Fact]
+        public void ConsultaDeConjuntosListaAsPlacasDosReboques()
+        {
+            Executar(@"INSERT INTO [veiculo] ([id], [placa], [descricao]) VALUES (1, 'ABC1D23', 'CAVALO'), (2, 'DEF2G34', 'CARRETA 1'), (3, 'GHI3J45', 'CARRETA 2');
+INSERT INTO [veiculoConjunto] ([id], [descricao], [idVeiculoTracao], [idnInativo]) VALUES (1, 'BITREM', 1, 0);
+INSERT INTO [veiculoConjuntoReboque] ([idVeiculoConjunto], [idVeiculo], [ordem]) VALUES (1, 3, 2), (1, 2, 1);");
+            // STUFF((select ' / ' + placa ... order by ordem for xml path('')), 1, 3, ''), without DISTINCT.
+            ucConsVeiculoConjunto tela = null;
+            var mensagens = Telas.RespondeMensagens(() => tela = new ucConsVeiculoConjunto());
+            Assert.True(tela.tbl != null, string.Join(" | ", mensagens));
+            Assert.Equal("DEF2G34 / GHI3J45", tela.tbl.Rows.Cast<System.Data.DataRow>().Single()["placasReboques"]);
+        }
+
         /// <summary>
         /// A state's IBPT file read by "Importar Tabela" gives the tax code the rates of the product's NCM for the issuer's
         /// state: 15.00 at 13.45% national, 18% state and 0 municipal, the exception and service lines left out.

@@ -249,5 +249,29 @@ namespace Cadastros.Tests
                 Sai();
             }
         }
+
+        [Fact]
+        public void AdiantamentoDoPrimeiroDiaDoMesEListado()
+        {
+            using (new BancoTeste())
+            {
+                Prepara(quitada: true);
+                int id;
+                using (var db = new ZalroLixEntities())
+                {
+                    var adiantamento = db.Fatura.Single();
+                    id = adiantamento.id;
+                    adiantamento.origemFatura = 3;
+                    adiantamento.dataFatura = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                    db.SaveChanges();
+                }
+                var tela = new ucConsAdiantamentos();
+                // "Este Mês" without the earlier open ones: f.dataFatura >= 'yyyy-MM-01T00:00:00'.
+                Campo<DevExpress.XtraBars.BarEditItem>(tela, "bdiPeriodo").EditValue = "Este Mês";
+                Campo<DevExpress.XtraBars.BarCheckItem>(tela, "bciIncluirAbertos").Checked = false;
+                Assert.Equal(id, Convert.ToInt32(tela.tbl.Rows.Cast<System.Data.DataRow>().Single()["id"]));
+                Sai();
+            }
+        }
     }
 }

@@ -94,6 +94,31 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void ConsultarAjustesListaOsAjustesDeHoje()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var qtd in new[] { 5m, 7m })
+                    {
+                        var ajuste = estoqueAjustes.CreateestoqueAjustes(0, idProduto, DateTime.Now, qtd, 1m, qtd);
+                        ajuste.idEmitente = idFilial;
+                        ajuste.idOperacao = idEntrada;
+                        ajuste.idnES = 0;
+                        db.estoqueAjustes.AddObject(ajuste);
+                    }
+                    db.SaveChanges();
+                }
+                // "Este Mês": cast(ea.data as date) between the period's first and last days.
+                var tela = (uConsulta)AbrePainelEstoque("Consultar Ajustes", out Form janela);
+                using (janela)
+                    Assert.Equal(new[] { 5m, 7m }, tela.tbl.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r["qtd"])));
+            }
+        }
+
+        [Fact]
         public void AjusteDeEntradaGravadoAlteraOSaldoDoProduto()
         {
             using (new BancoTeste())

@@ -147,5 +147,37 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.OperadorLogado = null;
             }
         }
+
+        [Fact]
+        public void AbaTransferenciasListaATransferenciaComSeuNumero()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                using (var db = new ZalroLixEntities())
+                {
+                    var fatura = db.Fatura.Single();
+                    fatura.idnTransferencia = true;
+                    fatura.idOperador = ConfiguracaoOperador.OperadorLogado.id;
+                    db.SaveChanges();
+                }
+                var tela = new ucFaturaLiquidacao(0, null, false);
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Liquidação de Contas"))
+                {
+                    janela.Show();
+                    Campo<DevExpress.XtraLayout.TabbedControlGroup>(tela, "tabbedControlGroup1").SelectedTabPage = Campo<DevExpress.XtraLayout.LayoutControlGroup>(tela, "lcgTransferencias");
+                    Campo<DateEdit>(tela, "dtTransferenciaInicial").DateTime = DateTime.Today;
+                    Campo<DateEdit>(tela, "dtTransferenciaFinal").DateTime = DateTime.Today.AddDays(30);
+                    Campo<SimpleButton>(tela, "btnPesquisarTransferencias").PerformClick();
+                    // With no document text the number is SqlFunctions.StringConvert's (SQL Server's STR): right-aligned in 10.
+                    var vista = (ColumnView)Campo<GridControl>(tela, "tryGridControl2").MainView;
+                    Assert.Equal(1, vista.RowCount);
+                    Assert.Equal("      1001", vista.GetRowCellValue(0, "numeroDocumento"));
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
     }
 }
