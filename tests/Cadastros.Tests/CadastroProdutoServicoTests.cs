@@ -321,8 +321,11 @@ namespace Cadastros.Tests
                 db.produto.AddObject(produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true));
                 db.SaveChanges();
             }
-            // "Todas as colunas" joins the columns' texts with + (COALESCE(..., '') + ...): the brand finds the lamp.
-            Assert.Equal("LAMPADA LED 9W", Pesquisar(AbrirConsultaDeProdutos(true), "", "philips"));
+            // "Todas as colunas" joins the columns' texts with + (COALESCE(..., '') + ...): the brand finds the lamp, and so
+            // does a word of its description (the product's search text, descricaoPesquisa).
+            var tela = AbrirConsultaDeProdutos(true);
+            Assert.Equal("LAMPADA LED 9W", Pesquisar(tela, "", "philips"));
+            Assert.Equal("LAMPADA LED 9W", Pesquisar(tela, "", "lampada"));
         }
 
         [Fact]
