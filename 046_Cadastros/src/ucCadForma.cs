@@ -202,7 +202,8 @@ namespace Cadastros
 
         private void button1_Click(object sender, EventArgs e)
         {
-            foreach (var c in Controls)
+            // A copy of the list is walked, as Mono's ErrorProvider adds its icon to the parent's controls.
+            foreach (var c in Controls.Cast<Control>().ToList())
             {
                 errorProvider1.SetError((Control)c, string.Empty);
             }

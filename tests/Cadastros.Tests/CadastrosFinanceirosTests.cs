@@ -175,6 +175,24 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>A payment form typed on its registration screen (the finance panel's "Cadastrar Formas") is saved.</summary>
+        [Fact]
+        public void FormaDePagamentoCadastradaNaTelaEGravada()
+        {
+            using (new BancoTeste())
+            {
+                ConfiguracaoOperador.OperadorLogado = new Operador { nome = "ADMINISTRADOR", idnAdministrador = true };
+                var cadastro = AbrirTela<ucCadForma>("ucCadForma");
+                Campo<TextBox>(cadastro, "tbDescricao").Text = "CARTAO DE CREDITO";
+                var mensagens = Telas.RespondeMensagens(() => cadastro.button1.PerformClick());
+
+                Assert.Empty(mensagens);
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal("CARTAO DE CREDITO", db.FormaPagamento.Single().descricao);
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
         /// <summary>
         /// A bank account included from ucConsConta: its registration screen (ucCadConta, on CadastroControl2) saves it
         /// with its bank, and the lookup lists it with the bank's name.
