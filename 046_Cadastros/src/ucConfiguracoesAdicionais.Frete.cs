@@ -228,6 +228,17 @@ namespace Cadastros
                 gcFreteEnvios.DataSource = db.EmitenteFreteEnvios.Include("emitente").ToList();
         }
 
+        /// <summary>Signs in to Correios with the posting card (client ID/secret as user and access code); null, said, when refused.</summary>
+        private async System.Threading.Tasks.Task<CorreiosRetornoAutenticacao> autenticarCorreios(Correios correios)
+        {
+            HttpResponseMessage retornoAut = await correios.AutenticarCartaoPostagem(teClientIdFrete.Text, teClientSecretFrete.Text, teNumeroCartaoPostagemFrete.Text.Trim());
+            string json = await retornoAut.Content.ReadAsStringAsync();
+            if (retornoAut.IsSuccessStatusCode)
+                return JsonConvert.DeserializeObject<CorreiosRetornoAutenticacao>(json);
+            MessageBox.Show("Não foi possível autenticar nos Correios!\r\n" + json, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return null;
+        }
+
         /// <summary>
         /// Signs in to Correios with the posting card (client ID/secret as user and access code), takes the contract and
         /// its DR from the answer, and stores every service of that contract (all pages) not yet in FreteEnviosServicos.
@@ -242,14 +253,9 @@ namespace Cadastros
             try
             {
                 Correios correios = new Correios(teURLFrete.Text.Trim());
-                HttpResponseMessage retornoAut = await correios.AutenticarCartaoPostagem(teClientIdFrete.Text, teClientSecretFrete.Text, teNumeroCartaoPostagemFrete.Text.Trim());
-                string json = await retornoAut.Content.ReadAsStringAsync();
-                if (!retornoAut.IsSuccessStatusCode)
-                {
-                    MessageBox.Show("Não foi possível autenticar nos Correios!\r\n" + json, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CorreiosRetornoAutenticacao autenticacao = await autenticarCorreios(correios);
+                if (autenticacao == null)
                     return;
-                }
-                CorreiosRetornoAutenticacao autenticacao = JsonConvert.DeserializeObject<CorreiosRetornoAutenticacao>(json);
                 if (autenticacao.cartaoPostagem != null)
                 {
                     teNumeroContratoFrete.Text = autenticacao.cartaoPostagem.contrato;
@@ -309,14 +315,10 @@ namespace Cadastros
             try
             {
                 Correios correios = new Correios(teURLFrete.Text.Trim());
-                HttpResponseMessage retornoAut = await correios.AutenticarCartaoPostagem(teClientIdFrete.Text, teClientSecretFrete.Text, teNumeroCartaoPostagemFrete.Text.Trim());
-                string json = await retornoAut.Content.ReadAsStringAsync();
-                if (!retornoAut.IsSuccessStatusCode)
-                {
-                    MessageBox.Show("Não foi possível autenticar nos Correios!\r\n" + json, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CorreiosRetornoAutenticacao autenticacao = await autenticarCorreios(correios);
+                if (autenticacao == null)
                     return;
-                }
-                string token = JsonConvert.DeserializeObject<CorreiosRetornoAutenticacao>(json).token;
+                string token = autenticacao.token;
 
                 listaServicosAdicionais.Clear();
                 foreach (string codigoServico in servicos)
