@@ -168,9 +168,8 @@ namespace Cadastros.Tests
                 FiscalComum.AmbienteFiscal.PrepararPastas();
                 Telas.MantemConfiguracaoDoDominio();
                 // The issuer on the national NFS-e standard, the customer, the NFS-e operation and service of the NFS-e tests.
-                var argumentos = new object[] { false, 0, 0, 0 };
-                typeof(NFSeTests).GetMethod("Cadastra", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, argumentos);
-                int idOperacaoNFSe = (int)argumentos[1], idCliente = (int)argumentos[2], idServicoNFSe = (int)argumentos[3];
+                var ids = (int[])typeof(NFSeTests).GetMethod("Cadastra", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { false });
+                int idOperacaoNFSe = ids[0], idCliente = ids[1], idServicoNFSe = ids[2];
                 using (var db = new ZalroLixEntities())
                 {
                     var grupo = GrupoServico.CreateGrupoServico(0, "INFORMATICA");

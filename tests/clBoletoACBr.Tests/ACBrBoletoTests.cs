@@ -99,7 +99,7 @@ namespace clBoletoACBr.Tests
             Assert.Equal(new DateTime(2027, 1, 13), pago.DataCredito);
             Assert.Equal("MARIA SOUZA", pago.Sacado.Sacado_Nome);
             RetornoTitulo rejeitado = retorno.Titulos.Single(t => t.NossoNumero == "00000124");
-            Assert.Equal("03", rejeitado.CodTipoOcorrencia);
+            Assert.Equal("toRetornoRegistroRecusado", rejeitado.CodTipoOcorrencia);
             Assert.Equal("CEP INV", rejeitado.Rejeicoes.Single().MotivoRejeicao);
         }
 

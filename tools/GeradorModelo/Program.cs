@@ -642,11 +642,13 @@ namespace GeradorModelo
         // The last-change stamp that the database kept itself and the "changed since" reads (GetModify, GetOrders) list rows
         // by: the time of the insert, when the row brings none, and of each update that doesn't set it or clears it (as the
         // app's order edit in 032 does). The app's sync mark (idnSincronizadoApp, set by 032's routes on the rows they send)
-        // is no change of the record: an update that sets only it is not stamped.
+        // is no change of the record, nor is the search text the database derives from it (descricaoPesquisa): an update
+        // that sets only them is not stamped.
         private static string CarimboAlteracao(string tabela, IEnumerable<string> colunas)
         {
             string carimbo = " BEGIN UPDATE [" + tabela + "] SET [dataUltimaAlteracao] = strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime') WHERE rowid = NEW.rowid; END;\n";
-            string alteracao = colunas.Contains("idnSincronizadoApp") ? " OF " + string.Join(", ", colunas.Where(c => c != "idnSincronizadoApp").Select(c => "[" + c + "]")) : "";
+            var proprias = colunas.Where(c => c != "idnSincronizadoApp" && c != "descricaoPesquisa").ToList();
+            string alteracao = proprias.Count < colunas.Count() ? " OF " + string.Join(", ", proprias.Select(c => "[" + c + "]")) : "";
             return "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_insert] AFTER INSERT ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS NULL" + carimbo +
                 "CREATE TRIGGER [" + tabela + "_dataUltimaAlteracao_update] AFTER UPDATE" + alteracao + " ON [" + tabela + "] WHEN NEW.[dataUltimaAlteracao] IS OLD.[dataUltimaAlteracao] OR NEW.[dataUltimaAlteracao] IS NULL" + carimbo;
         }
