@@ -25,12 +25,14 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     saida="$resultados/$nome.out"
     # Mono sometimes hangs a runner after its last test (the timer thread aborted while the test domain unloads, seen with
     # clNFSe.Tests, clGNRE.Tests and clEnvioEmail.Tests): 2 minutes after it printed "Finished" it is stopped; any runner
-    # is stopped after 45 minutes (Cadastros.Tests alone runs about 20). It can also crash while the test domain unloads
-    # ("double fault", seen with clDominio.Tests) before the results are written. A runner that wrote no results but
-    # finished its assembly is counted from its per-test lines (-verbose); one that did not finish it runs once more.
+    # is stopped after 20 minutes (Cadastros.Tests alone runs about 11), so that a hang met twice still leaves CI its
+    # time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), or inside
+    # SQLite.Interop ("free(): invalid pointer", seen once with Cadastros.Tests), before the results are written. A
+    # runner that wrote no results but finished its assembly is counted from its per-test lines (-verbose); one that did
+    # not finish it runs once more.
     # Mono can also abort or crash while shutting down after the results are written: then the results decide.
     for tentativa in 1 2; do
-        eval timeout -k 10 2700 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"
+        eval timeout -k 10 1200 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"
         runner=$!
         fim=""
         while kill -0 $runner 2> /dev/null; do
@@ -47,7 +49,7 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
         wait $runner
         rc=$?
         grep -v '\[STARTING\]$\|\[FINISHED\] Time: ' "$saida"
-        [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 45 minutes"
+        [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 20 minutes"
         [ -s "$resultados/$nome.xml" ] && break
         echo "$nome: the runner ended with no results (exit $rc)"
         if grep -q "^ *Finished: *$nome\$" "$saida"; then

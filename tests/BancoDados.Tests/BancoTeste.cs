@@ -17,9 +17,18 @@ namespace BancoDados.Tests
         {
             Directory.CreateDirectory(Pasta);
             AppDomain.CurrentDomain.SetData("DataDirectory", Pasta);
-            if (!criarArquivo)
-                return;
-            using (var conexao = new SQLiteConnection("data source=" + Path.Combine(Pasta, "ZalroLix.db")))
+            if (criarArquivo)
+                File.WriteAllBytes(Path.Combine(Pasta, "ZalroLix.db"), Modelo.Value);
+        }
+
+        /// <summary>
+        /// The file made once a process: System.Data.SQLite prepares a long script statement by statement for several
+        /// seconds, which every test paid again.
+        /// </summary>
+        private static readonly Lazy<byte[]> Modelo = new Lazy<byte[]>(() =>
+        {
+            string arquivo = Path.Combine(Path.GetTempPath(), "zalrolix-modelo-" + Guid.NewGuid().ToString("N") + ".db");
+            using (var conexao = new SQLiteConnection("data source=" + arquivo))
             {
                 conexao.Open();
                 foreach (var recurso in new[] { "ZalroLixModel.sql", "ZalroLixModel.Dados.sql" })
@@ -27,7 +36,11 @@ namespace BancoDados.Tests
                     using (var comando = new SQLiteCommand(leitor.ReadToEnd(), conexao))
                         comando.ExecuteNonQuery();
             }
-        }
+            SQLiteConnection.ClearAllPools();
+            byte[] conteudo = File.ReadAllBytes(arquivo);
+            File.Delete(arquivo);
+            return conteudo;
+        });
 
         public void Dispose()
         {
