@@ -1,6 +1,6 @@
 #!/bin/bash
 # Builds every project of Enterprise.sln and runs every test assembly under Mono (and Xvfb when present).
-# The last line is "N passed, N failed"; the exit code is non-zero when the build or a test fails.
+# The last lines name the failed tests, then "N passed, N failed"; the exit code is non-zero when the build or a test fails.
 set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
@@ -72,6 +72,9 @@ for f in glob.glob(sys.argv[1] + "/*.xml"):
     for a in ET.parse(f).getroot().iter("assembly"):
         passed += int(a.get("passed", 0)); failed += int(a.get("failed", 0)) + int(a.get("errors", 0) or 0)
         skipped += int(a.get("skipped", 0))
+        for t in a.iter("test"):
+            if t.get("result") == "Fail":
+                print("failed: " + t.get("name"))
 if failed == 0 and sys.argv[2] != "0":
     failed = 1
 print(f"{passed} passed, {failed} failed" + (f", {skipped} skipped" if skipped else ""))

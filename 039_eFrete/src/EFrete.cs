@@ -32,6 +32,19 @@ namespace eFrete
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
         }
 
+        /// <summary>
+        /// Makes a service call without the calling screen's synchronization context: under Mono, a WCF call made on a
+        /// screen's thread with that context could wait out its whole timeout when its request did not complete at once (the
+        /// wizard's calls timed out on a busy machine; with no context they were all answered).
+        /// </summary>
+        private static T SemContextoDaTela<T>(Func<T> chamada)
+        {
+            var contexto = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try { return chamada(); }
+            finally { System.Threading.SynchronizationContext.SetSynchronizationContext(contexto); }
+        }
+
         #region Login
         public LoginResponse loginRequest(string usuario, string senha)
         {
@@ -41,13 +54,13 @@ namespace eFrete
 
             LoginResponse response = null;
 
-            response = client.Login(new LoginRequest()
+            response = SemContextoDaTela(() => client.Login(new LoginRequest()
             {
                 Integrador = hashIntegrador,
                 Usuario = usuario,
                 Senha = senha,
                 Versao = 1
-            });
+            }));
 
             return response;
         }
@@ -110,7 +123,7 @@ namespace eFrete
 
             var client = new ProprietariosServiceV2SoapClient("ProprietariosServiceV2Soap", proprietariosServiceAddress);
 
-            return client.Gravar(request);
+            return SemContextoDaTela(() => client.Gravar(request));
         }
 
         public ProprietariosService.GravarResponse GravarProprietario(BancoDados.emitente filial, string token)
@@ -154,7 +167,7 @@ namespace eFrete
 
             var client = new ProprietariosServiceV2SoapClient("ProprietariosServiceV2Soap", proprietariosServiceAddress);
 
-            return client.Gravar(request);
+            return SemContextoDaTela(() => client.Gravar(request));
         }
         #endregion
 
@@ -246,7 +259,7 @@ namespace eFrete
 
             var client = new VeiculosService.VeiculosServiceSoapClient("VeiculosServiceSoap", veiculosServiceAddress);
 
-            return client.Gravar(request);
+            return SemContextoDaTela(() => client.Gravar(request));
         }
         #endregion
 
@@ -294,7 +307,7 @@ namespace eFrete
 
             var client = new MotoristasService.MotoristasServiceSoapClient("MotoristasServiceSoap", motoristasServiceAddress);
 
-            MotoristasService.GravarResponse response = client.Gravar(request);
+            MotoristasService.GravarResponse response = SemContextoDaTela(() => client.Gravar(request));
 
             return response;
         }
@@ -311,7 +324,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            return client.AdicionarOperacaoTransporte(request);
+            return SemContextoDaTela(() => client.AdicionarOperacaoTransporte(request));
         }
 
         public PefService.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoClienteResponse ObterCIOTidOperacao(string cnpj, string idOperacao, string token)
@@ -326,7 +339,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            PefService.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoClienteResponse response = client.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoCliente(request);
+            PefService.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoClienteResponse response = SemContextoDaTela(() => client.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoCliente(request));
 
             return response;
         }
@@ -342,7 +355,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            PefService.ObterOperacaoTransportePdfResponse response = client.ObterOperacaoTransportePdf(request);
+            PefService.ObterOperacaoTransportePdfResponse response = SemContextoDaTela(() => client.ObterOperacaoTransportePdf(request));
 
             return response;
         }
@@ -367,7 +380,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            return client.AdicionarPagamento(request);
+            return SemContextoDaTela(() => client.AdicionarPagamento(request));
         }
 
         public PefService.AdicionarViagemResponse AdicionarViagem(string ciot, string token, ViagemEfrete viagem)
@@ -400,7 +413,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            return client.AdicionarViagem(request);
+            return SemContextoDaTela(() => client.AdicionarViagem(request));
         }
 
         public PefService.CancelarOperacaoTransporteResponse CancelarOperacaoTransporte(string ciot, string motivo, string token)
@@ -414,7 +427,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            return client.CancelarOperacaoTransporte(request);
+            return SemContextoDaTela(() => client.CancelarOperacaoTransporte(request));
         }
 
         public PefService.EncerrarOperacaoTransporteResponse EncerrarOperacaoTransporte(string ciot, string token, DadosEncerramentoCIOT dados)
@@ -431,7 +444,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            return client.EncerrarOperacaoTransporte(request);
+            return SemContextoDaTela(() => client.EncerrarOperacaoTransporte(request));
         }
 
         public PefService.ConsultarTipoCargaResponse ConsultarTipoCarga(string token)
@@ -443,7 +456,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            return client.ConsultarTipoCarga(request);
+            return SemContextoDaTela(() => client.ConsultarTipoCarga(request));
         }
         #endregion
 
