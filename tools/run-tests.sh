@@ -26,10 +26,9 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     # Mono sometimes hangs a runner after its last test (the timer thread aborted while the test domain unloads, seen with
     # clNFSe.Tests, clGNRE.Tests and clEnvioEmail.Tests): 2 minutes after it printed "Finished" it is stopped; any runner
     # is stopped after 20 minutes (Cadastros.Tests alone runs about 11), so that a hang met twice still leaves CI its
-    # time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), or inside
-    # SQLite.Interop ("free(): invalid pointer", seen once with Cadastros.Tests), before the results are written. A
-    # runner that wrote no results but finished its assembly is counted from its per-test lines (-verbose); one that did
-    # not finish it runs once more.
+    # time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), before the
+    # results are written. A runner that wrote no results but finished its assembly is counted from its per-test lines
+    # (-verbose); one that did not finish it runs once more.
     # Mono can also abort or crash while shutting down after the results are written: then the results decide.
     for tentativa in 1 2; do
         eval timeout -k 10 1200 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"

@@ -109,7 +109,13 @@ namespace SqlServerSQLite
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            return new LeitorSqlServerSQLite(Preparar().ExecuteReader(behavior));
+            var interno = Preparar();
+            var leitor = interno.ExecuteReader(behavior);
+            // With its reader open, System.Data.SQLite frees the command's statements when the reader closes; a statement
+            // left to the garbage collector was freed after its connection had closed, and Mono aborted ("free(): invalid
+            // pointer" in sqlite3_finalize on the finalizer thread).
+            interno.Dispose();
+            return new LeitorSqlServerSQLite(leitor);
         }
 
         public override int ExecuteNonQuery()
