@@ -74,6 +74,9 @@ for f in glob.glob(sys.argv[1] + "/*.xml"):
         for t in a.iter("test"):
             if t.get("result") == "Fail":
                 print("failed: " + t.get("name"))
+                falha = t.find("failure")
+                for linha in ((falha.findtext("message") or "") + "\n" + (falha.findtext("stack-trace") or "")).strip().splitlines()[:8] if falha is not None else []:
+                    print("    " + linha.strip())
 if failed == 0 and sys.argv[2] != "0":
     failed = 1
 print(f"{passed} passed, {failed} failed" + (f", {skipped} skipped" if skipped else ""))
