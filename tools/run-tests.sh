@@ -28,17 +28,20 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     # is stopped after 20 minutes (Cadastros.Tests alone runs about 11), so that a hang met twice still leaves CI its
     # time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), before the
     # results are written. A runner that wrote no results but finished its assembly is counted from its per-test lines
-    # (-verbose); one that did not finish it runs once more.
-    # Mono can also abort or crash while shutting down after the results are written: then the results decide.
+    # (-verbose); one that did not finish it runs once more. So does one whose tests failed: CI's last run failed all
+    # the tests of DravaNor.Tests, which pass here, and showed no message; the failures of the first run stay printed.
+    # Mono can also abort or crash while shutting down after the results are written: then the results decide. After a
+    # native crash Mono's crash reporter can hang (seen with Cadastros.Tests, in libgdiplus' font code): 2 minutes after
+    # "Native Crash Reporting" the runner is stopped too.
     for tentativa in 1 2; do
         eval timeout -k 10 1200 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"
         runner=$!
         fim=""
         while kill -0 $runner 2> /dev/null; do
             sleep 1
-            [ -z "$fim" ] && grep -q "^ *Finished: *$nome\$" "$saida" && fim=$SECONDS
+            [ -z "$fim" ] && grep -q "^ *Finished: *$nome\$\|Native Crash Reporting" "$saida" && fim=$SECONDS
             if [ -n "$fim" ] && [ $((SECONDS - fim)) -ge 120 ]; then
-                echo "$nome: the runner was stopped 2 minutes after its last test"
+                echo "$nome: the runner was stopped 2 minutes after its last test or its crash"
                 kill -- -$runner
                 sleep 10
                 kill -KILL -- -$runner 2> /dev/null
@@ -47,9 +50,17 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
         done
         wait $runner
         rc=$?
+        # when its time is up timeout stops its group only while its child lives: a Mono hung in its crash reporter
+        # outlived xvfb-run (seen: a Cadastros.Tests runner still alive 57 minutes after it was stopped)
+        kill -KILL -- -$runner 2> /dev/null
         grep -v '\[STARTING\]$\|\[FINISHED\] Time: ' "$saida"
         [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 20 minutes"
-        [ -s "$resultados/$nome.xml" ] && break
+        if [ -s "$resultados/$nome.xml" ]; then
+            [ $tentativa -eq 2 ] || ! grep -q 'result="Fail"' "$resultados/$nome.xml" && break
+            echo "$nome: a test failed (above); the assembly runs once more, and that run decides"
+            rm -f "$resultados/$nome.xml"
+            continue
+        fi
         echo "$nome: the runner ended with no results (exit $rc)"
         if grep -q "^ *Finished: *$nome\$" "$saida"; then
             testes=$(grep -c '\[FINISHED\] Time: ' "$saida")
