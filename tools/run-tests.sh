@@ -25,15 +25,16 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     saida="$resultados/$nome.out"
     # Mono sometimes hangs a runner after its last test (the timer thread aborted while the test domain unloads, seen with
     # clNFSe.Tests, clGNRE.Tests and clEnvioEmail.Tests): 2 minutes after it printed "Finished" it is stopped; any runner
-    # is stopped after 20 minutes (Cadastros.Tests alone runs about 11), so that a hang met twice still leaves CI its
+    # is stopped after 20 minutes (Cadastros.Tests alone runs about 11), so that hangs still leave CI its
     # time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), before the
     # results are written. A runner that wrote no results but finished its assembly is counted from its per-test lines
-    # (-verbose); one that did not finish it runs once more. So does one whose tests failed: CI's last run failed all
-    # the tests of DravaNor.Tests, which pass here, and showed no message; the failures of the first run stay printed.
+    # (-verbose); one that did not finish it runs again, up to 3 times in all (Cadastros.Tests crashed in 3 full runs
+    # of 3 here, twice in libgdiplus). One whose tests failed on its first run runs once more: CI's last run failed all
+    # the tests of DravaNor.Tests, which pass here, and showed no message; the first run's failures stay printed.
     # Mono can also abort or crash while shutting down after the results are written: then the results decide. After a
-    # native crash Mono's crash reporter can hang (seen with Cadastros.Tests, in libgdiplus' font code): 2 minutes after
+    # native crash Mono's crash reporter can hang (seen with Cadastros.Tests, in libgdiplus): 2 minutes after
     # "Native Crash Reporting" the runner is stopped too.
-    for tentativa in 1 2; do
+    for tentativa in 1 2 3; do
         eval timeout -k 10 1200 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"
         runner=$!
         fim=""
@@ -56,7 +57,7 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
         grep -v '\[STARTING\]$\|\[FINISHED\] Time: ' "$saida"
         [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 20 minutes"
         if [ -s "$resultados/$nome.xml" ]; then
-            [ $tentativa -eq 2 ] || ! grep -q 'result="Fail"' "$resultados/$nome.xml" && break
+            [ $tentativa -gt 1 ] || ! grep -q 'result="Fail"' "$resultados/$nome.xml" && break
             echo "$nome: a test failed (above); the assembly runs once more, and that run decides"
             rm -f "$resultados/$nome.xml"
             continue
