@@ -28,8 +28,8 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     # is stopped after 20 minutes (Cadastros.Tests alone runs about 11), so that hangs still leave CI its
     # time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), before the
     # results are written. A runner that wrote no results but finished its assembly is counted from its per-test lines
-    # (-verbose); one that did not finish it runs again, up to 3 times in all (Cadastros.Tests crashed in 3 full runs
-    # of 3 here, twice in libgdiplus). One whose tests failed on its first run runs once more: CI's last run failed all
+    # (-verbose); one that did not finish it runs again, up to 3 times in all (Cadastros.Tests crashed in 3 of 4 full runs
+    # here, twice in libgdiplus). One whose tests failed on its first run runs once more: CI's last run failed all
     # the tests of DravaNor.Tests, which pass here, and showed no message; the first run's failures stay printed.
     # Mono can also abort or crash while shutting down after the results are written: then the results decide. After a
     # native crash Mono's crash reporter can hang (seen with Cadastros.Tests, in libgdiplus): 2 minutes after
