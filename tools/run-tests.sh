@@ -87,8 +87,10 @@ for f in glob.glob(sys.argv[1] + "/*.xml"):
             if t.get("result") == "Fail":
                 print("failed: " + t.get("name"))
                 falha = t.find("failure")
-                for linha in ((falha.findtext("message") or "") + "\n" + (falha.findtext("stack-trace") or "")).strip().splitlines()[:8] if falha is not None else []:
-                    print("    " + linha.strip())
+                if falha is not None:
+                    texto = (falha.findtext("message") or "") + "\n" + (falha.findtext("stack-trace") or "")
+                    for linha in texto.strip().splitlines()[:8]:
+                        print("    " + linha.strip())
 if failed == 0 and sys.argv[2] != "0":
     failed = 1
 print(f"{passed} passed, {failed} failed" + (f", {skipped} skipped" if skipped else ""))
