@@ -112,7 +112,7 @@ namespace VallaRel
                             Process proc = new Process();
                             ProcessStartInfo procStartInfo = new ProcessStartInfo();
                             procStartInfo.WorkingDirectory = Path.GetDirectoryName(caminhoServidor);
-                            procStartInfo.FileName = "DravaNor.exe";
+                            procStartInfo.FileName = caminhoServidor;
                             proc.StartInfo = procStartInfo;
                             proc.Start();
                         }
