@@ -153,6 +153,41 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void FechamentoDoDiaAposVendaEmiteAReducaoZUmaVez()
+        {
+            var reducao = typeof(clCupomFiscal.Bematech).GetField("movimentoUltimaReducao", BindingFlags.Static | BindingFlags.NonPublic);
+            object reducaoAnterior = reducao.GetValue(null);
+            try
+            {
+                using (new BancoTeste())
+                {
+                    int[] ids = Cadastra();
+                    var tela = new ucEmiteCF();
+                    var mensagens = new List<string>();
+                    using (Form form = AbreTela(tela))
+                    {
+                        AbreDiaECupom(tela, ids);
+                        Vende(tela, ids[3], 1);
+                        Telas.RespondeMensagens(() => Campo<Button>(tela, "btnFinalizarCupom").PerformClick());
+                        // F4 "Fechamento do Dia", twice
+                        mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Button>(tela, "btnFechamentoDia").PerformClick()));
+                        mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Button>(tela, "btnFechamentoDia").PerformClick()));
+                    }
+                    string data = new string(' ', 6);
+                    clCupomFiscal.Bematech.Bematech_FI_DataMovimentoUltimaReducaoMFD(ref data);
+
+                    Assert.Collection(mensagens, m => Assert.Contains("Redução Z emitida!", m), m => Assert.Contains("Já houve redução Z no dia", m));
+                    Assert.Equal(DateTime.Today.ToString("ddMMyy"), data);
+                }
+            }
+            finally
+            {
+                // the printer's day opens again for the other coupon tests
+                reducao.SetValue(null, reducaoAnterior);
+            }
+        }
+
+        [Fact]
         public void VendaSemCupomAbertoEhRecusadaPelaImpressora()
         {
             using (new BancoTeste())

@@ -3,13 +3,14 @@
 // its state in memory while the program runs: the open coupon and its items, the counters (COO of every document,
 // CCF of the coupons, CRZ of the Z reductions), the day's totals (gross sale, cancellations, each tax index, each
 // means of payment, sangria, suprimento) and the grand total, that Leitura X and Redução Z report, the fiscal
-// memory (one record a Z reduction) and the detail tape (the text of every document it printed). A call that is
-// valid in the printer's state answers 1; a refused one answers -27 (status other than 6,0,0) and leaves in ST1/ST2
-// the bits that tell why, which RetornoImpressoraMFD hands back. The screens make no payment call: a coupon closed
-// with TerminaFechamentoCupom is paid in cash (Dinheiro) for its total. The serial readings write C:\Retorno.txt,
-// as the driver does; the downloads write the fiscal memory (MF) or the tape (MFD) to the file named, beside the
-// program when the name is bare. AvancaPapelAcionaGuilhotinaMFD, which only the TEF administration screen calls,
-// still answers 0 (no communication).
+// memory (one record a Z reduction; as a printer in use, it holds from the start the reduction of a day before the
+// one it is first used, two days back, so that the screens read it as an earlier business day) and the detail tape
+// (the text of every document it printed). A call that is valid in the printer's state answers 1; a refused one
+// answers -27 (status other than 6,0,0) and leaves in ST1/ST2 the bits that tell why, which RetornoImpressoraMFD
+// hands back. The screens make no payment call: a coupon closed with TerminaFechamentoCupom is paid in cash
+// (Dinheiro) for its total. The serial readings write C:\Retorno.txt, as the driver does; the downloads write the
+// fiscal memory (MF) or the tape (MFD) to the file named, beside the program when the name is bare.
+// AvancaPapelAcionaGuilhotinaMFD, which only the TEF administration screen calls, still answers 0 (no communication).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -47,14 +48,14 @@ namespace clCupomFiscal
             public string Texto;
         }
 
-        private static int estado1, estado2, coo, ccf, crz;
+        private static int estado1, estado2, coo, ccf, crz = 1;
         private static bool cupomAberto, relatorioAberto, ultimoCupomCancelavel;
         private static List<Item> itens = new List<Item>();
         private static decimal vendaBruta, cancelamentos, sangria, suprimento, grandeTotal;
         private static readonly SortedDictionary<string, decimal> totalizadores = new SortedDictionary<string, decimal>();
         private static readonly SortedDictionary<string, decimal> pagamentos = new SortedDictionary<string, decimal>();
-        private static DateTime? movimento, movimentoUltimaReducao, ultimaReducao;
-        private static readonly List<Reducao> memoriaFiscal = new List<Reducao>();
+        private static DateTime? movimento, movimentoUltimaReducao = DateTime.Today.AddDays(-2), ultimaReducao = DateTime.Today.AddDays(-1);
+        private static readonly List<Reducao> memoriaFiscal = new List<Reducao> { new Reducao { Crz = 1, Movimento = movimentoUltimaReducao.Value, Texto = "REDUCAO Z MOVIMENTO " + movimentoUltimaReducao.Value.ToString("dd/MM/yyyy") } };
         private static readonly Dictionary<string, string> relatoriosGerenciais = new Dictionary<string, string>();
         private static readonly StringBuilder fita = new StringBuilder();
 
