@@ -35,6 +35,8 @@ namespace VallaRel
 
         private Timer tmHabilitaImpressaoNotas;
         private Timer tmMonitorarServidor;
+        // the server this window started: under Mono a program's process is named after mono, not after the program
+        private Process servidorIniciado;
         private Timer tmModoDebug;
         private ZalroLixEntities modelo = new ZalroLixEntities();
         private AutorizacaoSupervisor autorizacao;
@@ -102,12 +104,12 @@ namespace VallaRel
             {
                 if (!Cadastros.Funcoes.isSystemRunningTS() && !Cadastros.Funcoes.isSystemRunningWeb())
                 {
-                    string caminhoServidor = Directory.GetParent(Path.GetDirectoryName(Application.ExecutablePath)) + "\\Servidor\\DravaNor.exe";
+                    string caminhoServidor = Path.Combine(Directory.GetParent(Path.GetDirectoryName(Application.ExecutablePath)).FullName, "Servidor", "DravaNor.exe");
                     if (File.Exists(caminhoServidor))
                     {
                         IEnumerable<Process> processos = Process.GetProcesses().Where(c => c.ProcessName == "DravaNor" && Path.GetDirectoryName(c.MainModule.FileName) == Path.GetDirectoryName(caminhoServidor));
 
-                        if (processos.Count() == 0)
+                        if (processos.Count() == 0 && (servidorIniciado == null || servidorIniciado.HasExited))
                         {
                             Process proc = new Process();
                             ProcessStartInfo procStartInfo = new ProcessStartInfo();
@@ -115,6 +117,7 @@ namespace VallaRel
                             procStartInfo.FileName = caminhoServidor;
                             proc.StartInfo = procStartInfo;
                             proc.Start();
+                            servidorIniciado = proc;
                         }
                     }
                 }
