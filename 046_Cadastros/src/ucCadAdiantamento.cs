@@ -15,7 +15,7 @@ namespace Cadastros
                 origemFatura = (byte)3,
                 idPedido = null
             };
-            PrepararModoAdiantamento(novaFatura, 0m);
+            PrepararModoAdiantamento(novaFatura, 0m, false);
         }
     }
 }

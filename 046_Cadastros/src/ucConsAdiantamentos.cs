@@ -674,8 +674,9 @@ ORDER BY f.dataFatura DESC, f.id DESC";
                 if (f != null && f.id > 0) idAvulsoGravado = f.id;
             };
 
-            // The standalone advance starts with a value of 0 for the user to fill in.
-            ucFatura.PrepararModoAdiantamento(novaFatura, 0m);
+            // The standalone advance starts with a value of 0 and no partner or revenue/expense, left
+            // unlocked for the user to fill in.
+            ucFatura.PrepararModoAdiantamento(novaFatura, 0m, false);
 
             Form frm = Funcoes.exibeUserControl(ucFatura, true, false, false, "");
             // ShowDialog blocks until the form closes. A form shown modally is not disposed on

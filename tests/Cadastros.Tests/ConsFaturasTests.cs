@@ -273,5 +273,75 @@ namespace Cadastros.Tests
                 Sai();
             }
         }
+
+        /// <summary>
+        /// "Novo Adto Avulso": the operator gives the partner, the revenue/expense, 150.00, the payment form and condition
+        /// in the boxes open to him and saves; the advance (origin 3, no order) is saved, announced and listed.
+        /// </summary>
+        [Fact]
+        public void NovoAdiantamentoAvulsoEGravadoEListado()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                try
+                {
+                    var ids = new Dictionary<string, int>();
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var receita = db.ReceitaDespesa.Single();
+                        receita.idnDreNenhum = true;
+                        var forma = FormaPagamento.CreateFormaPagamento(0, "DINHEIRO");
+                        var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "A VISTA");
+                        condicao.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = 0 });
+                        db.FormaPagamento.AddObject(forma);
+                        db.CondicaoPagamento.AddObject(condicao);
+                        db.SaveChanges();
+                        ids["tbParceiro"] = db.parceiro.Single().id;
+                        ids["tbReceitaDespesa"] = receita.id;
+                        ids["tbForma"] = forma.id;
+                        ids["tbCondicao"] = condicao.id;
+                    }
+                    var tela = new ucConsAdiantamentos();
+                    using (var janela = Funcoes.exibeUserControl(tela, false, false, false, ""))
+                    {
+                        janela.Show();
+                        bool preencheu = false;
+                        var mensagens = Dialogos(janela, () => Campo<DevExpress.XtraBars.BarButtonItem>(tela, "bbiNovoAvulso").PerformClick(), responde: f =>
+                        {
+                            if (f.Tag is ucCadFatura cadastro && !preencheu)
+                            {
+                                preencheu = true;
+                                cadastro.nuValor.Value = 150m;
+                                foreach (var caixa in ids.Select(c => Telas.Controle<Selecao.tbSelecao2>(cadastro, c.Key)).Where(c => c.Enabled))
+                                    caixa.CodigoSelecao = ids[caixa.Name].ToString();
+                                Telas.Controle<Selecao.tbSelecao2>(cadastro, "tbCondicao").retornarSelecao(true);
+                                f.BeginInvoke((Action)(() =>
+                                {
+                                    cadastro.BtnGravar.PerformClick();
+                                    if (f.Visible)
+                                        f.Close();
+                                }));
+                            }
+                            return true;
+                        });
+                        Assert.Contains(mensagens, m => m.Contains("Adiantamento avulso Cód."));
+                        using (var db = new ZalroLixEntities())
+                        {
+                            var adiantamento = db.Fatura.Single(c => c.origemFatura == 3);
+                            Assert.Null(adiantamento.idPedido);
+                            Assert.Equal(ids["tbParceiro"], adiantamento.idParceiro);
+                            Assert.Equal(ids["tbReceitaDespesa"], adiantamento.idReceitaDespesa);
+                            Assert.Equal(150m, adiantamento.valor);
+                            Assert.Contains(tela.tbl.Rows.Cast<System.Data.DataRow>(), r => Convert.ToInt32(r["id"]) == adiantamento.id);
+                        }
+                    }
+                }
+                finally
+                {
+                    Sai();
+                }
+            }
+        }
     }
 }
