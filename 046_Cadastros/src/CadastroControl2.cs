@@ -267,6 +267,8 @@ namespace Cadastros
             estado = estados.inserindo;
             if (DepoisNovo != null)
                 DepoisNovo(this, new EventArgs(), Objeto);
+            // what DepoisNovo filled in is shown (Mono's bindings don't follow the record's PropertyChanged)
+            bs.ResetBindings(false);
             // Focus goes to the editor with the lowest TabIndex among panel1's direct children
             // only; editors nested in inner containers are not searched.
             Control controle = primeiroFocavel(panel1);
