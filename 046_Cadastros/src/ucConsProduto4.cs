@@ -1521,9 +1521,10 @@ namespace Cadastros
                 // numeric match.
                 indColunaSelecionada = tbl.Columns.IndexOf(campoSelecionado);
 
-                // Text columns, and the all-columns search, use LIKE. The collation
+                // Text columns, date columns (searched as their dd/mm/yyyy text, see the switch
+                // below) and the all-columns search use LIKE. The collation
                 // Latin1_General_CI_AI ignores case and accents, so "acao" matches "AÇÃO".
-                if (((indColunaSelecionada >= 0) && (tbl.Columns[indColunaSelecionada].DataType == typeof(System.String))) || boolPesquisarPorAny)
+                if (((indColunaSelecionada >= 0) && (tbl.Columns[indColunaSelecionada].DataType == typeof(System.String) || tbl.Columns[indColunaSelecionada].DataType == typeof(DateTime))) || boolPesquisarPorAny)
                 {
                     operador = " like ";
                     // With "search in the whole name" checked, or for the all-columns search, the

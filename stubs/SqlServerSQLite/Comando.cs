@@ -111,11 +111,32 @@ namespace SqlServerSQLite
         {
             var interno = Preparar();
             var leitor = interno.ExecuteReader(behavior);
+            string texto = interno.CommandText;
+            var valores = interno.Parameters.Cast<ICloneable>().Select(p => p.Clone()).ToArray();
             // With its reader open, System.Data.SQLite frees the command's statements when the reader closes; a statement
             // left to the garbage collector was freed after its connection had closed, and Mono aborted ("free(): invalid
             // pointer" in sqlite3_finalize on the finalizer thread).
             interno.Dispose();
-            return new LeitorSqlServerSQLite(leitor);
+            return new LeitorSqlServerSQLite(leitor, resultado => Tipos(TraducaoTSql.ConsultaDosTipos(texto, resultado), valores));
+        }
+
+        /// <summary>The columns of a query as SQLite declares them, without running it; null for a query SQLite can't prepare.</summary>
+        private DbDataReader Tipos(string consulta, object[] valores)
+        {
+            if (consulta == null)
+                return null;
+            using (var comando = new SQLiteCommand(consulta, conexao.Interna, transacao?.Interna))
+            {
+                comando.Parameters.AddRange(valores);
+                try
+                {
+                    return comando.ExecuteReader(CommandBehavior.SchemaOnly);
+                }
+                catch (SQLiteException)
+                {
+                    return null;
+                }
+            }
         }
 
         public override int ExecuteNonQuery()

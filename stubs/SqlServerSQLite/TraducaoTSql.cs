@@ -1,5 +1,6 @@
 // Stand-in for the SQL Server database server: rewrites the T-SQL forms the program's own SQL uses into
-// SQLite's dialect, so the given SQL stays as it is written.
+// SQLite's dialect, so the given SQL stays as it is written; and gives the reader the query from which SQLite declares
+// the types of the columns a query computes (ConsultaDosTipos).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,6 +45,12 @@ namespace SqlServerSQLite
         private static readonly Regex ListaXml = new Regex(@"\bSTUFF\s*\(\s*\(\s*SELECT\s+(DISTINCT\s+)?'([^']*)'\s*\+\s*(.+?)\s+FROM\s+(.+?)\s+FOR\s+XML\s+PATH\s*\(\s*''\s*\)\s*\)\s*,\s*1\s*,\s*\d+\s*,\s*''\s*\)", Opcoes | RegexOptions.Singleline);
         // (SELECT [DISTINCT] TOP n ...) of a subquery: (SELECT ... LIMIT n)
         private static readonly Regex TopSubconsulta = new Regex(@"\(\s*SELECT\s+(?<d>DISTINCT\s+)?TOP\s*(?:\(\s*(?<t>@?\w+)\s*\)|(?<t>\d+))\s*(?<corpo>" + Dentro + @")\)", Opcoes);
+        // For ConsultaDosTipos: MAX, MIN (not windowed), COALESCE, IFNULL, NULLIF, TruncateTime and a CASE with no CASE inside, with their values
+        // (the arguments; the THEN and ELSE values); a temporary table made by SELECT ... INTO (as Traduzir writes it) and its SELECT
+        private const string Argumento = @"(?:[^,()']|'(?:[^']|'')*'|" + Grupo + @")+";
+        private static readonly Regex FuncaoDeValor = new Regex(@"\b(?:MAX|MIN|COALESCE|IFNULL|NULLIF|TruncateTime)\s*\(\s*(?:DISTINCT\s+)?(?<v>" + Argumento + @")(?:,(?<v>" + Argumento + @"))*\)(?!\s*OVER\b)", Opcoes);
+        private static readonly Regex CasoDeValor = new Regex(@"\bCASE\b(?:\b(?:THEN|ELSE)\s+(?!CASE\b)(?<v>" + Operando + @")|'(?:[^']|'')*'|(?!\b(?:CASE|END|THEN|ELSE)\b)[^'])*\bEND\b", Opcoes);
+        private static readonly Regex CriacaoTemporaria = new Regex(@"^\s*CREATE\s+TEMP\s+TABLE\s+(\[\w*#\w+\])\s+AS\s+(.*)$", Opcoes | RegexOptions.Singleline);
         // SELECT alias = expression (T-SQL's other form of a column alias, in the select lists of a SELECT): expression AS alias
         private static readonly Regex Apelido = new Regex(@"(?<=(?:\bSELECT\s+(?:DISTINCT\s+)?|,)\s*(?:--[^\n]*\n\s*)*)(\w+|\[[^\]]+\])\s*=(?![=<>])\s*((?:'(?:[^']|'')*'|" + Grupo + @"|--[^\n]*\n|(?!--|\b(?:FROM|INTO|WHERE|GROUP|ORDER|UNION)\b)[^,()'])+?)(?=\s*(?:,|\b(?:FROM|INTO|WHERE|GROUP|ORDER|UNION)\b|\)|$))", Opcoes);
 
@@ -203,6 +210,32 @@ namespace SqlServerSQLite
             }
             instrucoes.Add(sql.Substring(inicio));
             return instrucoes.Where(i => i.Trim().Length > 0).ToList();
+        }
+
+        /// <summary>For LeitorSqlServerSQLite: the statement of a translated batch that gives its <paramref name="resultado"/>-th result (from 0),
+        /// each MAX, MIN, COALESCE, IFNULL, NULLIF, TruncateTime and CASE in it replaced by its first value that is not NULL, and each temporary
+        /// table that SELECT ... INTO made in the batch by its SELECT. SQLite gives a column that such a form yields no declared type; in this
+        /// query it declares the type of the column the value comes from (also through subqueries), as SQL Server types the form.</summary>
+        public static string ConsultaDosTipos(string sqlTraduzido, int resultado)
+        {
+            var instrucoes = Instrucoes(sqlTraduzido);
+            string consulta = instrucoes.Where(i => Regex.IsMatch(i, @"^\s*(SELECT|WITH)\b", Opcoes)).ElementAtOrDefault(resultado);
+            if (consulta == null)
+                return null;
+            foreach (var criacao in instrucoes.Select(i => CriacaoTemporaria.Match(i)).Where(m => m.Success).Reverse())
+                consulta = Regex.Replace(consulta, Regex.Escape(criacao.Groups[1].Value), m => "(" + criacao.Groups[2].Value + ")", Opcoes);
+            for (string anterior = null; consulta != anterior; )
+            {
+                anterior = consulta;
+                consulta = CasoDeValor.Replace(FuncaoDeValor.Replace(consulta, PrimeiroValor), PrimeiroValor);
+            }
+            // Read from, so that it is a query or fails, whatever the statement was.
+            return "SELECT * FROM (" + consulta + ")";
+        }
+
+        private static string PrimeiroValor(Match m)
+        {
+            return "(" + (m.Groups["v"].Captures.Cast<Capture>().Select(v => v.Value.Trim()).FirstOrDefault(v => !v.Equals("NULL", StringComparison.OrdinalIgnoreCase)) ?? "NULL") + ")";
         }
 
         /// <summary>True for a statement that returns rows although it changes data (OUTPUT / RETURNING).</summary>

@@ -165,6 +165,29 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void DataCalculadaPelaConsultaVoltaComoData()
+        {
+            // MAX(CASE ... THEN date END), as ucConsProduto4 computes the last sale: SQL Server types it datetime, before the
+            // first row (the grid's DataTable); a MAX of a text column that looks like a date stays text.
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    db.CFTEF.AddObject(new CFTEF { numeroCF = "A", valorTotal = 0m, dataTransacao = new DateTime(2026, 1, 5) });
+                    db.CFTEF.AddObject(new CFTEF { numeroCF = "2026-12-10 16:40:00", valorTotal = 62.30m, dataTransacao = new DateTime(2026, 12, 10, 16, 40, 0) });
+                    db.SaveChanges();
+                }
+                var comando = AcessoDadosGeral.criarComandoQuery();
+                comando.CommandText = "SELECT MAX(numeroCF) AS numero, MAX(CASE WHEN valorTotal > 0 THEN dataTransacao END) AS ultima FROM CFTEF GROUP BY id ORDER BY id";
+                var tabela = AcessoDadosGeral.executarComandoSQLDT(comando);
+                Assert.Equal(typeof(string), tabela.Columns["numero"].DataType);
+                Assert.Equal(typeof(DateTime), tabela.Columns["ultima"].DataType);
+                Assert.Equal(DBNull.Value, tabela.Rows[0]["ultima"]);
+                Assert.Equal(new DateTime(2026, 12, 10, 16, 40, 0), tabela.Rows[1]["ultima"]);
+            }
+        }
+
+        [Fact]
         public void CidadeGravadaPorSqlLigaAoSeuEstadoEPais()
         {
             // The seed's cities, states and country are rows written by SQL (ZalroLixModel.Dados.sql).
