@@ -107,7 +107,8 @@ namespace VallaRel
                     string caminhoServidor = Path.Combine(Directory.GetParent(Path.GetDirectoryName(Application.ExecutablePath)).FullName, "Servidor", "DravaNor.exe");
                     if (File.Exists(caminhoServidor))
                     {
-                        IEnumerable<Process> processos = Process.GetProcesses().Where(c => c.ProcessName == "DravaNor" && Path.GetDirectoryName(c.MainModule.FileName) == Path.GetDirectoryName(caminhoServidor));
+                        // asked by name: under Mono, reading the name of a process that ended while the whole list was read throws
+                        IEnumerable<Process> processos = Process.GetProcessesByName("DravaNor").Where(c => Path.GetDirectoryName(c.MainModule.FileName) == Path.GetDirectoryName(caminhoServidor));
 
                         if (processos.Count() == 0 && (servidorIniciado == null || servidorIniciado.HasExited))
                         {
