@@ -45,6 +45,12 @@ namespace Cadastros
         {
             // Focus leaves the editors first, so the value being typed reaches the record.
             button1.Focus();
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.Banco.AddObject(registro);
             modelo.SaveChanges();

@@ -1,5 +1,5 @@
 // Written from its caller (ucConsCartaoAdministradora, its lookup), which opens it and finds it nowhere: the registration of
-// a card administrator: the account its deposits fall into and the expense of its fee, with the fields the lookup lists and the entity needs.
+// a card administrator: the account its deposits fall into and the expense and revenue of its fee, with the fields the lookup lists and the entity needs.
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,14 +25,16 @@ namespace Cadastros
         {
             Objeto = registro;
             bs.DataSource = registro;
-            tbDescricao.DataBindings.Clear();
-            tbDescricao.DataBindings.Add("EditValue", bs, "descricao", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbCnpjCredenciadora.DataBindings.Clear();
-            tbCnpjCredenciadora.DataBindings.Add("EditValue", bs, "cnpjCredenciadora", true, DataSourceUpdateMode.OnPropertyChanged);
+            tbAdministradora.DataBindings.Clear();
+            tbAdministradora.DataBindings.Add("EditValue", bs, "descricao", true, DataSourceUpdateMode.OnPropertyChanged);
+            teCNPJ.DataBindings.Clear();
+            teCNPJ.DataBindings.Add("EditValue", bs, "cnpjCredenciadora", true, DataSourceUpdateMode.OnPropertyChanged);
             tbContaDeposito.DataBindings.Clear();
             tbContaDeposito.DataBindings.Add("CodigoSelecao", bs, "idContaDeposito", true, DataSourceUpdateMode.OnPropertyChanged);
             tbDespesaTaxa.DataBindings.Clear();
             tbDespesaTaxa.DataBindings.Add("CodigoSelecao", bs, "idDespesaTaxa", true, DataSourceUpdateMode.OnPropertyChanged);
+            tbReceita.DataBindings.Clear();
+            tbReceita.DataBindings.Add("CodigoSelecao", bs, "idReceitaTaxa", true, DataSourceUpdateMode.OnPropertyChanged);
             ceUtilizaTEF.DataBindings.Clear();
             ceUtilizaTEF.DataBindings.Add("EditValue", bs, "idnUtilizaTEF", true, DataSourceUpdateMode.OnPropertyChanged);
             ceInativo.DataBindings.Clear();
@@ -49,6 +51,12 @@ namespace Cadastros
         {
             // Focus leaves the editors first, so the value being typed reaches the record.
             button1.Focus();
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.CartaoAdministradora.AddObject(registro);
             modelo.SaveChanges();

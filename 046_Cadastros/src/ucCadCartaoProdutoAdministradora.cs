@@ -31,12 +31,12 @@ namespace Cadastros
             tbFilial.DataBindings.Add("CodigoSelecao", bs, "idFilial", true, DataSourceUpdateMode.OnPropertyChanged);
             tbAdministradora.DataBindings.Clear();
             tbAdministradora.DataBindings.Add("CodigoSelecao", bs, "idAdministradora", true, DataSourceUpdateMode.OnPropertyChanged);
-            seDiasPrazo.DataBindings.Clear();
-            seDiasPrazo.DataBindings.Add("Text", bs, "diasPrazo", true, DataSourceUpdateMode.OnPropertyChanged);
-            sePercentualTaxa.DataBindings.Clear();
-            sePercentualTaxa.DataBindings.Add("Text", bs, "percentualTaxa", true, DataSourceUpdateMode.OnPropertyChanged);
-            seValorTarifa.DataBindings.Clear();
-            seValorTarifa.DataBindings.Add("Text", bs, "valorTarifa", true, DataSourceUpdateMode.OnPropertyChanged);
+            nuDiasPrazo.DataBindings.Clear();
+            nuDiasPrazo.DataBindings.Add("Text", bs, "diasPrazo", true, DataSourceUpdateMode.OnPropertyChanged);
+            nuPercentualTaxa.DataBindings.Clear();
+            nuPercentualTaxa.DataBindings.Add("Text", bs, "percentualTaxa", true, DataSourceUpdateMode.OnPropertyChanged);
+            nuValorTarifa.DataBindings.Clear();
+            nuValorTarifa.DataBindings.Add("Text", bs, "valorTarifa", true, DataSourceUpdateMode.OnPropertyChanged);
             seLimiteParcelas.DataBindings.Clear();
             seLimiteParcelas.DataBindings.Add("Text", bs, "limiteParcelas", true, DataSourceUpdateMode.OnPropertyChanged);
             cbTipoCartao.DataBindings.Clear();
@@ -53,6 +53,12 @@ namespace Cadastros
         {
             // Focus leaves the editors first, so the value being typed reaches the record.
             button1.Focus();
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.CartaoProdutos.AddObject(registro);
             modelo.SaveChanges();

@@ -15,22 +15,25 @@ namespace Cadastros
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.lblNumero = new System.Windows.Forms.Label();
-            this.tbNumero = new System.Windows.Forms.TextBox();
+            this.tbNumCheque = new System.Windows.Forms.TextBox();
             this.lblValor = new System.Windows.Forms.Label();
             this.nuValor = new System.Windows.Forms.NumericUpDown();
             this.lblVencimento = new System.Windows.Forms.Label();
-            this.dtVencimento = new System.Windows.Forms.DateTimePicker();
+            this.dtDataVencimento = new System.Windows.Forms.DateTimePicker();
             this.btnConfirmar = new System.Windows.Forms.Button();
             this.btnCancelar = new System.Windows.Forms.Button();
+            this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.nuValor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.SuspendLayout();
             this.lblNumero.Location = new System.Drawing.Point(10, 12);
             this.lblNumero.Size = new System.Drawing.Size(90, 20);
             this.lblNumero.Text = "Número";
-            this.tbNumero.Location = new System.Drawing.Point(100, 10);
-            this.tbNumero.Name = "tbNumero";
-            this.tbNumero.Size = new System.Drawing.Size(150, 20);
+            this.tbNumCheque.Location = new System.Drawing.Point(100, 10);
+            this.tbNumCheque.Name = "tbNumCheque";
+            this.tbNumCheque.Size = new System.Drawing.Size(150, 20);
             this.lblValor.Location = new System.Drawing.Point(10, 42);
             this.lblValor.Size = new System.Drawing.Size(90, 20);
             this.lblValor.Text = "Valor";
@@ -42,10 +45,10 @@ namespace Cadastros
             this.lblVencimento.Location = new System.Drawing.Point(10, 72);
             this.lblVencimento.Size = new System.Drawing.Size(90, 20);
             this.lblVencimento.Text = "Vencimento";
-            this.dtVencimento.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtVencimento.Location = new System.Drawing.Point(100, 70);
-            this.dtVencimento.Name = "dtVencimento";
-            this.dtVencimento.Size = new System.Drawing.Size(150, 20);
+            this.dtDataVencimento.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtDataVencimento.Location = new System.Drawing.Point(100, 70);
+            this.dtDataVencimento.Name = "dtDataVencimento";
+            this.dtDataVencimento.Size = new System.Drawing.Size(150, 20);
             this.btnConfirmar.Location = new System.Drawing.Point(60, 105);
             this.btnConfirmar.Name = "btnConfirmar";
             this.btnConfirmar.Size = new System.Drawing.Size(90, 28);
@@ -56,28 +59,31 @@ namespace Cadastros
             this.btnCancelar.Size = new System.Drawing.Size(90, 28);
             this.btnCancelar.Text = "Cancelar";
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
+            this.errorProvider1.ContainerControl = this;
             this.Controls.Add(this.lblNumero);
-            this.Controls.Add(this.tbNumero);
+            this.Controls.Add(this.tbNumCheque);
             this.Controls.Add(this.lblValor);
             this.Controls.Add(this.nuValor);
             this.Controls.Add(this.lblVencimento);
-            this.Controls.Add(this.dtVencimento);
+            this.Controls.Add(this.dtDataVencimento);
             this.Controls.Add(this.btnConfirmar);
             this.Controls.Add(this.btnCancelar);
             this.Name = "ucCadCheque2";
             this.Size = new System.Drawing.Size(270, 145);
             ((System.ComponentModel.ISupportInitialize)(this.nuValor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         private System.Windows.Forms.Label lblNumero;
-        private System.Windows.Forms.TextBox tbNumero;
+        private System.Windows.Forms.TextBox tbNumCheque;
         private System.Windows.Forms.Label lblValor;
         private System.Windows.Forms.NumericUpDown nuValor;
         private System.Windows.Forms.Label lblVencimento;
-        private System.Windows.Forms.DateTimePicker dtVencimento;
+        private System.Windows.Forms.DateTimePicker dtDataVencimento;
         private System.Windows.Forms.Button btnConfirmar;
         private System.Windows.Forms.Button btnCancelar;
+        private System.Windows.Forms.ErrorProvider errorProvider1;
     }
 }

@@ -19,17 +19,11 @@ namespace Cadastros
         {
             InitializeComponent();
             idConta = idContaInf;
-            dtVencimento.Value = DateTime.Today;
+            dtDataVencimento.Value = DateTime.Today;
         }
 
         private void btnConfirmar_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(tbNumero.Text) || nuValor.Value <= 0)
-            {
-                MessageBox.Show("Informe o Número e o Valor do Cheque", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
                 Conta conta = modelo.Conta.Where(c => c.id == idConta).FirstOrDefault();
@@ -39,8 +33,14 @@ namespace Cadastros
                     return;
                 }
 
-                Cheque cheque = Cheque.CreateCheque(0, tbNumero.Text.Trim(), nuValor.Value, conta.idBanco, conta.agencia, conta.numeroConta, dtVencimento.Value.Date);
+                Cheque cheque = Cheque.CreateCheque(0, tbNumCheque.Text.Trim(), nuValor.Value, conta.idBanco, conta.agencia, conta.numeroConta, dtDataVencimento.Value.Date);
                 cheque.idConta = conta.id;
+                errorProvider1.Clear();
+                if (!cheque.ehValido())
+                {
+                    Funcoes.VerificaErrosUC(this, errorProvider1, cheque.RegrasVioladas());
+                    return;
+                }
                 modelo.AddToCheque(cheque);
                 modelo.SaveChanges();
                 chequeCad = cheque;

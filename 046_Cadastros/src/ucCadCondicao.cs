@@ -1,5 +1,5 @@
 // Written from its caller (ucConsCondicao, its lookup), which opens it and finds it nowhere: the registration of
-// a payment condition: its parcels and their interval, with the fields the lookup lists and the entity needs.
+// a payment condition: its parcels, their interval and its kind (days or months), with the fields the lookup lists and the entity needs.
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,6 +31,8 @@ namespace Cadastros
             seQtdParcelas.DataBindings.Add("Text", bs, "qtdParcelas", true, DataSourceUpdateMode.OnPropertyChanged);
             seIntervaloDiasFixo.DataBindings.Clear();
             seIntervaloDiasFixo.DataBindings.Add("Text", bs, "intervaloDiasFixo", true, DataSourceUpdateMode.OnPropertyChanged);
+            cbTipoIntervalo.DataBindings.Clear();
+            cbTipoIntervalo.DataBindings.Add("EditValue", bs, "tipoIntervalo", true, DataSourceUpdateMode.OnPropertyChanged);
             ceUtilizaApp.DataBindings.Clear();
             ceUtilizaApp.DataBindings.Add("EditValue", bs, "idnUtilizaApp", true, DataSourceUpdateMode.OnPropertyChanged);
             ceBaixado.DataBindings.Clear();
@@ -47,6 +49,12 @@ namespace Cadastros
         {
             // Focus leaves the editors first, so the value being typed reaches the record.
             button1.Focus();
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.CondicaoPagamento.AddObject(registro);
             modelo.SaveChanges();

@@ -5,23 +5,23 @@ namespace Cadastros
         private void InitializeComponent()
         {
             this.lbltbTipoEndereco = new DevExpress.XtraEditors.LabelControl();
-            this.tbTipoEndereco = new DevExpress.XtraEditors.TextEdit();
+            this.cbTipoEndereco = new DevExpress.XtraEditors.TextEdit();
             this.lbltbLogradouro = new DevExpress.XtraEditors.LabelControl();
-            this.tbLogradouro = new DevExpress.XtraEditors.TextEdit();
+            this.teLogradouroEndereco = new DevExpress.XtraEditors.TextEdit();
             this.lbltbNumero = new DevExpress.XtraEditors.LabelControl();
-            this.tbNumero = new DevExpress.XtraEditors.TextEdit();
+            this.teNumeroEndereco = new DevExpress.XtraEditors.TextEdit();
             this.lbltbComplemento = new DevExpress.XtraEditors.LabelControl();
             this.tbComplemento = new DevExpress.XtraEditors.TextEdit();
             this.lbltbBairro = new DevExpress.XtraEditors.LabelControl();
-            this.tbBairro = new DevExpress.XtraEditors.TextEdit();
+            this.teBairroEndereco = new DevExpress.XtraEditors.TextEdit();
             this.lbltbCidade = new DevExpress.XtraEditors.LabelControl();
-            this.tbCidade = new Cadastros.tbSelecao();
+            this.tbCidadeEndereco = new Cadastros.tbSelecao();
             this.lbltbCEP = new DevExpress.XtraEditors.LabelControl();
-            this.tbCEP = new DevExpress.XtraEditors.TextEdit();
+            this.teCepEndereco = new DevExpress.XtraEditors.TextEdit();
             this.lbltbRazaoSocial = new DevExpress.XtraEditors.LabelControl();
             this.tbRazaoSocial = new DevExpress.XtraEditors.TextEdit();
             this.lbltbCpfCnpj = new DevExpress.XtraEditors.LabelControl();
-            this.tbCpfCnpj = new DevExpress.XtraEditors.TextEdit();
+            this.tbCpfCnpjEntrega = new DevExpress.XtraEditors.TextEdit();
             this.lbltbIE = new DevExpress.XtraEditors.LabelControl();
             this.tbIE = new DevExpress.XtraEditors.TextEdit();
             this.lbltbEmail = new DevExpress.XtraEditors.LabelControl();
@@ -39,23 +39,23 @@ namespace Cadastros
             // panel1
             // 
             this.panel1.Controls.Add(this.lbltbTipoEndereco);
-            this.panel1.Controls.Add(this.tbTipoEndereco);
+            this.panel1.Controls.Add(this.cbTipoEndereco);
             this.panel1.Controls.Add(this.lbltbLogradouro);
-            this.panel1.Controls.Add(this.tbLogradouro);
+            this.panel1.Controls.Add(this.teLogradouroEndereco);
             this.panel1.Controls.Add(this.lbltbNumero);
-            this.panel1.Controls.Add(this.tbNumero);
+            this.panel1.Controls.Add(this.teNumeroEndereco);
             this.panel1.Controls.Add(this.lbltbComplemento);
             this.panel1.Controls.Add(this.tbComplemento);
             this.panel1.Controls.Add(this.lbltbBairro);
-            this.panel1.Controls.Add(this.tbBairro);
+            this.panel1.Controls.Add(this.teBairroEndereco);
             this.panel1.Controls.Add(this.lbltbCidade);
-            this.panel1.Controls.Add(this.tbCidade);
+            this.panel1.Controls.Add(this.tbCidadeEndereco);
             this.panel1.Controls.Add(this.lbltbCEP);
-            this.panel1.Controls.Add(this.tbCEP);
+            this.panel1.Controls.Add(this.teCepEndereco);
             this.panel1.Controls.Add(this.lbltbRazaoSocial);
             this.panel1.Controls.Add(this.tbRazaoSocial);
             this.panel1.Controls.Add(this.lbltbCpfCnpj);
-            this.panel1.Controls.Add(this.tbCpfCnpj);
+            this.panel1.Controls.Add(this.tbCpfCnpjEntrega);
             this.panel1.Controls.Add(this.lbltbIE);
             this.panel1.Controls.Add(this.tbIE);
             this.panel1.Controls.Add(this.lbltbEmail);
@@ -71,12 +71,12 @@ namespace Cadastros
             this.lbltbTipoEndereco.Name = "lbltbTipoEndereco";
             this.lbltbTipoEndereco.Text = "Tipo";
             // 
-            // tbTipoEndereco
+            // cbTipoEndereco
             // 
-            this.tbTipoEndereco.Location = new System.Drawing.Point(140, 12);
-            this.tbTipoEndereco.Name = "tbTipoEndereco";
-            this.tbTipoEndereco.Size = new System.Drawing.Size(400, 21);
-            this.tbTipoEndereco.TabIndex = 0;
+            this.cbTipoEndereco.Location = new System.Drawing.Point(140, 12);
+            this.cbTipoEndereco.Name = "cbTipoEndereco";
+            this.cbTipoEndereco.Size = new System.Drawing.Size(400, 21);
+            this.cbTipoEndereco.TabIndex = 0;
             // 
             // lbltbLogradouro
             // 
@@ -84,12 +84,12 @@ namespace Cadastros
             this.lbltbLogradouro.Name = "lbltbLogradouro";
             this.lbltbLogradouro.Text = "Logradouro";
             // 
-            // tbLogradouro
+            // teLogradouroEndereco
             // 
-            this.tbLogradouro.Location = new System.Drawing.Point(140, 39);
-            this.tbLogradouro.Name = "tbLogradouro";
-            this.tbLogradouro.Size = new System.Drawing.Size(400, 21);
-            this.tbLogradouro.TabIndex = 1;
+            this.teLogradouroEndereco.Location = new System.Drawing.Point(140, 39);
+            this.teLogradouroEndereco.Name = "teLogradouroEndereco";
+            this.teLogradouroEndereco.Size = new System.Drawing.Size(400, 21);
+            this.teLogradouroEndereco.TabIndex = 1;
             // 
             // lbltbNumero
             // 
@@ -97,12 +97,12 @@ namespace Cadastros
             this.lbltbNumero.Name = "lbltbNumero";
             this.lbltbNumero.Text = "Número";
             // 
-            // tbNumero
+            // teNumeroEndereco
             // 
-            this.tbNumero.Location = new System.Drawing.Point(140, 66);
-            this.tbNumero.Name = "tbNumero";
-            this.tbNumero.Size = new System.Drawing.Size(400, 21);
-            this.tbNumero.TabIndex = 2;
+            this.teNumeroEndereco.Location = new System.Drawing.Point(140, 66);
+            this.teNumeroEndereco.Name = "teNumeroEndereco";
+            this.teNumeroEndereco.Size = new System.Drawing.Size(400, 21);
+            this.teNumeroEndereco.TabIndex = 2;
             // 
             // lbltbComplemento
             // 
@@ -123,12 +123,12 @@ namespace Cadastros
             this.lbltbBairro.Name = "lbltbBairro";
             this.lbltbBairro.Text = "Bairro";
             // 
-            // tbBairro
+            // teBairroEndereco
             // 
-            this.tbBairro.Location = new System.Drawing.Point(140, 120);
-            this.tbBairro.Name = "tbBairro";
-            this.tbBairro.Size = new System.Drawing.Size(400, 21);
-            this.tbBairro.TabIndex = 4;
+            this.teBairroEndereco.Location = new System.Drawing.Point(140, 120);
+            this.teBairroEndereco.Name = "teBairroEndereco";
+            this.teBairroEndereco.Size = new System.Drawing.Size(400, 21);
+            this.teBairroEndereco.TabIndex = 4;
             // 
             // lbltbCidade
             // 
@@ -136,14 +136,14 @@ namespace Cadastros
             this.lbltbCidade.Name = "lbltbCidade";
             this.lbltbCidade.Text = "Cidade";
             // 
-            // tbCidade
+            // tbCidadeEndereco
             // 
-            this.tbCidade.Location = new System.Drawing.Point(140, 147);
-            this.tbCidade.Name = "tbCidade";
-            this.tbCidade.Size = new System.Drawing.Size(400, 21);
-            this.tbCidade.TabIndex = 5;
-            this.tbCidade.TabelaSelecao = "cidade";
-            this.tbCidade.retornoComCodigo = true;
+            this.tbCidadeEndereco.Location = new System.Drawing.Point(140, 147);
+            this.tbCidadeEndereco.Name = "tbCidadeEndereco";
+            this.tbCidadeEndereco.Size = new System.Drawing.Size(400, 21);
+            this.tbCidadeEndereco.TabIndex = 5;
+            this.tbCidadeEndereco.TabelaSelecao = "cidade";
+            this.tbCidadeEndereco.retornoComCodigo = true;
             // 
             // lbltbCEP
             // 
@@ -151,12 +151,12 @@ namespace Cadastros
             this.lbltbCEP.Name = "lbltbCEP";
             this.lbltbCEP.Text = "CEP";
             // 
-            // tbCEP
+            // teCepEndereco
             // 
-            this.tbCEP.Location = new System.Drawing.Point(140, 174);
-            this.tbCEP.Name = "tbCEP";
-            this.tbCEP.Size = new System.Drawing.Size(400, 21);
-            this.tbCEP.TabIndex = 6;
+            this.teCepEndereco.Location = new System.Drawing.Point(140, 174);
+            this.teCepEndereco.Name = "teCepEndereco";
+            this.teCepEndereco.Size = new System.Drawing.Size(400, 21);
+            this.teCepEndereco.TabIndex = 6;
             // 
             // lbltbRazaoSocial
             // 
@@ -177,12 +177,12 @@ namespace Cadastros
             this.lbltbCpfCnpj.Name = "lbltbCpfCnpj";
             this.lbltbCpfCnpj.Text = "CPF/CNPJ";
             // 
-            // tbCpfCnpj
+            // tbCpfCnpjEntrega
             // 
-            this.tbCpfCnpj.Location = new System.Drawing.Point(140, 228);
-            this.tbCpfCnpj.Name = "tbCpfCnpj";
-            this.tbCpfCnpj.Size = new System.Drawing.Size(400, 21);
-            this.tbCpfCnpj.TabIndex = 8;
+            this.tbCpfCnpjEntrega.Location = new System.Drawing.Point(140, 228);
+            this.tbCpfCnpjEntrega.Name = "tbCpfCnpjEntrega";
+            this.tbCpfCnpjEntrega.Size = new System.Drawing.Size(400, 21);
+            this.tbCpfCnpjEntrega.TabIndex = 8;
             // 
             // lbltbIE
             // 
@@ -255,23 +255,23 @@ namespace Cadastros
         }
 
         private DevExpress.XtraEditors.LabelControl lbltbTipoEndereco;
-        private DevExpress.XtraEditors.TextEdit tbTipoEndereco;
+        private DevExpress.XtraEditors.TextEdit cbTipoEndereco;
         private DevExpress.XtraEditors.LabelControl lbltbLogradouro;
-        private DevExpress.XtraEditors.TextEdit tbLogradouro;
+        private DevExpress.XtraEditors.TextEdit teLogradouroEndereco;
         private DevExpress.XtraEditors.LabelControl lbltbNumero;
-        private DevExpress.XtraEditors.TextEdit tbNumero;
+        private DevExpress.XtraEditors.TextEdit teNumeroEndereco;
         private DevExpress.XtraEditors.LabelControl lbltbComplemento;
         private DevExpress.XtraEditors.TextEdit tbComplemento;
         private DevExpress.XtraEditors.LabelControl lbltbBairro;
-        private DevExpress.XtraEditors.TextEdit tbBairro;
+        private DevExpress.XtraEditors.TextEdit teBairroEndereco;
         private DevExpress.XtraEditors.LabelControl lbltbCidade;
-        private tbSelecao tbCidade;
+        private tbSelecao tbCidadeEndereco;
         private DevExpress.XtraEditors.LabelControl lbltbCEP;
-        private DevExpress.XtraEditors.TextEdit tbCEP;
+        private DevExpress.XtraEditors.TextEdit teCepEndereco;
         private DevExpress.XtraEditors.LabelControl lbltbRazaoSocial;
         private DevExpress.XtraEditors.TextEdit tbRazaoSocial;
         private DevExpress.XtraEditors.LabelControl lbltbCpfCnpj;
-        private DevExpress.XtraEditors.TextEdit tbCpfCnpj;
+        private DevExpress.XtraEditors.TextEdit tbCpfCnpjEntrega;
         private DevExpress.XtraEditors.LabelControl lbltbIE;
         private DevExpress.XtraEditors.TextEdit tbIE;
         private DevExpress.XtraEditors.LabelControl lbltbEmail;

@@ -30,24 +30,24 @@ namespace Cadastros
         {
             Objeto = registro;
             bs.DataSource = registro;
-            tbTipoEndereco.DataBindings.Clear();
-            tbTipoEndereco.DataBindings.Add("EditValue", bs, "tipoEndereco", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbLogradouro.DataBindings.Clear();
-            tbLogradouro.DataBindings.Add("EditValue", bs, "logradouro", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbNumero.DataBindings.Clear();
-            tbNumero.DataBindings.Add("EditValue", bs, "numero", true, DataSourceUpdateMode.OnPropertyChanged);
+            cbTipoEndereco.DataBindings.Clear();
+            cbTipoEndereco.DataBindings.Add("EditValue", bs, "tipoEndereco", true, DataSourceUpdateMode.OnPropertyChanged);
+            teLogradouroEndereco.DataBindings.Clear();
+            teLogradouroEndereco.DataBindings.Add("EditValue", bs, "logradouro", true, DataSourceUpdateMode.OnPropertyChanged);
+            teNumeroEndereco.DataBindings.Clear();
+            teNumeroEndereco.DataBindings.Add("EditValue", bs, "numero", true, DataSourceUpdateMode.OnPropertyChanged);
             tbComplemento.DataBindings.Clear();
             tbComplemento.DataBindings.Add("EditValue", bs, "complemento", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbBairro.DataBindings.Clear();
-            tbBairro.DataBindings.Add("EditValue", bs, "bairro", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbCidade.DataBindings.Clear();
-            tbCidade.DataBindings.Add("CodigoSelecao", bs, "idCidade", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbCEP.DataBindings.Clear();
-            tbCEP.DataBindings.Add("EditValue", bs, "cep", true, DataSourceUpdateMode.OnPropertyChanged);
+            teBairroEndereco.DataBindings.Clear();
+            teBairroEndereco.DataBindings.Add("EditValue", bs, "bairro", true, DataSourceUpdateMode.OnPropertyChanged);
+            tbCidadeEndereco.DataBindings.Clear();
+            tbCidadeEndereco.DataBindings.Add("CodigoSelecao", bs, "idCidade", true, DataSourceUpdateMode.OnPropertyChanged);
+            teCepEndereco.DataBindings.Clear();
+            teCepEndereco.DataBindings.Add("EditValue", bs, "cep", true, DataSourceUpdateMode.OnPropertyChanged);
             tbRazaoSocial.DataBindings.Clear();
             tbRazaoSocial.DataBindings.Add("EditValue", bs, "razaoSocial", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbCpfCnpj.DataBindings.Clear();
-            tbCpfCnpj.DataBindings.Add("EditValue", bs, "cpfcnpjEntrega", true, DataSourceUpdateMode.OnPropertyChanged);
+            tbCpfCnpjEntrega.DataBindings.Clear();
+            tbCpfCnpjEntrega.DataBindings.Add("EditValue", bs, "cpfcnpjEntrega", true, DataSourceUpdateMode.OnPropertyChanged);
             tbIE.DataBindings.Clear();
             tbIE.DataBindings.Add("EditValue", bs, "ieEntrega", true, DataSourceUpdateMode.OnPropertyChanged);
             tbEmail.DataBindings.Clear();
@@ -68,6 +68,12 @@ namespace Cadastros
         {
             // Focus leaves the editors first, so the value being typed reaches the record.
             button1.Focus();
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.EnderecoParceiro.AddObject(registro);
             modelo.SaveChanges();

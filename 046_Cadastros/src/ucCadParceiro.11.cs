@@ -75,6 +75,12 @@ namespace Cadastros
             copia.razaoSocial = origem.razaoSocial;
             copia.email = origem.email;
             copia.telefone = origem.telefone;
+            errorProvider1.Clear();
+            if (!copia.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, copia.RegrasVioladas());
+                return;
+            }
             modelo.AddToEnderecoParceiro(copia);
             modelo.SaveChanges();
             carregarEnderecos();

@@ -5,7 +5,7 @@ namespace Cadastros
         private void InitializeComponent()
         {
             this.lbltbNome = new DevExpress.XtraEditors.LabelControl();
-            this.tbNome = new DevExpress.XtraEditors.TextEdit();
+            this.teNome = new DevExpress.XtraEditors.TextEdit();
             this.lbltbCpf = new DevExpress.XtraEditors.LabelControl();
             this.tbCpf = new DevExpress.XtraEditors.TextEdit();
             this.lbldeNascimento = new DevExpress.XtraEditors.LabelControl();
@@ -25,7 +25,7 @@ namespace Cadastros
             // panel1
             // 
             this.panel1.Controls.Add(this.lbltbNome);
-            this.panel1.Controls.Add(this.tbNome);
+            this.panel1.Controls.Add(this.teNome);
             this.panel1.Controls.Add(this.lbltbCpf);
             this.panel1.Controls.Add(this.tbCpf);
             this.panel1.Controls.Add(this.lbldeNascimento);
@@ -43,12 +43,12 @@ namespace Cadastros
             this.lbltbNome.Name = "lbltbNome";
             this.lbltbNome.Text = "Nome";
             // 
-            // tbNome
+            // teNome
             // 
-            this.tbNome.Location = new System.Drawing.Point(140, 12);
-            this.tbNome.Name = "tbNome";
-            this.tbNome.Size = new System.Drawing.Size(400, 21);
-            this.tbNome.TabIndex = 0;
+            this.teNome.Location = new System.Drawing.Point(140, 12);
+            this.teNome.Name = "teNome";
+            this.teNome.Size = new System.Drawing.Size(400, 21);
+            this.teNome.TabIndex = 0;
             // 
             // lbltbCpf
             // 
@@ -133,7 +133,7 @@ namespace Cadastros
         }
 
         private DevExpress.XtraEditors.LabelControl lbltbNome;
-        private DevExpress.XtraEditors.TextEdit tbNome;
+        private DevExpress.XtraEditors.TextEdit teNome;
         private DevExpress.XtraEditors.LabelControl lbltbCpf;
         private DevExpress.XtraEditors.TextEdit tbCpf;
         private DevExpress.XtraEditors.LabelControl lbldeNascimento;

@@ -34,8 +34,8 @@ namespace Cadastros
         {
             Objeto = registro;
             bs.DataSource = registro;
-            tbNome.DataBindings.Clear();
-            tbNome.DataBindings.Add("EditValue", bs, "nomeDependente", true, DataSourceUpdateMode.OnPropertyChanged);
+            teNome.DataBindings.Clear();
+            teNome.DataBindings.Add("EditValue", bs, "nomeDependente", true, DataSourceUpdateMode.OnPropertyChanged);
             tbCpf.DataBindings.Clear();
             tbCpf.DataBindings.Add("EditValue", bs, "cpfDependente", true, DataSourceUpdateMode.OnPropertyChanged);
             deNascimento.DataBindings.Clear();
@@ -60,6 +60,12 @@ namespace Cadastros
             button1.Focus();
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 registro.idParceiro = idParceiroInf;
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.ParceiroDependentes.AddObject(registro);
             modelo.SaveChanges();

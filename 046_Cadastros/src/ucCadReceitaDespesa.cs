@@ -27,10 +27,10 @@ namespace Cadastros
             bs.DataSource = registro;
             tbDescricao.DataBindings.Clear();
             tbDescricao.DataBindings.Add("EditValue", bs, "descricao", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbGrupoReceitaDespesa.DataBindings.Clear();
-            tbGrupoReceitaDespesa.DataBindings.Add("CodigoSelecao", bs, "idGrupoReceitaDespesa", true, DataSourceUpdateMode.OnPropertyChanged);
-            cbReceitaDespesa.DataBindings.Clear();
-            cbReceitaDespesa.DataBindings.Add("EditValue", bs, "idnReceitaDespesa", true, DataSourceUpdateMode.OnPropertyChanged);
+            tbSelecao1.DataBindings.Clear();
+            tbSelecao1.DataBindings.Add("CodigoSelecao", bs, "idGrupoReceitaDespesa", true, DataSourceUpdateMode.OnPropertyChanged);
+            cbTipo.DataBindings.Clear();
+            cbTipo.DataBindings.Add("EditValue", bs, "idnReceitaDespesa", true, DataSourceUpdateMode.OnPropertyChanged);
             ceDreFixa.DataBindings.Clear();
             ceDreFixa.DataBindings.Add("EditValue", bs, "idnDreFixa", true, DataSourceUpdateMode.OnPropertyChanged);
             ceDreVariavel.DataBindings.Clear();
@@ -57,6 +57,12 @@ namespace Cadastros
         {
             // Focus leaves the editors first, so the value being typed reaches the record.
             button1.Focus();
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.ReceitaDespesa.AddObject(registro);
             modelo.SaveChanges();

@@ -5,17 +5,17 @@ namespace Cadastros
         private void InitializeComponent()
         {
             this.lbltbNomeAnimal = new DevExpress.XtraEditors.LabelControl();
-            this.tbNomeAnimal = new DevExpress.XtraEditors.TextEdit();
+            this.tbNome = new DevExpress.XtraEditors.TextEdit();
             this.lbltbEspecie = new DevExpress.XtraEditors.LabelControl();
             this.tbEspecie = new Cadastros.tbSelecao();
             this.lbltbRaca = new DevExpress.XtraEditors.LabelControl();
             this.tbRaca = new Cadastros.tbSelecao();
             this.lbltbSexo = new DevExpress.XtraEditors.LabelControl();
-            this.tbSexo = new DevExpress.XtraEditors.TextEdit();
+            this.cbSexo = new DevExpress.XtraEditors.TextEdit();
             this.lbltbCorPelagem = new DevExpress.XtraEditors.LabelControl();
             this.tbCorPelagem = new DevExpress.XtraEditors.TextEdit();
             this.lbldeNascimento = new DevExpress.XtraEditors.LabelControl();
-            this.deNascimento = new DevExpress.XtraEditors.DateEdit();
+            this.dtNascimento = new DevExpress.XtraEditors.DateEdit();
             this.lbltbPedigree = new DevExpress.XtraEditors.LabelControl();
             this.tbPedigree = new DevExpress.XtraEditors.TextEdit();
             this.lblceCastrado = new DevExpress.XtraEditors.LabelControl();
@@ -33,17 +33,17 @@ namespace Cadastros
             // panel1
             // 
             this.panel1.Controls.Add(this.lbltbNomeAnimal);
-            this.panel1.Controls.Add(this.tbNomeAnimal);
+            this.panel1.Controls.Add(this.tbNome);
             this.panel1.Controls.Add(this.lbltbEspecie);
             this.panel1.Controls.Add(this.tbEspecie);
             this.panel1.Controls.Add(this.lbltbRaca);
             this.panel1.Controls.Add(this.tbRaca);
             this.panel1.Controls.Add(this.lbltbSexo);
-            this.panel1.Controls.Add(this.tbSexo);
+            this.panel1.Controls.Add(this.cbSexo);
             this.panel1.Controls.Add(this.lbltbCorPelagem);
             this.panel1.Controls.Add(this.tbCorPelagem);
             this.panel1.Controls.Add(this.lbldeNascimento);
-            this.panel1.Controls.Add(this.deNascimento);
+            this.panel1.Controls.Add(this.dtNascimento);
             this.panel1.Controls.Add(this.lbltbPedigree);
             this.panel1.Controls.Add(this.tbPedigree);
             this.panel1.Controls.Add(this.lblceCastrado);
@@ -59,12 +59,12 @@ namespace Cadastros
             this.lbltbNomeAnimal.Name = "lbltbNomeAnimal";
             this.lbltbNomeAnimal.Text = "Nome";
             // 
-            // tbNomeAnimal
+            // tbNome
             // 
-            this.tbNomeAnimal.Location = new System.Drawing.Point(140, 12);
-            this.tbNomeAnimal.Name = "tbNomeAnimal";
-            this.tbNomeAnimal.Size = new System.Drawing.Size(400, 21);
-            this.tbNomeAnimal.TabIndex = 0;
+            this.tbNome.Location = new System.Drawing.Point(140, 12);
+            this.tbNome.Name = "tbNome";
+            this.tbNome.Size = new System.Drawing.Size(400, 21);
+            this.tbNome.TabIndex = 0;
             // 
             // lbltbEspecie
             // 
@@ -102,12 +102,12 @@ namespace Cadastros
             this.lbltbSexo.Name = "lbltbSexo";
             this.lbltbSexo.Text = "Sexo";
             // 
-            // tbSexo
+            // cbSexo
             // 
-            this.tbSexo.Location = new System.Drawing.Point(140, 93);
-            this.tbSexo.Name = "tbSexo";
-            this.tbSexo.Size = new System.Drawing.Size(400, 21);
-            this.tbSexo.TabIndex = 3;
+            this.cbSexo.Location = new System.Drawing.Point(140, 93);
+            this.cbSexo.Name = "cbSexo";
+            this.cbSexo.Size = new System.Drawing.Size(400, 21);
+            this.cbSexo.TabIndex = 3;
             // 
             // lbltbCorPelagem
             // 
@@ -128,12 +128,12 @@ namespace Cadastros
             this.lbldeNascimento.Name = "lbldeNascimento";
             this.lbldeNascimento.Text = "Nascimento";
             // 
-            // deNascimento
+            // dtNascimento
             // 
-            this.deNascimento.Location = new System.Drawing.Point(140, 147);
-            this.deNascimento.Name = "deNascimento";
-            this.deNascimento.Size = new System.Drawing.Size(130, 21);
-            this.deNascimento.TabIndex = 5;
+            this.dtNascimento.Location = new System.Drawing.Point(140, 147);
+            this.dtNascimento.Name = "dtNascimento";
+            this.dtNascimento.Size = new System.Drawing.Size(130, 21);
+            this.dtNascimento.TabIndex = 5;
             // 
             // lbltbPedigree
             // 
@@ -207,17 +207,17 @@ namespace Cadastros
         }
 
         private DevExpress.XtraEditors.LabelControl lbltbNomeAnimal;
-        private DevExpress.XtraEditors.TextEdit tbNomeAnimal;
+        private DevExpress.XtraEditors.TextEdit tbNome;
         private DevExpress.XtraEditors.LabelControl lbltbEspecie;
         private tbSelecao tbEspecie;
         private DevExpress.XtraEditors.LabelControl lbltbRaca;
         private tbSelecao tbRaca;
         private DevExpress.XtraEditors.LabelControl lbltbSexo;
-        private DevExpress.XtraEditors.TextEdit tbSexo;
+        private DevExpress.XtraEditors.TextEdit cbSexo;
         private DevExpress.XtraEditors.LabelControl lbltbCorPelagem;
         private DevExpress.XtraEditors.TextEdit tbCorPelagem;
         private DevExpress.XtraEditors.LabelControl lbldeNascimento;
-        private DevExpress.XtraEditors.DateEdit deNascimento;
+        private DevExpress.XtraEditors.DateEdit dtNascimento;
         private DevExpress.XtraEditors.LabelControl lbltbPedigree;
         private DevExpress.XtraEditors.TextEdit tbPedigree;
         private DevExpress.XtraEditors.LabelControl lblceCastrado;

@@ -27,18 +27,18 @@ namespace Cadastros
         {
             Objeto = registro;
             bs.DataSource = registro;
-            tbNomeAnimal.DataBindings.Clear();
-            tbNomeAnimal.DataBindings.Add("EditValue", bs, "nomeAnimal", true, DataSourceUpdateMode.OnPropertyChanged);
+            tbNome.DataBindings.Clear();
+            tbNome.DataBindings.Add("EditValue", bs, "nomeAnimal", true, DataSourceUpdateMode.OnPropertyChanged);
             tbEspecie.DataBindings.Clear();
             tbEspecie.DataBindings.Add("CodigoSelecao", bs, "idEspecie", true, DataSourceUpdateMode.OnPropertyChanged);
             tbRaca.DataBindings.Clear();
             tbRaca.DataBindings.Add("CodigoSelecao", bs, "idRaca", true, DataSourceUpdateMode.OnPropertyChanged);
-            tbSexo.DataBindings.Clear();
-            tbSexo.DataBindings.Add("EditValue", bs, "sexo", true, DataSourceUpdateMode.OnPropertyChanged);
+            cbSexo.DataBindings.Clear();
+            cbSexo.DataBindings.Add("EditValue", bs, "sexo", true, DataSourceUpdateMode.OnPropertyChanged);
             tbCorPelagem.DataBindings.Clear();
             tbCorPelagem.DataBindings.Add("EditValue", bs, "corPelagem", true, DataSourceUpdateMode.OnPropertyChanged);
-            deNascimento.DataBindings.Clear();
-            deNascimento.DataBindings.Add("EditValue", bs, "dataNascimento", true, DataSourceUpdateMode.OnPropertyChanged);
+            dtNascimento.DataBindings.Clear();
+            dtNascimento.DataBindings.Add("EditValue", bs, "dataNascimento", true, DataSourceUpdateMode.OnPropertyChanged);
             tbPedigree.DataBindings.Clear();
             tbPedigree.DataBindings.Add("EditValue", bs, "numeroPedigree", true, DataSourceUpdateMode.OnPropertyChanged);
             ceCastrado.DataBindings.Clear();
@@ -59,6 +59,12 @@ namespace Cadastros
         {
             // Focus leaves the editors first, so the value being typed reaches the record.
             button1.Focus();
+            errorProvider1.Clear();
+            if (!registro.ehValido())
+            {
+                Funcoes.VerificaErrosUC(this, errorProvider1, registro.RegrasVioladas());
+                return;
+            }
             if (registro.EntityState == System.Data.Entity.EntityState.Detached)
                 modelo.Animal.AddObject(registro);
             modelo.SaveChanges();

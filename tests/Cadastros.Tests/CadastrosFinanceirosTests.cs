@@ -12,7 +12,8 @@ namespace Cadastros.Tests
 {
     /// <summary>
     /// Finance ([S5]): a contract saved through ucCadContrato, which opens its invoice generation; a payment condition and
-    /// a bank account included from their lookups; the online boletos of PagHiper and Sicoob.
+    /// a bank account included from their lookups; an empty card product refused by its rules; the online boletos of
+    /// PagHiper and Sicoob.
     /// </summary>
     [Collection("Banco de dados")]
     public class CadastrosFinanceirosTests
@@ -160,6 +161,7 @@ namespace Cadastros.Tests
                     Campo<TextEdit>(cadastro, "tbDescricao").EditValue = "30/60 DIAS";
                     Campo<SpinEdit>(cadastro, "seQtdParcelas").EditValue = 2m;
                     Campo<SpinEdit>(cadastro, "seIntervaloDiasFixo").EditValue = 30m;
+                    Campo<ComboBoxEdit>(cadastro, "cbTipoIntervalo").EditValue = "D";
                     cadastro.button1.PerformClick();
                 }, () => consulta.incluirRegistro());
 
@@ -172,6 +174,28 @@ namespace Cadastros.Tests
                     Assert.Equal(30, condicao.intervaloDiasFixo);
                 }
                 Assert.Contains(consulta.tbl.Rows.Cast<System.Data.DataRow>(), r => (string)r["descricao"] == "30/60 DIAS");
+            }
+        }
+
+        /// <summary>
+        /// A card product saved empty on its registration screen (the finance panel's "Cadastrar Produto/Serviço"): its
+        /// record's rules mark the description, the branch and the administrator, and nothing is saved.
+        /// </summary>
+        [Fact]
+        public void ProdutoDeCartaoVazioMostraAsRegrasENaoEGravado()
+        {
+            using (new BancoTeste())
+            {
+                var cadastro = AbrirTela<ucCadCartaoProdutoAdministradora>("ucCadCartaoProdutoAdministradora");
+                using (cadastro.ParentForm)
+                {
+                    Assert.Empty(Telas.RespondeMensagens(() => cadastro.button1.PerformClick()));
+                    var erros = Campo<ErrorProvider>(cadastro, "errorProvider1");
+                    Assert.Equal(new[] { "Informe a descrição da Administradora", "Informe a filial", "Informe Administradora" },
+                        new[] { "tbDescricao", "tbFilial", "tbAdministradora" }.Select(n => erros.GetError(Campo<Control>(cadastro, n))));
+                }
+                using (var db = new ZalroLixEntities())
+                    Assert.Empty(db.CartaoProdutos);
             }
         }
 
