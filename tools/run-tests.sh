@@ -15,8 +15,12 @@ if ! dotnet build Enterprise.sln -c Release -m:4 -nologo -clp:ErrorsOnly; then
     exit 1
 fi
 pacotes=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
-console="$pacotes/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 resultados=$(mktemp -d)
+# The tests write beside the running program (Application.StartupPath: webservice*.xml, Relatorios), that is the
+# runner's folder: each run has a copy of its own, so that the runners of other runs on the machine neither overwrite
+# nor delete them (two DravaNor.Tests runners side by side in the package's folder failed 6 of its 8 tests each).
+cp -r "$pacotes/xunit.runner.console/2.9.3/tools/net48" "$resultados/runner"
+console="$resultados/runner/xunit.console.exe"
 xvfb=""
 command -v xvfb-run > /dev/null && xvfb="xvfb-run -a -s -screen\ 0\ 1280x1024x24"
 falhou=0

@@ -13,6 +13,13 @@ namespace BancoDados.Tests
     {
         public string Pasta { get; } = Path.Combine(Path.GetTempPath(), "zalrolix-" + Guid.NewGuid().ToString("N"));
 
+        // The login as the test found it (operator, branch, register, session), put back by Dispose even when an
+        // assertion failed, so that a failed test leaves no login to the next one.
+        private readonly Operador operador = ConfiguracaoOperador.OperadorLogado;
+        private readonly emitente emitente = ConfiguracaoOperador.EmitenteLogado;
+        private readonly Caixa caixa = ConfiguracaoOperador.CaixaLogado;
+        private readonly ConfiguracoesSessao sessao = ConfiguracaoOperador.SessaoAtiva;
+
         public BancoTeste(bool criarArquivo = true)
         {
             Directory.CreateDirectory(Pasta);
@@ -44,6 +51,15 @@ namespace BancoDados.Tests
 
         public void Dispose()
         {
+            if (ConfiguracaoOperador.CaixaLogado != caixa)
+                ConfiguracaoOperador.CaixaLogado = caixa;
+            if (ConfiguracaoOperador.SessaoAtiva != sessao)
+                ConfiguracaoOperador.SessaoAtiva = sessao;
+            ConfiguracaoOperador.EmitenteLogado = emitente;
+            if (ConfiguracaoOperador.OperadorLogado != operador)
+                ConfiguracaoOperador.OperadorLogado = operador;
+            // the settings read from this database
+            ConfiguracoesNovo.InvalidarCache();
             SQLiteConnection.ClearAllPools();
             try { Directory.Delete(Pasta, true); } catch (IOException) { }
         }

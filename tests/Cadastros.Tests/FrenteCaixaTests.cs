@@ -234,8 +234,9 @@ namespace Cadastros.Tests
                             Campo<Control>(formas, "btnConfirmar").Clica();
                             return;
                         }
+                        // each prompt answered once: the dialog empties its entry for a prompt and reads it after its wait
                         var sitef = Application.OpenForms.OfType<FSiTef>().FirstOrDefault();
-                        if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled)
+                        if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled && Campo<TextBox>(sitef, "txtEntrada").Text == "")
                         {
                             string pedido = Campo<Label>(sitef, "lblMensagem").Text;
                             Campo<TextBox>(sitef, "txtEntrada").Text = pedido.StartsWith("Numero do cartao") ? numeroCartao : DateTime.Today.AddYears(2).ToString("MMyy");
@@ -560,7 +561,7 @@ namespace Cadastros.Tests
                     operador.Tick += (s, e) =>
                     {
                         var sitef = Application.OpenForms.OfType<FSiTef>().FirstOrDefault();
-                        if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled)
+                        if (sitef != null && Campo<TextBox>(sitef, "txtEntrada").Enabled && Campo<TextBox>(sitef, "txtEntrada").Text == "")
                         {
                             menus.Add(Campo<Label>(sitef, "lblMensagem").Text);
                             Campo<TextBox>(sitef, "txtEntrada").Text = "1";
