@@ -442,14 +442,7 @@ namespace Cadastros
                     return;
                 }
 
-                ContaParametro contaParametro = contaSelecionada.ContaParametro.FirstOrDefault(c => c.parametro == "0");
-                // -1 only survives when no parameter "0" exists. If the parameter exists,
-                // int.TryParse overwrites the value, leaving 0 for non-numeric text.
-                int ocorrenciaBoleto = -1;
-                if (contaParametro != null)
-                    int.TryParse(contaParametro.valor, out ocorrenciaBoleto);
-                // Envio ao banco via WS ACBr API.
-                ResultadoComunicacaoBoleto resultadoComunicacao = _wsService.ComunicacaoBoletoWSAPIACBr(modelo, boletos, contaSelecionada, ocorrenciaBoleto, 0, false);
+                ResultadoComunicacaoBoleto resultadoComunicacao = RegistrarBoletosWS(modelo, boletos, contaSelecionada);
                 var boletosAutorizados = resultadoComunicacao.BoletosAutorizados;
                 // Printing receives the layout flag (layoutBoleto == 7) and the layout number. A
                 // null layoutBoleto is passed as 0.
@@ -476,6 +469,22 @@ namespace Cadastros
             }
         }
 
+
+        /// <summary>
+        /// Registro no banco (operação 0) via WS ACBr API, com a ocorrência do parâmetro "0" da conta; usado também pelo
+        /// botão Registrar da Consulta de Boletos.
+        /// </summary>
+        public ResultadoComunicacaoBoleto RegistrarBoletosWS(ZalroLixEntities modelo, List<Boleto> boletos, Conta contaSelecionada)
+        {
+            ContaParametro contaParametro = contaSelecionada.ContaParametro.FirstOrDefault(c => c.parametro == "0");
+            // -1 only survives when no parameter "0" exists. If the parameter exists,
+            // int.TryParse overwrites the value, leaving 0 for non-numeric text.
+            int ocorrenciaBoleto = -1;
+            if (contaParametro != null)
+                int.TryParse(contaParametro.valor, out ocorrenciaBoleto);
+            // Envio ao banco via WS ACBr API.
+            return _wsService.ComunicacaoBoletoWSAPIACBr(modelo, boletos, contaSelecionada, ocorrenciaBoleto, 0, false);
+        }
 
         /// <summary>
         /// Mensagem de aviso da geração de boletos em lote quando a conta está

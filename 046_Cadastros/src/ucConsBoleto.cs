@@ -1,14 +1,19 @@
 // Written from its caller (the finance panel FCadastrosFinanceiros, "Consultar Boletos"), which names it and finds it
-// nowhere: the lookup of the boletos issued, with their account, payer, amounts and status.
-using System.ComponentModel;
+// nowhere: the lookup of the boletos issued, with their account, payer, amounts and status; its "Registrar" is the button
+// the generation names for the boletos of an account that registers by hand.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BancoDados;
 using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 
 namespace Cadastros
 {
-    public class ucConsBoleto : uConsulta
+    public partial class ucConsBoleto : uConsulta
     {
-        private IContainer components = null;
-
         public ucConsBoleto()
         {
             InitializeComponent();
@@ -42,18 +47,23 @@ namespace Cadastros
             carregaDados();
         }
 
-        protected override void Dispose(bool disposing)
+        /// <summary>
+        /// Registra no banco os boletos selecionados ainda não registrados (conta de registro manual), pela mesma chamada da
+        /// geração, e exibe as rejeições.
+        /// </summary>
+        private void bbiRegistrar_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (disposing)
+            List<int> ids = dgvConsulta.GetSelectedRows().Select(r => Convert.ToInt32(dgvConsulta.GetRowCellValue(r, "id"))).ToList();
+            using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
-                components?.Dispose();
+                List<Boleto> boletos = modelo.Boleto.Where(b => ids.Contains(b.id)).ToList().Where(b => !new BoletoSituacaoService().JaRegistradoNoBanco(b)).ToList();
+                if (boletos.Count == 0)
+                    return;
+                ResultadoComunicacaoBoleto resultado = new BoletoGeracaoService().RegistrarBoletosWS(modelo, boletos, boletos[0].Conta);
+                if (resultado != null && resultado.PossuiRejeicoes)
+                    XtraMessageBox.Show(resultado.MensagemResumoRejeicoes(), "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            components = new Container();
+            carregaDados();
         }
     }
 }
