@@ -29,8 +29,8 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     saida="$resultados/$nome.out"
     # Mono sometimes hangs a runner after its last test (the timer thread aborted while the test domain unloads, seen with
     # clNFSe.Tests, clGNRE.Tests and clEnvioEmail.Tests): 2 minutes after it printed "Finished" it is stopped; any runner
-    # is stopped after 20 minutes (Cadastros.Tests alone runs about 11), so that hangs still leave CI its
-    # time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), before the
+    # is stopped after 35 minutes (Cadastros.Tests alone runs about 11 on a quiet machine, 19 on 2 cores shared with two
+    # other runners, where 20 minutes stopped it), so that hangs still leave CI its time. It can also crash while the test domain unloads ("double fault", seen with clDominio.Tests), before the
     # results are written. A runner that wrote no results but finished its assembly is counted from its per-test lines
     # (-verbose); one that did not finish it runs again, up to 3 times in all (Cadastros.Tests crashed in 3 of 4 full runs
     # here, twice in libgdiplus). One whose tests failed on its first run runs once more: CI's last run failed all
@@ -39,7 +39,7 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
     # native crash Mono's crash reporter can hang (seen with Cadastros.Tests, in libgdiplus): 2 minutes after
     # "Native Crash Reporting" the runner is stopped too.
     for tentativa in 1 2 3; do
-        eval timeout -k 10 1200 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"
+        eval timeout -k 10 2100 $xvfb mono "\"$console\"" "\"$dll\"" -noshadow -nologo -verbose -xml "\"$resultados/$nome.xml\"" "> \"$saida\" 2>&1 &"
         runner=$!
         fim=""
         while kill -0 $runner 2> /dev/null; do
@@ -59,7 +59,7 @@ for dll in tests/*/bin/Release/net48/*.Tests.dll; do
         # outlived xvfb-run (seen: a Cadastros.Tests runner still alive 57 minutes after it was stopped)
         kill -KILL -- -$runner 2> /dev/null
         grep -v '\[STARTING\]$\|\[FINISHED\] Time: ' "$saida"
-        [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 20 minutes"
+        [ $rc -eq 124 ] || [ $rc -eq 137 ] && echo "$nome: the runner was stopped after 35 minutes"
         if [ -s "$resultados/$nome.xml" ]; then
             [ $tentativa -gt 1 ] || ! grep -q 'result="Fail"' "$resultados/$nome.xml" && break
             echo "$nome: a test failed (above); the assembly runs once more, and that run decides"

@@ -85,7 +85,12 @@ namespace Cadastros.Tests
                             Telas.Controle<DevExpress.XtraEditors.MemoEdit>(dados, "meMotivo").Text = "SERVICO NAO PRESTADO";
                             Telas.Controle<DevExpress.XtraEditors.SimpleButton>(dados, "btnConfirmar").PerformClick();
                         }
-                    }, () => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "button2").PerformClick(), () => true);
+                    }, () => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "button2").PerformClick(), () =>
+                    {
+                        // the follow-up window closes once the note leaves the cancelling action, before its 101 is saved
+                        using (var db = new ZalroLixEntities())
+                            return db.notafiscal.Single(n => n.id == primeira.id).nfeCstat == 101;
+                    });
                     using (var db = new ZalroLixEntities())
                     {
                         var cancelada = db.notafiscal.Single(n => n.id == primeira.id);
