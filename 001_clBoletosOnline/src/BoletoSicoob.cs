@@ -59,9 +59,9 @@ namespace clBoletosOnline
 
             if (certificadoPfx != null && certificadoPfx.Length > 0)
             {
-                // The PFX is loaded with a user key set that is persisted and exportable. A null
+                // The PFX is loaded with a user key set that is exportable. A null
                 // password is passed as an empty one.
-                _certificado = new X509Certificate2(certificadoPfx, senhaCertificado ?? "", X509KeyStorageFlags.UserKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+                _certificado = new X509Certificate2(certificadoPfx, senhaCertificado ?? "", X509KeyStorageFlags.UserKeySet | X509KeyStorageFlags.Exportable);
             }
 
             if (!string.IsNullOrWhiteSpace(tokenCache))
@@ -976,7 +976,7 @@ namespace clBoletosOnline
             // Detecta o separador pelo header
             char separador = (linhas[0].Contains(';')) ? ';' : ',';
 
-            var header = linhas[0].Split(separador);
+            var header = DividirLinhaCsv(linhas[0], separador);
             int idxNossoNumero = BuscarIndiceColuna(header, "nossonumero", "nosso_numero");
             int idxSeuNumero = BuscarIndiceColuna(header, "seunumero", "seu_numero");
             int idxIdTituloEmpresa = BuscarIndiceColuna(header, "identificacaoboletoempresa", "identificacao_boleto_empresa");
@@ -998,7 +998,7 @@ namespace clBoletosOnline
 
             for (int i = 1; i < linhas.Length; i++)
             {
-                var campos = linhas[i].Split(separador);
+                var campos = DividirLinhaCsv(linhas[i], separador);
 
                 // Filtra apenas liquidações
                 if (idxTipoMovimento >= 0 && idxTipoMovimento < campos.Length)
@@ -1147,6 +1147,30 @@ namespace clBoletosOnline
                 }
             }
             return -1;
+        }
+
+        private static string[] DividirLinhaCsv(string linha, char separador)
+        {
+            var campos = new List<string>();
+            var atual = new StringBuilder();
+            bool entreAspas = false;
+            for (int i = 0; i < linha.Length; i++)
+            {
+                char c = linha[i];
+                if (c == '"')
+                {
+                    if (entreAspas && i + 1 < linha.Length && linha[i + 1] == '"') { atual.Append('"'); i++; }
+                    else entreAspas = !entreAspas;
+                }
+                else if (c == separador && !entreAspas)
+                {
+                    campos.Add(atual.ToString());
+                    atual.Clear();
+                }
+                else atual.Append(c);
+            }
+            campos.Add(atual.ToString());
+            return campos.ToArray();
         }
 
         // ============================================================
