@@ -711,10 +711,17 @@ namespace clBoletosOnline
             return resultado;
         }
 
-        public Task<List<RetornoLiquidado>> ConsultarLiquidados(DateTime dataInicial, DateTime dataFinal)
+        public async Task<List<RetornoLiquidado>> ConsultarLiquidados(DateTime dataInicial, DateTime dataFinal)
         {
-            // Sicredi oferece endpoint por dia (liquidados/dia). Consultamos o dia inicial caso range seja passado.
-            return ConsultarLiquidados(dataInicial);
+            // Sicredi oferece endpoint por dia (liquidados/dia). Consultamos cada dia do intervalo.
+            var resultado = new List<RetornoLiquidado>();
+            DateTime dia = dataInicial.Date;
+            do
+            {
+                resultado.AddRange(await ConsultarLiquidados(dia));
+                dia = dia.AddDays(1);
+            } while (dia <= dataFinal.Date);
+            return resultado;
         }
 
         /// <summary>
