@@ -48,9 +48,9 @@ namespace clCTe3
                 {
                     return null;
                 }
-                // FileMode.Open with the default share mode opens the file for read and write. If
-                // another process holds the file, the open fails and the method returns null.
-                using (System.IO.FileStream arquivo = new System.IO.FileStream(arquivoXML, FileMode.Open))
+                // FileMode.Open with FileAccess.Read and FileShare.Read opens the file for reading
+                // only. If another process holds the file for writing, the open fails and the method returns null.
+                using (System.IO.FileStream arquivo = new System.IO.FileStream(arquivoXML, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(cteProc));
                     object obj = serializer.Deserialize(arquivo);
