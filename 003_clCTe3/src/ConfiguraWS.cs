@@ -71,9 +71,9 @@ namespace clCTe3
 
             try
             {
-                // The proxy is used only when proxyUtilizar is exactly "S". A missing key or a
-                // non-numeric proxyPorta throws, and the exception is swallowed, leaving every
-                // client without a proxy.
+                // The proxy is used only when proxyUtilizar is exactly "S". A missing proxyUtilizar
+                // leaves every client without a proxy; when it is "S", a missing key or a
+                // non-numeric proxyPorta throws to the caller.
                 String proxyUtilizar = ConfigurationManager.AppSettings["proxyUtilizar"].ToString();
                 if (proxyUtilizar == "S")
                 {
@@ -87,8 +87,11 @@ namespace clCTe3
                     _wscteConsulta.Proxy = _wscteInutilizacao.Proxy = _wscteRecepcao.Proxy = _wscteRecepcaoOS.Proxy = _wscteRecepcaoOSMS.Proxy = _wscteRecepcaoOSMT.Proxy = _wscteRecepcaoEvento.Proxy = _wscteRetRecepcao.Proxy = _wscteStatusServico.Proxy = proxy;
                 }
             }
-            catch
-            { }
+            catch (Exception e)
+            {
+                if (ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
 
             // These must be set before configuraWebServices, which reads them.
             vUF = _vUF;

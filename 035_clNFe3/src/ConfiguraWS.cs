@@ -461,19 +461,19 @@ namespace clNFe3
             
 
             #region "Proxy"
-            // Any missing key, a non-numeric port or another failure is swallowed here. The
-            // clients are then left without an explicit proxy and the constructor still finishes.
+            // With the proxy on ("S"), a missing key, a non-numeric port or another failure is
+            // passed to the caller; otherwise the clients are left without an explicit proxy.
             try
             {
-                // A missing "proxyUtilizar" key makes ToString throw, which the empty catch
+                // A missing "proxyUtilizar" key makes ToString throw, which the catch
                 // absorbs, so the proxy is treated as off.
                 string proxyUtilizar = System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"].ToString();
                 // Only the exact uppercase "S" turns the proxy on. "s" or "Sim" leave it off.
                 if (proxyUtilizar == "S")
                 {
                     string proxyEndereco = System.Configuration.ConfigurationManager.AppSettings["proxyEndereco"].ToString();
-                    // The port must parse as an int. Otherwise the whole proxy block is skipped
-                    // through the catch.
+                    // The port must parse as an int. Otherwise the catch passes the error to the
+                    // caller.
                     int proxyPorta = int.Parse(System.Configuration.ConfigurationManager.AppSettings["proxyPorta"].ToString());
                     string proxyLogin = System.Configuration.ConfigurationManager.AppSettings["proxyLogin"].ToString();
                     string proxySenha = System.Configuration.ConfigurationManager.AppSettings["proxySenha"].ToString();
@@ -499,7 +499,11 @@ namespace clNFe3
                     = _wsNFeRetAutorizacaoSVCAN.Proxy = _wsNFeRetAutorizacaoSVRS.Proxy = proxy;
                 }
             }
-            catch { }
+            catch (Exception e)
+            {
+                if (System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
             #endregion
 
 
@@ -538,8 +542,7 @@ namespace clNFe3
            
 
             #region "Proxy"
-            // Same proxy handling as the full constructor. Any failure is swallowed and leaves the
-            // clients without a proxy.
+            // Same proxy handling as the full constructor.
             try
             {
                 string proxyUtilizar = System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"].ToString();
@@ -558,7 +561,11 @@ namespace clNFe3
                     = _wsNFeStatusServicoPE.Proxy = _wsNFeStatusServicoPR.Proxy = _wsNFeStatusServicoRS.Proxy = _wsNFeStatusServicoSP.Proxy = _wsNFeStatusServicoSVAN.Proxy = _wsNFeStatusServicoSVCAN.Proxy = _wsNFeStatusServicoSVRS.Proxy = proxy;
                 }
             }
-            catch { }
+            catch (Exception e)
+            {
+                if (System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
             #endregion
 
             vUF = _vUF;
@@ -597,7 +604,7 @@ namespace clNFe3
         public void ConfiguracaoWSConsultaCadastro(int _vUF, int _vAmbiente)
         {
             #region "Proxy"
-            // Failures in reading or parsing the proxy settings are silently ignored, as in the
+            // Failures in reading or parsing the proxy settings are handled as in the
             // constructors.
             try
             {
@@ -620,7 +627,11 @@ namespace clNFe3
                     = _wsConsultaCadastroRS2.Proxy = _wsConsultaCadastroSP2.Proxy = _wsConsultaCadastroSVRS2.Proxy = proxy;
                 }
             }
-            catch { }
+            catch (Exception e)
+            {
+                if (System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
             #endregion
 
             // Overwrites the values given to the constructor. Later routing on this instance uses

@@ -460,7 +460,11 @@ namespace clNFe3
                         _wsNFCeStatusServicoAM.Proxy = _wsNFCeStatusServicoGO.Proxy = _wsNFCeStatusServicoMS.Proxy = _wsNFCeStatusServicoMT.Proxy = _wsNFCeStatusServicoPR.Proxy = _wsNFCeStatusServicoRS.Proxy = _wsNFCeStatusServicoSVRS.Proxy = _proxy;
                 }
             }
-            catch { }
+            catch (Exception e)
+            {
+                if (ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
 
 
             // These values must be assigned before configuraWebServices runs, because that method

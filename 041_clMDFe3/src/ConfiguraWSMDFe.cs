@@ -95,8 +95,8 @@ namespace clMDFe3
             _wsMDFeRecepcaoEvento = new wsMDFeRecepcaoEvento.MDFeRecepcaoEvento();
             _wsMDFeRecepcaoEvento.ClientCertificates.Add(_certificado);
 
-            // Any failure here, including a missing proxyUtilizar key, an unparsable port or a
-            // missing credential key, is swallowed and the clients go out with no explicit proxy.
+            // A missing proxyUtilizar key leaves the clients with no explicit proxy; with the proxy
+            // on, an unparsable port or a missing credential key is passed to the caller.
             try
             {
                 string proxyUtilizar = System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"].ToString();
@@ -121,9 +121,10 @@ namespace clMDFe3
                     _wsMDFeStatusServico.Proxy = proxy;
                 }
             }
-            catch
+            catch (Exception e)
             {
-                //Faz Nada
+                if (System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
             }
 
             // These must be set before configuraWebServices, which reads them to pick the

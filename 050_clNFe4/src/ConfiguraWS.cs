@@ -461,8 +461,8 @@ namespace clNFe4
             #endregion Aponta para ao WS
 
             #region Proxy
-            // Any failure while reading the proxy settings, such as a missing key (null ToString)
-            // or a non-numeric port, is swallowed and the clients are left without a proxy.
+            // A failure while reading the proxy settings, such as a missing key (null ToString)
+            // or a non-numeric port, is passed to the caller when the proxy is on ("S").
             try
             {
                 string utilizaProxy = System.Configuration.ConfigurationManager.AppSettings["proxyUtilizar"].ToString();
@@ -519,8 +519,11 @@ namespace clNFe4
                     _wsNFeStatusServicoSVCAN.Proxy = proxy;
                 }
             }
-            catch
-            { }
+            catch (Exception e)
+            {
+                if (ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
             #endregion Proxy
 
             vUF = _vUF;

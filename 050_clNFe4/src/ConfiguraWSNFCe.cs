@@ -188,9 +188,9 @@ namespace clNFe4
             //Proxy
             try
             {
-                // Any failure in this block is swallowed, including a missing key
-                // (null.ToString()), a non-numeric proxyPorta or a bad address. The proxies then
-                // run without a proxy and no error is raised.
+                // With the proxy on ("S"), a failure in this block, such as a missing key
+                // (null.ToString()), a non-numeric proxyPorta or a bad address, is passed to the
+                // caller.
                 string proxyUtilizar = ConfigurationManager.AppSettings["proxyUtilizar"].ToString();
                 // Only the exact value "S" enables the proxy. Lowercase or other values leave it
                 // off.
@@ -225,7 +225,11 @@ namespace clNFe4
                     _wsNFeStatusServicoMS.Proxy = myProxy;
                 }
             }
-            catch { }
+            catch (Exception e)
+            {
+                if (ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
 
             // These must be set before configuraWebServices, because it reads vUF, vAmbiente and
             // tpEmis to choose the addresses.

@@ -119,7 +119,11 @@ namespace clCTe4
                     _wscteStatusServico.Proxy = myProxy;    
                 }
             }
-            catch { }
+            catch (Exception e)
+            {
+                if (ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new Exception("Erro na configuração do proxy, detalhes: " + e.Message);
+            }
 
             vUF = _vUF;
             vAmbiente = _vAmbiente;
