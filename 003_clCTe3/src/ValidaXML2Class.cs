@@ -200,8 +200,8 @@ namespace clCTe3
         }
 
         /// <summary>
-        /// Only the existence check uses the base-directory path; the schema itself is loaded from
-        /// cRotaArqSchema relative to the current directory. The stream is not rewound, so it must
+        /// The existence check and the schema load both use the base-directory path. The stream
+        /// is not rewound, so it must
         /// already sit where the XML begins.
         /// </summary>
         public void ValidarXML(System.IO.MemoryStream documento, string cRotaArqSchema)
@@ -216,7 +216,7 @@ namespace clCTe3
             {
                 System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
 
-                settings.Schemas.Add("http://www.portalfiscal.inf.br/cte", cRotaArqSchema);
+                settings.Schemas.Add("http://www.portalfiscal.inf.br/cte", System.AppDomain.CurrentDomain.BaseDirectory + "\\" + cRotaArqSchema);
                 settings.ValidationType = System.Xml.ValidationType.Schema;
 
                 // Validation happens while XmlDocument loads. With no handler set on the settings,
