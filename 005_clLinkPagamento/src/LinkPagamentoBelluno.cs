@@ -110,34 +110,36 @@ namespace clLinkPagamento
                 });
 
                 // 3. Envio da requisição
-                var client = new HttpClient();
-                // The token is sent as a Bearer credential on every call.
-                client.DefaultRequestHeaders.Authorization =
-                    new AuthenticationHeaderValue("Bearer", dados.token);
-
-                var content = new StringContent(jsonEnvio, Encoding.UTF8, "application/json");
-                var response = await client.PostAsync(baseUrl, content);
-                // The body is read before the status check so that JsonEnviado and JsonRetorno are
-                // returned even on failure.
-                var jsonRetorno = await response.Content.ReadAsStringAsync();
-
-                // Stays null on a non-success status; callers must check Response before using
-                // Resultado.
-                LinkPagamentoResultado resultado = null;
-
-                if (response.IsSuccessStatusCode)
+                using (var client = new HttpClient())
                 {
-                    var bellunoResponse = JsonConvert.DeserializeObject<BellunoLinkPagamentoResultado>(jsonRetorno);
-                    resultado = MontarResultado(bellunoResponse, jsonRetorno);
+                    // The token is sent as a Bearer credential on every call.
+                    client.DefaultRequestHeaders.Authorization =
+                        new AuthenticationHeaderValue("Bearer", dados.token);
+
+                    var content = new StringContent(jsonEnvio, Encoding.UTF8, "application/json");
+                    var response = await client.PostAsync(baseUrl, content);
+                    // The body is read before the status check so that JsonEnviado and JsonRetorno are
+                    // returned even on failure.
+                    var jsonRetorno = await response.Content.ReadAsStringAsync();
+
+                    // Stays null on a non-success status; callers must check Response before using
+                    // Resultado.
+                    LinkPagamentoResultado resultado = null;
+
+                    if (response.IsSuccessStatusCode)
+                    {
+                        var bellunoResponse = JsonConvert.DeserializeObject<BellunoLinkPagamentoResultado>(jsonRetorno);
+                        resultado = MontarResultado(bellunoResponse, jsonRetorno);
+                    }
+
+                    return new ResultadoCriacaoLink
+                    {
+                        Response = response,
+                        JsonEnviado = jsonEnvio,
+                        JsonRetorno = jsonRetorno,
+                        Resultado = resultado
+                    };
                 }
-
-                return new ResultadoCriacaoLink
-                {
-                    Response = response,
-                    JsonEnviado = jsonEnvio,
-                    JsonRetorno = jsonRetorno,
-                    Resultado = resultado
-                };
             }
             catch (Exception ex)
             {
@@ -152,21 +154,22 @@ namespace clLinkPagamento
 
             try
             {
-                var client = new HttpClient();
+                using (var client = new HttpClient())
+                {
+                    // 🔹 Cabeçalho Authorization
+                    client.DefaultRequestHeaders.Authorization =
+                        new AuthenticationHeaderValue("Bearer", token);
 
-                // 🔹 Cabeçalho Authorization
-                client.DefaultRequestHeaders.Authorization =
-                    new AuthenticationHeaderValue("Bearer", token);
+                    // 🔹 Envia POST de inativação (sem corpo)
+                    var response = await client.PostAsync(url, null);
 
-                // 🔹 Envia POST de inativação (sem corpo)
-                var response = await client.PostAsync(url, null);
+                    // A non-success status throws here, and the catch below wraps it again, so the
+                    // message carries both texts.
+                    if (!response.IsSuccessStatusCode)
+                        throw new Exception($"Erro ao inativar link na Belluno.");
 
-                // A non-success status throws here, and the catch below wraps it again, so the
-                // message carries both texts.
-                if (!response.IsSuccessStatusCode)
-                    throw new Exception($"Erro ao inativar link na Belluno.");
-
-                return response;
+                    return response;
+                }
             }
             catch (Exception ex)
             {
