@@ -230,9 +230,9 @@ namespace clLinkPagamento
                     link.status = novoStatus.ToString();
                     link.retornoGateway = resultado.PayloadRetorno;
                     link.dataExpiracao = resultado.ValidoAte;
-                    // Without a payment date from the gateway, the current time is stored,
-                    // including for status changes that are not payments.
-                    link.dataPagamento = resultado.DataPagamento == null ? DateTime.Now : resultado.DataPagamento;
+                    // Without a payment date from the gateway, the current time is stored
+                    // only when the new status is a payment.
+                    link.dataPagamento = resultado.DataPagamento == null && novoStatus == StatusLinkPagamento.Pago ? DateTime.Now : resultado.DataPagamento;
 
                     db.AddToLinkPagamentoHistorico(new LinkPagamentoHistorico
                     {
@@ -397,7 +397,8 @@ namespace clLinkPagamento
 
                 var belluno = new LinkPagamentoBelluno();
 
-                await belluno.InativarLinkPagamento(link.idTransacaoGateway, link.Conta.tokenIntegracaoBoletoOnline);
+                if (!string.IsNullOrEmpty(link.idTransacaoGateway))
+                    await belluno.InativarLinkPagamento(link.idTransacaoGateway, link.Conta.tokenIntegracaoBoletoOnline);
 
                 link.status = StatusLinkPagamento.Cancelado.ToString();
 
