@@ -155,13 +155,15 @@ namespace clPlataformaDoContador
         /// </summary>
         public async void analisaEnvioArquivo(int idNotaFiscal)
         {
+            try
+            {
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
                 // A note qualifies only when nfeTpAmb is 1 and nfeCstat is 100 or 150, and it has
                 // at least one of the emission flags. Anything else is silently skipped.
                 notafiscal notaFiscal = modelo.notafiscal.Where(nf => nf.id == idNotaFiscal && nf.nfeTpAmb == 1 
                                                                && (nf.nfeCstat == 100 || nf.nfeCstat == 150)
-                                                               && (nf.idnEmiteNF || nf.idnEmiteNFCe == true || nf.idnEmiteCte || nf.idnEmiteMDFe == true) ).FirstOrDefault();
+                                                               && (nf.idnEmiteNF || nf.idnEmiteNFCe == true || nf.idnEmiteCte || nf.idnEmiteCTeOS == true || nf.idnEmiteMDFe == true) ).FirstOrDefault();
                 if (notaFiscal != null)
                 {
                     // Only the first attached file is considered. A note with no file or an empty
@@ -206,6 +208,11 @@ namespace clPlataformaDoContador
                         }
                     }
                 }
+            }
+            }
+            catch (Exception)
+            {
+                //O arquivo não é marcado como enviado e poderá ser reenviado depois
             }
         }
         /// <summary>
