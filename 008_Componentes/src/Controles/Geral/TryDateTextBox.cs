@@ -80,12 +80,13 @@ namespace Componentes.Controles.Geral
             calendario.Parent = this.FindForm();
             calendario.BringToFront();
             // The calendar opens above the field when the field sits in the lower half of the
-            // form, otherwise below it. Top and Left are relative to the field's own parent.
-            if (Top > calendario.Parent.Height / 2)
-                calendario.Top = this.Top - calendario.Height;
+            // form, otherwise below it. Top and Left are in the form's client coordinates.
+            Point pos = calendario.Parent.PointToClient(this.Parent.PointToScreen(this.Location));
+            if (pos.Y > calendario.Parent.Height / 2)
+                calendario.Top = pos.Y - calendario.Height;
             else
-                calendario.Top = this.Top + this.Height;
-            calendario.Left = this.Left;
+                calendario.Top = pos.Y + this.Height;
+            calendario.Left = pos.X;
             if (Value.HasValue)
             {
                 calendario.SelectionStart = Value.Value;
@@ -96,6 +97,7 @@ namespace Componentes.Controles.Geral
             calendario.DateSelected += new DateRangeEventHandler(calendario_DateSelected);
             calendario.Leave += new EventHandler(calendario_Leave);
             calendario.Show();       
+            calendario.Focus();
         }
 
         private void calendario_Leave(object sender, EventArgs e)
