@@ -48,7 +48,7 @@ namespace Componentes.Controles.Geral
         private static bool IsRunningDesignMode
         {
             // Can't be cached, debugger might be attached at runtime
-            get { return Process.GetCurrentProcess().ProcessName == "devenv"; }
+            get { using (Process processoAtual = Process.GetCurrentProcess()) { return processoAtual.ProcessName == "devenv"; } }
         }
 
         /// <summary>
@@ -109,18 +109,20 @@ namespace Componentes.Controles.Geral
 
                 if (consultaColunas.Any())
                 {
-                    GerenciarCustomizacaoGridControl frmCustom = new GerenciarCustomizacaoGridControl(consultaColunas.ToList(), true);
-                    frmCustom.ShowDialog();
-
-                    if (frmCustom.dadosGrid != null)
+                    using (GerenciarCustomizacaoGridControl frmCustom = new GerenciarCustomizacaoGridControl(consultaColunas.ToList(), true))
                     {
-                        using (MemoryStream stream = new MemoryStream(frmCustom.dadosGrid))
-                        {
-                            MainView.RestoreLayoutFromStream(stream);
-                        }
+                        frmCustom.ShowDialog();
 
-                        MainView.LayoutChanged();
-                        toolTip.ShowHint("Layout carregado com sucesso!", "Atenção", Cursor.Position);
+                        if (frmCustom.dadosGrid != null)
+                        {
+                            using (MemoryStream stream = new MemoryStream(frmCustom.dadosGrid))
+                            {
+                                MainView.RestoreLayoutFromStream(stream);
+                            }
+
+                            MainView.LayoutChanged();
+                            toolTip.ShowHint("Layout carregado com sucesso!", "Atenção", Cursor.Position);
+                        }
                     }
                 }
                 else
@@ -142,24 +144,26 @@ namespace Componentes.Controles.Geral
 
                 if (consultaColunas.Any())
                 {
-                    GerenciarCustomizacaoGridControl frmCustom = new GerenciarCustomizacaoGridControl(consultaColunas.ToList(), false);
-                    frmCustom.ShowDialog();
-
-                    if (frmCustom.listaDadosRemover.Count > 0)
+                    using (GerenciarCustomizacaoGridControl frmCustom = new GerenciarCustomizacaoGridControl(consultaColunas.ToList(), false))
                     {
-                        foreach (int item in frmCustom.listaDadosRemover)
+                        frmCustom.ShowDialog();
+
+                        if (frmCustom.listaDadosRemover.Count > 0)
                         {
-                            // Each id is looked up again in this context. Ids no longer present
-                            // are skipped.
-                            DadosGrid dadoRemover = contexto.DadosGrid.Where(c => c.id == item).FirstOrDefault();
+                            foreach (int item in frmCustom.listaDadosRemover)
+                            {
+                                // Each id is looked up again in this context. Ids no longer present
+                                // are skipped.
+                                DadosGrid dadoRemover = contexto.DadosGrid.Where(c => c.id == item).FirstOrDefault();
 
-                            if (dadoRemover != null)
-                                contexto.DeleteObject(dadoRemover);
+                                if (dadoRemover != null)
+                                    contexto.DeleteObject(dadoRemover);
+                            }
+
+                            contexto.SaveChanges();
+
+                            MessageBox.Show("Customização removida com sucesso!\r\n\r\nReabra a tela para recarregar o layout.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
-
-                        contexto.SaveChanges();
-
-                        MessageBox.Show("Customização removida com sucesso!\r\n\r\nReabra a tela para recarregar o layout.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
                 else
