@@ -153,9 +153,8 @@ namespace Componentes
                         object depois = objState.CurrentValues[alteracao];
 
                         // Properties marked modified but whose text form is unchanged are skipped;
-                        // a null original or current value throws here and the whole result
-                        // becomes the error message.
-                        if (antes.ToString() == depois.ToString()) continue;
+                        // a null original or current value is compared as null.
+                        if ((antes == null ? null : antes.ToString()) == (depois == null ? null : depois.ToString())) continue;
 
                         sbAlteracoes.AppendLine(string.Format("Propriedade {0} mudou de {1} para {2}", alteracao, antes, depois));
                     }
