@@ -238,10 +238,11 @@ namespace Componentes
 
             tela.Controls.Add(janelaEnvio);
 
+            try
+            {
             tela.ShowDialog();
 
-            // Cancelling the dialog sends nothing, and the dialog and its control are not disposed
-            // on that path.
+            // Cancelling the dialog sends nothing.
             if (!janelaEnvio.Confirmou) return;
 
             using (FastReport.Export.Pdf.PDFExport pdf = new FastReport.Export.Pdf.PDFExport())
@@ -263,8 +264,12 @@ namespace Componentes
                 }
             }
 
-            janelaEnvio.Dispose();
-            tela.Dispose();
+            }
+            finally
+            {
+                janelaEnvio.Dispose();
+                tela.Dispose();
+            }
         }
 
         /// <summary>
