@@ -23,8 +23,8 @@ namespace Componentes
     public class TryReport : Report
     {
         /// <summary>
-        /// The report must be prepared before any ShowPrepared overload is called, because the
-        /// preview only displays pages that already exist.
+        /// Every ShowPrepared overload shows the pages already prepared; a report not prepared yet
+        /// is prepared when it is shown.
         /// </summary>
         public TryReport()
         {
@@ -137,7 +137,11 @@ namespace Componentes
             tela.KeyDown += Tela_KeyDown;
             
             //Chama Show original do FastReport exibindo o relatório na tela criada
-            base.Show(tela);
+            // Pages already prepared (also appended with Prepare(true)) are kept; a report not
+            // prepared yet is prepared here.
+            if (!IsPrepared)
+                Prepare();
+            base.ShowPrepared(tela);
 
             // define o foco no relatório sendo a primeira janela aberta porém fica após resto da tela
             // no z-Order, caso houver mais de um relatório aberto, desconsiderado
@@ -199,6 +203,8 @@ namespace Componentes
             ucDados.Dock = DockStyle.Fill;
             frmCfg.Controls.Add(ucDados);
 
+            try
+            {
             frmCfg.ShowDialog();
             
             // When the mail dialog is cancelled, nothing is exported or sent.
@@ -230,8 +236,12 @@ namespace Componentes
                 }
             }
 
-            ucDados.Dispose();
-            frmCfg.Dispose();
+            }
+            finally
+            {
+                ucDados.Dispose();
+                frmCfg.Dispose();
+            }
         }
 
         /// <summary>

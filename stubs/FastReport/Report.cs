@@ -170,6 +170,12 @@ namespace FastReport
         public void Show(Form owner)
         {
             Prepare();
+            ShowPrepared(owner);
+        }
+
+        /// <summary>Puts the pages already prepared on the given window, as Show(owner) does without preparing them again.</summary>
+        public void ShowPrepared(Form owner)
+        {
             var preview = Preview ?? new Preview.PreviewControl();
             preview.Mostrar(PreparedLines);
             if (preview.Parent == null)
