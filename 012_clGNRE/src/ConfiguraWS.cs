@@ -141,7 +141,7 @@ namespace clGNRE
             // The outgoing XML is saved only when the configured folder already exists; the GNRE
             // subfolder is created on demand.
             if (this.DiretorioXMLExiste())
-                lote.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "GNRE\\" + "EnvioLote_" + lote.ID + ".xml");
+                lote.salvarArquivoXML(Path.Combine(Path.Combine(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString(), "GNRE"), "EnvioLote_" + lote.ID + ".xml"));
 
             ValidaXML valida = new ValidaXML();
             // The schema to validate against is picked from the document type; when validation
@@ -159,7 +159,7 @@ namespace clGNRE
             XmlNode retorno = wsLoteRecepcao.processar(doc);
 
             if (this.DiretorioXMLExiste() && retorno != null)
-                System.IO.File.WriteAllText(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "GNRE\\" + "RetornoEnvioLote_" + lote.ID + ".xml", retorno.OuterXml);
+                System.IO.File.WriteAllText(Path.Combine(Path.Combine(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString(), "GNRE"), "RetornoEnvioLote_" + lote.ID + ".xml"), retorno.OuterXml);
 
             // A null reply throws NullReferenceException here.
             return retorno.OuterXml;
@@ -173,7 +173,7 @@ namespace clGNRE
         public string ConsultaProcessamentoLoteGNRE(TConsLote_GNRE consulta)
         {
             if (this.DiretorioXMLExiste())
-                consulta.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "GNRE\\" + "ConsultaProcessamentoLote_" + consulta.ID + ".xml");
+                consulta.salvarArquivoXML(Path.Combine(Path.Combine(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString(), "GNRE"), "ConsultaProcessamentoLote_" + consulta.ID + ".xml"));
 
             ValidaXML valida = new ValidaXML();
             valida.TipoArquivoXML(consulta.obterXmlDocument());
@@ -189,7 +189,7 @@ namespace clGNRE
             XmlNode retorno = wsResultadoLote.consultar(doc);
 
             if (this.DiretorioXMLExiste() && retorno != null)
-                System.IO.File.WriteAllText(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "GNRE\\" + "RetornoConsultaProcessamentoLote_" + consulta.ID + ".xml", retorno.OuterXml);
+                System.IO.File.WriteAllText(Path.Combine(Path.Combine(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString(), "GNRE"), "RetornoConsultaProcessamentoLote_" + consulta.ID + ".xml"), retorno.OuterXml);
 
             return retorno.OuterXml;
         }
