@@ -52,6 +52,7 @@ namespace DravaNor
             // missing, 5 tag repeated, 6 signing failed.
             vResultado = 0;
             vResultadoString = "Assinatura realizada com sucesso";
+            vXMLStringAssinado = null;
 
             // Each nested try covers one stage, so an exception reports the code of the innermost
             // block around it.
@@ -83,6 +84,7 @@ namespace DravaNor
                     // validOnly is false, so expired or untrusted certificates also match. When
                     // several share the subject, the first one found signs.
                     X509Certificate2Collection collection_filtro = collection.Find(X509FindType.FindBySubjectDistinguishedName, vCertificado, false);
+                    store.Close();
                     if (collection_filtro.Count == 0)
                     {
                         vResultado = 2;
@@ -337,6 +339,7 @@ namespace DravaNor
 
                     X509Certificate2Collection collection = store.Certificates;
                     X509Certificate2Collection collection_filtro = collection.Find(X509FindType.FindBySubjectDistinguishedName, vCertificado, false);
+                    store.Close();
                     if (collection_filtro.Count == 0)
                     {
                         vResultado = 2;
