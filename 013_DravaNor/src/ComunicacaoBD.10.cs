@@ -18,7 +18,8 @@ namespace DravaNor
             clNFe3.NFe NFe1 = new clNFe3.NFe();
 
             //cria novo modelo de dados DravaNor
-            LanriLinEntities c = new LanriLinEntities();
+            using (LanriLinEntities c = new LanriLinEntities())
+            {
             // FirstOrDefault returns null for an unknown nota_id, and the Load on the next line
             // needs a record.
             notafiscal nf;
@@ -659,7 +660,7 @@ namespace DravaNor
                     detEle.Prod.VeicProd.tpComb = notaProduto.tpCombustivel;
                     detEle.Prod.VeicProd.nMotor = notaProduto.numeroMotor;
                     detEle.Prod.VeicProd.CMT = (notaProduto.capacidadeMaxTracao ?? 0).ToString("0.0000", cultura);
-                    detEle.Prod.VeicProd.dist = (notaProduto.distancia ?? 0).ToString("N0");
+                    detEle.Prod.VeicProd.dist = (notaProduto.distancia ?? 0).ToString("0", cultura);
                     // anoMod and anoFab are required for new vehicles, since .Value throws when
                     // they are null.
                     detEle.Prod.VeicProd.anoMod = notaProduto.anoMod.Value.ToString();
@@ -912,8 +913,8 @@ namespace DravaNor
                             if ((notaProduto.icmsstpermargemvlradicionado ?? 0) > 0)
                                 detEle.Imposto.Icms.Icms30.pMVAST = (notaProduto.icmsstpermargemvlradicionado ?? 0).ToString("0.00", cultura);
 
-                            if ((notaProduto.icmsperreducaobc ?? 0) > 0)
-                                detEle.Imposto.Icms.Icms30.pRedBCST = (notaProduto.icmsperreducaobc ?? 0).ToString("0.00", cultura);
+                            if ((notaProduto.icmsstperreducaobc ?? 0) > 0)
+                                detEle.Imposto.Icms.Icms30.pRedBCST = (notaProduto.icmsstperreducaobc ?? 0).ToString("0.00", cultura);
 
                             detEle.Imposto.Icms.Icms30.vBCST = (notaProduto.icmsstvalorbasecalculo ?? 0).ToString("0.00", cultura);
                             detEle.Imposto.Icms.Icms30.pICMSST = (notaProduto.icmsstaliq ?? 0).ToString("0.00", cultura);
@@ -1461,7 +1462,7 @@ namespace DravaNor
                 
                 //campo de cidade e UF não pode ser preenchido quando cliente e exterior
 
-                if (nf.NFTransporteReference.Value.parceiroReference.Value.idPais == 1058) //se for cliente brasileiro
+                if (nf.NFTransporteReference.Value.parceiroReference.Value.idPais == 1058 && nf.NFTransporteReference.Value.parceiroReference.Value.cidadeReference.Value != null) //se for cliente brasileiro
                 {
                     string municipio = Funcoes.retiraFormatacao(nf.NFTransporteReference.Value.parceiroReference.Value.cidadeReference.Value.descricao, true, "", false);
                     if (!String.IsNullOrEmpty(municipio))
@@ -1471,7 +1472,7 @@ namespace DravaNor
                     if (!String.IsNullOrEmpty(uf))
                         NFe1.InfNFe.Transp.Transporta.UF = uf;
                 }
-                else //para o exterior o campo deve ser EX
+                else if (nf.NFTransporteReference.Value.parceiroReference.Value.idPais != 1058) //para o exterior o campo deve ser EX
                     NFe1.InfNFe.Transp.Transporta.UF = "EX";
             }
 
@@ -1674,6 +1675,7 @@ namespace DravaNor
             }
 
             return NFe1;
+            }
         }
     }
 }
