@@ -113,7 +113,7 @@ namespace DravaNor
                 //enderEmit:
                 nFe.infMDFe.emit.EnderEmit = new emit.enderEmit();
                 nFe.infMDFe.emit.EnderEmit.xLgr = Funcoes.retiraFormatacao(notafiscal.nfEmitenteReference.Value.logradouro, true, "", false);
-                nFe.infMDFe.emit.EnderEmit.nro = string.IsNullOrEmpty(notafiscal.nfEmitenteReference.Value.numero.Value.ToString()) ? "SN" : notafiscal.nfEmitenteReference.Value.numero.Value.ToString();
+                nFe.infMDFe.emit.EnderEmit.nro = string.IsNullOrEmpty(notafiscal.nfEmitenteReference.Value.numero.ToString()) ? "SN" : notafiscal.nfEmitenteReference.Value.numero.ToString();
                 if (!string.IsNullOrWhiteSpace(notafiscal.nfEmitenteReference.Value.complemento))
                     nFe.infMDFe.emit.EnderEmit.xCpl = Funcoes.retiraFormatacao(notafiscal.nfEmitenteReference.Value.complemento, true, "", false);
                 nFe.infMDFe.emit.EnderEmit.xBairro = Funcoes.retiraFormatacao(notafiscal.nfEmitenteReference.Value.bairro, true, "", false);
@@ -366,11 +366,11 @@ namespace DravaNor
                         }
 
                         // Installments are written only when indPag is "1". They are sorted by the
-                        // stored text, then padded to three digits, so "7" becomes "007".
+                        // stored text padded to three digits, and written padded, so "7" becomes "007".
                         if (RodoviarioMDFe.InfANTT.InfPag.indPag == "1")
                         {
                             RodoviarioMDFe.InfANTT.InfPag.InfPrazo = new List<MdfeSchema.rodo.infANTT.infPag.infPrazo>();
-                            foreach (var parcela in pagamentoFrete.mdfeMrPagamentoFreteParcelas.OrderBy(c => c.numeroParcela).ToList())
+                            foreach (var parcela in pagamentoFrete.mdfeMrPagamentoFreteParcelas.OrderBy(c => (c.numeroParcela ?? "").PadLeft(3, '0')).ToList())
                             {
                                 var infPrazo = new MdfeSchema.rodo.infANTT.infPag.infPrazo();
                                 if (!string.IsNullOrWhiteSpace(parcela.numeroParcela)) infPrazo.nParcela = parcela.numeroParcela.PadLeft(3, '0');
@@ -394,10 +394,8 @@ namespace DravaNor
                     }
 
                     // The ANTT group is created empty up front and dropped here when it has no
-                    // RNTRC, CIOT, contracting party or toll voucher. Payment data (InfPag) is not
-                    // part of this check, so a group holding only payment data is dropped along
-                    // with it.
-                    if (string.IsNullOrEmpty(RodoviarioMDFe.InfANTT.RNTRC) && RodoviarioMDFe.InfANTT.InfCIOT == null && RodoviarioMDFe.InfANTT.InfContratante == null && RodoviarioMDFe.InfANTT.ValePed == null)
+                    // RNTRC, CIOT, contracting party, toll voucher or payment data (InfPag).
+                    if (string.IsNullOrEmpty(RodoviarioMDFe.InfANTT.RNTRC) && RodoviarioMDFe.InfANTT.InfCIOT == null && RodoviarioMDFe.InfANTT.InfContratante == null && RodoviarioMDFe.InfANTT.ValePed == null && RodoviarioMDFe.InfANTT.InfPag == null)
                         RodoviarioMDFe.InfANTT = null;
 
                     var veiculoTracao = mrRodoviario.mdfeMrVeiculoTracao.FirstOrDefault();
