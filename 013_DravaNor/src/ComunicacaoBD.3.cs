@@ -100,8 +100,8 @@ namespace DravaNor
 
 
                 // A value longer than 11 characters is treated as a CNPJ and anything else as a
-                // CPF. The length is measured on the stored value before retiraFormatacao runs.
-                if (notaFiscal.parceiro1Reference.Value.cpfcnpj.Length > 11)
+                // CPF. The length is measured on the value after retiraFormatacao runs.
+                if (Funcoes.retiraFormatacao(notaFiscal.parceiro1Reference.Value.cpfcnpj, true, "", false).Length > 11)
                     cte.infCte.ide.toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiro1Reference.Value.cpfcnpj, true, "", false);
                 else
                     cte.infCte.ide.toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiro1Reference.Value.cpfcnpj, true, "", false);
@@ -307,7 +307,7 @@ namespace DravaNor
                 // fixed zero value instead of being left unset.
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                         cte.infCte.rem.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
                         cte.infCte.rem.CPF = Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -472,7 +472,7 @@ namespace DravaNor
 
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                         cte.infCte.dest.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
                         cte.infCte.dest.CPF = Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -545,7 +545,7 @@ namespace DravaNor
 
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                         cte.infCte.exped.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
                         cte.infCte.exped.CPF = Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -613,7 +613,7 @@ namespace DravaNor
 
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                         cte.infCte.receb.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
                         cte.infCte.receb.CPF = Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -909,11 +909,11 @@ namespace DravaNor
                                 veic.cInt = obj.codInterno;
                             veic.RENAVAM = Funcoes.retiraFormatacao(obj.renavam, true, "", false);
                             veic.placa = Funcoes.retiraFormatacao(obj.placa, true, "", false);
-                            // tara uses "N0" with en-US, which rounds and adds thousands
-                            // separators, so 12500.4 gives "12,500". capKG, capM3 and tpVeic use
+                            // tara uses "0" with en-US, which rounds without thousands
+                            // separators, so 12500.4 gives "12500". capKG, capM3 and tpVeic use
                             // ToString() without a provider, so the current culture applies to
                             // them.
-                            veic.tara = obj.taraKG.GetValueOrDefault().ToString("N0", provider);
+                            veic.tara = obj.taraKG.GetValueOrDefault().ToString("0", provider);
                             veic.capKG = obj.capacidadeKG.GetValueOrDefault(0).ToString();
                             veic.capM3 = obj.capacidadeM3.GetValueOrDefault(0).ToString();
                             veic.tpProp = obj.tipoPropriedade;

@@ -121,9 +121,9 @@ namespace DravaNor
                 retorno.infCte.ide.toma4 = new ClassesBasicasXMLCTe2.toma4();
                 retorno.infCte.ide.toma4.toma = "4";
 
-                // The length of the stored text chooses the field: more than 11 characters goes to
-                // CNPJ, 11 or fewer to CPF.
-                if (notaFiscal.parceiroTomadorReference.Value.cpfcnpj.Length > 11)
+                // The length of the text without formatting chooses the field: more than 11
+                // characters goes to CNPJ, 11 or fewer to CPF.
+                if (Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cpfcnpj).Length > 11)
                     retorno.infCte.ide.toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cpfcnpj);
                 else
                     retorno.infCte.ide.toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroTomadorReference.Value.cpfcnpj);

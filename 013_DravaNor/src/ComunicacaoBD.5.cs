@@ -193,9 +193,9 @@ namespace DravaNor
 
                     oCTe.InfCte.ide.Toma4 = new CteSchema.toma4();
                     oCTe.InfCte.ide.Toma4.toma = notaFiscal.cteIdnTomadorServico.ToString();
-                    // The split is decided by the length of the stored value: more than 11
-                    // characters goes to CNPJ, 11 or fewer to CPF.
-                    if (notaFiscal.parceiroReference.Value.cpfcnpj.Length > 11)
+                    // The split is decided by the length of the value without formatting: more
+                    // than 11 characters goes to CNPJ, 11 or fewer to CPF.
+                    if (Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                         oCTe.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
                         oCTe.InfCte.ide.Toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);

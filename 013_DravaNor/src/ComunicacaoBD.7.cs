@@ -147,10 +147,9 @@ namespace DravaNor
 
                     CTe4.InfCte.ide.Toma4 = new clCTe4.toma4();
                     CTe4.InfCte.ide.Toma4.toma = "4";
-                    // The CNPJ or CPF choice uses the length of the stored string, before any
-                    // formatting is removed. Anything longer than 11 characters goes to CNPJ. The
-                    // value actually written is the stripped one.
-                    if (notaFiscal.parceiroReference.Value.cpfcnpj.Length > 11) CTe4.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
+                    // The CNPJ or CPF choice uses the length of the string after formatting is
+                    // removed. Anything longer than 11 characters goes to CNPJ.
+                    if (Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11) CTe4.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
                     else CTe4.InfCte.ide.Toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
                     if (!string.IsNullOrEmpty(notaFiscal.parceiroReference.Value.inscricaoestadual)) CTe4.InfCte.ide.Toma4.IE = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.inscricaoestadual, true, "", false);
                     CTe4.InfCte.ide.Toma4.xNome = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.razaosocial, false, "/", false);
