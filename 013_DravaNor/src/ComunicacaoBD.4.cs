@@ -33,7 +33,8 @@ namespace DravaNor
             ClassesBasicasXMLCTe2.CteDocument retorno = new ClassesBasicasXMLCTe2.CteDocument();
             // A new context is created on each call, and every Reference.Load below goes through
             // it.
-            LanriLinEntities db = new LanriLinEntities();
+            using (LanriLinEntities db = new LanriLinEntities())
+            {
 
             var notaFiscal = db.notafiscal.Where(c => c.id == nota_id).FirstOrDefault();
 
@@ -98,8 +99,8 @@ namespace DravaNor
             retorno.infCte.ide.cMunFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.codnacional.ToString());
             retorno.infCte.ide.xMunFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.descricao);
             retorno.infCte.ide.UFFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.uf);
-            // true is written as "1" and false as "0".
-            retorno.infCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "1" : "0";
+            // true is written as "0" and false as "1".
+            retorno.infCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "0" : "1";
             if (!String.IsNullOrEmpty(notaFiscal.cteDetalhesRetira))
                 retorno.infCte.ide.xDetRetira = Funcoes.retiraFormatacao(notaFiscal.cteDetalhesRetira);
 
@@ -1225,7 +1226,7 @@ namespace DravaNor
                                 cteVeicRodo.cInt = VeicRodoviario.codInterno;
                             cteVeicRodo.RENAVAM = Funcoes.retiraFormatacao(VeicRodoviario.renavam);
                             cteVeicRodo.placa = Funcoes.retiraFormatacao(VeicRodoviario.placa);
-                            cteVeicRodo.tara = VeicRodoviario.taraKG.GetValueOrDefault(0M).ToString("N0", CI);
+                            cteVeicRodo.tara = VeicRodoviario.taraKG.GetValueOrDefault(0M).ToString("0", CI);
                             // Null capacities are written as "0".
                             cteVeicRodo.capKG = VeicRodoviario.capacidadeKG.GetValueOrDefault(0).ToString();
                             cteVeicRodo.capM3 = VeicRodoviario.capacidadeM3.GetValueOrDefault(0).ToString();
@@ -1391,6 +1392,7 @@ namespace DravaNor
             }
 
             return retorno;
+            }
         }
     }
 }
