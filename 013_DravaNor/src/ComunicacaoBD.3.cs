@@ -81,8 +81,8 @@ namespace DravaNor
             cte.infCte.ide.cMunFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.codnacional.ToString(), true, "", false);
             cte.infCte.ide.xMunFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.descricao, true, "", false);
             cte.infCte.ide.UFFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.uf, true, "", false);
-            // A null cteRecebedorRetira throws on .Value. true gives "1" and false gives "0".
-            cte.infCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "1" : "0";
+            // A null cteRecebedorRetira throws on .Value. true gives "0" and false gives "1".
+            cte.infCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "0" : "1";
             if (!String.IsNullOrEmpty(notaFiscal.cteDetalhesRetira))
                 cte.infCte.ide.xDetRetira = Funcoes.retiraFormatacao(notaFiscal.cteDetalhesRetira, true, "", false);
             // Taker code 4 sends the full partner data in toma4. Any other code goes into toma03

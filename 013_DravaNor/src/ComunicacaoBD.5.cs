@@ -125,7 +125,7 @@ namespace DravaNor
                 oCTe.InfCte.ide.UFFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.uf, true, "", false);
 
                 // cteRecebedorRetira must be set, because .Value throws on null.
-                oCTe.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "1" : "0";
+                oCTe.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "0" : "1";
                 if (!string.IsNullOrEmpty(notaFiscal.cteDetalhesRetira))
                     oCTe.InfCte.ide.xDetRetira = Funcoes.retiraFormatacao(notaFiscal.cteDetalhesRetira, true, "", false);
 

@@ -85,7 +85,7 @@ namespace DravaNor
                 CTe4.InfCte.ide.xMunFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.descricao, true, "", false);
                 CTe4.InfCte.ide.UFFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.uf, true, "", false);
                 // The pickup flag must have a value, because .Value throws on null.
-                CTe4.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "1" : "0";
+                CTe4.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "0" : "1";
                 if (!string.IsNullOrEmpty(notaFiscal.cteDetalhesRetira)) CTe4.InfCte.ide.xDetRetira = Funcoes.retiraFormatacao(notaFiscal.cteDetalhesRetira, true, "", false);
 
                 string inscricaoEstadual = "";

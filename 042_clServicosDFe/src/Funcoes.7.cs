@@ -75,7 +75,7 @@ namespace clServicosDFe
             pCTe.InfCTe.Ide.XMunFim = retiraFormatacao(notaFiscal.cidade2.descricao, true, "", false);
             pCTe.InfCTe.Ide.UFFim = (UFBrasil)Enum.Parse(typeof(UFBrasil), notaFiscal.cidade2.uf);
             // cteRecebedorRetira is read with .Value and must be stored.
-            pCTe.InfCTe.Ide.Retira = notaFiscal.cteRecebedorRetira.Value ? SimNao.Sim : SimNao.Nao;
+            pCTe.InfCTe.Ide.Retira = notaFiscal.cteRecebedorRetira.Value ? SimNao01.Sim : SimNao01.Nao;
             if (!string.IsNullOrEmpty(notaFiscal.cteDetalhesRetira))
             {
                 pCTe.InfCTe.Ide.XDetRetira = retiraFormatacao(notaFiscal.cteDetalhesRetira, true, "", false);

@@ -108,7 +108,7 @@ namespace Cadastros
                 cte.InfCte.ide.UFFim = Cadastros.Funcoes.removeFormatacao(notaFiscal.cidade2.uf, "");
 
                 // A null cteRecebedorRetira throws here, because .Value is read without a check.
-                cte.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "1" : "0";
+                cte.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "0" : "1";
 
                 if (!string.IsNullOrEmpty(notaFiscal.cteDetalhesRetira))
                     cte.InfCte.ide.xDetRetira = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteDetalhesRetira, "");

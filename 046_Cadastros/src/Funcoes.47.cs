@@ -79,7 +79,7 @@ namespace Cadastros
                 cte.InfCte.ide.xMunFim = removeFormatacao(notaFiscal.cidade2.descricao, "");
                 cte.InfCte.ide.UFFim = removeFormatacao(notaFiscal.cidade2.uf, "");
                 // .Value throws when the pickup flag is null, so every record must have it set.
-                cte.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "1" : "0";
+                cte.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "0" : "1";
                 if (!string.IsNullOrEmpty(notaFiscal.cteDetalhesRetira))
                     cte.InfCte.ide.xDetRetira = removeFormatacao(notaFiscal.cteDetalhesRetira, "");
 

@@ -64,12 +64,12 @@ namespace Cadastros
             notaFiscal.dvChave = int.Parse(cte.InfCte.ide.cDV);
             notaFiscal.nfeTpAmb = int.Parse(cte.InfCte.ide.tpAmb);
             notaFiscal.finalidadeEmissao = int.Parse(cte.InfCte.ide.tpCTe);
-            // The globalized and recipient-pickup flags are true only for the literal "1"; any
-            // other value, including empty, means false.
+            // The globalized flag is true only for the literal "1", the recipient-pickup flag only
+            // for "0" (the layout's "yes"); any other value, including empty, means false.
             notaFiscal.cteIndGlobalizado = (cte.InfCte.ide.indGlobalizado == "1");
             notaFiscal.cteTipoModal = cte.InfCte.ide.modal;
             notaFiscal.ctetiposervico = int.Parse(cte.InfCte.ide.tpServ);
-            notaFiscal.cteRecebedorRetira = (cte.InfCte.ide.retira == "1");
+            notaFiscal.cteRecebedorRetira = (cte.InfCte.ide.retira == "0");
             if (!String.IsNullOrEmpty(cte.InfCte.ide.xDetRetira))
                 notaFiscal.cteDetalhesRetira = cte.InfCte.ide.xDetRetira;
 

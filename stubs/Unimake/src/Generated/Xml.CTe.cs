@@ -1102,10 +1102,10 @@ namespace Unimake.Business.DFe.Xml.CTe
         [XmlIgnore] public Servicos.UFBrasil UFFim { get => _UFFim; set { _UFFim = value; _UFFimDefinido = true; } }
         [XmlElement("UFFim")] public string UFFimField { get => Conversao.Texto(_UFFim, null, 0, true); set => UFFim = Conversao.Ler<Servicos.UFBrasil>(value); }
         public bool ShouldSerializeUFFimField() => _UFFimDefinido;
-        private Servicos.SimNao _Retira;
+        private Servicos.SimNao01 _Retira;
         private bool _RetiraDefinido;
-        [XmlIgnore] public Servicos.SimNao Retira { get => _Retira; set { _Retira = value; _RetiraDefinido = true; } }
-        [XmlElement("retira")] public string RetiraField { get => Conversao.Texto(_Retira, null, 0, false); set => Retira = Conversao.Ler<Servicos.SimNao>(value); }
+        [XmlIgnore] public Servicos.SimNao01 Retira { get => _Retira; set { _Retira = value; _RetiraDefinido = true; } }
+        [XmlElement("retira")] public string RetiraField { get => Conversao.Texto(_Retira, null, 0, false); set => Retira = Conversao.Ler<Servicos.SimNao01>(value); }
         public bool ShouldSerializeRetiraField() => _RetiraDefinido;
         [XmlElement("xDetRetira")] public string XDetRetira { get; set; }
         private Servicos.IndicadorIEDestinatario _IndIEToma;
