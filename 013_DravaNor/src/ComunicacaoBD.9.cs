@@ -16,7 +16,8 @@ namespace DravaNor
             NFe nfe = new NFe();
 
 
-            LanriLinEntities banco = new LanriLinEntities();
+            using (LanriLinEntities banco = new LanriLinEntities())
+            {
             // FirstOrDefault returns null for an unknown nota_id, and the next line then throws
             // NullReferenceException. The record must exist.
             notafiscal nfePreenchida = (from c in banco.notafiscal where c.id == nota_id select c).FirstOrDefault();
@@ -1126,7 +1127,7 @@ namespace DravaNor
                     detalhe.Imposto.Cofins.CofinsNT = new clNFe.infNFE.det.imposto.COFINS.COFINSNT();
                     detalhe.Imposto.Cofins.CofinsNT.CST = prod.cofinscst;
                 }
-                else if (prod.cofinscst == "99" || prod.cofinsst == "49" || prod.cofinsst == "50" || prod.cofinsst == "51" || prod.cofinsst == "52" || prod.cofinsst == "53" || prod.cofinsst == "54" || prod.cofinsst == "55" || prod.cofinsst == "56" || prod.cofinsst == "60" || prod.cofinsst == "61" || prod.cofinsst == "62" || prod.cofinsst == "63" || prod.cofinsst == "64" || prod.cofinsst == "65" || prod.cofinsst == "66" || prod.cofinsst == "67" || prod.cofinsst == "70" || prod.cofinsst == "71" || prod.cofinsst == "72" || prod.cofinsst == "73" || prod.cofinsst == "74" || prod.cofinsst == "75" || prod.cofinsst == "98")
+                else if (prod.cofinscst == "99" || prod.cofinscst == "49" || prod.cofinscst == "50" || prod.cofinscst == "51" || prod.cofinscst == "52" || prod.cofinscst == "53" || prod.cofinscst == "54" || prod.cofinscst == "55" || prod.cofinscst == "56" || prod.cofinscst == "60" || prod.cofinscst == "61" || prod.cofinscst == "62" || prod.cofinscst == "63" || prod.cofinscst == "64" || prod.cofinscst == "65" || prod.cofinscst == "66" || prod.cofinscst == "67" || prod.cofinscst == "70" || prod.cofinscst == "71" || prod.cofinscst == "72" || prod.cofinscst == "73" || prod.cofinscst == "74" || prod.cofinscst == "75" || prod.cofinscst == "98")
                 {
                     detalhe.Imposto.Cofins = new clNFe.infNFE.det.imposto.COFINS();
                     detalhe.Imposto.Cofins.CofinsOutr = new clNFe.infNFE.det.imposto.COFINS.COFINSOutr();
@@ -1211,7 +1212,7 @@ namespace DravaNor
                     detalhe.Prod.VeicProd.cMod = prod.codMarcaModelo;
                     detalhe.Prod.VeicProd.CMT = (prod.capacidadeMaxTracao ?? 0).ToString("0.0000", culture);
                     detalhe.Prod.VeicProd.condVeic = ((int) (prod.condVeic ?? 0)).ToString();
-                    detalhe.Prod.VeicProd.dist = (prod.distancia ?? 0).ToString("N0");
+                    detalhe.Prod.VeicProd.dist = (prod.distancia ?? 0).ToString("0", culture);
                     detalhe.Prod.VeicProd.espVeic = prod.especieVeiculo;
                     detalhe.Prod.VeicProd.lota = prod.lotacao;
                     detalhe.Prod.VeicProd.nMotor = prod.numeroMotor;
@@ -1324,6 +1325,7 @@ namespace DravaNor
             // The object is only filled in here; nothing is serialized, signed or saved in this
             // method, apart from the contingency timestamp setting.
             return nfe;
+            }
         }
     }
 }
