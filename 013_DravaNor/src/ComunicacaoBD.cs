@@ -342,7 +342,8 @@ namespace DravaNor
         /// </summary>
         public void atualizarStatusDownloadXML(Nfe_Status status, string retornoWS)
         {
-            LanriLinEntities pontoGerenciarPedido = new LanriLinEntities();
+            using (LanriLinEntities pontoGerenciarPedido = new LanriLinEntities())
+            {
             MDeDownloadNFe pedidoAtualizar = pontoGerenciarPedido.MDeDownloadNFe.Where(c => c.id == status.notaID).FirstOrDefault();
             pedidoAtualizar.cStat = int.Parse(status.cStat);
             pedidoAtualizar.xMotivo = status.Motivo;
@@ -365,11 +366,13 @@ namespace DravaNor
                         XmlElement ChildNode = nodeXML.Item(i) as XmlElement;
 
                         string chave = Funcoes.LerTag(ChildNode, "chNFe", false);
-                        // With no matching row, xmlNota is null and the next line throws. Because
-                        // SaveChanges runs once per element, earlier elements stay saved. The
-                        // catch then skips the rest, and the request itself is still updated
-                        // below.
+                        // An element with no matching row is skipped and the loop goes on. Because
+                        // SaveChanges runs once per element, earlier elements stay saved. A
+                        // failure caught below skips the rest, and the request itself is still
+                        // updated below.
                         MDeNotasXML xmlNota = pontoGerenciarPedido.MDeNotasXML.Where(c => c.idMDeDownload == status.notaID && c.chaveNFe == chave).FirstOrDefault();
+                        if (xmlNota == null)
+                            continue;
 
                         xmlNota.cStat = Convert.ToInt32(Funcoes.LerTag(ChildNode, "cStat", false));
                         xmlNota.xMotivo = Funcoes.LerTag(ChildNode, "xMotivo", false);
@@ -407,10 +410,10 @@ namespace DravaNor
                                                 switch (item2.LocalName)
                                                 {
                                                     case "protNFeZip":
-                                                        // The base64-decoded bytes are read as UTF-8 text
-                                                        // and stored as they are, without the XML
-                                                        // declaration added in the procNFe case.
-                                                        xmlNota.xmlNFe = Encoding.UTF8.GetString(Convert.FromBase64String(item2.InnerText));
+                                                        // The zipped content is decompressed and stored
+                                                        // without the XML declaration added in the
+                                                        // procNFe case.
+                                                        xmlNota.xmlNFe = Funcoes.Decompress(item2.InnerText);
                                                         break;
                                                     default:
                                                         break;
@@ -435,6 +438,7 @@ namespace DravaNor
 
             pontoGerenciarPedido.ApplyCurrentValues(pedidoAtualizar.EntityKey.EntitySetName, pedidoAtualizar);
             pontoGerenciarPedido.SaveChanges();
+            }
         }
 
         /// <summary>
@@ -444,7 +448,8 @@ namespace DravaNor
         /// </summary>
         public void atualizarStatusCCe(Nfe_Status status)
         {
-            LanriLinEntities pontoGerenciarPedido = new LanriLinEntities();
+            using (LanriLinEntities pontoGerenciarPedido = new LanriLinEntities())
+            {
             nfCCE pedidoAtualizar = pontoGerenciarPedido.nfCCE.Where(c => c.id == status.notaID).FirstOrDefault();
             pedidoAtualizar.cStat = status.cStat;
             pedidoAtualizar.verAplicativo = status.VerAplic;
@@ -511,6 +516,7 @@ namespace DravaNor
 
             pontoGerenciarPedido.ApplyCurrentValues(pedidoAtualizar.EntityKey.EntitySetName, pedidoAtualizar);
             pontoGerenciarPedido.SaveChanges();
+            }
         }
 
         /// <summary>
@@ -585,7 +591,8 @@ namespace DravaNor
         /// </summary>
         public void atualizarStatusCCeNFe3(Nfe_Status status)
         {
-            LanriLinEntities pontoGerenciarPedido = new LanriLinEntities();
+            using (LanriLinEntities pontoGerenciarPedido = new LanriLinEntities())
+            {
             nfCCE pedidoAtualizar = pontoGerenciarPedido.nfCCE.Where(c => c.id == status.notaID).FirstOrDefault();
             pedidoAtualizar.cStat = status.cStat;
             pedidoAtualizar.verAplicativo = status.VerAplic;
@@ -643,6 +650,7 @@ namespace DravaNor
 
             pontoGerenciarPedido.ApplyCurrentValues(pedidoAtualizar.EntityKey.EntitySetName, pedidoAtualizar);
             pontoGerenciarPedido.SaveChanges();
+            }
         }
     }
 }
