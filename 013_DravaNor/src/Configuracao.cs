@@ -64,10 +64,10 @@ namespace DravaNor
                     // only source.
                     if(!emit.idnNaoCarregarCertificadoBancoDados.GetValueOrDefault(false))
                     {
-                        DateTime? agora = null;
                         // Highest id first, so the most recently added certificate that is still
                         // valid wins.
-                        List<InstalacaoCertificadoDigital> lCertificados = bd.InstalacaoCertificadoDigital.Where(c => c.idEmitente == idFilial && (c.dataVencimentoCertificado > DateTime.Now || c.dataVencimentoCertificado == agora)).OrderByDescending(c => c.id).ToList();
+                        List<InstalacaoCertificadoDigital> lCertificados = bd.InstalacaoCertificadoDigital.Where(c => c.idEmitente == idFilial && (c.dataVencimentoCertificado > DateTime.Now || c.dataVencimentoCertificado == null)).OrderByDescending(c => c.id).ToList();
+                        bool carregadoBanco = false;
                         if (lCertificados.Any())
                         {
                             Funcoes.criaArquivoTextoDebug("Carregando certificado do Banco de Dados", "carregandoCertificado.txt");
@@ -79,6 +79,7 @@ namespace DravaNor
                                 if (c.NotAfter > DateTime.Now)
                                 {
                                     oCertificado = c;
+                                    carregadoBanco = true;
                                     Funcoes.criaArquivoTextoDebug("Certificado Carregado do Banco de Dados", "certificadoCarregado.txt");
 
                                     // Saves the certificate's real expiry so that later queries
@@ -95,7 +96,7 @@ namespace DravaNor
                             }
                             // When no stored certificate is valid, falls through to the Windows
                             // store.
-                            if (oCertificado != null)
+                            if (carregadoBanco)
                                 return;
                         }
                     }
@@ -120,6 +121,7 @@ namespace DravaNor
             // With validOnly set, only certificates that pass validation are returned, so an
             // untrusted or expired match counts as not found.
             X509Certificate2Collection col2 = col.Find(X509FindType.FindBySubjectDistinguishedName, vCertificado, true);
+            store.Close();
             Funcoes.criaArquivoTextoDebug("Certificado Carregado do repositório do windows", "certificadoCarregado.txt");
             if (col2.Count == 0)
             {
