@@ -45,6 +45,9 @@ namespace DravaNor
                 case 53:
                     estadoEndereco = "DF";
                     break;
+                case 32:
+                    estadoEndereco = "ES";
+                    break;
                 case 52:
                     estadoEndereco = "GO";
                     break;
