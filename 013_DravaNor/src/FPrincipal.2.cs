@@ -40,14 +40,23 @@ namespace DravaNor
                 // one is filled with the highlight colour instead.
                 if ((e.State & DrawItemState.Focus) == 0)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.Window), e.Bounds);
-                    e.Graphics.DrawString(text, Font, new SolidBrush(SystemColors.WindowText), (RectangleF)e.Bounds);
-                    e.Graphics.DrawRectangle(new Pen(SystemColors.Highlight), e.Bounds);
+                    using (SolidBrush fundo = new SolidBrush(SystemColors.Window))
+                    using (SolidBrush texto = new SolidBrush(SystemColors.WindowText))
+                    using (Pen borda = new Pen(SystemColors.Highlight))
+                    {
+                        e.Graphics.FillRectangle(fundo, e.Bounds);
+                        e.Graphics.DrawString(text, Font, texto, (RectangleF)e.Bounds);
+                        e.Graphics.DrawRectangle(borda, e.Bounds);
+                    }
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(SystemColors.Highlight), e.Bounds);
-                    e.Graphics.DrawString(text, Font, new SolidBrush(SystemColors.HighlightText), (RectangleF)e.Bounds);
+                    using (SolidBrush fundo = new SolidBrush(SystemColors.Highlight))
+                    using (SolidBrush texto = new SolidBrush(SystemColors.HighlightText))
+                    {
+                        e.Graphics.FillRectangle(fundo, e.Bounds);
+                        e.Graphics.DrawString(text, Font, texto, (RectangleF)e.Bounds);
+                    }
                 }
             }
         }
@@ -657,7 +666,7 @@ namespace DravaNor
                     Nfe_Status statusErro = new Nfe_Status();
                     // Motivo keeps the raw reply or error text, followed by the exception message
                     // and the inner message when there is one.
-                    statusErro.Motivo = ex.InnerException != null ? resultado.retornoWS + " / " + ex.Message + ex.InnerException.Message : resultado.retornoWS + " / " + ex.Message;
+                    statusErro.Motivo = ex.InnerException != null ? resultado.retornoWS + " / " + ex.Message + " / " + ex.InnerException.Message : resultado.retornoWS + " / " + ex.Message;
 
 
 
@@ -666,9 +675,17 @@ namespace DravaNor
                     // itself failed or its reply could not be handled.
                     statusErro.cStat = "99999";
 
-                    ComunicacaoBD comunicacao = new ComunicacaoBD();
-                    comunicacao.atualizarStatus(statusErro);
-                    comunicacao.atualizarStatusHistoricoNota(resultado.idNota, 1, statusErro.cStat + " - " + statusErro.Motivo);
+                    try
+                    {
+                        ComunicacaoBD comunicacao = new ComunicacaoBD();
+                        comunicacao.atualizarStatus(statusErro);
+                        comunicacao.atualizarStatusHistoricoNota(resultado.idNota, 1, statusErro.cStat + " - " + statusErro.Motivo);
+                    }
+                    catch (Exception exBD)
+                    {
+                        lbEventos.Items.Add("Erro ao gravar status da nota " + resultado.idNota.ToString() + ", detalhes: " + exBD.Message);
+                        lbEventos.TopIndex = lbEventos.Items.Count - 1;
+                    }
 
                 }
             }
