@@ -318,8 +318,13 @@ namespace DravaNor
 								}
 							}
 						}
-						catch (Exception)
+						catch (Exception ex6)
 						{
+							StatusServico statusServicoErro = new StatusServico();
+							statusServicoErro.statusServico = "9999";
+							statusServicoErro.motivo = ex6.Message;
+							statusServicoErro.UF = item.UF;
+							list.Add(statusServicoErro);
 						}
 					}
 				}
@@ -547,8 +552,11 @@ namespace DravaNor
 							string path = ConfigurationManager.AppSettings["pastaSalvarXML"] + str;
 							if (File.Exists(path))
 							{
-								StreamReader streamReader = new StreamReader(ConfigurationManager.AppSettings["pastaSalvarXML"] + str);
-								string xml = streamReader.ReadToEnd();
+								string xml;
+								using (StreamReader streamReader = new StreamReader(ConfigurationManager.AppSettings["pastaSalvarXML"] + str))
+								{
+									xml = streamReader.ReadToEnd();
+								}
 								ComunicacaoBD comunicacaoBD = new ComunicacaoBD();
 								comunicacaoBD.gravarXML(xml, item.id);
 								list2.Add("Nota com XML atualizado, código: " + item.id);
@@ -596,8 +604,11 @@ namespace DravaNor
 		private void tmAdicionaXmlBanco_Tick(object sender, EventArgs e)
 		{
 			// This is also called from a toolbar button, so the same busy rule applies.
-			bwAdicionaXmlBanco.RunWorkerAsync();
-			tmAdicionaXmlBanco.Enabled = false;
+			if (!bwAdicionaXmlBanco.IsBusy)
+			{
+				bwAdicionaXmlBanco.RunWorkerAsync();
+				tmAdicionaXmlBanco.Enabled = false;
+			}
 		}
 
 		private void toolStripButton3_Click_3(object sender, EventArgs e)
@@ -681,8 +692,9 @@ namespace DravaNor
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex2)
 			{
+				e.Result = ex2.ToString();
 			}
 		}
 	}
