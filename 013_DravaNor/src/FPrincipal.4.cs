@@ -364,18 +364,20 @@ namespace DravaNor
                     {
                         foreach (var cert in certificado)
                         {
+                            X509Certificate2 cer = null;
+                            X509Store x509 = null;
                             try
                             {
                                 // PersistKeySet keeps the imported private key after this object
                                 // is released. Without it, the certificate added to the store
                                 // could lose its private key.
-                                var cer = new X509Certificate2(cert.arquivoCertificado, cert.senhaCertificado, X509KeyStorageFlags.PersistKeySet);
+                                cer = new X509Certificate2(cert.arquivoCertificado, cert.senhaCertificado, X509KeyStorageFlags.PersistKeySet);
                                 // Looked up from the same context, so the emitter changes below
                                 // are saved in the same SaveChanges call as the certificate row.
                                 var emit = db.emitente.Where(c => c.id == cert.idEmitente).FirstOrDefault();
 
                                 // This constructor opens the current user's personal store.
-                                X509Store x509 = new X509Store(StoreName.My);
+                                x509 = new X509Store(StoreName.My);
                                 x509.Open(OpenFlags.ReadWrite);
                                 x509.Add(cer);
 
@@ -422,6 +424,13 @@ namespace DravaNor
 
                                 e.Result = "Erro na instalação do certificado digital. Consulte os detalhes em Configurações > Consultar instalação de certificados";
                             }
+                            finally
+                            {
+                                if (x509 != null)
+                                    x509.Close();
+                                if (cer != null)
+                                    cer.Reset();
+                            }
                         }
                     }
                 }
@@ -437,19 +446,23 @@ namespace DravaNor
 
         private void bwInstalaCertificadoDigital_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            this.tmInstalaCertificadoDigital.Enabled = true;
+
             // e.Result stays null when no certificate was pending, so nothing is logged.
             if (e.Result != null)
             {
                 lbEventos.Items.Add(e.Result);
                 lbEventos.TopIndex = lbEventos.Items.Count - 1;
-
-                this.tmRemoveEmailsRecebidos.Enabled = true;
             }
         }
 
         private void tmInstalaCertificadoDigital_Tick(object sender, EventArgs e)
         {
-            this.bwInstalaCertificadoDigital.RunWorkerAsync();
+            if (!this.bwInstalaCertificadoDigital.IsBusy)
+            {
+                this.bwInstalaCertificadoDigital.RunWorkerAsync();
+                this.tmInstalaCertificadoDigital.Enabled = false;
+            }
         }
 
         private void bwRemoveConsultaDFe_DoWork(object sender, DoWorkEventArgs e)
