@@ -1290,10 +1290,17 @@ namespace DravaNor
                                         // Cookies are saved only when none were stored and the
                                         // service returned some. Cookies already stored are never
                                         // overwritten here.
-                                        if (string.IsNullOrEmpty(cookiesNFSe))
+                                        try
                                         {
-                                            if (!string.IsNullOrEmpty(wsNFSeIPM.Cookies))
-                                                cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPM.Cookies);
+                                            if (string.IsNullOrEmpty(cookiesNFSe))
+                                            {
+                                                if (!string.IsNullOrEmpty(wsNFSeIPM.Cookies))
+                                                    cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPM.Cookies);
+                                            }
+                                        }
+                                        catch (System.Exception exCookies)
+                                        {
+                                            Funcoes.criaArquivoTextoDebug("Erro ao salvar cookies NFSe: " + exCookies.Message, "erroSalvarCookiesNFSe.txt");
                                         }
                                         break;
                                     case "BETHA":
@@ -1536,10 +1543,17 @@ namespace DravaNor
                                         itemRetornoNFSe.PadraoNFSe = itemNfe.PadraoNFSe;
                                         lstRetorno.Add(itemRetornoNFSe);
 
-                                        if (string.IsNullOrEmpty(cookiesNFSe1))
+                                        try
                                         {
-                                            if (!string.IsNullOrEmpty(wsNFSeIPMCan.Cookies))
-                                                cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPMCan.Cookies);
+                                            if (string.IsNullOrEmpty(cookiesNFSe1))
+                                            {
+                                                if (!string.IsNullOrEmpty(wsNFSeIPMCan.Cookies))
+                                                    cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPMCan.Cookies);
+                                            }
+                                        }
+                                        catch (System.Exception exCookies)
+                                        {
+                                            Funcoes.criaArquivoTextoDebug("Erro ao salvar cookies NFSe: " + exCookies.Message, "erroSalvarCookiesNFSe.txt");
                                         }
                                         break;
                                     case "BETHA":
@@ -1735,10 +1749,17 @@ namespace DravaNor
                                         itemRetornoNFSe.idFilial = itemNfe.idFilial;
                                         lstRetorno.Add(itemRetornoNFSe);
 
-                                        if (string.IsNullOrEmpty(cookiesNFSe))
+                                        try
                                         {
-                                            if (!string.IsNullOrEmpty(wsNFSeIPM.Cookies))
-                                                cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPM.Cookies);
+                                            if (string.IsNullOrEmpty(cookiesNFSe))
+                                            {
+                                                if (!string.IsNullOrEmpty(wsNFSeIPM.Cookies))
+                                                    cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPM.Cookies);
+                                            }
+                                        }
+                                        catch (System.Exception exCookies)
+                                        {
+                                            Funcoes.criaArquivoTextoDebug("Erro ao salvar cookies NFSe: " + exCookies.Message, "erroSalvarCookiesNFSe.txt");
                                         }
                                         break;
                                     case "BETHA":
