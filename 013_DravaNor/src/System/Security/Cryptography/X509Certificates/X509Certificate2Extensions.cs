@@ -28,23 +28,23 @@ namespace System.Security.Cryptography.X509Certificates
                 while (i != -1 && crlDistributionPoint.RawData.Length > i + 1)
                 {
                     // The scan starts at byte 8 and splits on each byte 134. Text starts two bytes
-                    // after a marker and ends at the next one: markers at 20 and 45 give bytes 22
-                    // to 44 (23 bytes).
+                    // after a marker and its length is the byte following the marker, bounded by
+                    // the next marker: markers at 20 and 45 give at most bytes 22 to 44 (23 bytes).
                     int idx = IndexOf(crlDistributionPoint.RawData, (byte)134, i == -2 ? 8 : i + 1);
                     if (idx == -1)
                     {
                         if (i >= 0)
                         {
-                            // The last entry runs from two bytes past the last marker to the end
-                            // of the data.
-                            var p = Encoding.UTF8.GetString(crlDistributionPoint.RawData, i + 2, crlDistributionPoint.RawData.Length - (i + 2));
+                            // The last entry runs from two bytes past the last marker for its
+                            // length byte, bounded by the end of the data.
+                            var p = Encoding.UTF8.GetString(crlDistributionPoint.RawData, i + 2, Math.Min(crlDistributionPoint.RawData[i + 1], crlDistributionPoint.RawData.Length - (i + 2)));
                             points.Add(p);
                         }
                         break;
                     }
                     else if (i >= 0 && idx > i)
                     {
-                        var p = Encoding.UTF8.GetString(crlDistributionPoint.RawData, i + 2, idx - (i + 2));
+                        var p = Encoding.UTF8.GetString(crlDistributionPoint.RawData, i + 2, Math.Min(crlDistributionPoint.RawData[i + 1], idx - (i + 2)));
                         points.Add(p);
                     }
                     i = idx;
