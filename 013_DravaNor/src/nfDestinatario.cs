@@ -59,7 +59,7 @@ namespace DravaNor
             // The city is checked by its id rather than by text, and an id of zero or below counts
             // as not chosen. The last argument names a different target from the property, in the
             // same way the text rules do.
-            if(this.idCidade <= 0)
+            if(!this.idCidade.HasValue || this.idCidade <= 0)
                 yield return new RegraViolada("Informe a Cidade.", "idCidade", "tbsCidade");
         }
 
