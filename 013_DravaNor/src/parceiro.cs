@@ -84,7 +84,7 @@ namespace DravaNor
 			// idCidade is a nullable int. A value of zero or below counts as no city chosen. Only
 			// the main address city is checked here; entregaIdCidade and the other entrega* fields
 			// are never validated, so a partner with an empty delivery address still passes.
-			if (this.idCidade <= 0)
+			if (this.idCidade == null || this.idCidade <= 0)
 				yield return new RegraViolada("Informe a Cidade.", "idCidade", "tbsCidade");
 		}
 		#endregion
