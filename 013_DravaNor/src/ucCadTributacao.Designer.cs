@@ -519,7 +519,7 @@ namespace DravaNor
             // cbCofinsTipoTributacao
             // 
             this.cbCofinsTipoTributacao.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.cbCofinsTipoTributacao.DisplayMember = "cst1";
+            this.cbCofinsTipoTributacao.DisplayMember = "descricao";
             this.cbCofinsTipoTributacao.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCofinsTipoTributacao.FormattingEnabled = true;
             this.cbCofinsTipoTributacao.Location = new System.Drawing.Point(112, 10);
