@@ -41,14 +41,16 @@ namespace DravaNor
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // The decimal goes through a string into int. A value beyond int range makes int.Parse
-            // throw OverflowException.
+            // The initial decimal goes through a string into int. The final decimal is capped at
+            // int.MaxValue, because the control allows values beyond int range.
             int numeroInicial = int.Parse(nuNumeroInicial.Value.ToString());
-            int numeroFinal = int.Parse(nuNumeroFinal.Value.ToString());
+            int numeroFinal = (int)Math.Min(nuNumeroFinal.Value, int.MaxValue);
             // 1 selects production and 2 selects homologation, the same values as nfeTpAmb.
             int tpAmb = rbProducao.Checked ? 1 : 2;
 
             LanriLinEntities db = new LanriLinEntities();
+            try
+            {
 
             // Number range, environment and status codes are filtered in the database. Records
             // with any other status keep their files untouched.
@@ -111,7 +113,7 @@ namespace DravaNor
                         // status falls back to 100. The format yields local time with an offset
                         // such as "-03:00".
                         if (item.idnEmiteNF || item.idnEmiteNFCe == true)
-                            protNFe = "<protNFe versao=\"3.10\" xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infProt><tpAmb>1</tpAmb><verAplic>"
+                            protNFe = "<protNFe versao=\"3.10\" xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infProt><tpAmb>" + tpAmb + "</tpAmb><verAplic>"
                                        + item.nfeVerAplic + "</verAplic><chNFe>"
                                        + item.nfeChave + "</chNFe><dhRecbto>"
                                        + (item.nfeDhRecbto ?? DateTime.Now).ToString("yyyy-MM-ddTHH:mm:sszzz") + "</dhRecbto><nProt>"
@@ -119,7 +121,7 @@ namespace DravaNor
                                        + item.digestValue + "</digVal><cStat>"
                                        + (item.nfeCstat ?? 100) + "</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe>";
                         else if (item.idnEmiteCte)
-                            protNFe = "<protCTe versao=\"3.00\" xmlns=\"http://www.portalfiscal.inf.br/cte\"><infProt><tpAmb>1</tpAmb><verAplic>"
+                            protNFe = "<protCTe versao=\"3.00\" xmlns=\"http://www.portalfiscal.inf.br/cte\"><infProt><tpAmb>" + tpAmb + "</tpAmb><verAplic>"
                                + item.nfeVerAplic + "</verAplic><chCTe>"
                                + item.nfeChave + "</chCTe><dhRecbto>"
                                + (item.nfeDhRecbto ?? DateTime.Now).ToString("yyyy-MM-ddTHH:mm:sszzz") + "</dhRecbto><nProt>"
@@ -238,6 +240,12 @@ namespace DravaNor
                         streamOut.Close();
                     }
                 }
+            }
+
+            }
+            finally
+            {
+                db.Dispose();
             }
 
             // Shown once the whole range is processed, also when nothing matched.
