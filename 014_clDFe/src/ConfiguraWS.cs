@@ -46,9 +46,9 @@ namespace clDFe
             // identify the caller on every request made through this client.
             _wsDFeDistribuicao.ClientCertificates.Add(oCertificado);
 
-            // Any failure while reading the proxy keys is swallowed, and the client then connects
-            // without a proxy. This covers a missing key (null.ToString()) and a non-numeric port
-            // (int.Parse).
+            // If proxyUtilizar is missing, the client connects without a proxy. When the proxy is
+            // on, a missing key (null.ToString()) or a non-numeric port (int.Parse) stops the
+            // constructor.
             try
             {
                 string proxyUtilizar, proxyEndereco, proxyLogin, proxySenha;
@@ -69,7 +69,11 @@ namespace clDFe
                     _wsDFeDistribuicao.Proxy = proxyNfe;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (ConfigurationManager.AppSettings["proxyUtilizar"] == "S")
+                    throw new ConfigurationErrorsException("Configuração de proxy inválida: " + ex.Message, ex);
+            }
 
             // This must be assigned before configuraWebServices, which reads it to choose the
             // address.
