@@ -190,10 +190,9 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-                // The dataEvento parameter is not used; the event date is always today's date. The
-                // N2 format follows the current culture, so its decimal and group separators
-                // depend on the machine, e.g. 1234.5 may become "1.234,50" or "1,234.50".
-                string queryString = $"/{codigoProduto}?vlDeclarado={valorDeclarado.ToString("N2")}&dtEvento={DateTime.Today.ToString("yyyy-MM-dd")}&sgPais=BR";
+                // The event date comes from dataEvento. The declared value is written with the
+                // invariant culture and no group separators, e.g. 1234.5 becomes "1234.50".
+                string queryString = $"/{codigoProduto}?vlDeclarado={valorDeclarado.ToString("F2", System.Globalization.CultureInfo.InvariantCulture)}&dtEvento={dataEvento.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)}&sgPais=BR";
 
                 HttpResponseMessage response = await client.GetAsync("/preco/v1/servicos-adicionais" + queryString);
                 return response;
