@@ -51,17 +51,19 @@ namespace clIntegracaoFrete
 
             string jsonData = JsonConvert.SerializeObject(jsonObject);
 
-            HttpClient cliente = new HttpClient();
-            // Define a base da URL do serviço
-            cliente.BaseAddress = new Uri(URL);
-            cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
-            var content = new StringContent(jsonData, Encoding.UTF8, "application/json");
-            // The relative path has no leading slash, so it is appended to BaseAddress; if URL
-            // lacks a trailing slash, its last segment is replaced instead of extended.
-            HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/quotations/", content);
+            using (HttpClient cliente = new HttpClient())
+            {
+                // Define a base da URL do serviço
+                cliente.BaseAddress = new Uri(URL);
+                cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
+                var content = new StringContent(jsonData, Encoding.UTF8, "application/json");
+                // The relative path has no leading slash, so it is appended to BaseAddress; if URL
+                // lacks a trailing slash, its last segment is replaced instead of extended.
+                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/quotations/", content);
 
-            return resposta;
+                return resposta;
+            }
         }
     }
 }
