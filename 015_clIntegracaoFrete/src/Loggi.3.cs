@@ -162,24 +162,27 @@ namespace clIntegracaoFrete
 
             string jsonData = JsonConvert.SerializeObject(data);
 
-            // A new HttpClient is created per call and never disposed. The response is returned
+            // A new HttpClient is created per call and disposed when the call ends; the response
+            // content is already buffered by then. The response is returned
             // undisposed, so disposing it is left to the caller.
-            HttpClient cliente = new HttpClient();
-            cliente.BaseAddress = new Uri(URL);
+            using (HttpClient cliente = new HttpClient())
+            {
+                cliente.BaseAddress = new Uri(URL);
 
-            cliente.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
-            // The token is sent as given after "Bearer ". A null token throws here or yields an
-            // invalid header.
-            cliente.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", Token);
+                cliente.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
+                // The token is sent as given after "Bearer ". A null token throws here or yields an
+                // invalid header.
+                cliente.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", Token);
 
-            HttpContent content = new StringContent(jsonData, System.Text.Encoding.UTF8, "application/json");
+                HttpContent content = new StringContent(jsonData, System.Text.Encoding.UTF8, "application/json");
 
-            // URL and CompanyID come from another part of this partial class; the relative path
-            // has no leading slash, so it is appended to the BaseAddress path. This only works if
-            // URL ends with "/", otherwise its last segment is replaced.
-            HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/async-shipments/", content);
+                // URL and CompanyID come from another part of this partial class; the relative path
+                // has no leading slash, so it is appended to the BaseAddress path. This only works if
+                // URL ends with "/", otherwise its last segment is replaced.
+                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/async-shipments/", content);
 
-            return resposta;
+                return resposta;
+            }
         }
     }
 }
