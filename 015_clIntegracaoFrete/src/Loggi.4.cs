@@ -32,52 +32,58 @@ namespace clIntegracaoFrete
 
             string jsonData = JsonConvert.SerializeObject(data);
 
-            HttpClient cliente = new HttpClient();
-            // The Uri constructor throws if URL is null or not absolute.
-            cliente.BaseAddress = new Uri(URL);
-            cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
+            using (HttpClient cliente = new HttpClient())
+            {
+                // The Uri constructor throws if URL is null or not absolute.
+                cliente.BaseAddress = new Uri(URL);
+                cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-            StringContent content = new StringContent(jsonData, Encoding.UTF8, "application/json");
+                StringContent content = new StringContent(jsonData, Encoding.UTF8, "application/json");
 
-            // The path has no leading slash, so it resolves under URL; if URL does not end in "/"
-            // its last segment is replaced rather than extended.
-            HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/labels/", content);
-            return resposta;
+                // The path has no leading slash, so it resolves under URL; if URL does not end in "/"
+                // its last segment is replaced rather than extended.
+                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/labels/", content);
+                return resposta;
+            }
         }
 
         public async Task<HttpResponseMessage> RealizarRastreio(string TrackingCode, string Token)
         {
-            HttpClient cliente = new HttpClient();
-            cliente.BaseAddress = new Uri(URL);
-            cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
+            using (HttpClient cliente = new HttpClient())
+            {
+                cliente.BaseAddress = new Uri(URL);
+                cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-            // TrackingCode is concatenated into the path unescaped, so characters like "/" or "?"
-            // change the route.
-            HttpResponseMessage resposta = await cliente.GetAsync("v1/companies/" + CompanyID + "/packages/" + TrackingCode + "/tracking/");
-            return resposta;
+                // TrackingCode is concatenated into the path unescaped, so characters like "/" or "?"
+                // change the route.
+                HttpResponseMessage resposta = await cliente.GetAsync("v1/companies/" + CompanyID + "/packages/" + TrackingCode + "/tracking/");
+                return resposta;
+            }
         }
 
         public async Task<HttpResponseMessage> CancelarEnvio(string TrackingCode, string LoggiKey, string Token)
         {
-            HttpClient cliente = new HttpClient();
-            cliente.BaseAddress = new Uri(URL);
-            cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-            cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
+            using (HttpClient cliente = new HttpClient())
+            {
+                cliente.BaseAddress = new Uri(URL);
+                cliente.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-            dynamic data = new ExpandoObject();
-            // The cancel body uses snake_case keys, unlike the camelCase keys of the label
-            // request.
-            data.loggi_key = LoggiKey;
-            data.tracking_code = TrackingCode;
+                dynamic data = new ExpandoObject();
+                // The cancel body uses snake_case keys, unlike the camelCase keys of the label
+                // request.
+                data.loggi_key = LoggiKey;
+                data.tracking_code = TrackingCode;
 
-            string jsonData = JsonConvert.SerializeObject(data);
+                string jsonData = JsonConvert.SerializeObject(data);
 
-            StringContent content = new StringContent(jsonData, Encoding.UTF8, "application/json");
+                StringContent content = new StringContent(jsonData, Encoding.UTF8, "application/json");
 
-            HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/packages/cancel/", content);
-            return resposta;
+                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/packages/cancel/", content);
+                return resposta;
+            }
         }
     }
 }
