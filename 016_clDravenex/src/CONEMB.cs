@@ -71,9 +71,9 @@ namespace clDravenex
             RegUNB.identificacaoDestinatario = notaBanco.cteRemetente.razaosocial;
             RegUNB.data = notaBanco.dataEmissao.Value.ToString("ddMMyy");
             RegUNB.hora = notaBanco.dataEmissao.Value.ToString("HHmm");
-            // The custom format "s" gives seconds without a leading zero, so this is 12 or 13
-            // characters long before Formatar cuts it to 12 from the left.
-            RegUNB.identificacaoIntercambio = "CON" + notaBanco.dataEmissao.Value.ToString("ddMMHHmms");
+            // The last character is the tens digit of the seconds, so this is always 12
+            // characters long, the width of the field.
+            RegUNB.identificacaoIntercambio = "CON" + notaBanco.dataEmissao.Value.ToString("ddMMHHmm") + (notaBanco.dataEmissao.Value.Second / 10).ToString();
             RegUNB.brancos = "";
             RegUNB.RegUNH = new List<RegistroUNH>();
             foreach (var id in _idNotaFiscal)
@@ -81,9 +81,9 @@ namespace clDravenex
                 var notaBancoIdNota = modelo.notafiscal.Where(c => c.id == id).FirstOrDefault();
                 var unh = new RegistroUNH();
                 unh.identificadorRegistro = "320";
-                // This is 13 or 14 characters long because of the unpadded seconds, and the field
-                // is 14 wide.
-                unh.identificacaoDocumento = "CONHE" + notaBancoIdNota.dataEmissao.Value.ToString("ddMMHHmms");
+                // The last character is the tens digit of the seconds, so this is always 14
+                // characters long, and the field is 14 wide.
+                unh.identificacaoDocumento = "CONHE" + notaBancoIdNota.dataEmissao.Value.ToString("ddMMHHmm") + (notaBancoIdNota.dataEmissao.Value.Second / 10).ToString();
                 unh.brancos = "";
                 unh.RegTRA = new RegistroTRA();
                 unh.RegTRA.identificadorRegistro = "321";
