@@ -157,6 +157,7 @@ namespace clSieg
                                 registraAtividadeNFPlataformaContadorEventos(resultado2, arquivo, true);
 
                                 isWrong = (resultado2.Error != null);
+                                contador2++;
                             }
                         }
                     }
