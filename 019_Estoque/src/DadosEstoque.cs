@@ -112,7 +112,7 @@ namespace Estoque
         {
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
-                var item = modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => idProduto).FirstOrDefault();
+                var item = modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => c.idProduto).FirstOrDefault();
                 return item;
             }
         }
@@ -306,7 +306,7 @@ namespace Estoque
                                 item.unidadeMedida = produto.ucom;
                             }
 
-                            item.dscGrupo = produto.grupofiscal.descricao;
+                            item.dscGrupo = produto.grupofiscal != null ? produto.grupofiscal.descricao : null;
                             item.idGrupo = (produto.idGrupo ?? 0).ToString();
                             item.idProduto = idProduto;
 
@@ -359,7 +359,7 @@ namespace Estoque
             {
                 List<ESTOQUE_PRODUTOS_Result> listaItens = new List<ESTOQUE_PRODUTOS_Result>();
 
-                listaItens = modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => idProduto).ToList();
+                listaItens = modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => c.idProduto).ToList();
 
                 return listaItens;
             }
