@@ -409,14 +409,16 @@ namespace clSelteto
 					KeyboardInteractiveAuthenticationMethod keybAuth = new KeyboardInteractiveAuthenticationMethod(filial.seltetoUserName);
 					keybAuth.AuthenticationPrompt += new EventHandler<AuthenticationPromptEventArgs>(KeybAuth_AuthenticationPrompt);
 					String ftp = filial.seltetoFtp.Replace("ftp://", "");
-					String ftpWithoutHost = ftp.Split(':')[1];
+					String ftpWithoutHost = ftp.Contains(":") ? ftp.Split(':')[1] : (ftp.IndexOf('/') >= 0 ? ftp.Substring(ftp.IndexOf('/')) : "");
 					Int32 iPlocation = ftpWithoutHost.IndexOf('/');
+					if (iPlocation < 0)
+						iPlocation = ftpWithoutHost.Length;
 					String ftpWithoutPort = ftpWithoutHost.Substring(iPlocation, ftpWithoutHost.Length - iPlocation);
 					Int32 iPort = 0;
 					if (!String.IsNullOrEmpty(ftpWithoutHost))
 						Int32.TryParse(ftpWithoutHost.Substring(0, iPlocation), out iPort);
-					ftp = ftp.Split(':')[0];
-					ConnectionInfo connInfo = new ConnectionInfo(ftp, iPort, filial.seltetoUserName, keybAuth);
+					ftp = ftp.Split(':')[0].Split('/')[0];
+					ConnectionInfo connInfo = iPort > 0 ? new ConnectionInfo(ftp, iPort, filial.seltetoUserName, keybAuth) : new ConnectionInfo(ftp, filial.seltetoUserName, keybAuth);
 
 					using (SftpClient sftp = new SftpClient(connInfo))
 					{
