@@ -72,13 +72,13 @@ namespace clSystax
             itemChamada.orig = $"{nfProd.icmsorigem ?? 0}";
             itemChamada.cEAN = nfProd.cean;
             itemChamada.NCM = nfProd.ncm;
-            // Monetary and quantity fields are formatted with InvariantCulture and two decimals so
+            // Monetary fields are formatted with InvariantCulture and two decimals so
             // the engine always receives a dot separator, e.g. 1234.5 becomes "1234.50" regardless
             // of server locale; nulls are sent as "0.00".
             itemChamada.vProdUni = (nfProd.vuncom ?? 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
-            // Quantity is also rounded to two decimals here, so a quantity such as 1.005 is sent
-            // as "1.01" (or "1.00" depending on midpoint handling), not with its full precision.
-            itemChamada.qTrib = (nfProd.qcom ?? 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            // Quantity is sent with InvariantCulture and its full precision, so a quantity such as
+            // 1.005 is sent as "1.005".
+            itemChamada.qTrib = (nfProd.qcom ?? 0).ToString(System.Globalization.CultureInfo.InvariantCulture);
             itemChamada.vFrete = (nfProd.vfrete ?? 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             itemChamada.vSeg = (nfProd.vseg ?? 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             itemChamada.vOutro = (nfProd.voutro ?? 0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
@@ -143,11 +143,35 @@ namespace clSystax
                         // Nacional CSOSN groups if both were present.
                         if (retornoProudto.NFe.imposto.ICMS != null)
                         {
+                            nfProd.icmsstmodalidade = null;
+                            nfProd.icmsstpermargemvlradicionado = 0;
+                            nfProd.icmsstperreducaobc = 0;
+                            nfProd.icmsstvalorbasecalculo = 0;
+                            nfProd.icmsstaliq = 0;
+                            nfProd.icmsstvalor = 0;
+                            nfProd.icmsBaseCalculoFcpST = 0;
+                            nfProd.icmsAliqFcpST = 0;
+                            nfProd.icmsValorFcpST = 0;
+                            nfProd.icmsstbasecalculoret = 0;
+                            nfProd.icmsstvalorret = 0;
+                            nfProd.icmsSubstitutoValor = 0;
+                            nfProd.icmsBaseCalculoFcpStRetido = 0;
+                            nfProd.icmsAliqFcpStRetido = 0;
+                            nfProd.icmsValorFcpStRetido = 0;
+                            nfProd.icmsStVlrDesoneracao = 0;
+                            nfProd.icmsStMotivoDesoneracao = null;
+                            nfProd.pericmsdiferido = 0;
+                            nfProd.valoricmsdiferido = 0;
+                            nfProd.icmsAliqFcpDiferimento = 0;
+                            nfProd.icmsValorFcpDiferimento = 0;
+                            nfProd.icmsValorFcpEfetivo = 0;
+                            nfProd.icmsVlrDesoneracao = 0;
+                            nfProd.icmsMotivoDesoneracao = null;
                             if (retornoProudto.NFe.imposto.ICMS.ICMS00 != null)
                             {
-                                // Each ICMS branch only writes the fields of its group; fields
-                                // belonging to other groups keep whatever nfProd already held from
-                                // a previous calculation.
+                                // Each ICMS branch only writes the fields of its group; the ST,
+                                // deferral and relief fields are cleared above, while other fields
+                                // keep whatever nfProd already held from a previous calculation.
                                 nfProd.icmscst         = retornoProudto.NFe.imposto.ICMS.ICMS00.CST;
                                 // Numeric code fields use int.Parse: empty or null becomes null,
                                 // but a non-numeric value throws and aborts the whole calculation,
