@@ -34,6 +34,7 @@ namespace clCTe
         private CteStatusServico _wscteStatusServico;
         private CteCancelamento _wscteCancelamento;
         private CteRecepcaoEvento _wscteRecepcaoEvento;
+        private int _iCodigoLote = 1;
 
         public clCTe.wscteRecepcao.CteRecepcao wsRecepcao
         {
@@ -251,8 +252,8 @@ namespace clCTe
 
         public string enviaCCe(eventoCTe eventoCCe)
         {
-            // Unlike the other senders, this path sends even when validation fails; Retorno is
-            // never checked here.
+            // Like the other senders, a non-zero Retorno returns the validation text instead of
+            // sending.
             if (eventoCCe == null) throw new Exception("Evento não carregado, não é possível continuar");
 
             AssinaturaDigital assinatura = new AssinaturaDigital();
@@ -265,6 +266,10 @@ namespace clCTe
             ValidaXML2Class validacaoXML = new ValidaXML2Class();
             validacaoXML.TipoArquivoXML(eventoCCe.obterXmlDocument());
             validacaoXML.ValidarXML(eventoCCe.obterXMLStream(), validacaoXML.cArquivoSchema);
+            if (validacaoXML.Retorno != 0)
+            {
+                return validacaoXML.RetornoString;
+            }
 
             //Salva o XML na pasta configurada em pastaSalvarXML
             eventoCCe.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() +
@@ -446,6 +451,7 @@ namespace clCTe
 
                     // Replaces the signed document with an enviCTe wrapper around it, so the
                     // service receives a batch, not a bare CT-e.
+                    _iCodigoLote = iCodigoLote;
                     GerarLoteNfe(ref docCTELote, cte);
 
                     XmlNode xmlRetorno = this.wsRecepcao.cteRecepcaoLote(docCTELote);
@@ -463,9 +469,9 @@ namespace clCTe
 
             string sCTe;
             sCTe = cteInf.obterXML();
-            // Always 1 here, so the batch number read and saved in enviarCTe never reaches the
-            // request; 1 is padded to fifteen digits as 000000000000001.
-            int iCodigoLote = 1;
+            // Uses the batch number last set by enviarCTe (1 by default), padded to fifteen
+            // digits, so 1 becomes 000000000000001.
+            int iCodigoLote = _iCodigoLote;
 
             // Keeps the text from the first "<CTe" to the end, dropping any XML declaration; if
             // the text is absent, IndexOf returns -1 and Substring throws.
