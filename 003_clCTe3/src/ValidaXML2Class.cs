@@ -331,7 +331,7 @@ namespace clCTe3
                                 this.cRetornoTipoArq = "XML de Consulta do Recibo do Lote de Notas Fiscais Eletrônicas";
                                 this.cArquivoSchema = @"consReciCte_v3.00.xsd";
                             }
-                            else if (reader.Name == "consStatServ")
+                            else if (reader.Name == "consStatServ" || reader.Name == "consStatServCte")
                             {
                                 this.nRetornoTipoArq = 7;
                                 this.cRetornoTipoArq = "XML de Consulta da Situação do Serviço da Nota Fiscal Eletrônica";

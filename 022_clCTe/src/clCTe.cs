@@ -32,7 +32,7 @@ namespace clCTe
 
             Stream stream = new MemoryStream();
 
-            documento.Save(stream);
+            if (documento != null) documento.Save(stream);
 
             stream.Flush();
 
@@ -116,11 +116,11 @@ namespace clCTe
         {
             Boolean bAchouArquivo = File.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\" + cRotaArqSchema);
 
-            documento.Flush();
+            if (documento != null) documento.Flush();
 
             // Validation always starts at the beginning of the stream, whatever position the
             // caller left it at.
-            documento.Position = 0;
+            if (documento != null) documento.Position = 0;
 
             if (documento != null && bAchouArquivo)
             {
@@ -289,7 +289,7 @@ namespace clCTe
                             this.cRetornoTipoArq = "XML de Consulta do Recibo do Lote de Notas Fiscais Eletrônicas";
                             this.cArquivoSchema = "consReciCte_v1.04.xsd";
                         }
-                        else if (leitorXml.Name == "consStatServ")
+                        else if (leitorXml.Name == "consStatServ" || leitorXml.Name == "consStatServCte")
                         {
                             this.nRetornoTipoArq = 7;
                             this.cRetornoTipoArq = "XML de Consulta da Situação do Serviço da Nota Fiscal Eletrônica";
