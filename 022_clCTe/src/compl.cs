@@ -171,7 +171,7 @@ namespace clCTe
 
         #region destCal
         /// <remarks/>
-        [XmlElementAttribute("destCal")]
+        [XmlElementAttribute("destCalc")]
         public string destCal { get; set; }
         #endregion destCal
 
@@ -186,7 +186,7 @@ namespace clCTe
         public class obsCont
         {
             /// <remarks/>
-            [XmlElementAttribute("xCampo")]
+            [XmlAttributeAttribute("xCampo")]
             public string xCampo { get; set; }
             /// <remarks/>
             [XmlElementAttribute("xTexto")]
@@ -203,7 +203,7 @@ namespace clCTe
         public class obsFisco
         {
             /// <remarks/>
-            [XmlElementAttribute("xCampo")]
+            [XmlAttributeAttribute("xCampo")]
             public string xCampo { get; set; }
             /// <remarks/>
             [XmlElementAttribute("xTexto")]
