@@ -80,13 +80,15 @@ namespace clCTe
 
         #region docAnt
         /// <summary>
-        /// Maps docAnt. emiDocAnt and idDocAnt are declared only as nested types, and docAnt has no
-        /// property of either type. So an instance of docAnt always serializes as an empty docAnt
-        /// element, and any child elements in incoming XML are not bound to any member when it is
-        /// read.
+        /// Maps docAnt. Each emiDocAnt child is held in EmiDocAnt, and the idDocAnt children of
+        /// each emiDocAnt are held in its IdDocAnt member.
         /// </summary>
         public class docAnt
         {
+            /// <remarks/>
+            [XmlElementAttribute("emiDocAnt")]
+            public List<emiDocAnt> EmiDocAnt { set; get; }
+
             /// <remarks/>
             public class emiDocAnt
             {
@@ -105,6 +107,9 @@ namespace clCTe
                 /// <remarks/>
                 [XmlElementAttribute("xNome")]
                 public string xNome { set; get; }
+                /// <remarks/>
+                [XmlElementAttribute("idDocAnt")]
+                public List<idDocAnt> IdDocAnt { set; get; }
 
                 #region idDocAnt
                 /// <remarks/>
