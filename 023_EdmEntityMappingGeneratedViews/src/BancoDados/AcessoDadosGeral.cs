@@ -87,13 +87,14 @@ namespace BancoDados
             {
                 comando.CommandTimeout = 120;
                 comando.Connection.Open();
-                // The connection stays open after return; closing the returned reader is the only
-                // step here that can end it, since ExecuteReader is called without
+                // The connection stays open after return; closing the returned reader closes it,
+                // since ExecuteReader is called with
                 // CommandBehavior.CloseConnection.
-                return comando.ExecuteReader();
+                return comando.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception e)
             {
+                comando.Connection.Close();
                 throw e;
             }
             finally
