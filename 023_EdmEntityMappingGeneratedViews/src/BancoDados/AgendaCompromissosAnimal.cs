@@ -18,11 +18,11 @@ namespace BancoDados
 	public partial class AgendaCompromissosAnimal: EntityObject
 	{
         /// <summary>
-        /// Each instance opens its own context for the dscAnimal lookup. That lookup reads the
+        /// Each dscAnimal lookup opens its own short-lived context and disposes it afterwards. That lookup reads the
         /// database directly, not the context that loaded or tracks this record. So it sees saved
         /// data only, not unsaved edits to Animal rows.
         /// </summary>
-        private ZalroLixEntities modelo = new ZalroLixEntities();
+        private ZalroLixEntities modelo;
 
         /// <summary>
         /// Display-only name of the linked animal. It is not mapped to a column and carries no
@@ -37,7 +37,11 @@ namespace BancoDados
                 // on every read, so avoid calling it in a loop or per grid cell where that cost
                 // matters.
                 if (idAnimal > 0)
-                    return modelo.Animal.Where(c => c.id==idAnimal).FirstOrDefault().nomeAnimal;
+                    using (modelo = new ZalroLixEntities())
+                    {
+                        var animal = modelo.Animal.Where(c => c.id==idAnimal).FirstOrDefault();
+                        return animal != null ? animal.nomeAnimal : "";
+                    }
                 else
                     return "";
             }
