@@ -279,7 +279,7 @@ namespace BancoDados
 
         /// <summary>
         /// Read-only and computed. On the first read it copies Agendamento.descricao into the
-        /// cache, so Agendamento must be loaded at that point or the access throws. After that the
+        /// cache, giving null when Agendamento is not loaded or unset. After that the
         /// cached text is returned even if the parent's description changes.
         /// </summary>
         public string dscAgendamento
@@ -290,7 +290,7 @@ namespace BancoDados
                 // read from Agendamento again on every call.
                 if (string.IsNullOrWhiteSpace(_dscAgendamento))
                 {
-                    _dscAgendamento = Agendamento.descricao;
+                    _dscAgendamento = Agendamento?.descricao;
                     return _dscAgendamento;
                 }
                 else 
