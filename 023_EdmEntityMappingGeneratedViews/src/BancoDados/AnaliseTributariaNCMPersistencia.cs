@@ -403,9 +403,9 @@ namespace BancoDados
                 if (item.Vendas == null) continue;
 
                 DecisaoMemorizada d;
-                // The lookup uses Vendas.Ncm exactly as it is. The map keys are digits only, so
-                // only NCMs already in that form will match.
-                if (!decisoes.TryGetValue(item.Vendas.Ncm, out d)) continue;
+                // The lookup uses only the digits of Vendas.Ncm, matching the digits-only map
+                // keys.
+                if (!decisoes.TryGetValue(SomenteDigitos(item.Vendas.Ncm), out d)) continue;
 
                 item.RespostaEscritorio = d.Resposta;
                 item.AnexoConfirmadoEscritorio = d.AnexoConfirmado;
