@@ -1312,7 +1312,9 @@ ORDER BY ValorJanela DESC", pEmit, pIni, pFim).ToList();
                         TipoTributacao = e.TipoTributacao,
                         ArtigoLC = e.ArtigoLC,
                         DescricaoNcmFonte = e.DescricaoNcmFonte,
-                        Origem = e.Origem
+                        Origem = e.Origem,
+                        ObservacaoFonte = e.ObservacaoFonte,
+                        Alternativos = e.Alternativos
                     };
                     EnriquecerComCadastro(copia, classificacoes);
                     item.Enquadramentos.Add(copia);
