@@ -57,7 +57,12 @@ namespace BancoDados
             // Sempre roda (independe do que o escritório respondeu): NÃO é confirmação de
             // venda, então não espera resposta nenhuma.
             try { sugestoes.AddRange(MontarPendenciasNaoVenda(modelo, resultado)); }
-            catch { }
+            catch (Exception ex)
+            {
+                sugestoes.Add(SugestaoDeAviso(
+                    "Não foi possível levantar as operações sem regra que não são venda (" + ex.Message + "). " +
+                    "Essas pendências NÃO aparecem nesta lista; analise de novo antes de concluir."));
+            }
 
             // ── 1. REGRAS DE NCM ────────────────────────────────────────────────
             // Modo sugestão: só o que o escritório respondeu SIM e ainda não virou regra.
@@ -158,7 +163,7 @@ namespace BancoDados
                 {
                     // A null group and group 0 produce the same key segment ("0"), so their
                     // contexts merge into one proposal. An empty cClassTrib is still a valid key
-                    // segment; those proposals skip Validar. Example key: "12|3|000001".
+                    // segment; Validar blocks those proposals. Example key: "12|3|000001".
                     string chave = ctx.IdOperacao + "|" + (ctx.IdGrupoTributario.HasValue ? ctx.IdGrupoTributario.Value.ToString() : "0") + "|" + cClassTrib;
 
                     SugestaoRegra sugestao;
@@ -218,7 +223,7 @@ namespace BancoDados
 
             // Valida cada proposta junto do contexto de TODAS as regras desta operação
             // e grupo — é isso que distingue "já existe igual" de "já existe diferente".
-            foreach (var s in sugestoes.Where(x => !string.IsNullOrEmpty(x.CClassTrib)).ToList())
+            foreach (var s in sugestoes.Where(x => !x.EhRegraBase && !x.EhOperacaoNaoVenda && !x.ApenasInformativa).ToList())
                 Validar(modelo, s, classificacoes, ncmsCadastrados, resultado.IdEmitente);
 
             // O aviso existe para a empresa NÃO achar que os itens PARCIAL simplesmente
@@ -650,7 +655,7 @@ ORDER BY ValorJanela DESC";
         {
             var saida = new List<SugestaoRegra>();
             // Operations with id 0 are discarded as in the base rules. When Montar calls this
-            // method, any exception is swallowed and the result is simply no pending items.
+            // method, an exception becomes a warning line instead of pending items.
             var contextos = (contextosNaoVenda ?? ApurarContextosNaoVenda(
                 modelo, resultado.IdEmitente, resultado.InicioJanela, resultado.FimJanela))
                 .Where(c => c.IdOperacao > 0).ToList();
