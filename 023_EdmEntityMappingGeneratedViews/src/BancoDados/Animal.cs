@@ -18,11 +18,10 @@ namespace BancoDados
     public class Animal : EntityObject, IValidacao
     {
         /// <summary>
-        /// Every Animal instance opens its own ZalroLixEntities context when it is constructed.
-        /// The dscEspecie and dscRaca lookups query through this context, not through whichever
-        /// context loaded or tracks the entity.
+        /// The dscEspecie and dscRaca lookups each open a short-lived ZalroLixEntities context and
+        /// query through it, not through whichever context loaded or tracks the entity.
         /// </summary>
-        ZalroLixEntities modelo = new ZalroLixEntities();
+        ZalroLixEntities modelo;
 
         public string dscSexo
         {
@@ -37,10 +36,11 @@ namespace BancoDados
         {
             get {
                 // A zero or negative id returns an empty string without touching the database. A
-                // positive id reads the description from the AnimalEspecie set of this instance's
-                // own context.
+                // positive id reads the description from the AnimalEspecie set of a short-lived
+                // context.
                 if (this.idEspecie > 0)
-                    return this.modelo.AnimalEspecie.Where(c => c.id == this.idEspecie).FirstOrDefault().descricao;
+                    using (this.modelo = new ZalroLixEntities())
+                        return this.modelo.AnimalEspecie.Where(c => c.id == this.idEspecie).FirstOrDefault().descricao;
                 else
                     return "";
             }
@@ -52,7 +52,8 @@ namespace BancoDados
                 // This mirrors dscEspecie. A zero or negative idRaca gives an empty string, and a
                 // positive one is looked up in AnimalRaca by id.
                 if (this.idRaca > 0)
-                    return this.modelo.AnimalRaca.Where(c => c.id == this.idRaca).FirstOrDefault().descricao;
+                    using (this.modelo = new ZalroLixEntities())
+                        return this.modelo.AnimalRaca.Where(c => c.id == this.idRaca).FirstOrDefault().descricao;
                 else
                     return "";
             }
@@ -152,15 +153,15 @@ namespace BancoDados
                 else
                 {
                     // With the same month and an earlier day, a whole year is borrowed and 11
-                    // months are kept. The days are counted through the end of the start month.
+                    // months are kept. The days are counted through the end of the month before the end date.
                     if (dataFinal.Month == dataInicial.Month)//Mesmo Mês
                     {
-                        // Example: 2020-05-20 to 2023-05-10 gives 2 years and 11 months. May 2020
-                        // has 31 days, so the days are 31 - 20 + 10 = 21.
+                        // Example: 2020-05-20 to 2023-05-10 gives 2 years and 11 months. April 2023
+                        // has 30 days, so the days are 30 - 20 + 10 = 20.
                         anos = dataFinal.Year - dataInicial.Year - 1;
                         meses = 11;
-                        int DiasMes = DateTime.DaysInMonth(dataInicial.Year,dataInicial.Month);
-                        dias = DiasMes - dataInicial.Day + dataFinal.Day;
+                        int DiasMes = DateTime.DaysInMonth(dataFinal.AddMonths(-1).Year, dataFinal.AddMonths(-1).Month);
+                        dias = Math.Max(DiasMes - dataInicial.Day, 0) + dataFinal.Day;
                     }
                     else
                     {
@@ -172,7 +173,7 @@ namespace BancoDados
                         // and 1 month, and April 2023 has 30 days, so the days are 30 - 20 + 10 =
                         // 20.
                         int DiasMes = DateTime.DaysInMonth(dataFinal.Year,dataFinal.Month - 1);
-                        dias = DiasMes - dataInicial.Day + dataFinal.Day;
+                        dias = Math.Max(DiasMes - dataInicial.Day, 0) + dataFinal.Day;
                     }
                 }
             }
@@ -197,7 +198,7 @@ namespace BancoDados
                     var mesDays = DateTime.DaysInMonth(mesAnterior.Year, mesAnterior.Month);
                     // Example: 2020-10-20 to 2023-03-10 gives 4 months. February 2023 has 28 days,
                     // so the days are 28 - 20 + 10 = 18.
-                    dias = mesDays - dataInicial.Day + dataFinal.Day;
+                    dias = Math.Max(mesDays - dataInicial.Day, 0) + dataFinal.Day;
                 }
             }
 
