@@ -18,14 +18,13 @@ namespace BancoDados
     public partial class AnimalRacaVacina : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
-        /// Every AnimalRacaVacina, including those the context itself materializes, opens its own
-        /// ZalroLixEntities context; nothing in this class disposes it, and entities read
-        /// through it are separate from the context that loaded this row.
+        /// Not assigned; dscProduto opens and disposes its own short-lived ZalroLixEntities
+        /// context, and entities read through it are separate from the context that loaded this row.
         /// </summary>
-        private ZalroLixEntities modelo = new ZalroLixEntities();
+        private ZalroLixEntities modelo;
 
         /// <summary>
-        /// Product description for display, read through the private context instead of the produto
+        /// Product description for display, read through a short-lived context instead of the produto
         /// navigation, so it works even when that navigation is not loaded.
         /// </summary>
         public string dscProduto
@@ -35,7 +34,10 @@ namespace BancoDados
                 // An idProduto of 0 or below gives an empty string with no query. A positive id
                 // runs one database query per read; if no product has that id, FirstOrDefault
                 // returns null and reading descricao throws NullReferenceException.
-                return idProduto > 0 ? modelo.produto.Where(c => c.id == this.idProduto).FirstOrDefault().descricao : "";
+                using (var contexto = new ZalroLixEntities())
+                {
+                    return idProduto > 0 ? contexto.produto.Where(c => c.id == this.idProduto).FirstOrDefault().descricao : "";
+                }
             }
         }
 
