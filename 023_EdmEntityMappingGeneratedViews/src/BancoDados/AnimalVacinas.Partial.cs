@@ -30,7 +30,7 @@ namespace BancoDados
         public IEnumerable<RegraViolada> RegrasVioladas()
         {
             // Each yield reports a message, the entity property name and a UI control name.
-            if (data == null) yield return new RegraViolada("Informe a Data de Aplicação da Vacina", "data", "dtData");
+            if (data == default(DateTime)) yield return new RegraViolada("Informe a Data de Aplicação da Vacina", "data", "dtData");
             if (!(idProduto > 0)) yield return new RegraViolada("Selecione a Vacina aplicada", "idProduto", "tbVacina");
         }
 
@@ -62,9 +62,9 @@ namespace BancoDados
 
                 foreach (int vac in listIdVacinas)
                 {
-                    // Ascending order makes this the earliest dose, so the schedule is projected
-                    // from the first application.
-                    var vacina = animalVacinaRecebida.Where<AnimalVacinas>(c => c.idProduto == vac).OrderBy<AnimalVacinas, DateTime>(c => c.data).FirstOrDefault();
+                    // Descending order makes this the latest dose, so the schedule is projected
+                    // from the last application.
+                    var vacina = animalVacinaRecebida.Where<AnimalVacinas>(c => c.idProduto == vac).OrderByDescending<AnimalVacinas, DateTime>(c => c.data).FirstOrDefault();
 
                     int qtdDoses = 0;
                     int dosesFaltantes = 0;
@@ -96,6 +96,8 @@ namespace BancoDados
                         periodicidade = protoVac.periodicidadeVacina.GetValueOrDefault(0);
 
                     }
+
+                    dosesFaltantes -= animalVacinaRecebida.Count(c => c.idProduto == vac) - 1;
 
                     while (qtdDoses < dosesFaltantes)
                     {
