@@ -127,9 +127,9 @@ namespace BancoDados
                 yield return new RegraViolada("Informe o CPF/CNPJ", "cpfcnpj", "tbCpfCnpj", 0);
             else
             {
-                // Picks the check by raw length: more than 11 characters goes to the CNPJ check,
-                // and 11 or fewer goes to the CPF check.
-                if (cpfCnpjAutorizado.Length > 11)
+                // Picks the check by length once '.' and '-' are removed: more than 11 characters
+                // goes to the CNPJ check, and 11 or fewer goes to the CPF check.
+                if (cpfCnpjAutorizado.Replace(".", "").Replace("-", "").Length > 11)
                 {
                     // The CNPJ check uses FuncoesBD.ValidaCNPJ, not ValidaCNPJNumerico below.
                     if (!FuncoesBD.ValidaCNPJ(this.cpfCnpjAutorizado))
@@ -167,7 +167,8 @@ namespace BancoDados
 
             int[] numeros = new int[11];
             for (int i = 0; i < 11; i++)
-                numeros[i] = int.Parse(CPF[i].ToString());
+                if (!int.TryParse(CPF[i].ToString(), out numeros[i]))
+                    return false;
 
             int soma = 0;
             // First check digit: weights 10 down to 2 over the first nine digits.
