@@ -88,7 +88,7 @@ namespace BancoDados
 
             if (String.IsNullOrEmpty(fone))
                 yield return new RegraViolada("Informe o telefone do emitente.", "telefone", "tbTelefone");
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(fone, @"[0-9]{10,11}"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(fone, @"\A[0-9]{10,11}\z"))
                 yield return new RegraViolada("Telefone inválido", "telefone", "tbTelefone");
 
             if (String.IsNullOrEmpty(logradouro))
