@@ -47,10 +47,12 @@ namespace BancoDados
             {
                 if (this.idConta.HasValue)
                 {
-                    ZalroLixEntities objEntity = new ZalroLixEntities();
-                    Conta contaRow = objEntity.Conta.Where(c => c.id == this.idConta.Value).FirstOrDefault();
-                    if(contaRow != null)
-                        return contaRow.id.ToString() + " - " + contaRow.descricao;
+                    using (ZalroLixEntities objEntity = new ZalroLixEntities())
+                    {
+                        Conta contaRow = objEntity.Conta.Where(c => c.id == this.idConta.Value).FirstOrDefault();
+                        if(contaRow != null)
+                            return contaRow.id.ToString() + " - " + contaRow.descricao;
+                    }
                 }
                 return "";
             }
