@@ -16,26 +16,32 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public partial class BancoTransferencia : EntityObject
     {
-        ZalroLixEntities modelo = new ZalroLixEntities();
+        private static string Consultar(Func<ZalroLixEntities, string> consulta)
+        {
+            using (ZalroLixEntities modelo = new ZalroLixEntities())
+            {
+                return consulta(modelo);
+            }
+        }
         public string dscContaOrigem => idContaOrigem > 0
-                                            ? modelo.Conta
+                                            ? Consultar(modelo => modelo.Conta
                                                     .Where(c => c.id == idContaOrigem)
-                                                    .FirstOrDefault().descricao
+                                                    .FirstOrDefault().descricao)
                                             : "";
         public string dscContaDestino => idContaDestino > 0
-                                            ? modelo.Conta
+                                            ? Consultar(modelo => modelo.Conta
                                                     .Where(c => c.id == idContaDestino)
-                                                    .FirstOrDefault().descricao
+                                                    .FirstOrDefault().descricao)
                                             : "";
         public string dscDespesa => idDespesa > 0
-                                            ? modelo.ReceitaDespesa
+                                            ? Consultar(modelo => modelo.ReceitaDespesa
                                                     .Where(c => c.id == idDespesa)
-                                                    .FirstOrDefault().descricao
+                                                    .FirstOrDefault().descricao)
                                             : "";
         public string dscReceita => idReceita > 0
-                                            ? modelo.ReceitaDespesa
+                                            ? Consultar(modelo => modelo.ReceitaDespesa
                                                     .Where(c => c.id == idReceita)
-                                                    .FirstOrDefault().descricao
+                                                    .FirstOrDefault().descricao)
                                             : "";
 
         #region Factory Method
