@@ -239,7 +239,7 @@ namespace BancoDados
             get
             {
                 string num = "0";
-                if (this.parcela.Contains("/"))
+                if (this.numeroDocumento != null && this.numeroDocumento.Contains("/"))
                 {
 
                     int numero = 0;
@@ -266,7 +266,7 @@ namespace BancoDados
             get
             {
                 string num = "0";
-                if (this.parcela.Contains("/"))
+                if (this.parcela != null && this.parcela.Contains("/"))
                 {
 
                     //Exemplo: 6/12
@@ -296,7 +296,7 @@ namespace BancoDados
             get
             {
                 string num = "0";
-                if (this.parcela.Contains("/"))
+                if (this.parcela != null && this.parcela.Contains("/"))
                 {
                     //Exemplo: 6/12
                     int numero = 0;
