@@ -55,7 +55,7 @@ namespace BancoDados
             CaixaMovimento movimento = new CaixaMovimento(valor, tipoDC);
 
             movimento.idCaixa = this.id;
-            movimento.dataHora = this.data;
+            movimento.dataHora = dataHora ?? this.data;
             movimento.historico = historico;
             movimento.operacaoCaixa = operacaoCaixa;
             movimento.FaturaParcelaPagamento = fpp;
@@ -116,7 +116,8 @@ namespace BancoDados
         public CaixaMovimento lancarEmissaoCheque(ChequeMovimento chequeMovimento, ZalroLixEntities modelo = null, BancoMovimento bancoMovimento = null)
         {
             string historico = "CHEQUE " + chequeMovimento.Cheque.numero + " CTA " + chequeMovimento.Cheque.numeroConta;
-            return movimentar(chequeMovimento.Cheque.valor, CaixaMovimento.TIPO_DEBITO, CaixaMovimento.OP_CHEQUE_EMITIDO, null, chequeMovimento, historico, chequeMovimento.dataHora, modelo);
+            return movimentar(chequeMovimento.Cheque.valor, CaixaMovimento.TIPO_DEBITO, CaixaMovimento.OP_CHEQUE_EMITIDO, null, chequeMovimento, historico, chequeMovimento.dataHora, modelo,
+                bancoMovimento != null ? new List<BancoMovimento> { bancoMovimento } : null);
         }
 
         public decimal saldoParcialCredito
