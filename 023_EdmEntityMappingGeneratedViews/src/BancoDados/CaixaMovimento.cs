@@ -93,12 +93,13 @@ namespace BancoDados
             {
                 if (this.idOperadorMovimentacao.HasValue)
                 {
-                    ZalroLixEntities entities = new ZalroLixEntities();
+                    using (ZalroLixEntities entities = new ZalroLixEntities())
+                    {
+                        Operador o = entities.Operador.Where(c => c.id == idOperadorMovimentacao.Value).FirstOrDefault();
 
-                    Operador o = entities.Operador.Where(c => c.id == idOperadorMovimentacao.Value).FirstOrDefault();
-
-                    if (o != null)
-                        return o.nome;
+                        if (o != null)
+                            return o.nome;
+                    }
                 }
 
                 return "";
