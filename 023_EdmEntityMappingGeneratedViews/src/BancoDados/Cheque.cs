@@ -345,9 +345,9 @@ namespace BancoDados
             // The issuer tax number is optional. Null or empty skips both checks.
             if (!String.IsNullOrEmpty(this.cpfCnpjEmissor))
             {
-                // The split uses the raw length, punctuation included. Up to 11 characters goes to
+                // The split uses the length without dots, dashes and slashes. Up to 11 characters goes to
                 // the CPF check, and anything longer goes to FuncoesBD.ValidaCNPJ.
-                if (cpfCnpjEmissor.Length > 11)
+                if (cpfCnpjEmissor.Replace(".", "").Replace("-", "").Replace("/", "").Length > 11)
                 {
                     if (!FuncoesBD.ValidaCNPJ(cpfCnpjEmissor))
                         yield return new RegraViolada("O CNPJ informado não é valido, verifique o CNPJ informado e tente novamente", "cpfcnpj", "tbCpfCnpj");
