@@ -16,8 +16,9 @@ namespace BancoDados
         int idVendedor = 0 // 0 = todos
     )
     {
-        // The context is created here and not disposed.
-        ZalroLixEntities db = new ZalroLixEntities();
+        // The context is created here and disposed when the method returns.
+        using (ZalroLixEntities db = new ZalroLixEntities())
+        {
 
 
 
@@ -137,6 +138,7 @@ namespace BancoDados
 
 
         return lstDadosComissoes;
+        }
     }
 }
 }
