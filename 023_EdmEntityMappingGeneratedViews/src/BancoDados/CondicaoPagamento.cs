@@ -327,41 +327,34 @@ namespace BancoDados
                     retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = dataBase, Valor = valorEntrada });
                 }
 
-                if ((qtdParcelas == 1) && this._intervaloDiasFixo.GetValueOrDefault(0) == 0 && (idnEntradaAux = false))
+                // A single term goes through the loop as well, so its days are counted and the down
+                // payment flag stays as computed.
+                while (parcelasRestantes > 0)
                 {
-                    retorno.Add(new ParcelaSimulada { Id = 1, DataVencimento = dataBase, Valor = valorParcela });
-                    //transforma em zero as parcelas restantes pois esta é a unica parcela 
+                    // The prazos copy is ordered by days and each used entry is removed, so
+                    // the instalments come out in ascending term order. Duplicate day values
+                    // each produce their own instalment.
+                    CondicaoPagamentoPrazo prazo = prazos.OrderBy(c => c.dias).ToList().FirstOrDefault();
+
+                    //INCREMENTA CONTADOR DE PARCELAS
+                    parcelaContador++;
+
+                    // In this branch a term of 0 days is not due on the base date. It falls
+                    // one month later, by the number of days in the current month. Example:
+                    // base 10/02 in a 28-day February gives 10/03.
+                    if (prazo.dias == 0)
+                        proximoVencimento = proximoVencimento.AddDays(DateTime.DaysInMonth(proximoVencimento.Year, proximoVencimento.Month));
+                    else
+                        proximoVencimento = proximoVencimento.AddDays(prazo.dias);
+
+                    retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = proximoVencimento, Valor = valorParcela });
                     parcelasRestantes = parcelasRestantes - 1;
-                }
-                else
-                {
-                    while (parcelasRestantes > 0)
-                    {
-                        // The prazos copy is ordered by days and each used entry is removed, so
-                        // the instalments come out in ascending term order. Duplicate day values
-                        // each produce their own instalment.
-                        CondicaoPagamentoPrazo prazo = prazos.OrderBy(c => c.dias).ToList().FirstOrDefault();
 
-                        //INCREMENTA CONTADOR DE PARCELAS
-                        parcelaContador++;
-
-                        // In this branch a term of 0 days is not due on the base date. It falls
-                        // one month later, by the number of days in the current month. Example:
-                        // base 10/02 in a 28-day February gives 10/03.
-                        if (prazo.dias == 0)
-                            proximoVencimento = proximoVencimento.AddDays(DateTime.DaysInMonth(proximoVencimento.Year, proximoVencimento.Month));
-                        else
-                            proximoVencimento = proximoVencimento.AddDays(prazo.dias);
-
-                        retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = proximoVencimento, Valor = valorParcela });
-                        parcelasRestantes = parcelasRestantes - 1;
-
-                        // Every term is measured from the base date, not from the previous
-                        // instalment. Example: terms 30/60/90 from 01/03 give 31/03, 30/04 and
-                        // 30/05.
-                        proximoVencimento = dataBase;
-                        prazos.Remove(prazo);
-                    }
+                    // Every term is measured from the base date, not from the previous
+                    // instalment. Example: terms 30/60/90 from 01/03 give 31/03, 30/04 and
+                    // 30/05.
+                    proximoVencimento = dataBase;
+                    prazos.Remove(prazo);
                 }
 
                 if (valorAcrescimos > 0)
@@ -380,14 +373,15 @@ namespace BancoDados
 
                 // This applies only when the "same day" option is on and the interval is exactly
                 // 30, the pair that the validation rule enforces. Every instalment after the first
-                // is moved onto the first instalment's day, and day 31 becomes 30.
+                // is moved onto the first instalment's day, limited to the length of its month,
+                // and day 31 becomes 30.
                 if ((idnVenceSempreMesmoDia.HasValue && idnVenceSempreMesmoDia.Value) && intervaloDiasFixo == 30)
                 {
                     int diaAlvo = retorno.First().DataVencimento.Day == 31 ? 30 : retorno.First().DataVencimento.Day;
 
                     for (var i = 1; i < retorno.Count; i++)
                     {
-                        retorno[i].DataVencimento = new DateTime(retorno[i].DataVencimento.Year, retorno[i].DataVencimento.Month, diaAlvo);
+                        retorno[i].DataVencimento = new DateTime(retorno[i].DataVencimento.Year, retorno[i].DataVencimento.Month, Math.Min(diaAlvo, DateTime.DaysInMonth(retorno[i].DataVencimento.Year, retorno[i].DataVencimento.Month)));
                     }
                 }
 
@@ -415,8 +409,8 @@ namespace BancoDados
 
                 dataBase = new DateTime(dataBase.Year, dataBase.Month, dataBase.Day);
 
-                // A null count means one instalment. A count of 0 makes the division below throw.
-                int qtdParcelas = _qtdParcelas.GetValueOrDefault(1);
+                // A null or non-positive count means one instalment.
+                int qtdParcelas = _qtdParcelas.GetValueOrDefault(0) > 0 ? _qtdParcelas.Value : 1;
                 // In this branch `intervaloDiasFixo` is read as a number of months between due
                 // dates, with 1 when it is null.
                 int mesesIntervalo = intervaloDiasFixo.GetValueOrDefault(1);
@@ -473,7 +467,7 @@ namespace BancoDados
                             // After `AddMonths` the day is reset to the fixed day, limited to the
                             // length of the month, so that an earlier clamp to the 28th does not
                             // stick.
-                            dataVencimento = new DateTime(dataVencimento.Year, dataVencimento.Month, Math.Min(diaVenc, DateTime.DaysInMonth(dataVencimento.Year, dataVencimento.Month)));
+                            dataVencimento = new DateTime(dataVencimento.Year, dataVencimento.Month, Math.Min(_diaVencimentoFixo.GetValueOrDefault(diaVenc), DateTime.DaysInMonth(dataVencimento.Year, dataVencimento.Month)));
                         }
                     }
                     else if (i == 0 && dataVencimento < dataBase)   //VIRADA DE MÊS CASO A DATA PASSADA NÃO SEJA VÁLIDA 
