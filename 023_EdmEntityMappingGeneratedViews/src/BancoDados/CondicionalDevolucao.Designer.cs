@@ -387,7 +387,14 @@ namespace BancoDados
             get
             {
                 if (idProdutoClassificacao.GetValueOrDefault(0) > 0)
-                    return this.ProdutoClassificacao.codigoFiscalProduto;
+                {
+                    if (this.ProdutoClassificacao != null)
+                        return this.ProdutoClassificacao.codigoFiscalProduto;
+                    using (ZalroLixEntities db = new ZalroLixEntities())
+                    {
+                        return db.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacao).FirstOrDefault().codigoFiscalProduto;
+                    }
+                }
                 else
                     return idProduto.ToString();
             }
