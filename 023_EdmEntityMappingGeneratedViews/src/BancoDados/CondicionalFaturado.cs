@@ -59,7 +59,7 @@ namespace BancoDados {
                             p.idCondicional == this.idCondicional &&
                             p.idProduto == this.idProduto &&
                             (p.idProdutoClassificacao == this.idProdutoClassificacao || p.idProdutoClassificacao == null))
-                        .FirstOrDefault().vdesc.GetValueOrDefault();
+                        .Select(p => p.vdesc).FirstOrDefault().GetValueOrDefault();
                     }
                     else return 0;
                 }
