@@ -121,9 +121,12 @@ namespace BancoDados
                 return LerDoBancoDireto<T>(nomeParametro);
 
             GarantirCacheCarregado();
+            var cache = _cache;
+            if (cache == null)
+                return LerDoBancoDireto<T>(nomeParametro);
 
             // Parâmetro inexistente na tabela lança exceção.
-            if (!_cache.TryGetValue(nomeParametro, out var parametro))
+            if (!cache.TryGetValue(nomeParametro, out var parametro))
                 throw new Exception("Parâmetro " + nomeParametro + " não localizado!");
 
             return ConverterValor<T>(parametro);
@@ -144,8 +147,11 @@ namespace BancoDados
                 return LerDoBancoDireto<T>(nomeParametro);
 
             GarantirCacheCarregado();
+            var cache = _cache;
+            if (cache == null)
+                return LerDoBancoDireto<T>(nomeParametro);
 
-            if (!_cache.TryGetValue(nomeParametro, out var parametro))
+            if (!cache.TryGetValue(nomeParametro, out var parametro))
                 throw new Exception("Parâmetro " + nomeParametro + " não localizado!");
 
             return ConverterValor<T>(parametro);
