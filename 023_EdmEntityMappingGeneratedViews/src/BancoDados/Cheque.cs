@@ -202,7 +202,7 @@ namespace BancoDados
         public bool ValidaCPF(string vrCPF)
         {
             // Only dots and dashes are stripped. vrCPF must not be null, and any other non-digit
-            // makes int.Parse below throw, since nothing here catches it.
+            // makes it return false.
             string valor = vrCPF.Replace(".", "");
             valor = valor.Replace("-", "");
             if (valor.Length != 11)
@@ -217,8 +217,11 @@ namespace BancoDados
                 return false;
             int[] numeros = new int[11];
             for (int i = 0; i < 11; i++)
+            {
+                if (valor[i] < '0' || valor[i] > '9') return false;
                 numeros[i] = int.Parse(
                   valor[i].ToString());
+            }
             // First check digit: weights 10 down to 2 over the first nine digits. A remainder of 0
             // or 1 requires a 0. Otherwise the digit must be 11 minus the remainder. For example,
             // soma 215 gives 215 % 11 = 6, so the digit must be 5.

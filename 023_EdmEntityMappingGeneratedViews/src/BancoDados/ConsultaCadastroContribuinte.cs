@@ -66,10 +66,9 @@ namespace BancoDados
         {
             if (!string.IsNullOrEmpty(cpfcnpj))
             {
-                // The length is taken from the string exactly as stored, with any punctuation
-                // counted. More than 11 characters goes through the CNPJ check, and 11 or fewer
-                // through the CPF check.
-                if (cpfcnpj.Length > 11)
+                // The length is taken after dots and dashes are removed. More than 11 characters
+                // goes through the CNPJ check, and 11 or fewer through the CPF check.
+                if (cpfcnpj.Replace(".", "").Replace("-", "").Length > 11)
                 {
                     if (!FuncoesBD.ValidaCNPJ(cpfcnpj))
                         yield return new RegraViolada("O CNPJ informado não é valido, verifique o CNPJ informado e tente novamente", "cpfcnpj", "tbCpfCnpj", 0);
@@ -93,8 +92,8 @@ namespace BancoDados
         }
 
         /// <summary>
-        /// Only dots and dashes are removed. Any other non-digit makes int.Parse throw instead of
-        /// returning false, and a null argument throws on Replace.
+        /// Only dots and dashes are removed. Any other non-digit makes it return false, and a null
+        /// argument throws on Replace.
         /// </summary>
         public bool ValidaCPF(string vrCPF)
         {
@@ -113,8 +112,11 @@ namespace BancoDados
             if (igual || valor == "12345678909") return false;
             int[] numeros = new int[11];
             for (int i = 0; i < 11; i++)
+            {
+                if (valor[i] < '0' || valor[i] > '9') return false;
                 numeros[i] = int.Parse(
                   valor[i].ToString());
+            }
             int soma = 0;
             // First check digit: the nine base digits are weighted 10 down to 2. A remainder of 0
             // or 1 requires a digit of 0; any other remainder r requires 11 - r. For example, a
