@@ -113,8 +113,8 @@ namespace BancoDados
                 }
                 else
                 {
-                    // Any direction other than 0, including null, leads to the exit text.
-                    if (idnEntradaSaidaAjuste == 0)
+                    // A positive amount leads to the entry text; a negative amount leads to the exit text.
+                    if (QtdAjustar > 0)
                     {
                         // N2 formatting follows the current thread culture, so the decimal and
                         // thousands separators change with the machine locale.
