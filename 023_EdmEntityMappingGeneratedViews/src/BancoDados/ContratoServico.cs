@@ -454,10 +454,9 @@ namespace BancoDados
                 if (_dscParceiro != null)
                     return _dscParceiro;
 
-                // Contrato is dereferenced without a null check, so reading dscParceiro on an
-                // entity whose Contrato is not loaded or attached throws NullReferenceException.
-                // Only the parceiro link gets the fallback text.
-                if (this.Contrato.parceiro != null)
+                // A Contrato that is not loaded or attached, or a missing parceiro link, gets the
+                // fallback text.
+                if (this.Contrato != null && this.Contrato.parceiro != null)
                     _dscParceiro = (this.Contrato.idParceiro.ToString() + " - " + this.Contrato.parceiro.razaosocial);
                 else
                     _dscParceiro = "Sem parceiro informado";
@@ -525,9 +524,9 @@ namespace BancoDados
                     return _dscVendedor;
 
                 // The test is on parceiro1, but the text uses idVendedor.Value. If parceiro1 is
-                // set while idVendedor is null, .Value throws InvalidOperationException. As in
-                // dscParceiro, a null Contrato throws before the test runs.
-                if (this.Contrato.parceiro1 != null)
+                // set while idVendedor is null, .Value throws InvalidOperationException. A null
+                // Contrato gets the fallback text.
+                if (this.Contrato != null && this.Contrato.parceiro1 != null)
                     _dscVendedor = (this.Contrato.idVendedor.Value.ToString() + " - " + this.Contrato.parceiro1.razaosocial);
                 else
                     _dscVendedor = "Sem vendedor informado";
