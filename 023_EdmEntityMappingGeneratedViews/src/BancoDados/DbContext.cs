@@ -383,7 +383,7 @@ namespace BancoDados
                         // the code. This branch sends one query per call, so reading this property
                         // over many kits means one round trip each. The entity is not attached to
                         // this context and its state is untouched.
-                        return ctx.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacaoKit).FirstOrDefault().codigoFiscalProduto;
+                        return ctx.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacaoKit).FirstOrDefault()?.codigoFiscalProduto;
                     }
                 }
 
@@ -407,7 +407,7 @@ namespace BancoDados
                     // test differs from codigoProduto, which only checks for null.
                     if ((this.idProdutoClassificacaoKit ?? 0) > 0)
                     {
-                        return ctx.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacaoKit).FirstOrDefault().dscProduto;
+                        return ctx.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacaoKit).FirstOrDefault()?.dscProduto;
                     }
 
                     // Only positive product ids are looked up. With neither id positive the result
