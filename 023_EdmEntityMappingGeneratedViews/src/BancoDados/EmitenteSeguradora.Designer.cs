@@ -36,7 +36,7 @@ namespace BancoDados
 
         public string razaoSocialEmitente
         {
-            get { return this.idEmitente == null ? "" : this.emitente.razaosocial; }            
+            get { return this.idEmitente == null || this.emitente == null ? "" : this.emitente.razaosocial; }            
         }
 
         #region Primitive Properties
