@@ -129,7 +129,7 @@ namespace BancoDados
             // The phone number is optional. It is checked only when it is non-empty.
             if (!string.IsNullOrEmpty(this.telefone))
             {
-                if (!Regex.IsMatch(this.telefone, "[0-9]{10,11}"))
+                if (!Regex.IsMatch(this.telefone, "^[0-9]{10,11}\\z"))
                     yield return new RegraViolada("Telefone incorreto!", "telefone", "tbTelefone");
             }
             if (string.IsNullOrEmpty(this.logradouro))
