@@ -23,9 +23,9 @@ namespace BancoDados
 
         public IEnumerable<RegraViolada> RegrasVioladas()
         {
-            // IsNullOrEmpty does not reject whitespace, so a blank-but-non-empty description
-            // passes here. The other entities in this set use IsNullOrWhiteSpace instead.
-            if (String.IsNullOrEmpty(this.descricao))
+            // IsNullOrWhiteSpace also rejects whitespace, so a blank-but-non-empty description
+            // is reported here, as in the other entities in this set.
+            if (String.IsNullOrWhiteSpace(this.descricao))
                 yield return new RegraViolada("A descrição deve ser informada", nameof(this.descricao), "tbDescricao", 0);
         }
 
