@@ -44,7 +44,7 @@ namespace BancoDados
 
                 if (this.id > 0)
                 {
-                    valor = this.FaturaParcela.First().valor;
+                    valor = this.FaturaParcela.Select(p => p.valor).FirstOrDefault();
                 }
 
                 return valor;
@@ -61,7 +61,7 @@ namespace BancoDados
                 String num = "";
                 if (this.id > 0)
                 {
-                    num = FuncoesBD.ValorPorExtenso(this.FaturaParcela.First().valor);
+                    num = FuncoesBD.ValorPorExtenso(this.FaturaParcela.Select(p => p.valor).FirstOrDefault());
                 }
                 return num;
             }
@@ -219,9 +219,9 @@ namespace BancoDados
             if (this.FaturaCentroCusto.Count > 0)
                 throw new Exception("Fatura já possui faturas criadas!");
 
-            ZalroLixEntities db5 = new ZalroLixEntities();
-
-            CentroCusto cc = db5.CentroCusto.Where(c => c.id == idCentroCusto).FirstOrDefault();
+            CentroCusto cc;
+            using (ZalroLixEntities db5 = new ZalroLixEntities())
+                cc = db5.CentroCusto.Where(c => c.id == idCentroCusto).FirstOrDefault();
 
             if (cc == null)
             {
@@ -243,8 +243,8 @@ namespace BancoDados
 
         public void criaParcelas(DateTime? dataVenc = default(DateTime?))
         {
-            ZalroLixEntities db5 = new ZalroLixEntities();
-
+            using (ZalroLixEntities db5 = new ZalroLixEntities())
+            {
             var fatura = this;
 
             CondicaoPagamento condicao = db5.CondicaoPagamento.Where(c => c.id == fatura.idCondicaoPagamento).FirstOrDefault();
@@ -276,7 +276,7 @@ namespace BancoDados
                     fatura.FaturaParcela.Add(p);
                 }
             }
-
+            }
         }
         #endregion
 
