@@ -41,14 +41,14 @@ namespace BancoDados
         }
         private int _id;
         private global::System.String _historico;
-        ZalroLixEntities modelo = new ZalroLixEntities();
 
         public string dscConta
         {
             get
             {
                 if (idConta > 0)
-                    return modelo.Conta.Where(c => c.id == idConta).FirstOrDefault().descricao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.Conta.Where(c => c.id == idConta).FirstOrDefault().descricao;
                 else
                     return "";
             }
@@ -60,7 +60,8 @@ namespace BancoDados
             get
             {
                 if (idDespesa > 0)
-                    return modelo.ReceitaDespesa.Where(c => c.id == idDespesa).FirstOrDefault().descricao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.ReceitaDespesa.Where(c => c.id == idDespesa).FirstOrDefault().descricao;
                 else
                     return "";
             }
@@ -72,7 +73,8 @@ namespace BancoDados
             get
             {
                 if (idReceita > 0)
-                    return modelo.ReceitaDespesa.Where(c => c.id == idReceita).FirstOrDefault().descricao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.ReceitaDespesa.Where(c => c.id == idReceita).FirstOrDefault().descricao;
                 else
                     return "";
             }
