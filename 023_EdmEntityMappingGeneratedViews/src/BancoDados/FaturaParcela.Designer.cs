@@ -100,9 +100,6 @@ namespace BancoDados
             decimal saldoAnterior = saldoCapital + saldoJuro;
             DateTime dataPagamento = dataPagamentoIn.HasValue ? dataPagamentoIn.Value.Date : caixa.data.Date;
 
-            if (dataCalculoJuro == null || dataPagamento > dataCalculoJuro.Value.Date)
-                dataCalculoJuro = dataPagamento;
-
             if (FaturaParcelaPagamento.Count == 0)
                 percentualJuro = percJuroIn;
 
@@ -110,9 +107,12 @@ namespace BancoDados
             if (vlrJuro > 0 | jurosInformado)
                 novoJuro = vlrJuro;
          else
-            novoJuro = calculaValorJuro(percentualJuro, dataCalculoJuro);
+            novoJuro = calculaValorJuro(percentualJuro, dataPagamento);
 
             saldoJuro = novoJuro;
+
+            if (dataCalculoJuro == null || dataPagamento > dataCalculoJuro.Value.Date)
+                dataCalculoJuro = dataPagamento;
 
             decimal descontoAdiantamento = calculaValorDescontoAdiantamento(percDescontoAdiantamentoIn, dataPagamento);
 
