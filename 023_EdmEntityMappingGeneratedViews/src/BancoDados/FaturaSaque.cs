@@ -12,11 +12,11 @@ namespace BancoDados {
     [DataContractAttribute(IsReference=true)]
     public partial class FaturaSaque : EntityObject {
         /// <summary>
-        /// Every FaturaSaque owns its own context, created when the object is built, and only the
-        /// description lookups use it. Entities read through it are not tracked by the context that
-        /// loaded or saves this record.
+        /// The description lookups each open and dispose a short-lived context of their own. Entities
+        /// read through it are not tracked by the context that loaded or saves this record.
         /// </summary>
-        ZalroLixEntities modelo = new ZalroLixEntities();
+        [NonSerialized()]
+        ZalroLixEntities modelo;
 
         #region Fábrica de Novos Objetos
         
@@ -49,14 +49,15 @@ namespace BancoDados {
         #region Propriedades primitivas
         
         /// <summary>
-        /// Each read runs a fresh query through this instance's own context, so a grid that binds
+        /// Each read runs a fresh query through a short-lived context, so a grid that binds
         /// this column issues one query per row. An idConta of zero or below skips the query and
         /// yields an empty string.
         /// </summary>
         public string dscConta {
             get {
                 if (idConta > 0)
-                    return (modelo.Conta.Where(c => c.id == idConta).FirstOrDefault().descricao);
+                    using (ZalroLixEntities contexto = new ZalroLixEntities())
+                        return (contexto.Conta.Where(c => c.id == idConta).FirstOrDefault().descricao);
                 return "";
             }
         }
@@ -67,7 +68,8 @@ namespace BancoDados {
         public string dscDespesa {
             get {
                 if (idDespesa > 0)
-                    return (modelo.ReceitaDespesa.Where(c => c.id == idDespesa).FirstOrDefault().descricao);
+                    using (ZalroLixEntities contexto = new ZalroLixEntities())
+                        return (contexto.ReceitaDespesa.Where(c => c.id == idDespesa).FirstOrDefault().descricao);
                 return "";
             }
         }
@@ -78,7 +80,8 @@ namespace BancoDados {
         public string dscReceita {
             get {
                 if (idReceita > 0)
-                    return (modelo.ReceitaDespesa.Where(c => c.id == idReceita).FirstOrDefault().descricao);
+                    using (ZalroLixEntities contexto = new ZalroLixEntities())
+                        return (contexto.ReceitaDespesa.Where(c => c.id == idReceita).FirstOrDefault().descricao);
                 return "";
             }
         }
