@@ -364,14 +364,13 @@ namespace BancoDados
 
         #region Inclusões Personalizadas
 
-        ZalroLixEntities modelo = new ZalroLixEntities();
-
         public string nomeOperadorOrigem
         {
             get
             {
                 if (idOperadorOrigem > 0)
-                    return modelo.Operador.Where(c => c.id == idOperadorOrigem).FirstOrDefault().nome;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.Operador.Where(c => c.id == idOperadorOrigem).FirstOrDefault().nome;
                 else
                     return "";
             }
@@ -382,7 +381,8 @@ namespace BancoDados
             get
             {
                 if (idOperadorDestino > 0)
-                    return modelo.Operador.Where(c => c.id == idOperadorDestino).FirstOrDefault().nome;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.Operador.Where(c => c.id == idOperadorDestino).FirstOrDefault().nome;
                 else
                     return "";
             }
