@@ -5,17 +5,17 @@ namespace BancoDados
 	public partial class FaturaTrocaNumerario
 	{
 		/// <summary>
-		/// Each instance opens its own context, so every description lookup queries the database
+		/// Each description lookup opens and disposes its own context, so it queries the database
 		/// apart from any context that loaded this record.
 		/// </summary>
-		private ZalroLixEntities modelo = new ZalroLixEntities();
+		private ZalroLixEntities modelo;
 		public string dscDespesa
 		{
 			get
 			{
 				// A positive id with no matching row makes FirstOrDefault return null, so reading
 				// descricao throws.
-				if (this.idDespesa > 0) return this.modelo.ReceitaDespesa.Where(c => c.id == this.idDespesa).FirstOrDefault().descricao;
+				if (this.idDespesa > 0) { using (var modelo = new ZalroLixEntities()) return modelo.ReceitaDespesa.Where(c => c.id == this.idDespesa).FirstOrDefault().descricao; }
 				else return "";
 			}
 		}
@@ -23,7 +23,7 @@ namespace BancoDados
 		{
 			get
 			{
-				if (this.idReceita > 0) return this.modelo.ReceitaDespesa.Where(c => c.id == this.idReceita).FirstOrDefault().descricao;
+				if (this.idReceita > 0) { using (var modelo = new ZalroLixEntities()) return modelo.ReceitaDespesa.Where(c => c.id == this.idReceita).FirstOrDefault().descricao; }
 				else return "";
 			}
 		}
