@@ -18,11 +18,11 @@ namespace BancoDados
     public partial class Frete : EntityObject, IValidacao
     {
         /// <summary>
-        /// Every Frete builds its own context, so the dsc* properties below read through this
-        /// instance and not through whatever context loaded the entity. Each of them runs a fresh
+        /// The dsc* properties below each open and dispose a short-lived context of their own,
+        /// not whatever context loaded the entity. Each of them runs a fresh
         /// database query on every get, and nothing is cached between reads.
         /// </summary>
-        private ZalroLixEntities modelo = new ZalroLixEntities();
+        private ZalroLixEntities modelo;
 
 
 
@@ -40,8 +40,11 @@ namespace BancoDados
                     // Looks the branch up by key through the local context instead of the emitente
                     // navigation property, so it works whether or not that reference has been
                     // loaded.
-                    emitente c = modelo.emitente.Where(x => x.id == idEmitente).FirstOrDefault();
-                    return c.razaosocial;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                    {
+                        emitente c = modelo.emitente.Where(x => x.id == idEmitente).FirstOrDefault();
+                        return c.razaosocial;
+                    }
                 }
 
                 return "";
@@ -62,8 +65,11 @@ namespace BancoDados
                     // Queries the parceiro set directly by idRemetente. It does not go through any
                     // of the parceiro navigation properties, whose associations this class does
                     // not map to a particular id.
-                    parceiro c = modelo.parceiro.Where(x => x.id == idRemetente).FirstOrDefault();
-                    return idRemetente + " - " + c.razaosocial;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                    {
+                        parceiro c = modelo.parceiro.Where(x => x.id == idRemetente).FirstOrDefault();
+                        return idRemetente + " - " + c.razaosocial;
+                    }
                 }
 
                 return "";
@@ -80,8 +86,11 @@ namespace BancoDados
             {
                 if (idDestinatario > 0)
                 {
-                    parceiro c = modelo.parceiro.Where(x => x.id == idDestinatario).FirstOrDefault();
-                    return idDestinatario + " - " + c.razaosocial;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                    {
+                        parceiro c = modelo.parceiro.Where(x => x.id == idDestinatario).FirstOrDefault();
+                        return idDestinatario + " - " + c.razaosocial;
+                    }
                 }
 
                 return "";
@@ -98,8 +107,11 @@ namespace BancoDados
             {
                 if (idTomador > 0)
                 {
-                    parceiro c = modelo.parceiro.Where(x => x.id == idTomador).FirstOrDefault();
-                    return idTomador + " - " + c.razaosocial;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                    {
+                        parceiro c = modelo.parceiro.Where(x => x.id == idTomador).FirstOrDefault();
+                        return idTomador + " - " + c.razaosocial;
+                    }
                 }
 
                 return "";
@@ -116,8 +128,11 @@ namespace BancoDados
             {
                 if (idOperacao > 0)
                 {
-                    operacao c = modelo.operacao.Where(x => x.id == idOperacao).FirstOrDefault();
-                    return c.descricao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                    {
+                        operacao c = modelo.operacao.Where(x => x.id == idOperacao).FirstOrDefault();
+                        return c.descricao;
+                    }
                 }
 
                 return "";
