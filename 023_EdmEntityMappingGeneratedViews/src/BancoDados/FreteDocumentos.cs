@@ -18,11 +18,11 @@ namespace BancoDados
     {
         #region Primitive Properties
         /// <summary>
-        /// Each instance opens its own context, separate from the one that loaded or tracks this
+        /// Each lookup opens its own short-lived context, separate from the one that loaded or tracks this
         /// entity, so lookups through it read the stored rows rather than unsaved changes in the
         /// tracking context.
         /// </summary>
-        private ZalroLixEntities modelo = new ZalroLixEntities();
+        private ZalroLixEntities modelo;
 
         /// <summary>
         /// Read-only display text for the linked document type. It is not an EDM scalar or data
@@ -39,7 +39,10 @@ namespace BancoDados
 
                     // Every read of this property runs a fresh query by id. Cache the value rather
                     // than reading it in a loop.
-                    return modelo.DocumentosFrete.Where(c => c.id == this.idDocumento).FirstOrDefault().descricao;
+                    using (modelo = new ZalroLixEntities())
+                    {
+                        return modelo.DocumentosFrete.Where(c => c.id == this.idDocumento).FirstOrDefault().descricao;
+                    }
 
                 }
                 
