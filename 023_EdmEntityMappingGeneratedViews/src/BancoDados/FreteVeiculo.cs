@@ -22,7 +22,7 @@ namespace BancoDados
         /// A private context used only for the vehicle lookups below. It is independent of the
         /// context that tracks this entity.
         /// </summary>
-        private ZalroLixEntities modelo = new ZalroLixEntities();
+        private ZalroLixEntities modelo;
         /// <summary>
         /// Unmapped, read-only vehicle description. It is not serialized.
         /// </summary>
@@ -38,7 +38,10 @@ namespace BancoDados
 
                     // Queries the vehicle table on each read. The placa property runs its own
                     // separate query.
-                    return modelo.veiculo.Where(c => c.id == this.idVeiculo).FirstOrDefault().descricao;
+                    using (modelo = new ZalroLixEntities())
+                    {
+                        return modelo.veiculo.Where(c => c.id == this.idVeiculo).FirstOrDefault().descricao;
+                    }
 
                 }
 
@@ -59,7 +62,10 @@ namespace BancoDados
                 {
 
 
-                    return modelo.veiculo.Where(c => c.id == this.idVeiculo).FirstOrDefault().placa;
+                    using (modelo = new ZalroLixEntities())
+                    {
+                        return modelo.veiculo.Where(c => c.id == this.idVeiculo).FirstOrDefault().placa;
+                    }
 
                 }
 
