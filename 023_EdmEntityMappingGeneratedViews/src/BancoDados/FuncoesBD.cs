@@ -279,7 +279,7 @@ namespace BancoDados
 
                     for (int i = 0; i < TamanhoCNPJSemDV; i++)
                     {
-                        Int32 digito = cnpjSemMascara[i] - ValorBase;
+                        Int32 digito = char.ToUpperInvariant(cnpjSemMascara[i]) - ValorBase;
                         fator1 += digito * PesosDV[i + 1];
                         fator2 += digito * PesosDV[i];
                     }
