@@ -17,11 +17,10 @@ namespace BancoDados
     public class NFCartaoDesconto : EntityObject
     {
         /// <summary>
-        /// Every NFCartaoDesconto gets its own ZalroLixEntities context as it is built, including
-        /// the instances Entity Framework makes while materializing query results. Only
-        /// nomeParceiro uses this context, and nothing here disposes it.
+        /// ZalroLixEntities context used only by nomeParceiro. It is created for each read of
+        /// that property and disposed when the read ends.
         /// </summary>
-        ZalroLixEntities modelo = new ZalroLixEntities();
+        ZalroLixEntities modelo;
         #region CreateNFCartaoDesconto
         /// <summary>
         /// Create a new NFCartaoDesconto object.
@@ -49,10 +48,17 @@ namespace BancoDados
         {
             // Returns the empty string when idNotaFiscal is null or not positive, since a lifted
             // comparison with null is false. Otherwise it queries nfDestinatario on every read
-            // through the instance's own ZalroLixEntities context, not through the context that
-            // loaded this ticket. If no recipient row matches, FirstOrDefault yields null and
-            // reading fantasia throws NullReferenceException.
-            get { return idNotaFiscal > 0 ? modelo.nfDestinatario.Where(c => c.idNotaFiscal == this.idNotaFiscal).FirstOrDefault().fantasia : ""; }
+            // through a short-lived ZalroLixEntities context, not through the context that
+            // loaded this ticket. If no recipient row matches, it returns the empty string.
+            get
+            {
+                if (!(idNotaFiscal > 0)) return "";
+                using (modelo = new ZalroLixEntities())
+                {
+                    var destinatario = modelo.nfDestinatario.Where(c => c.idNotaFiscal == this.idNotaFiscal).FirstOrDefault();
+                    return destinatario != null ? destinatario.fantasia : "";
+                }
+            }
         }
         #region Primitive Properties
         /// <summary>
