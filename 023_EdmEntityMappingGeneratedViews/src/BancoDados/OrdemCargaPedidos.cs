@@ -503,9 +503,8 @@ namespace BancoDados
                     {
                         this._dataPedido = banco.pedido.Where(c => c.id == this.idPedido.Value).Select(c => c.dataPedido).FirstOrDefault();
                         // When no order matches, or the order has no date, _dataPedido stays null
-                        // and .Value throws InvalidOperationException. The cached branch below
-                        // returns null instead.
-                        return this._dataPedido.Value;
+                        // and null is returned, as in the cached branch below.
+                        return this._dataPedido;
                     }
                 }
                 else
@@ -549,11 +548,11 @@ namespace BancoDados
                     using (var banco = new ZalroLixEntities())
                     {
                         // The first read returns "id - description", for example "5102 - Venda",
-                        // while later reads return only the cached description. The string format
-                        // therefore depends on whether the value was already cached.
+                        // and that same string is cached, so later reads return the same format.
                         this._dscOperacao = banco.operacao.Where(c => c.id == this.idOperacaoFaturar).Select(c => c.descricao).FirstOrDefault();
                         int id = this.idOperacaoFaturar.GetValueOrDefault(0);
-                        return id.ToString() + " - " + this._dscOperacao;
+                        this._dscOperacao = id.ToString() + " - " + this._dscOperacao;
+                        return this._dscOperacao;
                     }
                 }
                 else
