@@ -36,10 +36,9 @@ namespace BancoDados
                 {
                     if (idProduto > 0)
                     {
-                        // HasValue alone decides whether the variant is used, so a variant id of 0
-                        // still triggers the lookup. The other getters instead test
-                        // GetValueOrDefault(0) > 0.
-                        if (idProdutoClassificacao.HasValue)
+                        // The variant is used only when its id is greater than zero, as in the
+                        // other getters, which also test GetValueOrDefault(0) > 0.
+                        if (idProdutoClassificacao.GetValueOrDefault(0) > 0)
                         {
                             // The short-lived context is created and disposed here, separate from
                             // any context that may be tracking this entity, so the lookup does not
@@ -49,7 +48,8 @@ namespace BancoDados
                                 // Only sequencia is read from the variant, and only inside the
                                 // using block, while the context is still alive.
                                 ProdutoClassificacao classificacao = db.ProdutoClassificacao.Where(c => c.id == idProdutoClassificacao.Value).FirstOrDefault();
-                                _codigoProduto = idProduto.ToString() + classificacao.sequencia.ToString().PadLeft(3, '0');
+                                if (classificacao != null)
+                                    _codigoProduto = idProduto.ToString() + classificacao.sequencia.ToString().PadLeft(3, '0');
                             }
                         }
                         else
