@@ -340,7 +340,7 @@ namespace BancoDados
                         }
                         else
 
-                            _dscProduto = contexto.produto.Where(c => c.id == this.idProduto).FirstOrDefault().descricao;
+                            _dscProduto = contexto.produto.Where(c => c.id == this.idProduto).Select(c => c.descricao).FirstOrDefault();
                     };
                 }
 
@@ -368,7 +368,7 @@ namespace BancoDados
                         }
                         else
 
-                            _unidadeMedida = contexto.produto.Where(c => c.id == this.idProduto).FirstOrDefault().ucom;
+                            _unidadeMedida = contexto.produto.Where(c => c.id == this.idProduto).Select(c => c.ucom).FirstOrDefault();
                     };
                 }
 
@@ -410,13 +410,13 @@ namespace BancoDados
             {
                 if (!_idnControlaLote.HasValue)
                 {
-                    // When the product navigation is not loaded, the field stays unset and the
-                    // Value read below throws.
+                    // When the product navigation is not loaded, the field stays unset and false
+                    // is returned below.
                     if (this.produto != null)
                         _idnControlaLote = this.produto.idnControlaLote.GetValueOrDefault(false);
                 }
 
-                return _idnControlaLote.Value;
+                return _idnControlaLote.GetValueOrDefault(false);
             }
         }
 
