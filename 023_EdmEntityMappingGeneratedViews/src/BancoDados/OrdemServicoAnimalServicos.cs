@@ -25,10 +25,10 @@ namespace BancoDados
                 {
                     using (ZalroLixEntities dc = new ZalroLixEntities())
                     {
-                        // Reads the number through the OrdemServicoServico and OrdemServico
-                        // navigation properties. A null order number also comes back as 0, so a
+                        // Queries the number by idOrdemServicoServico through the OrdemServico
+                        // navigation. A null order number also comes back as 0, so a
                         // result of 0 cannot tell "no link" from "no number".
-                        return OrdemServicoServico.OrdemServico.numeroOS ?? 0;
+                        return dc.OrdemServicoServico.Where(c => c.id == idOrdemServicoServico).Select(c => c.OrdemServico.numeroOS).FirstOrDefault() ?? 0;
                     }
                 }
                 else
