@@ -54,7 +54,7 @@ namespace BancoDados
                 // loads is not attached to whatever context tracks this line item.
                 using (ZalroLixEntities contexto = new ZalroLixEntities())
                 {
-                    return contexto.parceiro.Where(c => c.id == idTecnico).FirstOrDefault().fantasia;
+                    return contexto.parceiro.Where(c => c.id == idTecnico).FirstOrDefault()?.fantasia;
                 }
             }
         }
@@ -82,7 +82,7 @@ namespace BancoDados
             {
                 // GetValueOrDefault(0) > 0 treats null and zero the same, so a line whose
                 // classification id was cleared to 0 still uses the product id.
-                return idProdutoClassificacao.GetValueOrDefault(0) > 0 ? ProdutoClassificacao.codigoFiscalProduto : idProduto.ToString();
+                return idProdutoClassificacao.GetValueOrDefault(0) > 0 ? ProdutoClassificacao?.codigoFiscalProduto : idProduto.ToString();
             }
         }
 
@@ -94,7 +94,7 @@ namespace BancoDados
         {
             get
             {
-                return produto.idGrupo.GetValueOrDefault(0);
+                return produto != null ? produto.idGrupo.GetValueOrDefault(0) : 0;
             }
         }
 
@@ -106,7 +106,7 @@ namespace BancoDados
         {
             get
             {
-                return produto.idMarca.GetValueOrDefault(0);
+                return produto != null ? produto.idMarca.GetValueOrDefault(0) : 0;
             }
         }
 
