@@ -58,7 +58,7 @@ namespace BancoDados
                 if (!idTecnico.HasValue) return "";
                 using (var contexto = new ZalroLixEntities())
                 {
-                    return contexto.parceiro.Where(c => c.id == idTecnico).FirstOrDefault().fantasia;
+                    return contexto.parceiro.Where(c => c.id == idTecnico).FirstOrDefault()?.fantasia ?? "";
                 }
             }
         } 
