@@ -36,7 +36,7 @@ namespace BancoDados
                 // digits, three or four uppercase letters then three digits, or any seven
                 // uppercase letters or digits. Matching is case-sensitive, so lowercase letters
                 // never count toward a match.
-                if (!Regex.IsMatch(placa, "[A-Z]{2,3}[0-9]{4}|[A-Z]{3,4}[0-9]{3}|[A-Z0-9]{7}"))
+                if (!Regex.IsMatch(placa, "^(?:[A-Z]{2,3}[0-9]{4}|[A-Z]{3,4}[0-9]{3}|[A-Z0-9]{7})\\z"))
                     yield return new RegraViolada("A placa informada não está no formato correto", nameof(placa), "tbPlaca");
 
                 // The mileage rule runs only when a plate was entered. With no plate, missing
