@@ -69,6 +69,7 @@ namespace BancoDados
         public string urlRastreio
         {
             get { 
+                _urlRastreio = null;
                 if (!string.IsNullOrEmpty(trackingCode))
                 {
                     
@@ -81,10 +82,9 @@ namespace BancoDados
                     else if(PacoteEnvio.EmitenteFreteEnvios.plataforma=="Correios")
                         _urlRastreio = "https://www.linkcorreios.com.br/?id=" + trackingCode;
                 }
-                // _urlRastreio is only assigned in the branches above and is never reset. When
-                // trackingCode is empty, or plataforma matches neither literal, this returns the
-                // link built by an earlier read on this instance, or null if no link was ever
-                // built.
+                // _urlRastreio is cleared on each read and only assigned in the branches above.
+                // When trackingCode is empty, or plataforma matches neither literal, this returns
+                // null.
                 return _urlRastreio; 
             }
             
