@@ -35,7 +35,7 @@ namespace BancoDados
                             // The fallback opens its own short-lived context on each cache miss;
                             // FirstOrDefault returns null when the id matches no invoice row.
                             using (ZalroLixEntities ent = new ZalroLixEntities())
-                                _numero = (from c in ent.notafiscal where c.id == idNotaFiscal select c).FirstOrDefault().numero.GetValueOrDefault(0);
+                                _numero = (from c in ent.notafiscal where c.id == idNotaFiscal select c.numero).FirstOrDefault().GetValueOrDefault(0);
                         }
                     }
                 }
@@ -65,7 +65,7 @@ namespace BancoDados
                         {
                             // Separate context per lookup, as in numero.
                             using (ZalroLixEntities ent = new ZalroLixEntities())
-                                _serie = (from c in ent.notafiscal where c.id == idNotaFiscal select c).FirstOrDefault().serie;
+                                _serie = (from c in ent.notafiscal where c.id == idNotaFiscal select c.serie).FirstOrDefault();
                         }
                     }
                 }
@@ -96,7 +96,7 @@ namespace BancoDados
                         {
                             // Separate context per lookup, as in numero.
                             using (ZalroLixEntities ent = new ZalroLixEntities())
-                                _dataEmissao = (from c in ent.notafiscal where c.id == idNotaFiscal select c).FirstOrDefault().dataEmissaoNotaFiscal;
+                                _dataEmissao = (from c in ent.notafiscal where c.id == idNotaFiscal select (DateTime?)c.dataEmissaoNotaFiscal).FirstOrDefault();
                         }
                     }
                 }
@@ -126,7 +126,7 @@ namespace BancoDados
                         {
                             // Separate context per lookup, as in numero.
                             using (ZalroLixEntities ent = new ZalroLixEntities())
-                                _nfeChave = (from c in ent.notafiscal where c.id == idNotaFiscal select c).FirstOrDefault().nfeChave;
+                                _nfeChave = (from c in ent.notafiscal where c.id == idNotaFiscal select c.nfeChave).FirstOrDefault();
                         }
                     }
                 }
@@ -151,16 +151,16 @@ namespace BancoDados
                 {
                     if (_valorTotal == 0)
                     {
-                        // Reads the total through the invoice's NFTotal, so that navigation must
-                        // also be loaded when notafiscal is.
-                        if (notafiscal != null)
+                        // Reads the total through the invoice's NFTotal when that navigation is
+                        // loaded; otherwise the totals are queried below.
+                        if (notafiscal != null && notafiscal.NFTotal != null)
                             _valorTotal = notafiscal.NFTotal.icmstotalnota.GetValueOrDefault(0);
                         else
                         {
                             // Queries NFTotal by invoice id directly instead of going through
                             // notafiscal.
                             using (ZalroLixEntities ent = new ZalroLixEntities())
-                                _valorTotal = (from c in ent.NFTotal where c.idNotaFiscal == idNotaFiscal select c).FirstOrDefault().icmstotalnota.GetValueOrDefault(0);
+                                _valorTotal = (from c in ent.NFTotal where c.idNotaFiscal == idNotaFiscal select c.icmstotalnota).FirstOrDefault().GetValueOrDefault(0);
                         }
                     }
                 }
