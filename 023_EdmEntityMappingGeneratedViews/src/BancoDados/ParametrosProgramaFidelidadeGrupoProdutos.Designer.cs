@@ -21,8 +21,10 @@ namespace BancoDados
             {
                
                 if (idGrupoProduto > 0) {
-                ZalroLixEntities dados = new ZalroLixEntities();
+                using (ZalroLixEntities dados = new ZalroLixEntities())
+                {
                 return dados.produtoGrupo.Where(x => x.id == idGrupoProduto).First().descricao;
+                }
                 }
                 else
                 {
