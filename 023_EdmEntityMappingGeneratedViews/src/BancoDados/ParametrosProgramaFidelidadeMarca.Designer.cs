@@ -21,8 +21,10 @@ namespace BancoDados
             get
             {
                 if (idMarca>0) { 
-                ZalroLixEntities dados = new ZalroLixEntities();
-                return dados.marca.Where(x => x.id == idMarca).First().descricao;
+                using (ZalroLixEntities dados = new ZalroLixEntities())
+                {
+                    return dados.marca.Where(x => x.id == idMarca).First().descricao;
+                }
                 }
                 else { return ""; }
 
