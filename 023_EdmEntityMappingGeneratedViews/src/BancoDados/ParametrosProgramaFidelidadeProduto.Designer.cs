@@ -21,8 +21,10 @@ namespace BancoDados
             {
                 if (idProduto > 0)
                 {
-                    ZalroLixEntities dados = new ZalroLixEntities();
-                    return dados.produto.Where(x => x.id == idProduto).First().descricao;
+                    using (ZalroLixEntities dados = new ZalroLixEntities())
+                    {
+                        return dados.produto.Where(x => x.id == idProduto).First().descricao;
+                    }
                 }
                 else return "";
             }
