@@ -64,7 +64,7 @@ namespace BancoDados
                                 // null and this line throws.
                                 _dscProduto = classificacao.dscProduto;
                             }
-                            else _dscProduto = banco.produto.Where(p => p.id == idProduto).FirstOrDefault().descricao;
+                            else _dscProduto = banco.produto.Where(p => p.id == idProduto).Select(p => p.descricao).FirstOrDefault();
                             
                         }
                     }
@@ -77,7 +77,7 @@ namespace BancoDados
 
         /// <summary>
         /// Sets only the required scalars. The product and classification ids stay null, so
-        /// dscProduto would fail until one of them is set.
+        /// dscProduto would return null until one of them is set.
         /// </summary>
         public static ParceiroEquipamentoComponentes CreateParceiroEquipamentoComponentes(int id, int idParceiroEquipamento, decimal quantidade)
         {
