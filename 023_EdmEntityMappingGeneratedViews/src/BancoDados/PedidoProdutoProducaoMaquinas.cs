@@ -144,10 +144,10 @@ namespace BancoDados
         {
             get
             {
-                // Only the truncated times of day are subtracted, so the stored dates and seconds
-                // play no part. A start at 08:15 and an end at 10:45 give 02:30. If either time is
-                // missing, the result is zero rather than null.
-                return horaInicio != null && horaTermino != null ? horaTermino.Value - horaInicio.Value : TimeSpan.Zero;
+                // The full stored timestamps are subtracted, so runs past midnight or longer than
+                // a day count correctly. A start at 08:15 and an end at 10:45 give 02:30. If either
+                // time is missing, the result is zero rather than null.
+                return dataHoraInicio != null && dataHoraTermino != null ? dataHoraTermino.Value - dataHoraInicio.Value : TimeSpan.Zero;
             }
         }
 
@@ -352,8 +352,7 @@ namespace BancoDados
         }
 
         /// <summary>
-        /// This pairs with dataHoraInicio. tempo compares only the time-of-day parts of the two
-        /// values.
+        /// This pairs with dataHoraInicio. tempo subtracts the two full values.
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
