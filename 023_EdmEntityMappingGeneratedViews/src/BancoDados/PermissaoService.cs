@@ -32,6 +32,7 @@ namespace BancoDados
         private static Dictionary<string, TipoPermissao> _cachePermissoes = new Dictionary<string, TipoPermissao>(StringComparer.OrdinalIgnoreCase);
         private static bool _cacheCarregado = false;
         private static int _idOperadorCache = 0;
+        private static bool _falhaCargaV2 = false;
 
         private const int MAX_NIVEIS_HERANCA = 5;
 
@@ -268,6 +269,12 @@ namespace BancoDados
                 return permitido ? TipoPermissao.Permitido : TipoPermissao.Bloqueado;
             }
 
+            if (_falhaCargaV2)
+            {
+                UltimaOrigemDecisao = "V2 (falha ao carregar)";
+                return TipoPermissao.Bloqueado;
+            }
+
             TipoPermissao resultado = ResolverPermissaoV2(codigoAcao, 0);
             UltimaOrigemDecisao = "V2 (" + resultado.ToString() + ")";
             return resultado;
@@ -280,6 +287,7 @@ namespace BancoDados
         public static void CarregarPermissoes()
         {
             _cachePermissoes.Clear();
+            _falhaCargaV2 = false;
             _cacheCarregado = false;
             _usarV2 = null;
             _novasAcoesLiberadas = null;
@@ -305,9 +313,11 @@ namespace BancoDados
             catch (Exception ex)
             {
                 System.Diagnostics.Debug.WriteLine("PermissaoService.CarregarPermissoes erro: " + ex.Message);
-                // After a failure the cache is marked loaded but empty. Every V2 lookup then falls
-                // through to _padraoMap or to auto-registration until CarregarPermissoes runs
-                // again.
+                // After a failure the cache is marked loaded but empty. Every V2 lookup is then
+                // blocked until CarregarPermissoes runs again.
+                _falhaCargaV2 = true;
+                _idsReceitasBloqueadas = new int[0];
+                _idsReceitasMascarar = new int[0];
                 _cacheCarregado = true; // cache vazio marcado como carregado para não retentar em loop
             }
         }
