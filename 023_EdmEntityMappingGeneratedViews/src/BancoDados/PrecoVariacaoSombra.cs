@@ -68,6 +68,9 @@ namespace BancoDados
             var grupos     = produtos
                 .Select(c => new { c.id, c.idGrupo }).ToList()
                 .ToDictionary(c => c.id, c => c.idGrupo ?? 0);
+            var marcasFiscais = produtos
+                .Select(c => new { c.id, c.idMarca, c.idGrupoFiscal }).ToList()
+                .ToDictionary(c => c.id);
 
             var ofuscadoras = new Dictionary<int, PrecoVariacao>();
 
@@ -75,14 +78,18 @@ namespace BancoDados
             {
                 // A product not found, or one without a group, is matched with group 0.
                 var idGrupo    = grupos.ContainsKey(item.idProduto) ? grupos[item.idProduto] : 0;
-                // Only the product, classification and group come from the item; all other
+                var dadosProduto = marcasFiscais.ContainsKey(item.idProduto) ? marcasFiscais[item.idProduto] : null;
+                var idMarca      = regra.idMarca       ?? dadosProduto?.idMarca       ?? 0;
+                var idGrupoFiscal = regra.idGrupoFiscal ?? dadosProduto?.idGrupoFiscal ?? 0;
+                // Only the product, classification and group come from the item; brand and fiscal
+                // group come from the analysed rule or, when it has none, from the product; all other
                 // dimensions come from the analysed rule, so the match reproduces the context in
                 // which this rule would apply to that item.
                 var casada = ProdutoPreco.casarVariacao(contextoAcima, item.idProduto,
                     item.idProdutoClassificacao ?? 0,
                     regra.idCondicaoPagamento ?? 0, idGrupo,
-                    regra.idParceiroGrupo     ?? 0, regra.idMarca         ?? 0,
-                    regra.idGrupoFiscal       ?? 0, regra.idFormaPagamento ?? 0,
+                    regra.idParceiroGrupo     ?? 0, idMarca,
+                    idGrupoFiscal,                  regra.idFormaPagamento ?? 0,
                     regra.idParceiroRegiao    ?? 0, regra.idVendedor       ?? 0,
                     regra.idParceiro          ?? 0, out var itemAcima);
 
