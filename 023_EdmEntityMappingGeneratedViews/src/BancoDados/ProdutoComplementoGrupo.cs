@@ -18,15 +18,11 @@ namespace BancoDados
     [DataContractAttribute(IsReference = true)]
     public class ProdutoComplementoGrupo : EntityObject
     {
-        /// <summary>
-        /// Each instance creates its own context when it is constructed. dscGrupo reads through
-        /// this context, not through the context that loaded the entity.
-        /// </summary>
-        ZalroLixEntities modelo = new ZalroLixEntities();
 
         /// <summary>
         /// Display name of the linked group, read from produtoGrupo.dscAgrupamento. It is not a
-        /// mapped column, so EF does not load or save it.
+        /// mapped column, so EF does not load or save it. Each read uses its own short-lived
+        /// context, not the context that loaded the entity.
         /// </summary>
         public string dscGrupo
         {
@@ -36,7 +32,10 @@ namespace BancoDados
                 // empty string comes back. Any positive id queries the database on every read, and
                 // a produtoGrupo row with that id is expected to exist.
                 if (this.idProdutoGrupo > 0)
-                    return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).FirstOrDefault().dscAgrupamento;
+                {
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).FirstOrDefault().dscAgrupamento;
+                }
                 else
                     return "";
             }
