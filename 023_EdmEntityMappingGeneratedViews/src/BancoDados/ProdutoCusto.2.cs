@@ -79,7 +79,8 @@ public partial class ProdutoCusto : EntityObject
                 // Unit cost is the line's goods value plus freight, other charges, insurance,
                 // ICMS-ST and IPI, less the discount, divided by quantity. Example: 100 + 10
                 // freight + 5 IPI - 15 discount over 4 units gives 25. A line with no quantity
-                // divides a decimal by zero and throws.
+                // records no cost.
+                if ((prod.qcom ?? 0) == 0) continue;
                 var custo = ((prod.vprod ?? 0) + (prod.vfrete ?? 0) + (prod.voutro ?? 0)
                             + (prod.vseg ?? 0) + (prod.icmsstvalor ?? 0) + (prod.ipivalor ?? 0) - (prod.vdesc ?? 0))
                             / (prod.qcom ?? 0);
