@@ -198,9 +198,10 @@ namespace BancoDados
                         }
                         catch
                         {
-                            // Any failure while reading settings or stock leaves the accounting
-                            // cost at the value passed in, which is 0 on this path.
+                            // Any failure while reading settings or stock is passed on to the
+                            // caller, so no cost record is saved with an unknown accounting cost.
                             entidade.custoContabil = custoContabil;
+                            throw;
                         }
                     }
                     else
