@@ -167,7 +167,7 @@ namespace BancoDados
                 // Looks for the next cost record more than one second after this one, so this
                 // record itself is not picked up as the next one.
                 dataVigencia = dataVigencia.AddSeconds(1);
-                var custoMaisRecente = db.ProdutoCusto.Where(pc => pc.dataVigencia > dataVigencia && pc.idFilial == idFilial && pc.idProduto == idProduto && (pc.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0)).FirstOrDefault();
+                var custoMaisRecente = db.ProdutoCusto.Where(pc => pc.dataVigencia > dataVigencia && pc.idFilial == idFilial && pc.idProduto == idProduto && (pc.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0)).OrderBy(pc => pc.dataVigencia).FirstOrDefault();
 
                 // Restores the original date so the update range starts at the entry itself.
                 dataVigencia = dataVigencia.AddSeconds(-1);
@@ -188,7 +188,7 @@ namespace BancoDados
                 // When a cost is being removed, the price in effect one second before it is the
                 // value to restore in the orders.
                 var precoAnterior = removendoCusto ? db.CUSTO_PRODUTO_DATA(custoInf.idFilial, custoInf.idProduto, custoInf.idProdutoClassificacao, custoInf.dataVigencia.Value.AddSeconds(-1)).FirstOrDefault() : null;
-                var custoMaisRecente = db.ProdutoCusto.Where(pc => pc.dataVigencia > custoInf.dataVigencia && pc.idFilial == custoInf.idFilial && pc.idProduto == custoInf.idProduto && (pc.idProdutoClassificacao == custoInf.idProdutoClassificacao || custoInf.idProdutoClassificacao == null)).FirstOrDefault();
+                var custoMaisRecente = db.ProdutoCusto.Where(pc => pc.dataVigencia > custoInf.dataVigencia && pc.idFilial == custoInf.idFilial && pc.idProduto == custoInf.idProduto && (pc.idProdutoClassificacao == custoInf.idProdutoClassificacao || custoInf.idProdutoClassificacao == null)).OrderBy(pc => pc.dataVigencia).FirstOrDefault();
                 DateTime dataCustoVigencia = DateTime.Now;
                 if (custoMaisRecente != null)
                     dataCustoVigencia = custoMaisRecente.dataVigencia ?? DateTime.Now;
