@@ -97,7 +97,7 @@ namespace BancoDados
                         // busca o último preço indicado na filial solicitada
                         //
                         var lpc1 = dbCtx.ProdutoCusto.Where(c => (c.idFilial == idFilial || idFilial == 0) && c.idProduto == idProduto && c.idProdutoClassificacao == null).OrderByDescending(c => c.id).ToList();
-                        pc1 = lpc1.Where(c => c.dataVigencia.Value.ToString("dd/MM/yyyy HH:mm:ss") == (dataUltimoCusto ?? DateTime.Now).ToString("dd/MM/yyyy HH:mm:ss")).OrderByDescending(c => c.id).FirstOrDefault();
+                        pc1 = lpc1.Where(c => c.dataVigencia.HasValue && c.dataVigencia.Value.ToString("dd/MM/yyyy HH:mm:ss") == (dataUltimoCusto ?? DateTime.Now).ToString("dd/MM/yyyy HH:mm:ss")).OrderByDescending(c => c.id).FirstOrDefault();
                     }
 
                     if (pc1 != null)
@@ -244,7 +244,7 @@ namespace BancoDados
                                             if (idnSemprePuxarUltimaCusto)
                                                 custoMedioOutrasFiliais = custoMedio.Value;
                                             else
-                                                custoMedioOutrasFiliais = ProdutoCusto.obterCustoMedioProduto(idFilialConsiderar, idProduto, idProdutoClassificacao);
+                                                custoMedioOutrasFiliais = ProdutoCusto.obterCustoMedioProduto(idFilialConsiderar, idProduto, idProdutoClassificacao, 0, 0, dataCompetencia);
 
                                             if (custoMedioOutrasFiliais <= 0)
                                                 custoMedioOutrasFiliais = custoMedio.Value;
