@@ -19,11 +19,12 @@ namespace BancoDados
     public class ProdutoEmitente : EntityObject
     {
         /// <summary>
-        /// This instance owns this context, and only the display properties below use it. Each read
-        /// of dscEmitente or dscProduto runs a new query through it instead of using the navigation
-        /// properties.
+        /// This field holds the context of the current lookup, and only the display properties below
+        /// use it. Each read of dscEmitente or dscProduto opens a new context, runs a new query
+        /// through it and disposes it, instead of using the navigation properties.
         /// </summary>
-        private ZalroLixEntities modelo = new ZalroLixEntities();
+        [NonSerialized]
+        private ZalroLixEntities modelo;
 
         /// <summary>
         /// Label in the form "id - razaosocial": idFilial 3 gives "3 - " followed by that
@@ -37,7 +38,8 @@ namespace BancoDados
                 // The check is on the scalar idFilial, not on the emitente navigation property, so
                 // the label works even when the reference is not loaded.
                 if (idFilial > 0)
-                    return idFilial.ToString() + " - " + modelo.emitente.Where(c => c.id == idFilial).FirstOrDefault().razaosocial;
+                    using (modelo = new ZalroLixEntities())
+                        return idFilial.ToString() + " - " + modelo.emitente.Where(c => c.id == idFilial).FirstOrDefault().razaosocial;
                 else
                     return "";
             }
@@ -55,9 +57,11 @@ namespace BancoDados
                 // through to the product lookup. When both ids are zero or less the result is an
                 // empty string.
                 if (idProdutoClassificacao.GetValueOrDefault(0) > 0)
-                    return modelo.ProdutoClassificacao.Where(c => c.id == idProdutoClassificacao).FirstOrDefault().dscProduto;
+                    using (modelo = new ZalroLixEntities())
+                        return modelo.ProdutoClassificacao.Where(c => c.id == idProdutoClassificacao).FirstOrDefault().dscProduto;
                 else if (idProduto > 0)
-                    return modelo.produto.Where(c => c.id == idProduto).FirstOrDefault().descricao;
+                    using (modelo = new ZalroLixEntities())
+                        return modelo.produto.Where(c => c.id == idProduto).FirstOrDefault().descricao;
                 else
                     return "";
             }
