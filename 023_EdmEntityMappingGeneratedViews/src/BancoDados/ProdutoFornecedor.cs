@@ -278,7 +278,8 @@ namespace BancoDados
                 // - ACME LTDA".
                 if (this.idParceiro > 0)
                     //obtem o registro pelo fornecedor (Neste caso é um parceiro)
-                    return this.idParceiro.ToString() + " - " + modelo.parceiro.Where(c => c.id == this.idParceiro).FirstOrDefault().razaosocial;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return this.idParceiro.ToString() + " - " + modelo.parceiro.Where(c => c.id == this.idParceiro).FirstOrDefault().razaosocial;
                 else
                     return "";
                 
@@ -289,7 +290,7 @@ namespace BancoDados
         
         /// <summary>
         /// This is a display-only value, not mapped by the entity model. Each read runs one query
-        /// on the shared context.
+        /// on a context of its own.
         /// </summary>
         public string nomeProduto
         {
@@ -302,12 +303,14 @@ namespace BancoDados
                 if (this.idProdutoClassificacao.GetValueOrDefault(0) > 0)
                 {
                     //obtem o registro pela classificação fiscal
-                    return modelo.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacao).FirstOrDefault().dscProduto;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacao).FirstOrDefault().dscProduto;
                 }
                 else if (this.idProduto > 0)
                 {
                     //obtem o registro pelo produto
-                    return modelo.produto.Where(c => c.id == this.idProduto).FirstOrDefault().descricao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.produto.Where(c => c.id == this.idProduto).FirstOrDefault().descricao;
                 }
                 else
                     return "";
@@ -326,7 +329,9 @@ namespace BancoDados
                 if (this.idProdutoClassificacao.GetValueOrDefault(0) > 0)
                 {
                     //obtem o registro pela classificação fiscal
-                    ProdutoClassificacao classificacao = modelo.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacao).FirstOrDefault();
+                    ProdutoClassificacao classificacao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        classificacao = modelo.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacao).FirstOrDefault();
 
                     // The code is the idProduto digits followed by the classification sequencia
                     // padded to three digits. For example, idProduto 45 with sequencia 7 gives
@@ -345,12 +350,5 @@ namespace BancoDados
 
     #endregion
 
-    /// <summary>
-    /// Every ProdutoFornecedor creates its own ZalroLixEntities context when it is
-    /// constructed, and nothing here disposes it. The nomeFornecedor, nomeProduto and codigoProduto
-    /// getters all query through this one context, so any record loaded into it stays tracked for
-    /// as long as this object lives.
-    /// </summary>
-    ZalroLixEntities modelo = new ZalroLixEntities();
     }
 }
