@@ -17,10 +17,10 @@ namespace BancoDados
     public class ProdutoGrupoImpressora : EntityObject
     {
         /// <summary>
-        /// Each instance owns a separate context. Both display properties below query through it,
+        /// Both display properties below query through a short-lived context of their own,
         /// not through the context that loaded the entity.
         /// </summary>
-        ZalroLixEntities modelo = new ZalroLixEntities();
+        ZalroLixEntities modelo;
         /// <summary>
         /// Code of the linked group. It is not a mapped column. An idProdutoGrupo of zero or less
         /// gives an empty string. A positive id runs a query on every read and expects the group
@@ -31,7 +31,8 @@ namespace BancoDados
             get
             {
                 if (this.idProdutoGrupo > 0)
-                    return modelo.produtoGrupo.Where(c=>c.id == this.idProdutoGrupo).FirstOrDefault().codigoAgrupamento ;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.produtoGrupo.Where(c=>c.id == this.idProdutoGrupo).FirstOrDefault().codigoAgrupamento ;
                 else
                     return "";
             }
@@ -49,7 +50,8 @@ namespace BancoDados
             get
             {
                 if (this.idProdutoGrupo > 0)
-                    return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).FirstOrDefault().dscAgrupamento;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).FirstOrDefault().dscAgrupamento;
                 else
                     return "";
             }
