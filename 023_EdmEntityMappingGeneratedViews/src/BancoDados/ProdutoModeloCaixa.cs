@@ -827,11 +827,11 @@ namespace BancoDados
         /// "obrigatória", "Obrigatoria" without the accent, or the word with leading or trailing
         /// spaces all count as not mandatory. Whatever screen or import writes atributoA through
         /// atributoOrelha must store exactly this text, accent included, for the Idn...Obrig
-        /// properties to report true. This field is a plain instance field with an initializer, not
-        /// a mapped property, so Entity Framework neither loads nor saves it and it is set again on
-        /// every construction.
+        /// properties to report true. This field is a constant, not a mapped property, so Entity
+        /// Framework neither loads nor saves it and it holds the same text however the object is
+        /// created.
         /// </summary>
-        private string dscObrig = "Obrigatória";
+        private const string dscObrig = "Obrigatória";
         /// <summary>
         /// These flags are computed properties with no setter. Because they have no
         /// EdmScalarProperty attribute, they are not part of the mapped model and cannot be used
