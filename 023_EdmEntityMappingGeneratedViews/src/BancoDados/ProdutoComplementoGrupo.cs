@@ -30,11 +30,11 @@ namespace BancoDados
             {
                 // An idProdutoGrupo of zero or less means no group is set, so no query runs and an
                 // empty string comes back. Any positive id queries the database on every read, and
-                // a produtoGrupo row with that id is expected to exist.
+                // a missing produtoGrupo row gives an empty string.
                 if (this.idProdutoGrupo > 0)
                 {
                     using (ZalroLixEntities modelo = new ZalroLixEntities())
-                        return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).FirstOrDefault().dscAgrupamento;
+                        return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).Select(c => c.dscAgrupamento).FirstOrDefault() ?? "";
                 }
                 else
                     return "";

@@ -23,8 +23,8 @@ namespace BancoDados
         ZalroLixEntities modelo;
         /// <summary>
         /// Code of the linked group. It is not a mapped column. An idProdutoGrupo of zero or less
-        /// gives an empty string. A positive id runs a query on every read and expects the group
-        /// row to exist.
+        /// gives an empty string. A positive id runs a query on every read; a missing group row
+        /// also gives an empty string.
         /// </summary>
         public string codigoAgrupamento
         {
@@ -32,7 +32,7 @@ namespace BancoDados
             {
                 if (this.idProdutoGrupo > 0)
                     using (ZalroLixEntities modelo = new ZalroLixEntities())
-                        return modelo.produtoGrupo.Where(c=>c.id == this.idProdutoGrupo).FirstOrDefault().codigoAgrupamento ;
+                        return modelo.produtoGrupo.Where(c=>c.id == this.idProdutoGrupo).Select(c => c.codigoAgrupamento).FirstOrDefault() ?? "";
                 else
                     return "";
             }
@@ -51,7 +51,7 @@ namespace BancoDados
             {
                 if (this.idProdutoGrupo > 0)
                     using (ZalroLixEntities modelo = new ZalroLixEntities())
-                        return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).FirstOrDefault().dscAgrupamento;
+                        return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).Select(c => c.dscAgrupamento).FirstOrDefault() ?? "";
                 else
                     return "";
             }

@@ -18,10 +18,10 @@ namespace BancoDados
     public class ProdutoObservacaoGrupo : EntityObject
     {
         /// <summary>
-        /// This context is created once per instance and is separate from the context that loaded
-        /// the entity. dscGrupo reads through it.
+        /// This context is created and disposed on each read of dscGrupo and is separate from the
+        /// context that loaded the entity. dscGrupo reads through it.
         /// </summary>
-        ZalroLixEntities modelo = new ZalroLixEntities();
+        ZalroLixEntities modelo;
         /// <summary>
         /// Display name of the linked group, from produtoGrupo.dscAgrupamento. It is not a mapped
         /// column, so EF neither loads nor saves it.
@@ -31,10 +31,11 @@ namespace BancoDados
             get
             {
                 // An idProdutoGrupo of zero or less returns an empty string without a query. Any
-                // positive id hits the database on each read, and a matching produtoGrupo row is
-                // expected.
+                // positive id hits the database on each read, and a missing produtoGrupo row gives
+                // an empty string.
                 if (this.idProdutoGrupo > 0)
-                    return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).FirstOrDefault().dscAgrupamento;
+                    using (modelo = new ZalroLixEntities())
+                        return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).Select(c => c.dscAgrupamento).FirstOrDefault() ?? "";
                 else
                     return "";
             }
