@@ -40,9 +40,8 @@ namespace BancoDados
                     }
                 }
 
-                // The cache is not cleared when idGrupoFiscal changes. For example, after reading
-                // group 3's description and then setting idGrupoFiscal to 5, this still returns
-                // group 3's text.
+                // The cache is cleared when idGrupoFiscal changes to a different value, so the next
+                // read looks up the new group's text.
                 return _dscGrupoFiscal;
             }
         }
@@ -118,8 +117,12 @@ namespace BancoDados
             set
             {
                 ReportPropertyChanging("idGrupoFiscal");
-                // Setting a new group id leaves _dscGrupoFiscal and the grupofiscal navigation as
-                // they were.
+                // Setting a different group id clears _dscGrupoFiscal; the grupofiscal navigation is
+                // left as it was.
+                if (_idGrupoFiscal != value)
+                {
+                    _dscGrupoFiscal = null;
+                }
                 _idGrupoFiscal = StructuralObject.SetValidValue(value, "idGrupoFiscal");
                 ReportPropertyChanged("idGrupoFiscal");
             }
