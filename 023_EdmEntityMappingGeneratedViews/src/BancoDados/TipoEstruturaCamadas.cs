@@ -17,10 +17,10 @@ namespace BancoDados {
     [DataContractAttribute(IsReference=true)]
     public class TipoEstruturaCamadas : EntityObject {
         /// <summary>
-        /// Each instance holds its own context, used only by dscTipoPapel to look up the paper type
-        /// description.
+        /// Context used only by dscTipoPapel to look up the paper type description; it is created
+        /// for each read and disposed afterwards.
         /// </summary>
-        private ZalroLixEntities modelo = new ZalroLixEntities();
+        private ZalroLixEntities modelo;
         /// <summary>
         /// Not mapped (no EdmScalarProperty), so it is never persisted and queries the database on
         /// every read. It does not use the TipoPapel navigation property; it looks up TipoPapel by
@@ -30,7 +30,8 @@ namespace BancoDados {
         public string dscTipoPapel {
             get {
                 if (idTipoCamadaPapel > 0)
-                    return modelo.TipoPapel.Where(c => c.id == idTipoCamadaPapel).FirstOrDefault().descricao;
+                    using (modelo = new ZalroLixEntities())
+                        return modelo.TipoPapel.Where(c => c.id == idTipoCamadaPapel).FirstOrDefault().descricao;
                 else
                     return "";
             }
