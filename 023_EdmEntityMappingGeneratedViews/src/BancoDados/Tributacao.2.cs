@@ -382,6 +382,15 @@ namespace BancoDados
                 // The operation can turn off the approximate-tax figures entirely.
                 if (codigoIbpt != null && op.idnNaoCalcularTotalAproxTributos.GetValueOrDefault(false) == false)
                 {
+                    nfProduto.aliqImpostoEstadual = 0;
+                    nfProduto.valorImpostoEstadual = 0;
+                    nfProduto.aliqImpostoImportacao = 0;
+                    nfProduto.valorImpostoImportacao = 0;
+                    nfProduto.aliqImpostoMunicipal = 0;
+                    nfProduto.valorImpostoMunicipal = 0;
+                    nfProduto.aliqImpostoNacional = 0;
+                    nfProduto.valorImpostoNacional = 0;
+
                     if (codigoIbpt.aliqEstadual.GetValueOrDefault(0) > 0)
                     {
                         nfProduto.aliqImpostoEstadual = codigoIbpt.aliqEstadual.GetValueOrDefault(0);
@@ -422,8 +431,8 @@ namespace BancoDados
 
                     // The total is summed from the already rounded amounts and not recomputed from
                     // the rates. Amounts for taxes whose rate is zero, or that the origin check
-                    // skipped, count as 0 here. Any value already on the item from before is still
-                    // added, because those fields are never cleared.
+                    // skipped, count as 0 here, because those fields are cleared before the
+                    // calculation.
                     nfProduto.vTotTrib = Decimal.Parse((nfProduto.valorImpostoEstadual.GetValueOrDefault(0) + nfProduto.valorImpostoImportacao.GetValueOrDefault(0) + nfProduto.valorImpostoMunicipal.GetValueOrDefault(0) + nfProduto.valorImpostoNacional.GetValueOrDefault(0)).ToString("N2"));
                 }
 
