@@ -373,7 +373,7 @@ namespace BancoDados
 
                 // An explicit code on the product wins. Otherwise the code is looked up by tax
                 // code and issuer state, and when neither is found nothing is set.
-                if (produtoSelecionado.idCodigoIBPT.HasValue)
+                if (produtoSelecionado != null && produtoSelecionado.idCodigoIBPT.HasValue)
                     codigoIbpt = modelo.CodigosIBPTNovo.Where(c => c.id == produtoSelecionado.idCodigoIBPT.Value).FirstOrDefault();
                 else
                     codigoIbpt = modelo.CodigosIBPTNovo.Where(c => c.NCM == nfProduto.ncm && c.UF == ufEmitente).FirstOrDefault();

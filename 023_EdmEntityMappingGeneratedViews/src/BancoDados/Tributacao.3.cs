@@ -34,9 +34,8 @@ namespace BancoDados
 			if (!destinatario.cidadeReference.IsLoaded) destinatario.cidadeReference.Load();
 			if (!emit.cidadeReference.IsLoaded) emit.cidadeReference.Load();
 
-			// The lookup may return null, but several later reads (origin, benefit code,
-			// PIS/COFINS rounding) dereference it without a check, so the line must reference an
-			// existing product.
+			// The lookup may return null; the later reads (origin, benefit code, PIS/COFINS
+			// rounding) check for that before dereferencing it.
 			var produtoCadastrado = modelo.produto.Where(c => c.id == cadProduto.idProduto).FirstOrDefault();
 
 			cadProduto.idProdutoImposto = impostosProduto.id;
@@ -49,7 +48,7 @@ namespace BancoDados
 
 			// A negative or missing origin on the product means "not set", so the tax profile's
 			// origin is used; any origin of zero or above on the product wins.
-			if (produtoCadastrado.indOrigemProduto.GetValueOrDefault(-1) < 0)
+			if (produtoCadastrado == null || produtoCadastrado.indOrigemProduto.GetValueOrDefault(-1) < 0)
 				cadProduto.icmsorigem = impostosProduto.origem;
 			else
 				cadProduto.icmsorigem = produtoCadastrado.indOrigemProduto;
@@ -57,7 +56,7 @@ namespace BancoDados
 
 			if (!string.IsNullOrWhiteSpace(impostosProduto.codigoBeneficioFiscal))
 				cadProduto.codigoBeneficioFiscalUF = impostosProduto.codigoBeneficioFiscal;
-			else if (!string.IsNullOrEmpty(produtoCadastrado.codigoBeneficioFiscal))
+			else if (produtoCadastrado != null && !string.IsNullOrEmpty(produtoCadastrado.codigoBeneficioFiscal))
 				cadProduto.codigoBeneficioFiscalUF = produtoCadastrado.codigoBeneficioFiscal;
 			else
 				cadProduto.codigoBeneficioFiscalUF = null;
@@ -1160,9 +1159,9 @@ namespace BancoDados
 
 										if (incluirICMSBaseCalcICMS)
 										{
-											// This gross-up starts from the base without IPI, so
-											// IPI added just above is lost on this path.
-											valorBaseStPorBrutoBC = decimal.Round((valorBaseCalcBc - cadProduto.icmsvalor.GetValueOrDefault()) / (decimal.One - (menosReducaoIcms + impostosProduto.aliquotaFcpST.GetValueOrDefault()) / 100), 2);
+											// This gross-up starts from the base with any IPI
+											// added just above.
+											valorBaseStPorBrutoBC = decimal.Round((valorBaseStPorBrutoBC - cadProduto.icmsvalor.GetValueOrDefault()) / (decimal.One - (menosReducaoIcms + impostosProduto.aliquotaFcpST.GetValueOrDefault()) / 100), 2);
 											if (impostosProduto.perreducaobasecalculoUFDest.GetValueOrDefault() > decimal.Zero)
 											{
 												valorBaseStPorBrutoBC = decimal.Round(valorBaseStPorBrutoBC - valorBaseStPorBrutoBC * impostosProduto.perreducaobasecalculoUFDest.GetValueOrDefault() / 100, 2);
@@ -1255,9 +1254,9 @@ namespace BancoDados
 				else
 					cadProduto.pisqtdvendida = cadProduto.qcom.GetValueOrDefault();
 
-				// Requires the product record; rounding up counts any fraction as a whole unit.
-				// Example: 2.25 becomes 3.
-				if (produtoCadastrado.idnArredondarQtdUnitariaPisCofins.GetValueOrDefault())
+				// Without a product record there is no rounding; rounding up counts any fraction
+				// as a whole unit. Example: 2.25 becomes 3.
+				if (produtoCadastrado != null && produtoCadastrado.idnArredondarQtdUnitariaPisCofins.GetValueOrDefault())
 				{
 					cadProduto.pisqtdvendida = Math.Ceiling(cadProduto.pisqtdvendida.Value);
 				}
@@ -1348,7 +1347,7 @@ namespace BancoDados
 					cadProduto.cofinsqtdvendida = cadProduto.qcom.GetValueOrDefault();
 
 
-				if (produtoCadastrado.idnArredondarQtdUnitariaPisCofins.GetValueOrDefault())
+				if (produtoCadastrado != null && produtoCadastrado.idnArredondarQtdUnitariaPisCofins.GetValueOrDefault())
 				{
 					cadProduto.cofinsqtdvendida = Math.Ceiling(cadProduto.cofinsqtdvendida.Value);
 				}
