@@ -25,7 +25,7 @@ namespace BancoDados
 
             emitente emth = modelo.emitente.Where(c => c.id == emit.id).FirstOrDefault();
 
-            string ufDestinoO = null;
+            string ufDestinoO = destinatario.cidade != null ? destinatario.cidade.uf : null;
 
 
             classificacaotributaria classificacao = null;
@@ -41,8 +41,7 @@ namespace BancoDados
                         ufs = ct.UFDestino.Split(',').Select(c => c.Trim()).ToList();
 
 
-                    // ufDestinoO is always null here, so only a rule with an empty UFDestino list
-                    // can pass this test.
+                    // A rule passes when its UFDestino list holds the recipient's state or is empty.
                     if (ufs.Contains(ufDestinoO) || !ufs.Any())
                     {
                         if (ct.pessoaFJ == destinatario.tipopessoa || ct.pessoaFJ == "A")
