@@ -349,8 +349,8 @@ namespace BancoDados
 
 				// A fixed ST base price replaces the configured margin with a derived one.
 				// Example: base price 12.00 and unit price 10.00 give a 20% margin. It overwrites
-				// the profile entity's field in memory. A zero unit price would divide by zero.
-				if (impostosProduto.icmsValorBaseIcmsST.GetValueOrDefault() > decimal.Zero)
+				// the profile entity's field in memory. A zero unit price leaves the margin unchanged.
+				if (impostosProduto.icmsValorBaseIcmsST.GetValueOrDefault() > decimal.Zero && cadProduto.vuncom.GetValueOrDefault() != decimal.Zero)
 				{
 					var stMVABruto = impostosProduto.icmsValorBaseIcmsST.GetValueOrDefault() / cadProduto.vuncom.GetValueOrDefault();
 					stMVABruto -= 1;
@@ -467,7 +467,7 @@ namespace BancoDados
 			if (!impostosProduto.idnDesconsiderarFreteSeguroOutrosBaseCalculo.GetValueOrDefault())
 				totalProduto += (cadProduto.vfrete.GetValueOrDefault() + cadProduto.vseg.GetValueOrDefault() + cadProduto.voutro.GetValueOrDefault());
 
-			if (impostosProduto.icmsValorBaseIcmsST.GetValueOrDefault() > decimal.Zero)
+			if (impostosProduto.icmsValorBaseIcmsST.GetValueOrDefault() > decimal.Zero && cadProduto.vuncom.GetValueOrDefault() != decimal.Zero)
 			{
 				var stMVARetornoPorcentagem = impostosProduto.icmsValorBaseIcmsST.GetValueOrDefault() / cadProduto.vuncom.GetValueOrDefault();
 				stMVARetornoPorcentagem -= 1;

@@ -14,6 +14,7 @@ namespace BancoDados {
             ct.produtoimpostoReference.Load();
             classificacaoTributaria = ct;
             produtoimposto imposto = ct.produtoimpostoReference.Value;
+            decimal? permargemST = imposto.permargemvlraddicmsst;
             // FirstOrDefault may return null, and the product is dereferenced without a check
             // below, so the item must point at an existing product.
             produto produtoCadastro = modelo.produto.Where(c => c.id == cadProduto.idProduto).FirstOrDefault();
@@ -119,22 +120,22 @@ namespace BancoDados {
                 if((imposto.icmsIpiIntegraBaseCalc ?? false) && (cadProduto.ipivalor ?? 0m) > 0)
                     cadProduto.icmavalorbasecalc = (cadProduto.icmavalorbasecalc ?? 0m) + (cadProduto.ipivalor ?? 0m);
 
-                if(imposto.icmsValorBaseIcmsST.GetValueOrDefault(0) > 0) {
+                if(imposto.icmsValorBaseIcmsST.GetValueOrDefault(0) > 0 && (cadProduto.vuncom ?? 0m) != 0) {
                     // The margin is derived from a fixed ST base per unit against the unit price:
                     // base 12.00 over price 10.00 gives (12/10 - 1) * 100 = 20 percent. This
-                    // overwrites the margin on the loaded classification, so later reads in this
-                    // method use it. A zero or null unit price throws here.
+                    // sets the margin kept locally for this item, so later reads in this
+                    // method use it. A zero or null unit price keeps the stored margin.
                     decimal margem = imposto.icmsValorBaseIcmsST.GetValueOrDefault(0) / (cadProduto.vuncom ?? 0m) - 1;
-                    imposto.permargemvlraddicmsst = margem * 100;
+                    permargemST = margem * 100;
                 }
 
-                if(imposto.permargemvlraddicmsst.GetValueOrDefault(0) > 0) {
+                if(permargemST.GetValueOrDefault(0) > 0) {
                     // When the flag is set and IPI is positive, IPI joins the base before the
                     // margin: (100 + 10) * 1.30 = 143.00.
                     if((cadProduto.idnIncluiIPIBaseICMSST ?? false) && (cadProduto.ipivalor ?? 0m) > 0)
-                        cadProduto.icmsstvalorbasecalculo = (valorBase + (cadProduto.ipivalor ?? 0m)) * (imposto.permargemvlraddicmsst ?? 0m) / 100 + (valorBase + (cadProduto.ipivalor ?? 0m));
+                        cadProduto.icmsstvalorbasecalculo = (valorBase + (cadProduto.ipivalor ?? 0m)) * (permargemST ?? 0m) / 100 + (valorBase + (cadProduto.ipivalor ?? 0m));
                     else
-                        cadProduto.icmsstvalorbasecalculo = valorBase * (imposto.permargemvlraddicmsst ?? 0m) / 100 + valorBase;
+                        cadProduto.icmsstvalorbasecalculo = valorBase * (permargemST ?? 0m) / 100 + valorBase;
                 }
                 else
                     cadProduto.icmsstvalorbasecalculo = valorBase;
@@ -147,7 +148,7 @@ namespace BancoDados {
 
                 if(imposto.modbcst != null) cadProduto.icmsstmodalidade = (int)imposto.modbcst;
 
-                cadProduto.icmsstpermargemvlradicionado = imposto.permargemvlraddicmsst.GetValueOrDefault(0);
+                cadProduto.icmsstpermargemvlradicionado = permargemST.GetValueOrDefault(0);
                 cadProduto.icmsstaliq = imposto.aliqicmsst.GetValueOrDefault(0);
 
                 // Own ICMS is recomputed from the reduced base and the raw rate, so any deferral
@@ -204,7 +205,7 @@ namespace BancoDados {
 
             // Margin applied to the product value: vprod 100.00 with margin 30 gives 130.00 before
             // any ST reduction.
-            valorProdutoMargem = (valorProdutoMargem * (imposto.permargemvlraddicmsst ?? 0m) / 100) + valorProdutoMargem;
+            valorProdutoMargem = (valorProdutoMargem * (permargemST ?? 0m) / 100) + valorProdutoMargem;
 
             if((imposto.perreducaoicmsst ?? 0m) > 0)
                 baseCalculoIcmsST = (valorProdutoMargem) - (valorProdutoMargem) * (imposto.perreducaoicmsst ?? 0m) / 100;
@@ -252,7 +253,7 @@ namespace BancoDados {
                     cadProduto.csosn = imposto.csosn;
                     cadProduto.icmsstaliq = imposto.aliqicmsst.GetValueOrDefault(0);
                     cadProduto.icmsstmodalidade = imposto.modbcst.GetValueOrDefault(0);
-                    cadProduto.icmsstpermargemvlradicionado = imposto.permargemvlraddicmsst.GetValueOrDefault(0);
+                    cadProduto.icmsstpermargemvlradicionado = permargemST.GetValueOrDefault(0);
                     cadProduto.icmsstperreducaobc = imposto.perreducaoicmsst.GetValueOrDefault(0);
                     cadProduto.icmsstvalorbasecalculo = baseCalculoIcmsST;
                     cadProduto.icmsstvalor = valorIcmsST;
@@ -264,7 +265,7 @@ namespace BancoDados {
                     cadProduto.icmsorigem = imposto.origem.GetValueOrDefault(0);
                     cadProduto.csosn = imposto.csosn;
                     cadProduto.icmsstvalorbasecalculo = baseCalculoIcmsST;
-                    cadProduto.icmsstpermargemvlradicionado = imposto.permargemvlraddicmsst.GetValueOrDefault(0);
+                    cadProduto.icmsstpermargemvlradicionado = permargemST.GetValueOrDefault(0);
                     cadProduto.icmsstperreducaobc = imposto.perreducaoicmsst.GetValueOrDefault(0);
                     cadProduto.icmsstvalorbasecalculo = baseCalculoIcmsST;
                     cadProduto.icmsstaliq = imposto.aliqicmsst.GetValueOrDefault(0);
@@ -293,7 +294,7 @@ namespace BancoDados {
                     }
                     cadProduto.icmsstmodalidade = imposto.modbcst;
                     cadProduto.icmsstvalorbasecalculo = baseCalculoIcmsST;
-                    cadProduto.icmsstpermargemvlradicionado = imposto.permargemvlraddicmsst.GetValueOrDefault(0);
+                    cadProduto.icmsstpermargemvlradicionado = permargemST.GetValueOrDefault(0);
                     cadProduto.icmsstperreducaobc = imposto.perreducaoicmsst.GetValueOrDefault(0);
                     cadProduto.icmsstvalorbasecalculo = baseCalculoIcmsST;
                     cadProduto.icmsstaliq = imposto.aliqicmsst.GetValueOrDefault(0);
