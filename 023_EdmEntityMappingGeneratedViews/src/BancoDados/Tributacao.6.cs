@@ -118,6 +118,7 @@ namespace BancoDados
 
             #region SEGUINDO O SPED FISCAL :
             decimal valorBcIcms, icmsdiferido;
+            var margemSt = pi.permargemvlraddicmsst;
 
             // This branch handles the normal-regime codes that carry their own ICMS. Codes 10, 70
             // and 90 also enter the ST branch below, which recomputes the ICMS base with the same
@@ -213,23 +214,23 @@ namespace BancoDados
                 if ((pi.icmsIpiIntegraBaseCalc ?? false) && cadProduto.ipivalor > 0)
                     cadProduto.icmavalorbasecalc = cadProduto.icmavalorbasecalc + cadProduto.ipivalor;
 
-                // This writes into the classification entity itself, not into the item. With a
+                // This writes into a local copy, not into the classification entity. With a
                 // per-unit ST base of 12.00 and a unit price of 10.00, the margin becomes (12/10 -
                 // 1) * 100 = 20, and that margin is also used by the totals block further down. A
-                // zero unit price throws DivideByZeroException here.
-                if (pi.icmsValorBaseIcmsST > 0)
-                    pi.permargemvlraddicmsst = Convert.ToDecimal((Convert.ToDecimal(pi.icmsValorBaseIcmsST) / Convert.ToDecimal(cadProduto.vuncom)) - 1) * 100;
+                // zero unit price keeps the configured margin.
+                if (pi.icmsValorBaseIcmsST > 0 && cadProduto.vuncom > 0)
+                    margemSt = Convert.ToDecimal((Convert.ToDecimal(pi.icmsValorBaseIcmsST) / Convert.ToDecimal(cadProduto.vuncom)) - 1) * 100;
 
-                if (pi.permargemvlraddicmsst > 0)
+                if (margemSt > 0)
                 {
                     // The cast to bool assumes idnIncluiIPIBaseICMSST is already set, which was
                     // done from the classification earlier in this method.
                     if ((bool)cadProduto.idnIncluiIPIBaseICMSST && cadProduto.ipivalor > 0)
-                        cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)(((valorTributarAux + (decimal)cadProduto.ipivalor) * pi.permargemvlraddicmsst) / 100) + (valorTributarAux + (decimal)cadProduto.ipivalor), 2);
+                        cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)(((valorTributarAux + (decimal)cadProduto.ipivalor) * margemSt) / 100) + (valorTributarAux + (decimal)cadProduto.ipivalor), 2);
                     else
-                        cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)((valorTributarAux * pi.permargemvlraddicmsst) / 100) + valorTributarAux, 2);
+                        cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)((valorTributarAux * margemSt) / 100) + valorTributarAux, 2);
                 }
-                else if (cadProduto.icmsstaliq > 0)
+                else if (pi.aliqicmsst > 0)
                 {
                     // When there is no margin, a product total pre-filled on the item becomes the
                     // ST base. Otherwise the base is the computed one.
@@ -251,7 +252,7 @@ namespace BancoDados
                 if (pi.modbcst != null)
                     cadProduto.icmsstmodalidade = pi.modbcst;
 
-                cadProduto.icmsstpermargemvlradicionado = pi.permargemvlraddicmsst == null ? 0 : pi.permargemvlraddicmsst;
+                cadProduto.icmsstpermargemvlradicionado = margemSt == null ? 0 : margemSt;
                 cadProduto.icmsstaliq = pi.aliqicmsst == null ? 0 : pi.aliqicmsst;
 
                 var icmsTotal = cadProduto.icmavalorbasecalc * pi.aliqicms;
@@ -298,7 +299,7 @@ namespace BancoDados
             // The ST margin is applied to the totals, which are later used by the
             // simplified-regime ST codes. A total of 100 with a 40% margin gives 140 before any ST
             // base reduction.
-            total = total + (total * (pi.permargemvlraddicmsst ?? 0)) / 100;
+            total = total + (total * (margemSt ?? 0)) / 100;
 
             if (pi.perreducaoicmsst > 0)
                 Bcst = total - ((total * (decimal)pi.perreducaoicmsst) / 100);
@@ -397,7 +398,7 @@ namespace BancoDados
                     cadProduto.csosn = pi.csosn;
                     cadProduto.icmsstaliq = (decimal)(pi.aliqicmsst ?? 0);
                     cadProduto.icmsstmodalidade = (int)(pi.modbcst ?? 0);
-                    cadProduto.icmsstpermargemvlradicionado = (decimal)(pi.permargemvlraddicmsst ?? 0);
+                    cadProduto.icmsstpermargemvlradicionado = (decimal)(margemSt ?? 0);
                     cadProduto.icmsstperreducaobc = (decimal)(pi.perreducaoicmsst ?? 0);
                     cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)Bcst, 2);
                     cadProduto.icmsstvalor = Math.Round((decimal)valorDifIcmsST, 2);
@@ -414,7 +415,7 @@ namespace BancoDados
                 case "203":
                     cadProduto.icmsorigem = (int)(pi.origem ?? 0);
                     cadProduto.csosn = pi.csosn;
-                    cadProduto.icmsstpermargemvlradicionado = (decimal)(pi.permargemvlraddicmsst ?? 0);
+                    cadProduto.icmsstpermargemvlradicionado = (decimal)(margemSt ?? 0);
                     cadProduto.icmsstperreducaobc = (decimal)(pi.perreducaoicmsst ?? 0);
                     cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)Bcst, 2);
                     cadProduto.icmsstaliq = (decimal)(pi.aliqicmsst ?? 0);
@@ -453,7 +454,7 @@ namespace BancoDados
 
                     cadProduto.icmsstmodalidade = pi.modbcst;
                     cadProduto.icmsstvalorbasecalculo = Bcst;
-                    cadProduto.icmsstpermargemvlradicionado = (decimal)(pi.permargemvlraddicmsst ?? 0);
+                    cadProduto.icmsstpermargemvlradicionado = (decimal)(margemSt ?? 0);
                     cadProduto.icmsstperreducaobc = (decimal)(pi.perreducaoicmsst ?? 0);
                     cadProduto.icmsstvalorbasecalculo = Bcst;
                     cadProduto.icmsstaliq = (decimal)(pi.aliqicmsst ?? 0);
