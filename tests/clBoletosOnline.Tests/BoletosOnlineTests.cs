@@ -140,6 +140,20 @@ namespace clBoletosOnline.Tests
         }
 
         [Fact]
+        public void Sicredi_lista_os_liquidados_de_todos_os_dias_do_periodo()
+        {
+            IBoletoApiBanco api = Sicredi();
+            RetornoCadastroBoleto primeiro = api.CadastrarBoleto(Cadastro("NF210", 70m)).Result;
+            RetornoCadastroBoleto ultimo = api.CadastrarBoleto(Cadastro("NF211", 80m)).Result;
+            banco.Pagar(long.Parse(primeiro.NossoNumero), new DateTime(2026, 11, 3), 70m);
+            banco.Pagar(long.Parse(ultimo.NossoNumero), new DateTime(2026, 11, 5), 80m);
+
+            List<RetornoLiquidado> liquidados = api.ConsultarLiquidados(new DateTime(2026, 11, 3), new DateTime(2026, 11, 5)).Result;
+
+            Assert.Equal(new[] { primeiro.NossoNumero, ultimo.NossoNumero }, liquidados.Select(l => l.NossoNumero));
+        }
+
+        [Fact]
         public void Sicoob_registra_consulta_imprime_altera_e_baixa()
         {
             IBoletoApiBanco api = Sicoob();
