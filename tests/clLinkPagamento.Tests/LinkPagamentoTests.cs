@@ -141,6 +141,43 @@ VALUES (70, 7, 1, '2026-04-01', 150, 150, 0, 0, 0, 0, x'00');", c).ExecuteNonQue
         }
 
         [Fact]
+        public void LinkExpiradoNaoGanhaDataDePagamento()
+        {
+            int id = GerarLink();
+            transacoes[5000]["status_code"] = 4;
+            transacoes[5000]["status"] = "Expired";
+
+            var resultado = new LinkPagamentoService().AtualizarStatusLinkPagamento(id).Result;
+
+            Assert.Equal(StatusLinkPagamento.Expirado, resultado.Status);
+            using (var db = new ZalroLixEntities())
+            {
+                var link = db.LinkPagamento.Single(l => l.id == id);
+                Assert.Equal("Expirado", link.status);
+                Assert.Null(link.dataPagamento);
+            }
+        }
+
+        [Fact]
+        public void CancelarLinkQueNaoFoiGeradoSoCancelaNoPrograma()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var fatura = db.Fatura.Single(f => f.id == 7);
+                Assert.Throws<AggregateException>(() => new LinkPagamentoService().GerarLink(Dados("vencido"), fatura, fatura.FaturaParcela.ToList(), db.Conta.Single()).Wait());
+            }
+            int id;
+            using (var db = new ZalroLixEntities())
+                id = db.LinkPagamento.Single().id;
+
+            new LinkPagamentoService().CancelarLink(id).Wait();
+
+            Assert.Single(belluno.Recebidas);
+            using (var db = new ZalroLixEntities())
+                Assert.Equal("Cancelado", db.LinkPagamento.Single(l => l.id == id).status);
+        }
+
+        [Fact]
         public void CancelarLinkInativaNoGatewayEGravaOStatus()
         {
             int id = GerarLink();
