@@ -37,6 +37,8 @@ namespace clPlataformaDoContador.Tests
                     return Tuple.Create(400, "{\"mensagem\":\"Arquivo não é um XML de NF-e\"}");
                 return Tuple.Create(200, "{\"mensagem\":\"1 arquivo(s) recebido(s)\"}");
             }
+            if (req.Metodo == "POST" && caminho.StartsWith("/api/v1/CTeArquivo/") && req.Corpo.Contains("<cteOSProc"))
+                return Tuple.Create(200, "{\"mensagem\":\"1 arquivo(s) recebido(s)\"}");
             return Tuple.Create(404, "{}");
         }
 
@@ -124,6 +126,36 @@ namespace clPlataformaDoContador.Tests
                 Assert.Equal("Arquivo não é um XML de NF-e", (string)JObject.Parse(evento.mensagemRetorno)["mensagem"]);
                 using (var db = new ZalroLixEntities())
                     Assert.Null(db.NFArquivos.Single().idnArquivoXMLEnviadoPlataformaContador);
+            }
+        }
+
+        [Fact]
+        public void EnviaOXmlDoCTeOSAPlataformaDoContador()
+        {
+            using (new BancoTeste())
+            using (var servidor = new ServidorLocal(Plataforma))
+            {
+                int idFilial = Nota(servidor, "<cteOSProc versao=\"3.00\"/>");
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single();
+                    nota.modelo = "67";
+                    nota.idnEmiteNF = false;
+                    nota.idnEmiteCTeOS = true;
+                    db.SaveChanges();
+                    idNota = nota.id;
+                }
+
+                var plataforma = new PlataformaDoContador();
+                Assert.True(plataforma.filialHabilitadaEnvioArquivos(idFilial));
+                plataforma.analisaEnvioArquivo(idNota);
+
+                var evento = Evento();
+                Assert.NotNull(evento);
+                Assert.True(evento.idnSucessoEnvio, evento.mensagemRetorno);
+                Assert.Equal("CTeArquivo", evento.metodoUtilizado);
+                Assert.Equal("POST /api/v1/CTeArquivo/12345678000195/1", servidor.Recebidas.Last().Metodo + " " + servidor.Recebidas.Last().Url.AbsolutePath);
             }
         }
     }
