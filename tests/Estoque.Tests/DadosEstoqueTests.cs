@@ -58,5 +58,36 @@ namespace Estoque.Tests
                 Assert.Equal(6m, anterior.qtdEstoqueProduto);
             }
         }
+
+        [Fact]
+        public void ProdutoBaixadoSemGrupoFiscalSaiComQuantidadeZero()
+        {
+            using (new BancoTeste())
+            {
+                int idFilial, idProduto;
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    db.EstoqueConta.AddObject(EstoqueConta.CreateEstoqueConta(1, "PRINCIPAL"));
+                    var prod = produto.Createproduto(0, "ARRUELA", true);
+                    prod.idnBaixa = true;
+                    db.produto.AddObject(prod);
+                    db.SaveChanges();
+                    idFilial = emit.id;
+                    idProduto = prod.id;
+                }
+
+                // A discontinued product has no stock rows; without a fiscal group it still gets its zero-quantity row.
+                var estoque = new DadosEstoque(idFilial, DateTime.Today, idProduto);
+                estoque.produtosEmEstoque(idProduto);
+
+                var item = Assert.Single(estoque.Itens);
+                Assert.Equal(idProduto, item.idProduto);
+                Assert.Equal(0m, item.qtd);
+                Assert.Null(item.dscGrupo);
+                Assert.Equal("PRINCIPAL", item.dscConta);
+            }
+        }
     }
 }
