@@ -70,6 +70,29 @@ namespace clSelteto.Tests
         }
 
         [Fact]
+        public void EnderecoSemCaminhoEnviaParaAPastaDoUsuario()
+        {
+            string arquivo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(arquivo, Registros());
+            try
+            {
+                var doccob = new DOCCOB(1, 2, new List<int> { 459 });
+                var filial = Filial(ServidorSftpLocal.Senha);
+                // Host and port only: the file goes to the folder the user signs in to.
+                filial.seltetoFtp = "ftp://127.0.0.1:" + servidor.Porta;
+
+                bool enviado = doccob.enviarArquivo(filial, arquivo, "DOCCOB_459.txt");
+
+                Assert.True(enviado, doccob.errorMessage);
+                Assert.Equal(File.ReadAllText(arquivo), File.ReadAllText(Path.Combine(servidor.Pasta, "DOCCOB_459.txt")));
+            }
+            finally
+            {
+                File.Delete(arquivo);
+            }
+        }
+
+        [Fact]
         public void SenhaRecusadaNaoEnviaEInformaOMotivo()
         {
             string arquivo = Path.GetTempFileName();
