@@ -96,6 +96,30 @@ namespace clIntegracaoFrete.Tests
         }
 
         [Fact]
+        public async Task ServicosAdicionaisLevamODiaEOValorDeclaradoInformados()
+        {
+            var correios = new Correios(servidor.UrlBase);
+            string token = await Token(correios);
+            // The query is written before the first await, in the culture the system runs in.
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            Task<System.Net.Http.HttpResponseMessage> consultaServicos;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            try
+            {
+                consultaServicos = correios.ConsultaPrecoServicosAdicionais("019", 1234.5m, new DateTime(2026, 12, 20), token);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+            await consultaServicos;
+
+            var consulta = servidor.Recebidas.Single(r => r.Caminho.StartsWith("/preco/v1/servicos-adicionais/")).Consulta;
+            Assert.Equal("1234.50", consulta["vlDeclarado"]);
+            Assert.Equal("2026-12-20", consulta["dtEvento"]);
+        }
+
+        [Fact]
         public async Task RastreiaOObjeto()
         {
             var correios = new Correios(servidor.UrlBase);
