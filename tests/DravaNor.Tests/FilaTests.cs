@@ -372,5 +372,79 @@ namespace DravaNor.Tests
                 Assert.Contains(mensagem.Attachments, a => a.ContentDisposition.FileName.EndsWith("-danfe.pdf"));
             }
         }
+
+        /// <summary>A CT-e whose receiver collects the cargo at the destination terminal says so with retira 0 (0 yes, 1 no).</summary>
+        [Theory]
+        [InlineData(3, 203)]
+        [InlineData(4, 204)]
+        public void CTeDoRecebedorQueRetiraNoDestinoLevaRetira0(int versao, int numero)
+        {
+            using (var s = new Servidor())
+            {
+                int idNota = NovoCTe(s, versao, numero);
+                using (var db = new ZalroLixEntities())
+                {
+                    db.notafiscal.Single(n => n.id == idNota).cteRecebedorRetira = true;
+                    db.SaveChanges();
+                }
+
+                s.ProcessarFila();
+
+                Assert.Equal("0", s.Sefaz.Recebidos.First().Descendants().Single(e => e.Name.LocalName == "retira").Value);
+            }
+        }
+
+        /// <summary>A CT-e whose other taker (toma4) is a person with the CPF stored with its punctuation sends it as a CPF.</summary>
+        [Theory]
+        [InlineData(3, 205)]
+        [InlineData(4, 206)]
+        public void CTeDeTomadorPessoaFisicaComCpfPontuadoLevaOCpf(int versao, int numero)
+        {
+            using (var s = new Servidor())
+            {
+                int idNota = NovoCTe(s, versao, numero);
+                using (var db = new ZalroLixEntities())
+                {
+                    var tomador = parceiro.Createparceiro(0, "JOAO DA SILVA", "JOAO DA SILVA", "F", true, false, false, false);
+                    tomador.cpfcnpj = "123.456.789-09";
+                    tomador.idCidade = s.IdCidade;
+                    tomador.logradouro = "RUA C"; tomador.numero = "30"; tomador.bairro = "CENTRO"; tomador.cep = "80000000";
+                    tomador.dataCadastro = DateTime.Now;
+                    db.parceiro.AddObject(tomador);
+                    db.SaveChanges();
+                    var nota = db.notafiscal.Single(n => n.id == idNota);
+                    nota.cteIdnTomadorServico = 4;
+                    nota.idParceiroTomadorServico = tomador.id;
+                    db.SaveChanges();
+                }
+
+                s.ProcessarFila();
+
+                XElement toma4 = s.Sefaz.Recebidos.First().Descendants().Single(e => e.Name.LocalName == "toma4");
+                Assert.Equal("12345678909", toma4.Elements().Single(e => e.Name.LocalName == "CPF").Value);
+                Assert.DoesNotContain(toma4.Elements(), e => e.Name.LocalName == "CNPJ");
+            }
+        }
+
+        /// <summary>The branch's certificate installed in the database without its expiry date is still used, and the date is filled in.</summary>
+        [Fact]
+        public void CertificadoDoBancoSemVencimentoGravadoEUsadoEGanhaOVencimento()
+        {
+            using (var s = new Servidor())
+            {
+                int idNota = NovoCTe(s, 4, 207);
+                using (var db = new ZalroLixEntities())
+                {
+                    db.InstalacaoCertificadoDigital.Single(c => c.idEmitente == s.IdEmitente).dataVencimentoCertificado = null;
+                    db.SaveChanges();
+                }
+
+                s.ProcessarFila();
+
+                ConfereAutorizado(idNota, "cteProc");
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(AmbienteFiscal.Certificado().NotAfter, db.InstalacaoCertificadoDigital.Single(c => c.idEmitente == s.IdEmitente).dataVencimentoCertificado);
+            }
+        }
     }
 }
