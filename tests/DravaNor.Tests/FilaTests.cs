@@ -289,6 +289,31 @@ namespace DravaNor.Tests
             }
         }
 
+        /// <summary>A branch whose certificate cannot be loaded still has its state in the services' status, with the error.</summary>
+        [Fact]
+        public void EstadoCujoCertificadoNaoCarregaApareceNoStatusDosServicos()
+        {
+            using (var s = new Servidor())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = db.emitente.First(e => e.id == s.IdEmitente);
+                    // looked for only in the Windows store, which holds no certificate of this name
+                    emit.certificadoDigital = "CN=CERTIFICADO NAO INSTALADO";
+                    emit.dataVencimentoCertificado = DateTime.Today.AddDays(30);
+                    emit.idnNaoCarregarCertificadoBancoDados = true;
+                    db.SaveChanges();
+                }
+
+                var status = (System.Collections.Generic.List<StatusServico>)s.Executar("bwVerificaDisponibilidadeServicos");
+
+                StatusServico erro = status.Single();
+                Assert.Equal("PR", erro.UF);
+                Assert.Equal("9999", erro.statusServico);
+                Assert.False(string.IsNullOrEmpty(erro.motivo));
+            }
+        }
+
         /// <summary>The branch sends its e-mails through the local SMTP server.</summary>
         private static void ContaDeEmail(Servidor s, ZalroLixEntities db, ServidorSmtpLocal smtp)
         {
