@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using BancoDados;
 using Xunit;
 
@@ -62,6 +64,55 @@ namespace BancoDados.Tests
 
             // The brand rule, first in the search order, wins for its brand.
             Assert.Same(porMarca, ProdutoPreco.casarVariacao(contexto, 11, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, out item));
+        }
+
+        [Fact]
+        public void IdadeDoAnimalEmprestaOsDiasDoMesAnteriorAoFim()
+        {
+            var animal = new Animal();
+            // Same month, earlier day: the days come from April (30), the month before the end.
+            Assert.Equal("2 Ano(s), 11 Mes(es) e 20 Dia(s).", animal.diferencaEntreDatas(new DateTime(2020, 5, 20), new DateTime(2023, 5, 10)));
+            // Born on the 31st, early March: February is shorter and the day still counts.
+            Assert.Equal("3 Ano(s), 1 Mes(es) e 1 Dia(s).", animal.diferencaEntreDatas(new DateTime(2020, 1, 31), new DateTime(2023, 3, 1)));
+            Assert.Equal("2 Ano(s), 4 Mes(es) e 1 Dia(s).", animal.diferencaEntreDatas(new DateTime(2020, 10, 31), new DateTime(2023, 3, 1)));
+        }
+
+        [Fact]
+        public void VencimentosDaCondicaoNoDiaFixoENoMesmoDia()
+        {
+            // Fixed day 31 with 10 days of tolerance, from 25/02: the first due date goes to March, on the 31st.
+            var diaFixo = new CondicaoPagamento { idnVencimentoDiaFixo = true, diaVencimentoFixo = 31, toleranciaDiaVencimento = 10, qtdParcelas = 1 };
+            Assert.Equal(new DateTime(2026, 3, 31), diaFixo.simulaParcelas(100m, new DateTime(2026, 2, 25)).Single().DataVencimento);
+            // A stored count of zero is one instalment.
+            diaFixo.qtdParcelas = 0;
+            Assert.Equal(100m, diaFixo.simulaParcelas(100m, new DateTime(2026, 2, 25)).Single().Valor);
+
+            // Terms 30/60/90 always due on the first one's day (29th): February gets its last day.
+            var mesmoDia = new CondicaoPagamento { idnVenceSempreMesmoDia = true, intervaloDiasFixo = 30 };
+            foreach (int dias in new[] { 30, 60, 90 })
+                mesmoDia.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = dias });
+            Assert.Equal(new[] { new DateTime(2026, 1, 29), new DateTime(2026, 2, 28), new DateTime(2026, 3, 29) },
+                mesmoDia.simulaParcelas(90m, new DateTime(2025, 12, 30)).Select(p => p.DataVencimento));
+
+            // A single term of 30 days is due 30 days after the base date.
+            var trintaDias = new CondicaoPagamento();
+            trintaDias.CondicaoPagamentoPrazo.Add(new CondicaoPagamentoPrazo { dias = 30 });
+            Assert.Equal(new DateTime(2026, 4, 9), trintaDias.simulaParcelas(100m, new DateTime(2026, 3, 10)).Single().DataVencimento);
+        }
+
+        [Fact]
+        public void CpfComPontosETracoEValidadoComoCpf()
+        {
+            const string cpf = "529.982.247-25";
+            Assert.True(new AutorizadosDownloadXML { idEmitente = 1, cpfCnpjAutorizado = cpf }.ehValido());
+            Assert.True(new ConsultaCadastroContribuinte { cpfcnpj = cpf, UF = "PR", idEmitente = 1 }.ehValido());
+            Assert.DoesNotContain(new Cheque { cpfCnpjEmissor = cpf }.RegrasVioladas(), r => r.Propriedade == "cpfcnpj");
+
+            // Eleven characters with a letter: an invalid CPF, reported as such.
+            const string comLetra = "5299822472A";
+            Assert.False(new AutorizadosDownloadXML { idEmitente = 1, cpfCnpjAutorizado = comLetra }.ehValido());
+            Assert.False(new ConsultaCadastroContribuinte { cpfcnpj = comLetra, UF = "PR", idEmitente = 1 }.ehValido());
+            Assert.Contains(new Cheque { cpfCnpjEmissor = comLetra }.RegrasVioladas(), r => r.Propriedade == "cpfcnpj");
         }
     }
 }
