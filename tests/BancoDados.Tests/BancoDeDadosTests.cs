@@ -211,5 +211,29 @@ namespace BancoDados.Tests
                 Assert.ThrowsAny<Exception>(() => db.selecao.Where(c => c.nomeTela != null).Select(c => c.tabela).ToList());
             }
         }
+
+        [Fact]
+        public void DocumentoDoPacoteComNotaAindaSemTotais()
+        {
+            using (new BancoTeste())
+            {
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    var venda = operacao.Createoperacao(0, "VENDA", false);
+                    db.operacao.AddObject(venda);
+                    db.SaveChanges();
+                    var nota = new notafiscal { numero = 15, dataEmissao = DateTime.Today, idOperacao = venda.id, tipodocumento = 1, idnEmiteNF = true, tpEmis = 1 };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    idNota = nota.id;
+                }
+
+                // A draft invoice has no totals row yet: the document shows its number and a zero total.
+                var documento = new PacoteEnvioDocumento { idNotaFiscal = idNota };
+                Assert.Equal(15, documento.numero);
+                Assert.Equal(0m, documento.valorTotal);
+            }
+        }
     }
 }

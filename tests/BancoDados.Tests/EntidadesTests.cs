@@ -114,5 +114,17 @@ namespace BancoDados.Tests
             Assert.False(new ConsultaCadastroContribuinte { cpfcnpj = comLetra, UF = "PR", idEmitente = 1 }.ehValido());
             Assert.Contains(new Cheque { cpfCnpjEmissor = comLetra }.RegrasVioladas(), r => r.Propriedade == "cpfcnpj");
         }
+
+        [Fact]
+        public void TempoDaMaquinaContaAPassagemDaMeiaNoite()
+        {
+            var maquina = new PedidoProdutoProducaoMaquinas { dataHoraInicio = new DateTime(2026, 3, 10, 8, 15, 0), dataHoraTermino = new DateTime(2026, 3, 10, 10, 45, 0) };
+            Assert.Equal(new TimeSpan(2, 30, 0), maquina.tempo);
+
+            // A run that starts in the evening and ends after midnight.
+            maquina.dataHoraInicio = new DateTime(2026, 3, 10, 22, 30, 0);
+            maquina.dataHoraTermino = new DateTime(2026, 3, 11, 1, 15, 0);
+            Assert.Equal(new TimeSpan(2, 45, 0), maquina.tempo);
+        }
     }
 }
