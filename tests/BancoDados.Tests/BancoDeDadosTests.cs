@@ -235,5 +235,44 @@ namespace BancoDados.Tests
                 Assert.Equal(0m, documento.valorTotal);
             }
         }
+
+        [Fact]
+        public void CupomComSubstituicaoSemMargemCalculaOIcmsSt()
+        {
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var saoPaulo = cidade.Createcidade(0, "SAO PAULO", "01001000", 3550308, 1058, "SP");
+                db.cidade.AddObject(saoPaulo);
+                db.SaveChanges();
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", saoPaulo.id, "1130000000", Guid.NewGuid());
+                db.emitente.AddObject(emit);
+                var venda = operacao.Createoperacao(0, "VENDA", false);
+                venda.cfop = "5405";
+                db.operacao.AddObject(venda);
+                var grupo = grupofiscal.Creategrupofiscal(0, "MERCADORIAS");
+                db.grupofiscal.AddObject(grupo);
+                // ICMS 18% with substitution at 20% and no added-value margin.
+                var regra = new produtoimposto { descricao = "ICMS 18% COM ST", cst = "10", origem = 0, modbc = 3, aliqicms = 18, aliqicmsst = 20 };
+                db.produtoimposto.AddObject(regra);
+                db.SaveChanges();
+                var refrigerante = produto.Createproduto(0, "REFRIGERANTE LATA", true);
+                refrigerante.idGrupoFiscal = grupo.id;
+                refrigerante.ncm = "22021000";
+                db.produto.AddObject(refrigerante);
+                var classificacao = classificacaotributaria.Createclassificacaotributaria(0, venda.id, 1, "A", regra.id);
+                classificacao.idGrupoFiscal = grupo.id;
+                db.classificacaotributaria.AddObject(classificacao);
+                db.SaveChanges();
+
+                // The first calculation of a consumer receipt item of 100.00.
+                var item = new NFProduto { idProduto = refrigerante.id, ncm = refrigerante.ncm, qcom = 1, vuncom = 100, vprod = 100 };
+                item = new Tributacao().localizaTributacaoNFCe(emit, venda, refrigerante, item);
+
+                Assert.Equal(18m, item.icmsvalor);
+                Assert.Equal(100m, item.icmsstvalorbasecalculo);
+                Assert.Equal(2m, item.icmsstvalor);
+            }
+        }
     }
 }
