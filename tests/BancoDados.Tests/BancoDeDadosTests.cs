@@ -202,6 +202,42 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void KitComClassificacaoInexistenteNaoTemCodigo()
+        {
+            // A kit line whose classification id points to no row, with the classification not loaded.
+            using (new BancoTeste())
+            {
+                var kit = new ProdutoKit { idProdutoKit = 152, idProdutoClassificacaoKit = 999 };
+                Assert.Null(kit.codigoProduto);
+            }
+        }
+
+        [Fact]
+        public void SegundoPagamentoParcialDaParcelaVencidaCobraJuroNovo()
+        {
+            // Installment of 100.00 due on day 0 at 3% a month (0.1% a day), paid in part on day 10 and again on day 20.
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var vencimento = new DateTime(2026, 3, 1);
+                var fatura = Fatura.CreateFatura(0, vencimento, vencimento, 100m, 100m, 1001, 1, 1, ReceitaDespesa.RECEITA, new byte[8]);
+                var parcela = FaturaParcela.CreateFaturaParcela(0, 0, 1, vencimento, 100m, 100m, false, 0m, 0m, 0m, new byte[8]);
+                fatura.FaturaParcela.Add(parcela);
+
+                ConfiguracaoOperador.CaixaLogado = Caixa.CreateCaixa(1, 1, vencimento.AddDays(10), 1, vencimento.AddDays(10), 0m, 0m, 0m);
+                parcela.pagar(50m, vencimento.AddDays(10), 3m, modelo: db);
+                // 1.00 of interest for 10 days, paid first; 49.00 of capital.
+                Assert.Equal(51m, parcela.saldo);
+
+                ConfiguracaoOperador.CaixaLogado = Caixa.CreateCaixa(2, 1, vencimento.AddDays(20), 1, vencimento.AddDays(20), 0m, 0m, 0m);
+                parcela.pagar(20m, vencimento.AddDays(20), 3m, modelo: db);
+                // 0.51 of interest on the 51.00 left for the 10 days since the first payment.
+                Assert.Equal(0.51m, parcela.FaturaParcelaPagamento.Single(p => p.valor == 20m).valorJuro);
+                Assert.Equal(31.51m, parcela.saldo);
+            }
+        }
+
+        [Fact]
         public void BancoInexistenteFalhaNaPrimeiraConsulta()
         {
             using (new BancoTeste(criarArquivo: false))

@@ -22,6 +22,22 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void FaturaSemParcelasTemPrimeiraParcelaZero()
+        {
+            // A saved fatura (a cash launch) with no installments.
+            var fatura = new Fatura { id = 7, valor = 10m };
+            Assert.Equal(0m, fatura.valorPrimeiraParcela);
+        }
+
+        [Fact]
+        public void CnpjAlfanumericoEmMinusculasEhValido()
+        {
+            Assert.True(FuncoesBD.ValidaCNPJ("12.ABC.345/01DE-35"));
+            Assert.True(FuncoesBD.ValidaCNPJ("12.abc.345/01de-35"));
+            Assert.False(FuncoesBD.ValidaCNPJ("12.abc.345/01de-36"));
+        }
+
+        [Fact]
         public void PrecoFixoDaVariacaoEmPercentualSobreOPrecoBase()
         {
             var item = new PrecoVariacaoProduto { precoFixo = 129.99m };
