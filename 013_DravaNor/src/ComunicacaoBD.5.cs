@@ -125,7 +125,7 @@ namespace DravaNor
                 oCTe.InfCte.ide.UFFim = Funcoes.retiraFormatacao(notaFiscal.cidade2Reference.Value.uf, true, "", false);
 
                 // cteRecebedorRetira must be set, because .Value throws on null.
-                oCTe.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "1" : "0";
+                oCTe.InfCte.ide.retira = notaFiscal.cteRecebedorRetira.Value ? "0" : "1";
                 if (!string.IsNullOrEmpty(notaFiscal.cteDetalhesRetira))
                     oCTe.InfCte.ide.xDetRetira = Funcoes.retiraFormatacao(notaFiscal.cteDetalhesRetira, true, "", false);
 
@@ -193,9 +193,9 @@ namespace DravaNor
 
                     oCTe.InfCte.ide.Toma4 = new CteSchema.toma4();
                     oCTe.InfCte.ide.Toma4.toma = notaFiscal.cteIdnTomadorServico.ToString();
-                    // The split is decided by the length of the stored value: more than 11
-                    // characters goes to CNPJ, 11 or fewer to CPF.
-                    if (notaFiscal.parceiroReference.Value.cpfcnpj.Length > 11)
+                    // The split is decided by the length of the value without formatting: more
+                    // than 11 characters goes to CNPJ, 11 or fewer to CPF.
+                    if (Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                         oCTe.InfCte.ide.Toma4.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
                         oCTe.InfCte.ide.Toma4.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiroReference.Value.cpfcnpj, true, "", false);

@@ -202,6 +202,42 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void KitComClassificacaoInexistenteNaoTemCodigo()
+        {
+            // A kit line whose classification id points to no row, with the classification not loaded.
+            using (new BancoTeste())
+            {
+                var kit = new ProdutoKit { idProdutoKit = 152, idProdutoClassificacaoKit = 999 };
+                Assert.Null(kit.codigoProduto);
+            }
+        }
+
+        [Fact]
+        public void SegundoPagamentoParcialDaParcelaVencidaCobraJuroNovo()
+        {
+            // Installment of 100.00 due on day 0 at 3% a month (0.1% a day), paid in part on day 10 and again on day 20.
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var vencimento = new DateTime(2026, 3, 1);
+                var fatura = Fatura.CreateFatura(0, vencimento, vencimento, 100m, 100m, 1001, 1, 1, ReceitaDespesa.RECEITA, new byte[8]);
+                var parcela = FaturaParcela.CreateFaturaParcela(0, 0, 1, vencimento, 100m, 100m, false, 0m, 0m, 0m, new byte[8]);
+                fatura.FaturaParcela.Add(parcela);
+
+                ConfiguracaoOperador.CaixaLogado = Caixa.CreateCaixa(1, 1, vencimento.AddDays(10), 1, vencimento.AddDays(10), 0m, 0m, 0m);
+                parcela.pagar(50m, vencimento.AddDays(10), 3m, modelo: db);
+                // 1.00 of interest for 10 days, paid first; 49.00 of capital.
+                Assert.Equal(51m, parcela.saldo);
+
+                ConfiguracaoOperador.CaixaLogado = Caixa.CreateCaixa(2, 1, vencimento.AddDays(20), 1, vencimento.AddDays(20), 0m, 0m, 0m);
+                parcela.pagar(20m, vencimento.AddDays(20), 3m, modelo: db);
+                // 0.51 of interest on the 51.00 left for the 10 days since the first payment.
+                Assert.Equal(0.51m, parcela.FaturaParcelaPagamento.Single(p => p.valor == 20m).valorJuro);
+                Assert.Equal(31.51m, parcela.saldo);
+            }
+        }
+
+        [Fact]
         public void BancoInexistenteFalhaNaPrimeiraConsulta()
         {
             using (new BancoTeste(criarArquivo: false))
@@ -209,6 +245,69 @@ namespace BancoDados.Tests
             {
                 // 043's Program.Main takes any error of this first query as "database service not started".
                 Assert.ThrowsAny<Exception>(() => db.selecao.Where(c => c.nomeTela != null).Select(c => c.tabela).ToList());
+            }
+        }
+
+        [Fact]
+        public void DocumentoDoPacoteComNotaAindaSemTotais()
+        {
+            using (new BancoTeste())
+            {
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    var venda = operacao.Createoperacao(0, "VENDA", false);
+                    db.operacao.AddObject(venda);
+                    db.SaveChanges();
+                    var nota = new notafiscal { numero = 15, dataEmissao = DateTime.Today, idOperacao = venda.id, tipodocumento = 1, idnEmiteNF = true, tpEmis = 1 };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    idNota = nota.id;
+                }
+
+                // A draft invoice has no totals row yet: the document shows its number and a zero total.
+                var documento = new PacoteEnvioDocumento { idNotaFiscal = idNota };
+                Assert.Equal(15, documento.numero);
+                Assert.Equal(0m, documento.valorTotal);
+            }
+        }
+
+        [Fact]
+        public void CupomComSubstituicaoSemMargemCalculaOIcmsSt()
+        {
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var saoPaulo = cidade.Createcidade(0, "SAO PAULO", "01001000", 3550308, 1058, "SP");
+                db.cidade.AddObject(saoPaulo);
+                db.SaveChanges();
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", saoPaulo.id, "1130000000", Guid.NewGuid());
+                db.emitente.AddObject(emit);
+                var venda = operacao.Createoperacao(0, "VENDA", false);
+                venda.cfop = "5405";
+                db.operacao.AddObject(venda);
+                var grupo = grupofiscal.Creategrupofiscal(0, "MERCADORIAS");
+                db.grupofiscal.AddObject(grupo);
+                // ICMS 18% with substitution at 20% and no added-value margin.
+                var regra = new produtoimposto { descricao = "ICMS 18% COM ST", cst = "10", origem = 0, modbc = 3, aliqicms = 18, aliqicmsst = 20 };
+                db.produtoimposto.AddObject(regra);
+                db.SaveChanges();
+                var refrigerante = produto.Createproduto(0, "REFRIGERANTE LATA", true);
+                refrigerante.idGrupoFiscal = grupo.id;
+                refrigerante.ncm = "22021000";
+                db.produto.AddObject(refrigerante);
+                var classificacao = classificacaotributaria.Createclassificacaotributaria(0, venda.id, 1, "A", regra.id);
+                classificacao.idGrupoFiscal = grupo.id;
+                db.classificacaotributaria.AddObject(classificacao);
+                db.SaveChanges();
+
+                // The first calculation of a consumer receipt item of 100.00.
+                var item = new NFProduto { idProduto = refrigerante.id, ncm = refrigerante.ncm, qcom = 1, vuncom = 100, vprod = 100 };
+                item = new Tributacao().localizaTributacaoNFCe(emit, venda, refrigerante, item);
+
+                Assert.Equal(18m, item.icmsvalor);
+                Assert.Equal(100m, item.icmsstvalorbasecalculo);
+                Assert.Equal(2m, item.icmsstvalor);
             }
         }
     }
