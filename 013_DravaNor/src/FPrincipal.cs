@@ -41,6 +41,24 @@ namespace DravaNor
         /// e.Result. It does no saving itself; the completion handler stores the replies. It never
         /// touches form controls.
         /// </summary>
+        /// <summary>
+        /// Saves the cookies the IPM service returned when none were stored. Cookies already stored
+        /// are never overwritten. A failure to save is written to the debug file only, so the
+        /// reply already added for the note stays the only one.
+        /// </summary>
+        private static void salvarCookiesNFSe(ComunicacaoBD cb, int idFilial, string cookiesGravados, string cookiesRecebidos)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(cookiesGravados) && !string.IsNullOrEmpty(cookiesRecebidos))
+                    cb.SalvarCookies(idFilial, cookiesRecebidos);
+            }
+            catch (System.Exception exCookies)
+            {
+                Funcoes.criaArquivoTextoDebug("Erro ao salvar cookies NFSe: " + exCookies.Message, "erroSalvarCookiesNFSe.txt");
+            }
+        }
+
         private void bwEnviaNota_DoWork(System.Object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             List<clDominio.NfeEnvio> lstRetorno = new List<clDominio.NfeEnvio>();
@@ -1290,18 +1308,7 @@ namespace DravaNor
                                         // Cookies are saved only when none were stored and the
                                         // service returned some. Cookies already stored are never
                                         // overwritten here.
-                                        try
-                                        {
-                                            if (string.IsNullOrEmpty(cookiesNFSe))
-                                            {
-                                                if (!string.IsNullOrEmpty(wsNFSeIPM.Cookies))
-                                                    cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPM.Cookies);
-                                            }
-                                        }
-                                        catch (System.Exception exCookies)
-                                        {
-                                            Funcoes.criaArquivoTextoDebug("Erro ao salvar cookies NFSe: " + exCookies.Message, "erroSalvarCookiesNFSe.txt");
-                                        }
+                                        salvarCookiesNFSe(cb, itemNfe.idFilial, cookiesNFSe, wsNFSeIPM.Cookies);
                                         break;
                                     case "BETHA":
                                         clNFSe.EnviarLoteRpsEnvio nota2 = cb.preencheNFSeBETHA(itemNfe.idNota, _configuracao.oCertificado);
@@ -1543,18 +1550,7 @@ namespace DravaNor
                                         itemRetornoNFSe.PadraoNFSe = itemNfe.PadraoNFSe;
                                         lstRetorno.Add(itemRetornoNFSe);
 
-                                        try
-                                        {
-                                            if (string.IsNullOrEmpty(cookiesNFSe1))
-                                            {
-                                                if (!string.IsNullOrEmpty(wsNFSeIPMCan.Cookies))
-                                                    cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPMCan.Cookies);
-                                            }
-                                        }
-                                        catch (System.Exception exCookies)
-                                        {
-                                            Funcoes.criaArquivoTextoDebug("Erro ao salvar cookies NFSe: " + exCookies.Message, "erroSalvarCookiesNFSe.txt");
-                                        }
+                                        salvarCookiesNFSe(cb, itemNfe.idFilial, cookiesNFSe1, wsNFSeIPMCan.Cookies);
                                         break;
                                     case "BETHA":
                                         clNFSe.CancelarNfseEnvio nota1 = cb.obterDadosCancelamentoNFSeBETHA(itemNfe.idNota);
@@ -1749,18 +1745,7 @@ namespace DravaNor
                                         itemRetornoNFSe.idFilial = itemNfe.idFilial;
                                         lstRetorno.Add(itemRetornoNFSe);
 
-                                        try
-                                        {
-                                            if (string.IsNullOrEmpty(cookiesNFSe))
-                                            {
-                                                if (!string.IsNullOrEmpty(wsNFSeIPM.Cookies))
-                                                    cb.SalvarCookies(itemNfe.idFilial, wsNFSeIPM.Cookies);
-                                            }
-                                        }
-                                        catch (System.Exception exCookies)
-                                        {
-                                            Funcoes.criaArquivoTextoDebug("Erro ao salvar cookies NFSe: " + exCookies.Message, "erroSalvarCookiesNFSe.txt");
-                                        }
+                                        salvarCookiesNFSe(cb, itemNfe.idFilial, cookiesNFSe, wsNFSeIPM.Cookies);
                                         break;
                                     case "BETHA":
                                         break;
