@@ -512,8 +512,8 @@ namespace BancoDados
                 // method does not assign keep their previous values.
                 var impostos = nfProduto.NFProdutoImpostos ?? new NFProdutoImpostos();
 
-                // The IS group is copied only when an IS rate was found. Otherwise any IS values
-                // already stored on the item stay as they are.
+                // The IS group is copied only when an IS rate was found. Otherwise the IS flag
+                // and value stored on the item are cleared.
                 if (ibsCbs.isAliq > 0)
                 {
                     impostos.idnDestacarIS = true;
@@ -525,6 +525,11 @@ namespace BancoDados
                     impostos.isUTrib = ibsCbs.isUTrib;
                     impostos.isQTrib = ibsCbs.isQTrib;
                     impostos.isValor = ibsCbs.isValor;
+                }
+                else
+                {
+                    impostos.idnDestacarIS = false;
+                    impostos.isValor = null;
                 }
 
                 impostos.idnDestacarIbsCbs = true;
@@ -855,6 +860,11 @@ namespace BancoDados
                     item.isQTrib = ibsCbs.isQTrib;
                     item.isValor = ibsCbs.isValor;
                 }
+                else
+                {
+                    item.idnDestacarIS = false;
+                    item.isValor = null;
+                }
 
                 //IBS/CBS no item do serviço
                 item.idnDestacarIbsCbs = true;
@@ -957,9 +967,9 @@ namespace BancoDados
             {
                 // This returns the first reference rate that is valid on the date, with no
                 // ordering, so overlapping validity periods give an undefined choice. A row with
-                // no end date never matches, and when there is no row the rate is 0.
+                // no end date is open-ended, and when there is no row the rate is 0.
                 var ref_ = _db.TribAliquotaReferencia
-                    .Where(t => t.idTribTributos == idTributo && data >= t.vigenciaInicio && data <= t.vigenciaFim)
+                    .Where(t => t.idTribTributos == idTributo && data >= t.vigenciaInicio && (data <= t.vigenciaFim || t.vigenciaFim == null))
                     .FirstOrDefault();
 
                 return ref_?.aliquota ?? 0;
