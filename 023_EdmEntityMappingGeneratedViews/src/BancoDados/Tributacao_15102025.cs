@@ -75,6 +75,12 @@ namespace BancoDados
             BancoDados.cidade cidadeFim = modelo.cidade.Where(c => c.id == nf.cteIdCidadeFim).FirstOrDefault();
 
             ufOrigem = cidadeOri.uf;
+            if (ConsiderarRemetenteNaUFDeOrigem && remetente != null)
+            {
+                remetente.cidadeReference.Load();
+                if (remetente.cidade != null)
+                    ufOrigem = remetente.cidade.uf;
+            }
             ufDestino = cidadeFim.uf;
 
             if (destinatario != null)
