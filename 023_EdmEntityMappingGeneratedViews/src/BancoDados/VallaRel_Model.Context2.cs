@@ -234,7 +234,7 @@ namespace BancoDados {
 					if (frete != null){
 						_origemFatura = new origemFatura();
 						_origemFatura.dscOrigem = "Lançamento Frete";
-						_origemFatura.dscOperacao = frete.operacao.descricao;
+						_origemFatura.dscOperacao = frete.operacao.id.ToString()+ " - "+frete.operacao.descricao;
 						_origemFatura.idnEntradaSaida = "";
 						_origemFatura.numeroOrigem = frete.numeroRecibo.GetValueOrDefault(0).ToString();
 						_origemFatura.valor = frete.valorTotalFrete.GetValueOrDefault(0);
