@@ -255,7 +255,7 @@ namespace BancoDados
         {
             get
             {
-                if (vdesc.GetValueOrDefault(0) > 0)
+                if (vdesc.GetValueOrDefault(0) > 0 && vprod.GetValueOrDefault(0) != 0)
                     return vdesc.Value / vprod.Value * 100;
                 else
                     return 0;
