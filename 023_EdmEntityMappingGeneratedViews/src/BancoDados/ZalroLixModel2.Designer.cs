@@ -12,13 +12,13 @@ namespace BancoDados
     [global::System.Runtime.Serialization.DataContractAttribute (IsReference=true)]
     public partial class ServicoContratoServicosOS : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
-        private ZalroLixEntities modeloBD = new ZalroLixEntities();
         public string dscServico
         {
             get
             {
                 if (idServico > 0)
-                    return modeloBD.Servico.Where(c => c.id == idServico).FirstOrDefault().descricao;
+                    using (var contexto = new ZalroLixEntities())
+                        return contexto.Servico.Where(c => c.id == idServico).FirstOrDefault().descricao;
                 else
                     return "";
             }
