@@ -723,7 +723,7 @@ namespace BancoDados
                 yield return new RegraViolada("Selecione o tipo da pessoa", "pessoaFJ", "cbPessoa", 0);
             // As with idOperacao, both 0 and negative ids are treated as unset.
             if (idTributacao <= 0)
-                yield return new RegraViolada("Selecione a Tributação", "idTributação", "lueTributacao", 0);
+                yield return new RegraViolada("Selecione a Tributação", "idTributacao", "lueTributacao", 0);
         }
 
         #endregion
