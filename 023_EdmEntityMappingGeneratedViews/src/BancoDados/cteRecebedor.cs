@@ -58,11 +58,10 @@ namespace BancoDados
             // rule.
             if (!string.IsNullOrEmpty(fone))
             {
-                // This pattern has no anchors, so it matches any run of 10 or 11 digits anywhere
-                // in the text. "(11) 1234567890" passes because it contains ten digits in a row,
-                // and so does a 12-digit string. "11 3456-7890" fails because no ten digits sit
-                // side by side.
-                if (!Regex.IsMatch(fone, @"[0-9]{10,11}"))                
+                // \A and \z anchor the whole string, so only 10 or 11 digits with nothing else
+                // will match. "(11) 1234567890" and a 12-digit string fail, and so does
+                // "11 3456-7890".
+                if (!Regex.IsMatch(fone, @"\A[0-9]{10,11}\z"))                
                     yield return new RegraViolada("Telefone inválido", "telefone", "tbTelefone");
             }
             if (string.IsNullOrEmpty(logradouro))
