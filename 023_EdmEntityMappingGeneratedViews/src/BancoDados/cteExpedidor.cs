@@ -67,13 +67,11 @@ namespace BancoDados
             // An empty phone is allowed; only a filled-in value is checked.
             if (!String.IsNullOrEmpty(fone))
             {
-                // The pattern has no anchors, so it passes whenever the text contains 10 or 11
-                // consecutive digits anywhere. "(11) 3333-4444" fails because no digit run is long
-                // enough, while "1133334444" and "x1133334444x" pass.
-                String regexPhone = @"[0-9]{10,11}";
-                // The field name reported here is "telefone", not the property name fone. The form
-                // side must match this string.
-                if (!(System.Text.RegularExpressions.Regex.IsMatch(fone, regexPhone) == true)) yield return new RegraViolada("Telefone inválido", "telefone", "tbTelefone");
+                // The whole value must be 10 or 11 digits. "1133334444" passes, while
+                // "(11) 3333-4444" and "x1133334444x" fail. A foreign phone (idPais not 1058) may have
+                // up to 14 digits, so there a run of 10 or 11 digits passes.
+                String regexPhone = (idPais ?? 1058) == 1058 ? @"\A[0-9]{10,11}\z" : @"[0-9]{10,11}";
+                if (!(System.Text.RegularExpressions.Regex.IsMatch(fone, regexPhone) == true)) yield return new RegraViolada("Telefone inválido", "fone", "tbTelefone");
             }
             if (String.IsNullOrEmpty(logradouro)) yield return new RegraViolada("Informe o Logradouro.", "logradouro", "tbLogradouro");
             if (String.IsNullOrEmpty(bairro)) yield return new RegraViolada("Informe o Bairro.", "bairro", "tbBairro");

@@ -60,9 +60,10 @@ namespace BancoDados
             {
                 // \A and \z anchor the whole string, so only 10 or 11 digits with nothing else
                 // will match. "(11) 1234567890" and a 12-digit string fail, and so does
-                // "11 3456-7890".
-                if (!Regex.IsMatch(fone, @"\A[0-9]{10,11}\z"))                
-                    yield return new RegraViolada("Telefone inválido", "telefone", "tbTelefone");
+                // "11 3456-7890". A foreign phone (idPais not 1058) may have up to 14
+                // digits, so there a run of 10 or 11 digits passes.
+                if (!Regex.IsMatch(fone, (idPais ?? 1058) == 1058 ? @"\A[0-9]{10,11}\z" : @"[0-9]{10,11}"))                
+                    yield return new RegraViolada("Telefone inválido", "fone", "tbTelefone");
             }
             if (string.IsNullOrEmpty(logradouro))
                 yield return new RegraViolada("Informe o Logradouro.", "logradouro", "tbLogradouro");

@@ -48,10 +48,11 @@ namespace BancoDados
             }
             if (!string.IsNullOrEmpty(this.fone))
             {
-                // A value passes when it contains a run of 10 or 11 digits somewhere in it, e.g.
-                // "1133334444" (10 digits) passes and "33334444" (8 digits) fails.
-                if (!Regex.IsMatch(this.fone, @"[0-9]{10,11}"))
-                    yield return new RegraViolada("Telefone inválido", "telefone", "tbTelefone");
+                // The whole value must be 10 or 11 digits, e.g. "1133334444" (10 digits) passes
+                // and "33334444" (8 digits) fails. A foreign phone (idPais not 1058) may have up to
+                // 14 digits, so there a run of 10 or 11 digits passes.
+                if (!Regex.IsMatch(this.fone, (this.idPais ?? 1058) == 1058 ? @"\A[0-9]{10,11}\z" : @"[0-9]{10,11}"))
+                    yield return new RegraViolada("Telefone inválido", "fone", "tbTelefone");
             }
             if (String.IsNullOrEmpty(this.logradouro)) yield return new RegraViolada("Informe o Logradouro.", "logradouro", "tbLogradouro");
             if (String.IsNullOrEmpty(this.bairro)) yield return new RegraViolada("Informe o Bairro.", "bairro", "tbBairro");
