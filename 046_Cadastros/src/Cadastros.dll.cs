@@ -134,7 +134,11 @@ namespace Cadastros
         return false;
       int[] numArray = new int[11];
       for (int index = 0; index < 11; ++index)
+      {
+        if (str[index] < '0' || str[index] > '9')
+          return false;
         numArray[index] = int.Parse(str[index].ToString());
+      }
       int num1 = 0;
       for (int index = 0; index < 9; ++index)
         num1 += (10 - index) * numArray[index];

@@ -184,7 +184,7 @@ namespace BancoDados
                 else
                 {
                     // ValidaCPF strips only '.' and '-'. With 11 characters or fewer, anything
-                    // else left in the value makes it fail the length check or throw in int.Parse.
+                    // else left in the value makes it fail the length check or the digit check.
                     if (!ValidaCPF(cnpj))
                         yield return new RegraViolada("O CPF informado não é valido, verifique o CPF informado e tente novamente", "cnpj", "tbCpfCnpj");
                 }
@@ -328,9 +328,9 @@ namespace BancoDados
 
             else if (this.validandoNFSeIPM)
             {
-                // This reads through the cidade navigation property. It must be loaded and
-                // non-null here, or enumerating the rules throws instead of yielding a violation.
-                if (String.IsNullOrEmpty(this.cidade.codTom))
+                // This reads through the cidade navigation property. When it is null or not
+                // loaded, the missing code is reported as a violation.
+                if (this.cidade == null || String.IsNullOrEmpty(this.cidade.codTom))
                     yield return new RegraViolada("Informe o Código Tom para a Cidade", "idCidade", "cbCidade");
 
                 if (String.IsNullOrEmpty(this.padraoNFSe))
@@ -479,8 +479,12 @@ namespace BancoDados
             int[] numeros = new int[11];
 
             for (int i = 0; i < 11; i++)
+            {
+                if (valor[i] < '0' || valor[i] > '9')
+                    return false;
                 numeros[i] = int.Parse(
                   valor[i].ToString());
+            }
 
             // The first check digit uses weights 10 down to 2 over the first 9 digits. For
             // 111444777, the sum is 10+9+8+28+24+20+28+21+14 = 162. 162 % 11 = 8, so the digit is
