@@ -1563,7 +1563,7 @@ namespace BancoDados
 						// This property reads the related product through the navigation property
 						// rather than a new context, unlike codigoProduto. A code that is empty or
 						// only whitespace counts as absent and falls back to codigoProduto.
-						if(!string.IsNullOrWhiteSpace(this.produto.codigoNotaFiscal))
+						if(this.produto!=null && !string.IsNullOrWhiteSpace(this.produto.codigoNotaFiscal))
 							return this.produto.codigoNotaFiscal; 
 						else
 							return this.codigoProduto;
