@@ -436,7 +436,7 @@ public partial class inventarioItens : global::System.Data.Entity.Core.Objects.D
                     // memory but not yet saved is not seen here.
                     var dadosProdClasSel = db.ProdutoClassificacao.Where(c => c.id == this.idProdutoClassificacao).FirstOrDefault();
 
-                    codigo = dadosProdClasSel.codigoFiscalProduto;
+                    codigo = dadosProdClasSel != null ? dadosProdClasSel.codigoFiscalProduto : this.idProduto.ToString();
                 }
             }
             else
