@@ -27,10 +27,10 @@ namespace BancoDados
                 {
                     using (ZalroLixEntities db = new ZalroLixEntities())
                     {
-                        // FirstOrDefault gives null when no cidade row has this id, and reading
-                        // descricao then throws NullReferenceException instead of returning an
-                        // empty string.
-                        string dscCidade = db.cidade.Where(c => c.id == this.idCidade).FirstOrDefault().descricao;
+                        // FirstOrDefault gives null when no cidade row has this id, and an empty
+                        // string is returned then.
+                        var cidade = db.cidade.Where(c => c.id == this.idCidade).FirstOrDefault();
+                        string dscCidade = cidade != null ? cidade.descricao : "";
                         return dscCidade;
                     }
                 }
@@ -57,8 +57,13 @@ namespace BancoDados
                     {
                         // codnacional is read into an int, so the returned text holds no leading
                         // zeros; a code stored as 42 comes back as "42". A missing cidade row
-                        // throws here.
-                        int codNacional = db.cidade.Where(c => c.id == this.idCidade).FirstOrDefault().codnacional;
+                        // gives an empty string.
+                        var cidade = db.cidade.Where(c => c.id == this.idCidade).FirstOrDefault();
+                        if (cidade == null)
+                        {
+                            return "";
+                        }
+                        int codNacional = cidade.codnacional;
                         string tx = codNacional.ToString();
                         return tx;
                     }
