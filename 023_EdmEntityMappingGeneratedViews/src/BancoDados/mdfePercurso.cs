@@ -41,10 +41,14 @@ namespace BancoDados
                 {
                     using (ZalroLixEntities db = new ZalroLixEntities())
                     {
-                        // A UF that matches no estado row makes FirstOrDefault return null, and
-                        // the descricao access throws. ToUpper uses the current culture, so
-                        // accented letters are capitalized by that culture's rules.
-                        string dscEstado= (db.estado.Where(c => c.UF == this.UF).FirstOrDefault().descricao).ToUpper();
+                        // A UF that matches no estado row gives an empty string. ToUpper uses the
+                        // current culture, so accented letters are capitalized by that culture's rules.
+                        var linhaEstado = db.estado.Where(c => c.UF == this.UF).FirstOrDefault();
+                        if (linhaEstado == null)
+                        {
+                            return "";
+                        }
+                        string dscEstado= (linhaEstado.descricao).ToUpper();
 
                         return dscEstado;
                     }
