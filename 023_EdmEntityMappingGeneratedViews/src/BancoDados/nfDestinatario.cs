@@ -38,10 +38,11 @@ namespace BancoDados
                     yield return new RegraViolada("Inscrição estadual inválida", "inscricaoestadual", "tbInscEstadual");
             }
 
-            // The pattern has no anchors, so any text containing a run of 10 digits passes, with
-            // other characters around it.
+            // For Brazil (or no country) the pattern is anchored, so only text made of 10 or 11
+            // digits, with nothing else around it, passes. A foreign phone may have up to 14
+            // digits, so there any text containing a run of 10 digits passes.
             if (!String.IsNullOrEmpty(this.fone))
-                if (!Regex.IsMatch(this.fone, @"[0-9]{10,11}"))
+                if (!Regex.IsMatch(this.fone, (idPais ?? 1058) == 1058 ? @"\A[0-9]{10,11}\z" : @"[0-9]{10,11}"))
                     yield return new RegraViolada("Telefone inválido", "telefone", "tbTelefone");
 
             if (string.IsNullOrEmpty(this.logradouro))
