@@ -34,7 +34,10 @@ namespace BancoDados
                                 _dscProduto = c.dscProduto;
                             }
                             else
-                                _dscProduto = contexto.produto.FirstOrDefault(o => o.id == idProduto).descricao;
+                            {
+                                var p = contexto.produto.FirstOrDefault(o => o.id == idProduto);
+                                _dscProduto = p != null ? p.descricao : null;
+                            }
                         }
                     }       
                 }
