@@ -230,7 +230,7 @@ namespace BancoDados
                     yield return new RegraViolada("Informe o E-mail", "email", "tbEmail", 1);
                 if (string.IsNullOrWhiteSpace(this.celular))
                     yield return new RegraViolada("Informe o número do Celular", "celular", "tbCelular", 1);
-                else if (string.IsNullOrWhiteSpace(this.logradouro))
+                if (string.IsNullOrWhiteSpace(this.logradouro))
                     yield return new RegraViolada("Informe o Logradouro", "logradouro", "tbLogradouro", 1);
                 if (string.IsNullOrEmpty(this.numero))
                     yield return new RegraViolada("Informe o Número do logradouro", "numero", "tbNumero", 1);
