@@ -2170,7 +2170,7 @@ namespace BancoDados
         {
             get
             {
-                return recebimentoQtdSaldo == recebimentoSaldo;
+                return recebimentoSaldo == qcom.GetValueOrDefault(0) * vuncom.GetValueOrDefault(0);
             }
         }
 
