@@ -102,14 +102,14 @@ namespace BancoDados
         {
             get
             {
-                // This test uses HasValue, not > 0, so a stored classification id of 0 still takes
-                // the query branch. If no row has id 0, FirstOrDefault gives null and the property
-                // throws. dscProduto treats 0 as absent instead.
-                if (idProdutoClassificacaoComponente.HasValue)
+                // As in dscProduto, a classification id that is null or 0 counts as absent. A
+                // classification id with no matching row also falls back to the component id.
+                if (idProdutoClassificacaoComponente.GetValueOrDefault(0) > 0)
                 {
                     using (ZalroLixEntities _dbBase = new ZalroLixEntities())
                     {
-                        return _dbBase.ProdutoClassificacao.Where(c => c.id == idProdutoClassificacaoComponente.Value).FirstOrDefault().codigoFiscalProduto;
+                        var classificacao = _dbBase.ProdutoClassificacao.Where(c => c.id == idProdutoClassificacaoComponente.Value).FirstOrDefault();
+                        return classificacao != null ? classificacao.codigoFiscalProduto : idProdutoComponente.ToString();
                     }
                 }
                 else
