@@ -152,7 +152,7 @@ namespace Cadastros
                             MessageBox.Show("Capacidade em KG está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         //Capacidade de Peso em M3 do Veículo
-                        else if (!Regex.IsMatch(veiculoSel.capM3.GetValueOrDefault(0).ToString("N0"), @"0|[1-9]{1}[0-9]{0,2}"))
+                        else if (!Regex.IsMatch(veiculoSel.capM3.GetValueOrDefault(0).ToString("N0"), @"^(?:0|[1-9]{1}[0-9]{0,2})$"))
                         {
                             MessageBox.Show("Capacidade em M3 está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
@@ -364,7 +364,7 @@ namespace Cadastros
                         MessageBox.Show("Capacidade em KG está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     //Capacidade de Peso em M3 do Veículo
-                    else if (!Regex.IsMatch(veiculoSel.capM3.GetValueOrDefault(0).ToString("N0"), @"0|[1-9]{1}[0-9]{0,2}"))
+                    else if (!Regex.IsMatch(veiculoSel.capM3.GetValueOrDefault(0).ToString("N0"), @"^(?:0|[1-9]{1}[0-9]{0,2})$"))
                     {
                         MessageBox.Show("Capacidade em M3 está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }

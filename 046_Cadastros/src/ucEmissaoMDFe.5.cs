@@ -435,7 +435,7 @@ namespace Cadastros
                     return;
                 }
 
-                if (!Regex.IsMatch(veiculoSel.capM3.GetValueOrDefault(0).ToString("N0"), "0|[1-9]{1}[0-9]{0,2}"))
+                if (!Regex.IsMatch(veiculoSel.capM3.GetValueOrDefault(0).ToString("N0"), "^(?:0|[1-9]{1}[0-9]{0,2})$"))
                 {
                     MessageBox.Show("Capacidade em M3 está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;

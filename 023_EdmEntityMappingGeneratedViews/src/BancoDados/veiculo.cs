@@ -1426,7 +1426,7 @@ namespace BancoDados
             // The pattern is either a single 0 or a number of one to six digits that does not
             // start with zero. It is tested against the text form of the value, with null read as
             // 0.
-            Regex rgxCapKG = new Regex(@"0|[1-9]{1}[0-9]{0,5}");
+            Regex rgxCapKG = new Regex(@"^(?:0|[1-9]{1}[0-9]{0,5})$");
             // A null capacity counts as 0 and passes. A negative value such as -1 fails through
             // the sign test. When tpRod is exactly "03" the whole check is skipped. A null tpRod
             // is not equal to "03", so a null tpRod keeps the check active.
@@ -1439,7 +1439,7 @@ namespace BancoDados
             #region Capacidade M3
             // The pattern is either a single 0 or one to three digits that do not start with zero,
             // tested against the text form of the value with null read as 0.
-            Regex rgxCapM3 = new Regex(@"0|[1-9]{1}[0-9]{0,2}");
+            Regex rgxCapM3 = new Regex(@"^(?:0|[1-9]{1}[0-9]{0,2})$");
             // This follows the same rules as the KG capacity: null counts as 0 and passes,
             // negatives fail, and a tpRod of exactly "03" skips the check.
             if ((!rgxCapM3.IsMatch(capM3.GetValueOrDefault().ToString())
