@@ -22,12 +22,12 @@ namespace Edm_EntityMappingGeneratedViews
             // position, in the order the store type declares its properties. A new column must
             // therefore go into this list at the same place it holds in the storage model, not
             // simply at the end. Every name read from T1 must also match an alias given in the
-            // inner SELECT below. The adjacent literals split names mid-word, as in "VallaRelOnlin"
-            // + "eModel", so edit the joined text, which is what the parser sees. The inner query
+            // inner SELECT below. The adjacent literals split names mid-word, as in "ZalroLixMode"
+            // + "l.Store", so edit the joined text, which is what the parser sees. The inner query
             // has no WHERE, so every entity in the set yields exactly one row. The _from0 column
             // is always True, and the outer constructor never reads it.
-            builder.Append("\r\n    SELECT VALUE -- Constructing OperadorConfiguracoes\r\n        [VallaRelOnlin" +
-                    "eModel.Store.OperadorConfiguracoes](T1.OperadorConfiguracoes_id, T1.OperadorConfig" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing OperadorConfiguracoes\r\n        [ZalroLixMode" +
+                    "l.Store.OperadorConfiguracoes](T1.OperadorConfiguracoes_id, T1.OperadorConfig" +
                     "uracoes_idOperador, T1.OperadorConfiguracoes_idnNaoExibirAvisoEstoqueAbaixoMinim" +
                     "o, T1.OperadorConfiguracoes_idnNaoExibirAvisoNotasPendentesComErro, T1.OperadorC" +
                     "onfiguracoes_idnNaoExibirAvisoVencimentoCertificado, T1.OperadorConfiguracoes_id" +
@@ -194,8 +194,8 @@ namespace Edm_EntityMappingGeneratedViews
             // them. Keep the line break after the comment note so the constructor is not swallowed
             // by the line comment. Keep the arguments in the order the storage model declares the
             // properties, since they are matched by position, not by name.
-            builder.Append("\r\n    SELECT VALUE -- Constructing AutorizacaoSupervisor\r\n        [VallaRelOnlin" +
-                    "eModel.Store.AutorizacaoSupervisor](T1.AutorizacaoSupervisor_id, T1.AutorizacaoSup" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing AutorizacaoSupervisor\r\n        [ZalroLixMode" +
+                    "l.Store.AutorizacaoSupervisor](T1.AutorizacaoSupervisor_id, T1.AutorizacaoSup" +
                     "ervisor_idOperadorSolicitacao, T1.AutorizacaoSupervisor_idOperadorResposta, T1.A" +
                     "utorizacaoSupervisor_idParceiro, T1.AutorizacaoSupervisor_idCondicao, T1.Autoriz" +
                     "acaoSupervisor_idForma, T1.AutorizacaoSupervisor_idNotaFiscal, T1.AutorizacaoSup" +
