@@ -89,16 +89,16 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private System.Collections.Generic.KeyValuePair<string, string> GetView901()
         {
-            // This view reads from the ZalroLixModelStoreContainer store container, while most
-            // views in this file use ZalroLixModelStoreContainer. The name must match the storage
+            // This view reads from the ZalroLixModelStoreContainer store container, like the other
+            // views in this file. The name must match the storage
             // container declared in the mapping.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CteOrdemCargaReboques", "\r\n    SELECT VALUE -- Constructing CteOrdemCargaReboques\r\n        [ZalroLixModel." +
                     "CteOrdemCargaReboques](T1.CteOrdemCargaReboques_id, T1.CteOrdemCargaReboques_idOr" +
                     "demCarga, T1.CteOrdemCargaReboques_idVeiculoReboque)\r\n    FROM (\r\n        SELECT" +
                     " \r\n            T.id AS CteOrdemCargaReboques_id, \r\n            T.idOrdemCarga A" +
                     "S CteOrdemCargaReboques_idOrdemCarga, \r\n            T.idVeiculoReboque AS CteOrdemCa" +
-                    "rgaReboques_idVeiculoReboque, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineModelStoreContainer.CteOrdemCargaReboques AS T\r\n    ) AS T1"
+                    "rgaReboques_idVeiculoReboque, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.CteOrdemCargaReboques AS T\r\n    ) AS T1"
             );
         }
         
@@ -168,8 +168,8 @@ namespace Edm_EntityMappingGeneratedViews
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.GrupoTributario", "\r\n    SELECT VALUE -- Constructing GrupoTributario\r\n        [ZalroLixModel.Grup" +
                     "oTributario](T1.GrupoTributario_id, T1.GrupoTributario_descricao)\r\n    FROM (\r\n" +
                     "        SELECT \r\n            T.id AS GrupoTributario_id, \r\n            T.descric" +
-                    "ao AS GrupoTributario_descricao, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexModelStoreContainer.GrupoTributario AS T\r\n    ) AS T1"
+                    "ao AS GrupoTributario_descricao, \r\n            True AS _from0\r\n        FROM Zal" +
+                    "roLixModelStoreContainer.GrupoTributario AS T\r\n    ) AS T1"
             );
         }
         
@@ -204,8 +204,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "   FROM (\r\n        SELECT \r\n            T.id AS NFDefensivoAgricola_id, \r\n         " +
                     "   T.idNotaFiscal AS NFDefensivoAgricola_idNotaFiscal, \r\n            T.numeroRecei" +
                     "tuario AS NFDefensivoAgricola_numeroReceituario, \r\n            T.cpfResponsavel AS" +
-                    " NFDefensivoAgricola_cpfResponsavel, \r\n            True AS _from0\r\n        FROM Tr" +
-                    "yDorviMexModelStoreContainer.NFDefensivoAgricola AS T\r\n    ) AS T1"
+                    " NFDefensivoAgricola_cpfResponsavel, \r\n            True AS _from0\r\n        FROM Za" +
+                    "lroLixModelStoreContainer.NFDefensivoAgricola AS T\r\n    ) AS T1"
             );
         }
         
