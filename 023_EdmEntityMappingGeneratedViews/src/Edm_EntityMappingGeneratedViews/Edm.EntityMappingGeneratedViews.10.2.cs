@@ -26,7 +26,7 @@ namespace Edm_EntityMappingGeneratedViews
             // text gets longer. Editing the view text therefore never requires touching this
             // number for correctness. The text is cut at arbitrary points, even inside
             // identifiers, and only the joined result matters.
-            builder.Append("\r\n    SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [TryERPO");
+            builder.Append("\r\n    SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [ZalroLix");
             // Type constructor arguments in Entity SQL are positional. They must follow the
             // declared property order of the store type, and every T1 name must match an alias in
             // the inner SELECT. Aliases that contain a dot, such as
@@ -34,7 +34,7 @@ namespace Edm_EntityMappingGeneratedViews
             // member access. The other aliases use an underscore and need no brackets. The +
             // between string literals joins constants into one string, so this is still a single
             // Append.
-            builder.Append("nlineModel.Store.TribClassificacaoTributaria](T1.TribClassificacaoTributari" +
+            builder.Append("Model.Store.TribClassificacaoTributaria](T1.TribClassificacaoTributari" +
                     "a_id, T1.TribClassificacaoTributaria_idTribSituacaoTributaria, T1.TribClassific" +
                     "acaoTributaria_codigo, T1.TribClassificacaoTributaria_descricao, T1.TribClassif" +
                     "icacaoTributaria_tipoAliquota, T1.TribClassificacaoTributaria_nomenclatura, T1." +
@@ -101,8 +101,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "taria_anexo, \r\n            T.ind_gpBioDiferenca AS [TribClassificacaoTributaria.ind_gpBioD" +
                     "iferenca], \r\n            T.tpRBSN AS TribClassificacaoTributaria_tpRBSN, \r\n          " +
                     "  T.indDIR AS TribClassificacaoTributaria_indDIR, \r\n            T.indDUIMP AS TribCl" +
-                    "assificacaoTributaria_indDUIMP, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eEntities.TribClassificacaoTributaria AS T\r\n    ) AS T1");
+                    "assificacaoTributaria_indDUIMP, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.TribClassificacaoTributaria AS T\r\n    ) AS T1");
             // There is no WHERE clause, so every entity in the conceptual set becomes exactly one
             // table row, with each column copied one to one.
             return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.TribClassificacaoTributaria", builder.ToString());
@@ -150,11 +150,11 @@ namespace Edm_EntityMappingGeneratedViews
         {
             // ZalroLixEntities.TribClassificacaoTributaria
             System.Text.StringBuilder builder = new System.Text.StringBuilder(5942);
-            builder.Append("\r\n    SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [TryERPO");
+            builder.Append("\r\n    SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [ZalroLix");
             // The column list must mirror GetView1232 entry for entry. A column added, removed or
             // renamed on one side only makes the query and update directions disagree. The
             // argument order follows the property order of the conceptual type.
-            builder.Append("nlineModel.TribClassificacaoTributaria](T1.TribClassificacaoTributaria_id," +
+            builder.Append("Model.TribClassificacaoTributaria](T1.TribClassificacaoTributaria_id," +
                     " T1.TribClassificacaoTributaria_idTribSituacaoTributaria, T1.TribClassificacaoT" +
                     "ributaria_codigo, T1.TribClassificacaoTributaria_descricao, T1.TribClassificaca" +
                     "oTributaria_tipoAliquota, T1.TribClassificacaoTributaria_nomenclatura, T1.TribC" +
