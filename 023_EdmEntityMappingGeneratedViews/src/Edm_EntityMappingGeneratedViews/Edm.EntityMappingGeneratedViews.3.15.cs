@@ -455,8 +455,8 @@ namespace Edm_EntityMappingGeneratedViews {
             // never to one piece, or the view no longer parses. The capacity of 3100 only sizes
             // the first buffer; a longer text still builds, because StringBuilder grows as needed.
             System.Text.StringBuilder builder = new System.Text.StringBuilder(3100);
-            builder.Append("\r\n    SELECT VALUE -- Constructing classificacaotributaria\r\n        [VallaRelOnlin");
-            builder.Append("eModel.classificacaotributaria](T1.classificacaotributaria_id, T1.classificacaot");
+            builder.Append("\r\n    SELECT VALUE -- Constructing classificacaotributaria\r\n        [ZalroLix");
+            builder.Append("Model.classificacaotributaria](T1.classificacaotributaria_id, T1.classificacaot");
             builder.Append("ributaria_idOperacao, T1.classificacaotributaria_idGrupoFiscal, T1.classificacao");
             builder.Append("tributaria_idSeqPesquisa, T1.classificacaotributaria_UFDestino, T1.classificacao");
             // These three aliases contain a dot, so they are bracket-quoted both here and in the
