@@ -370,8 +370,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "ento, \r\n            T.serie AS cteDocumentoTranspAnteriorPapel_serie, \r\n          " +
                     "  T.subserie AS cteDocumentoTranspAnteriorPapel_subserie, \r\n            T.numero" +
                     " AS cteDocumentoTranspAnteriorPapel_numero, \r\n            T.dataEmissao AS cteDocu" +
-                    "mentoTranspAnteriorPapel_dataEmissao, \r\n            True AS _from0\r\n        FROM T" +
-                    "ryDorviMexModelStoreContainer.cteDocumentoTranspAnteriorPapel AS T\r\n    ) AS T1");
+                    "mentoTranspAnteriorPapel_dataEmissao, \r\n            True AS _from0\r\n        FROM Z" +
+                    "alroLixModelStoreContainer.cteDocumentoTranspAnteriorPapel AS T\r\n    ) AS T1");
         }
         
         /// <summary>
