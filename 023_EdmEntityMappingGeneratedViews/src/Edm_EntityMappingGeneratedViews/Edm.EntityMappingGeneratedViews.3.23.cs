@@ -333,8 +333,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "\r\n            T.inscricaoEmbarcacao AS OrdemServicoMotoNautica_inscricaoEmbarcacao, " +
                     "\r\n            T.marcaMotor AS OrdemServicoMotoNautica_marcaMotor, \r\n            T.loc" +
                     "alArmazenagem AS OrdemServicoMotoNautica_localArmazenagem, \r\n            T.horasUso AS" +
-                    " OrdemServicoMotoNautica_horasUso, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineModelStoreContainer.OrdemServicoMotoNautica AS T\r\n    ) AS T1");
+                    " OrdemServicoMotoNautica_horasUso, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.OrdemServicoMotoNautica AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Returns the view for the AnimalRacaVacina entity set. It maps six columns, including
@@ -422,8 +422,8 @@ namespace Edm_EntityMappingGeneratedViews
         {
             // The type named inside the brackets is the one the view constructs. It must be an
             // entity type whose property order matches these six arguments.
-            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoKit", "\r\n    SELECT VALUE -- Constructing ProdutoKit\r\n        [VallaRelOnl" +
-                    "ineModel.ProdutoKit](T1.ProdutoKit_id, T1.ProdutoKit_idProduto, T1.ProdutoKit_idProd" +
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoKit", "\r\n    SELECT VALUE -- Constructing ProdutoKit\r\n        [ZalroLix" +
+                    "Model.ProdutoKit](T1.ProdutoKit_id, T1.ProdutoKit_idProduto, T1.ProdutoKit_idProd" +
                     "utoKit, T1.ProdutoKit_idProdutoClassificacaoKit, T1.ProdutoKit_quantidade, T1.ProdutoK" +
                     "it_vuncom)\r\n    FROM (\r\n        SELECT \r\n            T.id AS ProdutoKit_id, \r\n        " +
                     "    T.idProduto AS ProdutoKit_idProduto, \r\n            T.idProdutoKit AS ProdutoKit_" +
@@ -469,8 +469,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "zaSaborObservacao_id, \r\n            T.idPedidoProdutoPizzaSabor AS PedidoProdutoPizzaSab" +
                     "orObservacao_idPedidoProdutoPizzaSabor, \r\n            T.idProdutoObservacao AS PedidoPr" +
                     "odutoPizzaSaborObservacao_idProdutoObservacao, \r\n            T.descricao AS PedidoPro" +
-                    "dutoPizzaSaborObservacao_descricao, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineModelStoreContainer.PedidoProdutoPizzaSaborObservacao AS T\r\n    ) AS T1");
+                    "dutoPizzaSaborObservacao_descricao, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.PedidoProdutoPizzaSaborObservacao AS T\r\n    ) AS T1");
         }
     }
 }
