@@ -15,11 +15,11 @@ namespace Edm_EntityMappingGeneratedViews
             // The constructor takes its arguments by position, in the property order of the
             // parceiro entity type. Adding, removing or moving one column here without the same
             // change in the inner SELECT and in the model breaks the mapping.
-            builder.Append("\r\n    SELECT VALUE -- Constructing parceiro\r\n        [Try");
+            builder.Append("\r\n    SELECT VALUE -- Constructing parceiro\r\n        [ZalroLix");
             // The fragments break at arbitrary character positions, even inside identifiers. Only
             // the concatenated text has meaning, so any edit has to be checked against the joined
             // string, not against one fragment.
-            builder.Append("DorviMexModel.parceiro](T1.parceiro_id, T1.parceiro_razaosocial, T1.parce");
+            builder.Append("Model.parceiro](T1.parceiro_id, T1.parceiro_razaosocial, T1.parce");
             builder.Append("iro_fantasia, T1.parceiro_tipopessoa, T1.parceiro_cpfcnpj, T1.parceiro_ins");
             builder.Append("cricaoestadual, T1.parceiro_inscricaosuframa, T1.parceiro_isentoicms, T1.pa");
             builder.Append("rceiro_logradouro, T1.parceiro_numero, T1.parceiro_complemento, T1.parceiro");
