@@ -126,8 +126,8 @@ namespace Edm_EntityMappingGeneratedViews
                 "  SELECT \r\n            T.id AS SpedPisCofinsNaturezaReceita_id, \r\n            T.id" +
                 "Filial AS SpedPisCofinsNaturezaReceita_idFilial, \r\n            T.cstPisCofins AS Sp" +
                 "edPisCofinsNaturezaReceita_cstPisCofins, \r\n            T.naturezaReceita AS SpedPis" +
-                "CofinsNaturezaReceita_naturezaReceita, \r\n            True AS _from0\r\n        FROM T" +
-                "ryDorviMexModelStoreContainer.SpedPisCofinsNaturezaReceita AS T\r\n    ) AS T1");
+                "CofinsNaturezaReceita_naturezaReceita, \r\n            True AS _from0\r\n        FROM Z" +
+                "alroLixModelStoreContainer.SpedPisCofinsNaturezaReceita AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Maps PedidoProdutoImagem with only three columns. Its whole imagem column is read along
@@ -318,8 +318,8 @@ namespace Edm_EntityMappingGeneratedViews
         private System.Collections.Generic.KeyValuePair<string, string> GetView782()
         {
             System.Text.StringBuilder builder = new System.Text.StringBuilder(3100);
-            builder.Append("\r\n    SELECT VALUE -- Constructing classificacaotributaria\r\n        [VallaRelOnlin");
-            builder.Append("eModel.classificacaotributaria](T1.classificacaotributaria_id, T1.classificacaot");
+            builder.Append("\r\n    SELECT VALUE -- Constructing classificacaotributaria\r\n        [ZalroLix");
+            builder.Append("Model.classificacaotributaria](T1.classificacaotributaria_id, T1.classificacaot");
             builder.Append("ributaria_idOperacao, T1.classificacaotributaria_idGrupoFiscal, T1.classificacao");
             builder.Append("tributaria_idSeqPesquisa, T1.classificacaotributaria_UFDestino, T1.classificacao");
             // Three columns, CFOP_E, CFOP_I and cfop_EX, are aliased with a dot instead of an
