@@ -167,8 +167,8 @@ namespace Edm_EntityMappingGeneratedViews {
                     " \r\n            T.percCreditoCofinsRecuperar AS emitente_percCreditoCofinsRecuper" +
                     "ar, \r\n            T.percIcmsPadraoSaidas AS emitente_percIcmsPadraoSaidas, \r\n   " +
                     "         T.seltetoUserName AS emitente_seltetoUserName, \r\n            T.seltetoP" +
-                    "assword AS emitente_seltetoPassword, \r\n            T.seltetoFtp AS emitente_alia" +
-                    "ncaFtp, \r\n            T.seltetoFileName AS emitente_seltetoFileName, \r\n         " +
+                    "assword AS emitente_seltetoPassword, \r\n            T.seltetoFtp AS emitente_selt" +
+                    "etoFtp, \r\n            T.seltetoFileName AS emitente_seltetoFileName, \r\n         " +
                     "   T.idContaReceberSelteto AS emitente_idContaReceberSelteto, \r\n            T.to" +
                     "kenZalbevia AS emitente_tokenZalbevia, \r\n            T.formaAverbacaoC" +
                     "arga AS emitente_formaAverbacaoCarga, \r\n            T.usuarioAverbePorto AS emit" +
@@ -214,8 +214,8 @@ namespace Edm_EntityMappingGeneratedViews {
                     "tariaSN AS emitente_indRegimeApuracaoTributariaSN, \r\n            T.idnUtilizarNo" +
                     "vaTelaNFSe AS emitente_idnUtilizarNovaTelaNFSe, \r\n            T.idnUtilizarLayou" +
                     "tNacional AS emitente_idnUtilizarLayoutNacional, \r\n            T.tokenCiotOnline" +
-                    " AS emitente_tokenCiotOnline, \r\n            True AS _from0\r\n        FROM TryERPO" +
-                    "nlineEntities.emitente AS T\r\n    ) AS T1");
+                    " AS emitente_tokenCiotOnline, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.emitente AS T\r\n    ) AS T1");
             // The key must be the store entity set's full name, container name plus set name,
             // because the views are looked up by that name. The value is the finished Entity SQL
             // text. ToString is called once, after all the pieces are appended.
