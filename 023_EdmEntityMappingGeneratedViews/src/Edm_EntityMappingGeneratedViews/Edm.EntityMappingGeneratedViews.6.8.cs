@@ -297,8 +297,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append(" pedidoProduto_valorIcmsSt, \r\n            T.valorIpi AS pedidoProduto_valorIpi, ");
             builder.Append("\r\n            T.multiplicadorQtd AS pedidoProduto_multiplicadorQtd, \r\n          ");
             builder.Append("  T.qcomEstoque AS pedidoProduto_qcomEstoque, \r\n            T.qtdConferida AS pe");
-            builder.Append("didoProduto_qtdConferida, \r\n            True AS _from0\r\n        FROM VallaRelOnlin");
-            builder.Append("eEntities.pedidoProduto AS T\r\n    ) AS T1");
+            builder.Append("didoProduto_qtdConferida, \r\n            True AS _from0\r\n        FROM ZalroLixEnti");
+            builder.Append("ties.pedidoProduto AS T\r\n    ) AS T1");
             // The key must match the store extent name exactly, since that name is what links this
             // view to the pedidoProduto table.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.pedidoProduto", builder.ToString());
