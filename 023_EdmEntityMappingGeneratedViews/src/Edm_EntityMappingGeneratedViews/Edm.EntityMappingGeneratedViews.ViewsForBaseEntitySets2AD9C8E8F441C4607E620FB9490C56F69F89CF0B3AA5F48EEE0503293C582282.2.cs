@@ -17,11 +17,11 @@ namespace Edm_EntityMappingGeneratedViews
             // The "--" after SELECT VALUE opens an Entity SQL comment that runs to the next
             // "\r\n". Removing that line break would comment out the type constructor and leave
             // the query broken. Other "\r\n" sequences and the indentation are only whitespace.
-            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [VallaRelOn");
-            // Chunk boundaries fall inside identifiers: "VallaRelOn" plus "lineModel" forms one
+            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [ZalroLix");
+            // Chunk boundaries fall inside identifiers: "ZalroLix" plus "Model" forms one
             // name. Only the joined text counts, so edits must keep the pieces contiguous and add
             // nothing between them.
-            builder.Append("lineModel.Store.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1");
+            builder.Append("Model.Store.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1");
             builder.Append(".EmitenteIntegracaoDelivery_clientId, T1.EmitenteIntegracaoDelivery_userCode, T1");
             builder.Append(".EmitenteIntegracaoDelivery_authorizationCodeVerifier, T1.EmitenteIntegracaoDeli");
             builder.Append("very_verificationUrl, T1.EmitenteIntegracaoDelivery_verificationUrlComplete, T1.");
@@ -59,10 +59,10 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("       T.email AS EmitenteIntegracaoDelivery_email, \r\n            T.apikey AS Em");
             // With a single source set, _from0 is the constant True on every row. The constructor
             // takes the 22 aliased columns, not this 23rd one.
-            builder.Append("itenteIntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM TryE");
+            builder.Append("itenteIntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM ZalroLix");
             // There is no WHERE clause. Each row of the conceptual set becomes exactly one row of
             // this table, and an empty set gives an empty table.
-            builder.Append("RPOnlineEntities.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
+            builder.Append("Entities.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
             // The key is the store extent name used to look up this view. It must match the
             // container and set name exactly, or this table gets no view from here.
             return new KeyValuePair<string, string>(@"ZalroLixModelStoreContainer.EmitenteIntegracaoDelivery", builder.ToString());
@@ -208,8 +208,8 @@ namespace Edm_EntityMappingGeneratedViews
             // As in the other views, _from0 is the constant True and is not passed to the
             // constructor. The FROM clause names the conceptual set
             // ZalroLixEntities.OrdemCarga, split across two chunks.
-            builder.Append("emCarga_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM TryE");
-            builder.Append("RPOnlineEntities.OrdemCarga AS T\r\n    ) AS T1");
+            builder.Append("emCarga_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("Entities.OrdemCarga AS T\r\n    ) AS T1");
             // The key names the store extent that this view fills from the conceptual OrdemCarga
             // set. A mismatch leaves that table without a view from this container.
             return new KeyValuePair<string, string>(@"ZalroLixModelStoreContainer.OrdemCarga", builder.ToString());
