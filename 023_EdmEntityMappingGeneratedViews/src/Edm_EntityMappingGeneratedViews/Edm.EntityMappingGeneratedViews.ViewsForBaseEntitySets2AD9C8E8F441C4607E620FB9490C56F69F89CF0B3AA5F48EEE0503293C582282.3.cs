@@ -160,8 +160,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The FROM reads the conceptual container ZalroLixEntities, and the result is the
             // store set named in the key. Changing either name alone breaks the pairing between
             // the two.
-            builder.Append("banQuadro_idChecklistModeloPadrao, \r\n            True AS _from0\r\n        FROM Tr");
-            builder.Append("yDorviMexEntities.PedidoKanbanQuadro AS T\r\n    ) AS T1");
+            builder.Append("banQuadro_idChecklistModeloPadrao, \r\n            True AS _from0\r\n        FROM Za");
+            builder.Append("lroLixEntities.PedidoKanbanQuadro AS T\r\n    ) AS T1");
             // The key is the exact store entity set name, and this is the set the view text is
             // paired with.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.PedidoKanbanQuadro", builder.ToString());
@@ -242,11 +242,11 @@ namespace Edm_EntityMappingGeneratedViews
         private System.Collections.Generic.KeyValuePair<string, string> GetView386()
         {
             // 2440 is the builder's starting capacity, not a limit. As with the board view, the
-            // pieces split identifiers, such as "VallaRelOnli" followed by "neModel", so only the
+            // pieces split identifiers, such as "ZalroLixMode" followed by "l.Store", so only the
             // joined text has to be valid.
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2440);
-            builder.Append("\r\n    SELECT VALUE -- Constructing ViagemTransporteReservas\r\n        [VallaRelOnli");
-            builder.Append("neModel.Store.ViagemTransporteReservas](T1.ViagemTransporteReservas_id, T1.Viage");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ViagemTransporteReservas\r\n        [ZalroLixMode");
+            builder.Append("l.Store.ViagemTransporteReservas](T1.ViagemTransporteReservas_id, T1.Viage");
             builder.Append("mTransporteReservas_assento, T1.ViagemTransporteReservas_idVendedor, T1.ViagemTr");
             builder.Append("ansporteReservas_valorAssento, T1.ViagemTransporteReservas_observacao, T1.Viagem");
             builder.Append("TransporteReservas_localEmbarque, T1.ViagemTransporteReservas_dataAlteracao, T1.");
