@@ -30,8 +30,8 @@ return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.cteOutrosRe
 "   T.dataEmissao AS cteOutrosReferenciada_dataEmissao, \r\n            T.valorDocument" +
 "o AS cteOutrosReferenciada_valorDocumento, \r\n            T.dataPrevistaEntrega AS cte" +
 "OutrosReferenciada_dataPrevistaEntrega, \r\n            T.outrasInformacoes AS cteOutro" +
-"sReferenciada_outrasInformacoes, \r\n            True AS _from0\r\n        FROM VallaRelOnl" +
-"ineEntities.cteOutrosReferenciada AS T\r\n    ) AS T1");
+"sReferenciada_outrasInformacoes, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+"Entities.cteOutrosReferenciada AS T\r\n    ) AS T1");
 }
 
         /// <summary>
