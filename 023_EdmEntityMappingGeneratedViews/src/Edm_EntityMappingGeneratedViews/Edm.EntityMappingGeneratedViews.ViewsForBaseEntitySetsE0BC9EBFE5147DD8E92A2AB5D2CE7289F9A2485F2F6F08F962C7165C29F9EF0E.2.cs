@@ -204,10 +204,10 @@ namespace Edm_EntityMappingGeneratedViews
             // The constant _from0 column is not read by the outer constructor. It marks that every
             // row comes from the single store table parceiro, with no join or union. The outer
             // query has no WHERE, so every table row becomes one entity.
-            builder.Append("eracaoFaturamentoContrato, \r\n            True AS _from0\r\n        FROM VallaRelOnli");
+            builder.Append("eracaoFaturamentoContrato, \r\n            True AS _from0\r\n        FROM ZalroLixMod");
             // The view text ends here with no trailing newline. Together with the leading "\r\n"
             // at the start, this layout is part of the string the data layer receives.
-            builder.Append("neModelStoreContainer.parceiro AS T\r\n    ) AS T1");
+            builder.Append("elStoreContainer.parceiro AS T\r\n    ) AS T1");
             // The key must match the entity set name in the conceptual model exactly, including
             // case. A mismatch leaves the set without a precompiled view.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.parceiro", builder.ToString());
