@@ -220,8 +220,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("tivoImobilizado_dataInicial, \r\n            T.dataFinal AS SpedPisCofinsBensIncor");
             // The container name in the FROM clause is split across two Append calls, so search
             // the joined string, not a single line, when renaming the container.
-            builder.Append("poradosAtivoImobilizado_dataFinal, \r\n            True AS _from0\r\n        FROM Tr");
-            builder.Append("yDorviMexModelStoreContainer.SpedPisCofinsBensIncorporadosAtivoImobilizado AS T");
+            builder.Append("poradosAtivoImobilizado_dataFinal, \r\n            True AS _from0\r\n        FROM Za");
+            builder.Append("lroLixModelStoreContainer.SpedPisCofinsBensIncorporadosAtivoImobilizado AS T");
             builder.Append("\r\n    ) AS T1");
         
             // The key is the conceptual set, so this is the view the runtime uses to materialize
