@@ -318,12 +318,12 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("oque AS pedido_idnIgnorarEstoque, \r\n            T.valorTotalIcmsST AS pedido_val");
             builder.Append("orTotalIcmsST, \r\n            T.valorTotalIpi AS pedido_valorTotalIpi, \r\n        ");
             builder.Append("    T.idPedidoKanbanLista AS pedido_idPedidoKanbanLista, \r\n            T.sequenc");
-            // The FROM clause here names the entity container ZalroLixEntities, while the
-            // other views in this class use ZalroLixEntities. The set name must resolve in
+            // The FROM clause here names the entity container ZalroLixEntities, as the
+            // other views in this class do. The set name must resolve in
             // whichever container is named, so changing either part changes which set this view
             // reads.
-            builder.Append("iaCard AS pedido_sequenciaCard, \r\n            True AS _from0\r\n        FROM TryER");
-            builder.Append("POnlineEntities.pedido AS T\r\n    ) AS T1");
+            builder.Append("iaCard AS pedido_sequenciaCard, \r\n            True AS _from0\r\n        FROM Zalr");
+            builder.Append("oLixEntities.pedido AS T\r\n    ) AS T1");
             // The key is "ZalroLixModelStoreContainer.pedido". It must name the same store
             // set as the type constructed in the query, ZalroLixModel.Store.pedido.
             return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.pedido", builder.ToString());
