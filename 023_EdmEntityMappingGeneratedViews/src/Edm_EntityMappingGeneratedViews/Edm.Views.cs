@@ -25,11 +25,11 @@ namespace Edm_EntityMappingGeneratedViews
             // The "-- Constructing" fragment is an Entity SQL line comment, so the \r\n right
             // after it is what ends the comment. Dropping that line break would comment out the
             // type constructor that follows.
-            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [VallaRelOn");
+            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [ZalroLix");
             // Chunks are cut at a fixed width without regard to tokens, so a split can fall inside
             // a name. Edits must keep the joined text exact and must not add spaces at chunk
             // boundaries.
-            builder.Append("lineModel.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emite");
+            builder.Append("Model.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emite");
             builder.Append("nteIntegracaoDelivery_clientId, T1.EmitenteIntegracaoDelivery_userCode, T1.Emite");
             builder.Append("nteIntegracaoDelivery_authorizationCodeVerifier, T1.EmitenteIntegracaoDelivery_v");
             builder.Append("erificationUrl, T1.EmitenteIntegracaoDelivery_verificationUrlComplete, T1.Emiten");
@@ -67,8 +67,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append(" T.email AS EmitenteIntegracaoDelivery_email, \r\n            T.apikey AS Emitente");
             // _from0 is a constant that the outer projection never reads. Each row of the table
             // yields exactly one entity, with no filter or condition.
-            builder.Append("IntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM VallaRelOnli");
-            builder.Append("neModelStoreContainer.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
+            builder.Append("IntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
             // The key is the entity set qualified by the conceptual container, while the query
             // reads from the store container. Both names must match the model or the view cannot
             // be bound to its set.
@@ -196,8 +196,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("ltimoInicioApontamento, \r\n            T.observacoes AS OrdemCarga_observacoes, \r");
             builder.Append("\n            T.idnUtilizarFilialDoPedidoNoFaturamento AS OrdemCarga_idnUtilizarF");
             builder.Append("ilialDoPedidoNoFaturamento, \r\n            T.idnEmbalagensInformadas AS OrdemCarg");
-            builder.Append("a_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM VallaRelOnli");
-            builder.Append("neModelStoreContainer.OrdemCarga AS T\r\n    ) AS T1");
+            builder.Append("a_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.OrdemCarga AS T\r\n    ) AS T1");
             return new KeyValuePair<string, string>("ZalroLixEntities.OrdemCarga", builder.ToString());
         }
     }
