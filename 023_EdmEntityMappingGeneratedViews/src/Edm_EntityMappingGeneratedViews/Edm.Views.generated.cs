@@ -22,8 +22,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The type constructor takes its arguments by position. The order of the T1 columns
             // must match the property order of the store type; a mismatch silently assigns values
             // to the wrong fields.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [TryER");
-            builder.Append("POnlineModel.Store.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetal");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [ZalroLix");
+            builder.Append("Model.Store.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetal");
             builder.Append("hada_id, T1.ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, T1.Configura");
             builder.Append("coesSessaoDetalhada_nomeImpressoraPadrao, T1.ConfiguracoesSessaoDetalhada_id");
             builder.Append("nImprimirAutomaticoPadrao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraTer");
@@ -74,8 +74,8 @@ namespace Edm_EntityMappingGeneratedViews
             // 3926 is an initial capacity hint sized near the final text length. Exceeding it only
             // costs a reallocation.
             System.Text.StringBuilder builder = new System.Text.StringBuilder(3926);
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessao\r\n        [VallaRelOnlin");
-            builder.Append("eModel.Store.ConfiguracoesSessao](T1.ConfiguracoesSessao_id, T1.Configuracoe");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessao\r\n        [ZalroLix");
+            builder.Append("Model.Store.ConfiguracoesSessao](T1.ConfiguracoesSessao_id, T1.Configuracoe");
             builder.Append("sSessao_descricao, T1.ConfiguracoesSessao_idOperador, T1.ConfiguracoesSessao_");
             builder.Append("nomeImpressora, T1.ConfiguracoesSessao_idnImprimirAutomaticamente, T1.Configu");
             builder.Append("racoesSessao_nomeImpressoraTermica, T1.ConfiguracoesSessao_idnImprimirAutomat");
