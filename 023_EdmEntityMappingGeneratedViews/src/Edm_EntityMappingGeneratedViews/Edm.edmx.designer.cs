@@ -372,8 +372,8 @@ namespace Edm_EntityMappingGeneratedViews
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2072);
             builder.Append("\r\n");
             builder.Append("    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n");
-            builder.Append("        [VallaRel");
-            builder.Append("OnlineModel.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1" +
+            builder.Append("        [ZalroLix");
+            builder.Append("Model.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1" +
                 ".CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosECF_idEC" +
                 "F, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmitidosEC" +
                 "F_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperacaoNaoF" +
@@ -396,8 +396,8 @@ namespace Edm_EntityMappingGeneratedViews
                 "acao, \r\n            T.dataUltimoDocumento AS CFDadosDocumentosEmitidosECF_dataUl" +
                 "timoDocumento, \r\n            T.horaUltimoDocumento AS CFDadosDocumentosEmitidosE" +
                 "CF_horaUltimoDocumento, \r\n            T.idCFFormaPagamento AS CFDadosDocumentosE" +
-                "mitidosECF_idCFFormaPagamento, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                "OnlineModelStoreContainer.CFDadosDocumentosEmitidosECF AS T\r\n    ) AS T1");
+                "mitidosECF_idCFFormaPagamento, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                "ModelStoreContainer.CFDadosDocumentosEmitidosECF AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.CFDadosDocumentosEmitidosECF", builder.ToString());
         }
     }
