@@ -56,8 +56,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("\r\n            T.cep AS VolumeRastreio_cep, \r\n            T.idEnderecoParceiro AS");
             // Every view carries the constant column _from0 as True. The outer projection never
             // reads it, and removing it would make this view differ from the shape of the others.
-            builder.Append(" VolumeRastreio_idEnderecoParceiro, \r\n            True AS _from0\r\n        FROM T");
-            builder.Append("ryDorviMexModelStoreContainer.VolumeRastreio AS T\r\n    ) AS T1");
+            builder.Append(" VolumeRastreio_idEnderecoParceiro, \r\n            True AS _from0\r\n        FROM Z");
+            builder.Append("alroLixModelStoreContainer.VolumeRastreio AS T\r\n    ) AS T1");
             // The key is the conceptual entity set, and the text maps it from the storage table.
             // The result is a pair of set name and Entity SQL text.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.VolumeRastreio", builder.ToString());
