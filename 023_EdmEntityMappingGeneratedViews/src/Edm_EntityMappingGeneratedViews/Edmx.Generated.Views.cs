@@ -338,8 +338,8 @@ namespace Edm_EntityMappingGeneratedViews
             // against 14 renamed columns plus the _from0 marker, so 15 select items in the inner
             // query.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.NFDocumentoReferenciado", "\r\n" +
-                    "    SELECT VALUE -- Constructing NFDocumentoReferenciado\r\n        [VallaRelOnlin" +
-                    "eModel.Store.NFDocumentoReferenciado](T1.NFDocumentoReferenciado_id, T1.NFDocum" +
+                    "    SELECT VALUE -- Constructing NFDocumentoReferenciado\r\n        [ZalroLix" +
+                    "Model.Store.NFDocumentoReferenciado](T1.NFDocumentoReferenciado_id, T1.NFDocum" +
                     "entoReferenciado_idNotaFiscal, T1.NFDocumentoReferenciado_tpDocumento, T1.NFDoc" +
                     "umentoReferenciado_chaveNFe, T1.NFDocumentoReferenciado_chaveCTe, T1.NFDocumento" +
                     "Referenciado_cUF, T1.NFDocumentoReferenciado_anoMesEmissao, T1.NFDocumentoRefere" +
