@@ -233,8 +233,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("aAlterarAoCancelarOS, \r\n            T.idChecklistModeloPadrao AS PedidoKanbanQua");
             // As in the other views, "_from0" is a constant True that the constructor does not
             // use. There is no WHERE clause, so inactive boards (idnInativo) are returned too.
-            builder.Append("dro_idChecklistModeloPadrao, \r\n            True AS _from0\r\n        FROM VallaRelOn");
-            builder.Append("lineModelStoreContainer.PedidoKanbanQuadro AS T\r\n    ) AS T1");
+            builder.Append("dro_idChecklistModeloPadrao, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.PedidoKanbanQuadro AS T\r\n    ) AS T1");
             // Keyed by the container-qualified set name. The value is the text assembled above.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoKanbanQuadro", builder.ToString());
         }
