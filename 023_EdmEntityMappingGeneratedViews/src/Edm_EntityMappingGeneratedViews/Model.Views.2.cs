@@ -104,8 +104,8 @@ namespace Edm_EntityMappingGeneratedViews
             // outer projection can address it without ambiguity. The type name in brackets and the
             // store container in FROM both have to resolve against the loaded model and store
             // schema, or the view is rejected when metadata loads.
-            return new KeyValuePair<string, string>("ZalroLixEntities.cteDocumentoTranspAnteriorElet", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorElet\r\n        [VallaRelOn" +
-                    "lineModel.cteDocumentoTranspAnteriorElet](T1.cteDocumentoTranspAnteriorElet_id, " +
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteDocumentoTranspAnteriorElet", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorElet\r\n        [ZalroLix" +
+                    "Model.cteDocumentoTranspAnteriorElet](T1.cteDocumentoTranspAnteriorElet_id, " +
                     "T1.cteDocumentoTranspAnteriorElet_idNotaFiscal, T1.cteDocumentoTranspAnteriorElet" +
                     "_idParceiro, T1.cteDocumentoTranspAnteriorElet_razaoSocial, T1.cteDocumentoTransp" +
                     "AnteriorElet_inscricaoEstadual, T1.cteDocumentoTranspAnteriorElet_uf, T1.cteDocum" +
@@ -131,8 +131,8 @@ namespace Edm_EntityMappingGeneratedViews
             // this exact position relative to the entity's declared properties. Because the
             // argument list is positional, swapping serie and subserie here would swap their
             // values on materialized objects without raising any error.
-            return new KeyValuePair<string, string>("ZalroLixEntities.cteDocumentoTranspAnteriorPapel", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorPapel\r\n        [TryERPO" +
-                    "nlineModel.cteDocumentoTranspAnteriorPapel](T1.cteDocumentoTranspAnteriorPapel_id" +
+            return new KeyValuePair<string, string>("ZalroLixEntities.cteDocumentoTranspAnteriorPapel", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorPapel\r\n        [ZalroLix" +
+                    "Model.cteDocumentoTranspAnteriorPapel](T1.cteDocumentoTranspAnteriorPapel_id" +
                     ", T1.cteDocumentoTranspAnteriorPapel_idNotaFiscal, T1.cteDocumentoTranspAnterior" +
                     "Papel_idParceiro, T1.cteDocumentoTranspAnteriorPapel_razaoSocial, T1.cteDocumento" +
                     "TranspAnteriorPapel_inscricaoEstadual, T1.cteDocumentoTranspAnteriorPapel_uf, T1." +
@@ -203,8 +203,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "co AS NFCeFormaPagamento_troco, \r\n            T.indPag AS NFCeFormaPagamento_indPag," +
                     " \r\n            T.tipoIntegracao AS NFCeFormaPagamento_tipoIntegracao, \r\n            T.i" +
                     "dCFTEF AS NFCeFormaPagamento_idCFTEF, \r\n            T.descricaoFormaPagamento AS NFCeF" +
-                    "ormaPagamento_descricaoFormaPagamento, \r\n            True AS _from0\r\n        FROM T" +
-                    "ryDorviMexModelStoreContainer.NFCeFormaPagamento AS T\r\n    ) AS T1");
+                    "ormaPagamento_descricaoFormaPagamento, \r\n            True AS _from0\r\n        FROM Z" +
+                    "alroLixModelStoreContainer.NFCeFormaPagamento AS T\r\n    ) AS T1");
         }
         #endregion
     }
