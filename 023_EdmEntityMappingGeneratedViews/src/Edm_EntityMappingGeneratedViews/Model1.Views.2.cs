@@ -167,8 +167,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "aoPagamento_id, T1.NFAntecipacaoPagamento_idNotaFiscal, T1.NFAntecipacaoPagamento_nfeChave" +
                     ")\r\n    FROM (\r\n        SELECT \r\n            T.id AS NFAntecipacaoPagamento_id, \r\n" +
                     "            T.idNotaFiscal AS NFAntecipacaoPagamento_idNotaFiscal, \r\n            T.nfeCh" +
-                    "ave AS NFAntecipacaoPagamento_nfeChave, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eEntities.NFAntecipacaoPagamento AS T\r\n    ) AS T1");
+                    "ave AS NFAntecipacaoPagamento_nfeChave, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.NFAntecipacaoPagamento AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Returns the view for NFDefensivoAgricola, which has four columns. numeroReceituario must
@@ -198,8 +198,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "           T.id AS NFGuiaTransito_id, \r\n            T.idNotaFiscal AS NFGuiaTransito_" +
                     "idNotaFiscal, \r\n            T.tipoGuia AS NFGuiaTransito_tipoGuia, \r\n            T.ufE" +
                     "missao AS NFGuiaTransito_ufEmissao, \r\n            T.serie AS NFGuiaTransito_serie, \r\n    " +
-                    "        T.numero AS NFGuiaTransito_numero, \r\n            True AS _from0\r\n        FROM Tr" +
-                    "yDorviMexEntities.NFGuiaTransito AS T\r\n    ) AS T1");
+                    "        T.numero AS NFGuiaTransito_numero, \r\n            True AS _from0\r\n        FROM Za" +
+                    "lroLixEntities.NFGuiaTransito AS T\r\n    ) AS T1");
         }
     }
 }
