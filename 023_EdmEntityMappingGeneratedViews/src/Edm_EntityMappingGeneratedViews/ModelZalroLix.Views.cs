@@ -21,8 +21,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The fragments split at fixed widths, often in the middle of an identifier, so they
             // only make sense joined; edit the whole text, not single pieces, or a column name can
             // silently break.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [VallaRel");
-            builder.Append("OnlineModel.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [ZalroLix");
+            builder.Append("Model.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1");
             builder.Append(".ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, T1.ConfiguracoesSessaoDetalh");
             builder.Append("ada_nomeImpressoraPadrao, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoP");
             builder.Append("adrao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraTermica, T1.ConfiguracoesSe");
@@ -273,8 +273,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("oletoMetodoOrigem, \r\n            T.qrCodeEMV AS Boleto_qrCodeEMV, \r\n            ");
             // The _from0 flag is always True because one table feeds this set, so the whole set is
             // built from the Boleto table alone.
-            builder.Append("T.urlPix AS Boleto_urlPix, \r\n            True AS _from0\r\n        FROM VallaRelOnli");
-            builder.Append("neModelStoreContainer.Boleto AS T\r\n    ) AS T1");
+            builder.Append("T.urlPix AS Boleto_urlPix, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.Boleto AS T\r\n    ) AS T1");
             // The key names the Boleto set in the entity container; a mismatch would leave the
             // view unused.
             return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.Boleto", builder.ToString());
