@@ -59,8 +59,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The constant "True AS _from0" column marks that each row comes from this one table;
             // the outer projection never reads it, but it is part of the view text and the view is
             // checked as a whole.
-            builder.Append( " VolumeRastreio_idEnderecoParceiro, \r\n            True AS _from0\r\n        FROM T" );
-            builder.Append( "ryDorviMexModelStoreContainer.VolumeRastreio AS T\r\n    ) AS T1" );
+            builder.Append( " VolumeRastreio_idEnderecoParceiro, \r\n            True AS _from0\r\n        FROM " );
+            builder.Append( "ZalroLixModelStoreContainer.VolumeRastreio AS T\r\n    ) AS T1" );
             // The key is the entity set name in the ZalroLixEntities container, while the type
             // in brackets is in ZalroLixModel; the two namespaces differ and both must stay as
             // they are.
