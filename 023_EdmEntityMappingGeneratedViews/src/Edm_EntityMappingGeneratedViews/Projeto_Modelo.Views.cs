@@ -82,10 +82,10 @@ namespace Edm_EntityMappingGeneratedViews
             // _from0 is a constant True that tags rows as coming from the single mapping fragment.
             // With only one fragment, nothing in the outer constructor reads it, but it is part of
             // the shape expected for the view.
-            cmd.Append(" T.json AS DadosConsultaPlaca_json, \r\n            True AS _from0\r\n        FROM T"); 
+            cmd.Append(" T.json AS DadosConsultaPlaca_json, \r\n            True AS _from0\r\n        FROM Z"); 
             // The FROM names the conceptual container here, while the key names the store
             // container. Swapping either one turns the view into a self-reference.
-            cmd.Append("ryDorviMexEntities.DadosConsultaPlaca AS T\r\n    ) AS T1");
+            cmd.Append("alroLixEntities.DadosConsultaPlaca AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.DadosConsultaPlaca", cmd.ToString());
         }
         /// <summary>
@@ -151,8 +151,8 @@ namespace Edm_EntityMappingGeneratedViews
             cmd.Append("    T.mensagemRetorno AS DadosConsultaPlaca_mensagemRetorno, \r\n            T.jso"); 
             // The direction is mirrored from the store-side view: the source is the store
             // container and the constructed type has no ".Store" segment.
-            cmd.Append("n AS DadosConsultaPlaca_json, \r\n            True AS _from0\r\n        FROM TryERPO"); 
-            cmd.Append("nlineModelStoreContainer.DadosConsultaPlaca AS T\r\n    ) AS T1");
+            cmd.Append("n AS DadosConsultaPlaca_json, \r\n            True AS _from0\r\n        FROM Z"); 
+            cmd.Append("alroLixModelStoreContainer.DadosConsultaPlaca AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.DadosConsultaPlaca", cmd.ToString());
         }
         /// <summary>
