@@ -186,8 +186,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("  T.serieCTe AS Frete_serieCTe, \r\n            T.chaveDocumento AS Frete_chaveDoc");
             builder.Append("umento, \r\n            T.aliqPis AS Frete_aliqPis, \r\n            T.aliqCofins AS ");
             builder.Append("Frete_aliqCofins, \r\n            T.valorPis AS Frete_valorPis, \r\n            T.va");
-            builder.Append("lorCofins AS Frete_valorCofins, \r\n            True AS _from0\r\n        FROM TryER");
-            builder.Append("POnlineModelStoreContainer.Frete AS T\r\n    ) AS T1");
+            builder.Append("lorCofins AS Frete_valorCofins, \r\n            True AS _from0\r\n        FROM Zalro");
+            builder.Append("LixModelStoreContainer.Frete AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.Frete", builder.ToString());
         }
         private System.Collections.Generic.KeyValuePair<string,string> GetView537()
@@ -252,8 +252,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("   T.propIE AS mdfeMrVeiculoTracao_propIE, \r\n            T.propUF AS mdfeMrVeicu");
             builder.Append("loTracao_propUF, \r\n            T.propTipo AS mdfeMrVeiculoTracao_propTipo, \r\n   ");
             builder.Append("         T.descricao AS mdfeMrVeiculoTracao_descricao, \r\n            T.renavam A");
-            builder.Append("S mdfeMrVeiculoTracao_renavam, \r\n            True AS _from0\r\n        FROM VallaRel");
-            builder.Append("OnlineModelStoreContainer.mdfeMrVeiculoTracao AS T\r\n    ) AS T1");
+            builder.Append("S mdfeMrVeiculoTracao_renavam, \r\n            True AS _from0\r\n        FROM Zalro");
+            builder.Append("LixModelStoreContainer.mdfeMrVeiculoTracao AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string,string>("ZalroLixEntities.mdfeMrVeiculoTracao", builder.ToString());
         }
         private System.Collections.Generic.KeyValuePair<string,string> GetView543()
