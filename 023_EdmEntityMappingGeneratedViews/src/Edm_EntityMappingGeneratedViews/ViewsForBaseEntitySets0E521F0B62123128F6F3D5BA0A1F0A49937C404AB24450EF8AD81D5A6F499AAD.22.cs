@@ -225,8 +225,8 @@ namespace Edm_EntityMappingGeneratedViews
         {
             // valorReceita and valorDespesa are read as stored, each into its own property. This
             // view does no arithmetic, netting or sign handling on them.
-            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Pagamento", "\r\n    SELECT VALUE -- Constructing Pagamento\r\n        [TryER" +
-                    "POnlineModel.Pagamento](T1.Pagamento_id, T1.Pagamento_valorReceita, T1.Pagamento" +
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Pagamento", "\r\n    SELECT VALUE -- Constructing Pagamento\r\n        [Zalro" +
+                    "LixModel.Pagamento](T1.Pagamento_id, T1.Pagamento_valorReceita, T1.Pagamento" +
                     "_valorDespesa, T1.Pagamento_dataHora, T1.Pagamento_historico, T1.Pagamento_idRece" +
                     "itaDespesa, T1.Pagamento_idTransacaoGateway, T1.Pagamento_gatewayPagamento, T1.Pa" +
                     "gamento_idFaturaAdiantamentoUtilizada)\r\n    FROM (\r\n        SELECT \r\n            T" +
@@ -236,8 +236,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "    T.idReceitaDespesa AS Pagamento_idReceitaDespesa, \r\n            T.idTransacao" +
                     "Gateway AS Pagamento_idTransacaoGateway, \r\n            T.gatewayPagamento AS Paga" +
                     "mento_gatewayPagamento, \r\n            T.idFaturaAdiantamentoUtilizada AS Pagament" +
-                    "o_idFaturaAdiantamentoUtilizada, \r\n            True AS _from0\r\n        FROM TryE" +
-                    "RPOnlineModelStoreContainer.Pagamento AS T\r\n    ) AS T1");
+                    "o_idFaturaAdiantamentoUtilizada, \r\n            True AS _from0\r\n        FROM Zalr" +
+                    "oLixModelStoreContainer.Pagamento AS T\r\n    ) AS T1");
         }
         
         private System.Collections.Generic.KeyValuePair<string, string> GetView546()
