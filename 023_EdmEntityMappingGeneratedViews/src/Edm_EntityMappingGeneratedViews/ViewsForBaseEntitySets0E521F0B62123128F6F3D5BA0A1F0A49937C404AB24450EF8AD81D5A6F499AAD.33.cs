@@ -20,11 +20,11 @@ namespace Edm_EntityMappingGeneratedViews {
             // "-- Constructing ..." is an Entity SQL line comment that runs to the next line
             // break. The "\r\n" right after it must stay; without it, the constructor and the FROM
             // clause would be commented out.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [VallaRel");
-            // Chunks are cut at a fixed width with no regard for tokens, for example "VallaRel" +
-            // "OnlineModel". Edit the joined text and keep every piece, in this order. Dropping or
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [ZalroLixMod");
+            // Chunks are cut at a fixed width with no regard for tokens, for example "ZalroLixMod" +
+            // "el". Edit the joined text and keep every piece, in this order. Dropping or
             // reordering one corrupts identifiers in the middle.
-            builder.Append("OnlineModel.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1");
+            builder.Append("el.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1");
             // Type constructor arguments are positional. They must follow the order in which the
             // entity type declares its properties, so moving one here assigns values to the wrong
             // property. This call takes 14 arguments.
