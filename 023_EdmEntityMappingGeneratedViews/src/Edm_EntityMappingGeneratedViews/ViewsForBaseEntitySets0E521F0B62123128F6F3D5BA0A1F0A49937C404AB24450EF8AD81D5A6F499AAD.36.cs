@@ -51,8 +51,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "o, \r\n            T.numero AS VolumeRastreio_numero, \r\n            T.bairro AS Vo" +
                     "lumeRastreio_bairro, \r\n            T.complemento AS VolumeRastreio_complemento, " +
                     "\r\n            T.cep AS VolumeRastreio_cep, \r\n            T.idEnderecoParceiro AS" +
-                    " VolumeRastreio_idEnderecoParceiro, \r\n            True AS _from0\r\n        FROM T" +
-                    "ryDorviMexModelStoreContainer.VolumeRastreio AS T\r\n    ) AS T1");
+                    " VolumeRastreio_idEnderecoParceiro, \r\n            True AS _from0\r\n        FROM Z" +
+                    "alroLixModelStoreContainer.VolumeRastreio AS T\r\n    ) AS T1");
             // The key names the conceptual entity set, while the FROM clause above reads the store
             // set. This is the read direction, from table to entity.
             return new KeyValuePair<string, string>("ZalroLixEntities.VolumeRastreio", builder.ToString());
@@ -147,8 +147,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "Fracionado_idCIOT, T1.mdfeCIOTContratanteFracionado_cpfCnpj)\r\n    FROM (\r\n        SE" +
                     "LECT \r\n            T.id AS mdfeCIOTContratanteFracionado_id, \r\n            T.idCI" +
                     "OT AS mdfeCIOTContratanteFracionado_idCIOT, \r\n            T.cpfCnpj AS mdfeCIOTCo" +
-                    "ntratanteFracionado_cpfCnpj, \r\n            True AS _from0\r\n        FROM VallaRelOnl" +
-                    "ineModelStoreContainer.mdfeCIOTContratanteFracionado AS T\r\n    ) AS T1");
+                    "ntratanteFracionado_cpfCnpj, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.mdfeCIOTContratanteFracionado AS T\r\n    ) AS T1");
         }
         private KeyValuePair<string, string> GetView950()
         {
@@ -359,8 +359,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "](T1.cstcofins_id, T1.cstcofins_cst, T1.cstcofins_descricao, T1.cstcofins_idnES, T1.cstcofins_cstEquivalente)\r\n    FROM (\r\n        SELECT \r\n            T.id AS cstcofins_id, " +
                     "\r\n            T.cst AS cstcofins_cst, \r\n            T.descricao AS cstcofins_descr" +
                     "icao, \r\n            T.idnES AS cstcofins_idnES, \r\n            T.cstEquivalente AS" +
-                    " cstcofins_cstEquivalente, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eEntities.cstcofins AS T\r\n    ) AS T1");
+                    " cstcofins_cstEquivalente, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.cstcofins AS T\r\n    ) AS T1");
         }
     }
 }
