@@ -92,8 +92,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "BoletoMetodoOrigem, \r\n            T.qrCodeEMV AS Boleto_qrCodeEMV, \r\n           " +
                     " T.urlPix AS Boleto_urlPix, \r\n            T.nossoNumeroCorrespondente AS Boleto_" +
                     "nossoNumeroCorrespondente, \r\n            T.indTipoProtestoNegativacao AS Boleto_" +
-                    "indTipoProtestoNegativacao, \r\n            True AS _from0\r\n        FROM VallaRelOnl" +
-                    "ineEntities.Boleto AS T\r\n    ) AS T1");
+                    "indTipoProtestoNegativacao, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.Boleto AS T\r\n    ) AS T1");
             // The key must be the store entity set name exactly as the container declares it,
             // including the container prefix. The mapper looks views up by this name, so a
             // mismatch leaves the set without a precomputed view.
@@ -247,8 +247,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "o, \r\n            T.valorAplicado AS MovimentoContaFlexItens_valorAplicado, \r\n     " +
                     "       T.valorFlex AS MovimentoContaFlexItens_valorFlex, \r\n            T.quantidade " +
                     "AS MovimentoContaFlexItens_quantidade, \r\n            T.valorFlexTotal AS Moviment" +
-                    "oContaFlexItens_valorFlexTotal, \r\n            True AS _from0\r\n        FROM TryER" +
-                    "POnlineEntities.MovimentoContaFlexItens AS T\r\n    ) AS T1");
+                    "oContaFlexItens_valorFlexTotal, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.MovimentoContaFlexItens AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Returns the store set name and query for OperadorSessao.
@@ -342,8 +342,8 @@ namespace Edm_EntityMappingGeneratedViews
                     ".idnPermiteEditarImpostosNota AS Operador_idnPermiteEditarImpostosNota, \r\n      " +
                     "      T.idsOperacoesAutorizadas AS Operador_idsOperacoesAutorizadas, \r\n         " +
                     "   T.idnUtilizarCaixaProprio AS Operador_idnUtilizarCaixaProprio, \r\n            " +
-                    "T.email AS Operador_email, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                    "neEntities.Operador AS T\r\n    ) AS T1");
+                    "T.email AS Operador_email, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.Operador AS T\r\n    ) AS T1");
             // The Operador query is only complete after both Append calls, so ToString must come
             // after the last one; returning earlier would hand the mapper a truncated, invalid
             // query.
