@@ -346,8 +346,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "SubstituicoesProprietario AS ECF_numeroSubstituicoesProprietario, \r\n            T.MF" +
                     "Adicional AS ECF_MFAdicional, \r\n            T.numeroCaixa AS ECF_numeroCaixa, \r\n " +
                     "           T.dataHoraGravacaoSWBasico AS ECF_dataHoraGravacaoSWBasico, \r\n            T.cn" +
-                    "pjEmitente AS ECF_cnpjEmitente, \r\n            True AS _from0\r\n        FROM VallaRelOn" +
-                    "lineModelStoreContainer.ECF AS T\r\n    ) AS T1");
+                    "pjEmitente AS ECF_cnpjEmitente, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.ECF AS T\r\n    ) AS T1");
         }
     }
 }
