@@ -38,8 +38,8 @@ namespace Edm_EntityMappingGeneratedViews {
         private global::System.Collections.Generic.KeyValuePair<string, string> GetView62() {
             const int TotalLength = 0 + 780 + 760 + 527;
             global::System.Text.StringBuilder builder = new global::System.Text.StringBuilder(TotalLength);
-            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [VallaRel");
-            builder.Append("OnlineModel.Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_");
+            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [ZalroLixModel.");
+            builder.Append("Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_");
             builder.Append("id, T1.CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosEC");
             builder.Append("F_idECF, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmit");
             builder.Append("idosECF_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperac");
