@@ -125,11 +125,11 @@ namespace Edm_EntityMappingGeneratedViews
             contentBuilder.Append("notafiscal_cteValorCusto, T1.notafiscal_mdfeKmTotal, T1.notafiscal_idnM");
             contentBuilder.Append("inutaEletronica, T1.notafiscal_idnIgnorarEstoque, T1.notafiscal_versaoC");
             contentBuilder.Append("TeCTeOS, T1.notafiscal_NFSeCodigoCancelamentoString, T1.notafiscal_chav");
-            contentBuilder.Append("eRpsNFSe, T1.notafiscal_idPedidoFenvenor, T1.notafiscal_codPromoGalderm");
+            contentBuilder.Append("eRpsNFSe, T1.notafiscal_idPedidoFenvenor, T1.notafiscal_codPromoFenvenor");
             // The inner query gives every store column a notafiscal_ prefix. The outer constructor
             // then reads only T1.* names that cannot clash with Entity SQL keywords or with other
             // sources. For example, T.hash becomes notafiscal_hash.
-            contentBuilder.Append("a)\r\n    FROM (\r\n        SELECT \r\n            T.id AS notafiscal_id, ");
+            contentBuilder.Append(")\r\n    FROM (\r\n        SELECT \r\n            T.id AS notafiscal_id, ");
             // Each line maps one store column to one property one-to-one, with no conversion. The
             // store column type must therefore be compatible with the property type declared in
             // the model, including whether it may be null.
@@ -275,7 +275,7 @@ namespace Edm_EntityMappingGeneratedViews
             contentBuilder.Append("enteJaReemitidaAutomaticamente, \r\n            T.idnNovaVersaoCTe AS notafiscal_idnNovaVersaoCTe, " );
             contentBuilder.Append("\r\n            T.nomeDestinatarioDependente AS notafiscal_nomeDestinatarioDependente, \r\n");
             contentBuilder.Append("            T.versaoNFeNFCe AS notafiscal_versaoNFeNFCe, \r\n            T.terminalServerSessionName A");
-            contentBuilder.Append("S notafiscal_terminalServerSessionName, \r\n            T.percentualComissao AS notafiscal_percenta");
+            contentBuilder.Append("S notafiscal_terminalServerSessionName, \r\n            T.percentualComissao AS notafiscal_percent");
             contentBuilder.Append("ualComissao, \r\n            T.idnNotaCopiadaClonada AS notafiscal_idnNotaCopiadaClonada, \r\n            ");
             contentBuilder.Append("T.numeroFatura AS notafiscal_numeroFatura, \r\n            T.idnEmailAvulso AS notafiscal_idnEmailAvuls");
             contentBuilder.Append("o, \r\n            T.enderecoEmailAvulso AS notafiscal_enderecoEmailAvulso, \r\n            T.percentual");
