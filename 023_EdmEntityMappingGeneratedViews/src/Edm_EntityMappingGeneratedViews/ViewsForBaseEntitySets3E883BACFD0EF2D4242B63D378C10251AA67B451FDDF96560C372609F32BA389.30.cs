@@ -26,8 +26,8 @@ namespace Edm_EntityMappingGeneratedViews
             // so a renamed table column changes only the "T.column" side. The constant "True AS
             // _from0" is not read by the outer SELECT. There is no WHERE clause, so every row of
             // the table becomes an entity, and an empty table yields an empty set.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [VallaRel" +
-                    "OnlineModel.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [ZalroLix" +
+                    "Model.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1" +
                     ".ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, T1.ConfiguracoesSessaoDetalh" +
                     "ada_nomeImpressoraPadrao, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoP" +
                     "adrao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraTermica, T1.ConfiguracoesSe" +
@@ -242,8 +242,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "      T.id AS AgendamentoHorarioBloqueios_id, \r\n            T.idAgendamentoHorario" +
                     " AS AgendamentoHorarioBloqueios_idAgendamentoHorario, \r\n            T.motivoBloqueio" +
                     " AS AgendamentoHorarioBloqueios_motivoBloqueio, \r\n            T.validoAte AS Agendam" +
-                    "entoHorarioBloqueios_validoAte, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineModelStoreContainer.AgendamentoHorarioBloqueios AS T\r\n    ) AS T1");
+                    "entoHorarioBloqueios_validoAte, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.AgendamentoHorarioBloqueios AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Gets the view corresponding to the EntitySet AgendamentoReservaHorarios
@@ -280,8 +280,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "iaSemana AS AgendamentoHorario_diaSemana, \r\n            T.horaInicio AS Agendament" +
                     "oHorario_horaInicio, \r\n            T.horaFim AS AgendamentoHorario_horaFim, \r\n        " +
                     "    T.valorReserva AS AgendamentoHorario_valorReserva, \r\n            T.idnDesativad" +
-                    "o AS AgendamentoHorario_idnDesativado, \r\n            True AS _from0\r\n        FROM T" +
-                    "ryDorviMexModelStoreContainer.AgendamentoHorario AS T\r\n    ) AS T1");
+                    "o AS AgendamentoHorario_idnDesativado, \r\n            True AS _from0\r\n        FROM Z" +
+                    "alroLixModelStoreContainer.AgendamentoHorario AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Gets the view corresponding to the EntitySet AgendamentoReserva
