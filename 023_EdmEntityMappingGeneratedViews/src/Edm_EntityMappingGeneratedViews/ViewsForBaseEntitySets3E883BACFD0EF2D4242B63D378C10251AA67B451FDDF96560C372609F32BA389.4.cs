@@ -450,8 +450,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "aturaDepositoComposicao_idDeposito, T1.FaturaDepositoComposicao_idCheque)\r\n    FROM" +
                     " (\r\n        SELECT \r\n            T.id AS FaturaDepositoComposicao_id, \r\n         " +
                     "   T.idDeposito AS FaturaDepositoComposicao_idDeposito, \r\n            T.idCheque A" +
-                    "S FaturaDepositoComposicao_idCheque, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexEntities.FaturaDepositoComposicao AS T\r\n    ) AS T1");
+                    "S FaturaDepositoComposicao_idCheque, \r\n            True AS _from0\r\n        FROM Zal" +
+                    "roLixEntities.FaturaDepositoComposicao AS T\r\n    ) AS T1");
         }
 
         /// <summary>
