@@ -444,12 +444,12 @@ namespace Edm_EntityMappingGeneratedViews
             // As with the FaturaParcela view, this capacity is a starting size, not a limit.
             System.Text.StringBuilder builder5 = new System.Text.StringBuilder(2987);
             // The pieces join into one Entity SQL string and break mid-word, for example
-            // "VallaRelOnlin" followed by "eModel". Edit the text only with the whole concatenation
+            // "ZalroLix" followed by "Model". Edit the text only with the whole concatenation
             // in view.
             builder5.Append(@"
     SELECT VALUE -- Constructing classificacaotributaria
-        [VallaRelOnlin");
-            builder5.Append("eModel.Store.classificacaotributaria](T1.classificacaotributaria_id, T1.classifi");
+        [ZalroLix");
+            builder5.Append("Model.Store.classificacaotributaria](T1.classificacaotributaria_id, T1.classifi");
             builder5.Append("cacaotributaria_idOperacao, T1.classificacaotributaria_idGrupoFiscal, T1.classif");
             builder5.Append("icacaotributaria_idSeqPesquisa, T1.classificacaotributaria_UFDestino, T1.classif");
             // The columns CFOP_E, CFOP_I and cfop_EX are aliased with a dot, as
