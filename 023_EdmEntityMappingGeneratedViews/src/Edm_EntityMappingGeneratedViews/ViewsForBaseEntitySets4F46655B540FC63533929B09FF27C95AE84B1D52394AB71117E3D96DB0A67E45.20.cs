@@ -17,13 +17,13 @@ namespace Edm_EntityMappingGeneratedViews
             // The 2247 capacity is only a sizing hint for the joined fragments. If the text grows,
             // the builder grows too, so changing the query does not require updating this number.
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2247);
-            // The fragments split names at fixed widths, for example "VallaRel" + "OnlineModel".
+            // The fragments split names at fixed widths, for example "ZalroLix" + "Model".
             // Edits must keep each identifier whole after joining, or the query will not parse.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [VallaRel");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [ZalroLix");
             // Constructor arguments are positional. Their order must follow the property order of
             // the store type ConfiguracoesSessaoDetalhada, so adding or moving a column means
             // changing this list and the inner SELECT together.
-            builder.Append("OnlineModel.Store.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_");
+            builder.Append("Model.Store.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_");
             builder.Append("id, T1.ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, T1.ConfiguracoesSessao");
             builder.Append("Detalhada_nomeImpressoraPadrao, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutom");
             builder.Append("aticoPadrao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraTermica, T1.Configura");
