@@ -24,8 +24,8 @@ namespace Edm_EntityMappingGeneratedViews
             // which the entity type declares its properties. Reordering them, or leaving one out,
             // binds values to the wrong property or fails when the view is checked against the
             // model.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [TryER" +
-                    "POnlineModel.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, " +
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [ZalroLix" +
+                    "Model.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, " +
                     "T1.ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, T1.ConfiguracoesSessaoDeta" +
                     "lhada_nomeImpressoraPadrao, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutomatic" +
                     "oPadrao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraTermica, T1.ConfiguracoesS" +
@@ -354,8 +354,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "eDescontoConcedido AS Boleto_dataLimiteDescontoConcedido, \r\n            T.idnAplicarDe" +
                     "scontoConcedido AS Boleto_idnAplicarDescontoConcedido, \r\n            T.idnRegistradoRem" +
                     "essaApiWS AS Boleto_idnRegistradoRemessaApiWS, \r\n            T.indBoletoMetodoOrigem A" +
-                    "S Boleto_indBoletoMetodoOrigem, \r\n            True AS _from0\r\n        FROM VallaRelOn" +
-                    "lineModelStoreContainer.Boleto AS T\r\n    ) AS T1");
+                    "S Boleto_indBoletoMetodoOrigem, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.Boleto AS T\r\n    ) AS T1");
             // The pair is keyed by the set name, which must match the entity set declared in the
             // model exactly for this view to be used.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Boleto", builder.ToString());
