@@ -72,8 +72,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "oComplementar, \r\n            T.idFilial AS SpedPisCofinsBensIncorporadosAtivoImo" +
                     "bilizado_idFilial, \r\n            T.dataInicial AS SpedPisCofinsBensIncorporadosA" +
                     "tivoImobilizado_dataInicial, \r\n            T.dataFinal AS SpedPisCofinsBensIncor" +
-                    "poradosAtivoImobilizado_dataFinal, \r\n            True AS _from0\r\n        FROM Tr" +
-                    "yDorviMexModelStoreContainer.SpedPisCofinsBensIncorporadosAtivoImobilizado AS T" +
+                    "poradosAtivoImobilizado_dataFinal, \r\n            True AS _from0\r\n        FROM " +
+                    "ZalroLixModelStoreContainer.SpedPisCofinsBensIncorporadosAtivoImobilizado AS T" +
                     "\r\n    ) AS T1");
             // The key names the conceptual entity set, so this is the view EF reads
             // SpedPisCofinsBensIncorporadosAtivoImobilizado through. It draws from the store table
