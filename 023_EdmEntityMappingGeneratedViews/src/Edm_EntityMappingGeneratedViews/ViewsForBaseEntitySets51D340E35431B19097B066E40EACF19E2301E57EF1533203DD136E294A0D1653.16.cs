@@ -242,8 +242,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "goCEST_ncm)\r\n    FROM (\r\n        SELECT \r\n            T.id AS CodigoCEST_id, \r" +
                     "\n            T.descricao AS CodigoCEST_descricao, \r\n            T.cest AS Codigo" +
                     "CEST_cest, \r\n            T.cestFormatado AS CodigoCEST_cestFormatado, \r\n         " +
-                    "   T.ncm AS CodigoCEST_ncm, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                    "neEntities.CodigoCEST AS T\r\n    ) AS T1");
+                    "   T.ncm AS CodigoCEST_ncm, \r\n            True AS _from0\r\n        FROM ZalroLixE" +
+                    "ntities.CodigoCEST AS T\r\n    ) AS T1");
         }
         
         private System.Collections.Generic.KeyValuePair<string, string> GetView1031()
@@ -307,8 +307,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "umeracaoMovimento\r\n        [ZalroLixModel.Store.NumeracaoMovimento](T1.Numera" +
                     "caoMovimento_numero, T1.NumeracaoMovimento_idFilial)\r\n    FROM (\r\n        SELECT " +
                     "\r\n            T.numero AS NumeracaoMovimento_numero, \r\n            T.idFilial AS N" +
-                    "umeracaoMovimento_idFilial, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                    "neEntities.NumeracaoMovimento AS T\r\n    ) AS T1");
+                    "umeracaoMovimento_idFilial, \r\n            True AS _from0\r\n        FROM ZalroLixE" +
+                    "ntities.NumeracaoMovimento AS T\r\n    ) AS T1");
         }
         
         private System.Collections.Generic.KeyValuePair<string, string> GetView1035()
@@ -359,8 +359,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "iaMes, \r\n            T.emailsAdicionais AS EnvioDadosContador_emailsAdicionais, \r\n" +
                     "            T.enderecoEmailPrincipal AS EnvioDadosContador_enderecoEmailPrincipal, \r\n" +
                     "            T.idEmitente AS EnvioDadosContador_idEmitente, \r\n            T.idnBaixa" +
-                    "do AS EnvioDadosContador_idnBaixado, \r\n            True AS _from0\r\n        FROM TryE" +
-                    "RPOnlineEntities.EnvioDadosContador AS T\r\n    ) AS T1");
+                    "do AS EnvioDadosContador_idnBaixado, \r\n            True AS _from0\r\n        FROM ZalroLixE" +
+                    "ntities.EnvioDadosContador AS T\r\n    ) AS T1");
         }
         
         private System.Collections.Generic.KeyValuePair<string, string> GetView1038()
@@ -378,8 +378,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "ontadorStatus_idnEmailEnviado, \r\n            T.idnMensagemStatus AS EnvioDadosContadorStatus" +
                     "_idnMensagemStatus, \r\n            T.dataEnvio AS EnvioDadosContadorStatus_dataEnvio, \r\n  " +
                     "          T.idnErroStatus AS EnvioDadosContadorStatus_idnErroStatus, \r\n            T.mesAnoEn" +
-                    "viado AS EnvioDadosContadorStatus_mesAnoEnviado, \r\n            True AS _from0\r\n        FROM TryE" +
-                    "RPOnlineModelStoreContainer.EnvioDadosContadorStatus AS T\r\n    ) AS T1");
+                    "viado AS EnvioDadosContadorStatus_mesAnoEnviado, \r\n            True AS _from0\r\n        FROM ZalroLixModelSt" +
+                    "oreContainer.EnvioDadosContadorStatus AS T\r\n    ) AS T1");
         }
         
         private System.Collections.Generic.KeyValuePair<string, string> GetView1039()
@@ -396,8 +396,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "            T.emailsAdicionais AS EnvioDadosContador_emailsAdicionais, \r\n         " +
                     "   T.enderecoEmailPrincipal AS EnvioDadosContador_enderecoEmailPrincipal, \r\n       " +
                     "     T.idEmitente AS EnvioDadosContador_idEmitente, \r\n            T.idnBaixado AS En" +
-                    "vioDadosContador_idnBaixado, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                    "neModelStoreContainer.EnvioDadosContador AS T\r\n    ) AS T1");
+                    "vioDadosContador_idnBaixado, \r\n            True AS _from0\r\n        FROM ZalroLixModelSt" +
+                    "oreContainer.EnvioDadosContador AS T\r\n    ) AS T1");
         }
         
         private System.Collections.Generic.KeyValuePair<string, string> GetView1040()
