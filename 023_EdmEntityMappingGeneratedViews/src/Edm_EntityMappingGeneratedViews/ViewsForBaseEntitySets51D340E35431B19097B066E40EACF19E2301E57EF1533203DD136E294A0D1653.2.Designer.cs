@@ -251,8 +251,8 @@ namespace Edm_EntityMappingGeneratedViews
     
         private KeyValuePair<string, string> GetView1140()
         {
-            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.TribClassificacaoTributaria", "\r\n    SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [TryERPO" +
-                    "nlineModel.Store.TribClassificacaoTributaria](T1.TribClassificacaoTributaria_id," +
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.TribClassificacaoTributaria", "\r\n    SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [ZalroLix" +
+                    "Model.Store.TribClassificacaoTributaria](T1.TribClassificacaoTributaria_id," +
                     " T1.TribClassificacaoTributaria_idTribSituacaoTributaria, T1.TribClassificacaoTr" +
                     "ibutaria_codigo, T1.TribClassificacaoTributaria_descricao, T1.TribClassificacaoT" +
                     "ributaria_tipoAliquota, T1.TribClassificacaoTributaria_nomenclatura, T1.TribClas" +

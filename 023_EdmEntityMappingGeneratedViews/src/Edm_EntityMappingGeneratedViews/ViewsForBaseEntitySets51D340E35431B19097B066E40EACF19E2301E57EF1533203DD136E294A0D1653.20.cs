@@ -34,8 +34,8 @@ namespace Edm_EntityMappingGeneratedViews
             // property order of the entity type in the conceptual model, not the order of the
             // inner SELECT. A swap between two columns of the same type would compile and load but
             // fill the wrong properties.
-            builder.Append("   SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [Try");
-            builder.Append("DorviMexModel.TribClassificacaoTributaria](T1.TribClassificacaoTributaria");
+            builder.Append("   SELECT VALUE -- Constructing TribClassificacaoTributaria\r\n        [Zalro");
+            builder.Append("LixModel.TribClassificacaoTributaria](T1.TribClassificacaoTributaria");
             builder.Append("_id, T1.TribClassificacaoTributaria_idTribSituacaoTributaria, T1.TribClassi");
             builder.Append("ficacaoTributaria_codigo, T1.TribClassificacaoTributaria_descricao, T1.Trib");
             builder.Append("ClassificacaoTributaria_tipoAliquota, T1.TribClassificacaoTributaria_nomenc");
@@ -275,8 +275,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "eroLoteProduto_idProduto, T1.NumeroLoteProduto_numero)\r\n    FROM (\r\n        SELECT \r\n" +
                     "            T.id AS NumeroLoteProduto_id, \r\n            T.idFilial AS NumeroLoteProd" +
                     "uto_idFilial, \r\n            T.idProduto AS NumeroLoteProduto_idProduto, \r\n           " +
-                    " T.numero AS NumeroLoteProduto_numero, \r\n            True AS _from0\r\n        FROM Tr" +
-                    "yDorviMexEntities.NumeroLoteProduto AS T\r\n    ) AS T1");
+                    " T.numero AS NumeroLoteProduto_numero, \r\n            True AS _from0\r\n        FROM Za" +
+                    "lroLixEntities.NumeroLoteProduto AS T\r\n    ) AS T1");
         }
         
         /// <summary>
