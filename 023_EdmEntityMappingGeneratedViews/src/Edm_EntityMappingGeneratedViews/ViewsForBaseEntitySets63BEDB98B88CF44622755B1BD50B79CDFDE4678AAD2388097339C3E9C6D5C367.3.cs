@@ -467,8 +467,8 @@ namespace Edm_EntityMappingGeneratedViews
             // the constructed type belongs to the store model. This view therefore describes the
             // table in terms of the entity set, which is the direction Entity Framework uses when
             // it turns changes made to entities into writes on the table.
-            builder.Append(" produto_porcaoDescricao, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eEntities.produto AS T\r\n    ) AS T1");
+            builder.Append(" produto_porcaoDescricao, \r\n            True AS _from0\r\n        FROM ZalroLixEnti" +
+                    "ties.produto AS T\r\n    ) AS T1");
             // The key names the store entity set this text belongs to. It has to match the extent
             // name in the store model exactly, including case, or the view is not paired with the
             // produto table. Every call returns a newly built string, and nothing in this method
