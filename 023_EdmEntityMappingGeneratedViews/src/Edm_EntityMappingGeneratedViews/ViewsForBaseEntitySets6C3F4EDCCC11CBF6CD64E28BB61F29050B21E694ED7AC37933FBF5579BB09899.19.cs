@@ -243,8 +243,8 @@ namespace Edm_EntityMappingGeneratedViews
                 ".idnPermiteEditarImpostosNota AS Operador_idnPermiteEditarImpostosNota, \r\n      " +
                 "      T.idsOperacoesAutorizadas AS Operador_idsOperacoesAutorizadas, \r\n         " +
                 "   T.idnUtilizarCaixaProprio AS Operador_idnUtilizarCaixaProprio, \r\n            " +
-                "T.email AS Operador_email, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                "neEntities.Operador AS T\r\n    ) AS T1");
+                "T.email AS Operador_email, \r\n            True AS _from0\r\n        FROM ZalroLixEnti" +
+                "ties.Operador AS T\r\n    ) AS T1");
             // The key must match the Operador entity set name in the store container, or the set
             // is left without this view.
             return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.Operador", builder.ToString());
