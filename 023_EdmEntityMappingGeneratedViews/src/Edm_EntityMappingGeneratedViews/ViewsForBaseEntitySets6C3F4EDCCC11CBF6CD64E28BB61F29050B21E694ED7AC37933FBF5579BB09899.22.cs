@@ -324,8 +324,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "     T.precoVenda AS estoque_precoVenda, \r\n            T.idContaEstoqueConsulta AS es" +
                     "toque_idContaEstoqueConsulta, \r\n            T.idnPrecoOferta AS estoque_idnPrecoOferta" +
                     ", \r\n            T.precoVendaMinimo AS estoque_precoVendaMinimo, \r\n            T.precoC" +
-                    "ustoLetras AS estoque_precoCustoLetras, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexModelStoreContainer.estoque AS T\r\n    ) AS T1");
+                    "ustoLetras AS estoque_precoCustoLetras, \r\n            True AS _from0\r\n        FROM Zalro" +
+                    "LixModelStoreContainer.estoque AS T\r\n    ) AS T1");
         }
         
         /// <summary>
