@@ -464,11 +464,11 @@ namespace Edm_EntityMappingGeneratedViews
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder(2072);
             stringBuilder.Append(@"
     SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF
-        [VallaRel");
-            // This continues the type name begun in the previous fragment ("[VallaRel" +
-            // "OnlineModel..."). The split falls inside a name, so both pieces must change
+        [ZalroLix");
+            // This continues the type name begun in the previous fragment ("[ZalroLix" +
+            // "Model..."). The split falls inside a name, so both pieces must change
             // together.
-            stringBuilder.Append("OnlineModel.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1");
+            stringBuilder.Append("Model.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1");
             stringBuilder.Append(".CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosECF_idEC");
             stringBuilder.Append("F, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmitidosEC");
             stringBuilder.Append("F_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperacaoNaoF");
@@ -513,8 +513,8 @@ namespace Edm_EntityMappingGeneratedViews
             T.idCFFormaPagamento AS CFDadosDocumentosE");
             stringBuilder.Append(@"mitidosECF_idCFFormaPagamento, 
             True AS _from0
-        FROM VallaRel");
-            stringBuilder.Append(@"OnlineModelStoreContainer.CFDadosDocumentosEmitidosECF AS T
+        FROM ZalroLix");
+            stringBuilder.Append(@"ModelStoreContainer.CFDadosDocumentosEmitidosECF AS T
     ) AS T1");
             // This key must name the CFDadosDocumentosEmitidosECF entity set in the
             // ZalroLixEntities container. The value is the fully joined view text, returned
