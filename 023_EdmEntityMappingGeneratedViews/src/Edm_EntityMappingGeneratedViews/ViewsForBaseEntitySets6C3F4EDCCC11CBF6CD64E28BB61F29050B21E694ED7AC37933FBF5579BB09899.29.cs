@@ -262,8 +262,8 @@ namespace Edm_EntityMappingGeneratedViews
             // There are three positional constructor arguments in model order: id, the reference
             // to the parent production record, and pesoEtiqueta. The referenced id is exposed as a
             // plain scalar, and this view applies no check that the parent exists.
-            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoProducaoMaquinasPesos", "\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinasPesos\r\n        [VallaRelOn" +
-                    "lineModel.PedidoProdutoProducaoMaquinasPesos](T1.PedidoProdutoProducaoMaquinasPe" +
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoProducaoMaquinasPesos", "\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinasPesos\r\n        [ZalroLixMod" +
+                    "el.PedidoProdutoProducaoMaquinasPesos](T1.PedidoProdutoProducaoMaquinasPe" +
                     "sos_id, T1.PedidoProdutoProducaoMaquinasPesos_idPedidoProdutoProducaoMaquinas," +
                     " T1.PedidoProdutoProducaoMaquinasPesos_pesoEtiqueta)\r\n    FROM (\r\n        SELECT" +
                     " \r\n            T.id AS PedidoProdutoProducaoMaquinasPesos_id, \r\n            T.idPe" +
