@@ -227,8 +227,8 @@ namespace Edm_EntityMappingGeneratedViews
         {
             // The view puts no filter on status or idnPrecoOferta, so rows in every state are
             // returned. Any filtering has to happen in the query that uses this set.
-            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.estoque", "\r\n    SELECT VALUE -- Constructing estoque\r\n        [VallaRelOnlin" +
-                    "eModel.Store.estoque](T1.estoque_id, T1.estoque_idEmitente, T1.estoque_idProduto, " +
+            return new KeyValuePair<string, string>("ZalroLixModelStoreContainer.estoque", "\r\n    SELECT VALUE -- Constructing estoque\r\n        [ZalroLixMod" +
+                    "el.Store.estoque](T1.estoque_id, T1.estoque_idEmitente, T1.estoque_idProduto, " +
                     "T1.estoque_qtd, T1.estoque_status, T1.estoque_dataUltimaAtualizacao, T1.estoque_idP" +
                     "rodutoClassificacao, T1.estoque_precoCusto, T1.estoque_precoVenda, T1.estoque_idCon" +
                     "taEstoqueConsulta, T1.estoque_idnPrecoOferta, T1.estoque_precoVendaMinimo, T1.estoq" +
