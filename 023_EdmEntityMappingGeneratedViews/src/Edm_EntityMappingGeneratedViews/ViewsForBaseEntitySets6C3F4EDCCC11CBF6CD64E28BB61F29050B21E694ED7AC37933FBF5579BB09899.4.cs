@@ -361,8 +361,8 @@ namespace Edm_EntityMappingGeneratedViews
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2067);
             builder.Append(@"
     SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF
-        [VallaRel");
-            builder.Append(@"OnlineModel.Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_");
+        [ZalroLixModel.");
+            builder.Append(@"Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_");
             builder.Append(@"id, T1.CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosEC");
             builder.Append(@"F_idECF, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmit");
             builder.Append(@"idosECF_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperac");
