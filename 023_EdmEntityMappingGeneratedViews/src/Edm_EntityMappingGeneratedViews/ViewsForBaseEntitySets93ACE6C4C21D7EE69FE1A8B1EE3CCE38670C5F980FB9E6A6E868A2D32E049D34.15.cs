@@ -114,8 +114,8 @@ namespace Edm_EntityMappingGeneratedViews
             global::System.Text.StringBuilder builder = new global::System.Text.StringBuilder(2149);
             // As in GetView409, the pieces split names across appends, for example "OrdemP" +
             // "roducaoApontamento". Edit the joined text as a whole.
-            builder.Append("\r\n    SELECT VALUE -- Constructing OrdemProducaoApontamento\r\n        [VallaRelOnli");
-            builder.Append(@"neModel.Store.OrdemProducaoApontamento](T1.OrdemProducaoApontamento_id, T1.OrdemP");
+            builder.Append("\r\n    SELECT VALUE -- Constructing OrdemProducaoApontamento\r\n        [ZalroLix");
+            builder.Append(@"Model.Store.OrdemProducaoApontamento](T1.OrdemProducaoApontamento_id, T1.OrdemP");
             builder.Append(@"roducaoApontamento_idOrdemProducao, T1.OrdemProducaoApontamento_dataHoraInicio,");
             builder.Append(@" T1.OrdemProducaoApontamento_dataHoraTermino, T1.OrdemProducaoApontamento_qtdPro");
             builder.Append(@"duzida, T1.OrdemProducaoApontamento_qtdVolumes, T1.OrdemProducaoApontamento_idPa");
