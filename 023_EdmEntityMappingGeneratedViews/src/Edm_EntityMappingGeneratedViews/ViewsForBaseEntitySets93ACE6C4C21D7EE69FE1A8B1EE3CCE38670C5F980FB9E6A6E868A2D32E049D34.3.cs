@@ -113,11 +113,11 @@ using System.Collections.Generic;
                 // The "\r\n" here closes the "--" comment; without it the constructor text would
                 // be swallowed by the comment.
                 builder.Append("    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n");
-                builder.Append("        [VallaRel");
+                builder.Append("        [ZalroLix");
                 // The constructor is positional, so this order must follow the store type's
                 // property order. For example, idNotaFiscal is second and idECF third; swapping
                 // them would store each value in the other's column.
-                builder.Append("OnlineModel.Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_");
+                builder.Append("Model.Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_");
                 builder.Append("id, T1.CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosEC");
                 builder.Append("F_idECF, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmit");
                 builder.Append("idosECF_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperac");
