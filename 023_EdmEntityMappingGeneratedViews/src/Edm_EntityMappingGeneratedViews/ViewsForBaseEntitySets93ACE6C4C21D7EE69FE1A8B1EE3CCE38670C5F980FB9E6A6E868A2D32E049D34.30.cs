@@ -20,8 +20,8 @@ namespace Edm_EntityMappingGeneratedViews
             // Constructor arguments bind by position, not by alias. Their order must follow the
             // entity type's property order. Swapping two columns of the same type would load
             // values into the wrong properties without any error.
-            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [VallaRelOnlin" +
-                    "eModel.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emitente" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [ZalroLix" +
+                    "Model.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emitente" +
                     "IntegracaoDelivery_clientId, T1.EmitenteIntegracaoDelivery_userCode, T1.Emitente" +
                     "IntegracaoDelivery_authorizationCodeVerifier, T1.EmitenteIntegracaoDelivery_veri" +
                     "ficationUrl, T1.EmitenteIntegracaoDelivery_verificationUrlComplete, T1.EmitenteI" +
