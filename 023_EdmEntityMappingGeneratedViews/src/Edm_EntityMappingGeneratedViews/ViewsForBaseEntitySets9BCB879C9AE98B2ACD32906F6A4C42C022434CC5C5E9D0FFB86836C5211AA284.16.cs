@@ -158,8 +158,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "eClasseFiltro, \r\n            T.campoChaveClasseFiltroRetorno AS selecao_campoChave" +
                     "ClasseFiltroRetorno, \r\n            T.campoRetornoFiltro AS selecao_campoRetornoFiltr" +
                     "o, \r\n            T.nomeTela AS selecao_nomeTela, \r\n            T.campoChaveAlternat" +
-                    "ivo AS selecao_campoChaveAlternativo, \r\n            True AS _from0\r\n        FROM Tr" +
-                    "yDorviMexModelStoreContainer.selecao AS T\r\n    ) AS T1");
+                    "ivo AS selecao_campoChaveAlternativo, \r\n            True AS _from0\r\n        FROM Za" +
+                    "lroLixModelStoreContainer.selecao AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Store-side view for selecao2Campo. idSelecao is carried as a plain scalar column. This
@@ -224,8 +224,8 @@ namespace Edm_EntityMappingGeneratedViews
                     ")\r\n    FROM (\r\n        SELECT \r\n            T.id AS selecao2CampoPropriedade_id" +
                     ", \r\n            T.idSelecao2Campo AS selecao2CampoPropriedade_idSelecao2Campo, \r\n " +
                     "           T.propriedade AS selecao2CampoPropriedade_propriedade, \r\n            T.v" +
-                    "alor AS selecao2CampoPropriedade_valor, \r\n            True AS _from0\r\n        FROM T" +
-                    "ryDorviMexModelStoreContainer.selecao2CampoPropriedade AS T\r\n    ) AS T1");
+                    "alor AS selecao2CampoPropriedade_valor, \r\n            True AS _from0\r\n        FROM Z" +
+                    "alroLixModelStoreContainer.selecao2CampoPropriedade AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Store-side view for sysdiagrams. principal_id and diagram_id are aliased as
