@@ -21,8 +21,8 @@ namespace Edm_EntityMappingGeneratedViews
             // property order of the store type, not the order in the SELECT list below. Swapping
             // two names here would put values into the wrong columns without any error as long as
             // the types match.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConsultaCadastroContribuinte\r\n        [VallaRel" +
-                    "OnlineModel.Store.ConsultaCadastroContribuinte](T1.ConsultaCadastroContribuinte_" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConsultaCadastroContribuinte\r\n        [ZalroLix" +
+                    "Model.Store.ConsultaCadastroContribuinte](T1.ConsultaCadastroContribuinte_" +
                     "id, T1.ConsultaCadastroContribuinte_cpfcnpj, T1.ConsultaCadastroContribuinte_raz" +
                     "aosocial, T1.ConsultaCadastroContribuinte_fantasia, T1.ConsultaCadastroContribui" +
                     "nte_tipopessoa, T1.ConsultaCadastroContribuinte_inscricaoestadual, T1.ConsultaCa" +
@@ -69,8 +69,8 @@ namespace Edm_EntityMappingGeneratedViews
             // This names the conceptual type ZalroLixModel.ConsultaCadastroContribuinte,
             // while GetView948 names the store type under ZalroLixModel.Store. Mixing the two
             // namespaces would build the wrong kind of object for this set.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConsultaCadastroContribuinte\r\n        [VallaRel" +
-                    "OnlineModel.ConsultaCadastroContribuinte](T1.ConsultaCadastroContribuinte_id, T1" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConsultaCadastroContribuinte\r\n        [ZalroLix" +
+                    "Model.ConsultaCadastroContribuinte](T1.ConsultaCadastroContribuinte_id, T1" +
                     ".ConsultaCadastroContribuinte_cpfcnpj, T1.ConsultaCadastroContribuinte_razaosoci" +
                     "al, T1.ConsultaCadastroContribuinte_fantasia, T1.ConsultaCadastroContribuinte_ti" +
                     "popessoa, T1.ConsultaCadastroContribuinte_inscricaoestadual, T1.ConsultaCadastro" +
@@ -172,8 +172,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "Produto, \r\n            T.idProdutoClassificacao AS RegistrosRemovidos_idProdutoCla" +
                     "ssificacao, \r\n            T.numeroNF AS RegistrosRemovidos_numeroNF, \r\n            T" +
                     ".chaveNF AS RegistrosRemovidos_chaveNF, \r\n            T.operadorExclusao AS Registro" +
-                    "sRemovidos_operadorExclusao, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eModelStoreContainer.RegistrosRemovidos AS T\r\n    ) AS T1");
+                    "sRemovidos_operadorExclusao, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.RegistrosRemovidos AS T\r\n    ) AS T1");
         }
         
         /// <summary>
@@ -204,8 +204,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "            T.id AS PedidoStatusSite_id, \r\n            T.codigo AS PedidoStatusSite" +
                     "_codigo, \r\n            T.descricao AS PedidoStatusSite_descricao, \r\n            T.id" +
                     "nPadraoPesquisa AS PedidoStatusSite_idnPadraoPesquisa, \r\n            T.plataforma AS" +
-                    " PedidoStatusSite_plataforma, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eModelStoreContainer.PedidoStatusSite AS T\r\n    ) AS T1");
+                    " PedidoStatusSite_plataforma, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.PedidoStatusSite AS T\r\n    ) AS T1");
         }
         
         /// <summary>
@@ -287,8 +287,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "nstructing NumeracaoMovimento\r\n        [ZalroLixModel.Store.NumeracaoMovimento]" +
                     "(T1.NumeracaoMovimento_numero, T1.NumeracaoMovimento_idFilial)\r\n    FROM (\r\n       " +
                     " SELECT \r\n            T.numero AS NumeracaoMovimento_numero, \r\n            T.idFil" +
-                    "ial AS NumeracaoMovimento_idFilial, \r\n            True AS _from0\r\n        FROM TryE" +
-                    "RPOnlineEntities.NumeracaoMovimento AS T\r\n    ) AS T1");
+                    "ial AS NumeracaoMovimento_idFilial, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.NumeracaoMovimento AS T\r\n    ) AS T1");
         }
         
         /// <summary>
