@@ -326,8 +326,8 @@ namespace Edm_EntityMappingGeneratedViews
             // in this class. The model name in the constructor brackets must resolve to an entity
             // type that the runtime can find, or view loading fails when the container is first
             // used.
-            builder.Append("\r\n    SELECT VALUE -- Constructing MDeEventoAtorInteressado\r\n        [VallaRelOnli");
-            builder.Append("neModel.MDeEventoAtorInteressado](T1.MDeEventoAtorInteressado_id, T1.MDeEventoAt");
+            builder.Append("\r\n    SELECT VALUE -- Constructing MDeEventoAtorInteressado\r\n        [ZalroLix");
+            builder.Append("Model.MDeEventoAtorInteressado](T1.MDeEventoAtorInteressado_id, T1.MDeEventoAt");
             builder.Append("orInteressado_idEmitente, T1.MDeEventoAtorInteressado_dataEvento, T1.MDeEventoAt");
             builder.Append("orInteressado_tpAmb, T1.MDeEventoAtorInteressado_nfeChave, T1.MDeEventoAtorInter");
             builder.Append("essado_cOrgao, T1.MDeEventoAtorInteressado_cpfCnpjAutor, T1.MDeEventoAtorInteres");
@@ -367,8 +367,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The constant _from0 column appears in every view of this class. It is part of the
             // standard shape of a single-table mapping, so it is kept even though the outer
             // projection never reads it.
-            builder.Append("oAtorInteressado_numeroNFe, \r\n            True AS _from0\r\n        FROM VallaRelOnl");
-            builder.Append("ineModelStoreContainer.MDeEventoAtorInteressado AS T\r\n    ) AS T1");
+            builder.Append("oAtorInteressado_numeroNFe, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.MDeEventoAtorInteressado AS T\r\n    ) AS T1");
             // The key must be the fully qualified entity set name. The container looks up views by
             // this string, so a key that matches no set leaves that set without a precompiled
             // view.
