@@ -234,8 +234,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The constant _from0 column is never referenced by the constructor above. Because
             // every row carries True, this query never filters out a row. The FROM clause names
             // the conceptual container, so this view reads entities and produces store rows.
-            builder.Append(" produto_porcaoDescricao, \r\n            True AS _from0\r\n        FROM VallaRelOnlin");
-            builder.Append("eEntities.produto AS T\r\n    ) AS T1");
+            builder.Append(" produto_porcaoDescricao, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("Entities.produto AS T\r\n    ) AS T1");
             
             // The key must equal the store extent name exactly, since the view is matched to its
             // extent by this string. A mismatch leaves the extent without a precomputed view.
