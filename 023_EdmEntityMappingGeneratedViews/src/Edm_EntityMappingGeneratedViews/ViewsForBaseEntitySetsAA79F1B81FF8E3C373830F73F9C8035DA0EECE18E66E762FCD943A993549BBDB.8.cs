@@ -306,8 +306,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "tus, \r\n            T.dataEmissao AS CteOrdemCarga_dataEmissao, \r\n            T.idO" +
                     "perador AS CteOrdemCarga_idOperador, \r\n            T.idEmitente AS CteOrdemCarga_i" +
                     "dEmitente, \r\n            T.qPesoLiquido AS CteOrdemCarga_qPesoLiquido, \r\n       " +
-                    "     T.nome AS CteOrdemCarga_nome, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexModelStoreContainer.CteOrdemCarga AS T\r\n    ) AS T1");
+                    "     T.nome AS CteOrdemCarga_nome, \r\n            True AS _from0\r\n        FROM Zal" +
+                    "roLixModelStoreContainer.CteOrdemCarga AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Maps CteOrdemCargaFaturada, which links a CteOrdemCarga to an invoice through
