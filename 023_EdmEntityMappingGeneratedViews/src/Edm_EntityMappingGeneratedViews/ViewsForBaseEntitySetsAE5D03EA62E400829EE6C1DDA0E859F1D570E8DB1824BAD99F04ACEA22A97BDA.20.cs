@@ -353,8 +353,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "oNBS](T1.ServicoNBS_id, T1.ServicoNBS_descricao, T1.ServicoNBS_codigoNBS, T1.Serv" +
                     "icoNBS_Ativo)\r\n    FROM (\r\n        SELECT \r\n            T.id AS ServicoNBS_id, \r\n     " +
                     "       T.descricao AS ServicoNBS_descricao, \r\n            T.codigoNBS AS ServicoNBS_codigoN" +
-                    "BS, \r\n            T.Ativo AS ServicoNBS_Ativo, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexModelStoreContainer.ServicoNBS AS T\r\n    ) AS T1");
+                    "BS, \r\n            T.Ativo AS ServicoNBS_Ativo, \r\n            True AS _from0\r\n        FROM Zalro" +
+                    "LixModelStoreContainer.ServicoNBS AS T\r\n    ) AS T1");
         }
         
         /// <summary>
