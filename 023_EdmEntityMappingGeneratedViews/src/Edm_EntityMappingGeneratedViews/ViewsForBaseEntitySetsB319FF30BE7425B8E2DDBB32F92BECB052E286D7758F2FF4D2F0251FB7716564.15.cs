@@ -103,10 +103,10 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("o_qrCodeEMV, \r\n            T.urlPix AS Boleto_urlPix, \r\n            T.nossoNumer");
             builder.Append("oCorrespondente AS Boleto_nossoNumeroCorrespondente, \r\n            T.indTipoProt");
             builder.Append("estoNegativacao AS Boleto_indTipoProtestoNegativacao, \r\n            T.idFaturaTa");
-            builder.Append("rifa AS Boleto_idFaturaTarifa, \r\n            True AS _from0\r\n        FROM VallaRel");
+            builder.Append("rifa AS Boleto_idFaturaTarifa, \r\n            True AS _from0\r\n        FROM ZalroLix");
             // The FROM names the conceptual entity set, and the returned key names the store set.
             // Both use the name Boleto, but they are different extents and must not be swapped.
-            builder.Append("OnlineEntities.Boleto AS T\r\n    ) AS T1");
+            builder.Append("Entities.Boleto AS T\r\n    ) AS T1");
             // The key must match the store container and entity set names exactly, because Entity
             // Framework looks up the view by that extent name. Under a different key, the Boleto
             // table would not get this view.
