@@ -72,8 +72,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The thirteen constructor arguments follow the entity's property order. When a column
             // is added to the entity, it must go in both the outer argument list and the inner
             // SELECT, at the position that matches the model.
-            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [VallaRel" +
-                    "OnlineModel.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, " +
+            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [ZalroLix" +
+                    "Model.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, " +
                     "T1.CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosECF_" +
                     "idECF, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmit" +
                     "idosECF_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOpera" +
@@ -260,8 +260,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "mentoComposicao_idBancoMovimento, \r\n            T.idCartaoMovimento AS PagamentoCom" +
                     "posicao_idCartaoMovimento, \r\n            T.idnComplementoCheque AS PagamentoComposicao_i" +
                     "dnComplementoCheque, \r\n            T.idPagamentoOrigemComplemento AS PagamentoCompos" +
-                    "icao_idPagamentoOrigemComplemento, \r\n            True AS _from0\r\n        FROM TryERPO" +
-                    "nlineModelStoreContainer.PagamentoComposicao AS T\r\n    ) AS T1");
+                    "icao_idPagamentoOrigemComplemento, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.PagamentoComposicao AS T\r\n    ) AS T1");
         }
 
         /// <summary>
