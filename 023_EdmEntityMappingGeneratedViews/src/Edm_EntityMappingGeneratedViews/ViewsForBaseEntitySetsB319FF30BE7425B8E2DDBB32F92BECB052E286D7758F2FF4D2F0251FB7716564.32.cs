@@ -201,8 +201,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("tulo AS Conta_caracteristicaTitulo, \r\n            T.chavePix AS Conta_chavePix, ");
             builder.Append("\r\n            T.numeroContratoOperacao AS Conta_numeroContratoOperacao, \r\n      ");
             builder.Append("      T.diasBaixa AS Conta_diasBaixa, \r\n            T.idnExibirBoletoAoGravar AS");
-            builder.Append(" Conta_idnExibirBoletoAoGravar, \r\n            True AS _from0\r\n        FROM TryER");
-            builder.Append("POnlineModelStoreContainer.Conta AS T\r\n    ) AS T1");
+            builder.Append(" Conta_idnExibirBoletoAoGravar, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.Conta AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.Conta", builder.ToString());
         }
         
