@@ -328,8 +328,8 @@ namespace Edm_EntityMappingGeneratedViews
             string c_viewDefinition = new System.Text.StringBuilder(2945)
                 .Append(@"
     SELECT VALUE -- Constructing MDeEventoAtorInteressado
-        [VallaRelOnli")
-                .Append("neModel.MDeEventoAtorInteressado](T1.MDeEventoAtorInteressado_id, T1.MDeEventoAt")
+        [ZalroLix")
+                .Append("Model.MDeEventoAtorInteressado](T1.MDeEventoAtorInteressado_id, T1.MDeEventoAt")
                 .Append("orInteressado_idEmitente, T1.MDeEventoAtorInteressado_dataEvento, T1.MDeEventoAt")
                 .Append("orInteressado_tpAmb, T1.MDeEventoAtorInteressado_nfeChave, T1.MDeEventoAtorInter")
                 .Append("essado_cOrgao, T1.MDeEventoAtorInteressado_cpfCnpjAutor, T1.MDeEventoAtorInteres")
