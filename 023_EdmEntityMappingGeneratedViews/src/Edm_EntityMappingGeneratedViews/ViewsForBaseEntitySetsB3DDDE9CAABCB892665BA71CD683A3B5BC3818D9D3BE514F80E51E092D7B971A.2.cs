@@ -259,8 +259,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "IgnorarEstoque AS pedido_idnIgnorarEstoque, \r\n            T.valorTotalIcmsST AS pedido_valorTotalIc" +
                     "msST, \r\n            T.valorTotalIpi AS pedido_valorTotalIpi, \r\n            T.idPedidoKanbanLi" +
                     "sta AS pedido_idPedidoKanbanLista, \r\n            T.sequenciaCard AS pedido_sequenciaCard, \r\n   " +
-                    "         T.idnConferido AS pedido_idnConferido, \r\n            True AS _from0\r\n        FROM T" +
-                    "ryDorviMexEntities.pedido AS T\r\n    ) AS T1");
+                    "         T.idnConferido AS pedido_idnConferido, \r\n            True AS _from0\r\n        FROM Z" +
+                    "alroLixEntities.pedido AS T\r\n    ) AS T1");
             // Returns the pedido view under the key ZalroLixModelStoreContainer.pedido. As
             // with parceiro, the key must match the store container and entity set names exactly
             // for the lookup to find this view.
