@@ -414,8 +414,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "  T.descricao AS selecao2Campo_descricao, \r\n            T.propriedade AS selecao2C" +
                     "ampo_propriedade, \r\n            T.ordemListar AS selecao2Campo_ordemListar, \r\n      " +
                     "      T.ordemConsultar AS selecao2Campo_ordemConsultar, \r\n            T.ordemRetorna" +
-                    "r AS selecao2Campo_ordemRetornar, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                    "neModelStoreContainer.selecao2Campo AS T\r\n    ) AS T1");
+                    "r AS selecao2Campo_ordemRetornar, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.selecao2Campo AS T\r\n    ) AS T1");
         }
         
         /// <summary>
@@ -445,8 +445,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "iedade_valor)\r\n    FROM (\r\n        SELECT \r\n            T.id AS selecao2CampoPropried" +
                     "ade_id, \r\n            T.idSelecao2Campo AS selecao2CampoPropriedade_idSelecao2Campo," +
                     " \r\n            T.propriedade AS selecao2CampoPropriedade_propriedade, \r\n            T" +
-                    ".valor AS selecao2CampoPropriedade_valor, \r\n            True AS _from0\r\n        FROM Tr" +
-                    "yDorviMexModelStoreContainer.selecao2CampoPropriedade AS T\r\n    ) AS T1");
+                    ".valor AS selecao2CampoPropriedade_valor, \r\n            True AS _from0\r\n        FROM Za" +
+                    "lroLixModelStoreContainer.selecao2CampoPropriedade AS T\r\n    ) AS T1");
         }
         
         /// <summary>
@@ -724,8 +724,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "onstructing CombustivelVeiculo\r\n        [ZalroLixModel.Store.CombustivelVei" +
                     "culo](T1.CombustivelVeiculo_id, T1.CombustivelVeiculo_descricao)\r\n    FROM (\r\n   " +
                     "     SELECT \r\n            T.id AS CombustivelVeiculo_id, \r\n            T.descric" +
-                    "ao AS CombustivelVeiculo_descricao, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineEntities.CombustivelVeiculo AS T\r\n    ) AS T1");
+                    "ao AS CombustivelVeiculo_descricao, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.CombustivelVeiculo AS T\r\n    ) AS T1");
         }
         
         /// <summary>
