@@ -23,8 +23,8 @@ namespace Edm_EntityMappingGeneratedViews
             // pieces joining back into valid Entity SQL, with each alias spelled without a stray
             // break.
             builder.Append("\r\n    SELECT VALUE -- Constructing RenreTiaCFDadosDocumentosEmitidosECF\r");
-            builder.Append("\n        [ZalroLixModel.RenreTiaCFDadosDocumentosEmitidosECF](T1.Try");
-            builder.Append("SincronizacaoCFDadosDocumentosEmitidosECF_id, T1.RenreTiaCFDadosDocument");
+            builder.Append("\n        [ZalroLixModel.RenreTiaCFDadosDocumentosEmitidosECF](T1.RenreTia");
+            builder.Append("CFDadosDocumentosEmitidosECF_id, T1.RenreTiaCFDadosDocument");
             builder.Append("osEmitidosECF_idNotaFiscal, T1.RenreTiaCFDadosDocumentosEmitidosECF_idEC");
             builder.Append("F, T1.RenreTiaCFDadosDocumentosEmitidosECF_numeroUsuario, T1.TrySincroni");
             builder.Append("zacaoCFDadosDocumentosEmitidosECF_contadorCupomFiscal, T1.RenreTiaCFDado");
@@ -45,19 +45,19 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("EmitidosECF_numeroUsuario, \r\n            T.contadorCupomFiscal AS TrySincronizac");
             builder.Append("aoCFDadosDocumentosEmitidosECF_contadorCupomFiscal, \r\n            T.contadorGera");
             builder.Append("lOperacaoNaoFiscal AS RenreTiaCFDadosDocumentosEmitidosECF_contadorGeral");
-            builder.Append("OperacaoNaoFiscal, \r\n            T.contadorGeralRelatorioGerencial AS TrySincron");
-            builder.Append("izacaoCFDadosDocumentosEmitidosECF_contadorGeralRelatorioGerencial, \r\n          ");
+            builder.Append("OperacaoNaoFiscal, \r\n            T.contadorGeralRelatorioGerencial AS RenreTia");
+            builder.Append("CFDadosDocumentosEmitidosECF_contadorGeralRelatorioGerencial, \r\n          ");
             builder.Append("  T.contadorComprovanteCreditoDebito AS RenreTiaCFDadosDocumentosEmitido");
             builder.Append("sECF_contadorComprovanteCreditoDebito, \r\n            T.contadorOrdemOperacao AS ");
             builder.Append("RenreTiaCFDadosDocumentosEmitidosECF_contadorOrdemOperacao, \r\n          ");
             builder.Append("  T.denominacao AS RenreTiaCFDadosDocumentosEmitidosECF_denominacao, \r\n ");
             builder.Append("           T.dataUltimoDocumento AS RenreTiaCFDadosDocumentosEmitidosECF");
             builder.Append("_dataUltimoDocumento, \r\n            T.horaUltimoDocumento AS RenreTiaCFD");
-            builder.Append("adosDocumentosEmitidosECF_horaUltimoDocumento, \r\n            T.hashValue AS TryS");
+            builder.Append("adosDocumentosEmitidosECF_horaUltimoDocumento, \r\n            T.hashValue AS RenreTia");
             // The constant _from0 column marks that every row comes from this single source. With
             // one table mapped to one entity there is no condition to test, so the flag is always
             // true.
-            builder.Append("incronizacaoCFDadosDocumentosEmitidosECF_hashValue, \r\n            True AS _from0");
+            builder.Append("CFDadosDocumentosEmitidosECF_hashValue, \r\n            True AS _from0");
             builder.Append("\r\n        FROM ZalroLixModelStoreContainer.RenreTiaCFDadosDocumentos");
             builder.Append("EmitidosECF AS T\r\n    ) AS T1");
             // The key names the conceptual entity set, while the FROM clause reads the store
