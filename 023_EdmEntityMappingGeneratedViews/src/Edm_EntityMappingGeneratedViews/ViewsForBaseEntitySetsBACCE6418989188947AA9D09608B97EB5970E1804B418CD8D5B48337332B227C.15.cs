@@ -52,8 +52,8 @@ namespace Edm_EntityMappingGeneratedViews
                     " FreteEnviosServicos_id, \r\n            T.codigo AS FreteEnviosServicos_codigo, \r\n    " +
                     "        T.descricao AS FreteEnviosServicos_descricao, \r\n            T.codigoSegment" +
                     "o AS FreteEnviosServicos_codigoSegmento, \r\n            T.descricaoSegmento AS Fret" +
-                    "eEnviosServicos_descricaoSegmento, \r\n            True AS _from0\r\n        FROM TryER" +
-                    "POnlineModelStoreContainer.FreteEnviosServicos AS T\r\n    ) AS T1");
+                    "eEnviosServicos_descricaoSegmento, \r\n            True AS _from0\r\n        FROM ZalroLi" +
+                    "xModelStoreContainer.FreteEnviosServicos AS T\r\n    ) AS T1");
         }
         private KeyValuePair<string, string> GetView1031()
         {
