@@ -116,15 +116,15 @@ namespace Edm_EntityMappingGeneratedViews
         private KeyValuePair<string, string> GetView394()
         {
             // This view is assembled in fixed-size chunks that split identifiers and "\r\n" pairs
-            // mid-token, such as "VallaRelOnli" + "neModel". Only the concatenated result is
+            // mid-token, such as "ZalroLix" + "Model". Only the concatenated result is
             // meaningful, so an edit must keep the joined text exact across chunk boundaries. The
             // 2940 passed to StringBuilder is only an initial capacity; the builder grows if the
             // text is longer.
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2940);
             // The newline right after "-- Constructing MDeEventoAtorInteressado" ends the Entity
             // SQL comment. Losing it would comment out the rest of the query.
-            builder.Append("\r\n    SELECT VALUE -- Constructing MDeEventoAtorInteressado\r\n        [VallaRelOnli");
-            builder.Append("neModel.Store.MDeEventoAtorInteressado](T1.MDeEventoAtorInteressado_id, T1.MDeEv");
+            builder.Append("\r\n    SELECT VALUE -- Constructing MDeEventoAtorInteressado\r\n        [ZalroLix");
+            builder.Append("Model.Store.MDeEventoAtorInteressado](T1.MDeEventoAtorInteressado_id, T1.MDeEv");
             builder.Append("entoAtorInteressado_idEmitente, T1.MDeEventoAtorInteressado_dataEvento, T1.MDeEv");
             builder.Append("entoAtorInteressado_tpAmb, T1.MDeEventoAtorInteressado_nfeChave, T1.MDeEventoAto");
             builder.Append("rInteressado_cOrgao, T1.MDeEventoAtorInteressado_cpfCnpjAutor, T1.MDeEventoAtorI");
@@ -164,8 +164,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("lRetorno AS MDeEventoAtorInteressado_xmlRetorno, \r\n            T.numeroNFe AS MD");
             // The trailing "True AS _from0" and the FROM clause complete the inner SELECT. The
             // outer "AS T1" alias closes the view.
-            builder.Append("eEventoAtorInteressado_numeroNFe, \r\n            True AS _from0\r\n        FROM Try");
-            builder.Append("DorviMexEntities.MDeEventoAtorInteressado AS T\r\n    ) AS T1");
+            builder.Append("eEventoAtorInteressado_numeroNFe, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("Entities.MDeEventoAtorInteressado AS T\r\n    ) AS T1");
             // The key is built separately from the query text. It must name the same store set
             // that the query constructs, which is MDeEventoAtorInteressado.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.MDeEventoAtorInteressado", builder.ToString());
