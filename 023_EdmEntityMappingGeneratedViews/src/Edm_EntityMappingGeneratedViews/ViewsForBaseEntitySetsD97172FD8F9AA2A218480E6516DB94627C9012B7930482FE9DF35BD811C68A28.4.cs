@@ -348,8 +348,8 @@ namespace Edm_EntityMappingGeneratedViews
             // and fragments split identifiers mid-word, so changes belong in the joined text and
             // in the constructor list together.
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2072);
-            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [VallaRel");
-            builder.Append("OnlineModel.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1");
+            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [ZalroLix");
+            builder.Append("Model.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1");
             builder.Append(".CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosECF_idEC");
             builder.Append("F, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmitidosEC");
             builder.Append("F_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperacaoNaoF");
@@ -372,8 +372,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("acao, \r\n            T.dataUltimoDocumento AS CFDadosDocumentosEmitidosECF_dataUl");
             builder.Append("timoDocumento, \r\n            T.horaUltimoDocumento AS CFDadosDocumentosEmitidosE");
             builder.Append("CF_horaUltimoDocumento, \r\n            T.idCFFormaPagamento AS CFDadosDocumentosE");
-            builder.Append("mitidosECF_idCFFormaPagamento, \r\n            True AS _from0\r\n        FROM VallaRel");
-            builder.Append("OnlineModelStoreContainer.CFDadosDocumentosEmitidosECF AS T\r\n    ) AS T1");
+            builder.Append("mitidosECF_idCFFormaPagamento, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.CFDadosDocumentosEmitidosECF AS T\r\n    ) AS T1");
             return new System.Collections.Generic.KeyValuePair<String, String>("ZalroLixEntities.CFDadosDocumentosEmitidosECF", builder.ToString());
         }
     }
