@@ -376,8 +376,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The constructed type name in this view is written as it appears here. Any change to
             // it has to match the conceptual model's namespace and type, or the view will not
             // resolve.
-            builder.Append("\r\n    SELECT VALUE -- Constructing classificacaotributaria\r\n        [VallaRelOnlin");
-            builder.Append("eModel.classificacaotributaria](T1.classificacaotributaria_id, T1.classificacaot");
+            builder.Append("\r\n    SELECT VALUE -- Constructing classificacaotributaria\r\n        [ZalroLixMod");
+            builder.Append("el.classificacaotributaria](T1.classificacaotributaria_id, T1.classificacaot");
             builder.Append("ributaria_idOperacao, T1.classificacaotributaria_idGrupoFiscal, T1.classificacao");
             builder.Append("tributaria_idSeqPesquisa, T1.classificacaotributaria_UFDestino, T1.classificacao");
             // Square brackets make a name that contains a dot, such as
