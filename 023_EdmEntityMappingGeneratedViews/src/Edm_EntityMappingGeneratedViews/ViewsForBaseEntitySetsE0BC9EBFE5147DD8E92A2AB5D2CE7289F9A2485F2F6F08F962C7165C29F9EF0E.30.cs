@@ -353,8 +353,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "mTransportePedido, \r\n            T.dataEntregaPedido AS OrdemCargaPedidos_dataEntregaP" +
                     "edido, \r\n            T.idParametrizacaoOperacaoFaturamento AS OrdemCargaPedidos_idPar" +
                     "ametrizacaoOperacaoFaturamento, \r\n            T.observacoesParametrizacao AS OrdemCarg" +
-                    "aPedidos_observacoesParametrizacao, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineModelStoreContainer.OrdemCargaPedidos AS T\r\n    ) AS T1");
+                    "aPedidos_observacoesParametrizacao, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.OrdemCargaPedidos AS T\r\n    ) AS T1");
             // The key is the entity set OrdemCargaPedidos in the ZalroLixEntities container,
             // which is the lookup name for this view.
             return new KeyValuePair<string, string>("ZalroLixEntities.OrdemCargaPedidos", builder.ToString());
@@ -390,8 +390,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "\r\n        SELECT \r\n            T.id AS OrdemCargaStatus_id, \r\n            T.idOrdemCa" +
                     "rga AS OrdemCargaStatus_idOrdemCarga, \r\n            T.status AS OrdemCargaStatus_stat" +
                     "us, \r\n            T.dataHora AS OrdemCargaStatus_dataHora, \r\n            T.idOperado" +
-                    "r AS OrdemCargaStatus_idOperador, \r\n            True AS _from0\r\n        FROM VallaRelOn" +
-                    "lineModelStoreContainer.OrdemCargaStatus AS T\r\n    ) AS T1");
+                    "r AS OrdemCargaStatus_idOperador, \r\n            True AS _from0\r\n        FROM ZalroLixMo" +
+                    "delStoreContainer.OrdemCargaStatus AS T\r\n    ) AS T1");
         }
 
         /// <summary>
