@@ -21,13 +21,13 @@ namespace Edm_EntityMappingGeneratedViews
             // 2406 characters, the builder expands and the result stays correct.
             var builder = new System.Text.StringBuilder(2406);
             // The text is split into fixed-width chunks that cut through identifiers, such as
-            // "VallaRel" + "OnlineModel". When editing, change the joined text, not a single chunk,
+            // "ZalroLix" + "Model". When editing, change the joined text, not a single chunk,
             // or the query will be broken.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [VallaRel");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessaoDetalhada\r\n        [ZalroLix");
             // The arguments to the type constructor are positional. Their order must follow the
             // property order of ConfiguracoesSessaoDetalhada in the conceptual model, not the
             // order of the columns in the table.
-            builder.Append("OnlineModel.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1");
+            builder.Append("Model.ConfiguracoesSessaoDetalhada](T1.ConfiguracoesSessaoDetalhada_id, T1");
             builder.Append(".ConfiguracoesSessaoDetalhada_idConfiguracaoSessao, T1.ConfiguracoesSessaoDetalh");
             builder.Append("ada_nomeImpressoraPadrao, T1.ConfiguracoesSessaoDetalhada_idnImprimirAutomaticoP");
             builder.Append("adrao, T1.ConfiguracoesSessaoDetalhada_nomeImpressoraTermica, T1.ConfiguracoesSe");
