@@ -277,8 +277,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The text is one concatenated literal, whose pieces also break inside identifiers.
             // The constructor argument order must follow the store type's property order, just as
             // in the larger view above.
-            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.cteDocumentoTranspAnteriorElet", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorElet\r\n        [VallaRelOnl" +
-                    "ineModel.Store.cteDocumentoTranspAnteriorElet](T1.cteDocumentoTranspAnteriorElet_i" +
+            return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.cteDocumentoTranspAnteriorElet", "\r\n    SELECT VALUE -- Constructing cteDocumentoTranspAnteriorElet\r\n        [ZalroLixMod" +
+                    "el.Store.cteDocumentoTranspAnteriorElet](T1.cteDocumentoTranspAnteriorElet_i" +
                     "d, T1.cteDocumentoTranspAnteriorElet_idNotaFiscal, T1.cteDocumentoTranspAnteriorE" +
                     "let_idParceiro, T1.cteDocumentoTranspAnteriorElet_razaoSocial, T1.cteDocumentoTra" +
                     "nspAnteriorElet_inscricaoEstadual, T1.cteDocumentoTranspAnteriorElet_uf, T1.cteDo" +
