@@ -15,8 +15,8 @@ namespace Edm_EntityMappingGeneratedViews
         {
             StringBuilder builder = new StringBuilder(2861);
             builder.Append("\r\n    " +
-                "SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [VallaRel" +
-                "OnlineModel.Store.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id" +
+                "SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [ZalroLix" +
+                "Model.Store.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id" +
                 ", T1.EmitenteIntegracaoDelivery_clientId, T1.EmitenteIntegracaoDelivery_userCo" +
                 "de, T1.EmitenteIntegracaoDelivery_authorizationCodeVerifier, T1.EmitenteIntegra" +
                 "caoDelivery_verificationUrl, T1.EmitenteIntegracaoDelivery_verificationUrlCompl" +
@@ -65,8 +65,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "Seguradora, \r\n            T.numeroApolice AS SeguradoraCTe_numeroApolice, \r\n     " +
                     "       T.numeroAverbacao AS SeguradoraCTe_numeroAverbacao, \r\n            T.respon" +
                     "savelSeguro AS SeguradoraCTe_responsavelSeguro, \r\n            T.cnpjSeguradora AS" +
-                    " SeguradoraCTe_cnpjSeguradora, \r\n            True AS _from0\r\n        FROM TryERPO" +
-                    "nlineEntities.SeguradoraCTe AS T\r\n    ) AS T1");
+                    " SeguradoraCTe_cnpjSeguradora, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.SeguradoraCTe AS T\r\n    ) AS T1");
         }
 
         private System.Collections.Generic.KeyValuePair<string, string> GetView289()

@@ -20,9 +20,9 @@ namespace Edm_EntityMappingGeneratedViews
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2866);
             // The pieces are split at fixed widths, often in the middle of an identifier. Only the
             // joined string matters, so an edit must keep each name intact across the seam, as in
-            // "VallaRelOn" + "lineModel".
-            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [VallaRelOn");
-            builder.Append("lineModel.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emite");
+            // "ZalroLix" + "Model".
+            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [ZalroLix");
+            builder.Append("Model.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emite");
             builder.Append("nteIntegracaoDelivery_clientId, T1.EmitenteIntegracaoDelivery_userCode, T1.Emite");
             builder.Append("nteIntegracaoDelivery_authorizationCodeVerifier, T1.EmitenteIntegracaoDelivery_v");
             builder.Append("erificationUrl, T1.EmitenteIntegracaoDelivery_verificationUrlComplete, T1.Emiten");
@@ -62,8 +62,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The constant _from0 column is never read by the constructor. It always stays True
             // because this view draws on a single table, with no second branch for it to tell
             // apart.
-            builder.Append("IntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM VallaRelOnli");
-            builder.Append("neModelStoreContainer.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
+            builder.Append("IntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
             // The key's container name differs from the model and store container names in the
             // view text. The key is matched against the entity set, while the bracketed type and
             // the FROM clause are resolved against the model and store schemas.
