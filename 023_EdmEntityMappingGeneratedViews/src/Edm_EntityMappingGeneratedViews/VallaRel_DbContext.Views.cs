@@ -275,8 +275,8 @@ namespace Edm_EntityMappingGeneratedViews
 "S PedidoProdutoProducaoMaquinasPesos_id, \r\n            T.idPedidoProdut" +
 "oProducaoMaquinas AS PedidoProdutoProducaoMaquinasPesos_idPedidoProduto" +
 "ProducaoMaquinas, \r\n            T.pesoEtiqueta AS PedidoProdutoProducaoMa" +
-"quinasPesos_pesoEtiqueta, \r\n            True AS _from0\r\n        FROM Tr" +
-"yDorviMexModelStoreContainer.PedidoProdutoProducaoMaquinasPesos AS T\r\n  " +
+"quinasPesos_pesoEtiqueta, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+"ModelStoreContainer.PedidoProdutoProducaoMaquinasPesos AS T\r\n  " +
 "  ) AS T1");
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.PedidoProdutoProducaoMaquinasPesos", builder.ToString());
         }

@@ -300,8 +300,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The FROM clause names the conceptual container and set the rows are read from. This
             // name has to resolve in the loaded model, or the view is rejected when the container
             // is used.
-            builder.Append("edidoProduto_dataFimPreparoKds, \r\n            True AS _from0\r\n        FROM TryER");
-            builder.Append("POnlineEntities.pedidoProduto AS T\r\n    ) AS T1");
+            builder.Append("edidoProduto_dataFimPreparoKds, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("Entities.pedidoProduto AS T\r\n    ) AS T1");
             // The key pairs this view with the pedidoProduto store set. It must match the metadata
             // names exactly, including case.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.pedidoProduto", builder.ToString());
@@ -320,8 +320,8 @@ namespace Edm_EntityMappingGeneratedViews
             System.Text.StringBuilder builder = new System.Text.StringBuilder(201);
             // The entity type in brackets is written with its full namespace. The namespace and
             // type name must match the store model exactly for the constructor to resolve.
-            builder.Append("\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinasPesos\r\n        [Try");
-            builder.Append("DorviMexModel.Store.PedidoProdutoProducaoMaquinasPesos](T1.PedidoProdutoProducao");
+            builder.Append("\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinasPesos\r\n        [ZalroLix");
+            builder.Append("Model.Store.PedidoProdutoProducaoMaquinasPesos](T1.PedidoProdutoProducao");
             builder.Append("MaquinasPesos_id, T1.PedidoProdutoProducaoMaquinasPesos_idPedidoProdutoProducaoM");
             // The arguments are, in order, id, the production record reference and pesoEtiqueta.
             // This order must match the property order of the store entity type.
