@@ -394,10 +394,10 @@ namespace Edm_EntityMappingGeneratedViews
             T.va");
             builder.Append(@"lorCofins AS Frete_valorCofins, 
             True AS _from0
-        FROM TryER");
-            // The seam "TryER" + "POnlineModelStoreContainer" must rejoin into the exact store
+        FROM ZalroLix");
+            // The seam "ZalroLix" + "ModelStoreContainer" must rejoin into the exact store
             // container name, or the FROM clause names a nonexistent extent.
-            builder.Append(@"POnlineModelStoreContainer.Frete AS T
+            builder.Append(@"ModelStoreContainer.Frete AS T
     ) AS T1");
             return new KeyValuePair<string, string>("ZalroLixEntities.Frete", builder.ToString());
         }
