@@ -276,8 +276,8 @@ namespace Edm_EntityMappingGeneratedViews
             // StringBuilder constructor instead of being appended to an empty builder with a
             // preset capacity. Both ways yield the same string. The builder here gets no capacity
             // hint and grows from the length of the starting text.
-            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("\r\n    SELECT VALUE -- Constructing NFOrigemCombustivel\r\n        [VallaRelOn" +
-                    "lineModel.NFOrigemCombustivel](T1.NFOrigemCombustivel_id, T1.NFOrigemCombustivel" +
+            System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder("\r\n    SELECT VALUE -- Constructing NFOrigemCombustivel\r\n        [ZalroLix" +
+                    "Model.NFOrigemCombustivel](T1.NFOrigemCombustivel_id, T1.NFOrigemCombustivel" +
                     "_idNFProduto, T1.NFOrigemCombustivel_indImportacao, T1.NFOrigemCombustivel_codUF" +
                     "Origem, T1.NFOrigemCombustivel_percOriginarioUF, T1.NFOrigemCombustivel_ufOrigem" +
                     ")\r\n    FROM (\r\n        SELECT \r\n            T.id AS NFOrigemCombustivel_id, \r\n" +
