@@ -80,7 +80,7 @@ namespace Edm_EntityMappingGeneratedViews
 "aoNovo_idnParametroRadio, T1.configuracaoNovo_idnParametroSelecaoPasta, T1.configuraca" +
 "oNovo_idnPermiteAlteracaoApenasPorAdmins, T1.configuracaoNovo_idnCampoSenha, T1.configu" +
 "racaoNovo_tabelaSelecao, T1.configuracaoNovo_filtroSelecao, T1.configuracaoNovo_valida" +
-"coRegularExpression, T1.configuracaoNovo_dataInclusao, T1.configuracaoNovo_idnPermiteS" +
+"caoRegularExpression, T1.configuracaoNovo_dataInclusao, T1.configuracaoNovo_idnPermiteS" +
 "elecaoMultiplaOpcoes)\r\n    FROM (\r\n        SELECT \r\n            T.nomeParametro AS configur" +
 "acaoNovo_nomeParametro, \r\n            T.descricaoSimplificada AS configuracaoNovo_descricaoSimpl" +
 "ificada, \r\n            T.descricaoDetalhada AS configuracaoNovo_descricaoDetalhada, \r\n           " +
