@@ -25,11 +25,11 @@ namespace Edm_EntityMappingGeneratedViews
             // The fragments split the query at fixed widths, sometimes mid-identifier. Only their
             // concatenation matters, so an edit must keep the joined text intact across fragment
             // boundaries.
-            builder.Append("\r\n    SELECT VALUE -- Constructing MovimentoSerieProdutoExcluido\r\n        [TryER");
+            builder.Append("\r\n    SELECT VALUE -- Constructing MovimentoSerieProdutoExcluido\r\n        [ZalroLix");
             // The arguments to the type constructor are positional and must follow the entity's
             // property order. Reordering them would assign values to the wrong properties rather
             // than fail on the names.
-            builder.Append("POnlineModel.MovimentoSerieProdutoExcluido](T1.MovimentoSerieProdutoExcluido_id,");
+            builder.Append("Model.MovimentoSerieProdutoExcluido](T1.MovimentoSerieProdutoExcluido_id,");
             builder.Append(" T1.MovimentoSerieProdutoExcluido_numeroserie, T1.MovimentoSerieProdutoExcluido_");
             builder.Append("idnEntradaSaida, T1.MovimentoSerieProdutoExcluido_idProduto, T1.MovimentoSeriePr");
             builder.Append("odutoExcluido_idProdutoClassificacao, T1.MovimentoSerieProdutoExcluido_idnEstorn");
