@@ -191,8 +191,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("         T.uf AS DadosConsultaPlaca_uf, \r\n            T.ufFaturado AS DadosConsu");
             builder.Append("ltaPlaca_ufFaturado, \r\n            T.ufPlaca AS DadosConsultaPlaca_ufPlaca, \r\n  ");
             builder.Append("          T.mensagemRetorno AS DadosConsultaPlaca_mensagemRetorno, \r\n           ");
-            builder.Append(" T.json AS DadosConsultaPlaca_json, \r\n            True AS _from0\r\n        FROM T");
-            builder.Append("ryDorviMexEntities.DadosConsultaPlaca AS T\r\n    ) AS T1");
+            builder.Append(" T.json AS DadosConsultaPlaca_json, \r\n            True AS _from0\r\n        FROM Z");
+            builder.Append("alroLixEntities.DadosConsultaPlaca AS T\r\n    ) AS T1");
             // The key names the store-side DadosConsultaPlaca set, and the value is the query that
             // feeds it. The set named after FROM in the text must resolve in the loaded metadata,
             // or view validation fails when the context first uses this set.
