@@ -236,11 +236,11 @@ namespace Edm_EntityMappingGeneratedViews
             // "True AS _from0" adds a constant marker column that the constructor never reads. It
             // is part of the pattern this view shares with the other two views in the class, so
             // keep it when editing.
-            builder.Append("NaoInformarRefPedidoNota, \r\n            True AS _from0\r\n        FROM VallaRelOnlin");
+            builder.Append("NaoInformarRefPedidoNota, \r\n            True AS _from0\r\n        FROM ZalroLix");
             // The subquery alias T1 must match the prefix used throughout the constructor list.
             // The view text always ends here, without a WHERE clause, so every row of the set is
             // included.
-            builder.Append("eEntities.operacao AS T\r\n    ) AS T1");
+            builder.Append("Entities.operacao AS T\r\n    ) AS T1");
             // The key is the store entity set name in the container, and the view is looked up by
             // this key. If the key drifts from the set name in the store model, the view is not
             // picked up for that set.
