@@ -47,11 +47,11 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("         T.descricao AS mdfeMrVeiculoTracao_descricao, \r\n            T.renavam A");
             // The constant column is carried in every row and is never passed to the constructor.
             // The other views use the same pattern, so keep it consistent when editing.
-            builder.Append("S mdfeMrVeiculoTracao_renavam, \r\n            True AS _from0\r\n        FROM VallaRel");
-            builder.Append("OnlineModelStoreContainer.mdfeMrVeiculoTracao AS T\r\n    ) AS T1");
-            // The key here has the same form as in the other views. Only the store container named
-            // in the FROM clause differs, and that name must match a container in the store model
-            // or the view will not resolve.
+            builder.Append("S mdfeMrVeiculoTracao_renavam, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.mdfeMrVeiculoTracao AS T\r\n    ) AS T1");
+            // The key here has the same form as in the other views. The store container named in
+            // the FROM clause must match a container in the store model or the view will not
+            // resolve.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.mdfeMrVeiculoTracao", builder.ToString());
         }
         /// <summary>
