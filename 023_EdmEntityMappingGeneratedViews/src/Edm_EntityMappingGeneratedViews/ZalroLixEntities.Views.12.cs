@@ -61,8 +61,8 @@ namespace Edm_EntityMappingGeneratedViews
             // Same layout as the previous view. The inner SELECT renames each store column T.x to
             // CFDadosDocumentosEmitidosECF_x, and the outer constructor reads those aliases back
             // by position. A name can be split across pieces here too, as "idEC" + "F".
-            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [VallaRel");
-            builder.Append("OnlineModel.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1");
+            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [ZalroLix");
+            builder.Append("Model.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_id, T1");
             builder.Append(".CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosECF_idEC");
             builder.Append("F, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmitidosEC");
             builder.Append("F_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperacaoNaoF");
@@ -87,8 +87,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("acao, \r\n            T.dataUltimoDocumento AS CFDadosDocumentosEmitidosECF_dataUl");
             builder.Append("timoDocumento, \r\n            T.horaUltimoDocumento AS CFDadosDocumentosEmitidosE");
             builder.Append("CF_horaUltimoDocumento, \r\n            T.idCFFormaPagamento AS CFDadosDocumentosE");
-            builder.Append("mitidosECF_idCFFormaPagamento, \r\n            True AS _from0\r\n        FROM VallaRel");
-            builder.Append("OnlineModelStoreContainer.CFDadosDocumentosEmitidosECF AS T\r\n    ) AS T1");
+            builder.Append("mitidosECF_idCFFormaPagamento, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("ModelStoreContainer.CFDadosDocumentosEmitidosECF AS T\r\n    ) AS T1");
             return new KeyValuePair<String, String>("ZalroLixEntities.CFDadosDocumentosEmitidosECF", builder.ToString());
         }
         
