@@ -74,8 +74,8 @@ namespace Edm_EntityMappingGeneratedViews
             // the conceptual set of the same name, and each inner alias prefixes the set name to
             // the property name. The outer constructor relies on those aliases, so renaming a
             // property changes both the inner alias and the argument that uses it.
-            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [VallaRel" +
-                    "OnlineModel.Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing CFDadosDocumentosEmitidosECF\r\n        [ZalroLix" +
+                    "Model.Store.CFDadosDocumentosEmitidosECF](T1.CFDadosDocumentosEmitidosECF_" +
                     "id, T1.CFDadosDocumentosEmitidosECF_idNotaFiscal, T1.CFDadosDocumentosEmitidosEC" +
                     "F_idECF, T1.CFDadosDocumentosEmitidosECF_numeroUsuario, T1.CFDadosDocumentosEmit" +
                     "idosECF_contadorCupomFiscal, T1.CFDadosDocumentosEmitidosECF_contadorGeralOperac" +
