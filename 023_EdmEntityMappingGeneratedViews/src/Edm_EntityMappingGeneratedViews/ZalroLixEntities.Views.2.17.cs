@@ -116,8 +116,8 @@ namespace Edm_EntityMappingGeneratedViews
                     ", \r\n            T.dicaH AS ProdutoModeloCaixa_dicaH, \r\n            T.dicaI AS Prod" +
                     "utoModeloCaixa_dicaI, \r\n            T.dicaJ AS ProdutoModeloCaixa_dicaJ, \r\n       " +
                     "     T.desenho AS ProdutoModeloCaixa_desenho, \r\n            T.medidaOrelha AS Prod" +
-                    "utoModeloCaixa_medidaOrelha, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eModelStoreContainer.ProdutoModeloCaixa AS T\r\n    ) AS T1");
+                    "utoModeloCaixa_medidaOrelha, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.ProdutoModeloCaixa AS T\r\n    ) AS T1");
             // The key must name the ProdutoModeloCaixa set exactly as the container declares it.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixEntities.ProdutoModeloCaixa", c.ToString());
         }
@@ -335,8 +335,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "scricaoEstadual AS EmitenteIEUF_inscricaoEstadual, \r\n            T.dataInclusao AS" +
                     " EmitenteIEUF_dataInclusao, \r\n            T.idnInativo AS EmitenteIEUF_idnInativo, " +
                     "\r\n            T.convenio AS EmitenteIEUF_convenio, \r\n            T.idnNaoGerarGnre" +
-                    "UF AS EmitenteIEUF_idnNaoGerarGnreUF, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexModelStoreContainer.EmitenteIEUF AS T\r\n    ) AS T1");
+                    "UF AS EmitenteIEUF_idnNaoGerarGnreUF, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.EmitenteIEUF AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Builds the view for PedidoProdutoProducao, one entity per stored row.
