@@ -205,11 +205,11 @@ namespace Edm_EntityMappingGeneratedViews
             // The constant _from0 column is always True and is never read by the outer
             // constructor. It is part of the query text, and removing it changes the string this
             // method returns.
-            builder.Append("    T.indNIF AS parceiro_indNIF, \r\n            True AS _from0\r\n        FROM TryE");
+            builder.Append("    T.indNIF AS parceiro_indNIF, \r\n            True AS _from0\r\n        FROM Zalr");
             // The inner query reads from the parceiro entity set of ZalroLixEntities, aliased
             // T. The result is exposed as T1, the alias used by every argument of the outer
             // constructor.
-            builder.Append("RPOnlineEntities.parceiro AS T\r\n    ) AS T1");
+            builder.Append("oLixEntities.parceiro AS T\r\n    ) AS T1");
             // Each column is passed through unchanged, with no filter and no join, so every row of
             // the set maps to exactly one parceiro store value.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.parceiro", builder.ToString());
