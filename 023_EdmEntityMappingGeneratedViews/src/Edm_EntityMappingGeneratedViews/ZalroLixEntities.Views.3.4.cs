@@ -290,8 +290,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "\r\n            T.vinco4 AS ProdutoClassificacao_vinco4, \r\n            T.vinco5 AS Produto" +
                     "Classificacao_vinco5, \r\n            T.observacoes AS ProdutoClassificacao_observacoes, " +
                     "\r\n            T.descricaoPesquisa AS ProdutoClassificacao_descricaoPesquisa, \r\n           " +
-                    " T.anexo AS ProdutoClassificacao_anexo, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineModelStoreContainer.ProdutoClassificacao AS T\r\n    ) AS T1");
+                    " T.anexo AS ProdutoClassificacao_anexo, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.ProdutoClassificacao AS T\r\n    ) AS T1");
             // The key must be the conceptual set name exactly as the model spells it,
             // ZalroLixEntities.ProdutoClassificacao, so that this view is paired with the
             // right entity set.
