@@ -21,8 +21,8 @@ namespace Edm_EntityMappingGeneratedViews
             // "Constructing EmitenteIntegracaoDelivery" is required. Without it the constructor
             // call and the FROM clause would be swallowed by the comment and the view would not
             // parse. The same holds for every view in this class.
-            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [VallaRelOnli" +
-                    "neModel.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emite" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [ZalroLix" +
+                    "Model.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1.Emite" +
                     "nteIntegracaoDelivery_clientId, T1.EmitenteIntegracaoDelivery_userCode, T1.Emite" +
                     "nteIntegracaoDelivery_authorizationCodeVerifier, T1.EmitenteIntegracaoDelivery_v" +
                     "erificationUrl, T1.EmitenteIntegracaoDelivery_verificationUrlComplete, T1.Emiten" +
@@ -55,8 +55,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "EmitenteIntegracaoDelivery_dataUltimaAlteracao, \r\n            T.idnRefazerRelaca" +
                     "oProdutos AS EmitenteIntegracaoDelivery_idnRefazerRelacaoProdutos, \r\n           " +
                     " T.email AS EmitenteIntegracaoDelivery_email, \r\n            T.apikey AS Emitente" +
-                    "IntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                    "neModelStoreContainer.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
+                    "IntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
             // The key must name the entity set as "container.set". A view stored under a different
             // name is not found for this set.
             return new KeyValuePair<string, string>("ZalroLixEntities.EmitenteIntegracaoDelivery", builder.ToString());
@@ -96,8 +96,8 @@ namespace Edm_EntityMappingGeneratedViews
                     " FROM (\r\n        SELECT \r\n            T.id AS parceiroIntegracao_id, \r\n       " +
                     "     T.idParceiro AS parceiroIntegracao_idParceiro, \r\n            T.idParceiroPla" +
                     "taforma AS parceiroIntegracao_idParceiroPlataforma, \r\n            T.Plataforma AS" +
-                    " parceiroIntegracao_Plataforma, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineModelStoreContainer.parceiroIntegracao AS T\r\n    ) AS T1");
+                    " parceiroIntegracao_Plataforma, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.parceiroIntegracao AS T\r\n    ) AS T1");
         }
         
         /// <summary>
@@ -260,8 +260,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "ltimoInicioApontamento, \r\n            T.observacoes AS OrdemCarga_observacoes, \r" +
                     "\n            T.idnUtilizarFilialDoPedidoNoFaturamento AS OrdemCarga_idnUtilizarF" +
                     "ilialDoPedidoNoFaturamento, \r\n            T.idnEmbalagensInformadas AS OrdemCarg" +
-                    "a_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-                    "neModelStoreContainer.OrdemCarga AS T\r\n    ) AS T1");
+                    "a_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "ModelStoreContainer.OrdemCarga AS T\r\n    ) AS T1");
             // The returned pair is the set name plus the full view text, built in one Append.
             // Nothing else is appended, so the builder's content is exactly the literal above.
             return new KeyValuePair<string, string>("ZalroLixEntities.OrdemCarga", builder.ToString());

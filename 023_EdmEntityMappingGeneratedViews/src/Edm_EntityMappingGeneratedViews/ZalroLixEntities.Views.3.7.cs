@@ -23,8 +23,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The chunk breaks fall in the middle of identifiers, such as "T1." followed by
             // "EmitenteIntegracaoDelivery_grantType". Only the joined text counts, so an edit must
             // keep every name whole across the break.
-            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [VallaRelOn" +
-                    "lineModel.Store.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing EmitenteIntegracaoDelivery\r\n        [ZalroLixM" +
+                    "odel.Store.EmitenteIntegracaoDelivery](T1.EmitenteIntegracaoDelivery_id, T1" +
                     ".EmitenteIntegracaoDelivery_clientId, T1.EmitenteIntegracaoDelivery_userCode, T1" +
                     ".EmitenteIntegracaoDelivery_authorizationCodeVerifier, T1.EmitenteIntegracaoDeli" +
                     "very_verificationUrl, T1.EmitenteIntegracaoDelivery_verificationUrlComplete, T1.");
@@ -60,8 +60,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "ao AS EmitenteIntegracaoDelivery_dataUltimaAlteracao, \r\n            T.idnRefazer" +
                     "RelacaoProdutos AS EmitenteIntegracaoDelivery_idnRefazerRelacaoProdutos, \r\n     " +
                     "       T.email AS EmitenteIntegracaoDelivery_email, \r\n            T.apikey AS Em" +
-                    "itenteIntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM TryE" +
-                    "RPOnlineEntities.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
+                    "itenteIntegracaoDelivery_apikey, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.EmitenteIntegracaoDelivery AS T\r\n    ) AS T1");
             // The key is the store container name plus the exact set name. Entity Framework
             // matches views by this string, so it has to follow the set's spelling exactly.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.EmitenteIntegracaoDelivery", builder.ToString());
@@ -83,8 +83,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "eSeguradora, \r\n            T.numeroApolice AS SeguradoraCTe_numeroApolice, \r\n    " +
                     "        T.numeroAverbacao AS SeguradoraCTe_numeroAverbacao, \r\n            T.resp" +
                     "onsavelSeguro AS SeguradoraCTe_responsavelSeguro, \r\n            T.cnpjSeguradora " +
-                    "AS SeguradoraCTe_cnpjSeguradora, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineEntities.SeguradoraCTe AS T\r\n    ) AS T1");
+                    "AS SeguradoraCTe_cnpjSeguradora, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.SeguradoraCTe AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Returns the view for the parceiroIntegracao store set. The lower-case first letter is
@@ -100,8 +100,8 @@ namespace Edm_EntityMappingGeneratedViews
                     " FROM (\r\n        SELECT \r\n            T.id AS parceiroIntegracao_id, \r\n         " +
                     "   T.idParceiro AS parceiroIntegracao_idParceiro, \r\n            T.idParceiroPlata" +
                     "forma AS parceiroIntegracao_idParceiroPlataforma, \r\n            T.Plataforma AS p" +
-                    "arceiroIntegracao_Plataforma, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eEntities.parceiroIntegracao AS T\r\n    ) AS T1");
+                    "arceiroIntegracao_Plataforma, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.parceiroIntegracao AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Returns the view for MovimentoSerieProduto, one row per serial-number movement of a
@@ -262,8 +262,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("lizarFilialDoPedidoNoFaturamento, \r\n            T.idnEmbalagensInformadas AS Ord");
             // "True AS _from0" is an extra column in the inner SELECT. The outer constructor does
             // not take it, so it does not count toward the 32 mapped columns.
-            builder.Append("emCarga_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM TryE");
-            builder.Append("RPOnlineEntities.OrdemCarga AS T\r\n    ) AS T1");
+            builder.Append("emCarga_idnEmbalagensInformadas, \r\n            True AS _from0\r\n        FROM ZalroLix");
+            builder.Append("Entities.OrdemCarga AS T\r\n    ) AS T1");
             // Returns the key together with the full query text. A mistake in either one only
             // surfaces when Entity Framework loads this view, not at compile time.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.OrdemCarga", builder.ToString());
