@@ -29,7 +29,7 @@ namespace Edm_EntityMappingGeneratedViews
                 builder.Append("osEmitidosECF_idNotaFiscal, T1.RenreTiaCFDadosDocumentosEmitidosECF_idEC");
                 builder.Append("F, T1.RenreTiaCFDadosDocumentosEmitidosECF_numeroUsuario, T1.TrySincroni");
                 builder.Append("zacaoCFDadosDocumentosEmitidosECF_contadorCupomFiscal, T1.RenreTiaCFDado");
-                builder.Append("sDocumentosEmitidosECF_contadorGeralOperacaoNaoFiscal, T1.RenreTiaCFDado");
+                builder.Append("sDocumentosEmitidosECF_contadorGeralOperacaoNaoFiscal, T1.TrySincronizacaoCFDado");
                 builder.Append("sDocumentosEmitidosECF_contadorGeralRelatorioGerencial, T1.RenreTiaCFDad");
                 builder.Append("osDocumentosEmitidosECF_contadorComprovanteCreditoDebito, T1.RenreTiaCFD");
                 builder.Append("adosDocumentosEmitidosECF_contadorOrdemOperacao, T1.RenreTiaCFDadosDocum");
@@ -38,8 +38,8 @@ namespace Edm_EntityMappingGeneratedViews
                 // The constructor argument list ends here with hashValue, so thirteen arguments
                 // map to thirteen properties. Adding or removing a column needs a change both here
                 // and in the inner SELECT aliases.
-                builder.Append("umento, T1.RenreTiaCFDadosDocumentosEmitidosECF_hashValue)\r\n    FROM (\r\n");
-                builder.Append("        SELECT \r\n            T.id AS RenreTiaCFDadosDocumentosEmitidosEC");
+                builder.Append("umento, T1.TrySincronizacaoCFDadosDocumentosEmitidosECF_hashValue)\r\n    FROM (\r\n");
+                builder.Append("        SELECT \r\n            T.id AS TrySincronizacaoCFDadosDocumentosEmitidosEC");
                 builder.Append("F_id, \r\n            T.idNotaFiscal AS RenreTiaCFDadosDocumentosEmitidosE");
                 builder.Append("CF_idNotaFiscal, \r\n            T.idECF AS RenreTiaCFDadosDocumentosEmiti");
                 builder.Append("dosECF_idECF, \r\n            T.numeroUsuario AS RenreTiaCFDadosDocumentos");
