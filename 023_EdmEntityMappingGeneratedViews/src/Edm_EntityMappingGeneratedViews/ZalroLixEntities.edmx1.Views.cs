@@ -18,8 +18,8 @@ namespace Edm_EntityMappingGeneratedViews
             // The fragments split words and column names at arbitrary points, so the query only
             // reads correctly once every Append has run in this exact order. Reordering, dropping
             // or editing one fragment alone corrupts the Entity SQL.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConsultaCadastroContribuinte\r\n        [VallaRel");
-            builder.Append("OnlineModel.ConsultaCadastroContribuinte](T1.ConsultaCadastroContribuinte_id, T1");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConsultaCadastroContribuinte\r\n        [ZalroLix");
+            builder.Append("Model.ConsultaCadastroContribuinte](T1.ConsultaCadastroContribuinte_id, T1");
             builder.Append(".ConsultaCadastroContribuinte_cpfcnpj, T1.ConsultaCadastroContribuinte_razaosoci");
             builder.Append("al, T1.ConsultaCadastroContribuinte_fantasia, T1.ConsultaCadastroContribuinte_ti");
             builder.Append("popessoa, T1.ConsultaCadastroContribuinte_inscricaoestadual, T1.ConsultaCadastro");
