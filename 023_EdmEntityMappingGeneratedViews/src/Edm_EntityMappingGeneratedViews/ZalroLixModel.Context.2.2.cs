@@ -210,8 +210,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "roduto, T1.RecebimentosPreVenda_recebimentoSaldo)\r\n    FROM (\r\n        SELECT \r\n" +
                     "            T.id AS RecebimentosPreVenda_id, \r\n            T.idPedidoProduto AS Re" +
                     "cebimentosPreVenda_idPedidoProduto, \r\n            T.recebimentoSaldo AS Recebimento" +
-                    "sPreVenda_recebimentoSaldo, \r\n            True AS _from0\r\n        FROM VallaRelOnlin" +
-                    "eEntities.RecebimentosPreVenda AS T\r\n    ) AS T1");
+                    "sPreVenda_recebimentoSaldo, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.RecebimentosPreVenda AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Conceptual-side view for RecebimentosPreVenda, mirroring the three columns of the
@@ -224,8 +224,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "uto, T1.RecebimentosPreVenda_recebimentoSaldo)\r\n    FROM (\r\n        SELECT \r\n   " +
                     "         T.id AS RecebimentosPreVenda_id, \r\n            T.idPedidoProduto AS Rece" +
                     "bimentosPreVenda_idPedidoProduto, \r\n            T.recebimentoSaldo AS Receb" +
-                    "imentosPreVenda_recebimentoSaldo, \r\n            True AS _from0\r\n        FROM Tr" +
-                    "yDorviMexModelStoreContainer.RecebimentosPreVenda AS T\r\n    ) AS T1");
+                    "imentosPreVenda_recebimentoSaldo, \r\n            True AS _from0\r\n        FROM " +
+                    "ZalroLixModelStoreContainer.RecebimentosPreVenda AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Store-side view for CodigoCEST. Both cest and cestFormatado are mapped as separate
