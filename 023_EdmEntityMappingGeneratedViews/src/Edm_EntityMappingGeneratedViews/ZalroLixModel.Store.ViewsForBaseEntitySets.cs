@@ -75,8 +75,8 @@ namespace Edm_EntityMappingGeneratedViews
             // follow the declared property order of the store type ConfiguracoesSessao. If two
             // columns of the same type were swapped, such as two of the printer paths, the query
             // would still parse but would write each value into the other column.
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessao\r\n        [VallaRelOnl" +
-                    "ineModel.Store.ConfiguracoesSessao](T1.ConfiguracoesSessao_id, T1.Configurac" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracoesSessao\r\n        [ZalroLix" +
+                    "Model.Store.ConfiguracoesSessao](T1.ConfiguracoesSessao_id, T1.Configurac" +
                     "oesSessao_descricao, T1.ConfiguracoesSessao_idOperador, T1.ConfiguracoesSessao" +
                     "_nomeImpressora, T1.ConfiguracoesSessao_idnImprimirAutomaticamente, T1.Config" +
                     "uracoesSessao_nomeImpressoraTermica, T1.ConfiguracoesSessao_idnImprimirAutomat" +
@@ -256,8 +256,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "emana AS AgendamentoHorario_diaSemana, \r\n            T.horaInicio AS AgendamentoHora" +
                     "rio_horaInicio, \r\n            T.horaFim AS AgendamentoHorario_horaFim, \r\n           " +
                     " T.valorReserva AS AgendamentoHorario_valorReserva, \r\n            T.idnDesativado AS A" +
-                    "gendamentoHorario_idnDesativado, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexEntities.AgendamentoHorario AS T\r\n    ) AS T1");
+                    "gendamentoHorario_idnDesativado, \r\n            True AS _from0\r\n        FROM Zalro" +
+                    "LixEntities.AgendamentoHorario AS T\r\n    ) AS T1");
         }
         private KeyValuePair<string, string> GetView338()
         {
