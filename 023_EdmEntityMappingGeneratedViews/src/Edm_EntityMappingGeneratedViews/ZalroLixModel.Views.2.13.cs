@@ -75,8 +75,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("s_observacao, \r\n            T.valorMinimoDeclaracaoEmbalagem AS PacoteEnvioDados");
             // The constant _from0 column marks which source each row came from. It is never read
             // by the outer constructor here, because only one source feeds this table.
-            builder.Append("_valorMinimoDeclaracaoEmbalagem, \r\n            True AS _from0\r\n        FROM TryE");
-            builder.Append("RPOnlineEntities.PacoteEnvioDados AS T\r\n    ) AS T1");
+            builder.Append("_valorMinimoDeclaracaoEmbalagem, \r\n            True AS _from0\r\n        FROM Zalr");
+            builder.Append("oLixEntities.PacoteEnvioDados AS T\r\n    ) AS T1");
             // The key must equal the container-qualified extent name. The runtime looks views up
             // by this name, so an extent whose name has no match here would not use this view.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.PacoteEnvioDados", builder.ToString());
