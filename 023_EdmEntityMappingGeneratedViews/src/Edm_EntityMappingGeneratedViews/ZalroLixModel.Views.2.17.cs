@@ -88,8 +88,8 @@ namespace Edm_EntityMappingGeneratedViews
                     " AS CteOrdemCargaNFProduto_ucom, \r\n            T.vuncom AS CteOrdemCargaNFProduto_v" +
                     "uncom, \r\n            T.vprod AS CteOrdemCargaNFProduto_vprod, \r\n            T.idProdut" +
                     "o AS CteOrdemCargaNFProduto_idProduto, \r\n            T.idProdutoClassificacao AS CteO" +
-                    "rdemCargaNFProduto_idProdutoClassificacao, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexModelStoreContainer.CteOrdemCargaNFProduto AS T\r\n    ) AS T1");
+                    "rdemCargaNFProduto_idProdutoClassificacao, \r\n            True AS _from0\r\n        FROM Zalro" +
+                    "LixModelStoreContainer.CteOrdemCargaNFProduto AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Maps CteOrdemCargaReboques, the link rows between an order and a trailer vehicle. It
@@ -148,8 +148,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "caoEstadual AS EnderecoRetirada_inscricaoEstadual, \r\n            T.razaoSocial AS End" +
                     "ere"+
                     "coRetirada_razaoSocial, \r\n            T.email AS EnderecoRetirada_email, \r\n            " +
-                    "T.telefone AS EnderecoRetirada_telefone, \r\n            True AS _from0\r\n        FROM Try" +
-                    "DorviMexModelStoreContainer.EnderecoRetirada AS T\r\n    ) AS T1");
+                    "T.telefone AS EnderecoRetirada_telefone, \r\n            True AS _from0\r\n        FROM Zalro" +
+                    "LixModelStoreContainer.EnderecoRetirada AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Maps GrupoTributario, which has only an id and a description. It is the smallest view in
