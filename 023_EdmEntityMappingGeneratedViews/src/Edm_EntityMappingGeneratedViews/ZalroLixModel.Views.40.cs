@@ -286,8 +286,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("  T.qcomEstoque AS pedidoProduto_qcomEstoque, \r\n            T.qtdConferida AS pe");
             // Every row is tagged from the one source extent, so the mapping for this set is
             // unconditional.
-            builder.Append("didoProduto_qtdConferida, \r\n            True AS _from0\r\n        FROM VallaRelOnlin");
-            builder.Append("eEntities.pedidoProduto AS T\r\n    ) AS T1");
+            builder.Append("didoProduto_qtdConferida, \r\n            True AS _from0\r\n        FROM ZalroLixEntitie");
+            builder.Append("s.pedidoProduto AS T\r\n    ) AS T1");
             // The key is the container-qualified store extent name. It must match the mapping
             // exactly for this view to be used for pedidoProduto.
             return new System.Collections.Generic.KeyValuePair<string, string>("ZalroLixModelStoreContainer.pedidoProduto", builder.ToString());
