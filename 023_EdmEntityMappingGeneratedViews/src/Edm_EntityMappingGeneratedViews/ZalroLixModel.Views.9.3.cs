@@ -133,8 +133,8 @@ namespace Edm_EntityMappingGeneratedViews
     	            "oItem_tipoItem, \r\n            T.idnAssento AS EstruturaVeiculoTipoItem_idnAssento" +
     	            ", \r\n            T.imagem AS EstruturaVeiculoTipoItem_imagem, \r\n            T.legen" +
     	            "da AS EstruturaVeiculoTipoItem_legenda, \r\n            T.idnExibirLegenda AS Estrutu" +
-    	            "raVeiculoTipoItem_idnExibirLegenda, \r\n            True AS _from0\r\n        FROM Try" +
-    	            "DorviMexEntities.EstruturaVeiculoTipoItem AS T\r\n    ) AS T1");
+    	            "raVeiculoTipoItem_idnExibirLegenda, \r\n            True AS _from0\r\n        FROM Zal" +
+    	            "roLixEntities.EstruturaVeiculoTipoItem AS T\r\n    ) AS T1");
     	}
     	
     	private System.Collections.Generic.KeyValuePair<string, string> GetView1153()
@@ -150,8 +150,8 @@ namespace Edm_EntityMappingGeneratedViews
     	            "Item_tipoItem, \r\n            T.idnAssento AS EstruturaVeiculoTipoItem_idnAssento, " +
     	            "\r\n            T.imagem AS EstruturaVeiculoTipoItem_imagem, \r\n            T.legenda " +
     	            "AS EstruturaVeiculoTipoItem_legenda, \r\n            T.idnExibirLegenda AS EstruturaV" +
-    	            "eiculoTipoItem_idnExibirLegenda, \r\n            True AS _from0\r\n        FROM VallaRel" +
-    	            "OnlineModelStoreContainer.EstruturaVeiculoTipoItem AS T\r\n    ) AS T1");
+    	            "eiculoTipoItem_idnExibirLegenda, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+    	            "ModelStoreContainer.EstruturaVeiculoTipoItem AS T\r\n    ) AS T1");
     	}
     	
     	private System.Collections.Generic.KeyValuePair<string, string> GetView1154()
@@ -336,8 +336,8 @@ namespace Edm_EntityMappingGeneratedViews
     	            "rdemProducaoListaStatus_descricao, \r\n            T.indOrdem AS OrdemProducaoListaS" +
     	            "tatus_indOrdem, \r\n            T.idnExibirMonitoramento AS OrdemProducaoListaStatus" +
     	            "_idnExibirMonitoramento, \r\n            T.idnPermiteMoverManual AS OrdemProducaoLi" +
-    	            "staStatus_idnPermiteMoverManual, \r\n            True AS _from0\r\n        FROM Tr" +
-    	            "yDorviMexModelStoreContainer.OrdemProducaoListaStatus AS T\r\n    ) AS T1");
+    	            "staStatus_idnPermiteMoverManual, \r\n            True AS _from0\r\n        FROM Za" +
+    	            "lroLixModelStoreContainer.OrdemProducaoListaStatus AS T\r\n    ) AS T1");
     	}
     	
     	private System.Collections.Generic.KeyValuePair<string, string> GetView1164()
@@ -351,8 +351,8 @@ namespace Edm_EntityMappingGeneratedViews
     	            "\n            T.codigoNaturezaNFSe AS NaturezaNFSeOperacao_codigoNaturezaNFSe, \r\n  " +
     	            "          T.descricaoNaturezaNFSe AS NaturezaNFSeOperacao_descricaoNaturezaNFSe, \r\n" +
     	            "            T.padraoNFSe AS NaturezaNFSeOperacao_padraoNFSe, \r\n            T.idCidad" +
-    	            "e AS NaturezaNFSeOperacao_idCidade, \r\n            True AS _from0\r\n        FROM Try" +
-    	            "DorviMexEntities.NaturezaNFSeOperacao AS T\r\n    ) AS T1");
+    	            "e AS NaturezaNFSeOperacao_idCidade, \r\n            True AS _from0\r\n        FROM Zal" +
+    	            "roLixEntities.NaturezaNFSeOperacao AS T\r\n    ) AS T1");
     	}
     	
     	private System.Collections.Generic.KeyValuePair<string, string> GetView1165()
@@ -365,8 +365,8 @@ namespace Edm_EntityMappingGeneratedViews
     	            "       T.codigoNaturezaNFSe AS NaturezaNFSeOperacao_codigoNaturezaNFSe, \r\n        " +
     	            "    T.descricaoNaturezaNFSe AS NaturezaNFSeOperacao_descricaoNaturezaNFSe, \r\n       " +
     	            "     T.padraoNFSe AS NaturezaNFSeOperacao_padraoNFSe, \r\n            T.idCidade AS Na" +
-    	            "turezaNFSeOperacao_idCidade, \r\n            True AS _from0\r\n        FROM VallaRelOnli" +
-    	            "neModelStoreContainer.NaturezaNFSeOperacao AS T\r\n    ) AS T1");
+    	            "turezaNFSeOperacao_idCidade, \r\n            True AS _from0\r\n        FROM ZalroLixMode" +
+    	            "lStoreContainer.NaturezaNFSeOperacao AS T\r\n    ) AS T1");
     	}
     	
     	private System.Collections.Generic.KeyValuePair<string, string> GetView1166()
