@@ -27,8 +27,8 @@ namespace Edm_EntityMappingGeneratedViews
             // to it without ambiguity. The outer projection never reads the constant _from0
             // column, and with a single source set it is always True. The embedded line breaks and
             // indentation are only whitespace to the Entity SQL parser.
-            cqt.Append("\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinas\r\n        [TryER" +
-                    "POnlineModel.Store.PedidoProdutoProducaoMaquinas](T1.PedidoProdutoProducaoMaquin" +
+            cqt.Append("\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinas\r\n        [ZalroLix" +
+                    "Model.Store.PedidoProdutoProducaoMaquinas](T1.PedidoProdutoProducaoMaquin" +
                     "as_id, T1.PedidoProdutoProducaoMaquinas_idPedidoProdutoProducao, T1.PedidoProdut" +
                     "oProducaoMaquinas_idMaquinaProducao, T1.PedidoProdutoProducaoMaquinas_descricaoM" +
                     "aquina, T1.PedidoProdutoProducaoMaquinas_idParceiroOperador, T1.PedidoProdutoPro" +
@@ -101,8 +101,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "oProdutoProducaoMaquinas_retencaoF3, \r\n            T.pH AS PedidoProdutoProducao" +
                     "Maquinas_pH, \r\n            T.idnProducaoConjunta AS PedidoProdutoProducaoMaquina" +
                     "s_idnProducaoConjunta, \r\n            T.idProducaoConjunta AS PedidoProdutoProduc" +
-                    "aoMaquinas_idProducaoConjunta, \r\n            True AS _from0\r\n        FROM VallaRel" +
-                    "OnlineEntities.PedidoProdutoProducaoMaquinas AS T\r\n    ) AS T1");
+                    "aoMaquinas_idProducaoConjunta, \r\n            True AS _from0\r\n        FROM ZalroLix" +
+                    "Entities.PedidoProdutoProducaoMaquinas AS T\r\n    ) AS T1");
             // The key names the extent the view belongs to: the container name, a dot, then the
             // store entity set name. Views are matched to extents by this string, so it must agree
             // with the names in the store schema.

@@ -22,12 +22,12 @@ namespace Edm_EntityMappingGeneratedViews
             // it the type constructor that follows would be commented out and the view would not
             // parse. The other line breaks and spaces are layout only. The capacity of 6067 only
             // presizes the builder, and longer text still works because StringBuilder grows.
-            builder.Append("\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinas\r\n        [Try");
+            builder.Append("\r\n    SELECT VALUE -- Constructing PedidoProdutoProducaoMaquinas\r\n        [ZalroLix");
             // The fragments are appended with no separator, and a break can fall inside a name:
-            // "[Try" and "DorviMexModel.PedidoProdutoProducaoMaquinas]" form one type name. An
+            // "[ZalroLix" and "Model.PedidoProdutoProducaoMaquinas]" form one type name. An
             // edit must keep the joined text exact, and where one fragment ends and the next
             // begins does not matter.
-            builder.Append("DorviMexModel.PedidoProdutoProducaoMaquinas](T1.PedidoProdutoProducaoMaquina");
+            builder.Append("Model.PedidoProdutoProducaoMaquinas](T1.PedidoProdutoProducaoMaquina");
             // The constructor arguments are positional. Each T1 column fills the property at the
             // same place in the entity type's declared order, so reordering them puts values into
             // the wrong properties. For example, T1.PedidoProdutoProducaoMaquinas_qtdProduzida
