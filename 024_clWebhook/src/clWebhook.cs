@@ -67,7 +67,7 @@ namespace clWebhook
 				// and rows reserved by another worker. Oldest rows go first, at most batch per
 				// call.
 				List<WebhookNotificacao> candidatos = (from n in modelo.WebhookNotificacao
-					where (n.status == pendente || n.status == falhou) && (n.proximaTentativa == null || n.proximaTentativa <= agora)
+					where (n.status == pendente || n.status == falhou) && (n.proximaTentativa == null || n.proximaTentativa <= agora) && modelo.WebhookEndpoint.Any((WebhookEndpoint e) => e.id == n.idWebhookEndpoint && e.idnAtivo)
 					orderby n.dataCriacao
 					select n).Take(batch).ToList();
 				foreach (WebhookNotificacao linha in candidatos)
