@@ -106,8 +106,10 @@ namespace clIntegracaoAverbePorto
                     {
                         if (!string.IsNullOrWhiteSpace(retorno.prot))
                             return new Tuple<bool, string>(true, retorno.prot);
-                        else
+                        else if (retorno.error != null)
                             return new Tuple<bool, string>(false, retorno.error.code + ": " + retorno.error.msg);
+                        else
+                            return new Tuple<bool, string>(false, response.Content);
 
                     }
                     else
