@@ -216,6 +216,7 @@ namespace clTefCloud
             {
                 AtualizarStatus("APROVADO", MontarMensagemAprovado(Resultado), TefCloudStatus.Aprovado);
                 AdicionarLog("Transação APROVADA");
+                _dialogResultFinal = DialogResult.OK;
 
                 // Habilitar botão para fechar
                 btnCancelar.Text = "Fechar";
@@ -290,6 +291,7 @@ namespace clTefCloud
             {
                 AtualizarStatus("ESTORNADO", $"Transação estornada com sucesso!", TefCloudStatus.Aprovado);
                 AdicionarLog($"Estorno CONCLUÍDO - status={Resultado.Status}");
+                _dialogResultFinal = DialogResult.OK;
 
                 // Habilitar botão para fechar
                 btnCancelar.Text = "Fechar";
