@@ -214,9 +214,26 @@ namespace clTefCloud.Providers.ControlPay
         /// </summary>
         public async Task<TefCloudResultado> CancelarTransacao(string identificadorTransacao)
         {
-            // The fallback order is last sale terminal, then the configured default, then an empty
-            // string. The empty string is sent to the API as is.
-            string terminalId = _ultimoTerminalId ?? _config.TerminalPadrao ?? "";
+            // The terminal of the sale itself is read first. The fallback order is last sale
+            // terminal, then the configured default, then an empty string. The empty string is
+            // sent to the API as is.
+            string terminalId = null;
+            try
+            {
+                using (var apiConsulta = CriarApiClient(_config.TimeoutSegundos))
+                {
+                    var atual = await apiConsulta.PostAsync<ControlPayVendaResponse>(
+                        $"IntencaoVenda/GetById?intencaoVendaId={Uri.EscapeDataString(identificadorTransacao)}");
+                    string terminalVenda = atual?.intencaoVenda?.terminal?.id.ToString();
+                    if (!string.IsNullOrWhiteSpace(terminalVenda))
+                        terminalId = terminalVenda;
+                }
+            }
+            catch (Exception ex)
+            {
+                TefCloudLog.Warning($"[CancelarVenda] Terminal da venda nao obtido (intencaoVendaId={identificadorTransacao}): {ex.Message}");
+            }
+            terminalId = terminalId ?? _ultimoTerminalId ?? _config.TerminalPadrao ?? "";
             TefCloudLog.Info($"[CancelarVenda] intencaoVendaId={identificadorTransacao}, terminalId={terminalId}");
 
             // Se o Cancelar não confirmar dentro do timeout, retorna estado
@@ -385,13 +402,13 @@ namespace clTefCloud.Providers.ControlPay
                 return null;
             }
 
-            // Se houver mais de uma com mesma referencia (raro), usa a primeira — quem chama decide.
+            // Se houver mais de uma com mesma referencia (raro), usa a aprovada, se houver; senão a primeira.
             if (resultados.Count > 1)
-                TefCloudLog.Warning($"[Recuperacao] {resultados.Count} transacoes com a referencia {referencia}. Usando a primeira.");
+                TefCloudLog.Warning($"[Recuperacao] {resultados.Count} transacoes com a referencia {referencia}. Usando a aprovada, se houver.");
 
-            // The first element follows the order of the API reply. No sorting or filtering by
-            // status is applied.
-            var recuperado = resultados[0];
+            // An approved attempt is preferred. Otherwise the first element, in the order of the
+            // API reply, is used.
+            var recuperado = resultados.FirstOrDefault(r => r.Status == TefCloudStatus.Aprovado) ?? resultados[0];
             TefCloudLog.Success($"[Recuperacao] Transacao orfa RECUPERADA: referencia={referencia}, "
                                 + $"intencaoVendaId={recuperado.IdentificadorTransacao}, status={recuperado.Status}");
             return recuperado;
