@@ -910,7 +910,7 @@ namespace clNFSeACBr
                         {
                             sb.AppendLine("");
                             sb.AppendLine("[Intermediario]");
-                            sb.AppendLine("CPNJCPF=" + dadosAcbr.dadosNFSe.intermediario.cpfCnpj);
+                            sb.AppendLine("CNPJCPF=" + dadosAcbr.dadosNFSe.intermediario.cpfCnpj);
                             sb.AppendLine("InscricaoMunicipal=" + dadosAcbr.dadosNFSe.intermediario.inscricaoMunicipal);
                             sb.AppendLine("RazaoSocial=" + dadosAcbr.dadosNFSe.intermediario.razaoSocial);
                         }
@@ -1176,7 +1176,7 @@ namespace clNFSeACBr
                         {
                             sb.AppendLine("");
                             sb.AppendLine("[Intermediario]");
-                            sb.AppendLine("CPNJCPF=" + dadosAcbr.dadosNFSe.intermediario.cpfCnpj);
+                            sb.AppendLine("CNPJCPF=" + dadosAcbr.dadosNFSe.intermediario.cpfCnpj);
                             sb.AppendLine("InscricaoMunicipal=" + dadosAcbr.dadosNFSe.intermediario.inscricaoMunicipal);
                             sb.AppendLine("RazaoSocial=" + dadosAcbr.dadosNFSe.intermediario.razaoSocial);
                         }
@@ -1875,7 +1875,7 @@ namespace clNFSeACBr
                     if(dadosAcbr.dadosNFSe.locacaoSubLocacao != null)
                     {
                         sb.AppendLine("");
-                        sb.AppendLine("[ComercioExterior]");
+                        sb.AppendLine("[LocacaoSubLocacao]");
                         sb.AppendLine("categ=" + dadosAcbr.dadosNFSe.locacaoSubLocacao.categ);
                         sb.AppendLine("objeto=" + dadosAcbr.dadosNFSe.locacaoSubLocacao.objeto);                        
                         sb.AppendLine("extensao=" + dadosAcbr.dadosNFSe.locacaoSubLocacao.extensao);
@@ -2288,17 +2288,17 @@ namespace clNFSeACBr
             if (result > 0)
                 throw new Exception(string.Format("Erro ao Enviar NFSe, Código do Erro:{0}", result));
 
-            // The native call may rewrite bufferLenLocal through the ref parameter. The size is
-            // therefore reset here, so CheckResult allocates from the requested or default length
-            // and not from whatever the library reported.
-            bufferLenLocal = _bufferLen > 0 ? _bufferLen : this.bufferLen;
+            // The native call may rewrite bufferLenLocal through the ref parameter. CheckResult
+            // therefore allocates the larger of the requested or default length and the size the
+            // library reported plus its terminating null.
+            bufferLenLocal = Math.Max(bufferLenLocal + 1, _bufferLen > 0 ? _bufferLen : this.bufferLen);
 
             CheckResult(result, bufferLenLocal);
 
             // Lot and protocol are parsed only on success and only for non-national layouts, since
             // layout 1 takes this path only through the national service. If either marker is
-            // missing, Substring throws, the empty catch swallows it, and numeroLote and
-            // numeroProtocolo keep their previous values.
+            // missing, Substring throws and the catch clears numeroLote and numeroProtocolo, so
+            // values from an earlier call are not reused.
             if (this.resultado && dadosAcbr.Config.NFSeConfig.layoutNFSe != 1)
             {
                 try
@@ -2315,7 +2315,11 @@ namespace clNFSeACBr
                     var indexSituacao = this.xResultado.IndexOf(Environment.NewLine + "Situacao=");
                     this.numeroProtocolo = this.xResultado.Substring((indexProtocolo + 10), (indexSituacao - indexProtocolo) - 10);
                 }
-                catch { }
+                catch
+                {
+                    this.numeroLote = null;
+                    this.numeroProtocolo = null;
+                }
                     
                 
             }
@@ -2430,8 +2434,8 @@ namespace clNFSeACBr
         }
 
         /// <summary>
-        /// CheckResult receives the raw _bufferLen. A zero argument there falls back to the 256
-        /// default, not to bufferLenLocal.
+        /// CheckResult receives bufferLenLocal, the size reported back by the library, plus one
+        /// for the terminating null.
         /// </summary>
         public bool salvarPDF(int _bufferLen = 0)
         {
@@ -2442,7 +2446,7 @@ namespace clNFSeACBr
             if (result > 0)
                 throw new Exception(string.Format("Erro ao Imprimir NFSe, Código do Erro:{0}", result));
 
-            CheckResult(result, _bufferLen);
+            CheckResult(result, bufferLenLocal + 1);
 
             return this.resultado;
         }
@@ -2459,7 +2463,7 @@ namespace clNFSeACBr
             if (result > 0)
                 throw new Exception(string.Format("Erro ao Imprimir NFSe, Código do Erro:{0}", result));
 
-            CheckResult(result, _bufferLen);
+            CheckResult(result, bufferLenLocal + 1);
 
             return this.resultado;
         }
@@ -2576,19 +2580,19 @@ namespace clNFSeACBr
         }
              
         /// <summary>
-        /// The local size is used only for the buffer capacity. The instance bufferLen goes to the
-        /// native call by ref.
+        /// The local size is used for the buffer capacity and goes to the native call by ref; the
+        /// reply is then read with the size the library reported back.
         /// </summary>
         public string obterCertificado( int _bufferLen = 0)
         {
             int bufferLenLocal = _bufferLen > 0 ? _bufferLen : this.bufferLen;
             var sb = new StringBuilder(bufferLenLocal);
 
-            int result = nfse_obterCertificados(sb, ref bufferLen);
+            int result = nfse_obterCertificados(sb, ref bufferLenLocal);
             if (result > 0)
                 throw new Exception(string.Format("Erro ao Obter XML, Código do Erro:{0}", result));
 
-            CheckResult(result, 0);
+            CheckResult(result, bufferLenLocal + 1);
 
             return this.xResultado;
         }

@@ -700,7 +700,7 @@ static Nota *emitirDoc(const char *ini, const char *lote, Texto *erros, int *ner
     ini_ler(ini, "Prestador", "CodigoMunicipio", n->municipio, sizeof n->municipio);
     ini_ler(ini, "Tomador", "CNPJCPF", n->tomador, sizeof n->tomador);
     ini_ler(ini, "Tomador", "RazaoSocial", n->razaoTomador, sizeof n->razaoTomador);
-    ini_ler(ini, "Intermediario", "CPNJCPF", n->intermediario, sizeof n->intermediario);
+    ini_ler(ini, "Intermediario", "CNPJCPF", n->intermediario, sizeof n->intermediario);
     ini_ler(ini, "Servico", "Discriminacao", n->discriminacao, sizeof n->discriminacao);
     ini_ler(ini, "Valores", "ValorServicos", n->valor, sizeof n->valor);
     ini_ler(ini, "IdentificacaoRps", "DataEmissao", v, sizeof v);
