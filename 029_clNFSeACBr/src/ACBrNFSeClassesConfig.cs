@@ -83,7 +83,7 @@ namespace clNFSeACBr
 				}
 			}
 
-			// The section is optional, but once it is present every key read below is required. A
+			// The section is optional, but once it is present every key read below is required unless noted. A
 			// missing key throws KeyNotFoundException, and assignment stops at that key, leaving
 			// earlier fields set and later ones at their defaults.
 			if (dicionario.ContainsKey("NFSe"))
@@ -150,8 +150,9 @@ namespace clNFSeACBr
 				NFSeConfig.separarPorCNPJ = Convert.ToBoolean(int.Parse(dicionario["NFSe"]["SepararPorCNPJ"]));
 				NFSeConfig.separarPorIE = Convert.ToBoolean(int.Parse(dicionario["NFSe"]["SepararPorIE"]));
 				NFSeConfig.separarPorModelo = Convert.ToBoolean(int.Parse(dicionario["NFSe"]["SepararPorModelo"]));
-				// SepararPorAno is never read here, so separarPorAno keeps its default of false
-				// whatever the file says.
+				// SepararPorAno is optional; when absent, separarPorAno keeps its current value.
+				if (dicionario["NFSe"].ContainsKey("SepararPorAno"))
+					NFSeConfig.separarPorAno = Convert.ToBoolean(int.Parse(dicionario["NFSe"]["SepararPorAno"]));
 				NFSeConfig.separarPorMes = Convert.ToBoolean(int.Parse(dicionario["NFSe"]["SepararPorMes"]));
 				NFSeConfig.separarPorDia = Convert.ToBoolean(int.Parse(dicionario["NFSe"]["SepararPorDia"]));
 				// Download and emitente are created in the NFSeACBrConfig constructor, so these
