@@ -318,9 +318,9 @@ namespace clIntegracaoML
 
             var res = new ResultadoVerificacaoNota();
             res.PossuiNotaNoML = status != null && status.PossuiNota;
-            // Only the first id is taken as the marketplace key, and only that one is compared
-            // with the local key.
-            res.ChaveNoML = (status != null && status.Ids != null && status.Ids.Count > 0) ? status.Ids[0] : null;
+            // The status carries fiscal document ids, not an access key, so no marketplace key is
+            // taken from them.
+            res.ChaveNoML = null;
 
             if (!res.PossuiNotaNoML)
             {
