@@ -261,9 +261,9 @@ namespace clDominio
         {
             Boolean SucessoEnvio = true;
             String chave = String.Empty;
+            Boolean descartarModelo = false;
             try
             {
-                Boolean descartarModelo = false;
                 // Ownership rule: a context created here is disposed here. A context passed in
                 // stays with the caller.
                 if (db == null)
@@ -381,6 +381,8 @@ namespace clDominio
                 // Exceptions are logged under "EnvioXML" with a prefix that names this method,
                 // whatever step raised them.
                 salvarEventoEnvioXML(idNotaFiscal, chave, false, "EnvioXML", "Exception_RealizaEnvioArquivo: " + ex.Message);
+                if (descartarModelo && db != null)
+                    db.Dispose();
             }
             return SucessoEnvio;
         }
@@ -656,7 +658,7 @@ namespace clDominio
                     file.nfse.infNfse.valoresNfse = new CompNfse.Nfse.InfNfse.ValoresNfse();
                     file.nfse.infNfse.valoresNfse.BaseCalculo = (nfseServico.valorTotal != null) ? nfseServico.valorTotal.GetValueOrDefault().ToString("0.00", ci) : null;
                     // The rate comes only from the first service item.
-                    file.nfse.infNfse.valoresNfse.Aliquota = (nfseItens.FirstOrDefault().aliquotaItemListaServico != null) ? nfseItens.FirstOrDefault().aliquotaItemListaServico.GetValueOrDefault().ToString("0.00", ci) : null;
+                    file.nfse.infNfse.valoresNfse.Aliquota = (nfseItens.Any() && nfseItens.FirstOrDefault().aliquotaItemListaServico != null) ? nfseItens.FirstOrDefault().aliquotaItemListaServico.GetValueOrDefault().ToString("0.00", ci) : null;
                     // Nullable Sum skips null items, and an all-null list gives 0, which becomes
                     // "0.00".
                     file.nfse.infNfse.valoresNfse.ValorIss = nfseItens.Sum(c => c.valorISSRF).GetValueOrDefault(0).ToString("0.00", ci);
@@ -740,7 +742,7 @@ namespace clDominio
                     file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.servico.valores.ValorCsll = (nfseServico.valorContribuicaoSocial != null) ? nfseServico.valorContribuicaoSocial.GetValueOrDefault().ToString("0.00", ci) : null;
                     file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.servico.valores.OutrasRetencoes = (nfseServico.valorOutrasRetencoes != null) ? nfseServico.valorOutrasRetencoes.GetValueOrDefault().ToString("0.00", ci) : null;
                     file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.servico.valores.ValorIss = valorISSFI.ToString("0.00", ci);
-                    file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.servico.valores.Aliquota = (nfseItens.FirstOrDefault().aliquotaItemListaServico != null) ? nfseItens.FirstOrDefault().aliquotaItemListaServico.GetValueOrDefault().ToString("0.00", ci) : null;
+                    file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.servico.valores.Aliquota = (nfseItens.Any() && nfseItens.FirstOrDefault().aliquotaItemListaServico != null) ? nfseItens.FirstOrDefault().aliquotaItemListaServico.GetValueOrDefault().ToString("0.00", ci) : null;
 
                     // With no items, the code defaults to "0". It feeds both the BETHA IssRetido
                     // rule and ExigibilidadeISS.
@@ -865,7 +867,7 @@ namespace clDominio
                             file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.tomador.endereco.CodigoMunicipio = nota.nfEmitente.cidade.codnacional.ToString();
                             file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.tomador.endereco.Uf = nota.nfEmitente.cidade.uf;
                         }
-                        if (nota.nfEmitente.cidade.idPais != 1058)
+                        if (nota.nfEmitente.cidade != null && nota.nfEmitente.cidade.idPais != 1058)
                             file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.tomador.endereco.CodigoPais = nota.nfEmitente.cidade.idPais.ToString();
                         if (!String.IsNullOrEmpty(nota.nfEmitente.cep))
                             file.nfse.infNfse.declaracaoPrestacaoServico.infDeclaracaoPrestacaoServico.tomador.endereco.Cep = nota.nfEmitente.cep;
@@ -902,7 +904,7 @@ namespace clDominio
                         file.nfseCancelamento.confirmacao.pedido.infPedidoCancelamento.CodigoCancelamento = (nota.NFSeCodigoCancelamento != null) ? nota.NFSeCodigoCancelamento.ToString() : "1";
                         // The cancellation time falls back to the issue date, which must then be
                         // set, or Value throws and nothing is saved.
-                        file.nfseCancelamento.confirmacao.DataHora = nota.nfeDhRecbtoCancelamento.GetValueOrDefault(nota.dataEmissao.Value).ToString("yyyy-MM-ddTHH:mm:ss");
+                        file.nfseCancelamento.confirmacao.DataHora = (nota.nfeDhRecbtoCancelamento ?? nota.dataEmissao.Value).ToString("yyyy-MM-ddTHH:mm:ss");
 
                         arq.arquivoXMLCancelamento = file.obterXML();
                     }
