@@ -272,13 +272,12 @@ namespace clDominio
                                 // CFOPs da nota (mesmos usados na verificação)
                                 foreach (var cfop in cfopList.DefaultIfEmpty(null))
                                 {
-                                    // This takes the first matching row in query order, which can
-                                    // be either a wildcard or an exact CFOP match, so with both
-                                    // present the chosen accounts depend on row order. The check
-                                    // above uses the first row per key instead.
+                                    // An exact CFOP match is preferred; the wildcard row is used
+                                    // only when no exact row exists.
                                     var cfg = cfgPorDespesa.FirstOrDefault(c =>
-                                         c.idReceitaDespesa == idRecDesp &&
-                                         (c.cfop == null || c.cfop == cfop));
+                                         c.idReceitaDespesa == idRecDesp && c.cfop == cfop)
+                                         ?? cfgPorDespesa.FirstOrDefault(c =>
+                                         c.idReceitaDespesa == idRecDesp && c.cfop == null);
 
                                     if (cfg == null) 
                                         continue;
@@ -293,19 +292,19 @@ namespace clDominio
                                         Valor = pag.valor,
                                         Usuario = "",
                                         Origem = "06",
-                                        CodigoEmpresa = idFilial.ToString(),
+                                        CodigoEmpresa = reg01.CodigoEmpresa,
                                         TipoLancamento = "01",
                                         Historico = fatura.historico ?.ToString() ?? ""
                                     };
                                     registros.Add(reg04.ToLinha());
+                                    break;
                                 }
                             }
                         }
-                        // The sequence advances per invoice, not per note, so the 02 record and
-                        // the first invoice share a number, and a note with two invoices makes the
-                        // next note skip one.
-                        sequencial++;
                     }
+                    // The sequence advances per note, so the 02 record and all its 03 and 04
+                    // records share a number.
+                    sequencial++;
                 }
 
                 // REGISTRO 99 - FINALIZADOR

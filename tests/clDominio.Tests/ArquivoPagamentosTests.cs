@@ -94,9 +94,9 @@ namespace clDominio.Tests
                 Assert.Equal("0000000007600", reg03.Substring(107, 13));
                 Assert.Equal("000000000000000000000000000000000000000", reg03.Substring(120, 39));
                 Assert.Equal(new string(' ', 50), reg03.Substring(159));
-                // 04: sequence, date, debit and credit accounts, amount, user, origin "06", branch, type, history
+                // 04: sequence, date, debit and credit accounts, amount, user, origin "06", company code of the header, type, history
                 string reg04 = linhas[3];
-                Assert.Equal("0000001" + "0012032026" + "0001101" + "0002201" + "0000000100650" + new string(' ', 30) + "06" + idFilial.ToString("0000000") + "01", reg04.Substring(2, 85));
+                Assert.Equal("0000001" + "0012032026" + "0001101" + "0002201" + "0000000100650" + new string(' ', 30) + "06" + "0000077" + "01", reg04.Substring(2, 85));
                 Assert.Equal("PAGTO NF 4410  FORNECEDOR", reg04.Substring(87, 512).TrimEnd());
                 Assert.Equal(87 + 512 + 100, reg04.Length);
                 Assert.Equal("99" + new string('9', 98), linhas[4]);
