@@ -133,8 +133,8 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("ento AS OrdemServico_idFormaPagamento, \r\n            T.idCondicaoPagamento AS Or");
             // The FROM clause names the store container the table is read from. This container
             // name has to resolve in the store model, or building the view fails.
-            builder.Append("demServico_idCondicaoPagamento, \r\n            True AS _from0\r\n        FROM TryNF");
-            builder.Append("eOnlineModelStoreContainer.OrdemServico AS T\r\n    ) AS T1");
+            builder.Append("demServico_idCondicaoPagamento, \r\n            True AS _from0\r\n        FROM LanriLin");
+            builder.Append("ModelStoreContainer.OrdemServico AS T\r\n    ) AS T1");
             // The key names the entity set that this view feeds.
             return new KeyValuePair<string, string>("LanriLinEntities.OrdemServico", builder.ToString());
         }
