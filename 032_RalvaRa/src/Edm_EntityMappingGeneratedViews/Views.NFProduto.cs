@@ -380,8 +380,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "etencao, \r\n            T.cfopXMLEntrada AS NFProduto_cfopXMLEntrada, \r\n         " +
                     "   T.idnCalculaPisCofinsPorUnidade AS NFProduto_idnCalculaPisCofinsPorUnidade, \r" +
                     "\n            T.fatorConversaoUnidade AS NFProduto_fatorConversaoUnidade, \r\n     " +
-                    "       T.pBio AS NFProduto_pBio, \r\n            True AS _from0\r\n        FROM TryN" +
-                    "FeOnlineEntities.NFProduto AS T\r\n    ) AS T1");
+                    "       T.pBio AS NFProduto_pBio, \r\n            True AS _from0\r\n        FROM Lanr" +
+                    "iLinEntities.NFProduto AS T\r\n    ) AS T1");
             // The key set here, together with the view text, is all the container receives for
             // this set. The view text is only complete after both Append calls have run, so
             // ToString must stay the last step.

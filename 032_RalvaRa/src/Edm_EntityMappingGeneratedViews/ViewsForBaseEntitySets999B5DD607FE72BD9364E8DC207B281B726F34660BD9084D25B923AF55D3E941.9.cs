@@ -23,11 +23,11 @@ namespace Edm_EntityMappingGeneratedViews
             // this list must keep the same order and count as the NFProduto type in the conceptual
             // model; adding, dropping or reordering a column here without regenerating the view
             // breaks the mapping.
-            builder.Append("    SELECT VALUE -- Constructing NFProduto\r\n        [DravaNorOnli");
+            builder.Append("    SELECT VALUE -- Constructing NFProduto\r\n        [LanriLin");
             // Each Append piece splits names at arbitrary points, so a column name may start in
             // one call and finish in the next. Edit the text only as a whole, never one piece in
             // isolation.
-            builder.Append("neModel.NFProduto](T1.NFProduto_id, T1.NFProduto_idNotaFiscal, T1.NFPr");
+            builder.Append("Model.NFProduto](T1.NFProduto_id, T1.NFProduto_idNotaFiscal, T1.NFPr");
             builder.Append("oduto_idProduto, T1.NFProduto_cean, T1.NFProduto_descricao, T1.NFProdu");
             builder.Append("to_ncm, T1.NFProduto_genero, T1.NFProduto_extipi, T1.NFProduto_cfop, T");
             builder.Append("1.NFProduto_ucom, T1.NFProduto_qcom, T1.NFProduto_vuncom, T1.NFProduto");
