@@ -94,11 +94,11 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("    T.idPedidoKanbanLista AS pedido_idPedidoKanbanLista, \r\n            T.sequenc");
             // _from0 is a constant marker column that the outer constructor never reads. With a
             // single source set, every row has it set to True.
-            builder.Append("iaCard AS pedido_sequenciaCard, \r\n            True AS _from0\r\n        FROM TryNF");
+            builder.Append("iaCard AS pedido_sequenciaCard, \r\n            True AS _from0\r\n        FROM LanriLin");
             // This reads from the conceptual entity set in LanriLinEntities, not from the
             // table itself. Because of this, the view stays valid only while that set still
             // exposes every property named above.
-            builder.Append("eOnlineEntities.pedido AS T\r\n    ) AS T1");
+            builder.Append("Entities.pedido AS T\r\n    ) AS T1");
             // The key must be the container-qualified name of the store entity set, because that
             // name is how the view is matched to its set. A key that does not match would leave
             // this view unused for that set.

@@ -173,10 +173,10 @@ namespace Edm_EntityMappingGeneratedViews
             queryBuilder.Append("S pedido_idnIgnorarEstoque, \r\n            T.valorTotalIcmsST AS pedido_valorTota");
             queryBuilder.Append("lIcmsST, \r\n            T.valorTotalIpi AS pedido_valorTotalIpi, \r\n            T.");
             queryBuilder.Append("idPedidoKanbanLista AS pedido_idPedidoKanbanLista, \r\n            T.sequenciaCard");
-            queryBuilder.Append(" AS pedido_sequenciaCard, \r\n            True AS _from0\r\n        FROM DravaNorOnlin");
+            queryBuilder.Append(" AS pedido_sequenciaCard, \r\n            True AS _from0\r\n        FROM LanriLin");
             // The view closes by naming the subquery T1, which is the alias the constructor
             // arguments are qualified with.
-            queryBuilder.Append("eModelStoreContainer.pedido AS T\r\n    ) AS T1");
+            queryBuilder.Append("ModelStoreContainer.pedido AS T\r\n    ) AS T1");
             // This key has to match the pedido entity set name exactly, including its lower-case
             // spelling, because the lookup is by name.
             return new KeyValuePair<string, string>("LanriLinEntities.pedido", queryBuilder.ToString());
