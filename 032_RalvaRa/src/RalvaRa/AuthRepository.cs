@@ -35,12 +35,14 @@ namespace RalvaRa
             {
                 int IdUser = 0;
                 int.TryParse(userModel.UserName, out IdUser);
-                LanriLinEntities modelo = new LanriLinEntities();
-                parceiro parceiro = modelo.parceiro.Where(c => c.id == IdUser).FirstOrDefault();
-                if (parceiro != null)
+                using (LanriLinEntities modelo = new LanriLinEntities())
                 {
-                    parceiro.IdAspNetUsers = user.Id;
-                    modelo.SaveChanges();
+                    parceiro parceiro = modelo.parceiro.Where(c => c.id == IdUser).FirstOrDefault();
+                    if (parceiro != null)
+                    {
+                        parceiro.IdAspNetUsers = user.Id;
+                        modelo.SaveChanges();
+                    }
                 }
             }
 
