@@ -23,6 +23,8 @@ namespace RalvaRa
         public override void OnActionExecuted(HttpActionExecutedContext context)
         {
             // Get the encodings that the requester accepts
+            if (context.Response == null)
+                return;   // no response to compress
             var acceptedEncoding = context.Response.RequestMessage.Headers.AcceptEncoding.FirstOrDefault();
             if (acceptedEncoding == null)
                 return;   // no encoding requested
