@@ -26,6 +26,7 @@ namespace RalvaRa.Controllers
 
             // If the setting row is missing, FirstOrDefault yields a default that converts to
             // false, so the sync stays off and an empty list is returned.
+            using (lDataBase)
             if (Convert.ToBoolean(lDataBase.ConfiguracoesValorParametro("idnAppSincronizarParcelasEmAberto").FirstOrDefault()))
             {
                 // Returns every installment of the seller's invoices that have a partner and an
@@ -63,6 +64,7 @@ namespace RalvaRa.Controllers
             var lDataBase = new LanriLinEntities();
             List<CustomerBill> lParcelas = new List<CustomerBill>();
 
+            using (lDataBase)
             if (Convert.ToBoolean(lDataBase.ConfiguracoesValorParametro("idnAppSincronizarParcelasEmAberto").FirstOrDefault()))
             {
                 // Only invoices changed after the client's last sync are returned, with no balance
