@@ -2,6 +2,7 @@ using RalvaRa.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Web;
 using System.Web.Http;
 namespace RalvaRa.Controllers
@@ -19,11 +20,13 @@ namespace RalvaRa.Controllers
             int idVendedor = 0;
             int.TryParse(configuracoes.usuario, out idVendedor);
             var dravaNorModel = new LanriLinEntities(); 
+            Request.RegisterForDispose(dravaNorModel);
             var CustomerShoppingList = new List<CustomerShopping>();
 
             int qtdMeses = 1;
 
-            int.TryParse(dravaNorModel.ConfiguracoesValorParametro("idnAppQtdMesesUltimasCompras").FirstOrDefault(), out qtdMeses);
+            if (!int.TryParse(dravaNorModel.ConfiguracoesValorParametro("idnAppQtdMesesUltimasCompras").FirstOrDefault(), out qtdMeses))
+                qtdMeses = 1;
 
             var DataInicialConsulta = DateTime.Today.AddMonths(-qtdMeses);
 
@@ -75,6 +78,7 @@ namespace RalvaRa.Controllers
             int.TryParse(configuracoes.usuario, out idVendedor);
 
             var dravaNorModel = new LanriLinEntities();
+            Request.RegisterForDispose(dravaNorModel);
           
             var CustomerShoppingList = new List<CustomerShopping>();
 
