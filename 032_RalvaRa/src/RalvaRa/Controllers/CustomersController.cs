@@ -2,6 +2,7 @@ using RalvaRa.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Web;
 using System.Web.Http;
 
@@ -18,6 +19,7 @@ namespace RalvaRa.Controllers
                 return NotFound();
 
             var dravaNorModel = new LanriLinEntities();
+            Request.RegisterForDispose(dravaNorModel);
 
             var CustomerModel = (from pa in dravaNorModel.parceiro
                                  where (
@@ -87,6 +89,7 @@ namespace RalvaRa.Controllers
             int.TryParse(classe.usuario, out idVendedor);
 
             var dravaNorModel = new LanriLinEntities();
+            Request.RegisterForDispose(dravaNorModel);
 
             classe.dataUltimaSincronizacao = classe.dataUltimaSincronizacao.AddMinutes(-5);
             var customersUpdated = dravaNorModel.parceiro.Where(p => p.dataUltimaAlteracao > classe.dataUltimaSincronizacao && (p.idnCliente == true || p.idnRepresentante == true)).ToList();
