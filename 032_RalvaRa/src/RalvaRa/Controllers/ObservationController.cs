@@ -50,6 +50,7 @@ namespace RalvaRa.Controllers
                 productObservations.Add(productObservation);
             }
 
+            contexto.Dispose();
             return Ok(productObservations);
         }
 
@@ -93,6 +94,7 @@ namespace RalvaRa.Controllers
                 productObservations.Add(productObservation);
             }
 
+            contexto.Dispose();
             return Ok(productObservations);
         }
     }
