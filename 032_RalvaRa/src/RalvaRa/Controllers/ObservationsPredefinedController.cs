@@ -43,7 +43,7 @@ namespace RalvaRa.Controllers {
             if(Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password) != true)
                 return NotFound();
 
-            var model = new LanriLinEntities();
+            using (var model = new LanriLinEntities()) {
 
 			List <ObservationsPredefined> listaPrincipal = new List<ObservationsPredefined>();
 			
@@ -60,6 +60,7 @@ namespace RalvaRa.Controllers {
             }
             
             return Ok(listaPrincipal);
+            }
         }
 
         #endregion
