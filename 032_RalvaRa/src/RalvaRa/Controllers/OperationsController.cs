@@ -49,15 +49,18 @@ using RalvaRa.Controllers;
             var model = new LanriLinEntities();
 
             List<Operation> listaPrincipal = new List<Operation>();
-						List<operacao> listaSecundaria = model.operacao.Where(c => (c.idnPedido == true && c.idnUtilizaNoApp == true) || (c.idnBaixa == false || c.idnBaixa == null)).ToList();
+						List<operacao> listaSecundaria;
+						using (model)
+							listaSecundaria = model.operacao.Where(c => (c.idnPedido == true && c.idnUtilizaNoApp == true) || (c.idnBaixa == false || c.idnBaixa == null)).ToList();
 
             foreach (var operacao in listaSecundaria) {
                 Operation newOperacao = new Operation();
                 
                 newOperacao.id = operacao.id;
                 newOperacao.descricao = operacao.descricao;
-                // A null database flag is sent as false. idnBaixa and idnGeraFatura are not copied
-                // here, so the reply always carries them as false.
+                // A null database flag is sent as false. idnGeraFatura is not copied
+                // here, so the reply always carries it as false.
+                newOperacao.idnBaixa = operacao.idnBaixa ?? false;
                 newOperacao.idnUtilizaApp = operacao.idnUtilizaNoApp ?? false;
 
                 listaPrincipal.Add(newOperacao);
@@ -85,7 +88,9 @@ using RalvaRa.Controllers;
             var model = new LanriLinEntities();
 
             List <Operation> listaPrincipal = new List<Operation>();
-            List <operacao> listaSecundaria = model.operacao.Where(op => op.dataUltimaAlteracao > configuracoes.dataUltimaSincronizacao && op.idnPedido == true).ToList();
+            List <operacao> listaSecundaria;
+            using (model)
+                listaSecundaria = model.operacao.Where(op => op.dataUltimaAlteracao > configuracoes.dataUltimaSincronizacao && op.idnPedido == true).ToList();
 
             foreach (var operacao in listaSecundaria) {
                 Operation newOperacao = new Operation();
