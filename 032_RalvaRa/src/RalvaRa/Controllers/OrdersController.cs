@@ -262,7 +262,8 @@ namespace RalvaRa.Controllers
                     }
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { return InternalServerError(); }
+            finally { modelo.Dispose(); }
 
             return Ok(listaRetorno);
         }
@@ -284,10 +285,12 @@ namespace RalvaRa.Controllers
                 //por padrao vamos diminuir 5 minutos na data correta para compensar o processamento
                 classe.dataUltimaSincronizacao = classe.dataUltimaSincronizacao.AddMinutes(-5);
 
+                int idVendedorLogado = 0;
+                int.TryParse(classe.usuario, out idVendedorLogado);
 
                 if (Convert.ToBoolean(modelo.ConfiguracoesValorParametro("idnAppSincronizaOS").FirstOrDefault()))
                 {
-                    List<OrdemServico> listaOS = modelo.OrdemServico.Where(os => os.idRepresentante == classe.idVendedor && os.dataUltimaAlteracao > classe.dataUltimaSincronizacao).ToList();
+                    List<OrdemServico> listaOS = modelo.OrdemServico.Where(os => os.idRepresentante == idVendedorLogado && os.dataUltimaAlteracao > classe.dataUltimaSincronizacao).ToList();
 
                     foreach (var ordem in listaOS)
                     {
@@ -504,6 +507,7 @@ namespace RalvaRa.Controllers
                             }
                             #endregion
 
+                            modelo.SaveChanges();
                             pedRetorno.Add(ordem);
                         }
                     }
@@ -512,7 +516,7 @@ namespace RalvaRa.Controllers
                 }
                 else if (Convert.ToBoolean(modelo.ConfiguracoesValorParametro("idnAppSincronizaPedido").FirstOrDefault()))
                 {
-                    List<pedido> listaPedidos = modelo.pedido.Where(ped => ped.idParceiroVendedor == classe.idVendedor && ped.dataUltimaAlteracao > classe.dataUltimaSincronizacao
+                    List<pedido> listaPedidos = modelo.pedido.Where(ped => ped.idParceiroVendedor == idVendedorLogado && ped.dataUltimaAlteracao > classe.dataUltimaSincronizacao
                                             && (ped.idnPreVendaComanda == false || ped.idnPreVendaComanda == null) && (ped.idnPedidoDelivery == false || ped.idnPedidoDelivery == null)).ToList();
 
                     foreach (var pedido in listaPedidos)
@@ -1045,6 +1049,8 @@ namespace RalvaRa.Controllers
                             {
                                 //nova alteracao, na forma de edição para atualizar: Numero Mesa, Observacoes, idnCancelado
                                 pedido pedido = modelo.pedido.Where(c => c.id == ped.idBD).FirstOrDefault();
+                                if (pedido == null)
+                                    continue;
                                 pedido.numeroMesa = ped.numeroMesa;
                                 pedido.idnCancelado = ped.idnCancelado;
                                 pedido.idnSincronizadoApp = true;
@@ -1232,6 +1238,7 @@ namespace RalvaRa.Controllers
                 }
             }
             catch (Exception ex) { }
+            finally { modelo.Dispose(); }
 
             return Ok(pedRetorno);
         }
@@ -1249,6 +1256,7 @@ namespace RalvaRa.Controllers
             {
                 string retorno = "";
                 using (LanriLinEntities modelo = new LanriLinEntities())
+                using (var transacao = modelo.Database.BeginTransaction())
                 {
                     if (classe.Pedidos != null && classe.Pedidos.Count > 0)
                     {
@@ -1609,6 +1617,7 @@ namespace RalvaRa.Controllers
                         if (string.IsNullOrEmpty(retorno))
                         {
                             modelo.SaveChanges();
+                            transacao.Commit();
                             retorno = "true";
                         }
                     }
@@ -1816,9 +1825,9 @@ namespace RalvaRa.Controllers
         {
             if (idEmitente > 0)
             {
-                LanriLinEntities modelo = new LanriLinEntities();
-
-                int ultimoNumeroPedido = modelo.pedido.Where(ped => ped.idEmitente == idEmitente && ped.tipoPedido == 1).Select(ped => ped.numeroPedido).Max().GetValueOrDefault(0);
+                int ultimoNumeroPedido;
+                using (LanriLinEntities modelo = new LanriLinEntities())
+                    ultimoNumeroPedido = modelo.pedido.Where(ped => ped.idEmitente == idEmitente && ped.tipoPedido == 1).Select(ped => ped.numeroPedido).Max().GetValueOrDefault(0);
 
                 if (ultimoNumeroPedido > 0)
                     return ultimoNumeroPedido + 1;
@@ -1832,17 +1841,20 @@ namespace RalvaRa.Controllers
 
         private int obterNumeroPersonalizadoOS(int idEmitente, int idOperacao)
         {
-            LanriLinEntities modelo = new LanriLinEntities();
-            string serie = modelo.operacao.Where(c => c.id == idOperacao).FirstOrDefault().serie;
-            if (string.IsNullOrWhiteSpace(serie))
-                serie = "1";
-            int? ultimoNumeroOS = modelo.OrdemServico.Where(os => os.idEmitente == idEmitente 
-                                    && os.idOperacao == idOperacao && os.serieOS == serie).Select(os => os.numeroOS).Max();
+            using (LanriLinEntities modelo = new LanriLinEntities())
+            {
+                operacao opr = modelo.operacao.Where(c => c.id == idOperacao).FirstOrDefault();
+                string serie = opr != null ? opr.serie : null;
+                if (string.IsNullOrWhiteSpace(serie))
+                    serie = "1";
+                int? ultimoNumeroOS = modelo.OrdemServico.Where(os => os.idEmitente == idEmitente 
+                                        && os.idOperacao == idOperacao && os.serieOS == serie).Select(os => os.numeroOS).Max();
 
-            if (ultimoNumeroOS != null && ultimoNumeroOS.HasValue)
-                return ultimoNumeroOS.Value + 1;
-            else
-                return 1;
+                if (ultimoNumeroOS != null && ultimoNumeroOS.HasValue)
+                    return ultimoNumeroOS.Value + 1;
+                else
+                    return 1;
+            }
         }
 
         public static int obterCodigoParceiro(LanriLinEntities modelo)
