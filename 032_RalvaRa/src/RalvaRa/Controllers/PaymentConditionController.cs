@@ -22,11 +22,11 @@ namespace RalvaRa.Controllers
                 return NotFound();
             else
             {
-                // The context is never disposed; its connection is released only when the object
-                // is collected.
+                // The context is disposed as soon as the rows are loaded.
                 LanriLinEntities context = new LanriLinEntities();
                 List<PaymentCondition> l = new List<PaymentCondition>();
                 var listaCondicoesPagamento = context.CondicaoPagamento.ToList();
+                context.Dispose();
 
                 foreach (var item in listaCondicoesPagamento)
                 {
@@ -57,6 +57,7 @@ namespace RalvaRa.Controllers
                 // Strictly greater than, so a row changed at exactly the last sync instant is not
                 // returned again; rows with a null dataUltimaAlteracao never match.
                 var listaCondicoesPagamento = context.CondicaoPagamento.Where(ser => ser.dataUltimaAlteracao > configuracoes.dataUltimaSincronizacao).ToList();
+                context.Dispose();
 
                 foreach (var item in listaCondicoesPagamento)
                 {
