@@ -22,6 +22,7 @@ namespace RalvaRa.Controllers
                 // Whole table is loaded; only id and descricao are copied, so idnUtilizaApp and
                 // idnInativo always serialize as false.
                 var listaFormaspagamento = context.FormaPagamento.ToList();
+                context.Dispose();
 
                 foreach (var item in listaFormaspagamento)
                 {
@@ -49,6 +50,7 @@ namespace RalvaRa.Controllers
                 // Delta sync: only forms whose dataUltimaAlteracao is after the client's last sync
                 // time; an empty list means nothing changed.
                 var listaFormaspagamento = context.FormaPagamento.Where(ser => ser.dataUltimaAlteracao > configuracoes.dataUltimaSincronizacao).ToList();
+                context.Dispose();
 
                 foreach (var item in listaFormaspagamento)
                 {
