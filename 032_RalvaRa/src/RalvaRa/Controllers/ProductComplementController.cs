@@ -15,9 +15,8 @@ namespace RalvaRa.Controllers
             // Same credential rule as the other sync controllers: failure yields 404.
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
                 return NotFound();
-            else
+            else using (LanriLinEntities context = new LanriLinEntities())
             {
-                LanriLinEntities context = new LanriLinEntities();
                 List<ProductComplement> l = new List<ProductComplement>();
                 // Materialized first so the loop does not hold an open reader while groups are
                 // fetched.
@@ -58,9 +57,8 @@ namespace RalvaRa.Controllers
         {
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
                 return NotFound();
-            else
+            else using (LanriLinEntities context = new LanriLinEntities())
             {
-                LanriLinEntities context = new LanriLinEntities();
                 List<ProductComplement> l = new List<ProductComplement>();
                 // Only the complement's own change date is compared; a change to just its group
                 // links does not make the complement appear in this delta.
