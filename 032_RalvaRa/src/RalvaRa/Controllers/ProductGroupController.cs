@@ -21,6 +21,7 @@ namespace RalvaRa.Controllers
 
             // Loads every group into memory in one query; the full list is the sync baseline.
             var grupos = contexto.produtoGrupo.ToList();
+            contexto.Dispose();
             
             foreach (var grupo in grupos)
             {
@@ -64,6 +65,7 @@ namespace RalvaRa.Controllers
             // Strictly greater than, so a group changed exactly at the sync instant is not sent
             // again.
             var grupos = contexto.produtoGrupo.Where(ser => ser.dataUltimaAlteracao > configuracoes.dataUltimaSincronizacao).ToList();
+            contexto.Dispose();
 
             foreach (var grupo in grupos)
             {
