@@ -23,6 +23,7 @@ namespace RalvaRa.Controllers
 
             // Reads the whole table with no filter.
             var unidades = contexto.produtoUnidade.ToList();
+            contexto.Dispose();
             
             foreach (var unidade in unidades)
             {
@@ -56,6 +57,7 @@ namespace RalvaRa.Controllers
  
             // Uses > against the last sync time, unlike RemovedRegisters which uses >=.
             var unidades = contexto.produtoUnidade.Where(ser => ser.dataUltimaAlteracao > configuracoes.dataUltimaSincronizacao).ToList();
+            contexto.Dispose();
 
             foreach (var unidade in unidades)
             {
