@@ -25,6 +25,7 @@ namespace RalvaRa.Controllers
             // Filters on >= so a deletion stamped exactly at the sync instant is still sent, and
             // only type "ProdutoUnidade" is included.
             var Registros = contexto.RegistrosRemovidos.Where(r => r.dataExclusao >= configuracoes.dataUltimaSincronizacao && r.indTipoRegistro == "ProdutoUnidade").ToList();
+            contexto.Dispose();
             
             foreach (var registro in Registros)
             {
