@@ -21,6 +21,7 @@ namespace RalvaRa.Controllers
             List<Service> services = new List<Service>();
 
             var servicos = contexto.Servico.ToList();
+            contexto.Dispose();
             
             foreach (var servico in servicos)
             {
@@ -48,6 +49,7 @@ namespace RalvaRa.Controllers
 
             // Strict > on dataUltimaAlteracao, matching the other incremental endpoints.
             var servicos = contexto.Servico.Where(ser => ser.dataUltimaAlteracao > configuracoes.dataUltimaSincronizacao).ToList();
+            contexto.Dispose();
 
             foreach (var servico in servicos)
             {
