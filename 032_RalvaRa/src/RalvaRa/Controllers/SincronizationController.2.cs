@@ -240,8 +240,11 @@ namespace RalvaRa.Controllers
                     o.descricaoParceiro = p.parceiro != null ? p.parceiro.razaosocial : string.Empty;
                     o.idVendedor = p.idParceiroVendedor.GetValueOrDefault(0);
                     o.idGarcom = p.idParceiroGarcom.GetValueOrDefault(0);
-                    o.dataPedido = new DateTime(p.dataPedido.Value.Year, p.dataPedido.Value.Month, p.dataPedido.Value.Day);
-                    o.horaPedido = new TimeSpan(p.dataPedido.Value.Hour, p.dataPedido.Value.Minute, p.dataPedido.Value.Second);
+                    if (p.dataPedido.HasValue)
+                    {
+                        o.dataPedido = new DateTime(p.dataPedido.Value.Year, p.dataPedido.Value.Month, p.dataPedido.Value.Day);
+                        o.horaPedido = new TimeSpan(p.dataPedido.Value.Hour, p.dataPedido.Value.Minute, p.dataPedido.Value.Second);
+                    }
                     o.idCondicaoPagamento = p.idCondicao.GetValueOrDefault(0);
                     o.idFormaPagamento = p.idForma.GetValueOrDefault(0);
                     o.idnFaturadoEncerrado = p.idnFaturado.GetValueOrDefault(false);

@@ -72,8 +72,11 @@ namespace RalvaRa.Controllers
                 novo.idGarcom = item.idParceiroGarcom ?? 0;
                 // The date and the time of day are sent as separate fields. Fractions of a second
                 // are dropped.
-                novo.dataPedido = new DateTime(item.dataPedido.Value.Year, item.dataPedido.Value.Month, item.dataPedido.Value.Day);
-                novo.horaPedido = new TimeSpan(item.dataPedido.Value.Hour, item.dataPedido.Value.Minute, item.dataPedido.Value.Second);
+                if (item.dataPedido.HasValue)
+                {
+                    novo.dataPedido = new DateTime(item.dataPedido.Value.Year, item.dataPedido.Value.Month, item.dataPedido.Value.Day);
+                    novo.horaPedido = new TimeSpan(item.dataPedido.Value.Hour, item.dataPedido.Value.Minute, item.dataPedido.Value.Second);
+                }
                 novo.idCondicaoPagamento = item.idCondicao ?? 0;
                 novo.idFormaPagamento = item.idForma ?? 0;
                 novo.idnFaturadoEncerrado = item.idnFaturado ?? false;
