@@ -277,10 +277,10 @@ namespace RalvaRa.Controllers
                         Customers c = new Customers();
                         c.id = par.id;
                         c.idBD = par.id;
-                        // Trim is called without a null check, so a partner with a null
-                        // razaosocial or fantasia throws and fails the whole sync.
-                        c.razaoSocial = par.razaosocial.Trim();
-                        c.fantasia = par.fantasia.Trim();
+                        // A partner with a null razaosocial or fantasia is sent with that field
+                        // null.
+                        c.razaoSocial = par.razaosocial == null ? null : par.razaosocial.Trim();
+                        c.fantasia = par.fantasia == null ? null : par.fantasia.Trim();
                         // This check uses IsNullOrEmpty, so a CPF/CNPJ made only of spaces is
                         // still sent.
                         if (!String.IsNullOrEmpty(par.cpfcnpj))
@@ -374,10 +374,10 @@ namespace RalvaRa.Controllers
                     //carrega as ultimas compras dos clientes caso esteja configurado para carregar as ultimas compras
                     if (Convert.ToBoolean(db.ConfiguracoesValorParametro("idnAppSincronizarUltimasCompras").FirstOrDefault()))
                     {
-                        // TryParse overwrites this default with 0 when the parameter is missing or
-                        // not numeric, so then only invoices from today on are loaded.
+                        // When the parameter is missing or not numeric, the default of one month
+                        // is used.
                         int qtdeMeses = 1;
-                        Int32.TryParse(db.ConfiguracoesValorParametro("idnAppQtdMesesUltimasCompras").FirstOrDefault(), out qtdeMeses);
+                        if (!Int32.TryParse(db.ConfiguracoesValorParametro("idnAppQtdMesesUltimasCompras").FirstOrDefault(), out qtdeMeses)) qtdeMeses = 1;
 
                         // Counts whole months back from midnight today; for example, 3 on 15 May
                         // gives 15 February.
