@@ -111,8 +111,8 @@ namespace RalvaRa.Controllers
                         ped.idParceiro = pedido.idParceiro.GetValueOrDefault(0);
                         ped.descricaoParceiro = pedido.parceiro.razaosocial;
                         ped.idVendedor = pedido.idParceiroVendedor.GetValueOrDefault(0);
-                        ped.dataPedido = new DateTime(pedido.dataPedido.Value.Year, pedido.dataPedido.Value.Month, pedido.dataPedido.Value.Day);
-                        ped.horaPedido = new TimeSpan(pedido.dataPedido.Value.Hour, pedido.dataPedido.Value.Minute, pedido.dataPedido.Value.Second);
+                        ped.dataPedido = new DateTime(pedido.dataPedido.GetValueOrDefault().Year, pedido.dataPedido.GetValueOrDefault().Month, pedido.dataPedido.GetValueOrDefault().Day);
+                        ped.horaPedido = new TimeSpan(pedido.dataPedido.GetValueOrDefault().Hour, pedido.dataPedido.GetValueOrDefault().Minute, pedido.dataPedido.GetValueOrDefault().Second);
                         ped.idCondicaoPagamento = pedido.idCondicao.GetValueOrDefault(0);
                         ped.idFormaPagamento = pedido.idForma.GetValueOrDefault(0);
                         ped.idnFaturadoEncerrado = pedido.idnFaturado.GetValueOrDefault(false);
@@ -529,8 +529,8 @@ namespace RalvaRa.Controllers
                         ped.idParceiro = pedido.idParceiro.GetValueOrDefault(0);
                         ped.descricaoParceiro = pedido.parceiro.razaosocial;
                         ped.idVendedor = pedido.idParceiroVendedor.GetValueOrDefault(0);
-                        ped.dataPedido = new DateTime(pedido.dataPedido.Value.Year, pedido.dataPedido.Value.Month, pedido.dataPedido.Value.Day);
-                        ped.horaPedido = new TimeSpan(pedido.dataPedido.Value.Hour, pedido.dataPedido.Value.Minute, pedido.dataPedido.Value.Second);
+                        ped.dataPedido = new DateTime(pedido.dataPedido.GetValueOrDefault().Year, pedido.dataPedido.GetValueOrDefault().Month, pedido.dataPedido.GetValueOrDefault().Day);
+                        ped.horaPedido = new TimeSpan(pedido.dataPedido.GetValueOrDefault().Hour, pedido.dataPedido.GetValueOrDefault().Minute, pedido.dataPedido.GetValueOrDefault().Second);
                         ped.idCondicaoPagamento = pedido.idCondicao.GetValueOrDefault(0);
                         ped.idFormaPagamento = pedido.idForma.GetValueOrDefault(0);
                         ped.idnFaturadoEncerrado = pedido.idnFaturado.GetValueOrDefault(false);
@@ -713,8 +713,8 @@ namespace RalvaRa.Controllers
                         ped.idParceiro = comanda.idParceiro.GetValueOrDefault(0);
                         ped.descricaoParceiro = comanda.parceiro.razaosocial;
                         ped.idVendedor = comanda.idParceiroVendedor.GetValueOrDefault(0);
-                        ped.dataPedido = new DateTime(comanda.dataPedido.Value.Year, comanda.dataPedido.Value.Month, comanda.dataPedido.Value.Day);
-                        ped.horaPedido = new TimeSpan(comanda.dataPedido.Value.Hour, comanda.dataPedido.Value.Minute, comanda.dataPedido.Value.Second);
+                        ped.dataPedido = new DateTime(comanda.dataPedido.GetValueOrDefault().Year, comanda.dataPedido.GetValueOrDefault().Month, comanda.dataPedido.GetValueOrDefault().Day);
+                        ped.horaPedido = new TimeSpan(comanda.dataPedido.GetValueOrDefault().Hour, comanda.dataPedido.GetValueOrDefault().Minute, comanda.dataPedido.GetValueOrDefault().Second);
                         ped.idCondicaoPagamento = comanda.idCondicao.GetValueOrDefault(0);
                         ped.idFormaPagamento = comanda.idForma.GetValueOrDefault(0);
                         ped.idnFaturadoEncerrado = comanda.idnFaturado.GetValueOrDefault(false);

@@ -63,8 +63,8 @@ namespace RalvaRa.Controllers
                     // vendedor/ representante comercial que é a pessoa que está lançando o pedido através do App
                     idVendedor = item.idParceiroVendedor.GetValueOrDefault(0),
 
-                    dataPedido = new DateTime(item.dataPedido.Value.Year, item.dataPedido.Value.Month, item.dataPedido.Value.Day),
-                    horaPedido = new TimeSpan(item.dataPedido.Value.Hour, item.dataPedido.Value.Minute, item.dataPedido.Value.Second),
+                    dataPedido = new DateTime(item.dataPedido.GetValueOrDefault().Year, item.dataPedido.GetValueOrDefault().Month, item.dataPedido.GetValueOrDefault().Day),
+                    horaPedido = new TimeSpan(item.dataPedido.GetValueOrDefault().Hour, item.dataPedido.GetValueOrDefault().Minute, item.dataPedido.GetValueOrDefault().Second),
 
                     idCondicaoPagamento = item.idCondicao.GetValueOrDefault(0),
                     idFormaPagamento = item.idForma.GetValueOrDefault(0),
@@ -135,7 +135,7 @@ namespace RalvaRa.Controllers
                 return codigoNovo;
             }
             else
-                return modelo.parceiro.Select(c => c.id).Max() + 1;
+                return modelo.parceiro.Select(c => (int?)c.id).Max().GetValueOrDefault() + 1;
         }
     }
 }
