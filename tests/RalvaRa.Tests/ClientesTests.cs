@@ -127,5 +127,21 @@ namespace RalvaRa.Tests
                 Assert.Equal(6m, (decimal)compra["shoppingProducts"].Single()["Qtd"]);
             }
         }
+
+        [Fact]
+        public void UltimasComprasDoUltimoMesQuandoOsMesesNaoEstaoConfigurados()
+        {
+            using (var s = new Servico())
+            {
+                Cliente(s, 8, "Cliente Oito");
+                s.Configurar("idnAppSincronizarUltimasCompras", "True");
+                s.Inserir("notafiscal", new { id = 40, numero = 555, dataEmissao = DateTime.Today.AddDays(-10), idVendedor = 7, tipodocumento = 1, nfeTpAmb = 1, nfeCstat = 100,
+                    idnDocumentoEmitido = true, idnEmiteNF = true, idnCancelada = false, idnEmail = false, idnEmiteCte = false, tpEmis = 1 });
+                s.Inserir("nfDestinatario", new { idNotaFiscal = 40, idParceiro = 8 });
+                s.Inserir("NFTotal", new { idNotaFiscal = 40, icmstotalnota = 33m });
+
+                Assert.Equal(555, (int)s.PostOk("api/CustomerShoppings/GetAll", Servico.App()).Single()["numero"]);
+            }
+        }
     }
 }
