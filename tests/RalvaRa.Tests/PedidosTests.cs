@@ -162,5 +162,43 @@ namespace RalvaRa.Tests
                 Assert.Equal(id, (int)os["codigoOS"]);
             }
         }
+
+        [Fact]
+        public void OrdemDeServicoNumeradaPorOperacaoSemOperacaoPadrao()
+        {
+            using (var s = Novo())
+            {
+                s.Configurar("idnAppSincronizaOS", "True");
+                s.Configurar("idnUtilizarNumeracaoOsPorOperacao", "True");
+                s.Configurar("idOperacaoPadraoApp", "");
+
+                var corpo = s.PostOk("api/Orders/GetModify", new
+                {
+                    usuario = Servico.Usuario, senha = Servico.Senha, idVendedor = 7, dataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { idParceiro = 8, idVendedor = 7, dataPedido = new DateTime(2026, 6, 2), horaPedido = "10:30:00" } }
+                });
+
+                Assert.Equal(1, (int)corpo.Single()["numeroPedido"]);
+                Assert.Equal(1L, s.Consultar("SELECT numeroOS FROM OrdemServico"));
+            }
+        }
+
+        [Fact]
+        public void OrdemDeServicoComServicoDesconhecidoGuardaONumero()
+        {
+            using (var s = Novo())
+            {
+                s.Configurar("idnAppSincronizaOS", "True");
+
+                var corpo = s.PostOk("api/Orders/GetModify", new
+                {
+                    usuario = Servico.Usuario, senha = Servico.Senha, idVendedor = 7, dataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { idParceiro = 8, idVendedor = 7, idOperacao = 4, dataPedido = new DateTime(2026, 6, 2), horaPedido = "10:30:00",
+                        orderServices = new[] { new { idServico = 9, descricao = "Troca de óleo", qtd = 1m, vlrUnitario = 80m, vlrTotal = 80m } } } }
+                });
+
+                Assert.Equal((long)(int)corpo.Single()["numeroPedido"], s.Consultar("SELECT numeroOS FROM OrdemServico"));
+            }
+        }
     }
 }
