@@ -157,6 +157,20 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void ComandaSemDataDoPedido()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("pedido", new { id = 1, numeroPedido = 42, idEmitente = 1, tipoPedido = 1, idnPreVendaComanda = true, numeroMesa = "6",
+                    idnFaturado = false, idnCancelado = false });
+
+                var comanda = s.PostOk("api/Sincronization/ComandaGetOrders", Usuario(new DateTime(2026, 1, 1)))["orders"].Single();
+
+                Assert.Equal(42, (int)comanda["numeroPedido"]);
+            }
+        }
+
+        [Fact]
         public void CompromissosESaldoFlexDoVendedor()
         {
             using (var s = new Servico())
