@@ -171,6 +171,19 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void PedidoDoVendedorSemData()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("pedido", new { id = 1, numeroPedido = 43, idEmitente = 1, tipoPedido = 1, idParceiroVendedor = 7, idnFaturado = false, idnCancelado = false });
+
+                var pedido = s.PostOk("api/Sincronization/PedidoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)))["orders"].Single();
+
+                Assert.Equal(43, (int)pedido["numeroPedido"]);
+            }
+        }
+
+        [Fact]
         public void CompromissosESaldoFlexDoVendedor()
         {
             using (var s = new Servico())
