@@ -184,6 +184,23 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void UltimasComprasDoUltimoMesSemAQuantidadeDeMeses()
+        {
+            using (var s = new Servico())
+            {
+                s.Configurar("idnAppSincronizarUltimasCompras", "True");
+                s.Inserir("notafiscal", new { id = 40, numero = 555, dataEmissao = DateTime.Today.AddDays(-3), idVendedor = 7, tipodocumento = 1, nfeTpAmb = 1, nfeCstat = 100,
+                    idnDocumentoEmitido = true, idnEmiteNF = true, idnCancelada = false, idnEmail = false, idnEmiteCte = false, tpEmis = 1 });
+                s.Inserir("nfDestinatario", new { idNotaFiscal = 40, idParceiro = 8 });
+                s.Inserir("NFTotal", new { idNotaFiscal = 40, icmstotalnota = 33m });
+
+                var corpo = s.PostOk("api/Sincronization/PedidoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
+
+                Assert.Equal(555, (int)corpo["customerShoppings"].Single()["numero"]);
+            }
+        }
+
+        [Fact]
         public void CompromissosESaldoFlexDoVendedor()
         {
             using (var s = new Servico())
