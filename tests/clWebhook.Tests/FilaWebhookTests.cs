@@ -89,5 +89,44 @@ namespace clWebhook.Tests
                 Assert.StartsWith("sha256=", entregue.Cabecalhos["X-VallaRel-Signature"]);
             }
         }
+
+        [Fact]
+        public void LinhasDeEndpointInativoNaoOcupamOLoteDeEntrega()
+        {
+            using (new BancoTeste())
+            using (var receptor = new ReceptorWebhookLocal())
+            {
+                WebhookService.InvalidarCache();
+                using (var modelo = new ZalroLixEntities())
+                {
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    modelo.emitente.AddObject(emit);
+                    modelo.SaveChanges();
+                    var antigo = Endpoint(emit.id, receptor.Url + "antigo", 5);
+                    modelo.WebhookEndpoint.AddObject(antigo);
+                    modelo.WebhookEndpoint.AddObject(Endpoint(emit.id, receptor.Url, 5));
+                    var nota = new notafiscal { modelo = "55", serie = "1", numero = 4411, nfeCstat = 100, nfeTpAmb = 1, nfeChave = "35260312345678000195550010000044111000044116", idnEmiteNF = true };
+                    nota.nfEmitente = new nfEmitente { idEmitente = emit.id, cnpj = emit.cnpj, razaosocial = emit.razaosocial };
+                    modelo.notafiscal.AddObject(nota);
+                    modelo.SaveChanges();
+                    WebhookService.EnfileirarEvento(modelo, nota, TipoDocumentoWebhook.NFe, TipoEventoWebhook.Autorizacao);
+                    modelo.SaveChanges();
+
+                    // the older endpoint is switched off while its notification still waits, first in the queue
+                    antigo.idnAtivo = false;
+                    modelo.WebhookNotificacao.Single(n => n.idWebhookEndpoint == antigo.id).dataCriacao = DateTime.Now.AddHours(-1);
+                    modelo.SaveChanges();
+                }
+                WebhookDispatcher.ProcessarPendentes(1).Wait();
+
+                using (var modelo = new ZalroLixEntities())
+                {
+                    var linhas = modelo.WebhookNotificacao.OrderBy(n => n.dataCriacao).ToList();
+                    Assert.Equal((byte)StatusNotificacaoWebhook.Pendente, linhas[0].status);
+                    Assert.Equal((byte)StatusNotificacaoWebhook.Enviado, linhas[1].status);
+                }
+                Assert.Equal(receptor.Url, Assert.Single(receptor.Recebidas).Url.ToString());
+            }
+        }
     }
 }
