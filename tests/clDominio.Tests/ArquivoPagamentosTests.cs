@@ -139,5 +139,27 @@ namespace clDominio.Tests
                 Assert.Contains("Faltam as configurações para as seguintes despesas:\n" + despesa, mensagens.Single());
             }
         }
+
+        [Fact]
+        public void NotaComDoisCfopsLancaOPagamentoUmaVez()
+        {
+            using (new BancoTeste())
+            {
+                int idFilial;
+                using (var db = new ZalroLixEntities())
+                {
+                    idFilial = NotaPaga(db, true);
+                    // a second product with another CFOP; the expense's settings have no CFOP, so they serve both
+                    var produto = NFProduto.CreateNFProduto(0, 0, 2, "OUTRO PRODUTO");
+                    produto.cfop = "1556";
+                    db.notafiscal.Single().NFProduto.Add(produto);
+                    db.SaveChanges();
+                }
+
+                List<string> linhas = new RegistroPagamentosDominio().GerarArquivo(idFilial, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
+
+                Assert.Equal(new[] { "01", "02", "03", "04", "99" }, linhas.Select(l => l.Substring(0, 2)));
+            }
+        }
     }
 }
