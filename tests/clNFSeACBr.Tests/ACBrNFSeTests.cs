@@ -145,5 +145,20 @@ namespace clNFSeACBr.Tests
             string arquivo = Assert.Single(Directory.GetFiles(sessao.PastaPdf, "*-nfse.pdf"));
             Assert.Equal(pdf, File.ReadAllText(arquivo));
         }
+
+        [Fact]
+        public void LerArquivoNFSeIni_leva_o_CNPJ_do_intermediario()
+        {
+            Acbr.dadosAcbr.dadosNFSe.intermediario = new Intermediario { cpfCnpj = "33444555000172", inscricaoMunicipal = "67890", razaoSocial = "Agencia Intermediaria Ltda" };
+            try
+            {
+                string ini = Acbr.lerArquivoNFSeIni();
+                Assert.Contains("[Intermediario]" + Environment.NewLine + "CNPJCPF=33444555000172" + Environment.NewLine, ini);
+            }
+            finally
+            {
+                Acbr.dadosAcbr.dadosNFSe.intermediario = null;
+            }
+        }
     }
 }
