@@ -172,5 +172,19 @@ namespace clTefCloud.Tests
             Assert.Contains("CAIXA-1", erro.InnerException.Message);
             Assert.Empty(controlPay.Recebidas);
         }
+
+        [Fact]
+        public void ConsultaPorReferenciaDevolveARetentativaAprovada()
+        {
+            string negada = servico.ExecutarTransacao(Venda()).Result.IdentificadorTransacao;
+            lock (intencoes)
+                intencoes[int.Parse(negada)]["intencaoVendaStatus"] = Status(25);
+            string aprovada = servico.ExecutarTransacao(Venda()).Result.IdentificadorTransacao;
+
+            var resultado = servico.ConsultarPorReferencia("FAT-77").Result;
+
+            Assert.Equal(aprovada, resultado.IdentificadorTransacao);
+            Assert.Equal(TefCloudStatus.Aprovado, resultado.Status);
+        }
     }
 }
