@@ -310,5 +310,17 @@ namespace BancoDados.Tests
                 Assert.Equal(2m, item.icmsstvalor);
             }
         }
+
+        [Fact]
+        public void MunicipioDeCarregamentoSemCidadeCadastradaFicaSemNome()
+        {
+            using (new BancoTeste())
+            {
+                // A loading town that points to a town no longer in the table.
+                var municipio = new mdfeMunicipioCarrega { idCidade = 999999 };
+                Assert.Equal("", municipio.dscCidade);
+                Assert.Equal("", municipio.codigoNacional);
+            }
+        }
     }
 }
