@@ -142,5 +142,14 @@ namespace BancoDados.Tests
             maquina.dataHoraTermino = new DateTime(2026, 3, 11, 1, 15, 0);
             Assert.Equal(new TimeSpan(2, 45, 0), maquina.tempo);
         }
+
+        [Fact]
+        public void CapacidadeDoVeiculoComDigitosDemaisEhInvalida()
+        {
+            // Seven digits in KG and four in M3, one more than the MDF-e allows.
+            var regras = new veiculo { capKG = 1234567, capM3 = 1500 }.RegrasVioladas().ToList();
+            Assert.Contains(regras, r => r.Propriedade == "capKG");
+            Assert.Contains(regras, r => r.Propriedade == "capM3");
+        }
     }
 }
