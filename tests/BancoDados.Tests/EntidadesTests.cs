@@ -151,5 +151,12 @@ namespace BancoDados.Tests
             Assert.Contains(regras, r => r.Propriedade == "capKG");
             Assert.Contains(regras, r => r.Propriedade == "capM3");
         }
+
+        [Fact]
+        public void CodigoNFDoAjusteNovoEhOCodigoDoProduto()
+        {
+            // A new stock adjustment whose product is not loaded.
+            Assert.Equal("42", new estoqueAjustes { idProduto = 42 }.codigoProdutoNF);
+        }
     }
 }
