@@ -322,5 +322,33 @@ namespace BancoDados.Tests
                 Assert.Equal("", municipio.codigoNacional);
             }
         }
+
+        [Fact]
+        public void AliquotaDeReferenciaSemFimDeVigenciaEntraNaCbs()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var situacao = TribSituacaoTributaria.CreateTribSituacaoTributaria(0, true, false, true, false, false, false, false, false, false);
+                    situacao.codigo = "000";
+                    db.TribSituacaoTributaria.AddObject(situacao);
+                    db.SaveChanges();
+                    db.TribClassificacaoTributaria.AddObject(new TribClassificacaoTributaria { idTribSituacaoTributaria = situacao.id, codigo = "000001", tipoAliquota = "Padrão" });
+                    var regra = TribRegraTributaria.CreateTribRegraTributaria(0, 1, false);
+                    regra.idOperacao = 5;
+                    regra.cClassTribIbsCbs = "000001";
+                    regra.vigenciaInicio = new DateTime(2026, 1, 1);
+                    db.TribRegraTributaria.AddObject(regra);
+                    // The CBS reference rate in force from 2026 on, with no end date.
+                    db.TribAliquotaReferencia.AddObject(TribAliquotaReferencia.CreateTribAliquotaReferencia(0, (int)TributosEnum.CBSAliqReferencia, 0.9m, new DateTime(2026, 1, 1)));
+                    db.SaveChanges();
+                }
+
+                var tributos = new TributacaoIbsCbs().CalculaTributacao(1, 5, 0, "", "", "", "SP", null, new DateTime(2026, 3, 10), 1000m);
+                Assert.Equal(0.9m, tributos.cbsAliq);
+                Assert.Equal(9m, tributos.cbsValor);
+            }
+        }
     }
 }
