@@ -132,6 +132,26 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void DescontoDoItemSemValorDoProdutoDaZeroPorCento()
+        {
+            Assert.Equal(0m, new NFProduto { vdesc = 5m }.percDesconto);
+        }
+
+        [Fact]
+        public void EmitenteComCpfComLetraEhApontadoNaValidacao()
+        {
+            var emit = new emitente { cnpj = "5299822472A" };
+            Assert.Contains(emit.RegrasVioladas(), r => r.Propriedade == "cnpj");
+        }
+
+        [Fact]
+        public void EmitenteDoIpmSemCidadePedeOCodigoTom()
+        {
+            var emit = new emitente { validandoNFSeIPM = true };
+            Assert.Contains(emit.RegrasVioladas(), r => r.Mensagem == "Informe o Código Tom para a Cidade");
+        }
+
+        [Fact]
         public void TempoDaMaquinaContaAPassagemDaMeiaNoite()
         {
             var maquina = new PedidoProdutoProducaoMaquinas { dataHoraInicio = new DateTime(2026, 3, 10, 8, 15, 0), dataHoraTermino = new DateTime(2026, 3, 10, 10, 45, 0) };
