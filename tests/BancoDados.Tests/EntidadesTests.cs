@@ -132,6 +132,26 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void DescontoDoItemSemValorDoProdutoDaZeroPorCento()
+        {
+            Assert.Equal(0m, new NFProduto { vdesc = 5m }.percDesconto);
+        }
+
+        [Fact]
+        public void EmitenteComCpfComLetraEhApontadoNaValidacao()
+        {
+            var emit = new emitente { cnpj = "5299822472A" };
+            Assert.Contains(emit.RegrasVioladas(), r => r.Propriedade == "cnpj");
+        }
+
+        [Fact]
+        public void EmitenteDoIpmSemCidadePedeOCodigoTom()
+        {
+            var emit = new emitente { validandoNFSeIPM = true };
+            Assert.Contains(emit.RegrasVioladas(), r => r.Mensagem == "Informe o Código Tom para a Cidade");
+        }
+
+        [Fact]
         public void TempoDaMaquinaContaAPassagemDaMeiaNoite()
         {
             var maquina = new PedidoProdutoProducaoMaquinas { dataHoraInicio = new DateTime(2026, 3, 10, 8, 15, 0), dataHoraTermino = new DateTime(2026, 3, 10, 10, 45, 0) };
@@ -141,6 +161,22 @@ namespace BancoDados.Tests
             maquina.dataHoraInicio = new DateTime(2026, 3, 10, 22, 30, 0);
             maquina.dataHoraTermino = new DateTime(2026, 3, 11, 1, 15, 0);
             Assert.Equal(new TimeSpan(2, 45, 0), maquina.tempo);
+        }
+
+        [Fact]
+        public void CapacidadeDoVeiculoComDigitosDemaisEhInvalida()
+        {
+            // Seven digits in KG and four in M3, one more than the MDF-e allows.
+            var regras = new veiculo { capKG = 1234567, capM3 = 1500 }.RegrasVioladas().ToList();
+            Assert.Contains(regras, r => r.Propriedade == "capKG");
+            Assert.Contains(regras, r => r.Propriedade == "capM3");
+        }
+
+        [Fact]
+        public void CodigoNFDoAjusteNovoEhOCodigoDoProduto()
+        {
+            // A new stock adjustment whose product is not loaded.
+            Assert.Equal("42", new estoqueAjustes { idProduto = 42 }.codigoProdutoNF);
         }
     }
 }

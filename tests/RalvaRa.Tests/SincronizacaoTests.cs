@@ -157,6 +157,50 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void ComandaSemDataDoPedido()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("pedido", new { id = 1, numeroPedido = 42, idEmitente = 1, tipoPedido = 1, idnPreVendaComanda = true, numeroMesa = "6",
+                    idnFaturado = false, idnCancelado = false });
+
+                var comanda = s.PostOk("api/Sincronization/ComandaGetOrders", Usuario(new DateTime(2026, 1, 1)))["orders"].Single();
+
+                Assert.Equal(42, (int)comanda["numeroPedido"]);
+            }
+        }
+
+        [Fact]
+        public void PedidoDoVendedorSemData()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("pedido", new { id = 1, numeroPedido = 43, idEmitente = 1, tipoPedido = 1, idParceiroVendedor = 7, idnFaturado = false, idnCancelado = false });
+
+                var pedido = s.PostOk("api/Sincronization/PedidoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)))["orders"].Single();
+
+                Assert.Equal(43, (int)pedido["numeroPedido"]);
+            }
+        }
+
+        [Fact]
+        public void UltimasComprasDoUltimoMesSemAQuantidadeDeMeses()
+        {
+            using (var s = new Servico())
+            {
+                s.Configurar("idnAppSincronizarUltimasCompras", "True");
+                s.Inserir("notafiscal", new { id = 40, numero = 555, dataEmissao = DateTime.Today.AddDays(-3), idVendedor = 7, tipodocumento = 1, nfeTpAmb = 1, nfeCstat = 100,
+                    idnDocumentoEmitido = true, idnEmiteNF = true, idnCancelada = false, idnEmail = false, idnEmiteCte = false, tpEmis = 1 });
+                s.Inserir("nfDestinatario", new { idNotaFiscal = 40, idParceiro = 8 });
+                s.Inserir("NFTotal", new { idNotaFiscal = 40, icmstotalnota = 33m });
+
+                var corpo = s.PostOk("api/Sincronization/PedidoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)));
+
+                Assert.Equal(555, (int)corpo["customerShoppings"].Single()["numero"]);
+            }
+        }
+
+        [Fact]
         public void CompromissosESaldoFlexDoVendedor()
         {
             using (var s = new Servico())

@@ -58,12 +58,12 @@ namespace BancoDados
             // rule.
             if (!string.IsNullOrEmpty(fone))
             {
-                // This pattern has no anchors, so it matches any run of 10 or 11 digits anywhere
-                // in the text. "(11) 1234567890" passes because it contains ten digits in a row,
-                // and so does a 12-digit string. "11 3456-7890" fails because no ten digits sit
-                // side by side.
-                if (!Regex.IsMatch(fone, @"[0-9]{10,11}"))                
-                    yield return new RegraViolada("Telefone inválido", "telefone", "tbTelefone");
+                // \A and \z anchor the whole string, so only 10 or 11 digits with nothing else
+                // will match. "(11) 1234567890" and a 12-digit string fail, and so does
+                // "11 3456-7890". A foreign phone (idPais not 1058) may have up to 14
+                // digits, so there a run of 10 or 11 digits passes.
+                if (!Regex.IsMatch(fone, (idPais ?? 1058) == 1058 ? @"\A[0-9]{10,11}\z" : @"[0-9]{10,11}"))                
+                    yield return new RegraViolada("Telefone inválido", "fone", "tbTelefone");
             }
             if (string.IsNullOrEmpty(logradouro))
                 yield return new RegraViolada("Informe o Logradouro.", "logradouro", "tbLogradouro");
