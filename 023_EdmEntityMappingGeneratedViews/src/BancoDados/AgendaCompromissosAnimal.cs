@@ -17,12 +17,6 @@ namespace BancoDados
 	[DataContractAttribute(IsReference=true)]
 	public partial class AgendaCompromissosAnimal: EntityObject
 	{
-        /// <summary>
-        /// Each dscAnimal lookup opens its own short-lived context and disposes it afterwards. That lookup reads the
-        /// database directly, not the context that loaded or tracks this record. So it sees saved
-        /// data only, not unsaved edits to Animal rows.
-        /// </summary>
-        private ZalroLixEntities modelo;
 
         /// <summary>
         /// Display-only name of the linked animal. It is not mapped to a column and carries no
@@ -37,7 +31,7 @@ namespace BancoDados
                 // on every read, so avoid calling it in a loop or per grid cell where that cost
                 // matters.
                 if (idAnimal > 0)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                     {
                         var animal = modelo.Animal.Where(c => c.id==idAnimal).FirstOrDefault();
                         return animal != null ? animal.nomeAnimal : "";

@@ -17,11 +17,6 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public class Animal : EntityObject, IValidacao
     {
-        /// <summary>
-        /// The dscEspecie and dscRaca lookups each open a short-lived ZalroLixEntities context and
-        /// query through it, not through whichever context loaded or tracks the entity.
-        /// </summary>
-        ZalroLixEntities modelo;
 
         public string dscSexo
         {
@@ -39,8 +34,8 @@ namespace BancoDados
                 // positive id reads the description from the AnimalEspecie set of a short-lived
                 // context.
                 if (this.idEspecie > 0)
-                    using (this.modelo = new ZalroLixEntities())
-                        return this.modelo.AnimalEspecie.Where(c => c.id == this.idEspecie).FirstOrDefault().descricao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.AnimalEspecie.Where(c => c.id == this.idEspecie).FirstOrDefault().descricao;
                 else
                     return "";
             }
@@ -52,8 +47,8 @@ namespace BancoDados
                 // This mirrors dscEspecie. A zero or negative idRaca gives an empty string, and a
                 // positive one is looked up in AnimalRaca by id.
                 if (this.idRaca > 0)
-                    using (this.modelo = new ZalroLixEntities())
-                        return this.modelo.AnimalRaca.Where(c => c.id == this.idRaca).FirstOrDefault().descricao;
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
+                        return modelo.AnimalRaca.Where(c => c.id == this.idRaca).FirstOrDefault().descricao;
                 else
                     return "";
             }

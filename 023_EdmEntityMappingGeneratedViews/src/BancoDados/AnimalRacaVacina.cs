@@ -17,11 +17,6 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public partial class AnimalRacaVacina : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
-        /// <summary>
-        /// Not assigned; dscProduto opens and disposes its own short-lived ZalroLixEntities
-        /// context, and entities read through it are separate from the context that loaded this row.
-        /// </summary>
-        private ZalroLixEntities modelo;
 
         /// <summary>
         /// Product description for display, read through a short-lived context instead of the produto

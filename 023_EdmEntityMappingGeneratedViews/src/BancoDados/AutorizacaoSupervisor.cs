@@ -20,15 +20,6 @@ namespace BancoDados
     public class AutorizacaoSupervisor : EntityObject
     {
         /// <summary>
-        /// Each read of a computed property below builds its own short-lived context and disposes
-        /// it afterwards. The computed properties below query through this context and not through
-        /// the one that tracks this entity. They read rows already saved in the database and never
-        /// see unsaved changes held elsewhere. Each read of one of them issues a new query, so
-        /// showing them for many rows costs one round trip per row and per property.
-        /// </summary>
-        [NonSerialized]
-        private ZalroLixEntities modelo;
-        /// <summary>
         /// The read-only properties from here up to the factory method are not mapped in the model
         /// and carry no DataMember attribute. LINQ to Entities throws NotSupportedException if one
         /// of them is used inside a query. Data contract serialization leaves them out.
@@ -43,7 +34,7 @@ namespace BancoDados
                 // throws NullReferenceException. Example: id 15 with razaosocial "ABC" gives "15 -
                 // ABC".
                 if (idParceiro > 0)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                         return idParceiro.ToString() + " - " + modelo.parceiro.Where(c => c.id == idParceiro).FirstOrDefault().razaosocial;
                 else
                     return "";
@@ -57,7 +48,7 @@ namespace BancoDados
                 // must match an existing Operador row, otherwise FirstOrDefault returns null and
                 // reading nome throws NullReferenceException. A freshly built instance holds 0
                 // here until an id is assigned.
-                using (modelo = new ZalroLixEntities())
+                using (ZalroLixEntities modelo = new ZalroLixEntities())
                     return modelo.Operador.Where(c => c.id == idOperadorSolicitacao).FirstOrDefault().nome;
             }
         }
@@ -68,7 +59,7 @@ namespace BancoDados
                 // Null yields an empty string without running any query. Once an id is set, it
                 // must match an Operador row, or reading nome throws NullReferenceException.
                 if (idOperadorResposta != null)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                         return modelo.Operador.Where(c => c.id == idOperadorResposta).FirstOrDefault().nome;
                 else
                     return "";
@@ -109,7 +100,7 @@ namespace BancoDados
                 // collection but not yet saved are therefore not listed. The filter uses whatever
                 // value id holds at the moment of the read.
                 List<AutorizacaoSupervisorItens> autorizacaoIten;
-                using (modelo = new ZalroLixEntities())
+                using (ZalroLixEntities modelo = new ZalroLixEntities())
                     autorizacaoIten = modelo.AutorizacaoSupervisorItens.Where(c => c.idAutorizacaoSupervisor == id).ToList();
                 string lRetorno = "";
                 foreach (AutorizacaoSupervisorItens itens in autorizacaoIten)

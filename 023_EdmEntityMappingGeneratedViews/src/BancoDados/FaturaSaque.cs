@@ -11,12 +11,6 @@ namespace BancoDados {
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public partial class FaturaSaque : EntityObject {
-        /// <summary>
-        /// The description lookups each open and dispose a short-lived context of their own. Entities
-        /// read through it are not tracked by the context that loaded or saves this record.
-        /// </summary>
-        [NonSerialized()]
-        ZalroLixEntities modelo;
 
         #region Fábrica de Novos Objetos
         

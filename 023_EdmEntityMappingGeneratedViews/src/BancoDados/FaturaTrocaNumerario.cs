@@ -4,11 +4,6 @@ namespace BancoDados
 {
 	public partial class FaturaTrocaNumerario
 	{
-		/// <summary>
-		/// Each description lookup opens and disposes its own context, so it queries the database
-		/// apart from any context that loaded this record.
-		/// </summary>
-		private ZalroLixEntities modelo;
 		public string dscDespesa
 		{
 			get

@@ -17,12 +17,6 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public partial class Frete : EntityObject, IValidacao
     {
-        /// <summary>
-        /// The dsc* properties below each open and dispose a short-lived context of their own,
-        /// not whatever context loaded the entity. Each of them runs a fresh
-        /// database query on every get, and nothing is cached between reads.
-        /// </summary>
-        private ZalroLixEntities modelo;
 
 
 

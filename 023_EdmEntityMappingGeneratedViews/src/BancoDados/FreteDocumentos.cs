@@ -17,12 +17,6 @@ namespace BancoDados
     public class FreteDocumentos : EntityObject
     {
         #region Primitive Properties
-        /// <summary>
-        /// Each lookup opens its own short-lived context, separate from the one that loaded or tracks this
-        /// entity, so lookups through it read the stored rows rather than unsaved changes in the
-        /// tracking context.
-        /// </summary>
-        private ZalroLixEntities modelo;
 
         /// <summary>
         /// Read-only display text for the linked document type. It is not an EDM scalar or data
@@ -39,7 +33,7 @@ namespace BancoDados
 
                     // Every read of this property runs a fresh query by id. Cache the value rather
                     // than reading it in a loop.
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                     {
                         return modelo.DocumentosFrete.Where(c => c.id == this.idDocumento).FirstOrDefault().descricao;
                     }

@@ -19,11 +19,6 @@ namespace BancoDados
         #region Primitive Properties
 
         /// <summary>
-        /// A private context used only for the vehicle lookups below. It is independent of the
-        /// context that tracks this entity.
-        /// </summary>
-        private ZalroLixEntities modelo;
-        /// <summary>
         /// Unmapped, read-only vehicle description. It is not serialized.
         /// </summary>
         public String dscVeiculo
@@ -38,7 +33,7 @@ namespace BancoDados
 
                     // Queries the vehicle table on each read. The placa property runs its own
                     // separate query.
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                     {
                         return modelo.veiculo.Where(c => c.id == this.idVeiculo).FirstOrDefault().descricao;
                     }
@@ -62,7 +57,7 @@ namespace BancoDados
                 {
 
 
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                     {
                         return modelo.veiculo.Where(c => c.id == this.idVeiculo).FirstOrDefault().placa;
                     }

@@ -16,11 +16,6 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public class NFCartaoDesconto : EntityObject
     {
-        /// <summary>
-        /// ZalroLixEntities context used only by nomeParceiro. It is created for each read of
-        /// that property and disposed when the read ends.
-        /// </summary>
-        ZalroLixEntities modelo;
         #region CreateNFCartaoDesconto
         /// <summary>
         /// Create a new NFCartaoDesconto object.
@@ -53,7 +48,7 @@ namespace BancoDados
             get
             {
                 if (!(idNotaFiscal > 0)) return "";
-                using (modelo = new ZalroLixEntities())
+                using (ZalroLixEntities modelo = new ZalroLixEntities())
                 {
                     var destinatario = modelo.nfDestinatario.Where(c => c.idNotaFiscal == this.idNotaFiscal).FirstOrDefault();
                     return destinatario != null ? destinatario.fantasia : "";

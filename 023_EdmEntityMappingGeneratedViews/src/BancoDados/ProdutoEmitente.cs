@@ -18,13 +18,6 @@ namespace BancoDados
     #region Entidade
     public class ProdutoEmitente : EntityObject
     {
-        /// <summary>
-        /// This field holds the context of the current lookup, and only the display properties below
-        /// use it. Each read of dscEmitente or dscProduto opens a new context, runs a new query
-        /// through it and disposes it, instead of using the navigation properties.
-        /// </summary>
-        [NonSerialized]
-        private ZalroLixEntities modelo;
 
         /// <summary>
         /// Label in the form "id - razaosocial": idFilial 3 gives "3 - " followed by that
@@ -38,7 +31,7 @@ namespace BancoDados
                 // The check is on the scalar idFilial, not on the emitente navigation property, so
                 // the label works even when the reference is not loaded.
                 if (idFilial > 0)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                         return idFilial.ToString() + " - " + modelo.emitente.Where(c => c.id == idFilial).FirstOrDefault().razaosocial;
                 else
                     return "";
@@ -57,10 +50,10 @@ namespace BancoDados
                 // through to the product lookup. When both ids are zero or less the result is an
                 // empty string.
                 if (idProdutoClassificacao.GetValueOrDefault(0) > 0)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                         return modelo.ProdutoClassificacao.Where(c => c.id == idProdutoClassificacao).FirstOrDefault().dscProduto;
                 else if (idProduto > 0)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                         return modelo.produto.Where(c => c.id == idProduto).FirstOrDefault().descricao;
                 else
                     return "";

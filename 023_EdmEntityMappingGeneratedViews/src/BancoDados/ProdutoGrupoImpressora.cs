@@ -17,11 +17,6 @@ namespace BancoDados
     public class ProdutoGrupoImpressora : EntityObject
     {
         /// <summary>
-        /// Both display properties below query through a short-lived context of their own,
-        /// not through the context that loaded the entity.
-        /// </summary>
-        ZalroLixEntities modelo;
-        /// <summary>
         /// Code of the linked group. It is not a mapped column. An idProdutoGrupo of zero or less
         /// gives an empty string. A positive id runs a query on every read; a missing group row
         /// also gives an empty string.

@@ -18,11 +18,6 @@ namespace BancoDados
     public class ProdutoObservacaoGrupo : EntityObject
     {
         /// <summary>
-        /// This context is created and disposed on each read of dscGrupo and is separate from the
-        /// context that loaded the entity. dscGrupo reads through it.
-        /// </summary>
-        ZalroLixEntities modelo;
-        /// <summary>
         /// Display name of the linked group, from produtoGrupo.dscAgrupamento. It is not a mapped
         /// column, so EF neither loads nor saves it.
         /// </summary>
@@ -34,7 +29,7 @@ namespace BancoDados
                 // positive id hits the database on each read, and a missing produtoGrupo row gives
                 // an empty string.
                 if (this.idProdutoGrupo > 0)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                         return modelo.produtoGrupo.Where(c => c.id == this.idProdutoGrupo).Select(c => c.dscAgrupamento).FirstOrDefault() ?? "";
                 else
                     return "";

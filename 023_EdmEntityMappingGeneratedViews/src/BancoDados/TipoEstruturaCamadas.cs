@@ -17,11 +17,6 @@ namespace BancoDados {
     [DataContractAttribute(IsReference=true)]
     public class TipoEstruturaCamadas : EntityObject {
         /// <summary>
-        /// Context used only by dscTipoPapel to look up the paper type description; it is created
-        /// for each read and disposed afterwards.
-        /// </summary>
-        private ZalroLixEntities modelo;
-        /// <summary>
         /// Not mapped (no EdmScalarProperty), so it is never persisted and queries the database on
         /// every read. It does not use the TipoPapel navigation property; it looks up TipoPapel by
         /// idTipoCamadaPapel. A zero or negative id returns "" without querying, e.g.
@@ -30,7 +25,7 @@ namespace BancoDados {
         public string dscTipoPapel {
             get {
                 if (idTipoCamadaPapel > 0)
-                    using (modelo = new ZalroLixEntities())
+                    using (ZalroLixEntities modelo = new ZalroLixEntities())
                         return modelo.TipoPapel.Where(c => c.id == idTipoCamadaPapel).FirstOrDefault().descricao;
                 else
                     return "";
