@@ -29,13 +29,13 @@ namespace RalvaRa.Controllers
             using (lDataBase)
             if (Convert.ToBoolean(lDataBase.ConfiguracoesValorParametro("idnAppSincronizarParcelasEmAberto").FirstOrDefault()))
             {
-                // Returns every installment of the seller's invoices that have a partner and an
-                // outstanding invoice balance above zero.
+                // Returns the installments with a balance above zero of the seller's invoices that
+                // have a partner.
                 lParcelas = (from fp in lDataBase.FaturaParcela
                              join f in lDataBase.Fatura on fp.idFatura equals f.id
                              where (f.idVendedor == idVendedor) &&
                              (f.idParceiro != null) &&
-                             (f.saldo > 0)
+                             (fp.saldo > 0)
                              select new CustomerBill
                              {
                                  id = fp.id,

@@ -348,7 +348,7 @@ namespace RalvaRa.Controllers
                                         join f in db.Fatura on fp.idFatura equals f.id
                                         where f.idVendedor == idVendedor &&
                                               f.idParceiro != null &&
-                                              f.saldo > 0
+                                              fp.saldo > 0
                                         select new
                                         {
                                             fp,

@@ -346,7 +346,7 @@ namespace RalvaRa.Controllers
                 if (adicionarParcelasEmAberto)
                 {
                     List<CustomerBill> customerBills = context.FaturaParcela.Join(context.Fatura, fp => fp.idFatura, f => f.id, (fp, f) => new { fp = fp, f = f })
-                        .Where(item => item.f.idParceiro.HasValue && item.f.saldo > 0)
+                        .Where(item => item.f.idParceiro.HasValue && item.fp.saldo > 0)
                         .Select(item => new CustomerBill
                         {
                             id = item.fp.id,
@@ -446,11 +446,11 @@ namespace RalvaRa.Controllers
                     Order pedApp = new Order();
                     pedApp.idBD = order.id;
                     pedApp.numeroPedido = order.numeroOS.GetValueOrDefault(0);
-                    // emitente and parceiro are read without null checks; an order whose partner
-                    // link is null throws NullReferenceException here.
+                    // emitente is read without a null check; an order without a linked partner
+                    // gets no partner description.
                     pedApp.descricaoFilial = order.emitente.fantasia;
                     pedApp.idParceiro = order.idParceiro.GetValueOrDefault(0);
-                    pedApp.descricaoParceiro = order.parceiro.razaosocial;
+                    pedApp.descricaoParceiro = order.parceiro != null ? order.parceiro.razaosocial : null;
                     pedApp.idOperacao = order.idOperacao;
                     pedApp.idRepresentante = order.idRepresentante.GetValueOrDefault(0);
                     // The order timestamp is split into a date and a time-of-day value;

@@ -845,7 +845,7 @@ namespace RalvaRa.Controllers
                         city.numeroPedido = osc.numeroOS.GetValueOrDefault(0);
                         city.descricaoFilial = osc.emitente.fantasia;
                         city.idParceiro = osc.idParceiro.GetValueOrDefault(0);
-                        city.descricaoParceiro = osc.parceiro.razaosocial;
+                        city.descricaoParceiro = osc.parceiro != null ? osc.parceiro.razaosocial : null;
                         city.idOperacao = osc.idOperacao;
                         city.idRepresentante = osc.idRepresentante.GetValueOrDefault(0);
                         city.dataPedido = new DateTime(osc.dataHora.Year, osc.dataHora.Month, osc.dataHora.Day);
