@@ -570,6 +570,8 @@ namespace RalvaRa.Controllers
                         else
                         {
                             pedido p = entity.pedido.Where(c => c.id == ped.idBD).FirstOrDefault();
+                            if (p == null)
+                                continue;
                             p.numeroMesa = ped.numeroMesa;
                             p.idnCancelado = ped.idnCancelado;
                             p.idnSincronizadoApp = true;

@@ -608,6 +608,8 @@ namespace RalvaRa.Controllers
                             else
                             {
                                 OrdemServico Ordem = db.OrdemServico.Where(c => c.id == ped.idBD).FirstOrDefault();
+                                if (Ordem == null)
+                                    continue;
                                 Ordem.idnCancelada = ped.idnCancelado;
                                 Ordem.idnConcluida = ped.idnConcluido;
                                 Ordem.idOperacao = ped.idOperacao;
