@@ -139,15 +139,14 @@ namespace BancoDados
             if (idnEntradaAux && parcelasRestantes > 0)
             {
                 parcelaContador++;
-                // In this overload the down payment is dated from the current clock, not from
-                // `dataBase`.
-                retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = DateTime.Now.Date, Valor = valorEntrada });
+                retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = dataBase, Valor = valorEntrada });
             }
 
             //SE QUANTIDADE DE PARCELAS FOR 1, SEM INTERVALO ENTRE PARCELAS, COLOCA VENCIMENTO NO DIA DE HOJE
             if ((qtdParcelas == 1) && this._intervaloDiasFixo.GetValueOrDefault(0) == 0)
             {
-                retorno.Add(new ParcelaSimulada { Id = 1, DataVencimento = dataBase, Valor = valorParcela });
+                parcelaContador++;
+                retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = dataBase, Valor = valorParcela });
                 //transforma em zero as parcelas restantes pois esta é a unica parcela 
                 parcelasRestantes = parcelasRestantes - 1;
             }
@@ -757,7 +756,8 @@ namespace BancoDados
                     if (proximoVencimentoProv < proximoVencimento)
                         proximoVencimentoProv = proximoVencimentoProv.AddYears(1);
 
-                    retorno.Add(new ParcelaSimulada { Id = 1, DataVencimento = proximoVencimentoProv, Valor = valorParcela });
+                    parcelaContador++;
+                    retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = proximoVencimentoProv, Valor = valorParcela });
                     parcelasRestantes--;
                 }
                 else
@@ -933,9 +933,10 @@ namespace BancoDados
                 //SE QUANTIDADE DE PARCELAS FOR 1, SEM INTERVALO ENTRE PARCELAS, COLOCA VENCIMENTO NO DIA DE HOJE
                 if ((qtdParcelas == 1) && this._intervaloDiasFixo.GetValueOrDefault(0) == 0)
                 {
-                    // A single instalment with no interval is due on the base date, and the Id is
-                    // fixed at 1 even when a down payment was added before it.
-                    retorno.Add(new ParcelaSimulada { Id = 1, DataVencimento = dataBase, Valor = valorParcela });
+                    // A single instalment with no interval is due on the base date, numbered after
+                    // the down payment when there is one.
+                    parcelaContador++;
+                    retorno.Add(new ParcelaSimulada { Id = parcelaContador, DataVencimento = dataBase, Valor = valorParcela });
                     //transforma em zero as parcelas restantes pois esta é a unica parcela 
                     parcelasRestantes = parcelasRestantes - 1;
                 }

@@ -114,7 +114,8 @@ namespace RalvaRa
                 #endregion
 
                 int qtdCasasDecimaisPrecoProduto = 10;
-                int.TryParse(contexto.ConfiguracoesValorParametro("qtdCasasDecimaisPrecoProduto").FirstOrDefault(), out qtdCasasDecimaisPrecoProduto);
+                if (!int.TryParse(contexto.ConfiguracoesValorParametro("qtdCasasDecimaisPrecoProduto").FirstOrDefault(), out qtdCasasDecimaisPrecoProduto))
+                    qtdCasasDecimaisPrecoProduto = 10;
                 return decimal.Round(valorVenda, qtdCasasDecimaisPrecoProduto); ;
 
             }
@@ -374,28 +375,32 @@ namespace RalvaRa
         {
             try
             {
-                System.Net.Mail.MailMessage email = new System.Net.Mail.MailMessage();
-                email.To.Add("contato@empresa.example");
-                email.From = new System.Net.Mail.MailAddress("desenvolvimento@empresa.example", "Desenvolvimento Empresa", System.Text.Encoding.UTF8);
-                email.Subject = "Arquivos Cliente";
-                email.SubjectEncoding = System.Text.Encoding.UTF8;
-                email.BodyEncoding = System.Text.Encoding.UTF8;
-                email.IsBodyHtml = true;
-                string[] arquivos = System.IO.Directory.GetFiles(caminhoArquivo);
-                foreach (string item in arquivos)
+                using (System.Net.Mail.MailMessage email = new System.Net.Mail.MailMessage())
                 {
-                    if (System.IO.File.Exists(item))
+                    email.To.Add("contato@empresa.example");
+                    email.From = new System.Net.Mail.MailAddress("desenvolvimento@empresa.example", "Desenvolvimento Empresa", System.Text.Encoding.UTF8);
+                    email.Subject = "Arquivos Cliente";
+                    email.SubjectEncoding = System.Text.Encoding.UTF8;
+                    email.BodyEncoding = System.Text.Encoding.UTF8;
+                    email.IsBodyHtml = true;
+                    string[] arquivos = System.IO.Directory.GetFiles(caminhoArquivo);
+                    foreach (string item in arquivos)
                     {
-                        System.Net.Mail.Attachment anexoEmail = new System.Net.Mail.Attachment(item);
-                        email.Attachments.Add(anexoEmail);
+                        if (System.IO.File.Exists(item))
+                        {
+                            System.Net.Mail.Attachment anexoEmail = new System.Net.Mail.Attachment(item);
+                            email.Attachments.Add(anexoEmail);
+                        }
+                    }
+                    using (System.Net.Mail.SmtpClient cliente = new System.Net.Mail.SmtpClient())
+                    {
+                        cliente.Credentials = new System.Net.NetworkCredential("desenvolvimento@empresa.example", "SENHA_SMTP");
+                        cliente.Port = 587;
+                        cliente.Host = "smtp.gmail.com";
+                        cliente.EnableSsl = true;
+                        cliente.Send(email);
                     }
                 }
-                System.Net.Mail.SmtpClient cliente = new System.Net.Mail.SmtpClient();
-                cliente.Credentials = new System.Net.NetworkCredential("desenvolvimento@empresa.example", "SENHA_SMTP");
-                cliente.Port = 587;
-                cliente.Host = "smtp.gmail.com";
-                cliente.EnableSsl = true;
-                cliente.Send(email);
             }
             catch (Exception)
             {
@@ -410,10 +415,8 @@ namespace RalvaRa
             try
             {
                 System.Drawing.Image imagem = null;
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imagemArray))
-                {
-                    imagem = System.Drawing.Image.FromStream(ms);
-                }
+                System.IO.MemoryStream ms = new System.IO.MemoryStream(imagemArray);
+                imagem = System.Drawing.Image.FromStream(ms);
 
                 int largura = 500;
                 int altura = 500;
@@ -477,8 +480,11 @@ namespace RalvaRa
                     System.Drawing.Imaging.ColorMatrix newColor = new System.Drawing.Imaging.ColorMatrix(colorMatrix);
                     imageRectAndAttributes.SetColorMatrix(newColor, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Bitmap);
 
+                    imagem.Dispose();
                     imagem = thumbnailBitmap;
 
+                    gm.Dispose();
+                    clone.Dispose();
                     gClone.Dispose();
                     thumbnailGraph.Dispose();
 
@@ -567,11 +573,12 @@ namespace RalvaRa
                     if (idnEntrada && qtd > 0)
                     {
                         cont++;
-                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = cont, DataVencimento = System.DateTime.Now.Date, Valor = valorEntrada });
+                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = cont, DataVencimento = dataBase, Valor = valorEntrada });
                     }
                     if (qtd == 1 && condicao.intervaloDiasFixo.GetValueOrDefault(0) == 0)
                     {
-                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = 1, DataVencimento = dataBase, Valor = vlrParcela });
+                        cont++;
+                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = cont, DataVencimento = dataBase.AddDays(copiaListaPrazo.First().dias), Valor = vlrParcela });
                         qtd--;
                     }
                     else
@@ -660,7 +667,8 @@ namespace RalvaRa
                         {
                             vencimentoAtual = proximoVencimento;
                         }
-                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = 1, DataVencimento = vencimentoAtual, Valor = vlrParcela });
+                        cont++;
+                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = cont, DataVencimento = vencimentoAtual, Valor = vlrParcela });
                         qtd--;
                     }
                     else
@@ -790,7 +798,8 @@ namespace RalvaRa
                     }
                     if (qtd == 1 && condicao.intervaloDiasFixo.GetValueOrDefault(0) == 0)
                     {
-                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = 1, DataVencimento = dataBase, Valor = vlrParcela });
+                        cont++;
+                        lisParcelaSimulada.Add(new Models.ParcelaSimulada() { Id = cont, DataVencimento = dataBase, Valor = vlrParcela });
                         qtd--;
                     }
                     else
