@@ -142,7 +142,16 @@ namespace clStorage.Services
             };
 
             context.MetricasStorage.AddObject(metricas);
-            context.SaveChanges();
+            try
+            {
+                context.SaveChanges();
+            }
+            catch
+            {
+                // Remove a linha não salva do contexto compartilhado antes de propagar
+                context.MetricasStorage.Detach(metricas);
+                throw;
+            }
         }
 
         /// <summary>
@@ -199,8 +208,9 @@ namespace clStorage.Services
                 .OrderByDescending(m => m.DataReferencia)
                 .FirstOrDefault();
 
-            // Null means there is no snapshot at one edge of the range.
-            if (metricasPeriodo == null || metricasFim == null)
+            // Null means there is no snapshot at one edge of the range, or none inside it.
+            if (metricasPeriodo == null || metricasFim == null ||
+                metricasPeriodo.DataReferencia > metricasFim.DataReferencia)
                 return null;
 
             var dias = (metricasFim.DataReferencia - metricasPeriodo.DataReferencia).Days;
