@@ -262,23 +262,36 @@ namespace clStorage.Services
         private async Task ExcluirTodasVersoesAsync(string bucketName, string key)
         {
             // Prefix listing also returns longer keys that start with this key, so the filter
-            // below keeps exact matches only. A single call returns at most 1000 versions.
-            ListVersionsResponse resposta = await _s3Client.ListVersionsAsync(new ListVersionsRequest
+            // below keeps exact matches only. Each call returns at most 1000 versions, so the
+            // listing is read page by page.
+            string keyMarker = null;
+            string versionIdMarker = null;
+            ListVersionsResponse resposta;
+            do
             {
-                BucketName = bucketName,
-                Prefix = key,
-                MaxKeys = 1000
-            });
-
-            foreach (S3ObjectVersion versao in resposta.Versions.Where(v => v.Key == key))
-            {
-                await _s3Client.DeleteObjectAsync(new DeleteObjectRequest
+                resposta = await _s3Client.ListVersionsAsync(new ListVersionsRequest
                 {
                     BucketName = bucketName,
-                    Key = key,
-                    VersionId = versao.VersionId
+                    Prefix = key,
+                    KeyMarker = keyMarker,
+                    VersionIdMarker = versionIdMarker,
+                    MaxKeys = 1000
                 });
+
+                foreach (S3ObjectVersion versao in resposta.Versions.Where(v => v.Key == key))
+                {
+                    await _s3Client.DeleteObjectAsync(new DeleteObjectRequest
+                    {
+                        BucketName = bucketName,
+                        Key = key,
+                        VersionId = versao.VersionId
+                    });
+                }
+
+                keyMarker = resposta.NextKeyMarker;
+                versionIdMarker = resposta.NextVersionIdMarker;
             }
+            while (resposta.IsTruncated == true);
         }
 
         private static ItemReconciliacao MontarItem(ArquivoStorage arquivo, string bucket, string chaveReal, SituacaoReconciliacao situacao)
