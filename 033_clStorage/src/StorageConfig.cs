@@ -224,9 +224,10 @@ namespace clStorage
                     // does not block all extensions.
                     if (regras.Count > 0)
                     {
-                        // ToDictionary throws on extensions that differ only in case; the catch
-                        // then silently replaces the whole set with the defaults.
-                        _regrasExtensao = regras.ToDictionary(r => r.Extensao.ToLower(), r => r.TamanhoMaximoBytes);
+                        // Extensions that differ only in case are merged, keeping the largest limit.
+                        _regrasExtensao = regras
+                            .GroupBy(r => r.Extensao.ToLower())
+                            .ToDictionary(g => g.Key, g => g.Max(r => r.TamanhoMaximoBytes));
                     }
                     else
                     {
@@ -236,9 +237,9 @@ namespace clStorage
             }
             catch
             {
-                // A database failure is cached as the defaults too, so no retry happens until the
-                // cache is cleared.
-                _regrasExtensao = ObterRegrasDefault();
+                // A database failure returns the defaults without caching them, so the next call
+                // tries the database again.
+                return ObterRegrasDefault();
             }
 
             return _regrasExtensao;
