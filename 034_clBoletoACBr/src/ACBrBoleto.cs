@@ -63,7 +63,7 @@ namespace clBoletoACBr
 			}
 			catch
 			{
-				_semaphore.Release();
+				Dispose();
 				throw;
 			}
 		}
@@ -98,7 +98,7 @@ namespace clBoletoACBr
 			}
 			catch
 			{
-				_semaphore.Release();
+				Dispose();
 				throw;
 			}
 		}
@@ -533,7 +533,7 @@ namespace clBoletoACBr
 				//Estas propriedades são opcionais e somente informadas se existir data e ela seja diferente da data de processamento, 
 				//ou erro ocorre (Exemplo Santander)
 				if (item.dataAbatimento > item.dataProcessamento)
-					sConteudoIni.AppendLine($"DataAbatimento={item.dataAbatimento}");
+					sConteudoIni.AppendLine("DataAbatimento=" + item.dataAbatimento.ToString("dd/MM/yyyy"));
 				// The discount date is written only when it falls strictly between the processing
 				// date and the due date. A date equal to either one is left out.
 				if ((item.dataDesconto > item.dataProcessamento) && (item.dataDesconto < item.vencimento))
@@ -726,7 +726,7 @@ namespace clBoletoACBr
 				int iRetornoPDF;
 
 				iRetornoPDF = this.boleto_gerarPDF();
-				checkResult(iRetornoPDF, 0);
+				this.resultado = checkResult(iRetornoPDF, 0);
 
 				return this.resultado;
 			}
@@ -736,7 +736,7 @@ namespace clBoletoACBr
 				int iRetornoImprimir;
 
 				iRetornoImprimir = this.boleto_imprimir(nomeImpressora);
-				checkResult(iRetornoImprimir, 0);
+				this.resultado = checkResult(iRetornoImprimir, 0);
 
 				return this.resultado;
 			}
