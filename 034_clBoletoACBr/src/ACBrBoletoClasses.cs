@@ -541,7 +541,7 @@ namespace clBoletoACBr
                     resultadoRegistro.sacadoAvalista.CNPJCPF = iniData[string.Format("SacadoAvalista{0}", i)]["CNPJCPF"];
                     resultadoRegistro.sacadoAvalista.NomeAvalista = iniData[string.Format("SacadoAvalista{0}", i)]["NomeAvalista"];
                     int pessoa = 0;
-                    int.TryParse(iniData[string.Format("Sacado{0}", i)]["Pessoa"], out pessoa);
+                    int.TryParse(iniData[string.Format("SacadoAvalista{0}", i)]["Pessoa"], out pessoa);
                     resultadoRegistro.sacadoAvalista.Pessoa = pessoa;
                 }
                 resultadosEnvios.Add(resultadoRegistro);
