@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using clACBr;
 
@@ -99,10 +100,10 @@ namespace clBoletoACBr
 			// present, or the indexer throws KeyNotFoundException.
 			if (iniDictionary.ContainsKey("BoletoDiretorioConfig"))
 			{
-			  // DateTime.Parse uses the current culture, so the same date text can parse
-			  // differently or fail on machines with other regional settings.
-			  boletoDiretorioConfig.dataArquivo = DateTime.Parse(iniDictionary["BoletoDiretorioConfig"]["DataArquivo"].ToString());
-			  boletoDiretorioConfig.dataCreditoLanc = DateTime.Parse(iniDictionary["BoletoDiretorioConfig"]["DataCreditoLanc"].ToString());
+			  // Dates are read in day/month order with the pt-BR culture, whatever the machine's
+			  // regional settings are.
+			  boletoDiretorioConfig.dataArquivo = DateTime.Parse(iniDictionary["BoletoDiretorioConfig"]["DataArquivo"].ToString(), CultureInfo.GetCultureInfo("pt-BR"));
+			  boletoDiretorioConfig.dataCreditoLanc = DateTime.Parse(iniDictionary["BoletoDiretorioConfig"]["DataCreditoLanc"].ToString(), CultureInfo.GetCultureInfo("pt-BR"));
 			  boletoDiretorioConfig.dirArqRemessa = iniDictionary["BoletoDiretorioConfig"]["DirArqRemessa"].ToString();
 			  boletoDiretorioConfig.dirArqRetorno = iniDictionary["BoletoDiretorioConfig"]["DirArqRetorno"].ToString();
 			  // Flag and code fields are stored as integers; an empty value or text such as "True"

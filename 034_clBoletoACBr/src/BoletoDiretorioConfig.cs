@@ -10,7 +10,7 @@ namespace clBoletoACBr
     public class BoletoDiretorioConfig
     {
     /// <summary>
-    /// Both dates come from DateTime.Parse with the current culture.
+    /// Both dates come from DateTime.Parse with the pt-BR culture (day/month order).
     /// </summary>
     [ParameterName("DataArquivo")]
 	public DateTime dataArquivo { get; set; }
