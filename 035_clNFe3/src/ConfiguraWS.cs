@@ -596,8 +596,8 @@ namespace clNFe3
             _wsNFeStatusServicoPR.Url = endWS.endStatusServicoNFe;
             _wsNFeStatusServicoRS.Url = endWS.endStatusServicoNFe;
             _wsNFeStatusServicoSP.Url = endWS.endStatusServicoNFe;
-            // The SVCAN status client is not given a URL in this method.
-            _wsNFeStatusServicoSVAN.Url = _wsNFeStatusServicoSVRS.Url = endWS.endStatusServicoNFe;
+            // The contingency status clients share the same resolved URL.
+            _wsNFeStatusServicoSVAN.Url = _wsNFeStatusServicoSVCAN.Url = _wsNFeStatusServicoSVRS.Url = endWS.endStatusServicoNFe;
         }
 
         //Consulta Cadastro
@@ -620,9 +620,8 @@ namespace clNFe3
 
                     proxy.Credentials = new System.Net.NetworkCredential(proxyLogin, proxySenha);
 
-                    // AM is not in this chain, so the AM cadastro client keeps whatever proxy it
-                    // had before.
-                    _wsConsultaCadastroBA2.Proxy = _wsConsultaCadastroCE2.Proxy = _wsConsultaCadastroES2.Proxy = _wsConsultaCadastroGO2.Proxy
+                    // Every cadastro client, AM included, receives the same proxy.
+                    _wsConsultaCadastroAM2.Proxy = _wsConsultaCadastroBA2.Proxy = _wsConsultaCadastroCE2.Proxy = _wsConsultaCadastroES2.Proxy = _wsConsultaCadastroGO2.Proxy
                     = _wsConsultaCadastroMG2.Proxy = _wsConsultaCadastroMS2.Proxy = _wsConsultaCadastroMT2.Proxy = _wsConsultaCadastroPE2.Proxy = _wsConsultaCadastroPR2.Proxy
                     = _wsConsultaCadastroRS2.Proxy = _wsConsultaCadastroSP2.Proxy = _wsConsultaCadastroSVRS2.Proxy = proxy;
                 }
@@ -757,6 +756,7 @@ namespace clNFe3
                         cabecGO.versaoDados = "2.00";
                         cabecGO.cUF = consCad.InfCons.cUF;
                         this.wsConsultaCadastroGO2.nfeCabecMsgValue = cabecGO;
+                        retornoXml = this.wsConsultaCadastroGO2.consultaCadastro2(docXml);
                         break;
                     case 51: //MT
                         wsConsultaCadastroMT2.nfeCabecMsg cabecMT = new wsConsultaCadastroMT2.nfeCabecMsg();
@@ -1002,6 +1002,8 @@ namespace clNFe3
             // Sets the schema file used by the next line.
             validarXML.TipoArquivoXML(eventoEPEC.obterXmlDocument(), "3.10"); 
             validarXML.ValidarXML(eventoEPEC.obterXMLStream(), validarXML.cArquivoSchema);
+            if (validarXML.Retorno != 0)
+                return validarXML.RetornoString;
             // Saved under the access key, e.g. "<chNFe>-EpecNFe.xml".
             eventoEPEC.salvarArquivoXML(System.Configuration.ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() +eventoEPEC.Evento.InfEvento.chNFe +"-EpecNFe.xml");
 
@@ -1884,8 +1886,7 @@ namespace clNFe3
             if (tpEmis == 7 && (vUF == 29 || vUF == 41))
                 vUF = 43;
 
-            // There is no MG case, and any unlisted state leaves retornoXml null, so the return
-            // line throws.
+            // Any unlisted state leaves retornoXml null, so the return line throws.
             switch (vUF)
             {
                 case 15://PA
@@ -1949,6 +1950,20 @@ namespace clNFe3
                     cabecGO.cUF = statusServico.cUF;
                     wsStatusServicoGO.nfeCabecMsgValue = cabecGO;
                     retornoXml = wsStatusServicoGO.nfeStatusServicoNF2(docXml);
+                    break;
+                case 31://MG
+                    wsNFeStatusServicoMG.nfeCabecMsg cabecMG = new wsNFeStatusServicoMG.nfeCabecMsg();
+                    cabecMG.versaoDados = "3.10";
+                    cabecMG.cUF = statusServico.cUF;
+                    wsStatusServicoMG.nfeCabecMsgValue = cabecMG;
+                    retornoXml = wsStatusServicoMG.nfeStatusServicoNF2(docXml);
+                    break;
+                case 50://MS
+                    wsNFeStatusServicoMS.nfeCabecMsg cabecMS = new wsNFeStatusServicoMS.nfeCabecMsg();
+                    cabecMS.versaoDados = "3.10";
+                    cabecMS.cUF = statusServico.cUF;
+                    wsStatusServicoMS.nfeCabecMsgValue = cabecMS;
+                    retornoXml = wsStatusServicoMS.nfeStatusServicoNF2(docXml);
                     break;
                 case 51://MT
                     wsNFeStatusServicoMT.nfeCabecMsg cabecMT = new wsNFeStatusServicoMT.nfeCabecMsg();
