@@ -12,9 +12,9 @@ namespace clNFe3
     public class retEnvEvento : ClasseBaseXML
     {
         /// <summary>
-        /// Without XmlAttribute, versao binds only to a child element named versao. An attribute of
-        /// that name is ignored.
+        /// Binds to the versao attribute of the root element.
         /// </summary>
+        [XmlAttribute]
         public string versao { get; set; }
         public string idLote { get; set; }
         public string tpAmb { get; set; }
