@@ -61,24 +61,23 @@ namespace clAcessoCSV
                     Object campoVetor = valorCampo[i];
 
                     //realizar a conversão de acordo com o tipo de propriedade do argumento da classe para atribuir na tabela
-                    switch (propriedade.PropertyType.ToString())
+                    switch (valorCampo[i].ToUpper() == "NULL" ? "" : propriedade.PropertyType.ToString())
                     {
                         case "System.DateTime":
-                            valorConvertido = ((DateTime)campoVetor).ToString("yyyy-MM-dd");
+                            valorConvertido = Convert.ToDateTime(campoVetor);
                             break;
                         case "System.Int32":
-                            valorConvertido = campoVetor.ToString();
+                            valorConvertido = Convert.ToInt32(campoVetor);
                             break;
                         case "System.String":
                             valorConvertido = campoVetor.ToString().Replace("\r\n", " - ").Trim();
                             break;
                         case "System.Double":
-                            // N2 uses the current culture, so 1234.5 becomes "1,234.50" under an
-                            // invariant or English culture.
-                            valorConvertido = ((double)campoVetor).ToString("N2");
+                            // The value is parsed with the current culture.
+                            valorConvertido = Convert.ToDouble(campoVetor);
                             break;
                         case "System.Decimal":
-                            valorConvertido = ((decimal)campoVetor).ToString("N2");
+                            valorConvertido = Convert.ToDecimal(campoVetor);
                             break;
                         default:
                             valorConvertido = "";
