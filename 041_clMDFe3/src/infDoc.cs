@@ -27,7 +27,7 @@ namespace clMDFe3 {
             System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(this.GetType());
             using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream()) {
                 System.Xml.XmlWriterSettings xws = new System.Xml.XmlWriterSettings();
-                xws.Encoding = System.Text.Encoding.UTF8;
+                xws.Encoding = new System.Text.UTF8Encoding(false);
                 // The declaration is left out so the text can be placed inside a larger document.
                 xws.OmitXmlDeclaration = true;
                 // Indenting and newlines stay off because any added whitespace would become part
@@ -41,8 +41,8 @@ namespace clMDFe3 {
                 using (System.Xml.XmlWriter xmlWriter = System.Xml.XmlWriter.Create(memoryStream, xws)) {
                     ser.Serialize(xmlWriter, this);
                 }
-                // Decoding with Encoding.UTF8 also decodes a leading byte-order mark if the writer
-                // emitted one. The mark then stays as the first character of the string.
+                // The writer's encoding emits no byte-order mark, so the string starts with the
+                // root element.
                 string stringxml = System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
                 // XmlSerializer writes both namespace declarations on the root element. Both
                 // attribute orders are listed because the removal is plain text matching, and only
