@@ -29,9 +29,9 @@ namespace clMDFe3
                 // exception.
                 if (!File.Exists(arquivoXML)) return null;
 
-                // FileMode.Open opens an existing file for reading and writing, so a file locked
-                // or marked read-only by another process makes the load return null.
-                using (FileStream nfeXML = new FileStream(arquivoXML, FileMode.Open))
+                // The existing file is opened for reading only and shared with other readers, so
+                // a read-only file or one already open for reading still loads.
+                using (FileStream nfeXML = new FileStream(arquivoXML, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(mdfeProc));
                     Object pResult = serializer.Deserialize(nfeXML);
