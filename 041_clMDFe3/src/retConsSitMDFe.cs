@@ -42,9 +42,10 @@ namespace clMDFe3
         [XmlAttribute]
         public string versao { get; set; }
         /// <summary>
-        /// The element name follows this property name exactly, so a reply element spelled
-        /// differently is not bound and leaves this null.
+        /// The element name is mapped to the schema spelling, which differs from this
+        /// property name.
         /// </summary>
+        [XmlElement(ElementName = "tpAmb")]
         public string tbAmb { get; set; }
         public string verAplic { get; set; }
         public string cStat { get; set; }
