@@ -19,10 +19,9 @@ namespace clServicosDFe
         #endregion Constructors
 
         /// <summary>
-        /// The certificate is static, so every instance shares it and the most recently constructed
-        /// instance's certificate is used by all of them.
+        /// The certificate belongs to this instance and is used only by its own queries.
         /// </summary>
-        private static X509Certificate2 CertificadoDigital;
+        private X509Certificate2 CertificadoDigital;
 
         #region Methods
 
