@@ -17,10 +17,9 @@ namespace clServicosDFe
         #region Fields
 
         /// <summary>
-        /// Static and overwritten by each constructor call, so instances created with different
-        /// certificates end up signing with the last one passed in.
+        /// Certificate passed to the constructor, used only by this instance.
         /// </summary>
-        private static X509Certificate2 CertificadoDigital;
+        private readonly X509Certificate2 CertificadoDigital;
 
         private static string PathArquivosXML = System.Configuration.ConfigurationManager.AppSettings["pastaSalvarXML"];
 
