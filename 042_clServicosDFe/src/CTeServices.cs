@@ -18,10 +18,9 @@ namespace clServicosDFe
     public class CTeServices
     {
         /// <summary>
-        /// Static: every instance shares one certificate, and each constructor call replaces it for
-        /// all instances.
+        /// Each instance keeps the certificate given to its own constructor.
         /// </summary>
-        static System.Security.Cryptography.X509Certificates.X509Certificate2 CertificadoDigital;
+        System.Security.Cryptography.X509Certificates.X509Certificate2 CertificadoDigital;
         private readonly clEnvioEmail.IRelatorioService _relatorioService;
         /// <summary>
         /// Read once from the app settings, under key pastaSalvarXML. Every file write checks that
