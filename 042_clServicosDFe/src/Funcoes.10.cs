@@ -77,9 +77,9 @@ namespace clServicosDFe
 
             #region ..: dados do tomador :..
 
-            // A null country counts as foreign here, because of the ?? 0. This differs from
+            // A null country counts as domestic here, because of the ?? 1058, as in
             // TomadorNacionalNoExterior.
-            if ((notaFiscal.nfDestinatario.idPais ?? 0) != 1058)
+            if ((notaFiscal.nfDestinatario.idPais ?? 1058) != 1058)
             {
                 parametros.Tomador.tipo = "E";
                 parametros.Tomador.identificador = notaFiscal.nfceIdentificacaoEstrangeiro;
