@@ -234,7 +234,7 @@ namespace clServicosDFe
             //Importante permitir que o campo venha nulo, para permitir ainda obter a cidade de prestação de outra forma se necessário
             return new LocPrest
             {
-                CLocPrestacao = int.Parse(item.codCidadeServicoPrestado ?? "0")
+                CLocPrestacao = string.IsNullOrWhiteSpace(item.codCidadeServicoPrestado) ? 0 : int.Parse(item.codCidadeServicoPrestado)
             };
         }
         private static ComExt MontarComExtNacional(NfseComercioExterior ce)
