@@ -101,7 +101,7 @@ namespace clServicosDFe
             // This format sends the rate as a fraction of the stored percentage, so 5 becomes
             // "0.05". Only the first item's rate is used for the whole RPS, even when items have
             // different rates.
-            rps.infRps.servico.valores.Aliquota = ((NFSeItens.FirstOrDefault().aliquotaItemListaServico ?? 0) / 100).ToString("0.00", culture);
+            rps.infRps.servico.valores.Aliquota = ((NFSeItens.FirstOrDefault().aliquotaItemListaServico ?? 0) / 100).ToString("0.00##", culture);
             rps.infRps.servico.valores.ValorLiquidoNfse = (NFSeServico.valorRPS ?? 0).ToString("0.00", culture);
 
             // This compares against the string set on line 85. Only code 1 counts as withheld, and
@@ -132,7 +132,7 @@ namespace clServicosDFe
                     discriminacao = "[[Descricao=" + retiraFormatacao(itm.descricao, true) + "]";
 
                 discriminacao += "[itemServico=" + itm.codigoItemListaServico.ToString().PadLeft(4, '0') + "]";
-                discriminacao += "[aliquota=" + ((itm.aliquotaItemListaServico ?? 0) / 100).ToString("0.00", culture) + "]";
+                discriminacao += "[aliquota=" + ((itm.aliquotaItemListaServico ?? 0) / 100).ToString("0.00##", culture) + "]";
                 discriminacao += "[Quantidade=" + (itm.quantidadeUnidade ?? 0).ToString("0.00", culture) + "]";
                 discriminacao += "[ValorUnitario=" + (itm.valorUnitario ?? 0).ToString("0.00", culture) + "]";
                 if ((itm.valorDeducao ?? 0) > 0)
@@ -140,7 +140,8 @@ namespace clServicosDFe
                 if ((itm.valorDescontoCondicionado ?? 0) > 0)
                     discriminacao += "[DescontoCondicionado=" + (itm.valorDescontoCondicionado ?? 0).ToString("0.00", culture) + "]";
                 if ((itm.valorDescontoIncondicionado ?? 0) > 0)
-                    discriminacao += "[DescontoIncondicionado=" + (itm.valorDescontoIncondicionado ?? 0).ToString("0.00", culture) + "]]";
+                    discriminacao += "[DescontoIncondicionado=" + (itm.valorDescontoIncondicionado ?? 0).ToString("0.00", culture) + "]";
+                discriminacao += "]";
                 rps.infRps.servico.Discriminacao += discriminacao;
             }
             rps.infRps.servico.Discriminacao += "}";
