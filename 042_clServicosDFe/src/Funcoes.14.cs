@@ -372,9 +372,9 @@ namespace clServicosDFe
          oRps.infRps.prestador.cpfCnpj.Cnpj = notaFiscal.nfEmitente.cnpj;
          oRps.infRps.prestador.InscricaoMunicipal = notaFiscal.nfEmitente.inscricaomunicipal;
 
-         // No such guard exists here, so a null cpfcnpj throws. An empty one is sent as an empty
-         // Cpf.
-         if (notaFiscal.nfDestinatario.parceiro.cpfcnpj.Length > 11)
+         // No such guard exists here, so a null cpfcnpj leaves Cpf null. An empty one is sent as
+         // an empty Cpf.
+         if (notaFiscal.nfDestinatario.parceiro.cpfcnpj?.Length > 11)
             oRps.infRps.tomador.identificacaoTomador.cpfCnpj.Cnpj = notaFiscal.nfDestinatario.parceiro.cpfcnpj;
          else
             oRps.infRps.tomador.identificacaoTomador.cpfCnpj.Cpf = notaFiscal.nfDestinatario.parceiro.cpfcnpj;
