@@ -144,12 +144,12 @@ namespace DravaNor
 
                 string codigoItemListaServico = lstItens.FirstOrDefault().codigoItemListaServico.GetValueOrDefault().ToString();
 
-                // Inserts a dot after the first two digits: 1401 becomes "14.01" and 107 becomes
-                // "10.7". Other lengths pass through unchanged, and PadLeft then turns a missing
+                // Inserts a dot before the last two digits: 1401 becomes "14.01" and 107 becomes
+                // "01.07". Other lengths pass through unchanged, and PadLeft then turns a missing
                 // code (0) into "0000" and 12 into "0012".
                 string servicoChave = codigoItemListaServico;
                 if (servicoChave.Length == 3)
-                    codigoItemListaServico = servicoChave.Substring(0, 2) + "." + servicoChave.Substring(2, 1);
+                    codigoItemListaServico = "0" + servicoChave.Substring(0, 1) + "." + servicoChave.Substring(1, 2);
                 else if (servicoChave.Length == 4)
                     codigoItemListaServico = servicoChave.Substring(0, 2) + "." + servicoChave.Substring(2, 2);
 
@@ -315,10 +315,10 @@ namespace DravaNor
                 string codigoItemListaServico = lstItens.FirstOrDefault().codigoItemListaServico.GetValueOrDefault().ToString();
                 string servicoChave = codigoItemListaServico;
                 
-                // Same code layout as PRONIN: 1401 becomes "14.01" and 107 becomes "10.7". Other
+                // Same code layout as PRONIN: 1401 becomes "14.01" and 107 becomes "01.07". Other
                 // lengths are only left-padded with zeros to four characters.
                 if (servicoChave.Length == 3)
-                    codigoItemListaServico = servicoChave.Substring(0, 2) + "." + servicoChave.Substring(2, 1);
+                    codigoItemListaServico = "0" + servicoChave.Substring(0, 1) + "." + servicoChave.Substring(1, 2);
                 else if (servicoChave.Length == 4)                
                     codigoItemListaServico = servicoChave.Substring(0, 2) + "." + servicoChave.Substring(2, 2);                
 

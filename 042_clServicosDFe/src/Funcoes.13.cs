@@ -81,11 +81,11 @@ namespace clServicosDFe
                 servico.IssRetido = notaFiscal.NFSeIssRetido.GetValueOrDefault(0).ToString();
 
                 // This uses the same dot rule as the Pronin layout (1401 becomes "14.01", 105
-                // becomes "10.5"). Codes that are not three or four digits long leave
+                // becomes "01.05"). Codes that are not three or four digits long leave
                 // ItemListaServico unset for that item, with no padding.
                 string codListaServ = item.codigoItemListaServico.GetValueOrDefault(0).ToString();
                 if (codListaServ.Length == 3)
-                    servico.ItemListaServico = codListaServ.Substring(0, 2) + "." + codListaServ.Substring(2, 1);
+                    servico.ItemListaServico = "0" + codListaServ.Substring(0, 1) + "." + codListaServ.Substring(1, 2);
                 else if (codListaServ.Length == 4)
                     servico.ItemListaServico = codListaServ.Substring(0, 2) + "." + codListaServ.Substring(2, 2);
 
@@ -347,14 +347,14 @@ namespace clServicosDFe
             rps.infRps.servico.valores.DescontoCondicionado = valorDescontoCondicionado.ToString("0.00", frCultura);
             rps.infRps.servico.valores.DescontoIncondicionado = valorDescontoIncondicionado.ToString("0.00", frCultura);
 
-            // The service-list code is stored as a bare number and gets a dot after its first two
-            // digits. For example, 1401 becomes "14.01" and 105 becomes "10.5". Other lengths pass
+            // The service-list code is stored as a bare number and gets a dot before its last two
+            // digits. For example, 1401 becomes "14.01" and 105 becomes "01.05". Other lengths pass
             // through undotted and are then left-padded with zeros to at least four characters, so
             // 0 becomes "0000". A dotted code is already longer than four characters, so padding
             // leaves it unchanged.
             string codListaServ = dItens.FirstOrDefault().codigoItemListaServico.GetValueOrDefault(0).ToString();
             if (codListaServ.Length == 3)
-                codListaServ = codListaServ.Substring(0, 2) + "." + codListaServ.Substring(2, 1);
+                codListaServ = "0" + codListaServ.Substring(0, 1) + "." + codListaServ.Substring(1, 2);
             else if (codListaServ.Length == 4)
                 codListaServ = codListaServ.Substring(0, 2) + "." + codListaServ.Substring(2, 2);
 

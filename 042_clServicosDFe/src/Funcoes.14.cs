@@ -114,14 +114,14 @@ namespace clServicosDFe
          if (dDescontoIncondicionado > 0)
             oRps.infRps.servico.valores.DescontoIncondicionado = dDescontoIncondicionado.ToString("0.00", culture);
 
-         // The item code is turned into its text form: 3 digits split as "NN.N", 4 digits as
-         // "NN.NN", e.g. 107 → "10.7" and 1401 → "14.01". Any other length is only zero-padded, so
+         // The item code is turned into its text form: 3 digits split as "0N.NN", 4 digits as
+         // "NN.NN", e.g. 107 → "01.07" and 1401 → "14.01". Any other length is only zero-padded, so
          // a code of 0 becomes "0000".
          string sItemLista = listaItensServicoNFSe.FirstOrDefault().codigoItemListaServico.GetValueOrDefault(0).ToString();
 
          if (sItemLista.Length == 3)
          {
-            sItemLista = $"{sItemLista.Substring(0, 2)}.{sItemLista.Substring(2, 1)}";
+            sItemLista = $"0{sItemLista.Substring(0, 1)}.{sItemLista.Substring(1, 2)}";
          }
          else if (sItemLista.Length == 4)
          {

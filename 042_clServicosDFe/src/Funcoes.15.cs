@@ -139,11 +139,11 @@ namespace clServicosDFe
             // returns null on an empty item list, so the member access here throws.
             string itemLista = itensServico.FirstOrDefault().codigoItemListaServico.GetValueOrDefault(0).ToString();
             string vitemLista = itemLista;
-            // The numeric code is split after its second digit to get the dotted form. For
-            // example, 1401 becomes "14.01" and 701 becomes "70.1". A code of one or two digits
+            // The numeric code is split before its last two digits to get the dotted form. For
+            // example, 1401 becomes "14.01" and 701 becomes "07.01". A code of one or two digits
             // stays undotted, so 7 is padded to "0007" below.
             if (vitemLista.Length == 3)
-                itemLista = vitemLista.Substring(0, 2) + '.' + vitemLista.Substring(2, 1);
+                itemLista = "0" + vitemLista.Substring(0, 1) + '.' + vitemLista.Substring(1, 2);
             else if (vitemLista.Length == 4)
                 itemLista = vitemLista.Substring(0, 2) + '.' + vitemLista.Substring(2, 2);
 
@@ -374,7 +374,7 @@ namespace clServicosDFe
             string itemLista = itensServico.FirstOrDefault().codigoItemListaServico.GetValueOrDefault(0).ToString();
             string vitemLista = itemLista;
             if (vitemLista.Length == 3)
-                itemLista = vitemLista.Substring(0, 2) + '.' + vitemLista.Substring(2, 1);
+                itemLista = "0" + vitemLista.Substring(0, 1) + '.' + vitemLista.Substring(1, 2);
             else if (vitemLista.Length == 4)
                 itemLista = vitemLista.Substring(0, 2) + '.' + vitemLista.Substring(2, 2);
 

@@ -147,15 +147,15 @@ namespace clServicosDFe
 
             string TempItemListaServico = itemListaServico;
 
-            // The stored service code has its dots removed, so the dot is put back after the first
-            // two digits: 101 becomes "10.1" and 1401 becomes "14.01". A code of 1 or 2 digits, or
+            // The stored service code has its dots removed, so the dot is put back before the last
+            // two digits: 101 becomes "01.01" and 1401 becomes "14.01". A code of 1 or 2 digits, or
             // of 5 or more, passes through unchanged.
             if (TempItemListaServico.Length == 3)
-                itemListaServico = TempItemListaServico.Substring(0, 2) + '.' + TempItemListaServico.Substring(2, 1);
+                itemListaServico = "0" + TempItemListaServico.Substring(0, 1) + '.' + TempItemListaServico.Substring(1, 2);
             else if (TempItemListaServico.Length == 4)
                 itemListaServico = TempItemListaServico.Substring(0, 2) + '.' + TempItemListaServico.Substring(2, 2);
 
-            // PadLeft runs after the dot is put back, so "10.1" stays "10.1", but a bare "7"
+            // PadLeft runs after the dot is put back, so "01.01" stays "01.01", but a bare "7"
             // becomes "0007".
             rps.infRps.servico.ItemListaServico = itemListaServico.PadLeft(4, '0');
 
