@@ -243,9 +243,9 @@ namespace clServicosDFe
             string emitente = xmlSalvar.GetElementsByTagName("emit").Item(0)["xNome"].InnerText + "\\";
 
             DateTime dataEmi = DateTime.Today;
-            // When dhEmi cannot be parsed, TryParse sets dataEmi to DateTime.MinValue, not today,
-            // so the folder becomes "1-1"; dataEmi's earlier value is always overwritten.
-            DateTime.TryParse(xmlSalvar.GetElementsByTagName("ide").Item(0)["dhEmi"].InnerText, out dataEmi);
+            // When dhEmi cannot be parsed, dataEmi falls back to today's date.
+            if (!DateTime.TryParse(xmlSalvar.GetElementsByTagName("ide").Item(0)["dhEmi"].InnerText, out dataEmi))
+                dataEmi = DateTime.Today;
 
             //AS PASTAS DE DESTINATÁRIO E EMITENTE DEVEM FICAR DENTRO DA PASTA 'ARQUIVOS RECEBIDOS'.
             validarSubpasta(caminho + caminhoXMLRecebido, destinatario);
