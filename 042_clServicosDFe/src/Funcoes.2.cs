@@ -51,6 +51,7 @@ namespace clServicosDFe
                     }
                     catch (Exception)
                     {
+                        db.AcceptAllChanges();
                     }
 
                     // pedido faturado
