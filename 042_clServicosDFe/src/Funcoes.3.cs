@@ -104,8 +104,8 @@ namespace clServicosDFe
 
         public static void reativarProdutosConsignacao(int idNotaFiscal)
         {
-            // Any failure while reactivating is swallowed, so the calling cancellation flow goes
-            // on without an error.
+            // Any failure while reactivating is passed on to the caller, so the cancellation flow
+            // is told that the products were not reactivated.
             try
             {
                 if (idNotaFiscal > 0)
@@ -129,7 +129,7 @@ namespace clServicosDFe
             }
             catch
             {
-
+                throw;
             }
         }
         public static void excluirCompromissoEntregaVenda(int idNotaFiscal)
