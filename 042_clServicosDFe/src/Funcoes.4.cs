@@ -20,8 +20,8 @@ namespace clServicosDFe
         /// Makes a contingency copy of a document and returns the new record's id. It returns 0
         /// when nothing is copied: the original is already marked for cancellation, is itself a
         /// copy, was already sent as EPEC, is a CT-e asked for EPEC with a non-zero purpose, or has
-        /// none of the emission flags. Each branch saves in several steps, so a failure after the
-        /// first SaveChanges leaves the copy and the flagged original already stored.
+        /// none of the emission flags. Each branch saves in several steps inside one transaction, so a
+        /// failure before the commit leaves neither the copy nor the flagged original stored.
         /// </summary>
         public static int duplicaNotaParaEnvioEmContingencia(int idNotaFiscal, bool EPEC = false)
         {
@@ -40,7 +40,7 @@ namespace clServicosDFe
                 if (notaFiscal.tpEmis == 4) return 0;
 
                 // Final action code for the copy. It is 21 for EPEC and 1 otherwise, and it is
-                // applied only at the end of the NF-e/NFC-e and CT-e branches.
+                // applied at the end of each branch.
                 int NFEAcao = 1;
 
                 //Verificar Se vai ter que Duplicar NFe
@@ -120,6 +120,8 @@ namespace clServicosDFe
                     notaFiscal.nfeAcao = 10;
                     notaFiscal.idnCancelarInutilizar = true;
                     banco.notafiscal.ApplyCurrentValues(notaFiscal);
+                    banco.Connection.Open();
+                    var transacao = banco.Connection.BeginTransaction();
 
                     // This save gives nfNovo its database id, which later lines copy into
                     // idNotaFiscal fields.
@@ -227,8 +229,8 @@ namespace clServicosDFe
                         foreach (var FaturaParcela in Fatura.FaturaParcela.ToList())
                         {
                             // Bank slips are renumbered by text substitution. For example, old
-                            // number 123 and new number 130 turn "123-1" into "130-1". Replace
-                            // changes every occurrence of the old digits in the string.
+                            // number 123 and new number 130 turn "123-1" into "130-1". Only the
+                            // first occurrence of the old digits is changed.
                             if (FaturaParcela.BoletoParcela != null && FaturaParcela.BoletoParcela.Count > 0)
                             {
                                 foreach (var bolParc in FaturaParcela.BoletoParcela.ToList())
@@ -240,7 +242,10 @@ namespace clServicosDFe
                                         var boleto = banco.Boleto.Where(c => c.id == bolParc.idBoleto).FirstOrDefault();
                                         if (boleto != null)
                                         {
-                                            boleto.numeroDocumento = boleto.numeroDocumento.Replace(notaFiscal.numero.ToString(), nfNovo.numero.ToString()); ;
+                                            var numeroAntigo = notaFiscal.numero.ToString();
+                                            var posicaoNumero = boleto.numeroDocumento.IndexOf(numeroAntigo, StringComparison.Ordinal);
+                                            if (posicaoNumero >= 0)
+                                                boleto.numeroDocumento = boleto.numeroDocumento.Remove(posicaoNumero, numeroAntigo.Length).Insert(posicaoNumero, nfNovo.numero.ToString());
                                             banco.Boleto.ApplyCurrentValues(boleto);
                                         }
                                     }
@@ -483,6 +488,7 @@ namespace clServicosDFe
                     nfNovo.nfeAcao = NFEAcao;
 
                     banco.SaveChanges();
+                    transacao.Commit();
 
                     // The copy's history records which document it came from, by id and by number.
                     atualizarStatusHistoricoNota(nfNovo.id, (int)TiposNfeAcoes.somenteConsultar, "Duplicada da Nota Cód: " + notaFiscal.id.ToString() + ", Nº: " + notaFiscal.numero.ToString());
@@ -530,6 +536,8 @@ namespace clServicosDFe
                     notaFiscal.nfeAcao = 10;
                     notaFiscal.idnCancelarInutilizar = true;
                     banco.notafiscal.ApplyCurrentValues(notaFiscal);
+                    banco.Connection.Open();
+                    var transacao = banco.Connection.BeginTransaction();
 
                     // This save gives the CT-e copy its id before the children are linked to it.
                     banco.SaveChanges();
@@ -917,6 +925,7 @@ namespace clServicosDFe
                     nfNovo.nfeAcao = NFEAcao;
 
                     banco.SaveChanges();
+                    transacao.Commit();
 
                     atualizarStatusHistoricoNota(nfNovo.id, (int)TiposNfeAcoes.somenteConsultar, "Duplicada da Nota Cód: " + notaFiscal.id.ToString() + ", Nº: " + notaFiscal.numero.ToString());
 
@@ -941,8 +950,8 @@ namespace clServicosDFe
                     // Like NFC-e, an MDF-e copy stores 124 in nfeCstatDpec.
                     nfNovo.nfeCstatDpec = 124;
                     nfNovo.numero = obterNumeroNota(notaFiscal);
-                    // In this branch nfeAcao is never changed from 10, so the MDF-e copy keeps
-                    // that action after the final save.
+                    // nfeAcao 10 holds the MDF-e copy until the final save, where the action from
+                    // NFEAcao is applied.
                     nfNovo.nfeAcao = 10;
                     nfNovo.nfeChave = gerarChaveAcesso(nfNovo, notaFiscal.nfEmitente.idEmitente);
                     nfNovo.EntityKey = null;
@@ -951,14 +960,15 @@ namespace clServicosDFe
                     notaFiscal.nfeAcao = 10;
                     notaFiscal.idnCancelarInutilizar = true;
                     banco.notafiscal.ApplyCurrentValues(notaFiscal);
+                    banco.Connection.Open();
+                    var transacao = banco.Connection.BeginTransaction();
 
                     // This save assigns the id used by the totalizer row and by the emitter below.
                     banco.SaveChanges();
 
                     #region Duplica mdfeModalRodoviario
-                    // Only the first road modal is copied. If the collection is empty,
-                    // FirstOrDefault returns null and CloneObject receives null.
-                    if (notaFiscal.mdfeModalRodoviario != null)
+                    // Only the first road modal is copied, and only when the collection has rows.
+                    if (notaFiscal.mdfeModalRodoviario != null && notaFiscal.mdfeModalRodoviario.Any())
                     {
                         var mdfeModalRodoviario = notaFiscal.mdfeModalRodoviario.FirstOrDefault();
                         var mdfeModalRodoviarioNovo = CloneObject(mdfeModalRodoviario);
@@ -1119,7 +1129,10 @@ namespace clServicosDFe
                     }
                     #endregion
 
+                    nfNovo.nfeAcao = NFEAcao;
+
                     banco.SaveChanges();
+                    transacao.Commit();
 
                     // The history note has the same format as the other branches.
                     atualizarStatusHistoricoNota(nfNovo.id, (int)TiposNfeAcoes.somenteConsultar, "Duplicada da Nota Cód: " + notaFiscal.id.ToString() + ", Nº: " + notaFiscal.numero.ToString());
