@@ -177,7 +177,7 @@ namespace clServicosDFe
 
                 // More than 11 characters is treated as a CNPJ. An empty or shorter value goes to
                 // CPF.
-                if (!string.IsNullOrEmpty(notaFiscal.parceiro.cpfcnpj) && notaFiscal.parceiro.cpfcnpj.Length > 11)
+                if (!string.IsNullOrEmpty(notaFiscal.parceiro.cpfcnpj) && retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true, "", false).Length > 11)
                 {
                     pCTe.InfCTe.Ide.Toma4.CNPJ = retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true, "",
                         false);
@@ -539,7 +539,7 @@ namespace clServicosDFe
                 // value is sent instead of CPF or CNPJ data.
                 if (!string.IsNullOrEmpty(retiraFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteRemetente.parceiro.cpfcnpj.Length > 11)
+                    if (retiraFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, true, "", false).Length > 11)
                     {
                         pCTe.InfCTe.Rem.CNPJ =
                             retiraFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, true, "", false);
@@ -623,7 +623,7 @@ namespace clServicosDFe
                 pCTe.InfCTe.Dest = new Dest();
                 if (!string.IsNullOrEmpty(retiraFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteDestinatario.parceiro.cpfcnpj.Length > 11)
+                    if (retiraFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, true, "", false).Length > 11)
                     {
                         pCTe.InfCTe.Dest.CNPJ =
                             retiraFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, true, "", false);
@@ -714,7 +714,7 @@ namespace clServicosDFe
                 pCTe.InfCTe.Exped = new Exped();
                 if (!string.IsNullOrEmpty(retiraFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteExpedidor.parceiro.cpfcnpj.Length > 11)
+                    if (retiraFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, true, "", false).Length > 11)
                     {
                         pCTe.InfCTe.Exped.CNPJ =
                             retiraFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, true, "", false);
@@ -798,7 +798,7 @@ namespace clServicosDFe
 
                 if (!string.IsNullOrEmpty(retiraFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, true, "", false)))
                 {
-                    if (notaFiscal.cteRecebedor.parceiro.cpfcnpj.Length > 11)
+                    if (retiraFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, true, "", false).Length > 11)
                     {
                         pCTe.InfCTe.Receb.CNPJ =
                             retiraFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, true, "", false);
@@ -1840,6 +1840,7 @@ namespace clServicosDFe
 
                         if (cteModalAereo.notafiscal.cteProdutosPerigosos.Any())
                         {
+                            pCTe.InfCTe.InfCTeNorm.InfModal.Aereo.Peri = new List<Peri>();
                             foreach (cteProdutosPerigosos item in cteModalAereo.notafiscal.cteProdutosPerigosos)
                             {
                                 pCTe.InfCTe.InfCTeNorm.InfModal.Aereo.Peri.Add(new Peri

@@ -201,9 +201,9 @@ namespace clServicosDFe
                     cteSimp.InfCTe.Toma.IndIEToma = Unimake.Business.DFe.Servicos.IndicadorIEDestinatario.NaoContribuinte;
             }
 
-            // More than 11 characters of stored text goes to CNPJ, anything else, including null,
-            // to CPF.
-            if (!string.IsNullOrEmpty(notaFiscal.parceiro.cpfcnpj) && notaFiscal.parceiro.cpfcnpj.Length > 11)
+            // More than 11 characters of cleaned-up text goes to CNPJ, anything else, including
+            // null, to CPF.
+            if (!string.IsNullOrEmpty(notaFiscal.parceiro.cpfcnpj) && retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true).Length > 11)
                 cteSimp.InfCTe.Toma.CNPJ = retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true);
             else
                 cteSimp.InfCTe.Toma.CPF = retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true);

@@ -180,13 +180,13 @@ namespace clServicosDFe
                 cteOS.InfCTe.Toma = new Toma();
                 if (!string.IsNullOrEmpty(notaFiscal.parceiro.cpfcnpj))
                 {
-                    // Any document longer than 11 characters is treated as a CNPJ and anything
-                    // else as a CPF. The value is not cleaned, so a formatted CPF such as
-                    // "123.456.789-00" is 14 characters long and would be placed in CNPJ.
-                    if (notaFiscal.parceiro.cpfcnpj.Length > 11)
-                        cteOS.InfCTe.Toma.CNPJ = notaFiscal.parceiro.cpfcnpj;
+                    // Any cleaned-up document longer than 11 characters is treated as a CNPJ and
+                    // anything else as a CPF, so a formatted CPF such as "123.456.789-00" is sent
+                    // as CPF.
+                    if (retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true).Length > 11)
+                        cteOS.InfCTe.Toma.CNPJ = retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true);
                     else
-                        cteOS.InfCTe.Toma.CPF = notaFiscal.parceiro.cpfcnpj;
+                        cteOS.InfCTe.Toma.CPF = retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true);
                 }
                 else {
                     // A taker with no CPF/CNPJ is sent with an all-zero CPF.
