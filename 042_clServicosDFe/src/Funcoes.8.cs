@@ -355,10 +355,12 @@ namespace clServicosDFe
             Unimake.Business.DFe.Xml.CTeSimp.InfDocAnt infDocAnt;
             if (notaFiscal.cteDocumentoTranspAnteriorElet.Any())
             {
+                det.InfDocAnt = new List<Unimake.Business.DFe.Xml.CTeSimp.InfDocAnt>();
                 foreach (var doctranspante in notaFiscal.cteDocumentoTranspAnteriorElet.ToList())
                 {
                     infDocAnt = new Unimake.Business.DFe.Xml.CTeSimp.InfDocAnt();
                     infDocAnt.ChCTe = doctranspante.chaveCTe;
+                    det.InfDocAnt.Add(infDocAnt);
                 }
             }
 

@@ -39,6 +39,7 @@ namespace Unimake.Business.DFe.Xml.CTeSimp
         public bool ShouldSerializeVRecField() => _VRecDefinido;
         [XmlElement("Comp")] public List<Xml.CTe.Comp> Comp { get; set; }
         [XmlElement("infNFe")] public List<Xml.CTeSimp.InfNFe> InfNFe { get; set; }
+        [XmlElement("infDocAnt")] public List<Xml.CTeSimp.InfDocAnt> InfDocAnt { get; set; }
     }
 
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/cte")]
