@@ -13,10 +13,9 @@ namespace clServicosDFe
     public class MDFeServices
     {
         /// <summary>
-        /// The certificate is static. Every instance and every call uses whichever certificate the
-        /// most recently constructed instance supplied.
+        /// Each instance keeps the certificate given to its own constructor.
         /// </summary>
-        private static X509Certificate2 CertificadoDigital;
+        private X509Certificate2 CertificadoDigital;
         private readonly clEnvioEmail.IRelatorioService _relatorioService;
         /// <summary>
         /// The folder is read from the pastaSalvarXML app setting once per process. Every file
@@ -1581,7 +1580,7 @@ namespace clServicosDFe
 
             xml.InfMDFe.Emit.EnderEmit = new EnderEmit();
             xml.InfMDFe.Emit.EnderEmit.XLgr = Funcoes.retiraFormatacao(notaFiscal.nfEmitente.logradouro, true, "", false);
-            xml.InfMDFe.Emit.EnderEmit.Nro = string.IsNullOrEmpty(notaFiscal.nfEmitente.numero.Value.ToString()) ? "SN" : notaFiscal.nfEmitente.numero.Value.ToString();
+            xml.InfMDFe.Emit.EnderEmit.Nro = string.IsNullOrEmpty(notaFiscal.nfEmitente.numero.ToString()) ? "SN" : notaFiscal.nfEmitente.numero.ToString();
             if (!string.IsNullOrWhiteSpace(notaFiscal.nfEmitente.complemento)) xml.InfMDFe.Emit.EnderEmit.XCpl = Funcoes.retiraFormatacao(notaFiscal.nfEmitente.complemento, true, "", false);
             xml.InfMDFe.Emit.EnderEmit.XBairro = Funcoes.retiraFormatacao(notaFiscal.nfEmitente.bairro, true, "", false);
             xml.InfMDFe.Emit.EnderEmit.CMun = notaFiscal.nfEmitente.cidade.codnacional;
@@ -2042,7 +2041,7 @@ namespace clServicosDFe
                             var Comp = new Comp();
                             Comp.TpComp = (TipoComponenteMDFe)Enum.Parse(typeof(TipoComponenteMDFe), item.tipoComponente);
                             Comp.VComp = Convert.ToDouble(item.valor??0);
-                            if(item.tipoComponente == "04" || item.tipoComponente == "05") Comp.XComp = item.descricaoOutros;
+                            if(item.tipoComponente == "99") Comp.XComp = item.descricaoOutros;
                             
                             infPag.Comp.Add(Comp);
                         }
@@ -2084,7 +2083,7 @@ namespace clServicosDFe
                 }
 
                 // Se não existir nenhum grupo do ANTT preenchido, não imprimir o grupo no XML.
-                if (string.IsNullOrEmpty(xml.InfMDFe.InfModal.Rodo.InfANTT.RNTRC) && xml.InfMDFe.InfModal.Rodo.InfANTT.InfCIOT == null && xml.InfMDFe.InfModal.Rodo.InfANTT.InfContratante == null && xml.InfMDFe.InfModal.Rodo.InfANTT.ValePed == null)
+                if (string.IsNullOrEmpty(xml.InfMDFe.InfModal.Rodo.InfANTT.RNTRC) && xml.InfMDFe.InfModal.Rodo.InfANTT.InfCIOT == null && xml.InfMDFe.InfModal.Rodo.InfANTT.InfContratante == null && xml.InfMDFe.InfModal.Rodo.InfANTT.ValePed == null && xml.InfMDFe.InfModal.Rodo.InfANTT.InfPag == null)
                     xml.InfMDFe.InfModal.Rodo.InfANTT = null;
                 #endregion
 
