@@ -165,15 +165,16 @@ namespace clServicosDFe
                             notaFiscal.nfeCstat = autorizacao.Result.ProtNFe.InfProt.CStat;
                             notaFiscal.nfeMotivo = autorizacao.Result.ProtNFe.InfProt.XMotivo;
 
-                            // Only the authorized codes, and codes equal to one of them, get any
-                            // further handling; any other protocol status keeps just the cStat and
-                            // motivo set above.
+                            // Only the authorized codes and the denial code get any further
+                            // handling; any other protocol status keeps just the cStat and motivo
+                            // set above.
                             switch (autorizacao.Result.ProtNFe.InfProt.CStat)
                             {
                                 case (int)Enumeradores.nfeCstat.Autorizada:
                                 case (int)Enumeradores.nfeCstat.Autorizada_UsoForaPrazo:
                                 case (int)Enumeradores.nfeCstat.Autorizada_Contingencia:
                                 case (int)Enumeradores.nfeCstat.Autorizada_Contingencia_EPEC:
+                                case (int)Enumeradores.nfeCstat.Denegada:
                                     notaFiscal.nfeDhRecbto = autorizacao.Result.ProtNFe.InfProt.DhRecbto.DateTime;
                                     notaFiscal.nfeProt = autorizacao.Result.ProtNFe.InfProt.NProt;
                                     notaFiscal.digestValue = autorizacao.Result.ProtNFe.InfProt.DigVal;
@@ -248,9 +249,8 @@ namespace clServicosDFe
                                             notaFiscal.nfeMensagem = autorizacao.Result.ProtNFe.InfProt.XMsg;
                                     }
 
-                                    // This branch runs only when nfeCstat equals Denegada, which
-                                    // can happen only if that code also matches one of the case
-                                    // labels above. It undoes the sale's side effects
+                                    // This branch runs only when nfeCstat equals Denegada. It
+                                    // undoes the sale's side effects
                                     // (installments, conditional sale, order, consignment,
                                     // delivery, stock adjustments, discount cards, serial numbers)
                                     // and does not store the authorized XML.
