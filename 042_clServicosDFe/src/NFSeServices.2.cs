@@ -100,11 +100,14 @@ namespace clServicosDFe
                                         // the position of the XML declaration. It relies on the
                                         // declaration being written with single quotes, exactly as
                                         // in the search text.
-                                        var stringTosca = retornoWS.Substring(indice1, indice2 - 2);
+                                        if (indice2 > indice1)
+                                        {
+                                            var stringTosca = retornoWS.Substring(indice1, indice2 - indice1);
 
-                                        // Replace removes every occurrence of the cut text, not
-                                        // only the leading one.
-                                        retornoWS = retornoWS.Replace(stringTosca, "");
+                                            // Replace removes every occurrence of the cut text, not
+                                            // only the leading one.
+                                            retornoWS = retornoWS.Replace(stringTosca, "");
+                                        }
                                     }
 
                                     clNFSe.retorno retornoXML = new clNFSe.retorno();
@@ -164,8 +167,9 @@ namespace clServicosDFe
                                                 // parsing. A date "dd/MM/yyyy" followed by time
                                                 // "HH:mm:ss" becomes one 18-character string that
                                                 // matches this pattern.
-                                                DateTime.TryParseExact(retornoXML.nfse.Nf.data_nfse + retornoXML.nfse.Nf.hora_nfse, "dd/MM/yyyyHH:mm:ss",
-                                                System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dhNFSe);
+                                                if (!DateTime.TryParseExact(retornoXML.nfse.Nf.data_nfse + retornoXML.nfse.Nf.hora_nfse, "dd/MM/yyyyHH:mm:ss",
+                                                System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dhNFSe))
+                                                    dhNFSe = DateTime.Now;
 
                                                 notaFiscal.nfeDhRecbto = dhNFSe;
                                             }
@@ -186,8 +190,9 @@ namespace clServicosDFe
                                             {
                                                 DateTime dhNFSe = DateTime.Now;
 
-                                                DateTime.TryParseExact(retornoXML.data_nfse + retornoXML.hora_nfse, "dd/MM/yyyyHH:mm:ss",
-                                                System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dhNFSe);
+                                                if (!DateTime.TryParseExact(retornoXML.data_nfse + retornoXML.hora_nfse, "dd/MM/yyyyHH:mm:ss",
+                                                System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dhNFSe))
+                                                    dhNFSe = DateTime.Now;
 
                                                 notaFiscal.nfeDhRecbto = dhNFSe;
                                             }
