@@ -95,11 +95,8 @@ namespace clServicosDFe
 
                                     if (indice1 >= 0)
                                     {
-                                        var indice2 = retornoWS.IndexOf("<?xml version='1.0'");
-                                        // The cut starts at the header and its length comes from
-                                        // the position of the XML declaration. It relies on the
-                                        // declaration being written with single quotes, exactly as
-                                        // in the search text.
+                                        var indice2 = retornoWS.IndexOf("<?xml version=", indice1);
+                                        // The cut runs from the header up to the XML declaration.
                                         if (indice2 > indice1)
                                         {
                                             var stringTosca = retornoWS.Substring(indice1, indice2 - indice1);
@@ -239,11 +236,6 @@ namespace clServicosDFe
 
                                                                 fatura.numeroDocumentoFatura = notaFiscal.numero.GetValueOrDefault(0) > 0 ?
                                                                     notaFiscal.numero.GetValueOrDefault(0).ToString() : notaFiscal.numeroNFSe;
-
-                                                                // The loop stops after the first bill updated.
-                                                                // Further orders invoiced by the same note keep
-                                                                // their document numbers.
-                                                                break;
                                                             }
                                                         }
                                                     }

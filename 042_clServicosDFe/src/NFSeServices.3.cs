@@ -68,17 +68,21 @@ namespace clServicosDFe
                                     // Only the first 30 characters are searched for the header
                                     // marker. A marker further in is ignored, and the response is
                                     // parsed with the header still in it.
-                                    int indice1 = retornoWS.IndexOf("<!-- CÓDIGO ITHEADER ", 0, 30);
+                                    int indice1 = retornoWS.IndexOf("<!-- CÓDIGO ITHEADER ", 0, Math.Min(30, retornoWS.Length));
                                     if (indice1 >= 0)
                                     {
-                                        int indice2 = retornoWS.IndexOf("<?xml version='1.0'");
-                                        // The length passed here is indice2 - 2, counted from
-                                        // indice1, not an end position. With the marker at 0 and
-                                        // the XML declaration at 50, the first 48 characters are
-                                        // cut out. The cut text is then removed with Replace, so
-                                        // every copy of it anywhere in the response goes too.
-                                        string stringTosca = retornoWS.Substring(indice1, indice2 - 2);
-                                        retornoWS = retornoWS.Replace(stringTosca, "");
+                                        int indice2 = retornoWS.IndexOf("<?xml version=", indice1);
+                                        // The cut runs from the marker up to the XML declaration.
+                                        // With the marker at 0 and the XML declaration at 50, the
+                                        // first 50 characters are cut out. When the declaration is
+                                        // not found, nothing is cut. The cut text is then removed
+                                        // with Replace, so every copy of it anywhere in the
+                                        // response goes too.
+                                        if (indice2 > indice1)
+                                        {
+                                            string stringTosca = retornoWS.Substring(indice1, indice2 - indice1);
+                                            retornoWS = retornoWS.Replace(stringTosca, "");
+                                        }
                                     }
                                     //Armazena o retorno em XML, para atualizar a nota e o status de acordo com o retorno do XML.
                                     Object retornoXML;
@@ -276,7 +280,7 @@ namespace clServicosDFe
                                                                         {
                                                                             decimal valorParcela;
 
-                                                                            if (faturaServicoOS.valorEntrada.GetValueOrDefault(0) > 0)
+                                                                            if ((faturaServicoOS.valorEntrada.GetValueOrDefault(0) > 0) && (faturaServicoOS.FaturaParcela.Count > 1))
                                                                                 valorParcela = (faturaServicoOS.valor - faturaServicoOS.valorEntrada.GetValueOrDefault(0)) / (faturaServicoOS.FaturaParcela.Count - 1);
                                                                             else
                                                                                 valorParcela = faturaServicoOS.valor / faturaServicoOS.FaturaParcela.Count;
@@ -431,10 +435,7 @@ namespace clServicosDFe
                                                                 // taken.
                                                                 fatura.numeroDocumentoFatura = notaFiscal.numero <= 0 ? notaFiscal.numeroNFSe : notaFiscal.numero.GetValueOrDefault(0).ToString();
 
-                                                                // The loop stops at the first invoice it finds. When
-                                                                // a note groups several OSs, only one of their
-                                                                // invoices gets the NFS-e number.
-                                                                break;
+                                                                // Every OS on the note gets its invoice numbered.
                                                             }
                                                         }
                                                     }
@@ -1340,13 +1341,21 @@ namespace clServicosDFe
                     }
                     catch (Exception ex)
                     {
-                        // Any exception from a branch, such as a parse or null access, is only
-                        // logged in the history. Execution continues to SaveChanges.
+                        // Any exception from a branch, such as a parse or null access, is
+                        // logged in the history. Only the action change is written.
                         Funcoes.atualizarStatusHistoricoNota(idNotaFiscal, (int)EnumWSStatus.ConsultarSituacao, ex.Message);
+                        using (ZalroLixEntities modeloErro = new ZalroLixEntities())
+                        {
+                            notafiscal notaErro = modeloErro.notafiscal.Where(c => c.id == idNotaFiscal).FirstOrDefault();
+                            if (notaErro != null)
+                            {
+                                notaErro.nfeAcao = (int)EnumMensagemNFeAcao.SendoProcessadaLote;
+                                modeloErro.SaveChanges();
+                            }
+                        }
+                        return;
                     }
-                    // SaveChanges runs after the catch, not inside the try. Every change made
-                    // before an exception is still written: the action change, and any status,
-                    // number or receivable updates made earlier in the branch.
+                    // SaveChanges runs after the catch, only when no exception was thrown.
                     modelo.SaveChanges();
 
                     // E-mail runs only after SaveChanges, so what it reads sees the new status. A
