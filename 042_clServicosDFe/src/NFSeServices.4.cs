@@ -407,11 +407,11 @@ namespace clServicosDFe
                                     {
                                         notaFiscal.nfeAcao = (int)NotaFiscalAcao.Nenhuma;
 
-                                        // Issued when an nfse node is present. nfeCstat is not set
-                                        // in this branch, so it keeps whatever value it already
-                                        // had.
+                                        // Issued when an nfse node is present, which sets the
+                                        // status to 100.
                                         if (retornoRPS.listaNfse != null && retornoRPS.listaNfse.compNfse != null && retornoRPS.listaNfse.compNfse.nfse != null)
                                         {
+                                            notaFiscal.nfeCstat = 100;
                                             notaFiscal.nfeMotivo = "Emitida";
 
                                             if (!string.IsNullOrEmpty(retornoRPS.listaNfse.compNfse.nfse.infNfse.Numero))
@@ -554,12 +554,13 @@ namespace clServicosDFe
                                     if (retornoRPS != null)
                                     {
                                         // In this layout the action is only cleared at 496 or 513,
-                                        // never before the branch. A successful reply temporarily
-                                        // sets CancelarNFSe as a marker that a second call, for
-                                        // the print URL, must follow.
+                                        // never before the branch. A successful reply sets a local
+                                        // flag that a second call, for the print URL, must follow.
+                                        bool consultarUrl = false;
                                         if (retornoRPS.listaNfse != null && retornoRPS.listaNfse.compNfse != null && retornoRPS.listaNfse.compNfse.nfse != null)
                                         {
-                                            notaFiscal.nfeAcao = (int)NotaFiscalAcao.CancelarNFSe;
+                                            notaFiscal.nfeAcao = (int)NotaFiscalAcao.Nenhuma;
+                                            consultarUrl = true;
                                             notaFiscal.nfeCstat = 100;
                                             notaFiscal.nfeMotivo = "Emitida";
 
@@ -591,7 +592,7 @@ namespace clServicosDFe
                                             notaFiscal.nfeMotivo = notaFiscal.nfeMotivo + sb.ToString();
                                         }
 
-                                        // This save stores the invoice data and the marker action
+                                        // This save stores the invoice data and the cleared action
                                         // before the second web call, so the number and code are
                                         // kept even if that call throws. The final save then
                                         // stores the cleared action.
@@ -601,9 +602,9 @@ namespace clServicosDFe
                                         // retornoWS is reused for the URL reply. Clearing it keeps
                                         // the first reply from being mistaken for the second.
                                         retornoWS = string.Empty;
-                                        if (notaFiscal.nfeAcao == (int)NotaFiscalAcao.CancelarNFSe)
+                                        if (consultarUrl)
                                         {
-                                            // The marker is cleared before the URL call. The
+                                            // The action is set to Nenhuma before the URL call. The
                                             // action saved at the end is Nenhuma whatever the URL
                                             // call returns, including when it throws.
                                             notaFiscal.nfeAcao = (int)NotaFiscalAcao.Nenhuma;
