@@ -85,11 +85,14 @@ namespace clServicosDFe
 
                                 if (indice1 >= 0)
                                 {
-                                    int indice2 = retornoWS.IndexOf(@"<?xml version='1.0'");
+                                    int indice2 = retornoWS.IndexOf(@"<?xml version=", indice1);
 
-                                    string stringTosca = retornoWS.Substring(indice1, indice2);
+                                    if (indice2 > indice1)
+                                    {
+                                        string stringTosca = retornoWS.Substring(indice1, indice2 - indice1);
 
-                                    retornoWS = retornoWS.Replace(stringTosca, "");
+                                        retornoWS = retornoWS.Replace(stringTosca, "");
+                                    }
                                 }
                                 else
                                 {
