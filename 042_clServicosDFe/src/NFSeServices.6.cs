@@ -16,6 +16,7 @@ namespace clServicosDFe
         /// </summary>
         private async System.Threading.Tasks.Task EnviarNFSeNacionalUnimake(int idNotaFiscal, BancoDados.ZalroLixEntities modelo, BancoDados.notafiscal notaFiscal)
         {
+            bool retornoTratado = false;
             try
             {
                 var dps = Funcoes.PreencheDPSNacionalUnimake(notaFiscal, modelo);
@@ -56,6 +57,7 @@ namespace clServicosDFe
                 int? cstatAnteriorNFSe = notaFiscal.nfeCstat;
 
                 TratarRetornoNFSeNacionalUnimake(notaFiscal, emissao, modelo);
+                retornoTratado = true;
                 notaFiscal.nfeAcao = 10;
 
                 // XML de retorno
@@ -76,6 +78,27 @@ namespace clServicosDFe
                 string msgErro = ex.Message;
                 if (ex.InnerException != null)
                     msgErro += ex.InnerException.Message;
+
+                // Once the reply has been handled, the status from the webservice is kept: only the
+                // note's own fields are written, from a new context, so unsaved bill changes are not.
+                if (retornoTratado)
+                {
+                    Funcoes.atualizarStatusHistoricoNota(notaFiscal.id, 1,
+                        "Erro envio NFSe Nacional via UniNFe: " + msgErro);
+                    try
+                    {
+                        using (ZalroLixEntities modeloErro = new ZalroLixEntities())
+                        {
+                            if (modeloErro.notafiscal.Where(c => c.id == notaFiscal.id).FirstOrDefault() != null)
+                            {
+                                modeloErro.ApplyCurrentValues(notaFiscal.EntityKey.EntitySetName, notaFiscal);
+                                modeloErro.SaveChanges();
+                            }
+                        }
+                    }
+                    catch { }
+                    return;
+                }
 
                 // 99999 marks a local failure, such as an exception or an unreadable reply. It is
                 // kept apart from 999, the error group sent back by the webservice.
