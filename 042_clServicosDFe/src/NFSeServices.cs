@@ -9,10 +9,9 @@ namespace clServicosDFe
     public partial class NFSeServices
     {
         /// <summary>
-        /// Static, so every NFSeServices instance shares one certificate, and each new construction
-        /// replaces it for all of them.
+        /// Per instance, so each NFSeServices instance keeps the certificate it was constructed with.
         /// </summary>
-        static X509Certificate2 CertificadoDigital;
+        X509Certificate2 CertificadoDigital;
         private readonly clEnvioEmail.IRelatorioService _relatorioService;
 
         public NFSeServices(X509Certificate2 CertificadoDigitalInf, clEnvioEmail.IRelatorioService relatorioService)
