@@ -398,9 +398,9 @@ namespace clServicosDFe
                     // Authorized notes raise the default event; codes 101 and 151 raise
                     // NotaCancelada.
                     if (FuncoesBD.NotaAutorizada(notaFiscal.nfeCstat))
-                        WebhookService.EnfileirarEvento(modelo, notaFiscal, TipoDocumentoWebhook.NFCe);
+                        WebhookService.EnfileirarEvento(modelo, notaFiscal, TipoDocumentoWebhook.NFe);
                     else if (notaFiscal.nfeCstat == 101 || notaFiscal.nfeCstat == 151)
-                        WebhookService.EnfileirarEvento(modelo, notaFiscal, TipoDocumentoWebhook.NFCe, TipoEventoWebhook.NotaCancelada);
+                        WebhookService.EnfileirarEvento(modelo, notaFiscal, TipoDocumentoWebhook.NFe, TipoEventoWebhook.NotaCancelada);
 
                     // If saving the status fails, the method stops here. No webhook delivery,
                     // e-mail, file sending, declaration or re-query then runs.
@@ -474,14 +474,16 @@ namespace clServicosDFe
                         Task.Run(() => averbacaoDeclaracao.VerificaAverbacoesEnviar());
                     }
 
-                    // When the result is 105, the action is saved as 6 and the status query runs
-                    // again after 4 seconds.
+                    // When the result is 105, the action is saved as 6 while waiting, and the
+                    // status query runs again after 4 seconds.
                     if (notaFiscal.nfeCstat == 105)
                     {
                         notaFiscal.nfeAcao = 6;
                         modelo.SaveChanges();
                         await Task.Delay(4000);
-                        ConsultaSituacao(idNotaFiscal);
+                        notaFiscal.nfeAcao = 10;
+                        modelo.SaveChanges();
+                        await ConsultaSituacao(idNotaFiscal);
                     }
                 }
             }
