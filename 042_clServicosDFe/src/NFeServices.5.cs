@@ -245,7 +245,7 @@ namespace clServicosDFe
                                     {
                                         if (consulta.cpfcnpj.Length < 11)
                                             consulta.cpfcnpj = consulta.cpfcnpj.PadLeft(11, '0');
-                                        else if (consulta.cpfcnpj.Length < 14)
+                                        else if ((consulta.cpfcnpj.Length > 11) && (consulta.cpfcnpj.Length < 14))
                                             consulta.cpfcnpj = consulta.cpfcnpj.PadLeft(14, '0');
                                     }
                                 }
