@@ -284,7 +284,7 @@ namespace clServicosDFe
 
                                     Funcoes.CopyFileNetwork(modelo.emitente.FirstOrDefault(c => c.id == nfEvento.notafiscal.nfEmitente.idEmitente).razaosocial,
                                                             nfEvento.tpAmb.GetValueOrDefault(),
-                                                            nfEvento.dhRegEvento.GetValueOrDefault(DateTime.Today),
+                                                            nfEvento.dhRegCancelamento.GetValueOrDefault(DateTime.Today),
                                                             caminhoArquivo,
                                                             $"NFEvento Código: {nfEvento.id}, NFe Nº: {nfEvento.notafiscal.numero}");
                                 }
