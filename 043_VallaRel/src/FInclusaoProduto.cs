@@ -377,11 +377,15 @@ namespace VallaRel
         {
             char keyPress;
             char.TryParse(e.KeyData.ToString(), out keyPress);
+            if (e.KeyData >= Keys.D0 && e.KeyData <= Keys.D9)
+                keyPress = (char)('0' + (e.KeyData - Keys.D0));
+            else if (e.KeyData >= Keys.NumPad0 && e.KeyData <= Keys.NumPad9)
+                keyPress = (char)('0' + (e.KeyData - Keys.NumPad0));
 
             if (char.IsLetterOrDigit(keyPress) && keyPress.ToString().Length == 1)
             {
                 tbPesquisa.Focus();
-                tbPesquisa.AppendText(e.KeyData.ToString());
+                tbPesquisa.AppendText(keyPress.ToString());
             }
             else
             {
