@@ -450,8 +450,13 @@ namespace VallaRel
             {
                 if(File.Exists(Componentes.Properties.Settings.Default.caminhoArquivoPapelParede))
                 {
-                    Image img = Image.FromFile(Componentes.Properties.Settings.Default.caminhoArquivoPapelParede);
+                    Image anterior = this.BackgroundImage;
+                    Image img;
+                    using (Image arquivo = Image.FromFile(Componentes.Properties.Settings.Default.caminhoArquivoPapelParede))
+                        img = new Bitmap(arquivo);
                     this.BackgroundImage = img;
+                    if (anterior != null)
+                        anterior.Dispose();
                 }
                 else
                 {
@@ -1214,16 +1219,17 @@ namespace VallaRel
             {
                 try
                 {
-                    var modelo = new ZalroLixEntities();
-
-                    string modifier = e.Modifiers == Keys.Control ? "CTRL" : "ALT";
-                    string tecla = e.KeyCode.ToString();
-                    if (tecla.Length == 1)
+                    using (var modelo = new ZalroLixEntities())
                     {
-                        var telaSelecionada = modelo.Telas.Where(c => c.teclaAtalho1 == modifier && c.teclaAtalho2 == tecla).FirstOrDefault();
-                        if (telaSelecionada != null)
+                        string modifier = e.Modifiers == Keys.Control ? "CTRL" : "ALT";
+                        string tecla = e.KeyCode.ToString();
+                        if (tecla.Length == 1)
                         {
-                            Funcoes.AbrirTela(telaSelecionada.controle, telaSelecionada.descricao, this);
+                            var telaSelecionada = modelo.Telas.Where(c => c.teclaAtalho1 == modifier && c.teclaAtalho2 == tecla).FirstOrDefault();
+                            if (telaSelecionada != null)
+                            {
+                                Funcoes.AbrirTela(telaSelecionada.controle, telaSelecionada.descricao, this);
+                            }
                         }
                     }
                 }
@@ -1939,7 +1945,7 @@ namespace VallaRel
                         dtFinal = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddDays(-1);
                     }
 
-                    List<EnvioDadosContador> listaDeEnviosDeDados = this.modelo.EnvioDadosContador.Where(edc => edc.diaMes <= diaAtual && (!edc.idnBaixado.HasValue || !edc.idnBaixado.Value)).ToList();
+                    List<EnvioDadosContador> listaDeEnviosDeDados = modelo.EnvioDadosContador.Where(edc => edc.diaMes <= diaAtual && (!edc.idnBaixado.HasValue || !edc.idnBaixado.Value)).ToList();
 
                     foreach (var item in listaDeEnviosDeDados)
                     {
@@ -1979,7 +1985,7 @@ namespace VallaRel
                                 envioDadosContadorStatus.dataEnvio = DateTime.Now;
                                 envioDadosContadorStatus.idEnvioDadosContador = item.id;
                                 envioDadosContadorStatus.idnEmailEnviado = false;
-                                envioDadosContadorStatus.idnErroStatus = false;
+                                envioDadosContadorStatus.idnErroStatus = true;
                                 envioDadosContadorStatus.idnMensagemStatus = mensagemErro.ToString();
                                 envioDadosContadorStatus.mesAnoEnviado = mesAnoEnviar;
 
@@ -2034,11 +2040,15 @@ namespace VallaRel
                     ConfiguracaoOperador.OperadorLogado.id == 999)
                     return;
 
-                List<AutorizacaoSupervisor> listaAutorizacaoSupervisores =
-                    modelo.AutorizacaoSupervisor.Where(c => c.idnAnalisando == false
-                    && c.idnResposta == null
-                    && (c.idOperadorAutorizar == ConfiguracaoOperador.OperadorLogado.id || !c.idOperadorAutorizar.HasValue)
-                    ).ToList();
+                List<AutorizacaoSupervisor> listaAutorizacaoSupervisores;
+                using (ZalroLixEntities mod = new ZalroLixEntities())
+                {
+                    listaAutorizacaoSupervisores =
+                        mod.AutorizacaoSupervisor.Where(c => c.idnAnalisando == false
+                        && c.idnResposta == null
+                        && (c.idOperadorAutorizar == ConfiguracaoOperador.OperadorLogado.id || !c.idOperadorAutorizar.HasValue)
+                        ).ToList();
+                }
 
                 if (listaAutorizacaoSupervisores.Count > 0)
                     e.Result = listaAutorizacaoSupervisores;
@@ -2112,17 +2122,20 @@ namespace VallaRel
             {
                 DateTime dataOntem = DateTime.Today.AddDays(-1);
 
-                List<pedido> listaPedidos = modelo.pedido.Join(modelo.pedidoProduto, ped => (int?)ped.id, pp => pp.idPedido,
-                (ped, pp) => new { ped, pp })
-                .Where(h__TransparentIdentifier0 => h__TransparentIdentifier0.ped.dataPedido.HasValue && System.Data.Entity.Core.Objects.EntityFunctions.TruncateTime(h__TransparentIdentifier0.ped.dataPedido.Value) >= dataOntem
-                    && h__TransparentIdentifier0.ped.idnSincronizadoApp == true && (!h__TransparentIdentifier0.ped.idnCancelado.HasValue || h__TransparentIdentifier0.ped.idnCancelado == false)
-                    && (!h__TransparentIdentifier0.ped.idnFaturado.HasValue || h__TransparentIdentifier0.ped.idnFaturado == false)
-                    && (!h__TransparentIdentifier0.pp.idnImpresso.HasValue || h__TransparentIdentifier0.pp.idnImpresso == false))
-                .Select(h__TransparentIdentifier0 => h__TransparentIdentifier0.ped).Distinct().ToList();
+                using (ZalroLixEntities modelo = new ZalroLixEntities())
+                {
+                    List<pedido> listaPedidos = modelo.pedido.Join(modelo.pedidoProduto, ped => (int?)ped.id, pp => pp.idPedido,
+                    (ped, pp) => new { ped, pp })
+                    .Where(h__TransparentIdentifier0 => h__TransparentIdentifier0.ped.dataPedido.HasValue && System.Data.Entity.Core.Objects.EntityFunctions.TruncateTime(h__TransparentIdentifier0.ped.dataPedido.Value) >= dataOntem
+                        && h__TransparentIdentifier0.ped.idnSincronizadoApp == true && (!h__TransparentIdentifier0.ped.idnCancelado.HasValue || h__TransparentIdentifier0.ped.idnCancelado == false)
+                        && (!h__TransparentIdentifier0.ped.idnFaturado.HasValue || h__TransparentIdentifier0.ped.idnFaturado == false)
+                        && (!h__TransparentIdentifier0.pp.idnImpresso.HasValue || h__TransparentIdentifier0.pp.idnImpresso == false))
+                    .Select(h__TransparentIdentifier0 => h__TransparentIdentifier0.ped).Distinct().ToList();
 
-                modelo.Refresh(RefreshMode.StoreWins, listaPedidos);
+                    modelo.Refresh(RefreshMode.StoreWins, listaPedidos);
 
-                e.Result = listaPedidos;
+                    e.Result = listaPedidos;
+                }
             }
             catch (Exception ex)
             {
