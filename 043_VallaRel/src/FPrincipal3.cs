@@ -595,10 +595,13 @@ namespace VallaRel
                     // Telas.controle.
                     string tela = (u.dgvPesquisar.CurrentRow.DataBoundItem as Type).AssemblyQualifiedName;
                     Form x = Funcoes.AbrirTelaNavBar(tela, "Cadastro de Menus", this.dmPrincipal, this);
-                    x.MdiParent = this;
-                    x.WindowState = FormWindowState.Maximized;
-                    x.Text = "Cadastro de Menus";
-                    x.Show();
+                    if (x != null)
+                    {
+                        x.MdiParent = this;
+                        x.WindowState = FormWindowState.Maximized;
+                        x.Text = "Cadastro de Menus";
+                        x.Show();
+                    }
                 }
             }
             else if (e.KeyCode == Keys.F1 && e.Modifiers == Keys.Control)
