@@ -312,8 +312,13 @@ namespace VallaRel
             {
                 if (File.Exists(Componentes.Properties.Settings.Default.caminhoArquivoPapelParede))
                 {
-                    Image tmpImage = Image.FromFile(Componentes.Properties.Settings.Default.caminhoArquivoPapelParede);
+                    Image tmpImage;
+                    using (Image imgArquivo = Image.FromFile(Componentes.Properties.Settings.Default.caminhoArquivoPapelParede))
+                        tmpImage = new Bitmap(imgArquivo);
+                    Image imgAnterior = BackgroundImage;
                     BackgroundImage = tmpImage;
+                    if (imgAnterior != null)
+                        imgAnterior.Dispose();
                 }
                 else
                 {
@@ -1861,12 +1866,15 @@ namespace VallaRel
                 // A request counts as pending when nobody is analysing it and it has no answer
                 // yet. Exceptions leave the result null, which the completion handler treats as
                 // "nothing pending".
-                var lst = modelo.AutorizacaoSupervisor.Where(c => c.idnAnalisando == false && c.idnResposta == null).ToList();
+                using (ZalroLixEntities ctx = new ZalroLixEntities())
+                {
+                    var lst = ctx.AutorizacaoSupervisor.Where(c => c.idnAnalisando == false && c.idnResposta == null).ToList();
 
-                if (lst.Count > 0)
-                    e.Result = lst;
-                else
-                    e.Result = null;
+                    if (lst.Count > 0)
+                        e.Result = lst;
+                    else
+                        e.Result = null;
+                }
             }
             catch (Exception)
             {
@@ -1882,7 +1890,10 @@ namespace VallaRel
                 // With no pending requests, a hint that is still showing is hidden, so it never
                 // points to a request that has already been handled.
                 if (e.Result != null)
-                    lstAux.AddRange(e.Result as List<AutorizacaoSupervisor>);
+                {
+                    var ids = (e.Result as List<AutorizacaoSupervisor>).Select(c => c.id).ToList();
+                    lstAux.AddRange(modelo.AutorizacaoSupervisor.Where(c => ids.Contains(c.id)).ToList());
+                }
                 else
                 {
                     if (toolTipAutorizacaoSupervisor.Active)
@@ -1986,19 +1997,22 @@ namespace VallaRel
             {
                 var dataOntem = DateTime.Today.AddDays(-1);
 
-                List<pedido> pedidos = (from ped in modelo.pedido
-                                        join pp in modelo.pedidoProduto on ped.id equals pp.idPedido
-                                        where ped.dataPedido != null && EntityFunctions.TruncateTime(ped.dataPedido.Value) >= dataOntem
-                                            && ped.idnSincronizadoApp == true && (ped.idnCancelado == null || ped.idnCancelado == false)
-                                            && (ped.idnFaturado == null || ped.idnFaturado == false)
-                                            && (pp.idnImpresso == null || pp.idnImpresso == false)
-                                        select ped).ToList().Distinct().ToList();
+                using (ZalroLixEntities ctx = new ZalroLixEntities())
+                {
+                    List<pedido> pedidos = (from ped in ctx.pedido
+                                            join pp in ctx.pedidoProduto on ped.id equals pp.idPedido
+                                            where ped.dataPedido != null && EntityFunctions.TruncateTime(ped.dataPedido.Value) >= dataOntem
+                                                && ped.idnSincronizadoApp == true && (ped.idnCancelado == null || ped.idnCancelado == false)
+                                                && (ped.idnFaturado == null || ped.idnFaturado == false)
+                                                && (pp.idnImpresso == null || pp.idnImpresso == false)
+                                            select ped).ToList().Distinct().ToList();
 
-                // The orders are refreshed from the store so flags changed by other stations since
-                // the context cached them are taken into account.
-                modelo.Refresh(RefreshMode.StoreWins, pedidos);
+                    // The orders are refreshed from the store so flags changed by other stations since
+                    // the context cached them are taken into account.
+                    ctx.Refresh(RefreshMode.StoreWins, pedidos);
 
-                e.Result = pedidos;
+                    e.Result = pedidos;
+                }
             }
             catch (Exception ex)
             {
@@ -2304,7 +2318,7 @@ namespace VallaRel
                         dataFinal = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddDays(-1);
                     }
 
-                    List<EnvioDadosContador> lstEnvio = modelo.EnvioDadosContador.Where(edc => edc.diaMes <= diaAtual && (edc.idnBaixado == null || edc.idnBaixado.Value == false)).ToList();
+                    List<EnvioDadosContador> lstEnvio = ctx.EnvioDadosContador.Where(edc => edc.diaMes <= diaAtual && (edc.idnBaixado == null || edc.idnBaixado.Value == false)).ToList();
 
                     foreach (EnvioDadosContador item in lstEnvio)
                     {
