@@ -107,7 +107,9 @@ namespace VallaRel
             prompt.Controls.Add(confirmation);
             prompt.Controls.Add(textLabel);
             prompt.ShowDialog();
-            return textBox.Text;
+            string senha = textBox.Text;
+            prompt.Dispose();
+            return senha;
         }
         /// <summary>
         /// Método que verifica se uma string qualquer é válida com base numa Expressão regular
@@ -677,9 +679,9 @@ namespace VallaRel
         /// <returns></returns>
         public static decimal ROUNDUP(decimal number, int digits)
         {
-            double d = double.Parse(number.ToString());
+            decimal fator = (decimal)Math.Pow(10, digits);
 
-            return decimal.Parse((Math.Ceiling((d * Math.Pow(10, digits))) / Math.Pow(10, digits)).ToString());
+            return Math.Ceiling(number * fator) / fator;
         }
         /// <summary>
         /// Obtém o valor da propriedade do objeto informado por parâmetro
@@ -1806,16 +1808,18 @@ namespace VallaRel
                             iDig = iDig * iP;
                             if (iDig > 9)
                             {
-                                sValor = string.Format("00", iDig);
+                                sValor = iDig.ToString("00");
                                 iDig = int.Parse(sValor.Substring(0, 1)) + int.Parse(sValor.Substring(sValor.Length - 1));
                             }
                             iInscrNum += iDig;
                         }
                         iDig = iInscrNum;
-                        while (string.Format("000", iDig).Substring(string.Format("000", iDig).Length - 1) != "0")
+                        while (iDig.ToString("000").Substring(iDig.ToString("000").Length - 1) != "0")
                         {
                             iDig++;
-                            sValid = string.Format("00", iDig - iInscrNum).Substring(string.Format("00", iDig - iInscrNum).Length - 1);
+                        }
+                        {
+                            sValid = (iDig - iInscrNum).ToString("00").Substring((iDig - iInscrNum).ToString("00").Length - 1);
                             sValid = sIE.Substring(0, 11) + sValid;
                             iInscrNum = 0;
                             iP = 2;
@@ -2393,6 +2397,7 @@ namespace VallaRel
 
             context.ApplyCurrentValues(notaBanco.EntityKey.EntitySetName, nf);
             context.SaveChanges();
+            context.Dispose();
 
             //imprime o DACTE
             rt.report.ShowPrepared();
@@ -2573,7 +2578,12 @@ namespace VallaRel
                 }
             }
 
-            Control[] ctrs = form.Controls.Find(regrasVioladas.FirstOrDefault().NomeComponente, true);
+            RegraViolada primeiraRegra = regrasVioladas.FirstOrDefault(r => !string.IsNullOrEmpty(r.NomeComponente));
+
+            if (primeiraRegra == null)
+                return;
+
+            Control[] ctrs = form.Controls.Find(primeiraRegra.NomeComponente, true);
 
             if (ctrs.Length > 0)
             {
@@ -2905,9 +2915,11 @@ namespace VallaRel
 
                 if (imprimirDanfe)
                 {
-                    arquivoXMLInf = nomeArquivoXML;
-
-                    ThreadStart delegado = new ThreadStart(timerArquivo);
+                    ThreadStart delegado = new ThreadStart(() =>
+                    {
+                        arquivoXMLInf = nomeArquivoXML;
+                        timerArquivo();
+                    });
                     Thread t = new Thread(delegado);
                     t.Start();
                 }
@@ -2925,6 +2937,7 @@ namespace VallaRel
             context.SaveChanges();
         }
 
+        [ThreadStatic]
         private static string arquivoXMLInf = "";
 
         private static void timerArquivo()
@@ -2974,7 +2987,12 @@ namespace VallaRel
                 }
             }
 
-            Control[] ctrs = form.Controls.Find(regrasVioladas.FirstOrDefault().NomeComponente, true);
+            RegraViolada primeiraRegra = regrasVioladas.FirstOrDefault(r => !string.IsNullOrEmpty(r.NomeComponente));
+
+            if (primeiraRegra == null)
+                return;
+
+            Control[] ctrs = form.Controls.Find(primeiraRegra.NomeComponente, true);
 
             if (ctrs.Length > 0)
             {
