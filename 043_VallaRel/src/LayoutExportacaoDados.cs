@@ -26,7 +26,7 @@ namespace VallaRel
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 XmlWriterSettings settings = new XmlWriterSettings();
-                settings.Encoding = Encoding.UTF8;
+                settings.Encoding = new UTF8Encoding(false);
                 // Without the declaration and indentation the result is a single-line XML
                 // fragment, suited to storing as a string value.
                 settings.OmitXmlDeclaration = true;
