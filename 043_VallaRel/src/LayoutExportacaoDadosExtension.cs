@@ -14,8 +14,8 @@ namespace VallaRel
         {
             try
             {
-                // A missing file is turned into an exception only to reach the catch below, so it
-                // never reaches the caller.
+                // A missing file is turned into an exception, which the catch below passes on to
+                // the caller.
                 if (!File.Exists(nomeArquivoXML))
                     throw new Exception("Arquivo XML do Layout não foi encontrado");
 
@@ -37,9 +37,9 @@ namespace VallaRel
             }
             catch (Exception)
             {
-                // Any failure, from missing file to bad XML, is swallowed here and the caller's
+                // Any failure, from missing file to bad XML, is passed on to the caller, whose
                 // object keeps its previous campos.
-                layoutExp = null;
+                throw;
             }
         }
     }
