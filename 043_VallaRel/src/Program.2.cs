@@ -16,6 +16,7 @@ namespace VallaRel {
         static string _logDir;
         static string _logFile;
         static bool _firstChanceEnabled;
+        [ThreadStatic] static bool _inFirstChance;
 
         public static void Init(string appName = "VallaRel", bool enableFirstChance = false) {
             _firstChanceEnabled = enableFirstChance;
@@ -77,8 +78,13 @@ namespace VallaRel {
                 // First-chance exceptions are raised even when later caught, so this is opt-in
                 // because it is very noisy.
                 AppDomain.CurrentDomain.FirstChanceException += (s, e) => {
-                    if (ShouldIgnoreFirstChance(e.Exception)) return;
-                    Log("[1stChance] " + e.Exception.GetType().FullName + ": " + e.Exception.Message);
+                    if (_inFirstChance || ShouldIgnoreFirstChance(e.Exception)) return;
+                    _inFirstChance = true;
+                    try {
+                        Log("[1stChance] " + e.Exception.GetType().FullName + ": " + e.Exception.Message);
+                    } finally {
+                        _inFirstChance = false;
+                    }
                 };
             }
 
@@ -220,10 +226,10 @@ public static class DevExpressStartupCleaner {
                 TrySetCurrentThreadLowest();
 
                 string markerPath = System.IO.Path.Combine(directory, ".dx-cleaned-" + versionToken + ".marker");
-                // The marker is written only after the deletions finish, so its presence means
-                // this version token was already cleaned in this directory and the scan is
-                // skipped.
-                if (System.IO.File.Exists(markerPath)) return;
+                // The marker's content is written only after the deletions finish, so a non-empty
+                // marker means this version token was already cleaned in this directory and the
+                // scan is skipped.
+                if (System.IO.File.Exists(markerPath) && new System.IO.FileInfo(markerPath).Length > 0) return;
 
                 FileStream markerStream;
                 // FileShare.None makes the marker an exclusive lock: a second process starting at
