@@ -117,12 +117,14 @@ namespace VallaRel
                         return;
                     }
 
-                    // The first operator is tied to the first issuing company; this assumes at
-                    // least one operator row exists.
+                    // The first operator, when one exists, is tied to the first issuing company.
                     Operador opUsuario = objBanco.Operador.FirstOrDefault();
-                    opUsuario.idEmitente = objBanco.emitente.FirstOrDefault().id;
-                    objBanco.ApplyCurrentValues(opUsuario.EntityKey.EntitySetName, opUsuario);
-                    objBanco.SaveChanges();
+                    if (opUsuario != null)
+                    {
+                        opUsuario.idEmitente = objBanco.emitente.FirstOrDefault().id;
+                        objBanco.ApplyCurrentValues(opUsuario.EntityKey.EntitySetName, opUsuario);
+                        objBanco.SaveChanges();
+                    }
                 }
 
                 // verifica se algum operador está ativo no sistema
@@ -217,8 +219,8 @@ namespace VallaRel
 
                 DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreen1), false, false);
                 // The nav-bar menu flag takes precedence over the tabbed-windows setting; with
-                // neither the classic main window opens. menu must exist with idnPadrao true here.
-                if (menu.idnUtilizaNavBar.GetValueOrDefault(false))
+                // neither the classic main window opens. Without a default menu row the nav-bar flag counts as false.
+                if (menu != null && menu.idnUtilizaNavBar.GetValueOrDefault(false))
                     Application.Run(new FPrincipal3());
                 else if (ConfiguracoesNovo.ValorParametro<bool?>(TiposConfiguracoesNovo.idnAbrirTelasEmAbas).GetValueOrDefault(false))
                     Application.Run(new FPrincipalNovo());
