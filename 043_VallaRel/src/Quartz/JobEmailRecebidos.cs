@@ -40,8 +40,8 @@ namespace VallaRel.Quartz
                     {
                         using (ImapClient client = new ImapClient())
                         {
-                            // Only Gmail gets a token refresh. Any other server throws, and the
-                            // outer catch then ends the run for every account after this one.
+                            // Only Gmail gets a token refresh. Any other server is logged and
+                            // skipped, and the run moves on to the next account.
                             switch (conta.servidor)
                             {
                                 case "imap.gmail.com":
@@ -50,10 +50,12 @@ namespace VallaRel.Quartz
                                     break;
                                 case "smtp.office365.com":
                                 case "smtp.live.com":
-                                    throw new Exception("Não implementado para esse provedor:" + conta.servidor.ToString());
+                                    Log.Write(LogEvent.Error, "Não implementado para esse provedor:" + conta.servidor.ToString());
+                                    continue;
 
                                 default:
-                                    throw new Exception("Não possui configuração para o servidor informado:" + conta.servidor.ToString());
+                                    Log.Write(LogEvent.Error, "Não possui configuração para o servidor informado:" + conta.servidor.ToString());
+                                    continue;
                             }
 
                             // A null port becomes 0. The connection always uses SSL on connect. The
@@ -115,9 +117,17 @@ namespace VallaRel.Quartz
                                         MemoryStream ms = new MemoryStream();
                                         part.Content.DecodeTo(ms);
 
-                                        // The attachment is read as ASCII, so any non-ASCII byte
-                                        // comes out as '?'.
-                                        string attachment = Encoding.ASCII.GetString(ms.ToArray());
+                                        // The attachment is read as UTF-8, falling back to Latin-1
+                                        // when the bytes are not valid UTF-8.
+                                        string attachment;
+                                        try
+                                        {
+                                            attachment = new UTF8Encoding(false, true).GetString(ms.ToArray());
+                                        }
+                                        catch (DecoderFallbackException)
+                                        {
+                                            attachment = Encoding.GetEncoding(28591).GetString(ms.ToArray());
+                                        }
 
                                         if (string.IsNullOrWhiteSpace(attachment))
                                         {
@@ -129,7 +139,8 @@ namespace VallaRel.Quartz
                                         // "nota.XML" passes.
                                         if (part.ContentType.MimeType.ToLower() == "application/octet-stream")
                                         {
-                                            string extencaoArquivo = part.ContentType.Name.Substring(part.ContentType.Name.Length - 3);
+                                            string nomeArquivo = part.FileName ?? "";
+                                            string extencaoArquivo = nomeArquivo.Length >= 3 ? nomeArquivo.Substring(nomeArquivo.Length - 3) : nomeArquivo;
 
                                             if (extencaoArquivo.ToLower() != "xml")
                                             {
@@ -137,10 +148,10 @@ namespace VallaRel.Quartz
                                             }
                                         }
 
-                                        // Strips a leading "???", which is how a byte order mark
-                                        // comes out under ASCII decoding.
-                                        if (attachment.StartsWith("???"))
-                                            attachment = attachment.Replace("???", "");
+                                        // Strips a leading byte order mark, which is kept as a
+                                        // character by UTF-8 decoding.
+                                        if (attachment.StartsWith("\uFEFF", StringComparison.Ordinal))
+                                            attachment = attachment.Substring(1);
 
                                         BancoDados.EmailMensagemAnexo anexo = new BancoDados.EmailMensagemAnexo();
                                         anexo.arquivoAnexo = attachment;
