@@ -44,11 +44,9 @@ namespace VallaRel.Quartz
                                 {
                                     if (acbr == null)
                                     {
-                                        // Returning here ends the whole run, not just this
-                                        // account; no later request is checked and SaveChanges is
-                                        // never reached, so flags already set in memory this run
-                                        // are lost.
-                                        return;
+                                        // Skipping here affects only this account; later requests
+                                        // are still checked and SaveChanges is still reached.
+                                        continue;
                                     }
 
                                     // The request id is what the query is about; both date
@@ -89,9 +87,10 @@ namespace VallaRel.Quartz
                                         {
                                             retorno.idnNotificado = true;
                                             retorno.idnRetornoDisponivel = false;
+                                            var rejeitado = resultadoEnvio.resultadosEnvios.First(c => c.rejeicoes != null && c.rejeicoes.Any());
                                             ConfiguracaoOperador.notificaOperador(
                                                 "Retorno Bancário",
-                                                "Erro na solicitação: " + resultadoEnvio.resultadosEnvios[0].rejeicoes[0].Codigo + " - " + resultadoEnvio.resultadosEnvios[0].rejeicoes[0].Mensagem,
+                                                "Erro na solicitação: " + rejeitado.rejeicoes[0].Codigo + " - " + rejeitado.rejeicoes[0].Mensagem,
                                                 null,
                                                 Imagens.delete_32,
                                                 Color.Red);
