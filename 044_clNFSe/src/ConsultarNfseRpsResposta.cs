@@ -51,8 +51,15 @@ namespace clNFSe
         /// The invoice, its cancellation and its replacement all hang under this one element. It is
         /// null when the reply holds only error messages.
         /// </summary>
-        [System.Xml.Serialization.XmlElement(ElementName = "ComplNfse")]
+        [System.Xml.Serialization.XmlElement(ElementName = "CompNfse")]
         public ConsultarNfseRpsResposta.ComplNfse compNfse { get; set; }
+
+        /// <summary>
+        /// The same block under the name ComplNfse, which this class was first written for. It is
+        /// read into compNfse.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement(ElementName = "ComplNfse")]
+        public ConsultarNfseRpsResposta.ComplNfse complNfse { get { return null; } set { if (value != null) compNfse = value; } }
 
         /// <summary>
         /// Present when the service reports errors. It stays null when the element is absent.
