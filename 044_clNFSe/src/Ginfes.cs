@@ -644,8 +644,14 @@ namespace clNFSe
 
             public class ListaNfse
             {
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
             }
         }
         #endregion
@@ -763,11 +769,18 @@ namespace clNFSe
             public class ListaNfse
             {
                 /// <summary>
-                /// Holds a single CompNfse, so when the list carries several invoices only one of
-                /// them is kept.
+                /// compNfseLista holds every CompNfse in the list, in document order. compNfse gives
+                /// the first one, or null when there is none.
                 /// </summary>
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
+
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
             }
         }
 

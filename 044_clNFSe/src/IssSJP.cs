@@ -1329,9 +1329,15 @@ namespace clNFSe
             #region public class ListaNfse
             public class ListaNfse
             {
-                #region  [XmlElement(ElementName = "CompNfse")] public CompNfse compNfse { get; set; }
+                #region  [XmlElement(ElementName = "CompNfse")] public List<CompNfse> compNfseLista { get; set; }
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
                 #endregion
             }
             #endregion
@@ -1444,9 +1450,15 @@ namespace clNFSe
             #region public class ListaNfse
             public class ListaNfse
             {
-                #region public CompNfse compNfse { get; set; }
+                #region public List<CompNfse> compNfseLista { get; set; }
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
                 #endregion
             }
             #endregion
