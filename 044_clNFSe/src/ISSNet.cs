@@ -952,10 +952,16 @@ namespace clNFSe
             public class ListaNfse
             {
                 /// <summary>
-                /// A single CompNfse member, not a list.
+                /// compNfse gives the first CompNfse; listaCompNfse holds every one returned.
                 /// </summary>
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return listaCompNfse != null && listaCompNfse.Count > 0 ? listaCompNfse[0] : null; }
+                    set { listaCompNfse = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElementAttribute(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> listaCompNfse { get; set; }
             }
         }
         #endregion
@@ -1066,8 +1072,14 @@ namespace clNFSe
             }
             public class ListaNfse
             {
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return listaCompNfse != null && listaCompNfse.Count > 0 ? listaCompNfse[0] : null; }
+                    set { listaCompNfse = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElementAttribute(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> listaCompNfse { get; set; }
             }
         }
         #endregion
