@@ -1099,7 +1099,14 @@ namespace clNFSe
             public class ListaNfse
             {
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
+
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return (compNfseLista == null || compNfseLista.Count == 0) ? null : compNfseLista[compNfseLista.Count - 1]; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
             }
         }
         #endregion
@@ -1189,7 +1196,14 @@ namespace clNFSe
                 /// stay null.
                 /// </summary>
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse2 compNfse { get; set; }
+                public List<CompNfse2> compNfseLista { get; set; }
+
+                [XmlIgnore]
+                public CompNfse2 compNfse
+                {
+                    get { return (compNfseLista == null || compNfseLista.Count == 0) ? null : compNfseLista[compNfseLista.Count - 1]; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse2> { value }; }
+                }
             }
         }
         #endregion
