@@ -1609,12 +1609,12 @@ namespace clNFSe
             public Cancelamento cancelamento { get; set; }
             #endregion
 
-            #region [XmlElement(ElementName = "ListaMensagemRetorno")] public ListaMensagemRetorno listaMensagemRetorno { get; set; }
+            #region [XmlElement(ElementName = "ListaMensagemRetorno", Namespace = "http://nfe.sjp.pr.gov.br/tipos_v03.xsd")] public ListaMensagemRetorno listaMensagemRetorno { get; set; }
             /// <summary>
-            /// No Namespace is given here, unlike the ListaMensagemRetorno of the other namespaced
+            /// Matched only in the tipos namespace, like the ListaMensagemRetorno of the other namespaced
             /// replies. An element in a different namespace is skipped and this stays null.
             /// </summary>
-            [XmlElement(ElementName = "ListaMensagemRetorno")]
+            [XmlElement(ElementName = "ListaMensagemRetorno", Namespace = "http://nfe.sjp.pr.gov.br/tipos_v03.xsd")]
             public ListaMensagemRetorno listaMensagemRetorno { get; set; }
             #endregion
 
