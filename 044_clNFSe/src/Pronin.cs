@@ -885,11 +885,18 @@ namespace clNFSe
 			public class ListaNfse
 			{
 				/// <summary>
-				/// The property is not a list, so this holds a single CompNfse rather than a
-				/// collection.
+				/// compNfseLista holds every CompNfse in the list. compNfse gives the first one, or
+				/// null when there is none.
 				/// </summary>
+				[XmlIgnore]
+				public CompNfse compNfse
+				{
+					get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+					set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+				}
+
 				[XmlElement(ElementName = "CompNfse")]
-				public CompNfse compNfse { get; set; }
+				public List<CompNfse> compNfseLista { get; set; }
 			}
 		}
 
@@ -975,11 +982,18 @@ namespace clNFSe
 			public class ListaNfse
 			{
 				/// <summary>
-				/// The property is not a list, so this holds a single CompNfse rather than a
-				/// collection.
+				/// compNfseLista holds every CompNfse in the list. compNfse gives the first one, or
+				/// null when there is none.
 				/// </summary>
+				[XmlIgnore]
+				public CompNfse compNfse
+				{
+					get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+					set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+				}
+
 				[XmlElement(ElementName = "CompNfse")]
-				public CompNfse compNfse { get; set; }
+				public List<CompNfse> compNfseLista { get; set; }
 			}
 		}
 
