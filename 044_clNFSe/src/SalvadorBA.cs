@@ -818,10 +818,16 @@ namespace clNFSe
 			public class ListaNfse
 			{
                 /// <summary>
-                /// ListaNfse holds a single CompNfse, not a list.
+                /// compNfse gives the first CompNfse; compNfseLista holds all of them.
                 /// </summary>
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElement(ElementName="CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
             }
 		}
         #endregion
@@ -899,8 +905,14 @@ namespace clNFSe
 			}
 			public class ListaNfse
 			{
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElement(ElementName="CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
             }
 		}
         #endregion
