@@ -102,7 +102,7 @@ namespace clNFSe
 
             if (documento != null && validarArqSchema)
             {
-                System.IO.StreamReader stream = new System.IO.StreamReader(s);
+                System.IO.StreamReader stream = new System.IO.StreamReader(s, System.Text.Encoding.UTF8, true, 1024, true);
 
                 XmlTextReader tr = new XmlTextReader(stream);
                 XmlValidatingReader reader = new XmlValidatingReader(tr);
@@ -151,9 +151,9 @@ namespace clNFSe
 
         private void reader_ValidationEventHandler(object sender, ValidationEventArgs e)
         {
-            // Each schema error replaces the previous text, so RetornoString reports only the last
-            // error found, not all of them.
-            cErro = "Linha: " + e.Exception.LineNumber.ToString() + " Coluna: " + e.Exception.LinePosition.ToString() + " Erro: " + e.Exception.Message + "\r\n";
+            // Each schema error is appended to the previous text, so RetornoString reports all of
+            // the errors found.
+            cErro += "Linha: " + e.Exception.LineNumber.ToString() + " Coluna: " + e.Exception.LinePosition.ToString() + " Erro: " + e.Exception.Message + "\r\n";
         }
 
         public void TipoArquivoXML(XmlDocument cRotaArqXML)
