@@ -611,7 +611,7 @@ namespace clNFSe
             Uri uri = new Uri(url);
             WebRequest wRequest = System.Net.WebRequest.Create(Utils.EnderecoWS(url));
             HttpWebRequest httpRequest = (HttpWebRequest)wRequest;
-            httpRequest.ContentType = "text/xml; charset=ISO-8859-1";
+            httpRequest.ContentType = "text/xml; charset=UTF-8";
             httpRequest.Headers.Add("SOAPAction", uri?.ToString() + metodo);
             httpRequest.Method = "POST";
 
@@ -648,7 +648,7 @@ namespace clNFSe
         {
 
             byte[] byteArray = new byte[strXml.Length];
-            ASCIIEncoding encoding = new ASCIIEncoding();
+            UTF8Encoding encoding = new UTF8Encoding();
             byteArray = encoding.GetBytes(strXml);
 
             MemoryStream memorystream = new MemoryStream(byteArray);
