@@ -26,7 +26,7 @@ namespace clNFSe
         /// Written as the xsi:schemaLocation attribute on the root. The value is emitted as given.
         /// </summary>
         [XmlAttribute(AttributeName = "schemaLocation", Namespace = "http://www.w3.org/2001/XMLSchema-instance")]
-        public string schemaLocation = "http://www.equiplano.com.br/enfs esRecepcionarLoteRpsEnvio_v01.xsd";
+        public string schemaLocation = "http://www.equiplano.com.br/esnfs esRecepcionarLoteRpsEnvio_v01.xsd";
 
         [XmlNamespaceDeclarations]
         public XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces();
