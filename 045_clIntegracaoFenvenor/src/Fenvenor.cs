@@ -285,7 +285,7 @@ namespace clIntegracaoFenvenor
 
                     int idDevolucao;
 
-                    if (int.TryParse(jsonResponse, out idDevolucao) || idDevolucao > 0)
+                    if (int.TryParse(jsonResponse, out idDevolucao) && idDevolucao > 0)
                     {
                         using (ZalroLixEntities modelo = new ZalroLixEntities())
                         {
