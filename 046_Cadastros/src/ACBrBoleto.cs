@@ -20,11 +20,16 @@ namespace Cadastros
         [DllImport("ACBrBoleto32.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern int Boleto_LimparLista();
         /// <summary>
-        /// Unlike the other response calls, this passes the StringBuilder by ref. esTamanho is sent
-        /// as the buffer's capacity and read back as the length of the response.
+        /// Unlike the other response calls, this takes the StringBuilder by ref, but hands it to the
+        /// library by value. esTamanho is sent as the buffer's capacity and read back as the length
+        /// of the response.
         /// </summary>
-        [DllImport("ACBrBoleto32.dll", CallingConvention = CallingConvention.Cdecl)]
-        public static extern int Boleto_ConfigurarDados(string eArquivoIni, ref StringBuilder sResposta, ref Int32 esTamanho);
+        public static int Boleto_ConfigurarDados(string eArquivoIni, ref StringBuilder sResposta, ref Int32 esTamanho)
+        {
+            return Boleto_ConfigurarDadosNativo(eArquivoIni, sResposta, ref esTamanho);
+        }
+        [DllImport("ACBrBoleto32.dll", EntryPoint = "Boleto_ConfigurarDados", CallingConvention = CallingConvention.Cdecl)]
+        private static extern int Boleto_ConfigurarDadosNativo(string eArquivoIni, StringBuilder sResposta, ref Int32 esTamanho);
         [DllImport("ACBrBoleto32.dll", CallingConvention = CallingConvention.Cdecl)]
         public static extern int Boleto_IncluirTitulos(string eArquivoIni, string eTipoSaida, StringBuilder sResposta, ref Int32 esTamanho);
         [DllImport("ACBrBoleto32.dll", CallingConvention = CallingConvention.Cdecl)]
