@@ -17,17 +17,15 @@ namespace Cadastros
             return position;
         }
         /// <summary>
-        /// This always returns true, even when the spooler call fails, so callers cannot use the
-        /// result to tell whether the drawer opened.
+        /// This returns the result of the spooler call, so callers can tell whether the bytes
+        /// reached the printer.
         /// </summary>
         public bool abrirGaveta(string nomeImpressora)
         {
             int[] impulso = { 27, 112, 0, 100, 200 };
             // The byte sequence is sent as it stands; changing or reordering it changes the
             // command the printer gets.
-            RawPrinterHelper.SendBytesToPrinter(nomeImpressora, intTobyte(impulso));
-
-            return true;
+            return RawPrinterHelper.SendBytesToPrinter(nomeImpressora, intTobyte(impulso));
         }
         internal class RawPrinterHelper
         {
