@@ -41,7 +41,8 @@ namespace Cadastros
             if (string.IsNullOrWhiteSpace(caminhoArquivo))
                 throw new ArgumentException("Informe o caminho do arquivo.", "caminhoArquivo");
 
-            IWorkbook wb = new Workbook();
+            using (Workbook wb = new Workbook())
+            {
             wb.CreateNewDocument();
             // BeginUpdate and EndUpdate bracket all sheet construction. The finally block ensures
             // EndUpdate runs even if a sheet throws. In that case the document is not saved,
@@ -113,6 +114,7 @@ namespace Cadastros
             // The save happens only after EndUpdate, and the file is written in the xlsx (OpenXml)
             // format that the system reads back.
             wb.SaveDocument(caminhoArquivo, DocumentFormat.OpenXml);
+            }
         }
 
         /// <summary>Nome de arquivo sugerido, com data e emitente.</summary>
@@ -271,9 +273,9 @@ namespace Cadastros
             ws.Range.FromLTRB(0, lin, 4, lin).Fill.BackgroundColor = CorTotal;
             ws.Range.FromLTRB(0, lin, 4, lin).Font.Bold = true;
             // Skipping two rows leaves the row after the total blank. The border therefore ends at
-            // lin - 3, which is the total row itself.
+            // lin - 2, which is the total row itself.
             lin += 2;
-            Borda(ws, linCabecTriagem, lin - 3, 0, 4);
+            Borda(ws, linCabecTriagem, lin - 2, 0, 4);
 
             SubTitulo(ws, lin++, "O QUE ESTE DOCUMENTO PEDE AO ESCRITÓRIO CONTÁBIL");
             Texto(ws, lin++, "A aba \"Confirmar escritorio\" lista os NCMs candidatos a regime diferenciado. Para "
