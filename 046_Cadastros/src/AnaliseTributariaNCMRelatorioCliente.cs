@@ -491,9 +491,9 @@ namespace Cadastros
             // The section exists only when at least one item is confirmed.
             if (confirmados == 0) return;
 
-            // This counts every item with a generated rule, not only confirmed ones, so it can
-            // differ from the rows marked "parametrizado" in the table below.
-            int parametrizados = r.Itens.Count(i => i.IdRegraGerada.HasValue);
+            // This counts only confirmed items with a generated rule, matching the rows marked
+            // "parametrizado" in the table below.
+            int parametrizados = r.Itens.Count(i => i.EscritorioConfirmou && i.IdRegraGerada.HasValue);
 
             Secao(doc, n.Proximo("Situação da parametrização no sistema"));
             Texto(doc, string.Format("Dos {0} enquadramentos confirmados pelo escritório, {1} já tiveram a regra de tributação cadastrada no sistema. A parametrização é feita uma classificação por vez, com confirmação expressa, e nunca de forma automática — o registro da decisão fica no sistema.", confirmados, parametrizados));
@@ -518,10 +518,10 @@ namespace Cadastros
             Secao(doc, n.Proximo("Recomendações"));
 
             List<string[]> linhas = new List<string[]>();
-            // This counts every item without an office response, in any group. The count can
-            // therefore exceed the number of questions listed in the section that depends on the
-            // office.
-            int aFazer = r.Itens.Count(i => !i.TemRespostaDoEscritorio);
+            // This counts items without an office response in the group that depends on the
+            // office. The count therefore matches the number of questions listed in that
+            // section.
+            int aFazer = r.Itens.Count(i => !i.TemRespostaDoEscritorio && i.Grupo == AnaliseTributariaNCMService.GrupoTriagem.Pendente);
             if (aFazer > 0)
                 linhas.Add(new[] { string.Format("Responder as {0} perguntas de enquadramento deste relatório", aFazer), "Escritório contábil", "Antes da parametrização" });
 
