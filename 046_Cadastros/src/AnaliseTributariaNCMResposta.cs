@@ -42,7 +42,8 @@ namespace Cadastros
 
             ResultadoLeitura leitura = new ResultadoLeitura();
 
-            DevExpress.Spreadsheet.IWorkbook wb = new DevExpress.Spreadsheet.Workbook();
+            using (DevExpress.Spreadsheet.IWorkbook wb = new DevExpress.Spreadsheet.Workbook())
+            {
             wb.LoadDocument(caminhoArquivo);
 
             // ── A chave da análise, pra confirmar que a planilha é desta sessão ──
@@ -149,6 +150,7 @@ namespace Cadastros
                 leitura.Avisos.Add("Nenhuma linha com NCM foi encontrada na aba de confirmação.");
 
             return leitura;
+            }
         }
 
         /// <summary>
