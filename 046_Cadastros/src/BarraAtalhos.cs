@@ -591,7 +591,7 @@ namespace Cadastros
             btn.Dock = DockStyle.Top;
             btn.Height = ALTURA_BOTAO_EXPANDIDO;
             btn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            btn.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            btn.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             btn.Name = "btnAtalho_" + atalho.id.ToString();
             btn.Image = MontarImagemBotao(atalho, acessoRapido, TAMANHO_ICONE_EXPANDIDO);
 
