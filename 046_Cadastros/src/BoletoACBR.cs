@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace Cadastros
@@ -37,7 +38,7 @@ namespace Cadastros
             // Discount date and amount are copied only when the granted-discount flag is true; a
             // null flag counts as false, leaving the discount empty.
             if (boleto.idnAplicarDescontoConcedido.GetValueOrDefault(false))
-                dataDesconto = boleto.dataLimiteDescontoConcedido.GetValueOrDefault();
+                dataDesconto = boleto.dataLimiteDescontoConcedido;
 
             // -1 means "not set", so gerarDadosBoleto omits TipoDiasProtesto and
             // TipoDiasNegativacao unless a case below sets them to 0 or 1.
@@ -62,13 +63,13 @@ namespace Cadastros
                     break;
                 case "NAOPROTESTAR":
                     CodigoNegativacao = "3";
-                    tipoDiasNegativacao = 0;
                     break;
                 case "NEGATIVAR":
                     CodigoNegativacao = "4";
                     // Negativation days come from diasProtesto as well; there is no separate days
                     // field on the record.
                     diasDeNegativacao = boleto.diasProtesto;
+                    tipoDiasNegativacao = 0;
                     break;
                 case "NAONEGATIVAR":
                     CodigoNegativacao = "5";
@@ -373,9 +374,9 @@ namespace Cadastros
             if (!string.IsNullOrWhiteSpace(cpfCnpjAvalista))
             {
                 str.AppendLine($"Sacado.SacadoAvalista.CNPJCPF={cpfCnpjAvalista}");
-                // The guarantor's person type comes from the document length: 11 characters gives
-                // "1", any other length "2". When no document is set, bank "33" alone gets "9".
-                str.AppendLine($"Sacado.SacadoAvalista.Pessoa={(cpfCnpjAvalista.Length == 11 ? "1" : "2")}");
+                // The guarantor's person type comes from the document's digit count: 11 digits gives
+                // "0", any other count "1". When no document is set, bank "33" alone gets "9".
+                str.AppendLine($"Sacado.SacadoAvalista.Pessoa={(cpfCnpjAvalista.Count(char.IsDigit) == 11 ? "0" : "1")}");
             }
             else if (codigoBanco == "33")
                 str.AppendLine($"Sacado.SacadoAvalista.Pessoa=9");
