@@ -362,19 +362,19 @@ namespace Cadastros
             if (codigoCompensacao == "748")
             {
                 //Caso exceda o tamanho do logradouro, é abreviado os endereços
-                int? qtdTetoEOEDation = logradouro?.Length + numero?.Length + complemento?.Length + bairro?.Length + 3;
+                int? qtdTetoEOEDation = (logradouro?.Length ?? 0) + (numero?.Length ?? 0) + (complemento?.Length ?? 0) + (bairro?.Length ?? 0) + 3;
                 // Limit of 40 characters for bank 748; steps are tried in order, each only if the
                 // text is still too long.
                 var totalCaracteresPossiveis = 40;
-                if (qtdTetoEOEDation > totalCaracteresPossiveis)
+                if (qtdTetoEOEDation > totalCaracteresPossiveis && logradouro != null)
                 {
                     logradouro = logradouro.Replace("Rua ", "R. ").Replace("Avenida ", "Av. ").Replace("Travessa ", "Tv. ")
                                             .Replace("Rodovia ", "Rod. ").Replace("Estrada ", "Est. ").Trim();
                 }
 
                 //Caso ainda sim exceda o tamanho do logradouro, é retornado o endereço padrão
-                qtdTetoEOEDation = logradouro?.Length + numero?.Length + complemento?.Length + bairro?.Length + 3;
-                if (qtdTetoEOEDation > totalCaracteresPossiveis)
+                qtdTetoEOEDation = (logradouro?.Length ?? 0) + (numero?.Length ?? 0) + (complemento?.Length ?? 0) + (bairro?.Length ?? 0) + 3;
+                if (qtdTetoEOEDation > totalCaracteresPossiveis && logradouro != null)
                 {
                     // Removes the abbreviated prefixes, which also strips such text anywhere
                     // inside the street name.
@@ -382,15 +382,15 @@ namespace Cadastros
                 }
 
                 //Caso (também) ainda sim exceda o tamanho do logradouro, o complemento é excluido
-                qtdTetoEOEDation = logradouro?.Length + numero?.Length + complemento?.Length + bairro?.Length + 3;
+                qtdTetoEOEDation = (logradouro?.Length ?? 0) + (numero?.Length ?? 0) + (complemento?.Length ?? 0) + (bairro?.Length ?? 0) + 3;
                 if (qtdTetoEOEDation > totalCaracteresPossiveis)
                 {
                     complemento = "";
                 }
 
                 //Caso (também) ainda sim exceda o tamanho do logradouro, a palavra é abreviada para ate 3 caracteres
-                qtdTetoEOEDation = logradouro?.Length + numero?.Length + complemento?.Length + bairro?.Length + 3;
-                if (qtdTetoEOEDation > totalCaracteresPossiveis)
+                qtdTetoEOEDation = (logradouro?.Length ?? 0) + (numero?.Length ?? 0) + (complemento?.Length ?? 0) + (bairro?.Length ?? 0) + 3;
+                if (qtdTetoEOEDation > totalCaracteresPossiveis && logradouro != null)
                 {
                     // Last resort cuts the first word to three characters; the result may still
                     // exceed the limit.
