@@ -94,8 +94,8 @@ namespace Cadastros
                             {
                                 // The configured name template is filled from the account's first
                                 // slip, then "." characters are stripped, and ".pdf" is added.
-                                arqSalvar = Funcoes.replaceCamposClasse(ConfiguracoesNovo.ValorParametro<string>("nomeArquivoBoletoSalvamento") + ".pdf", listaBoletos.FirstOrDefault(c => c.idConta == idConta), "");
-                                arqSalvar = Funcoes.removeCaracteres(arqSalvar, ".");
+                                arqSalvar = Funcoes.replaceCamposClasse(ConfiguracoesNovo.ValorParametro<string>("nomeArquivoBoletoSalvamento"), listaBoletos.FirstOrDefault(c => c.idConta == idConta), "");
+                                arqSalvar = Funcoes.removeCaracteres(arqSalvar, ".") + ".pdf";
                             }
                             try
                             {
