@@ -386,6 +386,7 @@ namespace Cadastros
             if (item.dataBaixa != null)
                 boleto.dataBaixa = item.dataBaixa;
 
+            if (item.listaBoletoParcela != null)
             foreach (BoletoGeracaoItemParcelaDTO p in item.listaBoletoParcela)
             {
                 BoletoParcela boletoParcela = new BoletoParcela();
@@ -991,7 +992,8 @@ namespace Cadastros
                     {
                         if (NfseDaOsBloqueiaBoleto(modelo, fat.idOrdemServico.Value))
                         {
-                            Funcoes.executarNaUI(() => XtraMessageBox.Show("A NFSe vinculada a esta Fatura ainda não foi autorizada, não é possível gerar o boleto!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning));
+                            if (!GeracaoSilenciosa)
+                                Funcoes.executarNaUI(() => XtraMessageBox.Show("A NFSe vinculada a esta Fatura ainda não foi autorizada, não é possível gerar o boleto!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning));
                             return;
                         }
                     }
@@ -1000,7 +1002,8 @@ namespace Cadastros
                             && (fat.notafiscal.nfeCstat != 100
                                 || fat.notafiscal.numeroNota == "0"))
                     {
-                        Funcoes.executarNaUI(() => XtraMessageBox.Show("A NFSe vinculada a esta Fatura ainda não foi autorizada, não é possível gerar o boleto!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning));
+                        if (!GeracaoSilenciosa)
+                            Funcoes.executarNaUI(() => XtraMessageBox.Show("A NFSe vinculada a esta Fatura ainda não foi autorizada, não é possível gerar o boleto!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning));
                         return;
                     }
 
@@ -1065,9 +1068,9 @@ namespace Cadastros
                         boleto.instrucao2 = contaSelecionada.instrucao2;
                         boleto.instrucoes = contaSelecionada.instrucoesBoleto;
                         // The denominator counts every parcel in the filtered list, including the
-                        // skipped ones. Example: 3 parcels with the first already issued give
-                        // "1/3" and "2/3".
-                        boleto.parcela = parcelaBoleto.ToString() + "/" + faturasParcela.Count.ToString();
+                        // skipped ones, and the numerator is the parcel's position in that list.
+                        // Example: 3 parcels with the first already issued give "2/3" and "3/3".
+                        boleto.parcela = (faturasParcela.IndexOf(faturaParcela) + 1).ToString() + "/" + faturasParcela.Count.ToString();
                         boleto.idOperadorGeracao = ConfiguracaoOperador.OperadorLogado.id;
                         boleto.idnBaixado = false;
                         boleto.indTipoProtestoNegativacao = contaSelecionada.indProtestarNegativar;
@@ -1187,7 +1190,7 @@ namespace Cadastros
                                 // Imprime o boleto registrado assim que autorizado
                                 if (boletosAutorizados.Count >= 1 && !GeracaoSilenciosa && (contaSelecionada.idnExibirBoletoAoGravar ?? true))
                                     _impressaoService.ImprimeBoletoACBrAPIWS(boletosAutorizados, contaSelecionada, false, -1, "", "", true);
-                                if (resultadoComunicacao.PossuiRejeicoes)
+                                if (resultadoComunicacao.PossuiRejeicoes && !GeracaoSilenciosa)
                                     XtraMessageBox.Show(resultadoComunicacao.MensagemResumoRejeicoes(), "Rejeições retornadas pelo banco", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                                 // NFe/NFCe emitida: envia o e-mail da nota com o(s) boleto(s).
