@@ -55,11 +55,9 @@ namespace Cadastros
                         switch (contaSelecionada.AdministradoraBoletoOnline)
                         {
                             case "PagHiper":
-                                // PagHiper: one request per slip. Database changes are collected
-                                // in this context and saved together after the loop. If one slip
-                                // throws, the outer catch skips that SaveChanges, so replies
-                                // already received for earlier slips in the same batch are not
-                                // stored.
+                                // PagHiper: one request per slip. Each slip's reply is saved in
+                                // this context as soon as it is handled, so replies already
+                                // received for earlier slips stay stored if a later slip throws.
                                 foreach (Boleto boleto in boletos)
                                 {
                                     BoletoPagHiper bph = new BoletoPagHiper();
@@ -222,9 +220,9 @@ namespace Cadastros
                                             }
                                         }
                                     }
+                                    modelo.SaveChanges();
                                 }
-                                // A single save for the whole batch, for the reason given at the
-                                // loop.
+                                // Any remaining changes are saved after the loop.
                                 modelo.SaveChanges();
                                 // Printing reloads the slips by id, so it sees the values just
                                 // saved.
@@ -429,7 +427,7 @@ namespace Cadastros
                                 // which is set at line 276 on success.
                                 if (boletoSelecionado != null && !string.IsNullOrEmpty(boletoSelecionado.urlImpressaoBoleto))
                                 {
-                                    if (notaFiscalBelluno != null)
+                                    if (objNF != null)
                                     {
                                         // The e-mail is only sent for a note whose status is in
                                         // the authorized list. Otherwise the reason is written on
@@ -488,8 +486,8 @@ namespace Cadastros
         }
         /// <summary>
         /// Only slips whose provider is PagHiper are sent for cancellation. Others in the list are
-        /// left untouched. All changes are saved once at the end, so an exception in the loop saves
-        /// none of them. An empty list saves nothing.
+        /// left untouched. Changes are saved after each slip, so an exception in the loop keeps the
+        /// slips already handled. An empty list saves nothing.
         /// </summary>
         public async Task CancelarBoletosOnline(List<int> idBoletos)
         {
@@ -548,6 +546,7 @@ namespace Cadastros
                             }
                         }
                     }
+                    modelo.SaveChanges();
                 }
                 modelo.SaveChanges();
             }
@@ -565,6 +564,8 @@ namespace Cadastros
         /// </summary>
         public async void ImprimirBoletosOnline(List<int> idBoletos)
         {
+            try
+            {
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
                 List<Boleto> boletos = modelo.Boleto.Where(c => idBoletos.Contains(c.id)).ToList();
@@ -607,7 +608,8 @@ namespace Cadastros
                         {
                             DevExpress.Pdf.PdfPrinterSettings settings = new DevExpress.Pdf.PdfPrinterSettings();
                             settings.Settings.PrinterName = nomeImpressoraImprimir;
-                            exibirPdf.printPDF(settings);
+                            for (int i = 0; i < qtdeImpressoesRepetir; i++)
+                                exibirPdf.printPDF(settings);
                         }
                         else if (!String.IsNullOrWhiteSpace(caminhoSalvar))
                         {
@@ -789,6 +791,12 @@ namespace Cadastros
                         }
                     }
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                var msgErroLocal = ex.Message;
+                Funcoes.executarNaUI(() => MessageBox.Show("Falha na impressão dos boletos: \r\n " + msgErroLocal, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Hand));
             }
         }
     }
