@@ -144,11 +144,13 @@ namespace Cadastros
                                 }
                                 else
                                 {
-                                    DevExpress.XtraEditors.XtraFolderBrowserDialog folderBrowser = new DevExpress.XtraEditors.XtraFolderBrowserDialog();
-                                    if (folderBrowser.ShowDialog() == DialogResult.OK)
-                                        File.Copy(caminhoGeracaoRemessa + @"\" + nomeArquivoRemessa, folderBrowser.SelectedPath + @"\" + nomeArquivoRemessa); //Final
-                                    else
-                                        return false;
+                                    using (DevExpress.XtraEditors.XtraFolderBrowserDialog folderBrowser = new DevExpress.XtraEditors.XtraFolderBrowserDialog())
+                                    {
+                                        if (folderBrowser.ShowDialog() == DialogResult.OK)
+                                            File.Copy(caminhoGeracaoRemessa + @"\" + nomeArquivoRemessa, folderBrowser.SelectedPath + @"\" + nomeArquivoRemessa); //Final
+                                        else
+                                            return false;
+                                    }
                                 }
                             }
 
@@ -270,9 +272,9 @@ namespace Cadastros
                                 int sequenciaRemessaDia;
                                 if (sequenciaDiaInf <= 0)
                                 {
-                                    // This reuses the highest daily sequence already recorded
-                                    // today and does not add one.
-                                    sequenciaRemessaDia = remessaDiaCB.sequenciaDia ?? 1;
+                                    // This takes the highest daily sequence already recorded
+                                    // today and adds one.
+                                    sequenciaRemessaDia = (remessaDiaCB.sequenciaDia ?? 1) + 1;
                                 }
                                 else
                                 {
