@@ -76,6 +76,7 @@ namespace Cadastros
                 if (_boletos.Any(c => c.statusBoleto == StatusBoletos.Em_Processamento.ToString()) && (operacaoSelecionada != 3 && operacaoSelecionada != 4))
                 {
                     Funcoes.executarNaUI(new Action(() => DevExpress.XtraEditors.XtraMessageBox.Show("Possui boletos que estão aguardando processamento de registros, não é possivel enviar outra ordem que não seja de consulta")));
+                    if (telaOcorrencia != null) Funcoes.executarNaUI(new Action(() => telaOcorrencia.Dispose()));
                     return null;
                 }
 
@@ -213,7 +214,7 @@ namespace Cadastros
                         if (resultadoBoleto.registro.HTTPResultCode >= 200 && resultadoBoleto.registro.HTTPResultCode < 300 && !houveRejeicaoDoBoleto)
                         {
                             // O banco aceitou, mas o título segue em processamento: não pode virar Registrado até a consulta confirmar.
-                            if (resultadoBoleto.tituloRetorno.EstadoTituloCobranca == "EM_PROCESSAMENTO")
+                            if (resultadoBoleto.tituloRetorno != null && resultadoBoleto.tituloRetorno.EstadoTituloCobranca == "EM_PROCESSAMENTO")
                             {
                                 boleto.statusBoleto = StatusBoletos.Em_Processamento.ToString();
                                 boleto.idnRegistradoRemessaApiWS = false;
@@ -241,7 +242,7 @@ namespace Cadastros
                                     });
                                 }
                             }
-                            else if (!string.IsNullOrEmpty(resultadoBoleto.tituloRetorno.DataBaixa) && resultadoBoleto.tituloRetorno.ValorPago == 0)
+                            else if (resultadoBoleto.tituloRetorno != null && !string.IsNullOrEmpty(resultadoBoleto.tituloRetorno.DataBaixa) && resultadoBoleto.tituloRetorno.ValorPago == 0)
                             {
                                 boleto.idnSucessoComunicacaoApi = true;
                                 boleto.statusBoleto = StatusBoletos.Baixado.ToString();
@@ -251,7 +252,7 @@ namespace Cadastros
                                 // the final SaveChanges.
                                 boleto.dataBaixa = Convert.ToDateTime(resultadoBoleto.tituloRetorno.DataBaixa);
                             }
-                            else if (resultadoBoleto.tituloRetorno.ValorPago > 0)
+                            else if (resultadoBoleto.tituloRetorno != null && resultadoBoleto.tituloRetorno.ValorPago > 0)
                             {
                                 boleto.idnSucessoComunicacaoApi = true;
                                 boleto.statusBoleto = StatusBoletos.Pago.ToString();
@@ -657,6 +658,8 @@ namespace Cadastros
             var acbrBoleto = _factory.CriaACBrBoleto(conta.cpfCnpjCedente, conta.numeroConta, false, false);
             if (acbrBoleto == null) return null;
 
+            try
+            {
             var ucSituacaoBoleto = new ucBoletoConsultaStatus();
             Form telaConsultaSituacao = Funcoes.exibeUserControl(ucSituacaoBoleto, true, false, false, "Boleto Consulta Status");
             telaConsultaSituacao.ShowDialog();
@@ -675,6 +678,12 @@ namespace Cadastros
             telaConsultaSituacao.Dispose();
             acbrBoleto.finalizar();
             return acbrBoleto;
+            }
+            catch
+            {
+                acbrBoleto.finalizar();
+                throw;
+            }
         }
 
         public void ACBrBoletoConsultaSituacaoBoletoWS(ACBrBoleto acbrBoleto, int indicadorSituacaoBoleto, DateTime dataInicio, DateTime dataFinal, string codigoSolicitacao = "", string codigoIdentificador = "")
@@ -771,12 +780,12 @@ namespace Cadastros
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Information);
                                 }));
-                            if (String.IsNullOrWhiteSpace(boleto[0].parceiro.email))
+                            if (!String.IsNullOrWhiteSpace(boleto[0].parceiro.email))
                             {
-                                XtraMessageBox.Show(String.Format("Realizado a tentativa de envio de email ao parceiro! Código do Boleto: {0}", boleto[0].id),
+                                form.Invoke((System.Windows.Forms.MethodInvoker)(() => XtraMessageBox.Show(String.Format("Realizado a tentativa de envio de email ao parceiro! Código do Boleto: {0}", boleto[0].id),
                                 "Informativo",
                                 MessageBoxButtons.OK,
-                                MessageBoxIcon.Information);
+                                MessageBoxIcon.Information)));
                             }
                         }
                     }
@@ -997,9 +1006,8 @@ namespace Cadastros
         {
             using (var acbrBoleto = _factory.CriaACBrBoleto(conta.cpfCnpjCedente, conta.numeroConta, false, false))
             {
-                // A null return here reaches new ResultadosEnvios(null) in the caller, outside its
-                // try block.
-                if (acbrBoleto == null) return null;
+                // Throwing here lets the caller's catch record one rejection per slip.
+                if (acbrBoleto == null) throw new InvalidOperationException("Biblioteca ACBr Boleto não criada (nada foi enviado ao banco).");
 
                 acbrBoleto.acbrDados = _mapper.PreencheObjetoAcbrBoletoClasses(boletos, conta, codigoOcorrencia, -1, true);
 
