@@ -86,7 +86,7 @@ namespace Cadastros
         {
             PaperKind  = DevExpress.Drawing.Printing.DXPaperKind.A4;
             Margins    = new System.Drawing.Printing.Margins(30, 30, 20, 20);
-            ReportUnit = ReportUnit.TenthsOfAMillimeter;
+            ReportUnit = ReportUnit.HundredthsOfAnInch;
         }
 
         /// <summary>
