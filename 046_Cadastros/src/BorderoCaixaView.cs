@@ -75,9 +75,9 @@ namespace Cadastros
 
                 obj.numeroRecibo = numeroRecibo;
 
-                // This local context hides the db field for lookups inside this method. The nota
-                // fiscal query below still goes through this.db, so two contexts are in use.
-                var db = new ZalroLixEntities();
+                // This local refers to the db field for lookups inside this method. The nota
+                // fiscal query below goes through this.db, so one context is in use.
+                var db = this.db;
 
                 // The payer is filled only when the partner exists. Otherwise every "De" field
                 // stays at its default.
@@ -174,7 +174,7 @@ namespace Cadastros
 
                 obj.numeroRecibo = numeroRecibo;
 
-                var db = new ZalroLixEntities();
+                var db = this.db;
 
                 // Unlike the partner lookup on the debit path, this one is not null-checked. The
                 // issuer id must exist.
