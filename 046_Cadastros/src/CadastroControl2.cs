@@ -307,10 +307,10 @@ namespace Cadastros
                     modelo.AddObject(NomeEntidade, Objeto);
                     if (CommitAposSalvar)
                     {
-                        // The activity is recorded before SaveChanges so that, when editing, the
-                        // change list can still be read against the values held in the context.
-                        registraAtividade();
+                        // On insert, the activity is recorded after SaveChanges so that it carries
+                        // the generated id.
                         modelo.SaveChanges();
+                        registraAtividade();
                     }
                 }
             }
@@ -332,7 +332,7 @@ namespace Cadastros
                 // leaves ultimoCodigoCadastro at its previous value. Objeto must be an
                 // EntityObject here, and after SaveChanges on insert its key holds the generated
                 // value.
-                System.Data.Entity.Core.EntityKeyMember propId = (Objeto as System.Data.Entity.Core.Objects.DataClasses.EntityObject).EntityKey.EntityKeyValues.Where(c => c.Key == "id").FirstOrDefault();
+                System.Data.Entity.Core.EntityKeyMember propId = (Objeto as System.Data.Entity.Core.Objects.DataClasses.EntityObject).EntityKey?.EntityKeyValues?.Where(c => c.Key == "id").FirstOrDefault();
                 if (propId != null)
                     ultimoCodigoCadastro = int.Parse(propId.Value.ToString());
 
