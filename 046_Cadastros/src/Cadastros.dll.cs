@@ -107,9 +107,8 @@ namespace Cadastros
 
     public static decimal ROUNDUP(decimal number, int digits)
     {
-      double num1 = double.Parse(number.ToString());
       double num2 = Math.Pow(10.0, (double) digits);
-      return decimal.Parse((Math.Ceiling(num1 * num2) / num2).ToString());
+      return Math.Ceiling(number * (decimal) num2) / (decimal) num2;
     }
 
     public static string valorPropriedade(object objeto, string nomeCampo)
@@ -309,7 +308,8 @@ namespace Cadastros
 
     public static void atualizaEstoque(List<int> codProdutos)
     {
-      ZalroLixEntities onlineEntities = new ZalroLixEntities();
+      using (ZalroLixEntities onlineEntities = new ZalroLixEntities())
+      {
       List<emitente> list = onlineEntities.emitente.ToList<emitente>();
       foreach (int codProduto in codProdutos)
       {
@@ -336,6 +336,7 @@ namespace Cadastros
         }
         onlineEntities.SaveChanges();
       }
+      }
     }
 
     public static decimal qtdEmEstoque(
@@ -344,9 +345,11 @@ namespace Cadastros
       DateTime? dataAtual = null,
       int idProdutoClassificacao = 0)
     {
-      ZalroLixEntities onlineEntities = new ZalroLixEntities();
-      estoque estoque = onlineEntities.estoque.Where<estoque>((Expression<Func<estoque, bool>>) (es => es.idProduto == idProduto && es.idEmitente == idEmitente && (idProdutoClassificacao > 0 && es.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0))).FirstOrDefault<estoque>();
-      return estoque == null ? decimal.Zero : estoque.qtd.GetValueOrDefault(decimal.Zero);
+      using (ZalroLixEntities onlineEntities = new ZalroLixEntities())
+      {
+        estoque estoque = onlineEntities.estoque.Where<estoque>((Expression<Func<estoque, bool>>) (es => es.idProduto == idProduto && es.idEmitente == idEmitente && (idProdutoClassificacao > 0 && es.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0))).FirstOrDefault<estoque>();
+        return estoque == null ? decimal.Zero : estoque.qtd.GetValueOrDefault(decimal.Zero);
+      }
     }
 
     public static ZalroLixEntities AddEstoqueToContext(
