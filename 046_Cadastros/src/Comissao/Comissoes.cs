@@ -843,19 +843,21 @@ namespace Cadastros.Comissao
                                     percDesconto = calculaPercDesconto(precoVenda, descontoProduto);
                             }
 
+                            int parcelasGeradas = 0;
                             foreach (var fatura in item.notafiscal.Fatura)          //Rateia os valores entre as parcelas
                             {
                                 List<BancoDados.FaturaParcela> parcelaOrdenada = fatura.FaturaParcela.ToList();
                                 for (int indice = 0; indice < parcelaOrdenada.Count; indice++)
                                 {
+                                    parcelasGeradas++;
                                     /// Pega o resto na última iteração
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         vendaRateada = vendaProdutoRateadoParcela;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         custoRateado = custoProduto;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         descontoRateado = descontoProduto;
 
 
@@ -954,19 +956,21 @@ namespace Cadastros.Comissao
                             // return is counted against targets.
                             if (numeroTotalParcelas > 0)
                             {
+                                int parcelasGeradas = 0;
                                 foreach (var fatura in item.notafiscal.Fatura)          //Rateia os valores entre as parcelas
                                 {
                                     List<BancoDados.FaturaParcela> parcelaOrdenada = fatura.FaturaParcela.ToList();
                                     for (int indice = 0; indice < parcelaOrdenada.Count; indice++)
                                     {
+                                        parcelasGeradas++;
                                         /// Pega o resto na última iteração
-                                        if (indice == parcelaOrdenada.Count - 1)
+                                        if (parcelasGeradas == numeroTotalParcelas)
                                             vendaRateada = vendaProdutoRateado;
 
-                                        if (indice == parcelaOrdenada.Count - 1)
+                                        if (parcelasGeradas == numeroTotalParcelas)
                                             custoRateado = custoProduto;
 
-                                        if (indice == parcelaOrdenada.Count - 1)
+                                        if (parcelasGeradas == numeroTotalParcelas)
                                             descontoRateado = descontoProduto;
 
                                         // Return rows carry the value only as valorDevolucao.
@@ -1076,19 +1080,21 @@ namespace Cadastros.Comissao
                             }
 
 
+                            int parcelasGeradas = 0;
                             foreach (var fatura in item.pedido.Fatura)          //Rateia os valores entre as parcelas
                             {
                                 List<BancoDados.FaturaParcela> parcelaOrdenada = fatura.FaturaParcela.ToList();
                                 for (int indice = 0; indice < parcelaOrdenada.Count; indice++)
                                 {
+                                    parcelasGeradas++;
                                     /// Pega o resto na última iteração
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         vendaRateada = vendaProdutoRateadoParcela;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         custoRateado = custoProduto;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         descontoRateado = descontoProduto;
 
                                     ResultadoComissao resultado = addNewResultadoComissao(item.pedido.idParceiroVendedor, item.pedido.idRepresentante, item.idProduto, item.idProdutoClassificacao, null, vendaRateada, 0, parcelaOrdenada[indice].idFatura, parcelaOrdenada[indice].id, item.pedido.numeroPedido?.ToString(), item.produto.idGrupo ?? 0, null, false, 0, descontoRateado, custoRateado, parcelaOrdenada[indice], percDesconto, percLucro, item.pedido.nomeVendedor, item.pedido.nomeRepresentante, item.produto.dscAgrupamento);
@@ -1132,19 +1138,21 @@ namespace Cadastros.Comissao
                             custoRateado = Math.Round(custoRateado, 2);
                             descontoRateado = Math.Round(descontoRateado, 2);
 
+                            int parcelasGeradas = 0;
                             foreach (var fatura in item.pedido.Fatura.ToList())          //Rateia os valores entre as parcelas
                             {
                                 List<BancoDados.FaturaParcela> parcelaOrdenada = fatura.FaturaParcela.ToList();
                                 for (int indice = 0; indice < parcelaOrdenada.Count; indice++)
                                 {
+                                    parcelasGeradas++;
                                     /// Pega o resto na última iteração
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         vendaRateada = vendaProdutoRateado;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         custoRateado = custoProduto;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         descontoRateado = descontoProduto;
 
                                     // Order return rows get 0 discount and 0 profit percentages,
@@ -1239,19 +1247,21 @@ namespace Cadastros.Comissao
                             percDesconto = calculaPercDesconto(precoVenda, item.desconto);
                         }
 
+                        int parcelasGeradas = 0;
                         foreach (var fatura in item.OrdemServico.Fatura.ToList())          //Rateia os valores entre as parcelas
                         {
                             List<BancoDados.FaturaParcela> parcelaOrdenada = fatura.FaturaParcela.ToList();
                             for (int indice = 0; indice < parcelaOrdenada.Count; indice++)
                             {
+                                parcelasGeradas++;
                                 /// Pega o resto na última iteração
-                                if (indice == parcelaOrdenada.Count - 1)
+                                if (parcelasGeradas == numeroTotalParcelas)
                                     vendaRateada = vendaProdutoRateadoParcela;
 
-                                if (indice == parcelaOrdenada.Count - 1)
+                                if (parcelasGeradas == numeroTotalParcelas)
                                     custoRateado = custoProduto;
 
-                                if (indice == parcelaOrdenada.Count - 1)
+                                if (parcelasGeradas == numeroTotalParcelas)
                                     descontoRateado = descontoProduto;
 
                                 ResultadoComissao resultado = addNewResultadoComissao(item.OrdemServico.idVendedor, item.OrdemServico.idRepresentante, item.idProduto, item.idProdutoClassificacao, null, vendaRateada, 0, parcelaOrdenada[indice].idFatura, parcelaOrdenada[indice].id, item.OrdemServico.numeroOS?.ToString(), item.produto.idGrupo ?? 0, null, false, 0, descontoRateado, custoRateado, parcelaOrdenada[indice], percDesconto, percLucro, item.OrdemServico.nomeVendedor, item.OrdemServico.nomeRepresentante, item.produto.dscAgrupamento);
@@ -1309,19 +1319,21 @@ namespace Cadastros.Comissao
                                 percDesconto = calculaPercDesconto(precoVenda, item.desconto);
                             }
 
+                            int parcelasGeradas = 0;
                             foreach (var fatura in item.OrdemServico.Fatura.ToList())          //Rateia os valores entre as parcelas
                             {
                                 List<BancoDados.FaturaParcela> parcelaOrdenada = fatura.FaturaParcela.ToList();
                                 for (int indice = 0; indice < parcelaOrdenada.Count; indice++)
                                 {
+                                    parcelasGeradas++;
                                     /// Pega o resto na última iteração
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         vendaRateada = vendaProdutoRateadoParcela;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         custoRateado = custoProduto;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         descontoRateado = descontoProduto;
 
                                     // Service rows use the service group and no product or product
@@ -1621,7 +1633,7 @@ namespace Cadastros.Comissao
 
                     foreach (var item in fpp.FaturaParcela.Fatura.notafiscal.NFProduto)
                     {
-                        if (item.notafiscal.dataEmissao < periodoInicial && item.notafiscal.dataEmissao > periodoFinal)    //Validação de Período
+                        if (item.notafiscal.dataEmissao < periodoInicial || item.notafiscal.dataEmissao > periodoFinal)    //Validação de Período
                             continue;
 
                         decimal precoTotalVenda = 0;
@@ -1659,20 +1671,22 @@ namespace Cadastros.Comissao
 
                         if (numeroTotalParcelas > 0)
                         {
+                            int parcelasGeradas = 0;
                             foreach (var fatura in item.notafiscal.Fatura)          //Rateia os valores entre as parcelas
                             {
 
                                 List<BancoDados.FaturaParcela> parcelaOrdenada = fatura.FaturaParcela.ToList();
                                 for (int indice = 0; indice < parcelaOrdenada.Count; indice++)
                                 {
+                                    parcelasGeradas++;
                                     /// Pega o resto na última iteração
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         vendaRateada = vendaProdutoRateado;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         custoRateado = custoProdutoRateado;
 
-                                    if (indice == parcelaOrdenada.Count - 1)
+                                    if (parcelasGeradas == numeroTotalParcelas)
                                         descontoRateado = descontoProdutoRateado;
 
                                     ResultadoComissao resultado = addNewResultadoComissao(item.notafiscal.idVendedor, item.notafiscal.idRepresentante, item.idProduto, item.idProdutoClassificacao, null, 0, 0, parcelaOrdenada[indice].idFatura, parcelaOrdenada[indice].id, item.notafiscal.numero.GetValueOrDefault(0) > 0 ? item.notafiscal.numero.ToString() : item.notafiscal.numeroMovimento?.ToString(), item.produto.idGrupo ?? 0, null, false, vendaRateada, descontoRateado, custoRateado, parcelaOrdenada[indice], 0m, 0m, item.notafiscal.dscVendedor, item.notafiscal.dscRepresentante, item.produto.dscAgrupamento);
