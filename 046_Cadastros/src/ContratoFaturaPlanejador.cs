@@ -90,10 +90,10 @@ namespace Cadastros
                 pendentes.Add(new ParcelaContratoPrevista { NumeroParcela = 1, DataVencimento = vencimentoBase });
 
             // Numbering continues after the highest stored installment number; if all stored
-            // numbers are null it becomes 3.
+            // numbers are null it becomes 2.
             int proximoNumero = 2;
             if (existentes.Count > 0)
-                proximoNumero = existentes.Max(f => f.ParcelaContrato).GetValueOrDefault(2) + 1;
+                proximoNumero = existentes.Max(f => f.ParcelaContrato).GetValueOrDefault(1) + 1;
 
             // Without a positive interval only installment 1 can be planned.
             if (contrato.Periodicidade <= 0)
@@ -103,7 +103,7 @@ namespace Cadastros
             // carries into later dates. Note AddMonths clamps day 31 to shorter months and that
             // clamped day is then kept.
             vencimentoEsperado = vencimentoEsperado.AddMonths(contrato.Periodicidade);
-            while (vencimentoEsperado <= limite && proximoNumero <= contrato.QtdParcelas)
+            while (vencimentoEsperado <= limite && (contrato.QtdParcelas <= 0 || proximoNumero <= contrato.QtdParcelas))
             {
                 vencimentoBase = VencimentoDataFixa
                     ? vencimentoEsperado
