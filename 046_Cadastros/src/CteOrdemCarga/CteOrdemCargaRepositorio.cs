@@ -281,6 +281,7 @@ namespace Cadastros.CteOrdemCarga
             // model.Id, and nested notes are saved one by one, so they need the parent key.
             if (model.Id == 0)
             {
+                validarVolumesEmOutrasOrdens(model);
                 entity = new BancoDados.CteOrdemCarga();
                 aplicarCabecalho(model, entity);
                 _ctx.AddToCteOrdemCarga(entity);
@@ -293,6 +294,7 @@ namespace Cadastros.CteOrdemCarga
                 // An unknown id returns silently without saving anything and without touching the
                 // child collections.
                 if (entity == null) return;
+                validarVolumesEmOutrasOrdens(model);
                 aplicarCabecalho(model, entity);
             }
 
@@ -507,6 +509,23 @@ namespace Cadastros.CteOrdemCarga
                 _ctx.SaveChanges();
                 notaModel.Id = efNota.id;
             }
+        }
+
+        private void validarVolumesEmOutrasOrdens(CteOrdemCargaModel model)
+        {
+            var idsVolumesModel = model.Volumes.Select(v => v.Id).ToList();
+            var vinculosEmOutrasOrdens = _ctx.cteOrdemCargaVolume
+                .Where(v => v.idCteOrdemCarga != model.Id
+                         && v.idVolumeRastreio != null
+                         && idsVolumesModel.Contains(v.idVolumeRastreio.Value))
+                .Select(v => v.idVolumeRastreio.Value)
+                .Distinct()
+                .ToList();
+
+            if (vinculosEmOutrasOrdens.Any())
+                throw new InvalidOperationException(
+                    "Os seguintes volumes já estão vinculados a outra Ordem de Carga: " +
+                    string.Join(", ", vinculosEmOutrasOrdens));
         }
 
         private static string Truncar(string valor, int maxLen)
