@@ -295,6 +295,7 @@ namespace Cadastros
             // Registra uma atividade para cada fatura alterada
             foreach (var fatura in faturas)
             {
+                if (anteriores[fatura.id] == idOrdemServico) continue;
                 // A failing activity record is swallowed so the already-saved link change is not
                 // reported as failed; that invoice then has no activity entry.
                 try
