@@ -1120,6 +1120,9 @@ namespace Cadastros
                     throw new Exception("O financeiro deste borderô já foi lançado (fatura de crédito "
                         + desc.idFaturaEntrada.Value + ").");
 
+                if (desc.idnMigrado)
+                    throw new Exception("O financeiro deste borderô já foi lançado (borderô migrado).");
+
                 if (!desc.idConta.HasValue || desc.idConta.Value <= 0)
                     throw new Exception("Conta bancária do desconto não informada; não é possível creditar o valor.");
 
@@ -1226,14 +1229,16 @@ namespace Cadastros
                     throw new Exception("Configure a Receita/Despesa do passivo do desconto em Configurações → " +
                         "Financeiro → Desconto de Duplicatas (parâmetro 'idDespesaDuplicatasDescontadas'), " +
                         "ou cadastre a RD 'Duplicatas Descontadas'.");
-                if (ResolverRD(modelo, PARAM_RD_ANTECIPACAO, RD_DESC_ANTECIPACAO, false) == null)
+                ReceitaDespesa rdAntecipacaoPre = ResolverRD(modelo, PARAM_RD_ANTECIPACAO, RD_DESC_ANTECIPACAO, false);
+                if (rdAntecipacaoPre == null || !rdAntecipacaoPre.idnReceita)
                     throw new Exception("Configure a Receita/Despesa de crédito da antecipação em Configurações → " +
                         "Financeiro → Desconto de Duplicatas (parâmetro 'idReceitaAntecipacaoBancaria'), " +
-                        "ou cadastre a RD 'Antecipacao Bancaria'.");
-                if (encargos > 0m && ResolverRD(modelo, PARAM_RD_JUROS, RD_DESC_JUROS_PREFIXO, true) == null)
+                        "ou cadastre a RD 'Antecipacao Bancaria' (tipo '+').");
+                ReceitaDespesa rdJurosPre = encargos > 0m ? ResolverRD(modelo, PARAM_RD_JUROS, RD_DESC_JUROS_PREFIXO, true) : null;
+                if (encargos > 0m && (rdJurosPre == null || !rdJurosPre.idnDespesa))
                     throw new Exception("Configure a Receita/Despesa de juros/encargos em Configurações → Financeiro → " +
                         "Desconto de Duplicatas (parâmetro 'idDespesaJurosDescontoDuplicata'), ou cadastre " +
-                        "uma RD começando por 'Juros Pagos'.");
+                        "uma RD começando por 'Juros Pagos' (tipo '-').");
             }
 
             // The batch is committed in its own transaction. If posting fails afterwards, the
