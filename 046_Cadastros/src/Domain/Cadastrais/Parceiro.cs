@@ -122,7 +122,7 @@ namespace Cadastros.Domain.Cadastrais
         }
 
         /// <summary>
-        /// Not a mirror of LoadFromEntity: a null IdPais becomes 0 (not Brasil), tipopessoa is
+        /// Not a mirror of LoadFromEntity: a null IdPais becomes Brasil, tipopessoa is
         /// always "J", and IndNIF is narrowed back to byte, so values above 255 throw in a checked
         /// context or wrap otherwise.
         /// </summary>
@@ -145,7 +145,7 @@ namespace Cadastros.Domain.Cadastrais
                 bairro = Bairro,
                 cep = Cep,
                 idCidade = IdCidade,
-                idPais = IdPais.GetValueOrDefault(),
+                idPais = IdPais.GetValueOrDefault(CodigoPaisBrasil),
                 telefone = Telefone,
                 email = Email,
                 indNIF = IndNIF.HasValue ? (byte?)IndNIF.Value : null,
