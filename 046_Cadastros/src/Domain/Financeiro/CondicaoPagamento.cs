@@ -82,7 +82,7 @@ namespace Cadastros.Domain.Financeiro
             int numeroAtual = 0;
             DateTime dataAtual = dataBase;
 
-            if (valorEntrada > 0 && valorEntrada <= valorTotal)
+            if (temEntrada && valorEntrada <= valorTotal)
             {
                 // Entrada customizada — as demais parcelas dividem o restante
                 valorParcela = decimal.Round((valorTotal - valorEntrada) / parcelasQtd, 2, MidpointRounding.AwayFromZero);
@@ -120,7 +120,8 @@ namespace Cadastros.Domain.Financeiro
             }
             else if (parcelasQtd == 1 && intervalo == 0)
             {
-                parcelas.Add(new ParcelaSimulada(1, dataBase, valorParcela));
+                numeroAtual++;
+                parcelas.Add(new ParcelaSimulada(numeroAtual, dataBase, valorParcela));
                 parcelasRestantes--;
             }
             else if (TipoIntervalo == "D")
