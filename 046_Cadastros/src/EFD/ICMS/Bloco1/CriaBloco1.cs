@@ -86,10 +86,9 @@ namespace EFD.ICMS.Bloco1
 
         #region Variáveis auxiliares
         /// <summary>
-        /// Each Reg1250 holds a list of Reg1250 in its own type, so a tree built from it can nest
-        /// to any depth; code walking it has to stop on a null or empty list.
+        /// Per-reason breakdown lines (record 1255) that belong under this record 1250.
         /// </summary>
-        public List<Reg1250> reg1250 { get; set; }
+        public List<Reg1255> reg1255 { get; set; }
         #endregion
     }
 
