@@ -56,6 +56,7 @@ namespace EFD.PISCOFINS.BlocoM
         /// Period is a decimal here but a string in M700, so the two deferral records do not take
         /// the same input.
         /// </summary>
+        [Formato("000000", "pt-BR")]
         public decimal perApur { get; set; }
         public string dtReceb { get; set; }
     }
