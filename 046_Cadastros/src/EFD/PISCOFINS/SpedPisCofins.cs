@@ -1635,6 +1635,7 @@ namespace EFD.PISCOFINS
                 }
             }
 
+            if (this.regP001 == null) this.regP001 = new RegP001();
             regP001.reg = "P001";
             regP001.ind_mov = listaDadosBlocoP.Count > 0 ? "0" : "1";
             listaDadosBlocoP.Insert(0, geradorEFD.objetoParaTextoEFD(regP001, typeof(RegP001)));
@@ -1845,6 +1846,7 @@ namespace EFD.PISCOFINS
                 #endregion
             }
 
+            if (this.reg1001 == null) this.reg1001 = new Reg1001();
             reg1001.reg = "1001";
             reg1001.indMov = listaDadosBloco1.Count > 0 ? "0" : "1";
             listaDadosBloco1.Insert(0, geradorEFD.objetoParaTextoEFD(reg1001, typeof(Reg1001)));
@@ -1885,15 +1887,15 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "0100";
-            reg9900.qtdRegBlc = this.reg0000.reg0001.reg0100.Count().ToString();
+            if (this.reg0000.reg0001.reg0100 != null) reg9900.qtdRegBlc = this.reg0000.reg0001.reg0100.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "0110";
-            reg9900.qtdRegBlc = "1";
+            if (this.reg0000.reg0001.reg0110 != null) reg9900.qtdRegBlc = "1"; else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "0111";
-            if (this.reg0000.reg0001.reg0110.reg0111 != null) reg9900.qtdRegBlc = "1"; else reg9900.qtdRegBlc = "0";
+            if (this.reg0000.reg0001.reg0110 != null && this.reg0000.reg0001.reg0110.reg0111 != null) reg9900.qtdRegBlc = "1"; else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
 
@@ -2057,11 +2059,11 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "C010";
-            reg9900.qtdRegBlc = regC001.regC010 != null ? regC001.regC010.Count().ToString() : "0";
+            reg9900.qtdRegBlc = !_naoIncluirNFCompra && regC001.regC010 != null ? regC001.regC010.Count().ToString() : "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             // One counter per C record type, filled by walking C010 in the same nesting the writer
-            // used. The C481 and C485 totals count entries before grouping.
+            // used. The C481 and C485 totals count the grouped lines, as written.
             int totalC100 = 0;
             int totalC110 = 0;
             int totalC111 = 0;
@@ -2108,7 +2110,7 @@ namespace EFD.PISCOFINS
             int totalC880 = 0;
             int totalC890 = 0;
 
-            if (this.regC001.regC010 != null)
+            if (!_naoIncluirNFCompra && this.regC001.regC010 != null)
             {
                 regC001.regC010.ForEach(regC010Cont =>
                 {
@@ -2177,8 +2179,8 @@ namespace EFD.PISCOFINS
                             {
                                 regC400Cont.regC405.ForEach(regC405Cont =>
                                 {
-                                    if (regC405Cont.regC481 != null) totalC481 += regC405Cont.regC481.Count();
-                                    if (regC405Cont.regC485 != null) totalC485 += regC405Cont.regC485.Count();
+                                    if (regC405Cont.regC481 != null) totalC481 += regC405Cont.regC481.GroupBy(c => new { c.cst_pis, c.aliq_pis, c.aliq_pis_quant, c.cod_item, c.cod_cta, c.reg }).Count();
+                                    if (regC405Cont.regC485 != null) totalC485 += regC405Cont.regC485.GroupBy(c => new { c.cst_cofins, c.aliq_cofins, c.aliq_cofins_quant, c.cod_item, c.cod_cta, c.reg }).Count();
                                 });
                             }
                             if (regC400Cont.regC489 != null) totalC489 += regC400Cont.regC489.Count();
@@ -2886,14 +2888,14 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M100";
-            if (this.regM001.regM100 != null) reg9900.qtdRegBlc = this.regM001.regM100.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM100 != null) reg9900.qtdRegBlc = this.regM001.regM100.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             int totalM105 = 0;
             int totalM110 = 0;
             int totalM115 = 0;
 
-            if (this.regM001.regM100 != null)
+            if (!idnIgnorarBlocoM && this.regM001.regM100 != null)
             {
                 regM001.regM100.ForEach(regM100Cont =>
                 {
@@ -2922,15 +2924,15 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M200";
-            reg9900.qtdRegBlc = "1";
+            if (!idnIgnorarBlocoM && this.regM001.regM200 != null) reg9900.qtdRegBlc = "1"; else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M205";
-            if (this.regM001.regM200.regM205 != null) reg9900.qtdRegBlc = this.regM001.regM200.regM205.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM200 != null && this.regM001.regM200.regM205 != null) reg9900.qtdRegBlc = this.regM001.regM200.regM205.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M210";
-            if (this.regM001.regM200.regM210 != null) reg9900.qtdRegBlc = regM001.regM200.regM210.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM200 != null && this.regM001.regM200.regM210 != null) reg9900.qtdRegBlc = regM001.regM200.regM210.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             int totalM211 = 0;
@@ -2939,7 +2941,7 @@ namespace EFD.PISCOFINS
             int totalM225 = 0;
             int totalM230 = 0;
 
-            if (this.regM001.regM200.regM210 != null)
+            if (!idnIgnorarBlocoM && this.regM001.regM200 != null && this.regM001.regM200.regM210 != null)
             {
                 regM001.regM200.regM210.ForEach(regM210Cont =>
                 {
@@ -2978,11 +2980,11 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M300";
-            if (this.regM001.regM300 != null) reg9900.qtdRegBlc = this.regM001.regM300.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM300 != null) reg9900.qtdRegBlc = this.regM001.regM300.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M350";
-            if (this.regM001.regM350 != null) reg9900.qtdRegBlc = "1"; else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM350 != null) reg9900.qtdRegBlc = "1"; else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M400";
@@ -2992,19 +2994,19 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M410";
-            // Reports the same number as the M400 line, one per grouped M400.
-            if (this.regM400Agrupados != null) reg9900.qtdRegBlc = this.regM400Agrupados.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            // Sums the M410 lines written under each grouped M400.
+            if (this.regM400Agrupados != null) reg9900.qtdRegBlc = this.regM400Agrupados.Sum(m => m.regM410 != null ? m.regM410.Count() : 0).ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M500";
-            if (this.regM001.regM500 != null) reg9900.qtdRegBlc = this.regM001.regM500.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM500 != null) reg9900.qtdRegBlc = this.regM001.regM500.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             int totalM505 = 0;
             int totalM510 = 0;
             int totalM515 = 0;
 
-            if (this.regM001.regM500 != null)
+            if (!idnIgnorarBlocoM && this.regM001.regM500 != null)
             {
                 regM001.regM500.ForEach(regM500Cont =>
                 {
@@ -3033,15 +3035,15 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M600";
-            reg9900.qtdRegBlc = "1";
+            if (!idnIgnorarBlocoM && this.regM001.regM600 != null) reg9900.qtdRegBlc = "1"; else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M605";
-            if (this.regM001.regM600.regM605 != null) reg9900.qtdRegBlc = this.regM001.regM600.regM605.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM600 != null && this.regM001.regM600.regM605 != null) reg9900.qtdRegBlc = this.regM001.regM600.regM605.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M610";
-            if (this.regM001.regM600.regM610 != null) reg9900.qtdRegBlc = this.regM001.regM600.regM610.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM600 != null && this.regM001.regM600.regM610 != null) reg9900.qtdRegBlc = this.regM001.regM600.regM610.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             int totalM611 = 0;
@@ -3050,7 +3052,7 @@ namespace EFD.PISCOFINS
             int totalM625 = 0;
             int totalM630 = 0;
 
-            if (this.regM001.regM600.regM610 != null)
+            if (!idnIgnorarBlocoM && this.regM001.regM600 != null && this.regM001.regM600.regM610 != null)
             {
                 regM001.regM600.regM610.ForEach(regM610Cont =>
                 {
@@ -3089,7 +3091,7 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M700";
-            if (this.regM001.regM700 != null) reg9900.qtdRegBlc = this.regM001.regM700.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (!idnIgnorarBlocoM && this.regM001.regM700 != null) reg9900.qtdRegBlc = this.regM001.regM700.Count().ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M800";
@@ -3098,7 +3100,7 @@ namespace EFD.PISCOFINS
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M810";
-            if (this.regM800Agrupados != null) reg9900.qtdRegBlc = this.regM800Agrupados.Count().ToString(); else reg9900.qtdRegBlc = "0";
+            if (this.regM800Agrupados != null) reg9900.qtdRegBlc = this.regM800Agrupados.Sum(m => m.regM810 != null ? m.regM810.Count() : 0).ToString(); else reg9900.qtdRegBlc = "0";
             listaDadosBloco9.Add(geradorEFD.objetoParaTextoEFD(reg9900, typeof(Reg9900)));
 
             reg9900.regBlc = "M990";
