@@ -813,12 +813,12 @@ namespace EFD
                                 foreach (EFD.ICMS.BlocoE.RegE112 regss in regs.regE112)
                                 {
                                     listaBlocoE.Add(g.objetoParaTextoEFD(regss, typeof(EFD.ICMS.BlocoE.RegE112)));
-
-                                    if (regs.regE113 != null)
-                                    {
-                                        listaBlocoE.Add(g.objetoParaTextoEFD(regs.regE113, typeof(EFD.ICMS.BlocoE.RegE113)));
-                                    }
                                 }
+                            }
+
+                            if (regs.regE113 != null)
+                            {
+                                listaBlocoE.Add(g.objetoParaTextoEFD(regs.regE113, typeof(EFD.ICMS.BlocoE.RegE113)));
                             }
                         }
                     }
@@ -1111,7 +1111,8 @@ namespace EFD
             if (regK001.regK100 != null)
             {
 
-                listaBlocoK.Add(g.objetoParaTextoEFD(regK001.regK010, typeof(EFD.ICMS.BlocoK.RegK010)));
+                if (regK001.regK010 != null)
+                    listaBlocoK.Add(g.objetoParaTextoEFD(regK001.regK010, typeof(EFD.ICMS.BlocoK.RegK010)));
 
                 foreach (EFD.ICMS.BlocoK.RegK100 reg in regK001.regK100)
                 {
@@ -2136,6 +2137,9 @@ namespace EFD
 
             int contReg0100D = 0;
             int contReg0190D = 0;
+            int contReg0130D = 0;
+            int contReg0160D = 0;
+            int contReg0162D = 0;
 
             if (regD001.regD100 != null)
             {
@@ -2145,6 +2149,20 @@ namespace EFD
                 {
                     if (reg.regD101 != null)
                         contReg0100D++;
+
+                    if (reg.regD130 != null)
+                        contReg0130D += reg.regD130.Count();
+
+                    if (reg.regD160 != null)
+                    {
+                        contReg0160D += reg.regD160.Count();
+
+                        foreach (EFD.ICMS.BlocoD.RegD160 regs in reg.regD160)
+                        {
+                            if (regs.regD162 != null)
+                                contReg0162D += regs.regD162.Count();
+                        }
+                    }
 
                     if (reg.regD190 != null)
                         contReg0190D += reg.regD190.Count();
@@ -2158,6 +2176,24 @@ namespace EFD
             reg9001.reg9900.REG_BLC = "D101";
 
             reg9001.reg9900.QTD_REG_BLC = contReg0100D.ToString();
+
+            listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
+
+            reg9001.reg9900.REG_BLC = "D130";
+
+            reg9001.reg9900.QTD_REG_BLC = contReg0130D.ToString();
+
+            listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
+
+            reg9001.reg9900.REG_BLC = "D160";
+
+            reg9001.reg9900.QTD_REG_BLC = contReg0160D.ToString();
+
+            listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
+
+            reg9001.reg9900.REG_BLC = "D162";
+
+            reg9001.reg9900.QTD_REG_BLC = contReg0162D.ToString();
 
             listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
 
@@ -2247,6 +2283,8 @@ namespace EFD
                     }
                 }
             }
+            else
+                reg9001.reg9900.QTD_REG_BLC = "0";
             
             listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
 
@@ -2326,6 +2364,8 @@ namespace EFD
                     }
                 }
             }
+            else
+                reg9001.reg9900.QTD_REG_BLC = "0";
 
             listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
 
@@ -2526,6 +2566,7 @@ namespace EFD
                 if (regG001.regG110.regG125 != null)
                     contReg0125 = regG001.regG110.regG125.Count();
 
+                if (regG001.regG110.regG125 != null)
                 foreach (EFD.ICMS.BlocoG.RegG125 reg in regG001.regG110.regG125)
                 {
                     if (reg.regG126 != null)
@@ -2648,7 +2689,7 @@ namespace EFD
             reg9001.reg9900.REG_BLC = "K010";
 
             // This matches the writer above: K010 is either one line or absent.
-            reg9001.reg9900.QTD_REG_BLC = regK001.regK010 != null ? "1" : "0";
+            reg9001.reg9900.QTD_REG_BLC = regK001.regK100 != null && regK001.regK010 != null ? "1" : "0";
 
             listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
 
@@ -2900,14 +2941,14 @@ namespace EFD
 
             reg9001.reg9900.REG_BLC = "1010";
 
-            reg9001.reg9900.QTD_REG_BLC = "1";
+            reg9001.reg9900.QTD_REG_BLC = reg1001.reg1010 != null ? "1" : "0";
 
             listaBlocoO.Add(g.objetoParaTextoEFD(reg9001.reg9900, typeof(EFD.ICMS.Bloco9.Reg9900)));
 
             int contReg1601 = 0;
 
             // This is a List, so Count is its property and not the LINQ method.
-            if (reg1001.reg1601 != null)
+            if (reg1001.reg1010 != null && reg1001.reg1601 != null)
                 contReg1601 = reg1001.reg1601.Count;
 
             reg9001.reg9900.REG_BLC = "1601";
@@ -3126,7 +3167,7 @@ namespace EFD
                 // The field number follows the new document's length: over 11 characters means a
                 // CNPJ field ("05"), otherwise a CPF field ("06"). The old value is recorded
                 // either way.
-                if (parcAlterado.cpfcnpj.Length > 11)
+                if (parcAlterado.cpfcnpj != null && parcAlterado.cpfcnpj.Length > 11)
                     reg0175.nrCampo = "05";
                 else
                     reg0175.nrCampo = "06";
