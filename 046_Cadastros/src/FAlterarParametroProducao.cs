@@ -43,10 +43,10 @@ namespace Cadastros
                 {
                     XtraMessageBox.Show("Ordem de Produção não encontrada.", "Alterar Parâmetro",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // The constructor calls this method, so Close runs before the form is shown.
+                    // The constructor calls this method, so closing waits for the form's Load event.
                     // The caller sees DialogResult.Cancel.
                     this.DialogResult = DialogResult.Cancel;
-                    this.Close();
+                    this.Load += (s, e) => { this.DialogResult = DialogResult.Cancel; this.Close(); };
                     return;
                 }
 
