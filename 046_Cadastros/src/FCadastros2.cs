@@ -46,6 +46,7 @@ namespace Cadastros
             // The comparison is exact and case-sensitive: any description other than "COMPLETO",
             // including different casing or trailing spaces, is treated as the reduced edition.
             bool MenuCompleto = MenuSistema.descricao == "COMPLETO";
+            contexto.Dispose();
 
             // Both editions show an entry named "Cadastrar Produtos" with the same image and a
             // one-slot parameter array. Only the control type differs, so exactly one of the two
