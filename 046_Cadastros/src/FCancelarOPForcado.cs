@@ -79,7 +79,7 @@ namespace Cadastros
                     // Cancel is set before Close so a caller checking the result does not treat a
                     // missing order as cancelled.
                     DialogResult = DialogResult.Cancel;
-                    Close();
+                    Load += (s, e) => Close();
                     return;
                 }
 
