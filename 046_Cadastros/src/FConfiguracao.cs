@@ -278,9 +278,9 @@ namespace Cadastros
             leModalidadeFrete.EditValue = Componentes.Properties.Settings.Default.fretePadrao;
             tbServicoSQL.Text = Componentes.Properties.Settings.Default.nomeServicoSqlServer;
             cbStatus.Checked = Componentes.Properties.Settings.Default.exibePainelTwitter;
-            // The same checkbox is assigned again from another setting further down. Because that
-            // later assignment runs afterwards, it is the one that decides the state shown.
-            cbReciboAvulsoCaixaRecebimento.Checked = Componentes.Properties.Settings.Default.idnReciboAvulsoTermica;
+            // The thermal standalone receipt option has its own checkbox, separate from the
+            // cash receipt one assigned further down.
+            cbReciboAvulsoTermica.Checked = Componentes.Properties.Settings.Default.idnReciboAvulsoTermica;
             cbNaoGerarDuplicatas.Checked = Componentes.Properties.Settings.Default.naoGerarDuplicatas;
             cbValidacaoAvancada.Checked = Componentes.Properties.Settings.Default.validacaoAvancada;
             cbAbrirTelaContasPagar.Checked = Componentes.Properties.Settings.Default.exibeContasPagarInicializacao;
@@ -353,8 +353,7 @@ namespace Cadastros
             nuPapelMargemSuperior.Value = (decimal)Componentes.Properties.Settings.Default.DanfeNFCeMarginTop;
             cbAbrirTelaAdicionaisPreVenda.Checked = Componentes.Properties.Settings.Default.ucEmissaoPreVendaExibirTelaComplementoAutomaticamente;
             cbNaoExibirObservacoesFatura.Checked = Componentes.Properties.Settings.Default.ucFaturaLiquidacaoNaoExibirObservacoes;
-            // This runs after the earlier assignment to the same checkbox, so this setting is the
-            // one that determines its initial state.
+            // This setting is the one that determines this checkbox's initial state.
             cbReciboAvulsoCaixaRecebimento.Checked = Componentes.Properties.Settings.Default.ucCaixaRecebimentoVirMarcadoCheckBoxReciboAvulso;
             cePesquisaSimplesGrid.Checked = Componentes.Properties.Settings.Default.idnPesquisaSimplesTryGridView;
 
