@@ -264,6 +264,7 @@ namespace Cadastros
                 Application.DoEvents();
             };
 
+            bool composicaoLimpa = false;
             try
             {
                 _idsGerados = _tela.GerarLote(qtde, reportar, _cts.Token);
@@ -295,7 +296,10 @@ namespace Cadastros
                 // Runs only when at least one note exists. If nothing was recorded, the operator
                 // keeps the composition and can retry.
                 if (_idsGerados.Count > 0)
+                {
+                    composicaoLimpa = true;
                     _tela.LimparComposicaoAposLote();  // composição imutável: próximas notas partem do zero
+                }
 
                 MostrarLinhas(new[]
                 {
@@ -314,6 +318,8 @@ namespace Cadastros
             catch (Exception ex)
             {
                 MostrarLinhas(DetalharErro(ex, _idsGerados.Count, qtde));
+                if (_idsGerados.Count > 0 && !composicaoLimpa)
+                    _tela.LimparComposicaoAposLote();
             }
             finally
             {
