@@ -71,7 +71,7 @@ namespace Cadastros
                 new { Text = "       Salvar Venda",         Acao = OpcaoFrenteSelecionada.SalvarVenda,      Toggle = false, Checked = false, Habilitado = true,  Visible = true },
                 new { Text = "       Ped/Mov (Ctrl+F2)",    Acao = OpcaoFrenteSelecionada.PedMov,           Toggle = false, Checked = false, Habilitado = true,  Visible = true },
                 new { Text = "       Exibir Colunas de Estoque", Acao = OpcaoFrenteSelecionada.ExibirEstoque, Toggle = true,  Checked = ExibirEstoqueChecked, Habilitado = true,  Visible = true },
-                new { Text = "       Gerar NFC-e em Lote",  Acao = OpcaoFrenteSelecionada.GerarLote,        Toggle = false, Checked = false, Habilitado = true,  Visible = _loteDisponivel }
+                new { Text = "       Gerar NFC-e em Lote",  Acao = OpcaoFrenteSelecionada.GerarLote,        Toggle = false, Checked = false, Habilitado = _loteDisponivel,  Visible = _loteDisponivel || !string.IsNullOrEmpty(_loteIndisponivelMotivo) }
             };
 
             // The first button starts at the side margin, so the top and left margins are equal.
