@@ -46,6 +46,7 @@ namespace Cadastros
             {
                 // This context is kept in a field rather than a using block because ordem and
                 // veiculo come from it and are used after this method returns.
+                _db?.Dispose();
                 _db = new BancoDados.ZalroLixEntities();
                 // Only orders with status "Aberta" qualify. A working branch of 0 lifts the branch
                 // restriction.
