@@ -422,8 +422,8 @@ namespace Cadastros
                                     montagem.estoqueAjustes.Add(ajusteSaida);
 
                                     // Adds up the cost of every component line. For example, 2 ×
-                                    // 3.00 plus 1 × 4.00 gives 10.00. That sum becomes the kit's
-                                    // unit cost, so the entry is worth 10.00 × the kit quantity.
+                                    // 3.00 plus 1 × 4.00 gives 10.00. That sum covers the whole kit
+                                    // quantity, so the entry's unit cost is it divided by that quantity.
                                     custoUnitarioComponentes += ajusteSaida.unitario * comp.qtde;
                                 }
 
@@ -436,7 +436,7 @@ namespace Cadastros
                                 ajusteEntrada.data = DateTime.Now;
                                 ajusteEntrada.idOperacao = montagem.idOperacaoEntrada;
                                 ajusteEntrada.unidadeMedida = prod.ucom;
-                                ajusteEntrada.unitario = custoUnitarioComponentes;
+                                ajusteEntrada.unitario = prod.quantidade > 0 ? custoUnitarioComponentes / prod.quantidade : custoUnitarioComponentes;
                                 ajusteEntrada.valor = ajusteEntrada.unitario * ajusteEntrada.qtd;
                                 ajusteEntrada.idnES = 0;
                                 ajusteEntrada.idOrdemServico = ordem.id;
@@ -542,7 +542,7 @@ namespace Cadastros
                                         fatura.numeroDocumentoFatura = (ordemAberta.numeroOS ?? 0).ToString();
 
                                         fatura.idVendedor = ordemAberta.idVendedor;
-                                        fatura.idConta = formaPagamentoNfce.idConta == null || formaPagamentoNfce.idConta <= 0 ? null : (int?)formaPagamentoNfce.idConta;
+                                        fatura.idConta = formaPagamentoNfce == null || formaPagamentoNfce.idConta == null || formaPagamentoNfce.idConta <= 0 ? null : (int?)formaPagamentoNfce.idConta;
 
                                         if (!tbVeiculo.Vazio()) fatura.idVeiculo = Int32.Parse(tbVeiculo.CodigoSelecao);
 
@@ -627,7 +627,7 @@ namespace Cadastros
                                             faturaProduto.idOrdemServico = encerrada.idOrdemServico;
                                             faturaProduto.dataFatura = DateTime.Now.Date;
                                             faturaProduto.dataHoraEmissao = DateTime.Now;
-                                            faturaProduto.idConta = formaPagamentoNfce.idConta == null || formaPagamentoNfce.idConta <= 0 ? null : (int?)formaPagamentoNfce.idConta;
+                                            faturaProduto.idConta = formaPagamentoNfce == null || formaPagamentoNfce.idConta == null || formaPagamentoNfce.idConta <= 0 ? null : (int?)formaPagamentoNfce.idConta;
 
                                             foreach (ParcelaSimulada parcela in parcelas)
                                             {
@@ -677,7 +677,7 @@ namespace Cadastros
                                             faturaServico.idOrdemServico = encerrada.idOrdemServico;
                                             faturaServico.dataFatura = DateTime.Now.Date;
                                             faturaServico.dataHoraEmissao = DateTime.Now;
-                                            faturaServico.idConta = formaPagamentoNfce.idConta == null || formaPagamentoNfce.idConta <= 0 ? null : (int?)formaPagamentoNfce.idConta;
+                                            faturaServico.idConta = formaPagamentoNfce == null || formaPagamentoNfce.idConta == null || formaPagamentoNfce.idConta <= 0 ? null : (int?)formaPagamentoNfce.idConta;
 
                                             foreach (ParcelaSimulada parcelaOSS in parcelasOSS)
                                             {
