@@ -292,6 +292,7 @@ namespace Cadastros
             var uc = Funcoes.exibeUserControl(fmLink, true, true, false, "Gerar Link de Pagamento");
             uc.ShowDialog();
             fmLink.Dispose();
+            uc.Dispose();
         }
 
         private void FOrdemServicoEncerramento_Load(object sender, EventArgs e)
