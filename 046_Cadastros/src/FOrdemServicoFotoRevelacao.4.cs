@@ -354,6 +354,12 @@ namespace Cadastros
                 }
             }
 
+            if (empresa == null)
+            {
+                MessageBox.Show("Selecione a Filial!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
             var lista = new ucSelecionarLoteProduto(empresa.id, idContaEstoque, prod.idProduto, prod.idProdutoClassificacao ?? 0, prod.quantidade, lotesSelecionados, true, false, lotesReservados);
 
             // The dialog opens only when there are lots and the control did not preselect any.
@@ -448,10 +454,11 @@ namespace Cadastros
 
             if (!string.IsNullOrWhiteSpace(caminhoJpg))
             {
-                Image imagem = Image.FromFile(caminhoJpg);
-
-                // The ticket stores a copy resized to 800 by 600, not the file itself.
-                ordemServico.imagemTicket = Funcoes.redimensionarImagemProduto(imagem, 800, 600);
+                using (Image imagem = Image.FromFile(caminhoJpg))
+                {
+                    // The ticket stores a copy resized to 800 by 600, not the file itself.
+                    ordemServico.imagemTicket = Funcoes.redimensionarImagemProduto(imagem, 800, 600);
+                }
             }
         }
 
@@ -571,6 +578,12 @@ namespace Cadastros
 
                 decimal totProdutos = produtos.Sum(c => c.valor);
 
+                if (totProdutos == 0)
+                {
+                    MessageBox.Show("O valor total dos Produtos é zero!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+
                 for (int i = 0; i < produtos.Count; i++)
                 {
                     // Each item's share of the products total is kept to 4 decimals, so the split
@@ -605,7 +618,8 @@ namespace Cadastros
 
                 if (tbSelOperacao.Vazio() == false)
                 {
-                    var idEmitente = int.Parse(tbSelOperacao.CodigoSelecao);
+                    int idParceiro = 0;
+                    int.TryParse(tbSelParceiro.CodigoSelecao, out idParceiro);
 
                     int idFilial = 0;
                     int.TryParse(tbSelFilial.CodigoSelecao, out idFilial);
@@ -613,7 +627,7 @@ namespace Cadastros
                     int idOperacao = 0;
                     int.TryParse(tbSelOperacao.CodigoSelecao, out idOperacao);
 
-                    Funcoes.RecalcularImpostosProdutosOS(produtos, idEmitente, idFilial, idOperacao);
+                    Funcoes.RecalcularImpostosProdutosOS(produtos, idOperacao, idFilial, idParceiro);
                 }
 
                 atualizaTotais();

@@ -307,9 +307,9 @@ namespace Cadastros
                 int idOperacao = int.Parse(tbSelOperacao.CodigoSelecao);
                 int idEmitente = 0;
                 int.TryParse(tbSelFilial.CodigoSelecao, out idEmitente);
-                int idOperacaoSel = 0;
-                int.TryParse(tbSelOperacao.CodigoSelecao, out idOperacaoSel);
-                Funcoes.RecalcularImpostosProdutosOS(produtos, idOperacao, idEmitente, idOperacaoSel);
+                int idParceiro = 0;
+                int.TryParse(tbSelParceiro.CodigoSelecao, out idParceiro);
+                Funcoes.RecalcularImpostosProdutosOS(produtos, idOperacao, idEmitente, idParceiro);
             }                
 
             atualizaTotais();

@@ -283,13 +283,12 @@ namespace Cadastros
                 int idFilial = 0;
                 int.TryParse(tbSelFilial.CodigoSelecao, out idFilial);
 
-                int idNaturezaOperacao = 0;
-                // The operation's code is also passed as the nature-of-operation id.
-                int.TryParse(tbSelOperacao.CodigoSelecao, out idNaturezaOperacao);
+                int idParceiro = 0;
+                int.TryParse(tbSelParceiro.CodigoSelecao, out idParceiro);
 
                 // Taxes depend on each item's net total, so they are recalculated after the
                 // discounts change and before the order totals are refreshed.
-                Funcoes.RecalcularImpostosProdutosOS(produtos, idOperacao, idFilial, idNaturezaOperacao);
+                Funcoes.RecalcularImpostosProdutosOS(produtos, idOperacao, idFilial, idParceiro);
             }
 
             // Totals are refreshed before the grid is rebound, so both reflect the new discounts.
