@@ -47,6 +47,11 @@ namespace Cadastros
             }
 
             var total = servicos.Sum(c => c.valor);
+            if (decimal.Round(total, 4) == 0)
+            {
+                MessageBox.Show("O valor total dos Serviços é zero", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             for (var i = 0; i < servicos.Count; i++)
             {
@@ -72,14 +77,15 @@ namespace Cadastros
 
             if (!tbSelOperacao.Vazio())
             {
-                // The filial id is parsed from the operation selector, while the client id comes
-                // from the filial selector. Both are passed on in this order.
-                var idFilial = int.Parse(tbSelOperacao.CodigoSelecao);
+                // The filial id comes from the filial selector and the client id from the
+                // partner selector.
+                var idFilial = 0;
+                int.TryParse(tbSelFilial.CodigoSelecao, out idFilial);
                 var idCliente = 0;
-                int.TryParse(tbSelFilial.CodigoSelecao, out idCliente);
+                int.TryParse(tbSelParceiro.CodigoSelecao, out idCliente);
                 var idOperacao = 0;
                 int.TryParse(tbSelOperacao.CodigoSelecao, out idOperacao);
-                Funcoes.RecalcularImpostosServicosOS(servicos, idFilial, idCliente, idOperacao);
+                Funcoes.RecalcularImpostosServicosOS(servicos, idOperacao, idFilial, idCliente);
             }
 
             atualizaTotais();

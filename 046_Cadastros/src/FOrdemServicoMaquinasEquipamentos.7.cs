@@ -127,9 +127,9 @@ namespace Cadastros
                 int idOperacao = int.Parse(tbSelOperacao.CodigoSelecao);
                 int idEmitente = 0;
                 int.TryParse(tbSelFilial.CodigoSelecao, out idEmitente);
-                int idOperacaoSel = 0;
-                int.TryParse(tbSelOperacao.CodigoSelecao, out idOperacaoSel);
-                Funcoes.RecalcularImpostosServicosOS(servicos, idOperacao, idEmitente, idOperacaoSel);
+                int idParceiro = 0;
+                int.TryParse(tbSelParceiro.CodigoSelecao, out idParceiro);
+                Funcoes.RecalcularImpostosServicosOS(servicos, idOperacao, idEmitente, idParceiro);
             }
         }
 

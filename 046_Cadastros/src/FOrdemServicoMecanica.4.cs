@@ -371,10 +371,10 @@ namespace Cadastros
                 int idFilial = 0;
                 int.TryParse(tbSelFilial.CodigoSelecao, out idFilial);
 
-                int idNaturezaOperacao = 0;
-                int.TryParse(tbSelOperacao.CodigoSelecao, out idNaturezaOperacao);
+                int idParceiro = 0;
+                int.TryParse(tbSelParceiro.CodigoSelecao, out idParceiro);
 
-                Funcoes.RecalcularImpostosServicosOS(servicos, idOperacao, idFilial, idNaturezaOperacao);
+                Funcoes.RecalcularImpostosServicosOS(servicos, idOperacao, idFilial, idParceiro);
             }
 
             this.atualizaTotais();
