@@ -698,6 +698,9 @@ namespace Cadastros
                             if (!osEditada.OrdemServicoServico.IsLoaded)
                                 osEditada.OrdemServicoServico.Load();
 
+                            if (!osEditada.OrdemServicoMaquinasEquipamentos.IsLoaded)
+                                osEditada.OrdemServicoMaquinasEquipamentos.Load();
+
                             // Ids are collected first and deleted in separate loops. DeleteObject
                             // also removes the entity from the related EntityCollection, so
                             // deleting while iterating that collection would modify it
