@@ -184,7 +184,7 @@ namespace Cadastros
             {
                 int codigoSelecaoInf = Int32.Parse(codigoSelecao);
                 ParceiroEquipamento parceiroEquipamento = (from c in _db.ParceiroEquipamento where c.id == codigoSelecaoInf select c).FirstOrDefault();
-                if (maquinasEquipamentos.Where(c => c.serie == teSerie.Text && !string.IsNullOrEmpty(c.serie)).ToList().Count > 0)
+                if (maquinasEquipamentos.Where(c => c.serie == parceiroEquipamento.serie && !string.IsNullOrEmpty(c.serie)).ToList().Count > 0)
                 {
                     MessageBox.Show("O Equipamento de Série: " + parceiroEquipamento.serie + " já foi inserido!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -215,7 +215,7 @@ namespace Cadastros
                 int codigoSelecaoInf = Int32.Parse((string)item.idStr);
                 ParceiroEquipamento parceiroEquipamento = (from c in _db.ParceiroEquipamento where c.id == codigoSelecaoInf select c).FirstOrDefault();
 
-                if (maquinasEquipamentos.Where(c => c.serie == teSerie.Text && !string.IsNullOrEmpty(c.serie)).ToList().Count > 0)
+                if (maquinasEquipamentos.Where(c => c.serie == parceiroEquipamento.serie && !string.IsNullOrEmpty(c.serie)).ToList().Count > 0)
                 {
                     MessageBox.Show("O Equipamento de Série: " + parceiroEquipamento.serie + " já foi inserido!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
