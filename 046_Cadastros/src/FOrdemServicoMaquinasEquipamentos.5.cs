@@ -156,7 +156,7 @@ namespace Cadastros
                     }
                     bsProdutos.ResetBindings(false);
                 }
-                else
+                else if (!tbSelFilial.Vazio())
                 {
                     // Requires a selected branch; the branch id is passed to the stock
                     // calculation.

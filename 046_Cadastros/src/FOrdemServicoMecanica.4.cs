@@ -514,10 +514,10 @@ namespace Cadastros
                     }
                     bsProdutos.ResetBindings(false);
                 }
-                else
+                else if (!tbSelFilial.Vazio())
                 {
-                    // Parsing the branch throws when none is selected. The branch handler calls
-                    // this only after a branch is chosen; the operation handler does not check.
+                    // Requires a selected branch; the branch handler calls this only after a
+                    // branch is chosen.
                     int idFilial = int.Parse(tbSelFilial.CodigoSelecao);
                     CalcularEstoque(idFilial, produtos, operacaoSel);
                 }
