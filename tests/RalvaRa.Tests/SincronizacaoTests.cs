@@ -116,6 +116,38 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void OrdemDeServicoSemParceiroNaCargaCompleta()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("OrdemServico", new { id = 1, numeroOS = 15, idEmitente = 1, idOperador = 1, idOperacao = 4, dataHora = new DateTime(2026, 6, 2, 10, 30, 0),
+                    valorProdutos = 0m, valorServicos = 50m, descontoProdutos = 0m, descontoServicos = 0m, totalProdutos = 0m, totalServicos = 50m,
+                    valorTotal = 50m, descontoTotal = 0m, totalGeralLiquido = 50m, status = "Aberta" });
+
+                var ordem = s.PostOk("api/Sincronization/OrdemServicoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)))["orders"].Single();
+
+                Assert.Equal(15, (int)ordem["numeroPedido"]);
+                Assert.Equal(0, (int)ordem["idParceiro"]);
+            }
+        }
+
+        [Fact]
+        public void OrdemDeServicoAlteradaNoAppQueNaoExisteMaisNoServidor()
+        {
+            using (var s = new Servico())
+            {
+                var corpo = s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { id = 3, idBD = 99, idOperacao = 4, idParceiro = 8, dataPedido = new DateTime(2026, 6, 2), horaPedido = "10:30:00" } }
+                });
+
+                Assert.Empty(corpo["orders"]);
+                Assert.Equal(0L, s.Consultar("SELECT COUNT(*) FROM OrdemServico"));
+            }
+        }
+
+        [Fact]
         public void DataDoAparelhoNoFuturoEPedidoInvalido()
         {
             using (var s = new Servico())
