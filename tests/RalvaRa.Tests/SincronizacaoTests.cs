@@ -132,6 +132,26 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void SoAsParcelasEmAbertoNaCargaDasOrdensDeServico()
+        {
+            using (var s = new Servico())
+            {
+                s.Configurar("idnAppSincronizarParcelasEmAberto", "True");
+                s.Inserir("Fatura", new { id = 30, idParceiro = 7, idVendedor = 7, dataHoraEmissao = new DateTime(2026, 5, 1), dataFatura = new DateTime(2026, 5, 1),
+                    valor = 100m, saldo = 50m, numeroDocumento = 123, idEmitente = 1, idReceitaDespesa = 1, idnReceitaDespesa = "R", rowversion = new byte[8] });
+                s.Inserir("FaturaParcela", new { idFatura = 30, parcela = 1, dataVencimento = new DateTime(2026, 6, 1), valor = 50m, saldo = 0m, idnQuitada = true,
+                    saldoJuro = 0m, valorMulta = 0m, percentualJuro = 0m, rowversion = new byte[8] });
+                s.Inserir("FaturaParcela", new { idFatura = 30, parcela = 2, dataVencimento = new DateTime(2026, 7, 1), valor = 50m, saldo = 50m, idnQuitada = false,
+                    saldoJuro = 0m, valorMulta = 0m, percentualJuro = 0m, rowversion = new byte[8] });
+
+                var parcela = s.PostOk("api/Sincronization/OrdemServicoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)))["customerBills"].Single();
+
+                Assert.Equal(2, (int)parcela["parcela"]);
+                Assert.Equal(50m, (decimal)parcela["saldo"]);
+            }
+        }
+
+        [Fact]
         public void OrdemDeServicoAlteradaNoAppQueNaoExisteMaisNoServidor()
         {
             using (var s = new Servico())
