@@ -118,6 +118,48 @@ namespace clServicosDFe.Tests
             Assert.Contains(sefaz.Recebidos, d => d.Name.LocalName == "pedRegEvento");
         }
 
+        /// <summary>A second company's certificate, made with openssl as AmbienteFiscal makes the first.</summary>
+        private static System.Security.Cryptography.X509Certificates.X509Certificate2 CertificadoOutraEmpresa()
+        {
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "certoutra-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(pasta);
+            foreach (string argumentos in new[] { "req -x509 -newkey rsa:2048 -nodes -days 2 -subj \"/CN=OUTRA EMPRESA:98765432000198\" -keyout chave.pem -out cert.pem",
+                                                  "pkcs12 -export -legacy -in cert.pem -inkey chave.pem -out cert.pfx -passout pass:1234" })
+                using (var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("openssl", argumentos) { WorkingDirectory = pasta, UseShellExecute = false, RedirectStandardError = true }))
+                {
+                    p.StandardError.ReadToEnd();
+                    p.WaitForExit();
+                }
+            return new System.Security.Cryptography.X509Certificates.X509Certificate2(System.IO.Path.Combine(pasta, "cert.pfx"), "1234", System.Security.Cryptography.X509Certificates.X509KeyStorageFlags.Exportable);
+        }
+
+        /// <summary>A service made for one company still signs with that company's certificate after a service for another company is made.</summary>
+        [Fact]
+        public async Task NFSeNacionalCanceladaComOCertificadoDoProprioServico()
+        {
+            string chave = "4106902" + "1" + "2" + "12345678000195" + "0000000000078" + DateTime.Now.ToString("yyMM") + "123456789" + "0";
+            sefaz.RegistrarNFSe(chave, 78);
+            int id;
+            using (var db = new ZalroLixEntities())
+            {
+                var nota = new notafiscal { idnEmiteNFSe = true, NFSePadrao = "NACIONAL", numero = 78, nfeTpAmb = 2, nfeChave = chave, nfeCstat = 100, nfeAcao = 2 };
+                nota.nfEmitente = nfEmitente.CreatenfEmitente(0, 1);
+                nota.nfEmitente.cnpj = "12345678000195";
+                db.notafiscal.AddObject(nota);
+                db.SaveChanges();
+                id = nota.id;
+            }
+            var servico = new NFSeServices(FiscalComum.AmbienteFiscal.Certificado(), null);
+            new NFSeServices(CertificadoOutraEmpresa(), null);
+
+            var cancelamento = await servico.CancelarNFSeNacionalUnimake(id, 1, "ERRO NA EMISSAO DA NOTA");
+
+            Assert.True(cancelamento.sucesso, cancelamento.mensagem);
+            var pedido = sefaz.Recebidos.Single(d => d.Name.LocalName == "pedRegEvento");
+            string certificadoAssinatura = pedido.Descendants().Single(e => e.Name.LocalName == "X509Certificate").Value;
+            Assert.Equal(Convert.ToBase64String(FiscalComum.AmbienteFiscal.Certificado().RawData), certificadoAssinatura);
+        }
+
         [Fact]
         public void FaturaComBoletoGeradoFicaComoEstava()
         {
