@@ -124,5 +124,109 @@ namespace VallaRel.Tests
                 }
             }
         }
+
+        /// <summary>Appends one message with an XML attachment (its bytes in UTF-8) to the test mailbox.</summary>
+        private static void Entrega(ServidorImapLocal servidor, string assunto, string xml)
+        {
+            var mensagem = Mensagem(assunto, "text/xml", "nfe.xml", "");
+            ((MimePart)mensagem.Attachments.Single()).Content = new MimeContent(new MemoryStream(Encoding.UTF8.GetBytes(xml)));
+            using (var cliente = new ImapClient { ServerCertificateValidationCallback = (s, c, cadeia, erros) => true })
+            {
+                cliente.Connect("127.0.0.1", servidor.Porta, SecureSocketOptions.SslOnConnect);
+                cliente.Authenticate(ServidorImapLocal.Usuario, ServidorImapLocal.Senha);
+                cliente.Inbox.Append(mensagem);
+                cliente.Disconnect(true);
+            }
+        }
+
+        /// <summary>Registers a mail account with a still valid token on the given server; returns its id.</summary>
+        private static int Conta(string servidor, string usuario, int porta)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var conta = EmailConta.CreateEmailConta(0, 1, false);
+                conta.servidor = servidor;
+                conta.porta = porta;
+                conta.utilizaSSL = true;
+                conta.usuario = usuario;
+                conta.tokenAcess = ServidorImapLocal.Senha;
+                conta.expiresTokenDateTime = DateTime.Now.AddHours(1);
+                db.EmailConta.AddObject(conta);
+                db.SaveChanges();
+                return conta.id;
+            }
+        }
+
+        /// <summary>Runs the job once, as the main window's scheduler does, with imap.gmail.com pointed at the test server.</summary>
+        private static void ExecutaJob(int idConta)
+        {
+            RemoteCertificateValidationCallback aceitar = (s, c, cadeia, erros) => true;
+            Configurar("VallaRel.ImapServidor.imap.gmail.com", "127.0.0.1");
+            ServicePointManager.ServerCertificateValidationCallback = aceitar;
+            try
+            {
+                var fabrica = new StdSchedulerFactory(new NameValueCollection { { "quartz.scheduler.instanceName", "teste" + Guid.NewGuid().ToString("N") } });
+                IScheduler agenda = fabrica.GetScheduler().Result;
+                agenda.Start().Wait();
+                IJobDetail job = JobBuilder.Create(typeof(FPrincipal).Assembly.GetType("VallaRel.Quartz.JobEmailRecebidos")).UsingJobData("idParametro", idConta).Build();
+                agenda.ScheduleJob(job, TriggerBuilder.Create().StartNow().Build()).Wait();
+                for (int i = 0; i < 300 && agenda.CheckExists(job.Key).Result; i++)
+                    Thread.Sleep(100);
+                agenda.Shutdown(true).Wait();
+            }
+            finally
+            {
+                ServicePointManager.ServerCertificateValidationCallback = null;
+                Configurar("VallaRel.ImapServidor.imap.gmail.com", null);
+            }
+        }
+
+        /// <summary>An NF-e XML in UTF-8 whose names carry accents, as Portuguese invoices do, is stored as it came.</summary>
+        [Fact]
+        public void AnexoXmlComAcentosGuardadoComoVeio()
+        {
+            const string xml = "<nfeProc><NFe><infNFe Id=\"NFe35190612345678000195550010000001021000001020\"><emit><xNome>Distribuidora São João Ltda</xNome></emit></infNFe></NFe></nfeProc>";
+            using (new BancoTeste())
+            using (var servidor = new ServidorImapLocal(true))
+            {
+                Entrega(servidor, "NF-e 102", xml);
+                int idConta = Conta("imap.gmail.com", ServidorImapLocal.Usuario, servidor.Porta);
+
+                ExecutaJob(idConta);
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var mensagem = db.EmailMensagem.Include("EmailMensagemAnexo").SingleOrDefault();
+                    Assert.NotNull(mensagem);
+                    Assert.Equal(xml, mensagem.EmailMensagemAnexo.Single().arquivoAnexo);
+                }
+            }
+        }
+
+        /// <summary>
+        /// An Outlook account, whose mailbox the job can't read yet, registered before the Gmail one: the Gmail mailbox is
+        /// still read.
+        /// </summary>
+        [Fact]
+        public void ContaDeOutroProvedorNaoImpedeALeituraDaSeguinte()
+        {
+            using (new BancoTeste())
+            using (var servidor = new ServidorImapLocal(true))
+            {
+                Entrega(servidor, "NF-e 103", Xml);
+                Conta("smtp.office365.com", "financeiro@loja.test", 993);
+                int idConta = Conta("imap.gmail.com", ServidorImapLocal.Usuario, servidor.Porta);
+
+                ExecutaJob(idConta);
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var mensagem = db.EmailMensagem.SingleOrDefault();
+                    Assert.NotNull(mensagem);
+                    Assert.Equal(idConta, mensagem.idEmailConta);
+                    Assert.Equal("NF-e 103", mensagem.assunto);
+                }
+            }
+        }
     }
 }
