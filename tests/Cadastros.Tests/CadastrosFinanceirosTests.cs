@@ -147,6 +147,19 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A monthly contract with no set number of parcels (0: unlimited), first due 12/01/2026, none invoiced yet: the
+        /// invoice generation's planner lists one parcel a month up to the day it looks at, 1, 2 and 3 by 31/03/2026.
+        /// </summary>
+        [Fact]
+        public void ContratoSemQuantidadeDeParcelasPrevUmaParcelaPorMes()
+        {
+            var contrato = new ContratoCronograma { IdContrato = 1, DataVencto1Parcela = new DateTime(2026, 1, 12), Periodicidade = 1, QtdParcelas = 0 };
+            var parcelas = new ContratoFaturaPlanejador(true).CalcularParcelasPendentes(contrato, new List<FaturaContratoExistente>(), new DateTime(2026, 3, 31));
+            Assert.Equal(new[] { 1, 2, 3 }, parcelas.Select(p => p.NumeroParcela));
+            Assert.Equal(new[] { new DateTime(2026, 1, 12), new DateTime(2026, 2, 12), new DateTime(2026, 3, 12) }, parcelas.Select(p => p.DataVencimento));
+        }
+
+        /// <summary>
         /// A payment condition of two parcels 30 days apart included from its lookup (ucConsCondicao, opened as the
         /// menu opens it): the registration screen it opens saves it, and the lookup lists it on returning.
         /// </summary>
