@@ -96,6 +96,39 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A Bradesco (237) account that already sent today's remittance of sequence 1: the next one of the day, with no
+        /// daily sequence given, is named with sequence 02 (CBddMM02.REM), the sequence its record gets.
+        /// </summary>
+        [Fact]
+        public void SegundaRemessaBradescoDoDiaTemASequenciaSeguinte()
+        {
+            using (new BancoTeste())
+            {
+                int idConta;
+                DateTime hoje = DateTime.Today;
+                using (var db = new ZalroLixEntities())
+                {
+                    var banco = Banco.CreateBanco(0, "BRADESCO");
+                    banco.codigoCompensacao = "237";
+                    db.Banco.AddObject(banco);
+                    db.SaveChanges();
+                    var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "BRADESCO COBRANCA");
+                    db.Conta.AddObject(conta);
+                    db.SaveChanges();
+                    var remessa = BoletoRemessa.CreateBoletoRemessa(0);
+                    remessa.idConta = conta.id;
+                    remessa.dataGeracao = hoje;
+                    remessa.sequenciaDia = 1;
+                    db.BoletoRemessa.AddObject(remessa);
+                    db.SaveChanges();
+                    idConta = conta.id;
+                }
+                string nome = new BoletoRemessaService().NomeArquivoRemessa("237", idConta, 2);
+                Assert.Equal("CB" + hoje.ToString("ddMM") + "02.REM", nome);
+            }
+        }
+
+        /// <summary>
         /// Two boletos of an invoice on an Itaú system account of the given layout (cnab), generated without registering
         /// and sent from the finance panel's remittance screen; returns the remittance file's lines.
         /// </summary>
