@@ -171,5 +171,26 @@ namespace clServicosDFe.Tests
             Assert.Equal(100m, fatura.valor);
             Assert.Equal("500", fatura.numeroDocumentoFatura);
         }
+
+        /// <summary>The RPS (ISS SJP layout) of a service of list item 7.02, stored as the number 702, carries the item as "07.02".</summary>
+        [Fact]
+        public void RpsLevaItemDaListaDeServicosDeTresDigitosComZeroAEsquerda()
+        {
+            var nota = new notafiscal { idnEmiteNFSe = true, serie = "1", dataEmissao = DateTime.Now, nfeTpAmb = 2, NFSeNumeroLote = "1" };
+            nota.nfEmitente = nfEmitente.CreatenfEmitente(0, 1);
+            nota.nfEmitente.cnpj = "12345678000195";
+            nota.NFseServico = NFseServico.CreateNFseServico(0);
+            nota.NFseItens.Add(new NFseItens { codigoItemListaServico = 702, aliquotaItemListaServico = 5m, valorTributavel = 100m, descricao = "PINTURA" });
+            var cliente = parceiro.Createparceiro(0, "CLIENTE TESTE SA", "CLIENTE", "J", true, false, false, false);
+            cliente.cpfcnpj = "11222333000181";
+            nota.nfDestinatario = nfDestinatario.CreatenfDestinatario(0, 0);
+            nota.nfDestinatario.parceiro = cliente;
+            nota.nfDestinatario.razaosocial = "CLIENTE TESTE SA";
+            nota.nfDestinatario.cidade = cidade.Createcidade(4106902, "CURITIBA", "80000000", 4106902, 1058, "PR");
+
+            var lote = Funcoes.PreencheNFSeISSSJP(nota);
+
+            Assert.Equal("07.02", lote.loteRps.ListaRPS.RPS.Single().infRps.servico.ItemListaServico);
+        }
     }
 }
