@@ -85,6 +85,33 @@ namespace clServicosDFe.Tests
             Assert.Equal(chave, sefaz.Recebidos.Single().Descendants().Single(e => e.Name.LocalName == "chNFe").Value);
         }
 
+        /// <summary>An NF-e whose authorisation the status query brings back is announced as an NF-e to a webhook that takes NF-e.</summary>
+        [Fact]
+        public async Task AutorizacaoConsultadaVaiAoWebhookComoNFe()
+        {
+            int id = NotaGravada();
+            sefaz.Registrar(Lida(id).nfeChave, "141260000000123");
+            Alterar(id, n => n.nfeAcao = 10);
+            using (var db = new ZalroLixEntities())
+            {
+                db.WebhookEndpoint.AddObject(WebhookEndpoint.CreateWebhookEndpoint(0, db.emitente.Single().id, "http://127.0.0.1:9/notas", "POST", 0, false, 30, 3,
+                    true, false, false, false, false, true, false, false, true));
+                db.SaveChanges();
+            }
+            clWebhook.WebhookService.InvalidarCache();
+            try
+            {
+                await servico.ConsultaSituacao(id);
+            }
+            finally
+            {
+                clWebhook.WebhookService.InvalidarCache();
+            }
+
+            using (var db = new ZalroLixEntities())
+                Assert.Equal("NFE", db.WebhookNotificacao.Single(n => n.idNotaFiscal == id).tipoDocumento);
+        }
+
         [Fact]
         public async Task CancelaNFeAutorizada()
         {
