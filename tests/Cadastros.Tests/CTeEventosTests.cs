@@ -52,6 +52,49 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A service opened afterwards for another company, with that company's certificate, leaves the issuer's service
+        /// as it was: the cancellation is signed with the issuer's certificate.
+        /// </summary>
+        [Fact]
+        public void CancelamentoAssinaComOCertificadoDoEmitenteMesmoComOutroServicoAberto()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(CTeTests.PortaSefaz))
+            {
+                notafiscal cte = CTeTests.EmiteNaTela();
+                Assert.Equal(100, cte.nfeCstat);
+                System.Security.Cryptography.X509Certificates.X509Certificate2 certificado;
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == cte.id);
+                    nota.nfeAcao = 2;
+                    nota.nfeMotivoCancelamento = "FRETE NAO REALIZADO PELO TRANSPORTADOR";
+                    db.SaveChanges();
+                    certificado = Funcoes.obterCertificadoDigital(db.emitente.Single().id);
+                }
+                var servicos = new CTeServices(certificado, new ExportReportService());
+                new CTeServices(OutroCertificado(), new ExportReportService());
+
+                Task.Run(() => servicos.EnviarEventoCancelamento(cte.id)).Wait();
+
+                var evento = sefaz.Recebidos.Single(d => d.Name.LocalName == "eventoCTe");
+                Assert.Equal(Convert.ToBase64String(certificado.RawData), evento.Descendants().Single(e => e.Name.LocalName == "X509Certificate").Value);
+            }
+        }
+
+        /// <summary>The certificate of another company, made as the test certificate is.</summary>
+        private static System.Security.Cryptography.X509Certificates.X509Certificate2 OutroCertificado()
+        {
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "certoutra-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(pasta);
+            foreach (string argumentos in new[] { "req -x509 -newkey rsa:2048 -nodes -days 2 -subj \"/CN=OUTRA EMPRESA:11222333000181\" -keyout chave.pem -out cert.pem",
+                "pkcs12 -export -legacy -in cert.pem -inkey chave.pem -out cert.pfx -passout pass:1234" })
+                using (var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("openssl", argumentos) { WorkingDirectory = pasta, UseShellExecute = false }))
+                    p.WaitForExit();
+            return new System.Security.Cryptography.X509Certificates.X509Certificate2(System.IO.Path.Combine(pasta, "cert.pfx"), "1234");
+        }
+
         /// <summary>A correction letter for the authorised CT-e (one changed field) is registered: 135, protocol and distribution XML.</summary>
         [Fact]
         public void CartaDeCorrecaoDoCTeEhRegistrada()
