@@ -171,5 +171,27 @@ UPDATE [NFProduto] SET [pisst] = '01', [pisvalorbasecalculo] = [vprod] - [vdesc]
                 Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
             }
         }
+
+        [Fact]
+        public void EfdContribuicoesSemComprasESemBlocoMContaSoOQueEscreve()
+        {
+            using (var banco = new BancoTeste())
+            {
+                // The settings that leave out the purchase notes (block C) and block M.
+                Executa(banco, Cadastros + Movimento + @"
+UPDATE [configuracaoNovo] SET [valor] = 'true' WHERE [nomeParametro] IN ('idnSpedNaoIncluirNfCompra', 'idnSpedIgnorarBlocoM');");
+
+                string[] linhas = Gera(banco, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), out List<string> mensagens, "btnGerarPisCofins");
+
+                Assert.Contains(mensagens, m => m.Contains("Arquivo gerado com sucesso!"));
+                Assert.Equal(0, Quantos(linhas, "C010"));
+                Assert.Equal(0, Quantos(linhas, "M200"));
+                Assert.Contains("|M001|1|", linhas);
+                // Each 9900 line counts the lines of its record that the file holds.
+                foreach (string[] campos in linhas.Where(l => l.StartsWith("|9900|")).Select(l => l.Split('|')))
+                    Assert.Equal(campos[2] + ": " + Quantos(linhas, campos[2]), campos[2] + ": " + campos[3]);
+                Assert.Equal("|9999|" + linhas.Length + "|", linhas.Last());
+            }
+        }
     }
 }
