@@ -377,6 +377,27 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void DialogosDeUmaOrdemDeProducaoQueNaoExisteMaisVoltamCancelados()
+        {
+            using (new BancoTeste())
+            {
+                // The order screen opens both dialogs for its order's id; here no order 999 is stored.
+                DialogResult cancelamento = DialogResult.None, parametro = DialogResult.None;
+                var mensagens = Telas.RespondeMensagens(() =>
+                {
+                    using (var frm = new FCancelarOPForcado(999))
+                        cancelamento = frm.ShowDialog();
+                    using (var frm = new FAlterarParametroProducao(999))
+                        parametro = frm.ShowDialog();
+                });
+
+                Assert.Equal(DialogResult.Cancel, cancelamento);
+                Assert.Equal(DialogResult.Cancel, parametro);
+                Assert.Equal(2, mensagens.Count(m => m.Contains("Ordem de Produção não encontrada.")));
+            }
+        }
+
+        [Fact]
         public void ComposicaoDeTresComponentesEGravada()
         {
             using (new BancoTeste())
