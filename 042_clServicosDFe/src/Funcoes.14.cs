@@ -114,14 +114,14 @@ namespace clServicosDFe
          if (dDescontoIncondicionado > 0)
             oRps.infRps.servico.valores.DescontoIncondicionado = dDescontoIncondicionado.ToString("0.00", culture);
 
-         // The item code is turned into its text form: 3 digits split as "NN.N", 4 digits as
-         // "NN.NN", e.g. 107 → "10.7" and 1401 → "14.01". Any other length is only zero-padded, so
+         // The item code is turned into its text form: 3 digits split as "0N.NN", 4 digits as
+         // "NN.NN", e.g. 107 → "01.07" and 1401 → "14.01". Any other length is only zero-padded, so
          // a code of 0 becomes "0000".
          string sItemLista = listaItensServicoNFSe.FirstOrDefault().codigoItemListaServico.GetValueOrDefault(0).ToString();
 
          if (sItemLista.Length == 3)
          {
-            sItemLista = $"{sItemLista.Substring(0, 2)}.{sItemLista.Substring(2, 1)}";
+            sItemLista = $"0{sItemLista.Substring(0, 1)}.{sItemLista.Substring(1, 2)}";
          }
          else if (sItemLista.Length == 4)
          {
@@ -372,9 +372,9 @@ namespace clServicosDFe
          oRps.infRps.prestador.cpfCnpj.Cnpj = notaFiscal.nfEmitente.cnpj;
          oRps.infRps.prestador.InscricaoMunicipal = notaFiscal.nfEmitente.inscricaomunicipal;
 
-         // No such guard exists here, so a null cpfcnpj throws. An empty one is sent as an empty
-         // Cpf.
-         if (notaFiscal.nfDestinatario.parceiro.cpfcnpj.Length > 11)
+         // No such guard exists here, so a null cpfcnpj leaves Cpf null. An empty one is sent as
+         // an empty Cpf.
+         if (notaFiscal.nfDestinatario.parceiro.cpfcnpj?.Length > 11)
             oRps.infRps.tomador.identificacaoTomador.cpfCnpj.Cnpj = notaFiscal.nfDestinatario.parceiro.cpfcnpj;
          else
             oRps.infRps.tomador.identificacaoTomador.cpfCnpj.Cpf = notaFiscal.nfDestinatario.parceiro.cpfcnpj;

@@ -1329,9 +1329,15 @@ namespace clNFSe
             #region public class ListaNfse
             public class ListaNfse
             {
-                #region  [XmlElement(ElementName = "CompNfse")] public CompNfse compNfse { get; set; }
+                #region  [XmlElement(ElementName = "CompNfse")] public List<CompNfse> compNfseLista { get; set; }
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
                 #endregion
             }
             #endregion
@@ -1444,9 +1450,15 @@ namespace clNFSe
             #region public class ListaNfse
             public class ListaNfse
             {
-                #region public CompNfse compNfse { get; set; }
+                #region public List<CompNfse> compNfseLista { get; set; }
+                [XmlIgnore]
+                public CompNfse compNfse
+                {
+                    get { return compNfseLista != null && compNfseLista.Count > 0 ? compNfseLista[0] : null; }
+                    set { compNfseLista = value == null ? null : new List<CompNfse> { value }; }
+                }
                 [XmlElement(ElementName = "CompNfse")]
-                public CompNfse compNfse { get; set; }
+                public List<CompNfse> compNfseLista { get; set; }
                 #endregion
             }
             #endregion
@@ -1597,12 +1609,12 @@ namespace clNFSe
             public Cancelamento cancelamento { get; set; }
             #endregion
 
-            #region [XmlElement(ElementName = "ListaMensagemRetorno")] public ListaMensagemRetorno listaMensagemRetorno { get; set; }
+            #region [XmlElement(ElementName = "ListaMensagemRetorno", Namespace = "http://nfe.sjp.pr.gov.br/tipos_v03.xsd")] public ListaMensagemRetorno listaMensagemRetorno { get; set; }
             /// <summary>
-            /// No Namespace is given here, unlike the ListaMensagemRetorno of the other namespaced
+            /// Matched only in the tipos namespace, like the ListaMensagemRetorno of the other namespaced
             /// replies. An element in a different namespace is skipped and this stays null.
             /// </summary>
-            [XmlElement(ElementName = "ListaMensagemRetorno")]
+            [XmlElement(ElementName = "ListaMensagemRetorno", Namespace = "http://nfe.sjp.pr.gov.br/tipos_v03.xsd")]
             public ListaMensagemRetorno listaMensagemRetorno { get; set; }
             #endregion
 

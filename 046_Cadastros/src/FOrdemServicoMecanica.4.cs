@@ -283,13 +283,12 @@ namespace Cadastros
                 int idFilial = 0;
                 int.TryParse(tbSelFilial.CodigoSelecao, out idFilial);
 
-                int idNaturezaOperacao = 0;
-                // The operation's code is also passed as the nature-of-operation id.
-                int.TryParse(tbSelOperacao.CodigoSelecao, out idNaturezaOperacao);
+                int idParceiro = 0;
+                int.TryParse(tbSelParceiro.CodigoSelecao, out idParceiro);
 
                 // Taxes depend on each item's net total, so they are recalculated after the
                 // discounts change and before the order totals are refreshed.
-                Funcoes.RecalcularImpostosProdutosOS(produtos, idOperacao, idFilial, idNaturezaOperacao);
+                Funcoes.RecalcularImpostosProdutosOS(produtos, idOperacao, idFilial, idParceiro);
             }
 
             // Totals are refreshed before the grid is rebound, so both reflect the new discounts.
@@ -372,10 +371,10 @@ namespace Cadastros
                 int idFilial = 0;
                 int.TryParse(tbSelFilial.CodigoSelecao, out idFilial);
 
-                int idNaturezaOperacao = 0;
-                int.TryParse(tbSelOperacao.CodigoSelecao, out idNaturezaOperacao);
+                int idParceiro = 0;
+                int.TryParse(tbSelParceiro.CodigoSelecao, out idParceiro);
 
-                Funcoes.RecalcularImpostosServicosOS(servicos, idOperacao, idFilial, idNaturezaOperacao);
+                Funcoes.RecalcularImpostosServicosOS(servicos, idOperacao, idFilial, idParceiro);
             }
 
             this.atualizaTotais();
@@ -515,10 +514,10 @@ namespace Cadastros
                     }
                     bsProdutos.ResetBindings(false);
                 }
-                else
+                else if (!tbSelFilial.Vazio())
                 {
-                    // Parsing the branch throws when none is selected. The branch handler calls
-                    // this only after a branch is chosen; the operation handler does not check.
+                    // Requires a selected branch; the branch handler calls this only after a
+                    // branch is chosen.
                     int idFilial = int.Parse(tbSelFilial.CodigoSelecao);
                     CalcularEstoque(idFilial, produtos, operacaoSel);
                 }

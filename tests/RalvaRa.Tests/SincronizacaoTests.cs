@@ -116,6 +116,58 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void OrdemDeServicoSemParceiroNaCargaCompleta()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("OrdemServico", new { id = 1, numeroOS = 15, idEmitente = 1, idOperador = 1, idOperacao = 4, dataHora = new DateTime(2026, 6, 2, 10, 30, 0),
+                    valorProdutos = 0m, valorServicos = 50m, descontoProdutos = 0m, descontoServicos = 0m, totalProdutos = 0m, totalServicos = 50m,
+                    valorTotal = 50m, descontoTotal = 0m, totalGeralLiquido = 50m, status = "Aberta" });
+
+                var ordem = s.PostOk("api/Sincronization/OrdemServicoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)))["orders"].Single();
+
+                Assert.Equal(15, (int)ordem["numeroPedido"]);
+                Assert.Equal(0, (int)ordem["idParceiro"]);
+            }
+        }
+
+        [Fact]
+        public void SoAsParcelasEmAbertoNaCargaDasOrdensDeServico()
+        {
+            using (var s = new Servico())
+            {
+                s.Configurar("idnAppSincronizarParcelasEmAberto", "True");
+                s.Inserir("Fatura", new { id = 30, idParceiro = 7, idVendedor = 7, dataHoraEmissao = new DateTime(2026, 5, 1), dataFatura = new DateTime(2026, 5, 1),
+                    valor = 100m, saldo = 50m, numeroDocumento = 123, idEmitente = 1, idReceitaDespesa = 1, idnReceitaDespesa = "R", rowversion = new byte[8] });
+                s.Inserir("FaturaParcela", new { idFatura = 30, parcela = 1, dataVencimento = new DateTime(2026, 6, 1), valor = 50m, saldo = 0m, idnQuitada = true,
+                    saldoJuro = 0m, valorMulta = 0m, percentualJuro = 0m, rowversion = new byte[8] });
+                s.Inserir("FaturaParcela", new { idFatura = 30, parcela = 2, dataVencimento = new DateTime(2026, 7, 1), valor = 50m, saldo = 50m, idnQuitada = false,
+                    saldoJuro = 0m, valorMulta = 0m, percentualJuro = 0m, rowversion = new byte[8] });
+
+                var parcela = s.PostOk("api/Sincronization/OrdemServicoGetAllRegisters", Usuario(new DateTime(2026, 1, 1)))["customerBills"].Single();
+
+                Assert.Equal(2, (int)parcela["parcela"]);
+                Assert.Equal(50m, (decimal)parcela["saldo"]);
+            }
+        }
+
+        [Fact]
+        public void OrdemDeServicoAlteradaNoAppQueNaoExisteMaisNoServidor()
+        {
+            using (var s = new Servico())
+            {
+                var corpo = s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", new
+                {
+                    UserName = Servico.Usuario, Password = Servico.Senha, DataUltimaSincronizacao = new DateTime(2026, 1, 1),
+                    Pedidos = new[] { new { id = 3, idBD = 99, idOperacao = 4, idParceiro = 8, dataPedido = new DateTime(2026, 6, 2), horaPedido = "10:30:00" } }
+                });
+
+                Assert.Empty(corpo["orders"]);
+                Assert.Equal(0L, s.Consultar("SELECT COUNT(*) FROM OrdemServico"));
+            }
+        }
+
+        [Fact]
         public void DataDoAparelhoNoFuturoEPedidoInvalido()
         {
             using (var s = new Servico())

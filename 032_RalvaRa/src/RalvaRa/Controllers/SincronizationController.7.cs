@@ -608,6 +608,8 @@ namespace RalvaRa.Controllers
                             else
                             {
                                 OrdemServico Ordem = db.OrdemServico.Where(c => c.id == ped.idBD).FirstOrDefault();
+                                if (Ordem == null)
+                                    continue;
                                 Ordem.idnCancelada = ped.idnCancelado;
                                 Ordem.idnConcluida = ped.idnConcluido;
                                 Ordem.idOperacao = ped.idOperacao;
@@ -845,7 +847,7 @@ namespace RalvaRa.Controllers
                         city.numeroPedido = osc.numeroOS.GetValueOrDefault(0);
                         city.descricaoFilial = osc.emitente.fantasia;
                         city.idParceiro = osc.idParceiro.GetValueOrDefault(0);
-                        city.descricaoParceiro = osc.parceiro.razaosocial;
+                        city.descricaoParceiro = osc.parceiro != null ? osc.parceiro.razaosocial : null;
                         city.idOperacao = osc.idOperacao;
                         city.idRepresentante = osc.idRepresentante.GetValueOrDefault(0);
                         city.dataPedido = new DateTime(osc.dataHora.Year, osc.dataHora.Month, osc.dataHora.Day);
