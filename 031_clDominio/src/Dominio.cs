@@ -370,10 +370,6 @@ namespace clDominio
                 }
                 else
                     SucessoEnvio = false;
-
-                // The context is disposed only when it was created in this method.
-                if (descartarModelo)
-                    db.Dispose();
             }
             catch(Exception ex)
             {
@@ -381,6 +377,10 @@ namespace clDominio
                 // Exceptions are logged under "EnvioXML" with a prefix that names this method,
                 // whatever step raised them.
                 salvarEventoEnvioXML(idNotaFiscal, chave, false, "EnvioXML", "Exception_RealizaEnvioArquivo: " + ex.Message);
+            }
+            finally
+            {
+                // The context is disposed only when it was created in this method.
                 if (descartarModelo && db != null)
                     db.Dispose();
             }

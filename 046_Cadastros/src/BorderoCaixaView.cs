@@ -75,10 +75,6 @@ namespace Cadastros
 
                 obj.numeroRecibo = numeroRecibo;
 
-                // This local refers to the db field for lookups inside this method. The nota
-                // fiscal query below goes through this.db, so one context is in use.
-                var db = this.db;
-
                 // The payer is filled only when the partner exists. Otherwise every "De" field
                 // stays at its default.
                 if (idParceiro != null)
@@ -173,8 +169,6 @@ namespace Cadastros
                     obj.valor = valorCredito.ToString("N2");
 
                 obj.numeroRecibo = numeroRecibo;
-
-                var db = this.db;
 
                 // Unlike the partner lookup on the debit path, this one is not null-checked. The
                 // issuer id must exist.

@@ -511,6 +511,11 @@ namespace Cadastros.CteOrdemCarga
             }
         }
 
+        /// <summary>
+        /// Throws InvalidOperationException listing every requested volume already linked to a
+        /// different order, so one volume never ends up on two orders through this path. gravar
+        /// calls it before anything is saved; a new order (Id 0) counts every existing link.
+        /// </summary>
         private void validarVolumesEmOutrasOrdens(CteOrdemCargaModel model)
         {
             var idsVolumesModel = model.Volumes.Select(v => v.Id).ToList();
@@ -626,30 +631,11 @@ namespace Cadastros.CteOrdemCarga
         }
 
         /// <summary>
-        /// Before any link is added or deleted, throws InvalidOperationException listing every
-        /// requested volume already linked to a different order, so one volume never ends up on two
-        /// orders through this path. Nothing is changed when it throws, although notes and products
-        /// were already synced in the context.
+        /// Adds and deletes the order's volume links. gravar has already refused, through
+        /// validarVolumesEmOutrasOrdens, any requested volume linked to a different order.
         /// </summary>
         private void sincronizarVolumes(CteOrdemCargaModel model, BancoDados.CteOrdemCarga entity)
         {
-            var idsVolumesModel = model.Volumes.Select(v => v.Id).ToList();
-
-            // For a new order this runs after gravar saved the header, so model.Id is already the
-            // new key and the order's own links are not counted as conflicts.
-            var vinculosEmOutrasOrdens = _ctx.cteOrdemCargaVolume
-                .Where(v => v.idCteOrdemCarga != model.Id
-                         && v.idVolumeRastreio != null
-                         && idsVolumesModel.Contains(v.idVolumeRastreio.Value))
-                .Select(v => v.idVolumeRastreio.Value)
-                .Distinct()
-                .ToList();
-
-            if (vinculosEmOutrasOrdens.Any())
-                throw new InvalidOperationException(
-                    "Os seguintes volumes já estão vinculados a outra Ordem de Carga: " +
-                    string.Join(", ", vinculosEmOutrasOrdens));
-
             // Carrega vínculos da ordem atual buscando-os diretamente
             var vinculosAtuais = _ctx.cteOrdemCargaVolume
                 .Where(v => v.idCteOrdemCarga == model.Id)
