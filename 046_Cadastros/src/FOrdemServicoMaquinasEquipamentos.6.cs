@@ -18,6 +18,8 @@ namespace Cadastros
 {
 	public partial class FOrdemServicoMaquinasEquipamentos : UserControl
 	{
+		private CustomRowCellEditEventHandler customizacoesCellEditHandler;
+
 		private void tbCustomizacao_DepoisSelecao(object sender, DepoisSelecaoEA e)
 		{
 			if (!tbCustomizacao.Vazio())
@@ -54,7 +56,9 @@ namespace Cadastros
 				// Each value cell gets a lookup over the column's predefined values when any
 				// exist. Otherwise Int and Decimal columns get a spin edit, and other types keep
 				// the grid's default editor.
-				gvCustomizacoes.CustomRowCellEdit += (sender2, e2) =>
+				if (customizacoesCellEditHandler != null)
+					gvCustomizacoes.CustomRowCellEdit -= customizacoesCellEditHandler;
+				customizacoesCellEditHandler = (sender2, e2) =>
 				{
 					if (e2.Column.FieldName == "valor")
 					{
@@ -100,6 +104,7 @@ namespace Cadastros
 						}
 					}
 				};
+				gvCustomizacoes.CustomRowCellEdit += customizacoesCellEditHandler;
 			}
 		}
 
@@ -122,14 +127,17 @@ namespace Cadastros
 
 		private void Editor_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			// This reads the focused row rather than the editor. Blank values always pass;
+			// The editor's value is checked against the focused row. Blank values always pass;
 			// otherwise a true result from validaValorCampoCustomizado keeps focus in the editor.
 			var registroSel = gvCustomizacoes.GetRow(gvCustomizacoes.FocusedRowHandle) as CustomizacaoValores;
-			if (registroSel != null)
-				if (String.IsNullOrWhiteSpace(registroSel.valor))
+			var editorSel = sender as BaseEdit;
+			if (registroSel != null && editorSel != null)
+			{
+				var valorDigitado = editorSel.EditValue == null ? null : editorSel.EditValue.ToString();
+				if (String.IsNullOrWhiteSpace(valorDigitado))
 					return;
-				else
-					e.Cancel = Funcoes.validaValorCampoCustomizado(registroSel);
+				e.Cancel = Funcoes.validaValorCampoCustomizado(new CustomizacaoValores { tipoColuna = registroSel.tipoColuna, valor = valorDigitado });
+			}
 		}
 
 		private void btnAlterarTecnicoProdutos_Click(object sender, EventArgs e)
@@ -298,6 +306,11 @@ namespace Cadastros
 					var codigoEmitente = int.Parse(tbSelFilial.CodigoSelecao);
 
 					emitDestino = _db.emitente.FirstOrDefault(c => c.id == codigoEmitente);
+				}
+				if (emitDestino == null)
+				{
+					MessageBox.Show("Selecione a Filial antes de definir os Lotes do Produto!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
 				}
 
 				var lotesMovimento = new List<ProdutoLote>();
@@ -472,8 +485,8 @@ namespace Cadastros
 							nvOSProd.idTecnico = idTecnico.Value;
 						produtos.Add(nvOSProd);
 
-						// One worker per component fills in price and cost off the UI thread; the
-						// grid is refreshed when each one completes.
+						// One worker per component looks up price and cost off the UI thread; the
+						// item, grid and totals are updated when each one completes.
 						BackgroundWorker bw = new BackgroundWorker();
 						bw.DoWork += BwPrecoCusto_DoWork;
 						bw.RunWorkerCompleted += BwPrecoCusto_RunWorkerCompleted;
@@ -496,18 +509,31 @@ namespace Cadastros
 				var prod = e.Argument as OrdemServicoProduto;
 				// The discount returned here is not applied, so total equals valor and valor is
 				// not rounded.
-				prod.precoUnitario = ProdutoPreco.obterPrecoVenda(ordemServico.idEmitente, prod.idProduto, out desconto, prod.idProdutoClassificacao.GetValueOrDefault(0));
-				prod.valor = prod.quantidade * prod.precoUnitario;
-				prod.desconto = 0;
-				prod.total = prod.valor;
-				prod.custoTotal = prod.quantidade * ProdutoCusto.obterUltimoCustoProduto(ordemServico.idEmitente, prod.idProduto, prod.idProdutoClassificacao.GetValueOrDefault(0));
-				e.Result = prod;
+				var preco = ProdutoPreco.obterPrecoVenda(ordemServico.idEmitente, prod.idProduto, out desconto, prod.idProdutoClassificacao.GetValueOrDefault(0));
+				var custo = ProdutoCusto.obterUltimoCustoProduto(ordemServico.idEmitente, prod.idProduto, prod.idProdutoClassificacao.GetValueOrDefault(0));
+				e.Result = Tuple.Create(prod, preco, custo);
 			}
 		}
 
 		private void BwPrecoCusto_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				MessageBox.Show("Ocorreu um erro ao obter o Preço/Custo do Produto. Detalhes: " + e.Error.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			var resultado = e.Result as Tuple<OrdemServicoProduto, decimal, decimal>;
+			if (resultado != null)
+			{
+				var prod = resultado.Item1;
+				prod.precoUnitario = resultado.Item2;
+				prod.valor = prod.quantidade * prod.precoUnitario;
+				prod.desconto = 0;
+				prod.total = prod.valor;
+				prod.custoTotal = prod.quantidade * resultado.Item3;
+			}
 			bsProdutos.ResetBindings(false);
+			atualizaTotais();
 		}
 	}
 }
