@@ -180,7 +180,9 @@ namespace Cadastros
             if (d == null) return;
             ucEditaFatura tela = new ucEditaFatura(d.idFatura);
             tela.ShowDialog();
-            if (tela.confirmou) carregarCustosObra();
+            bool confirmou = tela.confirmou;
+            tela.Dispose();
+            if (confirmou) carregarCustosObra();
         }
         private void gvDespesasObra_DoubleClick(object sender, EventArgs e)
         {
