@@ -327,6 +327,7 @@ namespace Cadastros
                 if (tela.valorAdiantamento == 0)
                 {
                     MessageBox.Show("O Valor não foi informado, o adiantamento não será gerado!", "Valor não Informado", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    tela.Dispose();
                     return;
                 }
 
@@ -355,6 +356,7 @@ namespace Cadastros
                 // null and this line throws.
                 faturaAdiantamentoOS.idReceitaDespesa = Tipo.FirstOrDefault().id;
                 faturaAdiantamentoOS.valor = tela.valorAdiantamento;
+                tela.Dispose();
                 // A new advance starts fully open: balance equals value and nothing is paid up
                 // front.
                 faturaAdiantamentoOS.saldo = faturaAdiantamentoOS.valor;
