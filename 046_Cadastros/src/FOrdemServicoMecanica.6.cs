@@ -77,6 +77,9 @@ namespace Cadastros
 
                 foreach (OrdemServicoProdutoMemoria prodMesmaOsTmp in produtosMesmaOS)
                 {
+                    if (prodMesmaOsTmp.produtoLoteMovimento == null)
+                        continue;
+
                     foreach (ProdutoLoteMovimento item in prodMesmaOsTmp.produtoLoteMovimento)
                     {
                         if (item.id > 0)
@@ -100,8 +103,13 @@ namespace Cadastros
             }
 
 
-            // em is null when no branch (filial) is selected, and em.id is read here without a
-            // check.
+            // em is null when no branch (filial) is selected; the selection needs a branch.
+            if (em == null)
+            {
+                MessageBox.Show("Não possui Emitente definido!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
             ucSelecionarLoteProduto consProdLote = new ucSelecionarLoteProduto(em.id, idContaEstoque, prod.idProduto, prod.idProdutoClassificacao.GetValueOrDefault(0), prod.quantidade, lotes, true, false, lotesProdutosReservadosNaMesmaOS);
 
             // The dialog opens only when stock batches exist and nothing was preselected. Every
@@ -182,7 +190,10 @@ namespace Cadastros
                 XtraOpenFileDialog openFileDlg = new XtraOpenFileDialog();
                 openFileDlg.Filter = "Imagem|*.jpg;*.jpeg;*.png";
                 if (openFileDlg.ShowDialog() == DialogResult.Cancel)
+                {
+                    openFileDlg.Dispose();
                     return;
+                }
 
                 fileImage = openFileDlg.FileName;
                 openFileDlg.Dispose();
@@ -192,7 +203,10 @@ namespace Cadastros
                 OpenFileDialog openFileDlg = new OpenFileDialog();
                 openFileDlg.Filter = "Imagem|*.jpg;*.jpeg;*.png";
                 if (openFileDlg.ShowDialog() == DialogResult.Cancel)
+                {
+                    openFileDlg.Dispose();
                     return;
+                }
 
                 fileImage = openFileDlg.FileName;
                 openFileDlg.Dispose();

@@ -100,6 +100,9 @@ namespace Cadastros
                         {
                             foreach (OrdemServicoProdutoMemoria prodMem in lppSel)
                             {
+                                if (prodMem.produtoLoteMovimento == null)
+                                    continue;
+
                                 foreach (ProdutoLoteMovimento loteMovto in prodMem.produtoLoteMovimento)
                                 {
                                     // Movements with an id above zero are already stored in the
