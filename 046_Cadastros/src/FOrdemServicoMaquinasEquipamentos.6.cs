@@ -121,6 +121,7 @@ namespace Cadastros
 				// Marking each editor modified makes its Validating run even when the value was
 				// not changed.
 				editor.IsModified = true;
+				editor.Validating -= Editor_Validating;
 				editor.Validating += Editor_Validating;
 			}
 		}

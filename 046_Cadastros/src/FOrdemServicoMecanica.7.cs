@@ -28,6 +28,8 @@ namespace Cadastros {
 
         #region Eventos TabServico
 
+        private CustomRowCellEditEventHandler _customRowCellEditHandler;
+
         private void tbCustomizacao_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {       
             if (!tbCustomizacao.Vazio())
@@ -61,11 +63,12 @@ namespace Cadastros {
                 gcCustomizacoes.DataSource = bsCustomizacoes;
                 bsCustomizacoes.ResetBindings(false);
 
-                // Each time a customization is selected, another handler is attached here and none
-                // is ever removed. All attached handlers run for every cell, and the last one to
-                // assign RepositoryItem wins. Its closure keeps the colunas list from this
-                // selection.
-                gvCustomizacoes.CustomRowCellEdit += (sender2, e2) =>
+                // Each time a customization is selected, the previous handler is removed before the
+                // new one is attached, so only one handler runs for every cell. Its closure keeps the
+                // colunas list from this selection.
+                if (_customRowCellEditHandler != null)
+                    gvCustomizacoes.CustomRowCellEdit -= _customRowCellEditHandler;
+                _customRowCellEditHandler = (sender2, e2) =>
                 {
                     if (e2.Column.FieldName == "valor")
                     {
@@ -129,6 +132,7 @@ namespace Cadastros {
 
                    
                 };
+                gvCustomizacoes.CustomRowCellEdit += _customRowCellEditHandler;
 
 
             }
@@ -147,9 +151,10 @@ namespace Cadastros {
             {
 
                 // Marking every editor as modified makes its Validating event run even if the user
-                // changes nothing. Each time the edit form is prepared, the handler is attached
-                // again.
+                // changes nothing. Each time the edit form is prepared, the handler is detached
+                // first, so it is attached only once.
                 editor.IsModified = true;
+                editor.Validating -= Editor_Validating;
                 editor.Validating += Editor_Validating;
 
             }
@@ -157,14 +162,28 @@ namespace Cadastros {
         private void Editor_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             CustomizacaoValores registroSel = gvCustomizacoes.GetRow(gvCustomizacoes.FocusedRowHandle) as CustomizacaoValores;
+            BaseEdit editorSel = sender as BaseEdit;
+            Binding bindingSel = editorSel == null ? null : editorSel.DataBindings["EditValue"];
             if (registroSel != null)
             {
+                string valorSel = registroSel.valor;
+                if (bindingSel != null && bindingSel.BindingMemberInfo.BindingField == "valor")
+                    valorSel = editorSel.EditValue == null ? null : Convert.ToString(editorSel.EditValue);
+
                 // An empty or blank value is never validated, so it is accepted.
-                if (String.IsNullOrWhiteSpace(registroSel.valor))
+                if (String.IsNullOrWhiteSpace(valorSel))
                     return;
 
+                CustomizacaoValores registroEditado = new CustomizacaoValores();
+                registroEditado.id = registroSel.id;
+                registroEditado.idCustomizacaoColuna = registroSel.idCustomizacaoColuna;
+                registroEditado.dscColuna = registroSel.dscColuna;
+                registroEditado.tipoColuna = registroSel.tipoColuna;
+                registroEditado.idOrdemServico = registroSel.idOrdemServico;
+                registroEditado.valor = valorSel;
+
                 // This returns true when the value is rejected, which keeps focus in the editor.
-                e.Cancel = Funcoes.validaValorCampoCustomizado(registroSel);
+                e.Cancel = Funcoes.validaValorCampoCustomizado(registroEditado);
             }
                 
         }

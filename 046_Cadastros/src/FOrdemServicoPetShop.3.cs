@@ -130,6 +130,7 @@ namespace Cadastros
                 // Editors are flagged as modified so that Validating runs even when the user did
                 // not change the value.
                 control.IsModified = true;
+                control.Validating -= new CancelEventHandler(Editor_Validating);
                 control.Validating += new CancelEventHandler(Editor_Validating);
             }
         }

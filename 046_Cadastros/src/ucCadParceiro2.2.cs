@@ -129,6 +129,8 @@ namespace Cadastros
             }
         }
 
+        private DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler customizacoesCellEditHandler;
+
         private void tbCustomizacao_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             if (!tbCustomizacao.Vazio())
@@ -166,10 +168,11 @@ namespace Cadastros
                 gcCustomizacoes.DataSource = bsCustomizacoes;
                 bsCustomizacoes.ResetBindings(false);
 
-                // A new handler is attached each time a customization is selected and is never
-                // detached, so several handlers can run for the same cell. Each one captures the
-                // colunas list from its own selection.
-                gvCustomizacoes.CustomRowCellEdit += (sender2, e2) =>
+                // The handler of an earlier selection is detached before the new one is attached,
+                // so only one runs for each cell. It captures the colunas list of this selection.
+                if (customizacoesCellEditHandler != null)
+                    gvCustomizacoes.CustomRowCellEdit -= customizacoesCellEditHandler;
+                customizacoesCellEditHandler = (sender2, e2) =>
                 {
                     if (e2.Column.FieldName == "valor")
                     {
@@ -234,6 +237,7 @@ namespace Cadastros
                         }
                     }
                 };
+                gvCustomizacoes.CustomRowCellEdit += customizacoesCellEditHandler;
             }     
         }
 
@@ -250,6 +254,7 @@ namespace Cadastros
                 // Marking every editor as modified makes Validating run even when the user left a
                 // field unchanged.
                 Editor.IsModified = true;
+                Editor.Validating -= new System.ComponentModel.CancelEventHandler(Editor_Validating);
                 Editor.Validating += new System.ComponentModel.CancelEventHandler(Editor_Validating);
             }
         }
@@ -257,13 +262,16 @@ namespace Cadastros
         void Editor_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             CustomizacaoValores customizacaoSel = gvCustomizacoes.GetRow(gvCustomizacoes.FocusedRowHandle) as CustomizacaoValores;
-            if (customizacaoSel != null)
+            DevExpress.XtraEditors.BaseEdit editorSel = sender as DevExpress.XtraEditors.BaseEdit;
+            if (customizacaoSel != null && editorSel != null)
             {
-                // An empty value skips validation, so custom fields are optional.
-                if (String.IsNullOrWhiteSpace(customizacaoSel.valor))
+                // The value typed in the editor is checked. An empty value skips validation, so
+                // custom fields are optional.
+                string valorDigitado = Convert.ToString(editorSel.EditValue);
+                if (String.IsNullOrWhiteSpace(valorDigitado))
                     return;
 
-                bool retorno = Funcoes.validaValorCampoCustomizado(customizacaoSel);
+                bool retorno = Funcoes.validaValorCampoCustomizado(new CustomizacaoValores { tipoColuna = customizacaoSel.tipoColuna, valor = valorDigitado });
                 // Cancel takes the result of validaValorCampoCustomizado directly, which keeps
                 // focus in the editor whenever that call returns true.
                 e.Cancel = retorno;
