@@ -396,6 +396,8 @@ namespace Cadastros
             var telaProduto = new ucOrdemServicoPetShopProduto(new OrdemServicoProduto(), produtos, ordemServico, this, animais, operacao, emitente_, parceiro, idTabelaPreco);
             var formProduto = Funcoes.exibeUserControl(telaProduto, true, true, false, "Alocando Produto na OS");
             formProduto.ShowDialog();
+            formProduto.Dispose();
+            telaProduto.Dispose();
         }
 
         private void btnFechar_Click(object sender, EventArgs e)
