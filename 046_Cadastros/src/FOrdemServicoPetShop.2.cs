@@ -187,6 +187,7 @@ namespace Cadastros
                                                                                          parc);
             Form formServico = Funcoes.exibeUserControl(ucOrdemServicoServico, true, true, false, "Alocando Serviço na OS");
             formServico.ShowDialog();
+            formServico.Dispose();
             ucOrdemServicoServico.Dispose();
         }
         private void gvServicos_DoubleClick(object sender, EventArgs e)
@@ -500,9 +501,9 @@ namespace Cadastros
 
             ucSelecionarLoteProduto ucLoteProd = new ucSelecionarLoteProduto(empFil.id, idContaEstoque, prod.idProduto, prod.idProdutoClassificacao.GetValueOrDefault(0),
                 prod.quantidade, lotesSelecionados, true, isEnvioByDropOff: false, listaLotesReservados, forcarNaoAtualizarSaldosLotes: false);
-            // The dialog opens only when the product has batches and the control came back with
-            // nothing preselected. Every other case ends in the no-balance warning.
-            if (ucLoteProd.existemLotes && ucLoteProd.lotesSelecionados.Count == 0)
+            // The dialog opens whenever the product has batches. Otherwise the no-balance
+            // warning is shown.
+            if (ucLoteProd.existemLotes)
             {
                 ucLoteProd.ShowDialog();
                 if (ucLoteProd.lotesSelecionados.Count > 0)
