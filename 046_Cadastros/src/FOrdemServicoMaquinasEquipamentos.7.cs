@@ -275,6 +275,11 @@ namespace Cadastros
             }
 
             decimal totalDocto = produtos.Sum(c => c.valor);
+            if (totalDocto == 0)
+            {
+                MessageBox.Show("O valor total dos Produtos é zero", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             for (int i = 0; i < produtos.Count; i++)
             {
@@ -355,6 +360,11 @@ namespace Cadastros
             }
 
             decimal totalDocto = servicos.Sum(c => c.valor);
+            if (totalDocto == 0)
+            {
+                MessageBox.Show("O valor total dos Serviços é zero", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             for (int i = 0; i < servicos.Count; i++)
             {

@@ -19,6 +19,8 @@ namespace Cadastros
 {
     public partial class FOrdemServicoPetShop : UserControl
     {
+        private CustomRowCellEditEventHandler? customRowCellEditHandler;
+
         private void tbCustomizacao_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             if (!tbCustomizacao.Vazio())
@@ -60,9 +62,11 @@ namespace Cadastros
                 // list.
                 bsCustomizacoes.ResetBindings(false);
 
-                // A new handler is attached each time a customization is selected. Earlier
-                // handlers stay attached and also run for the same cells.
-                gvCustomizacoes.CustomRowCellEdit += (sender2, e2) =>
+                // A new handler is attached each time a customization is selected. The handler
+                // from an earlier selection is removed first, so only one runs for each cell.
+                if (customRowCellEditHandler != null)
+                    gvCustomizacoes.CustomRowCellEdit -= customRowCellEditHandler;
+                customRowCellEditHandler = (sender2, e2) =>
                 {
                     if (e2.Column.FieldName == "valor")
                     {
@@ -120,6 +124,7 @@ namespace Cadastros
                         }
                     }
                 };
+                gvCustomizacoes.CustomRowCellEdit += customRowCellEditHandler;
             }
         }
 
@@ -142,8 +147,14 @@ namespace Cadastros
             {
                 // Empty values are not validated. Otherwise the cancel flag comes from the
                 // custom-field validation.
-                if (String.IsNullOrWhiteSpace(focusedRow.valor)) return;
-                e.Cancel = Funcoes.validaValorCampoCustomizado(focusedRow);
+                string? valorEditor = (sender as BaseEdit)?.EditValue?.ToString();
+                if (String.IsNullOrWhiteSpace(valorEditor)) return;
+                CustomizacaoValores valorValidar = new CustomizacaoValores();
+                valorValidar.idCustomizacaoColuna = focusedRow.idCustomizacaoColuna;
+                valorValidar.dscColuna = focusedRow.dscColuna;
+                valorValidar.tipoColuna = focusedRow.tipoColuna;
+                valorValidar.valor = valorEditor;
+                e.Cancel = Funcoes.validaValorCampoCustomizado(valorValidar);
             }
         }
 
@@ -161,10 +172,12 @@ namespace Cadastros
 
             if (ofd.ShowDialog() == DialogResult.OK)
             {
-                Image imagem = Image.FromFile(ofd.FileName);
-                // The chosen file is resized through the shared product-image helper before it is
-                // stored on the order.
-                ordemServico.imagemTicket = Funcoes.redimensionarImagemProduto(imagem, 800, 600);
+                using (Image imagem = Image.FromFile(ofd.FileName))
+                {
+                    // The chosen file is resized through the shared product-image helper before it is
+                    // stored on the order.
+                    ordemServico.imagemTicket = Funcoes.redimensionarImagemProduto(imagem, 800, 600);
+                }
             }
         }
 
@@ -259,6 +272,10 @@ namespace Cadastros
                 MessageBox.Show("O Desconto não pode ser superior a 100% !", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 sePercDescProdutos.Focus();
             }
+            else if (produtos.Sum(c => c.valor) == 0)
+            {
+                MessageBox.Show("Os Produtos não possuem valor para ratear o Desconto!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
             else
             {
                 decimal valorTotal = produtos.Sum(c => c.valor);
@@ -341,6 +358,10 @@ namespace Cadastros
             {
                 MessageBox.Show("O Desconto não pode ser superior a 100% !", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 sePercDescServicos.Focus();
+            }
+            else if (servicos.Sum(c => c.valor) == 0)
+            {
+                MessageBox.Show("Os Serviços não possuem valor para ratear o Desconto!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
