@@ -56,7 +56,7 @@ namespace Cadastros
             // A selected branch that differs from the logged-in one is read from the database for
             // the header; otherwise the logged-in branch's data is reused. An empty or unparsable
             // branch code leaves idEmitenteSel at 0, which also takes the logged-in branch.
-            if (idEmitenteSel > 0 && idEmitenteSel != ConfiguracaoOperador.EmitenteLogado.id)
+            if (idEmitenteSel > 0 && (ConfiguracaoOperador.EmitenteLogado == null || idEmitenteSel != ConfiguracaoOperador.EmitenteLogado.id))
             {
                 emitente emitenteSelecionado = modelo.emitente.Where(c => c.id == idEmitenteSel).FirstOrDefault();
 
@@ -66,7 +66,7 @@ namespace Cadastros
                 ieEmitente = emitenteSelecionado.inscricaoestadual;
 
             }
-            else
+            else if (ConfiguracaoOperador.EmitenteLogado != null)
             {
                 logotipo = ConfiguracaoOperador.EmitenteLogado.logotipo;
                 dscEmitente = ConfiguracaoOperador.EmitenteLogado.fantasia;

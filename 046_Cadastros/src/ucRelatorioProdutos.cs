@@ -74,7 +74,7 @@ namespace Cadastros
             #endregion
             // When the chosen branch is the logged-in one, its name comes from the session; any
             // other branch is read from the database for the report header.
-            if (idFilial != ConfiguracaoOperador.EmitenteLogado.id)
+            if (ConfiguracaoOperador.EmitenteLogado == null || idFilial != ConfiguracaoOperador.EmitenteLogado.id)
             {
                 emitente emi = modelo.emitente.Where(c => c.id == idFilial).FirstOrDefault();
                 dscFilialLogada = emi.razaosocial;
