@@ -171,6 +171,31 @@ namespace Cadastros
                     total.ibsMonoRetido = produtosCIbsCbs.Sum(p => p.NFProdutoImpostos.ibsCbsMonoRetidaValorIBS ?? 0);
                     total.cbsMonoRetido = produtosCIbsCbs.Sum(p => p.NFProdutoImpostos.ibsCbsMonoRetidaValorCBS ?? 0);
                 }
+                else
+                {
+                    total.isTotal = 0;
+                    total.ibsCbsBaseCalculo = 0;
+                    total.ibsTotal = 0;
+                    total.cbsTotal = 0;
+                    total.ibsUfValor = 0;
+                    total.ibsUfDiferimento = 0;
+                    total.ibsUfDevolucaoTributos = 0;
+                    total.ibsMunValor = 0;
+                    total.ibsMunDiferimento = 0;
+                    total.ibsMunDevolucaoTributos = 0;
+                    total.ibsCreditoPresumido = 0;
+                    total.ibsCreditoPresumidoSuspensivo = 0;
+                    total.cbsDiferimento = 0;
+                    total.cbsDevolucaoTributos = 0;
+                    total.cbsCreditoPresumido = 0;
+                    total.cbsCreditoPresumidoSuspensivo = 0;
+                    total.ibsMono = 0;
+                    total.cbsMono = 0;
+                    total.ibsMonoRetencao = 0;
+                    total.cbsMonoRetencao = 0;
+                    total.ibsMonoRetido = 0;
+                    total.cbsMonoRetido = 0;
+                }
             }
 
             state.SubtotalBruto = prodServ;
