@@ -413,9 +413,9 @@ namespace Cadastros
             
             // Inicaliza o webbrowser
             System.Windows.Forms.WebBrowser webBrowser = new System.Windows.Forms.WebBrowser { Dock = DockStyle.Fill };
-            // The XML is passed to the browser as the document text, so how it is shown depends on
-            // the embedded browser control.
-            webBrowser.DocumentText = xmlText;
+            // The XML is encoded and passed to the browser as preformatted text, so tags are shown
+            // literally and no markup inside it is rendered.
+            webBrowser.DocumentText = "<pre>" + System.Net.WebUtility.HtmlEncode(xmlText) + "</pre>";
 
             // Carrega o formulário
             prompt.Controls.Add(webBrowser);
