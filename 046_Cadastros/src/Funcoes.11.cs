@@ -67,7 +67,7 @@ namespace Cadastros
                     case 204:
                         retorno.motivo = "Duplicidade de NF-e";
                         retorno.resolucao = "Possivelmente ocorreu algum erro na comunicação com a Sefaz, ou uma instabilidade no Serviço, sendo o Documento processado e autorizado, porém não foi retornado os dados da autorização. CLIQUE em 'Obter status' para verificar a situação do documento perante a Receita.";
-                        retorno.objetoAlterar = rejeicaoNota.ObjetoPiscar.NotaFiscal;
+                        retorno.objetoAlterar = rejeicaoNota.ObjetoPiscar.ObterStatus;
                         break;
                     case 205:
                         retorno.motivo = "NF-e está denegada na base de dados da SEFAZ";
