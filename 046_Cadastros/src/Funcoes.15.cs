@@ -410,6 +410,8 @@ namespace Cadastros
             {
                 // The Tag marks the form for notice restoration when it closes.
                 formControle.Tag = controle;
+                formControle.FormClosing -= fControle_FormClosing;
+                formControle.FormClosed -= FControle_FormClosed;
                 formControle.FormClosing += fControle_FormClosing;
                 formControle.FormClosed += FControle_FormClosed;
 
@@ -464,13 +466,6 @@ namespace Cadastros
                 fControle.MinimizeBox = false;
             }
 
-            // Dialogs and the note screen hide notices. They are shown again in
-            // fControle_FormClosing.
-            if (controle.Name == "ucDadosNota" | exibeComoDialogo)
-            {
-                BancoDados.ConfiguracaoOperador.idnVisibilidadeAvisos(false);
-            }
-
             using (var ctx = new BancoDados.ZalroLixEntities())
             {
                 // The trailing comma keeps the name from matching a longer control name that
@@ -493,6 +488,7 @@ namespace Cadastros
                         if (restricao.idnBloquearAcesso.GetValueOrDefault(false))
                         {
                             var fControleDialog = exibeCustomShowDialog("Atenção", "Este operador não possui permissão de acesso a esta tela.\r\n\r\nVerifique com o supervisor do sistema!");
+                            fControle.Dispose();
                             return fControleDialog;
                         }
                     }
@@ -506,6 +502,7 @@ namespace Cadastros
                             if (restricaoGrupo.idnBloquearAcesso.GetValueOrDefault(false))
                             {
                                 var fControleDialog = exibeCustomShowDialog("Atenção", "O Grupo do operador não possui permissão de acesso a esta tela.\r\n\r\nVerifique com um supervisor do sistema, para liberar o acesso!");
+                                fControle.Dispose();
                                 return fControleDialog;
                             }
                         }
@@ -516,6 +513,13 @@ namespace Cadastros
                     if (!string.IsNullOrEmpty(nomeTela))
                         fControle.Text = nomeTela;
                 }
+            }
+
+            // Dialogs and the note screen hide notices. They are shown again in
+            // fControle_FormClosing.
+            if (controle.Name == "ucDadosNota" | exibeComoDialogo)
+            {
+                BancoDados.ConfiguracaoOperador.idnVisibilidadeAvisos(false);
             }
 
             fControle.StartPosition = FormStartPosition.CenterScreen;
