@@ -1432,7 +1432,7 @@ namespace VallaRel
             }
             else
             {
-                for (iLoop = 1; iLoop <= pInscr.Trim().Length; iLoop++)
+                for (iLoop = 1; iLoop <= pInscr.Length; iLoop++)
                 {
                     if (("0123456789P").IndexOf(pInscr.Substring(iLoop - 1, 1), 0, System.StringComparison.OrdinalIgnoreCase) + 1 > 0)
                     {
@@ -1661,7 +1661,7 @@ namespace VallaRel
                             iP = 2;
                             for (iLoop = 12; iLoop >= 1; iLoop -= 1)
                             {
-                                iDig = int.Parse(sIE.Substring(iLoop - 1, 1));
+                                iDig = int.Parse(sValid.Substring(iLoop - 1, 1));
                                 iDig = iDig * iP;
                                 iInscrNum += iDig;
                                 iP += 1;
@@ -1672,7 +1672,7 @@ namespace VallaRel
                             }
                             iResto = iInscrNum % 11;
                             sValor = (iResto < 2 ? "0" : System.Convert.ToString(11 - iResto)).Substring((iResto < 2 ? "0" : System.Convert.ToString(11 - iResto)).Length - 1);
-                            sValid = sIE.Substring(0, 12) + sValor;
+                            sValid = sValid + sValor;
                             if (sValid == sBase)
                             {
                                 bResultado = true;

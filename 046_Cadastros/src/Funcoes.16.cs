@@ -113,7 +113,7 @@ namespace Cadastros
             // Keeps only digits and the letter P (in either case), so dots, dashes and slashes in
             // a formatted number are dropped. A kept P reaches int.Parse in every branch except
             // the SP P branch, and there it throws FormatException.
-            for (int iInscricao = 1; iInscricao <= (pInscr.Trim().Length); iInscricao++)
+            for (int iInscricao = 1; iInscricao <= (pInscr.Length); iInscricao++)
                 if ((("0123456789P".IndexOf(pInscr.Substring(iInscricao - 1, 1), 0, StringComparison.OrdinalIgnoreCase) + 1)) > 0)
                     DigitoCalc += pInscr.Substring(iInscricao - 1, 1);
 
@@ -340,10 +340,10 @@ namespace Cadastros
                         i = 0;
                         Multiplicador = 2;
                         // This pass covers the first 12 digits, with the 12th digit taken from the
-                        // input.
+                        // first pass.
                         for (int iInscricao = 12; iInscricao >= 1; iInscricao += -1)
                         {
-                            PesoIE = (int.Parse(inscrInt.Substring(iInscricao - 1, 1)));
+                            PesoIE = (int.Parse(NovaInscr.Substring(iInscricao - 1, 1)));
                             PesoIE = PesoIE * Multiplicador;
                             i = i + PesoIE;
                             Multiplicador++;
@@ -352,7 +352,7 @@ namespace Cadastros
                         iteracao = i % 11;
                         NovoDigito = iteracao < 2 ? "0" : System.Convert.ToString(11 - iteracao);
                         NovoDigito = NovoDigito.Substring(NovoDigito.Length - 1);
-                        NovaInscr = inscrInt.Substring(0, 12) + NovoDigito;
+                        NovaInscr = NovaInscr + NovoDigito;
 
                         if (NovaInscr == DigitoCalc) { fnValidaIE = true; }
                     }
@@ -483,17 +483,18 @@ namespace Cadastros
                         PesoIE *= Multiplicador;
                         if (PesoIE > 9)
                         {
-                            SIiteracao = string.Format("00", PesoIE);
+                            SIiteracao = PesoIE.ToString("00");
                             PesoIE = (int.Parse(SIiteracao.Substring(0, 1))) + (int.Parse(SIiteracao.Substring(SIiteracao.Length - 1)));
                         }
                         i = i + PesoIE;
                     }
 
                     PesoIE = i;
-                    while (string.Format("000", PesoIE).Substring(string.Format("000", PesoIE).Length - 1) != "0")
+                    while (PesoIE.ToString("000").Substring(PesoIE.ToString("000").Length - 1) != "0")
                     {
                         PesoIE++;
-                        SIiteracao = string.Format("00", PesoIE - i).Substring(string.Format("00", PesoIE - i).Length - 1);
+                    }
+                        SIiteracao = (PesoIE - i).ToString("00").Substring((PesoIE - i).ToString("00").Length - 1);
                         str1 = inscrInt.Substring(0, 11) + SIiteracao;
                         i = 0;
                         Multiplicador = 2;
@@ -511,7 +512,6 @@ namespace Cadastros
                         str1 += NovoDigito;
 
                         if (str1 == DigitoCalc) { fnValidaIE = true; }
-                    }
                     break;
                 case "PA":
                     inscrInt = (DigitoCalc.Trim() + "000000000").Substring(0, 9);
