@@ -262,9 +262,15 @@ namespace Cadastros
                         Process p = new Process();
                         p.StartInfo.FileName = caminho;
                         p.Start();
-                        // Waits for the viewer to reach an idle state. This throws if the process
-                        // has no UI message loop.
-                        p.WaitForInputIdle();
+                        // Waits for the viewer to reach an idle state when the process has a UI
+                        // message loop.
+                        try
+                        {
+                            p.WaitForInputIdle();
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
                     }
 
                 }
@@ -629,12 +635,11 @@ namespace Cadastros
                     else
                         combinedReport.Load(caminhoRelatorioBase);
 
-                    // The loop runs once per connection, but it only ever rewrites connection
-                    // index 0.
+                    // The loop runs once per connection and rewrites each one.
                     for (int i = 0; i < combinedReport.Dictionary.Connections.Count; i++)
                     {
-                        combinedReport.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                        combinedReport.Dictionary.Connections[0].CommandTimeout = 120;
+                        combinedReport.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                        combinedReport.Dictionary.Connections[i].CommandTimeout = 120;
                     }
 
                     int idEmitente = nf.nfEmitente.idEmitente;

@@ -478,7 +478,13 @@ namespace Cadastros
                     p.StartInfo.FileName = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : caminho;
                     p.StartInfo.Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + caminho + "\"" : "";
                     p.Start();
-                    p.WaitForInputIdle();
+                    try
+                    {
+                        p.WaitForInputIdle();
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
                 }
 
             }
@@ -742,7 +748,13 @@ namespace Cadastros
                 Process p = new Process();
                 p.StartInfo.FileName = caminho;
                 p.Start();
-                p.WaitForInputIdle();
+                try
+                {
+                    p.WaitForInputIdle();
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
             else
             {
