@@ -396,11 +396,10 @@ namespace Cadastros {
                             relatorio.Load(Application.StartupPath + @"\Relatorios\" + nomeDANFE);
 
                         // Every pass writes the database connection string and a 120-second
-                        // timeout to Connections[0]. Other connections in the template keep the
-                        // values they were loaded with.
+                        // timeout to each connection in the template.
                         for(int i = 0; i <= relatorio.Dictionary.Connections.Count - 1; i++) {
-                            relatorio.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                            relatorio.Dictionary.Connections[0].CommandTimeout = 120;
+                            relatorio.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                            relatorio.Dictionary.Connections[i].CommandTimeout = 120;
                         }
                         
                         relatorio.SetParameterValue("idNotaFiscal", ocp.idNotaFiscal);
@@ -418,12 +417,11 @@ namespace Cadastros {
                         else
                             relatorio.Load(Application.StartupPath + @"\Relatorios\" + nomeTicket);
 
-                        // Connections[0] is updated once per connection in the dictionary, as in
-                        // the DANFE branch above. The ticket template's other connections keep
-                        // their loaded values.
+                        // Each connection in the dictionary is updated, as in the DANFE branch
+                        // above.
                         for(int i = 0; i <= relatorio.Dictionary.Connections.Count - 1; i++) {
-                            relatorio.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                            relatorio.Dictionary.Connections[0].CommandTimeout = 120;
+                            relatorio.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                            relatorio.Dictionary.Connections[i].CommandTimeout = 120;
                         }
                        
                         relatorio.SetParameterValue("idPedido", ocp.idPedido);
