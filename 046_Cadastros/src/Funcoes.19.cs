@@ -48,12 +48,11 @@ namespace Cadastros
 
                         for (int i = 0; i <= rel.Dictionary.Connections.Count - 1; i++)
                         {
-                            // Only Connections[0] is rewritten, once per pass, however many
-                            // connections the template has. The connection string comes from the
+                            // Every connection of the template is rewritten. The connection string comes from the
                             // "cnBancoDados" entry in the application configuration, so templates
                             // can be designed against any database.
-                            rel.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                            rel.Dictionary.Connections[0].CommandTimeout = 120;
+                            rel.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                            rel.Dictionary.Connections[i].CommandTimeout = 120;
                         }
                         rel.SetParameterValue("idPedido", idPedido);
                         // Prepare(true) appends pages to the pages already prepared instead of
@@ -174,8 +173,8 @@ namespace Cadastros
 
                         for (int i = 0; i <= rel.Dictionary.Connections.Count - 1; i++)
                         {
-                            rel.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                            rel.Dictionary.Connections[0].CommandTimeout = 120;
+                            rel.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                            rel.Dictionary.Connections[i].CommandTimeout = 120;
                         }
                         rel.SetParameterValue("idPedido", idPedido);
                         rel.Prepare(true);
@@ -242,8 +241,8 @@ namespace Cadastros
 
                         for (int i = 0; i <= rel.Dictionary.Connections.Count - 1; i++)
                         {
-                            rel.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                            rel.Dictionary.Connections[0].CommandTimeout = 120;
+                            rel.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                            rel.Dictionary.Connections[i].CommandTimeout = 120;
                         }
                         rel.SetParameterValue("idPedido", idPedido);
                         rel.Prepare(true);
@@ -336,8 +335,8 @@ namespace Cadastros
 
                         for (int i = 0; i <= rel.Dictionary.Connections.Count - 1; i++)
                         {
-                            rel.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                            rel.Dictionary.Connections[0].CommandTimeout = 120;
+                            rel.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                            rel.Dictionary.Connections[i].CommandTimeout = 120;
                         }
 
                         rel.SetParameterValue("idPedido", idPedido);
@@ -387,8 +386,8 @@ namespace Cadastros
 
                 for (int i = 0; i <= rel.Dictionary.Connections.Count - 1; i++)
                 {
-                    rel.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                    rel.Dictionary.Connections[0].CommandTimeout = 120;
+                    rel.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                    rel.Dictionary.Connections[i].CommandTimeout = 120;
                 }
                 rel.SetParameterValue("idProducao", idProducao);
                 rel.Prepare(true);
@@ -413,8 +412,8 @@ namespace Cadastros
                     rel.Load(Path.Combine(Application.StartupPath, "Relatorios", nomeRelatorio));
                 for (int i = 0; i <= rel.Dictionary.Connections.Count - 1; i++)
                 {
-                    rel.Dictionary.Connections[0].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
-                    rel.Dictionary.Connections[0].CommandTimeout = 120;
+                    rel.Dictionary.Connections[i].ConnectionString = ConfigurationManager.ConnectionStrings["cnBancoDados"].ConnectionString;
+                    rel.Dictionary.Connections[i].CommandTimeout = 120;
                 }
                 rel.SetParameterValue("idProducao", idProducao);
                 rel.Prepare(true);
