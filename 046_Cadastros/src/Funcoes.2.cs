@@ -160,11 +160,26 @@ namespace Cadastros
                     if (itemPedido == null)
                         return false;
 
+                    if (itemPedido.idnCancelado == true || (itemPedido.qtdFaturada ?? 0) > 0
+                        || (itemPedido.produto != null && itemPedido.produto.idnKit == true)
+                        || itemPedido.MovimentoSerieProduto.Any()
+                        || modelo.OrdemCargaPedidos.Where(c => c.idPedido == itemPedido.idPedido).Any())
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("O item foi alterado enquanto a tela estava aberta. Não é possível substituir o produto.");
+                        return false;
+                    }
+
                     var produtoNovoNav = modelo.produto.FirstOrDefault(c => c.id == idProdutoNovo);
 
                     if (produtoNovoNav == null)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Produto substituto não localizado.");
+                        return false;
+                    }
+
+                    if (produtoNovoNav.idnKit == true)
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Produto substituto é um KIT. A substituição de produto não é permitida para itens de KIT.");
                         return false;
                     }
 
