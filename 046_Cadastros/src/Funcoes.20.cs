@@ -170,14 +170,14 @@ namespace Cadastros
 
                 foreach (ContratoServico servico in listaServicos)
                 {
-                    // PadRight is given 10 minus the text length as its total width, so the
-                    // quantity column is not padded to a fixed width. For example "2" gets a width
-                    // of 9 and becomes "2" plus 8 spaces, while a 5-character quantity gets no
+                    // PadRight is given 10 as its total width, so the quantity column is padded
+                    // to a fixed width. For example "2" becomes "2" plus 9 spaces, while a
+                    // 5-character quantity gets 5 spaces of
                     // padding.
                     string qtdTemplate = servico.quantidade.ToString("0.##");
                     string valorTemplate = servico.valorTotal.ToString("0.00");
 
-                    textoLstServico.AppendLine($"• {qtdTemplate.PadRight(10 - qtdTemplate.Length, ' ')}" +
+                    textoLstServico.AppendLine($"• {qtdTemplate.PadRight(10, ' ')}" +
                                                $"{servico.dscServico}" +
                                                $"        R$ {valorTemplate}");
                 }
@@ -264,7 +264,7 @@ namespace Cadastros
                     string qtdTemplate = contratoProduto.quantidade.ToString("0.##");
                     string valorTemplate = contratoProduto.valorTotal.ToString("0.00");
 
-                    textoLstProduto.AppendLine($"• {qtdTemplate.PadRight(10 - qtdTemplate.Length, ' ')}" +
+                    textoLstProduto.AppendLine($"• {qtdTemplate.PadRight(10, ' ')}" +
                                                $"{contratoProduto.dscProduto}" +
                                                $"        R$ {valorTemplate}");
                 }
