@@ -145,12 +145,11 @@ namespace Cadastros
                 {
                     string quantidadeTexto = item.quantidade.ToString("0.##");
                     string valorTotalTexto = item.valorTotal.ToString("0.00");
-                    // PadRight takes a total width, so the width here is 10 minus the text length,
-                    // not 10. For example "2" becomes width 9, which is 8 trailing spaces, and a
-                    // quantity of 5 or more characters gets no padding. The alignment is only
-                    // approximate unless the font is monospaced.
+                    // The quantity is padded to a column 10 characters wide, with at least one
+                    // space before the description. For example "2" is followed by 9 spaces. The
+                    // alignment is only approximate unless the font is monospaced.
                     listaItensBuilder.AppendLine("• " +
-                        quantidadeTexto.PadRight(10 - quantidadeTexto.Length, ' ')
+                        quantidadeTexto.PadRight(9, ' ') + " "
                         + item.dscServico
                         + string.Format("        R$ {0}", valorTotalTexto));
                 }
@@ -228,7 +227,7 @@ namespace Cadastros
                     string quantidadeTexto = item.quantidade.ToString("0.##");
                     string valorTotalTexto = item.valorTotal.ToString("0.00");
                     listaItensBuilder.AppendLine("• " +
-                        quantidadeTexto.PadRight(10 - quantidadeTexto.Length, ' ')
+                        quantidadeTexto.PadRight(9, ' ') + " "
                         + item.dscProduto
                         + string.Format("        R$ {0}", valorTotalTexto));
                 }
