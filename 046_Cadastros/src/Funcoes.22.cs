@@ -116,7 +116,7 @@ namespace Cadastros
                         using (DevExpress.XtraRichEdit.RichEditDocumentServer wordProcessor = new DevExpress.XtraRichEdit.RichEditDocumentServer())
                         {
                             var doc = wordProcessor.Document;
-                            doc.LoadDocument(nomeArquivo, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+                            doc.LoadDocument(nomeArquivo, Path.GetExtension(nomeArquivo).Equals(".doc", StringComparison.OrdinalIgnoreCase) ? DevExpress.XtraRichEdit.DocumentFormat.Doc : DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
 
                             //Documentos padrao de Parceiro --DEFAULT--
                             Type objType01 = typeof(parceiro);
@@ -260,7 +260,7 @@ namespace Cadastros
                     using (DevExpress.XtraRichEdit.RichEditDocumentServer wordProcessor = new DevExpress.XtraRichEdit.RichEditDocumentServer())
                     {
                         var doc = wordProcessor.Document;
-                        doc.LoadDocument(nomeArquivo, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+                        doc.LoadDocument(nomeArquivo, Path.GetExtension(nomeArquivo).Equals(".doc", StringComparison.OrdinalIgnoreCase) ? DevExpress.XtraRichEdit.DocumentFormat.Doc : DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
 
                         // %DATA% is the current date in the long format of the current culture. It
                         // is replaced before the property loops.
@@ -405,7 +405,7 @@ namespace Cadastros
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 XmlWriterSettings settings = new XmlWriterSettings();
-                settings.Encoding = Encoding.UTF8;
+                settings.Encoding = new UTF8Encoding(false);
                 settings.OmitXmlDeclaration = true;
                 settings.Indent = false;
                 settings.NewLineHandling = NewLineHandling.None;

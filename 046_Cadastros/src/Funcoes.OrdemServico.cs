@@ -36,7 +36,7 @@ namespace Cadastros
                         using (DevExpress.XtraRichEdit.RichEditDocumentServer server = new DevExpress.XtraRichEdit.RichEditDocumentServer())
                         {
                             DevExpress.XtraRichEdit.API.Native.Document document = server.Document;
-                            document.LoadDocument(caminhoArquivoModelo, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+                            document.LoadDocument(caminhoArquivoModelo, Path.GetExtension(caminhoArquivoModelo).Equals(".doc", StringComparison.OrdinalIgnoreCase) ? DevExpress.XtraRichEdit.DocumentFormat.Doc : DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
 
                             substituirTagsDocumentoCompleto(document, (DevExpress.XtraRichEdit.API.Native.SubDocument sub) =>
                             {

@@ -86,7 +86,7 @@ namespace Cadastros
             using (var memstm = new MemoryStream())
             {
                 XmlWriterSettings settings = new XmlWriterSettings();
-                settings.Encoding = Encoding.UTF8;
+                settings.Encoding = new UTF8Encoding(false);
                 // Omits the declaration, so the text begins with the root element.
                 settings.OmitXmlDeclaration = true;
                 settings.Indent = false;

@@ -175,7 +175,7 @@ namespace Cadastros
             {
                 XmlWriterSettings settings = new XmlWriterSettings()
                 {
-                    Encoding = System.Text.Encoding.UTF8,
+                    Encoding = new UTF8Encoding(false),
                     OmitXmlDeclaration = true,
                     Indent = false,
                     NewLineHandling = NewLineHandling.None,

@@ -330,7 +330,7 @@ namespace RalvaRa
             using (System.IO.MemoryStream memoryStream = new System.IO.MemoryStream())
             {
                 System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
-                settings.Encoding = System.Text.Encoding.UTF8;
+                settings.Encoding = new System.Text.UTF8Encoding(false);
                 settings.OmitXmlDeclaration = true;
                 settings.Indent = false;
                 settings.NewLineHandling = System.Xml.NewLineHandling.None;
