@@ -319,6 +319,7 @@ namespace Cadastros
                     if (ex.InnerException != null)
                         mensagemErro = mensagemErro + "\r\n" + ex.InnerException.Message;
                     MessageBox.Show("Erro ao gerar arquivo arquivo compactado. Motivo:" + mensagemErro);
+                    return;
                 }
             }
             MessageBox.Show("Arquivos gravados com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -442,8 +443,8 @@ namespace Cadastros
                 MessageBox.Show("Selecione a pasta onde você deseja salvar o Backup");
                 return;
             }
-            // This context is never disposed.
-            ZalroLixEntities DB = new ZalroLixEntities();
+            using (ZalroLixEntities DB = new ZalroLixEntities())
+            {
 
             notafiscal nFiscal =
                 DB.notafiscal.FirstOrDefault(c => c.id == idNotaFiscal);
@@ -475,6 +476,7 @@ namespace Cadastros
             // methods.
             MessageBox.Show("Arquivos gravados com sucesso");
             Process.Start(caminho);
+            }
         }
 
         /// <summary>
@@ -589,20 +591,22 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// Reads from a file path; on failure returns null. An exception during deserialization
-        /// skips Close, leaving the file handle open until finalization.
+        /// Reads from a file path; on failure returns null. The file is closed whether or not
+        /// deserialization succeeds.
         /// </summary>
         public static EtiquetaPersonalizada carregarXMLSerializadoEtiqueta(string caminho)
         {
             try
             {
-                FileStream arq = new FileStream(caminho, FileMode.Open);
+                using (FileStream arq = new FileStream(caminho, FileMode.Open))
+                {
                 XmlSerializer serializer = new XmlSerializer(typeof(EtiquetaPersonalizada));
                 object blaObject = serializer.Deserialize(arq);
                 EtiquetaPersonalizada XMLSerializado = new EtiquetaPersonalizada();
                 XMLSerializado = (EtiquetaPersonalizada)blaObject;
                 arq.Close();
                 return XMLSerializado;
+                }
             }
             catch (Exception)
             {
