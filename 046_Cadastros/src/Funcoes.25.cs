@@ -93,7 +93,9 @@ namespace Cadastros {
 
         public static void removeFatura(int idFatura, ZalroLixEntities modelo = null) {
 
+            bool modeloCriado = modelo == null;
             if (modelo == null) modelo = new ZalroLixEntities();
+            try {
 
             var faturaSelecionada = modelo.Fatura.Where(c => c.id == idFatura).FirstOrDefault();
 
@@ -241,9 +243,10 @@ namespace Cadastros {
                     }
                 }
 
+                List<int> _idLPNovos = new List<int>();
                 if (faturaParcelas.LinkPagamentoParcela != null && faturaParcelas.LinkPagamentoParcela.Count > 0) {
                     foreach (var linkParcela in faturaParcelas.LinkPagamentoParcela.ToList()) {
-                        if (linkParcela.idLinkPagamento > 0) _idLPRemover.Add(linkParcela.idLinkPagamento);
+                        if (linkParcela.idLinkPagamento > 0 && _idLPRemover.Add(linkParcela.idLinkPagamento)) _idLPNovos.Add(linkParcela.idLinkPagamento);
                         modelo.DeleteObject(linkParcela);
                     }
                 }
@@ -251,7 +254,7 @@ namespace Cadastros {
                 // The set accumulates across installments, so a payment link shared by several
                 // installments is deleted once; its history rows go first because they reference
                 // the link.
-                foreach (var idLink in _idLPRemover) {
+                foreach (var idLink in _idLPNovos) {
                     var histLinks = modelo.LinkPagamentoHistorico.Where(h => h.idLinkPagamento == idLink).ToList();
                     foreach (var hist in histLinks.ToList()) modelo.DeleteObject(hist);
 
@@ -362,6 +365,9 @@ namespace Cadastros {
                     }
                 }
             } catch {
+            }
+            } finally {
+                if (modeloCriado) modelo.Dispose();
             }
 
         }
