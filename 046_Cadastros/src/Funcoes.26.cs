@@ -18,7 +18,11 @@ namespace Cadastros
         public static void removeLiquidacoesFatura(int idFatura, BancoDados.ZalroLixEntities modelo = null)
         {
             if (modelo == null)
-                modelo = new ZalroLixEntities();
+            {
+                using (var modeloNovo = new ZalroLixEntities())
+                    removeLiquidacoesFatura(idFatura, modeloNovo);
+                return;
+            }
 
             // An unknown id is a no-op.
             var fatura = modelo.Fatura.Where(c => c.id == idFatura).FirstOrDefault();
@@ -47,13 +51,14 @@ namespace Cadastros
 
             // Removal runs on a fresh context, not the one passed in, so changes tracked in the
             // caller's context are not seen by these removals.
-            var modeloLocal = new ZalroLixEntities();
-
-            // Each payment id is removed once even when it was split across several instalments,
-            // since Distinct collapses repeats collected from different instalments.
-            foreach (var pId in pagamentos.Distinct().ToList())
+            using (var modeloLocal = new ZalroLixEntities())
             {
-                removePagamento(pId, modeloLocal, false, false);
+                // Each payment id is removed once even when it was split across several instalments,
+                // since Distinct collapses repeats collected from different instalments.
+                foreach (var pId in pagamentos.Distinct().ToList())
+                {
+                    removePagamento(pId, modeloLocal, false, false);
+                }
             }
 
 
