@@ -170,6 +170,9 @@ namespace Cadastros
                         // links it comes from.
                         removePagamento(pagamentoComplementoCheque.idPagamento, modelo, true);
 
+                        if (RemocaoPagamentoCancelada)
+                            return;
+
                         if (idFatura.HasValue)
                             removeFatura(idFatura.Value);
                     }
