@@ -424,15 +424,17 @@ namespace Cadastros
                                                 // Only a stored XML whose "cteProc" tag is followed
                                                 // by a space is rewritten and saved again through
                                                 // gravarArquivoNotaFiscal. The bytes written below
-                                                // still come from nfArquivos.arquivoXML as read
-                                                // before the rewrite.
-                                                if (nfArquivos.arquivoXML.Contains("cteProc "))
+                                                // come from the rewritten XML when a rewrite
+                                                // happened.
+                                                var xmlCTeOS = nfArquivos.arquivoXML;
+                                                if (xmlCTeOS.Contains("cteProc "))
                                                 {
-                                                    gravarArquivoNotaFiscal(item.id, null, null, nfArquivos.arquivoXML.Replace("cteProc", "cteOSProc")
-                                                        .Replace("<infProt Id=\"CTe" + item.nfeChave, "<infProt Id=\"ID" + item.nfeProt));
+                                                    xmlCTeOS = xmlCTeOS.Replace("cteProc", "cteOSProc")
+                                                        .Replace("<infProt Id=\"CTe" + item.nfeChave, "<infProt Id=\"ID" + item.nfeProt);
+                                                    gravarArquivoNotaFiscal(item.id, null, null, xmlCTeOS);
                                                 }
 
-                                                var arquivoDecode = StrToByteArray(nfArquivos.arquivoXML);
+                                                var arquivoDecode = StrToByteArray(xmlCTeOS);
 
                                                 if (item.nfeCstat == 101 ||
                                                     item.nfeCstat == 151 ||
@@ -701,11 +703,11 @@ namespace Cadastros
                         // XMLs da CCE das NFe 
                         try
                         {
-                            // The date filter compares dataRegEvento against the truncated end
-                            // date. An event registered after midnight on the last day is
-                            // excluded, unless the stored value has no time part.
+                            // The date filter compares dataRegEvento against midnight of the day
+                            // after the end date, so events at any time on the last day are
+                            // included.
                             var cartasCorrecoes = (contexto.nfCCE.Where(c => c.dataRegEvento >= EntityFunctions.TruncateTime(dados.dataInicial.Date) &&
-                                c.dataRegEvento <= EntityFunctions.TruncateTime(dados.dataFinal.Date) &&
+                                c.dataRegEvento < EntityFunctions.AddDays(EntityFunctions.TruncateTime(dados.dataFinal.Date), 1) &&
                                 c.notafiscal.nfEmitente.idEmitente == dados.idEmitente && c.cStat == "135"
                                 && c.notafiscal.nfeTpAmb == 1)).GroupBy(c => c.idNotaFiscal).Select(g => new { g, ultimaCCe = g.OrderByDescending(x => x.numSeqEvento).FirstOrDefault() }).Select(h => h.ultimaCCe);
 
@@ -731,7 +733,7 @@ namespace Cadastros
                             var eventos = (from c in contexto.NFEvento
                                            where
                                                (c.dhRegEvento >= EntityFunctions.TruncateTime(dados.dataInicial.Date) &&
-                                               c.dhRegEvento <= EntityFunctions.TruncateTime(dados.dataFinal.Date) &&
+                                               c.dhRegEvento < EntityFunctions.AddDays(EntityFunctions.TruncateTime(dados.dataFinal.Date), 1) &&
                                                c.notafiscal.nfEmitente.idEmitente == dados.idEmitente && c.cStat == 135
                                                && c.tpAmb == 1 && c.tpEvento == "110110")
                                            group c by c.idNotaFiscal into g
