@@ -67,7 +67,7 @@ namespace Cadastros
 
         /// <summary>
         /// Compresses the whole content of folderName into outPathName using the native 7-Zip
-        /// library. The password argument is not read here.
+        /// library. A non-empty password encrypts the archive with it.
         /// </summary>
         public static void criaArquivoSevenZip(string outPathName, string password, string folderName)
         {
@@ -90,7 +90,10 @@ namespace Cadastros
                 FastCompression = true,
             };
 
-            complressor.CompressDirectory(folderName, outPathName);
+            if (!string.IsNullOrEmpty(password))
+                complressor.CompressDirectory(folderName, outPathName, password);
+            else
+                complressor.CompressDirectory(folderName, outPathName);
         }
 
         /// <summary>

@@ -39,5 +39,16 @@ namespace SevenZip
                 File.Delete(archiveName);
             ZipFile.CreateFromDirectory(directory, archiveName, System.IO.Compression.CompressionLevel.Optimal, false);
         }
+
+        /// <summary>
+        /// The real library's overload that encrypts the archive with password. This stand-in cannot encrypt, so a
+        /// non-empty password is refused rather than written unencrypted.
+        /// </summary>
+        public void CompressDirectory(string directory, string archiveName, string password)
+        {
+            if (!string.IsNullOrEmpty(password))
+                throw new System.NotSupportedException("The SevenZipSharp stand-in cannot encrypt an archive.");
+            CompressDirectory(directory, archiveName);
+        }
     }
 }
