@@ -184,9 +184,11 @@ namespace Cadastros
                         // and extension, so the file always lands directly in
                         // caminhoArquivoFiscalFatura. That path is concatenated as is, so it must
                         // end with a separator.
-                        FileStream file_stream = new FileStream(caminhoArquivoFiscalFatura + Path.GetFileName(docFiscal.nomeArquivo + "." + docFiscal.extensao), FileMode.Create, FileAccess.ReadWrite);
-                        file_stream.Write(fileStream, 0, fileStream.Length);
-                        file_stream.Close();
+                        using (FileStream file_stream = new FileStream(caminhoArquivoFiscalFatura + Path.GetFileName(docFiscal.nomeArquivo + "." + docFiscal.extensao), FileMode.Create, FileAccess.ReadWrite))
+                        {
+                            file_stream.Write(fileStream, 0, fileStream.Length);
+                            file_stream.Close();
+                        }
                     }
                 }
 
@@ -206,9 +208,11 @@ namespace Cadastros
                         byte[] fileStream = docComprovante.fileStream;
                         // Files with the same final name overwrite each other, because
                         // FileMode.Create truncates an existing file.
-                        FileStream file_stream = new FileStream(caminhoArquivoComprovanteFatura + Path.GetFileName(docComprovante.nomeArquivo + "." + docComprovante.extensao), FileMode.Create, FileAccess.ReadWrite);
-                        file_stream.Write(fileStream, 0, fileStream.Length);
-                        file_stream.Close();
+                        using (FileStream file_stream = new FileStream(caminhoArquivoComprovanteFatura + Path.GetFileName(docComprovante.nomeArquivo + "." + docComprovante.extensao), FileMode.Create, FileAccess.ReadWrite))
+                        {
+                            file_stream.Write(fileStream, 0, fileStream.Length);
+                            file_stream.Close();
+                        }
                     }
 
                 }
@@ -438,6 +442,11 @@ namespace Cadastros
                         "    Configurações > Configurações Globais > Aba Email > Aba Servidor.\n \n" +
                         "     Detalhes do erro: " + ex.Message + " / " + ex.InnerException?.ToString(),
                         "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    finally
+                    {
+                        msg.Dispose();
+                        client.Dispose();
                     }
                 }
                 else if (configuracaoEmail.formaEnvio == "MailKit")
