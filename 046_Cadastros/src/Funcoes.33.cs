@@ -83,7 +83,8 @@ namespace Cadastros
             string caminhoPadrao = Path.Combine(Application.StartupPath, "Relatorios", relBasePadrao);
             string caminhoCustom = Path.Combine(Application.StartupPath, "Relatorios", "Custom" + relBasePadrao);
 
-            FastReport.Report report = new FastReport.Report();
+            using (FastReport.Report report = new FastReport.Report())
+            {
 
             using (ZalroLixEntities context = new ZalroLixEntities())
             {
@@ -158,6 +159,7 @@ namespace Cadastros
             }
 
             report.PrintPrepared(printerSettings);
+            }
 
             // Runs after printing so the memory held by the prepared pages can be released.
             minimizeMemory();
