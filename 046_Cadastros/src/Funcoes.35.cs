@@ -280,6 +280,7 @@ namespace Cadastros
                     // Gera o arquivo temporário
                     string arquivoPDF = Path.Combine(pathTempLocal(tipoArquivoSalvar.PDF), Guid.NewGuid().ToString() + ".pdf");
                     relatorio.ExportToPdf(arquivoPDF);
+                    relatorio.Dispose();
 
                     // Adiciona o arquivo à lista
                     arquivosPDF.Add(arquivoPDF);
@@ -317,6 +318,9 @@ namespace Cadastros
                 DevExpress.Pdf.PdfPrinterSettings pdfPrinterSettings = new DevExpress.Pdf.PdfPrinterSettings(ps);
                 pdfProcessor.Print(pdfPrinterSettings);
             }
+
+            foreach (string arquivoPDF in arquivosPDF)
+                File.Delete(arquivoPDF);
         }
 
         /// <summary>
@@ -456,6 +460,7 @@ namespace Cadastros
                     // Gera o arquivo temporário
                     string arquivoPDF = Path.Combine(pathTempLocal(tipoArquivoSalvar.PDF), Guid.NewGuid().ToString() + ".pdf");
                     relatorio.ExportToPdf(arquivoPDF);
+                    relatorio.Dispose();
 
                     // Adiciona o arquivo à lista
                     arquivosPDF.Add(arquivoPDF);
@@ -512,6 +517,7 @@ namespace Cadastros
                         // Gera o arquivo temporário
                         string arquivoPDF = Path.Combine(pathTempLocal(tipoArquivoSalvar.PDF), Guid.NewGuid().ToString() + ".pdf");
                         relatorio.ExportToPdf(arquivoPDF);
+                        relatorio.Dispose();
 
                         // Adiciona o arquivo à lista
                         arquivosPDF.Add(arquivoPDF);
@@ -572,10 +578,9 @@ namespace Cadastros
         {
             try
             {
-                // The stream is disposed while the Image may still need it; GDI+ requires the
-                // stream to stay open for the image's lifetime, so later use of the image can
-                // fail.
-                using (MemoryStream ms = new MemoryStream(byteArrayIn))
+                // The stream is left open because GDI+ requires the stream to stay open for the
+                // image's lifetime.
+                MemoryStream ms = new MemoryStream(byteArrayIn);
                 {
                     return Image.FromStream(ms);
                 }

@@ -484,6 +484,7 @@ namespace Cadastros
                     danfeA4.contingencia = ds.danfePrincipal.nfeTpEmis == 9 && string.IsNullOrEmpty(ds.danfePrincipal.nfeProt);
                     danfeA4.DisplayName = "DANFENFCe.prnx";
                     danfeA4.ExportToPdf(arquivo);
+                    danfeA4.Dispose();
                 }
                 else
                 {
@@ -524,6 +525,7 @@ namespace Cadastros
                     danfe.contingencia = ds.danfePrincipal.nfeTpEmis == 9 && string.IsNullOrEmpty(ds.danfePrincipal.nfeProt);
                     danfe.DisplayName = "DANFENFCe.prnx";
                     danfe.ExportToPdf(arquivo);
+                    danfe.Dispose();
                 }
 
                 arquivosImprimir.Add(arquivo);
