@@ -650,7 +650,9 @@ namespace Cadastros
                     {
                         // The text is drawn in 8pt Arial into the printable area on one page. Text
                         // beyond that area is cut off rather than sent to a new page.
-                        e1.Graphics.DrawString(tef.cupomReduzido, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.cupomReduzido, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     // Print errors are discarded, so one failed voucher does not stop the
@@ -662,14 +664,16 @@ namespace Cadastros
                     catch
                     {
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoUnica)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaUnica, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaUnica, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try
@@ -680,14 +684,16 @@ namespace Cadastros
                     {
 
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoComprovanteCliente)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaCliente, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaCliente, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try
@@ -697,14 +703,16 @@ namespace Cadastros
                     catch
                     {
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoComprovanteHouse)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaEstabelecimento, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaEstabelecimento, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try
@@ -714,14 +722,16 @@ namespace Cadastros
                     catch
                     {
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoComprovanteHouseReduzida)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaUnica, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaUnica, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try
