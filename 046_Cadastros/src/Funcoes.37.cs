@@ -115,7 +115,9 @@ namespace Cadastros
                             {
                                 printDoc.PrintPage += delegate (object sender1, PrintPageEventArgs e1)
                                 {
-                                    e1.Graphics.DrawString(comprovanteTef.viaCliente, new System.Drawing.Font("Arial", 8), new System.Drawing.SolidBrush(System.Drawing.Color.Black), new System.Drawing.RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                                    using (System.Drawing.Font fonte = new System.Drawing.Font("Arial", 8))
+                                    using (System.Drawing.SolidBrush pincel = new System.Drawing.SolidBrush(System.Drawing.Color.Black))
+                                        e1.Graphics.DrawString(comprovanteTef.viaCliente, fonte, pincel, new System.Drawing.RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                                 };
                                 printDoc.Print();
@@ -136,7 +138,9 @@ namespace Cadastros
                             {
                                 printDoc.PrintPage += delegate (object sender1, PrintPageEventArgs e1)
                                 {
-                                    e1.Graphics.DrawString(comprovanteTef.viaEstabelecimento, new System.Drawing.Font("Arial", 8), new System.Drawing.SolidBrush(System.Drawing.Color.Black), new System.Drawing.RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                                    using (System.Drawing.Font fonte = new System.Drawing.Font("Arial", 8))
+                                    using (System.Drawing.SolidBrush pincel = new System.Drawing.SolidBrush(System.Drawing.Color.Black))
+                                        e1.Graphics.DrawString(comprovanteTef.viaEstabelecimento, fonte, pincel, new System.Drawing.RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                                 };
                                 // The new document is attached to the dialog again and the printer
