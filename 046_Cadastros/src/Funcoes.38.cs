@@ -94,7 +94,7 @@ namespace Cadastros
                                 idOperacaoSaida = idOperacaoAjusteEstoqueSaida.Value,
                                 dataHora = DateTime.Now,
                                 idProduto = item.idProduto.Value,
-                                quantidade = item.qcom.GetValueOrDefault(0),
+                                quantidade = qtdMontagem,
                                 valorUnitario = item.vuncom.GetValueOrDefault(0)
                             };
 
