@@ -133,7 +133,7 @@ namespace Cadastros
 
                             // Status is rolled back only for orders still flagged as billed. An
                             // order shared by several invoice links is rolled back once.
-                            if (pedido.idnFaturado == true)
+                            if (pedido != null && pedido.idnFaturado == true)
                             {
                                 pedido.idnFaturado = false;
 
