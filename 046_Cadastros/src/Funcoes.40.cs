@@ -144,11 +144,13 @@ namespace Cadastros
         public static void defineEnviaEmail()
         {
             Thread.Sleep(20000); //esperando 20seg para dar tempo do envio da NF.
-            ZalroLixEntities db = new ZalroLixEntities();
+            using (ZalroLixEntities db = new ZalroLixEntities())
+            {
             notafiscal nf = db.notafiscal.Where(x => x.id == ultimaNFeEmitida.id).FirstOrDefault();
             nf.idnEmail = false;
             db.ApplyCurrentValues(nf.EntityKey.EntitySetName, nf);
             db.SaveChanges();
+            }
         }
 
         #region trataErrosForm
@@ -813,7 +815,7 @@ namespace Cadastros
                 }
                 using (Bitmap bmm = new Bitmap(wPercent, hPercent))
                 {
-                    Graphics g = Graphics.FromImage(bmm);
+                    using (Graphics g = Graphics.FromImage(bmm))
                     g.DrawImage(i, 0, 0, wPercent, hPercent);
                     System.IO.MemoryStream mmst = new System.IO.MemoryStream();
                     bmm.Save(mmst, ImageFormat.Jpeg);
@@ -906,12 +908,14 @@ namespace Cadastros
                 using (Bitmap bmm = new Bitmap(wPercent, hPercent))
                 {
                     //redefine qualidade da imagem
-                    Graphics graphic = Graphics.FromImage(bmm);
+                    using (Graphics graphic = Graphics.FromImage(bmm))
+                    {
                     graphic.SmoothingMode = SmoothingMode.HighQuality;
                     graphic.CompositingQuality = CompositingQuality.HighQuality;
                     graphic.InterpolationMode = InterpolationMode.HighQualityBicubic;
                     Rectangle rectangle = new Rectangle(0, 0, wPercent, hPercent);
                     graphic.DrawImage(imagem, rectangle, 0, 0, imagem.Width, imagem.Height, GraphicsUnit.Pixel);
+                    }
                     imagem = bmm;
 
                     //efetua a conversão
