@@ -26,9 +26,10 @@ namespace Cadastros
             }
             else
             {
+                System.Drawing.Image imagemCarregada = null;
                 try
                 {
-                    System.Drawing.Image original = System.Drawing.Image.FromFile(caminhoArquivo);
+                    System.Drawing.Image original = imagemCarregada = System.Drawing.Image.FromFile(caminhoArquivo);
 
 
                     Int32 xTamanho = 800;
@@ -147,6 +148,10 @@ namespace Cadastros
                 catch (Exception erro)
                 {
                     MessageBox.Show("Erro ao salvar Imagem. Detalhes: " + erro.Message);
+                }
+                finally
+                {
+                    if (imagemCarregada != null) imagemCarregada.Dispose();
                 }
             }
         }
@@ -276,7 +281,7 @@ namespace Cadastros
                         contexto.ApplyCurrentValues(produtoClassificacao.EntityKey.EntitySetName, produtoClassificacao);
                         contexto.SaveChanges();
                     }
-                    else
+                    else if (kitprodutoprevenda != null)
                     {
                         kitprodutoprevenda.imagem = ms.ToArray();
                         contexto.ApplyCurrentValues(kitprodutoprevenda.EntityKey.EntitySetName, kitprodutoprevenda);
@@ -294,8 +299,8 @@ namespace Cadastros
                 {
                     if (e.KeyCode == Keys.Escape)
                     {
-                        // The image is disposed only on Escape. It stays the form's background
-                        // until the form closes.
+                        // Escape disposes the image before closing; any other close disposes
+                        // it after ShowDialog returns.
                         imagem.Dispose();
                         prompt.Close();
                     }
@@ -320,6 +325,7 @@ namespace Cadastros
                 prompt.BackgroundImageLayout = ImageLayout.Zoom;
                 prompt.ShowDialog();
                 prompt.Dispose();
+                imagem.Dispose();
             }
         }
 
@@ -338,8 +344,10 @@ namespace Cadastros
                 }
                 else
                 {
-                    System.Drawing.Image imagem = System.Drawing.Image.FromFile(caminhoImagemProduto);
-                    Clipboard.SetImage(imagem);
+                    using (System.Drawing.Image imagem = System.Drawing.Image.FromFile(caminhoImagemProduto))
+                    {
+                        Clipboard.SetImage(imagem);
+                    }
                 }
 
             }
@@ -431,7 +439,7 @@ namespace Cadastros
                     // %ID% is filled with the internal id, not numeroOS, which is the number used
                     // in the subject.
                     if (msgPadrao.Contains("%ID%")) msgPadrao = msgPadrao.Replace("%ID%", os.id.ToString());
-                    if (msgPadrao.Contains("%RAZAOSOCIAL%")) msgPadrao = msgPadrao.Replace("%RAZAOSOCIAL%", parceiro.razaosocial);
+                    if (msgPadrao.Contains("%RAZAOSOCIAL%")) msgPadrao = msgPadrao.Replace("%RAZAOSOCIAL%", parceiro?.razaosocial);
 
 
                     // Only ".NET" and "MailKit" send. Any other value ends the method with no
@@ -508,6 +516,11 @@ namespace Cadastros
 
                             registrarAtividade(emitenteEnvia.id, "Erro ao enviar Email", msgErro, TipoRegistroAtividade.OrdemServico, os.id, 0);
                             MessageBox.Show(msgErro, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+                        finally
+                        {
+                            mMailMessage.Dispose();
+                            mSmtpClient.Dispose();
                         }
                     }
                     else if (configEmail.formaEnvio == "MailKit")
