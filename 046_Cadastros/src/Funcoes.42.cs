@@ -155,6 +155,11 @@ namespace Cadastros
                             MessageBox.Show(msgErro, "Atenção",
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
+                        finally
+                        {
+                            mMailMessage.Dispose();
+                            mSmtpClient.Dispose();
+                        }
                     }
                     else if (configuracaoEmail.formaEnvio == "MailKit")
                     {
@@ -340,6 +345,11 @@ namespace Cadastros
                             msgErro
                             , TipoRegistroAtividade.NotaFiscal, Movmt.id, 0);
                         MessageBox.Show(msgErro, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    finally
+                    {
+                        mMailMessage.Dispose();
+                        mSmtpClient.Dispose();
                     }
                 }
                 else if (configuracaoEmail.formaEnvio == "MailKit")
@@ -634,6 +644,11 @@ namespace Cadastros
         /// </summary>
         public static void toolTipFalhaNoServidor(Control control)
         {
+            if (toolTip != null)
+            {
+                toolTip.HyperlinkClick -= toolTip_HyperlinkClick;
+                toolTip.Dispose();
+            }
             toolTip = new DevExpress.Utils.ToolTipController();
             toolTip.ToolTipStyle = DevExpress.Utils.ToolTipStyle.Windows;
             toolTip.Appearance.BackColor = Color.Salmon;
