@@ -205,9 +205,8 @@ namespace Cadastros
 
                 // A pedido already partly invoiced whose valorFaturar exceeds valorTotalJaFaturado
                 // takes precedence: the plain "value differs" flag is cleared so those pedidos are
-                // itemized only under the already-invoiced case. valorFaturar.Value throws if
-                // valorFaturar is null on a pedido with valorTotalJaFaturado > 0.
-                if (ordemCargaPedidos.Where(c => c.valorTotalJaFaturado > 0 && (c.valorFaturar.Value > c.valorTotalJaFaturado)).Any())
+                // itemized only under the already-invoiced case. A null valorFaturar counts as 0.
+                if (ordemCargaPedidos.Where(c => c.valorTotalJaFaturado > 0 && (c.valorFaturar.GetValueOrDefault(0) > c.valorTotalJaFaturado)).Any())
                 {
                     pedidoValorFaturarDiferenteOrdemCarga = false;
                     pedidoValorFaturarDiferenteOrdemCargaComPedidoFaturado = true;
@@ -220,12 +219,12 @@ namespace Cadastros
 
                 foreach (OrdemCargaPedidos ocp in ordemCargaPedidos)
                 {
-                    // idTipo.Value throws when no pedido matches or the pedido has no idOperacao.
+                    // A missing pedido or idOperacao is treated as not exempt.
                     // Pedidos whose operation is in tipoOperacao are never required to have a
                     // fatura.
                     Int32? idTipo = modelo.pedido.Where(c => c.id == ocp.idPedido).Select(c => c.idOperacao).FirstOrDefault();
 
-                    if (tipoOperacao.Contains(idTipo.Value))
+                    if (idTipo.HasValue && tipoOperacao.Contains(idTipo.Value))
                         continue;
 
                     if (modelo.Fatura.Where(c => c.idPedido == ocp.idPedido).Any())
@@ -233,7 +232,7 @@ namespace Cadastros
 
                     pedidoSemFaturaGerada = true;
                     // One pedido without a fatura is enough to set the flag. The itemization below
-                    // rescans all pedidos and lists every one that has no fatura, including those
+                    // rescans all pedidos and lists every one that has no fatura, except those
                     // with an operation in tipoOperacao.
                     break;
                 }
@@ -303,15 +302,16 @@ namespace Cadastros
                         foreach (OrdemCargaPedidos ocp in ordemCargaPedidos)
                         {
                             Fatura fatura = modelo.Fatura.Where(c => c.idPedido == ocp.idPedido).FirstOrDefault();
+                            Int32? idTipo = modelo.pedido.Where(c => c.id == ocp.idPedido).Select(c => c.idOperacao).FirstOrDefault();
 
-                            if (fatura == null)
+                            if (fatura == null && !(idTipo.HasValue && tipoOperacao.Contains(idTipo.Value)))
                             {
                                 AutorizacaoSupervisorItens autorizacaoSupervisorItem = new AutorizacaoSupervisorItens();
                                 pedido ped = modelo.pedido.Where(c => c.id == ocp.idPedido).FirstOrDefault();
 
                                 autorizacaoSupervisorItem.AutorizacaoSupervisor = autorizacaoSupervisor;
                                 autorizacaoSupervisorItem.dscAutorizacao = "Pedido sem fatura gerada";
-                                autorizacaoSupervisorItem.dscIrregularidade = "Pedido " + ped.numeroPedido.ToString() + " - Valor do Pedido: " + ped.valorPedido.GetValueOrDefault(0).ToString("N2") + " - Operação: " + ped.idOperacao.GetValueOrDefault(0).ToString() + " - " + ped.operacao.descricao;
+                                autorizacaoSupervisorItem.dscIrregularidade = "Pedido " + ped.numeroPedido.ToString() + " - Valor do Pedido: " + ped.valorPedido.GetValueOrDefault(0).ToString("N2") + " - Operação: " + ped.idOperacao.GetValueOrDefault(0).ToString() + " - " + ped.operacao?.descricao;
                                 autorizacaoSupervisorItem.idnAutorizado = true;
                                 autorizacaoSupervisorItem.idnNegado = false;
 
@@ -357,7 +357,7 @@ namespace Cadastros
 
                     if (pedidoValorFaturarDiferenteOrdemCargaComPedidoFaturado)
                     {
-                        List<OrdemCargaPedidos> ocPedidos = ordemCargaPedidos.Where(c => c.valorTotalJaFaturado > 0 && (c.valorFaturar.Value > c.valorTotalJaFaturado)).ToList();
+                        List<OrdemCargaPedidos> ocPedidos = ordemCargaPedidos.Where(c => c.valorTotalJaFaturado > 0 && (c.valorFaturar.GetValueOrDefault(0) > c.valorTotalJaFaturado)).ToList();
 
                         foreach (OrdemCargaPedidos item in ocPedidos)
                         {
@@ -376,10 +376,9 @@ namespace Cadastros
 
                     if (pedidoValorFaturarDiferenteOrdemCarga)
                     {
-                        // This itemization filter lacks the idNotaFiscal check used in the flag
-                        // test, so once the flag is set, every pedido whose N2 values differ is
-                        // listed, including those with a nota fiscal.
-                        List<OrdemCargaPedidos> ocPedidos = ordemCargaPedidos.Where(c => c.valorPedido.GetValueOrDefault(0).ToString("N2") != c.valorFaturar.GetValueOrDefault(0).ToString("N2")).ToList();
+                        // This itemization filter uses the same idNotaFiscal check as the flag
+                        // test, so pedidos with a nota fiscal are not listed.
+                        List<OrdemCargaPedidos> ocPedidos = ordemCargaPedidos.Where(c => c.valorPedido.GetValueOrDefault(0).ToString("N2") != c.valorFaturar.GetValueOrDefault(0).ToString("N2") && !c.idNotaFiscal.HasValue).ToList();
 
                         foreach (OrdemCargaPedidos item in ocPedidos)
                         {
