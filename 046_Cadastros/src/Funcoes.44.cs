@@ -158,16 +158,17 @@ namespace Cadastros
 
         public static string GetWorkSheetNameByIndex(string caminhoArquivo, int p)
         {
-            IWorkbook workbook = new Workbook();
-
-            using (FileStream stream = new FileStream(caminhoArquivo, FileMode.Open))
+            using (Workbook workbook = new Workbook())
             {
-                workbook.LoadDocument(stream, DocumentFormat.OpenXml);
-            }
+                using (FileStream stream = new FileStream(caminhoArquivo, FileMode.Open))
+                {
+                    workbook.LoadDocument(stream, DocumentFormat.OpenXml);
+                }
 
-            DevExpress.Spreadsheet.WorksheetCollection worksheets = workbook.Worksheets;
-            // p is a zero-based index. An index outside the sheet range throws.
-            return worksheets[p].Name;
+                DevExpress.Spreadsheet.WorksheetCollection worksheets = workbook.Worksheets;
+                // p is a zero-based index. An index outside the sheet range throws.
+                return worksheets[p].Name;
+            }
         }
 
         public static void registrarAtividade(int idFilial, string descricaoAbreviada, string descricaoCompleta, TipoRegistroAtividade tipoRegistro = TipoRegistroAtividade.Generico, int codigoRegistro = 0, int idCaixa = 0)
@@ -318,7 +319,7 @@ namespace Cadastros
             object retorno = new object();
             string strRetorno = string.Empty;
             JavaScriptSerializer js;
-            WebClient client;
+            WebClient client = null;
 
             try
             {
@@ -371,6 +372,11 @@ namespace Cadastros
                     0);
 
                 return null;
+            }
+            finally
+            {
+                if (client != null)
+                    client.Dispose();
             }
 
             return retorno;
