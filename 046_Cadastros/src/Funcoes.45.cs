@@ -51,7 +51,8 @@ namespace Cadastros
                 if (linkPagamento != null)
                     mensagem = replaceCamposClasse(mensagem, linkPagamento, "LinkPagamento_");
 
-                EnviarWhatsApp(linkPagamento.Fatura.parceiro, mensagem);
+                if (linkPagamento != null)
+                    EnviarWhatsApp(linkPagamento.Fatura.parceiro, mensagem);
             }
         }
 
@@ -84,7 +85,7 @@ namespace Cadastros
 
                 // The message is escaped so that spaces and accents survive as the text query
                 // parameter.
-                Process.Start($"https://wa.me/55{telefone}?text={Uri.EscapeUriString(mensagem)}");
+                Process.Start($"https://wa.me/55{telefone}?text={Uri.EscapeDataString(mensagem)}");
             }
         }
 
@@ -95,7 +96,8 @@ namespace Cadastros
             // A blank partner id returns an all-default result without querying.
             if (!string.IsNullOrWhiteSpace(idParceiro))
             {
-                ZalroLixEntities entity = new ZalroLixEntities();
+                using (ZalroLixEntities entity = new ZalroLixEntities())
+                {
                 var consulta = entity.PontosFidelidade(idParceiro);
 
                 // The nullable cast makes Sum return null instead of throwing when no rows match,
@@ -111,6 +113,7 @@ namespace Cadastros
                 // Points from the single earliest-expiring row only, not the sum of every row
                 // sharing that date.
                 pontos.pontosVencendoProximo = consulta.OrderBy(c => c.validade).Where(c => c.idnAbatido == false && c.idnVencido == false).Select(c => c.pontuacao).FirstOrDefault();
+                }
             }
 
             return pontos;
@@ -118,7 +121,8 @@ namespace Cadastros
         public static int calculaPontuacaoProgramaFidelidade(decimal valorTotalVenda, ParametrosProgramaFidelidade parametroProgramaFidelidade,
             List<NFProduto> listaProdutosNF = null, List<OrdemServicoProduto> listaProdutosOS = null, List<pedidoProduto> listaProdutoPed = null)
         {
-            ZalroLixEntities entity = new ZalroLixEntities();
+            using (ZalroLixEntities entity = new ZalroLixEntities())
+            {
 
             // Without loyalty parameters the user is warned and the sale earns no points.
             if (parametroProgramaFidelidade == null)
@@ -278,6 +282,7 @@ namespace Cadastros
                     else pontuacao = 0;
                 }
                 return pontuacao;
+            }
             }
         }
 
