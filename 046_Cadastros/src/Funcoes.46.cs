@@ -204,10 +204,10 @@ namespace Cadastros
 
                     cte.InfCte.ide.Toma4.toma = "4";
 
-                    // The length of the stored text decides the choice: more than 11 characters is
-                    // written as CNPJ, otherwise as CPF. Formatting is removed only after that
-                    // decision.
-                    if (notaFiscal.parceiro.cpfcnpj.Length > 11)
+                    // The length of the text without formatting decides the choice: more than 11
+                    // characters is written as CNPJ, otherwise as CPF. Formatting is removed before
+                    // that decision.
+                    if (Cadastros.Funcoes.removeFormatacao(notaFiscal.parceiro.cpfcnpj, "").Length > 11)
                         cte.InfCte.ide.Toma4.CNPJ = Cadastros.Funcoes.removeFormatacao(notaFiscal.parceiro.cpfcnpj, "");
                     else
                         cte.InfCte.ide.Toma4.CPF = Cadastros.Funcoes.removeFormatacao(notaFiscal.parceiro.cpfcnpj, "");
@@ -477,7 +477,7 @@ namespace Cadastros
 
                     if (!string.IsNullOrEmpty(Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteRemetente.parceiro.cpfcnpj.Length > 11)
+                        if (Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.rem.CNPJ = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.rem.CPF = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "");
@@ -542,7 +542,7 @@ namespace Cadastros
 
                     if (!string.IsNullOrEmpty(Cadastros.Funcoes.removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteDestinatario.parceiro.cpfcnpj.Length > 11)
+                        if (Cadastros.Funcoes.removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.dest.CNPJ = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.dest.CPF = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "");
@@ -610,7 +610,7 @@ namespace Cadastros
 
                     if (!string.IsNullOrEmpty(Cadastros.Funcoes.removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteExpedidor.parceiro.cpfcnpj.Length > 11)
+                        if (Cadastros.Funcoes.removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.exped.CNPJ = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.exped.CPF = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "");
@@ -673,7 +673,7 @@ namespace Cadastros
 
                     if (!string.IsNullOrEmpty(Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteRecebedor.parceiro.cpfcnpj.Length > 11)
+                        if (Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.receb.CNPJ = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.receb.CPF = Cadastros.Funcoes.removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "");
@@ -1105,10 +1105,10 @@ namespace Cadastros
                         // Deve-se tratar pelo menos uma das três tags(CNPJ / CPF / UF), combinações permitidas CNPJ + IE + UF - Nacionais ou, UF - Internacionais
                         // CPF + IE + UF - Nacionais
 
-                        if (item.parceiro.cpfcnpj.Length > 11)
-                            emiDocAnt0.CNPJ = item.parceiro.cpfcnpj;
+                        if (Cadastros.Funcoes.removeFormatacao(item.parceiro.cpfcnpj, "").Length > 11)
+                            emiDocAnt0.CNPJ = Cadastros.Funcoes.removeFormatacao(item.parceiro.cpfcnpj, "");
                         else
-                            emiDocAnt0.CPF = item.parceiro.cpfcnpj;
+                            emiDocAnt0.CPF = Cadastros.Funcoes.removeFormatacao(item.parceiro.cpfcnpj, "");
 
 
                         if (!string.IsNullOrEmpty(item.inscricaoEstadual))
@@ -1157,10 +1157,10 @@ namespace Cadastros
                         // Deve-se tratar pelo menos uma das três tags(CNPJ / CPF / UF), combinações permitidas CNPJ + IE + UF - Nacionais ou, UF - Internacionais
                         // CPF + IE + UF - Nacionais
 
-                        if (DocumentosTranspAnterior.parceiro.cpfcnpj.Length > 11)
-                            emiDocAnt0.CNPJ = DocumentosTranspAnterior.parceiro.cpfcnpj;
+                        if (Cadastros.Funcoes.removeFormatacao(DocumentosTranspAnterior.parceiro.cpfcnpj, "").Length > 11)
+                            emiDocAnt0.CNPJ = Cadastros.Funcoes.removeFormatacao(DocumentosTranspAnterior.parceiro.cpfcnpj, "");
                         else
-                            emiDocAnt0.CPF = DocumentosTranspAnterior.parceiro.cpfcnpj;
+                            emiDocAnt0.CPF = Cadastros.Funcoes.removeFormatacao(DocumentosTranspAnterior.parceiro.cpfcnpj, "");
 
 
                         if (!string.IsNullOrEmpty(DocumentosTranspAnterior.inscricaoEstadual))
@@ -1414,8 +1414,8 @@ namespace Cadastros
 
                 }
 
-                // Each authorised download entry gets CNPJ or CPF by the same length rule, copied
-                // as stored.
+                // Each authorised download entry gets CNPJ or CPF by the same length rule, applied
+                // to the text without formatting.
                 if (notaFiscal.mdfeAutorizadosDownloadXML != null && notaFiscal.mdfeAutorizadosDownloadXML.Count > 0)
                 {
                     cte.InfCte.autXML = new List<clCTe3.autXML>();
@@ -1425,10 +1425,10 @@ namespace Cadastros
                         clCTe3.autXML aut = new clCTe3.autXML();
 
 
-                        if (itemMDFe.cpfCnpj.Length > 11)
-                            aut.CNPJ = itemMDFe.cpfCnpj;
+                        if (Cadastros.Funcoes.removeFormatacao(itemMDFe.cpfCnpj, "").Length > 11)
+                            aut.CNPJ = Cadastros.Funcoes.removeFormatacao(itemMDFe.cpfCnpj, "");
                         else
-                            aut.CPF = itemMDFe.cpfCnpj;
+                            aut.CPF = Cadastros.Funcoes.removeFormatacao(itemMDFe.cpfCnpj, "");
 
                         cte.InfCte.autXML.Add(aut);
                     }
