@@ -138,9 +138,9 @@ namespace Cadastros
                 {
                     cte.InfCte.ide.Toma4 = new clCTe4.toma4();
                     cte.InfCte.ide.Toma4.toma = "4";
-                    // The length is measured on the stored string before formatting is removed, so
-                    // any punctuation counts toward the 11-character threshold.
-                    if (notaFiscal.parceiro.cpfcnpj.Length > 11)
+                    // The length is measured after formatting is removed, so punctuation does not
+                    // count toward the 11-character threshold.
+                    if (removeFormatacao(notaFiscal.parceiro.cpfcnpj, "").Length > 11)
                         cte.InfCte.ide.Toma4.CNPJ = removeFormatacao(notaFiscal.parceiro.cpfcnpj, "");
                     else
                         cte.InfCte.ide.Toma4.CPF = removeFormatacao(notaFiscal.parceiro.cpfcnpj, "");
@@ -363,7 +363,7 @@ namespace Cadastros
                     // recipient, shipper and receiver.
                     if (!string.IsNullOrEmpty(removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteRemetente.parceiro.cpfcnpj.Length > 11)
+                        if (removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.rem.CNPJ = removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.rem.CPF = removeFormatacao(notaFiscal.cteRemetente.parceiro.cpfcnpj, "");
@@ -418,7 +418,7 @@ namespace Cadastros
                     cte.InfCte.dest = new clCTe4.dest();
                     if (!string.IsNullOrEmpty(removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteDestinatario.parceiro.cpfcnpj.Length > 11)
+                        if (removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.dest.CNPJ = removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.dest.CPF = removeFormatacao(notaFiscal.cteDestinatario.parceiro.cpfcnpj, "");
@@ -474,7 +474,7 @@ namespace Cadastros
                     cte.InfCte.exped = new clCTe4.exped();
                     if (!string.IsNullOrEmpty(removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteExpedidor.parceiro.cpfcnpj.Length > 11)
+                        if (removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.exped.CNPJ = removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.exped.CPF = removeFormatacao(notaFiscal.cteExpedidor.parceiro.cpfcnpj, "");
@@ -525,7 +525,7 @@ namespace Cadastros
                     cte.InfCte.receb = new clCTe4.receb();
                     if (!string.IsNullOrEmpty(removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "")))
                     {
-                        if (notaFiscal.cteRecebedor.parceiro.cpfcnpj.Length > 11)
+                        if (removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "").Length > 11)
                             cte.InfCte.receb.CNPJ = removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "");
                         else
                             cte.InfCte.receb.CPF = removeFormatacao(notaFiscal.cteRecebedor.parceiro.cpfcnpj, "");
@@ -852,12 +852,12 @@ namespace Cadastros
                     foreach (cteDocumentoTranspAnteriorPapel doc in notaFiscal.cteDocumentoTranspAnteriorPapel.ToList())
                     {
                         clCTe4.infCTeNorm.docAnt.emiDocAnt emiDocAnt = new clCTe4.infCTeNorm.docAnt.emiDocAnt();
-                        // Previous-document issuer documents are copied as stored, without
-                        // removeFormatacao, and split by length above 11.
-                        if (doc.parceiro.cpfcnpj.Length > 11)
-                            emiDocAnt.CNPJ = doc.parceiro.cpfcnpj;
+                        // Previous-document issuer documents are copied through
+                        // removeFormatacao, and split by unformatted length above 11.
+                        if (removeFormatacao(doc.parceiro.cpfcnpj, "").Length > 11)
+                            emiDocAnt.CNPJ = removeFormatacao(doc.parceiro.cpfcnpj, "");
                         else
-                            emiDocAnt.CPF = doc.parceiro.cpfcnpj;
+                            emiDocAnt.CPF = removeFormatacao(doc.parceiro.cpfcnpj, "");
 
                         if (!string.IsNullOrEmpty(doc.inscricaoEstadual))
                             emiDocAnt.IE = doc.inscricaoEstadual;
@@ -881,10 +881,10 @@ namespace Cadastros
                     foreach (cteDocumentoTranspAnteriorElet doc in notaFiscal.cteDocumentoTranspAnteriorElet.ToList())
                     {
                         clCTe4.infCTeNorm.docAnt.emiDocAnt emiDocAntElet = new clCTe4.infCTeNorm.docAnt.emiDocAnt();
-                        if (doc.parceiro.cpfcnpj.Length > 11)
-                            emiDocAntElet.CNPJ = doc.parceiro.cpfcnpj;
+                        if (removeFormatacao(doc.parceiro.cpfcnpj, "").Length > 11)
+                            emiDocAntElet.CNPJ = removeFormatacao(doc.parceiro.cpfcnpj, "");
                         else
-                            emiDocAntElet.CPF = doc.parceiro.cpfcnpj;
+                            emiDocAntElet.CPF = removeFormatacao(doc.parceiro.cpfcnpj, "");
 
                         if (!string.IsNullOrEmpty(doc.inscricaoEstadual))
                             emiDocAntElet.IE = doc.inscricaoEstadual;
@@ -1027,12 +1027,12 @@ namespace Cadastros
                     foreach (mdfeAutorizadosDownloadXML autorizados in notaFiscal.mdfeAutorizadosDownloadXML.ToList())
                     {
                         clCTe4.autXML autXmlCTe = new clCTe4.autXML();
-                        // Authorized parties are split by the length of the stored document: more
-                        // than 11 characters is sent as CNPJ, otherwise as CPF.
-                        if (autorizados.cpfCnpj.Length > 11)
-                            autXmlCTe.CNPJ = autorizados.cpfCnpj;
+                        // Authorized parties are split by the length of the unformatted document:
+                        // more than 11 characters is sent as CNPJ, otherwise as CPF.
+                        if (removeFormatacao(autorizados.cpfCnpj, "").Length > 11)
+                            autXmlCTe.CNPJ = removeFormatacao(autorizados.cpfCnpj, "");
                         else
-                            autXmlCTe.CPF = autorizados.cpfCnpj;
+                            autXmlCTe.CPF = removeFormatacao(autorizados.cpfCnpj, "");
 
                         cte.InfCte.autXML.Add(autXmlCTe);
                     }

@@ -157,10 +157,9 @@ namespace Cadastros
                     if (!string.IsNullOrWhiteSpace(notaFiscal.nfDestinatario?.parceiro?.cpfcnpj))
                     {
                         acbrClasses.dadosNFSe.tomador = new clNFSeACBr.Tomador();
-                        // A document longer than 11 characters is taken as a CNPJ ("1"), otherwise
-                        // as a CPF ("2"). A formatted CPF with dots and a dash exceeds 11
-                        // characters and would be classified as "1".
-                        acbrClasses.dadosNFSe.tomador.tipo = notaFiscal.nfDestinatario.parceiro.cpfcnpj.Length > 11 ? "1" : "2";
+                        // A document longer than 11 characters once formatting is removed is taken
+                        // as a CNPJ ("1"), otherwise as a CPF ("2").
+                        acbrClasses.dadosNFSe.tomador.tipo = removeFormatacao(notaFiscal.nfDestinatario.parceiro.cpfcnpj, "").Length > 11 ? "1" : "2";
                         acbrClasses.dadosNFSe.tomador.cpfCnpj = notaFiscal.nfDestinatario.parceiro.cpfcnpj;
                         acbrClasses.dadosNFSe.tomador.inscricaoMunicipal = notaFiscal.nfDestinatario.inscricaoMunicipal;
                         acbrClasses.dadosNFSe.tomador.inscricaoEstadual = notaFiscal.nfDestinatario.inscricaoestadual;
