@@ -28,6 +28,7 @@ using System.Security.Authentication;
 using System.Security.Cryptography;
 using System.Security.Principal;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Web;
 using static BancoDados.ConfiguracaoOperador;
@@ -50,6 +51,8 @@ namespace Cadastros
         public static bool validateSqlCustom(string sql)
         {
             bool isSqlProtected = true;
+            sql = Regex.Replace(sql, @"\s+", " ");
+            if (Regex.IsMatch(sql, @"\b(DROP|TRUNCATE)\b", RegexOptions.IgnoreCase)) isSqlProtected = false;
             // For every INSERT INTO and UPDATE, the character right after the keyword and one
             // space must be '@'. For example, "UPDATE @t" passes and "UPDATE t" fails. Any "DELETE
             // " fails the whole text.
@@ -192,12 +195,14 @@ namespace Cadastros
         {
             try
             {
-                Ping pingSender = new Ping();
+                using (Ping pingSender = new Ping())
+                {
                 // Any exception, such as an unknown host, is reported as false, the same as a
                 // failed reply.
                 PingReply reply = pingSender.Send(nameOrAddress);
 
                 return reply.Status == IPStatus.Success;
+                }
             }
             catch (Exception)
             {
@@ -638,7 +643,7 @@ namespace Cadastros
                         {
                             // For Elotech, when ObterXML gave nothing, the Nfse node is cut from
                             // the raw RPS query return and recorded as the XML.
-                            if (string.IsNullOrWhiteSpace(xml))
+                            if (string.IsNullOrWhiteSpace(xml) && !string.IsNullOrWhiteSpace(xmlRetornoConsultaNFSe))
                             {
                                 xml = ExtrairTagNfse(xmlRetornoConsultaNFSe);
                                 registrarEventoACBrBD(idNF, "", "", "", "", "", "", "", xml, acbrNFSe.dadosAcbr.retornoACBr.erros, MetodoACBr.ObterXML, acbrNFSe);
