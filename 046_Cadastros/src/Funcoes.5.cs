@@ -97,7 +97,7 @@ namespace Cadastros
                                 {
                                     idPedidoProduto = prod.id,
                                     idPedido = prod.idPedido,
-                                    idParceiro = ped.idParceiro,
+                                    idParceiro = item.idParceiroFaturar ?? ped.idParceiro,
                                     idEmitente = ped.idEmitente,
                                     idProduto = prod.idProduto,
                                     idProdutoClasse = prod.idProdutoClassificacao,

@@ -89,7 +89,7 @@ namespace Cadastros
                             {
                                 idPedidoProduto = prod.id,
                                 idPedido = prod.idPedido,
-                                idParceiro = ped.idParceiro,
+                                idParceiro = (itemListaPedidoOrdemCarga.idParceiroFaturar == null ? ped.idParceiro : itemListaPedidoOrdemCarga.idParceiroFaturar),
                                 idEmitente = ped.idEmitente,
                                 idProduto = prod.idProduto,
                                 idProdutoClasse = prod.idProdutoClassificacao,
