@@ -658,7 +658,7 @@ namespace Cadastros
                                 var elementosSemNamespace = doc.Root.Descendants().Where(e => e.Name.LocalName == "CodigoVerificacao");
                                 // Only CodigoVerificacao elements outside IdentificacaoRps are
                                 // taken, so the RPS's own code is not used for the link.
-                                CodigoVerificacao = elementosSemNamespace.Where(n => !n.Ancestors("IdentificacaoRps").Any()).Select(n => n.Value).ToList();
+                                CodigoVerificacao = elementosSemNamespace.Where(n => !n.Ancestors().Any(a => a.Name.LocalName == "IdentificacaoRps")).Select(n => n.Value).ToList();
                             }
                             catch (Exception)
                             {

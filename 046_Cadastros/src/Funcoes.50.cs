@@ -66,7 +66,7 @@ namespace Cadastros
                 // number.
                 var numerosNfse = doc.Root.Descendants().Where(e => e.Name.LocalName == "Numero");
                 listaNotas = numerosNfse
-                    .Where(n => !n.Ancestors("IdentificacaoRps").Any())
+                    .Where(n => !n.Ancestors().Any(a => a.Name.LocalName == "IdentificacaoRps"))
                     .Select(n => (string)n)
                     .ToList();
             }
