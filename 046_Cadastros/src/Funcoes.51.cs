@@ -261,7 +261,8 @@ namespace Cadastros
 
                         // The HasValue test sits inside the query, so items without a unit still
                         // run one query, match nothing and end up as "UN".
-                        var unidade = con.UnidadeMedidaNFse.Where(c => servicoNF2.codUnidade.HasValue && c.id == servicoNF2.codUnidade.Value).FirstOrDefault();
+                        var codUnidade = servicoNF2.codUnidade.GetValueOrDefault();
+                        var unidade = con.UnidadeMedidaNFse.Where(c => servicoNF2.codUnidade.HasValue && c.id == codUnidade).FirstOrDefault();
 
                         item.unidade = unidade != null ? unidade.descricao : "UN";
                         // A withheld ISS amount takes precedence when its flag is on and the
