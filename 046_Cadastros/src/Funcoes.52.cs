@@ -246,7 +246,7 @@ namespace Cadastros
                 //Faz a descontrução do JSON de retorno da consulta do lote pegar o XML da NFSe para salvar eventos
                 clNFSeACBr.RetornoACBr retornoACBr = null;
                 if (acbrNFSe.dadosAcbr.retornoACBr.consultaLoteRps != null)
-                    retornoACBr = Newtonsoft.Json.JsonConvert.DeserializeObject<clNFSeACBr.RetornoACBr>(acbrNFSe.dadosAcbr.retornoACBr.consultaLoteRps.xmlEnvio);
+                    retornoACBr = Newtonsoft.Json.JsonConvert.DeserializeObject<clNFSeACBr.RetornoACBr>(acbrNFSe.dadosAcbr.retornoACBr.consultaLoteRps.xmlRetorno);
 
                 if (retornoACBr != null)
                     acbrNFSe.dadosAcbr.retornoACBr.xmlNFSe = Funcoes.descompactaXmlNFSeNacional(retornoACBr.pedidoRegistroEventoXmlGZipB64);
@@ -359,7 +359,10 @@ namespace Cadastros
                         }
                     }
                 }
-                catch { }
+                catch
+                {
+                    retornoEventos = null;
+                }
             }
 
             //Verifica se os eventos estão no XML retornado do lote
