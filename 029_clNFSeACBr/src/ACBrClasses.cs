@@ -52,9 +52,8 @@ namespace clNFSeACBr
                 {
                     return null;
                 }
-                // The search starts at startWord itself, so an endWord that begins inside
-                // startWord would still be found here.
-                int endIndex = input.IndexOf(endWord, startIndex);
+                // The search starts after startWord, so endWord is never matched inside it.
+                int endIndex = input.IndexOf(endWord, startIndex + startWord.Length);
 
                 if (startIndex >= 0 && endIndex > startIndex)
                 {

@@ -59,9 +59,9 @@ namespace Cadastros
                         operacao operacao = entities.operacao.FirstOrDefault(c => c.id == idOperacaoPadrao);
                         int idFormaPagamento = 0;
                         int idCondicaoPagamento = 0;
-                        // Only the presence of the flag is tested, not its value. An operation
-                        // with the flag set to false still requires payment form and condition.
-                        if (operacao.idnGeraFatura.HasValue)
+                        // Only an operation flagged to bill requires a default payment form and
+                        // condition.
+                        if (operacao.idnGeraFatura.GetValueOrDefault())
                         {
                             idFormaPagamento = ConfiguracoesNovo.ValorParametro<int?>("idFormaPagamentoPadraoNFSe").GetValueOrDefault();
                             idCondicaoPagamento = ConfiguracoesNovo.ValorParametro<int?>("idCondicaoPagamentoPadraoNFSe").GetValueOrDefault();
@@ -157,6 +157,7 @@ namespace Cadastros
                             {
                                 idNotaFiscal = control.controleNacional.idNotaFiscalGravada;
                             }
+                            control.Dispose();
                         }
                     }
                 }
@@ -269,10 +270,8 @@ namespace Cadastros
                 if (string.IsNullOrWhiteSpace(input)) { return null; }
                 int startIndex = input.IndexOf(startWord);
                 if (startIndex < 0) return null;
-                // The search starts at startWord's position, not after it. If endWord begins with
-                // startWord, the match can be at startIndex itself, so the check below rejects it
-                // and null is returned.
-                int endIndex = input.IndexOf(endWord, startIndex);
+                // The search starts after startWord, so endWord is never matched inside it.
+                int endIndex = input.IndexOf(endWord, startIndex + startWord.Length);
                 if (endIndex == -1)
                     endIndex = input.Length;
 
@@ -505,8 +504,8 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// Sends the GNRE batch and stores the response. Any failure is silently ignored, so the
-        /// caller cannot tell whether the batch went out.
+        /// Sends the GNRE batch and stores the response. Any failure is shown to the user in a
+        /// message.
         /// </summary>
         public static void ProcessarLoteGNRE(int idGNREDados, X509Certificate2 oCertificado)
         {
@@ -523,15 +522,16 @@ namespace Cadastros
                 string result = oGNREServiceBusiness.RecepcaoLoteGNRE(dadosWebService);
                 accessBD.atualizaDadosLoteGNRE(idGNREDados, result);
             }
-            catch (Exception)
+            catch (Exception erro)
             {
+                MessageBox.Show("Erro ao enviar o lote GNRE. Detalhes do Erro: " + erro.Message, "VallaRel", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
         }
 
         /// <summary>
-        /// Queries batch processing and stores the result. Errors are swallowed the same way as on
-        /// sending.
+        /// Queries batch processing and stores the result. Errors are shown to the user the same
+        /// way as on sending.
         /// </summary>
         public static void ConsultaProcessamentoLoteGNRE(int idGNREDados, X509Certificate2 oCertificado)
         {
@@ -546,8 +546,9 @@ namespace Cadastros
                 string result = oGNREServiceBusiness.ConsultaProcessamentoLoteGNRE(dadosConsultaLote);
                 accessBD.atualizaDadosConsultaProcessamentoLoteGNRE(idGNREDados, result);
             }
-            catch (Exception)
+            catch (Exception erro)
             {
+                MessageBox.Show("Erro ao consultar o processamento do lote GNRE. Detalhes do Erro: " + erro.Message, "VallaRel", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
         }
@@ -587,7 +588,7 @@ namespace Cadastros
                             if (configCertificado == null)
                                 throw new Exception("Não foi localizado o Certificado Digital instalado do emitente informado. CNPJ:" + emit.cnpj);
                             var cert = new X509Certificate2(configCertificado.arquivoCertificado, configCertificado.senhaCertificado);
-                            ExportPfxLocal(cert, configCertificado.senhaCertificado, path);
+                            File.WriteAllBytes(path, cert.Export(X509ContentType.Cert));
                         }
                         break;
                     case ACBrBibliotecasDiretorios.PrivateKey:
