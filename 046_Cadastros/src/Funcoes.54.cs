@@ -143,12 +143,13 @@ namespace Cadastros
             using (ZalroLixEntities dbSis = new ZalroLixEntities())
             {
                 var menuAtivo = dbSis.Menu.Where(c=>c.idnPadrao == true).FirstOrDefault();
+                int? idMenuAtivo = menuAtivo != null ? (int?)menuAtivo.id : null;
                 int idOperador = ConfiguracaoOperador.OperadorLogado.id;
                 int? idGrupoOperador = ConfiguracaoOperador.OperadorLogado.idGrupoOperador;
                 // A null operator, group or menu on a saved layout acts as a wildcard. Rows for
                 // this operator sort first, then rows for this operator's group. Among rows that
                 // tie, the database picks which one comes back.
-                layout = dbSis.LayoutTelas.Where(c => c.descricao == nomeControle && (c.idOperador == idOperador || c.idOperador == null) && (c.idGrupoOperador == idGrupoOperador || c.idGrupoOperador == null) && (c.idMenu == menuAtivo.id || c.idMenu == null))
+                layout = dbSis.LayoutTelas.Where(c => c.descricao == nomeControle && (c.idOperador == idOperador || c.idOperador == null) && (c.idGrupoOperador == idGrupoOperador || c.idGrupoOperador == null) && (c.idMenu == idMenuAtivo || c.idMenu == null))
                .OrderByDescending(c => c.idOperador != null && c.idOperador == idOperador)
                .ThenByDescending(c => c.idGrupoOperador != null && c.idGrupoOperador == idGrupoOperador)
                .FirstOrDefault();
@@ -222,16 +223,16 @@ namespace Cadastros
             // Each required input is checked before any text is built. A value of zero or below is
             // rejected, as is an empty or blank key, name or city.
             if (string.IsNullOrWhiteSpace(chave))
-                throw new ArgumentNullException("Não possui chave definido para geração do QR Code");
+                throw new ArgumentNullException(nameof(chave), "Não possui chave definido para geração do QR Code");
 
             if (valor <= 0)
-                throw new ArgumentNullException("Não informado um valor para geração do QR Code");
+                throw new ArgumentOutOfRangeException(nameof(valor), "Não informado um valor para geração do QR Code");
 
             if (string.IsNullOrWhiteSpace(nome))
-                throw new ArgumentNullException("Não foi informado nome do cedente no cadastro da Conta");
+                throw new ArgumentNullException(nameof(nome), "Não foi informado nome do cedente no cadastro da Conta");
 
             if (string.IsNullOrWhiteSpace(cidade))
-                throw new ArgumentNullException("Não foi informado a cidade no cadastro da Conta");
+                throw new ArgumentNullException(nameof(cidade), "Não foi informado a cidade no cadastro da Conta");
 
             string gui = "br.gov.bcb.pix";
             var txt = new StringBuilder();
