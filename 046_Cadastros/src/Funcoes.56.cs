@@ -130,8 +130,8 @@ namespace Cadastros
                                         // Parcels count as open when idnBaixado is false or null.
                                         // If no open parcel exists, valores sums to zero and the
                                         // card stays where it is.
-                                        decimal saldos = contexto.FaturaParcela.Where(c => (c.idnBaixado.Value == false || c.idnBaixado.HasValue == false) && c.Fatura.idPedido == pedidoSel.id).Sum(c => c.saldo);
-                                        decimal valores = contexto.FaturaParcela.Where(c => (c.idnBaixado.Value == false || c.idnBaixado.HasValue == false) && c.Fatura.idPedido == pedidoSel.id).Sum(c => c.valor);
+                                        decimal saldos = contexto.FaturaParcela.Where(c => (c.idnBaixado.Value == false || c.idnBaixado.HasValue == false) && c.Fatura.idPedido == pedidoSel.id).Sum(c => (decimal?)c.saldo) ?? 0;
+                                        decimal valores = contexto.FaturaParcela.Where(c => (c.idnBaixado.Value == false || c.idnBaixado.HasValue == false) && c.Fatura.idPedido == pedidoSel.id).Sum(c => (decimal?)c.valor) ?? 0;
 
                                         if (valores > 0)
                                         {
