@@ -125,7 +125,7 @@ namespace Cadastros
                 int idCondicaoPagamento = 0;
                 if (pedidoSel.idCondicao != null)
                     idCondicaoPagamento = pedidoSel.idCondicao.Value;
-                else if (pedidoSel.parceiro.idCondicaoPagamento != null)
+                else if (pedidoSel.parceiro?.idCondicaoPagamento != null)
                     idCondicaoPagamento = pedidoSel.parceiro.idCondicaoPagamento.Value;
                 else
                     idCondicaoPagamento = ConfiguracoesNovo.ValorParametro<int?>("idCondicaoPadraoPedido") ?? 0;
