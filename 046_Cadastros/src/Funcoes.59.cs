@@ -29,8 +29,9 @@ namespace Cadastros
             using (ZalroLixEntities contexto = new ZalroLixEntities())
             {
                 var pedido = contexto.pedido.FirstOrDefault(c => c.id == idPedido);
-                // This throws if the id does not exist or the order has no date, since the result
-                // is not checked before dataPedido.Value is read.
+                // Returns false if the id does not exist or the order has no date.
+                if (pedido == null || !pedido.dataPedido.HasValue)
+                    return resultado;
                 if (existeBloqueioLancamento(pedido.dataPedido.Value, TipoBloqueioLancamento.Pedido))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Existe um registro de bloqueio de lançamentos para a data atual deste pedido. Não será possível editar");
