@@ -156,13 +156,13 @@ namespace Cadastros
                                 valorDescontoOriginal = 0
                             };
 
-                            // Notes are only built when the order has an observation, so power
-                            // alone is not written when the observation is blank.
-                            if (!string.IsNullOrWhiteSpace(ped.observacao))
+                            // Notes are built when the order has an observation or the load entry
+                            // has a positive power value.
+                            if (!string.IsNullOrWhiteSpace(ped.observacao) || (item.kWpPedido ?? 0) > 0)
                             {
                                 // Only the first observation line starting with "NUMERO DE SERIE"
                                 // is kept, whole.
-                                string[] valores = ped.observacao.Split(new string[] { "\n" }, StringSplitOptions.None);
+                                string[] valores = (ped.observacao ?? "").Split(new string[] { "\n" }, StringSplitOptions.None);
                                 string nSerie = valores.Where(c => c.StartsWith("NUMERO DE SERIE")).FirstOrDefault();
 
                                 System.Text.StringBuilder inf = new System.Text.StringBuilder("");

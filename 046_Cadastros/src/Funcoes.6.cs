@@ -149,14 +149,14 @@ namespace Cadastros
                                 valorDescontoOriginal = (decimal)0
                             };
 
-                            // The extra product text is set only when the order has a note, so the
-                            // power line is also dropped when the note is blank.
-                            if (!string.IsNullOrWhiteSpace(ped.observacao))
+                            // The extra product text is set only when the order has a note or the
+                            // load entry has a positive power value.
+                            if (!string.IsNullOrWhiteSpace(ped.observacao) || (itemListaPedidoOrdemCarga.kWpPedido ?? 0) > 0)
                             {
                                 // The note is split on "\n" only, so text saved with "\r\n" keeps
                                 // a trailing "\r" on the matched line. The prefix match is
                                 // case-sensitive, and only the first matching line is used.
-                                string numeroSerie = ped.observacao.Split(new[] { "\n" }, StringSplitOptions.None)
+                                string numeroSerie = (ped.observacao ?? "").Split(new[] { "\n" }, StringSplitOptions.None)
                                                                   .Where(c => c.StartsWith("NUMERO DE SERIE")).FirstOrDefault();
                                 StringBuilder infComplementar = new StringBuilder("");
                                 // Power is written with three decimals, for example 5.5 becomes
