@@ -28,6 +28,7 @@ namespace Cadastros
 
                     if (linhaPedido.idnFaturado == true)
                     {
+                        var produtosAlterados = new List<object>();
                         if (linhaPedido.produtosFaturados)
                         {
                             // Only invoice links not flagged as return notes count; each note's
@@ -59,6 +60,7 @@ namespace Cadastros
                                                 produto.qtdFaturada = 0;
                                             }
                                             db.ApplyCurrentValues(produto.EntityKey.EntitySetName, produto);
+                                            produtosAlterados.Add(produto);
                                         }
                                         else
                                         {
@@ -69,11 +71,11 @@ namespace Cadastros
                                                 produto.qtdFaturada = 0;
                                             }
                                             db.ApplyCurrentValues(produto.EntityKey.EntitySetName, produto);
+                                            produtosAlterados.Add(produto);
                                         }
                                     }
-                                    // Saved per note so each note's subtraction is persisted
-                                    // before the next note is read.
-                                    db.SaveChanges();
+                                    // The subtraction is kept in the context and only persisted
+                                    // when the order is actually reopened.
                                 }
                             }
 
@@ -83,6 +85,8 @@ namespace Cadastros
                             if (linhaPedido.produtosFaturados)
                             {
                                 MessageBox.Show(string.Format("Todos Produtos do pedido nº {0} já foram faturados, não é possível Reabrir o Pedido!", linhaPedido.numeroPedido), "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                                if (produtosAlterados.Count > 0)
+                                    db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, produtosAlterados.Distinct());
                                 // Se todos os produtos já foram faturados o pedido não pode ser reaberto sem antes excluir o faturamento
                                 continue;
                             }
@@ -98,6 +102,10 @@ namespace Cadastros
                             // Runs after SaveChanges so the status routine, using a separate
                             // context, sees the reopened order.
                             PedidoAtualizarStatus(linhaPedido.id, "REABERTO");
+                        }
+                        else if (produtosAlterados.Count > 0)
+                        {
+                            db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, produtosAlterados.Distinct());
                         }
                     }
                     else
