@@ -176,9 +176,11 @@ namespace Cadastros
                         novoAjuste.idProdutoClassificacao = ajuste.idProdutoClassificacao;
                         novoAjuste.unidadeMedida = ajuste.unidadeMedida;
                         novoAjuste.data = DateTime.Now;
-                        novoAjuste.qtd = ajuste.qtd;
+                        // Quantities already returned by partial reversals of this adjustment are deducted.
+                        decimal qtdJaEstornada = contexto.estoqueAjustes.Where(x => x.idAjusteOrigem == ajuste.id).Select(x => x.qtd).DefaultIfEmpty(0).Sum();
+                        novoAjuste.qtd = ajuste.qtd - qtdJaEstornada;
                         novoAjuste.unitario = ajuste.unitario;
-                        novoAjuste.valor = ajuste.valor;
+                        novoAjuste.valor = qtdJaEstornada > 0 ? novoAjuste.qtd * novoAjuste.unitario : ajuste.valor;
                         novoAjuste.idOperacao = ordemProducaoParametros.idOperacaoAjusteEstorno;
                         novoAjuste.idnES = 0;
                         novoAjuste.idEmitente = ajuste.idEmitente;
@@ -197,10 +199,13 @@ namespace Cadastros
                         {
                             foreach (BancoDados.ProdutoLoteMovimento lot in ajuste.ProdutoLoteMovimento)
                             {
+                                decimal qtdLote = lot.quantidade - contexto.ProdutoLoteMovimento.Where(x => x.idProdutoLote == lot.idProdutoLote && x.estoqueAjustes.idAjusteOrigem == ajuste.id).Select(x => x.quantidade).DefaultIfEmpty(0).Sum();
+                                if (qtdLote <= 0)
+                                    continue;
                                 BancoDados.ProdutoLoteMovimento novoLote = new BancoDados.ProdutoLoteMovimento();
                                 novoLote.estoqueAjustes = novoAjuste;
                                 novoLote.idProdutoLote = lot.idProdutoLote;
-                                novoLote.quantidade = lot.quantidade;
+                                novoLote.quantidade = qtdLote;
                                 contexto.ProdutoLoteMovimento.AddObject(novoLote);
                             }
                         }
@@ -363,9 +368,10 @@ namespace Cadastros
                 }
                 catch (Exception ex)
                 {
-                    // Errors are only logged, not shown or rethrown. Anything saved before the
+                    // Errors are logged and rethrown to the caller. Anything saved before the
                     // failure, including the montagem and the reversals, stays in place.
                     Cadastros.Funcoes.registrarAtividade(ordemProducao.idEmitente, $"Erro ao salvar a Produção da OP", ex.Message); ;
+                    throw;
                 }
             }
         }
