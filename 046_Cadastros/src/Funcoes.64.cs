@@ -469,6 +469,8 @@ namespace Cadastros
                     }
 
                     // Persiste as deleções antes de finalizar a OP
+                    db.Connection.Open();
+                    var transacao = db.Connection.BeginTransaction();
                     db.SaveChanges();
 
                     // ---------- 6) Finaliza a OP ----------
@@ -477,6 +479,7 @@ namespace Cadastros
                     // still carries operational records.
                     op.status = "CANCELADA";
                     db.SaveChanges();
+                    transacao.Commit();
 
                     // This runs inside the context's using block, while the entity is still
                     // attached to it.
