@@ -51,10 +51,9 @@ namespace Cadastros
             else
                 novoParceiro.fantasia = novoParceiro.razaosocial;
 
-            // More than 11 characters is taken as a CNPJ (legal entity, "J"); an empty value or 11
-            // or fewer digits is treated as an individual CPF ("F"). Any formatting characters in
-            // the value count toward the length.
-            if ((!string.IsNullOrEmpty(cpfCnpj)) && (cpfCnpj.Length > 11))
+            // More than 11 characters once formatting is removed is taken as a CNPJ (legal
+            // entity, "J"); an empty value or 11 or fewer is treated as an individual CPF ("F").
+            if ((!string.IsNullOrEmpty(cpfCnpj)) && (removeFormatacao(cpfCnpj, "").Length > 11))
                 novoParceiro.tipopessoa = "J";
             else
                 novoParceiro.tipopessoa = "F";
@@ -129,16 +128,16 @@ namespace Cadastros
             using var modelo = new ZalroLixEntities();
             var operacao = modelo.operacao.FirstOrDefault(o => o.id == idOperacao);
 
-            // The order number is taken before the empty-products check, so a call with no
-            // products still asks OBTER_NUMERO_PEDIDO for a sequence value. If the operation is
-            // not found, operacao is null and this line throws outside the try, so that error is
-            // not wrapped as "Falha na criação do pedido.".
-            var sequencial = modelo.OBTER_NUMERO_PEDIDO(idEmitente, operacao.idnES ?? 0).FirstOrDefault();
-
+            // The order number is taken only after the empty-products check, so a call with no
+            // products does not ask OBTER_NUMERO_PEDIDO for a sequence value. If the operation is
+            // not found, operacao is null and obtaining the number throws inside the try, so that
+            // error is wrapped as "Falha na criação do pedido.".
             try
             {
                 if (produtosPedidoTemp == null || !produtosPedidoTemp.Any())
                     throw new Exception("Nenhum produto informado para o pedido.");
+
+                var sequencial = modelo.OBTER_NUMERO_PEDIDO(idEmitente, operacao.idnES ?? 0).FirstOrDefault();
 
                 var novoPedido = new pedido
                 {
