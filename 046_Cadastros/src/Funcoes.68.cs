@@ -35,10 +35,9 @@ namespace Cadastros
                 .Where(f => SaldoVivoAdiantamento(f, modelo) > 0)
                 ;
 
-            // Advances are excluded by Fatura id, even though the parameter is named for order
-            // ids.
+            // Advances whose order id is in the exclusion list are left out.
             return candidatos
-                .Where(f => !excluir.Contains(f.id))
+                .Where(f => !(f.idPedido.HasValue && excluir.Contains(f.idPedido.Value)))
                 .ToList();
         }
 
