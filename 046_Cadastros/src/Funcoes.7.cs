@@ -33,6 +33,8 @@ namespace Cadastros
             using (ZalroLixEntities ctx = new ZalroLixEntities())
             {
                 pedido pedOld = ctx.pedido.Where(c => c.id == idPedido).FirstOrDefault();
+                if (pedOld == null)
+                    return false;
                 try
                 {
                     Fatura itensFatura = null;
