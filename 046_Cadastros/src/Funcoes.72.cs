@@ -105,10 +105,10 @@ namespace Cadastros
                     int idLote = lote.id, idMovimento = mov.id;
                     trilha.Add("removido o lote " + lote.numero);
                     ctx.DeleteObject(mov);
-                    // Checks the database for other movements of the same lot. The deleted
-                    // movement is excluded by id, because DeleteObject has not been saved yet and
-                    // the query would still find it.
-                    bool compartilhado = ctx.ProdutoLoteMovimento.Any(m => m.idProdutoLote == idLote && m.id != idMovimento);
+                    // Checks the database for other movements of the same lot. Movements of this
+                    // item are excluded, because all of them for this lot are being deleted here
+                    // and DeleteObject has not been saved yet, so the query would still find them.
+                    bool compartilhado = ctx.ProdutoLoteMovimento.Any(m => m.idProdutoLote == idLote && m.idPedidoProduto != idPedidoProduto);
                     if (!compartilhado) ExcluirLoteSeSemUso(ctx, lote);
                 }
 
