@@ -67,6 +67,7 @@ namespace Cadastros
         public static List<int> retornaCodigosGruposFilhos(int idGrupo) {
             using (ZalroLixEntities db = new ZalroLixEntities()) {
                 produtoGrupo grupoPai = db.produtoGrupo.Where(c => c.id == idGrupo).FirstOrDefault();
+                if (grupoPai == null) return new List<int>();
                 // Children are matched by prefix on codigoAgrupamento, so the list holds the given
                 // group itself plus every group whose code begins with its code, at any depth.
                 List<int> codigosGrupos = db.produtoGrupo.Where(pg => pg.codigoAgrupamento.StartsWith(grupoPai.codigoAgrupamento)).Select(pg => pg.id).ToList();
