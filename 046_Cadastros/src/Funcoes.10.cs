@@ -84,7 +84,9 @@ namespace Cadastros
 
             // Enter and OK both return the edited date; the returned value is only MinValue when
             // the user pressed Escape.
-            return dateEdit.DateTime;
+            var retorno = dateEdit.DateTime;
+            prompt.Dispose();
+            return retorno;
         }
 
         public static int InputBoxTbSelecao(string label, string captionForm, int idRetornar, string filtroSelecao, string tabelaSelecao)
@@ -180,6 +182,7 @@ namespace Cadastros
             // returns 15.
             idRetornar = 0;
             int.TryParse(tbSelecaoDados.CodigoSelecao, out idRetornar);
+            prompt.Dispose();
             return idRetornar;
         }
 
@@ -239,7 +242,9 @@ namespace Cadastros
             prompt.Controls.Add(label);
             prompt.ShowDialog(); // Exibe o formulário como modal
 
-            return memoEdit.Text;
+            var retorno = memoEdit.Text;
+            prompt.Dispose();
+            return retorno;
         }
 
         public static string InputBoxCelular(string text, string caption)
@@ -297,7 +302,9 @@ namespace Cadastros
             prompt.Controls.Add(label);
             prompt.ShowDialog(); // Exibe o formulário como modal
 
-            return textBox.Text;
+            var retorno = textBox.Text;
+            prompt.Dispose();
+            return retorno;
         }
 
         public static string InputBoxNumero(string text, string caption, string textoExistente)
@@ -361,7 +368,9 @@ namespace Cadastros
             prompt.Controls.Add(label);
             prompt.ShowDialog(); // Exibe o formulário como modal
 
-            return textBox.Text;
+            var retorno = textBox.Text;
+            prompt.Dispose();
+            return retorno;
         }
 
         public static void exibeTexto(string text, string caption, bool formatarJson = false)
@@ -397,6 +406,7 @@ namespace Cadastros
 
             prompt.Controls.Add(memoEdit);
             prompt.ShowDialog(); // Exibe o formulário como modal
+            prompt.Dispose();
         }
 
         public static void exibeXML(string xmlText, string caption)
@@ -420,6 +430,7 @@ namespace Cadastros
             // Carrega o formulário
             prompt.Controls.Add(webBrowser);
             prompt.ShowDialog(); 
+            prompt.Dispose();
         }
 
         public static void exibeGrid(List<dadosArquivoErro> dadosGrid)
@@ -460,6 +471,7 @@ namespace Cadastros
 
             prompt.Controls.Add(grid);
             prompt.ShowDialog(); // Exibe o formulário como modal
+            prompt.Dispose();
         }
 
         #region Cte - POS

@@ -240,7 +240,9 @@ namespace Cadastros
 
             prompt.ShowDialog();
 
-            return textBox.Text;
+            var retorno = textBox.Text;
+            prompt.Dispose();
+            return retorno;
         }
 
         public static string InputBoxJustificativa(string text, string caption, string textoPadrao = "", int tamanhoMinimo = 0)
@@ -288,7 +290,9 @@ namespace Cadastros
 
             prompt.ShowDialog();
 
-            return textBox.Text;
+            var retorno = textBox.Text;
+            prompt.Dispose();
+            return retorno;
         }
         #endregion
         #region InputBoxValor
@@ -330,7 +334,9 @@ namespace Cadastros
 
             prompt.ShowDialog();
 
-            return spinEdit.Value;
+            var retorno = spinEdit.Value;
+            prompt.Dispose();
+            return retorno;
         }
         #endregion
     }
