@@ -389,8 +389,8 @@ namespace Cadastros
                 {
                     string arquivoTemporario = Path.Combine(caminho, $"Ticket{sufixo}_{idMovimentacao}.pdf");
                     string fileName = RenomeiaArquivoCasoExista(arquivoTemporario);
-                    // RenomeiaArquivoCasoExista may return either a full path or a bare name, so
-                    // both forms are resolved against the chosen folder.
+                    // RenomeiaArquivoCasoExista returns a full path; a bare name would also be
+                    // resolved against the chosen folder.
                     string caminhoArquivo = Path.IsPathRooted(fileName) ? fileName : Path.Combine(caminho, fileName);
                     File.WriteAllBytes(caminhoArquivo, pdf);
                 }

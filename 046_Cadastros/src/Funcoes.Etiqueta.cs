@@ -99,7 +99,7 @@ namespace Cadastros
                 string newPath = Path.Combine(directory, newFileName);
 
                 if (!File.Exists(newPath))
-                    return newFileName;
+                    return newPath;
 
                 counter++;
             }
@@ -435,6 +435,8 @@ namespace Cadastros
         /// </summary>
         public static async void GerarEtiquetaLoggi(int idPacoteEnvio)
         {
+            try
+            {
             using (ZalroLixEntities db = new ZalroLixEntities())
             {
                 PacoteEnvio pacoteEnvio = db.PacoteEnvio.Where(c => c.id == idPacoteEnvio).FirstOrDefault();
@@ -454,7 +456,8 @@ namespace Cadastros
                             etiqueta.loggiKeys.Add(dados.loggiKey);
                     }
 
-                    ucGeracaoEtiquetaFreteEnvio geracaoEtiqueta = new ucGeracaoEtiquetaFreteEnvio(freteEnvios.layoutEtiqueta, freteEnvios.plataforma);
+                    using (ucGeracaoEtiquetaFreteEnvio geracaoEtiqueta = new ucGeracaoEtiquetaFreteEnvio(freteEnvios.layoutEtiqueta, freteEnvios.plataforma))
+                    {
 
                     geracaoEtiqueta.ShowDialog();
                     // Nothing is requested from the carrier unless the user confirms in the
@@ -509,7 +512,7 @@ namespace Cadastros
                                     }
                                     else
                                     {
-                                        FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                                        using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
 
                                         if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                                         {
@@ -583,7 +586,13 @@ namespace Cadastros
                             }
                         }
                     }
+                    }
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Erro ao gerar Etiquetas!\r\nDetalhes: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
     }
