@@ -107,11 +107,12 @@ namespace Cadastros
                                            myNFeProc.protNFe.infProt.dhRecbto) :
                                            "NFe sem Autorização de Uso da SEFAZ");
 
-                    // The cancellation label leaves out 135, unlike the message checks above. A
-                    // 135 note therefore keeps the authorisation protocol label.
+                    // The cancellation label uses the same status codes as the message checks
+                    // above.
                     if (myNFeProc.protNFe != null &&
                         myNFeProc.protNFe.infProt != null &&
                         (myNFeProc.protNFe.infProt.cStat == 101 ||
+                         myNFeProc.protNFe.infProt.cStat == 135 ||
                          myNFeProc.protNFe.infProt.cStat == 151 ||
                          myNFeProc.protNFe.infProt.cStat == 155))
                     {
@@ -131,9 +132,12 @@ namespace Cadastros
                     consultaAutenticidade = string.Empty;
                     break;
                 default:
-                    numeroDataProtocolo = string.Format("{0} - {1:dd/MM/yyyy HH:mm:ss}",
+                    numeroDataProtocolo = (myNFeProc.protNFe != null &&
+                                           myNFeProc.protNFe.infProt != null ?
+                                           string.Format("{0} - {1:dd/MM/yyyy HH:mm:ss}",
                                            myNFeProc.protNFe.infProt.nProt,
-                                           myNFeProc.protNFe.infProt.dhRecbto);
+                                           myNFeProc.protNFe.infProt.dhRecbto) :
+                                           string.Empty);
                     break;
             }
 
@@ -248,9 +252,9 @@ namespace Cadastros
                 TimeSpan tempoTotal = new TimeSpan(((TimeSpan)agendamento.horaFimUltimaReserva).Ticks +
                     TimeSpan.FromMinutes((double)agendamento.minutosIntervaloProximaReserva.Value).Ticks -
                     ((TimeSpan)agendamento.horaInicioPrimeiraReserva).Ticks);
-                // Slots per day, rounded half away from zero. With 50-minute slots and a 10-minute
-                // gap: 250 / 60 = 4.17, which rounds to 4.
-                double quantidadeReservas = Math.Round(tempoTotal.TotalMinutes / (agendamento.minutosReserva.Value + (double)agendamento.minutosIntervaloProximaReserva.GetValueOrDefault(0)), MidpointRounding.AwayFromZero);
+                // Slots per day, rounded down. With 50-minute slots and a 10-minute
+                // gap: 250 / 60 = 4.17, which rounds down to 4.
+                double quantidadeReservas = Math.Floor(tempoTotal.TotalMinutes / (agendamento.minutosReserva.Value + (double)agendamento.minutosIntervaloProximaReserva.GetValueOrDefault(0)));
                 for(int dia = 0; dia <= 6; dia++)
                 {
                     string nomeDia = string.Empty;
@@ -421,8 +425,8 @@ namespace Cadastros
             using (var db = new BancoDados.ZalroLixEntities())
             {
                 ucSelecionarEstoqueEstornar ucSel = new ucSelecionarEstoqueEstornar(idPedido);
-                Form form = exibeUserControl(ucSel);
-                form.ShowDialog();
+                using (Form form = exibeUserControl(ucSel))
+                    form.ShowDialog();
                 if (!ucSel.operacoesEstornar.Where(c => c.idnSelecionado).Any())
                 {
                     XtraMessageBox.Show("Nenhuma operação foi selecionada para estorno");
