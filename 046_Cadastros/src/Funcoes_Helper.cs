@@ -451,8 +451,8 @@ namespace Cadastros
                 else if (listaRelacao.Any(c => c.nomeDocumento.ToUpper() == departamentoComparar))
                     idConfigDetalhada = listaRelacao.First(c => c.nomeDocumento.ToUpper() == departamentoComparar).id;
                 // verificando se vai utilizar uma configuração genérica
-                else if (configDetalhadas.Any(c => string.IsNullOrWhiteSpace(c.nomeDocumento)))
-                    idConfigDetalhada = configDetalhadas.First(c => string.IsNullOrWhiteSpace(c.nomeDocumento)).id;
+                else if (Configs.Any(c => string.IsNullOrWhiteSpace(c.nomeDocumento)))
+                    idConfigDetalhada = Configs.First(c => string.IsNullOrWhiteSpace(c.nomeDocumento)).id;
             }
 
             return idConfigDetalhada;
