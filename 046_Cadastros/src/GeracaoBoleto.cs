@@ -41,6 +41,11 @@ namespace Cadastros
 
             }
 
+            if (boleto.Count == 0)
+            {
+                return;
+            }
+
             // Account data comes only from the first slip, so every slip in the list is treated as
             // belonging to that account.
             string dadosConta = gerarStringConta(boleto.FirstOrDefault());
