@@ -158,7 +158,7 @@ namespace Cadastros
                 // Due dates are sorted, so within a product the batch numbers grow with the due
                 // date.
                 List<DateTime> datasProd = lotesNovos.Where(c => c.idProduto == prod)
-                                                     .Select(c => c.dataVencimento)
+                                                     .Select(c => c.dataVencimento.Date)
                                                      .Distinct()
                                                      .OrderBy(x => x)
                                                      .ToList();
@@ -180,6 +180,8 @@ namespace Cadastros
                     catch (Exception ex)
                     {
                         // erro em um grupo nao impede os demais
+                        foreach (ObjectStateEntry entrada in modelo.ObjectStateManager.GetObjectStateEntries(EntityState.Added).Where(e => !e.IsRelationship && e.Entity != null).ToList())
+                            modelo.Detach(entrada.Entity);
                         RegistrarErro($"Produto {prod}, vencimento {dia:dd/MM/yyyy}: {ex}");
                     }
                 }
