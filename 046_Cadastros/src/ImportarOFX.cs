@@ -165,9 +165,9 @@ namespace Cadastros
                 value = lexems[0];
             }
 
-            // Drops the bracketed suffix, as ParseDataOFX also does.
+            // Drops the bracketed suffix of date values, as ParseDataOFX also does.
             int pos = value.IndexOf("[");
-            if (pos != -1)
+            if (pos != -1 && getTagName(line).StartsWith("DT"))
                 value = value.Substring(0, pos);
 
             return value;
