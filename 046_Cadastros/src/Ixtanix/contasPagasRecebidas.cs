@@ -95,9 +95,11 @@ namespace Cadastros.Ixtanix
 
             // The writer is closed before Process.Start, so the opened file already holds every
             // line.
-            TextWriter escrever = new StreamWriter(caminhoSalvar);
-            escrever.Write(arquivo.ToString());
-            escrever.Close();
+            using (TextWriter escrever = new StreamWriter(caminhoSalvar))
+            {
+                escrever.Write(arquivo.ToString());
+                escrever.Close();
+            }
 
             // A single & evaluates File.Exists even when abrirArquivo is false.
             if (File.Exists(caminhoSalvar) & abrirArquivo)
