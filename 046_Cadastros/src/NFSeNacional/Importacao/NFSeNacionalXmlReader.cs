@@ -27,9 +27,9 @@ namespace Cadastros.NFSeNacional.Importacao
             // loading.
             doc.XmlResolver = null;
 
-            using (MemoryStream ms = new MemoryStream(Encoding.UTF8.GetBytes(xml)))
+            using (StringReader sr = new StringReader(xml))
             {
-                doc.Load(ms);
+                doc.Load(sr);
             }
 
             XmlNamespaceManager nsm = new XmlNamespaceManager(doc.NameTable);
