@@ -478,6 +478,7 @@ namespace Cadastros.NFSeNacional
     <div class=""totai-card-mini""><span class=""tc-label"">IR Retido</span><span class=""tc-value"">R$ ${IRRetido}</span></div>
   </div>
   <div class=""totai-row"">
+    <div class=""totai-card""><span class=""tc-label"">Base de Cálculo</span><span class=""tc-value"">R$ ${BaseCalculo}</span></div>
     <div class=""totai-card""><span class=""tc-label"">Valor IBS</span><span class=""tc-value"">R$ ${ValorIBS}</span></div>
     <div class=""totai-card""><span class=""tc-label"">Valor CBS</span><span class=""tc-value"">R$ ${ValorCBS}</span></div>
   </div>
