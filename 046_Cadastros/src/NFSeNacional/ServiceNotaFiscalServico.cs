@@ -265,6 +265,7 @@ namespace Cadastros.NFSeNacional
                 var dtos = fatura.FaturaParcela.OrderBy(p => p.parcela)
                     .Select(p => new NFDuplicataDto { Numero = p.parcela.ToString(), Valor = p.valor, DataVencimento = p.dataVencimento });
                 parcelasService.CarregarParaEdicao(dtos);
+                valorEntrada = fatura?.valorEntrada ?? 0m;
             }
             else
             {
@@ -956,7 +957,9 @@ namespace Cadastros.NFSeNacional
                 // A non-numeric number stays 0, so only numeroNFSe is matched. Series, entry flag
                 // and partner must also match.
                 int.TryParse(numeroNFSeEntrada, out numero);
+                int idNotaAtual = notaFiscal.id;
                 BancoDados.notafiscal existingNota = modelo.notafiscal.FirstOrDefault(c =>
+                    c.id != idNotaAtual &&
                     ((numero > 0 && c.numero == numero) || c.numeroNFSe == numeroNFSeEntrada) &&
                     c.serie == serieNFSeEntrada && c.idnNFSeEntrada == true &&
                     c.nfDestinatario.idParceiro == parceiroAtual.id);
@@ -1105,6 +1108,8 @@ namespace Cadastros.NFSeNacional
             // The observation is cut to 2000 characters before saving.
             notaFiscal.NFseServico.observacao = Domain.Faturamento.NFSe.NFSeTextoFaturamento.Truncar(
                 notaFiscal.NFseServico.observacao, 2000);
+            if (idFormaPagamento > 0) notaFiscal.idForma = idFormaPagamento;
+            if (idCondicaoPagamento > 0) notaFiscal.idCondicao = idCondicaoPagamento;
             // Fatura changes go into the same SaveChanges as the note. This path has no
             // TransactionScope.
             SincronizarFaturaEdicao();
@@ -1438,7 +1443,7 @@ namespace Cadastros.NFSeNacional
                 notaFiscal.NFseServico.observacao = Domain.Faturamento.NFSe.NFSeTextoFaturamento.Truncar(
                     notaFiscal.NFseServico.observacao, 2000);
 
-                notaFiscal.nfeAcao = (int)Acao.EXCLUIR;
+                if (notaFiscal.idnNFSeEntrada != true) notaFiscal.nfeAcao = (int)Acao.EXCLUIR;
 
                 Funcoes.AplicarAdiantamentoServicoSemFatura(prepAdtServico, notaFiscal, modelo);
 
