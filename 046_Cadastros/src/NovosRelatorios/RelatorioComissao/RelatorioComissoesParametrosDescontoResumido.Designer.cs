@@ -464,7 +464,7 @@ namespace Cadastros.NovosRelatorios.RelatorioComissao
             GroupHeader3.HeightF = 40.62503F;
             GroupHeader3.Level = 1;
             GroupHeader3.Name = "GroupHeader3";
-            GroupHeader3.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+            GroupHeader3.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
             // 
             // GroupFooter1
             // 

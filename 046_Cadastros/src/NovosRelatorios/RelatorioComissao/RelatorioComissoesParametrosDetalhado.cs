@@ -562,7 +562,7 @@ namespace Cadastros.NovosRelatorios.RelatorioComissao
             GroupHeader3.HeightF = 42.45834F;
             GroupHeader3.Level = 1;
             GroupHeader3.Name = "GroupHeader3";
-            GroupHeader3.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
+            GroupHeader3.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
             // 
             // xrLabel51
             // 
