@@ -283,12 +283,11 @@ namespace Cadastros.NovosRelatorios
 
                     ((DevExpress.XtraReports.UI.XRTableRow)tabela.Rows["trLinha_" + linha.idProduto.ToString()]).Cells["clRegistro_" + linha.idProduto.ToString() + "_" + linha.coluna].Text = String.Format("{0:0.##}", valorUtilizados.Where(c => c.idProduto == linha.idProduto && c.coluna == linha.coluna).Sum(c => c.quantidade));
 
-                    // The product total is the sum of all its entries. From the second entry on it
-                    // is written with "N2", so 5 shows as "5.00". A product with a single entry
-                    // keeps the "0.##" text set when its row was created, so 5 shows as "5".
+                    // The product total is the sum of all its entries. It is written with "0.##",
+                    // the same format used when its row was created, so 5 shows as "5".
                     DevExpress.XtraReports.UI.XRTableRow laranja = ((DevExpress.XtraReports.UI.XRTableRow)tabela.Rows["trLinha_" + linha.idProduto.ToString()]);
                     DevExpress.XtraReports.UI.XRTableCell laranjatotal = ((DevExpress.XtraReports.UI.XRTableCell)laranja.Cells["clRegistroTotal_" + linha.idProduto.ToString()]);
-                    laranjatotal.Text = found.Sum(c => c.quantidade).ToString("N2");
+                    laranjatotal.Text = String.Format("{0:0.##}", found.Sum(c => c.quantidade));
                     ((DevExpress.XtraReports.UI.XRTableRow)tabela.Rows["trLinha_" + linha.idProduto.ToString()]).Cells["clRegistroPrecoMedio_" + linha.idProduto.ToString()].Text = found.Average(c => c.precoMedio).ToString("N2");
 
                 }
@@ -437,6 +436,8 @@ namespace Cadastros.NovosRelatorios
         /// </summary>
         private void ReportHeader_BeforePrint(object sender, CancelEventArgs e)
         {
+            this.PageHeader.Controls.Clear();
+            this.Detail.Controls.Clear();
             this.PageHeader.Controls.Add(this.CriarHeaderTabela());
             this.Detail.Controls.Add(this.CriarTabela());
         }

@@ -240,9 +240,9 @@ namespace Cadastros.NovosRelatorios
                         ((XRTableCell)((XRTableRow)tabela.Rows["trLinha_" + linha.idProduto.ToString()]).Cells["clRegistro_" + linha.idProduto.ToString() + "_" + linha.coluna]).Text = string.Format("{0:0.##}", registrosGrupo.Where(c => c.idProduto == linha.idProduto && c.coluna == linha.coluna).Sum(c => c.quantidade));
                         XRTableRow tr = ((XRTableRow)tabela.Rows["trLinha_" + linha.idProduto.ToString()]);
                         var tdTotais = ((XRTableCell)tr.Cells["clRegistroTotal_" + linha.idProduto.ToString()]);
-                        // Total quantity of the product across all its entries so far. N2 always
-                        // prints two decimals in the current culture.
-                        tdTotais.Text = registrosOriginais.Sum(c => c.quantidade).ToString("N2");
+                        // Total quantity of the product across all its entries so far, written
+                        // with "0.##" as when its row was created.
+                        tdTotais.Text = string.Format("{0:0.##}", registrosOriginais.Sum(c => c.quantidade));
                         ((XRTableCell)((XRTableRow)tabela.Rows["trLinha_" + linha.idProduto.ToString()]).Cells["clRegistroPrecoMedio_" + linha.idProduto.ToString()]).Text = registrosOriginais.Average(c => c.precoMedio).ToString("N2");
                     }
                     else
@@ -420,12 +420,14 @@ namespace Cadastros.NovosRelatorios
             tabela.WidthF = this.PageWidth - this.Margins.Left - this.Margins.Right;
         }
         /// <summary>
-        /// The report header prints once, so the column header and the data table are each built
-        /// and added only once.
+        /// The column header and the data table are built while the report header prints. Tables
+        /// of an earlier pass are removed first, so a regenerated document holds them once.
         /// </summary>
         void ReportHeader_BeforePrint(object sender, CancelEventArgs e)
         {
             // The column header goes in the page header so it repeats on every page.
+            PageHeader.Controls.Clear();
+            Detail.Controls.Clear();
             PageHeader.Controls.Add(CriarHeaderTabela());
             Detail.Controls.Add(CriarTabela());
         }
