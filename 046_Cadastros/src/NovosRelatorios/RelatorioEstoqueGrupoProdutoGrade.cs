@@ -344,9 +344,9 @@ namespace Cadastros.NovosRelatorios
                 XRTableCell tdTotalMedio = new XRTableCell();
 
 
-                // This is the sum of the entries' prices, not an average. Entries at 10 and 20
-                // give "30".
-                tdTotalMedio.Text = string.Format("{0:0.##}", registro.Sum(c => c.precoMedio));
+                // This is the average of the entries' prices. Entries at 10 and 20
+                // give "15".
+                tdTotalMedio.Text = string.Format("{0:0.##}", registro.Select(c => c.precoMedio).DefaultIfEmpty().Average());
 
 
                 tdTotalMedio.Name = "clSumarioPrecoMedio";
@@ -394,8 +394,8 @@ namespace Cadastros.NovosRelatorios
             tdTotalLinhaFinal.Font = new DevExpress.Drawing.DXFont(tdTotalLinhaFinal.Font.Name, 7.50f, DevExpress.Drawing.DXFontStyle.Bold);
             tableRow.Cells.Add(tdTotalLinhaFinal);
             XRTableCell tdTotalMedioFinal = new XRTableCell();
-            // This is also a sum of entry prices, across all groups.
-            tdTotalMedioFinal.Text = string.Format("{0:0.##}", registros.Sum(c => c.precoMedio));
+            // This is also an average of entry prices, across all groups.
+            tdTotalMedioFinal.Text = string.Format("{0:0.##}", registros.Select(c => c.precoMedio).DefaultIfEmpty().Average());
             tdTotalMedioFinal.Padding = padding;
             tdTotalMedioFinal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             tdTotalMedioFinal.Font = new DevExpress.Drawing.DXFont(tdTotalMedioFinal.Font.Name, 7.50f, DevExpress.Drawing.DXFontStyle.Bold);
