@@ -448,6 +448,10 @@ namespace Cadastros.NovosRelatorios
             {
                 components.Dispose();
             }
+            if (disposing && (modelo != null))
+            {
+                modelo.Dispose();
+            }
             base.Dispose(disposing);
         }
 

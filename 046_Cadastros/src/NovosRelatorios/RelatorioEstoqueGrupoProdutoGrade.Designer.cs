@@ -10,6 +10,10 @@ namespace Cadastros.NovosRelatorios
             {
                 components.Dispose();
             }
+            if (disposing && (modelo != null))
+            {
+                modelo.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -169,6 +169,8 @@ namespace Cadastros.NovosRelatorios
 
         private void RelatorioMovimentoFinanceiroDiario_BeforePrint(object sender, CancelEventArgs e)
         {
+            PageHeader.Controls.Clear();
+            Detail.Controls.Clear();
             PageHeader.Controls.Add(CriarHeaderTabela());
             Detail.Controls.Add(CriarTabela());
         }
@@ -187,6 +189,10 @@ namespace Cadastros.NovosRelatorios
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (modelo != null))
+            {
+                modelo.Dispose();
             }
             base.Dispose(disposing);
         }
