@@ -127,6 +127,10 @@ namespace Cadastros.NovosRelatorios
             {
                 components.Dispose();
             }
+            if (disposing && (modelo != null))
+            {
+                modelo.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -219,7 +223,7 @@ namespace Cadastros.NovosRelatorios
             xrLabel4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             xrLabel4.SizeF = new System.Drawing.SizeF(570.9166f, 46.125f);
             xrLabel4.StylePriority.UseFont = false;
-            xrLabel4.Text = "Endereço: [Parameters.enderecoEmitente] - IE: [Parameters.inscEstaduaEmitente] " +
+            xrLabel4.Text = "Endereço: [Parameters.enderecoEmitente] - IE: [Parameters.inscEstadualEmitente] " +
     "- CNPJ: [Parameters.cnpjEmitente]\r\nFone: [Parameters.foneEmitente] - [Parameters" +
     ".cidadeEmitente]";
             // 
@@ -315,6 +319,8 @@ namespace Cadastros.NovosRelatorios
         /// </summary>
         private void ReportHeader_BeforePrint(object sender, CancelEventArgs e)
         {
+            PageHeader.Controls.Clear();
+            Detail.Controls.Clear();
             PageHeader.Controls.Add(this.CriarHeaderTabela());
             Detail.Controls.Add(this.CriarTabela());
         }
