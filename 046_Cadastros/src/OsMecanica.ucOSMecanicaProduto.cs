@@ -117,12 +117,12 @@ namespace Cadastros
                 }
             }
 
-            // opProduto is dereferenced here without the null check used above, so an operation id
-            // missing from the database throws at this line.
-            if (opProduto.idContaEstoqueConsultarMovimento != null)
+            // opProduto is checked for null as above, so an operation id missing from the database
+            // keeps the default stock account.
+            if (opProduto != null && opProduto.idContaEstoqueConsultarMovimento != null)
                 idContaEstoque = opProduto.idContaEstoqueConsultarMovimento.Value;
             else
-                if (opProduto.EstoqueContaOperacao.Count == 1)
+                if (opProduto != null && opProduto.EstoqueContaOperacao.Count == 1)
                 idContaEstoque = opProduto.EstoqueContaOperacao.FirstOrDefault().idConta;
 
             tbSelProduto.IdContaEstoqueSelecao = idContaEstoque;
