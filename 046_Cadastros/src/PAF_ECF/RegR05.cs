@@ -69,9 +69,9 @@ namespace Cadastros.PAF_ECF
             linha += Funcoes.Formatar(quantidade.ToString(), 7, false, '0', true);
             linha += Funcoes.Formatar(unidade, 3, true, ' ', true);
 
-            // Four decimals here against two for the other amounts; e.g. 1.5m gives "1,5000",
+            // Two decimals, like the other amounts; e.g. 1.5m gives "1,50",
             // which must still fit the 8 positions.
-            linha += Funcoes.Formatar(valorUnitario.ToString("0.0000", cultura), 8, false, '0', true);
+            linha += Funcoes.Formatar(valorUnitario.ToString("0.00", cultura), 8, false, '0', true);
             linha += Funcoes.Formatar(descontoItem.ToString("0.00", cultura), 8, false, '0', true);
             linha += Funcoes.Formatar(acrescimoItem.ToString("0.00", cultura), 8, false, '0', true);
             // Widest amount field in this line (14), so large item totals have more room here than
