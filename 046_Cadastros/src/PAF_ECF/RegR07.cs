@@ -33,8 +33,8 @@ namespace Cadastros.PAF_ECF
         public string gerarLinha()
         {
             string linha = "";
-            // The pt-BR culture keeps the comma separator in both amount fields, e.g. 100m becomes
-            // "100,00" before zero padding.
+            // Both amount fields are formatted with the pt-BR culture and the separator is removed,
+            // e.g. 100m becomes "10000" before zero padding.
             var cultura = new CultureInfo("pt-BR");
 
             // Tipo (3) - Alfa
@@ -65,13 +65,13 @@ namespace Cadastros.PAF_ECF
             linha += Funcoes.Formatar(meioPagamento, 15, true, ' ', true);
 
             // Valor pago ou líquido (13, 2 decimais)
-            linha += Funcoes.Formatar(valorPago.ToString("0.00", cultura), 13, false, '0', true);
+            linha += Funcoes.Formatar(valorPago.ToString("0.00", cultura).Replace(",", ""), 13, false, '0', true);
 
             // Indicador de Estorno (1) - Alfa
             linha += Funcoes.Formatar(indicadorEstorno, 1, true, ' ', true);
 
             // Valor estornado (13, 2 decimais)
-            linha += Funcoes.Formatar(valorEstornado.ToString("0.00", cultura), 13, false, '0', true);
+            linha += Funcoes.Formatar(valorEstornado.ToString("0.00", cultura).Replace(",", ""), 13, false, '0', true);
 
             return linha;
         }
