@@ -10,6 +10,8 @@ namespace Cadastros.Padrao
     {
         private Boolean senhaAutorizada { get; set; }
 
+        private string senhaAutorizadaTela;
+
         public List<ItensPainelCadastro> ItensPainel = new List<ItensPainelCadastro>();
 
         public FPadraoGerenciaCadastro()
@@ -87,9 +89,9 @@ namespace Cadastros.Padrao
             {
                 var itemPainel = lvPainel.SelectedItems[0].Tag as ItensPainelCadastro;
 
-                // Once any password is accepted, no later entry in this control asks again, even
-                // one with a different password.
-                if (!string.IsNullOrEmpty(itemPainel.senhaAbrirTela) && this.senhaAutorizada == false)
+                // Once a password is accepted, later entries with that same password do not ask
+                // again; an entry with a different password still asks.
+                if (!string.IsNullOrEmpty(itemPainel.senhaAbrirTela) && (this.senhaAutorizada == false || this.senhaAutorizadaTela != itemPainel.senhaAbrirTela))
                 {
                     string senhaDigitada = Funcoes.InputBoxSenha("Informe a senha para acesso a tela", "Informe a senha");
                     if (String.IsNullOrWhiteSpace(senhaDigitada))
@@ -105,6 +107,7 @@ namespace Cadastros.Padrao
                     else
                     {
                         senhaAutorizada = true;
+                        senhaAutorizadaTela = itemPainel.senhaAbrirTela;
                     }
                 }
 
