@@ -201,9 +201,9 @@ namespace Cadastros.Proceda___CONENB31
             regCEM322.razaoSocialEmitenteCTe = linhaTexto.Substring(3, 10);
             regCEM322.serieCTe = linhaTexto.Substring(13, 5);
             regCEM322.numeroCTe = Int64.Parse(linhaTexto.Substring(18, 12));
-            // The date is rebuilt as dd/MM/yyyy and parsed with the current culture, so the result
-            // depends on the machine's date format.
-            regCEM322.dataEmissao = Convert.ToDateTime(linhaTexto.Substring(30, 2) + "/" + linhaTexto.Substring(32, 2) + "/" + linhaTexto.Substring(34, 4));
+            // The date is read as ddMMyyyy with the invariant culture, so the result does not
+            // depend on the machine's date format.
+            regCEM322.dataEmissao = DateTime.ParseExact(linhaTexto.Substring(30, 8), "ddMMyyyy", System.Globalization.CultureInfo.InvariantCulture);
             regCEM322.condicaoFrete = linhaTexto.Substring(38, 1);
             // Values are stored with two implied decimals, so they are divided by 100: "0001250"
             // becomes 12.50.
@@ -227,13 +227,15 @@ namespace Cadastros.Proceda___CONENB31
             Int32 inicio = 232;
             for (int i = 0; i < 40; i++)
             {
-                // Each slot is parsed, so a non-numeric number field throws, but the result is not
-                // added to regCEM322.notasComponentesCTe.
+                // Each slot is parsed, so a non-numeric number field throws; slots with a number
+                // are added to regCEM322.notasComponentesCTe.
                 NotasComponentesConhecimento notasComponentesConhecimento = new NotasComponentesConhecimento();
                 notasComponentesConhecimento.serieNF = linhaTexto.Substring(inicio, 3);
                 inicio += 3;
                 notasComponentesConhecimento.numeroNF = Int32.Parse(linhaTexto.Substring(inicio, 8));
                 inicio += 8;
+                if (notasComponentesConhecimento.numeroNF != 0)
+                    regCEM322.notasComponentesCTe.Add(notasComponentesConhecimento);
             }
             // Fields after the invoice slots, and idRegistro, are not read; idRegistro still gets
             // 322 from the constructor.
