@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Cadastros.Proceda___CONENB31
 {
@@ -115,8 +116,8 @@ namespace Cadastros.Proceda___CONENB31
             regUNB000.razaoSocialRemetente = linhaTexto.Substring(3, 35);
             regUNB000.razaoSocialDestinatario = linhaTexto.Substring(38, 35);
             // Rebuilds "dd/MM/20yy HH:mm:00" from offsets 73 to 82. The two-digit year is always
-            // placed in the 2000s. Convert.ToDateTime reads the text with the current culture.
-            regUNB000.data = Convert.ToDateTime(linhaTexto.Substring(73, 2) + "/" + linhaTexto.Substring(75, 2) + "/20" + linhaTexto.Substring(77, 2) + " " + linhaTexto.Substring(79, 2) + ":" + linhaTexto.Substring(81, 2) + ":00");
+            // placed in the 2000s. The text is read with that exact pattern, whatever the current culture.
+            regUNB000.data = DateTime.ParseExact(linhaTexto.Substring(73, 2) + "/" + linhaTexto.Substring(75, 2) + "/20" + linhaTexto.Substring(77, 2) + " " + linhaTexto.Substring(79, 2) + ":" + linhaTexto.Substring(81, 2) + ":00", "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             regUNB000.idIntercambio = linhaTexto.Substring(83, 12);
 
             // idRegistro stays 0 on the returned header.

@@ -59,13 +59,13 @@ namespace Cadastros.Proceda___NOTFI31
             retorno.idRemetente = linhaTexto.Substring(3, 35);
             retorno.idDestinatario = linhaTexto.Substring(38, 35);
             // The year is always read as 20yy, so "991231" becomes 31/12/2099. The string is
-            // parsed with the current culture, which must read day/month/year order.
-            retorno.dataHora = Convert.ToDateTime(linhaTexto.Substring(73, 2) //DIA
+            // parsed with that exact day/month/year pattern, whatever the current culture.
+            retorno.dataHora = DateTime.ParseExact(linhaTexto.Substring(73, 2) //DIA
                                      + "/" + linhaTexto.Substring(75, 2) //MES
                                      + "/20" + linhaTexto.Substring(77, 2)   //ANO 
                                      + " " + linhaTexto.Substring(79, 2)     //HORA 
                                      + ":" + linhaTexto.Substring(81, 2)     //MIN
-                                     + ":00");                               //SEG
+                                     + ":00", "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture); //SEG
             // Sender, recipient and interchange id are kept untrimmed, padding included.
             retorno.idIntercambio = linhaTexto.Substring(83, 12);
 
