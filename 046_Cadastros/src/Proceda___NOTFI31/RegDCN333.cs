@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Cadastros.Proceda___NOTFI31
 {
@@ -48,8 +49,8 @@ namespace Cadastros.Proceda___NOTFI31
             linhaTexto += Funcoes.Formatar(this.dataInicialEntrega.ToString("HHmm"), 4, false, '0', true);
             linhaTexto += Funcoes.Formatar(this.dataFinalEntrega.ToString("ddMMyyyy"), 8, false, '0', true);
             linhaTexto += Funcoes.Formatar(this.dataFinalEntrega.ToString("HHmm"), 4, false, '0', true);
-            // identificacaoLocalDesembarque is not written here, although deserialize reads it
-            // from positions 32–46.
+            // identificacaoLocalDesembarque fills positions 32–46, where deserialize reads it.
+            linhaTexto += Funcoes.Formatar(this.identificacaoLocalDesembarque, 15, true, ' ', true);
             linhaTexto += Funcoes.Formatar(this.ehCalculoFreteDiferenciado, 1, true, ' ', true);
             linhaTexto += Funcoes.Formatar(this.identificacaoTabelaPrecoFrete, 10, true, ' ', true);
 
@@ -105,13 +106,13 @@ namespace Cadastros.Proceda___NOTFI31
             regDCN333.cfop = int.Parse(linhaTexto.Substring(3, 4));
             regDCN333.tipoPeriodoEntrega = int.Parse(linhaTexto.Substring(7, 1));
 
-            // The date is built as dd/MM/yyyy HH:mm:00 and parsed with the current culture, so the
-            // day/month order depends on the machine.
+            // The date is built as dd/MM/yyyy HH:mm:00 and parsed with that exact format, so the
+            // day/month order does not depend on the machine.
             if (regDCN333.tipoPeriodoEntrega == 1 || regDCN333.tipoPeriodoEntrega == 3 || regDCN333.tipoPeriodoEntrega == 4)
-                regDCN333.dataInicialEntrega = Convert.ToDateTime(linhaTexto.Substring(8, 2) + "/" + linhaTexto.Substring(10, 2) + "/" + linhaTexto.Substring(12, 4) + " " + linhaTexto.Substring(16, 2) + ":" + linhaTexto.Substring(18, 2) + ":00");
+                regDCN333.dataInicialEntrega = DateTime.ParseExact(linhaTexto.Substring(8, 2) + "/" + linhaTexto.Substring(10, 2) + "/" + linhaTexto.Substring(12, 4) + " " + linhaTexto.Substring(16, 2) + ":" + linhaTexto.Substring(18, 2) + ":00", "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
 
             if (regDCN333.tipoPeriodoEntrega == 2 || regDCN333.tipoPeriodoEntrega == 4)
-                regDCN333.dataFinalEntrega = Convert.ToDateTime(linhaTexto.Substring(20, 2) + "/" + linhaTexto.Substring(22, 2) + "/" + linhaTexto.Substring(24, 4) + " " + linhaTexto.Substring(28, 2) + ":" + linhaTexto.Substring(30, 2) + ":00");
+                regDCN333.dataFinalEntrega = DateTime.ParseExact(linhaTexto.Substring(20, 2) + "/" + linhaTexto.Substring(22, 2) + "/" + linhaTexto.Substring(24, 4) + " " + linhaTexto.Substring(28, 2) + ":" + linhaTexto.Substring(30, 2) + ":00", "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
 
             regDCN333.identificacaoLocalDesembarque = linhaTexto.Substring(32, 15);
             regDCN333.ehCalculoFreteDiferenciado = linhaTexto.Substring(47, 1);
