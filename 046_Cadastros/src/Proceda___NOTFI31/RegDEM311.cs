@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Cadastros.Proceda___NOTFI31
 {
@@ -66,8 +67,8 @@ namespace Cadastros.Proceda___NOTFI31
             regDEM311.cidade = linhaTexto.Substring(72, 35);
             regDEM311.cep = linhaTexto.Substring(107, 9);
             regDEM311.uf = linhaTexto.Substring(116, 9);
-            // The date is parsed as dd/MM/yyyy under the current culture.
-            regDEM311.data = Convert.ToDateTime(linhaTexto.Substring(125, 2) + "/" + linhaTexto.Substring(127, 2) + "/" + linhaTexto.Substring(129, 4));
+            // The date is parsed as dd/MM/yyyy under the invariant culture.
+            regDEM311.data = DateTime.ParseExact(linhaTexto.Substring(125, 2) + "/" + linhaTexto.Substring(127, 2) + "/" + linhaTexto.Substring(129, 4), "dd/MM/yyyy", CultureInfo.InvariantCulture);
             regDEM311.razaoSocialEmbarcadora = linhaTexto.Substring(133, 40);
 
             return regDEM311;
