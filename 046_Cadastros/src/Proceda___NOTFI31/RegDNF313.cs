@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Cadastros.Proceda___NOTFI31
 {
@@ -57,9 +58,8 @@ namespace Cadastros.Proceda___NOTFI31
         }
 
         /// <summary>
-        /// Decimal amounts are written with ToString() and are neither scaled nor rounded, while
-        /// deserialize divides by 100. A write followed by a read therefore does not return the
-        /// same values. The output is also culture-dependent and may include a decimal separator.
+        /// Decimal amounts are written in hundredths, rounded away from zero and without a
+        /// separator, which deserialize divides by 100 again.
         /// </summary>
         public string gerarLinhaTexto()
         {
@@ -79,25 +79,24 @@ namespace Cadastros.Proceda___NOTFI31
             linha += Funcoes.Formatar(this.dataEmissaoNF.ToString("ddMMyyyy"), 8, false, '0', true);
             linha += Funcoes.Formatar(this.tipoMercadoria, 15, true, ' ', true);
             linha += Funcoes.Formatar(this.especieAcondicionamento, 15, true, ' ', true);
-            linha += Funcoes.Formatar(this.qtdeVolumes.ToString(), 7, false, '0', true);
-            linha += Funcoes.Formatar(this.valorTotalNF.ToString(), 7, false, '0', true);
-            // pesoDensidadeCubagem is written as 7 characters but read as 5, which shifts every
-            // later field by 2.
-            linha += Funcoes.Formatar(this.pesoTotalMercadoria.ToString(), 7, false, '0', true);
-            linha += Funcoes.Formatar(this.pesoDensidadeCubagem.ToString(), 7, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.qtdeVolumes * 100, MidpointRounding.AwayFromZero).ToString(), 7, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorTotalNF * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            // pesoDensidadeCubagem is written as 5 characters, matching how it is read.
+            linha += Funcoes.Formatar(Math.Round(this.pesoTotalMercadoria * 100, MidpointRounding.AwayFromZero).ToString(), 7, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.pesoDensidadeCubagem * 100, MidpointRounding.AwayFromZero).ToString(), 5, false, '0', true);
             linha += Funcoes.Formatar(this.tipoICMS, 1, true, ' ', true);
             linha += Funcoes.Formatar(this.seguroRealizado, 1, true, ' ', true);
-            linha += Funcoes.Formatar(this.valorSeguro.ToString(), 15, false, '0', true);
-            linha += Funcoes.Formatar(this.valorCobranca.ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorSeguro * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorCobranca * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
             linha += Funcoes.Formatar(this.placaVeiculo, 7, true, ' ', true);
             linha += Funcoes.Formatar(this.PlanoCargaRapida, 1, true, ' ', true);
-            linha += Funcoes.Formatar(this.valorFretePesoVolume.ToString(), 15, false, '0', true);
-            linha += Funcoes.Formatar(this.valorAdValorem.ToString(), 15, false, '0', true);
-            linha += Funcoes.Formatar(this.valorTotalTaxas.ToString(), 15, false, '0', true);
-            linha += Funcoes.Formatar(this.valorTotalFrete.ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorFretePesoVolume * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorAdValorem * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorTotalTaxas * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorTotalFrete * 100, MidpointRounding.AwayFromZero).ToString(), 15, false, '0', true);
             linha += Funcoes.Formatar(this.acaoDocumento, 1, true, ' ', true);
-            linha += Funcoes.Formatar(this.valorICMS.ToString(), 12, false, '0', true);
-            linha += Funcoes.Formatar(this.valorICMSRetido.ToString(), 12, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorICMS * 100, MidpointRounding.AwayFromZero).ToString(), 12, false, '0', true);
+            linha += Funcoes.Formatar(Math.Round(this.valorICMSRetido * 100, MidpointRounding.AwayFromZero).ToString(), 12, false, '0', true);
             // indicacaoBonificacao is zero-padded on the left.
             linha += Funcoes.Formatar(this.indicacaoBonificacao, 1, false, '0', true);
             linha += Funcoes.Formatar(this.chaveCTE, 44, true, ' ', true);
@@ -129,8 +128,7 @@ namespace Cadastros.Proceda___NOTFI31
                 regDNF313.condicaoFrete = linhaTexto.Substring(28, 1);
                 regDNF313.serieNF = linhaTexto.Substring(29, 3);
                 regDNF313.numeroNF = int.Parse(linhaTexto.Substring(32, 9));
-                // DateTime.Parse of dd/MM/yyyy depends on the current culture.
-                regDNF313.dataEmissaoNF = DateTime.Parse(linhaTexto.Substring(41, 2) + "/" + linhaTexto.Substring(43, 2) + "/" + linhaTexto.Substring(45, 4));
+                regDNF313.dataEmissaoNF = DateTime.ParseExact(linhaTexto.Substring(41, 2) + "/" + linhaTexto.Substring(43, 2) + "/" + linhaTexto.Substring(45, 4), "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 regDNF313.tipoMercadoria = linhaTexto.Substring(49, 15);
                 regDNF313.especieAcondicionamento = linhaTexto.Substring(64, 15);
                 // Numbers are implied to have 2 decimals: 0001250 gives 12.50.
@@ -165,7 +163,7 @@ namespace Cadastros.Proceda___NOTFI31
                 regDNF313.condicaoFrete = linhaTexto.Substring(28, 1);
                 regDNF313.serieNF = linhaTexto.Substring(29, 3);
                 regDNF313.numeroNF = int.Parse(linhaTexto.Substring(32, 8));
-                regDNF313.dataEmissaoNF = DateTime.Parse(linhaTexto.Substring(40, 2) + "/" + linhaTexto.Substring(42, 2) + "/" + linhaTexto.Substring(44, 4));
+                regDNF313.dataEmissaoNF = DateTime.ParseExact(linhaTexto.Substring(40, 2) + "/" + linhaTexto.Substring(42, 2) + "/" + linhaTexto.Substring(44, 4), "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 regDNF313.tipoMercadoria = linhaTexto.Substring(48, 15);
                 regDNF313.especieAcondicionamento = linhaTexto.Substring(63, 15);
                 regDNF313.qtdeVolumes = Convert.ToDecimal(linhaTexto.Substring(78, 7)) / 100;
