@@ -27,14 +27,13 @@ namespace Cadastros.Proceda___NOTFI31
         {
             string retorno = "";
             retorno += Funcoes.Formatar(idRegistro.ToString(), 3, false, '0', true);
-            // The write side pads decimal.ToString() as it is, without the ×100 scaling that
-            // deserialize undoes.
-            retorno += Funcoes.Formatar(valorTotalNFs.ToString(), 15, false, '0', true);
-            retorno += Funcoes.Formatar(pesoTotalNFs.ToString(), 15, false, '0', true);
-            retorno += Funcoes.Formatar(pesoTotalDensidadeCubagem.ToString(), 15, false, '0', true);
-            retorno += Funcoes.Formatar(qtdeTotalVolumes.ToString(), 15, false, '0', true);
-            retorno += Funcoes.Formatar(valorTotalCobranca.ToString(), 15, false, '0', true);
-            retorno += Funcoes.Formatar(valorTotalSeguro.ToString(), 15, false, '0', true);
+            // The write side scales each value by 100 into an integer, which deserialize undoes.
+            retorno += Funcoes.Formatar((valorTotalNFs * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture), 15, false, '0', true);
+            retorno += Funcoes.Formatar((pesoTotalNFs * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture), 15, false, '0', true);
+            retorno += Funcoes.Formatar((pesoTotalDensidadeCubagem * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture), 15, false, '0', true);
+            retorno += Funcoes.Formatar((qtdeTotalVolumes * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture), 15, false, '0', true);
+            retorno += Funcoes.Formatar((valorTotalCobranca * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture), 15, false, '0', true);
+            retorno += Funcoes.Formatar((valorTotalSeguro * 100).ToString("0", System.Globalization.CultureInfo.InvariantCulture), 15, false, '0', true);
             // A null filler goes straight to Formatar; the width 147 keeps the line at 3 + 6×15 +
             // 147 = 240 characters.
             retorno += Funcoes.Formatar(filler, 147, true, ' ', true);
