@@ -131,7 +131,7 @@ namespace Cadastros
                             if (fatParcelaPgto != null)
                             {
                                 List<PagamentoComposicao> pagamentoComposicao = (from c in modelo.PagamentoComposicao
-                                                                                 where c.id == fatParcelaPgto.idPagamento
+                                                                                 where c.idPagamento == fatParcelaPgto.idPagamento
                                                                                  select c).ToList();
 
                                 if (pagamentoComposicao.Count > 0)
@@ -149,7 +149,7 @@ namespace Cadastros
                         }
 
                         //Se definir uma conta para a receita despesa e não desejar que seja utilizada a conta da fatura para lancar o boleto, forçar a utilizacao da conta da receita despesa
-                        if (item.idConta.HasValue && !(item.idnUtilizarContaLiquidacaoQuandoPossivel ?? false))
+                        if (item.idConta.HasValue && (!(item.idnUtilizarContaLiquidacaoQuandoPossivel ?? false) || !newFatura.idConta.HasValue))
                         {
                             newFatura.idConta = item.idConta;
                         }
@@ -270,7 +270,7 @@ namespace Cadastros
                                 if (faturaParcelaPagamento != null)
                                 {
                                     List<PagamentoComposicao> pagamentoComposicao = (from c in modelo.PagamentoComposicao
-                                                                                     where c.id == faturaParcelaPagamento.idPagamento
+                                                                                     where c.idPagamento == faturaParcelaPagamento.idPagamento
                                                                                      select c).ToList();
 
                                     if (pagamentoComposicao.Count > 0)
@@ -285,7 +285,7 @@ namespace Cadastros
                             }
 
                             //Se definir uma conta para a receita despesa e não desejar que seja utilizada a conta da fatura para lancar o boleto, forçar a utilizacao da conta da receita despesa
-                            if (item.idConta.HasValue && !(item.idnUtilizarContaLiquidacaoQuandoPossivel ?? false))
+                            if (item.idConta.HasValue && (!(item.idnUtilizarContaLiquidacaoQuandoPossivel ?? false) || !newFatura.idConta.HasValue))
                             {
                                 newFatura.idConta = item.idConta;
                             }
