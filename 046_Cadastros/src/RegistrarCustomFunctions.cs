@@ -77,11 +77,13 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// No null check here, unlike formatarCpfCnpj, so a null operand throws when ToString is
-        /// called on it.
+        /// A null or DBNull operand gives an empty string, as in formatarCpfCnpj.
         /// </summary>
         public override object Evaluate(params object[] operands)
         {
+            if (operands[0] == null || operands[0] == DBNull.Value)
+                return string.Empty;
+
             // Ten characters are taken as a two-digit area code plus an eight-digit number, e.g.
             // 1133334444 gives (11) 3333-4444.
             if (operands[0].ToString().Length == 10)
@@ -244,7 +246,10 @@ namespace Cadastros
 
         public override object Evaluate(params object[] operands)
         {
-            // No null or DBNull check here, so a null operand throws on ToString.
+            // A null or DBNull operand gives an empty string.
+            if (operands[0] == null || operands[0] == DBNull.Value)
+                return string.Empty;
+
             string numero = "";
 
             string input = operands[0].ToString();
@@ -477,9 +482,14 @@ namespace Cadastros
                 return string.Empty;
 
             // Separar reais e centavos
-            long reais = (long)Math.Floor(valor);
+            long reais = (long)Math.Floor(Math.Abs(valor));
             // Round uses banker's rounding, so 0.125 gives 12 cents and 0.135 gives 14.
-            int centavos = (int)Math.Round((valor - reais) * 100);
+            int centavos = (int)Math.Round((Math.Abs(valor) - reais) * 100);
+            if (centavos == 100)
+            {
+                reais++;
+                centavos = 0;
+            }
 
             // Anything that rounds below half a cent, such as 0.004, also ends up as "zero reais".
             if (reais == 0 && centavos == 0)
@@ -501,7 +511,7 @@ namespace Cadastros
 
             // For example, 1.01 gives "um real e um centavo" and 2.50 gives "dois reais e
             // cinquenta centavos".
-            return string.Join(" e ", partes);
+            return (valor < 0 ? "menos " : "") + string.Join(" e ", partes);
         }
 
         private static string ConverterNumero(long numero)
