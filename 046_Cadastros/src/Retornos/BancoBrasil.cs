@@ -177,10 +177,10 @@ namespace Cadastros.Retornos
                             if (dadosRegistroDetalhe.codigoOcorrencia == "06")
                                 dadosRegistroDetalhe.valorPago = dadosRegistroDetalhe.valorTitulo + dadosRegistroDetalhe.acrescimos;
 
-                            // These two amounts are read as 13 digits, not the layout's usual 15,
+                            // These two amounts are read as the layout's usual 15 digits,
                             // starting at 107 and 122.
-                            dadosRegistroDetalhe.valorOutrasDespesas = decimal.Parse(s.Substring(107, 13)) / 100;
-                            dadosRegistroDetalhe.valorOutrosCreditos = decimal.Parse(s.Substring(122, 13)) / 100;
+                            dadosRegistroDetalhe.valorOutrasDespesas = decimal.Parse(s.Substring(107, 15)) / 100;
+                            dadosRegistroDetalhe.valorOutrosCreditos = decimal.Parse(s.Substring(122, 15)) / 100;
                             // The occurrence date is required. If it is blank or invalid,
                             // ParseExact throws.
                             dadosRegistroDetalhe.dataOcorrenciaBanco = DateTime.ParseExact(s.Substring(137, 8), "ddMMyyyy", provedor);
@@ -257,14 +257,14 @@ namespace Cadastros.Retornos
                         dadosRegistroDetalhe.valorTarifaCustas = decimal.Parse(s.Substring(181, 7)) / 100;
                         dadosRegistroDetalhe.valorOutrasDespesas = decimal.Parse(s.Substring(188, 13)) / 100;
                         dadosRegistroDetalhe.valorDesconto = decimal.Parse(s.Substring(201, 13)) / 100;
-                        dadosRegistroDetalhe.valorIOF = decimal.Parse(s.Substring(215, 13)) / 100;
+                        dadosRegistroDetalhe.valorIOF = decimal.Parse(s.Substring(214, 13)) / 100;
                         dadosRegistroDetalhe.valorAbatimento = decimal.Parse(s.Substring(227, 13)) / 100;
 
                         // The paid amount is read straight from the file, not computed as in the
                         // Safra reader.
                         dadosRegistroDetalhe.valorPago = decimal.Parse(s.Substring(253, 13)) / 100;
                         dadosRegistroDetalhe.jurosMora = decimal.Parse(s.Substring(266, 13)) / 100;
-                        dadosRegistroDetalhe.valorOutrosCreditos = decimal.Parse(s.Substring(280, 13)) / 100;
+                        dadosRegistroDetalhe.valorOutrosCreditos = decimal.Parse(s.Substring(279, 13)) / 100;
                         // This overwrites the valorAbatimento read from 227. The value kept is the
                         // one at 292.
                         dadosRegistroDetalhe.valorAbatimento = decimal.Parse(s.Substring(292, 13)) / 100;
