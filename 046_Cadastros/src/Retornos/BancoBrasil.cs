@@ -256,7 +256,7 @@ namespace Cadastros.Retornos
                         // The fee field is only 7 digits. "0000250" / 100 = 2.50.
                         dadosRegistroDetalhe.valorTarifaCustas = decimal.Parse(s.Substring(181, 7)) / 100;
                         dadosRegistroDetalhe.valorOutrasDespesas = decimal.Parse(s.Substring(188, 13)) / 100;
-                        dadosRegistroDetalhe.valorDesconto = decimal.Parse(s.Substring(201, 13)) / 100;
+                        dadosRegistroDetalhe.valorDesconto = decimal.Parse(s.Substring(240, 13)) / 100;
                         dadosRegistroDetalhe.valorIOF = decimal.Parse(s.Substring(214, 13)) / 100;
                         dadosRegistroDetalhe.valorAbatimento = decimal.Parse(s.Substring(227, 13)) / 100;
 

@@ -62,19 +62,19 @@ namespace Cadastros.Retornos
                         dadosRegistroDetalhe.valorOutrasDespesas = decimal.Parse(s.Substring(188, 13)) / 100;
                         dadosRegistroDetalhe.valorIOF = decimal.Parse(s.Substring(214, 13)) / 100;
                         dadosRegistroDetalhe.valorAbatimento = decimal.Parse(s.Substring(227, 13)) / 100;
-                        // The discount is read after IOF and rebate, but from index 201, which
-                        // comes before both in the line. The order of these assignments does not
+                        // The discount is read after IOF and rebate, from index 240, which
+                        // follows the rebate in the line. The order of these assignments does not
                         // matter.
-                        dadosRegistroDetalhe.valorDesconto = decimal.Parse(s.Substring(201, 13)) / 100;
+                        dadosRegistroDetalhe.valorDesconto = decimal.Parse(s.Substring(240, 13)) / 100;
                         // The paid amount is taken directly from the file. There is no
                         // net-plus-fee rebuild here.
                         dadosRegistroDetalhe.valorPago = decimal.Parse(s.Substring(253, 13)) / 100;
                         dadosRegistroDetalhe.jurosMora = decimal.Parse(s.Substring(266, 13)) / 100;
                         dadosRegistroDetalhe.valorOutrosCreditos = decimal.Parse(s.Substring(279, 13)) / 100;
 
-                        // Only a blank credit date is skipped. Unlike the other readers, "000000"
-                        // is not checked, so an all-zero date reaches ParseExact and throws.
-                        if (!String.IsNullOrWhiteSpace(s.Substring(295, 6)))
+                        // A blank or all-zero credit date is skipped, because ParseExact would
+                        // throw on it.
+                        if (!String.IsNullOrWhiteSpace(s.Substring(295, 6)) && s.Substring(295, 6) != "000000")
                             dadosRegistroDetalhe.dataCredito = DateTime.ParseExact(s.Substring(295, 6), "ddMMyy", provedor);
 
                         // An unknown code leaves the description as an empty string.
