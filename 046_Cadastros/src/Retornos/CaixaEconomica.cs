@@ -42,15 +42,14 @@ namespace Cadastros.Retornos
 
                     dadosRegistroDetalhe registroDetalheT = null;
 
-                    // Header fields are repeated on every detail. The nested loops walk every
-                    // detail once per header and per batch header, so a file with N of them adds
-                    // each T/U pair N times.
+                    // Header fields are repeated on every detail. The loops walk every detail
+                    // once per file header, so a file with N of them adds each T/U pair N times.
                     foreach (var reg in registrosDetalhes)
                     {
                         var dadosUnidade = new dadosRegistroDetalhe();
 
                         dadosUnidade.codigoBancoCompensacao = reg.Substring(0, 3);
-                        dadosUnidade.tipoInscricaoEmpresa = reg.Substring(18, 1);
+                        dadosUnidade.tipoInscricaoEmpresa = reg.Substring(17, 1);
                         dadosUnidade.numeroInscricaoEmpresa = reg.Substring(18, 14);
                         dadosUnidade.agenciaMantenedoraConta = reg.Substring(52, 5);
                         dadosUnidade.digitoVerificadorAgencia = reg.Substring(57, 1);
@@ -64,6 +63,7 @@ namespace Cadastros.Retornos
                             // Procura pelo código do segmento, se o segmento for o T, registro do tipo tipo
                             if (regLote.Substring(8, 1) == "T")
                                 dadosUnidade.loteServico = regLote.Substring(3, 4);
+                        }
 
 
                             // Details come as consecutive pairs: segment T opens a record and the
@@ -240,7 +240,6 @@ namespace Cadastros.Retornos
 
                             }
                         }
-                    }
 
                     return listaDetalhes;
                 }
@@ -264,8 +263,8 @@ namespace Cadastros.Retornos
 
                     var listaDetalhes = new List<dadosRegistroDetalhe>();
 
-                    // Detail lines are chosen by the character at index 1.
-                    var registrosDetalhes = resultado.Where(c => (c.Substring(1, 1) == "1")).ToList();
+                    // Detail lines are chosen by the character at index 0.
+                    var registrosDetalhes = resultado.Where(c => (c.Substring(0, 1) == "1")).ToList();
 
                     dadosRegistroDetalhe registroDetalhe = null;
 
@@ -275,43 +274,43 @@ namespace Cadastros.Retornos
                         {
                             var dadosUnidade = new dadosRegistroDetalhe();
 
-                            dadosUnidade.tipoInscricaoEmpresa = reg.Substring(2, 2);
-                            dadosUnidade.numeroInscricaoEmpresa = reg.Substring(4, 14);
-                            dadosUnidade.agencia = reg.Substring(18, 4);
-                            dadosUnidade.codigoEmpresa = reg.Substring(22, 6);
-                            dadosUnidade.identificacaoTituloEmpresa = reg.Substring(32, 25);
-                            dadosUnidade.identificacaoTitulo = reg.Substring(57, 2);
-                            dadosUnidade.motivoRejeicoes = reg.Substring(80, 3);
-                            dadosUnidade.codigoCarteira = reg.Substring(107, 2);
-                            dadosUnidade.codigoOcorrencia = reg.Substring(109, 2);
-                            // The date field is 6 characters wide but the format "ddMMyyyy"
-                            // expects 8, so ParseExact here throws FormatException.
-                            dadosUnidade.dataOcorrenciaBanco = DateTime.ParseExact(reg.Substring(111, 6), "ddMMyyyy", culture);
-                            dadosUnidade.numeroDocumento = reg.Substring(117, 10);
-                            dadosUnidade.dataVencimento = DateTime.ParseExact(reg.Substring(147, 6), "ddMMyyyy", culture);
-                            // The value has two implied decimals, so "000012345" becomes 123.45.
-                            dadosUnidade.valorTitulo = decimal.Parse(reg.Substring(153, 9)) / 100;
-                            dadosUnidade.codigoBancoCompensacao = reg.Substring(166, 3);
-                            dadosUnidade.cooperativaAgenciaCobradoraRecebedora = reg.Substring(169, 5);
-                            dadosUnidade.especieDocumento = reg.Substring(174, 2);
-                            dadosUnidade.valorTarifaCustas = decimal.Parse(reg.Substring(176, 13)) / 100;
-                            dadosUnidade.valorIOF = decimal.Parse(reg.Substring(215, 13)) / 100;
-                            dadosUnidade.valorAbatimento = decimal.Parse(reg.Substring(228, 13)) / 100;
-                            dadosUnidade.valorDesconto = decimal.Parse(reg.Substring(241, 13)) / 100;
-                            dadosUnidade.valorPago = decimal.Parse(reg.Substring(254, 13)) / 100;
-                            dadosUnidade.multa = decimal.Parse(reg.Substring(280, 13)) / 100;
-                            dadosUnidade.codigoMoeda = reg.Substring(293, 1);
+                            dadosUnidade.tipoInscricaoEmpresa = reg.Substring(1, 2);
+                            dadosUnidade.numeroInscricaoEmpresa = reg.Substring(3, 14);
+                            dadosUnidade.agencia = reg.Substring(17, 4);
+                            dadosUnidade.codigoEmpresa = reg.Substring(21, 6);
+                            dadosUnidade.identificacaoTituloEmpresa = reg.Substring(31, 25);
+                            dadosUnidade.identificacaoTitulo = reg.Substring(56, 2);
+                            dadosUnidade.motivoRejeicoes = reg.Substring(79, 3);
+                            dadosUnidade.codigoCarteira = reg.Substring(106, 2);
+                            dadosUnidade.codigoOcorrencia = reg.Substring(108, 2);
+                            // The date field is 6 characters wide, in the format "ddMMyy".
+                            dadosUnidade.dataOcorrenciaBanco = DateTime.ParseExact(reg.Substring(110, 6), "ddMMyy", culture);
+                            dadosUnidade.numeroDocumento = reg.Substring(116, 10);
+                            if (reg.Substring(146, 6) != "000000")
+                                dadosUnidade.dataVencimento = DateTime.ParseExact(reg.Substring(146, 6), "ddMMyy", culture);
+                            // The value has two implied decimals, so "0000000012345" becomes 123.45.
+                            dadosUnidade.valorTitulo = decimal.Parse(reg.Substring(152, 13)) / 100;
+                            dadosUnidade.codigoBancoCompensacao = reg.Substring(165, 3);
+                            dadosUnidade.cooperativaAgenciaCobradoraRecebedora = reg.Substring(168, 5);
+                            dadosUnidade.especieDocumento = reg.Substring(173, 2);
+                            dadosUnidade.valorTarifaCustas = decimal.Parse(reg.Substring(175, 13)) / 100;
+                            dadosUnidade.valorIOF = decimal.Parse(reg.Substring(214, 13)) / 100;
+                            dadosUnidade.valorAbatimento = decimal.Parse(reg.Substring(227, 13)) / 100;
+                            dadosUnidade.valorDesconto = decimal.Parse(reg.Substring(240, 13)) / 100;
+                            dadosUnidade.valorPago = decimal.Parse(reg.Substring(253, 13)) / 100;
+                            dadosUnidade.multa = decimal.Parse(reg.Substring(279, 13)) / 100;
+                            dadosUnidade.codigoMoeda = reg.Substring(292, 1);
 
-                            // Reading index 395 for 6 characters needs a line at least 401
+                            // Reading index 394 for 6 characters needs a line at least 400
                             // characters long.
-                            dadosUnidade.numeroSequencialRegistroLote = int.Parse(reg.Substring(395, 6));
+                            dadosUnidade.numeroSequencialRegistroLote = int.Parse(reg.Substring(394, 6));
 
                             // The field is a fixed-width substring, so it is never empty on a
                             // complete line.
                             if (!string.IsNullOrEmpty(dadosUnidade.motivoRejeicoes))
                             {
                                 string motivoOcorrencia = "";
-                                switch (registroDetalhe.motivoOcorrencia)
+                                switch (dadosUnidade.codigoOcorrencia)
                                 {
                                     case "01":
                                         motivoOcorrencia = "Entrada Confirmada";
@@ -391,8 +390,9 @@ namespace Cadastros.Retornos
                                         motivoOcorrencia = "Verificar o código do erro no manual do boleto em notas explicativas Campo C047";
                                         break;
                                 }
-                                registroDetalhe.motivoOcorrencia = motivoOcorrencia;
+                                dadosUnidade.motivoOcorrencia = motivoOcorrencia;
                             }
+                            listaDetalhes.Add(dadosUnidade);
                         }
                     }
 
