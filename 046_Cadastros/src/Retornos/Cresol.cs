@@ -65,9 +65,9 @@ namespace Cadastros.Retornos
                             string numeroDocumento = reg.Substring(58, 15);
                             if (!string.IsNullOrWhiteSpace(numeroDocumento))
                                 registroDetalheT.numeroDocumento = numeroDocumento.Trim();
-                            // A blank due date is skipped, but zeros still go to ParseExact.
+                            // A blank or all-zero due date is skipped.
                             string dtVencimento = reg.Substring(73, 8);
-                            if (!string.IsNullOrWhiteSpace(dtVencimento))
+                            if (!string.IsNullOrWhiteSpace(dtVencimento) && dtVencimento != "00000000")
                                 registroDetalheT.dataVencimento = DateTime.ParseExact(reg.Substring(73, 8), "ddMMyyyy", culture);
                             // The value has two implied decimals, so "000000000012345" becomes
                             // 123.45.
@@ -254,10 +254,8 @@ namespace Cadastros.Retornos
                             if (!string.IsNullOrWhiteSpace(ocorrBanco))
                                 registroDetalheT.dataOcorrenciaBanco = DateTime.ParseExact(ocorrBanco, "ddMMyyyy", culture);
                             string dtCredito = reg.Substring(145, 8);
-                            // The credit date is skipped when it is all zeros. A blank value is
-                            // not skipped, because the untrimmed 8-character substring is never
-                            // empty.
-                            if (!string.IsNullOrEmpty(dtCredito))
+                            // The credit date is skipped when it is blank or all zeros.
+                            if (!string.IsNullOrWhiteSpace(dtCredito))
                                 if (dtCredito != "00000000")
                                     registroDetalheT.dataCredito = DateTime.ParseExact(dtCredito, "ddMMyyyy", culture);
                             // This date is kept as raw text and is not parsed.
