@@ -340,12 +340,12 @@ namespace Cadastros.Retornos
                             /// [N121  - Index 107]  Valor de Outras Ocorrências/Despesas
                             /// recebe valores de Crédito de Ocorrências)
                             /// </summary>
-                            item.valorOutrasDespesas = decimal.Parse(linha.Substring(107, 13)) / 100;
+                            item.valorOutrasDespesas = decimal.Parse(linha.Substring(107, 15)) / 100;
 
                             /// <summary>
                             /// [N122  - Index 122]  Valor dos Outros Créditos
                             /// </summary>
-                            item.valorOutrosCreditos = decimal.Parse(linha.Substring(122, 13)) / 100;
+                            item.valorOutrosCreditos = decimal.Parse(linha.Substring(122, 15)) / 100;
 
                             /// <summary>
                             /// [N120  - Index 137]  Justificativa de Movimento
@@ -455,7 +455,8 @@ namespace Cadastros.Retornos
                             /// <summary>
                             /// [N57  - Index 73]  Data de Vencimento
                             /// </summary>                            
-                            item.dataVencimento = DateTime.ParseExact(linha.Substring(73, 8), "ddMMyyyy", culture);
+                            if (linha.Substring(73, 8) != "00000000")
+                                item.dataVencimento = DateTime.ParseExact(linha.Substring(73, 8), "ddMMyyyy", culture);
 
                             /// <summary>
                             /// [N60 - Index 81]  Valor Nominal do Título na Empresa
@@ -865,13 +866,15 @@ namespace Cadastros.Retornos
                         item.cooperativaAgenciaCobradoraRecebedora = linha.Substring(168, 5);
 
                         //Identificar a data do crédito
-                        item.dataCredito = DateTime.ParseExact(linha.Substring(295, 6), "ddMMyy", culture);
+                        if (linha.Substring(295, 6) != "000000")
+                            item.dataCredito = DateTime.ParseExact(linha.Substring(295, 6), "ddMMyy", culture);
 
                         //Número Sequencial de Entrada no lote
                         item.numeroSequencialDetalhe = linha.Substring(394, 6);
 
                         //Data de vencimento
-                        item.dataVencimento = DateTime.ParseExact(linha.Substring(146, 6), "ddMMyy", culture);
+                        if (linha.Substring(146, 6) != "000000")
+                            item.dataVencimento = DateTime.ParseExact(linha.Substring(146, 6), "ddMMyy", culture);
 
                         //Identificar o valor do título
                         item.valorTitulo = decimal.Parse(linha.Substring(152, 13)) / 100;
