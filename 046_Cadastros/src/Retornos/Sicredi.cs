@@ -64,14 +64,14 @@ namespace Cadastros.Retornos
                             dados.codigoCarteira = linha.Substring(57, 1);
                             dados.numeroDocumento = linha.Substring(58, 15);                                
                             string dataVencimento = linha.Substring(73, 8);
-                            // A blank due-date field leaves dataVencimento at its default value
+                            // A blank or all-zero due-date field leaves dataVencimento at its default value
                             // instead of throwing. Any other non-date text makes ParseExact throw
                             // FormatException.
-                            if (!String.IsNullOrWhiteSpace(dataVencimento))
+                            if (!String.IsNullOrWhiteSpace(dataVencimento) && dataVencimento != "00000000")
                                 dados.dataVencimento = DateTime.ParseExact(linha.Substring(73, 8), "ddMMyyyy", culture);
-                            // Read as a whole number, with no division by 100 as the other amounts
-                            // get. "0000000012345" becomes 12345.
-                            dados.valorTitulo = decimal.Parse(linha.Substring(81, 13));
+                            // Carries two implied decimals, like the other amounts.
+                            // "000000000012345" / 100 gives 123.45.
+                            dados.valorTitulo = decimal.Parse(linha.Substring(81, 15)) / 100;
                             dados.numeroBancoCobradorRecebedor = linha.Substring(96, 3);
                             dados.cooperativaAgenciaCobradoraRecebedora = linha.Substring(99, 5);
                             dados.digitoVerificadorCooperativaAgencia = linha.Substring(104, 1);
@@ -87,7 +87,7 @@ namespace Cadastros.Retornos
                             // The occurrence code comes from the T line. The U branch below reads
                             // it to build the description, which is why the T line must come
                             // first.
-                            dados.codigoOcorrencia = linha.Substring(213, 2);
+                            dados.codigoOcorrencia = linha.Substring(15, 2);
                         }
                         else if (linha.Substring(13, 1) == "U")
                         {
@@ -128,9 +128,9 @@ namespace Cadastros.Retornos
 
                             // The credit date sits between the occurrence date and the payer date,
                             // at index 145. It is trimmed first, so an all-space field counts as
-                            // empty and is skipped.
+                            // empty and is skipped, as is an all-zero one.
                             string dataCredito = linha.Substring(145, 8).Trim();
-                            if (!String.IsNullOrEmpty(dataCredito))
+                            if (!String.IsNullOrEmpty(dataCredito) && dataCredito != "00000000")
                                 dados.dataCredito = DateTime.ParseExact(dataCredito, "ddMMyyyy", culture);
 
                             // The description is only set when the T line supplied a non-blank
