@@ -61,6 +61,8 @@ namespace Cadastros.Selecao
                     _codigoSelecaoClassificacao != "0" &&
                     !string.IsNullOrEmpty(_codigoSelecao) &&
                     _codigoSelecao != "0")
+                    this.retornarSelecaoClassificacao();
+                else if (!string.IsNullOrEmpty(_codigoSelecao) && _codigoSelecao != "0")
                     this.retornarSelecao();
                 else
                 {
@@ -496,6 +498,8 @@ namespace Cadastros.Selecao
                                     // classified lookup.
                                     if (tela.idClassificacaoRegistroIncluido > 0)
                                         this.CodigoSelecaoClassificacao = tela.idClassificacaoRegistroIncluido.ToString();
+                                    else
+                                        this._codigoSelecaoClassificacao = string.Empty;
                                     this.CodigoSelecao = tela.idUltimoRegistroIncluido.ToString();
                                     if (DepoisSelecao != null)
                                     {
@@ -721,6 +725,7 @@ namespace Cadastros.Selecao
 
                         bool códigoParaBuscar = false;
                         string valorSelecionado = this.Text;
+                        quantidadeBalanca = 0;
 
                         using (ZalroLixEntities _context = new ZalroLixEntities())
                         {
@@ -1101,9 +1106,9 @@ namespace Cadastros.Selecao
                 e.Handled = true;
                 if (!string.IsNullOrWhiteSpace(this.CodigoSelecao) && DepoisSelecao != null)
                     DepoisSelecao(this, new DepoisSelecaoEA());
-                // With executaDpsSelecaoAoLimpar set, DepoisSelecao can run twice on one Escape
-                // when the first check also passed.
-                if (executaDpsSelecaoAoLimpar && DepoisSelecao != null)
+                // With executaDpsSelecaoAoLimpar set, DepoisSelecao also runs on Escape when the
+                // first check did not pass, but only once.
+                else if (executaDpsSelecaoAoLimpar && DepoisSelecao != null)
                     DepoisSelecao(this, new DepoisSelecaoEA());
                 this.BackColor = Color.FromArgb(255, 255, 230);
                 this.Text = string.Empty;
