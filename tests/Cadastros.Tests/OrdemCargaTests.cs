@@ -26,7 +26,7 @@ namespace Cadastros.Tests
         public void CargaComDuasNFeViraCTeAutorizadoComOXmlGuardado()
         {
             CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-            // The program runs under pt-BR; the load file's amounts are read in the current culture.
+            // The program runs under pt-BR.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             string arquivo = Path.Combine(Path.GetTempPath(), "carga-" + Guid.NewGuid().ToString("N") + ".xml");
             try

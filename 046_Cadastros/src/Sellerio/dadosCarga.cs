@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
@@ -101,10 +102,9 @@ namespace Cadastros.Sellerio
         {
             get
             {
-                // Swapping '.' for ',' means the text is parsed under the current culture; with a
-                // comma decimal separator "1234.56" becomes 1234,56, but under a dot-separator
-                // culture the comma can be read as a group separator and the value changes.
-                return Decimal.Parse(valorNf.Replace('.', ','));
+                // Swapping ',' for '.' and parsing under the invariant culture reads "1234.56" and
+                // "1234,56" alike as 1234.56, whatever the machine's culture.
+                return Decimal.Parse(valorNf.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
         }
 
@@ -117,9 +117,9 @@ namespace Cadastros.Sellerio
         {
             get
             {
-                // Same culture-dependent parse as valorNotaDecimal; a null pesoBruto throws here
+                // Same invariant-culture parse as valorNotaDecimal; a null pesoBruto throws here
                 // instead of counting as zero.
-                return Decimal.Parse(pesoBruto.Replace('.', ','));
+                return Decimal.Parse(pesoBruto.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
         }
 
