@@ -26,15 +26,17 @@ namespace Cadastros.Sellerio
                 if (!File.Exists(arquivoXML))
                     return null;
 
-                FileStream geraXML = new FileStream(arquivoXML, FileMode.Open);
-                XmlSerializer x = new XmlSerializer(typeof(loteCarga));
-                Object dadosXML = x.Deserialize(geraXML);
-                loteCarga carga = new loteCarga();
-                carga = (loteCarga)dadosXML;
+                using (FileStream geraXML = new FileStream(arquivoXML, FileMode.Open))
+                {
+                    XmlSerializer x = new XmlSerializer(typeof(loteCarga));
+                    Object dadosXML = x.Deserialize(geraXML);
+                    loteCarga carga = new loteCarga();
+                    carga = (loteCarga)dadosXML;
 
-                geraXML.Close();
+                    geraXML.Close();
 
-                return carga;
+                    return carga;
+                }
             }
             catch (Exception)
             {
