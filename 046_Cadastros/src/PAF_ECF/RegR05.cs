@@ -80,11 +80,11 @@ namespace Cadastros.PAF_ECF
             linha += Funcoes.Formatar(totalizadorParcial, 7, true, ' ', true);
 
             linha += Funcoes.Formatar(indicadorCancelamento, 1, true, ' ', true);
-            // These cancellation values also use the current culture and no fixed decimal count,
-            // so their text depends on the value's own scale.
+            // The cancelled quantity uses the current culture and no fixed decimal count; the
+            // cancelled amounts use two decimals, like the other amounts.
             linha += Funcoes.Formatar(quantidadeCancelada.ToString(), 7, false, '0', true);
-            linha += Funcoes.Formatar(valorCancelado.ToString(), 13, false, '0', true);
-            linha += Funcoes.Formatar(cancelamentoAcrescimoItem.ToString(), 13, false, '0', true);
+            linha += Funcoes.Formatar(valorCancelado.ToString("0.00", cultura), 13, false, '0', true);
+            linha += Funcoes.Formatar(cancelamentoAcrescimoItem.ToString("0.00", cultura), 13, false, '0', true);
 
             linha += Funcoes.Formatar(indicadorArredondamentoTruncamento, 1, true, ' ', true);
             linha += Funcoes.Formatar(indicadorProducaoPropriaTerceiro, 1, true, ' ', true);

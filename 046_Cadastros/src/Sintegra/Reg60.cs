@@ -87,9 +87,8 @@ namespace Cadastros.Sintegra
                 linhaTexto += Funcoes.Formatar(valorProduto.ToString("0.00", culture), 16, false, '0', true);
                 linhaTexto += Funcoes.Formatar(baseCalculoICMS.ToString("0.00" , culture), 16, false, '0', true);
                 linhaTexto += Funcoes.Formatar(situacaoTributariaProduto, 4, true, ' ', true);
-                // Plain ToString means the current culture and the decimal's own scale decide this
-                // text.
-                linhaTexto += Funcoes.Formatar(valorICMS.ToString(), 13, false, '0', true);
+                // Like the other amounts, this text uses two decimals and the pt-BR culture.
+                linhaTexto += Funcoes.Formatar(valorICMS.ToString("0.00", culture), 13, false, '0', true);
                 linhaTexto += Funcoes.Formatar(" ", 19, true, ' ', true);
             }
             else if (subtipo == "I")
@@ -102,7 +101,7 @@ namespace Cadastros.Sintegra
                 linhaTexto += Funcoes.Formatar(valorProduto.ToString("0.00", culture), 13, false, '0', true);
                 linhaTexto += Funcoes.Formatar(baseCalculoICMS.ToString("0.00", culture), 12, false, '0', true);
                 linhaTexto += Funcoes.Formatar(situacaoTributariaProduto, 4, true, ' ', true);
-                linhaTexto += Funcoes.Formatar(valorICMS.ToString(), 12, false, '0', true);
+                linhaTexto += Funcoes.Formatar(valorICMS.ToString("0.00", culture), 12, false, '0', true);
                 linhaTexto += Funcoes.Formatar(" ", 16, true, ' ', true);
             }
 
