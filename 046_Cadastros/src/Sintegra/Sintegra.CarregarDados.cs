@@ -170,6 +170,8 @@ namespace Cadastros.Sintegra
                 if (quantidades[i] > 0)
                     regs90.Add(new Reg90 { cnpj = emitente.cnpj, inscricaoEstadual = emitente.inscricaoestadual, tipoTotalizado = tipos[i], totalRegistos = quantidades[i] });
             }
+            // Each line 90 holds up to 9 types (99 included); every line 90 after the first counts too.
+            totalGeral += regs90.Count / 9;
             regs90.Add(new Reg90 { cnpj = emitente.cnpj, inscricaoEstadual = emitente.inscricaoestadual, tipoTotalizado = 99, totalRegistos = totalGeral });
         }
     }

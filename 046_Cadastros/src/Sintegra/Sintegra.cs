@@ -128,6 +128,11 @@ namespace Cadastros.Sintegra
                 texto.AppendLine(item.gerarLinhaTexto());
             }
 
+            List<Reg90> tipos90 = regs90.OrderBy(c => c.tipoTotalizado).ToList();
+            int qtdLinhas90 = (tipos90.Count + 8) / 9;
+
+            for (int i = 0; i < qtdLinhas90; i++)
+            {
             string linha90 = "";
             linha90 += Funcoes.Formatar("90", 2, true, '0', true);
 
@@ -136,17 +141,20 @@ namespace Cadastros.Sintegra
 
             linha90 += Funcoes.Formatar(regs90[0].inscricaoEstadual, 14, true, ' ', true);
 
+            List<Reg90> grupo90 = tipos90.Skip(i * 9).Take(9).ToList();
+
             // Each totalized type adds a 10-character pair: a 2-digit type and an 8-digit count.
-            foreach (var item in regs90.OrderBy(c => c.tipoTotalizado))
+            foreach (var item in grupo90)
             {
                 linha90 += Funcoes.Formatar(item.tipoTotalizado.ToString(), 2, true, '0', true);
                 linha90 += Funcoes.Formatar(item.totalRegistos.ToString(), 8, false, '0', true);
             }
 
-            //Se possuir mais de 9 tipo de registros vai dar pau aqui !!!
-            linha90 += Funcoes.Formatar("1", (9 - regs90.Count) * 10 + 6, false, ' ', true);
+            //Cada linha 90 comporta no máximo 9 tipos de registros
+            linha90 += Funcoes.Formatar(qtdLinhas90.ToString(), (9 - grupo90.Count) * 10 + 6, false, ' ', true);
 
             texto.AppendLine(linha90);
+            }
 
             // Overwrites any existing file at salvarEm.
             StreamWriter arquivo = new StreamWriter(salvarEm);
