@@ -300,11 +300,12 @@ namespace Cadastros.TelaLogin
                     var querySessoes = d.ConfiguracoesSessao.Where(c => c.idOperador == idOperador
                                                                         || c.idOperador == null);
 
-                    if (querySessoes.Any())
+                    // listaSessoes is replaced on every operator change. When there are no
+                    // sessions, it is left empty and the combo is hidden.
+                    listaSessoes = querySessoes.ToList();
+
+                    if (listaSessoes.Any())
                     {
-                        // listaSessoes is replaced only when sessions exist. When there are none,
-                        // the previous list is kept, but the combo is hidden.
-                        listaSessoes = querySessoes.ToList();
                         cbeSessao.Properties.Items.Add("Selecione a Sessão...");
                         cbeSessao.Properties.Items.AddRange(listaSessoes.Select(c => c.descricao).ToList());
 
@@ -680,6 +681,20 @@ namespace Cadastros.TelaLogin
         }
 
         /// <summary>
+        /// Appends a document name to the comma-separated list unless it is already listed.
+        /// </summary>
+        private static void adicionaNomeDocumento(ConfiguracoesSessaoDetalhada detalhada, string nome)
+        {
+            if (!string.IsNullOrWhiteSpace(detalhada.nomeDocumento) && detalhada.nomeDocumento.Split(',').Any(c => c.Trim() == nome))
+                return;
+
+            if (!string.IsNullOrWhiteSpace(detalhada.nomeDocumento))
+                detalhada.nomeDocumento += ", ";
+
+            detalhada.nomeDocumento += nome;
+        }
+
+        /// <summary>
         /// Copies local printer and document settings into a session. A positive id updates that
         /// session. Null or 0 creates a new one owned by the logged-in operator, described by the
         /// operator's apelido. A positive id that is not found saves nothing. The saved session
@@ -727,9 +742,11 @@ namespace Cadastros.TelaLogin
                     if (Componentes.Properties.Settings.Default.modoImpressaoDanfeNFCe == "Ticket")
                         auxConfiguracoesSessao.indModeloImpressaoNFCe = "Termica";
 
-                    // 100 is treated as the untouched scale. Any other value adds a new NFC-e
-                    // DANFE layout row with the local page width and margins.
-                    if (Componentes.Properties.Settings.Default.DanfeNFCeScaleFactor != 100)
+                    // 100 is treated as the untouched scale. Any other value adds an NFC-e
+                    // DANFE layout row with the local page width and margins, unless the session
+                    // already has one.
+                    if (Componentes.Properties.Settings.Default.DanfeNFCeScaleFactor != 100
+                        && !auxConfiguracoesSessao.ConfiguracoesSessaoLayoutRelatorios.Any(c => c.nomeRelatorio == "DANFENFCe.prnx"))
                     {
                         var auxSessaoLayoutRelatorios = new ConfiguracoesSessaoLayoutRelatorios();
 
@@ -788,11 +805,8 @@ namespace Cadastros.TelaLogin
                         // nomeDocumento is a comma-separated list extended by each automatic-print
                         // document. For example, with CTe and NFe both enabled and an empty list,
                         // it becomes "DACTE.prnx, DANFE.frx". Existing text is kept, and the new
-                        // names are appended after it.
-                        if (!string.IsNullOrWhiteSpace(auxConfiguracoesSessaoDetalhada.nomeDocumento))
-                            auxConfiguracoesSessaoDetalhada.nomeDocumento += ", ";
-
-                        auxConfiguracoesSessaoDetalhada.nomeDocumento += "DACTE.prnx";
+                        // names are appended after it unless already listed.
+                        adicionaNomeDocumento(auxConfiguracoesSessaoDetalhada, "DACTE.prnx");
                     }
 
                     if (Componentes.Properties.Settings.Default.idnImprimirNFeAutomaticamenteAposEmissao)
@@ -802,10 +816,7 @@ namespace Cadastros.TelaLogin
 
                         auxConfiguracoesSessaoDetalhada.idnImprimirAutomaticoPadrao = true;
 
-                        if (!string.IsNullOrWhiteSpace(auxConfiguracoesSessaoDetalhada.nomeDocumento))
-                            auxConfiguracoesSessaoDetalhada.nomeDocumento += ", ";
-
-                        auxConfiguracoesSessaoDetalhada.nomeDocumento += "DANFE.frx";
+                        adicionaNomeDocumento(auxConfiguracoesSessaoDetalhada, "DANFE.frx");
                     }
 
                     if (Componentes.Properties.Settings.Default.idnImprimirCTeOSAutomaticamenteAposEmissao)
@@ -815,10 +826,7 @@ namespace Cadastros.TelaLogin
 
                         auxConfiguracoesSessaoDetalhada.idnImprimirAutomaticoPadrao = true;
 
-                        if (!string.IsNullOrWhiteSpace(auxConfiguracoesSessaoDetalhada.nomeDocumento))
-                            auxConfiguracoesSessaoDetalhada.nomeDocumento += ", ";
-
-                        auxConfiguracoesSessaoDetalhada.nomeDocumento += "DACTEOS.prnx";
+                        adicionaNomeDocumento(auxConfiguracoesSessaoDetalhada, "DACTEOS.prnx");
                     }
 
                     if (Componentes.Properties.Settings.Default.idnImprimirMDFeAutomaticamenteAposEmissao)
@@ -828,14 +836,11 @@ namespace Cadastros.TelaLogin
 
                         auxConfiguracoesSessaoDetalhada.idnImprimirAutomaticoPadrao = true;
 
-                        if (!string.IsNullOrWhiteSpace(auxConfiguracoesSessaoDetalhada.nomeDocumento))
-                            auxConfiguracoesSessaoDetalhada.nomeDocumento += ", ";
-
-                        auxConfiguracoesSessaoDetalhada.nomeDocumento += "DAMDFE.prnx";
+                        adicionaNomeDocumento(auxConfiguracoesSessaoDetalhada, "DAMDFE.prnx");
                     }
 
                     if (Componentes.Properties.Settings.Default.idnImprimirDuplicataTermica)
-                        auxConfiguracoesSessao.indModeloImpressaoRecibo = "Termica";
+                        auxConfiguracoesSessao.indModeloImpressaoDuplicata = "Termica";
 
                     if (!string.IsNullOrWhiteSpace(Componentes.Properties.Settings.Default.caminhoSalvarArquivoRelatorio))
                         auxConfiguracoesSessao.caminhoSalvarImpressaoTermica = Componentes.Properties.Settings.Default.caminhoSalvarArquivoRelatorio;
