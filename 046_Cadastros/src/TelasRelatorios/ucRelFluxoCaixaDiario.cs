@@ -61,6 +61,7 @@ namespace Cadastros.TelasRelatorios
             Cadastros.NovosRelatorios.RelatorioFluxoCaixaDiario rel = new Cadastros.NovosRelatorios.RelatorioFluxoCaixaDiario();
             var tb = new ZalroLixEntities();
             var emitente = tb.emitente.Where(c => c.id == idEmitente).FirstOrDefault();
+            tb.Dispose();
 
             if (emitente != null)
             {
@@ -81,7 +82,7 @@ namespace Cadastros.TelasRelatorios
             // The chart and the report body share the same day-by-day list.
             rel.xrChart1.DataSource = dados;
 
-            rel.fantasiaEmitente.Value = emitente.fantasia;
+            rel.fantasiaEmitente.Value = emitente != null ? emitente.fantasia : "";
             rel.saldoInicial.Value = saldoInicial.ToString("N2");
             // The opening balance is labelled with the last day of the previous month, since it is
             // the balance before dataInicial.
