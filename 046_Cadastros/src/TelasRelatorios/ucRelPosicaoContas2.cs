@@ -92,8 +92,9 @@ namespace Cadastros.TelasRelatorios {
             rel.dataFinal.Value = deFimGeracao.EditValue;
             rel.idEmitente.Value = idEmitente;
 
-            BancoDados.ZalroLixEntities bd = new ZalroLixEntities();
-            emitente _emitente = bd.emitente.Where(c => c.id == idEmitente).FirstOrDefault();
+            emitente _emitente;
+            using (BancoDados.ZalroLixEntities bd = new ZalroLixEntities())
+                _emitente = bd.emitente.Where(c => c.id == idEmitente).FirstOrDefault();
             if (_emitente != null) {
                 // A logo that fails to convert is ignored so the report still prints without it.
                 try {
