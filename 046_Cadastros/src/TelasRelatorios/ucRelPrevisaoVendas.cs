@@ -93,7 +93,8 @@ namespace Cadastros.TelasRelatorios
             {                
                 int idEmitente = int.Parse(tbFilial.CodigoSelecao); 
 
-                ZalroLixEntities db = new ZalroLixEntities();
+                using (ZalroLixEntities db = new ZalroLixEntities())
+                {
                 emitente emitente = db.emitente.Where(x => x.id == idEmitente).FirstOrDefault();
 
                 // Index 0 is "Geral" and 1 is "Por Parceiro", as listed in the designer. Any other
@@ -175,6 +176,7 @@ namespace Cadastros.TelasRelatorios
 
                     rel.CreateDocument();
                     documentViewer2.DocumentSource = rel;
+                }
                 }
             }
         }
