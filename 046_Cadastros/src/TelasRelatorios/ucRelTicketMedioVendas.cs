@@ -92,6 +92,7 @@ namespace Cadastros.TelasRelatorios
                 ZalroLixEntities dbONLINE = new ZalroLixEntities();
 
                 emitente Filial = dbONLINE.emitente.Where(x => x.id == idEmitente).FirstOrDefault();
+                dbONLINE.Dispose();
 
                 RelatorioTicketMedioVendas ficha = new RelatorioTicketMedioVendas();
 
