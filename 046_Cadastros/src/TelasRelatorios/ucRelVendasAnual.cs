@@ -53,6 +53,7 @@ namespace Cadastros.TelasRelatorios
 
             var contexto = new ZalroLixEntities();
             var emit = contexto.emitente.Where(c => c.id == idEmitente).FirstOrDefault();
+            contexto.Dispose();
 
             // Only the year of the picked date is used; day and month are ignored.
             var anoAtual = deAno.DateTime.Year;
