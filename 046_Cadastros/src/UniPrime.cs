@@ -63,9 +63,9 @@ namespace Cadastros
                         det.valorOutrasDespesas = decimal.Parse(detalheRetorno.Substring(188, 13)) / 100;
                         det.valorIOF = decimal.Parse(detalheRetorno.Substring(214, 13)) / 100;
                         det.valorAbatimento = decimal.Parse(detalheRetorno.Substring(227, 13)) / 100;
-                        // The discount sits at columns 202 to 214, before IOF in the file,
-                        // although it is read later. The order of these assignments has no effect.
-                        det.valorDesconto = decimal.Parse(detalheRetorno.Substring(201, 13)) / 100;
+                        // The discount sits at columns 241 to 253, after the abatimento in the file.
+                        // The order of these assignments has no effect.
+                        det.valorDesconto = decimal.Parse(detalheRetorno.Substring(240, 13)) / 100;
                         det.valorPago = decimal.Parse(detalheRetorno.Substring(253, 13)) / 100;
                         det.jurosMora = decimal.Parse(detalheRetorno.Substring(266, 13)) / 100;
                         det.valorOutrosCreditos = decimal.Parse(detalheRetorno.Substring(279, 13)) / 100;
