@@ -915,6 +915,8 @@ namespace Cadastros.VALNOTEC
                 retorno += Funcoes.Formatar(centroCusto, 6, false, '0', true);
                 // 73. Base PIS/COFINS ST ICMS
                 retorno += Funcoes.Formatar(basePisCofinsIcmsST.ToString("N2"), 12, false, '0', true);
+                // 74. Data Emissão RPS
+                retorno += Funcoes.Formatar(dataEmissaoRPS.HasValue ? dataEmissaoRPS.Value.ToString("ddMMyyyy") : "", 8, false, '0', true);
                 // 75. FCP
                 retorno += Funcoes.Formatar(icmsRelativoFcp.ToString("N2"), 12, false, '0', true);
                 // 76. ICMS UF Destino
