@@ -186,10 +186,10 @@ namespace Cadastros.VALNOTEC
                 linha += Funcoes.Formatar(icmsRecolherSubstituicaoTributariaAntecipacao.ToString("N2"), 12, false, '0', true);
                 linha += Funcoes.Formatar(cstSimplesNacional, 1, true, ' ', true);
                 linha += Funcoes.Formatar(valorIcmsAntecipacaoParcial.ToString("N2"), 12, false, '0', true);
-                // This is the only decimal here converted with no format string, so the output
-                // keeps the value's stored scale: 5m prints "5", but 5.00m prints "5,00" or
-                // "5.00", which is longer than the 2 characters reserved.
-                linha += Funcoes.Formatar(percentualDescontoCondicional.ToString(), 2, false, '0', true);
+                // This is the only decimal here converted with "G29", which drops the trailing
+                // zeros of the value's stored scale: 5m and 5.00m both print "5", fitting the 2
+                // characters reserved.
+                linha += Funcoes.Formatar(percentualDescontoCondicional.ToString("G29"), 2, false, '0', true);
                 linha += Funcoes.Formatar(produtoIndustrializadoPeloFornecedor, 1, true, ' ', true);
                 // The brancos and usoValnotec slots reserve fixed widths whatever their contents, so
                 // later fields stay at the same offsets even when these are empty.
