@@ -136,11 +136,12 @@ namespace Cadastros.VALNOTEC
             {
                 // The whole text is built first, so a failure before this point leaves any
                 // existing file untouched. StreamWriter overwrites the target and uses UTF-8 by
-                // default. If Write throws, Close is skipped and the handle stays open until
-                // finalized.
-                TextWriter tw = new StreamWriter(caminhoSalvar);
-                tw.Write(ret.ToString());
-                tw.Close();
+                // default. If Write throws, the writer is still disposed and the handle released.
+                using (TextWriter tw = new StreamWriter(caminhoSalvar))
+                {
+                    tw.Write(ret.ToString());
+                    tw.Close();
+                }
 
                 if (abrirArquivo)
                 {
@@ -245,9 +246,11 @@ namespace Cadastros.VALNOTEC
 
             try
             {
-                TextWriter tw = new StreamWriter(caminhoSalvar);
-                tw.Write(ret.ToString());
-                tw.Close();
+                using (TextWriter tw = new StreamWriter(caminhoSalvar))
+                {
+                    tw.Write(ret.ToString());
+                    tw.Close();
+                }
 
                 if (abrirArquivo)
                 {
