@@ -53,8 +53,11 @@ namespace Cadastros
                     // The unit cost is taken from the quantity before the edit, so the total cost
                     // scales with the new quantity. For example, a cost of 30 at an old quantity
                     // of 3 gives 10 per unit, and a new quantity of 5 gives 50.
-                    decimal custoUnitario = prod.custoTotal.GetValueOrDefault() / oldvalue;
-                    prod.custoTotal = prod.quantidade * custoUnitario;
+                    if (oldvalue > 0)
+                    {
+                        decimal custoUnitario = prod.custoTotal.GetValueOrDefault() / oldvalue;
+                        prod.custoTotal = prod.quantidade * custoUnitario;
+                    }
                 }
 
                 if (prod.precoUnitario > 0)
@@ -166,9 +169,11 @@ namespace Cadastros
 
             if (!string.IsNullOrWhiteSpace(pathImg))
             {
-                Image img = Image.FromFile(pathImg);
-                // The image is stored after resizing with 800 and 600 as the bounds.
-                ordemServico.imagemTicket = Funcoes.redimensionarImagemProduto(img, 800, 600);
+                using (Image img = Image.FromFile(pathImg))
+                {
+                    // The image is stored after resizing with 800 and 600 as the bounds.
+                    ordemServico.imagemTicket = Funcoes.redimensionarImagemProduto(img, 800, 600);
+                }
             }
 
         }
@@ -491,7 +496,7 @@ namespace Cadastros
                 OrdemServicoServico serv = gvServicos.GetRow(gvServicos.FocusedRowHandle) as OrdemServicoServico;
                 if (serv.custoTotal > 0)
                 {
-                    // Unlike products, the service cost is rescaled only when the old quantity was
+                    // As for products, the service cost is rescaled only when the old quantity was
                     // positive.
                     decimal oldvalue = (decimal)gvServicos.ActiveEditor.OldEditValue;
                     //calcula o custo atual 
