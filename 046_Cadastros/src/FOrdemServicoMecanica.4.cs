@@ -242,6 +242,11 @@ namespace Cadastros
                 nuDescPercProdutos.Focus();
                 return;
             }
+            else if (produtos.Sum(c => c.valor) == 0)
+            {
+                MessageBox.Show("O valor total dos Produtos é zero", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             // The split uses the gross item value, not value plus surcharge, so surcharges do not
             // affect each item's share.
@@ -250,8 +255,8 @@ namespace Cadastros
             for (int i = 0; i < produtos.Count; i++)
             {
                 // Each item's share of the list total, kept to 4 decimals. Example: items 30.00
-                // and 70.00 give 30 and 70 percent. An all-zero list divides by zero here, and the
-                // checks above do not prevent it.
+                // and 70.00 give 30 and 70 percent. An all-zero list is stopped by the checks
+                // above.
                 decimal percItem = (decimal.Round(produtos[i].valor, 4) / decimal.Round(valorTotalItens, 4)) * 100;
                 percItem = decimal.Round(percItem, 4);
 
@@ -337,6 +342,11 @@ namespace Cadastros
             {
                 MessageBox.Show("O Desconto não pode ser superior a 100% !", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 nuDescPercServicos.Focus();
+                return;
+            }
+            else if (servicos.Sum(c => c.valor) == 0)
+            {
+                MessageBox.Show("O valor total dos Serviços é zero", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
