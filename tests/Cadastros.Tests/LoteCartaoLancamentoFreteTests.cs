@@ -111,5 +111,73 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Two VISA credit sales (100.00 and 50.00) whose parcels fell due yesterday at different hours go into one
+        /// batch of that day when the batches are made; the same day is not batched twice.
+        /// </summary>
+        [Fact]
+        public void ParcelasDoMesmoDiaEmHorasDiferentesFormamUmSoLote()
+        {
+            using (new BancoTeste())
+            {
+                int idLoja;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = Entrar(db, out emitente loja);
+                    var banco = Banco.CreateBanco(0, "ITAU");
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas em cartao", 1, ReceitaDespesa.RECEITA);
+                    var taxa = ReceitaDespesa.CreateReceitaDespesa(0, "Taxas de cartao", 1, ReceitaDespesa.DESPESA);
+                    db.Banco.AddObject(banco);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.ReceitaDespesa.AddObject(taxa);
+                    db.SaveChanges();
+                    var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU");
+                    db.Conta.AddObject(conta);
+                    db.SaveChanges();
+                    var visa = new CartaoAdministradora { descricao = "VISA", idContaDeposito = conta.id, idDespesaTaxa = taxa.id, idReceitaTaxa = receita.id };
+                    db.CartaoAdministradora.AddObject(visa);
+                    db.SaveChanges();
+                    var credito = new CartaoProdutos { idFilial = loja.id, idAdministradora = visa.id, descricao = "VISA CREDITO", idnTipoCartao = "Crédito", diasPrazo = 30 };
+                    db.CartaoProdutos.AddObject(credito);
+                    db.SaveChanges();
+                    foreach (var hora in new[] { 9, 16 })
+                    {
+                        decimal bruto = hora == 9 ? 100m : 50m, taxaVenda = hora == 9 ? 3m : 1.5m;
+                        var venda = new CartaoMovimento { data = DateTime.Today.AddDays(-30), idContaDeposito = conta.id, idCartaoProduto = credito.id, quantidadeParcelas = 1 };
+                        venda.CartaoMovimentoParcelas.Add(new CartaoMovimentoParcelas { parcela = 1, dataVencimento = DateTime.Today.AddDays(-1).AddHours(hora), valorBruto = bruto, valorTaxa = taxaVenda, valorLiquido = bruto - taxaVenda });
+                        db.CartaoMovimento.AddObject(venda);
+                    }
+                    var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
+                    caixa.idEmitente = loja.id;
+                    db.Caixa.AddObject(caixa);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                    ConfiguracaoOperador.EmitenteLogado = loja;
+                    ConfiguracaoOperador.CaixaLogado = caixa;
+                    idLoja = loja.id;
+                }
+                try
+                {
+                    // As the panel's card lot entry runs it.
+                    new GeracaoLotesCartao(idLoja).ExecutarGeracao();
+
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var lote = db.CartaoLote.Single();
+                        Assert.Equal(new[] { 150m, 4.5m, 145.5m }, new[] { lote.valorBruto, lote.valorTaxa, lote.valorLiquido });
+                        Assert.True(db.CartaoMovimentoParcelas.All(c => c.idnLoteGerado == true));
+                        Assert.Equal(1, db.Fatura.Count(c => c.idnReceitaDespesa == "+"));
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.CaixaLogado = null;
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
     }
 }
