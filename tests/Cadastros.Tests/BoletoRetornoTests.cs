@@ -52,6 +52,39 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A Bradesco CNAB 400 settlement of 150.00 that granted a 5.00 discount and carries 0.75 in the overdue
+        /// operation interest field (202-214): the reader the screen takes for a Bradesco account gives the discount
+        /// of the discount field (241-253), which the settlement then uses.
+        /// </summary>
+        [Fact]
+        public void RetornoBradescoTrazODescontoConcedido()
+        {
+            string caminho = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".RET");
+            var linha = new StringBuilder(new string('0', 400));
+            Action<int, string> poe = (inicio, texto) => { linha.Remove(inicio - 1, texto.Length); linha.Insert(inicio - 1, texto); };
+            poe(1, "1");
+            poe(109, "06");
+            poe(111, "201226");
+            poe(147, "100127");
+            poe(153, "0000000015000");
+            poe(202, "0000000000075");
+            poe(241, "0000000000500");
+            poe(254, "0000000014500");
+            poe(296, "211226");
+            File.WriteAllText(caminho, "02RETORNO01COBRANCA\r\n" + linha + "\r\n9\r\n", Encoding.ASCII);
+            try
+            {
+                var titulo = Retornos.Bradesco.lerRetorno400(caminho).Single();
+                Assert.Equal(5m, titulo.valorDesconto);
+                Assert.Equal(145m, titulo.valorPago);
+            }
+            finally
+            {
+                File.Delete(caminho);
+            }
+        }
+
         [Fact]
         public void RetornoDeBoletoDesconhecidoDeixaTudoEmAberto()
         {
