@@ -353,6 +353,30 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The item carrying IBS 1.00 and CBS 9.00 is taken off the sale and only an item without them stays: the totals the
+        /// caixa recalculates drop the IBS and CBS of the removed item, on the screen's totals and on the note's.
+        /// </summary>
+        [Fact]
+        public void ItemComIbsCbsRetiradoDaVendaSaiDosTotais()
+        {
+            var servico = new FrenteCaixaService();
+            var estado = new FrenteCaixaState();
+            var comIbsCbs = new NFProduto { vprod = 100m, NFProdutoImpostos = new NFProdutoImpostos { ibsValor = 1m, cbsValor = 9m } };
+            var semIbsCbs = new NFProduto { vprod = 50m };
+            estado.Produtos.Add(comIbsCbs);
+            estado.Produtos.Add(semIbsCbs);
+            servico.CalcularTotais(estado);
+            Assert.Equal(new[] { 1m, 9m }, new[] { estado.TotalIBS, estado.TotalCBS });
+
+            estado.Produtos.Remove(comIbsCbs);
+            servico.CalcularTotais(estado);
+
+            Assert.Equal(new[] { 0m, 0m }, new[] { estado.TotalIBS, estado.TotalCBS });
+            Assert.Equal(0m, estado.NotaFiscal.NFTotal.ibsTotal.GetValueOrDefault());
+            Assert.Equal(50m, estado.ValorTotalNota);
+        }
+
+        /// <summary>
         /// A sale paid only by credit card ("Formas de Pagamento": the card for the whole 24.50): the receivable is booked on the
         /// card's payment form and settled with the card through TEF (SiTef), not as cash.
         /// </summary>
