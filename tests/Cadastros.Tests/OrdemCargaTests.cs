@@ -101,6 +101,35 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The same load file read under a culture with a dot decimal separator: the CT-e request built from it carries
+        /// the notes' amounts and the cargo value as written in the file.
+        /// </summary>
+        [Fact]
+        public void CargaLidaComPontoDecimalMantemValoresDasNotas()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            string arquivo = Path.Combine(Path.GetTempPath(), "carga-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                using (new BancoTeste())
+                using (var db = new ZalroLixEntities())
+                {
+                    File.WriteAllText(arquivo, Carga(Chave(901), Chave(902)));
+                    var requisicao = GeracaoCTeRequestMapper.FromSellerio(new Sellerio.loteCarga().carregar(arquivo), 0, db).Single();
+                    Assert.Equal(new[] { 1000.50m, 2000.00m }, requisicao.Notas.Select(n => n.valorNFe));
+                    Assert.Equal(3000.50m, requisicao.ValorCarga);
+                    Assert.Equal(200.5m, requisicao.Carga.Single(c => c.TipoMedida == "PESO BRUTO").Quantidade);
+                }
+            }
+            finally
+            {
+                File.Delete(arquivo);
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        /// <summary>
         /// Runs the action that opens the import dialog, drives the dialog once it shows, answers yes to the questions
         /// (closes the other message boxes) and pumps the screen's sending until its closing message; returns the texts.
         /// </summary>
