@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
@@ -70,6 +72,37 @@ namespace Cadastros.Tests
                     ConfiguracaoOperador.EmitenteLogado = null;
                     ConfiguracaoOperador.OperadorLogado = null;
                 }
+            }
+        }
+
+        /// <summary>
+        /// The same file dated the 25th, read as the file button reads it on a machine whose culture puts the month
+        /// first: the header, shipper and note dates are read day first.
+        /// </summary>
+        [Fact]
+        public void ArquivoNotfisDoDia25LidoEmCulturaComMesPrimeiro()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            string arquivo = Path.Combine(Path.GetTempPath(), "NOTFIS-" + Guid.NewGuid().ToString("N") + ".txt");
+            string[] linhas = Notfis();
+            linhas[0] = linhas[0].Replace("0101260800", "2501260800");
+            linhas[2] = linhas[2].Substring(0, 125) + "25012026" + linhas[2].Substring(133);
+            linhas[4] = linhas[4].Substring(0, 40) + "25012026" + linhas[4].Substring(48);
+            File.WriteAllLines(arquivo, linhas);
+            try
+            {
+                var notfis = new Proceda___NOTFI31.RegNOTFI31();
+                notfis.deserialize(arquivo);
+                var embarcador = notfis.regUNB000.regUNH310s.Single().regDEM311s.Single();
+                Assert.Equal(new DateTime(2026, 1, 25, 8, 0, 0), notfis.regUNB000.dataHora);
+                Assert.Equal(new DateTime(2026, 1, 25), embarcador.data);
+                Assert.Equal(new DateTime(2026, 1, 25), embarcador.regDES312s.Single().regDNF313s.Single().dataEmissaoNF);
+            }
+            finally
+            {
+                File.Delete(arquivo);
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
 
