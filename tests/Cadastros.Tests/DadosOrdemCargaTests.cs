@@ -63,6 +63,58 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A load entry billed as one set product, with a power value, on an order without a note: the invoicing lists that
+        /// the board and the load order's screen build (Funcoes.gerarFaturamentoOrdemCarga) carry the power in the product
+        /// line's complementary text.
+        /// </summary>
+        [Fact]
+        public void EntradaComPotenciaEmPedidoSemObservacaoLevaAPotenciaAoProduto()
+        {
+            using (new BancoTeste())
+            {
+                int idOrdem;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000182", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var prod = produto.Createproduto(0, "FRETE", false);
+                    prod.ucom = "UN";
+                    var op = operacao.Createoperacao(0, "VENDA", false);
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.produto.AddObject(prod);
+                    db.operacao.AddObject(op);
+                    db.SaveChanges();
+                    var ped = pedido.Createpedido(0);
+                    ped.idEmitente = emit.id;
+                    ped.dataPedido = DateTime.Today;
+                    db.pedido.AddObject(ped);
+                    var ordem = OrdemCarga.CreateOrdemCarga(0, emit.id, operador.id);
+                    ordem.status = StatusPedidoOrdemCarga.AGUARDANDO_FATURAMENTO.ToString();
+                    db.OrdemCarga.AddObject(ordem);
+                    db.SaveChanges();
+                    var entrada = OrdemCargaPedidos.CreateOrdemCargaPedidos(0);
+                    entrada.idOrdemCarga = ordem.id;
+                    entrada.idPedido = ped.id;
+                    entrada.idOperacaoFaturar = op.id;
+                    entrada.idProdutoFaturar = prod.id;
+                    entrada.idnFaturarItensDoPedido = false;
+                    entrada.valorFaturar = 100m;
+                    entrada.kWpPedido = 5.5m;
+                    db.OrdemCargaPedidos.AddObject(entrada);
+                    db.SaveChanges();
+                    idOrdem = ordem.id;
+                }
+
+                List<dadosPedidos> pedidos = null;
+                List<dadosPedidoProdutos> produtos = null;
+                Funcoes.gerarFaturamentoOrdemCarga(idOrdem, ref pedidos, ref produtos);
+
+                Assert.StartsWith("POTENCIA " + 5.5m.ToString("N3") + " KWP", produtos.Single().infComplementarProduto);
+            }
+        }
+
+        /// <summary>
         /// A load order awaiting invoicing, opened on ucDadosOrdemCarga, is cancelled through its ribbon's cancel
         /// button: the cancelling dialog takes the reason and moves the order to CANCELADO with its history row; the
         /// screen, read again, shows the new status, and the km typed on it are saved with the ribbon's Save.
