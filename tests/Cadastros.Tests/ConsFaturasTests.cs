@@ -220,6 +220,61 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A payment whose cheque complement (a later payment made from it) was received by TEF: the complement's
+        /// removal is refused, so the payment and the invoice the complement settled are both kept.
+        /// </summary>
+        [Fact]
+        public void RemocaoRecusadaNoComplementoDoChequeMantemPagamentoEFatura()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                int idOrigem;
+                using (var db = new ZalroLixEntities())
+                {
+                    var cartao = CartaoMovimento.CreateCartaoMovimento(0, DateTime.Today, 1, 1);
+                    cartao.idCFTEF = 1;
+                    db.CartaoMovimento.AddObject(cartao);
+                    var origem = Pagamento.CreatePagamento(0, 100m, 0m, DateTime.Now);
+                    var complemento = Pagamento.CreatePagamento(0, 100m, 0m, DateTime.Now);
+                    db.Pagamento.AddObject(origem);
+                    db.Pagamento.AddObject(complemento);
+                    db.SaveChanges();
+                    var composicao = PagamentoComposicao.CreatePagamentoComposicao(0, complemento.id, 1, 100m, ReceitaDespesa.RECEITA, false, false, false, false);
+                    composicao.idCartaoMovimento = cartao.id;
+                    composicao.idnComplementoCheque = true;
+                    composicao.idPagamentoOrigemComplemento = origem.id;
+                    db.PagamentoComposicao.AddObject(composicao);
+                    // The payment settled the first parcel at the logged register; its complement settled the second.
+                    var liquidacao = FaturaParcelaPagamento.CreateFaturaParcelaPagamento(0, db.FaturaParcela.Single(c => c.parcela == 1).id, origem.id, 100m, 100m, 0m, 100m, 0m, 0m);
+                    db.FaturaParcelaPagamento.AddObject(liquidacao);
+                    db.FaturaParcelaPagamento.AddObject(FaturaParcelaPagamento.CreateFaturaParcelaPagamento(0, db.FaturaParcela.Single(c => c.parcela == 2).id, complemento.id, 100m, 100m, 0m, 100m, 0m, 0m));
+                    db.SaveChanges();
+                    var movimento = CaixaMovimento.CreateCaixaMovimento(0, ConfiguracaoOperador.CaixaLogado.id, DateTime.Now, "R", 100m, "C");
+                    movimento.idFaturaParcelaPagamentoOrigem = liquidacao.id;
+                    db.CaixaMovimento.AddObject(movimento);
+                    db.SaveChanges();
+                    idOrigem = origem.id;
+                }
+
+                var mensagens = Telas.RespondeMensagens(() =>
+                {
+                    using (var db = new ZalroLixEntities())
+                        Funcoes.removePagamento(idOrigem, db);
+                });
+
+                Assert.Contains(mensagens, m => m.Contains("Transação TEF"));
+                Assert.True(Funcoes.RemocaoPagamentoCancelada);
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(1, db.Fatura.Count());
+                    Assert.Equal(2, db.Pagamento.Count());
+                }
+                Sai();
+            }
+        }
+
         /// <summary>An invoice with nothing left open: "Liquidar" refuses and no settlement screen opens.</summary>
         [Fact]
         public void FaturaQuitadaNaoAbreALiquidacao()
