@@ -117,5 +117,53 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.OperadorLogado = null;
             }
         }
+
+        /// <summary>
+        /// An invoice of two parcels with one payment link for both is removed: the link goes, and its removal is
+        /// recorded once in the activity log.
+        /// </summary>
+        [Fact]
+        public void RemoverAFaturaRegistraAExclusaoDoLinkUmaVez()
+        {
+            using (new BancoTeste())
+            {
+                int idFatura;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    db.Operador.AddObject(operador);
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", 1, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.SaveChanges();
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 300m, 300m, 4001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(30), 100m, 100m, false, 0m, 0m, 0m, new byte[8]));
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 2, DateTime.Today.AddDays(60), 200m, 200m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    var link = LinkPagamento.CreateLinkPagamento(0, fatura.id, 1, 300m, "EmAberto", DateTime.Now, operador.id, DateTime.Now);
+                    db.LinkPagamento.AddObject(link);
+                    db.SaveChanges();
+                    foreach (var parcela in fatura.FaturaParcela.ToList())
+                        db.LinkPagamentoParcela.AddObject(LinkPagamentoParcela.CreateLinkPagamentoParcela(0, link.id, parcela.id, parcela.valor, DateTime.Now));
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    idFatura = fatura.id;
+                }
+
+                Funcoes.removeFatura(idFatura);
+
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Empty(db.Fatura);
+                    Assert.Empty(db.LinkPagamento);
+                    Assert.Equal(1, db.RegistroAtividades.Count(r => r.descricaoAbreviada == "Exclusão de Link de Pagamento"));
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
     }
 }
