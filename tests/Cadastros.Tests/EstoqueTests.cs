@@ -376,6 +376,51 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// An order line of 10 units, 3 of them already invoiced, put into production as the production board does
+        /// (Funcoes.ajustarEstoquePedido): the assembly record holds the 7 still to make, the quantity its stock entry books.
+        /// </summary>
+        [Fact]
+        public void PedidoEmProducaoMontaSoOQueFaltaFaturar()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idPedido;
+                using (var db = new ZalroLixEntities())
+                {
+                    var saida = operacao.Createoperacao(0, "SAIDA PARA MONTAGEM", false);
+                    saida.idnES = 1;
+                    db.operacao.AddObject(saida);
+                    db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = saida, idConta = 1, idnOperacao = "=" });
+                    var pedido = new pedido { numeroPedido = 1, idEmitente = idFilial, tipoPedido = 1, dataPedido = DateTime.Today, dataEntrega = DateTime.Today,
+                        idnFaturado = false, idnCancelado = false, idnProducao = false, valorPedido = 20m };
+                    pedido.pedidoProduto.Add(new pedidoProduto { idProduto = idProduto, descricao = "PARAFUSO SEXTAVADO", ucom = "UN", sequenciaItem = 1, qcom = 10, vuncom = 2m, vprod = 20m, qtdFaturada = 3 });
+                    db.pedido.AddObject(pedido);
+                    db.SaveChanges();
+                    db.configuracaoNovo.First(c => c.nomeParametro == "idOperacaoAjusteEstoqueEntradaProducaoPedidos").valor = idEntrada.ToString();
+                    db.configuracaoNovo.First(c => c.nomeParametro == "idOperacaoAjusteEstoqueSaidaProducaoPedidos").valor = saida.id.ToString();
+                    db.SaveChanges();
+                    idPedido = pedido.id;
+                }
+                ConfiguracoesNovo.InvalidarCache();
+                try
+                {
+                    Assert.Empty(Telas.RespondeMensagens(() => Assert.True(Funcoes.ajustarEstoquePedido(idPedido))));
+                }
+                finally
+                {
+                    ConfiguracoesNovo.InvalidarCache();
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(7m, db.estoqueAjustes.Single(a => a.idPedido == idPedido).qtd);
+                    Assert.Equal(7m, db.ProdutoMontagem.Single().quantidade);
+                }
+            }
+        }
+
         [Fact]
         public void DialogosDeUmaOrdemDeProducaoQueNaoExisteMaisVoltamCancelados()
         {
