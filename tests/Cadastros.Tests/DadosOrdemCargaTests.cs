@@ -115,6 +115,53 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The supervision check a new load order runs on its pedidos (Funcoes.AutorizacaoSupervisionadaOrdemCarga, as
+        /// ucCadOrdemCarga calls it): a pedido with no operation, already with its fatura and its whole value to invoice,
+        /// has nothing to authorize, so the check ends without a request.
+        /// </summary>
+        [Fact]
+        public void PedidoSemOperacaoComFaturaNaoPedeAutorizacao()
+        {
+            using (new BancoTeste())
+            {
+                OrdemCarga ordem;
+                int idPedido;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000182", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.SaveChanges();
+                    var pedido = new pedido { numeroPedido = 1, idEmitente = emit.id, tipoPedido = 1, dataPedido = DateTime.Today, dataEntrega = DateTime.Today,
+                        idnFaturado = false, idnCancelado = false, idnProducao = false, valorPedido = 300m };
+                    db.pedido.AddObject(pedido);
+                    db.SaveChanges();
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 300m, 0m, 1, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idPedido = pedido.id;
+                    db.Fatura.AddObject(fatura);
+                    ordem = OrdemCarga.CreateOrdemCarga(0, emit.id, operador.id);
+                    ordem.status = StatusPedidoOrdemCarga.AGUARDANDO_PRODUCAO.ToString();
+                    ordem.dataPrevisaoSaida = DateTime.Today;
+                    db.OrdemCarga.AddObject(ordem);
+                    db.SaveChanges();
+                    idPedido = pedido.id;
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                }
+
+                var pedidos = new List<OrdemCargaPedidos> { new OrdemCargaPedidos { idPedido = idPedido, valorFaturar = 300m } };
+                Assert.Empty(Telas.RespondeMensagens(() => Funcoes.AutorizacaoSupervisionadaOrdemCarga(ordem.idEmitente, ordem, pedidos, new List<ProdutosOrdemCarga>())));
+
+                Assert.False(Funcoes.AutorizacaoSupervisionadaNegada);
+                using (var db = new ZalroLixEntities())
+                    Assert.Empty(db.AutorizacaoSupervisor.ToList());
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>
         /// A load order awaiting invoicing, opened on ucDadosOrdemCarga, is cancelled through its ribbon's cancel
         /// button: the cancelling dialog takes the reason and moves the order to CANCELADO with its history row; the
         /// screen, read again, shows the new status, and the km typed on it are saved with the ribbon's Save.
