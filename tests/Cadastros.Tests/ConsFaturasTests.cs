@@ -330,6 +330,49 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The free advance balance the NFS-e screens show for a service of an order (SaldoLivreAdiantamentoServico)
+        /// leaves out the advance of that very order, which the order's own coverage takes: the partner's only
+        /// advance, of the order, leaves nothing free.
+        /// </summary>
+        [Fact]
+        public void AdiantamentoDoProprioPedidoNaoEntraNoSaldoLivre()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                try
+                {
+                    int idParceiro, idEmitente, idPedido;
+                    using (var db = new ZalroLixEntities())
+                    {
+                        // Two orders, so the advance's order id is not the advance's own id.
+                        db.pedido.AddObject(pedido.Createpedido(0));
+                        var doAdiantamento = pedido.Createpedido(0);
+                        db.pedido.AddObject(doAdiantamento);
+                        db.SaveChanges();
+                        var adiantamento = db.Fatura.Single();
+                        adiantamento.origemFatura = 3;
+                        adiantamento.idPedido = doAdiantamento.id;
+                        db.SaveChanges();
+                        Assert.NotEqual(adiantamento.id, doAdiantamento.id);
+                        idParceiro = adiantamento.idParceiro.Value;
+                        idEmitente = adiantamento.idEmitente;
+                        idPedido = doAdiantamento.id;
+                    }
+                    using (var db = new ZalroLixEntities())
+                    {
+                        Assert.Equal(0m, Funcoes.SaldoLivreAdiantamentoServico(idParceiro, idEmitente, 1, idPedido, db, out List<Fatura> livres));
+                        Assert.Empty(livres);
+                    }
+                }
+                finally
+                {
+                    Sai();
+                }
+            }
+        }
+
+        /// <summary>
         /// "Novo Adto Avulso": the operator gives the partner, the revenue/expense, 150.00, the payment form and condition
         /// in the boxes open to him and saves; the advance (origin 3, no order) is saved, announced and listed.
         /// </summary>
