@@ -105,6 +105,42 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// An open order whose only part costs nothing: splitting a product discount on the screen warns that the products
+        /// total is zero instead of dividing by the zero total.
+        /// </summary>
+        [Fact]
+        public void RateioDeDescontoComProdutosSemValorAvisa()
+        {
+            using (new BancoTeste())
+            {
+                new OrdemServicoTests().AbreOrdemServico();
+                int idOS;
+                using (var db = new ZalroLixEntities())
+                {
+                    var peca = db.OrdemServicoProduto.Single();
+                    peca.precoUnitario = peca.valor = peca.total = 0m;
+                    db.SaveChanges();
+                    idOS = peca.idOrdemServico;
+                }
+
+                using (var form = new Form())
+                {
+                    var tela = new FOrdemServicoMecanica(idOS);
+                    form.Controls.Add(tela);
+                    form.Show();
+                    var abas = Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "tabControl1");
+                    abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "tabProdutosAlocados");
+                    tela.nuDescValorProdutos.Value = 5m;
+                    var mensagens = Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "btnRatearDescProdutos").PerformClick());
+                    Assert.Contains(mensagens, m => m.Contains("O valor total dos Produtos é zero"));
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
+
+        /// <summary>
         /// An open order closed from the screen's Encerrar button: the question is answered yes, the save opens the closing
         /// screen ("Encerrar ao gravar" left unticked) and its Gravar closes the order and writes its invoice.
         /// </summary>
