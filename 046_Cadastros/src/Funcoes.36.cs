@@ -484,6 +484,7 @@ namespace Cadastros
                     danfeA4.contingencia = ds.danfePrincipal.nfeTpEmis == 9 && string.IsNullOrEmpty(ds.danfePrincipal.nfeProt);
                     danfeA4.DisplayName = "DANFENFCe.prnx";
                     danfeA4.ExportToPdf(arquivo);
+                    danfeA4.Dispose();
                 }
                 else
                 {
@@ -524,6 +525,7 @@ namespace Cadastros
                     danfe.contingencia = ds.danfePrincipal.nfeTpEmis == 9 && string.IsNullOrEmpty(ds.danfePrincipal.nfeProt);
                     danfe.DisplayName = "DANFENFCe.prnx";
                     danfe.ExportToPdf(arquivo);
+                    danfe.Dispose();
                 }
 
                 arquivosImprimir.Add(arquivo);
@@ -648,7 +650,9 @@ namespace Cadastros
                     {
                         // The text is drawn in 8pt Arial into the printable area on one page. Text
                         // beyond that area is cut off rather than sent to a new page.
-                        e1.Graphics.DrawString(tef.cupomReduzido, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.cupomReduzido, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     // Print errors are discarded, so one failed voucher does not stop the
@@ -660,14 +664,16 @@ namespace Cadastros
                     catch
                     {
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoUnica)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaUnica, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaUnica, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try
@@ -678,14 +684,16 @@ namespace Cadastros
                     {
 
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoComprovanteCliente)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaCliente, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaCliente, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try
@@ -695,14 +703,16 @@ namespace Cadastros
                     catch
                     {
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoComprovanteHouse)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaEstabelecimento, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaEstabelecimento, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try
@@ -712,14 +722,16 @@ namespace Cadastros
                     catch
                     {
                     }
-                    printDoc = new PrintDocument();
+                    printDoc = new PrintDocument { PrinterSettings = printDialog1.PrinterSettings };
                 }
 
                 if (impressaoComprovanteHouseReduzida)
                 {
                     printDoc.PrintPage += new PrintPageEventHandler((sender1, e1) =>
                     {
-                        e1.Graphics.DrawString(tef.viaUnica, new Font("Arial", 8), new SolidBrush(Color.Black), new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
+                        using (Font fonte = new Font("Arial", 8))
+                        using (SolidBrush pincel = new SolidBrush(Color.Black))
+                            e1.Graphics.DrawString(tef.viaUnica, fonte, pincel, new RectangleF(0, 0, printDoc.DefaultPageSettings.PrintableArea.Width, printDoc.DefaultPageSettings.PrintableArea.Height));
 
                     });
                     try

@@ -220,6 +220,61 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A payment whose cheque complement (a later payment made from it) was received by TEF: the complement's
+        /// removal is refused, so the payment and the invoice the complement settled are both kept.
+        /// </summary>
+        [Fact]
+        public void RemocaoRecusadaNoComplementoDoChequeMantemPagamentoEFatura()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                int idOrigem;
+                using (var db = new ZalroLixEntities())
+                {
+                    var cartao = CartaoMovimento.CreateCartaoMovimento(0, DateTime.Today, 1, 1);
+                    cartao.idCFTEF = 1;
+                    db.CartaoMovimento.AddObject(cartao);
+                    var origem = Pagamento.CreatePagamento(0, 100m, 0m, DateTime.Now);
+                    var complemento = Pagamento.CreatePagamento(0, 100m, 0m, DateTime.Now);
+                    db.Pagamento.AddObject(origem);
+                    db.Pagamento.AddObject(complemento);
+                    db.SaveChanges();
+                    var composicao = PagamentoComposicao.CreatePagamentoComposicao(0, complemento.id, 1, 100m, ReceitaDespesa.RECEITA, false, false, false, false);
+                    composicao.idCartaoMovimento = cartao.id;
+                    composicao.idnComplementoCheque = true;
+                    composicao.idPagamentoOrigemComplemento = origem.id;
+                    db.PagamentoComposicao.AddObject(composicao);
+                    // The payment settled the first parcel at the logged register; its complement settled the second.
+                    var liquidacao = FaturaParcelaPagamento.CreateFaturaParcelaPagamento(0, db.FaturaParcela.Single(c => c.parcela == 1).id, origem.id, 100m, 100m, 0m, 100m, 0m, 0m);
+                    db.FaturaParcelaPagamento.AddObject(liquidacao);
+                    db.FaturaParcelaPagamento.AddObject(FaturaParcelaPagamento.CreateFaturaParcelaPagamento(0, db.FaturaParcela.Single(c => c.parcela == 2).id, complemento.id, 100m, 100m, 0m, 100m, 0m, 0m));
+                    db.SaveChanges();
+                    var movimento = CaixaMovimento.CreateCaixaMovimento(0, ConfiguracaoOperador.CaixaLogado.id, DateTime.Now, "R", 100m, "C");
+                    movimento.idFaturaParcelaPagamentoOrigem = liquidacao.id;
+                    db.CaixaMovimento.AddObject(movimento);
+                    db.SaveChanges();
+                    idOrigem = origem.id;
+                }
+
+                var mensagens = Telas.RespondeMensagens(() =>
+                {
+                    using (var db = new ZalroLixEntities())
+                        Funcoes.removePagamento(idOrigem, db);
+                });
+
+                Assert.Contains(mensagens, m => m.Contains("Transação TEF"));
+                Assert.True(Funcoes.RemocaoPagamentoCancelada);
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(1, db.Fatura.Count());
+                    Assert.Equal(2, db.Pagamento.Count());
+                }
+                Sai();
+            }
+        }
+
         /// <summary>An invoice with nothing left open: "Liquidar" refuses and no settlement screen opens.</summary>
         [Fact]
         public void FaturaQuitadaNaoAbreALiquidacao()
@@ -271,6 +326,49 @@ namespace Cadastros.Tests
                 Campo<DevExpress.XtraBars.BarCheckItem>(tela, "bciIncluirAbertos").Checked = false;
                 Assert.Equal(id, Convert.ToInt32(tela.tbl.Rows.Cast<System.Data.DataRow>().Single()["id"]));
                 Sai();
+            }
+        }
+
+        /// <summary>
+        /// The free advance balance the NFS-e screens show for a service of an order (SaldoLivreAdiantamentoServico)
+        /// leaves out the advance of that very order, which the order's own coverage takes: the partner's only
+        /// advance, of the order, leaves nothing free.
+        /// </summary>
+        [Fact]
+        public void AdiantamentoDoProprioPedidoNaoEntraNoSaldoLivre()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                try
+                {
+                    int idParceiro, idEmitente, idPedido;
+                    using (var db = new ZalroLixEntities())
+                    {
+                        // Two orders, so the advance's order id is not the advance's own id.
+                        db.pedido.AddObject(pedido.Createpedido(0));
+                        var doAdiantamento = pedido.Createpedido(0);
+                        db.pedido.AddObject(doAdiantamento);
+                        db.SaveChanges();
+                        var adiantamento = db.Fatura.Single();
+                        adiantamento.origemFatura = 3;
+                        adiantamento.idPedido = doAdiantamento.id;
+                        db.SaveChanges();
+                        Assert.NotEqual(adiantamento.id, doAdiantamento.id);
+                        idParceiro = adiantamento.idParceiro.Value;
+                        idEmitente = adiantamento.idEmitente;
+                        idPedido = doAdiantamento.id;
+                    }
+                    using (var db = new ZalroLixEntities())
+                    {
+                        Assert.Equal(0m, Funcoes.SaldoLivreAdiantamentoServico(idParceiro, idEmitente, 1, idPedido, db, out List<Fatura> livres));
+                        Assert.Empty(livres);
+                    }
+                }
+                finally
+                {
+                    Sai();
+                }
             }
         }
 

@@ -26,7 +26,7 @@ namespace Cadastros.Tests
         public void CargaComDuasNFeViraCTeAutorizadoComOXmlGuardado()
         {
             CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
-            // The program runs under pt-BR; the load file's amounts are read in the current culture.
+            // The program runs under pt-BR.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             string arquivo = Path.Combine(Path.GetTempPath(), "carga-" + Guid.NewGuid().ToString("N") + ".xml");
             try
@@ -97,6 +97,35 @@ namespace Cadastros.Tests
                 Thread.CurrentThread.CurrentCulture = cultura;
                 ConfiguracaoOperador.EmitenteLogado = null;
                 ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>
+        /// The same load file read under a culture with a dot decimal separator: the CT-e request built from it carries
+        /// the notes' amounts and the cargo value as written in the file.
+        /// </summary>
+        [Fact]
+        public void CargaLidaComPontoDecimalMantemValoresDasNotas()
+        {
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            string arquivo = Path.Combine(Path.GetTempPath(), "carga-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                using (new BancoTeste())
+                using (var db = new ZalroLixEntities())
+                {
+                    File.WriteAllText(arquivo, Carga(Chave(901), Chave(902)));
+                    var requisicao = GeracaoCTeRequestMapper.FromSellerio(new Sellerio.loteCarga().carregar(arquivo), 0, db).Single();
+                    Assert.Equal(new[] { 1000.50m, 2000.00m }, requisicao.Notas.Select(n => n.valorNFe));
+                    Assert.Equal(3000.50m, requisicao.ValorCarga);
+                    Assert.Equal(200.5m, requisicao.Carga.Single(c => c.TipoMedida == "PESO BRUTO").Quantidade);
+                }
+            }
+            finally
+            {
+                File.Delete(arquivo);
+                Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
 

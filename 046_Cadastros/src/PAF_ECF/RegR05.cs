@@ -69,9 +69,9 @@ namespace Cadastros.PAF_ECF
             linha += Funcoes.Formatar(quantidade.ToString(), 7, false, '0', true);
             linha += Funcoes.Formatar(unidade, 3, true, ' ', true);
 
-            // Four decimals here against two for the other amounts; e.g. 1.5m gives "1,5000",
+            // Two decimals, like the other amounts; e.g. 1.5m gives "1,50",
             // which must still fit the 8 positions.
-            linha += Funcoes.Formatar(valorUnitario.ToString("0.0000", cultura), 8, false, '0', true);
+            linha += Funcoes.Formatar(valorUnitario.ToString("0.00", cultura), 8, false, '0', true);
             linha += Funcoes.Formatar(descontoItem.ToString("0.00", cultura), 8, false, '0', true);
             linha += Funcoes.Formatar(acrescimoItem.ToString("0.00", cultura), 8, false, '0', true);
             // Widest amount field in this line (14), so large item totals have more room here than
@@ -80,11 +80,11 @@ namespace Cadastros.PAF_ECF
             linha += Funcoes.Formatar(totalizadorParcial, 7, true, ' ', true);
 
             linha += Funcoes.Formatar(indicadorCancelamento, 1, true, ' ', true);
-            // These cancellation values also use the current culture and no fixed decimal count,
-            // so their text depends on the value's own scale.
+            // The cancelled quantity uses the current culture and no fixed decimal count; the
+            // cancelled amounts use two decimals, like the other amounts.
             linha += Funcoes.Formatar(quantidadeCancelada.ToString(), 7, false, '0', true);
-            linha += Funcoes.Formatar(valorCancelado.ToString(), 13, false, '0', true);
-            linha += Funcoes.Formatar(cancelamentoAcrescimoItem.ToString(), 13, false, '0', true);
+            linha += Funcoes.Formatar(valorCancelado.ToString("0.00", cultura), 13, false, '0', true);
+            linha += Funcoes.Formatar(cancelamentoAcrescimoItem.ToString("0.00", cultura), 13, false, '0', true);
 
             linha += Funcoes.Formatar(indicadorArredondamentoTruncamento, 1, true, ' ', true);
             linha += Funcoes.Formatar(indicadorProducaoPropriaTerceiro, 1, true, ' ', true);
