@@ -242,20 +242,20 @@ namespace Cadastros
                 nuDescPercProdutos.Focus();
                 return;
             }
-            else if (produtos.Sum(c => c.valor) == 0)
+
+            // The split uses the gross item value, not value plus surcharge, so surcharges do not
+            // affect each item's share.
+            decimal valorTotalItens = produtos.Sum(c => c.valor);
+            if (valorTotalItens == 0)
             {
                 MessageBox.Show("O valor total dos Produtos é zero", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
-            // The split uses the gross item value, not value plus surcharge, so surcharges do not
-            // affect each item's share.
-            decimal valorTotalItens = produtos.Sum(c => c.valor);
-
             for (int i = 0; i < produtos.Count; i++)
             {
                 // Each item's share of the list total, kept to 4 decimals. Example: items 30.00
-                // and 70.00 give 30 and 70 percent. An all-zero list is stopped by the checks
+                // and 70.00 give 30 and 70 percent. An all-zero list is stopped by the check
                 // above.
                 decimal percItem = (decimal.Round(produtos[i].valor, 4) / decimal.Round(valorTotalItens, 4)) * 100;
                 percItem = decimal.Round(percItem, 4);
@@ -344,13 +344,13 @@ namespace Cadastros
                 nuDescPercServicos.Focus();
                 return;
             }
-            else if (servicos.Sum(c => c.valor) == 0)
+
+            decimal valorTotalItens = servicos.Sum(c => c.valor);
+            if (valorTotalItens == 0)
             {
                 MessageBox.Show("O valor total dos Serviços é zero", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-
-            decimal valorTotalItens = servicos.Sum(c => c.valor);
 
             for (int i = 0; i < servicos.Count; i++)
             {

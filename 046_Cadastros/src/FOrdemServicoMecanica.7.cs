@@ -174,16 +174,8 @@ namespace Cadastros {
                 if (String.IsNullOrWhiteSpace(valorSel))
                     return;
 
-                CustomizacaoValores registroEditado = new CustomizacaoValores();
-                registroEditado.id = registroSel.id;
-                registroEditado.idCustomizacaoColuna = registroSel.idCustomizacaoColuna;
-                registroEditado.dscColuna = registroSel.dscColuna;
-                registroEditado.tipoColuna = registroSel.tipoColuna;
-                registroEditado.idOrdemServico = registroSel.idOrdemServico;
-                registroEditado.valor = valorSel;
-
                 // This returns true when the value is rejected, which keeps focus in the editor.
-                e.Cancel = Funcoes.validaValorCampoCustomizado(registroEditado);
+                e.Cancel = Funcoes.validaValorCampoCustomizado(new CustomizacaoValores { tipoColuna = registroSel.tipoColuna, valor = valorSel });
             }
                 
         }

@@ -149,12 +149,7 @@ namespace Cadastros
                 // custom-field validation.
                 string? valorEditor = (sender as BaseEdit)?.EditValue?.ToString();
                 if (String.IsNullOrWhiteSpace(valorEditor)) return;
-                CustomizacaoValores valorValidar = new CustomizacaoValores();
-                valorValidar.idCustomizacaoColuna = focusedRow.idCustomizacaoColuna;
-                valorValidar.dscColuna = focusedRow.dscColuna;
-                valorValidar.tipoColuna = focusedRow.tipoColuna;
-                valorValidar.valor = valorEditor;
-                e.Cancel = Funcoes.validaValorCampoCustomizado(valorValidar);
+                e.Cancel = Funcoes.validaValorCampoCustomizado(new CustomizacaoValores { tipoColuna = focusedRow.tipoColuna, valor = valorEditor });
             }
         }
 

@@ -28,7 +28,7 @@ namespace Cadastros
 
                     if (linhaPedido.idnFaturado == true)
                     {
-                        var produtosAlterados = new List<object>();
+                        var produtosAlterados = new HashSet<object>();
                         if (linhaPedido.produtosFaturados)
                         {
                             // Only invoice links not flagged as return notes count; each note's
@@ -86,7 +86,7 @@ namespace Cadastros
                             {
                                 MessageBox.Show(string.Format("Todos Produtos do pedido nº {0} já foram faturados, não é possível Reabrir o Pedido!", linhaPedido.numeroPedido), "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                                 if (produtosAlterados.Count > 0)
-                                    db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, produtosAlterados.Distinct());
+                                    db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, produtosAlterados);
                                 // Se todos os produtos já foram faturados o pedido não pode ser reaberto sem antes excluir o faturamento
                                 continue;
                             }
@@ -105,7 +105,7 @@ namespace Cadastros
                         }
                         else if (produtosAlterados.Count > 0)
                         {
-                            db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, produtosAlterados.Distinct());
+                            db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, produtosAlterados);
                         }
                     }
                     else

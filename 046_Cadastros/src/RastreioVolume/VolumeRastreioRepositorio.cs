@@ -305,7 +305,7 @@ namespace Cadastros.RastreioVolume
             // The distribution center is required unless the "sem centro" flag is set.
             if (!model.IdnSemCentroDistribuicao && (model.IdCentroDistribuicao == null || model.IdCentroDistribuicao <= 0))
                 throw new Exception("Centro de distribuição é obrigatório.");
-            if (model.IdnSemCentroDistribuicao && (model.IdCentroDistribuicao != null && model.IdCentroDistribuicao > 0))
+            if (model.IdnSemCentroDistribuicao && model.IdCentroDistribuicao > 0)
                 throw new Exception("Centro de distribuição foi informado e marcado a opção de sem Centro de distribuição, necessário escolher entre os dois.");
             // This is the lowest date SQL Server datetime accepts, so default(DateTime) is
             // rejected here.

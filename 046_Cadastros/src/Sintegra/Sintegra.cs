@@ -133,27 +133,27 @@ namespace Cadastros.Sintegra
 
             for (int i = 0; i < qtdLinhas90; i++)
             {
-            string linha90 = "";
-            linha90 += Funcoes.Formatar("90", 2, true, '0', true);
+                string linha90 = "";
+                linha90 += Funcoes.Formatar("90", 2, true, '0', true);
 
-            // Only the first reg90 supplies the CNPJ and state registration for the trailer line.
-            linha90 += Funcoes.Formatar(regs90[0].cnpj, 14, false, '0', true);
+                // Only the first reg90 supplies the CNPJ and state registration for the trailer line.
+                linha90 += Funcoes.Formatar(regs90[0].cnpj, 14, false, '0', true);
 
-            linha90 += Funcoes.Formatar(regs90[0].inscricaoEstadual, 14, true, ' ', true);
+                linha90 += Funcoes.Formatar(regs90[0].inscricaoEstadual, 14, true, ' ', true);
 
-            List<Reg90> grupo90 = tipos90.Skip(i * 9).Take(9).ToList();
+                List<Reg90> grupo90 = tipos90.Skip(i * 9).Take(9).ToList();
 
-            // Each totalized type adds a 10-character pair: a 2-digit type and an 8-digit count.
-            foreach (var item in grupo90)
-            {
-                linha90 += Funcoes.Formatar(item.tipoTotalizado.ToString(), 2, true, '0', true);
-                linha90 += Funcoes.Formatar(item.totalRegistos.ToString(), 8, false, '0', true);
-            }
+                // Each totalized type adds a 10-character pair: a 2-digit type and an 8-digit count.
+                foreach (var item in grupo90)
+                {
+                    linha90 += Funcoes.Formatar(item.tipoTotalizado.ToString(), 2, true, '0', true);
+                    linha90 += Funcoes.Formatar(item.totalRegistos.ToString(), 8, false, '0', true);
+                }
 
-            //Cada linha 90 comporta no máximo 9 tipos de registros
-            linha90 += Funcoes.Formatar(qtdLinhas90.ToString(), (9 - grupo90.Count) * 10 + 6, false, ' ', true);
+                //Cada linha 90 comporta no máximo 9 tipos de registros
+                linha90 += Funcoes.Formatar(qtdLinhas90.ToString(), (9 - grupo90.Count) * 10 + 6, false, ' ', true);
 
-            texto.AppendLine(linha90);
+                texto.AppendLine(linha90);
             }
 
             // Overwrites any existing file at salvarEm.
