@@ -75,9 +75,11 @@ namespace Cadastros.VALNOTEC
             {
                 // The StreamWriter uses UTF-8 without a byte order mark and overwrites any
                 // existing file.
-                System.IO.TextWriter txtWriter = new System.IO.StreamWriter(caminhoSalvar);
-                txtWriter.Write(sbLinha.ToString());
-                txtWriter.Close();
+                using (System.IO.TextWriter txtWriter = new System.IO.StreamWriter(caminhoSalvar))
+                {
+                    txtWriter.Write(sbLinha.ToString());
+                    txtWriter.Close();
+                }
 
                 if (abrirArquivo)
                 {
@@ -125,9 +127,11 @@ namespace Cadastros.VALNOTEC
 
             try
             {
-                System.IO.TextWriter txtWriter = new System.IO.StreamWriter(caminhoSalvar);
-                txtWriter.Write(sbLinha.ToString());
-                txtWriter.Close();
+                using (System.IO.TextWriter txtWriter = new System.IO.StreamWriter(caminhoSalvar))
+                {
+                    txtWriter.Write(sbLinha.ToString());
+                    txtWriter.Close();
+                }
 
                 if (abrirArquivo)
                 {
@@ -161,9 +165,11 @@ namespace Cadastros.VALNOTEC
 
             try
             {
-                System.IO.TextWriter txtWriter = new System.IO.StreamWriter(caminhoSalvar);
-                txtWriter.Write(sbLinha.ToString());
-                txtWriter.Close();
+                using (System.IO.TextWriter txtWriter = new System.IO.StreamWriter(caminhoSalvar))
+                {
+                    txtWriter.Write(sbLinha.ToString());
+                    txtWriter.Close();
+                }
 
                 if (abrirArquivo)
                 {
@@ -488,7 +494,7 @@ namespace Cadastros.VALNOTEC
                     foreach (produtoUnidade pu in listaUnidadesConversao)
                     {
                         FatorConversao fatorConversao = new FatorConversao();
-                        fatorConversao.codigo = pu.idProduto.ToString();
+                        fatorConversao.codigo = prodSel.codigoFiscalProduto;
                         fatorConversao.unidadeConversaoCompraVenda = pu.unidademedida;
                         fatorConversao.fatorConversao = pu.fatorConversao;
                         fatorConversao.tipoRegistro = "3";
