@@ -74,7 +74,7 @@ namespace Cadastros
         /// </summary>
         public dadosGridParceiro(clNFe3.infNFe.dest destinatario)
         {
-            if (!String.IsNullOrEmpty(destinatario.xNome)) razaosocial = System.Net.WebUtility.HtmlDecode(destinatario.xNome.ToUpper());
+            if (!String.IsNullOrEmpty(destinatario.xNome)) razaosocial = System.Net.WebUtility.HtmlDecode(destinatario.xNome).ToUpper();
             fantasia = razaosocial;
             if (!String.IsNullOrEmpty(destinatario.CNPJ))
                 cnpjCPF = destinatario.CNPJ;
@@ -198,7 +198,7 @@ namespace Cadastros
         /// </summary>
         public void atualizarDados(clNFe3.infNFe.dest destinatario)
         {
-            if (!String.IsNullOrEmpty(destinatario.xNome)) razaosocial = System.Net.WebUtility.HtmlDecode(destinatario.xNome.ToUpper());
+            if (!String.IsNullOrEmpty(destinatario.xNome)) razaosocial = System.Net.WebUtility.HtmlDecode(destinatario.xNome).ToUpper();
             fantasia = razaosocial;
             if (!String.IsNullOrEmpty(destinatario.CNPJ))
                 cnpjCPF = destinatario.CNPJ;
@@ -401,7 +401,7 @@ namespace Cadastros
             // The literal "SEM GTIN" marks an item without a barcode and is stored as null.
             cean = produto.cEAN != "SEM GTIN" ? produto.cEAN : null;
             cBarra = produto.cBarra;
-            if (!String.IsNullOrEmpty(produto.xProd)) descricao = System.Net.WebUtility.HtmlDecode(produto.xProd.ToUpper());
+            if (!String.IsNullOrEmpty(produto.xProd)) descricao = System.Net.WebUtility.HtmlDecode(produto.xProd).ToUpper();
             ncm = produto.NCM;
             cest = produto.CEST;
             idnVeiculoNovo = produto.VeicProd != null;
