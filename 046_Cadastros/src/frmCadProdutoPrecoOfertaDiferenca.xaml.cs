@@ -219,6 +219,9 @@ namespace Cadastros
       DevExpress.Utils.FormatType.Numeric;
       ((DevExpress.XtraGrid.Columns.GridColumn)
           this.bcAliqICMSUltimaCompra)
+          .FieldName = "aliqIcmsUltimaCompra";
+      ((DevExpress.XtraGrid.Columns.GridColumn)
+          this.bcAliqICMSUltimaCompra)
           .Name = "bcAliqICMSUltimaCompra";
       ((DevExpress.XtraGrid.Columns.GridColumn)
           this.bcAliqICMSUltimaCompra)
