@@ -303,8 +303,9 @@ namespace Cadastros
                 // saving the context afterwards.
                 modelo.AddTopedidoFaturado(vinculo);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Não foi possível registrar o vínculo da nota com o Pedido (cód. " + this.IdPedidoRelacionado.ToString() + ").\r\n\r\n" + ex.Message, "Relacionar Pedido", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
     }
