@@ -72,7 +72,7 @@ namespace Cadastros
             if ((e.KeyCode == Keys.Return) && (DataSource != null)) //Se for Enter, vai para o próximo controle
             {
                 FSelecao fSelecao = new FSelecao();
-                var objetoSelecionado = fSelecao.Selecao(DataSource as List<Object>, this.Text, ValueMember);
+                var objetoSelecionado = fSelecao.Selecao(DataSource as List<Object> ?? (DataSource is System.Collections.IEnumerable ? ((System.Collections.IEnumerable)DataSource).Cast<Object>().ToList() : null), this.Text, ValueMember);
                 if (objetoSelecionado!= null)
                 {
                     // SelectedValue and Text are set only when a pick came back, so a cancelled
