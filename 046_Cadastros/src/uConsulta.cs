@@ -97,8 +97,15 @@ namespace Cadastros
             // instance that is actually shown.
             criaTelaCadastro();
 
-            Funcoes.exibeUserControl(TelaCadastro, true, true, false, "").ShowDialog();
+            Form frm = Funcoes.exibeUserControl(TelaCadastro, true, true, false, "");
+            frm.ShowDialog();
+            System.Windows.Forms.UserControl exibida = TelaCadastro;
             criaTelaCadastro();
+            if (!ReferenceEquals(exibida, TelaCadastro))
+                exibida.Dispose();
+            else
+                exibida.Parent = null;
+            frm.Dispose();
             carregaDados();
 
             //Para forçar mudança do focus se ouver somente 1 linha de dados no grid
@@ -272,11 +279,13 @@ namespace Cadastros
 
                 cmd.CommandText = this.sqlConsulta;
 
-                // Parameters are appended on every load and cmd is reused between loads. A
-                // subclass that sets parametros will add the same parameter objects again on each
-                // reload.
+                // cmd is reused between loads. When a subclass sets parametros, the previous
+                // parameters are cleared before they are added again on each reload.
                 if (parametros != null && parametros.Length > 0)
+                {
+                    cmd.Parameters.Clear();
                     cmd.Parameters.AddRange(parametros);
+                }
 
                 // Clearing the previous table first keeps a grid with an active find or filter
                 // from failing while the new data is bound.
@@ -489,12 +498,11 @@ namespace Cadastros
                         estado = estados.excluindo;
 
 
-                        // The activity is logged before the delete runs, so an entry is written
-                        // even if the delete then fails or affects no rows.
-                        registrarAtividade();
-
                         if (AcessoDadosGeral.executaComandoSQLStatic(cmd) > 0)
                         {
+                            // The activity is logged only after the delete has affected a row.
+                            registrarAtividade();
+
                             #region Apaga registro na tabela de Sincronização
                             if (nomeTabela == "ECF")
                             {
@@ -852,12 +860,12 @@ namespace Cadastros
                         estado = estados.excluindo;
 
 
-                        registrarAtividade();
-
                         // Rows in the ECF sync table are removed only when the main delete
                         // affected at least one row.
                         if (AcessoDadosGeral.executaComandoSQLStatic(cmd) > 0)
                         {
+                            registrarAtividade();
+
                             #region Apaga registro na tabela de Sincronização
                             if (nomeTabela == "ECF")
                             {
