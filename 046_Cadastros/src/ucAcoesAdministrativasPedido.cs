@@ -375,10 +375,10 @@ namespace Cadastros
                     else situacaoNova = "REABERTO";
 
                     // Skip(0) is a no-op, so this is the newest status of any kind, including
-                    // "CONFERIDO". If the order has no status rows this is null, and the exception
-                    // is swallowed below.
+                    // "CONFERIDO". If the order has no status rows this is null, and "RECEBIDO"
+                    // is logged as the previous status.
                     var pedidoStatusAtual = pedidoSel.pedidoStatus.AsEnumerable().Reverse().Skip(0).FirstOrDefault();
-                    msgLog = string.Format(msgLog, pedidoStatusAtual.situacao, situacaoNova);
+                    msgLog = string.Format(msgLog, pedidoStatusAtual != null ? pedidoStatusAtual.situacao : "RECEBIDO", situacaoNova);
                 }
                 else
                 {
@@ -394,12 +394,15 @@ namespace Cadastros
                 // row from being added below.
                 Funcoes.registrarAtividade(pedidoSel.idEmitente ?? 0, "Alteração de Pedido", msgLog, TipoRegistroAtividade.Pedido, pedidoSel.id, 0);
             }
-            catch
+            catch (Exception ex)
             {
+                if (string.IsNullOrEmpty(situacaoNova))
+                    situacaoNova = "REABERTO";
+                XtraMessageBox.Show("Não foi possível registrar a alteração de status do pedido: " + ex.Message);
             }
 
             // The status row is added even if the try block failed. In that case situacaoNova
-            // stays empty for "REABERTO", and the row gets an empty situacao.
+            // falls back to "REABERTO" when it was not yet determined.
             pedidoStatus pedidoStat = new pedidoStatus();
             if (situacaoStatus == "REABERTO")
                 pedidoStat.situacao = situacaoNova;
