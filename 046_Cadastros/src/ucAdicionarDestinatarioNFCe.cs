@@ -447,7 +447,7 @@ namespace Cadastros
                         lParceiro.Text = "Parceiro";
 
 
-                    if ((ConfiguracoesNovo.ValorParametro<bool?>("idnMostrarInfAdicionaisParceiroDepoisSelecao") ?? false) && !string.IsNullOrWhiteSpace(cli.informacoesAdicionais))
+                    if ((ConfiguracoesNovo.ValorParametro<bool?>("idnMostrarInfAdicionaisParceiroDepoisSelecao") ?? false) && !string.IsNullOrWhiteSpace(cli.informacoesAdicionais) && !tbDestinatario.Vazio())
                     {
                         btHistoricoParceiro_Click(btHistoricoParceiro, null);
 
@@ -513,6 +513,7 @@ namespace Cadastros
                 // dependant is kept.
                 if (!string.IsNullOrEmpty(cd.nomeDependente))
                     teDependente.Text = cd.nomeDependente;
+                cd.Dispose();
             }
         }
 
