@@ -123,7 +123,8 @@ namespace Cadastros
 
         private void btnAdicionarDocumento_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(teNumeroDocumento.Text))
+            int numeroDocumento;
+            if (string.IsNullOrWhiteSpace(teNumeroDocumento.Text) || !int.TryParse(teNumeroDocumento.Text, out numeroDocumento))
             {
                 XtraMessageBox.Show("Informe o Número do Documento!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 teNumeroDocumento.Focus();
@@ -143,7 +144,7 @@ namespace Cadastros
                 // A document number and description are required. Tipo must be chosen, and Anexo
                 // obrigatório may stay unchecked.
                 var documento = new EventoExtratta.DocumentosExtratta(); ;
-                documento.NumeroDocumento = int.Parse(teNumeroDocumento.Text);
+                documento.NumeroDocumento = numeroDocumento;
                 documento.Descricao = teDescricaoDocumento.Text;
                 // TipoDocumento stores the combo position, not the text. In cbeTipoDocumento
                 // "Outros" is 0 and "CT-e" is 1, so reordering or inserting items changes the
@@ -177,7 +178,8 @@ namespace Cadastros
 
         private void btnAdicionarAcresDesc_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(teNumeroAcresDesc.Text))
+            int numeroAcresDesc;
+            if (string.IsNullOrWhiteSpace(teNumeroAcresDesc.Text) || !int.TryParse(teNumeroAcresDesc.Text, out numeroAcresDesc))
             {
                 XtraMessageBox.Show("Informe o Número!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 teNumeroAcresDesc.Focus();
@@ -200,7 +202,7 @@ namespace Cadastros
             else
             {
                 var operacao = new EventoExtratta.AcrescimosDescontos(); ;
-                operacao.NumeroDocumento = int.Parse(teNumeroAcresDesc.Text);
+                operacao.NumeroDocumento = numeroAcresDesc;
                 operacao.Descricao = teDescricaoAcresDesc.Text;
                 operacao.Valor = seValorAcresDesc.Value;
                 // Only the exact text "Acréscimo" maps to "+". Every other selection, currently
