@@ -578,6 +578,13 @@ namespace Cadastros
                     "O anexo e a classificação apontados vêm apenas da fonte de enquadramento configurada. " +
                     "Marque \"Conferir na base oficial da RFB\" e refaça a análise para incluir a conferência.");
             }
+            else
+            {
+                resultado.Avisos.Add(
+                    "Esta análise NÃO foi conferida na base oficial da Receita Federal, porque foi cancelada antes da conferência. " +
+                    "O anexo e a classificação apontados vêm apenas da fonte de enquadramento configurada. " +
+                    "Refaça a análise sem cancelar para incluir a conferência.");
+            }
 
             if (!pedido.IgnorarPareceres)
             {
