@@ -13,6 +13,7 @@ namespace Cadastros {
             Contagem.Tick += Contagem_Tick;
             Contagem.Interval = 1000;
             Contagem.Start();
+            this.FormClosed += (s, e) => { Contagem.Stop(); Contagem.Dispose(); };
             labelControl2.Text = "Fechando a tela em: " + conta.ToString() + " segundos.";
         }
 
