@@ -50,7 +50,11 @@ namespace Cadastros
             clBoletoACBr.ACBrBoleto boletoACBr = conta == null ? null : _factory.CriaACBrBoleto(conta.cpfCnpjCedente, conta.numeroConta, false, true);
 
             if (boletoACBr == null)
+            {
+                if (apagarPasta)
+                    Directory.Delete(caminhoDiretorio, true);
                 return;
+            }
 
             try
             {
@@ -179,10 +183,10 @@ namespace Cadastros
 
                                     if (String.IsNullOrWhiteSpace(boleto.nossoNumeroCompleto)) boleto.nossoNumeroCompleto = boletoACBr.nossoNumeroCompleto(0, 5000);
 
-                                    int nnrArquivo = 0, nnrBoleto = 0;
+                                    long nnrArquivo = 0, nnrBoleto = 0;
 
-                                    int.TryParse(boleto.nossoNumeroCompleto.Substring(0, boleto.nossoNumeroCompleto.Length - 1).Replace("/", "").Replace("-", ""), out nnrBoleto);
-                                    int.TryParse(t.NossoNumero, out nnrArquivo);
+                                    long.TryParse(boleto.nossoNumeroCompleto.Substring(0, boleto.nossoNumeroCompleto.Length - 1).Replace("/", "").Replace("-", ""), out nnrBoleto);
+                                    long.TryParse(t.NossoNumero, out nnrArquivo);
 
                                     if (boleto != null && boleto.valor == t.ValorDocumento && nnrArquivo == nnrBoleto && nnrBoleto > 0)
                                         det.idBoleto = boleto.id;
@@ -199,7 +203,7 @@ namespace Cadastros
                             }
                             
                             // Third attempt: when a slip was found but not linked, SeuNumero is
-                            // looked up as the slip id, with no account or status filter. A match
+                            // looked up as the slip id in this account, skipping cancelled slips. A match
                             // on the full number or on the title value is enough to link it.
                             if (boleto != null && det.idBoleto == 0)
                             {
@@ -209,7 +213,7 @@ namespace Cadastros
                                 // fractional part and fits in an int; otherwise the id is 0.
                                 int.TryParse(seuNumeroDecimal.ToString(), out idBoleto);
 
-                                boleto = modelo.Boleto.Where(c => c.id == idBoleto).FirstOrDefault();
+                                boleto = modelo.Boleto.Where(c => c.id == idBoleto && c.idConta == idConta && c.idnCancelado != true).FirstOrDefault();
 
                                 if (boleto != null)
                                 {
@@ -253,14 +257,14 @@ namespace Cadastros
                     // lBoleto is cleared so the next title starts with no slips from this one.
                     lBoleto.Clear();
                 }
-                if (apagarPasta)
-                    Directory.Delete(caminhoDiretorio, true);
             }
             finally
             {
                 // finalizar also runs when a parse above throws or an early return is taken. The
-                // temp folder is deleted only when the loop completes.
+                // temp folder is deleted after it in every case.
                 boletoACBr.finalizar();
+                if (apagarPasta)
+                    Directory.Delete(caminhoDiretorio, true);
             }
         }
 
