@@ -29,6 +29,7 @@ namespace Cadastros
             {
                 Cursor.Current = Cursors.WaitCursor;
                 decimal valorTarifas = 0;
+                int qtdeTarifas = 0;
                 decimal valorTarifasRegistro = 0;
                 int qtdeTarifasRegistro = 0;
                 decimal valorLiquidados = 0;
@@ -101,7 +102,7 @@ namespace Cadastros
                                 // Fees on paid slips are only accumulated here and booked as one
                                 // invoice after the loop, not one per slip.
                                 valorTarifas += parc.valorTarifaCustas;
-                                qtdeTarifasRegistro++;
+                                qtdeTarifas++;
                             }
 
                             // The slip is saved before the discounted-duplicate check, so the paid
@@ -201,11 +202,11 @@ for (int i = 0; i <= termino - 1; i++)
                                 int vDias = (int)(parc.dataOcorrenciaBanco - parc.dataVencimento).TotalDays;
                                 if (vDias <= 0) vDias = 1;
 
-                                // The interest used for the rate is capped at the slip daily mora;
-                                // this overwrites parc.jurosMora after the split above has already
-                                // used the full amount.
-                                if (parc.jurosMora > boleto.moraDiaria)
-                                    parc.jurosMora = boleto.moraDiaria;
+                                // The interest used for the rate is capped at the slip daily mora
+                                // times the days late; this overwrites parc.jurosMora after the
+                                // split above has already used the full amount.
+                                if (parc.jurosMora > boleto.moraDiaria * vDias)
+                                    parc.jurosMora = boleto.moraDiaria * vDias;
 
                                 decimal vJurosTitulo = ((parc.jurosMora * 30) / vDias);
                                 itens.PercentualJuro = decimal.Round((vJurosTitulo / parc.valorTitulo) * 100, 8);
@@ -240,9 +241,10 @@ for (int i = 0; i <= termino - 1; i++)
 
                                 if (idFatura > 0)
                                 {
-                                    boleto.valorTarifaCobrada = parc.valorPago;
+                                    boleto.valorTarifaCobrada = parc.valorTarifaCustas;
                                     boleto.idFaturaTarifa = idFatura;
                                     valorTarifasRegistro += parc.valorTarifaCustas;
+                                    qtdeTarifasRegistro++;
                                 }
                             }
                         }
@@ -274,7 +276,7 @@ for (int i = 0; i <= termino - 1; i++)
 
                                 if (idFatura > 0)
                                 {
-                                    boleto.valorTarifaCobrada = parc.valorPago;
+                                    boleto.valorTarifaCobrada = parc.valorTarifaCustas;
                                     boleto.idFaturaTarifa = idFatura;
                                     valorTarifasRegistro += parc.valorTarifaCustas;
                                     qtdeTarifasRegistro++;
@@ -305,7 +307,7 @@ for (int i = 0; i <= termino - 1; i++)
                 strMens.AppendLine("Operação Concluída com sucesso!");
                 strMens.AppendLine("");
                 if (valorLiquidados > 0) strMens.AppendLine(qtdeLiquidar.ToString() + " Boletos foram liquidados no valor de R$ " + valorLiquidados.ToString("N2"));
-                if (valorTarifas > 0) strMens.AppendLine(qtdeTarifasRegistro.ToString() + " Tarifas foram incluídas no valor de R$ " + valorTarifas.ToString("N2"));
+                if (valorTarifas > 0) strMens.AppendLine(qtdeTarifas.ToString() + " Tarifas foram incluídas no valor de R$ " + valorTarifas.ToString("N2"));
                 if (valorTarifasRegistro > 0) strMens.AppendLine(qtdeTarifasRegistro.ToString() + " Tarifas referente aos registros foram incluídas no valor de R$ " + valorTarifasRegistro.ToString("N2"));
 
                 MessageBox.Show(strMens.ToString(), "Concluído", MessageBoxButtons.OK, MessageBoxIcon.Information);
