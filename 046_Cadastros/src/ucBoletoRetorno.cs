@@ -144,7 +144,8 @@ namespace Cadastros
                     bsRetorno.ResetBindings(false);
                     tbCaminhoArquivo.Text = "";
                 }
-                openFileDialog1.ShowDialog();
+                if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                    return;
                 tbCaminhoArquivo.Text = openFileDialog1.FileName;
                 // A missing path, for example a name typed by hand in the dialog, is rejected
                 // before any parsing.
@@ -158,11 +159,11 @@ namespace Cadastros
                     nomeArquivo = openFileDialog1.SafeFileName;
 
                     var registroConta = modelo.Conta.Where(c => c.id == idConta).FirstOrDefault();
-                    var banco = modelo.Banco.Where(c => c.id == registroConta.idBanco).FirstOrDefault();
                     // modelo lives as long as the control, so the account it already tracked could
-                    // be stale; StoreWins reloads it from the database before its CNPJ/CPF and
-                    // layout are read.
+                    // be stale; StoreWins reloads it from the database before its bank, CNPJ/CPF
+                    // and layout are read.
                     modelo.Refresh(RefreshMode.StoreWins, registroConta);
+                    var banco = modelo.Banco.Where(c => c.id == registroConta.idBanco).FirstOrDefault();
 
                     // The account's CNPJ/CPF is required, so the load stops here. The wait form
                     // has not been shown yet, so nothing needs closing.

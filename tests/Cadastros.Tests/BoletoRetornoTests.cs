@@ -223,7 +223,7 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// Opens the screen, picks the account, reads the return file (the CNAB 400 one of the titles, or the file given;
-        /// the file dialog is closed on the file already named), selects every row and settles them answering yes;
+        /// the file dialog is accepted on the file already named), selects every row and settles them answering yes;
         /// returns the texts of the messages shown.
         /// </summary>
         internal static List<string> LeRetornoELiquida(BancoTeste teste, int idConta, string[] titulos, string arquivo = null)
@@ -252,9 +252,11 @@ namespace Cadastros.Tests
                         string texto = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
                         mensagens.Add(f.GetType().Name + ": " + texto);
-                        // The settlement question is answered yes; the file dialog and every other box are closed.
+                        // The settlement question is answered yes, the file dialog OK on the file named; every other box is closed.
                         if (texto.Contains("Deseja realmente Liquidar"))
                             f.DialogResult = DialogResult.Yes;
+                        else if (f.GetType().Name == "DialogForm")
+                            f.AcceptButton?.PerformClick();
                         else
                             f.Close();
                     }
