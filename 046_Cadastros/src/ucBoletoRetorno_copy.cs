@@ -218,11 +218,11 @@ namespace Cadastros
 
                                     decimal somaVlMulta = FaturaLiquidar.Sum(c => c.ValorMulta);
                                     if (somaVlMulta != (parc.multa + parc.acrescimos + parc.valorOutrosCreditos))
-                                        FaturaLiquidar.LastOrDefault().ValorMulta += (parc.multa + parc.acrescimos) - somaVlMulta;
+                                        FaturaLiquidar.LastOrDefault().ValorMulta += (parc.multa + parc.acrescimos + parc.valorOutrosCreditos) - somaVlMulta;
 
                                     decimal somaVlDesconto = FaturaLiquidar.Sum(c => c.ValorDesconto);
                                     if (somaVlDesconto != (parc.valorDesconto + valorDescontoLiquidar))
-                                        FaturaLiquidar.LastOrDefault().ValorDesconto += parc.valorDesconto - somaVlDesconto;
+                                        FaturaLiquidar.LastOrDefault().ValorDesconto += (parc.valorDesconto + valorDescontoLiquidar) - somaVlDesconto;
 
                                     decimal somaLiquidar = FaturaLiquidar.Sum(c => c.ValorLiquidar);
                                     // Any part of the payment not yet assigned is added to the
