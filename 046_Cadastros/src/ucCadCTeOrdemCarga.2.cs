@@ -649,16 +649,21 @@ namespace Cadastros
             var control = new ucImportarDadosCTe2(emit.id);
             var form = Funcoes.exibeUserControl(control, true, true, false, "");
             
-            form.ShowDialog();
+            try
+            {
+                form.ShowDialog();
 
-            // The notes picked in the dialog are read after it closes, before the control is
-            // disposed.
-            if(control.notasSelecionadas != null && control.notasSelecionadas.Any())
-                foreach (var nota in control.notasSelecionadas)
-                    adicionaNotaOrdemCarga(nota);
-
-            control.Dispose();
-            form.Dispose();
+                // The notes picked in the dialog are read after it closes, before the control is
+                // disposed.
+                if(control.notasSelecionadas != null && control.notasSelecionadas.Any())
+                    foreach (var nota in control.notasSelecionadas)
+                        adicionaNotaOrdemCarga(nota);
+            }
+            finally
+            {
+                control.Dispose();
+                form.Dispose();
+            }
         }
     }
 }
