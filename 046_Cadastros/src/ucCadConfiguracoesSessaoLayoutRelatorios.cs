@@ -75,6 +75,9 @@ namespace Cadastros
 
         private void lueLayout_EditValueChanged(object sender, EventArgs e)
         {
+            if (lueLayout.EditValue == null)
+                return;
+
             carregaLayout();
         }
 
