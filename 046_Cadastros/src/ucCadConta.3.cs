@@ -237,9 +237,10 @@ namespace Cadastros
 
         private List<camposSelecao> boletoWebServiceApiACBrOcorrenciasEX(BancoDados.Conta conta)
         {
+            clBoletoACBr.ACBrBoleto f = null;
             try
             {
-                clBoletoACBr.ACBrBoleto f = _factory.CriaACBrBoleto(conta.cpfCnpjCedente, conta.numeroConta, false, false);
+                f = _factory.CriaACBrBoleto(conta.cpfCnpjCedente, conta.numeroConta, false, false);
                 if (f == null)
                     return null;
                 // The large sequence number asks ACBr to return every return code instead of those
@@ -261,12 +262,16 @@ namespace Cadastros
                         ret.Add(notas);
                     }
                 }
-                // finalizar is skipped when an exception is thrown.
+                // When an exception is thrown, finalizar is called in the catch.
                 f.finalizar();
                 return ret;
             }
             catch
             {
+                if (f != null)
+                {
+                    try { f.finalizar(); } catch { }
+                }
                 return null;
             }
         }
