@@ -59,11 +59,13 @@ namespace Cadastros
         {
             BancoDados.ContingenciaNFe ContingenciaGravar = objeto as BancoDados.ContingenciaNFe;
 
-            // Any stored period for the same UF whose dataFim falls after the new dataInicio
-            // counts as a clash. Its start is not compared, and only the first match is examined.
-            var ContingenciaExiste = modelo.ContingenciaNFe.Where(c => c.UF == ContingenciaGravar.UF && c.dataFim > ContingenciaGravar.dataInicio).FirstOrDefault();
+            // Any other stored period for the same UF whose dataFim falls after the new dataInicio
+            // counts as a clash; the record being edited is left out. Its start is not compared.
+            bool editandoGravar = estado == CadastroControl2.estados.editando;
+            int idGravar = ContingenciaGravar.id;
+            var ContingenciaExiste = modelo.ContingenciaNFe.Where(c => c.UF == ContingenciaGravar.UF && c.dataFim > ContingenciaGravar.dataInicio && (!editandoGravar || c.id != idGravar)).FirstOrDefault();
 
-            // This check runs before the clash check and before the editing exemption, so an NFC-e
+            // This check runs before the clash check, so an NFC-e
             // period for SP is refused even when it re-saves an existing record.
             if (ContingenciaGravar.idnContingenciaNFCe == true && ContingenciaGravar.UF == "SP")
             {
@@ -72,16 +74,7 @@ namespace Cadastros
                 return;
             }
 
-            //Verifica se está editando a contingencia
-            if (estado == CadastroControl2.estados.editando)
-            {
-                //Se for a mesma, pode salvar
-                if ((ContingenciaExiste != null) && (ContingenciaExiste.id == ContingenciaGravar.id))
-                    return;
-            }
-
-            // When editing, execution only reaches this point if the match is a different record.
-            // A new record is refused on any match.
+            // A match is always another record, so a new or edited record is refused on any match.
             if (ContingenciaExiste != null)
             {
                 MessageBox.Show("Já existe uma contingência cadastrada no período, exclua ou edite a contingência existente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
