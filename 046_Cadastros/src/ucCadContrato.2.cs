@@ -124,12 +124,12 @@ namespace Cadastros
                     }
                 }
 
-                // On edit the products checked come from contrato.ContratoProduto as loaded, not
-                // from listaProdutos, and the contract itself is excluded by id.
+                // On edit the products checked come from listaProdutos, and the contract itself
+                // is excluded by id.
                 if (contrato.dataLocacao.HasValue && !idnPermiteMesmoProduto)
                 {
                     var mensagens = new StringBuilder();
-                    foreach (var prod in contrato.ContratoProduto)
+                    foreach (var prod in listaProdutos)
                     {
                         // A clash needs the same dataLocacao and product; when this line has no
                         // classification, any classification of that product counts as a clash.
@@ -434,8 +434,8 @@ namespace Cadastros
                 if (!ContratoFaturaPlanejador.ContratoTotalmenteFaturado(qtdParcelasContrato, qtdFaturas))
                 {
                     ucCadContratoFatura ucCadContratoFatura = new ucCadContratoFatura(idContratoGravado, true);
-                    Form f = Funcoes.exibeUserControl(ucCadContratoFatura, true, true, false, "");
-                    f.ShowDialog();
+                    using (Form f = Funcoes.exibeUserControl(ucCadContratoFatura, true, true, false, ""))
+                        f.ShowDialog();
                 }
             }
 
