@@ -206,24 +206,28 @@ namespace Cadastros
 
         private void tbCaminhoContrato_Click(object sender, EventArgs e)
         {
-            openFileDialog1.ShowDialog();
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
             string caminho = openFileDialog1.FileName;
 
-            // A cancelled dialog leaves FileName empty or pointing at the last file, so the
-            // existence check decides whether anything is loaded.
+            // A cancelled dialog loads nothing; the existence check decides whether the chosen
+            // file is loaded.
             if (File.Exists(caminho))
             {
                 try
                 {
                     tbCaminhoContrato.Text = caminho;
                     String nomeArquivo = Path.GetFileName(caminho);
-                    FileStream stream = new FileStream(@caminho, FileMode.Open, FileAccess.Read);
-                    BinaryReader leitor = new BinaryReader(stream);
-                    // The whole template file is read into memory; the cast to int limits it to
-                    // files under 2 GB.
-                    byte[] img_teste = leitor.ReadBytes((int)stream.Length);
-                    leitor.Close();
-                    stream.Close();
+                    byte[] img_teste;
+                    using (FileStream stream = new FileStream(@caminho, FileMode.Open, FileAccess.Read))
+                    using (BinaryReader leitor = new BinaryReader(stream))
+                    {
+                        // The whole template file is read into memory; the cast to int limits it to
+                        // files under 2 GB.
+                        img_teste = leitor.ReadBytes((int)stream.Length);
+                        leitor.Close();
+                        stream.Close();
+                    }
                     (Objeto as Contrato).dadosContrato = img_teste;
                     cbModeloDefinido.Checked = true;
                 }
@@ -430,9 +434,10 @@ namespace Cadastros
 
         private void beRemoverProduto_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Unlike services, products are only removed from the list and stay attached to the
-            // context.
+            // As with services, items added in this session have id 0 and, when attached (kept
+            // products are not), are detached from the context so they are not inserted on save.
             var item = gvProdutos.GetRow(gvProdutos.FocusedRowHandle) as ContratoProduto;
+            if (item.id == 0 && item.EntityState != System.Data.Entity.EntityState.Detached) modelo.Detach(item);
             listaProdutos.Remove(item);
             bsProdutos.ResetBindings(false);
         }
