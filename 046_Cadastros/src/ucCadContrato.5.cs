@@ -81,7 +81,7 @@ namespace Cadastros
             // them set still picks up restrictions for the other.
             restricoesServico.AddRange(modelo.ServicoContratoRestricao.Where(c => c.idServicoContrato == servicoAdicionado.idServicoContrato || c.idGrupoServico == servicoAdicionado.idGrupoServico).ToList());
 
-            if (restricoesServico.Any())
+            if (restricoesServico.Any() && e.NewValue is DateTime)
             {
                 // The list is rebuilt from Funcoes for the row's group (0 when the row has no
                 // group), so the query above only decides whether a check runs at all, not which
