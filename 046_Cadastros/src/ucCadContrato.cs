@@ -329,6 +329,7 @@ namespace Cadastros
                 // rows from whatever list the binding source currently holds.
                 listaServicos = new List<BancoDados.ContratoServico>();
                 bsServicos.Clear();
+                bsServicos.DataSource = listaServicos;
             }
 
             if (produtosManterDados != null && produtosManterDados.Count > 0)
@@ -360,6 +361,7 @@ namespace Cadastros
                 // Products follow the same rule as services, starting empty when nothing is kept.
                 listaProdutos = new List<BancoDados.ContratoProduto>();
                 bsProdutos.Clear();
+                bsProdutos.DataSource = listaProdutos;
             }
 
             // Linked invoices are never carried over, even when data is kept. A new contract
