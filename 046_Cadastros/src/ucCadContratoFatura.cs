@@ -499,6 +499,7 @@ namespace Cadastros
                     // so this call must stay safe to repeat.
                     Funcoes.CloseFormAguarde();
                     DevExpress.XtraEditors.XtraMessageBox.Show(msg.ToString(), "Cadastro incompleto para gerar NFS-e", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    monitorNFSe.Dispose();
                     return;
                 }
 
@@ -682,6 +683,11 @@ namespace Cadastros
                     // installments of each invoice that got a document.
                     modelo.SaveChanges();
                 }
+            }
+            catch
+            {
+                monitorNFSe.Dispose();
+                throw;
             }
             finally
             {
