@@ -455,7 +455,7 @@ namespace Cadastros
                     // the edited rule in at the requested position. Example: rules A=1, B=2, C=3
                     // and C is set to 1 gives C=1, A=2, B=3.
                     var outrasRegras = viagem.ViagemTransporteRegraEmbarque
-                        .Where(r => r.id != regraAlterada.id)
+                        .Where(r => !ReferenceEquals(r, regraAlterada))
                         .OrderBy(r => r.ordem)
                         .ToList();
 
