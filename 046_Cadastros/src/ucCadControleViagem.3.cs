@@ -237,19 +237,20 @@ namespace Cadastros
             var lookUp = sender as SearchLookUpEdit;
             var tipoAssentoSelecionado = gvReservas.GetFocusedRow() as ViagemTransporteReservas;
 
-            if (string.IsNullOrWhiteSpace(tipoAssentoSelecionado.assento))
+            if (string.IsNullOrWhiteSpace(tipoAssentoSelecionado?.assento))
             {
                 e.Cancel = true;
                 XtraMessageBox.Show("Informe o assento antes!");
                 return;
             }
 
-            // First throws if no vehicle in the trip has an item with this seat description.
+            // Vehicles without a structure are skipped; with no item matching this seat description only the generic rules apply.
             var tipoDisponivel = viagem.ViagemTransporteVeiculos
+                .Where(v => v.EstruturaVeiculo != null)
                 .SelectMany(v => v.EstruturaVeiculo.EstruturaVeiculoItens)
                 .Where(item => item.descricao == tipoAssentoSelecionado.assento)
                 .Select(item => item.tipoItem)
-                .First();
+                .FirstOrDefault();
 
             var regrasDisponiveis = viagem.ViagemTransporteRegraEmbarque.Where(c => c.assento == tipoDisponivel || c.assento == "").ToList();
             lookUp.Properties.DataSource = regrasDisponiveis;
@@ -438,7 +439,8 @@ namespace Cadastros
                 return;
 
             ucConsFaturas consFaturas = new ucConsFaturas(fatura.id);
-            Funcoes.exibeUserControl(consFaturas, true, true, false, "").ShowDialog();
+            using (Form telaFatura = Funcoes.exibeUserControl(consFaturas, true, true, false, ""))
+                telaFatura.ShowDialog();
 
             // Reloaded after the dialog closes since invoices may have changed there.
             atualizarFaturasGeradas();
