@@ -285,11 +285,11 @@ namespace Cadastros
                         if (reserva.id == 0)
                         {
                             // A new reservation conflicts when any stored row already holds the
-                            // same seat in the same trip and the same vehicle structure, which
+                            // same seat in the same trip and the same vehicle, which
                             // shows that another operator saved it after this screen loaded.
                             bool jaReservado = ctx.ViagemTransporteReservas.Any(r =>
                                 r.ViagemTransporteVeiculos.idViagemTransporte == viagem.id &&
-                                r.ViagemTransporteVeiculos.idEstrutura == veiculo.idEstrutura &&
+                                r.ViagemTransporteVeiculos.id == veiculo.id &&
                                 r.assento == reserva.assento);
 
                             if (jaReservado)
@@ -312,7 +312,7 @@ namespace Cadastros
                                 // reservation's own row so it does not clash with itself.
                                 bool novoAssentoJaReservado = ctx.ViagemTransporteReservas.Any(r =>
                                     r.ViagemTransporteVeiculos.idViagemTransporte == viagem.id &&
-                                    r.ViagemTransporteVeiculos.idEstrutura == veiculo.idEstrutura &&
+                                    r.ViagemTransporteVeiculos.id == veiculo.id &&
                                     r.assento == reserva.assento &&
                                     r.id != reserva.id);
 
@@ -381,8 +381,10 @@ namespace Cadastros
                     fat.fatura.historico = "VIAGEM: " + viagem.descricao;
             };
 
-            var form = Funcoes.exibeUserControl(fat, true, false, false, "");
-            form.ShowDialog();
+            using (var form = Funcoes.exibeUserControl(fat, true, false, false, ""))
+            {
+                form.ShowDialog();
+            }
             // ShowDialog blocks until the invoice form closes, so the list of invoices is reloaded
             // only after the user has saved or cancelled.
             atualizarFaturasGeradas();
