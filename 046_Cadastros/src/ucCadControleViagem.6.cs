@@ -366,8 +366,13 @@ namespace Cadastros
 
             int.TryParse(tbCidadeControleEmbarque.CodigoSelecao, out idCidade);
             // The city lookup must find a row: an empty or unknown city selection leaves cidade
-            // null, and the next line then fails.
+            // null, and the stop is not added.
             BancoDados.cidade cidade = modelo.cidade.FirstOrDefault(c => c.id == idCidade);
+            if (cidade == null)
+            {
+                XtraMessageBox.Show("Necessário selecionar uma cidade!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             localEmbarque = cidade.descricao;
 
             if (!string.IsNullOrWhiteSpace(lueLocalEmbarqueControleEmbarque.EditValue?.ToString()))
