@@ -239,7 +239,7 @@ namespace Cadastros
         public void addCentroCusto()
         {
 
-            if (lueTipoRateio == null)
+            if (lueTipoRateio.EditValue == null)
             {
                 MessageBox.Show("Não definido o tipo do rateio", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
                 lueTipoRateio.Focus();
