@@ -174,7 +174,7 @@ namespace Cadastros
         private void LueVeiculoDestino_EditValueChanged(object sender, EventArgs e)
         {
             ViagemTransporteVeiculos veiculoSel = lueVeiculoDestino.EditValue as ViagemTransporteVeiculos;
-            if (veiculoSel != null && transferenciaAvulsa)
+            if (veiculoSel?.EstruturaVeiculo != null && transferenciaAvulsa)
             {
                 // Popular lookup assento destino com assentos livres do veículo selecionado
                 List<string> tiposItemVeiculo = veiculoSel.EstruturaVeiculo.EstruturaVeiculoItens.Select(d => d.tipoItem).ToList();
@@ -195,7 +195,7 @@ namespace Cadastros
                 lueAssentoDestino.Enabled = assentosLivres.Any();
                 if (!assentosLivres.Any()) XtraMessageBox.Show("Não há assentos disponíveis neste veículo.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            else if (veiculoSel == null)
+            else if (veiculoSel?.EstruturaVeiculo == null)
             {
                 lueAssentoDestino.Properties.DataSource = null;
                 lueAssentoDestino.Enabled = false;
@@ -305,6 +305,10 @@ namespace Cadastros
             {
                 XtraMessageBox.Show("Selecione um assento destino.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 lueAssentoDestino.Focus();
+            }
+            else if (transferenciaAvulsa && string.IsNullOrWhiteSpace(assentoDestacado))
+            {
+                XtraMessageBox.Show("Selecione um assento de origem com reserva.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
