@@ -70,7 +70,8 @@ namespace Cadastros
 
                 if (em.id > 0)
                 {
-                    ZalroLixEntities modeloAux = new ZalroLixEntities();
+                    using (ZalroLixEntities modeloAux = new ZalroLixEntities())
+                    {
 
                     emitente emitenteAux = modeloAux.emitente.FirstOrDefault(g => g.id == em.id);
                     
@@ -150,6 +151,7 @@ namespace Cadastros
                     // call.
                     modeloAux.ApplyCurrentValues(emitenteAux.EntityKey.EntitySetName, em);
                     modeloAux.SaveChanges();
+                    }
 
                     if (this.FormPai != null)
                         this.FormPai.Close();
@@ -236,8 +238,8 @@ namespace Cadastros
             {
                 // The chosen file is scaled to 400 by 400 and kept as JPEG bytes, so the stored
                 // logo always comes from the resized image.
-                System.Drawing.Image img = new System.Drawing.Bitmap(openFileDialog1.FileName);
-                pictureBox1.Image = Funcoes.redimensionarLogo2(img, 400, 400);
+                using (System.Drawing.Image img = new System.Drawing.Bitmap(openFileDialog1.FileName))
+                    pictureBox1.Image = Funcoes.redimensionarLogo2(img, 400, 400);
                 em.logotipo = Funcoes.ImageToByteArray(pictureBox1.Image, System.Drawing.Imaging.ImageFormat.Jpeg);
 
 
