@@ -200,7 +200,7 @@ namespace Cadastros
         private void ceUtilizarACBrLib_CheckedChanged(object sender, EventArgs e)
         {
             // Re-dispara a lógica de padrão/regime quando a flag muda
-            if (cbPadrao.EditValue?.ToString() == "NACIONAL")
+            if (cbPadrao.EditValue?.ToString() == "NACIONAL" || cbPadrao.EditValue?.ToString() == "COPLAN")
                 cbPadrao_SelectedIndexChanged(sender, e);
         }
 
@@ -246,8 +246,8 @@ namespace Cadastros
 
             if (!string.IsNullOrWhiteSpace(openFileDialog1.FileName))
             {
-                Image img = new Bitmap(openFileDialog1.FileName);
-                pictureBox2.Image = Funcoes.redimensionarLogo2(img, 400, 400);
+                using (Image img = new Bitmap(openFileDialog1.FileName))
+                    pictureBox2.Image = Funcoes.redimensionarLogo2(img, 400, 400);
 
                 em.logoTipoCTe = Funcoes.ImageToByteArray(pictureBox2.Image, ImageFormat.Jpeg);
             }
@@ -422,10 +422,14 @@ namespace Cadastros
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 string URL = "https://www.receitaws.com.br/v1/cnpj/{0}";
 
-                WebClient webClient = new WebClient();
+                object cnpj = e.Argument;
+                string Resultado;
 
-                webClient.Encoding = System.Text.Encoding.UTF8;
-                string Resultado = webClient.DownloadString(string.Format(URL, tbCpfCnpj.EditValue));
+                using (WebClient webClient = new WebClient())
+                {
+                    webClient.Encoding = System.Text.Encoding.UTF8;
+                    Resultado = webClient.DownloadString(string.Format(URL, cnpj));
+                }
 
                 JavaScriptSerializer jsonSerializer = new JavaScriptSerializer();
                 e.Result = jsonSerializer.Deserialize<receitaws>(Resultado);

@@ -257,7 +257,7 @@ namespace Cadastros
                             lbStatusConsulta.ForeColor = Color.Blue;
 
                             if (!bwConsultaCNPJ.IsBusy)
-                                bwConsultaCNPJ.RunWorkerAsync();
+                                bwConsultaCNPJ.RunWorkerAsync(tbCpfCnpj.EditValue);
                         }
                     }
                     else
