@@ -24,8 +24,8 @@ namespace Cadastros
     {
         /// <summary>
         /// Runs on the UI thread once the lookup worker ends and copies the returned company data
-        /// into em. Any exception here is swallowed, so a partly filled record can remain with no
-        /// message shown.
+        /// into em. Any exception here is shown in the status label; fields copied before it stay
+        /// in em.
         /// </summary>
         private void bwConsultaCNPJ_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -41,9 +41,8 @@ namespace Cadastros
 
                         if (dados != null)
                         {
-                            // Fields are copied even when status is not "OK", so a failed lookup
-                            // can overwrite name, address and zip code with whatever the response
-                            // carries.
+                            // Fields are copied only when status is "OK". A failed lookup shows
+                            // its message and leaves name, address and zip code as they are.
                             if (dados.status == "OK")
                             {
                                 lbStatusConsulta.Text = "Consulta realizada com sucesso!";
@@ -53,6 +52,7 @@ namespace Cadastros
                             {
                                 lbStatusConsulta.Text = dados.message;
                                 lbStatusConsulta.ForeColor = Color.Red;
+                                return;
                             }
 
                             // Name, street, district and complement are cut to 60 characters. A
@@ -74,10 +74,9 @@ namespace Cadastros
                             else
                                 em.fantasia = em.razaosocial;
 
-                            // Only the part before the first '/' is kept. This line throws if
-                            // telefone is null, and the catch below swallows it, skipping every
-                            // later field.
-                            string fone = Funcoes.RemoverEspacos(Funcoes.removeFormatacao(dados.telefone.Split('/')[0], ""));
+                            // Only the part before the first '/' is kept. A null telefone is
+                            // treated as empty.
+                            string fone = Funcoes.RemoverEspacos(Funcoes.removeFormatacao((dados.telefone ?? "").Split('/')[0], ""));
 
                             // Only 10 or 11 digits are accepted, area code plus an 8- or 9-digit
                             // number. Otherwise the current phone is kept.
@@ -154,7 +153,8 @@ namespace Cadastros
             }
             catch (Exception ex)
             {
-
+                lbStatusConsulta.Text = "Erro ao consultar o CNPJ. " + (ex.InnerException ?? ex).Message;
+                lbStatusConsulta.ForeColor = Color.Red;
             }
         }
 
@@ -205,14 +205,15 @@ namespace Cadastros
         private void simpleButton3_Click(object sender, EventArgs e)
         {
             openFileDialog1.RestoreDirectory = true;
-            openFileDialog1.ShowDialog();
+            DialogResult resultado = openFileDialog1.ShowDialog();
 
-            // If the dialog is cancelled, FileName keeps the previous choice, so that file is
-            // loaded again.
-            if (!String.IsNullOrWhiteSpace(openFileDialog1.FileName))
+            // If the dialog is cancelled, nothing is loaded.
+            if (resultado == DialogResult.OK && !String.IsNullOrWhiteSpace(openFileDialog1.FileName))
             {
                 Image imagem = new Bitmap(openFileDialog1.FileName);
                 pictureBox3.Image = Funcoes.redimensionarLogo2(imagem, 400, 400);
+                if (!ReferenceEquals(pictureBox3.Image, imagem))
+                    imagem.Dispose();
                 // The stored bytes come from the resized picture, saved as JPEG.
                 em.logotipoNFCe = Funcoes.ImageToByteArray(pictureBox3.Image, ImageFormat.Jpeg);
             }
@@ -220,8 +221,9 @@ namespace Cadastros
 
         private void simpleButton4_Click(object sender, EventArgs e)
         {
-            // This only clears the preview. em.logotipoNFCe keeps the last logo.
+            // Clears the preview and the stored logo bytes.
             pictureBox3.Image = null;
+            em.logotipoNFCe = null;
         }
 
         private void ceControleContaFlex_CheckedChanged(object sender, EventArgs e)
