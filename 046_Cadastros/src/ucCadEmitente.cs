@@ -548,11 +548,9 @@ namespace Cadastros
             // table is empty there is no item at index 0 and no state is selected.
             cbEstado.ItemIndex = 0;
 
-            // Reads the display text of the selected state, not its EditValue. The value member is
-            // "UF", but the display member is "descricao", so this string is the description. The
-            // city filter below compares it to cidade.uf, so cities match only where the two hold
-            // the same text.
-            string estadoSelecionado = cbEstado.SelectedText.ToString();
+            // Reads the EditValue of the selected state. The value member is "UF", so this string
+            // is the state's code, which the city filter below compares to cidade.uf.
+            string estadoSelecionado = Convert.ToString(cbEstado.EditValue);
 
             // Cities are loaded once, here, for the initially selected state. Nothing in this
             // constructor reloads them when the state changes.
