@@ -43,11 +43,13 @@ namespace Cadastros
             bs.Clear();
             bs.DataSource = em;
 
-            em.cidadeReference.Load();
+            if (codigoEditar > 0)
+                em.cidadeReference.Load();
 
             // Needs the city loaded on the line above; the state combo is not bound and is filled
-            // from the city's uf.
-            cbEstado.EditValue = em.cidadeReference.Value.uf;
+            // from the city's uf. A new record has no city and keeps the state already selected.
+            if (em.cidadeReference.Value != null)
+                cbEstado.EditValue = em.cidadeReference.Value.uf;
 
             bs.ResetBindings(false);
             
