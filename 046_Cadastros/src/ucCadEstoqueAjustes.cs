@@ -118,7 +118,8 @@ namespace Cadastros
             codigosProdutoPesquisa cpp = new codigosProdutoPesquisa();
             cpp.idProduto = prodSelecionado.id;
             cpp.idProdutoClasse = idProdutoClassificacao;
-            bwInformacaoProduto.RunWorkerAsync(cpp);
+            if (!bwInformacaoProduto.IsBusy)
+                bwInformacaoProduto.RunWorkerAsync(cpp);
             MessageBox.Show("Ajuste de Estoque gravado com sucesso");
 
             limparCampos();
@@ -171,22 +172,25 @@ namespace Cadastros
         private List<InformacaoProduto> calcularEstoque(int idProduto, int idProdutoClasse = 0)
         {
             InformacaoProduto infPd = new InformacaoProduto();
-            produto prod = modelo.produto.Where(c => c.id == idProduto).FirstOrDefault();
+            using (ZalroLixEntities ctxEstoque = new ZalroLixEntities())
+            {
+                produto prod = ctxEstoque.produto.Where(c => c.id == idProduto).FirstOrDefault();
 
-            ProdutoClassificacao classProd = null;
-            if (idProdutoClasse > 0)
-                classProd = modelo.ProdutoClassificacao.Where(c => c.id == idProdutoClasse).FirstOrDefault();
-            if (classProd != null)
-            {
-                infPd.descricao = classProd.codigoFiscalProduto + " - " + classProd.dscAbreviadoNFe;
-                infPd.preco = classProd.precoProduto.ToString("N2");
-                infPd.localItem = classProd.localizacao;
-            }
-            else
-            {
-                infPd.descricao = prod.id.ToString() + " - " + prod.descricao;
-                infPd.preco = prod.vuncom.GetValueOrDefault(0).ToString("N2");
-                infPd.localItem = prod.localizacao;
+                ProdutoClassificacao classProd = null;
+                if (idProdutoClasse > 0)
+                    classProd = ctxEstoque.ProdutoClassificacao.Where(c => c.id == idProdutoClasse).FirstOrDefault();
+                if (classProd != null)
+                {
+                    infPd.descricao = classProd.codigoFiscalProduto + " - " + classProd.dscAbreviadoNFe;
+                    infPd.preco = classProd.precoProduto.ToString("N2");
+                    infPd.localItem = classProd.localizacao;
+                }
+                else
+                {
+                    infPd.descricao = prod.id.ToString() + " - " + prod.descricao;
+                    infPd.preco = prod.vuncom.GetValueOrDefault(0).ToString("N2");
+                    infPd.localItem = prod.localizacao;
+                }
             }
 
             DadosEstoque de = new DadosEstoque(ConfiguracaoOperador.EmitenteLogado.id, DateTime.Now, idProduto, idProdutoClasse, 0, 0, 0, 0, false, true, false, false, false);
@@ -274,7 +278,7 @@ namespace Cadastros
                     pc = modelo.ProdutoClassificacao.Where(c => c.id == idProdutoClassificacao).FirstOrDefault();
 
                 if (pc != null && !string.IsNullOrEmpty(pc.ucom))
-                    tbUnidadeMedida.CodigoSelecao = prodSelecionado.ucom;
+                    tbUnidadeMedida.CodigoSelecao = pc.ucom;
                 else
                     tbUnidadeMedida.CodigoSelecao = prodSelecionado.ucom;
 
