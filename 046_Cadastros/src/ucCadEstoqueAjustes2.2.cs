@@ -120,8 +120,8 @@ namespace Cadastros
 
                                     seQtd.Value = item.quantidadeGrade;
                                     
-                                    if (pc != null && !String.IsNullOrEmpty(pc.ucom))
-                                        tbUnidadeMedida.CodigoSelecao = pc.ucom;
+                                    if (!String.IsNullOrEmpty(item.ucom))
+                                        tbUnidadeMedida.CodigoSelecao = item.ucom;
                                     else
                                         tbUnidadeMedida.CodigoSelecao = p.ucom;
 
@@ -132,11 +132,9 @@ namespace Cadastros
                                     // the same seCusto field.
                                     if (o.idnES.GetValueOrDefault(0) == 0)
                                     {
-                                        // The cost and price lookups use idProdutoClassificacao
-                                        // from the first selection, not item.id, so every grade
-                                        // item gets the value of the classification that opened
-                                        // the dialog.
-                                        CUSTO_PRODUTO_Result _custo = modelo.CUSTO_PRODUTO(ft, codigoProduto, idProdutoClassificacao).FirstOrDefault();
+                                        // The cost and price lookups use item.id, so every grade
+                                        // item gets the value of its own classification.
+                                        CUSTO_PRODUTO_Result _custo = modelo.CUSTO_PRODUTO(ft, codigoProduto, item.id).FirstOrDefault();
                                         // A missing row, a null value, or a value of zero or below
                                         // all give 0, so the field never shows a negative cost.
                                         if (_custo != null && _custo.valor.GetValueOrDefault(0) > (decimal)0.0)
@@ -146,7 +144,7 @@ namespace Cadastros
                                     }
                                     else
                                     {
-                                        var preco_produto = modelo.PRECO_PRODUTO(ft, codigoProduto, idProdutoClassificacao).FirstOrDefault();
+                                        var preco_produto = modelo.PRECO_PRODUTO(ft, codigoProduto, item.id).FirstOrDefault();
 
                                         if (preco_produto != null && preco_produto.valor.GetValueOrDefault(0) > (decimal)0.0)
                                             seCusto.Value = preco_produto.valor.GetValueOrDefault(0);
@@ -159,7 +157,7 @@ namespace Cadastros
                                         // On a transfer the destination branch's own cost goes
                                         // into the entry cost, so the receiving branch is valued
                                         // at its cost and not at the origin's.
-                                        var custoProdutoDestino = modelo.CUSTO_PRODUTO(codigoFilialDestino, codigoProduto, idProdutoClassificacao).FirstOrDefault();
+                                        var custoProdutoDestino = modelo.CUSTO_PRODUTO(codigoFilialDestino, codigoProduto, item.id).FirstOrDefault();
                                         if (custoProdutoDestino != null && custoProdutoDestino.valor.GetValueOrDefault(0) > (decimal)0.0)
                                             seCustoEntradaTransferencia.Value = custoProdutoDestino.valor.GetValueOrDefault(0);
                                         else
@@ -300,7 +298,7 @@ namespace Cadastros
                 if (e_conta != null)
                     tbProduto.IdContaEstoqueSelecao = e_conta.idConta;
 
-                if (o.idnES == 0)
+                if (o.idnES.GetValueOrDefault(0) == 0)
                 {
                     cbSaldoEfetivo.Visible = true;
 
