@@ -58,6 +58,7 @@ namespace Cadastros {
                     // TryParse leaves 0 when the product has no classification.
                     int.TryParse(tbProduto.CodigoSelecaoClassificacao, out idProdutoClassificacao);
                     List<dadosEtiqueta> etiquetas = null;
+                    decimal qtdAjuste = seQtd.Value;
 
                     if (ceBaixaParcial.Checked) {
                         if (sePesoRestante.Value <= 0) {
@@ -73,7 +74,7 @@ namespace Cadastros {
                         // Partial write-off: only the consumed part is adjusted and the remainder
                         // gets its own label. For example, a 10 kg quantity with 3 kg remaining
                         // adjusts 7 kg and prints a 3 kg label.
-                        seQtd.Value = seQtd.Value - sePesoRestante.Value;
+                        qtdAjuste = seQtd.Value - sePesoRestante.Value;
 
                         etiquetas = new List<dadosEtiqueta>();
                         etiquetas.Add(Funcoes.ObterDadosEtiqueta(filSelecionado.id, sePesoRestante.Value, prodSelecionado.id, idProdutoClassificacao));
@@ -93,11 +94,11 @@ namespace Cadastros {
                             return;
                         }
 
-                        Funcoes.informarNumerosSerieProduto(opSelecionado.id, prodSelecionado.id, idProdutoClassificacao, filSelecionado.id, OrigemSerializacao.EstoqueAjuste, seQtd.Value, ea, seCusto.Value);
+                        Funcoes.informarNumerosSerieProduto(opSelecionado.id, prodSelecionado.id, idProdutoClassificacao, filSelecionado.id, OrigemSerializacao.EstoqueAjuste, qtdAjuste, ea, seCusto.Value);
                         // One serial number per unit, so the count entered must equal the quantity
                         // exactly.
-                        if (seQtd.Value != ea.MovimentoSerieProduto.Count) {
-                            MessageBox.Show("A quantidade de números de série informada é inválida. Quantidade de números informados: " + ea.MovimentoSerieProduto.Count + " - Quantidade necessária: " + seQtd.Value);
+                        if (qtdAjuste != ea.MovimentoSerieProduto.Count) {
+                            MessageBox.Show("A quantidade de números de série informada é inválida. Quantidade de números informados: " + ea.MovimentoSerieProduto.Count + " - Quantidade necessária: " + qtdAjuste);
                             return;
                         }
                     }
@@ -111,7 +112,7 @@ namespace Cadastros {
                     BancoDados.InformacaoProduto qtdEstoque = calcularEstoque(filSelecionado.id, prodSelecionado.id, idProdutoClassificacao, dtData.Value).FirstOrDefault();
                     // Classification 0 means "none chosen", so it matches every line of the
                     // product whatever its classification.
-                    List<estoqueAjustes> aj = ajustes.Where(c => c.idProduto == prodSelecionado.id && (c.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0)).ToList();
+                    List<estoqueAjustes> aj = ajustes.Where(c => c.idEmitente == filSelecionado.id && c.idProduto == prodSelecionado.id && (c.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0)).ToList();
                     if (cbSaldoEfetivo.Checked) {
                         if (aj.Count > 0) {
                             MessageBox.Show("Este Produto já está na lista de ajustes. Para inserir o Saldo efetivo, remova os demais ajustes deste item!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -124,9 +125,9 @@ namespace Cadastros {
                         // target 10 move 14, the same as 10 - (-4).
                         if ((opSelecionado.idnES ?? 0) == 0) {
                             if (qtdEstoque.qtdEstoque < 0)
-                                qtd = qtdEstoque.qtdEstoque * -1 + seQtd.Value;
+                                qtd = qtdEstoque.qtdEstoque * -1 + qtdAjuste;
                             else
-                                qtd = seQtd.Value - qtdEstoque.qtdEstoque;
+                                qtd = qtdAjuste - qtdEstoque.qtdEstoque;
 
                             // A zero difference means the target already matches stock. A negative
                             // one would need an exit, which an entry operation cannot record.
@@ -141,13 +142,25 @@ namespace Cadastros {
                                 return;
                             }
                         }
-                        else
-                            qtd = qtdEstoque.qtdEstoque - seQtd.Value;
+                        else {
+                            qtd = qtdEstoque.qtdEstoque - qtdAjuste;
+
+                            if (qtd == 0) {
+                                MessageBox.Show("O Produto já possui esta quantidade em Estoque!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                seQtd.Focus();
+                                return;
+                            }
+                            else if (qtd < 0) {
+                                MessageBox.Show("Não é possível realizar um ajuste de entrada, com uma Operação de Saída!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                tbOperacao.Focus();
+                                return;
+                            }
+                        }
 
                         ea.qtd = qtd;
                     }
                     else
-                        ea.qtd = seQtd.Value;
+                        ea.qtd = qtdAjuste;
 
                     ea.idnProdutoControlaLote = prodSelecionado.idnControlaLote ?? false;
                     if (prodSelecionado.idnControlaLote ?? false) {
@@ -246,7 +259,7 @@ namespace Cadastros {
                         ea.qtdEstoqueMinima = prodSelecionado.qtdEstoqueMinima.GetValueOrDefault(0);
 
                     // The balance starts from stock at the date and applies every line of this
-                    // product already in the list, entries adding and exits subtracting, before
+                    // product and branch already in the list, entries adding and exits subtracting, before
                     // this line. For example, stock 10, a listed entry of 5 and this exit of 3
                     // give 12.
                     decimal qtdEstAux = ea.qtdEstoque;
@@ -322,6 +335,23 @@ namespace Cadastros {
                         eat.idOperador = ConfiguracaoOperador.OperadorLogado.id;
                         eat.dscHistorico = ea.dscHistorico;
 
+                        eat.qtdEstoque = calcularEstoque(idFilialDestino, prodSelecionado.id, idProdutoClassificacao, dtData.Value).FirstOrDefault().qtdEstoque;
+                        eat.qtdEstoqueMinima = ea.qtdEstoqueMinima;
+                        List<estoqueAjustes> ajDestino = ajustes.Where(c => c.idEmitente == idFilialDestino && c.idProduto == prodSelecionado.id && (c.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0)).ToList();
+                        decimal qtdEstDestino = eat.qtdEstoque;
+                        foreach (BancoDados.estoqueAjustes item in ajDestino) {
+                            if (item.idnES == 0)
+                                qtdEstDestino += item.qtd;
+                            else
+                                qtdEstDestino -= item.qtd;
+                        }
+                        if ((eat.idnES ?? 0) == 0)
+                            eat.saldoEstoque = qtdEstDestino + eat.qtd;
+                        else
+                            eat.saldoEstoque = qtdEstDestino - eat.qtd;
+                        foreach (BancoDados.estoqueAjustes item in ajDestino)
+                            item.saldoEstoque = eat.saldoEstoque;
+
                         // Serial numbers are copied as entries ("+") into the destination branch,
                         // with the transfer cost and the current time.
                         if (ea.MovimentoSerieProduto.Count > 0) {
@@ -376,7 +406,7 @@ namespace Cadastros {
 
                 // Here a null classification matches every line of the product, mirroring the 0
                 // rule used when adding.
-                List<estoqueAjustes> ajustesProduto = ajustes.Where(c => c.idProduto == ajuste.idProduto && (c.idProdutoClassificacao == ajuste.idProdutoClassificacao || ajuste.idProdutoClassificacao == null)).ToList();
+                List<estoqueAjustes> ajustesProduto = ajustes.Where(c => c.idEmitente == ajuste.idEmitente && c.idProduto == ajuste.idProduto && (c.idProdutoClassificacao == ajuste.idProdutoClassificacao || ajuste.idProdutoClassificacao == null)).ToList();
                 if (ajustesProduto.Count > 1) {
                     // Unlike the add path, this sum includes the edited row itself, since it is
                     // already in the list.
