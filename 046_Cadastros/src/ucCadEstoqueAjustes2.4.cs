@@ -407,7 +407,7 @@ namespace Cadastros
 
 
                         //Calculando o custo unitario
-                        decimal custoUnitario = dados.valorUnitario.GetValueOrDefault(0) + ((dados.vfrete.GetValueOrDefault(0) + dados.vseg.GetValueOrDefault(0) + dados.voutro.GetValueOrDefault(0) + dados.ipivalor.GetValueOrDefault(0) + dados.st.GetValueOrDefault(0) - dados.vdesc.GetValueOrDefault(0)) / dados.qcom.GetValueOrDefault(0));
+                        decimal custoUnitario = dados.valorUnitario.GetValueOrDefault(0) + (dados.qcom.GetValueOrDefault(0) != 0 ? ((dados.vfrete.GetValueOrDefault(0) + dados.vseg.GetValueOrDefault(0) + dados.voutro.GetValueOrDefault(0) + dados.ipivalor.GetValueOrDefault(0) + dados.st.GetValueOrDefault(0) - dados.vdesc.GetValueOrDefault(0)) / dados.qcom.GetValueOrDefault(0)) : 0);
 
 
                         //Passando os dados selecionados para a base de balanço/estoque
