@@ -198,8 +198,8 @@ namespace Cadastros
         /// <summary>
         /// Validates the pending list, optionally confirms missing minimum prices, saves all valid
         /// adjustments in one SaveChanges, then recalculates cost or price and logs each item.
-        /// Clears the pending list only after the whole sequence completes; an exception from any
-        /// step leaves it intact.
+        /// Clears the pending list as soon as the adjustments are saved, so a later exception
+        /// cannot cause them to be saved again.
         /// </summary>
         private void salvarAjustes()
         {
@@ -255,6 +255,8 @@ namespace Cadastros
             // Saving before the per-item loop is required: the generated ids are passed to the
             // cost, price and activity routines below, and would still be zero otherwise.
             modelo.SaveChanges();
+            ajustes.Clear();
+            bsAjustes.ResetBindings(false);
 
             foreach (estoqueAjustes item in ajustesValidados)
             {
@@ -324,7 +326,7 @@ namespace Cadastros
                 }
             }
 
-            // The list is cleared and the grid rebound only after every item is processed, so the
+            // The list is cleared and the grid rebound once the adjustments are saved, so the
             // Disposed and close handlers stop prompting to save afterwards.
             ajustes.Clear();
             bsAjustes.ResetBindings(false);
@@ -429,12 +431,13 @@ namespace Cadastros
         private List<InformacaoProduto> calcularEstoque(int idFilial, int idProduto, int idProdutoClasse = 0, DateTime? data = null)
         {
             InformacaoProduto infoProd = new InformacaoProduto();
+            ZalroLixEntities modeloConsulta = new ZalroLixEntities();
 
-            produto prodInfo = modelo.produto.Where(c => c.id == idProduto).FirstOrDefault();
+            produto prodInfo = modeloConsulta.produto.Where(c => c.id == idProduto).FirstOrDefault();
             ProdutoClassificacao prClasse = null;
 
             if (idProdutoClasse > 0)
-                prClasse = modelo.ProdutoClassificacao.Where(c => c.id == idProdutoClasse).FirstOrDefault();
+                prClasse = modeloConsulta.ProdutoClassificacao.Where(c => c.id == idProdutoClasse).FirstOrDefault();
 
             if (prClasse != null)
             {
@@ -454,10 +457,11 @@ namespace Cadastros
 
             // The stock account comes from the operation's account mapping; with no operation, or
             // no mapping, account 0 is used.
-            if (!tbOperacao.Vazio())
+            string codOperacao = (string)Invoke(new Func<string>(() => tbOperacao.Vazio() ? null : tbOperacao.CodigoSelecao));
+            if (codOperacao != null)
             {
-                int idOperacao = int.Parse(tbOperacao.CodigoSelecao);
-                EstoqueContaOperacao consulta = modelo.EstoqueContaOperacao.Where(c => c.idOperacao == idOperacao).FirstOrDefault();
+                int idOperacao = int.Parse(codOperacao);
+                EstoqueContaOperacao consulta = modeloConsulta.EstoqueContaOperacao.Where(c => c.idOperacao == idOperacao).FirstOrDefault();
                 if (consulta != null)
                     idConta = consulta.idConta;
             }
@@ -477,33 +481,42 @@ namespace Cadastros
                 false,
                 false);
 
-            return dadosEstoque.obterEstoqueProdutoSelecao();
+            List<InformacaoProduto> resultado = dadosEstoque.obterEstoqueProdutoSelecao();
+            modeloConsulta.Dispose();
+            return resultado;
         }
 
         /// <summary>
-        /// Runs on a worker thread but reads the branch and date editors directly; the product and
-        /// classification ids arrive in the argument.
+        /// Runs on a worker thread and reads the branch and date editors through the UI thread; the
+        /// product and classification ids arrive in the argument.
         /// </summary>
         private void bwInformacaoProduto_DoWork(object sender, DoWorkEventArgs e)
         {
             codigosProdutoPesquisa codigosDaPesquisa = e.Argument as codigosProdutoPesquisa;
             int IdFilial = 0;
-            int.TryParse(tbFilial.CodigoSelecao, out IdFilial);
+            int.TryParse((string)Invoke(new Func<string>(() => tbFilial.CodigoSelecao)), out IdFilial);
+            DateTime dataPesquisa = (DateTime)Invoke(new Func<DateTime>(() => dtData.Value));
 
             e.Result = calcularEstoque
                 (
                     idFilial: IdFilial,
                     idProduto: codigosDaPesquisa.idProduto,
                     idProdutoClasse: codigosDaPesquisa.idProdutoClasse,
-                    data: dtData.Value
+                    data: dataPesquisa
                 );
         }
 
         private void bwInformacaoProduto_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             List<InformacaoProduto> estoque = e.Result as List<InformacaoProduto>;
             // Stock rows are shown sorted by branch.
-            gcEstoque.DataSource = estoque.OrderBy(c => c.filial).ToList();
+            gcEstoque.DataSource = estoque == null ? null : estoque.OrderBy(c => c.filial).ToList();
         }
 
         private void tbUnidadeMedida_DepoisSelecao(object sender, DepoisSelecaoEA e)
