@@ -559,7 +559,7 @@ namespace Cadastros
                     foreach (BancoDados.FaturaDocumento doc in listaDocFatura)
                     {
                         BancoDados.FaturaDocumento fatDoc = new BancoDados.FaturaDocumento();
-                        fatDoc.idFatura = fatura.id;
+                        fatDoc.Fatura = fatura;
                         fatDoc.tipoDocto = doc.tipoDocto;
                         fatDoc.extensao = doc.extensao;
                         fatDoc.nomeArquivo = doc.nomeArquivo;
