@@ -11,8 +11,8 @@ using DevExpress.XtraEditors;
 namespace Cadastros
 {
     /// <summary>
-    /// Entry screen for a cash receipt or payment booked against the logged-in cash register; each
-    /// save creates a single instalment dated on the invoice date, so the entry is always one
+    /// Entry screen for a cash receipt or payment booked against the logged-in cash register; a
+    /// new entry gets a single instalment dated on the invoice date, so the entry is always one
     /// instalment.
     /// </summary>
     public class ucCadFaturaAVista : CadastroControl2
@@ -164,8 +164,9 @@ namespace Cadastros
             ReceitaDespesa rd = modelo.ReceitaDespesa.Where(c => c.id == fatura.idReceitaDespesa).FirstOrDefault();
             // The sign is copied from the chosen category ("+" or "-"); the history rule, the
             // duplicate search and the bill printing all read this copy. If no category is
-            // selected, rd is null and this line throws.
-            fatura.idnReceitaDespesa = rd.idnReceitaDespesa;
+            // selected, rd is null and the copy is left as it is.
+            if (rd != null)
+                fatura.idnReceitaDespesa = rd.idnReceitaDespesa;
 
             if (fatura.idOrdemServicoCusto.HasValue)
             {
@@ -213,7 +214,8 @@ namespace Cadastros
             // search compares rounded amounts; for example, 10.005 is stored as 10.00 under
             // banker's rounding.
             fatura.valor = Decimal.Round(fatura.valor, 2);
-            fatura.saldo = Decimal.Round(fatura.valor, 2);
+            if (fatura.id == 0)
+                fatura.saldo = Decimal.Round(fatura.valor, 2);
 
             // The duplicate search runs only when the parameter is enabled. It matches on the same
             // month and year, emitter, partner, sign and value; the current id is excluded so an
@@ -253,28 +255,30 @@ namespace Cadastros
 
             // The single instalment copies the value, balance and due date from the invoice.
             // Interest and fine start at zero, and the interest date is today.
-            FaturaParcela fp = new FaturaParcela();
-            fp.Fatura = this.fatura;
-            fp.dataVencimento = this.fatura.dataFatura;
-            fp.parcela = 1;
-            fp.valor = this.fatura.valor;
-            fp.saldo = this.fatura.saldo;
-            fp.saldoJuro = 0;
-            fp.valorMulta = 0;
-            fp.idnQuitada = false;
-            fp.dataCalculoJuro = DateTime.Now.Date;
+            if (fatura.FaturaParcela.Count == 0)
+            {
+                FaturaParcela fp = new FaturaParcela();
+                fp.Fatura = this.fatura;
+                fp.dataVencimento = this.fatura.dataFatura;
+                fp.parcela = 1;
+                fp.valor = this.fatura.valor;
+                fp.saldo = this.fatura.saldo;
+                fp.saldoJuro = 0;
+                fp.valorMulta = 0;
+                fp.idnQuitada = false;
+                fp.dataCalculoJuro = DateTime.Now.Date;
 
-            fatura.FaturaParcela.Add(fp);
+                fatura.FaturaParcela.Add(fp);
+            }
 
             if (listaDocFatura.Count > 0)
             {
                 foreach (FaturaDocumento doc in listaDocFatura)
                 {
                     FaturaDocumento ifto = new FaturaDocumento();
-                    // For a new invoice, fatura.id is not assigned yet at this point; the
-                    // documents are added to the context separately from the invoice navigation
-                    // property.
-                    ifto.idFatura = fatura.id;
+                    // For a new invoice, fatura.id is not assigned yet at this point, so the
+                    // document is linked through the invoice navigation property.
+                    ifto.Fatura = this.fatura;
                     ifto.tipoDocto = doc.tipoDocto;
                     ifto.extensao = doc.extensao;
                     ifto.nomeArquivo = doc.nomeArquivo;
