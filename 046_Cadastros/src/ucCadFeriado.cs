@@ -369,7 +369,16 @@ namespace Cadastros
                 if (novo)
                     modelo.Feriado.AddObject(feriadoEdicao);
 
-                modelo.SaveChanges();
+                try
+                {
+                    modelo.SaveChanges();
+                }
+                catch
+                {
+                    if (novo)
+                        modelo.Feriado.Detach(feriadoEdicao);
+                    throw;
+                }
                 // The cache is cleared only after a successful save, so other screens recompute
                 // holidays from stored data.
                 Cadastros.Funcoes.LimparCacheFeriados();
@@ -408,7 +417,16 @@ namespace Cadastros
             try
             {
                 modelo.Feriado.DeleteObject(feriadoEdicao);
-                modelo.SaveChanges();
+                try
+                {
+                    modelo.SaveChanges();
+                }
+                catch
+                {
+                    modelo.Feriado.Detach(feriadoEdicao);
+                    modelo.Feriado.Attach(feriadoEdicao);
+                    throw;
+                }
                 Cadastros.Funcoes.LimparCacheFeriados();
 
                 XtraMessageBox.Show("Feriado excluido.", "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -459,8 +477,8 @@ namespace Cadastros
                     http.Timeout = TimeSpan.FromSeconds(15);
                     string url = "https://brasilapi.com.br/api/feriados/v1/" + ano;
                     // A failed request is caught below. A timeout arrives as
-                    // TaskCanceledException, not HttpRequestException, so it goes to the caller's
-                    // catch and ends the whole loop before the caller's SaveChanges runs.
+                    // TaskCanceledException, not HttpRequestException, so it goes to the caller,
+                    // which records it as an error for that year.
                     json = http.GetStringAsync(url).GetAwaiter().GetResult();
                 }
             }
@@ -591,7 +609,16 @@ namespace Cadastros
                 // and a 15-second limit per request.
                 for (int ano = anoDe; ano <= anoAte; ano++)
                 {
-                    var r = ImportarFeriadosAno(ano);
+                    ResultadoImportacaoAno r;
+                    try
+                    {
+                        r = ImportarFeriadosAno(ano);
+                    }
+                    catch (Exception exAno)
+                    {
+                        listaErros.Add(ano + ": " + exAno.Message);
+                        continue;
+                    }
                     if (!string.IsNullOrEmpty(r.ErroApi))
                     {
                         listaErros.Add(ano + ": " + r.ErroApi);
@@ -688,7 +715,7 @@ namespace Cadastros
         private void gvFeriados_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             if (e.Column != colData) return;
-            var gf = gvFeriados.GetRow(e.ListSourceRowIndex) as GridFeriado;
+            var gf = gvFeriados.GetRow(gvFeriados.GetRowHandle(e.ListSourceRowIndex)) as GridFeriado;
             if (gf == null) return;
             if (!gf.idnRecorrente) return;
             // Only the display text changes; sorting and filtering still use the full date.
