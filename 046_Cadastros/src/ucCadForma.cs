@@ -176,11 +176,17 @@ namespace Cadastros
         public override void editarRegistro()
         {
             // A zero or negative code opens a blank record for insertion. FirstOrDefault returns
-            // null for an id that is not found, and the bindings below then have no object.
+            // null for an id that is not found, and a blank record is then opened instead.
             if (codigoEditar > 0)
                 forma = modelo.FormaPagamento.Where(f => f.id == codigoEditar).FirstOrDefault();
             else
                 forma = new FormaPagamento();
+
+            if (forma == null)
+            {
+                MessageBox.Show("Registro não encontrado.");
+                forma = new FormaPagamento();
+            }
 
             // Bindings are rebuilt before the data source changes, so every control points at the
             // BindingSource that will hold the loaded record.
