@@ -122,10 +122,9 @@ namespace Cadastros
 
                 if (lista.Count > 0)
                 {
-                    // Max is a string comparison, so codes of different lengths can compare out of
-                    // numeric order: "9" sorts after "10". int.Parse throws if the largest code is
-                    // not purely numeric.
-                    string codMax = lista.Max(c => c.codigoGrupo);
+                    // Codes are ordered by length and then as strings, so "10" sorts after "9".
+                    // int.Parse throws if the largest code is not purely numeric.
+                    string codMax = lista.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
 
                     int cod = int.Parse(codMax);
 
@@ -156,7 +155,7 @@ namespace Cadastros
 
                 if (lista.Count > 0)
                 {
-                    string codMax = lista.Max(c => c.codigoGrupo);
+                    string codMax = lista.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
 
                     int cod = int.Parse(codMax);
 
@@ -183,6 +182,7 @@ namespace Cadastros
 
             if (pai != null)
             {
+                cbGrupoPai.Checked = false;
                 tbCodGrupoPai.Text = pai.codigoGrupo;
                 tbDescricaoGrupoPai.Text = pai.descricao;
             }
@@ -383,7 +383,7 @@ namespace Cadastros
                 {
                     atualizarItensFilho(grupo);
 
-                    nodeAtualiza = tvGrupos.SelectedNode;
+                    nodeAtualiza = localizarNode(tvGrupos.Nodes, grupo.id);
 
                     nodeAtualiza.Text = grupo.codigoAgrupamento + "   " + grupo.descricao;
                     nodeAtualiza.Nodes.Clear();
@@ -393,14 +393,15 @@ namespace Cadastros
             }
             else
             {
-                // Non-root path: the selected node is either the group being edited or, for a new
-                // group, the parent it will be created under.
+                // Non-root path: an edited group's node is looked up by its id; for a new group,
+                // the selected node is the parent it will be created under.
                 nodeAtualiza = tvGrupos.SelectedNode;
                 int idGrupo = int.Parse(nodeAtualiza.Tag.ToString());
 
                 if (grupo.id > 0)
                 {
-                    produtoGrupo grupoSelecionado = modelo.produtoGrupo.Where(c => c.id == idGrupo).FirstOrDefault();
+                    nodeAtualiza = localizarNode(tvGrupos.Nodes, grupo.id);
+                    produtoGrupo grupoSelecionado = grupo;
                     produtoGrupo grupoPaiNodeEditado = modelo.produtoGrupo.Where(c => c.id == grupoSelecionado.idGrupoPai).FirstOrDefault();
 
                     grupo.descricao = tbDescricao.Text.Trim();
@@ -563,7 +564,7 @@ namespace Cadastros
 
                 if (lista.Count > 0)
                 {
-                    string codMax = lista.Max(c => c.codigoGrupo);
+                    string codMax = lista.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
 
                     int cod = int.Parse(codMax);
 
@@ -600,7 +601,7 @@ namespace Cadastros
 
                     if (lista.Count > 0)
                     {
-                        string codMax = lista.Max(c => c.codigoGrupo);
+                        string codMax = lista.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
 
                         int cod = int.Parse(codMax);
 
@@ -644,6 +645,20 @@ namespace Cadastros
                     break;
             }
             return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        private TreeNode localizarNode(TreeNodeCollection nodes, int idGrupo)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (int.Parse(node.Tag.ToString()) == idGrupo)
+                    return node;
+
+                TreeNode encontrado = localizarNode(node.Nodes, idGrupo);
+                if (encontrado != null)
+                    return encontrado;
+            }
+            return null;
         }
 
         private void lbLimparCor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
