@@ -39,7 +39,8 @@ namespace Cadastros
             this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
             this.tvGrupos = new System.Windows.Forms.TreeView();
             this.dgvReceitasDespesas = new Componentes.Controles.Geral.TryDataGridView();
-            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+            this.components = new System.ComponentModel.Container();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.adicionarGrupoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editarGrupoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removerGrupoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
