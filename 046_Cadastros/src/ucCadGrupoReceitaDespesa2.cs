@@ -105,6 +105,7 @@ namespace Cadastros
 
         private void adicionarNovoGrupo(GrupoReceitaDespesa grupo)
         {
+            nuCodigoGrupo.Value = 0;
             if (cbGrupoPai.Visible != true)
                 cbGrupoPai.Visible = true;
 
@@ -175,6 +176,7 @@ namespace Cadastros
             var grupoPai = modelo.GrupoReceitaDespesa.Where(c => c.id == grupo.idGrupoPai).FirstOrDefault();
             if (grupoPai != null)
             {
+                cbGrupoPai.Checked = false;
                 tbCodGrupoPai.Text = grupoPai.codigoGrupo;
                 tbDescricaoGrupoPai.Text = grupoPai.descricao;
             }
@@ -216,7 +218,7 @@ namespace Cadastros
             }
             catch (Exception)
             {
-
+                modelo.Detach(grupo);
                 MessageBox.Show("Se o Grupo já está definido em alguma Receita/Despesa, ou tenha sido utilizado em alguma Fatura, remova o relacionamento primeiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
