@@ -146,6 +146,7 @@ namespace Cadastros
             GrupoServico grupoPai = modelo.GrupoServico.Where(c => c.id == grupo.idGrupoPai).FirstOrDefault();
             if (grupoPai != null)
             {
+                cbGrupoPai.Checked = false;
                 tbCodGrupoPai.Text = grupoPai.codigoGrupo;
                 tbDescricaoGrupoPai.Text = grupoPai.descricao;
             }
@@ -333,7 +334,7 @@ namespace Cadastros
                     atualizarItensFilho(grupo);
 
                     // Atualizar TreeView
-                    treeAguardando = tvGrupos.SelectedNode;
+                    treeAguardando = localizarNode(tvGrupos.Nodes, grupo.id);
                     treeAguardando.Text = grupo.codigoAgrupamento + "   " + grupo.descricao;
                     // The node's children are dropped and rebuilt because atualizarItensFilho may
                     // have changed the grouping codes of every descendant.
@@ -348,12 +349,21 @@ namespace Cadastros
             {
                 #region Subgrupo
 
+                // Verificar se o Código é um valor numérico
+                if (!System.Text.RegularExpressions.Regex.IsMatch(tbCodGrupo.Text, "^[0-9]+$"))
+                {
+                    MessageBox.Show("O Código do Grupo está incorreto. Informe apenas Números!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    tbCodGrupo.Focus();
+                    return;
+                }
+
                 treeAguardando = tvGrupos.SelectedNode;
                 int idGrupo = int.Parse(treeAguardando.Tag.ToString());
 
                 if (grupo.id > 0)
                 {
-                    GrupoServico grupoSelecionado = modelo.GrupoServico.Where(c => c.id == idGrupo).FirstOrDefault();
+                    treeAguardando = localizarNode(tvGrupos.Nodes, grupo.id);
+                    GrupoServico grupoSelecionado = modelo.GrupoServico.Where(c => c.id == grupo.id).FirstOrDefault();
                     GrupoServico grupoPai = modelo.GrupoServico.Where(c => c.id == grupoSelecionado.idGrupoPai).FirstOrDefault();
 
                     grupo.descricao = tbDescricao.Text.Trim();
@@ -363,8 +373,7 @@ namespace Cadastros
                         grupo.cor = null;
                     grupo.codigoGrupo = tbCodGrupo.Text.Trim();
                     grupo.codigoAgrupamento = tbCodAgrupamento.Text;
-                    // The description chain comes from the parent of the edited group, which is
-                    // looked up through the selected node.
+                    // The description chain comes from the parent of the edited group.
                     grupo.dscAgrupamento = grupoPai.dscAgrupamento + " / " + grupo.descricao;
 
                     // Atualizar seus Subníveis
@@ -372,8 +381,8 @@ namespace Cadastros
 
                     // Atualizar TreeView
                     treeAguardando.Text = grupo.codigoAgrupamento + "   " + grupo.descricao;
-                    // The children are rebuilt from the selected group, which is the group being
-                    // edited, so their texts show the recomputed codes.
+                    // The children are rebuilt from the group being edited, so their texts show
+                    // the recomputed codes.
                     treeAguardando.Nodes.Clear();
 
                     adicionarItensFilho(grupoSelecionado, treeAguardando);
@@ -544,6 +553,19 @@ namespace Cadastros
                     tbDescricao.Focus();
                 }
             }
+        }
+
+        private TreeNode localizarNode(TreeNodeCollection nodes, int idGrupo)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (int.Parse(node.Tag.ToString()) == idGrupo)
+                    return node;
+                TreeNode encontrado = localizarNode(node.Nodes, idGrupo);
+                if (encontrado != null)
+                    return encontrado;
+            }
+            return null;
         }
 
         private void limparTela()
