@@ -16,7 +16,8 @@ namespace Cadastros
             lueCanal.Properties.DataSource = new[]
             {
                 new hs<int, string>(1, "E-mail"),
-                new hs<int, string>(2, "SMS")
+                new hs<int, string>(2, "SMS"),
+                new hs<int, string>((int)clNotificacoes.CanalNotificacao.WhatsApp, "WhatsApp")
             }.ToList();
 
             meLayout.ToolTip = MontarAjudaTags();
