@@ -18,9 +18,10 @@ namespace Cadastros
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Filter = "(*.xml)|*.xml";
 			openFileDialog.Multiselect = false;
-			openFileDialog.ShowDialog();
-			// If the dialog is cancelled, FileName is empty and the File.Exists check below stops
-			// the import.
+			// If the dialog is cancelled, the import stops and the field keeps its previous
+			// path.
+			if (openFileDialog.ShowDialog() != DialogResult.OK)
+				return;
 			string fileName = openFileDialog.FileName;
 			tbCaminhoArquivoNFe.Text = fileName;
 			if (!File.Exists(fileName))
@@ -45,6 +46,8 @@ namespace Cadastros
                             MessageBox.Show("XML sem os dados de Autorização, não sendo um arquivo válido para distribuição.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
+                        MessageBox.Show("Não foi possível carregar o XML da NFe. Verifique o conteúdo do arquivo e selecione um XML válido.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
                     }
                     else
                     {
