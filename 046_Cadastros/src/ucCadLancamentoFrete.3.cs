@@ -51,7 +51,8 @@ namespace Cadastros
                 {
                     // Deletes the focused row, which may differ from the selected rows counted
                     // above.
-                    int idFreteDocto = (gvDocumentos.GetRow(gvDocumentos.FocusedRowHandle) as FreteDocumentos).id;
+                    FreteDocumentos linhaDocto = gvDocumentos.GetRow(gvDocumentos.FocusedRowHandle) as FreteDocumentos;
+                    int idFreteDocto = linhaDocto.id;
 
                     FreteDocumentos frD = modelo.FreteDocumentos.Where(c => c.id == idFreteDocto).FirstOrDefault();
                     // Rows added in this session have no database record yet, so only the list
@@ -62,9 +63,8 @@ namespace Cadastros
                         modelo.SaveChanges();
                     }
 
-                    // The focused row handle is used as the list index, which holds only while the
-                    // grid row order matches the list.
-                    listaDocumentos.RemoveAt(gvDocumentos.FocusedRowHandle);
+                    // The focused row object is removed from the list, whatever the grid row order.
+                    listaDocumentos.Remove(linhaDocto);
                     bsDocumentos.ResetBindings(false);
                 }
             }
