@@ -356,6 +356,7 @@ namespace Cadastros
                 // saved is never edited by the next entry; each binding source is pointed at its
                 // new list and reset so the grids show the empty lists.
                 frete = new BancoDados.Frete();
+                chaveDocumento = "";
                 bs.DataSource = frete;
                 bs.ResetBindings(false);
                 listaVeiculos = new List<BancoDados.FreteVeiculo>();
@@ -434,12 +435,19 @@ namespace Cadastros
                     {
                         // Deletion of a stored vehicle is saved at once, before Confirm, and stays
                         // even if the user leaves without saving the receipt.
-                        modelo.DeleteObject(fv);
-                        modelo.SaveChanges();
+                        using (BancoDados.ZalroLixEntities exclusao = new BancoDados.ZalroLixEntities())
+                        {
+                            FreteVeiculo fvExcluir = exclusao.FreteVeiculo.Where(c => c.id == idFreteVeic).FirstOrDefault();
+                            if (fvExcluir != null)
+                            {
+                                exclusao.DeleteObject(fvExcluir);
+                                exclusao.SaveChanges();
+                            }
+                        }
                     }
-                    // The row handle is used as the list index, which holds only while the grid
-                    // shows the list unsorted and unfiltered.
-                    listaVeiculos.RemoveAt(gvVeiculos.FocusedRowHandle);
+                    // The row handle is converted to the list index, so sorting or filtering the
+                    // grid does not change which entry is removed.
+                    listaVeiculos.RemoveAt(gvVeiculos.GetDataSourceRowIndex(gvVeiculos.FocusedRowHandle));
                     bsVeiculos.ResetBindings(false);
                 }
             }
@@ -472,11 +480,15 @@ namespace Cadastros
                     //Então é edição, se o emitente for o mesmo que o recibo foi gerado ele deve pegar o mesmo número
                     //de recibo que ja estava lá antes, caso a filial tenha sido modificada, ele pega o maior número daquela 
                     //filial e incrementa um
-                    Frete fr = modelo.Frete.Where(c => c.id == frete.id).FirstOrDefault();
-                    // StoreWins reloads the row from the database so the comparison uses the
-                    // branch saved there, not values the bindings may already have written into
-                    // the tracked entity.
-                    modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, fr);
+                    Frete fr;
+                    using (BancoDados.ZalroLixEntities leitura = new BancoDados.ZalroLixEntities())
+                    {
+                        fr = leitura.Frete.Where(c => c.id == frete.id).FirstOrDefault();
+                        // StoreWins reloads the row from the database so the comparison uses the
+                        // branch saved there, not values the bindings may already have written into
+                        // the tracked entity.
+                        leitura.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, fr);
+                    }
                     // Keeping the same branch keeps the receipt's existing number; moving to
                     // another branch takes that branch's next number, so numbering stays per
                     // branch.
