@@ -244,7 +244,7 @@ namespace Cadastros
             // A positive codigoEditar loads the existing row. Any other value gives a bare
             // operacao without the constructor's defaults, so its nullable flags stay null.
             if (codigoEditar > 0)
-                op = modelo.operacao.FirstOrDefault(c => c.id == codigoEditar);
+                op = modelo.operacao.FirstOrDefault(c => c.id == codigoEditar) ?? new operacao();
             else
                 op = new operacao();
 
