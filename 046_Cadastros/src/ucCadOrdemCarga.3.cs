@@ -159,15 +159,6 @@ namespace Cadastros
                         modelo.DeleteObject(arquivoExcluidoItem);
                 }
 
-                foreach (ViewOrdemCargaArquivos viewArquivo in ordemCargaArquivos)
-                {
-                    OrdemCargaArquivos arquivoItem = (from x in modelo.OrdemCargaArquivos where x.id == viewArquivo.id select x).FirstOrDefault();
-                    if (arquivoItem != null)
-                    {
-                        arquivoItem.idnCapa = viewArquivo.idnCapa;
-                    }
-                }
-
                 if (ordemCargaArquivos.Count(x => x.idnCapa == true) > 1)
                 {
                     ViewOrdemCargaArquivos arquivoCapa = ordemCargaArquivos.FirstOrDefault(x => x.idnCapa == true);
@@ -175,6 +166,15 @@ namespace Cadastros
                         viewArquivo.idnCapa = false;
                     if (arquivoCapa != null)
                         arquivoCapa.idnCapa = true;
+                }
+
+                foreach (ViewOrdemCargaArquivos viewArquivo in ordemCargaArquivos)
+                {
+                    OrdemCargaArquivos arquivoItem = (from x in modelo.OrdemCargaArquivos where x.id == viewArquivo.id select x).FirstOrDefault();
+                    if (arquivoItem != null)
+                    {
+                        arquivoItem.idnCapa = viewArquivo.idnCapa;
+                    }
                 }
 
                 foreach (OrdemCargaArquivos arquivo in arquivosPendentes)
@@ -209,9 +209,9 @@ namespace Cadastros
                     {
                         // Each order's share of the freight follows its valorFaturar. Example:
                         // three orders of 100 with a freight of 100 give 33.3333% each, so 33.33
-                        // each. If the valorFaturar values sum to zero, this decimal division
-                        // throws DivideByZeroException.
-                        decimal percentual = (Decimal.Round(pedidosIncluidos.ToList()[i].valorFaturar ?? 0, 4)) / (Decimal.Round((somaValorFaturar), 4)) * 100;
+                        // each. If the valorFaturar values sum to zero, the freight is split
+                        // equally among the orders.
+                        decimal percentual = Decimal.Round(somaValorFaturar, 4) != 0 ? (Decimal.Round(pedidosIncluidos.ToList()[i].valorFaturar ?? 0, 4)) / (Decimal.Round((somaValorFaturar), 4)) * 100 : 100m / pedidosIncluidos.Count;
                         percentual = Decimal.Round(percentual, 4);
                         decimal valorFrete = 0;
                         if (seTotalFrete.Value > 0)
@@ -229,7 +229,7 @@ namespace Cadastros
                         // Last() throws InvalidOperationException if no order's freight is larger
                         // than the gap.
                         var ultimoPedidoNegativo = pedidosIncluidos.Where(c => c.valorFrete > diferencaFretePositivo).Last();
-                        ultimoPedidoNegativo.valorFrete = Decimal.Round((pedidosIncluidos.Where(c => c.valorFrete > diferencaFretePositivo).Last().valorFrete ?? 0) + diferencaFretePositivo, 2, MidpointRounding.AwayFromZero);
+                        ultimoPedidoNegativo.valorFrete = Decimal.Round((pedidosIncluidos.Where(c => c.valorFrete > diferencaFretePositivo).Last().valorFrete ?? 0) - diferencaFretePositivo, 2, MidpointRounding.AwayFromZero);
                     }
                     else if (diferenca > 0)
                     {
