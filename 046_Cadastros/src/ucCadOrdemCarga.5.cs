@@ -74,7 +74,7 @@ namespace Cadastros
                         int idx2 = dgvPedidosSelecionados.GetDataSourceRowIndex(dgvPedidosSelecionados.FocusedRowHandle);
                         int hfrv2 = dgvPedidosSelecionados.GetRowHandle(idx2);
 
-                        int[] selectedRowHandles = dgvPedidosSelecionados.GetSelectedRows();
+                        int[] selectedRowHandles = dgvPedidosSelecionados.GetSelectedRows().OrderByDescending(h => h).ToArray();
                         for (int i = 0; i < selectedRowHandles.Length; i++)
                         {
                             int selectedIndex = selectedRowHandles[i];
@@ -311,11 +311,14 @@ namespace Cadastros
             if (ordemCarga.valorFreteTotal > 0)
             {
                 decimal somaValorProdutos = pedidosIncluidos.Sum(c => c.valorFaturar) ?? 0;
+                if (pedidosIncluidos.Count == 0)
+                    return;
                 for (int i = 0; i < pedidosIncluidos.Count; i++)
                 {
                     // Each order's share is a percentage rounded to 4 places. Example: values 100
-                    // and 200 give 33.3333 and 66.6667.
-                    decimal percentualPeso = (decimal.Round(pedidosIncluidos[i].valorFaturar ?? 0, 4) / decimal.Round(somaValorProdutos, 4)) * 100;
+                    // and 200 give 33.3333 and 66.6667. If the values sum to zero, the freight is
+                    // split equally, as on saving a new load order.
+                    decimal percentualPeso = decimal.Round(somaValorProdutos, 4) != 0 ? (decimal.Round(pedidosIncluidos[i].valorFaturar ?? 0, 4) / decimal.Round(somaValorProdutos, 4)) * 100 : 100m / pedidosIncluidos.Count;
 
                     percentualPeso = decimal.Round(percentualPeso, 4);
 
@@ -448,7 +451,7 @@ namespace Cadastros
         {
             if (Clipboard.ContainsImage())
             {
-                var bmpImage = Clipboard.GetImage();
+                using (var bmpImage = Clipboard.GetImage())
 
                 if (bmpImage != null)
                 {
