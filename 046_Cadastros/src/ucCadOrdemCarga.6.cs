@@ -38,12 +38,12 @@ namespace Cadastros
                 {
                     contaEstoque = (from c in modelo.EstoqueConta where c.id == representante.idContaEstoqueConsultaAberturaOrdem.Value select c).FirstOrDefault();
                 }
-                else
+                else if (grupoOperacao.idContaEstoqueConsultaAberturaOrdem != null)
                 {
                     contaEstoque = (from c in modelo.EstoqueConta where c.id == grupoOperacao.idContaEstoqueConsultaAberturaOrdem.Value select c).FirstOrDefault();
                 }
             }
-            else
+            else if (grupoOperacao.idContaEstoqueConsultaAberturaOrdem != null)
             {
                 contaEstoque = (from c in modelo.EstoqueConta where c.id == grupoOperacao.idContaEstoqueConsultaAberturaOrdem.Value select c).FirstOrDefault();
             }
@@ -224,11 +224,11 @@ namespace Cadastros
 
             }
 
-            // The qtdEstoque here is the group's balance: summed stock minus (needed plus pending
+            // The qtdEstoque here is the group's balance: stock minus (needed plus pending
             // orders). For one row with stock 50, qtd 30 and 25 pending, that is 50 - 55 = -5, so
             // the row is short.
             var itensComSaldo = (from c in produtosOrdemCargaPesquisar.GroupBy(pc => new { pc.idProduto, pc.idContaEstoque })
-                .Select(g => new { idProduto = g.Key.idProduto, idContaEstoque = g.Key.idContaEstoque, qtdNecessaria = g.Sum(c => c.qtd), qtdOrdensPendentes = g.Sum(c => c.qtdOrdensPendentes), qtdEstoqueMenosPendentes = g.Sum(c => c.qtdEstoque), qtdEstoque = g.Sum(c => c.qtdEstoque) - (g.Sum(c => c.qtd) + g.Sum(c => c.qtdOrdensPendentes))})
+                .Select(g => new { idProduto = g.Key.idProduto, idContaEstoque = g.Key.idContaEstoque, qtdNecessaria = g.Sum(c => c.qtd), qtdOrdensPendentes = g.First().qtdOrdensPendentes, qtdEstoqueMenosPendentes = g.First().qtdEstoque, qtdEstoque = g.First().qtdEstoque - (g.Sum(c => c.qtd) + g.First().qtdOrdensPendentes)})
                                  where c.idContaEstoque > 0
                                  select c).ToList();
             // A balance of exactly zero also counts as short and triggers the substitute search.
