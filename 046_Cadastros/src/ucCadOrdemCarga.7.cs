@@ -173,6 +173,7 @@ namespace Cadastros
                     SHA256 Sha256 = SHA256.Create();
 
                     byte[] hashArquivo = Sha256.ComputeHash(arquivo);
+                    Sha256.Dispose();
 
                     // This SHA-256 string is what every duplicate check compares against hashMD5.
                     var hashArquivoStr = Funcoes.ByteArrayToString(hashArquivo);
