@@ -369,7 +369,7 @@ namespace Cadastros
             // "no carrier" value as a parse failure.
             args.DefaultResponse = "0";
 
-            string response = XtraInputBox.Show(args).ToString();
+            string response = XtraInputBox.Show(args)?.ToString();
 
 
             int idTransportadora = 0;
