@@ -74,7 +74,7 @@ namespace Cadastros
                 }
 
                 var objetoGravar = objeto as ParametrosProgramaFidelidade;
-                if (!dxValidationProvider1.Validate())
+                if (!dxValidationProvider1.Validate() || cancelarGravacao)
                 {
                     cancelarGravacao = true;
                 }
