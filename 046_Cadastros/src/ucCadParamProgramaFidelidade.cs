@@ -228,10 +228,10 @@ namespace Cadastros
             var ruleValidade = new CustomValidationRule() { ErrorText = "Valor total informado invalido - Precisa ser maior que 0", ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Warning };
 
             dxValidationProvider1.SetValidationRule(teDescricao, ruleValidation);
-            // The messages are paired by variable, not by meaning: the sale-value editor gets the
-            // quantity text and the points editor gets the total-value text.
-            dxValidationProvider1.SetValidationRule(seValorVenda, ruleNumericQtde);
-            dxValidationProvider1.SetValidationRule(seQtdePontos, ruleNumericValorTotal);
+            // The sale-value editor gets the total-value text and the points editor gets the
+            // quantity text.
+            dxValidationProvider1.SetValidationRule(seValorVenda, ruleNumericValorTotal);
+            dxValidationProvider1.SetValidationRule(seQtdePontos, ruleNumericQtde);
             dxValidationProvider1.SetValidationRule(seValidade, ruleValidade);
         }
     }
