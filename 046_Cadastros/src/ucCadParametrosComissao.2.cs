@@ -71,6 +71,7 @@ namespace Cadastros
             if (rbComDesconto.Checked)
             {
                 pcDesconto.Enabled = true;
+                parametros.idnComDesconto = true;
             }
             else
             {
