@@ -265,8 +265,8 @@ namespace Cadastros
                         pa.razaosocial = fornecedorInf.xNome.ToUpper();
                         pa.fantasia = fornecedorInf.xNome.ToUpper();
                     }
-                    pa.tipopessoa = "J";
-                    pa.cpfcnpj = fornecedorInf.CNPJ;
+                    pa.tipopessoa = !string.IsNullOrEmpty(fornecedorInf.CNPJ) ? "J" : "F";
+                    pa.cpfcnpj = pa.tipopessoa == "J" ? fornecedorInf.CNPJ : fornecedorInf.CPF;
                     pa.inscricaoestadual = fornecedorInf.IE;
                     pa.telefone = fornecedorInf.EnderEmit.fone;
                     pa.idPais = 1058;
