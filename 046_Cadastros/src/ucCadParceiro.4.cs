@@ -32,13 +32,12 @@ namespace Cadastros
     {
         /// <summary>
         /// Loads the partner for codigoEditar, or starts a new one when it is zero or less, then
-        /// binds it and loads its linked lists. FirstOrDefault returns null for an unknown id, and
-        /// the lines that follow would then fail on pa.
+        /// binds it and loads its linked lists. An unknown id also starts a new partner.
         /// </summary>
         public override void editarRegistro()
         {
             if (codigoEditar > 0)
-                pa = modelo.parceiro.Where(c => c.id == codigoEditar).FirstOrDefault();
+                pa = modelo.parceiro.Where(c => c.id == codigoEditar).FirstOrDefault() ?? new parceiro();
             else
                 pa = new parceiro();
 
@@ -47,7 +46,8 @@ namespace Cadastros
             bs.DataSource = pa;
             // The city reference is loaded explicitly so bound controls can show the related city,
             // not only idCidade.
-            pa.cidadeReference.Load();
+            if (pa.EntityKey != null)
+                pa.cidadeReference.Load();
 
             nuCodParceiro.Enabled = false;
 
