@@ -92,10 +92,12 @@ namespace Cadastros
                 // default.
                 if (BancoDados.ConfiguracoesNovo.ValorParametro<Boolean?>("idnGravarDocumentosParceiroLocalizaPersonalizado") ?? false)
                 {
-                    caminhoBase = BancoDados.ConfiguracoesNovo.ValorParametro<string>("caminhoDocumentosParceiro") + "\\";
+                    string caminhoPersonalizado = BancoDados.ConfiguracoesNovo.ValorParametro<string>("caminhoDocumentosParceiro");
+                    if (!String.IsNullOrWhiteSpace(caminhoPersonalizado))
+                        caminhoBase = caminhoPersonalizado + "\\";
                 }
                 // This also catches the case where the custom path was turned on but left empty.
-                // The value would still be "\\" in that case and would not reach this branch.
+                // The value stays empty in that case and reaches this branch.
                 if (caminhoBase == String.Empty)
                 {
                     // In the cloud, the executable's folder is on the server, so a configured path
