@@ -757,12 +757,12 @@ namespace Cadastros
             }
 
             // The contacts tab is shown only for an already saved, unchanged client. After the
-            // contacts view is initialised, pa is set to null.
+            // contacts view is initialised, pa is set to the bound partner.
             if (par.entityState == EntityState.Unchanged && par.cliente == true)
             {
                 ucViewContatos.InitializeById(par.idParceiro);
                 tpContatos.PageVisible = true;
-                pa = null;
+                pa = par;
             }
             else
             {
@@ -1089,6 +1089,11 @@ namespace Cadastros
                 // whether the CNPJ digits and the name are passed.
                 if (tbCidade.Selecionado != null && tbRazaoSocial.Text != null)
                 {
+                    var nomeCidade = tbCidade.Selecionado.nome;
+                    var ufCidade = tbCidade.Selecionado.uf;
+                    var docCnpj = tbCpfCnpj.Text.SoNumeros();
+                    var razaoSocial = tbRazaoSocial.Text;
+                    bool pessoaJuridica = cbTipoPessoa.EditValue != null && cbTipoPessoa.GetColumnValue("entityState").ToString().Trim() == "J";
                     for (int x = 0; x < pal.posToolbox.Length; x++)
                     {
                         // Entries are compared as text first, so an empty entry never reaches
@@ -1101,8 +1106,8 @@ namespace Cadastros
                                     dbVenda.paralelo(() =>
                                     {
                                         Cidade city = new Cidade();
-                                        if (cbTipoPessoa.EditValue != null && cbTipoPessoa.GetColumnValue("entityState").ToString().Trim() == "J")
-                                            city.RedistribuidorSIGEF(tbCidade.Selecionado.nome, tbCidade.Selecionado.uf, tbCpfCnpj.Text.SoNumeros(), tbRazaoSocial.Text);
+                                        if (pessoaJuridica)
+                                            city.RedistribuidorSIGEF(nomeCidade, ufCidade, docCnpj, razaoSocial);
                                     });
                                 }
                                 else
@@ -1110,8 +1115,8 @@ namespace Cadastros
                                     dbVenda.paralelo(() =>
                                     {
                                         Cidade city = new Cidade();
-                                        if (cbTipoPessoa.EditValue != null && cbTipoPessoa.GetColumnValue("entityState").ToString().Trim() == "J")
-                                            city.RedistribuidorSIGEF(tbCidade.Selecionado.nome, tbCidade.Selecionado.uf);
+                                        if (pessoaJuridica)
+                                            city.RedistribuidorSIGEF(nomeCidade, ufCidade);
                                     });
                                 }
                             }
@@ -1181,7 +1186,7 @@ namespace Cadastros
             if (tbEntityStateCNPJ.Text == "J")
             {
                 // After digits are kept, a non-empty registration must be exactly 9 digits long.
-                string ie = tbNumeroRegistroEstadual.EditValue.ToString().SoNumeros();
+                string ie = (tbNumeroRegistroEstadual.EditValue ?? "").ToString().SoNumeros();
                 if (!string.IsNullOrWhiteSpace(ie) && ie.Length != 9 && ie.Trim() != "ISENTO")
                 {
                     return new RetornoValidacao("Obrigatório o número no registro estadual com tamanho igual a 9.", tbNumeroRegistroEstadual);
@@ -1193,7 +1198,7 @@ namespace Cadastros
             if (cbPais.Items[0].Equals(dbVenda.PAIS.Local().FirstOrDefault(c => c.siglaPais.ToUpper() == model.siglaPais.ToUpper())))
             {
                 //apenas se for o BRASIl que cairá aqui!
-                string ies = tbNumeroRegistroEstadual.EditValue.ToString().Trim();
+                string ies = (tbNumeroRegistroEstadual.EditValue ?? "").ToString().Trim();
                 if (!string.IsNullOrWhiteSpace(ies) && ies != "ISENTO" && !ceNaoGerarNFSeTry.Checked)
                 {
                     // The third argument is true in any of these cases: country text other than
@@ -1496,7 +1501,7 @@ namespace Cadastros
             }
             else if (pa.ParceiroEquipamento.Any(c => c.TipoEquipamento == tbEquip.Selecionado))
             {
-                ParceiroEquipamento parceiroequip = dbVenda.ParceiroEquipamento.FirstOrDefault(c => c.TipoEquipamento.idTipoEquipamento == tbEquip.Selecionado.idTipoEquipamento && c.idParceiro == tbCpfCnpj.Text && c.quantidade != Convert.ToInt32(tbNuQtd.EditValue));
+                ParceiroEquipamento parceiroequip = dbVenda.ParceiroEquipamento.FirstOrDefault(c => c.TipoEquipamento.idTipoEquipamento == tbEquip.Selecionado.idTipoEquipamento && c.idParceiro == pa.idParceiro && c.quantidade != Convert.ToInt32(tbNuQtd.EditValue));
                 if (parceiroequip != null)
                     if (parceiroequip.quantidade != Convert.ToInt32(tbNuQtd.EditValue))
                     {
@@ -1614,7 +1619,7 @@ namespace Cadastros
                         NEMA = tbNEMA.Text,
                         ABNT = tbABNT.Text,
                         isCapacitor = rbProtecaoSim.Checked ? 1 : (rbProtecaoNao.Checked ? 0 : 2),
-                        fk_TipoEquipamento = (int)tbTipoEquipamentoMotor.Selecionado,
+                        fk_TipoEquipamento = ((TipoEquipamento)tbTipoEquipamentoMotor.Selecionado).idTipoEquipamento,
                         nomePai = tbNomePai.Text.ToLower(),
                         nomeMae = tbNomeMae.Text.ToLower(),
                         fk_idParceiro = tbCpfCnpj.Text
@@ -1848,7 +1853,7 @@ namespace Cadastros
                          NEMA = tbNEMA.Text,
                          ABNT = tbABNT.Text,
                          isCapacitor = rbProtecaoSim.Checked ? 1 : (rbProtecaoNao.Checked ? 0 : 2),
-                         fk_TipoEquipamento = (int)tbTipoEquipamentoMotor.Selecionado,
+                         fk_TipoEquipamento = ((TipoEquipamento)tbTipoEquipamentoMotor.Selecionado).idTipoEquipamento,
                          nomePai = tbNomePai.Text.ToLower(),
                          nomeMae = tbNomeMae.Text.ToLower(),
                          fk_idParceiro = tbCpfCnpj.Text,
@@ -2022,7 +2027,7 @@ namespace Cadastros
             else
             {
                 System.Data.DataRowView drv = cbOperadoras.EditValue as System.Data.DataRowView;
-                string nomeOperadora = drv.Row.ItemArray[1].ToString();
+                string nomeOperadora = cbOperadoras.GetColumnValue("nome").ToString();
                 if (nomeOperadora == "NEXTEL")
                 {
                     ((Control)this.tbCelular).BackColor = System.Drawing.SystemColors.Window;
@@ -2131,7 +2136,7 @@ namespace Cadastros
                 numero = tbNumeroEntrega.Text,
                 bairro = tbBairroEntrega.Text,
                 cep = tbCepEntrega.Text,
-                cidade = ((Cidade)this.tbCidade.Selecionado).ToString(),
+                cidade = ((Cidade)this.tbCidadeEntrega.Selecionado).ToString(),
                 complemento = tbComplementoEntrega.Text,
                 rota = "",
                 distrito = tbDistrito.Text,
@@ -2140,9 +2145,9 @@ namespace Cadastros
                 site = tbSite.Text,
                 siglaPais = cbPais.SelectedIndex > -1 ? cbPais.SelectedItem.ToString() : cbPais.Text
             });
-            // The fields are cleared through dbVenda.paralelo. The grid update is posted to the UI
-            // thread with BeginInvoke.
-            dbVenda.paralelo(() =>
+            // The field clearing and the grid update are both posted to the UI thread with
+            // BeginInvoke.
+            this.BeginInvoke(new Action(() =>
             {
                 tbCepEntrega.Text = "";
                 tbCidadeEntrega.Text = "";
@@ -2156,7 +2161,7 @@ namespace Cadastros
                 tbTipoEnd.Text = "";
                 tbSite.Text = "";
                 cbPais.Text = "";
-            });
+            }));
             gcEnderecos.BeginInvoke(new Action(() => gcEnderecos.DataSource = pa.EnderecoParceiro.OrderBy(c => c.enderecoParceiro).ToList()));
         }
 
@@ -2179,8 +2184,9 @@ namespace Cadastros
 
             // The contact is attached to the address in the focused grid row. With no focused row
             // the converted id is used and the lookup may return null.
+            int idEnderecoFocado = gvEnderecos.GetFocusedRowCellValue(gridColumn12).SafeNullConvert<int>();
             IQueryable<EnderecoParceiro> atendimento = from _atendimento in this.dbVenda.EnderecoParceiro
-                                                       where (_atendimento.enderecoParceiro == gvEnderecos.GetFocusedRowCellValue(gridColumn12).SafeNullConvert<int>())
+                                                       where (_atendimento.enderecoParceiro == idEnderecoFocado)
                                                        select _atendimento;
 
             ContatoCliente contatoCliente = new ContatoCliente();
@@ -2375,8 +2381,8 @@ namespace Cadastros
         private void bwLocalizaCEP_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // cepOldValue is updated before the search, so leaving the field again with the same
-            // CEP does not repeat it. This code reads the control from the worker thread.
-            string cepText = cepOldValue = tbCEP.Text.Trim().Replace("-", "").Replace(" ", "");
+            // CEP does not repeat it. The control is read on the UI thread through Invoke.
+            string cepText = cepOldValue = ((string)this.Invoke(new Func<string>(() => tbCEP.Text))).Trim().Replace("-", "").Replace(" ", "");
             if (cepText.Contains("_"))
             {
                 return;
@@ -2385,7 +2391,7 @@ namespace Cadastros
             {
                 Cidade city = new Cidade();
 
-                bool cepBuscaVariosResultados = city.BuscaPorCEP(cepText, (Cidade cidade, string distrito, string logradouro, string complemento) =>
+                bool cepBuscaVariosResultados = city.BuscaPorCEP(cepText, (Cidade cidade, string distrito, string logradouro, string complemento) => this.Invoke(new Action(() =>
                 {
                     if ((cidade == null) && (this.tbCidade == null || this.tbDistrito == null || this.tbLogradouro == null || this.tbComplemento == null))
                     {
@@ -2398,7 +2404,7 @@ namespace Cadastros
                     tbDistrito.Text = distrito;
                     tbLogradouro.Text = logradouro.Trim();
                     tbComplemento.Text = complemento;
-                });
+                })));
 
                 // When the CEP returns several results, the address tab is cleared and reset to
                 // Brazil and the company's city. This is marshalled to the UI thread with Invoke.
@@ -2408,7 +2414,8 @@ namespace Cadastros
                     {
                         Funcoes.Controles.LimparCampos(tpEnderecos);
                         this.cbPais.SelectedItem = Conexoes.GetEmpresaGlobal().PAIS.Where(c => c.siglaPais == "BR").FirstOrDefault();
-                        this.tbCidade.Selecionado = dbVenda.cidade.Where(c => c.idCidade == getEmpresaSelecionada().cidade.idCidade).FirstOrDefault();
+                        var idCidadeEmpresa = getEmpresaSelecionada().cidade.idCidade;
+                        this.tbCidade.Selecionado = dbVenda.cidade.Where(c => c.idCidade == idCidadeEmpresa).FirstOrDefault();
                     };
                     this.Invoke(_lambda);
                 }
