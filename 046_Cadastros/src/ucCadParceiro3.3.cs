@@ -63,9 +63,9 @@ namespace Cadastros
             tbFantasia.DataBindings.Add("Text", bs, "fantasia", false, DataSourceUpdateMode.OnPropertyChanged, "");
 
             cbTipoPessoa.DataBindings.Clear();
-            // A null tipopessoa is given "F" as the value to show. Formatting is off, so the value
-            // moves between control and field with no format conversion.
-            cbTipoPessoa.DataBindings.Add("EditValue", bs, "tipopessoa", false, DataSourceUpdateMode.OnPropertyChanged, "F");
+            // A null tipopessoa is given "F" as the value to show. Formatting is on, so that null
+            // value is taken into account by the binding.
+            cbTipoPessoa.DataBindings.Add("EditValue", bs, "tipopessoa", true, DataSourceUpdateMode.OnPropertyChanged, "F");
 
             tbCpfCnpj.DataBindings.Clear();
             tbCpfCnpj.DataBindings.Add("Text", bs, "cpfcnpj", false, DataSourceUpdateMode.OnPropertyChanged, "");
