@@ -84,6 +84,8 @@ namespace Cadastros
             carregarMotores();
 
             tpContatos.PageVisible = true;
+            foreach (Control antigo in tpContatos.Controls.Cast<Control>().ToList())
+                antigo.Dispose();
             tpContatos.Controls.Clear();
             // A new contacts control is built each time, after the tab's old controls are cleared.
             ucConsContato contatos = new ucConsContato(codigoEditar);
