@@ -527,6 +527,14 @@ namespace Cadastros {
                         modelo.SaveChanges();
                     }
 
+                    if (listaVeiculos.Count > 0) {
+                        foreach (ParceiroVeiculo v in listaVeiculos) {
+                            v.idParceiro = pa.id;
+                            modelo.AddToParceiroVeiculo(v);
+                        }
+                        modelo.SaveChanges();
+                    }
+
                     // Unlike editing, on insert every vessel and e-mail is added as a new row
                     // regardless of its id.
                     if (listaEmbarcacoes.Count > 0) {
