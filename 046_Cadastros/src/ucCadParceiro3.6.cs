@@ -512,9 +512,9 @@ namespace Cadastros
                     // Deletion is saved at once; if the database refuses it, for example because
                     // the motor is still referenced, the message below is shown and the list is
                     // left as it was.
+                    ParceiroMotores paMotor = null;
                     try
                     {
-                        ParceiroMotores paMotor;
                         // The row index is used to pick the item in listaMotor, so the grid must
                         // stay bound to listaMotor with no sorting or filtering that reorders
                         // rows.
@@ -530,6 +530,8 @@ namespace Cadastros
                     }
                     catch (Exception)
                     {
+                        if (paMotor != null && paMotor.EntityState == EntityState.Deleted)
+                            modelo.ObjectStateManager.ChangeObjectState(paMotor, EntityState.Unchanged);
                         MessageBox.Show("Não foi possível excluir o motor. Se este motor já foi utilizado em alguma OS ele não poderá ser excluído!");
                     }
                 }
