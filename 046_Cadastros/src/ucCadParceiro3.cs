@@ -293,7 +293,7 @@ namespace Cadastros
 
                     // The supplier's municipality code must equal codnacional exactly. On no match
                     // idCidade becomes null, which also drops any city taken from the logged
-                    // emitter.
+                    // emitter and its district filter.
                     var cidade = modelo.cidade.Where(c => c.codnacional == fornecedorInfNF3.EnderEmit.cMun).FirstOrDefault();
                     if (cidade != null)
                     {
@@ -301,7 +301,10 @@ namespace Cadastros
                         tbDistrito.FiltroSelecao = "(idCidade = " + pa.idCidade + ")";
                     }
                     else
+                    {
                         pa.idCidade = null;
+                        tbDistrito.FiltroSelecao = string.Empty;
+                    }
 
                     if (!string.IsNullOrEmpty(fornecedorInfNF3.EnderEmit.xLgr))
                         pa.logradouro = fornecedorInfNF3.EnderEmit.xLgr.ToUpper();
@@ -370,14 +373,17 @@ namespace Cadastros
                         cidade = modelo.cidade.Where(c => c.descricao == destinatarioInfNF3.EnderDest.xMun && c.estado.descricao == destinatarioInfNF3.EnderDest.UF).FirstOrDefault();
 
                     // When no city matches, idCidade is cleared, dropping the logged emitter's
-                    // city set earlier. The district filter keeps whatever value it had before.
+                    // city set earlier. The district filter is cleared along with it.
                     if (cidade != null)
                     {
                         pa.idCidade = cidade.id;
                         tbDistrito.FiltroSelecao = "(idCidade = " + pa.idCidade + ")";
                     }
                     else
+                    {
                         pa.idCidade = null;
+                        tbDistrito.FiltroSelecao = string.Empty;
+                    }
 
 
                     if (!string.IsNullOrEmpty(destinatarioInfNF3.EnderDest.xLgr))
