@@ -63,9 +63,9 @@ namespace Cadastros
             }
 
             //verificar se já existe o evento com a chave informada, não será possível inserir novamente desacordo com a mesma chave de acesso!
-            var ctePrestacao = modelo.ctePrestacaoDesacordo.Where(c => c.chaveCTe == objetoGravar.chaveCTe).FirstOrDefault();
-            // Any existing row with the same key blocks the save. When editing a saved record,
-            // that record matches itself here as well.
+            var ctePrestacao = modelo.ctePrestacaoDesacordo.Where(c => c.chaveCTe == objetoGravar.chaveCTe && c.id != objetoGravar.id).FirstOrDefault();
+            // Any other existing row with the same key blocks the save. When editing a saved record,
+            // that record itself is not counted.
             if(ctePrestacao != null)
             {
                 MessageBox.Show("Já existe um evento salvo com esta chave de acesso.\r\nNão será possível inserir a mesma chave novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
