@@ -18,7 +18,9 @@ namespace Cadastros
         {
             var cad = new ucCadUnidadeMedida();
             cad.FecharAoGravar = true;
-            Funcoes.exibeUserControl(cad, true, true, true, "Cadastro de Unidade de Medida").ShowDialog();
+            var cadUnidade = Funcoes.exibeUserControl(cad, true, true, true, "Cadastro de Unidade de Medida");
+            cadUnidade.ShowDialog();
+            cadUnidade.Dispose();
 
             // A value above zero means the dialog saved a unit; closing without saving leaves it
             // at zero and the product keeps its current unit.
