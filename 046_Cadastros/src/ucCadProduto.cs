@@ -405,8 +405,7 @@ namespace Cadastros
             }
 
             // A range error in code numbering is shown to the user and the control is disposed.
-            // Any failure, including that one, still leaves id set to 1, so construction always
-            // finishes.
+            // Any other failure is passed on to the caller.
             try
             {
                 pr.id = obterCodigoProduto(modelo, pr);
@@ -417,8 +416,9 @@ namespace Cadastros
                 {
                     MessageBox.Show("Erro de faixa de numeração. \r\nMotivo do Erro: " + ex.Message, "VallaRel - Cadastro de Produto", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Dispose(true);
+                    return;
                 }
-                pr.id = 1;
+                throw;
             }
 
             // The product code can be edited only when the parameter enables it. Otherwise the
@@ -699,12 +699,12 @@ namespace Cadastros
             lst.Add(new camposSelecaoRenave()
             {
                 descricao = "TRATOR DE RODAS",
-                idStr = "TRATO_DE_RODAS"
+                idStr = "TRATOR_DE_RODAS"
             });
             lst.Add(new camposSelecaoRenave()
             {
                 descricao = "TRATOR MISTO",
-                idStr = "TRATOR_MISTRO"
+                idStr = "TRATOR_MISTO"
             });
             lst.Add(new camposSelecaoRenave()
             {
