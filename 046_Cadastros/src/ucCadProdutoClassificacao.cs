@@ -341,8 +341,8 @@ namespace Cadastros
             // Costs and prices are loaded after the entity, since both queries filter on its id.
             CommitAposSalvar = false;
 
-            carregarProdutoCustos();
             carregarProdutoPrecos();
+            carregarProdutoCustos();
 
             foreach(var maquina in modelo.ProdutoMaquinaProducao.Where(c => c.idProdutoClassificacao == produtoClassificacao.id).ToList())
                 maquinasProducao.Add(maquina);
@@ -531,8 +531,8 @@ namespace Cadastros
                 {
                     // The chosen file is resized to fit 800x600 before it is stored on the entity,
                     // so it is kept only in its reduced form.
-                    Image imagemSelecionada = Image.FromFile(openFileDialog1.FileName);
-                    produtoClassificacao.imagem = Funcoes.redimensionarImagemProduto(imagemSelecionada, 800, 600);
+                    using(Image imagemSelecionada = Image.FromFile(openFileDialog1.FileName))
+                        produtoClassificacao.imagem = Funcoes.redimensionarImagemProduto(imagemSelecionada, 800, 600);
                 }
             }
         }
