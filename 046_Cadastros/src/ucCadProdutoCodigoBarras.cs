@@ -221,8 +221,11 @@ namespace Cadastros
             // listaCodigos and cancelou instead.
             if (idProduto > 0)
             {
+                System.Data.Common.DbTransaction transacao = null;
                 try
                 {
+                    modelo.Connection.Open();
+                    transacao = modelo.Connection.BeginTransaction();
                     List<ProdutoCodigoBarras> codigosDoBanco = (from c in modelo.ProdutoCodigoBarras where c.idProduto == idProduto select c).ToList();
                     foreach (var codigoBanco in codigosDoBanco)
                     {
@@ -237,7 +240,7 @@ namespace Cadastros
                     foreach (var codigoAlterado in listaCodigos.Where(c => c.id > 0 && c.EntityState == System.Data.Entity.EntityState.Modified))
                         codigoAlterado.dataUltimaAlteracao = DateTime.Now;
 
-                    // The first save commits deletions and edits before any new row is attached,
+                    // The first save writes deletions and edits before any new row is attached,
                     // so the new codes (id 0) can be picked out and inserted by the second save.
                     modelo.SaveChanges();
 
@@ -249,11 +252,18 @@ namespace Cadastros
                     }
 
                     modelo.SaveChanges();
+                    transacao.Commit();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("Erro ao gravar os códigos de barras. Detalhes: " + ex.Message + (ex.InnerException != null ? " " + ex.InnerException.Message : ""), "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
+                }
+                finally
+                {
+                    if (transacao != null)
+                        transacao.Dispose();
+                    modelo.Connection.Close();
                 }
 
                 MessageBox.Show("Códigos de barras salvos com sucesso!", "Concluído", MessageBoxButtons.OK, MessageBoxIcon.Information);
