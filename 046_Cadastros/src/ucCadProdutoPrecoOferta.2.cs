@@ -219,6 +219,9 @@ namespace Cadastros
 
         private void BwCarregaPrecos_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
+
             var prod = e.Result as DadosProdutoPreco;
 
             // Rows without classification have a null idProdutoClassificacao on both sides, and
@@ -301,6 +304,8 @@ namespace Cadastros
             Cursor.Current = Cursors.WaitCursor;
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Processando...", true, true);
 
+            try
+            {
             // Adiciona o itens que o Preço ou preçoMinimo foram alterados
             foreach (var pr in preco)
             {
@@ -338,6 +343,22 @@ namespace Cadastros
 
             // All inserts and minimum-price updates are committed in one call.
             modelo.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                foreach (var pr in preco)
+                {
+                    ObjectStateEntry entrada;
+                    if (modelo.ObjectStateManager.TryGetObjectStateEntry(pr, out entrada))
+                        modelo.Detach(pr);
+                }
+
+                Cursor.Current = Cursors.Default;
+                SplashScreenManager.CloseForm();
+
+                MessageBox.Show("Ocorreu um erro ao gravar os Preços.\r\nDetalhes: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             Cursor.Current = Cursors.Default;
             SplashScreenManager.CloseForm();
