@@ -494,9 +494,15 @@ namespace Cadastros
             if (this.Parent is DevExpress.XtraBars.Docking.ControlContainer)
                 (this.Parent as DevExpress.XtraBars.Docking.ControlContainer).Dispose();
             else if (this.Parent is DevExpress.XtraEditors.PanelControl)
+            {
                 (this.Parent as DevExpress.XtraEditors.PanelControl).Controls.Clear();
+                this.Dispose();
+            }
             else if (this.Parent is System.Windows.Forms.Panel)
+            {
                 (this.Parent as System.Windows.Forms.Panel).Controls.Clear();
+                this.Dispose();
+            }
             else if (this.Parent is DevExpress.XtraBars.Docking.DockPanel)
                 (this.Parent as DevExpress.XtraBars.Docking.DockPanel).Close();
             else if (this.ParentForm != null)
