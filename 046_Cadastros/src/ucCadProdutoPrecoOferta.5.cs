@@ -427,6 +427,7 @@ namespace Cadastros
             this.simpleButton14.Size = new System.Drawing.Size(100, 50);
             this.simpleButton14.TabIndex = 1;
             this.simpleButton14.Text = "Fechar";
+            this.simpleButton14.Click += new System.EventHandler(this.simpleButton9_Click);
             // 
             // simpleButton15
             // 
