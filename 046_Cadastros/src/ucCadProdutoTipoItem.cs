@@ -52,14 +52,15 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// Failed validations only set cancelarGravacao. They do not return, so the product update
-        /// below still runs.
+        /// Failed validations set cancelarGravacao and return, so the product update
+        /// below does not run.
         /// </summary>
         private void ucCadProdutoTipoItem_AntesGravar(object sender, EventArgs e,  object objeto)
         {
             if (!dxValidationProvider1.Validate(teDescricao))
             {
                 cancelarGravacao = true;
+                return;
             }
 
             // The designer rule requires Faixa Final to be greater than or equal to Faixa Inicial.
@@ -67,6 +68,7 @@ namespace Cadastros
             if (!dxValidationProvider1.Validate(seFaixaFinal))
             {
                 cancelarGravacao = true;
+                return;
             }
             
             // Only an edited item can have linked products whose code must follow it.
