@@ -25,6 +25,7 @@ namespace Cadastros
                 var cadUnidadeMedidaAux = new ucCadUnidadeMedidaAuxiliar(pr.id, "");
                 var form = Funcoes.exibeUserControl(cadUnidadeMedidaAux, true, true, false, "");
                 form.ShowDialog();
+                form.Dispose();
             }
         }
 
@@ -93,7 +94,8 @@ namespace Cadastros
 
             var produtoRelacionadoExcluir = gvRelacionados.GetRow(rowHandle) as ProdutoRelacionado;
             if (produtoRelacionadoExcluir == null) return;
-            // A row with id 0 has never been saved, so it is only removed from the list. A saved
+            // A row with id 0 has never been saved, so it is removed from the list and its pending
+            // mirror link is dropped from the context. A saved
             // row is deleted along with its mirror link in one SaveChanges call.
             if (produtoRelacionadoExcluir.id > 0)
             {
@@ -110,6 +112,17 @@ namespace Cadastros
                 // the two directions are removed together.
                 modelo.DeleteObject(produtoRelacionadoExcluir);
                 modelo.SaveChanges();
+            }
+            else
+            {
+                var pendente = modelo.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Added)
+                    .Select(c => c.Entity).OfType<ProdutoRelacionado>()
+                    .FirstOrDefault(c => c.idProduto == produtoRelacionadoExcluir.idProdutoRelacionado &&
+                                         c.idProdutoRelacionado == pr.id);
+                if (pendente != null)
+                {
+                    modelo.Detach(pendente);
+                }
             }
 
             _produtosRelacionados.Remove(produtoRelacionadoExcluir);
