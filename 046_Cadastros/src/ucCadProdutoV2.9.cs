@@ -523,8 +523,10 @@ namespace Cadastros
                 return;
             }
             // Single quotes are doubled so that the text can be embedded in the filter literal.
-            // With an empty UF, the filter matches UF = ''.
-            tbCodigoIBPT.FiltroSelecao = "((NCM = '" + tbNCM.Text.Replace("'", "''") + "') and (UF = '" + (UF ?? string.Empty).Replace("'", "''") + "'))";
+            // With an empty UF, the filter matches the NCM only.
+            tbCodigoIBPT.FiltroSelecao = string.IsNullOrWhiteSpace(UF)
+                ? "(NCM = '" + tbNCM.Text.Replace("'", "''") + "')"
+                : "((NCM = '" + tbNCM.Text.Replace("'", "''") + "') and (UF = '" + (UF ?? string.Empty).Replace("'", "''") + "'))";
             #endregion
         }
 
@@ -545,9 +547,11 @@ namespace Cadastros
                 {
                     if (!string.IsNullOrWhiteSpace(ofd.FileName))
                     {
-                        Image imagem = Image.FromFile(ofd.FileName);
-                        // The image is resized to 800 x 600 before it is stored on the product.
-                        pr.imagem = Funcoes.redimensionarImagemProduto(imagem, 800, 600);
+                        using (Image imagem = Image.FromFile(ofd.FileName))
+                        {
+                            // The image is resized to 800 x 600 before it is stored on the product.
+                            pr.imagem = Funcoes.redimensionarImagemProduto(imagem, 800, 600);
+                        }
                     }
                 }
             }
