@@ -107,6 +107,11 @@ namespace Cadastros
 
             // Removes the focused row, which may differ from the selected rows counted above.
             BancoDados.ProdutoGrupoImpressora objetoDeletar = gridView1.GetRow(gridView1.FocusedRowHandle) as BancoDados.ProdutoGrupoImpressora;
+            if (objetoDeletar == null)
+            {
+                MessageBox.Show("Selecione um registro na lista");
+                return;
+            }
             lista.Remove(objetoDeletar);
             bs.ResetBindings(false);
 
