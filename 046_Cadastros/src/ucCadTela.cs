@@ -139,8 +139,9 @@ namespace Cadastros
                     ctx.SaveChanges();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("A tela foi gravada, mas não foi possível gravar a permissão de acesso: " + ex.Message, "Telas", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         #region Windows Form Designer generated code
