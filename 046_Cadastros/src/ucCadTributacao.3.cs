@@ -313,14 +313,14 @@ namespace Cadastros
 
         private void cbCalcularPartilhaPorDentro_CheckedChanged(object sender, EventArgs e)
         {
-            // The DIFAL base option is tied to whichever of the two partilha checkboxes changed
-            // last, so unchecking one disables it even if the other is still checked.
-            cbConsiderarBaseICMSDifalPorDentro.Enabled = cbCalcularPartilhaPorDentro.Checked;
+            // The DIFAL base option stays enabled while either of the two partilha checkboxes
+            // is checked.
+            cbConsiderarBaseICMSDifalPorDentro.Enabled = cbCalcularPartilhaPorDentro.Checked || cbCalcularPartilhaPorDentroAntesDescICMS.Checked;
         }
 
         private void cbCalcularPartilhaPorDentroAntesDescICMS_CheckedChanged(object sender, EventArgs e)
         {
-            cbConsiderarBaseICMSDifalPorDentro.Enabled = cbCalcularPartilhaPorDentroAntesDescICMS.Checked;
+            cbConsiderarBaseICMSDifalPorDentro.Enabled = cbCalcularPartilhaPorDentro.Checked || cbCalcularPartilhaPorDentroAntesDescICMS.Checked;
         }
 
         private void ceDesconsiderarIcmsDesonTotalNota_CheckedChanged(object sender, EventArgs e)
