@@ -334,7 +334,11 @@ namespace Cadastros
             // by that same context and can be saved through it.
             if (codigoEditar > 0)
                 pi = modelo.produtoimposto.FirstOrDefault(c => c.id == codigoEditar);
-            else pi = new produtoimposto();
+            else
+            {
+                pi = new produtoimposto();
+                pi.idnCteSimplesNacional = false;
+            }
 
             // defineBindings runs again because pi may now be a different object from the one
             // bound in the constructor.
