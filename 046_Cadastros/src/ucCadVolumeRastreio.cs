@@ -231,8 +231,16 @@ namespace Cadastros
 			catch (Exception exErro)
 			{
 				// Any error from saving, linking or invoicing ends here. No labels are offered,
-				// and the screen is not cleared or closed.
+				// and the screen is not closed. It is cleared only when volumes were already stored.
 				MessageBox.Show(exErro.Message, "Validação", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				if (idsGravados.Count > 0)
+				{
+					// The stored volumes must not be stored again by a second save, and pending
+					// entities left in the context are dropped with it.
+					XtraMessageBox.Show("Os volumes foram gravados, mas ocorreu um erro após a gravação. Verifique os vínculos e as faturas dos volumes.", "Validação", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					inicializarService();
+					novoRegistro();
+				}
 				return false;
 			}
 
@@ -493,6 +501,7 @@ namespace Cadastros
 		// Inicializa a tela e restaura o layout salvo.
 		private void ucCadVolumeRastreio_Load(object sender, EventArgs e)
 		{
+			var telaInicializada = false;
 			try
 			{
 				this.tryLayoutControl1.OptionsSerialization.StoreEnabledState = DevExpress.Utils.DefaultBoolean.True;
@@ -506,6 +515,7 @@ namespace Cadastros
 				// Recalcula o total ao alterar quantidade ou valor unitario.
 				seQuantidade.EditValueChanged += (s, ev) => atualizarValorTotal();
 				seValorUnitario.EditValueChanged += (s, ev) => atualizarValorTotal();
+				telaInicializada = true;
 
 				var ms = Funcoes.ObterLayoutTela(this.Name + "_" + tryLayoutControl1.Name);
 				if (ms != null)
@@ -514,8 +524,14 @@ namespace Cadastros
 			catch (Exception err)
 			{
 				// Any failure during load, including service or field setup, is logged as a layout
-				// error and the screen stays open.
+				// error. A failure before the fields are ready also warns the operator and closes the screen.
 				Funcoes.registrarAtividade(ConfiguracaoOperador.EmitenteLogado.id, "Erro ao carregar Layout", "Ocorreu um erro ao carregar o layout da tela, detalhes: " + err.Message + (err.InnerException != null ? " - " + err.InnerException.Message : string.Empty), TipoRegistroAtividade.NotaFiscal, 0, 0);
+				if (!telaInicializada)
+				{
+					XtraMessageBox.Show("Ocorreu um erro ao carregar a tela, detalhes: " + err.Message + (err.InnerException != null ? " - " + err.InnerException.Message : string.Empty), "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					this.Enabled = false;
+					fecharTela();
+				}
 			}
 		}
 
@@ -947,7 +963,7 @@ namespace Cadastros
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
 			this.lueCentroDistribuicao.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
 			new DevExpress.XtraEditors.Controls.LookUpColumnInfo("razaosocial", "Razao Social"),
-			new DevExpress.XtraEditors.Controls.LookUpColumnInfo("cidade", "Cidade")});
+			new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Cidade", "Cidade")});
 			this.lueCentroDistribuicao.Properties.DisplayMember = "razaosocial";
 			this.lueCentroDistribuicao.Properties.NullText = "Selecione um CD";
 			this.lueCentroDistribuicao.Properties.ValueMember = "id";
