@@ -362,6 +362,7 @@ namespace Cadastros
                     catch { }
 
                     ctx.SaveChanges();
+                    _idEndpointEdicao = ep.id;
                 }
 
                 // Runs only after SaveChanges commits, so the next cache read sees the saved
