@@ -116,7 +116,10 @@ namespace Cadastros
         {
             ucCaixaRecebimentoCheque cls = new ucCaixaRecebimentoCheque(this.Pagamento, ChequeMovimento.SAIDA, this.modelo, true, false);
 
-            Funcoes.exibeUserControl(cls, true, true, false, "").ShowDialog();
+            using (var frmCheque = Funcoes.exibeUserControl(cls, true, true, false, ""))
+            {
+                frmCheque.ShowDialog();
+            }
 
             // The dialog may replace the payment, so the reference is read back before the totals
             // are worked out.
