@@ -67,7 +67,9 @@ namespace Cadastros
         {
             // Takes the card composições of the current payment as a separate list. OK clears this
             // list and rebuilds it.
-            this.composicaoCartao = pagamento.PagamentoComposicao.Where(c => c.Numerario.descricao.Equals(Numerario.CARTAO)).ToList();
+            this.composicaoCartao = pagamento == null
+                ? new List<PagamentoComposicao>()
+                : pagamento.PagamentoComposicao.Where(c => c.Numerario.descricao.Equals(Numerario.CARTAO)).ToList();
         }
         private decimal calculaTaxa(decimal valorBruto, decimal percentualTaxa)
         {
@@ -173,7 +175,7 @@ namespace Cadastros
         }
         private void calculaParcelas()
         {
-            cartaoMovimentoParcelas = new List<CartaoMovimentoParcelas>();
+            List<CartaoMovimentoParcelas> cartaoMovimentoParcelas = new List<CartaoMovimentoParcelas>();
             int parcelas = 0;
             int.TryParse(nuParcelas.EditValue.ToString(), out parcelas);
             if (cbProdutoAdministradora.EditValue != null)
@@ -276,6 +278,7 @@ namespace Cadastros
                 }
             }
 
+            this.cartaoMovimentoParcelas = cartaoMovimentoParcelas;
             bsDadosGrid.DataSource = cartaoMovimentoParcelas;
             dgvParcelas.DataSource = bsDadosGrid;
             bsDadosGrid.ResetBindings(false);
