@@ -132,7 +132,7 @@ namespace Cadastros
                     Style = ElementStyle.Item,
                     Name = "ITEM_" + subgrupo,
                     Text = subgrupo,
-                    Tag = dscGrupo + "_" + subgrupo
+                    Tag = new[] { dscGrupo, subgrupo }
                 };
                 grupo.Elements.Add(subGrupo);
 
@@ -289,11 +289,11 @@ namespace Cadastros
 
                     case "decimal":
                         decimal valD = 0;
-                        // The dot is swapped for a comma so stored values like "1.5" parse under a
-                        // comma-decimal culture. For example, "12.75" becomes "12,75", giving
-                        // 12.75. The parse depends on the current culture.
+                        // A comma is swapped for a dot so stored values like "1.5" or "1,5" parse
+                        // with the invariant culture. For example, "12,75" becomes "12.75", giving
+                        // 12.75. The parse does not depend on the current culture.
                         if(!string.IsNullOrEmpty(param.valor))
-                            decimal.TryParse(param.valor.Replace('.', ','), out valD);
+                            decimal.TryParse(param.valor.Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out valD);
 
                         SpinEdit spn = new SpinEdit();
                         spn.Name = param.nomeParametro;
@@ -304,7 +304,7 @@ namespace Cadastros
                             decimal max;
                             // If the maximum fails to parse, max becomes 0 and the editor cannot
                             // go above 0.
-                            decimal.TryParse(param.tamanhoValorMaximo.Replace('.', ','), out max);
+                            decimal.TryParse(param.tamanhoValorMaximo.Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out max);
                             spn.Properties.MaxValue = max;
                         }
                         else
@@ -343,7 +343,7 @@ namespace Cadastros
                         else
                         {
                             decimal max;
-                            decimal.TryParse(param.tamanhoValorMaximo.Replace('.', ','), out max);
+                            decimal.TryParse(param.tamanhoValorMaximo.Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out max);
                             intSpin.Properties.MaxValue = max;
                         }
 
@@ -457,11 +457,9 @@ namespace Cadastros
 
             if (e.Button.Kind == ButtonPredefines.Glyph)
             {
-                // The dialog result is not checked. If the dialog is cancelled, SelectedPath still
-                // holds the previous selection, or is empty.
-                folderBrowserDialog1.ShowDialog();
-
-                btn.Text = folderBrowserDialog1.SelectedPath;
+                // The field changes only when the dialog is confirmed; cancelling keeps its value.
+                if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+                    btn.Text = folderBrowserDialog1.SelectedPath;
             }
             else
                 btn.ResetText();
@@ -482,10 +480,9 @@ namespace Cadastros
             // clicks.
             lc.Root.Clear(true);
 
-            // The Tag is built as grupo + "_" + subgrupo in carregarSubgrupos. A group or subgroup
-            // name that contains '_' therefore splits into the wrong parts.
-            string grupo = ((string)e.Element.Tag).Split('_')[0];
-            string subgrupo = ((string)e.Element.Tag).Split('_')[1];
+            // The Tag holds grupo and subgrupo as a two-item array, built in carregarSubgrupos.
+            string grupo = ((string[])e.Element.Tag)[0];
+            string subgrupo = ((string[])e.Element.Tag)[1];
 
             // This query reads fresh entities from the context rather than the cached list. With
             // the same context these resolve to the same tracked instances, so saving still finds
@@ -537,6 +534,7 @@ namespace Cadastros
             // Only the top-level groups are scanned for editors. Items placed directly on Root,
             // such as the Save button, are ignored.
             var listaIL = lc.Root.Items.Where(c => c.IsGroup == true).ToList();
+            var originais = new Dictionary<BancoDados.configuracaoNovo, string>();
 
             foreach (var il in listaIL)
             {
@@ -554,6 +552,9 @@ namespace Cadastros
 
                         if (itemSalvar != null)
                         {
+                            if (!originais.ContainsKey(itemSalvar))
+                                originais[itemSalvar] = itemSalvar.valor;
+
                             // A selection code of "0" is stored as null, so that code is treated
                             // as "nothing selected".
                             if (control.Control is Selecao.tbSelecao2)
@@ -586,9 +587,8 @@ namespace Cadastros
 
                             // Regex validation runs only when the value is non-empty and the
                             // parameter has a pattern; an empty value is saved without any check.
-                            // Returning here leaves the entity values already assigned in memory,
-                            // because SaveChanges is never reached, so they stay pending in the
-                            // shared context until the next successful save.
+                            // Before returning here, the values already assigned are restored, so
+                            // nothing stays pending in the shared context.
                             if (itemSalvar.valor?.Length > 0 && !string.IsNullOrWhiteSpace(itemSalvar.validacaoRegularExpression))
                             {
                                 if (itemSalvar.valor.Contains(';') && itemSalvar.nomeParametro.Contains("email"))
@@ -600,6 +600,7 @@ namespace Cadastros
                                         if (!System.Text.RegularExpressions.Regex.IsMatch(email, itemSalvar.validacaoRegularExpression, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                         {
                                             MessageBox.Show("Valor informado incorreto!\r\n\r\nParâmetro: " + itemSalvar.descricaoSimplificada + ".\r\nValor: " + email, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                            foreach (var o in originais) o.Key.valor = o.Value;
                                             return;
                                         }
                                     }
@@ -609,6 +610,7 @@ namespace Cadastros
                                     if (!System.Text.RegularExpressions.Regex.IsMatch(itemSalvar.valor, itemSalvar.validacaoRegularExpression, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                     {
                                         MessageBox.Show("Valor informado incorreto!\r\n\r\nParâmetro: " + itemSalvar.descricaoSimplificada + ".\r\nValor: " + itemSalvar.valor, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                        foreach (var o in originais) o.Key.valor = o.Value;
                                         return;
                                     }
                                 }
@@ -724,7 +726,8 @@ namespace Cadastros
         {
             // The clear button only empties the layout. EditValueChanged runs pesquisar as well
             // when the text changes.
-            lc.Root.Clear(true);
+            if (e.Button is DevExpress.XtraEditors.Repository.ClearButton)
+                lc.Root.Clear(true);
         }
 
         #endregion
