@@ -321,7 +321,7 @@ namespace Cadastros
             };
 
             lueTipoChavePixPagtoMDFe.Properties.DataSource = tipoChave;
-            lueTipoChavePixPagtoMDFe.Properties.DisplayMember = "idStr";
+            lueTipoChavePixPagtoMDFe.Properties.DisplayMember = "descricao";
             lueTipoChavePixPagtoMDFe.Properties.ValueMember = "descricao";
             // "CPF" is preselected as the key type.
             lueTipoChavePixPagtoMDFe.EditValue = "CPF";
