@@ -32,7 +32,7 @@ namespace Cadastros
                     return;
                 }
 
-                if (!System.Text.RegularExpressions.Regex.IsMatch(numeroCelular, "[0-9]{11}"))
+                if (!System.Text.RegularExpressions.Regex.IsMatch(numeroCelular, "^[0-9]{11}$"))
                 {
                     MessageBox.Show(@"Número do Celular inválido. Não será possível testar!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -435,16 +435,24 @@ namespace Cadastros
                                 smtp.Credentials = new System.Net.NetworkCredential(enderecoEmail, senha);
                                 smtp.Timeout = 999999;
 
-                                if (versaoTLS == 1)
-                                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls;
-                                else if (versaoTLS == 2)
-                                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls11;
-                                else if (versaoTLS == 3)
-                                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-                                else if (versaoTLS == 4)
-                                    System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3;
+                                System.Net.SecurityProtocolType protocoloAnterior = System.Net.ServicePointManager.SecurityProtocol;
+                                try
+                                {
+                                    if (versaoTLS == 1)
+                                        System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls;
+                                    else if (versaoTLS == 2)
+                                        System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls11;
+                                    else if (versaoTLS == 3)
+                                        System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+                                    else if (versaoTLS == 4)
+                                        System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Ssl3;
 
-                                smtp.Send(mensagem);
+                                    smtp.Send(mensagem);
+                                }
+                                finally
+                                {
+                                    System.Net.ServicePointManager.SecurityProtocol = protocoloAnterior;
+                                }
                             }
                             Cursor.Current = Cursors.Default;
                             MessageBox.Show(@"E-mail enviado com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -474,9 +482,9 @@ namespace Cadastros
                 {
                     Cursor.Current = Cursors.Default;
                     if (ex.InnerException != null)
-                        MessageBox.Show(@"Erro ao enviar e-mail.\r\nDetalhes: " + ex.Message + " \r\ninner: " + ex.InnerException?.ToString(), "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Erro ao enviar e-mail.\r\nDetalhes: " + ex.Message + " \r\ninner: " + ex.InnerException?.ToString(), "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else
-                        MessageBox.Show(@"Erro ao enviar e-mail.\r\nDetalhes: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Erro ao enviar e-mail.\r\nDetalhes: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
