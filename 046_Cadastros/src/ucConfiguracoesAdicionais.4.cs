@@ -261,13 +261,22 @@ namespace Cadastros
             if (XtraMessageBox.Show("Deseja gerar chave autenticação OAuth para conta selecionada?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
 
             BancoDados.EmailConta contaEmailSelecionada = tryGridView2.GetRow(tryGridView2.FocusedRowHandle) as BancoDados.EmailConta;
+            if (contaEmailSelecionada == null) return;
 
             // The match is on the exact stored server text, as written by the IMAP presets. A host
             // typed by hand with other casing or spacing falls to the default message.
             switch (contaEmailSelecionada.servidor)
             {
                 case "imap.gmail.com":
-                    await gerarOAuthGmail(contaEmailSelecionada.id, "YOUR_GOOGLE_CLIENT_ID", "YOUR_GOOGLE_CLIENT_SECRET");
+                    try
+                    {
+                        await gerarOAuthGmail(contaEmailSelecionada.id, "YOUR_GOOGLE_CLIENT_ID", "YOUR_GOOGLE_CLIENT_SECRET");
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show("Erro ao gerar autenticação OAuth. Detalhes: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     break;
                 case "outlook.office365.com":
                 case "imap-mail.outlook.com":
