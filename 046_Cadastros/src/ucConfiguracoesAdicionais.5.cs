@@ -438,7 +438,7 @@ namespace Cadastros
                     {
                         // A branch may hold several integrations, but not two with the same
                         // description.
-                        IntegracaoZalbevia integracaoPesquisa = db.IntegracaoZalbevia.Where(c => c.idEmitente == idFilial && c.descricao == teDescricaoZalbevia.Text).FirstOrDefault();
+                        IntegracaoZalbevia integracaoPesquisa = db.IntegracaoZalbevia.Where(c => c.idEmitente == idFilial && c.descricao == teDescricaoZalbevia.Text.Trim()).FirstOrDefault();
                         if (integracaoPesquisa != null)
                         {
                             MessageBox.Show("Já existe uma configuração desta Filial com a mesma descrição!\r\n\r\nVerifique na lista abaixo se essa configuração já existe, caso contrário informe uma descrição diferente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -480,6 +480,7 @@ namespace Cadastros
             teTokenZalbevia.ResetText();
             teUrlCTeZalbevia.ResetText();
             teUrlMDFeZalbevia.ResetText();
+            ceWSMultiembarcador.Checked = false;
 
             teDescricaoZalbevia.Enabled = false;
             teTokenZalbevia.Enabled = false;
