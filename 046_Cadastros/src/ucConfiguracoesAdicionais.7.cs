@@ -63,6 +63,12 @@ namespace Cadastros
             // is bound.
             int.TryParse(lueEmitenteSieg.EditValue?.ToString(), out idEmitente);
 
+            // The previously bound saved record is detached, so unsaved edits to it are dropped.
+            if (emitenteSieg != null && emitenteSieg.id != 0)
+            {
+                modelo.Detach(emitenteSieg);
+            }
+
             // At most one SIEG record per emitente is looked up. If none exists, a new one is
             // prepared but not added until save.
             emitenteSieg = modelo.EmitenteIntegracaoDelivery.FirstOrDefault(c => c.idEmitente == idEmitente && c.idPlataforma == "SIEG");
@@ -83,8 +89,7 @@ namespace Cadastros
             // on the same property.
             teApiKeySieg.DataBindings.Clear();
             // OnPropertyChanged writes each keystroke straight into the tracked entity. Leaving
-            // without saving keeps those edits pending in modelo, and a later SaveChanges will
-            // persist them.
+            // without saving detaches that entity from modelo, so those edits are not persisted.
             teApiKeySieg.DataBindings.Add("EditValue", bsSieg, "apikey", true, DataSourceUpdateMode.OnPropertyChanged);
 
             teEmailSieg.DataBindings.Clear();
@@ -169,9 +174,15 @@ namespace Cadastros
                     // saved here even though the grid row came from another context.
                     if (dadosSeguradoraSel != null)
                     {
-                        // No null check: if the row was deleted elsewhere since it was loaded,
-                        // FirstOrDefault returns null and the next assignment throws.
+                        // If the row was deleted elsewhere since it was loaded, FirstOrDefault
+                        // returns null and the user is told before anything is assigned.
                         BancoDados.EmitenteSeguradora dadosSeguradora = modelo.EmitenteSeguradora.Where(c => c.id == dadosSeguradoraSel.id).FirstOrDefault();
+                        if (dadosSeguradora == null)
+                        {
+                            MessageBox.Show("A configuração selecionada não existe mais!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            limparCamposSeguro();
+                            return;
+                        }
                         dadosSeguradora.idEmitente = idEmitente;
                         dadosSeguradora.descricao = teDescricaoSeguro.Text.Trim();
                         dadosSeguradora.seguradora = cbeOpcaoSeguro.Text;
@@ -186,7 +197,8 @@ namespace Cadastros
                     else
                     {
                         //Verificar se já existe a configuração e não permitir inserir
-                        BancoDados.EmitenteSeguradora dadosSeguradora = modelo.EmitenteSeguradora.Where(c => c.descricao == teDescricaoSeguro.Text).FirstOrDefault();
+                        string descricaoSeguro = teDescricaoSeguro.Text.Trim();
+                        BancoDados.EmitenteSeguradora dadosSeguradora = modelo.EmitenteSeguradora.Where(c => c.descricao == descricaoSeguro).FirstOrDefault();
                         if (dadosSeguradora != null)
                         {
                             MessageBox.Show("Já existe uma configuração com a mesma descrição!" + "\r\n" + "\r\n" + "Verifique na lista abaixo se essa configuração já existe, caso contrário informe uma descrição diferente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
