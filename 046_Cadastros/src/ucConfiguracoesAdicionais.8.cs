@@ -586,6 +586,7 @@ namespace Cadastros
                         seTimeoutTefCloud.Value = tefCloud.timeoutSegundos ?? 120;
                         seIntervaloPollingTefCloud.Value = tefCloud.intervaloPollingSegundos ?? 3;
                         ceProducaoTefCloud.Checked = tefCloud.producao;
+                        teUrlApiTefCloud.Text = tefCloud.urlApi;
                         ceAtivoTefCloud.Checked = tefCloud.ativo;
                     }
                     else
