@@ -52,7 +52,7 @@ namespace Cadastros
                     var dataView = this.tbl.DefaultView;
                     // Only the first selected row is used, and its id cell must parse as an
                     // integer or int.Parse throws. If no record has that id, editar receives null.
-                    var codigo = int.Parse(this.dgvConsulta.GetRowCellValue(this.dgvConsulta.GetRowHandle(this.dgvConsulta.GetSelectedRows()[0]), this.nomeColunaCodigo).ToString());
+                    var codigo = int.Parse(this.dgvConsulta.GetRowCellValue(this.dgvConsulta.GetSelectedRows()[0], this.nomeColunaCodigo).ToString());
 
                     (this.TelaCadastro as ucCadAliquotaIcmsInterestadual).editar((this.TelaCadastro as ucCadAliquotaIcmsInterestadual).modelo.IcmsAliquotaInterestadual.Where(c => c.id == codigo).FirstOrDefault());
                 }
@@ -65,6 +65,7 @@ namespace Cadastros
             {
                 components.Dispose();
             }
+            uConsulta.EditarObjeto -= ucConsAliquotaIcmsInterestadual_EditarObjeto;
             base.Dispose(disposing);
         }
 
