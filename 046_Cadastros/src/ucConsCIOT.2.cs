@@ -368,6 +368,8 @@ namespace Cadastros
             if (gvOperacoesFrete.SelectedRowsCount > 0)
             {
                 var operacaoSel = gvOperacoesFrete.GetRow(gvOperacoesFrete.FocusedRowHandle) as mdfeCIOT;
+                if (operacaoSel == null)
+                    return;
 
                 // A cancelled or closed CIOT is stopped here before the motive is asked for, on
                 // every platform.
