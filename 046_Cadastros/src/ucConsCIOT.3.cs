@@ -359,7 +359,8 @@ namespace Cadastros
                 }
                 else
                 {
-                    var encerrar = new ucEncerrarCIOT(operacaoSel);
+                    using (var encerrar = new ucEncerrarCIOT(operacaoSel))
+                    {
                     encerrar.ShowDialog();
 
                     // A null dadosEncerramento means the user closed the dialog without
@@ -406,6 +407,7 @@ namespace Cadastros
                                 MessageBox.Show(retorno.Excecao.Mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
+                    }
                 }
             }
         }
@@ -438,7 +440,8 @@ namespace Cadastros
                     // destination.
                     var gratuito = operacaoSel.meioPagamento == "Gratuito";
 
-                    var addPagto = new ucAdicionarCIOTPagamento(gratuito, operacaoSel.parceiro);
+                    using (var addPagto = new ucAdicionarCIOTPagamento(gratuito, operacaoSel.parceiro))
+                    {
                     addPagto.ShowDialog();
 
                     if (addPagto.pagamento != null)
@@ -521,6 +524,7 @@ namespace Cadastros
                                 modelo.SaveChanges();
                             }
                         }
+                    }
                     }
                 }
             }
