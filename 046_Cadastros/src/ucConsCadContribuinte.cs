@@ -82,7 +82,7 @@ namespace Cadastros
         /// <summary>
         /// Blocks saving for states listed in ufsNaoAtendidas. Otherwise it marks the new row as
         /// queued (acao 1), starts polling and shows the waiting splash. If anything throws, the
-        /// splash is closed, but cancelarGravacao is not set.
+        /// splash is closed, polling is stopped and cancelarGravacao is set.
         /// </summary>
         private void ucConsCadContribuinte_AntesGravar(object sender, System.EventArgs e, object objeto)
         {
@@ -107,6 +107,9 @@ namespace Cadastros
             catch (Exception ex)
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                this.tmConsAcao.Enabled = false;
+                cancelarGravacao = true;
+                MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -215,6 +218,7 @@ namespace Cadastros
                                     consulta.acao = 10;
                                     consulta.idnAtiva = reg.cSit == "1" ? true : false;
                                     consulta.cpfcnpj = consCad.cpfcnpj;
+                                    consulta.UF = consCad.UF;
                                     // Name fields are cut to 60 characters, so a 75-character
                                     // xNome keeps its first 60.
                                     if (reg.xNome.Length > 60)
@@ -323,7 +327,7 @@ namespace Cadastros
                         // This is checked after the cstat chain, so it also runs when cstat is 259
                         // and motivo was just shown. Answering Yes sets ConsultarReceitaWS so the
                         // caller can run the other lookup after the screen closes.
-                        if (consCad.cstat == 259) // não é contribuinte do ICMS
+                        if (consCad != null && consCad.cstat == 259) // não é contribuinte do ICMS
                         {
                             if (MessageBox.Show("O Parceiro pesquisado não é contribuinte de ICMS, deseja realizar a consulta pela API ReceitaWS?", "Consulta na ReceitaWS?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.Yes)
                             {
@@ -390,9 +394,10 @@ namespace Cadastros
             {
                 dadosCons.cpfcnpj = cpfcnpj;
                 if (cpfcnpj.Length > 11)
-                    this.cbTipoPessoa.SelectionStart = 1;
+                    this.cbTipoPessoa.EditValue = "J";
                 else
-                    this.cbTipoPessoa.SelectionStart = 0;
+                    this.cbTipoPessoa.EditValue = "F";
+                cbTipoPessoa_SelectedIndexChanged(this.cbTipoPessoa, EventArgs.Empty);
             }
             if (!String.IsNullOrEmpty(uf))
                 dadosCons.UF = uf;
