@@ -72,8 +72,8 @@ namespace Cadastros
 
             //Verifica se o produto selecionado está cadastrado na tabela de numerários
             else
+            using (ZalroLixEntities dbs = new ZalroLixEntities())
             {
-                ZalroLixEntities dbs = new ZalroLixEntities();
                 int codigoSelecionado;
                 // The "id" cell comes from the query and is always filled, so parsing fails only
                 // if the column list changes.
@@ -146,8 +146,8 @@ namespace Cadastros
 
             //Verifica se o produto selecionado está cadastrado na tabela de numerários
             else
+            using (ZalroLixEntities dbs = new ZalroLixEntities())
             {
-                ZalroLixEntities dbs = new ZalroLixEntities();
                 int codigoSelecionado;
                 codigoSelecionado = int.Parse(dgvConsulta.GetRowCellValue(dgvConsulta.FocusedRowHandle, "id").ToString());
                 var numerarioExiste = dbs.Numerario.Where(n => n.idCartaoProduto == codigoSelecionado).FirstOrDefault();
