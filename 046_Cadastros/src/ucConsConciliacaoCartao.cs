@@ -36,14 +36,15 @@ namespace Cadastros
                 tbSelecao21.CodigoSelecao = BancoDados.ConfiguracaoOperador.EmitenteLogado.id.ToString();
 
             //pega o cartão com integração direta com a SafraPay como Default
-            BancoDados.ZalroLixEntities _Db = new BancoDados.ZalroLixEntities();
-
-            // The default acquirer is the first one whose account is SafraPay with a non-empty
-            // token. If none exists the selector stays empty and both actions ask the user to
-            // choose.
-            var cartao = _Db.CartaoAdministradora.FirstOrDefault(t => t.Conta.AdministradoraBoletoOnline == "SafraPay" && !string.IsNullOrEmpty(t.Conta.tokenIntegracaoBoletoOnline));
-            if (cartao != null)
-                tbSelecao22.CodigoSelecao = cartao.id.ToString();
+            using (BancoDados.ZalroLixEntities _Db = new BancoDados.ZalroLixEntities())
+            {
+                // The default acquirer is the first one whose account is SafraPay with a non-empty
+                // token. If none exists the selector stays empty and both actions ask the user to
+                // choose.
+                var cartao = _Db.CartaoAdministradora.FirstOrDefault(t => t.Conta.AdministradoraBoletoOnline == "SafraPay" && !string.IsNullOrEmpty(t.Conta.tokenIntegracaoBoletoOnline));
+                if (cartao != null)
+                    tbSelecao22.CodigoSelecao = cartao.id.ToString();
+            }
 
             //pega o primeiro dia do mês atual e a data de hoje como Default
             tryDateEdit2.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
