@@ -73,7 +73,8 @@ namespace Cadastros
                 MessageBox.Show("Nenhum registro selecionado");
                 return;
             }
-            ZalroLixEntities c = new ZalroLixEntities();
+            using (ZalroLixEntities c = new ZalroLixEntities())
+            {
             // The "id" cell is converted to text and parsed, so it must hold an integer value.
             codigoSelecionado = int.Parse(dgvConsulta.GetRowCellValue(dgvConsulta.FocusedRowHandle, "id").ToString());
 
@@ -110,6 +111,7 @@ namespace Cadastros
                 MessageBox.Show("Numerário cadastrado com sucesso!", "Atenção",
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
 
+            }
             }
         }
 
