@@ -403,7 +403,7 @@ namespace Cadastros
         /// </summary>
         private void gvVeiculos_MasterRowEmpty(object sender, DevExpress.XtraGrid.Views.Grid.MasterRowEmptyEventArgs e)
         {
-            var viagem = gvVeiculos.GetRow(e.RowHandle) as ViagemTransporteVeiculos;
+            var viagem = (sender as DevExpress.XtraGrid.Views.Grid.GridView)?.GetRow(e.RowHandle) as ViagemTransporteVeiculos;
 
             if (viagem != null)
             {
