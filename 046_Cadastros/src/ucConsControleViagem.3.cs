@@ -79,6 +79,10 @@ namespace Cadastros {
 			// appears.
 			using (BancoDados.ZalroLixEntities contexto1 = new BancoDados.ZalroLixEntities()) {
 				BancoDados.ViagemTransporte viagem = contexto1.ViagemTransporte.FirstOrDefault(c => c.id == idViagem);
+				if (viagem == null) {
+					DevExpress.XtraEditors.XtraMessageBox.Show("Viagem não encontrada!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				// A trip that already has any appointment is not scheduled again, so this screen
 				// creates at most one per trip.
 				if (viagem.AgendaCompromissos.Any()) {
