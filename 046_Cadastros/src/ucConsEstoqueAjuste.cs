@@ -391,6 +391,7 @@ namespace Cadastros
                         // A single SaveChanges writes the updates, inserts and deletes together.
                         c.SaveChanges();
                     }
+                    ucRastreabilidade.Dispose();
                 }
                 else
                 {
@@ -446,6 +447,7 @@ namespace Cadastros
 
                         c.SaveChanges();
                     }
+                    selecionarLoteProduto.Dispose();
                 }
             }
         }
