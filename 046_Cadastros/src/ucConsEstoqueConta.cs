@@ -48,6 +48,10 @@ namespace Cadastros
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                uConsulta.EditarObjeto -= new Cadastros.uConsulta.EditarObjetoHandler(ucConsEstoqueConta_EditarObjeto);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
