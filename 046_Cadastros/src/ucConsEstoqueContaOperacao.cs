@@ -62,6 +62,8 @@ namespace Cadastros
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                uConsulta.EditarObjeto -= new Cadastros.uConsulta.EditarObjetoHandler(ucConsEstoqueContaOperacao_EditarObjeto);
             if (disposing && (components != null))
             {
                 components.Dispose();
