@@ -43,7 +43,9 @@ namespace Cadastros
         {
             // Reads the focused row's id through its text form, so the grid value must be a
             // parseable integer.
-            int idEstrutura = Int32.Parse(dgvConsulta.GetRowCellValue(dgvConsulta.FocusedRowHandle, "id").ToString());
+            object valorId = dgvConsulta.GetRowCellValue(dgvConsulta.FocusedRowHandle, "id");
+            if (valorId == null) return;
+            int idEstrutura = Int32.Parse(valorId.ToString());
             using (ZalroLixEntities vallarel = new ZalroLixEntities())
             {
                 EstruturaVeiculoTipoItem item = vallarel.EstruturaVeiculoTipoItem.Where(_ => _.id == idEstrutura).FirstOrDefault();
