@@ -46,6 +46,7 @@ namespace Cadastros
 
         protected override void Dispose(bool disposing)
         {
+            uConsulta.EditarObjeto -= new Cadastros.uConsulta.EditarObjetoHandler(ucConsFabricanteVeiculo_EditarObjeto);
             if (disposing && (components != null))
             {
                 components.Dispose();
