@@ -168,12 +168,12 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// This handler reads the invoice focused in the main grid, not the row being expanded, so
-        /// it depends on the expanded origin row belonging to the focused invoice.
+        /// This handler reads the invoice the expanded origin row belongs to, as the child list does.
         /// </summary>
         private void gvOrigem_MasterRowEmpty(object sender, MasterRowEmptyEventArgs e)
         {
-            var fat = (FaturaGridRowDto)dgvFaturas.GetRow(dgvFaturas.FocusedRowHandle);
+            var view = sender as GridView;
+            var fat = (FaturaGridRowDto)((GridView)view.ParentView).GetRow(view.SourceRowHandle);
             // Only grouped invoices have source instalments; for any other invoice the relation is
             // shown as empty.
             if (fat != null && fat.idnAgrupada == true)
@@ -184,7 +184,8 @@ namespace Cadastros
 
         private void gvOrigem_MasterRowGetChildList(object sender, MasterRowGetChildListEventArgs e)
         {
-            var fat = (FaturaGridRowDto)dgvFaturas.GetRow(dgvFaturas.FocusedRowHandle);
+            var view = sender as GridView;
+            var fat = (FaturaGridRowDto)((GridView)view.ParentView).GetRow(view.SourceRowHandle);
             if (fat != null)
             {
                 if (e.RelationIndex == 0)
@@ -231,6 +232,8 @@ namespace Cadastros
                     ucConsFaturas ucConsFaturas = new ucConsFaturas(parcelaAgrupada.idFaturaAgrupada.GetValueOrDefault(0));
                     Form form = Funcoes.exibeUserControl(ucConsFaturas, false, false, false, "");
                     form.ShowDialog();
+                    form.Dispose();
+                    ucConsFaturas.Dispose();
                     // After the dialog closes, the search is run again because the invoice may
                     // have been changed in the dialog.
                     btnPesquisar.PerformClick();
