@@ -483,7 +483,7 @@ namespace Cadastros
         private void btnParcelaFaturarNF_Click(object sender, EventArgs e)
         {
             var viewDetalhe = dgvFaturas.GetDetailView(dgvFaturas.FocusedRowHandle, 0) as DevExpress.XtraGrid.Views.Grid.GridView;
-            var parcelaSelecionada = viewDetalhe.GetRow(viewDetalhe.FocusedRowHandle);
+            var parcelaSelecionada = viewDetalhe?.GetRow(viewDetalhe.FocusedRowHandle);
             FaturaParcela parcelaGrid = parcelaSelecionada as FaturaParcela;
             if (parcelaGrid == null)
             {
