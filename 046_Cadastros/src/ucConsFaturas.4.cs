@@ -101,8 +101,10 @@ namespace Cadastros
                             // Operators can switch off the follow-up options screen in their
                             // configuration.
                             if (!ConfiguracaoOperador.idnNaoExibirTelaOpcoesAposExclusaoLiquidacao)
-                                Funcoes.exibeUserControl(ucOpcoesAposRemocao, true, true, false, "").ShowDialog();
+                                using (var frmOpcoes = Funcoes.exibeUserControl(ucOpcoesAposRemocao, true, true, false, ""))
+                                    frmOpcoes.ShowDialog();
                         }
+                        ucOpcoesAposRemocao.Dispose();
                         
                     }
                 }
@@ -139,7 +141,10 @@ namespace Cadastros
                 if (fatura != null)
                 {
                     ucCadFaturaDocumento ucDocs = new ucCadFaturaDocumento(fatura.id);
-                    Funcoes.exibeUserControl(ucDocs, false, false, false, "").ShowDialog();
+                    var frmDocs = Funcoes.exibeUserControl(ucDocs, false, false, false, "");
+                    frmDocs.ShowDialog();
+                    frmDocs.Dispose();
+                    ucDocs.Dispose();
                 }
 
                 dgvFaturas.Focus();
