@@ -10,7 +10,7 @@ namespace Cadastros
         private void btnParcelaRelacionarNF_Click(object sender, EventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView viewGrid = this.dgvFaturas.GetDetailView(this.dgvFaturas.FocusedRowHandle, 0) as DevExpress.XtraGrid.Views.Grid.GridView;
-            BancoDados.FaturaParcela parcelaGrid = viewGrid.GetRow(viewGrid.FocusedRowHandle) as BancoDados.FaturaParcela;
+            BancoDados.FaturaParcela parcelaGrid = viewGrid == null ? null : viewGrid.GetRow(viewGrid.FocusedRowHandle) as BancoDados.FaturaParcela;
             if (parcelaGrid == null)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Parcela não localizada!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -259,7 +259,7 @@ namespace Cadastros
             if (modelo.Conta.Any(c => c.AdministradoraBoletoOnline == "Belluno"))
             {
                 var fatura = dgvFaturas.GetRow(dgvFaturas.FocusedRowHandle) as FaturaGridRowDto;
-                int idFatura = fatura.id;
+                int idFatura = fatura != null ? fatura.id : 0;
                 var fat = modelo.Fatura.FirstOrDefault(c => c.id == idFatura);
                 var parcelas = modelo.FaturaParcela.Where(fp => fp.idFatura == idFatura).ToList();
                 if (fat != null)
