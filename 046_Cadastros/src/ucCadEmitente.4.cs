@@ -242,9 +242,9 @@ namespace Cadastros
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             openFileDialog1.RestoreDirectory = true;
-            openFileDialog1.ShowDialog();
+            DialogResult resultado = openFileDialog1.ShowDialog();
 
-            if (!string.IsNullOrWhiteSpace(openFileDialog1.FileName))
+            if (resultado == DialogResult.OK && !string.IsNullOrWhiteSpace(openFileDialog1.FileName))
             {
                 using (Image img = new Bitmap(openFileDialog1.FileName))
                     pictureBox2.Image = Funcoes.redimensionarLogo2(img, 400, 400);
