@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using BancoDados;
@@ -93,6 +94,24 @@ namespace Cadastros.Tests
 
                 using (var db = new ZalroLixEntities())
                     Assert.False(db.emitente.Any());
+            }
+        }
+
+        /// <summary>The screen opens on its first state with that state's cities to choose from.</summary>
+        [Fact]
+        public void TelaAbreComAsCidadesDoEstadoSelecionado()
+        {
+            ConfiguracaoOperador.OperadorLogado = null;
+            using (new BancoTeste())
+            {
+                var tela = AbrePrimeiroAcesso(out Form janela);
+                using (janela)
+                {
+                    var uf = Telas.Controle<LookUpEdit>(tela, "cbEstado").EditValue as string;
+                    var cidades = ((IEnumerable)Telas.Controle<LookUpEdit>(tela, "cbCidade").Properties.DataSource).Cast<cidade>().ToList();
+                    Assert.NotEmpty(cidades);
+                    Assert.All(cidades, c => Assert.Equal(uf, c.uf));
+                }
             }
         }
     }
