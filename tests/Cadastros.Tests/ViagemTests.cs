@@ -91,6 +91,104 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// Two buses of the same seat structure on one trip: seat 01 is sold on the first and saved; editing the trip
+        /// from the list, seat 01 of the second bus is sold too and saved (another bus, so no clash).
+        /// </summary>
+        [Fact]
+        public void MesmoAssentoEmOutroOnibusDaMesmaEstruturaGrava()
+        {
+            using (new BancoTeste())
+            {
+                int[] ids = Prepara();
+                int idSegundo;
+                using (var db = new ZalroLixEntities())
+                {
+                    var segundo = veiculo.Createveiculo(0);
+                    segundo.placa = "BUS2B34";
+                    segundo.descricao = "ONIBUS 02";
+                    segundo.idnInativo = false;
+                    db.veiculo.AddObject(segundo);
+                    db.SaveChanges();
+                    idSegundo = segundo.id;
+                    db.VeiculoEstruturaVeiculo.AddObject(new VeiculoEstruturaVeiculo { idVeiculo = segundo.id, idEstrutura = db.EstruturaVeiculo.Single(c => c.qtdeLugares == 4).id });
+                    db.SaveChanges();
+                }
+                var lista = new ucConsControleViagem();
+                using (var janela = Funcoes.exibeUserControl(lista, false, false, false, "Controle de Viagens"))
+                {
+                    janela.Show();
+                    bool feito = false;
+                    var mensagens = CIOTTests.Dialogo<Form>(f =>
+                    {
+                        if (!(f.Tag is ucCadControleViagem tela))
+                            return;
+                        if (feito)
+                        {
+                            f.Close();
+                            return;
+                        }
+                        feito = true;
+                        Seleciona(tela, "tbEmitente", ids[0]);
+                        Seleciona(tela, "tbInicio", ids[1]);
+                        Seleciona(tela, "tbDestino", ids[2]);
+                        Seleciona(tela, "tbForma", ids[4]);
+                        Seleciona(tela, "tbCondicao", ids[5]);
+                        foreach (var placa in new[] { "BUS1A23", "BUS2B34" })
+                        {
+                            var lueVeiculo = Telas.Controle<TryLookUpEdit>(tela, "lueVeiculo");
+                            lueVeiculo.EditValue = ((IEnumerable)lueVeiculo.Properties.DataSource).Cast<veiculo>().Single(c => c.placa == placa);
+                            var lueEstrutura = Telas.Controle<TryLookUpEdit>(tela, "lueEstrutura");
+                            lueEstrutura.EditValue = ((IEnumerable)lueEstrutura.Properties.DataSource).Cast<EstruturaVeiculo>().Single(c => c.qtdeLugares == 4);
+                            Telas.Controle<SimpleButton>(tela, "sbAdicionarVeiculo").PerformClick();
+                        }
+                        // The first bus stays selected: seat 01 is sold on it.
+                        Vende(tela, ids[3]);
+                        Telas.Controle<SimpleButton>(tela, "sbGravar").PerformClick();
+                    }, () => Telas.Controle<SimpleButton>(lista, "sbNovaViagem").PerformClick(), () => true);
+                    using (var db = new ZalroLixEntities())
+                        Assert.True(db.ViagemTransporteReservas.Count() == 1, string.Join(" | ", mensagens));
+
+                    var vista = (GridView)Telas.Controle<DevExpress.XtraGrid.GridControl>(lista, "gcViagens").MainView;
+                    vista.FocusedRowHandle = 0;
+                    feito = false;
+                    mensagens = CIOTTests.Dialogo<Form>(f =>
+                    {
+                        if (!(f.Tag is ucCadControleViagem tela))
+                            return;
+                        if (feito)
+                        {
+                            f.Close();
+                            return;
+                        }
+                        feito = true;
+                        var selecionado = Telas.Controle<TryLookUpEdit>(tela, "lueVeiculoSelecionado");
+                        selecionado.EditValue = ((IEnumerable)selecionado.Properties.DataSource).Cast<ViagemTransporteVeiculos>().Single(c => c.idVeiculo == idSegundo);
+                        Vende(tela, ids[3]);
+                        Telas.Controle<SimpleButton>(tela, "sbGravar").PerformClick();
+                    }, () => Telas.Controle<SimpleButton>(lista, "sbEditar").PerformClick(), () => true);
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var reservas = db.ViagemTransporteReservas.Where(r => r.assento == "01").Select(r => r.ViagemTransporteVeiculos.idVeiculo).ToList();
+                        Assert.True(reservas.Count == 2, string.Join(" | ", mensagens));
+                        Assert.Contains(idSegundo, reservas);
+                    }
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>Sells seat 01 of the selected bus (a click on the map) to the passenger at 180.00.</summary>
+        private static void Vende(ucCadControleViagem tela, int idPassageiro)
+        {
+            var veiculoViagem = Telas.Controle<TryLookUpEdit>(tela, "lueVeiculoSelecionado").EditValue;
+            typeof(ucCadControleViagem).GetMethod("processarCliqueMapa", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new[] { "seat_01", veiculoViagem });
+            var reservas = (GridView)Telas.Controle<DevExpress.XtraGrid.GridControl>(tela, "gcReservas").MainView;
+            reservas.SetRowCellValue(reservas.FocusedRowHandle, "idParceiro", idPassageiro);
+            reservas.SetRowCellValue(reservas.FocusedRowHandle, "valorAssento", 180m);
+        }
+
         /// <summary>Picks the record in a bound selection box and leaves the field (the binding writes the trip).</summary>
         private static void Seleciona(Control tela, string nome, int id)
         {
