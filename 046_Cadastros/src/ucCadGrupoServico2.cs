@@ -100,11 +100,10 @@ namespace Cadastros
                 List<GrupoServico> subGrupos = modelo.GrupoServico.Where(c => c.idGrupoPai == grupo.id).ToList();
                 if (subGrupos.Count > 0)
                 {
-                    // The codes are strings, so Max compares them as text, not as numbers. Codes
-                    // below 10 are padded to two digits so that text order matches numeric order.
-                    // For example, if the highest code is "09", it parses to 9, and the next code
-                    // is "10".
-                    string maiorCodigo = subGrupos.Max(c => c.codigoGrupo);
+                    // The codes are strings, so they are ordered by length and then as text, and
+                    // "10" sorts after "9". Codes below 10 are padded to two digits. For example,
+                    // if the highest code is "09", it parses to 9, and the next code is "10".
+                    string maiorCodigo = subGrupos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int novoCodigo = int.Parse(maiorCodigo);
                     if (novoCodigo < 10)
                         tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
@@ -127,7 +126,7 @@ namespace Cadastros
                 List<GrupoServico> gruposPai = modelo.GrupoServico.Where(c => c.idGrupoPai == null).ToList();
                 if (gruposPai.Count > 0)
                 {
-                    string maiorCodigo = gruposPai.Max(c => c.codigoGrupo);
+                    string maiorCodigo = gruposPai.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int novoCodigo = int.Parse(maiorCodigo);
                     if (novoCodigo < 10)
                         tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
@@ -515,7 +514,7 @@ namespace Cadastros
                 List<GrupoServico> gruposPai = modelo.GrupoServico.Where(c => c.idGrupoPai == null).ToList();
                 if (gruposPai.Count > 0)
                 {
-                    string maiorCodigo = gruposPai.Max(c => c.codigoGrupo);
+                    string maiorCodigo = gruposPai.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int novoCodigo = int.Parse(maiorCodigo);
                     if (novoCodigo < 10)
                         tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
@@ -540,7 +539,7 @@ namespace Cadastros
                     List<GrupoServico> subGrupos = modelo.GrupoServico.Where(c => c.idGrupoPai == idGrupo).ToList();
                     if (subGrupos.Count > 0)
                     {
-                        string maiorCodigo = subGrupos.Max(c => c.codigoGrupo);
+                        string maiorCodigo = subGrupos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                         int novoCodigo = int.Parse(maiorCodigo);
                         if (novoCodigo < 10)
                             tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
