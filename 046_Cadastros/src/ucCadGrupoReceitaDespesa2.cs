@@ -133,10 +133,10 @@ namespace Cadastros
                 var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == grupo.id).ToList();
                 if (grupoFilhos.Count > 0)
                 {
-                    // Max compares the codes as strings, and the winner is then parsed. For
-                    // children "01", "02" and "09" it picks "09", which parses to 9, so the next
-                    // suggested code is "10".
-                    var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                    // The codes are ordered by length and then as strings, and the highest is then
+                    // parsed. For children "01", "02" and "09" it picks "09", which parses to 9, so
+                    // the next suggested code is "10"; "10" sorts after "9".
+                    var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int codigo = int.Parse(codigoAux);
                     // Codes below ten are padded to two digits, so 3 becomes "04". From 9 upward
                     // no padding is applied, so 9 becomes "10" and 12 becomes "13".
@@ -155,7 +155,7 @@ namespace Cadastros
                 var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == null).ToList();
                 if (grupoFilhos.Count > 0)
                 {
-                    var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                    var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int codigo = int.Parse(codigoAux);
                     if (codigo < 10)
                         tbCodGrupo.Text = (codigo + 1).ToString().PadLeft(2, '0');
@@ -423,7 +423,7 @@ namespace Cadastros
                 var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == null).ToList();
                 if (grupoFilhos.Count > 0)
                 {
-                    var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                    var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int codigo = int.Parse(codigoAux);
                     if (codigo < 10)
                         tbCodGrupo.Text = (codigo + 1).ToString().PadLeft(2, '0');
@@ -449,7 +449,7 @@ namespace Cadastros
                     var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == idGrupo).ToList();
                     if (grupoFilhos.Count > 0)
                     {
-                        var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                        var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                         int codigo = int.Parse(codigoAux);
                         if (codigo < 10)
                             tbCodGrupo.Text = (codigo + 1).ToString().PadLeft(2, '0');
