@@ -307,11 +307,11 @@ namespace Cadastros
             {
                 var SelectedNode = tvGrupos.SelectedNode;
                 Int32 idGrupo = Int32.Parse(SelectedNode.Tag.ToString());
-                // When editing, the selected tree node is the edited group itself. Its parent
-                // therefore supplies the base of the description path.
+                // When editing, the edited group's parent supplies the base of the description
+                // path, whatever node is selected.
                 if (grupo.id > 0)
                 {
-                    var grupoSelecionado = modelo.GrupoReceitaDespesa.Where(c => c.id == idGrupo).FirstOrDefault();
+                    var grupoSelecionado = grupo;
                     var grupoBase = modelo.GrupoReceitaDespesa.Where(c => c.id == grupoSelecionado.idGrupoPai).FirstOrDefault();
                     grupo.descricao = tbDescricao.Text.Trim();
                     grupo.codigoGrupo = tbCodGrupo.Text.Trim();
