@@ -395,6 +395,13 @@ namespace Cadastros
             {
                 // Non-root path: an edited group's node is looked up by its id; for a new group,
                 // the selected node is the parent it will be created under.
+                if (!Regex.IsMatch(tbCodGrupo.Text, "^[0-9]+$"))
+                {
+                    MessageBox.Show("O Código do Grupo está incorreto. Informe apenas Números!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    tbCodGrupo.Focus();
+                    return;
+                }
+
                 nodeAtualiza = tvGrupos.SelectedNode;
                 int idGrupo = int.Parse(nodeAtualiza.Tag.ToString());
 
