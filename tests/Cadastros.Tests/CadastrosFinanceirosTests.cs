@@ -231,6 +231,30 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A payment form opened for a code that no longer exists (removed elsewhere after the list was shown): the
+        /// screen says so and opens a blank record, which is saved as a new form.
+        /// </summary>
+        [Fact]
+        public void FormaDePagamentoInexistenteAbreEmBrancoEGrava()
+        {
+            using (new BancoTeste())
+            {
+                ConfiguracaoOperador.OperadorLogado = new Operador { nome = "ADMINISTRADOR", idnAdministrador = true };
+                var cadastro = AbrirTela<ucCadForma>("ucCadForma");
+                cadastro.codigoEditar = 999;
+                var aviso = Telas.RespondeMensagens(() => cadastro.editarRegistro());
+                Campo<TextBox>(cadastro, "tbDescricao").Text = "CARTAO DE CREDITO";
+                var mensagens = Telas.RespondeMensagens(() => cadastro.button1.PerformClick());
+
+                Assert.Contains(aviso, m => m.Contains("Registro não encontrado"));
+                Assert.Empty(mensagens);
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal("CARTAO DE CREDITO", db.FormaPagamento.Single().descricao);
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>
         /// A bank account included from ucConsConta: its registration screen (ucCadConta, on CadastroControl2) saves it
         /// with its bank, and the lookup lists it with the bank's name.
         /// </summary>
