@@ -83,8 +83,10 @@ namespace Cadastros
             if (gvDependentes.SelectedRowsCount > 0)
             {
                 // The as cast can yield null, for example for a group row, and
-                // dependenteSelecionado.id is then read without a check.
+                // dependenteSelecionado.id is then read only after a check.
                 ParceiroDependentes dependenteSelecionado = gvDependentes.GetRow(gvDependentes.FocusedRowHandle) as ParceiroDependentes;
+                if (dependenteSelecionado == null)
+                    return;
 
                 ucCadParceiroDependentes cadDependente = new ucCadParceiroDependentes();
                 cadDependente.editar(dependenteSelecionado.id);
@@ -120,6 +122,8 @@ namespace Cadastros
             if (gvDependentes.SelectedRowsCount > 0)
             {
                 ParceiroDependentes dependenteSelecionado = gvDependentes.GetRow(gvDependentes.FocusedRowHandle) as ParceiroDependentes;
+                if (dependenteSelecionado == null)
+                    return;
 
                 ucCadParceiroDependentes cadDependente = new ucCadParceiroDependentes();
                 cadDependente.editar(dependenteSelecionado.id);
