@@ -302,7 +302,8 @@ namespace Cadastros
                     pa.idPais = 1058;
 
                     // When the code matches no city, idCidade is set to null. That also discards
-                    // the logged-in issuer's city applied earlier, so the user must pick one.
+                    // the logged-in issuer's city applied earlier and its district filter, so the
+                    // user must pick one.
                     int.TryParse(fornecedorInfNF3.EnderEmit.cMun, out int cMun);
                     var cidade = modelo.cidade.Where(c => c.codnacional == cMun).FirstOrDefault();
                     if (cidade != null)
@@ -311,7 +312,10 @@ namespace Cadastros
                         tbDistrito.FiltroSelecao = "(idCidade = " + pa.idCidade + ")";
                     }
                     else
+                    {
                         pa.idCidade = null;
+                        tbDistrito.FiltroSelecao = string.Empty;
+                    }
 
                     if (!string.IsNullOrEmpty(fornecedorInfNF3.EnderEmit.xLgr))
                         pa.logradouro = fornecedorInfNF3.EnderEmit.xLgr.ToUpper();
@@ -382,7 +386,10 @@ namespace Cadastros
                         tbDistrito.FiltroSelecao = "(idCidade = " + pa.idCidade + ")";
                     }
                     else
+                    {
                         pa.idCidade = null;
+                        tbDistrito.FiltroSelecao = string.Empty;
+                    }
 
                     if (!string.IsNullOrEmpty(destinatarioInfNF3.EnderDest.xLgr))
                         pa.logradouro = destinatarioInfNF3.EnderDest.xLgr.ToUpper();
