@@ -204,10 +204,10 @@ namespace Cadastros
                         pa.fantasia = fornecedorInf.xNome.ToUpper();
                     }
 
-                    // An invoice issuer is always registered as a legal entity and a supplier,
-                    // with its CNPJ.
-                    pa.tipopessoa = "J";
-                    pa.cpfcnpj = fornecedorInf.CNPJ;
+                    // An invoice issuer is registered as a supplier: a legal entity with its
+                    // CNPJ, or, without a CNPJ, a natural person with its CPF.
+                    pa.tipopessoa = !string.IsNullOrEmpty(fornecedorInf.CNPJ) ? "J" : "F";
+                    pa.cpfcnpj = pa.tipopessoa == "J" ? fornecedorInf.CNPJ : fornecedorInf.CPF;
                     pa.inscricaoestadual = fornecedorInf.IE;
                     // EnderEmit is dereferenced without a check, so an issuer with a name but no
                     // address throws here.
