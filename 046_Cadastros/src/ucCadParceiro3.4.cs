@@ -16,14 +16,15 @@ namespace Cadastros
         public override void editarRegistro()
         {
             if (codigoEditar > 0)
-                pa = modelo.parceiro.Where(c => c.id == codigoEditar).FirstOrDefault();
+                pa = modelo.parceiro.Where(c => c.id == codigoEditar).FirstOrDefault() ?? new parceiro();
             else
                 pa = new parceiro();
 
             defineBindings();
             bs.Clear();
             bs.DataSource = pa;
-            pa.cidadeReference.Load();
+            if (pa.EntityKey != null)
+                pa.cidadeReference.Load();
             nuCodParceiro.Enabled = false;
             editando = true;
 
