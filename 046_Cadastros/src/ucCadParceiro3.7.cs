@@ -98,8 +98,9 @@ namespace Cadastros
 
                 string caminho = string.Empty;
                 // The configured path gets a trailing backslash. If the option is on but the path
-                // is null, the result is just "\".
-                if(ConfiguracoesNovo.ValorParametro<bool?>("idnGravarDocumentosParceiroLocalizaPersonalizado") == true)
+                // is empty, the folder beside the executable is used as below.
+                if(ConfiguracoesNovo.ValorParametro<bool?>("idnGravarDocumentosParceiroLocalizaPersonalizado") == true
+                    && !string.IsNullOrWhiteSpace(ConfiguracoesNovo.ValorParametro<string>("caminhoDocumentosParceiro")))
                     caminho = ConfiguracoesNovo.ValorParametro<string>("caminhoDocumentosParceiro") + @"\";
 
                 if (caminho == string.Empty)
