@@ -502,9 +502,9 @@ namespace Cadastros
                     // Deletion is saved at once; if the database refuses it, for example because
                     // the motor is still referenced, the message below is shown and the list is
                     // left as it was.
+                    ParceiroMotores paMotor = null;
                     try
                     {
-                        ParceiroMotores paMotor;
                         // The row index is used to pick the item in listaMotor, so the grid must
                         // stay bound to listaMotor with no sorting or filtering that reorders
                         // rows.
@@ -520,6 +520,8 @@ namespace Cadastros
                     }
                     catch (Exception)
                     {
+                        if (paMotor != null && paMotor.EntityState == System.Data.Entity.EntityState.Deleted)
+                            modelo.ObjectStateManager.ChangeObjectState(paMotor, System.Data.Entity.EntityState.Unchanged);
                         MessageBox.Show("Não foi possível excluir o motor. Se este motor já foi utilizado em alguma OS ele não poderá ser excluído!");
                     }
                 }
@@ -707,8 +709,8 @@ namespace Cadastros
 
             modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, localEnderecos);
 
-            // If no rows come back, the grid is not rebound. After the last address is removed it
-            // keeps showing the old list object.
+            // The grid is rebound even when no rows come back, so it never keeps showing an old
+            // list object.
             listaEnderecos = new List<EnderecoParceiro>();
             if (localEnderecos.Count > 0)
             {
@@ -716,11 +718,11 @@ namespace Cadastros
                 {
                     listaEnderecos.Add(item);
                 }
-
-                bsEnderecos.DataSource = listaEnderecos;
-                gridControl1.DataSource = bsEnderecos;
-                bsEnderecos.ResetBindings(false);
             }
+
+            bsEnderecos.DataSource = listaEnderecos;
+            gridControl1.DataSource = bsEnderecos;
+            bsEnderecos.ResetBindings(false);
         }
 
         private void btAdicionar_Click(object sender, EventArgs e)
@@ -787,6 +789,8 @@ namespace Cadastros
             }
         }
 
+        private string cepEmConsulta;
+
         private void tbCEP_Enter(object sender, EventArgs e)
         {
             cepOldValue = tbCEP.Text;
@@ -810,24 +814,30 @@ namespace Cadastros
                 {
                     pictureEdit1.Image = Imagens.progressGIF_20;
 
-                    // If a lookup is already running, this edit starts none, and the spinner is
-                    // then replaced by the result of the earlier request.
+                    // If a lookup is already running, this edit starts none; the new code is
+                    // looked up when the earlier request ends.
                     if (!bwLocalizaCEP.IsBusy)
-                        bwLocalizaCEP.RunWorkerAsync();
+                    {
+                        cepEmConsulta = tbCEP.Text;
+                        bwLocalizaCEP.RunWorkerAsync(cepEmConsulta);
+                    }
                 }
                 else if(metodo == ModoConsultaCEP.ViaCEP.ToString())
                 {
                     pictureEdit1.Image = Imagens.progressGIF_20;
 
                     if (!bwLocalizaCEP.IsBusy)
-                        bwLocalizaCEP.RunWorkerAsync();
+                    {
+                        cepEmConsulta = tbCEP.Text;
+                        bwLocalizaCEP.RunWorkerAsync(cepEmConsulta);
+                    }
                 }
             }
         }
 
         /// <summary>
-        /// Runs on the background worker thread, but still reads tbCEP.Text and the configuration
-        /// directly. The result goes back through e.Result: a response object on success, or the
+        /// Runs on the background worker thread. The postal code comes in e.Argument, and the
+        /// configuration is read directly. The result goes back through e.Result: a response object on success, or the
         /// exception message string on failure. RunWorkerCompleted uses the type of that value to
         /// tell success from error.
         /// </summary>
@@ -844,8 +854,9 @@ namespace Cadastros
 
                 var serializer = new JavaScriptSerializer();
                 // webclient do .net para realizar requisições web
-                var client = new WebClient { Encoding = System.Text.Encoding.UTF8 };
-                string cep = tbCEP.Text;
+                using (var client = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+                {
+                string cep = e.Argument as string;
 
                 string modo = ConfiguracoesNovo.ValorParametro<string>("metodoBuscaCEP");
 
@@ -873,6 +884,7 @@ namespace Cadastros
 
                     e.Result = cepEndereco;
                 }
+                }
             }
             catch (Exception ex)
             {
@@ -886,11 +898,17 @@ namespace Cadastros
         /// <summary>
         /// Runs on the UI thread when the CEP lookup ends and copies the address into pa. The
         /// result type decides the branch: CEPAberto response, ViaCEP response, or anything else
-        /// (the error string). Any exception in here is swallowed, so a failure only shows up
-        /// through the icon state it leaves behind.
+        /// (the error string). Any exception in here is reported in a message box.
         /// </summary>
         private void bwLocalizaCEP_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (!string.IsNullOrEmpty(tbCEP.Text) && cepEmConsulta != tbCEP.Text)
+            {
+                cepEmConsulta = tbCEP.Text;
+                bwLocalizaCEP.RunWorkerAsync(cepEmConsulta);
+                return;
+            }
+
             try
             {
                 // If the configured method is neither CEPAberto nor ViaCEP, DoWork leaves Result
@@ -908,7 +926,7 @@ namespace Cadastros
                             //Verifica se a cidade do resultado da busca já está cadastrada no sistema
                             string dscCidade = Funcoes.TirarAcento(endereco.cidade.nome);
                             // endereco.estado is dereferenced here without a check. If it were
-                            // null, the exception would be swallowed silently by the outer catch.
+                            // null, the exception would be reported by the outer catch.
                             var cidade = modelo.cidade.Where(c => c.descricao == dscCidade && c.uf == endereco.estado.sigla).FirstOrDefault();
                             if (cidade != null)
                             {
@@ -1067,9 +1085,10 @@ namespace Cadastros
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                pictureEdit1.Image = null;
+                MessageBox.Show("Erro ao aplicar o endereço do CEP.\r\nDetalhes: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

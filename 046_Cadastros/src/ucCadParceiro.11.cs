@@ -152,7 +152,10 @@ namespace Cadastros
             ConfiguracoesNovo.AtualizarValorParametro("metodoBuscaCEP", ModoConsultaCEP.CEPAberto.ToString());
 
             if (!string.IsNullOrEmpty(tbCEP.Text) && !bwLocalizaCEP.IsBusy)
-                bwLocalizaCEP.RunWorkerAsync();
+            {
+                cepEmConsulta = tbCEP.Text;
+                bwLocalizaCEP.RunWorkerAsync(cepEmConsulta);
+            }
         }
 
         /// <summary>
