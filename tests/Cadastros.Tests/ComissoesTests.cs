@@ -80,6 +80,34 @@ INSERT INTO [OperadorConfiguracoes] ([idOperador]) VALUES (1);");
             }
         }
 
+        /// <summary>
+        /// The same rule switched to "Sem Desconto" and back to "Com Desconto" before saving: it is saved with discount,
+        /// with the range typed.
+        /// </summary>
+        [Fact]
+        public void RegraQueVoltaParaComDescontoGravaComDesconto()
+        {
+            var tela = (CadastroControl2)Funcoes.GetNewObject(typeof(ucCadParametrosComissao));
+            using (var janela = Funcoes.exibeUserControl(tela))
+            {
+                janela.Show();
+                Telas.Controle<DevExpress.XtraEditors.CheckEdit>(tela, "ceComBaseDescontos").Checked = true;
+                Telas.Controle<DevExpress.XtraEditors.SpinEdit>(tela, "nuPercRecebimento2").EditValue = 3m;
+                Telas.Controle<DevExpress.XtraEditors.SpinEdit>(tela, "nuPercDescontoInicial").EditValue = 5m;
+                Telas.Controle<DevExpress.XtraEditors.SpinEdit>(tela, "nuPercDescontoFinal").EditValue = 10m;
+                Telas.Controle<RadioButton>(tela, "rbSemDesconto").Checked = true;
+                Telas.Controle<RadioButton>(tela, "rbComDesconto").Checked = true;
+                tela.BtnGravar.PerformClick();
+            }
+
+            using (var db = new ZalroLixEntities())
+            {
+                var regra = db.ParametrosComissoes.Single();
+                Assert.True(regra.idnComDesconto == true, "idnComDesconto " + regra.idnComDesconto);
+                Assert.Equal(new decimal?[] { 3m, 5m, 10m }, new decimal?[] { regra.percComissaoRecebimento, regra.percDescontoInicial, regra.percDescontoFinal });
+            }
+        }
+
         [Fact]
         public void ComissaoDoMesDoVendedorSaiNoRelatorio()
         {
