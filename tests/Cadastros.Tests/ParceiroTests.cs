@@ -111,6 +111,21 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void EditarParceiroQueNaoExisteAbreUmCadastroNovo()
+        {
+            // A code that no partner has (e.g. one deleted meanwhile), opened for editing as a lookup's edit does: the
+            // screen opens on a blank new partner.
+            var tela = new ucCadParceiro(null, null, false);
+            tela.codigoEditar = 999;
+            tela.editarRegistro();
+            Funcoes.exibeUserControl(tela, true, true, false, "").Show();
+            Application.DoEvents();
+            Assert.Equal(0, tela.pa.id);
+            Assert.Equal("", Campo<Control>(tela, "tbRazaoSocial").Text);
+            tela.ParentForm?.Close();
+        }
+
+        [Fact]
         public void FornecedorComCnpjInvalidoERecusado()
         {
             var tela = AbreCadastro();
