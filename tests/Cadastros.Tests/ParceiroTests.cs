@@ -147,6 +147,24 @@ namespace Cadastros.Tests
             tela.ParentForm?.Close();
         }
 
+        [Fact]
+        public void EmitenteDaNotaComCpfECadastradoComoPessoaFisica()
+        {
+            // An invoice issued by a rural producer, identified by CPF.
+            var emitente = new clNFe.infNFE.emit { CPF = "11144477735", xNome = "Jose Produtor Rural" };
+            var tela = new ucCadParceiro(emitente, null, false);
+            Funcoes.exibeUserControl(tela, true, true, false, "").Show();
+            Application.DoEvents();
+            Grava(tela);
+            using (var db = new ZalroLixEntities())
+            {
+                var parceiro = db.parceiro.Single(p => p.cpfcnpj == "11144477735");
+                Assert.Equal("F", parceiro.tipopessoa);
+                Assert.True(parceiro.idnFornecedor == true);
+            }
+            tela.ParentForm?.Close();
+        }
+
         private static string ErroDe(ucCadParceiro tela, Control campo)
         {
             var erros = (ErrorProvider)typeof(Componentes.ucCadastro).GetField("errorProvider1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
