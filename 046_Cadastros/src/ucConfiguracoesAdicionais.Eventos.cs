@@ -266,6 +266,9 @@ namespace Cadastros
         {
             int idEmitente = 0;
             int.TryParse(Convert.ToString(lueEmitenteFenvenor.EditValue), out idEmitente);
+            // The previously bound saved record is detached, so unsaved edits to it are dropped.
+            if (emitenteFenvenor != null && emitenteFenvenor.id != 0)
+                modelo.Detach(emitenteFenvenor);
             emitenteFenvenor = modelo.EmitenteIntegracaoDelivery.FirstOrDefault(c => c.idEmitente == idEmitente && c.idPlataforma == "FENVENOR")
                 ?? new EmitenteIntegracaoDelivery { idPlataforma = "FENVENOR", idEmitente = idEmitente };
             bsFenvenor.DataSource = emitenteFenvenor;
