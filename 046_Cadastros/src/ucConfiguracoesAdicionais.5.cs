@@ -427,6 +427,12 @@ namespace Cadastros
                         // The record is reloaded by id in this context so the changes are tracked
                         // and saved by db.
                         IntegracaoZalbevia integracaoEdicao = db.IntegracaoZalbevia.Where(c => c.id == integracaoSel.id).FirstOrDefault();
+                        if (integracaoEdicao == null)
+                        {
+                            MessageBox.Show("A configuração selecionada não existe mais!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            limparCamposZalbevia();
+                            return;
+                        }
                         integracaoEdicao.idEmitente = idFilial;
                         integracaoEdicao.descricao = teDescricaoZalbevia.Text.Trim();
                         integracaoEdicao.token = teTokenZalbevia.Text;
