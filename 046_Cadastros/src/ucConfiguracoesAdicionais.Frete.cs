@@ -143,7 +143,15 @@ namespace Cadastros
             {
                 EmitenteFreteEnvios frete;
                 if (dadosFreteEnvioSel != null)
-                    frete = db.EmitenteFreteEnvios.First(c => c.id == dadosFreteEnvioSel.id);
+                {
+                    frete = db.EmitenteFreteEnvios.FirstOrDefault(c => c.id == dadosFreteEnvioSel.id);
+                    if (frete == null)
+                    {
+                        MessageBox.Show("A configuração selecionada não existe mais!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        limparCamposFrete();
+                        return;
+                    }
+                }
                 else
                 {
                     string descricao = teDescricaoFrete.Text.Trim();
