@@ -206,5 +206,37 @@ INSERT INTO [FreteEnviosServicos] ([id], [codigo], [descricao]) VALUES (1, '0322
             Assert.True(ConfiguracoesNovo.ValorParametro<bool?>("idnEnviarCobrancasAutomaticamente"));
             Assert.Equal(5, ConfiguracoesNovo.ValorParametro<int?>("qtdDiasLimiteAposVencimentoParcelaEnviarCobranca"));
         }
+
+        /// <summary>
+        /// SIEG key typed for one branch and abandoned by choosing another branch: saving the other branch leaves the
+        /// first branch's stored key as it was.
+        /// </summary>
+        [Fact]
+        public void ChaveSiegAbandonadaNaoEGravadaComOutraFilial()
+        {
+            Executar(@"INSERT OR REPLACE INTO [cidade] ([id], [descricao], [cep], [codnacional], [idPais], [uf]) VALUES (1, 'SAO PAULO', '01001000', 3550308, 1, 'SP');
+INSERT INTO [emitente] ([id], [userid], [razaosocial], [fantasia], [cnpj], [inscricaoestadual], [logradouro], [numero], [bairro], [cep], [idCidade], [telefone]) VALUES
+  (1, '6f1c0a52-0d3e-4a55-9d8e-2b7a3c1e9f00', 'EMPRESA TESTE LTDA', 'EMPRESA TESTE', '11222333000181', 'ISENTO', 'RUA A', 10, 'CENTRO', '01001000', 1, '1130000000'),
+  (2, '6f1c0a52-0d3e-4a55-9d8e-2b7a3c1e9f01', 'FILIAL TESTE LTDA', 'FILIAL TESTE', '11222333000262', 'ISENTO', 'RUA B', 20, 'CENTRO', '01001000', 1, '1130000001');
+INSERT INTO [EmitenteIntegracaoDelivery] ([idEmitente], [idPlataforma], [apikey], [email]) VALUES (1, 'SIEG', 'CHAVE-1', 'um@teste.com'), (2, 'SIEG', 'CHAVE-2', 'dois@teste.com');");
+            using (var form = new Form())
+            {
+                var tela = new ucConfiguracoesAdicionais();
+                form.Controls.Add(tela);
+                form.Show();
+                Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "xtraTabControl1").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)tela.Controls.Find("tpSieg", true).Single();
+                Application.DoEvents();
+                Telas.Controle<LookUpEdit>(tela, "lueEmitenteSieg").EditValue = 1;
+                Assert.Equal("CHAVE-1", Telas.Controle<TextEdit>(tela, "teApiKeySieg").EditValue);
+                Telas.Controle<TextEdit>(tela, "teApiKeySieg").EditValue = "CHAVE-ABANDONADA";
+                Telas.Controle<LookUpEdit>(tela, "lueEmitenteSieg").EditValue = 2;
+                Telas.Controle<TextEdit>(tela, "teApiKeySieg").EditValue = "CHAVE-2B";
+                int mensagens = FechaJanelas("MessageBoxForm", () => Telas.Controle<SimpleButton>(tela, "sbSalvarSieg").PerformClick());
+
+                Assert.Equal(1, mensagens);
+            }
+            using (var db = new ZalroLixEntities())
+                Assert.Equal(new[] { "CHAVE-1", "CHAVE-2B" }, db.EmitenteIntegracaoDelivery.OrderBy(c => c.idEmitente).Select(c => c.apikey).ToArray());
+        }
     }
 }
