@@ -208,6 +208,40 @@ INSERT INTO [FreteEnviosServicos] ([id], [codigo], [descricao]) VALUES (1, '0322
         }
 
         /// <summary>
+        /// A decimal setting stored as "12,75" opened in the settings screen (ucConfiguracoes2) on a machine whose culture
+        /// uses a dot for decimals shows 12.75 and is saved back as 12.75.
+        /// </summary>
+        [Fact]
+        public void ConfiguracaoDecimalLidaEGravadaComCulturaDePonto()
+        {
+            Executar(@"UPDATE [configuracaoNovo] SET [grupo] = 'Vendas', [subgrupo] = 'Credito', [valor] = '12,75' WHERE [nomeParametro] = 'limiteCreditoPadrao';");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                using (var form = new Form())
+                {
+                    var tela = new ucConfiguracoes2();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    var menu = Telas.Controle<DevExpress.XtraBars.Navigation.AccordionControl>(tela, "acControl");
+                    menu.PerformClick(menu.Elements.SelectMany(g => g.Elements).Single(i => i.Text == "Credito"), MouseButtons.Left);
+                    Application.DoEvents();
+
+                    Assert.Equal(12.75m, Convert.ToDecimal(Telas.Controle<SpinEdit>(tela, "limiteCreditoPadrao").EditValue));
+
+                    Telas.Controle<TryLayoutControl>(tela, "lc").Controls.OfType<SimpleButton>().Single(b => b.Text == "Salvar").PerformClick();
+                }
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(12.75m, decimal.Parse(db.configuracaoNovo.Single(c => c.nomeParametro == "limiteCreditoPadrao").valor, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
+
+        /// <summary>
         /// SIEG key typed for one branch and abandoned by choosing another branch: saving the other branch leaves the
         /// first branch's stored key as it was.
         /// </summary>
