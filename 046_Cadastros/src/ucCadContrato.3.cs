@@ -424,10 +424,10 @@ namespace Cadastros
 
         private void beRemoverServico_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Items added in this session have id 0 and are detached from the context so they are
-            // not inserted on save.
+            // Items added in this session have id 0 and, when attached (kept services are not),
+            // are detached from the context so they are not inserted on save.
             var item = gvServicos.GetRow(gvServicos.FocusedRowHandle) as ContratoServico;
-            if (item.id == 0) modelo.Detach(item);
+            if (item.id == 0 && item.EntityState != System.Data.Entity.EntityState.Detached) modelo.Detach(item);
             listaServicos.Remove(item);
             bsServicos.ResetBindings(false);
         }
