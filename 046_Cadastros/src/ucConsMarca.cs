@@ -45,6 +45,7 @@ namespace Cadastros {
         }
 
         protected override void Dispose(bool disposing) {
+            uConsulta.EditarObjeto -= new EditarObjetoHandler(ucConsMarca_EditarObjeto);
             if (disposing && components != null) {
                 components.Dispose();
             }
