@@ -44,6 +44,7 @@ namespace Cadastros {
         }
 
         protected override void Dispose(bool disposing) {
+            uConsulta.EditarObjeto -= new EditarObjetoHandler(ucConsViagemCategoria_EditarObjeto);
             if (disposing && components != null) {
                 components.Dispose();
             }
