@@ -173,25 +173,22 @@ namespace Cadastros
 
             try
             {
-                // Asks for the next product code. Any failure falls through to code 1, so the
-                // screen always has an id.
+                // Asks for the next product code.
                 pr.id = obterCodigoProduto(modelo, pr);
             }
             catch (Exception ex)
             {
                 // Only a range error is shown to the user, and then the control is disposed.
-                // Construction still carries on afterwards, and every other exception is swallowed
-                // without a message.
+                // Any other failure is passed on to the caller.
                 if (ex is ArgumentOutOfRangeException)
                 {
                     MessageBox.Show("Erro de faixa de numeração. \r\nMotivo do Erro: " + ex.Message,
                         "VallaRel - Cadastro de Produto", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Dispose(true);
+                    return;
                 }
 
-                // Reached for every exception, including after Dispose, so the rest of the
-                // constructor still runs.
-                pr.id = 1;
+                throw;
             }
 
 
@@ -430,8 +427,8 @@ namespace Cadastros
                 new camposSelecaoRenave { descricao = "REBOQUE", idStr = "REBOQUE" },
                 new camposSelecaoRenave { descricao = "SEMI-REBOQUE", idStr = "SEMI_REBOQUE" },
                 new camposSelecaoRenave { descricao = "TRATOR DE ESTEIRAS", idStr = "TRATOR_DE_ESTEIRAS" },
-                new camposSelecaoRenave { descricao = "TRATOR DE RODAS", idStr = "TRATO_DE_RODAS" },
-                new camposSelecaoRenave { descricao = "TRATOR MISTO", idStr = "TRATOR_MISTRO" },
+                new camposSelecaoRenave { descricao = "TRATOR DE RODAS", idStr = "TRATOR_DE_RODAS" },
+                new camposSelecaoRenave { descricao = "TRATOR MISTO", idStr = "TRATOR_MISTO" },
                 new camposSelecaoRenave { descricao = "TRICICLO", idStr = "TRICICLO" },
                 new camposSelecaoRenave { descricao = "UTILITÁRIO", idStr = "UTILITARIO" }
             };
