@@ -177,6 +177,59 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>On a saved product, a similar product added and removed again before saving leaves no relation, in either direction.</summary>
+        [Fact]
+        public void SimilarRemovidoAntesDeGravarNaoFicaGravado()
+        {
+            int idProduto;
+            string idSimilar;
+            using (var db = new ZalroLixEntities())
+            {
+                var parafuso = produto.Createproduto(0, "PARAFUSO SEXTAVADO", true);
+                var porca = produto.Createproduto(0, "PORCA SEXTAVADA", true);
+                parafuso.ucom = porca.ucom = "UN";
+                parafuso.precoEntrada = porca.precoEntrada = 0;
+                parafuso.vuncom = porca.vuncom = 0;
+                parafuso.idGrupoFiscal = porca.idGrupoFiscal = db.grupofiscal.Single().id;
+                db.produto.AddObject(parafuso);
+                db.produto.AddObject(porca);
+                db.SaveChanges();
+                idProduto = parafuso.id;
+                idSimilar = porca.id.ToString();
+            }
+
+            // Opened as the product consult opens a row; on its "similar products" tab the user adds the nut and removes it.
+            ConfiguracaoOperador.OperadorLogado = new Operador { nome = "ADMINISTRADOR", idnAdministrador = true };
+            var tela = new ucCadProdutoV2 { codigoEditar = idProduto };
+            tela.editarRegistro();
+            using (var janela = Funcoes.exibeUserControl(tela, false, true, false, ""))
+            {
+                janela.Show();
+                var abas = (DevExpress.XtraLayout.TabbedControlGroup)typeof(ucCadProdutoV2).GetField("tabbedControlGroup", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                abas.SelectedTabPage = (DevExpress.XtraLayout.LayoutControlGroup)typeof(ucCadProdutoV2).GetField("grpSimilares", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                Seleciona(tela, "tbProdutoRelacionado", idSimilar);
+                Campo<DevExpress.XtraEditors.SimpleButton>(tela, "btnAdicionarRelacionado").PerformClick();
+                ((DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucCadProdutoV2).GetField("gvRelacionados", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela)).FocusedRowHandle = 0;
+                // The removal asks for confirmation: answered Yes.
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                            f.Controls.OfType<Button>().Single(b => b.Text == "Yes").PerformClick();
+                    };
+                    timer.Start();
+                    Campo<DevExpress.XtraEditors.SimpleButton>(tela, "btnExcluirRelacionado").PerformClick();
+                }
+
+                Assert.Empty(RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "button1").PerformClick()));
+            }
+            ConfiguracaoOperador.OperadorLogado = null;
+
+            using (var db = new ZalroLixEntities())
+                Assert.Empty(db.ProdutoRelacionado.ToList());
+        }
+
         /// <summary>A new product typed on the PADRÃO menu's product screen with its sale price and entry value: the sales read the price, the purchases the cost.</summary>
         [Fact]
         public void PrecoEValorDeEntradaDoProdutoNovoSaoGravados()
