@@ -624,6 +624,15 @@ namespace Cadastros
                 modelo.DeleteObject(relacionado);
                 modelo.SaveChanges();
             }
+            else
+            {
+                // The mirror link added with it is still pending in the context: dropped as well.
+                var espelho = modelo.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Added)
+                    .Select(c => c.Entity).OfType<ProdutoRelacionado>()
+                    .FirstOrDefault(c => c.idProduto == relacionado.idProdutoRelacionado && c.idProdutoRelacionado == pr.id);
+                if (espelho != null)
+                    modelo.Detach(espelho);
+            }
             produtosRelacionados.Remove(relacionado);
             bsProdutoRelacionado.DataSource = produtosRelacionados.OrderBy(c => c.idProdutoRelacionado).ToList();
         }
