@@ -241,14 +241,14 @@ namespace Cadastros
                                     // Turns the interest charged into a monthly percentage of the
                                     // slip value. Days are forced to at least 1 so the division
                                     // never fails. The interest is capped at the slip's daily late
-                                    // charge first. Example: interest 2.00 over 10 days gives 6.00
+                                    // charge times the days first. Example: interest 2.00 over 10 days gives 6.00
                                     // a month, which is 3% of a 200.00 slip.
                                     int dias = (parc.dataOcorrenciaBanco - parc.dataVencimento).Days;
                                     if (dias <= 0)
                                         dias = 1;
 
-                                    if (parc.jurosMora > boleto.moraDiaria)
-                                        parc.jurosMora = boleto.moraDiaria;
+                                    if (parc.jurosMora > boleto.moraDiaria * dias)
+                                        parc.jurosMora = boleto.moraDiaria * dias;
 
                                     decimal jurosMora = parc.jurosMora * 30 / dias;
 
