@@ -53,6 +53,37 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// With the return details registered, a registration confirmed (ocorrência 02) with a 2.50 fee and nothing paid
+        /// books the fee: the boleto keeps 2.50 as its fee charged and the summary counts one registration fee.
+        /// </summary>
+        [Fact]
+        public void RetornoDeRegistroComTarifaGuardaATarifaNoBoleto()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            using (var teste = new BancoTeste())
+            {
+                var boleto = GeraBoleto(teste);
+                using (var db = new ZalroLixEntities())
+                {
+                    db.Conta.Single().usabilidade = 0;
+                    db.ReceitaDespesa.AddObject(ReceitaDespesa.CreateReceitaDespesa(0, "Tarifas", 1, ReceitaDespesa.DESPESA));
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.AtualizarValorParametro("idnRegistrarDetalhesArquivosRetornosBoletos", "true");
+                var linha = new StringBuilder(LinhaTitulo(boleto.nossoNumero.ToString("0"), boleto.nossoNumero, 0m));
+                linha.Remove(108, 2).Insert(108, "02");
+                linha.Remove(175, 13).Insert(175, "0000000000250");
+                var mensagens = LeRetornoELiquida(teste, boleto.idConta, new[] { linha.ToString() });
+
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(2.50m, db.Boleto.Single().valorTarifaCobrada);
+                    Assert.Contains(mensagens, c => c.Contains("1 Tarifas referente aos registros foram incluídas no valor de R$ 2,50"));
+                }
+            }
+        }
+
+        /// <summary>
         /// A Bradesco CNAB 400 settlement of 150.00 that granted a 5.00 discount and carries 0.75 in the overdue
         /// operation interest field (202-214): the reader the screen takes for a Bradesco account gives the discount
         /// of the discount field (241-253), which the settlement then uses.
@@ -247,7 +278,7 @@ namespace Cadastros.Tests
                 janela.Show();
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != janela && f.GetType().Namespace == "System.Windows.Forms").ToList())
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != janela && (f.GetType().Namespace == "System.Windows.Forms" || f.Text == "Data das Tarifas")).ToList())
                     {
                         string texto = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
