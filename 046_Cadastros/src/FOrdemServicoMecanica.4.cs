@@ -181,7 +181,7 @@ namespace Cadastros
                 // Both popups are shown only when the partner has additional information.
                 if (!string.IsNullOrWhiteSpace(parceiro.informacoesAdicionais))
                 {
-                    if (ConfiguracoesNovo.ValorParametro<bool?>("idnMostrarInfAdicionaisParceiroDepoisSelecao") ?? false)
+                    if ((ConfiguracoesNovo.ValorParametro<bool?>("idnMostrarInfAdicionaisParceiroDepoisSelecao") ?? false) && !tbSelParceiro.Vazio())
                     {
                         this.btHistoricoParceiro.PerformClick();
                     }
