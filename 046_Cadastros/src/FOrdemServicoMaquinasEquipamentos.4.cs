@@ -492,7 +492,7 @@ namespace Cadastros
                 // each under its own parameter.
                 if (!string.IsNullOrWhiteSpace(pFonte.informacoesAdicionais))
                 {
-                    if (ConfiguracoesNovo.ValorParametro<bool?>("idnMostrarInfAdicionaisParceiroDepoisSelecao") ?? false)
+                    if ((ConfiguracoesNovo.ValorParametro<bool?>("idnMostrarInfAdicionaisParceiroDepoisSelecao") ?? false) && !tbSelParceiro.Vazio())
                         btHistoricoParceiro.PerformClick();
                     if (ConfiguracoesNovo.ValorParametro<bool?>("idnExibirDadosParceiroDepoisSelecao") ?? false)
                     {
