@@ -78,5 +78,25 @@ namespace Cadastros.Tests
 
             Assert.True(falhas.Count == 0, string.Join("\n", falhas));
         }
+
+        /// <summary>The session report layout screen: clearing the chosen report (EditValue back to null) leaves the screen open.</summary>
+        [Fact]
+        public void LayoutDeRelatorioLimpoNaoDerrubaATela()
+        {
+            var tela = new ucCadConfiguracoesSessaoLayoutRelatorios(0);
+            using (var form = new Form())
+            {
+                form.Controls.Add(tela);
+                form.Show();
+                var lueLayout = (DevExpress.XtraEditors.LookUpEdit)typeof(ucCadConfiguracoesSessaoLayoutRelatorios)
+                    .GetField("lueLayout", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tela);
+                lueLayout.EditValue = "RelatorioPedido";
+                Assert.Equal("RelatorioPedido", tela.configLayout.nomeRelatorio);
+
+                lueLayout.EditValue = null;
+                Application.DoEvents();
+                Assert.Equal("RelatorioPedido", tela.configLayout.nomeRelatorio);
+            }
+        }
     }
 }
