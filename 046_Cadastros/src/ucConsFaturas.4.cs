@@ -189,7 +189,7 @@ namespace Cadastros
         private void btnAlterarParcela_Click(object sender, EventArgs e)
         {
             GridView viewDetalheFatura = dgvFaturas.GetDetailView(dgvFaturas.FocusedRowHandle, 0) as GridView;
-            FaturaParcela parcelaSel = viewDetalheFatura.GetRow(viewDetalheFatura.FocusedRowHandle) as FaturaParcela;
+            FaturaParcela parcelaSel = viewDetalheFatura?.GetRow(viewDetalheFatura.FocusedRowHandle) as FaturaParcela;
 
             if (parcelaSel != null)
             {
