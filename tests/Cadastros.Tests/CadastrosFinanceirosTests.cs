@@ -147,6 +147,71 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A contract saved with "Manter Dados" checked starts the next one with a copy of its service; removing that
+        /// kept service from the grid leaves the new contract without services instead of throwing.
+        /// </summary>
+        [Fact]
+        public void ServicoMantidoDoContratoAnteriorRemovidoDaLista()
+        {
+            using (new BancoTeste())
+            {
+                int idCliente, idReceita, idServico;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE S/A", "CLIENTE", "J", true, false, false, false);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Mensalidades", 1, ReceitaDespesa.RECEITA);
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.parceiro.AddObject(cliente);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.SaveChanges();
+                    var servico = ServicoContrato.CreateServicoContrato(0, "MANUTENCAO MENSAL", 250m, receita.id);
+                    db.ServicoContrato.AddObject(servico);
+                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                    db.SaveChanges();
+                    idCliente = cliente.id;
+                    idReceita = receita.id;
+                    idServico = servico.id;
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                }
+                ConfiguracoesNovo.InvalidarCache();
+                try
+                {
+                    var tela = AbrirTela<ucCadContrato>("ucCadContrato");
+                    Campo<tbSelecao>(tela, "tbParceiro").CodigoSelecao = idCliente.ToString();
+                    Campo<tbSelecao>(tela, "tbReceita").CodigoSelecao = idReceita.ToString();
+                    Campo<SpinEdit>(tela, "nuQtdParcelas").EditValue = 3m;
+                    Campo<Componentes.Controles.Geral.TryDateEdit>(tela, "dtDataVencto1Parc").EditValue = new DateTime(2026, 1, 12);
+                    var tbServico = Campo<tbSelecao>(tela, "tbServico");
+                    tbServico.CodigoSelecao = idServico.ToString();
+                    tbServico.retornarSelecao(true);
+                    Telas.RespondeMensagens(() => Campo<SimpleButton>(tela, "simpleButton1").PerformClick());
+                    Campo<CheckEdit>(tela, "cbManterDados").Checked = true;
+                    tela.ValidateChildren();
+                    var mensagens = Telas.RespondeMensagens(() => tela.BtnGravar.PerformClick());
+
+                    // The kept service is a fresh copy, not yet in the screen's context.
+                    Assert.True(Campo<List<ContratoServico>>(tela, "listaServicos").Single().EntityState == System.Data.Entity.EntityState.Detached, string.Join(" | ", mensagens));
+                    var remover = typeof(ucCadContrato).GetMethod("beRemoverServico_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    remover.Invoke(tela, new object[] { null, null });
+                    Assert.Empty(Campo<List<ContratoServico>>(tela, "listaServicos"));
+                    using (var db = new ZalroLixEntities())
+                        Assert.Equal(1, db.Contrato.Count());
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                    ConfiguracoesNovo.InvalidarCache();
+                }
+            }
+        }
+
+        /// <summary>
         /// A monthly contract with no set number of parcels (0: unlimited), first due 12/01/2026, none invoiced yet: the
         /// invoice generation's planner lists one parcel a month up to the day it looks at, 1, 2 and 3 by 31/03/2026.
         /// </summary>
