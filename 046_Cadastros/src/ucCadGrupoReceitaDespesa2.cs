@@ -105,6 +105,7 @@ namespace Cadastros
 
         private void adicionarNovoGrupo(GrupoReceitaDespesa grupo)
         {
+            nuCodigoGrupo.Value = 0;
             if (cbGrupoPai.Visible != true)
                 cbGrupoPai.Visible = true;
 
@@ -132,10 +133,10 @@ namespace Cadastros
                 var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == grupo.id).ToList();
                 if (grupoFilhos.Count > 0)
                 {
-                    // Max compares the codes as strings, and the winner is then parsed. For
-                    // children "01", "02" and "09" it picks "09", which parses to 9, so the next
-                    // suggested code is "10".
-                    var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                    // The codes are ordered by length and then as strings, and the highest is then
+                    // parsed. For children "01", "02" and "09" it picks "09", which parses to 9, so
+                    // the next suggested code is "10"; "10" sorts after "9".
+                    var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int codigo = int.Parse(codigoAux);
                     // Codes below ten are padded to two digits, so 3 becomes "04". From 9 upward
                     // no padding is applied, so 9 becomes "10" and 12 becomes "13".
@@ -154,7 +155,7 @@ namespace Cadastros
                 var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == null).ToList();
                 if (grupoFilhos.Count > 0)
                 {
-                    var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                    var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int codigo = int.Parse(codigoAux);
                     if (codigo < 10)
                         tbCodGrupo.Text = (codigo + 1).ToString().PadLeft(2, '0');
@@ -175,6 +176,7 @@ namespace Cadastros
             var grupoPai = modelo.GrupoReceitaDespesa.Where(c => c.id == grupo.idGrupoPai).FirstOrDefault();
             if (grupoPai != null)
             {
+                cbGrupoPai.Checked = false;
                 tbCodGrupoPai.Text = grupoPai.codigoGrupo;
                 tbDescricaoGrupoPai.Text = grupoPai.descricao;
             }
@@ -216,7 +218,7 @@ namespace Cadastros
             }
             catch (Exception)
             {
-
+                modelo.Detach(grupo);
                 MessageBox.Show("Se o Grupo já está definido em alguma Receita/Despesa, ou tenha sido utilizado em alguma Fatura, remova o relacionamento primeiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
@@ -305,11 +307,11 @@ namespace Cadastros
             {
                 var SelectedNode = tvGrupos.SelectedNode;
                 Int32 idGrupo = Int32.Parse(SelectedNode.Tag.ToString());
-                // When editing, the selected tree node is the edited group itself. Its parent
-                // therefore supplies the base of the description path.
+                // When editing, the edited group's parent supplies the base of the description
+                // path, whatever node is selected.
                 if (grupo.id > 0)
                 {
-                    var grupoSelecionado = modelo.GrupoReceitaDespesa.Where(c => c.id == idGrupo).FirstOrDefault();
+                    var grupoSelecionado = grupo;
                     var grupoBase = modelo.GrupoReceitaDespesa.Where(c => c.id == grupoSelecionado.idGrupoPai).FirstOrDefault();
                     grupo.descricao = tbDescricao.Text.Trim();
                     grupo.codigoGrupo = tbCodGrupo.Text.Trim();
@@ -421,7 +423,7 @@ namespace Cadastros
                 var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == null).ToList();
                 if (grupoFilhos.Count > 0)
                 {
-                    var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                    var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int codigo = int.Parse(codigoAux);
                     if (codigo < 10)
                         tbCodGrupo.Text = (codigo + 1).ToString().PadLeft(2, '0');
@@ -447,7 +449,7 @@ namespace Cadastros
                     var grupoFilhos = modelo.GrupoReceitaDespesa.Where(c => c.idGrupoPai == idGrupo).ToList();
                     if (grupoFilhos.Count > 0)
                     {
-                        var codigoAux = grupoFilhos.Max(c => c.codigoGrupo);
+                        var codigoAux = grupoFilhos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                         int codigo = int.Parse(codigoAux);
                         if (codigo < 10)
                             tbCodGrupo.Text = (codigo + 1).ToString().PadLeft(2, '0');

@@ -100,11 +100,10 @@ namespace Cadastros
                 List<GrupoServico> subGrupos = modelo.GrupoServico.Where(c => c.idGrupoPai == grupo.id).ToList();
                 if (subGrupos.Count > 0)
                 {
-                    // The codes are strings, so Max compares them as text, not as numbers. Codes
-                    // below 10 are padded to two digits so that text order matches numeric order.
-                    // For example, if the highest code is "09", it parses to 9, and the next code
-                    // is "10".
-                    string maiorCodigo = subGrupos.Max(c => c.codigoGrupo);
+                    // The codes are strings, so they are ordered by length and then as text, and
+                    // "10" sorts after "9". Codes below 10 are padded to two digits. For example,
+                    // if the highest code is "09", it parses to 9, and the next code is "10".
+                    string maiorCodigo = subGrupos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int novoCodigo = int.Parse(maiorCodigo);
                     if (novoCodigo < 10)
                         tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
@@ -127,7 +126,7 @@ namespace Cadastros
                 List<GrupoServico> gruposPai = modelo.GrupoServico.Where(c => c.idGrupoPai == null).ToList();
                 if (gruposPai.Count > 0)
                 {
-                    string maiorCodigo = gruposPai.Max(c => c.codigoGrupo);
+                    string maiorCodigo = gruposPai.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int novoCodigo = int.Parse(maiorCodigo);
                     if (novoCodigo < 10)
                         tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
@@ -146,6 +145,7 @@ namespace Cadastros
             GrupoServico grupoPai = modelo.GrupoServico.Where(c => c.id == grupo.idGrupoPai).FirstOrDefault();
             if (grupoPai != null)
             {
+                cbGrupoPai.Checked = false;
                 tbCodGrupoPai.Text = grupoPai.codigoGrupo;
                 tbDescricaoGrupoPai.Text = grupoPai.descricao;
             }
@@ -333,7 +333,7 @@ namespace Cadastros
                     atualizarItensFilho(grupo);
 
                     // Atualizar TreeView
-                    treeAguardando = tvGrupos.SelectedNode;
+                    treeAguardando = localizarNode(tvGrupos.Nodes, grupo.id);
                     treeAguardando.Text = grupo.codigoAgrupamento + "   " + grupo.descricao;
                     // The node's children are dropped and rebuilt because atualizarItensFilho may
                     // have changed the grouping codes of every descendant.
@@ -348,12 +348,21 @@ namespace Cadastros
             {
                 #region Subgrupo
 
+                // Verificar se o Código é um valor numérico
+                if (!System.Text.RegularExpressions.Regex.IsMatch(tbCodGrupo.Text, "^[0-9]+$"))
+                {
+                    MessageBox.Show("O Código do Grupo está incorreto. Informe apenas Números!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    tbCodGrupo.Focus();
+                    return;
+                }
+
                 treeAguardando = tvGrupos.SelectedNode;
                 int idGrupo = int.Parse(treeAguardando.Tag.ToString());
 
                 if (grupo.id > 0)
                 {
-                    GrupoServico grupoSelecionado = modelo.GrupoServico.Where(c => c.id == idGrupo).FirstOrDefault();
+                    treeAguardando = localizarNode(tvGrupos.Nodes, grupo.id);
+                    GrupoServico grupoSelecionado = modelo.GrupoServico.Where(c => c.id == grupo.id).FirstOrDefault();
                     GrupoServico grupoPai = modelo.GrupoServico.Where(c => c.id == grupoSelecionado.idGrupoPai).FirstOrDefault();
 
                     grupo.descricao = tbDescricao.Text.Trim();
@@ -363,8 +372,7 @@ namespace Cadastros
                         grupo.cor = null;
                     grupo.codigoGrupo = tbCodGrupo.Text.Trim();
                     grupo.codigoAgrupamento = tbCodAgrupamento.Text;
-                    // The description chain comes from the parent of the edited group, which is
-                    // looked up through the selected node.
+                    // The description chain comes from the parent of the edited group.
                     grupo.dscAgrupamento = grupoPai.dscAgrupamento + " / " + grupo.descricao;
 
                     // Atualizar seus Subníveis
@@ -372,8 +380,8 @@ namespace Cadastros
 
                     // Atualizar TreeView
                     treeAguardando.Text = grupo.codigoAgrupamento + "   " + grupo.descricao;
-                    // The children are rebuilt from the selected group, which is the group being
-                    // edited, so their texts show the recomputed codes.
+                    // The children are rebuilt from the group being edited, so their texts show
+                    // the recomputed codes.
                     treeAguardando.Nodes.Clear();
 
                     adicionarItensFilho(grupoSelecionado, treeAguardando);
@@ -506,7 +514,7 @@ namespace Cadastros
                 List<GrupoServico> gruposPai = modelo.GrupoServico.Where(c => c.idGrupoPai == null).ToList();
                 if (gruposPai.Count > 0)
                 {
-                    string maiorCodigo = gruposPai.Max(c => c.codigoGrupo);
+                    string maiorCodigo = gruposPai.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                     int novoCodigo = int.Parse(maiorCodigo);
                     if (novoCodigo < 10)
                         tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
@@ -531,7 +539,7 @@ namespace Cadastros
                     List<GrupoServico> subGrupos = modelo.GrupoServico.Where(c => c.idGrupoPai == idGrupo).ToList();
                     if (subGrupos.Count > 0)
                     {
-                        string maiorCodigo = subGrupos.Max(c => c.codigoGrupo);
+                        string maiorCodigo = subGrupos.OrderBy(c => (c.codigoGrupo ?? "").Length).ThenBy(c => c.codigoGrupo).Last().codigoGrupo;
                         int novoCodigo = int.Parse(maiorCodigo);
                         if (novoCodigo < 10)
                             tbCodGrupo.Text = (novoCodigo + 1).ToString().PadLeft(2, '0');
@@ -544,6 +552,19 @@ namespace Cadastros
                     tbDescricao.Focus();
                 }
             }
+        }
+
+        private TreeNode localizarNode(TreeNodeCollection nodes, int idGrupo)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (int.Parse(node.Tag.ToString()) == idGrupo)
+                    return node;
+                TreeNode encontrado = localizarNode(node.Nodes, idGrupo);
+                if (encontrado != null)
+                    return encontrado;
+            }
+            return null;
         }
 
         private void limparTela()

@@ -16,14 +16,15 @@ namespace Cadastros
         public override void editarRegistro()
         {
             if (codigoEditar > 0)
-                pa = modelo.parceiro.Where(c => c.id == codigoEditar).FirstOrDefault();
+                pa = modelo.parceiro.Where(c => c.id == codigoEditar).FirstOrDefault() ?? new parceiro();
             else
                 pa = new parceiro();
 
             defineBindings();
             bs.Clear();
             bs.DataSource = pa;
-            pa.cidadeReference.Load();
+            if (pa.EntityKey != null)
+                pa.cidadeReference.Load();
             nuCodParceiro.Enabled = false;
             editando = true;
 
@@ -84,6 +85,8 @@ namespace Cadastros
             carregarMotores();
 
             tpContatos.PageVisible = true;
+            foreach (Control antigo in tpContatos.Controls.Cast<Control>().ToList())
+                antigo.Dispose();
             tpContatos.Controls.Clear();
             // A new contacts control is built each time, after the tab's old controls are cleared.
             ucConsContato contatos = new ucConsContato(codigoEditar);

@@ -111,6 +111,21 @@ namespace Cadastros.Tests
         }
 
         [Fact]
+        public void EditarParceiroQueNaoExisteAbreUmCadastroNovo()
+        {
+            // A code that no partner has (e.g. one deleted meanwhile), opened for editing as a lookup's edit does: the
+            // screen opens on a blank new partner.
+            var tela = new ucCadParceiro(null, null, false);
+            tela.codigoEditar = 999;
+            tela.editarRegistro();
+            Funcoes.exibeUserControl(tela, true, true, false, "").Show();
+            Application.DoEvents();
+            Assert.Equal(0, tela.pa.id);
+            Assert.Equal("", Campo<Control>(tela, "tbRazaoSocial").Text);
+            tela.ParentForm?.Close();
+        }
+
+        [Fact]
         public void FornecedorComCnpjInvalidoERecusado()
         {
             var tela = AbreCadastro();
@@ -129,6 +144,24 @@ namespace Cadastros.Tests
             Grava(tela);
             using (var db = new ZalroLixEntities())
                 Assert.True(db.parceiro.Single(p => p.cpfcnpj == "11222333000181").idnFornecedor == true);
+            tela.ParentForm?.Close();
+        }
+
+        [Fact]
+        public void EmitenteDaNotaComCpfECadastradoComoPessoaFisica()
+        {
+            // An invoice issued by a rural producer, identified by CPF.
+            var emitente = new clNFe.infNFE.emit { CPF = "11144477735", xNome = "Jose Produtor Rural" };
+            var tela = new ucCadParceiro(emitente, null, false);
+            Funcoes.exibeUserControl(tela, true, true, false, "").Show();
+            Application.DoEvents();
+            Grava(tela);
+            using (var db = new ZalroLixEntities())
+            {
+                var parceiro = db.parceiro.Single(p => p.cpfcnpj == "11144477735");
+                Assert.Equal("F", parceiro.tipopessoa);
+                Assert.True(parceiro.idnFornecedor == true);
+            }
             tela.ParentForm?.Close();
         }
 
