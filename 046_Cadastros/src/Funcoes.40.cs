@@ -986,5 +986,23 @@ namespace Cadastros
             }
         }
 
+        /// <summary>
+        /// The node of the group tree whose Tag holds idGrupo, searched through every level; null
+        /// when no node has it.
+        /// </summary>
+        public static TreeNode localizarNode(TreeNodeCollection nodes, int idGrupo)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (int.Parse(node.Tag.ToString()) == idGrupo)
+                    return node;
+
+                TreeNode encontrado = localizarNode(node.Nodes, idGrupo);
+                if (encontrado != null)
+                    return encontrado;
+            }
+            return null;
+        }
+
     }
 }

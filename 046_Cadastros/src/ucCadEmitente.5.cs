@@ -210,10 +210,8 @@ namespace Cadastros
             // If the dialog is cancelled, nothing is loaded.
             if (resultado == DialogResult.OK && !String.IsNullOrWhiteSpace(openFileDialog1.FileName))
             {
-                Image imagem = new Bitmap(openFileDialog1.FileName);
-                pictureBox3.Image = Funcoes.redimensionarLogo2(imagem, 400, 400);
-                if (!ReferenceEquals(pictureBox3.Image, imagem))
-                    imagem.Dispose();
+                using (Image imagem = new Bitmap(openFileDialog1.FileName))
+                    pictureBox3.Image = Funcoes.redimensionarLogo2(imagem, 400, 400);
                 // The stored bytes come from the resized picture, saved as JPEG.
                 em.logotipoNFCe = Funcoes.ImageToByteArray(pictureBox3.Image, ImageFormat.Jpeg);
             }

@@ -383,7 +383,7 @@ namespace Cadastros
                 {
                     atualizarItensFilho(grupo);
 
-                    nodeAtualiza = localizarNode(tvGrupos.Nodes, grupo.id);
+                    nodeAtualiza = Funcoes.localizarNode(tvGrupos.Nodes, grupo.id);
 
                     nodeAtualiza.Text = grupo.codigoAgrupamento + "   " + grupo.descricao;
                     nodeAtualiza.Nodes.Clear();
@@ -407,7 +407,7 @@ namespace Cadastros
 
                 if (grupo.id > 0)
                 {
-                    nodeAtualiza = localizarNode(tvGrupos.Nodes, grupo.id);
+                    nodeAtualiza = Funcoes.localizarNode(tvGrupos.Nodes, grupo.id);
                     produtoGrupo grupoSelecionado = grupo;
                     produtoGrupo grupoPaiNodeEditado = modelo.produtoGrupo.Where(c => c.id == grupoSelecionado.idGrupoPai).FirstOrDefault();
 
@@ -652,20 +652,6 @@ namespace Cadastros
                     break;
             }
             return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        private TreeNode localizarNode(TreeNodeCollection nodes, int idGrupo)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                if (int.Parse(node.Tag.ToString()) == idGrupo)
-                    return node;
-
-                TreeNode encontrado = localizarNode(node.Nodes, idGrupo);
-                if (encontrado != null)
-                    return encontrado;
-            }
-            return null;
         }
 
         private void lbLimparCor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -333,7 +333,7 @@ namespace Cadastros
                     atualizarItensFilho(grupo);
 
                     // Atualizar TreeView
-                    treeAguardando = localizarNode(tvGrupos.Nodes, grupo.id);
+                    treeAguardando = Funcoes.localizarNode(tvGrupos.Nodes, grupo.id);
                     treeAguardando.Text = grupo.codigoAgrupamento + "   " + grupo.descricao;
                     // The node's children are dropped and rebuilt because atualizarItensFilho may
                     // have changed the grouping codes of every descendant.
@@ -361,8 +361,8 @@ namespace Cadastros
 
                 if (grupo.id > 0)
                 {
-                    treeAguardando = localizarNode(tvGrupos.Nodes, grupo.id);
-                    GrupoServico grupoSelecionado = modelo.GrupoServico.Where(c => c.id == grupo.id).FirstOrDefault();
+                    treeAguardando = Funcoes.localizarNode(tvGrupos.Nodes, grupo.id);
+                    GrupoServico grupoSelecionado = grupo;
                     GrupoServico grupoPai = modelo.GrupoServico.Where(c => c.id == grupoSelecionado.idGrupoPai).FirstOrDefault();
 
                     grupo.descricao = tbDescricao.Text.Trim();
@@ -552,19 +552,6 @@ namespace Cadastros
                     tbDescricao.Focus();
                 }
             }
-        }
-
-        private TreeNode localizarNode(TreeNodeCollection nodes, int idGrupo)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                if (int.Parse(node.Tag.ToString()) == idGrupo)
-                    return node;
-                TreeNode encontrado = localizarNode(node.Nodes, idGrupo);
-                if (encontrado != null)
-                    return encontrado;
-            }
-            return null;
         }
 
         private void limparTela()
