@@ -266,7 +266,7 @@ namespace Cadastros
                 }
 
                 Funcoes.AutorizacaoSupervisionadaExclusaoFatura(faturasParaExcluir);
-                if (Funcoes.AutorizacaoSupervisionadaNegada) return;
+                if (Funcoes.AutorizacaoSupervisionadaNegada) { modelo.Dispose(); return; }
             }
 
             // The list is rebuilt from scratch because the supervisor check above fills it with
@@ -341,6 +341,7 @@ namespace Cadastros
                             if (removerLiquidacoes)
                             {
                                 Funcoes.removeLiquidacoesFatura(idFatura, modelo);
+                                ZalroLixEntities modeloAnterior = modelo;
                                 // A new context is created after payments are removed so later
                                 // lookups and the final removeFatura calls do not work from
                                 // entities cached before the removal.
@@ -350,6 +351,7 @@ namespace Cadastros
                                 // silently skipped, with no error line added.
                                 if (!Funcoes.faturaPossuiLiquidacao(fatura))
                                     faturasParaExcluir.Add(fatura);
+                                modeloAnterior.Dispose();
                             }
                         }
                         else
@@ -359,34 +361,13 @@ namespace Cadastros
                     }
                     else
                         faturasParaExcluir.Add(fatura);
-
-                    // This runs whatever the checks above decided, even when the invoice was
-                    // refused or not queued. It also runs before the final confirmation, so the
-                    // order's valorAdiantamento is reduced by the invoice value and saved even if
-                    // the user later answers No. For example, an advance of 500 with this invoice
-                    // at 200 leaves 300.
-                    if (fatura.idnAdiantamentoOrdemServico.GetValueOrDefault(false))
-                    {
-                        OrdemServico os = this.modelo.OrdemServico.FirstOrDefault(c => c.id == fatura.idOrdemServico);
-
-                        if(os != null)
-                        {
-                            // The order is reloaded from the store first so the subtraction starts
-                            // from the saved advance total rather than a cached one.
-                            this.modelo.Refresh(RefreshMode.StoreWins, os);
-
-                            os.valorAdiantamento = os.valorAdiantamento - fatura.valor;
-                            this.modelo.ApplyCurrentValues(os.EntityKey.EntitySetName, os);
-                            this.modelo.SaveChanges();
-                        }
-                    }
                 }
 
                 // The advance invoice generated from this one is checked and queued in the same
-                // pass, so deleting an origin also takes its advance invoice. This lookup runs
-                // even when the origin itself was refused.
+                // pass, so deleting an origin also takes its advance invoice. It is only checked
+                // when the origin itself was queued.
                 Fatura faturaAdiatamentoFatura = modelo.Fatura.FirstOrDefault(c => c.idFaturaAdiantamentoOrigem == idFatura);
-                if (faturaAdiatamentoFatura != null)
+                if (faturaAdiatamentoFatura != null && faturasParaExcluir.Contains(fatura))
                 {
                     if (Funcoes.faturaPossuiBoletos(faturaAdiatamentoFatura))
                     {
@@ -409,6 +390,7 @@ namespace Cadastros
                             if (removerLiquidacoes)
                             {
                                 Funcoes.removeLiquidacoesFatura(faturaAdiatamentoFatura.id, modelo);
+                                modelo.Dispose();
                                 modelo = new ZalroLixEntities();
                                 // Unlike the origin invoice, the advance invoice is queued right
                                 // after its payments are removed, without checking again whether
@@ -445,6 +427,24 @@ namespace Cadastros
                     {
                         foreach (Fatura fatura in faturasParaExcluir)
                         {
+                            // The order's valorAdiantamento is reduced by the invoice value and
+                            // saved only when the invoice is deleted. For example, an advance of
+                            // 500 with this invoice at 200 leaves 300.
+                            if (fatura.idnAdiantamentoOrdemServico.GetValueOrDefault(false))
+                            {
+                                OrdemServico os = this.modelo.OrdemServico.FirstOrDefault(c => c.id == fatura.idOrdemServico);
+
+                                if(os != null)
+                                {
+                                    // The order is reloaded from the store first so the subtraction starts
+                                    // from the saved advance total rather than a cached one.
+                                    this.modelo.Refresh(RefreshMode.StoreWins, os);
+
+                                    os.valorAdiantamento = os.valorAdiantamento - fatura.valor;
+                                    this.modelo.ApplyCurrentValues(os.EntityKey.EntitySetName, os);
+                                    this.modelo.SaveChanges();
+                                }
+                            }
                             Funcoes.removeFatura(fatura.id, modelo);
                         }
                         this.btnPesquisar.PerformClick();
@@ -452,6 +452,7 @@ namespace Cadastros
                 }
             }
 
+            modelo.Dispose();
             this.dgvFaturas.Focus();
         }
 
@@ -559,6 +560,8 @@ namespace Cadastros
                 cadastro.editar(cadastro.modelo.Fatura.Where(c => c.id == idFatura).FirstOrDefault());
                 Form janela = Funcoes.exibeUserControl(cadastro, false, false, false);
                 janela.ShowDialog();
+                cadastro.Dispose();
+                janela.Dispose();
                 // The list is searched again after the editor closes, whether or not anything was
                 // saved.
                 this.btnPesquisar.PerformClick();
