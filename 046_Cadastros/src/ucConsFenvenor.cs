@@ -552,10 +552,13 @@ namespace Cadastros
                                 aplicarResultadoEnvio(modelo, resposta, chaveParaId);
                             }
 
-                            // These totals come from the API's own counts, so they may not add up
+                            // These totals come from the API's own counts, except that a failed
+                            // request counts every key as an error, so they may not add up
                             // to the number of notes selected.
                             consultadas += resposta?.data?.consultadas ?? 0;
-                            erros += resposta?.data?.erros ?? 0;
+                            erros += (resposta == null || (!resposta.success && resposta.data == null))
+                                ? chaveParaId.Count
+                                : (resposta.data?.erros ?? 0);
                         }
                         catch (Exception exLote)
                         {
