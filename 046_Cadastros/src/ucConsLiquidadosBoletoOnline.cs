@@ -239,14 +239,12 @@ namespace Cadastros
                         if (boleto == null)
                         {
                             long nossoNumeroLong;
-                            // A value that does not parse leaves 0, which is then compared with
-                            // the stored number.
-                            long.TryParse(liq.NossoNumero, out nossoNumeroLong);
-
-                            boleto = db.Boleto
-                                .Where(b => b.nossoNumero == (decimal)nossoNumeroLong
-                                         && b.valor == liq.Valor
-                                         && b.idConta == idConta).FirstOrDefault();
+                            // A value that does not parse skips this lookup.
+                            if (long.TryParse(liq.NossoNumero, out nossoNumeroLong))
+                                boleto = db.Boleto
+                                    .Where(b => b.nossoNumero == (decimal)nossoNumeroLong
+                                             && b.valor == liq.Valor
+                                             && b.idConta == idConta).FirstOrDefault();
                             if (boleto != null) item.formaLocalizacaoBoleto = "Localizada pelo Nosso Número, Valor e Cód. da Conta";
                         }
 
@@ -269,7 +267,7 @@ namespace Cadastros
                         }
 
                         // --- PASSO 6: NossoNumeroCompleto + CodConta (fallback para encontrar o boleto de qualquer jeito) ---
-                        if (boleto == null)
+                        if (boleto == null && !string.IsNullOrWhiteSpace(liq.NossoNumero))
                         {
                             // The last attempt ignores value, so it can match a slip whose stored
                             // value differs from the bank's.
@@ -429,12 +427,12 @@ namespace Cadastros
                                     if (percMulta > 0)
                                         multaEstimada = (valorOriginal * percMulta) / 100;
 
-                                    multaBanco = multaEstimada;
+                                    multaBanco = Math.Min(multaEstimada, diferenca);
                                     jurosBanco = diferenca - multaEstimada;
                                     // If the overpayment is smaller than the estimated fine,
-                                    // interest is clamped to 0 while the full estimated fine is
-                                    // kept. For example, paid 101 on 100 at 2% gives a fine of
-                                    // 2.00 and interest of 0.
+                                    // interest is clamped to 0 and the fine is limited to the
+                                    // overpayment. For example, paid 101 on 100 at 2% gives a fine
+                                    // of 1.00 and interest of 0.
                                     if (jurosBanco < 0) jurosBanco = 0;
                                 }
                                 else if (valorPago < valorOriginal)
