@@ -84,7 +84,7 @@ namespace Cadastros
                                                             && h.mde.idEmitente == idFilial && h.mde.tipoNFe == tipoDocto
                                                             && h.mde.tpAmb == tipoAmb  && ((h.mde.situacaoManifestacao == situacaoMDe) || (situacaoMDe == 5))
                                                             && (h.mde.idnTransportadoraOuTerceiros ?? false) == false
-                                                            && numeroNFe == 0 || (h.mde.numeroNFe == numeroNFe && (h.mde.idnTransportadoraOuTerceiros ?? false) == false) )
+                                                            && (numeroNFe == 0 || (h.mde.numeroNFe == numeroNFe && (h.mde.idnTransportadoraOuTerceiros ?? false) == false)) )
                                                             .OrderByDescending(h=>h.mde.id).Select(h=> new MDeNotasViewModel{
                                                                 id = h.mde.id,
                                                                 idMDeConsulta = h.mde.idMDeConsulta,
