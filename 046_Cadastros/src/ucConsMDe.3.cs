@@ -50,15 +50,16 @@ namespace Cadastros {
             // CodigoSelecao is parsed directly, so this relies on the Vazio check above to skip an
             // empty selection.
             var idFilial = int.Parse(tbFilial.CodigoSelecao);
+            var ambienteNF = Funcoes.indAmbienteNotaFiscal();
             // Monitoramento no servidor: nao e preciso verificar as consultas solicitadas
-            if (avisarBuscaPeloServidor(idFilial, 1, false))
+            if (avisarBuscaPeloServidor(idFilial, ambienteNF, false))
             {
                 VerificadoConsultaAtiva = true;
                 return;
             }
             // Only the 10 newest rows are loaded, and only their existence is tested. This is
             // enough to tell whether this branch has ever requested a fetch.
-            var ultimasConsultas = modelo.MDeConsultaNFe.Where(c => c.idEmitente == idFilial && c.idnNovoWS == true && c.tpAmb == 1 && c.acao == 1).OrderByDescending(c => c.id).Take(10).ToList();
+            var ultimasConsultas = modelo.MDeConsultaNFe.Where(c => c.idEmitente == idFilial && c.idnNovoWS == true && c.tpAmb == ambienteNF && c.acao == 1).OrderByDescending(c => c.id).Take(10).ToList();
             if (!ultimasConsultas.Any())
             {
                 MessageBox.Show("A consulta da Manifestação para obtenção das notas destinadas, não está habilitada para este Emitente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -432,8 +433,17 @@ namespace Cadastros {
                     // The wait form stays open for the whole send and is closed after the await
                     // completes.
                     Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                    await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    try
+                    {
+                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
+                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    }
+                    catch (Exception ex)
+                    {
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 }
             }
@@ -500,8 +510,17 @@ namespace Cadastros {
                     tmStatusEvento.Enabled = true;
 
                     Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                    await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    try
+                    {
+                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
+                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    }
+                    catch (Exception ex)
+                    {
+                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 }
             }
