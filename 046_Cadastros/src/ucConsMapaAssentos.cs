@@ -196,7 +196,7 @@ namespace Cadastros
                                 string buscaTipo = "";
                                 if (viagem != null)
                                 {
-                                    var veiculoViagem = assento.EstruturaVeiculo.ViagemTransporteVeiculos.FirstOrDefault(c => c.idViagemTransporte == viagem.id);
+                                    var veiculoViagem = (lueVeiculo.EditValue as ViagemTransporteVeiculos) ?? assento.EstruturaVeiculo.ViagemTransporteVeiculos.FirstOrDefault(c => c.idViagemTransporte == viagem.id);
                                     // Reservations are matched to the seat by its description
                                     // text, not by an id.
                                     var reservaViagem = veiculoViagem.ViagemTransporteReservas.FirstOrDefault(c => c.assento == assento.descricao);
@@ -573,8 +573,8 @@ namespace Cadastros
         {
             var htmlMapaAssentos = new StringBuilder();
             // The fallback styles are looked up among the items of the vehicle held by the
-            // control, not only those on this floor.
-            var lstItentEstrutura = veiculo?.EstruturaVeiculoItens?.ToList();
+            // control (or else the vehicle of this floor's items), not only those on this floor.
+            var lstItentEstrutura = (veiculo ?? itensDoAndar.FirstOrDefault()?.EstruturaVeiculo)?.EstruturaVeiculoItens?.ToList();
             int maxRow = itensDoAndar.Max(c => c.posicaoLinha.GetValueOrDefault());
             int maxCol = itensDoAndar.Where(c => tiposAssentos.Contains(c.tipoItem.ToUpper()) || c.posicaoColuna.GetValueOrDefault() <= 10).Select(c => c.posicaoColuna.GetValueOrDefault()).DefaultIfEmpty(0).Max();
 
@@ -595,7 +595,7 @@ namespace Cadastros
                         string buscaTipo = "";
                         if (viagem != null)
                         {
-                            var veiculoViagem = assento.EstruturaVeiculo.ViagemTransporteVeiculos.FirstOrDefault(c => c.idViagemTransporte == viagem.id);
+                            var veiculoViagem = (lueVeiculo.EditValue as ViagemTransporteVeiculos) ?? assento.EstruturaVeiculo.ViagemTransporteVeiculos.FirstOrDefault(c => c.idViagemTransporte == viagem.id);
                             var reservaViagem = veiculoViagem?.ViagemTransporteReservas.FirstOrDefault(c => c.assento == assento.descricao);
                             if (reservaViagem != null)
                             {
