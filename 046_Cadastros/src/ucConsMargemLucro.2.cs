@@ -161,8 +161,8 @@ namespace Cadastros
         /// </summary>
         private void gridView6_MasterRowGetChildList(object sender, DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventArgs e)
         {
-            // The row is read from FocusedRowHandle, not from e.RowHandle.
-            ProdutosNF prod = (ProdutosNF)gridView6.GetRow(gridView6.FocusedRowHandle);
+            // The row is read from e.RowHandle, the row being expanded.
+            ProdutosNF prod = (ProdutosNF)gridView6.GetRow(e.RowHandle);
 
             if (prod != null)
             {
@@ -295,8 +295,8 @@ namespace Cadastros
         /// </summary>
         private void gridView9_MasterRowGetChildList(object sender, DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventArgs e)
         {
-            // The row is read from FocusedRowHandle, not from e.RowHandle.
-            ProdutosNF prod = (ProdutosNF)gridView9.GetRow(gridView9.FocusedRowHandle);
+            // The row is read from e.RowHandle, the row being expanded.
+            ProdutosNF prod = (ProdutosNF)gridView9.GetRow(e.RowHandle);
 
             if (prod != null)
             {
