@@ -185,10 +185,9 @@ namespace Cadastros
 
         private void gvProduto_MasterRowGetChildList(object sender, DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventArgs e)
         {
-            // The row is read through FocusedRowHandle, not e.RowHandle, so a row expanded without
-            // focus shows the children of whichever row holds focus. A null result, for example
-            // with no focused row, leaves ChildList unset.
-            ProdutosNF prod = (ProdutosNF)gvProduto.GetRow(gvProduto.FocusedRowHandle);
+            // The row is read through e.RowHandle, so the children belong to the expanded row.
+            // A null result leaves ChildList unset.
+            ProdutosNF prod = (ProdutosNF)gvProduto.GetRow(e.RowHandle);
 
             if (prod != null)
             {
@@ -270,7 +269,7 @@ namespace Cadastros
         private void gvProdutoMovimentacao_MasterRowGetChildList(object sender, DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
-            // Unlike the top-level grid, this handler reads the child row through e.RowHandle on
+            // Like the top-level grid, this handler reads the child row through e.RowHandle on
             // the sending detail view. The cast assumes the detail rows are NFProduto, which
             // matches relations 0 and 1.
             NFProduto prod = (NFProduto)view.GetRow(e.RowHandle);
@@ -313,8 +312,8 @@ namespace Cadastros
         private void gridView3_MasterRowGetChildList(object sender, DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventArgs e)
         {
             // This mirrors gvProduto_MasterRowGetChildList for the grouped grid, with the same
-            // reading of the focused row instead of e.RowHandle.
-            ProdutosNF prod = (ProdutosNF)gridView3.GetRow(gridView3.FocusedRowHandle);
+            // reading of the row through e.RowHandle.
+            ProdutosNF prod = (ProdutosNF)gridView3.GetRow(e.RowHandle);
 
             if (prod != null)
             {
