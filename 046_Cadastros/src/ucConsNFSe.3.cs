@@ -186,6 +186,7 @@ namespace Cadastros
                                 Task.Run(() => cancelarNFSeNacionalUniNFe(nf.id, ucCancelamentoNFSe.codigo, ucCancelamentoNFSe.xMotivo));
                                 ucMonitoramentoEventoNotaVallaRel ucMonitoroCanc = new ucMonitoramentoEventoNotaVallaRel(nf.id);
                                 ucMonitoroCanc.ShowDialog();
+                                ucMonitoroCanc.Dispose();
 
                                 Funcoes.registrarAtividade(nf.nfEmitente.idEmitente, "Solicitação de Cancelamento de Documento",
                                     string.Format("Solicitado cancelamento NFSe - Cód: {0}, Nº: {1} pelo operador {2}", nf.id, nf.numeroNFSe, ConfiguracaoOperador.OperadorLogado.id),
