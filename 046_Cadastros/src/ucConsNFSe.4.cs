@@ -110,12 +110,19 @@ namespace Cadastros
                                 // A null client ends the click silently, with no message.
                                 if (acbr == null) return;
 
-                                // The comparison ignores case. Any exception in this block is
-                                // shown to the user rather than rethrown.
-                                if (nf.nfEmitente.emitente.padraoNFSe.ToUpper() == "NACIONAL" || nf.nfEmitente.emitente.padraoNFSe.ToUpper() == "COPLAN")
-                                    Funcoes.imprimirPDFACBrNFSeNacional(nf.id);
-                                else
-                                    Funcoes.imprimePDFACBrNFSe(acbr, nf.id, true);
+                                try
+                                {
+                                    // The comparison ignores case. Any exception in this block is
+                                    // shown to the user rather than rethrown.
+                                    if (nf.nfEmitente.emitente.padraoNFSe.ToUpper() == "NACIONAL" || nf.nfEmitente.emitente.padraoNFSe.ToUpper() == "COPLAN")
+                                        Funcoes.imprimirPDFACBrNFSeNacional(nf.id);
+                                    else
+                                        Funcoes.imprimePDFACBrNFSe(acbr, nf.id, true);
+                                }
+                                finally
+                                {
+                                    acbr.Finalizar();
+                                }
                             }
                             catch (Exception ex)
                             {
@@ -264,6 +271,7 @@ namespace Cadastros
                         if (string.IsNullOrEmpty(nf.chaveRpsNFSe))
                         {
                             MessageBox.Show("Não possui a chave do RPS, necessário reemitir a NFSe");
+                            acbr.Finalizar();
                             return;
                         }
 
@@ -280,6 +288,7 @@ namespace Cadastros
                     if (isCoplan && string.IsNullOrEmpty(chaveConsulta))
                     {
                         MessageBox.Show("Não possui a chave de acesso da NFSe, necessário reemitir a NFSe");
+                        acbr.Finalizar();
                         return;
                     }
 
@@ -471,10 +480,16 @@ namespace Cadastros
             {
                 Cursor.Current = Cursors.WaitCursor;
                 Funcoes.ShowFormAguarde(typeof(FAguarde), "Consultando Situação...", true, true);
-                NFSeServices services = new(Funcoes.obterCertificadoDigital(nf.nfEmitente.idEmitente), new ExportReportService());
-                await services.ConsultaSituacaoNFSe(nf.id);
-                Cursor.Current = Cursors.Default;
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                try
+                {
+                    NFSeServices services = new(Funcoes.obterCertificadoDigital(nf.nfEmitente.idEmitente), new ExportReportService());
+                    await services.ConsultaSituacaoNFSe(nf.id);
+                }
+                finally
+                {
+                    Cursor.Current = Cursors.Default;
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                }
             }
 
             // The status timer is turned on after a query so the list keeps polling. Enabling it
