@@ -177,7 +177,7 @@ namespace Cadastros {
                                         tela.Dispose();
                                         cadParceiro.Dispose();
 
-                                        modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, nf.nfDestinatario.parceiro);
+                                        db.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, nf.nfDestinatario.parceiro);
                                         emailDestinatario = nf.nfDestinatario.parceiro.email;
                                         emailPersonalizado = Funcoes.obterEmailParceiro(nf.nfDestinatario.idParceiro, TipoEmailEnviar.DocumentoFiscal);
 
