@@ -25,7 +25,13 @@ namespace Cadastros
             }
 
             // Only the focused row is edited, even when several rows are selected.
-            int idNF = (gvNotas.GetRow(gvNotas.FocusedRowHandle) as notafiscal).id;
+            notafiscal nfFocada = gvNotas.GetRow(gvNotas.FocusedRowHandle) as notafiscal;
+            if (nfFocada == null)
+            {
+                MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            int idNF = nfFocada.id;
             notafiscal nf = modelo.notafiscal.Where(c => c.id == idNF).FirstOrDefault();
             // Reloads the note from the database, overwriting any cached values in the context, so
             // the status and action checks below see what other processes have written since the
@@ -412,7 +418,13 @@ namespace Cadastros
             }
             else
             {
-                int idNF = (gvNotas.GetRow(gvNotas.FocusedRowHandle) as notafiscal).id;
+                notafiscal nfFocada = gvNotas.GetRow(gvNotas.FocusedRowHandle) as notafiscal;
+                if (nfFocada == null)
+                {
+                    MessageBox.Show("Selecione uma Nota Fiscal na Lista!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+                int idNF = nfFocada.id;
                 notafiscal nf = modelo.notafiscal.Where(c => c.id == idNF).FirstOrDefault();
                 // Reloads from the database before changing the e-mail fields, so the save does
                 // not write back stale values for the rest of the row.
@@ -506,11 +518,13 @@ namespace Cadastros
                 }
             }
 
-            // The wait cursor and wait form opened here are closed only after the whole loop has
-            // run.
+            // The wait cursor and wait form opened here are closed once the loop ends, even when
+            // it fails.
             Cursor.Current = Cursors.WaitCursor;
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Processando...", true, true);
 
+            try
+            {
             int cont = 1;
             foreach (notafiscal nf in lstNotasFiltradas)
             {
@@ -575,8 +589,12 @@ namespace Cadastros
                 cont++;
             }
                 
-            Cursor.Current = Cursors.Default;
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+            }
+            finally
+            {
+                Cursor.Current = Cursors.Default;
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+            }
 
             // The list handler is called only after all copies are made and the wait form is
             // closed.
