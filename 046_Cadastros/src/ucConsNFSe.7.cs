@@ -60,8 +60,8 @@ namespace Cadastros
                 MessageBox.Show("Fatura de Locação de Serviços não pode ser substituída.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // Only SALVADOR and NACIONAL get past this check, so every other standard stops here.
-            if (nf.NFSePadrao != "SALVADOR" && nf.NFSePadrao != "NACIONAL")
+            // Only SALVADOR, NACIONAL and ACBr get past this check, so every other standard stops here.
+            if (nf.NFSePadrao != "SALVADOR" && nf.NFSePadrao != "NACIONAL" && nf.NFSePadrao != "ACBr")
             { 
                 MessageBox.Show("Esta opção não está disponível para o Padrão '" + nf.NFSePadrao + "'. Entre em contato com o Suporte, e solicite a análise de possibilidade para inclusão!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -257,9 +257,10 @@ namespace Cadastros
                 return;
             }
             notafiscal nfse = gvNotas.GetRow(gvNotas.FocusedRowHandle) as notafiscal;
-            // Changing the lot is blocked for status 100 or 101, while the note is being created
+            // Changing the lot is blocked for status 100, 101, 150 or 151, while the note is being created
             // or transmitted, and while a status request is pending.
-            if (nfse.nfeCstat.GetValueOrDefault(0) == 100 || nfse.nfeCstat.GetValueOrDefault(0) == 101)
+            if (nfse.nfeCstat.GetValueOrDefault(0) == 100 || nfse.nfeCstat.GetValueOrDefault(0) == 101
+                || nfse.nfeCstat.GetValueOrDefault(0) == 150 || nfse.nfeCstat.GetValueOrDefault(0) == 151)
             {
                 MessageBox.Show("Esta nota já foi recebida e não pode ser alterada", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
