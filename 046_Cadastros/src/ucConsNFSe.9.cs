@@ -133,11 +133,17 @@ namespace Cadastros
                         modelo.SaveChanges();
 
                         var servico = new NFSeNacional.ServiceNotaFiscalServico(nf.id);
-                        var resultado = await servico.TransmitirAsync();
-                        servico.Dispose();
+                        try
+                        {
+                            var resultado = await servico.TransmitirAsync();
 
-                        if (!resultado.IsSuccess)
-                            MessageBox.Show(resultado.Mensagem, "VallaRel - Reemitir NFSe", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            if (!resultado.IsSuccess)
+                                MessageBox.Show(resultado.Mensagem, "VallaRel - Reemitir NFSe", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
+                        finally
+                        {
+                            servico.Dispose();
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -340,24 +346,36 @@ namespace Cadastros
                         var service = new clServicosDFe.NFSeServices(Funcoes.obterCertificadoDigital(nf.nfEmitente.idEmitente), new ExportReportService());
                         // Given the branches above, only actions 1, 18 and 19 can reach this
                         // switch.
-                        switch (nf.nfeAcao)
+                        try
                         {
-                            case 1:
-                                SplashScreenManager.Default.SetWaitFormDescription("Enviando NFSe...");
-                                await service.EnviarNFSe(nf.id);
-                                break;
-                            case 18:
-                                SplashScreenManager.Default.SetWaitFormDescription("Consultando Lote...");
-                                await service.ConsultaSituacaoLote(nf.id);
-                                break;
-                            case 19:
-                                SplashScreenManager.Default.SetWaitFormDescription("Consultando NFSe...");
-                                await service.ConsultaNFSePorRPS(nf.id);
-                                break;
+                            switch (nf.nfeAcao)
+                            {
+                                case 1:
+                                    SplashScreenManager.Default.SetWaitFormDescription("Enviando NFSe...");
+                                    await service.EnviarNFSe(nf.id);
+                                    break;
+                                case 18:
+                                    SplashScreenManager.Default.SetWaitFormDescription("Consultando Lote...");
+                                    await service.ConsultaSituacaoLote(nf.id);
+                                    break;
+                                case 19:
+                                    SplashScreenManager.Default.SetWaitFormDescription("Consultando NFSe...");
+                                    await service.ConsultaNFSePorRPS(nf.id);
+                                    break;
+                            }
                         }
-
-                        Cursor.Current = Cursors.Default;
-                        SplashScreenManager.CloseForm(false);
+                        catch (Exception ex)
+                        {
+                            string msgErro = ex.Message;
+                            if (ex.InnerException != null) msgErro += "\r\nInner: " + ex.InnerException.Message;
+                            SplashScreenManager.CloseForm(false);
+                            MessageBox.Show("Aconteceu um erro inesperado, Contate o suporte!\r\nDetalhes do Erro:" + msgErro, "VallaRel - Reemitir NFSe", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+                        finally
+                        {
+                            Cursor.Current = Cursors.Default;
+                            SplashScreenManager.CloseForm(false);
+                        }
                         service = null;
                     }
                     // Status polling is resumed so the result of the send or query is picked up
