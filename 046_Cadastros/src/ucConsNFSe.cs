@@ -359,7 +359,7 @@ namespace Cadastros
         /// </summary>
         private void TmStatusNFe_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if ((gvNotas as ColumnView).RowCount == 0)
+            if ((int)this.Invoke(new Func<int>(() => (gvNotas as ColumnView).RowCount)) == 0)
             {
                 tmStatusNFe.Enabled = false;
 
