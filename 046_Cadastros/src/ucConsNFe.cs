@@ -80,7 +80,10 @@ namespace Cadastros
             if (gvNotas.SelectedRowsCount > 0)
             {
                 // Items are loaded for the focused row, not for the other selected rows.
-                int idNotaFiscal = (gvNotas.GetRow(gvNotas.FocusedRowHandle) as BancoDados.notafiscal).id;
+                BancoDados.notafiscal notaFocada = gvNotas.GetRow(gvNotas.FocusedRowHandle) as BancoDados.notafiscal;
+                if (notaFocada == null)
+                    return;
+                int idNotaFiscal = notaFocada.id;
 
                 nfProdutos = (from np in modelo.NFProduto
                               where np.idNotaFiscal == idNotaFiscal
