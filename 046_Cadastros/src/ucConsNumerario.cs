@@ -116,6 +116,10 @@ namespace Cadastros
             {
                 components.Dispose();
             }
+            if (disposing && modelo != null)
+            {
+                modelo.Dispose();
+            }
             base.Dispose(disposing);
         }
 
