@@ -64,7 +64,7 @@ namespace Cadastros {
                 }
 
                 if (MessageBox.Show("Tem certeza que deseja excluir o registro selecionado?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
-                    ZalroLixEntities tr = new ZalroLixEntities();
+                    using (ZalroLixEntities tr = new ZalroLixEntities()) {
                     var id = Convert.ToInt32(codigoSelecionado);
                     var filhos = tr.ParametrosProgramaFidelidadeGrupoProdutos.Where(c => c.idParametroFidelidade == id).ToList();
                     var filhos1 = tr.ParametrosProgramaFidelidadeMarca.Where(c => c.idParametroFidelidade == id).ToList();
@@ -80,6 +80,7 @@ namespace Cadastros {
                         tr.DeleteObject(f);
                     }
                     tr.SaveChanges();
+                    }
 
                     string sql = "delete from " + nomeTabela + " where " + nomeColunaCodigo + " = @id";
                     DataView dt = tbl.DefaultView;
@@ -145,7 +146,7 @@ namespace Cadastros {
                     break;
             }
 
-            ZalroLixEntities tr = new ZalroLixEntities();
+            using (ZalroLixEntities tr = new ZalroLixEntities()) {
             ParametrosProgramaFidelidade ppf = tr.ParametrosProgramaFidelidade.Where(c => c.id == idPPF).FirstOrDefault();
             var listaParam = new List<ParametrosProgramaFidelidade>();
             var prioridadeAnterior = ppf.prioridade;
@@ -164,6 +165,7 @@ namespace Cadastros {
                 return;
             }
             tr.SaveChanges();
+            }
 
             carregaDados();
             bsDados.ResetBindings(false);
