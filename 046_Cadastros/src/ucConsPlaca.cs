@@ -112,16 +112,18 @@ namespace Cadastros
                     Funcoes.ShowFormAguarde(typeof(FAguarde), "Realizando consulta de placa...", true, true);
 
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    HttpClient client = new HttpClient();
-                    client.DefaultRequestHeaders.Accept.Clear();
-                    client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+                    using (HttpClient client = new HttpClient())
+                    {
+                        client.DefaultRequestHeaders.Accept.Clear();
+                        client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
-                    // The plate and the token travel in the URL path; the plate has already been
-                    // limited to letters and digits.
-                    string url = string.Format("https://wdapi2.com.br/consulta/{0}/{1}", this.tePlaca.Text, token);
+                        // The plate and the token travel in the URL path; the plate has already been
+                        // limited to letters and digits.
+                        string url = string.Format("https://wdapi2.com.br/consulta/{0}/{1}", this.tePlaca.Text, token);
 
-                    HttpResponseMessage result = await client.GetAsync(url);
-                    stringRetorno = await result.Content.ReadAsStringAsync();
+                        HttpResponseMessage result = await client.GetAsync(url);
+                        stringRetorno = await result.Content.ReadAsStringAsync();
+                    }
 
                     DadosAPIPlaca = JsonConvert.DeserializeObject<ApiPlacas.DadosPlaca>(stringRetorno);
                     // Only responses with a plate are saved. An error reply with an empty plate is
@@ -142,9 +144,10 @@ namespace Cadastros
                             dadosPlaca.cor = DadosAPIPlaca.cor;
 
                             DateTime data = DateTime.Now;
-                            // TryParse sets data to DateTime.MinValue when parsing fails, so the
-                            // earlier DateTime.Now is not kept.
-                            DateTime.TryParse(DadosAPIPlaca.data, out data);
+                            // TryParse sets data to DateTime.MinValue when parsing fails, so
+                            // DateTime.Now is assigned again in that case.
+                            if (!DateTime.TryParse(DadosAPIPlaca.data, out data))
+                                data = DateTime.Now;
 
                             dadosPlaca.data = data;
                             dadosPlaca.logo = DadosAPIPlaca.logo;
@@ -206,9 +209,11 @@ namespace Cadastros
                     SplashScreenManager.CloseForm(false);
 
                     // A message in the response is treated as an error: the dialog stays open and
-                    // DadosAPIPlaca is cleared so the caller gets no result. This assumes the
-                    // deserialized object is not null.
-                    if (!String.IsNullOrEmpty(DadosAPIPlaca.message))
+                    // DadosAPIPlaca is cleared so the caller gets no result. A response that
+                    // cannot be read is reported and also keeps the dialog open.
+                    if (DadosAPIPlaca == null)
+                        XtraMessageBox.Show("Erro ao consultar Placa!\r\nRetorno:" + stringRetorno, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    else if (!String.IsNullOrEmpty(DadosAPIPlaca.message))
                     {
                         XtraMessageBox.Show(DadosAPIPlaca.message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         DadosAPIPlaca = null;
