@@ -95,7 +95,7 @@ namespace Cadastros
             // bound to it; reading by field name on the focused row gets it without showing it.
             // Rows with a null value copy nothing.
             var json = dgvConsulta.GetRowCellValue(dgvConsulta.FocusedRowHandle, "json");
-            if (json != null)
+            if (!string.IsNullOrEmpty(System.Convert.ToString(json)))
                 System.Windows.Forms.Clipboard.SetText(json.ToString());
         }
 
