@@ -69,7 +69,7 @@ namespace Cadastros {
             // This runs after the tiles exist. If the saved value differs from the designer's 2,
             // assigning it raises EditValueChanged, which resizes the tiles and writes the same
             // value back to the parameter.
-            trackBarControl1.Value = BancoDados.ConfiguracoesNovo.ValorParametro<int?>("idnConsPreVendaTileControlValue") ?? 0;
+            trackBarControl1.Value = BancoDados.ConfiguracoesNovo.ValorParametro<int?>("idnConsPreVendaTileControlValue") ?? 2;
             // The queries here project into new objects, so they do not depend on lazy navigation
             // loading.
             modelo.ContextOptions.LazyLoadingEnabled = false;
@@ -149,7 +149,7 @@ namespace Cadastros {
             atualizandoMesas = true;
             try {
                 var comandasAtualizar = modelo.pedido
-                    .Where(p => p.idEmitente == idFilial && p.idnPreVendaComanda == true && p.idnCancelado == false && p.idnFaturado == false && p.numeroMesa != null)
+                    .Where(p => p.idEmitente == idFilial && p.idnPreVendaComanda == true && (p.idnCancelado == false || p.idnCancelado == null) && (p.idnFaturado == false || p.idnFaturado == null) && p.numeroMesa != null)
                     .Select(p => new { p.numeroMesa, p.comandaEmFechamento })
                     .ToList();
 
