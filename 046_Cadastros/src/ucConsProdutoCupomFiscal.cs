@@ -47,9 +47,10 @@ namespace Cadastros
                 return;
             }
 
-            // An empty grid has no current cell, so there is no column to search by.
+            // An empty grid has no current cell, so the column named in the label is used.
             if (dgvProdutos.CurrentRow == null || dgvProdutos.CurrentCell == null)
             {
+                consultarProdutos(lPesquisandoPor.Text.Trim());
                 return;
             }
 
@@ -82,11 +83,13 @@ namespace Cadastros
             sql += "when p.indiceAliqIcmsCupomFiscal = '04' then 'T' when p.indiceAliqIcmsCupomFiscal = '05' then 'T'end)as situacaoTributaria ";
             sql += "from produto p left join Produtoclassificacao pc on p.id = pc.idProduto ";
 
-            // The filter always runs on the produto column, so a descricao search matches
+            // The filter runs on the produto column, except situacaoTributaria, which is matched
+            // on its computed value, so a descricao search matches
             // p.descricao even where the grid shows dscAbreviadoNFe. Typing cafe is sent as
             // %cafe%.
-            if (campoPesquisa != null) sql += " where (p." + campoPesquisa + " like @pesquisa)";
-            sql += " order by p.id";
+            if (campoPesquisa == "situacaoTributaria") sql = "select * from (" + sql + ") t where (t.situacaoTributaria like @pesquisa)";
+            else if (campoPesquisa != null) sql += " where (p." + campoPesquisa + " like @pesquisa)";
+            sql += campoPesquisa == "situacaoTributaria" ? " order by t.id" : " order by p.id";
 
             System.Data.Common.DbCommand comm = BancoDados.AcessoDadosGeral.criarComandoQuery();
 
@@ -156,7 +159,7 @@ namespace Cadastros
         /// </summary>
         private void dgvProdutos_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            lPesquisandoPor.Text = dgvProdutos.Columns[dgvProdutos.CurrentCell.ColumnIndex].DataPropertyName;
+            if (e.ColumnIndex >= 0) lPesquisandoPor.Text = dgvProdutos.Columns[e.ColumnIndex].DataPropertyName;
         }
 
         private void dgvProdutos_CellEnter(object sender, DataGridViewCellEventArgs e)
