@@ -54,7 +54,9 @@ namespace Cadastros
                 ProgramaFidelidade b = modelo.ProgramaFidelidade.Where(c => c.id == idpf).FirstOrDefault();
                 // A partner is required because the message is sent to the partner's data; entries
                 // without one only get the warning.
-                if (b.parceiro != null)
+                if (b == null)
+                    MessageBox.Show("O Movimento não foi encontrado!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else if (b.parceiro != null)
                     Funcoes.EnviarWhatsApp(b.parceiro, ConfiguracoesNovo.ValorParametro<string>("mensagemWhatsAppProgramaFidelidade"));
                 else
                     MessageBox.Show("O Movimento não possui Parceiro definido!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
