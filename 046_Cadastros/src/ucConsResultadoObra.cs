@@ -220,13 +220,15 @@ namespace Cadastros
             if (despesa == null)
                 return;
 
-            ucEditaFatura tela = new ucEditaFatura(despesa.idFatura);
-            tela.ShowDialog();
+            using (ucEditaFatura tela = new ucEditaFatura(despesa.idFatura))
+            {
+                tela.ShowDialog();
 
-            // The search is rerun so the totals reflect the edited invoice. This also collapses
-            // any expanded rows.
-            if (tela.confirmou)
-                btnPesquisar.PerformClick();
+                // The search is rerun so the totals reflect the edited invoice. This also collapses
+                // any expanded rows.
+                if (tela.confirmou)
+                    btnPesquisar.PerformClick();
+            }
         }
         #endregion
     }
