@@ -473,11 +473,13 @@ namespace Cadastros
                     string dataFiscal = form.TransacaoTef.dataTransacao.GetValueOrDefault(DateTime.Now).ToString("yyyyMMdd");
                     string horaFiscal = form.TransacaoTef.dataTransacao.GetValueOrDefault(DateTime.Now).ToString("HHmmss");
                     CliSitef.FinalizaFuncaoSiTefInterativo(resultadoTransacao, cupomFiscal, dataFiscal, horaFiscal, parametrosAdicionaisIniciaFuncao);
+                    form.Dispose();
                 }
                 else
                 {
                     MessageBox.Show(form.ObtemMsgConfiguraSitef(retornoConfigura), 
                         "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    form.Dispose();
                     return;
                 }
             }
@@ -683,9 +685,9 @@ namespace Cadastros
                 if (!string.IsNullOrWhiteSpace(resultado.MensagemErro))
                     detalhes += $"\r\nMensagem Erro: {resultado.MensagemErro}";
 
-                // Only records found by reference can be adopted into the local row; records found
-                // by provider identifier are shown for information only.
-                if (buscaPorReferencia)
+                // Records found by reference, or not yet confirmed, can be adopted into the local
+                // row; confirmed records found by provider identifier are shown for information only.
+                if (buscaPorReferencia || transacao.statusConfirmacao != 1)
                 {
                     // Status ainda em andamento no provedor
                     bool emAndamento = resultado.Status == clTefCloud.Enums.TefCloudStatus.Pendente
