@@ -116,6 +116,8 @@ namespace Cadastros
                 using (ZalroLixEntities contexto = new ZalroLixEntities())
                 {
                     produtoimposto tributacao = contexto.produtoimposto.Where(c => c.id == idTributacao).FirstOrDefault();
+                    if (tributacao == null)
+                        return;
                     // The clone copies every field of the original, so the new rule starts with
                     // the same codes and rates.
                     produtoimposto tributacao2 = Funcoes.CloneObject(tributacao);
