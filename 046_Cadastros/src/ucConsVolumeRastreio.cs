@@ -128,8 +128,9 @@ namespace Cadastros
             carregaDados();
             // Stepping the focused row forward and back re-fires the focus change after the
             // reload, so the grid's focused-row state is refreshed.
+            int handleFocado = dgvConsulta.FocusedRowHandle;
             dgvConsulta.FocusedRowHandle++;
-            dgvConsulta.FocusedRowHandle--;
+            dgvConsulta.FocusedRowHandle = handleFocado;
         }
         protected override void Dispose(bool disposing)
         {
