@@ -44,7 +44,7 @@ namespace Cadastros
                     obj.dtFin.DateTime = (DateTime)beiDataFinal.EditValue;
                 }
 
-                if (rbEntrada.Checked)
+                if (bciEntrada.Checked)
                     obj.ceEntrada.Checked = true;
                 else
                     obj.ceSaida.Checked = true;
