@@ -397,7 +397,7 @@ namespace Cadastros
 
                                             if (lote == null)
                                             {
-                                                this.modelo.DeleteObject(loteMovto);
+                                                _dbContext.DeleteObject(loteMovto);
                                             }
                                         }
                                         // fim - Deleta o lote movimento 
