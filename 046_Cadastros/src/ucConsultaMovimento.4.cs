@@ -40,7 +40,7 @@ namespace Cadastros
             totaisNota.icmsbasecalculost = itensNota.Where(c => c.icmscst != "60").Sum(c => c.icmsstvalorbasecalculo) ?? 0m;
             decimal icmsSTTotal = itensNota.Where(c => c.icmscst != "60").Sum(c => c.icmsstvalor) ?? 0m;
             totaisNota.icmssttotal = icmsSTTotal;
-            decimal icmsProdutosServicos = itensNota.Sum(c => c.vprod) ?? 0m;
+            decimal icmsProdutosServicos = itensNota.Where(c => c.idnServico != true).Sum(c => c.vprod) ?? 0m;
             totaisNota.icmsprodutosservicos = icmsProdutosServicos;
             decimal icmsFrete = itensNota.Sum(c => c.vfrete) ?? 0m;
             totaisNota.icmsfrete = icmsFrete;
