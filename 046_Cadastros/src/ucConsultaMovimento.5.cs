@@ -244,9 +244,8 @@ namespace Cadastros
         /// </summary>
         private void gridView1_MasterRowGetChildList(object sender, DevExpress.XtraGrid.Views.Grid.MasterRowGetChildListEventArgs e)
         {
-            // The child list is loaded for the focused row, not for the row being expanded; this
-            // only matches when the expanded row is also focused.
-            int idNF = int.Parse((gvMovimentos.GetRow(gvMovimentos.FocusedRowHandle) as DataRowView)["id"].ToString());
+            // The child list is loaded for the row being expanded.
+            int idNF = int.Parse((gvMovimentos.GetRow(e.RowHandle) as DataRowView)["id"].ToString());
 
             // A new context is created on every expansion, so detail lists always reflect the
             // database at that moment and the helper loaders below read through this same context.
@@ -407,6 +406,7 @@ namespace Cadastros
                     // The row came from modeloChild, so its values are copied onto the matching
                     // entity tracked by modelo before saving; the row itself is not attached to
                     // modelo.
+                    modelo.GetObjectByKey(row.EntityKey);
                     modelo.ApplyCurrentValues(row.EntityKey.EntitySetName, row);
                     modelo.SaveChanges();
                 }                
