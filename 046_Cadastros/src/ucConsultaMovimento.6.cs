@@ -106,10 +106,13 @@ namespace Cadastros
                             // entity belongs to that context. The customer is only preselected
                             // when it passes both NFe and NFC-e validation. Otherwise the user has
                             // to choose one.
-                            parceiro p = (from c in uc.modelo.parceiro where c.id == nf.nfDestinatario.idParceiro select c).FirstOrDefault();
-                            p.validandoNFe = true;
-                            p.validandoNFCe = true;
-                            if (p.RegrasVioladas().Count() == 0)
+                            parceiro p = nf.nfDestinatario == null ? null : (from c in uc.modelo.parceiro where c.id == nf.nfDestinatario.idParceiro select c).FirstOrDefault();
+                            if (p != null)
+                            {
+                                p.validandoNFe = true;
+                                p.validandoNFCe = true;
+                            }
+                            if (p != null && p.RegrasVioladas().Count() == 0)
                                 uc.parceiroSelecionado = p;
                             uc.movimento = nf;
 
