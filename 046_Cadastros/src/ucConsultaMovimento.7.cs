@@ -81,9 +81,9 @@ namespace Cadastros
             if (faturaDocumento != null)
             {
                 modelo.Refresh(RefreshMode.StoreWins, faturaDocumento);
-                // Cash settlements block the edit only for cash-entry documents; boletos and
-                // grouped instalments block it for any document type.
-                if (Funcoes.faturaPossuiLiquidacao(faturaDocumento) && nFDocumento.tipodocumento == (int)CaixaTipoDocumento.EntradaDinheiro)
+                // Cash settlements, boletos and grouped instalments block the edit for any
+                // document type.
+                if (Funcoes.faturaPossuiLiquidacao(faturaDocumento))
                 {
                     MessageBox.Show("A fatura relacionada ao movimento, possui liquidações no Caixa. Exclua as liquidações desta fatura e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
