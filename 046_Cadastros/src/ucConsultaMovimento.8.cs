@@ -185,6 +185,13 @@ namespace Cadastros
 
                 notafiscal notaMov = modelo.notafiscal.FirstOrDefault(c => c.id == idNF);
 
+                if (notaMov == null)
+                {
+                    MessageBox.Show("Movimento não encontrado, possivelmente foi removido por outro Operador!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    pesquisar();
+                    return;
+                }
+
                 modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, notaMov);
 
 
