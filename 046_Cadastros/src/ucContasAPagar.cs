@@ -164,7 +164,7 @@ namespace Cadastros
                                 (nf.nfeTpAmb == 1) &&
                                 (nf.tipodocumento == 0) &&
                                 FuncoesBD.CStatNotaAutorizada.Contains(nf.nfeCstat) &&
-                                (nf.operacao.idnCompraVenda.HasValue && nf.operacao.idnDevolucaoCompraVenda.Value) &&
+                                (nf.operacao.idnDevolucaoCompraVenda.HasValue && nf.operacao.idnDevolucaoCompraVenda.Value) &&
                                 (nf.NFProduto.Any())
                                 );
 
