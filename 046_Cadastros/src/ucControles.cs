@@ -51,6 +51,7 @@ namespace Cadastros
 
         private void dgvPesquisar_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             button1.PerformClick();
         }
 
