@@ -303,6 +303,7 @@ namespace Cadastros
                 return;
 
             int aplicados = 0;
+            List<LinhaCorrecaoProduto> linhasAplicadas = new List<LinhaCorrecaoProduto>();
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -322,13 +323,14 @@ namespace Cadastros
                         if (p == null) continue;
 
                         campo.Aplicar(p, l.ValorEncontrado, l.ValorSecundarioEncontrado);
+                        linhasAplicadas.Add(l);
                         aplicados++;
                     }
                     ent.SaveChanges();
                 }
 
                 // Registro de atividade em separado.
-                foreach (LinhaCorrecaoProduto l in selecionados)
+                foreach (LinhaCorrecaoProduto l in linhasAplicadas)
                 {
                     Funcoes.registrarAtividade(idEmitenteLogado,
                         "Correção de CEAN via XML",
