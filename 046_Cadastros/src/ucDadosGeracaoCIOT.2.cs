@@ -33,7 +33,14 @@ namespace Cadastros
                 if (km.HasValue && km.Value > 0)
                     seDistanciaPercorrida.Value = km.Value;
             }
-            catch { /* silencioso — usuário pode preencher manualmente */ }
+            catch (Exception ex)
+            {
+                /* silencioso na consulta automática — usuário pode preencher manualmente */
+                if (forcar)
+                    XtraMessageBox.Show(
+                        "Não foi possível consultar a distância: " + ex.Message,
+                        "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void btnRecalcularDistancia_Click(object sender, EventArgs e)
@@ -59,22 +66,27 @@ namespace Cadastros
         {
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Realizando Login...", true, true);
 
-            eFrete.LogonService.LoginResponse loginResponse = efrete.loginRequest(this.dadosGeracao.usuarioEfrete, this.dadosGeracao.senhaEfrete);
-
-            // An empty token means the login failed. The service's own message is shown when
-            // present, otherwise a generic hint about the branch credentials. The response is
-            // returned either way, so callers must check Token.
-            if (String.IsNullOrEmpty(loginResponse.Token))
+            try
             {
-                if (!String.IsNullOrEmpty(loginResponse.Excecao.Mensagem))
-                    System.Windows.Forms.MessageBox.Show(loginResponse.Excecao.Mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                else
-                    System.Windows.Forms.MessageBox.Show("Erro ao realizar login. Verifique se o Usuário e Senha definidos na Filial estão corretos!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                eFrete.LogonService.LoginResponse loginResponse = efrete.loginRequest(this.dadosGeracao.usuarioEfrete, this.dadosGeracao.senhaEfrete);
+
+                // An empty token means the login failed. The service's own message is shown when
+                // present, otherwise a generic hint about the branch credentials. The response is
+                // returned either way, so callers must check Token.
+                if (String.IsNullOrEmpty(loginResponse.Token))
+                {
+                    if (!String.IsNullOrEmpty(loginResponse.Excecao.Mensagem))
+                        System.Windows.Forms.MessageBox.Show(loginResponse.Excecao.Mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    else
+                        System.Windows.Forms.MessageBox.Show("Erro ao realizar login. Verifique se o Usuário e Senha definidos na Filial estão corretos!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+
+                return loginResponse;
             }
-
-            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
-
-            return loginResponse;
+            finally
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+            }
         }
 
         protected override void Dispose(bool disposing)
