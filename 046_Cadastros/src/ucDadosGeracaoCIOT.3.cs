@@ -4,7 +4,7 @@ namespace Cadastros {
         #region Código gerado pelo Designer de Componentes
 
         /// <summary>
-        /// Designer setup: coordinate editors allow ±180 with six decimals; grids, lookups.
+        /// Designer setup: coordinate editors allow ±180 (longitude) or ±90 (latitude) with six decimals; grids, lookups.
         /// </summary>
         private void InitializeComponentPart2() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ucDadosGeracaoCIOT));
@@ -193,8 +193,8 @@ namespace Cadastros {
             seLatitudeDestino.Name = "seLatitudeDestino";
             seLatitudeDestino.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             seLatitudeDestino.Properties.MaskSettings.Set("mask", "n6");
-            seLatitudeDestino.Properties.MaxValue = new decimal(new int[] { 180, 0, 0, 0 });
-            seLatitudeDestino.Properties.MinValue = new decimal(new int[] { 180, 0, 0, int.MinValue });
+            seLatitudeDestino.Properties.MaxValue = new decimal(new int[] { 90, 0, 0, 0 });
+            seLatitudeDestino.Properties.MinValue = new decimal(new int[] { 90, 0, 0, int.MinValue });
             seLatitudeDestino.Properties.UseMaskAsDisplayFormat = true;
             seLatitudeDestino.Size = new System.Drawing.Size(161, 20);
             seLatitudeDestino.StyleController = tryLayoutControl1;
@@ -221,8 +221,8 @@ namespace Cadastros {
             seLatitudeOrigem.Name = "seLatitudeOrigem";
             seLatitudeOrigem.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             seLatitudeOrigem.Properties.MaskSettings.Set("mask", "n6");
-            seLatitudeOrigem.Properties.MaxValue = new decimal(new int[] { 180, 0, 0, 0 });
-            seLatitudeOrigem.Properties.MinValue = new decimal(new int[] { 180, 0, 0, int.MinValue });
+            seLatitudeOrigem.Properties.MaxValue = new decimal(new int[] { 90, 0, 0, 0 });
+            seLatitudeOrigem.Properties.MinValue = new decimal(new int[] { 90, 0, 0, int.MinValue });
             seLatitudeOrigem.Properties.UseMaskAsDisplayFormat = true;
             seLatitudeOrigem.Size = new System.Drawing.Size(172, 20);
             seLatitudeOrigem.StyleController = tryLayoutControl1;
