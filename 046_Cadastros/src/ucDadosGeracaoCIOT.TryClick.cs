@@ -58,6 +58,8 @@ namespace Cadastros
             if (rowHandle >= 0 && rowHandle < dadosGeracao.Viagens.Count)
             {
                 dadosGeracao.Viagens.RemoveAt(rowHandle);
+                if (rowHandle < _indiceViagemEmEdicao) _indiceViagemEmEdicao--;
+                else if (rowHandle == _indiceViagemEmEdicao) _indiceViagemEmEdicao = -1;
                 bsViagens.ResetBindings(false);
             }
         }
