@@ -259,11 +259,11 @@ namespace Cadastros
         {
             if (seQtdTributavel.Value > 0)
             {
-                if (nuVlrUn.Value > 0)
+                if (nuVlrUn.Value > 0 && nuQtd.Value != 0)
                 {
                     // The taxable unit price keeps the commercial total equal: unit price divided
                     // by (taxable qty / commercial qty). Example: price 10, qty 2, taxable qty 4
-                    // gives 5. A commercial quantity of zero throws here.
+                    // gives 5. Nothing is computed while the commercial quantity is zero.
                     seVlrUnTributavel.Value = Math.Round(nuVlrUn.Value / (seQtdTributavel.Value / nuQtd.Value), casasDecimaisPreco);
                 }
             }
