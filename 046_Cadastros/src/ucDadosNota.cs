@@ -524,9 +524,9 @@ namespace Cadastros
             }
 
             // Return-of-goods notes skip this check. For every other note, a single referenced key
-            // whose trimmed length is not 44 blocks the save. Trim() here will throw if a
-            // chaveacesso is null.
-            if (!nfp.devolucaoMercadoria && nfp.referenciada.Count > 0 && nfp.referenciada.Where(t => t.chaveacesso.Trim().Length != 44).Count() > 0)
+            // whose trimmed length is not 44 blocks the save. A document with no chaveacesso, such
+            // as a paper note, is not checked here.
+            if (!nfp.devolucaoMercadoria && nfp.referenciada.Count > 0 && nfp.referenciada.Where(t => t.chaveacesso != null && t.chaveacesso.Trim().Length != 44).Count() > 0)
             {
                 MessageBox.Show("Existem documentos(s) referenciado(s) com chave de acesso inválida, verifique.", "Chave de acesso NFReferenciada", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
@@ -1835,8 +1835,7 @@ namespace Cadastros
         {
             if (leTabelaPreco.EditValue != null && nfp.est_produto != null)
             {
-                var tabela = (TKUTabelaPreco)leTabelaPreco.EditValue;
-                int tabelaID = tabela.tabelaPrecoID;
+                int tabelaID = (int)leTabelaPreco.EditValue;
 
                 // An int is never null, so this branch always runs.
                 if (tabelaID != null)
@@ -2058,8 +2057,9 @@ namespace Cadastros
                         int codGrupo = (int)nfp.est_produto.GrupoFiscalID;
                         int codNCM = nfp.est_produto.idnNCM;
                         nfMed = modelo.NFMedicamento.Where(m => m.GrupoFiscalID == codGrupo && m.idnNCM == codNCM).ToList();
-                        carregaListaNFMedicamento(nfMed, true);
                     }
+
+                    carregaListaNFMedicamento(nfMed, true);
 
                     bs.ResetCurrentItem();
                 }
@@ -2081,8 +2081,8 @@ namespace Cadastros
 
 
                         // The group and NCM lookup is used only when the product has no import
-                        // rows of its own. A match found by product ID is never loaded, so the
-                        // else path falls back to the item's first import row.
+                        // rows of its own. When no row is found, the item's first import row is
+                        // used.
                         if (di.Count() == 0)
                         {
                             int codGrupo = (int)nfp.est_produto.GrupoFiscalID;
@@ -2097,6 +2097,12 @@ namespace Cadastros
                                 diPreCarregada = true;
                             }
                         }
+                        else
+                        {
+                            preencheDI(di.First());
+
+                            diPreCarregada = true;
+                        }
                     }
 
                     if (!diPreCarregada)
@@ -2110,7 +2116,7 @@ namespace Cadastros
             {
                 if (nfp != null)
                 {
-                    int produtoID = (int)nfp.est_produtoID;
+                    int produtoID = nfp.est_produtoID ?? 0;
                     listaRastreabilidade = modelo.NFRastreabilidade.Where(m => m.NFProdutoID == nfp.nfpID).OrderBy(m => m.NFRastreabilidadeID).ToList();
                     bsRastreabilidade.DataSource = listaRastreabilidade;
                     gcRastreabilidade.DataSource = bsRastreabilidade;
@@ -2318,21 +2324,24 @@ namespace Cadastros
             tbCodExportador.Text = dis.cExportador;
             tbCodFabricante.Text = dis.cProdFab;
             ibCodProd.Text = dis.cProdFab;
-            this.tbNumDi.Text = dis.DI.nNumDocumentoImportacao;
-            // Convert.ToDateTime turns a null date into DateTime.MinValue, which DateTimePicker
-            // rejects.
-            this.dtDataRegistro.Value = Convert.ToDateTime(dis.DI.dDataRegistro);
-            this.tbLocalDesemb.Text = dis.DI.xLocalDesemb;
-            this.tbUFDesemb.Text = dis.DI.xUFDesemb;
-            this.dtDataDesemb.Value = Convert.ToDateTime(dis.DI.dDataDesemb);
+            if (dis.DI != null)
+            {
+                this.tbNumDi.Text = dis.DI.nNumDocumentoImportacao;
+                // Convert.ToDateTime turns a null date into DateTime.MinValue, which DateTimePicker
+                // rejects.
+                this.dtDataRegistro.Value = Convert.ToDateTime(dis.DI.dDataRegistro);
+                this.tbLocalDesemb.Text = dis.DI.xLocalDesemb;
+                this.tbUFDesemb.Text = dis.DI.xUFDesemb;
+                this.dtDataDesemb.Value = Convert.ToDateTime(dis.DI.dDataDesemb);
+            }
             nuValorII.Value = (decimal)dis.valorII;
             nuBaseCalcII.Value = (decimal)dis.valorBaseII;
             nuDespAduaneiras.Value = (decimal)dis.valorDespAduaneiras;
             nuValorIOFii.Value = (decimal)dis.valorIOFII;
             nuPisAliq.Value = (decimal)dis.aliquotaPIS;
-            nuPisValorBase.Value = (decimal)dis.DI.NFProduto.vlrPISImportacao;
+            nuPisValorBase.Value = (decimal)(dis.DI != null ? dis.DI.NFProduto.vlrPISImportacao : 0);
             nuCofinsAliq.Value = (decimal)dis.aliquotaCOFINS;
-            nuCofinsValorBase.Value = (decimal)dis.DI.NFProduto.vlrPISImportacao;
+            nuCofinsValorBase.Value = (decimal)(dis.DI != null ? dis.DI.NFProduto.vlrPISImportacao : 0);
             nuValorDescontoDI.Value = (decimal)dis.desconto;
             nuDespAduaneiras.Value = (decimal)dis.valorDespAduaneiras;
 
@@ -2341,9 +2350,9 @@ namespace Cadastros
             nfp.vDespAdu = dis.valorDespAduaneiras;
             nfp.vIof = dis.valorIOFII;
             nfp.cPis = dis.aliquotaPIS;
-            nfp.vPis = dis.DI.NFProduto.vlrPISImportacao;
+            nfp.vPis = dis.DI != null ? dis.DI.NFProduto.vlrPISImportacao : 0;
             nfp.cCofins = dis.aliquotaCOFINS;
-            nfp.vCofins = dis.DI.NFProduto.vlrPISImportacao;
+            nfp.vCofins = dis.DI != null ? dis.DI.NFProduto.vlrPISImportacao : 0;
             nfp.vlrdesc = dis.desconto;
 
             bsDiAdicoes.ResetCurrentItem();
