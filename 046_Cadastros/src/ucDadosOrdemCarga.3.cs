@@ -487,7 +487,7 @@ namespace Cadastros
                     Form form = Funcoes.exibeUserControl(uc, true, true, false);
                     form.ShowDialog();
                     uc.Dispose();
-                    uc.Dispose();
+                    form.Dispose();
 
                     carregarDadosOrdemCarga(ordemCarga.id);
                 }
@@ -523,7 +523,7 @@ namespace Cadastros
                 Form form = Funcoes.exibeUserControl(uc, true, true, false);
                 form.ShowDialog();
                 uc.Dispose();
-                uc.Dispose();
+                form.Dispose();
 
                 carregarDadosOrdemCarga(ordemCarga.id);
             }
