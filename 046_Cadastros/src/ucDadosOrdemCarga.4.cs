@@ -205,8 +205,10 @@ namespace Cadastros
                                 // Returning here skips the SaveChanges below, so none of the
                                 // selection is stored, including files already queued earlier in
                                 // the loop.
+                                filestream.Close();
                                 return;
                             }
+                            filestream.Close();
                             byte[] arquivoEmBytes = File.ReadAllBytes(arquivo);
                             SHA256 mySHA256 = SHA256.Create();
                             byte[] hashBytes = mySHA256.ComputeHash(arquivoEmBytes);
