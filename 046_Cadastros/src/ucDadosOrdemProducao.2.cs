@@ -356,6 +356,7 @@ namespace Cadastros
 
                     carregarAjustesEmpenhos();
                 }
+                formOrdemProducaoLiberacao.Dispose();
             }
         }
 
