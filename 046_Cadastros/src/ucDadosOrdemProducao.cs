@@ -316,7 +316,7 @@ namespace Cadastros
                 // reloading the tags does not keep old label controls alive.
                 if (spEtiquetas.Controls.Count > 0)
                 {
-                    foreach (var control in spEtiquetas.Controls)
+                    foreach (var control in spEtiquetas.Controls.Cast<Control>().ToList())
                     {
                         if (control is DevExpress.XtraEditors.LabelControl)
                             (control as DevExpress.XtraEditors.LabelControl).Dispose();
