@@ -18,9 +18,8 @@ namespace Cadastros
             this.dadosPedido = dadosInf;
             tbParceiro.Text = dadosInf.idParceiro.ToString() + " - " + dadosInf.nomeParceiro;
             tbVendedor.Text = dadosInf.idVendedor.ToString() + " - " + dadosInf.nomeVendedor;
-            // A missing date shows as DateTime.MinValue, which may fall below the picker's own
-            // minimum.
-            dtDataPedido.Value = dadosInf.dataPedido.GetValueOrDefault(DateTime.MinValue);
+            // A missing date shows as the picker's own minimum.
+            dtDataPedido.Value = dadosInf.dataPedido.GetValueOrDefault(dtDataPedido.MinDate);
             nuNumeroPedido.Value = dadosInf.numeroPedido.GetValueOrDefault(0);
 
             // Overrides the designer filter, dropping the "idnES = 1" condition.
