@@ -98,7 +98,10 @@ namespace Cadastros
             if (GNREItem != null)
             {
                 if (!String.IsNullOrEmpty(GNREItem.receita))
+                {
                     lueReceita.EditValue = GNREItem.receita;
+                    lueReceita_Closed(lueReceita, null);
+                }
 
                 if (!String.IsNullOrEmpty(GNREItem.detalhamentoCodigo))
                     lueDetalhamento.EditValue = GNREItem.detalhamentoCodigo;
@@ -116,7 +119,7 @@ namespace Cadastros
                     luePeriodo.EditValue = GNREItem.refPeriodo;
 
                 if (!String.IsNullOrEmpty(GNREItem.refMes))
-                    lueMes.EditValue = GNREItem.refMes;
+                    lueMes.EditValue = Int32.Parse(GNREItem.refMes);
 
                 if (!String.IsNullOrEmpty(GNREItem.refAno))
                     cbeAno.EditValue = GNREItem.refAno;
@@ -210,10 +213,9 @@ namespace Cadastros
                         #region Regras de obrigatoriedade e valor da receita
 
                         #region Emitente
-                        // This flag is only ever set to true here. Picking another code later does
-                        // not clear it.
-                        if (receitaSel.exigeContribuinteEmitente == "S")
-                            exigeEmitente = true;
+                        // This flag follows the chosen code and is set again whenever the code
+                        // changes.
+                        exigeEmitente = (receitaSel.exigeContribuinteEmitente == "S");
                         #endregion
 
                         #region Detalhamento
@@ -377,10 +379,12 @@ namespace Cadastros
                         switch (receitaSel.valorExigido)
                         {
                             case "P":
+                                ceValorPrincipal.Checked = true;
                                 lciValorPrincipal.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                                 lciValorPrincipal.AppearanceItemCaption.Font = new Font(lciValorPrincipal.AppearanceItemCaption.Font, lciValorPrincipal.AppearanceItemCaption.Font.Style | FontStyle.Bold);
                                 break;
                             case "T":
+                                ceValorTotal.Checked = true;
                                 lciValorTotal.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                                 lciValorTotal.AppearanceItemCaption.Font = new Font(lciValorTotal.AppearanceItemCaption.Font, lciValorTotal.AppearanceItemCaption.Font.Style | FontStyle.Bold);
                                 break;
@@ -397,9 +401,11 @@ namespace Cadastros
                             case "N":
                                 break;
                             case "PO":
+                                ceValorPrincipal.Checked = true;
                                 lciValorPrincipal.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                                 break;
                             case "TO":
+                                ceValorTotal.Checked = true;
                                 lciValorTotal.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                                 break;
                             case "AO":
@@ -427,6 +433,14 @@ namespace Cadastros
                         // Extra fields are built at run time from the revenue definition. Each
                         // editor's Tag carries the field code that editar() and the save loop
                         // parse back.
+                        foreach (LayoutControlItem lciAnt in lcgCamposAdicionais.Items.OfType<LayoutControlItem>().Where(i => !(i is EmptySpaceItem)).ToList())
+                        {
+                            var ctlAnt = lciAnt.Control;
+                            lcgCamposAdicionais.Remove(lciAnt);
+                            if (ctlAnt != null)
+                                ctlAnt.Dispose();
+                        }
+
                         if (receitaSel.exigeCamposAdicionais == "S")
                         {
                             lcgCamposAdicionais.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -488,6 +502,8 @@ namespace Cadastros
                             }
 
                         }
+                        else
+                            lcgCamposAdicionais.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
                         #endregion
 
@@ -673,11 +689,11 @@ namespace Cadastros
 
                         if ((camAd.Tag != null) && (Object.Equals(camAd.Tag, DescricaoTagO)))
                         {
-                            // Only a null EditValue counts as missing here. A spin field showing 0
-                            // passes this check.
+                            // A null EditValue, or an empty text, counts as missing here. A spin
+                            // field showing 0 passes this check.
                             if (((camAd.Control is DateEdit) && ((camAd.Control as DateEdit).EditValue == null)) ||
                                 ((camAd.Control is SpinEdit) && ((camAd.Control as SpinEdit).EditValue == null)) ||
-                                ((camAd.Control is TextEdit) && ((camAd.Control as TextEdit).EditValue == null)))
+                                ((camAd.Control is TextEdit) && String.IsNullOrEmpty((camAd.Control as TextEdit).Text)))
                             {
                                 MessageBox.Show("Campo Adicional obrigatório sem valor informado!" + "\r\n\r\n" + camAd.Text, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 saida = true;
