@@ -420,7 +420,7 @@ namespace Cadastros
 
                     // The file name is built from the group id and the description, e.g. group 3
                     // "Vendas" gives "Dashboard - 3 - Vendas.xml".
-                    string pathFileName = selectedPath + @"\Dashboard - " + dashboard.idDashboardGrupo.ToString() + " - " + dashboard.descricao;
+                    string pathFileName = selectedPath + @"\Dashboard - " + dashboard.idDashboardGrupo.ToString() + " - " + string.Join("_", (dashboard.descricao ?? string.Empty).Split(Path.GetInvalidFileNameChars()));
 
                     // Answering No to overwrite writes to a name with a random suffix from 0 to
                     // 999 instead, which can itself hit an existing file.
