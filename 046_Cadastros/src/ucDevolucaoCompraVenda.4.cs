@@ -202,6 +202,8 @@ namespace Cadastros
                 // add it is ticked.
                 if (prod.vfrete.GetValueOrDefault(0m) > 0 && ceAdicionarValorFrete.Checked)
                     prod.vFreteDevolucao = prod.vfrete.GetValueOrDefault(0m) / quantidadeNotaOriginal * prod.qComDevolucao;
+                else
+                    prod.vFreteDevolucao = 0m;
 
                 if (prod.vseg.GetValueOrDefault(0m) > 0)
                     prod.vSeguroDevolucao = prod.vseg.GetValueOrDefault(0m) / quantidadeNotaOriginal * prod.qComDevolucao;
