@@ -177,7 +177,10 @@ namespace Cadastros
             this.listaNFProdutos = new List<NFProduto>();
             this.tryGridControl1.DataSource = null;
 
-            this.openFileDialog1.ShowDialog();
+            if (this.openFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             string caminho = this.openFileDialog1.FileName;
 
             // Verifica se arquivo existe
