@@ -52,6 +52,7 @@ namespace Cadastros
             {
                 MessageBox.Show($"Não é possível gerar a Grade para o produto {idProduto.ToString()}, motivo: Algumas classificações não possuem Linha/Grade definida");
                 simpleButton2.PerformClick();
+                return;
             }
 
             var produto = modelo.produto.Where(c => c.id == idProdutoInformado).FirstOrDefault();
@@ -426,7 +427,7 @@ namespace Cadastros
             {
                 GridView view = sender as GridView;
 
-                var linha = view.GetListSourceRowCellValue(e.RowHandle, "linha").ToString();
+                var linha = view.GetRowCellValue(e.RowHandle, "linha").ToString();
                 // Only variants of the edited row are affected.
                 var classificacoes = this.modelo.ProdutoClassificacao.Where(pc => pc.idProduto == idProdutoInformado && pc.linha == linha && (pc.idnBaixado == null || pc.idnBaixado != true)).ToList();
 
