@@ -415,7 +415,7 @@ namespace Cadastros
                 teCPFRespTecnico.Focus();
                 return;
             }
-            else if (listaReceituarios.Any(c => c.numeroReceituario == teNumeroReceituario.Text))
+            else if (listaReceituarios.Any(c => c.numeroReceituario == teNumeroReceituario.Text.Trim()))
             {
                 MessageBox.Show("Nº do receituário já incluído!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 teNumeroReceituario.Focus();
