@@ -35,9 +35,10 @@ namespace Cadastros
                 tbNFAntecipacao.Focus();
                 return;
             }
-            // Length is measured after trimming, but the untrimmed text is what gets validated and
+            // Length is measured after trimming, and the trimmed text is what gets validated and
             // stored.
-            if (tbNFAntecipacao.Text.Trim().Length != 44)
+            string chave = tbNFAntecipacao.Text.Trim();
+            if (chave.Length != 44)
             {
                 MessageBox.Show("A Chave da NFe de Antecipação deve conter 44 caracteres", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 tbNFAntecipacao.Focus();
@@ -49,7 +50,7 @@ namespace Cadastros
             // 44 characters are accepted.
             if (BancoDados.ConfiguracaoOperador.idnUtilizarValidacaoAvancada)
             {
-                if (!Funcoes.chaveValida(tbNFAntecipacao.Text))
+                if (!Funcoes.chaveValida(chave))
                 {
                     MessageBox.Show("A Chave informada não é válida. Confira a chave e tente novamente", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     tbNFAntecipacao.Focus();
@@ -57,9 +58,8 @@ namespace Cadastros
                 }
             }
 
-            // Comparison is exact and case-sensitive against the untrimmed text, so the same key
-            // with surrounding spaces passes as new.
-            if (listaNFAntecipacaoPagto.Where(c => c.nfeChave == tbNFAntecipacao.Text).Count() > 0)
+            // Comparison is exact and case-sensitive against the trimmed text.
+            if (listaNFAntecipacaoPagto.Where(c => c.nfeChave == chave).Count() > 0)
             {
                 MessageBox.Show("A Chave de Acesso informada já foi inserida!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 tbNFAntecipacao.LimparSelecao();
@@ -67,7 +67,7 @@ namespace Cadastros
                 return;
             }
 
-            listaNFAntecipacaoPagto.Add(new BancoDados.NFAntecipacaoPagamento() { nfeChave = tbNFAntecipacao.Text });
+            listaNFAntecipacaoPagto.Add(new BancoDados.NFAntecipacaoPagamento() { nfeChave = chave });
             // A fresh copy is bound on every change so the grid sees the added item; the list
             // itself has no change notification for the grid.
             gcNFAntecipacao.DataSource = listaNFAntecipacaoPagto.ToList();
