@@ -32,6 +32,12 @@ namespace Cadastros
             else
                 nf = new notafiscal();
 
+            if (nf == null)
+            {
+                MessageBox.Show("Registro não encontrado.");
+                return;
+            }
+
             // Payment form is fixed at layout version 4, so the combo is locked for those
             // documents.
             if (nf.versaoNFeNFCe.GetValueOrDefault(0) == 4)
@@ -74,7 +80,8 @@ namespace Cadastros
             // The transport reference must be loaded before defineBindings and before
             // bsNFTransporte reads NFTransporteReference.Value. Otherwise the lazy reference may
             // still be null and the transport fields would bind to nothing.
-            nf.NFTransporteReference.Load();
+            if (codigoEditar > 0)
+                nf.NFTransporteReference.Load();
             defineBindings();
 
             // Clear empties the binding source before the new document is assigned. Then
@@ -223,7 +230,8 @@ namespace Cadastros
 
             //FATURA
 
-            nf.NFFaturaReference.Load();
+            if (codigoEditar > 0)
+                nf.NFFaturaReference.Load();
             if (nf.NFFaturaReference.Value != null)
             {
                 nuFatAliqICMS.Value = nf.NFFaturaReference.Value.aliqICMS;
@@ -399,9 +407,9 @@ namespace Cadastros
                 }
 
                 // The charter-license panel is shown only when the service type is not 7 and the
-                // two cities are in the same state. cidade1 and cidade2 are read without a null
-                // check, so a CTe OS without both cities throws here.
-                if (nf.ctetiposervico.GetValueOrDefault() != 7 && nf.cidade1.uf == nf.cidade2.uf)
+                // two cities are in the same state. A CTe OS without both cities keeps the panel
+                // hidden.
+                if (nf.ctetiposervico.GetValueOrDefault() != 7 && nf.cidade1 != null && nf.cidade2 != null && nf.cidade1.uf == nf.cidade2.uf)
                 {
                     pnLicencaFretamento.Visible = true;
                     // The proprietor's state registration field appears only for vehicles whose
