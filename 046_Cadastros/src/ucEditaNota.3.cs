@@ -653,7 +653,7 @@ namespace Cadastros
             
             // Only for CT-e OS with service type 6. Charter type 1 requires a trip date no earlier
             // than the issue date. Any other charter type clears the date.
-            if ((nf.idnEmiteCTeOS == true) && (nf.ctetiposervico == 6))
+            if ((nf.idnEmiteCTeOS == true) && (nf.ctetiposervico == 6) && (modalRodoviario != null))
             {
                 if (modalRodoviario.tipoFretamento == 1)
                 {
@@ -1117,20 +1117,6 @@ namespace Cadastros
             notafiscal notaAlterar = modelo.notafiscal.Where(n => n.id == codigoEditar).FirstOrDefault();
             NFTransporte nfTrans = modelo.NFTransporte.Where(n => n.idNotaFiscal == codigoEditar).FirstOrDefault();
 
-            // A separate context reads the stored number and key before saving, so changes can be
-            // logged to the history. The history call runs before SaveChanges.
-            if (nf.numero != null)
-            {
-                using (ZalroLixEntities bd = new ZalroLixEntities())
-                {
-                    notafiscal notafiscalAntiga = bd.notafiscal.Where(c => c.id == this.nf.id).FirstOrDefault();
-                    if (notafiscalAntiga.numero != this.nf.numero)
-                        Funcoes.atualizarStatusHistoricoNota(this.nf.id, (int)TipoStatusNF.AlteracaoNumero, $"Nº Antigo: {notafiscalAntiga.numero}, Chave: {notafiscalAntiga.nfeChave}, Nº Atual: {this.nf.numero}");
-                    if (notafiscalAntiga.nfeChave != this.nf.nfeChave)
-                        Funcoes.atualizarStatusHistoricoNota(this.nf.id, (int)TipoStatusNF.AlteracaoChave, $"Chave Antiga: {notafiscalAntiga.nfeChave}, Chave Atual: {this.nf.nfeChave}");
-                }
-            }
-
             if (nf.NFFaturaReference.Value != null)
             {
                 this.nf.NFFaturaReference.Value.aliqICMS = nuFatAliqICMS.Value;
@@ -1289,6 +1275,20 @@ namespace Cadastros
                         tbInfAdGlobalizado.Focus();
                         return;
                     }
+                }
+            }
+
+            // A separate context reads the stored number and key before saving, so changes can be
+            // logged to the history. The history call runs before SaveChanges.
+            if (nf.numero != null)
+            {
+                using (ZalroLixEntities bd = new ZalroLixEntities())
+                {
+                    notafiscal notafiscalAntiga = bd.notafiscal.Where(c => c.id == this.nf.id).FirstOrDefault();
+                    if (notafiscalAntiga.numero != this.nf.numero)
+                        Funcoes.atualizarStatusHistoricoNota(this.nf.id, (int)TipoStatusNF.AlteracaoNumero, $"Nº Antigo: {notafiscalAntiga.numero}, Chave: {notafiscalAntiga.nfeChave}, Nº Atual: {this.nf.numero}");
+                    if (notafiscalAntiga.nfeChave != this.nf.nfeChave)
+                        Funcoes.atualizarStatusHistoricoNota(this.nf.id, (int)TipoStatusNF.AlteracaoChave, $"Chave Antiga: {notafiscalAntiga.nfeChave}, Chave Atual: {this.nf.nfeChave}");
                 }
             }
 
