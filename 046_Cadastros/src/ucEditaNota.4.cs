@@ -275,6 +275,7 @@ namespace Cadastros
                 {
                     tbNFeProt.DataBindings.Clear();
                     tbNFeProt.DataBindings.Add("Text", bsNF, nameof(nf.nfeProt), true, DataSourceUpdateMode.OnPropertyChanged);
+                    nf.idnInutilizado = false;
                     // NF-e/NFC-e flags are checked before CT-e flags, so a document flagged as
                     // both gets the NF-e wording. When neither is flagged, nfeMotivo is left as it
                     // was.
@@ -287,6 +288,7 @@ namespace Cadastros
                 {
                     tbNFeProt.DataBindings.Clear();
                     tbNFeProt.DataBindings.Add("Text", bsNF, nameof(nf.nfeProtCancelamento), true, DataSourceUpdateMode.OnPropertyChanged);
+                    nf.idnInutilizado = false;
 
                     if (nf.idnEmiteNF || (nf.idnEmiteNFCe.GetValueOrDefault()))
                         nf.nfeMotivo = "Cancelamento de NF-e homologado";
@@ -357,7 +359,7 @@ namespace Cadastros
                 // Characters 21 and 22 of the key hold the document model, and this check requires
                 // model 55. For example, in a key of the form "3519...", Substring(20, 2) reads
                 // those two characters. The check runs only under advanced validation.
-                if (tbNfeRef.Text.Substring(20, 2) != "55")
+                if (tbNfeRef.Text.Trim().Substring(20, 2) != "55")
                 {
                     MessageBox.Show("A Chave informada não é de uma NFe (Modelo 55). Selecione uma NFe para ser referenciada", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     tbNfeRef.Focus();
