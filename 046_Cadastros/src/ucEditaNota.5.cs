@@ -514,7 +514,7 @@ namespace Cadastros
                 }
                 // The RNTRC must be eight digits or the word ISENTO. The user is sent back to the
                 // partner register to fix it, and the vehicle is not added.
-                if (!Regex.IsMatch(parceiroSelecionado.rntrc, "[0-9]{8}|ISENTO"))
+                if (!Regex.IsMatch(parceiroSelecionado.rntrc, "^([0-9]{8}|ISENTO)$"))
                 {
                     MessageBox.Show("RNTRC do Proprietário não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -537,7 +537,7 @@ namespace Cadastros
 
                 if (!String.IsNullOrEmpty(parceiroSelecionado.inscricaoestadual))
                 {
-                    if (!Regex.IsMatch(parceiroSelecionado.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                    if (!Regex.IsMatch(parceiroSelecionado.inscricaoestadual, "^([0-9]{0,14}|ISENTO)$"))
                     {
                         MessageBox.Show("Inscrição Estadual do Proprietário inválida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -562,7 +562,7 @@ namespace Cadastros
 
             if (!String.IsNullOrEmpty(veiculoSelecionado.placa))
             {
-                if (!Regex.IsMatch(veiculoSelecionado.placa, @"[A-Z]{3}(([1-9]\d{3})|(0[1-9]\d{2})|(00[1-9]\d)|(000[1-9]))"))
+                if (!Regex.IsMatch(veiculoSelecionado.placa, @"^[A-Z]{3}(([1-9]\d{3})|(0[1-9]\d{2})|(00[1-9]\d)|(000[1-9]))$"))
                 {
                     MessageBox.Show("Placa do veículo incorreta");
                     return;
@@ -572,7 +572,7 @@ namespace Cadastros
             BancoDados.cteMrVeiculos linha = new BancoDados.cteMrVeiculos
             {
                 capacidadeKG = Int32.Parse((veiculoSelecionado.capKG ?? 0).ToString("N0").Replace(".", "")),
-                capacidadeM3 = Int32.Parse((veiculoSelecionado.capM3 ?? 0).ToString("N0")),
+                capacidadeM3 = Int32.Parse((veiculoSelecionado.capM3 ?? 0).ToString("N0").Replace(".", "")),
                 codInterno = veiculoSelecionado.id.ToString(),
                 cteModalRodoviario = cteOs,
                 placa = veiculoSelecionado.placa,
