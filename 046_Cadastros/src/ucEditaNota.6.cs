@@ -323,9 +323,9 @@ namespace Cadastros
             vale.cnpjFornecedorVale = tbValeCnpjFornecedor.EditValue.ToString();
             vale.numeroComprovanteCompra = tbValeNumComprovante.Text;
             vale.valorVale = nuValeValor.Value;
-            // Unlike the check above, this tests only for null, so an EditValue that is an empty
-            // string is copied as an empty payer CNPJ.
-            if (tbValeCnpjRespPagto.EditValue != null)
+            // As in the check above, an EditValue that is null or an empty string leaves the payer
+            // CNPJ unset.
+            if (tbValeCnpjRespPagto.EditValue != null && !string.IsNullOrEmpty(tbValeCnpjRespPagto.EditValue.ToString()))
                 vale.cnpjResponsavelPgtoVale = tbValeCnpjRespPagto.EditValue.ToString();
 
             listaValePedagio.Add(vale);
@@ -447,13 +447,15 @@ namespace Cadastros
                 tbDocRefNumero.Focus();
                 return;
             }
-            // The series is checked even when empty, and an empty string fails the pattern, so the
-            // series is effectively required despite the optional assignment further down.
-            if (!Regex.IsMatch(tbDocRefSerie.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}"))
+            // The series is optional and is checked only when filled in.
+            if (!string.IsNullOrEmpty(tbDocRefSerie.Text))
             {
-                MessageBox.Show("Série do Documento não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                tbDocRefSerie.Focus();
-                return;
+                if (!Regex.IsMatch(tbDocRefSerie.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}"))
+                {
+                    MessageBox.Show("Série do Documento não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    tbDocRefSerie.Focus();
+                    return;
+                }
             }
             if (!string.IsNullOrEmpty(tbDocRefSubserie.Text))
             {
@@ -597,10 +599,11 @@ namespace Cadastros
                 {
                     tbNomeSeguradoraCTeOS.Text = seg.nomeSeguradora;
                     tbNumeroApoliceCTeOS.Text = seg.numeroApolice;
-                    // .Value throws when responsavelSeguro is null, so a stored insurer without a
-                    // responsible party raises an exception after name and policy are already
-                    // filled.
-                    cbResponsavelSeguroCTeOS.SelectedValue = seg.responsavelSeguro.Value;
+                    // A stored insurer without a responsible party leaves the selection cleared.
+                    if (seg.responsavelSeguro.HasValue)
+                        cbResponsavelSeguroCTeOS.SelectedValue = seg.responsavelSeguro.Value;
+                    else
+                        cbResponsavelSeguroCTeOS.SelectedIndex = -1;
                 }
             }
             else
