@@ -7,6 +7,7 @@ namespace Cadastros
             // 
             // labelControl72
             // 
+            this.labelControl72.Location = new System.Drawing.Point(352, 30);
             this.labelControl72.Name = "labelControl72";
             this.labelControl72.Size = new System.Drawing.Size(50, 13);
             this.labelControl72.TabIndex = 9;
