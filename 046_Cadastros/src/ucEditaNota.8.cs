@@ -82,7 +82,7 @@ namespace Cadastros
 
                     if (!string.IsNullOrWhiteSpace(tbNumeroComprovanteVale.Text))
                     {
-                        if (!Regex.IsMatch(tbNumeroComprovanteVale.Text, @"0|[1-9]{1}[0-9]{0,5}"))
+                        if (!Regex.IsMatch(tbNumeroComprovanteVale.Text, @"^(0|[1-9]{1}[0-9]{0,5})\z"))
                         {
                             MessageBox.Show("Número do Comprovante de compra está incorreto", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             tbNumeroComprovanteVale.Focus();
