@@ -151,7 +151,7 @@ namespace Cadastros
                 tbCampoContribuinte.Focus();
                 return;
             }
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(tbCampoContribuinte.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(tbCampoContribuinte.Text, @"^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$"))
             {
                 MessageBox.Show("Identificação do Campo não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 tbCampoContribuinte.Focus();
@@ -441,12 +441,19 @@ namespace Cadastros
                 modelo.Refresh(RefreshMode.StoreWins, parc);
             }
 
+            if (parc == null)
+            {
+                MessageBox.Show("Emitente do Documento Anterior não encontrado", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                tbEmitenteCTeAnt.Focus();
+                return;
+            }
+
             if (string.IsNullOrEmpty(parc.inscricaoestadual))
             {
                 MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(parc.inscricaoestadual, @"[0-9]{2,14}"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(parc.inscricaoestadual, @"^[0-9]{2,14}$"))
             {
                 MessageBox.Show("Inscrição Estadual do Emitente do Documento Anterior não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
