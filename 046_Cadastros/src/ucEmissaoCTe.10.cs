@@ -33,6 +33,9 @@ namespace Cadastros
     public partial class ucEmissaoCte : UserControl      
     {
 
+        private DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler customRowCellEditObs;
+        private System.ComponentModel.CancelEventHandler showingEditorObs;
+
         /// <summary>
         /// Validates the form in a fixed order and stops at the first failure, showing a message
         /// and focusing the field at fault. Only when every check passes does it apply tax rules,
@@ -244,8 +247,9 @@ namespace Cadastros
                             {
                                 obsCTeGlobalizadoCidadesIntermediarias = "Cidades Intermediárias: ";
 
-                                // tbRota must hold a numeric code here, or int.Parse throws.
-                                int idRota = int.Parse(tbRota.CodigoSelecao);
+                                // With no route chosen idRota stays 0 and no city is listed.
+                                int idRota = 0;
+                                int.TryParse(tbRota.CodigoSelecao, out idRota);
                                 var rotasCidades = modelo.RotasCidades.Where(c => c.idRota == idRota).OrderBy(c => c.sequenciaPercurso).ToList();
 
                                 foreach (var rotra in rotasCidades)
@@ -611,7 +615,8 @@ namespace Cadastros
                                     // For the observation column of a custom field with configured
                                     // values, the cell uses a lookup limited to those values.
                                     // Fields without values keep the default text editor.
-                                    gvObsContribuinte.CustomRowCellEdit += (sender2, e2) =>
+                                    gvObsContribuinte.CustomRowCellEdit -= customRowCellEditObs;
+                                    customRowCellEditObs = (sender2, e2) =>
                                     {
                                         if (e2.Column.FieldName == "observacao")
                                         {
@@ -650,16 +655,19 @@ namespace Cadastros
                                             }
                                         }
                                     };
+                                    gvObsContribuinte.CustomRowCellEdit += customRowCellEditObs;
 
                                     // Only custom-field rows can be edited. Automatic notes such
                                     // as the transparency line are read-only.
-                                    gvObsContribuinte.ShowingEditor += (sender2, e2) =>
+                                    gvObsContribuinte.ShowingEditor -= showingEditorObs;
+                                    showingEditorObs = (sender2, e2) =>
                                     {
                                         DevExpress.XtraGrid.Views.Grid.GridView view1 = sender2 as DevExpress.XtraGrid.Views.Grid.GridView;
                                         var row = view1.GetRow(view1.FocusedRowHandle) as cteObservacoesContribuinte;
                                         if (!row.idnCampoCustomizado)
                                             e2.Cancel = true;
                                     };
+                                    gvObsContribuinte.ShowingEditor += showingEditorObs;
                                 }
                             }
 
