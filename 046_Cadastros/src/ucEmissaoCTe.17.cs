@@ -65,7 +65,7 @@ namespace Cadastros
                 infUnidTransporte.idUnidTransp = itemSelecionado.idUnidTransp;
                 
                 if (!string.IsNullOrEmpty(itemSelecionado.qtdRat))
-                    infUnidTransporte.qtdRat = decimal.Parse(itemSelecionado.qtdRat.Replace(".", ","));
+                    infUnidTransporte.qtdRat = decimal.Parse(itemSelecionado.qtdRat, CultureInfo.InvariantCulture);
 
                 if (itemSelecionado.LacUnidTransp != null && itemSelecionado.LacUnidTransp.Count > 0)
                 {
@@ -516,6 +516,7 @@ namespace Cadastros
             }
             else
             {
+                tbChaveCTeMultimodal.Text = tbChaveCTeMultimodal.Text.Trim();
                 // Without advanced validation, only the length and duplicate checks apply to the
                 // key.
                 if (ConfiguracaoOperador.idnUtilizarValidacaoAvancada)
@@ -534,8 +535,7 @@ namespace Cadastros
                     }
                 }
 
-                // The duplicate check compares the text exactly as typed. Keys that differ only by
-                // surrounding spaces are not treated as equal.
+                // The duplicate check compares the trimmed text exactly.
                 if (listaCteMultimodalReferenciado.Where(c => c.chave == tbChaveCTeMultimodal.Text).Count() > 0)
                 {
                     MessageBox.Show("A Chave informada já foi inserida!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
