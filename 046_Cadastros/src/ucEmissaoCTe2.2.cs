@@ -84,7 +84,10 @@ namespace Cadastros
                     // The same context is passed on, so the receipt screen works with the entities
                     // of the invoice just saved.
                     ucCaixaRecebimento ucCaixaRecebimento = new ucCaixaRecebimento(parcelaLiquidarLista, db);
-                    Funcoes.exibeUserControl((UserControl)ucCaixaRecebimento, true, true, false, "").ShowDialog();
+                    var frmRecebimento = Funcoes.exibeUserControl((UserControl)ucCaixaRecebimento, true, true, false, "");
+                    frmRecebimento.ShowDialog();
+                    frmRecebimento.Dispose();
+                    ucCaixaRecebimento.Dispose();
                 }
                 else if (faturaGerada.FormaPagamento != null && faturaGerada.FormaPagamento.idnAbrirTelaLiquidacao == true)
                 {
@@ -99,7 +102,10 @@ namespace Cadastros
                     FaturaParcelaLiquidarLista parcelaLiquidarLista = new FaturaParcelaLiquidarLista(parcelaLiquidarList.AsEnumerable());
                     parcelaLiquidarLista.DataPagamento = ConfiguracaoOperador.CaixaLogado.data.Date;
                     ucCaixaRecebimento ucCaixaRecebimento = new ucCaixaRecebimento(parcelaLiquidarLista, db);
-                    Funcoes.exibeUserControl((UserControl)ucCaixaRecebimento, true, true, false, "").ShowDialog();
+                    var frmRecebimento = Funcoes.exibeUserControl((UserControl)ucCaixaRecebimento, true, true, false, "");
+                    frmRecebimento.ShowDialog();
+                    frmRecebimento.Dispose();
+                    ucCaixaRecebimento.Dispose();
                 }
             }
         }
