@@ -83,7 +83,7 @@ namespace Cadastros
                     return null;
                 }
 
-                if (!Regex.IsMatch(parceiro.inscricaoestadual, "[0-9]{2,14}"))
+                if (!Regex.IsMatch(parceiro.inscricaoestadual, "^[0-9]{2,14}\\z"))
                 {
                     XtraMessageBox.Show("Inscrição Estadual do Emitente do Documento Anterior não é válida.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return null;
@@ -504,7 +504,7 @@ namespace Cadastros
                 XtraMessageBox.Show("Informe a Unidade de Medida.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 cbUnMedidaPerigosa.Focus();
             }
-            else if (!Regex.IsMatch(tbPeriNumeroONU.Text, "[0-9]{4}|ND"))
+            else if (!Regex.IsMatch(tbPeriNumeroONU.Text, "^(?:[0-9]{4}|ND)\\z"))
             {
                 XtraMessageBox.Show("Número ONU não é válido.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 tbPeriNumeroONU.Focus();
