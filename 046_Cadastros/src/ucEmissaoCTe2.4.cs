@@ -81,7 +81,7 @@ namespace Cadastros
                 tbVeiculoCodMarcaModelo.Focus();
                 return;
             }
-            else if (!Regex.IsMatch(tbVeiculoChassi.Text, @"[A-Z0-9]+"))
+            else if (!Regex.IsMatch(tbVeiculoChassi.Text, @"^[A-Z0-9]+$"))
             {
                 XtraMessageBox.Show("Chassi do Veículo não é válido.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 tbVeiculoChassi.Focus();
