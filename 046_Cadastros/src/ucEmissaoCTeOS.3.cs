@@ -26,6 +26,9 @@ namespace Cadastros
 {
     public partial class ucEmissaoCTeOS : UserControl
     {
+        private CustomRowCellEditEventHandler customRowCellEditObs;
+        private System.ComponentModel.CancelEventHandler showingEditorObs;
+
         private void simpleButton3_Click(object sender, EventArgs e)
         {
             if (tbFilial.Vazio())
@@ -303,7 +306,8 @@ namespace Cadastros
                             // allowed values when it has any. ValueMember is the text itself, so
                             // the chosen text is what gets stored. Fields without values keep the
                             // default editor.
-                            gvObsContribuinte.CustomRowCellEdit += (sender2, e2) =>
+                            gvObsContribuinte.CustomRowCellEdit -= customRowCellEditObs;
+                            customRowCellEditObs = (sender2, e2) =>
                             {
                                 if (e2.Column.FieldName == "observacao")
                                 {
@@ -339,10 +343,12 @@ namespace Cadastros
                                     }
                                 }
                             };
+                            gvObsContribuinte.CustomRowCellEdit += customRowCellEditObs;
 
                             // Only rows created from custom fields can be edited. Rows such as the
                             // transparency note stay read-only.
-                            gvObsContribuinte.ShowingEditor += (sender2, e2) =>
+                            gvObsContribuinte.ShowingEditor -= showingEditorObs;
+                            showingEditorObs = (sender2, e2) =>
                             {
                                 GridView view = sender2 as GridView;
                                 cteObservacoesContribuinte registroSel = view.GetRow(view.FocusedRowHandle) as cteObservacoesContribuinte;
@@ -350,6 +356,7 @@ namespace Cadastros
                                 if (!registroSel.idnCampoCustomizado)
                                     e2.Cancel = true;
                             };
+                            gvObsContribuinte.ShowingEditor += showingEditorObs;
                         }
                     }
                 }
@@ -493,7 +500,7 @@ namespace Cadastros
                 MessageBox.Show("O Valor Transportado não pode ser negativo", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 seNfRelVlrTransportado.Focus();
             }
-            else if (!(Regex.IsMatch(tbNfRelNumero.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}")))
+            else if (!(Regex.IsMatch(tbNfRelNumero.Text, @"^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$")))
             {
                 MessageBox.Show("Número do Documento não é válido", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 tbNfRelNumero.Focus();
@@ -503,7 +510,7 @@ namespace Cadastros
 
                 if (!String.IsNullOrEmpty(tbNfRelSerie.Text))
                 {
-                    if (!(Regex.IsMatch(tbNfRelSerie.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}")))
+                    if (!(Regex.IsMatch(tbNfRelSerie.Text, @"^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$")))
                     {
                         MessageBox.Show("Série do Documento não é válido", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                         tbNfRelSerie.Focus();
@@ -513,7 +520,7 @@ namespace Cadastros
 
                 if (!String.IsNullOrEmpty(tbNfRelSubserie.Text))
                 {
-                    if (!(Regex.IsMatch(tbNfRelSubserie.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}")))
+                    if (!(Regex.IsMatch(tbNfRelSubserie.Text, @"^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$")))
                     {
                         MessageBox.Show("Subsérie do Documento não é válido");
                         tbNfRelSubserie.Focus();
