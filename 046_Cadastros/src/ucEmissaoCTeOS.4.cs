@@ -82,9 +82,8 @@ namespace Cadastros
             {
                 if (MessageBox.Show("Deseja realmente excluir o item selecionado?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    // The focused row handle is used directly as the list index, so this relies on
-                    // the grid rows staying in the same order as listaDadosSeguro.
-                    listaDadosSeguro.RemoveAt(gvSeguro.FocusedRowHandle);
+                    // Removal works by row object, so it does not depend on the grid's row order.
+                    listaDadosSeguro.Remove(gvSeguro.GetRow(gvSeguro.FocusedRowHandle) as ucEmissaoCte.dadosSeguro);
                     gcSeguro.DataSource = listaDadosSeguro.ToList();
                 }
             }
