@@ -243,6 +243,8 @@ namespace Cadastros
                 int serieNota = (obterNumeroNota(op.serie)) - 1;
                 if (serieNota > 0)
                     lNumUltimaNota.Text = "Número da última CTe OS Emitida: " + serieNota.ToString();
+                else
+                    lNumUltimaNota.Text = string.Empty;
 
                 // A null finNFe reads as 0 and disables both tabs. 1 or 2 enables the
                 // complement/annulment tab, and 3 enables the substitution tab.
@@ -450,7 +452,10 @@ namespace Cadastros
                     tbNumeroApolice.Text = seguradora.numeroApolice;
                     // The responsible party is taken from the insurer record, which overrides any
                     // earlier choice in the combo.
-                    cbResponsavelSeguro.SelectedValue = seguradora.responsavelSeguro.Value;
+                    if (seguradora.responsavelSeguro.HasValue)
+                        cbResponsavelSeguro.SelectedValue = seguradora.responsavelSeguro.Value;
+                    else
+                        cbResponsavelSeguro.SelectedIndex = -1;
                 }
             }
             else
