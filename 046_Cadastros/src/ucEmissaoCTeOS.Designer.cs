@@ -295,7 +295,7 @@ namespace Cadastros
                     lblAmbiente.Text = "Ambiente: Produção";
                     lblAmbiente.ForeColor = Color.Green;
                 }
-                else if (notaFiscal.nfeTpAmb == 2)
+                else if (notaFiscalInf.nfeTpAmb == 2)
                 {
                     lblAmbiente.Text = "Ambiente: Homologação";
                     lblAmbiente.ForeColor = Color.Red;
