@@ -448,8 +448,7 @@ namespace Cadastros
                     lNumUltimaNota.Text = "Nº da última CTe Emitida: " + numeroNota.ToString();
 
                 // finNFe values 1 and 2 set up the pages in exactly the same way. The else branch
-                // does not touch tpProdutosPerigosos or tpCobranca, so those keep their previous
-                // state.
+                // enables the pages that those values disable.
                 if (op.finNFe.GetValueOrDefault(0) == 1) 
                 {
                     tpCTeCompAnulacao.PageEnabled = true;
@@ -483,7 +482,9 @@ namespace Cadastros
                     tpCTeCompAnulacao.PageEnabled = false;
                     tpCarga.PageEnabled = true;
                     tpNFReferenciada.PageEnabled = true;
+                    tpProdutosPerigosos.PageEnabled = true;
                     tpVeiculosNovos.PageEnabled = true;
+                    tpCobranca.PageEnabled = true;
                     tpModal.PageEnabled = true;
                     tpInfAdicionaisGlobalizado.PageEnabled = true;
                     ceCTeGlobalizado.Enabled = true;
