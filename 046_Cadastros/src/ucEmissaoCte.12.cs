@@ -72,9 +72,9 @@ namespace Cadastros
                         tbRemetente.CodigoSelecao = "";
                     }
                 }
-                // The start municipality is taken from the sender's city when it has one, and left
-                // as it was when idCidade is null.
-                if (pa.idCidade != null)
+                // The start municipality is taken from the sender's city when the sender is kept
+                // and has one, and left as it was otherwise.
+                if (pa.idCidade != null && !String.IsNullOrEmpty(tbRemetente.CodigoSelecao))
                     tbMunicipioInicio.CodigoSelecao = pa.idCidade.ToString();
             }
         }
@@ -448,7 +448,7 @@ namespace Cadastros
                                         }
                                     }
 
-                                    if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCNumero.Text, "[1-9]{1}[0-9]{0,5}"))
+                                    if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCNumero.Text, "^[1-9]{1}[0-9]{0,5}$"))
                                     {
                                         MessageBox.Show("Número da OCC informado não é válido");
                                         tbOCCNumero.Focus();
