@@ -16,7 +16,7 @@ namespace Cadastros
                 MessageBox.Show("Informe o Número do Lacre");
                 tbNumeroLacre.Focus();
             }
-            else if (!Regex.IsMatch(tbNumeroLacre.Text, "[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}"))
+            else if (!Regex.IsMatch(tbNumeroLacre.Text, "^(?:[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$"))
             {
                 MessageBox.Show("Número do Lacre informado não é válido");
                 tbNumeroLacre.Focus();
@@ -79,7 +79,7 @@ namespace Cadastros
                 MessageBox.Show("Informe a Unidade de Medida");
                 cbUnMedidaPerigosa.Focus();
             }
-            else if (!Regex.IsMatch(tbPeriNumeroONU.Text, @"[0-9]{4}|ND"))
+            else if (!Regex.IsMatch(tbPeriNumeroONU.Text, @"^(?:[0-9]{4}|ND)$"))
             {
                 MessageBox.Show("Número ONU não é válido");
                 tbPeriNumeroONU.Focus();
@@ -190,7 +190,7 @@ namespace Cadastros
                 MessageBox.Show("Código da Marca/Modelo do Veículo não é válida");
                 tbVeiculoCodMarcaModelo.Focus();
             }
-            else if (!Regex.IsMatch(tbVeiculoChassi.Text, @"[A-Z0-9]+"))
+            else if (!Regex.IsMatch(tbVeiculoChassi.Text, @"^[A-Z0-9]+$"))
             {
                 MessageBox.Show("Chassi do Veículo não é válido");
                 tbVeiculoChassi.Focus();
