@@ -139,9 +139,9 @@ namespace Cadastros
                 // 100 and 4 rows, setting row 0 to 40 leaves a difference of 60 for the 3 rows
                 // below it.
                 for (a = 0, valorParcelasAnt = 0; a <= i; a++)
-                    valorParcelasAnt += ((cteDuplicata)bsDuplicatas[a]).valor.Value;
+                    valorParcelasAnt += ((cteDuplicata)bsDuplicatas[a]).valor.GetValueOrDefault();
 
-                decimal valorAtual = ((cteDuplicata)bsDuplicatas[i]).valor.Value;
+                decimal valorAtual = ((cteDuplicata)bsDuplicatas[i]).valor.GetValueOrDefault();
                 i++;
                 decimal diferenca = nuFaturaValorLiquido.Value - valorParcelasAnt;
                 // The rows are counted from listaDuplicatas while the loop below uses
@@ -207,7 +207,7 @@ namespace Cadastros
                 idUnidTransp = unidadeTransporte.idUnidTransp
             };
             if (!String.IsNullOrEmpty(unidadeTransporte.qtdRat))
-                informacoes.qtdRat = decimal.Parse(unidadeTransporte.qtdRat.Replace(".", ","));
+                informacoes.qtdRat = decimal.Parse(unidadeTransporte.qtdRat.Replace(",", "."), CultureInfo.InvariantCulture);
 
             if (unidadeTransporte.LacUnidTransp != null && unidadeTransporte.LacUnidTransp.Count > 0)
                 foreach (var lacre in unidadeTransporte.LacUnidTransp)
@@ -228,7 +228,7 @@ namespace Cadastros
                     infc.tpUnidCarga = int.Parse(infCarga.tpUnidCarga);
                     infc.idUnidCarga = infCarga.idUnidCarga;
                     if (!String.IsNullOrEmpty(infCarga.qtdRat))
-                        infc.qtdRat = decimal.Parse(infCarga.qtdRat.Replace(".", ","));
+                        infc.qtdRat = decimal.Parse(infCarga.qtdRat.Replace(",", "."), CultureInfo.InvariantCulture);
 
                     if (infCarga.LacUnidCarga != null && infCarga.LacUnidCarga.Count > 0)
                         foreach (var lacre in infCarga.LacUnidCarga)
@@ -317,7 +317,7 @@ namespace Cadastros
             informacoes.tpUnidCarga = int.Parse(unidadeCarga.tpUnidCarga);
             informacoes.idUnidCarga = unidadeCarga.idUnidCarga;
             if (!String.IsNullOrEmpty(unidadeCarga.qtdRat))
-                informacoes.qtdRat = decimal.Parse(unidadeCarga.qtdRat.Replace(".", ","));
+                informacoes.qtdRat = decimal.Parse(unidadeCarga.qtdRat.Replace(",", "."), CultureInfo.InvariantCulture);
 
             if (unidadeCarga.LacUnidCarga != null && unidadeCarga.LacUnidCarga.Count > 0)
                 foreach (var lacre in unidadeCarga.LacUnidCarga.ToList())
