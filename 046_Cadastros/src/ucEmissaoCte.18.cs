@@ -13,9 +13,9 @@ namespace Cadastros
         {
             if (!string.IsNullOrEmpty(teNumMinutaAereo.EditValue?.ToString()))
             {
-                // IsMatch is not anchored, so the value passes whenever it contains nine
-                // consecutive digits anywhere.
-                if (!System.Text.RegularExpressions.Regex.IsMatch(teNumMinutaAereo.EditValue?.ToString(), @"[0-9]{9}"))
+                // The pattern is anchored, so the value passes only when it is exactly nine
+                // digits.
+                if (!System.Text.RegularExpressions.Regex.IsMatch(teNumMinutaAereo.EditValue?.ToString(), @"^[0-9]{9}$"))
                 {
                     MessageBox.Show("Número da Minuta invalido, informe apenas Numeros!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     teNumMinutaAereo.EditValue = null;
@@ -27,8 +27,8 @@ namespace Cadastros
         {
             if (!string.IsNullOrEmpty(teNumOperacionalConhecimentoAereo.EditValue?.ToString()))
             {
-                // Not anchored: passes whenever the text contains eleven consecutive digits.
-                if (!System.Text.RegularExpressions.Regex.IsMatch(teNumOperacionalConhecimentoAereo.EditValue.ToString(), @"[0-9]{11}"))
+                // Anchored: passes only when the text is exactly eleven digits.
+                if (!System.Text.RegularExpressions.Regex.IsMatch(teNumOperacionalConhecimentoAereo.EditValue.ToString(), @"^[0-9]{11}$"))
                 {
                     MessageBox.Show("Número Operacional do Conhecimento Aéreo Invalido, informe apenas Numeros!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     teNumOperacionalConhecimentoAereo.EditValue = null;
