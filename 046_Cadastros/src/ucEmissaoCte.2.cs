@@ -167,6 +167,8 @@ namespace Cadastros
 		{
 			InitializeComponent();
 
+			this.Disposed += UcEmissaoCte_Disposed;
+
 			// Marks the control as editing a saved document rather than issuing a new one.
 			editandoCTe = true;
 
