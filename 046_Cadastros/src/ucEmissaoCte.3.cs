@@ -230,8 +230,8 @@ namespace Cadastros
             cbPrevisaoHora.DisplayMember = "descricao";
             cbPrevisaoHora.SelectedIndex = -1;
 
-            // One list of person types feeds both the service-taker and the authorised-XML person
-            // type combos. The value is "F" or "J".
+            // The same person types feed both the service-taker and the authorised-XML person
+            // type combos, each from its own list instance. The value is "F" or "J".
             List<TipoPessoa> tps = new List<TipoPessoa>();
             tps.Add(new TipoPessoa { descricao = "Física", tipo = "F" });
             tps.Add(new TipoPessoa { descricao = "Jurídica", tipo = "J" });
@@ -239,7 +239,7 @@ namespace Cadastros
             cbTomadorTipoPessoa.ValueMember = "tipo";
             cbTomadorTipoPessoa.DisplayMember = "descricao";
 
-            cbAutXmlTipoPessoa.DataSource = tps;
+            cbAutXmlTipoPessoa.DataSource = tps.ToList();
             cbAutXmlTipoPessoa.ValueMember = "tipo";
             cbAutXmlTipoPessoa.DisplayMember = "descricao";
 
