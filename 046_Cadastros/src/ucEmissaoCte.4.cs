@@ -408,9 +408,9 @@ namespace Cadastros
 
 		private void tmStatusCTe_Tick(object sender, EventArgs e)
 		{
-			// Polls the CTe row with the highest id, whichever it is, not necessarily the one
-			// loaded into this screen. Max throws when no row has idnEmiteCte set.
-			var ultimoNumeroNF = modelo.notafiscal.Where(n => n.idnEmiteCte).Select(n => n.id).Max();
+			// Polls the CTe row this screen saved: the record still on screen, or, once the screen
+			// is cleared for the next document, the last one saved.
+			var ultimoNumeroNF = this.notaFiscal.id > 0 ? this.notaFiscal.id : ultimoNotaFiscalGeradaId;
 			var notaFiscal = modelo.notafiscal.FirstOrDefault(n => n.id == ultimoNumeroNF);
 			// StoreWins reloads the row from the database. Without it the context would return its
 			// cached copy and the status written by the sending process would never show.
