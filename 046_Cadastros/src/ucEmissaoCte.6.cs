@@ -303,18 +303,18 @@ namespace Cadastros
 
                         if (modalRodoviario == null)
                         {
-                            // A branch must be selected, because its RNTRC seeds the new road
-                            // data.
-                            int idEmitente = int.Parse(tbFilial.CodigoSelecao);
+                            // The selected branch's RNTRC seeds the new road data. With no branch
+                            // selected it is left empty.
+                            int idEmitente = tbFilial.Vazio() ? 0 : int.Parse(tbFilial.CodigoSelecao);
 
-                            emitente oEmitente = modelo.emitente.FirstOrDefault(emi => (emi.id == idEmitente));
+                            emitente oEmitente = tbFilial.Vazio() ? null : modelo.emitente.FirstOrDefault(emi => (emi.id == idEmitente));
 
                             // A new collection replaces any mode entries already on the document.
                             notaFiscal.cteModalRodoviario = new EntityCollection<cteModalRodoviario>();
                             modalRodoviario = new cteModalRodoviario()
                             {
                                 lotacao = false,
-                                rntrc = oEmitente.rntrc,
+                                rntrc = oEmitente != null ? oEmitente.rntrc : null,
                                 dataPrevista = DateTime.Now,
                             };
                         }
