@@ -571,7 +571,7 @@ namespace Cadastros
 
                         // The series and subseries share the same pattern. The subseries is
                         // checked only when filled in and is stored only when filled in.
-                        if (!Regex.IsMatch(tbTomadorSerie.Text, "0|[1-9]{1}[0-9]{0,2}"))
+                        if (!Regex.IsMatch(tbTomadorSerie.Text, "^(0|[1-9]{1}[0-9]{0,2})$"))
                         {
                             MessageBox.Show("Série do Documento Fiscal não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             tcPrincipal.SelectedTabPage = tpComplemento;
@@ -898,13 +898,13 @@ namespace Cadastros
 
             // These suffixes are written into the text box itself, not into a copy. They stay
             // there even if a later check returns.
-            if (!string.IsNullOrWhiteSpace(teNumeroOS.Text))
+            if (!string.IsNullOrWhiteSpace(teNumeroOS.Text) && !tbObservacoesGerais.Text.Contains(" - OS: " + teNumeroOS.Text))
                 tbObservacoesGerais.Text += " - OS: " + teNumeroOS.Text;
 
-            if (!string.IsNullOrWhiteSpace(teNumeroContainer.Text))
+            if (!string.IsNullOrWhiteSpace(teNumeroContainer.Text) && !tbObservacoesGerais.Text.Contains(" - Container: " + teNumeroContainer.Text))
                 tbObservacoesGerais.Text += " - Container: " + teNumeroContainer.Text;
 
-            if (!string.IsNullOrWhiteSpace(teNumeroNF.Text))
+            if (!string.IsNullOrWhiteSpace(teNumeroNF.Text) && !tbObservacoesGerais.Text.Contains(" - NF: " + teNumeroNF.Text))
                 tbObservacoesGerais.Text += " - NF: " + teNumeroNF.Text;
 
             // The 2000-character limit is checked after placeholder expansion, so it applies to
@@ -1244,7 +1244,7 @@ namespace Cadastros
                     {
                         if (parceiroRemetente.cpfcnpj.Length > 11)
                         {
-                            if (!Regex.IsMatch(parceiroRemetente.cpfcnpj, "[0-9]{0}|[0-9]{14}"))
+                            if (!Regex.IsMatch(parceiroRemetente.cpfcnpj, "^[0-9]{14}$"))
                             {
                                 MessageBox.Show("CNPJ do Remetente não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
@@ -1276,7 +1276,7 @@ namespace Cadastros
                 {
                     if (!string.IsNullOrEmpty(parceiroRemetente.inscricaoestadual))
                     {
-                        if (!Regex.IsMatch(parceiroRemetente.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                        if (!Regex.IsMatch(parceiroRemetente.inscricaoestadual, "^([0-9]{1,14}|ISENTO)$"))
                         {
                             MessageBox.Show("Inscrição Estadual do Remetente não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -2386,7 +2386,7 @@ namespace Cadastros
             {
                 var cteOutrosReferenciada = new cteOutrosReferenciada();
 
-                cteOutrosReferenciada.tipoDocumento = cbOutrosRelTipoDocumento.SelectedValue.ToString();
+                cteOutrosReferenciada.tipoDocumento = d.tpDoc;
 
                 if (d.tpDoc == "99") cteOutrosReferenciada.descricaoOutros = d.descOutros;
                 if (!string.IsNullOrWhiteSpace(d.nDoc)) cteOutrosReferenciada.numDocumento = d.nDoc;
