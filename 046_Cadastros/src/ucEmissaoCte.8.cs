@@ -235,7 +235,7 @@ namespace Cadastros
 
                     // Characters 20–21 (zero-based) of the 44-character key must read "55". This
                     // check runs only when advanced validation is enabled.
-                    if (tbNfeRef.Text.Substring(20, 2) != "55")
+                    if (tbNfeRef.Text.Trim().Substring(20, 2) != "55")
                     {
                         MessageBox.Show(
                             "A Chave informada não é de uma NFe (Modelo 55). Selecione uma NFe para ser referenciada", "Atenção",
@@ -251,7 +251,7 @@ namespace Cadastros
                 {
                     MessageBox.Show("Já foi inserido outro tipo de documento referenciado. Você deve excluí-lo primeiro para poder inserir este documento", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
-                else if (listaNFeReferenciada.Where(c => c.chave == tbNfeRef.Text).ToList().Count > 0)
+                else if (listaNFeReferenciada.Where(c => c.chave == tbNfeRef.Text.Trim()).ToList().Count > 0)
                 {
                     MessageBox.Show("A Chave informada já foi inserida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     tbNfeRef.LimparSelecao();
@@ -265,19 +265,20 @@ namespace Cadastros
                 {
                     // A key already used on an authorized CTe (status 100) only triggers a
                     // warning. Execution falls through and the key is still added below.
-                    cteNFeReferenciada cteNFe = modelo.cteNFeReferenciada.FirstOrDefault(c => c.chave == tbNfeRef.Text && c.notafiscal.nfeCstat == 100);
+                    string chaveNFe = tbNfeRef.Text.Trim();
+                    cteNFeReferenciada cteNFe = modelo.cteNFeReferenciada.FirstOrDefault(c => c.chave == chaveNFe && c.notafiscal.nfeCstat == 100);
                     if (cteNFe != null)
                     {
                         // Characters 25–33 of the key hold the invoice number. int.Parse drops the
                         // leading zeros, so "000001234" is shown as 1234.
-                        int nNF = int.Parse(tbNfeRef.Text.Substring(25, 9));
+                        int nNF = int.Parse(chaveNFe.Substring(25, 9));
                         MessageBox.Show("A chave de acesso da NFe (" + nNF + ") já foi inserida no CTe Nº " + cteNFe.notafiscal.numero + ".", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
 
                     if (!string.IsNullOrEmpty(tbPinSuframa.Text))
                     {
                         // The PIN must start with a nonzero digit followed by one to eight digits.
-                        if (!Regex.IsMatch(tbPinSuframa.Text, @"[1-9]{1}[0-9]{1,8}"))
+                        if (!Regex.IsMatch(tbPinSuframa.Text, @"^[1-9]{1}[0-9]{1,8}$"))
                         {
                             MessageBox.Show("PIN SUFRAMA da Nota Fiscal não é válido");
                             tbPinSuframa.Focus();
@@ -286,7 +287,7 @@ namespace Cadastros
                     }
 
                     clCTe3.infCTeNorm.infDoc.infNFe infCte = new clCTe3.infCTeNorm.infDoc.infNFe();
-                    infCte.chave = tbNfeRef.Text;
+                    infCte.chave = chaveNFe;
                     if (!string.IsNullOrEmpty(tbPinSuframa.Text)) infCte.PIN = tbPinSuframa.Text;
                     // The delivery forecast date is sent only when its checkbox is ticked, using
                     // the yyyy-MM-dd format.
@@ -486,7 +487,7 @@ namespace Cadastros
                 return;
             }
 
-            else if (!Regex.IsMatch(tbNfRelCfop.Text, @"[123567][0-9]([0-9][1-9]|[1-9][0-9])"))
+            else if (!Regex.IsMatch(tbNfRelCfop.Text, @"^[123567][0-9]([0-9][1-9]|[1-9][0-9])$"))
             {
                 MessageBox.Show("CFOP da Nota Fiscal não é válido");
                 tbNfRelCfop.Focus();
@@ -496,7 +497,7 @@ namespace Cadastros
             {
                 if (!string.IsNullOrEmpty(tbNfRelPinSuframa.Text))
                 {
-                    if (!Regex.IsMatch(tbNfRelPinSuframa.Text, @"[1-9]{1}[0-9]{1,8}"))
+                    if (!Regex.IsMatch(tbNfRelPinSuframa.Text, @"^[1-9]{1}[0-9]{1,8}$"))
                     {
                         MessageBox.Show("PIN SUFRAMA da Nota Fiscal não é válido");
                         tbNfRelPinSuframa.Focus();
