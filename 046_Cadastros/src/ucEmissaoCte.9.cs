@@ -139,7 +139,7 @@ namespace Cadastros
                             }
                         }
 
-                        if (string.IsNullOrEmpty(parceiros.tipoProprietario))
+                        if (string.IsNullOrWhiteSpace(tipoProp) && string.IsNullOrEmpty(parceiros.tipoProprietario))
                         {
                             MessageBox.Show("O Tipo do Proprietário não foi definido. Informe no cadastro do Parceiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -156,7 +156,7 @@ namespace Cadastros
                         }
                         if (!string.IsNullOrEmpty(parceiros.inscricaoestadual))
                         {
-                            if (!Regex.IsMatch(parceiros.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                            if (!Regex.IsMatch(parceiros.inscricaoestadual, "[0-9]{1,14}|ISENTO"))
                             {
                                 MessageBox.Show("Inscrição Estadual do Proprietário inválida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
