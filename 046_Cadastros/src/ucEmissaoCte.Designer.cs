@@ -255,7 +255,7 @@ namespace Cadastros
                         if (string.IsNullOrEmpty(emitente.inscricaoestadual))
                             MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                        else if (!System.Text.RegularExpressions.Regex.IsMatch(emitente.inscricaoestadual, @"[0-9]{2,14}"))
+                        else if (!System.Text.RegularExpressions.Regex.IsMatch(emitente.inscricaoestadual, @"^[0-9]{2,14}$"))
                             MessageBox.Show("Inscrição Estadual do Emitente do Documento Anterior não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         else if (emitente.cidadeReference.Value == null)
@@ -407,7 +407,7 @@ namespace Cadastros
                     if (string.IsNullOrEmpty(emitente.inscricaoestadual))
                         MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                    else if (!System.Text.RegularExpressions.Regex.IsMatch(emitente.inscricaoestadual, @"[0-9]{2,14}"))
+                    else if (!System.Text.RegularExpressions.Regex.IsMatch(emitente.inscricaoestadual, @"^[0-9]{2,14}$"))
                         MessageBox.Show("Inscrição Estadual do Emitente do Documento Anterior não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                     else if (emitente.cidadeReference.Value == null)
