@@ -889,7 +889,7 @@ namespace Cadastros
             if (!Directory.Exists(Variaveis.caminhoExportarXML))
                 Directory.CreateDirectory(Variaveis.caminhoExportarXML);
 
-            if (!Directory.Exists(ExportarXML))
+            if (ExportarXML != null && !Directory.Exists(ExportarXML))
                 Directory.CreateDirectory(ExportarXML);
                        
             #endregion
