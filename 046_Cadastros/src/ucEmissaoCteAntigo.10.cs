@@ -27,9 +27,9 @@ public partial class ucEmissaoCteAntigo : UserControl
             tbFilial.Focus();
             return;
         }
-        // Importing replaces what is already on the document. If any referenced document exists,
-        // the user must confirm clearing it first. Answering No aborts the import.
-        if ( listaNFeReferenciada.Count > 0 || listaNfReferenciada.Count > 0 || listaOutrosReferenciada.Count > 0 )
+        // Importing replaces what is already on the document. If any referenced document or cargo
+        // row exists, the user must confirm clearing it first. Answering No aborts the import.
+        if ( listaNFeReferenciada.Count > 0 || listaNfReferenciada.Count > 0 || listaOutrosReferenciada.Count > 0 || listaDocAnteriorElet.Count > 0 || notaFiscal.cteCarga.Count > 0 )
         {
             if ( MessageBox.Show( "Já foram informados dados na CT-e. Deseja remover os dados inseridos e selecionar outra nota?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question ) == DialogResult.Yes )
             {
@@ -330,15 +330,15 @@ public partial class ucEmissaoCteAntigo : UserControl
                             tbNfRelSerie.Text = nf.serie;
                             tbNfRelNumero.Text = nf.nDoc;
                             dtNfRelEmissao.Value = DateTime.Parse( nf.dEmi );
-                            nuNfRelVlrBcIcms.Value = decimal.Parse( nf.vBC );
-                            nuNfRelVlrIcms.Value = decimal.Parse( nf.vICMS );
-                            nuNfRelVlrBcIcmsSt.Value = decimal.Parse( nf.vBCST );
-                            nuNfRelVlrIcmsSt.Value = decimal.Parse( nf.vST );
-                            nuNfRelVlrProdutos.Value = decimal.Parse( nf.vProd );
-                            nuNfRelVlrNota.Value = decimal.Parse( nf.vNF );
+                            nuNfRelVlrBcIcms.Value = decimal.Parse( nf.vBC.Replace( ".", "," ) );
+                            nuNfRelVlrIcms.Value = decimal.Parse( nf.vICMS.Replace( ".", "," ) );
+                            nuNfRelVlrBcIcmsSt.Value = decimal.Parse( nf.vBCST.Replace( ".", "," ) );
+                            nuNfRelVlrIcmsSt.Value = decimal.Parse( nf.vST.Replace( ".", "," ) );
+                            nuNfRelVlrProdutos.Value = decimal.Parse( nf.vProd.Replace( ".", "," ) );
+                            nuNfRelVlrNota.Value = decimal.Parse( nf.vNF.Replace( ".", "," ) );
                             tbNfRelCfop.Text = nf.nCFOP;
                             if ( !string.IsNullOrEmpty( nf.nPeso ) )
-                                nuNfRelPesoTotal.Value = decimal.Parse( nf.nPeso );
+                                nuNfRelPesoTotal.Value = decimal.Parse( nf.nPeso.Replace( ".", "," ) );
                             if ( !string.IsNullOrEmpty( nf.PIN ) )
                                 tbNfRelPinSuframa.Text = nf.PIN;
                             if ( !string.IsNullOrEmpty( nf.dPrev ) )
@@ -379,7 +379,7 @@ public partial class ucEmissaoCteAntigo : UserControl
                                 dtOutrosRelEmissao.Checked = true;
                             }
                             if ( !string.IsNullOrEmpty( outros.vDocFisc ) )
-                                nuOutrosRelValor.Value = decimal.Parse( outros.vDocFisc );
+                                nuOutrosRelValor.Value = decimal.Parse( outros.vDocFisc.Replace( ".", "," ) );
                             if ( !string.IsNullOrEmpty( outros.dPrev ) )
                             {
                                 dtOutrosRelDataPrevisaoEntrega.Value = DateTime.Parse( outros.dPrev );
