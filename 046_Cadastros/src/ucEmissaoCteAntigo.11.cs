@@ -330,7 +330,7 @@ namespace Cadastros
                 }
             }
 
-            if (!Regex.IsMatch(tbOCCNumero.Text, @"[1-9]{1}[0-9]{0,5}"))
+            if (!Regex.IsMatch(tbOCCNumero.Text, @"^[1-9]{1}[0-9]{0,5}$"))
             {
                 MessageBox.Show("Número da OCC informado não é válido");
                 tbOCCNumero.Focus();
@@ -347,7 +347,7 @@ namespace Cadastros
                 }
             }
 
-            if (!Regex.IsMatch(tbOCCIE.Text, @"[0-9]{2,14}"))
+            if (!Regex.IsMatch(tbOCCIE.Text, @"^[0-9]{2,14}$"))
             {
                 MessageBox.Show("Inscrição Estadual informada é inválida");
                 tbOCCIE.Focus();
@@ -356,7 +356,7 @@ namespace Cadastros
 
             if (!String.IsNullOrEmpty(tbOCCTelefone.Text))
             {
-                if (!Regex.IsMatch(tbOCCTelefone.Text, @"[0-9]{6,14}"))
+                if (!Regex.IsMatch(tbOCCTelefone.Text, @"^[0-9]{6,14}$"))
                 {
                     MessageBox.Show("Telefone informado não é válido");
                     tbOCCTelefone.Focus();
@@ -450,7 +450,7 @@ namespace Cadastros
                 return;
             }
 
-            if (!Regex.IsMatch(tbValeNumComprovante.Text, @"[0-9]{1,20}"))
+            if (!Regex.IsMatch(tbValeNumComprovante.Text, @"^[0-9]{1,20}$"))
             {
                 MessageBox.Show("Número do Comprovante de Compra informado não é válido");
                 tbValeNumComprovante.Focus();
@@ -603,7 +603,7 @@ namespace Cadastros
                 }
             }
 
-            if (!Regex.IsMatch(tbPeriNumeroONU.Text, @"[0-9]{4}|ND"))
+            if (!Regex.IsMatch(tbPeriNumeroONU.Text, @"^(?:[0-9]{4}|ND)$"))
             {
                 MessageBox.Show("Número ONU não é válido");
                 tbPeriNumeroONU.Focus();
