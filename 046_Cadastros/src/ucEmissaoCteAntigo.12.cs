@@ -688,6 +688,8 @@ namespace Cadastros
                     dgvUnidTransporteNFe.DataSource = nfref.InfUnidTransp.ToList();
                     tcInfUnidNFe.SelectedTabPage = tpUnidTransNFe;
                 }
+
+                f.Dispose();
             }
             else
                 MessageBox.Show("Selecione a nota que deseja adicionar as Informações das Unidades de Transporte");
@@ -699,7 +701,7 @@ namespace Cadastros
             {
                 MessageBox.Show("Nenhum registro incluído", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (dgvUnidTransporteNFe.CurrentRow != null)
+            else if (dgvUnidTransporteNFe.CurrentRow != null && dgvNFeReferencia.CurrentRow != null)
             {
                 if (MessageBox.Show("Deseja realmente excluir o item selecionado?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
