@@ -48,12 +48,12 @@ namespace Cadastros
                 // an int. A stored value that is not numeric makes int.Parse throw here.
                 unidadeTransporte.tpUnidTransp = int.Parse(infUnidTranp.tpUnidTransp);
                 unidadeTransporte.idUnidTransp = infUnidTranp.idUnidTransp;
-                // Stored quantities use a dot, for example "12.50". Swapping the dot for a comma
-                // lets decimal.Parse read 12.5 only when the current culture uses the comma as its
-                // decimal separator. An empty value leaves the dialog's quantity at whatever the
+                // Stored quantities use a dot, for example "12.50". Parsing with the invariant
+                // culture reads 12.5 whatever the current culture's decimal separator is. An
+                // empty value leaves the dialog's quantity at whatever the
                 // new object holds.
                 if (!string.IsNullOrEmpty(infUnidTranp.qtdRat))
-                    unidadeTransporte.qtdRat = decimal.Parse(infUnidTranp.qtdRat.Replace(".", ","));
+                    unidadeTransporte.qtdRat = decimal.Parse(infUnidTranp.qtdRat, CultureInfo.InvariantCulture);
 
 
                 if (infUnidTranp.LacUnidTransp != null && infUnidTranp.LacUnidTransp.Count > 0)
@@ -292,10 +292,9 @@ namespace Cadastros
                 // Throws if the stored type is not numeric.
                 infUnidCargaTransp.tpUnidCarga = int.Parse(infUnidCarga.tpUnidCarga);
                 infUnidCargaTransp.idUnidCarga = infUnidCarga.idUnidCarga;
-                // Dot-to-comma swap: "12.50" reads as 12.5 only under a culture with a comma
-                // decimal separator.
+                // Invariant culture parsing: "12.50" reads as 12.5 under any current culture.
                 if (!string.IsNullOrEmpty(infUnidCarga.qtdRat))
-                    infUnidCargaTransp.qtdRat = decimal.Parse(infUnidCarga.qtdRat.Replace(".", ","));
+                    infUnidCargaTransp.qtdRat = decimal.Parse(infUnidCarga.qtdRat, CultureInfo.InvariantCulture);
 
                 if (infUnidCarga.LacUnidCarga != null && infUnidCarga.LacUnidCarga.Count > 0)
                 {
@@ -486,9 +485,9 @@ namespace Cadastros
                 // Throws if the stored type is not numeric.
                 unidadeTransporte.tpUnidTransp = int.Parse(infUnidTranp.tpUnidTransp);
                 unidadeTransporte.idUnidTransp = infUnidTranp.idUnidTransp;
-                // Relies on a culture with a comma decimal separator to turn "12.50" into 12.5.
+                // Uses the invariant culture to turn "12.50" into 12.5.
                 if (!string.IsNullOrEmpty(infUnidTranp.qtdRat))
-                    unidadeTransporte.qtdRat = decimal.Parse(infUnidTranp.qtdRat.Replace(".", ","));
+                    unidadeTransporte.qtdRat = decimal.Parse(infUnidTranp.qtdRat, CultureInfo.InvariantCulture);
 
 
                 if (infUnidTranp.LacUnidTransp != null && infUnidTranp.LacUnidTransp.Count > 0)
