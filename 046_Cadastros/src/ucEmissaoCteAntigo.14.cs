@@ -36,7 +36,7 @@ namespace Cadastros
             // qtdRat is only written when it is above zero, so an empty value means none was given
             // and the decimal keeps its default.
             if (!string.IsNullOrEmpty(ucUnidCarga.qtdRat))
-                unidCarga.qtdRat = decimal.Parse(ucUnidCarga.qtdRat.Replace(".", ","));
+                unidCarga.qtdRat = decimal.Parse(ucUnidCarga.qtdRat, CultureInfo.InvariantCulture);
 
             if (ucUnidCarga.LacUnidCarga != null && ucUnidCarga.LacUnidCarga.Count > 0)
             {
@@ -561,7 +561,7 @@ namespace Cadastros
                 modelo.Refresh(RefreshMode.StoreWins, parceiro);
 
             // The issuer's state registration is required for the earlier-document entry.
-            if (string.IsNullOrEmpty(parceiro.inscricaoestadual))
+            if (parceiro == null || string.IsNullOrEmpty(parceiro.inscricaoestadual))
             {
                 MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior");
                 return;
