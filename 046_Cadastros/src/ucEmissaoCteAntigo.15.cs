@@ -54,7 +54,13 @@ namespace Cadastros
             BancoDados.parceiro parc = modelo.parceiro.Where(c => c.id == idParceiro).FirstOrDefault();
             // StoreWins discards cached values and rereads the partner from the database. The
             // state registration checks then use current data.
-            if (parc != null) modelo.Refresh(RefreshMode.StoreWins, parc);
+            if (parc == null)
+            {
+                MessageBox.Show("Selecione o Emitente do Documento Anterior");
+                tbEmitenteCTeAnt.Focus();
+                return;
+            }
+            modelo.Refresh(RefreshMode.StoreWins, parc);
             if (string.IsNullOrEmpty(parc.inscricaoestadual))
             {
                 MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior");
