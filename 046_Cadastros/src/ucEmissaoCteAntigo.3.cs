@@ -547,9 +547,9 @@ namespace Cadastros
             cbTomadorTipoPessoa.ValueMember = "tipo";
             cbTomadorTipoPessoa.DisplayMember = "descricao";
 
-            // cbAutXmlTipoPessoa is given the same list instance as cbTomadorTipoPessoa, with the
+            // cbAutXmlTipoPessoa is given its own copy of the cbTomadorTipoPessoa list, with the
             // same value and display members.
-            cbAutXmlTipoPessoa.DataSource = list23;
+            cbAutXmlTipoPessoa.DataSource = new List<TipoPessoa>(list23);
             cbAutXmlTipoPessoa.ValueMember = "tipo";
             cbAutXmlTipoPessoa.DisplayMember = "descricao";
 
