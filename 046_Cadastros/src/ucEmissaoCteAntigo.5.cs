@@ -824,7 +824,7 @@ namespace Cadastros
                         {
                             if (remetente.cpfcnpj.Length > 11)
                             {
-                                if (!Regex.IsMatch(remetente.cpfcnpj, @"[0-9]{0}|[0-9]{14}"))
+                                if (!Regex.IsMatch(remetente.cpfcnpj, @"[0-9]{14}"))
                                 {
                                     MessageBox.Show("CNPJ do Remetente não é válido");
                                     return;
@@ -852,7 +852,7 @@ namespace Cadastros
                     {
                         if (!string.IsNullOrEmpty(remetente.inscricaoestadual))
                         {
-                            if (!Regex.IsMatch(remetente.inscricaoestadual, @"[0-9]{0,14}|ISENTO"))
+                            if (!Regex.IsMatch(remetente.inscricaoestadual, @"[0-9]{2,14}|ISENTO"))
                             {
                                 MessageBox.Show("Inscrição Estadual do Remetente não é válida");
                                 return;
@@ -980,7 +980,7 @@ namespace Cadastros
                         {
                             if (expedidor.cpfcnpj.Length > 11)
                             {
-                                if (!Regex.IsMatch(expedidor.cpfcnpj, @"[0-9]{0}|[0-9]{14}"))
+                                if (!Regex.IsMatch(expedidor.cpfcnpj, @"[0-9]{14}"))
                                 {
                                     MessageBox.Show("CNPJ do Expedidor não é válido");
                                     return;
@@ -1009,7 +1009,7 @@ namespace Cadastros
                     {
                         if (!string.IsNullOrEmpty(expedidor.inscricaoestadual))
                         {
-                            if (!Regex.IsMatch(expedidor.inscricaoestadual, @"[0-9]{0,14}|ISENTO"))
+                            if (!Regex.IsMatch(expedidor.inscricaoestadual, @"[0-9]{2,14}|ISENTO"))
                             {
                                 MessageBox.Show("Inscrição Estadual do Expedidor não é válida");
                                 return;
@@ -1123,7 +1123,7 @@ namespace Cadastros
                         {
                             if (recebedor.cpfcnpj.Length > 11)
                             {
-                                if (!Regex.IsMatch(recebedor.cpfcnpj, @"[0-9]{0}|[0-9]{14}"))
+                                if (!Regex.IsMatch(recebedor.cpfcnpj, @"[0-9]{14}"))
                                 {
                                     MessageBox.Show("CNPJ do Recebedor não é válido");
                                     return;
@@ -1151,7 +1151,7 @@ namespace Cadastros
                     {
                         if (!string.IsNullOrEmpty(recebedor.inscricaoestadual))
                         {
-                            if (!Regex.IsMatch(recebedor.inscricaoestadual, @"[0-9]{0,14}|ISENTO"))
+                            if (!Regex.IsMatch(recebedor.inscricaoestadual, @"[0-9]{2,14}|ISENTO"))
                             {
                                 MessageBox.Show("Inscrição Estadual do Recebedor não é válida");
                                 return;
@@ -1265,7 +1265,7 @@ namespace Cadastros
                         {
                             if (destinatario.cpfcnpj.Length > 11)
                             {
-                                if (!Regex.IsMatch(destinatario.cpfcnpj, @"[0-9]{0}|[0-9]{14}"))
+                                if (!Regex.IsMatch(destinatario.cpfcnpj, @"[0-9]{14}"))
                                 {
                                     MessageBox.Show("CNPJ do Destinatário não é válido");
                                     return;
@@ -1291,7 +1291,7 @@ namespace Cadastros
                     { 
                         if (!string.IsNullOrEmpty(destinatario.inscricaoestadual))
                         {
-                            if (!Regex.IsMatch(destinatario.inscricaoestadual, @"[0-9]{0,14}|ISENTO"))
+                            if (!Regex.IsMatch(destinatario.inscricaoestadual, @"[0-9]{2,14}|ISENTO"))
                             {
                                 MessageBox.Show("Inscrição Estadual do Destinatário não é válida");
                                 return;
@@ -1446,6 +1446,7 @@ namespace Cadastros
                         cc.codUnidadeMedida = item.codUnidadeMedida;
                         cc.qCarga = item.qCarga;
                         cc.tipoMedida = item.tipoMedida;
+                        cc.idNotaFiscal = notaFiscal.id;
 
                         modelo.AddTocteCarga(cc);
                     }
@@ -1455,6 +1456,7 @@ namespace Cadastros
                     cmr.dataPrevista = modalRodoviario.dataPrevista;
                     cmr.lotacao = modalRodoviario.lotacao;
                     cmr.rntrc = modalRodoviario.rntrc;
+                    cmr.idNotaFiscal = notaFiscal.id;
 
                     modelo.AddTocteModalRodoviario(cmr);
 
@@ -1463,6 +1465,7 @@ namespace Cadastros
                         cteNFeReferenciada cnr = new cteNFeReferenciada();
                         cnr.chave = item.chave;
                         cnr.pinSuframa = item.pinSuframa;
+                        cnr.idNotaFiscal = notaFiscal.id;
 
                         modelo.AddTocteNFeReferenciada(cnr);
                     }
@@ -1732,9 +1735,8 @@ namespace Cadastros
                     foreach (infCTeNorm.infDoc.infOutros item in listaOutrosReferenciada.ToList())
                     {
                         cteOutrosReferenciada outros = new cteOutrosReferenciada();
-                        // Every "other document" reference takes its type from the combo currently
-                        // selected on the form, not from the item.
-                        outros.tipoDocumento = cbOutrosRelTipoDocumento.SelectedValue.ToString();
+                        // Every "other document" reference takes its type from the item itself.
+                        outros.tipoDocumento = item.tpDoc;
                         // The description is kept only for document type "99". For other types,
                         // descOutros is not stored.
                         if (item.tpDoc == "99")
