@@ -214,7 +214,7 @@ namespace Cadastros
 
             // Characters 20 and 21 of the key hold the document model. Only model 55 (NFe) is
             // accepted here. Other models go in their own lists.
-            if (tbNfeRef.Text.Substring(20, 2) != "55")
+            if (tbNfeRef.Text.Trim().Substring(20, 2) != "55")
             {
                 MessageBox.Show("A Chave informada não é de uma NFe (Modelo 55). Selecione uma NFe para ser referenciada");
                 tbNfeRef.Focus();
@@ -247,7 +247,7 @@ namespace Cadastros
                 // The PIN is optional and is checked only when filled in.
                 if (!string.IsNullOrEmpty(tbPinSuframa.Text))
                 {
-                    if (!Regex.IsMatch(tbPinSuframa.Text, "[1-9]{1}[0-9]{1,8}"))
+                    if (!Regex.IsMatch(tbPinSuframa.Text, "^[1-9]{1}[0-9]{1,8}$"))
                     {
                         MessageBox.Show("PIN SUFRAMA da Nota Fiscal não é válido");
                         tbPinSuframa.Focus();
@@ -410,7 +410,7 @@ namespace Cadastros
                 }
             }
 
-            if (!Regex.IsMatch(tbNfRelCfop.Text, "[123567][0-9]([0-9][1-9]|[1-9][0-9])"))
+            if (!Regex.IsMatch(tbNfRelCfop.Text, "^[123567][0-9]([0-9][1-9]|[1-9][0-9])$"))
             {
                 MessageBox.Show("CFOP da Nota Fiscal não é válido");
                 tbNfRelCfop.Focus();
@@ -419,7 +419,7 @@ namespace Cadastros
 
             if (!string.IsNullOrEmpty(tbNfRelPinSuframa.Text))
             {
-                if (!Regex.IsMatch(tbNfRelPinSuframa.Text, "[1-9]{1}[0-9]{1,8}"))
+                if (!Regex.IsMatch(tbNfRelPinSuframa.Text, "^[1-9]{1}[0-9]{1,8}$"))
                 {
                     MessageBox.Show("PIN SUFRAMA da Nota Fiscal não é válido");
                     tbNfRelPinSuframa.Focus();
