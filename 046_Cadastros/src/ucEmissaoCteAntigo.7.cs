@@ -125,7 +125,7 @@ namespace Cadastros
 
                 if (!String.IsNullOrEmpty(parceiro.inscricaoestadual))
                 {
-                    if (!Regex.IsMatch(parceiro.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                    if (!Regex.IsMatch(parceiro.inscricaoestadual, "^([0-9]{0,14}|ISENTO)$"))
                     {
                         MessageBox.Show("Inscrição Estadual do Proprietário inválida");
                         return;
@@ -158,8 +158,8 @@ namespace Cadastros
             if (!String.IsNullOrEmpty(veiculoSelecionado.placa))
             {
                 // This looks for three capital letters followed by four digits that are not all
-                // zero.
-                if (!Regex.IsMatch(veiculoSelecionado.placa, @"[A-Z]{3}(([1-9]\d{3})|(0[1-9]\d{2})|(00[1-9]\d)|(000[1-9]))"))
+                // zero, or by a digit, a capital letter and two digits.
+                if (!Regex.IsMatch(veiculoSelecionado.placa, @"[A-Z]{3}(([1-9]\d{3})|(0[1-9]\d{2})|(00[1-9]\d)|(000[1-9]))|[A-Z]{3}[0-9][A-Z][0-9]{2}"))
                 {
                     MessageBox.Show("Placa do veículo incorreta");
                     return;
