@@ -139,8 +139,8 @@ namespace Cadastros
                 }
 
                 var regras = e1.RegrasVioladas();
-                // None of these branches return, so the vehicle filter and certificate check below
-                // run whatever the user chose.
+                // The rejecting branches return, so the vehicle filter and certificate check below
+                // run only for an accepted branch.
                 if (e1.RegrasVioladas().Count() > 0)
                 {
                     System.Text.StringBuilder errCriticos = new System.Text.StringBuilder("");
@@ -168,6 +168,7 @@ namespace Cadastros
                             MessageBox.Show("O Cadastro ainda não está correto, não será possível emitir nota com este emitente");
                             tbFilial.LimparSelecao();
                             tbFilial.Focus();
+                            return;
                         }
                         else
                         {
@@ -179,6 +180,7 @@ namespace Cadastros
                     {
                         tbFilial.LimparSelecao();
                         tbFilial.Focus();
+                        return;
                     }
                 }
                 else
@@ -200,11 +202,19 @@ namespace Cadastros
                         // "MY" is the current user's personal store. OpenExistingOnly does not
                         // create it if it is absent.
                         System.Security.Cryptography.X509Certificates.X509Store store = new System.Security.Cryptography.X509Certificates.X509Store("MY", System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
-                        store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.OpenExistingOnly);
-                        System.Security.Cryptography.X509Certificates.X509Certificate2Collection certificadoslocalizados = store.Certificates;
-                        // The search passes false for validOnly, so an expired certificate is
-                        // still found and can trigger the expired warning below.
-                        System.Security.Cryptography.X509Certificates.X509Certificate2Collection collection = certificadoslocalizados.Find(System.Security.Cryptography.X509Certificates.X509FindType.FindBySubjectDistinguishedName, e1.certificadoDigital, false);
+                        System.Security.Cryptography.X509Certificates.X509Certificate2Collection collection;
+                        try
+                        {
+                            store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.OpenExistingOnly);
+                            System.Security.Cryptography.X509Certificates.X509Certificate2Collection certificadoslocalizados = store.Certificates;
+                            // The search passes false for validOnly, so an expired certificate is
+                            // still found and can trigger the expired warning below.
+                            collection = certificadoslocalizados.Find(System.Security.Cryptography.X509Certificates.X509FindType.FindBySubjectDistinguishedName, e1.certificadoDigital, false);
+                        }
+                        finally
+                        {
+                            store.Close();
+                        }
                         // If nothing matches, certificado stays an empty X509Certificate2. Reading
                         // NotAfter then throws, and the empty catch skips the warning.
                         if (collection.Count > 0)
