@@ -116,7 +116,7 @@ namespace Cadastros
                     // default. Each one is used only if it is among the active accounts listed.
                     if (faturaSelecionada.emitente.idContaGeracaoBoleto > 0 && listContas.Any(c => c.id == faturaSelecionada.emitente.idContaGeracaoBoleto))
                         lueConta.EditValue = faturaSelecionada.emitente.idContaGeracaoBoleto ?? 0;
-                    else if (faturaSelecionada.FormaPagamento.idConta > 0 && listContas.Any(c => c.id == faturaSelecionada.FormaPagamento.idConta))
+                    else if (faturaSelecionada.FormaPagamento?.idConta > 0 && listContas.Any(c => c.id == faturaSelecionada.FormaPagamento.idConta))
                         lueConta.EditValue = faturaSelecionada.FormaPagamento.idConta ?? 0;
                     else if (ConfiguracoesNovo.ValorParametro<int?>("idContaPadraoGeracaoBoleto") is int idContaPadraoGeracaoBoleto && idContaPadraoGeracaoBoleto > 0 && listContas.Any(c => c.id == idContaPadraoGeracaoBoleto)) // Conta padrao para boleto (Pagamentos)
                         lueConta.EditValue = idContaPadraoGeracaoBoleto;
@@ -294,7 +294,7 @@ namespace Cadastros
                     // was loaded in the constructor.
                     var os_boletos = modelo_boleto.OrdemServico.FirstOrDefault(c => c.id == ordemServico.id);
 
-                    var parcelasEmAberto = os_boletos.Fatura.Where(c => c.saldo > 0 && c.FormaPagamento != null && c.FormaPagamento.idnBoleto.HasValue && c.FormaPagamento.idnBoleto.Value).ToList();
+                    var parcelasEmAberto = os_boletos.Fatura.Where(c => c.saldo > 0 && !c.idnAdiantamentoOrdemServico.GetValueOrDefault() && c.idnReceitaDespesa == "+" && c.FormaPagamento != null && c.FormaPagamento.idnBoleto.HasValue && c.FormaPagamento.idnBoleto.Value).ToList();
 
                     // Confirmation is asked only when there is more than one invoice. Answering No
                     // skips the slips, the parent close and the closing screen, and leaves the
@@ -303,6 +303,7 @@ namespace Cadastros
                     {
                         if (XtraMessageBox.Show("Existem " + parcelasEmAberto.Count + " faturas relacionadas a esta ordem de serviço. Deseja gerar boleto para todas elas?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                         {
+                            modelo_boleto.Dispose();
                             gravando = false;
                             return;
                         }
@@ -313,6 +314,7 @@ namespace Cadastros
                         if (fatura != null)
                             Funcoes.gerarBoleto(fatura, (int)lueConta.EditValue, false);
                     }
+                    modelo_boleto.Dispose();
 
                     Cursor.Current = Cursors.Default;
                 }
