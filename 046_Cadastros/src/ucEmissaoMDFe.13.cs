@@ -666,7 +666,7 @@ namespace Cadastros
                 }
                 else
                 {
-                    if (!Funcoes.ValidaCNPJ(tbCpfCnpjResponsavelGeracaoCIOT.EditValue.ToString()))
+                    if (!Funcoes.ValidaCPF(tbCpfCnpjResponsavelGeracaoCIOT.EditValue.ToString()))
                     {
                         MessageBox.Show("CPF informado não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         tcPrincipal.SelectedTabPage = tpModal;
@@ -688,9 +688,8 @@ namespace Cadastros
             }
             if (!string.IsNullOrWhiteSpace(modalRodoviario.cEAN))
             {
-                // The alternative [0-9]{0} matches an empty string at any position, so this
-                // pattern matches every input.
-                if (!System.Text.RegularExpressions.Regex.IsMatch(modalRodoviario.cEAN, @"SEM GTIN|[0-9]{0}|[0-9]{8}|[0-9]{12,14}"))
+                // The pattern is anchored, so the whole value must be one of the alternatives.
+                if (!System.Text.RegularExpressions.Regex.IsMatch(modalRodoviario.cEAN, @"^(SEM GTIN|[0-9]{0}|[0-9]{8}|[0-9]{12,14})$"))
                 {
                     MessageBox.Show("O Código de Barras informado está incorreto", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     tcPrincipal.SelectedTabPage = tpModal;
