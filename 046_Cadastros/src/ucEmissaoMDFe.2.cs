@@ -119,9 +119,9 @@ namespace Cadastros
             cbCodUnMedida.ValueMember = "idStr";
             cbCodUnMedida.DisplayMember = "descricao";
 
-            // This list is shared with the contracting-party, toll-payer and insurance-owner
-            // combos. In WinForms, combos bound to the same list object share one current
-            // position, so changing one can move the others.
+            // The contracting-party, toll-payer and insurance-owner combos each get their own
+            // copy of this list. In WinForms, combos bound to the same list object share one
+            // current position, so changing one could move the others.
             List<TipoPessoa> listaTipoPessoa = new List<TipoPessoa>
             {
                 new TipoPessoa
@@ -159,15 +159,15 @@ namespace Cadastros
             cbTipoPessoaResponsavelGeracaoCIOT.ValueMember = "tipo";
             cbTipoPessoaResponsavelGeracaoCIOT.DisplayMember = "descricao";
 
-            cbTipoPessoaContratanteServico.DataSource = listaTipoPessoa;
+            cbTipoPessoaContratanteServico.DataSource = listaTipoPessoa.ToList();
             cbTipoPessoaContratanteServico.ValueMember = "tipo";
             cbTipoPessoaContratanteServico.DisplayMember = "descricao";
 
-            cbTipoPessoaResponsavelPgtoVale.DataSource = listaTipoPessoa;
+            cbTipoPessoaResponsavelPgtoVale.DataSource = listaTipoPessoa.ToList();
             cbTipoPessoaResponsavelPgtoVale.ValueMember = "tipo";
             cbTipoPessoaResponsavelPgtoVale.DisplayMember = "descricao";
 
-            cbTipoPessoaResponsavelSeguro.DataSource = listaTipoPessoa;
+            cbTipoPessoaResponsavelSeguro.DataSource = listaTipoPessoa.ToList();
             cbTipoPessoaResponsavelSeguro.ValueMember = "tipo";
             cbTipoPessoaResponsavelSeguro.DisplayMember = "descricao";
 
