@@ -346,7 +346,7 @@ namespace Cadastros
                         MessageBox.Show("O RNTRC do proprietário não foi definido. Informe no cadastro do Parceiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    else if (string.IsNullOrEmpty(veiculoSel.parceiroReference.Value.tipoProprietario))
+                    else if (string.IsNullOrWhiteSpace(tipoPropriedadeAntt) && string.IsNullOrEmpty(veiculoSel.parceiroReference.Value.tipoProprietario))
                     {
                         MessageBox.Show("O tipo do proprietário do Veículo não foi definido. Informe no cadastro do Parceiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
