@@ -154,9 +154,9 @@ namespace Cadastros
 
                 if(tbCpfCnpjResponsavelPgtoVale.EditValue != null && !String.IsNullOrEmpty(tbCpfCnpjResponsavelPgtoVale.EditValue.ToString()))
                 {
-                    // Reading SelectedValue throws if no person type is chosen while a document
-                    // number is filled in. Any value other than "J" is validated as a CPF.
-                    if(cbTipoPessoaResponsavelPgtoVale.SelectedValue.ToString() == "J")
+                    // With no person type chosen, or any value other than "J", the document
+                    // number is validated as a CPF.
+                    if(cbTipoPessoaResponsavelPgtoVale.SelectedValue?.ToString() == "J")
                     {
                         if (!Funcoes.ValidaCNPJ(tbCpfCnpjResponsavelPgtoVale.EditValue.ToString()))
                         {
@@ -178,9 +178,8 @@ namespace Cadastros
 
                 if (!String.IsNullOrEmpty(tbNumeroComprovanteVale.Text))
                 {
-                    // The pattern is unanchored, so any text containing a digit matches. In
-                    // practice this only stops an input with no digits.
-                    if (!Regex.IsMatch(tbNumeroComprovanteVale.Text, @"0|[1-9]{1}[0-9]{0,5}", RegexOptions.None))
+                    // The pattern is anchored, so the whole text must match it.
+                    if (!Regex.IsMatch(tbNumeroComprovanteVale.Text, @"^(0|[1-9]{1}[0-9]{0,5})$", RegexOptions.None))
                     {
                         MessageBox.Show("Número do Comprovante de compra está incorreto", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         tbNumeroComprovanteVale.Focus();
@@ -308,9 +307,8 @@ namespace Cadastros
 
                 // Only reached after the length check and chaveValida, so Substring(20, 2) reads
                 // in range. The model sits at offset 20 of the 44-character key, e.g. "...57..."
-                // there marks a CT-e. The check reads the untrimmed text, so leading spaces shift
-                // the offset.
-                if (!CTeEModeloCTeOS.Contains(tbCTeRef.Text.Substring(20, 2)))
+                // there marks a CT-e. The check reads the trimmed text, as the length check does.
+                if (!CTeEModeloCTeOS.Contains(tbCTeRef.Text.Trim().Substring(20, 2)))
                 {
                     MessageBox.Show("A chave informada não é de uma CT-e (Modelo 57) ou CT-e OS (Modelo 67). Selecione uma CT-e para ser referenciada", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     tbCTeRef.Focus();
@@ -321,11 +319,11 @@ namespace Cadastros
             // Adding a key that is already listed toggles it off instead. On Yes the key leaves
             // the list and its matching insurance entry leaves notaFiscal.mdfeSeguroCarga. On No
             // nothing changes but the input is cleared.
-            if (listaCTeReferenciada.Where(c => c.chCTe == tbCTeRef.Text).ToList().Count > 0)
+            if (listaCTeReferenciada.Where(c => c.chCTe == tbCTeRef.Text.Trim()).ToList().Count > 0)
             {
                 if (MessageBox.Show("Essa Chave de acesso já foi inserida. Deseja removê-la da lista?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
                 {
-                    clMDFe3.infDoc.infMunDescarga.infCTe chaveRemover = listaCTeReferenciada.Where(c => c.chCTe == tbCTeRef.Text).FirstOrDefault();
+                    clMDFe3.infDoc.infMunDescarga.infCTe chaveRemover = listaCTeReferenciada.Where(c => c.chCTe == tbCTeRef.Text.Trim()).FirstOrDefault();
                     listaCTeReferenciada.Remove(chaveRemover);
 
                     bsCTeReferenciada.DataSource = listaCTeReferenciada.ToList();
@@ -390,8 +388,8 @@ namespace Cadastros
                     else
                     {
                         // Later keys keep the CEPs only while they agree with the ones already
-                        // set. A different sender CEP or recipient CEP clears both, so two CEPs
-                        // from different trips are never left mixed.
+                        // set. A different sender CEP or unloading CEP (receiver, else recipient)
+                        // clears both, so two CEPs from different trips are never left mixed.
                         if (!String.IsNullOrWhiteSpace(modalRodoviario.cepCarrega) && !String.IsNullOrWhiteSpace(modalRodoviario.cepDescarrega))
                         {
                             notafiscal notaFiscalCTe = modelo.notafiscal.Where(c => c.nfeChave == tbCTeRef.Text).FirstOrDefault();
@@ -403,7 +401,7 @@ namespace Cadastros
                                     modalRodoviario.cepCarrega = null;
                                     modalRodoviario.cepDescarrega = null;
                                 }
-                                else if (notaFiscalCTe.cteDestinatario != null && notaFiscalCTe.cteDestinatario.cep != modalRodoviario.cepDescarrega)
+                                else if (notaFiscalCTe.cteRecebedor != null ? notaFiscalCTe.cteRecebedor.cep != modalRodoviario.cepDescarrega : notaFiscalCTe.cteDestinatario != null && notaFiscalCTe.cteDestinatario.cep != modalRodoviario.cepDescarrega)
                                 {
                                     modalRodoviario.cepCarrega = null;
                                     modalRodoviario.cepDescarrega = null;
