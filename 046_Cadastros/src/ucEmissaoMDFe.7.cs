@@ -267,8 +267,8 @@ namespace Cadastros
                 }
 
                 // Characters 21 and 22 of the key hold the document model. This check reads them
-                // from the untrimmed text.
-                if (tbNFeRef.Text.Substring(20, 2) != "55")
+                // from the trimmed text, as the length check does.
+                if (tbNFeRef.Text.Trim().Substring(20, 2) != "55")
                 {
                     MessageBox.Show("A chave informada não é de uma NF-e (Modelo 55). Selecione uma NF-e para ser referenciada", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     tbNFeRef.Focus();
@@ -278,11 +278,11 @@ namespace Cadastros
 
             // Entering a key that is already listed offers to remove it instead of adding a
             // duplicate. The focus and selection reset happen whichever answer is given.
-            if (listaNFeReferenciada.Where(c => c.chNFe == tbNFeRef.Text).ToList().Count > 0)
+            if (listaNFeReferenciada.Where(c => c.chNFe == tbNFeRef.Text.Trim()).ToList().Count > 0)
             {
                 if (MessageBox.Show("Essa Chave de acesso já foi inserida. Deseja removê-la da lista?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                 {
-                    clMDFe3.infDoc.infMunDescarga.infNFe infNFeRem = listaNFeReferenciada.Where(c => c.chNFe == tbNFeRef.Text).FirstOrDefault();
+                    clMDFe3.infDoc.infMunDescarga.infNFe infNFeRem = listaNFeReferenciada.Where(c => c.chNFe == tbNFeRef.Text.Trim()).FirstOrDefault();
                     listaNFeReferenciada.Remove(infNFeRem);
                     bsNFeReferenciada.DataSource = listaNFeReferenciada.ToList();
                     gcNFeReferencia.DataSource = bsNFeReferenciada;
@@ -379,7 +379,7 @@ namespace Cadastros
                     // ATMDadosSeguro and notafiscal after this context has been disposed. The
                     // filter keeps only service 10 declarations whose invoice has idnEmiteNF set
                     // and whose key equals the entered key. If nothing matches, Result is null.
-                    ATMAverbacaoDeclaracao averbacao = (from x in modelo.ATMAverbacaoDeclaracao.Include(x => x.ATMDadosSeguro).Include(x => x.notafiscal)
+                    ATMAverbacaoDeclaracao averbacao = (from x in contexto.ATMAverbacaoDeclaracao.Include(x => x.ATMDadosSeguro).Include(x => x.notafiscal)
                                                         where x.servico == 10 && x.notafiscal.idnEmiteNF && x.notafiscal.nfeChave == chaveAcesso
                                                         select x).FirstOrDefault();
                     e.Result = averbacao;
