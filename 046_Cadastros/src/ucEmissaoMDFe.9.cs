@@ -497,11 +497,14 @@ btnAdicionarUFPerc_Click(simpleButton10, null);
 mdfeModalRodoviario mdfeMrod = notIm.mdfeModalRodoviario.FirstOrDefault();
 if (mdfeMrod != null)
 {
-// Unlike the NFe and CTe branches, this uses modalRodoviario without a null check.
+// As in the NFe and CTe branches, modalRodoviario is used only when it exists.
+if (modalRodoviario != null)
+{
 modalRodoviario.tipoCarga = mdfeMrod.tipoCarga;
 modalRodoviario.produtoPredominante = mdfeMrod.produtoPredominante;
 modalRodoviario.NCM = mdfeMrod.NCM;
 modalRodoviario.cEAN = mdfeMrod.cEAN;
+}
 //mdfeMrVeiculoTracao
 foreach (mdfeMrVeiculoTracao mrVeicTracao in mdfeMrod.mdfeMrVeiculoTracao.ToList())
 {
