@@ -493,7 +493,8 @@ namespace Cadastros
                 ucGeracaoCIOTANTT ucGeracaoCIOTANTT = new ucGeracaoCIOTANTT(idFilial);
                 ucGeracaoCIOTANTT.preencheDados(this.dadosGeracao);
 
-                Funcoes.exibeUserControl(ucGeracaoCIOTANTT, true, true, false).ShowDialog();
+                var frmANTT = Funcoes.exibeUserControl(ucGeracaoCIOTANTT, true, true, false);
+                frmANTT.ShowDialog();
 
                 if (!string.IsNullOrEmpty(ucGeracaoCIOTANTT.CIOT))
                 {
@@ -502,20 +503,26 @@ namespace Cadastros
                     this.modalRodoviario.cpfCnpjResponsavelGeracaoCIOT = emitente.cnpj;
                     this.dadosGeracao = null;
                 }
+
+                frmANTT.Dispose();
             }
             else if (plataformaCIOT == PlataformaCIOT.eFrete)
             {
                 ucDadosGeracaoCIOT ucDadosGeracaoCIOT = new ucDadosGeracaoCIOT(this.dadosGeracao);
 
-                Funcoes.exibeUserControl(ucDadosGeracaoCIOT, true, true, false, "Dados para geração do CIOT").ShowDialog();
+                var frmDados = Funcoes.exibeUserControl(ucDadosGeracaoCIOT, true, true, false, "Dados para geração do CIOT");
+                frmDados.ShowDialog();
+                var confirmou = ucDadosGeracaoCIOT.confirmou;
+                frmDados.Dispose();
 
-                if (!ucDadosGeracaoCIOT.confirmou) return;
+                if (!confirmou) return;
 
                 ucGeracaoCIOT ucGeracaoCIOT = new ucGeracaoCIOT();
                 ucGeracaoCIOT.gerarCIOT(this.dadosGeracao);
 
                 if (!ucGeracaoCIOT.ciotGerado)
-                    Funcoes.exibeUserControl(ucGeracaoCIOT, true, true, false).ShowDialog();
+                    using (var frmGeracao = Funcoes.exibeUserControl(ucGeracaoCIOT, true, true, false))
+                        frmGeracao.ShowDialog();
 
                 if (ucGeracaoCIOT.ciotGerado)
                 {
