@@ -122,8 +122,8 @@ namespace Cadastros
             }
             else
             {
-                // A null person type throws here. Any value other than "J" is validated as a CPF.
-                if (cbTipoPessoaResponsavelSeguro.SelectedValue.ToString() == "J")
+                // Any value other than "J", including no selection, is validated as a CPF.
+                if (Convert.ToString(cbTipoPessoaResponsavelSeguro.SelectedValue) == "J")
                 {
                     if (!Funcoes.ValidaCNPJ(tbCpfCnpjResponsavelSeguro.EditValue.ToString()))
                     {
@@ -319,7 +319,7 @@ namespace Cadastros
             else
             {
 
-                if (cbTipoPessoaContratanteServico.SelectedValue.ToString() == "J")
+                if (Convert.ToString(cbTipoPessoaContratanteServico.SelectedValue) == "J")
                 {
                     if (!Funcoes.ValidaCNPJ(tbCpfCnpjContratanteServico.EditValue.ToString()))
                     {
