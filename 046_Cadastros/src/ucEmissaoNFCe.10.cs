@@ -281,6 +281,8 @@ namespace Cadastros
                     foreach (var nfProduto in listaNFProdutos)
                     {
                         nfProduto.vdesc = 0;
+                        if (desconto.valorAcrescimo == 0)
+                            nfProduto.voutro = 0;
                     }
                 }
                 else if (desconto.valorAcrescimo == 0)
