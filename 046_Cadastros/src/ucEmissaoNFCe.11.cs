@@ -148,7 +148,7 @@ namespace Cadastros
                 lancamentoAutomatico = false;
 
                 /// Similar com NFX: Ratear o frete para todos os itens / Feito igual ao NFX: ucEmissaoNFX.aplicarFreteCifSelecionado
-                if ((comanda.vFrete ?? 0) > 0)
+                if ((comanda.vFrete ?? 0) > 0 && listaNFProdutos.Count > 0)
                 {
                     decimal vlrTotalItens = listaNFProdutos.Sum(c => c.vprod) ?? 0;
 
