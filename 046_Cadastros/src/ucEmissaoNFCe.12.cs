@@ -98,8 +98,8 @@ namespace Cadastros
                                         // weighted by its vprod, as a percentage rounded to 4
                                         // places. For example, parts worth 30 and 70 with a 10.00
                                         // discount give 30% and 70%, so 3.00 and 7.00. If the
-                                        // parts' vprod total is zero, this division throws.
-                                        decimal porcentVlr = decimal.Round(listaNfProduto[i].vprod.GetValueOrDefault(0), 4) / decimal.Round(valorTotalProdNf.Value, 4) * 100;
+                                        // parts' vprod total is zero, the discount is split evenly.
+                                        decimal porcentVlr = decimal.Round(valorTotalProdNf.Value, 4) != 0 ? decimal.Round(listaNfProduto[i].vprod.GetValueOrDefault(0), 4) / decimal.Round(valorTotalProdNf.Value, 4) * 100 : 100m / listaNfProduto.Count;
                                         porcentVlr = decimal.Round(porcentVlr, 4);
                                         decimal vlrDesc = porcentVlr * prod.valorDesconto.GetValueOrDefault(0) / 100;
                                         listaNfProduto[i].vdesc = decimal.Round(vlrDesc, 2);
@@ -119,11 +119,14 @@ namespace Cadastros
                                     if (diferencaDesc.GetValueOrDefault(0) < 0)
                                     {
                                         decimal diferencaDescPositivo = (diferencaDesc * -1).GetValueOrDefault(0);
-                                        // The result is written to the last part that has any
-                                        // discount, but it is computed from the last part whose
-                                        // discount exceeds the overshoot. These two parts can
-                                        // differ.
-                                        listaNfProduto.Where(c => c.vdesc > 0).Last().vdesc = decimal.Round(listaNfProduto.Where(c => c.vdesc.GetValueOrDefault(0) > diferencaDescPositivo).Last().vdesc.Value - diferencaDescPositivo, 2, MidpointRounding.AwayFromZero);
+                                        // The overshoot is taken from the parts' discounts,
+                                        // starting at the last part and moving backwards.
+                                        for (int j = listaNfProduto.Count - 1; j >= 0 && diferencaDescPositivo > 0; j--)
+                                        {
+                                            decimal reducao = Math.Min(listaNfProduto[j].vdesc.GetValueOrDefault(0), diferencaDescPositivo);
+                                            listaNfProduto[j].vdesc = decimal.Round(listaNfProduto[j].vdesc.GetValueOrDefault(0) - reducao, 2, MidpointRounding.AwayFromZero);
+                                            diferencaDescPositivo -= reducao;
+                                        }
                                     }
                                     else if (diferencaDesc > 0)
                                         listaNfProduto.Last().vdesc = decimal.Round(listaNfProduto.Last().vdesc.Value + diferencaDesc.GetValueOrDefault(0), 2, MidpointRounding.AwayFromZero);
