@@ -89,7 +89,7 @@ namespace Cadastros
                                 // The active loyalty parameter with the lowest prioridade is used.
                                 // A parameter counts as active when idnBaixado is null or false.
                                 parametrosProgramaFidelidade = modelo.ParametrosProgramaFidelidade.OrderBy(c => c.prioridade).FirstOrDefault(c => c.idnBaixado == null || c.idnBaixado != true);
-                                if (saldosPontuacao.pontuacaoTotalDisponivel >= parametrosProgramaFidelidade.qtdePontosNecessarios)
+                                if (parametrosProgramaFidelidade != null && saldosPontuacao.pontuacaoTotalDisponivel >= parametrosProgramaFidelidade.qtdePontosNecessarios)
                                 {
                                     if (MessageBox.Show("Parceiro com pontuação disponivel para gastar! \nDesaja Utilizar?", "Atenção", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
@@ -151,6 +151,7 @@ namespace Cadastros
             }
             catch (Exception excp)
             {
+                lancamentoAutomatico = false;
                 MessageBox.Show("Erro ao Carregar arquivo. Detalhes do erro: " + excp.Message);
             }
         }
@@ -320,8 +321,8 @@ namespace Cadastros
                     calculaTotais();
                     break;
                 case "vdesc":
-                    // When the amount is edited, the check compares the limit against the stored
-                    // percDesconto.
+                    // percDesconto is derived from vdesc and vprod, so the check uses the
+                    // percentage of the new amount.
                     if (percDescontoLimiteVendas.GetValueOrDefault(0) > 0 && percDescontoLimiteVendas.GetValueOrDefault(0) < em.percDesconto)
                         MessageBox.Show("O Desconto concedido é maior que o permitido!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     calculaTotais();
