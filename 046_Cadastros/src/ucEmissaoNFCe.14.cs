@@ -186,7 +186,7 @@ namespace Cadastros
                     emitente emit = modelo.emitente.FirstOrDefault(c => c.id == idEmitentePadraoNFCe.Value);
                     idEmitenteUtilizar = emit.id;
 
-                    if (emit.idnBaixa == false)
+                    if (emit.idnBaixa.GetValueOrDefault(false) == false)
                         bbiFilial.Caption = "<b>(" + emit.id.ToString() + ") " + emit.fantasia + "</b> [Alterar (F1)]";
                 }
                 else
@@ -348,7 +348,7 @@ namespace Cadastros
                     {
                         if (item.StartsWith("idEmitente ="))
                         {
-                            tbProduto.FiltroSelecao = tbProduto.FiltroSelecao.Replace(item, "idEmitente = " + idEmitenteUtilizar);
+                            tbProduto.FiltroSelecao = tbProduto.FiltroSelecao.Replace(item, "idEmitente = " + ConfiguracaoOperador.EmitenteLogado.id);
                             break;
                         }
                     }
