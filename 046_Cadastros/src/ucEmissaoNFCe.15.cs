@@ -44,17 +44,12 @@ namespace Cadastros {
             if (string.IsNullOrWhiteSpace(nomeArquivo))
                 return;
 
-            //Remove o arquivo carregado anteriormente
-            if (!string.IsNullOrEmpty(arquivoSerializadoCarregado) && File.Exists(arquivoSerializadoCarregado))
-                File.Delete(arquivoSerializadoCarregado);
-
             // The fixed extension and the startup folder are added after the input check. A name
             // "venda1" becomes "<startup>\venda1.trySerializeNFCe".
             nomeArquivo += ".trySerializeNFCe";
             nomeArquivo = Application.StartupPath + "\\" + nomeArquivo;
 
-            // Declining the overwrite returns after the previously loaded file has already been
-            // deleted above.
+            // Declining the overwrite returns with the previously loaded file left in place.
             if (File.Exists(nomeArquivo) &&
                 MessageBox.Show("Já existe um Arquivo com este nome. Tem certeza que deseja sobrescrevê-lo?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.No)
                 return;
@@ -65,9 +60,13 @@ namespace Cadastros {
 
             if (File.Exists(nomeArquivo))
             {
-                // The new file becomes the loaded one, so the next save deletes it before writing.
+                // The new file becomes the loaded one, so the next successful save deletes it.
                 // The file named by arquivoSerializado is then removed, leaving only the named
                 // copy.
+                //Remove o arquivo carregado anteriormente
+                if (!string.IsNullOrEmpty(arquivoSerializadoCarregado) && File.Exists(arquivoSerializadoCarregado) &&
+                    !string.Equals(arquivoSerializadoCarregado, nomeArquivo, StringComparison.OrdinalIgnoreCase))
+                    File.Delete(arquivoSerializadoCarregado);
                 arquivoSerializadoCarregado = nomeArquivo;
                 MessageBox.Show("Arquivo salvo com Sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 if (File.Exists(arquivoSerializado))
