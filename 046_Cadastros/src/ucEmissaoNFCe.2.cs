@@ -215,6 +215,7 @@ namespace Cadastros
                         {
                             // Restore is offered only while the screen is loading; on any later
                             // reset an existing file is deleted without reading it.
+                            bool manterArquivo = false;
                             if (carregandoTela)
                             {
                                 XmlDocument doc = new XmlDocument();
@@ -225,13 +226,14 @@ namespace Cadastros
                                 DadosDocumentoSerializado dadosSerializados = Funcoes.carregarXMLSerializado(stringXml);
 
                                 // The emitter chosen for this screen wins when it is positive;
-                                // otherwise the "idEmitentePadraoNFCe" parameter is read with
-                                // .Value, which throws if it is null, and the catch below then
-                                // deletes the saved file.
-                                int codFilial =
+                                // otherwise the "idEmitentePadraoNFCe" parameter is used. When
+                                // neither is set, the saved file is kept.
+                                int? codFilial =
                                     (idEmitenteUtilizar > 0)
                                         ? idEmitenteUtilizar
-                                        : ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe").Value;
+                                        : ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe");
+                                if (codFilial == null)
+                                    manterArquivo = true;
 
                                 // A saved sale is offered back only when it was recorded for the
                                 // same branch; a file from another branch falls through and is
@@ -265,7 +267,8 @@ namespace Cadastros
                             }
 
                             //caso os dados não sejam carregados, exclui o arquivo
-                            File.Delete(arquivoSerializado);
+                            if (!manterArquivo)
+                                File.Delete(arquivoSerializado);
                         }
                     }
                     catch (Exception)
