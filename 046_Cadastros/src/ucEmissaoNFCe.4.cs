@@ -85,7 +85,7 @@ namespace Cadastros
             if (idEmitenteUtilizar > 0)
                 idEmitente = idEmitenteUtilizar;
             else
-                idEmitente = ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe").Value;
+                idEmitente = ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe") ?? 0;
 
             emitente nfe = modelo.emitente.FirstOrDefault(c => c.id == idEmitente);
             if (nfe == null)
@@ -480,16 +480,19 @@ namespace Cadastros
                                 ucLocalizaCestNCM uc = new ucLocalizaCestNCM(prodSelecionado.ncm);
                                 Form frmLoc = Funcoes.exibeUserControl(uc, false);
                                 frmLoc.ShowDialog();
+                                frmLoc.Dispose();
                                 if (!string.IsNullOrWhiteSpace(uc.cestSelecionado))
                                 {
                                     tribProcessada.codigoCEST = uc.cestSelecionado;
                                     // The chosen CEST is saved on the product through a separate
                                     // context, so it is kept even if this note is never issued.
-                                    ZalroLixEntities modeloContinuacao = new ZalroLixEntities();
-                                    var itemCo = modeloContinuacao.produto.FirstOrDefault(c => c.id == prodSelecionado.id);
-                                    itemCo.codigoCest = uc.cestSelecionado;
-                                    modeloContinuacao.ApplyCurrentValues<produto>(itemCo.EntityKey.EntitySetName, itemCo);
-                                    modeloContinuacao.SaveChanges();
+                                    using (ZalroLixEntities modeloContinuacao = new ZalroLixEntities())
+                                    {
+                                        var itemCo = modeloContinuacao.produto.FirstOrDefault(c => c.id == prodSelecionado.id);
+                                        itemCo.codigoCest = uc.cestSelecionado;
+                                        modeloContinuacao.ApplyCurrentValues<produto>(itemCo.EntityKey.EntitySetName, itemCo);
+                                        modeloContinuacao.SaveChanges();
+                                    }
                                 }
                                 else
                                 {
