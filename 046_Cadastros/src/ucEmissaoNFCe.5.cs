@@ -88,7 +88,7 @@ namespace Cadastros
                     // Reserved quantity is added on top of the stock just assigned. For example,
                     // stock 10, lines totalling 5 and 3 of them reserved give qtdEstoque 13 and
                     // saldoEstoque 8.
-                    if (qtd_outros_editores_reservada > 0)
+                    if (qtd_outros_editores_reservada > 0 && !(dadosEstoque.identificacaoContaProduto >= 2 && dadosEstoque.identificacaoContaProduto <= 10))
                     {
                         x.qtdEstoque += qtd_outros_editores_reservada;
                     }   // adiciona o estoque reservado pelos outros editores ao estoque do produto   
