@@ -151,7 +151,7 @@ namespace Cadastros
                         if (planoCompleto)
                         {
                             idnGerarCartaoDesconto = dest.idnGerarCartaoDesconto; //Cartao, Programa de Fidelidade.
-                            if ((operacao.idnPontuaProgramaFidelidade ?? false) && parametrosProgramaFidelidade != null)
+                            if (operacao != null && (operacao.idnPontuaProgramaFidelidade ?? false) && parametrosProgramaFidelidade != null)
                             {
                                 programaFidelidade = new ProgramaFidelidade();
                                 btsiDescontoProgramaFidelidade.Checked = false;
