@@ -219,9 +219,9 @@ namespace Cadastros
             nf = new notafiscal();
 
             // FirstOrDefault can return null when no default menu is marked, and the description
-            // is read right after.
+            // is read only when a menu is found.
             BancoDados.Menu menu = modelo.Menu.FirstOrDefault(c => c.idnPadrao);
-            if (menu.descricao == "COMPLETO")
+            if (menu?.descricao == "COMPLETO")
                 planoCompleto = true;
 
             int? idEmitentePadraoNFCe = ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe");
