@@ -164,13 +164,13 @@ namespace Cadastros
                 pp.pesoProduto = decimal.Parse(((prodSelecionado.pesoProduto ?? 0) * nuQtd.Value).ToString("N2"));
 
             // An emitter chosen for this screen takes precedence over the configured default; if
-            // the default parameter is empty, .Value throws before the null check below can show
+            // the default parameter is empty, no emitter is found and the null check below shows
             // its message.
             int idEmitente = 0;
             if (idEmitenteUtilizar > 0)
                 idEmitente = idEmitenteUtilizar;
             else
-                idEmitente = ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe").Value;
+                idEmitente = ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe").GetValueOrDefault(0);
             emitente emitenteSelecionado = modelo.emitente.Where(c => c.id == idEmitente).FirstOrDefault();
 
             if (emitenteSelecionado == null)
@@ -245,9 +245,9 @@ namespace Cadastros
                             {
                                 cestsNCM = modelo.CodigoCEST.Where(cc => cc.ncm.StartsWith(doisDigitosNCM)).ToList();
                             }
-                            // The user is asked only when more than one candidate exists; a single
-                            // candidate or none at all lets the item go through without a CEST.
-                            if (cestsNCM.Count > 1)
+                            // The user is asked whenever at least one candidate exists; no
+                            // candidate at all lets the item go through without a CEST.
+                            if (cestsNCM.Count > 0)
                             {
                                 MessageBox.Show("O produto selecionado está sujeito a obrigatoridade do código CEST. Informe o código na tela de cadastro a seguir");
                                 ucLocalizaCestNCM uc = new ucLocalizaCestNCM(prodSelecionado.ncm);
