@@ -396,7 +396,7 @@ namespace Cadastros
                             // The order line's discount is shared across every invoice row with
                             // the same order and product id. The split is proportional to row
                             // value and rounded to cents, the same way as the freight.
-                            var prodsSelecionados = listaNFProdutos.Where(c => c.idPedido == prod.idPedido && c.idProduto == prod.idProduto).ToList(); //em teoria tem que ser só 1 mas prevenindo fazer o rateio com mais de 1
+                            var prodsSelecionados = listaNFProdutos.Where(c => c.idPedido == prod.idPedido && c.idProdutoKit == prod.idProduto).ToList(); //em teoria tem que ser só 1 mas prevenindo fazer o rateio com mais de 1
 
                             if (prodsSelecionados.Count > 0)
                             {
@@ -438,6 +438,11 @@ namespace Cadastros
                                     if (diferencaDesc > 0)
                                         prodsSelecionados.Last().vdesc = Math.Round(prodsSelecionados.Last().vdesc.Value + diferencaDesc, 2, MidpointRounding.AwayFromZero);
                                 }
+
+                                foreach (var ps in prodsSelecionados)
+                                    ps.custoAtual = ps.vuncom.GetValueOrDefault(0) + ps.vfrete.GetValueOrDefault(0) + ps.vseg.GetValueOrDefault(0) + ps.voutro.GetValueOrDefault(0) + ps.ipivalor.GetValueOrDefault(0) + ps.icmsstvalor.GetValueOrDefault(0) - ps.vdesc.GetValueOrDefault(0);
+
+                                calculaTotais();
                             }
                         }
 
