@@ -21,6 +21,12 @@ namespace Cadastros
 {
     public partial class ucEmissaoNFCeFrenteCaixa : UserControl
     {
+        private void descartarEntidadesAdicionadas()
+        {
+            foreach (ObjectStateEntry entrada in modelo.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Added).Where(c => !c.IsRelationship).ToList())
+                modelo.Detach(entrada.Entity);
+        }
+
         /// <summary>
         /// Finishes the current sale. Order: payment and operator checks, then build every entity
         /// on the shared context, then one SaveChanges, then settlement, printing and reset. An
@@ -277,9 +283,11 @@ namespace Cadastros
                 int? idCondicaoPagamento = ConfiguracoesNovo.ValorParametro<int?>("idCondicaoPadraoNFCe");
 
                 // The configured payment form and condition are needed only when the closing
-                // screen gave no payment lines. They are used later to build the invoice.
+                // screen gave no payment lines, or its first line lacks either id. They are used later to build the invoice.
                 if (operacaoSelecionada.idnGeraFatura.GetValueOrDefault(false)
-                    && nf.NFCeFormaPagamento.Count().Equals(0))
+                    && (nf.NFCeFormaPagamento.Count().Equals(0)
+                        || nf.NFCeFormaPagamento.First().idCondicaoPagamento == null
+                        || nf.NFCeFormaPagamento.First().idFormaPagamento == null))
                 {
                     if ((idFormaPagamento ?? 0).Equals(0))
                     {
@@ -382,6 +390,7 @@ namespace Cadastros
                 // so the total is 0 when nothing is retained.
                 decimal valorImpostoEstaduaApagar = listaNFProdutos.Sum(c => c.icmsstvlrRetCredito) ?? 0;
                 string antigo = "";
+                string infContribuinteTrib = infAdContribuinteTrib;
                 if (valorImpostoEstaduaApagar > 0)
                 {
                     // With items of 10,00 and 5,50 retained, the first line reads "Base ICMS Ret
@@ -389,14 +398,14 @@ namespace Cadastros
                     antigo = stbInfAdFiscoAntigo.ToString().Replace("%LINHA1", "Base ICMS Ret Ant: " + valorImpostoEstaduaApagar.ToString("N2"));
                     antigo = antigo.Replace("%LINHA2", "Vlr ICMS ST Ret Ant: 0,00");
 
-                    infAdContribuinteTrib = infAdContribuinteTrib + " - " + antigo;
+                    infContribuinteTrib = infContribuinteTrib + " - " + antigo;
                 }
 
-                if (!string.IsNullOrEmpty(infAdFiscoTrib))
+                if (!string.IsNullOrEmpty(infAdFiscoTrib) && (nf.infadicionaisfisco == null || !nf.infadicionaisfisco.Contains(infAdFiscoTrib)))
                     nf.infadicionaisfisco += infAdFiscoTrib;
 
-                if (!string.IsNullOrEmpty(infAdContribuinteTrib))
-                    nf.infcomplcontribuinte += infAdContribuinteTrib;
+                if (!string.IsNullOrEmpty(infContribuinteTrib) && (nf.infcomplcontribuinte == null || !nf.infcomplcontribuinte.Contains(infContribuinteTrib)))
+                    nf.infcomplcontribuinte += infContribuinteTrib;
 
                 // The emission date is set only now. The earlier cash register date check used
                 // this value or the current time.
@@ -427,7 +436,8 @@ namespace Cadastros
                     //Detalhar a fonte da informação é obrigatório
                     msgTributo = msgTributo + "Fonte: IBPT";
 
-                    nf.infcomplcontribuinte = nf.infcomplcontribuinte + " - " + msgTributo;
+                    if (nf.infcomplcontribuinte == null || !nf.infcomplcontribuinte.Contains(msgTributo))
+                        nf.infcomplcontribuinte = nf.infcomplcontribuinte + " - " + msgTributo;
                 }
 
                 // The queued notes are cleared once appended, so a later finish does not append
@@ -774,15 +784,15 @@ namespace Cadastros
                         int idFormaPagamentoConsulta = 0;
                         int idCondicaoPagamentoConsulta = 0;
 
-                        // The first payment line, if any, supplies the condition and form for the
+                        // The first payment line, when it holds them, supplies the condition and form for the
                         // credit check. Otherwise the configured defaults are used, or 0 if those
                         // are missing too.
-                        if (nf.NFCeFormaPagamento.FirstOrDefault() != null)
+                        if (nf.NFCeFormaPagamento.FirstOrDefault() != null && nf.NFCeFormaPagamento.FirstOrDefault().idCondicaoPagamento != null)
                             idCondicaoPagamentoConsulta = nf.NFCeFormaPagamento.FirstOrDefault().idCondicaoPagamento.Value;
                         else if ((idCondicaoPagamento ?? 0) > 0)
                             idCondicaoPagamentoConsulta = idCondicaoPagamento.Value;
 
-                        if (nf.NFCeFormaPagamento.FirstOrDefault() != null)
+                        if (nf.NFCeFormaPagamento.FirstOrDefault() != null && nf.NFCeFormaPagamento.FirstOrDefault().idFormaPagamento != null)
                             idFormaPagamentoConsulta = nf.NFCeFormaPagamento.FirstOrDefault().idFormaPagamento.Value;
                         else if ((idFormaPagamento ?? 0) > 0)
                             idFormaPagamentoConsulta = idFormaPagamento.Value;
@@ -826,6 +836,7 @@ namespace Cadastros
                         //Se a venda foi cancelada zera todas as informações inseridas
                         if (Funcoes.AutorizacaoSupervisionadaNegada)
                         {
+                            descartarEntidadesAdicionadas();
                             nf = new notafiscal();
                             carregaPadraoNFCe(nf);
                             limparDadosProduto();
@@ -884,8 +895,7 @@ namespace Cadastros
                             faturaNFCe.idParceiro = parceiroSelecionado.id;
 
                         // A payment line missing either id falls back to both configured defaults.
-                        // Those were validated as nonzero earlier when there were no payment
-                        // lines.
+                        // Those were validated as nonzero earlier in that case.
                         if (formaPagamento.idCondicaoPagamento != null && formaPagamento.idFormaPagamento != null)
                         {
                             faturaNFCe.idCondicaoPagamento = formaPagamento.idCondicaoPagamento;
@@ -1092,14 +1102,14 @@ namespace Cadastros
                                         // kits. For example, 6 units of a component used 2 per kit
                                         // count as 3 kits.
                                         NFProduto produtoKit = listaNFProdutos.Where(c => c.idProdutoKit == prod.idProduto).FirstOrDefault();
-                                        ProdutoKit produtoKitItem = prod.produto.ProdutoKit.Where(c => c.idProdutoKit == produtoKit.idProduto).FirstOrDefault();
-                                        if (produtoKitItem != null)
+                                        ProdutoKit produtoKitItem = produtoKit == null ? null : prod.produto.ProdutoKit.Where(c => c.idProdutoKit == produtoKit.idProduto).FirstOrDefault();
+                                        if (produtoKitItem != null && (produtoKitItem.quantidade ?? 0) != 0)
                                         {
 
 
                                             decimal qtdInformarKit = (produtoKit.qcom ?? 0) / (produtoKitItem.quantidade ?? 0);
 
-                                            prod.qtdFaturada += qtdInformarKit;
+                                            prod.qtdFaturada = (prod.qtdFaturada ?? 0) + qtdInformarKit;
 
                                             if (prod.qtdFaturada > prod.qcom)
                                                 prod.qtdFaturada = prod.qcom;
@@ -1151,16 +1161,16 @@ namespace Cadastros
 
                                     if ((prod.idProdutoClassificacao ?? 0) > 0)
                                     {
-                                        // The "unit" value here sums vuncom over the matching
-                                        // lines, so two lines at 10,00 record 20,00.
+                                        // The unit value is the price shared by the matching
+                                        // lines, so two lines at 10,00 record 10,00.
                                         qtdInformar = listaNFProdutos.Where(c => c.idProdutoClassificacao == prod.idProdutoClassificacao && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Sum(c => c.qcom) ?? 0;
-                                        valorUnitario = listaNFProdutos.Where(c => c.idProdutoClassificacao == prod.idProdutoClassificacao && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Sum(c => c.vuncom) ?? 0;
+                                        valorUnitario = listaNFProdutos.Where(c => c.idProdutoClassificacao == prod.idProdutoClassificacao && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Max(c => c.vuncom) ?? 0;
                                         valorProduto = listaNFProdutos.Where(c => c.idProdutoClassificacao == prod.idProdutoClassificacao && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Sum(c => c.vprod) ?? 0;
                                     }
                                     else
                                     {
                                         qtdInformar = listaNFProdutos.Where(c => c.idProduto == prod.idProduto && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Sum(c => c.qcom) ?? 0;
-                                        valorUnitario = listaNFProdutos.Where(c => c.idProduto == prod.idProduto && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Sum(c => c.vuncom) ?? 0;
+                                        valorUnitario = listaNFProdutos.Where(c => c.idProduto == prod.idProduto && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Max(c => c.vuncom) ?? 0;
                                         valorProduto = listaNFProdutos.Where(c => c.idProduto == prod.idProduto && c.idCondicional == prod.idCondicional && c.vuncom == prod.vuncom).Sum(c => c.vprod) ?? 0;
                                     }
 
