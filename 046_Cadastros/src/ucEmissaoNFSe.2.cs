@@ -196,7 +196,7 @@ namespace Cadastros
             RepositoryItemSpinEdit rsISSRF = Funcoes.criaSpinEditGridControl(false);
             tryGridControl1.RepositoryItems.Add(rsISSRF);
 
-            gcISSRF.ColumnEdit = rsIRAliq;
+            gcISSRF.ColumnEdit = rsISSRF;
 
             RepositoryItemSpinEdit rsCofinsValor = Funcoes.criaSpinEditGridControl(false);
             tryGridControl1.RepositoryItems.Add(rsCofinsValor);
