@@ -93,7 +93,7 @@ namespace Cadastros
                 // A received NFS-e counts as a duplicate when it has the same number, series and
                 // issuer-partner. Numeric numbers are matched on the int column, and non-numeric
                 // ones on the text column.
-                var nota = modelo.notafiscal.FirstOrDefault(c => (numeroNFS > 0 ? c.numero == numeroNFS : c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir);
+                var nota = modelo.notafiscal.FirstOrDefault(c => (numeroNFS > 0 ? c.numero == numeroNFS : c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir && c.id != notaFiscal.id);
                 if (nota != null)
                 {
                     if (MessageBox.Show("A NFS-e já está lançada no sistema!\r\nDeseja continuar?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
@@ -648,6 +648,7 @@ namespace Cadastros
                                 true);
 
                             frmCxRec.ShowDialog();
+                            frmCxRec.Dispose();
                         }
                         else if (FaturaNFSe.FormaPagamento.idnAbrirTelaLiquidacao == true && ConfiguracaoOperador.CaixaLogado != null)
                         {
@@ -755,6 +756,7 @@ namespace Cadastros
                         // them.
                         var ucAguardando = new ucAguardandoAutorizacaoNFSe(notaFiscal.id);
                         Form frmAguardando = Funcoes.exibeUserControl(ucAguardando, true, false, false, "Aguardando Autorização da NFS-e"); frmAguardando.ShowDialog();
+                        frmAguardando.Dispose();
 
                         var ordemServico = modelo.OrdemServico.FirstOrDefault(c => c.id == idOS);
                         var ordemServicoFaturada = new OrdemServicoFaturada();
