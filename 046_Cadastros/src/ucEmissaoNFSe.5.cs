@@ -128,8 +128,8 @@ namespace Cadastros
                 {
                     var serv = listaServicos.FirstOrDefault(c => c.valorFaturar > 0);
 
-                    // If no line has a positive value, serv is null here, and this access throws.
-                    if (serv.valorFaturar > 0)
+                    // If no line has a positive value, serv is null here, and no item is added.
+                    if (serv != null && serv.valorFaturar > 0)
                     {
                         var ser = modelo.Servico.FirstOrDefault(c => c.id == serv.idServico);
 
