@@ -499,11 +499,16 @@ namespace Cadastros
 								// tipodocumento 0 books the receivable as an expense ("-");
 								// anything else is booked as revenue ("+"). The operation's
 								// default category wins when one is set. If no category is found,
-								// FirstOrDefault returns null and .id throws.
+								// the save stops with a message.
 								string idnTipoFatura = notaFiscal.tipodocumento == 0 ? "-" : "+";
 								var listaReceita = notaFiscal.operacao.idReceitaDespesaPadrao.GetValueOrDefault(0) > 0
 									? modelo.ReceitaDespesa.Where(c => c.id == notaFiscal.operacao.idReceitaDespesaPadrao.Value).ToList() 
 									: modelo.ReceitaDespesa.Where(c => c.idnReceitaDespesa == idnTipoFatura).ToList();
+								if (listaReceita.Count == 0)
+								{
+									MessageBox.Show("Nenhuma Receita/Despesa encontrada para gerar a Fatura!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+									return;
+								}
 								fat.idnReceitaDespesa = idnTipoFatura;
 								fat.idReceitaDespesa = listaReceita.FirstOrDefault().id;
 
