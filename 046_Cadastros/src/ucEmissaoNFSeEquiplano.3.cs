@@ -192,16 +192,21 @@ namespace Cadastros
                     nuVlrBC.Value = (nuVlrServico.Value * nuQuantidade.Value) - nuVlrDeducao.Value;
                 }
             }
+            else
+            {
+                nuVlrTrib.Value = 0;
+                nuVlrBC.Value = 0;
+            }
         }
 
         private void nuVlrDeducao_ValueChanged(object sender, EventArgs e)
         {
             if (nuVlrServico.Value > 0)
             {
-                // When only the deduction changes, the tax base is taken from the current taxable
-                // value. This is consistent only if the taxable value was computed without a
-                // deduction.
-                nuVlrBC.Value = nuVlrTrib.Value - nuVlrDeducao.Value;
+                // When only the deduction changes, the taxable value and the tax base are
+                // recalculated from price and quantity minus the new deduction.
+                nuVlrTrib.Value = (nuVlrServico.Value * nuQuantidade.Value) - nuVlrDeducao.Value;
+                nuVlrBC.Value = (nuVlrServico.Value * nuQuantidade.Value) - nuVlrDeducao.Value;
             }
 
             if (PadraoNFSe == "EQUIPLANO")
