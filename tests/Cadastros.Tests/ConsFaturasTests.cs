@@ -441,5 +441,58 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The order's advance invoice (300.00 of an order advanced 300.00) is deleted and the operator answers No to
+        /// the final confirmation: the invoice stays, and so does the order's advance total.
+        /// </summary>
+        [Fact]
+        public void ExclusaoNaoConfirmadaDoAdiantamentoDaOSMantemOValorAdiantado()
+        {
+            using (new BancoTeste())
+            {
+                Prepara();
+                try
+                {
+                    int idOS;
+                    using (var db = new ZalroLixEntities())
+                    {
+                        var operacaoOS = operacao.Createoperacao(0, "ORDEM DE SERVICO", false);
+                        db.operacao.AddObject(operacaoOS);
+                        db.SaveChanges();
+                        var os = OrdemServico.CreateOrdemServico(0, db.emitente.Single().id, ConfiguracaoOperador.OperadorLogado.id, operacaoOS.id, DateTime.Now,
+                            0m, 300m, 0m, 0m, 0m, 300m, 300m, 0m, 300m, "Aberta");
+                        os.valorAdiantamento = 300m;
+                        db.OrdemServico.AddObject(os);
+                        db.SaveChanges();
+                        var fatura = db.Fatura.Single();
+                        fatura.idnAdiantamentoOrdemServico = true;
+                        fatura.idOrdemServico = os.id;
+                        db.SaveChanges();
+                        idOS = os.id;
+                    }
+                    var tela = AbreConsulta();
+                    using (var janela = Funcoes.exibeUserControl(tela, false, false, false, ""))
+                    {
+                        janela.Show();
+                        Campo<SimpleButton>(tela, "btnPesquisar").PerformClick();
+                        var faturas = Campo<GridView>(tela, "dgvFaturas");
+                        faturas.FocusedRowHandle = 0;
+                        faturas.SelectRow(0);
+                        var mensagens = Dialogos(janela, () => Campo<SimpleButton>(tela, "btnExcluir").PerformClick());
+                        Assert.Contains(mensagens, m => m.Contains("Tem certeza que deseja excluir as Faturas?"));
+                    }
+                    using (var db = new ZalroLixEntities())
+                    {
+                        Assert.Equal(1, db.Fatura.Count());
+                        Assert.Equal(300m, db.OrdemServico.Single(c => c.id == idOS).valorAdiantamento);
+                    }
+                }
+                finally
+                {
+                    Sai();
+                }
+            }
+        }
     }
 }
