@@ -25,7 +25,7 @@ namespace Cadastros
     {
         private void button5_Click(object sender, EventArgs e)//Imprimir
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
             {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -172,7 +172,7 @@ namespace Cadastros
 
         private async void button7_Click(object sender, EventArgs e)//Status
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
             {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -500,7 +500,7 @@ namespace Cadastros
 
         private void editarParceiroNota(string objetoEditar)
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
             {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
