@@ -99,7 +99,7 @@ namespace Cadastros {
         }
 
         private async void defineEnviarEmail(TipoEnvioEmail tipo) {
-            if (gvNotas.SelectedRowsCount == 0) {
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is BancoDados.notafiscal)) {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else {
@@ -244,7 +244,7 @@ namespace Cadastros {
         }
 
         private void excluirNota(bool removerFatura = true) {
-            if (gvNotas.SelectedRowsCount == 0) {
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is BancoDados.notafiscal)) {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else {
@@ -296,7 +296,7 @@ namespace Cadastros {
                 this.simpleButton3.Enabled = true;
             }
             else if (keyData == (Keys.Control | Keys.Enter)) {
-                if (gvNotas.SelectedRowsCount == 0) {
+                if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is BancoDados.notafiscal)) {
                     MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else {
