@@ -48,7 +48,7 @@ namespace Cadastros
         /// </summary>
         private void barButtonItem6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
             {
                 MessageBox.Show("Selecione uma Nota Fiscal na Lista!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -251,7 +251,7 @@ namespace Cadastros
 
         private void barButtonItem7_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
             {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -307,7 +307,7 @@ namespace Cadastros
 
         private void ddbWhatsApp_Click(object sender, EventArgs e)
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
                 MessageBox.Show("Selecione um Movimento na lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             else
             {
