@@ -28,7 +28,7 @@ namespace Cadastros
     {
         private async void lmiReemitirNota_Click(object sender, EventArgs e)
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
             {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
