@@ -211,6 +211,7 @@ namespace Cadastros
                                 Task.Run(() => cancelarNFSeNacionalACBr(nf.id, ucCancelamentoNFSe.codigo, ucCancelamentoNFSe.codigoString, ucCancelamentoNFSe.xMotivo));
                                 ucMonitoramentoEventoNotaVallaRel ucMonitoroCanc = new ucMonitoramentoEventoNotaVallaRel(nf.id);
                                 ucMonitoroCanc.ShowDialog();
+                                ucMonitoroCanc.Dispose();
                             }
 
                             ucCancelamentoNFSe.Dispose();
@@ -278,6 +279,7 @@ namespace Cadastros
                                 nfcInterno.CancelarNFSe(nf.id);
 
                                 ucMonitoroCanc.ShowDialog();
+                                ucMonitoroCanc.Dispose();
                             }
 
                             ucCancelamentoNFSe.Dispose();
@@ -355,6 +357,7 @@ namespace Cadastros
                                     nfcInterno.CancelarNFSe(nf.id);
 
                                     ucMonitoroCanc.ShowDialog();
+                                    ucMonitoroCanc.Dispose();
                                 }
                             }
 
