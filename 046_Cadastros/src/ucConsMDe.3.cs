@@ -452,8 +452,17 @@ namespace Cadastros {
                 // Reenviar evento já salvo e ainda pendente
                 tmStatusEvento.Enabled = true;
                 Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                try
+                {
+                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
+                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                }
+                catch (Exception ex)
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
             }
         }
@@ -528,8 +537,17 @@ namespace Cadastros {
             {
                 tmStatusEvento.Enabled = true;
                 Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                try
+                {
+                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
+                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                }
+                catch (Exception ex)
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
             }
         }
