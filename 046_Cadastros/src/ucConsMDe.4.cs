@@ -75,8 +75,17 @@ namespace Cadastros
                     Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
                     // .Value throws if the selected note has no idEmitente, because the
                     // certificate is chosen per emitter.
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                    await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    try
+                    {
+                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
+                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    }
+                    catch (Exception ex)
+                    {
+                        SplashScreenManager.CloseForm(false);
+                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SplashScreenManager.CloseForm(false);
                 }
             }
@@ -84,8 +93,17 @@ namespace Cadastros
             {
                 tmStatusEvento.Enabled = true;
                 Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                try
+                {
+                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
+                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                }
+                catch (Exception ex)
+                {
+                    SplashScreenManager.CloseForm(false);
+                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 SplashScreenManager.CloseForm(false);
             }
         }
@@ -147,9 +165,18 @@ namespace Cadastros
                     modelo.SaveChanges();
                     tmStatusEvento.Enabled = true;
                     Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                    // evento.id is valid here only because SaveChanges ran above.
-                    await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    try
+                    {
+                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
+                        // evento.id is valid here only because SaveChanges ran above.
+                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
+                    }
+                    catch (Exception ex)
+                    {
+                        SplashScreenManager.CloseForm(false);
+                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     SplashScreenManager.CloseForm(false);
                 }
             }
@@ -157,8 +184,17 @@ namespace Cadastros
             {
                 tmStatusEvento.Enabled = true;
                 Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                try
+                {
+                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
+                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
+                }
+                catch (Exception ex)
+                {
+                    SplashScreenManager.CloseForm(false);
+                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 SplashScreenManager.CloseForm(false);
             }
         }
