@@ -597,6 +597,7 @@ namespace Cadastros
                     this.btnPesquisar.PerformClick();
                 else
                     this.dgvFaturas.Focus();
+                fat.Dispose();
             }
         }
 
