@@ -81,6 +81,48 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The search by note number lists only the branch's own note, not another branch's note of the same number.
+        /// </summary>
+        [Fact]
+        public void PesquisaPeloNumeroListaSoAsNotasDaFilial()
+        {
+            using (new BancoTeste())
+            {
+                AmbienteFiscal.PrepararPastas();
+                Telas.MantemConfiguracaoDoDominio();
+                string chave = NotaRecebida();
+                try
+                {
+                    using (var db = new ZalroLixEntities())
+                    {
+                        db.emitente.AddObject(emitente.Createemitente(2, "FILIAL TESTE LTDA", "FILIAL", "12345678000276", "9012345679", "RUA B", 200, "CENTRO", "80000000", 4106902, "4133335555", Guid.NewGuid()));
+                        var outra = db.MDeNotas.Single();
+                        db.MDeNotas.AddObject(new MDeNotas { idMDeConsulta = outra.idMDeConsulta, tpAmb = 2, NSU = "000000000000002", numeroNFe = 4321, serieNFe = "1",
+                            chaveNFe = chave.Substring(0, 43) + "9", cpfCnpjEmitente = "99888777000166", razaoSocialEmitente = "FORNECEDOR TESTE LTDA", dataEmissao = DateTime.Now,
+                            tipoNFe = 1, valorTotalNFe = 250, situacaoNFe = 1, situacaoManifestacao = 0, dataInclusao = DateTime.Now, idEmitente = 2 });
+                        db.SaveChanges();
+                    }
+                    var tela = new ucConsMDe(true);
+                    using (Form janela = Funcoes.exibeUserControl(tela, true, true, false))
+                    {
+                        Telas.RespondeMensagens(() => janela.Show());
+                        Telas.Controle<CheckEdit>(tela, "ceHomologacao").Checked = true;
+                        Telas.Controle<NumericUpDown>(tela, "nuNumeroNota").Value = 4321;
+                        Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "btnPesquisar").PerformClick());
+                        var grade = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucConsMDe).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                        Assert.Equal(1, grade.RowCount);
+                        Assert.Equal(chave, ((MDeNotasViewModel)grade.GetRow(0)).chaveNFe);
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Closes each message box the action shows and answers "yes" to the one holding the text given; returns their texts.
         /// </summary>
         private static List<string> Responde(Action acao, string sim)
