@@ -80,7 +80,7 @@ namespace Cadastros
                 obj.dtIni.DateTime = dtInicial.DateTime;
                 obj.dtFin.DateTime = dtFinal.DateTime;
 
-                if (bciEntrada.Checked)
+                if (rbEntrada.Checked)
                     obj.ceEntrada.Checked = true;
                 else
                     obj.ceSaida.Checked = true;
