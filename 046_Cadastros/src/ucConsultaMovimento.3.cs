@@ -70,9 +70,9 @@ namespace Cadastros
                 var faturaDocumento = _dbContext.Fatura.FirstOrDefault(c => c.idNotaFiscal == idNF);
                 if (faturaDocumento != null)
                 {
-                    // Invoices with cash settlements block the edit only when tipodocumento is 1.
-                    // Boletos block it for any document type.
-                    if (Funcoes.faturaPossuiLiquidacao(faturaDocumento) && (notaCabecalho.tipodocumento ?? 0) == 1)
+                    // Invoices with cash settlements or boletos block the edit for any document
+                    // type.
+                    if (Funcoes.faturaPossuiLiquidacao(faturaDocumento))
                     {
                         MessageBox.Show("A fatura relacionada ao movimento, possui liquidações no Caixa. Exclua as liquidações desta fatura e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
