@@ -230,8 +230,9 @@ namespace Cadastros
                     }
 
                     //Para forçar mudança do focus se ouver somente 1 linha de dados no grid
+                    int handleFocado = dgvConsulta.FocusedRowHandle;
                     dgvConsulta.FocusedRowHandle++;
-                    dgvConsulta.FocusedRowHandle--;
+                    dgvConsulta.FocusedRowHandle = handleFocado;
 
                     // deslogarOperador is called only after OperadorLogado has been set to null.
                     if (sairDoSistema)
