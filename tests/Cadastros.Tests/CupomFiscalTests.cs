@@ -255,5 +255,41 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ConsultaDeProdutosDoCupomPelaSituacaoTributaria()
+        {
+            using (new BancoTeste())
+            {
+                ConfiguracaoOperador.OperadorLogado = new ZalroLixEntities().Operador.First();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var p in new[] { Tuple.Create("CAFE EXPRESSO", "FF"), Tuple.Create("BOLO DE FUBA", "01") })
+                    {
+                        var item = produto.Createproduto(0, p.Item1, true);
+                        item.ucom = "UN";
+                        item.vuncom = 6m;
+                        item.indiceAliqIcmsCupomFiscal = p.Item2;
+                        db.produto.AddObject(item);
+                    }
+                    db.SaveChanges();
+                }
+                // the operator picks the "Situação Tributária" column, types T (taxed) and searches
+                var consulta = new ucConsProdutoCupomFiscal();
+                using (Form form = Funcoes.exibeUserControl(consulta, false, false, false, ""))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var grade = Campo<DataGridView>(consulta, "dgvProdutos");
+                    grade.CurrentCell = grade.Rows[0].Cells[6];
+                    Campo<TextBox>(consulta, "tbPesquisa").Text = "T";
+                    Campo<Button>(consulta, "btnPesquisar").PerformClick();
+
+                    var achados = grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value.ToString()).ToList();
+                    Assert.Contains("BOLO DE FUBA", achados);
+                    Assert.DoesNotContain("CAFE EXPRESSO", achados);
+                }
+            }
+        }
     }
 }
