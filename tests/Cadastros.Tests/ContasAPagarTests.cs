@@ -61,5 +61,50 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.EmitenteLogado = null;
             }
         }
+
+        [Fact]
+        public void VendasDoMesDescontamADevolucaoDeOperacaoSemIndicadorDeCompraVenda()
+        {
+            using (new BancoTeste())
+            {
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var venda = operacao.Createoperacao(0, "VENDA", false);
+                    venda.idnCompraVenda = true;
+                    // a return operation registered with only its return flag set
+                    var devolucao = operacao.Createoperacao(0, "DEVOLUCAO DE VENDA", false);
+                    devolucao.idnDevolucaoCompraVenda = true;
+                    // a sale of 100.00 and a return of 30.00 today, both authorised in production
+                    foreach (var nota in new[] { Tuple.Create(venda, 1, 100m), Tuple.Create(devolucao, 0, 30m) })
+                    {
+                        var nf = new notafiscal { modelo = "55", serie = "1", nfeCstat = 100, nfeTpAmb = 1, tipodocumento = nota.Item2, dataEmissao = DateTime.Today, operacao = nota.Item1 };
+                        nf.nfEmitente = new nfEmitente { idEmitente = emit.id };
+                        var item = NFProduto.CreateNFProduto(0, 0, 0, "PRODUTO");
+                        item.produto = produto.Createproduto(0, "PRODUTO", true);
+                        nf.NFProduto.Add(item);
+                        nf.NFTotal = new NFTotal { icmstotalnota = nota.Item3 };
+                        db.notafiscal.AddObject(nf);
+                    }
+                    db.SaveChanges();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                }
+
+                var tela = new ucContasAPagar();
+                using (var janela = Funcoes.exibeUserControl(tela, true, true, false, ""))
+                {
+                    janela.Show();
+                    var grafico = (DevExpress.XtraCharts.ChartControl)tela.Controls.Find("chartControl2", true).Single();
+                    var relogio = Stopwatch.StartNew();
+                    while (grafico.Series["Vendas"].Points.Count == 0 && relogio.Elapsed.TotalSeconds < 20)
+                        Application.DoEvents();
+                    var ponto = grafico.Series["Vendas"].Points.Single();
+                    Assert.Equal(DateTime.Today.Month + "/" + DateTime.Today.Year, ponto.Argument);
+                    Assert.Equal(70d, ponto.Values[0]);
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+            }
+        }
     }
 }
