@@ -128,7 +128,7 @@ namespace Cadastros
                         // A fresh context is created first, so the query reads current rows rather
                         // than entities cached from an earlier order, and any unsaved changes from
                         // the previous order are discarded.
-                        var selPedido = modelo.pedido.Where(c => c.idEmitente == idFilial && c.numeroMesa == numMesa && c.idnCancelado == false && c.idnFaturado == false);
+                        var selPedido = modelo.pedido.Where(c => c.idEmitente == idFilial && c.numeroMesa == numMesa && (c.idnCancelado == false || c.idnCancelado == null) && (c.idnFaturado == false || c.idnFaturado == null));
                         // Orders opened from the consultation screen ignore the queue flag.
                         // Otherwise only orders of the current mode, queue or table, are found.
                         if(!idnAbertoPelaConsulta)
@@ -151,7 +151,7 @@ namespace Cadastros
                             FSelecao f = new FSelecao();
                             // The filter is given as SQL text. idFilial is an int, and numMesa
                             // contains only digits after the parse above.
-                            f.Filtro = "(p.idEmitente = " + idFilial.ToString() + ") and (numeroMesa = '" + numMesa + "') and (idnCancelado = 0) and (idnFaturado = 0)";
+                            f.Filtro = "(p.idEmitente = " + idFilial.ToString() + ") and (numeroMesa = '" + numMesa + "') and (idnCancelado is null or idnCancelado = 0) and (idnFaturado is null or idnFaturado = 0)";
                             string transacao = f.Selecao("pedido", "", false, false, false, false).Item1;
                             int codigo = 0;
                             Int32.TryParse(transacao, out codigo);
