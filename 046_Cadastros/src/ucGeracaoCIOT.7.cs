@@ -3,7 +3,7 @@ namespace Cadastros
     partial class ucGeracaoCIOT
     {
         /// <summary>
-        /// Sets up the trip, invoice and cost editors; coordinate spinners accept -180 to 180.
+        /// Sets up the trip, invoice and cost editors; coordinate spinners accept -180 to 180 (longitude) or -90 to 90 (latitude).
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -54,8 +54,8 @@ namespace Cadastros
             this.seLatitudeOrigem.Name = "seLatitudeOrigem";
             this.seLatitudeOrigem.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             this.seLatitudeOrigem.Properties.MaskSettings.Set("mask", "n6");
-            this.seLatitudeOrigem.Properties.MaxValue = new decimal(new int[] { 180, 0, 0, 0 });
-            this.seLatitudeOrigem.Properties.MinValue = new decimal(new int[] { 180, 0, 0, -2147483648 });
+            this.seLatitudeOrigem.Properties.MaxValue = new decimal(new int[] { 90, 0, 0, 0 });
+            this.seLatitudeOrigem.Properties.MinValue = new decimal(new int[] { 90, 0, 0, -2147483648 });
             this.seLatitudeOrigem.Properties.UseMaskAsDisplayFormat = true;
             this.seLatitudeOrigem.Size = new System.Drawing.Size(203, 20);
             this.seLatitudeOrigem.StyleController = this.layoutControl9;
@@ -76,8 +76,8 @@ namespace Cadastros
             this.seLatitudeDestino.Name = "seLatitudeDestino";
             this.seLatitudeDestino.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             this.seLatitudeDestino.Properties.MaskSettings.Set("mask", "n6");
-            this.seLatitudeDestino.Properties.MaxValue = new decimal(new int[] { 180, 0, 0, 0 });
-            this.seLatitudeDestino.Properties.MinValue = new decimal(new int[] { 180, 0, 0, -2147483648 });
+            this.seLatitudeDestino.Properties.MaxValue = new decimal(new int[] { 90, 0, 0, 0 });
+            this.seLatitudeDestino.Properties.MinValue = new decimal(new int[] { 90, 0, 0, -2147483648 });
             this.seLatitudeDestino.Properties.UseMaskAsDisplayFormat = true;
             this.seLatitudeDestino.Size = new System.Drawing.Size(204, 20);
             this.seLatitudeDestino.StyleController = this.layoutControl9;
