@@ -171,6 +171,8 @@ namespace Cadastros
             if (linha >= 0 && linha < viagens.Count)
             {
                 viagens.RemoveAt(linha);
+                if (linha < _indiceViagemEmEdicao) _indiceViagemEmEdicao--;
+                else if (linha == _indiceViagemEmEdicao) _indiceViagemEmEdicao = -1;
                 bsViagens.ResetBindings(false);
             }
         }
