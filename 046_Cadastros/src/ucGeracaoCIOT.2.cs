@@ -567,12 +567,17 @@ namespace Cadastros
         private eFrete.LogonService.LoginResponse realizarLogin()
         {
             // The wait screen is shown before the blocking login call and closed right after it
-            // returns.
+            // returns or throws.
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Realizando Login...", true, true);
 
-            eFrete.LogonService.LoginResponse login = efrete.loginRequest(contratante.usuarioEfrete, contratante.senhaEfrete);
-            SplashScreenManager.CloseForm(false);
-            return login;
+            try
+            {
+                return efrete.loginRequest(contratante.usuarioEfrete, contratante.senhaEfrete);
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm(false);
+            }
         }
 
         #endregion Métodos - Login
