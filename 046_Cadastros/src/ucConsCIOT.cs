@@ -95,9 +95,16 @@ namespace Cadastros
         private bool Login(int idContratante)
         {
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Realizando Login...", true, true);
-            emitente contratante = modelo.emitente.Where(c => c.id == idContratante).FirstOrDefault();
-            eFrete.LogonService.LoginResponse response = this.efrete.loginRequest(contratante.usuarioEfrete, contratante.senhaEfrete);
-            SplashScreenManager.CloseForm(false);
+            eFrete.LogonService.LoginResponse response;
+            try
+            {
+                emitente contratante = modelo.emitente.Where(c => c.id == idContratante).FirstOrDefault();
+                response = this.efrete.loginRequest(contratante.usuarioEfrete, contratante.senhaEfrete);
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm(false);
+            }
 
             if(!string.IsNullOrEmpty(response.Token))
             {
