@@ -83,6 +83,24 @@ namespace Cadastros.Tests
             }
         }
 
+        [Fact]
+        public void ReceitaSoDeValorTotalGravaOValorTotal()
+        {
+            using (new BancoTeste())
+            {
+                // a revenue that asks only for the total amount: the radio options stay hidden
+                var receitas = new Receitas();
+                receitas.Receita.Add(new Receita { codigo = "100099", descricao = "RECEITA TOTAL", valorExigido = "T" });
+                using (var tela = new ucDadosReceitaGNRE(receitas, "SP", ""))
+                {
+                    tela.Show();
+                    Telas.Controle<SpinEdit>(tela, "seValorTotal").Value = 80m;
+                    Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton1").PerformClick()));
+                    Assert.Equal(80m, tela.GNREItem.GNREItemValor.Single(v => v.tipo == 21).valor);
+                }
+            }
+        }
+
         private static void ValorDoLote(SefazServidor portal, string elemento, string valor)
         {
             var lote = portal.Recebidos.Single(d => d.Name.LocalName == "TLote_GNRE");
