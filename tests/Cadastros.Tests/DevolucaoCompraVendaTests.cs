@@ -122,5 +122,37 @@ namespace Cadastros.Tests
                 Assert.Equal(50, item.vProd);
             }
         }
+
+        [Fact]
+        public void FreteDesmarcadoSaiDaDevolucaoAoRedigitarAQuantidade()
+        {
+            using (new BancoTeste())
+            {
+                // the seeded menu names these screens, so opening them checks the logged operator's restrictions
+                ConfiguracaoOperador.OperadorLogado = new ZalroLixEntities().Operador.First();
+                int idCliente = CadastraVenda();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.NFProduto.Single(p => p.nItem == 1).vfrete = 10;
+                    db.SaveChanges();
+                }
+                var tela = new ucDevolucaoCompraVenda(idCliente);
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Devolução"))
+                {
+                    janela.Show();
+                    SelecionaVenda(tela);
+                    var frete = Telas.Controle<DevExpress.XtraEditors.CheckEdit>(tela, "ceAdicionarValorFrete");
+                    frete.Checked = true;
+                    DigitaQuantidade(tela, 0, 4);
+                    frete.Checked = false;
+                    DigitaQuantidade(tela, 0, 5);
+                    Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton1").PerformClick();
+                }
+
+                var item = Assert.Single(tela.listaProdutosDevolucao);
+                Assert.Equal(0, item.vFreteDevol);
+                Assert.Equal(25, item.vIcmsBcDevol);
+            }
+        }
     }
 }
