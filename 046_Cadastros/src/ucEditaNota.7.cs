@@ -52,6 +52,8 @@ namespace Cadastros
                     // another screen are the ones validated here.
                     if (veiculoSel != null) // se encontrou
                        modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, veiculoSel);
+                    else
+                       return;
 
                     if (veiculoSel.tpRod == "00")
                     {
@@ -86,7 +88,7 @@ namespace Cadastros
                                 // before it is parsed with int.Parse when the entry is built.
                                 return;
                             }
-                            else if (!Regex.IsMatch(parceiro.rntrc, @"[0-9]{8}"))
+                            else if (!Regex.IsMatch(parceiro.rntrc, @"^[0-9]{8}$"))
                             {
                                 MessageBox.Show("O RNTRC do proprietário está incorreto", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
@@ -109,7 +111,7 @@ namespace Cadastros
                             {
                                 // A state registration is optional. It is only checked when it has
                                 // been filled in.
-                                if (!Regex.IsMatch(parceiro.inscricaoestadual, @"[0-9]{0,14}|ISENTO|PR[0-9]{4,8}"))
+                                if (!Regex.IsMatch(parceiro.inscricaoestadual, @"^([0-9]{0,14}|ISENTO|PR[0-9]{4,8})$"))
                                 {
                                     MessageBox.Show("Inscrição Estadual do proprietário está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     return;
@@ -262,6 +264,8 @@ namespace Cadastros
                 BancoDados.veiculo veiculoSel = modelo.veiculo.Where(c => c.id == idVeiculoSel).FirstOrDefault(); // localiza o registro que corresponde ao selecionado
                 if (veiculoSel != null) // se encontrou
                     modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, veiculoSel);
+                else
+                    return;
 
                 // Unlike the towing vehicle, here the limit is checked after the vehicle has been
                 // loaded and refreshed.
