@@ -306,7 +306,7 @@ namespace Cadastros
                             MessageBox.Show("O tipo do proprietário do Veículo não foi definido. Informe no cadastro do Parceiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
-                        else if (!Regex.IsMatch(parceiro.rntrc, @"[0-9]{8}"))
+                        else if (!Regex.IsMatch(parceiro.rntrc, @"^[0-9]{8}$"))
                         {
                             MessageBox.Show("O RNTRC do proprietário está incorreto", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -327,7 +327,7 @@ namespace Cadastros
                         //IE do proprietário 
                         if (!string.IsNullOrEmpty(parceiro.inscricaoestadual))
                         {
-                            if (!Regex.IsMatch(parceiro.inscricaoestadual, @"[0-9]{0,14}|ISENTO|PR[0-9]{4,8}"))
+                            if (!Regex.IsMatch(parceiro.inscricaoestadual, @"^([0-9]{0,14}|ISENTO|PR[0-9]{4,8})$"))
                             {
                                 MessageBox.Show("Inscrição Estadual do proprietário está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
