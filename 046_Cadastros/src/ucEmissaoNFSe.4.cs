@@ -674,6 +674,7 @@ namespace Cadastros
                                 true);
 
                             frmCxRec.ShowDialog();
+                            frmCxRec.Dispose();
                         }
                     }
 
@@ -685,6 +686,7 @@ namespace Cadastros
                         // 100). If it is not authorised, the slip flag is cleared again.
                         var ucAguardando = new ucAguardandoAutorizacaoNFSe(notaFiscal.id);
                         Form frmAguardando = Funcoes.exibeUserControl(ucAguardando, true, false, false, "Aguardando Autorização da NFS-e"); frmAguardando.ShowDialog();
+                        frmAguardando.Dispose();
 
                         this.modelo.Refresh(RefreshMode.StoreWins, notaFiscal);
                         // Continua somente se estiver autorizada
