@@ -102,7 +102,7 @@ namespace Cadastros
                         // An invoice counts as already entered when the number (numeric or text),
                         // the series, the incoming flag and the partner all match; the user may
                         // still go on.
-                        var conferir = modelo.notafiscal.FirstOrDefault(c => ((numeroNFS > 0 && c.numero == numeroNFS) || c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir);
+                        var conferir = modelo.notafiscal.FirstOrDefault(c => ((numeroNFS > 0 && c.numero == numeroNFS) || c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir && c.id != notaFiscal.id);
                         if (conferir != null)
                         {
                             if (DevExpress.XtraEditors.XtraMessageBox.Show("A NFS-e já está lançada no sistema!\r\nDeseja continuar?", "Atenção", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
