@@ -365,7 +365,7 @@ namespace Cadastros
                     }
                     else if (!string.IsNullOrWhiteSpace(proprietario.rntrc))
                     {
-                        if (!Regex.IsMatch(proprietario.rntrc, "[0-9]{8}"))
+                        if (!Regex.IsMatch(proprietario.rntrc, "^[0-9]{8}$"))
                         {
                             MessageBox.Show("O RNTRC do proprietário está incorreto", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -389,7 +389,7 @@ namespace Cadastros
 
                     if (!string.IsNullOrEmpty(proprietario.inscricaoestadual))
                     {
-                        if (!Regex.IsMatch(proprietario.inscricaoestadual, "[0-9]{0,14}|ISENTO|PR[0-9]{4,8}"))
+                        if (!Regex.IsMatch(proprietario.inscricaoestadual, "^([0-9]{0,14}|ISENTO|PR[0-9]{4,8})$"))
                         {
                             MessageBox.Show("Inscrição Estadual do proprietário está incorreta", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
