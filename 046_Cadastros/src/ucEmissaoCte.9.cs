@@ -132,7 +132,7 @@ namespace Cadastros
                         }
                         else
                         {
-                            if (!Regex.IsMatch(parceiros.rntrc, "[0-9]{8}|ISENTO"))
+                            if (!Regex.IsMatch(parceiros.rntrc, "^([0-9]{8}|ISENTO)$"))
                             {
                                 MessageBox.Show("RNTRC do Proprietário não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
