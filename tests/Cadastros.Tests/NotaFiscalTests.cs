@@ -183,6 +183,29 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>The advance-payment NF-e key typed with spaces around it is listed trimmed, as it is checked (issue 85).</summary>
+        [Fact]
+        public void ChaveDeAntecipacaoDigitadaComEspacosEhListadaSemEles()
+        {
+            using (new BancoTeste())
+            {
+                int id = Preparar();
+                string chave;
+                using (var db = new ZalroLixEntities())
+                    chave = db.notafiscal.Single(n => n.id == id).nfeChave;
+                var tela = (Componentes.ucCadastro)Type.GetType("Cadastros.ucEditaNota, Cadastros, Version=1.0.0.0").GetConstructors()[0].Invoke(new object[] { false });
+                tela.codigoEditar = id;
+                Assert.Empty(Telas.RespondeMensagens(tela.editarRegistro));
+
+                Telas.Controle<Control>(tela, "tbNFAntecipacao").Text = " " + chave + " ";
+                Assert.Empty(Telas.RespondeMensagens(() => tela.GetType().GetMethod("simpleButton28_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(tela, new object[] { tela, EventArgs.Empty })));
+
+                var lista = (List<NFAntecipacaoPagamento>)tela.GetType().GetField("listaNFAntecipacaoPagto", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                Assert.Equal(chave, lista.Single().nfeChave);
+            }
+        }
+
         // The port NotaFiscal.config gives the Unimake stand-in.
         private const int PortaSefaz = 47531;
 
