@@ -206,6 +206,44 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>A number changed on a note whose save stops at a validation (a short protocol) leaves no number change in its history (issue 85).</summary>
+        [Fact]
+        public void NumeroAlteradoSemSalvarNaoVaiAoHistorico()
+        {
+            using (new BancoTeste())
+            {
+                int id = Preparar();
+                using (var db = new ZalroLixEntities())
+                {
+                    // Issued more than 180 days ago: the screen opens its authorisation tab.
+                    db.notafiscal.Single(n => n.id == id).dataEmissaoNotaFiscal = DateTime.Now.AddDays(-200);
+                    db.SaveChanges();
+                }
+                var tela = (Componentes.ucCadastro)Type.GetType("Cadastros.ucEditaNota, Cadastros, Version=1.0.0.0").GetConstructors()[0].Invoke(new object[] { false });
+                tela.codigoEditar = id;
+                Assert.Empty(Telas.RespondeMensagens(tela.editarRegistro));
+                Form janela = Funcoes.exibeUserControl(tela, true, true, false);
+                tela.FormPai = janela;
+                janela.Show();
+
+                // The number as its editor writes it into the screen's note.
+                ((notafiscal)tela.GetType().GetField("nf", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela)).numero = 1235;
+                Telas.Controle<ComboBox>(tela, "cbNfeCstat").SelectedValue = 100;
+                Telas.Controle<DevExpress.XtraEditors.TextEdit>(tela, "tbNFeProt").Text = "123";
+                var mensagens = Telas.RespondeMensagens(() => tela.GetType().GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(tela, new object[] { tela, EventArgs.Empty }));
+                janela.Close();
+
+                Assert.Contains(mensagens, m => m.Contains("15 dígitos"));
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == id);
+                    Assert.Equal(1234, nota.numero);
+                    Assert.DoesNotContain(nota.NFStatus, s => s.servico == (int)TipoStatusNF.AlteracaoNumero);
+                }
+            }
+        }
+
         // The port NotaFiscal.config gives the Unimake stand-in.
         private const int PortaSefaz = 47531;
 
