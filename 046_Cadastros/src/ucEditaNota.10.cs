@@ -123,12 +123,19 @@ namespace Cadastros
                     if (parceiro != null)
                         modelo.Refresh(RefreshMode.StoreWins, parceiro);
 
+                    if (parceiro == null)
+                    {
+                        MessageBox.Show("Emitente do Documento Anterior não encontrado", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        tbEmitenteCTeAnt.Focus();
+                        return;
+                    }
+
                     if (string.IsNullOrEmpty(parceiro.inscricaoestadual))
                     {
                         MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    else if (!Regex.IsMatch(parceiro.inscricaoestadual, "[0-9]{2,14}"))
+                    else if (!Regex.IsMatch(parceiro.inscricaoestadual, "^[0-9]{2,14}$"))
                     {
                         MessageBox.Show("Inscrição Estadual do Emitente do Documento Anterior não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
