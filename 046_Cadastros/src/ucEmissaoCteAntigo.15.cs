@@ -66,8 +66,8 @@ namespace Cadastros
                 MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior");
                 return;
             }
-            // The state registration must contain a run of 2 to 14 digits.
-            if (!Regex.IsMatch(parc.inscricaoestadual, @"[0-9]{2,14}"))
+            // The state registration must be 2 to 14 digits.
+            if (!Regex.IsMatch(parc.inscricaoestadual, @"^[0-9]{2,14}$"))
             {
                 MessageBox.Show("Inscrição Estadual do Emitente do Documento Anterior não é válida");
                 return;
