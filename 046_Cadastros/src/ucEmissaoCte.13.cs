@@ -322,7 +322,7 @@ namespace Cadastros
             }
             else
             {
-                if (!Regex.IsMatch(tbCampoContribuinte.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}"))
+                if (!Regex.IsMatch(tbCampoContribuinte.Text, @"^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$"))
                 {
                     MessageBox.Show("Identificação do Campo não é válido", "Atenção",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
