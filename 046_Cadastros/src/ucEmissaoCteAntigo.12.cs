@@ -258,7 +258,7 @@ namespace Cadastros
             }
             else
             {
-                if (!(Regex.IsMatch(tbCampoContribuinte.Text, "[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}")))
+                if (!(Regex.IsMatch(tbCampoContribuinte.Text, "^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$")))
                 {
                     MessageBox.Show("Identificação do Campo não é válido");
                     tbCampoContribuinte.Focus();
