@@ -639,7 +639,10 @@ namespace Cadastros
                     tbNumeroAverbacao.Text = seguradora.numeroAverbacao;
                     // The stored responsavelSeguro is used as a combo position, not as a value.
                     // The combo items must therefore be ordered so that index equals code.
-                    cbResponsavelSeguro.SelectedIndex = seguradora.responsavelSeguro.Value;
+                    if (seguradora.responsavelSeguro.HasValue)
+                        cbResponsavelSeguro.SelectedIndex = seguradora.responsavelSeguro.Value;
+                    else
+                        cbResponsavelSeguro.SelectedIndex = -1;
                 }
             }
             else
