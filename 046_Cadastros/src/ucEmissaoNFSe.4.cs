@@ -507,6 +507,11 @@ namespace Cadastros
                             var tipoDocumento = notaFiscal.operacao.idReceitaDespesaPadrao != null && notaFiscal.operacao.idReceitaDespesaPadrao > 0
                                                   ? modelo.ReceitaDespesa.Where(c => c.id == operacaoSelecionada.idReceitaDespesaPadrao.Value).ToList()
                                                   : modelo.ReceitaDespesa.Where(c => c.idnReceitaDespesa == idnTipoFatura).ToList();
+                            if (tipoDocumento.Count == 0)
+                            {
+                                MessageBox.Show("Nenhuma Receita/Despesa encontrada para gerar a Fatura!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                return;
+                            }
 
                             FaturaNFSe.idnReceitaDespesa = idnTipoFatura;
                             FaturaNFSe.idReceitaDespesa = tipoDocumento.FirstOrDefault().id;
