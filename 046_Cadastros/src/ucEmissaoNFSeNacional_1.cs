@@ -593,11 +593,16 @@ namespace Cadastros
                                 // gives "-", anything else "+".
                                 var idnTipoFatura = (notaFiscal.tipodocumento == 0 ? "-" : "+");
                                 // The operation's default category wins; otherwise the first
-                                // category of the matching direction is taken. FirstOrDefault() is
-                                // dereferenced, so at least one such category must exist.
+                                // category of the matching direction is taken. When none exists,
+                                // the save stops with a message.
                                 var receitaDespesa = (notaFiscal.operacao.idReceitaDespesaPadrao ?? 0) > 0
                                     ? modelo.ReceitaDespesa.Where(c => c.id == operacaoSelecionada.idReceitaDespesaPadrao.Value).ToList()
                                     : modelo.ReceitaDespesa.Where(c => c.idnReceitaDespesa == idnTipoFatura).ToList();
+                                if (receitaDespesa.Count == 0)
+                                {
+                                    System.Windows.Forms.MessageBox.Show("Nenhuma Receita/Despesa encontrada para gerar a Fatura!", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                                    return;
+                                }
                                 fat.idnReceitaDespesa = idnTipoFatura;
                                 fat.idReceitaDespesa = receitaDespesa.FirstOrDefault().id;
                                 // Both value and balance start at the total minus the discount,
