@@ -1407,7 +1407,7 @@ namespace Cadastros
                     {
                         if (parceiroExpedidor.cpfcnpj.Length > 11)
                         {
-                            if (!Regex.IsMatch(parceiroExpedidor.cpfcnpj, "[0-9]{0}|[0-9]{14}"))
+                            if (!Regex.IsMatch(parceiroExpedidor.cpfcnpj, "^[0-9]{14}$"))
                             {
                                 MessageBox.Show("CNPJ do Expedidor não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
@@ -1435,7 +1435,7 @@ namespace Cadastros
                 {
                     if (!string.IsNullOrEmpty(parceiroExpedidor.inscricaoestadual))
                     {
-                        if (!Regex.IsMatch(parceiroExpedidor.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                        if (!Regex.IsMatch(parceiroExpedidor.inscricaoestadual, "^([0-9]{1,14}|ISENTO)$"))
                         {
                             MessageBox.Show("Inscrição Estadual do Expedidor não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -1553,7 +1553,7 @@ namespace Cadastros
                     {
                         if (parceiroRecebedor.cpfcnpj.Length > 11)
                         {
-                            if (!Regex.IsMatch(parceiroRecebedor.cpfcnpj, "[0-9]{0}|[0-9]{14}"))
+                            if (!Regex.IsMatch(parceiroRecebedor.cpfcnpj, "^[0-9]{14}$"))
                             {
                                 MessageBox.Show("CNPJ do Recebedor não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
@@ -1581,7 +1581,7 @@ namespace Cadastros
                 {
                     if (!string.IsNullOrEmpty(parceiroRecebedor.inscricaoestadual))
                     {
-                        if (!Regex.IsMatch(parceiroRecebedor.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                        if (!Regex.IsMatch(parceiroRecebedor.inscricaoestadual, "^([0-9]{1,14}|ISENTO)$"))
                         {
                             MessageBox.Show("Inscrição Estadual do Recebedor não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -1698,7 +1698,7 @@ namespace Cadastros
                     {
                         if (parceiroDestinatario.cpfcnpj.Length > 11)
                         {
-                            if (!Regex.IsMatch(parceiroDestinatario.cpfcnpj, "[0-9]{0}|[0-9]{14}"))
+                            if (!Regex.IsMatch(parceiroDestinatario.cpfcnpj, "^[0-9]{14}$"))
                             {
                                 MessageBox.Show("CNPJ do Destinatário não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
@@ -1727,7 +1727,7 @@ namespace Cadastros
                 {
                     if (!string.IsNullOrEmpty(parceiroDestinatario.inscricaoestadual))
                     {
-                        if (!Regex.IsMatch(parceiroDestinatario.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                        if (!Regex.IsMatch(parceiroDestinatario.inscricaoestadual, "^([0-9]{1,14}|ISENTO)$"))
                         {
 
                             MessageBox.Show("Inscrição Estadual do Destinatário não é válida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
