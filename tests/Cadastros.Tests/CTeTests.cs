@@ -154,6 +154,66 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A CT-e refused as a twin of a draft of the same day, corrected (another value) and saved again: it is stored
+        /// once, with one copy of its issuer and its sender.
+        /// </summary>
+        [Fact]
+        public void CTeRecusadoComoDuplicadoEGravadoDepoisDeCorrigido()
+        {
+            using (new BancoTeste())
+            {
+                EmiteNaTela(rascunho: tela =>
+                {
+                    int idEmitente, idOperacao, idCliente;
+                    using (var db = new ZalroLixEntities())
+                    {
+                        idEmitente = db.emitente.Single().id;
+                        idOperacao = db.operacao.Single(o => o.idnEmiteCte == true).id;
+                        idCliente = db.parceiro.Single().id;
+                    }
+                    var mensagens = Telas.RespondeMensagens(() =>
+                    {
+                        Selecionar(tela, "tbFilial", idEmitente);
+                        Selecionar(tela, "tbOperacao", idOperacao);
+                        Selecionar(tela, "tbRemetente", idCliente);
+                        Selecionar(tela, "tbDestinatario", idCliente);
+                        Campo<ComboBox>(tela, "cbTomadorServico").SelectedValue = 0;
+                        Campo<ComboBox>(tela, "cbTipoServico").SelectedValue = 0;
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalPrestacao").EditValue = 500m;
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalReceber").EditValue = 500m;
+                        Clicar(tela, "button14_Click");
+                        Mostrar(Campo<ComboBox>(tela, "cbTipoModal")).SelectedValue = "01";
+                        Mostrar(Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seValorCarga")).EditValue = 10000m;
+                        Mostrar(Campo<TextBox>(tela, "tbProdPredominante")).Text = "CONFECCOES";
+                        Mostrar(Campo<ComboBox>(tela, "cbCodUnMedida")).SelectedValue = "01";
+                        Campo<ComboBox>(tela, "cbTipoMedida").SelectedIndex = 0;
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seQtdCarga").Value = 1000;
+                        Clicar(tela, "button6_Click");
+                        Mostrar(Campo<tbSelecao>(tela, "tbNfeRef")).Text = ChaveNFe;
+                        Clicar(tela, "button1_Click");
+                        Mostrar(Campo<Control>(tela, "tbIcmsCST")).Text = "00";
+                        Campo<Control>(tela, "nuBaseICMS").Text = "500";
+                        Campo<Control>(tela, "nuAliqICMS").Text = "12";
+                        Campo<Control>(tela, "nuValorICMS").Text = "60";
+                        tela.ValidateChildren();
+                        Campo<DevExpress.XtraBars.BarButtonItem>(tela, "barButtonItem1").PerformClick();
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalPrestacao").EditValue = 600m;
+                        Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalReceber").EditValue = 600m;
+                        tela.ValidateChildren();
+                        Campo<DevExpress.XtraBars.BarButtonItem>(tela, "barButtonItem1").PerformClick();
+                    });
+                    Assert.True(mensagens.Count == 2 && mensagens[0].StartsWith("Já existem notas") && mensagens[1].StartsWith("CT-e gravada com sucesso!"), string.Join(" | ", mensagens));
+                });
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(2, db.notafiscal.Count(n => n.modelo == "57"));
+                    Assert.Equal(2, db.nfEmitente.Count());
+                    Assert.Equal(2, db.cteRemetente.Count());
+                }
+            }
+        }
+
         /// <summary>The port NotaFiscal.config gives the Unimake stand-in.</summary>
         internal static int PortaSefaz
         {
