@@ -465,7 +465,7 @@ namespace Cadastros
                                             }
                                         }
 
-                                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCIE.Text, "[0-9]{2,14}"))
+                                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCIE.Text, "^[0-9]{2,14}$"))
                                         {
                                             MessageBox.Show("Inscrição Estadual informada é inválida");
                                             tbOCCIE.Focus();
@@ -474,7 +474,7 @@ namespace Cadastros
                                         {
                                             if (!String.IsNullOrEmpty(tbOCCTelefone.Text))
                                             {
-                                                if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCTelefone.Text, "[0-9]{6,14}"))
+                                                if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCTelefone.Text, "^[0-9]{6,14}$"))
                                                 {
                                                     MessageBox.Show("Telefone informado não é válido");
                                                     tbOCCTelefone.Focus();
@@ -574,7 +574,7 @@ namespace Cadastros
                     }
                     else
                     {
-                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbValeNumComprovante.Text, "[0-9]{1,20}"))
+                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbValeNumComprovante.Text, "^[0-9]{1,20}$"))
                         {
                             System.Windows.Forms.MessageBox.Show("Número do Comprovante de Compra informado não é válido");
                             tbValeNumComprovante.Focus();
