@@ -147,6 +147,7 @@ namespace Cadastros
             #region "Exibe um usercontrol na forma de dialog"
             Form componente = Funcoes.exibeUserControl(ucInfTransporte, true, true, false, "");
             componente.ShowDialog();
+            componente.Dispose();
             #endregion
 
             // The dialog's result is read before cancelou is checked, but it is only used when the
