@@ -83,7 +83,7 @@ namespace Cadastros
                         infUnidCarga2.tpUnidCarga = int.Parse(infUnidCarga.tpUnidCarga);
                         infUnidCarga2.idUnidCarga = infUnidCarga.idUnidCarga;
                         if (!string.IsNullOrEmpty(infUnidCarga.qtdRat))
-                            infUnidCarga2.qtdRat = decimal.Parse(infUnidCarga.qtdRat.Replace(".", ","));
+                            infUnidCarga2.qtdRat = decimal.Parse(infUnidCarga.qtdRat, CultureInfo.InvariantCulture);
 
                         if (infUnidCarga.LacUnidCarga != null && infUnidCarga.LacUnidCarga.Count > 0)
                         {
@@ -514,7 +514,7 @@ namespace Cadastros
                         infUnidCarga2.tpUnidCarga = int.Parse(infUnidCarga.tpUnidCarga);
                         infUnidCarga2.idUnidCarga = infUnidCarga.idUnidCarga;
                         if (!string.IsNullOrEmpty(infUnidCarga.qtdRat))
-                            infUnidCarga2.qtdRat = decimal.Parse(infUnidCarga.qtdRat.Replace(".", ","));
+                            infUnidCarga2.qtdRat = decimal.Parse(infUnidCarga.qtdRat, CultureInfo.InvariantCulture);
 
                         if (infUnidCarga.LacUnidCarga != null && infUnidCarga.LacUnidCarga.Count > 0)
                         {
