@@ -252,7 +252,7 @@ namespace Cadastros
                         BancoDados.parceiro emitente = modelo.parceiro.FirstOrDefault(c => c.id == idParceiro);
                         if (emitente != null) modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, emitente);
 
-                        if (string.IsNullOrEmpty(emitente.inscricaoestadual))
+                        if (emitente == null || string.IsNullOrEmpty(emitente.inscricaoestadual))
                             MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                         else if (!System.Text.RegularExpressions.Regex.IsMatch(emitente.inscricaoestadual, @"^[0-9]{2,14}$"))
@@ -404,7 +404,7 @@ namespace Cadastros
                     BancoDados.parceiro emitente = modelo.parceiro.FirstOrDefault(c => c.id == idParceiro);
                     if (emitente != null) modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, emitente);
 
-                    if (string.IsNullOrEmpty(emitente.inscricaoestadual))
+                    if (emitente == null || string.IsNullOrEmpty(emitente.inscricaoestadual))
                         MessageBox.Show("Informe a Inscrição Estadual do Emitente do Documento Anterior", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     else if (!System.Text.RegularExpressions.Regex.IsMatch(emitente.inscricaoestadual, @"^[0-9]{2,14}$"))
