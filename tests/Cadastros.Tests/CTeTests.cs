@@ -214,6 +214,35 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// The payer's person type and the authorised-XML person type are picked apart: choosing one leaves the other.
+        /// </summary>
+        [Fact]
+        public void TipoPessoaDoTomadorNaoMudaComODaAutorizacaoDoXML()
+        {
+            using (new BancoTeste())
+            {
+                AmbienteFiscal.PrepararPastas();
+                Cadastra(out _, out _, out _);
+                try
+                {
+                    var tela = new ucEmissaoCte();
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
+                    {
+                        janela.Show();
+                        Campo<ComboBox>(tela, "cbTomadorTipoPessoa").SelectedValue = "J";
+                        Campo<ComboBox>(tela, "cbAutXmlTipoPessoa").SelectedValue = "F";
+                        Assert.Equal("J", Campo<ComboBox>(tela, "cbTomadorTipoPessoa").SelectedValue);
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
         /// <summary>The port NotaFiscal.config gives the Unimake stand-in.</summary>
         internal static int PortaSefaz
         {
