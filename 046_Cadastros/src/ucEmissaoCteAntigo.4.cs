@@ -19,9 +19,8 @@ namespace Cadastros
     {
         private void tmStatusCTe_Tick(object sender, EventArgs e)
         {
-            // Polls the highest CT-e id. If no row has idnEmiteCte set, Max over the empty set
-            // throws.
-            int ultimoNumeroNF = modelo.notafiscal.Where(n => n.idnEmiteCte == true).Max(n => n.id);
+            // Polls the CT-e this screen saved, whose id the save put in the timer's Tag.
+            int ultimoNumeroNF = (int)tmStatusCTe.Tag;
 
             gbStatusNFE.Visible = true;
 

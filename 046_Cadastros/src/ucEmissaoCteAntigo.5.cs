@@ -2190,6 +2190,7 @@ namespace Cadastros
                 MessageBox.Show("CTe gravada com sucesso", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 // The status timer is started only after a successful save.
+                tmStatusCTe.Tag = notaFiscal.id;
                 tmStatusCTe.Enabled = true;
 
                 // Settlement is offered only after the save succeeded, when an invoice was created
