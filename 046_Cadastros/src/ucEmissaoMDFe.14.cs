@@ -421,7 +421,7 @@ namespace Cadastros
                 unid.idUnidTransp = registro.idUnidTransp;
 
                 if (!string.IsNullOrEmpty(registro.qtdRat))
-                    unid.qtdRat = decimal.Parse(registro.qtdRat.Replace(".", ","));
+                    unid.qtdRat = decimal.Parse(registro.qtdRat, CultureInfo.InvariantCulture);
 
                 //LacUnidTransp
                 if (registro.LacUnidTransp != null && registro.LacUnidTransp.Count > 0)
@@ -445,7 +445,7 @@ namespace Cadastros
                         uc.idUnidCarga = item.idUnidCarga;
 
                         if (!string.IsNullOrEmpty(item.qtdRat))
-                            uc.qtdRat = decimal.Parse(item.qtdRat.Replace(".", ","));
+                            uc.qtdRat = decimal.Parse(item.qtdRat, CultureInfo.InvariantCulture);
 
                         //LacUnidCarga
                         if (item.LacUnidCarga != null && item.LacUnidCarga.Count > 0)
