@@ -162,6 +162,60 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A CT-e key typed again with a leading space, as pasted, is the key already listed: the screen asks whether to
+        /// remove it (answered no) instead of listing it twice (issue 85).
+        /// </summary>
+        [Fact]
+        public void ChaveCTeRepetidaComEspacoNaoEntraDuasVezes()
+        {
+            using (new BancoTeste())
+            {
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idVeiculo, idMotorista, idCidade, idCliente;
+                CTeTests.Cadastra(out idEmitente, out idOperacao, out idCliente);
+                Cadastra(out idEmitente, out idOperacao, out idVeiculo, out idMotorista, out idCidade, out idCliente);
+                using (var db = new ZalroLixEntities())
+                {
+                    // No status query of the key at the SEFAZ.
+                    db.configuracaoNovo.First(c => c.nomeParametro == "idnNaoConsultarSituacaoDocumentosFiscaisReceita").valor = "true";
+                    db.SaveChanges();
+                    ConfiguracoesNovo.InvalidarCache();
+                }
+                const string chave = "41261211222333000181570010000001231000000000";
+                var tela = (ucEmissaoMDFe)Activator.CreateInstance(Type.GetType("Cadastros.ucEmissaoMDFe, Cadastros, Version=1.0.0.0", true));
+                try
+                {
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de MDF-e"))
+                    {
+                        janela.Show();
+                        var mensagens = Telas.RespondeMensagens(() =>
+                        {
+                            Selecionar(tela, "tbFilial", idEmitente.ToString());
+                            Selecionar(tela, "tbOperacao", idOperacao.ToString());
+                            Campo<ComboBox>(tela, "cbTipoEmitente").SelectedValue = 1;
+                            Selecionar(tela, "tbLocalCarregamento", "PR");
+                            Selecionar(tela, "tbLocalDescarregamento", "PR");
+                            Clicar(tela, "button4_Click");
+                            Selecionar(tela, "tbMunicipioDescarregamento", idCidade.ToString());
+                            Clicar(tela, "btnAdicionarMunicDescar_Click");
+                            CTeTests.Mostrar(Campo<ComboBox>(tela, "cbMunicipioDescarregamento")).SelectedIndex = 0;
+                            Campo<tbSelecao>(tela, "tbCTeRef").Text = chave;
+                            Clicar(tela, "btnAdicionarCTeRef_Click");
+                            Campo<tbSelecao>(tela, "tbCTeRef").Text = " " + chave;
+                            Clicar(tela, "btnAdicionarCTeRef_Click");
+                        });
+                        Assert.True(Campo<System.Collections.IList>(tela, "listaCTeReferenciada").Count == 1, string.Join(" | ", mensagens));
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
         private static MDFeServices Servicos()
         {
             using (var db = new ZalroLixEntities())
