@@ -472,9 +472,9 @@ namespace Cadastros
                             {
                                 consultaCEST = modelo.CodigoCEST.Where(cc => cc.ncm.StartsWith(doisDigitosNCM)).ToList();
                             }
-                            // The picker opens only when more than one CEST matches. With exactly
-                            // one, or none, the line goes on without a CEST.
-                            if (consultaCEST.Count > 1)
+                            // The picker opens whenever at least one CEST matches. With none, the
+                            // line goes on without a CEST.
+                            if (consultaCEST.Count > 0)
                             {
                                 MessageBox.Show("O produto selecionado está sujeito a obrigatoridade do código CEST. Informe o código na tela de cadastro a seguir");
                                 ucLocalizaCestNCM uc = new ucLocalizaCestNCM(prodSelecionado.ncm);
