@@ -130,6 +130,11 @@ namespace Cadastros
                                     }
                                     else if (diferencaDesc > 0)
                                         listaNfProduto.Last().vdesc = decimal.Round(listaNfProduto.Last().vdesc.Value + diferencaDesc.GetValueOrDefault(0), 2, MidpointRounding.AwayFromZero);
+
+                                    foreach (var ps in listaNfProduto)
+                                        ps.custoAtual = ps.vuncom.GetValueOrDefault(0) + ps.vfrete.GetValueOrDefault(0) + ps.vseg.GetValueOrDefault(0) + ps.voutro.GetValueOrDefault(0) + ps.ipivalor.GetValueOrDefault(0) + ps.icmsstvalor.GetValueOrDefault(0) - ps.vdesc.GetValueOrDefault(0);
+
+                                    calculaTotais();
                                 }
                             }
                         }
