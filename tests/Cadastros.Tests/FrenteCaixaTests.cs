@@ -889,6 +889,31 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// With no menu marked as the default one, the NFC-e screen still opens, without the full plan's options (issue 85).
+        /// </summary>
+        [Fact]
+        public void TelaAbreSemMenuPadrao()
+        {
+            using (new BancoTeste())
+            {
+                CadastraLoja();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var menu in db.Menu.Where(c => c.idnPadrao).ToList())
+                        menu.idnPadrao = false;
+                    db.SaveChanges();
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+
+                Assert.False(Campo<bool>(tela, "planoCompleto"));
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.CaixaLogado = null;
