@@ -914,6 +914,37 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A sale left unfinished stays on disk when the screen opens again while no NFC-e branch is set (issue 85).
+        /// </summary>
+        [Fact]
+        public void VendaNaoFinalizadaFicaGuardadaSemFilialPadrao()
+        {
+            using (new BancoTeste())
+            {
+                CadastraLoja();
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                string arquivo = Application.StartupPath + "\\TrySerialize_OP_" + ConfiguracaoOperador.OperadorLogado.id + ".trySerializeNFCe";
+                try
+                {
+                    ucEmissaoNFCe tela = null;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                    Vende(tela, idCafe, 2);
+                    Assert.True(System.IO.File.Exists(arquivo), string.Join(" | ", mensagens));
+
+                    ConfiguracoesNovo.AtualizarValorParametro("idEmitentePadraoNFCe", null);
+                    mensagens.AddRange(Telas.RespondeMensagens(() => new ucEmissaoNFCe()));
+
+                    Assert.True(System.IO.File.Exists(arquivo), string.Join(" | ", mensagens));
+                }
+                finally
+                {
+                    System.IO.File.Delete(arquivo);
+                }
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.CaixaLogado = null;
