@@ -563,16 +563,17 @@ namespace Cadastros
                 // contributor notes only when the total is above zero.
                 decimal valorBaseICMSRetAnterior = listaNFProdutos.Sum(c => c.icmsstvlrRetCredito).GetValueOrDefault();
                 string teste = "";
+                string infContribuinteTrib = infAdContribuinteTrib;
                 if (valorBaseICMSRetAnterior > 0)
                 {
                     teste = sb_.ToString().Replace("%LINHA1", "Base ICMS Ret Ant: " + valorBaseICMSRetAnterior.ToString("N2"));
                     teste = teste.Replace("%LINHA2", "Vlr ICMS ST Ret Ant: 0,00");
 
-                    infAdContribuinteTrib = infAdContribuinteTrib + " - " + teste;
+                    infContribuinteTrib = infContribuinteTrib + " - " + teste;
                 }
 
-                if (!string.IsNullOrEmpty(infAdFiscoTrib)) nf.infadicionaisfisco += infAdFiscoTrib;
-                if (!string.IsNullOrEmpty(infAdContribuinteTrib)) nf.infcomplcontribuinte += infAdContribuinteTrib;
+                if (!string.IsNullOrEmpty(infAdFiscoTrib) && (nf.infadicionaisfisco == null || !nf.infadicionaisfisco.Contains(infAdFiscoTrib))) nf.infadicionaisfisco += infAdFiscoTrib;
+                if (!string.IsNullOrEmpty(infContribuinteTrib) && (nf.infcomplcontribuinte == null || !nf.infcomplcontribuinte.Contains(infContribuinteTrib))) nf.infcomplcontribuinte += infContribuinteTrib;
 
                 // The issue timestamp is set here, before being read by the register date, the
                 // receivable and the access key.
@@ -605,7 +606,8 @@ namespace Cadastros
                         alt += totFederal.ToString("N2") + " de tributos federais. ";
                     alt = alt + "Fonte: IBPT";
 
-                    nf.infcomplcontribuinte += " - " + alt;
+                    if (nf.infcomplcontribuinte == null || !nf.infcomplcontribuinte.Contains(alt))
+                        nf.infcomplcontribuinte += " - " + alt;
 
                 }
 
