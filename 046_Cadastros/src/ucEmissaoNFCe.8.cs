@@ -1326,14 +1326,14 @@ namespace Cadastros
                                     else
                                     {
                                         NFProduto produtoKit = listaNFProdutos.FirstOrDefault(c => c.idProduto == prod.idProduto);
-                                        var prodKit = prod.produto.ProdutoKit.FirstOrDefault(c => c.idProdutoKit == produtoKit.idProdutoKit);
-                                        if (prodKit != null)
+                                        var prodKit = produtoKit == null ? null : prod.produto.ProdutoKit.FirstOrDefault(c => c.idProdutoKit == produtoKit.idProdutoKit);
+                                        if (prodKit != null && prodKit.quantidade.GetValueOrDefault() != 0)
                                         {
                                             // Kit components add sold kits ÷ units per kit.
                                             // Example: 6 units with quantity 2 per kit add 3. The
                                             // result is capped at the ordered quantity.
                                             var valor = produtoKit.qcom.GetValueOrDefault() / prodKit.quantidade.GetValueOrDefault();
-                                            prod.qtdFaturada += valor;
+                                            prod.qtdFaturada = prod.qtdFaturada.GetValueOrDefault() + valor;
                                             if (prod.qtdFaturada > prod.qcom)
                                                 prod.qtdFaturada = prod.qcom;
                                         }
