@@ -419,7 +419,7 @@ namespace Cadastros
                                     btnAdicionar_Click(btnAdicionar, null);
                                 else
                                 {
-                                    lInformePreco.Visible = true;
+                                    lInformePreco.Visible = false;
                                     nuQtd.Focus();
                                 }
                             }
