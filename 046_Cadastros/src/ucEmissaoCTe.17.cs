@@ -92,7 +92,7 @@ namespace Cadastros
                         infUnidCarga.idUnidCarga = item.idUnidCarga;
 
                         if (!string.IsNullOrEmpty(item.qtdRat))
-                            infUnidCarga.qtdRat = decimal.Parse(item.qtdRat.Replace(".", ","));
+                            infUnidCarga.qtdRat = decimal.Parse(item.qtdRat, CultureInfo.InvariantCulture);
 
                         if (item.LacUnidCarga != null && item.LacUnidCarga.Count > 0)
                         {
@@ -212,7 +212,7 @@ namespace Cadastros
                 infUnidCarga.idUnidCarga = itemSelecionado.idUnidCarga;
 
                 if (!string.IsNullOrEmpty(itemSelecionado.qtdRat))
-                    infUnidCarga.qtdRat = decimal.Parse(itemSelecionado.qtdRat.Replace(".", ","));
+                    infUnidCarga.qtdRat = decimal.Parse(itemSelecionado.qtdRat, CultureInfo.InvariantCulture);
 
                 if (itemSelecionado.LacUnidCarga != null && itemSelecionado.LacUnidCarga.Count > 0)
                 {
@@ -305,10 +305,9 @@ namespace Cadastros
                 infUnidTransporte.tpUnidTransp = int.Parse(itemSelecionado.tpUnidTransp);
                 infUnidTransporte.idUnidTransp = itemSelecionado.idUnidTransp;
 
-                // The dot-to-comma replacement again assumes the current culture uses a comma as
-                // the decimal separator.
+                // qtdRat is stored as en-US text such as "3.00", so it is read back invariant.
                 if (!string.IsNullOrEmpty(itemSelecionado.qtdRat))
-                    infUnidTransporte.qtdRat = decimal.Parse(itemSelecionado.qtdRat.Replace(".", ","));
+                    infUnidTransporte.qtdRat = decimal.Parse(itemSelecionado.qtdRat, CultureInfo.InvariantCulture);
 
                 if (itemSelecionado.LacUnidTransp != null && itemSelecionado.LacUnidTransp.Count > 0)
                 {
@@ -331,7 +330,7 @@ namespace Cadastros
                         infUnidCarga.idUnidCarga = item.idUnidCarga;
 
                         if (!string.IsNullOrEmpty(item.qtdRat))
-                            infUnidCarga.qtdRat = decimal.Parse(item.qtdRat.Replace(".", ","));
+                            infUnidCarga.qtdRat = decimal.Parse(item.qtdRat, CultureInfo.InvariantCulture);
 
                         if (item.LacUnidCarga != null && item.LacUnidCarga.Count > 0)
                         {
@@ -437,7 +436,7 @@ namespace Cadastros
                 infUnidCarga.idUnidCarga = itemSelecionado.idUnidCarga;
 
                 if (!string.IsNullOrEmpty(itemSelecionado.qtdRat))
-                    infUnidCarga.qtdRat = decimal.Parse(itemSelecionado.qtdRat.Replace(".", ","));
+                    infUnidCarga.qtdRat = decimal.Parse(itemSelecionado.qtdRat, CultureInfo.InvariantCulture);
 
                 if (itemSelecionado.LacUnidCarga != null && itemSelecionado.LacUnidCarga.Count > 0)
                 {
