@@ -122,6 +122,7 @@ namespace Cadastros
             }
             else
             {
+                tbChaveCTeMultimodal.Text = tbChaveCTeMultimodal.Text.Trim();
                 if (ConfiguracaoOperador.idnUtilizarValidacaoAvancada)
                 {
                     if (!Funcoes.chaveValida(tbChaveCTeMultimodal.Text))
@@ -142,8 +143,8 @@ namespace Cadastros
                     }
                 }
 
-                // The duplicate check compares the text exactly as typed, without trimming, and a
-                // duplicate clears the field.
+                // The duplicate check compares the trimmed text exactly, and a duplicate clears the
+                // field.
                 if (ctesMultimodal.Any(c => c.chave == tbChaveCTeMultimodal.Text))
                 {
                     XtraMessageBox.Show("A Chave informada já foi inserida!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
