@@ -3018,7 +3018,9 @@ namespace Cadastros
                             liquidarParcelas.DataPagamento = (BancoDados.ConfiguracaoOperador.CaixaLogado == null ? DateTime.Now : BancoDados.ConfiguracaoOperador.CaixaLogado.data).Date;
 
                             var ucRecEntrada = new ucCaixaRecebimento(liquidarParcelas, modelo);
-                            Funcoes.exibeUserControl(ucRecEntrada).ShowDialog();
+                            using (Form frmRecebimento = Funcoes.exibeUserControl(ucRecEntrada))
+                                frmRecebimento.ShowDialog();
+                            ucRecEntrada.Dispose();
                         }
                         else if (FaturaNovoSalvo.FormaPagamento.idnAbrirTelaLiquidacao.GetValueOrDefault(false) == true && ConfiguracaoOperador.CaixaLogado != null)
                         {
@@ -3036,7 +3038,9 @@ namespace Cadastros
                             liquidarParcelas.DataPagamento = (BancoDados.ConfiguracaoOperador.CaixaLogado == null ? DateTime.Now : BancoDados.ConfiguracaoOperador.CaixaLogado.data).Date;
 
                             var ucRec = new ucCaixaRecebimento(liquidarParcelas, modelo);
-                            Funcoes.exibeUserControl(ucRec).ShowDialog();
+                            using (Form frmRecebimento = Funcoes.exibeUserControl(ucRec))
+                                frmRecebimento.ShowDialog();
+                            ucRec.Dispose();
                         }
                     }
                 }
