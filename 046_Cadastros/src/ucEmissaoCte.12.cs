@@ -124,7 +124,7 @@ namespace Cadastros
                         tbDestinatario.CodigoSelecao = "";
                     }
                 }
-                if (pa.idCidade != null)
+                if (pa.idCidade != null && !String.IsNullOrEmpty(tbDestinatario.CodigoSelecao))
                     tbMunicipioFim.CodigoSelecao = pa.idCidade.ToString();
 
                 // Moves focus to the next party field once the recipient has been handled, whether
