@@ -442,10 +442,12 @@ namespace Cadastros
                 tbOperacao.ObjetoSelecionado = op;
                 string serie;
                 // The call gives the next number, so the last issued is one less. For example, 101
-                // shows 100, and a result of 1 leaves the label unchanged.
+                // shows 100, and a result of 1 clears the label.
                 var numeroNota = obterNumeroNota(op.serie, out serie) - 1;
                 if (numeroNota > 0)
                     lNumUltimaNota.Text = "Nº da última CTe Emitida: " + numeroNota.ToString();
+                else
+                    lNumUltimaNota.Text = string.Empty;
 
                 // finNFe values 1 and 2 set up the pages in exactly the same way. The else branch
                 // enables the pages that those values disable.
