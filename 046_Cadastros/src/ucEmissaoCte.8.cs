@@ -459,14 +459,14 @@ namespace Cadastros
                 MessageBox.Show("Já foi inserido outro tipo de documento referenciado. Você deve excluí-lo primeiro para poder inserir este documento", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
-            else if (!Regex.IsMatch(tbNfRelNumero.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}"))
+            else if (!Regex.IsMatch(tbNfRelNumero.Text, @"^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$"))
             {
                 MessageBox.Show("Número da Nota Fiscal não é válido");
                 tbNfRelNumero.Focus();
                 return;
             }
 
-            else if (!Regex.IsMatch(tbNfRelSerie.Text, @"[!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1}"))
+            else if (!Regex.IsMatch(tbNfRelSerie.Text, @"^([!-ÿ]{1}[ -ÿ]{0,}[!-ÿ]{1}|[!-ÿ]{1})$"))
             {
                 MessageBox.Show("Série da Nota Fiscal não é válido");
                 tbNfRelSerie.Focus();
