@@ -243,6 +243,51 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A global CT-e confirmed after the route picker was closed without a choice: it is taken with no route, as one
+        /// whose route was never touched, instead of the confirm button throwing (issue 85).
+        /// </summary>
+        [Fact]
+        public void CTeGlobalizadoSemRotaEhConfirmado()
+        {
+            using (new BancoTeste())
+            {
+                AmbienteFiscal.PrepararPastas();
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idCliente;
+                Cadastra(out idEmitente, out idOperacao, out idCliente);
+                var tela = new ucEmissaoCte();
+                try
+                {
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
+                    {
+                        janela.Show();
+                        var mensagens = Telas.RespondeMensagens(() =>
+                        {
+                            Selecionar(tela, "tbFilial", idEmitente);
+                            Selecionar(tela, "tbOperacao", idOperacao);
+                            Selecionar(tela, "tbRemetente", idCliente);
+                            Selecionar(tela, "tbDestinatario", idCliente);
+                            Campo<ComboBox>(tela, "cbTomadorServico").SelectedValue = 0;
+                            Campo<ComboBox>(tela, "cbTipoServico").SelectedValue = 0;
+                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalPrestacao").EditValue = 500m;
+                            Campo<DevExpress.XtraEditors.SpinEdit>(tela, "seTotalReceber").EditValue = 500m;
+                            Campo<DevExpress.XtraEditors.CheckEdit>(tela, "ceCTeGlobalizado").Checked = true;
+                            // The picker closed without a choice leaves no code.
+                            Campo<tbSelecao>(tela, "tbRota").CodigoSelecao = null;
+                            Clicar(tela, "button14_Click");
+                        });
+                        Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
         /// <summary>The port NotaFiscal.config gives the Unimake stand-in.</summary>
         internal static int PortaSefaz
         {
