@@ -67,6 +67,32 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// An insurer registered without a responsible party, picked on the insurance tab: its name and policy fill the
+        /// fields and the screen does not throw (issue 85).
+        /// </summary>
+        [Fact]
+        public void SeguradoraSemResponsavelPreencheSeusDados()
+        {
+            using (new BancoTeste())
+            {
+                string nome = null;
+                List<string> mensagens = NaTela((tela, botao, idCliente) =>
+                {
+                    var seguradora = new SeguradoraCTe { nomeSeguradora = "SEGURADORA UM", numeroApolice = "12345" };
+                    using (var db = new ZalroLixEntities())
+                    {
+                        db.SeguradoraCTe.AddObject(seguradora);
+                        db.SaveChanges();
+                    }
+                    Selecionar(tela, "tbSeguradora", seguradora.id);
+                    nome = Campo<Control>(tela, "tbNomeSeguradora").Text;
+                });
+                Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+                Assert.Equal("SEGURADORA UM", nome);
+            }
+        }
+
+        /// <summary>
         /// The carrier, a CT-e OS operation and the client registered; the screen opened as the menu opens it, with
         /// branch, operation, service type 6, the route's cities and the service's value filled in, then the rest
         /// (acao: the screen, a button clicker and the client's id); returns the messages shown.
