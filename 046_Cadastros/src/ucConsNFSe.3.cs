@@ -15,7 +15,7 @@ namespace Cadastros
     {
         private void button2_Click(object sender, EventArgs e)
         {
-            if (gvNotas.SelectedRowsCount == 0)
+            if (gvNotas.SelectedRowsCount == 0 || !(gvNotas.GetRow(gvNotas.FocusedRowHandle) is notafiscal))
             {
                 MessageBox.Show("Selecione uma nota fiscal na Lista", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -186,6 +186,7 @@ namespace Cadastros
                                 Task.Run(() => cancelarNFSeNacionalUniNFe(nf.id, ucCancelamentoNFSe.codigo, ucCancelamentoNFSe.xMotivo));
                                 ucMonitoramentoEventoNotaVallaRel ucMonitoroCanc = new ucMonitoramentoEventoNotaVallaRel(nf.id);
                                 ucMonitoroCanc.ShowDialog();
+                                ucMonitoroCanc.Dispose();
 
                                 Funcoes.registrarAtividade(nf.nfEmitente.idEmitente, "Solicitação de Cancelamento de Documento",
                                     string.Format("Solicitado cancelamento NFSe - Cód: {0}, Nº: {1} pelo operador {2}", nf.id, nf.numeroNFSe, ConfiguracaoOperador.OperadorLogado.id),
@@ -210,6 +211,7 @@ namespace Cadastros
                                 Task.Run(() => cancelarNFSeNacionalACBr(nf.id, ucCancelamentoNFSe.codigo, ucCancelamentoNFSe.codigoString, ucCancelamentoNFSe.xMotivo));
                                 ucMonitoramentoEventoNotaVallaRel ucMonitoroCanc = new ucMonitoramentoEventoNotaVallaRel(nf.id);
                                 ucMonitoroCanc.ShowDialog();
+                                ucMonitoroCanc.Dispose();
                             }
 
                             ucCancelamentoNFSe.Dispose();
@@ -277,6 +279,7 @@ namespace Cadastros
                                 nfcInterno.CancelarNFSe(nf.id);
 
                                 ucMonitoroCanc.ShowDialog();
+                                ucMonitoroCanc.Dispose();
                             }
 
                             ucCancelamentoNFSe.Dispose();
@@ -354,6 +357,7 @@ namespace Cadastros
                                     nfcInterno.CancelarNFSe(nf.id);
 
                                     ucMonitoroCanc.ShowDialog();
+                                    ucMonitoroCanc.Dispose();
                                 }
                             }
 

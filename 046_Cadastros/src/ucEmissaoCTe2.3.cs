@@ -83,7 +83,7 @@ namespace Cadastros
                     return null;
                 }
 
-                if (!Regex.IsMatch(parceiro.inscricaoestadual, "[0-9]{2,14}"))
+                if (!Regex.IsMatch(parceiro.inscricaoestadual, "^[0-9]{2,14}\\z"))
                 {
                     XtraMessageBox.Show("Inscrição Estadual do Emitente do Documento Anterior não é válida.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return null;
@@ -122,6 +122,7 @@ namespace Cadastros
             }
             else
             {
+                tbChaveCTeMultimodal.Text = tbChaveCTeMultimodal.Text.Trim();
                 if (ConfiguracaoOperador.idnUtilizarValidacaoAvancada)
                 {
                     if (!Funcoes.chaveValida(tbChaveCTeMultimodal.Text))
@@ -142,8 +143,8 @@ namespace Cadastros
                     }
                 }
 
-                // The duplicate check compares the text exactly as typed, without trimming, and a
-                // duplicate clears the field.
+                // The duplicate check compares the trimmed text exactly, and a duplicate clears the
+                // field.
                 if (ctesMultimodal.Any(c => c.chave == tbChaveCTeMultimodal.Text))
                 {
                     XtraMessageBox.Show("A Chave informada já foi inserida!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -504,7 +505,7 @@ namespace Cadastros
                 XtraMessageBox.Show("Informe a Unidade de Medida.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 cbUnMedidaPerigosa.Focus();
             }
-            else if (!Regex.IsMatch(tbPeriNumeroONU.Text, "[0-9]{4}|ND"))
+            else if (!Regex.IsMatch(tbPeriNumeroONU.Text, "^(?:[0-9]{4}|ND)\\z"))
             {
                 XtraMessageBox.Show("Número ONU não é válido.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 tbPeriNumeroONU.Focus();

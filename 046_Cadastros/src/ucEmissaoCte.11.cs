@@ -442,14 +442,15 @@ namespace Cadastros
                 tbOperacao.ObjetoSelecionado = op;
                 string serie;
                 // The call gives the next number, so the last issued is one less. For example, 101
-                // shows 100, and a result of 1 leaves the label unchanged.
+                // shows 100, and a result of 1 clears the label.
                 var numeroNota = obterNumeroNota(op.serie, out serie) - 1;
                 if (numeroNota > 0)
                     lNumUltimaNota.Text = "Nº da última CTe Emitida: " + numeroNota.ToString();
+                else
+                    lNumUltimaNota.Text = string.Empty;
 
                 // finNFe values 1 and 2 set up the pages in exactly the same way. The else branch
-                // does not touch tpProdutosPerigosos or tpCobranca, so those keep their previous
-                // state.
+                // enables the pages that those values disable.
                 if (op.finNFe.GetValueOrDefault(0) == 1) 
                 {
                     tpCTeCompAnulacao.PageEnabled = true;
@@ -483,7 +484,9 @@ namespace Cadastros
                     tpCTeCompAnulacao.PageEnabled = false;
                     tpCarga.PageEnabled = true;
                     tpNFReferenciada.PageEnabled = true;
+                    tpProdutosPerigosos.PageEnabled = true;
                     tpVeiculosNovos.PageEnabled = true;
+                    tpCobranca.PageEnabled = true;
                     tpModal.PageEnabled = true;
                     tpInfAdicionaisGlobalizado.PageEnabled = true;
                     ceCTeGlobalizado.Enabled = true;

@@ -72,9 +72,9 @@ namespace Cadastros
                         tbRemetente.CodigoSelecao = "";
                     }
                 }
-                // The start municipality is taken from the sender's city when it has one, and left
-                // as it was when idCidade is null.
-                if (pa.idCidade != null)
+                // The start municipality is taken from the sender's city when the sender is kept
+                // and has one, and left as it was otherwise.
+                if (pa.idCidade != null && !String.IsNullOrEmpty(tbRemetente.CodigoSelecao))
                     tbMunicipioInicio.CodigoSelecao = pa.idCidade.ToString();
             }
         }
@@ -124,7 +124,7 @@ namespace Cadastros
                         tbDestinatario.CodigoSelecao = "";
                     }
                 }
-                if (pa.idCidade != null)
+                if (pa.idCidade != null && !String.IsNullOrEmpty(tbDestinatario.CodigoSelecao))
                     tbMunicipioFim.CodigoSelecao = pa.idCidade.ToString();
 
                 // Moves focus to the next party field once the recipient has been handled, whether
@@ -448,7 +448,7 @@ namespace Cadastros
                                         }
                                     }
 
-                                    if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCNumero.Text, "[1-9]{1}[0-9]{0,5}"))
+                                    if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCNumero.Text, "^[1-9]{1}[0-9]{0,5}$"))
                                     {
                                         MessageBox.Show("Número da OCC informado não é válido");
                                         tbOCCNumero.Focus();
@@ -465,7 +465,7 @@ namespace Cadastros
                                             }
                                         }
 
-                                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCIE.Text, "[0-9]{2,14}"))
+                                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCIE.Text, "^[0-9]{2,14}$"))
                                         {
                                             MessageBox.Show("Inscrição Estadual informada é inválida");
                                             tbOCCIE.Focus();
@@ -474,7 +474,7 @@ namespace Cadastros
                                         {
                                             if (!String.IsNullOrEmpty(tbOCCTelefone.Text))
                                             {
-                                                if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCTelefone.Text, "[0-9]{6,14}"))
+                                                if (!System.Text.RegularExpressions.Regex.IsMatch(tbOCCTelefone.Text, "^[0-9]{6,14}$"))
                                                 {
                                                     MessageBox.Show("Telefone informado não é válido");
                                                     tbOCCTelefone.Focus();
@@ -574,7 +574,7 @@ namespace Cadastros
                     }
                     else
                     {
-                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbValeNumComprovante.Text, "[0-9]{1,20}"))
+                        if (!System.Text.RegularExpressions.Regex.IsMatch(tbValeNumComprovante.Text, "^[0-9]{1,20}$"))
                         {
                             System.Windows.Forms.MessageBox.Show("Número do Comprovante de Compra informado não é válido");
                             tbValeNumComprovante.Focus();

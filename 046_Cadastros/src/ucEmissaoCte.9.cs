@@ -132,14 +132,14 @@ namespace Cadastros
                         }
                         else
                         {
-                            if (!Regex.IsMatch(parceiros.rntrc, "[0-9]{8}|ISENTO"))
+                            if (!Regex.IsMatch(parceiros.rntrc, "^([0-9]{8}|ISENTO)$"))
                             {
                                 MessageBox.Show("RNTRC do Proprietário não é válido", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
                             }
                         }
 
-                        if (string.IsNullOrEmpty(parceiros.tipoProprietario))
+                        if (string.IsNullOrWhiteSpace(tipoProp) && string.IsNullOrEmpty(parceiros.tipoProprietario))
                         {
                             MessageBox.Show("O Tipo do Proprietário não foi definido. Informe no cadastro do Parceiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -156,7 +156,7 @@ namespace Cadastros
                         }
                         if (!string.IsNullOrEmpty(parceiros.inscricaoestadual))
                         {
-                            if (!Regex.IsMatch(parceiros.inscricaoestadual, "[0-9]{0,14}|ISENTO"))
+                            if (!Regex.IsMatch(parceiros.inscricaoestadual, "[0-9]{1,14}|ISENTO"))
                             {
                                 MessageBox.Show("Inscrição Estadual do Proprietário inválida", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;

@@ -93,7 +93,7 @@ namespace Cadastros
                 // A received NFS-e counts as a duplicate when it has the same number, series and
                 // issuer-partner. Numeric numbers are matched on the int column, and non-numeric
                 // ones on the text column.
-                var nota = modelo.notafiscal.FirstOrDefault(c => (numeroNFS > 0 ? c.numero == numeroNFS : c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir);
+                var nota = modelo.notafiscal.FirstOrDefault(c => (numeroNFS > 0 ? c.numero == numeroNFS : c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir && c.id != notaFiscal.id);
                 if (nota != null)
                 {
                     if (MessageBox.Show("A NFS-e já está lançada no sistema!\r\nDeseja continuar?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
@@ -507,6 +507,11 @@ namespace Cadastros
                             var tipoDocumento = notaFiscal.operacao.idReceitaDespesaPadrao != null && notaFiscal.operacao.idReceitaDespesaPadrao > 0
                                                   ? modelo.ReceitaDespesa.Where(c => c.id == operacaoSelecionada.idReceitaDespesaPadrao.Value).ToList()
                                                   : modelo.ReceitaDespesa.Where(c => c.idnReceitaDespesa == idnTipoFatura).ToList();
+                            if (tipoDocumento.Count == 0)
+                            {
+                                MessageBox.Show("Nenhuma Receita/Despesa encontrada para gerar a Fatura!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                return;
+                            }
 
                             FaturaNFSe.idnReceitaDespesa = idnTipoFatura;
                             FaturaNFSe.idReceitaDespesa = tipoDocumento.FirstOrDefault().id;
@@ -648,6 +653,7 @@ namespace Cadastros
                                 true);
 
                             frmCxRec.ShowDialog();
+                            frmCxRec.Dispose();
                         }
                         else if (FaturaNFSe.FormaPagamento.idnAbrirTelaLiquidacao == true && ConfiguracaoOperador.CaixaLogado != null)
                         {
@@ -673,6 +679,7 @@ namespace Cadastros
                                 true);
 
                             frmCxRec.ShowDialog();
+                            frmCxRec.Dispose();
                         }
                     }
 
@@ -684,6 +691,7 @@ namespace Cadastros
                         // 100). If it is not authorised, the slip flag is cleared again.
                         var ucAguardando = new ucAguardandoAutorizacaoNFSe(notaFiscal.id);
                         Form frmAguardando = Funcoes.exibeUserControl(ucAguardando, true, false, false, "Aguardando Autorização da NFS-e"); frmAguardando.ShowDialog();
+                        frmAguardando.Dispose();
 
                         this.modelo.Refresh(RefreshMode.StoreWins, notaFiscal);
                         // Continua somente se estiver autorizada
@@ -755,6 +763,7 @@ namespace Cadastros
                         // them.
                         var ucAguardando = new ucAguardandoAutorizacaoNFSe(notaFiscal.id);
                         Form frmAguardando = Funcoes.exibeUserControl(ucAguardando, true, false, false, "Aguardando Autorização da NFS-e"); frmAguardando.ShowDialog();
+                        frmAguardando.Dispose();
 
                         var ordemServico = modelo.OrdemServico.FirstOrDefault(c => c.id == idOS);
                         var ordemServicoFaturada = new OrdemServicoFaturada();

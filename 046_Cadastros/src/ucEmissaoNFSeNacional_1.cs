@@ -102,7 +102,7 @@ namespace Cadastros
                         // An invoice counts as already entered when the number (numeric or text),
                         // the series, the incoming flag and the partner all match; the user may
                         // still go on.
-                        var conferir = modelo.notafiscal.FirstOrDefault(c => ((numeroNFS > 0 && c.numero == numeroNFS) || c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir);
+                        var conferir = modelo.notafiscal.FirstOrDefault(c => ((numeroNFS > 0 && c.numero == numeroNFS) || c.numeroNFSe == teNumeroNFSe.Text) && c.serie == serieNFS && c.idnNFSeEntrada == true && c.nfDestinatario.idParceiro == idParceiroConferir && c.id != notaFiscal.id);
                         if (conferir != null)
                         {
                             if (DevExpress.XtraEditors.XtraMessageBox.Show("A NFS-e já está lançada no sistema!\r\nDeseja continuar?", "Atenção", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
@@ -593,11 +593,16 @@ namespace Cadastros
                                 // gives "-", anything else "+".
                                 var idnTipoFatura = (notaFiscal.tipodocumento == 0 ? "-" : "+");
                                 // The operation's default category wins; otherwise the first
-                                // category of the matching direction is taken. FirstOrDefault() is
-                                // dereferenced, so at least one such category must exist.
+                                // category of the matching direction is taken. When none exists,
+                                // the save stops with a message.
                                 var receitaDespesa = (notaFiscal.operacao.idReceitaDespesaPadrao ?? 0) > 0
                                     ? modelo.ReceitaDespesa.Where(c => c.id == operacaoSelecionada.idReceitaDespesaPadrao.Value).ToList()
                                     : modelo.ReceitaDespesa.Where(c => c.idnReceitaDespesa == idnTipoFatura).ToList();
+                                if (receitaDespesa.Count == 0)
+                                {
+                                    System.Windows.Forms.MessageBox.Show("Nenhuma Receita/Despesa encontrada para gerar a Fatura!", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                                    return;
+                                }
                                 fat.idnReceitaDespesa = idnTipoFatura;
                                 fat.idReceitaDespesa = receitaDespesa.FirstOrDefault().id;
                                 // Both value and balance start at the total minus the discount,

@@ -889,6 +889,62 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// With no menu marked as the default one, the NFC-e screen still opens, without the full plan's options (issue 85).
+        /// </summary>
+        [Fact]
+        public void TelaAbreSemMenuPadrao()
+        {
+            using (new BancoTeste())
+            {
+                CadastraLoja();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var menu in db.Menu.Where(c => c.idnPadrao).ToList())
+                        menu.idnPadrao = false;
+                    db.SaveChanges();
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+
+                Assert.False(Campo<bool>(tela, "planoCompleto"));
+                Desloga();
+            }
+        }
+
+        /// <summary>
+        /// A sale left unfinished stays on disk when the screen opens again while no NFC-e branch is set (issue 85).
+        /// </summary>
+        [Fact]
+        public void VendaNaoFinalizadaFicaGuardadaSemFilialPadrao()
+        {
+            using (new BancoTeste())
+            {
+                CadastraLoja();
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                string arquivo = Application.StartupPath + "\\TrySerialize_OP_" + ConfiguracaoOperador.OperadorLogado.id + ".trySerializeNFCe";
+                try
+                {
+                    ucEmissaoNFCe tela = null;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                    Vende(tela, idCafe, 2);
+                    Assert.True(System.IO.File.Exists(arquivo), string.Join(" | ", mensagens));
+
+                    ConfiguracoesNovo.AtualizarValorParametro("idEmitentePadraoNFCe", null);
+                    mensagens.AddRange(Telas.RespondeMensagens(() => new ucEmissaoNFCe()));
+
+                    Assert.True(System.IO.File.Exists(arquivo), string.Join(" | ", mensagens));
+                }
+                finally
+                {
+                    System.IO.File.Delete(arquivo);
+                }
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.CaixaLogado = null;
