@@ -430,41 +430,37 @@ namespace Cadastros {
                     // is pending.
                     tmStatusEvento.Enabled = true;
 
-                    // The wait form stays open for the whole send and is closed after the await
-                    // completes.
-                    Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                    try
-                    {
-                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
-                    }
-                    catch (Exception ex)
-                    {
-                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
-                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                    await enviarEvento(nota.idEmitente, evento.id);
                 }
             }
             else
             {
                 // Reenviar evento já salvo e ainda pendente
                 tmStatusEvento.Enabled = true;
-                Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                try
-                {
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
-                }
-                catch (Exception ex)
-                {
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
-                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                await enviarEvento(nota.idEmitente, idEventoPendente);
             }
+        }
+
+        /// <summary>
+        /// Sends a saved MD-e event with the certificate of the note's emitter. The wait form stays open for the whole
+        /// send and is closed after the await completes; a failed send (.Value throws for a note with no idEmitente,
+        /// because the certificate is chosen per emitter) closes it and is shown to the user.
+        /// </summary>
+        private async System.Threading.Tasks.Task enviarEvento(int? idEmitente, int idEvento)
+        {
+            Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
+            try
+            {
+                var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(idEmitente.Value), new ExportReportService());
+                await services.EnviarEventoManifestacaoDestinatario(idEvento);
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }
 
         private async void btnConfirmacao_Click(object sender, EventArgs e)
@@ -518,37 +514,13 @@ namespace Cadastros {
                     modelo.SaveChanges();
                     tmStatusEvento.Enabled = true;
 
-                    Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                    try
-                    {
-                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
-                    }
-                    catch (Exception ex)
-                    {
-                        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
-                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                    await enviarEvento(nota.idEmitente, evento.id);
                 }
             }
             else
             {
                 tmStatusEvento.Enabled = true;
-                Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                try
-                {
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(nota.idEmitente.Value), new ExportReportService());
-                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
-                }
-                catch (Exception ex)
-                {
-                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
-                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                await enviarEvento(nota.idEmitente, idEventoPendente);
             }
         }
     }

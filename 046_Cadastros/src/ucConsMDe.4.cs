@@ -72,39 +72,13 @@ namespace Cadastros
                     modelo.MDeEvento.AddObject(evento);
                     modelo.SaveChanges();
                     tmStatusEvento.Enabled = true;
-                    Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                    // .Value throws if the selected note has no idEmitente, because the
-                    // certificate is chosen per emitter.
-                    try
-                    {
-                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
-                    }
-                    catch (Exception ex)
-                    {
-                        SplashScreenManager.CloseForm(false);
-                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    SplashScreenManager.CloseForm(false);
+                    await enviarEvento(notaSel.idEmitente, evento.id);
                 }
             }
             else
             {
                 tmStatusEvento.Enabled = true;
-                Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                try
-                {
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
-                }
-                catch (Exception ex)
-                {
-                    SplashScreenManager.CloseForm(false);
-                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                SplashScreenManager.CloseForm(false);
+                await enviarEvento(notaSel.idEmitente, idEventoPendente);
             }
         }
 
@@ -164,38 +138,14 @@ namespace Cadastros
                     modelo.MDeEvento.AddObject(evento);
                     modelo.SaveChanges();
                     tmStatusEvento.Enabled = true;
-                    Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                    try
-                    {
-                        var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                        // evento.id is valid here only because SaveChanges ran above.
-                        await services.EnviarEventoManifestacaoDestinatario(evento.id);
-                    }
-                    catch (Exception ex)
-                    {
-                        SplashScreenManager.CloseForm(false);
-                        MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
-                    }
-                    SplashScreenManager.CloseForm(false);
+                    // evento.id is valid here only because SaveChanges ran above.
+                    await enviarEvento(notaSel.idEmitente, evento.id);
                 }
             }
             else
             {
                 tmStatusEvento.Enabled = true;
-                Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
-                try
-                {
-                    var services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(notaSel.idEmitente.Value), new ExportReportService());
-                    await services.EnviarEventoManifestacaoDestinatario(idEventoPendente);
-                }
-                catch (Exception ex)
-                {
-                    SplashScreenManager.CloseForm(false);
-                    MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                SplashScreenManager.CloseForm(false);
+                await enviarEvento(notaSel.idEmitente, idEventoPendente);
             }
         }
         private async void btnDownload_Click(object sender, EventArgs e)
