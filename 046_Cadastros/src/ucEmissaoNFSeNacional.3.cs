@@ -270,9 +270,27 @@ namespace Cadastros
                             cadEmit.codigoEditar = emit.id;
                             cadEmit.editarRegistro();
 
-                            // The edit screen always validates with the IPM flag, whatever
-                            // standard this issuer uses.
-                            cadEmit.em.validandoNFSeIPM = true;
+                            // The edit screen validates with the flag of this issuer's standard.
+                            switch (emit.padraoNFSe)
+                            {
+                                case "IPM":
+                                    cadEmit.em.validandoNFSeIPM = true;
+                                    break;
+                                case "EQUIPLANO":
+                                    cadEmit.em.validandoNFSeEQUIPLANO = true;
+                                    break;
+                                case "TALNEDEX":
+                                    cadEmit.em.validandoNFSeTALNEDEX = true;
+                                    break;
+                                case "BETHA":
+                                    cadEmit.em.validandoNFSeBETHA = true;
+                                    break;
+                                case "ELOTECH":
+                                    cadEmit.em.validandoNFSeElotech = true;
+                                    break;
+                                default:
+                                    break;
+                            }
 
                             Funcoes.exibeUserControl(cadEmit, true).ShowDialog();
 
@@ -282,7 +300,26 @@ namespace Cadastros
                             modelo.Refresh(RefreshMode.StoreWins, emit2);
 
                             //Seta a regra como válida para que possa selecionar
-                            emit2.validandoNFSeIPM = true;
+                            switch (emit2.padraoNFSe)
+                            {
+                                case "IPM":
+                                    emit2.validandoNFSeIPM = true;
+                                    break;
+                                case "EQUIPLANO":
+                                    emit2.validandoNFSeEQUIPLANO = true;
+                                    break;
+                                case "TALNEDEX":
+                                    emit2.validandoNFSeTALNEDEX = true;
+                                    break;
+                                case "BETHA":
+                                    emit2.validandoNFSeBETHA = true;
+                                    break;
+                                case "ELOTECH":
+                                    emit2.validandoNFSeElotech = true;
+                                    break;
+                                default:
+                                    break;
+                            }
 
                             if (emit2.RegrasVioladas().Count() > 0)
                             {
