@@ -15,8 +15,11 @@ namespace Cadastros
 {
     public partial class ucEmissaoNFSeNacional2 : UserControl
     {
+        private bool gravandoNFSe;
+
         private async void GravarAsync(bool transmitir)
         {
+            if (gravandoNFSe) return;
             if (TryParseId(teNumeroNFSe.Text, out _) || !string.IsNullOrWhiteSpace(teNumeroNFSe.Text) || !string.IsNullOrWhiteSpace(teSerieNFSe.Text))
                 servico.DefinirNumeroSerieNFSeEntrada(teNumeroNFSe.Text, teSerieNFSe.Text);
 
@@ -32,7 +35,9 @@ namespace Cadastros
             SincronizarNbsDoControleComItem();
             servico.DefinirComercioExterior(MontarInputComercioExterior());
 
-            servico.DefinirIndicadorOperacao(cbCodIndOp.EditValue?.ToString());
+            suprimirAvisoIndicadorOperacao = true;
+            try { servico.DefinirIndicadorOperacao(cbCodIndOp.EditValue?.ToString()); }
+            finally { suprimirAvisoIndicadorOperacao = false; }
             servico.DefinirObservacao(meObservacoes.Text);
             // Commits any pending item edit before validation reads it.
             bsItem.EndEdit();
@@ -52,6 +57,7 @@ namespace Cadastros
             // Disables the button while saving and transmitting so it cannot start a second save;
             // finally re-enables it on every exit, including the early return after a failed save.
             ddbGravar.Enabled = false;
+            gravandoNFSe = true;
             try
             {
                 var res = await servico.SalvarAsync();
@@ -77,7 +83,7 @@ namespace Cadastros
 
                 SelecionarAba(0);
             }
-            finally { ddbGravar.Enabled = true; }
+            finally { ddbGravar.Enabled = true; gravandoNFSe = false; }
         }
 
         /// <summary>
@@ -240,7 +246,12 @@ namespace Cadastros
                     pictureCepCC.ToolTip = $"Erro ao localizar o CEP. Aguarde 3 segundos entre uma consulta e outra.\r\nDetalhes: {e.Result}";
                 }
             }
-            catch { /* ignora */ }
+            catch (Exception ex)
+            {
+                pictureCepCC.Image = null;
+                pictureCepCC.ToolTipIconType = ToolTipIconType.Error;
+                pictureCepCC.ToolTip = $"Erro ao localizar o CEP.\r\nDetalhes: {ex.Message}";
+            }
         }
 
         /// <summary>
