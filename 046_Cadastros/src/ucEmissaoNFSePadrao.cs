@@ -61,7 +61,8 @@ namespace Cadastros
                 {
                     FSelecao selecao = new FSelecao();
                     // The selection list uses its own filter, which tests padraoNFSe but not
-                    // idnBaixa. It can therefore show companies that the count above left out.
+                    // idnBaixa. It can therefore show companies that the count above left out;
+                    // picking one of them counts as no selection below.
                     selecao.Filtro = "(padraoNFSe is not null)";
                     var selecionado = selecao.Selecao("emitente");
                     int idCodigoSelecionado = 0;
@@ -71,8 +72,9 @@ namespace Cadastros
                     int.TryParse(selecionado.Item1, out idCodigoSelecionado);
 
                     if (idCodigoSelecionado > 0)
-                        emitente = modelo.emitente.Where(c => c.id == idCodigoSelecionado).FirstOrDefault();
-                    else
+                        emitente = listaEmitente.Where(c => c.id == idCodigoSelecionado).FirstOrDefault();
+
+                    if (emitente == null)
                     {
                         MessageBox.Show("Nenhum Emitente selecionado. Não será possível continuar!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         fecharTela = true;
@@ -89,9 +91,9 @@ namespace Cadastros
                 }
             }
 
-            // With no logged-in operator company nothing is docked and fecharTela stays false, so
-            // the screen stays open and empty.
-            if (ConfiguracaoOperador.EmitenteLogado != null)
+            // On the complete plan with no logged-in operator company nothing is docked and
+            // fecharTela stays false, so the screen stays open and empty.
+            if (!planoCompleto || ConfiguracaoOperador.EmitenteLogado != null)
             {
                 if (planoCompleto)
                     emitente = modelo.emitente.Where(c => c.id == ConfiguracaoOperador.EmitenteLogado.id).FirstOrDefault();
@@ -290,6 +292,8 @@ namespace Cadastros
             {
                 components.Dispose();
             }
+            if (disposing)
+                modelo.Dispose();
             base.Dispose(disposing);
         }
 
