@@ -48,6 +48,7 @@ namespace Cadastros
                 // than from the entity cached in modelo.
                 ZalroLixEntities consulta = new ZalroLixEntities();
                 pedido comanda_consulta = consulta.pedido.FirstOrDefault(c => c.id == comanda.id);
+                consulta.Dispose();
                 if(comanda_consulta != null)
                 {
                     // A null idnFaturado counts as not invoiced.
@@ -278,6 +279,7 @@ namespace Cadastros
 
                 emissaoNF.Dispose();
             }
+            else emissaoNF.Dispose();
 
             modelo.Refresh(RefreshMode.StoreWins, comanda);
             if (comanda.idnFaturado == true)
@@ -536,6 +538,7 @@ namespace Cadastros
                     emissaoMovimento.Dispose();
                 }
             }
+            else emissaoMovimento.Dispose();
                 //verifica se todos os produtos da comanda foram cobrados para faturar a comanda
                 modelo.Refresh(RefreshMode.StoreWins, comanda);
                 // Runs whether or not a movement was emitted, so the screen clears only when the
