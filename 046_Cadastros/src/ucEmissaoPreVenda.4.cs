@@ -22,8 +22,8 @@ namespace Cadastros
             {
                 // A docked control closes through its panel, not a form, so it needs a different
                 // closing event to trigger the print on close.
-                if (this.Parent is DevExpress.XtraBars.Docking.DockPanel)
-                    (this.Parent as DevExpress.XtraBars.Docking.DockPanel).ClosingPanel += new DevExpress.XtraBars.Docking.DockPanelCancelEventHandler(ucEmissaoPreVenda_ClosingPanel);
+                if (this.Parent is DevExpress.XtraBars.Docking.ControlContainer)
+                    (this.Parent as DevExpress.XtraBars.Docking.ControlContainer).Panel.ClosingPanel += new DevExpress.XtraBars.Docking.DockPanelCancelEventHandler(ucEmissaoPreVenda_ClosingPanel);
                 else
                     this.Parent.FindForm().FormClosing += new FormClosingEventHandler(ucEmissaoPreVenda_FormClosing);
             }
@@ -530,12 +530,12 @@ namespace Cadastros
             }
 
             decimal nVlrDesconto = 0;
-            decimal nSumTotal = this.listaProdutos.Sum(c => c.vprod) ?? 0;
+            decimal nSumTotal = this.listaProdutos.Where(c => c.idnCancelado == false || c.idnCancelado == null).Sum(c => c.vprod) ?? 0;
             decimal vDescontosJaAplicados = this.listaProdutos.Where(c => c.idnCancelado == false || c.idnCancelado == null).Sum(c => c.vDesc) ?? 0;
             var formDescontoNF = new ucDescontoNF(nSumTotal, comanda.valorPedido ?? 0, true, true, 0, vDescontosJaAplicados, 0, 0, BancoDados.ConfiguracaoOperador.idnPermiteEditarValorLiquidoDesconto);
             var form = Funcoes.exibeUserControl(formDescontoNF, true, true, false, "");
             form.ShowDialog();
-            if (!formDescontoNF.confirmou) return;
+            if (!formDescontoNF.confirmou) { formDescontoNF.Dispose(); form.Dispose(); return; }
             if (formDescontoNF.valorDesconto > 0) nVlrDesconto = formDescontoNF.valorDesconto;
             formDescontoNF.Dispose();
             form.Dispose();
@@ -551,10 +551,11 @@ namespace Cadastros
             for (int i = 0; i < this.listaProdutos.Count; i++)
             {
                 // Each item's share of the discount is its vprod over nSumTotal, as a percentage
-                // rounded to 4 places. nSumTotal is summed with no cancellation filter. Example:
+                // rounded to 4 places. nSumTotal sums only items not cancelled, and cancelled
+                // items get no share. Example:
                 // three items of 10.00 give 33.3333% each, so a 10.00 discount gives 3.33333,
                 // stored as 3.33.
-                var percDesconto = (decimal.Round(this.listaProdutos[i].vprod ?? 0, 4) / decimal.Round(nSumTotal, 4)) * 100;
+                var percDesconto = this.listaProdutos[i].idnCancelado == true ? 0m : (decimal.Round(this.listaProdutos[i].vprod ?? 0, 4) / decimal.Round(nSumTotal, 4)) * 100;
                 percDesconto = decimal.Round(percDesconto, 4);
                 var valorDesconto = 0m;
                 if (nVlrDesconto > 0) valorDesconto = (percDesconto * decimal.Round(nVlrDesconto, 4)) / 100;
@@ -577,7 +578,7 @@ namespace Cadastros
                 this.listaProdutos.Where(c => c.vDesc > diferencaDescPositivo).Last().vDesc = decimal.Round(this.listaProdutos.Where(c => c.vDesc > diferencaDescPositivo).Last().vDesc.Value + totalDescontoAplicado, 2, MidpointRounding.AwayFromZero);
             }
             else if (totalDescontoAplicado > 0)
-                this.listaProdutos.Last().vDesc = decimal.Round(this.listaProdutos.Last().vDesc.Value + totalDescontoAplicado, 2, MidpointRounding.AwayFromZero);
+                this.listaProdutos.Last(c => c.idnCancelado != true).vDesc = decimal.Round(this.listaProdutos.Last(c => c.idnCancelado != true).vDesc.Value + totalDescontoAplicado, 2, MidpointRounding.AwayFromZero);
 
             // Totals are recalculated from the new vDesc values before the tracked items are saved
             // and the grid is rebound.

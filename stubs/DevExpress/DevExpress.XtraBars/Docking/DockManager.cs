@@ -31,6 +31,9 @@ namespace DevExpress.XtraBars.Docking
     public class ControlContainer : ScrollableControl
     {
         public ControlContainer() { Dock = DockStyle.Fill; }
+
+        /// <summary>The dock panel this client area belongs to.</summary>
+        public DockPanel Panel => Parent as DockPanel;
     }
 
     /// <summary>
