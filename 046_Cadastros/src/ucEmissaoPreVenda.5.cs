@@ -15,6 +15,8 @@ namespace Cadastros {
     public partial class ucEmissaoPreVenda : UserControl {
         private void ceidnComandaBloqueada_CheckedChanged(object sender, EventArgs e) {
             if (comanda == null) {
+                if (!ceidnComandaBloqueada.Checked)
+                    return;
                 MessageBox.Show("Informe o Número da Mesa", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 tbNumeroMesa.Focus();
                 // Reverts the box so it never shows a lock state that was not saved.
