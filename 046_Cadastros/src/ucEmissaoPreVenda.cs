@@ -37,6 +37,7 @@ namespace Cadastros
             {
                 seTotalProdutos.Value = 0;
                 seValorTotalProdutos.Value = 0;
+                seTotalDesconto.Value = 0;
                 seTotalComanda.Value = 0;
                 seSaldoComanda.Value = 0;
                 if (comanda != null)
