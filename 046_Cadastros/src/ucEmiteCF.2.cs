@@ -227,8 +227,8 @@ namespace Cadastros
 
                 notaFiscal = null;
                 // This takes the highest id among the receipts issued from this screen
-                // (idnEmiteCF). Max throws if there is no such row.
-                int idUltimaNota = modelo.notafiscal.Where(c => c.idnEmiteCF == true).Max(c => c.id);
+                // (idnEmiteCF). If there is no such row, no note is fetched.
+                int? idUltimaNota = modelo.notafiscal.Where(c => c.idnEmiteCF == true).Max(c => (int?)c.id);
                 notaFiscal = modelo.notafiscal.Where(c => c.id == idUltimaNota).FirstOrDefault();
 
                 if (notaFiscal != null)
