@@ -620,6 +620,12 @@ namespace Cadastros
             string data2 = new string(' ', 6);
             string hora2 = new string(' ', 6);
             retorno = Bematech.Bematech_FI_DataHoraImpressora(ref data2, ref hora2);
+            if (retorno != 1)
+            {
+                MessageBox.Show("ECF não responde, verifique a conexão e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                erroStatus = true;
+                return;
+            }
             string dtHoraImpressora = data2;
             // This is the printer's own date minus one day. For example, if the printer reports
             // "150324" this gives 14/03/2024, and the checks below compare against that "previous
@@ -699,9 +705,9 @@ namespace Cadastros
             if (data3 != "000000" && data3 != null && data3 != "      ")
                 dtUltimaReducao = DateTime.ParseExact(data3, "ddMMyy", provedor);
 
-            // dtUltimaReducao.Value requires that a last reduction date was read. The printer's
-            // "000000" answer leaves it null at this point.
-            StatusDias status = Funcoes.comparaDias(dtUltimaReducao.Value, dtHoraImpressoraDT);
+            // The day comparison needs a last reduction date. The printer's "000000" answer
+            // leaves it null, and then the comparison is not used.
+            StatusDias status = dtUltimaReducao.HasValue ? Funcoes.comparaDias(dtUltimaReducao.Value, dtHoraImpressoraDT) : default(StatusDias);
 
             // A reduction already done today with no movement since blocks issuing another one.
             if (data3 == data2 && data == "000000")
@@ -709,7 +715,7 @@ namespace Cadastros
                 MessageBox.Show("Já houve redução Z no dia. Não é possível emiti-la novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 erroStatus = true;
             }
-            else if ((status == StatusDias.Igual || status == StatusDias.MenorOuIgual) && data == "000000")
+            else if (dtUltimaReducao.HasValue && (status == StatusDias.Igual || status == StatusDias.MenorOuIgual) && data == "000000")
             {
                 MessageBox.Show("Não houve movimentação no dia. Não é necessário emitir a redução Z!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 erroStatus = true;
@@ -920,6 +926,7 @@ namespace Cadastros
                 produto produtoSelecionado = (from p in modelo.produto
                              where p.id == codigoProduto
                              select p).FirstOrDefault();
+                if (produtoSelecionado == null) return;
                 // StoreWins reloads the row from the database, overriding values cached in this
                 // long-lived context, so the price is current.
                 modelo.Refresh(RefreshMode.StoreWins, produtoSelecionado);
