@@ -398,6 +398,7 @@ namespace Cadastros
                 // The event selection is cleared right after saving, before the send starts.
                 lueEvento.EditValue = null;
 
+                Exception erroEnvio = null;
                 try
                 {
                     Funcoes.ShowFormAguarde(typeof(FAguarde), "Enviando evento...", true, true);
@@ -405,13 +406,15 @@ namespace Cadastros
                     clServicosDFe.NFeServices services = new clServicosDFe.NFeServices(Funcoes.obterCertificadoDigital(evento.notafiscal.nfEmitente.idEmitente), new ExportReportService());
                     await services.EnviarEventoRTC(evento.id);
                 }
-                catch (Exception) { }
+                catch (Exception ex) { erroEnvio = ex; }
                 finally
                 {
                     // The wait screen is closed whether sending succeeds or throws. The form then
                     // closes either way, and the event is already saved.
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                 }
+                if (erroEnvio != null)
+                    XtraMessageBox.Show("Não foi possível enviar o evento:\n" + erroEnvio.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // The form closes after the save and send attempt, whatever their outcome.
                 simpleButton2.PerformClick();
             }
