@@ -187,7 +187,9 @@ namespace Cadastros
             ucSolicitaAutorizacaoLocal ucSolicita = new ucSolicitaAutorizacaoLocal();
             Form frmSolicita = Funcoes.exibeUserControl(ucSolicita, false, false, false, "");
             frmSolicita.ShowDialog();
-            if (!ucSolicita.loginAutorizado)
+            bool loginAutorizado = ucSolicita.loginAutorizado;
+            frmSolicita.Dispose();
+            if (!loginAutorizado)
             {
                 XtraMessageBox.Show("A operação não foi autenticada. Não é possível continuar");
                 return;
