@@ -97,7 +97,7 @@ namespace Cadastros
             SelecionarParcelasNaGrid();
 
             // This replaces the data source from a new context and clears the selection. That
-            // reload excludes installments linked to any payment link, whatever its status.
+            // reload excludes installments tied to a payment link whose status is "EmAberto".
             if(_modo == ModoLinkPagamento.Gerar)
                 RecarregarParcelasDisponiveis();
         }
@@ -341,7 +341,8 @@ namespace Cadastros
                 var parcelasDisponiveis = db.FaturaParcela
                     .Where(fp => fp.idFatura == idFatura &&
                                  fp.saldo > 0 &&
-                                 !db.LinkPagamentoParcela.Any(lp => lp.idFaturaParcela == fp.id))
+                                 !db.LinkPagamentoParcela.Any(lp => lp.idFaturaParcela == fp.id &&
+                                                                    lp.LinkPagamento.status == "EmAberto"))
                     .OrderBy(fp => fp.parcela)
                     .Select(fp => new dadosGridParcelas
                     {
