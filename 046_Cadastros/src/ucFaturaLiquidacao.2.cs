@@ -142,7 +142,6 @@ namespace Cadastros
                                 if (produtoExistente != null)
                                 {
                                     produtoExistente.quantidade += (prod.qcom.GetValueOrDefault(0));
-                                    produtoExistente.valor = produtoExistente.valor * produtoExistente.quantidade;
                                 }
                                 else
                                 {
