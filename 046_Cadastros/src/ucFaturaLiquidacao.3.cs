@@ -233,6 +233,9 @@ namespace Cadastros
                         listaTuplaAtividades.Add(new Tuple<int, string, int>(fat.idEmitente, atividade, fat.id));
                     }
 
+                    frm.Dispose();
+                    uc.Dispose();
+
                     try
                     {
                         // One SaveChanges covers every invoice and parcel change, so a concurrency
