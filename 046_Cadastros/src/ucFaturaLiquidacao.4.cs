@@ -356,10 +356,10 @@ namespace Cadastros
                 object valorPagar = gridView.GetRowCellValue(e.RowHandle, bandedGridColumn12);
 
                 if (valorReceber != null)
-                    saldoReceberInf += Convert.ToDecimal(e.FieldValue);
+                    saldoReceberInf += Convert.ToDecimal(valorReceber);
 
                 if (valorPagar != null)
-                    saldoPagarInf += Convert.ToDecimal(e.FieldValue);
+                    saldoPagarInf += Convert.ToDecimal(valorPagar);
             }
 
             if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize)
