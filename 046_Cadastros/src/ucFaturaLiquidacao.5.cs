@@ -29,9 +29,10 @@ namespace Cadastros
                 .FirstOrDefault(l => l.id == idLink);
 
             // The entity is reloaded from the store so a status changed elsewhere, by another user
-            // or by the gateway, decides the checks below rather than a cached copy. This runs
-            // before the null check, so a missing link reaches Refresh with null.
-            modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, link);
+            // or by the gateway, decides the checks below rather than a cached copy. A missing
+            // link is not refreshed and is handled by the null check.
+            if (link != null)
+                modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, link);
 
             if (link == null)
             {
@@ -232,6 +233,18 @@ namespace Cadastros
             int idLink = Convert.ToInt32(idLinkGrid);
 
             var link = modelo.LinkPagamento.FirstOrDefault(l => l.id == idLink);
+
+            if (link == null)
+            {
+                MessageBox.Show(
+                    "Link não encontrado.",
+                    "Atenção",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+
+                desativaBotoes(true);
+                return;
+            }
 
             // The TryParse result is ignored. A status that does not parse leaves the default enum
             // value, so which case runs depends on that value.
