@@ -286,12 +286,11 @@ namespace Cadastros
                                 // written through the same tn used to load the instalments.
                                 ucCaixaRecebimento caixaRecebimento = new ucCaixaRecebimento(FaturaParc, tn, liquidacaoAutomaticaInf: true);
 
-                                // Payment type is matched by exact lower-case text; any type other
-                                // than pix or card settles nothing, yet the success message below
-                                // is still shown.
-                                if (pag.Tipo == "pix")
+                                // Payment type is matched ignoring letter case; any type other
+                                // than pix or card settles nothing and is reported as such.
+                                if (string.Equals(pag.Tipo, "pix", StringComparison.OrdinalIgnoreCase))
                                     caixaRecebimento.liquidarLinkPagamentoPIX(link.idConta, link.id, link.valor, pag.DataPagamento ?? DateTime.Now);
-                                if (pag.Tipo == "card")
+                                else if (string.Equals(pag.Tipo, "card", StringComparison.OrdinalIgnoreCase))
                                 {
                                     var (idOperadora, idAdministradora) = ObterAdministradoraPorConta(link.idConta);
 
@@ -303,6 +302,11 @@ namespace Cadastros
                                         nsu: pag.NSU,
                                         link.id,
                                         pag.DataPagamento ?? DateTime.Now);
+                                }
+                                else
+                                {
+                                    MessageBox.Show("Tipo de pagamento não reconhecido, a liquidação não foi realizada.", "Link de Pagamento", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    return;
                                 }
 
                                 MessageBox.Show("Liquidação realizada com sucesso.", "Link de Pagamento", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -328,6 +332,8 @@ namespace Cadastros
                         this.desativaBotoes(true);
                     }
                 }
+                else
+                    this.desativaBotoes(true);
             
         }
     }
