@@ -176,6 +176,8 @@ namespace Cadastros
             {
                 // Return fills the amount to settle with the full balance, unless the row is a
                 // discounted title that may not be settled manually.
+                if (itemSelecionado == null)
+                    return;
                 if (bloqueiaBaixaManualDescontado(itemSelecionado))
                 {
                     e.Handled = true;
@@ -325,6 +327,7 @@ namespace Cadastros
                             // recorded against them rather than through the receipt dialog, which
                             // is never shown for transfers.
                             caixaRecebimento.liquidarFaturaTransferenciaNumerario(numerarioCheque, null);
+                            caixaRecebimento.Dispose();
                         }
                     }
 
