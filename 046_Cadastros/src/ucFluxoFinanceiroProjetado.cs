@@ -196,7 +196,7 @@ namespace Cadastros
             if (linha == null) return;
             if (linha.idnTotal)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.FontStyleDelta = FontStyle.Bold;
             }
         }
 
