@@ -328,13 +328,16 @@ namespace Cadastros
                 return;
             }
 
-            // All buyer fields are cleared before the new choice is applied. CPF/CNPJ, foreign ID
-            // and partner are exclusive, and only one of them is filled below.
+            // All buyer fields are cleared before the new choice is applied, and the final-consumer
+            // flag goes back to the operation's default. CPF/CNPJ, foreign ID and partner are
+            // exclusive, and only one of them is filled below.
             _state.ProgramaFidelidade = null;
             _state.CpfCnpjDestinatario = string.Empty;
             _state.IdentificacaoEstrangeiro = string.Empty;
             _state.ParceiroSelecionado = null;
             _state.NomeDependente = null;
+            int indConsumidorFinalOperacao = _state.OperacaoSelecionada?.indConsumidorFinalNFCe ?? -1;
+            _state.ConsumidorFinal = indConsumidorFinalOperacao >= 0 ? indConsumidorFinalOperacao : 1;
 
             if (!string.IsNullOrEmpty(dest.cpfCnpjDestinatario))
             {
