@@ -118,6 +118,8 @@ namespace Cadastros
             {
                 // Calcula a quantidade total somada de todos os itens remanescentes
                 decimal quantidadeSomada = itensRemanescentes.Sum(c => c.qcom) ?? 0;
+                decimal quantidadeRemovidaPedidoCondicional =
+                    (removido.idCondicionalProduto > 0 || removido.idPedidoProduto != null) ? (removido.qcom ?? 0) : 0;
 
                 // Atualiza o saldo de estoque de cada item
                 foreach (var itemNota in itensRemanescentes)
@@ -126,8 +128,9 @@ namespace Cadastros
                     // not a real balance.
                     if (itemNota.estoqueCalculado)
                     {
-                        // Uses the plain note total here, without the conditional/order add-back
-                        // done in AplicarEstoqueProduto.
+                        // Takes the removed line's conditional/order add-back out of qtdEstoque,
+                        // then subtracts the plain note total.
+                        itemNota.qtdEstoque = itemNota.qtdEstoque - quantidadeRemovidaPedidoCondicional;
                         itemNota.saldoEstoque = itemNota.qtdEstoque - quantidadeSomada;
                     }
                 }
@@ -624,7 +627,7 @@ namespace Cadastros
                 _state.ParcelasSimuladas = simulados ?? new List<ParcelaSimulada>();
 
                 // Installments with a value of zero or less are not turned into bills.
-                foreach (var parc in simulados)
+                foreach (var parc in _state.ParcelasSimuladas)
                 {
                     if (parc.Valor > 0)
                     {
