@@ -412,7 +412,8 @@ namespace Cadastros
 
             List<BancoDados.ParcelaSimulada> parcelasSimuladas;
             // Instalments simulated on screen are used as they are; otherwise they are built from
-            // the payment condition with no down payment.
+            // the payment condition with no down payment, or with no condition as one instalment of
+            // the whole value due on the invoice date.
             if (_state.ParcelasSimuladas.Count > 0)
             {
                 parcelasSimuladas = _state.ParcelasSimuladas;
@@ -420,7 +421,9 @@ namespace Cadastros
             else
             {
                 var cndPag = db.CondicaoPagamento.FirstOrDefault(c => c.id == fatura.idCondicaoPagamento);
-                parcelasSimuladas = cndPag.simulaParcelas(fatura.valor, fatura.dataFatura, fatura.valorEntrada.Value, null, 0);
+                parcelasSimuladas = cndPag != null
+                    ? cndPag.simulaParcelas(fatura.valor, fatura.dataFatura, fatura.valorEntrada.Value, null, 0)
+                    : new List<BancoDados.ParcelaSimulada> { new BancoDados.ParcelaSimulada { Id = 1, Valor = fatura.valor, DataVencimento = fatura.dataFatura } };
             }
 
             foreach (var parcela in parcelasSimuladas)
