@@ -51,9 +51,9 @@ namespace Cadastros
                         if (item.idProdutoClasse > 0)
                             tbProduto.CodigoSelecaoClassificacao = item.idProdutoClasse.ToString();
                         tbProduto.retornarSelecao(true);
-                        // A product that cannot be found stops the remaining items, but the
-                        // consignment is still marked billed.
-                        if (tbProduto.Vazio()) { _state.ProdutosComandaMvtoIncluidos = false; break; }
+                        // A product that cannot be found is skipped and flagged; the remaining
+                        // items are still loaded.
+                        if (tbProduto.Vazio()) { _state.ProdutosComandaMvtoIncluidos = false; continue; }
                         nuQtd.Value = item.quantidade.GetValueOrDefault(0);
                         nuVlrUnit.Value = item.valorUnitario.GetValueOrDefault(0);
                         nuVlrDesconto.Value = item.valorDesconto.GetValueOrDefault(0);
