@@ -68,6 +68,7 @@ namespace Cadastros
                             // Each kit component becomes its own line, with quantity equal to the
                             // ordered quantity times the component quantity, e.g. 3 kits of 2
                             // units gives 6.
+                            int qtdProdutosAntesKit = _state.Produtos.Count();
                             foreach (ProdutoKit item in prodSel.ProdutoKit.ToList())
                             {
                                 tbProduto.CodigoSelecao = item.idProdutoKit.ToString();
@@ -81,8 +82,7 @@ namespace Cadastros
                                 nuVlrUnit.Value = item.vuncom.GetValueOrDefault(0);
                                 _idPedido = prod.idPedido.GetValueOrDefault(0);
                                 _idPedidoProduto = prod.idPedidoProduto.GetValueOrDefault(0);
-                                // Tags each line with the kit id, which the discount split below
-                                // uses to find them.
+                                // Tags each line with the kit id.
                                 _idProdutoKit = prodSel.id;
                                 IncluirProduto(acrescimo: prod.acrescimoUnitario);
                             }
@@ -90,9 +90,8 @@ namespace Cadastros
                             // over the component lines in proportion to their values.
                             if (prod.valorDesconto.GetValueOrDefault(0) > 0)
                             {
-                                // Matches on the kit id, so component lines from an earlier kit in
-                                // the same order carrying the same id are included too.
-                                List<NFProduto> listaProdutos = _state.Produtos.Where(c => c.idProduto == prodSel.id).ToList();
+                                // Takes the component lines added for this kit above.
+                                List<NFProduto> listaProdutos = _state.Produtos.Skip(qtdProdutosAntesKit).ToList();
                                 if (listaProdutos.Count > 0)
                                 {
                                     decimal valorTotalProdutosKit = listaProdutos.Sum(c => c.vprod).GetValueOrDefault(0);
