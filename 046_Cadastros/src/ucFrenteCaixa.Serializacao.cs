@@ -11,6 +11,8 @@ namespace Cadastros
 {
     public partial class ucFrenteCaixa
     {
+        private bool _lancarErroAoSalvar;
+
         /// <summary>
         /// One file per operator and machine in the user's temp folder, so two operators on one
         /// terminal never share a pending sale. With no logged-in operator the id becomes 0.
@@ -26,8 +28,8 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// Errors are swallowed because this runs as a background autosave and must not interrupt
-        /// the sale.
+        /// Errors are swallowed, except during a save to a chosen file, because this runs as a
+        /// background autosave and must not interrupt the sale.
         /// </summary>
         internal void SalvarVendaSerializada()
         {
@@ -88,13 +90,13 @@ namespace Cadastros
             }
             catch
             {
+                if (_lancarErroAoSalvar) throw;
             }
         }
 
         /// <summary>
-        /// Points the save path at the chosen file for a single save and then restores it. Since
-        /// the inner save swallows its own errors, the success message appears even when the write
-        /// failed.
+        /// Points the save path at the chosen file for a single save and then restores it. The
+        /// inner save passes its errors on here, so a failed write shows an error message.
         /// </summary>
         private void SalvarVendaSerializadaEm(String caminho)
         {
@@ -107,8 +109,16 @@ namespace Cadastros
                 }
                 string caminhoOriginal = _state.ArquivoSerializado;
                 _state.ArquivoSerializado = caminho;
-                SalvarVendaSerializada();
-                _state.ArquivoSerializado = caminhoOriginal;
+                _lancarErroAoSalvar = true;
+                try
+                {
+                    SalvarVendaSerializada();
+                }
+                finally
+                {
+                    _lancarErroAoSalvar = false;
+                    _state.ArquivoSerializado = caminhoOriginal;
+                }
                 MessageBox.Show("Arquivo salvo com sucesso.", "Salvar", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)
@@ -169,7 +179,7 @@ namespace Cadastros
 
                 // Non-administrators are not asked when authorization is required for removals;
                 // the sale is restored so items cannot be dropped by declining the prompt.
-                if (!ConfiguracaoOperador.OperadorLogado.idnAdministrador.GetValueOrDefault(false) && _config.ConsiderarAutorizacaoNaRemocao)
+                if ((ConfiguracaoOperador.OperadorLogado == null || !ConfiguracaoOperador.OperadorLogado.idnAdministrador.GetValueOrDefault(false)) && _config.ConsiderarAutorizacaoNaRemocao)
                 {
                     CarregarVendaSerializada(caminhoSerializado);
                 }
