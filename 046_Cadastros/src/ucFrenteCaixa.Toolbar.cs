@@ -591,7 +591,7 @@ namespace Cadastros
 
             // The first payment entry is used when it differs from the default. Otherwise the
             // configured default form is used, and the same rule applies to the condition.
-            if (_state.FormasPagamento.FirstOrDefault() != null && _state.FormasPagamento.FirstOrDefault().idFormaPagamento.GetValueOrDefault(0) != configIdFormaPadrao)
+            if (_state.FormasPagamento.FirstOrDefault() != null && _state.FormasPagamento.FirstOrDefault().idFormaPagamento.GetValueOrDefault(configIdFormaPadrao) != configIdFormaPadrao)
                 idFormaPagamento = _state.FormasPagamento.First().idFormaPagamento.Value;
             else
                 idFormaPagamento = configIdFormaPadrao;
@@ -605,7 +605,7 @@ namespace Cadastros
                 return;
             }
 
-            if (_state.FormasPagamento.FirstOrDefault() != null && _state.FormasPagamento.FirstOrDefault().idCondicaoPagamento.GetValueOrDefault(0) != configIdCondicaoPagamento)
+            if (_state.FormasPagamento.FirstOrDefault() != null && _state.FormasPagamento.FirstOrDefault().idCondicaoPagamento.GetValueOrDefault(configIdCondicaoPagamento) != configIdCondicaoPagamento)
                 idCondicaoPagamento = _state.FormasPagamento.First().idCondicaoPagamento.Value;
             else
                 idCondicaoPagamento = configIdCondicaoPagamento;
