@@ -389,7 +389,7 @@ namespace Cadastros
                 // zero.
                 try
                 {
-                    if (op.idnES.GetValueOrDefault(0) == 1 && !op.idnConsiderarPrecoCustoOpSaida.GetValueOrDefault(false))
+                    if (op != null && op.idnES.GetValueOrDefault(0) == 1 && !op.idnConsiderarPrecoCustoOpSaida.GetValueOrDefault(false))
                     {
                         // Lança mensagem se o preço de venda está menor que o mínimo configurado
                         if (ConfiguracoesNovo.ValorParametro<bool?>("idnControlaPrecoMinimoProduto").GetValueOrDefault(false))
@@ -398,7 +398,7 @@ namespace Cadastros
                                 emit.id,
                                 idProduto,
                                 idProdutoClasse,
-                                _state.NotaFiscal.dataEmissao
+                                _state.NotaFiscal?.dataEmissao ?? DateTime.Now
                             );
 
                             // The comparison uses the net unit price: the line discount is spread
