@@ -165,6 +165,8 @@ namespace Cadastros
                 if (!string.IsNullOrEmpty(dadosGeracao.descritivoOutrosImpostos))
                     teDescritivoOutrosImpostos.Text = dadosGeracao.descritivoOutrosImpostos;
                 nextPage();
+                if (cancelarGeracaoAutomatica)
+                    return;
             }
 
             wizardControl1_FinishClick(null, new CancelEventArgs());
