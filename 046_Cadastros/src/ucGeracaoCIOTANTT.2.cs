@@ -286,11 +286,14 @@ namespace Cadastros
                 // The first code is always the tractor and the rest are trailers. Trailer codes
                 // that are not numeric are skipped.
                 tbVeiculoTracao.CodigoSelecao = dados.codigoVeiculos[0];
+                var idsCarretas = new List<int>();
                 for (int i = 1; i < dados.codigoVeiculos.Count; i++)
                 {
                     if (int.TryParse(dados.codigoVeiculos[i], out int idCarreta))
-                        cbeCarretas.SetEditValue(idCarreta);
+                        idsCarretas.Add(idCarreta);
                 }
+                if (idsCarretas.Count > 0)
+                    cbeCarretas.SetEditValue(string.Join(cbeCarretas.Properties.SeparatorChar + " ", idsCarretas));
                 // More than one vehicle forces composition even when the data said "Não".
                 if (dados.codigoVeiculos.Count > 1 && !ceComposicaoVeicular.Checked)
                     ceComposicaoVeicular.Checked = true;
