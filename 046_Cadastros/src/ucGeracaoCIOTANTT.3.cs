@@ -158,7 +158,16 @@ namespace Cadastros
                     var v = context.veiculo.FirstOrDefault(x => x.id == m.idVeiculo.Value);
                     if (v == null) continue;
                     if (v.tpVeic == "0") tbVeiculoTracao.CodigoSelecao = v.id.ToString();
-                    else if (v.tpVeic == "1") cbeCarretas.SetEditValue(v.id);
+                    else if (v.tpVeic == "1")
+                    {
+                        var itemCarreta = cbeCarretas.Properties.Items.Cast<CheckedListBoxItem>()
+                            .FirstOrDefault(item => Equals(item.Value, v.id));
+                        if (itemCarreta != null)
+                        {
+                            itemCarreta.CheckState = System.Windows.Forms.CheckState.Checked;
+                            cbeCarretas.RefreshEditValue();
+                        }
+                    }
                 }
 
                 // Three outcomes: a non-editable state locks without a prompt, an editable
