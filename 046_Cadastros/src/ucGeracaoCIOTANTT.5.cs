@@ -53,7 +53,11 @@ namespace Cadastros
                 if (dist.HasValue && dist.Value > 0M)
                     seDistancia.Value = dist.Value;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (forcar)
+                    XtraMessageBox.Show("Não foi possível recalcular a distância: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void BuscarCoordenadasPorCep(string cep, SpinEdit destinoLatitude, SpinEdit destinoLongitude, string rotuloOrigemDestino)
@@ -220,10 +224,12 @@ namespace Cadastros
 
         private void gvPagamento_DoubleClick(object sender, EventArgs e)
         {
-            // The focused row handle is used directly as a list index. This holds only while the
-            // grid is unsorted and unfiltered. Group or new-item rows have negative handles and
-            // are rejected here.
+            // The focused row handle is mapped to its list index, so sorting or filtering the
+            // grid does not change which payment is loaded. Group or new-item rows have negative
+            // handles and are rejected here.
             int idx = gvPagamento.FocusedRowHandle;
+            if (idx < 0) return;
+            idx = gvPagamento.GetDataSourceRowIndex(idx);
             if (idx < 0 || idx >= _pagamentos.Count) return;
             var item = _pagamentos[idx];
 
