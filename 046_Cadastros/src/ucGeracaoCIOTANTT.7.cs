@@ -104,6 +104,8 @@ namespace Cadastros
                     var scpfCpno = responsavelViagem.nC_PROP_PROPRIETARIO.Replace(".", "").Replace("/", "").Replace("-", "");
 
                     await ContratarTransportador(scpfCpno: scpfCpno);
+                    if (!_ciotContratado)
+                        return;
 
                     teNumeroGeracaoCIOT.Text = this.Ciotevento.codigo.ToString();
 
@@ -141,6 +143,7 @@ namespace Cadastros
 
                         f.StartPosition = FormStartPosition.CenterScreen;
                         f.ShowDialog();
+                        f.Dispose();
                     }
                     else if (ucGeracaoCIOT.ciotGeracao.protocoloEmissao != null)
                     {
@@ -168,6 +171,7 @@ namespace Cadastros
 
                         f.StartPosition = FormStartPosition.CenterScreen;
                         f.ShowDialog();
+                        f.Dispose();
                         return;
                     }
                     grControle.Refresh();
@@ -189,6 +193,7 @@ namespace Cadastros
 
         public async Task ContratarTransportador(string scpfCpno)
         {
+            _ciotContratado = false;
             // Only an owner document of at most 11 characters, a CPF, may go on. A 14-digit CNPJ
             // stops here with a message, before any validation or request.
             if (scpfCpno.Trim().Length > 11)
@@ -231,7 +236,7 @@ namespace Cadastros
 
             // TipoPessoa 'F' picks the CPF field and any other value picks the CNPJ. The length
             // test in SOL002 then decides how it is sent.
-            var scpfCpnoContratado = (contratado.TipoPessoa == 'F') ? contratado.cpf : contratado.cnpj;
+            var scpfCpnoContratado = ((contratado.TipoPessoa == 'F') ? contratado.cpf : contratado.cnpj).Replace(".", "").Replace("/", "").Replace("-", "");
 
             // The driver's CPF is sent with '.' and '-' removed.
             var parceiroMotorista = await Parceiro.CarregarAsync(Convert.ToInt32(tbMotorista.CodigoSelecao));
@@ -244,6 +249,7 @@ namespace Cadastros
 
             if (destinatario.TipoPessoa == 'F') scpfCnpjDestinatario = destinatario.cpf;
             else scpfCnpjDestinatario = destinatario.cnpj;
+            scpfCnpjDestinatario = scpfCnpjDestinatario.Replace(".", "").Replace("/", "").Replace("-", "");
 
             var razaoSocialDestinatario = destinatario.razaoSocial.Replace("&", "&amp;");
 
@@ -284,13 +290,13 @@ namespace Cadastros
                     razaoSocialDestinatario = razaoSocialDestinatario,
 
                     valorFrete = Convert.ToDecimal(seValorFrete.Text),
-                    codigoMunicipioDestinoCiot = Convert.ToInt64(_codigoMunicipioDestino)
+                    codigoMunicipioDestinoCiot = Convert.ToInt64(municipioDestino)
                 }
             };
 
             // The request body is built by hand, with numeric fields written unquoted and text
-            // fields quoted. The only character changed in names is '&', which becomes "&amp;",
-            // and no other character is escaped here.
+            // fields quoted. In names '&' becomes "&amp;", and names are then escaped as JSON
+            // strings.
             objeto =
                 ("{\"SOL002\":{\"version\":\"1.025\"," +
                  "\"codigoEmitenteFilial\":" + dadosContratarTransportador.SOL002.codigoEmitenteFilial + "," +
@@ -299,7 +305,7 @@ namespace Cadastros
                  "\"tipoPessoaContratado\":\"" + dadosContratarTransportador.SOL002.tipoPessoaContratado + "\"," +
                  "\"cpfContratado\":" + dadosContratarTransportador.SOL002.cpfContratado + "," +
                  "\"cnpjContratado\":" + dadosContratarTransportador.SOL002.cnpjContratado + "," +
-                 "\"razaoSocialContratado\":\"" + dadosContratarTransportador.SOL002.razaoSocialContratado + "\"," +
+                 "\"razaoSocialContratado\":" + JsonConvert.ToString(dadosContratarTransportador.SOL002.razaoSocialContratado) + "," +
                  "\"codigoCondutorIntegracaoTransportador\":" +
                  dadosContratarTransportador.SOL002.codigoCondutorIntegracaoTransportador + "," +
                  "\"cpfCondutorTransportador\":\"" + dadosContratarTransportador.SOL002.cpfCondutorTransportador +
@@ -308,9 +314,9 @@ namespace Cadastros
                  "," +
                  "\"codigoDestinatario\":" + dadosContratarTransportador.SOL002.codigoDestinatario + "," +
                  "\"tipoPessoaDestinatario\":\"" + dadosContratarTransportador.SOL002.tipoPessoaDestinatario + "\"," +
-                 "\"cpfCnpjDestinatario\":" + dadosContratarTransportador.SOL002.cpfCnpjDestinatario + "," +
-                 "\"razaoSocialDestinatario\":\"" + dadosContratarTransportador.SOL002.razaoSocialDestinatario +
-                 "\"," +
+                 "\"cpfCnpjDestinatario\":\"" + dadosContratarTransportador.SOL002.cpfCnpjDestinatario + "\"," +
+                 "\"razaoSocialDestinatario\":" + JsonConvert.ToString(dadosContratarTransportador.SOL002.razaoSocialDestinatario) +
+                 "," +
                  "\"valorFrete\":" + dadosContratarTransportador.SOL002.valorFrete.ToString().Replace(",", ".") + "," +
                  "\"codigoMunicipioDestinoCiot\":" + dadosContratarTransportador.SOL002.codigoMunicipioDestinoCiot +
                  "}}");
@@ -325,7 +331,7 @@ namespace Cadastros
             {
                 var responseData = responseResource.readResponse();
 
-                if (responseData != null)
+                if (responseData != null && (responseData.erArquivos == null || responseData.erArquivos.Length == 0))
                 {
                     // Only replies for the SOL002 service are handled. The first failing one shows
                     // its message and ends the method.
@@ -338,6 +344,7 @@ namespace Cadastros
                                 ReloadGridControll(ciotResourceV2.GetCiot(
                                     responseData.respostaWS[i].codigoEventoCiot, _Conexao));
 
+                                _ciotContratado = true;
                                 ShowMessage("CIOT GERADO COM SUCESSO!");
                             }
                             else
@@ -354,6 +361,7 @@ namespace Cadastros
                                 var preview =
                                     new Cadastros.FormPreviewArquivoXml(erro, "Falha na Geração do CIOT");
                                 preview.ShowDialog();
+                                preview.Dispose();
 
                                 // The branch's integration row of type '4' is deleted only when
                                 // the server message contains one of these two texts.
@@ -386,6 +394,7 @@ namespace Cadastros
                     var preview =
                         new Cadastros.FormPreviewArquivoXml(causarRejeicao, "Falha na Geração do CIOT");
                     preview.ShowDialog();
+                    preview.Dispose();
 
                     // The branch's integration row of type '4' is deleted only when the server
                     // message contains one of these two texts.
@@ -426,6 +435,8 @@ namespace Cadastros
         private const string separadorPastaEsquemasCiot = @"\";
 
         private readonly string _linhaFinal = "\r\n";
+
+        private bool _ciotContratado;
 
         #endregion
 
