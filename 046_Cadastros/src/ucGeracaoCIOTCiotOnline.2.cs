@@ -329,11 +329,25 @@ namespace Cadastros
                     return;
                 }
 
-                // The code has already been issued by the agency at this point. If GravarCiot
-                // throws, the catch shows the generic error, CIOT is not set and the form stays
-                // open.
-                GravarCiot(retorno.Data);
+                // The code has already been issued by the agency at this point. CIOT is set
+                // first, and if GravarCiot throws, the issued number is shown and logged before
+                // the form closes.
                 CIOT = retorno.Data.NumeroCiot;
+                try
+                {
+                    GravarCiot(retorno.Data);
+                }
+                catch (Exception exGravar)
+                {
+                    XtraMessageBox.Show($"O CIOT foi emitido na ANTT, mas não foi possível gravá-lo no sistema. Não emita novamente.\r\nNúmero: {retorno.Data.NumeroCiot}\r\nProtocolo: {retorno.Data.Protocolo}\r\n\r\nErro: {exGravar.Message}", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    Funcoes.registrarAtividade(
+                        idFilial,
+                        "Erro CIOT Online: Gravar CIOT",
+                        "CIOT emitido: " + (retorno.Data.NumeroCiot ?? "(vazio)") + "\r\nProtocolo: " + (retorno.Data.Protocolo ?? "(vazio)") + "\r\nErro: " + exGravar.Message,
+                        TipoRegistroAtividade.Generico);
+                    this.FindForm()?.Close();
+                    return;
+                }
 
                 // EmContingencia is nullable, so only an explicit true adds the warning or sets
                 // status 2.
