@@ -236,10 +236,13 @@ namespace Cadastros
                     // Only the first vehicle with tpVeic "0" becomes the main vehicle, and every
                     // vehicle with tpVeic "1" is set in carretas.
                     tbVeiculo.CodigoSelecao = veiculos.Select(c => c.veiculo).Where(c => c.tpVeic == "0").FirstOrDefault().id.ToString();
+                    var idsCarretas = new List<string>();
                     foreach (var carreta in veiculos.Select(c => c.veiculo).Where(c => c.tpVeic == "1").ToList())
                     {
-                        cbeCarretas.SetEditValue(carreta.id);
+                        idsCarretas.Add(carreta.id.ToString());
                     }
+                    if (idsCarretas.Count > 0)
+                        cbeCarretas.SetEditValue(string.Join(", ", idsCarretas));
                 }
             }
         }
