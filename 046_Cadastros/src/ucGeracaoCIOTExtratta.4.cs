@@ -56,6 +56,8 @@ namespace Cadastros
             // An empty code keeps the current text.
             if (!String.IsNullOrEmpty(cns.CodigoNaturezaCarga))
                 teNaturezaCarga.Text = cns.CodigoNaturezaCarga;
+
+            cns.Dispose();
         }
 
         private void teAgencia_KeyPress(object sender, KeyPressEventArgs e)
