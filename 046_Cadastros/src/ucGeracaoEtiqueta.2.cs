@@ -68,9 +68,11 @@ namespace Cadastros
                         if (tbProduto.quantidadeBalanca > 0)
                         {
                             quantidadeDoItem = tbProduto.quantidadeBalanca;
+                            nuQtd.Value = quantidadeDoItem;
                             button6.PerformClick();
                             tbProduto.UtilizadoCodigoBarra = false;
                             tbProduto.NaoExecutarFocoNoProximoControle = true;
+                            continue;
                         }
                         else
                         {
@@ -189,6 +191,31 @@ namespace Cadastros
         }
         private void btnImprimir_Click(object sender, EventArgs e)
         {
+            string nomeRelatorio = "";
+            // Tab index 4 always uses the order template, whatever label type or barcode option is
+            // set.
+            if (tabControl1.SelectedTabPageIndex == 4)
+            {
+                nomeRelatorio = "EtiquetaPedido.frx";
+            }
+            else
+            {
+                if (cbTipoEtiqueta.SelectedIndex >= 0)
+                    nomeRelatorio = "EtiquetaProduto" + cbTipoEtiqueta.SelectedItem.ToString() + ".frx";
+                else
+                    nomeRelatorio = rbComCodigo.Checked ? "EtiquetaProduto.frx" : "EtiquetaProdutoSemCodigoBarras.frx";
+            }
+
+            Relatorio relatorio = new Relatorio(nomeRelatorio);
+            if (relatorio.report == null) return;
+
+            if (rbZebra.Checked && (cbLayoutEtiqueta.SelectedValue == null || string.IsNullOrWhiteSpace(cbLayoutEtiqueta.SelectedValue.ToString())))
+            {
+                MessageBox.Show("Selecione o Layout da Etiqueta");
+                cbLayoutEtiqueta.Focus();
+                return;
+            }
+
             // Stock adjustments are built from prod as it stands before the grid reorder below.
             // All of them are saved in one SaveChanges before anything is printed.
             if (cbLancarAjusteEntrada.Checked)
@@ -253,24 +280,6 @@ namespace Cadastros
             // Index 0 of the condition list means no condition.
             if (cbDescricaoCondicao.SelectedIndex > 0)
                 condicao = cbDescricaoCondicao.SelectedItem.ToString();
-
-            string nomeRelatorio = "";
-            // Tab index 4 always uses the order template, whatever label type or barcode option is
-            // set.
-            if (tabControl1.SelectedTabPageIndex == 4)
-            {
-                nomeRelatorio = "EtiquetaPedido.frx";
-            }
-            else
-            {
-                if (cbTipoEtiqueta.SelectedIndex >= 0)
-                    nomeRelatorio = "EtiquetaProduto" + cbTipoEtiqueta.SelectedItem.ToString() + ".frx";
-                else
-                    nomeRelatorio = rbComCodigo.Checked ? "EtiquetaProduto.frx" : "EtiquetaProdutoSemCodigoBarras.frx";
-            }
-
-            Relatorio relatorio = new Relatorio(nomeRelatorio);
-            if (relatorio.report == null) return;
 
             var novaLista = new List<dadosEtiqueta>();
 
@@ -411,12 +420,6 @@ namespace Cadastros
             }
             else if (rbZebra.Checked)
             {
-                if (cbLayoutEtiqueta.SelectedValue == null || string.IsNullOrWhiteSpace(cbLayoutEtiqueta.SelectedValue.ToString()))
-                {
-                    MessageBox.Show("Selecione o Layout da Etiqueta");
-                    cbLayoutEtiqueta.Focus();
-                    return;
-                }
                 ImpressaoEtiquetas imp = new ImpressaoEtiquetas();
                 // The layout is matched by its description, so two layouts with the same
                 // description resolve to the first one.
@@ -456,7 +459,8 @@ namespace Cadastros
             saveFileDialog1.AddExtension = true;
             saveFileDialog1.DefaultExt = "tryetq";
             saveFileDialog1.Filter = "Arquivos de Etiquetas (*.tryetq)|*.tryetq";
-            saveFileDialog1.ShowDialog();
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
 
             salvarEtiquetas(saveFileDialog1.FileName);
         }
@@ -472,6 +476,7 @@ namespace Cadastros
                         File.Delete(Path.GetDirectoryName(Application.ExecutablePath) + "\\EtiquetasAutomatico.tryetqauto");
                 }
                 catch (Exception) { }
+                return;
             }
             // An explicit file name with an empty list writes nothing.
             if (prod.Count == 0 && !string.IsNullOrEmpty(nomeArquivo))
@@ -531,7 +536,10 @@ namespace Cadastros
                     xmlDocsAlma = sr.ReadToEnd();
                 }
 
-                prod = carregar(xmlDocsAlma);
+                var listaCarregada = carregar(xmlDocsAlma);
+                if (listaCarregada == null)
+                    return;
+                prod = listaCarregada;
                 produtosEtiqueta.DataSource = prod;
                 produtosEtiqueta.ResetBindings(false);
                 try
