@@ -100,6 +100,10 @@ namespace Cadastros
             {
                 components.Dispose();
             }
+            if (disposing && (modelo != null))
+            {
+                modelo.Dispose();
+            }
             base.Dispose(disposing);
         }
 
