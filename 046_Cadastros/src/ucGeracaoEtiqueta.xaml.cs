@@ -160,12 +160,11 @@ namespace Cadastros
 				}
 				else if(montagem.produto.idnGerarEtiquetaPeso.GetValueOrDefault(false))
 				{
-					// This branch takes the weight from the quantity box, which is reset to zero
-					// after every batch.
+					// This branch takes the weight from the batch's unit weight.
 					if (montagem.idProdutoClassificacao.HasValue)
-						pr.codigoBarra = "21" + Funcoes.Formatar(montagem.idProdutoClassificacao.ToString(), 10, false, '0', true) + Funcoes.Formatar(nuQtd.Value.ToString("0.000", c1), 8, false, '0', true);
+						pr.codigoBarra = "21" + Funcoes.Formatar(montagem.idProdutoClassificacao.ToString(), 10, false, '0', true) + Funcoes.Formatar(montagem.pesoUnitario.ToString("0.000", c1), 8, false, '0', true);
 					else
-						pr.codigoBarra = "22" + Funcoes.Formatar(montagem.id.ToString(), 10, false, '0', true) + Funcoes.Formatar(nuQtd.Value.ToString("0.000", c1), 8, false, '0', true);
+						pr.codigoBarra = "22" + Funcoes.Formatar(montagem.id.ToString(), 10, false, '0', true) + Funcoes.Formatar(montagem.pesoUnitario.ToString("0.000", c1), 8, false, '0', true);
 
 					pr.qcom = montagem.pesoUnitario;
 					pr.idnProdutoBalanca = true;
@@ -259,12 +258,13 @@ namespace Cadastros
 			var numerosSerieString = estoqueSerie.Select(c => c.numeroSerie).ToList();
 
 			// Only entry movements ("+") count, with both date limits inclusive.
+			DateTime dataLimiteSerie = deDataFinalNumeroSerie.DateTime.Date.AddDays(1);
 			var movimentoSerieProduto = modelo.MovimentoSerieProduto.Where(c => c.idEmitente == ConfiguracaoOperador.EmitenteLogado.id &&
 																		  c.idnEntradaSaida == "+" &&
 																		  c.idProduto == idProdutoSerializacao &&
 																		  c.idGrupoSerializacao == produtoSelecionado.idGrupoSerializacao.Value &&
 																		  c.dataInclusaoAlteracao >= deDataInicialNumeroSerie.DateTime &&
-																		  c.dataInclusaoAlteracao <= deDataFinalNumeroSerie.DateTime).ToList();
+																		  c.dataInclusaoAlteracao < dataLimiteSerie).ToList();
 
 			// Keeps movements whose original or generated serial is still in stock.
 			movimentoSerieProduto = movimentoSerieProduto.Where(c => numerosSerieString.Contains(c.numeroserie) || numerosSerieString.Contains(c.numeroSerieGerado)).ToList();
@@ -352,9 +352,10 @@ namespace Cadastros
 				nuQtd.Value = 0;
 			}
 
-			// The total is the count of all rows in the list, including rows added earlier, not
+			// The total covers all rows in the list, including rows added earlier, not
 			// just this run's.
-			nuTotalEtiquetas.Value = produtosEtiqueta.Count;
+			nuTotalEtiquetas.Value = prod.Where(c => !c.idnProdutoBalanca).Sum(c => c.qcom);
+			nuTotalEtiquetas.Value += prod.Where(c => c.idnProdutoBalanca).Count();
 
 			estoqueSerie.Clear();
 			numerosSerieString.Clear();
