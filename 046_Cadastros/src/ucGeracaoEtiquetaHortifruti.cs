@@ -88,6 +88,8 @@ namespace Cadastros
 		{
 			Cursor.Current = Cursors.WaitCursor;
 			Funcoes.ShowFormAguarde(typeof(FAguarde), "Processando...", true, true);
+			try
+			{
 			using (ZalroLixEntities bancoDados = new ZalroLixEntities())
 			{
 				var listaNFProdutos = bancoDados.NFProduto.Where(p => p.idNotaFiscal == IdNotaFiscal).ToList();
@@ -333,8 +335,12 @@ namespace Cadastros
 				// Forces the grid to re-read the list after it was filled in place.
 				bsEtiquetas.ResetBindings(false);
 			}
-			Cursor.Current = Cursors.Default;
-			DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+			}
+			finally
+			{
+				Cursor.Current = Cursors.Default;
+				DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+			}
 		}
 
 		#endregion
