@@ -86,7 +86,7 @@ namespace Cadastros
             {
                 if (ev.Column == colTipo && ev.IsGetData)
                 {
-                    var atalho = gvAtalhos.GetRow(ev.ListSourceRowIndex) as AcessoRapido;
+                    var atalho = ev.Row as AcessoRapido;
                     if (atalho != null)
                         ev.Value = atalho.ehAtalhoGrupo ? "Grupo" + (!string.IsNullOrEmpty(_nomeGrupoOperador) ? ": " + _nomeGrupoOperador : "") : "Pessoal";
                 }
@@ -218,7 +218,7 @@ namespace Cadastros
                 return;
 
             var focusedRow = gvAtalhos.GetFocusedRow();
-            foreach (int sourceIndex in gvAtalhos.GetSelectedRows())
+            foreach (int sourceIndex in gvAtalhos.GetSelectedRows().OrderByDescending(i => i))
             {
                 // Mirrors the move-up loop: a selected row already at the bottom stops further
                 // moves.
@@ -289,6 +289,7 @@ namespace Cadastros
                     MessageBox.Show("Erro ao atualizar ícone: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            form.Dispose();
         }
 
         private void btnImportarXml_Click(object sender, EventArgs e)
