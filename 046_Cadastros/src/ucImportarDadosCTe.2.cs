@@ -161,7 +161,7 @@ namespace Cadastros
 
             bsEmitentesInseridos.Clear(); bsEmitentesInseridos.Dispose();
             bsDestinatariosInseridos.Clear();
-            bsDestinatariosInseridos.Clear();
+            bsDestinatariosInseridos.Dispose();
 
             caminhoArquivosXML.Clear();
 
