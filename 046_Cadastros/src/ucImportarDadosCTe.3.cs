@@ -120,9 +120,13 @@ namespace Cadastros
             tbEmitente.DataBindings.Add("Text", bsEmitente, "xNome", false, DataSourceUpdateMode.OnPropertyChanged);
 
             tbCNPJEmitente.DataBindings.Clear();
-            // The issuer falls back to CPF when the version 4 CNPJ is empty, in the same way as
+            // The issuer falls back to CPF when the CNPJ is empty, in the same way as
             // the recipient below.
-            if (NFe4Carregar != null)
+            if (NFeCarregar != null)
+                tbCNPJEmitente.DataBindings.Add("Text", bsEmitente, !string.IsNullOrEmpty(NFeCarregar.nfeInf.infNFE.Emit.CNPJ) ? "CNPJ" : "CPF", false, DataSourceUpdateMode.OnPropertyChanged);
+            else if (NFe3Carregar != null)
+                tbCNPJEmitente.DataBindings.Add("Text", bsEmitente, !string.IsNullOrEmpty(NFe3Carregar.nfeInf.InfNFe.Emit.CNPJ) ? "CNPJ" : "CPF", false, DataSourceUpdateMode.OnPropertyChanged);
+            else if (NFe4Carregar != null)
                 tbCNPJEmitente.DataBindings.Add("Text", bsEmitente, !string.IsNullOrEmpty(NFe4Carregar.nfeInf.InfNFe.Emit.CNPJ) ? "CNPJ" : "CPF", false, DataSourceUpdateMode.OnPropertyChanged);
 
             tbIEEmitente.DataBindings.Clear();
