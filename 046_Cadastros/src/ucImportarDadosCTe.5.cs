@@ -188,8 +188,8 @@ namespace Cadastros {
             tbEmiCEP.DataBindings.Add("Text", bsCTeEmitenteEndereco, "CEP", false, DataSourceUpdateMode.OnPropertyChanged);
 
             // Each party section (sender, recipient, expedidor, recebedor) is rebound only when
-            // that party exists in the document. When it is absent, its sources and bindings are
-            // not touched, so the controls keep whatever they showed before.
+            // that party exists in the document. When the sender or recipient is absent, its sources
+            // and bindings are not touched; an absent expedidor or recebedor has its controls cleared.
             if ((CTeCarregar != null && CTeCarregar.cteInf.infCte.rem != null) || (CTe3Carregar != null && CTe3Carregar.cteInf.InfCte.rem != null)) {
                 if (CTeCarregar != null) {
                     bsCTeRemetente = new BindingSource();
@@ -334,7 +334,7 @@ namespace Cadastros {
 
                 tbExpCEP.DataBindings.Clear();
                 tbExpCEP.DataBindings.Add("Text", bsCTeExpedidorEndereco, "CEP", false, DataSourceUpdateMode.OnPropertyChanged);
-            }
+            } else limparCampos(tbExpCpfCnpj, tbExpNome, tbExpIE, tbExpCidade, tbExpUF, tbExpLogradouro, tbExpBairro, tbExpCEP);
 
             // Recebedor block: it follows the same rules as the sender block, with the address
             // read from EnderReceb.
@@ -381,6 +381,13 @@ namespace Cadastros {
 
                 tbRecCEP.DataBindings.Clear();
                 tbRecCEP.DataBindings.Add("Text", bsCTeRecebedorEndereco, "CEP", false, DataSourceUpdateMode.OnPropertyChanged);
+            } else limparCampos(tbRecCpfCnpj, tbRecNome, tbRecIE, tbRecCidade, tbRecUF, tbRecLogradouro, tbRecBairro, tbRecCEP);
+        }
+
+        private void limparCampos(params Control[] campos) {
+            foreach (Control c in campos) {
+                c.DataBindings.Clear();
+                c.Text = string.Empty;
             }
         }
     }
