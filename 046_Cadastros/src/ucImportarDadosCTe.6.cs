@@ -42,8 +42,8 @@ namespace Cadastros
             #region CTe 2
 
             // When both versions are loaded, only the older one is imported. The newer one is used
-            // only when CTeCarregar is null.
-            if (CTeCarregar != null)
+            // only when CTeCarregar or its inner document is null.
+            if (CTeCarregar != null && CTeCarregar.cteInf != null)
             {
                 #region Emitente
                 // The issuer is always treated as a company. It is matched by CNPJ alone, with no
@@ -162,12 +162,12 @@ namespace Cadastros
                 var remetenteSel = CTeCarregar.cteInf.infCte.rem;
                 if (remetenteSel != null)
                 {
-                    parceiro remetenteSelParceiro = new parceiro();
+                    parceiro remetenteSelParceiro = null;
 
-                    // The lookup uses CPF whenever CNPJ is empty, even if CPF is empty too.
+                    // The lookup uses CPF when CNPJ is empty; with neither, no lookup is made.
                     if (!string.IsNullOrEmpty(remetenteSel.CNPJ))
                         remetenteSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == remetenteSel.CNPJ).FirstOrDefault();
-                    else
+                    else if (!string.IsNullOrEmpty(remetenteSel.CPF))
                         remetenteSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == remetenteSel.CPF).FirstOrDefault();
 
                     if (remetenteSelParceiro == null)
@@ -267,10 +267,10 @@ namespace Cadastros
                 var destinatarioSel = CTeCarregar.cteInf.infCte.dest;
                 if (destinatarioSel != null)
                 {
-                    parceiro destinatarioSelParceiro = new parceiro();
+                    parceiro destinatarioSelParceiro = null;
                     if (!string.IsNullOrEmpty(destinatarioSel.CNPJ))
                         destinatarioSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioSel.CNPJ).FirstOrDefault();
-                    else
+                    else if (!string.IsNullOrEmpty(destinatarioSel.CPF))
                         destinatarioSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioSel.CPF).FirstOrDefault();
 
                     if (destinatarioSelParceiro == null)
@@ -487,11 +487,11 @@ namespace Cadastros
                 var remetenteSel = CTe3Carregar.cteInf.InfCte.rem;
                 if (remetenteSel != null)
                 {
-                    parceiro remetenteSelParceiro = new parceiro();
+                    parceiro remetenteSelParceiro = null;
 
                     if (!string.IsNullOrEmpty(remetenteSel.CNPJ))
                         remetenteSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == remetenteSel.CNPJ).FirstOrDefault();
-                    else
+                    else if (!string.IsNullOrEmpty(remetenteSel.CPF))
                         remetenteSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == remetenteSel.CPF).FirstOrDefault();
 
                     if (remetenteSelParceiro == null)
@@ -616,10 +616,10 @@ namespace Cadastros
                 var destinatarioSel = CTe3Carregar.cteInf.InfCte.dest;
                 if (destinatarioSel != null)
                 {
-                    parceiro destinatarioSelParceiro = new parceiro();
+                    parceiro destinatarioSelParceiro = null;
                     if (!string.IsNullOrEmpty(destinatarioSel.CNPJ))
                         destinatarioSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioSel.CNPJ).FirstOrDefault();
-                    else
+                    else if (!string.IsNullOrEmpty(destinatarioSel.CPF))
                         destinatarioSelParceiro = modelo.parceiro.Where(c => c.cpfcnpj == destinatarioSel.CPF).FirstOrDefault();
 
                     if (destinatarioSelParceiro == null)
