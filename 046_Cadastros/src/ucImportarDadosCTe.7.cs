@@ -31,7 +31,7 @@ namespace Cadastros
                         gridVenda.idnImportado = false;
                         notas.Add(gridVenda);
 
-                        break;
+                        continue;
                     }
 
                     // The access key is stored in nomeArquivo, so an invoice that is already
