@@ -50,22 +50,36 @@ namespace Cadastros
                 pathLocal = Funcoes.pathTempLocal(tipoArquivoSalvar.XML);
 
             List<string> arquivos = new List<string>();
+            try
+            {
             foreach (string arq in arquivosSelecionados)
             {
                 if (!File.Exists(arq))
                     continue;
                 if (emRdp)
                 {
-                    string arqLocal = Path.Combine(pathLocal, Path.GetFileName(arq));
+                    string subPasta;
+                    using (MD5 md5 = MD5.Create())
+                        subPasta = BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(Path.GetDirectoryName(Path.GetFullPath(arq)).ToUpperInvariant()))).Replace("-", "");
+                    string arqLocal = Path.Combine(pathLocal, subPasta, Path.GetFileName(arq));
+                    Directory.CreateDirectory(Path.GetDirectoryName(arqLocal));
 
-                    // Overwrites a same-named file already in the temporary folder, so two
-                    // selected files with the same name from different folders end up as one local
-                    // file.
+                    // Each source folder has its own subfolder in the temporary folder, so
+                    // same-named files from different folders stay apart; copying the same file
+                    // again overwrites its earlier local copy.
                     File.Copy(arq, arqLocal, true);
                     arquivos.Add(arqLocal);
                 }
                 else
                     arquivos.Add(arq);
+            }
+            }
+            catch (Exception ex)
+            {
+                Cursor.Current = Cursors.Default;
+                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             Cursor.Current = Cursors.Default;
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
