@@ -131,10 +131,14 @@ namespace Cadastros
                 return;
             }
 
-            // pesoTotal is the sum of pesoBruto over every row; if that sum is zero the division
-            // on the next line throws DivideByZeroException, since only an empty list and a
-            // non-positive total are checked above.
+            // pesoTotal is the sum of pesoBruto over every row; a zero sum is rejected before the
+            // division below.
             decimal pesoTotal = loteCTes.Sum(c => c.pesoBruto);
+            if (pesoTotal == 0)
+            {
+                MessageBox.Show("O peso bruto total das notas é zero!\r\nInforme o peso bruto para ratear o valor.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             // Rate per unit of weight. Example: total 1000.00 over weights 300 and 700 gives
             // 1000/1000 = 1 per unit, so the rows get 300.00 and 700.00.
             decimal valorPeso = seTotalPrestacao.Value / pesoTotal;
@@ -225,14 +229,14 @@ namespace Cadastros
 
             try
             {
-                // A fresh parse object replaces the previous one; on a parse failure the new,
-                // partly filled object stays in regNOTIFI31, so sbCarregarEDI can still proceed
-                // with it.
+                // A fresh parse object replaces the previous one; on a parse failure regNOTIFI31
+                // is cleared, so sbCarregarEDI asks for a file again.
                 regNOTIFI31 = new Proceda___NOTFI31.RegNOTFI31();
                 regNOTIFI31.deserialize(caminho);
             }
             catch (Exception ex)
             {
+                regNOTIFI31 = null;
                 if (ex.InnerException != null)
                     MessageBox.Show(string.Concat("Erro ao ler o arquivo. Motivo: ", ex.Message, " - Inner : ", ex.InnerException.Message), "Erro", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 else
@@ -261,6 +265,7 @@ namespace Cadastros
 
             // Each level's name must match the collection property name on the parent record for
             // the master-detail tree to bind; the nesting reproduces the file's record hierarchy.
+            tgcEDIProceda.LevelTree.Nodes.Clear();
             tgcEDIProceda.LevelTree.Nodes.Add("regUNH310s", gvRegUNH310);
             tgcEDIProceda.LevelTree.Nodes[0].Nodes.Add("regDEM311s", gvRegDEM311);
             tgcEDIProceda.LevelTree.Nodes[0].Nodes.Add("regTOT318", gvRegTOT318);
@@ -364,9 +369,10 @@ namespace Cadastros
 
         private int CadastrarParceiroEDI(string razaoSocial, string cgc, string IE, string telefone, string cep, string cidadeDescricao)
         {
-            // Matches a city either by a description containing the given text or by an exact cep;
-            // the first match is taken.
-            BancoDados.cidade cidade = modelo.cidade.FirstOrDefault(c => c.descricao.Contains(cidadeDescricao) || c.cep == cep);
+            // Matches a city either by a description equal to the given non-blank text or by an
+            // exact cep; the first match is taken.
+            bool temDescricao = !string.IsNullOrWhiteSpace(cidadeDescricao);
+            BancoDados.cidade cidade = modelo.cidade.FirstOrDefault(c => (temDescricao && c.descricao == cidadeDescricao) || c.cep == cep);
 
             string endereco = string.Empty;
             string bairro = string.Empty;
@@ -440,10 +446,10 @@ namespace Cadastros
                     val = new List<parceiro>();
                     if (!string.IsNullOrEmpty(RegDEM311.ieEmbarcadora))
                     {
-                        // FirstOrDefault may return null, and null is still added, so val.Count is
-                        // 1 and the registration branch below is skipped.
+                        // FirstOrDefault may return null; only a found partner is added, so an
+                        // unmatched IE leads to the registration branch below.
                         BancoDados.parceiro p = modelo.parceiro.FirstOrDefault(c => c.inscricaoestadual == RegDEM311.ieEmbarcadora && c.cpfcnpj == RegDEM311.cgc);
-                        val.Add(p);
+                        if (p != null) val.Add(p);
                     }
                     else
                         val = modelo.parceiro.Where(c => c.cpfcnpj == RegDEM311.cgc).ToList();
@@ -479,7 +485,7 @@ namespace Cadastros
                         if (!string.IsNullOrWhiteSpace(RegDES312.IE))
                         {
                             BancoDados.parceiro p = modelo.parceiro.FirstOrDefault(c => c.inscricaoestadual == RegDES312.IE && c.cpfcnpj == RegDES312.cgc);
-                            val2.Add(p);
+                            if (p != null) val2.Add(p);
                         }
                         else
                             val2 = modelo.parceiro.Where(c => c.cpfcnpj == RegDES312.cgc).ToList();
@@ -527,25 +533,29 @@ namespace Cadastros
                             dadosCteEdi.listaNFe.Add(nota);
 
                             val3 = new List<parceiro>();
-                            // When the note has no RPF317 record val3 stays empty, so the
-                            // registration branch below indexes regRPF317[0] on an empty list.
+                            // When the note has no RPF317 record val3 stays empty and the
+                            // registration branch below is skipped.
                             if (RegDNF313.regRPF317.Any())
                             {
                                 if (!string.IsNullOrWhiteSpace(RegDNF313.regRPF317[0].IE))
                                 {
-                                    // This payer lookup filters on the sender's fields
-                                    // (RegDEM311), not on the RPF317 record's IE or cgc.
-                                    BancoDados.parceiro p = modelo.parceiro.FirstOrDefault(c => c.inscricaoestadual == RegDEM311.ieEmbarcadora && c.cpfcnpj == RegDEM311.cgc);
-                                    val3.Add(p);
+                                    // This payer lookup filters on the RPF317 record's IE and cgc.
+                                    string iePagador = RegDNF313.regRPF317[0].IE;
+                                    string cgcPagador = RegDNF313.regRPF317[0].cgc;
+                                    BancoDados.parceiro p = modelo.parceiro.FirstOrDefault(c => c.inscricaoestadual == iePagador && c.cpfcnpj == cgcPagador);
+                                    if (p != null) val3.Add(p);
                                 }
                                 else
-                                    val3 = modelo.parceiro.Where(c => c.cpfcnpj == RegDEM311.cgc).ToList();
+                                {
+                                    string cgcPagador = RegDNF313.regRPF317[0].cgc;
+                                    val3 = modelo.parceiro.Where(c => c.cpfcnpj == cgcPagador).ToList();
+                                }
                             }
 
-                            // Registers the payer only when no match was found; the new record is
-                            // read back by id, and a null read is still added, so the count
-                            // becomes 1.
-                            if (val3.Count() < 1)
+                            // Registers the payer only when the note has a payer record and no
+                            // match was found; the new record is read back by id, and a null read
+                            // is still added, so the count becomes 1.
+                            if (val3.Count() < 1 && RegDNF313.regRPF317.Any())
                             {
                                 int idparceiro = CadastrarParceiroEDI(RegDNF313.regRPF317[0].razaoSocial, RegDNF313.regRPF317[0].cgc, RegDNF313.regRPF317[0].IE, RegDNF313.regRPF317[0].telefone, RegDNF313.regRPF317[0].cep, RegDNF313.regRPF317[0].cep);
                                 val3.Add(modelo.parceiro.Where(c => c.id == idparceiro).FirstOrDefault());
