@@ -107,8 +107,9 @@ namespace Cadastros
                             string conteudoArquivoXml = System.IO.File.ReadAllText(arquivo);
                             // When the loose parse returns null, the raw text decides. A file with
                             // an "<NFe " element but no "<protNFe " lacks the authorisation and is
-                            // refused. A file without "<NFe " is refused as not being an NFe.
-                            // Either way the loop moves to the next file.
+                            // refused. A file with both could not be read and is reported by the
+                            // catch. A file without "<NFe " is refused as not being an NFe.
+                            // In every case the loop moves to the next file.
                             if (conteudoArquivoXml.Contains("<NFe "))
                             {
                                 if (!conteudoArquivoXml.Contains("<protNFe "))
@@ -117,6 +118,7 @@ namespace Cadastros
                                         "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     continue;
                                 }
+                                throw new Exception("Não foi possível ler os dados da NFe contidos no XML. Verifique o conteúdo do arquivo.");
                             }
                             else
                             {
