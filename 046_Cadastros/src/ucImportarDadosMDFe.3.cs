@@ -96,6 +96,8 @@ namespace Cadastros
 
             List<string> listaArquivos = new List<string>();
 
+            try
+            {
             foreach (string FileName in FileNames)
             {
                 // Paths that no longer exist when copying starts are dropped silently.
@@ -104,9 +106,10 @@ namespace Cadastros
                     if (terminalServer)
                     {
                         string pathCompletoArquivoTemp = System.IO.Path.Combine(pathTemp, System.IO.Path.GetFileName(FileName));
-                        // Copies overwrite by file name alone. Two picked files with the same name
-                        // from different folders end up as one temp file listed twice, and the
-                        // second pass is then dropped by the access-key check.
+                        // A name already used by an earlier pick in this run gets a unique prefix,
+                        // so each picked file keeps its own temp copy.
+                        if (listaArquivos.Contains(pathCompletoArquivoTemp))
+                            pathCompletoArquivoTemp = System.IO.Path.Combine(pathTemp, Guid.NewGuid().ToString("N") + "_" + System.IO.Path.GetFileName(FileName));
                         System.IO.File.Copy(FileName, pathCompletoArquivoTemp, true);
                         listaArquivos.Add(pathCompletoArquivoTemp);
                     }
@@ -114,9 +117,12 @@ namespace Cadastros
                         listaArquivos.Add(FileName);
                 }
             }
-
-            Cursor.Current = Cursors.Default;
-            SplashScreenManager.CloseForm(false);
+            }
+            finally
+            {
+                Cursor.Current = Cursors.Default;
+                SplashScreenManager.CloseForm(false);
+            }
 
             // Only the NFe list is cleared here. CT-e rows from earlier loads stay in the grid.
             listaDadosNFe.Clear();
