@@ -216,6 +216,7 @@ namespace Cadastros
         {
             if (rbUltimosStatus.Checked)
             {
+                cbStatusPesquisar.Enabled = true;
                 deInicio.Enabled = false;
                 deFim.Enabled = false;
             }
