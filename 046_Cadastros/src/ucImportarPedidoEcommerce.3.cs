@@ -465,13 +465,14 @@ namespace Cadastros
 
             try
             {
-                // If gravarPedido throws, the error is shown but the code still goes on to remove
-                // the order from the list and clear the screen below.
+                // If gravarPedido throws, the error is shown and the order stays in the list and
+                // on the screen.
                 gravarPedido(pedidoCarregado);
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Erro ao Importar Pedido. Detalhes: " + ex.Message);
+                return;
             }
 
             if (pedidoCarregado.idnPackOrder && pedidoCarregado.idnPossuiPedidosAgrupados)
