@@ -137,11 +137,12 @@ namespace Cadastros
             decimal somaDescontoProdutos = produtosCadastrado.Sum(c => c.vDesc) ?? 0;
             decimal diferencaValorTotal = valorDescontoJaConsiderado - somaDescontoProdutos;
             var vProd = produtosCadastrado.FirstOrDefault();
-            // Any gap between the rounded order discount and the sum of the item discounts goes
-            // onto the first item, so the item discounts always add up to the order discount.
+            // When an order discount was split, any gap between the rounded order discount and the
+            // sum of the item discounts goes onto the first item, so they add up to the order discount.
             // Example: 10.00 split over three equal items gives 3.33 each, and the first item
             // becomes 3.34. An order with no products makes FirstOrDefault return null here.
-            vProd.vDesc = Math.Round((produtosCadastrado.FirstOrDefault().vDesc ?? 0) + diferencaValorTotal, 2, MidpointRounding.AwayFromZero);
+            if (descontoTotalPedido > 0)
+                vProd.vDesc = Math.Round((produtosCadastrado.FirstOrDefault().vDesc ?? 0) + diferencaValorTotal, 2, MidpointRounding.AwayFromZero);
 
             //Itens do Pedido
             foreach (var prod in produtosCadastrado)
@@ -401,8 +402,8 @@ namespace Cadastros
             ucCadParceiro fParceiro = new ucCadParceiro(null, null, false);
             fParceiro.codigoEditar = idCodigoParceiroSelecionado;
             fParceiro.editarRegistro();
-            var fundo = Funcoes.exibeUserControl(fParceiro, true);
-            fundo.ShowDialog();
+            using (var fundo = Funcoes.exibeUserControl(fParceiro, true))
+                fundo.ShowDialog();
         }
 
         protected override void Dispose(bool disposing)
