@@ -364,7 +364,7 @@ namespace Cadastros
 
                 // Looks up customers by the order's CPF/CNPJ. Records with idnBaixado true are
                 // excluded, while false and null both count as active.
-                var verificarCpfCnpj = modelo.parceiro.Where(c => c.cpfcnpj == pedidoCarregado.Order.customer.cpfCnpj && (c.idnBaixado == false || c.idnBaixado == null)).ToList();
+                var verificarCpfCnpj = modelo.parceiro.Where(c => c.cpfcnpj != null && c.cpfcnpj != "" && c.cpfcnpj == pedidoCarregado.Order.customer.cpfCnpj && (c.idnBaixado == false || c.idnBaixado == null)).ToList();
 
                 // No active match for a non-empty CPF/CNPJ starts the customer registration flow
                 // automatically. An empty CPF/CNPJ falls through to the branches below instead.
