@@ -178,9 +178,10 @@ namespace Cadastros
                 catch (Exception errImportar)
                 {
                     MessageBox.Show("Erro ao Importar Pedido. Detalhes: " + errImportar.Message);
+                    return;
                 }
-                // The order leaves the pending list even when saving threw, because the catch only
-                // shows the error message.
+                // The order leaves the pending list only once saving succeeded, because the catch
+                // shows the error message and returns.
                 pedidos.Remove(pedidoCarregado);
                 tcPrincipal.SelectedTabPage = tpPedidos;
                 // Branch and operation are unlocked again only once no pending orders remain, so
