@@ -341,10 +341,10 @@ namespace Cadastros {
                     // with the chosen partner.
                     idCodigoParceiroSelecionado = parceiroSel.id;
 
-                    // Runs only when both the street and the number differ from the partner's main
+                    // Runs when either the street or the number differs from the partner's main
                     // record. The order's street is uppercased before comparing, so stored streets
                     // are expected in uppercase.
-                    if (parceiroSel.logradouro != pedidoCarregado.CustomerAddress.Address1.ToUpper() && parceiroSel.numero != pedidoCarregado.CustomerAddress.Number) {
+                    if (parceiroSel.logradouro != pedidoCarregado.CustomerAddress.Address1.ToUpper() || parceiroSel.numero != pedidoCarregado.CustomerAddress.Number) {
                         //verifica se o endereço de envio selecionado já existe
                         var EnderecoParceironts = modelo.EnderecoParceiro.Where(c => c.idParceiro == parceiroSel.id).ToList();
                         if (EnderecoParceironts.Count > 0) {
