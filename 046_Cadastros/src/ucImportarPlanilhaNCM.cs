@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -143,12 +144,12 @@ namespace Cadastros
                         var dados = new DadosTabelaNCM();
                         dados.NCM = ncm;
                         dados.Descricao = StripHTML(item.Descricao);
-                        dados.DataInicioVigencia = DateTime.Parse(item.Data_Inicio);
+                        dados.DataInicioVigencia = DateTime.Parse(item.Data_Inicio, CultureInfo.GetCultureInfo("pt-BR"));
                         // "31/12/9999" is the open-ended marker and becomes null, meaning the code
-                        // has no end of validity. DateTime.Parse uses the current culture, so
-                        // day/month order depends on the machine settings.
+                        // has no end of validity. Dates are parsed as day/month order, whatever
+                        // the machine settings.
                         dados.DataFimVigencia = string.IsNullOrWhiteSpace(item.Data_Fim) || item.Data_Fim == "31/12/9999" ? (DateTime?)null :
-                            DateTime.Parse(item.Data_Fim);
+                            DateTime.Parse(item.Data_Fim, CultureInfo.GetCultureInfo("pt-BR"));
 
                         if (!string.IsNullOrEmpty(dados.NCM))
                         {
