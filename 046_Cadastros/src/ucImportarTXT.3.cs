@@ -24,9 +24,9 @@ namespace Cadastros
     {
         private void simpleButton3_Click(object sender, EventArgs e)
         {
-            openFileDialog1.ShowDialog();
-            // The dialog's result is not checked, so a cancel is recognised by the file name still
-            // holding the designer default "openFileDialog1" or by an empty selection.
+            if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
+            // A cancel ends the handler above. A file name still holding the designer default
+            // "openFileDialog1" or an empty selection also ends it.
             if (openFileDialog1.SafeFileName == "openFileDialog1" || openFileDialog1.FileNames.Count() == 0)
             {
                 return;

@@ -122,12 +122,12 @@ namespace Cadastros.Tests
                 janela.Show();
                 object Campo(string nome) => typeof(ucImportarTXT).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
                 ((OpenFileDialog)Campo("openFileDialog1")).FileName = arquivo;
-                // The file chosen in the dialog, which is closed keeping it.
+                // The file chosen in the dialog and confirmed with its Open button.
                 Telas.RespondeMensagens(() =>
                 {
                     using (var fechar = new Timer { Interval = 100 })
                     {
-                        fechar.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList()) f.Close(); };
+                        fechar.Tick += (s, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList()) f.AcceptButton.PerformClick(); };
                         fechar.Start();
                         ((DevExpress.XtraEditors.SimpleButton)Campo("simpleButton3")).PerformClick();
                     }
