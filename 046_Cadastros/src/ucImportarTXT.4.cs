@@ -62,6 +62,7 @@ namespace Cadastros {
                         // Tracks whether this file added any link, so SaveChanges runs once per
                         // file and only when something was added.
                         bool salvar = false;
+                        List<ProdutoEmitente> novos = new List<ProdutoEmitente>();
                         if (arq.NFeVer3 != null) {
 
                             foreach (clNFe3.infNFe.det det in arq.NFeVer3.nfeInf.InfNFe.Det) {
@@ -76,9 +77,14 @@ namespace Cadastros {
                                     cnt = modelo.ProdutoEmitente.Where(pe => pe.idFilial == arq.NFeVer3.nfeInf.InfNFe.Emit.idParceiro
                                                                          && pe.idProdutoEmitente == det.Prod.cProd
                                                                          && pe.idProduto == det.Prod.idProdutoSistema).Count();
+                                    cnt += novos.Count(pe => pe.idFilial == arq.NFeVer3.nfeInf.InfNFe.Emit.idParceiro
+                                                          && pe.idProdutoEmitente == det.Prod.cProd
+                                                          && pe.idProduto == det.Prod.idProdutoSistema);
                                 } else {
                                     cnt = modelo.ProdutoEmitente.Where(pe => pe.idProdutoEmitente == det.Prod.cProd
                                                                          && pe.idProduto == det.Prod.idProdutoSistema).Count();
+                                    cnt += novos.Count(pe => pe.idProdutoEmitente == det.Prod.cProd
+                                                          && pe.idProduto == det.Prod.idProdutoSistema);
                                 }
 
                                 //se não existir relacionamento, incluir relacionamento
@@ -93,6 +99,7 @@ namespace Cadastros {
                                         nProdEmit.idProdutoClassificacao = det.Prod.idProdutoClassificacaoSistema;
 
                                     modelo.AddToProdutoEmitente(nProdEmit);
+                                    novos.Add(nProdEmit);
                                     salvar = true;
                                 }
                             }
