@@ -136,8 +136,8 @@ namespace Cadastros
             teEmitRazaoSocial.DataBindings.Add("Text", bsEmitente, "xNome", true, DataSourceUpdateMode.OnPropertyChanged);
             teEmitFantasia.DataBindings.Clear();
             teEmitFantasia.DataBindings.Add("Text", bsEmitente, "xFant", true, DataSourceUpdateMode.OnPropertyChanged);
-            // Cleared here but only rebound below when an invoice is loaded. With no invoice, this
-            // field is left with no binding at all, unlike the other issuer fields.
+            // Cleared here and rebound below. With no invoice, this field binds to CPF on the
+            // blank issuer, like the other issuer fields.
             teEmitCpfCnpj.DataBindings.Clear();
 
             if (NFe3Carregar != null)
@@ -150,6 +150,8 @@ namespace Cadastros
                 else
                     teEmitCpfCnpj.DataBindings.Add("Text", bsEmitente, "CPF", true, DataSourceUpdateMode.OnPropertyChanged);
             }
+            else
+                teEmitCpfCnpj.DataBindings.Add("Text", bsEmitente, "CPF", true, DataSourceUpdateMode.OnPropertyChanged);
 
             teEmitInscricaoEstadual.DataBindings.Clear();
             teEmitInscricaoEstadual.DataBindings.Add("Text", bsEmitente, "IE", true, DataSourceUpdateMode.OnPropertyChanged);
