@@ -135,7 +135,7 @@ namespace Cadastros
             nf.NFFatura.valorFatura = decimal.Parse(cte.InfCte.vPrest.vTPrest.Replace('.', ','));
             // Uses CFOP_E when the company's city and the CT-e issuer's city share a UF, otherwise
             // CFOP_I.
-            if (emitente.cidade.uf == codNacionalDest.uf)
+            if (codNacionalDest != null && emitente.cidade.uf == codNacionalDest.uf)
                 nf.NFFatura.cfop = classificacaoTributaria.CFOP_E;
             else
                 nf.NFFatura.cfop = classificacaoTributaria.CFOP_I;
