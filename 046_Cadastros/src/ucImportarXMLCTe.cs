@@ -193,6 +193,8 @@ namespace Cadastros
 
             Cursor.Current = Cursors.WaitCursor;
             Funcoes.ShowFormAguarde(typeof(FAguarde), "Salvando registros...", true, true);
+            try
+            {
             using (var modelo = new ZalroLixEntities())
             {
                 // The lot is checked only when a positive number is given. Answering No leaves
@@ -239,7 +241,7 @@ namespace Cadastros
                     try
                     {
                         string cte = "CTe";
-                        if (operacaoSel.idnEmiteCte == false)
+                        if (!(operacaoSel.idnEmiteCte ?? false))
                             cte = "Aquisição de Frete";
 
                         var registro = "Inserção de " + cte + " (Importação de Arquivo) - Código: " + nota.id.ToString() + ", Nº: " + nota.numeroNota.ToString();
@@ -274,6 +276,13 @@ namespace Cadastros
 
                     arquivosImportar.Remove(arquivo);
                 }
+            }
+            }
+            catch
+            {
+                Cursor.Current = Cursors.Default;
+                SplashScreenManager.CloseForm(false);
+                throw;
             }
 
             Cursor.Current = Cursors.Default;
