@@ -202,7 +202,6 @@ namespace Cadastros
             // Refreshes the tracked entities without re-running the filters. New orders or feed
             // entries appear only on a full reload.
             this.modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, ordensCarga);
-            this.modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, ordensCargaStatus);
             tvMonitoramentoOrdemCarga.RefreshData();
             tvStatusOrdens.RefreshData();
         }
@@ -223,7 +222,8 @@ namespace Cadastros
 
             tvMonitoramentoOrdemCarga.OptionsKanban.GroupFooterButton.Visible = DevExpress.Utils.DefaultBoolean.True;
             tvMonitoramentoOrdemCarga.OptionsKanban.GroupFooterButton.Text = "Nova ordem de produção";
-            // The first column never shows the footer button.
+            // The first column's button is hidden here, but the loop below shows it again unless the
+            // column is one of the three special statuses.
             tvMonitoramentoOrdemCarga.OptionsKanban.Groups[0].FooterButton.Visible = DevExpress.Utils.DefaultBoolean.False;
 
             foreach (var item in tvMonitoramentoOrdemCarga.OptionsKanban.Groups.ToList())
