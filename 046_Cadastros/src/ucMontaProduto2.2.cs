@@ -169,12 +169,17 @@ namespace Cadastros
             // the exact one.
             var ret = modelo.produtoComponentes.Where(c => c.idProduto == idProduto && (c.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == null)).ToList();
 
-            // Sub-component amounts are multiplied by the parent's required amount only when it is
-            // positive; with 0 they keep whatever value they already had.
+            // Sub-component amounts follow the parent's required amount, per batch and with loss as
+            // above, only when it is positive; with 0 they keep whatever value they already had.
             if (qtdNecessaria > 0)
             {
                 foreach (produtoComponentes p in ret)
-                    p.qtdNecessaria = p.qtd * qtdNecessaria;
+                {
+                    p.qtdNecessaria = (p.qtd / (p.qtdProdutoFinal.GetValueOrDefault(1)) * qtdNecessaria);
+
+                    if (p.percPerda.GetValueOrDefault() > 0)
+                        p.qtdNecessaria += (p.qtdNecessaria) * (p.percPerda.Value / 100);
+                }
             }
 
             return ret;
