@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Entity;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -60,9 +61,9 @@ namespace Cadastros
 
                 composicaoProduto = new List<produtoComponentes>();
                 if(codigoClasse > 0)
-                    composicaoProduto = modelo.produtoComponentes.Where(c => c.idProduto == codigoProduto && c.idProdutoClassificacao == codigoClasse).ToList();
+                    composicaoProduto = modelo.produtoComponentes.AsNoTracking().Where(c => c.idProduto == codigoProduto && c.idProdutoClassificacao == codigoClasse).ToList();
                 else
-                    composicaoProduto = modelo.produtoComponentes.Where(c => c.idProduto == codigoProduto).ToList();
+                    composicaoProduto = modelo.produtoComponentes.AsNoTracking().Where(c => c.idProduto == codigoProduto).ToList();
 
 
                 int codigoFilial = 0;
@@ -445,7 +446,7 @@ namespace Cadastros
                 produtoMontar.custo = seCusto.Value;
                 produtoMontar.lucro = seMargemLucro.Value;
                 // The queued product keeps a reference to the live list. Selecting another product
-                // assigns a new list, so this entry keeps its own components.
+                // assigns a new list of new objects, so this entry keeps its own components.
                 produtoMontar.componentes = composicaoProduto;
 
                 listaProdutosMontar.Add(produtoMontar);
