@@ -147,7 +147,7 @@ namespace Cadastros
             this.bbiSelecionarDisponiveis,
             this.barStaticItem1});
             this.mainRibbonControl.Location = new System.Drawing.Point(0, 0);
-            this.mainRibbonControl.MaxItemId = 15;
+            this.mainRibbonControl.MaxItemId = 16;
             this.mainRibbonControl.Name = "mainRibbonControl";
             this.mainRibbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.mainRibbonPage});
