@@ -104,7 +104,7 @@ namespace Cadastros
                     bsMovimentoSerieProdutos.DataSource = movimentoSerieProdutos;
                 }
                 else if (movimentoSerieProdutosInf == null || movimentoSerieProdutosInf.Count == 0)
-                    this.movimentoSerieProdutos = new List<MovimentoSerieProduto>();
+                    this.movimentoSerieProdutos.Clear();
 
                 var operacao = modelo.operacao.Where(c => c.id == idOperacao).FirstOrDefault();
                 if (operacao == null)
@@ -212,7 +212,7 @@ namespace Cadastros
                     teNumeroSerie.Focus();
                     return;
                 }
-                var jaInseridoPedente = movimentoSerieProdutos.Where(c => c.numeroserie == numeroSerie).Any();
+                var jaInseridoPedente = movimentoSerieProdutos.Where(c => c.numeroserie == numeroSerie || c.numeroSerieGerado == numeroSerie).Any();
                 if (jaInseridoPedente)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("O número de série " + numeroSerie + " já foi incluido");
