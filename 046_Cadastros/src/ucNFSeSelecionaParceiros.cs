@@ -78,7 +78,7 @@ namespace Cadastros
                 DadosParceiroNFse parceiroNFse = new DadosParceiroNFse();
                 parceiroNFse.idParceiro = idParceiroSelecionado;
                 parceiroNFse.dscParceiro = this.tbParceiro.Text;
-                parceiroNFse.valor = parceiro.valorNFSe.GetValueOrDefault();
+                parceiroNFse.valor = parceiro != null ? parceiro.valorNFSe.GetValueOrDefault() : 0;
                 parceiros.Add(parceiroNFse);
             }
 
@@ -105,6 +105,8 @@ namespace Cadastros
             {
                 components.Dispose();
             }
+            if (disposing)
+                modelo.Dispose();
             base.Dispose(disposing);
         }
 
