@@ -26,8 +26,8 @@ namespace Cadastros {
             int idEmitente = 0;
 
             // Only receipts with idnEmiteCF set and nfeCstat 100 that are joined to an emitter
-            // with idEmitente 0 decide which days are listed. The later sums filter by date alone,
-            // so they also count receipts outside this filter.
+            // with idEmitente 0 decide which days are listed. The later sums count only receipts
+            // with idnEmiteCF set and nfeCstat 100, whatever their emitter.
             var nf = modelo.notafiscal.Join(
                 modelo.nfEmitente,
                 cf => cf.id,
@@ -65,7 +65,8 @@ namespace Cadastros {
                     fp => fp.idNotaFiscal,
                     cf => cf.id,
                     (fp, cf) => new { fp, cf }
-                    ).Where(h => (EntityFunctions.TruncateTime(h.cf.dataEmissao) == EntityFunctions.TruncateTime(cfDia)) && h.fp.idNotaFiscal == h.cf.id)
+                    ).Where(h => (EntityFunctions.TruncateTime(h.cf.dataEmissao) == EntityFunctions.TruncateTime(cfDia)) && h.fp.idNotaFiscal == h.cf.id &&
+                        h.cf.idnEmiteCF == true && h.cf.nfeCstat == 100)
                 .Select(h => h.fp.idFormaPagamento).Distinct().ToList();
 
                     foreach (int cf in idFormaPagamento) {
@@ -76,7 +77,8 @@ namespace Cadastros {
                         fp => fp.idNotaFiscal,
                         nf => nf.id,
                         (fp, nf) => new {fp, nf })
-                        .Where(h => (EntityFunctions.TruncateTime(h.nf.dataEmissao) == EntityFunctions.TruncateTime(cfDia)) && h.fp.idFormaPagamento == cf)
+                        .Where(h => (EntityFunctions.TruncateTime(h.nf.dataEmissao) == EntityFunctions.TruncateTime(cfDia)) && h.fp.idFormaPagamento == cf &&
+                            h.nf.idnEmiteCF == true && h.nf.nfeCstat == 100)
                         .Select(h => h.fp.valor).Sum();
 
                         // FirstOrDefault returns null when no FormaPagamento row matches, and
@@ -92,14 +94,15 @@ namespace Cadastros {
                         infoUsuario.AppendLine(soldDay + " - "+ formaPag + " - " + tipoDoc + " - " + valor);
                     }
 
-                    // This day total adds every payment row for the day, so it equals the sum of
+                    // This day total adds every payment row of the day's valid receipts, so it equals the sum of
                     // the per-method lines printed above.
                     decimal? soldOfDay = modelo.CFFormaPagamento.Join(
                     modelo.notafiscal,
                     fp => fp.idNotaFiscal,
                     nf => nf.id,
                     (fp, nf) => new { fp, nf })
-                    .Where(h => (EntityFunctions.TruncateTime(h.nf.dataEmissao) == EntityFunctions.TruncateTime(cfDia)) && h.fp.idNotaFiscal == h.nf.id)
+                    .Where(h => (EntityFunctions.TruncateTime(h.nf.dataEmissao) == EntityFunctions.TruncateTime(cfDia)) && h.fp.idNotaFiscal == h.nf.id &&
+                        h.nf.idnEmiteCF == true && h.nf.nfeCstat == 100)
                     .Select(h => h.fp.valor).Sum();
 
                     infoUsuario.AppendLine("SOMA DO DIA " + cfDia.Date.ToString("dd/MM/yyyy") + " = " + soldOfDay.Value.ToString("N2") + Environment.NewLine);
@@ -110,7 +113,8 @@ namespace Cadastros {
                     fp => fp.idNotaFiscal,
                     nf => nf.id,
                     (fp, nf) => new { fp, nf })
-                    .Where(h => h.fp.idNotaFiscal == h.nf.id && (EntityFunctions.TruncateTime(h.nf.dataEmissao) >= EntityFunctions.TruncateTime(dtIniPeriodo.Value) && EntityFunctions.TruncateTime(h.nf.dataEmissao) <= EntityFunctions.TruncateTime(dtFinPeriodo.Value)))
+                    .Where(h => h.fp.idNotaFiscal == h.nf.id && (EntityFunctions.TruncateTime(h.nf.dataEmissao) >= EntityFunctions.TruncateTime(dtIniPeriodo.Value) && EntityFunctions.TruncateTime(h.nf.dataEmissao) <= EntityFunctions.TruncateTime(dtFinPeriodo.Value)) &&
+                        h.nf.idnEmiteCF == true && h.nf.nfeCstat == 100)
                     .Select(h => h.fp.idFormaPagamento).Distinct().ToList();
 
                 infoUsuario.AppendLine("TOTAL DO PERÍODO SOLICITADO:");
@@ -121,7 +125,8 @@ namespace Cadastros {
                         fp => fp.idNotaFiscal,
                         nf => nf.id,
                         (fp, nf) => new { fp, nf })
-                        .Where(h => (h.fp.idFormaPagamento == formas) && (EntityFunctions.TruncateTime(h.nf.dataEmissao) >= EntityFunctions.TruncateTime(dtIniPeriodo.Value) && EntityFunctions.TruncateTime(h.nf.dataEmissao) <= EntityFunctions.TruncateTime(dtFinPeriodo.Value)))
+                        .Where(h => (h.fp.idFormaPagamento == formas) && (EntityFunctions.TruncateTime(h.nf.dataEmissao) >= EntityFunctions.TruncateTime(dtIniPeriodo.Value) && EntityFunctions.TruncateTime(h.nf.dataEmissao) <= EntityFunctions.TruncateTime(dtFinPeriodo.Value)) &&
+                            h.nf.idnEmiteCF == true && h.nf.nfeCstat == 100)
                         .Select(h => h.fp.valor).Sum();
 
                     string FormaPagamento = modelo.FormaPagamento.Where(c => c.id == formas).FirstOrDefault().descricao;
@@ -129,31 +134,35 @@ namespace Cadastros {
                     infoUsuario.AppendLine(FormaPagamento + " - " + valor);
                 }
 
-                // .Value throws if the period has no payment rows; this only happens when no day
-                // was listed.
+                // A period with no payment rows gives a total of zero.
                 var somaTotal = modelo.CFFormaPagamento.Join(
                     modelo.notafiscal,
                     tot => tot.idNotaFiscal,
                     nf => nf.id,
                     (tot, nf) => new { tot, nf })
-                    .Where( h=> (EntityFunctions.TruncateTime(h.nf.dataEmissao) >= EntityFunctions.TruncateTime(dtIniPeriodo.Value) && EntityFunctions.TruncateTime(h.nf.dataEmissao) <= EntityFunctions.TruncateTime(dtFinPeriodo.Value)) && h.tot.idNotaFiscal == h.nf.id)
-                    .Select(h => h.tot.valor).Sum().Value.ToString("N2");
+                    .Where( h=> (EntityFunctions.TruncateTime(h.nf.dataEmissao) >= EntityFunctions.TruncateTime(dtIniPeriodo.Value) && EntityFunctions.TruncateTime(h.nf.dataEmissao) <= EntityFunctions.TruncateTime(dtFinPeriodo.Value)) && h.tot.idNotaFiscal == h.nf.id &&
+                        h.nf.idnEmiteCF == true && h.nf.nfeCstat == 100)
+                    .Select(h => h.tot.valor).Sum().GetValueOrDefault().ToString("N2");
 
                 infoUsuario.AppendLine("SOMA TOTAL: " + somaTotal);
 
                 // The whole text goes in one call, after the report was named and opened on page
-                // "2" and before it is closed. The printer return codes are stored but never
-                // checked.
+                // "2" and before it is closed. A failed printer call stops before the document
+                // is recorded.
                 int ret1 = clCupomFiscal.Bematech.Bematech_FI_RelatorioGerencial(infoUsuario.ToString());
                 int regras = clCupomFiscal.Bematech.Bematech_FI_FechaRelatorioGerencial();
+
+                if (ret != 1 || re != 1 || ret1 != 1 || regras != 1) {
+                    MessageBox.Show("Erro ao enviar o Relatório Gerencial para a Impressora!", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 MessageBox.Show("Relatório Gerencial enviado para a Impressora!", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 string tipoDocumento = "RG";
                 ucEmiteCF emiteCF = new ucEmiteCF();
 
-                // The document is recorded even when the printer calls failed, because their codes
-                // are not checked.
+                // The document is recorded only when every printer call succeeded.
                 emiteCF.salvarDadosDocumentosEmitidos(tipoDocumento, 0);
             }
         }
