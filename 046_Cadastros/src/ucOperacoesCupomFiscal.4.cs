@@ -30,14 +30,14 @@ namespace Cadastros
             // is no reference date, so nothing is generated.
             BancoDados.CFDataEstoque dataEstoque = modelo.CFDataEstoque.FirstOrDefault();
 
-            if (dataEstoque == null)
+            if (dataEstoque == null || dataEstoque.dataAtualizacaoEstoque == null)
             {
                 MessageBox.Show("Nenhum registro de estoque encontrado. Entre em contato com o suporte!");
             }
             else
             {
-                // dataAtualizacaoEstoque is read with .Value, so a row whose date is null throws
-                // here instead of reaching the message above.
+                // dataAtualizacaoEstoque is read with .Value; a row whose date is null gets the
+                // message above instead.
                 ucGerarRelatorioParcialCF ucComparar = new ucGerarRelatorioParcialCF(dataEstoque.dataAtualizacaoEstoque.Value);
 
                 Funcoes.exibeUserControl(ucComparar).ShowDialog();
@@ -118,21 +118,24 @@ namespace Cadastros
                 // success message is shown either way.
                 if (File.Exists(pathMemoriaFiscal))
                 {
-                    // The return code of the formatting call overwrites iRetorno and is not
+                    // The return code of the formatting call overwrites iRetorno and is
                     // checked before the formatted file is signed.
                     iRetorno = clCupomFiscal.Bematech.Bematech_FI_FormatoDadosMF(pathMemoriaFiscal, pathMemoriaFiscalFormatada, "0", LMFCompleta, tipoPeriodo, incIni, incFin);
 
-                    // The EAD signature is added to the formatted text file before it is copied,
-                    // so the backup already holds the signed content.
-                    RegEAD regEAD = new RegEAD(pathMemoriaFiscalFormatada);
+                    if (iRetorno == 1)
+                    {
+                        // The EAD signature is added to the formatted text file before it is copied,
+                        // so the backup already holds the signed content.
+                        RegEAD regEAD = new RegEAD(pathMemoriaFiscalFormatada);
 
-                    // Both backup names read DateTime.Now separately. If the second changes
-                    // between the two reads, the .MF and .txt names can differ in their timestamp.
-                    // File.Copy throws if a target with the same name already exists.
-                    string pathBackup = caminhoPAF + @"BackupCF\Relatorios\DownloadMF_" + System.DateTime.Now.ToString("ddMMyyyyHHmmss") + ".MF";
-                    string pathBackupFormatado = caminhoPAF + @"BackupCF\Relatorios\DownloadMF_" + System.DateTime.Now.ToString("ddMMyyyyHHmmss") + ".txt";
-                    File.Copy(pathMemoriaFiscal, pathBackup);
-                    File.Copy(pathMemoriaFiscalFormatada, pathBackupFormatado);
+                        // Both backup names read DateTime.Now separately. If the second changes
+                        // between the two reads, the .MF and .txt names can differ in their timestamp.
+                        // File.Copy throws if a target with the same name already exists.
+                        string pathBackup = caminhoPAF + @"BackupCF\Relatorios\DownloadMF_" + System.DateTime.Now.ToString("ddMMyyyyHHmmss") + ".MF";
+                        string pathBackupFormatado = caminhoPAF + @"BackupCF\Relatorios\DownloadMF_" + System.DateTime.Now.ToString("ddMMyyyyHHmmss") + ".txt";
+                        File.Copy(pathMemoriaFiscal, pathBackup);
+                        File.Copy(pathMemoriaFiscalFormatada, pathBackupFormatado);
+                    }
                 }
 
                 MessageBox.Show("Arquivo gerado com sucesso " + pathMemoriaFiscal, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
