@@ -539,8 +539,6 @@ namespace Cadastros
                 {
                     dataAbertura = DateTime.ParseExact(BufData, "ddMMyy", culturaDef);
                 }
-
-                MessageBox.Show("ECF não responde, verifique a conexão e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             string BufData1 = new string(' ', 6);
@@ -566,7 +564,7 @@ namespace Cadastros
             if (bufMF != "000000" && bufMF != null && bufMF != "      ")
                 dataUltimaReducao = DateTime.ParseExact(bufMF, "ddMMyy", culturaDef);
 
-            StatusDias stat = Funcoes.comparaDias(dataUltimaReducao.Value, dia);
+            StatusDias? stat = dataUltimaReducao.HasValue ? Funcoes.comparaDias(dataUltimaReducao.Value, dia) : (StatusDias?)null;
             // With nullable operands, <= is false when either side is null, so a missing opening
             // date never triggers the close. Both dates must be on or before yesterday for
             // fechamentoDia to run.
