@@ -174,6 +174,8 @@ namespace Cadastros
         {
             // Clearing the operator disables the tree and the screen panel together.
             pnDadosTela.Enabled = !tbOperador.Vazio();
+            if (!tbOperador.Vazio())
+                tbTelaSelecionada_DepoisSelecao(sender, e);
         }
 
         private void tbTelaSelecionada_DepoisSelecao(object sender, DepoisSelecaoEA e)
