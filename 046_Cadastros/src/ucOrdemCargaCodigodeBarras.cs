@@ -96,8 +96,8 @@ namespace Cadastros
                 // Closing depends on the host: a dock container is disposed, panels are emptied, a
                 // dock panel is closed, and any other host closes the whole form.
                 if (Parent is ControlContainer) (Parent as ControlContainer).Dispose();
-                else if (Parent is PanelControl) (Parent as PanelControl).Controls.Clear();
-                else if (Parent is Panel) (Parent as Panel).Controls.Clear();
+                else if (Parent is PanelControl) { ParentForm.FormClosing -= ucOrdemCargaCodigoBarras_FormClosing; (Parent as PanelControl).Controls.Clear(); }
+                else if (Parent is Panel) { ParentForm.FormClosing -= ucOrdemCargaCodigoBarras_FormClosing; (Parent as Panel).Controls.Clear(); }
                 else if (Parent is DevExpress.XtraBars.Docking.DockPanel) (Parent as DevExpress.XtraBars.Docking.DockPanel).Close();
                 else ParentForm.Close();
             }
@@ -276,6 +276,7 @@ namespace Cadastros
                 }
             }
 
+            codigoEmLista = false;
             if (codigosNaoEncontrados.Any())
             {
                 // Duplicates are removed only for display. The list is cleared afterwards so the
