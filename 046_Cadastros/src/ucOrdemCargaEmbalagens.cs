@@ -60,10 +60,9 @@ namespace Cadastros
                 var produto = modelo.produto.FirstOrDefault(p => p.id == ajuste.idProduto);
                 if (produto != null)
                 {
-                    // A saved line counts as reversed when a reversal adjustment (idnES 0) exists
-                    // on this order for the same product with the same quantity; the original's
-                    // idAjusteEstorno link is not consulted here.
-                    bool possuiEstorno = modelo.estoqueAjustes.Any(e => e.idOrdemCargaEmbalagem == ajuste.idOrdemCargaEmbalagem && e.idProduto == ajuste.idProduto && e.idnES == 0 && ajuste.qtd == e.qtd);
+                    // A saved line counts as reversed when its idAjusteEstorno links it to a
+                    // reversal adjustment (idnES 0).
+                    bool possuiEstorno = ajuste.idAjusteEstorno != null;
                     embalagens.Add(new OrdemCargaEmbalagem
                     {
                         idOrdemCarga = idOrdemCargaInf,
@@ -382,6 +381,13 @@ namespace Cadastros
                     embalagemSelecionada.idProdutoClassificacao ?? 0,
                     DateTime.Now);
                 if (preco != null) precoUnitario = preco.preco.Value;
+                estoqueAjustes ajusteOrigem = modelo.estoqueAjustes.FirstOrDefault(ea =>
+                    ea.idProduto == embalagemSelecionada.idProduto
+                    && ea.idOrdemCargaEmbalagem == idOrdemCargaInf
+                    && ea.idnES == 1
+                    && ea.idAjusteEstorno == null
+                    && ea.qtd == embalagemSelecionada.quantidade);
+                if (ajusteOrigem != null) precoUnitario = Convert.ToDecimal(ajusteOrigem.unitario);
                 BancoDados.estoqueAjustes itemAjuste = new estoqueAjustes
                 {
                     idProduto = embalagemSelecionada.idProduto,
