@@ -44,6 +44,7 @@ namespace Cadastros
                 // been closed.
                 var frm = Funcoes.exibeUserControl(temp, false, false, false);
                 frm.ShowDialog();
+                frm.Dispose();
                 // Each click asks for authorization again; an approval is never kept between
                 // clicks.
                 if (!temp.loginAutorizado)
@@ -89,12 +90,11 @@ namespace Cadastros
                                     if (pedidoSelecionado.idnFaturado == true)
                                     {
                                         pedidoSelecionado.idnFaturado = false;
-                                        // pedidoStatus is treated as oldest-to-newest, so
+                                        // pedidoStatus is ordered by dataHora from oldest to newest, so
                                         // Reverse().Skip(1) takes the entry before the latest one;
                                         // with a single entry the result is null and no flag or
-                                        // status row is restored. The ordering comes from however
-                                        // the collection is loaded, not from dataHora.
-                                        var pedidoStatusAnterior = pedidoSelecionado.pedidoStatus.AsEnumerable().Reverse().Skip(1).FirstOrDefault();
+                                        // status row is restored.
+                                        var pedidoStatusAnterior = pedidoSelecionado.pedidoStatus.OrderBy(c => c.dataHora).Reverse().Skip(1).FirstOrDefault();
                                         if (pedidoStatusAnterior != null)
                                         {
                                             switch (pedidoStatusAnterior.situacao)
