@@ -391,7 +391,7 @@ namespace Cadastros
             this.gcAcoes.FieldName = "no column path";
             this.gcAcoes.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.gcAcoes.Name = "gcAcoes";
-            this.gcAcoes.OptionsColumn.AllowEdit = false;
+            this.gcAcoes.OptionsColumn.AllowEdit = true;
             this.gcAcoes.OptionsColumn.ReadOnly = true;
             this.gcAcoes.Visible = true;
             this.gcAcoes.VisibleIndex = 9;
