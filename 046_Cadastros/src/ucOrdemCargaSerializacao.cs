@@ -22,11 +22,12 @@ namespace Cadastros
         {
             if (gvProdutosSerializacao.SelectedRowsCount == 0) return;
             pedidoProduto pedidoProdutoSelecionado = gvProdutosSerializacao.GetRow(gvProdutosSerializacao.FocusedRowHandle) as pedidoProduto;
+            if (pedidoProdutoSelecionado == null) return;
             var produto = modelo.produto.FirstOrDefault(p => p.id == pedidoProdutoSelecionado.idProduto);
 
-            var grupo = modelo.produtoGrupo.FirstOrDefault(pg => pg.id == produto.idGrupo);
+            var grupo = produto == null ? null : modelo.produtoGrupo.FirstOrDefault(pg => pg.id == produto.idGrupo);
             // Serialization is required if either the product or its group has the flag.
-            bool exigeSerializacao = produto.idnExigirCodigoBarraProducaoOrdemCarga == true || grupo.idnExigirCodigoBarraProducaoOrdemCarga == true;
+            bool exigeSerializacao = produto?.idnExigirCodigoBarraProducaoOrdemCarga == true || grupo?.idnExigirCodigoBarraProducaoOrdemCarga == true;
 
             if (pedidoProdutoSelecionado != null)
             {
@@ -101,9 +102,10 @@ namespace Cadastros
                         gcProdutosSerializacao.RefreshDataSource();
                     };
 
-                    Form frm = Funcoes.exibeUserControl(controle, false, false, false, "");
-
-                    frm.ShowDialog();
+                    using (Form frm = Funcoes.exibeUserControl(controle, false, false, false, ""))
+                    {
+                        frm.ShowDialog();
+                    }
                 }
 
 
