@@ -105,8 +105,8 @@ namespace Cadastros
             modelo.Dispose();
             modelo = new ZalroLixEntities();
 
-            // With no id, the user picks from a list. A pick of 0 or a cancelled pick leaves
-            // ordemCarga unchanged and disables the layout.
+            // With no id, the user picks from a list. A pick of 0 or a cancelled pick clears
+            // ordemCarga and disables the layout.
             if (idOrdemCarga == 0)
             {
                 var idOrdemCargaSelecionado = selecionarOrdemCarga();
@@ -117,6 +117,8 @@ namespace Cadastros
                 {
                     XtraMessageBox.Show("Nenhuma ordem de carga selecionada");
                     tryLayoutControl1.Enabled = false;
+                    ordemCarga = null;
+                    return;
                 }
 
             }
@@ -250,7 +252,7 @@ namespace Cadastros
             int id = -1;
             // If EditValue does not parse, TryParse sets id to 0, so the own-transport layout is
             // shown.
-            Int32.TryParse(leTipoTransporte.EditValue.ToString(), out id);
+            Int32.TryParse(Convert.ToString(leTipoTransporte.EditValue), out id);
 
             switch (id)
             {
@@ -484,7 +486,7 @@ namespace Cadastros
                             // is 100/300*100 = 33.3333%, which gives 33.3333 and rounds to 33.33.
                             // The shares sum to 99.99, and the remaining 0.01 goes to the last
                             // order, giving 33.34.
-                            var completo = decimal.Round(ordemCarga.OrdemCargaPedidos.ToList()[i].valorFaturar ?? 0, 4) / decimal.Round(totalPesoPedidos, 4) * 100;
+                            var completo = decimal.Round(totalPesoPedidos, 4) == 0 ? 0 : decimal.Round(ordemCarga.OrdemCargaPedidos.ToList()[i].valorFaturar ?? 0, 4) / decimal.Round(totalPesoPedidos, 4) * 100;
                             completo = decimal.Round(completo, 4);
 
                             decimal valorFrete = 0;
@@ -637,6 +639,11 @@ namespace Cadastros
 
         private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (ordemCarga == null)
+            {
+                XtraMessageBox.Show("Nenhuma ordem de carga carregada");
+                return;
+            }
             ucOrdemCargaEditarFrete ucOrdemCargaEditarFrete = new ucOrdemCargaEditarFrete(ordemCarga.id);
             var formPai = Funcoes.exibeUserControl(ucOrdemCargaEditarFrete, false, false, false, "");
             formPai.ShowDialog();
