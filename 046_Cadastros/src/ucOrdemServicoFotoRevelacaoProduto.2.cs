@@ -198,6 +198,7 @@ namespace Cadastros
                 }
 
                 #endregion
+                OrdemServicoProduto produtoMesclar = null;
                 if (!BancoDados.ConfiguracoesNovo.ValorParametro<bool?>("idnNuncaAgruparProdutoNaOS").GetValueOrDefault(false))
                 {
                     // Lines merge only when unit price, technician and operator also match.
@@ -205,42 +206,10 @@ namespace Cadastros
                     // accepted.
                     var p = lstMesmoProduto.FirstOrDefault(c => c.precoUnitario == nuPreco.Value && c.idTecnico == produto.idTecnico && c.idOperador == produto.idOperador);
                     if (p != null && !alterando)
-                    {
-                        if (produtoSel.idnControlaLote ?? false)
-                        {
-                            foreach (var loteMvto in produto.ProdutoLoteMovimento)
-                            {
-                                var loteMovto = p.ProdutoLoteMovimento.FirstOrDefault(c => c.idProdutoLote == loteMvto.idProdutoLote);
-                                // Lot quantities of the new input are added onto the matching lots
-                                // of the existing line, so the lot sum keeps equal to the merged
-                                // quantity.
-                                if (loteMovto != null)
-                                    loteMovto.quantidade += loteMvto.quantidade;
-                                else
-                                    p.ProdutoLoteMovimento.Add(new ProdutoLoteMovimento() { idProdutoLote = loteMvto.idProdutoLote, quantidade = loteMvto.quantidade });
-                            }
-                        }
-
-                        // Merging turns the add into an edit: produtoOriginal points at the
-                        // existing line and alterando becomes true. The stock block then treats
-                        // the merged line as already counted and uses its qtdEstoque.
-                        produtoOriginal = p;
-                        alterando = true;
-
-                        // Example: the existing line holds 2 × 5.00 with 1.00 discount, and the
-                        // new input is 3 with 0.50 discount. The line becomes 5 × 5.00, valor
-                        // 25.00, desconto 1.50, total 23.50 plus any acrescimo.
-                        produtoOriginal.quantidade += nuQuantidade.Value;
-                        produtoOriginal.precoUnitario = nuPreco.Value;
-                        produtoOriginal.desconto += nuDesconto.Value;
-
-                        produtoOriginal.valor = decimal.Round(produtoOriginal.quantidade * produtoOriginal.precoUnitario, 2);
-                        produtoOriginal.total = (produtoOriginal.valor - produtoOriginal.desconto) + (produtoOriginal.acrescimo ?? 0);
-                        produtoOriginal.custoTotal = produtoOriginal.custoTotal + nuCustoTotal.Value;
-                    }
+                        produtoMesclar = p;
                 }
 
-                // The screen values are copied into produto even after a merge. From here on,
+                // The screen values are copied into produto even when the item merges. From here on,
                 // produto is the object that receives taxes, stock and validation.
                 produto.ucom = cbUnComercial.Text;
                 produto.quantidade = nuQuantidade.Value;
@@ -385,6 +354,43 @@ namespace Cadastros
                         }
                     }
                     #endregion
+
+                    if (produtoMesclar != null)
+                    {
+                        var p = produtoMesclar;
+                        if (produtoSel.idnControlaLote ?? false)
+                        {
+                            foreach (var loteMvto in produto.ProdutoLoteMovimento)
+                            {
+                                var loteMovto = p.ProdutoLoteMovimento.FirstOrDefault(c => c.idProdutoLote == loteMvto.idProdutoLote);
+                                // Lot quantities of the new input are added onto the matching lots
+                                // of the existing line, so the lot sum keeps equal to the merged
+                                // quantity.
+                                if (loteMovto != null)
+                                    loteMovto.quantidade += loteMvto.quantidade;
+                                else
+                                    p.ProdutoLoteMovimento.Add(new ProdutoLoteMovimento() { idProdutoLote = loteMvto.idProdutoLote, quantidade = loteMvto.quantidade });
+                            }
+                        }
+
+                        // Merging turns the add into an edit: produtoOriginal points at the
+                        // existing line and alterando becomes true. The stock block has already
+                        // counted the new quantity against the product balance.
+                        produtoOriginal = p;
+                        alterando = true;
+
+                        // Example: the existing line holds 2 × 5.00 with 1.00 discount, and the
+                        // new input is 3 with 0.50 discount. The line becomes 5 × 5.00, valor
+                        // 25.00, desconto 1.50, total 23.50 plus any acrescimo.
+                        produtoOriginal.quantidade += nuQuantidade.Value;
+                        produtoOriginal.precoUnitario = nuPreco.Value;
+                        produtoOriginal.desconto += nuDesconto.Value;
+                        produtoOriginal.acrescimo = (produtoOriginal.acrescimo ?? 0) + nuAcrescimo.Value;
+
+                        produtoOriginal.valor = decimal.Round(produtoOriginal.quantidade * produtoOriginal.precoUnitario, 2);
+                        produtoOriginal.total = (produtoOriginal.valor - produtoOriginal.desconto) + (produtoOriginal.acrescimo ?? 0);
+                        produtoOriginal.custoTotal = produtoOriginal.custoTotal + nuCustoTotal.Value;
+                    }
 
                     if (!alterando)
                     {
