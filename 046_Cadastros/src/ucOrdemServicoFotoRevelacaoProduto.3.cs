@@ -13,13 +13,15 @@ namespace Cadastros
     public partial class ucOrdemServicoFotoRevelacaoProduto : UserControl
     {
         #region Eventos de Cálculo dos Produtos
+        private bool executandoValor_Changed;
         private void nuPreco_ValueChanged(object sender, EventArgs e)
         {
             // The flag stops nuValor_ValueChanged from deriving the price back from the rounded
             // line value, which would overwrite the price just typed.
             executandoPreco_Changed = true;
             // Changed QUANTIDADE
-            nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
+            if (!executandoValor_Changed)
+                nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             // Changed de VALOR
             //Calcula o valor total
             nuTotal.Value = nuValor.Value - nuDesconto.Value +
@@ -36,7 +38,11 @@ namespace Cadastros
             if (nuQuantidade.Value > 0)
             {
                 if (!executandoPreco_Changed)
+                {
+                    executandoValor_Changed = true;
                     nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                    executandoValor_Changed = false;
+                }
             }
             //Calcula o valor total
             nuTotal.Value = nuValor.Value - nuDesconto.Value +
@@ -75,11 +81,21 @@ namespace Cadastros
             Estoque.DadosEstoque estoque = new Estoque.DadosEstoque(emit.id, System.DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false, false, false);
             // ConfigureAwait(true) resumes on the UI thread, which the control updates below
             // require.
-            var estoqueProduto = await estoque.obterEstoqueProdutoAsync().ConfigureAwait(true);
-            // A missing stock record or a null quantity is shown as zero.
-            if (estoqueProduto != null) seQtdEstoque.Value = estoqueProduto.qtd.GetValueOrDefault(0);
-            else seQtdEstoque.Value = 0;
-            estoqueCalculado = true;
+            try
+            {
+                var estoqueProduto = await estoque.obterEstoqueProdutoAsync().ConfigureAwait(true);
+                // A missing stock record or a null quantity is shown as zero.
+                if (estoqueProduto != null) seQtdEstoque.Value = estoqueProduto.qtd.GetValueOrDefault(0);
+                else seQtdEstoque.Value = 0;
+                estoqueCalculado = true;
+            }
+            catch (Exception ex)
+            {
+                Funcoes.registrarAtividade(emit.id, "Erro ao calcular Estoque", "Ocorreu um erro ao calcular o estoque do produto, detalhes: " + ex.Message + (ex.InnerException != null ? " - " + ex.InnerException.Message : string.Empty), TipoRegistroAtividade.OrdemServico, 0, 0);
+                if (this.IsHandleCreated)
+                    this.labelControl1.Text = "Erro ao calcular Estoque";
+                return;
+            }
             // The control may have been closed during the query, so the status label is only
             // touched while the handle still exists.
             if (this.IsHandleCreated)
