@@ -247,6 +247,7 @@ namespace Cadastros {
                 produto.custoTotal = produtoOriginal.custoTotal;
                 produto.fornecedorProduto = produtoOriginal.fornecedorProduto;
                 produto.precoVendaMinimo = produtoOriginal.precoVendaMinimo;
+                produto.qtdEstoque = produtoOriginal.qtdEstoque;
                 produto.acrescimo = produtoOriginal.acrescimo;
             }
             formOrdem.atualizaTotais();
