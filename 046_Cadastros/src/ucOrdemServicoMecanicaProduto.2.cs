@@ -175,6 +175,8 @@ namespace Cadastros
             }
         }
 
+        private int consultaEstoqueAtual;
+
         /// <summary>
         /// async void: callers cannot await this method or catch its errors. estoqueCalculado stays
         /// false until the query ends.
@@ -187,8 +189,12 @@ namespace Cadastros
             labelControl1.ImageOptions.SvgImage = svgImageCollection1[0];
             lciEstoqueStatus.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
+            int consulta = ++consultaEstoqueAtual;
             DadosEstoque dadosEstoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque);
             var estoqueProdutos = await dadosEstoque.obterEstoqueProdutoAsync();
+
+            if (consulta != consultaEstoqueAtual)
+                return;
 
             // When no stock record exists, the stock quantity is shown as zero.
             if (estoqueProdutos != null)
