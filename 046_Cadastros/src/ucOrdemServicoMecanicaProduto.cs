@@ -126,9 +126,9 @@ namespace Cadastros
                         // Closing it without choosing a lot stops the insertion.
                         if (fslp.existemLotes)
                         {
-                            if (fslp.lotesSelecionados.Count == 0)
                             {
-                                fslp.ShowDialog();
+                                if (fslp.lotesSelecionados.Count == 0)
+                                    fslp.ShowDialog();
                                 if (fslp.lotesSelecionados.Count > 0)
                                 {
                                     foreach (ProdutoLote loteSel in fslp.lotesSelecionados)
@@ -243,6 +243,12 @@ namespace Cadastros
                 OrdemServicoProdutoMemoria pe = lstProdInseridos.FirstOrDefault(c => c.precoUnitario == nuPreco.Value && c.idTecnico == produto.idTecnico && c.idOperador == produto.idOperador && c.eixoVeiculo == produto.eixoVeiculo);
                 if (pe != null && !alterando)
                 {
+                    if ((op.idOperacaoTributada ?? 0) > 0 && pa == null) { MessageBox.Show("Obrigatório informar um parceiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                    if (ordem.idOperacao > 0 && !(modelo.operacao.FirstOrDefault(c => c.id == ordem.idOperacao).idnNaoCalcularEstoque ?? false) && !estoqueCalculado)
+                    {
+                        MessageBox.Show("O Estoque do Produto ainda não foi calculado!\r\nTente incluir o item novamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     if (rpp.idnControlaLote ?? false)
                     {
                         // In lot-controlled products the new lot movements are folded into the
