@@ -238,6 +238,9 @@ namespace Cadastros
                 var restGrupo = modelo.OperadorRestricao
                     .FirstOrDefault(c => c.idGrupoOperador == ConfiguracaoOperador.OperadorLogado.idGrupoOperador && c.idTela == telaBanco.id);
 
+                if (restGrupo != null)
+                    modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, restGrupo);
+
                 if (restGrupo != null && (restGrupo.idnBloquearAcesso ?? false))
                 {
                     System.Windows.Forms.MessageBox.Show("O Grupo do operador não possui permissão de acesso a esta tela.\r\n\r\nVerifique com um supervisor do sistema, para liberar o acesso!", "Atenção", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
