@@ -36,6 +36,7 @@ namespace Cadastros
             nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
             if (nuPercDesconto.Value > 0) nuPercDesconto_ValueChanged(nuPercDesconto, null);
+            if (nuPercAcrescimo.Value > 0) nuPercAcrescimo_ValueChanged(nuPercAcrescimo, null);
             executandoPreco_Changed = false;
         }
 
