@@ -231,7 +231,7 @@ namespace Cadastros
 
                 // The last cost is taken as of the order's date, or as of now when there is no
                 // order. The classification is treated as 0 when it is empty.
-                if (produtoIn != null && produtoIn.idProduto > 0) custoProduto = ProdutoCusto.obterUltimoCustoProduto(emit.id, produtoIn.idProduto, produtoIn.idProdutoClassificacao.GetValueOrDefault(0), ordemIn != null ? ordemIn.dataHora : (DateTime?)DateTime.Now);
+                if (emit != null && produtoIn != null && produtoIn.idProduto > 0) custoProduto = ProdutoCusto.obterUltimoCustoProduto(emit.id, produtoIn.idProduto, produtoIn.idProdutoClassificacao.GetValueOrDefault(0), ordemIn != null ? ordemIn.dataHora : (DateTime?)DateTime.Now);
 
                 // By default, editing a line stamps it with the current time. The parameter keeps
                 // the saved time instead.
