@@ -293,7 +293,7 @@ namespace Cadastros
                             animalServ.data = servico.dataHora;
 
                             // Only the first active contract that matches the filter is used.
-                            var animalPossuiContrato = (from c in _db.Contrato where c.idAnimal == idAnimal && c.idnAtivo == true && (c.dataEncerramento == null || c.dataEncerramento.Value <= animalServ.data) select c).FirstOrDefault();
+                            var animalPossuiContrato = (from c in _db.Contrato where c.idAnimal == idAnimal && c.idnAtivo == true && (c.dataEncerramento == null || c.dataEncerramento.Value >= animalServ.data) select c).FirstOrDefault();
                             if (animalPossuiContrato != null)
                             {
                                 // Only the first contract item whose package includes this service
@@ -527,7 +527,10 @@ namespace Cadastros
 
             // Applies the percentage again so the discount follows the new value.
             if (nuPercDesconto.Value > 0)
-                nuPercDesconto_ValueChanged(nuPercDesconto, null);
+            {
+                nuDesconto.Value = nuValor.Value * nuPercDesconto.Value / 100;
+                nuTotal.Value = nuValor.Value - nuDesconto.Value;
+            }
         }
 
         /// <summary>
