@@ -80,8 +80,18 @@ namespace Cadastros
                 // edits.
                 if (result == DialogResult.Yes)
                 {
+                    int? idClicado = (lbcPerfis.SelectedItem as PermissaoPerfil)?.id;
                     if (!SalvarPerfilAtual())
                         return;
+                    for (int i = 0; i < lbcPerfis.ItemCount; i++)
+                    {
+                        var p = lbcPerfis.GetItem(i) as PermissaoPerfil;
+                        if (p != null && idClicado.HasValue && p.id == idClicado.Value)
+                        {
+                            lbcPerfis.SelectedIndex = i;
+                            break;
+                        }
+                    }
                 }
                 else if (result == DialogResult.Cancel)
                 {
@@ -509,6 +519,8 @@ namespace Cadastros
             AplicarFiltroOperadores();
         }
 
+        private bool _aplicandoFiltroOperadores;
+
         private void AplicarFiltroOperadores()
         {
             // The match ignores case and surrounding spaces. Users with no name never match a
@@ -523,12 +535,13 @@ namespace Cadastros
             // they are selected again. If not, the selection stays at -1.
             int? idAtual = _operadorAtual?.id;
 
+            _aplicandoFiltroOperadores = true;
             lbcOperadores.DataSource = null;
             lbcOperadores.DataSource = lista;
             lbcOperadores.DisplayMember = "nome";
             lbcOperadores.ValueMember = "id";
             // Changing SelectedIndex can raise LbcOperadores_SelectedIndexChanged. That handler
-            // may show the unsaved-changes prompt.
+            // ignores changes made while the filter is being applied.
             lbcOperadores.SelectedIndex = -1;
 
             if (idAtual.HasValue)
@@ -543,6 +556,7 @@ namespace Cadastros
                     }
                 }
             }
+            _aplicandoFiltroOperadores = false;
         }
 
         private void TeFiltroOperador_EditValueChanged(object sender, EventArgs e)
@@ -552,6 +566,8 @@ namespace Cadastros
 
         private void LbcOperadores_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (_aplicandoFiltroOperadores) return;
+
             // Any cell still being edited is committed first, so a change that is still open
             // counts toward _operadorAlterado before the prompt is decided.
             ComitarEdicaoArvoreOperador();
