@@ -86,8 +86,8 @@ namespace Cadastros
                     // ============================================================
                     Log("--- Etapa 1: OperadorGrupo → PermissaoPerfil ---");
                     // Profiles are loaded once before the loop. A profile created inside this loop
-                    // is not in this list, so two groups with the same description would each
-                    // create a profile.
+                    // is added to this list, so a later group with the same description reuses
+                    // it.
                     var grupos = ctx.OperadorGrupo.ToList();
                     var perfisExistentesLista = ctx.PermissaoPerfil.ToList();
                     Dictionary<int, int> mapeamentoGrupoPerfil = new Dictionary<int, int>();
@@ -123,6 +123,7 @@ namespace Cadastros
                             // after the loop would put unsaved ids in the map.
                             ctx.SaveChanges();
                             mapeamentoGrupoPerfil[grupo.id] = novoPerfil.id;
+                            perfisExistentesLista.Add(novoPerfil);
                             perfisCriados++;
                             Log($"  [+] Perfil criado (INATIVO): {grupo.descricao}");
                         }
