@@ -13,6 +13,9 @@ namespace Cadastros
 {
     public partial class ucPermissaoV2 : UserControl
     {
+        private object _privPerfilAnterior;
+        private object _privOperadorAnterior;
+
         private PermissaoAcao ObterOuCriarAcao(
             ZalroLixEntities db,
             string codigo,
@@ -296,17 +299,25 @@ namespace Cadastros
         private void CarregarRegrasDoAlvo()
         {
             // If the user refuses to discard changes, the method returns before clearing anything.
-            // The combo still shows the new selection, but the tree keeps the edits for the
-            // previous target.
+            // The combos are set back to the previous selection, so the tree and the save still
+            // refer to the previous target.
             if (_privAlterado)
             {
                 if (!ConfirmarDescartarAlteracoesPriv())
+                {
+                    _carregandoPriv = true;
+                    cbPrivPerfil.EditValue = _privPerfilAnterior;
+                    cbPrivOperador.EditValue = _privOperadorAnterior;
+                    _carregandoPriv = false;
                     return;
+                }
             }
 
             _regrasPrivAtual.Clear();
             _regrasPrivOriginais.Clear();
             _privAlterado = false;
+            _privPerfilAnterior = cbPrivPerfil.EditValue;
+            _privOperadorAnterior = cbPrivOperador.EditValue;
 
             // With no target selected, the tree is reset to -1 and the save button stays disabled.
             int? idAlvo = IdAlvoSelecionado();
