@@ -169,14 +169,15 @@ namespace Cadastros
         {
             if (e.Page == tabOperadores)
             {
-                // Any exception from the reload is discarded, so switching to the operators tab
-                // never surfaces an error.
+                // Any exception from the reload is reported to the user, so stale profile data on
+                // the operators tab never goes unnoticed.
                 try
                 {
                     RecarregarPerfisNaAbaOperadores();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao recarregar os perfis: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -184,6 +185,7 @@ namespace Cadastros
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null) { components.Dispose(); }
+            if (disposing && modelo != null) { modelo.Dispose(); modelo = null; }
             base.Dispose(disposing);
         }
     }
