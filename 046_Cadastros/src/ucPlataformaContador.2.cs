@@ -36,6 +36,8 @@ namespace Cadastros
 
                 Cursor.Current = Cursors.WaitCursor;
                 Funcoes.ShowFormAguarde(typeof(FAguarde), "Processando...", true, true);
+                try
+                {
 
                 // The cast is safe only because a null EditValue was rejected above.
                 idFilial = (int)this.lueFilial.EditValue;
@@ -122,8 +124,12 @@ namespace Cadastros
                     bsArquivos.ResetBindings(false);
                 }
 
-                Cursor.Current = Cursors.Default;
-                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                }
+                finally
+                {
+                    Cursor.Current = Cursors.Default;
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                }
             }
         }
     }
