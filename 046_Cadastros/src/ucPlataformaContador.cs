@@ -363,13 +363,16 @@ namespace Cadastros
                 if (BancoDados.ConfiguracaoOperador.EmitenteLogado != null)
                 {
                     // The logged branch is preselected only if it is in emit. The Sieg lookup is
-                    // set on this same check, even though its data source is emitSieg.
+                    // set on its own check against emitSieg, its data source.
                     if (emit.Where(c => c.id == BancoDados.ConfiguracaoOperador.EmitenteLogado.id).Count() > 0)
                     {
                         lueFilial.EditValue = BancoDados.ConfiguracaoOperador.EmitenteLogado.id;
                         lueFilialInutilizacao.EditValue = BancoDados.ConfiguracaoOperador.EmitenteLogado.id;
                         lueFilialArqGerais.EditValue = BancoDados.ConfiguracaoOperador.EmitenteLogado.id;
                         lueFilialDominio.EditValue = BancoDados.ConfiguracaoOperador.EmitenteLogado.id;
+                    }
+                    if (emitSieg.Where(c => c.id == BancoDados.ConfiguracaoOperador.EmitenteLogado.id).Count() > 0)
+                    {
                         lueFilialSieg.EditValue = BancoDados.ConfiguracaoOperador.EmitenteLogado.id;
                     }
                 }
