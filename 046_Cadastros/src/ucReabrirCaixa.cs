@@ -108,6 +108,7 @@ namespace Cadastros
             }
 
             Caixa caixaSelecionado = bandedGridView1.GetRow(bandedGridView1.FocusedRowHandle) as Caixa;
+            string descricaoReabertura;
 
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
@@ -121,7 +122,7 @@ namespace Cadastros
                     System.Windows.Forms.MessageBox.Show("O caixa selecionado não está fechado. Não é possível reabrir!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                else if (ConfiguracaoOperador.OperadorLogado.id != caixa.idOperador)
+                else if (ConfiguracaoOperador.OperadorLogado.idOperadorCaixa.GetValueOrDefault(ConfiguracaoOperador.OperadorLogado.id) != caixa.idOperador)
                 {
                     // Another operator's session can be reopened only when the logged-in operator
                     // is an administrator and the session's owner is not.
@@ -132,12 +133,14 @@ namespace Cadastros
                     }
                 }
 
-                Funcoes.registrarAtividade(ConfiguracaoOperador.EmitenteLogado.id, "Alteração de Caixa", "Realizado a Reabertura do Caixa - Código: " + caixa.id.ToString() + ", Operador do Caixa: " + caixa.Operador.nome + ", Data Abertura: " + caixa.data.ToString("dd/MM/yyyy") + ", Data Fechamento Anterior: " + caixa.dataFechamento.Value.ToString("dd/MM/yyyy"), TipoRegistroAtividade.Generico, 0, caixa.id);
+                descricaoReabertura = "Realizado a Reabertura do Caixa - Código: " + caixa.id.ToString() + ", Operador do Caixa: " + caixa.Operador.nome + ", Data Abertura: " + caixa.data.ToString("dd/MM/yyyy") + ", Data Fechamento Anterior: " + caixa.dataFechamento.Value.ToString("dd/MM/yyyy");
 
             }
 
             if (System.Windows.Forms.MessageBox.Show("Deseja realmente Reabrir o Caixa selecionado? O Saldo dos caixas posteriores serão recalculados quando este Caixa for fechado","Atenção",MessageBoxButtons.YesNo,MessageBoxIcon.Exclamation)==System.Windows.Forms.DialogResult.Yes)
             {
+                Funcoes.registrarAtividade(ConfiguracaoOperador.EmitenteLogado.id, "Alteração de Caixa", descricaoReabertura, TipoRegistroAtividade.Generico, 0, caixaSelecionado.id);
+
                 // The first call only reopens the session. Logging in to it is a separate call,
                 // made only when the user confirms the next dialog.
                 ConfiguracaoOperador.reabrirCaixa(caixaSelecionado, false, true);
