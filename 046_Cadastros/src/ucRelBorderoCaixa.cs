@@ -97,15 +97,15 @@ namespace Cadastros
             var BaseCaixa = dataBaseCaixa.Where(c => c.data.Date == dataIn).FirstOrDefault();
             var BaseCaixaMov = BaseCaixa.caixaMovimento.AsEnumerable();
 
-            // An empty historico falls back to the invoice text through FaturaParcelaPagamento,
-            // which must then be present; the last two fields use ?. and become null without a
+            // An empty historico falls back to the invoice text through FaturaParcelaPagamento;
+            // that fallback and the last two fields use ?. and become null without a
             // payment.
             Func<CaixaMovimento, Object> movMap = m =>
             new
             {
                 Operacao = m.operacaoCaixa,
                 Estorno = m.isEstorno,
-                Historico = string.IsNullOrEmpty(m.historico) ? m.FaturaParcelaPagamento.FaturaParcela.Fatura.historico : m.historico,
+                Historico = string.IsNullOrEmpty(m.historico) ? m.FaturaParcelaPagamento?.FaturaParcela.Fatura.historico : m.historico,
                 Credito = m.isCreditoParaCalculo ? m.valor : (decimal)0,
                 Debito = m.isDebitoParaCalculo ? m.valor : (decimal)0,
                 OperacaoFinanceira = m.FaturaParcelaPagamento?.FaturaParcela.Fatura.ReceitaDespesa.descricao,
