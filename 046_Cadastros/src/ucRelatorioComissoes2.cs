@@ -51,10 +51,10 @@ namespace Cadastros
                 int idParceiro = 0;
                 int.TryParse(tbVendedor.CodigoSelecao, out idParceiro);
 
-                string dscFilialLogada = ConfiguracaoOperador.EmitenteLogado.razaosocial;
-                string dscFantasiaFilialLogada = ConfiguracaoOperador.EmitenteLogado.fantasia;
+                string dscFilialLogada = ConfiguracaoOperador.EmitenteLogado?.razaosocial;
+                string dscFantasiaFilialLogada = ConfiguracaoOperador.EmitenteLogado?.fantasia;
                 string dscVendedor = string.IsNullOrEmpty(tbVendedor.Text) ? "TODOS" : tbVendedor.Text;
-                byte[] logo = ConfiguracaoOperador.EmitenteLogado.logotipo;
+                byte[] logo = ConfiguracaoOperador.EmitenteLogado?.logotipo;
 
                 // When a branch is selected, the report header uses that branch's names and logo.
                 // Otherwise it keeps those of the logged-in issuer read above.
@@ -194,7 +194,7 @@ namespace Cadastros
 
         private void gerarRelatorioComissaoMargemLucroDetalhadoParceiro(string dscFilialLogada, string dscFantasiaFilialLogada, byte[] logo, Cadastros.Comissao.Comissoes comissao)
         {
-            string nomeFormulario = "RelatorioComissoesParametrosDescontoDetalhadoParceiro";
+            string nomeFormulario = "RelatorioComissoesParametrosMargemLucroDetalhadoParceiro";
 
             NovosRelatorios.RelatorioComissao.RelatorioComissoesParametrosMargemLucroDetalhadoParceiro relatorioComissao = new NovosRelatorios.RelatorioComissao.RelatorioComissoesParametrosMargemLucroDetalhadoParceiro();
             relatorioComissao.razaoSocial = dscFilialLogada;
@@ -291,11 +291,12 @@ namespace Cadastros
 
         /// <summary>
         /// Switching between salesperson and representative changes the selection filter. A partner
-        /// already chosen under the old filter is cleared first.
+        /// already chosen under the old filter is cleared first, unless it is the salesperson the
+        /// operator is locked to.
         /// </summary>
         private void rgVendedorRepresentante_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!tbVendedor.Vazio())
+            if (!tbVendedor.Vazio() && ConfiguracaoOperador.idVendedorOperadorLogado <= 0)
                 tbVendedor.LimparSelecao();
 
             if (rgVendedorRepresentante.SelectedIndex == 0)
