@@ -41,7 +41,7 @@ namespace Cadastros
             {
                 oRelatorio.report.SetParameterValue("idEmitente", tbFilial.CodigoSelecao);
                 oRelatorio.report.SetParameterValue("idInventario", tbInventario.CodigoSelecao);
-                oRelatorio.report.SetParameterValue("descricao", tbInventario);
+                oRelatorio.report.SetParameterValue("descricao", tbInventario.Text);
                 oRelatorio.report.Prepare();
                 Funcoes.imprimeRelatorio(oRelatorio, false, "", false, "", "");
             }
