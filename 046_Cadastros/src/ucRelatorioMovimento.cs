@@ -273,9 +273,9 @@ namespace Cadastros
             // The header text and logo default to the logged-in issuer. They are replaced by the
             // selected or fallback branch's data whenever idEmitente is positive, which the
             // fallback above normally ensures.
-            string dscEmitente = BancoDados.ConfiguracaoOperador.EmitenteLogado.id.ToString()
-                               + " - " + BancoDados.ConfiguracaoOperador.EmitenteLogado.razaosocial;
-            byte[] logotipo = BancoDados.ConfiguracaoOperador.EmitenteLogado.logotipo;
+            string dscEmitente = BancoDados.ConfiguracaoOperador.EmitenteLogado?.id.ToString()
+                               + " - " + BancoDados.ConfiguracaoOperador.EmitenteLogado?.razaosocial;
+            byte[] logotipo = BancoDados.ConfiguracaoOperador.EmitenteLogado?.logotipo;
             if (idEmitente > 0)
             {
                 using (BancoDados.ZalroLixEntities db = new BancoDados.ZalroLixEntities())
@@ -306,7 +306,7 @@ namespace Cadastros
             if (tbVendedor.listaInfSelecionado.Count > 0)
             {
                 foreach (camposSelecao2 item in tbVendedor.listaInfSelecionado)
-                    dscVendedor = dscVendedor + item.idStr + ", " + tbVendedor.Text;
+                    dscVendedor = dscVendedor + item.idStr + ", ";
             }
             else
                 if (!tbVendedor.Vazio())
