@@ -77,7 +77,7 @@ namespace Cadastros
             if (ConfiguracaoOperador.EmitenteLogado == null || idFilial != ConfiguracaoOperador.EmitenteLogado.id)
             {
                 emitente emi = modelo.emitente.Where(c => c.id == idFilial).FirstOrDefault();
-                dscFilialLogada = emi.razaosocial;
+                dscFilialLogada = emi?.razaosocial;
             }
             else
             {
