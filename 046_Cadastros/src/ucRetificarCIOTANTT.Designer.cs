@@ -420,12 +420,12 @@ namespace Cadastros
             this.seLatOrigemInline.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.seLatOrigemInline.Properties.Mask.EditMask = "N6";
             this.seLatOrigemInline.Properties.MaxValue = new decimal(new int[] {
-            180,
+            90,
             0,
             0,
             0});
             this.seLatOrigemInline.Properties.MinValue = new decimal(new int[] {
-            180,
+            90,
             0,
             0,
             -2147483648});
@@ -480,12 +480,12 @@ namespace Cadastros
             this.seLatDestinoInline.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.seLatDestinoInline.Properties.Mask.EditMask = "N6";
             this.seLatDestinoInline.Properties.MaxValue = new decimal(new int[] {
-            180,
+            90,
             0,
             0,
             0});
             this.seLatDestinoInline.Properties.MinValue = new decimal(new int[] {
-            180,
+            90,
             0,
             0,
             -2147483648});
