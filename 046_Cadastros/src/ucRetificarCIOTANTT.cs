@@ -222,9 +222,9 @@ namespace Cadastros
 
         private void repositoryItemButtonRemover_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            int rowHandle = gvTrechos.FocusedRowHandle;
-            // The focused row handle is used as the list index, which holds only while the grid
-            // shows _trechos in its original order with no sorting or grouping.
+            int rowHandle = gvTrechos.GetDataSourceRowIndex(gvTrechos.FocusedRowHandle);
+            // The focused row handle is mapped to its index in _trechos, so sorting or grouping
+            // the grid does not change which leg is removed.
             if (rowHandle < 0 || rowHandle >= _trechos.Count) return;
 
             if (XtraMessageBox.Show("Remover este trecho?", "Confirmar",
@@ -353,10 +353,19 @@ namespace Cadastros
                 // int.Parse strips the padding back off for the payload. Example: "05" is sent as
                 // "5". A non-numeric lookup value would throw here.
                 if (tipoCargaAlterado) dados.DadosCarga.CodigoTipoCarga = int.Parse(tipoCargaAtual).ToString();
-                // The nature code is free text up to 4 characters; non-digit input throws
-                // FormatException here before the DTO is returned. Example: "0012" is sent as
-                // "12".
-                if (naturezaCargaAlterada) dados.DadosCarga.CodigoNaturezaCarga = int.Parse(naturezaCargaAtual).ToString();
+                // The nature code is free text up to 4 characters; non-digit input shows a message
+                // and keeps the dialog open. Example: "0012" is sent as "12".
+                if (naturezaCargaAlterada)
+                {
+                    if (!int.TryParse(naturezaCargaAtual, out int codigoNatureza))
+                    {
+                        XtraMessageBox.Show("Informe um código de natureza da carga numérico.", "Atenção",
+                            MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        teNaturezaCarga.Focus();
+                        return;
+                    }
+                    dados.DadosCarga.CodigoNaturezaCarga = codigoNatureza.ToString();
+                }
             }
 
             // Once any leg is added or removed, the whole current list is sent, not just the
