@@ -179,7 +179,7 @@ namespace Cadastros
             // This builds a new list from both helpers, so adding to it leaves the field faturas
             // unchanged.
             var faturas = listaFaturasParaConciliacao();
-            faturas.AddRange(listaFaturasParaLiquidar());
+            faturas.AddRange(listaFaturasParaLiquidar().Except(faturas).ToList());
 
             decimal vlr = 0;
             // Each listed installment contributes liquidation minus discount plus interest, and
