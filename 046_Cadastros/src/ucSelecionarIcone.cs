@@ -420,13 +420,16 @@ namespace Cadastros
                 // _mapeamentoSugestao wins.
                 if (score > melhorScore)
                 {
-                    melhorScore = score;
                     // tenta encontrar a chave completa baseada na chave parcial
                     var todos = _cacheIcones ?? new List<IconeItem>();
                     var candidato = todos.FirstOrDefault(i => i.chave.ToLower().Contains(kvp.Key.ToLower()));
-                    // If no loaded icon contains the partial key, the score still rises but the
-                    // previous best key is kept, so a lower-scoring mapping can be returned.
-                    if (candidato != null) melhorChavePartial = candidato.chave;
+                    // If no loaded icon contains the partial key, the mapping is skipped and the
+                    // best score and key stay as they were.
+                    if (candidato != null)
+                    {
+                        melhorScore = score;
+                        melhorChavePartial = candidato.chave;
+                    }
                 }
             }
 
