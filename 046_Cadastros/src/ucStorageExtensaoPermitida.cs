@@ -73,9 +73,9 @@ namespace Cadastros
                 Habilitado = true,
                 Novo = true
             });
-            // The new item is appended last, so its row handle is Count - 1. The editor opens on
-            // the extension cell.
-            gvExtensoes.FocusedRowHandle = _itensGrid.Count - 1;
+            // The new item is appended last, so its row handle is taken from list index Count - 1.
+            // The editor opens on the extension cell.
+            gvExtensoes.FocusedRowHandle = gvExtensoes.GetRowHandle(_itensGrid.Count - 1);
             gvExtensoes.FocusedColumn = colExtensao;
             gvExtensoes.ShowEditor();
         }
