@@ -61,6 +61,8 @@ namespace Cadastros
                 return;
             }
 
+            btnAdicionar.Enabled = true;
+            btnRemover.Enabled = true;
             CarregarRetencoes();
         }
 
@@ -360,8 +362,8 @@ namespace Cadastros
             colTipoEntidade.ColumnEdit = riSpinTipoEntidade;
             colTipoEntidade.FieldName = "TipoEntidade";
             colTipoEntidade.Name = "colTipoEntidade";
-            colTipoEntidade.OptionsColumn.AllowEdit = false;
-            colTipoEntidade.OptionsColumn.ReadOnly = true;
+            colTipoEntidade.OptionsColumn.AllowEdit = true;
+            colTipoEntidade.OptionsColumn.ReadOnly = false;
             colTipoEntidade.Visible = true;
             colTipoEntidade.VisibleIndex = 0;
             colTipoEntidade.Width = 120;
@@ -384,8 +386,8 @@ namespace Cadastros
             colDescricao.ColumnEdit = riTextEdit;
             colDescricao.FieldName = "Descricao";
             colDescricao.Name = "colDescricao";
-            colDescricao.OptionsColumn.AllowEdit = false;
-            colDescricao.OptionsColumn.ReadOnly = true;
+            colDescricao.OptionsColumn.AllowEdit = true;
+            colDescricao.OptionsColumn.ReadOnly = false;
             colDescricao.Visible = true;
             colDescricao.VisibleIndex = 1;
             colDescricao.Width = 280;
