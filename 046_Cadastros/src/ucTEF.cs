@@ -239,6 +239,7 @@ namespace Cadastros
             cFTEF.numeroSequencial = 0;
             cFTEF.numeroCF = notaFiscal.numeroCF;
             cFTEF.valorOriginal = formaPagamentoCF.valor.Value;
+            tef = cFTEF;
             cFTEF.capacidadeAutomacao = 0;
             cFTEF.dataHoraFiscal = notaFiscal.dataEmissao;
             cFTEF.arquivoSolicitacao = sb.ToString();
@@ -417,8 +418,8 @@ namespace Cadastros
                     // other reply is flagged so it gets deleted, and the sale timer is restarted.
                     if (sequencia == sequenciaSolicitacao)
                     {
-                        // tef must already have been created by solicitacaoVendaNovo or
-                        // operacaoADM. If it was not, this line throws a NullReferenceException.
+                        // tef must already have been created by solicitacaoVenda, solicitacaoVendaNovo
+                        // or operacaoADM. If it was not, this line throws a NullReferenceException.
                         tef.arquivoResposta = line;
                         arquivoIncorreto = false;
 
@@ -500,7 +501,7 @@ namespace Cadastros
                         List<string> linhaMensagemOperador = arquivo.Where(c => c.StartsWith("028-000")).ToList();
                         // This value is read but never used. The error box below shows the
                         // "030-000" message instead.
-                        string mensagemOperador = retornaDadosDepoisIgual(linhaMensagemOperador.FirstOrDefault()).Trim();
+                        string mensagemOperador = linhaMensagemOperador.Count > 0 ? retornaDadosDepoisIgual(linhaMensagemOperador.FirstOrDefault()).Trim() : "";
 
                         //Via unica
                         List<string> linhaViaUnica = arquivo.Where(c => c.StartsWith("029-")).ToList();
@@ -713,9 +714,8 @@ namespace Cadastros
                     String line = sr.ReadToEnd();
                     List<string> arquivo = line.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).ToList();
 
-                    // This CFTEF is a new, detached object and is never added to the context. When
-                    // the save happens, EntityKey is null, so the call at the end depends on how
-                    // that case is handled.
+                    // This CFTEF is a new object. It is added to the context as a new row when the
+                    // reply is saved at the end.
                     CFTEF cFTEF = new CFTEF();
                     cFTEF.arquivoResposta = line;
 
@@ -736,12 +736,12 @@ namespace Cadastros
                             //Entidade cliente - Razão social do cliente
                             List<string> linhaEntidadeCliente = arquivo.Where(c => c.StartsWith("006-000")).ToList();
                             if (linhaEntidadeCliente.Count > 0)
-                                cFTEF.entidadeCliente = retornaDadosDepoisIgual(linhaEntidadeCliente.FirstOrDefault().Trim());
+                                cFTEF.entidadeCliente = retornaDadosDepoisIgual(linhaEntidadeCliente.FirstOrDefault()).Trim();
 
                             //Identificador cliente - CPF ou CNPJ do cliente
                             List<string> linhaIdentificadorCliente = arquivo.Where(c => c.StartsWith("007-000")).ToList();
                             if (linhaIdentificadorCliente.Count > 0)
-                                cFTEF.identificadorCliente = retornaDadosDepoisIgual(linhaIdentificadorCliente.FirstOrDefault().Trim());
+                                cFTEF.identificadorCliente = retornaDadosDepoisIgual(linhaIdentificadorCliente.FirstOrDefault()).Trim();
 
                             //Data do cheque - DDmmYYYY
                             List<string> linhaDataCheque = arquivo.Where(c => c.StartsWith("008-000")).ToList();
@@ -873,7 +873,7 @@ namespace Cadastros
 
                         // This runs for both approved and refused checks, so the reply is recorded
                         // either way.
-                        _ = modelo.ApplyCurrentValues(cFTEF.EntityKey.EntitySetName, cFTEF);
+                        modelo.AddToCFTEF(cFTEF);
                         modelo.SaveChanges();
                         Close();
                     }
@@ -883,12 +883,14 @@ namespace Cadastros
                         transacaoOK = false;
                     }
                 }
+                File.Delete(arquivoTEFResposta);
             }
-            // Unlike lerResposta, an accepted check reply is not deleted here, and polling is not
-            // restarted after a mismatch.
+            // As in lerResposta, the reply is deleted once read, and polling restarts after a
+            // mismatch.
             if (arquivoIncorreto)
             {
                 File.Delete(arquivoTEFResposta);
+                timerCheque.Enabled = true;
             }
 
             if (File.Exists(arquivoTEFStatus))
@@ -1094,7 +1096,12 @@ namespace Cadastros
             if (TEFAtivo)
             {
                 if (solicitaVenda)
-                    solicitacaoVendaNovo();
+                {
+                    if (cartaoMovto != null)
+                        solicitacaoVendaNovo();
+                    else
+                        solicitacaoVenda();
+                }
                 else if (consultarCheque)
                     consultaCheque();
                 else if (operacaoAdm)
