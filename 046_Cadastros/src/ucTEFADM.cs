@@ -277,6 +277,9 @@ namespace Cadastros
             txt.AppendLine("001-000 = ");
             txt.AppendLine("999-999 = 0");
 
+            if (System.IO.File.Exists(arquivoTEFStatus))
+                System.IO.File.Delete(arquivoTEFStatus);
+
             // The request is written to the temporary file and then moved, so the manager never
             // sees a partly written request file. File.Move throws if the target exists, hence the
             // delete before it.
@@ -434,7 +437,8 @@ namespace Cadastros
                 string nomeArquivoBackup = System.DateTime.Now.ToString("ddMMyyyyhhmmss");
                 if (System.IO.File.Exists(arquivoBackupResposta))
                     System.IO.File.Delete(arquivoBackupResposta);
-                System.IO.File.Copy(arquivoTEFResposta, arquivoBackupResposta);
+                if (!string.IsNullOrEmpty(arquivoBackupResposta))
+                    System.IO.File.Copy(arquivoTEFResposta, arquivoBackupResposta);
                 //////////////////////
 
                 System.Globalization.CultureInfo provider = new System.Globalization.CultureInfo("pt-br");
@@ -646,7 +650,7 @@ namespace Cadastros
                             if(cancelou == false)
                                 verificaTEFAtivo2();
 
-                            modelo.ApplyCurrentValues(objCFTEF.EntityKey.EntitySetName, objCFTEF);
+                            modelo.AddToCFTEF(objCFTEF);
                             modelo.SaveChanges();
                         }
                         else
@@ -656,7 +660,7 @@ namespace Cadastros
                                 objCFTEF.mensagemOperador = retornaDadosDepoisIgual(mensagemOperador.FirstOrDefault()).Trim();
                             MessageBox.Show(objCFTEF.mensagemOperador, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                            modelo.ApplyCurrentValues(objCFTEF.EntityKey.EntitySetName, objCFTEF);
+                            modelo.AddToCFTEF(objCFTEF);
                             modelo.SaveChanges();
 
                             //Fecha o formulario pai caso seja preechido
@@ -683,7 +687,7 @@ namespace Cadastros
                         objCFTEF.mensagemOperador = txtOperador;
                         MessageBox.Show(txtOperador, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                        modelo.ApplyCurrentValues(objCFTEF.EntityKey.EntitySetName, objCFTEF);
+                        modelo.AddToCFTEF(objCFTEF);
                         modelo.SaveChanges();
 
                         //Fecha o formulario pai caso seja preechido
