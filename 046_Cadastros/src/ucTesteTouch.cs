@@ -115,6 +115,10 @@ namespace Cadastros
             {
                 components.Dispose();
             }
+            if (disposing && modelo != null)
+            {
+                modelo.Dispose();
+            }
             base.Dispose(disposing);
         }
 
