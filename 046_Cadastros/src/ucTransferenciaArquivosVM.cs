@@ -34,6 +34,8 @@ namespace Cadastros
 
         private System.ComponentModel.IContainer components = null;
 
+        private bool telaCarregada = false;
+
         public ucTransferenciaArquivosVM()
         {
             InitializeComponent();
@@ -324,10 +326,10 @@ namespace Cadastros
                         //valida caso atual for segunda versao ou (1)
                         string file = Funcoes.RenomeiaArquivoCasoExista(filetoupdate.FullName);
 
-                        // When the name produced for the kept copy contains "(2)", it is changed
-                        // to "(1)" and any file already under that name is deleted first, because
-                        // MoveTo throws if its target exists.
-                        if (file.Contains("(2)"))
+                        // When the name produced for the kept copy contains "(2)" and no file is
+                        // yet under the "(1)" name, it is changed to "(1)", because MoveTo throws
+                        // if its target exists.
+                        if (file.Contains("(2)") && !File.Exists(Path.Combine(origemFile, file.Replace("(2)", "(1)"))))
                         {
                             file = file.Replace("(2)", "(1)");
                             if (File.Exists(Path.Combine(origemFile, file)))
@@ -504,7 +506,7 @@ namespace Cadastros
                     int[] indice = view.GetSelectedRows();
                     var row = view.GetRow(indice[0]) as ArquivoTransferivel;
                     arquivoDownload = row;
-                    lookUpEdit.EditValue = arquivoDownload;
+                    lookUpEdit.EditValue = arquivoDownload?.fileName;
                 }
 
                 if (arquivoDownload != null)
@@ -517,7 +519,9 @@ namespace Cadastros
 
         private void ucTransferenciaArquivosVM_PaintEx(object sender, DevExpress.Utils.XtraPaintEventArgs e)
         {
-            // Every repaint rereads both folders and clears the selections.
+            // The first repaint reads both folders; later refreshes come from atualizaTextoHelper.
+            if (telaCarregada) return;
+            telaCarregada = true;
             atualizaTela();
         }
 
@@ -679,7 +683,7 @@ namespace Cadastros
             // gridColumn6
             // 
             this.gridColumn6.Caption = "Caminho";
-            this.gridColumn6.FieldName = "pathFile";
+            this.gridColumn6.FieldName = "filePath";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 2;
