@@ -37,7 +37,7 @@ namespace Cadastros
             // Each list is ordered by the text of its description, not by its code, so codes
             // without a leading zero sort as text. For example, in the fuel list "10 – DIESEL /
             // GNC" and "12 – ÁLCOOL / GASOLINA" come before "3 – DIESEL".
-            cbTipoOperacao.DataSource = tipoOperacao.OrderBy(c => c.descricao);
+            cbTipoOperacao.DataSource = tipoOperacao.OrderBy(c => c.descricao).ToList();
             // ValueMember must name a property of camposSelecao. SelectedValue, which
             // defineBindings binds, then carries the code string, such as "1", and not the
             // description.
@@ -61,7 +61,7 @@ namespace Cadastros
             tipoCombustivel.Add(new camposSelecao { descricao = "13 – ÁLCOOL / GASOL / GNC", idStr = "13" });
             // Fuel codes are stored with two digits, so choosing "1 – ÁLCOOL" writes "01" to
             // tpCombustivel.
-            cbCombustivel.DataSource = tipoCombustivel.OrderBy(c => c.descricao);
+            cbCombustivel.DataSource = tipoCombustivel.OrderBy(c => c.descricao).ToList();
             cbCombustivel.ValueMember = "idStr";
             cbCombustivel.DisplayMember = "descricao";
             #endregion
@@ -82,7 +82,7 @@ namespace Cadastros
             tipoVeiculo.Add(new camposSelecao { descricao = "10 - REBOQUE", idStr = "10" });
             tipoVeiculo.Add(new camposSelecao { descricao = "05 - TRICICLO", idStr = "05" });
             tipoVeiculo.Add(new camposSelecao { descricao = "17 - C. TRATOR", idStr = "17" });
-            cbTipoVeiculo.DataSource = tipoVeiculo.OrderBy(c => c.descricao);
+            cbTipoVeiculo.DataSource = tipoVeiculo.OrderBy(c => c.descricao).ToList();
             cbTipoVeiculo.ValueMember = "idStr";
             cbTipoVeiculo.DisplayMember = "descricao";
             #endregion
@@ -95,7 +95,7 @@ namespace Cadastros
             especieVeiculo.Add(new camposSelecao { descricao = "03 - MISTO", idStr = "03" });
             especieVeiculo.Add(new camposSelecao { descricao = "01 - PASSAGEIRO", idStr = "01" });
             especieVeiculo.Add(new camposSelecao { descricao = "05 - TRAÇÃO", idStr = "05" });
-            cbEspecieVeiculo.DataSource = especieVeiculo.OrderBy(c => c.descricao);
+            cbEspecieVeiculo.DataSource = especieVeiculo.OrderBy(c => c.descricao).ToList();
             cbEspecieVeiculo.ValueMember = "idStr";
             cbEspecieVeiculo.DisplayMember = "descricao";
             #endregion
@@ -105,7 +105,7 @@ namespace Cadastros
             condicaoVeiculo.Add(new camposSelecao { descricao = "1 - ACABADO", idStr = "1" });
             condicaoVeiculo.Add(new camposSelecao { descricao = "2 - INACABADO", idStr = "2" });
             condicaoVeiculo.Add(new camposSelecao { descricao = "3 - SEMI-ACABADO", idStr = "3" });
-            cbCondVeiculo.DataSource = condicaoVeiculo.OrderBy(c => c.descricao);
+            cbCondVeiculo.DataSource = condicaoVeiculo.OrderBy(c => c.descricao).ToList();
             cbCondVeiculo.ValueMember = "idStr";
             cbCondVeiculo.DisplayMember = "descricao";
             #endregion
@@ -114,7 +114,7 @@ namespace Cadastros
             condicaoVin.Clear();
             condicaoVin.Add(new camposSelecao { descricao = "R - REMARCADO", idStr = "R" });
             condicaoVin.Add(new camposSelecao { descricao = "N - NORMAL", idStr = "N" });
-            cbCondicaoVin.DataSource = condicaoVin.OrderBy(c => c.descricao);
+            cbCondicaoVin.DataSource = condicaoVin.OrderBy(c => c.descricao).ToList();
             cbCondicaoVin.ValueMember = "idStr";
             cbCondicaoVin.DisplayMember = "descricao";
             #endregion
@@ -137,7 +137,7 @@ namespace Cadastros
             corDenatran.Add(new camposSelecao { descricao = "14 - VERDE", idStr = "14" });
             corDenatran.Add(new camposSelecao { descricao = "15 - VERMELHA", idStr = "15" });
             corDenatran.Add(new camposSelecao { descricao = "16 - FANTASIA", idStr = "16" });
-            cbCorDenatran.DataSource = corDenatran.OrderBy(c => c.descricao);
+            cbCorDenatran.DataSource = corDenatran.OrderBy(c => c.descricao).ToList();
             cbCorDenatran.ValueMember = "idStr";
             cbCorDenatran.DisplayMember = "descricao";
             #endregion
@@ -152,7 +152,7 @@ namespace Cadastros
             restricoes.Add(new camposSelecao { descricao = "3 - RESERVA DE DOMÍNIO", id = 3 });
             restricoes.Add(new camposSelecao { descricao = "4 - PENHO DE VEÍCULOS", id = 4 });
             restricoes.Add(new camposSelecao { descricao = "9 - OUTRAS", id = 9 });
-            cbRestricao.DataSource = restricoes.OrderBy(c => c.descricao);
+            cbRestricao.DataSource = restricoes.OrderBy(c => c.descricao).ToList();
             // This is "id", not "idStr", to match the integer values set just above.
             cbRestricao.ValueMember = "id";
             cbRestricao.DisplayMember = "descricao";
@@ -325,6 +325,7 @@ namespace Cadastros
                 {
                     // After saving, pv stays bound, and rebinding refreshes the controls from it,
                     // so the panel remains open for further entry.
+                    modelo.NFProduto.AddObject(pv);
                     modelo.SaveChanges();
                     bs.DataSource = pv;
                     bs.ResetBindings(false);
