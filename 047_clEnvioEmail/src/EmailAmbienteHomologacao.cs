@@ -31,6 +31,7 @@ namespace clEnvioEmail
             // Idempotent: applying it twice does not append " - TESTE TESTE". The trailing
             // whitespace is dropped first.
             if (base_.EndsWith(SufixoAssunto, StringComparison.OrdinalIgnoreCase)) return base_;
+            if (string.Equals(base_, MarcaTeste, StringComparison.OrdinalIgnoreCase)) return base_;
 
             return base_ + SufixoAssunto;
         }
