@@ -259,6 +259,8 @@ namespace clEnvioEmail
             }
             catch
             {
+                // A failed lookup suggests no address, rather than the legacy global one below.
+                return string.Empty;
             }
 
             // Fallback para a configura&ccedil;&atilde;o global legada, usada quando o escrit&oacute;rio ainda n&atilde;o
