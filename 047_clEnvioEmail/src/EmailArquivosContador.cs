@@ -105,7 +105,8 @@ namespace clEnvioEmail
                 if (!string.IsNullOrEmpty(emailDestinatario))
                 {
                     foreach (string enderecoEmail in emailDestinatario.Split(';'))
-                        dadosEmailAux.toAddresses.Add(new EmailAddress(enderecoEmail));
+                        if (!string.IsNullOrWhiteSpace(enderecoEmail))
+                            dadosEmailAux.toAddresses.Add(new EmailAddress(enderecoEmail.Trim()));
                 }
 
                 dadosEmailAux.subject = "Arquivos Fiscais";
