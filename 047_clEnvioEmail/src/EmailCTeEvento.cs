@@ -31,10 +31,10 @@ namespace clEnvioEmail
                 dados.fromName = evento.emitente.razaosocial;
                 if (!string.IsNullOrEmpty(evento.enderecoEmail))
                 {
-                    // Each ';'-separated part becomes a recipient as it stands, so an empty part
-                    // from a trailing ';' is still added.
+                    // Each ';'-separated part becomes a recipient after trimming; empty parts
+                    // are skipped.
                     string[] enderecos = evento.enderecoEmail.Split(';');
-                    foreach (string address in enderecos)
+                    foreach (string address in enderecos.Select(a => a.Trim()).Where(a => a.Length > 0))
                         dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(address));
                 }
 
