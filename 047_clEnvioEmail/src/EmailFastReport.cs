@@ -29,8 +29,9 @@ namespace clEnvioEmail
                     dados.fromEmail = ConfiguracaoOperador.EmitenteLogado.email.Split(';')[0];
                 dados.fromName = ConfiguracaoOperador.EmitenteLogado.razaosocial;
 
-                foreach (string address in enderecoEmail.Split(';'))
-                    dados.toAddresses.Add(new EmailAddress(address));
+                foreach (string address in enderecoEmail.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                    if (!string.IsNullOrWhiteSpace(address))
+                        dados.toAddresses.Add(new EmailAddress(address.Trim()));
                 dados.subject = assunto;
                 dados.content = mensagem;
                 dados.category = "Arquivo Fast Report";
