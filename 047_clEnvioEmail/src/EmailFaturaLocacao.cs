@@ -120,7 +120,8 @@ namespace clEnvioEmail
                     if (!string.IsNullOrEmpty(nf.emailDestinatario))
                     {
                         foreach (var address in nf.emailDestinatario.Split(';'))
-                            dados.toAddresses.Add(new EmailAddress(address));
+                            if (!string.IsNullOrWhiteSpace(address))
+                                dados.toAddresses.Add(new EmailAddress(address.Trim()));
                     }                  
                  
                     // Uses the numeric number when present, otherwise the NFS-e number.
