@@ -48,7 +48,7 @@ namespace clEnvioEmail
 
                     if (!string.IsNullOrEmpty(nf.emailDestinatario))
                     {
-                        foreach (var address in nf.emailDestinatario.Split(';'))
+                        foreach (var address in nf.emailDestinatario.Split(';').Select(a => a.Trim()).Where(a => a.Length > 0))
                             dados.toAddresses.Add(new EmailAddress(address));
                     }
 
@@ -232,7 +232,7 @@ namespace clEnvioEmail
                 }
                 List<notafiscal> mdfeEmailPendente = modelo.notafiscal.Where(nf =>
                       (((ultimaDataEnvio != null && nf.dataEmissao.Value >= ultimaDataEnvio.Value) || ultimaDataEnvio == null) &&
-                        ((nf.idnEmail == false && nf.nfeCstat == 100) || (nf.idnEmailCancelamento == null || nf.idnEmailCancelamento == 0) && nf.nfeCstat == 101 || nf.idnEmailEnviado == false) &&
+                        ((nf.idnEmail == false && nf.nfeCstat == 100) || (nf.idnEmailCancelamento == null || nf.idnEmailCancelamento == 0) && (nf.nfeCstat == 101 || nf.nfeCstat == 151) || nf.idnEmailEnviado == false) &&
                         (nf.idnEmailErroEnvio == null || (nf.idnEmailErroEnvio == false)) &&
                         nf.nfeTpAmb == 1 && nf.idnEmiteMDFe == true &&
                         (nf.idnArquivoXMLImportado == null || (nf.idnArquivoXMLImportado == false)) &&
