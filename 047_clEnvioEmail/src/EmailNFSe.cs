@@ -125,9 +125,8 @@ namespace clEnvioEmail
                         //Anexo do Boleto
                         if (nf.arquivoBoleto != null)
                         {
-                            // The slip name uses nota.numero directly, so it is blank when only
-                            // numeroNFSe is set.
-                            dados.attachments.Add(new EnvioEmail.DadosEmail.Attachments { Filename = "Boleto_NFSe-" + nota.numero + ".pdf", Content = nf.arquivoBoleto });
+                            // The slip name uses the same number as the other attachments.
+                            dados.attachments.Add(new EnvioEmail.DadosEmail.Attachments { Filename = "Boleto_NFSe-" + numeroNota + ".pdf", Content = nf.arquivoBoleto });
                         }
                     }
 
