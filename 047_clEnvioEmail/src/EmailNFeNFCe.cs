@@ -76,19 +76,22 @@ namespace clEnvioEmail
                     if (!string.IsNullOrEmpty(nf.emailDestinatario))
                     {
                         foreach (var item in nf.emailDestinatario.Split(';'))
-                            dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(item));
+                            if (!string.IsNullOrWhiteSpace(item))
+                                dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(item.Trim()));
                     }
 
                     if (!string.IsNullOrEmpty(nf.emailTransportadora))
                     {
                         foreach (var item in nf.emailTransportadora.Split(';'))
-                            dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(item));
+                            if (!string.IsNullOrWhiteSpace(item))
+                                dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(item.Trim()));
                     }
 
                     if (!string.IsNullOrEmpty(nf.emailRepresentante))
                     {
                         foreach (var item in nf.emailRepresentante.Split(';'))
-                            dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(item));
+                            if (!string.IsNullOrWhiteSpace(item))
+                                dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(item.Trim()));
                     }
 
                     if (nota.idnEmiteNF)
