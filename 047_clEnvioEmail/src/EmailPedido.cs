@@ -28,7 +28,8 @@ namespace clEnvioEmail
                 {
                     string[] listaEmails = emailDestinatario.Split(';');
                     foreach (string enderecoEmail in listaEmails)
-                        dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail));
+                        if (!string.IsNullOrWhiteSpace(enderecoEmail))
+                            dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail.Trim()));
                 }
 
                 // Busca o(s) e-mail(s) adicional(is) informado(s) nos parâmetros
@@ -108,7 +109,8 @@ namespace clEnvioEmail
                 {
                     string[] listaEmails = emailDestinatario.Split(';');
                     foreach (string enderecoEmail in listaEmails)
-                        dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail));
+                        if (!string.IsNullOrWhiteSpace(enderecoEmail))
+                            dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail.Trim()));
                 }
 
                 dados.subject = "Pedido Nº " + pedido.numeroPedido;
