@@ -19,7 +19,7 @@ namespace clEnvioEmail
             {
                 string[] listaEmails = emailDestinatario.Split(';');
                 foreach (string enderecoEmail in listaEmails)
-                    dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail));
+                    if (!string.IsNullOrWhiteSpace(enderecoEmail)) dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail.Trim()));
             }
 
             dados.subject = "Aviso de Serviço";
