@@ -109,15 +109,28 @@ namespace clEnvioEmail
                 {
                     MailMessage mail = new MailMessage();
 
-                    if (dados.toAddresses != null)
+                    try
                     {
-                        foreach (var destinatario in dados.toAddresses)
+                        if (dados.toAddresses != null)
                         {
-                            mail.To.Add(destinatario.Email);
+                            foreach (var destinatario in dados.toAddresses)
+                            {
+                                mail.To.Add(destinatario.Email);
+                            }
                         }
+                        mail.ReplyToList.Add(dados.fromEmail);
+                        mail.From = new System.Net.Mail.MailAddress(dados.fromEmail, dados.fromName, System.Text.Encoding.UTF8);
                     }
-                    mail.ReplyToList.Add(dados.fromEmail);
-                    mail.From = new System.Net.Mail.MailAddress(dados.fromEmail, dados.fromName, System.Text.Encoding.UTF8);
+                    catch (Exception ex)
+                    {
+                        mail.Dispose();
+                        retorno.sucesso = false;
+                        retorno.mensagem = "Detalhes: " + ex.Message;
+                        if (ex.InnerException != null)
+                            retorno.mensagem += " / inner: " + ex.InnerException?.ToString();
+                        retorno.emailContaEnvio = dados.fromEmail + " (.NET)";
+                        return retorno;
+                    }
                     mail.Subject = dados.subject;
                     mail.SubjectEncoding = System.Text.Encoding.UTF8;
 
@@ -178,6 +191,11 @@ namespace clEnvioEmail
                         retorno.mensagem = "Detalhes: " + ex.Message;
                         if (ex.InnerException != null)
                             retorno.mensagem += " / inner: " + ex.InnerException?.ToString();
+                    }
+                    finally
+                    {
+                        client.Dispose();
+                        mail.Dispose();
                     }
                     retorno.emailContaEnvio = dados.fromEmail + " (.NET)";
                 }
