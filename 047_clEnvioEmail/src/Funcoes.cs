@@ -162,9 +162,9 @@ namespace clEnvioEmail
     {
         public async Task<string> GetValidAccessTokenAsync(string userEmail)
         {
-            // The context is never disposed here; it must stay open until SaveChanges persists the
-            // refreshed token.
-            var modelo = new BancoDados.ZalroLixEntities();
+            // The context stays open until SaveChanges persists the refreshed token.
+            using (var modelo = new BancoDados.ZalroLixEntities())
+            {
             var emailConta = modelo.EmailConta.FirstOrDefault(t => t.usuario == userEmail);
 
             if (emailConta == null)
@@ -192,6 +192,7 @@ namespace clEnvioEmail
             // account is reused unchanged on every refresh.
             modelo.SaveChanges();
             return emailConta.tokenAcess;
+            }
         }
 
         private async Task<(string accessToken, int expiresInSeconds)> RefreshAccessTokenAsync(string clientId, string clientSecret, string refreshToken)
@@ -230,7 +231,8 @@ namespace clEnvioEmail
     {
         public async Task<string> GetValidAccessTokenAsync(string userEmail)
         {
-            var modelo = new ZalroLixEntities();
+            using (var modelo = new ZalroLixEntities())
+            {
             var conta = modelo.EmailConta.FirstOrDefault(t => t.usuario == userEmail);
 
             if (conta == null)
@@ -253,6 +255,7 @@ namespace clEnvioEmail
             modelo.SaveChanges();
 
             return conta.tokenAcess;
+            }
         }
 
         /// <summary>
