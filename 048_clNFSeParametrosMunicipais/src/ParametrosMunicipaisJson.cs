@@ -180,9 +180,8 @@ namespace clNFSeParametrosMunicipais
             if (t == null || t.Type == JTokenType.Null) return null;
             if (t.Type == JTokenType.Float || t.Type == JTokenType.Integer) return (decimal)t;
             decimal d;
-            // NumberStyles.Any with InvariantCulture reads "." as the decimal point and "," as a
-            // group separator, so "4,5" parses as 45, not 4.5.
-            return decimal.TryParse((string)t, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : (decimal?)null;
+            // A decimal comma is read as a decimal point, so "4,5" and "4.5" both parse as 4.5.
+            return decimal.TryParse(((string)t).Replace(',', '.'), NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : (decimal?)null;
         }
 
         private static DateTime? LerData(JToken t)
