@@ -147,9 +147,11 @@ namespace Cadastros
 							ucParceiro.editarRegistro();
 							if (!string.IsNullOrEmpty(par.cpfcnpj))
 								ucParceiro.pa.validandoNFe = true;
-							// The edit screen and the recheck below always validate with the IPM
-							// rules, whatever the emitter's standard.
-							ucParceiro.pa.validandoNFSeIPM = true;
+							// The edit screen and the recheck below validate with the rules of the
+							// emitter's standard chosen above.
+							ucParceiro.pa.validandoNFSeIPM = par.validandoNFSeIPM;
+							ucParceiro.pa.validandoNFSeEquiplano = par.validandoNFSeEquiplano;
+							ucParceiro.pa.validandoNFSeBETHA = par.validandoNFSeBETHA;
 
 							Funcoes.exibeUserControl(ucParceiro, true, true).ShowDialog();
 
@@ -158,7 +160,9 @@ namespace Cadastros
 							modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, partParceiro);
 							if (!string.IsNullOrEmpty(partParceiro.cpfcnpj))
 								partParceiro.validandoNFe = true;
-							partParceiro.validandoNFSeIPM = true;
+							partParceiro.validandoNFSeIPM = par.validandoNFSeIPM;
+							partParceiro.validandoNFSeEquiplano = par.validandoNFSeEquiplano;
+							partParceiro.validandoNFSeBETHA = par.validandoNFSeBETHA;
 
 							if (partParceiro.RegrasVioladas().Count() > 0)
 							{
