@@ -36,7 +36,8 @@ namespace clEnvioEmail
                 if (!string.IsNullOrEmpty(emailDestinatario))
                 {
                     foreach (string address in emailDestinatario.Split(';'))
-                        dadosEmailAux.toAddresses.Add(new EmailAddress(address));
+                        if (!string.IsNullOrWhiteSpace(address))
+                            dadosEmailAux.toAddresses.Add(new EmailAddress(address.Trim()));
                 }
 
                 dadosEmailAux.subject = "Boleto para Pagamento";
