@@ -50,7 +50,8 @@ namespace clEnvioEmail
                 if (!string.IsNullOrEmpty(emailDestinatario))
                 {
                     foreach (string address in emailDestinatario.Split(';'))
-                        dadosEmailAux.toAddresses.Add(new EmailAddress(address));
+                        if (!string.IsNullOrWhiteSpace(address))
+                            dadosEmailAux.toAddresses.Add(new EmailAddress(address.Trim()));
                 }
 
                 // The operation code goes into both the subject and the PDF name.
