@@ -56,12 +56,13 @@ namespace clEnvioEmail
 
                     dados.fromName = nota.nfEmitente.razaosocial;
 
-                    // The per-document recipients are split on ';' as given. Blank pieces are
-                    // filtered only in the extra and issuer lists below.
+                    // The per-document recipients are split on ';' and trimmed, and blank pieces
+                    // are skipped, as in the extra and issuer lists below.
                     if (!string.IsNullOrEmpty(nf.emailDestinatario))
                     {
                         foreach (var address in nf.emailDestinatario.Split(';'))
-                            dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(address));
+                            if (!string.IsNullOrWhiteSpace(address))
+                                dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(address.Trim()));
                     }
 
                     if (!string.IsNullOrWhiteSpace(emailsAdicionaisCTe))
