@@ -50,8 +50,8 @@ namespace clEnvioEmail
                 if (string.IsNullOrWhiteSpace(destinatarios))
                     return;
 
-                foreach (var endereco in destinatarios.Split(';'))
-                    dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(endereco));
+                foreach (var endereco in destinatarios.Split(';').Where(e => !string.IsNullOrWhiteSpace(e)))
+                    dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(endereco.Trim()));
                 string adicionais = ConfiguracoesNovo.ValorParametro<string>("emailsAdicionaisCTe");
                 if (!string.IsNullOrWhiteSpace(adicionais))
                     foreach (var endereco in adicionais.Split(';').Where(e => !string.IsNullOrWhiteSpace(e)))
