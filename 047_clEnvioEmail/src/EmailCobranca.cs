@@ -48,11 +48,12 @@ namespace clEnvioEmail
                         dados.fromName = cobranca.ParceiroRecados.emitente.razaosocial;
                         if(!String.IsNullOrEmpty(cobranca.email))
                         {
-                            // Each ';'-separated entry becomes its own recipient. An empty
-                            // recipient field leaves toAddresses unchanged.
+                            // Each non-blank ';'-separated entry becomes its own trimmed recipient.
+                            // An empty recipient field leaves toAddresses unchanged.
                             foreach(string address in cobranca.email.Split(';'))
                             {
-                                dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(address));
+                                if (!string.IsNullOrWhiteSpace(address))
+                                    dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(address.Trim()));
                             }
                         }
                         dados.subject = $"Aviso [{cobranca.ParceiroRecados.emitente.fantasia}]";
