@@ -28,10 +28,10 @@ namespace clEnvioEmail
                     dados.fromEmail = parametro.emitente.email.Split(';')[0];
                 dados.fromName = parametro.emitente.razaosocial;
 
-                // Each ';'-separated piece becomes a recipient as it stands, so a trailing ';' or
-                // spaces produce an empty or padded address.
+                // Each non-blank ';'-separated piece becomes a trimmed recipient.
                 foreach (string address in parametro.enderecoEmailEnviar.Split(';'))
-                    dados.toAddresses.Add(new EmailAddress(address));
+                    if (!string.IsNullOrWhiteSpace(address))
+                        dados.toAddresses.Add(new EmailAddress(address.Trim()));
 
                 
                 dados.subject = $"Estoque abaixo do Mínimo";
