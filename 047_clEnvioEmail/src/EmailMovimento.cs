@@ -50,10 +50,10 @@ namespace clEnvioEmail
                 {
                     var emailsDestinatario = emailDestinatario.Split(';');
 
-                    // Entries from splitting on ';' are added as given, so a trailing ';' or
-                    // spaces produce empty or padded addresses.
+                    // Entries from splitting on ';' are trimmed, and blank ones are skipped.
                     foreach (var enderecoEmail in emailsDestinatario)
-                        dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail));
+                        if (!string.IsNullOrWhiteSpace(enderecoEmail))
+                            dados.toAddresses.Add(new SendGrid.Helpers.Mail.EmailAddress(enderecoEmail.Trim()));
                 }               
 
                 dados.subject = "Movimento Nº " + movimento.numeroMovimento.ToString();              
