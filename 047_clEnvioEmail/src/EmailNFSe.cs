@@ -63,7 +63,8 @@ namespace clEnvioEmail
                         string[] destinatarios = nf.emailDestinatario.Split(';');
                         foreach (var item in destinatarios)
                         {
-                            dados.toAddresses.Add(new EmailAddress(item, null));
+                            if (!string.IsNullOrWhiteSpace(item))
+                                dados.toAddresses.Add(new EmailAddress(item.Trim(), null));
                         }
                     }
 
