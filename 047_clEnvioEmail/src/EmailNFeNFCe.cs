@@ -648,7 +648,7 @@ namespace clEnvioEmail
                         ) &&
                         (
                             (((nf.idnEmail == false) || ((nf.idnEmailTransportadora == null) || (nf.idnEmailTransportadora != null && nf.idnEmailTransportadora.Value == 0))) && nf.nfeCstat == 100) || //NF-e autorizada
-                            ((nf.idnEmailCancelamento == null || nf.idnEmailCancelamento != null && nf.idnEmailCancelamento.Value == 0 || (nf.idnEmailCancelamentoTransp == null || nf.idnEmailCancelamentoTransp != null && nf.idnEmailCancelamentoTransp.Value == 0)) && nf.nfeCstat == 101) || //NF-e cancelada
+                            ((nf.idnEmailCancelamento == null || nf.idnEmailCancelamento != null && nf.idnEmailCancelamento.Value == 0 || (nf.idnEmailCancelamentoTransp == null || nf.idnEmailCancelamentoTransp != null && nf.idnEmailCancelamentoTransp.Value == 0)) && (nf.nfeCstat == 101 || nf.nfeCstat == 151)) || //NF-e cancelada
                             nf.idnEmailEnviado == false //Erro no envio em tentativas anteriores ao E-mail do destinatário
                         ) &&
                         (nf.idnEmailErroEnvio == null || nf.idnEmailErroEnvio == false) &&
@@ -743,6 +743,7 @@ namespace clEnvioEmail
                                         }
                                         break;
                                     case 101:
+                                    case 151:
                                         if (x.idnEmailAvulso.GetValueOrDefault(false))
                                         {
                                             if (!string.IsNullOrWhiteSpace(x.enderecoEmailAvulso))
