@@ -22,7 +22,8 @@ namespace clNFSeParametrosMunicipais.Tests
 
         private static readonly Dictionary<string, string> aliquotas = new Dictionary<string, string>
         {
-            { "4115200", "{\"DtIni\":\"2020-01-01\",\"DtFim\":\"2025-12-31\",\"Aliq\":3.0,\"Incidencia\":\"Sim\"},{\"DtIni\":\"2026-01-01\",\"DtFim\":null,\"Aliq\":2.5,\"Incidencia\":\"Sim\"}" }
+            { "4115200", "{\"DtIni\":\"2020-01-01\",\"DtFim\":\"2025-12-31\",\"Aliq\":3.0,\"Incidencia\":\"Sim\"},{\"DtIni\":\"2026-01-01\",\"DtFim\":null,\"Aliq\":2.5,\"Incidencia\":\"Sim\"}" },
+            { "4106902", "{\"DtIni\":\"2026-01-01\",\"DtFim\":null,\"Aliq\":\"4,5\",\"Incidencia\":\"Sim\"}" }
         };
 
         public ApiMunicipal()
@@ -111,6 +112,15 @@ namespace clNFSeParametrosMunicipais.Tests
 
             Assert.True(r.Sucesso, r.DescricaoFalha);
             Assert.Equal(new decimal?[] { 3.0m, 2.5m }, r.Vigencias.ConvertAll(v => v.Aliquota).ToArray());
+        }
+
+        [Fact]
+        public void Aliquota_em_texto_com_virgula_decimal_e_lida_como_decimal()
+        {
+            ResultadoAliquotaIss r = new ParametrosMunicipaisService().ConsultarAliquotaIss(Consulta(4106902));
+
+            Assert.True(r.Sucesso, r.DescricaoFalha);
+            Assert.Equal(4.5m, r.Aliquota);
         }
 
         [Fact]
