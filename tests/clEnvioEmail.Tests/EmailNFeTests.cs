@@ -118,6 +118,21 @@ namespace clEnvioEmail.Tests
         }
 
         [Fact]
+        public void EmailDoClienteComSeparadorNoFimEnviaANFe()
+        {
+            using (new BancoTeste())
+            using (var smtp = new ServidorSmtpLocal())
+            {
+                ConfiguracoesNovo.InvalidarCache();
+                int idNota = NotaAutorizada(smtp, "cliente@loja.test;");
+
+                new EmailNFeNFCe(new Relatorios()).VerificaEmailEnviar(idNota).Wait();
+
+                Assert.Equal(new[] { "cliente@loja.test", "financeiro@loja.test", "contador@escritorio.test" }, smtp.Mensagens().Single().To.Mailboxes.Select(m => m.Address));
+            }
+        }
+
+        [Fact]
         public void EnviaOCTeOSAoTomadorDoServico()
         {
             using (new BancoTeste())
