@@ -671,8 +671,7 @@ namespace Cadastros
             string data = new string(' ', 6);
             int retorno = Bematech.Bematech_FI_DataMovimento(ref data);
 
-            // Only the movement-date call and the last-reduction call are checked for the success
-            // code 1. The printer date/time call's return value is overwritten.
+            // Each printer call is checked for the success code 1.
             if (retorno != 1)
             {
                 MessageBox.Show("ECF não responde, verifique a conexão e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -683,6 +682,12 @@ namespace Cadastros
             string data2 = new string(' ', 6);
             string hora2 = new string(' ', 6);
             retorno = Bematech.Bematech_FI_DataHoraImpressora(ref data2, ref hora2);
+            if (retorno != 1)
+            {
+                MessageBox.Show("ECF não responde, verifique a conexão e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                erroStatus = true;
+                return;
+            }
 
             string data3 = new string(' ', 6);
             retorno = Bematech.Bematech_FI_DataMovimentoUltimaReducaoMFD(ref data3);
