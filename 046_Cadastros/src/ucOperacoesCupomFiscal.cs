@@ -545,6 +545,11 @@ namespace Cadastros
             string BufHora1 = new string(' ', 6);
 
             int retorno1 = clCupomFiscal.Bematech.Bematech_FI_DataHoraImpressora(ref BufData1, ref BufHora1);
+            if (retorno1 != 1)
+            {
+                MessageBox.Show("ECF não responde, verifique a conexão e tente novamente!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             DateTime data = DateTime.ParseExact(BufData1, "ddMMyy", culturaDef);
             // "dia" is the day before the printer's clock date. A reduction or opening on or
