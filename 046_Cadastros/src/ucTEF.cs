@@ -143,6 +143,9 @@ namespace Cadastros
             sb.AppendLine("001-000 = ");
             sb.AppendLine("999-999 = 0");
 
+            if (File.Exists(arquivoTEFStatus))
+                File.Delete(arquivoTEFStatus);
+
             TextWriter twc = new StreamWriter(arquivoTEFTemporario);
             twc.Write(sb.ToString());
             twc.Close();
@@ -166,6 +169,9 @@ namespace Cadastros
             sb.AppendLine("000-000 = ATV");
             sb.AppendLine("001-000 = ");
             sb.AppendLine("999-999 = 0");
+
+            if (File.Exists(arquivoTEFStatus))
+                File.Delete(arquivoTEFStatus);
 
             TextWriter twc = new StreamWriter(arquivoTEFTemporario);
             twc.Write(sb.ToString());
