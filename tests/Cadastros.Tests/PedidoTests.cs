@@ -243,6 +243,48 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>A 5.00 discount spread over the comanda whose coffees were cancelled: the cake, the only live item, takes all of it.</summary>
+        [Fact]
+        public void DescontoDaComandaVaiSoAosItensNaoCancelados()
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var item in db.pedidoProduto.Where(p => p.idPedido == idComanda))
+                    {
+                        item.idnCancelado = item.idProduto == idCafe;
+                        item.vDesc = 0m;
+                    }
+                    db.SaveChanges();
+                }
+                ucEmissaoPreVenda tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoPreVenda("7")));
+                using (tela)
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    // The discount dialog: 5.00 typed and confirmed.
+                    timer.Tick += (s, e) =>
+                    {
+                        var desconto = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(f => f.Controls.OfType<ucDescontoNF>()).FirstOrDefault();
+                        if (desconto == null)
+                            return;
+                        timer.Stop();
+                        Func<string, object> campo = nome => typeof(ucDescontoNF).GetField(nome, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(desconto);
+                        ((System.Windows.Forms.NumericUpDown)campo("tbDesconto")).Value = 5m;
+                        ((System.Windows.Forms.Button)campo("btnConfirmar")).PerformClick();
+                    };
+                    timer.Start();
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton11").PerformClick()));
+                }
+
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(new[] { 0m, 5m }, db.pedidoProduto.Where(p => p.idPedido == idComanda).OrderBy(p => p.id).Select(p => p.vDesc.Value).ToArray());
+                Desloga();
+            }
+        }
+
         /// <summary>Tables 8 and 9 opened as new comandas (number typed, Enter) with an item each get the next numbers, and table 8 called up again loads its item.</summary>
         [Fact]
         public void ComandaNovaDaMesaGuardaSeuNumero()
