@@ -187,6 +187,25 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>"Redução Z" of the operations screen with the printer answering every query: no connection error is shown.</summary>
+        [Fact]
+        public void ReducaoZPelasOperacoesNaoAcusaImpressoraSemResposta()
+        {
+            using (new BancoTeste())
+            {
+                Cadastra();
+                var operacoes = new ucOperacoesCupomFiscal();
+                using (Form form = Funcoes.exibeUserControl(operacoes, false, false, false, ""))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var mensagens = Telas.RespondeMensagens(() => Campo<Button>(operacoes, "btnReducaoZ").PerformClick());
+
+                    Assert.DoesNotContain(mensagens, m => m.Contains("ECF não responde"));
+                }
+            }
+        }
+
         [Fact]
         public void VendaSemCupomAbertoEhRecusadaPelaImpressora()
         {
