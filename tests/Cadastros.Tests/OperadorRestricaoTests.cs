@@ -76,5 +76,52 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.OperadorLogado = null;
             }
         }
+
+        /// <summary>
+        /// With a screen chosen, picking another operator shows that operator's block, not the one of the operator before
+        /// (issue 87).
+        /// </summary>
+        [Fact]
+        public void OutroOperadorMostraOProprioBloqueio()
+        {
+            using (new BancoTeste())
+            {
+                int idMaria, idJoao;
+                using (var db = new ZalroLixEntities())
+                {
+                    var tela = new BancoDados.Telas { descricao = "Cadastro de Telas", controle = ControleTela };
+                    var maria = new Operador { nome = "MARIA SOUZA", apelido = "MARIA", idnAdministrador = false, idnBaixa = false };
+                    var joao = new Operador { nome = "JOAO SILVA", apelido = "JOAO", idnAdministrador = false, idnBaixa = false };
+                    db.Operador.AddObject(new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false });
+                    db.Operador.AddObject(maria);
+                    db.Operador.AddObject(joao);
+                    db.Telas.AddObject(tela);
+                    db.SaveChanges();
+                    db.MenuItens.AddObject(new MenuItens { idMenu = db.Menu.Single(c => c.idnPadrao).id, idTela = tela.id, descricao = "Cadastro de Telas", ordem = 1, idnVisivel = true });
+                    db.OperadorRestricao.AddObject(new OperadorRestricao { idOperador = maria.id, idTela = tela.id, idnBloquearAcesso = true });
+                    db.SaveChanges();
+                    idMaria = maria.id;
+                    idJoao = joao.id;
+                    ConfiguracaoOperador.OperadorLogado = db.Operador.Single(c => c.apelido == "ADMIN");
+                }
+
+                var restricao = new ucOperadorRestricao();
+                using (var janela = Funcoes.exibeUserControl(restricao))
+                {
+                    janela.Show();
+                    var operador = Telas.Controle<tbSelecao>(restricao, "tbOperador");
+                    operador.CodigoSelecao = idMaria.ToString();
+                    operador.retornarSelecao(true);
+                    var arvore = Telas.Controle<TreeView>(restricao, "tvItensMenu");
+                    arvore.SelectedNode = arvore.Nodes.Cast<TreeNode>().Single(n => n.Text == "Cadastro de Telas");
+                    Assert.True(Telas.Controle<CheckBox>(restricao, "cbBloquearAcesso").Checked);
+
+                    operador.CodigoSelecao = idJoao.ToString();
+                    operador.retornarSelecao(true);
+                    Assert.False(Telas.Controle<CheckBox>(restricao, "cbBloquearAcesso").Checked);
+                }
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
     }
 }
