@@ -667,6 +667,58 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The HTML point of sale when the default payment condition was removed: the cash sale still books its
+        /// receivable, one instalment settled into the register, and the NFC-e is authorised (issue 87).
+        /// </summary>
+        [Fact]
+        public void VendaNoFrenteCaixaSemCondicaoPadraoGeraAFatura()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                using (var db = new ZalroLixEntities())
+                {
+                    db.DeleteObject(db.CondicaoPagamento.Single());
+                    db.SaveChanges();
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+
+                UserControl tela = null;
+                Form janela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    tela = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucFrenteCaixa, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", true));
+                    janela = Funcoes.exibeUserControl(tela, false, false, false, "Frente de Caixa");
+                    janela.Show();
+                }));
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    var produto = Campo<Selecao.tbSelecao2>(tela, "tbProduto");
+                    produto.CodigoSelecao = idBolo.ToString();
+                    produto.retornarSelecao(true);
+                    Campo<Control>(tela, "btnAdicionar").Clica();
+                }));
+                Campo<DevExpress.XtraEditors.CalcEdit>(tela, "calcDinheiro").EditValue = 12.5m;
+                mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(tela, "btnFinalizar").Clica()));
+
+                notafiscal nota = null;
+                for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        nota = db.notafiscal.FirstOrDefault();
+                }
+                Assert.True(nota != null && nota.nfeCstat == 100, string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(12.5m, db.FaturaParcela.Single(p => p.Fatura.idNotaFiscal == nota.id).valor);
+                janela.Close();
+                Desloga();
+            }
+        }
+
+        /// <summary>
         /// A model-55 sale on the HTML point of sale paid by boleto in 30 days: its NF-e data confirmed, "Gerar Boleto"
         /// ticked on the document issue screen (ucEmissaoDocumentos) on the shop's account; the NF-e is authorised by the
         /// SEFAZ stand-in and the receivable then gets its slip on that account.
