@@ -421,7 +421,10 @@ namespace Cadastros
 
             var idLinkGrid = tgvLinkPagamento.GetFocusedRowCellValue("idLink");
             if (idLinkGrid == null)
+            {
+                desativaBotoes(true);
                 return;
+            }
 
             int idLink = Convert.ToInt32(idLinkGrid);
 
@@ -534,7 +537,10 @@ namespace Cadastros
 
             var idLinkGrid = tgvLinkPagamento.GetFocusedRowCellValue("idLink");
             if (idLinkGrid == null)
+            {
+                desativaBotoes(true);
                 return;
+            }
 
             int idLink = Convert.ToInt32(idLinkGrid);
 
