@@ -79,9 +79,9 @@ namespace Cadastros
                 Novo = true
             });
 
-            // The new row is last in the BindingList, so Count - 1 is its row handle while the
-            // view is neither sorted nor filtered.
-            gvRetencao.FocusedRowHandle = _itensGrid.Count - 1;
+            // The new row is last in the BindingList, so its row handle is taken from list index
+            // Count - 1.
+            gvRetencao.FocusedRowHandle = gvRetencao.GetRowHandle(_itensGrid.Count - 1);
             gvRetencao.FocusedColumn = colTipoEntidade;
             gvRetencao.ShowEditor();
         }
