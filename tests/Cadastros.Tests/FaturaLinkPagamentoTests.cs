@@ -119,6 +119,46 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A parcel whose earlier payment link was cancelled is offered again for a new link.
+        /// </summary>
+        [Fact]
+        public void ParcelaDeLinkCanceladoVoltaParaNovoLink()
+        {
+            using (new BancoTeste())
+            {
+                int idFatura;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    db.Operador.AddObject(operador);
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", 1, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.SaveChanges();
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 100m, 100m, 4001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(30), 100m, 100m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    var link = LinkPagamento.CreateLinkPagamento(0, fatura.id, 1, 100m, "Cancelado", DateTime.Now, operador.id, DateTime.Now);
+                    db.LinkPagamento.AddObject(link);
+                    db.SaveChanges();
+                    db.LinkPagamentoParcela.AddObject(LinkPagamentoParcela.CreateLinkPagamentoParcela(0, link.id, fatura.FaturaParcela.Single().id, 100m, DateTime.Now));
+                    db.SaveChanges();
+                    idFatura = fatura.id;
+                }
+
+                var tela = new ucFaturaLinkPagamento(idFatura);
+                using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Link de Pagamento"))
+                {
+                    janela.Show();
+                    var vista = (Componentes.Controles.Geral.TryGridView)tela.GetType().GetField("tryGridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                    Assert.Equal(1, vista.RowCount);
+                }
+            }
+        }
+
+        /// <summary>
         /// An invoice of two parcels with one payment link for both is removed: the link goes, and its removal is
         /// recorded once in the activity log.
         /// </summary>
