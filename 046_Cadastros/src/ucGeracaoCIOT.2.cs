@@ -165,9 +165,9 @@ namespace Cadastros
 
         private void riBtnRemoverViagem_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // The focused row handle is used as the list index. Negative handles, such as group
-            // rows, and handles past the end are ignored.
-            int linha = gvViagens.FocusedRowHandle;
+            // The focused row is mapped to its list index. Negative indices, such as group
+            // rows, and indices past the end are ignored.
+            int linha = gvViagens.GetDataSourceRowIndex(gvViagens.FocusedRowHandle);
             if (linha >= 0 && linha < viagens.Count)
             {
                 viagens.RemoveAt(linha);
@@ -298,8 +298,8 @@ namespace Cadastros
                 municipioOrigemNome = municipioOrigemNome,
                 municipioDestino = municipioDestinoCodStr,
                 municipioDestinoNome = municipioDestinoNome,
-                cepOrigem = !string.IsNullOrEmpty(teCepOrigem.Text) ? teCepOrigem.Text.Replace("-", "") : null,
-                cepDestino = !string.IsNullOrEmpty(teCepDestino.Text) ? teCepDestino.Text.Replace("-", "") : null,
+                cepOrigem = !string.IsNullOrEmpty(teCepOrigem.Text) && teCepOrigem.Text != "_____-___" ? teCepOrigem.Text.Replace("-", "") : null,
+                cepDestino = !string.IsNullOrEmpty(teCepDestino.Text) && teCepDestino.Text != "_____-___" ? teCepDestino.Text.Replace("-", "") : null,
                 distanciaPercorrida = (int)Math.Round(seDistanciaPercorrida.Value),
                 latitudeOrigem = seLatitudeOrigem.Value != 0 ? (decimal?)seLatitudeOrigem.Value : null,
                 longitudeOrigem = seLongitudeOrigem.Value != 0 ? (decimal?)seLongitudeOrigem.Value : null,
@@ -341,7 +341,7 @@ namespace Cadastros
         /// </summary>
         private void gvViagens_DoubleClick(object sender, EventArgs e)
         {
-            int linha = gvViagens.FocusedRowHandle;
+            int linha = gvViagens.GetDataSourceRowIndex(gvViagens.FocusedRowHandle);
             if (linha < 0 || linha >= viagens.Count) return;
 
             var v = viagens[linha];
