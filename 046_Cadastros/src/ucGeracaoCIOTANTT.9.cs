@@ -158,7 +158,7 @@ namespace Cadastros
 
         private void gvOrigemDestino_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            int idx = gvOrigemDestino.FocusedRowHandle;
+            int idx = gvOrigemDestino.GetDataSourceRowIndex(gvOrigemDestino.FocusedRowHandle);
             if (idx < 0 || idx >= _origemDestino.Count) return;
             _origemDestino.RemoveAt(idx);
             gvOrigemDestino.RefreshData();
@@ -167,7 +167,7 @@ namespace Cadastros
 
         private void gvPagamento_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            int idx = gvPagamento.FocusedRowHandle;
+            int idx = gvPagamento.GetDataSourceRowIndex(gvPagamento.FocusedRowHandle);
             if (idx < 0 || idx >= _pagamentos.Count) return;
             _pagamentos.RemoveAt(idx);
             gvPagamento.RefreshData();
@@ -176,7 +176,7 @@ namespace Cadastros
 
         private void gvFracionado_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            int idx = gvFracionado.FocusedRowHandle;
+            int idx = gvFracionado.GetDataSourceRowIndex(gvFracionado.FocusedRowHandle);
             if (idx < 0 || idx >= _fracionado.Count) return;
             _fracionado.RemoveAt(idx);
             gvFracionado.RefreshData();
@@ -185,7 +185,7 @@ namespace Cadastros
 
         private void gvFracionado_DoubleClick(object sender, EventArgs e)
         {
-            int idx = gvFracionado.FocusedRowHandle;
+            int idx = gvFracionado.GetDataSourceRowIndex(gvFracionado.FocusedRowHandle);
             if (idx < 0 || idx >= _fracionado.Count) return;
             teCpfCnpjFracionado.Text = _fracionado[idx].CpfCnpj;
             _indiceFracionadoEmEdicao = idx;
