@@ -443,13 +443,12 @@ namespace Cadastros
         }
 
         /// <summary>
-        /// Loads the focused leg back into the fields and enters edit mode. The row handle is used
-        /// as the list index, which holds only while the grid shows the list unsorted and
-        /// unfiltered.
+        /// Loads the focused leg back into the fields and enters edit mode. The row handle is mapped
+        /// to its list index, so sorting or filtering the grid does not change which leg is loaded.
         /// </summary>
         private void gvOrigemDestino_DoubleClick(object sender, EventArgs e)
         {
-            var handle = gvOrigemDestino.FocusedRowHandle;
+            var handle = gvOrigemDestino.GetDataSourceRowIndex(gvOrigemDestino.FocusedRowHandle);
             if (handle < 0 || handle >= _origemDestino.Count) return;
 
             var od = _origemDestino[handle];
