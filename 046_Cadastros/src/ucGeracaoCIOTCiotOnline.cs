@@ -340,14 +340,14 @@ namespace Cadastros
         void gvFracionado_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Delete) return;
-            RemoverFracionado(gvFracionado.FocusedRowHandle);
+            RemoverFracionado(gvFracionado.GetDataSourceRowIndex(gvFracionado.FocusedRowHandle));
             e.Handled = true;
         }
 
         // Clique na lixeira da linha focada remove-a.
         void riBtnRemoverFracionado_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            RemoverFracionado(gvFracionado.FocusedRowHandle);
+            RemoverFracionado(gvFracionado.GetDataSourceRowIndex(gvFracionado.FocusedRowHandle));
         }
 
         // A remoção é postergada via BeginInvoke, após o evento que a originou terminar.
