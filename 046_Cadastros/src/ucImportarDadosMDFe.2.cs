@@ -64,6 +64,8 @@ namespace Cadastros
                 pastaTemporaria = Funcoes.pathTempLocal(tipoArquivoSalvar.XML);
 
             List<string> arquivosCopiados = new List<string>();
+            try
+            {
             foreach (string arquivoOrigem in arquivos)
             {
                 // Paths that no longer exist are dropped without a message.
@@ -72,7 +74,10 @@ namespace Cadastros
                     if (acessoRemoto)
                     {
                         string newPath = System.IO.Path.Combine(pastaTemporaria, System.IO.Path.GetFileName(arquivoOrigem));
-                        // Copy overwrites an existing file of the same name in the temp folder.
+                        // Copy overwrites an existing file of the same name in the temp folder;
+                        // a name already used by an earlier pick in this run gets a unique prefix.
+                        if (arquivosCopiados.Contains(newPath))
+                            newPath = System.IO.Path.Combine(pastaTemporaria, Guid.NewGuid().ToString("N") + "_" + System.IO.Path.GetFileName(arquivoOrigem));
                         System.IO.File.Copy(arquivoOrigem, newPath, true);
                         arquivosCopiados.Add(newPath);
                     }
@@ -80,9 +85,12 @@ namespace Cadastros
                         arquivosCopiados.Add(arquivoOrigem);
                 }
             }
-
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
-            SplashScreenManager.CloseForm(false);
+            }
+            finally
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                SplashScreenManager.CloseForm(false);
+            }
 
             // The two sources are exclusive. Importing XML empties the transport document grid,
             // and picking transport documents empties the XML grid.
