@@ -273,6 +273,8 @@ namespace Cadastros
             // code is kept.
             if (!string.IsNullOrEmpty(ucConsNaturezaCarga.CodigoNaturezaCarga))
                 teNaturezaCarga.Text = ucConsNaturezaCarga.CodigoNaturezaCarga;
+
+            ucConsNaturezaCarga.Dispose();
         }
 
         // ── Fracionado: ações do grid ────────────────────────────────
