@@ -256,6 +256,49 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The ANTT generation screen filled as the MDF-e screen fills it, with the tractor and two trailers of the
+        /// branch: both trailers come checked (issue 87).
+        /// </summary>
+        [Fact]
+        public void CIOTAnttPreenchidoComDuasCarretasMarcaAsDuas()
+        {
+            using (new BancoTeste())
+            using (var servidor = new ServidorLocal(r => new Resposta()))
+            {
+                int[] ids = Prepara(servidor, "012345678");
+                var carretas = new List<string>();
+                using (var db = new ZalroLixEntities())
+                {
+                    foreach (var placa in new[] { "DEF4G56", "GHI7J89" })
+                    {
+                        var carreta = veiculo.Createveiculo(0);
+                        carreta.placa = placa;
+                        carreta.tpVeic = "1";
+                        carreta.idEmitente = ids[0];
+                        db.veiculo.AddObject(carreta);
+                        db.SaveChanges();
+                        carretas.Add(carreta.id.ToString());
+                    }
+                }
+                try
+                {
+                    using (var tela = new ucGeracaoCIOTANTT(ids[0]))
+                    {
+                        tela.preencheDados(new DadosGeracaoCiot { idFilial = ids[0].ToString(), codigoVeiculos = new[] { ids[5].ToString() }.Concat(carretas).ToList() });
+                        var marcadas = Telas.Controle<CheckedComboBoxEdit>(tela, "cbeCarretas").Properties.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>()
+                            .Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value.ToString());
+                        Assert.Equal(carretas, marcadas);
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// "Novo CIOT": the generation screen opens modal; it is filled (carrier, recipient, places, vehicle, distance,
         /// freight, weight) and sent with "Emitir". After a refusal the screen stays open and is closed.
         /// </summary>
