@@ -421,11 +421,10 @@ namespace Cadastros
                     if (this.pedidoCarregado.Order.customerAddress != null)
                     {
                         // Only the order's street is upper-cased before comparing. The address
-                        // counts as different only when both the street and the number differ from
-                        // the customer's main record; a change in just one of them is accepted as
-                        // the same address.
+                        // counts as different when either the street or the number differs from
+                        // the customer's main record.
                         if (parceiroSel.logradouro != this.pedidoCarregado.Order.customerAddress.logradouro.ToUpper()
-                            && parceiroSel.numero != this.pedidoCarregado.Order.customerAddress.numero)
+                            || parceiroSel.numero != this.pedidoCarregado.Order.customerAddress.numero)
                         {
                             // The customer's extra addresses are searched with the same street and
                             // number rule. The warning is yellow, so it does not block the "ready"
