@@ -177,6 +177,55 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// The file's freight payer (record 317) is another company than the shipper: the CT-e data takes that payer,
+        /// registered from the file.
+        /// </summary>
+        [Fact]
+        public void ArquivoNotfisComOutroPagadorDoFreteTomaEssePagador()
+        {
+            string[] linhas = Notfis();
+            linhas[5] = Linha(240, 0, "317", 3, "PAGADORA DO FRETE LTDA", 43, "55666777000181", 57, "5556667770", 72, "RUA C, 30", 112, "CENTRO", 132, "CURITIBA", 167, "80000-000", 176, "4106902", 185, "PR", 194, "4131111111");
+            Assert.Equal("55666777000181", CarregaEdi(linhas).tomador.cpfcnpj);
+        }
+
+        /// <summary>The file read and confirmed in the EDI tab as in the first case, without messages; returns the CT-e data.</summary>
+        private static DadosCteEdiProceda CarregaEdi(string[] linhas)
+        {
+            using (new BancoTeste())
+            {
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idCliente;
+                CTeTests.Cadastra(out idEmitente, out idOperacao, out idCliente);
+                using (var db = new ZalroLixEntities())
+                {
+                    db.cidade.Single(c => c.codnacional == 4106902).cep = "80000-000";
+                    db.SaveChanges();
+                }
+                string arquivo = Path.Combine(Path.GetTempPath(), "NOTFIS-" + Guid.NewGuid().ToString("N") + ".txt");
+                File.WriteAllLines(arquivo, linhas);
+                try
+                {
+                    var tela = (ucImportarDadosCTe)Type.GetType("Cadastros.ucImportarDadosCTe, Cadastros, Version=1.0.0.0", true).GetConstructors()[0].Invoke(new object[] { 0, false });
+                    using (Form janela = Funcoes.exibeUserControl(tela, true, true, false, "Importar Dados CT-e"))
+                    {
+                        janela.Show();
+                        tela.regNOTIFI31 = new Proceda___NOTFI31.RegNOTFI31();
+                        tela.regNOTIFI31.deserialize(arquivo);
+                        Assert.Empty(Telas.RespondeMensagens(() => typeof(ucImportarDadosCTe).GetMethod("sbCarregarEDI_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(tela, new object[] { tela, EventArgs.Empty })));
+                        return tela.dadosCteEdi;
+                    }
+                }
+                finally
+                {
+                    File.Delete(arquivo);
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
         /// <summary>A NOTFIS 3.1 file: header, document, shipper (the client), recipient, one note, freight payer, totals.</summary>
         private static string[] Notfis()
         {
