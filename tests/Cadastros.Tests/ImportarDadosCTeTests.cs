@@ -189,6 +189,15 @@ namespace Cadastros.Tests
             Assert.Equal("55666777000181", CarregaEdi(linhas).tomador.cpfcnpj);
         }
 
+        /// <summary>A file whose note has no freight payer record: the CT-e data is made, with the note and no payer.</summary>
+        [Fact]
+        public void ArquivoNotfisSemPagadorDoFreteMontaOsDadosDoCTe()
+        {
+            DadosCteEdiProceda edi = CarregaEdi(Notfis().Where(l => !l.StartsWith("317")).ToArray());
+            Assert.Equal(4321, edi.listaNFe.Single().numeroNF);
+            Assert.Null(edi.tomador);
+        }
+
         /// <summary>The file read and confirmed in the EDI tab as in the first case, without messages; returns the CT-e data.</summary>
         private static DadosCteEdiProceda CarregaEdi(string[] linhas)
         {
