@@ -304,9 +304,10 @@ namespace Cadastros {
 
                 //verifica se parceiro já está cadastrado
                 var document = Funcoes.removeFormatacao(pedidoCarregado.Customer.Document, "");
-                // The document is stripped of formatting before comparing. Partners with
-                // idnBaixado set to true are ignored, and a null idnBaixado counts as active.
-                var parceiros = modelo.parceiro.Where(c => c.cpfcnpj == document && (c.idnBaixado == false || c.idnBaixado == null)).ToList();
+                // The document is stripped of formatting before comparing; partners without a
+                // document never match. Partners with idnBaixado set to true are ignored, and a
+                // null idnBaixado counts as active.
+                var parceiros = modelo.parceiro.Where(c => c.cpfcnpj != null && c.cpfcnpj != "" && c.cpfcnpj == document && (c.idnBaixado == false || c.idnBaixado == null)).ToList();
                 if (parceiros.Count == 0) {
                     // No active partner with this document, so registration of a new partner is
                     // started.
