@@ -629,6 +629,11 @@ namespace Cadastros
 
         private void barButtonItem2_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (ordemCarga == null)
+            {
+                XtraMessageBox.Show("Nenhuma ordem de carga carregada");
+                return;
+            }
             // This uses the id of the order currently loaded.
             ucConsDadosTransporteOrdemCarga ucDadosTranspordeOrdemCarga = new ucConsDadosTransporteOrdemCarga(ordemCarga.id);
             var formPai = Funcoes.exibeUserControl(ucDadosTranspordeOrdemCarga, false, false, false, "");
