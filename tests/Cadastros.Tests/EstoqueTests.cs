@@ -556,5 +556,60 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The same kit (2 screws each) queued twice on ucMontaProduto2, 3 kits and then 1: each entry takes out its own
+        /// screws, 6 and 2.
+        /// </summary>
+        [Fact]
+        public void MesmoKitDuasVezesNaFilaTiraOsComponentesDeCadaEntrada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idKit, idSaida;
+                using (var db = new ZalroLixEntities())
+                {
+                    var saida = operacao.Createoperacao(0, "SAIDA PARA MONTAGEM", false);
+                    saida.idnES = 1;
+                    db.operacao.AddObject(saida);
+                    db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = saida, idConta = 1, idnOperacao = "=" });
+                    var kit = produto.Createproduto(0, "KIT FIXACAO", true);
+                    kit.ucom = "UN";
+                    kit.idnBaixa = false;
+                    db.produto.AddObject(kit);
+                    db.SaveChanges();
+                    idKit = kit.id;
+                    idSaida = saida.id;
+                }
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    Seleciona(composicao, "tbProdutoMontado", idKit.ToString());
+                    Seleciona(composicao, "tbProdutoComposicao", idProduto.ToString());
+                    Telas.Controle<SpinEdit>(composicao, "seQtdProduto").Value = 2m;
+                    Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(composicao, "simpleButton1").PerformClick()));
+                    Assert.Empty(Telas.RespondeMensagens(() => composicao.button1.PerformClick()));
+                }
+
+                var tela = (Componentes.ucCadastro)AbreTela("ucMontaProduto2", out Form janelaMontagem);
+                using (janelaMontagem)
+                {
+                    Seleciona(tela, "tbOperacaoEntrada", idEntrada.ToString());
+                    Seleciona(tela, "tbOperacaoSaida", idSaida.ToString());
+                    foreach (var qtd in new[] { 3m, 1m })
+                    {
+                        Seleciona(tela, "tbProdutoMontado", idKit.ToString());
+                        Telas.Controle<SpinEdit>(tela, "seQtdProduto").Value = qtd;
+                        Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton1").PerformClick()));
+                    }
+                    Assert.Contains(Telas.RespondeMensagens(() => tela.button1.PerformClick()), m => m.Contains("Montagem efetuada com sucesso!"));
+                }
+
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(new[] { 6m, 2m }, db.estoqueAjustes.Where(a => a.idProduto == idProduto && a.idnES == 1).OrderBy(a => a.id).Select(a => a.qtd).ToArray());
+            }
+        }
     }
 }
