@@ -230,5 +230,41 @@ namespace Cadastros.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The packaging screen (ucOrdemCargaEmbalagens) of a load order with two saved lines of the same product and
+        /// quantity, the first of them reversed: only the first loads as reversed, so the second can still be reversed.
+        /// </summary>
+        [Fact]
+        public void SoALinhaEstornadaDeDuasIguaisAbreComoEstornada()
+        {
+            using (new BancoTeste())
+            {
+                int idOrdem;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000182", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    var caixa = produto.Createproduto(0, "CAIXA DE PAPELAO", false);
+                    db.Operador.AddObject(operador);
+                    db.emitente.AddObject(emit);
+                    db.produto.AddObject(caixa);
+                    db.SaveChanges();
+                    var ordem = OrdemCarga.CreateOrdemCarga(0, emit.id, operador.id);
+                    db.OrdemCarga.AddObject(ordem);
+                    db.SaveChanges();
+                    idOrdem = ordem.id;
+                    // Two stock-outs of 5 boxes and the reversal of the first.
+                    var linhas = new[] { 1, 1, 0 }.Select(es => new estoqueAjustes { idProduto = caixa.id, data = DateTime.Now, qtd = 5m, idnES = es, idOrdemCargaEmbalagem = idOrdem }).ToList();
+                    linhas.ForEach(db.estoqueAjustes.AddObject);
+                    db.SaveChanges();
+                    linhas[0].idAjusteEstorno = linhas[2].id;
+                    db.SaveChanges();
+                }
+
+                using (var tela = new ucOrdemCargaEmbalagens(idOrdem))
+                    Assert.Single(Campo<List<OrdemCargaEmbalagem>>(tela, "embalagens"), e => e.idnEstornado);
+            }
+        }
     }
 }
