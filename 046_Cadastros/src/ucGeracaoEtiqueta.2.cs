@@ -502,7 +502,7 @@ namespace Cadastros
                         nomeArq = sr.ReadToEnd();
                     }
 
-                    prod = carregar(nomeArq);
+                    prod = carregar(nomeArq) ?? prod;
                     produtosEtiqueta.DataSource = prod;
                     produtosEtiqueta.ResetBindings(false);
                     try
