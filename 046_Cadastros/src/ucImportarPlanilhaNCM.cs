@@ -206,9 +206,9 @@ namespace Cadastros
                         var dados = new DadosTabelaNCM();
                         dados.NCM = ncm;
                         dados.Descricao = StripHTML(item.Descricao);
-                        dados.DataInicioVigencia = DateTime.Parse(item.Data_Inicio);
+                        dados.DataInicioVigencia = DateTime.Parse(item.Data_Inicio, CultureInfo.GetCultureInfo("pt-BR"));
                         dados.DataFimVigencia = string.IsNullOrWhiteSpace(item.Data_Fim) || item.Data_Fim == "31/12/9999" ? (DateTime?)null :
-                            DateTime.Parse(item.Data_Fim);
+                            DateTime.Parse(item.Data_Fim, CultureInfo.GetCultureInfo("pt-BR"));
                         dados.ListaAnexos = item.Anexos;
 
                         // Anexos is left null when the item has none. btnCadastrarNCMs_Click
