@@ -96,9 +96,10 @@ namespace Cadastros
                             // The dialog opens only when lots exist and none were chosen
                             // automatically. If the product has no lots at all, the line is added
                             // with no lot movement.
-                            if (sl.existemLotes && sl.lotesSelecionados.Count == 0)
+                            if (sl.existemLotes)
                             {
-                                sl.ShowDialog();
+                                if (sl.lotesSelecionados.Count == 0)
+                                    sl.ShowDialog();
 
                                 if (sl.lotesSelecionados.Count > 0)
                                 {
