@@ -169,9 +169,9 @@ namespace Cadastros {
                 sePrecoMinimo.Value = produto.precoVendaMinimo ?? 0;
 
                 // The last cost is looked up at the order's date, or now when there is no order. A
-                // missing classification is passed as 0. This call reads emit.id, so an existing
-                // line is expected to have an emitente.
-                if (produtoIn != null && produtoIn.idProduto > 0)
+                // missing classification is passed as 0. Without an emitente the cost is not
+                // looked up.
+                if (emit != null && produtoIn != null && produtoIn.idProduto > 0)
                     custoProduto = ProdutoCusto.obterUltimoCustoProduto(emit.id, produtoIn.idProduto, produtoIn.idProdutoClassificacao ?? 0, ordemIn != null ? ordemIn.dataHora : DateTime.Now);
 
                 // Unless the parameter says otherwise, editing a line moves its date and time to
