@@ -155,9 +155,9 @@ namespace Cadastros
                 seQtdEstoque.Value = produto.qtdEstoque;
                 sePrecoMinimo.Value = produto.precoVendaMinimo.GetValueOrDefault(0);
 
-                // Reads emit.id, so editing a line whose product is set needs a non-null emitente.
+                // Without an emitente the cost is not looked up.
                 // With no order, the cost is looked up as of now.
-                if (produtoIn != null && produtoIn.idProduto > 0)
+                if (emit != null && produtoIn != null && produtoIn.idProduto > 0)
                     custoProduto = ProdutoCusto.obterUltimoCustoProduto(emit.id, produtoIn.idProduto, produtoIn.idProdutoClassificacao.GetValueOrDefault(0), ordemIn != null ? ordemIn.dataHora : DateTime.Now);
 
 
