@@ -314,6 +314,7 @@ namespace Cadastros
                 produto.custoTotal = produtoOriginal.custoTotal;
                 produto.fornecedorProduto = produtoOriginal.fornecedorProduto;
                 produto.precoVendaMinimo = produtoOriginal.precoVendaMinimo;
+                produto.qtdEstoque = produtoOriginal.qtdEstoque;
                 produto.acrescimo = produtoOriginal.acrescimo.GetValueOrDefault(0);
             }
             formOrdem.atualizaTotais();
