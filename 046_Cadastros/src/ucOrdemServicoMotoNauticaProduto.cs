@@ -324,6 +324,7 @@ namespace Cadastros
                 produto.custoTotal = produtoOriginal.custoTotal;
                 produto.fornecedorProduto = produtoOriginal.fornecedorProduto;
                 produto.precoVendaMinimo = produtoOriginal.precoVendaMinimo;
+                produto.qtdEstoque = produtoOriginal.qtdEstoque;
                 // The restored acrescimo is never null; a null original becomes 0.
                 produto.acrescimo = produtoOriginal.acrescimo.GetValueOrDefault(0);
             }
