@@ -254,7 +254,7 @@ namespace Cadastros
             Cursor.Current = Cursors.WaitCursor;
 
             // Closing while editing always discards changes here: the line is rolled back to the
-            // snapshot taken on open; qtdEstoque is not restored.
+            // snapshot taken on open.
             if (alterando)
             {
                 produto.dataHora = produtoOriginal.dataHora;
@@ -277,6 +277,7 @@ namespace Cadastros
                 produto.custoTotal = produtoOriginal.custoTotal;
                 produto.fornecedorProduto = produtoOriginal.fornecedorProduto;
                 produto.precoVendaMinimo = produtoOriginal.precoVendaMinimo;
+                produto.qtdEstoque = produtoOriginal.qtdEstoque;
                 produto.eixoVeiculo = produtoOriginal.eixoVeiculo;
                 produto.acrescimo = produtoOriginal.acrescimo;
             }
