@@ -29,6 +29,8 @@ namespace Cadastros
             // Calcular Desconto
             if (nuPercDesconto.Value > 0)
                 nuPercDesconto_ValueChanged(nuPercDesconto, null);
+            if (nuPercAcrescimo.Value > 0)
+                nuPercAcrescimo_ValueChanged(nuPercAcrescimo, null);
             executandoPreco_Changed = false;
         }
         private void nuValor_ValueChanged(object sender, EventArgs e)
