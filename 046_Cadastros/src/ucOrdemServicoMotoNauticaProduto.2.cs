@@ -28,6 +28,8 @@ namespace Cadastros
             // Example: 10% of 200.00 gives a discount of 20.00.
             if (nuPercDesconto.Value > 0)
                 nuPercDesconto_ValueChanged(nuPercDesconto, null);
+            if (nuPercAcrescimo.Value > 0)
+                nuPercAcrescimo_ValueChanged(nuPercAcrescimo, null);
 
             executandoPreco_Changed = false;
         }
