@@ -267,13 +267,14 @@ namespace Cadastros
                     // the stock balance uses this row's qtdEstoque.
                     produtoOriginal = pe;
                     alterando = true;
-                    // Quantity and discount accumulate, and valor is recomputed from the summed
+                    // Quantity, discount and surcharge accumulate, and valor is recomputed from the summed
                     // quantity. For example, a row of 2 with discount 1.00 plus 3 more at 10.00
                     // with discount 0.50 gives quantity 5, valor 50.00 and total 48.50 plus
                     // acrescimo.
                     produtoOriginal.quantidade += nuQuantidade.Value;
                     produtoOriginal.precoUnitario = nuPreco.Value;
                     produtoOriginal.desconto += nuDesconto.Value;
+                    produtoOriginal.acrescimo += nuAcrescimo.Value;
                     produtoOriginal.valor = Decimal.Round(produtoOriginal.quantidade * produtoOriginal.precoUnitario, 2);
                     produtoOriginal.total = produtoOriginal.valor - produtoOriginal.desconto + produtoOriginal.acrescimo; 
                     produtoOriginal.custoTotal = produtoOriginal.custoTotal + nuCustoTotal.Value;
