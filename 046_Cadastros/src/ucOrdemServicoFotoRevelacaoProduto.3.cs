@@ -70,6 +70,7 @@ namespace Cadastros
         }
         #endregion
         #region Eventos do Teclado e Controles
+        private int consultaEstoqueAtual;
         /// <summary>
         /// This is async void, so callers cannot await it. They must check estoqueCalculado to know
         /// whether the stock quantity is final.
@@ -81,11 +82,15 @@ namespace Cadastros
             this.labelControl1.ImageOptions.SvgImage = this.svgImageCollection1[0];
             this.lciEstoqueStatus.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             Estoque.DadosEstoque estoque = new Estoque.DadosEstoque(emit.id, System.DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false, false, false);
+            int consulta = ++consultaEstoqueAtual;
             // ConfigureAwait(true) resumes on the UI thread, which the control updates below
             // require.
             try
             {
                 var estoqueProduto = await estoque.obterEstoqueProdutoAsync().ConfigureAwait(true);
+                // A slower earlier query must not overwrite the stock of the product chosen since.
+                if (consulta != consultaEstoqueAtual)
+                    return;
                 // A missing stock record or a null quantity is shown as zero.
                 if (estoqueProduto != null) seQtdEstoque.Value = estoqueProduto.qtd.GetValueOrDefault(0);
                 else seQtdEstoque.Value = 0;
