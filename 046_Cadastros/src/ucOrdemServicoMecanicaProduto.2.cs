@@ -191,7 +191,18 @@ namespace Cadastros
 
             int consulta = ++consultaEstoqueAtual;
             DadosEstoque dadosEstoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque);
-            var estoqueProdutos = await dadosEstoque.obterEstoqueProdutoAsync();
+            ESTOQUE_PRODUTOS_Result estoqueProdutos;
+            try
+            {
+                estoqueProdutos = await dadosEstoque.obterEstoqueProdutoAsync();
+            }
+            catch (Exception)
+            {
+                // A failed query leaves estoqueCalculado false and says so on the label.
+                if (consulta == consultaEstoqueAtual && IsHandleCreated)
+                    labelControl1.Text = "Erro ao calcular Estoque";
+                return;
+            }
 
             if (consulta != consultaEstoqueAtual)
                 return;
