@@ -78,6 +78,8 @@ namespace Cadastros
             nuDesconto.Value = Math.Round(nuValor.Value * nuPercDesconto.Value / 100M, 2);
         }
 
+        private int consultaEstoqueAtual;
+
         public async void ConsultarEstoqueAsync(int codigoProduto, int codigoProdutoClasse)
         {
             // Stays false until the stock query returns, so other code can tell whether
@@ -88,10 +90,14 @@ namespace Cadastros
             labelControl1.ImageOptions.SvgImage = svgImageCollection1[0];
             lciEstoqueStatus.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
+            int consulta = ++consultaEstoqueAtual;
             DadosEstoque estoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto,
             codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false);
 
             ESTOQUE_PRODUTOS_Result r_estoque = await estoque.obterEstoqueProdutoAsync();
+            // A slower earlier query must not overwrite the stock of the product chosen since.
+            if (consulta != consultaEstoqueAtual)
+                return;
 
             // No result or a null quantity shows as zero stock.
             if (r_estoque != null)
