@@ -66,6 +66,8 @@ namespace Cadastros
             nuDesconto.Value = Math.Round((nuValor.Value * nuPercDesconto.Value) / 100, 2);
         }
 
+        private int consultaEstoqueAtual;
+
         public async void ConsultarEstoqueAsync(int codigoProduto, int codigoProdutoClasse)
         {
             ESTOQUE_PRODUTOS_Result est;
@@ -77,8 +79,12 @@ namespace Cadastros
             labelControl1.ImageOptions.SvgImage = svgImageCollection1[0];
             lciEstoqueStatus.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
+            int consulta = ++consultaEstoqueAtual;
             DadosEstoque estoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false, false, false);
             est = await estoque.obterEstoqueProdutoAsync();
+            // A slower earlier query must not overwrite the stock of the product chosen since.
+            if (consulta != consultaEstoqueAtual)
+                return;
 
             // Without a result, or without a quantity, the stock shows zero.
             if (est != null) seQtdEstoque.Value = est.qtd ?? 0; else seQtdEstoque.Value = 0;
