@@ -94,7 +94,18 @@ namespace Cadastros
             DadosEstoque estoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto,
             codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false);
 
-            ESTOQUE_PRODUTOS_Result r_estoque = await estoque.obterEstoqueProdutoAsync();
+            ESTOQUE_PRODUTOS_Result r_estoque;
+            try
+            {
+                r_estoque = await estoque.obterEstoqueProdutoAsync();
+            }
+            catch (Exception)
+            {
+                // A failed query leaves estoqueCalculado false and says so on the label.
+                if (consulta == consultaEstoqueAtual && IsHandleCreated)
+                    labelControl1.Text = "Erro ao calcular Estoque";
+                return;
+            }
             // A slower earlier query must not overwrite the stock of the product chosen since.
             if (consulta != consultaEstoqueAtual)
                 return;
