@@ -81,7 +81,17 @@ namespace Cadastros
 
             int consulta = ++consultaEstoqueAtual;
             DadosEstoque estoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false, false, false);
-            est = await estoque.obterEstoqueProdutoAsync();
+            try
+            {
+                est = await estoque.obterEstoqueProdutoAsync();
+            }
+            catch (Exception)
+            {
+                // A failed query leaves estoqueCalculado false and says so on the label.
+                if (consulta == consultaEstoqueAtual && IsHandleCreated)
+                    labelControl1.Text = "Erro ao calcular Estoque";
+                return;
+            }
             // A slower earlier query must not overwrite the stock of the product chosen since.
             if (consulta != consultaEstoqueAtual)
                 return;
