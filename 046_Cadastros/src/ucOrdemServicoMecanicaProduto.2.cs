@@ -51,6 +51,7 @@ namespace Cadastros
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
         }
 
+        private bool executandoValor_Changed;
         private void nuPreco_ValueChanged(object sender, EventArgs e)
         {
             // While this flag is set, nuValor_ValueChanged does not write the price back. Without
@@ -60,7 +61,8 @@ namespace Cadastros
 
             // Unlike the quantity handler, value is recomputed here even when price is zero, so
             // clearing the price clears the value.
-            nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
+            if (!executandoValor_Changed)
+                nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
 
             //Se o percentual de desconto estiver preenchido então recalcula o desconto como percentual
@@ -84,7 +86,11 @@ namespace Cadastros
                 // The price is derived from the value only when the user edits the value directly,
                 // not when this handler was triggered by a price change.
                 if (!executandoPreco_Changed)
+                {
+                    executandoValor_Changed = true;
                     nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                    executandoValor_Changed = false;
+                }
             }
 
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
