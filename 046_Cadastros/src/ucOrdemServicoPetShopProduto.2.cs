@@ -28,12 +28,13 @@ namespace Cadastros
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
         }
 
+        private bool executandoValor_Changed;
         private void nuPreco_ValueChanged(object sender, EventArgs e)
         {
             // The flag stops nuValor_ValueChanged from dividing the value back into the price,
             // which would round the price the user just typed to casasDecimaisPreco places.
             executandoPreco_Changed = true;
-            nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
+            if (!executandoValor_Changed) nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
             if (nuPercDesconto.Value > 0) nuPercDesconto_ValueChanged(nuPercDesconto, null);
             if (nuPercAcrescimo.Value > 0) nuPercAcrescimo_ValueChanged(nuPercAcrescimo, null);
@@ -44,7 +45,12 @@ namespace Cadastros
         {
             if (nuQuantidade.Value > 0)
             {
-                if (!executandoPreco_Changed) nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                if (!executandoPreco_Changed)
+                {
+                    executandoValor_Changed = true;
+                    nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                    executandoValor_Changed = false;
+                }
             }
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
         }
