@@ -11,6 +11,7 @@ namespace Cadastros
 {
     public partial class ucOrdemServicoMotoNauticaProduto : UserControl
     {
+        private bool executandoValor_Changed;
         /// <summary>
         /// Evento que é disparado quando o Preço é alterado
         /// </summary>
@@ -21,7 +22,8 @@ namespace Cadastros
             // While set, nuValor's handler skips back-computing nuPreco, so a price change does
             // not re-round and rewrite the price it came from.
             executandoPreco_Changed = true;
-            nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
+            if (!executandoValor_Changed)
+                nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
 
             // A percentage discount is kept as the ruling value: it is reapplied to the new Valor.
@@ -44,7 +46,11 @@ namespace Cadastros
             if (nuQuantidade.Value > 0)
             {
                 if (!executandoPreco_Changed)
+                {
+                    executandoValor_Changed = true;
                     nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                    executandoValor_Changed = false;
+                }
             }
 
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
