@@ -100,5 +100,57 @@ namespace Cadastros.Tests
                 ConfiguracoesNovo.InvalidarCache();
             }
         }
+
+        [Fact]
+        public void ItemRepetidoSomaOAcrescimoNaLinha()
+        {
+            using (new BancoTeste())
+            {
+                new OrdemServicoTests().AbreOrdemServico();
+                int idOperacao, idCliente, idFilme;
+                using (var db = new ZalroLixEntities())
+                {
+                    idOperacao = db.operacao.Single().id;
+                    idCliente = db.parceiro.Single().id;
+                    var filme = db.produto.Single();
+                    filme.idnBaixa = false;
+                    idFilme = filme.id;
+                    db.SaveChanges();
+                }
+
+                using (var form = new Form())
+                {
+                    var tela = new FOrdemServicoFotoRevelacao();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Seleciona(tela, "tbSelOperacao", idOperacao);
+                    Seleciona(tela, "tbSelParceiro", idCliente);
+                    var mensagens = Dialogo<ucOrdemServicoFotoRevelacaoProduto>(item =>
+                    {
+                        // The same film twice at the same price: the second input, with a surcharge, merges into the line.
+                        foreach (var acrescimo in new[] { 0m, 5m })
+                        {
+                            Seleciona(item, "tbSelProduto", idFilme);
+                            var estoque = Telas.Controle<LabelControl>(item, "labelControl1");
+                            for (var espera = DateTime.Now.AddSeconds(20); estoque.Text != "Estoque Calculado" && DateTime.Now < espera; )
+                                Application.DoEvents();
+                            Telas.Controle<Componentes.Controles.Geral.TryNumericUpDown>(item, "nuQuantidade").Value = 1m;
+                            Telas.Controle<Componentes.Controles.Geral.TryNumericUpDown>(item, "nuPreco").Value = 40m;
+                            Telas.Controle<Componentes.Controles.Geral.TryNumericUpDown>(item, "nuAcrescimo").Value = acrescimo;
+                            Telas.Controle<SimpleButton>(item, "simpleButton1").PerformClick();
+                        }
+                        item.FindForm().Close();
+                    }, () => Telas.Controle<SimpleButton>(tela, "btnAdicionarProduto").PerformClick());
+
+                    var linha = tela.bsProdutos.List.Cast<OrdemServicoProduto>().Single();
+                    Assert.True(linha.quantidade == 2m, string.Join(" | ", mensagens));
+                    Assert.Equal(5m, linha.acrescimo);
+                    Assert.Equal(85m, linha.total);
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
     }
 }
