@@ -278,6 +278,39 @@ namespace Cadastros.Tests
                 }
             }
         }
+        [Fact]
+        public void EtiquetasZebraSemLayoutNaoLancamAjusteDeEstoque()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                ConfiguracoesNovo.AtualizarValorParametro("codigoDeBarrasInicial", "789000000000");
+                ConfiguracoesNovo.AtualizarValorParametro("idOperacaoAjusteEstoqueEntrada", idEntrada.ToString());
+                var mensagens = new List<string>();
+                string pastaRelatorios = System.IO.Path.Combine(Application.StartupPath, "Relatorios");
+                string layout = System.IO.Path.Combine(pastaRelatorios, "EtiquetaProduto.frx");
+                System.IO.Directory.CreateDirectory(pastaRelatorios);
+                System.IO.File.WriteAllText(layout, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report ReportInfo.Name=\"EtiquetaProduto\"/>\n");
+                var tela = AbreTela("ucGeracaoEtiqueta", out Form janela);
+                using (janela)
+                {
+                    Seleciona(tela, "tbProduto", idProduto.ToString());
+                    Telas.Controle<NumericUpDown>(tela, "nuQtd").Value = 3;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "button6").PerformClick()));
+
+                    // Zebra printing with no layout chosen, and the entry adjustment asked for: nothing prints.
+                    Telas.Controle<RadioButton>(tela, "rbZebra").Checked = true;
+                    Telas.Controle<CheckBox>(tela, "cbLancarAjusteEntrada").Checked = true;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton4").PerformClick()));
+                }
+                System.IO.File.Delete(layout);
+                ConfiguracoesNovo.InvalidarCache();
+
+                Assert.Contains(mensagens, m => m.Contains("Selecione o Layout da Etiqueta"));
+                using (var db = new ZalroLixEntities())
+                    Assert.Empty(db.estoqueAjustes);
+            }
+        }
             /// <summary>Stock of a product in the branch now, as 019 reads it.</summary>
         private decimal Saldo(int produto)
         {
