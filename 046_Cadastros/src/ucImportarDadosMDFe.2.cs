@@ -64,6 +64,8 @@ namespace Cadastros
                 pastaTemporaria = Funcoes.pathTempLocal(tipoArquivoSalvar.XML);
 
             List<string> arquivosCopiados = new List<string>();
+            try
+            {
             foreach (string arquivoOrigem in arquivos)
             {
                 // Paths that no longer exist are dropped without a message.
@@ -72,7 +74,10 @@ namespace Cadastros
                     if (acessoRemoto)
                     {
                         string newPath = System.IO.Path.Combine(pastaTemporaria, System.IO.Path.GetFileName(arquivoOrigem));
-                        // Copy overwrites an existing file of the same name in the temp folder.
+                        // Copy overwrites an existing file of the same name in the temp folder;
+                        // a name already used by an earlier pick in this run gets a unique prefix.
+                        if (arquivosCopiados.Contains(newPath))
+                            newPath = System.IO.Path.Combine(pastaTemporaria, Guid.NewGuid().ToString("N") + "_" + System.IO.Path.GetFileName(arquivoOrigem));
                         System.IO.File.Copy(arquivoOrigem, newPath, true);
                         arquivosCopiados.Add(newPath);
                     }
@@ -80,9 +85,12 @@ namespace Cadastros
                         arquivosCopiados.Add(arquivoOrigem);
                 }
             }
-
-            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
-            SplashScreenManager.CloseForm(false);
+            }
+            finally
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                SplashScreenManager.CloseForm(false);
+            }
 
             // The two sources are exclusive. Importing XML empties the transport document grid,
             // and picking transport documents empties the XML grid.
@@ -107,8 +115,9 @@ namespace Cadastros
                             string conteudoArquivoXml = System.IO.File.ReadAllText(arquivo);
                             // When the loose parse returns null, the raw text decides. A file with
                             // an "<NFe " element but no "<protNFe " lacks the authorisation and is
-                            // refused. A file without "<NFe " is refused as not being an NFe.
-                            // Either way the loop moves to the next file.
+                            // refused. A file with both could not be read and is reported by the
+                            // catch. A file without "<NFe " is refused as not being an NFe.
+                            // In every case the loop moves to the next file.
                             if (conteudoArquivoXml.Contains("<NFe "))
                             {
                                 if (!conteudoArquivoXml.Contains("<protNFe "))
@@ -117,6 +126,7 @@ namespace Cadastros
                                         "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     continue;
                                 }
+                                throw new Exception("Não foi possível ler os dados da NFe contidos no XML. Verifique o conteúdo do arquivo.");
                             }
                             else
                             {

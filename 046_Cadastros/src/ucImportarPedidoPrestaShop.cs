@@ -304,9 +304,10 @@ namespace Cadastros {
 
                 //verifica se parceiro já está cadastrado
                 var document = Funcoes.removeFormatacao(pedidoCarregado.Customer.Document, "");
-                // The document is stripped of formatting before comparing. Partners with
-                // idnBaixado set to true are ignored, and a null idnBaixado counts as active.
-                var parceiros = modelo.parceiro.Where(c => c.cpfcnpj == document && (c.idnBaixado == false || c.idnBaixado == null)).ToList();
+                // The document is stripped of formatting before comparing; partners without a
+                // document never match. Partners with idnBaixado set to true are ignored, and a
+                // null idnBaixado counts as active.
+                var parceiros = modelo.parceiro.Where(c => c.cpfcnpj != null && c.cpfcnpj != "" && c.cpfcnpj == document && (c.idnBaixado == false || c.idnBaixado == null)).ToList();
                 if (parceiros.Count == 0) {
                     // No active partner with this document, so registration of a new partner is
                     // started.
@@ -341,10 +342,10 @@ namespace Cadastros {
                     // with the chosen partner.
                     idCodigoParceiroSelecionado = parceiroSel.id;
 
-                    // Runs only when both the street and the number differ from the partner's main
+                    // Runs when either the street or the number differs from the partner's main
                     // record. The order's street is uppercased before comparing, so stored streets
                     // are expected in uppercase.
-                    if (parceiroSel.logradouro != pedidoCarregado.CustomerAddress.Address1.ToUpper() && parceiroSel.numero != pedidoCarregado.CustomerAddress.Number) {
+                    if (parceiroSel.logradouro != pedidoCarregado.CustomerAddress.Address1.ToUpper() || parceiroSel.numero != pedidoCarregado.CustomerAddress.Number) {
                         //verifica se o endereço de envio selecionado já existe
                         var EnderecoParceironts = modelo.EnderecoParceiro.Where(c => c.idParceiro == parceiroSel.id).ToList();
                         if (EnderecoParceironts.Count > 0) {

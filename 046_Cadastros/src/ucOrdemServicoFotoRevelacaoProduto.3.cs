@@ -13,13 +13,15 @@ namespace Cadastros
     public partial class ucOrdemServicoFotoRevelacaoProduto : UserControl
     {
         #region Eventos de Cálculo dos Produtos
+        private bool executandoValor_Changed;
         private void nuPreco_ValueChanged(object sender, EventArgs e)
         {
             // The flag stops nuValor_ValueChanged from deriving the price back from the rounded
             // line value, which would overwrite the price just typed.
             executandoPreco_Changed = true;
             // Changed QUANTIDADE
-            nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
+            if (!executandoValor_Changed)
+                nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             // Changed de VALOR
             //Calcula o valor total
             nuTotal.Value = nuValor.Value - nuDesconto.Value +
@@ -27,6 +29,8 @@ namespace Cadastros
             // Calcular Desconto
             if (nuPercDesconto.Value > 0)
                 nuPercDesconto_ValueChanged(nuPercDesconto, null);
+            if (nuPercAcrescimo.Value > 0)
+                nuPercAcrescimo_ValueChanged(nuPercAcrescimo, null);
             executandoPreco_Changed = false;
         }
         private void nuValor_ValueChanged(object sender, EventArgs e)
@@ -36,7 +40,11 @@ namespace Cadastros
             if (nuQuantidade.Value > 0)
             {
                 if (!executandoPreco_Changed)
+                {
+                    executandoValor_Changed = true;
                     nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                    executandoValor_Changed = false;
+                }
             }
             //Calcula o valor total
             nuTotal.Value = nuValor.Value - nuDesconto.Value +
@@ -62,6 +70,7 @@ namespace Cadastros
         }
         #endregion
         #region Eventos do Teclado e Controles
+        private int consultaEstoqueAtual;
         /// <summary>
         /// This is async void, so callers cannot await it. They must check estoqueCalculado to know
         /// whether the stock quantity is final.
@@ -73,13 +82,27 @@ namespace Cadastros
             this.labelControl1.ImageOptions.SvgImage = this.svgImageCollection1[0];
             this.lciEstoqueStatus.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             Estoque.DadosEstoque estoque = new Estoque.DadosEstoque(emit.id, System.DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false, false, false);
+            int consulta = ++consultaEstoqueAtual;
             // ConfigureAwait(true) resumes on the UI thread, which the control updates below
             // require.
-            var estoqueProduto = await estoque.obterEstoqueProdutoAsync().ConfigureAwait(true);
-            // A missing stock record or a null quantity is shown as zero.
-            if (estoqueProduto != null) seQtdEstoque.Value = estoqueProduto.qtd.GetValueOrDefault(0);
-            else seQtdEstoque.Value = 0;
-            estoqueCalculado = true;
+            try
+            {
+                var estoqueProduto = await estoque.obterEstoqueProdutoAsync().ConfigureAwait(true);
+                // A slower earlier query must not overwrite the stock of the product chosen since.
+                if (consulta != consultaEstoqueAtual)
+                    return;
+                // A missing stock record or a null quantity is shown as zero.
+                if (estoqueProduto != null) seQtdEstoque.Value = estoqueProduto.qtd.GetValueOrDefault(0);
+                else seQtdEstoque.Value = 0;
+                estoqueCalculado = true;
+            }
+            catch (Exception ex)
+            {
+                Funcoes.registrarAtividade(emit.id, "Erro ao calcular Estoque", "Ocorreu um erro ao calcular o estoque do produto, detalhes: " + ex.Message + (ex.InnerException != null ? " - " + ex.InnerException.Message : string.Empty), TipoRegistroAtividade.OrdemServico, 0, 0);
+                if (this.IsHandleCreated)
+                    this.labelControl1.Text = "Erro ao calcular Estoque";
+                return;
+            }
             // The control may have been closed during the query, so the status label is only
             // touched while the handle still exists.
             if (this.IsHandleCreated)

@@ -126,9 +126,9 @@ namespace Cadastros
                         // Closing it without choosing a lot stops the insertion.
                         if (fslp.existemLotes)
                         {
-                            if (fslp.lotesSelecionados.Count == 0)
                             {
-                                fslp.ShowDialog();
+                                if (fslp.lotesSelecionados.Count == 0)
+                                    fslp.ShowDialog();
                                 if (fslp.lotesSelecionados.Count > 0)
                                 {
                                     foreach (ProdutoLote loteSel in fslp.lotesSelecionados)
@@ -243,6 +243,12 @@ namespace Cadastros
                 OrdemServicoProdutoMemoria pe = lstProdInseridos.FirstOrDefault(c => c.precoUnitario == nuPreco.Value && c.idTecnico == produto.idTecnico && c.idOperador == produto.idOperador && c.eixoVeiculo == produto.eixoVeiculo);
                 if (pe != null && !alterando)
                 {
+                    if ((op.idOperacaoTributada ?? 0) > 0 && pa == null) { MessageBox.Show("Obrigatório informar um parceiro!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                    if (ordem.idOperacao > 0 && !(modelo.operacao.FirstOrDefault(c => c.id == ordem.idOperacao).idnNaoCalcularEstoque ?? false) && !estoqueCalculado)
+                    {
+                        MessageBox.Show("O Estoque do Produto ainda não foi calculado!\r\nTente incluir o item novamente.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     if (rpp.idnControlaLote ?? false)
                     {
                         // In lot-controlled products the new lot movements are folded into the
@@ -261,13 +267,14 @@ namespace Cadastros
                     // the stock balance uses this row's qtdEstoque.
                     produtoOriginal = pe;
                     alterando = true;
-                    // Quantity and discount accumulate, and valor is recomputed from the summed
+                    // Quantity, discount and surcharge accumulate, and valor is recomputed from the summed
                     // quantity. For example, a row of 2 with discount 1.00 plus 3 more at 10.00
                     // with discount 0.50 gives quantity 5, valor 50.00 and total 48.50 plus
                     // acrescimo.
                     produtoOriginal.quantidade += nuQuantidade.Value;
                     produtoOriginal.precoUnitario = nuPreco.Value;
                     produtoOriginal.desconto += nuDesconto.Value;
+                    produtoOriginal.acrescimo += nuAcrescimo.Value;
                     produtoOriginal.valor = Decimal.Round(produtoOriginal.quantidade * produtoOriginal.precoUnitario, 2);
                     produtoOriginal.total = produtoOriginal.valor - produtoOriginal.desconto + produtoOriginal.acrescimo; 
                     produtoOriginal.custoTotal = produtoOriginal.custoTotal + nuCustoTotal.Value;

@@ -11,6 +11,7 @@ namespace Cadastros
 {
     public partial class ucOrdemServicoMotoNauticaProduto : UserControl
     {
+        private bool executandoValor_Changed;
         /// <summary>
         /// Evento que é disparado quando o Preço é alterado
         /// </summary>
@@ -21,13 +22,16 @@ namespace Cadastros
             // While set, nuValor's handler skips back-computing nuPreco, so a price change does
             // not re-round and rewrite the price it came from.
             executandoPreco_Changed = true;
-            nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
+            if (!executandoValor_Changed)
+                nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
 
             // A percentage discount is kept as the ruling value: it is reapplied to the new Valor.
             // Example: 10% of 200.00 gives a discount of 20.00.
             if (nuPercDesconto.Value > 0)
                 nuPercDesconto_ValueChanged(nuPercDesconto, null);
+            if (nuPercAcrescimo.Value > 0)
+                nuPercAcrescimo_ValueChanged(nuPercAcrescimo, null);
 
             executandoPreco_Changed = false;
         }
@@ -42,7 +46,11 @@ namespace Cadastros
             if (nuQuantidade.Value > 0)
             {
                 if (!executandoPreco_Changed)
+                {
+                    executandoValor_Changed = true;
                     nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                    executandoValor_Changed = false;
+                }
             }
 
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
@@ -76,6 +84,8 @@ namespace Cadastros
             nuDesconto.Value = Math.Round(nuValor.Value * nuPercDesconto.Value / 100M, 2);
         }
 
+        private int consultaEstoqueAtual;
+
         public async void ConsultarEstoqueAsync(int codigoProduto, int codigoProdutoClasse)
         {
             // Stays false until the stock query returns, so other code can tell whether
@@ -86,10 +96,25 @@ namespace Cadastros
             labelControl1.ImageOptions.SvgImage = svgImageCollection1[0];
             lciEstoqueStatus.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
+            int consulta = ++consultaEstoqueAtual;
             DadosEstoque estoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto,
             codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false);
 
-            ESTOQUE_PRODUTOS_Result r_estoque = await estoque.obterEstoqueProdutoAsync();
+            ESTOQUE_PRODUTOS_Result r_estoque;
+            try
+            {
+                r_estoque = await estoque.obterEstoqueProdutoAsync();
+            }
+            catch (Exception)
+            {
+                // A failed query leaves estoqueCalculado false and says so on the label.
+                if (consulta == consultaEstoqueAtual && IsHandleCreated)
+                    labelControl1.Text = "Erro ao calcular Estoque";
+                return;
+            }
+            // A slower earlier query must not overwrite the stock of the product chosen since.
+            if (consulta != consultaEstoqueAtual)
+                return;
 
             // No result or a null quantity shows as zero stock.
             if (r_estoque != null)

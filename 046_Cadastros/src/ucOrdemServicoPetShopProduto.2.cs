@@ -28,14 +28,16 @@ namespace Cadastros
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
         }
 
+        private bool executandoValor_Changed;
         private void nuPreco_ValueChanged(object sender, EventArgs e)
         {
             // The flag stops nuValor_ValueChanged from dividing the value back into the price,
             // which would round the price the user just typed to casasDecimaisPreco places.
             executandoPreco_Changed = true;
-            nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
+            if (!executandoValor_Changed) nuValor.Value = Math.Round(nuQuantidade.Value * nuPreco.Value, 2);
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
             if (nuPercDesconto.Value > 0) nuPercDesconto_ValueChanged(nuPercDesconto, null);
+            if (nuPercAcrescimo.Value > 0) nuPercAcrescimo_ValueChanged(nuPercAcrescimo, null);
             executandoPreco_Changed = false;
         }
 
@@ -43,7 +45,12 @@ namespace Cadastros
         {
             if (nuQuantidade.Value > 0)
             {
-                if (!executandoPreco_Changed) nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                if (!executandoPreco_Changed)
+                {
+                    executandoValor_Changed = true;
+                    nuPreco.Value = Math.Round(nuValor.Value / nuQuantidade.Value, casasDecimaisPreco);
+                    executandoValor_Changed = false;
+                }
             }
             nuTotal.Value = nuValor.Value - nuDesconto.Value + nuAcrescimo.Value;
         }
@@ -65,6 +72,8 @@ namespace Cadastros
             nuDesconto.Value = Math.Round((nuValor.Value * nuPercDesconto.Value) / 100, 2);
         }
 
+        private int consultaEstoqueAtual;
+
         public async void ConsultarEstoqueAsync(int codigoProduto, int codigoProdutoClasse)
         {
             ESTOQUE_PRODUTOS_Result est;
@@ -76,8 +85,22 @@ namespace Cadastros
             labelControl1.ImageOptions.SvgImage = svgImageCollection1[0];
             lciEstoqueStatus.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
+            int consulta = ++consultaEstoqueAtual;
             DadosEstoque estoque = new DadosEstoque(emit.id, DateTime.Now, codigoProduto, codigoProdutoClasse, idContaEstoque, 0, 0, 0, false, true, false, false, false);
-            est = await estoque.obterEstoqueProdutoAsync();
+            try
+            {
+                est = await estoque.obterEstoqueProdutoAsync();
+            }
+            catch (Exception)
+            {
+                // A failed query leaves estoqueCalculado false and says so on the label.
+                if (consulta == consultaEstoqueAtual && IsHandleCreated)
+                    labelControl1.Text = "Erro ao calcular Estoque";
+                return;
+            }
+            // A slower earlier query must not overwrite the stock of the product chosen since.
+            if (consulta != consultaEstoqueAtual)
+                return;
 
             // Without a result, or without a quantity, the stock shows zero.
             if (est != null) seQtdEstoque.Value = est.qtd ?? 0; else seQtdEstoque.Value = 0;

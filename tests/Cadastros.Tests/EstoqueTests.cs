@@ -278,6 +278,39 @@ namespace Cadastros.Tests
                 }
             }
         }
+        [Fact]
+        public void EtiquetasZebraSemLayoutNaoLancamAjusteDeEstoque()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                ConfiguracoesNovo.AtualizarValorParametro("codigoDeBarrasInicial", "789000000000");
+                ConfiguracoesNovo.AtualizarValorParametro("idOperacaoAjusteEstoqueEntrada", idEntrada.ToString());
+                var mensagens = new List<string>();
+                string pastaRelatorios = System.IO.Path.Combine(Application.StartupPath, "Relatorios");
+                string layout = System.IO.Path.Combine(pastaRelatorios, "EtiquetaProduto.frx");
+                System.IO.Directory.CreateDirectory(pastaRelatorios);
+                System.IO.File.WriteAllText(layout, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Report ReportInfo.Name=\"EtiquetaProduto\"/>\n");
+                var tela = AbreTela("ucGeracaoEtiqueta", out Form janela);
+                using (janela)
+                {
+                    Seleciona(tela, "tbProduto", idProduto.ToString());
+                    Telas.Controle<NumericUpDown>(tela, "nuQtd").Value = 3;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<Button>(tela, "button6").PerformClick()));
+
+                    // Zebra printing with no layout chosen, and the entry adjustment asked for: nothing prints.
+                    Telas.Controle<RadioButton>(tela, "rbZebra").Checked = true;
+                    Telas.Controle<CheckBox>(tela, "cbLancarAjusteEntrada").Checked = true;
+                    mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton4").PerformClick()));
+                }
+                System.IO.File.Delete(layout);
+                ConfiguracoesNovo.InvalidarCache();
+
+                Assert.Contains(mensagens, m => m.Contains("Selecione o Layout da Etiqueta"));
+                using (var db = new ZalroLixEntities())
+                    Assert.Empty(db.estoqueAjustes);
+            }
+        }
             /// <summary>Stock of a product in the branch now, as 019 reads it.</summary>
         private decimal Saldo(int produto)
         {
@@ -554,6 +587,61 @@ namespace Cadastros.Tests
                     Assert.Equal(4m, entrada.unitario);
                     Assert.Equal(3m, db.ProdutoMontagem.Single().quantidade);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The same kit (2 screws each) queued twice on ucMontaProduto2, 3 kits and then 1: each entry takes out its own
+        /// screws, 6 and 2.
+        /// </summary>
+        [Fact]
+        public void MesmoKitDuasVezesNaFilaTiraOsComponentesDeCadaEntrada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idKit, idSaida;
+                using (var db = new ZalroLixEntities())
+                {
+                    var saida = operacao.Createoperacao(0, "SAIDA PARA MONTAGEM", false);
+                    saida.idnES = 1;
+                    db.operacao.AddObject(saida);
+                    db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = saida, idConta = 1, idnOperacao = "=" });
+                    var kit = produto.Createproduto(0, "KIT FIXACAO", true);
+                    kit.ucom = "UN";
+                    kit.idnBaixa = false;
+                    db.produto.AddObject(kit);
+                    db.SaveChanges();
+                    idKit = kit.id;
+                    idSaida = saida.id;
+                }
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    Seleciona(composicao, "tbProdutoMontado", idKit.ToString());
+                    Seleciona(composicao, "tbProdutoComposicao", idProduto.ToString());
+                    Telas.Controle<SpinEdit>(composicao, "seQtdProduto").Value = 2m;
+                    Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(composicao, "simpleButton1").PerformClick()));
+                    Assert.Empty(Telas.RespondeMensagens(() => composicao.button1.PerformClick()));
+                }
+
+                var tela = (Componentes.ucCadastro)AbreTela("ucMontaProduto2", out Form janelaMontagem);
+                using (janelaMontagem)
+                {
+                    Seleciona(tela, "tbOperacaoEntrada", idEntrada.ToString());
+                    Seleciona(tela, "tbOperacaoSaida", idSaida.ToString());
+                    foreach (var qtd in new[] { 3m, 1m })
+                    {
+                        Seleciona(tela, "tbProdutoMontado", idKit.ToString());
+                        Telas.Controle<SpinEdit>(tela, "seQtdProduto").Value = qtd;
+                        Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton1").PerformClick()));
+                    }
+                    Assert.Contains(Telas.RespondeMensagens(() => tela.button1.PerformClick()), m => m.Contains("Montagem efetuada com sucesso!"));
+                }
+
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(new[] { 6m, 2m }, db.estoqueAjustes.Where(a => a.idProduto == idProduto && a.idnES == 1).OrderBy(a => a.id).Select(a => a.qtd).ToArray());
             }
         }
     }
