@@ -434,7 +434,7 @@ namespace Cadastros.Tests
                 X509Certificate2 certificado = AmbienteFiscal.Certificado();
                 emit.InstalacaoCertificadoDigital.Add(new InstalacaoCertificadoDigital
                 {
-                    dataPedidoInstalacao = DateTime.Now, arquivoCertificado = certificado.Export(X509ContentType.Pfx, "1234"), senhaCertificado = "1234",
+                    dataPedidoInstalacao = DateTime.Now, arquivoCertificado = AmbienteFiscal.ArquivoPfx(), senhaCertificado = "1234",
                     dataVencimentoCertificado = certificado.NotAfter, idnInstalado = true
                 });
                 var op = new operacao { descricao = "PRESTACAO DE SERVICO DE TRANSPORTE", naturezaOperacao = "PRESTACAO DE SERVICO DE TRANSPORTE", idnES = 1, finNFe = 0, tpEmis = 1, serie = "1", idnEmiteCte = true };

@@ -86,7 +86,7 @@ namespace Cadastros.Tests
                 empresa.idnBaixa = false;
                 empresa.padraoNFSe = "NACIONAL";
                 empresa.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today, "1234",
-                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                    AmbienteFiscal.ArquivoPfx()));
                 db.emitente.AddObject(empresa);
                 var cliente = parceiro.Createparceiro(0, "CLIENTE TESTE SA", "CLIENTE", "J", true, false, false, false);
                 var nota = new notafiscal

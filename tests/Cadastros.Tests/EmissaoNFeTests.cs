@@ -277,7 +277,7 @@ namespace Cadastros.Tests
                 empresa.cidade = curitiba;
                 empresa.codigoregimetributario = 3;
                 empresa.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today, "1234",
-                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                    AmbienteFiscal.ArquivoPfx()));
                 var cliente = parceiro.Createparceiro(0, "CLIENTE TESTE SA", "CLIENTE", "J", true, false, false, false);
                 cliente.cpfcnpj = "11222333000181";
                 cliente.indIEDestinatarioNFe = 9;

@@ -56,7 +56,7 @@ namespace Cadastros.Tests
                 loja.nfceIdnCodigoSegurancaContribuinteHomologacao = "1";
                 loja.nfceCodigoSegurancaContribuinteHomologacao = "CSC0123456789";
                 loja.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today, "1234",
-                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                    AmbienteFiscal.ArquivoPfx()));
                 var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
                 var cliente = parceiro.Createparceiro(0, "CONSUMIDOR", "CONSUMIDOR", "F", true, false, false, false);
                 var venda = operacao.Createoperacao(0, "VENDA NFC-E", false);

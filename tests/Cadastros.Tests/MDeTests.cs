@@ -165,7 +165,7 @@ namespace Cadastros.Tests
                 var empresa = emitente.Createemitente(1, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "9012345678", "RUA A", 100, "CENTRO", "80000000", 4106902, "4133334444", Guid.NewGuid());
                 empresa.cidade = curitiba;
                 empresa.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today, "1234",
-                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                    AmbienteFiscal.ArquivoPfx()));
                 db.emitente.AddObject(empresa);
 
                 string chave = "41" + DateTime.Now.ToString("yyMM") + "99888777000166" + "55" + "001" + "000004321" + "1" + "87654321";

@@ -205,7 +205,7 @@ namespace Cadastros.Tests
                 empresa.indVersaoAbrasfACBr = "0";
                 empresa.idnConsultarSituacaoRPSAposEnvioNFSe = true;
                 empresa.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today.AddYears(1), "1234",
-                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                    AmbienteFiscal.ArquivoPfx()));
                 var cliente = parceiro.Createparceiro(0, "CLIENTE TESTE SA", "CLIENTE", "J", true, false, false, false);
                 cliente.cpfcnpj = "11222333000181";
                 cliente.cidade = curitiba;

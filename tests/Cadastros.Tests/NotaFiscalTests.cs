@@ -298,7 +298,7 @@ namespace Cadastros.Tests
                 var empresa = emitente.Createemitente(1, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "9012345678", "RUA A", 100, "CENTRO", "80000000", 4106902, "4133334444", Guid.NewGuid());
                 empresa.cidade = curitiba;
                 empresa.InstalacaoCertificadoDigital.Add(InstalacaoCertificadoDigital.CreateInstalacaoCertificadoDigital(0, 1, DateTime.Today, "1234",
-                    AmbienteFiscal.Certificado().Export(X509ContentType.Pfx, "1234")));
+                    AmbienteFiscal.ArquivoPfx()));
                 var cliente = parceiro.Createparceiro(0, "CLIENTE TESTE SA", "CLIENTE", "J", true, false, false, false);
                 cliente.cpfcnpj = "11222333000181";
                 cliente.indIEDestinatarioNFe = 9;

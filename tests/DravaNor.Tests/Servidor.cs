@@ -61,7 +61,7 @@ namespace DravaNor.Tests
                 X509Certificate2 certificado = AmbienteFiscal.Certificado();
                 db.InstalacaoCertificadoDigital.AddObject(new InstalacaoCertificadoDigital
                 {
-                    idEmitente = emit.id, dataPedidoInstalacao = DateTime.Now, arquivoCertificado = certificado.Export(X509ContentType.Pfx, "1234"), senhaCertificado = "1234",
+                    idEmitente = emit.id, dataPedidoInstalacao = DateTime.Now, arquivoCertificado = AmbienteFiscal.ArquivoPfx(), senhaCertificado = "1234",
                     dataVencimentoCertificado = certificado.NotAfter, idnInstalado = true
                 });
                 db.SaveChanges();

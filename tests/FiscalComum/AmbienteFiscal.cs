@@ -14,6 +14,7 @@ namespace FiscalComum
     public static class AmbienteFiscal
     {
         private static X509Certificate2 certificado;
+        private static byte[] arquivoPfx;
 
         public static X509Certificate2 Certificado()
         {
@@ -22,8 +23,17 @@ namespace FiscalComum
             Directory.CreateDirectory(pasta);
             Executar("req -x509 -newkey rsa:2048 -nodes -days 2 -subj \"/CN=EMPRESA TESTE:12345678000195\" -keyout chave.pem -out cert.pem", pasta);
             Executar("pkcs12 -export -legacy -in cert.pem -inkey chave.pem -out cert.pfx -passout pass:1234", pasta);
-            certificado = new X509Certificate2(Path.Combine(pasta, "cert.pfx"), "1234", X509KeyStorageFlags.Exportable);
+            arquivoPfx = File.ReadAllBytes(Path.Combine(pasta, "cert.pfx"));
+            certificado = new X509Certificate2(arquivoPfx, "1234", X509KeyStorageFlags.Exportable);
             return certificado;
+        }
+
+        /// <summary>The certificate's PFX file as openssl made it (password 1234), for the database's certificate rows: Mono's
+        /// Export(Pfx) loses the private key of some keys (6% of them here), and the documents then go unsigned.</summary>
+        public static byte[] ArquivoPfx()
+        {
+            Certificado();
+            return arquivoPfx;
         }
 
         private static void Executar(string argumentos, string pasta)
