@@ -211,6 +211,31 @@ namespace Cadastros
             return idNotaFiscalGravada;
         }
 
+        /// <summary>Turns on the validation of the issuer's own NFS-e standard only.</summary>
+        private static void ativaValidacaoDoPadrao(emitente e)
+        {
+            switch (e.padraoNFSe)
+            {
+                case "IPM":
+                    e.validandoNFSeIPM = true;
+                    break;
+                case "EQUIPLANO":
+                    e.validandoNFSeEQUIPLANO = true;
+                    break;
+                case "TALNEDEX":
+                    e.validandoNFSeTALNEDEX = true;
+                    break;
+                case "BETHA":
+                    e.validandoNFSeBETHA = true;
+                    break;
+                case "ELOTECH":
+                    e.validandoNFSeElotech = true;
+                    break;
+                default:
+                    break;
+            }
+        }
+
         private void tbEmitente_DepoisSelecao(object sender, DepoisSelecaoEA e)
         {
             int codigoEmitente = 0;
@@ -234,26 +259,7 @@ namespace Cadastros
                     atualizaSituacaoTributaria();
 
                     //Só ativa a validação para o selecionado
-                    switch (emit.padraoNFSe)
-                    {
-                        case "IPM":
-                            emit.validandoNFSeIPM = true;
-                            break;
-                        case "EQUIPLANO":
-                            emit.validandoNFSeEQUIPLANO = true;
-                            break;
-                        case "TALNEDEX":
-                            emit.validandoNFSeTALNEDEX = true;
-                            break;
-                        case "BETHA":
-                            emit.validandoNFSeBETHA = true;
-                            break;
-                        case "ELOTECH":
-                            emit.validandoNFSeElotech = true;
-                            break;
-                        default:
-                            break;
-                    }
+                    ativaValidacaoDoPadrao(emit);
 
                     var regras = emit.RegrasVioladas();
 
@@ -271,26 +277,7 @@ namespace Cadastros
                             cadEmit.editarRegistro();
 
                             // The edit screen validates with the flag of this issuer's standard.
-                            switch (emit.padraoNFSe)
-                            {
-                                case "IPM":
-                                    cadEmit.em.validandoNFSeIPM = true;
-                                    break;
-                                case "EQUIPLANO":
-                                    cadEmit.em.validandoNFSeEQUIPLANO = true;
-                                    break;
-                                case "TALNEDEX":
-                                    cadEmit.em.validandoNFSeTALNEDEX = true;
-                                    break;
-                                case "BETHA":
-                                    cadEmit.em.validandoNFSeBETHA = true;
-                                    break;
-                                case "ELOTECH":
-                                    cadEmit.em.validandoNFSeElotech = true;
-                                    break;
-                                default:
-                                    break;
-                            }
+                            ativaValidacaoDoPadrao(cadEmit.em);
 
                             Funcoes.exibeUserControl(cadEmit, true).ShowDialog();
 
@@ -300,26 +287,7 @@ namespace Cadastros
                             modelo.Refresh(RefreshMode.StoreWins, emit2);
 
                             //Seta a regra como válida para que possa selecionar
-                            switch (emit2.padraoNFSe)
-                            {
-                                case "IPM":
-                                    emit2.validandoNFSeIPM = true;
-                                    break;
-                                case "EQUIPLANO":
-                                    emit2.validandoNFSeEQUIPLANO = true;
-                                    break;
-                                case "TALNEDEX":
-                                    emit2.validandoNFSeTALNEDEX = true;
-                                    break;
-                                case "BETHA":
-                                    emit2.validandoNFSeBETHA = true;
-                                    break;
-                                case "ELOTECH":
-                                    emit2.validandoNFSeElotech = true;
-                                    break;
-                                default:
-                                    break;
-                            }
+                            ativaValidacaoDoPadrao(emit2);
 
                             if (emit2.RegrasVioladas().Count() > 0)
                             {
