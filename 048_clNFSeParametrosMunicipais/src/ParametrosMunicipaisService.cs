@@ -160,9 +160,10 @@ namespace clNFSeParametrosMunicipais
         private static string ChaveCache(TipoConsultaParametros tipo, ConsultaParametrosMunicipais c, bool exigeServico)
         {
             var servico = exigeServico ? c.CodigoServicoFormatado : "-";
-            // Only Aliquota and Retencoes include the competência in the key; HistoricoAliquotas
-            // and Convenio share one entry across dates.
-            var comp = (tipo == TipoConsultaParametros.Aliquota || tipo == TipoConsultaParametros.Retencoes)
+            // Aliquota, HistoricoAliquotas and Retencoes include the competência in the key;
+            // Convenio shares one entry across dates.
+            var comp = (tipo == TipoConsultaParametros.Aliquota || tipo == TipoConsultaParametros.HistoricoAliquotas
+                    || tipo == TipoConsultaParametros.Retencoes)
                 ? c.Competencia.ToString("yyyyMMdd") : "-";
             // Production and homologação are kept apart so results from one environment are never
             // served for the other.
