@@ -109,14 +109,21 @@ namespace clConciliacaoCartao
                 if (recs.Count > 0 && erps.Count > 0)
                 {
                     // When both sides share a key, they are paired by position, i-th receipt with
-                    // i-th ERP entry. When the counts differ, the extra receipts are dropped,
-                    // because l is null and the date check fails. Extra ERP entries become
-                    // Conciliado rows with no acquirer values.
+                    // i-th ERP entry. When the counts differ, extra receipts become SoNaSafraPay
+                    // rows and extra ERP entries become SoNoErp rows.
                     int n = Math.Max(recs.Count, erps.Count);
                     for (int i = 0; i < n; i++)
                     {
                         ReciboCartao r = i < recs.Count ? recs[i] : null;
                         LancamentoErp l = i < erps.Count ? erps[i] : null;
+
+                        if (l == null)
+                        {
+                            DateTime? dr = r.DataCaptura ?? r.DataCriacao;
+                            if (dr.HasValue && (dr < inicioDia || dr > fimDia)) continue;
+                            resultado.Linhas.Add(MontarLinha(SituacaoConciliacao.SoNaSafraPay, r, null, chave));
+                            continue;
+                        }
 
                         DateTime? dataErp = l?.Data;
                         bool diaErpOk = dataErp.HasValue && dataErp.Value >= inicioDia && dataErp.Value <= fimDia;
@@ -125,7 +132,7 @@ namespace clConciliacaoCartao
                         // acquirer fetch uses the wider window with margin.
                         if (!diaErpOk) continue; // única regra: data do ERP dentro do periodo
 
-                        resultado.Linhas.Add(MontarLinha(SituacaoConciliacao.Conciliado, r, l, chave));
+                        resultado.Linhas.Add(MontarLinha(r == null ? SituacaoConciliacao.SoNoErp : SituacaoConciliacao.Conciliado, r, l, chave));
                     }
                     continue;
                 }
@@ -161,7 +168,7 @@ namespace clConciliacaoCartao
             resultado.QtdConciliado = resultado.Linhas.Count(x => x.Situacao == SituacaoConciliacao.Conciliado);
             resultado.QtdSoNaSafraPay = resultado.Linhas.Count(x => x.Situacao == SituacaoConciliacao.SoNaSafraPay);
             resultado.QtdSoNoErp = resultado.Linhas.Count(x => x.Situacao == SituacaoConciliacao.SoNoErp);
-            // Only rows with a value on that side are summed. Conciliado rows that have only an
+            // Only rows with a value on that side are summed. Rows that have only an
             // ERP entry add nothing to TotalSafraPay.
             resultado.TotalSafraPay = resultado.Linhas.Where(x => x.ValorSafraPay.HasValue).Sum(x => x.ValorSafraPay.Value);
             resultado.TotalErp = resultado.Linhas.Where(x => x.ValorErp.HasValue).Sum(x => x.ValorErp.Value);
@@ -318,10 +325,11 @@ namespace clConciliacaoCartao
             resultado.TotalSafraPayBruto = comSp.Where(x => x.ValorBrutoParcela.HasValue).Sum(x => x.ValorBrutoParcela.Value);
             resultado.TotalSafraPayLiquido = comSp.Where(x => x.ValorLiquido.HasValue).Sum(x => x.ValorLiquido.Value);
             // Only Conciliado rows count toward the ERP total. Because of the FirstOrDefault
-            // pairing, the same ERP total is summed once per matched instalment.
+            // pairing, the ERP total is summed once per key, not once per matched instalment.
             resultado.TotalErp = resultado.Linhas
                 .Where(x => x.Situacao == SituacaoConciliacao.Conciliado && x.ValorTotalErp.HasValue)
-                .Sum(x => x.ValorTotalErp.Value);
+                .GroupBy(x => x.ChaveConciliacao ?? "")
+                .Sum(g => g.First().ValorTotalErp.Value);
 
             return resultado;
         }
