@@ -104,7 +104,7 @@ namespace clNFe4
                 if (!File.Exists(arquivoXML))
                     return null;
 
-                xmlFile = new FileStream(arquivoXML, FileMode.Open);
+                xmlFile = new FileStream(arquivoXML, FileMode.Open, FileAccess.Read);
 
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(nfeProc));
 
@@ -191,6 +191,7 @@ namespace clNFe4
     [XmlRoot(ElementName = "retConsReciNFe", Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public class retConsReciNFe : ClasseBaseXML
     {
+        [XmlAttribute]
         public string versao
         {
             get;
@@ -641,7 +642,7 @@ namespace clNFe4
             {
 
                 XmlReaderSettings settings = new XmlReaderSettings();
-                settings.Schemas.Add("http://www.portalfiscal.inf.br/nfe", cRotaArqSchema);
+                settings.Schemas.Add("http://www.portalfiscal.inf.br/nfe", AppDomain.CurrentDomain.BaseDirectory + "\\" + cRotaArqSchema);
                 settings.ValidationType = ValidationType.Schema;
 
                 // This overload does not rewind the stream. Reading starts at the caller's current
