@@ -138,8 +138,9 @@ namespace clNFe
     public class retEnvEvento : ClasseBaseXML
     {
         /// <summary>
-        /// Without XmlAttribute, versao is read as a child element here, unlike the other types.
+        /// versao is read as an attribute of the root element, like the other types.
         /// </summary>
+        [XmlAttribute]
         public string versao { get; set; }
         public string idLote { get; set; }
         public string tpAmb { get; set; }
