@@ -8,6 +8,7 @@ namespace clNFe
     [System.Xml.Serialization.XmlRootAttribute(ElementName="retConsReciNFe", Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public class retConsReciNFe : ClasseBaseXML
     {
+        [XmlAttribute]
         public string versao { get; set; }
         public int tpAmb { get; set; }
         public string verAplic { get; set; }
