@@ -33,16 +33,18 @@ namespace clCTe4
                 if (!System.IO.File.Exists(arquivoXML))
                     return null;
 
-                FileStream objStream = new FileStream(arquivoXML, FileMode.Open);
-                XmlSerializer oSerializer = new XmlSerializer(typeof(cteProc));
-                //atribui o valor do xml para o objeto
-                object ret = oSerializer.Deserialize(objStream);
-                cteProc CTeProc = new cteProc();
-                //atribui o conteúdo do XML para a classe.
-                CTeProc = (cteProc)ret;
-                objStream.Close();
+                using (FileStream objStream = new FileStream(arquivoXML, FileMode.Open))
+                {
+                    XmlSerializer oSerializer = new XmlSerializer(typeof(cteProc));
+                    //atribui o valor do xml para o objeto
+                    object ret = oSerializer.Deserialize(objStream);
+                    cteProc CTeProc = new cteProc();
+                    //atribui o conteúdo do XML para a classe.
+                    CTeProc = (cteProc)ret;
+                    objStream.Close();
 
-                return CTeProc;
+                    return CTeProc;
+                }
 
             }
             catch (Exception)
