@@ -244,6 +244,7 @@ namespace TeldeVio.Componentes.Controles
             cc.editar(Objeto);
             TryDialog td = new TryDialog(cc);
             td.ShowDialog();
+            td.Dispose();
             // Objeto is not reassigned, so the same instance stays selected after editing. Only
             // DepoisSelecao and the buttons are refreshed.
             retornarSelecao(true);
@@ -261,6 +262,7 @@ namespace TeldeVio.Componentes.Controles
             td.ShowDialog();
             // Whatever the form holds after the dialog closes replaces the selection, even null.
             Objeto = cc.Objeto;
+            td.Dispose();
             retornarSelecao(true);
             escondeBotoes();
         }
@@ -389,8 +391,8 @@ namespace TeldeVio.Componentes.Controles
                                 
                                 // The text search loads every row and matches it in memory. A row
                                 // matches when any CamposConsultar value contains the text,
-                                // ignoring case. Without a Selecao record for the type nothing
-                                // matches.
+                                // ignoring case; a null value matches nothing. Without a Selecao
+                                // record for the type nothing matches.
                                 Selecao s;
                                 IRepositorio<Selecao> repSelecao = RepositorioFactory.getRepositorio<Selecao>();
                                 // SingleOrDefault requires at most one Selecao per entity type.
@@ -404,7 +406,7 @@ namespace TeldeVio.Componentes.Controles
                                         Boolean achou = false;
                                         foreach (Campo campo in s.CamposConsultar)
                                         {
-                                            achou = getValor(obj, campo.propriedade).ToString().ToLower().Contains(Text.ToLower());
+                                            achou = Convert.ToString(getValor(obj, campo.propriedade)).ToLower().Contains(Text.ToLower());
                                             if (achou)
                                                 break;
                                         }
@@ -474,6 +476,7 @@ namespace TeldeVio.Componentes.Controles
                             
 
                             o = sc.getObjetoSelecionado();
+                            td.Dispose();
 
                         }
                         // Closing the dialog without choosing keeps the previous selection and the
