@@ -190,14 +190,19 @@ namespace TeldeVio.Componentes.Padrao
         }
 
         /// <summary>
-        /// The removed screens are not disposed. The same Control instance in each Opcao is shown
-        /// again when that option is chosen later.
+        /// The removed screens are not disposed: each is taken out of its wrapper panel, and only the
+        /// wrapper and its title are. The same Control instance in each Opcao is shown again when
+        /// that option is chosen later.
         /// </summary>
         public void carregaControle(Control controle)
         {
             if (controleAtual is IMostravel)
                 ((IMostravel)controleAtual).ocultar();
 
+			if (controleAtual != null && controleAtual.Parent != null && controleAtual.Parent.Parent == this.pnTela)
+				controleAtual.Parent.Controls.Remove(controleAtual);
+			foreach (Control c in this.pnTela.Controls.Cast<Control>().ToList())
+				c.Dispose();
 			this.pnTela.Controls.Clear();
 			if (controle is TeldeVio.Componentes.Padrao.ClearControl)
 				((TeldeVio.Componentes.Padrao.ClearControl)controle).MostraTitulo = false;
