@@ -11,6 +11,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa
     public partial class CaixaAberturaCons : TeldeVio.Componentes.Padrao.ClearControl
     {
         private BindingSource bsCaixas = new BindingSource();
+        private Font fonteNegrito;
 
         public CaixaAberturaCons()
         {
@@ -94,7 +95,9 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa
                 DadosGrid dg = dr.DataBoundItem as DadosGrid;
                 if (dg.caixa.isAberto)
                 {
-                    dr.DefaultCellStyle.Font = new Font(tryDataGridView1.Font, FontStyle.Bold);
+                    if (fonteNegrito == null)
+                        fonteNegrito = new Font(tryDataGridView1.Font, FontStyle.Bold);
+                    dr.DefaultCellStyle.Font = fonteNegrito;
                 }
             }
 
