@@ -464,6 +464,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
             if (e.Control is TextBox)
             {
                 TextBox txt = e.Control as TextBox;
+                txt.KeyPress -= new KeyPressEventHandler(_KeyPress);
                 txt.KeyPress += new KeyPressEventHandler(_KeyPress);
             }
         }
