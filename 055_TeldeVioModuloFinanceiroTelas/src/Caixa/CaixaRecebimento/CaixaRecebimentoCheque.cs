@@ -269,7 +269,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
         private void chequeCad_DepoisGravar(object sender, EventArgs e, object objeto)
         {
             // A null chequeEditando means a new cheque, which gets a new composition and movement.
-            // When editing, only the current Composicao's value is refreshed below.
+            // When editing, the edited cheque's composition is taken and only its value is
+            // refreshed below.
             if (chequeEditando == null)
             {
                 Composicao = new PagamentoComposicao();
@@ -287,6 +288,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
 
                 composicaoCheques.Add(Composicao);
             }
+            else
+                Composicao = composicaoCheques.First(c => c.chequeMovimento.cheque == chequeEditando);
             // The composition value is copied from the cheque, so an edited cheque amount carries
             // over to it.
             Composicao.valor = Composicao.chequeMovimento.cheque.valor;
@@ -392,6 +395,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
 
         public void chequeSel_DepoisAdicionar(Cheque cheque)
         {
+            chequeEditando = null;
             if (chequeEditando == null)
             {
                 Composicao = new PagamentoComposicao();
