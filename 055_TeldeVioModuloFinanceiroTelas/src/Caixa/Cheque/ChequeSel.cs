@@ -121,6 +121,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.Cheque
             // are cleared.
             Cheque = (TeldeVio.Repositorio.Cheque)entidadeSel.getObjetoSelecionado(false);
 
+            d.Dispose();
+
             if (Cheque != null)
                 tryNumChequeSel.Value = Cheque.numero;
             else
