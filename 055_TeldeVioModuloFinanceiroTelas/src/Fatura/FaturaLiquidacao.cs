@@ -69,8 +69,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Fatura
 
         private IRepositorio<FaturaParcela> repParcelas;
         /// <summary>
-        /// Null until the first search; gravar relies on that to tell "never searched" from
-        /// "searched".
+        /// Null until the first search and again after each clear; gravar relies on that to tell
+        /// "nothing loaded" from "loaded".
         /// </summary>
         private List<DadosGrid> lista;
 
@@ -212,6 +212,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Fatura
             cbMostrarDespesas.Checked = true;
             dataGridView1.DataSource = null;
             bsParcelas.DataSource = null;
+            lista = null;
             tryParceiro.Focus();
         }
 
@@ -251,6 +252,8 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Fatura
                     // entered stay in the grid.
                     if (cxRecebimento.isOK)
                         carregaDados();
+
+                    dialog.Dispose();
                 }
                 else
                     MessageBox.Show("Nenhuma parcela foi liquidada.");
