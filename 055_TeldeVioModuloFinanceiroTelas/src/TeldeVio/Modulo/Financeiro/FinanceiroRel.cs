@@ -157,6 +157,8 @@ namespace TeldeVio.Modulo.Financeiro
             // The session is identified by operator, calendar day and sequence number. The time of
             // day in data is ignored.
             Caixa caixa = reposCaixa.get(c => c.operador.Equals(operador) && c.data.Date == data.Date && c.sequencia == sequencia).FirstOrDefault();
+            if (caixa == null)
+                return false;
 
             IRepositorio<CaixaMovimento> reposCxMov = RepositorioFactory.getRepositorio<CaixaMovimento>();
             IEnumerable<CaixaMovimento> caixaMovimentos = (caixa.caixaMovimentos as IEnumerable<CaixaMovimento>);
