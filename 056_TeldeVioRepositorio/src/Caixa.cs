@@ -505,9 +505,9 @@ namespace TeldeVio.Repositorio
             get
             {
                 var r = RepositorioFactory.getRepositorio<PagamentoComposicao>();
-                // Every movement is assumed to have a payment source. A movement without
-                // faturaParcelaPagamentoOrigem makes this throw.
-                var todosPagamentos = caixaMovimentos.Select(m => m.faturaParcelaPagamentoOrigem.pagamento);
+                // Only movements with a payment source are considered. A movement without
+                // faturaParcelaPagamentoOrigem is skipped.
+                var todosPagamentos = caixaMovimentos.Where(m => m.faturaParcelaPagamentoOrigem != null).Select(m => m.faturaParcelaPagamentoOrigem.pagamento);
                 return r.get(c => todosPagamentos.Contains(c.pagamento) && c.numerario.Equals(numerarioDinheiro))
                     .Select(c => c.idnReceita ? c.valor : -c.valor).Sum() + composicaoAberturaDinheiro;
             }
@@ -519,7 +519,7 @@ namespace TeldeVio.Repositorio
             get
             {
                 var r = RepositorioFactory.getRepositorio<PagamentoComposicao>();
-                var todosPagamentos = caixaMovimentos.Select(m => m.faturaParcelaPagamentoOrigem.pagamento);
+                var todosPagamentos = caixaMovimentos.Where(m => m.faturaParcelaPagamentoOrigem != null).Select(m => m.faturaParcelaPagamentoOrigem.pagamento);
                 return r.get(c => todosPagamentos.Contains(c.pagamento) && c.numerario.Equals(numerarioCheque))
                     .Select(c => c.idnReceita ? c.valor : -c.valor).Sum() + composicaoAberturaCheque;
             }
