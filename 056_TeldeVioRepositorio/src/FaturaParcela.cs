@@ -298,16 +298,17 @@ namespace TeldeVio.Repositorio
 
             // saldo never goes below zero. With saldo 100 and valorPagar 150, saldo becomes 0.
             // With valorPagar 40, saldo becomes 60.
+            decimal valorAbatido = valorPagar > saldo ? saldo : valorPagar;
             if (valorPagar > saldo)
                 this.saldo = 0;
             else
                 this.saldo -= valorPagar;
 
-            // The invoice balance is lowered by the full valorPagar, not by the amount actually
-            // taken off the installment. With installment saldo 100 and valorPagar 150, the
-            // invoice saldo drops by 150. This needs fatura to be loaded or attached, because a
+            // The invoice balance is lowered by the amount actually taken off the installment.
+            // With installment saldo 100 and valorPagar 150, the
+            // invoice saldo drops by 100. This needs fatura to be loaded or attached, because a
             // null reference here throws after the installment saldo has already changed.
-            this.fatura.saldo -= valorPagar;
+            this.fatura.saldo -= valorAbatido;
             // Settled only when the balance reaches exactly zero, either by an exact payment or by
             // the overpayment clamp above. A partial payment leaves idnQuitada as it was.
             if(this.saldo == 0) this.idnQuitada = true;
