@@ -5,13 +5,15 @@ namespace TeldeVio.Repositorio.Repositorio
     public class TransacaoFactory
     {
         /// <summary>
-        /// Nothing adds to this list, so the static methods below act on no transactions.
+        /// Transactions handed out by getTransacao, on which the static methods below act.
         /// </summary>
         private static IList<ITransacao> transacoes = new List<ITransacao>();
 
         public static ITransacao getTransacao()
         {
-            return new Transacao();
+            var transacao = new Transacao();
+            transacoes.Add(transacao);
+            return transacao;
         }
 
         public static bool temPendencias()
