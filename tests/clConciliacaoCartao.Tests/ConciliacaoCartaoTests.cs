@@ -115,6 +115,23 @@ VALUES (31, 21, 4, 100, 'R', 0, 0, 11, '126219', 0, 0), (32, 22, 4, 40, 'R', 0, 
         }
 
         [Fact]
+        public void BaixaRepetidaNoErpSemTransacaoNaSafraPayFicaSoNoErp()
+        {
+            Executar(@"INSERT INTO [CartaoMovimento] ([id], [data], [idContaDeposito], [idCartaoProduto]) VALUES (14, '2026-03-10 00:00:00', 3, 4);
+INSERT INTO [Pagamento] ([id], [valorReceita], [valorDespesa], [dataHora]) VALUES (24, 100, 0, '2026-03-10');
+INSERT INTO [PagamentoComposicao] ([id], [idPagamento], [idNumerario], [valor], [idnReceitaDespesa], [idnTroco], [idnAbatimento], [idCartaoMovimento], [codigoConciliacaoNSU], [idnLiquidacaoPorAdiantamento], [idnLiquidacaoPorDescontoDuplicata])
+VALUES (34, 24, 4, 100, 'R', 0, 0, 14, '126219', 0, 0);");
+            using (new ServidorLocal(SafraPay, 29049))
+            {
+                var r = new ConciliacaoCartaoService().Conciliar(1, 2, inicio, fim, true).Result;
+
+                Assert.Equal("SoNaSafraPay:999111 SoNoErp:126219 SoNoErp:555001 Conciliado:126219",
+                    string.Join(" ", r.Linhas.Select(l => l.Situacao + ":" + l.ChaveConciliacao)));
+                Assert.Equal(240m, r.TotalErp);
+            }
+        }
+
+        [Fact]
         public void TokenRecusadoPelaSafraPayTrazARespostaDela()
         {
             Executar("UPDATE [Conta] SET [tokenIntegracaoBoletoOnline] = 'expirado' WHERE [id] = 3");
