@@ -814,9 +814,13 @@ namespace clNFe4
             // Validando o Arquivo
             ValidaXML2Class Valida = new ValidaXML2Class();
             Valida.TipoArquivoXML(eventoEPEC.obterXmlDocument());
-            // Unlike the other senders, the validation result is not checked here, so the EPEC
-            // event is sent even when the schema check reports an error.
+            // As in the other senders, the validation result is checked before the EPEC event is
+            // saved and sent.
             Valida.ValidarXML(eventoEPEC.obterXMLStream(), Valida.cArquivoSchema);
+
+            // Retorna mensagem salva na DLL de validação
+            if (Valida.Retorno != 0)
+                return Valida.RetornoString;
 
             // Salvando o Arquivo assinado depois da validação
             eventoEPEC.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + eventoEPEC.Evento.InfEvento.chNFe + "-EpecNFe.xml");
