@@ -396,15 +396,16 @@ namespace clCTe4
             string cteCompactado = compactarXML(cte.obterXML());
             System.Xml.XmlNode oNode = null;
 
+            int ufEnvio = vUF;
             if (vUF == 41 && tpEmis == 8)
-                vUF = 35;
+                ufEnvio = 35;
             else if (vUF == 31 && tpEmis == 8)
-                vUF = 35;
+                ufEnvio = 35;
             else if (vUF == 50 && tpEmis == 7)
-                vUF = 43; // MS contingencia SEFAZ VIRTUAL RS
+                ufEnvio = 43; // MS contingencia SEFAZ VIRTUAL RS
 
             //Enviar o XML Compactado para consumir o WS
-            switch (vUF)
+            switch (ufEnvio)
             {
                 case 31: // MG
                     var resultMG = wsRecepcaoMG.cteRecepcao(cteCompactado);
