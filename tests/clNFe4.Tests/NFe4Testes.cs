@@ -211,6 +211,16 @@ namespace clNFe4.Tests
         }
 
         [Fact]
+        public void EpecForaDoSchemaNaoEEnviado()
+        {
+            envEvento epec = Evento(Chave("55", "131"), "110140", new XElement(ns + "descEvento", "EPEC"), new XElement(ns + "cOrgaoAutor", "41"), new XElement(ns + "tpAutor", "1"), new XElement(ns + "verAplic", "1.0"));
+            epec.versao = "4.00";
+
+            Assert.StartsWith("Erro na validação do XML", new ConfiguraWS(41, 2, 4, AmbienteFiscal.Certificado(), true).enviaEpecNFe(ref epec));
+            Assert.Empty(sefaz.Recebidos);
+        }
+
+        [Fact]
         public void ConsultaCadastroDoContribuinte()
         {
             // The taxpayer is the issuer of an NF-e the SEFAZ authorised.
