@@ -39,16 +39,16 @@ namespace clNFe
                 if (!File.Exists(arquivoXML))
                     return null;
 
-                // The stream is only closed on success; after a parse error the file may stay open
-                // until finalized.
-                FileStream xml = new FileStream(arquivoXML, FileMode.Open);
-
-                XmlSerializer ser = new XmlSerializer(typeof(NFe));
-                object obj = ser.Deserialize(xml);
-                NFe retProtNFe = new NFe();
-                retProtNFe = ((NFe)(obj));
-                xml.Close();
-                return retProtNFe;
+                // The stream is closed whether or not parsing succeeds.
+                using (FileStream xml = new FileStream(arquivoXML, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    XmlSerializer ser = new XmlSerializer(typeof(NFe));
+                    object obj = ser.Deserialize(xml);
+                    NFe retProtNFe = new NFe();
+                    retProtNFe = ((NFe)(obj));
+                    xml.Close();
+                    return retProtNFe;
+                }
             }
             catch (Exception ex)
             {
