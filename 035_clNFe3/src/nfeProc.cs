@@ -104,7 +104,7 @@ namespace clNFe3
                 if (!File.Exists(arquivoXML))
                     return null;
 
-                xmlFile = new FileStream(arquivoXML, FileMode.Open);
+                xmlFile = new FileStream(arquivoXML, FileMode.Open, FileAccess.Read);
 
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(nfeProc));
 
