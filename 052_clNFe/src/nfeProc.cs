@@ -84,7 +84,7 @@ namespace clNFe
                     return null;
                 }
 
-                arquivo = new FileStream(arquivoXML, FileMode.Open);
+                arquivo = new FileStream(arquivoXML, FileMode.Open, FileAccess.Read);
                 XmlSerializer serializer1 = new XmlSerializer(typeof(nfeProc));
                 object obj1 = serializer1.Deserialize(arquivo);
                 nfeProc nfeProc1 = new nfeProc();
