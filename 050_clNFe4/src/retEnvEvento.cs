@@ -6,12 +6,13 @@ using System.Xml.Serialization;
 namespace clNFe4
 {
     /// <summary>
-    /// Reply to an event batch. versao is a child element here, not an attribute as in the other
+    /// Reply to an event batch. versao is read as an attribute of the root, as in the other
     /// messages.
     /// </summary>
     [XmlRoot(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public class retEnvEvento : ClasseBaseXML
     {
+        [XmlAttribute]
         public string versao { get; set; }
         public string idLote { get; set; }
         public string tpAmb { get; set; }
