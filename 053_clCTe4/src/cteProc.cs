@@ -33,7 +33,7 @@ namespace clCTe4
                 if (!System.IO.File.Exists(arquivoXML))
                     return null;
 
-                using (FileStream objStream = new FileStream(arquivoXML, FileMode.Open))
+                using (FileStream objStream = new FileStream(arquivoXML, FileMode.Open, FileAccess.Read))
                 {
                     XmlSerializer oSerializer = new XmlSerializer(typeof(cteProc));
                     //atribui o valor do xml para o objeto
