@@ -157,6 +157,24 @@ namespace clNFe4.Tests
         }
 
         [Fact]
+        public void ConsultaProtocoloComOProgramaIniciadoEmOutraPasta()
+        {
+            // the schema is looked up beside the program, not in the current folder
+            string pasta = System.Environment.CurrentDirectory;
+            System.Environment.CurrentDirectory = System.IO.Path.GetTempPath();
+            try
+            {
+                string retorno = new ConfiguraWS(41, 2, 1, AmbienteFiscal.Certificado()).consultaProtocoloNFe(new consSitNFe { versao = "4.00", tpAmb = "2", xServ = "CONSULTAR", chNFe = Chave("55", "132"), cUF = "41" });
+
+                Assert.Equal("217", Ret(retorno).Element(ns + "cStat").Value);
+            }
+            finally
+            {
+                System.Environment.CurrentDirectory = pasta;
+            }
+        }
+
+        [Fact]
         public void CancelaNFe()
         {
             string chave = Chave("55", "128");
