@@ -205,6 +205,34 @@ namespace TeldeVio.Modulo.Financeiro.Tests
         }
 
         [Fact]
+        public void CampoDeSelecaoEncontraAContaPeloTextoComCedenteVazioEmOutraConta()
+        {
+            var t = TransacaoFactory.getTransacao();
+            var bb = new Banco { descricao = "BANCO DO BRASIL" };
+            t.Salvar(new Conta { descricao = "CONTA MOVIMENTO", agencia = "0001", numeroConta = "1000-1", banco = bb });
+            var cobranca = new Conta { descricao = "CONTA COBRANCA", agencia = "0001", numeroConta = "2000-2", nomeCedente = "JOSE DA SILVA", banco = bb };
+            t.Salvar(cobranca);
+            // the lookup of accounts searches the description and the cedente's name, which is optional
+            var busca = new Selecao { tipoEntidade = typeof(Conta) };
+            busca.Campos.Add(new Campo { propriedade = "descricao", ordemConsultar = 1 });
+            busca.Campos.Add(new Campo { propriedade = "nomeCedente", ordemConsultar = 2, ordemRetornar = 1 });
+            t.Salvar(busca);
+            t.Commit();
+            var selecao = new SelecaoComTeclado { Entidade = "Conta" };
+            using (var form = new Form())
+            {
+                form.Controls.Add(selecao);
+                form.Controls.Add(new TextBox());
+                form.Show();
+                selecao.Text = "jose";
+                selecao.Tecla(Keys.Return);
+
+                Assert.Same(cobranca, selecao.Objeto);
+                Assert.Equal("JOSE DA SILVA", selecao.Text);
+            }
+        }
+
+        [Fact]
         public void FaturaGravadaPelaTelaTemADataDeHojeEGuardaSuasParcelasAoFechar()
         {
             var t = TransacaoFactory.getTransacao();
