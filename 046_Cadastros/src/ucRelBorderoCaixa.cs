@@ -93,8 +93,10 @@ namespace Cadastros
 
             var dataBaseCaixa = modelo.Caixa.Where(c => c.idOperador == idOperador && c.sequencia == sequencia).ToList();
             // Several sessions can share operator and sequence, so the day picks one; with none on
-            // that day BaseCaixa is null and the next line throws.
+            // that day nothing is printed.
             var BaseCaixa = dataBaseCaixa.Where(c => c.data.Date == dataIn).FirstOrDefault();
+            if (BaseCaixa == null)
+                return;
             var BaseCaixaMov = BaseCaixa.caixaMovimento.AsEnumerable();
 
             // An empty historico falls back to the invoice text through FaturaParcelaPagamento;
