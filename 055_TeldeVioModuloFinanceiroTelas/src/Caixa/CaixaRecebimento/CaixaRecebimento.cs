@@ -484,6 +484,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
             TryDialog d = new TryDialog(cx);
             cx.FormContainer = d;
             d.ShowDialog();
+            d.Dispose();
             return cx;
         }
 
