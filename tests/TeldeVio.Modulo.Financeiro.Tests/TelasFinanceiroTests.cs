@@ -342,5 +342,56 @@ namespace TeldeVio.Modulo.Financeiro.Tests
                 RespondeMensagens(() => fechamento.chamaOK());
             }
         }
+
+        [Fact]
+        public void SalvarDepoisDeCancelarALiquidacaoNaoLevaOValorDigitadoAoCaixa()
+        {
+            var t = TransacaoFactory.getTransacao();
+            var condicao = new CondicaoPagamento { descricao = "30 CLIENTE QUE DESISTE" };
+            condicao.condicaoPagamentoPrazos.Add(new CondicaoPagamentoPrazo { dias = 30 });
+            var receita = new ReceitaDespesa { descricao = "ALUGUEIS", idnReceitaDespesa = ReceitaDespesa.RECEITA, grupoReceitaDespesa = new GrupoReceitaDespesa { descricao = "RECEITAS" } };
+            var cliente = new Parceiro { razaosocial = "CLIENTE QUE DESISTE" };
+            if (!RepositorioFactory.getRepositorio<Numerario>().get(n => n.descricao == Numerario.DINHEIRO).Any())
+                t.Salvar(new Numerario { descricao = Numerario.DINHEIRO });
+            t.Salvar(Fatura.geraFatura(cliente, banco.Operador.emitente, DateTime.Today, 50m, 2101, receita, condicao));
+            t.Commit();
+
+            var tela = new FaturaTela();
+            using (var dialogo = new TryDialog(tela))
+            using (var desiste = new Timer { Interval = 100 })
+            {
+                dialogo.Show();
+                var opcoes = (ListView)tela.Controls.Find("listView1", true).Single();
+                opcoes.Items.Cast<ListViewItem>().Single(i => i.Text == "Liquidação de Contas").Selected = true;
+                typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(opcoes, new object[] { EventArgs.Empty });
+                var liquidacao = (FaturaLiquidacao)tela.controleAtual;
+                Func<string, Control> campo = nome => liquidacao.Controls.Find(nome, true).Single();
+                ((TrySelecaoControl)campo("tryParceiro")).Value = cliente;
+                ((Button)campo("button1")).PerformClick();
+                var grade = (DataGridView)campo("dataGridView1");
+                grade.CurrentCell = grade.Rows[0].Cells["colValorPagar"];
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = "50";
+                grade.EndEdit();
+                ((Button)campo("BtnCancelar")).PerformClick();
+
+                // a cash receipt opened for the amount no longer on screen is cancelled here
+                var caixasAbertos = new List<CaixaRecebimento>();
+                desiste.Tick += (s, e) =>
+                {
+                    foreach (var caixa in Application.OpenForms.OfType<TryDialog>().Select(d => d.Controle).OfType<CaixaRecebimento>().ToList())
+                    {
+                        caixasAbertos.Add(caixa);
+                        caixa.Cancelar();
+                        caixa.fechar();
+                    }
+                };
+                desiste.Start();
+                var mensagens = RespondeMensagens(() => ((Button)campo("BtnGravar")).PerformClick());
+
+                Assert.Empty(caixasAbertos);
+                Assert.Contains(mensagens, m => m.Contains("Nenhum registro foi encontrado."));
+            }
+        }
     }
 }
