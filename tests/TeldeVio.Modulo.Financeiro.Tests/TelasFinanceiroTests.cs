@@ -393,5 +393,101 @@ namespace TeldeVio.Modulo.Financeiro.Tests
                 Assert.Contains(mensagens, m => m.Contains("Nenhum registro foi encontrado."));
             }
         }
+
+        [Fact]
+        public void ChequeAlteradoNoRecebimentoGravaONovoValorNaSuaComposicao()
+        {
+            var t = TransacaoFactory.getTransacao();
+            var condicao = new CondicaoPagamento { descricao = "30 CLIENTE DO CHEQUE" };
+            condicao.condicaoPagamentoPrazos.Add(new CondicaoPagamentoPrazo { dias = 30 });
+            var receita = new ReceitaDespesa { descricao = "VENDAS A CHEQUE", idnReceitaDespesa = ReceitaDespesa.RECEITA, grupoReceitaDespesa = new GrupoReceitaDespesa { descricao = "RECEITAS" } };
+            var cliente = new Parceiro { razaosocial = "CLIENTE DO CHEQUE" };
+            var bancoCheque = new Banco { descricao = "BANCO DO CHEQUE" };
+            if (!RepositorioFactory.getRepositorio<Numerario>().get(n => n.descricao == Numerario.DINHEIRO).Any())
+                t.Salvar(new Numerario { descricao = Numerario.DINHEIRO });
+            t.Salvar(new Numerario { descricao = Numerario.CHEQUE });
+            t.Salvar(bancoCheque);
+            t.Salvar(Fatura.geraFatura(cliente, banco.Operador.emitente, DateTime.Today, 100m, 2201, receita, condicao));
+            t.Commit();
+            var abertura = new CaixaAbertura();
+            using (var dialogo = new TryDialog(abertura))
+            {
+                dialogo.Show();
+                abertura.mostrar();
+                RespondeMensagens(() => abertura.chamaOK());
+            }
+
+            var tela = new FaturaTela();
+            using (var dialogo = new TryDialog(tela))
+            using (var usuario = new Timer { Interval = 100 })
+            {
+                dialogo.Show();
+                var opcoes = (ListView)tela.Controls.Find("listView1", true).Single();
+                opcoes.Items.Cast<ListViewItem>().Single(i => i.Text == "Liquidação de Contas").Selected = true;
+                typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(opcoes, new object[] { EventArgs.Empty });
+                var liquidacao = (FaturaLiquidacao)tela.controleAtual;
+                Func<string, Control> campo = nome => liquidacao.Controls.Find(nome, true).Single();
+                ((TrySelecaoControl)campo("tryParceiro")).Value = cliente;
+                ((Button)campo("button1")).PerformClick();
+                var grade = (DataGridView)campo("dataGridView1");
+                grade.CurrentCell = grade.Rows[0].Cells["colValorPagar"];
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = "100";
+                grade.EndEdit();
+
+                // in the cash receipt the cheque row opens the cheques: two typed, the first one's amount corrected
+                // from the grid, then the receipt confirmed
+                bool chequesPedidos = false, chequesDigitados = false;
+                usuario.Tick += (s, e) =>
+                {
+                    var aberto = Application.OpenForms.OfType<TryDialog>().Last().Controle;
+                    var caixa = aberto as CaixaRecebimento;
+                    if (caixa != null && !chequesPedidos)
+                    {
+                        var composicao = (DataGridView)caixa.Controls.Find("GComposicao", true).Single();
+                        int linha = composicao.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["CNumerario"].FormattedValue == Numerario.CHEQUE).Index;
+                        chequesPedidos = true;
+                        dialogo.BeginInvoke((Action)(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(composicao, new object[] { new DataGridViewCellEventArgs(composicao.Columns["CNumerario"].Index, linha) })));
+                    }
+                    else if (caixa != null && chequesDigitados)
+                        caixa.chamaOK();
+                    else if (aberto is CaixaRecebimentoCheque && !chequesDigitados)
+                    {
+                        chequesDigitados = true;
+                        var cheques = (CaixaRecebimentoCheque)aberto;
+                        var cad = (CadastroControl)cheques.Controls.Find("pnCheque", true).Single().Controls[0];
+                        Func<string, Control> dado = nome => cad.Controls.Find(nome, true).Single();
+                        foreach (var cheque in new[] { new { numero = "220101", valor = 60m }, new { numero = "220102", valor = 40m } })
+                        {
+                            ((TrySelecaoControl)dado("tryBanco")).Value = bancoCheque;
+                            ((TryTextBoxControl)dado("tryAgencia")).Value = "0001";
+                            ((TryTextBoxControl)dado("tryNumeroConta")).Value = "12345";
+                            ((TryTextBoxControl)dado("tryNumCheque")).Value = cheque.numero;
+                            ((TryNumericTextBoxControl)dado("tryValor")).Value = cheque.valor;
+                            cad.chamaOK();
+                        }
+                        var gradeCheques = (DataGridView)cheques.Controls.Find("gridCheques", true).Single();
+                        gradeCheques.CurrentCell = gradeCheques.Rows[0].Cells[0];
+                        typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(gradeCheques, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                        ((TryNumericTextBoxControl)dado("tryValor")).Value = 50m;
+                        cad.chamaOK();
+                        cheques.chamaOK();
+                    }
+                };
+                usuario.Start();
+                RespondeMensagens(() => ((Button)campo("BtnGravar")).PerformClick());
+            }
+            var fechamento = new CaixaFechamento();
+            using (var dialogo = new TryDialog(fechamento))
+            {
+                dialogo.Show();
+                fechamento.mostrar();
+                RespondeMensagens(() => fechamento.chamaOK());
+            }
+            using (var db = new TeldeVioEntities())
+                Assert.Equal(new[] { 40m, 50m }, db.PagamentoComposicaos.Where(c => c.chequeMovimento.cheque.banco.descricao == "BANCO DO CHEQUE").Select(c => c.valor).OrderBy(v => v).ToArray());
+        }
     }
 }
