@@ -99,6 +99,20 @@ namespace TeldeVio.Repositorio.Tests
         }
 
         [Fact]
+        public void FechaOCaixaComUmRecebimentoAvulso()
+        {
+            var caixa = Caixa.abrir(banco.Operador, new DateTime(2024, 9, 1), 1);
+            caixa.lancarRecebimento(50m, historico: "RECEBIMENTO AVULSO");
+            Salvar(caixa);
+
+            caixa.fechar(contagemDinheiro: 50m);
+            Salvar(caixa);
+
+            Assert.False(caixa.isAberto);
+            Assert.Equal(caixa.saldoAbertura + 50m, caixa.saldoFechamento);
+        }
+
+        [Fact]
         public void CaixaFechadoNaoPodeSerLogado()
         {
             var caixa = Caixa.abrir(banco.Operador, new DateTime(2024, 7, 1), 1);
@@ -141,6 +155,27 @@ namespace TeldeVio.Repositorio.Tests
             Assert.Equal(0m, caixa.diferencaContagemComposicaoTotal);
             using (var db = new TeldeVioEntities())
                 Assert.Equal(33.33m, db.CaixaMovimento.Single(m => m.idCaixa == caixa.id).valor);
+        }
+
+        [Fact]
+        public void ParcelaPagaAcimaDoSaldoBaixaDaFaturaSoOSaldoDaParcela()
+        {
+            var condicao = new CondicaoPagamento { descricao = "30/60" };
+            foreach (var dias in new[] { 30, 60 })
+                condicao.condicaoPagamentoPrazos.Add(new CondicaoPagamentoPrazo { dias = dias });
+            var fatura = Fatura.geraFatura(new Parceiro { razaosocial = "CLIENTE ACIMA DO SALDO" }, banco.Operador.emitente, new DateTime(2024, 10, 1), 100m, 9002,
+                new ReceitaDespesa { descricao = "VENDAS ACIMA", idnReceitaDespesa = ReceitaDespesa.RECEITA, grupoReceitaDespesa = new GrupoReceitaDespesa { descricao = "RECEITAS ACIMA" } }, condicao);
+            Salvar(fatura);
+            var caixa = Caixa.abrir(banco.Operador, new DateTime(2024, 10, 1), 1);
+            Salvar(caixa);
+            caixa.logar();
+
+            Salvar(fatura.faturaParcelas.OrderBy(p => p.parcela).First().pagar(60m));
+            caixa.deslogar();
+
+            Assert.Equal(50m, fatura.saldo);
+            using (var db = new TeldeVioEntities())
+                Assert.Equal(50m, db.Faturas.Single(f => f.id == fatura.id).saldo);
         }
     }
 }
