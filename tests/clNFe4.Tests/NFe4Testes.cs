@@ -157,6 +157,24 @@ namespace clNFe4.Tests
         }
 
         [Fact]
+        public void ConsultaProtocoloComOProgramaIniciadoEmOutraPasta()
+        {
+            // the schema is looked up beside the program, not in the current folder
+            string pasta = System.Environment.CurrentDirectory;
+            System.Environment.CurrentDirectory = System.IO.Path.GetTempPath();
+            try
+            {
+                string retorno = new ConfiguraWS(41, 2, 1, AmbienteFiscal.Certificado()).consultaProtocoloNFe(new consSitNFe { versao = "4.00", tpAmb = "2", xServ = "CONSULTAR", chNFe = Chave("55", "132"), cUF = "41" });
+
+                Assert.Equal("217", Ret(retorno).Element(ns + "cStat").Value);
+            }
+            finally
+            {
+                System.Environment.CurrentDirectory = pasta;
+            }
+        }
+
+        [Fact]
         public void CancelaNFe()
         {
             string chave = Chave("55", "128");
@@ -208,6 +226,16 @@ namespace clNFe4.Tests
             retEnvEvento ret = new retEnvEvento().carregar(Ret(new ConfiguraWS(41, 2, 4, AmbienteFiscal.Certificado(), true).enviaEpecNFe(ref epec)).ToString());
 
             Assert.Equal("135", ret.RetEvento.InfEvento.cStat);
+        }
+
+        [Fact]
+        public void EpecForaDoSchemaNaoEEnviado()
+        {
+            envEvento epec = Evento(Chave("55", "131"), "110140", new XElement(ns + "descEvento", "EPEC"), new XElement(ns + "cOrgaoAutor", "41"), new XElement(ns + "tpAutor", "1"), new XElement(ns + "verAplic", "1.0"));
+            epec.versao = "4.00";
+
+            Assert.StartsWith("Erro na validação do XML", new ConfiguraWS(41, 2, 4, AmbienteFiscal.Certificado(), true).enviaEpecNFe(ref epec));
+            Assert.Empty(sefaz.Recebidos);
         }
 
         [Fact]
