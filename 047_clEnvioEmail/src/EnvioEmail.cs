@@ -109,28 +109,6 @@ namespace clEnvioEmail
                 {
                     MailMessage mail = new MailMessage();
 
-                    try
-                    {
-                        if (dados.toAddresses != null)
-                        {
-                            foreach (var destinatario in dados.toAddresses)
-                            {
-                                mail.To.Add(destinatario.Email);
-                            }
-                        }
-                        mail.ReplyToList.Add(dados.fromEmail);
-                        mail.From = new System.Net.Mail.MailAddress(dados.fromEmail, dados.fromName, System.Text.Encoding.UTF8);
-                    }
-                    catch (Exception ex)
-                    {
-                        mail.Dispose();
-                        retorno.sucesso = false;
-                        retorno.mensagem = "Detalhes: " + ex.Message;
-                        if (ex.InnerException != null)
-                            retorno.mensagem += " / inner: " + ex.InnerException?.ToString();
-                        retorno.emailContaEnvio = dados.fromEmail + " (.NET)";
-                        return retorno;
-                    }
                     mail.Subject = dados.subject;
                     mail.SubjectEncoding = System.Text.Encoding.UTF8;
 
@@ -180,6 +158,17 @@ namespace clEnvioEmail
                     client.EnableSsl = emailConfiguracao.utilizaSSL;
                     try
                     {
+                        // An address that does not parse is reported by the catch below, like a
+                        // failed send.
+                        if (dados.toAddresses != null)
+                        {
+                            foreach (var destinatario in dados.toAddresses)
+                            {
+                                mail.To.Add(destinatario.Email);
+                            }
+                        }
+                        mail.ReplyToList.Add(dados.fromEmail);
+                        mail.From = new System.Net.Mail.MailAddress(dados.fromEmail, dados.fromName, System.Text.Encoding.UTF8);
                         client.Timeout = 999999;
                         client.Send(mail);
                         retorno.sucesso = true;
