@@ -29,7 +29,7 @@ namespace clEnvioEmail
                     dados.fromEmail = ConfiguracaoOperador.EmitenteLogado.email.Split(';')[0];
                 dados.fromName = ConfiguracaoOperador.EmitenteLogado.razaosocial;
 
-                foreach (string address in enderecoEmail.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string address in enderecoEmail.Split(';'))
                     if (!string.IsNullOrWhiteSpace(address))
                         dados.toAddresses.Add(new EmailAddress(address.Trim()));
                 dados.subject = assunto;
