@@ -58,15 +58,13 @@ namespace Cadastros
                     continue;
                 if (emRdp)
                 {
-                    string subPasta;
-                    using (MD5 md5 = MD5.Create())
-                        subPasta = BitConverter.ToString(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(Path.GetDirectoryName(Path.GetFullPath(arq)).ToUpperInvariant()))).Replace("-", "");
-                    string arqLocal = Path.Combine(pathLocal, subPasta, Path.GetFileName(arq));
-                    Directory.CreateDirectory(Path.GetDirectoryName(arqLocal));
+                    string arqLocal = Path.Combine(pathLocal, Path.GetFileName(arq));
 
-                    // Each source folder has its own subfolder in the temporary folder, so
-                    // same-named files from different folders stay apart; copying the same file
-                    // again overwrites its earlier local copy.
+                    // Overwrites a same-named file already in the temporary folder; a name already
+                    // used by an earlier pick in this run gets a unique prefix, so each selected
+                    // file keeps its own local copy.
+                    if (arquivos.Contains(arqLocal))
+                        arqLocal = Path.Combine(pathLocal, Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(arq));
                     File.Copy(arq, arqLocal, true);
                     arquivos.Add(arqLocal);
                 }
