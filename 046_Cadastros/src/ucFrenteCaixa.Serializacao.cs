@@ -11,8 +11,6 @@ namespace Cadastros
 {
     public partial class ucFrenteCaixa
     {
-        private bool _lancarErroAoSalvar;
-
         /// <summary>
         /// One file per operator and machine in the user's temp folder, so two operators on one
         /// terminal never share a pending sale. With no logged-in operator the id becomes 0.
@@ -31,7 +29,7 @@ namespace Cadastros
         /// Errors are swallowed, except during a save to a chosen file, because this runs as a
         /// background autosave and must not interrupt the sale.
         /// </summary>
-        internal void SalvarVendaSerializada()
+        internal void SalvarVendaSerializada(bool lancarErro = false)
         {
             try
             {
@@ -90,7 +88,7 @@ namespace Cadastros
             }
             catch
             {
-                if (_lancarErroAoSalvar) throw;
+                if (lancarErro) throw;
             }
         }
 
@@ -109,14 +107,12 @@ namespace Cadastros
                 }
                 string caminhoOriginal = _state.ArquivoSerializado;
                 _state.ArquivoSerializado = caminho;
-                _lancarErroAoSalvar = true;
                 try
                 {
-                    SalvarVendaSerializada();
+                    SalvarVendaSerializada(lancarErro: true);
                 }
                 finally
                 {
-                    _lancarErroAoSalvar = false;
                     _state.ArquivoSerializado = caminhoOriginal;
                 }
                 MessageBox.Show("Arquivo salvo com sucesso.", "Salvar", MessageBoxButtons.OK, MessageBoxIcon.Information);
