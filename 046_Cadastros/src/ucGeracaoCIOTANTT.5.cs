@@ -227,9 +227,7 @@ namespace Cadastros
             // The focused row handle is mapped to its list index, so sorting or filtering the
             // grid does not change which payment is loaded. Group or new-item rows have negative
             // handles and are rejected here.
-            int idx = gvPagamento.FocusedRowHandle;
-            if (idx < 0) return;
-            idx = gvPagamento.GetDataSourceRowIndex(idx);
+            int idx = gvPagamento.GetDataSourceRowIndex(gvPagamento.FocusedRowHandle);
             if (idx < 0 || idx >= _pagamentos.Count) return;
             var item = _pagamentos[idx];
 
