@@ -3,7 +3,7 @@ using BancoDados;
 
 namespace Cadastros
 {
-    // The screen's control fields: every control InitializeComponent creates (ucEditaNota.12.cs) that no piece declares.
+    // The screen's control fields: every control InitializeComponent creates (ucEditaNota.InitializeComponent.cs) that no piece declares.
     public partial class ucEditaNota
     {
         // The document and the lists the screen edits (loaded in editarRegistro, written back in button1_Click).
