@@ -25,20 +25,20 @@
 --   CUSTO_PRODUTO              ProdutoRelacionado.precoCusto, 046 ucCadEstoqueAjustes, ucEmissaoNFCe(FrenteCaixa): cost in force now.
 --   CUSTO_PRODUTO_DATA         ProdutoCusto.4 (removing a cost): cost in force at a date, its origin and note.
 --   CUSTO_MEDIO                046 ucAdicionaProdutoInventario, VALNOTEC/Itens: average cost (custoMedio) in force at a date.
---   OBTER_NUMERO_PEDIDO        046 Funcoes.7/.70, ucImportarPedidoEcommerce: next order number of the branch and kind
+--   OBTER_NUMERO_PEDIDO        046 Funcoes.DuplicarPedidoResumoCaixa/.PedidoDesmembrarLotes, ucImportarPedidoEcommerce: next order number of the branch and kind
 --                              (NumeracaoPedido; a first call starts at 1).
 --   OBTER_NUMERO_MOVIMENTO     042 Funcoes.4, 046 ucEmissaoNFCe.8, ucFrenteCaixa.5: next movement number (NumeracaoMovimento).
 --   OBTER_NUMERO_SERIE         (no caller): next serial number of the branch's product (NumeroSerieProduto).
 --   OBTER_NUMERO_LOTE          (no caller): next lot number of the branch's product (NumeroLoteProduto).
 --   OBTER_NUMERO_FILA_PREVENDA 046 PreVendaRepository: next pre-sale queue number of the emitente (NumeracaoPreVenda.proximoNumero).
 --   OBTER_NUMERO_BOLINHA       046 ucCadOrdemCarga.3: the number after the last order-load "ball" given (1 to 600, then 1).
---   PRODUTO_GRUPOS_FILHOS      046 Funcoes.18: the group and all groups below it (produtoGrupo.idGrupoPai).
+--   PRODUTO_GRUPOS_FILHOS      046 Funcoes.ImprimeTickets: the group and all groups below it (produtoGrupo.idGrupoPai).
 --   PRODUTOS_ALTERADOS_BALANCA 046 ucGeraArquivoProdutosBalanca: scale products changed, or with a price changed or come into
 --                              force, since the last synchronisation.
 -- Table functions ([EdmFunction], and raw SQL where named) and their callers:
 --   EstoqueProdutos            (through ESTOQUE_PRODUTOS) the stock per product, classification and account, with the product's
 --                              data, price and cost in force.
---   EstoqueProdutos2           046 ucConsProduto4, Funcoes.15 (the stock update job), Cadastros.dll (raw T-SQL passing a
+--   EstoqueProdutos2           046 ucConsProduto4, Funcoes.AtualizacaoEstoque (the stock update job), Cadastros.dll (raw T-SQL passing a
 --                              ListaProdutos table): EstoqueProdutos' main columns with precoMinimo and idnPrecoOferta, a
 --                              product without classification with idProdutoClassificacao NULL (as the callers join it);
 --                              with selecaoMultipla 1 only the (product, classification) pairs of @Produtos; with
@@ -59,7 +59,7 @@
 --                              latest at the end date, filtered by group and brand.
 --   SaldoContasBancarias       046 ucFluxoFinanceiroProjetado: bank account balance (credits less debits of BancoMovimento).
 --   SaldoContaFlex             (no caller): the sellers' flex balance (MovimentoContaFlex not cancelled).
---   PontosFidelidade           046 Funcoes.45, ucConsProgramaFidelidade (raw): loyalty points available, abated, expired.
+--   PontosFidelidade           046 Funcoes.WhatsAppFidelidade, ucConsProgramaFidelidade (raw): loyalty points available, abated, expired.
 --   AgendamentoHorarios        (no caller): the schedule's slots on the date's weekday with block and reservation.
 --   FiltroServicosCartao       (no caller): the card products and administrators of a payment's card movements.
 --   ListaPrecificacaoProduto   (046 ucCadProdutoPrecoOferta binds a list of its rows; no call): cost, prices, last purchase and

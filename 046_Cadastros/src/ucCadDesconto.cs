@@ -1,6 +1,6 @@
 // Written from its callers (the finance panel FCadastrosFinanceiros, "Cadastrar Desconto", and its lookup
 // ucConsDesconto), which name it and find it nowhere: a sale discount for a value range (DescontoVendas), the rows the
-// cash closing reads (Funcoes.17: the discount whose range holds the movement's value).
+// cash closing reads (Funcoes.ExportaDacteTicketVenda: the discount whose range holds the movement's value).
 using System.Linq;
 using BancoDados;
 

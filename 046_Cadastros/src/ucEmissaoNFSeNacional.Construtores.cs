@@ -33,7 +33,7 @@ namespace Cadastros
         private bool faturandoOS = false;
         private bool naoExibirMessageBoxNFSeGravada = false;
 
-        // Set by callers that save without showing the screen (Funcoes.52).
+        // Set by callers that save without showing the screen (Funcoes.NFSeNacionalDocumentoContrato).
         public bool naoGerarFaturaNFSe = false;
         public bool forcarGravacaoHeadless = false;
         public bool naoImprimirDocumentoAoGerar = false;

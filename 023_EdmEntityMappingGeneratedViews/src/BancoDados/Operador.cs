@@ -9,7 +9,7 @@ namespace BancoDados
     /// <summary>
     /// User of the program (table Operador): login, link to a salesman and a branch, and the permission flags
     /// read through ConfiguracaoOperador.OperadorLogado. Columns as in the model's Operador view; celular is read by
-    /// the kanban notifications (046 Funcoes.57). Operador2 is the operator whose cash register this one uses (idOperadorCaixa).
+    /// the kanban notifications (046 Funcoes.PedidoNotificacoes). Operador2 is the operator whose cash register this one uses (idOperadorCaixa).
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="ZalroLixModel", Name="Operador")]
     [Serializable()]
