@@ -31,7 +31,7 @@
 --   OBTER_NUMERO_SERIE         (no caller): next serial number of the branch's product (NumeroSerieProduto).
 --   OBTER_NUMERO_LOTE          (no caller): next lot number of the branch's product (NumeroLoteProduto).
 --   OBTER_NUMERO_FILA_PREVENDA 046 PreVendaRepository: next pre-sale queue number of the emitente (NumeracaoPreVenda.proximoNumero).
---   OBTER_NUMERO_BOLINHA       046 ucCadOrdemCarga.3: the number after the last order-load "ball" given (1 to 600, then 1).
+--   OBTER_NUMERO_BOLINHA       046 ucCadOrdemCarga.SalvarOrdem: the number after the last order-load "ball" given (1 to 600, then 1).
 --   PRODUTO_GRUPOS_FILHOS      046 Funcoes.ImprimeTickets: the group and all groups below it (produtoGrupo.idGrupoPai).
 --   PRODUTOS_ALTERADOS_BALANCA 046 ucGeraArquivoProdutosBalanca: scale products changed, or with a price changed or come into
 --                              force, since the last synchronisation.
