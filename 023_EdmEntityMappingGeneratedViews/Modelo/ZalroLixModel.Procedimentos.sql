@@ -27,7 +27,7 @@
 --   CUSTO_MEDIO                046 ucAdicionaProdutoInventario, VALNOTEC/Itens: average cost (custoMedio) in force at a date.
 --   OBTER_NUMERO_PEDIDO        046 Funcoes.DuplicarPedidoResumoCaixa/.PedidoDesmembrarLotes, ucImportarPedidoEcommerce: next order number of the branch and kind
 --                              (NumeracaoPedido; a first call starts at 1).
---   OBTER_NUMERO_MOVIMENTO     042 Funcoes.4, 046 ucEmissaoNFCe.FinalizaVenda, ucFrenteCaixa.5: next movement number (NumeracaoMovimento).
+--   OBTER_NUMERO_MOVIMENTO     042 Funcoes.4, 046 ucEmissaoNFCe.FinalizaVenda, ucFrenteCaixa.ConstruirNotaFiscal: next movement number (NumeracaoMovimento).
 --   OBTER_NUMERO_SERIE         (no caller): next serial number of the branch's product (NumeroSerieProduto).
 --   OBTER_NUMERO_LOTE          (no caller): next lot number of the branch's product (NumeroLoteProduto).
 --   OBTER_NUMERO_FILA_PREVENDA 046 PreVendaRepository: next pre-sale queue number of the emitente (NumeracaoPreVenda.proximoNumero).
