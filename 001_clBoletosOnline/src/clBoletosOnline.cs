@@ -201,8 +201,7 @@ namespace clBoletosOnline
             cliente.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
             // The transaction id is appended to the path as given. apiKey is not checked or sent;
             // only the Bearer token authenticates the call.
-            System.Net.Http.HttpResponseMessage resposta = await cliente.GetAsync(EnderecoApi.Resolver("https://api.belluno.digital/v2/bankslip/" + transaction_id));
-            return resposta;
+            return await cliente.GetAsync(EnderecoApi.Resolver("https://api.belluno.digital/v2/bankslip/" + transaction_id));
         }
 
         public override string ConsultarTransacoes(string api, string token, BoletoConsultarTransacoes dadosTransacao)
@@ -301,8 +300,7 @@ namespace clBoletosOnline
             // names in BankslipEnvio are the names the request body carries.
             string json = JsonConvert.SerializeObject(envioBoletoBelluno);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
-            System.Net.Http.HttpResponseMessage resposta = await cliente.PostAsync("v2/bankslip", content);
-            return resposta;
+            return await cliente.PostAsync("v2/bankslip", content);
         }
 
         public override Task<System.Net.Http.HttpResponseMessage> ImprimirBoletos(BoletosImprimir boletosImprimir)
@@ -436,8 +434,7 @@ namespace clBoletosOnline
 
             // PagHiper takes credentials in the JSON body, not in headers, so the client only sets
             // Accept.
-            System.Net.Http.HttpResponseMessage resposta = await cliente.PostAsync("transaction/cancel/",content);
-            return resposta;
+            return await cliente.PostAsync("transaction/cancel/",content);
         }
 
         public override async Task<System.Net.Http.HttpResponseMessage> ConsultarStatusBoleto(string token, string apiKey, string transaction_id)
@@ -463,8 +460,7 @@ namespace clBoletosOnline
             string json = JsonConvert.SerializeObject(csb);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
 
-            System.Net.Http.HttpResponseMessage resposta = await cliente.PostAsync("transaction/status/", content);
-            return resposta;
+            return await cliente.PostAsync("transaction/status/", content);
         }
 
         public override string ConsultarTransacoes(string api, string token, BoletoConsultarTransacoes dadosTransacao)
@@ -571,8 +567,7 @@ namespace clBoletosOnline
             string json = JsonConvert.SerializeObject(envioBoletoPagHiper);
             var content = new StringContent(json, Encoding.UTF8, "application/json");
 
-            System.Net.Http.HttpResponseMessage resposta = await cliente.PostAsync("transaction/create/", content);
-            return resposta;
+            return await cliente.PostAsync("transaction/create/", content);
         }
 
         public override async Task<System.Net.Http.HttpResponseMessage> ImprimirBoletos(BoletosImprimir boletosImprimir)
@@ -596,8 +591,7 @@ namespace clBoletosOnline
 
             string jsonString = JsonConvert.SerializeObject(mbs);
             var content = new StringContent(jsonString, Encoding.UTF8, "application/json");
-            System.Net.Http.HttpResponseMessage resposta = await cliente.PostAsync("transaction/multiple_bank_slip/", content);
-            return resposta;
+            return await cliente.PostAsync("transaction/multiple_bank_slip/", content);
         }
     }
 
