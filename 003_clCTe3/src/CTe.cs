@@ -31,9 +31,7 @@ namespace clCTe3
         {
             string xml = base.obterXML();
 
-            string xmlFinal = xml.Replace("<CTe>", "<CTe xmlns=\"http://www.portalfiscal.inf.br/cte\">");
-
-            return xmlFinal;
+            return xml.Replace("<CTe>", "<CTe xmlns=\"http://www.portalfiscal.inf.br/cte\">");
 
         }
         /// <summary>
