@@ -49,8 +49,7 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", authInfo);
 
                 // Envia a solicitação de autenticação
-                var response = await client.PostAsync("/token/v1/autentica/contrato", content);
-                return response;
+                return await client.PostAsync("/token/v1/autentica/contrato", content);
             }
         }
 
@@ -77,8 +76,7 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", authInfo);
 
                 // Envia a solicitação de autenticação
-                var response = await client.PostAsync("/token/v1/autentica/cartaopostagem", content);
-                return response;
+                return await client.PostAsync("/token/v1/autentica/cartaopostagem", content);
             }
         }
 
@@ -117,8 +115,7 @@ namespace clIntegracaoFrete
                 queryString += "&vlDeclarado=4000.00";
 
                 // Envia a solicitação de preço do produto
-                HttpResponseMessage response = await client.GetAsync("/preco/v1/nacional" + queryString);
-                return response;
+                return await client.GetAsync("/preco/v1/nacional" + queryString);
             }
         }
 
@@ -174,8 +171,7 @@ namespace clIntegracaoFrete
                 var json = JsonConvert.SerializeObject(requestData);
                 var content = new StringContent(json, Encoding.UTF8, "application/json");
 
-                HttpResponseMessage response = await client.PostAsync("/preco/v1/nacional", content);
-                return response;
+                return await client.PostAsync("/preco/v1/nacional", content);
             }
         }
 
@@ -194,8 +190,7 @@ namespace clIntegracaoFrete
                 // invariant culture and no group separators, e.g. 1234.5 becomes "1234.50".
                 string queryString = $"/{codigoProduto}?vlDeclarado={valorDeclarado.ToString("F2", System.Globalization.CultureInfo.InvariantCulture)}&dtEvento={dataEvento.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)}&sgPais=BR";
 
-                HttpResponseMessage response = await client.GetAsync("/preco/v1/servicos-adicionais" + queryString);
-                return response;
+                return await client.GetAsync("/preco/v1/servicos-adicionais" + queryString);
             }
         }
 
@@ -215,8 +210,7 @@ namespace clIntegracaoFrete
                 // separate when editing either one.
                 string queryString = $"/{codigoProduto}?cepOrigem={cepOrigem}&cepDestino={cepDestino}&dtEvento={DateTime.Today.ToString("dd-MM-yyyy")}";
 
-                HttpResponseMessage response = await client.GetAsync("/prazo/v1/nacional" + queryString);
-                return response;
+                return await client.GetAsync("/prazo/v1/nacional" + queryString);
             }
         }
 
@@ -256,8 +250,7 @@ namespace clIntegracaoFrete
                 var json = JsonConvert.SerializeObject(requestData);
                 var content = new StringContent(json, Encoding.UTF8, "application/json");
 
-                HttpResponseMessage response = await client.PostAsync("/prazo/v1/nacional", content);
-                return response;
+                return await client.PostAsync("/prazo/v1/nacional", content);
             }
         }
 
@@ -272,8 +265,7 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-                HttpResponseMessage response = await client.GetAsync("/srorastro/v1/objetos/" + codigoObjeto);
-                return response;
+                return await client.GetAsync("/srorastro/v1/objetos/" + codigoObjeto);
             }
         }
 
@@ -289,8 +281,7 @@ namespace clIntegracaoFrete
 
                 // Asks only for contracts with ATIVO status that are currently in force; the
                 // response maps to CorreiosRetornoConsultaContratos.
-                HttpResponseMessage response = await client.GetAsync("/meucontrato/v1/empresas/" + cnpj + "/contratos?status=ATIVO&vigente=S");
-                return response;
+                return await client.GetAsync("/meucontrato/v1/empresas/" + cnpj + "/contratos?status=ATIVO&vigente=S");
             }
         }
 
@@ -308,8 +299,7 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-                HttpResponseMessage response = await client.GetAsync($"/meucontrato/v1/empresas/{cnpj}/contratos/{numeroContrato}/servicos?nuCartaoPostagem={numeroCartaoPostagem}&page={page}");
-                return response;
+                return await client.GetAsync($"/meucontrato/v1/empresas/{cnpj}/contratos/{numeroContrato}/servicos?nuCartaoPostagem={numeroCartaoPostagem}&page={page}");
             }
         }
         /// <summary>
@@ -467,8 +457,7 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-                HttpResponseMessage response = await client.PostAsync("/prepostagem/v1/prepostagens", content);
-                return response;
+                return await client.PostAsync("/prepostagem/v1/prepostagens", content);
             }
         }
 
@@ -483,9 +472,7 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-                HttpResponseMessage response = await client.GetAsync("/prepostagem/v1/prepostagens/postada?codigoObjeto=" + codigoObjeto);
-
-                return response;
+                return await client.GetAsync("/prepostagem/v1/prepostagens/postada?codigoObjeto=" + codigoObjeto);
             }
         }
 
@@ -503,9 +490,7 @@ namespace clIntegracaoFrete
                 // The IDs are sent comma-joined in a single path segment, e.g. ["a","b"] becomes
                 // ".../declaracaoconteudo/a,b". The paper-size and page-break arguments are not
                 // sent. An empty list leaves the path ending in a slash.
-                HttpResponseMessage response = await client.GetAsync("/prepostagem/v1/prepostagens/declaracaoconteudo/" + String.Join(",", IDsPrePostagem));
-
-                return response;
+                return await client.GetAsync("/prepostagem/v1/prepostagens/declaracaoconteudo/" + String.Join(",", IDsPrePostagem));
             }
         }
 
@@ -522,9 +507,7 @@ namespace clIntegracaoFrete
 
                 // Sends a DELETE with no body; the pre-posting ID is appended to the path as
                 // given.
-                HttpResponseMessage response = await client.DeleteAsync("/prepostagem/v1/prepostagens/" + idPrePostagem);
-
-                return response;
+                return await client.DeleteAsync("/prepostagem/v1/prepostagens/" + idPrePostagem);
             }
         }
 
@@ -548,8 +531,7 @@ namespace clIntegracaoFrete
 
                 // The asynchronous endpoint returns a receipt instead of the PDF; the receipt ID
                 // is then passed to ConsultaRotulos to download the labels.
-                HttpResponseMessage response = await client.PostAsync("/prepostagem/v1/prepostagens/rotulo/assincrono/pdf", content);
-                return response;
+                return await client.PostAsync("/prepostagem/v1/prepostagens/rotulo/assincrono/pdf", content);
             }
         }
 
@@ -564,8 +546,7 @@ namespace clIntegracaoFrete
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", Token);
 
-                HttpResponseMessage response = await client.GetAsync("/prepostagem/v1/prepostagens/rotulo/download/assincrono/" + idRecibo);
-                return response;
+                return await client.GetAsync("/prepostagem/v1/prepostagens/rotulo/download/assincrono/" + idRecibo);
             }
         }
 
@@ -582,8 +563,7 @@ namespace clIntegracaoFrete
 
                 // The contract number is placed in the middle of the path, before the "saldo"
                 // segment.
-                HttpResponseMessage response = await client.GetAsync("/prepostagem/v1/prepostagens/rotulo/" + numeroContrato + "/saldo");
-                return response;
+                return await client.GetAsync("/prepostagem/v1/prepostagens/rotulo/" + numeroContrato + "/saldo");
             }
         }
     }
