@@ -60,9 +60,7 @@ namespace clIntegracaoFrete
                 var content = new StringContent(jsonData, Encoding.UTF8, "application/json");
                 // The relative path has no leading slash, so it is appended to BaseAddress; if URL
                 // lacks a trailing slash, its last segment is replaced instead of extended.
-                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/quotations/", content);
-
-                return resposta;
+                return await cliente.PostAsync("v1/companies/" + CompanyID + "/quotations/", content);
             }
         }
     }

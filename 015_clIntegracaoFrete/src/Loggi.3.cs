@@ -179,9 +179,7 @@ namespace clIntegracaoFrete
                 // URL and CompanyID come from another part of this partial class; the relative path
                 // has no leading slash, so it is appended to the BaseAddress path. This only works if
                 // URL ends with "/", otherwise its last segment is replaced.
-                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/async-shipments/", content);
-
-                return resposta;
+                return await cliente.PostAsync("v1/companies/" + CompanyID + "/async-shipments/", content);
             }
         }
     }

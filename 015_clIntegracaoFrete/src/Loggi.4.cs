@@ -43,8 +43,7 @@ namespace clIntegracaoFrete
 
                 // The path has no leading slash, so it resolves under URL; if URL does not end in "/"
                 // its last segment is replaced rather than extended.
-                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/labels/", content);
-                return resposta;
+                return await cliente.PostAsync("v1/companies/" + CompanyID + "/labels/", content);
             }
         }
 
@@ -58,8 +57,7 @@ namespace clIntegracaoFrete
 
                 // TrackingCode is concatenated into the path unescaped, so characters like "/" or "?"
                 // change the route.
-                HttpResponseMessage resposta = await cliente.GetAsync("v1/companies/" + CompanyID + "/packages/" + TrackingCode + "/tracking/");
-                return resposta;
+                return await cliente.GetAsync("v1/companies/" + CompanyID + "/packages/" + TrackingCode + "/tracking/");
             }
         }
 
@@ -81,8 +79,7 @@ namespace clIntegracaoFrete
 
                 StringContent content = new StringContent(jsonData, Encoding.UTF8, "application/json");
 
-                HttpResponseMessage resposta = await cliente.PostAsync("v1/companies/" + CompanyID + "/packages/cancel/", content);
-                return resposta;
+                return await cliente.PostAsync("v1/companies/" + CompanyID + "/packages/cancel/", content);
             }
         }
     }

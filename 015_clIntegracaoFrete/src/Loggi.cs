@@ -24,8 +24,7 @@ namespace clIntegracaoFrete
             cliente.BaseAddress = new Uri(URL);
             cliente.DefaultRequestHeaders.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
             // The status is not checked; callers get the raw response, including error statuses.
-            HttpResponseMessage resposta = await cliente.PostAsJsonAsync("v2/oauth2/token/", clientData);
-            return resposta;
+            return await cliente.PostAsJsonAsync("v2/oauth2/token/", clientData);
         }
     }
 }
