@@ -58,8 +58,7 @@ namespace clNFSeACBr
                 if (startIndex >= 0 && endIndex > startIndex)
                 {
                     startIndex += startWord.Length;
-                    string retorno = input.Substring(startIndex, endIndex - startIndex).Trim();
-                    return retorno;
+                    return input.Substring(startIndex, endIndex - startIndex).Trim();
                 }
                 return null;
             }
