@@ -307,9 +307,7 @@ namespace eFrete
 
             var client = new MotoristasService.MotoristasServiceSoapClient("MotoristasServiceSoap", motoristasServiceAddress);
 
-            MotoristasService.GravarResponse response = SemContextoDaTela(() => client.Gravar(request));
-
-            return response;
+            return SemContextoDaTela(() => client.Gravar(request));
         }
         #endregion
 
@@ -339,9 +337,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            PefService.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoClienteResponse response = SemContextoDaTela(() => client.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoCliente(request));
-
-            return response;
+            return SemContextoDaTela(() => client.ObterCodigoIdentificacaoOperacaoTransportePorIdOperacaoCliente(request));
         }
 
         public PefService.ObterOperacaoTransportePdfResponse ObterOperacaoTransportePDF(string ciot, string documentoViagem, string token)
@@ -355,9 +351,7 @@ namespace eFrete
 
             var client = new PefService.PefServiceV2SoapClient("PefServiceV2Soap", pefServiceAddress);
 
-            PefService.ObterOperacaoTransportePdfResponse response = SemContextoDaTela(() => client.ObterOperacaoTransportePdf(request));
-
-            return response;
+            return SemContextoDaTela(() => client.ObterOperacaoTransportePdf(request));
         }
 
         public PefService.AdicionarPagamentoResponse AdicionarPagamento(string ciot, string token, PagamentoEfrete pagamento, int idPagamento)
