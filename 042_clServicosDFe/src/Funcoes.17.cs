@@ -50,9 +50,7 @@ namespace clServicosDFe
         {
             // Spaces and hyphens are removed and the state appended in lower case, e.g. "São José"
             // / "SC" gives "sãojosésc"; accents are kept.
-            var nomeCidadeEstado = emitente.cidade.descricao.Replace(" ", "").Replace("-", "").ToLower() + emitente.cidade.uf.ToLower();
-
-            return nomeCidadeEstado;
+            return emitente.cidade.descricao.Replace(" ", "").Replace("-", "").ToLower() + emitente.cidade.uf.ToLower();
         }
 
         #region Ordem de Serviço Faturada
@@ -90,9 +88,7 @@ namespace clServicosDFe
         {
             // Parses the number's text as an enum value; a number without a defined member is
             // still accepted and cast, it does not throw.
-            IndicadorIEDestinatario parribeta = (IndicadorIEDestinatario)Enum.Parse(typeof(IndicadorIEDestinatario), indicadorIEDestinatario.ToString());
-
-            return parribeta;
+            return (IndicadorIEDestinatario)Enum.Parse(typeof(IndicadorIEDestinatario), indicadorIEDestinatario.ToString());
         }
 
         #endregion
