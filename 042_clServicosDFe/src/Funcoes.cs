@@ -25,8 +25,7 @@ namespace clServicosDFe
                 // A contingency counts as active from dataInicio inclusive to dataFim exclusive,
                 // for the given UF only. If several overlap, the first row returned wins. Returns
                 // null when none is active.
-                var contingencia = data.ContingenciaNFe.Where(c => c.dataInicio <= DateTime.Now && c.dataFim > DateTime.Now && c.UF == uf).FirstOrDefault();
-                return contingencia;
+                return data.ContingenciaNFe.Where(c => c.dataInicio <= DateTime.Now && c.dataFim > DateTime.Now && c.UF == uf).FirstOrDefault();
             }
         }
 
