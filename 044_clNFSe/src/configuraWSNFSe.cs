@@ -681,9 +681,7 @@ namespace clNFSe
                 url = "https://www.esnfs.com.br:9444/homologacaows/services/Enfs?wsdl";
 
             wsnfseEquiplano.Url = url;
-            string result = wsnfseEquiplano.esRecepcionarLoteRps("1", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseEquiplano.esRecepcionarLoteRps("1", xmlEnvio.InnerXml);
         }
 
         public string ConsultarSituacaoLoteRpsEquiplano(esConsultarSituacaoLoteRpsEnvio NFSe)
@@ -707,9 +705,7 @@ namespace clNFSe
                 url = "https://www.esnfs.com.br:9444/homologacaows/services/Enfs?wsdl";
 
             wsnfseEquiplano.Url = url;
-            string result = wsnfseEquiplano.esConsultarSituacaoLoteRps("1", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseEquiplano.esConsultarSituacaoLoteRps("1", xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsEquiplano(esConsultarNfsePorRpsEnvio NFSe)
@@ -733,9 +729,7 @@ namespace clNFSe
                 url = "https://www.esnfs.com.br:9444/homologacaows/services/Enfs?wsdl";
 
             wsnfseEquiplano.Url = url;
-            string result = wsnfseEquiplano.esConsultarNfsePorRps("1", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseEquiplano.esConsultarNfsePorRps("1", xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsEquiplano(esConsultarLoteRpsEnvio NFSe)
@@ -759,9 +753,7 @@ namespace clNFSe
                 url = "https://www.esnfs.com.br:9444/homologacaows/services/Enfs?wsdl";
 
             wsnfseEquiplano.Url = url;
-            string result = wsnfseEquiplano.esConsultarLoteRps("1", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseEquiplano.esConsultarLoteRps("1", xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSeEquiplano(esConsultarNfseEnvio NFSe)
@@ -782,9 +774,7 @@ namespace clNFSe
                 url = "https://www.esnfs.com.br:9444/homologacaows/services/Enfs?wsdl";
 
             wsnfseEquiplano.Url = url;
-            string result = wsnfseEquiplano.esConsultarNfse("1", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseEquiplano.esConsultarNfse("1", xmlEnvio.InnerXml);
         }
 
         public string CancelarNFSeEquiplano(esCancelarNfseEnvio NFSe)
@@ -808,9 +798,7 @@ namespace clNFSe
                 url = "https://www.esnfs.com.br:9444/homologacaows/services/Enfs?wsdl";
 
             wsnfseEquiplano.Url = url;
-            string result = wsnfseEquiplano.esCancelarNfse("1", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseEquiplano.esCancelarNfse("1", xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - Equiplano
 
@@ -837,9 +825,7 @@ namespace clNFSe
                 url = "https://iss.pontagrossa.pr.gov.br:4431/Homologacao/Services.asmx";
 
             wsnfseTalnedex.Url = url;
-            string result = wsnfseTalnedex.RecepcionarLoteRps("#EnviarLoteRpsEnvio", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseTalnedex.RecepcionarLoteRps("#EnviarLoteRpsEnvio", xmlEnvio.InnerXml);
         }
 
         public string CancelarNFSeTalnedex(Talnedex.CancelarNfseEnvio2 NFSe)
@@ -865,9 +851,7 @@ namespace clNFSe
                 url = "https://iss.pontagrossa.pr.gov.br:4431/Homologacao/Services.asmx";
 
             wsnfseTalnedex.Url = url;
-            string result = wsnfseTalnedex.CancelarNfse("#CancelarNfseEnvio", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseTalnedex.CancelarNfse("#CancelarNfseEnvio", xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsTalnedex(Talnedex.ConsultarNfseRpsEnvio2 NFSe)
@@ -888,9 +872,7 @@ namespace clNFSe
                 url = "https://iss.pontagrossa.pr.gov.br:4431/Homologacao/Services.asmx";
 
             wsnfseTalnedex.Url = url;
-            string result = wsnfseTalnedex.ConsultarNfsePorRps("#ConsultarNfseRpsEnvio", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseTalnedex.ConsultarNfsePorRps("#ConsultarNfseRpsEnvio", xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsTalnedex(Talnedex.ConsultarLoteRpsEnvio2 NFSe)
@@ -911,9 +893,7 @@ namespace clNFSe
                 url = "https://iss.pontagrossa.pr.gov.br:4431/Homologacao/Services.asmx";
 
             wsnfseTalnedex.Url = url;
-            string result = wsnfseTalnedex.ConsultarLoteRps("#ConsultarLoteRpsEnvio", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseTalnedex.ConsultarLoteRps("#ConsultarLoteRpsEnvio", xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - Talnedex
 
@@ -963,9 +943,7 @@ namespace clNFSe
             }
 
             wsnfseProninGeracao.Url = url;
-            string result = wsnfseProninGeracao.RecepcionarLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseProninGeracao.RecepcionarLoteRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarSituacaoLoteRpsPronin(Pronin.ConsultarSituacaoLoteRpsEnvio NFSe)
@@ -1007,9 +985,7 @@ namespace clNFSe
             }
 
             wsnfseProninConsultas.Url = url;
-            string result = wsnfseProninConsultas.ConsultarSituacaoLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseProninConsultas.ConsultarSituacaoLoteRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsPronin(Pronin.ConsultarNfseRpsEnvio NFSe)
@@ -1051,9 +1027,7 @@ namespace clNFSe
             }
 
             wsnfseProninConsultas.Url = url;
-            string result = wsnfseProninConsultas.ConsultarNfsePorRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseProninConsultas.ConsultarNfsePorRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsPronin(Pronin.ConsultarLoteRpsEnvio NFSe)
@@ -1095,9 +1069,7 @@ namespace clNFSe
             }
 
             wsnfseProninConsultas.Url = url;
-            string result = wsnfseProninConsultas.ConsultarLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseProninConsultas.ConsultarLoteRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePronin(Pronin.ConsultarNfseEnvio NFSe)
@@ -1118,9 +1090,7 @@ namespace clNFSe
                 url = "http://nfse2.medianeira.pr.gov.br/NFSe.Portal.Integracao.Teste/Services.svc?wsdl";
 
             wsnfseProninConsultas.Url = url;
-            string result = wsnfseProninConsultas.ConsultarNfse(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseProninConsultas.ConsultarNfse(xmlEnvio.InnerXml);
         }
 
         public string CancelarNFSePronin(Pronin.CancelarNfseEnvio NFSe)
@@ -1171,9 +1141,7 @@ namespace clNFSe
             }
 
             wsnfseProninGeracao.Url = url;
-            string result = wsnfseProninGeracao.CancelarNfse(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseProninGeracao.CancelarNfse(xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - Pronin Medianeira
 
@@ -1199,9 +1167,7 @@ namespace clNFSe
                 url = "?wsdl";
 
             wsnfsePronimPatoBragadoGeracao.Url = url;
-            string result = wsnfsePronimPatoBragadoGeracao.RecepcionarLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfsePronimPatoBragadoGeracao.RecepcionarLoteRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarSituacaoLoteRpsPronimPatoBragado(Pronin.ConsultarSituacaoLoteRpsEnvio NFSe)
@@ -1222,9 +1188,7 @@ namespace clNFSe
                 url = "?wsdl";
 
             wsnfsePronimPatoBragadoConsultas.Url = url;
-            string result = wsnfsePronimPatoBragadoConsultas.ConsultarSituacaoLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfsePronimPatoBragadoConsultas.ConsultarSituacaoLoteRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsPronimPatoBragado(Pronin.ConsultarNfseRpsEnvio NFSe)
@@ -1245,9 +1209,7 @@ namespace clNFSe
                 url = "?wsdl";
 
             wsnfsePronimPatoBragadoConsultas.Url = url;
-            string result = wsnfsePronimPatoBragadoConsultas.ConsultarNfsePorRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfsePronimPatoBragadoConsultas.ConsultarNfsePorRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsPronimPatoBragado(Pronin.ConsultarLoteRpsEnvio NFSe)
@@ -1268,9 +1230,7 @@ namespace clNFSe
                 url = "?wsdl";
 
             wsnfsePronimPatoBragadoConsultas.Url = url;
-            string result = wsnfsePronimPatoBragadoConsultas.ConsultarLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfsePronimPatoBragadoConsultas.ConsultarLoteRps(xmlEnvio.InnerXml);
         }
 
         public string CancelarNFSePronimPatoBragado(Pronin.CancelarNfseEnvio NFSe)
@@ -1298,9 +1258,7 @@ namespace clNFSe
                 url = "?wsdl";
 
             wsnfsePronimPatoBragadoGeracao.Url = url;
-            string result = wsnfsePronimPatoBragadoGeracao.CancelarNfse(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfsePronimPatoBragadoGeracao.CancelarNfse(xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - Pronin - Pato Bragado
 
@@ -1327,9 +1285,7 @@ namespace clNFSe
                 url = "http://pilotoisscuritiba.curitiba.pr.gov.br/nfse_ws/NfseWs.asmx?WSDL";
 
             wsnfseIssCuritiba.Url = url;
-            string result = wsnfseIssCuritiba.RecepcionarXml("RecepcionarLoteRps", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssCuritiba.RecepcionarXml("RecepcionarLoteRps", xmlEnvio.InnerXml);
         }
 
         public string ConsultarSituacaoLoteRpsIssCuritiba(IssCuritiba.ConsultarSituacaoLoteRpsEnvio NFSe)
@@ -1350,9 +1306,7 @@ namespace clNFSe
                 url = "http://pilotoisscuritiba.curitiba.pr.gov.br/nfse_ws/NfseWs.asmx?WSDL";
 
             wsnfseIssCuritiba.Url = url;
-            string result = wsnfseIssCuritiba.RecepcionarXml("ConsultarSituacaoLoteRps", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssCuritiba.RecepcionarXml("ConsultarSituacaoLoteRps", xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsIssCuritiba(IssCuritiba.ConsultarNfseRpsEnvio NFSe)
@@ -1373,9 +1327,7 @@ namespace clNFSe
                 url = "http://pilotoisscuritiba.curitiba.pr.gov.br/nfse_ws/NfseWs.asmx?WSDL";
 
             wsnfseIssCuritiba.Url = url;
-            string result = wsnfseIssCuritiba.RecepcionarXml("ConsultarNfsePorRps", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssCuritiba.RecepcionarXml("ConsultarNfsePorRps", xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsIssCuritiba(IssCuritiba.ConsultarLoteRpsEnvio NFSe)
@@ -1396,9 +1348,7 @@ namespace clNFSe
                 url = "http://pilotoisscuritiba.curitiba.pr.gov.br/nfse_ws/NfseWs.asmx?WSDL";
 
             wsnfseIssCuritiba.Url = url;
-            string result = wsnfseIssCuritiba.RecepcionarXml("ConsultarLoteRps", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssCuritiba.RecepcionarXml("ConsultarLoteRps", xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSeIssCuritiba(IssCuritiba.ConsultarNfseEnvio NFSe)
@@ -1419,9 +1369,7 @@ namespace clNFSe
                 url = "http://pilotoisscuritiba.curitiba.pr.gov.br/nfse_ws/NfseWs.asmx?WSDL";
 
             wsnfseIssCuritiba.Url = url;
-            string result = wsnfseIssCuritiba.RecepcionarXml("ConsultarNfse", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssCuritiba.RecepcionarXml("ConsultarNfse", xmlEnvio.InnerXml);
         }
 
         public string CancelarNFSeIssCuritiba(IssCuritiba.CancelarNfseEnvio NFSe)
@@ -1449,9 +1397,7 @@ namespace clNFSe
                 url = "http://pilotoisscuritiba.curitiba.pr.gov.br/nfse_ws/NfseWs.asmx?WSDL";
 
             wsnfseIssCuritiba.Url = url;
-            string result = wsnfseIssCuritiba.RecepcionarXml("CancelarNfse", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssCuritiba.RecepcionarXml("CancelarNfse", xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - Iss Curitiba
 
@@ -1478,9 +1424,7 @@ namespace clNFSe
                 url = "http://www.issnetonline.com.br/webserviceabrasf/homologacao/servicos.asmx?wsdl";
 
             wsnfseIssNet.Url = url;
-            string result = wsnfseIssNet.RecepcionarLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssNet.RecepcionarLoteRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarSituacaoLoteRpsIssNet(IssNet.ConsultarSituacaoLoteRpsEnvio NFSe)
@@ -1501,9 +1445,7 @@ namespace clNFSe
                 url = "http://www.issnetonline.com.br/webserviceabrasf/homologacao/servicos.asmx?wsdl";
 
             wsnfseIssNet.Url = url;
-            string result = wsnfseIssNet.ConsultaSituacaoLoteRPS(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssNet.ConsultaSituacaoLoteRPS(xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsIssNet(IssNet.ConsultarNfseRpsEnvio NFSe)
@@ -1524,9 +1466,7 @@ namespace clNFSe
                 url = "http://www.issnetonline.com.br/webserviceabrasf/homologacao/servicos.asmx?wsdl";
 
             wsnfseIssNet.Url = url;
-            string result = wsnfseIssNet.ConsultarNFSePorRPS(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssNet.ConsultarNFSePorRPS(xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsIssNet(IssNet.ConsultarLoteRpsEnvio NFSe)
@@ -1547,9 +1487,7 @@ namespace clNFSe
                 url = "http://www.issnetonline.com.br/webserviceabrasf/homologacao/servicos.asmx?wsdl";
 
             wsnfseIssNet.Url = url;
-            string result = wsnfseIssNet.ConsultarLoteRps(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssNet.ConsultarLoteRps(xmlEnvio.InnerXml);
         }
 
         public string ConsultarUrlVisualizacaoIssNet(IssNet.ConsultarUrlVisualizacaoNfseEnvio NFSe)
@@ -1570,9 +1508,7 @@ namespace clNFSe
                 url = "http://www.issnetonline.com.br/webserviceabrasf/homologacao/servicos.asmx?wsdl";
 
             wsnfseIssNet.Url = url;
-            string result = wsnfseIssNet.ConsultarUrlVisualizacaoNfse(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssNet.ConsultarUrlVisualizacaoNfse(xmlEnvio.InnerXml);
         }
 
         public string CancelarNFSeIssNet(IssNet.CancelarNfseEnvio NFSe)
@@ -1600,9 +1536,7 @@ namespace clNFSe
                 url = "http://www.issnetonline.com.br/webserviceabrasf/homologacao/servicos.asmx?wsdl";
 
             wsnfseIssNet.Url = url;
-            string result = wsnfseIssNet.CancelarNfse(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssNet.CancelarNfse(xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - IssNet
 
@@ -1629,9 +1563,7 @@ namespace clNFSe
                 url = "https://nfe.sjp.pr.gov.br/servicos/issOnline2/homologacao/ws/index.php?wsdl";
 
             wsnfseIssSJP.Url = url;
-            string result = wsnfseIssSJP.RecepcionarLoteRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssSJP.RecepcionarLoteRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
         }
 
         public string ConsultarSituacaoLoteRpsIssSJP(IssSJP.ConsultarSituacaoLoteRpsEnvio NFSe)
@@ -1653,9 +1585,7 @@ namespace clNFSe
                 url = "https://nfe.sjp.pr.gov.br/servicos/issOnline2/homologacao/ws/index.php?wsdl";
 
             wsnfseIssSJP.Url = url;
-            string result = wsnfseIssSJP.ConsultarSituacaoLoteRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssSJP.ConsultarSituacaoLoteRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsIssSJP(IssSJP.ConsultarNfseRpsEnvio NFSe)
@@ -1676,9 +1606,7 @@ namespace clNFSe
                 url = "https://nfe.sjp.pr.gov.br/servicos/issOnline2/homologacao/ws/index.php?wsdl";
 
             wsnfseIssSJP.Url = url;
-            string result = wsnfseIssSJP.ConsultarNfsePorRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssSJP.ConsultarNfsePorRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsIssSJP(IssSJP.ConsultarLoteRpsEnvio NFSe)
@@ -1699,9 +1627,7 @@ namespace clNFSe
                 url = "https://nfe.sjp.pr.gov.br/servicos/issOnline2/homologacao/ws/index.php?wsdl";
 
             wsnfseIssSJP.Url = url;
-            string result = wsnfseIssSJP.ConsultarLoteRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssSJP.ConsultarLoteRpsV3("<ns2:cabecalho versao=\"3\" xmlns:ns2=\"http://nfe.sjp.pr.gov.br/cabecalho_v03.xsd\"><versaoDados>3</versaoDados></ns2:cabecalho>", xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSeIssSJP(IssSJP.ConsultarNfseEnvio NFSe)
@@ -1727,9 +1653,7 @@ namespace clNFSe
              # funciona com: ConsultarNfsePorRpsV3, ConsultarLoteRpsV3, CancelarNfseV3 and ConsultarNfseV3.
              # parâmetros: NomeMetodo, PonteiroXML
             */
-            string result = wsnfseIssSJP.ConsultarNfseV3("ConsultarNfseEnvio", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssSJP.ConsultarNfseV3("ConsultarNfseEnvio", xmlEnvio.InnerXml);
         }
 
         public string CancelarNFSeIssSJP(IssSJP.CancelarNfseEnvio NFSe)
@@ -1762,9 +1686,7 @@ namespace clNFSe
              # funciona com: ConsultarNfsePorRpsV3, ConsultarLoteRpsV3, CancelarNfseV3 and ConsultarNfseV3.
              # parâmetros: NomeMetodo, PonteiroXML
             */
-            string result = wsnfseIssSJP.CancelarNfseV3("CancelarNfseEnvio", xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseIssSJP.CancelarNfseV3("CancelarNfseEnvio", xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - Iss São José dos Pinhais
 
@@ -1790,9 +1712,7 @@ namespace clNFSe
                 url = "https://notahml.salvador.ba.gov.br/rps/ENVIOLOTERPS/EnvioLoteRPS.svc?WSDL";
 
             wsnfseSalvadorEnvioLote.Url = url;
-            string result = wsnfseSalvadorEnvioLote.EnviarLoteRPS(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseSalvadorEnvioLote.EnviarLoteRPS(xmlEnvio.InnerXml);
         }
 
         public string ConsultarNFSePorRpsSalvador(SalvadorBA.ConsultarNfseRpsEnvio NFSe)
@@ -1813,9 +1733,7 @@ namespace clNFSe
                 url = "https://notahml.salvador.ba.gov.br/rps/CONSULTANFSERPS/ConsultaNfseRPS.svc?WSDL";
 
             wsnfseSalvadorConsultaNFSeRPS.Url = url;
-            string result = wsnfseSalvadorConsultaNFSeRPS.ConsultarNfseRPS(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseSalvadorConsultaNFSeRPS.ConsultarNfseRPS(xmlEnvio.InnerXml);
         }
 
         public string ConsultarSituacaoLoteRpsSalvador(SalvadorBA.ConsultarSituacaoLoteRpsEnvio NFSe)
@@ -1836,9 +1754,7 @@ namespace clNFSe
                 url = "https://notahml.salvador.ba.gov.br/rps/CONSULTASITUACAOLOTERPS/ConsultaSituacaoLoteRPS.svc?WSDL";
 
             wsnfseSalvadorConsultaSituacaoLoteRPS.Url = url;
-            string result = wsnfseSalvadorConsultaSituacaoLoteRPS.ConsultarSituacaoLoteRPS(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseSalvadorConsultaSituacaoLoteRPS.ConsultarSituacaoLoteRPS(xmlEnvio.InnerXml);
         }
 
         public string ConsultarLoteRpsSalvador(SalvadorBA.ConsultarLoteRpsEnvio NFSe)
@@ -1859,9 +1775,7 @@ namespace clNFSe
                 url = "https://notahml.salvador.ba.gov.br/rps/CONSULTALOTERPS/ConsultaLoteRPS.svc?WSDL";
 
             wsnfseSalvadorConsultaLoteRPS.Url = url;
-            string result = wsnfseSalvadorConsultaLoteRPS.ConsultarLoteRPS(xmlEnvio.InnerXml);
-
-            return result;
+            return wsnfseSalvadorConsultaLoteRPS.ConsultarLoteRPS(xmlEnvio.InnerXml);
         }
         #endregion Grupo de WS NFSe - Salvador
 
@@ -2188,9 +2102,7 @@ namespace clNFSe
             NfseWSService serviceWebISS = new NfseWSService();
             serviceWebISS.Url = url;
 
-            string result = serviceWebISS.RecepcionarLoteRpsSincrono(gerarCabecalhoWebISS(), txtXml);
-
-            return result;
+            return serviceWebISS.RecepcionarLoteRpsSincrono(gerarCabecalhoWebISS(), txtXml);
         }
 
         public string CancelarNFSeWebISS(WebISS.CancelarNfseEnvio NFSe)
@@ -2218,9 +2130,7 @@ namespace clNFSe
             NfseWSService serviceWebISS = new NfseWSService();
             serviceWebISS.Url = url;
 
-            string result = serviceWebISS.CancelarNfse(gerarCabecalhoWebISS(), txtXml);
-
-            return result;
+            return serviceWebISS.CancelarNfse(gerarCabecalhoWebISS(), txtXml);
         }
 
         public string ConsultarNFSePorRpsWebISS(WebISS.ConsultarNfseRpsEnvio NFSe)
@@ -2245,9 +2155,7 @@ namespace clNFSe
             var serviceWebISS = new NfseWSService();
             serviceWebISS.Url = url;
 
-            string result = serviceWebISS.ConsultarNfsePorRps(gerarCabecalhoWebISS(), txtXml);
-
-            return result;
+            return serviceWebISS.ConsultarNfsePorRps(gerarCabecalhoWebISS(), txtXml);
         }
         private string gerarCabecalhoWebISS()
         {
