@@ -753,9 +753,7 @@ namespace clNFe4
             signedXml.ComputeSignature();
 
             //Recupera a representação XML da assinatura digital
-            System.Xml.XmlElement xmlDigitalSignature = signedXml.GetXml();
-
-            return xmlDigitalSignature;
+            return signedXml.GetXml();
         }
 
     }
