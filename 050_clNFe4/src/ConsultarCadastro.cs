@@ -86,9 +86,7 @@ namespace clNFe4
             // Gives the NFe element its namespace declaration in the output text. Only the exact
             // text "<NFe>" is replaced. A tag written with attributes or a prefix is left
             // unchanged.
-            string xml2 = xml.Replace("<NFe>", "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\">");
-
-            return xml2;
+            return xml.Replace("<NFe>", "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\">");
         }
 
         /// <summary>
