@@ -26,8 +26,7 @@ namespace clNFe
             string xml=base.obterXML();
             // Only an exact "<NFe>" opening tag, with no attributes, gets the portal namespace
             // declared on it. Any other form of the tag is left unchanged.
-            string novoXML = xml.Replace("<NFe>", "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\">");
-            return novoXML;
+            return xml.Replace("<NFe>", "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\">");
         }
 
         /// <summary>
