@@ -21,9 +21,7 @@ namespace clCTe4
         public override string obterXML()
         {
             string xml = base.obterXML();
-            string pad = xml.Replace("<CTe>", @"<CTe xmlns=""http://www.portalfiscal.inf.br/cte"">");
-
-            return pad;
+            return xml.Replace("<CTe>", @"<CTe xmlns=""http://www.portalfiscal.inf.br/cte"">");
         }
 
         public cteProc carregar(string arquivoXML)
