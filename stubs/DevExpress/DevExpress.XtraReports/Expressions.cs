@@ -56,8 +56,7 @@ namespace DevExpress.XtraReports.Expressions
         {
             if (string.IsNullOrWhiteSpace(expression)) return null;
             var e = new ExpressionEvaluator(expression, context);
-            var value = e.ParseOr(true);
-            return value;
+            return e.ParseOr(true);
         }
 
         void Tokenize(string s)
