@@ -186,7 +186,7 @@ namespace clLinkPagamento
             // Throws if the response has no transaction object.
             var t = bellunoResponse.transaction;
 
-            var resultado = new LinkPagamentoResultado
+            return new LinkPagamentoResultado
             {
                 IdTransacao = t.transaction_id.ToString(),
                 LinkPagamento = t.link,
@@ -199,8 +199,6 @@ namespace clLinkPagamento
                 ValidoAte = DateTime.TryParse(t.code_valid_until, out var dt) ? (DateTime?)dt : null,
                 PayloadRetorno = jsonRetorno
             };
-
-            return resultado;
         }
 
         /// <summary>
