@@ -298,7 +298,7 @@ namespace clServicosDFe
             Unimake.Business.DFe.Servicos.Servico servico,
             string chave)
         {
-            var config = new Configuracao
+            return new Configuracao
             {
                 TipoDFe = TipoDFe.NFSe,
                 Servico = servico,
@@ -308,7 +308,6 @@ namespace clServicosDFe
                 SchemaVersao = "1.01",
                 ChaveAcesso = chave
             };
-            return config;
         }
 
         /// <summary>
