@@ -281,7 +281,7 @@ namespace clServicosDFe
         /// </summary>
         public static clNFSe.Ginfes.ConsultarNfseRpsEnvio ObterDadosConsultaNFSeGINFES(notafiscal notaFiscal)
         {
-            clNFSe.Ginfes.ConsultarNfseRpsEnvio raiz = new clNFSe.Ginfes.ConsultarNfseRpsEnvio()
+            return new clNFSe.Ginfes.ConsultarNfseRpsEnvio()
             {
                 tpAmb = notaFiscal.nfeTpAmb ?? 0,
                 identificacaoRps =
@@ -296,8 +296,6 @@ namespace clServicosDFe
                     InscricaoMunicipal = notaFiscal.nfEmitente.inscricaomunicipal
                 }
             };
-
-            return raiz;
         }
 
         #endregion
@@ -523,7 +521,7 @@ namespace clServicosDFe
         /// </summary>
         public static clNFSe.WebISS.ConsultarNfseRpsEnvio ObterDadosConsultaNFSeWebISS(notafiscal notaFiscal)
         {
-            clNFSe.WebISS.ConsultarNfseRpsEnvio raiz = new clNFSe.WebISS.ConsultarNfseRpsEnvio()
+            return new clNFSe.WebISS.ConsultarNfseRpsEnvio()
             {
                 nomeCidadeEstadoPrestador = obterNomeCidadeEstadoEmitente(notaFiscal.nfEmitente),
                 tpAmb = notaFiscal.nfeTpAmb ?? 0,
@@ -542,8 +540,6 @@ namespace clServicosDFe
                     InscricaoMunicipal = notaFiscal.nfEmitente.inscricaomunicipal
                 }
             };
-
-            return raiz;
         }
 
         #endregion
