@@ -119,10 +119,9 @@ namespace clNFe
         private string GerarXMLCabecMsg(string pVersaoDados)
         {
             // The header version is fixed at 1.02 whatever pVersaoDados is.
-            string arqcabecMsg = "<?xml version=\"1.0\" encoding=\"UTF-8\" ?>" +
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\" ?>" +
                  "<cabecMsg xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"1.02\">" +
                  "<versaoDados>" + pVersaoDados + "</versaoDados></cabecMsg>";
-            return arqcabecMsg;
         }
         #endregion
     }
