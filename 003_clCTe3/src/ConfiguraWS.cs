@@ -167,9 +167,9 @@ namespace clCTe3
 
             //Assina o XML
             AssinaturaDigital _AD = new AssinaturaDigital();
-            eventoCTe _iCTe = (eventoCTe)CancCTe;
+            eventoCTe _iCTe = CancCTe;
             _AD.Assinar(ref _iCTe, "infEvento", this.oCertificado);
-            CancCTe = (eventoCTe)_iCTe;
+            CancCTe = _iCTe;
             // This fixed-name copy is written before validation and is overwritten on every call.
             CancCTe.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "testando-eventoCancelamentoCTe.xml");
             
@@ -212,7 +212,7 @@ namespace clCTe3
 
             eventoCTe _iCTe = eventoEPEC;
             _AD.Assinar(ref _iCTe, "infEvento", this.oCertificado);
-            eventoEPEC = (eventoCTe)_iCTe;
+            eventoEPEC = _iCTe;
             eventoEPEC.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "testando-EpecCTe.xml");
 
             //Valida o XML
@@ -248,7 +248,7 @@ namespace clCTe3
             AssinaturaDigital _AD = new AssinaturaDigital();
             eventoCTe _iCTe = eventoCCe;
             _AD.Assinar(ref _iCTe, "infEvento", this.oCertificado);
-            eventoCCe = (eventoCTe)_iCTe;
+            eventoCCe = _iCTe;
             eventoCCe.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString()+ "testando-CCeCTe.xml");
 
             //Valida o XML
@@ -285,7 +285,7 @@ namespace clCTe3
             AssinaturaDigital _AD = new AssinaturaDigital();
             eventoCTe _iCTe = eventoDesacordo;
             _AD.Assinar(ref _iCTe, "infEvento", this.oCertificado);
-            eventoDesacordo = (eventoCTe)_iCTe;
+            eventoDesacordo = _iCTe;
             eventoDesacordo.salvarArquivoXML(ConfigurationManager.AppSettings["pastaSalvarXML"].ToString() + "testando-PrestDesacordo.xml");
 
             //Valida o XML
