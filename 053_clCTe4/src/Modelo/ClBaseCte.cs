@@ -177,7 +177,7 @@ namespace clCTe4
                 ms.Flush();
                 // Deserialize reads from the current position, so it is reset to the start before
                 // the stream is handed over.
-                ms.Position = (long)0;
+                ms.Position = 0;
 
                 var xSerial = new XmlSerializer(typeof(rodoOS));
                 var ret = xSerial.Deserialize(ms);
@@ -262,7 +262,7 @@ namespace clCTe4
                 MemoryStream ms = new MemoryStream(utf8);
 
                 ms.Flush();
-                ms.Position = (long)0;
+                ms.Position = 0;
 
                 var xSerial = new XmlSerializer(typeof(procEventoCTe));
                 var ret = xSerial.Deserialize(ms);
