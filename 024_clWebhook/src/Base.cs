@@ -211,7 +211,7 @@ namespace clWebhook
                     {
                         valorTotal = modelo.NFTotal
                             .Where(t => t.idNotaFiscal == nota.id)
-                            .Select(t => (decimal?)t.icmstotalnota)
+                            .Select(t => t.icmstotalnota)
                             .FirstOrDefault();
                     }
                     catch { }
