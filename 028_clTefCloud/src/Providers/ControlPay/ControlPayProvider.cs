@@ -48,7 +48,7 @@ namespace clTefCloud.Providers.ControlPay
                     referencia = transacao.Referencia,
                     parcelamentoAdmin = transacao.Parcelas > 1 ? (bool?)transacao.ParcelamentoAdministradora : null,
                     quantidadeParcelas = transacao.Parcelas > 1 ? (int?)transacao.Parcelas : null,
-                    adquirente = string.IsNullOrWhiteSpace(transacao.Adquirente) ? (string)null : transacao.Adquirente,
+                    adquirente = string.IsNullOrWhiteSpace(transacao.Adquirente) ? null : transacao.Adquirente,
                     valorTotalVendido = transacao.Valor,
                     observacao = transacao.Observacao,
                     aguardarTefIniciarTransacao = true
