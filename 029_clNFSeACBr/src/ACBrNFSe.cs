@@ -339,7 +339,7 @@ namespace clNFSeACBr
             // StringBuilder capacity must be at least the size passed to the library, or the
             // native side could write past the managed buffer.
             int bufferLenLocal = _bufferLen > 0 ? _bufferLen : this.bufferLen;
-            var buffer = new StringBuilder((int)bufferLenLocal);
+            var buffer = new StringBuilder(bufferLenLocal);
             if (result == 0)
             {
                 nfse_ultimoRetorno(buffer, ref bufferLenLocal);
