@@ -907,7 +907,7 @@ namespace clServicosDFe
                         try
                         {
                             clSerializacao.declaracaoImportacao di = new clSerializacao.declaracaoImportacao();
-                            di = (clSerializacao.declaracaoImportacao)di.carregar(notaFiscalProduto.diSerializada);
+                            di = di.carregar(notaFiscalProduto.diSerializada);
 
                             string ndi = di.numDI;
                             DateTime ddi = di.dataDI;
