@@ -153,7 +153,7 @@ namespace clServicosDFe
         private static void RegistrarAtividadeAjustesRetencao(notafiscal nf, List<FaturaAjusteRetencao> ajustes)
         {
             if (ajustes == null) return;
-            int idEmp = nf.nfEmitente != null ? (int)nf.nfEmitente.idEmitente : 0;
+            int idEmp = nf.nfEmitente != null ? nf.nfEmitente.idEmitente : 0;
             foreach (var f in ajustes)
             {
                 if (!f.Aplicado)
@@ -183,7 +183,7 @@ namespace clServicosDFe
         private static void RegistrarAtividadeNumeroDocumentoProtegido(notafiscal nf, List<Fatura> faturasProtegidas, string efeito)
         {
             if (faturasProtegidas == null) return;
-            int idEmp = nf.nfEmitente != null ? (int)nf.nfEmitente.idEmitente : 0;
+            int idEmp = nf.nfEmitente != null ? nf.nfEmitente.idEmitente : 0;
             string num = (nf.numero ?? 0) > 0 ? nf.numero.Value.ToString() : nf.numeroNFSe;
             foreach (var f in faturasProtegidas)
             {
