@@ -260,7 +260,7 @@ namespace clServicosDFe {
                                         string razaoSocialEmitente = emitenteInutilizacao.razaosocial;
 
                                         string caminhoArquivo = Path.Combine(PathArquivosXML, inutilizacao.ProcInutNFeResult.NomeArquivoDistribuicao);
-                                        Funcoes.CopyFileNetwork(razaoSocialEmitente, (int)dadosInut.tpAmb, dadosInut.dataInutilizacao.GetValueOrDefault(DateTime.Today), caminhoArquivo, String.Format("Inutilização Código: {0}, NFe Nº Inicial: {1} - Final: {2}", dadosInut.id, dadosInut.numNFIni, dadosInut.numNFFin));
+                                        Funcoes.CopyFileNetwork(razaoSocialEmitente, dadosInut.tpAmb, dadosInut.dataInutilizacao.GetValueOrDefault(DateTime.Today), caminhoArquivo, String.Format("Inutilização Código: {0}, NFe Nº Inicial: {1} - Final: {2}", dadosInut.id, dadosInut.numNFIni, dadosInut.numNFFin));
 
                                     }
                                     catch { }
