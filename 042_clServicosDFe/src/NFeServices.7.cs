@@ -246,7 +246,7 @@ namespace clServicosDFe
                                         COrgaoAutor = (UFBrasil)Enum.Parse(typeof(UFBrasil), nfEvento.notafiscal.nfEmitente.cidade.estado.codnacional.ToString()),
                                         TpAutor = (TipoAutor)Enum.Parse(typeof(TipoAutor), 1.ToString()),
                                         VerAplic = "try_4.10",
-                                        DPrevEntrega = (DateTime)(nfEvento.dataPrevisaoEntrega ?? DateTime.Today)
+                                        DPrevEntrega = nfEvento.dataPrevisaoEntrega ?? DateTime.Today
                                     })
                                     {
                                         // A null cOrgao becomes 92 and a null nSeqEvento becomes
