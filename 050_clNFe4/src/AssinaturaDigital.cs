@@ -140,7 +140,7 @@ namespace clNFe4
 
                             //Cria o objeto que vai conter o certificado
                             KeyInfo keyInfo = new KeyInfo();
-                            keyInfo.AddClause(new KeyInfoX509Data((X509Certificate)oX509Cert2));
+                            keyInfo.AddClause(new KeyInfoX509Data(oX509Cert2));
                             signedXml.KeyInfo = keyInfo;      
 
                             //Computa assinatura digital
@@ -305,7 +305,7 @@ namespace clNFe4
 
                             //Cria o objeto que vai conter o certificado
                             KeyInfo keyInfo = new KeyInfo();
-                            keyInfo.AddClause(new KeyInfoX509Data((X509Certificate)oX509Cert2));
+                            keyInfo.AddClause(new KeyInfoX509Data(oX509Cert2));
                             signedXml.KeyInfo = keyInfo;
 
                             //Computa assinatura digital
@@ -454,7 +454,7 @@ namespace clNFe4
 
                             //Cria o objeto que vai conter o certificado
                             KeyInfo keyInfo = new KeyInfo();
-                            keyInfo.AddClause(new KeyInfoX509Data((X509Certificate)oX509Cert2));
+                            keyInfo.AddClause(new KeyInfoX509Data(oX509Cert2));
                             signedXml.KeyInfo = keyInfo;
 
                             //Computa assinatura digital
@@ -667,7 +667,7 @@ namespace clNFe4
 
                             //Cria o objeto que vai conter o certificado
                             KeyInfo keyInfo = new KeyInfo();
-                            keyInfo.AddClause(new KeyInfoX509Data((X509Certificate)oX509Cert2));
+                            keyInfo.AddClause(new KeyInfoX509Data(oX509Cert2));
                             signedXml.KeyInfo = keyInfo;
 
                             //Computa assinatura digital
@@ -745,7 +745,7 @@ namespace clNFe4
             //Cria o objeto que vai conter o certificado
             System.Security.Cryptography.Xml.KeyInfo keyInfo = new System.Security.Cryptography.Xml.KeyInfo();
 
-            System.Security.Cryptography.Xml.KeyInfoX509Data keyInfoData = new System.Security.Cryptography.Xml.KeyInfoX509Data((System.Security.Cryptography.X509Certificates.X509Certificate)certificado);
+            System.Security.Cryptography.Xml.KeyInfoX509Data keyInfoData = new System.Security.Cryptography.Xml.KeyInfoX509Data(certificado);
             keyInfo.AddClause(keyInfoData);
             signedXml.KeyInfo = keyInfo;
 
