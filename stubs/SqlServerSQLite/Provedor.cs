@@ -31,7 +31,7 @@ namespace SqlServerSQLite
         public static readonly ServicosSqlServerSQLite Instance = new ServicosSqlServerSQLite();
 
         private static readonly DbProviderServices Sqlite =
-            (DbProviderServices)((IServiceProvider)SQLiteProviderFactory.Instance).GetService(typeof(DbProviderServices));
+            (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices));
 
         protected override string GetDbProviderManifestToken(DbConnection connection)
         {
