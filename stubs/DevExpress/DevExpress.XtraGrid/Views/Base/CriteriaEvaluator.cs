@@ -293,15 +293,15 @@ namespace DevExpress.XtraGrid.Views.Base
         private static Func<object, object> Function(string name, List<Func<object, object>> args)
         {
             Func<object, string> text = row => args.Count > 0 ? Convert.ToString(args[0](row), CultureInfo.CurrentCulture) ?? string.Empty : string.Empty;
-            Func<object, string> text2 = row => args.Count > 1 ? Convert.ToString(args[1](row), CultureInfo.CurrentCulture) ?? string.Empty : string.Empty;
+            Func<object, string> searchText = row => args.Count > 1 ? Convert.ToString(args[1](row), CultureInfo.CurrentCulture) ?? string.Empty : string.Empty;
             switch (name.ToLowerInvariant())
             {
                 case "contains":
-                    return row => text(row).IndexOf(text2(row), StringComparison.CurrentCultureIgnoreCase) >= 0;
+                    return row => text(row).IndexOf(searchText(row), StringComparison.CurrentCultureIgnoreCase) >= 0;
                 case "startswith":
-                    return row => text(row).StartsWith(text2(row), StringComparison.CurrentCultureIgnoreCase);
+                    return row => text(row).StartsWith(searchText(row), StringComparison.CurrentCultureIgnoreCase);
                 case "endswith":
-                    return row => text(row).EndsWith(text2(row), StringComparison.CurrentCultureIgnoreCase);
+                    return row => text(row).EndsWith(searchText(row), StringComparison.CurrentCultureIgnoreCase);
                 case "isnull":
                     return row => args.Count > 0 && args[0](row) == null;
                 case "isnullorempty":
