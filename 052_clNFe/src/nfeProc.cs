@@ -84,13 +84,13 @@ namespace clNFe
                 }
 
                 arquivo = new FileStream(arquivoXML, FileMode.Open, FileAccess.Read);
-                XmlSerializer serializer1 = new XmlSerializer(typeof(nfeProc));
-                object obj1 = serializer1.Deserialize(arquivo);
-                nfeProc nfeProc1 = new nfeProc();
-                nfeProc1 = (nfeProc)obj1;
+                XmlSerializer serializerArquivo = new XmlSerializer(typeof(nfeProc));
+                object objArquivo = serializerArquivo.Deserialize(arquivo);
+                nfeProc nfeProcArquivo = new nfeProc();
+                nfeProcArquivo = (nfeProc)objArquivo;
                 arquivo.Close();
 
-                return nfeProc1;
+                return nfeProcArquivo;
             }
             catch (Exception)
             {
