@@ -40,7 +40,7 @@ namespace clWebhook
 				using ZalroLixEntities modelo = new ZalroLixEntities();
 				// Only status 0 is loaded here. Failed rows wait for their backoff in
 				// ProcessarPendentes.
-				List<WebhookNotificacao> pendentes = modelo.WebhookNotificacao.Where((WebhookNotificacao n) => n.idNotaFiscal == idNotaFiscal && n.status == 0).ToList();
+				List<WebhookNotificacao> pendentes = modelo.WebhookNotificacao.Where((WebhookNotificacao n) => n.idNotaFiscal == idNotaFiscal && n.status == (byte)StatusNotificacaoWebhook.Pendente).ToList();
 				foreach (WebhookNotificacao linha in pendentes)
 				{
 					await EntregarLinha(modelo, linha);
@@ -61,8 +61,8 @@ namespace clWebhook
 				}
 				using ZalroLixEntities modelo = new ZalroLixEntities();
 				DateTime agora = DateTime.Now;
-				byte pendente = 0;
-				byte falhou = 2;
+				byte pendente = (byte)StatusNotificacaoWebhook.Pendente;
+				byte falhou = (byte)StatusNotificacaoWebhook.Falhou;
 				// Rows with a future proximaTentativa are skipped. This covers scheduled retries
 				// and rows reserved by another worker. Oldest rows go first, at most batch per
 				// call.
@@ -94,7 +94,7 @@ namespace clWebhook
 					return;
 				}
 				int timeout = ((endpoint.timeoutSegundos > 0) ? endpoint.timeoutSegundos : 30);
-				DateTime reservaAte = agora.AddSeconds(timeout + 60);
+				DateTime reservaAte = agora.AddSeconds(timeout + ReservaMargemSegundos);
 				// Atomic claim: the row is taken only if it is still pending or failed and due,
 				// and proximaTentativa is pushed to now + timeout + 60s. A second worker that
 				// loaded the same row gets 0 rows affected and skips it. If this process dies
@@ -108,31 +108,31 @@ namespace clWebhook
 				linha.tentativas++;
 				linha.dataUltimaTentativa = agora;
 				linha.httpStatusRetorno = resultado.HttpStatus;
-				linha.respostaCorpo = Truncar(resultado.Corpo, 4000);
+				linha.respostaCorpo = Truncar(resultado.Corpo, MaxRespostaCorpo);
 				if (resultado.Sucesso)
 				{
-					linha.status = 1;
+					linha.status = (byte)StatusNotificacaoWebhook.Enviado;
 					linha.dataEnvioSucesso = agora;
 					linha.proximaTentativa = null;
 					linha.ultimoErro = null;
 				}
 				else
 				{
-					linha.ultimoErro = Truncar(resultado.Erro, 4000);
+					linha.ultimoErro = Truncar(resultado.Erro, MaxRespostaCorpo);
 					int tentativasMax = ((endpoint.tentativasMax > 0) ? endpoint.tentativasMax : 5);
 					// tentativas counts completed sends, including this one. With the default of
 					// 5, sends one to four end as Falhou (2) with backoff and the fifth ends as
 					// Descartado (3).
 					if (linha.tentativas < tentativasMax)
 					{
-						linha.status = 2;
+						linha.status = (byte)StatusNotificacaoWebhook.Falhou;
 						// The delay grows with the attempt count: after attempt 1 the next try is
 						// 1 min later, then 5, 15 and 60, and 360 from the fifth on.
 						linha.proximaTentativa = agora.AddMinutes(BackoffMinutos(linha.tentativas));
 					}
 					else
 					{
-						linha.status = 3;
+						linha.status = (byte)StatusNotificacaoWebhook.Descartado;
 						linha.proximaTentativa = null;
 					}
 				}
@@ -326,7 +326,7 @@ namespace clWebhook
 		{
 			try
 			{
-				DateTime corte = DateTime.Now.AddDays(-30.0);
+				DateTime corte = DateTime.Now.AddDays(-PurgaDiasEnviados);
 				((ObjectContext)(object)modelo).ExecuteStoreCommand("DELETE TOP (5000) FROM WebhookNotificacao WHERE status = 1 AND dataEnvioSucesso IS NOT NULL AND dataEnvioSucesso < {0}", new object[1] { corte });
 			}
 			catch
