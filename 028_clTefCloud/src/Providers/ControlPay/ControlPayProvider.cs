@@ -510,12 +510,12 @@ namespace clTefCloud.Providers.ControlPay
             // falls to the default id.
             switch (forma)
             {
-                case TefCloudFormaPagamento.Credito: return 21;
-                case TefCloudFormaPagamento.Debito: return 22;
-                case TefCloudFormaPagamento.Voucher: return 23;
+                case TefCloudFormaPagamento.Credito: return ControlPayFormaPagamentoIds.TEF_Credito;
+                case TefCloudFormaPagamento.Debito: return ControlPayFormaPagamentoIds.TEF_Debito;
+                case TefCloudFormaPagamento.Voucher: return ControlPayFormaPagamentoIds.TEF_Voucher;
                 case TefCloudFormaPagamento.PIX:
-                case TefCloudFormaPagamento.CarteiraDigital: return 25;
-                default: return 24;
+                case TefCloudFormaPagamento.CarteiraDigital: return ControlPayFormaPagamentoIds.TEF_CarteiraDigital;
+                default: return ControlPayFormaPagamentoIds.TEF_Outro;
             }
         }
 
