@@ -525,14 +525,14 @@ namespace clTefCloud.Providers.ControlPay
             // including 0 for a missing status, becomes Erro.
             switch (statusId)
             {
-                case 5: return TefCloudStatus.Pendente;
-                case 6: return TefCloudStatus.EmProcessamento;
-                case 10: return TefCloudStatus.Aprovado;
-                case 15: return TefCloudStatus.Expirado;
-                case 18:
-                case 19: return TefCloudStatus.EmCancelamento;
-                case 20: return TefCloudStatus.Cancelado;
-                case 25: return TefCloudStatus.Negado;
+                case ControlPayStatusIds.Pendente: return TefCloudStatus.Pendente;
+                case ControlPayStatusIds.EmPagamento: return TefCloudStatus.EmProcessamento;
+                case ControlPayStatusIds.Creditado: return TefCloudStatus.Aprovado;
+                case ControlPayStatusIds.Expirado: return TefCloudStatus.Expirado;
+                case ControlPayStatusIds.CancelamentoIniciado:
+                case ControlPayStatusIds.EmCancelamento: return TefCloudStatus.EmCancelamento;
+                case ControlPayStatusIds.Cancelado: return TefCloudStatus.Cancelado;
+                case ControlPayStatusIds.PagamentoRecusado: return TefCloudStatus.Negado;
                 default: return TefCloudStatus.Erro;
             }
         }
