@@ -11,7 +11,7 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Finance ([S5]): a contract saved through ucCadContrato, which opens its invoice generation; a payment condition and
+    /// Finance: a contract saved through ucCadContrato, which opens its invoice generation; a payment condition and
     /// a bank account included from their lookups; an empty card product refused by its rules; the online boletos of
     /// PagHiper and Sicoob.
     /// </summary>

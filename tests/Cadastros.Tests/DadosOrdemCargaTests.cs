@@ -11,7 +11,7 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Load orders ([S4]): the load order's screen ucDadosOrdemCarga, opened as the load-order board opens it, and the
+    /// Load orders: the load order's screen ucDadosOrdemCarga, opened as the load-order board opens it, and the
     /// dialogs it opens.
     /// </summary>
     [Collection("Banco de dados")]

@@ -13,7 +13,7 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Finance jobs ([S5]): an account payable paid through the settlement screen, the projected cash flow of a month.
+    /// Finance jobs: an account payable paid through the settlement screen, the projected cash flow of a month.
     /// </summary>
     [Collection("Banco de dados")]
     public class FinanceiroTests

@@ -13,7 +13,7 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Finance ([S5]), the panel's card lot screen: the card receipts due without a batch batched by hand in
+    /// Finance, the panel's card lot screen: the card receipts due without a batch batched by hand in
     /// ucGeracaoLoteCartao2.
     /// </summary>
     [Collection("Banco de dados")]

@@ -10,7 +10,7 @@ using Xunit;
 namespace Cadastros.Tests
 {
     /// <summary>
-    /// Finance ([S5]): the cash and bank moves of the finance panel (FCadastrosFinanceiros), each screen opened from its
+    /// Finance: the cash and bank moves of the finance panel (FCadastrosFinanceiros), each screen opened from its
     /// panel entry: a transfer between two accounts, a deposit of till cash, a transfer of till cash to another
     /// operator, an exchange of cheques for till cash.
     /// </summary>
