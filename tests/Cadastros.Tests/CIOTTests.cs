@@ -257,7 +257,7 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// The ANTT generation screen filled as the MDF-e screen fills it, with the tractor and two trailers of the
-        /// branch: both trailers come checked (issue 87).
+        /// branch: both trailers come checked.
         /// </summary>
         [Fact]
         public void CIOTAnttPreenchidoComDuasCarretasMarcaAsDuas()

@@ -68,7 +68,7 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// An insurer registered without a responsible party, picked on the insurance tab: its name and policy fill the
-        /// fields and the screen does not throw (issue 85).
+        /// fields and the screen does not throw.
         /// </summary>
         [Fact]
         public void SeguradoraSemResponsavelPreencheSeusDados()

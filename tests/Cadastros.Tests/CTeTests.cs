@@ -245,7 +245,7 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// A global CT-e confirmed after the route picker was closed without a choice: it is taken with no route, as one
-        /// whose route was never touched, instead of the confirm button throwing (issue 85).
+        /// whose route was never touched, instead of the confirm button throwing.
         /// </summary>
         [Fact]
         public void CTeGlobalizadoSemRotaEhConfirmado()

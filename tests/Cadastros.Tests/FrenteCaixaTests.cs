@@ -668,7 +668,7 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// The HTML point of sale when the default payment condition was removed: the cash sale still books its
-        /// receivable, one instalment settled into the register, and the NFC-e is authorised (issue 87).
+        /// receivable, one instalment settled into the register, and the NFC-e is authorised.
         /// </summary>
         [Fact]
         public void VendaNoFrenteCaixaSemCondicaoPadraoGeraAFatura()
@@ -942,7 +942,7 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// With no menu marked as the default one, the NFC-e screen still opens, without the full plan's options (issue 85).
+        /// With no menu marked as the default one, the NFC-e screen still opens, without the full plan's options.
         /// </summary>
         [Fact]
         public void TelaAbreSemMenuPadrao()
@@ -967,7 +967,7 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// A sale left unfinished stays on disk when the screen opens again while no NFC-e branch is set (issue 85).
+        /// A sale left unfinished stays on disk when the screen opens again while no NFC-e branch is set.
         /// </summary>
         [Fact]
         public void VendaNaoFinalizadaFicaGuardadaSemFilialPadrao()

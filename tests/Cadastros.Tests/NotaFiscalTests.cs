@@ -183,7 +183,7 @@ namespace Cadastros.Tests
             }
         }
 
-        /// <summary>The advance-payment NF-e key typed with spaces around it is listed trimmed, as it is checked (issue 85).</summary>
+        /// <summary>The advance-payment NF-e key typed with spaces around it is listed trimmed, as it is checked.</summary>
         [Fact]
         public void ChaveDeAntecipacaoDigitadaComEspacosEhListadaSemEles()
         {
@@ -206,7 +206,7 @@ namespace Cadastros.Tests
             }
         }
 
-        /// <summary>A number changed on a note whose save stops at a validation (a short protocol) leaves no number change in its history (issue 85).</summary>
+        /// <summary>A number changed on a note whose save stops at a validation (a short protocol) leaves no number change in its history.</summary>
         [Fact]
         public void NumeroAlteradoSemSalvarNaoVaiAoHistorico()
         {

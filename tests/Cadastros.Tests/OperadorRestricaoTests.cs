@@ -78,8 +78,7 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
-        /// With a screen chosen, picking another operator shows that operator's block, not the one of the operator before
-        /// (issue 87).
+        /// With a screen chosen, picking another operator shows that operator's block, not the one of the operator before.
         /// </summary>
         [Fact]
         public void OutroOperadorMostraOProprioBloqueio()
