@@ -20,7 +20,7 @@ namespace clIntegracaoMarketplace
         DadosDestinatario = 5,
         /// <summary>Categoria nao mapeada ou outra causa (erro generico).</summary>
         Outro = 6,
-        // names the services of 030 and the screen of 046 use for the same categories
+        // names the services of clIntegracaoML and the screen of Cadastros use for the same categories
         VendaCanceladaNoML = PedidoCancelado,
         EnvioNaoLiberado = EnvioNaoPronto,
         DivergenciaValor = ValorDivergente,

@@ -13,7 +13,7 @@ namespace clIntegracaoMarketplace
         NaoAplicavel = 2,
         /// <summary>Tratamento manual.</summary>
         Manual = 3,
-        // names the services of 030 use for the same methods
+        // names the services of clIntegracaoML use for the same methods
         WS_SOAP = ImportarShipment,
         FATURA_PDF = NaoAplicavel,
         NAO_APLICA = Manual
