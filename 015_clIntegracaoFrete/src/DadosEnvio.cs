@@ -179,7 +179,7 @@ namespace clIntegracaoFrete
         public string codigo { get; set; }
         public string nome { get; set; }
 
-        // what the freight configuration's list keeps and shows (046 ucConfiguracoesAdicionais: ValueMember, DisplayMember)
+        // what the freight configuration's list keeps and shows (Cadastros ucConfiguracoesAdicionais: ValueMember, DisplayMember)
         public string codigoID { get { return codigo; } }
         public string descricaoServicoAdicional { get { return codigo + " - " + nome; } }
     }
