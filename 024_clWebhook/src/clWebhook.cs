@@ -355,7 +355,7 @@ namespace clWebhook
 		CTe,
 		CTeOS,
 		MDFe,
-		// name a caller (042) uses
+		// name a caller (clServicosDFe) uses
 		NotaFiscal = NFe
 	}
 	public enum TipoEventoWebhook
@@ -363,7 +363,7 @@ namespace clWebhook
 		Autorizacao,
 		Cancelamento,
 		Encerramento,
-		// names the document services (042) use for the same events
+		// names the document services (clServicosDFe) use for the same events
 		Aprovado = Autorizacao,
 		DocumentoAutorizado = Autorizacao,
 		NFCeAutorizada = Autorizacao,
