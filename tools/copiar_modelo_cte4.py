@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Writes the CT-e 4.00 model of 053_clCTe4 (src/Modelo) from the CT-e 3.00 model of 003_clCTe3: the callers use
 the same classes and members for both layouts. Changes: namespace clCTe4, base class ClasseBaseCTe4, the 4.00
-status-query names (consStatServCTe, retConsStatServCTe); cteProc stays 053's own and the voiding request
+status-query names (consStatServCTe, retConsStatServCTe); cteProc stays clCTe4's own and the voiding request
 (inutCTe, no longer in layout 4.00) is not carried over."""
 import os, re
 
@@ -20,7 +20,7 @@ for nome in ARQUIVOS:
     texto = re.sub(r"\bretConsStatServCte\b", "retConsStatServCTe", texto)
     texto = texto.replace("CT-e 3.00", "CT-e 4.00").replace("(CTe, CTeOS, eventoCTe, inutCTe)", "(CTe, CTeOS, eventoCTe)")
     if nome == "CTe.cs":
-        # cteProc is 053's own (src/cteProc.cs)
+        # cteProc is clCTe4's own (src/cteProc.cs)
         inicio = texto.index("    [XmlRoot(Namespace = \"http://www.portalfiscal.inf.br/cte\")]\n    public class cteProc")
         fim = texto.index("    [XmlRoot(Namespace = \"http://www.portalfiscal.inf.br/cte\")]\n    public class retCTeOS")
         texto = texto[:inicio] + texto[fim:]

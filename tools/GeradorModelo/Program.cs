@@ -641,7 +641,7 @@ namespace GeradorModelo
 
         // The last-change stamp that the database kept itself and the "changed since" reads (GetModify, GetOrders) list rows
         // by: the time of the insert, when the row brings none, and of each update that doesn't set it or clears it (as the
-        // app's order edit in 032 does). The app's sync mark (idnSincronizadoApp, set by 032's routes on the rows they send)
+        // app's order edit in RalvaRa does). The app's sync mark (idnSincronizadoApp, set by RalvaRa's routes on the rows they send)
         // is no change of the record, nor is the search text the database derives from it (descricaoPesquisa): an update
         // that sets only them is not stamped.
         private static string CarimboAlteracao(string tabela, IEnumerable<string> colunas)

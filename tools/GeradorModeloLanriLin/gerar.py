@@ -3,8 +3,8 @@
 # the entity classes that nobody defines (RalvaRa/Models/<T>.cs) and the model metadata LanriLinModel.csdl/.ssdl/.msl.
 # LanriLinModel is the same database as ZalroLixModel: each type, column and association is taken from the
 # ZalroLixModel metadata (023_EdmEntityMappingGeneratedViews/Modelo, made by tools/GeradorModelo).
-# Columns of a type: those the pre-generated views of 032 list for LanriLinModel.<T>, the ones the 032 code names,
-# and the non-nullable ones. Navigation properties: those the 032 code names, on both sides of a foreign-key association.
+# Columns of a type: those the pre-generated views of RalvaRa list for LanriLinModel.<T>, the ones the RalvaRa code names,
+# and the non-nullable ones. Navigation properties: those the RalvaRa code names, on both sides of a foreign-key association.
 # Usage (from the repository root): python3 tools/GeradorModeloLanriLin/gerar.py
 import glob, os, re, xml.etree.ElementTree as ET
 
@@ -18,7 +18,7 @@ NS = {'c': 'http://schemas.microsoft.com/ado/2009/11/edm', 's': 'http://schemas.
 CLR = {'Int32': 'int', 'Int64': 'long', 'Int16': 'short', 'Byte': 'byte', 'Decimal': 'decimal', 'Double': 'double',
        'Single': 'float', 'Boolean': 'bool', 'DateTime': 'System.DateTime', 'Guid': 'System.Guid', 'Time': 'System.TimeSpan',
        'DateTimeOffset': 'System.DateTimeOffset', 'String': 'string', 'Binary': 'byte[]'}
-# Columns the 032 code uses that the program's tables (ZalroLixModel) lack: added by LanriLinModel.sql.
+# Columns the RalvaRa code uses that the program's tables (ZalroLixModel) lack: added by LanriLinModel.sql.
 COLUNAS_NOVAS = {'ProdutoPreco': [('idParceiro', 'Int32', 'int')] + [(c, 'Decimal', 'decimal') for c in
                                   ('preco_g1', 'preco_g2', 'preco_g3', 'preco_g4', 'preco_g5', 'preco_i')]}
 # Foreign-key columns of associations that ZalroLixModel leaves without one (independent associations).
@@ -113,7 +113,7 @@ for f in glob.glob(os.path.join(FONTES, 'Edm_EntityMappingGeneratedViews/*.cs'))
         t = m.group(1)
         colunas_vistas.setdefault(t, set()).update(c.strip().replace('T1.' + t + '_', '') for c in m.group(2).split(','))
 
-# Classes the 032 sources already define: their members stay as written.
+# Classes the RalvaRa sources already define: their members stay as written.
 existentes = {}
 for f in glob.glob(os.path.join(MODELS, '*.cs')):
     s = ler(f)
@@ -180,7 +180,7 @@ def tipo_cs(p):
     return c
 
 
-# Entity classes, in the form of the 032 classes written by the database-first generator (see Models/veiculo.cs).
+# Entity classes, in the form of the RalvaRa classes written by the database-first generator (see Models/veiculo.cs).
 for t in tipos:
     if t in existentes:
         continue
