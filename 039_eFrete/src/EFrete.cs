@@ -52,17 +52,13 @@ namespace eFrete
             // application config. The address given here replaces the address configured there.
             var client = new LogonServiceSoapClient("LogonServiceSoap", logonServiceAddress);
 
-            LoginResponse response = null;
-
-            response = SemContextoDaTela(() => client.Login(new LoginRequest()
+            return SemContextoDaTela(() => client.Login(new LoginRequest()
             {
                 Integrador = hashIntegrador,
                 Usuario = usuario,
                 Senha = senha,
                 Versao = 1
             }));
-
-            return response;
         }
         #endregion
 
