@@ -53,16 +53,12 @@ namespace clServicosDFe
         /// </summary>
         private Configuracao ObterConfiguracao(int tipoEmissao = 1)
         {
-            Configuracao configuracao;
-
-            configuracao = new Configuracao
+            return new Configuracao
             {
                 TipoDFe = TipoDFe.CTeOS,
                 TipoEmissao = (TipoEmissao)Enum.Parse(typeof(TipoEmissao), tipoEmissao.ToString()),
                 CertificadoDigital = CertificadoDigital
             };
-
-            return configuracao;
         }
 
         /// <summary>
