@@ -52,14 +52,12 @@ namespace clServicosDFe
             // Enum.Parse accepts a numeric string and does not check it against the defined
             // members. An out-of-range tipoEmissao therefore becomes an undefined enum value
             // instead of throwing.
-            Configuracao configuracao;
-            configuracao = new Configuracao
+            return new Configuracao
             {
                 TipoDFe = TipoDFe.MDFe,
                 TipoEmissao = (TipoEmissao)Enum.Parse(typeof(TipoEmissao), tipoEmissao.ToString()),
                 CertificadoDigital = CertificadoDigital
             };
-            return configuracao;
         }
 
         /// <summary>
