@@ -351,7 +351,7 @@ namespace clServicosDFe {
                                                 try
                                                 {
                                                     string caminhoArquivo = Path.Combine(PathArquivosXML, recepcaoEvento.ProcEventoNFeResult[0].NomeArquivoDistribuicao);
-                                                    Funcoes.CopyFileNetwork(dadosCCe.notafiscal.nfEmitente.razaosocial, dadosCCe.notafiscal.nfeTpAmb.GetValueOrDefault(1), dadosCCe.dataRegEvento.GetValueOrDefault(DateTime.Today), caminhoArquivo, String.Format("CCe Código: {0}, NFe Nº: {1}", (int) dadosCCe.id, dadosCCe.notafiscal.numero));
+                                                    Funcoes.CopyFileNetwork(dadosCCe.notafiscal.nfEmitente.razaosocial, dadosCCe.notafiscal.nfeTpAmb.GetValueOrDefault(1), dadosCCe.dataRegEvento.GetValueOrDefault(DateTime.Today), caminhoArquivo, String.Format("CCe Código: {0}, NFe Nº: {1}", dadosCCe.id, dadosCCe.notafiscal.numero));
                                                 } catch { }
 
                                             } catch {
