@@ -52,9 +52,7 @@ namespace clCTe3
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(cteProc));
                     object obj = serializer.Deserialize(arquivo);
-                    cteProc XmlCarregado = new cteProc();
-                    XmlCarregado = (cteProc)obj;
-                    return XmlCarregado;
+                    return (cteProc)obj;
                 }
             }
             catch (Exception)
@@ -87,10 +85,7 @@ namespace clCTe3
 
                 // This new instance is overwritten at once by the cast result. Only the
                 // deserialized object is ever returned.
-                cteProc XmlCarregado = new cteProc();
-                XmlCarregado = (cteProc)obj;
-
-                return XmlCarregado;
+                return (cteProc)obj;
             }
             catch (Exception)
             {
@@ -123,10 +118,7 @@ namespace clCTe3
                 XmlSerializer serializer = new XmlSerializer(typeof(retCTeOS));
                 object obj = serializer.Deserialize(stream);
 
-                retCTeOS XmlCarregado = new retCTeOS();
-                XmlCarregado = (retCTeOS)obj;
-
-                return XmlCarregado;
+                return (retCTeOS)obj;
             }
             catch (Exception)
             {
@@ -206,10 +198,7 @@ namespace clCTe3
                 XmlSerializer serializer = new XmlSerializer(typeof(retConsSitCTe));
                 object obj = serializer.Deserialize(stream);
 
-                retConsSitCTe XmlCarregado = new retConsSitCTe();
-                XmlCarregado = (retConsSitCTe)obj;
-
-                return XmlCarregado;
+                return (retConsSitCTe)obj;
             }
             catch (Exception)
             {
@@ -327,10 +316,7 @@ namespace clCTe3
                 XmlSerializer serializer = new XmlSerializer(typeof(retConsStatServCte));
                 object obj = serializer.Deserialize(stream);
 
-                retConsStatServCte XmlCarregado = new retConsStatServCte();
-                XmlCarregado = (retConsStatServCte)obj;
-
-                return XmlCarregado;
+                return (retConsStatServCte)obj;
             }
             catch (Exception)
             {
@@ -569,10 +555,7 @@ namespace clCTe3
                 XmlSerializer serializer = new XmlSerializer(typeof(rodo));
                 object obj = serializer.Deserialize(stream);
 
-                rodo XmlCarregado = new rodo();
-                XmlCarregado = (rodo)obj;
-
-                return XmlCarregado;
+                return (rodo)obj;
             }
             catch (Exception)
             {
