@@ -23,9 +23,7 @@ namespace clDFe
                 tipoMemory.Position = 0;
                 XmlSerializer serializer = new XmlSerializer(typeof(resEvento));
                 object tipoCarregado = serializer.Deserialize(tipoMemory);
-                resEvento retorno = new resEvento();
-                retorno = (resEvento)tipoCarregado;
-                return retorno;
+                return (resEvento)tipoCarregado;
             }
             catch (Exception)
             {
