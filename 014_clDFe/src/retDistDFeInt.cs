@@ -24,9 +24,7 @@ namespace clDFe
                 tipoMemory.Position = 0;
                 XmlSerializer serializer = new XmlSerializer(typeof(retDistDFeInt));
                 object tipoCarregado = serializer.Deserialize(tipoMemory);
-                retDistDFeInt retorno = new retDistDFeInt();
-                retorno = (retDistDFeInt)tipoCarregado;
-                return retorno;
+                return (retDistDFeInt)tipoCarregado;
             }
             catch (Exception)
             {
