@@ -47,9 +47,7 @@ namespace clCTe
                 XmlSerializer ser = new XmlSerializer(typeof(eventoCTe));
 
                 object obj = ser.Deserialize(stream);
-                eventoCTe cancelamento = new eventoCTe();
-                cancelamento = ((eventoCTe)(obj));
-              return cancelamento;
+                return ((eventoCTe)(obj));
             }
             catch (Exception)
             {
