@@ -38,9 +38,7 @@ namespace clCTe
                 XmlSerializer ser = new XmlSerializer(typeof(procEventoCTe));
 
                 object obj = ser.Deserialize(stream);
-                procEventoCTe cancelamento = new procEventoCTe();
-                cancelamento = ((procEventoCTe)(obj));
-              return cancelamento;
+                return ((procEventoCTe)(obj));
             }
             catch (Exception)
             {
