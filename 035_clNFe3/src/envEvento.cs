@@ -39,11 +39,7 @@ namespace clNFe3
 
                 var resposta = serializer.Deserialize(memorySteam);
 
-                envEvento retorno = new envEvento();
-
-                retorno = (envEvento)resposta;
-
-                return retorno;
+                return (envEvento)resposta;
             }
             catch (Exception)
             {
