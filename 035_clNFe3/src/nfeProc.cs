@@ -137,9 +137,7 @@ namespace clNFe3
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(nfeProc));
                 object objeto = xmlSerializer.Deserialize(arquivo);
 
-                nfeProc retServ = new nfeProc();
-                retServ = (nfeProc)objeto;
-                return retServ;
+                return (nfeProc)objeto;
             }
             catch (Exception)
             {
