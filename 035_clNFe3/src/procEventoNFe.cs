@@ -42,11 +42,7 @@ namespace clNFe3
 
                 var resposta = serializer.Deserialize(memorySteam);
 
-                procEventoNFe retorno = new procEventoNFe();
-
-                retorno = (procEventoNFe)resposta;
-
-                return retorno;
+                return (procEventoNFe)resposta;
             }
             catch (Exception)
             {
