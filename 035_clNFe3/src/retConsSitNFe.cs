@@ -30,11 +30,7 @@ namespace clNFe3
 
                 var resposta = serializer.Deserialize(memorySteam);
 
-                retConsSitNFe retorno = new retConsSitNFe();
-
-                retorno = (retConsSitNFe)resposta;
-
-                return retorno;
+                return (retConsSitNFe)resposta;
             }
             catch (Exception)
             {
