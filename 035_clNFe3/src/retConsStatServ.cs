@@ -46,11 +46,7 @@ namespace clNFe3
 
                 var resposta = serializer.Deserialize(memorySteam);
 
-                retConsStatServ retorno = new retConsStatServ();
-
-                retorno = (retConsStatServ)resposta;
-
-                return retorno;
+                return (retConsStatServ)resposta;
             }
             catch (Exception)
             {
