@@ -45,11 +45,7 @@ namespace clNFe3
 
                 var resposta = serializer.Deserialize(memorySteam);
 
-                retEnvEvento retorno = new retEnvEvento();
-
-                retorno = (retEnvEvento)resposta;
-
-                return retorno;
+                return (retEnvEvento)resposta;
             }
             catch (Exception)
             {
