@@ -63,9 +63,7 @@ namespace clSerializacao
                 System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(declaracaoImportacao));
                 Object obj = xmlSerializer.Deserialize(sms);
 
-                declaracaoImportacao di = new declaracaoImportacao();
-                di = (declaracaoImportacao)obj;
-                return di;
+                return (declaracaoImportacao)obj;
             }
             catch (Exception)
             {
