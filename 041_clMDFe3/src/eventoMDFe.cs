@@ -49,10 +49,7 @@ namespace clMDFe3
 
                 XmlSerializer serializer = new XmlSerializer(typeof(clMDFe3.eventoMDFe));
                 Object pResult = serializer.Deserialize(stream);
-                clMDFe3.eventoMDFe nfeObj = new clMDFe3.eventoMDFe();
-                nfeObj = (clMDFe3.eventoMDFe)pResult;
-
-                return nfeObj;
+                return (clMDFe3.eventoMDFe)pResult;
             }
             catch (Exception ex)
             {
