@@ -98,9 +98,7 @@ namespace clMDFe3 {
                 System.Xml.Serialization.XmlSerializer serializador = new System.Xml.Serialization.XmlSerializer(typeof(infDoc));
                 object obj = serializador.Deserialize(memoryStream);
                 // The new instance is replaced at once by the cast on the next line.
-                infDoc objDesserializado = new infDoc();
-                objDesserializado = (infDoc)obj;
-                return objDesserializado;
+                return (infDoc)obj;
             } catch (System.Exception) {
                 return null;
             }
