@@ -63,10 +63,7 @@ namespace clMDFe3
 
                 XmlSerializer serializer = new XmlSerializer(typeof(mdfeProc));
                 Object pResult = serializer.Deserialize(stream);
-                mdfeProc nfeObj = new mdfeProc();
-                nfeObj = (mdfeProc)pResult;
-
-                return nfeObj;
+                return (mdfeProc)pResult;
             }
             catch (Exception ex)
             {
