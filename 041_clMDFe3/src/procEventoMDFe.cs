@@ -39,9 +39,7 @@ namespace clMDFe3
 
                 object objXml = serializer.Deserialize(ms);
 
-                procEventoMDFe retorno = new procEventoMDFe();
-                retorno = (procEventoMDFe)objXml;
-                return retorno;
+                return (procEventoMDFe)objXml;
             }
             catch (System.Exception)
             {
