@@ -27,10 +27,7 @@ namespace clMDFe3
 
                 XmlSerializer serializer = new XmlSerializer(typeof(retConsMDFeNaoEnc));
                 Object pResult = serializer.Deserialize(stream);
-                retConsMDFeNaoEnc nfeObj = new retConsMDFeNaoEnc();
-                nfeObj = (retConsMDFeNaoEnc)pResult;
-
-                return nfeObj;
+                return (retConsMDFeNaoEnc)pResult;
             }
             catch (Exception ex)
             {
