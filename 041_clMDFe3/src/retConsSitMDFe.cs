@@ -28,10 +28,7 @@ namespace clMDFe3
 
                 XmlSerializer serializer = new XmlSerializer(typeof(retConsSitMDFe));
                 Object pResult = serializer.Deserialize(stream);
-                retConsSitMDFe nfeObj = new retConsSitMDFe();
-                nfeObj = (retConsSitMDFe)pResult;
-
-                return nfeObj;
+                return (retConsSitMDFe)pResult;
             }
             catch (Exception ex)
             {
