@@ -44,10 +44,7 @@ namespace clMDFe3
 
                 XmlSerializer serializer = new XmlSerializer(typeof(retConsStatServMDFe));
                 Object pResult = serializer.Deserialize(stream);
-                retConsStatServMDFe nfeObj = new retConsStatServMDFe();
-                nfeObj = (retConsStatServMDFe)pResult;
-
-                return nfeObj;
+                return (retConsStatServMDFe)pResult;
             }
             catch (Exception ex)
             {
