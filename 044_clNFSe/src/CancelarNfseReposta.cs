@@ -27,11 +27,7 @@ namespace clNFSe
         // Deserialize throws.
         Object obj = ser.Deserialize(ms);
         // The new instance is discarded once the cast result is assigned.
-        CancelarNfseReposta cancelarNfseReposta = new CancelarNfseReposta();
-
-        cancelarNfseReposta = (CancelarNfseReposta)obj;
-
-        return cancelarNfseReposta;
+        return (CancelarNfseReposta)obj;
       }
       catch (Exception) { return null; }
     }
