@@ -31,10 +31,7 @@ namespace clNFSe
                 System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(ConsultarNfseRpsResposta));
                 object obj = x.Deserialize(ms);
 
-                ConsultarNfseRpsResposta cnr = new ConsultarNfseRpsResposta();
-                cnr = (ConsultarNfseRpsResposta)obj;
-
-                return cnr;
+                return (ConsultarNfseRpsResposta)obj;
             }
             catch (Exception)
             {
