@@ -391,10 +391,7 @@ namespace clNFSe
                     // rejected. A reply in an unexpected shape can therefore still deserialize,
                     // with its properties left null.
                     object obj = serializer.Deserialize(stream);
-                    Ginfes.EnviarLoteRpsResposta retorno = new Ginfes.EnviarLoteRpsResposta();
-                    retorno = (Ginfes.EnviarLoteRpsResposta)obj;
-
-                    return retorno;
+                    return (Ginfes.EnviarLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -524,10 +521,7 @@ namespace clNFSe
 
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarSituacaoLoteRpsResposta));
                     object obj = serializer.Deserialize(stream);
-                    Ginfes.ConsultarSituacaoLoteRpsResposta retorno = new Ginfes.ConsultarSituacaoLoteRpsResposta();
-                    retorno = (Ginfes.ConsultarSituacaoLoteRpsResposta)obj;
-
-                    return retorno;
+                    return (Ginfes.ConsultarSituacaoLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -597,10 +591,7 @@ namespace clNFSe
 
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarNfseResposta));
                     object obj = serializer.Deserialize(stream);
-                    Ginfes.ConsultarNfseResposta retorno = new Ginfes.ConsultarNfseResposta();
-                    retorno = (Ginfes.ConsultarNfseResposta)obj;
-
-                    return retorno;
+                    return (Ginfes.ConsultarNfseResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -721,10 +712,7 @@ namespace clNFSe
 
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarLoteRpsResposta));
                     object obj = serializer.Deserialize(stream);
-                    Ginfes.ConsultarLoteRpsResposta retorno = new Ginfes.ConsultarLoteRpsResposta();
-                    retorno = (Ginfes.ConsultarLoteRpsResposta)obj;
-
-                    return retorno;
+                    return (Ginfes.ConsultarLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -1150,10 +1138,7 @@ namespace clNFSe
 
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarNfseRpsResposta));
                     object obj = serializer.Deserialize(stream);
-                    Ginfes.ConsultarNfseRpsResposta retorno = new Ginfes.ConsultarNfseRpsResposta();
-                    retorno = (Ginfes.ConsultarNfseRpsResposta)obj;
-
-                    return retorno;
+                    return (Ginfes.ConsultarNfseRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -1306,10 +1291,7 @@ namespace clNFSe
 
                     XmlSerializer serializer = new XmlSerializer(typeof(CancelarNfseResposta));
                     object obj = serializer.Deserialize(stream);
-                    Ginfes.CancelarNfseResposta retorno = new Ginfes.CancelarNfseResposta();
-                    retorno = (Ginfes.CancelarNfseResposta)obj;
-
-                    return retorno;
+                    return (Ginfes.CancelarNfseResposta)obj;
                 }
                 catch (Exception)
                 {
