@@ -344,9 +344,7 @@ namespace clNFSe
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(clNFSe.IssNet.EnviarLoteRpsResposta));
 
                     object objetoXmlDes = xmlSerializer.Deserialize(MemStream);
-                    clNFSe.IssNet.EnviarLoteRpsResposta enviarLoteRpsResposta = new clNFSe.IssNet.EnviarLoteRpsResposta();
-                    enviarLoteRpsResposta = (clNFSe.IssNet.EnviarLoteRpsResposta)objetoXmlDes;
-                    return enviarLoteRpsResposta;
+                    return (clNFSe.IssNet.EnviarLoteRpsResposta)objetoXmlDes;
                 }
                 catch (System.Exception e)
                 {
@@ -465,9 +463,7 @@ namespace clNFSe
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(clNFSe.IssNet.ConsultarSituacaoLoteRpsResposta));
 
                     object objetoXmlDes = xmlSerializer.Deserialize(MemStream);
-                    clNFSe.IssNet.ConsultarSituacaoLoteRpsResposta consultarSituacaoLoteRpsResposta = new clNFSe.IssNet.ConsultarSituacaoLoteRpsResposta();
-                    consultarSituacaoLoteRpsResposta = (clNFSe.IssNet.ConsultarSituacaoLoteRpsResposta)objetoXmlDes;
-                    return consultarSituacaoLoteRpsResposta;
+                    return (clNFSe.IssNet.ConsultarSituacaoLoteRpsResposta)objetoXmlDes;
                 }
                 catch (System.Exception e)
                 {
@@ -801,9 +797,7 @@ namespace clNFSe
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(clNFSe.IssNet.ConsultarNfseRpsResposta));
 
                     object objetoXmlDes = xmlSerializer.Deserialize(MemStream);
-                    clNFSe.IssNet.ConsultarNfseRpsResposta consultarNfseRpsResposta = new clNFSe.IssNet.ConsultarNfseRpsResposta();
-                    consultarNfseRpsResposta = (clNFSe.IssNet.ConsultarNfseRpsResposta)objetoXmlDes;
-                    return consultarNfseRpsResposta;
+                    return (clNFSe.IssNet.ConsultarNfseRpsResposta)objetoXmlDes;
                 }
                 catch (System.Exception e)
                 {
@@ -916,9 +910,7 @@ namespace clNFSe
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(clNFSe.IssNet.ConsultarNfseResposta));
 
                     object objetoXmlDes = xmlSerializer.Deserialize(MemStream);
-                    clNFSe.IssNet.ConsultarNfseResposta consultarNfseResposta = new clNFSe.IssNet.ConsultarNfseResposta();
-                    consultarNfseResposta = (clNFSe.IssNet.ConsultarNfseResposta)objetoXmlDes;
-                    return consultarNfseResposta;
+                    return (clNFSe.IssNet.ConsultarNfseResposta)objetoXmlDes;
                 }
                 catch (System.Exception e)
                 {
@@ -1037,9 +1029,7 @@ namespace clNFSe
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(clNFSe.IssNet.ConsultarLoteRpsResposta));
 
                     object objetoXmlDes = xmlSerializer.Deserialize(MemStream);
-                    clNFSe.IssNet.ConsultarLoteRpsResposta consultarLoteRpsResposta = new clNFSe.IssNet.ConsultarLoteRpsResposta();
-                    consultarLoteRpsResposta = (clNFSe.IssNet.ConsultarLoteRpsResposta)objetoXmlDes;
-                    return consultarLoteRpsResposta;
+                    return (clNFSe.IssNet.ConsultarLoteRpsResposta)objetoXmlDes;
                 }
                 catch (System.Exception e)
                 {
@@ -1193,9 +1183,7 @@ namespace clNFSe
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(clNFSe.IssNet.CancelarNfseResposta));
 
                     object objetoXmlDes = xmlSerializer.Deserialize(MemStream);
-                    clNFSe.IssNet.CancelarNfseResposta cancelarNfseResposta = new clNFSe.IssNet.CancelarNfseResposta();
-                    cancelarNfseResposta = (clNFSe.IssNet.CancelarNfseResposta)objetoXmlDes;
-                    return cancelarNfseResposta;
+                    return (clNFSe.IssNet.CancelarNfseResposta)objetoXmlDes;
                 }
                 catch (System.Exception e)
                 {
@@ -1335,9 +1323,7 @@ namespace clNFSe
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(clNFSe.IssNet.ConsultarUrlVisualizacaoNfseResposta));
 
                     object objetoXmlDes = xmlSerializer.Deserialize(MemStream);
-                    clNFSe.IssNet.ConsultarUrlVisualizacaoNfseResposta consultarUrlVisualizacaoNfseResposta = new clNFSe.IssNet.ConsultarUrlVisualizacaoNfseResposta();
-                    consultarUrlVisualizacaoNfseResposta = (clNFSe.IssNet.ConsultarUrlVisualizacaoNfseResposta)objetoXmlDes;
-                    return consultarUrlVisualizacaoNfseResposta;
+                    return (clNFSe.IssNet.ConsultarUrlVisualizacaoNfseResposta)objetoXmlDes;
                 }
                 catch (System.Exception e)
                 {
