@@ -320,9 +320,7 @@ namespace clNFSe
                     ms.Position = 0;
                     System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(EnviarLoteRpsResposta));
                     Object obj = x.Deserialize(ms);
-                    EnviarLoteRpsResposta resposta = new EnviarLoteRpsResposta();
-                    resposta = (EnviarLoteRpsResposta)obj;
-                    return resposta;
+                    return (EnviarLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -422,9 +420,7 @@ namespace clNFSe
                     ms.Position = 0;
                     System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(ConsultarSituacaoLoteRpsResposta));
                     Object obj = x.Deserialize(ms);
-                    ConsultarSituacaoLoteRpsResposta resposta = new ConsultarSituacaoLoteRpsResposta();
-                    resposta = (ConsultarSituacaoLoteRpsResposta)obj;
-                    return resposta;
+                    return (ConsultarSituacaoLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -954,9 +950,7 @@ namespace clNFSe
                    ms.Position = 0;
                    System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(ConsultarNfseRpsResposta));
                    Object obj = x.Deserialize(ms);
-                   ConsultarNfseRpsResposta resposta = new ConsultarNfseRpsResposta();
-                   resposta = (ConsultarNfseRpsResposta)obj;
-                   return resposta;
+                   return (ConsultarNfseRpsResposta)obj;
                }
                catch (Exception)
                {
@@ -1064,9 +1058,7 @@ namespace clNFSe
                     ms.Position = 0;
                     System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(ConsultarNfseResposta));
                     Object obj = x.Deserialize(ms);
-                    ConsultarNfseResposta resposta = new ConsultarNfseResposta();
-                    resposta = (ConsultarNfseResposta)obj;
-                    return resposta;
+                    return (ConsultarNfseResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -1154,9 +1146,7 @@ namespace clNFSe
                     ms.Position = 0;
                     System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(ConsultarLoteRpsResposta));
                     Object obj = x.Deserialize(ms);
-                    ConsultarLoteRpsResposta resposta = new ConsultarLoteRpsResposta();
-                    resposta = (ConsultarLoteRpsResposta)obj;
-                    return resposta;
+                    return (ConsultarLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -1302,9 +1292,7 @@ namespace clNFSe
                     ms.Position = 0;
                     System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(CancelarNfseResposta));
                     Object obj = x.Deserialize(ms);
-                    CancelarNfseResposta resposta = new CancelarNfseResposta();
-                    resposta = (CancelarNfseResposta)obj;
-                    return resposta;
+                    return (CancelarNfseResposta)obj;
                 }
                 catch (Exception)
                 {
