@@ -500,9 +500,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(EnviarLoteRpsResposta));
                     object objResponse = serializer.Deserialize(objStream);
 
-                    var ret = new EnviarLoteRpsResposta();
-                    ret = (EnviarLoteRpsResposta)objResponse;
-                    return ret;
+                    return (EnviarLoteRpsResposta)objResponse;
                 }
                 catch (Exception)
                 {
@@ -624,9 +622,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarSituacaoLoteRpsResposta));
                     object objResponse = serializer.Deserialize(objStream);
 
-                    var ret = new ConsultarSituacaoLoteRpsResposta();
-                    ret = (ConsultarSituacaoLoteRpsResposta)objResponse;
-                    return ret;
+                    return (ConsultarSituacaoLoteRpsResposta)objResponse;
                 }
                 catch (Exception)
                 {
@@ -1136,9 +1132,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarNfseRpsResposta));
                     object objResponse = serializer.Deserialize(objStream);
 
-                    var ret = new ConsultarNfseRpsResposta();
-                    ret = (ConsultarNfseRpsResposta)objResponse;
-                    return ret;
+                    return (ConsultarNfseRpsResposta)objResponse;
                 }
                 catch (Exception)
                 {
@@ -1286,9 +1280,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarNfseResposta));
                     object objResponse = serializer.Deserialize(objStream);
 
-                    var ret = new ConsultarNfseResposta();
-                    ret = (ConsultarNfseResposta)objResponse;
-                    return ret;
+                    return (ConsultarNfseResposta)objResponse;
                 }
                 catch (Exception)
                 {
@@ -1408,9 +1400,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarLoteRpsResposta));
                     object objResponse = serializer.Deserialize(objStream);
 
-                    var ret = new ConsultarLoteRpsResposta();
-                    ret = (ConsultarLoteRpsResposta)objResponse;
-                    return ret;
+                    return (ConsultarLoteRpsResposta)objResponse;
                 }
                 catch (Exception)
                 {
@@ -1590,9 +1580,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(CancelarNfseResposta));
                     object objResponse = serializer.Deserialize(objStream);
 
-                    var ret = new CancelarNfseResposta();
-                    ret = (CancelarNfseResposta)objResponse;
-                    return ret;
+                    return (CancelarNfseResposta)objResponse;
                 }
                 catch (Exception)
                 {
