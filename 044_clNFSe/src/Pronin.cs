@@ -328,9 +328,7 @@ namespace clNFSe
                stream.Position = 0;
                XmlSerializer serializer = new XmlSerializer(typeof(Pronin.EnviarLoteRpsResposta));
                var obj = serializer.Deserialize(stream);
-               var NewClass = new Pronin.EnviarLoteRpsResposta();
-               NewClass = ((Pronin.EnviarLoteRpsResposta)obj);
-               return NewClass;
+               return ((Pronin.EnviarLoteRpsResposta)obj);
             }
             catch (Exception)
             {
@@ -423,9 +421,7 @@ namespace clNFSe
                stream.Position = 0;
                XmlSerializer serializer = new XmlSerializer(typeof(Pronin.ConsultarSituacaoLoteRpsResposta));
                var obj = serializer.Deserialize(stream);
-               var NewClass = new Pronin.ConsultarSituacaoLoteRpsResposta();
-               NewClass = ((Pronin.ConsultarSituacaoLoteRpsResposta)obj);
-               return NewClass;
+               return ((Pronin.ConsultarSituacaoLoteRpsResposta)obj);
             }
             catch (Exception)
             {
@@ -741,9 +737,7 @@ namespace clNFSe
                stream.Position = 0;
                XmlSerializer serializer = new XmlSerializer(typeof(Pronin.ConsultarNfseRpsResposta));
                var obj = serializer.Deserialize(stream);
-               var NewClass = new Pronin.ConsultarNfseRpsResposta();
-               NewClass = ((Pronin.ConsultarNfseRpsResposta)obj);
-               return NewClass;
+               return ((Pronin.ConsultarNfseRpsResposta)obj);
             }
             catch (Exception)
             {
@@ -853,9 +847,7 @@ namespace clNFSe
                stream.Position = 0;
                XmlSerializer serializer = new XmlSerializer(typeof(Pronin.ConsultarNfseResposta));
                var obj = serializer.Deserialize(stream);
-               var NewClass = new Pronin.ConsultarNfseResposta();
-               NewClass = ((Pronin.ConsultarNfseResposta)obj);
-               return NewClass;
+               return ((Pronin.ConsultarNfseResposta)obj);
             }
             catch (Exception)
             {
@@ -950,9 +942,7 @@ namespace clNFSe
                stream.Position = 0;
                XmlSerializer serializer = new XmlSerializer(typeof(Pronin.ConsultarLoteRpsResposta));
                var obj = serializer.Deserialize(stream);
-               var NewClass = new Pronin.ConsultarLoteRpsResposta();
-               NewClass = ((Pronin.ConsultarLoteRpsResposta)obj);
-               return NewClass;
+               return ((Pronin.ConsultarLoteRpsResposta)obj);
             }
             catch (Exception)
             {
@@ -1086,9 +1076,7 @@ namespace clNFSe
                stream.Position = 0;
                XmlSerializer serializer = new XmlSerializer(typeof(Pronin.CancelarNfseResposta));
                var obj = serializer.Deserialize(stream);
-               var NewClass = new Pronin.CancelarNfseResposta();
-               NewClass = ((Pronin.CancelarNfseResposta)obj);
-               return NewClass;
+               return ((Pronin.CancelarNfseResposta)obj);
             }
             catch (Exception)
             {
