@@ -404,10 +404,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarSituacaoLoteRpsResposta));
                     object result = serializer.Deserialize(memoryStream);
 
-                    ConsultarSituacaoLoteRpsResposta resultRec = new ConsultarSituacaoLoteRpsResposta();
-                    resultRec = (ConsultarSituacaoLoteRpsResposta)result;
-
-                    return resultRec;
+                    return (ConsultarSituacaoLoteRpsResposta)result;
                 }
                 catch (Exception)
                 {
@@ -687,10 +684,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarNfseRpsResposta));
                     object result = serializer.Deserialize(memoryStream);
 
-                    ConsultarNfseRpsResposta resultRec = new ConsultarNfseRpsResposta();
-                    resultRec = (ConsultarNfseRpsResposta)result;
-
-                    return resultRec;
+                    return (ConsultarNfseRpsResposta)result;
                 }
                 catch (Exception)
                 {
@@ -789,10 +783,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarNfseResposta));
                     object result = serializer.Deserialize(memoryStream);
 
-                    ConsultarNfseResposta resultRec = new ConsultarNfseResposta();
-                    resultRec = (ConsultarNfseResposta)result;
-
-                    return resultRec;
+                    return (ConsultarNfseResposta)result;
                 }
                 catch (Exception)
                 {
@@ -877,10 +868,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(ConsultarLoteRpsResposta));
                     object result = serializer.Deserialize(memoryStream);
 
-                    ConsultarLoteRpsResposta resultRec = new ConsultarLoteRpsResposta();
-                    resultRec = (ConsultarLoteRpsResposta)result;
-
-                    return resultRec;
+                    return (ConsultarLoteRpsResposta)result;
                 }
                 catch (Exception)
                 {
@@ -1002,10 +990,7 @@ namespace clNFSe
                     XmlSerializer serializer = new XmlSerializer(typeof(CancelarNfseResposta));
                     object result = serializer.Deserialize(memoryStream);
 
-                    CancelarNfseResposta resultRec = new CancelarNfseResposta();
-                    resultRec = (CancelarNfseResposta)result;
-
-                    return resultRec;
+                    return (CancelarNfseResposta)result;
                 }
                 catch (Exception)
                 {
