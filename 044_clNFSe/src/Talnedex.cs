@@ -663,11 +663,7 @@ namespace clNFSe
                     // when the reply omits their element.
                     object obj = serializer.Deserialize(ms);
 
-                    EnviarLoteRpsResposta2 listaRetorno = new EnviarLoteRpsResposta2();
-
-                    listaRetorno = (EnviarLoteRpsResposta2)obj;
-
-                    return listaRetorno;
+                    return (EnviarLoteRpsResposta2)obj;
                 }
                 catch (Exception)
                 {
@@ -815,11 +811,7 @@ namespace clNFSe
 
                     object obj = serializer.Deserialize(ms);
 
-                    CancelarNfseResposta listaRetorno = new CancelarNfseResposta();
-
-                    listaRetorno = (CancelarNfseResposta)obj;
-
-                    return listaRetorno;
+                    return (CancelarNfseResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -971,11 +963,7 @@ namespace clNFSe
 
                     object obj = serializer.Deserialize(ms);
 
-                    ConsultarLoteRpsResposta2 listaRetorno = new ConsultarLoteRpsResposta2();
-
-                    listaRetorno = (ConsultarLoteRpsResposta2)obj;
-
-                    return listaRetorno;
+                    return (ConsultarLoteRpsResposta2)obj;
                 }
                 catch (Exception)
                 {
@@ -1017,11 +1005,7 @@ namespace clNFSe
 
                     object obj = serializer.Deserialize(ms);
 
-                    ConsultarNfseRpsEnvio2 listaRetorno = new ConsultarNfseRpsEnvio2();
-
-                    listaRetorno = (ConsultarNfseRpsEnvio2)obj;
-
-                    return listaRetorno;
+                    return (ConsultarNfseRpsEnvio2)obj;
                 }
                 catch (Exception)
                 {
@@ -1076,11 +1060,7 @@ namespace clNFSe
 
                     object obj = serializer.Deserialize(ms);
 
-                    ConsultarNfseRpsResposta2 listaRetorno = new ConsultarNfseRpsResposta2();
-
-                    listaRetorno = (ConsultarNfseRpsResposta2)obj;
-
-                    return listaRetorno;
+                    return (ConsultarNfseRpsResposta2)obj;
                 }
                 catch (Exception)
                 {
