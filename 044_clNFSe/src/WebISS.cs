@@ -312,9 +312,7 @@ namespace clNFSe
                     // across calls.
                     XmlSerializer _ser = new XmlSerializer(typeof(EnviarLoteRpsResposta));
                     Object obj = _ser.Deserialize(ms);
-                    EnviarLoteRpsResposta objeto = new EnviarLoteRpsResposta();
-                    objeto = (EnviarLoteRpsResposta)obj;
-                    return objeto;
+                    return (EnviarLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -583,9 +581,7 @@ namespace clNFSe
                     ms.Position = 0;
                     XmlSerializer _ser = new XmlSerializer(typeof(EnviarLoteRpsSincronoResposta));
                     Object obj = _ser.Deserialize(ms);
-                    EnviarLoteRpsSincronoResposta objeto = new EnviarLoteRpsSincronoResposta();
-                    objeto = (EnviarLoteRpsSincronoResposta)obj;
-                    return objeto;
+                    return (EnviarLoteRpsSincronoResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -732,9 +728,7 @@ namespace clNFSe
                     ms.Position = 0;
                     XmlSerializer _ser = new XmlSerializer(typeof(CancelarNfseResposta));
                     Object obj = _ser.Deserialize(ms);
-                    CancelarNfseResposta objeto = new CancelarNfseResposta();
-                    objeto = (CancelarNfseResposta)obj;
-                    return objeto;
+                    return (CancelarNfseResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -840,9 +834,7 @@ namespace clNFSe
                     ms.Position = 0;
                     XmlSerializer _ser = new XmlSerializer(typeof(ConsultarLoteRpsResposta));
                     Object obj = _ser.Deserialize(ms);
-                    ConsultarLoteRpsResposta objeto = new ConsultarLoteRpsResposta();
-                    objeto = (ConsultarLoteRpsResposta)obj;
-                    return objeto;
+                    return (ConsultarLoteRpsResposta)obj;
                 }
                 catch (Exception)
                 {
@@ -956,9 +948,7 @@ namespace clNFSe
                     ms.Position = 0;
                     XmlSerializer _ser = new XmlSerializer(typeof(ConsultarNfseRpsResposta));
                     Object obj = _ser.Deserialize(ms);
-                    ConsultarNfseRpsResposta objeto = new ConsultarNfseRpsResposta();
-                    objeto = (ConsultarNfseRpsResposta)obj;
-                    return objeto;
+                    return (ConsultarNfseRpsResposta)obj;
                 }
                 catch (Exception)
                 {
