@@ -32,9 +32,7 @@ namespace clNFSe
 
                 XmlSerializer serializer = new XmlSerializer(typeof(ConsultarSituacaoLoteRpsResposta));
                 object o = serializer.Deserialize(stream);
-                ConsultarSituacaoLoteRpsResposta x = new ConsultarSituacaoLoteRpsResposta();
-                x = (ConsultarSituacaoLoteRpsResposta)o;
-                return x;
+                return (ConsultarSituacaoLoteRpsResposta)o;
 
             }
             catch (Exception)
