@@ -34,9 +34,7 @@ namespace clNFSe
 
                 XmlSerializer serializer = new XmlSerializer(typeof(EnviarLoteRpsResposta));
                 object o = serializer.Deserialize(stream);
-                EnviarLoteRpsResposta x = new EnviarLoteRpsResposta();
-                x = (EnviarLoteRpsResposta)o;
-                return x;
+                return (EnviarLoteRpsResposta)o;
 
             }
             catch (Exception)
