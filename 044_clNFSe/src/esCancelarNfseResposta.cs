@@ -29,9 +29,7 @@ namespace clNFSe
                 XmlSerializer serializer = new XmlSerializer(typeof(esCancelarNfseResposta));
                 object obj = serializer.Deserialize(stream);
 
-                esCancelarNfseResposta retaux = new esCancelarNfseResposta();
-                retaux = (esCancelarNfseResposta)obj;
-                return retaux;
+                return (esCancelarNfseResposta)obj;
             }
             catch (Exception)
             {
