@@ -30,9 +30,7 @@ namespace clNFSe
                 XmlSerializer serializer = new XmlSerializer(typeof(esConsultarLoteRpsResposta));
                 object obj = serializer.Deserialize(stream);
 
-                esConsultarLoteRpsResposta retaux = new esConsultarLoteRpsResposta();
-                retaux = (esConsultarLoteRpsResposta)obj;
-                return retaux;
+                return (esConsultarLoteRpsResposta)obj;
             }
             catch (Exception)
             {
