@@ -29,9 +29,7 @@ namespace clNFSe
                 XmlSerializer serializer = new XmlSerializer(typeof(esConsultarNfsePorRpsResposta));
                 object obj = serializer.Deserialize(stream);
 
-                esConsultarNfsePorRpsResposta retaux = new esConsultarNfsePorRpsResposta();
-                retaux = (esConsultarNfsePorRpsResposta)obj;
-                return retaux;
+                return (esConsultarNfsePorRpsResposta)obj;
             }
             catch (Exception)
             {
