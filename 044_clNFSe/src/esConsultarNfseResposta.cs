@@ -29,9 +29,7 @@ namespace clNFSe
                 XmlSerializer serializer = new XmlSerializer(typeof(esConsultarNfseResposta));
                 object obj = serializer.Deserialize(stream);
 
-                esConsultarNfseResposta retaux = new esConsultarNfseResposta();
-                retaux = (esConsultarNfseResposta)obj;
-                return retaux;
+                return (esConsultarNfseResposta)obj;
             }
             catch (Exception)
             {
