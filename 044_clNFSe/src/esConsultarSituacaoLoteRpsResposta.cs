@@ -30,9 +30,7 @@ namespace clNFSe
                 XmlSerializer serializer = new XmlSerializer(typeof(esConsultarSituacaoLoteRpsResposta));
                 object obj = serializer.Deserialize(stream);
 
-                esConsultarSituacaoLoteRpsResposta retaux = new esConsultarSituacaoLoteRpsResposta();
-                retaux = (esConsultarSituacaoLoteRpsResposta)obj;
-                return retaux;
+                return (esConsultarSituacaoLoteRpsResposta)obj;
             }
             catch (Exception)
             {
