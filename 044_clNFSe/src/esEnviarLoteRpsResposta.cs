@@ -32,9 +32,7 @@ namespace clNFSe
                 XmlSerializer serializer = new XmlSerializer(typeof(esEnviarLoteRpsResposta));
                 object obj = serializer.Deserialize(stream);
 
-                esEnviarLoteRpsResposta retaux = new esEnviarLoteRpsResposta();
-                retaux = (esEnviarLoteRpsResposta)obj;
-                return retaux;
+                return (esEnviarLoteRpsResposta)obj;
             }
             catch (Exception)
             {
