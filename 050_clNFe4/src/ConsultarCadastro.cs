@@ -137,9 +137,7 @@ namespace clNFe4
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(nfeProc));
                 object objeto = xmlSerializer.Deserialize(arquivo);
 
-                nfeProc retServ = new nfeProc();
-                retServ = (nfeProc)objeto;
-                return retServ;
+                return (nfeProc)objeto;
             }
             catch (Exception)
             {
@@ -270,10 +268,7 @@ namespace clNFe4
 
                 object objeto = xmlSerializer.Deserialize(arquivo);
 
-                retConsReciNFe retServ = new retConsReciNFe();
-                retServ = (retConsReciNFe)objeto;
-
-                return retServ;
+                return (retConsReciNFe)objeto;
             }
             catch (Exception)
             {
@@ -355,10 +350,7 @@ namespace clNFe4
 
                 object objeto = xmlSerializer.Deserialize(arquivo);
 
-                retConsSitNFe retServ = new retConsSitNFe();
-                retServ = (retConsSitNFe)objeto;
-
-                return retServ;
+                return (retConsSitNFe)objeto;
             }
             catch (Exception)
             {
