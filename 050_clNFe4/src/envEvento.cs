@@ -31,10 +31,7 @@ namespace clNFe4
                 stream.Position = 0;
                 XmlSerializer ser = new XmlSerializer(typeof(envEvento));
                 object obj = ser.Deserialize(stream);
-                envEvento retProtNFe = new envEvento();
-                retProtNFe = ((envEvento)(obj));
-
-                return retProtNFe;
+                return ((envEvento)(obj));
             }
             catch (Exception ex)
             {
