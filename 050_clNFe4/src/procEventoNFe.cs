@@ -34,10 +34,7 @@ namespace clNFe4
                 stream.Position = 0;
                 XmlSerializer ser = new XmlSerializer(typeof(procEventoNFe));
                 object obj = ser.Deserialize(stream);
-                procEventoNFe retProtNFe = new procEventoNFe();
-                retProtNFe = ((procEventoNFe)(obj));
-
-                return retProtNFe;
+                return ((procEventoNFe)(obj));
             }
             catch (Exception ex)
             {
