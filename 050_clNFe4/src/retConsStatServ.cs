@@ -40,10 +40,7 @@ namespace clNFe4
                 stream.Position = 0;
                 XmlSerializer ser = new XmlSerializer(typeof(retConsStatServ));
                 object obj = ser.Deserialize(stream);
-                retConsStatServ retProtNFe = new retConsStatServ();
-                retProtNFe = ((retConsStatServ)(obj));
-
-                return retProtNFe;
+                return ((retConsStatServ)(obj));
             }
             catch (Exception ex)
             {
