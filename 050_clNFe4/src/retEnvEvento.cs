@@ -41,10 +41,7 @@ namespace clNFe4
                 stream.Position = 0;
                 XmlSerializer ser = new XmlSerializer(typeof(retEnvEvento));
                 object obj = ser.Deserialize(stream);
-                retEnvEvento retProtNFe = new retEnvEvento();
-                retProtNFe = ((retEnvEvento)(obj));
-
-                return retProtNFe;
+                return ((retEnvEvento)(obj));
             }
             catch (Exception ex)
             {
