@@ -22,9 +22,7 @@ namespace clNFe
                 {
                     XmlSerializer deserialization = new XmlSerializer(typeof(retorno));
                     object obj = deserialization.Deserialize(fs);
-                    retorno retorno = new retorno();
-                    retorno = (retorno)obj;
-                    return retorno;
+                    return (retorno)obj;
                 }
             }
             catch (Exception e)
