@@ -18,10 +18,7 @@ namespace clNFe
             {
                 XmlSerializer ser = new XmlSerializer(typeof(NFe));
                 object obj = ser.Deserialize(xml);
-                NFe retProtNFe = new NFe();
-                retProtNFe = ((NFe)(obj));
-
-                return retProtNFe;
+                return ((NFe)(obj));
             }
             catch (Exception ex)
             {
