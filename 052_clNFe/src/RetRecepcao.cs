@@ -33,9 +33,7 @@ namespace clNFe
 
                 // Desserializar os dados e convertê-los de novo no objeto original.
                 object obj = serializer.Deserialize(memoryStream);
-                RetRecepcao arquivo = new RetRecepcao();
-                arquivo = (RetRecepcao)obj;
-                return arquivo;
+                return (RetRecepcao)obj;
             }
             catch (Exception)
             {
