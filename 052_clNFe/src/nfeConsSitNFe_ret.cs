@@ -89,9 +89,7 @@ namespace clNFe
                 mStream.Position = 0;
                 XmlSerializer serializer = new XmlSerializer(typeof(procEventoNFe));
                 object obj = serializer.Deserialize(mStream);
-                procEventoNFe retorno = new procEventoNFe();
-                retorno = (procEventoNFe)obj;
-                return retorno;
+                return (procEventoNFe)obj;
             }
             catch (Exception)
             {
@@ -122,9 +120,7 @@ namespace clNFe
                 mStream.Position = 0;
                 XmlSerializer serializer = new XmlSerializer(typeof(envEvento));
                 object obj = serializer.Deserialize(mStream);
-                envEvento retorno = new envEvento();
-                retorno = (envEvento)obj;
-                return retorno;
+                return (envEvento)obj;
             }
             catch (Exception)
             {
@@ -164,9 +160,7 @@ namespace clNFe
                 mStream.Position = 0;
                 XmlSerializer serializer = new XmlSerializer(typeof(retEnvEvento));
                 object obj = serializer.Deserialize(mStream);
-                retEnvEvento retorno = new retEnvEvento();
-                retorno = (retEnvEvento)obj;
-                return retorno;
+                return (retEnvEvento)obj;
             }
             catch (Exception)
             {
