@@ -31,9 +31,7 @@ namespace clNFe
                 stream.Position = 0;
                 XmlSerializer serializer = new XmlSerializer(typeof(retCancNFe));
                 object obj = serializer.Deserialize(stream);
-                retCancNFe xmlClass = new retCancNFe();
-                xmlClass = (retCancNFe)obj;
-                return xmlClass;
+                return (retCancNFe)obj;
             }
             catch (Exception)
             {
@@ -104,9 +102,7 @@ namespace clNFe
                 stream.Position = 0;
                 XmlSerializer serializer = new XmlSerializer(typeof(procCancNFe));
                 object obj = serializer.Deserialize(stream);
-                procCancNFe xmlClass = new procCancNFe();
-                xmlClass = (procCancNFe)obj;
-                return xmlClass;
+                return (procCancNFe)obj;
             }
             catch (Exception)
             {
