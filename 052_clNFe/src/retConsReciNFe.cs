@@ -46,9 +46,7 @@ namespace clNFe
 
                 // Desserializar os dados e convertê-los de novo no objeto original.
                 object obj = serializer.Deserialize(memoryStream);
-                retConsReciNFe arquivo = new retConsReciNFe();
-                arquivo  = (retConsReciNFe)obj;
-                return arquivo;
+                return (retConsReciNFe)obj;
 
             }
             catch (Exception)
