@@ -30,10 +30,7 @@ namespace clCTe4
                 XmlSerializer serializer = new XmlSerializer(typeof(retCTeOS));
                 object obj = serializer.Deserialize(stream);
 
-                retCTeOS XmlCarregado = new retCTeOS();
-                XmlCarregado = (retCTeOS)obj;
-
-                return XmlCarregado;
+                return (retCTeOS)obj;
             }
             catch (Exception)
             {
@@ -113,10 +110,7 @@ namespace clCTe4
                 XmlSerializer serializer = new XmlSerializer(typeof(retConsSitCTe));
                 object obj = serializer.Deserialize(stream);
 
-                retConsSitCTe XmlCarregado = new retConsSitCTe();
-                XmlCarregado = (retConsSitCTe)obj;
-
-                return XmlCarregado;
+                return (retConsSitCTe)obj;
             }
             catch (Exception)
             {
@@ -234,10 +228,7 @@ namespace clCTe4
                 XmlSerializer serializer = new XmlSerializer(typeof(retConsStatServCTe));
                 object obj = serializer.Deserialize(stream);
 
-                retConsStatServCTe XmlCarregado = new retConsStatServCTe();
-                XmlCarregado = (retConsStatServCTe)obj;
-
-                return XmlCarregado;
+                return (retConsStatServCTe)obj;
             }
             catch (Exception)
             {
@@ -476,10 +467,7 @@ namespace clCTe4
                 XmlSerializer serializer = new XmlSerializer(typeof(rodo));
                 object obj = serializer.Deserialize(stream);
 
-                rodo XmlCarregado = new rodo();
-                XmlCarregado = (rodo)obj;
-
-                return XmlCarregado;
+                return (rodo)obj;
             }
             catch (Exception)
             {
