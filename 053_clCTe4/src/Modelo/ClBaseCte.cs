@@ -184,10 +184,7 @@ namespace clCTe4
 
                 // The new instance is replaced by the cast result at once, so it never carries
                 // data; an XML root of another type makes the cast fail and yields null.
-                var item = new rodoOS();
-                item = (rodoOS)ret;
-
-                return item;
+                return (rodoOS)ret;
             }
             catch (Exception) { return null; }
         }
@@ -267,10 +264,7 @@ namespace clCTe4
                 var xSerial = new XmlSerializer(typeof(procEventoCTe));
                 var ret = xSerial.Deserialize(ms);
 
-                var item = new procEventoCTe();
-                item = (procEventoCTe)ret;
-
-                return item;
+                return (procEventoCTe)ret;
             }
             catch (Exception) { return null; }
         }
