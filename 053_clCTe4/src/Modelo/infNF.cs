@@ -138,9 +138,7 @@ namespace clCTe4
 
                         object resultado = serializador.Deserialize(stream);
 
-                        infNF infNF = new infNF();
-                        infNF = (infNF)resultado;
-                        return infNF;
+                        return (infNF)resultado;
 
                     }
                     catch (Exception)
