@@ -148,9 +148,7 @@ namespace clCTe4
 
                         object resultado = serializador.Deserialize(stream);
 
-                        infNFe infNFe = new infNFe();
-                        infNFe = (infNFe)resultado;
-                        return infNFe;
+                        return (infNFe)resultado;
 
                     }
                     catch (Exception)
