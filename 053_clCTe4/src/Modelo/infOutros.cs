@@ -126,9 +126,7 @@ namespace clCTe4
 
                         object resultado = serializador.Deserialize(stream);
 
-                        infOutros infOutros = new infOutros();
-                        infOutros = (infOutros)resultado;
-                        return infOutros;
+                        return (infOutros)resultado;
 
                     }
                     catch (Exception)
