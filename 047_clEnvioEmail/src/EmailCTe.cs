@@ -304,7 +304,7 @@ namespace clEnvioEmail
                         // payer address.
                         switch (notaFiscal.cteIdnTomadorServico)
                         {
-                            case 0:
+                            case (int)cteIdnTomadorServico.Remetente:
                                 //OPCAO TOMADOR DO SERVICO = REMETENTE
                                 var remetenteEmail = modelo.parceiro.Where(c => c.id == notaFiscal.cteRemetente.idParceiro).Select(c => c.email).FirstOrDefault();
                                 var emailRemetente = Funcoes.obterEmailParceiro(notaFiscal.cteRemetente.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -318,7 +318,7 @@ namespace clEnvioEmail
                                     listaEmailPendenteCTe.Add(dadosNota);
                                 }
                                 break;
-                            case 1:
+                            case (int)cteIdnTomadorServico.Expedidor:
                                 //OPCAO TOMADOR DO SERVICO = EXPEDIDOR
                                 var expedidorEmail = modelo.parceiro.Where(c => c.id == notaFiscal.cteExpedidor.idParceiro).Select(c => c.email).FirstOrDefault();
                                 var emailExpedidor = Funcoes.obterEmailParceiro(notaFiscal.cteExpedidor.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -332,7 +332,7 @@ namespace clEnvioEmail
                                     listaEmailPendenteCTe.Add(dadosNota);
                                 }
                                 break;
-                            case 2:
+                            case (int)cteIdnTomadorServico.Recebedor:
                                 //OPCAO TOMADOR DO SERVICO = RECEBEDOR
                                 var recebedorEmail = modelo.parceiro.Where(c => c.id == notaFiscal.cteRecebedor.idParceiro).Select(c => c.email).FirstOrDefault();
                                 var emailRecebedor = Funcoes.obterEmailParceiro(notaFiscal.cteRecebedor.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -346,7 +346,7 @@ namespace clEnvioEmail
                                     listaEmailPendenteCTe.Add(dadosNota);
                                 }
                                 break;
-                            case 3:
+                            case (int)cteIdnTomadorServico.Destinatario:
                                 //OPCAO TOMADOR DO SERVICO = DESTINATARIO
                                 var destinatarioEmail = modelo.parceiro.Where(c => c.id == notaFiscal.cteDestinatario.idParceiro).Select(c => c.email).FirstOrDefault();
                                 var emailDestinatario = Funcoes.obterEmailParceiro(notaFiscal.cteDestinatario.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -360,7 +360,7 @@ namespace clEnvioEmail
                                     listaEmailPendenteCTe.Add(dadosNota);
                                 }
                                 break;
-                            case 4:
+                            case (int)cteIdnTomadorServico.Outros:
                                 var parceiroEmail = modelo.parceiro.Where(c => c.id == notaFiscal.idParceiroTomadorServico).Select(c => c.email).FirstOrDefault();
                                 // When the payer partner id is null, 0 is passed to the lookup
                                 // while the query above matches no row.
@@ -511,7 +511,7 @@ namespace clEnvioEmail
                             {
                                 switch (email.cteIdnTomadorServico)
                                 {
-                                    case 0:
+                                    case (int)cteIdnTomadorServico.Remetente:
                                         //OPCAO TOMADOR DO SERVICO = REMETENTE
                                         var remetenteEmail = modelo.parceiro.Where(c => c.id == email.cteRemetente.idParceiro).Select(c => c.email).FirstOrDefault();
                                         var emailRemetente = Funcoes.obterEmailParceiro(email.cteRemetente.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -525,7 +525,7 @@ namespace clEnvioEmail
                                             listaEmailPendenteCTe.Add(dadosNota);
                                         }
                                         break;
-                                    case 1:
+                                    case (int)cteIdnTomadorServico.Expedidor:
                                         //OPCAO TOMADOR DO SERVICO = EXPEDIDOR
                                         var expedidorEmail = modelo.parceiro.Where(c => c.id == email.cteExpedidor.idParceiro).Select(c => c.email).FirstOrDefault();
                                         var emailExpedidor = Funcoes.obterEmailParceiro(email.cteExpedidor.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -539,7 +539,7 @@ namespace clEnvioEmail
                                             listaEmailPendenteCTe.Add(dadosNota);
                                         }
                                         break;
-                                    case 2:
+                                    case (int)cteIdnTomadorServico.Recebedor:
                                         //OPCAO TOMADOR DO SERVICO = RECEBEDOR
                                         var recebedorEmail = modelo.parceiro.Where(c => c.id == email.cteRecebedor.idParceiro).Select(c => c.email).FirstOrDefault();
                                         var emailRecebedor = Funcoes.obterEmailParceiro(email.cteRecebedor.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -553,7 +553,7 @@ namespace clEnvioEmail
                                             listaEmailPendenteCTe.Add(dadosNota);
                                         }
                                         break;
-                                    case 3:
+                                    case (int)cteIdnTomadorServico.Destinatario:
                                         //OPCAO TOMADOR DO SERVICO = DESTINATARIO
                                         var destinatarioEmail = modelo.parceiro.Where(c => c.id == email.cteDestinatario.idParceiro).Select(c => c.email).FirstOrDefault();
                                         var emailDestinatario = Funcoes.obterEmailParceiro(email.cteDestinatario.idParceiro, TipoEmailEnviar.DocumentoFiscal);
@@ -567,7 +567,7 @@ namespace clEnvioEmail
                                             listaEmailPendenteCTe.Add(dadosNota);
                                         }
                                         break;
-                                    case 4:
+                                    case (int)cteIdnTomadorServico.Outros:
                                         var parceiroEmail = modelo.parceiro.Where(c => c.id == email.idParceiroTomadorServico).Select(c => c.email).FirstOrDefault();
                                         var emailParceiro = Funcoes.obterEmailParceiro(email.idParceiroTomadorServico.GetValueOrDefault(), TipoEmailEnviar.DocumentoFiscal);
 
