@@ -451,7 +451,7 @@ namespace clEnvioEmail
                     bool boletoPendente = false;
                     switch (notaFiscal.nfeCstat)
                     {
-                        case 100:
+                        case (int)NfeCstat.NfeAutorizada:
                         case 150:
 
                             if (notaFiscal.idnEmailAvulso.GetValueOrDefault(false))
@@ -527,8 +527,8 @@ namespace clEnvioEmail
                                 }
                             }
                             break;
-                        case 101:
-                        case 151:
+                        case (int)NfeCstat.NfeCancelada:
+                        case (int)NfeCstat.NfeCanceladaPorEvento:
 
                             if (notaFiscal.idnEmailAvulso.GetValueOrDefault(false))
                             {
@@ -647,8 +647,8 @@ namespace clEnvioEmail
                             !ultimaDataEnvio.HasValue
                         ) &&
                         (
-                            (((nf.idnEmail == false) || ((nf.idnEmailTransportadora == null) || (nf.idnEmailTransportadora != null && nf.idnEmailTransportadora.Value == 0))) && nf.nfeCstat == 100) || //NF-e autorizada
-                            ((nf.idnEmailCancelamento == null || nf.idnEmailCancelamento != null && nf.idnEmailCancelamento.Value == 0 || (nf.idnEmailCancelamentoTransp == null || nf.idnEmailCancelamentoTransp != null && nf.idnEmailCancelamentoTransp.Value == 0)) && (nf.nfeCstat == 101 || nf.nfeCstat == 151)) || //NF-e cancelada
+                            (((nf.idnEmail == false) || ((nf.idnEmailTransportadora == null) || (nf.idnEmailTransportadora != null && nf.idnEmailTransportadora.Value == 0))) && nf.nfeCstat == (int)NfeCstat.NfeAutorizada) || //NF-e autorizada
+                            ((nf.idnEmailCancelamento == null || nf.idnEmailCancelamento != null && nf.idnEmailCancelamento.Value == 0 || (nf.idnEmailCancelamentoTransp == null || nf.idnEmailCancelamentoTransp != null && nf.idnEmailCancelamentoTransp.Value == 0)) && (nf.nfeCstat == (int)NfeCstat.NfeCancelada || nf.nfeCstat == (int)NfeCstat.NfeCanceladaPorEvento)) || //NF-e cancelada
                             nf.idnEmailEnviado == false //Erro no envio em tentativas anteriores ao E-mail do destinatário
                         ) &&
                         (nf.idnEmailErroEnvio == null || nf.idnEmailErroEnvio == false) &&
@@ -682,7 +682,7 @@ namespace clEnvioEmail
                             {
                                 switch (x.nfeCstat)
                                 {
-                                    case 100:
+                                    case (int)NfeCstat.NfeAutorizada:
                                         if (x.idnEmailAvulso.GetValueOrDefault(false))
                                         {
                                             if (!string.IsNullOrWhiteSpace(x.enderecoEmailAvulso))
@@ -742,8 +742,8 @@ namespace clEnvioEmail
                                             dadosNota.emailRepresentante = null;
                                         }
                                         break;
-                                    case 101:
-                                    case 151:
+                                    case (int)NfeCstat.NfeCancelada:
+                                    case (int)NfeCstat.NfeCanceladaPorEvento:
                                         if (x.idnEmailAvulso.GetValueOrDefault(false))
                                         {
                                             if (!string.IsNullOrWhiteSpace(x.enderecoEmailAvulso))
