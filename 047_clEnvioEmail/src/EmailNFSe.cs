@@ -73,7 +73,7 @@ namespace clEnvioEmail
                     var numeroNota = nota.numero.HasValue ? nota.numero.Value.ToString() : nota.numeroNFSe;
                     // Only cstat 100 counts as issued; every other status is worded as a
                     // cancellation.
-                    if (nota.nfeCstat == 100)
+                    if (nota.nfeCstat == (int)NfeCstat.NfeAutorizada)
                     {
                         dados.subject = "Nota Fiscal de Prestação de Serviço Nº " + numeroNota + " Emitida por " + nota.nfEmitente.fantasia;
                     }
@@ -149,7 +149,7 @@ namespace clEnvioEmail
                         nota.statusEmail = mensagemStatusEmail.ToString();
                         nota.idnEmailEnviado = true;
                         //Envio de Email de cancelamento
-                        if (nota.nfeCstat == 101)
+                        if (nota.nfeCstat == (int)NfeCstat.NfeCancelada)
                         {
                             nota.idnEmailCancelamento = 1;
                         }
@@ -236,7 +236,7 @@ namespace clEnvioEmail
                             }
 
                             //Anexa o Boleto caso o parametro esteja ativo
-                            if (notaFiscal.nfeCstat == 100 && idnEnviarBoletoComNFe && notaFiscal.idnBoletoGerado == true)
+                            if (notaFiscal.nfeCstat == (int)NfeCstat.NfeAutorizada && idnEnviarBoletoComNFe && notaFiscal.idnBoletoGerado == true)
                             {
                                 dadosNota.arquivoBoleto = _relatorioService.ExportarBoleto(idNotaFiscal);
                                 if (dadosNota.arquivoBoleto == null)
