@@ -232,7 +232,7 @@ namespace clEnvioEmail
                 }
                 List<notafiscal> mdfeEmailPendente = modelo.notafiscal.Where(nf =>
                       (((ultimaDataEnvio != null && nf.dataEmissao.Value >= ultimaDataEnvio.Value) || ultimaDataEnvio == null) &&
-                        ((nf.idnEmail == false && nf.nfeCstat == 100) || (nf.idnEmailCancelamento == null || nf.idnEmailCancelamento == 0) && (nf.nfeCstat == 101 || nf.nfeCstat == 151) || nf.idnEmailEnviado == false) &&
+                        ((nf.idnEmail == false && nf.nfeCstat == (int)NfeCstat.NfeAutorizada) || (nf.idnEmailCancelamento == null || nf.idnEmailCancelamento == 0) && (nf.nfeCstat == (int)NfeCstat.NfeCancelada || nf.nfeCstat == (int)NfeCstat.NfeCanceladaPorEvento) || nf.idnEmailEnviado == false) &&
                         (nf.idnEmailErroEnvio == null || (nf.idnEmailErroEnvio == false)) &&
                         nf.nfeTpAmb == 1 && nf.idnEmiteMDFe == true &&
                         (nf.idnArquivoXMLImportado == null || (nf.idnArquivoXMLImportado == false)) &&
