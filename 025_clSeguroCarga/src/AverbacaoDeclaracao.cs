@@ -124,7 +124,7 @@ namespace clSeguroCarga
                                     averbacao.mensagemErro = "Arquivo XML não encontrado";
                                 break;
 
-                            case 2: // 2 - Averbação Cancelamento CT-e
+                            case (int)Enumeradores.atmAverbacaoOperacao.CancelarCTe: // 2 - Averbação Cancelamento CT-e
                                 // Cancellations send the stored cancellation return XML, not the
                                 // original document file.
                                 if (!String.IsNullOrEmpty(averbacao.notafiscal.xmlRetornoCancelamento))
