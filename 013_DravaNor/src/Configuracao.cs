@@ -39,8 +39,7 @@ namespace DravaNor
         {           
             vCertificado = string.Empty;
             ComunicacaoBD dbConf = new ComunicacaoBD();
-            DataTable dtConfiguracao = dbConf.obterConfiguracaoFilial(0);
-            return dtConfiguracao;
+            return dbConf.obterConfiguracaoFilial(0);
         }
 
         /// <summary>
