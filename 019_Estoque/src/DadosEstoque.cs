@@ -112,8 +112,7 @@ namespace Estoque
         {
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
-                var item = modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => c.idProduto).FirstOrDefault();
-                return item;
+                return modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => c.idProduto).FirstOrDefault();
             }
         }
         public void obterEstoqueLista(DataTable tabelaCodigosProdutos)
