@@ -130,8 +130,7 @@ namespace BancoDados
                     }
                 }
             }
-            List<AnimalVacinasAgendadas> temp = lstVacAgenadas.OrderBy<AnimalVacinasAgendadas, DateTime>(c => c.dataAplicacao).ToList();
-            return temp;
+            return lstVacAgenadas.OrderBy<AnimalVacinasAgendadas, DateTime>(c => c.dataAplicacao).ToList();
             #endregion
         }
 
