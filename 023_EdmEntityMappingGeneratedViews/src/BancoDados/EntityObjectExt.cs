@@ -44,9 +44,7 @@ namespace BancoDados
                 throw new Exception("Propriedade 'id' não encontrada.");
             // The unboxing cast throws when the property is nullable and holds null, or when it is
             // not an int.
-            var result = (int)prop.GetValue(objeto, null);
-
-            return result;
+            return (int)prop.GetValue(objeto, null);
         }
 
         /// <summary>
