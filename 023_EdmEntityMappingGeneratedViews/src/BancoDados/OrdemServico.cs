@@ -1906,9 +1906,7 @@ namespace BancoDados
         public bool ehValido()
         {
             var validacoes = RegrasVioladas();
-            bool valido = validacoes.Count() == 0;
-
-            return valido;
+            return validacoes.Count() == 0;
         }
 
         /// <summary>
@@ -1971,13 +1969,11 @@ namespace BancoDados
             {
                 // ToList runs the query first, so the null-to-zero sum is done in memory over the
                 // loaded lines. Lines are matched on the stored id of this order.
-                var retencoes = modelo.OrdemServicoServico.Where(c => c.idOrdemServico == this.id)
+                return modelo.OrdemServicoServico.Where(c => c.idOrdemServico == this.id)
                     .ToList()
                     .Sum(s => s.issRetido.GetValueOrDefault(0) + s.pisValor.GetValueOrDefault(0) +
                          s.cofinsValor.GetValueOrDefault(0) + s.csllValor.GetValueOrDefault(0) +
                          s.irValor.GetValueOrDefault(0) + s.inssValor.GetValueOrDefault(0));
-
-                return retencoes;
             }
             finally
             {
