@@ -283,9 +283,7 @@ namespace BancoDados
                 return produtoNF;
 
 
-            NFProduto nfTributada = calculaTributacao(produtoNF, classificacaoTributariaObtida, destinatario, emit, nfUtilizada, nfEntrega, ufDestinoNota, modalidadeFrete);
-
-            return nfTributada;
+            return calculaTributacao(produtoNF, classificacaoTributariaObtida, destinatario, emit, nfUtilizada, nfEntrega, ufDestinoNota, modalidadeFrete);
         }
 
         public NFProduto localizaTributacaoNFCe(emitente emit, operacao op, produto prodSelecionado, NFProduto produtoNF, parceiro destinatario = null, bool apenasLocalizarTributacao = false)
@@ -357,9 +355,7 @@ namespace BancoDados
             if (apenasLocalizarTributacao)
                 return produtoNF;
 
-            NFProduto nfTributada = calculaTributacaoNFCe(produtoNF, classificacaoTributariaObtida, emit, destinatario);
-
-            return nfTributada;
+            return calculaTributacaoNFCe(produtoNF, classificacaoTributariaObtida, emit, destinatario);
         }
 
         public NFProduto calcularImpostosAproximadosIBPT(NFProduto nfProduto, operacao op, string ufEmitente)
