@@ -30,8 +30,7 @@ namespace BancoDados
                         // FirstOrDefault gives null when no cidade row has this id, and an empty
                         // string is returned then.
                         var cidade = db.cidade.Where(c => c.id == this.idCidade).FirstOrDefault();
-                        string dscCidade = cidade != null ? cidade.descricao : "";
-                        return dscCidade;
+                        return cidade != null ? cidade.descricao : "";
                     }
                 }
                 else
@@ -64,8 +63,7 @@ namespace BancoDados
                             return "";
                         }
                         int codNacional = cidade.codnacional;
-                        string tx = codNacional.ToString();
-                        return tx;
+                        return codNacional.ToString();
                     }
                 }
                 else
