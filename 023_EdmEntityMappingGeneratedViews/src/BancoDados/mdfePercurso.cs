@@ -48,9 +48,7 @@ namespace BancoDados
                         {
                             return "";
                         }
-                        string dscEstado= (linhaEstado.descricao).ToUpper();
-
-                        return dscEstado;
+                        return (linhaEstado.descricao).ToUpper();
                     }
                 }
                 else
