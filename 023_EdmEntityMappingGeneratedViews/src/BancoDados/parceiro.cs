@@ -293,8 +293,7 @@ namespace BancoDados
 
         public bool validarRegularExpression(string strValidar, string strRegularExpression)
         {
-            bool retorno = System.Text.RegularExpressions.Regex.IsMatch(strValidar, strRegularExpression);
-            return retorno;
+            return System.Text.RegularExpressions.Regex.IsMatch(strValidar, strRegularExpression);
         }
 
         /// <summary>
@@ -452,13 +451,11 @@ namespace BancoDados
                 else if (!string.IsNullOrEmpty(telefone) && !string.IsNullOrEmpty(celular))
                     if (!string.IsNullOrEmpty(operadoraCelular))
                     {
-                        string strRetorno = FormatarTelefone(telefone) + " / " + FormatarTelefone(celular) + " - " + operadoraCelular;
-                        return strRetorno;
+                        return FormatarTelefone(telefone) + " / " + FormatarTelefone(celular) + " - " + operadoraCelular;
                     }
                     else
                     {
-                        string strRetorno = FormatarTelefone(telefone) + " / " + FormatarTelefone(celular);
-                        return strRetorno;
+                        return FormatarTelefone(telefone) + " / " + FormatarTelefone(celular);
                     }
                 else
                     return "";
