@@ -101,8 +101,7 @@ namespace BancoDados
         /// </summary>
         public static bool validarRegularExpression(string strValidar, string strRegularExpression)
         {
-            bool valido = Regex.IsMatch(strValidar, strRegularExpression);
-            return valido;
+            return Regex.IsMatch(strValidar, strRegularExpression);
         }
 
         /// <summary>
