@@ -160,9 +160,7 @@ namespace BancoDados
                     && pn.nu.descricao == Numerario.DINHEIRO
                     && pn.c.idnAbatimento == false)
                     .Select(pn => pn.c).ToList();
-                    decimal valor = composicaoPagamentosInterno.Select(c => c.idnReceita ? Decimal.Round(c.valor, 2) : Decimal.Round(-c.valor, 2)).Sum() + composicaoAberturaDinheiro;
-
-                    return valor;
+                    return composicaoPagamentosInterno.Select(c => c.idnReceita ? Decimal.Round(c.valor, 2) : Decimal.Round(-c.valor, 2)).Sum() + composicaoAberturaDinheiro;
                 }
             }
         }
@@ -208,8 +206,7 @@ namespace BancoDados
                         && c.idBancoMovimento.HasValue
                         && c.BancoMovimento.idCartaoLote.HasValue == false).ToList();
 
-                    decimal valor = pagamentos.Select(c => c.idnReceita ? c.valor : -c.valor).Sum();
-                    return valor;
+                    return pagamentos.Select(c => c.idnReceita ? c.valor : -c.valor).Sum();
                 }
             }
         }
@@ -222,8 +219,7 @@ namespace BancoDados
                     var todosPagamentos = caixaMovimento.Where(m => m.idFaturaParcelaPagamentoOrigem != null).Select(m => m.FaturaParcelaPagamento.idPagamento).Distinct().ToList();
 
                     var pagamentos = modelo.PagamentoComposicao.Where(c => todosPagamentos.Contains(c.Pagamento.id) && c.idCartaoMovimento.HasValue).ToList();
-                    decimal valor = pagamentos.Select(c => c.idnReceita ? c.valor : -c.valor).Sum();
-                    return valor;
+                    return pagamentos.Select(c => c.idnReceita ? c.valor : -c.valor).Sum();
                 }
             }
         }
