@@ -65,8 +65,7 @@ namespace BancoDados
                     {
                         // Only the description column is selected, so a missing product row yields
                         // a null string rather than an exception.
-                        var produto = ctx.produto.Where(c => c.id == idProduto).Select(x => x.descricao).FirstOrDefault();
-                        return produto;
+                        return ctx.produto.Where(c => c.id == idProduto).Select(x => x.descricao).FirstOrDefault();
                     }
                     else
                     {
