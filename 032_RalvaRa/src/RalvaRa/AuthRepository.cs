@@ -53,9 +53,7 @@ namespace RalvaRa
 
         public async Task<IdentityUser> FindUser(string userName, string password)
         {
-            IdentityUser user = await _userManager.FindAsync(userName, password);
-
-            return user;
+            return await _userManager.FindAsync(userName, password);
         }
 
         public void Dispose()
