@@ -341,8 +341,7 @@ namespace RalvaRa
                 {
                     x.Serialize(xmlTextWriter, objeto);
                 }
-                var xmlData = System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
-                return xmlData;
+                return System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
             }
 
         }
