@@ -119,8 +119,7 @@ namespace VallaRel
         /// <returns></returns>
         public static bool validarRegularExpression(string strValidar, string strRegularExpression)
         {
-            bool isMatch = Regex.IsMatch(strValidar, strRegularExpression);
-            return isMatch;
+            return Regex.IsMatch(strValidar, strRegularExpression);
         }
         public static Form AbrirTelaNavBar(string nomeControle, string descricao, DocumentManager documentManager, Form mdiParent)
         {
@@ -1233,9 +1232,7 @@ namespace VallaRel
                 disk.Get();
 
                 // Read the volume serial
-                string volumeSerial = disk["VolumeSerialNumber"].ToString();
-
-                return volumeSerial;
+                return disk["VolumeSerialNumber"].ToString();
             }
             catch (Exception ex)
             {
@@ -3058,10 +3055,8 @@ namespace VallaRel
         /// <param name="dados"></param>
         public static string GerarXMLCabecMsg(string pVersaoDados)
         {
-            string cabecMsg = "<?xml version=\"1.0\" encoding=\"UTF-8\" ?>" +
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\" ?>" +
                 "<cabecMsg xmlns=\"http://www.portalfiscal.inf.br/nfe\" versao=\"1.02\"><versaoDados>" + pVersaoDados + "</versaoDados></cabecMsg>";
-
-            return cabecMsg;
         }
 
         /// <summary>
@@ -3297,13 +3292,11 @@ namespace VallaRel
         {
             using (ZalroLixEntities context = new ZalroLixEntities())
             {
-                List<int> documentosImprimir = context.notafiscal.Where(nf => EntityFunctions.TruncateTime(nf.dataAtualizacaoStatusNota) == EntityFunctions.TruncateTime(dataAtual) &&
+                return context.notafiscal.Where(nf => EntityFunctions.TruncateTime(nf.dataAtualizacaoStatusNota) == EntityFunctions.TruncateTime(dataAtual) &&
                    (nf.nfeCstat == 100 || nf.nfeCstat == 150) && (nf.idnImpresso == null || nf.idnImpresso == false) &&
                    (nf.idnEmiteNFCe == true || nf.idnEmiteCte == true || nf.idnEmiteNF == true || nf.idnEmiteCTeOS == true || nf.idnEmiteMDFe == true) &&
                    (nf.nomeComputadorEmissao == nomePC || nf.nomeComputadorEmissao == null) && nf.terminalServerSessionName == null 
                    && (nf.idOperador == idOperador || idOperador == 0) && nf.idnDocumentoEmitido == true).Select(nf => nf.id).ToList();
-
-                return documentosImprimir;
             }
         }
 
@@ -3311,12 +3304,10 @@ namespace VallaRel
         {
             using (ZalroLixEntities context = new ZalroLixEntities())
             {
-                List<int> documentosImprimir = context.notafiscal.Where(nf => EntityFunctions.TruncateTime(nf.dataAtualizacaoStatusNota) == EntityFunctions.TruncateTime(dataAtual) &&
+                return context.notafiscal.Where(nf => EntityFunctions.TruncateTime(nf.dataAtualizacaoStatusNota) == EntityFunctions.TruncateTime(dataAtual) &&
                    (nf.nfeCstat == 100 || nf.nfeCstat == 150) && (nf.idnImpresso == null || nf.idnImpresso == false) && (nf.idOperador == idOperador || idOperador == 0) &&
                    (nf.idnEmiteNFCe == true || nf.idnEmiteCte == true || nf.idnEmiteNF == true || nf.idnEmiteCTeOS == true || nf.idnEmiteMDFe == true) &&
                    nf.terminalServerSessionName == sessionName && nf.idnDocumentoEmitido == true).Select(nf => nf.id).ToList();
-
-                return documentosImprimir;
             }
         }
 
@@ -3330,12 +3321,11 @@ namespace VallaRel
                 DateTime dataInicial = DateTime.Today.AddDays(-30);
                 int idFilial = ConfiguracaoOperador.EmitenteLogado.id;
 
-                List<int> manifestacoesPendentes = context.MDeNotas.Join(context.MDeConsultaNFe, nf => nf.idMDeConsulta, cons => cons.id, (nf, cons) => new { nf, cons })
+                return context.MDeNotas.Join(context.MDeConsultaNFe, nf => nf.idMDeConsulta, cons => cons.id, (nf, cons) => new { nf, cons })
                                                                 .Where(x => x.nf.dataEmissao >= dataInicial && x.nf.situacaoManifestacao == 0 && x.nf.situacaoNFe == 1
                                                                     && x.nf.idnTransportadoraOuTerceiros == false && x.cons.tpAmb == 1
                                                                     && x.cons.idnNovoWS == true && x.nf.idEmitente == idFilial
                                                                 ).Select(x => x.nf.id).ToList();
-                return manifestacoesPendentes;
             }
         }
 
