@@ -199,8 +199,7 @@ namespace VallaRel {
 
             // Reached only when every candidate failed. This path is not probed, and Init's
             // CreateDirectory may still throw here.
-            var fallback = Path.Combine(Path.GetTempPath(), "VallaRel", "Logs");
-            return fallback;
+            return Path.Combine(Path.GetTempPath(), "VallaRel", "Logs");
         }
     }
 }
