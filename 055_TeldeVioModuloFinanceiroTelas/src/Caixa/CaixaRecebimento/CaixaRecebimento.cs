@@ -93,8 +93,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
         {
             get
             {
-                var soma = lista.Select(d => d.valor).Sum();
-                return soma;
+                return lista.Select(d => d.valor).Sum();
             }
         }
         public decimal ValorTrocoDinheiro
@@ -133,8 +132,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
             get
             {
                 // The cash row is excluded by reference, so this is everything except cash.
-                var soma = lista.Where(d => d != numerarioDinheiro).Select(d => d.valor).Sum();
-                return soma;
+                return lista.Where(d => d != numerarioDinheiro).Select(d => d.valor).Sum();
             }
         }
 
