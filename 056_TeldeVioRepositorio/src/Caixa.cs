@@ -425,8 +425,7 @@ namespace TeldeVio.Repositorio
             var r = RepositorioFactory.getRepositorio<Caixa>();
             // When several open sessions exist on the same day, the one with the highest sequence
             // is returned. The result is null when none is open.
-            Caixa caixa = r.get(c => c.data.Date == dia.Date && c.operador.id == op.id && c.isAberto).OrderByDescending(c => c.sequencia).FirstOrDefault();
-            return caixa;
+            return r.get(c => c.data.Date == dia.Date && c.operador.id == op.id && c.isAberto).OrderByDescending(c => c.sequencia).FirstOrDefault();
         }
 
         /// <summary>
