@@ -53,8 +53,7 @@ namespace TeldeVio.Repositorio.Repositorio
             if (propId == null)
                 throw new Exception ("Propriedade 'id' não encontrada.");
 
-            int valorId = (int)propId.GetValue(objeto, null);
-            return valorId ;
+            return (int)propId.GetValue(objeto, null);
         }
 
         /// <summary>
