@@ -111,12 +111,10 @@ namespace TeldeVio.Repositorio.Repositorio
         /// </summary>
         private Transacao.EstadoOriginal localizaEstado(object objeto)
         {
-            var estado =
+            return
                         (from e in estadosOriginais
                          where e.entidade.Equals(objeto)
                          select e).FirstOrDefault();
-
-            return estado;
         }
 
         /// <summary>
