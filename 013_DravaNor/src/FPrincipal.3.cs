@@ -21,7 +21,7 @@ namespace DravaNor
 	{
 		private void bwVerificaDisponibilidadeServicos_DoWork(object sender, DoWorkEventArgs e)
 		{
-			List<StatusServico> list = new List<StatusServico>();
+			List<StatusServico> statusServicos = new List<StatusServico>();
 			try
 			{
 				using (LanriLinEntities lanriLinEntities = new LanriLinEntities())
@@ -29,46 +29,46 @@ namespace DravaNor
 					DateTime date = DateTime.Today;
 					// Only emitters not written off, holding a certificate that expires after
 					// today, can sign the requests.
-					List<emitente> list2 = (from em in lanriLinEntities.emitente
+					List<emitente> emitentes = (from em in lanriLinEntities.emitente
 											where (!em.idnBaixa.HasValue || em.idnBaixa == false) && em.certificadoDigital.Length > 0 && (em.dataVencimentoCertificado.HasValue && em.dataVencimentoCertificado > date)
 											select em).ToList();
 					// All entities come from one context, so each state row is one object, and
 					// Distinct leaves one entry per state.
-					List<estado> list3 = (from c in list2
+					List<estado> estados = (from c in emitentes
 										  select c.cidade.estado).Distinct().ToList();
-					List<operacao> list4 = (from c in lanriLinEntities.operacao
+					List<operacao> operacoes = (from c in lanriLinEntities.operacao
 											where !c.idnBaixa.HasValue || c.idnBaixa == false
 											select c).ToList();
 					// Each service is queried only if at least one active operation emits that
 					// document type. The flags are computed once for all states.
-					bool flag = (from c in list4
+					bool emiteNF = (from c in operacoes
 								 where c.idnEmiteNF == true
 								 select c).FirstOrDefault() != null;
-					bool flag2 = (from c in list4
+					bool emiteNFCe = (from c in operacoes
 								  where c.idnEmiteNFCe == true
 								  select c).FirstOrDefault() != null;
-					bool flag3 = (from c in list4
+					bool emiteCTe = (from c in operacoes
 								  where c.idnEmiteCte == true
 								  select c).FirstOrDefault() != null;
-					bool flag4 = (from c in list4
+					bool emiteCTeOS = (from c in operacoes
 								  where c.idnEmiteCTeOS == true
 								  select c).FirstOrDefault() != null;
-					bool flag5 = (from c in list4
+					bool emiteMDFe = (from c in operacoes
 								  where c.idnEmiteMDFe == true
 								  select c).FirstOrDefault() != null;
 					ComunicacaoBD comunicacaoBD = new ComunicacaoBD();
-					foreach (estado item in list3)
+					foreach (estado item in estados)
 					{
 						try
 						{
 							// Any emitter of the state serves to load a certificate. This never
 							// yields null, because the states come from this same list.
-							emitente em2 = (from c in list2
+							emitente em2 = (from c in emitentes
 											where c.cidade.estado.UF == item.UF
 											select c).FirstOrDefault();
 							Configuracao configuracao = new Configuracao();
 							configuracao.CarregarDados(em2.id);
-							if (flag)
+							if (emiteNF)
 							{
 								try
 								{
@@ -96,7 +96,7 @@ namespace DravaNor
 										// row is added, so the catch below records a single 9999
 										// row instead.
 										statusServico.dataHoraRecebimento = Convert.ToDateTime(retConsStatServ.dhRecbto).ToString("dd/MM/yyyy HH:mm:ss");
-										list.Add(statusServico);
+										statusServicos.Add(statusServico);
 										// 107 is the standard status for a service in operation,
 										// which is the only answer that ends contingency.
 										if (retConsStatServ.cStat == "107")
@@ -130,7 +130,7 @@ namespace DravaNor
 												statusServico.UF = item.UF;
 												statusServico.tempoMedio = retConsStatServ.tMed;
 												statusServico.dataHoraRecebimento = Convert.ToDateTime(retConsStatServ.dhRecbto).ToString("dd/MM/yyyy HH:mm:ss");
-												list.Add(statusServico);
+												statusServicos.Add(statusServico);
 											}
 										}
 									}
@@ -144,7 +144,7 @@ namespace DravaNor
 										statusServico2.motivo = "O Retorno da Requisição foi nulo";
 										statusServico2.idFilial = em2.id;
 										statusServico2.UF = item.UF;
-										list.Add(statusServico2);
+										statusServicos.Add(statusServico2);
 									}
 								}
 								catch (Exception ex)
@@ -155,10 +155,10 @@ namespace DravaNor
 									statusServico3.motivo = ex.Message;
 									statusServico3.idFilial = em2.id;
 									statusServico3.UF = item.UF;
-									list.Add(statusServico3);
+									statusServicos.Add(statusServico3);
 								}
 							}
-							if (flag2)
+							if (emiteNFCe)
 							{
 								try
 								{
@@ -183,7 +183,7 @@ namespace DravaNor
 										statusServico4.UF = item.UF;
 										statusServico4.tempoMedio = retConsStatServ2.tMed;
 										statusServico4.dataHoraRecebimento = Convert.ToDateTime(retConsStatServ2.dhRecbto).ToString("dd/MM/yyyy HH:mm:ss");
-										list.Add(statusServico4);
+										statusServicos.Add(statusServico4);
 										if (retConsStatServ2.cStat == "107")
 										{
 											comunicacaoBD.desativarContingencia(item.UF, 0, 0, 1, 0);
@@ -198,13 +198,13 @@ namespace DravaNor
 									statusServico5.motivo = ex2.Message;
 									statusServico5.idFilial = em2.id;
 									statusServico5.UF = item.UF;
-									list.Add(statusServico5);
+									statusServicos.Add(statusServico5);
 								}
 							}
 							// One status query covers both CTe and CTeOS. Contingency is turned
 							// off, and the contingency service queried, only when CTe itself is
-							// emitted (flag3). CTeOS alone only records the status.
-							if (flag3 || flag4)
+							// emitted (emiteCTe). CTeOS alone only records the status.
+							if (emiteCTe || emiteCTeOS)
 							{
 								try
 								{
@@ -229,8 +229,8 @@ namespace DravaNor
 										statusServico6.UF = item.UF;
 										statusServico6.tempoMedio = retConsStatServCTe.tMed;
 										statusServico6.dataHoraRecebimento = Convert.ToDateTime(retConsStatServCTe.dhRecbto).ToString("dd/MM/yyyy HH:mm:ss");
-										list.Add(statusServico6);
-										if (flag3)
+										statusServicos.Add(statusServico6);
+										if (emiteCTe)
 										{
 											if (retConsStatServCTe.cStat == "107")
 											{
@@ -255,7 +255,7 @@ namespace DravaNor
 													statusServico6.UF = item.UF;
 													statusServico6.tempoMedio = retConsStatServCTe.tMed;
 													statusServico6.dataHoraRecebimento = Convert.ToDateTime(retConsStatServCTe.dhRecbto).ToString("dd/MM/yyyy HH:mm:ss");
-													list.Add(statusServico6);
+													statusServicos.Add(statusServico6);
 												}
 											}
 										}
@@ -269,10 +269,10 @@ namespace DravaNor
 									statusServico7.motivo = ex3.Message;
 									statusServico7.idFilial = em2.id;
 									statusServico7.UF = item.UF;
-									list.Add(statusServico7);
+									statusServicos.Add(statusServico7);
 								}
 							}
-							if (flag5)
+							if (emiteMDFe)
 							{
 								try
 								{
@@ -299,7 +299,7 @@ namespace DravaNor
 										statusServico8.UF = item.UF;
 										statusServico8.tempoMedio = retConsStatServMDFe.tMed;
 										statusServico8.dataHoraRecebimento = Convert.ToDateTime(retConsStatServMDFe.dhRecbto).ToString("dd/MM/yyyy HH:mm:ss");
-										list.Add(statusServico8);
+										statusServicos.Add(statusServico8);
 										if (retConsStatServMDFe.cStat == "107")
 										{
 											comunicacaoBD.desativarContingencia(item.UF, 0, 0, 0, 1);
@@ -314,7 +314,7 @@ namespace DravaNor
 									statusServico9.motivo = ex4.Message;
 									statusServico9.idFilial = em2.id;
 									statusServico9.UF = item.UF;
-									list.Add(statusServico9);
+									statusServicos.Add(statusServico9);
 								}
 							}
 						}
@@ -324,13 +324,13 @@ namespace DravaNor
 							statusServicoErro.statusServico = "9999";
 							statusServicoErro.motivo = ex6.Message;
 							statusServicoErro.UF = item.UF;
-							list.Add(statusServicoErro);
+							statusServicos.Add(statusServicoErro);
 						}
 					}
 				}
 				// Result is either this list or an error string. RunWorkerCompleted tells them
 				// apart by type.
-				e.Result = list;
+				e.Result = statusServicos;
 			}
 			catch (Exception ex5)
 			{
@@ -440,11 +440,11 @@ namespace DravaNor
 					// Every note flagged for server printing is loaded. Only TICKET_VENDA_TEXTO is
 					// printed, so notes of other reports keep the flag and are read again on every
 					// tick.
-					List<notafiscal> list = (from c in bd.notafiscal
+					List<notafiscal> notas = (from c in bd.notafiscal
 											 where (c.idnImpressaoNoServidor.HasValue && c.idnImpressaoNoServidor.Value)
 											 select c).ToList();
-					List<string> list2 = new List<string>();
-					foreach (notafiscal notaFiscalVenda in list)
+					List<string> mensagens = new List<string>();
+					foreach (notafiscal notaFiscalVenda in notas)
 					{
 						string idnRelatorioImprimir = notaFiscalVenda.idnRelatorioImprimir;
 						if (idnRelatorioImprimir == "TICKET_VENDA_TEXTO")
@@ -457,17 +457,17 @@ namespace DravaNor
 								notaFiscalVenda.idnImpressaoNoServidor = new bool?(false);
 								bd.ApplyCurrentValues(notaFiscalVenda.EntityKey.EntitySetName, notaFiscalVenda);
 								bd.SaveChanges();
-								list2.Add("Ticket de venda em modo texto enviado para a impressora. Código do movimento: " + notaFiscalVenda.id);
+								mensagens.Add("Ticket de venda em modo texto enviado para a impressora. Código do movimento: " + notaFiscalVenda.id);
 								// Each printed ticket adds 5 s, so a batch of 4 tickets takes at
 								// least 20 s.
 								Thread.Sleep(5000);
 							}
 							catch (Exception ex)
 							{
-								list2.Add("Falha ao imprimir ticket em modo texto. Código do movimento: " + notaFiscalVenda.id + " - Detalhes do erro: " + ex.Message);
+								mensagens.Add("Falha ao imprimir ticket em modo texto. Código do movimento: " + notaFiscalVenda.id + " - Detalhes do erro: " + ex.Message);
 								if (ex.InnerException != null)
 								{
-									list2.Add("InnerException: " + ex.InnerException.Message);
+									mensagens.Add("InnerException: " + ex.InnerException.Message);
 								}
 								// The flag is cleared on failure too, so a failed ticket is not
 								// retried.
@@ -477,14 +477,14 @@ namespace DravaNor
 							}
 						}
 					}
-					e.Result = list2;
+					e.Result = mensagens;
 				}
 			}
 			catch (Exception ex2)
 			{
-				List<string> list3 = new List<string>();
-				list3.Add("Erro ao imprimir em modo texto, detalhes: " + ex2.Message);
-				e.Result = list3;
+				List<string> mensagens = new List<string>();
+				mensagens.Add("Erro ao imprimir em modo texto, detalhes: " + ex2.Message);
+				e.Result = mensagens;
 			}
 		}
 
@@ -518,12 +518,12 @@ namespace DravaNor
 				{
 					// This picks notes with cStat 100 and a number whose NFArquivos row has no
 					// XML. A note with several such rows is returned once per row.
-					List<notafiscal> list = (from nfa in lanriLinEntities.NFArquivos
+					List<notafiscal> notas = (from nfa in lanriLinEntities.NFArquivos
 											 join nf in lanriLinEntities.notafiscal on nfa.idNotaFiscal equals nf.id
 											 where (nf.idnEmiteNFCe == true || nf.idnEmiteNF == true || nf.idnEmiteCte == true || nf.idnEmiteCTeOS == true) && nfa.arquivoXML == null && nf.nfeCstat == 100 && nf.numero.HasValue
 											 select nf).ToList();
-					List<string> list2 = new List<string>();
-					foreach (notafiscal item in list)
+					List<string> mensagens = new List<string>();
+					foreach (notafiscal item in notas)
 					{
 						try
 						{
@@ -559,27 +559,27 @@ namespace DravaNor
 								}
 								ComunicacaoBD comunicacaoBD = new ComunicacaoBD();
 								comunicacaoBD.gravarXML(xml, item.id);
-								list2.Add("Nota com XML atualizado, código: " + item.id);
+								mensagens.Add("Nota com XML atualizado, código: " + item.id);
 							}
 							else
 							{
-								list2.Add("Arquivo XML da nota não foi encontrado, código: " + item.id + " - Nome do arquivo procurado: " + str);
+								mensagens.Add("Arquivo XML da nota não foi encontrado, código: " + item.id + " - Nome do arquivo procurado: " + str);
 							}
 						}
 						catch (Exception)
 						{
 							// The exception text is not kept, only the note id.
-							list2.Add("Falha ao atualizar o XML da nota, código: " + item.id);
+							mensagens.Add("Falha ao atualizar o XML da nota, código: " + item.id);
 						}
 					}
-					e.Result = list2;
+					e.Result = mensagens;
 				}
 			}
 			catch (Exception ex)
 			{
-				List<string> list3 = new List<string>();
-				list3.Add("Erro ao atualizar XML das notas, detalhes: " + ex.Message);
-				e.Result = list3;
+				List<string> mensagens = new List<string>();
+				mensagens.Add("Erro ao atualizar XML das notas, detalhes: " + ex.Message);
+				e.Result = mensagens;
 			}
 		}
 
