@@ -270,22 +270,22 @@ namespace Componentes
         }
 
         /// <summary>
-        /// Each accented letter maps to the character at the same position in str2, so both strings
+        /// Each accented letter maps to the character at the same position in semAcentos, so both strings
         /// must stay the same length and order.
         /// </summary>
         public static string TirarAcento(string palavra) // Tira os Acentos
         {
             string ret = "";
-            string str1 = "áàãâäéèêëíìîïóòõôöúùûüçÁÀÃÂÄÉÈÊËÍÌÎÏÓÒÕÖÔÚÙÛÜÇ";
-            string str2 = "aaaaaeeeeiiiiooooouuuucAAAAAEEEEIIIIOOOOOUUUUC";
+            string comAcentos = "áàãâäéèêëíìîïóòõôöúùûüçÁÀÃÂÄÉÈÊËÍÌÎÏÓÒÕÖÔÚÙÛÜÇ";
+            string semAcentos = "aaaaaeeeeiiiiooooouuuucAAAAAEEEEIIIIOOOOOUUUUC";
 
             // A null word throws here.
             for (int i = 0; i < palavra.Length; i++)
             {
-                if (str1.IndexOf(System.Convert.ToChar(palavra.Substring(i, 1))) >= 0)
+                if (comAcentos.IndexOf(System.Convert.ToChar(palavra.Substring(i, 1))) >= 0)
                 {
-                    int n = str1.IndexOf(System.Convert.ToChar(palavra.Substring(i, 1)));
-                    ret += str2.Substring(n, 1);
+                    int n = comAcentos.IndexOf(System.Convert.ToChar(palavra.Substring(i, 1)));
+                    ret += semAcentos.Substring(n, 1);
                 }
                 else
                 {
