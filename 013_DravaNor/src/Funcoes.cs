@@ -121,10 +121,10 @@ namespace DravaNor
                 int contaLetras = 0;
                 int qtdLetrasInvalidas = 0;
                 int qtdLetrasInvalidasTemp = 0;
-                foreach (var item2 in chars)
+                foreach (var letra in chars)
                 {
                     contaLetras++;
-                    var resultado = Regex.Match(item2.ToString(), exp);
+                    var resultado = Regex.Match(letra.ToString(), exp);
                     if (resultado.Success)
                     {
                         // When dropped characters sat between valid ones in the same word, a space
@@ -142,11 +142,11 @@ namespace DravaNor
                     }
                     else
                     {
-                        textoInvalido.Append(item2);
+                        textoInvalido.Append(letra);
                         qtdLetrasInvalidasTemp++;
                         // A dropped line feed becomes "." after existing valid text, so separate
                         // lines stay distinguishable.
-                        if (item2.CompareTo('\n') == 0)
+                        if (letra.CompareTo('\n') == 0)
                         {
                             if (textoValido.Length > 0)
                             {
