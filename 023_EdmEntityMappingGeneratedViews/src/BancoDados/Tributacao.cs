@@ -42,10 +42,10 @@ namespace BancoDados
             {
                 nf.cteAliqINSS  = imposto.aliqINSS ?? 0;
 
-                decimal value = valorBaseCalc;
+                decimal baseCalculoINSS = valorBaseCalc;
 
                 if (imposto.idnDescontarPedagioPisCofins ?? false)
-                    value -= (nf.cteValores.valorPedagio ?? 0);
+                    baseCalculoINSS -= (nf.cteValores.valorPedagio ?? 0);
 
                 if (imposto.inssPerReducaoBaseCalculo != null)
                 {
@@ -53,12 +53,12 @@ namespace BancoDados
 
                     // Worked example: base 1000 with a 20% reduction gives 800; at an 11% rate
                     // INSS is 88.00.
-                    decimal val = (value * (nf.cteINSSPerReducaoBC ?? 0)) / 100;
-                    value -= val;
+                    decimal val = (baseCalculoINSS * (nf.cteINSSPerReducaoBC ?? 0)) / 100;
+                    baseCalculoINSS -= val;
                 }
                  
-                nf.cteINSSValorBaseCalculo = value;
-                nf.cteINSSValor = decimal.Round(((value * (nf.cteAliqINSS ?? 0)) / 100), 2);
+                nf.cteINSSValorBaseCalculo = baseCalculoINSS;
+                nf.cteINSSValor = decimal.Round(((baseCalculoINSS * (nf.cteAliqINSS ?? 0)) / 100), 2);
 
             }
             else
@@ -72,13 +72,13 @@ namespace BancoDados
             {
                 nf.cteAliqIR = imposto.aliqIR ?? 0;
 
-                decimal value2 = valorBaseCalc;
+                decimal baseCalculoIR = valorBaseCalc;
 
                 if (imposto.idnDescontarPedagioPisCofins ?? false)
-                    value2 -= (nf.cteValores.valorPedagio ?? 0);
+                    baseCalculoIR -= (nf.cteValores.valorPedagio ?? 0);
 
-                nf.cteIRValorBaseCalculo = value2;
-                nf.cteIRValor = decimal.Round(((value2 * (nf.cteAliqIR ?? 0)) / 100), 2);
+                nf.cteIRValorBaseCalculo = baseCalculoIR;
+                nf.cteIRValor = decimal.Round(((baseCalculoIR * (nf.cteAliqIR ?? 0)) / 100), 2);
             }
             else
             {
