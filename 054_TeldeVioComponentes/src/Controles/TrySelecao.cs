@@ -317,7 +317,7 @@ namespace TeldeVio.Componentes.Controles
 
                 // Enter is swallowed here so the single-line box does not beep. The lookup itself
                 // runs in OnKeyDown.
-                case (char)13:
+                case (char)Keys.Enter:
                     e.Handled = true;
                     break;
 
