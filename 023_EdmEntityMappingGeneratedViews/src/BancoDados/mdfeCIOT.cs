@@ -47,7 +47,7 @@ namespace BancoDados
                 // date. If either is missing the result is null, so callers must handle null
                 // rather than assume a date.
                 if (this.idnEmContingencia && this.dataGeracao != null)
-                    return this.dataGeracao.Value.AddHours(168);
+                    return this.dataGeracao.Value.AddHours(HorasPrazoRegularizacaoContingencia);
                 else
                     return null;
             }
