@@ -20,10 +20,10 @@ namespace RalvaRa.Controllers
         [Route("GetAll")]
         public IHttpActionResult All(Configuration configuracoes)
         {
-            IHttpActionResult forA = (IHttpActionResult)null;
+            IHttpActionResult forA = null;
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
             {
-                forA = (IHttpActionResult)NotFound();
+                forA = NotFound();
             }
             else
 
@@ -37,7 +37,7 @@ namespace RalvaRa.Controllers
                     ProductSyncClass productSyncClass = new ProductSyncClass();
                     productSyncClass.products = new List<Product>();
                     productSyncClass.classifications = new List<ProductClassification>();
-                    foreach (produto prod in de.produto.Where<produto>((System.Linq.Expressions.Expression<Func<produto, bool>>)(c => (c.idnBaixa == false || c.idnBaixa == null) && c.idnRevenda == true)).ToList<produto>())
+                    foreach (produto prod in de.produto.Where<produto>(c => (c.idnBaixa == false || c.idnBaixa == null) && c.idnRevenda == true).ToList<produto>())
                     {
                         Product product = new Product();
                         product.id = prod.id;
@@ -60,17 +60,17 @@ namespace RalvaRa.Controllers
                         product.precoVenda = Funcoes.obterPrecoVenda(idEmitente, prod.id, 0, 0);
                         product.idMarca = prod.idMarca;
                         product.idGrupo = prod.idGrupo;
-                        if (!string.IsNullOrWhiteSpace((string)prod.refFabrica))
+                        if (!string.IsNullOrWhiteSpace(prod.refFabrica))
                         {
                             product.refFabrica = prod.refFabrica;
                         }
 
-                        if (!string.IsNullOrWhiteSpace((string)prod.aplicacao))
+                        if (!string.IsNullOrWhiteSpace(prod.aplicacao))
                         {
                             product.aplicacao = prod.aplicacao;
                         }
 
-                        if (!string.IsNullOrWhiteSpace((string)prod.infComplementar))
+                        if (!string.IsNullOrWhiteSpace(prod.infComplementar))
                         {
                             product.infComplementar = prod.infComplementar;
                         }
@@ -84,12 +84,12 @@ namespace RalvaRa.Controllers
                         product.precoVendaPizzaG = prod.vuncomPizzaG.GetValueOrDefault(Decimal.Zero);
                         product.precoVendaPizzaF = prod.vuncomPizzaF.GetValueOrDefault(Decimal.Zero);
                         product.precoVendaPizzaT = prod.vuncomPizzaT.GetValueOrDefault(Decimal.Zero);
-                        EstoqueProdutos_Result estoque = list.Where<EstoqueProdutos_Result>((Func<EstoqueProdutos_Result, bool>)(c =>
+                        EstoqueProdutos_Result estoque = list.Where<EstoqueProdutos_Result>(c =>
                         {
                             int? nullable = c.idProduto;
                             int valueOrDefault = prod.id;
                             return nullable.GetValueOrDefault() == valueOrDefault & nullable.HasValue && !c.idProdutoClassificacao.HasValue;
-                        })).FirstOrDefault<EstoqueProdutos_Result>();
+                        }).FirstOrDefault<EstoqueProdutos_Result>();
                         if (estoque != null)
                             product.qtdEstoque = estoque.qtd.GetValueOrDefault(Decimal.Zero);
                         if (funcionario)
@@ -109,39 +109,39 @@ namespace RalvaRa.Controllers
                         productClassification.sequencia = clas.sequencia;
                         productClassification.descricao = clas.descricao;
                         productClassification.precoVenda = Funcoes.obterPrecoVenda(idEmitente, clas.idProduto, clas.id, 0);
-                        if (!string.IsNullOrWhiteSpace((string)clas.refFabrica))
+                        if (!string.IsNullOrWhiteSpace(clas.refFabrica))
                         {
                             productClassification.refFabrica = clas.refFabrica;
                         }
 
-                        if (!string.IsNullOrWhiteSpace((string)clas.infComplementar))
+                        if (!string.IsNullOrWhiteSpace(clas.infComplementar))
                         {
                             productClassification.infComplementar = clas.infComplementar;
                         }
 
-                        if (!string.IsNullOrWhiteSpace((string)clas.cean))
+                        if (!string.IsNullOrWhiteSpace(clas.cean))
                         {
                             productClassification.cean = clas.cean;
                         }
 
-                        if (!string.IsNullOrWhiteSpace((string)clas.ncm))
+                        if (!string.IsNullOrWhiteSpace(clas.ncm))
                         {
                             productClassification.ncm = clas.ncm;
                         }
 
-                        if (!string.IsNullOrWhiteSpace((string)clas.ucom))
+                        if (!string.IsNullOrWhiteSpace(clas.ucom))
                         {
                             productClassification.ucom = clas.ucom;
                         }
 
                         productClassification.idMarca = clas.idMarca;
                         productClassification.idnBaixado = clas.idnBaixado.GetValueOrDefault(false);
-                        EstoqueProdutos_Result classificacao = list.Where<EstoqueProdutos_Result>((Func<EstoqueProdutos_Result, bool>)(c =>
+                        EstoqueProdutos_Result classificacao = list.Where<EstoqueProdutos_Result>(c =>
                         {
                             int? nullable = c.idProduto;
                             int idProduto = clas.idProduto;
                             return nullable.GetValueOrDefault() == idProduto && nullable.HasValue && (c.idProdutoClassificacao == new int?(clas.id));
-                        })).FirstOrDefault<EstoqueProdutos_Result>();
+                        }).FirstOrDefault<EstoqueProdutos_Result>();
                         if (classificacao != null)
                             productClassification.qtdEstoque = classificacao.qtd.GetValueOrDefault(Decimal.Zero);
                         if (funcionario)
@@ -150,7 +150,7 @@ namespace RalvaRa.Controllers
                         clas.idnSincronizadoApp = new bool?(true);
                     }
                     de.SaveChanges();
-                    forA = (IHttpActionResult)Ok<ProductSyncClass>(productSyncClass);
+                    forA = Ok<ProductSyncClass>(productSyncClass);
                 }
             }
             return forA;
@@ -166,10 +166,10 @@ namespace RalvaRa.Controllers
         [Route("GetModify")]
         public IHttpActionResult Modify(Configuration configuracoes)
         {
-            IHttpActionResult forA = (IHttpActionResult)null;
+            IHttpActionResult forA = null;
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
             {
-                forA = (IHttpActionResult)NotFound();
+                forA = NotFound();
             }
             else
             {
@@ -214,13 +214,13 @@ namespace RalvaRa.Controllers
                                     product.idMarca = produto.idMarca;
                                     product.idGrupo = produto.idGrupo;
 
-                                    if (!string.IsNullOrWhiteSpace((string)produto.refFabrica))
+                                    if (!string.IsNullOrWhiteSpace(produto.refFabrica))
                                         product.refFabrica = produto.refFabrica;
 
-                                    if (!string.IsNullOrWhiteSpace((string)produto.aplicacao))
+                                    if (!string.IsNullOrWhiteSpace(produto.aplicacao))
                                         product.aplicacao = produto.aplicacao;
 
-                                    if (!string.IsNullOrWhiteSpace((string)produto.infComplementar))
+                                    if (!string.IsNullOrWhiteSpace(produto.infComplementar))
                                         product.infComplementar = produto.infComplementar;
 
                                     product.peso = produto.pesoProduto;
@@ -254,15 +254,15 @@ namespace RalvaRa.Controllers
                                     productClassification.sequencia = classificacao.sequencia;
                                     productClassification.descricao = classificacao.descricao;
                                     productClassification.precoVenda = Funcoes.obterPrecoVenda(idEmitente, classificacao.idProduto, classificacao.id, 0);
-                                    if (!string.IsNullOrWhiteSpace((string)classificacao.refFabrica))
+                                    if (!string.IsNullOrWhiteSpace(classificacao.refFabrica))
                                         productClassification.refFabrica = classificacao.refFabrica;
-                                    if (!string.IsNullOrWhiteSpace((string)classificacao.infComplementar))
+                                    if (!string.IsNullOrWhiteSpace(classificacao.infComplementar))
                                         productClassification.infComplementar = classificacao.infComplementar;
-                                    if (!string.IsNullOrWhiteSpace((string)classificacao.cean))
+                                    if (!string.IsNullOrWhiteSpace(classificacao.cean))
                                         productClassification.cean = classificacao.cean;
-                                    if (!string.IsNullOrWhiteSpace((string)classificacao.ncm))
+                                    if (!string.IsNullOrWhiteSpace(classificacao.ncm))
                                         productClassification.ncm = classificacao.ncm;
-                                    if (!string.IsNullOrWhiteSpace((string)classificacao.ucom))
+                                    if (!string.IsNullOrWhiteSpace(classificacao.ucom))
                                         productClassification.ucom = classificacao.ucom;
                                     productClassification.idMarca = classificacao.idMarca;
                                     productClassification.idnBaixado = classificacao.idnBaixado.GetValueOrDefault(false);
@@ -276,7 +276,7 @@ namespace RalvaRa.Controllers
                         }
                         de.SaveChanges();
                     }
-                    forA = (IHttpActionResult)Ok<ProductSyncClass>(productSyncClass);
+                    forA = Ok<ProductSyncClass>(productSyncClass);
                 }
             }
             return forA;
@@ -294,10 +294,10 @@ namespace RalvaRa.Controllers
         {
             ProductSyncClass productSyncClass = new ProductSyncClass();
 
-            IHttpActionResult forA = (IHttpActionResult)null;
+            IHttpActionResult forA = null;
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
             {
-                forA = (IHttpActionResult)NotFound();
+                forA = NotFound();
             }
             else
             {
@@ -344,13 +344,13 @@ namespace RalvaRa.Controllers
                                         product.idMarca = produto.idMarca;
                                         product.idGrupo = produto.idGrupo;
 
-                                        if (!string.IsNullOrWhiteSpace((string)produto.refFabrica))
+                                        if (!string.IsNullOrWhiteSpace(produto.refFabrica))
                                             product.refFabrica = produto.refFabrica;
 
-                                        if (!string.IsNullOrWhiteSpace((string)produto.aplicacao))
+                                        if (!string.IsNullOrWhiteSpace(produto.aplicacao))
                                             product.aplicacao = produto.aplicacao;
 
-                                        if (!string.IsNullOrWhiteSpace((string)produto.infComplementar))
+                                        if (!string.IsNullOrWhiteSpace(produto.infComplementar))
                                             product.infComplementar = produto.infComplementar;
 
                                         product.peso = produto.pesoProduto;
@@ -387,15 +387,15 @@ namespace RalvaRa.Controllers
                                         productClassification.sequencia = classificacao.sequencia;
                                         productClassification.descricao = classificacao.descricao;
                                         productClassification.precoVenda = Funcoes.obterPrecoVenda(idEmitente, classificacao.idProduto, classificacao.id, 0);
-                                        if (!string.IsNullOrWhiteSpace((string)classificacao.refFabrica))
+                                        if (!string.IsNullOrWhiteSpace(classificacao.refFabrica))
                                             productClassification.refFabrica = classificacao.refFabrica;
-                                        if (!string.IsNullOrWhiteSpace((string)classificacao.infComplementar))
+                                        if (!string.IsNullOrWhiteSpace(classificacao.infComplementar))
                                             productClassification.infComplementar = classificacao.infComplementar;
-                                        if (!string.IsNullOrWhiteSpace((string)classificacao.cean))
+                                        if (!string.IsNullOrWhiteSpace(classificacao.cean))
                                             productClassification.cean = classificacao.cean;
-                                        if (!string.IsNullOrWhiteSpace((string)classificacao.ncm))
+                                        if (!string.IsNullOrWhiteSpace(classificacao.ncm))
                                             productClassification.ncm = classificacao.ncm;
-                                        if (!string.IsNullOrWhiteSpace((string)classificacao.ucom))
+                                        if (!string.IsNullOrWhiteSpace(classificacao.ucom))
                                             productClassification.ucom = classificacao.ucom;
                                         productClassification.idMarca = classificacao.idMarca;
                                         productClassification.idnBaixado = classificacao.idnBaixado.GetValueOrDefault(false);
@@ -414,7 +414,7 @@ namespace RalvaRa.Controllers
                     }
                 }
 
-                forA = (IHttpActionResult)Ok<ProductSyncClass>(productSyncClass);
+                forA = Ok<ProductSyncClass>(productSyncClass);
             }
             return forA;
         }
@@ -429,12 +429,12 @@ namespace RalvaRa.Controllers
         [Route("GetAllProductsInfo")]
         public IHttpActionResult All4aw(Products4aw classe)
         {
-            IHttpActionResult forA = (IHttpActionResult)null;
+            IHttpActionResult forA = null;
 
 
             if (classe.palavraChave != "PALAVRA_CHAVE_PLACEHOLDER")
             {
-                forA = (IHttpActionResult)NotFound();
+                forA = NotFound();
             }
             else
             {
@@ -449,7 +449,7 @@ namespace RalvaRa.Controllers
                     List<EstoqueProdutos_Result> list = de.EstoqueProdutos(new DateTime?(DateTime.Now), new int?(classe.idFilial), new int?(0), new int?(0), new int?(idProdutoContaEstoque), new int?(0), new bool?(false), new bool?(true), new int?(0)).ToList<EstoqueProdutos_Result>();
                     List<PrecoProdutos_Result> listPrecos = de.PrecoProdutos(new int?(classe.idFilial), new int?(0), new int?(0), new DateTime?(), new DateTime?()).ToList<PrecoProdutos_Result>();
                     
-                    foreach (produto prod in de.produto.Where<produto>((System.Linq.Expressions.Expression<Func<produto, bool>>)(c => (c.idnBaixa == false || c.idnBaixa == null) && c.idnRevenda == true)).ToList<produto>())
+                    foreach (produto prod in de.produto.Where<produto>(c => (c.idnBaixa == false || c.idnBaixa == null) && c.idnRevenda == true).ToList<produto>())
                     {
                         #region Produto pai
                         if (prod.ProdutoClassificacao.Count == 0)
@@ -458,12 +458,12 @@ namespace RalvaRa.Controllers
                             product.idProduto = prod.id;
                             product.descricao = prod.descricao;
 
-                            EstoqueProdutos_Result classificacao = list.Where<EstoqueProdutos_Result>((Func<EstoqueProdutos_Result, bool>)(c =>
+                            EstoqueProdutos_Result classificacao = list.Where<EstoqueProdutos_Result>(c =>
                             {
                                 int? nullable = c.idProduto;
                                 int idProduto = prod.id;
                                 return nullable.GetValueOrDefault() == idProduto & nullable.HasValue && !c.idProdutoClassificacao.HasValue;
-                            })
+                            }
                             ).FirstOrDefault<EstoqueProdutos_Result>();
 
                             if (classificacao != null)
@@ -507,7 +507,7 @@ namespace RalvaRa.Controllers
                                     product.descricao = prod.descricao;
 
 
-                                EstoqueProdutos_Result classificacao = list.Where((Func<EstoqueProdutos_Result, bool>)(c =>
+                                EstoqueProdutos_Result classificacao = list.Where(c =>
                                 {
                                     int? nullable = c.idProduto;
                                     int idProduto = prod.id;
@@ -518,7 +518,7 @@ namespace RalvaRa.Controllers
                                         return nullable.GetValueOrDefault() == id & nullable.HasValue;
                                     }
                                     return false;
-                                })
+                                }
                                     ).FirstOrDefault<EstoqueProdutos_Result>();
 
                                 if (classificacao != null)
@@ -556,7 +556,7 @@ namespace RalvaRa.Controllers
                     }
 
 
-                    forA = (IHttpActionResult)Ok<List<Product4aw>>(products);
+                    forA = Ok<List<Product4aw>>(products);
                 }
             }
             return forA;
@@ -575,12 +575,12 @@ namespace RalvaRa.Controllers
         {
             if (classe.palavraChave != "PALAVRA_CHAVE_PLACEHOLDER")
             {
-                return (IHttpActionResult)NotFound();
+                return NotFound();
             }
 
             if (classe.dataUltimaSincronizacao == DateTime.MinValue)
             {
-                return (IHttpActionResult)NotFound();
+                return NotFound();
             }
 
 
@@ -613,7 +613,7 @@ namespace RalvaRa.Controllers
 
             }
 
-            return (IHttpActionResult)Ok<List<Product4aw>>(products);
+            return Ok<List<Product4aw>>(products);
         }
     }
 }
