@@ -559,8 +559,8 @@ namespace RalvaRa.Controllers
                                 }
                             }
 
-                            p.valorDesconto = p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => (decimal?) c.vDesc).GetValueOrDefault(0);
-                            p.valorPedido = (p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => (decimal?)c.vprod).GetValueOrDefault(0) - (p.valorDesconto)) + p.vFrete.GetValueOrDefault(0);
+                            p.valorDesconto = p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => c.vDesc).GetValueOrDefault(0);
+                            p.valorPedido = (p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => c.vprod).GetValueOrDefault(0) - (p.valorDesconto)) + p.vFrete.GetValueOrDefault(0);
                             p.pesoProdutos = 0;
 
                             entity.SaveChanges();
@@ -740,8 +740,8 @@ namespace RalvaRa.Controllers
                                 }
                             }
 
-                            p.valorDesconto = p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => (decimal?)c.vDesc).GetValueOrDefault(0);
-                            p.valorPedido = (p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => (decimal?)c.vprod).GetValueOrDefault(0) - (p.valorDesconto)) + p.vFrete.GetValueOrDefault(0);
+                            p.valorDesconto = p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => c.vDesc).GetValueOrDefault(0);
+                            p.valorPedido = (p.pedidoProduto.Where(c => c.idnCancelado == null || c.idnCancelado == false).Sum(c => c.vprod).GetValueOrDefault(0) - (p.valorDesconto)) + p.vFrete.GetValueOrDefault(0);
                             p.pesoProdutos = 0;
 
                             entity.SaveChanges();
