@@ -34,7 +34,7 @@ namespace RalvaRa
         protected override async Task SerializeToStreamAsync(Stream stream, TransportContext context)
         {
             using (Stream compressedStream = encodingType == "gzip"
-                ? (Stream)new GZipStream(stream, CompressionMode.Compress, true)
+                ? new GZipStream(stream, CompressionMode.Compress, true)
                 : new DeflateStream(stream, CompressionMode.Compress, true))
             {
                 await originalContent.CopyToAsync(compressedStream);
