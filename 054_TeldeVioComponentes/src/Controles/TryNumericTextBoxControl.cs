@@ -49,7 +49,7 @@ namespace TeldeVio.Componentes.Controles
         {
             get
             {
-                return (Decimal)numericTextBoxInterno.NumericValue;
+                return numericTextBoxInterno.NumericValue;
             }
             set
             {
