@@ -83,7 +83,7 @@ namespace TeldeVio.Componentes.Padrao
         /// </summary>
         private OpcaoGrafica localizaOpcaoGrafica(System.Windows.Forms.ListViewItem listViewItem)
         {
-            return opcoesGraficas.Where(o => o.ListViewItem == (System.Windows.Forms.ListViewItem)listViewItem).FirstOrDefault();
+            return opcoesGraficas.Where(o => o.ListViewItem == listViewItem).FirstOrDefault();
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace TeldeVio.Componentes.Padrao
             System.Windows.Forms.ListView lvw = (System.Windows.Forms.ListView)sender;
             if (lvw.SelectedItems.Count == 1)
             {
-                var lvi = (System.Windows.Forms.ListViewItem)lvw.SelectedItems[0];
+                var lvi = lvw.SelectedItems[0];
 
                 OpcaoGrafica og = this.localizaOpcaoGrafica(lvi);
 
