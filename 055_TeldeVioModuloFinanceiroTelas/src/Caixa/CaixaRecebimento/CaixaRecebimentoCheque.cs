@@ -145,7 +145,7 @@ namespace TeldeVio.Modulo.Financeiro.Telas.Caixa.CaixaRecebimento
                 set
                 {
                     _tipo = value;
-                    ControlAtual = (value == TiposPanel.Lancamento) ? (Control)ChequeCad : ChequeSel;
+                    ControlAtual = (value == TiposPanel.Lancamento) ? ChequeCad : ChequeSel;
 
                 }
             }
