@@ -161,7 +161,7 @@ namespace TeldeVio.Modulo.Financeiro
                 return false;
 
             IRepositorio<CaixaMovimento> reposCxMov = RepositorioFactory.getRepositorio<CaixaMovimento>();
-            IEnumerable<CaixaMovimento> caixaMovimentos = (caixa.caixaMovimentos as IEnumerable<CaixaMovimento>);
+            IEnumerable<CaixaMovimento> caixaMovimentos = caixa.caixaMovimentos;
 
             // Maps each movement to one report row. Its value goes to Credito or Debito according
             // to its calculation flags, and the other column is 0. Grupo and NumFatPar stay null
