@@ -219,7 +219,7 @@ namespace TeldeVio.Repositorio {
             // earlier through idnReceita or idnDespesa is overwritten here.
             idnReceitaDespesa = receitaDespesa.idnReceitaDespesa;
             saldo = valor; // O saldo deve sempre ser atualizado com o valor do documento
-            operador = (Operador)AplicacaoConfig.Config.OperadorLogado;
+            operador = AplicacaoConfig.Config.OperadorLogado;
             // The issue time is refreshed on every save, not only the first.
             dataHoraEmissao = System.DateTime.Now;
 
