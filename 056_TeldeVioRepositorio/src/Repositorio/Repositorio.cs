@@ -61,7 +61,7 @@ namespace TeldeVio.Repositorio.Repositorio
         /// </summary>
         public static bool isNovo(this EntityObject objeto)
         {
-            return getId((EntityObject)objeto) == (int)0;
+            return getId(objeto) == 0;
         }
     }
 
@@ -99,11 +99,11 @@ namespace TeldeVio.Repositorio.Repositorio
             {
                 return _tipo == null 
                     ? typeof(T) 
-                    : _tipo as Type; 
+                    : _tipo; 
             }
             set
             {
-                _tipo = value as Type;
+                _tipo = value;
             }
         }
 
