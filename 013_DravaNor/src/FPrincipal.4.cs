@@ -270,7 +270,7 @@ namespace DravaNor
                         {
                             foreach (ResultadoConsultaEmail item in lista)
                             {
-                                ResultadoConsultaEmail resultadoConta = item as ResultadoConsultaEmail;
+                                ResultadoConsultaEmail resultadoConta = item;
 
                                 // insere mensagens obtidas no BD
                                 if (resultadoConta.dadosMensagemEmail.Count > 0)
