@@ -49,7 +49,7 @@ namespace BancoDados
             Conta cnt;
 
             // SE NÃO É PARA ADICIONAR A TARIFA NA NOTA, OU SE NÃO É BOLETO, OU SE NÃO POSSUI CONTA, RETORNANDO 0 DE TARIFA
-            if (!((bool?)ConfiguracoesNovo.ValorParametro<bool?>("idnAdicionarTarifaBoletoNaNF")).GetValueOrDefault(false) || !this.idnBoleto.GetValueOrDefault(false) || !this.idConta.HasValue)
+            if (!ConfiguracoesNovo.ValorParametro<bool?>("idnAdicionarTarifaBoletoNaNF").GetValueOrDefault(false) || !this.idnBoleto.GetValueOrDefault(false) || !this.idConta.HasValue)
                 return (decimal)0;
 
             // The account already in memory is tried first, so a call normally needs no database
