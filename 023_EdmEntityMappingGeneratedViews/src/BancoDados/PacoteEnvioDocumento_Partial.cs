@@ -96,7 +96,7 @@ namespace BancoDados
                         {
                             // Separate context per lookup, as in numero.
                             using (ZalroLixEntities ent = new ZalroLixEntities())
-                                _dataEmissao = (from c in ent.notafiscal where c.id == idNotaFiscal select (DateTime?)c.dataEmissaoNotaFiscal).FirstOrDefault();
+                                _dataEmissao = (from c in ent.notafiscal where c.id == idNotaFiscal select c.dataEmissaoNotaFiscal).FirstOrDefault();
                         }
                     }
                 }
