@@ -167,14 +167,14 @@ namespace BancoDados
                                                     c.idProdutoClassificacao == idProdutoClassificacao &&
                                                     c.dataVigencia <= dataAntes)
                                         .OrderByDescending(c => c.dataVigencia)
-                                        .Select(c => (decimal?)c.custoContabil)
+                                        .Select(c => c.custoContabil)
                                         .FirstOrDefault()
                                     : dbE.ProdutoCusto
                                         .Where(c => c.idFilial == idFilialOutra && c.idProduto == idProduto &&
                                                     c.idProdutoClassificacao == null &&
                                                     c.dataVigencia <= dataAntes)
                                         .OrderByDescending(c => c.dataVigencia)
-                                        .Select(c => (decimal?)c.custoContabil)
+                                        .Select(c => c.custoContabil)
                                         .FirstOrDefault();
                                 custoOutra = custoLiga ?? 0m;
                                 if (custoOutra <= 0m) custoOutra = qtdEstoqueAtual;
