@@ -133,11 +133,11 @@ namespace BancoDados
                     cadProduto.icmsperreducaobc = (decimal)pi.perreducaobasecalculo;
                     // The reduction percentage gives the part removed from the base. With 1,000.00
                     // and 20%, 200.00 is removed and the base is 800.00.
-                    valorBcIcms = (decimal)valorTributarAux * (decimal)cadProduto.icmsperreducaobc / 100;
-                    cadProduto.icmavalorbasecalc = Math.Round((decimal)(valorTributarAux - valorBcIcms), 2);
+                    valorBcIcms = valorTributarAux * (decimal)cadProduto.icmsperreducaobc / 100;
+                    cadProduto.icmavalorbasecalc = Math.Round(valorTributarAux - valorBcIcms, 2);
                 }
                 else
-                    cadProduto.icmavalorbasecalc = Math.Round((decimal)(valorTributarAux), 2);
+                    cadProduto.icmavalorbasecalc = Math.Round(valorTributarAux, 2);
 
                 if ((pi.icmsIpiIntegraBaseCalc ?? false) && cadProduto.ipivalor > 0)
                     cadProduto.icmavalorbasecalc = cadProduto.icmavalorbasecalc + Math.Round((decimal)cadProduto.ipivalor, 2);
@@ -189,7 +189,7 @@ namespace BancoDados
                     if (pi.percIcmsReducaoAdRem > 0)
                     {
                         cadProduto.percIcmsReducaoAdRem = (decimal)pi.percIcmsReducaoAdRem;
-                        cadProduto.motRedAdRem = (int)(pi.motRedAdRem ?? 0);
+                        cadProduto.motRedAdRem = pi.motRedAdRem ?? 0;
                     }
                 }
             }
@@ -202,13 +202,13 @@ namespace BancoDados
                 if (pi.perreducaobasecalculo != null)
                 {
                     cadProduto.icmsperreducaobc = (decimal)pi.perreducaobasecalculo;
-                    valorBcIcms = (decimal)valorTributarAux * (decimal)cadProduto.icmsperreducaobc / 100;
-                    cadProduto.icmavalorbasecalc = Math.Round(((decimal)valorTributarAux - valorBcIcms), 2);
+                    valorBcIcms = valorTributarAux * (decimal)cadProduto.icmsperreducaobc / 100;
+                    cadProduto.icmavalorbasecalc = Math.Round((valorTributarAux - valorBcIcms), 2);
 
 
                 }
                 else
-                    cadProduto.icmavalorbasecalc = Math.Round((decimal)(valorTributarAux), 2);
+                    cadProduto.icmavalorbasecalc = Math.Round(valorTributarAux, 2);
 
 
                 if ((pi.icmsIpiIntegraBaseCalc ?? false) && cadProduto.ipivalor > 0)
@@ -237,7 +237,7 @@ namespace BancoDados
                     if (cadProduto.totalProdutoIcmsSt > 0)
                         cadProduto.icmsstvalorbasecalculo = (decimal)cadProduto.totalProdutoIcmsSt;
                     else
-                        cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)valorTributarAux, 2);
+                        cadProduto.icmsstvalorbasecalculo = Math.Round(valorTributarAux, 2);
                 }
 
                 if (pi.perreducaoicmsst != null)
@@ -260,7 +260,7 @@ namespace BancoDados
 
                 // The ICMS computed straight from the base is only a fallback. It is used below
                 // only when the item has no positive icmsvalor of its own.
-                decimal icmsValor = (decimal)((icmsTotal / divisor) ?? 0);
+                decimal icmsValor = (icmsTotal / divisor) ?? 0;
 
                 // The ST value is what remains after the own-operation ICMS is deducted. With an
                 // ST base of 140 at 18% and own ICMS of 18.00, the result is 25.20 - 18.00 = 7.20.
@@ -330,13 +330,13 @@ namespace BancoDados
 
             icmsST = 0;
             valorDifIcmsST = 0;
-            decimal icmsTot1 = (decimal)Bc * (pi.aliqicms ?? 0) / 100;
-            decimal icmsSubst1 = (decimal)Bcst * (pi.aliqicmsst ?? 0) / 100;
+            decimal icmsTot1 = Bc * (pi.aliqicms ?? 0) / 100;
+            decimal icmsSubst1 = Bcst * (pi.aliqicmsst ?? 0) / 100;
 
             // The ST difference is set only when there is ST tax, and it is the ST tax minus the
             // own ICMS. It is used by CSOSN 201, 202, 203 and 900.
             if (icmsSubst1 > 0)
-                valorDifIcmsST = (decimal)icmsSubst1 - (decimal)icmsTot1;
+                valorDifIcmsST = icmsSubst1 - icmsTot1;
             #endregion
 
             #region ICMS DESONERADO
@@ -348,12 +348,12 @@ namespace BancoDados
                 // is recorded.
                 if (pi.icmsPerDesoneracao > 0 && pi.icmsMotivoDesoneracao > 0)
                 {
-                    cadProduto.idnDesconsiderarIcmsDesoneradoTotalNota = (bool)(pi.idnDesconsiderarIcmsDesoneradoTotalNota ?? false);
+                    cadProduto.idnDesconsiderarIcmsDesoneradoTotalNota = pi.idnDesconsiderarIcmsDesoneradoTotalNota ?? false;
                     // The exemption amount uses the product value, minus the discount when the
                     // flag is set, and never includes freight or other charges.
-                    decimal totalDesonerado = (bool)(pi.idnConsiderarDescontoBaseCalculo ?? false) ? (decimal)(cadProduto.vprod ?? 0) - (decimal)(cadProduto.vdesc ?? 0) : (decimal)(cadProduto.vprod ?? 0);
+                    decimal totalDesonerado = (pi.idnConsiderarDescontoBaseCalculo ?? false) ? (cadProduto.vprod ?? 0) - (cadProduto.vdesc ?? 0) : (cadProduto.vprod ?? 0);
                     cadProduto.icmsVlrDesoneracao = (totalDesonerado * (decimal)(pi.icmsPerDesoneracao)) / 100;
-                    cadProduto.icmsMotivoDesoneracao = (int)(pi.icmsMotivoDesoneracao ?? 0);
+                    cadProduto.icmsMotivoDesoneracao = pi.icmsMotivoDesoneracao ?? 0;
                 }
             }
 
@@ -363,8 +363,8 @@ namespace BancoDados
                 {
                     // The ST exemption always uses the gross product value, with no discount
                     // deducted.
-                    cadProduto.icmsStVlrDesoneracao = (((decimal)(cadProduto.vprod ?? 0)) * (decimal)(pi.icmsStPercDesoneracao)) / 100;
-                    cadProduto.icmsStMotivoDesoneracao = (int)(pi.icmsStMotivoDesoneracao ?? 0);
+                    cadProduto.icmsStVlrDesoneracao = ((cadProduto.vprod ?? 0) * (decimal)(pi.icmsStPercDesoneracao)) / 100;
+                    cadProduto.icmsStMotivoDesoneracao = pi.icmsStMotivoDesoneracao ?? 0;
                 }
             }
             #endregion
@@ -378,9 +378,9 @@ namespace BancoDados
                 // Sn Tributado / Subst Tributaria.
                 case "101":
                     cadProduto.csosn = "101";
-                    cadProduto.icmsorigem = (int)(pi.origem ?? 0);
-                    cadProduto.percredsn = (decimal)(pi.perCredSN ?? 0);
-                    cadProduto.vcredicmssn = (decimal)(cadProduto.vprod ?? 0) * (decimal)(pi.perCredSN ?? 0) / 100;
+                    cadProduto.icmsorigem = pi.origem ?? 0;
+                    cadProduto.percredsn = pi.perCredSN ?? 0;
+                    cadProduto.vcredicmssn = (cadProduto.vprod ?? 0) * (pi.perCredSN ?? 0) / 100;
                     break;
 
                 // Sn Isenta / Não Tributada / Não Tributada com cobrança ST
@@ -389,21 +389,21 @@ namespace BancoDados
                 case "300":
                 case "400":
                     cadProduto.csosn = pi.csosn;
-                    cadProduto.icmsorigem = (int)(pi.origem ?? 0);
+                    cadProduto.icmsorigem = pi.origem ?? 0;
                     break;
 
                 // Simples Nacional Clientes
                 case "201":
-                    cadProduto.icmsorigem = (int)(pi.origem ?? 0);
+                    cadProduto.icmsorigem = pi.origem ?? 0;
                     cadProduto.csosn = pi.csosn;
-                    cadProduto.icmsstaliq = (decimal)(pi.aliqicmsst ?? 0);
-                    cadProduto.icmsstmodalidade = (int)(pi.modbcst ?? 0);
-                    cadProduto.icmsstpermargemvlradicionado = (decimal)(margemSt ?? 0);
-                    cadProduto.icmsstperreducaobc = (decimal)(pi.perreducaoicmsst ?? 0);
-                    cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)Bcst, 2);
-                    cadProduto.icmsstvalor = Math.Round((decimal)valorDifIcmsST, 2);
-                    cadProduto.percredsn = (decimal)(pi.perCredSN ?? 0);
-                    cadProduto.vcredicmssn = (decimal)(cadProduto.vprod ?? 0) * (decimal)(pi.perCredSN ?? 0) / 100;
+                    cadProduto.icmsstaliq = pi.aliqicmsst ?? 0;
+                    cadProduto.icmsstmodalidade = pi.modbcst ?? 0;
+                    cadProduto.icmsstpermargemvlradicionado = margemSt ?? 0;
+                    cadProduto.icmsstperreducaobc = pi.perreducaoicmsst ?? 0;
+                    cadProduto.icmsstvalorbasecalculo = Math.Round(Bcst, 2);
+                    cadProduto.icmsstvalor = Math.Round(valorDifIcmsST, 2);
+                    cadProduto.percredsn = pi.perCredSN ?? 0;
+                    cadProduto.vcredicmssn = (cadProduto.vprod ?? 0) * (pi.perCredSN ?? 0) / 100;
 
                     // The IPI is added after rounding, so the ST base already used for the value
                     // does not include it. The value itself is not recomputed.
@@ -413,12 +413,12 @@ namespace BancoDados
                 //Outros    
                 case "202":
                 case "203":
-                    cadProduto.icmsorigem = (int)(pi.origem ?? 0);
+                    cadProduto.icmsorigem = pi.origem ?? 0;
                     cadProduto.csosn = pi.csosn;
-                    cadProduto.icmsstpermargemvlradicionado = (decimal)(margemSt ?? 0);
-                    cadProduto.icmsstperreducaobc = (decimal)(pi.perreducaoicmsst ?? 0);
-                    cadProduto.icmsstvalorbasecalculo = Math.Round((decimal)Bcst, 2);
-                    cadProduto.icmsstaliq = (decimal)(pi.aliqicmsst ?? 0);
+                    cadProduto.icmsstpermargemvlradicionado = margemSt ?? 0;
+                    cadProduto.icmsstperreducaobc = pi.perreducaoicmsst ?? 0;
+                    cadProduto.icmsstvalorbasecalculo = Math.Round(Bcst, 2);
+                    cadProduto.icmsstaliq = pi.aliqicmsst ?? 0;
                     cadProduto.icmsstvalor = Math.Round(valorDifIcmsST, 2);
 
                     if ((bool)cadProduto.idnIncluiIPIBaseICMSST && cadProduto.ipivalor > 0)
@@ -426,19 +426,19 @@ namespace BancoDados
                     break;
 
                 case "500":
-                    cadProduto.icmsorigem = (int)(pi.origem ?? 0);
+                    cadProduto.icmsorigem = pi.origem ?? 0;
                     cadProduto.csosn = pi.csosn;
                     break;
 
                 case "900":
-                    cadProduto.icmsorigem = (int)(pi.origem ?? 0);
+                    cadProduto.icmsorigem = pi.origem ?? 0;
                     cadProduto.csosn = pi.csosn;
                     cadProduto.icmsmodalidade = pi.modbc;
                     // For 900, the ICMS base and value are copied unrounded from the totals block,
                     // and IPI is added to the base only after the value is set.
                     cadProduto.icmavalorbasecalc = Bc;
-                    cadProduto.icmsperreducaobc = (decimal)(pi.perreducaobasecalculo ?? 0);
-                    cadProduto.icmsaliq = (decimal)(pi.aliqicms ?? 0);
+                    cadProduto.icmsperreducaobc = pi.perreducaobasecalculo ?? 0;
+                    cadProduto.icmsaliq = pi.aliqicms ?? 0;
                     cadProduto.icmsvalor = icmsTot1;
 
                     // Calcula Diferimento ICMS
@@ -454,13 +454,13 @@ namespace BancoDados
 
                     cadProduto.icmsstmodalidade = pi.modbcst;
                     cadProduto.icmsstvalorbasecalculo = Bcst;
-                    cadProduto.icmsstpermargemvlradicionado = (decimal)(margemSt ?? 0);
-                    cadProduto.icmsstperreducaobc = (decimal)(pi.perreducaoicmsst ?? 0);
+                    cadProduto.icmsstpermargemvlradicionado = margemSt ?? 0;
+                    cadProduto.icmsstperreducaobc = pi.perreducaoicmsst ?? 0;
                     cadProduto.icmsstvalorbasecalculo = Bcst;
-                    cadProduto.icmsstaliq = (decimal)(pi.aliqicmsst ?? 0);
+                    cadProduto.icmsstaliq = pi.aliqicmsst ?? 0;
                     cadProduto.icmsstvalor = valorDifIcmsST;
-                    cadProduto.percredsn = (decimal)(pi.perCredSN ?? 0);
-                    cadProduto.vcredicmssn = (decimal)(cadProduto.vprod ?? 0) * (decimal)(pi.perCredSN ?? 0) / 100;
+                    cadProduto.percredsn = pi.perCredSN ?? 0;
+                    cadProduto.vcredicmssn = (cadProduto.vprod ?? 0) * (pi.perCredSN ?? 0) / 100;
 
                     if ((pi.icmsIpiIntegraBaseCalc ?? false) && cadProduto.ipivalor > 0)
                         cadProduto.icmavalorbasecalc = cadProduto.icmavalorbasecalc + Math.Round((decimal)cadProduto.ipivalor, 2);
@@ -474,7 +474,7 @@ namespace BancoDados
             #region PIS
             if (!string.IsNullOrEmpty(pi.cstpis))
             {
-                cadProduto.pisst = (string)pi.cstpis;
+                cadProduto.pisst = pi.cstpis;
             }
             // PIS codes 04 and 06 to 09, or a zero rate, leave the PIS base at zero. For code 03
             // the base is zero and PIS is charged per quantity.
@@ -563,7 +563,7 @@ namespace BancoDados
             #region COFINS
             if (!string.IsNullOrEmpty(pi.cstcofins))
             {
-                cadProduto.cofinscst = (string)pi.cstcofins;
+                cadProduto.cofinscst = pi.cstcofins;
             }
 
             if ((cadProduto.cofinscst == "03" || cadProduto.cofinscst == "04" || cadProduto.cofinscst == "06" || cadProduto.cofinscst == "07" || cadProduto.cofinscst == "08" || cadProduto.cofinscst == "09") || ((pi.cofinsaliq ?? 0) == 0))
