@@ -118,16 +118,16 @@ namespace BancoDados
                 // here.
                 if (entity.Entity.GetType() == typeof(Fatura))
                 {
-                    BancoDados.Fatura obj = entity.Entity as BancoDados.Fatura;
+                    BancoDados.Fatura fatura = entity.Entity as BancoDados.Fatura;
 
                     // The amounts are rounded to 2 decimals with Math.Round's default banker's
                     // rounding, so 10.125 becomes 10.12 and 10.135 becomes 10.14.
-                    obj.valor = Math.Round(obj.valor, 2);
-                    obj.saldo = Math.Round(obj.saldo, 2);
+                    fatura.valor = Math.Round(fatura.valor, 2);
+                    fatura.saldo = Math.Round(fatura.saldo, 2);
 
                     // A null collection is skipped as well as a filled one. A cost center is only
                     // added when the collection exists and is empty.
-                    if (obj.FaturaCentroCusto != null && obj.FaturaCentroCusto.Count == 0)
+                    if (fatura.FaturaCentroCusto != null && fatura.FaturaCentroCusto.Count == 0)
                     {
                         // The default cost center is read through a separate context so the query
                         // doesn't touch the state of the context being saved. That means one extra
@@ -146,7 +146,7 @@ namespace BancoDados
                                 // going to this one cost center.
                                 CCFatura.idnPercentualValor = "P";
                                 CCFatura.valor = new decimal(100.0);
-                                obj.FaturaCentroCusto.Add(CCFatura);
+                                fatura.FaturaCentroCusto.Add(CCFatura);
                             }
                         }
                     }
@@ -154,22 +154,22 @@ namespace BancoDados
                     // An origin set by the caller is never overwritten. The checks below run in
                     // order and the first match wins. For example, an invoice with both
                     // idNotaFiscal and idPedido gets 2, not 1.
-                    if (obj.origemFatura == null)
+                    if (fatura.origemFatura == null)
                     {
                         // A grouped invoice takes precedence over every linked document. If none
                         // of the links are set, the origin falls back to 5.
-                        if (obj.idnAgrupada != null && obj.idnAgrupada == true)
-                            obj.origemFatura = 6;
-                        else if (obj.idNotaFiscal != null)
-                            obj.origemFatura = 2;
-                        else if (obj.idOrdemServico != null)
-                            obj.origemFatura = 4;
-                        else if (obj.idAdiantamento != null)
-                            obj.origemFatura = 7;
-                        else if (obj.idPedido != null)
-                            obj.origemFatura = 1;
+                        if (fatura.idnAgrupada != null && fatura.idnAgrupada == true)
+                            fatura.origemFatura = 6;
+                        else if (fatura.idNotaFiscal != null)
+                            fatura.origemFatura = 2;
+                        else if (fatura.idOrdemServico != null)
+                            fatura.origemFatura = 4;
+                        else if (fatura.idAdiantamento != null)
+                            fatura.origemFatura = 7;
+                        else if (fatura.idPedido != null)
+                            fatura.origemFatura = 1;
                         else
-                            obj.origemFatura = 5;
+                            fatura.origemFatura = 5;
                     }
                 }
             }
