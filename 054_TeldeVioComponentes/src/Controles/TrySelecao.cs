@@ -335,9 +335,9 @@ namespace TeldeVio.Componentes.Controles
             
             if (Tipo != null)
             {
-                var obj = Objeto as GrupoReceitaDespesa;
-                if (obj != null)
-                    this.Text =  obj.descricao;
+                var grupo = Objeto as GrupoReceitaDespesa;
+                if (grupo != null)
+                    this.Text =  grupo.descricao;
                 if (executaDpsSelecao)
                     if (Objeto != null && DepoisSelecao != null)
                     {
@@ -513,18 +513,18 @@ namespace TeldeVio.Componentes.Controles
         /// </summary>
         private Object getValor(Object o, String propriedade)
         {
-            Object obj = o;
+            Object valor = o;
 
             string[] pros = propriedade.Split('.');
             foreach (var prop in pros)
             {
-                Type t = obj.GetType();
+                Type t = valor.GetType();
                 PropertyInfo pi = t.GetProperty(prop);
                 if (pi != null)
-                    obj = pi.GetValue(obj, null);
+                    valor = pi.GetValue(valor, null);
             }
 
-            return obj;
+            return valor;
         }
         /// <summary>
         /// The configured CamposRetornar values are joined with single spaces, e.g. 12 and "ANA"
