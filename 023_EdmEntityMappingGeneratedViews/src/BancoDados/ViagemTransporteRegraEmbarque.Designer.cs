@@ -260,15 +260,15 @@ namespace BancoDados
         }
         public static ViagemTransporteRegraEmbarque novo(int ordem, string localEmbarque, string assento, Decimal? valor, TimeSpan? horarioEmbarque, Decimal? valorOutro, int? idViagemTransporte = default(int?))
         {
-            var obj = new ViagemTransporteRegraEmbarque();
-            obj.ordem = ordem;
-            obj.localEmbarque = localEmbarque;
-            obj.assento = assento;
-            obj.valor = valor;
-            obj.idViagemTransporte = idViagemTransporte;
-            obj.horarioEmbarque = horarioEmbarque;
-            obj.valorOutro = valorOutro;
-            return obj;
+            var regra = new ViagemTransporteRegraEmbarque();
+            regra.ordem = ordem;
+            regra.localEmbarque = localEmbarque;
+            regra.assento = assento;
+            regra.valor = valor;
+            regra.idViagemTransporte = idViagemTransporte;
+            regra.horarioEmbarque = horarioEmbarque;
+            regra.valorOutro = valorOutro;
+            return regra;
         }
     }
 }
