@@ -58,12 +58,12 @@ namespace BancoDados
         {
             get
             {
-                String num = "";
+                String extenso = "";
                 if (this.id > 0)
                 {
-                    num = FuncoesBD.ValorPorExtenso(this.FaturaParcela.Select(p => p.valor).FirstOrDefault());
+                    extenso = FuncoesBD.ValorPorExtenso(this.FaturaParcela.Select(p => p.valor).FirstOrDefault());
                 }
-                return num;
+                return extenso;
             }
         }
         #endregion
@@ -74,12 +74,12 @@ namespace BancoDados
         {
             get
             {
-                String num = "";
+                String extenso = "";
                 if (this.id > 0)
                 {
-                    num = FuncoesBD.ValorPorExtenso(this.valor);
+                    extenso = FuncoesBD.ValorPorExtenso(this.valor);
                 }
-                return num;
+                return extenso;
             }
         }
         #endregion
@@ -106,12 +106,12 @@ namespace BancoDados
         {
             get
             {
-                String num = "";
+                String extenso = "";
                 if (this.id > 0)
                 {
-                    num = FuncoesBD.NumeroIntPorExtenso(this.FaturaParcela.Count);
+                    extenso = FuncoesBD.NumeroIntPorExtenso(this.FaturaParcela.Count);
                 }
-                return num;
+                return extenso;
             }
         }
         #endregion
