@@ -356,11 +356,7 @@ namespace Estoque
         {
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
-                List<ESTOQUE_PRODUTOS_Result> listaItens = new List<ESTOQUE_PRODUTOS_Result>();
-
-                listaItens = modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => c.idProduto).ToList();
-
-                return listaItens;
+                return modelo.ESTOQUE_PRODUTOS(dataCompetencia, idFilial, idProduto, idProdutoClasse, idConta, idGrupoProduto, mostrarProdutosBaixados, mostrarProdutosQtdNegativa, idMarca, mostrarApenasProdutosQtdZeroNegativa, mostrarApenasProdutosQtdZero, mostrarApenasProdutosQtdNegativa).OrderBy(c => c.idProduto).ToList();
             }
         }
 
