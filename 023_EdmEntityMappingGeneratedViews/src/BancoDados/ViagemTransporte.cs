@@ -166,11 +166,9 @@ namespace BancoDados
         {
             get
             {
-                decimal valor = 0;
                 // Adds the seat values of every booking on every vehicle, invoiced or not; zero
                 // when there are no vehicles.
-                valor = this.ViagemTransporteVeiculos.Sum(c => c.ViagemTransporteReservas.Sum(r => r.valorAssento));
-                return valor;
+                return this.ViagemTransporteVeiculos.Sum(c => c.ViagemTransporteReservas.Sum(r => r.valorAssento));
             }
         }
         public decimal valorTotalFaturas
