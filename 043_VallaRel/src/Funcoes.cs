@@ -1105,13 +1105,7 @@ namespace VallaRel
                 ms.Position = 0;
 
                 XmlSerializer serializer = new XmlSerializer(typeof(ConfiguracaoBD));
-                object obj = serializer.Deserialize(ms);
-
-                ConfiguracaoBD configuracoes = new ConfiguracaoBD();
-
-                configuracoes = (ConfiguracaoBD)obj;
-
-                return configuracoes;
+                return (ConfiguracaoBD)serializer.Deserialize(ms);
             }
             catch (Exception ex)
             {
