@@ -371,13 +371,13 @@ namespace DravaNor
                 {
                     cte.infCte.rem.InfNFe = new List<clCTe.rem.infNFe>();
 
-                    foreach (cteNFeReferenciada obj in notaFiscal.cteNFeReferenciada)
+                    foreach (cteNFeReferenciada nfeReferenciada in notaFiscal.cteNFeReferenciada)
                     {
                         clCTe.rem.infNFe infNFe = new clCTe.rem.infNFe();
 
-                        infNFe.chave = obj.chave;
-                        if (!string.IsNullOrEmpty(obj.pinSuframa))
-                            infNFe.PIN = obj.pinSuframa;
+                        infNFe.chave = nfeReferenciada.chave;
+                        if (!string.IsNullOrEmpty(nfeReferenciada.pinSuframa))
+                            infNFe.PIN = nfeReferenciada.pinSuframa;
 
                         cte.infCte.rem.InfNFe.Add(infNFe);
                     }
@@ -390,37 +390,37 @@ namespace DravaNor
                 {
                     cte.infCte.rem.InfNF = new List<clCTe.rem.infNF>();
 
-                    foreach (cteNfReferenciada obj in notaFiscal.cteNfReferenciada.ToList<cteNfReferenciada>())
+                    foreach (cteNfReferenciada nfReferenciada in notaFiscal.cteNfReferenciada.ToList<cteNfReferenciada>())
                     {
                         clCTe.rem.infNF infNF = new clCTe.rem.infNF();
 
-                        infNF.dEmi = obj.dataEmissao.Value.ToString("yyyy-MM-dd");
-                        infNF.mod = obj.modelo;
-                        infNF.nCFOP = obj.cfopPredominante;
-                        infNF.nDoc = obj.numero;
-                        if (!string.IsNullOrEmpty(obj.numPedidoNF))
-                            infNF.nPed = obj.numPedidoNF;
+                        infNF.dEmi = nfReferenciada.dataEmissao.Value.ToString("yyyy-MM-dd");
+                        infNF.mod = nfReferenciada.modelo;
+                        infNF.nCFOP = nfReferenciada.cfopPredominante;
+                        infNF.nDoc = nfReferenciada.numero;
+                        if (!string.IsNullOrEmpty(nfReferenciada.numPedidoNF))
+                            infNF.nPed = nfReferenciada.numPedidoNF;
                         // nPeso is reused as scratch space for every decimal on this row. The
                         // weight is written only when it is above zero, for example 12.5 gives
                         // "12.500". The monetary fields are always written, and null becomes
                         // "0.00".
-                        decimal? nPeso = obj.pesoKG;
+                        decimal? nPeso = nfReferenciada.pesoKG;
                         if (nPeso.GetValueOrDefault() > 0)
                             infNF.nPeso = nPeso.GetValueOrDefault().ToString("0.000", provider);
-                        if (!string.IsNullOrEmpty(obj.numRomaneio))
-                            infNF.nRoma = obj.numRomaneio;
-                        infNF.serie = obj.serie;
-                        nPeso = obj.icmsValorBaseCalculo;
+                        if (!string.IsNullOrEmpty(nfReferenciada.numRomaneio))
+                            infNF.nRoma = nfReferenciada.numRomaneio;
+                        infNF.serie = nfReferenciada.serie;
+                        nPeso = nfReferenciada.icmsValorBaseCalculo;
                         infNF.vBC = nPeso.GetValueOrDefault().ToString("0.00", provider);
-                        nPeso = obj.icmsStValorBaseCalculo;
+                        nPeso = nfReferenciada.icmsStValorBaseCalculo;
                         infNF.vBCST = nPeso.GetValueOrDefault().ToString("0.00", provider);
-                        nPeso = obj.icmsValor;
+                        nPeso = nfReferenciada.icmsValor;
                         infNF.vICMS = nPeso.GetValueOrDefault().ToString("0.00", provider);
-                        nPeso = obj.valorTotalNF;
+                        nPeso = nfReferenciada.valorTotalNF;
                         infNF.vNF = nPeso.GetValueOrDefault().ToString("0.00", provider);
-                        nPeso = obj.valorProdutos;
+                        nPeso = nfReferenciada.valorProdutos;
                         infNF.vProd = nPeso.GetValueOrDefault().ToString("0.00", provider);
-                        nPeso = obj.icmsStValor;
+                        nPeso = nfReferenciada.icmsStValor;
                         infNF.vST = nPeso.GetValueOrDefault().ToString("0.00", provider);
 
                         cte.infCte.rem.InfNF.Add(infNF);
@@ -433,21 +433,21 @@ namespace DravaNor
                 {
                     cte.infCte.rem.InfOutros = new List<clCTe.rem.infOutros>();
 
-                    foreach(cteOutrosReferenciada obj in notaFiscal.cteOutrosReferenciada.ToList())
+                    foreach(cteOutrosReferenciada outroReferenciado in notaFiscal.cteOutrosReferenciada.ToList())
                     {
                         clCTe.rem.infOutros infOutros = new clCTe.rem.infOutros();
 
-                        infOutros.tpDoc = obj.tipoDocumento;
+                        infOutros.tpDoc = outroReferenciado.tipoDocumento;
                         // The free description is sent only for document type "99".
-                        if (obj.tipoDocumento == "99")
-                            infOutros.descOutros = obj.descricaoOutros;
+                        if (outroReferenciado.tipoDocumento == "99")
+                            infOutros.descOutros = outroReferenciado.descricaoOutros;
 
-                        if (!string.IsNullOrEmpty(obj.numDocumento))
-                            infOutros.nDoc = obj.numDocumento;
-                        if (obj.dataEmissao.HasValue)
-                            infOutros.dEmi = obj.dataEmissao.Value.ToString("yyyy-MM-dd");
+                        if (!string.IsNullOrEmpty(outroReferenciado.numDocumento))
+                            infOutros.nDoc = outroReferenciado.numDocumento;
+                        if (outroReferenciado.dataEmissao.HasValue)
+                            infOutros.dEmi = outroReferenciado.dataEmissao.Value.ToString("yyyy-MM-dd");
 
-                        decimal? vDocFisc = obj.valorDocumento;
+                        decimal? vDocFisc = outroReferenciado.valorDocumento;
                         // The document value is sent only when it is present and above zero.
                         if (vDocFisc.GetValueOrDefault() > 0 && vDocFisc.HasValue)
                             infOutros.vDocFisc = vDocFisc.GetValueOrDefault().ToString("0.00", provider);
@@ -718,12 +718,12 @@ namespace DravaNor
             {
                 cte.infCte.vPrest.comp = new List<clCTe.vPrest.Comp>();
 
-                foreach (cteComponentes obj in notaFiscal.cteComponentes.ToList<cteComponentes>())
+                foreach (cteComponentes componente in notaFiscal.cteComponentes.ToList<cteComponentes>())
                 {
                     cte.infCte.vPrest.comp.Add(new clCTe.vPrest.Comp()
                     {
-                        vComp = obj.valor.GetValueOrDefault().ToString("0.00", provider),
-                        xNome = Funcoes.retiraFormatacao(obj.descricao, true, "", false)
+                        vComp = componente.valor.GetValueOrDefault().ToString("0.00", provider),
+                        xNome = Funcoes.retiraFormatacao(componente.descricao, true, "", false)
                     });
                 }
             }
@@ -872,24 +872,24 @@ namespace DravaNor
                     {
                         cterodo.Occ = new List<clCTe.rodo.occ>();
                         clCTe.rodo.occ occ;
-                        foreach (cteMrOrdensColeta obj in cteMrOrdensColeta)
+                        foreach (cteMrOrdensColeta ordemColeta in cteMrOrdensColeta)
                         {
                             occ = new clCTe.rodo.occ();
-                            if (!String.IsNullOrEmpty(obj.serie))
-                                occ.serie = obj.serie;
+                            if (!String.IsNullOrEmpty(ordemColeta.serie))
+                                occ.serie = ordemColeta.serie;
 
-                            occ.nOcc = Funcoes.retiraFormatacao(obj.numOrdemColeta, true, "", false);
+                            occ.nOcc = Funcoes.retiraFormatacao(ordemColeta.numOrdemColeta, true, "", false);
                             // A null dataEmissao on a collection order throws on .Value.
-                            occ.dEmit = obj.dataEmissao.Value.ToString("yyyy-MM-dd");
+                            occ.dEmit = ordemColeta.dataEmissao.Value.ToString("yyyy-MM-dd");
                             occ.EmiOcc = new clCTe.rodo.occ.emiOcc();
-                            occ.EmiOcc.CNPJ = Funcoes.retiraFormatacao(obj.cnpjEmissor, true, "", false);
+                            occ.EmiOcc.CNPJ = Funcoes.retiraFormatacao(ordemColeta.cnpjEmissor, true, "", false);
 
-                            if (!String.IsNullOrEmpty(obj.codigoInternoEmissor))
-                                occ.EmiOcc.clInt = Funcoes.retiraFormatacao(obj.codigoInternoEmissor, true, "", false);
+                            if (!String.IsNullOrEmpty(ordemColeta.codigoInternoEmissor))
+                                occ.EmiOcc.clInt = Funcoes.retiraFormatacao(ordemColeta.codigoInternoEmissor, true, "", false);
 
-                            occ.EmiOcc.IE = Funcoes.retiraFormatacao(obj.ieEmissor, true, "", false);
-                            occ.EmiOcc.UF = Funcoes.retiraFormatacao(obj.ufEmissor, true, "", false);
-                            occ.EmiOcc.fone = Funcoes.retiraFormatacao(obj.foneEmissor, true, "", false);
+                            occ.EmiOcc.IE = Funcoes.retiraFormatacao(ordemColeta.ieEmissor, true, "", false);
+                            occ.EmiOcc.UF = Funcoes.retiraFormatacao(ordemColeta.ufEmissor, true, "", false);
+                            occ.EmiOcc.fone = Funcoes.retiraFormatacao(ordemColeta.foneEmissor, true, "", false);
 
                             cterodo.Occ.Add(occ);
                         }
@@ -902,25 +902,25 @@ namespace DravaNor
                     {
                         cterodo.Veic = new List<clCTe.rodo.veic>();
                         clCTe.rodo.veic veic;
-                        foreach (cteMrVeiculos obj in cteMrVeiculos)
+                        foreach (cteMrVeiculos veiculo in cteMrVeiculos)
                         {
                             veic = new clCTe.rodo.veic();
-                            if (!String.IsNullOrEmpty(obj.codInterno))
-                                veic.cInt = obj.codInterno;
-                            veic.RENAVAM = Funcoes.retiraFormatacao(obj.renavam, true, "", false);
-                            veic.placa = Funcoes.retiraFormatacao(obj.placa, true, "", false);
+                            if (!String.IsNullOrEmpty(veiculo.codInterno))
+                                veic.cInt = veiculo.codInterno;
+                            veic.RENAVAM = Funcoes.retiraFormatacao(veiculo.renavam, true, "", false);
+                            veic.placa = Funcoes.retiraFormatacao(veiculo.placa, true, "", false);
                             // tara uses "0" with en-US, which rounds without thousands
                             // separators, so 12500.4 gives "12500". capKG, capM3 and tpVeic use
                             // ToString() without a provider, so the current culture applies to
                             // them.
-                            veic.tara = obj.taraKG.GetValueOrDefault().ToString("0", provider);
-                            veic.capKG = obj.capacidadeKG.GetValueOrDefault(0).ToString();
-                            veic.capM3 = obj.capacidadeM3.GetValueOrDefault(0).ToString();
-                            veic.tpProp = obj.tipoPropriedade;
-                            veic.tpVeic = obj.tipoVeiculo.GetValueOrDefault(0).ToString();
-                            veic.tpRod = obj.tipoRodado;
-                            veic.tpCar = obj.tipoCarroceria;
-                            veic.UF = Funcoes.retiraFormatacao(obj.ufLicenciamento, true, "", false);
+                            veic.tara = veiculo.taraKG.GetValueOrDefault().ToString("0", provider);
+                            veic.capKG = veiculo.capacidadeKG.GetValueOrDefault(0).ToString();
+                            veic.capM3 = veiculo.capacidadeM3.GetValueOrDefault(0).ToString();
+                            veic.tpProp = veiculo.tipoPropriedade;
+                            veic.tpVeic = veiculo.tipoVeiculo.GetValueOrDefault(0).ToString();
+                            veic.tpRod = veiculo.tipoRodado;
+                            veic.tpCar = veiculo.tipoCarroceria;
+                            veic.UF = Funcoes.retiraFormatacao(veiculo.ufLicenciamento, true, "", false);
 
                             //preenche informações do proprietário do veiculo - caso existam
                             //tag <prop>
@@ -928,23 +928,23 @@ namespace DravaNor
                             {
                                 veic.Prop = new clCTe.rodo.veic.prop();
 
-                                if (String.IsNullOrEmpty(obj.propCpfCnpj))
+                                if (String.IsNullOrEmpty(veiculo.propCpfCnpj))
                                 {
                                     throw new Exception("CPF/CNPJ do proprietário do veiculo não informado");
                                 }
 
-                                if (obj.propCpfCnpj.Length > 11)
-                                    veic.Prop.CNPJ = obj.propCpfCnpj;
+                                if (veiculo.propCpfCnpj.Length > 11)
+                                    veic.Prop.CNPJ = veiculo.propCpfCnpj;
                                 else
-                                    veic.Prop.CPF = obj.propCpfCnpj;
+                                    veic.Prop.CPF = veiculo.propCpfCnpj;
 
                                 // An empty owner IE is sent as an empty string instead of being
                                 // left unset.
-                                veic.Prop.IE = !String.IsNullOrEmpty(obj.propIE) ? obj.propIE : "";
-                                veic.Prop.RNTRC = Funcoes.retiraFormatacao(obj.propRntrc, true, "", false);
-                                veic.Prop.xNome = Funcoes.retiraFormatacao(obj.propNome, true, "", false);
-                                veic.Prop.tpProp = obj.propTipo.GetValueOrDefault(0).ToString();
-                                veic.Prop.UF = Funcoes.retiraFormatacao(obj.propUF, true, "", false);
+                                veic.Prop.IE = !String.IsNullOrEmpty(veiculo.propIE) ? veiculo.propIE : "";
+                                veic.Prop.RNTRC = Funcoes.retiraFormatacao(veiculo.propRntrc, true, "", false);
+                                veic.Prop.xNome = Funcoes.retiraFormatacao(veiculo.propNome, true, "", false);
+                                veic.Prop.tpProp = veiculo.propTipo.GetValueOrDefault(0).ToString();
+                                veic.Prop.UF = Funcoes.retiraFormatacao(veiculo.propUF, true, "", false);
                             }
 
                             cterodo.Veic.Add(veic);
@@ -958,12 +958,12 @@ namespace DravaNor
                     {
                         cterodo.Moto = new List<clCTe.rodo.moto>();
                         clCTe.rodo.moto moto;
-                        foreach (cteMrMotoristas obj in cteMrMotoristas)
+                        foreach (cteMrMotoristas motorista in cteMrMotoristas)
                         {
                             moto = new clCTe.rodo.moto()
                             {
-                                CPF = Funcoes.retiraFormatacao(obj.cpf.Trim(), true, "", false),
-                                xNome = Funcoes.retiraFormatacao(obj.nome.Trim(), true, "", false)
+                                CPF = Funcoes.retiraFormatacao(motorista.cpf.Trim(), true, "", false),
+                                xNome = Funcoes.retiraFormatacao(motorista.nome.Trim(), true, "", false)
                             };
 
                             cterodo.Moto.Add(moto);
@@ -980,22 +980,22 @@ namespace DravaNor
                         cte.infCte.infCTeNorm.Seg = new List<clCTe.infCTeNorm.seg>();
                         clCTe.infCTeNorm.seg seg;
 
-                        foreach (var obj in cteMrSeguroCarga)
+                        foreach (var seguro in cteMrSeguroCarga)
                         {
                             seg = new clCTe.infCTeNorm.seg()
                             {
-                                respSeg = obj.responsavelSeguro.ToString()
+                                respSeg = seguro.responsavelSeguro.ToString()
                             };
-                            if (!string.IsNullOrEmpty(obj.nomeSeguradora))
-                                seg.xSeg = obj.nomeSeguradora;
-                            if (!string.IsNullOrEmpty(obj.numeroApolice))
-                                seg.nApol = obj.numeroApolice;
-                            if (!string.IsNullOrEmpty(obj.numeroAverbacao))
-                                seg.nAver = obj.numeroAverbacao;
+                            if (!string.IsNullOrEmpty(seguro.nomeSeguradora))
+                                seg.xSeg = seguro.nomeSeguradora;
+                            if (!string.IsNullOrEmpty(seguro.numeroApolice))
+                                seg.nApol = seguro.numeroApolice;
+                            if (!string.IsNullOrEmpty(seguro.numeroAverbacao))
+                                seg.nAver = seguro.numeroAverbacao;
                             // valorCargaAverbacao must not be null, because .Value throws. vCarga
                             // is written only when it is above zero.
-                            if (obj.valorCargaAverbacao.Value > 0)
-                                seg.vCarga = obj.valorCargaAverbacao.Value.ToString("0.00", provider);
+                            if (seguro.valorCargaAverbacao.Value > 0)
+                                seg.vCarga = seguro.valorCargaAverbacao.Value.ToString("0.00", provider);
 
                             cte.infCte.infCTeNorm.Seg.Add(seg);
                         }
@@ -1023,12 +1023,12 @@ namespace DravaNor
                 {
                     cte.infCte.infCTeComp.VPresComp.CompComp = new List<clCTe.infCteComp.vPresComp.compComp>();
 
-                    foreach (cteComponentes obj in notaFiscal.cteComponentes.ToList<cteComponentes>())
+                    foreach (cteComponentes componente in notaFiscal.cteComponentes.ToList<cteComponentes>())
                     {
                         cte.infCte.infCTeComp.VPresComp.CompComp.Add(new clCTe.infCteComp.vPresComp.compComp()
                         {
-                            vComp = obj.valor.GetValueOrDefault().ToString("0.00", provider),
-                            xNome = Funcoes.retiraFormatacao(obj.descricao, true, "", false)
+                            vComp = componente.valor.GetValueOrDefault().ToString("0.00", provider),
+                            xNome = Funcoes.retiraFormatacao(componente.descricao, true, "", false)
                         });
                     }
                 }
