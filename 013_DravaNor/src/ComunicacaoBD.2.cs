@@ -162,7 +162,7 @@ namespace DravaNor
                     // later calls never reset nfeAcao. An unknown id does nothing.
                     if (nfTab.nfeCstat == 204 && nfTab.idnObtidoStatusAutomaticamente != true)
                     {
-                        nfTab.nfeAcao = 6;
+                        nfTab.nfeAcao = (int)Enumeradores.nfeAcao.ConsultarSituacao;
                         nfTab.idnObtidoStatusAutomaticamente = true;
                         nf.notafiscal.ApplyCurrentValues(nfTab);
                         nf.SaveChanges();
