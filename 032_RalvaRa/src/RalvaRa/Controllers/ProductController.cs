@@ -87,8 +87,8 @@ namespace RalvaRa.Controllers
                         EstoqueProdutos_Result estoque = list.Where<EstoqueProdutos_Result>(c =>
                         {
                             int? nullable = c.idProduto;
-                            int valueOrDefault = prod.id;
-                            return nullable.GetValueOrDefault() == valueOrDefault & nullable.HasValue && !c.idProdutoClassificacao.HasValue;
+                            int idProduto = prod.id;
+                            return nullable.GetValueOrDefault() == idProduto & nullable.HasValue && !c.idProdutoClassificacao.HasValue;
                         }).FirstOrDefault<EstoqueProdutos_Result>();
                         if (estoque != null)
                             product.qtdEstoque = estoque.qtd.GetValueOrDefault(Decimal.Zero);
