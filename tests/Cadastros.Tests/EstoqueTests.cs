@@ -14,7 +14,7 @@ namespace Cadastros.Tests
     /// <summary>
     /// Stock jobs through their screens on a fresh database (the adjustment and the inventory opened from the stock
     /// panel FEstoque, as the menu does): an adjustment typed into ucCadEstoqueAjustes2 and saved, and the balance it
-    /// leaves, as the screen shows it and as 019's DadosEstoque reads it.
+    /// leaves, as the screen shows it and as Estoque's DadosEstoque reads it.
     /// </summary>
     [Collection("Banco de dados")]
     public class EstoqueTests
@@ -311,7 +311,7 @@ namespace Cadastros.Tests
                     Assert.Empty(db.estoqueAjustes);
             }
         }
-            /// <summary>Stock of a product in the branch now, as 019 reads it.</summary>
+            /// <summary>Stock of a product in the branch now, as Estoque reads it.</summary>
         private decimal Saldo(int produto)
         {
             var estoque = new DadosEstoque(idFilial, DateTime.Now, produto);

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Cadastros.Tests
 {
-    /// <summary>The accountant's files of a month generated on ucPlataformaContador and sent to the platform (006).</summary>
+    /// <summary>The accountant's files of a month generated on ucPlataformaContador and sent to the platform (clPlataformaDoContador).</summary>
     [Collection("Banco de dados")]
     public class PlataformaContadorTests
     {
