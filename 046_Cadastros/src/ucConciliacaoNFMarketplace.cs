@@ -1951,7 +1951,7 @@ namespace Cadastros
                 // cadastrado —". Validacao is empty when no note is linked.
                 List<LinhaConciliacao> lista = vendas.Select(v =>
                 {
-                    var l = new LinhaConciliacao
+                    return new LinhaConciliacao
                     {
                         Id = v.id,
                         OrderId = v.orderId,
@@ -1985,7 +1985,6 @@ namespace Cadastros
                             : "",
                         ProdutosStatus = prodStatus.ContainsKey(v.id) ? prodStatus[v.id] : "0/0"
                     };
-                    return l;
                 }).ToList();
 
                 // Each reload supplies a new list; ResetBindings(false) makes the grid re-read the
