@@ -154,8 +154,7 @@ namespace Cadastros
             decimal somaMovments = consulta.Sum(m => (decimal?)m.valor) ?? 0m;
             // The balance can be negative if movements exceed the advance value; callers only
             // treat values above zero as usable.
-            decimal saldo = adto.valor - somaMovments;
-            return saldo;
+            return adto.valor - somaMovments;
         }
 
         /// <summary>

@@ -552,8 +552,7 @@ namespace Cadastros
                 var produtosRel = ctx.ProdutoRelacaokWp;
                 // Both ends of the range are inclusive. Ranges that overlap return several
                 // products.
-                var produtosKWp = produtosRel.Where(p => kWpInformado >= p.kWpInicial && kWpInformado <= p.kWpFinal).Select(p => p.idProduto).ToList();
-                return produtosKWp;
+                return produtosRel.Where(p => kWpInformado >= p.kWpInicial && kWpInformado <= p.kWpFinal).Select(p => p.idProduto).ToList();
             }
         }
 

@@ -70,8 +70,7 @@ namespace Cadastros
                 if (grupoPai == null) return new List<int>();
                 // Children are matched by prefix on codigoAgrupamento, so the list holds the given
                 // group itself plus every group whose code begins with its code, at any depth.
-                List<int> codigosGrupos = db.produtoGrupo.Where(pg => pg.codigoAgrupamento.StartsWith(grupoPai.codigoAgrupamento)).Select(pg => pg.id).ToList();
-                return codigosGrupos;
+                return db.produtoGrupo.Where(pg => pg.codigoAgrupamento.StartsWith(grupoPai.codigoAgrupamento)).Select(pg => pg.id).ToList();
             }
         }
 

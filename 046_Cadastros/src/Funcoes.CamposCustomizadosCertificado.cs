@@ -24,7 +24,7 @@ namespace Cadastros
     {
         public static List<tipoCamposCustomizacoes> retornaCamposCustomizacoes()
         {
-            var ret = new List<tipoCamposCustomizacoes>
+            return new List<tipoCamposCustomizacoes>
             {
                 new tipoCamposCustomizacoes{ descricao = "Texto", campo = tipoCampoCustomizacao.String.ToString() },
 
@@ -34,7 +34,6 @@ namespace Cadastros
 
                 new tipoCamposCustomizacoes{ descricao = "Data", campo = tipoCampoCustomizacao.Datetime.ToString() }
             };
-            return ret;
         }
 
         /// <summary>
