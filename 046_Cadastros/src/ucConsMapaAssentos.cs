@@ -278,8 +278,7 @@ namespace Cadastros
                     $"\r\nDetalhes: {ex.Message}", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            string str = htmlMapaAssentos.ToString();
-            return str;
+            return htmlMapaAssentos.ToString();
         }
 
         /// <summary>
@@ -339,8 +338,7 @@ namespace Cadastros
 
             htmlCssMapaAssentos.AppendLine(gerarCSSLegenda(veiculo));
 
-            var str = htmlCssMapaAssentos.ToString();
-            return str;
+            return htmlCssMapaAssentos.ToString();
         }
 
         public string gerarCSSLegenda(EstruturaVeiculo veiculo)
@@ -394,8 +392,7 @@ namespace Cadastros
 
             }
 
-            var str = htmlCssMapaAssentos.ToString();
-            return str;
+            return htmlCssMapaAssentos.ToString();
         }
 
         public string gerarHTMLLegenda(EstruturaVeiculo veiculo)
@@ -414,8 +411,7 @@ namespace Cadastros
             }
             htmlMapaAssentos.AppendLine("</div>");
             htmlMapaAssentos.AppendLine("</div>");
-            var str = htmlMapaAssentos.ToString();
-            return str;
+            return htmlMapaAssentos.ToString();
         }
 
         /// <summary>
@@ -444,8 +440,7 @@ namespace Cadastros
                 DevExpress.XtraEditors.XtraMessageBox.Show("Erro ao gerar o layout horizontal do Onibus!" +
                     $"\r\nDetalhes: {ex.Message}", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            string str = htmlMapaAssentos.ToString();
-            return str;
+            return htmlMapaAssentos.ToString();
         }
 
         public string gerarCSSHorizontal(EstruturaVeiculo veiculo)
@@ -903,8 +898,7 @@ namespace Cadastros
                 htmlCssMapaAssentos.AppendLine("  width: 80px;");
                 htmlCssMapaAssentos.AppendLine("}");
             }
-            var str = htmlCssMapaAssentos.ToString();
-            return str;
+            return htmlCssMapaAssentos.ToString();
         }
     }
 }
