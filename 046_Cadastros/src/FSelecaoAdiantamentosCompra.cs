@@ -99,7 +99,7 @@ namespace Cadastros
             _linhas = new BindingList<LinhaSelecao>(
                 candidatos.Select(a =>
                 {
-                    var linha = new LinhaSelecao
+                    return new LinhaSelecao
                     {
                         Adto = a,
                         Selecionado = a.idPedido.HasValue && idsPedidos.Contains(a.idPedido.Value),
@@ -110,7 +110,6 @@ namespace Cadastros
                         ValorOriginal = a.valor,
                         SaldoVivo = Funcoes.SaldoVivoAdiantamento(a, modelo)
                     };
-                    return linha;
                 }).ToList());
 
             lblHeader.Text = (string.IsNullOrWhiteSpace(nomeFornecedor) ? "Fornecedor" : nomeFornecedor)
