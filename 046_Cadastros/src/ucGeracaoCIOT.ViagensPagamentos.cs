@@ -291,7 +291,7 @@ namespace Cadastros
             // to-even rule on the decimal: 12.5 gives 12 and 13.5 gives 14. Hyphens are stripped
             // from CEPs, so "01310-100" becomes "01310100". Notes are copied into new DadosNota
             // objects, so clearing the local notas list afterwards leaves the stored trip intact.
-            var v = new DadosGeracaoCiot.DadosViagem
+            return new DadosGeracaoCiot.DadosViagem
             {
                 numeroDocumento = teDocumento.Text,
                 municipioOrigem = municipioOrigemCodStr,
@@ -318,7 +318,6 @@ namespace Cadastros
                 valorSeguro = seSeguroOpGratuita.Value,
                 valorCombustivel = seCombustivelOpGratuita.Value
             };
-            return v;
         }
 
         /// <summary>
