@@ -354,7 +354,7 @@ namespace Cadastros
 
         private Cadastros.NFSeNacional.AtividadeEventoNFSeInput MontarInputAtividadeEvento()
         {
-            var input = new Cadastros.NFSeNacional.AtividadeEventoNFSeInput
+            return new Cadastros.NFSeNacional.AtividadeEventoNFSeInput
             {
                 NomeEvento = teNomeEvento.Text,
                 DataInicio = deDataInicioEvento.EditValue as DateTime?,
@@ -366,7 +366,6 @@ namespace Cadastros
                 Complemento = teComplementoEvento.Text,
                 Bairro = teBairroEvento.Text,
             };
-            return input;
         }
 
         #endregion
