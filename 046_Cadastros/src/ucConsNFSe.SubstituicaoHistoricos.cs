@@ -425,8 +425,7 @@ namespace Cadastros
 
         private List<BancoDados.ACBrEvento> carregarHistoricos(int idNF)
         {
-            List<BancoDados.ACBrEvento> nf = modelo.ACBrEvento.Where(c => c.idNotaFiscal == idNF).ToList();
-            return nf;
+            return modelo.ACBrEvento.Where(c => c.idNotaFiscal == idNF).ToList();
         }
 
         private void gvHistoricoACBr_KeyDown(object sender, KeyEventArgs e)
