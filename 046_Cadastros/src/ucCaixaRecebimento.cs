@@ -90,8 +90,7 @@ namespace Cadastros
             get
             {
                 // Retorna o valor total do que foi recebido, sem alterar o conteudo
-                decimal TotalRecebido = lista.Select(d => d.valor).Sum();
-                return TotalRecebido;
+                return lista.Select(d => d.valor).Sum();
             }
         }
         public decimal ValorRecebidoEmCaixa
@@ -99,9 +98,8 @@ namespace Cadastros
             get
             {
                 // Retorna somente o pagamento em caixa, sem alterar o conteudo de lista
-                decimal TotalRecebido = lista.Select(d => d)
+                return lista.Select(d => d)
                     .Sum(d => d.valor);
-                return TotalRecebido;
             }
         }
 
@@ -209,8 +207,7 @@ namespace Cadastros
             {
                 // Compares by reference, so only the very instance held in numerarioDinheiro is
                 // left out. Another cash line with the same description is still summed.
-                decimal TotalRecebido = lista.Where(d => d != numerarioDinheiro).Select(d => d.valor).Sum();
-                return TotalRecebido;
+                return lista.Where(d => d != numerarioDinheiro).Select(d => d.valor).Sum();
             }
         }
 
