@@ -360,7 +360,7 @@ namespace Cadastros.CteOrdemCarga
 
         private CteOrdemCargaNFModel mapearNF(BancoDados.CteOrdemCargaNF e)
         {
-            var nota = new CteOrdemCargaNFModel
+            return new CteOrdemCargaNFModel
             {
                 Id = e.id,
                 NfeChave = e.nfeChave,
@@ -384,7 +384,6 @@ namespace Cadastros.CteOrdemCarga
                 CidadeDestinatarioDescricao = e.parceiro?.cidade?.descricao,
                 CidadeRemetenteDescricao = e.parceiro1?.cidade?.descricao
             };
-            return nota;
         }
 
         private CteOrdemCargaNFProdutoModel mapearProduto(BancoDados.CteOrdemCargaNFProduto e)
