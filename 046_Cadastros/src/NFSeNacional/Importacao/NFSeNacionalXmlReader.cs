@@ -209,7 +209,7 @@ namespace Cadastros.NFSeNacional.Importacao
                 return null;
 
             // CST and tax classification prefer the DPS copy and fall back to the NFS-e copy.
-            NFSeNacionalIbsCbsDto ibs = new NFSeNacionalIbsCbsDto
+            return new NFSeNacionalIbsCbsDto
             {
                 BaseCalculo = Dec(V(doc, nsm, "//n:infNFSe/n:IBSCBS/n:valores/n:vBC", "//infNFSe/IBSCBS/valores/vBC")),
                 ValorIbsUf = Dec(V(doc, nsm, "//n:infNFSe/n:IBSCBS/n:totCIBS/n:gIBS/n:gIBSUFTot/n:vIBSUF", "//infNFSe/IBSCBS/totCIBS/gIBS/gIBSUFTot/vIBSUF")),
@@ -238,7 +238,6 @@ namespace Cadastros.NFSeNacional.Importacao
                 IsAliquota = Dec(V(doc, nsm, "//n:infNFSe/n:IBSCBS/n:valores/n:is/n:pIS", "//infNFSe/IBSCBS/valores/is/pIS")),
                 IsCst = V(doc, nsm, "//n:infNFSe/n:IBSCBS/n:valores/n:is/n:CSTIS", "//infNFSe/IBSCBS/valores/is/CSTIS"),
             };
-            return ibs;
         }
 
         /// <summary>
