@@ -53,8 +53,8 @@ namespace Cadastros
           }
         }
       }
-      bool flag = Control.ModifierKeys == Keys.Shift;
-      if (flag | simulaShift)
+      bool shiftPressionado = Control.ModifierKeys == Keys.Shift;
+      if (shiftPressionado | simulaShift)
       {
         Form form1 = Funcoes.exibeUserControl(tela, false, false, false, "");
         form1.Text = string.IsNullOrEmpty(titulo) ? "Nova Aba" : titulo;
@@ -107,8 +107,8 @@ namespace Cadastros
 
     public static decimal ROUNDUP(decimal number, int digits)
     {
-      double num2 = Math.Pow(10.0, (double) digits);
-      return Math.Ceiling(number * (decimal) num2) / (decimal) num2;
+      double fator = Math.Pow(10.0, (double) digits);
+      return Math.Ceiling(number * (decimal) fator) / (decimal) fator;
     }
 
     public static string valorPropriedade(object objeto, string nomeCampo)
@@ -123,42 +123,42 @@ namespace Cadastros
       str = str.Replace("-", "");
       if (str.Length != 11)
         return false;
-      bool flag = true;
-      for (int index = 1; index < 11 & flag; ++index)
+      bool digitosIguais = true;
+      for (int index = 1; index < 11 & digitosIguais; ++index)
       {
         if (str[index] != str[0])
-          flag = false;
+          digitosIguais = false;
       }
-      if (flag || str == "12345678909")
+      if (digitosIguais || str == "12345678909")
         return false;
-      int[] numArray = new int[11];
+      int[] digitos = new int[11];
       for (int index = 0; index < 11; ++index)
       {
         if (str[index] < '0' || str[index] > '9')
           return false;
-        numArray[index] = int.Parse(str[index].ToString());
+        digitos[index] = int.Parse(str[index].ToString());
       }
-      int num1 = 0;
+      int soma1 = 0;
       for (int index = 0; index < 9; ++index)
-        num1 += (10 - index) * numArray[index];
-      int num2 = num1 % 11;
-      if (num2 == 1 || num2 == 0)
+        soma1 += (10 - index) * digitos[index];
+      int resto1 = soma1 % 11;
+      if (resto1 == 1 || resto1 == 0)
       {
-        if (numArray[9] != 0)
+        if (digitos[9] != 0)
           return false;
       }
-      else if (numArray[9] != 11 - num2)
+      else if (digitos[9] != 11 - resto1)
         return false;
-      int num3 = 0;
+      int soma2 = 0;
       for (int index = 0; index < 10; ++index)
-        num3 += (11 - index) * numArray[index];
-      int num4 = num3 % 11;
-      if (num4 == 1 || num4 == 0)
+        soma2 += (11 - index) * digitos[index];
+      int resto2 = soma2 % 11;
+      if (resto2 == 1 || resto2 == 0)
       {
-        if (numArray[10] != 0)
+        if (digitos[10] != 0)
           return false;
       }
-      else if (numArray[10] != 11 - num4)
+      else if (digitos[10] != 11 - resto2)
         return false;
       return true;
     }
@@ -298,9 +298,9 @@ namespace Cadastros
       foreach (DataRow row in dataTable.Rows)
       {
         int idProduto = int.Parse(row["idProduto"].ToString());
-        decimal num = decimal.Parse(row["qtd"].ToString());
+        decimal qtd = decimal.Parse(row["qtd"].ToString());
         produto produto = onlineEntities.produto.Where<produto>((Expression<Func<produto, bool>>) (c => c.id == idProduto)).FirstOrDefault<produto>();
-        produto.qtdEmEstoque = num;
+        produto.qtdEmEstoque = qtd;
         produtoList.Add(produto);
       }
       return produtoList;
