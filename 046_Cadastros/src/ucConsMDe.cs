@@ -179,8 +179,8 @@ namespace Cadastros
 			this.tmStatusDownload.Enabled = false;
 			// With no logged-in issuer both branch pickers stay empty, and the schedule button
 			// then asks the user to pick a branch.
-			bool flag = BancoDados.ConfiguracaoOperador.EmitenteLogado != null;
-			if (flag)
+			bool temEmitenteLogado = BancoDados.ConfiguracaoOperador.EmitenteLogado != null;
+			if (temEmitenteLogado)
 			{
 				tbFilial.CodigoSelecao = BancoDados.ConfiguracaoOperador.EmitenteLogado.id.ToString();
 				tbFilial.retornarSelecao(true);
@@ -212,17 +212,17 @@ namespace Cadastros
 		{
 			// This check keeps int.Parse below from getting an empty code. A non-numeric code
 			// would still throw FormatException.
-			bool flag = tbFilialHistorico.Vazio();
-			if (flag)
+			bool filialVazia = tbFilialHistorico.Vazio();
+			if (filialVazia)
 			{
 				MessageBox.Show("Selecione a Filial!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				tbFilialHistorico.Focus();
 			}
 			else
 			{
-				int num = int.Parse(tbFilialHistorico.CodigoSelecao);
+				int idFilial = int.Parse(tbFilialHistorico.CodigoSelecao);
 				// The using block disposes the modal dialog once it closes.
-				using (FConfigAgendaConsultaMDe fconfigAgendaConsultaMDe = new FConfigAgendaConsultaMDe(num))
+				using (FConfigAgendaConsultaMDe fconfigAgendaConsultaMDe = new FConfigAgendaConsultaMDe(idFilial))
 				{
 					fconfigAgendaConsultaMDe.ShowDialog(this);
 				}
@@ -261,8 +261,8 @@ namespace Cadastros
 			this.tbStatus.Text = (string.IsNullOrEmpty(mdeCons.xMotivo) ? ("Próxima consulta de notas agendada para " + mdeCons.dataHoraConsultar.ToString() + ". Aguarde...") : mdeCons.xMotivo);
 			// A null cStat counts as 0 and polling continues. The timer is disabled before the
 			// grid reloads, so each reply triggers only one reload.
-			bool flag2 = mdeCons.cStat.GetValueOrDefault() > 0;
-			if (flag2)
+			bool respondido = mdeCons.cStat.GetValueOrDefault() > 0;
+			if (respondido)
 			{
 				this.tmStatusConsulta.Enabled = false;
 				this.consultarNotas();
@@ -283,8 +283,8 @@ namespace Cadastros
 			// Once a reply arrives, both the batch reason and the per-event reason are shown.
 			this.tbStatus.Text = (string.IsNullOrEmpty(mdeEnvio.xMotivo) ? "Enviando Evento. Aguarde..." : (mdeEnvio.xMotivo + " / " + mdeEnvio.xMotivoInf));
 			// The timer stops only when cStat is positive; null or zero keeps it polling.
-			bool flag2 = mdeEnvio.cStat.GetValueOrDefault() > 0;
-			if (flag2)
+			bool respondido = mdeEnvio.cStat.GetValueOrDefault() > 0;
+			if (respondido)
 			{
 				this.tmStatusEvento.Enabled = false;
 				this.consultarNotas();
@@ -304,8 +304,8 @@ namespace Cadastros
 			this.modelo.Refresh(RefreshMode.StoreWins, downloadeEnvio);
 			this.tbStatus.Text = (string.IsNullOrEmpty(downloadeEnvio.xMotivo) ? "Pedido de Download do XML enviado. Aguarde..." : downloadeEnvio.xMotivo);
 			// The timer stops only when cStat is positive; null or zero keeps it polling.
-			bool flag2 = downloadeEnvio.cStat.GetValueOrDefault() > 0;
-			if (flag2)
+			bool respondido = downloadeEnvio.cStat.GetValueOrDefault() > 0;
+			if (respondido)
 			{
 				this.tmStatusDownload.Enabled = false;
 				this.consultarNotas();
