@@ -443,7 +443,7 @@ namespace Cadastros
 		private void bePedido_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// KeyChar 8 is Backspace, which clears the linked order and resets the caption.
-			if (e.KeyChar == 8)
+			if (e.KeyChar == (char)Keys.Back)
 			{
 				bePedido.EditValue = null;
 				layoutControlItem22.Text = "Cód. Pedido";

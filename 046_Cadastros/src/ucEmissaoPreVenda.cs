@@ -304,7 +304,7 @@ namespace Cadastros
             else
             {
                 // Apart from Enter, only digits and backspace (char 8) are accepted.
-                if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+                if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                     e.Handled = true;
             }
 
