@@ -29,9 +29,9 @@ namespace Cadastros
 
 			tbFilial.CodigoSelecao = notafiscal.nfEmitente.idEmitente.ToString();
 			tbFilial.retornarSelecao(true);
-			bool flag = tbFilial.Vazio();
+			bool filialVazia = tbFilial.Vazio();
 			// If the branch cannot be resolved, nothing else is loaded.
-			if (!flag)
+			if (!filialVazia)
 			{
 				// When complementing or substituting, the operation already on screen is kept and
 				// is the one checked next.
@@ -40,73 +40,73 @@ namespace Cadastros
 					tbOperacao.CodigoSelecao = notafiscal.idOperacao.ToString();
 					tbOperacao.retornarSelecao(true);
 				}
-				bool flag2 = tbOperacao.Vazio();
-				if (!flag2)
+				bool operacaoVazia = tbOperacao.Vazio();
+				if (!operacaoVazia)
 				{
-					bool flag4 = notafiscal.cteRemetente != null;
-					if (flag4)
+					bool temRemetente = notafiscal.cteRemetente != null;
+					if (temRemetente)
 					{
 						tbRemetente.CodigoSelecao = notafiscal.cteRemetente.idParceiro.ToString();
 						tbRemetente.retornarSelecao(true);
 						// An unresolved party aborts the load midway, so every field filled before
 						// this point stays on screen.
-						bool flag5 = tbRemetente.Vazio();
-						if (flag5)
+						bool remetenteVazio = tbRemetente.Vazio();
+						if (remetenteVazio)
 						{
 							return;
 						}
 					}
-					bool flag6 = notafiscal.cteDestinatario != null;
-					if (flag6)
+					bool temDestinatario = notafiscal.cteDestinatario != null;
+					if (temDestinatario)
 					{
 						tbDestinatario.CodigoSelecao = notafiscal.cteDestinatario.idParceiro.ToString();
 						tbDestinatario.retornarSelecao(true);
-						bool flag7 = tbDestinatario.Vazio();
-						if (flag7)
+						bool destinatarioVazio = tbDestinatario.Vazio();
+						if (destinatarioVazio)
 						{
 							return;
 						}
 					}
-					bool flag8 = notafiscal.cteRecebedor != null;
-					if (flag8)
+					bool temRecebedor = notafiscal.cteRecebedor != null;
+					if (temRecebedor)
 					{
 						tbRecebedor.CodigoSelecao = notafiscal.cteRecebedor.idParceiro.ToString();
 						tbRecebedor.retornarSelecao(true);
-						bool flag9 = tbRecebedor.Vazio();
-						if (flag9)
+						bool recebedorVazio = tbRecebedor.Vazio();
+						if (recebedorVazio)
 						{
 							return;
 						}
 					}
-					bool flag10 = notafiscal.cteExpedidor != null;
-					if (flag10)
+					bool temExpedidor = notafiscal.cteExpedidor != null;
+					if (temExpedidor)
 					{
 						tbExpedidor.CodigoSelecao = notafiscal.cteExpedidor.idParceiro.ToString();
 						tbExpedidor.retornarSelecao(true);
-						bool flag11 = tbExpedidor.Vazio();
-						if (flag11)
+						bool expedidorVazio = tbExpedidor.Vazio();
+						if (expedidorVazio)
 						{
 							return;
 						}
 					}
-					bool flag12 = notafiscal.cteRotas != null;
-					if (flag12)
+					bool temRota = notafiscal.cteRotas != null;
+					if (temRota)
 					{
 						tbRota.CodigoSelecao = notafiscal.cteRotas.idRota.ToString();
 						tbRota.retornarSelecao(true);
-						bool flag13 = tbRota.Vazio();
-						if (flag13)
+						bool rotaVazia = tbRota.Vazio();
+						if (rotaVazia)
 						{
 							return;
 						}
 					}
-					bool flag14 = notafiscal.idParceiroTomadorServico != null;
-					if (flag14)
+					bool temTomador = notafiscal.idParceiroTomadorServico != null;
+					if (temTomador)
 					{
 						tbTomador.CodigoSelecao = notafiscal.idParceiroTomadorServico.ToString();
 						tbTomador.retornarSelecao(true);
-						bool flag15 = tbTomador.Vazio();
-						if (flag15)
+						bool tomadorVazio = tbTomador.Vazio();
+						if (tomadorVazio)
 						{
 							return;
 						}
@@ -116,15 +116,15 @@ namespace Cadastros
 					bool visible = gbDadosFatura.Visible;
 					if (visible)
 					{
-						bool flag17 = notafiscal.idForma != null;
-						if (flag17)
+						bool temForma = notafiscal.idForma != null;
+						if (temForma)
 						{
 							// Only the code is assigned here, with no retornarSelecao or Vazio
 							// check, so an unknown id does not stop the load.
 							tbFormaPagamento.CodigoSelecao = notafiscal.idForma.ToString();
 						}
-						bool flag18 = notafiscal.idCondicao != null;
-						if (flag18)
+						bool temCondicao = notafiscal.idCondicao != null;
+						if (temCondicao)
 						{
 							tbCondicaoPagamento.CodigoSelecao = notafiscal.idCondicao.ToString();
 						}
@@ -157,8 +157,8 @@ namespace Cadastros
 						notaFiscal.cteIndGlobalizado = notafiscal.cteIndGlobalizado;
 						notaFiscal.cteInfAdicionaisGlobalizado = notafiscal.cteInfAdicionaisGlobalizado;
 						obsCTeGlobalizadoCidadesIntermediarias = notaFiscal.cteInfAdicionaisGlobalizado;
-						bool flag21 = notafiscal.cteValores != null;
-						if (flag21)
+						bool temValores = notafiscal.cteValores != null;
+						if (temValores)
 						{
 							// Values are copied field by field into the existing cteValores of
 							// this.notaFiscal, so that object must already exist.
@@ -178,8 +178,8 @@ namespace Cadastros
 							seQtdCarga.Value = cteCarga.qCarga ?? 0m;
 							button6_Click(button6, null);
 						}
-						bool flag23 = cteModalRodoviario != null;
-						if (flag23)
+						bool temModalRodoviario = cteModalRodoviario != null;
+						if (temModalRodoviario)
 						{
 							cbTipoModal.SelectedValue = notafiscal.cteTipoModal;
 							foreach (cteMrVeiculos cteMrVeiculos in cteModalRodoviario.cteMrVeiculos.ToList<cteMrVeiculos>())
@@ -188,8 +188,8 @@ namespace Cadastros
 								tbVeiculo.retornarSelecao(true);
 								// Unlike the parties, a vehicle that does not resolve is skipped
 								// and loading continues.
-								bool flag26 = !tbVeiculo.Vazio();
-								if (flag26)
+								bool veiculoEncontrado = !tbVeiculo.Vazio();
+								if (veiculoEncontrado)
 								{
 									button8_Click(button8, null);
 								}
@@ -317,8 +317,8 @@ namespace Cadastros
 					{
 						// An 11-character document is taken as a natural person ("F"). Any other
 						// length, for example 14, is taken as a legal entity ("J").
-						bool flag33 = mdfeAutorizadosDownloadXML.cpfCnpj.Length == 11;
-						if (flag33)
+						bool pessoaFisica = mdfeAutorizadosDownloadXML.cpfCnpj.Length == 11;
+						if (pessoaFisica)
 						{
 							cbAutXmlTipoPessoa.SelectedValue = "F";
 						}
@@ -329,14 +329,14 @@ namespace Cadastros
 						tbAutXmlCpfCnpj.Text = mdfeAutorizadosDownloadXML.cpfCnpj;
 						btnAdicionarCpfCnpjAutorizado_Click(simpleButton4, null);
 					}
-					bool flag34 = notafiscal.cteComplemento != null;
-					if (flag34)
+					bool temComplemento = notafiscal.cteComplemento != null;
+					if (temComplemento)
 					{
 						tbCaracteristicaTransporte.Text = notafiscal.cteComplemento.dscCaracAdicional;
 						tbCaracteristicaServico.Text = notafiscal.cteComplemento.dscCaracServico;
 						tbFuncionarioEmissorCTe.Text = notafiscal.cteComplemento.funcionarioEmissor;
-						bool flag35 = notafiscal.cteComplemento.entregaTipoPeriodo != null;
-						if (flag35)
+						bool temTipoPeriodo = notafiscal.cteComplemento.entregaTipoPeriodo != null;
+						if (temTipoPeriodo)
 						{
 							cbPrevisaoData.SelectedValue = notafiscal.cteComplemento.entregaTipoPeriodo;
 							// Periods 1 to 3 use a single programmed date in the start picker.
@@ -347,28 +347,28 @@ namespace Cadastros
 								case 1:
 								case 2:
 								case 3:
-									bool flag36 = notafiscal.cteComplemento.entregaDataProgramada != null;
-									if (flag36)
+									bool temDataProgramada = notafiscal.cteComplemento.entregaDataProgramada != null;
+									if (temDataProgramada)
 									{
 										dtPrevisaoDataIni.Value = notafiscal.cteComplemento.entregaDataProgramada.Value;
 									}
 									break;
 								case 4:
-									bool flag37 = notafiscal.cteComplemento.entregaPerDataInicial != null;
-									if (flag37)
+									bool temDataInicial = notafiscal.cteComplemento.entregaPerDataInicial != null;
+									if (temDataInicial)
 									{
 										dtPrevisaoDataIni.Value = notafiscal.cteComplemento.entregaPerDataInicial.Value;
 									}
-									bool flag38 = notafiscal.cteComplemento.entregaPerDataFinal != null;
-									if (flag38)
+									bool temDataFinal = notafiscal.cteComplemento.entregaPerDataFinal != null;
+									if (temDataFinal)
 									{
 										dtPrevisaoDataFim.Value = notafiscal.cteComplemento.entregaPerDataFinal.Value;
 									}
 									break;
 							}
 						}
-						bool flag39 = notafiscal.cteComplemento.tipoHora != null;
-						if (flag39)
+						bool temTipoHora = notafiscal.cteComplemento.tipoHora != null;
+						if (temTipoHora)
 						{
 							cbPrevisaoHora.SelectedValue = notafiscal.cteComplemento.tipoHora;
 							// Same rule for time: 1 to 3 is a single time, 4 is a start and end
@@ -378,20 +378,20 @@ namespace Cadastros
 								case 1:
 								case 2:
 								case 3:
-									bool flag40 = notafiscal.cteComplemento.horaProgramada != null;
-									if (flag40)
+									bool temHoraProgramada = notafiscal.cteComplemento.horaProgramada != null;
+									if (temHoraProgramada)
 									{
 										dtPrevisaoHoraIni.Value = notafiscal.cteComplemento.horaProgramada.Value;
 									}
 									break;
 								case 4:
-									bool flag41 = notafiscal.cteComplemento.horaInicial != null;
-									if (flag41)
+									bool temHoraInicial = notafiscal.cteComplemento.horaInicial != null;
+									if (temHoraInicial)
 									{
 										dtPrevisaoHoraIni.Value = notafiscal.cteComplemento.horaInicial.Value;
 									}
-									bool flag42 = notafiscal.cteComplemento.horaFinal != null;
-									if (flag42)
+									bool temHoraFinal = notafiscal.cteComplemento.horaFinal != null;
+									if (temHoraFinal)
 									{
 										dtPrevisaoHoraFim.Value = notafiscal.cteComplemento.horaFinal.Value;
 									}
@@ -471,8 +471,8 @@ namespace Cadastros
 		/// </summary>
 		private void tmAmbiente_Tick(object sender, EventArgs e)
 		{
-			bool flag = toolStripButton1.BackColor == System.Drawing.Color.Yellow;
-			if (flag)
+			bool amarelo = toolStripButton1.BackColor == System.Drawing.Color.Yellow;
+			if (amarelo)
 			{
 				toolStripButton1.BackColor = System.Drawing.Color.Red;
 			    toolStripButton1.ForeColor = System.Drawing.Color.Yellow;
