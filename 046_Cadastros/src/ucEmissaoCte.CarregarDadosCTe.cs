@@ -135,8 +135,7 @@ namespace Cadastros
 					this.notaFiscal.cteTipoModal = notafiscal.cteTipoModal;
 					this.notaFiscal.cteIdnTomadorServico = notafiscal.cteIdnTomadorServico;
 					this.notaFiscal.ctetiposervico = notafiscal.ctetiposervico;
-					bool flag20 = cteSubstituicao;
-					if (flag20)
+					if (cteSubstituicao)
 					{
 						// The loaded document's key becomes the one being substituted or
 						// complemented. If both flags are true, both fields get it.
