@@ -12,9 +12,7 @@ namespace Cadastros
         {
             // The cast keeps only the low byte, so any value outside 0 to 255 is cut down without
             // an error, for example 300 becomes 44.
-            byte[] position = impulso.Select(c => (byte)c).ToArray();
-
-            return position;
+            return impulso.Select(c => (byte)c).ToArray();
         }
         /// <summary>
         /// This returns the result of the spooler call, so callers can tell whether the bytes
