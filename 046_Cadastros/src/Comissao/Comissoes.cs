@@ -694,9 +694,7 @@ namespace Cadastros.Comissao
             if (difDecimal == 0)
                 difDecimal = 1;
 
-            decimal resultado = valorVendido / difDecimal;
-
-            return resultado;
+            return valorVendido / difDecimal;
         }
 
         /// <summary>
