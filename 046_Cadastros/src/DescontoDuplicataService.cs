@@ -1076,7 +1076,7 @@ namespace Cadastros
                 // reversed.
                 var pagos = itens.Where(i => !i.idnLiquidado && !i.idnEstornado).ToList();
 
-                ResumoEstornoBordero resumo = new ResumoEstornoBordero {
+                return new ResumoEstornoBordero {
                     idBordero     = desc.id,
                     qtdAbertos    = pagos.Count,
                     valorAbertos  = pagos.Sum(i => i.valorDocumento),
@@ -1086,8 +1086,6 @@ namespace Cadastros
                     jaEstornado       = desc.idnEstornado,
                     idConta           = desc.idConta
                 };
-
-                return resumo;
             }
         }
 
