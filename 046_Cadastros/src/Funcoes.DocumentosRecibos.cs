@@ -418,9 +418,7 @@ namespace Cadastros
                     xmlSerializer.Serialize(xmlTextWriter, objeto);
 
                 // Bytes are decoded with the same UTF-8 encoding the writer used.
-                string stringEncodeOrigem = System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
-
-                return stringEncodeOrigem;
+                return System.Text.Encoding.UTF8.GetString(memoryStream.ToArray());
             }
         }
 

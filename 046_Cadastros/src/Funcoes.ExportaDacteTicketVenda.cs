@@ -507,9 +507,7 @@ namespace Cadastros
         public static string caminhoRelatorioCustomizadoXtraReport(string nomeRelatorio)
         {
 
-            string caminho = Application.StartupPath + "\\Relatorios\\" + nomeRelatorio + ".repx";
-
-            return caminho;
+            return Application.StartupPath + "\\Relatorios\\" + nomeRelatorio + ".repx";
 
         }
 

@@ -29,7 +29,7 @@ namespace Cadastros
                 // Only receivable ("+") invoices of this partner count, and only installments that
                 // still have a balance, fell due before today and are not marked as settled; an
                 // installment due today is not overdue yet.
-                var ret = BancoDados.FaturaParcela.Join(BancoDados.Fatura, fp => fp.idFatura, f => f.id, (fp, f) => new { fp, f })
+                return BancoDados.FaturaParcela.Join(BancoDados.Fatura, fp => fp.idFatura, f => f.id, (fp, f) => new { fp, f })
                      .Where(x =>
                          x.fp.saldo > 0 &&
                          x.fp.dataVencimento < DateTime.Today &&
@@ -38,9 +38,6 @@ namespace Cadastros
                          (x.f.idEmitente == idEmitente || (idEmitente == 0 && (x.f.emitente.idnBaixa == false || x.f.emitente.idnBaixa == null))) &&
                          (x.fp.idnBaixado == null || x.fp.idnBaixado.Value == false))
                      .Select(x => x.fp.saldo).ToList().Sum();
-
-
-                return ret;
             }
         }
 

@@ -222,9 +222,7 @@ namespace Cadastros
 
             // Ids are only filled in by SaveChanges. The list holds only adjustments made on the
             // partial path, so a full reversal always returns an empty list.
-            List<int> lstIdAjustesEstornos = lstAjusteEstorno.Select(c => c.id).ToList();
-
-            return lstIdAjustesEstornos;
+            return lstAjusteEstorno.Select(c => c.id).ToList();
         }
 
         public static void OrdemProducaoSalvarProducao(long idOrdemProducao)

@@ -32,9 +32,7 @@ namespace Cadastros
         {
             var container = context.MetadataWorkspace.GetEntityContainer(context.DefaultContainerName, System.Data.Entity.Core.Metadata.Edm.DataSpace.CSpace);
 
-            var entitySetBase = container.BaseEntitySets.Where(item => item.ElementType.Name.Equals(typeof(TEntity).Name)).FirstOrDefault();
-
-            return entitySetBase;
+            return container.BaseEntitySets.Where(item => item.ElementType.Name.Equals(typeof(TEntity).Name)).FirstOrDefault();
         }
 
         /// <summary>
