@@ -44,7 +44,7 @@ namespace Cadastros
                 // destination city sends IBGE code 0. Casting to int drops the fraction, so a
                 // weight of 1500.75 is sent as 1500. EmbarcadoresFracionados builds a new list on
                 // each of its three calls here.
-                clCiotOnline.EmitirCiotRequest req = new clCiotOnline.EmitirCiotRequest
+                return new clCiotOnline.EmitirCiotRequest
                 {
                     TipoViagem = tipoViagem,
                     CodigoCliente = null, // API CIOT Online: codigocliente NUNCA deve ser preenchido.
@@ -115,8 +115,6 @@ namespace Cadastros
                     TipoCarga = EmbarcadoresFracionados().Any() ? "fracionada" : "lotacao",
                     ContratantesCargaFracionada = EmbarcadoresFracionados().Any() ? EmbarcadoresFracionados() : null
                 };
-
-                return req;
             }
         }
 
