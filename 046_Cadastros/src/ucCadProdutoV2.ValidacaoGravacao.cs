@@ -476,7 +476,7 @@ namespace Cadastros
         private void TbNCM_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Allows only digits and backspace (char 8).
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
