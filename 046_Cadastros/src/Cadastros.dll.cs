@@ -30,10 +30,10 @@ namespace Cadastros
         if (tela != null)
         {
           string nomeControle = tela.GetType().AssemblyQualifiedName;
-          Telas telaBanco = zalroLixEntities.Telas.Where<Telas>((Expression<Func<Telas, bool>>) (c => c.controle == nomeControle)).FirstOrDefault<Telas>();
+          Telas telaBanco = zalroLixEntities.Telas.Where<Telas>(c => c.controle == nomeControle).FirstOrDefault<Telas>();
           if (telaBanco != null)
           {
-            OperadorRestricao restricaoOperador = zalroLixEntities.OperadorRestricao.Where<OperadorRestricao>((Expression<Func<OperadorRestricao, bool>>) (c => c.idOperador == ConfiguracaoOperador.OperadorLogado.id && c.idTela == telaBanco.id)).FirstOrDefault<OperadorRestricao>();
+            OperadorRestricao restricaoOperador = zalroLixEntities.OperadorRestricao.Where<OperadorRestricao>(c => c.idOperador == ConfiguracaoOperador.OperadorLogado.id && c.idTela == telaBanco.id).FirstOrDefault<OperadorRestricao>();
             if (restricaoOperador != null && restricaoOperador.idnBloquearAcesso.GetValueOrDefault(false))
             {
               MessageBox.Show("Este operador não possui permissão de acesso a esta tela.\r\n\r\nVerifique com um supervisor do sistema, para liberar o acesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -42,7 +42,7 @@ namespace Cadastros
             }
             if (ConfiguracaoOperador.OperadorLogado.idGrupoOperador.HasValue)
             {
-              OperadorRestricao restricaoGrupo = zalroLixEntities.OperadorRestricao.Where<OperadorRestricao>((Expression<Func<OperadorRestricao, bool>>) (c => c.idGrupoOperador == ConfiguracaoOperador.OperadorLogado.idGrupoOperador && c.idTela == telaBanco.id)).FirstOrDefault<OperadorRestricao>();
+              OperadorRestricao restricaoGrupo = zalroLixEntities.OperadorRestricao.Where<OperadorRestricao>(c => c.idGrupoOperador == ConfiguracaoOperador.OperadorLogado.idGrupoOperador && c.idTela == telaBanco.id).FirstOrDefault<OperadorRestricao>();
               if (restricaoGrupo != null && restricaoGrupo.idnBloquearAcesso.GetValueOrDefault(false))
               {
                 MessageBox.Show("O Grupo do operador não possui permissão de acesso a esta tela.\r\n\r\nVerifique com um supervisor do sistema, para liberar o acesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -97,7 +97,7 @@ namespace Cadastros
           if (handlerKeyDown != null)
           {
             formControle1.KeyDown += handlerKeyDown;
-            tela.Disposed += (EventHandler) ((s, ev) => formControle1.KeyDown -= handlerKeyDown);
+            tela.Disposed += (s, ev) => formControle1.KeyDown -= handlerKeyDown;
           }
         }
         tela.Dock = DockStyle.Fill;
@@ -107,13 +107,13 @@ namespace Cadastros
 
     public static decimal ROUNDUP(decimal number, int digits)
     {
-      double fator = Math.Pow(10.0, (double) digits);
+      double fator = Math.Pow(10.0, digits);
       return Math.Ceiling(number * (decimal) fator) / (decimal) fator;
     }
 
     public static string valorPropriedade(object objeto, string nomeCampo)
     {
-      PropertyInfo propertyInfo = ((IEnumerable<PropertyInfo>) objeto.GetType().GetProperties()).Where<PropertyInfo>((Func<PropertyInfo, bool>) (c => c.Name == nomeCampo)).FirstOrDefault<PropertyInfo>();
+      PropertyInfo propertyInfo = objeto.GetType().GetProperties().Where<PropertyInfo>(c => c.Name == nomeCampo).FirstOrDefault<PropertyInfo>();
       return propertyInfo != null ? (propertyInfo.GetValue(objeto, null)?.ToString() ?? "") : "";
     }
 
@@ -226,9 +226,9 @@ namespace Cadastros
     {
       XmlSerializer xmlSerializer = new XmlSerializer(ObjType);
       MemoryStream memoryStream = new MemoryStream();
-      XmlTextWriter xmlTextWriter = new XmlTextWriter((Stream) memoryStream, Encoding.UTF8);
+      XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
       xmlTextWriter.Namespaces = true;
-      xmlSerializer.Serialize((XmlWriter) xmlTextWriter, Obj);
+      xmlSerializer.Serialize(xmlTextWriter, Obj);
       xmlTextWriter.Close();
       memoryStream.Close();
       string str = Encoding.UTF8.GetString(memoryStream.GetBuffer());
@@ -254,34 +254,34 @@ namespace Cadastros
       comandoQuery.CommandTimeout = 600;
       comandoQuery.CommandText = "select * from EstoqueProdutos2(@dataInf, @idEmitenteInf, @idProdutoInf, @idProdutoClassificacaoInf, @idContaInf, @idGrupoInf, @idnMostrarProdutosBaixadosInf, @idnMostrarProdutosQtdNegativaInf, @Produtos, @selecaoMultipla, @idnRetornarTodosProdutos)";
       comandoQuery.Parameters.Add((object) new SqlParameter("@dataInf", SqlDbType.DateTime));
-      comandoQuery.Parameters["@dataInf"].Value = (object) data;
+      comandoQuery.Parameters["@dataInf"].Value = data;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idEmitenteInf", SqlDbType.Int));
-      comandoQuery.Parameters["@idEmitenteInf"].Value = (object) idFilial;
+      comandoQuery.Parameters["@idEmitenteInf"].Value = idFilial;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idProdutoInf", SqlDbType.Int));
-      comandoQuery.Parameters["@idProdutoInf"].Value = (object) 0;
+      comandoQuery.Parameters["@idProdutoInf"].Value = 0;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idProdutoClassificacaoInf", SqlDbType.Int));
-      comandoQuery.Parameters["@idProdutoClassificacaoInf"].Value = (object) 0;
+      comandoQuery.Parameters["@idProdutoClassificacaoInf"].Value = 0;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idContaInf", SqlDbType.Int));
-      comandoQuery.Parameters["@idContaInf"].Value = (object) idContaEstoque;
+      comandoQuery.Parameters["@idContaInf"].Value = idContaEstoque;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idGrupoInf", SqlDbType.Int));
-      comandoQuery.Parameters["@idGrupoInf"].Value = (object) 0;
+      comandoQuery.Parameters["@idGrupoInf"].Value = 0;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idnMostrarProdutosBaixadosInf", SqlDbType.Bit));
-      comandoQuery.Parameters["@idnMostrarProdutosBaixadosInf"].Value = (object) false;
+      comandoQuery.Parameters["@idnMostrarProdutosBaixadosInf"].Value = false;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idnMostrarProdutosQtdNegativaInf", SqlDbType.Bit));
-      comandoQuery.Parameters["@idnMostrarProdutosQtdNegativaInf"].Value = (object) true;
+      comandoQuery.Parameters["@idnMostrarProdutosQtdNegativaInf"].Value = true;
       comandoQuery.Parameters.Add((object) new SqlParameter("@selecaoMultipla", SqlDbType.Int));
-      comandoQuery.Parameters["@selecaoMultipla"].Value = (object) 1;
+      comandoQuery.Parameters["@selecaoMultipla"].Value = 1;
       comandoQuery.Parameters.Add((object) new SqlParameter("@idnRetornarTodosProdutos", SqlDbType.Bit));
-      comandoQuery.Parameters["@idnRetornarTodosProdutos"].Value = (object) false;
+      comandoQuery.Parameters["@idnRetornarTodosProdutos"].Value = false;
       DataTable dataTable = new DataTable();
       dataTable.Columns.Add("idProduto", typeof (int));
       dataTable.Columns.Add("idProdutoClassificacao", typeof (int));
       foreach (DadosProdutoEstoqueProdutos2 listaProduto in listaProdutos)
-        dataTable.Rows.Add((object) listaProduto.idProduto, (object) listaProduto.idProdutoClassificacao);
+        dataTable.Rows.Add(listaProduto.idProduto, listaProduto.idProdutoClassificacao);
       SqlParameter sqlParameter = new SqlParameter("@Produtos", SqlDbType.Structured);
       sqlParameter.TypeName = "ListaProdutos";
-      sqlParameter.Value = (object) dataTable;
-      comandoQuery.Parameters.Add((object) sqlParameter);
+      sqlParameter.Value = dataTable;
+      comandoQuery.Parameters.Add(sqlParameter);
       return AcessoDadosGeral.executarComandoSQLDT(comandoQuery);
     }
 
@@ -290,8 +290,8 @@ namespace Cadastros
       DbCommand comando = AcessoDadosGeral.criarComando();
       comando.CommandType = CommandType.StoredProcedure;
       comando.CommandText = "ESTOQUE_PRODUTOS";
-      comando.Parameters.Add((object) AcessoDadosGeral.criarParametroEntrada("@idEmitente", (object) idEmitente, DbType.Int32, comando));
-      comando.Parameters.Add((object) AcessoDadosGeral.criarParametroEntrada("@dataComp", (object) dataCompetencia.Date, DbType.DateTime, comando));
+      comando.Parameters.Add(AcessoDadosGeral.criarParametroEntrada("@idEmitente", idEmitente, DbType.Int32, comando));
+      comando.Parameters.Add(AcessoDadosGeral.criarParametroEntrada("@dataComp", dataCompetencia.Date, DbType.DateTime, comando));
       DataTable dataTable = AcessoDadosGeral.executarComandoSQLDT(comando);
       List<produto> produtoList = new List<produto>();
       ZalroLixEntities onlineEntities = new ZalroLixEntities();
@@ -299,7 +299,7 @@ namespace Cadastros
       {
         int idProduto = int.Parse(row["idProduto"].ToString());
         decimal qtd = decimal.Parse(row["qtd"].ToString());
-        produto produto = onlineEntities.produto.Where<produto>((Expression<Func<produto, bool>>) (c => c.id == idProduto)).FirstOrDefault<produto>();
+        produto produto = onlineEntities.produto.Where<produto>(c => c.id == idProduto).FirstOrDefault<produto>();
         produto.qtdEmEstoque = qtd;
         produtoList.Add(produto);
       }
@@ -314,7 +314,7 @@ namespace Cadastros
       foreach (int codProduto in codProdutos)
       {
         int idProduto = codProduto;
-        List<estoque> source = onlineEntities.estoque.Where<estoque>((Expression<Func<estoque, bool>>) (c => c.idProduto == idProduto)).ToList<estoque>();
+        List<estoque> source = onlineEntities.estoque.Where<estoque>(c => c.idProduto == idProduto).ToList<estoque>();
         if (source != null && source.Count > 0)
         {
           foreach (estoque entity in source)
@@ -347,7 +347,7 @@ namespace Cadastros
     {
       using (ZalroLixEntities onlineEntities = new ZalroLixEntities())
       {
-        estoque estoque = onlineEntities.estoque.Where<estoque>((Expression<Func<estoque, bool>>) (es => es.idProduto == idProduto && es.idEmitente == idEmitente && (idProdutoClassificacao > 0 && es.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0))).FirstOrDefault<estoque>();
+        estoque estoque = onlineEntities.estoque.Where<estoque>(es => es.idProduto == idProduto && es.idEmitente == idEmitente && (idProdutoClassificacao > 0 && es.idProdutoClassificacao == idProdutoClassificacao || idProdutoClassificacao == 0)).FirstOrDefault<estoque>();
         return estoque == null ? decimal.Zero : estoque.qtd.GetValueOrDefault(decimal.Zero);
       }
     }
