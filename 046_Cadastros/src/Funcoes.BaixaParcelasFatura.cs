@@ -429,7 +429,7 @@ namespace Cadastros
 			var mov = new AdiantamentoMovimento
 			{
 				Fatura = fatura,
-				tipoMovimento = (byte)5, // 5 = Baixa / Cancelamento de Fatura
+				tipoMovimento = 5, // 5 = Baixa / Cancelamento de Fatura
 				valor = saldoVivo,
 				dataMovimento = DateTime.Now,
 				observacao = fatura.motivoBaixa,

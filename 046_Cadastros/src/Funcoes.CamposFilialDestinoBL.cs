@@ -151,7 +151,7 @@ namespace Cadastros
                     observacaoPedido = "Gerado pela " + rastroFilial,
                     itens = itens
                 });
-                ((System.Data.Entity.Core.Objects.ObjectContext)ctx).SaveChanges();
+                ctx.SaveChanges();
                 resultado.idPedidoSaida = invoice.id;
                 resultado.numeroPedidoSaida = invoice.numeroPedido;
                 resultado.idPedidoFilialDestino = novo.id;

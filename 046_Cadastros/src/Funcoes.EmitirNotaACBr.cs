@@ -50,9 +50,9 @@ namespace Cadastros
                     try
                     {
                         if (nacional2)
-                            await Funcoes.enviarNFSeACBRLIBNacional2(serviceNFSe, nf.id, (int)nf.nfEmitente.idEmitente, nf.nfEmitente.emitente.indMetodoEnvioNFSe.GetValueOrDefault());
+                            await Funcoes.enviarNFSeACBRLIBNacional2(serviceNFSe, nf.id, nf.nfEmitente.idEmitente, nf.nfEmitente.emitente.indMetodoEnvioNFSe.GetValueOrDefault());
                         else
-                            await Funcoes.enviarNFSeACBRLIB(serviceNFSe, nf.id, (int)nf.nfEmitente.idEmitente, nf.nfEmitente.emitente.indMetodoEnvioNFSe.GetValueOrDefault());
+                            await Funcoes.enviarNFSeACBRLIB(serviceNFSe, nf.id, nf.nfEmitente.idEmitente, nf.nfEmitente.emitente.indMetodoEnvioNFSe.GetValueOrDefault());
                     }
                     catch (Exception ex)
                     {

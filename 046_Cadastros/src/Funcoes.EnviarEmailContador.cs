@@ -28,12 +28,12 @@ namespace Cadastros
             // tpAmb 1 pairs with the "Produção" label below. idnEmiteNF and tipodocumento 1 select
             // issued documents, which the "Saída" label names. The entry report further down
             // passes 0 for both.
-            rel.report.SetParameterValue("idEmitente", (int)emitente.id);
+            rel.report.SetParameterValue("idEmitente", emitente.id);
             rel.report.SetParameterValue("dataIni", dataInicial.Date);
             rel.report.SetParameterValue("dataFin", dataFinal.Date);
-            rel.report.SetParameterValue("tpAmb", (int)1);
-            rel.report.SetParameterValue("idnEmiteNF", (int)1);
-            rel.report.SetParameterValue("tipodocumento", (int)1);
+            rel.report.SetParameterValue("tpAmb", 1);
+            rel.report.SetParameterValue("idnEmiteNF", 1);
+            rel.report.SetParameterValue("tipodocumento", 1);
             rel.report.SetParameterValue("dscEmitente", emitente.razaosocial);
             // dscPeriodo is display text only. The filtering uses the dataIni and dataFin
             // parameters, which have the time part removed.
@@ -59,12 +59,12 @@ namespace Cadastros
 
             // Entrada
             rel = new Componentes.Relatorio("consultaNFe.frx", "", "", false);
-            rel.report.SetParameterValue("idEmitente", (int)emitente.id);
+            rel.report.SetParameterValue("idEmitente", emitente.id);
             rel.report.SetParameterValue("dataIni", dataInicial.Date);
             rel.report.SetParameterValue("dataFin", dataFinal.Date);
-            rel.report.SetParameterValue("tpAmb", (int)1);
-            rel.report.SetParameterValue("idnEmiteNF", (int)0);
-            rel.report.SetParameterValue("tipodocumento", (int)0);
+            rel.report.SetParameterValue("tpAmb", 1);
+            rel.report.SetParameterValue("idnEmiteNF", 0);
+            rel.report.SetParameterValue("tipodocumento", 0);
             rel.report.SetParameterValue("dscEmitente", emitente.razaosocial);
             rel.report.SetParameterValue("dscPeriodo", dataInicial.ToString("dd/MM/yyyy") + " a " + dataFinal.ToString("dd/MM/yyyy"));
             rel.report.SetParameterValue("dscTipoDocumento", "Entrada");
@@ -90,12 +90,12 @@ namespace Cadastros
             Componentes.Relatorio rel = new Componentes.Relatorio("consultaNFCeOrdemNumeracao.frx", "", "", false);
             // Same parameter set as the NFe output report, but using the consumer-receipt template
             // that is ordered by number.
-            rel.report.SetParameterValue("idEmitente", (int)emitente.id);
+            rel.report.SetParameterValue("idEmitente", emitente.id);
             rel.report.SetParameterValue("dataIni", dataInicial.Date);
             rel.report.SetParameterValue("dataFin", dataFinal.Date);
-            rel.report.SetParameterValue("tpAmb", (int)1);
-            rel.report.SetParameterValue("idnEmiteNF", (int)1);
-            rel.report.SetParameterValue("tipodocumento", (int)1);
+            rel.report.SetParameterValue("tpAmb", 1);
+            rel.report.SetParameterValue("idnEmiteNF", 1);
+            rel.report.SetParameterValue("tipodocumento", 1);
             rel.report.SetParameterValue("dscEmitente", emitente.razaosocial);
             rel.report.SetParameterValue("dscPeriodo", dataInicial.Date.ToString("dd/MM/yyyy") + " a " + dataFinal.Date.ToString("dd/MM/yyyy"));
             rel.report.SetParameterValue("dscTipoDocumento", "Saída");
@@ -131,7 +131,7 @@ namespace Cadastros
             {
                 // The logo is optional. Without it the picture box keeps its design-time image.
                 if (emitente.logotipo != null)
-                    resumoManifestacaoDestinatario.xrPictureBox1.Image = byteArrayToImage((byte[])emitente.logotipo);
+                    resumoManifestacaoDestinatario.xrPictureBox1.Image = byteArrayToImage(emitente.logotipo);
                 resumoManifestacaoDestinatario.CreateDocument();
                 resumoManifestacaoDestinatario.ExportToPdf(caminhoArquivo + "ResumoManifestacaoDestinatario.pdf");
             }

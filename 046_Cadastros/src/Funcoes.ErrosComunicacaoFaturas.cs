@@ -567,7 +567,7 @@ namespace Cadastros
                 if (faturas.Count == 0) return false;
                 foreach (var it in faturas)
                 {
-                    ((System.Data.Entity.Core.Objects.ObjectContext)modelo).Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, it);
+                    modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, it);
                     if (faturaPossuiLiquidacao(it))
                         return true;
                 }

@@ -281,9 +281,9 @@ namespace Cadastros
                 var embalagensOrdenadas = embalagens.Select(e => new EmbalagemFrete
                 {
                     idEmbalagem = e.id,
-                    Comprimento = (decimal)e.ComprimentoCM,
-                    Largura = (decimal)e.LarguraCM,
-                    Altura = (decimal)e.AlturaCM
+                    Comprimento = e.ComprimentoCM,
+                    Largura = e.LarguraCM,
+                    Altura = e.AlturaCM
                 }).OrderBy(e => e.Comprimento * e.Largura * e.Altura).ToList();
 
                 var produtosComRepeticao = new List<InformacoesCalculoFrete>();

@@ -69,12 +69,12 @@ namespace Cadastros
                             idParceiroEndereco = ped.idEnderecoEntrega,
                             observacoes = itemListaPedidoOrdemCarga.infComplementarContribuinte,
                             idOperacao = (int)itemListaPedidoOrdemCarga.idOperacaoFaturar,
-                            valorFrete = (decimal)0,
+                            valorFrete = 0,
                             idRepresentante = ped.idRepresentante,
                             idTransportadora = ((ordemCarga.idnTipoTransporte == 2 || ordemCarga.idnTipoTransporte == 0) ? ordemCarga.idTransportadora : ordemCarga.idParceiroMotorista),
                             tipoFrete = ordemCarga.modalidadeFrete,
                             idOrdemCarga = (int)itemListaPedidoOrdemCarga.idOrdemCarga,
-                            idOrdemCargaPedido = (int)itemListaPedidoOrdemCarga.id
+                            idOrdemCargaPedido = itemListaPedidoOrdemCarga.id
                         };
                         listaPedidos.Add(listaPedidosOrdemCargaSelecionado);
                         if (itemListaPedidoOrdemCarga.idnFaturarItensDoPedido == true)
@@ -138,15 +138,15 @@ namespace Cadastros
                                 sequenciaItemPedido = 1,
                                 ucom = produto.ucom,
                                 quantidade = diame,
-                                quantidadeProduzida = (decimal)0,
+                                quantidadeProduzida = 0,
                                 quantidadeFaturar = diame,
                                 pesoBrutoOrdemCarga = itemListaPedidoOrdemCarga.peso ?? 0,
-                                saldoFaturar = (decimal)0,
+                                saldoFaturar = 0,
                                 quantidadeFaturada = diame,
                                 quantidadeVolumesFaturar = itemListaPedidoOrdemCarga.qtdVolumes,
                                 valorUnitario = itemListaPedidoOrdemCarga.valorFaturar,
                                 valorUnitarioFaturar = itemListaPedidoOrdemCarga.valorFaturar,
-                                valorDescontoOriginal = (decimal)0
+                                valorDescontoOriginal = 0
                             };
 
                             // The extra product text is set only when the order has a note or the

@@ -250,7 +250,7 @@ namespace Cadastros
                 // Length of the day window plus one trailing interval, so the last slot's gap is
                 // counted. Example: start 08:00, last end 12:00, 10-minute gap gives 250 minutes.
                 TimeSpan tempoTotal = new TimeSpan(((TimeSpan)agendamento.horaFimUltimaReserva).Ticks +
-                    TimeSpan.FromMinutes((double)agendamento.minutosIntervaloProximaReserva.Value).Ticks -
+                    TimeSpan.FromMinutes(agendamento.minutosIntervaloProximaReserva.Value).Ticks -
                     ((TimeSpan)agendamento.horaInicioPrimeiraReserva).Ticks);
                 // Slots per day, rounded down. With 50-minute slots and a 10-minute
                 // gap: 250 / 60 = 4.17, which rounds down to 4.
@@ -304,7 +304,7 @@ namespace Cadastros
                             timeStartProximaReserva.Ticks >= ((TimeSpan)agendamento.horaInicioIgnorar).Ticks && 
                             timeStartProximaReserva.Ticks < ((TimeSpan)agendamento.horaFimIgnorar).Ticks)
                         {
-                            timeStartProximaReserva = timeStartProximaReserva.Add(TimeSpan.FromMinutes((double)agendamento.minutosReserva.Value));
+                            timeStartProximaReserva = timeStartProximaReserva.Add(TimeSpan.FromMinutes(agendamento.minutosReserva.Value));
                             continue;
                         }
 
@@ -314,7 +314,7 @@ namespace Cadastros
                             diaSemana = dia,
                             idnDesativado = false,
                             horaInicio = timeStartProximaReserva,
-                            horaFim = timeStartProximaReserva.Add(TimeSpan.FromMinutes((double)agendamento.minutosReserva.Value)),
+                            horaFim = timeStartProximaReserva.Add(TimeSpan.FromMinutes(agendamento.minutosReserva.Value)),
                             valorReserva = 0
                         };
                         db.AddToAgendamentoHorario(ageHor);

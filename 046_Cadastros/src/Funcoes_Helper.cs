@@ -236,7 +236,7 @@ namespace Cadastros
             // a name with "_" must also contain a '.'.
             if (nomeModeloDcto.Contains("_"))
             {
-                string strExtencao = nomeModeloDcto.Substring(nomeModeloDcto.IndexOf((char)'.'), nomeModeloDcto.Length - nomeModeloDcto.IndexOf((char)'.'));
+                string strExtencao = nomeModeloDcto.Substring(nomeModeloDcto.IndexOf('.'), nomeModeloDcto.Length - nomeModeloDcto.IndexOf('.'));
                 int indiceTraco = nomeModeloDcto.IndexOf("_");
                 string strResto = nomeModeloDcto.Substring(indiceTraco, nomeModeloDcto.Length - indiceTraco);
                 nomeModeloDcto = nomeModeloDcto.Replace(strResto, "") + strExtencao;
