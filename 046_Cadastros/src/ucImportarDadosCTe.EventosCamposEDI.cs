@@ -217,7 +217,6 @@ namespace Cadastros
                   
             beCarregaArquivo.EditValue = caminho;
 
-            caminho = (string)caminho;
             if (string.IsNullOrWhiteSpace(caminho))
                 return;
 
