@@ -34,14 +34,14 @@ namespace Cadastros
         // gets a single label for the product itself.
         if (p.ProdutoClassificacao.Count > 0)
         {
-          foreach (ProdutoClassificacao prc in Enumerable.Where<ProdutoClassificacao>((IEnumerable<ProdutoClassificacao>) p.ProdutoClassificacao, (Func<ProdutoClassificacao, bool>) (c =>
+          foreach (ProdutoClassificacao prc in Enumerable.Where<ProdutoClassificacao>(p.ProdutoClassificacao, c =>
           {
             bool? nullable = c.idnBaixado;
             bool flag = false;
             // Keeps only classifications whose idnBaixado is false or null. Those marked true are
             // skipped, so a product whose classifications are all marked produces no label.
             return ((nullable.GetValueOrDefault() == flag ? (nullable.HasValue ? 1 : 0) : 0) != 0 ? 1 : (!nullable.HasValue ? 1 : 0)) != 0;
-          })).ToList<ProdutoClassificacao>())
+          }).ToList<ProdutoClassificacao>())
           {
             // Classifications that were already printed are skipped even though the product itself
             // has no print date.
@@ -71,7 +71,7 @@ namespace Cadastros
               {
                 // Throws if the selected code is not an integer.
                 int idVariacao = int.Parse(this.tbVariacaoPreco.CodigoSelecao);
-                PrecoVariacao precoVariacao = this.modelo.PrecoVariacao.Where<PrecoVariacao>((Expression<Func<PrecoVariacao, bool>>) (c => c.id == idVariacao)).FirstOrDefault<PrecoVariacao>();
+                PrecoVariacao precoVariacao = this.modelo.PrecoVariacao.Where<PrecoVariacao>(c => c.id == idVariacao).FirstOrDefault<PrecoVariacao>();
                 decimal vuncomSemVariacao;
                 decimal vuncomComVariacao = ProdutoPreco.obterPrecoVenda(precoVariacao.idEmitente.GetValueOrDefault(0), p.id, out vuncomSemVariacao, prc.id, new DateTime?(), new int?(precoVariacao.idCondicaoPagamento.GetValueOrDefault(0)), new int?(p.idGrupo.GetValueOrDefault(0)), new int?(precoVariacao.idParceiroGrupo.GetValueOrDefault(0)), new int?(p.idMarca.GetValueOrDefault(0)), new int?(p.idGrupoFiscal.GetValueOrDefault(0)), new int?(precoVariacao.idPreco.GetValueOrDefault(0)), new int?(precoVariacao.idFormaPagamento.GetValueOrDefault(0)), new int?(precoVariacao.idParceiroRegiao.GetValueOrDefault(0)), new int?(precoVariacao.idVendedor.GetValueOrDefault(0)), new int?(precoVariacao.idParceiro.GetValueOrDefault(0)), idVariacao, 0M);
                 // Only the difference is stored, not the full price. If the price is 110 with the
@@ -98,15 +98,15 @@ namespace Cadastros
               // mapped to it in letras. Digits with no mapping and the separators stay as they
               // are. For example, with 1→A, 2→B, 5→C and 0→D, a cost of 12.5 gives "12.5000" and
               // then "AB.CDDD".
-              foreach (char ch in t.Where<char>((Func<char, bool>) (c => char.IsNumber(c))).Distinct<char>().ToList<char>())
+              foreach (char ch in t.Where<char>(c => char.IsNumber(c)).Distinct<char>().ToList<char>())
               {
                 int numeroSel = int.Parse(ch.ToString());
-                CustoLetra custoLetra = this.letras.Where<CustoLetra>((Func<CustoLetra, bool>) (c =>
+                CustoLetra custoLetra = this.letras.Where<CustoLetra>(c =>
                 {
                   int? numero = c.numero;
                   int num = numeroSel;
                   return numero.GetValueOrDefault() == num & numero.HasValue;
-                })).FirstOrDefault<CustoLetra>();
+                }).FirstOrDefault<CustoLetra>();
                 if (custoLetra != null)
                   prod.custoLetra = prod.custoLetra.Replace(ch, Convert.ToChar(custoLetra.letra));
               }
@@ -145,7 +145,7 @@ namespace Cadastros
                 prod.linha = prc.linha;
               if (!string.IsNullOrWhiteSpace(prc.coluna))
                 prod.coluna = prc.coluna;
-              this.produtosEtiqueta.Add((object) prod);
+              this.produtosEtiqueta.Add(prod);
               this.produtosEtiqueta.ResetBindings(false);
               this.nuQtd.Value = 0M;
             }
@@ -173,7 +173,7 @@ namespace Cadastros
           if (!this.tbVariacaoPreco.Vazio())
           {
             int idVariacao = int.Parse(this.tbVariacaoPreco.CodigoSelecao);
-            PrecoVariacao precoVariacao = this.modelo.PrecoVariacao.Where<PrecoVariacao>((Expression<Func<PrecoVariacao, bool>>) (c => c.id == idVariacao)).FirstOrDefault<PrecoVariacao>();
+            PrecoVariacao precoVariacao = this.modelo.PrecoVariacao.Where<PrecoVariacao>(c => c.id == idVariacao).FirstOrDefault<PrecoVariacao>();
             decimal vuncomSemVariacao;
             decimal vuncomComVariacao = ProdutoPreco.obterPrecoVenda(precoVariacao.idEmitente.GetValueOrDefault(0), p.id, out vuncomSemVariacao, 0, new DateTime?(), new int?(precoVariacao.idCondicaoPagamento.GetValueOrDefault(0)), new int?(p.idGrupo.GetValueOrDefault(0)), new int?(precoVariacao.idParceiroGrupo.GetValueOrDefault(0)), new int?(p.idMarca.GetValueOrDefault(0)), new int?(p.idGrupoFiscal.GetValueOrDefault(0)), new int?(precoVariacao.idPreco.GetValueOrDefault(0)), new int?(precoVariacao.idFormaPagamento.GetValueOrDefault(0)), new int?(precoVariacao.idParceiroRegiao.GetValueOrDefault(0)), new int?(precoVariacao.idVendedor.GetValueOrDefault(0)), new int?(precoVariacao.idParceiro.GetValueOrDefault(0)), idVariacao, 0M);
             dadosEtiqueta.vuncomVariacao = vuncomComVariacao - vuncomSemVariacao;
@@ -190,15 +190,15 @@ namespace Cadastros
             }
           }
           dadosEtiqueta.custoLetra = str;
-          foreach (char ch in str.Where<char>((Func<char, bool>) (c => char.IsNumber(c))).Distinct<char>().ToList<char>())
+          foreach (char ch in str.Where<char>(c => char.IsNumber(c)).Distinct<char>().ToList<char>())
           {
             int numeroSel = int.Parse(ch.ToString());
-            CustoLetra custoLetra = this.letras.Where<CustoLetra>((Func<CustoLetra, bool>) (c =>
+            CustoLetra custoLetra = this.letras.Where<CustoLetra>(c =>
             {
               int? numero = c.numero;
               int num = numeroSel;
               return numero.GetValueOrDefault() == num & numero.HasValue;
-            })).FirstOrDefault<CustoLetra>();
+            }).FirstOrDefault<CustoLetra>();
             if (custoLetra != null)
               dadosEtiqueta.custoLetra = dadosEtiqueta.custoLetra.Replace(ch, Convert.ToChar(custoLetra.letra));
           }
@@ -222,7 +222,7 @@ namespace Cadastros
           }
           else
             dadosEtiqueta.qcom = this.nuQtdPadrao.Value;
-          this.produtosEtiqueta.Add((object) dadosEtiqueta);
+          this.produtosEtiqueta.Add(dadosEtiqueta);
           this.produtosEtiqueta.ResetBindings(false);
         }
         // Auto-save runs once per product inside the loop, not once after all products.
@@ -232,9 +232,9 @@ namespace Cadastros
         {
           // Total labels is the sum of quantities for non-scale items plus one per scale item. For
           // example, quantities 3 and 2 plus a scale item with quantity 5 give 6.
-          this.nuTotalEtiquetas.Value = Enumerable.Sum<dadosEtiqueta>(Enumerable.Where<dadosEtiqueta>((IEnumerable<dadosEtiqueta>) this.prod, (Func<dadosEtiqueta, bool>) (c => !c.idnProdutoBalanca)), (Func<dadosEtiqueta, Decimal>) (c => c.qcom));
+          this.nuTotalEtiquetas.Value = Enumerable.Sum<dadosEtiqueta>(Enumerable.Where<dadosEtiqueta>(this.prod, c => !c.idnProdutoBalanca), c => c.qcom);
           TryNumericUpDown tryNumericUpDown = this.nuTotalEtiquetas;
-          tryNumericUpDown.Value = tryNumericUpDown.Value + (decimal) Enumerable.Count<dadosEtiqueta>(Enumerable.Where<dadosEtiqueta>((IEnumerable<dadosEtiqueta>) this.prod, (Func<dadosEtiqueta, bool>) (c => c.idnProdutoBalanca)));
+          tryNumericUpDown.Value = tryNumericUpDown.Value + Enumerable.Count<dadosEtiqueta>(Enumerable.Where<dadosEtiqueta>(this.prod, c => c.idnProdutoBalanca));
         }
         catch (Exception)
         {
