@@ -146,7 +146,7 @@ namespace Cadastros
                                     db.SaveChanges();
                                     // The activity is logged after SaveChanges, so a save that
                                     // fails leaves no log entry.
-                                    Funcoes.registrarAtividade(pedidoSelecionado.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog, TipoRegistroAtividade.Pedido, (int)pedidoSelecionado.id);
+                                    Funcoes.registrarAtividade(pedidoSelecionado.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog, TipoRegistroAtividade.Pedido, pedidoSelecionado.id);
                                     XtraMessageBox.Show("Pedido " + pedidoSelecionado.numeroPedido + " está liberado para inclusão em outra ordem de carga");
                                     break;
                                 case "Refaturar":
@@ -162,7 +162,7 @@ namespace Cadastros
                                         statusSelecionado.dataHora = DateTime.Now;
                                         // OperadorLogado has to be set, or this cast fails while
                                         // the save is still pending.
-                                        statusSelecionado.idOperador = (int)ConfiguracaoOperador.OperadorLogado.id;
+                                        statusSelecionado.idOperador = ConfiguracaoOperador.OperadorLogado.id;
                                         statusSelecionado.OrdemCarga = ordemCarga;
                                         db.AddToOrdemCargaStatus(statusSelecionado);
                                     }
@@ -173,7 +173,7 @@ namespace Cadastros
                                     string infoLog2 = "Pedido liberado para faturamento na Ordem de carga - Código Pedido: " + ordemCargaPedidoSelecionado.pedido.id + ", Nº: " + ordemCargaPedidoSelecionado.pedido.numeroPedido + ", Ordem de Carga: " + ordemCargaPedidoSelecionado.idOrdemCarga + ".";
                                     // All four actions log the same activity title; the
                                     // description text is what tells them apart.
-                                    Funcoes.registrarAtividade(ordemCargaPedidoSelecionado.pedido.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog2, TipoRegistroAtividade.Pedido, (int)ordemCargaPedidoSelecionado.pedido.id);
+                                    Funcoes.registrarAtividade(ordemCargaPedidoSelecionado.pedido.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog2, TipoRegistroAtividade.Pedido, ordemCargaPedidoSelecionado.pedido.id);
                                     XtraMessageBox.Show("Pedido número " + ordemCargaPedidoSelecionado.pedido.numeroPedido + " liberado para faturamento.");
                                     break;
                                 case "MDFe":
@@ -186,14 +186,14 @@ namespace Cadastros
                                         OrdemCargaStatus statusSelecionado = new OrdemCargaStatus();
                                         statusSelecionado.status = StatusPedidoOrdemCarga.AGUARDANDO_FATURAMENTO.ToString();
                                         statusSelecionado.dataHora = DateTime.Now;
-                                        statusSelecionado.idOperador = (int)ConfiguracaoOperador.OperadorLogado.id;
+                                        statusSelecionado.idOperador = ConfiguracaoOperador.OperadorLogado.id;
                                         statusSelecionado.OrdemCarga = ordemCarga2;
                                         db.AddToOrdemCargaStatus(statusSelecionado);
                                     }
                                     ordemCargaPedidoSelecionado.idNotaFiscalMDFe = null;
                                     db.SaveChanges();
                                     string infoLog4 = "Pedido liberado para geração de MDFe na Ordem de carga - Código Pedido: " + ordemCargaPedidoSelecionado.pedido.id + ", Nº: " + ordemCargaPedidoSelecionado.pedido.numeroPedido + ", Ordem de Carga: " + ordemCargaPedidoSelecionado.idOrdemCarga + ".";
-                                    Funcoes.registrarAtividade(ordemCargaPedidoSelecionado.pedido.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog4, TipoRegistroAtividade.Pedido, (int)ordemCargaPedidoSelecionado.pedido.id);
+                                    Funcoes.registrarAtividade(ordemCargaPedidoSelecionado.pedido.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog4, TipoRegistroAtividade.Pedido, ordemCargaPedidoSelecionado.pedido.id);
                                     XtraMessageBox.Show("Pedido número " + ordemCargaPedidoSelecionado.pedido.numeroPedido + " liberado para geração de MDFe.");
                                     break;
                                 case "RetornoSimbolico":
@@ -207,14 +207,14 @@ namespace Cadastros
                                         OrdemCargaStatus statusSelecionado = new OrdemCargaStatus();
                                         statusSelecionado.status = StatusPedidoOrdemCarga.AGUARDANDO_FATURAMENTO_RETORNO_SIMBOLICO.ToString();
                                         statusSelecionado.dataHora = DateTime.Now;
-                                        statusSelecionado.idOperador = (int)ConfiguracaoOperador.OperadorLogado.id;
+                                        statusSelecionado.idOperador = ConfiguracaoOperador.OperadorLogado.id;
                                         statusSelecionado.OrdemCarga = ordemCargaRetornoSimbolico;
                                         db.AddToOrdemCargaStatus(statusSelecionado);
                                     }
                                     ordemCargaPedidoSelecionado.idNotaFiscalRetornoSimbolico = null;
                                     db.SaveChanges();
                                     string infoLog3 = "Pedido liberado para faturamento do Retorno simbólico na Ordem de carga - Código Pedido: " + ordemCargaPedidoSelecionado.pedido.id + ", Nº: " + ordemCargaPedidoSelecionado.pedido.numeroPedido + ", Ordem de Carga: " + ordemCargaPedidoSelecionado.idOrdemCarga + ".";
-                                    Funcoes.registrarAtividade(ordemCargaPedidoSelecionado.pedido.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog3, TipoRegistroAtividade.Pedido, (int)ordemCargaPedidoSelecionado.pedido.id);
+                                    Funcoes.registrarAtividade(ordemCargaPedidoSelecionado.pedido.idEmitente ?? 0, "Exclusão do Pedido da Ordem de Carga", infoLog3, TipoRegistroAtividade.Pedido, ordemCargaPedidoSelecionado.pedido.id);
                                     XtraMessageBox.Show("Pedido número " + ordemCargaPedidoSelecionado.pedido.numeroPedido + " liberado para faturamento do retorno simbólico.");
 
                                     break;
