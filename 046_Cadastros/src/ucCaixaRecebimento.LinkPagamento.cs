@@ -128,10 +128,10 @@ namespace Cadastros
             nuPago.EditValue = ValorRecebido;
             // Cheque change is the sum of composition items marked as change with cheque as the
             // numerario.
-            nuTrocoCheque.EditValue = (decimal)this.Pagamento.PagamentoComposicao.Where(c => c.idnTroco && c.dscNumerario == Numerario.CHEQUE).Sum(c => c.valor);
+            nuTrocoCheque.EditValue = this.Pagamento.PagamentoComposicao.Where(c => c.idnTroco && c.dscNumerario == Numerario.CHEQUE).Sum(c => c.valor);
             // Remaining change is the overpayment less the cheque change. For example, 150
             // received against 100 due with 30 given in cheques leaves 20.
-            nuTroco.EditValue = (ValorRecebido - ValorReceber) - (decimal)this.Pagamento.PagamentoComposicao.Where(c => c.idnTroco && c.dscNumerario == Numerario.CHEQUE).Sum(c => c.valor);
+            nuTroco.EditValue = (ValorRecebido - ValorReceber) - this.Pagamento.PagamentoComposicao.Where(c => c.idnTroco && c.dscNumerario == Numerario.CHEQUE).Sum(c => c.valor);
         }
 
         public void liquidarLinkPagamentoPIX(int idConta, int idLink, decimal valorPago, DateTime dataPagamento)
