@@ -458,7 +458,7 @@ namespace Cadastros
             // The list is replaced only when the editor reports a save, so cancelling keeps the
             // previous e-mails.
             if (f1.salvou)
-                this.listaEmails = (List<ParceiroEmails>)f1.listaEmails;
+                this.listaEmails = f1.listaEmails;
 
             f1.Dispose();
         }
