@@ -330,7 +330,7 @@ namespace Cadastros
                     // The weight entered in the dialog is written back only when it was given.
                     // Otherwise the weight already stored is kept.
                     if (dados.PesoCargaTotal.HasValue)
-                        operacaoSel.pesoCarga = (decimal)dados.PesoCargaTotal.Value;
+                        operacaoSel.pesoCarga = dados.PesoCargaTotal.Value;
 
                     var anttResp = ret.Data?.AnttResponse;
                     if (anttResp != null)
