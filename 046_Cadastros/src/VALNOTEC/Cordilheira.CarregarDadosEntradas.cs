@@ -165,32 +165,32 @@ namespace Cadastros.VALNOTEC
                             {
                                 case 0:
                                     item.reg1.baseIcmsA = totalBc;
-                                    item.reg1.aliquotaIcmsA = (decimal)aliq;
+                                    item.reg1.aliquotaIcmsA = aliq;
                                     item.reg1.valorIcmsA = totalIcms;
                                     break;
                                 case 1:
                                     item.reg1.baseIcmsB = totalBc;
-                                    item.reg1.aliquotaIcmsB = (decimal)aliq;
+                                    item.reg1.aliquotaIcmsB = aliq;
                                     item.reg1.valorIcmsB = totalIcms;
                                     break;
                                 case 2:
                                     item.reg1.baseIcmsC = totalBc;
-                                    item.reg1.aliquotaIcmsC = (decimal)aliq;
+                                    item.reg1.aliquotaIcmsC = aliq;
                                     item.reg1.valorIcmsC = totalIcms;
                                     break;
                                 case 3:
                                     item.reg1.baseIcmsD = totalBc;
-                                    item.reg1.aliquotaIcmsD = (decimal)aliq;
+                                    item.reg1.aliquotaIcmsD = aliq;
                                     item.reg1.valorIcmsD = totalIcms;
                                     break;
                                 case 4:
                                     item.reg1.baseIcmsE = totalBc;
-                                    item.reg1.aliquotaIcmsE = (decimal)aliq;
+                                    item.reg1.aliquotaIcmsE = aliq;
                                     item.reg1.valorIcmsE = totalIcms;
                                     break;
                                 case 5:
                                     item.reg1.baseIcmsF = totalBc;
-                                    item.reg1.aliquotaIcmsF = (decimal)aliq;
+                                    item.reg1.aliquotaIcmsF = aliq;
                                     item.reg1.valorIcmsF = totalIcms;
                                     break;
                             }
