@@ -189,7 +189,7 @@ namespace Cadastros
             // The number box holds the record id, not numeroOS. A branch of 0 means the operator
             // may open orders from any branch.
             var os = (from s in _db.OrdemServico
-                      where s.id == (decimal)nuNumeroOS.Value &&
+                      where s.id == nuNumeroOS.Value &&
                            (s.idEmitente == idFilial || idFilial == 0)
                       select s).FirstOrDefault();
 
@@ -487,13 +487,13 @@ namespace Cadastros
 
             // Defaults apply only to unsaved orders (id 0), so loading an existing order never
             // overwrites its date, status or operator.
-            if (((BancoDados.OrdemServico)ordemServico).id == 0)
+            if (ordemServico.id == 0)
             {
                 dtDataHora.Value = DateTime.Now;
-                ((BancoDados.OrdemServico)ordemServico).dataHora = dtDataHora.Value;
+                ordemServico.dataHora = dtDataHora.Value;
 
-                ((BancoDados.OrdemServico)ordemServico).status = "Aberta";
-                ((BancoDados.OrdemServico)ordemServico).valorAdiantamento = 0;
+                ordemServico.status = "Aberta";
+                ordemServico.valorAdiantamento = 0;
 
                 seAnoFabricado.Value = 0;
                 seAnoModelo.Value = 0;
@@ -501,14 +501,14 @@ namespace Cadastros
                 seNumeroEixos.Value = 0;
 
                 if(BancoDados.ConfiguracaoOperador.OperadorLogado != null && BancoDados.ConfiguracaoOperador.OperadorLogado.id > 0)
-                    ((BancoDados.OrdemServico)ordemServico).idOperador = BancoDados.ConfiguracaoOperador.OperadorLogado.id;
+                    ordemServico.idOperador = BancoDados.ConfiguracaoOperador.OperadorLogado.id;
 
                 // The branch comes from the operator's own branch first, then from the logged-in
                 // emitter.
                 if(BancoDados.ConfiguracaoOperador.OperadorLogado != null && BancoDados.ConfiguracaoOperador.OperadorLogado.idEmitente.GetValueOrDefault(0) > 0)
-                    ((BancoDados.OrdemServico)ordemServico).idEmitente = BancoDados.ConfiguracaoOperador.OperadorLogado.idEmitente.Value;
+                    ordemServico.idEmitente = BancoDados.ConfiguracaoOperador.OperadorLogado.idEmitente.Value;
                 else if(BancoDados.ConfiguracaoOperador.EmitenteLogado != null)
-                    ((BancoDados.OrdemServico)ordemServico).idEmitente = BancoDados.ConfiguracaoOperador.EmitenteLogado.id;
+                    ordemServico.idEmitente = BancoDados.ConfiguracaoOperador.EmitenteLogado.id;
 
                 var idOperacao = BancoDados.ConfiguracoesNovo.ValorParametro<int?>("idOperacaoPadraoOS");
                 if(idOperacao != null && idOperacao.Value > 0)
