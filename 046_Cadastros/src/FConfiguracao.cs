@@ -345,12 +345,12 @@ namespace Cadastros
             marcaImpressora = Componentes.Properties.Settings.Default.marcaImpressoraGaveta;
             // The paper and scale settings are converted explicitly because SpinEdit.Value is a
             // decimal. Each value is copied as is, with no unit conversion.
-            nuPapelFatorEscala.Value = (decimal)Componentes.Properties.Settings.Default.DanfeNFCeScaleFactor;
-            nuPapelLargura.Value = (decimal)Componentes.Properties.Settings.Default.DanfeNFCePageWidth;
-            nuPapelMargemDireita.Value = (decimal)Componentes.Properties.Settings.Default.DanfeNFCeMarginRight;
-            nuPapelMargemEsquerda.Value = (decimal)Componentes.Properties.Settings.Default.DanfeNFCeMarginLeft;
-            nuPapelMargemInferior.Value = (decimal)Componentes.Properties.Settings.Default.DanfeNFCeMarginBottom;
-            nuPapelMargemSuperior.Value = (decimal)Componentes.Properties.Settings.Default.DanfeNFCeMarginTop;
+            nuPapelFatorEscala.Value = Componentes.Properties.Settings.Default.DanfeNFCeScaleFactor;
+            nuPapelLargura.Value = Componentes.Properties.Settings.Default.DanfeNFCePageWidth;
+            nuPapelMargemDireita.Value = Componentes.Properties.Settings.Default.DanfeNFCeMarginRight;
+            nuPapelMargemEsquerda.Value = Componentes.Properties.Settings.Default.DanfeNFCeMarginLeft;
+            nuPapelMargemInferior.Value = Componentes.Properties.Settings.Default.DanfeNFCeMarginBottom;
+            nuPapelMargemSuperior.Value = Componentes.Properties.Settings.Default.DanfeNFCeMarginTop;
             cbAbrirTelaAdicionaisPreVenda.Checked = Componentes.Properties.Settings.Default.ucEmissaoPreVendaExibirTelaComplementoAutomaticamente;
             cbNaoExibirObservacoesFatura.Checked = Componentes.Properties.Settings.Default.ucFaturaLiquidacaoNaoExibirObservacoes;
             // This setting is the one that determines this checkbox's initial state.
