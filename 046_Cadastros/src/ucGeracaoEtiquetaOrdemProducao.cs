@@ -67,7 +67,7 @@ namespace Cadastros
                     // The produced quantity is divided by 5 and can leave a fraction. The print
                     // loop casts the count to int, which truncates it, so 23 produced shows 4.6
                     // here and prints 4 labels.
-                    seQtdEtiquetas.Value = apontamento.qtdProduzida / (decimal)5;
+                    seQtdEtiquetas.Value = apontamento.qtdProduzida / 5;
                 }
             }
         }
