@@ -174,7 +174,7 @@ namespace Cadastros
 
             // These nullable fields are read with .Value, so a stored row with any of them null
             // throws here; only ICMS falls back to 0.
-            nuNumeroRecibo.Value = (decimal)frete.numeroRecibo.Value;
+            nuNumeroRecibo.Value = frete.numeroRecibo.Value;
             dtDataEmissao.Value = frete.dataEmissao.Value;
             nuValorCarga.Value = frete.valorCarga.Value;
             nuPeso.Value = frete.pesoSaida.Value;
