@@ -172,7 +172,7 @@ namespace Cadastros
             // add up exactly to the total checked above.
             foreach (var anexo in anexos)
                 sb.AppendLine(string.Format("  - {0} ({1:N2} MB)", anexo.NomeArquivo,
-                    Math.Round((decimal)anexo.Conteudo.Length / 1048576m, 2)));
+                    Math.Round(anexo.Conteudo.Length / 1048576m, 2)));
 
             if (!string.IsNullOrWhiteSpace(avisoPdf))
             {
