@@ -12,7 +12,7 @@ namespace Cadastros
             Fatura novaFatura = new Fatura
             {
                 idEmitente = ConfiguracaoOperador.EmitenteLogado != null ? ConfiguracaoOperador.EmitenteLogado.id : 0,
-                origemFatura = (byte)3,
+                origemFatura = 3,
                 idPedido = null
             };
             PrepararModoAdiantamento(novaFatura, 0m, false);
