@@ -136,7 +136,7 @@ namespace Cadastros
                 emitId = c.emitente.id,
                 Emitente = c.emitente.razaosocial,
 
-                SaldoAbertura = (decimal)c.saldoAbertura,
+                SaldoAbertura = c.saldoAbertura,
                 SaldoFechamento = c.saldoFechamento,
 
                 ComposicaoFechamentoDinheiro = c.composicaoFechamentoDinheiro,
