@@ -242,7 +242,7 @@ namespace Cadastros
                             // A value that does not parse skips this lookup.
                             if (long.TryParse(liq.NossoNumero, out nossoNumeroLong))
                                 boleto = db.Boleto
-                                    .Where(b => b.nossoNumero == (decimal)nossoNumeroLong
+                                    .Where(b => b.nossoNumero == nossoNumeroLong
                                              && b.valor == liq.Valor
                                              && b.idConta == idConta).FirstOrDefault();
                             if (boleto != null) item.formaLocalizacaoBoleto = "Localizada pelo Nosso Número, Valor e Cód. da Conta";
