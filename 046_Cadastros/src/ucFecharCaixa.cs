@@ -231,7 +231,7 @@ namespace Cadastros
             {
                 if (ParentForm != null)
                 {
-                    if (ParentForm.Visible) BeginInvoke((Action)ParentForm.Close);
+                    if (ParentForm.Visible) BeginInvoke(ParentForm.Close);
                 }
             }
         }
