@@ -99,7 +99,7 @@ namespace Cadastros
                     if (descontoTotalPedido > 0)
                     {
                         //Rateio do desconto
-                        decimal participacao = (decimal.Round((decimal)produto_ERP.vprod, 4) / decimal.Round((decimal)valorProdutosPedido, 4)) * 100;
+                        decimal participacao = (decimal.Round((decimal)produto_ERP.vprod, 4) / decimal.Round(valorProdutosPedido, 4)) * 100;
                         participacao = decimal.Round(participacao, 4);
 
                         produto_ERP.vDesc = decimal.Round((participacao * descontoTotalPedido) / 100, 2);
