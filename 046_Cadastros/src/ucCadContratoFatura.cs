@@ -248,7 +248,7 @@ namespace Cadastros
                         .GroupBy(g => new { g.f.id, g.f.idContrato, g.f.parcelaContrato }, g => g.fp)
                         .Select(g => new FaturaContratoExistente
                             {
-                                IdContrato = (int)g.Key.idContrato.Value,
+                                IdContrato = g.Key.idContrato.Value,
                                 ParcelaContrato = g.Key.parcelaContrato,
                                 DataVencimento = g.Min(x => x.dataVencimento)
                             })
