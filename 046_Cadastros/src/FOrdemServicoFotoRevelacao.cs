@@ -326,12 +326,12 @@ namespace Cadastros
             this.ordemServico.descontoServicos = servicos.Sum(s => s.desconto);
             this.ordemServico.totalProdutos = produtos.Sum(p => p.total);
             this.ordemServico.totalServicos = servicos.Sum(s => s.total);
-            this.ordemServico.valorPisServico = new decimal?((decimal)servicos.Sum(s => s.pisValor.GetValueOrDefault()));
-            this.ordemServico.valorCofinsServico = new decimal?((decimal)servicos.Sum(s => s.cofinsValor.GetValueOrDefault()));
-            this.ordemServico.valorIrServico = new decimal?((decimal)servicos.Sum(s => s.irValor.GetValueOrDefault()));
-            this.ordemServico.valorCsllServico = new decimal?((decimal)servicos.Sum(s => s.csllValor.GetValueOrDefault()));
-            this.ordemServico.valorInssServico = new decimal?((decimal)servicos.Sum(s => s.inssValor.GetValueOrDefault()));
-            this.ordemServico.valorISSRetidoServico = new decimal?((decimal)servicos.Sum(s => s.issRetido.GetValueOrDefault()));
+            this.ordemServico.valorPisServico = new decimal?(servicos.Sum(s => s.pisValor.GetValueOrDefault()));
+            this.ordemServico.valorCofinsServico = new decimal?(servicos.Sum(s => s.cofinsValor.GetValueOrDefault()));
+            this.ordemServico.valorIrServico = new decimal?(servicos.Sum(s => s.irValor.GetValueOrDefault()));
+            this.ordemServico.valorCsllServico = new decimal?(servicos.Sum(s => s.csllValor.GetValueOrDefault()));
+            this.ordemServico.valorInssServico = new decimal?(servicos.Sum(s => s.inssValor.GetValueOrDefault()));
+            this.ordemServico.valorISSRetidoServico = new decimal?(servicos.Sum(s => s.issRetido.GetValueOrDefault()));
 
             // Only products contribute to the surcharge; services have no acrescimo in this sum.
             this.ordemServico.valorAcrescimo = new decimal?(produtos.Sum(p => p.acrescimo.GetValueOrDefault()));
