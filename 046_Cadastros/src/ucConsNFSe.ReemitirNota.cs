@@ -34,7 +34,7 @@ namespace Cadastros
             }
             else
             {
-                int idNF = (int)(gvNotas.GetRow(gvNotas.FocusedRowHandle) as notafiscal).id;
+                int idNF = (gvNotas.GetRow(gvNotas.FocusedRowHandle) as notafiscal).id;
                 notafiscal nf = modelo.notafiscal.Where(c => c.id == idNF).FirstOrDefault();
                 // The note is reloaded with StoreWins so the checks below see the current database
                 // values rather than ones cached in the context.
