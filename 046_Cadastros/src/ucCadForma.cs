@@ -62,7 +62,7 @@ namespace Cadastros
             .Select(p => new
             {
                 id = p.id,
-                descricaoCompleta = ((string)p.CartaoAdministradora.descricao ?? "") + " - " + p.descricao
+                descricaoCompleta = (p.CartaoAdministradora.descricao ?? "") + " - " + p.descricao
             })
             .ToList();
 
