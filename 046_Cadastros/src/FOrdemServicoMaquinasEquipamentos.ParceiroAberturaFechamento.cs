@@ -178,7 +178,7 @@ namespace Cadastros
 
             // Item1 is empty when nothing was picked. The multi-selection list is still walked
             // below.
-            string codigoSelecao = (string)tuplaSel.Item1;
+            string codigoSelecao = tuplaSel.Item1;
 
             if (!String.IsNullOrEmpty(codigoSelecao))
             {
@@ -212,7 +212,7 @@ namespace Cadastros
                 if (item.idStr == codigoSelecao)
                     continue;
 
-                int codigoSelecaoInf = Int32.Parse((string)item.idStr);
+                int codigoSelecaoInf = Int32.Parse(item.idStr);
                 ParceiroEquipamento parceiroEquipamento = (from c in _db.ParceiroEquipamento where c.id == codigoSelecaoInf select c).FirstOrDefault();
 
                 if (maquinasEquipamentos.Where(c => c.serie == parceiroEquipamento.serie && !string.IsNullOrEmpty(c.serie)).ToList().Count > 0)
