@@ -632,7 +632,7 @@ namespace Cadastros
 
                 chaveNFeSelecionada = nf.nfeChave;
                 // A null number or total is shown as 0; a missing issuer leaves the CNPJ empty.
-                seNumeroNFe.Value = (decimal)(nf.numero ?? 0);
+                seNumeroNFe.Value = nf.numero ?? 0;
                 teSerieNFe.Text = nf.serie;
                 seValorNFe.Value = nf.NFTotal != null ? nf.NFTotal.icmstotalnota ?? 0M : 0M;
                 tbCnpjEmitenteNFe.EditValue = nf.nfEmitente != null ? nf.nfEmitente.cnpj : null;
