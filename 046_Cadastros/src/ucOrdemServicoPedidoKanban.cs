@@ -35,7 +35,7 @@ namespace Cadastros
             // disposed; errors during disposal are ignored.
             this.Disposed += (s, e) =>
             {
-                try { ((ObjectContext)modelo).Dispose(); } catch { }
+                try { modelo.Dispose(); } catch { }
             };
         }
 
@@ -147,7 +147,7 @@ namespace Cadastros
             }
 
             // Atualiza após interação
-            try { ((ObjectContext)modelo).Dispose(); } catch { }
+            try { modelo.Dispose(); } catch { }
             modelo = new ZalroLixEntities();
             carregarOrdens();
         }
@@ -203,7 +203,7 @@ namespace Cadastros
             ucOS.Dispose();
 
             // Atualiza grid após fechar a OS
-            try { ((ObjectContext)modelo).Dispose(); } catch { }
+            try { modelo.Dispose(); } catch { }
             modelo = new ZalroLixEntities();
             carregarOrdens();
         }
