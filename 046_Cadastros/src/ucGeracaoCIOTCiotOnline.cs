@@ -441,7 +441,7 @@ namespace Cadastros
                 // Datas e numéricos
                 deDataInicio.DateTime = dados.dataInicioViagem == DateTime.MinValue ? DateTime.Today : dados.dataInicioViagem;
                 deDataFim.DateTime = dados.dataFimViagem == DateTime.MinValue ? DateTime.Today : dados.dataFimViagem;
-                seDistancia.Value = (decimal)dados.distanciaPercorrida;
+                seDistancia.Value = dados.distanciaPercorrida;
                 // Weight is rounded to a whole number, e.g. 1234.6 becomes 1235.
                 sePeso.Value = Math.Round(dados.pesoCarga);
                 seValorFrete.Value = dados.valorFrete;
