@@ -641,7 +641,7 @@ namespace Cadastros
                 // Only one detail relation exists, as set by MasterRowGetRelationCount, so index 0
                 // is the history.
                 if (e.RelationIndex == 0)
-                    e.ChildList = carregarHistorico((int)link.idLink);
+                    e.ChildList = carregarHistorico(link.idLink);
             }
         }
 

@@ -213,7 +213,7 @@ namespace Cadastros
                         // e.g. a parcel with saldo 150 lowers an invoice saldo of 400 to 250.
                         fat.saldo -= parc.FaturaParcela.saldo;
                         fat.motivoBaixa = ((ucCadMotivoBaixaParcela)uc).motivoBaixa;
-                        var entidade = (BancoDados.Fatura)fat;
+                        var entidade = fat;
                         modelo.ApplyCurrentValues(entidade.EntityKey.EntitySetName, entidade);
 
                         // Baixa Parcela/Pagamento
@@ -226,7 +226,7 @@ namespace Cadastros
                         // rows out of the list.
                         fp.saldoAnteriorBaixa = parc.FaturaParcela.saldo;
                         fp.saldo = 0;
-                        var entidade2 = (BancoDados.FaturaParcela)fp;
+                        var entidade2 = fp;
                         modelo.ApplyCurrentValues(entidade2.EntityKey.EntitySetName, entidade2);
 
                         string atividade = "Alteração da Fatura - Código " + fat.id + " realizado o cancelamento da Parcela " + fp.parcela + ". Motivo: " + ((ucCadMotivoBaixaParcela)uc).motivoBaixa;
