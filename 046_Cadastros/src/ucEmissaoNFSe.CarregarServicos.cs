@@ -182,12 +182,12 @@ namespace Cadastros
                         nuVlrTrib.Value = valor + listaServicos.Sum(c => c.desconto);
                         if (cbCodUnidade.Visible)
                         {
-                            nuQuantidadeUnidade.Value = (serv.quantidade).GetDefaultIfNullOrZero((decimal)os);
+                            nuQuantidadeUnidade.Value = (serv.quantidade).GetDefaultIfNullOrZero(os);
 
                             // For quantity 1 the unit price equals the taxable value. Otherwise
                             // the unit price is the taxable value divided by the quantity, e.g.
                             // 520 over 4 units gives 130.
-                            if ((serv.quantidade).GetDefaultIfNullOrZero((decimal)os) == 1) nuValorUnidade.Value = nuVlrTrib.Value;
+                            if ((serv.quantidade).GetDefaultIfNullOrZero(os) == 1) nuValorUnidade.Value = nuVlrTrib.Value;
                             else
                             {
                                 nuVlrTrib.Value = valor + listaServicos.Sum(c => c.desconto);
@@ -253,9 +253,9 @@ namespace Cadastros
                             nuVlrTrib.Value = valor + serv.desconto;
                             if (cbCodUnidade.Visible)
                             {
-                                nuQuantidadeUnidade.Value = (serv.quantidade).GetDefaultIfNullOrZero((decimal)os);
+                                nuQuantidadeUnidade.Value = (serv.quantidade).GetDefaultIfNullOrZero(os);
 
-                                if ((serv.quantidade).GetDefaultIfNullOrZero((decimal)os) == 1) nuValorUnidade.Value = nuVlrTrib.Value;
+                                if ((serv.quantidade).GetDefaultIfNullOrZero(os) == 1) nuValorUnidade.Value = nuVlrTrib.Value;
                                 else
                                 {
                                     nuVlrTrib.Value = valor + serv.desconto;
@@ -465,7 +465,7 @@ namespace Cadastros
             if (codigoEmitente > 0)
             {
                 var em = modelo.emitente.FirstOrDefault(p => p.id == codigoEmitente);
-                ((System.Data.Entity.Core.Objects.ObjectContext)modelo).Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, em);
+                modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, em);
                 // The flag switches RegrasVioladas to the stricter rule set used for NFSe
                 // emission.
                 em.validandoNFSeIPM = true;
@@ -494,7 +494,7 @@ namespace Cadastros
                         // saved through its own instance, and this context would otherwise keep
                         // stale values.
                         var emitente2 = modelo.emitente.FirstOrDefault(p => p.id == codigoEmitente);
-                        ((System.Data.Entity.Core.Objects.ObjectContext)modelo).Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, emitente2);
+                        modelo.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, emitente2);
                         emitente2.validandoNFSeIPM = true;
 
                         if (emitente2.RegrasVioladas().Count() > 0)

@@ -624,7 +624,7 @@ namespace Cadastros
                 {
                     if (FaturaNFSe.FormaPagamento.idnGerarLinkPagamento == true)
                     {
-                        ucFaturaLinkPagamento pl = new ucFaturaLinkPagamento((int)FaturaNFSe.id);
+                        ucFaturaLinkPagamento pl = new ucFaturaLinkPagamento(FaturaNFSe.id);
                         var frm = Funcoes.exibeUserControl(pl, true, true);
                         frm.ShowDialog();
                         pl.Dispose();
@@ -808,7 +808,7 @@ namespace Cadastros
                             {
                                 if (notaFiscal.TotalRetencoesNFSe() > 0)
                                 {
-                                    decimal totalISSRFFatura = (decimal)notaFiscal.TotalRetencoesNFSe();
+                                    decimal totalISSRFFatura = notaFiscal.TotalRetencoesNFSe();
                                     decimal totalISSRFFaturar = totalISSRFFatura;
 
                                     #region Caso tenha mais de uma OS Faturada, distribui o valor total do ISSRF nas Faturas
@@ -832,7 +832,7 @@ namespace Cadastros
                                             // with 100.00 withheld, a bill of 300.00 and a note
                                             // total of 1,000.00, the share is 30.00. The running
                                             // remainder drops by that share.
-                                            decimal proporcao = (decimal)f.valor / notaFiscal.NFseServico.valorTotal ?? 1;
+                                            decimal proporcao = f.valor / notaFiscal.NFseServico.valorTotal ?? 1;
                                             totalISSRFFaturar = (totalISSRFFatura * proporcao);
                                             totalISSRF -= totalISSRFFaturar;
                                         }
@@ -842,7 +842,7 @@ namespace Cadastros
                                     // Withholding is deducted only from a bill with no payments
                                     // yet, meaning value equals balance. A bill that is already
                                     // part-paid keeps its value and instalments.
-                                    if (f.valor == (decimal)f.saldo)
+                                    if (f.valor == f.saldo)
                                     {
                                         f.valor = f.valor - totalISSRFFaturar;
                                         f.saldo = f.valor;
