@@ -1397,8 +1397,8 @@ namespace Cadastros
                     idParceiro = idParceiro,
                     idProduto = it.idProduto.Value,
                     ucom = produtoErp != null ? produtoErp.ucom : null,
-                    quantidade = (decimal)(it.quantidade ?? 0),
-                    quantidadeFaturar = (decimal)(it.quantidade ?? 0),
+                    quantidade = it.quantidade ?? 0,
+                    quantidadeFaturar = it.quantidade ?? 0,
                     valorUnitarioFaturar = it.valorUnitario
                 });
             }
