@@ -59,11 +59,11 @@ namespace Cadastros
                                 // A null or zero Ad Rem rate is treated as not filled in, so 0 can
                                 // never be saved for these monophasic codes while advanced
                                 // validation is on.
-                                if (pi.icmsAliqAdRem.GetValueOrDefault((decimal)0) == (decimal)0)
+                                if (pi.icmsAliqAdRem.GetValueOrDefault(0) == 0)
                                     sbValid.AppendLine("- Informe a aliquota Ad Rem do ICMS");
                                 // Code 53 (deferral) also needs a non-zero deferral percentage, on
                                 // top of the Ad Rem rate checked above.
-                                if (cbTipoTributacao.SelectedValue.ToString() == "53" && pi.percIcmsDiferimentoAdRem.GetValueOrDefault((decimal)0) == (decimal)0)
+                                if (cbTipoTributacao.SelectedValue.ToString() == "53" && pi.percIcmsDiferimentoAdRem.GetValueOrDefault(0) == 0)
                                     sbValid.AppendLine("- Informe o percentual de diferimento Ad Rem");
                                 break;
                         }
@@ -76,49 +76,49 @@ namespace Cadastros
                             if (pi.modbc.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo;");
                             // Rates must be strictly positive; a null rate counts as 0 and fails.
-                            if (pi.aliqicms.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicms.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS;");
                         }
                         else if (pi.cst == "10")
                         {
                             if (pi.modbc.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo;");
-                            if (pi.aliqicms.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicms.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS;");
                             if (pi.modbcst.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo do ICMS ST;");
-                            if (pi.aliqicmsst.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicmsst.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS ST;");
                         }
                         else if (pi.cst == "20")
                         {
                             if (pi.modbc.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo;");
-                            if (pi.aliqicms.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicms.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS;");
                             // CST 20 requires a reduction percentage above 0, since 0 would mean
                             // no reduction at all.
-                            if (pi.perreducaobasecalculo.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.perreducaobasecalculo.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe o Percentual de Redução da base de cálculo;");
                         }
                         else if (pi.cst == "30")
                         {
                             if (pi.modbcst.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo do ICMS ST;");
-                            if (pi.aliqicmsst.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicmsst.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS ST;");
                         }
                         else if (pi.cst == "70")
                         {
                             if (pi.modbc.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo;");
-                            if (pi.aliqicms.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicms.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS;");
-                            if (pi.perreducaobasecalculo.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.perreducaobasecalculo.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe o Percentual de Redução da base de cálculo;");
                             if (pi.modbcst.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo do ICMS ST;");
-                            if (pi.aliqicmsst.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicmsst.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS ST;");
                         }
 
@@ -129,14 +129,14 @@ namespace Cadastros
                         {
                             if (pi.modbcst.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo do ICMS ST;");
-                            if (pi.aliqicmsst.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicmsst.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS ST;");
                         }
                         else if (pi.csosn == "202")
                         {
                             if (pi.modbcst.GetValueOrDefault(-1) < 0)
                                 sbValid.AppendLine("-Selecione a Modalidade da base de cálculo do ICMS ST;");
-                            if (pi.aliqicmsst.GetValueOrDefault((decimal)0) <= (decimal)0)
+                            if (pi.aliqicmsst.GetValueOrDefault(0) <= 0)
                                 sbValid.AppendLine("-Informe a Alíquota do ICMS ST;");
                         }
 
