@@ -571,8 +571,8 @@ namespace Cadastros
                 // colocado para o grid sempre retornar a última posição selecionada
                 if (dgvConsulta.RowCount > 0)
                 {
-                    dgvConsulta.FocusedRowHandle = (int)linhaGrid;
-                    dgvConsulta.SelectRow((int)linhaGrid);
+                    dgvConsulta.FocusedRowHandle = linhaGrid;
+                    dgvConsulta.SelectRow(linhaGrid);
                 }
 
                 Cursor.Current = Cursors.Default;
