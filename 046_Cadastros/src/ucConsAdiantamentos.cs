@@ -657,7 +657,7 @@ ORDER BY f.dataFatura DESC, f.id DESC";
             Fatura novaFatura = new Fatura
             {
                 idEmitente = idEmitente,
-                origemFatura = (byte)3,
+                origemFatura = 3,
                 idPedido = null
             };
 
