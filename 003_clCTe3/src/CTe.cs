@@ -83,8 +83,6 @@ namespace clCTe3
                 XmlSerializer serializer = new XmlSerializer(typeof(cteProc));
                 object obj = serializer.Deserialize(stream);
 
-                // This new instance is overwritten at once by the cast result. Only the
-                // deserialized object is ever returned.
                 return (cteProc)obj;
             }
             catch (Exception)

@@ -182,8 +182,7 @@ namespace clCTe3
                 var xSerial = new XmlSerializer(typeof(rodoOS));
                 var ret = xSerial.Deserialize(ms);
 
-                // The new instance is replaced by the cast result at once, so it never carries
-                // data; an XML root of another type makes the cast fail and yields null.
+                // An XML root of another type makes the cast fail and yields null.
                 return (rodoOS)ret;
             }
             catch (Exception) { return null; }

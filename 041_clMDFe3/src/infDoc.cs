@@ -97,7 +97,6 @@ namespace clMDFe3 {
                 // method, unlike obterXML.
                 System.Xml.Serialization.XmlSerializer serializador = new System.Xml.Serialization.XmlSerializer(typeof(infDoc));
                 object obj = serializador.Deserialize(memoryStream);
-                // The new instance is replaced at once by the cast on the next line.
                 return (infDoc)obj;
             } catch (System.Exception) {
                 return null;

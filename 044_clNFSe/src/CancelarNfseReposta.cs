@@ -26,7 +26,6 @@ namespace clNFSe
         // The root element must match this type's name, CancelarNfseReposta, with no namespace, or
         // Deserialize throws.
         Object obj = ser.Deserialize(ms);
-        // The new instance is discarded once the cast result is assigned.
         return (CancelarNfseReposta)obj;
       }
       catch (Exception) { return null; }
