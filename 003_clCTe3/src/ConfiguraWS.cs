@@ -103,7 +103,7 @@ namespace clCTe3
         private void configuraWebServices(bool envioContingenciaEpec = false)
         {
             EnderecoWebService _ws = new EnderecoWebService();
-            _ws.welroRioderecoWebService(vUF, vAmbiente,tpEmis,envioContingenciaEpec); 
+            _ws.GetEnderecoWebService(vUF, vAmbiente,tpEmis,envioContingenciaEpec); 
             _wscteConsulta.Url = _ws.endConsulta;
             _wscteInutilizacao.Url = _ws.endInutilizacao;
             _wscteRecepcao.Url = _ws.endRecepcao;

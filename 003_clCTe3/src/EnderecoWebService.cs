@@ -32,7 +32,7 @@ namespace clCTe3
         /// state, environment and emission type. Any failure, including a missing node, comes out
         /// as a single Exception carrying the UF and environment in its message.
         /// </summary>
-        public void welroRioderecoWebService(int codUF, int ambiente, int tpEmis, bool envioContingenciaEPEC = false)
+        public void GetEnderecoWebService(int codUF, int ambiente, int tpEmis, bool envioContingenciaEPEC = false)
         {
 
             string uf = "";

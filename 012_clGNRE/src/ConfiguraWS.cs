@@ -103,7 +103,7 @@ namespace clGNRE
         private void configuraWebServices()
         {
             EnderecoWebService end = new EnderecoWebService();
-            end.welroRioderecoWebService(vAmbiente);
+            end.GetEnderecoWebService(vAmbiente);
 
             _wsGnreConfigUF.Url = end.endConfiguracaoUF;
             _wsGnreLoteRecepcao.Url = end.endRecepcaoLote;

@@ -16,7 +16,7 @@ namespace clGNRE
         /// <summary>
         /// "1" selects the Producao node; any other value, including null, selects Homologacao.
         /// </summary>
-        public void welroRioderecoWebService(string ambiente)
+        public void GetEnderecoWebService(string ambiente)
         {
             try
             {

@@ -18,7 +18,7 @@ namespace DravaNor
         /// Fills the six endpoint properties from webservice.xml in the executable's folder. It
         /// throws if the file or the state's element is missing.
         /// </summary>
-        public void welroRioderecoWebService(int codUF, int ambiente, int tpEmis)
+        public void GetEnderecoWebService(int codUF, int ambiente, int tpEmis)
         {
             string estadoEndereco = "";
             // Only these 27 codes map to a state tag, for example 35 to "SP".

@@ -92,7 +92,7 @@ namespace clDFe
             EnderecoWebService service = new EnderecoWebService();
             // Throws if webservice.xml is missing or incomplete, so the constructor fails and no
             // client is returned.
-            service.welroRioderecoWebService(vAmbiente);
+            service.GetEnderecoWebService(vAmbiente);
 
             _wsDFeDistribuicao.Url = service.endDistribuicao;
                        

@@ -9,7 +9,7 @@ namespace clDFe
     {
         public string endDistribuicao { get; set; }
 
-        public void welroRioderecoWebService(int ambiente)
+        public void GetEnderecoWebService(int ambiente)
         { 
             // Always reads the "AN" element, whatever the caller's state.
             string versao = "AN";  // Sempre Ambiente Nacional

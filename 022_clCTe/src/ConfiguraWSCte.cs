@@ -139,7 +139,7 @@ namespace clCTe
             // Throws when the address file is missing or has no entry for the state, and a missing
             // environment or service element fails with a null reference, so construction fails
             // before any client is usable.
-            wsEnd.welroRioderecoWebService(vUF,vAmbiente,tpEmis);
+            wsEnd.GetEnderecoWebService(vUF,vAmbiente,tpEmis);
 
             //Configurando os endereços dos WebService a serem acessados conforme o que podemos ler do arquivo
             //webservicecte.xml

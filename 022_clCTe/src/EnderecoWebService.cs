@@ -24,7 +24,7 @@ namespace clCTe
         public String endRecepcaoEvento { get; set; }
 
 
-        public void welroRioderecoWebService(int codUF, int ambiente, int tpEmis)
+        public void GetEnderecoWebService(int codUF, int ambiente, int tpEmis)
         {
             //Converter o código da UF recebido pelo sistema para o 
             //código que será usado no arquivo (ex de 42 para o nome SC)

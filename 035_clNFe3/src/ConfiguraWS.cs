@@ -583,7 +583,7 @@ namespace clNFe3
             // Called with tpEmis as stored. From the short constructor that value is 0, and EPEC
             // is always false here.
             EnderecoWebService endWS = new EnderecoWebService();
-            endWS.welroRioderecoWebService(vUF, vAmbiente, tpEmis, false);
+            endWS.GetEnderecoWebService(vUF, vAmbiente, tpEmis, false);
 
             _wsNFeStatusServicoAM.Url = endWS.endStatusServicoNFe;
             _wsNFeStatusServicoBA.Url = endWS.endStatusServicoNFe;
@@ -649,7 +649,7 @@ namespace clNFe3
             // address.
             EnderecoWebService endWS = new EnderecoWebService();
             // The EPEC flag must be the constructor's argument; the fields alone do not carry it.
-            endWS.welroRioderecoWebService(vUF, vAmbiente, tpEmis, envioContingenciaEPEC);
+            endWS.GetEnderecoWebService(vUF, vAmbiente, tpEmis, envioContingenciaEPEC);
 
             //Autorizacao NF
             _wsNFeAutorizacao.Url = _wsNFeAutorizacaoAM.Url = _wsNFeAutorizacaoBA.Url = _wsNFeAutorizacaoCE.Url = _wsNFeAutorizacaoGO.Url = _wsNFeAutorizacaoMG.Url = _wsNFeAutorizacaoMS.Url = _wsNFeAutorizacaoMT.Url

@@ -500,7 +500,7 @@ namespace clNFe3
         private void configuraWebServices()
         {
             EnderecoWebServiceNFCe EnderecoWebService = new EnderecoWebServiceNFCe();
-            EnderecoWebService.welroRioderecoWebServiceNFCe(vUF, vAmbiente, tpEmis);
+            EnderecoWebService.GetEnderecoWebServiceNFCe(vUF, vAmbiente, tpEmis);
             string strURL;
 
             _wsNFCeConsultaAM.Url = _wsNFCeConsultaGO.Url = _wsNFCeConsultaMS.Url = _wsNFCeConsultaMT.Url = _wsNFCeConsultaPR.Url = _wsNFCeConsultaRS.Url =

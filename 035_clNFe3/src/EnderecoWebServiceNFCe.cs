@@ -11,7 +11,7 @@ namespace clNFe3
     public class EnderecoWebServiceNFCe
     {
         /// <summary>
-        /// These six addresses are set only by welroRioderecoWebServiceNFCe and stay null until it
+        /// These six addresses are set only by GetEnderecoWebServiceNFCe and stay null until it
         /// runs. If it fails partway, some may already hold new values while the rest keep their
         /// old ones.
         /// </summary>
@@ -29,7 +29,7 @@ namespace clNFe3
         /// <param name="ambiente">Ambiente de homologação ou produção (1 - Produção, 2 -Homologação)</param>
         /// <param name="tpEmis">tipo de emissão: 6 usa SVCAN (Sefaz Virtual de Contingência Ambiente Nacional),
         ///  7 usa SVCRS; qualquer outro valor usa o endereço do próprio estado.</param>
-        public void welroRioderecoWebServiceNFCe(int codUF, int ambiente, int tpEmis)
+        public void GetEnderecoWebServiceNFCe(int codUF, int ambiente, int tpEmis)
         {
             string estado = "";
             string ambString = "";

@@ -144,7 +144,7 @@ namespace clMDFe3
             // Throws when the address file, the state or the environment entry is missing, so the
             // constructor fails and no instance is returned.
             EnderecoWebService webServices = new EnderecoWebService();
-            webServices.welroRioderecoWebService(vUF, vAmbiente, tpEmis);
+            webServices.GetEnderecoWebService(vUF, vAmbiente, tpEmis);
 
             _wsMDFeRecepcao.Url = webServices.endRecepcao;
             // The synchronous client shares the Recepcao address with the batch client.

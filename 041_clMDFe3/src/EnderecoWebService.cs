@@ -16,7 +16,7 @@ namespace clMDFe3
         public string endConsulta { get; set; }
         public string endStatusServico { get; set; }
 
-        public void welroRioderecoWebService(int codUF, int ambiente, int tpEmis)
+        public void GetEnderecoWebService(int codUF, int ambiente, int tpEmis)
         {
             // A code not listed leaves estado empty, so the lookup below finds no state element
             // and fails.

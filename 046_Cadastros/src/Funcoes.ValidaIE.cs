@@ -28,7 +28,7 @@ namespace Cadastros
         /// case-sensitive. It returns null when none match and the first match when several types
         /// share that name.
         /// </summary>
-        public static EntitySetBase welroRiotitySet<TEntity>(System.Data.Entity.Core.Objects.ObjectContext context)
+        public static EntitySetBase GetEntitySet<TEntity>(System.Data.Entity.Core.Objects.ObjectContext context)
         {
             var container = context.MetadataWorkspace.GetEntityContainer(context.DefaultContainerName, System.Data.Entity.Core.Metadata.Edm.DataSpace.CSpace);
 

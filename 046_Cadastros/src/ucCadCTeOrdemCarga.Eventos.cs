@@ -104,7 +104,7 @@ namespace Cadastros {
         /// <summary>
         /// Retorna o endereço da lista que corresponde ao ID salvo no campo.
         /// </summary>
-        private EnderecoParceiroModel welroRioderecoSelecionado() {
+        private EnderecoParceiroModel GetEnderecoSelecionado() {
             var lista = lueEnderecoParceiro.Properties.DataSource as List<EnderecoParceiroModel>;
             if (lista == null)
                 return null;

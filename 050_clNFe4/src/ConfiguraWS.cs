@@ -571,7 +571,7 @@ namespace clNFe4
             // Only the protocol query URL is set here; the other client fields stay null, so
             // calling any method other than consultaProtocoloNFe on this instance throws
             // NullReferenceException.
-            EnderecoWS.welroRioderecoWebService(vUF, vAmbiente, tpEmis, false);
+            EnderecoWS.GetEnderecoWebService(vUF, vAmbiente, tpEmis, false);
 
             // Consulta Protocolo
             _wsNFeConsultaProtocolo.Url = _wsNFeConsultaProtocoloMG.Url = _wsNFeConsultaProtocoloMS.Url = _wsNFeConsultaProtocoloSVAN.Url = _wsNFeConsultaProtocoloSVCAN.Url = EnderecoWS.endConsultaProtocoloNFe;
@@ -588,7 +588,7 @@ namespace clNFe4
             EnderecoWebService EnderecoWS = new EnderecoWebService();
             // A single address lookup gives one URL per service, and every client of that service,
             // whatever state its proxy class was generated for, receives the same URL.
-            EnderecoWS.welroRioderecoWebService(vUF, vAmbiente, tpEmis, envioContingenciaEPEC);
+            EnderecoWS.GetEnderecoWebService(vUF, vAmbiente, tpEmis, envioContingenciaEPEC);
 
             // Autorizacao
             #region Autorização

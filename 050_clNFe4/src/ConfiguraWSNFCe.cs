@@ -248,7 +248,7 @@ namespace clNFe4
         private void configuraWebServices(bool envioContingenciaEPEC = false)
         {
             EnderecoWebServiceNFCe endWSNFCe = new EnderecoWebServiceNFCe();
-            endWSNFCe.welroRioderecoWebServiceNFCe(vUF, vAmbiente, tpEmis, envioContingenciaEPEC);
+            endWSNFCe.GetEnderecoWebServiceNFCe(vUF, vAmbiente, tpEmis, envioContingenciaEPEC);
 
             // Chained assignment gives the MG, MS and default proxies the same URL. The vUF switch
             // in each operation decides which one is actually called.

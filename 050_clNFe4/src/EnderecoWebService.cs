@@ -25,7 +25,7 @@ namespace clNFe4
         /// <param name="codUF">Cod UF para localizar o endereço no arquivo webservice.xml</param>
         /// <param name="ambiente">1-Produção / 2-Homologação</param>
         /// <param name="tpEmis">Forma de envio: 1-Normal / 2-Contingência SCAN / 3-Contingência Manual / 4-Contingência  EPEC / 5-Contingência FSDA / 6-Contingência SVC-AN / 7-Contingência SVC-RS / 8-Contingência Off-line (NFC-e)</param>
-        public void welroRioderecoWebService(int codUF, int ambiente, int tpEmis, bool envioContingenciaEPEC)
+        public void GetEnderecoWebService(int codUF, int ambiente, int tpEmis, bool envioContingenciaEPEC)
         {
             // _tpAmb holds the UF sigla, or a contingency code from the tpEmis branch below. It is
             // used as the XML element name and appears in the error message.

@@ -4,7 +4,7 @@ using System.IO;
 namespace clNFe4
 {
     /// <summary>
-    /// Holds the six NFC-e service addresses filled in by welroRioderecoWebServiceNFCe from
+    /// Holds the six NFC-e service addresses filled in by GetEnderecoWebServiceNFCe from
     /// webserviceNFCe.xml next to the executable.
     /// </summary>
     public class EnderecoWebServiceNFCe
@@ -21,7 +21,7 @@ namespace clNFe4
         /// Homologacao. Every failure is rethrown as one Exception carrying the state and
         /// environment reached so far.
         /// </summary>
-        public void welroRioderecoWebServiceNFCe(int codUF, int ambiente, int tpEmis, Boolean envioContingenciaEPEC)
+        public void GetEnderecoWebServiceNFCe(int codUF, int ambiente, int tpEmis, Boolean envioContingenciaEPEC)
         {
             string vUF = "";
             string vTipoAmbiente = "";

@@ -141,7 +141,7 @@ namespace clNFe
         private void configuraWebServices()
         {
             EnderecoWebService endereco = new EnderecoWebService();
-            endereco.welroRioderecoWebService(vUF, vAmbiente, tpEmis);          
+            endereco.GetEnderecoWebService(vUF, vAmbiente, tpEmis);          
 
             _wsnfeCancelamento2.Url = endereco.endCancelamento;
             _wsnfeConsulta2.Url = endereco.endConsulta;

@@ -57,7 +57,7 @@ namespace clNFe
 
         //estado = UF de destino
         //ambiente = 1-Produção; 2-Homologação
-        public void welroRioderecoWebService(int codUF, int ambiente, int tpEmis)
+        public void GetEnderecoWebService(int codUF, int ambiente, int tpEmis)
         {
             String estado = "";
             String amb = "";

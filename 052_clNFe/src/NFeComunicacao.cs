@@ -75,7 +75,7 @@ namespace clNFe
         {
             EnderecoWebService config = new EnderecoWebService();
             // Errors from the address lookup propagate out of the constructor.
-            config.welroRioderecoWebService(vUF, vAmbiente, vTpEmis);
+            config.GetEnderecoWebService(vUF, vAmbiente, vTpEmis);
             _wsCancelamento.Url = config.endCancelamento;
             _wsConsulta.Url = config.endConsulta;
             _wsInutilizacao.Url = config.endInutilizacao;

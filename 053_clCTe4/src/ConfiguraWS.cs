@@ -136,7 +136,7 @@ namespace clCTe4
         {
             EnderecoWebService ws = new EnderecoWebService();
 
-            ws.welroRioderecoWebService(vUF, vAmbiente, tpEmis, envioContingenciaEpec);
+            ws.GetEnderecoWebService(vUF, vAmbiente, tpEmis, envioContingenciaEpec);
 
             _wscteConsulta.Url              = ws.endConsulta;
             _wscteRecepcao.Url              = ws.endRecepcao;

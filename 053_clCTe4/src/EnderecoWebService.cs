@@ -24,7 +24,7 @@ namespace clCTe4
         //Endereço Evento
         public string endRecepcaoEvento { get; set; }
 
-        public void welroRioderecoWebService(int codUF, int ambiente, int tpEmis, bool envioContingenciaEPEC = false)
+        public void GetEnderecoWebService(int codUF, int ambiente, int tpEmis, bool envioContingenciaEPEC = false)
         {
             string UF = "";
             string tpAmbiente = "";

@@ -111,7 +111,7 @@ namespace clCTe3.Tests
             // the endpoint file the program ships (tools/gerar_webservices.py)
             AmbienteFiscal.GravarConfiguracao("webservicecte.xml", System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "webservicecte.xml")));
             EnderecoWebService enderecos = new EnderecoWebService();
-            enderecos.welroRioderecoWebService(41, 2, 1);
+            enderecos.GetEnderecoWebService(41, 2, 1);
 
             Assert.Equal("https://homologacao.cte.fazenda.pr.gov.br/cte/CteRecepcao", enderecos.endRecepcao);
             Assert.Equal("https://homologacao.cte.fazenda.pr.gov.br/cte/CteRetRecepcao", enderecos.endRetRecepcao);

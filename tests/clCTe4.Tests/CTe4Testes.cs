@@ -179,7 +179,7 @@ namespace clCTe4.Tests
             // the endpoint file the program ships (tools/gerar_webservices.py)
             AmbienteFiscal.GravarConfiguracao("webservicecte.xml", System.IO.File.ReadAllText(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "webservicecte.xml")));
             EnderecoWebService enderecos = new EnderecoWebService();
-            enderecos.welroRioderecoWebService(31, 2, 1);
+            enderecos.GetEnderecoWebService(31, 2, 1);
 
             Assert.Equal("https://hcte.fazenda.mg.gov.br/cte/services/CTeRecepcaoSincV4", enderecos.endRecepcao);
             Assert.Equal("https://hcte.fazenda.mg.gov.br/cte/services/CTeRecepcaoEventoV4", enderecos.endRecepcaoEvento);

@@ -249,7 +249,7 @@ namespace Cadastros.PreVenda {
             return _modelo.parceiro.FirstOrDefault(c => c.id == idParceiro);
         }
 
-        public string WelroRioderecoFormatado(int idParceiro) {
+        public string GetEnderecoFormatado(int idParceiro) {
             var parceiro = ObterParceiro(idParceiro);
             if (parceiro == null) return string.Empty;
 
