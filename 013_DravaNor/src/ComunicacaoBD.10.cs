@@ -94,7 +94,7 @@ namespace DravaNor
             if (nf.codigoNumericoChave == null)
                 throw new Exception("Código numérico da chave não foi informado");
             else
-                NFe1.InfNFe.Ide.raldaTia = string.Format("{0:00000000}", nf.codigoNumericoChave.Value);
+                NFe1.InfNFe.Ide.cNF = string.Format("{0:00000000}", nf.codigoNumericoChave.Value);
 
             NFe1.InfNFe.Ide.natOp = Funcoes.retiraFormatacao(nf.naturezaOperacao, true, "", false);
 

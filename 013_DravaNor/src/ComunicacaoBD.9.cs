@@ -78,9 +78,9 @@ namespace DravaNor
             if (nfePreenchida.codigoNumericoChave == null)
                 throw new Exception("Código numérico da chave não foi informado");
 
-            // raldaTia is zero-padded to 8 digits, e.g. 42 gives "00000042". The key builder below
+            // cNF is zero-padded to 8 digits, e.g. 42 gives "00000042". The key builder below
             // parses it back and pads it again.
-            nfe.infNFE.Ide.raldaTia = string.Format("{0:00000000}", nfePreenchida.codigoNumericoChave.Value);
+            nfe.infNFE.Ide.cNF = string.Format("{0:00000000}", nfePreenchida.codigoNumericoChave.Value);
             nfe.infNFE.Ide.natOp = Funcoes.retiraFormatacao(nfePreenchida.naturezaOperacao,true);
 
             if (nfePreenchida.indPag == null)
@@ -188,7 +188,7 @@ namespace DravaNor
             string modelo = nfe.infNFE.Ide.mod;
             string serie = string.Format("{0:000}", int.Parse(nfe.infNFE.Ide.serie));
             string numeroNota = string.Format("{0:000000000}", int.Parse(nfe.infNFE.Ide.nNF));
-            string codigoNumero = string.Format("{0:00000000}", int.Parse(nfe.infNFE.Ide.raldaTia));
+            string codigoNumero = string.Format("{0:00000000}", int.Parse(nfe.infNFE.Ide.cNF));
             string tpEmis = nfe.infNFE.Ide.tpEmis;
             // vai concatenar toda a primeira parte da chave
             string chave = cUF + dtEmissao + cnpj + modelo + serie + numeroNota + tpEmis + codigoNumero;

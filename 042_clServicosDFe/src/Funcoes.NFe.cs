@@ -121,7 +121,7 @@ namespace clServicosDFe
 
                 oNFe1.InfNFe.Ide.cUF = notaFiscal.nfEmitenteReference.Value.cidadeReference.Value.estadoReference.Value.codnacional.ToString();
 
-                // raldaTia must come from the stored key component. Without it the Id and raldaTia would not
+                // cNF must come from the stored key component. Without it the Id and cNF would not
                 // agree, so the build stops here.
                 if (notaFiscal.codigoNumericoChave == null)
                 {
@@ -130,7 +130,7 @@ namespace clServicosDFe
 
                 // The number is zero-padded to eight digits, e.g. 12345 becomes "00012345". A
                 // value with more than eight digits is written in full.
-                oNFe1.InfNFe.Ide.raldaTia = string.Format("{0:00000000}", notaFiscal.codigoNumericoChave.Value);
+                oNFe1.InfNFe.Ide.cNF = string.Format("{0:00000000}", notaFiscal.codigoNumericoChave.Value);
                 oNFe1.InfNFe.Ide.natOp = Funcoes.retiraFormatacao(notaFiscal.naturezaOperacao, true);
                 
                 oNFe1.InfNFe.Ide.mod = notaFiscal.modelo;

@@ -752,7 +752,7 @@ namespace Cadastros
                         nfp.nfpReferencia = new NFProdutoReferencia();
                         nfp.nfpReferencia.idnNFCabecalho = nfcTemp.idnNFCabecalho;
                         var ent = nfcTemp.refNF.FirstOrDefault();
-                        nfp.nfpReferencia.raldaTia = ent.raldaTia;
+                        nfp.nfpReferencia.cNF = ent.cNF;
                         nfp.nfpReferencia.mod = ent.mod;
                         nfp.nfpReferencia.nNF = ent.nNF;
                         nfp.nfpReferencia.serie = ent.serie;

@@ -55,8 +55,7 @@ namespace clNFe4
         public class ide
         {
             public string cUF { get; set; }
-            [XmlElement(ElementName = "cNF")]
-            public string raldaTia { get; set; }
+            public string cNF { get; set; }
             public string natOp { get; set; }
             public string mod { get; set; }
             public string serie { get; set; }

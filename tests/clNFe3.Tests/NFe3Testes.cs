@@ -37,7 +37,7 @@ namespace clNFe3.Tests
             Assert.Equal(Chave, proc.protNfe.InfProt.chNFe);
             infNFe inf = proc.nfeInf.InfNFe;
             Assert.Equal("0", inf.Ide.indPag);
-            Assert.Equal("00001234", inf.Ide.raldaTia);
+            Assert.Equal("00001234", inf.Ide.cNF);
             Assert.Equal("LONDRINA", inf.Dest.EnderDest.xMun);
             Assert.Equal("L1", inf.Det[0].Prod.Rastro[0].nLote);
             Assert.Equal("2.28", inf.Det[0].Imposto.Cofins.CofinsAliq.vCOFINS);

@@ -40,7 +40,7 @@ namespace clNFe4.Tests
             infNFe inf = nfe.InfNFe;
             inf.versao = "4.00";
             inf.Id = "NFe" + chave;
-            inf.Ide.cUF = "41"; inf.Ide.raldaTia = "00001234"; inf.Ide.natOp = "VENDA"; inf.Ide.mod = chave.Substring(20, 2); inf.Ide.serie = "1"; inf.Ide.nNF = chave.Substring(25, 9).TrimStart('0');
+            inf.Ide.cUF = "41"; inf.Ide.cNF = "00001234"; inf.Ide.natOp = "VENDA"; inf.Ide.mod = chave.Substring(20, 2); inf.Ide.serie = "1"; inf.Ide.nNF = chave.Substring(25, 9).TrimStart('0');
             inf.Ide.dhEmi = "2026-12-14T10:00:00-03:00"; inf.Ide.tpNF = "1"; inf.Ide.idDest = "1"; inf.Ide.cMunFG = "4106902"; inf.Ide.tpImp = "1"; inf.Ide.tpEmis = "1";
             inf.Ide.cDV = chave.Substring(43); inf.Ide.tpAmb = "2"; inf.Ide.finNFe = "1"; inf.Ide.indFinal = "1"; inf.Ide.indPres = "1"; inf.Ide.procEmi = "0"; inf.Ide.verProc = "1.0";
             inf.Emit.CNPJ = "12345678000195"; inf.Emit.xNome = "EMPRESA TESTE"; inf.Emit.IE = "9012345678"; inf.Emit.CRT = "3";
@@ -107,7 +107,7 @@ namespace clNFe4.Tests
             nfeProc lido = new nfeProc().carregarString(proc.obterXML());
             Assert.Equal(chave, lido.protNfe.InfProt.chNFe);
             Assert.Equal("19.00", lido.nfeInf.InfNFe.Det[0].Imposto.Icms.Icms00.vICMS);
-            Assert.Equal("00001234", lido.nfeInf.InfNFe.Ide.raldaTia);
+            Assert.Equal("00001234", lido.nfeInf.InfNFe.Ide.cNF);
         }
 
         [Fact]
