@@ -417,8 +417,8 @@ namespace clServicosDFe
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {
                 int codigoNumericoChave = 0;
-                // A non-numeric RALDATIA leaves the key code at zero instead of failing.
-                int.TryParse(uniNfe.Ide.RALDATIA, out codigoNumericoChave);
+                // A non-numeric CNF leaves the key code at zero instead of failing.
+                int.TryParse(uniNfe.Ide.CNF, out codigoNumericoChave);
 
                 nota.codigoNumericoChave = codigoNumericoChave;
                 nota.dvChave = uniNfe.Ide.CDV;

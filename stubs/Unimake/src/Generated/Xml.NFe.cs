@@ -866,7 +866,7 @@ namespace Unimake.Business.DFe.Xml.NFe
     [XmlType(Namespace = "http://www.portalfiscal.inf.br/nfe")]
     public partial class Ide : Xml.XMLBase
     {
-        [XmlElement("cNF")] public string RALDATIA { get; set; }
+        [XmlElement("cNF")] public string CNF { get; set; }
         private int _CDV;
         private bool _CDVDefinido;
         [XmlIgnore] public int CDV { get => _CDV; set { _CDV = value; _CDVDefinido = true; } }
