@@ -161,7 +161,7 @@ namespace clSelteto
 			public String valorAdValoremGris { get; set; }
 			public String tipoDocumentoFiscal { get; set; }
 			public String chaveCTe { get; set; }
-			public List<RegistroRALDATIA> RegRALDATIA { get; set; }
+			public List<RegistroCNF> RegCNF { get; set; }
 			public String filler { get; set; }
 
 			public String gerarLinhaTexto()
@@ -184,7 +184,7 @@ namespace clSelteto
 				return linhaTexto;
 			}
 		}
-		public class RegistroRALDATIA
+		public class RegistroCNF
 		{
 			public String identificadorRegistro
 			{
@@ -373,12 +373,12 @@ namespace clSelteto
 						foreach (RegistroCCO regCCO in regDCO.RegCCO)
 						{
 							sb.AppendLine(regCCO.gerarLinhaTexto());
-							// RegRALDATIA is not filled by carregarDados, so this check lets 353
+							// RegCNF is not filled by carregarDados, so this check lets 353
 							// records be written with no 354 lines.
-							if (regCCO.RegRALDATIA != null)
+							if (regCCO.RegCNF != null)
 							{
-								foreach (RegistroRALDATIA regRALDATIA in regCCO.RegRALDATIA)
-									sb.AppendLine(regRALDATIA.gerarLinhaTexto());
+								foreach (RegistroCNF regCNF in regCCO.RegCNF)
+									sb.AppendLine(regCNF.gerarLinhaTexto());
 							}
 						}
 					}
