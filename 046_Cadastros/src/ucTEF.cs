@@ -914,7 +914,7 @@ namespace Cadastros
                 File.Delete(arquivoTEFStatus);
 
             StringBuilder sb = new StringBuilder("");
-            sb.AppendLine("000-000 = RALDATIA");
+            sb.AppendLine("000-000 = CNF");
             sb.AppendLine("001-000 = ");
 
             if (notaFiscal != null)

@@ -867,7 +867,7 @@ namespace Cadastros
         public void confirmaTransacaoADM()
         {
             StringBuilder txt = new StringBuilder("");
-            txt.AppendLine("000-000 = RALDATIA");
+            txt.AppendLine("000-000 = CNF");
             txt.AppendLine("001-000 = ");
             txt.AppendLine("010-000 = " + nomeRede);
             txt.AppendLine("012-000 = " + NSU);
