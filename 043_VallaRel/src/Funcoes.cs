@@ -3128,9 +3128,9 @@ namespace VallaRel
             
             string serie = string.Format("{0:000}", int.Parse(nf.serie));
             string nNF = string.Format("{0:000000000}", nf.numero.Value);
-            string raldaTia = string.Format("{0:00000000}", nf.codigoNumericoChave.Value);
+            string cNF = string.Format("{0:00000000}", nf.codigoNumericoChave.Value);
             string tpEmis = nf.tpEmis.ToString();
-            string chave = cUF + AAMM + CNPJ + mod + serie + nNF + tpEmis + raldaTia;
+            string chave = cUF + AAMM + CNPJ + mod + serie + nNF + tpEmis + cNF;
 
             int DV = modulo11(chave);
 

@@ -1185,9 +1185,9 @@ namespace Cadastros
                     modelo.DeleteObject(nfri);
                 }
 
-                foreach(ContratoNotasFiscais raldatia in modelo.ContratoNotasFiscais.Where(c => c.idNotaFiscal == nf.id).ToList())
+                foreach(ContratoNotasFiscais cnf in modelo.ContratoNotasFiscais.Where(c => c.idNotaFiscal == nf.id).ToList())
                 {
-                    modelo.DeleteObject(raldatia);
+                    modelo.DeleteObject(cnf);
                 }
 
                 //Parcelas do Contas a Receber/Pagar

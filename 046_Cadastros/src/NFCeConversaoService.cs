@@ -58,13 +58,13 @@ namespace Cadastros
             var random = new Random();
             // Next(99999999) yields 0 to 99999998, and the format below pads it to 8 digits.
             nf.codigoNumericoChave = random.Next(99999999);
-            string raldaTia = string.Format("{0:00000000}", nf.codigoNumericoChave.Value);
+            string cNF = string.Format("{0:00000000}", nf.codigoNumericoChave.Value);
             string tpEmis = nf.tpEmis.ToString();
 
             // The key is 2+4+14+2+3+9+1+8 = 43 digits, and the modulo 11 check digit makes it 44.
             // This assumes codUF is two digits and that the series and number fit their padded
             // widths.
-            string chaveBase = codUF + aaMM + cnpj + "65" + serie + numero + tpEmis + raldaTia;
+            string chaveBase = codUF + aaMM + cnpj + "65" + serie + numero + tpEmis + cNF;
             int dv = Funcoes.modulo11(chaveBase);
 
             nf.dvChave = dv;

@@ -260,15 +260,15 @@ namespace Cadastros
 
                     foreach (var nf in listaNotasVinculadas)
                     {
-                        ContratoNotasFiscais raldatia = new ContratoNotasFiscais();
-                        raldatia.Contrato = contratoAntigo;
-                        raldatia.idNotaFiscal = nf.idNotaFiscal;
-                        raldatia.tipoVinculo = nf.tipoVinculo;
+                        ContratoNotasFiscais vinculo = new ContratoNotasFiscais();
+                        vinculo.Contrato = contratoAntigo;
+                        vinculo.idNotaFiscal = nf.idNotaFiscal;
+                        vinculo.tipoVinculo = nf.tipoVinculo;
                         // A default DateTime means no link date was set, so the current time is
                         // used instead.
-                        raldatia.dataVinculo = nf.dataVinculo == default(DateTime) ? DateTime.Now : nf.dataVinculo;
-                        raldatia.observacao = nf.observacao;
-                        db.AddToContratoNotasFiscais(raldatia);
+                        vinculo.dataVinculo = nf.dataVinculo == default(DateTime) ? DateTime.Now : nf.dataVinculo;
+                        vinculo.observacao = nf.observacao;
+                        db.AddToContratoNotasFiscais(vinculo);
                     }
 
                     // ApplyCurrentValues marks the copied scalar fields as modified before

@@ -536,16 +536,16 @@ namespace Cadastros
                 switch (nf.NFSePadrao)
                 {
                     case "IPM":
-                        ucEmissaoNFSe usRALDATIASe = new ucEmissaoNFSe(nf.nfEmitente.idEmitente, true, true, idnAutorizarNFSeAutomaticamente);
-                        usRALDATIASe.idFormaPagamento = idForma;
-                        usRALDATIASe.idCondicaoPagamento = idCondicao;
-                        cancelarNF = usRALDATIASe.clonarNFSe(nf);
+                        ucEmissaoNFSe emissaoNFSe = new ucEmissaoNFSe(nf.nfEmitente.idEmitente, true, true, idnAutorizarNFSeAutomaticamente);
+                        emissaoNFSe.idFormaPagamento = idForma;
+                        emissaoNFSe.idCondicaoPagamento = idCondicao;
+                        cancelarNF = emissaoNFSe.clonarNFSe(nf);
                         break;
                     case "BETHA":
-                        ucEmissaoNFSeBetha usRALDATIASeB = new ucEmissaoNFSeBetha(nf.nfEmitente.idEmitente, true, true, idnAutorizarNFSeAutomaticamente);
-                        usRALDATIASeB.idFormaPagamento = idForma;
-                        usRALDATIASeB.idCondicaoPagamento = idCondicao;
-                        cancelarNF = usRALDATIASeB.clonarNFSe(nf);
+                        ucEmissaoNFSeBetha emissaoNFSeBetha = new ucEmissaoNFSeBetha(nf.nfEmitente.idEmitente, true, true, idnAutorizarNFSeAutomaticamente);
+                        emissaoNFSeBetha.idFormaPagamento = idForma;
+                        emissaoNFSeBetha.idCondicaoPagamento = idCondicao;
+                        cancelarNF = emissaoNFSeBetha.clonarNFSe(nf);
                         break;
                     case "EQUIPLANO":
                     case "TALNEDEX":
@@ -557,17 +557,17 @@ namespace Cadastros
                     case "GINFES":
                     case "WEBISS":
                         // This screen serves several standards, so it also receives NFSePadrao.
-                        ucEmissaoNFSeEquiplano usRALDATIASeE = new ucEmissaoNFSeEquiplano(nf.nfEmitente.idEmitente, nf.NFSePadrao, true, true, idnAutorizarNFSeAutomaticamente);
-                        usRALDATIASeE.idFormaPagamento = idForma;
-                        usRALDATIASeE.idCondicaoPagamento = idCondicao;
-                        cancelarNF = usRALDATIASeE.clonarNFSe(nf, false);
+                        ucEmissaoNFSeEquiplano emissaoNFSeEquiplano = new ucEmissaoNFSeEquiplano(nf.nfEmitente.idEmitente, nf.NFSePadrao, true, true, idnAutorizarNFSeAutomaticamente);
+                        emissaoNFSeEquiplano.idFormaPagamento = idForma;
+                        emissaoNFSeEquiplano.idCondicaoPagamento = idCondicao;
+                        cancelarNF = emissaoNFSeEquiplano.clonarNFSe(nf, false);
                         break;
                     case "NACIONAL":
                     case "ACBr":
-                        ucEmissaoNFSeNacional usRALDATIASeN = new ucEmissaoNFSeNacional(nf.nfEmitente.idEmitente, true, true, idnAutorizarNFSeAutomaticamente);
-                        usRALDATIASeN.idFormaPagamento = idForma;
-                        usRALDATIASeN.idCondicaoPagamento = idCondicao;
-                        cancelarNF = usRALDATIASeN.clonarNFSe(nf);
+                        ucEmissaoNFSeNacional emissaoNFSeNacional = new ucEmissaoNFSeNacional(nf.nfEmitente.idEmitente, true, true, idnAutorizarNFSeAutomaticamente);
+                        emissaoNFSeNacional.idFormaPagamento = idForma;
+                        emissaoNFSeNacional.idCondicaoPagamento = idCondicao;
+                        cancelarNF = emissaoNFSeNacional.clonarNFSe(nf);
                         break;
                     default:
                         MessageBox.Show("Método não implementado para o Padrão '" + nf.NFSePadrao + "'. Entre em contato com o Suporte, e solicite a inclusão!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -205,40 +205,40 @@ namespace Cadastros
                 if (!AutorizarAcaoV2OuSenha("MOVIMENTO.ALTERAR_COMISSAO", "Alterar comissão do movimento"))
                     return;
 
-                ucComissaoNF raldaTia = new ucComissaoNF(notaMov.percentualComissao ?? 0, notaMov.percentualComissaoRepresentante ?? 0, notaMov.percentualDescontoComissao ?? 0, false);
-                raldaTia.ShowDialog();
+                ucComissaoNF tela = new ucComissaoNF(notaMov.percentualComissao ?? 0, notaMov.percentualComissaoRepresentante ?? 0, notaMov.percentualDescontoComissao ?? 0, false);
+                tela.ShowDialog();
 
-                if (raldaTia.confirmou)
+                if (tela.confirmou)
                 {
                     bool confirmouAlteracao = false;
                     string fullStatus = "";
 
-                    if (raldaTia.percentualVendedor != (notaMov.percentualComissao ?? 0))
+                    if (tela.percentualVendedor != (notaMov.percentualComissao ?? 0))
                     {
                         confirmouAlteracao = true;
-                        fullStatus = "OP: " + ConfiguracaoOperador.OperadorLogado.nome + ". Comissão do Vendedor alterada de " + (notaMov.percentualComissao ?? 0).ToString("0.00") + " para " + raldaTia.percentualVendedor.ToString("N2");
+                        fullStatus = "OP: " + ConfiguracaoOperador.OperadorLogado.nome + ". Comissão do Vendedor alterada de " + (notaMov.percentualComissao ?? 0).ToString("0.00") + " para " + tela.percentualVendedor.ToString("N2");
 
-                        notaMov.percentualComissao = raldaTia.percentualVendedor;
+                        notaMov.percentualComissao = tela.percentualVendedor;
 
                         Funcoes.atualizarStatusHistoricoNota(idNF, 33, fullStatus);
                     }
 
-                    if (raldaTia.percentualRepresentante != (notaMov.percentualComissaoRepresentante ?? 0))
+                    if (tela.percentualRepresentante != (notaMov.percentualComissaoRepresentante ?? 0))
                     {
                         confirmouAlteracao = true;
-                        fullStatus = "OP: " + ConfiguracaoOperador.OperadorLogado.nome + ". Comissão do Representante alterada de " + (notaMov.percentualComissaoRepresentante ?? 0).ToString("0.00") + " para " + raldaTia.percentualRepresentante.ToString("N2");
+                        fullStatus = "OP: " + ConfiguracaoOperador.OperadorLogado.nome + ". Comissão do Representante alterada de " + (notaMov.percentualComissaoRepresentante ?? 0).ToString("0.00") + " para " + tela.percentualRepresentante.ToString("N2");
 
-                        notaMov.percentualComissaoRepresentante = raldaTia.percentualRepresentante;
+                        notaMov.percentualComissaoRepresentante = tela.percentualRepresentante;
 
                         Funcoes.atualizarStatusHistoricoNota(idNF, 33, fullStatus);
                     }
 
-                    if (raldaTia.percentualDesconto != (notaMov.percentualDescontoComissao ?? 0))
+                    if (tela.percentualDesconto != (notaMov.percentualDescontoComissao ?? 0))
                     {
                         confirmouAlteracao = true;
-                        fullStatus = "OP: " + ConfiguracaoOperador.OperadorLogado.nome + ". Desconto da Comissão alterada de " + (notaMov.percentualDescontoComissao ?? 0).ToString("0.00") + " para " + raldaTia.percentualDesconto.ToString("N2");
+                        fullStatus = "OP: " + ConfiguracaoOperador.OperadorLogado.nome + ". Desconto da Comissão alterada de " + (notaMov.percentualDescontoComissao ?? 0).ToString("0.00") + " para " + tela.percentualDesconto.ToString("N2");
 
-                        notaMov.percentualDescontoComissao = raldaTia.percentualDesconto;
+                        notaMov.percentualDescontoComissao = tela.percentualDesconto;
 
                         Funcoes.atualizarStatusHistoricoNota(idNF, 33, fullStatus);
                     }
