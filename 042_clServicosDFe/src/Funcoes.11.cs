@@ -343,7 +343,7 @@ namespace clServicosDFe
         /// <summary>
         /// Ajusta os elementos vDedRed à escolha do XSD (documentos, vDR ou pDR)
         /// e remove os que não têm nenhum deles preenchido.
-        /// Retorna true se talveriou o documento.
+        /// Retorna true se alterou o documento.
         /// </summary>
         public static bool AjustarVDedRedParaChoiceXsd(XmlDocument xmlDPS)
         {
@@ -354,7 +354,7 @@ namespace clServicosDFe
             if (nos == null || nos.Count == 0)
                 return false;
 
-            bool talveriou = false;
+            bool alterou = false;
             // The node list is copied to a List before the loop because nodes are removed while
             // iterating.
             foreach (XmlNode noVDedRed in nos.Cast<XmlNode>().ToList())
@@ -373,27 +373,27 @@ namespace clServicosDFe
                 // With documents present, both values are removed even if they are positive.
                 if (temDocumentos)
                 {
-                    talveriou |= RemoverNo(noVDedRed, pDR);
-                    talveriou |= RemoverNo(noVDedRed, vDR);
+                    alterou |= RemoverNo(noVDedRed, pDR);
+                    alterou |= RemoverNo(noVDedRed, vDR);
                     continue;
                 }
 
                 if (temvDR)
                 {
-                    talveriou |= RemoverNo(noVDedRed, pDR);
+                    alterou |= RemoverNo(noVDedRed, pDR);
                     continue;
                 }
                 if (temPDR)
                 {
-                    talveriou |= RemoverNo(noVDedRed, vDR);
+                    alterou |= RemoverNo(noVDedRed, vDR);
                     continue;
                 }
                 // None of the three has a usable value, so the whole vDedRed element is removed
                 // from its parent.
-                talveriou |= RemoverNo(noVDedRed.ParentNode, noVDedRed);
+                alterou |= RemoverNo(noVDedRed.ParentNode, noVDedRed);
             }
 
-            return talveriou;
+            return alterou;
         }
 
         /// <summary>

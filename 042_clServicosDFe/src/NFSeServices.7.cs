@@ -160,7 +160,7 @@ namespace clServicosDFe
                 // Captured before any phase changes nfeCstat, so a cancellation found in phase 3
                 // reads as a transition from the earlier stored status.
                 var cstatAnteriorNFSe = notaFiscal.nfeCstat; // F11.6: detecta transicao para cancelada no cancelamento extemporaneo
-                bool talveriou = false;
+                bool alterou = false;
 
                 try
                 {
@@ -206,7 +206,7 @@ namespace clServicosDFe
                         // The discovered key is only on the tracked entity here; it is saved only
                         // if phase 2 reaches SaveChanges, because later early returns skip saving.
                         notaFiscal.nfeChave = chNFSe;
-                        talveriou = true;
+                        alterou = true;
                     }
 
                     // Fase 2 — consulta a NFS-e processada: nNFSe, chNFSe, dhProc, xml completo.
@@ -244,7 +244,7 @@ namespace clServicosDFe
                     var dhProc = ObterValorXml(xmlNfse, "//nfse:dhProc", nsm) ?? ObterValorXml(xmlNfse, "//dhProc", nsm);
                     PopularDadosRetornoNFSeAutorizada(notaFiscal, chNFSeRet, nNFSe, nDFSe, dhProc, xmlNfse, nsm);
                     AtualizarIbsCbsRetorno(notaFiscal, xmlNfse, nsm);
-                    talveriou = true;
+                    alterou = true;
 
                     // Guarda o xml COMPLETO da NFS-e processada em NFArquivos, se ainda nao houver.
                     var arquivoNF = notaFiscal.NFArquivos.FirstOrDefault();
@@ -270,7 +270,7 @@ namespace clServicosDFe
                             // and a failure in it is swallowed so the "authorized" result from
                             // phase 2 still stands and gets saved.
                             mensagem = "NFS-e cancelada";
-                            talveriou = true;
+                            alterou = true;
                         }
                     }
                     catch
@@ -281,7 +281,7 @@ namespace clServicosDFe
                     // This runs on every successful query, not only when something changed, so the
                     // handler sees the status captured at the start against the current one.
                     ProcessarTransicaoSituacaoNFSe(modelo, notaFiscal, cstatAnteriorNFSe);  // F11.6
-                    if (talveriou)
+                    if (alterou)
                         modelo.SaveChanges();
 
                     return (true, mensagem, notaFiscal.nfeCstat);

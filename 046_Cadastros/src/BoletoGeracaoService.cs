@@ -152,14 +152,14 @@ namespace Cadastros
                     // reopened.
                     reaberto = rota == RotaEmailBoleto.JuntoComNFeReenvio;
 
-                    bool talveriou = false;
+                    bool alterou = false;
                     // The flag is set before saving, so later calls see the nota as waiting for a
                     // boleto. A repeated call for the same nota then reopens only when the last
                     // send predates the new boleto.
                     if (!(nota.idnBoletoGerado ?? false))
                     {
                         nota.idnBoletoGerado = true;
-                        talveriou = true;
+                        alterou = true;
                     }
                     if (reaberto)
                     {
@@ -168,11 +168,11 @@ namespace Cadastros
                         // sent or as failed.
                         nota.idnEmailEnviado = false;
                         nota.idnEmailErroEnvio = false;
-                        talveriou = true;
+                        alterou = true;
                     }
                     // The nota is saved only when a flag actually changed. The e-mail check below
                     // runs in every case, including notas that are not NFe/NFCe.
-                    if (talveriou) contexto.SaveChanges();
+                    if (alterou) contexto.SaveChanges();
                 }
             }
 

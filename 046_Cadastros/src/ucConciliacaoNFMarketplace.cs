@@ -1008,7 +1008,7 @@ namespace Cadastros
                     List<BancoDados.MarketplaceVenda> vendas = db.MarketplaceVenda.Where(v =>
                         v.idEmitente == idEmitente && v.plataforma == plataforma &&
                         v.dataPedido >= dataDe && v.dataPedido <= dataAte && v.idParceiro == null).ToList();
-                    bool talveriou = false;
+                    bool alterou = false;
                     foreach (BancoDados.MarketplaceVenda v in vendas)
                     {
                         // The digits-only document is compared with cpfcnpj exactly as stored, so
@@ -1022,12 +1022,12 @@ namespace Cadastros
                         {
                             v.idParceiro = p.id;
                             v.dataAtualizacao = DateTime.Now;
-                            talveriou = true;
+                            alterou = true;
                         }
                     }
                     // A single SaveChanges covers all sales, and nothing is written if no partner
                     // matched.
-                    if (talveriou) db.SaveChanges();
+                    if (alterou) db.SaveChanges();
                 }
             }
             catch { }

@@ -1457,7 +1457,7 @@ namespace Cadastros
                 cbColunasPesquisar.EditValue = "";
             }
 
-            // usado para recuperar a configuração de colunas salva pelo operador na última vez que ele talveriou as colunas da grid
+            // usado para recuperar a configuração de colunas salva pelo operador na última vez que ele alterou as colunas da grid
             if (!carregando)
             {
                 using (var model = new ZalroLixEntities())

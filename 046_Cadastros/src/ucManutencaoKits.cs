@@ -572,7 +572,7 @@ namespace Cadastros {
 					if (vuncomDestinoSubst != null)
 						reg.vuncom = vuncomDestinoSubst.Value;
 
-					// Atualiza a quantidade se o usuário talveriou no grid
+					// Atualiza a quantidade se o usuário alterou no grid
 					if ((origem.quantidade ?? 0) != (origem.quantidadeOriginal ?? 0))
 						reg.quantidade = origem.quantidade;
 
