@@ -48,8 +48,8 @@ namespace Cadastros
             // EndUpdate runs even if a sheet throws. In that case the document is not saved,
             // because the exception propagates before SaveDocument.
             wb.BeginUpdate();
-            int primeiraMibeBexposta;
-            int ultimaMibeBexposta;
+            int primeiraLinhaResposta;
+            int ultimaLinhaResposta;
             try
             {
                 AssinarDocumento(wb, resultado);
@@ -61,7 +61,7 @@ namespace Cadastros
                 Worksheet wsConfirmar = wb.Worksheets.Add();
                 // The out values delimit the answer rows. They are used later, after Listas
                 // exists, to attach the drop-downs.
-                MontarConfirmacaoEscritorio(wsConfirmar, resultado, out primeiraMibeBexposta, out ultimaMibeBexposta);
+                MontarConfirmacaoEscritorio(wsConfirmar, resultado, out primeiraLinhaResposta, out ultimaLinhaResposta);
 
                 MontarTriagem(wb.Worksheets.Add(), resultado);
                 MontarEnquadramentos(wb.Worksheets.Add(), resultado);
@@ -92,10 +92,10 @@ namespace Cadastros
 
                 // The validation range references rows of the Listas sheet, so it is added only
                 // after MontarListas has filled them and returned the real catalogue count. It is
-                // skipped when no item row was written, because then ultimaMibeBexposta is one
-                // less than primeiraMibeBexposta.
-                if (ultimaMibeBexposta >= primeiraMibeBexposta)
-                    AplicarValidacoes(wsConfirmar, primeiraMibeBexposta, ultimaMibeBexposta, qtdClassificacoes);
+                // skipped when no item row was written, because then ultimaLinhaResposta is one
+                // less than primeiraLinhaResposta.
+                if (ultimaLinhaResposta >= primeiraLinhaResposta)
+                    AplicarValidacoes(wsConfirmar, primeiraLinhaResposta, ultimaLinhaResposta, qtdClassificacoes);
                 // The proposal sheet exists only when temProposta was true. Its out values stay 0
                 // and -1 otherwise, so this comparison also fails when the sheet was built but
                 // produced no rows.
@@ -314,7 +314,7 @@ namespace Cadastros
 
         private static void MontarConfirmacaoEscritorio(Worksheet ws,
             BancoDados.AnaliseTributariaNCMService.ResultadoAnalise r,
-            out int primeiraMibeBexposta, out int ultimaMibeBexposta)
+            out int primeiraLinhaResposta, out int ultimaLinhaResposta)
         {
             ws.Name = "Confirmar escritorio";
             int lin = 0;
@@ -408,8 +408,8 @@ namespace Cadastros
             }
 
             // Linhas de resposta vão do primeiro NCM listado até o último, colunas 11–15.
-            primeiraMibeBexposta = linCabec + 1;
-            ultimaMibeBexposta = lin - 1;
+            primeiraLinhaResposta = linCabec + 1;
+            ultimaLinhaResposta = lin - 1;
 
             // With items the border goes from the header to the last row. Without them only the
             // message is written, in the row where data would start.

@@ -283,11 +283,11 @@ namespace Cadastros
 
             if (jaRespondido)
             {
-                AdicionarMibeBexultado(linhas, r, "Enquadramento confirmado pelo escritório",
+                AdicionarLinhaResultado(linhas, r, "Enquadramento confirmado pelo escritório",
                     r.Itens.Count(i => i.EscritorioConfirmou), ValorDe(r, i => i.EscritorioConfirmou));
-                AdicionarMibeBexultado(linhas, r, "Enquadramento recusado pelo escritório",
+                AdicionarLinhaResultado(linhas, r, "Enquadramento recusado pelo escritório",
                     r.Itens.Count(i => i.EscritorioRecusou), ValorDe(r, i => i.EscritorioRecusou));
-                AdicionarMibeBexultado(linhas, r, "Aguardando avaliação",
+                AdicionarLinhaResultado(linhas, r, "Aguardando avaliação",
                     r.Itens.Count(i => !i.TemRespostaDoEscritorio), ValorDe(r, i => !i.TemRespostaDoEscritorio));
             }
             else
@@ -307,11 +307,11 @@ namespace Cadastros
                 {
                     int qtd = r.QtdDoGrupo(g);
                     if (qtd == 0) continue;
-                    AdicionarMibeBexultado(linhas, r, DescreverGrupoParaCliente(g), qtd, r.ValorDoGrupo(g));
+                    AdicionarLinhaResultado(linhas, r, DescreverGrupoParaCliente(g), qtd, r.ValorDoGrupo(g));
                 }
             }
 
-            AdicionarMibeBexultado(linhas, r, "Sem previsão de benefício (tributação integral)",
+            AdicionarLinhaResultado(linhas, r, "Sem previsão de benefício (tributação integral)",
                 r.QtdSemPrevisao, r.ValorSemPrevisao);
 
             // The TOTAL row is always added last, so the Tabela call can highlight it. It reads
@@ -325,7 +325,7 @@ namespace Cadastros
         /// <summary>
         /// Zero-count rows are omitted, so the table shows only the situations that actually occur.
         /// </summary>
-        private static void AdicionarMibeBexultado(List<string[]> linhas, AnaliseTributariaNCMService.ResultadoAnalise r, string rotulo, int qtd, decimal valor)
+        private static void AdicionarLinhaResultado(List<string[]> linhas, AnaliseTributariaNCMService.ResultadoAnalise r, string rotulo, int qtd, decimal valor)
         {
             if (qtd == 0) return;
             linhas.Add(new[] { rotulo, qtd.ToString("N0"), Moeda(valor), Percentual(r, valor) });

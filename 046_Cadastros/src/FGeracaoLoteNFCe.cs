@@ -104,7 +104,7 @@ namespace Cadastros
             if (!_transmiteDocumento)
                 btnTransmitir.ToolTip = "A Operação selecionada não emite documento fiscal (movimento) — não há o que transmitir.";
 
-            gcResultado.DataSource = new List<MibeBexultado>();
+            gcResultado.DataSource = new List<LinhaResultado>();
             AtualizarTotal();
         }
 
@@ -128,7 +128,7 @@ namespace Cadastros
             lbTotal.Text = qtde + (qtde == 1 ? " nota · R$ " : " notas · R$ ") + (_valorPorNota * qtde).ToString("N2");
         }
 
-        private void MostrarLinhas(IEnumerable<MibeBexultado> linhas)
+        private void MostrarLinhas(IEnumerable<LinhaResultado> linhas)
         {
             gcResultado.DataSource = linhas.ToList();
         }
@@ -138,11 +138,11 @@ namespace Cadastros
         /// linhas do stack trace. Uma mensagem como "Sequence contains no elements" sem o
         /// trecho de código que a produziu é indiagnosticável.
         /// </summary>
-        private static List<MibeBexultado> DetalharErro(Exception ex, int gravadas, int solicitadas)
+        private static List<LinhaResultado> DetalharErro(Exception ex, int gravadas, int solicitadas)
         {
-            var linhas = new List<MibeBexultado>
+            var linhas = new List<LinhaResultado>
             {
-                new MibeBexultado { Numero = "", Situacao = "Erro",
+                new LinhaResultado { Numero = "", Situacao = "Erro",
                     Detalhe = gravadas + " de " + solicitadas + " nota(s) gravada(s) antes da falha." }
             };
 
@@ -150,7 +150,7 @@ namespace Cadastros
             // The cause chain is cut at four levels, so deeper inner exceptions are not listed.
             for (int i = 0; causa != null && i < 4; i++)
             {
-                linhas.Add(new MibeBexultado
+                linhas.Add(new LinhaResultado
                 {
                     Numero = "",
                     Situacao = (i == 0 ? "" : "↳ ") + causa.GetType().Name,
@@ -168,7 +168,7 @@ namespace Cadastros
                     .Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries)
                     .Take(6))
                 {
-                    linhas.Add(new MibeBexultado { Numero = "", Situacao = "stack", Detalhe = trecho.Trim() });
+                    linhas.Add(new LinhaResultado { Numero = "", Situacao = "stack", Detalhe = trecho.Trim() });
                 }
             }
 
@@ -187,7 +187,7 @@ namespace Cadastros
             {
                 MostrarLinhas(new[]
                 {
-                    new MibeBexultado
+                    new LinhaResultado
                     {
                         Numero = "",
                         Situacao = "OK",
@@ -197,7 +197,7 @@ namespace Cadastros
                 return;
             }
 
-            MostrarLinhas(impedimentos.Select(x => new MibeBexultado
+            MostrarLinhas(impedimentos.Select(x => new LinhaResultado
             {
                 Numero = "",
                 Situacao = "Impedimento",
@@ -217,7 +217,7 @@ namespace Cadastros
             var impedimentos = _tela.ValidarLote(qtde);
             if (impedimentos.Any())
             {
-                MostrarLinhas(impedimentos.Select(x => new MibeBexultado
+                MostrarLinhas(impedimentos.Select(x => new LinhaResultado
                 {
                     Numero = "",
                     Situacao = "Impedimento",
@@ -236,7 +236,7 @@ namespace Cadastros
             {
                 MostrarLinhas(new[]
                 {
-                    new MibeBexultado
+                    new LinhaResultado
                     {
                         Numero = "",
                         Situacao = "Não autorizado",
@@ -303,7 +303,7 @@ namespace Cadastros
 
                 MostrarLinhas(new[]
                 {
-                    new MibeBexultado
+                    new LinhaResultado
                     {
                         Numero = "",
                         Situacao = cancelado ? "Cancelado" : "Gravado",
@@ -408,7 +408,7 @@ namespace Cadastros
                 Text = _tituloPadrao;
                 AlternarControles(true);
 
-                MostrarLinhas(resultados.Select(r => new MibeBexultado
+                MostrarLinhas(resultados.Select(r => new LinhaResultado
                 {
                     Numero = r.Numero.HasValue ? r.Numero.ToString() : "-",
                     Situacao = !string.IsNullOrEmpty(r.Erro) ? "Erro"
@@ -437,7 +437,7 @@ namespace Cadastros
             {
                 MostrarLinhas(new[]
                 {
-                    new MibeBexultado
+                    new LinhaResultado
                     {
                         Numero = "",
                         Situacao = "Cancelado",
@@ -888,7 +888,7 @@ namespace Cadastros
         /// One grid row. The same three text columns serve validation messages, batch summaries,
         /// error diagnostics and per-note transmission results.
         /// </summary>
-        public class MibeBexultado
+        public class LinhaResultado
         {
             public string Numero { get; set; }
             public string Situacao { get; set; }
