@@ -17,7 +17,7 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public class OrdemCargaPedidosConclusaoEntrega : EntityObject
     {
-        #region Factoryisso
+        #region Factory Method
         
         /// <summary>
         /// Create a new OrdemCargaPedidosConclusaoEntrega object.

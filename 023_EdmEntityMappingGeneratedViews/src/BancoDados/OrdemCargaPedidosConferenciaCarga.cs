@@ -16,7 +16,7 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public class OrdemCargaPedidosConferenciaCarga : EntityObject
     {
-        #region Factoryisso
+        #region Factory Method
         
         /// <summary>
         /// Create a new OrdemCargaPedidosConferenciaCarga object.

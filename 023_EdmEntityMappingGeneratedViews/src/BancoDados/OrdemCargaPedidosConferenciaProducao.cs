@@ -15,7 +15,7 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public class OrdemCargaPedidosConferenciaProducao : EntityObject
     {
-        #region Factoryisso
+        #region Factory Method
         
         /// <summary>
         /// Create a new OrdemCargaPedidosConferenciaProducao object.

@@ -16,7 +16,7 @@ namespace BancoDados
     [DataContractAttribute(IsReference=true)]
     public class OrdemCargaProducao : EntityObject
     {
-        #region Factoryisso
+        #region Factory Method
         
         /// <summary>
         /// Create a new OrdemCargaProducao object.
