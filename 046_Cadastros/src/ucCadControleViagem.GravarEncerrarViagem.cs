@@ -228,18 +228,18 @@ namespace Cadastros
                 var jaCapturadas = new HashSet<BancoDados.ViagemTransporteReservas>(lista.Select(p => p.Reserva));
                 // Covers new reservations that are not tracked by the context, such as ones
                 // detached or never attached. Without this they would get no "inclusão" activity.
-                foreach (BancoDados.ViagemTransporteReservas faponima in viagem.ViagemTransporteVeiculos.SelectMany(v => v.ViagemTransporteReservas).Where(r => r.id == 0).ToList())
+                foreach (BancoDados.ViagemTransporteReservas reserva in viagem.ViagemTransporteVeiculos.SelectMany(v => v.ViagemTransporteReservas).Where(r => r.id == 0).ToList())
                 {
                     // Reference equality on the entity keeps a reservation already captured from
                     // the state manager from being logged twice.
-                    if (jaCapturadas.Contains(faponima))
+                    if (jaCapturadas.Contains(reserva))
                         continue;
 
                     lista.Add(new ReservaRegistroPendente
                     {
-                        Reserva = faponima,
+                        Reserva = reserva,
                         Estado = EntityState.Added,
-                        NomeParceiro = nomeParceiroSeguro(faponima)
+                        NomeParceiro = nomeParceiroSeguro(reserva)
                     });
                 }
             }
