@@ -97,10 +97,7 @@ namespace BancoDados
             }
             set
             {
-                // The partial method names for this property do not follow the Changing/Changed
-                // pattern used by the other properties. An implementation elsewhere has to use
-                // these exact names, or it silently never runs.
-                Onicmsbasecalculoing(value);
+                OnicmsbasecalculoChanging(value);
                 ReportPropertyChanging("icmsbasecalculo");
                 // For Nullable<decimal>, SetValidValue passes null through. Null here means "not
                 // filled in", and it stays distinct from zero in storage.
@@ -108,12 +105,12 @@ namespace BancoDados
                 ReportPropertyChanged("icmsbasecalculo");
                 // Runs after ReportPropertyChanged, so a handler here sees the tracker already
                 // reporting the property as modified.
-                Onicmsbasecaluladoed();
+                OnicmsbasecalculoChanged();
             }
         }
         private Nullable<decimal> _icmsbasecalculo;
-        partial void Onicmsbasecalculoing(Nullable<decimal> value);
-        partial void Onicmsbasecaluladoed();
+        partial void OnicmsbasecalculoChanging(Nullable<decimal> value);
+        partial void OnicmsbasecalculoChanged();
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -125,16 +122,16 @@ namespace BancoDados
             }
             set
             {
-                Onicmstotaling(value);
+                OnicmstotalChanging(value);
                 ReportPropertyChanging("icmstotal");
                 _icmstotal = StructuralObject.SetValidValue(value, "icmstotal");
                 ReportPropertyChanged("icmstotal");
-                Onicmstotaled();
+                OnicmstotalChanged();
             }
         }
         private Nullable<decimal> _icmstotal;
-        partial void Onicmstotaling(Nullable<decimal> value);
-        partial void Onicmstotaled();
+        partial void OnicmstotalChanging(Nullable<decimal> value);
+        partial void OnicmstotalChanged();
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -146,18 +143,16 @@ namespace BancoDados
             }
             set
             {
-                // This hook name also breaks the Changing pattern, so any implementation must
-                // match this exact spelling.
-                Onicmsbasecalculostng(value);
+                OnicmsbasecalculostChanging(value);
                 ReportPropertyChanging("icmsbasecalculost");
                 _icmsbasecalculost = StructuralObject.SetValidValue(value, "icmsbasecalculost");
                 ReportPropertyChanged("icmsbasecalculost");
-                Onicmsbasecalculosted();
+                OnicmsbasecalculostChanged();
             }
         }
         private Nullable<decimal> _icmsbasecalculost;
-        partial void Onicmsbasecalculostng(Nullable<decimal> value);
-        partial void Onicmsbasecalculosted();
+        partial void OnicmsbasecalculostChanging(Nullable<decimal> value);
+        partial void OnicmsbasecalculostChanged();
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
