@@ -53,17 +53,17 @@ namespace TeldeVio.Repositorio
             {
                 if (_id != value)
                 {
-                    Onidchanging(value);
+                    OnidChanging(value);
                     ReportPropertyChanging("id");
                     this._id = StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
-                    Onidchanged();
+                    OnidChanged();
                 }
             }
         }
         private global::System.Int32 _id;
-        partial void Onidchanging(global::System.Int32 value);
-        partial void Onidchanged();
+        partial void OnidChanging(global::System.Int32 value);
+        partial void OnidChanged();
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]

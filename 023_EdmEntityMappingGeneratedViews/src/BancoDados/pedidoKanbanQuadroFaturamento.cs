@@ -62,20 +62,20 @@ namespace BancoDados
                     // This hook runs before the field is written, so an implementation can compare
                     // the stored value with the incoming one, or throw to stop the change before
                     // any notification. With no partial implementation the call does nothing.
-                    this.Onidchanging(value);
+                    this.OnidChanging(value);
                     // Changing must be reported before the field is written and Changed after it.
                     // The change tracker reads the still-current value as the original between the
                     // two, so reordering would lose the original value.
                     this.ReportPropertyChanging("id");
                     this._id = StructuralObject.SetValidValue(value, "id");
                     this.ReportPropertyChanged("id");
-                    this.Onidchanged();
+                    this.OnidChanged();
                 }
             }
         }
         private global::System.Int32 _id;
-        partial void Onidchanging(global::System.Int32 value);
-        partial void Onidchanged();
+        partial void OnidChanging(global::System.Int32 value);
+        partial void OnidChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
