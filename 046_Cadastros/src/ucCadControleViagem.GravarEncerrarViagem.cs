@@ -104,8 +104,8 @@ namespace Cadastros
             // Detaching only happens when more than one new reservation exists and the trip is not
             // being closed. With a single new reservation, or when closing, the reservation stays
             // in the graph and is saved together with the trip.
-            var faponOutroVeiculo = reservasComPessoa.Count > 1 && !encerrando;
-            if (faponOutroVeiculo)
+            var desligarReservasNovas = reservasComPessoa.Count > 1 && !encerrando;
+            if (desligarReservasNovas)
             {
                 foreach (var r in reservasComPessoa)
                     modelo.Detach(r.Reserva);
@@ -141,7 +141,7 @@ namespace Cadastros
             // Re-attaches each detached reservation only after the first SaveChanges, so the
             // vehicle already has its database id. It saves once per reservation, which means one
             // failure can leave the earlier reservations already saved.
-            if (faponOutroVeiculo)
+            if (desligarReservasNovas)
             {
                 foreach (var r in reservasComPessoa)
                 {
