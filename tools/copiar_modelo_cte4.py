@@ -1,12 +1,12 @@
 #!/usr/bin/env python3
-"""Writes the CT-e 4.00 model of 053_clCTe4 (src/Modelo) from the CT-e 3.00 model of 003_clCTe3: the callers use
+"""Writes the CT-e 4.00 model of clCTe4 (src/Modelo) from the CT-e 3.00 model of clCTe3: the callers use
 the same classes and members for both layouts. Changes: namespace clCTe4, base class ClasseBaseCTe4, the 4.00
 status-query names (consStatServCTe, retConsStatServCTe); cteProc stays clCTe4's own and the voiding request
 (inutCTe, no longer in layout 4.00) is not carried over."""
 import os, re
 
-ORIGEM = "003_clCTe3/src"
-DESTINO = "053_clCTe4/src/Modelo"
+ORIGEM = "clCTe3/src"
+DESTINO = "clCTe4/src/Modelo"
 ARQUIVOS = ["CTe.cs", "ClBaseCte.cs", "ClasseBaseCte.cs", "infCte.cs", "eventoCTe.cs", "SignatureType.cs", "AssinaturaDigital.cs",
             "cobr.cs", "docAnt.cs", "infCTeNorm.cs", "infCarga.cs", "infCteSub.cs", "infDoc.cs", "infDocRef.cs", "infGlobalizado.cs",
             "infModal.cs", "infNF.cs", "infNFe.cs", "infOutros.cs", "infServVinc.cs", "infServico.cs", "seg.cs", "veicNovos.cs"]

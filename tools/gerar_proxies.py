@@ -31,7 +31,7 @@ CTE = "http://www.portalfiscal.inf.br/cte/wsdl/"
 NFE = "http://www.portalfiscal.inf.br/nfe/wsdl/"
 MDFE = "http://www.portalfiscal.inf.br/mdfe/wsdl/"
 PARTES = {
-    "003_clCTe3": ("clCTe3", [
+    "clCTe3": ("clCTe3", [
         ("wsCTeRecepcao", "CteRecepcao", CTE + "CteRecepcao", "cteCabecMsg", [("cteRecepcaoLote", "cteDadosMsg", None)]),
         ("wsCTeRecepcaoOS", "CteRecepcaoOS", CTE + "CteRecepcaoOS", "cteCabecMsg", [("cteRecepcaoOS", "cteDadosMsg", None)]),
         ("wsCTeRecepcaoOSMS", "CteRecepcaoOS", CTE + "CteRecepcaoOS", "cteCabecMsg", [("cteOSRecepcao", "cteDadosMsg", None)]),
@@ -42,7 +42,7 @@ PARTES = {
         ("wsCTeStatusServico", "CteStatusServico", CTE + "CteStatusServico", "cteCabecMsg", [("cteStatusServicoCT", "cteDadosMsg", None)]),
         ("wsCTeRecepcaoEvento", "CteRecepcaoEvento", CTE + "CteRecepcaoEvento", "cteCabecMsg", [("cteRecepcaoEvento", "cteDadosMsg", None)]),
     ]),
-    "041_clMDFe3": ("clMDFe3", [
+    "clMDFe3": ("clMDFe3", [
         ("wsMDFeRecepcao", "MDFeRecepcao", MDFE + "MDFeRecepcao", "mdfeCabecMsg", [("mdfeRecepcaoLote", "mdfeDadosMsg", None)]),
         ("wsMDFeRecepcaoSinc", "MDFeRecepcaoSinc", MDFE + "MDFeRecepcaoSinc", "mdfeCabecMsg", [("mdfeRecepcao", "mdfeDadosMsg", "texto")]),
         ("wsMDFeRetRecepcao", "MDFeRetRecepcao", MDFE + "MDFeRetRecepcao", "mdfeCabecMsg", [("mdfeRetRecepcao", "mdfeDadosMsg", None)]),
@@ -50,7 +50,7 @@ PARTES = {
         ("wsMDFeStatusServico", "MDFeStatusServico", MDFE + "MDFeStatusServico", "mdfeCabecMsg", [("mdfeStatusServicoMDF", "mdfeDadosMsg", None)]),
         ("wsMDFeRecepcaoEvento", "MDFeRecepcaoEvento", MDFE + "MDFeRecepcaoEvento", "mdfeCabecMsg", [("mdfeRecepcaoEvento", "mdfeDadosMsg", None)]),
     ]),
-    "050_clNFe4": ("clNFe4", [
+    "clNFe4": ("clNFe4", [
         ("wsNFeAutorizacaoMG", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("NFeAutorizacao4Lote", "nfeDadosMsg", None)]),
         ("wsNFeAutorizacaoMS", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("nfeAutorizacaoLote", "nfeDadosMsg", None)]),
         ("wsNFeAutorizacaoPR", "NFeAutorizacao4", NFE + "NFeAutorizacao4", None, [("nfeAutorizacaoLote", "nfeDadosMsg", None)]),
@@ -88,7 +88,7 @@ PARTES = {
         ("wsNFeStatusServicoSVAN", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
         ("wsNFeStatusServicoSVCAN", "NFeStatusServico4", NFE + "NFeStatusServico4", None, [("nfeStatusServicoNF", "nfeDadosMsg", None)]),
     ]),
-    "053_clCTe4": ("clCTe4", [
+    "clCTe4": ("clCTe4", [
         ("wsCTeRecepcaoSinc", "CTeRecepcaoSincV4", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", None)]),
         ("wsCTeRecepcaoSincMG", "CTeRecepcaoSincV4", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", "any")]),
         ("wsCTeRecepcaoSincMS", "CTeRecepcaoSincV4Service", CTE + "CTeRecepcaoSincV4", None, [("cteRecepcao", "cteDadosMsg", "any")]),
@@ -103,7 +103,7 @@ PARTES = {
         ("wsCTeStatusServico", "CTeStatusServicoV4", CTE + "CTeStatusServicoV4", None, [("cteStatusServicoCT", "cteDadosMsg", None)]),
         ("wsCTeRecepcaoEvento", "CTeRecepcaoEventoV4", CTE + "CTeRecepcaoEventoV4", None, [("cteRecepcaoEvento", "cteDadosMsg", None)]),
     ]),
-    "014_clDFe": ("clDFe", [
+    "clDFe": ("clDFe", [
         ("wsDFeDistribuicao", "NFeDistribuicaoDFe", NFE + "NFeDistribuicaoDFe", None, [("nfeDistDFeInteresse", "nfeDadosMsg", "wrapped")], EVENTARGS_DFE),
     ]),
 }

@@ -10,7 +10,7 @@ NFE = "http://www.portalfiscal.inf.br/nfe"
 MDFE = "http://www.portalfiscal.inf.br/mdfe"
 # file: (namespace, root, versao on the root, signed child element, Id pattern)
 PARTES = {
-    "003_clCTe3": {
+    "clCTe3": {
         "cte_v3.00.xsd": (CTE, "CTe", None, "infCte", "CTe[0-9]{44}"),
         "cteOS_v3.00.xsd": (CTE, "CTeOS", "3.00", "infCte", "CTe[0-9]{44}"),
         "enviCte_v3.00.xsd": (CTE, "enviCTe", "3.00", None, None),
@@ -20,7 +20,7 @@ PARTES = {
         "consStatServCte_v3.00.xsd": (CTE, "consStatServCte", "3.00", None, None),
         "eventoCTe_v3.00.xsd": (CTE, "eventoCTe", "3.00", "infEvento", "ID[0-9]{52}"),
     },
-    "041_clMDFe3": {
+    "clMDFe3": {
         "mdfe_v3.00.xsd": (MDFE, "MDFe", None, "infMDFe", "MDFe[0-9]{44}"),
         "enviMDFe_v3.00.xsd": (MDFE, "enviMDFe", "3.00", None, None),
         "eventoMDFe_v3.00.xsd": (MDFE, "eventoMDFe", "3.00", "infEvento", "ID[0-9]{52}"),
@@ -28,7 +28,7 @@ PARTES = {
         "consReciMDFe_v3.00.xsd": (MDFE, "consReciMDFe", "3.00", None, None),
         "consStatServMDFe_v3.00.xsd": (MDFE, "consStatServMDFe", "3.00", None, None),
     },
-    "050_clNFe4": {
+    "clNFe4": {
         "nfe_v4.00.xsd": (NFE, "NFe", None, "infNFe", "NFe[0-9]{44}"),
         "enviNFe_v4.00.xsd": (NFE, "enviNFe", "4.00", None, None),
         "envEvento_v1.00.xsd": (NFE, "envEvento", "1.00", None, None),
@@ -38,20 +38,20 @@ PARTES = {
         "consStatServ_v4.00.xsd": (NFE, "consStatServ", "4.00", None, None),
         "consCad_v2.00.xsd": (NFE, "ConsCad", "2.00", None, None),
     },
-    "053_clCTe4": {
+    "clCTe4": {
         "cte_v4.00.xsd": (CTE, "CTe", None, "infCte", "CTe[0-9]{44}"),
         "cteOS_v4.00.xsd": (CTE, "CTeOS", "4.00", "infCte", "CTe[0-9]{44}"),
         "eventoCTe_v4.00.xsd": (CTE, "eventoCTe", "4.00", "infEvento", "ID[0-9]{52}"),
         "consSitCTe_v4.00.xsd": (CTE, "consSitCTe", "4.00", None, None),
         "consStatServCTe_v4.00.xsd": (CTE, "consStatServCTe", "4.00", None, None),
     },
-    "035_clNFe3": {
+    "clNFe3": {
         "nfe_v3.10.xsd": (NFE, "NFe", None, "infNFe", "NFe[0-9]{44}"),
     },
-    "052_clNFe": {
+    "clNFe": {
         "nfe_v2.00.xsd": (NFE, "NFe", None, "infNFe", "NFe[0-9]{44}"),
     },
-    "014_clDFe": {
+    "clDFe": {
         "distDFeInt_v1.01.xsd": (NFE, "distDFeInt", "1.01", None, None),
     },
 }

@@ -51,7 +51,7 @@ nos.append(com_cadastro_svrs(no("SVCAN", AN_NFE, "https://www.svc.fazenda.gov.br
 nos.append(nfe_svrs("SVCRS"))
 nos.append(com_cadastro_svrs(no("AN", AN_NFE + [("NFeDistribuicaoDFe", "/NFeDistribuicaoDFe/NFeDistribuicaoDFe.asmx")], "https://www.nfe.fazenda.gov.br", "https://hom1.nfe.fazenda.gov.br"))
            .replace("https://www.nfe.fazenda.gov.br/NFeDistribuicaoDFe", "https://www1.nfe.fazenda.gov.br/NFeDistribuicaoDFe"))
-arquivo("050_clNFe4/webservice.xml", [("Versao4", nos)])
+arquivo("clNFe4/webservice.xml", [("Versao4", nos)])
 
 # NFC-e 4.00
 SVRS_NFCE = SVRS_NFE
@@ -60,7 +60,7 @@ for uf in UFS:
     if uf == "PR": nos.append(no(uf, [(s, p.replace("/nfe/", "/nfce/")) for s, p in PR_NFE[:6]], "https://nfce.sefa.pr.gov.br", "https://homologacao.nfce.sefa.pr.gov.br"))
     elif uf == "SP": nos.append(no(uf, [(s, p.replace("/ws/nfe", "/ws/NFe").replace("autorizacao4", "Autorizacao4")) for s, p in SP_NFE[:6]], "https://nfce.fazenda.sp.gov.br", "https://homologacao.nfce.fazenda.sp.gov.br"))
     elif uf in ("AC", "AL", "AP", "DF", "ES", "PA", "PB", "PI", "RJ", "RN", "RO", "RR", "SC", "SE", "TO"): nos.append(no(uf, SVRS_NFCE, "https://nfce.svrs.rs.gov.br", "https://nfce-homologacao.svrs.rs.gov.br"))
-arquivo("050_clNFe4/webserviceNFCe.xml", [("Versao4", nos)])
+arquivo("clNFe4/webserviceNFCe.xml", [("Versao4", nos)])
 
 # CT-e 3.00 and 4.00
 CTE3 = [("Recepcao", "/ws/cterecepcao/CteRecepcao.asmx"), ("RecepcaoOS", "/ws/cterecepcaoos/cterecepcaoos.asmx"), ("ConsultaProtocolo", "/ws/cteconsulta/CteConsulta.asmx"),
@@ -102,10 +102,10 @@ for uf in UFS + ["SVCRS", "SVCSP"]:
     else:
         v3.append(no(uf, CTE3, *SVRS_CTE))
         v4.append(no(uf, CTE4, *SVRS_CTE))
-arquivo("053_clCTe4/webservicecte.xml", [("Versao3", v3), ("Versao4", v4)])
+arquivo("clCTe4/webservicecte.xml", [("Versao3", v3), ("Versao4", v4)])
 
 # MDF-e 3.00: every state is served by SVRS
 MDFE = [("Recepcao", "/ws/MDFeRecepcaoSinc/MDFeRecepcaoSinc.asmx"), ("RetRecepcao", "/ws/MDFeRetRecepcao/MDFeRetRecepcao.asmx"),
         ("RecepcaoEvento", "/ws/MDFeRecepcaoEvento/MDFeRecepcaoEvento.asmx"), ("ConsultaProtocolo", "/ws/MDFeConsulta/MDFeConsulta.asmx"),
         ("StatusServico", "/ws/MDFeStatusServico/MDFeStatusServico.asmx")]
-arquivo("041_clMDFe3/webservicemdfe.xml", [("Versao1", [no(uf, MDFE, "https://mdfe.svrs.rs.gov.br", "https://mdfe-homologacao.svrs.rs.gov.br") for uf in UFS])])
+arquivo("clMDFe3/webservicemdfe.xml", [("Versao1", [no(uf, MDFE, "https://mdfe.svrs.rs.gov.br", "https://mdfe-homologacao.svrs.rs.gov.br") for uf in UFS])])

@@ -6,7 +6,7 @@ namespace Cadastros
 {
     /// <summary>
     /// The registrations panel the menu opens for FCadastros2, FEstoque, FCadastrosFinanceiros and
-    /// FCadastrosOrdensDeServicos (043 Funcoes.AbrirTela passes which one as tipo): it shows that
+    /// FCadastrosOrdensDeServicos (VallaRel Funcoes.AbrirTela passes which one as tipo): it shows that
     /// panel, filling the window.
     /// </summary>
     public class FCadastrosGeral : UserControl

@@ -6,7 +6,7 @@ using BancoDados;
 namespace Cadastros
 {
     /// <summary>
-    /// Asked before the tint formulas (009 clTorravioTintas) are imported into the compositions: the fiscal group and
+    /// Asked before the tint formulas (clTorravioTintas) are imported into the compositions: the fiscal group and
     /// the NCM given to the products the import registers. "Confirmar" sets confirmouGravar and closes the window.
     /// </summary>
     public class ucTorravio : UserControl

@@ -243,7 +243,7 @@ namespace BancoDados.Tests
             using (new BancoTeste(criarArquivo: false))
             using (var db = new ZalroLixEntities())
             {
-                // 043's Program.Main takes any error of this first query as "database service not started".
+                // VallaRel's Program.Main takes any error of this first query as "database service not started".
                 Assert.ThrowsAny<Exception>(() => db.selecao.Where(c => c.nomeTela != null).Select(c => c.tabela).ToList());
             }
         }

@@ -7,7 +7,7 @@ namespace BancoDados.Tests
 {
     /// <summary>
     /// A fresh database file made from the schema and seed rows shipped in BancoDados, in a folder of its own that the
-    /// program's connection strings reach through |DataDirectory| (043_VallaRel/App.config).
+    /// program's connection strings reach through |DataDirectory| (VallaRel/App.config).
     /// </summary>
     public sealed class BancoTeste : IDisposable
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BancoDados.Tests
 {
-    /// <summary>The database's procedures and table functions (023 Modelo/ZalroLixModel.Procedimentos.sql) through their callers.</summary>
+    /// <summary>The database's procedures and table functions (BancoDados Modelo/ZalroLixModel.Procedimentos.sql) through their callers.</summary>
     [Collection("Banco de dados")]
     public class ProcedimentosTests
     {
@@ -78,7 +78,7 @@ namespace BancoDados.Tests
                     Assert.Equal(3.5m, KitEstoqueHelper.ObterEstoqueKit(db, emit.id, kit.id, null, 1));
                     Assert.Equal(14m, new ProdutoRelacionado { idProdutoRelacionado = porca.id }.qtdEstoque);
 
-                    // The cost recalculation's stock over all branches (ProdutoCusto.4): the same balance, the branch list empty.
+                    // The cost recalculation's stock over all branches (ProdutoCusto.AtualizarCustoMedioPosteriores): the same balance, the branch list empty.
                     Assert.Equal(7m, db.EstoqueProdutosTodasFiliais(DateTime.Now, "", parafuso.id, 0, 1, null, false, true, 0, 0).Single().qtd);
 
                     // The composable EstoqueProdutos in a LINQ query, at a date before the exit.

@@ -9,7 +9,7 @@ namespace TeldeVio.Repositorio.Tests
 {
     /// <summary>
     /// A fresh TeldeVio database made from the schema shipped in TeldeVio.Repositorio, in a folder of its own that the
-    /// program's connection string TeldeVioEntities reaches through |DataDirectory| (043_VallaRel/App.config). The
+    /// program's connection string TeldeVioEntities reaches through |DataDirectory| (VallaRel/App.config). The
     /// repositories share one context for the whole process (ContextFactory), so the database is made once per run,
     /// with the operator that logs in.
     /// </summary>

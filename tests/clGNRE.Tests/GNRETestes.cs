@@ -62,7 +62,7 @@ namespace clGNRE.Tests
             }
         }
 
-        /// <summary>What Funcoes.ProcessarLoteGNRE and ConsultaProcessamentoLoteGNRE (046) do.</summary>
+        /// <summary>What Funcoes.ProcessarLoteGNRE and ConsultaProcessamentoLoteGNRE (Cadastros) do.</summary>
         private void EnviarEConsultar(int id)
         {
             ComunicacaoBD accessBD = new ComunicacaoBD();

@@ -18,7 +18,7 @@ namespace clSeguroCarga.Tests
 
         public AverbacaoTests()
         {
-            // The local server (013) sets no culture, unlike 043 Program.Main: the insurers' values read the same in either.
+            // The local server (DravaNor) sets no culture, unlike VallaRel Program.Main: the insurers' values read the same in either.
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
             Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture;
         }

@@ -79,7 +79,7 @@ namespace clStorage.Tests
                 using (var db = new ZalroLixEntities())
                     Assert.Equal("expiracao", db.ArquivoStorage.Single(a => a.Id == xml.Id).ExcluidoPor);
 
-                // deleting the order removes the rest (046 does so after deleting an order)
+                // deleting the order removes the rest (Cadastros does so after deleting an order)
                 servico.ExcluirPorEntidadeAsync(TipoEntidadeStorage.Pedido, 15, 3).Wait();
                 Assert.Empty(chaves());
                 Assert.Equal(0, servico.ContarPorEntidadeAsync(TipoEntidadeStorage.Pedido, 15).Result);

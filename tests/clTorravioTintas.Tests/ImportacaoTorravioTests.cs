@@ -15,7 +15,7 @@ namespace clTorravioTintas.Tests
         public ImportacaoTorravioTests()
         {
             Directory.CreateDirectory(pasta);
-            // The program runs in pt-BR (043 Program.Main).
+            // The program runs in pt-BR (VallaRel Program.Main).
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
         }
 

@@ -1,18 +1,18 @@
 #!/usr/bin/env python3
-# Generates what 032_RalvaRa lacks for LanriLinEntities (database-first DbContext) to run on the program's database:
+# Generates what RalvaRa lacks for LanriLinEntities (database-first DbContext) to run on the program's database:
 # the entity classes that nobody defines (RalvaRa/Models/<T>.cs) and the model metadata LanriLinModel.csdl/.ssdl/.msl.
 # LanriLinModel is the same database as ZalroLixModel: each type, column and association is taken from the
-# ZalroLixModel metadata (023_EdmEntityMappingGeneratedViews/Modelo, made by tools/GeradorModelo).
+# ZalroLixModel metadata (BancoDados/Modelo, made by tools/GeradorModelo).
 # Columns of a type: those the pre-generated views of RalvaRa list for LanriLinModel.<T>, the ones the RalvaRa code names,
 # and the non-nullable ones. Navigation properties: those the RalvaRa code names, on both sides of a foreign-key association.
 # Usage (from the repository root): python3 tools/GeradorModeloLanriLin/gerar.py
 import glob, os, re, xml.etree.ElementTree as ET
 
 RAIZ = os.path.dirname(os.path.dirname(os.path.dirname(os.path.abspath(__file__))))
-MODELO_Z = os.path.join(RAIZ, '023_EdmEntityMappingGeneratedViews/Modelo/ZalroLixModel')
-FONTES = os.path.join(RAIZ, '032_RalvaRa/src')
+MODELO_Z = os.path.join(RAIZ, 'BancoDados/Modelo/ZalroLixModel')
+FONTES = os.path.join(RAIZ, 'RalvaRa/src')
 MODELS = os.path.join(FONTES, 'RalvaRa/Models')
-SAIDA = os.path.join(RAIZ, '032_RalvaRa/Modelo')
+SAIDA = os.path.join(RAIZ, 'RalvaRa/Modelo')
 NS = {'c': 'http://schemas.microsoft.com/ado/2009/11/edm', 's': 'http://schemas.microsoft.com/ado/2009/11/edm/ssdl',
       'm': 'http://schemas.microsoft.com/ado/2009/11/mapping/cs'}
 CLR = {'Int32': 'int', 'Int64': 'long', 'Int16': 'short', 'Byte': 'byte', 'Decimal': 'decimal', 'Double': 'double',
