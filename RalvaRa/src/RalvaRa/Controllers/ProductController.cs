@@ -20,10 +20,10 @@ namespace RalvaRa.Controllers
         [Route("GetAll")]
         public IHttpActionResult All(Configuration configuracoes)
         {
-            IHttpActionResult forA = null;
+            IHttpActionResult resultado = null;
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
             {
-                forA = NotFound();
+                resultado = NotFound();
             }
             else
 
@@ -150,10 +150,10 @@ namespace RalvaRa.Controllers
                         clas.idnSincronizadoApp = new bool?(true);
                     }
                     de.SaveChanges();
-                    forA = Ok<ProductSyncClass>(productSyncClass);
+                    resultado = Ok<ProductSyncClass>(productSyncClass);
                 }
             }
-            return forA;
+            return resultado;
         }
 
          /// <summary>
@@ -166,10 +166,10 @@ namespace RalvaRa.Controllers
         [Route("GetModify")]
         public IHttpActionResult Modify(Configuration configuracoes)
         {
-            IHttpActionResult forA = null;
+            IHttpActionResult resultado = null;
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
             {
-                forA = NotFound();
+                resultado = NotFound();
             }
             else
             {
@@ -276,10 +276,10 @@ namespace RalvaRa.Controllers
                         }
                         de.SaveChanges();
                     }
-                    forA = Ok<ProductSyncClass>(productSyncClass);
+                    resultado = Ok<ProductSyncClass>(productSyncClass);
                 }
             }
-            return forA;
+            return resultado;
         }
 
         /// <summary>
@@ -294,10 +294,10 @@ namespace RalvaRa.Controllers
         {
             ProductSyncClass productSyncClass = new ProductSyncClass();
 
-            IHttpActionResult forA = null;
+            IHttpActionResult resultado = null;
             if (!Funcoes.UsuarioValido(configuracoes.usuario, configuracoes.password))
             {
-                forA = NotFound();
+                resultado = NotFound();
             }
             else
             {
@@ -414,9 +414,9 @@ namespace RalvaRa.Controllers
                     }
                 }
 
-                forA = Ok<ProductSyncClass>(productSyncClass);
+                resultado = Ok<ProductSyncClass>(productSyncClass);
             }
-            return forA;
+            return resultado;
         }
 
         /// <summary>
@@ -429,12 +429,12 @@ namespace RalvaRa.Controllers
         [Route("GetAllProductsInfo")]
         public IHttpActionResult All4aw(Products4aw classe)
         {
-            IHttpActionResult forA = null;
+            IHttpActionResult resultado = null;
 
 
             if (classe.palavraChave != "PALAVRA_CHAVE_PLACEHOLDER")
             {
-                forA = NotFound();
+                resultado = NotFound();
             }
             else
             {
@@ -556,10 +556,10 @@ namespace RalvaRa.Controllers
                     }
 
 
-                    forA = Ok<List<Product4aw>>(products);
+                    resultado = Ok<List<Product4aw>>(products);
                 }
             }
-            return forA;
+            return resultado;
         }
 
 
