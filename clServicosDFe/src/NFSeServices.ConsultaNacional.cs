@@ -111,9 +111,9 @@ namespace clServicosDFe
             nsm.AddNamespace("nfse", nfseNs);
 
             // Erros de schema/assinatura ANTES de procurar o evento.
-            var erroSkope = ExtrairGrupoErros(xmlRetorno, nsm);
-            if (!string.IsNullOrWhiteSpace(erroSkope))
-                return (false, Truncar(erroSkope, 4000), null);
+            var erros = ExtrairGrupoErros(xmlRetorno, nsm);
+            if (!string.IsNullOrWhiteSpace(erros))
+                return (false, Truncar(erros, 4000), null);
 
             // Each lookup tries the namespaced path first and then the bare element name, so
             // responses with or without the nfse namespace both parse.
