@@ -69,7 +69,7 @@ namespace clServicosDFe
 
                         servAutorizacao.Executar();
 
-                        #region Retorno beneeeeee
+                        #region Retorno
                         try
                         {
                             if (System.IO.Directory.Exists(PathArquivosXML))
@@ -192,7 +192,7 @@ namespace clServicosDFe
 
                                     retAutorizacao.Executar();
 
-                                    #region Retorno beneeeeee
+                                    #region Retorno
                                     try
                                     {
                                         if (System.IO.Directory.Exists(PathArquivosXML))
