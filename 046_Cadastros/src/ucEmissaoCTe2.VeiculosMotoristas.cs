@@ -640,7 +640,7 @@ namespace Cadastros
         }
         #endregion tbNFeRef_DepoisSelecao
 
-        #region coberturasellerio
+        #region coberturasSeguro
         /// <summary>
         /// Coverage notes are added only if the user confirmed at least one in the dialog.
         /// </summary>
@@ -692,6 +692,6 @@ namespace Cadastros
                 AdicionarObsContribuinte(cob.xCampo, texto);
             }
         }
-        #endregion coberturasellerio
+        #endregion coberturasSeguro
     }
 }
