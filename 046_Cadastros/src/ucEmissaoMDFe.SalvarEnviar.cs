@@ -101,8 +101,8 @@ namespace Cadastros
                     // Pass-through states come without the start and end states. This is checked
                     // at both ends of the route, in sequence order.
                     var percursos = notaFiscal.mdfePercurso.OrderBy(c => c.sequencia).ToList();
-                    var primeirPercurso = percursos.FirstOrDefault();
-                    if (primeirPercurso != null && primeirPercurso.UF == UFInicio)
+                    var primeiroPercurso = percursos.FirstOrDefault();
+                    if (primeiroPercurso != null && primeiroPercurso.UF == UFInicio)
                     {
                         MessageBox.Show($"A UF de Início '{UFInicio}' não deve ser informada no Percurso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         tcPrincipal.SelectedTabPage = tpDados;
@@ -787,32 +787,32 @@ namespace Cadastros
 
                     // Row 0 of the CT-e grid is read once for each contractor, so the tomador
                     // e-mail of that single CT-e wins over the contractor's own e-mail every time.
-                    var grafNotafiscalTomacaoServ = gvCTeReferencia.GetRow(0) as clMDFe3.infDoc.infMunDescarga.infCTe;
+                    var cteReferencia = gvCTeReferencia.GetRow(0) as clMDFe3.infDoc.infMunDescarga.infCTe;
                     string emailDestinatarioCte = "";
-                    if (grafNotafiscalTomacaoServ != null)
+                    if (cteReferencia != null)
                     {
-                        var filtrotTraz = new
+                        var filtroCTe = new
                         {
-                            chaveCTe = grafNotafiscalTomacaoServ.chCTe
+                            chaveCTe = cteReferencia.chCTe
                         };
-                        var geraNota = string.IsNullOrWhiteSpace(filtrotTraz.chaveCTe)
+                        var notaCTe = string.IsNullOrWhiteSpace(filtroCTe.chaveCTe)
                             ? null
                             : modelo.notafiscal
-                                .Where(c => c.nfeChave == filtrotTraz.chaveCTe)
+                                .Where(c => c.nfeChave == filtroCTe.chaveCTe)
                                 .FirstOrDefault();
 
-                        if (geraNota != null)
+                        if (notaCTe != null)
                         {
-                            var filtroToamaSer = new
+                            var filtroTomador = new
                             {
-                                idTomadorServicoCte = geraNota.idTomadorServicoCTe
+                                idTomadorServicoCte = notaCTe.idTomadorServicoCTe
                             };
-                            var geracteMailInsert = modelo.parceiro
-                                .Where(c => c.id == filtroToamaSer.idTomadorServicoCte)
+                            var tomadorCTe = modelo.parceiro
+                                .Where(c => c.id == filtroTomador.idTomadorServicoCte)
                                 .FirstOrDefault();
 
-                            if (geracteMailInsert != null)
-                                emailDestinatarioCte = geracteMailInsert.email;
+                            if (tomadorCTe != null)
+                                emailDestinatarioCte = tomadorCTe.email;
                         }
                     }
 
