@@ -3,10 +3,11 @@ using clRenave.DTOs.Shared;
 namespace clRenave.DTOs
 {
     /// <summary>
-    /// erro is private, so JSON serialisers working on public members do not see it by default.
+    /// Reply to the test transfer; erro starts as an empty Erro, so callers can read it without a
+    /// null check.
     /// </summary>
     public class MockTranferenciaDentranResponse
     {
-        private Erro erro { get; set; } = new Erro();
+        public Erro erro { get; set; } = new Erro();
     }
 }

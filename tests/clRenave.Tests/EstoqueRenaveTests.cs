@@ -33,7 +33,7 @@ namespace clRenave.Tests
         private Resposta RenaveLocal(Requisicao r)
         {
             var req = JObject.Parse(r.Corpo);
-            string placa = (string)req["veiculo"]["placa"];
+            string placa = (string)(req["veiculo"] ?? req)["placa"];
             switch (r.Caminho)
             {
                 case "/renave-ws/api/solicitacoes-entrada-estoque":
@@ -48,6 +48,10 @@ namespace clRenave.Tests
                         return Erro("Veículo fora do estoque", "O veículo " + placa + " não está no estoque do estabelecimento.");
                     emEstoque.Remove(placa);
                     return new Resposta { Corpo = new JObject { ["id"] = id, ["placa"] = placa, ["estado"] = "SAIDA_ESTOQUE", ["saidaEstoque"] = new JObject { ["valorVenda"] = req["valorVenda"] } }.ToString() };
+                case "/renave-ws/api/veiculos-usados-mock/transferencia-no-detran":
+                    if (emEstoque.ContainsKey(placa))
+                        return new Resposta { Corpo = new JObject { ["erro"] = new JObject { ["titulo"] = "Veículo em estoque", ["mensagemParaUsuarioFinal"] = "O veículo " + placa + " já está no estoque." } }.ToString() };
+                    return new Resposta { Corpo = "{}" };
             }
             return new Resposta { Status = 404, Corpo = "{}" };
         }
@@ -105,6 +109,18 @@ namespace clRenave.Tests
             Assert.Equal("O veículo XYZ9A87 não está no estoque do estabelecimento.", erro.Message);
             Assert.Equal(16, erro.codigoRegistro);
             Assert.StartsWith("log-", erro.LogIdRastreabilidade);
+        }
+
+        [Fact]
+        public async Task ErroDaTransferenciaMockChegaAoChamador()
+        {
+            var cliente = new RenaveClient(new HttpClient());
+            await cliente.SolicitarEntradaVeiculoEstoqueClient(Entrada("ABC1D23"), 15);
+
+            var resposta = await cliente.SolicitarMockTransferenciaDetranClient(new MockTranferenciaDentranRequest { placa = "ABC1D23" });
+
+            Assert.Equal("Veículo em estoque", resposta.erro.titulo);
+            Assert.Equal("O veículo ABC1D23 já está no estoque.", resposta.erro.mensagemParaUsuarioFinal);
         }
 
         [Fact]
