@@ -66,6 +66,8 @@ namespace clNorvodex.Tests
                 case "POST /api/Viagem/Consultar":
                     var encontradas = corpo["NumerosControle"].Select(n => (string)n).Where(viagens.ContainsKey).Select(n => viagens[n]);
                     return Retorno(true, null, new JArray(encontradas));
+                case "POST /api/Motorista/Integrar":
+                    return Retorno(true, "Motorista integrado", new JObject { ["CPF"] = corpo["CPF"], ["Nome"] = corpo["Nome"], ["Foto"] = corpo["Foto"] });
                 case "PUT /api/ContratoAgregado/Encerrar":
                     var viagem = viagens.Values.FirstOrDefault(v => (string)v["CIOT"] == (string)corpo["CIOT"]);
                     if (viagem == null)
@@ -116,6 +118,17 @@ namespace clNorvodex.Tests
             Assert.Equal("Placa e eventos da viagem são obrigatórios", recusa.Mensagem);
             Assert.Equal(1, semRota.Status);
             Assert.Equal("A API Extratta está indisponível no momento (HTTP 404). Tente novamente em alguns instantes ou contate o suporte da Extratta. Detalhe: 404 - Not Found", semRota.Mensagem);
+        }
+
+        [Fact]
+        public async Task MotoristaIntegradoComFoto()
+        {
+            var foto = new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 0x00, 0x10, 0x4A, 0x46, 0x49, 0x46, 0xFF, 0xD9 };
+
+            var retorno = await new Extratta("12345678000190", "tk-filial").IntegrarMotorista(new MotoristaIntegrar { CPF = "11144477735", Nome = "João Motorista", Foto = foto });
+
+            Assert.True(retorno.Sucesso, retorno.Mensagem);
+            Assert.Equal(foto, ((JObject)retorno.Objeto).ToObject<MotoristaIntegrar>().Foto);
         }
 
         [Fact]

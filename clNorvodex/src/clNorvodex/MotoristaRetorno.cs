@@ -22,10 +22,9 @@ namespace clExtratta
         public string TipoContrato { get; set; }
         public string Email { get; set; }
         /// <summary>
-        /// Nullable byte holds at most one value from 0 to 255, so a JSON photo payload larger than
-        /// that will not fit this property.
+        /// The photo's bytes, which travel in the JSON as Base64 text.
         /// </summary>
-        public byte? Foto { get; set; }
+        public byte[] Foto { get; set; }
         public string CEP { get; set; }
         public string Endereco { get; set; }
         public string Complemento { get; set; }
