@@ -312,6 +312,45 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void CupomFiscalSemAliquotaDeIcmsFicaSemBase()
+        {
+            using (new BancoTeste())
+            using (var db = new ZalroLixEntities())
+            {
+                var saoPaulo = cidade.Createcidade(0, "SAO PAULO", "01001000", 3550308, 1058, "SP");
+                db.cidade.AddObject(saoPaulo);
+                db.SaveChanges();
+                var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", saoPaulo.id, "1130000000", Guid.NewGuid());
+                db.emitente.AddObject(emit);
+                var consumidor = parceiro.Createparceiro(0, "CONSUMIDOR", "CONSUMIDOR", "F", true, false, false, false);
+                consumidor.idCidade = saoPaulo.id;
+                db.parceiro.AddObject(consumidor);
+                var venda = operacao.Createoperacao(0, "VENDA", false);
+                db.operacao.AddObject(venda);
+                var grupo = grupofiscal.Creategrupofiscal(0, "MERCADORIAS");
+                db.grupofiscal.AddObject(grupo);
+                // ICMS 00 with no rate.
+                var regra = new produtoimposto { descricao = "ICMS 00 SEM ALIQUOTA", cst = "00", origem = 0, modbc = 3, aliqicms = 0 };
+                db.produtoimposto.AddObject(regra);
+                db.SaveChanges();
+                var arroz = produto.Createproduto(0, "ARROZ 5KG", true);
+                arroz.idGrupoFiscal = grupo.id;
+                db.produto.AddObject(arroz);
+                var classificacao = classificacaotributaria.Createclassificacaotributaria(0, venda.id, 1, "A", regra.id);
+                classificacao.idGrupoFiscal = grupo.id;
+                db.classificacaotributaria.AddObject(classificacao);
+                db.SaveChanges();
+
+                // A receipt item of 100.00: no ICMS, so no ICMS base either.
+                var item = new NFProduto { idProduto = arroz.id, qcom = 1, vuncom = 100, vprod = 100 };
+                item = new Tributacao().localizaTributacaoCF(emit, consumidor, venda, arroz, item);
+
+                Assert.Equal(0m, item.icmsvalor);
+                Assert.Equal(0m, item.icmavalorbasecalc);
+            }
+        }
+
+        [Fact]
         public void MunicipioDeCarregamentoSemCidadeCadastradaFicaSemNome()
         {
             using (new BancoTeste())

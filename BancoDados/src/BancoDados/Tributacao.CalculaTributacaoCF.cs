@@ -191,10 +191,10 @@ namespace BancoDados {
                 }
             }
 
-            // After the CST branches, a zero own base falls back to the full base with freight,
-            // insurance and other charges. A base cleared because the rate or value was zero
-            // therefore ends up holding the full amount again.
-            if(cadProduto.icmavalorbasecalc.GetValueOrDefault(0) == 0) cadProduto.icmavalorbasecalc = valorBase;
+            // After the CST branches, an own base that none of them set falls back to the full base
+            // with freight, insurance and other charges. A base cleared because the rate or value
+            // was zero stays zero.
+            if(cadProduto.icmavalorbasecalc == null) cadProduto.icmavalorbasecalc = valorBase;
 
             // montagem ICMS-ST valor
             decimal baseCalculoIcmsST = 0m;
