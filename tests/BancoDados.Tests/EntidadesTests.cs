@@ -138,6 +138,16 @@ namespace BancoDados.Tests
         }
 
         [Fact]
+        public void DescontoDaFinalizacaoDoCupomSemBaseDeIcmsRateiaPeloTotalDosProdutos()
+        {
+            // A Simples Nacional receipt of 100.00 in products, no ICMS base, and 10.00 off at the close.
+            var cupom = new notafiscal { id = 5, NFTotal = new NFTotal { icmsprodutosservicos = 100m, icmsbasecalculo = 0m, descontofinalizacao = 10m } };
+            var item = new NFProduto { idNotaFiscal = 5, vprod = 30m, notafiscal = cupom };
+            Assert.Equal(3m, item.valorDescontosCF);
+            Assert.Equal(27m, item.valorLiquidoCF);
+        }
+
+        [Fact]
         public void EmitenteComCpfComLetraEhApontadoNaValidacao()
         {
             var emit = new emitente { cnpj = "5299822472A" };

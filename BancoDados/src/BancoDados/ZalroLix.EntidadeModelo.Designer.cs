@@ -295,7 +295,7 @@ namespace BancoDados
                     if (notafiscal.NFTotal.descontofinalizacao.GetValueOrDefault(0) > 0)
                     {
                         var valorDesconto = notafiscal.NFTotal.descontofinalizacao.Value;
-                        var percItem = vprod.GetValueOrDefault(0) / notafiscal.NFTotal.icmsbasecalculo.GetValueOrDefault(0) * 100;
+                        var percItem = vprod.GetValueOrDefault(0) / notafiscal.NFTotal.icmsprodutosservicos.GetValueOrDefault(0) * 100;
                         var descontoItem = percItem * valorDesconto / 100;
                         return vprod.GetValueOrDefault(0) - descontoItem;
                     }
@@ -316,7 +316,7 @@ namespace BancoDados
                     if (notafiscal.NFTotal.descontofinalizacao.GetValueOrDefault(0) > 0)
                     {
                         var valorDesconto = notafiscal.NFTotal.descontofinalizacao.Value;
-                        var percItem = vprod.GetValueOrDefault(0) / notafiscal.NFTotal.icmsbasecalculo.GetValueOrDefault(0) * 100;
+                        var percItem = vprod.GetValueOrDefault(0) / notafiscal.NFTotal.icmsprodutosservicos.GetValueOrDefault(0) * 100;
                         return percItem * valorDesconto / 100;
                     }
                     else
