@@ -110,7 +110,16 @@ namespace SqlServerSQLite
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
             var interno = Preparar();
-            var leitor = interno.ExecuteReader(behavior);
+            SQLiteDataReader leitor;
+            try
+            {
+                leitor = interno.ExecuteReader(behavior);
+            }
+            catch
+            {
+                interno.Dispose();
+                throw;
+            }
             string texto = interno.CommandText;
             var valores = interno.Parameters.Cast<ICloneable>().Select(p => p.Clone()).ToArray();
             // With its reader open, System.Data.SQLite frees the command's statements when the reader closes; a statement
