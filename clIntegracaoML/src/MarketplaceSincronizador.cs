@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading;
@@ -83,8 +84,8 @@ namespace clIntegracaoML
                 }
 
                 var swBanco = Stopwatch.StartNew();
-                // One context per page; a failed SaveChanges can leave pending changes in it that
-                // the next order on the same page retries.
+                // One context per page; the changes of an order that fails to save leave it, so the
+                // next order on the same page does not retry them.
                 using (var db = new BancoDados.ZalroLixEntities())
                 {
                     foreach (var venda in pag.Vendas)
@@ -96,6 +97,8 @@ namespace clIntegracaoML
                         }
                         catch (Exception ex)
                         {
+                            foreach (var entrada in db.ObjectStateManager.GetObjectStateEntries(EntityState.Added | EntityState.Modified | EntityState.Deleted).Where(e => !e.IsRelationship && e.Entity != null).ToList())
+                                db.Detach(entrada.Entity);
                             res.Erros.Add($"Gravar pedido {venda.OrderId}: {Descrever(ex)}");
                         }
                     }

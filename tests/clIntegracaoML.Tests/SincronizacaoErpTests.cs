@@ -1,4 +1,6 @@
 using System;
+using System.Data.SQLite;
+using System.IO;
 using System.Linq;
 using BancoDados;
 using BancoDados.Tests;
@@ -92,6 +94,47 @@ namespace clIntegracaoML.Tests
                     Assert.Equal("35260312345678000195550010000000771000000778", enviada.chaveNFeEnviada);
                     Assert.Equal("fd-3000001-1", enviada.fiscalDocumentIdML);
                     Assert.Equal("CanceladoML", db.MarketplaceVenda.Single(v => v.id == idCancelada).statusConciliacao);
+                }
+            }
+        }
+
+        [Fact]
+        public void UmPedidoQueOBancoRecusaNaoImpedeOsSeguintesDaPagina()
+        {
+            using (var banco = new BancoTeste())
+            using (var ml = new MarketplaceLocal())
+            {
+                // both orders come on the first page; the first one's item has no quantity
+                ml.Pedidos.Add(MarketplaceLocal.Pedido("2000011", "5501", null, "4000011", ("MLB1", 50m, 0)));
+                ml.Pedidos.Add(MarketplaceLocal.Pedido("2000012", "5501", null, "4000012", ("MLB2", 19.9m, 1)));
+                // a database that refuses an item without quantity (a check constraint)
+                using (var conexao = new SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
+                using (var comando = new SQLiteCommand("CREATE TRIGGER itemSemQuantidade BEFORE INSERT ON MarketplaceVendaItem WHEN NEW.quantidade < 1 BEGIN SELECT RAISE(ABORT, 'quantidade'); END", conexao))
+                {
+                    conexao.Open();
+                    comando.ExecuteNonQuery();
+                }
+
+                emitenteIntegracaoEcommerce config;
+                using (var db = new ZalroLixEntities())
+                {
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "ISENTO", "RUA A", 10, "CENTRO", "01001000", 1, "1130000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    db.SaveChanges();
+                    config = new emitenteIntegracaoEcommerce { idEmitente = emit.id, plataforma = "Mercado Livre", dataCadastro = DateTime.Now, idnAtivo = true, ecommerceAppID = "app",
+                        ecommerceSecretKey = "segredo", ecommerceAccessToken = ml.Token, ecommerceRefreshToken = ml.RefreshToken, ecommerceUserIdStr = "5501" };
+                    db.emitenteIntegracaoEcommerce.AddObject(config);
+                    db.SaveChanges();
+                }
+
+                var resultado = MarketplaceSincronizador.SincronizarAsync(config, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31)).Result;
+                Assert.Equal(1, resultado.Processadas);
+                Assert.StartsWith("Gravar pedido 2000011:", Assert.Single(resultado.Erros));
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var venda = db.MarketplaceVenda.Single(v => v.orderId == "2000012");
+                    Assert.Equal("SKU-MLB2", db.MarketplaceVendaItem.Single(i => i.idMarketplaceVenda == venda.id).sku);
                 }
             }
         }
