@@ -571,7 +571,7 @@ namespace clNFSe
         #region "Consultar Nfse"
 
         /// <summary>
-        /// Invoice query reply. It holds at most one CompNfse directly under the root.
+        /// Invoice query reply. Its invoices sit under ListaNfse.
         /// </summary>
         [XmlRoot(Namespace = "http://www.ginfes.com.br/servico_consultar_nfse_resposta_v03.xsd", IsNullable = false)]
         public class ConsultarNfseResposta : ClasseBaseNFSe
@@ -609,11 +609,17 @@ namespace clNFSe
             }
 
             /// <summary>
-            /// Maps one CompNfse element directly under the root. If the reply holds several, only
-            /// one ends up here.
+            /// The first CompNfse of ListaNfse, or null when the reply has none.
             /// </summary>
-            [XmlElement(ElementName = "CompNfse")]
-            public CompNfse compNfse { get; set; }
+            [XmlIgnore]
+            public CompNfse compNfse
+            {
+                get { return listaNfse != null ? listaNfse.compNfse : null; }
+                set { listaNfse = value == null ? null : new ListaNfse { compNfse = value }; }
+            }
+
+            [XmlElement(ElementName = "ListaNfse")]
+            public ListaNfse listaNfse { get; set; }
 
             [XmlElement(ElementName = "ListaMensagemRetorno", Namespace = "")]
             public ListaMensagemRetorno listaMensagemRetorno { get; set; }

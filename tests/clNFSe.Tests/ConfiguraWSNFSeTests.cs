@@ -184,5 +184,16 @@ namespace clNFSe.Tests
             Exception erro = Assert.Throws<Exception>(() => ws.EnviarNFSeIPM(null));
             Assert.Equal("NFSe não carregada, não é possível continuar", erro.Message);
         }
+
+        [Fact]
+        public void ConsultarNfseResposta_Ginfes_le_a_nota_da_lista()
+        {
+            string xml = "<ns3:ConsultarNfseResposta xmlns:ns3=\"http://www.ginfes.com.br/servico_consultar_nfse_resposta_v03.xsd\" xmlns:ns4=\"http://www.ginfes.com.br/tipos_v03.xsd\">"
+                + "<ns3:ListaNfse><ns3:CompNfse><ns4:Nfse><ns4:InfNfse Id=\"nfse15\"><ns4:Numero>15</ns4:Numero><ns4:CodigoVerificacao>AB12CD</ns4:CodigoVerificacao></ns4:InfNfse></ns4:Nfse></ns3:CompNfse></ns3:ListaNfse>"
+                + "</ns3:ConsultarNfseResposta>";
+            Ginfes.ConsultarNfseResposta resposta = new Ginfes.ConsultarNfseResposta().carregar(xml);
+            Assert.Equal("15", resposta.compNfse.nfse.infNfse.Numero);
+            Assert.Equal("AB12CD", resposta.compNfse.nfse.infNfse.CodigoVerificacao);
+        }
     }
 }
