@@ -7,11 +7,12 @@ namespace clNFSeACBr
     public class DFe
     {
         /// <summary>
-        /// Copies the certificate's raw bytes and serial number; a null certificate throws here.
+        /// Exports the certificate with its private key as PFX with an empty password (the key
+        /// must be exportable) and copies its serial number; a null certificate throws here.
         /// </summary>
         public DFe(X509Certificate2 _certificado, string _UFEmitente)
         {
-            DadosPFX = _certificado.RawData;
+            DadosPFX = _certificado.Export(X509ContentType.Pfx, "");
             NumeroSerie = _certificado.SerialNumber;
             // Both flags are fixed to 1 for every certificate passed in.
             VerificarValidade = 1;

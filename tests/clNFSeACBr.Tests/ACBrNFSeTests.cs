@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Newtonsoft.Json;
 using Xunit;
@@ -159,6 +160,16 @@ namespace clNFSeACBr.Tests
             {
                 Acbr.dadosAcbr.dadosNFSe.intermediario = null;
             }
+        }
+
+        [Fact]
+        public void DFe_leva_o_certificado_com_a_chave_privada()
+        {
+            X509Certificate2 certificado = new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "teste.pfx"), "1234", X509KeyStorageFlags.Exportable);
+            DFe dfe = new DFe(certificado, "PR");
+            X509Certificate2 lido = new X509Certificate2(dfe.DadosPFX);
+            Assert.Equal(certificado.Thumbprint, lido.Thumbprint);
+            Assert.True(lido.HasPrivateKey);
         }
     }
 }
