@@ -152,6 +152,23 @@ namespace RalvaRa.Tests
         }
 
         [Fact]
+        public void OrdensDeServicoSemDataDaUltimaSincronizacaoRecebemOsCadastros()
+        {
+            using (var s = new Servico())
+            {
+                s.Inserir("produto", new { id = 20, idnRevenda = true, descricao = "Filtro", idnUtilizaNoApp = true, idGrupo = 3, dataUltimaAlteracao = new DateTime(2026, 1, 1) });
+                s.Inserir("estoque", new { idEmitente = 1, idProduto = 20, qtd = 4m, dataUltimaAtualizacao = new DateTime(2026, 1, 1) });
+                s.Inserir("Servico", new { id = 9, descricao = "Troca de óleo", idGrupoServico = 1, unidadeMedida = "UN", valorAVista = 80m, valorAPrazo = 90m,
+                    valorCusto = 30m, qtdPadrao = 1m, idnUtilizaNoApp = true, dataUltimaAlteracao = new DateTime(2026, 1, 1) });
+
+                var corpo = s.PostOk("api/Sincronization/OrdemServicoGetModifyRegisters", new { UserName = Servico.Usuario, Password = Servico.Senha });
+
+                Assert.Equal("Filtro", (string)corpo["productsList"]["products"].Single()["descricao"]);
+                Assert.Equal("Troca de óleo", (string)corpo["services"].Single()["descricao"]);
+            }
+        }
+
+        [Fact]
         public void OrdemDeServicoAlteradaNoAppQueNaoExisteMaisNoServidor()
         {
             using (var s = new Servico())

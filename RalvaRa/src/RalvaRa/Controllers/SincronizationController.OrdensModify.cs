@@ -944,7 +944,7 @@ namespace RalvaRa.Controllers
                         list.classifications = new List<ProductClassification>();
 
                         if (usuario.DataUltimaSincronizacao == DateTime.MinValue)
-                            usuario.DataUltimaSincronizacao = DateTime.Now;
+                            usuario.DataUltimaSincronizacao = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
 
                       List<ESTOQUE_PRODUTOS_ALTERADOS_Result> estoque = db.ESTOQUE_PRODUTOS_ALTERADOS(usuario.DataUltimaSincronizacao, idFilial, idContaEstoqueApp, false).ToList();
 
