@@ -53,5 +53,26 @@ namespace clDominio.Tests
             Assert.Equal("1", campos[31]);
             Assert.Equal("", campos[33]);
         }
+
+        [Fact]
+        public void ReferenciaDaNotaDeEntradaSaiComAChaveDeAcessoInteira()
+        {
+            var reg = new Reg1081
+            {
+                identificacaoDoRegistro = "1081",
+                operacao = 1,
+                documento = 123,
+                clienteFornecedor = 8,
+                modelo = 55,
+                dataDeEmissao = new DateTime(2024, 3, 5),
+                serie = "1",
+                emitente = 1,
+                chaveDaNfEOuCtEntrada = "35240311222333000181550010000001231000001234"
+            };
+
+            string[] campos = new GeracaoArquivo().objetoParaTexto(reg, typeof(Reg1081)).Split('|');
+
+            Assert.Equal("35240311222333000181550010000001231000001234", campos[10]);
+        }
     }
 }

@@ -17,8 +17,8 @@ namespace clDominio.ImportacaoPadrao
         public int subSerie { get; set; }
         public int emitente { get; set; }
         /// <summary>
-        /// Typed int, so a full-length access key cannot fit here.
+        /// Text, so the 44-digit access key is written whole.
         /// </summary>
-        public int chaveDaNfEOuCtEntrada { get; set; }
+        public string chaveDaNfEOuCtEntrada { get; set; }
     }
 }
