@@ -74,5 +74,26 @@ namespace clDominio.Tests
 
             Assert.Equal("35240311222333000181550010000001231000001234", campos[10]);
         }
+
+        [Fact]
+        public void ReferenciaDaNotaDeSaidaSaiComAChaveDeAcessoInteira()
+        {
+            var reg = new Reg2081
+            {
+                identificacaoDoRegistro = "2081",
+                operacao = 1,
+                documento = 456,
+                clienteFornecedor = 8,
+                modelo = 57,
+                dataDeEmissao = new DateTime(2024, 3, 5),
+                serie = "1",
+                emitente = 1,
+                chaveDaNfEOuCteSaida = "35240311222333000181570010000004561000004567"
+            };
+
+            string[] campos = new GeracaoArquivo().objetoParaTexto(reg, typeof(Reg2081)).Split('|');
+
+            Assert.Equal("35240311222333000181570010000004561000004567", campos[10]);
+        }
     }
 }

@@ -19,9 +19,9 @@ namespace clDominio.ImportacaoPadrao
         public int subSerie { get; set; }
         public int emitente { get; set; }
         /// <summary>
-        /// Typed int, so it cannot hold a full access key; Reg2095 keeps that key as a string.
+        /// Text, like Reg2095's key, so the 44-digit access key is written whole.
         /// </summary>
-        public int chaveDaNfEOuCteSaida { get; set; }
+        public string chaveDaNfEOuCteSaida { get; set; }
         #endregion
     }
 }
