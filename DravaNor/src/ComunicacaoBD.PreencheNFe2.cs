@@ -32,9 +32,8 @@ namespace DravaNor
             nfePreenchida.nfDestinatarioReference.Value.cidadeReference.Load();
             nfePreenchida.nfDestinatarioReference.Value.parceiroReference.Load();
             nfePreenchida.NFTransporteReference.Load();
-            // The transport chain is loaded only as far as each link exists. The mapping further
-            // down still dereferences the transport record itself, so one must exist for every
-            // invoice.
+            // The transport chain is loaded only as far as each link exists. An invoice without a
+            // transport record is mapped as one without transport (modFrete 9).
             if (nfePreenchida.NFTransporteReference.Value != null)
             {
                 nfePreenchida.NFTransporteReference.Value.parceiroReference.Load();
@@ -356,11 +355,11 @@ namespace DravaNor
 
             //transporte
             nfe.infNFE.Transp = new clNFe.infNFE.transp();
-            // A transport record and its modalidadefrete are required; either being null throws
-            // here.
-            nfe.infNFE.Transp.modFrete = nfePreenchida.NFTransporteReference.Value.modalidadefrete.Value.ToString();
+            // Without a transport record the invoice has no transport (9). A transport record
+            // requires its modalidadefrete; a null one throws here.
+            nfe.infNFE.Transp.modFrete = nfePreenchida.NFTransporteReference.Value != null ? nfePreenchida.NFTransporteReference.Value.modalidadefrete.Value.ToString() : "9";
 
-            if (nfePreenchida.NFTransporteReference.Value.parceiroReference.Value != null)
+            if (nfePreenchida.NFTransporteReference.Value != null && nfePreenchida.NFTransporteReference.Value.parceiroReference.Value != null)
             {
                 nfe.infNFE.Transp.Transporta = new clNFe.infNFE.transp.transporta();
                 var cnpjCpfTransp = Funcoes.retiraFormatacao(nfePreenchida.NFTransporteReference.Value.parceiroReference.Value.cpfcnpj,true);
@@ -398,7 +397,7 @@ namespace DravaNor
                     nfe.infNFE.Transp.Transporta.IE = insest;
             }
 
-            if (!string.IsNullOrEmpty(nfePreenchida.NFTransporteReference.Value.placaveiculo))
+            if (nfePreenchida.NFTransporteReference.Value != null && !string.IsNullOrEmpty(nfePreenchida.NFTransporteReference.Value.placaveiculo))
             {
                 nfe.infNFE.Transp.VeicTransp = new clNFe.infNFE.transp.veicTransp();
                 // Hyphens and spaces are stripped from the plate before the common formatting.
@@ -412,7 +411,7 @@ namespace DravaNor
                 nfe.infNFE.Transp.VeicTransp.UF = Funcoes.retiraFormatacao(nfePreenchida.NFTransporteReference.Value.uf,true);
             }
 
-            if (nfePreenchida.NFTransporteReference.Value.volquantidade != null)
+            if (nfePreenchida.NFTransporteReference.Value != null && nfePreenchida.NFTransporteReference.Value.volquantidade != null)
             {
                 nfe.infNFE.Transp.Vol = new clNFe.infNFE.transp.vol();
                 var espTransp = Funcoes.retiraFormatacao(nfePreenchida.NFTransporteReference.Value.volespecie,true);

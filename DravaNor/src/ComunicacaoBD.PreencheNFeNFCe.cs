@@ -1433,9 +1433,9 @@ namespace DravaNor
 
             //---------------------
             //Transportador
-            NFe1.InfNFe.Transp.modFrete = nf.NFTransporteReference.Value.modalidadefrete.Value.ToString();
+            NFe1.InfNFe.Transp.modFrete = nf.NFTransporteReference.Value != null ? nf.NFTransporteReference.Value.modalidadefrete.Value.ToString() : "9";
 
-            if (nf.NFTransporteReference.Value.parceiroReference.Value != null)
+            if (nf.NFTransporteReference.Value != null && nf.NFTransporteReference.Value.parceiroReference.Value != null)
             {
                 NFe1.InfNFe.Transp.Transporta = new clNFe3.infNFe.transp.transporta();
                 string cpfcnpjTransportadora = Funcoes.retiraFormatacao(nf.NFTransporteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -1477,7 +1477,7 @@ namespace DravaNor
             }
 
             // Retained transport ICMS is only sent when the service value is positive.
-            if ((nf.NFTransporteReference.Value.retvalorservico ?? 0) > 0)
+            if (nf.NFTransporteReference.Value != null && (nf.NFTransporteReference.Value.retvalorservico ?? 0) > 0)
             {
                 NFe1.InfNFe.Transp.RetTransp = new clNFe3.infNFe.transp.retTransp();
                 NFe1.InfNFe.Transp.RetTransp.vServ = (nf.NFTransporteReference.Value.retvalorservico ?? 0).ToString("0.00", cultura);
@@ -1490,7 +1490,7 @@ namespace DravaNor
                     NFe1.InfNFe.Transp.RetTransp.cMunFG = nf.NFTransporteReference.Value.cidadeReference.Value.codnacional.ToString();
             }
 
-            if (!string.IsNullOrEmpty(nf.NFTransporteReference.Value.placaveiculo))
+            if (nf.NFTransporteReference.Value != null && !string.IsNullOrEmpty(nf.NFTransporteReference.Value.placaveiculo))
             {
                 NFe1.InfNFe.Transp.VeicTransp = new clNFe3.infNFe.transp.veicTransp();
 
@@ -1521,7 +1521,7 @@ namespace DravaNor
                 }
             }
 
-            if (nf.NFTransporteReference.Value.volquantidade != null)
+            if (nf.NFTransporteReference.Value != null && nf.NFTransporteReference.Value.volquantidade != null)
             {
                 NFe1.InfNFe.Transp.Vol = new clNFe3.infNFe.transp.vol();
 

@@ -64,9 +64,8 @@ namespace clServicosDFe
                     }
                 }
 
-                // The transport row and its partner are optional while loading. Later, however,
-                // modalidadefrete is read through NFTransporteReference.Value without a check.
-                // Every note must therefore have a transport row with modalidadefrete set.
+                // The transport row and its partner are optional. A note without a transport row
+                // is sent without transport (modFrete 9); a transport row needs modalidadefrete set.
                 notaFiscal.NFTransporteReference.Load();
 
                 if (notaFiscal.NFTransporteReference.Value != null)
@@ -2572,14 +2571,14 @@ namespace clServicosDFe
                 }
 
                 // TRANSPORTADOR
-                oNFe1.InfNFe.Transp.modFrete = notaFiscal.NFTransporteReference.Value.modalidadefrete.Value.ToString();
+                oNFe1.InfNFe.Transp.modFrete = notaFiscal.NFTransporteReference.Value != null ? notaFiscal.NFTransporteReference.Value.modalidadefrete.Value.ToString() : "9";
 
                 //Informar o transportador sempre que houver frete
                 if (oNFe1.InfNFe.Transp.modFrete != "9" && notaFiscal.NFTransporteReference.Value.parceiroReference.Value != null)
                 {
                     // The transporter group is written for any freight mode other than "9",
-                    // provided a partner is linked. The transport row itself must exist, since
-                    // modFrete was read through it unconditionally.
+                    // provided a partner is linked. A mode other than "9" comes from a transport
+                    // row, so the row exists here.
                     oNFe1.InfNFe.Transp.Transporta = new clNFe4.infNFe.transp.transporta();
 
                     string cpfCnpjTrans = Funcoes.retiraFormatacao(notaFiscal.NFTransporteReference.Value.parceiroReference.Value.cpfcnpj, true);
@@ -2625,7 +2624,7 @@ namespace clServicosDFe
                 }
                 // Retained ICMS on transport is sent only when the service value is positive. The
                 // municipality is added only when the transport row links a city.
-                if (notaFiscal.NFTransporteReference.Value.retvalorservico.GetValueOrDefault(0) > 0)
+                if (notaFiscal.NFTransporteReference.Value != null && notaFiscal.NFTransporteReference.Value.retvalorservico.GetValueOrDefault(0) > 0)
                 {
                     oNFe1.InfNFe.Transp.RetTransp = new clNFe4.infNFe.transp.retTransp();
 
@@ -2639,7 +2638,7 @@ namespace clServicosDFe
                         oNFe1.InfNFe.Transp.RetTransp.cMunFG = notaFiscal.NFTransporteReference.Value.cidadeReference.Value.codnacional.ToString();
                 }
 
-                if (!string.IsNullOrEmpty(notaFiscal.NFTransporteReference.Value.placaveiculo))
+                if (notaFiscal.NFTransporteReference.Value != null && !string.IsNullOrEmpty(notaFiscal.NFTransporteReference.Value.placaveiculo))
                 {
                     oNFe1.InfNFe.Transp.VeicTransp = new clNFe4.infNFe.transp.veicTransp();
                     // Dashes and spaces are removed before stripping, e.g. "ABC-1234" becomes
@@ -2677,7 +2676,7 @@ namespace clServicosDFe
                 }
 
                 //Tag RECOBOQUE Fim
-                if (notaFiscal.NFTransporteReference.Value.volquantidade != null)
+                if (notaFiscal.NFTransporteReference.Value != null && notaFiscal.NFTransporteReference.Value.volquantidade != null)
                 {
                     // The volume group is written whenever a quantity is stored, even 0.
                     oNFe1.InfNFe.Transp.Vol = new clNFe4.infNFe.transp.vol();

@@ -44,6 +44,24 @@ namespace clServicosDFe.Tests
             Assert.Equal("100.00", recebida.Descendants().Single(e => e.Name.LocalName == "vNF").Value);
         }
 
+        /// <summary>An NF-e stored without a transport record is sent as one without transport (modFrete 9).</summary>
+        [Fact]
+        public async Task NFeSemRegistroDeTransporteEnviadaSemFrete()
+        {
+            int id = NotaGravada();
+            using (var db = new ZalroLixEntities())
+            {
+                db.NFTransporte.DeleteObject(db.NFTransporte.Single());
+                db.SaveChanges();
+            }
+
+            await servico.EnviarNFe(id);
+
+            var transp = sefaz.Recebidos.Single(d => d.Name.LocalName == "enviNFe").Descendants().Single(e => e.Name.LocalName == "transp");
+            Assert.Equal("9", transp.Elements().Single(e => e.Name.LocalName == "modFrete").Value);
+            Assert.Equal(100, Lida(id).nfeCstat);
+        }
+
         [Fact]
         public async Task NotaQueNaoEstaParaEnvioNaoSaiDoBanco()
         {
