@@ -2089,10 +2089,10 @@ namespace clServicosDFe
 
                                 if (notaFiscalProduto.icmsEfetivoValor.GetValueOrDefault(0) > 0)
                                 {
-                                    det.Imposto.Icms.Icms60.pRedBCEfet = notaFiscalProduto.icmsEfetivoPerReducaoBC.GetValueOrDefault(0).ToString("0.00", c);
-                                    det.Imposto.Icms.Icms60.vBCEfet = notaFiscalProduto.icmsEfetivoBaseCalculo.GetValueOrDefault(0).ToString("0.00", c);
-                                    det.Imposto.Icms.Icms60.pICMSEfet = notaFiscalProduto.icmsEfetivoAliq.GetValueOrDefault(0).ToString("0.00", c);
-                                    det.Imposto.Icms.Icms60.vICMSEfet = notaFiscalProduto.icmsEfetivoValor.GetValueOrDefault(0).ToString("0.00", c);
+                                    det.Imposto.Icms.Icmssn500.pRedBCEfet = notaFiscalProduto.icmsEfetivoPerReducaoBC.GetValueOrDefault(0).ToString("0.00", c);
+                                    det.Imposto.Icms.Icmssn500.vBCEfet = notaFiscalProduto.icmsEfetivoBaseCalculo.GetValueOrDefault(0).ToString("0.00", c);
+                                    det.Imposto.Icms.Icmssn500.pICMSEfet = notaFiscalProduto.icmsEfetivoAliq.GetValueOrDefault(0).ToString("0.00", c);
+                                    det.Imposto.Icms.Icmssn500.vICMSEfet = notaFiscalProduto.icmsEfetivoValor.GetValueOrDefault(0).ToString("0.00", c);
                                 }
                                 break;
                             //CSOSN 500

@@ -62,6 +62,29 @@ namespace clServicosDFe.Tests
             Assert.Equal(100, Lida(id).nfeCstat);
         }
 
+        /// <summary>A Simples Nacional item of CSOSN 500 with an effective ICMS sends the effective base, rate and value in its ICMSSN500 group.</summary>
+        [Fact]
+        public async Task ItemCsosn500ComIcmsEfetivoLevaOEfetivoNoGrupoSN500()
+        {
+            int id = NotaGravada(crt: 1);
+            using (var db = new ZalroLixEntities())
+            {
+                var item = db.NFProduto.Single();
+                item.icmscst = null;
+                item.csosn = "500";
+                item.icmsEfetivoBaseCalculo = 100;
+                item.icmsEfetivoAliq = 18;
+                item.icmsEfetivoValor = 18;
+                db.SaveChanges();
+            }
+
+            await servico.EnviarNFe(id);
+
+            var sn500 = sefaz.Recebidos.Single(d => d.Name.LocalName == "enviNFe").Descendants().Single(e => e.Name.LocalName == "ICMSSN500");
+            Assert.Equal("100.00", sn500.Elements().Single(e => e.Name.LocalName == "vBCEfet").Value);
+            Assert.Equal("18.00", sn500.Elements().Single(e => e.Name.LocalName == "vICMSEfet").Value);
+        }
+
         [Fact]
         public async Task NotaQueNaoEstaParaEnvioNaoSaiDoBanco()
         {
