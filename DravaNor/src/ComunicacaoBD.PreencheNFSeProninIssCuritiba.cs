@@ -129,8 +129,8 @@ namespace DravaNor
                 rps.infRps.servico.valores.BaseCalculo = valorTotalBD.ToString("0.00", culturaCorreta);
                 // Rate, tax code and place of service come only from the first item; the other
                 // items do not affect them. The stored percentage is divided by 100 and sent with
-                // two decimals.
-                rps.infRps.servico.valores.Aliquota = ((lstItens.FirstOrDefault().aliquotaItemListaServico ?? 0) / 100).ToString("0.00", culturaCorreta);
+                // four decimals, so 2.5 goes as "0.0250".
+                rps.infRps.servico.valores.Aliquota = ((lstItens.FirstOrDefault().aliquotaItemListaServico ?? 0) / 100).ToString("0.0000", culturaCorreta);
                 // The net amount is taken as stored on the service record and is not recalculated
                 // from the fields above.
                 rps.infRps.servico.valores.ValorLiquidoNfse = (NFSeServico.valorRPS ?? 0).ToString("0.00", culturaCorreta);                

@@ -331,10 +331,10 @@ namespace clServicosDFe
             rps.infRps.servico.valores.ValorIss = issRetido.ToString("0.00", frCultura);
             rps.infRps.servico.valores.OutrasRetencoes = nfseServico.valorOutrasRetencoes.GetValueOrDefault(0).ToString("0.00", frCultura);
             rps.infRps.servico.valores.BaseCalculo = vbc.ToString("0.00", frCultura);
-            // The stored rate is divided by 100 before formatting, so a rate kept as 5.00 is sent
-            // as "0.05". Only the first item's rate is used for the whole receipt, unlike the
+            // The stored rate is divided by 100 before formatting, so a rate kept as 2.50 is sent
+            // as "0.0250". Only the first item's rate is used for the whole receipt, unlike the
             // Talnedex layout, which sends each item's own rate undivided.
-            rps.infRps.servico.valores.Aliquota = (dItens.FirstOrDefault().aliquotaItemListaServico.GetValueOrDefault(0) / 100).ToString("0.00", frCultura);
+            rps.infRps.servico.valores.Aliquota = (dItens.FirstOrDefault().aliquotaItemListaServico.GetValueOrDefault(0) / 100).ToString("0.0000", frCultura);
             rps.infRps.servico.valores.ValorLiquidoNfse = nfseServico.valorRPS.GetValueOrDefault(0).ToString("0.00", frCultura);
 
             // The withheld ISS amount is sent only when the flag is exactly "1". Any other flag

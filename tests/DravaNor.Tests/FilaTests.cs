@@ -99,6 +99,38 @@ namespace DravaNor.Tests
             }
         }
 
+        /// <summary>The PRONIN RPS of a service taxed at 2.5% sends the rate as the fraction 0.0250, not rounded to a whole percent.</summary>
+        [Fact]
+        public void RpsPRONINLevaAliquotaFracionadaSemArredondar()
+        {
+            using (var s = new Servidor())
+            {
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = NovaNota(s, db, "55", 501, 10);
+                    nota.NFSeNumeroLote = "501";
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                    cliente.cpfcnpj = "98765432000110";
+                    cliente.dataCadastro = DateTime.Now;
+                    db.parceiro.AddObject(cliente);
+                    db.SaveChanges();
+                    nota.nfDestinatario = new nfDestinatario { idParceiro = cliente.id, razaosocial = "CLIENTE UM LTDA", logradouro = "RUA B", numero = "20", bairro = "CENTRO", cep = "80000000",
+                        idCidade = s.IdCidade, idPais = 1058 };
+                    nota.NFseServico = NFseServico.CreateNFseServico(0);
+                    nota.NFseItens.Add(new NFseItens { codigoItemListaServico = 1701, aliquotaItemListaServico = 2.5m, valorTributavel = 100m, valorBaseCalculo = 100m, valorISSRF = 2.5m,
+                        descricao = "CONSULTORIA", codCidadeServicoPrestado = "4106902" });
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    idNota = nota.id;
+                }
+
+                var lote = new ComunicacaoBD().preencheNFSePRONIN(idNota, null);
+
+                Assert.Equal("0.0250", lote.loteRps.ListaRPS.RPS.Single().infRps.servico.valores.Aliquota);
+            }
+        }
+
         private static int NovoCTe(Servidor s, int versao, int numero)
         {
             using (var db = new ZalroLixEntities())
