@@ -102,6 +102,35 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// The NFS-e's instalments on a condition of three parcels 30 days apart with an entry, issued on a past date:
+        /// the entry falls due on the issue date, the parcels 30, 60 and 90 days after it.
+        /// </summary>
+        [Fact]
+        public void ParcelasDaNFSeComEntradaVencemAPartirDaEmissao()
+        {
+            using (new BancoTeste())
+            {
+                int idCondicao;
+                using (var db = new ZalroLixEntities())
+                {
+                    var condicao = CondicaoPagamento.CreateCondicaoPagamento(0, "ENTRADA + 3X 30 DIAS");
+                    condicao.qtdParcelas = 3;
+                    condicao.idnEntrada = true;
+                    condicao.intervaloDiasFixo = 30;
+                    condicao.tipoIntervalo = "D";
+                    db.CondicaoPagamento.AddObject(condicao);
+                    db.SaveChanges();
+                    idCondicao = condicao.id;
+                }
+                DateTime emissao = new DateTime(2025, 1, 15);
+                var parcelas = new NFSeNacional.DomainService.NFSeParcelasService();
+                parcelas.Recalcular(100m, idCondicao, emissao, 10m);
+                Assert.Equal(new[] { emissao, emissao.AddDays(30), emissao.AddDays(60), emissao.AddDays(90) }, parcelas.Duplicatas.Select(d => d.DataVencimento));
+                Assert.Equal(new[] { 10m, 30m, 30m, 30m }, parcelas.Duplicatas.Select(d => d.Valor));
+            }
+        }
+
+        /// <summary>
         /// Opens the NFS-e screen as the menu does, fills partner, operation and a service with its value (taxed by the
         /// operation's rule, ISS 2%), saves, and waits for the send the save starts; returns the note once authorised.
         /// </summary>

@@ -98,7 +98,7 @@ namespace Cadastros.Domain.Financeiro
                 numeroAtual++;
                 parcelas.Add(new ParcelaSimulada(
                     numeroAtual,
-                    modoPorPrazos ? dataBase : DateTime.Now.Date,
+                    dataBase,
                     valorEntrada));
             }
 
