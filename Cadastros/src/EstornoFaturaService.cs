@@ -65,15 +65,19 @@ namespace Cadastros
 
             // Same payment filter as FaturaLiquidadaSomenteViaBanco, but change is excluded while
             // rebates are kept, and only compositions whose bank movement has an account count.
+            // Each payment counts once, for the share of its receipts (or disbursements) that went
+            // to this invoice's instalments: a deposit of 250 paying 100 of this invoice gives 100.
             // Example: 300 and 200 on account 5 plus 100 on account 7 give two groups, 500 and
             // 100.
             var porConta = faturaOriginal.FaturaParcela
                 .SelectMany(p => p.FaturaParcelaPagamento)
                 .Where(fpp => fpp.Pagamento != null && !fpp.Pagamento.PagamentoComposicao.Any(c => c.idnLiquidacaoPorAdiantamento))
-                .SelectMany(fpp => fpp.Pagamento.PagamentoComposicao)
-                .Where(c => c.idBancoMovimento.HasValue && c.BancoMovimento != null && c.BancoMovimento.idConta.HasValue && !c.idnTroco)
-                .GroupBy(c => c.BancoMovimento.idConta.Value)
-                .Select(g => new { idConta = g.Key, valor = g.Sum(x => x.valor) })
+                .GroupBy(fpp => fpp.Pagamento)
+                .SelectMany(pg => pg.Key.PagamentoComposicao
+                    .Where(c => c.idBancoMovimento.HasValue && c.BancoMovimento != null && c.BancoMovimento.idConta.HasValue && !c.idnTroco)
+                    .Select(c => new { c, parte = pg.Sum(fpp => fpp.valor) / (faturaOriginal.idnReceita ? pg.Key.valorReceita : pg.Key.valorDespesa) }))
+                .GroupBy(x => x.c.BancoMovimento.idConta.Value)
+                .Select(g => new { idConta = g.Key, valor = decimal.Round(g.Sum(x => x.c.valor * x.parte), 2, MidpointRounding.AwayFromZero) })
                 .Where(g => g.valor > 0)
                 .ToList();
 

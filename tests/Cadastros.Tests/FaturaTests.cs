@@ -224,5 +224,66 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.OperadorLogado = null;
             }
         }
+
+        /// <summary>
+        /// One deposit of 250 pays the invoice of 150 and both parcels (60 and 40) of a second invoice of 100; the
+        /// second invoice's reversal takes back its 100 from the account, not the whole deposit once per parcel.
+        /// </summary>
+        [Fact]
+        public void EstornoBancarioDevolveSoOQueAFaturaRecebeuDoDeposito()
+        {
+            using (new BancoTeste())
+            {
+                FaturaComCaixaAberto();
+                int idConta, idDespesa, idSegunda;
+                using (var db = new ZalroLixEntities())
+                {
+                    var banco = Banco.CreateBanco(0, "ITAU");
+                    db.Banco.AddObject(banco);
+                    db.SaveChanges();
+                    var conta = Conta.CreateConta(0, "56789", "1234", banco.id, "ITAU");
+                    var despesa = ReceitaDespesa.CreateReceitaDespesa(0, "Estornos", 1, ReceitaDespesa.DESPESA);
+                    var primeira = db.Fatura.Single();
+                    var segunda = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 100m, 100m, 1002, primeira.idEmitente, primeira.idReceitaDespesa, ReceitaDespesa.RECEITA, new byte[8]);
+                    segunda.idParceiro = primeira.idParceiro;
+                    segunda.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(10), 60m, 60m, false, 0m, 0m, 0m, new byte[8]));
+                    segunda.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 2, DateTime.Today.AddDays(40), 40m, 40m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Conta.AddObject(conta);
+                    db.ReceitaDespesa.AddObject(despesa);
+                    db.Fatura.AddObject(segunda);
+                    db.SaveChanges();
+                    idConta = conta.id;
+                    idDespesa = despesa.id;
+                    idSegunda = segunda.id;
+                }
+                using (var modelo = new ZalroLixEntities())
+                {
+                    var liquidacoes = modelo.FaturaParcela.OrderBy(c => c.id).ToList()
+                        .Select(c => new FaturaParcelaLiquidar { FaturaParcela = c, ValorLiquidar = c.valor });
+                    var lista = new FaturaParcelaLiquidarLista(liquidacoes) { DataPagamento = DateTime.Today };
+                    var recebimento = new ucCaixaRecebimento(lista, modelo, false, false, 0, null);
+                    Telas.RespondeMensagens(() => recebimento.liquidarFaturaDepositoConta(250m, idConta, DateTime.Today));
+                }
+
+                using (var bd = new ZalroLixEntities())
+                {
+                    var fatura = bd.Fatura.Single(c => c.id == idSegunda);
+                    Assert.Equal(0m, fatura.saldo);
+                    Assert.True(EstornoFaturaService.FaturaLiquidadaSomenteViaBanco(fatura));
+                    Assert.Single(EstornoFaturaService.EstornarLiquidacoesBanco(bd, fatura, idDespesa, DateTime.Now, "Estorno bancário — Cancelamento do Pedido 2"));
+                }
+
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Equal(100m, db.Fatura.Single(c => c.idReceitaDespesa == idDespesa).valor);
+                    var movimentos = db.BancoMovimento.Where(c => c.idConta == idConta).ToList();
+                    Assert.Equal(250m, movimentos.Where(c => c.tipoDC == BancoMovimento.ENTRADA).Sum(c => c.valor));
+                    Assert.Equal(100m, movimentos.Where(c => c.tipoDC == BancoMovimento.SAIDA).Sum(c => c.valor));
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
     }
 }
