@@ -22,8 +22,8 @@ namespace EFD.PISCOFINS.BlocoC
         public decimal aliqPisQuant { get; set; }
         public decimal vlPis { get; set; }
         /// <summary>
-        /// A decimal here, while codCta is a string in the other records.
+        /// Kept as text, as in the other records, so the account code is written as given.
         /// </summary>
-        public decimal codCta { get; set; }
+        public string codCta { get; set; }
     }
 }

@@ -29,8 +29,7 @@ namespace EFD.PISCOFINS.BlocoC
         public decimal aliqCofinsQuant { get; set; }
         public decimal vlCofins { get; set; }
         /// <summary>
-        /// A string here, whereas RegC191.codCta is a decimal; converting between the two needs
-        /// care.
+        /// A string, as RegC191.codCta.
         /// </summary>
         public string codCta { get; set; }
     }
