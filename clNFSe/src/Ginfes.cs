@@ -615,7 +615,6 @@ namespace clNFSe
             public CompNfse compNfse
             {
                 get { return listaNfse != null ? listaNfse.compNfse : null; }
-                set { listaNfse = value == null ? null : new ListaNfse { compNfse = value }; }
             }
 
             [XmlElement(ElementName = "ListaNfse")]
