@@ -31,9 +31,11 @@ namespace Cadastros
             nuCustoTotal.Visible = !ConfiguracaoOperador.idnNaoExibirCustosOrdemServico;
             lciCustoTotal.Visibility = ConfiguracaoOperador.idnNaoExibirCustosOrdemServico ? DevExpress.XtraLayout.Utils.LayoutVisibility.Never : DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             
-            // The saved layout is restored before the visibility changes below, so a restored
-            // layout does not bring back items those settings hide.
+            // The saved layout is restored before the visibility changes below, and the cost item's
+            // visibility is set again after it, so a restored layout does not bring back items
+            // those settings hide.
             carregarLayoutTela();
+            lciCustoTotal.Visibility = ConfiguracaoOperador.idnNaoExibirCustosOrdemServico ? DevExpress.XtraLayout.Utils.LayoutVisibility.Never : DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
             tbObservacao.CharacterCasing = CharacterCasing.Normal;
 

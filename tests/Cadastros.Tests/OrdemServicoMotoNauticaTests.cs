@@ -136,5 +136,72 @@ namespace Cadastros.Tests
                 ConfiguracoesNovo.InvalidarCache();
             }
         }
+
+        /// <summary>
+        /// The part screen's layout saved by an operator who sees the costs (the cost item shown) and stored for every
+        /// operator; an operator set not to see order costs then opens the part screen from the order: the cost item
+        /// stays hidden.
+        /// </summary>
+        [Fact]
+        public void LayoutGravadoNaoMostraOCustoAoOperadorSemCustos()
+        {
+            using (new BancoTeste())
+            {
+                new OrdemServicoTests().AbreOrdemServico();
+                int idOperacao, idCliente;
+                using (var db = new ZalroLixEntities())
+                {
+                    idOperacao = db.operacao.Single().id;
+                    idCliente = db.parceiro.Single().id;
+                }
+
+                var visibilidades = new List<DevExpress.XtraLayout.Utils.LayoutVisibility>();
+                var mensagens = new List<string>();
+                using (var form = new Form())
+                {
+                    var tela = new FOrdemServicoMotoNautica();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Seleciona(tela, "tbSelOperacao", idOperacao);
+                    Seleciona(tela, "tbSelParceiro", idCliente);
+                    var abas = Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "tcInfoAdicional");
+                    abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "tabProdutosAlocados");
+                    Action<ucOrdemServicoMotoNauticaProduto> le = item =>
+                    {
+                        visibilidades.Add(((DevExpress.XtraLayout.LayoutControlItem)item.GetType().GetField("lciCustoTotal", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .GetValue(item)).Visibility);
+                        var layout = new System.IO.MemoryStream();
+                        Telas.Controle<DevExpress.XtraLayout.LayoutControl>(item, "tryLayoutControl1").SaveLayoutToStream(layout);
+                        if (visibilidades.Count == 1)
+                            using (var db = new ZalroLixEntities())
+                            {
+                                var gravado = LayoutTelas.CreateLayoutTelas(0);
+                                gravado.descricao = item.Name + "_tryLayoutControl1";
+                                gravado.layout = System.Text.Encoding.UTF8.GetString(layout.ToArray());
+                                db.LayoutTelas.AddObject(gravado);
+                                db.SaveChanges();
+                            }
+                        item.FindForm().Close();
+                    };
+                    mensagens.AddRange(Dialogo(le, () => Telas.Controle<SimpleButton>(tela, "btnAdicionarProduto").PerformClick()));
+
+                    using (var db = new ZalroLixEntities())
+                    {
+                        db.OperadorConfiguracoes.Single().idnNaoExibirCustoOrdemServico = true;
+                        db.SaveChanges();
+                    }
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                    mensagens.AddRange(Dialogo(le, () => Telas.Controle<SimpleButton>(tela, "btnAdicionarProduto").PerformClick()));
+                }
+
+                Assert.True(visibilidades.Count == 2, string.Join(" | ", mensagens));
+                Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Always, visibilidades[0]);
+                Assert.Equal(DevExpress.XtraLayout.Utils.LayoutVisibility.Never, visibilidades[1]);
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
     }
 }
