@@ -263,13 +263,6 @@ namespace Cadastros
                 string nome = InputBoxJustificativa("Informe o Nome do Arquivo", "Nome do Arquivo", "", 0);
                 if (!string.IsNullOrWhiteSpace(nome))
                 {
-                    // Saving under a new name deletes the file that was loaded. The delete happens
-                    // before the overwrite question, so declining there still leaves the old file
-                    // removed.
-                    if (!string.IsNullOrEmpty(arquivoSerializadoCarregado))
-                    {
-                        if (File.Exists(arquivoSerializadoCarregado)) File.Delete(arquivoSerializadoCarregado);
-                    }
                     nome += ".trySerializeNFCe";
                     string caminhoArquivo = Application.StartupPath + @"\" + nome;
 
@@ -280,6 +273,10 @@ namespace Cadastros
                     // inside salvarXMLSerializado and not rethrown.
                     if (File.Exists(caminhoArquivo))
                     {
+                        // Saving under a new name deletes the file that was loaded, only once the new
+                        // one is written, so declining the overwrite leaves it in place.
+                        if (!string.IsNullOrEmpty(arquivoSerializadoCarregado) && File.Exists(arquivoSerializadoCarregado) &&
+                            !string.Equals(arquivoSerializadoCarregado, caminhoArquivo, StringComparison.OrdinalIgnoreCase)) File.Delete(arquivoSerializadoCarregado);
                         arquivoSerializadoCarregado = caminhoArquivo;
                         MessageBox.Show("Arquivo salvo com Sucesso!");
                         // Deletes the file in arquivoSerializado once a named save has succeeded.

@@ -297,14 +297,6 @@ namespace Cadastros
 
                 if (!String.IsNullOrWhiteSpace(arquivo))
                 {
-                    // The file that was loaded earlier is deleted before the overwrite question is
-                    // asked, so it is gone even if the user then declines to overwrite.
-                    if (!String.IsNullOrEmpty(arquivoSerializadoCarregado))
-                    {
-                        if (File.Exists(arquivoSerializadoCarregado))
-                            File.Delete(arquivoSerializadoCarregado);
-                    }
-
                     arquivo = arquivo + ".trySerializeNFCe";
                     // Saved sales are always written to the application's start folder with the
                     // fixed extension, which is the same folder and filter the load dialog uses.
@@ -325,6 +317,11 @@ namespace Cadastros
                     // returned from the save.
                     if (File.Exists(arquivo))
                     {
+                        // The file that was loaded earlier is deleted only once the new one is
+                        // written, so declining the overwrite leaves it in place.
+                        if (!String.IsNullOrEmpty(arquivoSerializadoCarregado) && File.Exists(arquivoSerializadoCarregado) &&
+                            !String.Equals(arquivoSerializadoCarregado, arquivo, StringComparison.OrdinalIgnoreCase))
+                            File.Delete(arquivoSerializadoCarregado);
                         arquivoSerializadoCarregado = arquivo;
 
                         MessageBox.Show("Arquivo salvo com Sucesso!");
