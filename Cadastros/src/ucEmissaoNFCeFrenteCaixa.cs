@@ -115,6 +115,7 @@ namespace Cadastros
         private List<NFProduto> listaNFProdutos = new List<NFProduto>();
         private BindingSource listaProdutos = new BindingSource();
         private notafiscal nf = new notafiscal();
+        private int idNotaStatusNFCe;
 
         List<string> observacoesFisco = new List<string>();
         List<string> observacoesContribuinte = new List<string>();
@@ -460,9 +461,10 @@ namespace Cadastros
         {
             try
             {
-                // The newest note by id is polled, not a note tied to this screen. An empty table
-                // makes this throw, which the catch turns into a stopped timer.
-                int ultimoNumeroNF = modelo.notafiscal.Select(n => n.id).Max();
+                // The note this screen last finished is polled, not the newest note of the table.
+                // A note not found makes the refresh below throw, which the catch turns into a
+                // stopped timer.
+                int ultimoNumeroNF = idNotaStatusNFCe;
 
                 gbStatusNFCe.Visible = true;
                 notafiscal notaFiscal = modelo.notafiscal.Where(n => n.id == ultimoNumeroNF).FirstOrDefault();

@@ -1316,6 +1316,7 @@ namespace Cadastros
                     }
 
                     //Carrega novamente os campos para nova venda
+                    idNotaStatusNFCe = nf.id;
                     nf = new notafiscal();
                     carregaPadraoNFCe(nf);
                     limparDadosProduto();
