@@ -355,10 +355,10 @@ namespace Cadastros
         {
             try
             {
-                // Polls the note with the highest id, taken as the latest issued, and reloads it
+                // Polls the note this screen last finished, and reloads it
                 // with StoreWins so the status written by the sending process is seen instead of
                 // the cached values.
-                var ultimoNumeroNF = modelo.notafiscal.Select(n => n.id).Max();
+                var ultimoNumeroNF = idNotaStatusNFCe;
                 gbStatusNFCe.Visible = true;
 
                 var nota = modelo.notafiscal.FirstOrDefault(n => n.id == ultimoNumeroNF);

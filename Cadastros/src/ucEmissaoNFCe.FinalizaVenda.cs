@@ -1691,6 +1691,7 @@ namespace Cadastros
                 AtualizarBotaoConverterNFCe();
 
                 // The screen starts a new, empty document.
+                idNotaStatusNFCe = nf.id;
                 nf = new notafiscal();
                 carregaPadraoNFCe(nf, false, true);
                 limparDadosProduto();

@@ -45,6 +45,7 @@ namespace Cadastros
 
         //Objeto da nota
         private notafiscal nf = new notafiscal();
+        private int idNotaStatusNFCe;
         public parceiro parceiroSelecionado;
 
         //Listas para exibição de mensagens no Danfe

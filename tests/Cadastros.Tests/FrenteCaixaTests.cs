@@ -403,6 +403,14 @@ namespace Cadastros.Tests
                         nota = db.notafiscal.FirstOrDefault();
                 }
                 Assert.True(nota != null && nota.nfeCstat == 100, nota?.nfeCstat + " " + nota?.nfeMotivo + ": " + string.Join(" | ", mensagens));
+                // Another register's note, saved while this screen polls its own: the status shown stays this sale's.
+                using (var db = new ZalroLixEntities())
+                {
+                    db.notafiscal.AddObject(new notafiscal { modelo = "65", serie = "1", numero = 900, tpEmis = 1, nfeMotivo = "NOTA DE OUTRO CAIXA" });
+                    db.SaveChanges();
+                }
+                tela.GetType().GetMethod("tmStatusNFCe_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, EventArgs.Empty });
+                Assert.Equal(nota.nfeMotivo, Campo<Control>(tela, "meStatus").Text);
                 using (var db = new ZalroLixEntities())
                 {
                     var fatura = db.Fatura.Single();
