@@ -137,13 +137,18 @@ namespace Cadastros.Tests
             }
         }
 
+        [Fact]
+        public void LayoutGravadoNaoMostraOCustoAoOperadorSemCustos()
+        {
+            LayoutGravadoSemCusto<ucOrdemServicoMotoNauticaProduto>(() => new FOrdemServicoMotoNautica());
+        }
+
         /// <summary>
         /// The part screen's layout saved by an operator who sees the costs (the cost item shown) and stored for every
         /// operator; an operator set not to see order costs then opens the part screen from the order: the cost item
         /// stays hidden.
         /// </summary>
-        [Fact]
-        public void LayoutGravadoNaoMostraOCustoAoOperadorSemCustos()
+        internal static void LayoutGravadoSemCusto<T>(Func<Control> abreOrdem) where T : Control
         {
             using (new BancoTeste())
             {
@@ -159,14 +164,14 @@ namespace Cadastros.Tests
                 var mensagens = new List<string>();
                 using (var form = new Form())
                 {
-                    var tela = new FOrdemServicoMotoNautica();
+                    var tela = abreOrdem();
                     form.Controls.Add(tela);
                     form.Show();
                     Seleciona(tela, "tbSelOperacao", idOperacao);
                     Seleciona(tela, "tbSelParceiro", idCliente);
                     var abas = Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "tcInfoAdicional");
                     abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "tabProdutosAlocados");
-                    Action<ucOrdemServicoMotoNauticaProduto> le = item =>
+                    Action<T> le = item =>
                     {
                         visibilidades.Add(((DevExpress.XtraLayout.LayoutControlItem)item.GetType().GetField("lciCustoTotal", BindingFlags.Instance | BindingFlags.NonPublic)
                             .GetValue(item)).Visibility);
