@@ -195,5 +195,12 @@ namespace Cadastros.Tests
                 ConfiguracoesNovo.InvalidarCache();
             }
         }
+
+        /// <summary>An operator set not to see order costs, with a stored layout that shows the cost item: it stays hidden.</summary>
+        [Fact]
+        public void LayoutGravadoNaoMostraOCustoAoOperadorSemCustos()
+        {
+            OrdemServicoMotoNauticaTests.LayoutGravadoSemCusto<ucOrdemServicoMecanicaProduto>(() => new FOrdemServicoMecanica());
+        }
     }
 }

@@ -169,8 +169,8 @@ namespace Cadastros.Tests
                     form.Show();
                     Seleciona(tela, "tbSelOperacao", idOperacao);
                     Seleciona(tela, "tbSelParceiro", idCliente);
-                    var abas = Telas.Controle<DevExpress.XtraTab.XtraTabControl>(tela, "tcInfoAdicional");
-                    abas.SelectedTabPage = abas.TabPages.Single(p => p.Name == "tabProdutosAlocados");
+                    var pagina = Telas.Controle<DevExpress.XtraTab.XtraTabPage>(tela, "tabProdutosAlocados");
+                    pagina.TabControl.SelectedTabPage = pagina;
                     Action<T> le = item =>
                     {
                         visibilidades.Add(((DevExpress.XtraLayout.LayoutControlItem)item.GetType().GetField("lciCustoTotal", BindingFlags.Instance | BindingFlags.NonPublic)
