@@ -190,6 +190,7 @@ namespace Cadastros
 
                     itemPedido.idProduto = produtoNovoNav.id;
                     itemPedido.idProdutoClassificacao = produtoClasseNav == null ? (int?)null : produtoClasseNav.id;
+                    itemPedido.sequenciaClassificacao = produtoClasseNav == null ? (int?)null : produtoClasseNav.sequencia;
                     itemPedido.descricao = produtoClasseNav != null ? produtoClasseNav.descricao : produtoNovoNav.descricao;
                     itemPedido.ucom = produtoNovoNav.ucom;
                     itemPedido.qcom = qtdNova;

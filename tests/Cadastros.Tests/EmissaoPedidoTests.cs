@@ -276,6 +276,70 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A line of lamps of the classification "BRANCA" (sequence 2) swapped for wire through
+        /// Funcoes.substituirProdutoItemPedido: the wire is picked in the product list and 10 m typed; the line
+        /// takes the wire with no classification, and no sequence of the lamp's classification stays on it.
+        /// </summary>
+        [Fact]
+        public void ItemSubstituidoPorProdutoSemClassificacaoNaoGuardaASequenciaDaAnterior()
+        {
+            using (new BancoTeste())
+            {
+                Cadastra();
+                int idItem;
+                using (var db = new ZalroLixEntities())
+                {
+                    var branca = ProdutoClassificacao.CreateProdutoClassificacao(0, 2, idLampada);
+                    branca.descricao = "LAMPADA LED 9W BRANCA";
+                    db.ProdutoClassificacao.AddObject(branca);
+                    db.SaveChanges();
+                    var pedido = new pedido { numeroPedido = 1, idEmitente = ConfiguracaoOperador.EmitenteLogado.id, idParceiro = idCliente, idOperacao = idOperacao, tipoPedido = 1,
+                        dataPedido = DateTime.Today, dataEntrega = DateTime.Today, idnFaturado = false, idnCancelado = false, idnProducao = false, valorPedido = 35m, valorDesconto = 0 };
+                    var item = new pedidoProduto { idProduto = idLampada, idProdutoClassificacao = branca.id, sequenciaClassificacao = 2, descricao = "LAMPADA LED 9W BRANCA", ucom = "UN",
+                        sequenciaItem = 1, qcom = 2, vuncom = 17.5m, vprod = 35m, vDesc = 0, qtdFaturada = 0 };
+                    pedido.pedidoProduto.Add(item);
+                    db.pedido.AddObject(pedido);
+                    db.SaveChanges();
+                    idItem = item.id;
+                }
+
+                bool substituiu = false;
+                var mensagens = new List<string>();
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var lista in Application.OpenForms.OfType<FSelecao>().Where(f => f.Modal).ToList())
+                        {
+                            Campo<TextBox>(lista, "tbPesquisa").Text = "FIO FLEXIVEL";
+                            typeof(FSelecao).GetMethod("confirmar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, null);
+                        }
+                        foreach (var caixa in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Text == "Substituir produto").ToList())
+                        {
+                            caixa.Controls.OfType<SpinEdit>().Single().Value = 10;
+                            ((IButtonControl)caixa.AcceptButton).PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    mensagens = Telas.RespondeMensagens(() => substituiu = Funcoes.substituirProdutoItemPedido(idItem));
+                }
+
+                Assert.Empty(mensagens);
+                Assert.True(substituiu);
+                using (var db = new ZalroLixEntities())
+                {
+                    var item = db.pedidoProduto.Single(p => p.id == idItem);
+                    Assert.Equal(idFio, item.idProduto);
+                    Assert.Equal("FIO FLEXIVEL 2,5MM", item.descricao);
+                    Assert.Null(item.idProdutoClassificacao);
+                    Assert.Null(item.sequenciaClassificacao);
+                    Assert.Equal(new decimal?[] { 10m, 3.5m, 35m }, new[] { item.qcom, item.vuncom, item.vprod });
+                }
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.EmitenteLogado = null;
