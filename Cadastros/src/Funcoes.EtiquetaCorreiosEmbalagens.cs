@@ -308,7 +308,10 @@ namespace Cadastros
                     var embalagemEscolhida = EncontrarMelhorEmbalagem(embalagensOrdenadas, produtosComRepeticao);
                     if (embalagemEscolhida != null)
                     {
-                        embalagensUtilizadas.Add(embalagemEscolhida);
+                        // A copy is kept: the chosen box is the instance of the ordered list, which a
+                        // later pass that picks the same box size fills in again.
+                        embalagensUtilizadas.Add(new EmbalagemFrete { idEmbalagem = embalagemEscolhida.idEmbalagem, Comprimento = embalagemEscolhida.Comprimento, Largura = embalagemEscolhida.Largura,
+                            Altura = embalagemEscolhida.Altura, Peso = embalagemEscolhida.Peso, Valor = embalagemEscolhida.Valor, ProdutosNoPacote = embalagemEscolhida.ProdutosNoPacote });
                         // Removal compares references. It works because ProdutosNoPacote holds the
                         // same instances as produtosComRepeticao.
                         produtosComRepeticao.RemoveAll(p => embalagemEscolhida.ProdutosNoPacote.Contains(p));

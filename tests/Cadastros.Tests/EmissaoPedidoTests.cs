@@ -340,6 +340,41 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// "Calcular Frete" packs a 6 cm lamp kit (1 kg, 50.00) and an 8 cm wire roll (3 kg, 80.00) with the only box
+        /// (30 x 20 x 10 cm) by Funcoes.LocalizaEmbalagemIdeal: both don't fit one box, so two boxes of that size, each
+        /// with its own weight, value and unit.
+        /// </summary>
+        [Fact]
+        public void DuasCaixasDoMesmoTamanhoGuardamCadaUmaSeuPesoEValor()
+        {
+            using (new BancoTeste())
+            {
+                Cadastra();
+                using (var db = new ZalroLixEntities())
+                {
+                    var caixa = produto.Createproduto(0, "CAIXA 30X20X10", true);
+                    caixa.idnEmbalagem = true;
+                    caixa.idnBaixa = false;
+                    caixa.comprimentoMM = 300;
+                    caixa.larguraMM = 200;
+                    caixa.alturaMM = 100;
+                    db.produto.AddObject(caixa);
+                    db.SaveChanges();
+                }
+                var kit = new InformacoesCalculoFrete { Comprimento = 20, Largura = 15, Altura = 6, Peso = 1000, Quantidade = 1, ValorUnitario = 50m };
+                var rolo = new InformacoesCalculoFrete { Comprimento = 20, Largura = 15, Altura = 8, Peso = 3000, Quantidade = 1, ValorUnitario = 80m };
+
+                var embalagens = Funcoes.LocalizaEmbalagemIdeal(new List<InformacoesCalculoFrete> { kit, rolo });
+
+                Assert.Equal(2, embalagens.Count);
+                Assert.Equal(new[] { 1000m, 3000m }, embalagens.Select(e => e.Peso));
+                Assert.Equal(new[] { 50m, 80m }, embalagens.Select(e => e.Valor));
+                Assert.Equal(new[] { 6m, 8m }, embalagens.Select(e => e.ProdutosNoPacote.Single().Altura));
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.EmitenteLogado = null;
