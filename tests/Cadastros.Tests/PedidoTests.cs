@@ -243,6 +243,34 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A coffee typed on the pre-sale's view model with the comanda of table 7 loaded: 10% off gives 0.60 off the
+        /// 6.00 item; the percentage put back to 0 leaves the item with no discount.
+        /// </summary>
+        [Fact]
+        public void PercentualDeDescontoVoltandoAZeroTiraODescontoDoItem()
+        {
+            using (new BancoTeste())
+            {
+                CadastraComanda();
+                var viewModel = new PreVenda.PreVendaViewModel { IdFilial = ConfiguracaoOperador.EmitenteLogado.id };
+                using (var db = new ZalroLixEntities())
+                    viewModel.CarregarComanda(db.pedido.Single(p => p.id == idComanda), db.pedidoProduto.Where(p => p.idPedido == idComanda).ToList());
+                viewModel.IdProdutoSelecionado = idCafe;
+                viewModel.UnidadeMedida = "UN";
+                viewModel.Quantidade = 1m;
+                viewModel.ValorUnitario = 6m;
+                viewModel.PercentualDesconto = 10m;
+                Assert.Equal(0.6m, viewModel.ValorDesconto);
+
+                viewModel.PercentualDesconto = 0m;
+
+                Assert.Equal(6m, viewModel.ValorTotalItem);
+                Assert.Equal(0m, viewModel.ValorDesconto);
+                Desloga();
+            }
+        }
+
         /// <summary>A 5.00 discount spread over the comanda whose coffees were cancelled: the cake, the only live item, takes all of it.</summary>
         [Fact]
         public void DescontoDaComandaVaiSoAosItensNaoCancelados()

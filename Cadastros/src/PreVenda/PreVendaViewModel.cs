@@ -828,6 +828,11 @@ namespace Cadastros.PreVenda
                 // For example, 50.00 at 10% gives 50.00 × 10 / 100 = 5.00.
                 ValorDesconto = Math.Round(ValorTotalItem * PercentualDesconto / 100, 2);
             }
+            else if (PercentualDesconto == 0)
+            {
+                // Back at zero percent, the discount the earlier percentage gave is removed.
+                ValorDesconto = 0;
+            }
         }
 
         /// <summary>
