@@ -101,13 +101,13 @@ namespace Cadastros
                 {
                     if (string1 == null)
                         string1 = s;
-                    else if (!string1.Contains(s))
+                    else if (!string1.Split(',').Contains(s))
                         string1 = string1 + "," + s;
                 }
             }
             else if (string1 == null)
                 string1 = string2;
-            else if (!string1.Contains(string2.ToString()))
+            else if (!string1.Split(',').Contains(string2.ToString()))
                 string1 = string1 + "," + string2.ToString();
 
             return string1;

@@ -236,5 +236,28 @@ namespace Cadastros.Tests
                     Assert.False(db.operacao.Any());
             }
         }
+
+        /// <summary>
+        /// Two classification rules merged into one summary row (Helper.AtualizaTabela): rule 12 and then rule 1, the
+        /// second with an NCM that begins the first one's. Each value is listed, though it is part of one already listed.
+        /// </summary>
+        [Fact]
+        public void ResumoDasClassificacoesListaValorContidoNumJaListado()
+        {
+            var cadastros = typeof(ucCadOperacao).Assembly;
+            object resumo = Activator.CreateInstance(cadastros.GetType("Cadastros.TabelaClassificaoTributaria"), true);
+            var tipoRegra = cadastros.GetType("Cadastros.classificacaoTributariaTabela");
+            foreach (var (id, ncm) in new[] { (12, "22030000"), (1, "2203") })
+            {
+                object regra = Activator.CreateInstance(tipoRegra, true);
+                tipoRegra.GetProperty("id").SetValue(regra, id);
+                tipoRegra.GetProperty("pessoaFJ").SetValue(regra, "J");
+                tipoRegra.GetProperty("ncm").SetValue(regra, ncm);
+                cadastros.GetType("Cadastros.Helper").GetMethod("AtualizaTabela").Invoke(null, new[] { resumo, regra });
+            }
+
+            Assert.Equal("12,1", resumo.GetType().GetProperty("ids").GetValue(resumo));
+            Assert.Equal("22030000,2203", resumo.GetType().GetProperty("NCMs").GetValue(resumo));
+        }
     }
 }
