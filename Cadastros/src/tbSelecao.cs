@@ -73,7 +73,7 @@ namespace Cadastros
                 // set. Both values must be non-empty and not "0"; otherwise the selection is
                 // cleared. Set CodigoSelecao first when binding both.
                 if (!string.IsNullOrEmpty(_codigoSelecaoClassificacao) && _codigoSelecaoClassificacao != "0" && !string.IsNullOrEmpty(_codigoSelecao) && _codigoSelecao != "0")
-                    retornarSelecao(false);
+                    retornarSelecaoClassificacao(false);
                 else
                 {
                     ObjetoSelecionado = null;

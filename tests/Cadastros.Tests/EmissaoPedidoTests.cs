@@ -375,6 +375,46 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// "Produtos recorrentes" on the customer's order screen: the ground coffee (the product's classification) of an
+        /// earlier order is chosen in the list, and the product field shows it with its classification, as a pick in the
+        /// product lookup does.
+        /// </summary>
+        [Fact]
+        public void ProdutoRecorrenteComClassificacaoMostraAClassificacaoNoCampo()
+        {
+            using (new BancoTeste())
+            {
+                Cadastra();
+                int idMoido;
+                using (var db = new ZalroLixEntities())
+                {
+                    var moido = new ProdutoClassificacao { idProduto = idCafe, sequencia = 1, descricao = "MOIDO" };
+                    db.ProdutoClassificacao.AddObject(moido);
+                    db.SaveChanges();
+                    idMoido = moido.id;
+                    var pedido = new pedido { numeroPedido = 1, idEmitente = ConfiguracaoOperador.EmitenteLogado.id, idParceiro = idCliente, idOperacao = idOperacao, tipoPedido = 1,
+                        dataPedido = DateTime.Today, dataEntrega = DateTime.Today, idnFaturado = false, idnCancelado = false, idnProducao = false, valorPedido = 80m, valorDesconto = 0 };
+                    pedido.pedidoProduto.Add(new pedidoProduto { idProduto = idCafe, idProdutoClassificacao = idMoido, descricao = "CAFE EM GRAOS", ucom = "KG", sequenciaItem = 1, qcom = 2, vuncom = 40m, vprod = 80m, vDesc = 0, qtdFaturada = 0 });
+                    db.pedido.AddObject(pedido);
+                    db.SaveChanges();
+                }
+
+                var tela = AbrirTela();
+                var mensagens = CIOTTests.Dialogo<FSelecao>(f => f.DialogResult = DialogResult.OK, () =>
+                {
+                    Seleciona(tela, "tbOperacao", idOperacao);
+                    Seleciona(tela, "tbParceiro", idCliente);
+                    typeof(ucEmissaoPedido).GetMethod("btnProdutosRecorrencia_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, null });
+                }, () => true);
+
+                var tbProduto = Campo<tbSelecao>(tela, "tbProduto");
+                Assert.True(idMoido.ToString() == tbProduto.CodigoSelecaoClassificacao, string.Join(" | ", mensagens));
+                Assert.Equal(idCafe + "/" + idMoido + " - CAFE EM GRAOS", tbProduto.Text);
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.EmitenteLogado = null;
