@@ -130,7 +130,7 @@ namespace Cadastros
 
         public void AplicarValorAssentoPorTipo(ViagemTransporteReservas reserva, string tipoAssento)
         {
-            var preco = ObterPrecoPorTipoAssento(reserva.idViagemTransporteVeiculo.GetValueOrDefault(), tipoAssento);
+            var preco = ObterPrecoPorTipoAssento(reserva.ViagemTransporteVeiculos?.idViagemTransporte ?? 0, tipoAssento);
             // With no price for the seat type, the reservation keeps its current values.
             if (preco == null) return;
 

@@ -179,6 +179,88 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A trip of two buses with the price of its "POLTRONA" seats (150.00 plus 10.00) typed in the price table and
+        /// saved; a reservation on the second bus then takes that price from the trip's service (the bus's id in the
+        /// trip, 2, is not the trip's, 1).
+        /// </summary>
+        [Fact]
+        public void PrecoDoTipoDeAssentoDaViagemEAplicadoAReservaDoSegundoOnibus()
+        {
+            using (new BancoTeste())
+            {
+                int[] ids = Prepara();
+                int idSegundo;
+                using (var db = new ZalroLixEntities())
+                {
+                    var segundo = veiculo.Createveiculo(0);
+                    segundo.placa = "BUS2B34";
+                    segundo.descricao = "ONIBUS 02";
+                    segundo.idnInativo = false;
+                    db.veiculo.AddObject(segundo);
+                    db.SaveChanges();
+                    idSegundo = segundo.id;
+                    db.VeiculoEstruturaVeiculo.AddObject(new VeiculoEstruturaVeiculo { idVeiculo = segundo.id, idEstrutura = db.EstruturaVeiculo.Single(c => c.qtdeLugares == 4).id });
+                    db.SaveChanges();
+                }
+                var lista = new ucConsControleViagem();
+                using (var janela = Funcoes.exibeUserControl(lista, false, false, false, "Controle de Viagens"))
+                {
+                    janela.Show();
+                    bool feito = false;
+                    var mensagens = CIOTTests.Dialogo<Form>(f =>
+                    {
+                        if (!(f.Tag is ucCadControleViagem tela))
+                            return;
+                        if (feito)
+                        {
+                            f.Close();
+                            return;
+                        }
+                        feito = true;
+                        Seleciona(tela, "tbEmitente", ids[0]);
+                        Seleciona(tela, "tbInicio", ids[1]);
+                        Seleciona(tela, "tbDestino", ids[2]);
+                        Seleciona(tela, "tbForma", ids[4]);
+                        Seleciona(tela, "tbCondicao", ids[5]);
+                        foreach (var placa in new[] { "BUS1A23", "BUS2B34" })
+                        {
+                            var lueVeiculo = Telas.Controle<TryLookUpEdit>(tela, "lueVeiculo");
+                            lueVeiculo.EditValue = ((IEnumerable)lueVeiculo.Properties.DataSource).Cast<veiculo>().Single(c => c.placa == placa);
+                            var lueEstrutura = Telas.Controle<TryLookUpEdit>(tela, "lueEstrutura");
+                            lueEstrutura.EditValue = ((IEnumerable)lueEstrutura.Properties.DataSource).Cast<EstruturaVeiculo>().Single(c => c.qtdeLugares == 4);
+                            Telas.Controle<SimpleButton>(tela, "sbAdicionarVeiculo").PerformClick();
+                        }
+                        // The price table's tab ("Controle de Preço") is opened, the price typed and added, and the
+                        // reservations' tab opened again.
+                        var abas = (DevExpress.XtraLayout.TabbedControlGroup)typeof(ucCadControleViagem).GetField("tabbedControlGroup1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                        var abaReservas = abas.SelectedTabPage;
+                        abas.SelectedTabPage = (DevExpress.XtraLayout.LayoutControlGroup)typeof(ucCadControleViagem).GetField("layoutControlGroupControlePreco", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                        Telas.Controle<TryLookUpEdit>(tela, "lueAssentoControlePreco").EditValue = "POLTRONA";
+                        Telas.Controle<SpinEdit>(tela, "seValorControlePreco").Value = 150m;
+                        Telas.Controle<SpinEdit>(tela, "seValorAdicionalControlePreco").Value = 10m;
+                        Telas.Controle<SimpleButton>(tela, "sbAddControlePreco").PerformClick();
+                        abas.SelectedTabPage = abaReservas;
+                        Vende(tela, ids[3]);
+                        Telas.Controle<SimpleButton>(tela, "sbGravar").PerformClick();
+                    }, () => Telas.Controle<SimpleButton>(lista, "sbNovaViagem").PerformClick(), () => true);
+
+                    using (var db = new ZalroLixEntities())
+                    {
+                        Assert.True(db.ViagemTransportePrecoAssento.Count() == 1, string.Join(" | ", mensagens));
+                        var onibus = db.ViagemTransporteVeiculos.Single(c => c.idVeiculo == idSegundo);
+                        Assert.NotEqual(db.ViagemTransporte.Single().id, onibus.id);
+                        var reserva = new ViagemTransporteReservas { assento = "02", valorAssento = 180m, dataAlteracao = DateTime.Now, idViagemTransporteVeiculo = onibus.id };
+                        reserva.ViagemTransporteVeiculos = onibus;
+                        new ControleViagemService(db).AplicarValorAssentoPorTipo(reserva, "POLTRONA");
+                        Assert.Equal(new decimal?[] { 150m, 10m, 160m }, new decimal?[] { reserva.valorAssento, reserva.valorAdicional, reserva.valorTotal });
+                    }
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
         /// <summary>Sells seat 01 of the selected bus (a click on the map) to the passenger at 180.00.</summary>
         private static void Vende(ucCadControleViagem tela, int idPassageiro)
         {
