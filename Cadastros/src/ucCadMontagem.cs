@@ -30,8 +30,8 @@ namespace Cadastros
             public bool idnArredondaQtd { get; set; }
             public decimal? percPerda { get; set; }
             /// <summary>
-            /// During import, a row with a stored record that was not marked verified by the
-            /// current formula gets deleted.
+            /// During import, a row with a stored record that the current formula neither marked
+            /// verified nor left unchanged gets deleted.
             /// </summary>
             public bool? verificado { get; set; }
             /// <summary>
@@ -777,6 +777,25 @@ namespace Cadastros
                     }
 
 
+                    // The stored composition of the finished product enters the list, so the formula
+                    // updates or deletes its rows instead of inserting them again.
+                    int idProdutoMontagem = produtoSistemaMontagem.id;
+                    int idClassificacaoMontagem = produtoSistemaClassificacaoMontagem?.id ?? 0;
+                    foreach (var composicaoGravada in contextoThread.produtoComponentes
+                        .Where(c => c.idProduto == idProdutoMontagem && (c.idProdutoClassificacao == idClassificacaoMontagem || idClassificacaoMontagem == 0)).ToList())
+                    {
+                        componentes.Add(new dadosProdutoMontagem
+                        {
+                            id = composicaoGravada.idProdutoComponente,
+                            qcom = composicaoGravada.qtd,
+                            ucom = composicaoGravada.unidademedida,
+                            idProdutoClassificacaoMontagem = composicaoGravada.idProdutoClassificacaoComponente,
+                            idnArredondaQtd = composicaoGravada.idnArredondarQtdProducao ?? false,
+                            percPerda = composicaoGravada.percPerda,
+                            idProdutoComponentes = composicaoGravada.id
+                        });
+                    }
+
                     foreach (var produtoBase in produtosSistemaBaseMontagem)
                     {
                         //valida se o produto conver regras(quantidade)
@@ -799,14 +818,15 @@ namespace Cadastros
                     {
                         // This works on the screen's shared component list, which holds only this
                         // formula's rows and is cleared after each formula. Rows with a stored
-                        // record that were not verified are deleted. Rows with id 0 are inserted.
+                        // record that were neither verified nor left unchanged are deleted. Rows
+                        // with id 0 are inserted.
                         // Verified rows with a record get their quantity updated.
                         if (componentes.Any(c => !c.semAlteracao))
                         {
                             foreach (var prod in componentes)
                             {
                                 var produtoComposicao = contextoThread.produtoComponentes.FirstOrDefault(c => c.id == prod.idProdutoComponentes);
-                                if (produtoComposicao != null && !prod.verificado.GetValueOrDefault(false))
+                                if (produtoComposicao != null && !prod.verificado.GetValueOrDefault(false) && !prod.semAlteracao)
                                 {
                                     contextoThread.DeleteObject(produtoComposicao);
                                 }

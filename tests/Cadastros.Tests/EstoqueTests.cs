@@ -516,6 +516,95 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A paint formula of the supplier's files (Base.txt, Produto.txt, Formula.txt) imported twice on ucCadMontagem,
+        /// as its import button starts the work after the file and product dialogs; the second files give one base a new
+        /// weight. The stored composition keeps one row per base: the new weight on its row, the other row as it was.
+        /// </summary>
+        [Fact]
+        public void FormulaImportadaDuasVezesAtualizaAComposicaoGravada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idGrupo, idBranca, idPreta;
+                using (var db = new ZalroLixEntities())
+                {
+                    var grupo = grupofiscal.Creategrupofiscal(0, "TINTAS");
+                    db.grupofiscal.AddObject(grupo);
+                    // The two bases, registered with the supplier's full code as factory reference.
+                    var branca = produto.Createproduto(0, "BASE BRANCA", true);
+                    branca.refFabrica = "B100200";
+                    var preta = produto.Createproduto(0, "BASE PRETA", true);
+                    preta.refFabrica = "B200200";
+                    foreach (var basePintura in new[] { branca, preta })
+                    {
+                        basePintura.ucom = "QT";
+                        basePintura.idnBaixa = false;
+                        db.produto.AddObject(basePintura);
+                    }
+                    db.SaveChanges();
+                    idGrupo = grupo.id;
+                    idBranca = branca.id;
+                    idPreta = preta.id;
+                }
+
+                string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torravio-" + Guid.NewGuid().ToString("N"));
+                System.IO.Directory.CreateDirectory(pasta);
+                var mensagens = new List<string>();
+                try
+                {
+                    var composicao = new ucCadMontagem();
+                    using (Form janela = Funcoes.exibeUserControl(composicao))
+                    {
+                        janela.Show();
+                        var importacao = (System.ComponentModel.BackgroundWorker)typeof(ucCadMontagem).GetField("backgroundWorkerTorravio", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(composicao);
+                        bool concluida = false;
+                        importacao.RunWorkerCompleted += (s, e) => concluida = true;
+                        foreach (string pesoBranca in new[] { "100", "120" })
+                        {
+                            var torravio = new clTorravioTintas.TorravioClasses();
+                            string Arquivo(string nome, params string[] linhas)
+                            {
+                                string caminho = System.IO.Path.Combine(pasta, nome);
+                                System.IO.File.WriteAllLines(caminho, linhas);
+                                return caminho;
+                            }
+                            torravio.carregaBases(Arquivo("Base.txt", "B100200|B100|1|BRANCO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0",
+                                "B200200|B200|1|PRETO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0"));
+                            torravio.carregaProdutos(Arquivo("Produto.txt", "P1|VERMELHO FIAT|2020|U1|V|PAI|BR|01|O1|O2|S1|S2|N|RED|ROJO"));
+                            torravio.carregaForumulas(Arquivo("Formula.txt", "P1|N|1|B100|" + pesoBranca + "|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15"));
+
+                            concluida = false;
+                            mensagens.AddRange(Telas.RespondeMensagens(() =>
+                            {
+                                importacao.RunWorkerAsync(new List<object> { torravio, idGrupo, "32081010", new DateTime(2024, 1, 1) });
+                                var limite = DateTime.Now.AddSeconds(60);
+                                while (!concluida && DateTime.Now < limite)
+                                {
+                                    Application.DoEvents();
+                                    System.Threading.Thread.Sleep(20);
+                                }
+                            }));
+                        }
+                    }
+                }
+                finally
+                {
+                    System.IO.Directory.Delete(pasta, true);
+                }
+
+                Assert.True(mensagens.Count == 2 && mensagens.All(m => m.Contains("Finalizado o processo!")), string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                {
+                    int idTinta = db.produto.Single(c => c.refFabrica == "P1").id;
+                    var linhas = db.produtoComponentes.Where(c => c.idProduto == idTinta).OrderBy(c => c.idProdutoComponente).ToList();
+                    Assert.Equal(new[] { idBranca, idPreta }, linhas.Select(c => c.idProdutoComponente).ToArray());
+                    Assert.Equal(new[] { 120m, 50m }, linhas.Select(c => c.qtd).ToArray());
+                }
+            }
+        }
+
+        /// <summary>
         /// A kit's composition (2 screws per kit) saved on ucCadMontagem, and 3 kits assembled on ucMontaProduto2 (the
         /// stock panel's "Efetuar Montagem"): the screws leave the stock, the kits enter it at the screws' cost.
         /// </summary>
