@@ -755,10 +755,10 @@ namespace Cadastros
                         ProdutoSistemaList.Clear();
                     }
 
-                    if (produtosSistemaBaseMontagem.Count < bases.Count)
+                    if (produtosSistemaBaseMontagem.Any(c => !c.idProduto.HasValue))
                     {
                         //busca bases sem produto cadastrado
-                        var produtosTorravioSemProdutoCadastradoSistema = bases.Where(c => !produtosSistemaBaseMontagem.Any(d => d.refFabrica == c.CodigoCompleto))
+                        var produtosTorravioSemProdutoCadastradoSistema = bases.Where(c => produtosSistemaBaseMontagem.Any(d => d.refFabrica == c.CodigoCompleto && !d.idProduto.HasValue))
                             .ToList();
 
                         //Cadastra Produtos
@@ -771,6 +771,7 @@ namespace Cadastros
                             produtoBase.idProduto = produto.id;
                             produtoBase.descricao = produto.descricao;
                             produtoBase.refFabrica = produto.refFabrica;
+                            produtoBase.codigoBaseTorravio = produtoSemCadastro.CodigoResumido;
                             produtosSistemaBaseMontagem.Add(produtoBase);
                         }
 

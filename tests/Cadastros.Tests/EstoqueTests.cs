@@ -526,72 +526,11 @@ namespace Cadastros.Tests
             using (new BancoTeste())
             {
                 CadastraBase();
-                int idGrupo, idBranca, idPreta;
-                using (var db = new ZalroLixEntities())
-                {
-                    var grupo = grupofiscal.Creategrupofiscal(0, "TINTAS");
-                    db.grupofiscal.AddObject(grupo);
-                    // The two bases, registered with the supplier's full code as factory reference.
-                    var branca = produto.Createproduto(0, "BASE BRANCA", true);
-                    branca.refFabrica = "B100200";
-                    var preta = produto.Createproduto(0, "BASE PRETA", true);
-                    preta.refFabrica = "B200200";
-                    foreach (var basePintura in new[] { branca, preta })
-                    {
-                        basePintura.ucom = "QT";
-                        basePintura.idnBaixa = false;
-                        db.produto.AddObject(basePintura);
-                    }
-                    db.SaveChanges();
-                    idGrupo = grupo.id;
-                    idBranca = branca.id;
-                    idPreta = preta.id;
-                }
+                int idGrupo = CadastraGrupoTintas();
+                int idBranca = CadastraBaseTinta("BASE BRANCA", "B100200");
+                int idPreta = CadastraBaseTinta("BASE PRETA", "B200200");
 
-                string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torravio-" + Guid.NewGuid().ToString("N"));
-                System.IO.Directory.CreateDirectory(pasta);
-                var mensagens = new List<string>();
-                try
-                {
-                    var composicao = new ucCadMontagem();
-                    using (Form janela = Funcoes.exibeUserControl(composicao))
-                    {
-                        janela.Show();
-                        var importacao = (System.ComponentModel.BackgroundWorker)typeof(ucCadMontagem).GetField("backgroundWorkerTorravio", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(composicao);
-                        bool concluida = false;
-                        importacao.RunWorkerCompleted += (s, e) => concluida = true;
-                        foreach (string pesoBranca in new[] { "100", "120" })
-                        {
-                            var torravio = new clTorravioTintas.TorravioClasses();
-                            string Arquivo(string nome, params string[] linhas)
-                            {
-                                string caminho = System.IO.Path.Combine(pasta, nome);
-                                System.IO.File.WriteAllLines(caminho, linhas);
-                                return caminho;
-                            }
-                            torravio.carregaBases(Arquivo("Base.txt", "B100200|B100|1|BRANCO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0",
-                                "B200200|B200|1|PRETO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0"));
-                            torravio.carregaProdutos(Arquivo("Produto.txt", "P1|VERMELHO FIAT|2020|U1|V|PAI|BR|01|O1|O2|S1|S2|N|RED|ROJO"));
-                            torravio.carregaForumulas(Arquivo("Formula.txt", "P1|N|1|B100|" + pesoBranca + "|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15"));
-
-                            concluida = false;
-                            mensagens.AddRange(Telas.RespondeMensagens(() =>
-                            {
-                                importacao.RunWorkerAsync(new List<object> { torravio, idGrupo, "32081010", new DateTime(2024, 1, 1) });
-                                var limite = DateTime.Now.AddSeconds(60);
-                                while (!concluida && DateTime.Now < limite)
-                                {
-                                    Application.DoEvents();
-                                    System.Threading.Thread.Sleep(20);
-                                }
-                            }));
-                        }
-                    }
-                }
-                finally
-                {
-                    System.IO.Directory.Delete(pasta, true);
-                }
+                var mensagens = ImportaFormulas(idGrupo, new[] { "100", "120" }.Select(pesoBranca => new[] { "P1|N|1|B100|" + pesoBranca + "|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" }).ToArray());
 
                 Assert.True(mensagens.Count == 2 && mensagens.All(m => m.Contains("Finalizado o processo!")), string.Join(" | ", mensagens));
                 using (var db = new ZalroLixEntities())
@@ -602,6 +541,114 @@ namespace Cadastros.Tests
                     Assert.Equal(new[] { 120m, 50m }, linhas.Select(c => c.qtd).ToArray());
                 }
             }
+        }
+
+        /// <summary>
+        /// A paint formula imported on ucCadMontagem with the fiscal group and NCM given, whose black base is not yet a
+        /// product: the import registers the base (its full code as factory reference) and puts it in the composition.
+        /// </summary>
+        [Fact]
+        public void FormulaComBaseSemCadastroCadastraABaseNaComposicao()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idGrupo = CadastraGrupoTintas();
+                int idBranca = CadastraBaseTinta("BASE BRANCA", "B100200");
+
+                var mensagens = ImportaFormulas(idGrupo, new[] { "P1|N|1|B100|100|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" });
+
+                Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Finalizado o processo!"), string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                {
+                    var preta = db.produto.Single(c => c.refFabrica == "B200200");
+                    Assert.Equal(new[] { "PRETO", "32081010" }, new[] { preta.descricao, preta.ncm });
+                    int idTinta = db.produto.Single(c => c.refFabrica == "P1").id;
+                    var linhas = db.produtoComponentes.Where(c => c.idProduto == idTinta).OrderBy(c => c.idProdutoComponente).ToList();
+                    Assert.Equal(new[] { idBranca, preta.id }, linhas.Select(c => c.idProdutoComponente).ToArray());
+                    Assert.Equal(new[] { 100m, 50m }, linhas.Select(c => c.qtd).ToArray());
+                }
+            }
+        }
+
+        private static int CadastraGrupoTintas()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var grupo = grupofiscal.Creategrupofiscal(0, "TINTAS");
+                db.grupofiscal.AddObject(grupo);
+                db.SaveChanges();
+                return grupo.id;
+            }
+        }
+
+        /// <summary>A paint base registered with the supplier's full code as factory reference.</summary>
+        private static int CadastraBaseTinta(string descricao, string codigo)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var basePintura = produto.Createproduto(0, descricao, true);
+                basePintura.refFabrica = codigo;
+                basePintura.ucom = "QT";
+                basePintura.idnBaixa = false;
+                db.produto.AddObject(basePintura);
+                db.SaveChanges();
+                return basePintura.id;
+            }
+        }
+
+        /// <summary>
+        /// Imports on ucCadMontagem, one after the other, the supplier's files of a red paint (P1) and the white (B100)
+        /// and black (B200) bases with each set of formula lines, as the import button starts the work after its file
+        /// dialog and its dialog of fiscal group and NCM (here the group and 32081010); returns the messages shown.
+        /// </summary>
+        private static List<string> ImportaFormulas(int idGrupo, params string[][] formulas)
+        {
+            string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torravio-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(pasta);
+            string Arquivo(string nome, params string[] linhas)
+            {
+                string caminho = System.IO.Path.Combine(pasta, nome);
+                System.IO.File.WriteAllLines(caminho, linhas);
+                return caminho;
+            }
+            var mensagens = new List<string>();
+            try
+            {
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    var importacao = (System.ComponentModel.BackgroundWorker)typeof(ucCadMontagem).GetField("backgroundWorkerTorravio", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(composicao);
+                    bool concluida = false;
+                    importacao.RunWorkerCompleted += (s, e) => concluida = true;
+                    foreach (string[] linhas in formulas)
+                    {
+                        var torravio = new clTorravioTintas.TorravioClasses();
+                        torravio.carregaBases(Arquivo("Base.txt", "B100200|B100|1|BRANCO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0",
+                            "B200200|B200|1|PRETO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0"));
+                        torravio.carregaProdutos(Arquivo("Produto.txt", "P1|VERMELHO FIAT|2020|U1|V|PAI|BR|01|O1|O2|S1|S2|N|RED|ROJO"));
+                        torravio.carregaForumulas(Arquivo("Formula.txt", linhas));
+
+                        concluida = false;
+                        mensagens.AddRange(Telas.RespondeMensagens(() =>
+                        {
+                            importacao.RunWorkerAsync(new List<object> { torravio, idGrupo, "32081010", new DateTime(2024, 1, 1) });
+                            var limite = DateTime.Now.AddSeconds(60);
+                            while (!concluida && DateTime.Now < limite)
+                            {
+                                Application.DoEvents();
+                                System.Threading.Thread.Sleep(20);
+                            }
+                        }));
+                    }
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(pasta, true);
+            }
+            return mensagens;
         }
 
         /// <summary>
