@@ -585,6 +585,9 @@ namespace Cadastros
             var dataAtualizacao = dtFiltroTorravio.DateTime;
             
 
+            // The import works on the screen's component list, so the product shown and its rows
+            // are cleared first.
+            limpaTela();
             // The screen stays disabled until the completed handler re-enables it. Cost lookup is
             // turned off, so rows added during import do not start cost workers.
             this.Enabled = false;

@@ -530,7 +530,13 @@ namespace Cadastros.Tests
                 int idBranca = CadastraBaseTinta("BASE BRANCA", "B100200");
                 int idPreta = CadastraBaseTinta("BASE PRETA", "B200200");
 
-                var mensagens = ImportaFormulas(idGrupo, new[] { "100", "120" }.Select(pesoBranca => new[] { "P1|N|1|B100|" + pesoBranca + "|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" }).ToArray());
+                List<string> mensagens;
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    mensagens = ImportaFormulas(composicao, idGrupo, new[] { "100", "120" }.Select(pesoBranca => new[] { "P1|N|1|B100|" + pesoBranca + "|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" }).ToArray());
+                }
 
                 Assert.True(mensagens.Count == 2 && mensagens.All(m => m.Contains("Finalizado o processo!")), string.Join(" | ", mensagens));
                 using (var db = new ZalroLixEntities())
@@ -556,7 +562,13 @@ namespace Cadastros.Tests
                 int idGrupo = CadastraGrupoTintas();
                 int idBranca = CadastraBaseTinta("BASE BRANCA", "B100200");
 
-                var mensagens = ImportaFormulas(idGrupo, new[] { "P1|N|1|B100|100|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" });
+                List<string> mensagens;
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    mensagens = ImportaFormulas(composicao, idGrupo, new[] { "P1|N|1|B100|100|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" });
+                }
 
                 Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Finalizado o processo!"), string.Join(" | ", mensagens));
                 using (var db = new ZalroLixEntities())
@@ -567,6 +579,45 @@ namespace Cadastros.Tests
                     var linhas = db.produtoComponentes.Where(c => c.idProduto == idTinta).OrderBy(c => c.idProdutoComponente).ToList();
                     Assert.Equal(new[] { idBranca, preta.id }, linhas.Select(c => c.idProdutoComponente).ToArray());
                     Assert.Equal(new[] { 100m, 50m }, linhas.Select(c => c.qtd).ToArray());
+                }
+            }
+        }
+
+        /// <summary>
+        /// A kit's composition (2 screws) shown on ucCadMontagem when a paint formula is imported there: the paint's
+        /// composition holds its bases only, and the kit keeps its screws.
+        /// </summary>
+        [Fact]
+        public void ComposicaoAbertaNaTelaNaoEntraNaFormulaImportada()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idGrupo = CadastraGrupoTintas();
+                int idBranca = CadastraBaseTinta("BASE BRANCA", "B100200");
+                int idPreta = CadastraBaseTinta("BASE PRETA", "B200200");
+                int idKit = CadastraBaseTinta("KIT FIXACAO", "KIT01");
+                using (var db = new ZalroLixEntities())
+                {
+                    db.produtoComponentes.AddObject(new produtoComponentes { idProduto = idKit, idProdutoComponente = idProduto, qtd = 2m, valor = 0, qtdProdutoFinal = 1, unidademedida = "UN" });
+                    db.SaveChanges();
+                }
+
+                List<string> mensagens;
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    Seleciona(composicao, "tbProdutoMontado", idKit.ToString());
+                    mensagens = ImportaFormulas(composicao, idGrupo, new[] { "P1|N|1|B100|100|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" });
+                }
+
+                Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Finalizado o processo!"), string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                {
+                    int idTinta = db.produto.Single(c => c.refFabrica == "P1").id;
+                    Assert.Equal(new[] { idBranca, idPreta }, db.produtoComponentes.Where(c => c.idProduto == idTinta).OrderBy(c => c.idProdutoComponente).Select(c => c.idProdutoComponente).ToArray());
+                    Assert.Equal(idProduto, db.produtoComponentes.Single(c => c.idProduto == idKit).idProdutoComponente);
                 }
             }
         }
@@ -599,49 +650,42 @@ namespace Cadastros.Tests
 
         /// <summary>
         /// Imports on ucCadMontagem, one after the other, the supplier's files of a red paint (P1) and the white (B100)
-        /// and black (B200) bases with each set of formula lines, as the import button starts the work after its file
-        /// dialog and its dialog of fiscal group and NCM (here the group and 32081010); returns the messages shown.
+        /// and black (B200) bases with each set of formula lines: the import button, its file dialog answered with the
+        /// three files and its dialog of fiscal group and NCM with the group and 32081010. Returns the messages shown.
         /// </summary>
-        private static List<string> ImportaFormulas(int idGrupo, params string[][] formulas)
+        private static List<string> ImportaFormulas(ucCadMontagem composicao, int idGrupo, params string[][] formulas)
         {
             string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "torravio-" + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(pasta);
-            string Arquivo(string nome, params string[] linhas)
-            {
-                string caminho = System.IO.Path.Combine(pasta, nome);
-                System.IO.File.WriteAllLines(caminho, linhas);
-                return caminho;
-            }
             var mensagens = new List<string>();
             try
             {
-                var composicao = new ucCadMontagem();
-                using (Form janela = Funcoes.exibeUserControl(composicao))
+                var importacao = (System.ComponentModel.BackgroundWorker)typeof(ucCadMontagem).GetField("backgroundWorkerTorravio", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(composicao);
+                bool concluida = false;
+                importacao.RunWorkerCompleted += (s, e) => concluida = true;
+                var arquivos = (XtraOpenFileDialog)typeof(ucCadMontagem).GetField("xtraOpenFileDialog1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(composicao);
+                Telas.Controle<DateEdit>(composicao, "dtFiltroTorravio").DateTime = new DateTime(2024, 1, 1);
+                foreach (string[] linhas in formulas)
                 {
-                    janela.Show();
-                    var importacao = (System.ComponentModel.BackgroundWorker)typeof(ucCadMontagem).GetField("backgroundWorkerTorravio", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(composicao);
-                    bool concluida = false;
-                    importacao.RunWorkerCompleted += (s, e) => concluida = true;
-                    foreach (string[] linhas in formulas)
-                    {
-                        var torravio = new clTorravioTintas.TorravioClasses();
-                        torravio.carregaBases(Arquivo("Base.txt", "B100200|B100|1|BRANCO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0",
-                            "B200200|B200|1|PRETO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0"));
-                        torravio.carregaProdutos(Arquivo("Produto.txt", "P1|VERMELHO FIAT|2020|U1|V|PAI|BR|01|O1|O2|S1|S2|N|RED|ROJO"));
-                        torravio.carregaForumulas(Arquivo("Formula.txt", linhas));
+                    System.IO.File.WriteAllLines(System.IO.Path.Combine(pasta, "Base.txt"), new[] { "B100200|B100|1|BRANCO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0",
+                        "B200200|B200|1|PRETO|E1|BOA|10|18|5|2|3|40|17|G1|99|900|0|0" });
+                    System.IO.File.WriteAllLines(System.IO.Path.Combine(pasta, "Produto.txt"), new[] { "P1|VERMELHO FIAT|2020|U1|V|PAI|BR|01|O1|O2|S1|S2|N|RED|ROJO" });
+                    System.IO.File.WriteAllLines(System.IO.Path.Combine(pasta, "Formula.txt"), linhas);
+                    arquivos.InitialDirectory = pasta;
+                    arquivos.FileName = "\"Base.txt\" \"Produto.txt\" \"Formula.txt\"";
 
-                        concluida = false;
-                        mensagens.AddRange(Telas.RespondeMensagens(() =>
+                    concluida = false;
+                    mensagens.AddRange(CIOTTests.Dialogo<Form>(f =>
+                    {
+                        if (f.GetType().Name == "DialogForm")
+                            f.AcceptButton.PerformClick();
+                        else if (f.Tag is ucTorravio torravio)
                         {
-                            importacao.RunWorkerAsync(new List<object> { torravio, idGrupo, "32081010", new DateTime(2024, 1, 1) });
-                            var limite = DateTime.Now.AddSeconds(60);
-                            while (!concluida && DateTime.Now < limite)
-                            {
-                                Application.DoEvents();
-                                System.Threading.Thread.Sleep(20);
-                            }
-                        }));
-                    }
+                            Telas.Controle<ComboBox>(torravio, "cbGrupoFiscal").SelectedValue = idGrupo;
+                            Telas.Controle<TextBox>(torravio, "tbNcm").Text = "32081010";
+                            Telas.Controle<Button>(torravio, "btnConfirmar").PerformClick();
+                        }
+                    }, () => Telas.Controle<SimpleButton>(composicao, "sbImportarTorravio").PerformClick(), () => concluida));
                 }
             }
             finally
