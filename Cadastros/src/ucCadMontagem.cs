@@ -589,7 +589,7 @@ namespace Cadastros
             // are cleared first.
             limpaTela();
             // The screen stays disabled until the completed handler re-enables it. Cost lookup is
-            // turned off, so rows added during import do not start cost workers.
+            // turned off until then too, so rows added during import do not start cost workers.
             this.Enabled = false;
             verificarCusto = false;
             // The progress maximum is the number of distinct product codes whose formulas are on
@@ -919,12 +919,13 @@ namespace Cadastros
         {
             try
             {
-                // The result message is shown and the screen re-enabled whether the import
-                // finished or stopped on an error.
+                // The result message is shown and the screen re-enabled, with its cost lookup,
+                // whether the import finished or stopped on an error.
                 this.Invoke((MethodInvoker)delegate
                 {
                     MessageBox.Show(e.Result.ToString(), "Finalizado", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.Enabled = true;
+                    verificarCusto = true;
                 });
             }
             catch (Exception)

@@ -622,6 +622,54 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// After a paint formula is imported on ucCadMontagem, a kit's composition (2 screws costing 2.00) is opened and
+        /// saved on the same screen: the screws' cost is looked up again and stored with the row.
+        /// </summary>
+        [Fact]
+        public void ComposicaoGravadaDepoisDaImportacaoGuardaOCustoDoComponente()
+        {
+            using (new BancoTeste())
+            {
+                CadastraBase();
+                int idGrupo = CadastraGrupoTintas();
+                CadastraBaseTinta("BASE BRANCA", "B100200");
+                CadastraBaseTinta("BASE PRETA", "B200200");
+                int idKit = CadastraBaseTinta("KIT FIXACAO", "KIT01");
+                using (var db = new ZalroLixEntities())
+                {
+                    db.produtoComponentes.AddObject(new produtoComponentes { idProduto = idKit, idProdutoComponente = idProduto, qtd = 2m, valor = 0, qtdProdutoFinal = 1, unidademedida = "UN" });
+                    var custo = ProdutoCusto.CreateProdutoCusto(0);
+                    custo.idFilial = idFilial;
+                    custo.idProduto = idProduto;
+                    custo.dataVigencia = DateTime.Now.AddDays(-1);
+                    custo.precoCusto = 2m;
+                    db.ProdutoCusto.AddObject(custo);
+                    db.SaveChanges();
+                }
+
+                var composicao = new ucCadMontagem();
+                using (Form janela = Funcoes.exibeUserControl(composicao))
+                {
+                    janela.Show();
+                    var mensagens = ImportaFormulas(composicao, idGrupo, new[] { "P1|N|1|B100|100|3|2024-03-15", "P1|N|1|B200|50|3|2024-03-15" });
+                    Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Finalizado o processo!"), string.Join(" | ", mensagens));
+
+                    Seleciona(composicao, "tbProdutoMontado", idKit.ToString());
+                    // The screen looks the components' cost up in the background.
+                    var limite = DateTime.Now.AddSeconds(20);
+                    while (composicao.componentes.Any(c => c.vuncom == null) && DateTime.Now < limite)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                    Assert.Empty(Telas.RespondeMensagens(() => composicao.button1.PerformClick()));
+                }
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(2m, db.produtoComponentes.Single(c => c.idProduto == idKit).valor);
+            }
+        }
+
         private static int CadastraGrupoTintas()
         {
             using (var db = new ZalroLixEntities())
