@@ -620,7 +620,7 @@ namespace DravaNor
                 List<int> cobrancas = (e.Argument as List<int>) ?? cobrancasPendentes();
                 if (cobrancas.Count > 0)
                 {
-                    new clEnvioEmail.EmailCobranca().EnviarEmailCobranca(cobrancas);
+                    new clEnvioEmail.EmailCobranca().EnviarEmailCobranca(cobrancas).GetAwaiter().GetResult();
                     e.Result = cobrancas.Count + " cobranças enviadas por e-mail";
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Data.Entity.Core.Objects;
 using BancoDados;
 
@@ -12,7 +13,7 @@ namespace clEnvioEmail
         /// Loads the given reminder records and, for each one, either marks it as already paid or
         /// sends the e-mail and logs the result.
         /// </summary>
-        public async void EnviarEmailCobranca(List<int> codigosCobrancas)
+        public async Task EnviarEmailCobranca(List<int> codigosCobrancas)
         {
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {

@@ -483,6 +483,51 @@ namespace DravaNor.Tests
             }
         }
 
+        /// <summary>A reminder due by e-mail on a database whose reminder message was never configured: the worker reports the error in its events.</summary>
+        [Fact]
+        public void CobrancaSemMensagemConfiguradaApareceComoErroNosEventos()
+        {
+            using (var s = new Servidor())
+            using (var smtp = new ServidorSmtpLocal())
+            {
+                int idCobranca;
+                using (var db = new ZalroLixEntities())
+                {
+                    ContaDeEmail(s, db, smtp);
+                    var cliente = parceiro.Createparceiro(0, "CLIENTE UM LTDA", "CLIENTE UM", "J", true, false, false, false);
+                    cliente.dataCadastro = DateTime.Now;
+                    db.parceiro.AddObject(cliente);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    db.SaveChanges();
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 150m, 150m, 3001, s.IdEmitente, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idParceiro = cliente.id;
+                    var parcela = FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(5), 150m, 150m, false, 0m, 0m, 0m, new byte[8]);
+                    fatura.FaturaParcela.Add(parcela);
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    var recado = ParceiroRecados.CreateParceiroRecados(0, cliente.id, s.IdEmitente, DateTime.Now);
+                    recado.idFaturaParcela = parcela.id;
+                    db.ParceiroRecados.AddObject(recado);
+                    db.SaveChanges();
+                    var cobranca = ParceiroRecadosEnviados.CreateParceiroRecadosEnviados(0, recado.id, true, false);
+                    cobranca.email = "cliente@loja.test";
+                    cobranca.acao = 1;
+                    db.ParceiroRecadosEnviados.AddObject(cobranca);
+                    db.SaveChanges();
+                    idCobranca = cobranca.id;
+                }
+                BancoDados.ConfiguracoesNovo.InvalidarCache();
+
+                object evento = s.Executar("bwEnviaCobrancasRecados", new System.Collections.Generic.List<int> { idCobranca });
+
+                Assert.StartsWith("Erro ao enviar cobranças, detalhes: ", (string)evento);
+                Assert.Empty(smtp.Mensagens());
+                using (var db = new ZalroLixEntities())
+                    Assert.Null(db.ParceiroRecadosEnviados.Single(c => c.id == idCobranca).cstat);
+            }
+        }
+
         /// <summary>The branch's certificate installed in the database without its expiry date is still used, and the date is filled in.</summary>
         [Fact]
         public void CertificadoDoBancoSemVencimentoGravadoEUsadoEGanhaOVencimento()
