@@ -1,6 +1,7 @@
 using BancoDados;
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace clEnvioEmail
@@ -13,10 +14,10 @@ namespace clEnvioEmail
     { 
 
         /// <summary>
-        /// Being async void, callers cannot await this method, and exceptions thrown after the
-        /// await are not returned to them.
+        /// The returned task completes once the status row is saved, and carries any exception
+        /// thrown on the way to the caller that waits on it.
         /// </summary>
-        public async void EnviarEmailMovimento(int idMovimento, string emailDestinatario, Byte[] conteudoArquivo)
+        public async Task EnviarEmailMovimento(int idMovimento, string emailDestinatario, Byte[] conteudoArquivo)
         {
             using (ZalroLixEntities modelo = new ZalroLixEntities())
             {

@@ -158,6 +158,55 @@ namespace clEnvioEmail.Tests
         }
 
         [Fact]
+        public void EnviaOTicketDoMovimentoEGravaOStatusDoEnvio()
+        {
+            using (new BancoTeste())
+            using (var smtp = new ServidorSmtpLocal())
+            {
+                ConfiguracoesNovo.InvalidarCache();
+                int idNota = NotaAutorizada(smtp, "cliente@loja.test");
+                using (var db = new ZalroLixEntities())
+                {
+                    Parametro(db, "mensagemEmailMovimento", "string", "Segue o movimento %numeroMovimento%.");
+                    db.notafiscal.Single(n => n.id == idNota).numeroMovimento = 77;
+                    db.SaveChanges();
+                }
+                ConfiguracoesNovo.InvalidarCache();
+
+                var avisos = new System.Collections.Generic.List<string>();
+                System.Threading.Tasks.Task envio;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    // the outcome is shown in a message box, closed here once
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            avisos.Add(f.Text);
+                            f.Close();
+                        }
+                    };
+                    timer.Start();
+                    envio = new EmailMovimento().EnviarEmailMovimento(idNota, "cliente@loja.test", Encoding.ASCII.GetBytes("%PDF-1.4 TICKET"));
+                    envio.Wait();
+                }
+
+                Assert.Equal(new[] { "Sucesso no envio" }, avisos);
+                var mensagem = smtp.Mensagens().Single();
+                Assert.Equal("Movimento Nº 77", mensagem.Subject);
+                Assert.Equal("Segue o movimento 77.", mensagem.HtmlBody);
+                Assert.Equal(new[] { "TicketVenda_77.pdf" }, mensagem.Attachments.OfType<MimePart>().Select(a => a.FileName));
+                using (var db = new ZalroLixEntities())
+                {
+                    var registro = db.EmailSaidaStatus.Single();
+                    Assert.True(registro.idnEmailEnviado);
+                    Assert.Equal("notafiscal", registro.tabelaRegistro);
+                    Assert.Equal(idNota, registro.idRegistro);
+                }
+            }
+        }
+
+        [Fact]
         public void DestinatarioRecusadoPeloServidorFicaComoErroNaNota()
         {
             using (new BancoTeste())
