@@ -37,11 +37,10 @@ namespace BancoDados
     public partial class Condicional : EntityObject, IValidacao 
     {
         /// <summary>
-        /// This field is initialised with every Condicional, including instances created by
-        /// CreateCondicional and those the framework builds when loading rows. Constructing this
-        /// entity therefore also constructs a ZalroLixEntities context.
+        /// This field is not initialised with the Condicional, so neither CreateCondicional nor the
+        /// framework loading rows constructs a ZalroLixEntities context per instance.
         /// </summary>
-        ZalroLixEntities modeloBD = new ZalroLixEntities();
+        ZalroLixEntities modeloBD;
         #region Métodos de Fábrica
         /// <summary>
         /// Criar um novo objeto Condicional.
