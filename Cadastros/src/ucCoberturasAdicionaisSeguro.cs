@@ -352,17 +352,15 @@ namespace Cadastros
             }
             else
             {
-                // The list is replaced before validation, so a failed save leaves a partial list
-                // here rather than the previous result; the caller should only read it after a
-                // successful close.
-                this.listaCoberturas = new List<DadosCoberturaSeguroATM>();
+                // The rows are gathered apart and handed to listaCoberturas only once all of them
+                // pass, so a failed save followed by a cancel leaves the list empty.
+                List<DadosCoberturaSeguroATM> coberturas = new List<DadosCoberturaSeguroATM>();
                 foreach (int rowHandle in selectedRowHandles)
                 {
                     DadosCoberturaSeguroATM dadosCoberturaSeguroATM = gvCoberturas.GetRow(rowHandle) as DadosCoberturaSeguroATM;
 
                     // Every selected row must carry a value; the first empty one aborts the whole
-                    // save with a message, leaving listaCoberturas holding only the rows accepted
-                    // before it.
+                    // save with a message, leaving listaCoberturas untouched.
                     if (string.IsNullOrEmpty(dadosCoberturaSeguroATM.xTexto))
                     {
                         MessageBox.Show("Informe o Texto/Valor para o item: " + dadosCoberturaSeguroATM.xCampo, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -422,9 +420,10 @@ namespace Cadastros
                             }
                         }
 
-                        this.listaCoberturas.Add(dadosCoberturaSeguroATM);
+                        coberturas.Add(dadosCoberturaSeguroATM);
                     }
                 }
+                this.listaCoberturas = coberturas;
                 // Closing goes through the cancel button, so a successful save and a cancel both
                 // end in the same Close; the caller tells them apart only by the contents of
                 // listaCoberturas.

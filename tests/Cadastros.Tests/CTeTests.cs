@@ -244,6 +244,54 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// "Pré Definidos" (AT&amp;M): OCD and a FILIAL of six characters checked, "Gravar" refuses the FILIAL, then the
+        /// dialog is cancelled: no coverage goes into the contributor's observations.
+        /// </summary>
+        [Fact]
+        public void CoberturasCanceladasDepoisDeUmaRecusadaNaoEntramNasObservacoes()
+        {
+            using (new BancoTeste())
+            {
+                AmbienteFiscal.PrepararPastas();
+                Cadastra(out _, out _, out _);
+                try
+                {
+                    var tela = new ucEmissaoCte();
+                    using (Form janela = Funcoes.exibeUserControl(tela, false, false, false, "Emissão de CT-e"))
+                    {
+                        janela.Show();
+                        bool cancelado = false;
+                        var mensagens = CIOTTests.Dialogo<ucCoberturasAdicionaisSeguro>(dialogo =>
+                        {
+                            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucCoberturasAdicionaisSeguro)
+                                .GetField("gvCoberturas", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo);
+                            for (int i = 0; i < grade.RowCount; i++)
+                            {
+                                string campo = ((DadosCoberturaSeguroATM)grade.GetRow(i)).xCampo;
+                                if (campo == "OCD")
+                                    grade.SelectRow(i);
+                                else if (campo == "FILIAL")
+                                    grade.SetRowCellValue(i, "xTexto", "123456");
+                            }
+                            typeof(ucCoberturasAdicionaisSeguro).GetMethod("simpleButton1_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(dialogo, new object[] { dialogo, EventArgs.Empty });
+                            typeof(ucCoberturasAdicionaisSeguro).GetMethod("simpleButton2_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(dialogo, new object[] { dialogo, EventArgs.Empty });
+                            cancelado = true;
+                        }, () => Campo<DevExpress.XtraBars.BarButtonItem>(tela, "barButtonItem2").PerformClick(), () => cancelado);
+                        Assert.True(mensagens.Count == 1 && mensagens[0].Contains("FILIAL"), string.Join(" | ", mensagens));
+                        Assert.Empty(Campo<List<cteObservacoesContribuinte>>(tela, "listaObsContribuinte"));
+                    }
+                }
+                finally
+                {
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// A global CT-e confirmed after the route picker was closed without a choice: it is taken with no route, as one
         /// whose route was never touched, instead of the confirm button throwing.
         /// </summary>
