@@ -303,7 +303,8 @@ namespace Cadastros
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {           
-            foreach (Control c in this.Controls)
+            // A copy is walked, as setting an error may add the provider's icon to this.Controls.
+            foreach (Control c in this.Controls.Cast<Control>().ToList())
             {
                 this.errorProvider1.SetError(c, string.Empty);
             }
