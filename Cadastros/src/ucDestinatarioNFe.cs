@@ -555,10 +555,9 @@ namespace Cadastros
                                     end.bairro = nd.bairro;
                                 if (end.cep != nd.cep)
                                     end.cep = nd.cep;
-                                // end.idCidade is not nullable, so nd.idCidade must hold a value
-                                // on this path; casting a null nullable int throws
-                                // InvalidOperationException.
-                                if (end.idCidade != nd.idCidade)
+                                // end.idCidade is not nullable, so a recipient without a city
+                                // (abroad) leaves the delivery address's city as it is.
+                                if (nd.idCidade != null && end.idCidade != nd.idCidade)
                                     end.idCidade = (int)nd.idCidade;
                                 if (end.email != nd.email)
                                     end.email = nd.email;

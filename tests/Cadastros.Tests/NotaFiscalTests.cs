@@ -244,6 +244,59 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A recipient abroad (no city) of a note delivered to one of the client's addresses, its name corrected on its screen
+        /// (ucDestinatarioNFe, as the movement list opens it): the save writes the note's recipient and the client, while the
+        /// delivery address keeps its city.
+        /// </summary>
+        [Fact]
+        public void DestinatarioNoExteriorComEnderecoDeEntregaEhGravado()
+        {
+            using (new BancoTeste())
+            {
+                int id = Preparar();
+                int idEntrega, idCidade;
+                using (var db = new ZalroLixEntities())
+                {
+                    db.pais.AddObject(pais.Createpais(639, "ARGENTINA", 639));
+                    var destinatario = db.nfDestinatario.Single(d => d.idNotaFiscal == id);
+                    idCidade = destinatario.idCidade.Value;
+                    var entrega = EnderecoParceiro.CreateEnderecoParceiro(0, idCidade, destinatario.idParceiro);
+                    entrega.logradouro = "RUA B";
+                    entrega.numero = "200";
+                    entrega.bairro = "BATEL";
+                    entrega.cep = "80420000";
+                    db.EnderecoParceiro.AddObject(entrega);
+                    db.SaveChanges();
+                    destinatario.idEnderecoParceiro = idEntrega = entrega.id;
+                    destinatario.fantasia = "CLIENTE";
+                    destinatario.idPais = 639;
+                    destinatario.idCidade = null;
+                    destinatario.fone = "541144445555";
+                    db.SaveChanges();
+                }
+                var tela = new ucDestinatarioNFe("NFeDestinatario");
+                tela.codigoEditar = id;
+                Assert.Empty(Telas.RespondeMensagens(tela.editarRegistro));
+                using (Form janela = Funcoes.exibeUserControl(tela, true, true, false, ""))
+                {
+                    janela.Show();
+                    Telas.Controle<TextBox>(tela, "tbRazaoSocial").Text = "CLIENTE TESTE ARGENTINA SA";
+                    Assert.Empty(Telas.RespondeMensagens(() => typeof(ucDestinatarioNFe).GetMethod("button1_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(tela, new object[] { tela, EventArgs.Empty })));
+                }
+                using (var db = new ZalroLixEntities())
+                {
+                    var destinatario = db.nfDestinatario.Single(d => d.idNotaFiscal == id);
+                    Assert.Equal("CLIENTE TESTE ARGENTINA SA", destinatario.razaosocial);
+                    Assert.Null(destinatario.idCidade);
+                    var cliente = db.parceiro.Single(p => p.id == destinatario.idParceiro);
+                    Assert.Equal(new object[] { "CLIENTE TESTE ARGENTINA SA", 639 }, new object[] { cliente.razaosocial, cliente.idPais });
+                    Assert.Equal(idCidade, db.EnderecoParceiro.Single(e => e.id == idEntrega).idCidade);
+                }
+            }
+        }
+
         // The port NotaFiscal.config gives the Unimake stand-in.
         private const int PortaSefaz = 47531;
 
