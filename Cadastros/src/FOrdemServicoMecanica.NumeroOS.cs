@@ -347,11 +347,11 @@ namespace Cadastros
                         produtos.Add(producto);
 
                         // The minimum stock is only filled when the operation calculates stock. An
-                        // unset idnControlaEstoque counts as controlled. This branch reads
-                        // p.produto without the null check used above.
+                        // unset idnControlaEstoque counts as controlled; a line without a product
+                        // has no minimum.
                         if(!os.operacao.idnNaoCalcularEstoque.GetValueOrDefault(false))
                         {
-                            if(p.produto.idnControlaEstoque.GetValueOrDefault(true))
+                            if(p.produto != null && p.produto.idnControlaEstoque.GetValueOrDefault(true))
                             {
                                 if(p.ProdutoClassificacao != null)
                                     producto.qtdEstoqueMinima = p.ProdutoClassificacao.qtdEstoqueMinimaProduto;
