@@ -50,9 +50,8 @@ namespace Cadastros
             #region Impressão
 
             Componentes.Properties.Settings.Default.nomeImpressoraGaveta = teImpressoraGaveta.Text;
-            // SelectedItem is null when no port is chosen, and ToString() then throws, which
-            // aborts the whole save.
-            Componentes.Properties.Settings.Default.portaImpressoraGaveta = cbPortaImpressoraGaveta.SelectedItem.ToString();
+            // SelectedItem is null when no port is chosen, and the port is then stored empty.
+            Componentes.Properties.Settings.Default.portaImpressoraGaveta = Convert.ToString(cbPortaImpressoraGaveta.SelectedItem);
             Componentes.Properties.Settings.Default.idnImpressoraNaoFiscalMP4000 = cbImpressoraNaoFiscal.Checked;
             Componentes.Properties.Settings.Default.nomeMiniImpressoraPadrao = tbMiniImpressoraPadrao.Text;
             Componentes.Properties.Settings.Default.idnImprimiMiniImpressoraAutomaticamente = cbImprimirRelatorioMiniImpressoraAutomaticamente.Checked;
@@ -91,8 +90,8 @@ namespace Cadastros
             // Three-way choice: Normal, then Grade, and Termica whenever neither of the first two
             // is checked.
             Componentes.Properties.Settings.Default.ticketPedidoPadrao = rbTicketPedidoNormal.Checked ? "Normal" : rbTicketPedidoGrade.Checked ? "Grade" : "Termica";
-            // Like the port list, this needs a selected item or the save throws.
-            Componentes.Properties.Settings.Default.ucGeracaoEtiqueta_condicaoPadrao = cbCondicaoPadraoEtiquetaProduto.SelectedItem.ToString();
+            // Like the port list, no selected item stores an empty condition.
+            Componentes.Properties.Settings.Default.ucGeracaoEtiqueta_condicaoPadrao = Convert.ToString(cbCondicaoPadraoEtiquetaProduto.SelectedItem);
             Componentes.Properties.Settings.Default.ucGeracaoEtiqueta_CaminhoArquivoEtiquetas = tbCaminhoEtiquetas.Text;
             // These editors must hold whole numbers; a decimal value such as 1.5 makes int.Parse
             // throw.

@@ -272,5 +272,44 @@ INSERT INTO [EmitenteIntegracaoDelivery] ([idEmitente], [idPlataforma], [apikey]
             using (var db = new ZalroLixEntities())
                 Assert.Equal(new[] { "CHAVE-1", "CHAVE-2B" }, db.EmitenteIntegracaoDelivery.OrderBy(c => c.idEmitente).Select(c => c.apikey).ToArray());
         }
+
+        /// <summary>
+        /// The machine settings screen (FConfiguracao) saved with no cash drawer port chosen: the settings typed are
+        /// stored and the port is stored empty. The user's settings files are put back as found.
+        /// </summary>
+        [Fact]
+        public void ConfiguracoesGravadasSemPortaDaGavetaEscolhida()
+        {
+            var configuracoes = Componentes.Properties.Settings.Default;
+            string pasta = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            var originais = Directory.GetFiles(pasta, "user.config", SearchOption.AllDirectories).ToDictionary(f => f, File.ReadAllBytes);
+            try
+            {
+                using (var form = new Form())
+                {
+                    var tela = new FConfiguracao();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Telas.Controle<ComboBoxEdit>(tela, "cbPortaImpressoraGaveta").SelectedIndex = -1;
+                    Telas.Controle<TextEdit>(tela, "tbServicoSQL").Text = "SQLGAVETA";
+
+                    Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<ToolStrip>(tela, "toolStrip1").Items["toolStripButton1"].PerformClick()));
+                }
+                configuracoes.Reload();
+                Assert.Equal("SQLGAVETA", configuracoes.nomeServicoSqlServer);
+                Assert.Equal("", configuracoes.portaImpressoraGaveta);
+            }
+            finally
+            {
+                foreach (string arquivo in Directory.GetFiles(pasta, "user.config", SearchOption.AllDirectories))
+                {
+                    if (originais.ContainsKey(arquivo))
+                        File.WriteAllBytes(arquivo, originais[arquivo]);
+                    else
+                        File.Delete(arquivo);
+                }
+                configuracoes.Reload();
+            }
+        }
     }
 }
