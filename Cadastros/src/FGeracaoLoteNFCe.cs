@@ -267,7 +267,7 @@ namespace Cadastros
             bool composicaoLimpa = false;
             try
             {
-                _idsGerados = _tela.GerarLote(qtde, reportar, _cts.Token);
+                _tela.GerarLote(qtde, reportar, _cts.Token, _idsGerados);
 
                 // Liquidação das faturas só com o lote já gravado.
                 string resumoLiquidacao = "";

@@ -387,11 +387,11 @@ namespace Cadastros
         /// <see cref="ConstruirNotaFiscal"/> nao e idempotente.
         ///
         /// <paramref name="progresso"/> reporta 1..qtdeNotas e <paramref name="ct"/> interrompe
-        /// entre notas - as notas ja geradas continuam gravadas.
+        /// entre notas - as notas ja geradas continuam gravadas. Cada nota gravada entra em
+        /// <paramref name="ids"/>, que o chamador tem mesmo quando uma nota falha.
         /// </summary>
-        internal List<int> GerarLote(int qtdeNotas, Action<int> progresso, System.Threading.CancellationToken ct)
+        internal List<int> GerarLote(int qtdeNotas, Action<int> progresso, System.Threading.CancellationToken ct, List<int> ids)
         {
-            var ids = new List<int>();
             AplicarParceiroPadraoSeNecessario();
 
             emitente emitente = _state.EmitenteSelecionado;

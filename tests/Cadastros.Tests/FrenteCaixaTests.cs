@@ -727,6 +727,77 @@ namespace Cadastros.Tests
         }
 
         /// <summary>
+        /// A batch of three NFC-e from the HTML point of sale's sale (FGeracaoLoteNFCe, "Gravar" confirmed) when the
+        /// database refuses the second note: the note already recorded is kept for transmission, recording stays locked
+        /// and the error row counts it.
+        /// </summary>
+        [Fact]
+        public void LoteInterrompidoPorFalhaGuardaANotaJaGravada()
+        {
+            using (var banco = new BancoTeste())
+            {
+                CadastraLoja();
+                using (var conexao = new System.Data.SQLite.SQLiteConnection("data source=" + System.IO.Path.Combine(banco.Pasta, "ZalroLix.db")))
+                {
+                    conexao.Open();
+                    new System.Data.SQLite.SQLiteCommand("CREATE TRIGGER [falhaSegundaNota] BEFORE INSERT ON [notafiscal] WHEN (SELECT COUNT(*) FROM [notafiscal]) > 0 BEGIN SELECT RAISE(ABORT, 'disco cheio'); END;", conexao).ExecuteNonQuery();
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+
+                ucFrenteCaixa tela = null;
+                Form janela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    tela = new ucFrenteCaixa();
+                    janela = Funcoes.exibeUserControl(tela, false, false, false, "Frente de Caixa");
+                    janela.Show();
+                }));
+                mensagens.AddRange(Telas.RespondeMensagens(() =>
+                {
+                    var produto = Campo<Selecao.tbSelecao2>(tela, "tbProduto");
+                    produto.CodigoSelecao = idBolo.ToString();
+                    produto.retornarSelecao(true);
+                    Campo<Control>(tela, "btnAdicionar").Clica();
+                }));
+
+                using (var lote = new FGeracaoLoteNFCe(tela, 10, 12.5m, 1))
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    lote.Show();
+                    Campo<DevExpress.XtraEditors.SpinEdit>(lote, "seQtde").EditValue = 3m;
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            mensagens.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                            var sim = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                            if (sim != null)
+                                sim.PerformClick();
+                            else
+                                f.Close();
+                        }
+                    };
+                    timer.Start();
+                    Campo<Control>(lote, "btnGravar").Clica();
+                    Application.DoEvents();
+
+                    int idNota;
+                    using (var db = new ZalroLixEntities())
+                        idNota = db.notafiscal.Single().id;
+                    Assert.Equal(new[] { idNota }, Campo<List<int>>(lote, "_idsGerados"));
+                    Assert.False(Campo<Control>(lote, "btnGravar").Enabled, string.Join(" | ", mensagens));
+                    Assert.True(Campo<Control>(lote, "btnTransmitir").Enabled);
+                    var linhas = (List<FGeracaoLoteNFCe.LinhaResultado>)Campo<DevExpress.XtraGrid.GridControl>(lote, "gcResultado").DataSource;
+                    Assert.StartsWith("1 de 3", linhas[0].Detalhe);
+                    lote.Close();
+                }
+                janela.Close();
+                Desloga();
+            }
+        }
+
+        /// <summary>
         /// A model-55 sale on the HTML point of sale paid by boleto in 30 days: its NF-e data confirmed, "Gerar Boleto"
         /// ticked on the document issue screen (ucEmissaoDocumentos) on the shop's account; the NF-e is authorised by the
         /// SEFAZ stand-in and the receivable then gets its slip on that account.
