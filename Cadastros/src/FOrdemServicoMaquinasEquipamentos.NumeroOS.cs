@@ -258,8 +258,9 @@ namespace Cadastros
                         foreach (var prod in produtos)
                         {
                             // A product whose stock-control flag is null counts as controlled. A
-                            // classification's minimum replaces the product's own minimum.
-                            if (prod.produto.idnControlaEstoque.GetValueOrDefault(true))
+                            // classification's minimum replaces the product's own minimum. A line without a
+                            // product has no minimum.
+                            if (prod.produto != null && prod.produto.idnControlaEstoque.GetValueOrDefault(true))
                             {
                                 if (prod.ProdutoClassificacao != null)
                                     prod.qtdEstoqueMinima = prod.ProdutoClassificacao.qtdEstoqueMinimaProduto;

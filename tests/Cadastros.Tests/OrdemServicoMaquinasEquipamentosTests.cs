@@ -130,5 +130,37 @@ namespace Cadastros.Tests
                 ConfiguracoesNovo.InvalidarCache();
             }
         }
+
+        /// <summary>
+        /// An open order whose part's product was since removed from the catalogue, on an operation that calculates
+        /// stock: the screen still loads the order with its part line.
+        /// </summary>
+        [Fact]
+        public void OrdemComPecaSemProdutoCadastradoAbre()
+        {
+            using (new BancoTeste())
+            {
+                new OrdemServicoTests().AbreOrdemServico();
+                int idOS;
+                using (var db = new ZalroLixEntities())
+                {
+                    var peca = db.OrdemServicoProduto.Single();
+                    idOS = peca.idOrdemServico;
+                    db.ExecuteStoreCommand("DELETE FROM [produto] WHERE [id] = {0}", peca.idProduto);
+                }
+
+                using (var form = new Form())
+                {
+                    var tela = new FOrdemServicoMaquinasEquipamentos(idOS);
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Assert.Equal("Aberta", Telas.Controle<Label>(tela, "lblStatus").Text);
+                    Assert.Equal(1, tela.bsProdutos.Count);
+                }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+                ConfiguracoesNovo.InvalidarCache();
+            }
+        }
     }
 }
