@@ -29,7 +29,7 @@ namespace Cadastros
         /// Books one production result of an order as stock movements: one entry for the finished
         /// product, one exit per ingredient and one exit for packaging. Pass either a production
         /// report id or a bottling id; if both are given, the report is used and the bottling id
-        /// only fills the link on the assembly. Errors are caught and logged, not rethrown.
+        /// only fills the link on the assembly. Errors are caught, logged and shown, not rethrown.
         /// </summary>
         public static void OrdemProducaoSalvarProducaoApontamentoEnvase(
             long idOrdemProducao, long idOrdemProducaoApontamento = 0
@@ -39,6 +39,8 @@ namespace Cadastros
             using (ZalroLixEntities db = new ZalroLixEntities())
             {
                 var ordemProducao = db.OrdemProducao.FirstOrDefault(c => c.id == idOrdemProducao);
+                var listaAjustesEstorno = new List<int>();
+                ProdutoMontagem pm = new ProdutoMontagem();
 
                 try
                 {
@@ -103,7 +105,6 @@ namespace Cadastros
                     if (qtdBaseAux > qtdProduzidaAteAgora)
                         qtdBaseAux = qtdProduzidaAteAgora;
 
-                    var listaAjustesEstorno = new List<int>();
                     var listaEstoqueAjustes = new List<estoqueAjustes>();
 
                     if (qtdBaseAux > 0)
@@ -124,8 +125,6 @@ namespace Cadastros
                     int idOperacaoSaida = (ordemProducao.OrdemProducaoParametros != null ? ordemProducao.OrdemProducaoParametros.idOperacaoProducaoSaida.GetValueOrDefault(0)
                         : parametros.idOperacaoProducaoSaida.GetValueOrDefault(0));
 
-                    ProdutoMontagem pm = new ProdutoMontagem();
-
                     pm.idFilial = ordemProducao.idEmitente;
                     pm.idOperacaoEntrada = idOperacaoEntrada;
                     pm.idOperacaoSaida = idOperacaoSaida;
@@ -144,8 +143,8 @@ namespace Cadastros
 
                     db.ProdutoMontagem.AddObject(pm);
                     // Saved here so the assembly gets its id, which the adjustments and their
-                    // history text below depend on. A later failure leaves this assembly already
-                    // persisted.
+                    // history text below depend on. A failure before the entry below is saved
+                    // removes it again in the catch.
                     db.SaveChanges();
 
                     estoqueAjustes ea = new estoqueAjustes();
@@ -245,8 +244,8 @@ namespace Cadastros
                             eaComposicaoProduto.idProdutoClassificacao = ordemProducaoInsumo.idProdutoClassificacao;
 
                             // Ingredient quantity per base unit of product. A missing product base
-                            // counts as 1, but a zero base throws, and the whole save ends in the
-                            // log. Example: 2 / 10 = 0.2, plus 5% loss = 0.21, times a base of 30
+                            // counts as 1, but a zero base throws, and the whole save is undone and
+                            // shown. Example: 2 / 10 = 0.2, plus 5% loss = 0.21, times a base of 30
                             // = 6.3 consumed.
                             decimal qtdInsumoAux = ordemProducaoInsumo.quantidadeBaseInsumo.GetValueOrDefault() / ordemProducao.quantidadeBaseProduto.GetValueOrDefault(1);
 
@@ -456,6 +455,27 @@ namespace Cadastros
                 catch (Exception ex)
                 {
                     registrarAtividade(ordemProducao.idEmitente, "Erro ao salvar a Produção da OP", ex.Message, TipoRegistroAtividade.Generico, 0, 0);
+
+                    // Until the production entry is saved, the reservation reversal and the
+                    // assembly saved before it are removed, so nothing of this production stays.
+                    using (ZalroLixEntities desfazer = new ZalroLixEntities())
+                    {
+                        if (!desfazer.estoqueAjustes.Any(c => c.idMontagem == pm.id))
+                        {
+                            foreach (var estorno in desfazer.estoqueAjustes.Where(c => listaAjustesEstorno.Contains(c.id)).ToList())
+                            {
+                                foreach (var plm in estorno.ProdutoLoteMovimento.ToList())
+                                    desfazer.DeleteObject(plm);
+                                desfazer.DeleteObject(estorno);
+                            }
+                            foreach (var montagem in desfazer.ProdutoMontagem.Where(c => c.id == pm.id).ToList())
+                                desfazer.DeleteObject(montagem);
+                            desfazer.SaveChanges();
+                        }
+                    }
+
+                    MessageBox.Show("Erro ao salvar a Produção da OP!\n\n" + ex.Message
+                        , "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }

@@ -319,64 +319,72 @@ namespace Cadastros.Tests
             return estoque.qtdEstoqueProduto;
         }
 
+        /// <summary>
+        /// The production operations and parameters, 10 of flour and of sugar in stock and a planned order for 4 cakes
+        /// (0.5 of flour and 0.25 of sugar each) whose production is booked as <paramref name="registroProducao"/> says.
+        /// </summary>
+        private long CadastraOrdemDoBolo(string registroProducao, out int idFarinha, out int idAcucar, out int idBolo)
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                // The production operations, each moving the main stock account.
+                var operacoes = new[] { ("PRODUCAO ENTRADA", 0), ("PRODUCAO SAIDA", 1), ("EMPENHO", 1), ("ESTORNO EMPENHO", 0) }.Select(o =>
+                {
+                    var op = operacao.Createoperacao(0, o.Item1, false);
+                    op.idnES = o.Item2;
+                    db.operacao.AddObject(op);
+                    db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = op, idConta = 1, idnOperacao = "=" });
+                    return op;
+                }).ToArray();
+                var farinha = produto.Createproduto(0, "FARINHA", true);
+                var acucar = produto.Createproduto(0, "ACUCAR", true);
+                var bolo = produto.Createproduto(0, "BOLO", true);
+                foreach (var p in new[] { farinha, acucar, bolo })
+                {
+                    p.ucom = "UN";
+                    db.produto.AddObject(p);
+                }
+                db.SaveChanges();
+                var parametros = OrdemProducaoParametros.CreateOrdemProducaoParametros(0);
+                parametros.idOperacaoProducaoEntrada = operacoes[0].id;
+                parametros.idOperacaoProducaoSaida = operacoes[1].id;
+                parametros.idOperacaoAjusteEmpenho = operacoes[2].id;
+                parametros.idOperacaoAjusteEstorno = operacoes[3].id;
+                db.OrdemProducaoParametros.AddObject(parametros);
+                // 10 of each input in stock.
+                foreach (var p in new[] { farinha, acucar })
+                {
+                    var ajuste = estoqueAjustes.CreateestoqueAjustes(0, p.id, DateTime.Now.AddDays(-1), 10m, 2m, 20m);
+                    ajuste.idEmitente = idFilial;
+                    ajuste.idOperacao = idEntrada;
+                    ajuste.idnES = 0;
+                    db.estoqueAjustes.AddObject(ajuste);
+                }
+                // A planned order for 4 cakes: 0.5 of flour and 0.25 of sugar each.
+                var ordem = OrdemProducao.CreateOrdemProducao(0, DateTime.Now, "PLANEJADA", ConfiguracaoOperador.OperadorLogado.id, 1, idFilial, bolo.id);
+                ordem.quantidade = 4m;
+                ordem.quantidadeBaseProduto = 1m;
+                ordem.dataTermino = DateTime.Now;
+                ordem.registroProducao = registroProducao;
+                ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = farinha.id, quantidadeBaseInsumo = 0.5m });
+                ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = acucar.id, quantidadeBaseInsumo = 0.25m });
+                db.OrdemProducao.AddObject(ordem);
+                db.SaveChanges();
+                idFarinha = farinha.id;
+                idAcucar = acucar.id;
+                idBolo = bolo.id;
+                return ordem.id;
+            }
+        }
+
         [Fact]
         public void OrdemDeProducaoEmpenhaConsomeOsInsumosEProduzOKit()
         {
             using (new BancoTeste())
             {
                 CadastraBase();
-                long idOP;
                 int idFarinha, idAcucar, idBolo;
-                using (var db = new ZalroLixEntities())
-                {
-                    // The production operations, each moving the main stock account.
-                    var operacoes = new[] { ("PRODUCAO ENTRADA", 0), ("PRODUCAO SAIDA", 1), ("EMPENHO", 1), ("ESTORNO EMPENHO", 0) }.Select(o =>
-                    {
-                        var op = operacao.Createoperacao(0, o.Item1, false);
-                        op.idnES = o.Item2;
-                        db.operacao.AddObject(op);
-                        db.EstoqueContaOperacao.AddObject(new EstoqueContaOperacao { operacao = op, idConta = 1, idnOperacao = "=" });
-                        return op;
-                    }).ToArray();
-                    var farinha = produto.Createproduto(0, "FARINHA", true);
-                    var acucar = produto.Createproduto(0, "ACUCAR", true);
-                    var bolo = produto.Createproduto(0, "BOLO", true);
-                    foreach (var p in new[] { farinha, acucar, bolo })
-                    {
-                        p.ucom = "UN";
-                        db.produto.AddObject(p);
-                    }
-                    db.SaveChanges();
-                    var parametros = OrdemProducaoParametros.CreateOrdemProducaoParametros(0);
-                    parametros.idOperacaoProducaoEntrada = operacoes[0].id;
-                    parametros.idOperacaoProducaoSaida = operacoes[1].id;
-                    parametros.idOperacaoAjusteEmpenho = operacoes[2].id;
-                    parametros.idOperacaoAjusteEstorno = operacoes[3].id;
-                    db.OrdemProducaoParametros.AddObject(parametros);
-                    // 10 of each input in stock.
-                    foreach (var p in new[] { farinha, acucar })
-                    {
-                        var ajuste = estoqueAjustes.CreateestoqueAjustes(0, p.id, DateTime.Now.AddDays(-1), 10m, 2m, 20m);
-                        ajuste.idEmitente = idFilial;
-                        ajuste.idOperacao = idEntrada;
-                        ajuste.idnES = 0;
-                        db.estoqueAjustes.AddObject(ajuste);
-                    }
-                    // A planned order for 4 cakes: 0.5 of flour and 0.25 of sugar each.
-                    var ordem = OrdemProducao.CreateOrdemProducao(0, DateTime.Now, "PLANEJADA", ConfiguracaoOperador.OperadorLogado.id, 1, idFilial, bolo.id);
-                    ordem.quantidade = 4m;
-                    ordem.quantidadeBaseProduto = 1m;
-                    ordem.dataTermino = DateTime.Now;
-                    ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = farinha.id, quantidadeBaseInsumo = 0.5m });
-                    ordem.OrdemProducaoInsumos.Add(new OrdemProducaoInsumos { idProduto = acucar.id, quantidadeBaseInsumo = 0.25m });
-                    db.OrdemProducao.AddObject(ordem);
-                    db.SaveChanges();
-                    idOP = ordem.id;
-                    idFarinha = farinha.id;
-                    idAcucar = acucar.id;
-                    idBolo = bolo.id;
-                }
-
+                long idOP = CadastraOrdemDoBolo(null, out idFarinha, out idAcucar, out idBolo);
                 var mensagens = new List<string>();
                 using (var tela = new ucDadosOrdemProducao(idOP))
                 {
@@ -405,6 +413,50 @@ namespace Cadastros.Tests
                 {
                     Assert.Equal("ENCERRADA_TOTAL", db.OrdemProducao.Single().status);
                     Assert.Equal(4m, db.ProdutoMontagem.Single().quantidade);
+                }
+            }
+        }
+
+        /// <summary>
+        /// An order booking its production at each record, whose stock entry fails to save: the reservation reversal
+        /// and the assembly saved before it are removed again and the operator is told, so the inputs stay reserved.
+        /// </summary>
+        [Fact]
+        public void ProducaoQueFalhaAoGravarNaoDeixaMontagemNemEstornoDoEmpenho()
+        {
+            using (var banco = new BancoTeste())
+            {
+                CadastraBase();
+                int idFarinha, idAcucar, idBolo;
+                long idOP = CadastraOrdemDoBolo("NoApontamento", out idFarinha, out idAcucar, out idBolo);
+                using (var conexao = new System.Data.SQLite.SQLiteConnection("data source=" + System.IO.Path.Combine(banco.Pasta, "ZalroLix.db")))
+                {
+                    conexao.Open();
+                    new System.Data.SQLite.SQLiteCommand("CREATE TRIGGER [falhaProducao] BEFORE INSERT ON [estoqueAjustes] WHEN NEW.idMontagem IS NOT NULL BEGIN SELECT RAISE(ABORT, 'disco cheio'); END;", conexao).ExecuteNonQuery();
+                }
+
+                var mensagens = new List<string>();
+                using (var tela = new ucDadosOrdemProducao(idOP))
+                {
+                    tela.Show();
+                    var ribbon = Telas.Controle<DevExpress.XtraBars.Ribbon.RibbonControl>(tela, "ribbonControl1");
+                    Action<string> clica = nome => mensagens.AddRange(Telas.RespondeMensagens(() => ribbon.Items.Cast<DevExpress.XtraBars.BarItem>().Single(i => i.Name == nome).PerformClick()));
+
+                    clica("bbiConfirmarOP");
+                    using (RespondeDialogo<ucOrdemProducaoLiberacao>("btnLiberar"))
+                        clica("bbiLiberarOP");
+                    clica("bbiIniciarProducao");
+                    using (RespondeDialogo<ucOrdemProducaoApontamento>("btnGravar", t => ((NumericUpDown)t.Controls.Find("seQtdProduzida", true).Single()).Value = 4))
+                        clica("bbiApontamentoProducao");
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("Erro ao salvar a Produção da OP"));
+                Assert.Equal(8m, Saldo(idFarinha));
+                Assert.Equal(9m, Saldo(idAcucar));
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.Empty(db.ProdutoMontagem);
+                    Assert.Equal(2, db.estoqueAjustes.Count(a => a.idOrdemProducao == idOP));
                 }
             }
         }
