@@ -170,13 +170,17 @@ namespace Cadastros
                                     {
                                         if (modeloLink.LinkPagamento.Where(l => l.idFatura == faturaDocumento.id && l.status == "EmAberto").Any())
                                         {
+                                            SplashScreenManager.CloseForm(false);
                                             MessageBox.Show("Ainda existe um ou mais links em aberto vinculados a fatura, não será possível continuar.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             return result;
                                         }
                                     }
                                 }
                                 else
+                                {
+                                    SplashScreenManager.CloseForm(false);
                                     return result;
+                                }
                             }
 
                             //Se tem um ou mais links já pagos, pergunta se é pra continuar e deletar eles também
@@ -184,7 +188,10 @@ namespace Cadastros
                             {
                                 //Se a usuária responder que não, cancela toda exclusão em si
                                 if (MessageBox.Show("A Fatura 'Cód. " + faturaDocumento.id + "' relacionada a nota possui links de pagamentos vinculados que já foram recebidos, deseja prosseguir com a exclusão? Se sim, os recebidos vinculados aos links também serão excluídos.", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.No)
+                                {
+                                    SplashScreenManager.CloseForm(false);
                                     return result;
+                                }
                             }
                         }
 
@@ -194,7 +201,10 @@ namespace Cadastros
 
                         //Caso ainda possua alguma liquidação, não executa a exclusão e retorna
                         if (faturaPossuiLiquidacao(faturaDocumento))
+                        {
+                            SplashScreenManager.CloseForm(false);
                             return result;
+                        }
                         else
                             //Só chama o método quando verificou uma por uma e nenhuma teve problema
                             //removeFatura, na realidade, remove todas as faturas da nota

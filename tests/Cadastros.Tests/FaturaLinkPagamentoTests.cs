@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -201,6 +202,85 @@ namespace Cadastros.Tests
                     Assert.Empty(db.LinkPagamento);
                     Assert.Equal(1, db.RegistroAtividades.Count(r => r.descricaoAbreviada == "Exclusão de Link de Pagamento"));
                 }
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
+
+        /// <summary>
+        /// A movement whose invoice has two open payment links is excluded in the movement search, and the operator
+        /// declines to review the links: the movement stays and the wait form of the exclusion is closed.
+        /// </summary>
+        [Fact]
+        public void RecusarConsultarOsLinksDoMovimentoFechaOAguarde()
+        {
+            using (new BancoTeste())
+            {
+                int idNota;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    db.Operador.AddObject(operador);
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", 1, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    var nota = new notafiscal { modelo = "55", serie = "1", naturezaOperacao = "VENDA", tipodocumento = 1, dataEmissao = DateTime.Today };
+                    db.notafiscal.AddObject(nota);
+                    db.SaveChanges();
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 300m, 300m, 4001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idNotaFiscal = nota.id;
+                    db.Fatura.AddObject(fatura);
+                    db.SaveChanges();
+                    db.LinkPagamento.AddObject(LinkPagamento.CreateLinkPagamento(0, fatura.id, 1, 100m, "EmAberto", DateTime.Now, operador.id, DateTime.Now));
+                    db.LinkPagamento.AddObject(LinkPagamento.CreateLinkPagamento(0, fatura.id, 1, 200m, "EmAberto", DateTime.Now, operador.id, DateTime.Now));
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    idNota = nota.id;
+                }
+
+                var tela = new ucConsultaMovimento(idNota);
+                var mensagens = new List<string>();
+                var respondidas = new HashSet<Form>();
+                try
+                {
+                    using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Consulta de Movimentos"))
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        janela.Show();
+                        var vista = (Componentes.Controles.Geral.TryGridView)tela.GetType().GetField("gvMovimentos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                        vista.FocusedRowHandle = 0;
+                        vista.SelectRow(0);
+                        // The exclusion is confirmed; the question about the links is answered no (closing it).
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && respondidas.Add(f)).ToList())
+                            {
+                                string texto = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                                    .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
+                                mensagens.Add(texto);
+                                if (texto.Contains("Tem certeza que deseja excluir o movimento?"))
+                                    f.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+                                else
+                                    f.Close();
+                            }
+                        };
+                        timer.Start();
+                        Telas.Controle<SimpleButton>(tela, "button11").PerformClick();
+                        timer.Stop();
+                    }
+
+                    Assert.Contains(mensagens, m => m.Contains("links de pagamento vinculados que ainda não foram recebidos"));
+                    Assert.True(DevExpress.XtraSplashScreen.SplashScreenManager.Default == null || !DevExpress.XtraSplashScreen.SplashScreenManager.Default.IsSplashFormVisible,
+                        string.Join(" | ", mensagens));
+                }
+                finally
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                }
+                using (var db = new ZalroLixEntities())
+                    Assert.True(db.notafiscal.Any(n => n.id == idNota));
                 ConfiguracaoOperador.EmitenteLogado = null;
                 ConfiguracaoOperador.OperadorLogado = null;
             }
