@@ -390,7 +390,7 @@ namespace Cadastros
         /// entre notas - as notas ja geradas continuam gravadas. Cada nota gravada entra em
         /// <paramref name="ids"/>, que o chamador tem mesmo quando uma nota falha.
         /// </summary>
-        internal List<int> GerarLote(int qtdeNotas, Action<int> progresso, System.Threading.CancellationToken ct, List<int> ids)
+        internal void GerarLote(int qtdeNotas, Action<int> progresso, System.Threading.CancellationToken ct, List<int> ids)
         {
             AplicarParceiroPadraoSeNecessario();
 
@@ -515,7 +515,6 @@ namespace Cadastros
             }
 
             _idsUltimoLote = ids;
-            return ids;
         }
 
         /// <summary>
