@@ -241,34 +241,17 @@ namespace Cadastros.Tests
                 }
 
                 var tela = new ucConsultaMovimento(idNota);
-                var mensagens = new List<string>();
-                var respondidas = new HashSet<Form>();
+                List<string> mensagens;
                 try
                 {
                     using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Consulta de Movimentos"))
-                    using (var timer = new Timer { Interval = 100 })
                     {
                         janela.Show();
                         var vista = (Componentes.Controles.Geral.TryGridView)tela.GetType().GetField("gvMovimentos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
                         vista.FocusedRowHandle = 0;
                         vista.SelectRow(0);
                         // The exclusion is confirmed; the question about the links is answered no (closing it).
-                        timer.Tick += (s, e) =>
-                        {
-                            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && respondidas.Add(f)).ToList())
-                            {
-                                string texto = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                                    .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
-                                mensagens.Add(texto);
-                                if (texto.Contains("Tem certeza que deseja excluir o movimento?"))
-                                    f.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Yes").PerformClick();
-                                else
-                                    f.Close();
-                            }
-                        };
-                        timer.Start();
-                        Telas.Controle<SimpleButton>(tela, "button11").PerformClick();
-                        timer.Stop();
+                        mensagens = Telas.Responde(() => Telas.Controle<SimpleButton>(tela, "button11").PerformClick(), "Tem certeza que deseja excluir o movimento?");
                     }
 
                     Assert.Contains(mensagens, m => m.Contains("links de pagamento vinculados que ainda não foram recebidos"));

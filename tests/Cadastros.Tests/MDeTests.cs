@@ -38,16 +38,16 @@ namespace Cadastros.Tests
 
                 var tela = new ucConsMDe(true);
                 Form janela = Funcoes.exibeUserControl(tela, true, true, false);
-                var mensagens = Responde(() => janela.Show(), "Deseja registrar");
+                var mensagens = Telas.Responde(() => janela.Show(), "Deseja registrar");
                 // The notes of homologation, searched with the screen's button.
                 Telas.Controle<CheckEdit>(tela, "ceHomologacao").Checked = true;
-                mensagens.AddRange(Responde(() => Telas.Controle<SimpleButton>(tela, "btnPesquisar").PerformClick(), "Deseja registrar"));
+                mensagens.AddRange(Telas.Responde(() => Telas.Controle<SimpleButton>(tela, "btnPesquisar").PerformClick(), "Deseja registrar"));
                 var grade = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(ucConsMDe).GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
                 Assert.Equal(1, grade.RowCount);
                 Assert.Equal(chave, ((MDeNotasViewModel)grade.GetRow(0)).chaveNFe);
 
                 grade.FocusedRowHandle = 0;
-                mensagens.AddRange(Responde(() =>
+                mensagens.AddRange(Telas.Responde(() =>
                 {
                     Telas.Controle<SimpleButton>(tela, "btnCiencia").PerformClick();
                     // The screen awaits the send: its continuation runs on this thread.
@@ -120,34 +120,6 @@ namespace Cadastros.Tests
                     ConfiguracaoOperador.OperadorLogado = null;
                 }
             }
-        }
-
-        /// <summary>
-        /// Closes each message box the action shows and answers "yes" to the one holding the text given; returns their texts.
-        /// </summary>
-        private static List<string> Responde(Action acao, string sim)
-        {
-            var mensagens = new List<string>();
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        string texto = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
-                        mensagens.Add(texto);
-                        if (texto.Contains(sim))
-                            f.DialogResult = DialogResult.Yes;
-                        else
-                            f.Close();
-                    }
-                };
-                timer.Start();
-                acao();
-                Application.DoEvents();
-            }
-            return mensagens;
         }
 
         /// <summary>

@@ -61,5 +61,33 @@ namespace Cadastros.Tests
             }
             return mensagens;
         }
+
+        /// <summary>
+        /// Closes each message box the action shows and answers "yes" to the one holding the text given; returns their texts.
+        /// </summary>
+        public static List<string> Responde(Action acao, string sim)
+        {
+            var mensagens = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        string texto = string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
+                        mensagens.Add(texto);
+                        if (texto.Contains(sim))
+                            f.DialogResult = DialogResult.Yes;
+                        else
+                            f.Close();
+                    }
+                };
+                timer.Start();
+                acao();
+                Application.DoEvents();
+            }
+            return mensagens;
+        }
     }
 }
