@@ -188,5 +188,12 @@ namespace BancoDados.Tests
             // A new stock adjustment whose product is not loaded.
             Assert.Equal("42", new estoqueAjustes { idProduto = 42 }.codigoProdutoNF);
         }
+
+        [Fact]
+        public void LinhaDaOrdemDeCargaSemPedidoTemNumeroZero()
+        {
+            // A load-order line with no order and no number given, as a list of the load order's lines reads it.
+            Assert.Equal(0, new OrdemCargaPedidos { idOrdemCarga = 3 }.numeroPedido);
+        }
     }
 }

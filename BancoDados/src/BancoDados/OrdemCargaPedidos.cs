@@ -356,17 +356,16 @@ namespace BancoDados
                     using (var banco = new ZalroLixEntities())
                     {
                         this._numeroPedido = banco.pedido.Where(c=>c.id == this.idPedido.Value).Select(c => c.numeroPedido).FirstOrDefault();
-                        // FirstOrDefault gives null when no order matches idPedido. In that case
-                        // .Value throws InvalidOperationException.
-                        return this._numeroPedido.Value;
+                        // FirstOrDefault gives null when no order matches idPedido; the number is
+                        // then 0, not cached.
+                        return this._numeroPedido.GetValueOrDefault(0);
                     }
                 }
                 else
                 {
-                    // When idPedido is null and nothing has been cached yet, _numeroPedido has no
-                    // value and .Value throws. Callers must make sure idPedido is set or assign
-                    // _numeroPedido beforehand.
-                    return this._numeroPedido.Value;
+                    // When idPedido is null and nothing has been cached yet, the number is 0, as
+                    // valorPedido gives 0.
+                    return this._numeroPedido.GetValueOrDefault(0);
                 }
             }
         }
