@@ -31,8 +31,9 @@ namespace Cadastros
             Componentes.Properties.Settings.Default.modoImpressaoDanfe = rbACBR.Checked ? "ACBR" : "FR";
             Componentes.Properties.Settings.Default.tipoImpressaoBoletoPDF = rbBoletoACBR.Checked ? "ACBR" : "PDF";
             Componentes.Properties.Settings.Default.permiteModificarTotais = cbModificarTotais.Checked;
-            // Throws if the freight lookup has no selected value, because EditValue would be null.
-            Componentes.Properties.Settings.Default.fretePadrao = int.Parse(leModalidadeFrete.EditValue.ToString());
+            // With no value selected in the freight lookup, the modality saved before is kept.
+            if (leModalidadeFrete.EditValue != null)
+                Componentes.Properties.Settings.Default.fretePadrao = int.Parse(leModalidadeFrete.EditValue.ToString());
             Componentes.Properties.Settings.Default.nomeServicoSqlServer = tbServicoSQL.Text;
             Componentes.Properties.Settings.Default.fastReportMDI = cbFastReportMDI.Checked;
             Componentes.Properties.Settings.Default.exibePainelTwitter = cbStatus.Checked;

@@ -311,5 +311,46 @@ INSERT INTO [EmitenteIntegracaoDelivery] ([idEmitente], [idPlataforma], [apikey]
                 configuracoes.Reload();
             }
         }
+
+        /// <summary>
+        /// The machine settings screen saved with the freight modality cleared in its lookup: the settings typed are
+        /// stored and the modality saved before is kept. The user's settings files are put back as found.
+        /// </summary>
+        [Fact]
+        public void ConfiguracoesGravadasSemModalidadeDeFreteEscolhida()
+        {
+            var configuracoes = Componentes.Properties.Settings.Default;
+            string pasta = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            var originais = Directory.GetFiles(pasta, "user.config", SearchOption.AllDirectories).ToDictionary(f => f, File.ReadAllBytes);
+            try
+            {
+                configuracoes.fretePadrao = 9;
+                configuracoes.Save();
+                using (var form = new Form())
+                {
+                    var tela = new FConfiguracao();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    Telas.Controle<LookUpEdit>(tela, "leModalidadeFrete").EditValue = null;
+                    Telas.Controle<TextEdit>(tela, "tbServicoSQL").Text = "SQLFRETE";
+
+                    Assert.Empty(Telas.RespondeMensagens(() => Telas.Controle<ToolStrip>(tela, "toolStrip1").Items["toolStripButton1"].PerformClick()));
+                }
+                configuracoes.Reload();
+                Assert.Equal("SQLFRETE", configuracoes.nomeServicoSqlServer);
+                Assert.Equal(9, configuracoes.fretePadrao);
+            }
+            finally
+            {
+                foreach (string arquivo in Directory.GetFiles(pasta, "user.config", SearchOption.AllDirectories))
+                {
+                    if (originais.ContainsKey(arquivo))
+                        File.WriteAllBytes(arquivo, originais[arquivo]);
+                    else
+                        File.Delete(arquivo);
+                }
+                configuracoes.Reload();
+            }
+        }
     }
 }
