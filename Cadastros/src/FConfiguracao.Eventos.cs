@@ -187,15 +187,15 @@ namespace Cadastros
 
         /// <summary>
         /// The chosen logo path goes straight into the settings without being saved; it is
-        /// persisted only if the user then saves the screen. Cancelling the dialog writes whatever
-        /// FileName already holds.
+        /// persisted only if the user then saves the screen. Cancelling the dialog leaves the
+        /// logo path as it was.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
             openFileDialog1.RestoreDirectory = true;
             openFileDialog1.Filter = "Imagem JPEG (*.jpg)|*.jpg";
-            openFileDialog1.ShowDialog();
-            Componentes.Properties.Settings.Default.caminhoLogoEmpresa = openFileDialog1.FileName;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                Componentes.Properties.Settings.Default.caminhoLogoEmpresa = openFileDialog1.FileName;
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -382,12 +382,9 @@ namespace Cadastros
         private void simpleButton6_Click(object sender, EventArgs e)
         {
 
-            // The path is taken only if the file exists, so cancelling leaves the field as it was.
-            // The dialog keeps any filter set earlier by the logo picker.
-            openFileDialog1.ShowDialog();
-
-
-            if (File.Exists(openFileDialog1.FileName))
+            // The path is taken only if a file is chosen and exists, so cancelling leaves the field
+            // as it was. The dialog keeps any filter set earlier by the logo picker.
+            if (openFileDialog1.ShowDialog() == DialogResult.OK && File.Exists(openFileDialog1.FileName))
             {
                 tbCaminhoAtualizador.Text = openFileDialog1.FileName;
             }

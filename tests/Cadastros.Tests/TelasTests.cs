@@ -352,5 +352,46 @@ INSERT INTO [EmitenteIntegracaoDelivery] ([idEmitente], [idPlataforma], [apikey]
                 configuracoes.Reload();
             }
         }
+
+        /// <summary>
+        /// The company logo picker of the machine settings screen opened and cancelled: the logo path stays as it was.
+        /// </summary>
+        [Fact]
+        public void SeletorDoLogoCanceladoMantemOCaminhoDoLogo()
+        {
+            var configuracoes = Componentes.Properties.Settings.Default;
+            string logo = configuracoes.caminhoLogoEmpresa;
+            try
+            {
+                configuracoes.caminhoLogoEmpresa = Path.Combine(banco.Pasta, "logo.jpg");
+                using (var form = new Form())
+                {
+                    var tela = new FConfiguracao();
+                    form.Controls.Add(tela);
+                    form.Show();
+                    // The file dialog is the one window opened over the screen's; closing it cancels it.
+                    int fechadas = 0;
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+                            {
+                                fechadas++;
+                                f.Close();
+                            }
+                        };
+                        timer.Start();
+                        Telas.Controle<Button>(tela, "button1").PerformClick();
+                    }
+                    Assert.Equal(1, fechadas);
+                }
+                Assert.Equal(Path.Combine(banco.Pasta, "logo.jpg"), configuracoes.caminhoLogoEmpresa);
+            }
+            finally
+            {
+                configuracoes.caminhoLogoEmpresa = logo;
+            }
+        }
     }
 }
