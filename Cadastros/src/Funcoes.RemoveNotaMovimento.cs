@@ -92,6 +92,21 @@ namespace Cadastros
                         return result;
                     }
                 }
+                //Desfaz o SWAP de equipamentos se for nota de faturamento de locação
+                List<MovimentoLocacao> movimentoSwap = modelo.MovimentoLocacao.Where(c => c.idNotaFiscal == nf.id && c.idNotaFiscalRelacionada != null).ToList();
+                // Locação movements that reference another note through idNotaFiscalRelacionada
+                // must be removed first. Their ids are listed and nothing is deleted: the check
+                // comes before the invoice's liquidations are removed below.
+                if (movimentoSwap.Count > 0)
+                {
+                    StringBuilder idSW = new StringBuilder("");
+                    idSW.AppendLine("O Movimento de Locação selecionado possui outros Movimentos vinculados que devem ser removidos antes deste. Código dos movimentos vinculados:");
+                    foreach (MovimentoLocacao ms in movimentoSwap)
+                        idSW.AppendLine(ms.idNotaFiscalRelacionada.GetValueOrDefault(0).ToString());
+                    SplashScreenManager.CloseForm(false);
+                    MessageBox.Show(idSW.ToString());
+                    return result;
+                }
                 //Registro de Atividade
                 string descricaoAtividade = string.Empty;
                 //Dados para registro da atividade no log
@@ -233,21 +248,6 @@ namespace Cadastros
                 if (nf.NFAvulsa != null)
                     modelo.DeleteObject(nf.NFAvulsa);
                             
-                //Desfaz o SWAP de equipamentos se for nota de faturamento de locação
-                List<MovimentoLocacao> movimentoSwap = modelo.MovimentoLocacao.Where(c => c.idNotaFiscal == nf.id && c.idNotaFiscalRelacionada != null).ToList();
-                // Locação movements that reference another note through idNotaFiscalRelacionada
-                // must be removed first. Their ids are listed and nothing is deleted.
-                if (movimentoSwap.Count > 0)
-                {
-                    StringBuilder idSW = new StringBuilder("");
-                    idSW.AppendLine("O Movimento de Locação selecionado possui outros Movimentos vinculados que devem ser removidos antes deste. Código dos movimentos vinculados:");
-                    foreach (MovimentoLocacao ms in movimentoSwap)
-                        idSW.AppendLine(ms.idNotaFiscalRelacionada.GetValueOrDefault(0).ToString());
-                    SplashScreenManager.CloseForm(false);
-                    MessageBox.Show(idSW.ToString());
-                    return result;
-                }
-
                 //Registro removido
                 if (nf.idnDocumentoEmitido.GetValueOrDefault(false) && !nf.operacao.idnNotaEntrada.GetValueOrDefault(false))
                 {

@@ -268,5 +268,91 @@ namespace Cadastros.Tests
                 ConfiguracaoOperador.OperadorLogado = null;
             }
         }
+
+        /// <summary>
+        /// A rental movement whose invoice has a parcel received at the logged cash register, and which has a swap
+        /// movement linked to it, is excluded in the movement search: the exclusion stops with the linked movements
+        /// listed, and the movement and the receipt of its invoice are kept.
+        /// </summary>
+        [Fact]
+        public void MovimentoComSwapVinculadoMantemALiquidacaoDaFatura()
+        {
+            using (new BancoTeste())
+            {
+                int idNota, idTroca;
+                using (var db = new ZalroLixEntities())
+                {
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    db.Operador.AddObject(operador);
+                    var emit = emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "11222333000181", "ISENTO", "RUA A", 10, "CENTRO", "87000000", 1, "4430000000", Guid.NewGuid());
+                    db.emitente.AddObject(emit);
+                    var receita = ReceitaDespesa.CreateReceitaDespesa(0, "Vendas", 1, ReceitaDespesa.RECEITA);
+                    db.ReceitaDespesa.AddObject(receita);
+                    var nota = new notafiscal { modelo = "55", serie = "1", naturezaOperacao = "LOCACAO", tipodocumento = 1, dataEmissao = DateTime.Today };
+                    db.notafiscal.AddObject(nota);
+                    var troca = new notafiscal { modelo = "55", serie = "1", naturezaOperacao = "LOCACAO", tipodocumento = 1, dataEmissao = DateTime.Today };
+                    db.notafiscal.AddObject(troca);
+                    db.SaveChanges();
+                    var caixa = Caixa.CreateCaixa(0, operador.id, DateTime.Today, 1, DateTime.Now, 0m, 0m, 0m);
+                    caixa.idEmitente = emit.id;
+                    db.Caixa.AddObject(caixa);
+                    var fatura = Fatura.CreateFatura(0, DateTime.Today, DateTime.Today, 300m, 200m, 4001, emit.id, receita.id, ReceitaDespesa.RECEITA, new byte[8]);
+                    fatura.idNotaFiscal = nota.id;
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 1, DateTime.Today.AddDays(30), 100m, 0m, true, 0m, 0m, 0m, new byte[8]));
+                    fatura.FaturaParcela.Add(FaturaParcela.CreateFaturaParcela(0, 0, 2, DateTime.Today.AddDays(60), 200m, 200m, false, 0m, 0m, 0m, new byte[8]));
+                    db.Fatura.AddObject(fatura);
+                    var pagamento = Pagamento.CreatePagamento(0, 100m, 0m, DateTime.Now);
+                    db.Pagamento.AddObject(pagamento);
+                    db.OperadorConfiguracoes.AddObject(new OperadorConfiguracoes { idOperador = operador.id });
+                    db.SaveChanges();
+                    var liquidacao = FaturaParcelaPagamento.CreateFaturaParcelaPagamento(0, fatura.FaturaParcela.Single(p => p.parcela == 1).id, pagamento.id, 100m, 100m, 0m, 100m, 0m, 0m);
+                    db.FaturaParcelaPagamento.AddObject(liquidacao);
+                    var swap = MovimentoLocacao.CreateMovimentoLocacao(0, nota.id, false, false, DateTime.Today);
+                    swap.idNotaFiscalRelacionada = troca.id;
+                    db.MovimentoLocacao.AddObject(swap);
+                    db.SaveChanges();
+                    var movimento = CaixaMovimento.CreateCaixaMovimento(0, caixa.id, DateTime.Now, "R", 100m, "C");
+                    movimento.idFaturaParcelaPagamentoOrigem = liquidacao.id;
+                    db.CaixaMovimento.AddObject(movimento);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                    ConfiguracaoOperador.EmitenteLogado = emit;
+                    ConfiguracaoOperador.CaixaLogado = caixa;
+                    idNota = nota.id;
+                    idTroca = troca.id;
+                }
+
+                var tela = new ucConsultaMovimento(idNota);
+                List<string> mensagens;
+                try
+                {
+                    using (var janela = Funcoes.exibeUserControl(tela, false, false, false, "Consulta de Movimentos"))
+                    {
+                        janela.Show();
+                        var vista = (Componentes.Controles.Geral.TryGridView)tela.GetType().GetField("gvMovimentos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+                        vista.FocusedRowHandle = 0;
+                        vista.SelectRow(0);
+                        mensagens = Telas.Responde(() => Telas.Controle<SimpleButton>(tela, "button11").PerformClick(), "Tem certeza que deseja excluir o movimento?");
+                    }
+                }
+                finally
+                {
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("possui outros Movimentos vinculados") && m.Contains(idTroca.ToString()));
+                using (var db = new ZalroLixEntities())
+                {
+                    Assert.True(db.notafiscal.Any(n => n.id == idNota));
+                    Assert.Equal(1, db.FaturaParcelaPagamento.Count());
+                    Assert.Equal(1, db.Pagamento.Count());
+                    Assert.Equal(200m, db.Fatura.Single().saldo);
+                }
+                ConfiguracaoOperador.CaixaLogado = null;
+                ConfiguracaoOperador.EmitenteLogado = null;
+                ConfiguracaoOperador.OperadorLogado = null;
+            }
+        }
     }
 }
