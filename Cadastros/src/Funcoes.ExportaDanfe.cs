@@ -485,6 +485,7 @@ namespace Cadastros
                     catch (InvalidOperationException)
                     {
                     }
+                    p.Dispose();
                 }
 
             }
@@ -755,6 +756,7 @@ namespace Cadastros
                 catch (InvalidOperationException)
                 {
                 }
+                p.Dispose();
             }
             else
             {
