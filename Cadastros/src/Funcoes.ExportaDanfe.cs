@@ -211,8 +211,10 @@ namespace Cadastros
                         // other's temp files.
                         relatorio.ExportToPdf(caminho);
 
+                        // On Unix the shell can't start a document itself (Mono: access denied),
+                        // xdg-open opens it.
                         if (File.Exists(caminho))
-                            Process.Start(caminho);
+                            Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : caminho, Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + caminho + "\"" : "");
                     }
                 }
             }
@@ -746,8 +748,11 @@ namespace Cadastros
                 string caminho = Path.Combine(pathTempLocal(tipoArquivoSalvar.PDF), nomeArquivo + ".pdf");
                 relatorio.ExportToPdf(caminho);
 
+                // On Unix the shell can't start a document itself (Mono: access denied), xdg-open
+                // opens it (as exportaDanfeNFCeFR does).
                 Process p = new Process();
-                p.StartInfo.FileName = caminho;
+                p.StartInfo.FileName = Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : caminho;
+                p.StartInfo.Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? "\"" + caminho + "\"" : "";
                 p.Start();
                 try
                 {

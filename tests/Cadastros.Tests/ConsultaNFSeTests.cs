@@ -71,6 +71,56 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// An authorised national NFS-e printed from the list by an operator whose print method is PDF: its DANFSE is
+        /// written to the PDF temp folder and handed to the system's opener, without an error.
+        /// </summary>
+        [Fact]
+        public void DanfseNacionalImpressoEmPDFNaLista()
+        {
+            using (new BancoTeste())
+            {
+                AmbienteFiscal.PrepararPastas();
+                Telas.MantemConfiguracaoDoDominio();
+                string chave = "4106902" + "1" + "2" + "12345678000195" + "0000000000078" + DateTime.Now.ToString("yyMM") + "123456789" + "0";
+                int id = NotaEnviada(chave);
+                using (var db = new ZalroLixEntities())
+                {
+                    db.notafiscal.Single(n => n.id == id).nfeCstat = 100;
+                    db.OperadorConfiguracoes.Single().indMetodoImpressao = "PDF";
+                    db.SaveChanges();
+                }
+                ConfiguracaoOperador.atualizaOperadorConfiguracao();
+                string pasta = Funcoes.pathTempLocal(tipoArquivoSalvar.PDF);
+                var antes = System.IO.Directory.GetFiles(pasta, "*.pdf");
+                try
+                {
+                    var tela = (UserControl)Funcoes.GetNewObject(Type.GetType("Cadastros.ucConsNFSe, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+                    using (Form janela = Funcoes.exibeUserControl(tela, true, true, false))
+                    {
+                        janela.Show();
+                        Telas.Controle<CheckEdit>(tela, "ceProducao").Checked = false;
+                        var mensagens = Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "button9").PerformClick());
+                        var grade = Telas.Controle<Componentes.Controles.Geral.TryGridControl>(tela, "gcNotas").MainView as DevExpress.XtraGrid.Views.Grid.GridView;
+                        Assert.Equal(1, grade.RowCount);
+                        grade.FocusedRowHandle = 0;
+                        grade.SelectRow(0);
+
+                        mensagens.AddRange(Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "button5").PerformClick()));
+                        Assert.Empty(mensagens);
+                    }
+                    Assert.Single(System.IO.Directory.GetFiles(pasta, "*.pdf").Except(antes));
+                }
+                finally
+                {
+                    foreach (string arquivo in System.IO.Directory.GetFiles(pasta, "*.pdf").Except(antes))
+                        System.IO.File.Delete(arquivo);
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
         private static bool Respondida(int id)
         {
             using (var db = new ZalroLixEntities())
