@@ -75,5 +75,31 @@ INSERT INTO [NFProduto] ([id], [idNotaFiscal], [idProduto], [descricao], [ncm], 
                 Assert.Equal("90" + "11222333000181" + "110042490114  " + "50" + "00000002" + "54" + "00000003" + "75" + "00000002" + "99" + "00000010" + "1".PadLeft(56), linhas[9]);
             }
         }
+
+        /// <summary>
+        /// A record 60A of an item sold 2.5 units for 31.25 (base 31.25 at 18%) with 1.50 of discount, on a pt-BR machine:
+        /// each amount is right-aligned in its field with its fixed decimals and no separator.
+        /// </summary>
+        [Fact]
+        public void Registro60ATemQuantidadeEValoresComDecimaisFixos()
+        {
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            try
+            {
+                string linha = new Cadastros.Sintegra.Reg60A
+                {
+                    data = new DateTime(2026, 3, 10), codigoProduto = "1", quantidade = 2.5m, valorDescontoCancelamento = 1.5m,
+                    valorLiquidoOrBruto = 31.25m, valorBasesICMS = 31.25m, aliquotaICMS = 18m, situacaoTriobutaria = 0, almoxarifado = "01"
+                }.gerarLinhaTexto();
+
+                Assert.Equal("60" + "10032026" + "A" + "1".PadLeft(14) + "0000000002500" + "0000000000000150" + "0000000000003125"
+                    + "0000000000003125" + "1800" + "0" + "01", linha);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+        }
     }
 }

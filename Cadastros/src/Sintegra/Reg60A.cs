@@ -1,5 +1,6 @@
 using BancoDados;
 using System;
+using System.Globalization;
 
 namespace Cadastros.Sintegra
 {
@@ -34,11 +35,11 @@ namespace Cadastros.Sintegra
             linha += Funcoes.Formatar(data.ToString("ddMMyyyy"), 8, true, ' ');   //[3-10]
             linha += Funcoes.Formatar(subtipoRegistro, 1, false, ' ');   //[11]
             linha += Funcoes.Formatar(codigoProduto, 14, false, ' ');   //[12-25]
-            linha += Funcoes.Formatar(quantidade.ToString(), 13, true, '0', true);   //[26-38]
-            linha += Funcoes.Formatar(valorDescontoCancelamento.ToString(), 16, true, '0', true);   //[39-54]
-            linha += Funcoes.Formatar(valorLiquidoOrBruto.ToString(), 16, true, '0', true);   //[55-70]
-            linha += Funcoes.Formatar(valorBasesICMS.ToString(), 16, true, '0', true);   //[71-86]
-            linha += Funcoes.Formatar(aliquotaICMS.ToString(), 4, true, '0', true);   //[87-90]
+            linha += Funcoes.Formatar(quantidade.ToString("0.000", CultureInfo.InvariantCulture), 13, false, '0', true);   //[26-38]
+            linha += Funcoes.Formatar(valorDescontoCancelamento.ToString("0.00", CultureInfo.InvariantCulture), 16, false, '0', true);   //[39-54]
+            linha += Funcoes.Formatar(valorLiquidoOrBruto.ToString("0.00", CultureInfo.InvariantCulture), 16, false, '0', true);   //[55-70]
+            linha += Funcoes.Formatar(valorBasesICMS.ToString("0.00", CultureInfo.InvariantCulture), 16, false, '0', true);   //[71-86]
+            linha += Funcoes.Formatar(aliquotaICMS.ToString("0.00", CultureInfo.InvariantCulture), 4, false, '0', true);   //[87-90]
             // There is room for only one digit, so the value should be 0 to 9.
             linha += Funcoes.Formatar(situacaoTriobutaria.ToString(), 1, true, '0', true);   //[91]
             linha += Funcoes.Formatar(almoxarifado, 2, true, '0', true);   //[92-93]
