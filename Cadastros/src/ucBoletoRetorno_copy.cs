@@ -193,16 +193,15 @@ namespace Cadastros
                                     faturaParcelaLiquidar.ValorJuros = valorReajustarTotal;
                                     faturaParcelaLiquidar.ValorMulta = valorMultaTotal;
                                     faturaParcelaLiquidar.ValorDesconto = valorDescontoTotal;
-                                    // If any instalment is already settled, a message is shown and
-                                    // the whole method returns. Slip changes saved earlier stay
-                                    // saved, later return records are not processed, and the
-                                    // summary is never shown.
+                                    // An instalment already settled is reported and left out; the
+                                    // slip's other instalments are still settled and the later
+                                    // return records are still processed.
                                     if (!FaturaParcela.idnQuitada)
                                         FaturaLiquidar.Add(faturaParcelaLiquidar);
                                     else
                                     {
                                         MessageBox.Show("A Parcela '" + FaturaParcela.parcela.ToString() + "' da Fatura '" + FaturaParcela.idFatura.ToString() + "' já está liquidada!", "Parcela Quitada", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        return;
+                                        continue;
                                     }
                                 }
 

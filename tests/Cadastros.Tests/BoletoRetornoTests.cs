@@ -116,6 +116,46 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A boleto grouping two parcels of the invoice, the first (50.00) already settled at the counter: the return that
+        /// pays the boleto's 150.00 tells of the settled parcel, settles the open one, marks the boleto paid and shows the
+        /// summary.
+        /// </summary>
+        [Fact]
+        public void RetornoDeBoletoComParcelaJaLiquidadaLiquidaAsOutras()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            using (var teste = new BancoTeste())
+            {
+                var boleto = GeraBoleto(teste);
+                int idAberta;
+                using (var db = new ZalroLixEntities())
+                {
+                    var aberta = db.FaturaParcela.Single();
+                    idAberta = aberta.id;
+                    aberta.parcela = 2;
+                    aberta.Fatura.valor = 200m;
+                    var quitada = FaturaParcela.CreateFaturaParcela(0, aberta.idFatura, 1, new DateTime(2026, 12, 15), 50m, 0m, true, 0m, 0m, 0m, new byte[8]);
+                    db.FaturaParcela.AddObject(quitada);
+                    db.SaveChanges();
+                    db.BoletoParcela.Single().idFaturaParcela = quitada.id;
+                    db.BoletoParcela.AddObject(BoletoParcela.CreateBoletoParcela(0, boleto.id, aberta.id));
+                    db.SaveChanges();
+                }
+                var mensagens = LeRetornoELiquida(teste, boleto.idConta, new[] { LinhaTitulo(boleto.nossoNumero.ToString("0"), boleto.nossoNumero, 150m) });
+
+                using (var db = new ZalroLixEntities())
+                {
+                    var parcela = db.FaturaParcela.Single(c => c.id == idAberta);
+                    Assert.True(parcela.idnQuitada, string.Join(" | ", mensagens));
+                    Assert.Equal(0m, parcela.saldo);
+                    Assert.Equal(StatusBoletos.Pago.ToString(), db.Boleto.Single().statusBoleto);
+                    Assert.Contains(mensagens, c => c.Contains("já está liquidada"));
+                    Assert.Contains(mensagens, c => c.Contains("1 Boletos foram liquidados no valor de R$ 150,00"));
+                }
+            }
+        }
+
         [Fact]
         public void RetornoDeBoletoDesconhecidoDeixaTudoEmAberto()
         {
