@@ -175,9 +175,9 @@ namespace Cadastros
             }
             else
             {
-                // Clearing the selection falls back to the configured default branch. A branch
-                // whose idnBaixa flag is set is still used, but its name is not shown in the
-                // caption.
+                // Clearing the selection falls back to the configured default branch, and the
+                // product lookup with it. A branch whose idnBaixa flag is set is still used, but
+                // its name is not shown in the caption.
                 idEmitenteUtilizar = 0;
 
                 int? idEmitentePadraoNFCe = ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe");
@@ -185,6 +185,14 @@ namespace Cadastros
                 {
                     emitente emit = modelo.emitente.FirstOrDefault(c => c.id == idEmitentePadraoNFCe.Value);
                     idEmitenteUtilizar = emit.id;
+                    foreach (string item in tbProduto.FiltroSelecao.Split(new string[] { "(", ")" }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        if (item.StartsWith("idEmitente ="))
+                        {
+                            tbProduto.FiltroSelecao = tbProduto.FiltroSelecao.Replace(item, "idEmitente = " + emit.id);
+                            break;
+                        }
+                    }
 
                     if (emit.idnBaixa.GetValueOrDefault(false) == false)
                         bbiFilial.Caption = "<b>(" + emit.id.ToString() + ") " + emit.fantasia + "</b> [Alterar (F1)]";

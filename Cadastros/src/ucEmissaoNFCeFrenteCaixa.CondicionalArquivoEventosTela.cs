@@ -165,8 +165,9 @@ namespace Cadastros
             }
             else
             {
-                // With no branch picked, 0 means the configured default branch is used. The
-                // caption shows that default only if it has not been decommissioned.
+                // With no branch picked, 0 means the configured default branch is used, and the
+                // product lookup goes back to that branch. The caption shows that default only if
+                // it has not been decommissioned.
                 idEmitenteUtilizar = 0;
                 int? idEmitentePadraoNFCe = ConfiguracoesNovo.ValorParametro<int?>("idEmitentePadraoNFCe");
                 if (idEmitentePadraoNFCe > 0)
@@ -174,6 +175,14 @@ namespace Cadastros
                     emitente em = modelo.emitente.Where(c => c.id == idEmitentePadraoNFCe.Value).FirstOrDefault();
                     if (em.idnBaixa == false)
                         bbiDefinirFilial.Caption = em.id.ToString() + " - " + em.fantasia + " [Alterar Filial (F1)]";
+                    foreach (string filtroConsulta in tbProduto.FiltroSelecao.Split(new string[] { "(", ")" }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        if (filtroConsulta.StartsWith("idEmitente ="))
+                        {
+                            tbProduto.FiltroSelecao = tbProduto.FiltroSelecao.Replace(filtroConsulta, "idEmitente = " + em.id.ToString());
+                            break;
+                        }
+                    }
                 }
                 else bbiDefinirFilial.Caption = "Definir Filial (F1)";
 

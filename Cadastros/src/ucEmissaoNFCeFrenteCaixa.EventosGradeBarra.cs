@@ -157,9 +157,18 @@ namespace Cadastros
                 {
                     var emit = modelo.emitente.Where(c => c.id == idEmitentePadraoNFCe).FirstOrDefault();
                     // The default branch's name is shown only when idnBaixa is false; otherwise
-                    // the caption keeps whatever text it had before.
+                    // the caption keeps whatever text it had before. The product lookup goes back
+                    // to the default branch.
                     if (emit.idnBaixa == false)
                         bbiDefinirFilial.Caption = emit.id.ToString() + " - " + emit.fantasia + " [Alterar Filial (F1)]";
+                    foreach (var filtroElemento in tbProduto.FiltroSelecao.Split(new[] { "(", ")" }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        if (filtroElemento.StartsWith("idEmitente ="))
+                        {
+                            tbProduto.FiltroSelecao = tbProduto.FiltroSelecao.Replace(filtroElemento, "idEmitente = " + emit.id);
+                            break;
+                        }
+                    }
                 }
                 else
                     bbiDefinirFilial.Caption = "Definir Filial (F1)";

@@ -1076,6 +1076,43 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// The operator picks another branch (F1), then opens the choice again and cancels it: the sale goes back to the
+        /// default NFC-e branch, and the products of that branch are found again.
+        /// </summary>
+        [Fact]
+        public void FilialCanceladaVoltaAosProdutosDaFilialPadrao()
+        {
+            using (new BancoTeste())
+            {
+                CadastraLoja();
+                int idPao;
+                using (var db = new ZalroLixEntities())
+                {
+                    db.emitente.AddObject(emitente.Createemitente(2, "FILIAL CENTRO LTDA", "FILIAL CENTRO", "12345678000276", "9012345679", "RUA B", 200, "CENTRO", "80000000", 4106902, "4133335555", Guid.NewGuid()));
+                    var pao = Produto(db, "PAO DE QUEIJO", 4m, db.grupofiscal.Single());
+                    pao.idEmitente = 1;
+                    db.SaveChanges();
+                    idPao = pao.id;
+                }
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                Action filial = () => typeof(ucEmissaoNFCe).GetMethod("bbiFilial_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { null, null });
+                mensagens.AddRange(CIOTTests.Dialogo<FSelecao>(f =>
+                {
+                    Campo<TextBox>(f, "tbPesquisa").Text = "FILIAL CENTRO";
+                    typeof(FSelecao).GetMethod("confirmar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                }, filial, () => true));
+                mensagens.AddRange(CIOTTests.Dialogo<FSelecao>(f => f.DialogResult = DialogResult.Cancel, filial, () => true));
+
+                Vende(tela, idPao, 1);
+
+                Assert.True(tela.SubtotalCalculado == 4m, tela.SubtotalCalculado + ": " + string.Join(" | ", mensagens));
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.CaixaLogado = null;
