@@ -1233,8 +1233,9 @@ namespace Cadastros
                     modelo.AddToFatura(faturaNFCe);
                 }
 
-                // Errors while linking orders, consignments, cards, loyalty and pending orders are
-                // discarded silently. The second save below still runs.
+                // An error while linking orders, consignments, cards, loyalty and pending orders is
+                // shown to the operator. The second save below still runs, so the receipt keeps its
+                // items and receivable.
                 try
                 {
                     if (comanda != null)
@@ -1505,8 +1506,9 @@ namespace Cadastros
                         itensPedido.Clear();
                     }
                 }
-                catch
+                catch (Exception vin)
                 {
+                    MessageBox.Show("Erro ao vincular os pedidos, condicionais, cartões de desconto ou fidelidade à venda, detalhes do erro: " + vin.Message + " / Inner Exception: " + vin.InnerException, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
                 // The second save stores everything added since the first one, including

@@ -1214,7 +1214,10 @@ namespace Cadastros
                             }
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Erro ao vincular os pedidos ou condicionais à venda, detalhes do erro: " + ex.Message + " / Inner Exception: " + ex.InnerException, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
 
                     // The single commit for the note, its snapshots, items, stock adjustments,
                     // invoice and order/consignment updates. nf.id and faturaNFCe.id exist only

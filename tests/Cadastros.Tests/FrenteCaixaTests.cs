@@ -1113,6 +1113,55 @@ namespace Cadastros.Tests
             }
         }
 
+        /// <summary>
+        /// A pre-sale tab billed on the NFC-e screen that another register removed before the sale was finished: the sale
+        /// is stored with its item, and the operator is told the tab could not be linked to it.
+        /// </summary>
+        [Fact]
+        public void ComandaRemovidaAntesDeFinalizarAvisaOOperador()
+        {
+            using (new BancoTeste())
+            using (var sefaz = new SefazServidor(PortaSefaz))
+            {
+                CadastraLoja();
+                mensagens.AddRange(Telas.RespondeMensagens(() => ConfiguracaoOperador.abrirCaixa(ConfiguracaoOperador.OperadorLogado.id, DateTime.Now, 1)));
+                pedido comanda;
+                using (var db = new ZalroLixEntities())
+                {
+                    comanda = new pedido { numeroPedido = 1, numeroMesa = "5", idEmitente = 1, idParceiro = db.parceiro.First(p => p.razaosocial == "CONSUMIDOR").id, idOperacao = db.operacao.First(o => o.descricao == "VENDA NFC-E").id, tipoPedido = 1,
+                        dataPedido = DateTime.Today, dataEntrega = DateTime.Today, idnFaturado = false, idnCancelado = false, idnProducao = false, valorPedido = 12m, valorDesconto = 0 };
+                    db.pedido.AddObject(comanda);
+                    db.SaveChanges();
+                }
+                ucEmissaoNFCe tela = null;
+                mensagens.AddRange(Telas.RespondeMensagens(() => tela = new ucEmissaoNFCe()));
+                tela.comanda = comanda;
+                Vende(tela, idCafe, 2);
+                using (var db = new ZalroLixEntities())
+                {
+                    db.pedido.DeleteObject(db.pedido.Single());
+                    db.SaveChanges();
+                }
+                tela.ValorDinheiroInformado = 12m;
+                mensagens.AddRange(Telas.RespondeMensagens(() => Campo<Control>(tela, "btnFinalizaVenda").Clica()));
+
+                // The NFC-e is sent in the background: wait for the stand-in's answer.
+                notafiscal nota = null;
+                for (int i = 0; i < 300 && (nota == null || nota.nfeCstat == null); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(100);
+                    using (var db = new ZalroLixEntities())
+                        nota = db.notafiscal.FirstOrDefault();
+                }
+                Assert.True(nota != null, string.Join(" | ", mensagens));
+                using (var db = new ZalroLixEntities())
+                    Assert.Equal(1, db.NFProduto.Count(p => p.idNotaFiscal == nota.id));
+                Assert.Contains(mensagens, m => m.Contains("Erro ao vincular"));
+                Desloga();
+            }
+        }
+
         private static void Desloga()
         {
             ConfiguracaoOperador.CaixaLogado = null;
