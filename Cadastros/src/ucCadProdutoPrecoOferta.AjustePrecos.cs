@@ -34,7 +34,24 @@ namespace Cadastros
                     // single SaveChanges below, which saves the whole batch together.
                     modelo.DeleteObject(prod);
                 }
-                modelo.SaveChanges();
+                try
+                {
+                    modelo.SaveChanges();
+                }
+                catch (Exception ex)
+                {
+                    // The context is shared by the whole screen, so the refused deletions are undone
+                    // here from the database and its next SaveChanges does not try them again. Prices
+                    // no longer in the database leave the context, and the grid.
+                    modelo.Refresh(RefreshMode.StoreWins, listaPrecosExcluir);
+                    listaPrecosExcluir.RemoveAll(p => p.EntityState == System.Data.Entity.EntityState.Detached);
+                    bsPrecosExcluir.ResetBindings(false);
+
+                    Cursor.Current = Cursors.Default;
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                    MessageBox.Show("Ocorreu um erro ao excluir os Preços.\r\nDetalhes: " + ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 // A new empty list is bound so the grid no longer shows the deleted entities.
                 listaPrecosExcluir = new List<BancoDados.ProdutoPreco>();

@@ -267,6 +267,56 @@ namespace Cadastros.Tests
             ConfiguracaoOperador.OperadorLogado = null;
         }
 
+        /// <summary>
+        /// Two prices of the branch listed on the price-change screen's exclusion tab (one of them tied to a stock
+        /// adjustment), the other one removed meanwhile by another station: the database refuses the exclusion, and the
+        /// screen says so, closes its wait form, keeps no exclusion pending for its next save and lists the price left.
+        /// </summary>
+        [Fact]
+        public void ExclusaoDePrecosRecusadaAvisaEFechaAEspera()
+        {
+            using (var db = new ZalroLixEntities())
+            {
+                var item = produto.Createproduto(0, "PARAFUSO SEXTAVADO 10MM", true);
+                db.produto.AddObject(item);
+                db.SaveChanges();
+                foreach (decimal valor in new[] { 10m, 12m })
+                    db.ProdutoPreco.AddObject(new ProdutoPreco { idProduto = item.id, idFilial = idFilial, preco = valor, dataVigencia = DateTime.Now.AddMinutes(-30) });
+                db.SaveChanges();
+            }
+            using (var c = new System.Data.SQLite.SQLiteConnection("data source=" + Path.Combine(banco.Pasta, "ZalroLix.db")))
+            {
+                c.Open();
+                new System.Data.SQLite.SQLiteCommand("UPDATE [ProdutoPreco] SET [ProdutoPreco_estoqueAjustes_id] = 1 WHERE [preco] = 12", c).ExecuteNonQuery();
+            }
+            var tela = AbrirTela<ucCadProdutoPrecoOferta>("Cadastros.ucCadProdutoPrecoOferta, Cadastros, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+            // The exclusion tab of the prices page, where the period's prices are searched and removed.
+            Campo<DevExpress.XtraTab.XtraTabControl>(tela, "tcPreco").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Campo<Control>(tela, "tpConsulta");
+            Assert.Empty(RespondeMensagens(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton4").PerformClick()));
+            Assert.Equal(2, tela.listaPrecosExcluir.Count);
+            using (var db = new ZalroLixEntities())
+            {
+                db.DeleteObject(db.ProdutoPreco.Single(p => p.preco == 10m));
+                db.SaveChanges();
+            }
+
+            var mensagens = Telas.Responde(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton5").PerformClick(), "Todos os Preços exibidos");
+
+            Assert.Contains(mensagens, m => m.Contains("Ocorreu um erro ao excluir os Preços"));
+            Assert.DoesNotContain(mensagens, m => m.Contains("excluídos com sucesso"));
+            Assert.False(DevExpress.XtraSplashScreen.SplashScreenManager.Default != null && DevExpress.XtraSplashScreen.SplashScreenManager.Default.IsSplashFormVisible);
+            var modelo = (ZalroLixEntities)typeof(ucCadProdutoPrecoOferta).GetField("modelo", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela);
+            Assert.Empty(modelo.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Deleted));
+            using (var db = new ZalroLixEntities())
+                Assert.Equal(12m, db.ProdutoPreco.Single().preco);
+            // The grid keeps the price left, which a second exclusion removes.
+            Assert.Equal(new[] { 12m }, tela.listaPrecosExcluir.Select(p => p.preco.Value));
+            Assert.Contains(Telas.Responde(() => Campo<DevExpress.XtraEditors.SimpleButton>(tela, "simpleButton5").PerformClick(), "Todos os Preços exibidos"), m => m.Contains("Preços excluídos com sucesso"));
+            using (var db = new ZalroLixEntities())
+                Assert.Empty(db.ProdutoPreco);
+            tela.FindForm().Close();
+        }
+
         [Fact]
         public void ConsultaDeProdutosListaOsCadastrados()
         {
