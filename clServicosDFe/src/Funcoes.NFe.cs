@@ -1038,7 +1038,7 @@ namespace clServicosDFe
                         det.Prod.VeicProd.tpComb = notaFiscalProduto.tpCombustivel;
                         det.Prod.VeicProd.nMotor = notaFiscalProduto.numeroMotor;
                         det.Prod.VeicProd.CMT = notaFiscalProduto.capacidadeMaxTracao.GetValueOrDefault(0).ToString("0.0000", c);
-                        det.Prod.VeicProd.dist = notaFiscalProduto.distancia.GetValueOrDefault(0).ToString("N0");
+                        det.Prod.VeicProd.dist = notaFiscalProduto.distancia.GetValueOrDefault(0).ToString("0", c);
                         // Model and manufacture years are read with .Value, so a vehicle item
                         // without them throws.
                         det.Prod.VeicProd.anoMod = notaFiscalProduto.anoMod.Value.ToString();
@@ -2241,7 +2241,7 @@ namespace clServicosDFe
                             det.Imposto.Ipi.cSelo = notaFiscalProduto.ipicodigoselocontrole;
 
                         if (notaFiscalProduto.ipiqtdselocontrole.GetValueOrDefault(0) > 0)
-                            det.Imposto.Ipi.qSelo = notaFiscalProduto.ipiqtdselocontrole.GetValueOrDefault(0).ToString("N0");
+                            det.Imposto.Ipi.qSelo = notaFiscalProduto.ipiqtdselocontrole.GetValueOrDefault(0).ToString("0", c);
 
                         // A missing enquadramento code falls back to "999" so cEnq is never empty.
                         if (!string.IsNullOrWhiteSpace(notaFiscalProduto.ipicodigoenquadramento))

@@ -85,6 +85,68 @@ namespace clServicosDFe.Tests
             Assert.Equal("18.00", sn500.Elements().Single(e => e.Name.LocalName == "vICMSEfet").Value);
         }
 
+        /// <summary>A new vehicle item whose distance is 1000 km or more sends it as a plain number in dist.</summary>
+        [Fact]
+        public async Task VeiculoNovoComDistanciaDeMilOuMaisLevaDistSemSeparador()
+        {
+            int id = NotaGravada();
+            using (var db = new ZalroLixEntities())
+            {
+                var item = db.NFProduto.Single();
+                item.idnVeiculoNovo = true;
+                item.tpOperacao = 1;
+                item.chassi = "9BWZZZ377VT004251";
+                item.codCor = "1";
+                item.dscCor = "BRANCO";
+                item.potencia = "100";
+                item.cilindradas = "1600";
+                item.pesoLiquido = 1000;
+                item.pesoBruto = 1100;
+                item.nSerie = "1";
+                item.tpCombustivel = "16";
+                item.numeroMotor = "MOTOR1";
+                item.capacidadeMaxTracao = 1.5m;
+                item.distancia = 2500;
+                item.anoMod = 2026;
+                item.anoFab = 2026;
+                item.tipoPintura = "S";
+                item.tipoVeiculo = "06";
+                item.especieVeiculo = "1";
+                item.VIN = "N";
+                item.condVeic = 1;
+                item.codMarcaModelo = "123456";
+                item.codCorDenatran = "16";
+                item.lotacao = "5";
+                item.restricao = 0;
+                db.SaveChanges();
+            }
+
+            await servico.EnviarNFe(id);
+
+            var veicProd = sefaz.Recebidos.Single(d => d.Name.LocalName == "enviNFe").Descendants().Single(e => e.Name.LocalName == "veicProd");
+            Assert.Equal("2500", veicProd.Elements().Single(e => e.Name.LocalName == "dist").Value);
+        }
+
+        /// <summary>An item with an IPI control seal of 1000 or more sends the seal quantity as a plain integer in qSelo.</summary>
+        [Fact]
+        public async Task IpiComSeloDeMilOuMaisLevaQSeloInteiro()
+        {
+            int id = NotaGravada();
+            using (var db = new ZalroLixEntities())
+            {
+                var item = db.NFProduto.Single();
+                item.ipicst = "53";
+                item.ipicodigoselocontrole = "SELO01";
+                item.ipiqtdselocontrole = 1200;
+                db.SaveChanges();
+            }
+
+            await servico.EnviarNFe(id);
+
+            var ipi = sefaz.Recebidos.Single(d => d.Name.LocalName == "enviNFe").Descendants().Single(e => e.Name.LocalName == "IPI");
+            Assert.Equal("1200", ipi.Elements().Single(e => e.Name.LocalName == "qSelo").Value);
+        }
+
         [Fact]
         public async Task NotaQueNaoEstaParaEnvioNaoSaiDoBanco()
         {
