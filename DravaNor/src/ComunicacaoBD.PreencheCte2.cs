@@ -386,7 +386,7 @@ namespace DravaNor
                 // present.
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj)))
                 {
-                    if (notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj).Length > 11)
                         retorno.infCte.rem.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj);
                     else
                         retorno.infCte.rem.CPF = Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj);
@@ -458,7 +458,7 @@ namespace DravaNor
                 // Same rule as the sender: a formatted empty number writes the all-zero CNPJ text.
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj)))
                 {
-                    if (notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj).Length > 11)
                         retorno.infCte.dest.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj);
                     else
                         retorno.infCte.dest.CPF = Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj);
@@ -532,7 +532,7 @@ namespace DravaNor
                 // Same rule as the sender: a formatted empty number writes the all-zero CNPJ text.
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj)))
                 {
-                    if (notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj).Length > 11)
                         retorno.infCte.exped.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj);
                     else
                         retorno.infCte.exped.CPF = Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj);
@@ -602,7 +602,7 @@ namespace DravaNor
                 // Same rule as the sender: a formatted empty number writes the all-zero CNPJ text.
                 if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj)))
                 {
-                    if (notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                    if (Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj).Length > 11)
                         retorno.infCte.receb.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj);
                     else
                         retorno.infCte.receb.CPF = Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj);

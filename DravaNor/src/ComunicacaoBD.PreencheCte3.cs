@@ -465,7 +465,7 @@ namespace DravaNor
                     // by length as for the taker.
                     if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                     {
-                        if (notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                        if (Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                             oCTe.InfCte.rem.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                         else
                             oCTe.InfCte.rem.CPF = Funcoes.retiraFormatacao(notaFiscal.cteRemetenteReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -535,7 +535,7 @@ namespace DravaNor
                     oCTe.InfCte.dest = new CteSchema.dest();
                     if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                     {
-                        if (notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                        if (Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                             oCTe.InfCte.dest.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                         else
                             oCTe.InfCte.dest.CPF = Funcoes.retiraFormatacao(notaFiscal.cteDestinatarioReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -606,7 +606,7 @@ namespace DravaNor
                     oCTe.InfCte.exped = new CteSchema.exped();
                     if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                     {
-                        if (notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                        if (Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                             oCTe.InfCte.exped.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                         else
                             oCTe.InfCte.exped.CPF = Funcoes.retiraFormatacao(notaFiscal.cteExpedidorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -676,7 +676,7 @@ namespace DravaNor
                     oCTe.InfCte.receb = new CteSchema.receb();
                     if (!string.IsNullOrEmpty(Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false)))
                     {
-                        if (notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj.Length > 11)
+                        if (Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
                             oCTe.InfCte.receb.CNPJ = Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
                         else
                             oCTe.InfCte.receb.CPF = Funcoes.retiraFormatacao(notaFiscal.cteRecebedorReference.Value.parceiroReference.Value.cpfcnpj, true, "", false);
@@ -1389,7 +1389,7 @@ namespace DravaNor
                     {
                         CteSchema.autXML oAutorizado = new CteSchema.autXML();
                         // Authorized downloaders are split into CPF or CNPJ by the length of the
-                        // stored value, as the parties are.
+                        // stored value.
                         if (autorizado.cpfCnpj.Length > 11)
                             oAutorizado.CNPJ = autorizado.cpfCnpj;
                         else

@@ -483,6 +483,39 @@ namespace DravaNor.Tests
             }
         }
 
+        /// <summary>A CT-e whose sender is a person with the CPF stored with its punctuation sends it as the sender's CPF.</summary>
+        [Theory]
+        [InlineData(3, 207)]
+        [InlineData(4, 208)]
+        public void CTeDeRemetentePessoaFisicaComCpfPontuadoLevaOCpf(int versao, int numero)
+        {
+            using (var s = new Servidor())
+            {
+                int idNota = NovoCTe(s, versao, numero);
+                using (var db = new ZalroLixEntities())
+                {
+                    var remetente = parceiro.Createparceiro(0, "JOAO DA SILVA", "JOAO DA SILVA", "F", true, false, false, false);
+                    remetente.cpfcnpj = "123.456.789-09";
+                    remetente.idCidade = s.IdCidade;
+                    remetente.logradouro = "RUA C"; remetente.numero = "30"; remetente.bairro = "CENTRO"; remetente.cep = "80000000";
+                    remetente.dataCadastro = DateTime.Now;
+                    db.parceiro.AddObject(remetente);
+                    db.SaveChanges();
+                    var dadosRemetente = db.notafiscal.Single(n => n.id == idNota).cteRemetente;
+                    dadosRemetente.idParceiro = remetente.id;
+                    dadosRemetente.razaosocial = "JOAO DA SILVA";
+                    dadosRemetente.inscricaoestadual = null;
+                    db.SaveChanges();
+                }
+
+                s.ProcessarFila();
+
+                XElement rem = s.Sefaz.Recebidos.First().Descendants().Single(e => e.Name.LocalName == "rem");
+                Assert.DoesNotContain(rem.Elements(), e => e.Name.LocalName == "CNPJ");
+                Assert.Equal("12345678909", rem.Elements().Single(e => e.Name.LocalName == "CPF").Value);
+            }
+        }
+
         /// <summary>A reminder due by e-mail on a database whose reminder message was never configured: the worker reports the error in its events.</summary>
         [Fact]
         public void CobrancaSemMensagemConfiguradaApareceComoErroNosEventos()
