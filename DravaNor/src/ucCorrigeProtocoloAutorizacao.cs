@@ -109,9 +109,11 @@ namespace DravaNor
                     {
                         string protNFe = "";
 
-                        // A missing receipt time falls back to the current time, and a missing
-                        // status falls back to 100. The format yields local time with an offset
-                        // such as "-03:00".
+                        // A missing receipt time falls back to the current time. The format yields
+                        // local time with an offset such as "-03:00". A cancelled record (101, 135,
+                        // 151) was authorized before, so its protocol carries the authorization's
+                        // 100; a denied one (110) carries 110 with the denial's text.
+                        int cStatProtocolo = item.nfeCstat == 110 || item.nfeCstat == 150 ? item.nfeCstat.Value : 100;
                         if (item.idnEmiteNF || item.idnEmiteNFCe == true)
                             protNFe = "<protNFe versao=\"3.10\" xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infProt><tpAmb>" + tpAmb + "</tpAmb><verAplic>"
                                        + item.nfeVerAplic + "</verAplic><chNFe>"
@@ -119,7 +121,7 @@ namespace DravaNor
                                        + (item.nfeDhRecbto ?? DateTime.Now).ToString("yyyy-MM-ddTHH:mm:sszzz") + "</dhRecbto><nProt>"
                                        + item.nfeProt + "</nProt><digVal>"
                                        + item.digestValue + "</digVal><cStat>"
-                                       + (item.nfeCstat ?? 100) + "</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe>";
+                                       + cStatProtocolo + "</cStat><xMotivo>" + (cStatProtocolo == 110 ? "Uso Denegado" : "Autorizado o uso da NF-e") + "</xMotivo></infProt></protNFe>";
                         else if (item.idnEmiteCte)
                             protNFe = "<protCTe versao=\"3.00\" xmlns=\"http://www.portalfiscal.inf.br/cte\"><infProt><tpAmb>" + tpAmb + "</tpAmb><verAplic>"
                                + item.nfeVerAplic + "</verAplic><chCTe>"
@@ -127,7 +129,7 @@ namespace DravaNor
                                + (item.nfeDhRecbto ?? DateTime.Now).ToString("yyyy-MM-ddTHH:mm:sszzz") + "</dhRecbto><nProt>"
                                + item.nfeProt + "</nProt><digVal>"
                                + item.digestValue + "</digVal><cStat>"
-                               + (item.nfeCstat ?? 100) + "</cStat><xMotivo>Autorizado o uso da CT-e</xMotivo></infProt></protCTe>";
+                               + cStatProtocolo + "</cStat><xMotivo>" + (cStatProtocolo == 110 ? "Uso Denegado" : "Autorizado o uso da CT-e") + "</xMotivo></infProt></protCTe>";
 
                         XmlDocument docProtNFe = new XmlDocument();
                         // Loading the text checks that it is well-formed before it goes into the

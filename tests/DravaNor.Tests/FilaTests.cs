@@ -516,6 +516,66 @@ namespace DravaNor.Tests
             }
         }
 
+        /// <summary>
+        /// "Atualizar protocolo de autorização no XML" on a stored NF-e without its protocol: a cancelled note gets the
+        /// authorization protocol it had (100), a denied one the denial (110) with its own text.
+        /// </summary>
+        [Theory]
+        [InlineData(101, 209, "100", "Autorizado o uso da NF-e")]
+        [InlineData(110, 210, "110", "Uso Denegado")]
+        public void ProtocoloCorrigidoDeNFeCanceladaOuDenegadaTemOStatusDaAutorizacao(int cStat, int numero, string cStatProtocolo, string xMotivo)
+        {
+            using (var s = new Servidor())
+            {
+                string chave;
+                int idNota = NovaNFe(s, numero);
+                using (var db = new ZalroLixEntities())
+                {
+                    var nota = db.notafiscal.Single(n => n.id == idNota);
+                    nota.nfeCstat = cStat;
+                    nota.nfeProt = "141260000000999";
+                    nota.nfeDhRecbto = new DateTime(2026, 12, 14, 10, 5, 0);
+                    nota.nfeVerAplic = "PR-v4_0";
+                    nota.nfeAcao = 10;
+                    db.SaveChanges();
+                    chave = nota.nfeChave;
+                }
+                string arquivo = System.IO.Path.Combine("xml", "NFe" + chave + "-nfe.xml");
+                System.IO.File.WriteAllText(arquivo, "<?xml version=\"1.0\" encoding=\"utf-8\"?><NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave
+                    + "\" versao=\"4.00\"><ide><tpAmb>2</tpAmb><dhEmi>2026-12-14T10:00:00-03:00</dhEmi></ide><emit><xNome>EMPRESA TESTE LTDA</xNome></emit></infNFe></NFe>");
+                var mensagens = new System.Collections.Generic.List<string>();
+                using (var janela = new System.Windows.Forms.Form())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    var tela = new ucCorrigeProtocoloAutorizacao { Dock = System.Windows.Forms.DockStyle.Fill };
+                    janela.Controls.Add(tela);
+                    janela.Show();
+                    ((System.Windows.Forms.NumericUpDown)tela.Controls.Find("nuNumeroInicial", true).Single()).Value = numero;
+                    ((System.Windows.Forms.NumericUpDown)tela.Controls.Find("nuNumeroFinal", true).Single()).Value = numero;
+                    ((System.Windows.Forms.RadioButton)tela.Controls.Find("rbHomologacao", true).Single()).Checked = true;
+                    // the closing message box is answered once, and its text kept
+                    timer.Tick += (o, e) =>
+                    {
+                        foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        {
+                            mensagens.Add(string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                            f.Close();
+                        }
+                    };
+                    timer.Start();
+                    ((System.Windows.Forms.Button)tela.Controls.Find("button1", true).Single()).PerformClick();
+                }
+
+                Assert.Contains(mensagens, m => m.Contains("Concluído"));
+                XElement prot = XElement.Parse(System.IO.File.ReadAllText(arquivo)).Descendants().Single(e => e.Name.LocalName == "infProt");
+                Assert.Equal("141260000000999", prot.Elements().Single(e => e.Name.LocalName == "nProt").Value);
+                Assert.Equal(cStatProtocolo, prot.Elements().Single(e => e.Name.LocalName == "cStat").Value);
+                Assert.Equal(xMotivo, prot.Elements().Single(e => e.Name.LocalName == "xMotivo").Value);
+                System.IO.File.Delete(arquivo);
+            }
+        }
+
         /// <summary>A reminder due by e-mail on a database whose reminder message was never configured: the worker reports the error in its events.</summary>
         [Fact]
         public void CobrancaSemMensagemConfiguradaApareceComoErroNosEventos()
