@@ -24,7 +24,7 @@ namespace clNFe
         public string xMsg { get; set; }
 
         [XmlElement(ElementName ="protNFe")]
-        public protNFe ProtNFe { get; set; }
+        public protNFe[] ProtNFe { get; set; }
 
         /// <summary>
         /// Parses reply text into a new instance and leaves this one unchanged. A null argument,

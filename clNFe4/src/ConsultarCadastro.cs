@@ -243,7 +243,7 @@ namespace clNFe4
         }
 
         [XmlElement(ElementName = "protNFe")]
-        public protNFe ProtNFe
+        public protNFe[] ProtNFe
         {
             get;
             set;

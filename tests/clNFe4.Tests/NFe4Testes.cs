@@ -90,8 +90,24 @@ namespace clNFe4.Tests
 
             string resposta = cfg.consultaRetornoNFe(new consReciNFe { versao = "4.00", tpAmb = 2, nRec = retEnvi.Descendants(ns + "nRec").Single().Value, cUF = "41" });
             retConsReciNFe ret = new retConsReciNFe().carregar(Ret(resposta).ToString());
-            Assert.Equal("100", ret.ProtNFe.InfProt.cStat);
-            Assert.Equal(chave, ret.ProtNFe.InfProt.chNFe);
+            Assert.Equal("100", ret.ProtNFe.Single().InfProt.cStat);
+            Assert.Equal(chave, ret.ProtNFe.Single().InfProt.chNFe);
+        }
+
+        /// <summary>The receipt reply of a lot of two NF-e, read, keeps the protocol of each.</summary>
+        [Fact]
+        public void RetornoDoLoteComDuasNFeGuardaOsDoisProtocolos()
+        {
+            string[] chaves = { Chave("55", "133"), Chave("55", "134") };
+            string resposta = "<retConsReciNFe versao=\"4.00\" xmlns=\"http://www.portalfiscal.inf.br/nfe\"><tpAmb>2</tpAmb><verAplic>PR-v4_0</verAplic><nRec>410000000000123</nRec>"
+                + "<cStat>104</cStat><xMotivo>Lote processado</xMotivo><cUF>41</cUF>"
+                + string.Concat(chaves.Select((c, i) => "<protNFe versao=\"4.00\"><infProt><tpAmb>2</tpAmb><verAplic>PR-v4_0</verAplic><chNFe>" + c
+                    + "</chNFe><dhRecbto>2026-12-14T10:05:00-03:00</dhRecbto><nProt>14126000000000" + (i + 1) + "</nProt><digVal>AAAA</digVal><cStat>100</cStat><xMotivo>Autorizado o uso da NF-e</xMotivo></infProt></protNFe>"))
+                + "</retConsReciNFe>";
+
+            retConsReciNFe ret = new retConsReciNFe().carregar(resposta);
+
+            Assert.Equal(chaves, XElement.Parse(ret.obterXML()).Elements(ns + "protNFe").Select(p => p.Descendants(ns + "chNFe").Single().Value));
         }
 
         [Fact]
