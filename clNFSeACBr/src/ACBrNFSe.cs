@@ -1941,19 +1941,19 @@ namespace clNFSeACBr
                             sb.AppendLine("");
                             sb.AppendLine("[DocumentosDeducoes" + (i + 1).ToString("D3") + "]");
                             sb.AppendLine("chNFSe="+dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("chDFe=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("nDoc=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("tpDedRed=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("xDescOutDed=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("dtEmiDoc=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("vDedutivelRedutivel=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("vDeducaoReducao=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("cMunNFSeMun=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("nNFSeMun=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("cVerifNFSeMun=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("nNFS=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("modNFS=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
-                            sb.AppendLine("serieNFS=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chNFSe);
+                            sb.AppendLine("chDFe=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].chDFe);
+                            sb.AppendLine("nDoc=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].nDoc);
+                            sb.AppendLine("tpDedRed=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].tpDedRed);
+                            sb.AppendLine("xDescOutDed=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].xDescOutDed);
+                            sb.AppendLine("dtEmiDoc=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].dtEmiDoc);
+                            sb.AppendLine("vDedutivelRedutivel=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].vDedutivelRedutivel);
+                            sb.AppendLine("vDeducaoReducao=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].vDeducaoReducao);
+                            sb.AppendLine("cMunNFSeMun=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].cMunNFSeMun);
+                            sb.AppendLine("nNFSeMun=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].nNFSeMun);
+                            sb.AppendLine("cVerifNFSeMun=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].cVerifNFSeMun);
+                            sb.AppendLine("nNFS=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].nNFS);
+                            sb.AppendLine("modNFS=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].modNFS);
+                            sb.AppendLine("serieNFS=" + dadosAcbr.dadosNFSe.documentosDeducoes[i].serieNFS);
                         }
 
                         // documentosDeducoesFornecedors must be non-null whenever deduction

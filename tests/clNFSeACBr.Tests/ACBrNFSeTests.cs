@@ -163,6 +163,33 @@ namespace clNFSeACBr.Tests
         }
 
         [Fact]
+        public void LerArquivoNFSeIni_nacional_leva_os_dados_de_cada_documento_de_deducao()
+        {
+            NFSeDados dados = Acbr.dadosAcbr.dadosNFSe;
+            int layout = Acbr.dadosAcbr.Config.NFSeConfig.layoutNFSe;
+            Acbr.dadosAcbr.Config.NFSeConfig.layoutNFSe = 1;
+            dados.documentosDeducoes = new System.Collections.Generic.List<DocumentosDeducoes> { new DocumentosDeducoes { chDFe = "41261211222333000181550010000012341000012345",
+                nDoc = "1234", tpDedRed = "1", xDescOutDed = "Materiais", dtEmiDoc = new DateTime(2026, 12, 1), vDedutivelRedutivel = "50,00", vDeducaoReducao = "40,00" } };
+            dados.documentosDeducoesFornecedors = new System.Collections.Generic.List<DocumentosDeducoesFornecedor>();
+            try
+            {
+                string ini = Acbr.lerArquivoNFSeIni();
+                string secao = ini.Substring(ini.IndexOf("[DocumentosDeducoes001]"));
+                Assert.Contains("chDFe=41261211222333000181550010000012341000012345" + Environment.NewLine, secao);
+                Assert.Contains("nDoc=1234" + Environment.NewLine, secao);
+                Assert.Contains("tpDedRed=1" + Environment.NewLine, secao);
+                Assert.Contains("vDedutivelRedutivel=50,00" + Environment.NewLine, secao);
+                Assert.Contains("vDeducaoReducao=40,00" + Environment.NewLine, secao);
+            }
+            finally
+            {
+                Acbr.dadosAcbr.Config.NFSeConfig.layoutNFSe = layout;
+                dados.documentosDeducoes = null;
+                dados.documentosDeducoesFornecedors = null;
+            }
+        }
+
+        [Fact]
         public void DFe_leva_o_certificado_com_a_chave_privada()
         {
             X509Certificate2 certificado = new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "teste.pfx"), "1234", X509KeyStorageFlags.Exportable);
