@@ -986,10 +986,10 @@ namespace DravaNor
                 {
                     var emiDocAnt = new ClassesBasicasXMLCTe2.infCTeNorm.docAnt.emiDocAnt();
 
-                    if (cteDocPapel.parceiroReference.Value.cpfcnpj.Length > 11)
-                        emiDocAnt.CNPJ = cteDocPapel.parceiroReference.Value.cpfcnpj;
+                    if (Funcoes.retiraFormatacao(cteDocPapel.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
+                        emiDocAnt.CNPJ = Funcoes.retiraFormatacao(cteDocPapel.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
-                        emiDocAnt.CPF = cteDocPapel.parceiroReference.Value.cpfcnpj;
+                        emiDocAnt.CPF = Funcoes.retiraFormatacao(cteDocPapel.parceiroReference.Value.cpfcnpj, true, "", false);
 
                     if (!string.IsNullOrEmpty(cteDocPapel.inscricaoEstadual))
                         emiDocAnt.IE = cteDocPapel.inscricaoEstadual;
@@ -1022,10 +1022,10 @@ namespace DravaNor
                 {
                     var emiDocAnt = new ClassesBasicasXMLCTe2.infCTeNorm.docAnt.emiDocAnt();
 
-                    if (cteDocEle.parceiroReference.Value.cpfcnpj.Length > 11)
-                        emiDocAnt.CNPJ = cteDocEle.parceiroReference.Value.cpfcnpj;
+                    if (Funcoes.retiraFormatacao(cteDocEle.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
+                        emiDocAnt.CNPJ = Funcoes.retiraFormatacao(cteDocEle.parceiroReference.Value.cpfcnpj, true, "", false);
                     else
-                        emiDocAnt.CPF = cteDocEle.parceiroReference.Value.cpfcnpj;
+                        emiDocAnt.CPF = Funcoes.retiraFormatacao(cteDocEle.parceiroReference.Value.cpfcnpj, true, "", false);
 
                     if (!string.IsNullOrEmpty(cteDocEle.inscricaoEstadual))
                         emiDocAnt.IE = cteDocEle.inscricaoEstadual;

@@ -1064,10 +1064,10 @@ namespace DravaNor
                     {
                         CteSchema.infCTeNorm.docAnt.emiDocAnt emitente = new CteSchema.infCTeNorm.docAnt.emiDocAnt();
 
-                        if (trans.parceiroReference.Value.cpfcnpj.Length > 11)
-                            emitente.CNPJ = trans.parceiroReference.Value.cpfcnpj;
+                        if (Funcoes.retiraFormatacao(trans.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
+                            emitente.CNPJ = Funcoes.retiraFormatacao(trans.parceiroReference.Value.cpfcnpj, true, "", false);
                         else
-                            emitente.CPF = trans.parceiroReference.Value.cpfcnpj;
+                            emitente.CPF = Funcoes.retiraFormatacao(trans.parceiroReference.Value.cpfcnpj, true, "", false);
 
                         if (!string.IsNullOrEmpty(trans.inscricaoEstadual))
                             emitente.IE = trans.inscricaoEstadual;
@@ -1101,10 +1101,10 @@ namespace DravaNor
                     {
                         CteSchema.infCTeNorm.docAnt.emiDocAnt emitente = new CteSchema.infCTeNorm.docAnt.emiDocAnt();
 
-                        if (trans.parceiroReference.Value.cpfcnpj.Length > 11)
-                            emitente.CNPJ = trans.parceiroReference.Value.cpfcnpj;
+                        if (Funcoes.retiraFormatacao(trans.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11)
+                            emitente.CNPJ = Funcoes.retiraFormatacao(trans.parceiroReference.Value.cpfcnpj, true, "", false);
                         else
-                            emitente.CPF = trans.parceiroReference.Value.cpfcnpj;
+                            emitente.CPF = Funcoes.retiraFormatacao(trans.parceiroReference.Value.cpfcnpj, true, "", false);
 
                         if (!string.IsNullOrEmpty(trans.inscricaoEstadual))
                             emitente.IE = trans.inscricaoEstadual;

@@ -874,14 +874,14 @@ namespace DravaNor
 
                     // Each previous paper document becomes its own emitter entry, holding a single
                     // id group with a single paper item, even when two documents share an emitter.
-                    // The CNPJ or CPF choice again uses the raw string length, cut at 11
-                    // characters.
+                    // The CNPJ or CPF choice uses the number without its punctuation: more than 11
+                    // digits is a CNPJ.
                     foreach (cteDocumentoTranspAnteriorPapel cteDocTransAnt in notaFiscal.cteDocumentoTranspAnteriorPapel.ToList())
                     {
                         var emiDocAnt = new clCTe4.infCTeNorm.docAnt.emiDocAnt();
 
-                        if (cteDocTransAnt.parceiroReference.Value.cpfcnpj.Length > 11) emiDocAnt.CNPJ = cteDocTransAnt.parceiroReference.Value.cpfcnpj;
-                        else emiDocAnt.CPF = cteDocTransAnt.parceiroReference.Value.cpfcnpj;
+                        if (Funcoes.retiraFormatacao(cteDocTransAnt.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11) emiDocAnt.CNPJ = Funcoes.retiraFormatacao(cteDocTransAnt.parceiroReference.Value.cpfcnpj, true, "", false);
+                        else emiDocAnt.CPF = Funcoes.retiraFormatacao(cteDocTransAnt.parceiroReference.Value.cpfcnpj, true, "", false);
 
                         if (!string.IsNullOrEmpty(cteDocTransAnt.inscricaoEstadual)) emiDocAnt.IE = cteDocTransAnt.inscricaoEstadual;
                         emiDocAnt.UF = cteDocTransAnt.uf;
@@ -908,8 +908,8 @@ namespace DravaNor
                     {
                         var emiDocAntE = new clCTe4.infCTeNorm.docAnt.emiDocAnt();
 
-                        if (cteDocTransAntElet.parceiroReference.Value.cpfcnpj.Length > 11) emiDocAntE.CNPJ = cteDocTransAntElet.parceiroReference.Value.cpfcnpj;
-                        else emiDocAntE.CPF = cteDocTransAntElet.parceiroReference.Value.cpfcnpj;
+                        if (Funcoes.retiraFormatacao(cteDocTransAntElet.parceiroReference.Value.cpfcnpj, true, "", false).Length > 11) emiDocAntE.CNPJ = Funcoes.retiraFormatacao(cteDocTransAntElet.parceiroReference.Value.cpfcnpj, true, "", false);
+                        else emiDocAntE.CPF = Funcoes.retiraFormatacao(cteDocTransAntElet.parceiroReference.Value.cpfcnpj, true, "", false);
 
                         if (!string.IsNullOrEmpty(cteDocTransAntElet.inscricaoEstadual)) emiDocAntE.IE = cteDocTransAntElet.inscricaoEstadual;
                         emiDocAntE.UF = cteDocTransAntElet.uf;

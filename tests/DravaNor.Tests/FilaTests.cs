@@ -483,7 +483,7 @@ namespace DravaNor.Tests
             }
         }
 
-        /// <summary>A CT-e whose sender is a person with the CPF stored with its punctuation sends it as the sender's CPF.</summary>
+        /// <summary>A CT-e whose sender is a person with the CPF stored with its punctuation sends it as the sender's CPF, and as the CPF of the issuer of a prior paper document.</summary>
         [Theory]
         [InlineData(3, 207)]
         [InlineData(4, 208)]
@@ -501,10 +501,15 @@ namespace DravaNor.Tests
                     remetente.dataCadastro = DateTime.Now;
                     db.parceiro.AddObject(remetente);
                     db.SaveChanges();
+                    db.notafiscal.Single(n => n.id == idNota).finalidadeEmissao = 0;
                     var dadosRemetente = db.notafiscal.Single(n => n.id == idNota).cteRemetente;
                     dadosRemetente.idParceiro = remetente.id;
                     dadosRemetente.razaosocial = "JOAO DA SILVA";
                     dadosRemetente.inscricaoestadual = null;
+                    var anterior = cteDocumentoTranspAnteriorPapel.CreatecteDocumentoTranspAnteriorPapel(0);
+                    anterior.idNotaFiscal = idNota; anterior.idParceiro = remetente.id; anterior.razaoSocial = "JOAO DA SILVA";
+                    anterior.uf = "PR"; anterior.tipoDocumento = "07"; anterior.serie = "1"; anterior.numero = "123"; anterior.dataEmissao = DateTime.Today;
+                    db.cteDocumentoTranspAnteriorPapel.AddObject(anterior);
                     db.SaveChanges();
                 }
 
@@ -513,6 +518,8 @@ namespace DravaNor.Tests
                 XElement rem = s.Sefaz.Recebidos.First().Descendants().Single(e => e.Name.LocalName == "rem");
                 Assert.DoesNotContain(rem.Elements(), e => e.Name.LocalName == "CNPJ");
                 Assert.Equal("12345678909", rem.Elements().Single(e => e.Name.LocalName == "CPF").Value);
+                XElement emiDocAnt = s.Sefaz.Recebidos.First().Descendants().Single(e => e.Name.LocalName == "emiDocAnt");
+                Assert.Equal("12345678909", emiDocAnt.Elements().Single(e => e.Name.LocalName == "CPF").Value);
             }
         }
 
