@@ -397,7 +397,7 @@ namespace Cadastros
                     // other value is passed as null.
                     int? idnIcmsDest = d.indIEDest == "1" || d.indIEDest == "2" || d.indIEDest == "9" ? (int?)int.Parse(d.indIEDest) : null;
                     //Cadastrar automaticamente caso não exista
-                    nota.codigoDestinatario = cadastrarParceiro(d.xNome, d.xNome, !string.IsNullOrEmpty(d.CNPJ) ? d.CNPJ : d.CPF, d.IE, d.EnderDest.fone, d.EnderDest.cPais, int.Parse(d.EnderDest.cMun), d.EnderDest.xLgr, d.EnderDest.nro, d.EnderDest.xCpl, d.EnderDest.xBairro, d.EnderDest.CEP, idnIcmsDest);
+                    nota.codigoDestinatario = cadastrarParceiro(d.xNome, d.xNome, !string.IsNullOrEmpty(d.CNPJ) ? d.CNPJ : d.CPF, d.IE, d.EnderDest?.fone, d.EnderDest?.cPais, int.Parse(d.EnderDest?.cMun ?? "0"), d.EnderDest?.xLgr, d.EnderDest?.nro, d.EnderDest?.xCpl, d.EnderDest?.xBairro, d.EnderDest?.CEP, idnIcmsDest);
                 }
                 else
                     nota.codigoDestinatario = dest.id;
@@ -462,7 +462,7 @@ namespace Cadastros
                 cte.NomeDestinatario = nota.razaoDestinatario;
                 cte.DescricaoMunicipioDestinatario = nota.dscCidadeDestinatario;
                 cte.codigoMunicipioRemetente = int.Parse(nota.nf4.nfeInf.InfNFe.Emit.EnderEmit.cMun);
-                cte.codigoMunicipioDestinatario = int.Parse(nota.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun);
+                cte.codigoMunicipioDestinatario = int.Parse(nota.nf4.nfeInf.InfNFe.Dest.EnderDest?.cMun ?? "0");
                 cte.modalidadeFrete = nota.modalidadeFrete;
                 cte.tipoServico = (int)lueTipoServico.EditValue;
                 cte.tomadorServico = nota.tomadorServico;

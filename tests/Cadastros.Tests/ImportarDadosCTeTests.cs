@@ -198,6 +198,93 @@ namespace Cadastros.Tests
             Assert.Null(edi.tomador);
         }
 
+        /// <summary>
+        /// An NF-e whose recipient, not yet registered, has no address block, received by e-mail and chosen with the batch tab's
+        /// e-mail button, and
+        /// "Gerar": the recipient is registered without a city and the batch holds its CT-e, with no end town.
+        /// </summary>
+        [Fact]
+        public void LoteComDestinatarioSemEnderecoCadastraODestinatarioEGeraOLote()
+        {
+            using (new BancoTeste())
+            {
+                Telas.MantemConfiguracaoDoDominio();
+                int idEmitente, idOperacao, idCliente;
+                CTeTests.Cadastra(out idEmitente, out idOperacao, out idCliente);
+                string chave = "41" + "2601" + "11222333000181" + "55" + "001" + "000004321" + "1" + "00004321" + "5";
+                string xml = "<nfeProc versao=\"4.00\" xmlns=\"http://www.portalfiscal.inf.br/nfe\"><NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\">" +
+                    "<infNFe versao=\"4.00\" Id=\"NFe" + chave + "\"><ide><cUF>41</cUF><natOp>VENDA</natOp><mod>55</mod><serie>1</serie><nNF>4321</nNF>" +
+                    "<dhEmi>2026-01-01T08:00:00-03:00</dhEmi><tpNF>1</tpNF></ide>" +
+                    "<emit><CNPJ>11222333000181</CNPJ><xNome>CLIENTE UM LTDA</xNome><enderEmit><xLgr>RUA B</xLgr><nro>20</nro><xBairro>CENTRO</xBairro>" +
+                    "<cMun>4106902</cMun><xMun>CURITIBA</xMun><UF>PR</UF><CEP>80000000</CEP><cPais>1058</cPais></enderEmit><IE>1234567890</IE></emit>" +
+                    "<dest><CNPJ>33444555000181</CNPJ><xNome>LOJA DESTINO LTDA</xNome><indIEDest>9</indIEDest></dest>" +
+                    "<det nItem=\"1\"><prod><cProd>1</cProd><xProd>CONFECCOES</xProd><NCM>61091000</NCM><CFOP>5102</CFOP><uCom>CX</uCom><qCom>10.0000</qCom>" +
+                    "<vProd>1500.50</vProd></prod></det><total><ICMSTot><vProd>1500.50</vProd><vNF>1500.50</vNF></ICMSTot></total>" +
+                    "<transp><modFrete>0</modFrete><vol><qVol>10</qVol><pesoB>100.000</pesoB></vol></transp></infNFe></NFe>" +
+                    "<protNFe versao=\"4.00\"><infProt><chNFe>" + chave + "</chNFe><cStat>100</cStat></infProt></protNFe></nfeProc>";
+                using (var db = new ZalroLixEntities())
+                {
+                    // The note as the received-mail job stores it, attached to an e-mail of the branch's account.
+                    var conta = new EmailConta { idFilial = idEmitente, idnBaixada = false };
+                    var mensagem = new EmailMensagem { EmailConta = conta, uniqueId = 1, enderecoEnvio = "cliente@exemplo.com.br", assunto = "NF-e 4321", data = DateTime.Now };
+                    db.EmailMensagemAnexo.AddObject(new EmailMensagemAnexo { EmailMensagem = mensagem, arquivoAnexo = xml });
+                    db.SaveChanges();
+                }
+                // The program's culture (Program.Main), in which the screen reads the note's values.
+                CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+                try
+                {
+                    var tela = (ucImportarDadosCTe)Type.GetType("Cadastros.ucImportarDadosCTe, Cadastros, Version=1.0.0.0", true).GetConstructors()[0].Invoke(new object[] { idEmitente, false });
+                    using (Form janela = Funcoes.exibeUserControl(tela, true, true, false, "Importar Dados CT-e"))
+                    {
+                        janela.Show();
+                        // The batch tab's e-mail button: the note ticked in the attachments window and confirmed.
+                        var mensagens = CIOTTests.Dialogo<Form>(f =>
+                        {
+                            if (!(f.Tag is ucConsEmailsRecebidos emails))
+                                return;
+                            Telas.Controle<DataGridView>(emails, "dgvAnexos").Rows[0].Cells["selecionado"].Value = true;
+                            typeof(ucConsEmailsRecebidos).GetMethod("btnConfirmar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(emails, new object[] { emails, EventArgs.Empty });
+                        }, () => typeof(ucImportarDadosCTe).GetMethod("btnAnexoNFeLote_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(tela, new object[] { tela, EventArgs.Empty }), () => true);
+                        Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+                        var linha = ((List<dadosGridGeracaoCTeLote>)typeof(ucImportarDadosCTe).GetField("loteCTes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela)).Single();
+                        Assert.Equal("CONFECCOES", linha.produtoPredominante);
+                        // The values typed in the batch grid.
+                        linha.valorPrestacao = 200m;
+                        linha.valorReceber = 200m;
+
+                        // "Gerar", confirmed: the screen closes with the batch, which its caller reads then.
+                        List<dadosCTeLote> gerados = null;
+                        janela.FormClosed += (s, e) => gerados = tela.dadosLoteCTe.ToList();
+                        mensagens = Telas.Responde(() => typeof(ucImportarDadosCTe).GetMethod("btnGerarLoteCTes_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(tela, new object[] { tela, EventArgs.Empty }), "Serão gerados");
+                        Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Serão gerados automaticamente 1 CTe's"), string.Join(" | ", mensagens));
+                        Assert.True(tela.confirmou);
+
+                        var cte = gerados.Single();
+                        using (var db = new ZalroLixEntities())
+                        {
+                            var destinatario = db.parceiro.Single(p => p.cpfcnpj == "33444555000181");
+                            Assert.Equal("LOJA DESTINO LTDA", destinatario.razaosocial);
+                            Assert.Null(destinatario.idCidade);
+                            Assert.Equal(destinatario.id, cte.codigoDestinatario);
+                        }
+                        Assert.Equal(idCliente, cte.codigoRemetente);
+                        Assert.Equal(0, cte.codigoMunicipioDestinatario);
+                        Assert.Equal(chave, cte.notas.Single().chaveNFe);
+                    }
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = cultura;
+                    ConfiguracaoOperador.EmitenteLogado = null;
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
+            }
+        }
+
         /// <summary>The file read and confirmed in the EDI tab as in the first case, without messages; returns the CT-e data.</summary>
         private static DadosCteEdiProceda CarregaEdi(string[] linhas)
         {
