@@ -68,12 +68,11 @@ namespace Cadastros
                 .Where(c => c.cnpj == CpfCnpjTomador && (c.idnBaixa == false || c.idnBaixa == null))
                 .FirstOrDefault();
 
-            // The company's own registration fills the issuer side. Only the state registration
-            // comes from the CT-e.
+            // The company's own registration fills the issuer side.
             nf.nfEmitente = new nfEmitente();
             nf.nfEmitente.idEmitente = emitente.id;
             nf.nfEmitente.cnpj = CpfCnpjTomador;
-            nf.nfEmitente.inscricaoestadual = cte.InfCte.emit.IE;
+            nf.nfEmitente.inscricaoestadual = emitente.inscricaoestadual;
             nf.nfEmitente.razaosocial = emitente.razaosocial;
             nf.nfEmitente.fantasia = emitente.fantasia;
             nf.nfEmitente.fone = emitente.telefone;

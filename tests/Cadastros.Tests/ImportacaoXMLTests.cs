@@ -6,6 +6,8 @@ using System.Text;
 using System.Windows.Forms;
 using BancoDados;
 using BancoDados.Tests;
+using DevExpress.XtraEditors;
+using FiscalComum;
 using Xunit;
 
 namespace Cadastros.Tests
@@ -87,6 +89,97 @@ namespace Cadastros.Tests
                     Assert.Equal(classificacao.id, item.idProdutoClassificacaoSistema);
                 }
                 janela.Close();
+            }
+        }
+
+        /// <summary>
+        /// A carrier's authorized CT-e whose freight the company took, imported on ucImportarXMLCTe with a freight purchase
+        /// operation: the entry note keeps the company's own state registration on its issuer side and the carrier's on the
+        /// partner side.
+        /// </summary>
+        [Fact]
+        public void CTeDeFreteContratadoGuardaAInscricaoEstadualDaEmpresa()
+        {
+            using (new BancoTeste())
+            {
+                Telas.MantemConfiguracaoDoDominio();
+                int idOperacao;
+                using (var db = new ZalroLixEntities())
+                {
+                    var curitiba = db.cidade.Single(c => c.codnacional == 4106902);
+                    db.emitente.AddObject(emitente.Createemitente(0, "EMPRESA TESTE LTDA", "EMPRESA TESTE", "12345678000195", "9012345678", "RUA A", 100, "CENTRO", "80000000", curitiba.id, "4133334444", Guid.NewGuid()));
+                    var frete = new operacao { descricao = "AQUISICAO DE FRETE", naturezaOperacao = "AQUISICAO DE FRETE", idnES = 0, finNFe = 0, tpEmis = 1, serie = "1", idnEmiteCte = false };
+                    db.operacao.AddObject(frete);
+                    var imposto = produtoimposto.Createprodutoimposto(0);
+                    imposto.descricao = "FRETE";
+                    db.produtoimposto.AddObject(imposto);
+                    var operador = new Operador { nome = "ADMINISTRADOR", apelido = "ADMIN", idnAdministrador = true, idnBaixa = false };
+                    db.Operador.AddObject(operador);
+                    db.SaveChanges();
+                    var regra = classificacaotributaria.Createclassificacaotributaria(0, frete.id, 1, "A", imposto.id);
+                    regra.CFOP_E = "1353";
+                    regra.CFOP_I = "2353";
+                    db.classificacaotributaria.AddObject(regra);
+                    db.SaveChanges();
+                    ConfiguracaoOperador.OperadorLogado = operador;
+                    idOperacao = frete.id;
+                }
+
+                // The carrier's CT-e, the company as sender and taker, signed and authorized.
+                string chave = "41" + "2612" + "44555666000172" + "57" + "001" + "000000015" + "1" + "00004521" + "0";
+                var cte = new clCTe3.CTe { InfCte = new clCTe3.infCte { versao = "3.00", Id = "CTe" + chave } };
+                clCTe3.ide ide = cte.InfCte.ide;
+                ide.cUF = "41"; ide.cCT = "00004521"; ide.CFOP = "5353"; ide.natOp = "PRESTACAO DE SERVICO"; ide.mod = "57"; ide.serie = "1"; ide.nCT = "15";
+                ide.dhEmi = "2026-12-14T10:00:00-03:00"; ide.tpImp = "1"; ide.tpEmis = "1"; ide.cDV = "0"; ide.tpAmb = "2"; ide.tpCTe = "0";
+                ide.procEmi = "0"; ide.verProc = "1.0"; ide.cMunEnv = "4106902"; ide.xMunEnv = "CURITIBA"; ide.UFEnv = "PR"; ide.modal = "01"; ide.tpServ = "0";
+                ide.cMunIni = "4106902"; ide.xMunIni = "CURITIBA"; ide.UFIni = "PR"; ide.cMunFim = "4113700"; ide.xMunFim = "LONDRINA"; ide.UFFim = "PR";
+                ide.retira = "1"; ide.indIEToma = "1"; ide.Toma3 = new clCTe3.toma3 { toma = "0" };
+                cte.InfCte.emit = new clCTe3.emit { CNPJ = "44555666000172", IE = "7778889990", xNome = "TRANSPORTADORA TERCEIRA", EnderEmit = new clCTe3.emit.enderEmit { xLgr = "RUA T", nro = "9", xBairro = "CENTRO", cMun = "4106902", xMun = "CURITIBA", UF = "PR" } };
+                cte.InfCte.rem = new clCTe3.rem { CNPJ = "12345678000195", IE = "9012345678", xNome = "EMPRESA TESTE LTDA", EnderReme = new clCTe3.rem.enderReme { xLgr = "RUA A", nro = "100", xBairro = "CENTRO", cMun = "4106902", xMun = "CURITIBA", UF = "PR" } };
+                cte.InfCte.dest = new clCTe3.dest { CNPJ = "33444555000181", IE = "ISENTO", xNome = "LOJA DESTINO LTDA", EnderDest = new clCTe3.dest.enderDest { xLgr = "RUA C", nro = "3", xBairro = "CENTRO", cMun = "4113700", xMun = "LONDRINA", UF = "PR" } };
+                cte.InfCte.vPrest = new clCTe3.vPrest { vTPrest = "150.00", vRec = "150.00" };
+                cte.InfCte.imp = new clCTe3.imp { iCMS = new clCTe3.imp.ICMS { iCMS00 = new clCTe3.imp.ICMS.ICMS00 { CST = "00", vBC = "150.00", pICMS = "12.00", vICMS = "18.00" } } };
+                cte.InfCte.infCTeNorm = new clCTe3.infCTeNorm { InfCarga = new clCTe3.infCTeNorm.infCarga { vCarga = "1000.00", proPred = "CAIXAS" } };
+                new clCTe3.AssinaturaDigital().Assinar(ref cte, "infCte", AmbienteFiscal.Certificado());
+                var proc = new clCTe3.cteProc
+                {
+                    versao = "3.00", cteInf = cte,
+                    protCte = new clCTe3.protCTe { versao = "3.00", InfProt = new clCTe3.protCTe.infProt { tpAmb = "2", chCTe = chave, dhRecbto = "2026-12-14T10:01:00-03:00", nProt = "141260000000015", cStat = "100", xMotivo = "Autorizado o uso do CT-e" } }
+                };
+                string arquivo = Path.Combine(Path.GetTempPath(), chave + "-procCTe.xml");
+                File.WriteAllText(arquivo, proc.obterXML());
+
+                var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+                try
+                {
+                    var tela = new ucImportarXMLCTe();
+                    using (Form janela = Funcoes.exibeUserControl(tela, true, true, false))
+                    {
+                        janela.Show();
+                        Telas.Controle<LookUpEdit>(tela, "lueOperacao").EditValue = idOperacao;
+                        // What the file button does with the file chosen in its dialog, then "Importar".
+                        Assert.Empty(Telas.RespondeMensagens(() => typeof(ucImportarXMLCTe).GetMethod("carregarArquivos", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(tela, new object[] { new[] { arquivo } })));
+                        var mensagens = Telas.RespondeMensagens(() => Telas.Controle<SimpleButton>(tela, "simpleButton2").PerformClick());
+                        Assert.True(mensagens.Count == 1 && mensagens[0].Contains("Arquivos importados com sucesso"), string.Join(" | ", mensagens));
+
+                        using (var db = new ZalroLixEntities())
+                        {
+                            var nota = db.notafiscal.Single();
+                            Assert.Equal(chave, nota.nfeChave);
+                            Assert.Equal("12345678000195", nota.nfEmitente.cnpj);
+                            Assert.Equal("9012345678", nota.nfEmitente.inscricaoestadual);
+                            Assert.Equal("7778889990", nota.nfDestinatario.inscricaoestadual);
+                        }
+                    }
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+                    File.Delete(arquivo);
+                    ConfiguracaoOperador.OperadorLogado = null;
+                }
             }
         }
 
