@@ -539,7 +539,7 @@ namespace Cadastros
                     }
 
                     p.inscricaoestadual = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.IE;
-                    if (!String.IsNullOrWhiteSpace(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone))
+                    if (!String.IsNullOrWhiteSpace(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.fone))
                     {
                         if (dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone.StartsWith("0"))
                             dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone.Substring(1, dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone.Length - 1);
@@ -549,7 +549,7 @@ namespace Cadastros
                     }
 
                     int codPais = 0;
-                    if (!String.IsNullOrEmpty(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cPais))
+                    if (!String.IsNullOrEmpty(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.cPais))
                         codPais = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cPais);
 
                     var pais = modelo.pais.Where(c => c.codnacional == codPais).FirstOrDefault();
@@ -558,16 +558,16 @@ namespace Cadastros
                     else
                         p.idPais = 1058;//Sempre cadastra como Brasil se a Tag cPais estiver vazio
 
-                    int codMunicipio7 = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun);
+                    int codMunicipio7 = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.cMun ?? "0");
                     var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio7).FirstOrDefault();
                     if (cidade != null)
                         p.idCidade = cidade.id;
 
-                    p.logradouro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.xLgr;
-                    p.numero = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.nro;
-                    p.complemento = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.xCpl;
-                    p.bairro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.xBairro;
-                    p.cep = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.CEP;
+                    p.logradouro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.xLgr;
+                    p.numero = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.nro;
+                    p.complemento = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.xCpl;
+                    p.bairro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.xBairro;
+                    p.cep = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.CEP;
 
                     p.idnCliente = true;
                     p.idnFornecedor = false;
@@ -605,7 +605,7 @@ namespace Cadastros
                         // set when a recipient is created.
                         parceiroDestinatario.indIEDestinatarioNFe = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.indIEDest);
 
-                        if (!String.IsNullOrWhiteSpace(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone))
+                        if (!String.IsNullOrWhiteSpace(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.fone))
                         {
                             if (dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone.StartsWith("0"))
                                 dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone.Substring(1, dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.fone.Length - 1);
@@ -616,7 +616,7 @@ namespace Cadastros
 
 
                         // As with the issuer refresh, a missing city clears idCidade.
-                        int codMunicipio8 = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.cMun);
+                        int codMunicipio8 = int.Parse(dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.cMun ?? "0");
                         var cidade = modelo.cidade.Where(c => c.codnacional == codMunicipio8).FirstOrDefault();
                         if (cidade != null)
                             parceiroDestinatario.idCidade = cidade.id;
@@ -624,11 +624,11 @@ namespace Cadastros
                             parceiroDestinatario.idCidade = null;
 
                         // Each address field is overwritten even when the XML leaves it empty.
-                        parceiroDestinatario.logradouro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.xLgr;
-                        parceiroDestinatario.numero = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.nro;
-                        parceiroDestinatario.complemento = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.xCpl;
-                        parceiroDestinatario.bairro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.xBairro;
-                        parceiroDestinatario.cep = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest.CEP;
+                        parceiroDestinatario.logradouro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.xLgr;
+                        parceiroDestinatario.numero = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.nro;
+                        parceiroDestinatario.complemento = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.xCpl;
+                        parceiroDestinatario.bairro = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.xBairro;
+                        parceiroDestinatario.cep = dadosDestinatario.nf4.nfeInf.InfNFe.Dest.EnderDest?.CEP;
 
                         modelo.SaveChanges();
                     }
