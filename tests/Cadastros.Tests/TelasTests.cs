@@ -370,12 +370,13 @@ INSERT INTO [EmitenteIntegracaoDelivery] ([idEmitente], [idPlataforma], [apikey]
                     form.Controls.Add(tela);
                     form.Show();
                     // The file dialog is the one window opened over the screen's; closing it cancels it.
+                    var abertas = Application.OpenForms.Cast<Form>().ToList();
                     int fechadas = 0;
                     using (var timer = new Timer { Interval = 100 })
                     {
                         timer.Tick += (s, e) =>
                         {
-                            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+                            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => !abertas.Contains(f) && f.Visible).ToList())
                             {
                                 fechadas++;
                                 f.Close();
