@@ -185,14 +185,14 @@ namespace DravaNor
                 {
                     oCTeOS.InfCte.toma = new CteSchema.toma();
 
-                    // Length alone decides: more than 11 characters is sent as CNPJ, otherwise as
-                    // CPF. The stored value is therefore expected to be digits only.
+                    // The length without punctuation decides: more than 11 digits is sent as CNPJ,
+                    // otherwise as CPF.
                     if (!String.IsNullOrEmpty(notaFiscal.parceiro.cpfcnpj))
                     {
-                        if (notaFiscal.parceiro.cpfcnpj.Length > 11)
-                            oCTeOS.InfCte.toma.CNPJ = notaFiscal.parceiro.cpfcnpj;
+                        if (Funcoes.retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true, "", false).Length > 11)
+                            oCTeOS.InfCte.toma.CNPJ = Funcoes.retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true, "", false);
                         else
-                            oCTeOS.InfCte.toma.CPF = notaFiscal.parceiro.cpfcnpj;
+                            oCTeOS.InfCte.toma.CPF = Funcoes.retiraFormatacao(notaFiscal.parceiro.cpfcnpj, true, "", false);
                     }
 
                     string sie = notaFiscal.parceiro.inscricaoestadual;

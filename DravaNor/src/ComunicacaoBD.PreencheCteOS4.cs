@@ -159,13 +159,12 @@ namespace DravaNor
 
                     if (!string.IsNullOrEmpty(notafiscal.parceiro.cpfcnpj))
                     {
-                        // A document longer than 11 characters is sent as CNPJ, otherwise as CPF.
-                        // The stored value is used without cleanup, so any formatting characters
-                        // count toward the length.
-                        if (notafiscal.parceiro.cpfcnpj.Length > 11)
-                            cte.InfCte.toma.CNPJ = notafiscal.parceiro.cpfcnpj;
+                        // A document longer than 11 digits, without its punctuation, is sent as CNPJ,
+                        // otherwise as CPF.
+                        if (Funcoes.retiraFormatacao(notafiscal.parceiro.cpfcnpj, true, "", false).Length > 11)
+                            cte.InfCte.toma.CNPJ = Funcoes.retiraFormatacao(notafiscal.parceiro.cpfcnpj, true, "", false);
                         else
-                            cte.InfCte.toma.CPF = notafiscal.parceiro.cpfcnpj;
+                            cte.InfCte.toma.CPF = Funcoes.retiraFormatacao(notafiscal.parceiro.cpfcnpj, true, "", false);
                     }
 
                     var inscricao = notafiscal.parceiro.inscricaoestadual;

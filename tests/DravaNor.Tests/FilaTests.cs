@@ -523,6 +523,27 @@ namespace DravaNor.Tests
             }
         }
 
+        /// <summary>A CT-e OS whose taker is a person with the CPF stored with its punctuation sends it as the taker's CPF.</summary>
+        [Fact]
+        public void CTeOSDeTomadorComCpfPontuadoLevaOCpf()
+        {
+            using (var s = new Servidor())
+            {
+                int idNota = NovoCTe(s, 4, 209);
+                using (var db = new ZalroLixEntities())
+                {
+                    var tomador = db.notafiscal.Single(n => n.id == idNota).parceiro;
+                    tomador.tipopessoa = "F";
+                    tomador.cpfcnpj = "123.456.789-09";
+                    tomador.inscricaoestadual = null;
+                    db.SaveChanges();
+                }
+
+                Assert.Equal("12345678909", new ComunicacaoBD().preencheCteOS4(idNota, null).InfCte.toma.CPF);
+                Assert.Equal("12345678909", new ComunicacaoBD().preencheCteOS(idNota, null).InfCte.toma.CPF);
+            }
+        }
+
         /// <summary>
         /// "Atualizar protocolo de autorização no XML" on a stored NF-e without its protocol: a cancelled note gets the
         /// authorization protocol it had (100), a denied one the denial (110) with its own text.
